@@ -1,0 +1,17 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace ElbeBex
+{
+    public enum Payroll
+    {
+        /// <summary>
+        /// Values are positional from CmbFYear at 0. Reordering or inserting members changes the
+        /// numbers of all later members.
+        /// </summary>
+        CmbFYear, CmbMonth, PInfo, Setup, AddNew, Modify, Attn, Leave, Incen, Bonus, Incr, Loan, OT, LeaveEn, FnlSt, LoanInst, TDS, NetPay,
+        Payment, Returns, Forms, ExpImp, SwichEmp, UserPer, Help, txtCodeNo, Chal, Select, Employer, Employee, Comput, Challan, Deduct, FinalPay, Report, Utitlity, Others, PrvM, NxtM
+    }
+    
+}

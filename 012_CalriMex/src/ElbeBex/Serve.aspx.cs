@@ -1,0 +1,20 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace ElbeBex
+{
+    public enum Serve
+    {
+        CmbFYear, CmbPeriod,
+        ST1, Mst, ST3, ERet, ChEn, FLN, Form, DLet,
+        CmbBill, Acct, Recpt, Imp, Exp,
+        /// <summary>
+        /// SplRSetup is fixed at 18 while GRep is 16, so 17 is unused. Adding two members before
+        /// SplRSetup would give two members the value 18.
+        /// </summary>
+        New, GRep, SplRSetup = 18, Serv, SplRRdy, Noti, Cirl, Dipch, Clrng, Ap74, ApPn,
+        txtCodeNo,
+        ServeSelect, ServePinfo, ServeMainPage, ServeBill, ServeUtility, ServeHome, ServeStup, ServeRdyReck, ServeChPrt, ServeOfcAst
+    }
+}

@@ -1,0 +1,30 @@
+using System.Web;
+using ICSharpCode.SharpZipLib.Zip;
+using System.Data.SqlClient;
+
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+using System.Web.UI.WebControls.WebParts;
+using LoggerBLL;
+
+namespace CalriMex.CoMailer
+{
+    /// <summary>
+    /// Style codes and font sizes share one enum; sizes 3 to 7 keep their own numbers, and the
+    /// style values sit well above that range so they never collide.
+    /// </summary>
+    public enum MailFormat
+    {
+        Bold = 80,
+        Italic = 60,
+        Underline = 70,
+
+        FontSize3 = 3,
+        FontSize4 = 4,
+        FontSize5 = 5,
+        FontSize6 = 6,
+        FontSize7 = 7
+    }
+}

@@ -1,0 +1,7 @@
+namespace COfficeExt
+{
+    public interface ICTRLHandler
+    {
+        void Load();
+    }
+}

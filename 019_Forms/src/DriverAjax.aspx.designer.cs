@@ -1,0 +1,3 @@
+public partial class MireBex_Forms_DriverAjax
+{
+}

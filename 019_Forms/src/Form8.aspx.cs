@@ -1,0 +1,75 @@
+using System;
+using System.Data;
+using FormsFunctions;
+
+public partial class MireBex_Forms_Form8 : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+{
+    FormsFunctions.FormsGeneral FrmGen = new FormsFunctions.FormsGeneral();
+
+    protected System.Web.Profile.DefaultProfile Profile
+    {
+        get { return ((System.Web.Profile.DefaultProfile)(this.Context.Profile)); }
+    }
+
+    protected System.Web.HttpApplication ApplicationInstance
+    {
+        get { return this.Context.ApplicationInstance; }
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+          
+        string EntryID = "0";
+        if (Request.QueryString["EntryID"] != null)
+            EntryID  = Request.QueryString["EntryID"].ToString();
+
+        FrmGen.FillStateCombos(state);
+           
+        if (Convert.ToInt32(EntryID) > 0)
+            GetDataForm8(Convert.ToInt32(EntryID));
+
+        string PartyCode = Session["FormsPartyCode"].ToString() ;   
+
+        if (Request.QueryString["NewEnt"] != null) 
+              hdnNew.Value = Request.QueryString["NewEnt"].ToString();
+
+        System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ad", "javascript:RunLoadForm8("+ EntryID + ",'" + PartyCode +"');", true);
+
+    }
+
+    private void GetDataForm8(int EntryID)
+    {
+        DataRow drow = FrmGen.GetDataForm8(EntryID);
+        for (int i = 0; i < drow.Table.Columns.Count; i++)
+        {
+            string ColName = drow.Table.Columns[i].ColumnName;
+            try
+            {
+                ((System.Web.UI.WebControls.TextBox)(this.Page.FindControl(ColName))).Text = drow[i].ToString();
+
+            } 
+            catch
+            { 
+                try
+                {
+                    ((System.Web.UI.WebControls.DropDownList)(this.Page.FindControl(ColName))).SelectedValue = drow[i].ToString();
+                }
+                catch
+                {
+                    try
+                    {
+                        if (ColName.Trim().ToUpper().IndexOf("FUPLOAD") >= 0)
+                        {
+                            ColName = ColName.Replace("FUpload", "lblFile");
+                            ((System.Web.UI.WebControls.Label)(this.Page.FindControl(ColName))).Text = drow[i].ToString();
+                        }
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+        }
+
+    }
+}

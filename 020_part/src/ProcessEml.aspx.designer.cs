@@ -1,0 +1,4 @@
+public partial class MailManager_ProcessEml
+{
+    protected System.Web.UI.HtmlControls.HtmlForm form1;
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Newtonsoft.Json;
+
+using CalriMex.CommFunctions;
+using System.IO;
+
+public partial class MailManager_Setup_frmLabel : System.Web.UI.Page
+{
+    dataConnSQL dcn;
+    NameValueCollection q;
+    int iUserId;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        dcn = MM.getDcn();
+        iUserId = Convert.ToInt32(Session["UserId"]);
+
+        if (Request.QueryString.Count > 0)
+        {
+            q = Request.QueryString;
+            if (q["RqType"] == "SAVE")
+            {
+                saveData();
+            }
+            else if (q["RqType"] == "LIST")
+            {
+                getList();
+            }
+            else if (q["RqType"] == "DELETE")
+            {
+                int iLabelId = 0;
+                Int32.TryParse(q["LabelId"], out iLabelId);
+
+                dcn.ExecNonQry("usp_mail_UserLabels", "@QType~@LabelId", 301, iLabelId);
+
+                Response.Clear();
+                if (dcn.LastError != null && dcn.LastError != "")
+                {
+                    Response.Write(dcn.LastError);
+                }
+                else
+                {
+                    Response.Write("OK");
+                }
+                
+                Response.End();
+            }            
+        }
+
+        if (Convert.ToInt16(Session["UserLavel"]) == 2)
+        {
+            rblstLabelType.Items[0].Enabled = false;
+            rblstLabelType.Items[0].Selected = false;
+        }
+    }
+
+    private void saveData()
+    {
+        int iLabelId = 0;
+        Int32.TryParse(q["LabelId"], out iLabelId);
+
+        if (q["ltype"] == "0") // if public ID
+        {
+            iUserId = 0;
+        }
+
+        dcn.ExecNonQry("usp_mail_UserLabels", 
+                        "@QType~@LabelId~@UserId~@LabelText~@LabelColor~@LabelTag~@BackColor", 
+                        201, 
+                        iLabelId, 
+                        iUserId, 
+                        q["LabelText"], 
+                        "1", 
+                        q["LabelTag"], 
+                        q["BackColor"]);
+
+        Response.Clear();
+
+        if (dcn.LastError != null && dcn.LastError != "" )
+        {
+            Response.Write(dcn.LastError);
+        }
+        else
+        {
+            Response.Write("OK");
+        }
+
+        Response.End();
+    }
+
+    private void getList()
+    {
+        DataSet ds = dcn.FillDataset("usp_mail_UserLabels", "@QType~@UserId", 102, iUserId);
+        if (ds != null && ds.Tables.Count > 0)
+        {
+            JsonSerializer jsSer = new JsonSerializer();
+            StringWriter sw = new StringWriter();
+
+            sw.Write("labelList=");
+            //Serializing DataTable
+            jsSer.Serialize(sw, ds.Tables[0]);
+
+            Response.Clear();
+            Response.Write(sw.ToString());
+            Response.End();
+        }
+    }
+}

@@ -1,0 +1,4 @@
+public partial class DepartmentalLetter_Default
+{
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+}

@@ -1,0 +1,10 @@
+using DMSControls.Controller;
+using Handler;
+
+namespace DMSControls
+{
+  public interface ICTRLHandler
+  {
+    void Load();
+  }
+}

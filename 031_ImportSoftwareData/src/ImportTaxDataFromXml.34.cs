@@ -1,0 +1,508 @@
+using System;
+using System.Linq;
+using System.Xml.Serialization;
+using System.Data;
+using System.Data.SqlClient;
+using XmlToDataSet;
+using System.Xml.Schema;
+using Newtonsoft.Json;
+
+namespace ImportSoftwareData
+{
+    public partial class ImportTaxDataFromXml
+    {
+        /// <summary>
+        /// AL and IAImmSch
+        /// </summary>
+
+        void ImportSchAL17()
+        {
+            if (ds.Tables.Contains("SchAL") && ds.Tables["SchAL"].Rows.Count > 0)
+            {
+                sCommand = "if not exists (select ClientId from tbl_tax_AssetLiability where ClientId='" + sclientid + "') insert into tbl_tax_AssetLiability(ClientId,isNA) values('" + sclientid + "',0)";
+                retval = ExecNonQry(sCommand, sqlcon);
+                DataTable dtAL = ds.Tables["SchAL"];
+                sCommand = "update tbl_tax_AssetLiability set AmtLand=" + GetColValue(dtAL, 0, "ImmovableAssetLand", "0") + ", AmtBuilding=" + GetColValue(dtAL, 0, "ImmovableAssetBuilding", "0") + ", AmtBank=" + GetColValue(dtAL, 0, "DepositsInBank", "0") + ", AmtShares=" + GetColValue(dtAL, 0, "SharesAndSecurities", "0") + ", AmtPolicy=" + GetColValue(dtAL, 0, "InsurancePolicies", "0") + ", AmtLoan=" + GetColValue(dtAL, 0, "LoansAndAdvancesGiven", "0") + ", AmtCash=" + GetColValue(dtAL, 0, "CashInHand", "0") + ", AmtJwels=" + GetColValue(dtAL, 0, "JewelleryBullionEtc", "0") + ", AmtArt=" + GetColValue(dtAL, 0, "ArchCollDrawPaintSulpArt", "0") + ", AmtVehicles=" + GetColValue(dtAL, 0, "VehiclYachtsBoatsAircrafts", "0") + ", AmtLiability=" + GetColValue(dtAL, 0, "LiabilityInRelatAssets", "0") + " where clientid='" + sclientid + "'";
+                retval = ExecNonQry(sCommand, sqlcon);
+            }
+            sCommand = "If Exists(Select name From sys.tables Where name='tbl_tax_ImmAssets') Begin Delete From tbl_tax_ImmAssets where ClientId='" + sclientid + "' End";
+            retval = ExecNonQry(sCommand, sqlcon);
+            // SchALDetail
+            if (ds.Tables.Contains("SchALDetail") && ds.Tables["SchALDetail"].Rows.Count > 0)
+            {
+                DataTable dtALDetail = ds.Tables["SchALDetail"];
+                for (int i = 0; i < dtALDetail.Rows.Count; i++)
+                {
+                    sCommand = "insert into tbl_tax_ImmAssets (Clientid,ResidenceNo,ResidenceName,Road,Locality,City,StateCode,CountryCode,PinCode,DescImmAsset,Amt) VALUES ('" + sclientid + "','" + GetColValue(dtALDetail, i, "ResidenceNo") + "','" + GetColValue(dtALDetail, i, "ResidenceName") + "','" + GetColValue(dtALDetail, i, "RoadOrStreet") + "','" + GetColValue(dtALDetail, i, "LocalityOrArea") + "','" + GetColValue(dtALDetail, i, "CityOrTownOrDistrict") + "','" + GetColValue(dtALDetail, i, "StateCode") + "','" + GetColValue(dtALDetail, i, "CountryCode") + "','" + GetColValue(dtALDetail, i, "PinCode") + "','" + GetColValue(dtALDetail, i, "Description") + "'," + GetColValue(dtALDetail, i, "Amount", "0") + " )";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+            sCommand = "DELETE from tbl_tax_IntAL where ClientId='" + sclientid + "'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            // SchALAopDetail
+            if (ds.Tables.Contains("SchALAopDetail") && ds.Tables["SchALAopDetail"].Rows.Count > 0)
+            {
+                DataTable dtALDetail = ds.Tables["SchALAopDetail"];
+                for (int i = 0; i < dtALDetail.Rows.Count; i++)
+                {
+                    sCommand = "insert into tbl_tax_IntAL (Clientid,DescAsset,ResidenceNo,ResidenceName,Road,Locality,City,StateCode,CountryCode,PinCode,PAN,Amt) VALUES ('" + sclientid + "','" + GetColValue(dtALDetail, i, "NameOfFirm") + "','" + GetColValue(dtALDetail, i, "ResidenceNo") + "','" + GetColValue(dtALDetail, i, "ResidenceName") + "','" + GetColValue(dtALDetail, i, "RoadOrStreet") + "','" + GetColValue(dtALDetail, i, "LocalityOrArea") + "','" + GetColValue(dtALDetail, i, "CityOrTownOrDistrict") + "','" + GetColValue(dtALDetail, i, "StateCode") + "','" + GetColValue(dtALDetail, i, "CountryCode") + "','" + GetColValue(dtALDetail, i, "PinCode") + "','" + GetColValue(dtALDetail, i, "PanOfFirm") + "'," + GetColValue(dtALDetail, i, "AssesseInvestment", "0") + " )";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+
+
+
+        }
+        /// <summary>
+        /// OtherInfoSchedule
+        /// </summary>
+
+        void ImportAuditReportDetails()
+        {
+            if (!ds.Tables.Contains("AuditReportDetails")) return;
+            if (ds.Tables["AuditReportDetails"].Rows.Count == 0) return;
+            if (sqlcon.State == ConnectionState.Closed) sqlcon.Open();
+            SqlBulkCopy oBulk = new SqlBulkCopy(sqlcon);
+            oBulk.DestinationTableName = "tbl_tax_AuditDetailNoTaxAct";
+            oBulk.ColumnMappings.Add("ClientId", "ClientId");
+            oBulk.ColumnMappings.Add("AuditSection", "AuditSection");
+            oBulk.ColumnMappings.Add("AuditDate", "AuditDate");
+            oBulk.ColumnMappings.Add("AuditAct", "AuditAct");
+            oBulk.WriteToServer(ds.Tables["AuditReportDetails"]);
+            if (ds.Tables.Contains("AuditReportDetails") && ds.Tables["AuditReportDetails"].Rows.Count > 0)
+            {
+                // Set Audit Flag
+                retval = ExecNonQry("Update tblpm set Audit=2, Rmonth=2 where clientid='" + sclientid + "'", sqlcon);
+            }
+        }
+
+        void ImportOthAudit()
+        {
+            //OtherAuditDetail
+            if (ds.Tables.Contains("AuditDetails") && ds.Tables["AuditDetails"].Rows.Count > 0)
+            {
+                DataTable dtAuditDetails = ds.Tables["AuditDetails"];
+                for (int i = 0; i < dtAuditDetails.Rows.Count; i++)
+                {
+                    if (GetColValue(dtAuditDetails, i, "AuditedSection") == "92E")
+                    {
+                        sCommand = "update tblginfo set us92e=1,AuditDt92E = " + cDate(GetColValue(dtAuditDetails, i, "DateOfAudit")) + " where ClientId='" + sclientid + "'";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                    else
+                    {
+                        sCommand = "insert into tbl_tax_OtherAuditDetail (ClientId, AuditSection, AuditDate) VALUES ('" + sclientid + "','" + GetColValue(dtAuditDetails, i, "AuditedSection") + "'," + cDate(GetColValue(dtAuditDetails, i, "DateOfAudit")) + " )";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+            }
+        }
+
+
+
+        /// <summary>
+        /// OtherInfoProjects
+        /// </summary>
+
+        void ImportProjects7()
+        {
+            if (isJsonImport)
+            {
+                if (ds.Tables.Contains("ProjectOrInstDtls") && ds.Tables["ProjectOrInstDtls"].Rows.Count > 0)
+                {
+                    DataTable dtPrj = ds.Tables["ProjectOrInstDtls"];
+                    for (int i = 0; i < dtPrj.Rows.Count; i++)
+                    {
+                        sCommand = "INSERT INTO dbo.tbl_tax_Projects(client_Id, ass_Year, prj_Name, prj_Nature, prj_Code) VALUES ('" + sclientid + "'," + iayear.ToString() + ",'" + GetColValue(dtPrj, i, "NameOfProjectOrInst") + "','" + GetColValue(dtPrj, i, "ActivityNature") + "','" + GetColValue(dtPrj, i, "ClassificationCode") + "');";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                    retval = ExecNonQry("UPDATE dbo.tblginfotrust SET IsProject=1 Where ClientId='" + sclientid + "'", sqlcon);
+                }
+                else retval = ExecNonQry("UPDATE dbo.tblginfotrust SET IsProject=0 Where ClientId='" + sclientid + "'", sqlcon);
+                if (ds.Tables.Contains("RegApprUnderITADtls") && ds.Tables["RegApprUnderITADtls"].Rows.Count > 0)
+                {
+                    DataTable dtApproval = ds.Tables["RegApprUnderITADtls"];
+                    for (int i = 0; i < dtApproval.Rows.Count; i++)
+                    {
+                        string RegAppSec = GetColValue(dtApproval, i, "SectionRegnApplied");
+                        string OptSecExempt = GetColValue(dtApproval, i, "SecExempOptUndNewProvsn");
+                        string AppRegProv = GetColValue(dtApproval, i, "AppnForRegAsPerNewProv");
+                        switch (RegAppSec)
+                        {
+                            case "I":
+                                RegAppSec = "12A/12AA/12AB";
+                                break;
+                            case "II":
+                                RegAppSec = "10(23C)(iv)";
+                                break;
+                            case "III":
+                                RegAppSec = "10(23C)(v)";
+                                break;
+                            case "IV":
+                                RegAppSec = "10(23C)(vi)";
+                                break;
+                            case "V":
+                                RegAppSec = "10(23C)(via)";
+                                break;
+                            case "VII":
+                                RegAppSec = "Sec35";
+                                break;
+                        }
+                        switch (OptSecExempt)
+                        {
+                            case "I":
+                                OptSecExempt = "11";
+                                break;
+                            case "II":
+                                OptSecExempt = "10(23C)(iv)";
+                                break;
+                            case "III":
+                                OptSecExempt = "10(23C)(v)";
+                                break;
+                            case "IV":
+                                OptSecExempt = "10(23C)(vi)";
+                                break;
+                            case "V":
+                                OptSecExempt = "10(23C)(via)";
+                                break;
+                            case "VII":
+                                OptSecExempt = "10(21)";
+                                break;
+
+                        }
+                        if (AppRegProv == "Y") AppRegProv = "Yes"; else AppRegProv = "No";
+                        sCommand = "INSERT INTO dbo.tbl_tax_Projects_Approval(codeno, RegSection, RegDate, RegNo, RegAuthority, RegProvisions, RegAppliedSection, RegProvisionsDate, RegProvisionsSection) VALUES ('" + sclientid + "','" + GetColValue(dtApproval, i, "SectionRegistered") + "'," + cDate(GetColValue(dtApproval, i, "RegApprovalDate")) + ",'" + GetColValue(dtApproval, i, "ApprovalRegistrationNo") + "','" + GetColValue(dtApproval, i, "ApprovingAuthority") + "','" + AppRegProv + "','" + RegAppSec + "'," + cDate(GetColValue(dtApproval, i, "DateOfAppnRegnOrApprPrv")) + ",'" + OptSecExempt + "');";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+                if (ds.Tables.Contains("RegApprUnderOthITADtls") && ds.Tables["RegApprUnderOthITADtls"].Rows.Count > 0)
+                {
+                    DataTable dtApproval = ds.Tables["RegApprUnderOthITADtls"];
+                    for (int i = 0; i < dtApproval.Rows.Count; i++)
+                    {
+                        sCommand = "INSERT INTO dbo.tbl_tax_Projects_Low(codeno, RegLaw, RegDate, RegNo, RegAuthority) VALUES ('" + sclientid + "','" + GetColValue(dtApproval, i, "LawRegistered") + "'," + cDate(GetColValue(dtApproval, i, "RegApprDate")) + ",'" + GetColValue(dtApproval, i, "ApprovalRegistrationNo") + "','" + GetColValue(dtApproval, i, "ApprovingAuthority") + "');";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+            }
+            else
+            {
+                if (ds.Tables.Contains("projects") && ds.Tables["projects"].Rows.Count > 0)
+                {
+                    DataTable dtPr = ds.Tables["projects"];
+                    for (int i = 0; i < dtPr.Rows.Count; i++)
+                    {
+                        sCommand = "insert into tbl_tax_Projects (client_Id, ass_Year, prj_Name, prj_Nature, prj_Code, RegNo, RegAuthority,ExSection,Prj_Address,AnnualRecpt,RegDate,RegSection,RegOthSection ) VALUES ('" + sclientid + "'," + iayear.ToString() + ",'" + GetColValue(dtPr, i, "NameOfProj") + "','" + GetColValue(dtPr, i, "Nature") + "','" + GetColValue(dtPr, i, "ClassCode") + "','" + GetColValue(dtPr, i, "AppRegNo") + "','" + GetColValue(dtPr, i, "AppAuthority") + "','" + GetColValue(dtPr, i, "SecExempClaimed") + "','" + GetColValue(dtPr, i, "Address") + "'," + GetColValue(dtPr, i, "AggAnnualReceipts", "0") + "," + cDate(GetColValue(dtPr, i, "RegDate")) + ",'" + GetColValue(dtPr, i, "SecReg", "0") + "','" + GetColValue(dtPr, i, "OtherSec") + "' );";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+            }
+        }
+
+
+
+
+
+        /// <summary>
+        /// OtherInfoDetails
+        /// </summary>
+
+        void ImportOtherInfo7()
+        {
+            sCommand = "delete from tblginfotrust where clientId='" + sclientid + "'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            string PointAIssueLetter = null;
+            string ReturnFurnishSec = null;
+            if (ds.Tables.Contains("PM") && ds.Tables["PM"].Rows.Count > 0)
+            {
+                DataTable DtPM = ds.Tables["PM"];
+                ReturnFurnishSec = GetColValue(DtPM, 0, "ReturnFurnishedSec");
+                PointAIssueLetter = GetColValue(DtPM, 0, "SecExemptionClaimed");
+
+                switch (ReturnFurnishSec)
+                {
+                    case "139-4A":
+                        ReturnFurnishSec = "A"; break;
+                    case "139-4B":
+                        ReturnFurnishSec = "B"; break;
+                    case "139-4C":
+                        ReturnFurnishSec = "C"; break;
+                    case "139-4D":
+                        ReturnFurnishSec = "D"; break;
+                    case "OTH":
+                        ReturnFurnishSec = "O"; break;
+                }
+            }
+            //--Part7 OtherInfo
+            if (ds.Tables.Contains("OthInfo") && ds.Tables["OthInfo"].Rows.Count > 0)
+            {
+                DataTable dtOtherInfo = ds.Tables["OthInfo"];
+                int iOrg = 0;
+                sCommand = "Insert Into tblginfotrust" +
+"([ClientId], [IsPointAa], [IsPointAb], [IspointAc], [IspointB], [IsPointCa], [IsPointCb], [IsPointDa], [PointDRegNo], [PointDRegDt]" +
+", [IsPointEa], [PointEAppNo], [PointEAppDt], [IsPointFa], [IsPointG], [IsPointHa], [PointHbRegNo], [PointHbRegDt], [PointCc], [PointCd]" +
+", [PointCe], [IsPointG1], [IsPointG2], [IsPointI1], [PointI2], [PointI3], [PointI4A], [PointI4B], [IsPointJ], [IsPointK]" +
+", [PointA3], [PointCe1], [PointDAuthority], [PointDe], [PointDf], "
++ "[ReturnFurnishSec], [ReturnFurnishSec_Section])" +
+" Values('" + sclientid + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointAa") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "isPointAb") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "isPointAc") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IspointB") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointCa") == "Y" ? "1" : "0") + ",0" + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointDa") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointDRegNo") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointDRegDt")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointEa") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointEAppNo") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointEAppDt")) + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointFa") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointG") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointHa") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointHbRegNo") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointHbRegDt")) + ",'" + GetColValue(dtOtherInfo, iOrg, "PointCc") + "','" + GetColValue(dtOtherInfo, iOrg, "PointCd") + "','" + GetColValue(dtOtherInfo, iOrg, "PointCe") + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointG1") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "IsPointG2") + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointI1") == "Y" ? "1" : "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointI2") + "'," + cDate(GetColValue(dtOtherInfo, iOrg, "PointI3")) + "," + GetColValue(dtOtherInfo, iOrg, "PointI4A", "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointI4B") + "'," + (GetColValue(dtOtherInfo, iOrg, "IsPointJ") == "Y" ? "1" : "0") + "," + (GetColValue(dtOtherInfo, iOrg, "IsPointK") == "Y" ? "1" : "0") + "," + GetColValue(dtOtherInfo, iOrg, "PointA3", "0") + ",'" + GetColValue(dtOtherInfo, iOrg, "PointCe1") + "'"
++ ",'" + GetColValue(dtOtherInfo, iOrg, "PointDAuthority") + "','" + GetPointDe(GetColValue(dtOtherInfo, iOrg, "PointDe")) + "'"
++ ",'" + GetPointDf(GetColValue(dtOtherInfo, iOrg, "PointDf")) + "', '" + ReturnFurnishSec + "'"
++ ", '" + PointAIssueLetter + "')";
+                retval = ExecNonQry(sCommand, sqlcon);
+
+                sCommand = "If Not Exists(Select clientid From TblAP Where Clientid='" + sclientid + "' ) Insert Into TblAP(clientid) values('" + sclientid + "')";
+                retval = ExecNonQry(sCommand, sqlcon);
+
+                string ChkUS12A = "Null";
+                string ChkEx1023C = "Null";
+                switch (PointAIssueLetter)
+                {
+                    case "11":
+                        ChkUS12A = "1";
+                        ChkEx1023C = "0"; break;
+                    case "23CIV":
+                    case "23CV":
+                    case "23CVI":
+                    case "23CVIA":
+                        ChkUS12A = "0";
+                        ChkEx1023C = "1"; break;
+                    default:
+                        ChkUS12A = (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y")?"1":"0";break;
+                }
+                sCommand = "Update dbo.tblap Set  ChkUS12A = " + ChkUS12A + " ,ChkEx1023C = " + ChkEx1023C + " ,APRegNo = '" + GetColValue(dtOtherInfo, iOrg, "PointCc") + "' ,APDate = " + cDate(GetColValue(dtOtherInfo, iOrg, "PointCd")) + " ,TrustType = " + (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y"?"1":"2") + " ,APINC15 = " + (GetColValue(dtOtherInfo, iOrg, "IsPointCa")=="Y"?"1":"0") + " Where ClientId='" + sclientid + "'";
+                retval = ExecNonQry(sCommand, sqlcon);
+            }
+        }
+
+        private string GetPointDe(string ss)
+        {
+            string getPointDe = "A";
+            if (ss.Trim() == "S") getPointDe = "A";
+            else if (ss.Trim() == "SS") getPointDe = "B";
+            else if (ss.Trim() == "ST") getPointDe = "C";
+            return getPointDe;
+        }
+        private string GetPointDf(string ss)
+        {
+            string getPointDf = "A";
+            if (ss.Trim() == "I") getPointDf = "A";
+            else if (ss.Trim() == "NI") getPointDf = "B";
+            return getPointDf;
+        }
+
+        /// <summary>
+        /// SchI
+        /// </summary>
+
+        void ImportSchI()
+        {
+            sCommand = "delete from TblGInfo8 where clientId='" + sclientid + "' and HeadType='SchKII'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            //--- Accumulated Income
+            if (ds.Tables.Contains("ScheduleI") && ds.Tables["ScheduleI"].Rows.Count > 0)
+            {
+                DataTable dtScI = ds.Tables["ScheduleI"];
+                for (int i = 0; i < dtScI.Rows.Count; i++)
+                {
+                    sCommand = "insert into TblGInfo8 (ClientId,HeadType,Parti1,Parti2,Parti3,Amt1,Amt2,Amt3,Amt4,Amt5,Amt6 ) VALUES ('" + sclientid + "','SchKII','" + GetColValue(dtScI, i, "AccumlatedYear") + "','','" + GetColValue(dtScI, i, "AccumulationPurpose") + "'," + GetColValue(dtScI, i, "AmountAccumlated", "0") + "," + GetColValue(dtScI, i, "AmountAppliedPreviousYear", "0") + "," + GetColValue(dtScI, i, "BalanceAmount", "0") + "," + GetColValue(dtScI, i, "AmountDeemedUs11", "0") + "," + GetColValue(dtScI, i, "AmountInvested", "0") + "," + GetColValue(dtScI, i, "AmountAppliedDuringYear", "0") + " )";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+        }
+
+        /// <summary>
+        /// SchJ
+        /// </summary>
+
+        void ImportSchJ()
+        {
+            sCommand = "delete from tbl_tax_ginfoInvest1 where clientId='" + sclientid + "' ";
+            retval = ExecNonQry(sCommand, sqlcon);
+            sCommand = "delete from TblGInfo8 where clientId='" + sclientid + "' and HeadType='SchK2'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            sCommand = "delete from TblGInfo8 where clientId='" + sclientid + "' and HeadType='SchK3I'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            sCommand = "delete from tbl_tax_ginfoInvest4 where clientId='" + sclientid + "' ";
+            retval = ExecNonQry(sCommand, sqlcon);
+            if (ds.Tables.Contains("ScheduleJ") && ds.Tables["ScheduleJ"].Rows.Count > 0)
+            {
+                DataTable dtScJ = ds.Tables["ScheduleJ"];
+                //ScheduleJ115
+                if (ds.Tables.Contains("ScheduleJ115") && ds.Tables["ScheduleJ115"].Rows.Count > 0)
+                {
+                    DataTable dt = ds.Tables["ScheduleJ115"];
+                    string sIMode = "";
+                    for (int i = 0; i < dt.Rows.Count; i++)
+                    {
+                        sIMode = GetInvestMode(GetColValue(dt, i, "ModeOfInvestment"));
+                        sCommand = "insert into tbl_tax_ginfoInvest1 (ClientId, InvestMode, InvestDate, MaturityDate, InvestAmt, MaturityAmt ) VALUES ('" + sclientid + "','" + sIMode + "'," + cDate(GetColValue(dt, i, "DateOfInvestment")) + "," + cDate(GetColValue(dt, i, "DateOfMaturity")) + "," + GetColValue(dt, i, "AmtOfInvestment", "0") + "," + GetColValue(dt, i, "MaturityAmt", "0") + " )";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+                //---- ScheduleJ133
+                if (ds.Tables.Contains("ScheduleJ133") && ds.Tables["ScheduleJ133"].Rows.Count > 0)
+                {
+                    DataTable dt = ds.Tables["ScheduleJ133"];
+                    for (int i = 0; i < dt.Rows.Count; i++)
+                    {
+                        sCommand = "insert into TblGInfo8 (ClientId, HeadType,Parti1,AmtCheck2,Amt3,Parti5,Amt1,Amt2,AmtCheck ) VALUES ('" + sclientid + "','SchK2','" + GetColValue(dt, i, "NameAndAddress") + "'," + (GetColValue(dt, i, "ConcernIsCompany") == "Y" ? "1" : "0") + "," + GetColValue(dt, i, "NoOfSharesHeld", "0") + ",'" + GetColValue(dt, i, "ClassOfSharesHeld") + "'," + GetColValue(dt, i, "NominalaValueOfInvestment", "0") + "," + GetColValue(dt, i, "IncFromInvestment", "0") + "," + (GetColValue(dt, i, "PercentOfCapitalConcern") == "Y" ? "1" : "0") + " )";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+                //--- ScheduleJOth
+                if (ds.Tables.Contains("ScheduleJOth") && ds.Tables["ScheduleJOth"].Rows.Count > 0)
+                {
+                    DataTable dt = ds.Tables["ScheduleJOth"];
+                    for (int i = 0; i < dt.Rows.Count; i++)
+                    {
+                        sCommand = "insert into TblGInfo8 (ClientId, HeadType,Parti1,AmtCheck2,Amt1,Parti2,Amt2 ) VALUES ('" + sclientid + "','SchK3I','" + GetColValue(dt, i, "NameAndAddress") + "'," + (GetColValue(dt, i, "ConcernIsCompany") == "Y" ? "1" : "0") + "," + GetColValue(dt, i, "NoOfSharesHeld", "0") + ",'" + GetColValue(dt, i, "ClassOfSharesHeld") + "'," + GetColValue(dt, i, "NominalaValueOfInvestment", "0") + " )";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+                //---For Contributions
+                if (ds.Tables.Contains("ScheduleJVC") && ds.Tables["ScheduleJVC"].Rows.Count > 0)
+                {
+                    DataTable dt = ds.Tables["ScheduleJVC"];
+                    string Donarnm = "";
+                    for (int i = 0; i < dt.Rows.Count; i++)
+                    {
+                        Donarnm = GetColValue(dt, i, "NameAndAddress");
+                        if(Donarnm.Length>250) Donarnm=Donarnm.Substring(0, 250).Trim();
+
+                        sCommand = "insert into tbl_tax_ginfoInvest4 (ClientId,DonarNm, Amt1, Amt2, Amt3 ) VALUES ('" + sclientid + "','" + Donarnm + "'," + GetColValue(dt, i, "ValueOfContribution", "0") + "," + GetColValue(dt, i, "AmtInvestedUs11", "0") + "," + GetColValue(dt, i, "BalIncUs11", "0") + " )";
+                        retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+                //---- CorpusBalance
+                sCommand = "if not exists (select clientid from TblAP where clientid='" + sclientid + "' ) insert into TblAP(clientid) values('" + sclientid + "')";
+                retval = ExecNonQry(sCommand, sqlcon);
+                sCommand = "update tblap set Corpus_Balance=" + GetColValue(dtScJ, 0, "BalanceCorpusFund", "0") + " ,NonCorpus_Balance=" + GetColValue(dtScJ, 0, "BalanceNonCorpusFund", "0") + " where ClientId='" + sclientid + "'";
+                retval = ExecNonQry(sCommand, sqlcon);
+            }
+        }
+
+        /// <summary>
+        /// SchK
+        /// </summary>
+
+        void ImportSchK()
+        {
+            sCommand = "delete from TblGInfo8 where clientId='" + sclientid + "' and HeadType='SchKL'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            sCommand = "delete from TblGInfo8 where clientId='" + sclientid + "' and HeadType='SchL2'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            sCommand = "delete from TblGInfo8 where clientId='" + sclientid + "' and HeadType='SchL3'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            sCommand = "delete from calrimex.dbo.tblPR where clientId='" + sclientid + "' and AssYear=" + iayear.ToString();
+            retval = ExecNonQry(sCommand, sqlcon);
+            //--- ContributorDetails
+            if (ds.Tables.Contains("AuthorFounder") && ds.Tables["AuthorFounder"].Rows.Count > 0)
+            {
+                DataTable dt = ds.Tables["AuthorFounder"];
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES ('" + sclientid + "','SchKL','" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "Address") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "AadhaarCardNo") + "');";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+            //-----TrusteeDetails
+            if (ds.Tables.Contains("Trustee") && ds.Tables["Trustee"].Rows.Count > 0)
+            {
+                DataTable dt = ds.Tables["Trustee"];
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    sCommand = "insert into calrimex.dbo.tblPR (ClientId, PRid, PRnm,PRPAN, PRAdd, prAadhar, AssYear, prstatus ) VALUES ('" + sclientid + "'," + Convert.ToString(i + 1) + ",'" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "Address", 75) + "','" + GetColValue(dt, i, "AadhaarCardNo") + "'," + iayear.ToString() + ",'a' )";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+            //-----Contribution
+            if (ds.Tables.Contains("ContUs13") && ds.Tables["ContUs13"].Rows.Count > 0)
+            {
+                DataTable dt = ds.Tables["ContUs13"];
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES ('" + sclientid + "','SchL2','" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "Address") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "AadhaarCardNo") + "');";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+            //----- While HUF & HUF-AOP
+            if (ds.Tables.Contains("ContHuf") && ds.Tables["ContHuf"].Rows.Count > 0)
+            {
+                DataTable dt = ds.Tables["ContHuf"];
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    sCommand = "insert into TblGInfo8 (ClientId, HeadType, Parti1, Parti2, Parti3, Parti4 ) VALUES ('" + sclientid + "','SchL3','" + GetColValue(dt, i, "Name") + "','" + GetColValue(dt, i, "Address") + "','" + GetColValue(dt, i, "PAN") + "','" + GetColValue(dt, i, "AadhaarCardNo") + "');";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+        }
+        private string GetInvestMode(string sIMode)
+        {
+            string FinalIMode = "";
+            switch (sIMode)
+            {//IGSS IUTI PNSL POSB PSUP DPDP DSCL DSBC DSFI DOFI DFID ILIC IGSA NPSM NPSE OOTH
+                case "IGSS":
+                    FinalIMode = "GOVT";
+                    break;
+                case "POSB":
+                    FinalIMode = "POST";
+                    break;
+                case "DSBC":
+                    FinalIMode = "BANK";
+                    break;
+                case "IUTI":
+                    FinalIMode = "UTI";
+                    break;
+                default:
+                    FinalIMode = "OTHER";
+                    break;
+            }
+            return FinalIMode;
+        }
+
+        /// <summary>
+        /// OtherInfoAnnexIncomeClause
+        /// </summary>
+
+        void ImportAnnexAopProjects7()
+        {
+            sCommand = "delete from tbl_tax_AnnexAopProjects where clientId='" + sclientid + "'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            if (ds.Tables.Contains("OthInfoAnnIncome") && ds.Tables["OthInfoAnnIncome"].Rows.Count > 0)
+            {
+                DataTable dtInfoAnnInc = ds.Tables["OthInfoAnnIncome"];
+                for (int i = 0; i < dtInfoAnnInc.Rows.Count; i++)
+                {
+                    sCommand = "insert into tbl_tax_AnnexAopProjects (ClientId, projectName, AmtRecpt ) VALUES ('" + sclientid + "','" + GetColValue(dtInfoAnnInc, i, "NameOfTheInstitution") + "'," + GetColValue(dtInfoAnnInc, i, "AggregateAnnualReceipts", "0") + " )";
+                    retval = ExecNonQry(sCommand, sqlcon);
+                }
+            }
+            sCommand = "delete from tbl_tax_Ginfo_OtherDetail where clientId='" + sclientid + "'";
+            retval = ExecNonQry(sCommand, sqlcon);
+            int iuSeqIndA = 0, iuSeqIndB = 0;
+            if (ds.Tables.Contains("DetailsUs10II") && ds.Tables["DetailsUs10II"].Rows.Count > 0)
+            {
+                DataTable dtUs10 = ds.Tables["DetailsUs10II"];
+                string sSectionName = "";
+                for (int i = 0; i < dtUs10.Rows.Count; i++)
+                {
+                    sSectionName = GetColValue(dtUs10, i, "Section");
+                    if (sSectionName == "1" || sSectionName == "10(23C)(iiiad)")
+                    {
+                        iuSeqIndA++;
+                        sSectionName = "1023CA-" + iuSeqIndA.ToString();
+                        sCommand = "insert into tbl_tax_Ginfo_OtherDetail (clientid, section, column1, column2, other_type ) VALUES ('" + sclientid + "','" + sSectionName + "','" + GetColValue(dtUs10, i, "NameOfUniversity") + "'," + GetColValue(dtUs10, i, "AggregateAnnualReceipts", "0") + ",'B' )";
+                        if (iuSeqIndA <= 4) retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                    else if (sSectionName == "2" || sSectionName == "10(23C)(iiiae)")
+                    {
+                        iuSeqIndB++;
+                        sSectionName = "1023CB-" + iuSeqIndB.ToString();
+                        sCommand = "insert into tbl_tax_Ginfo_OtherDetail (clientid, section, column1, column2, other_type ) VALUES ('" + sclientid + "','" + sSectionName + "','" + GetColValue(dtUs10, i, "NameOfUniversity") + "'," + GetColValue(dtUs10, i, "AggregateAnnualReceipts", "0") + ",'C' )";
+                        if (iuSeqIndB <= 4) retval = ExecNonQry(sCommand, sqlcon);
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+public partial class ITForms_Form01_Add
+{
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    protected global::System.Web.UI.WebControls.Label LblCode;
+    protected global::System.Web.UI.WebControls.Label LblHeading;
+    protected global::System.Web.UI.WebControls.Label LblAssYear;
+    protected global::co_grid.co_grid Grid01_Add;
+    protected global::System.Web.UI.WebControls.Button btnAdd;
+    protected global::System.Web.UI.WebControls.Button Button2;
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+}

@@ -1,0 +1,10 @@
+public partial class FormVATWt2_grid1
+{
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    protected global::System.Web.UI.WebControls.Label LblCode;
+    protected global::System.Web.UI.WebControls.Label LblHeading;
+    protected global::System.Web.UI.WebControls.Label LblAssYear;
+    protected global::co_grid.co_grid Wt2_grid1;
+    protected global::System.Web.UI.WebControls.Button Button2;
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+}

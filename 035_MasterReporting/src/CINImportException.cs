@@ -1,0 +1,11 @@
+using System;
+
+public class CINImportException : Exception
+{
+    public string ErrorMessage = string.Empty;
+
+    public CINImportException(string ErrorMessage)
+    {
+        this.ErrorMessage = ErrorMessage;
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dalnezo.Functions
+{
+  public class Db
+  {
+    /// <summary>
+    /// Always returns a null string, never an empty string.
+    /// </summary>
+    public static string SetNull()
+    {
+      return null;
+    }
+  }
+}

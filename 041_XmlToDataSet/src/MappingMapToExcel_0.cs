@@ -1,0 +1,7 @@
+using System.Xml.XPath;
+using Altova.Types;
+using Dalnezo.Mapforce;
+
+namespace XmlToDataSet
+{
+}

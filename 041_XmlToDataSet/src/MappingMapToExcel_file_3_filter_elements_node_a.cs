@@ -1,0 +1,140 @@
+using System;
+using System.Collections;
+
+using Dalnezo;
+using Altova.Types;
+using Dalnezo.Mapforce;
+using CoreFunctions = Dalnezo.Functions.Core;
+
+namespace XmlToDataSet
+{
+	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	{
+		#region Lazy MapForce 2017 Helpers
+		
+		#endregion
+		
+		#region XSLT Compatibility Helpers
+		
+		#endregion
+		
+		/// <summary>
+		/// Second filter stage: from the returns that hold ScheduleCGFor23, passes on those whose
+		/// first such schedule has a LongTermCapGain23 child.
+		/// </summary>
+		private class seq769_filter : System.Collections.IEnumerable
+		{
+			public seq769_filter(System.Collections.IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				
+				public Enumerator(seq769_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				#region System.Collections.IEnumerator Members
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				#endregion
+				
+				#region System.Collections.IEnumerator Member Impementations
+				/// <summary>
+				/// Resumable state machine: state 1 starts the inner sequence, 2 continues it, 3
+				/// finishes it, and 0 means finished.
+				/// </summary>
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							// state machine begin
+							case 1: 
+								break;
+							case 2: 
+								goto var2_labelext_filter;
+							case 3: 
+								goto var2_labelnext;
+							default: 
+								continue;
+						}
+						state = 2;
+						// The inner stage is created on the first MoveNext only, so nothing in the
+						// document is read until a caller starts enumerating.
+						var2_filter = new seq770_filter(closure.var1_filter_elements_qname).GetEnumerator();
+						var2_labelext_filter:
+						while (true)
+						{
+							state = 2;
+							if (! var2_filter.MoveNext()) { state = 3; goto var2_labelnext; }
+							// Only the first ScheduleCGFor23 of each return is checked; a
+							// LongTermCapGain23 under a later schedule does not let the return
+							// pass.
+							if (CoreFunctions.Exists(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)var2_filter.Current))))) break;
+							state = 2;
+						}
+	
+						current = var2_filter.Current; pos++; return true;
+						// state machine end
+						var2_labelnext:
+						state = 0; MFEnumerator.Dispose(var2_filter); var2_filter = null;
+						return false;
+					}
+					return false;
+				}
+				#endregion
+				
+				#region System.IDisposable Members
+				/// <summary>
+				/// Releases the inner stage if enumeration stops early; the field is nulled so a
+				/// second Dispose does nothing.
+				/// </summary>
+				public void Dispose()
+				{
+					MFEnumerator.Dispose(var2_filter); var2_filter = null;
+				}
+				#endregion
+				
+				private object current;
+				private int pos;
+				private seq769_filter closure;
+				
+				#region Local Variables
+				private System.Collections.IEnumerator var2_filter;
+				#endregion
+				
+	
+				// Local variables are kept alive in the state machine
+				// to implement lazy evaluation semantics
+				private int state = 1; // set to 1 for lazy evaluation; set to 0 for eager evaluation
+			}
+			#region System.Collections.IEnumerable Members
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			#endregion
+			
+			private System.Collections.IEnumerable var1_filter_elements_qname;
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections;
+
+using Dalnezo;
+using Altova.Types;
+using Dalnezo.Mapforce;
+using CoreFunctions = Dalnezo.Functions.Core;
+
+namespace XmlToDataSet
+{
+	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
+	{
+		#region Lazy MapForce 2017 Helpers
+		
+		#endregion
+		
+		#region XSLT Compatibility Helpers
+		
+		#endregion
+		
+		/// <summary>
+		/// Lazy sequence of three items: caller's attribute node, a new "n"-valued attribute, then
+		/// FullConsideration from OtherAssetProviso112 as text.
+		/// </summary>
+		private class seq774_seq_ : System.Collections.IEnumerable
+		{
+			public seq774_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Types.QName var2_create_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			{
+				this.var1_create_attribute_qname = var1_create_attribute_qname;
+				this.var2_create_qname = var2_create_qname;
+				this.var3_current = var3_current;
+			}
+			
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				
+				public Enumerator(seq774_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				
+				#region System.Collections.IEnumerator Members
+				/// <summary>
+				/// Reset moves to the finished state, not the start, so a reset enumerator yields
+				/// nothing.
+				/// </summary>
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				#endregion
+				
+				#region System.Collections.IEnumerator Member Impementations
+				/// <summary>
+				/// Fixed three-step order; each step sets the next state before returning, and the
+				/// third ends the sequence.
+				/// </summary>
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							// state machine begin
+							case 1: 
+								state = 2;
+								current = closure.var1_create_attribute_qname; pos++; return true ;
+							case 2: 
+								state = 3;
+								current = CoreFunctions.CreateAttribute(closure.var2_create_qname, CoreFunctions.Box("n")); pos++; return true ;
+							case 3: 
+								state = 0;
+								// The amount is cut to a whole number, e.g. "98000.60" becomes
+								// "98000". It goes through unsigned long, so a negative value
+								// cannot pass. Only the first element at each path level is read.
+								current = CoreTypes.DoubleToString(CoreTypes.DecimalToDouble(CoreTypes.ULongToDecimal(CoreTypes.DecimalToULong(CoreTypes.DecimalToInteger(CoreTypes.ParseDecimal(CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("FullConsideration", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("OtherAssetProviso112", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("LongTermCapGain23", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode)CoreFunctions.First(CoreFunctions.FilterElements(CoreFunctions.CreateQName("ScheduleCGFor23", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current))))))))))))))); pos++; return true ;
+							// state machine end
+						}
+						
+					}
+					return false;
+				}
+				#endregion
+				
+				#region System.IDisposable Members
+				public void Dispose()
+				{
+				}
+				#endregion
+				
+				private object current;
+				private int pos;
+				private seq774_seq_ closure;
+				
+				#region Local Variables
+				#endregion
+				
+	
+				// Local variables are kept alive in the state machine
+				// to implement lazy evaluation semantics
+				private int state = 1; // set to 1 for lazy evaluation; set to 0 for eager evaluation
+			}
+			#region System.Collections.IEnumerable Members
+			public System.Collections.IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			#endregion
+			
+			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			private Dalnezo.Types.QName var2_create_qname;
+			private Dalnezo.Mapforce.IMFNode var3_current;
+		}
+	}
+}

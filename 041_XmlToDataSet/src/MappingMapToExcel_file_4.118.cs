@@ -1,0 +1,288 @@
+namespace XmlToDataSet {
+	
+	
+	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+		
+		private partial class seq1263_seq_ : System.Collections.IEnumerable {
+			/// <summary>
+			/// The qualified name is kept apart from the nodes and has its own type,
+			/// Altova.Types.QName. Every other field is an Altova.Mapforce.IMFNode.
+			/// </summary>
+			private Dalnezo.Types.QName var1_create_qname;
+			/// <summary>
+			/// The node fields run from var2 to var94 in the same order as the constructor
+			/// parameters. Adding or removing one means changing the field list, the parameter list
+			/// and the assignments together, or the numbering falls out of step.
+			/// </summary>
+			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
+			
+			/// <summary>
+			/// The constructor takes one qualified name followed by 93 attribute nodes, in a fixed
+			/// order. Arguments are matched only by position, so reordering them at the call site
+			/// silently swaps attributes with no compile error. Every node parameter has the same
+			/// type, so the compiler cannot catch such a swap.
+			/// </summary>
+			public seq1263_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var82_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var84_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var86_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var88_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var90_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var92_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var94_create_attribute_qname) {
+				// Each argument is stored as given, with no null check. A null node or qualified
+				// name is held as is, and nothing in this class rejects it.
+				this.var1_create_qname = var1_create_qname;
+				this.var2_create_attribute_qname = var2_create_attribute_qname;
+				this.var3_create_attribute_qname = var3_create_attribute_qname;
+				this.var4_create_attribute_qname = var4_create_attribute_qname;
+				this.var5_create_attribute_qname = var5_create_attribute_qname;
+				this.var6_create_attribute_qname = var6_create_attribute_qname;
+				this.var7_create_attribute_qname = var7_create_attribute_qname;
+				this.var8_create_attribute_qname = var8_create_attribute_qname;
+				this.var9_create_attribute_qname = var9_create_attribute_qname;
+				this.var10_create_attribute_qname = var10_create_attribute_qname;
+				this.var11_create_attribute_qname = var11_create_attribute_qname;
+				this.var12_create_attribute_qname = var12_create_attribute_qname;
+				this.var13_create_attribute_qname = var13_create_attribute_qname;
+				this.var14_create_attribute_qname = var14_create_attribute_qname;
+				this.var15_create_attribute_qname = var15_create_attribute_qname;
+				this.var16_create_attribute_qname = var16_create_attribute_qname;
+				this.var17_create_attribute_qname = var17_create_attribute_qname;
+				this.var18_create_attribute_qname = var18_create_attribute_qname;
+				this.var19_create_attribute_qname = var19_create_attribute_qname;
+				this.var20_create_attribute_qname = var20_create_attribute_qname;
+				this.var21_create_attribute_qname = var21_create_attribute_qname;
+				this.var22_create_attribute_qname = var22_create_attribute_qname;
+				this.var23_create_attribute_qname = var23_create_attribute_qname;
+				this.var24_create_attribute_qname = var24_create_attribute_qname;
+				this.var25_create_attribute_qname = var25_create_attribute_qname;
+				this.var26_create_attribute_qname = var26_create_attribute_qname;
+				this.var27_create_attribute_qname = var27_create_attribute_qname;
+				this.var28_create_attribute_qname = var28_create_attribute_qname;
+				this.var29_create_attribute_qname = var29_create_attribute_qname;
+				this.var30_create_attribute_qname = var30_create_attribute_qname;
+				this.var31_create_attribute_qname = var31_create_attribute_qname;
+				this.var32_create_attribute_qname = var32_create_attribute_qname;
+				this.var33_create_attribute_qname = var33_create_attribute_qname;
+				this.var34_create_attribute_qname = var34_create_attribute_qname;
+				this.var35_create_attribute_qname = var35_create_attribute_qname;
+				this.var36_create_attribute_qname = var36_create_attribute_qname;
+				this.var37_create_attribute_qname = var37_create_attribute_qname;
+				this.var38_create_attribute_qname = var38_create_attribute_qname;
+				this.var39_create_attribute_qname = var39_create_attribute_qname;
+				this.var40_create_attribute_qname = var40_create_attribute_qname;
+				this.var41_create_attribute_qname = var41_create_attribute_qname;
+				this.var42_create_attribute_qname = var42_create_attribute_qname;
+				this.var43_create_attribute_qname = var43_create_attribute_qname;
+				this.var44_create_attribute_qname = var44_create_attribute_qname;
+				this.var45_create_attribute_qname = var45_create_attribute_qname;
+				this.var46_create_attribute_qname = var46_create_attribute_qname;
+				this.var47_create_attribute_qname = var47_create_attribute_qname;
+				this.var48_create_attribute_qname = var48_create_attribute_qname;
+				this.var49_create_attribute_qname = var49_create_attribute_qname;
+				this.var50_create_attribute_qname = var50_create_attribute_qname;
+				this.var51_create_attribute_qname = var51_create_attribute_qname;
+				this.var52_create_attribute_qname = var52_create_attribute_qname;
+				this.var53_create_attribute_qname = var53_create_attribute_qname;
+				this.var54_create_attribute_qname = var54_create_attribute_qname;
+				this.var55_create_attribute_qname = var55_create_attribute_qname;
+				this.var56_create_attribute_qname = var56_create_attribute_qname;
+				this.var57_create_attribute_qname = var57_create_attribute_qname;
+				this.var58_create_attribute_qname = var58_create_attribute_qname;
+				this.var59_create_attribute_qname = var59_create_attribute_qname;
+				this.var60_create_attribute_qname = var60_create_attribute_qname;
+				this.var61_create_attribute_qname = var61_create_attribute_qname;
+				this.var62_create_attribute_qname = var62_create_attribute_qname;
+				this.var63_create_attribute_qname = var63_create_attribute_qname;
+				this.var64_create_attribute_qname = var64_create_attribute_qname;
+				this.var65_create_attribute_qname = var65_create_attribute_qname;
+				this.var66_create_attribute_qname = var66_create_attribute_qname;
+				this.var67_create_attribute_qname = var67_create_attribute_qname;
+				this.var68_create_attribute_qname = var68_create_attribute_qname;
+				this.var69_create_attribute_qname = var69_create_attribute_qname;
+				this.var70_create_attribute_qname = var70_create_attribute_qname;
+				this.var71_create_attribute_qname = var71_create_attribute_qname;
+				this.var72_create_attribute_qname = var72_create_attribute_qname;
+				this.var73_create_attribute_qname = var73_create_attribute_qname;
+				this.var74_create_attribute_qname = var74_create_attribute_qname;
+				this.var75_create_attribute_qname = var75_create_attribute_qname;
+				this.var76_create_attribute_qname = var76_create_attribute_qname;
+				this.var77_create_attribute_qname = var77_create_attribute_qname;
+				this.var78_create_attribute_qname = var78_create_attribute_qname;
+				this.var79_create_attribute_qname = var79_create_attribute_qname;
+				this.var80_create_attribute_qname = var80_create_attribute_qname;
+				this.var81_create_attribute_qname = var81_create_attribute_qname;
+				this.var82_create_attribute_qname = var82_create_attribute_qname;
+				this.var83_create_attribute_qname = var83_create_attribute_qname;
+				this.var84_create_attribute_qname = var84_create_attribute_qname;
+				this.var85_create_attribute_qname = var85_create_attribute_qname;
+				this.var86_create_attribute_qname = var86_create_attribute_qname;
+				this.var87_create_attribute_qname = var87_create_attribute_qname;
+				this.var88_create_attribute_qname = var88_create_attribute_qname;
+				this.var89_create_attribute_qname = var89_create_attribute_qname;
+				this.var90_create_attribute_qname = var90_create_attribute_qname;
+				this.var91_create_attribute_qname = var91_create_attribute_qname;
+				this.var92_create_attribute_qname = var92_create_attribute_qname;
+				this.var93_create_attribute_qname = var93_create_attribute_qname;
+				this.var94_create_attribute_qname = var94_create_attribute_qname;
+			}
+
+			/// <summary>
+			/// GetEnumerator is the only way to reach the items from outside. The class implements
+			/// the non-generic System.Collections.IEnumerable, so a foreach over it yields object
+			/// values.
+			/// </summary>
+			public System.Collections.IEnumerator GetEnumerator() {
+				// Each call returns a new Enumerator with its own state, pos and current. Two
+				// walks over the same sequence do not share progress, so the sequence can be
+				// enumerated more than once. Both walks still see the same closure fields.
+				return new Enumerator(this);
+			}
+			
+			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+				/// <summary>
+				/// current is typed as object to satisfy the non-generic
+				/// System.Collections.IEnumerator. Callers must cast each item. It is never
+				/// assigned here, so it stays null until other code sets it.
+				/// </summary>
+				private object current;
+				/// <summary>
+				/// pos defaults to 0 when the enumerator is built. Its starting value does not come
+				/// from the constructor.
+				/// </summary>
+				private int pos;
+				
+				/// <summary>
+				/// The enumerator keeps a reference to its closure and does not copy the 94 values.
+				/// Changing a field on the seq1263_seq_ object after GetEnumerator affects
+				/// enumerators that already exist.
+				/// </summary>
+				public Enumerator(seq1263_seq_ closure) {
+					// closure is assigned here and read nowhere else in this class. It is the
+					// enumerator's only link to the qualified name and the attribute nodes.
+					this.closure = closure;
+				}
+				
+				public void Reset() {
+					// Reset clears state and pos together. Any caller that reads Position after
+					// Reset gets 0.
+					state = 0;
+					// pos is changed only here, so Position reports 0 after Reset. It counts items
+					// only where other code advances it.
+					pos = 0;
+				}
+				
+				/// <summary>
+				/// Position exposes pos for the Altova.Mapforce.IMFEnumerator contract. It is a
+				/// plain read with no side effects.
+				/// </summary>
+				public int Position {
+					get { return pos; }
+				}
+				
+				/// <summary>
+				/// Current returns the stored field as it stands. It does not check state or pos,
+				/// so reading it before the first item or after the last does not throw.
+				/// </summary>
+				public object Current {
+					get { return current; }
+				}
+
+				private seq1263_seq_ closure;
+				/// <summary>
+				/// The enumerator starts with state 1. Reset sets state to 0 rather than back to 1,
+				/// so a reset enumerator and a new one are not in the same state. Keep this in mind
+				/// before changing either value.
+				/// </summary>
+				private int state = 1;
+			}
+
+		}
+	}
+}

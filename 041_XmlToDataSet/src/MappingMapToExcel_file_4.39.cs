@@ -1,0 +1,1371 @@
+namespace XmlToDataSet {
+	using System.Collections;
+	using System.Xml;
+	using System.Web; // HttpUtility.UrlDecode
+	using System.Text; // class StringBuilder
+	using System.Text.RegularExpressions; // class Regex
+	using System.Threading; // Class Thread
+	using xmlns_StandardBusinessDocumentHeader.un.unece.uncefact.data.draft.sd9.p1_StandardBusinessDocumentHeader;
+	using xmlns_http___incometaxindiaefiling_gov_in_UDF.incometaxindiaefiling.gov.@in.UDF;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRForm3CB__3CD_ver2_0.incometaxindiaefiling.gov.@in.IRForm3CB__3CD_ver2_0;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SP.incometaxindiaefiling.gov.@in.Ack_Sch_SP;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRForm10B.incometaxindiaefiling.gov.@in.IRForm10B;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CG.incometaxindiaefiling.gov.@in.Ack_Sch_CG;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRFormITR3V3__Offline.incometaxindiaefiling.gov.@in.IRFormITR3V3__Offline;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CFL.incometaxindiaefiling.gov.@in.Ack_Sch_CFL;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRFormITR2V2__Offline.incometaxindiaefiling.gov.@in.IRFormITR2V2__Offline;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CYLA.incometaxindiaefiling.gov.@in.Ack_Sch_CYLA;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SI.incometaxindiaefiling.gov.@in.Ack_Sch_SI;
+	using xmlns_http___incometaxindiaefiling_gov_in_Common_Sch_TTI.incometaxindiaefiling.gov.@in.Common_Sch_TTI;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMT_old.incometaxindiaefiling.gov.@in.Ack_Sch_AMT_old;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMTC_old.incometaxindiaefiling.gov.@in.Ack_Sch_AMTC_old;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMT.incometaxindiaefiling.gov.@in.Ack_Sch_AMT;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMTC.incometaxindiaefiling.gov.@in.Ack_Sch_AMTC;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_MAT.incometaxindiaefiling.gov.@in.Ack_Sch_MAT;
+	using xmlns_http___incometaxindiaefiling_gov_in_master.incometaxindiaefiling.gov.@in.master;
+	using un_unece_uncefact_data.un.unece.uncefact.data;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SR.incometaxindiaefiling.gov.@in.Ack_Sch_SR;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR5.incometaxindiaefiling.gov.@in.ITR5;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_E.incometaxindiaefiling.gov.@in.Ack_Sch_E;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR6.incometaxindiaefiling.gov.@in.ITR6;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_ESOP.incometaxindiaefiling.gov.@in.Ack_Sch_ESOP;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRForm26QC__26QD_ver1_0.incometaxindiaefiling.gov.@in.IRForm26QC__26QD_ver1_0;
+	using xmlns_http___incometaxindiaefiling_gov_in_IncomeTaxForm.incometaxindiaefiling.gov.@in.IncomeTaxForm;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CWF.incometaxindiaefiling.gov.@in.Ack_Sch_CWF;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRForm10DA.incometaxindiaefiling.gov.@in.IRForm10DA;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_HP.incometaxindiaefiling.gov.@in.Ack_Sch_HP;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_VI_A.incometaxindiaefiling.gov.@in.Ack_Sch_VI_A;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CYBFLA.incometaxindiaefiling.gov.@in.Ack_Sch_CYBFLA;
+	using xmlns_http___incometaxindiaefiling_gov_in_In_Doc.incometaxindiaefiling.gov.@in.In_Doc;
+	using xmlns_http___incometaxindiaefiling_gov_in_AcknowledgementResp.incometaxindiaefiling.gov.@in.AcknowledgementResp;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRFormITR4__Offline.incometaxindiaefiling.gov.@in.IRFormITR4__Offline;
+	using xmlns_http___xbrl_org_2006_xbrldi.xbrl.org.x2006.xbrldi;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_RSE.incometaxindiaefiling.gov.@in.Ack_Sch_RSE;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_IT.incometaxindiaefiling.gov.@in.Ack_Sch_IT;
+	using xmlns_http___incometaxindiaefiling_gov_in_IRForm3CA__3CB__3CD_ver1_0.incometaxindiaefiling.gov.@in.IRForm3CA__3CB__3CD_ver1_0;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_80G.incometaxindiaefiling.gov.@in.Ack_Sch_80G;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_BS.incometaxindiaefiling.gov.@in.Ack_Sch_BS;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR1_SAHAJ.incometaxindiaefiling.gov.@in.ITR1_SAHAJ;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR4.incometaxindiaefiling.gov.@in.ITR4;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SA.incometaxindiaefiling.gov.@in.Ack_Sch_SA;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR7.incometaxindiaefiling.gov.@in.ITR7;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR2.incometaxindiaefiling.gov.@in.ITR2;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_OS.incometaxindiaefiling.gov.@in.Ack_Sch_OS;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR3.incometaxindiaefiling.gov.@in.ITR3;
+	using xmlns_http___incometaxindiaefiling_gov_in_common.incometaxindiaefiling.gov.@in.common;
+	using xmlns_http___incometaxindiaefiling_gov_in_ITR3_TP.incometaxindiaefiling.gov.@in.ITR3_TP;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_FSI.incometaxindiaefiling.gov.@in.Ack_Sch_FSI;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_EI.incometaxindiaefiling.gov.@in.Ack_Sch_EI;
+	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_TR.incometaxindiaefiling.gov.@in.Ack_Sch_TR;
+	using Dalnezo;    // Xml
+	using Altova.Xml;
+	using Altova.Types;
+	using Altova.MapForceExceptions;
+	
+	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	{
+		private partial class seq417_seq_ : IEnumerable
+		{
+			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				/// <summary>
+				/// Yields exactly three items per pass, always in this order: the first attribute
+				/// node, the second attribute node, then the value text. Callers that read items by
+				/// position depend on that order.
+				/// </summary>
+				public bool MoveNext()
+				{
+					// State 1 is the start, 2 and 3 mark the attribute items already given, and 0
+					// means finished. Once state is 0, every further call returns false.
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								// The state is advanced before returning so that the next call
+								// resumes at the following item instead of repeating this one.
+								state = 2;
+								current = closure.var1_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 2:
+							{
+								state = 3;
+								current = closure.var2_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 3:
+							{
+								state = 0;
+								// Only the first Schedule80G, its first Don100Percent and that
+								// element's first TotEligibleDon100Percent are read. Any later
+								// siblings are ignored. The text is parsed as a decimal and passed
+								// through integer and unsigned integer types before being written
+								// out as double text, so whole non-negative amounts come out as
+								// they went in, for example "25000" becomes "25000".
+								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotEligibleDon100Percent", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100Percent", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								pos++;
+								return true;
+							}
+						}
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Keeps those ITR4 returns from seq419_filter whose first Schedule80G has a
+		/// Don50PercentNoApprReqd child. Nodes pass through unchanged and in document order.
+		/// </summary>
+		private class seq418_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq418_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq418_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter;
+
+				private int state = 1;
+				
+				public Enumerator(seq418_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				/// <summary>
+				/// State 1 builds the inner enumerator. State 2 resumes scanning after the last
+				/// match, state 3 finishes and releases it, and state 0 means done.
+				/// </summary>
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2330; 	// continue TryLoop2335
+							}
+							case 3:
+							{
+								goto label2336; 	// break TryLoop2335
+							}
+						}
+						// State 2 is set before the inner enumerator exists. If an exception is
+						// thrown while building it, a later call still goes to the scanning loop,
+						// not back to setup.
+						state = 2;
+						var2_filter = new seq419_filter(closure.var1_filter_elements_qname).GetEnumerator();
+						TryLoop2335: ;
+						label2330:
+
+						while (true)
+						{
+							state = 2;
+							// When the inner sequence runs out, control moves to the clean-up
+							// below. Because state is set to 3 first, a repeated call after a
+							// return would still clean up rather than scan again.
+							if (!var2_filter.MoveNext())
+							{
+								state = 3;
+								goto label2336; 	// break TryLoop2335
+							}
+							// Only the first Schedule80G of each candidate is checked. A
+							// Don50PercentNoApprReqd under a second Schedule80G does not qualify
+							// the return.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							{
+								break; 	// break TryLoop2335
+							}
+							state = 2;
+						}
+						// The match is returned while the inner enumerator stays open, and state 2
+						// makes the next call continue from this point.
+						current = var2_filter.Current;
+						pos++;
+						return true;
+						label2336:
+
+						state = 0;
+						// The inner enumerator is released as soon as the sequence is exhausted
+						// and then cleared, so a later Dispose does not act on it a second time
+						// through this field.
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2335
+						var2_filter = null;
+						return false;
+					}
+					return false;
+				}
+				
+				/// <summary>
+				/// Dispose releases the inner enumerator when a caller stops before the end. It
+				/// must run on early exit, or the open source enumeration stays held.
+				/// </summary>
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2335
+					var2_filter = null;
+
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Takes only the first item of the input sequence and yields its ITR4 children, in the
+		/// ITR4 namespace, that contain at least one Schedule80G in the master namespace. Returns
+		/// with no Schedule80G are skipped. If the first input item has no such children, the
+		/// sequence is empty.
+		/// </summary>
+		private class seq419_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq419_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq419_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter_elements_qname;
+
+				private int state = 1;
+				
+				public Enumerator(seq419_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2332; 	// continue TryLoop2337
+							}
+							case 3:
+							{
+								goto label2338; 	// break TryLoop2337
+							}
+						}
+						state = 2;
+						// Only the first input node is examined, so any further documents in the
+						// input sequence are never searched.
+						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						TryLoop2337: ;
+						label2332:
+
+						while (true)
+						{
+							state = 2;
+							if (!var2_filter_elements_qname.MoveNext())
+							{
+								state = 3;
+								goto label2338; 	// break TryLoop2337
+							}
+							// This checks only that the element exists. A Schedule80G with no
+							// donation sections still passes here and is narrowed by the outer
+							// filter.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							{
+								break; 	// break TryLoop2337
+							}
+							state = 2;
+						}
+						current = var2_filter_elements_qname.Current;
+						pos++;
+						return true;
+						label2338:
+
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2337
+						var2_filter_elements_qname = null;
+						return false;
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2337
+					var2_filter_elements_qname = null;
+
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Three-item row source for the 50 percent donations without approval total. The two
+		/// attribute nodes come first, then the value taken from var3_current.
+		/// </summary>
+		private class seq420_seq_ : IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var3_current;
+			
+			public seq420_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			{
+				this.var1_create_attribute_qname = var1_create_attribute_qname;
+				this.var2_create_attribute_qname = var2_create_attribute_qname;
+				this.var3_current = var3_current;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq420_seq_ closure;
+				
+				private int state = 1;
+				
+				public Enumerator(seq420_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				/// <summary>
+				/// Same three-step order as the other row sources: attribute one, attribute two,
+				/// value. After the third item, state 0 ends the sequence.
+				/// </summary>
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								state = 2;
+								current = closure.var1_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 2:
+							{
+								state = 3;
+								current = closure.var2_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 3:
+							{
+								state = 0;
+								// Reads the first TotDon50PercentNoApprReqd under the first
+								// Don50PercentNoApprReqd of the first Schedule80G. The same
+								// integer and unsigned conversion applies, so "12000" is written
+								// as "12000".
+								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotDon50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								pos++;
+								return true;
+							}
+						}
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Second filter pair on the same condition as seq418_filter, keeping returns whose first
+		/// Schedule80G has Don50PercentNoApprReqd. It feeds a different output value, so the two
+		/// pairs are kept apart.
+		/// </summary>
+		private class seq421_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq421_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq421_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter;
+
+				private int state = 1;
+				
+				public Enumerator(seq421_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2334; 	// continue TryLoop2339
+							}
+							case 3:
+							{
+								goto label2340; 	// break TryLoop2339
+							}
+						}
+						state = 2;
+						var2_filter = new seq422_filter(closure.var1_filter_elements_qname).GetEnumerator();
+						TryLoop2339: ;
+						label2334:
+
+						while (true)
+						{
+							state = 2;
+							if (!var2_filter.MoveNext())
+							{
+								state = 3;
+								goto label2340; 	// break TryLoop2339
+							}
+							// As in seq418_filter, only the first Schedule80G of each return is
+							// tested.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							{
+								break; 	// break TryLoop2339
+							}
+							state = 2;
+						}
+						current = var2_filter.Current;
+						pos++;
+						return true;
+						label2340:
+
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2339
+						var2_filter = null;
+						return false;
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2339
+					var2_filter = null;
+
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Same selection as seq419_filter: ITR4 children of the first input item that contain
+		/// Schedule80G.
+		/// </summary>
+		private class seq422_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq422_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq422_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter_elements_qname;
+
+				private int state = 1;
+				
+				public Enumerator(seq422_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2331; 	// continue TryLoop2341
+							}
+							case 3:
+							{
+								goto label2342; 	// break TryLoop2341
+							}
+						}
+						state = 2;
+						// Only the first input node is searched, as in the other inner filters.
+						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						TryLoop2341: ;
+						label2331:
+
+						while (true)
+						{
+							state = 2;
+							if (!var2_filter_elements_qname.MoveNext())
+							{
+								state = 3;
+								goto label2342; 	// break TryLoop2341
+							}
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							{
+								break; 	// break TryLoop2341
+							}
+							state = 2;
+						}
+						current = var2_filter_elements_qname.Current;
+						pos++;
+						return true;
+						label2342:
+
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2341
+						var2_filter_elements_qname = null;
+						return false;
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2341
+					var2_filter_elements_qname = null;
+
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Row source for the eligible amount under the 50 percent section. It yields the same two
+		/// attribute nodes first, then the value.
+		/// </summary>
+		private class seq423_seq_ : IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var3_current;
+			
+			public seq423_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			{
+				this.var1_create_attribute_qname = var1_create_attribute_qname;
+				this.var2_create_attribute_qname = var2_create_attribute_qname;
+				this.var3_current = var3_current;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq423_seq_ closure;
+				
+				private int state = 1;
+				
+				public Enumerator(seq423_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								state = 2;
+								current = closure.var1_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 2:
+							{
+								state = 3;
+								current = closure.var2_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 3:
+							{
+								state = 0;
+								// Reads the first TotEligibleDon50Percent under the first
+								// Don50PercentNoApprReqd. It is converted like the other totals,
+								// for example "6000" becomes "6000".
+								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotEligibleDon50Percent", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don50PercentNoApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								pos++;
+								return true;
+							}
+						}
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Keeps returns whose first Schedule80G contains Don100PercentApprReqd. Candidates come
+		/// from seq425_filter.
+		/// </summary>
+		private class seq424_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq424_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq424_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter;
+
+				private int state = 1;
+				
+				public Enumerator(seq424_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2333; 	// continue TryLoop2343
+							}
+							case 3:
+							{
+								goto label2344; 	// break TryLoop2343
+							}
+						}
+						state = 2;
+						var2_filter = new seq425_filter(closure.var1_filter_elements_qname).GetEnumerator();
+						TryLoop2343: ;
+						label2333:
+
+						while (true)
+						{
+							state = 2;
+							if (!var2_filter.MoveNext())
+							{
+								state = 3;
+								goto label2344; 	// break TryLoop2343
+							}
+							// A return qualifies only through its first Schedule80G. Donations
+							// recorded under a later one are not seen.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							{
+								break; 	// break TryLoop2343
+							}
+							state = 2;
+						}
+						current = var2_filter.Current;
+						pos++;
+						return true;
+						label2344:
+
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2343
+						var2_filter = null;
+						return false;
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2343
+					var2_filter = null;
+
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Same ITR4 and Schedule80G selection as the other inner filters, applied to the first
+		/// input item only.
+		/// </summary>
+		private class seq425_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq425_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq425_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter_elements_qname;
+
+				private int state = 1;
+				
+				public Enumerator(seq425_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2329; 	// continue TryLoop2345
+							}
+							case 3:
+							{
+								goto label2346; 	// break TryLoop2345
+							}
+						}
+						state = 2;
+						// Any input items after the first are never enumerated.
+						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						TryLoop2345: ;
+						label2329:
+
+						while (true)
+						{
+							state = 2;
+							if (!var2_filter_elements_qname.MoveNext())
+							{
+								state = 3;
+								goto label2346; 	// break TryLoop2345
+							}
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							{
+								break; 	// break TryLoop2345
+							}
+							state = 2;
+						}
+						current = var2_filter_elements_qname.Current;
+						pos++;
+						return true;
+						label2346:
+
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2345
+						var2_filter_elements_qname = null;
+						return false;
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2345
+					var2_filter_elements_qname = null;
+
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Row source for the 100 percent donations with approval total: two attribute nodes, then
+		/// the value.
+		/// </summary>
+		private class seq426_seq_ : IEnumerable
+		{
+			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var3_current;
+			
+			public seq426_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			{
+				this.var1_create_attribute_qname = var1_create_attribute_qname;
+				this.var2_create_attribute_qname = var2_create_attribute_qname;
+				this.var3_current = var3_current;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq426_seq_ closure;
+				
+				private int state = 1;
+				
+				public Enumerator(seq426_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								state = 2;
+								current = closure.var1_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 2:
+							{
+								state = 3;
+								current = closure.var2_create_attribute_qname;
+								pos++;
+								return true;
+							}
+							case 3:
+							{
+								state = 0;
+								// Reads the first TotDon100PercentApprReqd under the first
+								// Don100PercentApprReqd of the first Schedule80G, converted the
+								// same way, for example "40000" becomes "40000".
+								current = Dalnezo.CoreTypes.DoubleToString(Dalnezo.CoreTypes.DecimalToDouble(Dalnezo.CoreTypes.ULongToDecimal(Dalnezo.CoreTypes.DecimalToULong(Dalnezo.CoreTypes.DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString((Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("TotDon100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), closure.var3_current)))))))))))));
+								pos++;
+								return true;
+							}
+						}
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Second filter pair on the Don100PercentApprReqd condition, with candidates from
+		/// seq428_filter.
+		/// </summary>
+		private class seq427_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq427_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq427_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter;
+
+				private int state = 1;
+				
+				public Enumerator(seq427_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2330; 	// continue TryLoop2347
+							}
+							case 3:
+							{
+								goto label2348; 	// break TryLoop2347
+							}
+						}
+						state = 2;
+						var2_filter = new seq428_filter(closure.var1_filter_elements_qname).GetEnumerator();
+						TryLoop2347: ;
+						label2330:
+
+						while (true)
+						{
+							state = 2;
+							if (!var2_filter.MoveNext())
+							{
+								state = 3;
+								goto label2348; 	// break TryLoop2347
+							}
+							// Only the first Schedule80G of each candidate return is checked.
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Don100PercentApprReqd", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter.Current)))))
+							{
+								break; 	// break TryLoop2347
+							}
+							state = 2;
+						}
+						current = var2_filter.Current;
+						pos++;
+						return true;
+						label2348:
+
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2347
+						var2_filter = null;
+						return false;
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter); 	// clean-up TryLoop2347
+					var2_filter = null;
+
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Yields ITR4 children of the first input item that have a Schedule80G. It is the
+		/// innermost stage of the seq427_filter chain.
+		/// </summary>
+		private class seq428_filter : IEnumerable
+		{
+			private IEnumerable var1_filter_elements_qname;
+			
+			public seq428_filter(IEnumerable var1_filter_elements_qname)
+			{
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq428_filter closure;
+				
+				private System.Collections.IEnumerator var2_filter_elements_qname;
+
+				private int state = 1;
+				
+				public Enumerator(seq428_filter closure)
+				{
+					this.closure = closure;
+				}
+				
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				public int Position
+				{
+					get { return pos; }
+				}
+				
+				public object Current
+				{
+					get { return current; }
+				}
+				
+				public bool MoveNext()
+				{
+					while (state != 0)
+					{
+						switch (state)
+						{
+							case 1:
+							{
+								break;
+							}
+							case 2:
+							{
+								goto label2328; 	// continue TryLoop2349
+							}
+							case 3:
+							{
+								goto label2350; 	// break TryLoop2349
+							}
+						}
+						state = 2;
+						// Only the first input node is used as the search root.
+						var2_filter_elements_qname = Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("ITR4", "http://incometaxindiaefiling.gov.in/ITR4"), (Dalnezo.Mapforce.IMFNode) Dalnezo.Functions.Core.First(closure.var1_filter_elements_qname)).GetEnumerator();
+						TryLoop2349: ;
+						label2328:
+
+						while (true)
+						{
+							state = 2;
+							if (!var2_filter_elements_qname.MoveNext())
+							{
+								state = 3;
+								goto label2350; 	// break TryLoop2349
+							}
+							if (Dalnezo.Functions.Core.Exists(Dalnezo.Functions.Core.FilterElements(Dalnezo.Functions.Core.CreateQName("Schedule80G", "http://incometaxindiaefiling.gov.in/master"), (Dalnezo.Mapforce.IMFNode) var2_filter_elements_qname.Current)))
+							{
+								break; 	// break TryLoop2349
+							}
+							state = 2;
+						}
+						current = var2_filter_elements_qname.Current;
+						pos++;
+						return true;
+						label2350:
+
+						state = 0;
+						Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2349
+						var2_filter_elements_qname = null;
+						return false;
+					}
+					return false;
+				}
+				
+				public void Dispose()
+				{
+					Dalnezo.Mapforce.MFEnumerator.Dispose(var2_filter_elements_qname); 	// clean-up TryLoop2349
+					var2_filter_elements_qname = null;
+
+				}
+			}
+		}
+		
+		private partial class seq429_seq_ : IEnumerable
+		{
+			/// <summary>
+			/// The two attribute nodes are given back unchanged as the first and second items.
+			/// var3_current is the return node the value is read from.
+			/// </summary>
+			private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			
+			private Dalnezo.Mapforce.IMFNode var3_current;
+			
+			public seq429_seq_(Dalnezo.Mapforce.IMFNode var1_create_attribute_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_current)
+			{
+				this.var1_create_attribute_qname = var1_create_attribute_qname;
+				this.var2_create_attribute_qname = var2_create_attribute_qname;
+				this.var3_current = var3_current;
+			}
+			
+			public IEnumerator GetEnumerator()
+			{
+				return new Enumerator(this);
+			}
+			
+			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
+			{
+				private object current;
+				private int pos;
+				private seq429_seq_ closure;
+				
+				private int state = 1;
+				
+				public Enumerator(seq429_seq_ closure)
+				{
+					this.closure = closure;
+				}
+				
+				/// <summary>
+				/// After Reset the state is 0, so MoveNext returns false and the position count
+				/// starts again from zero.
+				/// </summary>
+				public void Reset()
+				{
+					state = 0;
+					pos = 0;
+				}
+				
+				/// <summary>
+				/// Counts the items yielded so far. It is 1 after the first attribute and 3 after
+				/// the value.
+				/// </summary>
+				public int Position
+				{
+					get { return pos; }
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,585 @@
+#pragma warning disable 1591
+
+namespace XmlToDataSet {
+	
+	
+	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+		
+		/// <summary>
+		/// Holds the values for one output sequence of four items: the sheet-name attribute, a
+		/// prepared element, a header row element and a data row element. It only stores what it is
+		/// given. All nodes and names come from the caller, and every enumerator reads the same
+		/// fields.
+		/// </summary>
+		private class seq1914_seq_ : System.Collections.IEnumerable {
+			
+			/// <summary>
+			/// The name used for the sheet-name attribute yielded first.
+			/// </summary>
+			private Dalnezo.Types.QName var1_create_qname;
+			
+		/// <summary>
+		/// A ready-made node that is yielded second, exactly as given.
+		/// </summary>
+		private Dalnezo.Mapforce.IMFNode var2_create_element_qname;
+		
+			/// <summary>
+			/// The element name shared by both the header row and the data row.
+			/// </summary>
+			private Dalnezo.Types.QName var3_create_qname;
+			
+		/// <summary>
+		/// Passed to both row builders as their first name argument.
+		/// </summary>
+		private Dalnezo.Types.QName var4_create_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var98_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
+		
+		private Dalnezo.Mapforce.IMFNode var100_create_attribute_qname;
+		
+			/// <summary>
+			/// The filtered source elements. Only the data row join uses them, and one data row
+			/// element is built around all of them.
+			/// </summary>
+			private System.Collections.IEnumerable var101_filter_elements_qname;
+			
+		/// <summary>
+		/// A name used only by the data row join.
+		/// </summary>
+		private Dalnezo.Types.QName var102_create_qname;
+			
+			/// <summary>
+			/// Each argument is stored unchanged, and nothing is checked for null. The order of the
+			/// one hundred attribute nodes matters, because the header row and the data row pass
+			/// them on by position.
+			/// </summary>
+			public seq1914_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_element_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Types.QName var4_create_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var82_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var84_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var86_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var88_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var90_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var92_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var94_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var96_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var98_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var100_create_attribute_qname, System.Collections.IEnumerable var101_filter_elements_qname, Dalnezo.Types.QName var102_create_qname) {
+				
+					this.var1_create_qname = var1_create_qname;
+					
+				this.var2_create_element_qname = var2_create_element_qname;
+				
+					this.var3_create_qname = var3_create_qname;
+					
+				this.var4_create_qname = var4_create_qname;
+				
+				this.var5_create_attribute_qname = var5_create_attribute_qname;
+				
+				this.var6_create_attribute_qname = var6_create_attribute_qname;
+				
+				this.var7_create_attribute_qname = var7_create_attribute_qname;
+				
+				this.var8_create_attribute_qname = var8_create_attribute_qname;
+				
+				this.var9_create_attribute_qname = var9_create_attribute_qname;
+				
+				this.var10_create_attribute_qname = var10_create_attribute_qname;
+				
+				this.var11_create_attribute_qname = var11_create_attribute_qname;
+				
+				this.var12_create_attribute_qname = var12_create_attribute_qname;
+				
+				this.var13_create_attribute_qname = var13_create_attribute_qname;
+				
+				this.var14_create_attribute_qname = var14_create_attribute_qname;
+				
+				this.var15_create_attribute_qname = var15_create_attribute_qname;
+				
+				this.var16_create_attribute_qname = var16_create_attribute_qname;
+				
+				this.var17_create_attribute_qname = var17_create_attribute_qname;
+				
+				this.var18_create_attribute_qname = var18_create_attribute_qname;
+				
+				this.var19_create_attribute_qname = var19_create_attribute_qname;
+				
+				this.var20_create_attribute_qname = var20_create_attribute_qname;
+				
+				this.var21_create_attribute_qname = var21_create_attribute_qname;
+				
+				this.var22_create_attribute_qname = var22_create_attribute_qname;
+				
+				this.var23_create_attribute_qname = var23_create_attribute_qname;
+				
+				this.var24_create_attribute_qname = var24_create_attribute_qname;
+				
+				this.var25_create_attribute_qname = var25_create_attribute_qname;
+				
+				this.var26_create_attribute_qname = var26_create_attribute_qname;
+				
+				this.var27_create_attribute_qname = var27_create_attribute_qname;
+				
+				this.var28_create_attribute_qname = var28_create_attribute_qname;
+				
+				this.var29_create_attribute_qname = var29_create_attribute_qname;
+				
+				this.var30_create_attribute_qname = var30_create_attribute_qname;
+				
+				this.var31_create_attribute_qname = var31_create_attribute_qname;
+				
+				this.var32_create_attribute_qname = var32_create_attribute_qname;
+				
+				this.var33_create_attribute_qname = var33_create_attribute_qname;
+				
+				this.var34_create_attribute_qname = var34_create_attribute_qname;
+				
+				this.var35_create_attribute_qname = var35_create_attribute_qname;
+				
+				this.var36_create_attribute_qname = var36_create_attribute_qname;
+				
+				this.var37_create_attribute_qname = var37_create_attribute_qname;
+				
+				this.var38_create_attribute_qname = var38_create_attribute_qname;
+				
+				this.var39_create_attribute_qname = var39_create_attribute_qname;
+				
+				this.var40_create_attribute_qname = var40_create_attribute_qname;
+				
+				this.var41_create_attribute_qname = var41_create_attribute_qname;
+				
+				this.var42_create_attribute_qname = var42_create_attribute_qname;
+				
+				this.var43_create_attribute_qname = var43_create_attribute_qname;
+				
+				this.var44_create_attribute_qname = var44_create_attribute_qname;
+				
+				this.var45_create_attribute_qname = var45_create_attribute_qname;
+				
+				this.var46_create_attribute_qname = var46_create_attribute_qname;
+				
+				this.var47_create_attribute_qname = var47_create_attribute_qname;
+				
+				this.var48_create_attribute_qname = var48_create_attribute_qname;
+				
+				this.var49_create_attribute_qname = var49_create_attribute_qname;
+				
+				this.var50_create_attribute_qname = var50_create_attribute_qname;
+				
+				this.var51_create_attribute_qname = var51_create_attribute_qname;
+				
+				this.var52_create_attribute_qname = var52_create_attribute_qname;
+				
+				this.var53_create_attribute_qname = var53_create_attribute_qname;
+				
+				this.var54_create_attribute_qname = var54_create_attribute_qname;
+				
+				this.var55_create_attribute_qname = var55_create_attribute_qname;
+				
+				this.var56_create_attribute_qname = var56_create_attribute_qname;
+				
+				this.var57_create_attribute_qname = var57_create_attribute_qname;
+				
+				this.var58_create_attribute_qname = var58_create_attribute_qname;
+				
+				this.var59_create_attribute_qname = var59_create_attribute_qname;
+				
+				this.var60_create_attribute_qname = var60_create_attribute_qname;
+				
+				this.var61_create_attribute_qname = var61_create_attribute_qname;
+				
+				this.var62_create_attribute_qname = var62_create_attribute_qname;
+				
+				this.var63_create_attribute_qname = var63_create_attribute_qname;
+				
+				this.var64_create_attribute_qname = var64_create_attribute_qname;
+				
+				this.var65_create_attribute_qname = var65_create_attribute_qname;
+				
+				this.var66_create_attribute_qname = var66_create_attribute_qname;
+				
+				this.var67_create_attribute_qname = var67_create_attribute_qname;
+				
+				this.var68_create_attribute_qname = var68_create_attribute_qname;
+				
+				this.var69_create_attribute_qname = var69_create_attribute_qname;
+				
+				this.var70_create_attribute_qname = var70_create_attribute_qname;
+				
+				this.var71_create_attribute_qname = var71_create_attribute_qname;
+				
+				this.var72_create_attribute_qname = var72_create_attribute_qname;
+				
+				this.var73_create_attribute_qname = var73_create_attribute_qname;
+				
+				this.var74_create_attribute_qname = var74_create_attribute_qname;
+				
+				this.var75_create_attribute_qname = var75_create_attribute_qname;
+				
+				this.var76_create_attribute_qname = var76_create_attribute_qname;
+				
+				this.var77_create_attribute_qname = var77_create_attribute_qname;
+				
+				this.var78_create_attribute_qname = var78_create_attribute_qname;
+				
+				this.var79_create_attribute_qname = var79_create_attribute_qname;
+				
+				this.var80_create_attribute_qname = var80_create_attribute_qname;
+				
+				this.var81_create_attribute_qname = var81_create_attribute_qname;
+				
+				this.var82_create_attribute_qname = var82_create_attribute_qname;
+				
+				this.var83_create_attribute_qname = var83_create_attribute_qname;
+				
+				this.var84_create_attribute_qname = var84_create_attribute_qname;
+				
+				this.var85_create_attribute_qname = var85_create_attribute_qname;
+				
+				this.var86_create_attribute_qname = var86_create_attribute_qname;
+				
+				this.var87_create_attribute_qname = var87_create_attribute_qname;
+				
+				this.var88_create_attribute_qname = var88_create_attribute_qname;
+				
+				this.var89_create_attribute_qname = var89_create_attribute_qname;
+				
+				this.var90_create_attribute_qname = var90_create_attribute_qname;
+				
+				this.var91_create_attribute_qname = var91_create_attribute_qname;
+				
+				this.var92_create_attribute_qname = var92_create_attribute_qname;
+				
+				this.var93_create_attribute_qname = var93_create_attribute_qname;
+				
+				this.var94_create_attribute_qname = var94_create_attribute_qname;
+				
+				this.var95_create_attribute_qname = var95_create_attribute_qname;
+				
+				this.var96_create_attribute_qname = var96_create_attribute_qname;
+				
+				this.var97_create_attribute_qname = var97_create_attribute_qname;
+				
+				this.var98_create_attribute_qname = var98_create_attribute_qname;
+				
+				this.var99_create_attribute_qname = var99_create_attribute_qname;
+				
+				this.var100_create_attribute_qname = var100_create_attribute_qname;
+				
+					this.var101_filter_elements_qname = var101_filter_elements_qname;
+					
+				this.var102_create_qname = var102_create_qname;
+				
+			}
+
+			/// <summary>
+			/// Each call returns a fresh enumerator that starts before the first item. Separate
+			/// enumerations therefore run independently, but they share this object's fields.
+			/// </summary>
+			public System.Collections.IEnumerator GetEnumerator() {
+				return new Enumerator(this);
+			}
+
+			/// <summary>
+			/// A hand-written state machine. Each MoveNext call sets the next state, stores one
+			/// item in current, advances pos and returns true. The loop only exits once state is 0.
+			/// </summary>
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
+				private object current;
+				/// <summary>
+				/// Counts the items yielded so far. After a full pass it is 4.
+				/// </summary>
+				private int pos;
+
+				/// <summary>
+				/// State 1 means the sequence has not started, and state 0 means it is finished.
+				/// MoveNext steps through 1, 2, 3, 4 and then 0, so one full pass yields exactly
+				/// four items.
+				/// </summary>
+				private int state = 1; // Before start
+				private seq1914_seq_ closure;
+
+				public Enumerator(seq1914_seq_ closure) {
+					this.closure = closure;
+				}
+
+				/// <summary>
+				/// Sets state to 0, the finished state, rather than to 1, the before-start state.
+				/// After this call MoveNext returns false until a new enumerator is made through
+				/// GetEnumerator.
+				/// </summary>
+				public void Reset() {
+					state = 0;
+						pos = 0;
+				}
+
+				/// <summary>
+				/// One-based index of the item in Current. For example, it is 3 while the header
+				/// row is current. It is 0 before the first MoveNext.
+				/// </summary>
+				public int Position {
+					get {
+						return pos;
+					}
+				}
+
+				/// <summary>
+				/// Stays null until the first successful MoveNext. After the sequence ends it keeps
+				/// the last item, the data row.
+				/// </summary>
+				public object Current {
+					get {
+						return current;
+					}
+				}
+
+				/// <summary>
+				/// Each item is built only when this call reaches its state, so no element for a
+				/// later state exists until MoveNext gets there.
+				/// </summary>
+				public bool MoveNext () {
+					while (state != 0) {
+						switch (state) {
+							
+								// The sheet-name attribute is yielded first, with the fixed value
+								// "PandL" boxed as its content.
+								case 1:
+									state = 2;
+									current = Dalnezo.Functions.Core.CreateAttribute(closure.var1_create_qname, Dalnezo.Functions.Core.Box("PandL"));
+										pos++;
+									return true;
+								
+							
+								// Yields the node the caller supplied, not a copy. Every
+								// enumeration of this sequence returns that same node.
+								case 2:
+									state = 3;
+									current = closure.var2_create_element_qname;
+										pos++;
+									return true;
+								
+							
+								// Builds the header row. The element named by var3_create_qname
+								// wraps seq1915_seq_, which receives var4_create_qname and all of
+								// var5 to var100 in order.
+								case 3:
+									state = 4;
+									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq1915_seq_(closure.var4_create_qname, closure.var5_create_attribute_qname, closure.var6_create_attribute_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var74_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname, closure.var98_create_attribute_qname, closure.var99_create_attribute_qname, closure.var100_create_attribute_qname));
+										pos++;
+									return true;
+								
+							
+								// Moves straight to state 0 before building the item, so this is
+								// the last item yielded.
+								case 4:
+									state = 0;
+									// The data row group passes neither
+									// var5_create_attribute_qname nor
+									// var74_create_attribute_qname, while the header row passes
+									// both. It also inserts var101_filter_elements_qname first and
+									// var102_create_qname after var6_create_attribute_qname.
+									// Because of this, the argument order differs from the header
+									// row call, and the two calls cannot be kept in step by
+									// copying one over the other.
+									current = Dalnezo.Functions.Core.CreateElement(closure.var3_create_qname, new seq2011_join(closure.var101_filter_elements_qname, closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var102_create_qname, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname, closure.var10_create_attribute_qname, closure.var11_create_attribute_qname, closure.var12_create_attribute_qname, closure.var13_create_attribute_qname, closure.var14_create_attribute_qname, closure.var15_create_attribute_qname, closure.var16_create_attribute_qname, closure.var17_create_attribute_qname, closure.var18_create_attribute_qname, closure.var19_create_attribute_qname, closure.var20_create_attribute_qname, closure.var21_create_attribute_qname, closure.var22_create_attribute_qname, closure.var23_create_attribute_qname, closure.var24_create_attribute_qname, closure.var25_create_attribute_qname, closure.var26_create_attribute_qname, closure.var27_create_attribute_qname, closure.var28_create_attribute_qname, closure.var29_create_attribute_qname, closure.var30_create_attribute_qname, closure.var31_create_attribute_qname, closure.var32_create_attribute_qname, closure.var33_create_attribute_qname, closure.var34_create_attribute_qname, closure.var35_create_attribute_qname, closure.var36_create_attribute_qname, closure.var37_create_attribute_qname, closure.var38_create_attribute_qname, closure.var39_create_attribute_qname, closure.var40_create_attribute_qname, closure.var41_create_attribute_qname, closure.var42_create_attribute_qname, closure.var43_create_attribute_qname, closure.var44_create_attribute_qname, closure.var45_create_attribute_qname, closure.var46_create_attribute_qname, closure.var47_create_attribute_qname, closure.var48_create_attribute_qname, closure.var49_create_attribute_qname, closure.var50_create_attribute_qname, closure.var51_create_attribute_qname, closure.var52_create_attribute_qname, closure.var53_create_attribute_qname, closure.var54_create_attribute_qname, closure.var55_create_attribute_qname, closure.var56_create_attribute_qname, closure.var57_create_attribute_qname, closure.var58_create_attribute_qname, closure.var59_create_attribute_qname, closure.var60_create_attribute_qname, closure.var61_create_attribute_qname, closure.var62_create_attribute_qname, closure.var63_create_attribute_qname, closure.var64_create_attribute_qname, closure.var65_create_attribute_qname, closure.var66_create_attribute_qname, closure.var67_create_attribute_qname, closure.var68_create_attribute_qname, closure.var69_create_attribute_qname, closure.var70_create_attribute_qname, closure.var71_create_attribute_qname, closure.var72_create_attribute_qname, closure.var73_create_attribute_qname, closure.var75_create_attribute_qname, closure.var76_create_attribute_qname, closure.var77_create_attribute_qname, closure.var78_create_attribute_qname, closure.var79_create_attribute_qname, closure.var80_create_attribute_qname, closure.var81_create_attribute_qname, closure.var82_create_attribute_qname, closure.var83_create_attribute_qname, closure.var84_create_attribute_qname, closure.var85_create_attribute_qname, closure.var86_create_attribute_qname, closure.var87_create_attribute_qname, closure.var88_create_attribute_qname, closure.var89_create_attribute_qname, closure.var90_create_attribute_qname, closure.var91_create_attribute_qname, closure.var92_create_attribute_qname, closure.var93_create_attribute_qname, closure.var94_create_attribute_qname, closure.var95_create_attribute_qname, closure.var96_create_attribute_qname, closure.var97_create_attribute_qname, closure.var98_create_attribute_qname, closure.var99_create_attribute_qname, closure.var100_create_attribute_qname));
+										pos++;
+									return true;
+								
+						}
+					}
+					
+					// Reached only when state is 0 on entry, meaning all four items were already
+					// yielded or Reset was called.
+					return false;
+				}
+
+				/// <summary>
+				/// The enumerator holds no resources of its own, so there is nothing to release
+				/// here.
+				/// </summary>
+				public void Dispose() {
+				}
+			}
+
+		}
+	}
+}
+
+#pragma warning restore 1591

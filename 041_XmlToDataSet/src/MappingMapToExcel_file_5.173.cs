@@ -1,0 +1,291 @@
+namespace XmlToDataSet {
+    public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
+        private partial class seq1915_seq_ : System.Collections.IEnumerable {
+            /// <summary>
+            /// This holds the qualified name for the output element. It is kept apart from the
+            /// attribute nodes because it has a different type and comes first in the constructor's
+            /// argument list.
+            /// </summary>
+            private Dalnezo.Types.QName var1_create_qname;
+            /// <summary>
+            /// Fields var2 through var97 hold the prepared attribute nodes in the order the
+            /// constructor received them. Adding, removing or reordering one means changing the
+            /// field list, the parameter list and the assignments together.
+            /// </summary>
+            private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var96_create_attribute_qname;
+            private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+            /// <summary>
+            /// The parameters are positional and match the fields one to one: var1 is the qualified
+            /// element name, and var2 through var97 are 96 attribute nodes (97 - 2 + 1 = 96). All
+            /// 96 share the IMFNode type, so passing two of them in swapped order still compiles
+            /// and only shows up as attributes in the wrong place.
+            /// </summary>
+            public seq1915_seq_(Dalnezo.Types.QName var1_create_qname, Dalnezo.Mapforce.IMFNode var2_create_attribute_qname, Dalnezo.Mapforce.IMFNode var3_create_attribute_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Mapforce.IMFNode var5_create_attribute_qname, Dalnezo.Mapforce.IMFNode var6_create_attribute_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var8_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var10_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var12_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var14_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var16_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var18_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var20_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var22_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var24_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var26_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var28_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var30_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var32_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var34_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var36_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var38_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var40_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var42_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var44_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var46_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var48_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var50_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var52_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var54_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var56_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var58_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var60_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var62_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var64_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var66_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var68_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var70_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var72_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var74_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var76_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var78_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var80_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var82_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var84_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var86_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var88_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var90_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var92_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var94_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var96_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname) {
+                // The constructor only stores the references it is given and never validates them.
+                // A null name or null attribute node is accepted here, and any effect appears
+                // later when the stored values are read during enumeration.
+                this.var1_create_qname = var1_create_qname;
+                this.var2_create_attribute_qname = var2_create_attribute_qname;
+                this.var3_create_attribute_qname = var3_create_attribute_qname;
+                this.var4_create_attribute_qname = var4_create_attribute_qname;
+                this.var5_create_attribute_qname = var5_create_attribute_qname;
+                this.var6_create_attribute_qname = var6_create_attribute_qname;
+                this.var7_create_attribute_qname = var7_create_attribute_qname;
+                this.var8_create_attribute_qname = var8_create_attribute_qname;
+                this.var9_create_attribute_qname = var9_create_attribute_qname;
+                this.var10_create_attribute_qname = var10_create_attribute_qname;
+                this.var11_create_attribute_qname = var11_create_attribute_qname;
+                this.var12_create_attribute_qname = var12_create_attribute_qname;
+                this.var13_create_attribute_qname = var13_create_attribute_qname;
+                this.var14_create_attribute_qname = var14_create_attribute_qname;
+                this.var15_create_attribute_qname = var15_create_attribute_qname;
+                this.var16_create_attribute_qname = var16_create_attribute_qname;
+                this.var17_create_attribute_qname = var17_create_attribute_qname;
+                this.var18_create_attribute_qname = var18_create_attribute_qname;
+                this.var19_create_attribute_qname = var19_create_attribute_qname;
+                this.var20_create_attribute_qname = var20_create_attribute_qname;
+                this.var21_create_attribute_qname = var21_create_attribute_qname;
+                this.var22_create_attribute_qname = var22_create_attribute_qname;
+                this.var23_create_attribute_qname = var23_create_attribute_qname;
+                this.var24_create_attribute_qname = var24_create_attribute_qname;
+                this.var25_create_attribute_qname = var25_create_attribute_qname;
+                this.var26_create_attribute_qname = var26_create_attribute_qname;
+                this.var27_create_attribute_qname = var27_create_attribute_qname;
+                this.var28_create_attribute_qname = var28_create_attribute_qname;
+                this.var29_create_attribute_qname = var29_create_attribute_qname;
+                this.var30_create_attribute_qname = var30_create_attribute_qname;
+                this.var31_create_attribute_qname = var31_create_attribute_qname;
+                this.var32_create_attribute_qname = var32_create_attribute_qname;
+                this.var33_create_attribute_qname = var33_create_attribute_qname;
+                this.var34_create_attribute_qname = var34_create_attribute_qname;
+                this.var35_create_attribute_qname = var35_create_attribute_qname;
+                this.var36_create_attribute_qname = var36_create_attribute_qname;
+                this.var37_create_attribute_qname = var37_create_attribute_qname;
+                this.var38_create_attribute_qname = var38_create_attribute_qname;
+                this.var39_create_attribute_qname = var39_create_attribute_qname;
+                this.var40_create_attribute_qname = var40_create_attribute_qname;
+                this.var41_create_attribute_qname = var41_create_attribute_qname;
+                this.var42_create_attribute_qname = var42_create_attribute_qname;
+                this.var43_create_attribute_qname = var43_create_attribute_qname;
+                this.var44_create_attribute_qname = var44_create_attribute_qname;
+                this.var45_create_attribute_qname = var45_create_attribute_qname;
+                this.var46_create_attribute_qname = var46_create_attribute_qname;
+                this.var47_create_attribute_qname = var47_create_attribute_qname;
+                this.var48_create_attribute_qname = var48_create_attribute_qname;
+                this.var49_create_attribute_qname = var49_create_attribute_qname;
+                this.var50_create_attribute_qname = var50_create_attribute_qname;
+                this.var51_create_attribute_qname = var51_create_attribute_qname;
+                this.var52_create_attribute_qname = var52_create_attribute_qname;
+                this.var53_create_attribute_qname = var53_create_attribute_qname;
+                this.var54_create_attribute_qname = var54_create_attribute_qname;
+                this.var55_create_attribute_qname = var55_create_attribute_qname;
+                this.var56_create_attribute_qname = var56_create_attribute_qname;
+                this.var57_create_attribute_qname = var57_create_attribute_qname;
+                this.var58_create_attribute_qname = var58_create_attribute_qname;
+                this.var59_create_attribute_qname = var59_create_attribute_qname;
+                this.var60_create_attribute_qname = var60_create_attribute_qname;
+                this.var61_create_attribute_qname = var61_create_attribute_qname;
+                this.var62_create_attribute_qname = var62_create_attribute_qname;
+                this.var63_create_attribute_qname = var63_create_attribute_qname;
+                this.var64_create_attribute_qname = var64_create_attribute_qname;
+                this.var65_create_attribute_qname = var65_create_attribute_qname;
+                this.var66_create_attribute_qname = var66_create_attribute_qname;
+                this.var67_create_attribute_qname = var67_create_attribute_qname;
+                this.var68_create_attribute_qname = var68_create_attribute_qname;
+                this.var69_create_attribute_qname = var69_create_attribute_qname;
+                this.var70_create_attribute_qname = var70_create_attribute_qname;
+                this.var71_create_attribute_qname = var71_create_attribute_qname;
+                this.var72_create_attribute_qname = var72_create_attribute_qname;
+                this.var73_create_attribute_qname = var73_create_attribute_qname;
+                this.var74_create_attribute_qname = var74_create_attribute_qname;
+                this.var75_create_attribute_qname = var75_create_attribute_qname;
+                this.var76_create_attribute_qname = var76_create_attribute_qname;
+                this.var77_create_attribute_qname = var77_create_attribute_qname;
+                this.var78_create_attribute_qname = var78_create_attribute_qname;
+                this.var79_create_attribute_qname = var79_create_attribute_qname;
+                this.var80_create_attribute_qname = var80_create_attribute_qname;
+                this.var81_create_attribute_qname = var81_create_attribute_qname;
+                this.var82_create_attribute_qname = var82_create_attribute_qname;
+                this.var83_create_attribute_qname = var83_create_attribute_qname;
+                this.var84_create_attribute_qname = var84_create_attribute_qname;
+                this.var85_create_attribute_qname = var85_create_attribute_qname;
+                this.var86_create_attribute_qname = var86_create_attribute_qname;
+                this.var87_create_attribute_qname = var87_create_attribute_qname;
+                this.var88_create_attribute_qname = var88_create_attribute_qname;
+                this.var89_create_attribute_qname = var89_create_attribute_qname;
+                this.var90_create_attribute_qname = var90_create_attribute_qname;
+                this.var91_create_attribute_qname = var91_create_attribute_qname;
+                this.var92_create_attribute_qname = var92_create_attribute_qname;
+                this.var93_create_attribute_qname = var93_create_attribute_qname;
+                this.var94_create_attribute_qname = var94_create_attribute_qname;
+                this.var95_create_attribute_qname = var95_create_attribute_qname;
+                this.var96_create_attribute_qname = var96_create_attribute_qname;
+                this.var97_create_attribute_qname = var97_create_attribute_qname;
+            }
+            /// <summary>
+            /// The sequence is evaluated lazily. Nothing beyond the stored references is produced
+            /// until a caller enumerates it, and each enumeration starts over from a new
+            /// enumerator.
+            /// </summary>
+            public System.Collections.IEnumerator GetEnumerator() {
+                // Each call builds a fresh Enumerator over this same object, so several
+                // enumerations can run side by side, each with its own state, pos and current.
+                // They all read the same stored fields, so any change to those fields would be
+                // seen by every live enumerator.
+                return new MappingMapToExcel_file_5.seq1915_seq_.Enumerator(this);
+            }
+            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+                /// <summary>
+                /// This is typed object to fit the non-generic IEnumerator contract. It stays null
+                /// until the enumerator first stores a value, so reading Current before that
+                /// returns null rather than throwing.
+                /// </summary>
+                private object current;
+                /// <summary>
+                /// pos starts at 0 and is set back to 0 by Reset. The value exposed through
+                /// Position is whatever the enumerator last stored here.
+                /// </summary>
+                private int pos;
+                /// <summary>
+                /// This holds the sequence whose fields supply the element name and attribute
+                /// nodes. It is set once in the constructor and never replaced, so an enumerator is
+                /// always tied to the sequence that created it.
+                /// </summary>
+                private MappingMapToExcel_file_5.seq1915_seq_ closure;
+                /// <summary>
+                /// A new enumerator starts in state 1. Reset moves it to state 0 instead, so a
+                /// reset enumerator is not in the same state as a newly built one. Keep both values
+                /// in step with whatever reads this field.
+                /// </summary>
+                private int state = 1;
+                /// <summary>
+                /// The constructor stores only the closure. state keeps its initializer value of 1,
+                /// while pos and current keep their defaults of 0 and null.
+                /// </summary>
+                public Enumerator(MappingMapToExcel_file_5.seq1915_seq_ closure) {
+                    this.closure = closure;
+                }
+                /// <summary>
+                /// Reset clears only state and pos. current keeps its last value, so Current can
+                /// still return the element seen before the reset until the enumerator moves again.
+                /// </summary>
+                public void Reset() {
+                    state = 0;
+                    pos = 0;
+                }
+                /// <summary>
+                /// Position reports pos directly, so it follows the same rules: it is 0 on a new
+                /// enumerator and after Reset.
+                /// </summary>
+                public int Position {
+                    get {
+                        return pos;
+                    }
+                }
+                /// <summary>
+                /// Current only returns the stored value and never advances or checks state.
+                /// Repeated reads without moving the enumerator give the same object.
+                /// </summary>
+                public object Current {
+                    get {
+                        return current;
+                    }
+                }
+            }
+        }
+    }
+}

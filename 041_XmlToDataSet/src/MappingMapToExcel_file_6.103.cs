@@ -1,0 +1,226 @@
+namespace XmlToDataSet {
+  using System;
+  using Altova.Types;
+  using Altova.Xml;
+
+  public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+
+
+    private partial class seq1295_join : System.Collections.IEnumerable {
+      /// <summary>
+      /// Builds a lazy joined sequence. The constructor only stores its arguments: it does not
+      /// enumerate var1_filter_elements_qname or check any argument for null, so a bad input shows
+      /// up only when items are produced. The argument order must match the field order exactly,
+      /// since every parameter after the first two has the same type and a swapped pair would
+      /// compile without error.
+      /// </summary>
+      public seq1295_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var101_create_attribute_qname, Dalnezo.Mapforce.IMFNode var103_create_attribute_qname, Dalnezo.Mapforce.IMFNode var105_create_attribute_qname, Dalnezo.Mapforce.IMFNode var107_create_attribute_qname, Dalnezo.Mapforce.IMFNode var109_create_attribute_qname, Dalnezo.Mapforce.IMFNode var111_create_attribute_qname, Dalnezo.Mapforce.IMFNode var113_create_attribute_qname, Dalnezo.Mapforce.IMFNode var115_create_attribute_qname, Dalnezo.Mapforce.IMFNode var117_create_attribute_qname, Dalnezo.Mapforce.IMFNode var119_create_attribute_qname, Dalnezo.Mapforce.IMFNode var121_create_attribute_qname, Dalnezo.Mapforce.IMFNode var123_create_attribute_qname, Dalnezo.Mapforce.IMFNode var125_create_attribute_qname, Dalnezo.Mapforce.IMFNode var127_create_attribute_qname, Dalnezo.Mapforce.IMFNode var129_create_attribute_qname, Dalnezo.Mapforce.IMFNode var131_create_attribute_qname, Dalnezo.Mapforce.IMFNode var133_create_attribute_qname, Dalnezo.Mapforce.IMFNode var135_create_attribute_qname, Dalnezo.Mapforce.IMFNode var137_create_attribute_qname, Dalnezo.Mapforce.IMFNode var139_create_attribute_qname, Dalnezo.Mapforce.IMFNode var141_create_attribute_qname, Dalnezo.Mapforce.IMFNode var143_create_attribute_qname, Dalnezo.Mapforce.IMFNode var145_create_attribute_qname) {
+        // Kept as an enumerable rather than an enumerator so that each new enumerator can start
+        // its own pass over the filtered elements.
+        this.var1_filter_elements_qname = var1_filter_elements_qname;
+        // The two qualified names are stored apart from the attribute nodes. Keep them in these
+        // fields, because the enumerator reads them through closure under these names.
+        this.var3_create_qname = var3_create_qname;
+        // Each attribute node is stored as the same instance it was passed as. A node given here
+        // is reused for every item and by every enumerator; it is not rebuilt per item.
+        this.var4_create_attribute_qname = var4_create_attribute_qname;
+        this.var5_create_qname = var5_create_qname;
+        this.var7_create_attribute_qname = var7_create_attribute_qname;
+        this.var9_create_attribute_qname = var9_create_attribute_qname;
+        this.var11_create_attribute_qname = var11_create_attribute_qname;
+        this.var13_create_attribute_qname = var13_create_attribute_qname;
+        this.var15_create_attribute_qname = var15_create_attribute_qname;
+        this.var17_create_attribute_qname = var17_create_attribute_qname;
+        this.var19_create_attribute_qname = var19_create_attribute_qname;
+        this.var21_create_attribute_qname = var21_create_attribute_qname;
+        this.var23_create_attribute_qname = var23_create_attribute_qname;
+        this.var25_create_attribute_qname = var25_create_attribute_qname;
+        this.var27_create_attribute_qname = var27_create_attribute_qname;
+        this.var29_create_attribute_qname = var29_create_attribute_qname;
+        this.var31_create_attribute_qname = var31_create_attribute_qname;
+        this.var33_create_attribute_qname = var33_create_attribute_qname;
+        this.var35_create_attribute_qname = var35_create_attribute_qname;
+        this.var37_create_attribute_qname = var37_create_attribute_qname;
+        this.var39_create_attribute_qname = var39_create_attribute_qname;
+        this.var41_create_attribute_qname = var41_create_attribute_qname;
+        this.var43_create_attribute_qname = var43_create_attribute_qname;
+        this.var45_create_attribute_qname = var45_create_attribute_qname;
+        this.var47_create_attribute_qname = var47_create_attribute_qname;
+        this.var49_create_attribute_qname = var49_create_attribute_qname;
+        this.var51_create_attribute_qname = var51_create_attribute_qname;
+        this.var53_create_attribute_qname = var53_create_attribute_qname;
+        this.var55_create_attribute_qname = var55_create_attribute_qname;
+        this.var57_create_attribute_qname = var57_create_attribute_qname;
+        this.var59_create_attribute_qname = var59_create_attribute_qname;
+        this.var61_create_attribute_qname = var61_create_attribute_qname;
+        this.var63_create_attribute_qname = var63_create_attribute_qname;
+        this.var65_create_attribute_qname = var65_create_attribute_qname;
+        this.var67_create_attribute_qname = var67_create_attribute_qname;
+        this.var69_create_attribute_qname = var69_create_attribute_qname;
+        this.var71_create_attribute_qname = var71_create_attribute_qname;
+        this.var73_create_attribute_qname = var73_create_attribute_qname;
+        this.var75_create_attribute_qname = var75_create_attribute_qname;
+        this.var77_create_attribute_qname = var77_create_attribute_qname;
+        this.var79_create_attribute_qname = var79_create_attribute_qname;
+        this.var81_create_attribute_qname = var81_create_attribute_qname;
+        this.var83_create_attribute_qname = var83_create_attribute_qname;
+        this.var85_create_attribute_qname = var85_create_attribute_qname;
+        this.var87_create_attribute_qname = var87_create_attribute_qname;
+        this.var89_create_attribute_qname = var89_create_attribute_qname;
+        this.var91_create_attribute_qname = var91_create_attribute_qname;
+        this.var93_create_attribute_qname = var93_create_attribute_qname;
+        this.var95_create_attribute_qname = var95_create_attribute_qname;
+        this.var97_create_attribute_qname = var97_create_attribute_qname;
+        this.var99_create_attribute_qname = var99_create_attribute_qname;
+        this.var101_create_attribute_qname = var101_create_attribute_qname;
+        this.var103_create_attribute_qname = var103_create_attribute_qname;
+        this.var105_create_attribute_qname = var105_create_attribute_qname;
+        this.var107_create_attribute_qname = var107_create_attribute_qname;
+        this.var109_create_attribute_qname = var109_create_attribute_qname;
+        this.var111_create_attribute_qname = var111_create_attribute_qname;
+        this.var113_create_attribute_qname = var113_create_attribute_qname;
+        this.var115_create_attribute_qname = var115_create_attribute_qname;
+        this.var117_create_attribute_qname = var117_create_attribute_qname;
+        this.var119_create_attribute_qname = var119_create_attribute_qname;
+        this.var121_create_attribute_qname = var121_create_attribute_qname;
+        this.var123_create_attribute_qname = var123_create_attribute_qname;
+        this.var125_create_attribute_qname = var125_create_attribute_qname;
+        this.var127_create_attribute_qname = var127_create_attribute_qname;
+        this.var129_create_attribute_qname = var129_create_attribute_qname;
+        this.var131_create_attribute_qname = var131_create_attribute_qname;
+        this.var133_create_attribute_qname = var133_create_attribute_qname;
+        this.var135_create_attribute_qname = var135_create_attribute_qname;
+        this.var137_create_attribute_qname = var137_create_attribute_qname;
+        this.var139_create_attribute_qname = var139_create_attribute_qname;
+        this.var141_create_attribute_qname = var141_create_attribute_qname;
+        this.var143_create_attribute_qname = var143_create_attribute_qname;
+        this.var145_create_attribute_qname = var145_create_attribute_qname;
+      }
+      /// <summary>
+      /// Each call returns a new enumerator with its own cursors, state and position. Two loops
+      /// over the same sequence therefore advance independently, and the filtered source may be
+      /// enumerated once per enumerator.
+      /// </summary>
+      public System.Collections.IEnumerator GetEnumerator() {
+        return new seq1295_join.Enumerator(this);
+      }
+      private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+        /// <summary>
+        /// The enumerator keeps a reference to the sequence object, not copies of its fields. Every
+        /// attribute node and qualified name it uses is read through closure, so all enumerators
+        /// from one sequence share those same node instances.
+        /// </summary>
+        public Enumerator(seq1295_join closure) {
+          this.closure = closure;
+        }
+        public void Reset() {
+          // Only state and pos are rewound here. The per-element cursors and current keep whatever
+          // they held, so anything that relies on a clean restart must reassign those cursors
+          // before reading them again.
+          state = 0;
+          pos = 0;
+        }
+        /// <summary>
+        /// Returns the count kept in pos. It is 0 for a fresh enumerator and again after Reset, so
+        /// a caller that treats it as a one-based index must read it only after an item has been
+        /// produced.
+        /// </summary>
+        public int Position { get { return pos; } }
+        public object Current { get { return current; } }
+        /// <summary>
+        /// The per-element cursors below are null until assigned. Each one is a separate position
+        /// inside its own filtered element sequence, and they are not shared between enumerators.
+        /// </summary>
+        private System.Collections.IEnumerator var2_filter_elements_qname;
+        private System.Collections.IEnumerator var6_filter_elements_qname;
+        private System.Collections.IEnumerator var8_filter_elements_qname;
+        private System.Collections.IEnumerator var10_filter_elements_qname;
+        private System.Collections.IEnumerator var12_filter_elements_qname;
+        private System.Collections.IEnumerator var14_filter_elements_qname;
+        private System.Collections.IEnumerator var16_filter_elements_qname;
+        private System.Collections.IEnumerator var18_filter_elements_qname;
+        private System.Collections.IEnumerator var20_filter_elements_qname;
+        private System.Collections.IEnumerator var22_filter_elements_qname;
+        private System.Collections.IEnumerator var24_filter_elements_qname;
+        private System.Collections.IEnumerator var26_filter_elements_qname;
+        private System.Collections.IEnumerator var28_filter_elements_qname;
+        private System.Collections.IEnumerator var30_filter_elements_qname;
+        private System.Collections.IEnumerator var32_filter_elements_qname;
+        private System.Collections.IEnumerator var34_filter_elements_qname;
+        private System.Collections.IEnumerator var36_filter_elements_qname;
+        private System.Collections.IEnumerator var38_filter_elements_qname;
+        private System.Collections.IEnumerator var40_filter_elements_qname;
+        private System.Collections.IEnumerator var42_filter_elements_qname;
+        private System.Collections.IEnumerator var44_filter_elements_qname;
+        private System.Collections.IEnumerator var46_filter_elements_qname;
+        private System.Collections.IEnumerator var48_filter_elements_qname;
+        private System.Collections.IEnumerator var50_filter_elements_qname;
+        private System.Collections.IEnumerator var52_filter_elements_qname;
+        private System.Collections.IEnumerator var54_filter_elements_qname;
+        private System.Collections.IEnumerator var56_filter_elements_qname;
+        private System.Collections.IEnumerator var58_filter_elements_qname;
+        private System.Collections.IEnumerator var60_filter_elements_qname;
+        private System.Collections.IEnumerator var62_filter_elements_qname;
+        private System.Collections.IEnumerator var64_filter_elements_qname;
+        private System.Collections.IEnumerator var66_filter_elements_qname;
+        private System.Collections.IEnumerator var68_filter_elements_qname;
+        private System.Collections.IEnumerator var70_filter_elements_qname;
+        private System.Collections.IEnumerator var72_filter_elements_qname;
+        private System.Collections.IEnumerator var74_filter_elements_qname;
+        private System.Collections.IEnumerator var76_filter_elements_qname;
+        private System.Collections.IEnumerator var78_filter_elements_qname;
+        private System.Collections.IEnumerator var80_filter_elements_qname;
+        private System.Collections.IEnumerator var82_filter_elements_qname;
+        private System.Collections.IEnumerator var84_filter_elements_qname;
+        private System.Collections.IEnumerator var86_filter_elements_qname;
+        private System.Collections.IEnumerator var88_filter_elements_qname;
+        private System.Collections.IEnumerator var90_filter_elements_qname;
+        private System.Collections.IEnumerator var92_filter_elements_qname;
+        private System.Collections.IEnumerator var94_filter_elements_qname;
+        private System.Collections.IEnumerator var96_filter_elements_qname;
+        private System.Collections.IEnumerator var98_filter_elements_qname;
+        private System.Collections.IEnumerator var100_filter_elements_qname;
+        private System.Collections.IEnumerator var102_filter_elements_qname;
+        private System.Collections.IEnumerator var104_filter_elements_qname;
+        private System.Collections.IEnumerator var106_filter_elements_qname;
+        private System.Collections.IEnumerator var108_filter_elements_qname;
+        private System.Collections.IEnumerator var110_filter_elements_qname;
+        private System.Collections.IEnumerator var112_filter_elements_qname;
+        private System.Collections.IEnumerator var114_filter_elements_qname;
+        private System.Collections.IEnumerator var116_filter_elements_qname;
+        private System.Collections.IEnumerator var118_filter_elements_qname;
+        private System.Collections.IEnumerator var120_filter_elements_qname;
+        private System.Collections.IEnumerator var122_filter_elements_qname;
+        private System.Collections.IEnumerator var124_filter_elements_qname;
+        private System.Collections.IEnumerator var126_filter_elements_qname;
+        private System.Collections.IEnumerator var128_filter_elements_qname;
+        private System.Collections.IEnumerator var130_filter_elements_qname;
+        private System.Collections.IEnumerator var132_filter_elements_qname;
+        private System.Collections.IEnumerator var134_filter_elements_qname;
+        private System.Collections.IEnumerator var136_filter_elements_qname;
+        private System.Collections.IEnumerator var138_filter_elements_qname;
+        private System.Collections.IEnumerator var140_filter_elements_qname;
+        private System.Collections.IEnumerator var142_filter_elements_qname;
+        private System.Collections.IEnumerator var144_filter_elements_qname;
+        /// <summary>
+        /// Holds the last item produced; it is null until the first item is produced, and Reset
+        /// does not clear it, so after Reset it keeps returning the previous item.
+        /// </summary>
+        private object current;
+        /// <summary>
+        /// A fresh enumerator starts with state 1, while Reset sets state 0. A reset enumerator is
+        /// therefore not in the same state as a new one. Any code that steps through items and
+        /// branches on this field must handle both starting values, and changing either value
+        /// changes where iteration resumes.
+        /// </summary>
+        private int state = 1;
+        private int pos;
+        /// <summary>
+        /// Set once in the constructor and never reassigned in the code here. It is the only link
+        /// back to the attribute nodes and qualified names passed to the sequence.
+        /// </summary>
+        private seq1295_join closure;
+      }
+    }
+  }
+}

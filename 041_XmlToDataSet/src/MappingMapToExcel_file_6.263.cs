@@ -1,0 +1,406 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Web;
+using System.Xml.Serialization;
+
+
+using Dalnezo.Mapforce;
+using Altova.Types;
+
+namespace XmlToDataSet
+{
+	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	{
+		#region Extension Functions
+		#endregion
+
+		#region Filter and Aggregate Functions
+		#endregion
+
+		#region Mapping Functions
+
+		private partial class seq2912_seq_ : System.Collections.IEnumerable
+		{
+			/// <summary>
+			/// This is the qualified name captured at construction. It is held by value of the
+			/// field for the whole life of the sequence, and every enumerator made from this
+			/// instance reads the same one.
+			/// </summary>
+			private Dalnezo.Types.QName var1_create_qname;
+			/// <summary>
+			/// The attribute nodes are numbered from 2 to 94, which gives 93 nodes next to the
+			/// single name in field 1. Each node is passed in already prepared; this class only
+			/// stores it and never builds or checks one itself.
+			/// </summary>
+			private Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var74_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var76_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var78_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var80_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var82_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var84_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var86_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var88_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var90_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var92_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var94_create_attribute_qname;
+
+			/// <summary>
+			/// The constructor takes 94 arguments in a fixed order: the name first, then the
+			/// attribute nodes 2 through 94. Each argument lands in the field with the same number,
+			/// so a caller that swaps two arguments silently swaps those two nodes.
+			/// </summary>
+			public seq2912_seq_(Dalnezo.Types.QName var1_create_qname,
+				Dalnezo.Mapforce.IMFNode var2_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var3_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var4_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var5_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var6_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var7_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var8_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var9_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var10_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var11_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var12_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var13_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var14_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var15_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var16_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var17_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var18_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var19_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var20_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var21_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var22_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var23_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var24_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var25_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var26_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var27_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var28_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var29_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var30_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var31_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var32_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var33_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var34_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var35_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var36_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var37_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var38_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var39_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var40_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var41_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var42_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var43_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var44_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var45_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var46_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var47_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var48_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var49_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var50_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var51_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var52_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var53_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var54_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var55_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var56_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var57_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var58_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var59_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var60_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var61_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var62_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var63_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var64_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var65_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var66_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var67_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var68_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var69_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var70_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var71_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var72_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var73_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var74_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var75_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var76_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var77_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var78_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var79_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var80_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var81_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var82_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var83_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var84_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var85_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var86_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var87_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var88_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var89_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var90_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var91_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var92_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var93_create_attribute_qname,
+				Dalnezo.Mapforce.IMFNode var94_create_attribute_qname)
+			{
+				// Each argument is assigned to its field one to one, with no null checks and no
+				// copies. A null node is stored as given and is not rejected at this point.
+				this.var1_create_qname = var1_create_qname;
+				this.var2_create_attribute_qname = var2_create_attribute_qname;
+				this.var3_create_attribute_qname = var3_create_attribute_qname;
+				this.var4_create_attribute_qname = var4_create_attribute_qname;
+				this.var5_create_attribute_qname = var5_create_attribute_qname;
+				this.var6_create_attribute_qname = var6_create_attribute_qname;
+				this.var7_create_attribute_qname = var7_create_attribute_qname;
+				this.var8_create_attribute_qname = var8_create_attribute_qname;
+				this.var9_create_attribute_qname = var9_create_attribute_qname;
+				this.var10_create_attribute_qname = var10_create_attribute_qname;
+				this.var11_create_attribute_qname = var11_create_attribute_qname;
+				this.var12_create_attribute_qname = var12_create_attribute_qname;
+				this.var13_create_attribute_qname = var13_create_attribute_qname;
+				this.var14_create_attribute_qname = var14_create_attribute_qname;
+				this.var15_create_attribute_qname = var15_create_attribute_qname;
+				this.var16_create_attribute_qname = var16_create_attribute_qname;
+				this.var17_create_attribute_qname = var17_create_attribute_qname;
+				this.var18_create_attribute_qname = var18_create_attribute_qname;
+				this.var19_create_attribute_qname = var19_create_attribute_qname;
+				this.var20_create_attribute_qname = var20_create_attribute_qname;
+				this.var21_create_attribute_qname = var21_create_attribute_qname;
+				this.var22_create_attribute_qname = var22_create_attribute_qname;
+				this.var23_create_attribute_qname = var23_create_attribute_qname;
+				this.var24_create_attribute_qname = var24_create_attribute_qname;
+				this.var25_create_attribute_qname = var25_create_attribute_qname;
+				this.var26_create_attribute_qname = var26_create_attribute_qname;
+				this.var27_create_attribute_qname = var27_create_attribute_qname;
+				this.var28_create_attribute_qname = var28_create_attribute_qname;
+				this.var29_create_attribute_qname = var29_create_attribute_qname;
+				this.var30_create_attribute_qname = var30_create_attribute_qname;
+				this.var31_create_attribute_qname = var31_create_attribute_qname;
+				this.var32_create_attribute_qname = var32_create_attribute_qname;
+				this.var33_create_attribute_qname = var33_create_attribute_qname;
+				this.var34_create_attribute_qname = var34_create_attribute_qname;
+				this.var35_create_attribute_qname = var35_create_attribute_qname;
+				this.var36_create_attribute_qname = var36_create_attribute_qname;
+				this.var37_create_attribute_qname = var37_create_attribute_qname;
+				this.var38_create_attribute_qname = var38_create_attribute_qname;
+				this.var39_create_attribute_qname = var39_create_attribute_qname;
+				this.var40_create_attribute_qname = var40_create_attribute_qname;
+				this.var41_create_attribute_qname = var41_create_attribute_qname;
+				this.var42_create_attribute_qname = var42_create_attribute_qname;
+				this.var43_create_attribute_qname = var43_create_attribute_qname;
+				this.var44_create_attribute_qname = var44_create_attribute_qname;
+				this.var45_create_attribute_qname = var45_create_attribute_qname;
+				this.var46_create_attribute_qname = var46_create_attribute_qname;
+				this.var47_create_attribute_qname = var47_create_attribute_qname;
+				this.var48_create_attribute_qname = var48_create_attribute_qname;
+				this.var49_create_attribute_qname = var49_create_attribute_qname;
+				this.var50_create_attribute_qname = var50_create_attribute_qname;
+				this.var51_create_attribute_qname = var51_create_attribute_qname;
+				this.var52_create_attribute_qname = var52_create_attribute_qname;
+				this.var53_create_attribute_qname = var53_create_attribute_qname;
+				this.var54_create_attribute_qname = var54_create_attribute_qname;
+				this.var55_create_attribute_qname = var55_create_attribute_qname;
+				this.var56_create_attribute_qname = var56_create_attribute_qname;
+				this.var57_create_attribute_qname = var57_create_attribute_qname;
+				this.var58_create_attribute_qname = var58_create_attribute_qname;
+				this.var59_create_attribute_qname = var59_create_attribute_qname;
+				this.var60_create_attribute_qname = var60_create_attribute_qname;
+				this.var61_create_attribute_qname = var61_create_attribute_qname;
+				this.var62_create_attribute_qname = var62_create_attribute_qname;
+				this.var63_create_attribute_qname = var63_create_attribute_qname;
+				this.var64_create_attribute_qname = var64_create_attribute_qname;
+				this.var65_create_attribute_qname = var65_create_attribute_qname;
+				this.var66_create_attribute_qname = var66_create_attribute_qname;
+				this.var67_create_attribute_qname = var67_create_attribute_qname;
+				this.var68_create_attribute_qname = var68_create_attribute_qname;
+				this.var69_create_attribute_qname = var69_create_attribute_qname;
+				this.var70_create_attribute_qname = var70_create_attribute_qname;
+				this.var71_create_attribute_qname = var71_create_attribute_qname;
+				this.var72_create_attribute_qname = var72_create_attribute_qname;
+				this.var73_create_attribute_qname = var73_create_attribute_qname;
+				this.var74_create_attribute_qname = var74_create_attribute_qname;
+				this.var75_create_attribute_qname = var75_create_attribute_qname;
+				this.var76_create_attribute_qname = var76_create_attribute_qname;
+				this.var77_create_attribute_qname = var77_create_attribute_qname;
+				this.var78_create_attribute_qname = var78_create_attribute_qname;
+				this.var79_create_attribute_qname = var79_create_attribute_qname;
+				this.var80_create_attribute_qname = var80_create_attribute_qname;
+				this.var81_create_attribute_qname = var81_create_attribute_qname;
+				this.var82_create_attribute_qname = var82_create_attribute_qname;
+				this.var83_create_attribute_qname = var83_create_attribute_qname;
+				this.var84_create_attribute_qname = var84_create_attribute_qname;
+				this.var85_create_attribute_qname = var85_create_attribute_qname;
+				this.var86_create_attribute_qname = var86_create_attribute_qname;
+				this.var87_create_attribute_qname = var87_create_attribute_qname;
+				this.var88_create_attribute_qname = var88_create_attribute_qname;
+				this.var89_create_attribute_qname = var89_create_attribute_qname;
+				this.var90_create_attribute_qname = var90_create_attribute_qname;
+				this.var91_create_attribute_qname = var91_create_attribute_qname;
+				this.var92_create_attribute_qname = var92_create_attribute_qname;
+				this.var93_create_attribute_qname = var93_create_attribute_qname;
+				this.var94_create_attribute_qname = var94_create_attribute_qname;
+			}
+
+			/// <summary>
+			/// The sequence is lazy: nothing is built when it is constructed, and each
+			/// GetEnumerator call starts a new pass. The return type is the non-generic
+			/// IEnumerator, so items come back as object and callers must cast them.
+			/// </summary>
+			public IEnumerator GetEnumerator()
+			{
+				// Each call builds a new enumerator that shares this sequence as its closure. Two
+				// loops over the same sequence therefore keep separate state and position, but
+				// read the same captured name and attribute nodes.
+				return new Enumerator(this);
+			}
+
+			private partial class Enumerator : IMFEnumerator
+			{
+				/// <summary>
+				/// The enumerator starts in state 1, and Reset puts it in state 0. The two values
+				/// are distinct states, so a freshly built enumerator and a reset one do not begin
+				/// from the same state value.
+				/// </summary>
+				private int state = 1;
+				/// <summary>
+				/// Current is typed as object and is returned without any check. Before the first
+				/// element is produced it holds the type's default, null. Callers should read it
+				/// only after the enumerator has moved onto an element.
+				/// </summary>
+				private object current;
+				/// <summary>
+				/// Position is a plain int that only this class writes. Its getter returns the
+				/// stored value as is and does no bounds check.
+				/// </summary>
+				private int pos;
+				/// <summary>
+				/// The closure is the owning sequence instance, held by reference. The enumerator
+				/// reads the sequence's captured fields through it rather than keeping its own
+				/// copies.
+				/// </summary>
+				private seq2912_seq_ closure;
+
+				public Enumerator(seq2912_seq_ closure)
+				{
+					// The closure is stored without a null check. A null sequence is not rejected
+					// here and would only fail later, when the fields are read through it.
+					this.closure = closure;
+				}
+
+				/// <summary>
+				/// Reset is part of the enumerator contract that IMFEnumerator brings in. It
+				/// rewinds this one enumerator only; other enumerators from the same sequence keep
+				/// their own state and position.
+				/// </summary>
+				public void Reset()
+				{
+					// Reset rewinds the state and the position together, so Position and the state
+					// never disagree after a rewind. Current is not touched here, so it keeps
+					// whatever value it held until the enumerator moves on.
+					state = 0;
+					// The position goes back to zero along with the state. Any caller that reads
+					// Position right after Reset sees 0, whatever it read before.
+					pos = 0;
+				}
+
+				/// <summary>
+				/// Position is exposed only through a getter. It changes only inside this class,
+				/// through Reset and whatever code advances the enumerator.
+				/// </summary>
+				public int Position
+				{
+					get { return pos; }
+				}
+
+				public object Current
+				{
+					get { return current; }
+				}
+			}
+		}
+		#endregion
+	}
+}

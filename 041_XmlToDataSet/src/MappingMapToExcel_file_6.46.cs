@@ -1,0 +1,458 @@
+namespace XmlToDataSet {
+	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
+		private partial class seq571_seq_ : System.Collections.IEnumerable {
+			/// <summary>
+			/// Each call returns a new enumerator that starts at state 1, so separate enumerations
+			/// over the same instance do not share position.
+			/// </summary>
+			public System.Collections.IEnumerator GetEnumerator() {
+				return new MappingMapToExcel_file_6.seq571_seq_.Enumerator(this);
+			}
+		
+			/// <summary>
+			/// Enumerator over three values in a fixed order. It reads the two attribute values
+			/// from the closure only when their items are reached, not when the enumerator is
+			/// built.
+			/// </summary>
+			private class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+				private object current;
+				/// <summary>
+				/// pos counts the items yielded so far. It reads 0 before the first MoveNext, 1
+				/// after the first item and 3 after the last. Reset puts it back to 0.
+				/// </summary>
+				private int pos;
+				/// <summary>
+				/// Back reference to the owning sequence, whose fields supply the first two items.
+				/// </summary>
+				private MappingMapToExcel_file_6.seq571_seq_ closure;
+				/// <summary>
+				/// State 1 is the start. 1, 2 and 3 each yield one item, and 0 means the sequence
+				/// is finished.
+				/// </summary>
+				private int state = 1;
+			
+				public Enumerator(MappingMapToExcel_file_6.seq571_seq_ closure) {
+					// The closure is kept by reference, so the values yielded are the ones its
+					// fields hold at the time MoveNext reaches them.
+					this.closure = closure;
+				}
+				/// <summary>
+				/// Reset sets state to 0, not to the starting state 1. After a Reset, MoveNext
+				/// returns false at once and does not start the sequence again. To walk the items a
+				/// second time, get a new enumerator from GetEnumerator.
+				/// </summary>
+				public void Reset() {
+					this.state = 0;
+					this.pos = 0;
+				}
+				public int Position {
+					get { return pos; }
+				}
+				public object Current {
+					// Current is null until MoveNext first returns true. After the sequence ends
+					// it keeps the last item, the fixed name, because nothing clears it.
+					get { return this.current; }
+				}
+				/// <summary>
+				/// Each case sets the next state before it returns. That way a later call picks up
+				/// after the item just yielded, not at the same case again. Swapping the state
+				/// assignments would change the order of the three items or repeat one.
+				/// </summary>
+				public bool MoveNext() {
+					while(state != 0) {
+						switch(state) {
+							case 1:
+								state = 2;
+								current = closure.var1_create_attribute_qname;
+								pos++;
+								return true;
+							case 2:
+								state = 3;
+								current = closure.var2_create_attribute_qname;
+								pos++;
+								return true;
+							case 3:
+								state = 0;
+								// The third value is the fixed name "TotExciseCustomsVATRates", so
+								// the sequence always yields exactly three items: the two closure
+								// values first, then this name. State is set to 0 before
+								// returning, so the next MoveNext call skips the loop and returns
+								// false.
+								current = "TotExciseCustomsVATRates";
+								pos++;
+								return true;
+						}
+					}
+					return false;
+				}
+				/// <summary>
+				/// Dispose does nothing, because the enumerator holds no resources of its own.
+				/// </summary>
+				public void Dispose() {
+				}
+			}
+		}
+	
+		private partial class seq572_join : System.Collections.IEnumerable {
+			/// <summary>
+			/// The fields are set only in the constructor, so one instance always joins over the
+			/// same inputs.
+			/// </summary>
+			private System.Collections.IEnumerable var1_filter_elements_qname;
+			/// <summary>
+			/// The two QName fields, var3 and var5, are stored beside the attribute nodes and kept
+			/// for the enumerator to read.
+			/// </summary>
+			private Dalnezo.Types.QName var3_create_qname;
+			private Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
+			private Dalnezo.Types.QName var5_create_qname;
+			private Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var75_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var77_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var79_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var81_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var83_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var85_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var87_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var89_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var91_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var93_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var95_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var97_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var99_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var101_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var103_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var105_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var107_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var109_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var111_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var113_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var115_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var117_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var119_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var121_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var123_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var125_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var127_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var129_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var131_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var133_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var135_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var137_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var139_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var141_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var143_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var145_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var147_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var149_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var151_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var153_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var155_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var157_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var159_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var161_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var163_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var165_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var167_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var169_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var171_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var173_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var175_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var177_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var179_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var181_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var183_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var185_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var187_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var189_create_attribute_qname;
+			private Dalnezo.Mapforce.IMFNode var191_create_attribute_qname;
+		
+			/// <summary>
+			/// The constructor stores every argument unchanged and checks none of them for null.
+			/// Any null passed here stays in its field as it is.
+			/// </summary>
+			public seq572_join(System.Collections.IEnumerable var1_filter_elements_qname, Dalnezo.Types.QName var3_create_qname, Dalnezo.Mapforce.IMFNode var4_create_attribute_qname, Dalnezo.Types.QName var5_create_qname, Dalnezo.Mapforce.IMFNode var7_create_attribute_qname, Dalnezo.Mapforce.IMFNode var9_create_attribute_qname, Dalnezo.Mapforce.IMFNode var11_create_attribute_qname, Dalnezo.Mapforce.IMFNode var13_create_attribute_qname, Dalnezo.Mapforce.IMFNode var15_create_attribute_qname, Dalnezo.Mapforce.IMFNode var17_create_attribute_qname, Dalnezo.Mapforce.IMFNode var19_create_attribute_qname, Dalnezo.Mapforce.IMFNode var21_create_attribute_qname, Dalnezo.Mapforce.IMFNode var23_create_attribute_qname, Dalnezo.Mapforce.IMFNode var25_create_attribute_qname, Dalnezo.Mapforce.IMFNode var27_create_attribute_qname, Dalnezo.Mapforce.IMFNode var29_create_attribute_qname, Dalnezo.Mapforce.IMFNode var31_create_attribute_qname, Dalnezo.Mapforce.IMFNode var33_create_attribute_qname, Dalnezo.Mapforce.IMFNode var35_create_attribute_qname, Dalnezo.Mapforce.IMFNode var37_create_attribute_qname, Dalnezo.Mapforce.IMFNode var39_create_attribute_qname, Dalnezo.Mapforce.IMFNode var41_create_attribute_qname, Dalnezo.Mapforce.IMFNode var43_create_attribute_qname, Dalnezo.Mapforce.IMFNode var45_create_attribute_qname, Dalnezo.Mapforce.IMFNode var47_create_attribute_qname, Dalnezo.Mapforce.IMFNode var49_create_attribute_qname, Dalnezo.Mapforce.IMFNode var51_create_attribute_qname, Dalnezo.Mapforce.IMFNode var53_create_attribute_qname, Dalnezo.Mapforce.IMFNode var55_create_attribute_qname, Dalnezo.Mapforce.IMFNode var57_create_attribute_qname, Dalnezo.Mapforce.IMFNode var59_create_attribute_qname, Dalnezo.Mapforce.IMFNode var61_create_attribute_qname, Dalnezo.Mapforce.IMFNode var63_create_attribute_qname, Dalnezo.Mapforce.IMFNode var65_create_attribute_qname, Dalnezo.Mapforce.IMFNode var67_create_attribute_qname, Dalnezo.Mapforce.IMFNode var69_create_attribute_qname, Dalnezo.Mapforce.IMFNode var71_create_attribute_qname, Dalnezo.Mapforce.IMFNode var73_create_attribute_qname, Dalnezo.Mapforce.IMFNode var75_create_attribute_qname, Dalnezo.Mapforce.IMFNode var77_create_attribute_qname, Dalnezo.Mapforce.IMFNode var79_create_attribute_qname, Dalnezo.Mapforce.IMFNode var81_create_attribute_qname, Dalnezo.Mapforce.IMFNode var83_create_attribute_qname, Dalnezo.Mapforce.IMFNode var85_create_attribute_qname, Dalnezo.Mapforce.IMFNode var87_create_attribute_qname, Dalnezo.Mapforce.IMFNode var89_create_attribute_qname, Dalnezo.Mapforce.IMFNode var91_create_attribute_qname, Dalnezo.Mapforce.IMFNode var93_create_attribute_qname, Dalnezo.Mapforce.IMFNode var95_create_attribute_qname, Dalnezo.Mapforce.IMFNode var97_create_attribute_qname, Dalnezo.Mapforce.IMFNode var99_create_attribute_qname, Dalnezo.Mapforce.IMFNode var101_create_attribute_qname, Dalnezo.Mapforce.IMFNode var103_create_attribute_qname, Dalnezo.Mapforce.IMFNode var105_create_attribute_qname, Dalnezo.Mapforce.IMFNode var107_create_attribute_qname, Dalnezo.Mapforce.IMFNode var109_create_attribute_qname, Dalnezo.Mapforce.IMFNode var111_create_attribute_qname, Dalnezo.Mapforce.IMFNode var113_create_attribute_qname, Dalnezo.Mapforce.IMFNode var115_create_attribute_qname, Dalnezo.Mapforce.IMFNode var117_create_attribute_qname, Dalnezo.Mapforce.IMFNode var119_create_attribute_qname, Dalnezo.Mapforce.IMFNode var121_create_attribute_qname, Dalnezo.Mapforce.IMFNode var123_create_attribute_qname, Dalnezo.Mapforce.IMFNode var125_create_attribute_qname, Dalnezo.Mapforce.IMFNode var127_create_attribute_qname, Dalnezo.Mapforce.IMFNode var129_create_attribute_qname, Dalnezo.Mapforce.IMFNode var131_create_attribute_qname, Dalnezo.Mapforce.IMFNode var133_create_attribute_qname, Dalnezo.Mapforce.IMFNode var135_create_attribute_qname, Dalnezo.Mapforce.IMFNode var137_create_attribute_qname, Dalnezo.Mapforce.IMFNode var139_create_attribute_qname, Dalnezo.Mapforce.IMFNode var141_create_attribute_qname, Dalnezo.Mapforce.IMFNode var143_create_attribute_qname, Dalnezo.Mapforce.IMFNode var145_create_attribute_qname, Dalnezo.Mapforce.IMFNode var147_create_attribute_qname, Dalnezo.Mapforce.IMFNode var149_create_attribute_qname, Dalnezo.Mapforce.IMFNode var151_create_attribute_qname, Dalnezo.Mapforce.IMFNode var153_create_attribute_qname, Dalnezo.Mapforce.IMFNode var155_create_attribute_qname, Dalnezo.Mapforce.IMFNode var157_create_attribute_qname, Dalnezo.Mapforce.IMFNode var159_create_attribute_qname, Dalnezo.Mapforce.IMFNode var161_create_attribute_qname, Dalnezo.Mapforce.IMFNode var163_create_attribute_qname, Dalnezo.Mapforce.IMFNode var165_create_attribute_qname, Dalnezo.Mapforce.IMFNode var167_create_attribute_qname, Dalnezo.Mapforce.IMFNode var169_create_attribute_qname, Dalnezo.Mapforce.IMFNode var171_create_attribute_qname, Dalnezo.Mapforce.IMFNode var173_create_attribute_qname, Dalnezo.Mapforce.IMFNode var175_create_attribute_qname, Dalnezo.Mapforce.IMFNode var177_create_attribute_qname, Dalnezo.Mapforce.IMFNode var179_create_attribute_qname, Dalnezo.Mapforce.IMFNode var181_create_attribute_qname, Dalnezo.Mapforce.IMFNode var183_create_attribute_qname, Dalnezo.Mapforce.IMFNode var185_create_attribute_qname, Dalnezo.Mapforce.IMFNode var187_create_attribute_qname, Dalnezo.Mapforce.IMFNode var189_create_attribute_qname, Dalnezo.Mapforce.IMFNode var191_create_attribute_qname) {
+				// The filtered element sequence is kept as an IEnumerable, not as an enumerator.
+				// Each enumeration can then get its own enumerator over it.
+				this.var1_filter_elements_qname = var1_filter_elements_qname;
+				this.var3_create_qname = var3_create_qname;
+				this.var4_create_attribute_qname = var4_create_attribute_qname;
+				this.var5_create_qname = var5_create_qname;
+				this.var7_create_attribute_qname = var7_create_attribute_qname;
+				this.var9_create_attribute_qname = var9_create_attribute_qname;
+				this.var11_create_attribute_qname = var11_create_attribute_qname;
+				this.var13_create_attribute_qname = var13_create_attribute_qname;
+				this.var15_create_attribute_qname = var15_create_attribute_qname;
+				this.var17_create_attribute_qname = var17_create_attribute_qname;
+				this.var19_create_attribute_qname = var19_create_attribute_qname;
+				this.var21_create_attribute_qname = var21_create_attribute_qname;
+				this.var23_create_attribute_qname = var23_create_attribute_qname;
+				this.var25_create_attribute_qname = var25_create_attribute_qname;
+				this.var27_create_attribute_qname = var27_create_attribute_qname;
+				this.var29_create_attribute_qname = var29_create_attribute_qname;
+				this.var31_create_attribute_qname = var31_create_attribute_qname;
+				this.var33_create_attribute_qname = var33_create_attribute_qname;
+				this.var35_create_attribute_qname = var35_create_attribute_qname;
+				this.var37_create_attribute_qname = var37_create_attribute_qname;
+				this.var39_create_attribute_qname = var39_create_attribute_qname;
+				this.var41_create_attribute_qname = var41_create_attribute_qname;
+				this.var43_create_attribute_qname = var43_create_attribute_qname;
+				this.var45_create_attribute_qname = var45_create_attribute_qname;
+				this.var47_create_attribute_qname = var47_create_attribute_qname;
+				this.var49_create_attribute_qname = var49_create_attribute_qname;
+				this.var51_create_attribute_qname = var51_create_attribute_qname;
+				this.var53_create_attribute_qname = var53_create_attribute_qname;
+				this.var55_create_attribute_qname = var55_create_attribute_qname;
+				this.var57_create_attribute_qname = var57_create_attribute_qname;
+				this.var59_create_attribute_qname = var59_create_attribute_qname;
+				this.var61_create_attribute_qname = var61_create_attribute_qname;
+				this.var63_create_attribute_qname = var63_create_attribute_qname;
+				this.var65_create_attribute_qname = var65_create_attribute_qname;
+				this.var67_create_attribute_qname = var67_create_attribute_qname;
+				this.var69_create_attribute_qname = var69_create_attribute_qname;
+				this.var71_create_attribute_qname = var71_create_attribute_qname;
+				this.var73_create_attribute_qname = var73_create_attribute_qname;
+				this.var75_create_attribute_qname = var75_create_attribute_qname;
+				this.var77_create_attribute_qname = var77_create_attribute_qname;
+				this.var79_create_attribute_qname = var79_create_attribute_qname;
+				this.var81_create_attribute_qname = var81_create_attribute_qname;
+				this.var83_create_attribute_qname = var83_create_attribute_qname;
+				this.var85_create_attribute_qname = var85_create_attribute_qname;
+				this.var87_create_attribute_qname = var87_create_attribute_qname;
+				this.var89_create_attribute_qname = var89_create_attribute_qname;
+				this.var91_create_attribute_qname = var91_create_attribute_qname;
+				this.var93_create_attribute_qname = var93_create_attribute_qname;
+				this.var95_create_attribute_qname = var95_create_attribute_qname;
+				this.var97_create_attribute_qname = var97_create_attribute_qname;
+				this.var99_create_attribute_qname = var99_create_attribute_qname;
+				this.var101_create_attribute_qname = var101_create_attribute_qname;
+				this.var103_create_attribute_qname = var103_create_attribute_qname;
+				this.var105_create_attribute_qname = var105_create_attribute_qname;
+				this.var107_create_attribute_qname = var107_create_attribute_qname;
+				this.var109_create_attribute_qname = var109_create_attribute_qname;
+				this.var111_create_attribute_qname = var111_create_attribute_qname;
+				this.var113_create_attribute_qname = var113_create_attribute_qname;
+				this.var115_create_attribute_qname = var115_create_attribute_qname;
+				this.var117_create_attribute_qname = var117_create_attribute_qname;
+				this.var119_create_attribute_qname = var119_create_attribute_qname;
+				this.var121_create_attribute_qname = var121_create_attribute_qname;
+				this.var123_create_attribute_qname = var123_create_attribute_qname;
+				this.var125_create_attribute_qname = var125_create_attribute_qname;
+				this.var127_create_attribute_qname = var127_create_attribute_qname;
+				this.var129_create_attribute_qname = var129_create_attribute_qname;
+				this.var131_create_attribute_qname = var131_create_attribute_qname;
+				this.var133_create_attribute_qname = var133_create_attribute_qname;
+				this.var135_create_attribute_qname = var135_create_attribute_qname;
+				this.var137_create_attribute_qname = var137_create_attribute_qname;
+				this.var139_create_attribute_qname = var139_create_attribute_qname;
+				this.var141_create_attribute_qname = var141_create_attribute_qname;
+				this.var143_create_attribute_qname = var143_create_attribute_qname;
+				this.var145_create_attribute_qname = var145_create_attribute_qname;
+				this.var147_create_attribute_qname = var147_create_attribute_qname;
+				this.var149_create_attribute_qname = var149_create_attribute_qname;
+				this.var151_create_attribute_qname = var151_create_attribute_qname;
+				this.var153_create_attribute_qname = var153_create_attribute_qname;
+				this.var155_create_attribute_qname = var155_create_attribute_qname;
+				this.var157_create_attribute_qname = var157_create_attribute_qname;
+				this.var159_create_attribute_qname = var159_create_attribute_qname;
+				this.var161_create_attribute_qname = var161_create_attribute_qname;
+				this.var163_create_attribute_qname = var163_create_attribute_qname;
+				this.var165_create_attribute_qname = var165_create_attribute_qname;
+				this.var167_create_attribute_qname = var167_create_attribute_qname;
+				this.var169_create_attribute_qname = var169_create_attribute_qname;
+				this.var171_create_attribute_qname = var171_create_attribute_qname;
+				this.var173_create_attribute_qname = var173_create_attribute_qname;
+				this.var175_create_attribute_qname = var175_create_attribute_qname;
+				this.var177_create_attribute_qname = var177_create_attribute_qname;
+				this.var179_create_attribute_qname = var179_create_attribute_qname;
+				this.var181_create_attribute_qname = var181_create_attribute_qname;
+				this.var183_create_attribute_qname = var183_create_attribute_qname;
+				this.var185_create_attribute_qname = var185_create_attribute_qname;
+				this.var187_create_attribute_qname = var187_create_attribute_qname;
+				this.var189_create_attribute_qname = var189_create_attribute_qname;
+				this.var191_create_attribute_qname = var191_create_attribute_qname;
+			}
+			/// <summary>
+			/// Each call returns a new enumerator bound to this instance. All enumerators read the
+			/// same stored fields but keep their own state and position.
+			/// </summary>
+			public System.Collections.IEnumerator GetEnumerator() {
+				return new MappingMapToExcel_file_6.seq572_join.Enumerator(this);
+			}
+		
+			private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator, System.Collections.IEnumerator, System.IDisposable {
+				private object current;
+				private int pos;
+				/// <summary>
+				/// Back reference to the owning join, whose stored names and attribute nodes this
+				/// enumerator reads.
+				/// </summary>
+				private MappingMapToExcel_file_6.seq572_join closure;
+				/// <summary>
+				/// The enumerator fields have even numbers and the closure fields have odd numbers.
+				/// Each field holds its own cursor, so nested levels of the join keep separate
+				/// positions during one enumeration.
+				/// </summary>
+				private System.Collections.IEnumerator var2_filter_elements_qname;
+				private System.Collections.IEnumerator var6_filter;
+				private System.Collections.IEnumerator var8_filter;
+				private System.Collections.IEnumerator var10_filter;
+				private System.Collections.IEnumerator var12_filter;
+				private System.Collections.IEnumerator var14_filter_elements_qname;
+				private System.Collections.IEnumerator var16_filter_elements_qname;
+				private System.Collections.IEnumerator var18_filter_elements_qname;
+				private System.Collections.IEnumerator var20_filter_elements_qname;
+				private System.Collections.IEnumerator var22_filter_elements_qname;
+				private System.Collections.IEnumerator var24_filter_elements_qname;
+				private System.Collections.IEnumerator var26_filter_elements_qname;
+				private System.Collections.IEnumerator var28_filter_elements_qname;
+				private System.Collections.IEnumerator var30_filter_elements_qname;
+				private System.Collections.IEnumerator var32_filter_elements_qname;
+				private System.Collections.IEnumerator var34_filter_elements_qname;
+				private System.Collections.IEnumerator var36_filter_elements_qname;
+				private System.Collections.IEnumerator var38_filter_elements_qname;
+				private System.Collections.IEnumerator var40_filter_elements_qname;
+				private System.Collections.IEnumerator var42_filter_elements_qname;
+				private System.Collections.IEnumerator var44_filter_elements_qname;
+				private System.Collections.IEnumerator var46_filter;
+				private System.Collections.IEnumerator var48_filter;
+				private System.Collections.IEnumerator var50_filter;
+				private System.Collections.IEnumerator var52_filter;
+				private System.Collections.IEnumerator var54_filter;
+				private System.Collections.IEnumerator var56_filter;
+				private System.Collections.IEnumerator var58_filter;
+				private System.Collections.IEnumerator var60_filter_elements_qname;
+				private System.Collections.IEnumerator var62_filter_elements_qname;
+				private System.Collections.IEnumerator var64_filter_elements_qname;
+				private System.Collections.IEnumerator var66_filter_elements_qname;
+				private System.Collections.IEnumerator var68_filter_elements_qname;
+				private System.Collections.IEnumerator var70_filter_elements_qname;
+				private System.Collections.IEnumerator var72_filter_elements_qname;
+				private System.Collections.IEnumerator var74_filter_elements_qname;
+				private System.Collections.IEnumerator var76_filter_elements_qname;
+				private System.Collections.IEnumerator var78_filter_elements_qname;
+				private System.Collections.IEnumerator var80_filter_elements_qname;
+				private System.Collections.IEnumerator var82_filter_elements_qname;
+				private System.Collections.IEnumerator var84_filter_elements_qname;
+				private System.Collections.IEnumerator var86_filter_elements_qname;
+				private System.Collections.IEnumerator var88_filter_elements_qname;
+				private System.Collections.IEnumerator var90_filter_elements_qname;
+				private System.Collections.IEnumerator var92_filter_elements_qname;
+				private System.Collections.IEnumerator var94_filter_elements_qname;
+				private System.Collections.IEnumerator var96_filter_elements_qname;
+				private System.Collections.IEnumerator var98_filter_elements_qname;
+				private System.Collections.IEnumerator var100_filter_elements_qname;
+				private System.Collections.IEnumerator var102_filter_elements_qname;
+				private System.Collections.IEnumerator var104_filter_elements_qname;
+				private System.Collections.IEnumerator var106_filter_elements_qname;
+				private System.Collections.IEnumerator var108_filter_elements_qname;
+				private System.Collections.IEnumerator var110_filter_elements_qname;
+				private System.Collections.IEnumerator var112_filter_elements_qname;
+				private System.Collections.IEnumerator var114_filter_elements_qname;
+				private System.Collections.IEnumerator var116_filter_elements_qname;
+				private System.Collections.IEnumerator var118_filter_elements_qname;
+				private System.Collections.IEnumerator var120_filter_elements_qname;
+				private System.Collections.IEnumerator var122_filter_elements_qname;
+				private System.Collections.IEnumerator var124_filter_elements_qname;
+				private System.Collections.IEnumerator var126_filter_elements_qname;
+				private System.Collections.IEnumerator var128_filter_elements_qname;
+				private System.Collections.IEnumerator var130_filter_elements_qname;
+				private System.Collections.IEnumerator var132_filter_elements_qname;
+				private System.Collections.IEnumerator var134_filter_elements_qname;
+				private System.Collections.IEnumerator var136_filter_elements_qname;
+				private System.Collections.IEnumerator var138_filter_elements_qname;
+				private System.Collections.IEnumerator var140_filter_elements_qname;
+				private System.Collections.IEnumerator var142_filter_elements_qname;
+				private System.Collections.IEnumerator var144_filter_elements_qname;
+				private System.Collections.IEnumerator var146_filter_elements_qname;
+				private System.Collections.IEnumerator var148_filter_elements_qname;
+				private System.Collections.IEnumerator var150_filter_elements_qname;
+				private System.Collections.IEnumerator var152_filter_elements_qname;
+				private System.Collections.IEnumerator var154_filter_elements_qname;
+				private System.Collections.IEnumerator var156_filter_elements_qname;
+				private System.Collections.IEnumerator var158_filter_elements_qname;
+				private System.Collections.IEnumerator var160_filter_elements_qname;
+				private System.Collections.IEnumerator var162_filter_elements_qname;
+				private System.Collections.IEnumerator var164_filter_elements_qname;
+				private System.Collections.IEnumerator var166_filter_elements_qname;
+				private System.Collections.IEnumerator var168_filter_elements_qname;
+				private System.Collections.IEnumerator var170_filter_elements_qname;
+				private System.Collections.IEnumerator var172_filter_elements_qname;
+				private System.Collections.IEnumerator var174_filter_elements_qname;
+				private System.Collections.IEnumerator var176_filter_elements_qname;
+				private System.Collections.IEnumerator var178_filter_elements_qname;
+				private System.Collections.IEnumerator var180_filter;
+				private System.Collections.IEnumerator var182_filter;
+				private System.Collections.IEnumerator var184_filter;
+				private System.Collections.IEnumerator var186_filter;
+				private System.Collections.IEnumerator var188_filter;
+				private System.Collections.IEnumerator var190_filter_elements_qname;
+				/// <summary>
+				/// The enumerator starts in state 1, the same starting convention as the three-item
+				/// sequence above.
+				/// </summary>
+				private int state = 1;
+			
+				public Enumerator(MappingMapToExcel_file_6.seq572_join closure) {
+					this.closure = closure;
+				}
+				/// <summary>
+				/// As in the sequence above, Reset sets state to 0 and pos to 0, not back to 1. It
+				/// ends the enumeration instead of restarting it, and the cursor fields keep
+				/// whatever they held.
+				/// </summary>
+				public void Reset() {
+					this.state = 0;
+					this.pos = 0;
+				}
+				/// <summary>
+				/// Position gives the count of items yielded so far, the same as in the three-item
+				/// sequence.
+				/// </summary>
+				public int Position {
+					get { return pos; }
+				}
+				/// <summary>
+				/// Current returns the last value stored in current. It is null before any item has
+				/// been produced.
+				/// </summary>
+				public object Current {
+					get { return this.current; }
+				}
+			}
+		}
+	}
+}

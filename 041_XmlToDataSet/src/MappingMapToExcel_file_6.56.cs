@@ -1,0 +1,16 @@
+using System.Collections;
+using System.Web;
+using Altova.Xml;
+using Dalnezo.Mapforce;
+namespace XmlToDataSet
+{
+	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
+	{
+		private partial class seq758_join : System.Collections.IEnumerable
+		{
+			private partial class Enumerator : IMFEnumerator
+			{
+			}
+		}
+	}
+}
