@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Starts the web application: the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:14330, then the IIS
+# stand-in (stubs/WebHost) serving web/ on 127.0.0.1, and prints its address. Usage: ./start-web.sh [port]
+set -eu
+cd "$(dirname "$0")"
+port=${1:-8080}
+export MONO_IOMAP=all
+host=stubs/WebHost/bin/Debug/WebHost.exe
+[ -f "$host" ] || dotnet build CalriMex.sln -nologo -v:q
+sql=stubs/SqlServer/bin/Debug/SqlServer.exe
+if [ -f "$sql" ]; then
+  mono "$sql" --port 14330 &
+  sqlpid=$!
+  trap 'kill $sqlpid 2>/dev/null' EXIT
+else
+  echo "The SQL Server stand-in ($sql) is not built: the web application starts without a database."
+fi
+mono "$host" --port "$port" --root web
