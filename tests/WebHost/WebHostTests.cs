@@ -69,3 +69,25 @@ namespace Tests.WebHost
         }
     }
 }
+
+namespace Tests.WebHost
+{
+    // The application's own web root: web.config forbids the log and xml files that the application writes.
+    public class WebRootTests : IClassFixture<WebHostFixture>
+    {
+        readonly WebHostFixture host;
+
+        public WebRootTests(WebHostFixture host) { this.host = host; }
+
+        [Theory]
+        [InlineData("gLog.txt")]
+        [InlineData("WebUpdate.xml")]
+        [InlineData("CalriMexV2/cmsdt.log")]
+        public void LogAndXmlFilesAreForbidden(string file)
+        {
+            File.WriteAllText(Path.Combine(host.Root, file), "secret");
+            var e = Assert.Throws<WebException>(() => new Browser().DownloadString(host.Url("/" + file)));
+            Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)e.Response).StatusCode);
+        }
+    }
+}
