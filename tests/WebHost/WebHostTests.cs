@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.WebHost
 {
-    // Serves tests/WebHost/root: Echo.aspx (inline code, no code-behind) and a style sheet.
+    // Serves tests/WebHost/root: Echo.aspx (inline code, no code-behind), a style sheet, and sub/Default.aspx.
     public class TestRootFixture : WebHostFixture
     {
         public TestRootFixture() : base(Path.Combine(RepoRoot, "tests", "WebHost", "root")) { }
@@ -22,6 +22,7 @@ namespace Tests.WebHost
         public void GetRendersPageWithQueryString()
         {
             Assert.Contains("GET x=1 ", new Browser().DownloadString(host.Url("/Echo.aspx?x=1")));
+            Assert.Contains("GET x=2 ", new Browser().DownloadString(host.Url("/sub/?x=2")));
         }
 
         [Fact]

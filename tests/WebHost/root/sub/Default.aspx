@@ -1,0 +1,1 @@
+<%@ Page Language="C#" %><%= Request.HttpMethod + " x=" + Request.QueryString["x"] + " " %>
