@@ -11,7 +11,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.CommFunctions;
 using CalriMex.Function;
 using CalriMex.CoMailer;
-using CalriMex.Functions_Common;
 using System.Data.SqlTypes;
 using System.IO;
 using System.Data.SqlClient;

@@ -202,8 +202,8 @@ public class CoUserSettings
 		}
 		catch (Exception ex)
 		{
-            CommFunctions.SoltaLio.Common.WriteLog(ex.Message);
-            CommFunctions.SoltaLio.Common.WriteLog(ex.StackTrace);
+            SoltaLio.Common.WriteLog(ex.Message);
+            SoltaLio.Common.WriteLog(ex.StackTrace);
 		}
         return oUserSettings;
 	}

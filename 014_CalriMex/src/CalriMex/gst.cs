@@ -696,7 +696,7 @@ namespace CalriMex
         {
             string sHash = string.Empty;
 
-            var crc32 = new Crc32();
+            var crc32 = new Force.Crc32.Crc32Algorithm();
             foreach (byte b in crc32.ComputeHash(Encoding.ASCII.GetBytes(value)))
             {
                 sHash += b.ToString("x2").ToLower();

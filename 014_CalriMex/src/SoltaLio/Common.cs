@@ -553,6 +553,8 @@ namespace SoltaLio
         #endregion
 
         #region "GetDatabaseConnection"
+        public static Microsoft.Practices.EnterpriseLibrary.Data.Database GetDatabaseConnection() { return GetDatabaseConnection(0, 0); }
+        public static Microsoft.Practices.EnterpriseLibrary.Data.Database GetDatabaseConnection(int SoftId) { return GetDatabaseConnection(SoftId, 0); }
         public static Microsoft.Practices.EnterpriseLibrary.Data.Database GetDatabaseConnection(int SoftId, int Year)
         {
             return (new CalriMex.Function.Function()).GetDatabaseConnection(SoftId, Year);

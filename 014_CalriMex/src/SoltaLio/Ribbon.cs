@@ -423,7 +423,7 @@ namespace SoltaLio
             System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand("UspBillCompany");
             db.AddInParameter(dbCommand, "@QryType", DbType.String, "Grid");
             db.AddInParameter(dbCommand, "@UserId", DbType.Int32, Convert.ToInt32(HttpContext.Current.Session["UserId"].ToString()));
-            DataTable dtbl = COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0];
+            DataTable dtbl = PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0];
             string detlock = null;
             // If the user has no billing company, the Bill Entry block gets "1" as its lock value.
             // Otherwise it stays null.
@@ -632,7 +632,7 @@ namespace SoltaLio
             db.AddInParameter(dbCommand, "@CmpID", DbType.String, cmpid);
             // The scalar is compared as text, so the year and month combos are only filled when it
             // reads exactly "False" after trimming. Any other result leaves both combos empty.
-            string sFirstPeriod = COfficeDb.ExecuteScalar(db, dbCommand).ToString();
+            string sFirstPeriod = PrideDorDb.ExecuteScalar(db, dbCommand).ToString();
             string curYear = "0";
 
             // Always runs on load. The government branch below appends more script to it.
@@ -644,7 +644,7 @@ namespace SoltaLio
                 dbCommand = db.GetStoredProcCommand("Usp_Py_Period");
                 db.AddInParameter(dbCommand, "@QryType", DbType.String, "SelectYears");
                 db.AddInParameter(dbCommand, "@CmpId", DbType.String, cmpid);
-                DataTable dt = COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0];
+                DataTable dt = PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0];
                 if (dt.Rows.Count > 0)
                 {
                     // The first four characters of the session financial year, for example "2023"
@@ -661,9 +661,9 @@ namespace SoltaLio
                     int isgovfinyear = 0;
                     // A company with no row counts as non-government, because isgovfinyear stays
                     // 0.
-                    if (COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0].Rows.Count > 0)
+                    if (PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0].Rows.Count > 0)
                     {
-                        isgovfinyear = Convert.ToInt32(COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0].Rows[0][0]);
+                        isgovfinyear = Convert.ToInt32(PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0].Rows[0][0]);
                     }
 
                     if (isgovfinyear > 0)
@@ -671,7 +671,7 @@ namespace SoltaLio
                         dbCommand = db.GetStoredProcCommand("Usp_Py_Period");
                         db.AddInParameter(dbCommand, "@QryType", DbType.String, "SelectMonths4govt");
                         db.AddInParameter(dbCommand, "@CmpId", DbType.String, cmpid);
-                        dt = COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0];
+                        dt = PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0];
                         foreach (DataRow dr in dt.Rows)
                         {
                             // Government periods show the month together with its year, for
@@ -689,7 +689,7 @@ namespace SoltaLio
                         db.AddInParameter(dbCommand, "@QryType", DbType.String, "SelectMonths");
                         db.AddInParameter(dbCommand, "@CmpId", DbType.String, cmpid);
                         db.AddInParameter(dbCommand, "@Year", DbType.String, curYear);
-                        dt = COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0];
+                        dt = PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0];
                         foreach (DataRow dr in dt.Rows)
                         {
                             pay.blocks[indx].BlockItems[1].ComboItems.Add(new ComboItem(dr["PeriodId"].ToString(), dr["MonthNm"].ToString()));
@@ -954,7 +954,7 @@ namespace SoltaLio
             System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand("UspBillCompany");
             db.AddInParameter(dbCommand, "@QryType", DbType.String, "Grid");
             db.AddInParameter(dbCommand, "@UserId", DbType.Int32, Convert.ToInt32(HttpContext.Current.Session["UserId"].ToString()));
-            DataTable dt = COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0];
+            DataTable dt = PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0];
 
 
             // Ids 205 and 20501 to 20504 are also used by the TAX tab's bill block.
@@ -1244,7 +1244,7 @@ namespace SoltaLio
             System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand("UspBillCompany");
             db.AddInParameter(dbCommand, "@QryType", DbType.String, "Grid");
             db.AddInParameter(dbCommand, "@UserId", DbType.Int32, Convert.ToInt32(HttpContext.Current.Session["UserId"].ToString()));
-            DataTable dt = COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0];
+            DataTable dt = PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0];
             string detlock = null;
             if (dt.Rows.Count == 0)
             {
@@ -1362,7 +1362,7 @@ namespace SoltaLio
             System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand("UspBillCompany");
             db.AddInParameter(dbCommand, "@QryType", DbType.String, "Grid");
             db.AddInParameter(dbCommand, "@UserId", DbType.Int32, Convert.ToInt32(HttpContext.Current.Session["UserId"].ToString()));
-            DataTable dt = COfficeDb.ExecuteDataSet(db, dbCommand).Tables[0];
+            DataTable dt = PrideDorDb.ExecuteDataSet(db, dbCommand).Tables[0];
             string detlock = null;
             if (dt.Rows.Count == 0)
             {

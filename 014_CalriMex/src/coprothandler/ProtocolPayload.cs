@@ -133,7 +133,7 @@ namespace coprothandler
         /// </summary>
         private void setHash()
         {
-            Crc32 crc32 = new Crc32();
+            var crc32 = new Force.Crc32.Crc32Algorithm();
             string hash = String.Empty;
 
             using (FileStream fs = File.Open(HttpContext.Current.Server.MapPath("~/" + exePath), FileMode.Open))

@@ -9,9 +9,6 @@ using System.Data.Common;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using Pridedor.UserAdmin;
-using Pridedor.Admin;
-using Pridedor.Client;
 using CalriMex.Function;
 
 

@@ -123,17 +123,17 @@ namespace CalriMex.ClientCreation
             // Online web saves send @SoftType 0 plus the user's association and the TMPL flag. Any
             // other case, including no HttpContext, sends @SoftType 1 and leaves out
             // @AssociationId and @isTmpl.
-            if (HttpContext.Current != null && Extensions.CoSettings.IsOnline)
+            if (HttpContext.Current != null && CoSettings.IsOnline)
             {
-                CalriMex.Extensions.CoUserSettings uSettings = new CalriMex.Extensions.CoUserSettings();
-                CalriMex.Extensions.CoUserSettings.seTtings usetting = new CalriMex.Extensions.CoUserSettings.seTtings();
+                CalriMex.CoUserSettings uSettings = new CalriMex.CoUserSettings();
+                CalriMex.CoUserSettings.seTtings usetting = new CalriMex.CoUserSettings.seTtings();
                 // Reads the session directly, without the iUserId fallback. A missing "userid"
                 // converts to 0 here.
                 int UserId = Convert.ToInt32(HttpContext.Current.Session["userid"]);
                 usetting = uSettings.getUserSetting(UserId);
                 Db.AddInParameter(dbCmd, "@SoftType", DbType.Int16, 0); //0  this party is saving from online WEB
                 Db.AddInParameter(dbCmd, "@AssociationId", DbType.Int16, usetting.AssId);
-                Db.AddInParameter(dbCmd, "@isTmpl", DbType.Boolean, Extensions.CoSettings.IsTMPLApplicable);
+                Db.AddInParameter(dbCmd, "@isTmpl", DbType.Boolean, CoSettings.IsTMPLApplicable);
             }
             else
             {
@@ -329,15 +329,15 @@ namespace CalriMex.ClientCreation
             }
             Db.AddInParameter(dbCmd, "@Type", DbType.String, SessionType.ToString());
             DateTime dTemp;
-            if (HttpContext.Current != null && Extensions.CoSettings.IsOnline)
+            if (HttpContext.Current != null && CoSettings.IsOnline)
             {
-                CalriMex.Extensions.CoUserSettings uSettings = new CalriMex.Extensions.CoUserSettings();
-                CalriMex.Extensions.CoUserSettings.seTtings usetting = new CalriMex.Extensions.CoUserSettings.seTtings();
+                CalriMex.CoUserSettings uSettings = new CalriMex.CoUserSettings();
+                CalriMex.CoUserSettings.seTtings usetting = new CalriMex.CoUserSettings.seTtings();
                 int UserId = Convert.ToInt32(HttpContext.Current.Session["userid"]);
                 usetting = uSettings.getUserSetting(UserId);
                 Db.AddInParameter(dbCmd, "@SoftType", DbType.Int16, 0); //0  this party is saving from online WEB
                 Db.AddInParameter(dbCmd, "@AssociationId", DbType.Int16, usetting.AssId);
-                Db.AddInParameter(dbCmd, "@isTmpl", DbType.Boolean, Extensions.CoSettings.IsTMPLApplicable);
+                Db.AddInParameter(dbCmd, "@isTmpl", DbType.Boolean, CoSettings.IsTMPLApplicable);
             }
             else
             {
@@ -588,15 +588,15 @@ namespace CalriMex.ClientCreation
             }
             Db.AddInParameter(dbCmd, "@Type", DbType.String, SessionType.ToString());
             DateTime dTemp;
-            if (HttpContext.Current != null && Extensions.CoSettings.IsOnline)
+            if (HttpContext.Current != null && CoSettings.IsOnline)
             {
-                CalriMex.Extensions.CoUserSettings uSettings = new CalriMex.Extensions.CoUserSettings();
-                CalriMex.Extensions.CoUserSettings.seTtings usetting = new CalriMex.Extensions.CoUserSettings.seTtings();
+                CalriMex.CoUserSettings uSettings = new CalriMex.CoUserSettings();
+                CalriMex.CoUserSettings.seTtings usetting = new CalriMex.CoUserSettings.seTtings();
                 int UserId = Convert.ToInt32(HttpContext.Current.Session["userid"]);
                 usetting = uSettings.getUserSetting(UserId);
                 Db.AddInParameter(dbCmd, "@SoftType", DbType.Int16, 0); //0  this party is saving from online WEB
                 Db.AddInParameter(dbCmd, "@AssociationId", DbType.Int16, usetting.AssId);
-                Db.AddInParameter(dbCmd, "@isTmpl", DbType.Boolean, Extensions.CoSettings.IsTMPLApplicable);
+                Db.AddInParameter(dbCmd, "@isTmpl", DbType.Boolean, CoSettings.IsTMPLApplicable);
             }
             else
             {
@@ -742,7 +742,7 @@ namespace CalriMex.ClientCreation
             Db.AddInParameter(dbCmd, "@IFSCCode", DbType.String, IFSCCode);
             // Country is always sent as INDIA, whatever the bank address says.
             Db.AddInParameter(dbCmd, "@country", DbType.String, "INDIA");
-            Db.AddInParameter(dbCmd, "@cmsassid", DbType.Int32, Extensions.CoUserSettings.UserAssociationId);
+            Db.AddInParameter(dbCmd, "@cmsassid", DbType.Int32, CoUserSettings.UserAssociationId);
             PrideDorDb.ExecuteNonQuery(Db, dbCmd);  
             dbCmd.Dispose();
         }
@@ -792,7 +792,7 @@ namespace CalriMex.ClientCreation
             Db.AddInParameter(dbCmd, "@Type", DbType.String, SessionType.ToString());
             Db.AddInParameter(dbCmd, "@CodeNo", DbType.String, CodeNo);
             Db.AddInParameter(dbCmd, "@addressId", DbType.Int32, addressId);
-            Db.AddInParameter(dbCmd, "@cmsassid", DbType.Int32, Extensions.CoUserSettings.UserAssociationId);
+            Db.AddInParameter(dbCmd, "@cmsassid", DbType.Int32, CoUserSettings.UserAssociationId);
 
             Db.AddInParameter(dbCmd, "@AddrsTitle", DbType.String, addresstitle);
             Db.AddInParameter(dbCmd, "@addresstyp", DbType.Int32, addresstyp);
@@ -989,7 +989,7 @@ namespace CalriMex.ClientCreation
                 Db.AddInParameter(dbCmd, "@addressId", DbType.Int32, addressId);
 
                 Db.AddInParameter(dbCmd, "@AddrsTitle", DbType.String, addresstitle);
-                Db.AddInParameter(dbCmd, "@cmsassid", DbType.Int32, Extensions.CoUserSettings.UserAssociationId);
+                Db.AddInParameter(dbCmd, "@cmsassid", DbType.Int32, CoUserSettings.UserAssociationId);
                 Db.AddInParameter(dbCmd, "@addresstyp", DbType.Int32, addresstyp);
                 // Always sends an empty label, skipping the AddressOf lookup that the outer save
                 // does.

@@ -605,6 +605,8 @@ namespace CalriMex.Function
                 return null;
             }
         }
+        public Database GetDatabaseConnection() { return GetDatabaseConnection(0, 0); }
+        public Database GetDatabaseConnection(int SoftId) { return GetDatabaseConnection(SoftId, 0); }
         public Database GetDatabaseConnection(int SoftId, int Year)
         {
             // SoftId 0 means the common database opened in the constructor, and that object is

@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Web;
+using System.Web.Configuration;
+using System.Xml;
+using CalriMex.CommFunctions;
+
+namespace CalriMex
+{
+    /// <summary>
+    /// Settings of this installation (web.config appSettings) and the calls to the vendor's web services.
+    /// The vendor's services are outside: their addresses come from the callers or from settings, and an
+    /// unreachable service gives the code's own failure reply ("03~..."), never a made-up success.
+    /// </summary>
+    public static class CoSettings
+    {
+        private static string Setting(string key)
+        {
+            return WebConfigurationManager.AppSettings[key] ?? "";
+        }
+
+        private static bool Flag(string key)
+        {
+            bool b;
+            return bool.TryParse(Setting(key), out b) && b;
+        }
+
+        /// <summary>Templated (multi-office) installation: appSettings TMPLApplicable.</summary>
+        public static bool IsTMPLApplicable
+        {
+            get { return Flag("TMPLApplicable"); }
+        }
+
+        /// <summary>Document-management-only installation: appSettings DMSApplicable.</summary>
+        public static bool IsDMSApplicable
+        {
+            get { return Flag("DMSApplicable"); }
+        }
+
+        /// <summary>Demo website: appSettings DemoWebsite.</summary>
+        public static bool IsDemoWebsite
+        {
+            get { return Flag("DemoWebsite"); }
+        }
+
+        /// <summary>
+        /// Online (web) use: the session's SoftType when there is one (anything but OFFLINE, as Function.IsOnline
+        /// reads it), else appSettings SoftType = ONLINE.
+        /// </summary>
+        public static bool IsOnline
+        {
+            get
+            {
+                HttpContext c = HttpContext.Current;
+                if (c != null && c.Session != null && c.Session["SoftType"] != null)
+                    return c.Session["SoftType"].ToString().ToUpper() != "OFFLINE";
+                return Setting("SoftType").ToUpper() == "ONLINE";
+            }
+        }
+
+        /// <summary>The vendor's debug switch: the file ~/localDebug.flgx exists (as CMSSettings checks it).</summary>
+        public static bool IsLocalDebug
+        {
+            get
+            {
+                try
+                {
+                    return HttpContext.Current != null && File.Exists(HttpContext.Current.Server.MapPath("~/localDebug.flgx"));
+                }
+                catch
+                {
+                    return false;
+                }
+            }
+        }
+
+        /// <summary>The vendor's website (appSettings Website).</summary>
+        public static string sWebsite
+        {
+            get { return Setting("Website"); }
+        }
+
+        /// <summary>The vendor's website for online users (appSettings WebsiteOnline, else Website).</summary>
+        public static string sWebsiteOnline
+        {
+            get { return Setting("WebsiteOnline") != "" ? Setting("WebsiteOnline") : sWebsite; }
+        }
+
+        /// <summary>The Date header of the last web service reply, "" before any.</summary>
+        public static string ServerResponseDate { get; private set; } = "";
+
+        /// <summary>Appends a line to ~/CoSettings.log (the working folder outside a web request).</summary>
+        public static void Writefile(string sValue)
+        {
+            try
+            {
+                string path = HttpContext.Current != null ? HttpContext.Current.Server.MapPath("~/CoSettings.log") : "CoSettings.log";
+                File.AppendAllText(path, DateTime.Now.ToString("dd-MMM-yy HH:mm:ss") + " : " + sValue + "\r\n");
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Posts the named values ("A~B~C" with one value each) to the .asmx method at sUrl and returns the
+        /// string it answers; "03~" and the error when the service can't be reached.
+        /// </summary>
+        public static string sendWebServiceRequest(string sUrl, string sMethod, string sParamNames, params object[] values)
+        {
+            NameValueCollection form = HttpUtility.ParseQueryString("");
+            string[] names = sParamNames.Split('~');
+            for (int i = 0; i < names.Length; i++)
+                form.Add(names[i], values != null && i < values.Length ? Convert.ToString(values[i]) : "");
+            return postRequest(sUrl, sMethod, form.ToString());
+        }
+
+        /// <summary>Posts an already encoded form ("a=1&amp;b=2") to the .asmx method at sUrl.</summary>
+        public static string sendWebServiceRequest(string sUrl, string sMethod, string sPostData)
+        {
+            return postRequest(sUrl, sMethod, sPostData);
+        }
+
+        private static string postRequest(string sUrl, string sMethod, string sPostData)
+        {
+            try
+            {
+                if (!sUrl.EndsWith("/")) sUrl += "/";
+                HttpWebRequest req = (HttpWebRequest)WebRequest.Create(sUrl + sMethod);
+                req.Method = "POST";
+                req.ContentType = "application/x-www-form-urlencoded";
+                req.Timeout = 30000;
+                byte[] body = Encoding.UTF8.GetBytes(sPostData ?? "");
+                using (Stream s = req.GetRequestStream())
+                    s.Write(body, 0, body.Length);
+                using (HttpWebResponse resp = (HttpWebResponse)req.GetResponse())
+                using (StreamReader sr = new StreamReader(resp.GetResponseStream()))
+                {
+                    ServerResponseDate = resp.Headers["Date"] ?? DateTime.Now.ToString("R");
+                    return asmxString(sr.ReadToEnd());
+                }
+            }
+            catch (Exception ex)
+            {
+                Writefile("Web service " + sUrl + sMethod + " : " + ex.Message);
+                return "03~" + ex.Message;
+            }
+        }
+
+        /// <summary>An .asmx method answers &lt;string&gt;value&lt;/string&gt;: the value; any other reply as it is.</summary>
+        private static string asmxString(string reply)
+        {
+            try
+            {
+                XmlDocument x = new XmlDocument();
+                x.LoadXml(reply);
+                return x.DocumentElement.InnerText;
+            }
+            catch (XmlException)
+            {
+                return reply;
+            }
+        }
+
+        /// <summary>Reads the page at sUrl; "" when it can't be reached.</summary>
+        public static string getResponseString(string sUrl)
+        {
+            try
+            {
+                using (WebClient wc = new WebClient())
+                    return wc.DownloadString(sUrl);
+            }
+            catch (Exception ex)
+            {
+                Writefile("Get " + sUrl + " : " + ex.Message);
+                return "";
+            }
+        }
+
+        /// <summary>"OK" when the vendor's CMS service answers, else "03~" and the reason.</summary>
+        public static string getCMSConnectionRequest()
+        {
+            if (CMSSettings.CmsWebPath == "") return "03~CMS web path not set";
+            string r = getResponseString(CMSSettings.CmsWebPath);
+            return r != "" ? "OK" : "03~CMS not reachable";
+        }
+
+        /// <summary>Sends an error or event report to the vendor's CMS (PrideDorErrSubmit, as DBConnect calls it).</summary>
+        public static string sendErrorReportToCMS(string sUserId, int iProblemId, string sDescription, DateTime dtErrorDate, string sUserComment, string sErrEvent)
+        {
+            return sendWebServiceRequest(CMSSettings.CmsWebPath, "PrideDorErrSubmit", "UserId~ProblemId~Description~ErrorDate~UserComment~ErrEvent",
+                sUserId, iProblemId, sDescription, dtErrorDate, sUserComment, sErrEvent);
+        }
+
+        /// <summary>The stored e-mail account of the given mail type (usp_mst_useremail, as the settings page reads it); null if none.</summary>
+        public static DataRow getEmailSetting(int iMailType)
+        {
+            try
+            {
+                dataConnSQL dcn = new dataConnSQL();
+                DataSet ds = dcn.FillDataset("usp_mst_useremail", "@qtype~@mailtype", 101, iMailType);
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                    return ds.Tables[0].Rows[0];
+            }
+            catch (Exception ex)
+            {
+                Writefile("getEmailSetting : " + ex.Message);
+            }
+            return null;
+        }
+    }
+}
