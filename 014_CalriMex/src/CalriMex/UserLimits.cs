@@ -1,0 +1,53 @@
+using System;
+using CalriMex.CommFunctions;
+
+namespace CalriMex
+{
+    /// <summary>
+    /// How many users and parties (clients) the installation has and may have. The allowances come from the
+    /// installed licence (UserPermission); with no licence it is the code's demo: 10 parties, one user.
+    /// </summary>
+    public class UserLimits
+    {
+        /// <summary>The limits seen by user iUserId (they are the installation's).</summary>
+        public UserLimits(int iUserId)
+        {
+        }
+
+        public int UserExist
+        {
+            get
+            {
+                int n;
+                int.TryParse(new dataConnSQL(0, 0).ExecSclrQryText("select count(*) from tblusers"), out n);
+                return n;
+            }
+        }
+
+        public int UserAllowed
+        {
+            get { return Math.Max(1, UserPermission.UsersAllowed(0, UserPermission.DeploymentYearStr)); }
+        }
+
+        public bool CanAddUser
+        {
+            get { return UserExist < UserAllowed; }
+        }
+
+        public int ClientsExist
+        {
+            get { return UserPermission.PartiesExist; }
+        }
+
+        /// <summary>The demo's party limit; with a licence there is none (int.MaxValue).</summary>
+        public int ClientsAllowed
+        {
+            get { return UserPermission.IsLicenced ? int.MaxValue : UserPermission.PartiesInDemo; }
+        }
+
+        public bool CanAddParty
+        {
+            get { return UserPermission.CanAddParty; }
+        }
+    }
+}
