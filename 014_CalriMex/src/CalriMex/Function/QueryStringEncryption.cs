@@ -35,7 +35,7 @@ namespace CalriMex.Function
         }
 
         /// <summary>
-        /// Reads a query string: each "ENC..." part is decrypted and its parameters added, plain
+        /// Reads a query string: each "ENC..." part (bare, or with an empty name or value) is decrypted and its parameters added, plain
         /// "name=value" parts are added as they are. isUrlEncoded: the parts may be URL-encoded
         /// (Request.QueryString.ToString() gives them so); either way they are decoded.
         /// </summary>
@@ -44,7 +44,7 @@ namespace CalriMex.Function
             QueryString = new NameValueCollection();
             foreach (string part in (queryString ?? "").TrimStart('?').Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                string p = HttpUtility.UrlDecode(part);
+                string p = HttpUtility.UrlDecode(part).Trim('=');
                 if (p.StartsWith(Prefix) && p.IndexOf('=') < 0)
                     QueryString.Add(HttpUtility.ParseQueryString(DecryptQueryString(p)));
                 else
