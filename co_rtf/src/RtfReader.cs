@@ -60,8 +60,11 @@ namespace co_rtf
         public List<RtfCell> Cells = new List<RtfCell>();
     }
 
-    /// <summary>A page break (\page or a new section).</summary>
-    public class RtfPageBreak { }
+    /// <summary>A page break (\page or a new section); a section may give the next pages another size (twips, 0 keeps it).</summary>
+    public class RtfPageBreak
+    {
+        public int PageWidth, PageHeight;
+    }
 
     /// <summary>The parsed document: page setup in twips, the body and the header and footer blocks.</summary>
     public class RtfDocument
@@ -118,6 +121,7 @@ namespace co_rtf
         char borderSide; // t, l, b, r of the cell, or p for the paragraph's bottom border
         readonly List<List<RtfParagraph>> cellContents = new List<List<RtfParagraph>>();
         bool star, sectionSeen;
+        RtfPageBreak sectionBreak;
 
         RtfReader(string rtf) { src = rtf; }
 
@@ -262,8 +266,13 @@ namespace co_rtf
                 case "footery": doc.FooterY = p; return;
                 case "landscape": doc.Landscape = true; return;
             }
-            // The first section's settings give the page; a later section starts a new page.
-            if (!sectionSeen)
+            // The first section's settings give the page; a later section starts a new page, of its own size.
+            if (sectionBreak != null)
+            {
+                if (w == "pgwsxn") sectionBreak.PageWidth = p;
+                else if (w == "pghsxn") sectionBreak.PageHeight = p;
+            }
+            else if (!sectionSeen)
             {
                 switch (w)
                 {
@@ -282,7 +291,12 @@ namespace co_rtf
                 case "line": Text("\n"); break;
                 case "tab": Text("\t"); break;
                 case "page": PageBreak(); break;
-                case "sect": sectionSeen = true; PageBreak(); break;
+                case "sect":
+                    sectionSeen = true;
+                    if (st.Target != doc.Body) break;
+                    if (para != null && para.Runs.Count > 0 || doc.Body.Count == 0 || !(doc.Body[doc.Body.Count - 1] is RtfPageBreak)) PageBreak();
+                    sectionBreak = (RtfPageBreak)doc.Body[doc.Body.Count - 1];
+                    break;
                 case "plain": st.Font = -1; st.Size = 12f; st.B = st.I = st.U = st.S = false; st.Color = 0; break;
                 case "pard": st.Align = 'L'; st.Li = st.Sb = st.Sa = 0; st.InTable = false; st.BottomBorder = false; break;
                 case "f": st.Font = p; break;
@@ -442,6 +456,7 @@ namespace co_rtf
 
         void AddRun(string s, string field)
         {
+            sectionBreak = null;
             if (para == null) para = new RtfParagraph();
             string font;
             if (!fonts.TryGetValue(st.Font < 0 ? defaultFont : st.Font, out font)) font = "Times New Roman";

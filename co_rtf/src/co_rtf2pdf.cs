@@ -39,7 +39,13 @@ namespace co_rtfpdf
             bool any = false;
             foreach (object block in doc.Body)
             {
-                if (block is RtfPageBreak) { pdf.NewPage(); continue; }
+                RtfPageBreak br = block as RtfPageBreak;
+                if (br != null)
+                {
+                    if (br.PageWidth > 0 && br.PageHeight > 0) pdf.SetPageSize(new Rectangle(br.PageWidth / 20f, br.PageHeight / 20f));
+                    pdf.NewPage();
+                    continue;
+                }
                 pdf.Add(ToElement(block, 0, totalPages, width));
                 any = true;
             }

@@ -116,7 +116,8 @@ namespace co_rtfhtm
         readonly StringBuilder body = new StringBuilder();
         readonly List<string> fonts = new List<string> { "Times New Roman" };
         readonly List<int[]> colors = new List<int[]>();
-        bool inPara, hasText, inCell;
+        bool inPara, hasText, inCell, pendingPar;
+        int pardStart, pardEnd = -1;
 
         public static string convert(string html)
         {
@@ -233,16 +234,25 @@ namespace co_rtfhtm
             return named.IsKnownColor ? new int[] { named.R, named.G, named.B } : null;
         }
 
+        // A paragraph start that nothing followed is replaced; inside a cell the last paragraph ends with \cell, not \par.
         void StartBlock(Fmt f)
         {
             EndBlock();
+            if (pendingPar) { body.Append("\\par\r\n"); pendingPar = false; }
+            if (body.Length == pardEnd) body.Length = pardStart;
+            pardStart = body.Length;
             body.Append(inCell ? "\\pard\\intbl" : "\\pard").Append(f.Align == 'C' ? "\\qc " : f.Align == 'R' ? "\\qr " : f.Align == 'J' ? "\\qj " : "\\ql ");
+            pardEnd = body.Length;
             inPara = true; hasText = false;
         }
 
         void EndBlock()
         {
-            if (inPara && hasText) body.Append("\\par\r\n");
+            if (inPara && hasText)
+            {
+                if (inCell) pendingPar = true;
+                else body.Append("\\par\r\n");
+            }
             inPara = false;
         }
 
@@ -279,7 +289,7 @@ namespace co_rtfhtm
         {
             EndBlock();
             string border = table.GetAttributeValue("border", "0");
-            bool framed = border != "0" && border != "" || (table.GetAttributeValue("style", "") ?? "").Contains("border");
+            bool framed = border != "0" && border != "" || Regex.IsMatch(table.GetAttributeValue("style", "") ?? "", @"(^|;)\s*border\s*:");
             string talign = table.GetAttributeValue("align", "").ToLowerInvariant();
             float tableWidth = Length((table.GetAttributeValue("width", "") ?? "").ToLowerInvariant());
             foreach (HtmlNode tr in table.SelectNodes(".//tr") ?? new HtmlNodeCollection(table))
@@ -314,7 +324,7 @@ namespace co_rtfhtm
                     Fmt cf = Style(c, c.Name, rf);
                     StartBlock(cf);
                     Walk(c, cf);
-                    inPara = false;
+                    inPara = pendingPar = false;
                     body.Append("\\cell ");
                     inCell = false;
                 }
