@@ -6,6 +6,7 @@ using System.Text.RegularExpressions;
 using co_rtf;
 using CO_DocLib.Common;
 
+// The template class stands under Calrimex_DocLib only: files that import CO_DocLib use Document for another library's class.
 namespace CO_DocLib
 {
     /// <summary>Mail merge of an RTF letter template with the rows of a DataTable.</summary>
@@ -22,10 +23,53 @@ namespace CO_DocLib
         {
             MemoryStream ms = new MemoryStream();
             template.CopyTo(ms);
-            Document doc = new Document(Latin1.GetString(ms.ToArray()));
+            Calrimex_DocLib.Document doc = new Calrimex_DocLib.Document(Latin1.GetString(ms.ToArray()));
             return new MemoryStream(Latin1.GetBytes(doc.Merge(data)));
         }
     }
+}
+
+namespace CO_DocLib.Common
+{
+    /// <summary>Writes plain text as RTF text.</summary>
+    public static class RtfText
+    {
+        static readonly Encoding Ansi = GetAnsi();
+
+        static Encoding GetAnsi()
+        {
+            try { return Encoding.GetEncoding(1252, EncoderFallback.ExceptionFallback, DecoderFallback.ReplacementFallback); }
+            catch { return Encoding.GetEncoding(28591, EncoderFallback.ExceptionFallback, DecoderFallback.ReplacementFallback); }
+        }
+
+        /// <summary>Escapes \ { }, turns line breaks and tabs into \line and \tab, and writes other characters as \'hh or \uN?.</summary>
+        public static string Escape(string text)
+        {
+            StringBuilder sb = new StringBuilder();
+            string t = (text ?? "").Replace("\r\n", "\n").Replace('\r', '\n');
+            foreach (char c in t)
+            {
+                if (c == '\\' || c == '{' || c == '}') sb.Append('\\').Append(c);
+                else if (c == '\n') sb.Append("\\line ");
+                else if (c == '\t') sb.Append("\\tab ");
+                else if (c < 128) sb.Append(c);
+                else
+                {
+                    byte[] b = null;
+                    try { b = Ansi.GetBytes(new[] { c }); } catch (EncoderFallbackException) { }
+                    if (b != null && b.Length == 1) sb.Append("\\'").Append(b[0].ToString("x2"));
+                    else sb.Append("\\u").Append((short)c).Append('?');
+                }
+            }
+            return sb.ToString();
+        }
+    }
+}
+
+namespace Calrimex_DocLib
+{
+    /// <summary>The same mail merge under the name some parts use.</summary>
+    public class DocLib : CO_DocLib.DocLib { }
 
     /// <summary>An RTF template split into its document head (fonts, colours, page setup) and its body.</summary>
     public class Document
@@ -151,51 +195,3 @@ namespace CO_DocLib
     }
 }
 
-namespace CO_DocLib.Common
-{
-    /// <summary>Writes plain text as RTF text.</summary>
-    public static class RtfText
-    {
-        static readonly Encoding Ansi = GetAnsi();
-
-        static Encoding GetAnsi()
-        {
-            try { return Encoding.GetEncoding(1252, EncoderFallback.ExceptionFallback, DecoderFallback.ReplacementFallback); }
-            catch { return Encoding.GetEncoding(28591, EncoderFallback.ExceptionFallback, DecoderFallback.ReplacementFallback); }
-        }
-
-        /// <summary>Escapes \ { }, turns line breaks and tabs into \line and \tab, and writes other characters as \'hh or \uN?.</summary>
-        public static string Escape(string text)
-        {
-            StringBuilder sb = new StringBuilder();
-            string t = (text ?? "").Replace("\r\n", "\n").Replace('\r', '\n');
-            foreach (char c in t)
-            {
-                if (c == '\\' || c == '{' || c == '}') sb.Append('\\').Append(c);
-                else if (c == '\n') sb.Append("\\line ");
-                else if (c == '\t') sb.Append("\\tab ");
-                else if (c < 128) sb.Append(c);
-                else
-                {
-                    byte[] b = null;
-                    try { b = Ansi.GetBytes(new[] { c }); } catch (EncoderFallbackException) { }
-                    if (b != null && b.Length == 1) sb.Append("\\'").Append(b[0].ToString("x2"));
-                    else sb.Append("\\u").Append((short)c).Append('?');
-                }
-            }
-            return sb.ToString();
-        }
-    }
-}
-
-namespace Calrimex_DocLib
-{
-    /// <summary>The same mail merge under the name some parts use.</summary>
-    public class DocLib : CO_DocLib.DocLib { }
-
-    /// <summary>The same RTF template under the name some parts use.</summary>
-    public class Document : CO_DocLib.Document
-    {
-        public Document(string rtf) : base(rtf) { }
-    }
-}

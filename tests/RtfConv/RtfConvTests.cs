@@ -106,16 +106,19 @@ namespace Tests.RtfConv
         }
 
         [Fact]
-        public void PageBreakHeaderAndPageCountReachThePdf()
+        public void PageBreaksSectionsHeaderAndPageCountReachThePdf()
         {
             string rtf = "{\\rtf1\\ansi{\\fonttbl{\\f0 Arial;}}\\titlepg {\\header \\pard\\plain Page {\\field {\\*\\fldinst{ PAGE }}} of {\\field {\\*\\fldinst{ NUMPAGES }}}\\par}\r\n"
-                + "\\pard First\\par\\page Second\\par}";
-            string text = PdfText(co_rtfpdf.co_rtf2pdf.Convert(rtf));
+                + "\\pard First\\par\\page Second\\par\\sect\\sectd\\lndscpsxn\\pgwsxn16838\\pghsxn11906 Third\\par}";
+            byte[] pdf = co_rtfpdf.co_rtf2pdf.Convert(rtf);
+            string text = PdfText(pdf);
             string[] pages = text.Split('\f');
             Assert.Contains("First", pages[0]);
             Assert.DoesNotContain("Page", pages[0]); // \titlepg: the first page has its own (empty) header
             Assert.Contains("Second", pages[1]);
-            InOrder(pages[1], "Page", "2", "of", "2");
+            InOrder(pages[1], "Page", "2", "of", "3");
+            Assert.Contains("Third", pages[2]);
+            Assert.Equal(841, (int)new PdfReader(pdf).GetPageSize(3).Width); // the new section is landscape A4
         }
 
         [Fact]
