@@ -12,13 +12,16 @@ namespace co_rtfhtm
 {
     /// <summary>
     /// RTF to the HTML the editor pages show: paragraphs with their alignment, runs with font, size, colour,
-    /// bold, italic, underline and strike, tables with cell widths and borders, page breaks. Text that is not
-    /// RTF throws FormatException.
+    /// bold, italic, underline and strike, tables with cell widths and borders, page breaks. RTF whose groups do
+    /// not balance throws FormatException.
     /// </summary>
     public class co_rtf2htm
     {
         public static string convert(string rtf)
         {
+            // A template column may hold the editor's HTML as it was saved (027 DepartmentalLetter_SaveTemplates)
+            // or nothing yet: text that is not RTF goes to the editor as it is.
+            if (rtf == null || !rtf.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal)) return rtf ?? "";
             List<object> body = RtfReader.Parse(rtf).Body;
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < body.Count; i++)

@@ -206,11 +206,13 @@ namespace Tests.RtfConv
         }
 
         [Fact]
-        public void MalformedRtfThrowsFormatException()
+        public void MalformedRtfThrowsFormatExceptionAndEditorHtmlPassesThrough()
         {
             Assert.Throws<FormatException>(() => co_rtfpdf.co_rtf2pdf.Convert("Dear client, plain text"));
             Assert.Throws<FormatException>(() => co_rtfpdf.co_rtf2pdf.Convert("{\\rtf1\\ansi {\\b unclosed\\par}"));
             Assert.Throws<FormatException>(() => co_rtfhtm.co_rtf2htm.convert("{\\rtf1 caf\\'zz}"));
+            // A template column holding the editor's own HTML (or nothing) goes back to the editor unchanged.
+            Assert.Equal("<p>Dear <b>client</b></p>", co_rtfhtm.co_rtf2htm.convert("<p>Dear <b>client</b></p>"));
             Assert.Throws<FormatException>(() => CO_DocLib.DocLib.GetMergedDocument(new MemoryStream(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }), new DataTable()));
         }
     }
