@@ -228,6 +228,8 @@ namespace co_rtf
         void Word(string w, bool has, int p, bool starred)
         {
             if (st.Dest == Dest.Skip) return;
+            // \* marks a destination a reader may skip; of those, only the field instruction is read.
+            if (starred && w != "fldinst") { st.Dest = Dest.Skip; return; }
             if (st.Dest == Dest.FontTable)
             {
                 if (w == "f") { fontEntry = p; fontName.Length = 0; }
@@ -350,9 +352,6 @@ namespace co_rtf
                     break;
                 case "cell": Cell(); break;
                 case "row": Row(); break;
-                default:
-                    if (starred) st.Dest = Dest.Skip;
-                    break;
             }
         }
 
