@@ -136,7 +136,7 @@ namespace Tests.RtfConv
             Assert.Equal("Pension", Text(row.Cells[1].Paragraphs[0]));
             Assert.Equal(11908, doc.PageWidth);
 
-            RtfParagraph p = (RtfParagraph)RtfReader.Parse("{\\rtf1{\\fonttbl{\\f1 Arial;}}\\f1 a\\\\b \\{x\\} caf\\'e9\\line \\u8377?5\\par}").Body[0];
+            RtfParagraph p = (RtfParagraph)RtfReader.Parse("{\\rtf1{\\fonttbl{\\f1\\fswiss{\\*\\panose 020b0604}Arial;}}{\\*\\generator Word;}\\f1 a\\\\b \\{x\\} caf\\'e9\\line \\u8377?5\\par}").Body[0];
             Assert.Equal("a\\b {x} caf\u00e9\n\u20b95", Text(p));
             Assert.Equal("Arial", p.Runs[0].Font);
         }
