@@ -173,7 +173,7 @@ namespace co_rtf
                     {
                         pos++;
                         if (depth == 0) throw new FormatException("Unbalanced '}' at offset " + (pos - 1) + ".");
-                        EndGroup(depth);
+                        EndGroup();
                         depth--;
                         if (depth == 0) break;
                     }
@@ -201,7 +201,7 @@ namespace co_rtf
             pos++; // backslash
             if (pos >= src.Length) return;
             char c = src[pos];
-            if (!char.IsLetter(c))
+            if (!IsLetter(c))
             {
                 pos++;
                 if (c == '*') star = true;
@@ -211,7 +211,7 @@ namespace co_rtf
                 return;
             }
             int start = pos;
-            while (pos < src.Length && char.IsLetter(src[pos])) pos++;
+            while (pos < src.Length && IsLetter(src[pos])) pos++;
             string word = src.Substring(start, pos - start);
             int pstart = pos;
             if (pos < src.Length && src[pos] == '-') pos++;
@@ -224,6 +224,8 @@ namespace co_rtf
             bool wasStar = star; star = false;
             Word(word, hasParam, param, wasStar);
         }
+
+        static bool IsLetter(char c) { return c >= 'a' && c <= 'z' || c >= 'A' && c <= 'Z'; }
 
         void Word(string w, bool has, int p, bool starred)
         {
@@ -256,7 +258,13 @@ namespace co_rtf
                 case "titlepg": doc.TitlePage = true; return;
                 case "field": fields.Push(new Field { Depth = stack.Count }); return;
                 case "fldinst": st.Dest = Dest.FieldInst; return;
-                case "fldrslt": if (fields.Count > 0) fields.Peek().HasResult = true; return;
+                case "fldrslt":
+                    if (fields.Count == 0) return;
+                    // A page number's saved result is stale: the number is drawn for each page instead.
+                    string kind = fields.Peek().Inst.ToString().Trim().Split(' ')[0].ToUpperInvariant();
+                    if (kind == "PAGE" || kind == "NUMPAGES") st.Dest = Dest.Skip;
+                    else fields.Peek().HasResult = true;
+                    return;
                 case "deff": defaultFont = p; return;
                 case "paperw": doc.PageWidth = p; return;
                 case "paperh": doc.PageHeight = p; return;
@@ -326,7 +334,7 @@ namespace co_rtf
                 case "rquote": Text("\u2019"); break;
                 case "ldblquote": Text("\u201C"); break;
                 case "rdblquote": Text("\u201D"); break;
-                case "trowd": rowDef = new RtfRow(); pendingCell = new RtfCell(); cellContents.Clear(); break;
+                case "trowd": rowDef = new RtfRow(); pendingCell = new RtfCell(); break; // Word repeats the row definition before \row
                 case "trqc": if (rowDef != null) rowDef.Align = 'C'; break;
                 case "trqr": if (rowDef != null) rowDef.Align = 'R'; break;
                 case "trql": if (rowDef != null) rowDef.Align = 'L'; break;
@@ -383,7 +391,7 @@ namespace co_rtf
             para = null;
         }
 
-        void EndGroup(int depth)
+        void EndGroup()
         {
             State inner = st;
             if (fields.Count > 0 && fields.Peek().Depth == stack.Count)
