@@ -260,7 +260,7 @@ namespace CoUnzip
                                 // not checked.
                                 string sourceFile = Path.Combine(destDir, theEntry.Name + "#");
                                 string destFile = Path.Combine(destDir, theEntry.Name);
-                                MoveFileEx(sourceFile, destFile, MoveFileFlags.MOVEFILE_REPLACE_EXISTING | MoveFileFlags.MOVEFILE_DELAY_UNTIL_REBOOT);
+                                try { MoveFileEx(sourceFile, destFile, MoveFileFlags.MOVEFILE_REPLACE_EXISTING | MoveFileFlags.MOVEFILE_DELAY_UNTIL_REBOOT); } catch (TypeLoadException) { } // no kernel32 (Mono): the "#" file stays
                                 extName += "#";
                             }                            
 
