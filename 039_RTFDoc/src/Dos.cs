@@ -1533,7 +1533,7 @@ namespace RTFDoc
 							str = Strings.Space((int)Math.Round((double)(spcount / 2))) + str + Strings.Space((int)Math.Round((double)(spcount / 2)));
 						else
 						{
-							str = Strings.Space(Conversions.ToInteger(Strings.Format((object) (spcount / 2d), "###"))) + str + Strings.Space(Conversions.ToInteger(Strings.Format((object) (spcount / 2d), "###")));
+							str = Strings.Space(Conversions.ToInteger(Strings.Format((object) (spcount / 2d), "###"))) + str + Strings.Space(spcount / 2);
 						}
 					}
 				}
