@@ -35,5 +35,23 @@ namespace Tests.Part039
             Assert.Contains("\\cellx", doc);
             Assert.EndsWith("}", doc.TrimEnd());
         }
+
+        [Fact]
+        public void TextEscaping()
+        {
+            var rtf = new RTF();
+            string name = "escapes";
+            rtf.Add(ref name);
+            string text = "a\r\nb\rc\nd \\\\e";
+            rtf.TypeText(ref text);
+            string cell = "{x}\\y";
+            rtf.TypeTableText(ref cell);
+            byte open = 1, app = 0;
+            bool ro = true, ask = true;
+            string doc = rtf.closeRTFWeb(ref open, ref app, ref ro, ref ask);
+            // CRLF and a lone CR become one line break each, a lone LF stays; every backslash is doubled.
+            Assert.Contains("a \\line b \\line c\nd \\\\\\\\e", doc);
+            Assert.Contains("\\{x\\}\\\\y\\cell ", doc);
+        }
     }
 }
