@@ -13,17 +13,18 @@ namespace Tests.Part033
         [Fact]
         public void BuildsConnectionStringsFromAppSettings()
         {
-            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=CompuData;user id=sa; password=testpass;", IXVIVIOUtil.ConnectionString);
-            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=CalriMex;user id=sa; password=testpass;", IXVIVIOUtil.ConnectionStringCalriMex);
+            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=CompuData;user id=sa; password=testpass;", WithSetting(null, null, "CompuData"));
+            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=CalriMex;user id=sa; password=testpass;", WithSetting(null, null, "CalriMex"));
         }
 
         // Runs ConnctionStringOfDB(db) in an app domain whose config file is tests.dll.config with `key` set to
-        // `value` (removed when null). Returns the string, or the exception's type name.
+        // `value` (removed when null; no change when key is null). Returns the string, or the exception's type name.
+        // A domain of its own also keeps the call clear of tests that start ASP.NET's configuration in this one.
         static string WithSetting(string key, string value, string db)
         {
             var config = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
-            config.Descendants("add").Single(a => (string)a.Attribute("key") == key).Remove();
-            if (value != null)
+            if (key != null) config.Descendants("add").Single(a => (string)a.Attribute("key") == key).Remove();
+            if (key != null && value != null)
                 config.Root.Element("appSettings").Add(new XElement("add", new XAttribute("key", key), new XAttribute("value", value)));
             string file = Path.GetTempFileName();
             config.Save(file);
@@ -55,7 +56,7 @@ namespace Tests.Part033
         [Fact]
         public void EmptyNameOpensCalriMexAndCODBNameMustExist()
         {
-            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=CalriMex;user id=sa; password=testpass;", IXVIVIOUtil.ConnctionStringOfDB(""));
+            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=CalriMex;user id=sa; password=testpass;", WithSetting(null, null, ""));
             Assert.Equal("NullReferenceException", WithSetting("CODBName", null, "Tds"));
         }
     }
