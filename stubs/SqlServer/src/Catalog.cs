@@ -149,7 +149,7 @@ namespace SqlServerStandIn
                 {
                     case Kind.Int: return ToLong(v);
                     case Kind.Bit: return ToLong(v) != 0;
-                    case Kind.Dec: return decimal.Round(ToDecimal(v), t.Scale);
+                    case Kind.Dec: return decimal.Round(ToDecimal(v), t.Scale, MidpointRounding.AwayFromZero);
                     case Kind.Float: return ToDouble(v);
                     case Kind.DateTime: return ToDateTime(v);
                     case Kind.Guid: return ToGuid(v);

@@ -223,7 +223,7 @@ namespace SqlServerStandIn
                 if (u == "VALUES") values = true;
                 if (!Starts.Contains(u)) continue;
                 Tok prev = j > 0 ? t[j - 1] : null;
-                if (prev != null && (prev.Is("ON") || prev.Is("FOR"))) continue;
+                if (prev != null && (prev.Is("ON") || prev.Is("FOR")) && (u == "DELETE" || u == "UPDATE")) continue;
                 if (u == "SELECT" && prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) continue;
                 if (u == "SELECT" && (kind == "INSERT" && !values || kind == "CREATE" || kind == "WITH") && !sel) { sel = true; continue; }
                 if (u == "SET" && kind == "UPDATE" && !set) { set = true; continue; }

@@ -37,7 +37,16 @@ namespace SqlServerStandIn
         public int TranCount;
         public HashSet<string> TableVars => frame.TableVars;
 
-        public Session(Catalog c, string db) { cat = c; Open(db); }
+        readonly string loginDb;
+        public Session(Catalog c, string db) { cat = c; Open(db); loginDb = Database; }
+
+        /// <summary>A pooled connection handed out again: back to the state right after login.</summary>
+        public void Reset()
+        {
+            if (TranCount > 0) { TranCount = 0; Exec("ROLLBACK"); }
+            NoCount = false; frame = new Frame();
+            Open(loginDb);
+        }
 
         void Open(string db)
         {
@@ -118,7 +127,7 @@ namespace SqlServerStandIn
                 return 0;
             }
             frame = new Frame();
-            var args = ps.Select(p => new Arg { Name = p.Name == "" ? null : p.Name, Value = p.Value, Output = p.Output }).ToList();
+            var args = ps.Select(p => new Arg { Name = p.Name == "" ? null : p.Name.ToLowerInvariant(), Value = p.Value, Output = p.Output }).ToList();
             int status = (int)Conv.ToLong(CallProc(proc, args));
             for (int i = 0; i < ps.Count; i++) if (ps[i].Output) ps[i].Value = args[i].Value;
             return status;
@@ -132,13 +141,13 @@ namespace SqlServerStandIn
                         frame.Vars[d[0].S] = new Var { Type = ColType.FromName(TypeText(d, 1, d.Count).Replace("OUTPUT", "").Replace("OUT", "")) };
             for (int i = 0; i < ps.Count; i++)
             {
-                string n = ps[i].Name != "" ? ps[i].Name : frame.Vars.Keys.ElementAtOrDefault(i);
+                string n = ps[i].Name != "" ? ps[i].Name.ToLowerInvariant() : frame.Vars.Keys.ElementAtOrDefault(i);
                 if (n == null) continue;
                 if (!frame.Vars.ContainsKey(n)) frame.Vars[n] = new Var { Type = ps[i].Type };
                 frame.Vars[n].Value = Conv.To(frame.Vars[n].Type, ps[i].Value);
             }
             Run(Parser.Parse(Lexer.Lex(stmt)));
-            foreach (var p in ps) if (p.Output && p.Name != "") p.Value = Get(p.Name);
+            foreach (var p in ps) if (p.Output && p.Name != "") p.Value = Get(p.Name.ToLowerInvariant());
         }
 
         public void Transaction(string kind)
@@ -165,6 +174,7 @@ namespace SqlServerStandIn
                 Proc proc;
                 lock (procCache) if (!procCache.TryGetValue(body, out proc)) procCache[body] = proc = Proc.Parse(body);
                 var outer = frame;
+                bool nocount = NoCount;
                 frame = new Frame();
                 try
                 {
@@ -191,7 +201,7 @@ namespace SqlServerStandIn
                     }
                     return frame.Return;
                 }
-                finally { frame = outer; }
+                finally { frame = outer; NoCount = nocount; }
             }
             finally { if (db != null) Open(saved); }
         }
@@ -400,7 +410,7 @@ namespace SqlServerStandIn
                 else if (d == 0 && t[i].Is("INTO"))
                 {
                     int e = i + 1;
-                    while (e < t.Count && !t[e].Is("FROM")) e++;
+                    while (e < t.Count && (t[e].IsName && !t[e].Is("FROM") && !t[e].Is("UNION") || t[e].IsOp("."))) e++;
                     var name = t.GetRange(i + 1, e - i - 1);
                     var res = new List<Tok> { new Tok(T.Word, "CREATE") };
                     if (name.Last().K == T.Temp) res.Add(new Tok(T.Word, "TEMP"));

@@ -93,9 +93,10 @@ namespace SqlServerStandIn
         {
             try
             {
-                byte type; byte[] msg;
-                while ((msg = ReadMessage(out type)) != null)
+                byte type, status; byte[] msg;
+                while ((msg = ReadMessage(out type, out status)) != null)
                 {
+                    if ((status & 0x18) != 0) session?.Reset();
                     buf.SetLength(0);
                     if (Trace) Console.Error.WriteLine(">> " + type.ToString("X2") + " " + BitConverter.ToString(msg));
                     switch (type)
@@ -118,14 +119,14 @@ namespace SqlServerStandIn
         }
 
         // ---- packets ----
-        byte[] ReadMessage(out byte type)
+        byte[] ReadMessage(out byte type, out byte status)
         {
-            var msg = new MemoryStream(); type = 0;
+            var msg = new MemoryStream(); type = 0; status = 0;
             var head = new byte[8];
             while (true)
             {
                 if (!ReadFull(head, 8)) return null;
-                type = head[0];
+                if (msg.Length == 0) { type = head[0]; status = head[1]; }
                 int len = (head[2] << 8) | head[3];
                 var body = new byte[len - 8];
                 if (!ReadFull(body, body.Length)) return null;
@@ -247,7 +248,7 @@ namespace SqlServerStandIn
             while (r.BaseStream.Position < m.Length)
             {
                 int nl = r.ReadByte();
-                var p = new Param { Name = Encoding.Unicode.GetString(r.ReadBytes(nl * 2)).ToLowerInvariant() };
+                var p = new Param { Name = Encoding.Unicode.GetString(r.ReadBytes(nl * 2)) };
                 p.Output = (r.ReadByte() & 1) != 0;
                 p.Value = ReadValue(r, out p.Type);
                 ps.Add(p);
@@ -360,7 +361,7 @@ namespace SqlServerStandIn
                 case Kind.Bit: w.Write((byte)1); w.Write((byte)(Conv.ToLong(v) != 0 ? 1 : 0)); break;
                 case Kind.Float: w.Write((byte)8); w.Write(Conv.ToDouble(v)); break;
                 case Kind.Dec:
-                    decimal d = decimal.Round(Conv.ToDecimal(v), t.Scale);
+                    decimal d = decimal.Round(Conv.ToDecimal(v), t.Scale, MidpointRounding.AwayFromZero);
                     for (int i = 0; i < t.Scale; i++) d *= 10;
                     int[] bits = decimal.GetBits(decimal.Truncate(d));
                     w.Write((byte)17); w.Write((byte)(d < 0 ? 0 : 1));
