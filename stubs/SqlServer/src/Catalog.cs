@@ -119,7 +119,8 @@ namespace SqlServerStandIn
             {
                 s = s.Trim();
                 if (DateTime.TryParseExact(s, new[] { "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-ddTHH:mm:ss.FFFFFFF" }, Inv, DateTimeStyles.None, out d)) return d;
-                return DateTime.Parse(s, Inv);
+                if (DateTime.TryParse(s, Inv, DateTimeStyles.None, out d)) return d;
+                return DateTime.ParseExact(s, new[] { "dd/MM/yyyy", "d/M/yyyy", "dd-MM-yyyy", "d-M-yyyy", "dd.MM.yyyy", "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy H:mm:ss", "dd/MM/yyyy hh:mm:ss tt", "dd-MMM-yyyy hh:mm:ss ttt" }, Inv, DateTimeStyles.AllowWhiteSpaces);
             }
             if (v is long || v is int || v is double) return new DateTime(1900, 1, 1).AddDays(ToDouble(v));
             return Convert.ToDateTime(v, Inv);
@@ -295,6 +296,32 @@ namespace SqlServerStandIn
                 return Conv.ToStr(DateTime.ParseExact(ds.Trim(), new[] { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yyyy HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None));
             if (t.Kind == Kind.DateTime && type.StartsWith("date") && !type.StartsWith("datetime")) return Conv.ToStr(Conv.ToDateTime(v).Date);
             return Conv.ToSqlite(Conv.To(t, v));
+        }
+    }
+
+    /// <summary>Stored dates in the one form (ISO text) that sorts and compares; other values stay as they are.</summary>
+    [SqliteFunction(Name = "tsql_dt", Arguments = 1, FuncType = FunctionType.Scalar)]
+    class FDt : SqliteFunction
+    {
+        public override object Invoke(object[] a)
+        {
+            if (!(a[0] is string s) || Conv.DateText.IsMatch(s) && s.Length == 23) return a[0];
+            try { return Conv.ToStr(Conv.ToDateTime(s)); } catch (FormatException) { return a[0]; }
+        }
+    }
+
+    /// <summary>The collation of datetime columns: compares as dates, so that '01-Dec-2026' matches what is stored.</summary>
+    [SqliteFunction(Name = "TSQLDATE", FuncType = FunctionType.Collation)]
+    class FDateCollation : SqliteFunction
+    {
+        public override int Compare(string x, string y)
+        {
+            if (x.Length == 23 && y.Length == 23 || !TryDate(x, out DateTime a) || !TryDate(y, out DateTime b)) return string.CompareOrdinal(x, y);
+            return a.CompareTo(b);
+        }
+        static bool TryDate(string s, out DateTime d)
+        {
+            try { d = Conv.ToDateTime(s); return true; } catch (FormatException) { d = default(DateTime); return false; }
         }
     }
 

@@ -224,7 +224,8 @@ namespace SqlServerStandIn
                 foreach (var d in Lexer.SplitCommas(t, 2, t.Count)) if (d.Count > 0 && !d[0].Is("IF") && !d[0].Is("EXISTS")) cat.Drop(d[d.Count - 1].S);
                 return;
             }
-            if (first == "CREATE" && second == "TABLE") t = CreateTable(t, null);
+            List<Tok> created = null;
+            if (first == "CREATE" && second == "TABLE") { t = CreateTable(t, null); created = t.GetRange(0, t.FindIndex(x => x.IsOp("("))).Skip(2).ToList(); if (created[0].Is("TABLE")) created.RemoveAt(0); }
             else if (first == "CREATE" && (second == "INDEX" || second == "UNIQUE" || second == "VIEW") && SchemaLoad > 0)
             {
                 int at = t.FindIndex(x => x.Is("INDEX") || x.Is("VIEW")) + 1;
@@ -241,6 +242,7 @@ namespace SqlServerStandIn
             frame.RowCount = rs != null ? rs.Rows.Count : affected;
             if (rs != null) output.Add(rs);
             else if (dml) output.Add(new RowCount(affected));
+            if (created != null && dateCols.Count > 0) DateTriggers(created);
         }
 
         /// <summary>Runs SQLite SQL with the variables it names; returns the result set, or null (and the rows changed).</summary>
@@ -424,6 +426,23 @@ namespace SqlServerStandIn
 
         /// <summary>CREATE TABLE in SQLite's terms: IDENTITY as INTEGER PRIMARY KEY AUTOINCREMENT, text columns
         /// case-insensitive (as SQL Server's default collation), #temp tables in the temp schema.</summary>
+        readonly List<Tok> dateCols = new List<Tok>();
+
+        /// <summary>After CREATE TABLE: triggers that store the datetime columns' values as ISO text.</summary>
+        void DateTriggers(List<Tok> table)
+        {
+            var parts = table.Where(x => x.IsName && !x.Is("IF") && !x.Is("NOT") && !x.Is("EXISTS")).ToList();
+            if (parts.Count == 0) return;
+            Tok name = parts[parts.Count - 1];
+            string schema = name.K == T.Temp || TableVars.Contains(name.S) ? "temp" : parts.Count > 1 && table.Count(x => x.IsOp(".")) >= 2 ? Alias(parts[0].S) : null;
+            string q(string x) => "\"" + x.Replace("\"", "\"\"") + "\"";
+            string trg = (schema == null ? "" : q(schema) + ".") + q("tsql_dt_" + name.S);
+            string cols = string.Join(", ", dateCols.Select(c => q(c.S) + " = tsql_dt(" + q(c.S) + ")"));
+            foreach (string ev in new[] { "INSERT", "UPDATE" })
+                Exec("CREATE " + (schema == "temp" ? "TEMP " : "") + "TRIGGER IF NOT EXISTS " + trg.Insert(trg.Length - 1, "_" + ev.ToLowerInvariant()) + " AFTER " + ev + " ON " + q(name.S)
+                    + " BEGIN UPDATE " + q(name.S) + " SET " + cols + " WHERE rowid = NEW.rowid; END");
+        }
+
         public List<Tok> CreateTable(List<Tok> t, Tok tableVar)
         {
             int open = t.FindIndex(x => x.IsOp("("));
@@ -431,6 +450,7 @@ namespace SqlServerStandIn
             var name = tableVar != null ? new List<Tok> { tableVar } : t.GetRange(2, open - 2);
             var defs = Lexer.SplitCommas(t, open + 1, close);
             bool ident = defs.Any(d => d.Any(x => x.Is("IDENTITY")));
+            dateCols.Clear();
             var res = new List<Tok> { new Tok(T.Word, "CREATE") };
             if (tableVar != null || name.Last().K == T.Temp) res.Add(new Tok(T.Word, "TEMP"));
             res.Add(new Tok(T.Word, "TABLE"));
@@ -454,7 +474,9 @@ namespace SqlServerStandIn
                     else
                     {
                         outd.AddRange(d.GetRange(1, k - 1));
-                        if (ColType.FromName(d[1].S)?.Kind == Kind.Str) outd.AddRange(new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
+                        var kind = ColType.FromName(d[1].S)?.Kind;
+                        if (kind == Kind.Str || kind == Kind.DateTime) outd.AddRange(new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, kind == Kind.Str ? "NOCASE" : "TSQLDATE") });
+                        if (kind == Kind.DateTime) dateCols.Add(d[0]);
                     }
                 }
                 for (; k < d.Count; k++)
