@@ -84,7 +84,7 @@ namespace SqlServerStandIn
                         if (batch.Trim().Length > 0)
                         {
                             try { s.RunBatch(batch); }
-                            catch (SqlError e) { Console.Error.WriteLine(Path.GetFileName(file) + ": " + e.Message); }
+                            catch (Exception e) { Console.Error.WriteLine(Path.GetFileName(file) + ": " + Session.AsSqlError(e).Message); }
                             s.TakeOutput();
                         }
             }

@@ -235,6 +235,7 @@ namespace SqlServerStandIn
             if (first == "TRUNCATE") t = new List<Tok> { new Tok(T.Word, "DELETE"), new Tok(T.Word, "FROM") }.Concat(t.Skip(2)).ToList();
             if (first == "SELECT" && SelectAssign(t)) return;
             if (first == "SELECT") t = SelectInto(t);
+            if (first == "UPDATE" || first == "DELETE") t = UpdateFrom(t);
             var rw = new Rewriter(this);
             string sql = rw.Rewrite(t);
             bool dml = first == "INSERT" || first == "UPDATE" || first == "DELETE" || first == "TRUNCATE";
@@ -317,6 +318,17 @@ namespace SqlServerStandIn
             return new ColType(Kind.Str);
         }
 
+        /// <summary>Any failure as the error a client sees; a statement the parser could not follow is a syntax error.</summary>
+        public static SqlError AsSqlError(Exception e)
+        {
+            if (e is SqlError se) return se;
+            if (e is SqliteException le) return Map(le);
+            if (e is ArgumentOutOfRangeException || e is IndexOutOfRangeException || e is NullReferenceException || e is ArgumentException)
+                return new SqlError(102, "Incorrect syntax near the end of the statement.", 15);
+            if (e is FormatException || e is InvalidCastException || e is OverflowException) return new SqlError(245, "Conversion failed: " + e.Message);
+            return new SqlError(50000, e.Message);
+        }
+
         static SqlError Map(SqliteException e)
         {
             string m = e.Message;
@@ -328,6 +340,8 @@ namespace SqlServerStandIn
             if ((x = Regex.Match(m, @"NOT NULL constraint failed: (\w+)\.(\w+)")).Success) return new SqlError(515, "Cannot insert the value NULL into column '" + x.Groups[2].Value + "', table '" + x.Groups[1].Value + "'; column does not allow nulls. INSERT fails.");
             if ((x = Regex.Match(m, @"table (\S+) already exists")).Success) return new SqlError(2714, "There is already an object named '" + x.Groups[1].Value.Trim('"') + "' in the database.");
             if ((x = Regex.Match(m, @"no such function: (\w+)")).Success) return new SqlError(195, "'" + x.Groups[1].Value + "' is not a recognized built-in function name.", 15);
+            if (m.Contains("incomplete input") || (x = Regex.Match(m, @"unrecognized token: ""(.*?)""")).Success)
+                return new SqlError(102, "Incorrect syntax near '" + (x.Success ? x.Groups[1].Value : ")") + "'.", 15);
             if (m.Contains("FOREIGN KEY constraint failed")) return new SqlError(547, "The statement conflicted with a FOREIGN KEY constraint.");
             return new SqlError(50000, m.Replace("\r", "").Replace("\n", " "));
         }
@@ -400,6 +414,93 @@ namespace SqlServerStandIn
                 }
             frame.RowCount = rs.Rows.Count;
             return true;
+        }
+
+        static int Find(List<Tok> t, int from, params string[] words)
+        {
+            int d = 0;
+            for (int i = from; i < t.Count; i++)
+            {
+                if (t[i].IsOp("(")) d++; else if (t[i].IsOp(")")) d--;
+                else if (d == 0 && words.Any(w => t[i].Is(w))) return i;
+            }
+            return -1;
+        }
+
+        // UPDATE x SET x.c = .. FROM t x JOIN u ON .. WHERE .. -> UPDATE t AS x SET c = .. FROM u WHERE (..) AND ..
+        // DELETE x FROM t x JOIN u ON .. WHERE ..            -> DELETE FROM t WHERE rowid IN (SELECT x.rowid FROM t x JOIN u ON .. WHERE ..)
+        static List<Tok> UpdateFrom(List<Tok> t)
+        {
+            bool upd = t[0].Is("UPDATE");
+            int set = upd ? Find(t, 1, "SET") : -1;
+            int fromAt = upd ? (set < 0 ? -1 : Find(t, set, "FROM")) : (t.Count > 1 && t[1].Is("FROM") ? Find(t, 2, "FROM") : Find(t, 1, "FROM"));
+            if (fromAt < 0 && !upd && !t[1].Is("FROM")) { var r = new List<Tok>(t); r.Insert(1, new Tok(T.Word, "FROM")); return r; }
+            if (fromAt < 0) return t;
+            int whereAt = Find(t, fromAt, "WHERE");
+            int fromEnd = whereAt < 0 ? t.Count : whereAt;
+            var target = t.GetRange(upd || !t[1].Is("FROM") ? 1 : 2, (upd ? set : fromAt) - (upd || !t[1].Is("FROM") ? 1 : 2));
+            if (target.Count == 0) return t;
+            string alias = target.Last().S;
+            // the FROM entries: table tokens, alias, join word and ON condition
+            var entries = new List<(List<Tok> table, string alias, List<Tok> join, List<Tok> on)>();
+            int i = fromAt + 1;
+            var join = new List<Tok>();
+            while (i < fromEnd)
+            {
+                int e = i, d = 0;
+                for (; e < fromEnd; e++)
+                {
+                    if (t[e].IsOp("(")) d++; else if (t[e].IsOp(")")) d--;
+                    else if (d == 0 && (t[e].IsOp(",") || t[e].Is("JOIN") || t[e].Is("INNER") || t[e].Is("LEFT") || t[e].Is("RIGHT") || t[e].Is("CROSS") || t[e].Is("FULL"))) break;
+                }
+                var part = t.GetRange(i, e - i);
+                int on = Find(part, 0, "ON");
+                var tab = on < 0 ? part : part.Take(on).ToList();
+                var cond = on < 0 ? null : part.Skip(on + 1).ToList();
+                string al = tab.Count > 1 && tab[tab.Count - 1].IsName && !tab[tab.Count - 2].IsOp(".") ? tab[tab.Count - 1].S : tab.LastOrDefault()?.S;
+                if (tab.Count > 2 && tab[tab.Count - 2].Is("AS")) tab.RemoveAt(tab.Count - 2);
+                entries.Add((tab, al, join, cond));
+                join = new List<Tok>();
+                while (e < fromEnd && (t[e].IsOp(",") || t[e].Is("JOIN") || t[e].Is("INNER") || t[e].Is("LEFT") || t[e].Is("RIGHT") || t[e].Is("CROSS") || t[e].Is("FULL") || t[e].Is("OUTER"))) join.Add(t[e++]);
+                i = e;
+            }
+            int ti = entries.FindIndex(x => string.Equals(x.alias, alias, StringComparison.OrdinalIgnoreCase));
+            if (ti < 0 && upd) return t;
+            var tableOnly = ti < 0 ? target : entries[ti].table.Take(entries[ti].table.Count > 1 && entries[ti].table[entries[ti].table.Count - 2].IsName ? entries[ti].table.Count - 1 : entries[ti].table.Count).ToList();
+            var res = new List<Tok>();
+            Func<string, Tok> w = x => new Tok(T.Word, x);
+            if (!upd)
+            {
+                res.AddRange(new[] { w("DELETE"), w("FROM") }); res.AddRange(tableOnly);
+                res.AddRange(new[] { w("WHERE"), w("rowid"), w("IN"), new Tok(T.Op, "("), w("SELECT"), new Tok(T.Ident, alias), new Tok(T.Op, "."), w("rowid") });
+                res.AddRange(t.Skip(fromAt));
+                res.Add(new Tok(T.Op, ")"));
+                return res;
+            }
+            var conds = new List<List<Tok>>();
+            var rest = new List<Tok>();
+            for (int k = 0; k < entries.Count; k++)
+            {
+                if (k == ti) continue;
+                var en = entries[k];
+                bool inner = !en.join.Any(x => x.Is("LEFT") || x.Is("RIGHT") || x.Is("FULL"));
+                if (rest.Count > 0) { if (inner) rest.Add(new Tok(T.Op, ",")); else rest.AddRange(en.join); }
+                rest.AddRange(en.table);
+                if (en.on != null) { if (inner || rest.Count == en.table.Count) conds.Add(en.on); else { rest.Add(w("ON")); rest.AddRange(en.on); } }
+            }
+            if (whereAt >= 0) conds.Add(t.Skip(whereAt + 1).ToList());
+            res.Add(w("UPDATE")); res.AddRange(tableOnly); res.Add(w("AS")); res.Add(new Tok(T.Ident, alias)); res.Add(w("SET"));
+            foreach (var item in Lexer.SplitCommas(t, set + 1, fromAt))
+            {
+                if (res.Last().S != "SET") res.Add(new Tok(T.Op, ","));
+                res.AddRange(item.Count > 3 && item[1].IsOp(".") && item[3].IsOp("=") ? item.Skip(2) : item);
+            }
+            if (rest.Count > 0) { res.Add(w("FROM")); res.AddRange(rest); }
+            for (int k = 0; k < conds.Count; k++)
+            {
+                res.Add(w(k == 0 ? "WHERE" : "AND")); res.Add(new Tok(T.Op, "(")); res.AddRange(conds[k]); res.Add(new Tok(T.Op, ")"));
+            }
+            return res;
         }
 
         // SELECT ... INTO t FROM ... -> CREATE TABLE t AS SELECT ... FROM ...

@@ -142,6 +142,9 @@ namespace SqlServerStandIn
     {
         static readonly HashSet<string> Hints = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "READUNCOMMITTED", "INDEX", "PAD_INDEX", "STATISTICS_NORECOMPUTE", "IGNORE_DUP_KEY", "ALLOW_ROW_LOCKS", "ALLOW_PAGE_LOCKS", "FILLFACTOR", "DATA_COMPRESSION", "XLOCK", "NOWAIT" };
+        /// <summary>Words that SQLite reserves and T-SQL lets the code use as plain names.</summary>
+        static readonly HashSet<string> SqliteOnly = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        { "LIMIT", "AUTOINCREMENT", "ISNULL", "NOTNULL", "NOTHING", "RAISE", "RETURNING" };
         static readonly HashSet<string> StringFns = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { "ltrim", "rtrim", "upper", "lower", "substring", "substr", "tsql_left", "tsql_right", "replace", "replicate", "space", "char", "nchar", "str", "quotename", "newid", "db_name", "trim" };
         static readonly HashSet<string> Boundaries = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
@@ -156,6 +159,8 @@ namespace SqlServerStandIn
         public string Rewrite(List<Tok> input)
         {
             var t = new List<Tok>(input);
+            for (int i = 0; i < t.Count; i++)
+                if (t[i].K == T.Word && SqliteOnly.Contains(t[i].S) && !(i + 1 < t.Count && t[i + 1].IsOp("("))) t[i] = new Tok(T.Ident, t[i].S);
             Hints_(t);
             Names(t);
             Functions(t);

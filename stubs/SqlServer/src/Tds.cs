@@ -229,7 +229,7 @@ namespace SqlServerStandIn
             string text = Encoding.Unicode.GetString(m, h, m.Length - h);
             string db = session.Database;
             Exception err = null;
-            try { session.RunBatch(text); } catch (SqlError e) { err = e; }
+            try { session.RunBatch(text); } catch (Exception e) { err = Session.AsSqlError(e); }
             WriteOutput(false, err);
             if (err == null && db != session.Database) EnvChange(1, session.Database, db);
             Done(0xFD, err != null ? 0x02 : 0, 0, false);
@@ -254,7 +254,7 @@ namespace SqlServerStandIn
                 ps.Add(p);
             }
             Exception err = null; int status = 0;
-            try { status = session.CallRpc(proc, ps); } catch (SqlError e) { err = e; }
+            try { status = session.CallRpc(proc, ps); } catch (Exception e) { err = Session.AsSqlError(e); }
             WriteOutput(true, err);
             if (err == null)
             {
@@ -276,7 +276,7 @@ namespace SqlServerStandIn
             int req = BitConverter.ToUInt16(m, h);
             var desc = new byte[] { 1, 0, 0, 0, 0, 0, 0, 0 };
             Exception err = null;
-            try { session.Transaction(req == 5 ? "BEGIN" : req == 7 ? "COMMIT" : "ROLLBACK"); } catch (SqlError e) { err = e; }
+            try { session.Transaction(req == 5 ? "BEGIN" : req == 7 ? "COMMIT" : "ROLLBACK"); } catch (Exception e) { err = Session.AsSqlError(e); }
             if (err != null) Error((SqlError)err);
             else if (req == 5) { w.Write((byte)0xE3); w.Write((ushort)11); w.Write((byte)8); w.Write((byte)8); w.Write(desc); w.Write((byte)0); }
             else if (req == 7 || req == 8) { w.Write((byte)0xE3); w.Write((ushort)11); w.Write((byte)(req == 7 ? 9 : 10)); w.Write((byte)0); w.Write((byte)8); w.Write(desc); }
