@@ -144,7 +144,7 @@ namespace SqlServerStandIn
         { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "READUNCOMMITTED", "INDEX", "PAD_INDEX", "STATISTICS_NORECOMPUTE", "IGNORE_DUP_KEY", "ALLOW_ROW_LOCKS", "ALLOW_PAGE_LOCKS", "FILLFACTOR", "DATA_COMPRESSION", "XLOCK", "NOWAIT" };
         /// <summary>Words that SQLite reserves and T-SQL lets the code use as plain names.</summary>
         static readonly HashSet<string> SqliteOnly = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-        { "LIMIT", "AUTOINCREMENT", "ISNULL", "NOTNULL", "NOTHING", "RAISE", "RETURNING" };
+        { "LIMIT", "ISNULL", "NOTNULL", "NOTHING", "RAISE", "RETURNING" };
         static readonly HashSet<string> StringFns = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         { "ltrim", "rtrim", "upper", "lower", "substring", "substr", "tsql_left", "tsql_right", "replace", "replicate", "space", "char", "nchar", "str", "quotename", "newid", "db_name", "trim" };
         static readonly HashSet<string> Boundaries = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
