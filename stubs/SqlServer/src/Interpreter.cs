@@ -94,6 +94,7 @@ namespace SqlServerStandIn
         public override Flow Run(Session s)
         {
             if (T.Count > 2 && T[1].Is("NOCOUNT")) s.NoCount = T[2].Is("ON");
+            if (T.Count > 2 && T[1].Is("FMTONLY")) s.FmtOnly = T[2].Is("ON");
             return Flow.Next;
         }
     }

@@ -33,7 +33,8 @@ namespace SqlServerStandIn
         public string Database;
         /// <summary>0: a client's session; 1: applying the schema to an existing database (only what is missing); 2: to a new one.</summary>
         public int SchemaLoad;
-        public bool NoCount;
+        public bool NoCount, FmtOnly;
+        List<Tok> bulkTable;
         public int TranCount;
         public HashSet<string> TableVars => frame.TableVars;
 
@@ -169,6 +170,7 @@ namespace SqlServerStandIn
             if (db != null && !db.Equals(Database, StringComparison.OrdinalIgnoreCase)) Open(db); else db = null;
             try
             {
+                if (name.StartsWith("sp_tablecollations", StringComparison.OrdinalIgnoreCase)) { TableCollations(args.Count > 0 ? args[0].Value : null); return 0L; }
                 string body = Scalar("SELECT body FROM main.__procs WHERE name = @n", name) as string;
                 if (body == null) throw new SqlError(2812, "Could not find stored procedure '" + fullName + "'.");
                 Proc proc;
@@ -218,6 +220,13 @@ namespace SqlServerStandIn
         public void ExecSql(List<Tok> t)
         {
             string first = t[0].U, second = t.Count > 1 ? t[1].U : "";
+            if (FmtOnly && first != "SELECT") return;
+            if (first == "INSERT" && second == "BULK")
+            {
+                int open = t.FindIndex(x => x.IsOp("("));
+                bulkTable = t.GetRange(2, (open < 0 ? t.Count : open) - 2);
+                return;
+            }
             if (first == "CREATE" && second == "DATABASE") { cat.Create(t[2].S); return; }
             if (first == "DROP" && second == "DATABASE")
             {
@@ -241,9 +250,63 @@ namespace SqlServerStandIn
             bool dml = first == "INSERT" || first == "UPDATE" || first == "DELETE" || first == "TRUNCATE";
             var rs = Query(sql, rw, out long affected);
             frame.RowCount = rs != null ? rs.Rows.Count : affected;
+            if (rs != null && FmtOnly) rs.Rows.Clear();
             if (rs != null) output.Add(rs);
             else if (dml) output.Add(new RowCount(affected));
             if (created != null && dateCols.Count > 0) DateTriggers(created);
+        }
+
+        /// <summary>SqlBulkCopy's rows into the table its "insert bulk" named.</summary>
+        public long BulkInsert(List<string> cols, List<object[]> rows)
+        {
+            if (bulkTable == null) throw new SqlError(4022, "Bulk load data was expected but not sent. The batch will be terminated.");
+            var t = new List<Tok> { new Tok(T.Word, "INSERT"), new Tok(T.Word, "INTO") };
+            t.AddRange(bulkTable); t.Add(new Tok(T.Op, "("));
+            for (int i = 0; i < cols.Count; i++) { if (i > 0) t.Add(new Tok(T.Op, ",")); t.Add(new Tok(T.Ident, cols[i])); }
+            t.AddRange(new[] { new Tok(T.Op, ")"), new Tok(T.Word, "VALUES"), new Tok(T.Op, "(") });
+            for (int i = 0; i < cols.Count; i++) { if (i > 0) t.Add(new Tok(T.Op, ",")); t.Add(new Tok(T.Var, "@__b" + i)); }
+            t.Add(new Tok(T.Op, ")"));
+            frame = new Frame();
+            for (int i = 0; i < cols.Count; i++) Declare("@__b" + i, null);
+            var rw = new Rewriter(this);
+            string sql = rw.Rewrite(t);
+            bool own = TranCount == 0;
+            if (own) Exec("BEGIN");
+            try
+            {
+                foreach (var row in rows)
+                {
+                    for (int i = 0; i < cols.Count; i++) frame.Vars["@__b" + i].Value = row[i];
+                    Query(sql, rw, out _);
+                }
+                if (own) Exec("COMMIT");
+            }
+            catch { if (own) Exec("ROLLBACK"); throw; }
+            bulkTable = null;
+            return rows.Count;
+        }
+
+        /// <summary>sp_tablecollations_100, which SqlBulkCopy calls: the collation of each column of a table.</summary>
+        void TableCollations(object table)
+        {
+            var parts = Lexer.Lex(Conv.ToStr(table)).Where(x => x.IsName).ToList();
+            string schema = parts.Count >= 3 ? Alias(parts[0].S) : null;
+            if (parts.Count > 0 && parts.Last().K == T.Temp) schema = "temp";
+            var rs = new ResultSet();
+            rs.Names.AddRange(new[] { "colid", "name", "tds_collation", "collation_name" });
+            rs.Types.AddRange(new[] { new ColType(Kind.Int, 4), new ColType(Kind.Str), new ColType(Kind.Bin), new ColType(Kind.Str) });
+            using (var c = new SqliteCommand("SELECT cid + 1, name, type FROM pragma_table_info(@n" + (schema != null ? ", @s" : "") + ") ORDER BY cid", conn))
+            {
+                c.Parameters.AddWithValue("@n", parts.Count > 0 ? parts.Last().S : "");
+                if (schema != null) c.Parameters.AddWithValue("@s", schema);
+                using (var r = c.ExecuteReader())
+                    while (r.Read())
+                    {
+                        bool str = ColType.FromName(r.GetString(2))?.Kind == Kind.Str;
+                        rs.Rows.Add(new object[] { r.GetInt64(0), r.GetString(1), str ? new byte[] { 0x09, 0x04, 0xD0, 0x00, 0x34 } : (object)DBNull.Value, str ? "SQL_Latin1_General_CP1_CI_AS" : (object)DBNull.Value });
+                    }
+            }
+            output.Add(rs);
         }
 
         /// <summary>Runs SQLite SQL with the variables it names; returns the result set, or null (and the rows changed).</summary>
@@ -296,6 +359,7 @@ namespace SqlServerStandIn
             {
                 var vals = rs.Rows.Select(x => x[i]).Where(x => !(x is DBNull) && x != null).ToList();
                 var t = ColType.FromName(decl[i]);
+                if (t != null && decl[i] == "INTEGER") t.Identity = true;
                 if (t == null || decl[i].Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && vals.Any(x => !(x is long || x is int)) || decl[i].Equals("TEXT", StringComparison.OrdinalIgnoreCase) || decl[i].Equals("REAL", StringComparison.OrdinalIgnoreCase))
                     t = Infer(vals);
                 if (t.Kind == Kind.Int && t.Size == 4 && vals.Any(x => Conv.ToLong(x) > int.MaxValue || Conv.ToLong(x) < int.MinValue)) t = new ColType(Kind.Int, 8);

@@ -22,7 +22,7 @@ namespace SqlServerStandIn
     /// <summary>A column or parameter type as sent on the wire.</summary>
     public class ColType
     {
-        public Kind Kind; public byte Size = 4, Prec = 38, Scale;
+        public Kind Kind; public byte Size = 4, Prec = 38, Scale; public bool Identity;
         public ColType(Kind k, byte size = 4, byte prec = 38, byte scale = 0) { Kind = k; Size = size; Prec = prec; Scale = scale; }
 
         /// <summary>Maps a T-SQL (or SQLite) type name such as "decimal(18,2)" to a wire type; null when unknown.</summary>
@@ -106,6 +106,7 @@ namespace SqlServerStandIn
                         case 0x01: Batch(msg); break;
                         case 0x03: Rpc(msg); break;
                         case 0x0E: Transaction(msg); break;
+                        case 0x07: BulkLoad(msg); break;
                         case 0x06: Done(0xFD, 0x20, 0, false); break;
                         default: continue;
                     }
@@ -270,6 +271,45 @@ namespace SqlServerStandIn
             Done(0xFE, err != null ? 0x02 : 0, 0, false);
         }
 
+        /// <summary>The rows of SqlBulkCopy (after its "insert bulk" batch): COLMETADATA, then ROW or NBCROW tokens.</summary>
+        void BulkLoad(byte[] m)
+        {
+            var r = new BinaryReader(new MemoryStream(m));
+            var names = new List<string>(); var types = new List<WireType>(); var rows = new List<object[]>();
+            Exception err = null; long n = 0;
+            try
+            {
+                while (r.BaseStream.Position < m.Length)
+                {
+                    byte token = r.ReadByte();
+                    if (token == 0x81)
+                    {
+                        int count = r.ReadUInt16();
+                        for (int i = 0; i < count; i++)
+                        {
+                            r.ReadUInt32(); r.ReadUInt16();
+                            var wt = ReadTypeInfo(r);
+                            if (wt.Type == 0x23 || wt.Type == 0x63 || wt.Type == 0x22) for (int parts = r.ReadByte(); parts > 0; parts--) r.ReadBytes(r.ReadUInt16() * 2);
+                            types.Add(wt); names.Add(Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2)));
+                        }
+                    }
+                    else if (token == 0xD1 || token == 0xD2)
+                    {
+                        var nulls = token == 0xD2 ? r.ReadBytes((types.Count + 7) / 8) : null;
+                        var row = new object[types.Count];
+                        for (int i = 0; i < row.Length; i++)
+                            row[i] = nulls != null && (nulls[i / 8] & (1 << (i % 8))) != 0 ? DBNull.Value : ReadData(r, types[i]);
+                        rows.Add(row);
+                    }
+                    else break;
+                }
+                n = session.BulkInsert(names, rows);
+            }
+            catch (Exception e) { err = Session.AsSqlError(e); }
+            if (err != null) Error((SqlError)err);
+            Done(0xFD, err != null ? 2 : 0x10, n, false);
+        }
+
         void Transaction(byte[] m)
         {
             int h = SkipHeaders(m);
@@ -294,7 +334,7 @@ namespace SqlServerStandIn
                     w.Write((byte)0x81); w.Write((ushort)rs.Types.Count);
                     for (int i = 0; i < rs.Types.Count; i++)
                     {
-                        w.Write(0); w.Write((ushort)0x09); TypeInfo(rs.Types[i]); BVarChar(rs.Names[i]);
+                        w.Write(0); w.Write((ushort)(rs.Types[i].Identity ? 0x18 : 0x09)); TypeInfo(rs.Types[i]); BVarChar(rs.Names[i]);
                     }
                     foreach (var row in rs.Rows)
                     {
@@ -385,76 +425,105 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>A TYPE_INFO as the client sends it (RPC parameters, bulk load metadata).</summary>
+        class WireType { public byte Type; public int Max; public byte Prec, Scale; public ColType Col; }
+
         static object ReadValue(BinaryReader r, out ColType t)
         {
-            byte type = r.ReadByte();
-            int len;
-            switch (type)
+            var w = ReadTypeInfo(r);
+            t = w.Col;
+            return ReadData(r, w);
+        }
+
+        static WireType ReadTypeInfo(BinaryReader r)
+        {
+            var w = new WireType { Type = r.ReadByte() };
+            switch (w.Type)
             {
-                case 0x26: r.ReadByte(); len = r.ReadByte(); t = new ColType(Kind.Int, (byte)(len == 0 ? 4 : len));
+                case 0x26: w.Max = r.ReadByte(); w.Col = new ColType(Kind.Int, (byte)w.Max); break;
+                case 0x68: w.Max = r.ReadByte(); w.Col = new ColType(Kind.Bit, 1); break;
+                case 0x6D: w.Max = r.ReadByte(); w.Col = new ColType(Kind.Float, 8); break;
+                case 0x6E: w.Max = r.ReadByte(); w.Col = new ColType(Kind.Dec, 17, 19, 4); break;
+                case 0x6F: w.Max = r.ReadByte(); w.Col = new ColType(Kind.DateTime, 8); break;
+                case 0x6A: case 0x6C: w.Max = r.ReadByte(); w.Prec = r.ReadByte(); w.Scale = r.ReadByte(); w.Col = new ColType(Kind.Dec, 17, w.Prec, w.Scale); break;
+                case 0x24: w.Max = r.ReadByte(); w.Col = new ColType(Kind.Guid, 16); break;
+                case 0x28: w.Col = new ColType(Kind.DateTime, 8); break;
+                case 0x2A: w.Scale = r.ReadByte(); w.Col = new ColType(Kind.DateTime, 8); break;
+                case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:
+                    w.Max = r.ReadUInt16();
+                    bool bin = w.Type == 0xA5 || w.Type == 0xAD;
+                    if (!bin) r.ReadBytes(5);
+                    w.Col = new ColType(bin ? Kind.Bin : Kind.Str);
+                    break;
+                case 0x23: case 0x63: case 0x22:
+                    w.Max = r.ReadInt32();
+                    if (w.Type != 0x22) r.ReadBytes(5);
+                    w.Col = new ColType(w.Type == 0x22 ? Kind.Bin : Kind.Str);
+                    break;
+                case 0xF1:
+                    if (r.ReadByte() != 0) { r.ReadBytes(r.ReadByte() * 2); r.ReadBytes(r.ReadByte() * 2); r.ReadBytes(r.ReadUInt16() * 2); }
+                    w.Max = 0xFFFF; w.Col = new ColType(Kind.Str);
+                    break;
+                default:
+                    throw new SqlError(8016, "The incoming tabular data stream (TDS) remote procedure call (RPC) protocol stream is incorrect. Parameter type 0x" + w.Type.ToString("X2") + " is not supported here.");
+            }
+            return w;
+        }
+
+        static object ReadData(BinaryReader r, WireType w)
+        {
+            int len;
+            switch (w.Type)
+            {
+                case 0x26: len = r.ReadByte();
                     return len == 0 ? (object)DBNull.Value : len == 1 ? r.ReadByte() : len == 2 ? r.ReadInt16() : len == 4 ? r.ReadInt32() : (object)r.ReadInt64();
-                case 0x68: r.ReadByte(); len = r.ReadByte(); t = new ColType(Kind.Bit, 1);
-                    return len == 0 ? (object)DBNull.Value : r.ReadByte() != 0;
-                case 0x6D: r.ReadByte(); len = r.ReadByte(); t = new ColType(Kind.Float, 8);
-                    return len == 0 ? (object)DBNull.Value : len == 4 ? r.ReadSingle() : (object)r.ReadDouble();
-                case 0x6E: r.ReadByte(); len = r.ReadByte(); t = new ColType(Kind.Dec, 17, 19, 4);
+                case 0x68: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : r.ReadByte() != 0;
+                case 0x6D: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : len == 4 ? r.ReadSingle() : (object)r.ReadDouble();
+                case 0x6E:
+                    len = r.ReadByte();
                     if (len == 0) return DBNull.Value;
                     if (len == 4) return r.ReadInt32() / 10000m;
                     long hi = r.ReadInt32(); uint lo = r.ReadUInt32();
                     return ((hi << 32) | lo) / 10000m;
-                case 0x6F: r.ReadByte(); len = r.ReadByte(); t = new ColType(Kind.DateTime, 8);
+                case 0x6F:
+                    len = r.ReadByte();
                     if (len == 0) return DBNull.Value;
                     if (len == 4) return new DateTime(1900, 1, 1).AddDays(r.ReadUInt16()).AddMinutes(r.ReadUInt16());
                     int days = r.ReadInt32(); uint ticks = r.ReadUInt32();
                     return new DateTime(1900, 1, 1).AddDays(days).AddMilliseconds(Math.Round(ticks / 0.3));
                 case 0x6A: case 0x6C:
-                    r.ReadByte(); byte prec = r.ReadByte(), scale = r.ReadByte(); len = r.ReadByte();
-                    t = new ColType(Kind.Dec, 17, prec, scale);
+                    len = r.ReadByte();
                     if (len == 0) return DBNull.Value;
                     bool pos = r.ReadByte() == 1;
                     var mag = new int[4]; var raw = r.ReadBytes(len - 1);
                     Buffer.BlockCopy(raw, 0, mag, 0, Math.Min(raw.Length, 16));
-                    return new decimal(mag[0], mag[1], mag[2], !pos, scale);
-                case 0x24: r.ReadByte(); len = r.ReadByte(); t = new ColType(Kind.Guid, 16);
-                    return len == 0 ? (object)DBNull.Value : new Guid(r.ReadBytes(16));
-                case 0x28: len = r.ReadByte(); t = new ColType(Kind.DateTime, 8);
-                    return len == 0 ? (object)DBNull.Value : new DateTime(1, 1, 1).AddDays(Read3(r));
+                    return new decimal(mag[0], mag[1], mag[2], !pos, w.Scale);
+                case 0x24: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : new Guid(r.ReadBytes(16));
+                case 0x28: len = r.ReadByte(); return len == 0 ? (object)DBNull.Value : new DateTime(1, 1, 1).AddDays(Read3(r));
                 case 0x2A:
-                    byte sc = r.ReadByte(); len = r.ReadByte(); t = new ColType(Kind.DateTime, 8);
+                    len = r.ReadByte();
                     if (len == 0) return DBNull.Value;
                     var tb = new byte[8]; r.Read(tb, 0, len - 3);
                     long units = BitConverter.ToInt64(tb, 0);
-                    for (int i = sc; i < 7; i++) units *= 10;
+                    for (int i = w.Scale; i < 7; i++) units *= 10;
                     return new DateTime(1, 1, 1).AddDays(Read3(r)).AddTicks(units);
-                case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xA5: case 0xAD:
-                    {
-                        int max = r.ReadUInt16();
-                        bool bin = type == 0xA5 || type == 0xAD;
-                        if (!bin) r.ReadBytes(5);
-                        t = new ColType(bin ? Kind.Bin : Kind.Str);
-                        byte[] b;
-                        if (max == 0xFFFF) b = ReadPlp(r);
-                        else { len = r.ReadUInt16(); b = len == 0xFFFF ? null : r.ReadBytes(len); }
-                        if (b == null) return DBNull.Value;
-                        return bin ? b : (object)(type == 0xE7 || type == 0xEF ? Encoding.Unicode : Conv.Ansi).GetString(b);
-                    }
                 case 0x23: case 0x63: case 0x22:
                     {
-                        r.ReadInt32();
-                        if (type != 0x22) r.ReadBytes(5);
-                        t = new ColType(type == 0x22 ? Kind.Bin : Kind.Str);
                         len = r.ReadInt32();
                         if (len == -1) return DBNull.Value;
                         byte[] b = r.ReadBytes(len);
-                        return type == 0x22 ? b : (object)(type == 0x63 ? Encoding.Unicode : Conv.Ansi).GetString(b);
+                        return w.Type == 0x22 ? b : (object)(w.Type == 0x63 ? Encoding.Unicode : Conv.Ansi).GetString(b);
                     }
-                case 0xF1:
-                    if (r.ReadByte() != 0) { r.ReadBytes(r.ReadByte() * 2); r.ReadBytes(r.ReadByte() * 2); r.ReadBytes(r.ReadUInt16() * 2); }
-                    t = new ColType(Kind.Str);
-                    var x = ReadPlp(r);
-                    return x == null ? (object)DBNull.Value : Encoding.Unicode.GetString(x);
+                default:
+                    {
+                        byte[] b;
+                        if (w.Max == 0xFFFF) b = ReadPlp(r);
+                        else { len = r.ReadUInt16(); b = len == 0xFFFF ? null : r.ReadBytes(len); }
+                        if (b == null) return DBNull.Value;
+                        if (w.Col.Kind == Kind.Bin) return b;
+                        return (w.Type == 0xA7 || w.Type == 0xAF ? Conv.Ansi : Encoding.Unicode).GetString(b);
+                    }
             }
-            throw new SqlError(8016, "The incoming tabular data stream (TDS) remote procedure call (RPC) protocol stream is incorrect. Parameter type 0x" + type.ToString("X2") + " is not supported here.");
         }
 
         static int Read3(BinaryReader r) { var b = r.ReadBytes(3); return b[0] | (b[1] << 8) | (b[2] << 16); }
