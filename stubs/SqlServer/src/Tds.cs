@@ -334,7 +334,7 @@ namespace SqlServerStandIn
                     w.Write((byte)0x81); w.Write((ushort)rs.Types.Count);
                     for (int i = 0; i < rs.Types.Count; i++)
                     {
-                        w.Write(0); w.Write((ushort)(rs.Types[i].Identity ? 0x18 : 0x09)); TypeInfo(rs.Types[i]); BVarChar(rs.Names[i]);
+                        w.Write(0); w.Write((ushort)(rs.Types[i].Identity ? 0x19 : 0x09)); TypeInfo(rs.Types[i]); BVarChar(rs.Names[i]);
                     }
                     foreach (var row in rs.Rows)
                     {
