@@ -185,6 +185,34 @@ END", con).ExecuteNonQuery();
         }
 
         [Fact]
+        public void BulkCopyAndCommandBuilderWriteRows()
+        {
+            using (var con = Open("tempdb"))
+            {
+                new SqlCommand("CREATE TABLE tblBulk (Id int IDENTITY(1,1) PRIMARY KEY, Code varchar(10), Amount decimal(18,2), AddOn datetime)", con).ExecuteNonQuery();
+                var src = new DataTable();
+                src.Columns.Add("Code", typeof(string)); src.Columns.Add("Amount", typeof(decimal)); src.Columns.Add("AddOn", typeof(DateTime));
+                for (int i = 1; i <= 300; i++) src.Rows.Add("C" + i, i / 4m, new DateTime(2024, 1, 1).AddDays(i));
+                using (var bulk = new SqlBulkCopy(con) { DestinationTableName = "dbo.tblBulk" })
+                {
+                    foreach (DataColumn c in src.Columns) bulk.ColumnMappings.Add(c.ColumnName, c.ColumnName);
+                    bulk.WriteToServer(src);
+                }
+                Assert.Equal(300, Convert.ToInt32(Scalar(con, "SELECT COUNT(*) FROM tblBulk WHERE AddOn > '01-Jan-2024'")));
+
+                var da = new SqlDataAdapter("SELECT * FROM tblBulk WHERE Id <= 2", con);
+                new SqlCommandBuilder(da);
+                var dt = new DataTable();
+                da.Fill(dt);
+                dt.Rows[0]["Amount"] = 99m;
+                dt.Rows[1].Delete();
+                Assert.Equal(2, da.Update(dt));
+                Assert.Equal(99m, Scalar(con, "SELECT Amount FROM tblBulk WHERE Id = 1"));
+                Assert.Equal(299, Convert.ToInt32(Scalar(con, "SELECT COUNT(*) FROM tblBulk")));
+            }
+        }
+
+        [Fact]
         public void RolledBackTransactionLeavesNoRows()
         {
             using (var con = Open("CalriMex"))

@@ -33,7 +33,7 @@ namespace SqlServerStandIn
         public string Database;
         /// <summary>0: a client's session; 1: applying the schema to an existing database (only what is missing); 2: to a new one.</summary>
         public int SchemaLoad;
-        public bool NoCount, FmtOnly;
+        public bool NoCount, FmtOnly, KeyInfo;
         List<Tok> bulkTable;
         public int TranCount;
         public HashSet<string> TableVars => frame.TableVars;
@@ -45,7 +45,7 @@ namespace SqlServerStandIn
         public void Reset()
         {
             if (TranCount > 0) { TranCount = 0; Exec("ROLLBACK"); }
-            NoCount = false; frame = new Frame();
+            NoCount = FmtOnly = KeyInfo = false; frame = new Frame();
             Open(loginDb);
         }
 
@@ -324,20 +324,30 @@ namespace SqlServerStandIn
                         if (!frame.Vars.TryGetValue(v, out Var var)) throw new SqlError(137, "Must declare the scalar variable \"" + v + "\".", 15);
                         cmd.Parameters.AddWithValue(v, Conv.ToSqlite(var.Value));
                     }
-                    using (var r = cmd.ExecuteReader())
+                    using (var r = cmd.ExecuteReader(KeyInfo ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default))
                     {
                         if (r.FieldCount == 0) { affected = Math.Max(0, r.RecordsAffected); return null; }
-                        return Read(r);
+                        return Read(r, KeyInfo);
                     }
                 }
             }
             catch (SqliteException e) { throw Map(e); }
         }
 
-        static ResultSet Read(SqliteDataReader r)
+        static ResultSet Read(SqliteDataReader r, bool keyInfo = false)
         {
             var rs = new ResultSet();
-            int n = r.FieldCount;
+            int n = r.VisibleFieldCount;
+            if (keyInfo)
+            {
+                rs.Base = new List<(string, string, bool)>();
+                foreach (System.Data.DataRow row in r.GetSchemaTable().Rows)
+                {
+                    if (rs.Base.Count == n) break;
+                    string table = row["BaseTableName"] as string;
+                    rs.Base.Add((string.IsNullOrEmpty(table) ? null : table, row["BaseColumnName"] as string, row["IsKey"] is bool k && k));
+                }
+            }
             var decl = new string[n];
             for (int i = 0; i < n; i++)
             {

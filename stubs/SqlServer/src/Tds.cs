@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 
@@ -69,6 +70,8 @@ namespace SqlServerStandIn
         public List<string> Names = new List<string>();
         public List<ColType> Types = new List<ColType>();
         public List<object[]> Rows = new List<object[]>();
+        /// <summary>With SET NO_BROWSETABLE ON (CommandBehavior.KeyInfo): each column's base table, base column and key flag.</summary>
+        public List<(string table, string column, bool key)> Base;
     }
 
     /// <summary>A DONE for a statement without a result set (count &lt; 0: no row count).</summary>
@@ -336,6 +339,7 @@ namespace SqlServerStandIn
                     {
                         w.Write(0); w.Write((ushort)(rs.Types[i].Identity ? 0x19 : 0x09)); TypeInfo(rs.Types[i]); BVarChar(rs.Names[i]);
                     }
+                    if (rs.Base != null) KeyInfo(rs);
                     foreach (var row in rs.Rows)
                     {
                         w.Write((byte)0xD1);
@@ -346,6 +350,25 @@ namespace SqlServerStandIn
                 else if (o is RowCount c) Done(done, c.Count >= 0 && !session.NoCount ? 0x10 : 0, Math.Max(0, c.Count), true);
             }
             if (err != null) Error((SqlError)err);
+        }
+
+        // TABNAME and COLINFO: what SqlCommandBuilder and GetSchemaTable read as BaseTableName, BaseColumnName and IsKey.
+        void KeyInfo(ResultSet rs)
+        {
+            var tables = rs.Base.Where(b => b.table != null).Select(b => b.table).Distinct().ToList();
+            var body = new MemoryStream(); var bw = new BinaryWriter(body);
+            foreach (var t in tables) { bw.Write((byte)1); bw.Write((ushort)t.Length); bw.Write(Encoding.Unicode.GetBytes(t)); }
+            w.Write((byte)0xA4); w.Write((ushort)body.Length); w.Write(body.ToArray());
+            body.SetLength(0);
+            for (int i = 0; i < rs.Base.Count; i++)
+            {
+                var b = rs.Base[i];
+                bool other = b.column != null && b.column != rs.Names[i];
+                bw.Write((byte)(i + 1)); bw.Write((byte)(tables.IndexOf(b.table) + 1));
+                bw.Write((byte)((b.table == null ? 0x04 : 0) | (b.key ? 0x08 : 0) | (other ? 0x20 : 0)));
+                if (other) { bw.Write((byte)b.column.Length); bw.Write(Encoding.Unicode.GetBytes(b.column)); }
+            }
+            w.Write((byte)0xA5); w.Write((ushort)body.Length); w.Write(body.ToArray());
         }
 
         void Error(SqlError e)
