@@ -18,6 +18,8 @@ namespace CalriMex
     public static class UserPermission
     {
         public static bool TestDll = false;
+        /// <summary>Places in the DMS rights string (GetSw(.., 12)): search 0 and capture 1 as the DMS pages read them, the rest in the order the pages check them.</summary>
+        public enum SwFeature { swSearch, swCapture, swPrint, swHelp, swLogoff, swEmail, swMasterSetup, swEmployee, swUser, swDataUtility, swGenUtility, swStampandCaptcha }
 
         private static int _DeployYear = 2010;
         private static int _DemoParties = 10;

@@ -10,7 +10,8 @@ namespace Handler
         error,
         redirect,
         rtf,
-        xls
+        xls,
+        enerror, failed, sucess, ERROR, OK
     }
     /// <summary>
     /// Same numbering as sSoftwares, with the shared values merged into single members (XBRL_Scan,
@@ -43,7 +44,8 @@ namespace Handler
         Space = 22,
         Departmental = 98,
 
-        Data = 99
+        Data = 99,
+        co = Office, tax = Tax, compudata = Data
     }
     /// <summary>
     /// Browser-automation steps; the values are implicit, so adding a member anywhere but the end
@@ -80,7 +82,12 @@ namespace Handler
         FocusV2,
         alertcheck,
         chkvalClose,
-        switchto
+        switchto,
+        Click, pressEnter, sendkeys_, clk, scrollAndClick, Write, sendkeys, Wait, waitabit, getValue, waitforelement, CharSequences, GetText,
+        GetTextAttribute, GetValue, Colon, Block, GetInputValue, WaitLoad, ElementText, fltxt, InputValue, LeftClick, textbox, GetAttribute,
+        jumpIfNotVisible, Save_to_File, AjaxCallGetMethod, AjaxCallEndMethod, PostJson, checkval, BIND_ATTR_VALUE_For_FILE_NAME,
+        CLICK_AND_DOWNLOAD_AND_BIND, GO_BACK, GO_NEXT, Download, isVisible, humanmsg, GetAttributeValue, GetURLoleDownloadfile, ImageText,
+        WaitElementText, DownloadFile, CloseWindow
 
     }
     /// <summary>
@@ -99,6 +106,7 @@ namespace Handler
         SCRIPT,
         Id,
         WAITPAGELOAD,
-        FILEFORM
+        FILEFORM,
+        xpath, XPath, id
     }
 }

@@ -68,7 +68,9 @@ namespace CalriMex.Function
         public enum RetType
         {
             DtSet = 2,
-            NonQry =1
+            NonQry =1,
+            DataSet = DtSet, RetDataset = DtSet, ExecuteDataset = DtSet, withParam = DtSet, OnlyDataTable = DtSet, ds = DtSet, OBJECT = DtSet,
+            IntVal = NonQry, ExecuteNonQry = NonQry, Reader = NonQry, Scalar = NonQry
         }
 
         public enum AcTyp
