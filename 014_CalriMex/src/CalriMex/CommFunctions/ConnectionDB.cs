@@ -1,6 +1,7 @@
 namespace CalriMex.CommFunctions
 {
-    /// <summary>The product databases dataConnSQL connects to; the values are the SoftIds of the database list (usp_co_db_CalriMexV2).</summary>
+    /// <summary>The product databases dataConnSQL connects to; the values are the SoftIds of the database list (usp_co_db_CalriMexV2).
+    /// CalriMex is the main (office) database, SoftId 0 as GF.SoftId has it.</summary>
     public static class ConnectionDB
     {
         public enum SoftwareDB
@@ -14,7 +15,7 @@ namespace CalriMex.CommFunctions
             ROC = sSoftwares.ROC,
             Payroll = sSoftwares.PayRoll,
             Email = sSoftwares.Mail,
-            CalriMex = sSoftwares.Departmental
+            CalriMex = sSoftwares.All
         }
     }
 }
