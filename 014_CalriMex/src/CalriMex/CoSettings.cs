@@ -62,6 +62,61 @@ namespace CalriMex
             }
         }
 
+        /// <summary>Form 16 (employee) installation: appSettings Form16Applicable.</summary>
+        public static bool IsForm16Applicable
+        {
+            get { return Flag("Form16Applicable"); }
+        }
+
+        /// <summary>Invoicing installation: appSettings InvoiceApplicable.</summary>
+        public static bool IsInvoiceApplicable
+        {
+            get { return Flag("InvoiceApplicable"); }
+        }
+
+        // The OTP switches as OTPSetup saves them in tblMast_setup.EnableOTP: one character per switch, "5" is on.
+        public static bool EnableOTPOnAdmin { get { return OTP(0); } }
+        public static bool EnableOTPOnOfficeStaff { get { return OTP(1); } }
+        public static bool EnableOTPOnClientUser { get { return OTP(2); } }
+        public static bool EnableOTPOnEmployee { get { return OTP(3); } }
+        public static bool EnableOTPOnLocal { get { return OTP(4); } }
+        public static bool EnableOTPOnAdminLocal { get { return OTP(5); } }
+        public static bool EnableOTPOnOfficeStaffLocal { get { return OTP(6); } }
+        public static bool EnableOTPOnClientUserLocal { get { return OTP(7); } }
+        public static bool EnableOTPOnEmployeeLocal { get { return OTP(8); } }
+
+        private static bool OTP(int i)
+        {
+            string v = "";
+            try
+            {
+                HttpContext c = HttpContext.Current;
+                if (c != null && c.Application["EnableOTP"] != null)
+                    v = c.Application["EnableOTP"].ToString();
+                else
+                {
+                    DataSet ds = CMSSettings.Mast_Setup();
+                    if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Columns.Contains("EnableOTP"))
+                        v = ds.Tables[0].Rows[0]["EnableOTP"].ToString();
+                    if (c != null) c.Application["EnableOTP"] = v;
+                }
+            }
+            catch (Exception ex)
+            {
+                Writefile("EnableOTP : " + ex.Message);
+            }
+            return v.Length > i && v[i] == '5';
+        }
+
+        /// <summary>The product folders of the party data (~/PData), each with its year folders from 2001 to next year.</summary>
+        public static void CreatePData()
+        {
+            string root = HttpContext.Current.Server.MapPath("~/PData");
+            foreach (string sw in new[] { "QuareVex", "CompuGst", "CompuRVAT", "CompuServe", "CompuTax", "CompuTds", "DepartMentalLetter", "Queries", "CompuROC", "CompuSFT", "Other", "Payroll" })
+                for (int y = 2001; y <= DateTime.Now.Year + 1; y++)
+                    Directory.CreateDirectory(Path.Combine(Path.Combine(root, sw), y.ToString()));
+        }
+
         /// <summary>The vendor's debug switch: the file ~/localDebug.flgx exists (as CMSSettings checks it).</summary>
         public static bool IsLocalDebug
         {
