@@ -155,6 +155,23 @@ namespace Tests.Part014
         }
 
         [Fact]
+        public void EnabledTabsFromTheApplicationFlags()
+        {
+            Assert.Equal("{\"Ribbon_Tab\":[]}", Ribbon.GetRibbonTab());
+            WebContext.Set();
+            try
+            {
+                HttpContext.Current.Application["V2"] = "0110000000001";
+                Assert.Equal("{\"Ribbon_Tab\":[1,2,12]}", Ribbon.GetRibbonTab());
+            }
+            finally
+            {
+                HttpContext.Current.Application.Remove("V2");
+                HttpContext.Current = null;
+            }
+        }
+
+        [Fact]
         public void UnknownOrUnbuiltTabGivesNull()
         {
             Assert.Equal("null", Json(4));

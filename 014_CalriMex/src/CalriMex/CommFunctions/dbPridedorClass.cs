@@ -31,6 +31,10 @@ namespace CalriMex.CommFunctions
         private System.Text.StringBuilder sBukderLog = new System.Text.StringBuilder();
         public string ConStrg;
         public Database entDb;
+        /// <summary>The main database as some pages name it: uFilter.Master with Sconn.System is SoftId 0, year 0.</summary>
+        public enum uFilter { Master = 0 }
+        public enum Sconn { System = 0 }
+        public dataConnSQL(uFilter filter, Sconn conn) : this((int)filter, (int)conn) { }
 
         public dataConnSQL()
         {

@@ -607,6 +607,7 @@ namespace CalriMex.Function
         }
         public Database GetDatabaseConnection() { return GetDatabaseConnection(0, 0); }
         public Database GetDatabaseConnection(int SoftId) { return GetDatabaseConnection(SoftId, 0); }
+        public Database GetDatabaseConnection(CommFunctions.dataConnSQL.uFilter filter, CommFunctions.dataConnSQL.Sconn conn) { return GetDatabaseConnection((int)filter, (int)conn); }
         public Database GetDatabaseConnection(int SoftId, int Year)
         {
             // SoftId 0 means the common database opened in the constructor, and that object is
