@@ -9,7 +9,8 @@ host=stubs/WebHost/bin/Debug/WebHost.exe
 [ -f "$host" ] || dotnet build CalriMex.sln -nologo -v:q
 sql=stubs/SqlServer/bin/Debug/SqlServer.exe
 if [ -f "$sql" ]; then
-  mono "$sql" --port 14330 &
+  # The login and database of web.config's DBServer/UID/BELVANEX; the schema of web/App_Data; data kept in $SQLDATA.
+  mono "$sql" --port 14330 --data "${SQLDATA:-/tmp/calrimex-sql}" --schema web/App_Data --user sa --password CalriMex1 &
   sqlpid=$!
   trap 'kill $sqlpid 2>/dev/null' EXIT
 else

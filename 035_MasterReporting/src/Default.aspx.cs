@@ -11,6 +11,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using CalriMex.CommFunctions;
+using CalriMex;
 using System.IO;
 
 
@@ -53,9 +54,9 @@ public partial class Default_V2 : System.Web.UI.Page
         bool checkCompuWeb=false;
         try
         {
-            CalriMex.COfficeDb.WriteLog("A");
+            CalriMex.PrideDorDb.WriteLog("A");
             DataTable dtInst = CalriMex.UserPermission.getInstalledSwYear();
-            DataSet tmpDs = new DataSet(); tmpDs.Tables.Add(dtInst.Copy()); CalriMex.COfficeDb.WriteLog(tmpDs.GetXml());
+            DataSet tmpDs = new DataSet(); tmpDs.Tables.Add(dtInst.Copy()); CalriMex.PrideDorDb.WriteLog(tmpDs.GetXml());
             DataRow[] drInst = dtInst.Select("NetWorkType=2", "SoftwareId");
             if (drInst.Length > 0)
             {
@@ -81,7 +82,7 @@ public partial class Default_V2 : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            CalriMex.COfficeDb.WriteLog(ex.Message + ex.StackTrace);
+            CalriMex.PrideDorDb.WriteLog(ex.Message + ex.StackTrace);
         }
         if(checkCompuWeb==false)
         {
@@ -168,7 +169,7 @@ public partial class Default_V2 : System.Web.UI.Page
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
         if (!CalriMex.CoSettings.IsTMPLApplicable)
         {
-            CalriMex.COfficeDb.WriteLog(CalriMex.UserPermission.RemoteAddress);
+            CalriMex.PrideDorDb.WriteLog(CalriMex.UserPermission.RemoteAddress);
             if (!CalriMex.Licence.Licence.IsPrivateIP(CalriMex.UserPermission.RemoteAddress))
             {
                 checkCompuWeb();

@@ -13,6 +13,7 @@ using System.Web.Configuration;
 using CalriMex;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.CommFunctions;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class Forms_SwitchBoard : System.Web.UI.Page
 {

@@ -1,4 +1,8 @@
 using System;
+using System.Data;
+using System.IO;
+using System.Web;
+using CalriMex.CommFunctions;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -20,6 +24,64 @@ namespace CalriMex
                 CipherKey = kdf.GetBytes(32);
                 IvKey = kdf.GetBytes(32);
             }
+        }
+
+        /// <summary>The version of the user-management tables this code writes; usp_mast_user_setup answers the
+        /// database's, and a lower one is brought up by usp_Coo_UpdateUM.</summary>
+        public static int UserManagementVersion
+        {
+            get { return 1; }
+        }
+
+        /// <summary>The file the automatic backup writes its error to (~/Database/AutoBackup); the login page sends
+        /// the user to AutoBackupErrorShow while it is there.</summary>
+        public static string sAutoBackupErrFile
+        {
+            get { return HttpContext.Current.Server.MapPath("~/Database/AutoBackup/AutoBackupError.txt"); }
+        }
+
+        public static bool isAutoBackupErrorOccured
+        {
+            get { return File.Exists(sAutoBackupErrFile); }
+        }
+
+        /// <summary>The user Validate or SetUserRights found: tblusers' userid and UserLevel, the office rights
+        /// (usp_coo_UserFeatureRights, software 0) and, for a Form 16 client, the party's code.</summary>
+        public int UserId;
+        public int UserType;
+        public string OfficeRights = "";
+        public string sForm16CodeNo = "";
+
+        /// <summary>True when sUserName is a user whose stored password is sPassword.</summary>
+        public bool Validate(string sUserName, string sPassword)
+        {
+            DataRow dr = GetUser(sUserName);
+            if (dr == null || DBNull.Value.Equals(dr["password"]) || Decrypt((byte[])dr["password"]) != sPassword)
+                return false;
+            UserId = Convert.ToInt32(dr["userid"]);
+            UserType = Convert.ToInt32(dr["UserLevel"]);
+            return true;
+        }
+
+        public void SetUserRights(string sUserName)
+        {
+            DataRow dr = GetUser(sUserName);
+            if (dr == null)
+                return;
+            UserId = Convert.ToInt32(dr["userid"]);
+            UserType = Convert.ToInt32(dr["UserLevel"]);
+            sForm16CodeNo = dr["CodeNo"].ToString();
+            DataSet ds = new dataConnSQL(0, 0).FillDataset("usp_coo_UserFeatureRights", "@userid~@Softwareid~@QryType", UserId, 0, 2);
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                OfficeRights = ds.Tables[0].Rows[0][0].ToString();
+        }
+
+        static DataRow GetUser(string sUserName)
+        {
+            DataSet ds = new dataConnSQL(0, 0).FillDataset("GetUser", "@UserName", sUserName ?? "");
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
+                return null;
+            return ds.Tables[0].Rows[0];
         }
 
         public static byte[] Encrypt(string sPassword)

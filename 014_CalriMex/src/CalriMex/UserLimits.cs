@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using CalriMex.CommFunctions;
 
 namespace CalriMex
@@ -12,6 +13,33 @@ namespace CalriMex
         /// <summary>The limits seen by user iUserId (they are the installation's).</summary>
         public UserLimits(int iUserId)
         {
+            userId = iUserId;
+        }
+
+        readonly int userId;
+
+        /// <summary>True when the user may work only from the office's addresses (the user's IPRistrict flag).</summary>
+        public bool IPRistrict
+        {
+            get
+            {
+                DataRow dr = new CoUserSettings().getUserSetting(userId).droUserDetail;
+                return dr != null && dr["IPRistrict"].ToString() == "1";
+            }
+        }
+
+        /// <summary>True when the request comes from one of the addresses allowed to the user's office
+        /// (uspUserIPPermission, the AllowedIPInput page's list).</summary>
+        public bool checkForValidIP(int iUserId)
+        {
+            int assId = new CoUserSettings().getUserSetting(iUserId).AssId;
+            DataSet ds = new dataConnSQL(0, 0).FillDataset("uspUserIPPermission", "@Assid~@Qtype", assId, 1);
+            if (ds == null || ds.Tables.Count == 0)
+                return false;
+            foreach (DataRow dr in ds.Tables[0].Rows)
+                if (dr["IPAddress"].ToString().Trim() == UserPermission.RemoteAddress)
+                    return true;
+            return false;
         }
 
         public int UserExist

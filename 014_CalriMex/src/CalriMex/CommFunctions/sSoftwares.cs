@@ -71,7 +71,11 @@ namespace CalriMex.CommFunctions
         CompuStat = 301, CompuSalaryOnlineConversion = 302, CompuSalaryOffline = 303, CompuHotel = 304, CompuEdge = 305,
         CompuCount_Plus = 306, CompuClinic = 307, ClientLetter = 308, CompuClientLetter = 325, CompuAudit = 310,
         CompuAcc = 311, Company = 312, Challan_GAR = 314, Central_Excise = 315, COptax = 316,
-        CORegConnect = 318, COMpuTaxGold = 319, COEfile = 320, BOMBackupClaimer = 321, App_TDS = 322, Accounting = 323
+        CORegConnect = 318, COMpuTaxGold = 319, COEfile = 320, BOMBackupClaimer = 321, App_TDS = 322, Accounting = 323,
+
+        // The products' own names for the softwares above (the switchboard's buttons and links): the same ids.
+        CompuTax = Tax, CompuTds = TDS, QuareVex = BAL, CompuFbt = FBT, CompuServe = Serve, CyleTec = VAT, CompuRoc = ROC,
+        CompuCMA = Cma, CompuCHK = Chk, CompuScan = Scan, CompuForm = PayRoll, CompuDMS = DMS
 
     }
 

@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="COV2_Global" %>
