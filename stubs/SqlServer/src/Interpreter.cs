@@ -163,7 +163,7 @@ namespace SqlServerStandIn
         {
             var t = Lexer.Lex(text);
             int i = 2;
-            while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) i++;
+            while (i < t.Count && !t[i].Is("AS") && (t[i].IsName || t[i].IsOp("."))) i++;
             var proc = new Proc();
             int asAt = i, d = 0;
             for (; asAt < t.Count; asAt++)
@@ -340,7 +340,7 @@ namespace SqlServerStandIn
                         int st = i; i += 2;
                         var name = new List<Tok>();
                         if (u == "DROP" && At("IF")) i += 2;
-                        while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) name.Add(t[i++]);
+                        while (i < t.Count && !t[i].Is("AS") && (t[i].IsName || t[i].IsOp("."))) name.Add(t[i++]);
                         string pn = name.LastOrDefault(k => k.IsName)?.S;
                         if (u == "DROP") return new ProcDef { Name = pn, Drop = true };
                         var text = t.GetRange(st, t.Count - st); i = t.Count;
