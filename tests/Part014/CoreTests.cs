@@ -52,37 +52,13 @@ namespace Tests.Part014
 
 namespace Tests.Part014
 {
-    /// <summary>A request context with application and session state, as the web application gives the library.</summary>
-    internal static class WebContext
-    {
-        public static void Set()
-        {
-            // The application's root and virtual path, as a host sets them, so that the settings can be read.
-            AppDomain.CurrentDomain.SetData(".appPath", Path.GetTempPath());
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            HttpContext c = new HttpContext(new HttpRequest("Default.aspx", "http://localhost/Default.aspx", ""), new HttpResponse(TextWriter.Null));
-            HttpContext.Current = c;
-        }
-    }
-
     /// <summary>The licence stays in force: with no licence installed the program is the demo.</summary>
     public class LicenceTests
     {
         [Fact]
         public void NoLicenceMeansDemoPartyLimit()
         {
-            WebContext.Set();
-            try
-            {
-                UserPermission.SetLicenceInSession();
-                Assert.False(UserPermission.IsLicenced);
-                Assert.Equal("0", UserPermission.GetSwLicence((int)sSoftwares.Tax, UserPermission.DeploymentYearStr));
-                Assert.Equal(10, new UserLimits(1).ClientsAllowed);
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
+            Assert.Equal(new[] { "False", "0", "10" }, InWeb.Host.Licence());
         }
 
         [Fact]
@@ -157,18 +133,8 @@ namespace Tests.Part014
         [Fact]
         public void EnabledTabsFromTheApplicationFlags()
         {
-            Assert.Equal("{\"Ribbon_Tab\":[]}", Ribbon.GetRibbonTab());
-            WebContext.Set();
-            try
-            {
-                HttpContext.Current.Application["V2"] = "0110000000001";
-                Assert.Equal("{\"Ribbon_Tab\":[1,2,12]}", Ribbon.GetRibbonTab());
-            }
-            finally
-            {
-                HttpContext.Current.Application.Remove("V2");
-                HttpContext.Current = null;
-            }
+            Assert.Equal("{\"Ribbon_Tab\":[1,2,12]}", InWeb.Host.RibbonTabs("0110000000001"));
+            Assert.Equal("{\"Ribbon_Tab\":[]}", InWeb.Host.RibbonTabs(null));
         }
 
         [Fact]
