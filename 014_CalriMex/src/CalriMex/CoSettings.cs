@@ -8,6 +8,7 @@ using System.Web;
 using System.Web.Configuration;
 using System.Xml;
 using CalriMex.CommFunctions;
+using CalriMex.Function;
 
 namespace CalriMex
 {
@@ -249,6 +250,59 @@ namespace CalriMex
         {
             return sendWebServiceRequest(CMSSettings.CmsWebPath, "PrideDorErrSubmit", "UserId~ProblemId~Description~ErrorDate~UserComment~ErrEvent",
                 sUserId, iProblemId, sDescription, dtErrorDate, sUserComment, sErrEvent);
+        }
+
+        /// <summary>
+        /// Sends a complaint or suggestion (iType; 1 complaint) with its attached file to the vendor's CMS for this
+        /// office's CMS user; the CMS answers the complaint id, "03~..." when it can't be reached.
+        /// </summary>
+        public static string sendComplaintToCMS(byte[] bFile, int iSwId, string sFileName, string sDescription)
+        {
+            return sendComplaintToCMS(bFile, iSwId, sFileName, sDescription, "", 1);
+        }
+
+        public static string sendComplaintToCMS(byte[] bFile, int iSwId, string sFileName, string sDescription, string sContactPerson, int iType)
+        {
+            return sendWebServiceRequest(CMSSettings.CmsWebPath, "ComplaintSubmit", "UserId~Belvanex~SwId~FileName~FileData~Description~ContactPerson~Type",
+                CMSSettings.CmsUserId, QueryStringEncryption.EncryptQueryString(CMSSettings.CmsPassword, true), iSwId, sFileName,
+                Convert.ToBase64String(bFile ?? new byte[0]), sDescription, sContactPerson, iType);
+        }
+
+        /// <summary>The data files the CMS holds for this office and software (its DataSet's first table); null when it can't be reached.</summary>
+        public static DataTable DownloadFileFromCMS(int iSwId, bool bDownloaded)
+        {
+            string reply = sendWebServiceRequest(CMSSettings.CmsWebPath, "GetDataFileList", "UserId~Belvanex~SwId~Downloaded",
+                CMSSettings.CmsUserId, QueryStringEncryption.EncryptQueryString(CMSSettings.CmsPassword, true), iSwId, bDownloaded);
+            try
+            {
+                DataSet ds = new DataSet();
+                ds.ReadXml(new StringReader(reply));
+                return ds.Tables.Count > 0 ? ds.Tables[0] : null;
+            }
+            catch (XmlException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>Fetches data file iId from the CMS into ~/PData/CMS: "01~Downloaded~" and its path, else "03~" and the reason.</summary>
+        public static string DownloadFileFromCMS(int iSwId, int iId)
+        {
+            string reply = sendWebServiceRequest(CMSSettings.CmsWebPath, "GetDataFile", "UserId~Belvanex~SwId~Id",
+                CMSSettings.CmsUserId, QueryStringEncryption.EncryptQueryString(CMSSettings.CmsPassword, true), iSwId, iId);
+            if (reply.StartsWith("03~")) return reply;
+            try
+            {
+                string dir = HttpContext.Current.Server.MapPath("~/PData/CMS");
+                Directory.CreateDirectory(dir);
+                string path = Path.Combine(dir, iSwId + "_" + iId + ".zip");
+                File.WriteAllBytes(path, Convert.FromBase64String(reply));
+                return "01~Downloaded~" + path;
+            }
+            catch (FormatException)
+            {
+                return "03~" + reply;
+            }
         }
 
         /// <summary>The stored e-mail account of the given mail type (usp_mst_useremail, as the settings page reads it); null if none.</summary>
