@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Collections.Generic;
 namespace XmlToDataSet
 {

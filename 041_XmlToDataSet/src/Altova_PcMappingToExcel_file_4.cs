@@ -3,7 +3,7 @@ namespace XmlToDataSet
     using System;
     using System.Collections;
     using System.Linq;
-    using Altova.Types;
+    using Dalnezo.Types;
 
     /// <summary>
     /// Root class for MappingMapToExcel_file_4

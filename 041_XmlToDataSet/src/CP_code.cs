@@ -1,11 +1,9 @@
 using System;
 using System.Collections;
 using System.Xml.Schema;
-using System.Windows.Forms;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 

@@ -24,6 +24,7 @@ namespace XmlToDataSet
                 MappingMapToExcel_file_1 ob = new MappingMapToExcel_file_1();
                 ds = ob.Run(sm);
             }
+#if ITR_2_TO_6_GENERATED // their mapping code is incomplete (README, 041), so they answer as an unknown form
             else if (itr == "ITR-4S")
             {
                 MappingMapToExcel_file_4S ob = new MappingMapToExcel_file_4S();
@@ -54,6 +55,7 @@ namespace XmlToDataSet
                 MappingMapToExcel_file_6 ob = new MappingMapToExcel_file_6();
                 ds = ob.Run(sm);
             }
+#endif
             return ds;
         }
     }

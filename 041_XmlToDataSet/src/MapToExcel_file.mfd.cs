@@ -1,10 +1,10 @@
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Web;
 
 namespace XmlToDataSet

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace XmlToDataSet{
 using System.Xml.Serialization;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 using System.Data.OleDb;
 

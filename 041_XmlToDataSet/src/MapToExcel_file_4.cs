@@ -2,7 +2,7 @@ using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Xml.Schema;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

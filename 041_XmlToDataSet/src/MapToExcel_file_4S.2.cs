@@ -2,8 +2,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Error = Dalnezo.Mapforce.Error;
-using Mapping = Dalnezo.Mapforce.Mapping;
 using Dalnezo;
 using Dalnezo.Functions;
 namespace XmlToDataSet

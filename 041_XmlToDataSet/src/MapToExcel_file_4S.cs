@@ -6,7 +6,7 @@ using System.Collections;
 using System.Security.Cryptography;
 using System.Web;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using System.Security.Cryptography;
     using System.Collections.Generic;
@@ -10,10 +10,6 @@ namespace XmlToDataSet
     using System.Xml;
     using System.Xml.XPath;
     using System.Collections;
-    using Altova.Xml.Dom;
-    using Altova.Xml.XPath;
-    using XsltFunctions = Altova.Xml.XPath.XsltFunctions;
-    using XPath = Altova.Xml.XPath;
     
     
     public partial class MappingMapToExcel_file_6 : TraceProvider

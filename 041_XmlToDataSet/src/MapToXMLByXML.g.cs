@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
-using Altova.Types;
-using Altova.TypeExtensions;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Functions;

@@ -2,7 +2,7 @@ using System.Collections;
 
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Xml;
-using global::Altova.Types;
+using global::Dalnezo.Types;
 using Dalnezo.Mapforce;
-using global::Altova.Xml;
+using global::Dalnezo.Xml;
 using global::Dalnezo.Functions;
 
 using global::Dalnezo;

@@ -1,11 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Xml;
-using Altova.Xml.Dom;
+using Dalnezo.Xml;
 using System.Linq;
 
 namespace XmlToDataSet

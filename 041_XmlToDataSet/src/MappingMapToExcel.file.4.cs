@@ -2,13 +2,11 @@ namespace XmlToDataSet {
 	using System;
 	using System.Collections.Generic;
 
-	using pd = global::Altova.Util.DebugUtils;
 	using nc = global::System.Collections;
-	using ai = global::Altova.Types;
+	using ai = global::Dalnezo.Types;
 	using af = global::Dalnezo.Functions.Core;
-	using ac = global::Altova.CoreTypes;
+	using ac = global::Dalnezo.CoreTypes;
 	using cl = global::System.Collections;
-	using sm = global::Altova.SpyTrace.SpyManager;
 	using rt = global::System.Runtime;
 	using mf = global::Dalnezo.Mapforce;
 

@@ -1,5 +1,5 @@
 using System.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,8 +3,8 @@ namespace XmlToDataSet
   #region Using Directives
   using System.Web;
   using System.Collections;
-  using Altova.Types;
-  using Altova.Xml;
+  using Dalnezo.Types;
+  using Dalnezo.Xml;
   using Dalnezo.Mapforce;
   #endregion
   

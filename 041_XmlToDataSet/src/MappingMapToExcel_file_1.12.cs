@@ -1,9 +1,7 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Xpath;
-using Dalnezo.Mapforce.MapForceFunctions;
 
 
 namespace XmlToDataSet

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet

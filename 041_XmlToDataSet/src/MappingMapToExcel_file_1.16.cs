@@ -6,7 +6,7 @@ using System.Xml.Xsl;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

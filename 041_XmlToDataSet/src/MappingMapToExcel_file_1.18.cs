@@ -3,7 +3,7 @@
 namespace XmlToDataSet
 {
    using System.Collections;
-   using Altova.Types;
+   using Dalnezo.Types;
 
    public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
    {

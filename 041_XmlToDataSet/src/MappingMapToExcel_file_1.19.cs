@@ -4,10 +4,10 @@ namespace XmlToDataSet
 	using System.Xml;
 	using global::System.Xml.XPath;
 	using Dalnezo;
-	using Altova.Xml.XSLT;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using global::System.Diagnostics;
+	using Functions = Dalnezo.Functions;
 	
 	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
 	{

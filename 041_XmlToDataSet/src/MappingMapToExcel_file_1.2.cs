@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

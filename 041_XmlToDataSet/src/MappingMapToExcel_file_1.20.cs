@@ -1,9 +1,10 @@
 namespace XmlToDataSet {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	using System.Collections.Generic;
+	using Functions = Dalnezo.Functions;
 	
 	public partial class MappingMapToExcel_file_1 : TraceProvider {
 	

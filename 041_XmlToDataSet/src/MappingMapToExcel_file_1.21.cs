@@ -3,7 +3,7 @@
 #region Usings
 
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Functions = Dalnezo.Functions.Core;
 using Dalnezo;
 using System.Collections;

@@ -5,8 +5,9 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 	
 	/// <summary>
 	/// Mapping code for Map XML structure to Excel format tabular file

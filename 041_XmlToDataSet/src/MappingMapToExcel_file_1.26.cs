@@ -3,11 +3,12 @@ namespace XmlToDataSet
     using System.Collections.Generic;
     using System.Collections;
     using Dalnezo;
-    using Altova.Types;
-    using Altova.Text;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
+    using Functions = Dalnezo.Functions;
+    using Types = Dalnezo.Types;
 
     public partial class MappingMapToExcel_file_1 : TraceProvider
     {

@@ -1,8 +1,7 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Mapping;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,7 +1,7 @@
 using System.Collections;
 
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 

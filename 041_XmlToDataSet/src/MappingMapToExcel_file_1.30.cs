@@ -1,11 +1,9 @@
 namespace XmlToDataSet {
     using Dalnezo;
-    using Altova.Xml;
+    using Dalnezo.Xml;
     
-    using Altova.Types;
+    using Dalnezo.Types;
     
-    using Altova.ApMap;
-    using Altova.ApMap.Processor;
     
     using Dalnezo.Mapforce;
     

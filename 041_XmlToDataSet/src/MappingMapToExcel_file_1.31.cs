@@ -2,12 +2,9 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
-	using Altova.XmlSchema.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.IO;
-	using Altova.XmlSchema;
 	
 	public partial class MappingMapToExcel_file_1 : TraceProvider
 	{

@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using AltovaXML = Altova.Xml;
+using AltovaXML = Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet {

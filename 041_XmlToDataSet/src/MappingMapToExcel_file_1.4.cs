@@ -1,6 +1,5 @@
 using System;
-using AltovaXML;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

@@ -1,20 +1,13 @@
 using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
 using System.Collections;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using Altova.Xml;
-using Altova.Xsl;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Pipeline;
-using Dalnezo.Mapforce.Serialization;
-using Dalnezo.Mapforce.Database;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,7 @@
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.XmlSchema;
+using Dalnezo.Types;
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,8 +1,8 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

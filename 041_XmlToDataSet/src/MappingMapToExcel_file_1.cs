@@ -5,7 +5,7 @@ using System.IO;
 using System.Web;
 using System.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

@@ -3,8 +3,8 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	/// <summary>

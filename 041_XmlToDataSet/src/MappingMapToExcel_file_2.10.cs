@@ -2,7 +2,7 @@ using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Mapforce = Dalnezo.Mapforce;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2	: TraceProvider {

@@ -5,12 +5,11 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo;
-using Altova.Collections;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 using Dalnezo.Functions;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

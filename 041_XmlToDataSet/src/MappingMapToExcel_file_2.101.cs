@@ -10,8 +10,8 @@
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 
 

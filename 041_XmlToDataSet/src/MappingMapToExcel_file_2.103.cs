@@ -1,7 +1,6 @@
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
-using Dalnezo.Mapforce.BuiltInLib;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

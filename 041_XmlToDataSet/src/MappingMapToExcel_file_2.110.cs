@@ -1,10 +1,9 @@
 using System;
 using System.Collections;
 
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Db;
 
 namespace XmlToDataSet
 {

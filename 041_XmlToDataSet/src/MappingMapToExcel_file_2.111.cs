@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

@@ -4,7 +4,7 @@ using System.Xml.Xsl;
 using System.Data.SqlClient;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 
 

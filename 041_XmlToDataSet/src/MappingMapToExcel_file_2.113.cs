@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Xml.Xsl;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

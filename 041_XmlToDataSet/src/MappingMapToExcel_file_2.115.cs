@@ -1,8 +1,7 @@
 using System;
 using System.Collections;
-using Altova.Types;
-using Altova.XmlSchema;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -7,14 +7,9 @@ namespace XmlToDataSet
 	using System.Web;
 
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Xml.Dom;
-	using Altova.Data.OleDb;
-	using Altova.Data.DataSet;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Mapforce.Db;
-	using Dalnezo.Mapforce.Db.Compiled.OleDbAccess;
 
 	/// <summary>
 	/// Declaration of MappingMapToExcel_file_2

@@ -6,13 +6,12 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Xml.Serialization;
 	using System.Security.Cryptography;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo;
-	using Altova.XmlDom;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using QName = Altova.Types.QName;
+	using QName = Dalnezo.Types.QName;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {
 		private partial class seq1290_filter : System.Collections.IEnumerable {

@@ -1,11 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Web;
 using Dalnezo.Mapforce;
-using M2E;
 
 namespace XmlToDataSet
 {

@@ -2,12 +2,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
-using Altova.Exceptions;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using System.Xml.Schema;
     using System.Xml.XPath;
     using System.Collections;

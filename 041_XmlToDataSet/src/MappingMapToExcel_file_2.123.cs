@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Data.OleDb;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

@@ -1,11 +1,10 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Xsl;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
-	using Dalnezo.Mapforce.Registry;
 	using Dalnezo;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {

@@ -1,10 +1,9 @@
-using Dalnezo; using Altova.Types;
-using Altova.Xml;
+using Dalnezo; using Dalnezo.Types;
+using Dalnezo.Xml;
 using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Exslt.CsharpExtensions;
 
 
 namespace XmlToDataSet {

@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Types = Altova.Types;
+using Types = Dalnezo.Types;
 using Mapforce = Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,6 @@
 using System;
 
-using Altova.Types;
+using Dalnezo.Types;
 
 #pragma warning disable 1591
 

@@ -1,9 +1,8 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Xml;
 using System;
 using System.Xml.Xsl;
 

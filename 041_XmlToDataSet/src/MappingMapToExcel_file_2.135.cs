@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-  using Altova.Types;
+  using Dalnezo.Types;
   using System.Collections;
   
   public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider {

@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 	using System.Collections;

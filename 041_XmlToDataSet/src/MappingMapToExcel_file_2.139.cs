@@ -4,7 +4,7 @@ namespace XmlToDataSet
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Text;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	using global::System.ComponentModel;
 	using global::Dalnezo.Mapforce;
 	using global::System.Xml;

@@ -1,5 +1,5 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using altova = Dalnezo.Functions;

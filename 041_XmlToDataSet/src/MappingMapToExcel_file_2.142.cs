@@ -1,6 +1,6 @@
 using System;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

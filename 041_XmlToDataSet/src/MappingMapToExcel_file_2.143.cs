@@ -5,9 +5,9 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Resources;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

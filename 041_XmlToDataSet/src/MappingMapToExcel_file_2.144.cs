@@ -6,7 +6,7 @@ using System.Linq;
 using System.Data.SqlTypes;
 using System.Web;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,17 +1,12 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using DB = Dalnezo.Mapforce.MfDB;
-using TH = Dalnezo.Mapforce.MfTableHelper;
 using SB = System.Text;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Excel = Dalnezo.Functions.Excel;
-using Globalcache = Dalnezo.Functions.Globalcache;
-using User = Dalnezo.Functions.User;
 
 namespace XmlToDataSet
 {

@@ -1,13 +1,13 @@
 namespace XmlToDataSet
 {
-    using Altova.Types;
+    using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using System.Web;
 using Dalnezo.Mapforce;
 using MapForceFunctions = Dalnezo.Functions.Core;
-using MapForceTypes = Altova.CoreTypes;
+using MapForceTypes = Dalnezo.CoreTypes;
 public partial class MappingMapToExcel_file_2 : TraceProvider {
 
 private partial class seq1620_filter : IEnumerable{

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Web;
 
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Altova.DB;
 
 namespace XmlToDataSet
 {

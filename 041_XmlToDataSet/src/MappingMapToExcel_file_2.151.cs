@@ -1,10 +1,7 @@
 namespace XmlToDataSet {
     using System.Linq;
     using System.Collections.Generic;
-    using Altova.XmlSchema.AltovaExtensions;
-    using Altova.XmlSchema;
-    using Altova.Xml;
-    using Altova.IO;
+    using Dalnezo.Xml;
     using System.Xml.Schema;
     using System.Xml.XPath;
     

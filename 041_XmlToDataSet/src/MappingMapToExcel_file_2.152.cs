@@ -6,10 +6,10 @@ using System.Runtime.CompilerServices;
 using System.Web;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.MapForceDb;
+using Functions = Dalnezo.Functions;
 	
 namespace XmlToDataSet
 {

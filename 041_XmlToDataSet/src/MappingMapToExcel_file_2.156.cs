@@ -2,7 +2,7 @@ namespace XmlToDataSet
 {
 	using System;
 	using System.Collections;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

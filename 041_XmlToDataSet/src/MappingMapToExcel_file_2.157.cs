@@ -5,7 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,12 +1,10 @@
 namespace XmlToDataSet 
 {
-    using System.Windows.Forms;
     using System.Xml.Schema;
     using System.Collections;
-    using System.Web.Services.Protocols;
     using System.Xml.XPath;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using XmlToDataSet;
     public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
     {

@@ -6,10 +6,11 @@ using System.Web;
 using System.Xml.Serialization;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using QName = Altova.Types.QName;
+using QName = Dalnezo.Types.QName;
+using Functions = Dalnezo.Functions;
 
 #endregion
 

@@ -3,16 +3,15 @@ using System.Collections;
 
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 
-using MapForce;
 
 namespace XmlToDataSet
 {

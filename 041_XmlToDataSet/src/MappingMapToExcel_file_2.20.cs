@@ -3,9 +3,8 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Dynamic;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

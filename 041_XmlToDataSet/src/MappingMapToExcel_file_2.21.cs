@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Data.OleDb;
 
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,7 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

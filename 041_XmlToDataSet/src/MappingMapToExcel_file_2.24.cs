@@ -5,10 +5,9 @@ namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using System.Collections.Generic;
-	using Altova.CoreExtensions;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

@@ -7,15 +7,13 @@ namespace XmlToDataSet {
 	using System.Xml.Serialization;
 	using System.Runtime.CompilerServices;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Altova.IO;
-	using Altova.IO.Compression;
 	using System.Data.Odbc;
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
-	using AltovaConstants = Altova.CoreTypes;
+	using AltovaConstants = Dalnezo.CoreTypes;
 	using AltovaFunctions = Dalnezo.Functions.Core;
 	   public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	   {

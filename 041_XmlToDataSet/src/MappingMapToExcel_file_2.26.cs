@@ -1,15 +1,12 @@
 using System;
-using MapToExcel_file_2;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xsd;
-using ExcelOLE2Lib;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

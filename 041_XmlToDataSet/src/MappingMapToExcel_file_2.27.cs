@@ -2,8 +2,8 @@ namespace XmlToDataSet
 {
 	using System.Xml.Schema;
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;

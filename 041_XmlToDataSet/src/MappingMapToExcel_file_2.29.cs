@@ -1,9 +1,10 @@
 using System.Collections;
 using System.Web;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

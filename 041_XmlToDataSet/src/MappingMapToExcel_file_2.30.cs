@@ -3,8 +3,8 @@ using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
     public partial class MappingMapToExcel_file_2 :Dalnezo.TraceProvider

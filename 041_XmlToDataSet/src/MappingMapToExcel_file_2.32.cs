@@ -5,11 +5,10 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using Altova.CoreExtensions;
 	#endregion
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider 

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

@@ -5,7 +5,7 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using System.Data.OleDb;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

@@ -3,7 +3,7 @@
 using System.Collections;
 using System.Data.SqlTypes;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

@@ -1,7 +1,7 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Xml.Xsl;
 using System.Collections;
-using Altova.Xml;
+using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

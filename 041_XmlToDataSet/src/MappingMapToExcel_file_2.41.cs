@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

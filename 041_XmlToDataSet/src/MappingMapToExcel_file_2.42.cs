@@ -1,13 +1,11 @@
 namespace XmlToDataSet
 {
-	using XmlToDataSet.StaticNamespaceCache;
 
-	using Altova.Xml;
-	using Altova.Types;
-	using CoreTypes = Altova.CoreTypes;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
+	using CoreTypes = Dalnezo.CoreTypes;
 
 	using Dalnezo.Mapforce;
-	using StaticValues = Dalnezo.Mapforce.StaticValues;
 	using Core = Dalnezo.Functions.Core;
 
 	using System.Collections;

@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

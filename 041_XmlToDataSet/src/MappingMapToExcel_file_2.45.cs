@@ -2,7 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Collections;
 using System.Data.Common;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

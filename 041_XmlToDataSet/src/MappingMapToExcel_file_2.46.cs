@@ -1,13 +1,11 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.Xsl;
+using Dalnezo.Xml;
 using System.Xml.Xsl;
 using System.Web;
 using System.Collections.Generic;
-using Altova.MapforceCbp;
 
 namespace XmlToDataSet
 {

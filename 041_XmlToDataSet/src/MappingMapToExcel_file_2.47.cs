@@ -1,7 +1,7 @@
 using REx = System.Text.RegularExpressions;
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Node = Dalnezo.Mapforce.IMFNode;

@@ -2,14 +2,10 @@ namespace XmlToDataSet
 {
 	using System;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using ExtFunctions = Dalnezo.Functions.Ext;
-	using XPathFunctions = Dalnezo.Functions.XPath;
-	using MathFunctions = Dalnezo.Functions.Math;
-	using MFDataAccess = Dalnezo.Mapforce.DataAccess;
 
 	public partial class MappingMapToExcel_file_2 : TraceProvider
 	{

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using core = Dalnezo.Functions.Core;
 using xl = Dalnezo.Functions.Xlsx;

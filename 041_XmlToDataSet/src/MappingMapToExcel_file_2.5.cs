@@ -1,5 +1,5 @@
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System;
 using System.Collections;
 using System.Web;

@@ -1,9 +1,9 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.CodeDom.Compiler;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Linq;

@@ -2,9 +2,6 @@ namespace XmlToDataSet {
 	using System.Web;
 	using System.Collections;
 	using System.Collections.Generic;
-	using x2163.registers_sheet.Root.body.tdataset;
-	using x2163.registers_sheet.Root.body.taggregate_sheet;
-	using x2163.registers_sheet.Root.body.treconciliation_sheet;
 	using Dalnezo.Mapforce;
 	
 	/// <summary>

@@ -2,9 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 

@@ -1,12 +1,10 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.SchemaTypes;
+using Dalnezo.Xml;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using System.Web.UI;
 
 namespace XmlToDataSet
 {

@@ -1,10 +1,10 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDialog;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet

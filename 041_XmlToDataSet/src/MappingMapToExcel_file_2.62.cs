@@ -2,11 +2,8 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Xsd.Restrictions;
-using Altova.XmlSerialization;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Runtime;
 using System.Security;
 

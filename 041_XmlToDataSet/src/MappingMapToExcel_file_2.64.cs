@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
 	using System.Data.OleDb;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using System.Data.SqlClient;
 	using System.Collections.Generic;
 

@@ -5,9 +5,8 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDiff;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 using Microsoft.CSharp;
 

@@ -9,12 +9,9 @@ namespace XmlToDataSet
   using System.Data.SqlClient;
   using System.Data.Odbc;
   using System.Data.OleDb;
-  using System.Data.OracleClient;
-  using System.ServiceModel;
-  using Altova.Types;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   using Functx = Dalnezo.Functions;
-  using Mathx = Dalnezo.Functions.Math;
 
   public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
   {

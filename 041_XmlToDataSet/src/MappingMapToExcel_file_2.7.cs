@@ -1,7 +1,7 @@
 using System;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -1,11 +1,10 @@
 using System.Collections;
-using System.Web.Caching;
 using System.Security.Cryptography;
 using System.Resources;
 using System;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

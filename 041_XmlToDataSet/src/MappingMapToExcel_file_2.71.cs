@@ -2,9 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlDiff;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
  

@@ -1,5 +1,5 @@
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,17 +1,11 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.XmlSchema;
-using Altova.Xml.XmlSchema.DerivationControl;
-using Altova.Xml.Xsdt;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
-using Altova.MapforceDD;
-using Altova.MapforceDD.Mapforce;
 
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Web.Caching;
 
 namespace XmlToDataSet
 {

@@ -1,10 +1,11 @@
 using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Xml.XPath;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,7 @@ namespace XmlToDataSet {
 	using System;
 	using System.Collections;
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {

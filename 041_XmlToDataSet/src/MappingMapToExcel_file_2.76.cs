@@ -1,14 +1,11 @@
-using C=Altova.CoreTypes;
+using C=Dalnezo.CoreTypes;
 using Core=Dalnezo.Functions.Core;
-using F=MappingMapToExcel_file_2.MFFunctions;
 
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Exceptions;
-using XmlToDataSet.App;
+using Dalnezo.Types;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {

@@ -3,10 +3,10 @@ namespace XmlToDataSet
     using System;
     using System.Collections;
     using System.Collections.Generic;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
-    using Altova.Xml;
+    using Dalnezo.Xml;
     using Dalnezo;
 
     public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

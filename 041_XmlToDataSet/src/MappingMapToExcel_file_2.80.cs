@@ -9,10 +9,9 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Altova.Xml;
-using Altova.Xml.Xsd;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 
 

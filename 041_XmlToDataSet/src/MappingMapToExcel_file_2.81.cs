@@ -5,8 +5,8 @@ using System.Data.SqlClient;
 using System.Data.Odbc;
 using System.Xml.Xsl;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Resources;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.Schema;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections;
 

@@ -1,11 +1,10 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Collections;
 using System.Web;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Funcs;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

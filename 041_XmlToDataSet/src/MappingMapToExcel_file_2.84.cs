@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Xsd;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Linq;
 
 

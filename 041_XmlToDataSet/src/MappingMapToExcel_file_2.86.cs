@@ -2,21 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using AltovaExtensions;
-using Altova.CustomExtensions;
-using StringExtensions = Altova.CustomExtensions.StringExtensions;
-using BooleanExtensions = Altova.CustomExtensions.BooleanExtensions;
-using IntegerExtensions = Altova.CustomExtensions.IntegerExtensions;
-using FloatExtensions = Altova.CustomExtensions.FloatExtensions;
-using DecimalExtensions = Altova.CustomExtensions.DecimalExtensions;
-using QNameExtensions = Altova.CustomExtensions.QNameExtensions;
-using DateTimeExtensions = Altova.CustomExtensions.DateTimeExtensions;
-using DurationExtensions = Altova.CustomExtensions.DurationExtensions;
-using BinaryExtensions = Altova.CustomExtensions.BinaryExtensions;
-using SuperTypeUtilExtensions = Altova.CustomExtensions.SuperTypeUtilExtensions;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2: TraceProvider {

@@ -6,11 +6,8 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Web;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using System.Web.Services;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

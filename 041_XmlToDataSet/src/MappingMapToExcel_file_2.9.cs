@@ -1,6 +1,6 @@
 using The_Core_runtime_library_version_2 = Dalnezo.Mapforce;
 using static Dalnezo.Functions.Core;
-using Altova.Types;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider

@@ -1,9 +1,7 @@
 using XmlToDataSet;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xml.XSLT;
-using Altova.Xml.XPath;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System;
 using System.Web;

@@ -1,6 +1,6 @@
 using System;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	#region Supplementary Namespace Declarations

@@ -1,7 +1,7 @@
 using System.Xml.Xsl;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

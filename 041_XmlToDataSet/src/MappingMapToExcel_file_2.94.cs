@@ -3,7 +3,7 @@ namespace XmlToDataSet
   #region Supplementary Namespaces
   using System;
   using Dalnezo.Mapforce;
-  using Altova.Xml;
+  using Dalnezo.Xml;
   using Dalnezo;
 
 

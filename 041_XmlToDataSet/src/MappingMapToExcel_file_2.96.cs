@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Data.OleDb;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Web;
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Mapping;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet 
 {

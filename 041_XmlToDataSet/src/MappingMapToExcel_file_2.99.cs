@@ -2,9 +2,8 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xslt;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 #pragma warning disable 1591 // ignore "Missing XML Comment" warning
 

@@ -4,8 +4,8 @@ namespace XmlToDataSet
   using System.Collections;
   using System.Data;
   using System.Xml;
-  using Altova.Xml;
-  using Altova.Types;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   using Dalnezo.Functions;
   

@@ -2,9 +2,8 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Web;
 using Dalnezo;
-using Altova.IO;
-using Altova.Types;  
-using Altova.Xml;
+using Dalnezo.Types;  
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

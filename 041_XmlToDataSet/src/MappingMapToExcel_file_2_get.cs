@@ -2,8 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using UTF8Encoding = System.Text.UTF8Encoding;
 using System.Text;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

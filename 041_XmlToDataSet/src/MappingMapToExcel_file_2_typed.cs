@@ -1,5 +1,5 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	#region Mapping Class

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		/// <summary>

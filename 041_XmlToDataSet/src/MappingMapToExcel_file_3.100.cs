@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -3,10 +3,9 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Web;
 	using System.Security.Cryptography;
-	using Altova.Xml;
-	using Altova.Xslt;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -1,12 +1,11 @@
 using System;
 using System.Web;
-using Altova.Xml;
-using Altova.Xml.XSLT;
+using Dalnezo.Xml;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

@@ -2,7 +2,7 @@ using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

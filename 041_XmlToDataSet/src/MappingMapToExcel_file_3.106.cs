@@ -4,10 +4,9 @@ using System.Xml;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
-using XmlType = Altova.Xml.XmlType;
 
 namespace XmlToDataSet
 {

@@ -4,9 +4,8 @@ namespace XmlToDataSet {
     using System.Collections.Generic;
     using System.Web;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Xslt;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -1,8 +1,7 @@
 using System.Collections;
 
-using Altova.DB.ADO;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 
 

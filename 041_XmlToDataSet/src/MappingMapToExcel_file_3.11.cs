@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xml.XSLT;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

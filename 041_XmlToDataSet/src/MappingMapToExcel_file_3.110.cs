@@ -4,8 +4,8 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Remoting.Messaging;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

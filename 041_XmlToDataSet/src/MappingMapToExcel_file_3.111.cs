@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using System.Collections;
 	using Dalnezo;
 	using Dalnezo.Functions;

@@ -1,9 +1,7 @@
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
-using Altova.Types;
-using Altova.Types.ReferenceXmlSchemaDatatypes;
-using Altova.Types.SchemaSupport;
+using Dalnezo.Types;
 
 using System.Data.SqlClient;   // use this for working with SQL data base in MS SQL Server
 using System.Collections;

@@ -3,10 +3,9 @@ using System.Web;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using QName = Altova.Types.QName;
-using FunctionImplementations = Dalnezo.Functions.FunctionImplementations;
+using Dalnezo.Types;
+using Dalnezo.Xml;
+using QName = Dalnezo.Types.QName;
 using Core = Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

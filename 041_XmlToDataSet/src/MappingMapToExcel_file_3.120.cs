@@ -1,5 +1,4 @@
-using Altova.Xml;
-using XmlSupport = Altova.Xml.XmlSupport;
+using Dalnezo.Xml;
 using System.Collections;
 using altova = Dalnezo;
 using Dalnezo.Mapforce;

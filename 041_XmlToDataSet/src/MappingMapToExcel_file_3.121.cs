@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
+using Dalnezo.Xml;
 
-using altova = Altova.TraceProvider;
+using altova = Dalnezo.TraceProvider;
 using core = Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

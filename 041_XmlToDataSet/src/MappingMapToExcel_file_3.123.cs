@@ -1,10 +1,9 @@
 namespace XmlToDataSet
 {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Functions.Ext;
 	using System.Collections;
 	using MFCore = Dalnezo.Functions.Core;
 

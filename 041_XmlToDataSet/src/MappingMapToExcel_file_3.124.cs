@@ -4,13 +4,10 @@ namespace XmlToDataSet {
 	
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
-	using System.Windows.Forms;
 	using System.Data.OleDb;
 	
-	using Altova.Xml;
-	using Altova.Xml.Xsl;
-	using Altova.Types;
-	using Altova.Xml.XPath;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		partial class seq1308_seq_ : System.Collections.IEnumerable {

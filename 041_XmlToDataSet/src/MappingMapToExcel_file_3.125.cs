@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {

@@ -2,7 +2,7 @@ namespace XmlToDataSet {
 	using System.Collections; 
 	using System.Xml.Schema; 
 	using System.Data.SqlTypes; 
-	using Altova.Types; 
+	using Dalnezo.Types; 
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -5,7 +5,7 @@ using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

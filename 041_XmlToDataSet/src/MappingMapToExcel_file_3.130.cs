@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using AltovaXML = global::Altova.Xml;
+using AltovaXML = global::Dalnezo.Xml;
 using CoreFunctions = global::Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Xml.Schema;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

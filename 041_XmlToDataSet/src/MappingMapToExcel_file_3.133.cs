@@ -6,7 +6,7 @@ namespace XmlToDataSet
 	
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

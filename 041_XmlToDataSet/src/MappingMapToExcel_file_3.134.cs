@@ -4,10 +4,9 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using global::Altova.Types;
-using global::Altova.Xml;
+using global::Dalnezo.Types;
+using global::Dalnezo.Xml;
 using global::Dalnezo.Mapforce;
-using global::Altova.Collections;
 
 namespace XmlToDataSet
 {

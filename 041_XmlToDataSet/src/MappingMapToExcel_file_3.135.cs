@@ -1,10 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 
 namespace XmlToDataSet

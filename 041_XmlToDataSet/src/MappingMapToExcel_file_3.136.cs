@@ -5,8 +5,8 @@ using System.Web;
 using System.Xml.Schema;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -3,8 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.CoreTypes;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider  {

@@ -5,12 +5,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Resources;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Xml.XPath;
 
-using Altova.XmlSchema;
 
-using Types = Altova.Types;
+using Types = Dalnezo.Types;
 using Functions = Dalnezo.Functions;
 using Mapforce = Dalnezo.Mapforce;
 

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Xml;
 using Xsl = System.Xml.Xsl;
 using System.Xml.Serialization;
-using Altova.Diagnostics.Debugger;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		private partial class seq1517_seq_ : System.Collections.IEnumerable {

@@ -6,7 +6,7 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	{

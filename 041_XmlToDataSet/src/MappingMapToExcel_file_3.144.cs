@@ -2,7 +2,7 @@ using System.Collections;
 using System;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

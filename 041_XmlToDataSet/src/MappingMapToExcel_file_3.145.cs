@@ -2,8 +2,8 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.OleDb;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

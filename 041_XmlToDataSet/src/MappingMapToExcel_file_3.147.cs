@@ -6,15 +6,11 @@ using System.Collections;
 using System.Collections.Generic;
 
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSpy.XmlSchema;
-using IDispatch = Altova.Types.IDispatch;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo;
-using Integration;
-using Excel;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

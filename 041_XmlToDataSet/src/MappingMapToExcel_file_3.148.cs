@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
     using System;
     using System.Data.OleDb;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using C = Dalnezo.Functions.Core;
     
     

@@ -1,5 +1,5 @@
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System;
 using System.Collections;

@@ -2,9 +2,9 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	/// <summary>
 	/// MapForce Proxy class that performs the transformation.

@@ -1,13 +1,9 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.XmlSchema;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Xslt;
-using Altova.Tools.ObjectHandling;
 using Dalnezo.Mapforce;
-using Dalnezo.Functions.Core;
 namespace XmlToDataSet
 {
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

@@ -1,12 +1,11 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
 	
 	using System.Collections.Generic;
-	using System.Web.UI.WebControls;
 	
 	
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

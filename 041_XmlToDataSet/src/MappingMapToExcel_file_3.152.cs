@@ -1,6 +1,6 @@
 using System.Xml; // remove if not using "Well formed XML output"
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

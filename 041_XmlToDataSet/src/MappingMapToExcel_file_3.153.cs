@@ -1,8 +1,7 @@
 namespace XmlToDataSet {
     using Dalnezo;
-    using Altova.Collections;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using System.Collections;
     using System.Xml.Schema;
 

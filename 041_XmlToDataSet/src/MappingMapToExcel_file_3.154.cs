@@ -1,8 +1,8 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

@@ -6,8 +6,8 @@ namespace XmlToDataSet
     using System.Xml.Schema;
     using System.Xml.Xsl;
     using Dalnezo;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using mapforce = Dalnezo.Mapforce;
 	

@@ -4,7 +4,7 @@ using global::Dalnezo;
 
 using global::Dalnezo.Mapforce;
 
-using global::Altova.Types;
+using global::Dalnezo.Types;
 
 using global::Dalnezo.Functions;
 

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using QName = Altova.Types.QName;
+using QName = Dalnezo.Types.QName;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Linq;
-using Altova.Types;
-using CoreTypes = Altova.CoreTypes;
+using Dalnezo.Types;
+using CoreTypes = Dalnezo.CoreTypes;
 using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {

@@ -1,6 +1,6 @@
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,10 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	using System.Xml.Schema;
+	using Functions = Dalnezo.Functions;
 	public partial class MappingMapToExcel_file_3 : TraceProvider {
 		private partial class seq1718_seq_ : IEnumerable {
 			private partial class Enumerator : IMFEnumerator {

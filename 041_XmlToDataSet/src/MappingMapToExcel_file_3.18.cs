@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

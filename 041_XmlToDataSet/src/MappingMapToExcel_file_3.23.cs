@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

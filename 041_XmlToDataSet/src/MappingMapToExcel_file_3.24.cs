@@ -5,7 +5,7 @@ using System.Collections;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

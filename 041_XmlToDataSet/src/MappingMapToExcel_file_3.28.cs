@@ -2,14 +2,12 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 #region Mapping-specific namespace using directives
 
-using namespace_1 = f;
-using namespace_2 = Excel_Columns;
 
 #endregion
 

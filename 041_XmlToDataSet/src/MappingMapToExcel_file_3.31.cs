@@ -3,9 +3,8 @@ using System.Xml.Schema;
 using System.Security;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Data;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 
 namespace XmlToDataSet

@@ -1,12 +1,10 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using System.Xml.Xsl;
-	using Altova.Xml.XPath;
-	using Altova.Xslt;
 	using Dalnezo;
 	using System.Collections;
 	using System.Xml.Schema;

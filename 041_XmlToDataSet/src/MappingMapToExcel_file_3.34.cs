@@ -4,10 +4,11 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Data.OleDb;
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Linq;
+	using Functions = Dalnezo.Functions;
 	
 	public partial class MappingMapToExcel_file_3 : TraceProvider
 	{

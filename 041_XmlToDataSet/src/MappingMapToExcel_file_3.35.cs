@@ -1,5 +1,4 @@
-using Altova.Types;
-using Altova.Funcs;
+using Dalnezo.Types;
 using System.Collections.Generic;
 using System.Web;
 

@@ -1,8 +1,8 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -1,6 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,6 +8,7 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Xml.Xsl;
 using XmlToDataSet;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

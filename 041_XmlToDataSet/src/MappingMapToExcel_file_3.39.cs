@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Xml.Schema;
 using System.Xml.XPath;
 

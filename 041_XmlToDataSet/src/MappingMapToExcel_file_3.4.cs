@@ -2,8 +2,8 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	
 	/// <summary>
 	/// Altova MapForce generated code helper class.

@@ -1,5 +1,5 @@
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using M=System.Xml.XmlDocument;
 using S=System.Xml.XmlDocument;
 

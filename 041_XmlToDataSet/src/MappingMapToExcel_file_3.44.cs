@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

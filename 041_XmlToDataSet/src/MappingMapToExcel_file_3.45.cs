@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Timers;
-using Altova.Xml;
-using Altova.Xml.Schema;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Mapforce;

@@ -4,7 +4,7 @@ namespace XmlToDataSet {
     using System.Collections.Generic;
     using System.Xml.XPath;
     using Dalnezo;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

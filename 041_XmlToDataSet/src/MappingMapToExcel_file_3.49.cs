@@ -1,6 +1,6 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using System.Collections;

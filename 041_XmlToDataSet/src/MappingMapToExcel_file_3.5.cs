@@ -2,7 +2,7 @@ namespace XmlToDataSet
 {
   using System.Xml.Serialization;
   using Dalnezo.Mapforce;
-  using Altova.Types;
+  using Dalnezo.Types;
 
   public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
   {

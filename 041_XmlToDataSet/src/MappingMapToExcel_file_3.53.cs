@@ -4,9 +4,8 @@ namespace XmlToDataSet
     using System.Collections.Generic;
     using Dalnezo;
     using Dalnezo.Mapforce;
-    using Altova.Types;
-    using Altova.Xml;
-    using Altova.Xml.XmlSchema;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using IO = System.IO;
 
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

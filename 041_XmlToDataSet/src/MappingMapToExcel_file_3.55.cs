@@ -1,9 +1,9 @@
 using System;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

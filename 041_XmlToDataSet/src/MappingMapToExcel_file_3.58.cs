@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using frm = System.Windows.Forms;
-using shared = Altova.CoreExtensions;
 
 namespace XmlToDataSet
 {

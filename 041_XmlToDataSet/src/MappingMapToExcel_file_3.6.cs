@@ -1,4 +1,4 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections;

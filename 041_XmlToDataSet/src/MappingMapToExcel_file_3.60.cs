@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ai = Altova.Types;
+using Ai = Dalnezo.Types;
 using aa = Dalnezo;
 using af = Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,11 +1,10 @@
 using System.Data.Odbc;
 using System.Collections;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 
-using Dalnezo.Mapforce.Adapters;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

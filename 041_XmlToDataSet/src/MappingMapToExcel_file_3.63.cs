@@ -1,16 +1,13 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Web.UI.WebControls;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Linq;
-using Altova.Types;
-using Altova.Exceptions;
-using Altova.XmlSec;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using System.IO.Ports;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

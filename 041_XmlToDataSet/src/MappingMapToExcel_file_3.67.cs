@@ -1,6 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;

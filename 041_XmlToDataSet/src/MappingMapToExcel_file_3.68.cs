@@ -1,10 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Data.SqlClient;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

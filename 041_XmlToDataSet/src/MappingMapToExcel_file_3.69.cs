@@ -2,12 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Data.OleDb;
-using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.UDFLibraries;
-using Altova.Types;
+using Dalnezo.Types;
 
 #pragma warning disable 1591
 

@@ -13,9 +13,8 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Xsd;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -5,8 +5,8 @@ using System.Collections.Generic;
 
 using System.Xml.Schema;
 
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using System.CodeDom.Compiler;
 	using System.Collections;
 	using System.Collections.Generic;

@@ -1,10 +1,9 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.DB.OleDB;
 	
 	
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

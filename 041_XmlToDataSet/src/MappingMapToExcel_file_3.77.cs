@@ -1,8 +1,7 @@
 using System.Data.OleDb;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Db;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

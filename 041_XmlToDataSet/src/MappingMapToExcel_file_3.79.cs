@@ -2,13 +2,11 @@ using Dalnezo;
 
 using Dalnezo.Mapforce;
 
-using Altova.Types;
+using Dalnezo.Types;
 
-using Altova.Xml;
+using Dalnezo.Xml;
 
-using Altova.Xml.XmlDocument;
 
-using Altova.XmlSchema;
 
 
 using System.Collections;

@@ -2,11 +2,10 @@ using System.Collections;
 
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Base64Binary = Altova.Types.Base64Binary;
 
 namespace XmlToDataSet {
 /// <summary>

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

@@ -5,9 +5,8 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.SqlTypes;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlSchema;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

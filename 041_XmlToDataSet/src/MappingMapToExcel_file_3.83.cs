@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Merge;
-using Altova.Xml;
-using Altova.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,8 +3,8 @@ namespace XmlToDataSet {
     using System.Xml.Schema;
     using System.Collections;
     using System.Collections.Generic;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     
     // MappingMapToExcel_file_3 : MapForce mapping

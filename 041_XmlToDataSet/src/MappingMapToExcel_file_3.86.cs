@@ -1,11 +1,9 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xml.Dom;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Web;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Json.Dom;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

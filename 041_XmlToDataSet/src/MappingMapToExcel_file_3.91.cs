@@ -3,8 +3,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.CoreExtensions;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

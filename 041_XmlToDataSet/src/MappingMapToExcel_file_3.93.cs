@@ -1,6 +1,6 @@
 using System;
 using System.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -4,20 +4,11 @@ using System.Diagnostics;
 using System.Linq;
 
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.Text;
-using Altova.Json;
-using Altova.Json.BSON;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using CoreTypes = Altova.CoreTypes;
-using BuiltInTypes = Altova.Types.BuiltInTypeLibrary;
+using CoreTypes = Dalnezo.CoreTypes;
 using Core = Dalnezo.Functions.Core;
-using Conditional = Dalnezo.Functions.Conditional;
-using DB = Altova.DB.DBFunctionLibrary;
-using XPath2 = Dalnezo.Functions.XPath2;
-using Map = Dalnezo.Functions.Map;
-using OE = Dalnezo.Mapforce.OutputException;
 
 
 namespace XmlToDataSet {

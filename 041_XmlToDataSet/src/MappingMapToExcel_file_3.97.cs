@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using QName = Altova.Types.QName;
+using QName = Dalnezo.Types.QName;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : TraceProvider 

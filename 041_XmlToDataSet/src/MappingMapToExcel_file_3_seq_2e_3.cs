@@ -1,8 +1,7 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
-	using AltovaDh = Altova.Xml.XsAnyHelpers;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using CoreFunctions = Dalnezo.Functions.Core;
 	
 	

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
 

@@ -3,7 +3,7 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using XmlToDataSet;
 
 namespace XmlToDataSet

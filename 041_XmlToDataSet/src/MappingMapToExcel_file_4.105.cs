@@ -2,9 +2,8 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using XmlToDataSet;
-	using Altova.TypeInfo;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		private partial class seq1154_seq_ : IEnumerable {

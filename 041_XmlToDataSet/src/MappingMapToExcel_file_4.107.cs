@@ -7,9 +7,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
-using Altova.Xml;
+using Dalnezo.Xml;
+using Core = Dalnezo.Functions.Core;
 
 namespace XmlToDataSet
 {

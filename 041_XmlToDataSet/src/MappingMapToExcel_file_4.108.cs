@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Xml.Xsl;
 using altova = Dalnezo;
-using mfio = Dalnezo.Mapforce.MFIO;
-using mffunc = Dalnezo.Mapforce.MFFunctions;
-using mfevents = Dalnezo.Mapforce.MFEvents;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

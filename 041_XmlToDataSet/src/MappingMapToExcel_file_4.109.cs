@@ -4,9 +4,8 @@ using System.Xml.XPath;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Utils;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 #region MapForce TraceProvider

@@ -3,9 +3,8 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using XsDC = Altova.Xml.XmlSchema.DateContent;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.CoreTypes;
 using Dalnezo.Functions;
 using Dalnezo;
 namespace XmlToDataSet

@@ -3,10 +3,8 @@ namespace XmlToDataSet
   using System.Collections;
   
   using Dalnezo;
-  using Altova.Xml;
-  using Altova.Xml.XPath;
-  using Altova.Schema.XSD;
-  using Altova.Types;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
   using Dalnezo.Functions;
   
   using System.Data.SqlClient;

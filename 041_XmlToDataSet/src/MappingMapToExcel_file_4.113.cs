@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo;
-using Altova.XmlSchemaTypes;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

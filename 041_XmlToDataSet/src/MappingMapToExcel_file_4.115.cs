@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {	

@@ -1,7 +1,6 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Mapping;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Mapforce;

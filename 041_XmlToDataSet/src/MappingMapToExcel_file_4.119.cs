@@ -3,7 +3,7 @@
 
 #region Imports
 using System;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;

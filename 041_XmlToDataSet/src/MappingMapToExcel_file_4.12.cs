@@ -1,7 +1,7 @@
 using System.Collections;
 using System.IO;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

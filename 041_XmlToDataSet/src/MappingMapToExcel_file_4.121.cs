@@ -2,9 +2,8 @@ namespace XmlToDataSet
 {
 	using System.Xml.Schema;
 	using System.Collections.Generic;
-	using Altova.Xml;
-	using Altova.Xsd;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using System.Data.SqlClient;
 	using System.Xml.Xsl;
 	using System.Xml.XPath;

@@ -3,11 +3,8 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlClient;
     using System.Data.OleDb;
-    using Altova.Xml;
-    using Altova.Xml.XPath;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
-    using Altova.Exceptions;
-    using Altova.Core.Exceptions;
     
     
     /// <summary>

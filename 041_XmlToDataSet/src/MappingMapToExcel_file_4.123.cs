@@ -1,6 +1,5 @@
 	using System.Collections;
-	using Altova.Types;
-	using Altova.IO;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	namespace XmlToDataSet

@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		private partial class seq1356_join : IEnumerable {

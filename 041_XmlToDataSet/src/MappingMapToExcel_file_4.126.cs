@@ -1,6 +1,5 @@
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.RaptorXml;
+using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 

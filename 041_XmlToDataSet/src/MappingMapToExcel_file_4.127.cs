@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Xml;
 
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml.XPath;
-using XPathNodeIterator = Altova.Xml.XPath.XPathNodeIterator;
+using Dalnezo.Types;
 using static Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

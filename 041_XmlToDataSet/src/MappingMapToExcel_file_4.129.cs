@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Xml.XmlSchema;
+using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

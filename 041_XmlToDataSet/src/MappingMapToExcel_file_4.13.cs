@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

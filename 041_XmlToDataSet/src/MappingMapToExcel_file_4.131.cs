@@ -5,11 +5,9 @@ namespace XmlToDataSet {
 	using System.Reflection.Emit;
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
-	using Altova.Xml;
-	using Altova.Xslt;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo;
-	using Altova.Tracing;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_4 : TraceProvider

@@ -1,8 +1,7 @@
 namespace XmlToDataSet{
 	using System.Collections;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo;
-	using Altova.CoreTypes;
 	
 public partial class MappingMapToExcel_file_4: TraceProvider
 {

@@ -1,12 +1,9 @@
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Xml;
-using Altova.Xslt;
-using Altova.Xsd;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Types;
-using Altova.Schema;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

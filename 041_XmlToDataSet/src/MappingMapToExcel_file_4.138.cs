@@ -2,9 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using A = Dalnezo;
-using S = Altova.Types.SchemaTypes;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

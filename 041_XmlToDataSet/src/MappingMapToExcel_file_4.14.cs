@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Diagnostics.CodeAnalysis;

@@ -1,16 +1,14 @@
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Rsrc;
-using Dalnezo.Mapforce.Exceptions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using System;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Aux=Altova.CoreTypes;
+using Aux=Dalnezo.CoreTypes;
 using Mff=Dalnezo.Functions.Core;
 using _xlf=Dalnezo.Functions.Xlsx;
 

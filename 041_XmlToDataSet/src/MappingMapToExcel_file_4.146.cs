@@ -1,8 +1,7 @@
 namespace XmlToDataSet {
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using System.Collections;
-    using Altova.RT.CSharp;
     using System.Collections.Generic;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;

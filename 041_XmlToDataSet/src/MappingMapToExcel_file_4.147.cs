@@ -1,7 +1,8 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
  

@@ -1,5 +1,5 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 using System.Collections;

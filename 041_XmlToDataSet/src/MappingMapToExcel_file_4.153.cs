@@ -1,7 +1,6 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.UserDefinedFunctions;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

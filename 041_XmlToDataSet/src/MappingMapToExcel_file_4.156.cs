@@ -2,9 +2,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

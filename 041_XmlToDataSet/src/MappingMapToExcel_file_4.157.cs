@@ -6,12 +6,10 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Xml.Schema;
 	using System.Web;
-	using WebServices = System.Web.Services;
-	using WinForms = System.Windows.Forms;
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using AltovaXML = Altova.Xml;
+	using AltovaXML = Dalnezo.Xml;
 	using Core = Dalnezo.Functions.Core;
 	
 	/// <summary>

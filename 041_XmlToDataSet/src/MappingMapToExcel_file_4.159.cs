@@ -5,12 +5,11 @@ namespace XmlToDataSet {
    using System.Linq;
    using System.Web;
    using Dalnezo;
-   using Altova.Types;
-   using Altova.Xml;
+   using Dalnezo.Types;
+   using Dalnezo.Xml;
    using Dalnezo.Mapforce;
    using Dalnezo.Functions;
-   using CoreTypes = Altova.CoreTypes;
-	using ITR4 = ITR4;
+   using CoreTypes = Dalnezo.CoreTypes;
 
    
     public partial class MappingMapToExcel_file_4 : TraceProvider

@@ -3,7 +3,7 @@ namespace XmlToDataSet {
   using System.Collections.Generic;
   using System.Xml.Schema;
   using System.Xml.XPath;
-  using Altova.Types;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   using Dalnezo;
 

@@ -1,6 +1,6 @@
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

@@ -2,9 +2,8 @@ using System;
 using System.Xml;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using schTypes = Altova.Xml.TypeUtils;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet

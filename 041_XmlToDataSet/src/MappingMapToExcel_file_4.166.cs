@@ -1,7 +1,7 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -5,14 +5,11 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Security.Cryptography;
     using System.Web;
-    using System.Windows.Forms;
-    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using Dalnezo;
-    using Altova.Types;
-    using Altova.Collections;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

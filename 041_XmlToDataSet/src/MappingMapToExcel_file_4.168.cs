@@ -1,8 +1,6 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlSchema;
-using Altova.XmlSchema.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 using System;
 using System.Collections;

@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

@@ -1,8 +1,6 @@
 using System.Web;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Schema.W3C;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -4,11 +4,9 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Altova.ContextInfo;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.Lic;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	
 
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider

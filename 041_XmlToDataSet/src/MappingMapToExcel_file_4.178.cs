@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

@@ -2,11 +2,9 @@ using System.Collections;
 using System.Data.SqlTypes;
 using System.Xml;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime; // required for the XsltLibrary or ExsltFunctionNamespace functions
 using System.Xml.XPath; // required for the XsltLibrary or ExsltFunctionNamespace functions
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using _generated_Functions = MapForce.Functions;
 
 namespace XmlToDataSet
 {

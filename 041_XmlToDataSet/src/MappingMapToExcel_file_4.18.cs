@@ -6,8 +6,7 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using Dalnezo.Functions;
-	using Altova.Xml;
-	using MFFormats = Dalnezo.Mapforce.Formats;
+	using Dalnezo.Xml;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		private partial class seq203_join : System.Collections.IEnumerable {

@@ -4,7 +4,7 @@ using System.Drawing.Imaging;
 using System.Xml.Schema;
 using System.Collections;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using XmlO = Altova.Xml.Xml11;
-using XsdO = Altova.Xsd.Xsd10;
 
 namespace XmlToDataSet
 {

@@ -3,11 +3,9 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Xml.Xsd;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Altova.Exceptions;
 	using System.Data.OleDb;
 
 	/**

@@ -3,11 +3,10 @@ using System.Collections;
 using System.Xml.Schema;
 
 using Dalnezo;
-using Altova.Collections;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

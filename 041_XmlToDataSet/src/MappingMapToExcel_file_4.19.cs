@@ -8,7 +8,7 @@ namespace XmlToDataSet {
     using TextReader = System.IO.TextReader;
 
 
-    using global::Altova.Xml;
+    using global::Dalnezo.Xml;
     using global::Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_4 :global:: Dalnezo.TraceProvider

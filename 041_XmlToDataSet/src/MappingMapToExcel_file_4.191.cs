@@ -1,6 +1,7 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -2,14 +2,10 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Xml.Schema;
     using System.Xml;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
-    using Altova.Xml.Xsl;
-    using m = Altova.Types.BuiltInTypeFactory;
     using MapForce = Dalnezo.Functions.Core;
-    using XPath = Altova.Xml.XPath;
-    using XSLT = Altova.Xml.XslFuncs;
 
     
   public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Web;
 
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using AltovaXML = Altova.Xml;
+using AltovaXML = Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

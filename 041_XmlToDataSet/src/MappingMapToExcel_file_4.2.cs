@@ -3,7 +3,8 @@ namespace XmlToDataSet
   using System.Collections;
   using System.Collections.Generic;
   using Dalnezo;
-  using Altova.Types;
+  using Dalnezo.Types;
+  using Functions = Dalnezo.Functions;
   
   public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
   {

@@ -2,14 +2,11 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using System.Data.OleDb;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

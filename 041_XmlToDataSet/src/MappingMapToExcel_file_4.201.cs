@@ -1,8 +1,9 @@
 using System.Collections;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Xml.Schema;
+using Types = Dalnezo.Types;
 
 namespace XmlToDataSet
 {

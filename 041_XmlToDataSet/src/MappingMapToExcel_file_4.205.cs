@@ -1,15 +1,14 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 
     using Dalnezo;
-    using Altova.Exceptions;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

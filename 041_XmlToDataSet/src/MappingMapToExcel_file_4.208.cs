@@ -1,11 +1,9 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.XmlDataExtensions;
-using Dalnezo.Functions.MathFunctions;
-using Dalnezo.Functions.XPath20.StringFunctions;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

@@ -1,11 +1,9 @@
 using System.Web;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xml.Dom;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Types.SchemaDatatypes;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

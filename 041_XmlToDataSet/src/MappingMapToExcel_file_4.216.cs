@@ -1,6 +1,6 @@
 using System;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections.Generic;
 using System.Collections; 
 

@@ -1,10 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.XPath;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

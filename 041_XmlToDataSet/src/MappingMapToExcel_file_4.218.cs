@@ -1,9 +1,5 @@
 using System;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using Altova.Types;
-using Altova.Tools;
-using Altova.XmlSchema;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Data.Common;

@@ -3,9 +3,10 @@ namespace XmlToDataSet {
   using System.Collections.Generic;
   using System.Linq;
   using Dalnezo;
-  using Altova.Types;
-  using Altova.Xml;
+  using Dalnezo.Types;
+  using Dalnezo.Xml;
   using Dalnezo.Mapforce;
+  using Functions = Dalnezo.Functions;
   
   public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
   {

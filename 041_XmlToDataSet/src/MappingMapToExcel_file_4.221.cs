@@ -6,7 +6,7 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	/// <summary>

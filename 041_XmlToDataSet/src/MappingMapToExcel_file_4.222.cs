@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Data.Excel;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4

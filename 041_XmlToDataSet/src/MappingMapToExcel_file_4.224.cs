@@ -4,8 +4,8 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using System.Xml.Xsl;
 	using System.Xml.XPath;
 	using System.Web;

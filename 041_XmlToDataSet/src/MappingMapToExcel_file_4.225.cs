@@ -1,13 +1,10 @@
 namespace XmlToDataSet {
-    using Altova.Xml;
-    using Altova.Xml.Xsl;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using System.Collections;
     using System.Collections.Generic;
     using System.Xml;
-    using XPE = Altova.Xml.XPath.Expression;
-    using XPV = Altova.Xml.XPath.XPathValue;
     
     
     /// <summary>

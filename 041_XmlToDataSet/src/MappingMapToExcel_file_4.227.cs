@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Data.OleDb;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

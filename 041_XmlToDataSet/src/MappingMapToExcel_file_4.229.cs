@@ -2,9 +2,8 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using Dalnezo.Mapforce;
-	using Altova.DB;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using System.Web;
 	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider

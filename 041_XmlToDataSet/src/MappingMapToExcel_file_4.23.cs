@@ -3,10 +3,10 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlDiff;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xsd;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 using System.Collections;
 

@@ -1,13 +1,12 @@
 using System;
 using System.Collections;
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Xml.Xsl.Msxsl;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using core = Dalnezo.Functions.Core;
-using xs = Altova.CoreTypes;
+using xs = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

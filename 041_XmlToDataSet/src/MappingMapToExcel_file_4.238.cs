@@ -1,10 +1,9 @@
 using System.Collections;
 using System.Linq;
 using System.Web;
-using System.Web.UI;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,11 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Root_NS = global::Root_NS;
-using master_NS = global::master_NS;
 
 namespace XmlToDataSet
 {

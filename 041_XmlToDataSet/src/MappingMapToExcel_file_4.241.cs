@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Messages;
 
 
 namespace XmlToDataSet

@@ -2,8 +2,7 @@ namespace XmlToDataSet
 {
 	using global::System;
 	using global::System.Collections;
-	using global::Altova.Text;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 	{

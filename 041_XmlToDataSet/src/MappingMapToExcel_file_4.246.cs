@@ -4,13 +4,8 @@ using System.Data.OleDb;
 using System.Xml.Schema;
 using System.IO.Compression;
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Dom;
-using Altova.XmlSerialization;
-using Altova.XmlNativeDB;
-using Altova.XmlNativeDB.Xsd;
-using Altova.MapForceRuntime;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 using Dalnezo;

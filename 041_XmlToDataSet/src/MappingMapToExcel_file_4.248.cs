@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using System.Collections.Generic;
     using Dalnezo;

@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
-	using Altova.Xml;
-	using Altova.Xsd;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using System.Collections;
 	using Dalnezo.Mapforce;
 

@@ -1,5 +1,5 @@
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Xml.Schema;
 using System.Web;
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using System;
 using xsl = System.Xml.Xsl;
 using xp = System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Functions;

@@ -1,14 +1,12 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using System.Web;
 	using System.Data.SqlClient;
 	using System.Data.OleDb;
-	using System.Web.Hosting;
-	using Com.Altova.StreamStream;
 	
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

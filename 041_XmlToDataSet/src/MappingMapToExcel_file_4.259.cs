@@ -6,9 +6,8 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Xml.Schema;
 using System.Web;
-using System.Web.UI;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
 using System.Web;
 using System.Collections;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

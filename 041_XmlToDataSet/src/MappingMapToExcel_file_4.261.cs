@@ -1,9 +1,8 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using XmlToDataSet;
 using Dalnezo.Mapforce;
 

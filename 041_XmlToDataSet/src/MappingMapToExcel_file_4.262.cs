@@ -2,14 +2,9 @@ namespace XmlToDataSet {
    using System.Collections;
    using System.Collections.Generic;
    using System.Web;
-   using System.Web.Services;
    using System.CodeDom.Compiler;
    using System.Xml.Serialization;
-   using Altova.Xml;
-   using MFA = Dalnezo.Mapforce.MapForceAuxiliaryFunctions;
-   using MFD = Dalnezo.Mapforce.MapForceDynamicFunctions;
-   using MFC = Dalnezo.Mapforce.MapForceExtraFunctions;
-   using DB = Altova.Db;
+   using Dalnezo.Xml;
       
    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
    

@@ -4,24 +4,11 @@ using System.Linq;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xml.Xsl;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using FunctionsMath = Dalnezo.Functions.Math;
-using FunctionsDateTime = Dalnezo.Functions.DateTime;
 using FunctionsCore = Dalnezo.Functions.Core;
-using FunctionsSequence = Dalnezo.Functions.Sequence;
-using FunctionsSchema = Dalnezo.Functions.Schema;
-using FunctionsXmlSchema = Dalnezo.Functions.XmlSchema;
-using FunctionsLogical = Dalnezo.Functions.Logical;
-using FunctionsString = Dalnezo.Functions.String;
-using FunctionsConvert = Dalnezo.Functions.Convert;
-using FunctionsRegExp = Dalnezo.Functions.RegExp;
-using FunctionsDOM = Dalnezo.Functions.DOM;
-using FunctionsForXPath = Dalnezo.Functions.ForXPath;
-using FunctionsExtension = Dalnezo.Functions.Extension;
 
 namespace XmlToDataSet
 {

@@ -2,8 +2,8 @@ using System.Collections;
 using System.Data.OleDb;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,7 +1,6 @@
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Web;
-using Altova.XmlSchema.QTypes;
 using Dalnezo;
 
 #pragma warning disable 1591

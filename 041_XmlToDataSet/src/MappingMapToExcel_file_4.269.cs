@@ -1,9 +1,9 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSerialization;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Globalization; // NumberFormatInfo, CultureInfo, DateTimeFormatInfo, RegionInfo, StringInfo, TextInfo
 using System.Text; // UTF8Encoding, Encoding
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Reflection; // Assembly, AssemblyName
 using System.Resources;
 using Dalnezo.Mapforce;

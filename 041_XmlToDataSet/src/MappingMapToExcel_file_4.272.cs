@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Collections.Generic;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -2,10 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

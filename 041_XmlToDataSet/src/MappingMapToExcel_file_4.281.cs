@@ -1,11 +1,9 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Web;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo;
-	using XML;
-	using Binding;
 
 	public partial class MappingMapToExcel_file_4 : TraceProvider
 	{

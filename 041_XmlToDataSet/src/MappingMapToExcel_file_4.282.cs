@@ -1,12 +1,8 @@
 using System;
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Convert = Altova.Types.Convert;
-using com.altova.d2e;
-using ResultLibrary;
-using XmlToDataSet_MapForce;
 
 
 namespace XmlToDataSet

@@ -4,10 +4,9 @@ using System.Linq;
 
 using global::System.Xml;
 using global::Dalnezo;
-using global::Altova.Xml;
-using global::Altova.Types;
+using global::Dalnezo.Xml;
+using global::Dalnezo.Types;
 using global::Dalnezo.Mapforce;
-using global::Altova.ComponentClient;
 using global::Dalnezo.Functions;
 using DC = System.Collections.Generic;
 

@@ -1,9 +1,8 @@
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xml.DtConv;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Xml.Serialization;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

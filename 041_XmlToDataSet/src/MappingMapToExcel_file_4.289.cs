@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Xsd.Xsdbase;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -2,8 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

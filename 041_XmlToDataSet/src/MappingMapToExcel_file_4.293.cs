@@ -5,12 +5,8 @@ using System.Data.OleDb;
 using System.Web;
 
 using Dalnezo;	// Altova Mapping Library
-using Altova.Types;
-using Altova.Xml;
-using Altova.Data;
-using Altova.Xml.Xsd;
-using Altova.Text;
-using Altova.Web;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,13 +1,11 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using System.IO.Compression;
 using System.Collections;
-using Altova.AltovaXML;
 using ADONET = System.Data;
-using AltovaDataConv = Altova.AltovaXML.DataConv;
 
 namespace XmlToDataSet
 {

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using System.Linq;
 using System.Collections.Generic;
 
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,15 +2,11 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Xslt;
-using Altova.Xsl;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Utilities;
 using Dalnezo;
-using QName = Altova.Xml.QName;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

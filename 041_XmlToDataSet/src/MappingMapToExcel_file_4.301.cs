@@ -2,13 +2,10 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using System.Data.SqlTypes;
 	using Dalnezo.Mapforce;
-	using Altova.Xml.XmlSpy.Mapping.AdapterFramework.Activate;
-	using Altova.Xml.XmlSpy.Mapping.AdapterFramework.OutputGeneratorInterface;
-	using Altova.OutputGenerator.Excel;
 	using System.Web;
 	using Functions = Dalnezo.Functions;
 	

@@ -7,10 +7,9 @@ using System.Xml.Schema;
 using System.Web;
 using System.Data.OleDb;
 using System.Data.Common;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using ValueType = Altova.Types.ValueType;
 
 namespace XmlToDataSet
 {

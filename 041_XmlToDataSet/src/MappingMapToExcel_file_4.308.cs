@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using System.Web;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Altova.TypeInfo;
 	using System.CodeDom.Compiler;
 	using System.Xml.Schema;
 	using System.Xml.XPath;

@@ -1,13 +1,10 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
-using Data = Altova.DatabaseClient.Data;
-using DatabaseClient = Altova.DatabaseClient;
-using Altova.Xml.Dom;
 
 namespace XmlToDataSet
 {

@@ -2,9 +2,9 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
 

@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

@@ -1,10 +1,9 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.MapforceExtensions;
 
 namespace XmlToDataSet
 {

@@ -2,8 +2,8 @@ namespace XmlToDataSet
 {
     using System.Collections;
     using System.Collections.Generic;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     
     
     public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

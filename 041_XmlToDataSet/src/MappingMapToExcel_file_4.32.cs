@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,11 +3,9 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Altova.Types;
-	using QName = Altova.Types.QName;
-	using Altova.Xml;
-	using Altova.XmlSchema;
-	using Altova.XmlSchema.Types;
+	using Dalnezo.Types;
+	using QName = Dalnezo.Types.QName;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

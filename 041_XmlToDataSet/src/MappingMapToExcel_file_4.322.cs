@@ -3,7 +3,7 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 	using Microsoft.Win32;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_4 :

@@ -1,10 +1,10 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

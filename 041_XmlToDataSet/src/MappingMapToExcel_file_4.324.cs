@@ -1,7 +1,8 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

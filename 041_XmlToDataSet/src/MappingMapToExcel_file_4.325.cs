@@ -1,11 +1,9 @@
 using System;
 using Dalnezo;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.PrivateXmlDb;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Data.OleDb;
-using Altova.AltovaXml;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

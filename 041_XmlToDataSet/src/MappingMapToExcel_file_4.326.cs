@@ -4,9 +4,8 @@ using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using Dalnezo;
-using Altova.AltovaXML;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 
 namespace XmlToDataSet

@@ -1,9 +1,8 @@
 namespace XmlToDataSet
 {
-    using Any = global::GeneratedCodeFromXmlSchema.GlobalBase.Any;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
     using System.Collections.Generic;

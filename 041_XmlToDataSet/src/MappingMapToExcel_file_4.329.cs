@@ -6,10 +6,9 @@ using System.CodeDom.Compiler;
 using Microsoft.CSharp;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.DB;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

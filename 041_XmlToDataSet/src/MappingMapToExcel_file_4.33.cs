@@ -4,6 +4,7 @@ namespace XmlToDataSet
 	using System.Collections;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider
 	{

@@ -5,8 +5,8 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

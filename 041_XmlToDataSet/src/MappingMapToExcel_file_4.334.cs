@@ -2,8 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

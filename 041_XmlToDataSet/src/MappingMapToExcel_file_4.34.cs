@@ -6,8 +6,8 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

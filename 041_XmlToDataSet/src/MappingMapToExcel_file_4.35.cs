@@ -8,10 +8,8 @@ using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.IO.Compression;
-using Altova.Xml;
-using Altova.Xml.Pipeline;
-using Altova.XmlSec;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

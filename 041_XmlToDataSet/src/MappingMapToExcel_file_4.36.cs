@@ -5,8 +5,7 @@ namespace XmlToDataSet {
     using System.Xml.Xsl;
     using System.Xml.XPath;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Xslt;
+    using Dalnezo.Xml;
     using IN = Dalnezo.Functions.Core;
     using Dalnezo.Mapforce;
 

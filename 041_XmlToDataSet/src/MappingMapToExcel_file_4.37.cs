@@ -1,13 +1,10 @@
 namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
-	using Altova.Xml.XPath;
+	using Dalnezo.Types;
 	using System.Collections;
-	using Altova.XmlDBP;
-	using Altova.Text;
 	using Dalnezo.Mapforce;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	
 	
 	/// <summary>

@@ -5,62 +5,9 @@ namespace XmlToDataSet {
 	using System.Text; // class StringBuilder
 	using System.Text.RegularExpressions; // class Regex
 	using System.Threading; // Class Thread
-	using xmlns_StandardBusinessDocumentHeader.un.unece.uncefact.data.draft.sd9.p1_StandardBusinessDocumentHeader;
-	using xmlns_http___incometaxindiaefiling_gov_in_UDF.incometaxindiaefiling.gov.@in.UDF;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRForm3CB__3CD_ver2_0.incometaxindiaefiling.gov.@in.IRForm3CB__3CD_ver2_0;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SP.incometaxindiaefiling.gov.@in.Ack_Sch_SP;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRForm10B.incometaxindiaefiling.gov.@in.IRForm10B;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CG.incometaxindiaefiling.gov.@in.Ack_Sch_CG;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRFormITR3V3__Offline.incometaxindiaefiling.gov.@in.IRFormITR3V3__Offline;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CFL.incometaxindiaefiling.gov.@in.Ack_Sch_CFL;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRFormITR2V2__Offline.incometaxindiaefiling.gov.@in.IRFormITR2V2__Offline;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CYLA.incometaxindiaefiling.gov.@in.Ack_Sch_CYLA;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SI.incometaxindiaefiling.gov.@in.Ack_Sch_SI;
-	using xmlns_http___incometaxindiaefiling_gov_in_Common_Sch_TTI.incometaxindiaefiling.gov.@in.Common_Sch_TTI;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMT_old.incometaxindiaefiling.gov.@in.Ack_Sch_AMT_old;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMTC_old.incometaxindiaefiling.gov.@in.Ack_Sch_AMTC_old;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMT.incometaxindiaefiling.gov.@in.Ack_Sch_AMT;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_AMTC.incometaxindiaefiling.gov.@in.Ack_Sch_AMTC;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_MAT.incometaxindiaefiling.gov.@in.Ack_Sch_MAT;
-	using xmlns_http___incometaxindiaefiling_gov_in_master.incometaxindiaefiling.gov.@in.master;
-	using un_unece_uncefact_data.un.unece.uncefact.data;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SR.incometaxindiaefiling.gov.@in.Ack_Sch_SR;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR5.incometaxindiaefiling.gov.@in.ITR5;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_E.incometaxindiaefiling.gov.@in.Ack_Sch_E;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR6.incometaxindiaefiling.gov.@in.ITR6;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_ESOP.incometaxindiaefiling.gov.@in.Ack_Sch_ESOP;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRForm26QC__26QD_ver1_0.incometaxindiaefiling.gov.@in.IRForm26QC__26QD_ver1_0;
-	using xmlns_http___incometaxindiaefiling_gov_in_IncomeTaxForm.incometaxindiaefiling.gov.@in.IncomeTaxForm;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CWF.incometaxindiaefiling.gov.@in.Ack_Sch_CWF;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRForm10DA.incometaxindiaefiling.gov.@in.IRForm10DA;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_HP.incometaxindiaefiling.gov.@in.Ack_Sch_HP;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_VI_A.incometaxindiaefiling.gov.@in.Ack_Sch_VI_A;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_CYBFLA.incometaxindiaefiling.gov.@in.Ack_Sch_CYBFLA;
-	using xmlns_http___incometaxindiaefiling_gov_in_In_Doc.incometaxindiaefiling.gov.@in.In_Doc;
-	using xmlns_http___incometaxindiaefiling_gov_in_AcknowledgementResp.incometaxindiaefiling.gov.@in.AcknowledgementResp;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRFormITR4__Offline.incometaxindiaefiling.gov.@in.IRFormITR4__Offline;
-	using xmlns_http___xbrl_org_2006_xbrldi.xbrl.org.x2006.xbrldi;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_RSE.incometaxindiaefiling.gov.@in.Ack_Sch_RSE;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_IT.incometaxindiaefiling.gov.@in.Ack_Sch_IT;
-	using xmlns_http___incometaxindiaefiling_gov_in_IRForm3CA__3CB__3CD_ver1_0.incometaxindiaefiling.gov.@in.IRForm3CA__3CB__3CD_ver1_0;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_80G.incometaxindiaefiling.gov.@in.Ack_Sch_80G;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_BS.incometaxindiaefiling.gov.@in.Ack_Sch_BS;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR1_SAHAJ.incometaxindiaefiling.gov.@in.ITR1_SAHAJ;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR4.incometaxindiaefiling.gov.@in.ITR4;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_SA.incometaxindiaefiling.gov.@in.Ack_Sch_SA;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR7.incometaxindiaefiling.gov.@in.ITR7;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR2.incometaxindiaefiling.gov.@in.ITR2;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_OS.incometaxindiaefiling.gov.@in.Ack_Sch_OS;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR3.incometaxindiaefiling.gov.@in.ITR3;
-	using xmlns_http___incometaxindiaefiling_gov_in_common.incometaxindiaefiling.gov.@in.common;
-	using xmlns_http___incometaxindiaefiling_gov_in_ITR3_TP.incometaxindiaefiling.gov.@in.ITR3_TP;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_FSI.incometaxindiaefiling.gov.@in.Ack_Sch_FSI;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_EI.incometaxindiaefiling.gov.@in.Ack_Sch_EI;
-	using xmlns_http___incometaxindiaefiling_gov_in_Ack_Sch_TR.incometaxindiaefiling.gov.@in.Ack_Sch_TR;
 	using Dalnezo;    // Xml
-	using Altova.Xml;
-	using Altova.Types;
-	using Altova.MapForceExceptions;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

@@ -3,12 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
 using XmlToDataSet;
-using MainNamespace;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Web;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider

@@ -1,12 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Parsing;
 using Dalnezo.Functions;
-using Altova.Serialization;
 
 namespace XmlToDataSet
 {

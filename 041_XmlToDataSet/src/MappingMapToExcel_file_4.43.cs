@@ -1,6 +1,6 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -2,9 +2,8 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.DynamicExceptionHandling;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,5 +1,6 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

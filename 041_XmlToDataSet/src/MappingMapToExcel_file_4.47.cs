@@ -7,8 +7,8 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 using System.Data.SqlClient;
 

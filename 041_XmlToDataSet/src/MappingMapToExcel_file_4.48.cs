@@ -4,9 +4,8 @@ namespace XmlToDataSet
   using System.Collections;
   using System.Web;
   using System.Xml.Schema;
-  using Altova.Xml;
-  using Altova.Types;
-  using Altova.Xml.XSLT;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
 
   public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

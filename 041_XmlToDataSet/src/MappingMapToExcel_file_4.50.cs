@@ -1,8 +1,7 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Options;
 using Dalnezo;
 
 

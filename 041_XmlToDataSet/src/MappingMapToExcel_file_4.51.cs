@@ -3,11 +3,11 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
-using Altova.XmlSchema.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

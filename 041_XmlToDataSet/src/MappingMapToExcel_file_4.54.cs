@@ -2,7 +2,7 @@ namespace XmlToDataSet
 {
 	using System;
 	using System.Collections;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

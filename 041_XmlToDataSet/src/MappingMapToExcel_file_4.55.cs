@@ -1,20 +1,10 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Xml.Serialization;
 using System.IO.Compression;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.XsltMapForce;
-using Dalnezo.Functions.MfGeneral;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
-using Dalnezo.Functions.MfByFunction;
-using Dalnezo.Functions.MfCompilerVersion;
-using Dalnezo.Functions.MfDB;
-using Dalnezo.Functions.MfFilter;
-using Dalnezo.Functions.MfNodeset;
-using Dalnezo.Functions.MfString;
-using Dalnezo.Functions.MfXSLTCore;
-using _root_uri_;
 
 namespace XmlToDataSet
 {

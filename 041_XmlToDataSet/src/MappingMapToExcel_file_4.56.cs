@@ -3,7 +3,7 @@ using System.Web;
 using System.Collections;
 using System.CodeDom.Compiler;
 using System.Security.Cryptography;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -3,7 +3,7 @@ namespace XmlToDataSet
     using System;
     using System.Collections;
     using Dalnezo.Mapforce;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Functions = Dalnezo.Functions;
 
     public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

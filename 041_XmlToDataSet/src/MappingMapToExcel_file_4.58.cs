@@ -2,9 +2,9 @@ using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
-using xmldb = Altova.Db.Xml;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,8 @@
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 namespace XmlToDataSet
 {

@@ -2,12 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using Altova.Types;
-using Altova.Xml;
-using System.Xml.Xsl.Runtime;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions.Core;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

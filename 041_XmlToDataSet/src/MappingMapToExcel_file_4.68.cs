@@ -1,13 +1,11 @@
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Collections.Generic;
-using Altova.Xml.XPath;
 using System.Data.SqlTypes;
 using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Numerics;
-using Altova.DB;
 using Dalnezo;
 namespace XmlToDataSet
 {

@@ -4,9 +4,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 #pragma warning disable 1591

@@ -3,10 +3,8 @@ using System.Collections;
 using System.Xml.XPath;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xml.XSLT;
-using Altova.Xml.Schema;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 using Dalnezo.Mapforce;

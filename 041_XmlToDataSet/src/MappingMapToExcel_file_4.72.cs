@@ -4,9 +4,8 @@ namespace XmlToDataSet {
 	using System.Data.Odbc;
 	using System.Data.OleDb;
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.Xml.XPath;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

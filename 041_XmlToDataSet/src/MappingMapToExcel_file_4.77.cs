@@ -1,9 +1,8 @@
 namespace XmlToDataSet {
 	using System;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using UniqueItemValidatorClasses;
 	using System.Collections;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

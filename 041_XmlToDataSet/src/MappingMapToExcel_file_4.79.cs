@@ -3,10 +3,7 @@ namespace XmlToDataSet {
 	// MapForce specific
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using Altova.CoreTypes;
 	using Dalnezo.Functions;
-	using Altova.Support;
-	using UserFunctions = XmlToDataSet.UserFunctions;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{		

@@ -2,13 +2,9 @@ using System;
 using System.Collections;
 using System.CodeDom.Compiler;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlSchema;
-using Altova.Xsd;
-using Altova.Exceptions;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.StringFunctions;
 
 namespace XmlToDataSet
 {

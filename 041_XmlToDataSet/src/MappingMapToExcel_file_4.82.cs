@@ -2,7 +2,6 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
-using Altova.Exceptions;
 using Dalnezo;
 
 namespace XmlToDataSet

@@ -3,9 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSchema.AltovaExtensions;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

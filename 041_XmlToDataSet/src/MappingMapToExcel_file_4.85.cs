@@ -1,8 +1,7 @@
 using System.Collections;
-using altova = Altova.Types;
-using authentic = Altova.AuthenticView;
+using altova = Dalnezo.Types;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

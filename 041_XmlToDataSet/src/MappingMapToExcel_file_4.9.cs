@@ -1,12 +1,12 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo;
-	using Dalnezo.Functions.Numeric;
 	using Dalnezo.Functions;
 
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 
 	/// <summary>
 	/// Mapping class containing transformation unit mapTargets.

@@ -1,8 +1,9 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.TypeInfo;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using CoreTypes = Dalnezo.CoreTypes;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.CoreFunctions;
 
 namespace XmlToDataSet
 {

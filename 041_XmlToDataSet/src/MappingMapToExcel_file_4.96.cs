@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

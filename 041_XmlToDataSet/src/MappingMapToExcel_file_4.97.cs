@@ -1,8 +1,8 @@
 namespace XmlToDataSet
 {
 	using Dalnezo; // Altova base types
-	using Altova.Xml; // Altova XML
-	using Altova.Types; // Altova built-in simple types
+	using Dalnezo.Xml; // Altova XML
+	using Dalnezo.Types; // Altova built-in simple types
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

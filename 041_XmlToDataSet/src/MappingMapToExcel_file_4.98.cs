@@ -5,9 +5,9 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

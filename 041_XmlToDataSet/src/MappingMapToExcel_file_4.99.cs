@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,11 +2,11 @@ namespace XmlToDataSet {
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
-using XmlToDataSet.Excel__Input;
 
 
 

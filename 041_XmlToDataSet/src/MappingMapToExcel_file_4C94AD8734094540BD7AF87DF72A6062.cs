@@ -1,16 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using Altova.Xml;
-using Altova.Data;
-using Altova.Xsd;
-using Altova.Types;
-using Altova.Xsd.Xsi;
-using MapForceFunctions;
-using AltovaXML;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Runtime;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

@@ -1,12 +1,12 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using System.Web;
 
 	public partial class MappingMapToExcel_file_4S: Dalnezo.TraceProvider

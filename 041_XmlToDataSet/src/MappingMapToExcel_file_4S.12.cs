@@ -3,9 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

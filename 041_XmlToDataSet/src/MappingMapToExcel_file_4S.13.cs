@@ -7,19 +7,11 @@ using System.Collections.Generic;
 
 
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.TypeSystem;
-using Altova.MFRuntimeHost;
-using Dalnezo.Mapforce.FlexDB;
+using Dalnezo.Types;
 
-using MF_AX = Altova.Xml;
-using MF_CT = Altova.CoreTypes;
+using MF_AX = Dalnezo.Xml;
+using MF_CT = Dalnezo.CoreTypes;
 using MF_UT1 = Dalnezo.Functions.Core;
-using MF_UT2 = Dalnezo.Functions.XML;
-using MF_UT3 = Dalnezo.Functions.DateTime;
-using MF_UT4 = Dalnezo.Functions.Math;
-using MF_UT5 = Dalnezo.Functions.String;
-using Component_MP = Altova.MaprtInstXml;
 
 public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider {
 

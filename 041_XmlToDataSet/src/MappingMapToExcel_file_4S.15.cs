@@ -6,8 +6,9 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Web;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -2,10 +2,9 @@
 
 using System.Collections;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

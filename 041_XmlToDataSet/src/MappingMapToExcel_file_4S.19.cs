@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 using System.Collections.Generic;
 

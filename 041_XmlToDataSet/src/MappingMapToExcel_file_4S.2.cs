@@ -3,9 +3,10 @@ using System;
 using System.Web;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 
 
 /************************************************************************

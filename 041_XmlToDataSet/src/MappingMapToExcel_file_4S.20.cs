@@ -6,9 +6,8 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.Xslt;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
 {

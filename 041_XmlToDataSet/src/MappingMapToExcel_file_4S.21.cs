@@ -2,9 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -2,7 +2,7 @@ using Dalnezo;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -1,10 +1,9 @@
 namespace XmlToDataSet {
     using System;
     using System.Xml.Schema;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo;
-    using Altova.Xml.XPath;
     using System.Collections;
     using System.Xml.Xsl;
     using System.Xml.Serialization;

@@ -3,12 +3,9 @@
 using System.Collections;
 using System.Data;
 using System.Data.OleDb;
-using Altova.Types;
-using Altova.Exceptions;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Xml;
-using Dalnezo.Mapforce.DataContainers;
 using System.Web;
 
 namespace XmlToDataSet

@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml.Validator;
 using System.Collections;
 
 

@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using Altova.Types;
-using Altova.Serialization;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 namespace XmlToDataSet
 {

@@ -1,9 +1,8 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Exceptions;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet {

@@ -3,25 +3,10 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.Xslt;
-	using Altova.Xml.XPath;
-	using Altova.Xml.XSLT;
-	using Altova.Xml.Xsd;
-	using Altova.Json;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using CoreFunctions=Dalnezo.Functions.Core;
-	using MapForceFunctions=Altova.MapforceFunctions;
-	using MathFunctions=Dalnezo.Functions.Math;
-	using StringFunctions=Dalnezo.Functions.String;
-	using DateTimeFunctions=Dalnezo.Functions.DateTime;
-	using BooleanFunctions=Dalnezo.Functions.Boolean;
-	using NumericFunctions=Dalnezo.Functions.Numeric;
-	using QNameFunctions=Dalnezo.Functions.QName;
-	using DurationFunctions=Dalnezo.Functions.Duration;
-	using NodeSetFunctions=Dalnezo.Functions.NodeSet;
-	using MFCoreFunctions=Altova.MapforceFunctions.Core;
 
 	/// <summary>
 	/// Mapping: MapToExcel_file_4S

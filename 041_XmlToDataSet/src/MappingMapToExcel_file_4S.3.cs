@@ -2,7 +2,6 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Expressions;
 
 namespace XmlToDataSet
 { public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using XmlToDataSet;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
    using System.Collections;
    using Dalnezo;
-   using Altova.Xml;
-   using Altova.Types;
+   using Dalnezo.Xml;
+   using Dalnezo.Types;
    using Dalnezo.Mapforce;
    using Dalnezo.Functions;
    

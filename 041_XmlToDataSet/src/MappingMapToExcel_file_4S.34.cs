@@ -1,9 +1,7 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using software.torvino.SummaryCalculation.Utility;
-using AuxFunctions = software.torvino.SummaryCalculation.Utility.MFEngine.AuxFunctions;
 using System.Web;
 
 

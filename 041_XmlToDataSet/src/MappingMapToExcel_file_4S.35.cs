@@ -4,11 +4,7 @@ using Dalnezo.Functions;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Schemas;
-using Altova.Types;
-using Altova.Schemas.W3.XMLSchema_Cll;
-using Altova.Schemas.W3.XSLT_Cll;
-using Altova.Schemas.Master;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider

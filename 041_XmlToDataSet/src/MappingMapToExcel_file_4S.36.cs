@@ -2,9 +2,8 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlTypes;
     using Dalnezo;
-    using Altova.Types;
-    using Altova.Xml;
-    using Altova.XmlDOM;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

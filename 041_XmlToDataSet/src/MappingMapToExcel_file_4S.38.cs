@@ -1,9 +1,9 @@
 namespace XmlToDataSet {
 	using System;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using System.Collections.Generic;
 	using System.Data.OleDb;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using System.Data.SqlClient;
 	using Dalnezo;
 	using Dalnezo.Mapforce;

@@ -4,9 +4,8 @@ namespace XmlToDataSet
 
     using System.Collections;
 
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
-    using Parser;
 
     #endregion
 

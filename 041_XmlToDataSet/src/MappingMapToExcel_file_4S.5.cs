@@ -1,7 +1,5 @@
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSerializationVisitor;
-using Altova.Split;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;

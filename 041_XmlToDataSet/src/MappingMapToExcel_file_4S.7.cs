@@ -4,8 +4,8 @@ namespace XmlToDataSet
 	
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	using System.Xml.Schema;

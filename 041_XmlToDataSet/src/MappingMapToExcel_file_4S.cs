@@ -4,8 +4,8 @@ using System.IO;
 using System.Xml;
 using System.Xml.Schema;
 using System.Data;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,7 +2,7 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
 	{

@@ -1,30 +1,14 @@
 using System.Collections;
 using System.Xml;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSec;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Json;
-using Altova.Xml.XmlProvider;
-using Altova.Xml.XmlProvider.Validation;
-using Altova.Xml.XmlProvider.Xpath;
-using Altova.Xslt;
-using MapForceToExcel;
 using Dalnezo.Mapforce;
 using System.Linq;
 using Dalnezo.Functions;
-using Descriptions = Altova.Xml.XmlProvider.Schema.Descriptions;
-using XmlTypes = Altova.Xml.XmlProvider.Schema.XmlTypes;
-using SimpleTypeObjectModel = Altova.Xml.XmlProvider.Schema.SimpleTypeObjectModel;
-using ComplexTypeObjectModel = Altova.Xml.XmlProvider.Schema.ComplexTypeObjectModel;
-using ModelGroupTypeObjectModel = Altova.Xml.XmlProvider.Schema.ModelGroupTypeObjectModel;
 
 using ns1_ = Dalnezo.Functions.Core;
-using ns6_ = Dalnezo.Mapforce.MFFunctionLibrary;
 using ns0_ = XmlToDataSet;
-using ns3_ = Altova.Flow.Core;
-using ns4_ = Dalnezo.Mapforce.Database;
-using ns2_ = Altova.Flow.OpcNav;
 using ns5_ = System.Linq;
 
 namespace XmlToDataSet

@@ -1,6 +1,5 @@
-using Altova.Xml;
-using Altova.Globalization;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

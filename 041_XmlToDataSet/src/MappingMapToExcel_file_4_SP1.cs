@@ -1,8 +1,7 @@
 using System.Xml;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using AIR = Altova.Xml.MFIr;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {

@@ -1,7 +1,5 @@
 using Dalnezo;
-using Altova.Settings;
 using Dalnezo.Mapforce;
-using Altova.Logger;
 using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {

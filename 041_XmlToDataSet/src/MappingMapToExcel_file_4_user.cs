@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

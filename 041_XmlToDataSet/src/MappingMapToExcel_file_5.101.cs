@@ -1,8 +1,6 @@
 using System.Collections;
-using XmlMappingSupport;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.XPath;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 	#region Supporting classes

@@ -1,12 +1,8 @@
 namespace XmlToDataSet {
 	using System;
-	using Altova.MapforceTypes;
-	using Altova.CoreTypes;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Altova.TypeLibraries;
-	using Altova.MFApplication;
-	using Altova.Types;
+	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	

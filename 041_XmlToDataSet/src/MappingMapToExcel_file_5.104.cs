@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using ExcelDocument = Altova.Excel.Application.Document;
-using Altova.Excel.Enum;
-using Altova.Excel.Type;
 
 using Dalnezo;
 namespace XmlToDataSet {

@@ -1,8 +1,7 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
-using Altova.Unmanaged;
 using Dalnezo.Functions;
 using Functions = Dalnezo.Functions.Core;
 

@@ -10,8 +10,8 @@ using System.Xml.Xsl;
 
 
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 
 

@@ -1,7 +1,6 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.XmlSchema;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -8,10 +8,8 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.DTD;
-using Client = Altova.Xml.Client;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

@@ -4,12 +4,11 @@ namespace XmlToDataSet
 	using global::System.IO;
 	using global::System.Collections;
 	using global::Dalnezo.Mapforce;
-	using global::Altova.Types;
-	using global::Altova.Xml;
+	using global::Dalnezo.Types;
+	using global::Dalnezo.Xml;
 	using global::System.Text;
 	using global::System.Text.RegularExpressions;
 	using global::Dalnezo;
-	using global::Dalnezo.Mapforce.Registry;
 
 	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider
 	{

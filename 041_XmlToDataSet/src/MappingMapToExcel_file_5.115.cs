@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Altova.Xml;
-using XmlToDataSet.RootElement;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using CustomConversion;
 
 namespace XmlToDataSet
 {

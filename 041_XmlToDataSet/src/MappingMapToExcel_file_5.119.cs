@@ -4,9 +4,8 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Runtime.CompilerServices;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo;
-	using Altova.IO;
 	using Dalnezo.Mapforce;
 	using Altovasrc = global::Dalnezo;
 	

@@ -1,5 +1,5 @@
 using System;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 
 namespace XmlToDataSet

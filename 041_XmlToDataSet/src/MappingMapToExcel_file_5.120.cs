@@ -4,10 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.XPath;
-using Altova.Renderer;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,11 +1,9 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Xslt.ExtFunctions;
 
 namespace XmlToDataSet
 {

@@ -1,10 +1,9 @@
 namespace XmlToDataSet {
 	using global::System;
 	using global::System.Collections;
-	using global::Altova.Types;
-	using Altova.Xml;
+	using global::Dalnezo.Types;
+	using Dalnezo.Xml;
 	using System.Web;
-	using global::Altova.Mapping;
 	
 	
 	public partial class MappingMapToExcel_file_5

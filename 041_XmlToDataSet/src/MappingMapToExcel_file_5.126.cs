@@ -3,7 +3,7 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Web;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using MapForceFunctions = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 using XmlToDataSet;

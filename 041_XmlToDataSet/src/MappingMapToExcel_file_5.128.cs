@@ -1,9 +1,9 @@
 using System.Linq;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Json;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider

@@ -5,7 +5,7 @@ using System.Security.Cryptography;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

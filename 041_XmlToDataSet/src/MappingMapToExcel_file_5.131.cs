@@ -1,9 +1,8 @@
 using System;
-using Altova.Types;
-using AltovaXML = Altova.Xml;
+using Dalnezo.Types;
+using AltovaXML = Dalnezo.Xml;
 using System.Xml;
-using Altova.Xml;
-using Altova.XmlSpy.XmlSchema;
+using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

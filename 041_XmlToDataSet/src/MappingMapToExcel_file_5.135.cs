@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Linq;
 
-using tns = global::http__incometaxindiaefiling_gov_in_Corpmaster;
-using xsi = global::http___www_w3_org_2001_XMLSchema_instance;
-using ns1 = global::http__incometaxindiaefiling_gov_in_ITR5;
 
 namespace XmlToDataSet
 {

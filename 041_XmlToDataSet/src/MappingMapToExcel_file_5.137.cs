@@ -5,11 +5,9 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using _SchemaV2_Altova_Corpmaster_;
-	using _SchemaV2_Altova_ITR5_;
 
 	#region Mapping MapToExcel_file_5 class
 	public partial class MappingMapToExcel_file_5 : TraceProvider

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.CodeDom.Compiler;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

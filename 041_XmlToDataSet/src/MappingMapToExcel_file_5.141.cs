@@ -1,9 +1,7 @@
 using System.Web;
 using System.Xml.XPath;
 using System.Collections;
-using Altova.Types;
-using Altova.Mapping;
-using Altova.XmlSchema;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using XmlToDataSet;
 using AltovaFunctions = Dalnezo.Functions;

@@ -6,9 +6,8 @@ namespace XmlToDataSet
     using System.Data.OleDb;
     using System.Data.SqlClient;
     using System.Runtime.CompilerServices;
-    using Altova.Types;
-    using Altova.Xml;
-    using Altova.XmlSec;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     
     #pragma warning disable 219 // disable unused variable warnings

@@ -1,8 +1,8 @@
 namespace XmlToDataSet
 {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using System.Collections;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;

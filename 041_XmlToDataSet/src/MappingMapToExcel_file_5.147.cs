@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo;
 

@@ -3,11 +3,12 @@ using System.Collections;
 
 // Altova core utility namespaces
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 // Altova MapForce runtime utility namespaces
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 {

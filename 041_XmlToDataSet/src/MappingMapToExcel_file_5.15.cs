@@ -8,8 +8,8 @@ using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Xml.Serialization.Advanced;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

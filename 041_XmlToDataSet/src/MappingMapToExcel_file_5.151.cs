@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,12 +1,11 @@
 namespace XmlToDataSet {using System.Globalization;
 using XmlToDataSet;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Xml;
-using xml=Altova.Xml;
-using AltovaExt = Altova.AltovaXml.Application;
+using xml=Dalnezo.Xml;
 using MapForce = Dalnezo.Mapforce;
 
 		 public partial class MappingMapToExcel_file_5 : TraceProvider

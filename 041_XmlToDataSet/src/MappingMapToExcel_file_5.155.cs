@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

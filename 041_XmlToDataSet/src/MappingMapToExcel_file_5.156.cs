@@ -3,7 +3,7 @@ namespace XmlToDataSet
     using System.Xml.Schema;
     using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
     
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     {

@@ -7,7 +7,7 @@ namespace XmlToDataSet
 	using global::System.Xml;
 	using global::System.Web;
 	using global::Dalnezo;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	using global::Dalnezo.Mapforce;
 	using Functions = global::Dalnezo.Functions;
 

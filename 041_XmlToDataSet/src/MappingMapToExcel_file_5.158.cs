@@ -1,9 +1,9 @@
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

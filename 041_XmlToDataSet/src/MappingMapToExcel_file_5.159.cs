@@ -9,8 +9,8 @@ namespace XmlToDataSet
   using System.Xml.Serialization;
   using Dalnezo;
   using Dalnezo.Functions;
-  using Altova.Types;
-  using Altova.Xml;
+  using Dalnezo.Types;
+  using Dalnezo.Xml;
 
   public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
   {

@@ -4,17 +4,10 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
-using DateTimeFunctions = Dalnezo.Functions.DateTime;
-using MathFunctions = Dalnezo.Functions.Math;
-using NodeSetFunctions = Dalnezo.Functions.NodeSet;
-using SequenceFunctions = Dalnezo.Functions.Sequence;
-using StringFunctions = Dalnezo.Functions.String;
-using XQueryFunctions = Dalnezo.Functions.XQuery;
-using XsltFunctions = Dalnezo.Functions.Xslt;
 
 
 namespace XmlToDataSet

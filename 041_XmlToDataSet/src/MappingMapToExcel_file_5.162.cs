@@ -1,12 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.DynamicSchemaTypes.Excel;
-using Altova.DynamicSchemaTypes.Excel_old;
-using c3 = Altova.DynamicSchemaTypes.Excel.SchemaTypes;
-using c2 = Altova.DynamicSchemaTypes.Excel.Namespaces;
  
 
 namespace XmlToDataSet

@@ -1,10 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using System.Web.Services;
 
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -5,11 +5,10 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Serialization;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Console = System.Console;
 using Dalnezo;
-using Altova.Exceptions;
 
 namespace XmlToDataSet
 {

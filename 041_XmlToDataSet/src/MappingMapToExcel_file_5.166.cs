@@ -4,7 +4,6 @@ namespace XmlToDataSet {
     using System.Collections.Generic;
     using System.Xml.XPath;
     using Dalnezo.Mapforce;
-    using AltovaExtensions;
     
     
     public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider {

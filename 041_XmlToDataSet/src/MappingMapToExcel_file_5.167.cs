@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo.Mapforce;
-using Altova.XmlSchema;
-using Altova.XmlSchema.Types;
 
 namespace XmlToDataSet
 {

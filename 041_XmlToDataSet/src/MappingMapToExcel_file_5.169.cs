@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xsd;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Data.SqlTypes;
 using Mapforce = Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;

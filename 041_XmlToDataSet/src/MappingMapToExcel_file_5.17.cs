@@ -1,11 +1,10 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Specialized;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using StringCollection = System.Collections.Specialized.StringCollection;
-    using QName = Altova.Types.QName;
-    using AltovaNamespace = Altova.Types.Namespace;
+    using QName = Dalnezo.Types.QName;
     using Dalnezo.Mapforce;
     
     

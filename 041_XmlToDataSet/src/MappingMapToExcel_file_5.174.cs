@@ -3,10 +3,9 @@ namespace XmlToDataSet {
 	using System.Web;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Altova.AltovaXML;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider {
 // Mapping Functions

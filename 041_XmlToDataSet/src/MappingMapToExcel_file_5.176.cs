@@ -1,14 +1,9 @@
 namespace XmlToDataSet
 {
   using System.Collections;
-  using Altova.Xml;
-  using Altova.Types;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
-  using Dalnezo.Mapforce.UnitTesting;
-  using Dalnezo.Mapforce.MobileAuthentication;
-  using NDA1817908.MapForce.dataxml;
-  using NDA1817908.MapForce.GSTINLib;
-  using NDA1817908.MapForce.DLLTests;
   using System.Web;
   using System.Data.SqlClient;
   using System.Data.OleDb;

@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
-using Altova.XmlSec;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using ReferencedSchemasProject.Application;
 using System.Web;
 
 namespace XmlToDataSet

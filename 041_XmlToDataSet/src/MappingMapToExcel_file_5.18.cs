@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Resources;
 
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDom;
-using Altova.XmlSchema;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

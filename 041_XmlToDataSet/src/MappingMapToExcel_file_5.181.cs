@@ -1,13 +1,12 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 using System;
 using System.Collections;
 using System.Resources;
 using System.Runtime;
 
-using XmlToDataSet.FunctionLibraries;
 
 
 namespace XmlToDataSet

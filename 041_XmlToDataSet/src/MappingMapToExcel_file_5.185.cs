@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Net.Mail;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSerialization;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

@@ -5,9 +5,8 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using Dalnezo.Functions;

@@ -1,8 +1,9 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -10,16 +10,10 @@ namespace XmlToDataSet {
 	using global::System.Xml.XPath;
 	using global::System.Xml.Xsl;
 	using global::System.Xml.Schema;
-	using global::Altova.Types;
-	using global::Altova.Xml;
+	using global::Dalnezo.Types;
+	using global::Dalnezo.Xml;
 	using global::Dalnezo;
-	using global::Altova.Xml.Dom;
-	using global::Altova.Xml.XPath;
-	using global::Altova.Xml.Xsl;
 	using global::Dalnezo.Mapforce;
-	using global::Dalnezo.Mapforce.Serialization;
-	using global::Dalnezo.Mapforce.Utilities;
-	using global::Dalnezo.Mapforce.ExceptionHandling;
 
 	public partial class MappingMapToExcel_file_5 : global::Dalnezo.TraceProvider {
 		///<summary>

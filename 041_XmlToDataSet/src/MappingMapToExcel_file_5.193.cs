@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet

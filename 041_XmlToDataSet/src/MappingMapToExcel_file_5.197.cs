@@ -1,6 +1,6 @@
 using XmlToDataSet;
 using System;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 using System.Collections;
 using System.Web;

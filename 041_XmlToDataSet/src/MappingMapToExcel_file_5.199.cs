@@ -7,12 +7,9 @@ using System.Data.SqlTypes;
 using System.Xml.Schema;
 using System.Web;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Charting;
-using Altova.Xslt;
-using Altova.Ssrs;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -2,9 +2,8 @@ using System;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

@@ -1,8 +1,8 @@
 using System.Data.OleDb;
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 #pragma warning disable 1591
 

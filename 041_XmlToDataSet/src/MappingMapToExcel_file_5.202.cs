@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -2,9 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Mapping;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

@@ -6,7 +6,7 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

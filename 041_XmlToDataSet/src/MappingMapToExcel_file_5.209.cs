@@ -10,7 +10,7 @@ namespace XmlToDataSet
 	using System.Resources;
 	using System.Collections.Generic;
 
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	using Dalnezo;
 

@@ -1,15 +1,9 @@
 using System;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using SchemaTypes=Altova.Types.SchemaTypes;
-using Altova.XmlSchema;
-using Altova.XmlSchema.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using StandardFunctions = Dalnezo.Functions.Core;
-using AltovaExtensionFunctions = Dalnezo.Functions.AltovaExtension;
-using LookUpFunctions = Dalnezo.Functions.LookUp;
-using MappingMapToExcel_file_5_Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

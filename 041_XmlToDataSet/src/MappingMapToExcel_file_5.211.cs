@@ -1,7 +1,7 @@
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Xml.Xsl;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 	///<summary>Represents the MapForce mapping.</summary>

@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
 	// Altova MapForce types
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	// generic types

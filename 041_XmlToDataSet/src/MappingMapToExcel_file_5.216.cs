@@ -3,8 +3,8 @@ namespace XmlToDataSet
    using System.Collections;
    using System.Xml.Schema;
    using System.Xml.XPath;
-   using Altova.Xml;
-   using Altova.Types;
+   using Dalnezo.Xml;
+   using Dalnezo.Types;
    using Dalnezo.Mapforce;
    using System.Web;
    using System.Collections.Generic;

@@ -4,8 +4,7 @@ using System.Resources;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Web;
-using Altova.Types;
-using Altova.XmlDiff;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -1,10 +1,9 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Tools;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Data.Excel;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

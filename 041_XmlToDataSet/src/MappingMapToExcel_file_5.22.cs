@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using System.CodeDom;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using xsdTypeSpace;
 
 namespace XmlToDataSet
 {

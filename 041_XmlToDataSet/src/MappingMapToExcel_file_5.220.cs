@@ -2,12 +2,9 @@ namespace XmlToDataSet
 {
 	using System.IO.Compression;
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.XmlDom;
-	using Altova.Xml.Xsd;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.Db;
 	using System.Xml.Schema;
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider

@@ -2,8 +2,8 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{

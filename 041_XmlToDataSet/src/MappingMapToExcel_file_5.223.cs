@@ -6,18 +6,13 @@ using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.Xsd;
-using Altova.Xslt;
-using Altova.Xslt.Exsl;
-using Altova.Xslt.MsxslScript;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Data.OleDb;
 
 

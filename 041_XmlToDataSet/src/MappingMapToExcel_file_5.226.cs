@@ -2,8 +2,8 @@ namespace XmlToDataSet
 {
     using System;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     using System.Collections;

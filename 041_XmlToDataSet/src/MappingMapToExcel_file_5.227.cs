@@ -1,7 +1,8 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

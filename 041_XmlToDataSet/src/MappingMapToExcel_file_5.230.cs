@@ -1,14 +1,9 @@
 using Dalnezo;
-using Altova.IO;
-using Altova.Xml;
-using Altova.Xml.XPath;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.FileProxy;
 using Dalnezo.Functions;
-using ExtensionMethods;
 using System.Resources;
 using System;
-using System.IO.Packaging;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;

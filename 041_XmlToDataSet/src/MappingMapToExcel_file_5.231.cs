@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -2,10 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using NetXmlStreamReader;
-using NetXmlStreamWriter;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

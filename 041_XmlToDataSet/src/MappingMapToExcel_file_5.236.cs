@@ -1,13 +1,11 @@
 using System.Xml.Schema;
-using xsdschema.AccessClientDescription;
-using xsdschema.AccessServerDescription;
 using System.Collections.Generic;
 using System.Collections;
 
 
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 using Dalnezo;
 using Dalnezo.Functions;

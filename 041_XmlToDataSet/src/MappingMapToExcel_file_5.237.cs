@@ -2,15 +2,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices; // InAttribute, OutAttribute
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Xml.Schema;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

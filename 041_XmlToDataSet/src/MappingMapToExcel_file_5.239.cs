@@ -1,14 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.XmlSchema.XPath;
 using Dalnezo.Mapforce;
-using IMF_SCL;
-using IMF_SCL.Functions;
-using IMF_SCL.UserFunctions;
 
 namespace XmlToDataSet
 {

@@ -2,9 +2,8 @@ using System;
 using System.Collections;
 using System.Web;
 using System.Xml.Serialization;
-using Altova.Xml;
-using Altova.XmlSec;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

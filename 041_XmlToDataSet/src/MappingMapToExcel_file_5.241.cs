@@ -1,7 +1,7 @@
 using System; 
 using System.Collections; 
 using System.Xml.Schema; 
-using Altova.Types; 
+using Dalnezo.Types; 
 using Dalnezo.Mapforce;
 using Mapforce = Dalnezo.Mapforce;
 namespace XmlToDataSet

@@ -1,6 +1,6 @@
 using Dalnezo;
-using Altova.Types;  // for xs:* data type support
-using Altova.Xml;
+using Dalnezo.Types;  // for xs:* data type support
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Core = Dalnezo.Functions.Core;

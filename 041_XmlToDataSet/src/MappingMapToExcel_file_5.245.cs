@@ -1,14 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDBUtils;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.FunctionsDB;
-using Altova.CustomFunctions;
 
 namespace XmlToDataSet
 {

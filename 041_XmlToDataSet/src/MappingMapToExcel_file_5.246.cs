@@ -5,9 +5,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xsl;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

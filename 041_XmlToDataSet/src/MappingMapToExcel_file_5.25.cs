@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
 	using System.Xml.Schema;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using System.Collections;
 	using Dalnezo;
 	

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet {

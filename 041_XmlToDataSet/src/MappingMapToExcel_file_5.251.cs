@@ -2,7 +2,7 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Data.Odbc;
 using System.Data.OleDb;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

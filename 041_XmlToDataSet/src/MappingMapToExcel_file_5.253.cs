@@ -2,7 +2,7 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Web;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

@@ -1,9 +1,8 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
-	using Altova.Xml;
-	using Altova.Types;
-	using Altova.Xml.Dom;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -1,9 +1,9 @@
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Collections;
 using System.Web;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

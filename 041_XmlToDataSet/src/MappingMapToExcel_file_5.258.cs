@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider

@@ -1,5 +1,5 @@
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections.Generic;
 
 namespace XmlToDataSet

@@ -4,8 +4,8 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_5: TraceProvider {

@@ -1,15 +1,14 @@
 namespace XmlToDataSet
 {
     using System.Xml.Schema;
-    using Altova.Xml;
+    using Dalnezo.Xml;
     using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
-    using Altova.Xml.XmlNodes;
     
     
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider

@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 

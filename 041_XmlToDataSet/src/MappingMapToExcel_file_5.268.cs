@@ -1,7 +1,7 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,8 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Collections;
-using Altova.Exceptions;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -2,26 +2,12 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Altova.Types;
-using Altova.TypeInfo;
-using Altova.Xml;
-using Altova.Xml.XPath;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Core = Dalnezo.Functions.Core;
-using AltovaExtension = Dalnezo.Functions.AltovaExtension;
-using FnFn = Dalnezo.Functions.FnFn;
-using XsDt = Dalnezo.Functions.XsDt;
-using AltovaXQS = Dalnezo.Functions.AltovaXQS;
-using FnOp = Dalnezo.Functions.FnOp;
-using XsCtr = Dalnezo.Functions.XsCtr;
-using FnArray = Dalnezo.Functions.FnArray;
-using FnMap = Dalnezo.Functions.FnMap;
-using Op = Dalnezo.Functions.Op;
-using CoreTypes = Altova.CoreTypes;
-using Messages = Altova.Messages;
-using XPath2 = Altova.Messages.XPath2;
-using MessageBuilder = Altova.Messages.MessageBuilder;
+using CoreTypes = Dalnezo.CoreTypes;
 
 
 namespace XmlToDataSet {

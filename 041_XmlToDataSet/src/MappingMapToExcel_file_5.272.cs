@@ -4,8 +4,8 @@ using System.Collections;
 using System.Web;
 using System.Security.Cryptography;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 // BuiltIn

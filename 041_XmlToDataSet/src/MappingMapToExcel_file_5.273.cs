@@ -5,14 +5,12 @@ namespace XmlToDataSet {
 	using System.Xml;
 	using System.Xml.Schema;
 
-	using Altova.Types;
-	using Altova.Xml;
-	using ValidationEventHandler = Altova.Xml.ValidationEventHandler;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 
-	using Altova.Diagnostics;
 
 	/// <summary>
 	/// Alle Mappingcode befindet sich innerhalb dieser Klasse.

@@ -16,26 +16,7 @@ using xs_unsignedShort = System.UInt16;
 using xs_unsignedInt = System.UInt32;
 using xs_unsignedLong = System.UInt64;
 using xs_unsignedByte = System.Byte;
-using xs_integer = Altova.Types.Integer;
-using xs_positiveInteger = Altova.Types.PositiveInteger;
-using xs_negativeInteger = Altova.Types.NegativeInteger;
-using xs_nonNegativeInteger = Altova.Types.NonNegativeInteger;
-using xs_nonPositiveInteger = Altova.Types.NonPositiveInteger;
-using xs_float = Altova.Types.Float;
-using xs_QName = Altova.Types.QName;
-using xs_anyURI = Altova.Types.AnyURI;
-using xs_base64Binary = Altova.Types.Base64Binary;
-using xs_hexBinary = Altova.Types.HexBinary;
-using xs_date = Altova.Types.Date;
-using xs_time = Altova.Types.Time;
-using xs_dateTime = Altova.Types.DateTime;
-using xs_gDay = Altova.Types.GDay;
-using xs_gMonth = Altova.Types.GMonth;
-using xs_gYear = Altova.Types.GYear;
-using xs_gMonthDay = Altova.Types.GMonthDay;
-using xs_gYearMonth = Altova.Types.GYearMonth;
-using xs_duration = Altova.Types.Duration;
-using xs_NOTATION = Altova.Types.NOTATION;
+using xs_QName = Dalnezo.Types.QName;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

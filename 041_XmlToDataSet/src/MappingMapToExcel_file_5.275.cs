@@ -5,13 +5,10 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using AltovaXML = Altova.Xml;
+using Dalnezo.Types;
+using AltovaXML = Dalnezo.Xml;
 using Dalnezo.Functions;
-using Altova.AltovaXsltExtensions;
-using Altova.AltovaFunctions;
-using CoreTypes = Altova.CoreTypes;
-using Altova.CoreFunctions;
+using CoreTypes = Dalnezo.CoreTypes;
 using System.Xml.Serialization;
 
 

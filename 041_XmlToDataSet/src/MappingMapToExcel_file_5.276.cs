@@ -3,11 +3,9 @@ namespace XmlToDataSet {
 	using global::System.Collections;
 	using global::Dalnezo;
 	using global::Dalnezo.Mapforce;
-	using global::Altova.Types;
-	using global::Altova.TraceLog;
-	using global::Altova.Xml;
+	using global::Dalnezo.Types;
+	using global::Dalnezo.Xml;
 	using global::System.Xml;
-	using global::Dalnezo.Mapforce.Tracing;
 	using global::Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_5 : TraceProvider {

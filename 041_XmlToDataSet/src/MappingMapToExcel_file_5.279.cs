@@ -1,9 +1,8 @@
 using System.Xml.Serialization;
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSec;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

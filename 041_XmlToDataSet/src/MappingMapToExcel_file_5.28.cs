@@ -3,9 +3,7 @@ using Dalnezo.Mapforce;
 using System;
 using System.Collections;
 using System.Collections.Generic;	
-using Altova.Exceptions;
-using Altova.Types;
-using IC = Dalnezo.Mapforce.ImplContainer;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,13 +2,11 @@ using System.Web;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Exceptions;
-using Altova.Mapping;
 #if ALTOVA_C5902F58_1FD2_4463_80F7_3E051DAEC7D3
 using Altova.Web;
 #endif

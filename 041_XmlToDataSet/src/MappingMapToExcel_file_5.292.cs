@@ -2,8 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Xml.Schema;
+using CoreTypes = Dalnezo.CoreTypes;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

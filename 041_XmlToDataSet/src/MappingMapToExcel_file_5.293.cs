@@ -1,10 +1,9 @@
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Collections;
 using System.Xml.XPath;
-using Generated;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,7 +1,6 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Json;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 using System.Collections;
 

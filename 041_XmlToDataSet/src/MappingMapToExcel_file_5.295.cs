@@ -1,8 +1,8 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{

@@ -4,12 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Web;
-using Altova.Schemas;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Data;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Xml.Xsl;
-using System.Xml.Xpath;
 using System.Collections.Generic;
 
 namespace XmlToDataSet

@@ -1,16 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Exceptions;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Tasks;
-using Altova.Trace;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Mapping;
 
-using XmlToDataSet.TYPES;
-using XmlToDataSet.KERNEL;
 
 namespace XmlToDataSet
 {

@@ -4,7 +4,7 @@ namespace XmlToDataSet
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	
 	
 	/// <summary>

@@ -1,8 +1,6 @@
 using Dalnezo;
-using Altova.Collections;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 using System.Xml.XPath;

@@ -1,10 +1,9 @@
 using System;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Web;
-using Altova.Xml;
-using Altova.Xml.Dom;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -6,7 +6,7 @@ using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -1,9 +1,9 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Xml.Schema;
 
 

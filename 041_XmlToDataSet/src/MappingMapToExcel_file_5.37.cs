@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Diagnostics;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -4,9 +4,8 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Data.OleDb;
 using System.Data.Odbc;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Dom;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

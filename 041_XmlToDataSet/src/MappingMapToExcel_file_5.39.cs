@@ -1,10 +1,8 @@
 namespace XmlToDataSet
 {
     using Dalnezo;
-    using Altova.Types;
-    using Altova.CoreFunctions;
-    using Altova.Xml;
-    using Altova.Xml.XPath;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -12,12 +10,6 @@ namespace XmlToDataSet
 
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
-    using Dalnezo.Functions.CoreEx;
-    using Dalnezo.Functions.Core;
-    using Dalnezo.Functions.MapForceEx;
-    using Dalnezo.Functions.Xslt;
-    using Dalnezo.Functions.XPath2.FN;
-    using Dalnezo.Functions.XPath2.XS;
 
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     {

@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Web;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

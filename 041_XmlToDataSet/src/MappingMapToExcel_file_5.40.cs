@@ -2,19 +2,15 @@ namespace XmlToDataSet
 {
 	using global::System;
 	using global::System.Data;
-	using global::Altova.Xml;
+	using global::Dalnezo.Xml;
 	using global::System.Collections;
 	using global::System.Xml;
 	using global::System.Xml.Schema;
 	using global::System.Xml.XPath;
 	using global::Dalnezo.Mapforce;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	using AltovaFunctions = global::Dalnezo.Functions;
-	using AltovaUserFunctions = global::Altova.UserFunctions;
-	using AltovaCoreTypes = global::Altova.CoreTypes;
-	using AltovaExtTypes = global::Altova.ExtTypes;
-	using AltovaDateTime = global::Altova.Types.DateTime;
-	using AltovaDuration = global::Altova.Types.Duration;
+	using AltovaCoreTypes = global::Dalnezo.CoreTypes;
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{

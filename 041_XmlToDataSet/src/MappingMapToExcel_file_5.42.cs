@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,11 +3,11 @@ namespace XmlToDataSet
   using System;
   using System.Collections;
 
-  using Altova.Types;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
 
   using CoreFunctions = Dalnezo.Functions.Core;
-  using CoreTypes = Altova.CoreTypes;
+  using CoreTypes = Dalnezo.CoreTypes;
 
 
   public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider

@@ -1,11 +1,8 @@
 using System;
-using Altova.Types;
-using Altova.Navigation;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Manager;
 using Dalnezo.Functions;
 using Dalnezo;
-using MapForceCSFunctions;
 
 namespace XmlToDataSet
 {

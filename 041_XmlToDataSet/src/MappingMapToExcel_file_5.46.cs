@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,9 +3,8 @@ namespace XmlToDataSet
     using System.Collections;
     using System.Web;
     using System.Collections.Generic;
-    using Altova.Xml;
-    using Altova.Types;
-    using Altova.Xslt;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
 

@@ -4,9 +4,8 @@ using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using Dalnezo;

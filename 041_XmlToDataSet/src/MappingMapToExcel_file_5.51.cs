@@ -1,15 +1,11 @@
 namespace XmlToDataSet {
     using System.Collections;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Xml.Dom;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
-    using IntegerValue = Altova.Types.IntegerValue;
-    using DecimalValue = Altova.Types.DecimalValue;
-    using LongValue = Altova.Types.LongValue;
-    using Altova.Types;
+    using Dalnezo.Types;
     using MFCore = Dalnezo.Functions.Core;
-    using MFCoreTypes = Altova.CoreTypes;
+    using MFCoreTypes = Dalnezo.CoreTypes;
     
     
     public partial class MappingMapToExcel_file_5 : TraceProvider {

@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Collections.Generic;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 namespace XmlToDataSet

@@ -2,8 +2,8 @@ using System.Web;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using CoreFunctions = Dalnezo.Functions.Core;

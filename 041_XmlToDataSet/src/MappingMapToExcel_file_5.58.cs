@@ -2,7 +2,7 @@ namespace XmlToDataSet
 {
 	using System;
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	
 	///<summary>Performs transformation logic according to the selected mapping.</summary> 
 	public partial class MappingMapToExcel_file_5 : TraceProvider

@@ -1,7 +1,7 @@
 using System.Collections;
 
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Mapforce = Dalnezo.Mapforce;
 #region Custom User Code Namespaces
 

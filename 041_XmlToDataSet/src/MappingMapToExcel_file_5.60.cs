@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 
 namespace XmlToDataSet

@@ -1,8 +1,8 @@
 namespace XmlToDataSet {
     using System.Collections.Generic;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo;
-    using Altova.Xml;
+    using Dalnezo.Xml;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
     using System.Xml.XPath;

@@ -1,4 +1,4 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

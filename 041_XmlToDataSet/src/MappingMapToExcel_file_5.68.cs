@@ -3,12 +3,11 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
-using CMftPolymorphism = Dalnezo.Functions.Core.CMftPolymorphism;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 		private partial class seq712_seq_ : IEnumerable {

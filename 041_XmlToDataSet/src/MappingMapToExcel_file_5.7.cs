@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Altova.Xml;
-using Altova.Types;
-using Dalnezo.Mapforce.UDF;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;

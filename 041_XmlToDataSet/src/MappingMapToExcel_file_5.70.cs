@@ -2,11 +2,11 @@ using System.Collections;
 using System.Web;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSec;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

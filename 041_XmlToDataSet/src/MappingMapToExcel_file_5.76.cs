@@ -1,7 +1,6 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Schema;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
-using Altova.Xml.XSLT;
 
 using Dalnezo.Mapforce;
 

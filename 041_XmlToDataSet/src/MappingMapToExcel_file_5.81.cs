@@ -2,11 +2,9 @@ using System.Collections;
 
 using System.CodeDom.Compiler;
 using System.Resources;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -8,10 +8,10 @@ namespace XmlToDataSet
   using System.Xml.XPath;
 
   using Dalnezo;
-  using Altova.Types;
-  using Altova.Xml;
+  using Dalnezo.Types;
+  using Dalnezo.Xml;
   using Dalnezo.Mapforce;
-  using AltovaXml = Altova.Xml;
+  using AltovaXml = Dalnezo.Xml;
   using Core = Dalnezo.Functions.Core;
   using Funcs = Dalnezo.Functions.Core;
 

@@ -5,7 +5,7 @@ namespace XmlToDataSet {
 	using System.Xml.Serialization;
 	using System.Xml.XPath;
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Functions = Dalnezo.Functions;
 	

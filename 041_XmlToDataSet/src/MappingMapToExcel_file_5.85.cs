@@ -4,13 +4,12 @@ using Dalnezo;
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using xs = Altova.Xml;
-using MFT = Altova.Types;
-using COR = Altova.CoreTypes;
-using CUS = Altova.CustomFunctions;
-using Altova.Types;
+using xs = Dalnezo.Xml;
+using MFT = Dalnezo.Types;
+using COR = Dalnezo.CoreTypes;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,11 +1,10 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using System.Collections;
 	using System.Xml.XPath;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using Dalnezo;
-	using Altova.Xml.Xsd;
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	

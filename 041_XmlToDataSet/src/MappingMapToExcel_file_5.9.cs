@@ -1,21 +1,15 @@
 namespace XmlToDataSet
 {
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
 using Dalnezo;
 using System.Data.Common;
-using Altova.Db;
-using Altova.Xml;
-using Altova.Xml.Xsl;
+using Dalnezo.Xml;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Web;
-using Altova.Exchange;
-using Altova.Zip;
-using Altova.Xslt;
-using Altova.XBRL;
 
 public partial class MappingMapToExcel_file_5 : TraceProvider
 {

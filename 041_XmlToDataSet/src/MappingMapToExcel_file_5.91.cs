@@ -2,10 +2,9 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO.Compression;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Schemas.W3.Xmlschema;
 
 namespace XmlToDataSet
 {

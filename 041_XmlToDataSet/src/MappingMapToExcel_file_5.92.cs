@@ -1,7 +1,6 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.UDC;
-using Altova.Types;
+using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider

@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
 	using global::System;
 	using global::System.Collections;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	using global::System.Xml;
 	using global::System.IO;
 	using global::System.Text;

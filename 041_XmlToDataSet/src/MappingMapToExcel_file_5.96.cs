@@ -1,7 +1,8 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

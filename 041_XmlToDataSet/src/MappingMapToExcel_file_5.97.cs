@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Collections;
 using System.CodeDom.Compiler;
 
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

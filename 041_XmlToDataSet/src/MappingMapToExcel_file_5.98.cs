@@ -1,9 +1,9 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	

@@ -1,6 +1,6 @@
 using Dalnezo.Mapforce;
 using System;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections;
 

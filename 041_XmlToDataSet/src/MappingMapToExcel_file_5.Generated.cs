@@ -2,9 +2,8 @@ using System.Collections;
 using System.Dynamic;
 using System.Collections.Generic;
 using System.Timers;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDom;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -1,13 +1,12 @@
 using System;
 using System.Xml;
 using System.Data;
-using Altova.Xml;
-using MapForce;
+using Dalnezo.Xml;
 using System.Collections;
 using System.IO;
 using System.Web;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Types;
-using Altova.TypeInformation;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Web;

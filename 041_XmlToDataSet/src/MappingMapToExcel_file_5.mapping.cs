@@ -2,12 +2,10 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Altova.Xslt;
-using Altova.XmlSec;
 using Dalnezo.Mapforce;
 
 

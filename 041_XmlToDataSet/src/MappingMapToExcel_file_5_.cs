@@ -1,14 +1,11 @@
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.XmlSchema;
-using Altova.Xml;
-using XmlSchema;
+using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.XSLT;
 
 namespace XmlToDataSet
 {

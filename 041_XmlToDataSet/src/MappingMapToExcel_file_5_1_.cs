@@ -6,15 +6,10 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Exceptions;
-using Altova.Charting;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Core = Dalnezo.Functions.Core;
-using xs = Altova.Types.SchemaTypes;
-using msxml = Dalnezo.Functions.MSXML;
-using user = Dalnezo.Functions.User;
 namespace XmlToDataSet
 {
   /// <summary>Maps one or more source documents to one or more output documents.</summary>

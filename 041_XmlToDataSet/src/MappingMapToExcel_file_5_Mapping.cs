@@ -6,7 +6,7 @@ namespace XmlToDataSet
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_5 : TraceProvider
 	{

@@ -2,9 +2,8 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Exceptions;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet 

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using XmlToDataSet.XMLSchema3;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

@@ -1,12 +1,10 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
-using AltovaXML = Altova.Xml;
-using XI = Altova.Xml;
-using XL = Altova.Xslt;
+using AltovaXML = Dalnezo.Xml;
+using XI = Dalnezo.Xml;
 using XS = System;
-using XF = Altova.Xslt.XSLTFunctions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {	

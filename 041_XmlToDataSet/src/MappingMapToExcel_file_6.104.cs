@@ -6,9 +6,8 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 
-	using Altova.Xml;
-	using Altova.Types;
-	using Altova.Mapping;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

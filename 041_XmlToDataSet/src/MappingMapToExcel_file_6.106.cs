@@ -1,9 +1,10 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -4,11 +4,11 @@ namespace XmlToDataSet
 
 
 				 using Dalnezo;
-		 using Altova.Xml;
-		 using Altova.Types;
+		 using Dalnezo.Xml;
+		 using Dalnezo.Types;
 		 using Dalnezo.Mapforce;
 		using G = Dalnezo.Functions.Core;
-				 using AptF = Altova.CoreTypes;
+				 using AptF = Dalnezo.CoreTypes;
 		 	
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -1,11 +1,10 @@
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
-using XPath = Altova.Xml.XPath;
 using Collections = System.Collections;
 using Dalnezo.Mapforce;
 using System.Runtime.CompilerServices;

@@ -1,12 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xsd;
-using Altova.Xsd.Xsdbase;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using SchemaTypes = Altova.Xsd;
 
 namespace XmlToDataSet
 {

@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Xml;
+using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

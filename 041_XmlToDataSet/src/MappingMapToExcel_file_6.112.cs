@@ -2,10 +2,10 @@ using System.Collections;
 using System.Xml.Schema;
 using IO = System.IO;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using CultureInfo = System.Globalization.CultureInfo;
 
 namespace XmlToDataSet

@@ -1,8 +1,6 @@
-using Altova.Xml.Dom;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Schema;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 

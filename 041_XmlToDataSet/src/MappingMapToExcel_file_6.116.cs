@@ -4,7 +4,7 @@ using System.Collections;
 using System.Web;
 using System.Data.OleDb;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 

@@ -2,10 +2,8 @@ namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Altova.Mapping;
-	using Altova.Wrapper;
 	
-	using Altova.Types;
+	using Dalnezo.Types;
 	
 	using System.Collections;
 	using System.Collections.Generic;

@@ -2,8 +2,8 @@ namespace XmlToDataSet {
 	#region Using directives
 
 
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	using Dalnezo.Functions;

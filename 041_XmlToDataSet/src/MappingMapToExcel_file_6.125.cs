@@ -2,8 +2,8 @@ using System;
 using System.Xml.Schema;
 using System.Collections;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,8 @@
 namespace XmlToDataSet
 {
 	using global::System;
-	using global::Altova.Types;
-	using global::Altova.Xml;
+	using global::Dalnezo.Types;
+	using global::Dalnezo.Xml;
 	using global::System.Collections;
 	using global::System.ComponentModel;
 	using global::Dalnezo;

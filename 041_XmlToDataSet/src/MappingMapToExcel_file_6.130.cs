@@ -1,7 +1,7 @@
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 namespace XmlToDataSet
 {

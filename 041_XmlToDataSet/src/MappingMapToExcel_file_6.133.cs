@@ -2,15 +2,10 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Xml;
-using Dalnezo.Functions.Math;
-using Dalnezo.Functions.Core;
-using Dalnezo.Functions.UserDefined;
-using Dalnezo.Functions.DateTime;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Altova.Types;
-using Altova.Serialization;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

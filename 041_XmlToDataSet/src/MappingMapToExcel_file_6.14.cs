@@ -3,8 +3,8 @@ using System.IO;
 using System.Xml;
 using System.Data;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -4,9 +4,8 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Xml.XPath;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

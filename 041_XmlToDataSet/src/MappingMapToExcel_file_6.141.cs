@@ -1,11 +1,10 @@
 using System;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Filters;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,7 @@ namespace XmlToDataSet
 {
    using System.Xml.Schema;
    using System.Collections;
-   using Altova.Types;
+   using Dalnezo.Types;
    using System.Collections.Generic;
    
 

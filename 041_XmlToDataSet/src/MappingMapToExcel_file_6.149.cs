@@ -5,9 +5,8 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.XSvalid;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet {

@@ -2,10 +2,8 @@ using System.Collections;
 using System.Resources;
 
 
-using Altova.Types;
-using Altova.Tools.Mapping;
+using Dalnezo.Types;
 using System.Data.OleDb;
-using Altova.Tools;
 
 namespace XmlToDataSet
 {

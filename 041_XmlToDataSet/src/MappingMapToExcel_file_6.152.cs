@@ -1,9 +1,10 @@
 namespace XmlToDataSet
 {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 	
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -1,4 +1,4 @@
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;

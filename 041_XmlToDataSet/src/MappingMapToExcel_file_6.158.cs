@@ -1,14 +1,12 @@
 using System;
 using System.Collections;
-using System.Web.Services.Description;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 using Dalnezo;
-using Altova.Db;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

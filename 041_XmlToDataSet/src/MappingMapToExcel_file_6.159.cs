@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 	/// <summary>
 	/// Mapping processing instructions
 	/// </summary>

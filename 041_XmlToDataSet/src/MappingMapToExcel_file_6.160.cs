@@ -9,13 +9,10 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using ArrayList = System.Collections.ArrayList;
 using IDictionary = System.Collections.IDictionary;
-using string_type = Altova.Types.SchemaString;
 
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Mapping;
-using AltovaXML;
+using Dalnezo.Types;
 
 namespace XmlToDataSet  // require namespace qualification
 {

@@ -1,4 +1,4 @@
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

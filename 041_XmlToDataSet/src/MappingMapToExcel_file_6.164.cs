@@ -4,17 +4,16 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Xml.XPath;
-	using Altova.Xml;
-	using Altova.Xml.Xsd;
+	using Dalnezo.Xml;
 	using System.Xml.Schema;
 	
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	
 
 	using MapForceFunctions = Dalnezo.Functions.Core;
 	using MapFunctions = Dalnezo.Functions.Core;
-	using qname = Altova.Types.QName;
+	using qname = Dalnezo.Types.QName;
 	
 	
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

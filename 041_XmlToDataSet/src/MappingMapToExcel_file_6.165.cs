@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using System = global::System;
 	using System.Collections;
 	using Collections = global::System.Collections.Generic;

@@ -3,9 +3,8 @@ using System;
 using StringCollection = System.Collections.Specialized.StringCollection;
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.Types;
-using DateTime = Altova.Types.DateTime;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 namespace XmlToDataSet {
 	///<summary>	
 	/// Class containing code for mapping

@@ -9,7 +9,7 @@ namespace XmlToDataSet
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 
 	/// <summary>

@@ -11,8 +11,7 @@ namespace XmlToDataSet {
 	using System.Security.Permissions;
 	
 	using Dalnezo;
-	using Altova.Types;
-	using nsctx1 = Altova.Context;
+	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 	#pragma warning disable 175, 183 // disables some warnings related to unused functions (since there is no way to disable the warnings "procedurally")

@@ -2,12 +2,10 @@ using System.Collections;
 using System.Xml;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Dom;
-using Altova.Exceptions;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
-using AltovaXML = Altova.Xml;
+using AltovaXML = Dalnezo.Xml;
 
 
 

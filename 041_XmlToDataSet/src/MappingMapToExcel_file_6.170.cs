@@ -5,9 +5,8 @@ using System.Web;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

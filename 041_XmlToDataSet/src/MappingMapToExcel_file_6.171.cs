@@ -3,8 +3,8 @@ using System.Web;
 using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -3,9 +3,8 @@ namespace XmlToDataSet
     using System.Xml.XPath;
     using System.Collections;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
-    using Altova.Schema.XSLT;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_6: TraceProvider

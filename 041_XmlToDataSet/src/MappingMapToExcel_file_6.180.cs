@@ -1,8 +1,7 @@
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.UI;
 using Dalnezo;
 
 namespace XmlToDataSet

@@ -3,15 +3,12 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml;
 	using System.Xml.Schema;
-	using ms = Altova.Xml;
+	using ms = Dalnezo.Xml;
 	using System.Web;
 	
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Mapforce.Converters;
-	using Dalnezo.Mapforce.Iterators;
-	using Dalnezo.Mapforce.UserFunctions;
-	using Altova.Types;
+	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 		

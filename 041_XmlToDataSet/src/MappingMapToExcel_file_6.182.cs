@@ -1,6 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using System;
 using System.Collections.Generic;
 using System.Collections;

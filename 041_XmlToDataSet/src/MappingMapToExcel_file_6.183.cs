@@ -1,4 +1,4 @@
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Data.Common;
 using System.Web;

@@ -1,7 +1,6 @@
 using System.Collections;
-using Altova.Types;
-using QName = Altova.Types.QName;
-using Altova.Exceptions;
+using Dalnezo.Types;
+using QName = Dalnezo.Types.QName;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

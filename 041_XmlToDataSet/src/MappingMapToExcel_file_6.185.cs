@@ -1,11 +1,9 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using MfConstants = Dalnezo.Mapforce.Constants;
 using System.Collections;
-using System.Web.Security;
 using System.Data.SqlClient;
 
 namespace XmlToDataSet

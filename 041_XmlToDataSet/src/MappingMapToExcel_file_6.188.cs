@@ -1,8 +1,8 @@
 using System.Web;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

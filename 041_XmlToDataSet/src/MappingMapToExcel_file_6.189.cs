@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 
 namespace XmlToDataSet

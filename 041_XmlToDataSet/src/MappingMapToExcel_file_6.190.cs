@@ -7,8 +7,8 @@ namespace XmlToDataSet
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
 
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -2,15 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Tools.MFDesigner;
-using Altova.Tools;
-using Altova.Types;
-using Altova.TypeInfo;
-using Altova.AltovaXML;
-using Altova.Xml;
-using Altova.Xslt;
-using Altova.Xsd;
-using Altova.Xsd.Unknown;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Linq;
 

@@ -6,8 +6,8 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo;
 	using CF=Dalnezo.Functions.Core;

@@ -1,5 +1,5 @@
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

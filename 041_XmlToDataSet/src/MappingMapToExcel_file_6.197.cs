@@ -1,8 +1,6 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Data.OleDb;
-using AltovaXML;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

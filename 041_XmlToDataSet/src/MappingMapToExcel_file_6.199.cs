@@ -1,12 +1,10 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using DBValue = Dalnezo.Mapforce.Value;
 
-using AltovaExtensions;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,7 @@ using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Functions = Dalnezo.Functions;
 using System; 
-using Altova.Types; 
+using Dalnezo.Types; 
 using System.Collections; namespace XmlToDataSet
 {               
 public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

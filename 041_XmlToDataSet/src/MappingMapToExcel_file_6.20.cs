@@ -1,5 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

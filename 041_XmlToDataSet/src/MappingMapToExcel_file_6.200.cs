@@ -1,10 +1,6 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSec;
-using Altova.Exceptions;
-using Altova.ComInterop;
-using Altova.Diagnostics;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using System;

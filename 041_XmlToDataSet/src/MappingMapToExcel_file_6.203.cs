@@ -1,7 +1,6 @@
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using System;

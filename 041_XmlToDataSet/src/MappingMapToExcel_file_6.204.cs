@@ -1,15 +1,15 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
-using MainNamespace = Altova.CoreTypes;
+using MainNamespace = Dalnezo.CoreTypes;
 
 using Dalnezo.Mapforce;
 using StdFnc = Dalnezo.Functions.Core;
 
-using TargetNamespace1 = Altova.CoreTypes;
-using targetNamespace1 = Altova.CoreTypes;
-using targetNamespace = Altova.CoreTypes;
+using TargetNamespace1 = Dalnezo.CoreTypes;
+using targetNamespace1 = Dalnezo.CoreTypes;
+using targetNamespace = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

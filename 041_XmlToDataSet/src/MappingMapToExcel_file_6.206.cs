@@ -3,8 +3,8 @@ using System.Collections;
 using System.Data.OleDb;
 using Microsoft.Win32;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -2,18 +2,16 @@ namespace XmlToDataSet
 {
     using System;
     using System.Linq;
-    using Altova.Types;
+    using Dalnezo.Types;
     using System.Xml.XPath;
     using System.Xml.Schema;
     using System.Collections;
-    using Altova.Xml;
+    using Dalnezo.Xml;
     using System.Collections.Generic;
-    using Altova.XmlDOM;
     using Dalnezo.Mapforce;
     using System.Data.OleDb;
     using System.Data.Odbc;
     using Dalnezo.Functions;
-    using Altova.XsltExtensions;
 
     public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
     {

@@ -6,10 +6,9 @@ namespace XmlToDataSet
 	using global::System.Xml.Xsl;
 	using global::System.Xml.Schema;
 	using global::System.Collections;
-	using global::Altova.Types;
-	using global::Altova.Xml;
+	using global::Dalnezo.Types;
+	using global::Dalnezo.Xml;
 	using global::System.Net;
-	using global::Altova.Xml.Dom;
 	using global::Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

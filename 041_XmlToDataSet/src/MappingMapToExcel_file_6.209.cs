@@ -1,5 +1,5 @@
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Generic;

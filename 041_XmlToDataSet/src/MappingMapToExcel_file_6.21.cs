@@ -3,9 +3,8 @@ namespace XmlToDataSet
 using global::System;
 using global::System.Collections;
 using global::Dalnezo;
-using global::Altova.Types;
-using AltovaXML = global::Altova.Xml;
-using global::Altova.Xml.Serialization;
+using global::Dalnezo.Types;
+using AltovaXML = global::Dalnezo.Xml;
 using global::System.ComponentModel;
 using global::System.Diagnostics;
 using global::System.Threading;
@@ -19,7 +18,6 @@ using global::Dalnezo.Mapforce;
 using global::XmlToDataSet;
 
 #region Xslt Runtime namespace
-using msxsl = Altova.Xslt.XslRuntimeTypes;
 #endregion
 
 

@@ -1,24 +1,13 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using T_Sch48_2_CG = global::XmlToDataSet.MappingMapToExcel.T_Sch48_2_CG;
-using T_Sch47_1_1_CG = global::XmlToDataSet.MappingMapToExcel.T_Sch47_1_1_CG;
-using T_Sch47_1_2_CG = global::XmlToDataSet.MappingMapToExcel.T_Sch47_1_2_CG;
-using T_DtlsRvsl735_115JC_CG = global::XmlToDataSet.MappingMapToExcel.T_DtlsRvsl735_115JC_CG;
-using T_Sch47_Summ_CG = global::XmlToDataSet.MappingMapToExcel.T_Sch47_Summ_CG;
-using T_Sch48_Summ_CG = global::XmlToDataSet.MappingMapToExcel.T_Sch48_Summ_CG;
-using T_ITR6_Simpl735_115JC = global::XmlToDataSet.MappingMapToExcel.T_ITR6_Simpl735_115JC;
 using System;
 using XMLFunctions = global::Dalnezo.Functions.Core;
 using IMFNode = global::Dalnezo.Mapforce.IMFNode;
-using IMFNodeValue = global::Dalnezo.Mapforce.IMFNodeValue;
-using IMFNodeKind = global::Dalnezo.Mapforce.IMFNodeKind;
 using IMFEnumerator = global::Dalnezo.Mapforce.IMFEnumerator;
 using MFEnumerator = global::Dalnezo.Mapforce.MFEnumerator;
-using ConstantNodeValue = global::Dalnezo.Mapforce.ConstantNodeValue;
-using AltovaExceptionKind = global::Altova.AltovaException.Kind;
 
 namespace XmlToDataSet
 {

@@ -7,8 +7,7 @@ using System.Xml.Xsl;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Exceptions;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -3,8 +3,8 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using AltovaC = Dalnezo;
-using AltovaCT = Altova.CoreTypes;
+using AltovaCT = Dalnezo.CoreTypes;
 using AltovaCM = Dalnezo.Mapforce;
 using AltovaCF = Dalnezo.Functions;
 

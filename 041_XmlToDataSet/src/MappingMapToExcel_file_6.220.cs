@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -4,10 +4,9 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.Xml.Util;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -6,9 +6,8 @@ namespace XmlToDataSet {
     using System.Data.OleDb;
     using System.Data.SqlClient;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
-    using Altova.XmlSchema.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     
     public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider {

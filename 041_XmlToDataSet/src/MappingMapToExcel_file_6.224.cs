@@ -5,11 +5,8 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 
-	using Altova.Xml;
-	using Altova.Types;
-	using Altova.Xml.XPath;
-	using Altova.Xml.Xsl;
-	using Altova.Xml.Schema;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	
 
 	using Dalnezo.Mapforce;
@@ -18,23 +15,14 @@ namespace XmlToDataSet
 
 	using Dalnezo.Functions;
 
-	using Dalnezo.Mapforce.Extensions;
 
 	using MFextNF = Dalnezo.Functions.Core;
-	using MFextBase64BinaryNF = Dalnezo.Functions.Encoding;
-	using MFextCC = Dalnezo.Functions.Database;
-	using MFonEvaluateNF = Altova.ActiveX.XMLSpy;
-	using MFextHex_BinaryNF = Dalnezo.Functions.Encoding;
-	using MFextSB = Dalnezo.Functions.SimpleTypes;
 	using MFextStringfunctionsNF = Dalnezo.Functions.Core;
 	using MFextXMLSchemaCommonNF = Dalnezo.Functions.Core;
 	using MFextCrypting = Dalnezo.Functions.Core;
 	using MFextCsvTextNF = Dalnezo.Functions.Core;
-	using MFextDBExtensions = Dalnezo.Functions.Database;
-	using MFextDBIf = Dalnezo.Functions.Database;
 	using MFextDynamic_Input_Output_Files = Dalnezo.Functions.Core;
 	using MFextFloatByteHelpers = Dalnezo.Functions.Core;
-	using MFextWebdav = Dalnezo.Functions.Web;
 
 	public partial class MappingMapToExcel_file_6 : TraceProvider
 	{

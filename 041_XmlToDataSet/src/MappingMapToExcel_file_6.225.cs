@@ -6,9 +6,7 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
-	using Altova.Xml;
-	using Altova.Schema;
-	using Altova.Schema.Patterns;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	#endregion
 	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider

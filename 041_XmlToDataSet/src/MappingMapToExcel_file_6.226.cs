@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.XSLTFunction;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

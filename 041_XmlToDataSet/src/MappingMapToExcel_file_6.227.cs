@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo;
     public partial class MappingMapToExcel_file_6 : TraceProvider {

@@ -2,8 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Xml;
-using Altova.Xml.Xsd;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Collections;
 using Microsoft.Win32;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

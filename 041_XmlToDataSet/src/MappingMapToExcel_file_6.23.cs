@@ -1,7 +1,6 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using XmlType = Altova.Types.XmlType;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -2,10 +2,9 @@ using System.Collections;
 using System.Web;
 using System.Data.OleDb;
 
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Types;
 
 
 namespace XmlToDataSet

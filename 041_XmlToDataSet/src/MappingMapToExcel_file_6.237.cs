@@ -3,7 +3,7 @@ using System.Resources;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

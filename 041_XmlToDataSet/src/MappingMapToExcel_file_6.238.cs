@@ -1,11 +1,10 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 using IMFList = System.Collections.IEnumerable;
 using IMFEnumerator = Dalnezo.Mapforce.IMFEnumerator;
 using MFEnumerator = Dalnezo.Mapforce.MFEnumerator;
 using IMFNode = Dalnezo.Mapforce.IMFNode;
-using MFError = Dalnezo.Mapforce.MFError;
 using Functions = Dalnezo.Functions.Core;
 
 

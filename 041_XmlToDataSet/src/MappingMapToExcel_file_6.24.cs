@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Web;
 using System.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,7 +3,7 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -2,9 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.TypeSystems;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet {
     public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {

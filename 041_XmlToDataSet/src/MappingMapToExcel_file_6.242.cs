@@ -1,9 +1,8 @@
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
 using System.Collections;
 using System.Linq;
 using Dalnezo.Mapforce;
-using Altova.Exceptions;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

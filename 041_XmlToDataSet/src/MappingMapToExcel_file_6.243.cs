@@ -1,8 +1,6 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDom;
-using Altova.XmlSchema;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using IList = System.Collections.IList;
 using System.Data.SqlTypes;
 using System.Collections;

@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Collections;
 using System.Data.OleDb;
 using System.Web;

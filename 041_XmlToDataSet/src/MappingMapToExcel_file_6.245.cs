@@ -1,4 +1,4 @@
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Web;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 
 
 namespace XmlToDataSet

@@ -4,8 +4,8 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 
 	using Dalnezo.Mapforce;
 	using System.Collections.Generic;

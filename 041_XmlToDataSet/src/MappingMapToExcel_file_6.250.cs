@@ -5,8 +5,8 @@ namespace XmlToDataSet
   
   using System.Xml.Xsl;
   
-  using Altova.Xml;
-  using Altova.Types;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   
   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

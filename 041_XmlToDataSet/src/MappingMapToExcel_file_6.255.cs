@@ -1,20 +1,8 @@
 namespace XmlToDataSet
 {
 	using Dalnezo.Mapforce;
-	using Exception = Altova.Exception;
-	using Altova.CoreTypes;
-	using Altova.Collections;
-	using Conversions = Dalnezo.Functions.Conversions;
 	using Core = Dalnezo.Functions.Core;
-	using DateTime = Dalnezo.Functions.DateTime;
-	using DBUtils = Dalnezo.Functions.DBUtils;
-	using Lang = Dalnezo.Functions.Lang;
-	using Locale = Dalnezo.Functions.Locale;
-	using Math = Dalnezo.Functions.Math;
-	using Node = Dalnezo.Functions.Node;
-	using Str = Dalnezo.Functions.Str;
-	using Web = Dalnezo.Functions.Web;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;

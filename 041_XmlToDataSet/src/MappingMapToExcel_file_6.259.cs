@@ -5,8 +5,8 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.Sql;
 using System.Data.SqlTypes;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
 

@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Dom;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,11 +1,9 @@
 using System.Collections;
-using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xml.Xsl;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

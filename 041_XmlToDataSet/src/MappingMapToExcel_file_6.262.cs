@@ -2,7 +2,7 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Xml;
+using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

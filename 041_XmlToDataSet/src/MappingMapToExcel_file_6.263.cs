@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,7 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using SchemaTypes = global::Altova.Types.SchemaTypes;
 
 namespace XmlToDataSet
 {

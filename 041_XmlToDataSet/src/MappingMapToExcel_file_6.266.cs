@@ -2,7 +2,7 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Resources;
 using System.Collections;

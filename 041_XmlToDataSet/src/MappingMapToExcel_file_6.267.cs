@@ -6,10 +6,7 @@ namespace XmlToDataSet
     using System.Xml.XPath;
     using System.Data.OleDb;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Xml.XSLT;
-    using Altova.moniker;
-    using Altova.types;
+    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     
     

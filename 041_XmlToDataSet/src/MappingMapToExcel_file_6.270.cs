@@ -3,8 +3,7 @@ using System.Collections;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 
-using Altova.Types;
-using Altova.TypeInfo;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

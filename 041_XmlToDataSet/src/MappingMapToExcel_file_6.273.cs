@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Web;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Collections.Generic;

@@ -1,9 +1,8 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
-using Altova.Exceptions;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,15 +1,8 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDom;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.BuiltInLibraryExtensions;
-using Dalnezo.Mapforce.BuiltInLibraryExtensions.Core;
-using Dalnezo.Mapforce.BuiltInLibraryExtensions.Util;
-using Dalnezo.Mapforce.BuiltInLibraryExtensions.Lang;
-using Dalnezo.Mapforce.BuiltInLibraryExtensions.XPath;
-using Dalnezo.Mapforce.BuiltInLibraryExtensions.XSLT;
 using System.Collections.Generic;
 
 namespace XmlToDataSet

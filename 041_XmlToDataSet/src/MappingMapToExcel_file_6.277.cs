@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 // declaration of MapForce namespace functions
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,10 +1,9 @@
 using System;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Xml;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
-using altova = global::Altova.Types;
-using Altova.CommonUI;
+using altova = global::Dalnezo.Types;
 
 namespace XmlToDataSet
 {

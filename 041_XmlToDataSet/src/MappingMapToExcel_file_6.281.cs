@@ -1,10 +1,11 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System;
 using System.Collections;
 using Dalnezo.Mapforce;
 using System.Data.OleDb;
 using Dalnezo;
 using System.Web;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Web;
-using System.Web.Hosting;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

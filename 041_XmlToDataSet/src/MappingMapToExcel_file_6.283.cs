@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
-using Altova.Xml;
-using Altova.Types;
-using Altova.StreamRedirection;
-using Altova.TraceServices;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -2,9 +2,9 @@ namespace XmlToDataSet {
   using System.Xml;
   using System.Data.SqlClient;
   using Dalnezo;
-  using Altova.Xml;
-  using Altova.Types;
-  using AltovaXML = Altova.Xml;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
+  using AltovaXML = Dalnezo.Xml;
   using System.Collections;
   using System.Data.OleDb;
   using System.Collections.Generic;

@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.Types;
-using Dalnezo.Mapforce.Helpers;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

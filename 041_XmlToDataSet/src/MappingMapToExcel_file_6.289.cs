@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Xml.Xsl;
 using Dalnezo;
-using Altova.Xml;
-using Altova.XmlSec;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-  using Altova.Types;
+  using Dalnezo.Types;
   
   
   

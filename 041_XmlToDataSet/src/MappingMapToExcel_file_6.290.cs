@@ -3,7 +3,7 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Xml.Schema;
 	using System.Web;

@@ -1,14 +1,12 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Xslt;
 using System.Xml.XPath;
 using System.Linq;
 using System.Runtime.Remoting.Channels;
-using Altova.Xslt;
 using Dalnezo;
 
 namespace XmlToDataSet

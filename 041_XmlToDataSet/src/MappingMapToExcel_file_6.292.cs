@@ -5,8 +5,8 @@ namespace XmlToDataSet {
 	using System.Xml.Xsl;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
 		// Seq: 3244

@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Web.UI;
 using System.Web;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using MapForceFunctions = Dalnezo.Functions;
 

@@ -1,8 +1,9 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using WEB=System.Web;

@@ -7,7 +7,7 @@ namespace XmlToDataSet {
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Globalization;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	using global::Dalnezo.Mapforce;
 	using global::Dalnezo.Functions;
 	

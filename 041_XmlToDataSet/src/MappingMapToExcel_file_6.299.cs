@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Data.OleDb;
 
 namespace XmlToDataSet

@@ -4,8 +4,7 @@ using Dalnezo;
 using System.Data.OleDb;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Xml.XmlDom;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

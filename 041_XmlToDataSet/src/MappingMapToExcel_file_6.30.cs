@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Core = Dalnezo.Functions.Core;
 
 namespace XmlToDataSet {

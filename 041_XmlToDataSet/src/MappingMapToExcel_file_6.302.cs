@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Xml.XmlDocumentExtensions;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	

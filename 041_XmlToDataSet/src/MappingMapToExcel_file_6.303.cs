@@ -1,6 +1,6 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,14 +1,13 @@
 using System;
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Xml;
+using Dalnezo.Xml;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using System.Web;
-using Excel;
 
 namespace XmlToDataSet
 {

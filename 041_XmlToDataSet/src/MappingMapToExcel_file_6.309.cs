@@ -1,4 +1,4 @@
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

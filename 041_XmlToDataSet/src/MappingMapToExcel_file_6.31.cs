@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Collections;
 using System.Data.OleDb;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,7 @@
 namespace XmlToDataSet
 {
   using Dalnezo;
-  using Altova.Types;
+  using Dalnezo.Types;
   using Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_6 : TraceProvider

@@ -1,8 +1,8 @@
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet

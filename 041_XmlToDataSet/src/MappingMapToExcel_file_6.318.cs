@@ -8,7 +8,7 @@ using System.Collections.Generic;
 
 using System.Web;
 
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,13 +2,12 @@ namespace XmlToDataSet {
 	using System;
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
-	using Altova.Xml;
-	using Altova.Xml.XSLT;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	using Dalnezo;
-	using Altova.Cache;
+	using Functions = Dalnezo.Functions;
 
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

@@ -1,7 +1,7 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 		

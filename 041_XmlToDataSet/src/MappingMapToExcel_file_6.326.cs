@@ -2,10 +2,9 @@ using System;
 using System.Xml.XPath;
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

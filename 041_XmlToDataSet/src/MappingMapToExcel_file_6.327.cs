@@ -2,7 +2,7 @@ using System.IO.IsolatedStorage;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -6,8 +6,8 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -1,5 +1,5 @@
 namespace XmlToDataSet {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using System.Collections;
 	using System.Security.Cryptography;
 	using System.Data.SqlTypes;

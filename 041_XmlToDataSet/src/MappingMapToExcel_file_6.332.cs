@@ -1,8 +1,7 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Data;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

@@ -1,10 +1,10 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System;
 using System.Xml.Serialization;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

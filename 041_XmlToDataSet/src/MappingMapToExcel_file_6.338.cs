@@ -1,8 +1,7 @@
 using System;
 using System.Web;
-using System.Web.Hosting;
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

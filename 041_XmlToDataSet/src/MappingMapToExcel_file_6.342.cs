@@ -1,6 +1,5 @@
 using Dalnezo;
-using Altova.Json;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -3,10 +3,8 @@ using System.Xml.Schema;
 using System.Security.Cryptography.X509Certificates;
 using System.Resources;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema;
-using Altova.Schema.Model;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

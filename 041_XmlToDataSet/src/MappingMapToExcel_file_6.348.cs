@@ -3,8 +3,8 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Functions = Dalnezo.Functions;
 	

@@ -1,11 +1,10 @@
 using System.Collections;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Xml;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 : TraceProvider

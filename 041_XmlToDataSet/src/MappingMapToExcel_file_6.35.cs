@@ -1,7 +1,7 @@
 using System.Web;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,8 @@
 namespace XmlToDataSet
 {
   using System.Collections;
-  using Altova.Xml;
-  using Altova.Types;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
 
   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 using System.Data.OleDb;

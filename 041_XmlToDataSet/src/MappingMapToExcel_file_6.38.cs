@@ -2,7 +2,7 @@
 
 namespace XmlToDataSet
 {
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

@@ -1,6 +1,5 @@
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Collections;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;

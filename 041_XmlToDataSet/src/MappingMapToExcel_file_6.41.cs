@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 

@@ -3,9 +3,8 @@ using System.Security.Cryptography;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Xml.Dom;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

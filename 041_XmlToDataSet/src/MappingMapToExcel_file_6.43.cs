@@ -4,7 +4,7 @@ namespace XmlToDataSet
     using Dalnezo;
     using System.Data.OleDb;
     using System.Collections;
-    using Altova.Types;
+    using Dalnezo.Types;
 
     public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
     {

@@ -2,8 +2,7 @@ using System;
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Altova.Xml;
-using XsltFunctions = Altova.Xml.DynamicXsltContext;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 

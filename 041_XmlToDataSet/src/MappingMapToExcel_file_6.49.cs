@@ -2,14 +2,11 @@ namespace XmlToDataSet
 {
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using System;
 	using System.Xml.Schema;
 	using Dalnezo.Mapforce;
-	using Altova.Xml.Xsl;
-	using Altova.Xml.Xsd;
-	using Altova.Xml.XPath;
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.Xsl;

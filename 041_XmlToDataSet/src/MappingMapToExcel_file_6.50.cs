@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -8,8 +8,7 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
 	using Dalnezo.Mapforce;
-	using Altova.Xml;
-	using Altova.Xml.Xsl;
+	using Dalnezo.Xml;
 	
 
 

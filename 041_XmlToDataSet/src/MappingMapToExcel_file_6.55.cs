@@ -1,4 +1,3 @@
-using Altova.XmlDom;
 using Dalnezo.Mapforce;
 using System.Xml.XPath;
 using System.Collections;

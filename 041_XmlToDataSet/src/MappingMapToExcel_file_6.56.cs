@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Web;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -1,7 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
+using Mapforce = Dalnezo.Mapforce;
 
 namespace XmlToDataSet
 {

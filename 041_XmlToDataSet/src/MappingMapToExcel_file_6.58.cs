@@ -2,12 +2,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 using MapForceFunctions = Dalnezo.Functions.Core;
-using MapForceCoreTypes = Altova.CoreTypes;
+using MapForceCoreTypes = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

@@ -5,7 +5,7 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
 	using Dalnezo;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Functions = Dalnezo.Functions;
 	

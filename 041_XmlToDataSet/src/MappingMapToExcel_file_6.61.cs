@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using Dalnezo;
 using System.Web;

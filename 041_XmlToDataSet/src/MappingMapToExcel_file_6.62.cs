@@ -1,11 +1,11 @@
 using System.Xml.XPath;
 using System.Collections;
 using System.CodeDom.Compiler;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -7,8 +7,8 @@ namespace XmlToDataSet {
   using System.Xml.Serialization;
   using Dalnezo;
   using Dalnezo.Functions;
-  using Altova.Xml;
-  using Altova.Types;
+  using Dalnezo.Xml;
+  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   
   public partial class MappingMapToExcel_file_6 : TraceProvider {

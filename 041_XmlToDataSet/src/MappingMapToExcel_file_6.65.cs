@@ -4,9 +4,8 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.Xml.Dom;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -7,16 +7,12 @@ using System.Data.SqlClient;
 
 using System.Web;
 
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Nanoxml;
 
 using Dalnezo;
-using Altova.Node;
-using Altova.Services;
-using Altova.Xml;
-using Altova.Json;
+using Dalnezo.Xml;
 
 #pragma warning disable 1591 // warning CS1591: Missing XML comment for publicly visible type or member
 

@@ -2,11 +2,9 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Altova.Exceptions;
-using Altova.Types;
-using Altova.XmlSerialization;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Encoding = System.Text.Encoding;
 
 namespace XmlToDataSet

@@ -1,9 +1,8 @@
 using System.Collections;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema; 
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,12 +3,9 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using SchemaTypes = Altova.Xml.Schema;
+using Dalnezo.Xml;
 using Functions = Dalnezo.Functions;
-using Altova.Xml.XSLT;
-using Altova.Xml.XSLT.ExtFunc;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,15 +2,13 @@ using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Odbc;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Dom;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Functions;
-using Altova.Mapping;
 
 namespace XmlToDataSet
 {

@@ -1,15 +1,12 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using System.Xml.Schema;
-	using Altova.Xslt;
-	using Altova.Xsd;
-	using Altova.Schema.XmlSchema;
 	using Dalnezo;
-	using Altova.Exchange;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_6 : TraceProvider
 	{

@@ -1,6 +1,6 @@
 namespace XmlToDataSet
 {
-	using AltovaXML = Altova.Xml;
+	using AltovaXML = Dalnezo.Xml;
 
 	/// <summary>
 	/// MapForce mapping class.

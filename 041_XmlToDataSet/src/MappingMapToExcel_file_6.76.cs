@@ -7,8 +7,8 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Web;
 
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_6	: Dalnezo.TraceProvider
 	{

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,7 +1,4 @@
-using Altova.Types;
-using Altova.SemanticWeb;
-using Altova.SemanticWeb.RDF;
-using Altova.SemanticWeb.Tools;
+using Dalnezo.Types;
 using System.Collections;
 
 using System.Xml.Serialization;

@@ -1,8 +1,7 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.XmlSec;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

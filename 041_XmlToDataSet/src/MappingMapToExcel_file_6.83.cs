@@ -2,7 +2,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Generic;
     using Dalnezo;
-    using Altova.UI.AltovaDialog;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     using Core = Dalnezo.Functions.Core;

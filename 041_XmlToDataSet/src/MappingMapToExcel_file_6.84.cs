@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Mapping;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

@@ -1,6 +1,6 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

@@ -1,13 +1,13 @@
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {
-    public partial class MappingMapToExcel_file_6 : Altova.TraceProvider {
+    public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
         private partial class seq1113_seq_ : System.Collections.IEnumerable {
-            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 /// <summary>
                 /// Produces one spreadsheet cell as three items in a fixed order: the closure's
                 /// first attribute node, a new attribute whose value is "n", and the AdvanceTax
@@ -35,7 +35,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // A new attribute is built on each pass, unlike the first item.
                                 // Its value "n" is the same for every cell these sequences emit.
-                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
+                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             // The value goes last, after both attribute items. Keep that order so
@@ -51,41 +51,41 @@ namespace XmlToDataSet {
                                 // range, which starts at 0. Above 2^53 (9007199254740992) the
                                 // double step cannot hold every integer, so 9007199254740993
                                 // becomes 9007199254740992 before it is printed.
-                                current = Altova
+                                current = Dalnezo
                                     .CoreTypes
-                                    .DoubleToString(Altova
+                                    .DoubleToString(Dalnezo
                                         .CoreTypes
-                                        .DecimalToDouble(Altova
+                                        .DecimalToDouble(Dalnezo
                                             .CoreTypes
-                                            .ULongToDecimal(Altova
+                                            .ULongToDecimal(Dalnezo
                                                 .CoreTypes
-                                                .DecimalToULong(Altova
+                                                .DecimalToULong(Dalnezo
                                                     .CoreTypes
-                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
+                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .First(Altova
+                                                        .First(Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Altova.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("AdvanceTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .First(Altova
+                                                                .First(Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Altova
+                                                                        .First(Dalnezo
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Altova
+                                                                                .First(Dalnezo
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -124,7 +124,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1114_filter closure;
@@ -161,10 +161,10 @@ namespace XmlToDataSet {
                                 // ITR6 is matched in the ITR6 namespace, and every step beneath it
                                 // in Corpmaster. If either URI changes, nothing matches and the
                                 // sequence ends with no items.
-                                var2_filter_elements_qname = Altova
+                                var2_filter_elements_qname = Dalnezo
                                     .Functions
                                     .Core
-                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
+                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -180,31 +180,31 @@ namespace XmlToDataSet {
                                     // first TaxPaid and the first TaxesPaid are looked at. A TDS
                                     // element under a second TaxesPaid does not count. Several TDS
                                     // elements under the first one still pass only once.
-                                    if (Altova
+                                    if (Dalnezo
                                             .Functions
                                             .Core
-                                            .Exists(Altova
+                                            .Exists(Dalnezo
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Altova.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                     .Functions
                                                     .Core
-                                                    .First(Altova
+                                                    .First(Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .First(Altova
+                                                            .First(Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .First(Altova
+                                                                    .First(Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
+                                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
                                         // The state stays 2, so the scan resumes after this
                                         // element on the next call.
                                         current = var2_filter_elements_qname.Current;
@@ -221,7 +221,7 @@ namespace XmlToDataSet {
                                 // The inner enumerator is released as soon as the scan ends, so a
                                 // fully drained enumerator holds nothing even if Dispose is never
                                 // called.
-                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -232,7 +232,7 @@ namespace XmlToDataSet {
                 /// This covers a caller that stops before the scan reaches state 3.
                 /// </summary>
                 public void Dispose() {
-                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -243,14 +243,14 @@ namespace XmlToDataSet {
         /// var3_current.
         /// </summary>
         private class seq1115_seq_ : System.Collections.IEnumerable {
-            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
-            private Altova.Types.QName var2_create_qname;
-            private Altova.Mapforce.IMFNode var3_current;
+            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Dalnezo.Types.QName var2_create_qname;
+            private Dalnezo.Mapforce.IMFNode var3_current;
             /// <summary>
             /// s0 is yielded as it is, s1 names the "n" attribute, and s2 is where the TDS path
             /// starts. All three are shared by every enumerator made from this instance.
             /// </summary>
-            public seq1115_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
+            public seq1115_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -258,7 +258,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1115_seq_ closure;
@@ -291,7 +291,7 @@ namespace XmlToDataSet {
                                 state = 3;
                                 // A new attribute is built per pass, so two passes over one
                                 // instance yield two different "n" attribute nodes.
-                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
+                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             // The value item stays last, after both attributes.
@@ -301,41 +301,41 @@ namespace XmlToDataSet {
                                 // gives "250000", and the fractional part is dropped before the
                                 // ulong step. The ulong step covers only 0 to
                                 // 18446744073709551615, so a negative TDS total does not fit.
-                                current = Altova
+                                current = Dalnezo
                                     .CoreTypes
-                                    .DoubleToString(Altova
+                                    .DoubleToString(Dalnezo
                                         .CoreTypes
-                                        .DecimalToDouble(Altova
+                                        .DecimalToDouble(Dalnezo
                                             .CoreTypes
-                                            .ULongToDecimal(Altova
+                                            .ULongToDecimal(Dalnezo
                                                 .CoreTypes
-                                                .DecimalToULong(Altova
+                                                .DecimalToULong(Dalnezo
                                                     .CoreTypes
-                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
+                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .First(Altova
+                                                        .First(Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Altova.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TDS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .First(Altova
+                                                                .First(Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Altova
+                                                                        .First(Dalnezo
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Altova
+                                                                                .First(Dalnezo
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -358,7 +358,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 /// <summary>
@@ -387,10 +387,10 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // Only the first input item is searched for ITR6 children. Later
                                 // items never take part.
-                                var2_filter_elements_qname = Altova
+                                var2_filter_elements_qname = Dalnezo
                                     .Functions
                                     .Core
-                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
+                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -402,31 +402,31 @@ namespace XmlToDataSet {
                                     // First is taken at PartB_TTI, TaxPaid and TaxesPaid, so a TCS
                                     // element reached only through a second occurrence of any of
                                     // them fails the test.
-                                    if (Altova
+                                    if (Dalnezo
                                             .Functions
                                             .Core
-                                            .Exists(Altova
+                                            .Exists(Dalnezo
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Altova.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                     .Functions
                                                     .Core
-                                                    .First(Altova
+                                                    .First(Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .First(Altova
+                                                            .First(Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .First(Altova
+                                                                    .First(Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
+                                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
                                         // The ITR6 element is yielded, not the TCS node, and the
                                         // reader finds TCS again by itself.
                                         current = var2_filter_elements_qname.Current;
@@ -440,7 +440,7 @@ namespace XmlToDataSet {
                                 state = 0;
                                 // The inner enumerator is disposed when the scan completes, before
                                 // false is reported.
-                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -451,7 +451,7 @@ namespace XmlToDataSet {
                 /// This releases the inner enumerator when the caller abandons the scan partway.
                 /// </summary>
                 public void Dispose() {
-                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -461,10 +461,10 @@ namespace XmlToDataSet {
         /// text.
         /// </summary>
         private class seq1117_seq_ : System.Collections.IEnumerable {
-            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
-            private Altova.Types.QName var2_create_qname;
-            private Altova.Mapforce.IMFNode var3_current;
-            public seq1117_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
+            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Dalnezo.Types.QName var2_create_qname;
+            private Dalnezo.Mapforce.IMFNode var3_current;
+            public seq1117_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -472,7 +472,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1117_seq_ closure;
@@ -503,7 +503,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
+                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             // The third item comes last, and state 0 follows it, so a fourth call
@@ -513,41 +513,41 @@ namespace XmlToDataSet {
                                 // This uses the same chain as the other amounts. "1200" becomes
                                 // "1200". Any value past 2^53 can shift by rounding in the double
                                 // step.
-                                current = Altova
+                                current = Dalnezo
                                     .CoreTypes
-                                    .DoubleToString(Altova
+                                    .DoubleToString(Dalnezo
                                         .CoreTypes
-                                        .DecimalToDouble(Altova
+                                        .DecimalToDouble(Dalnezo
                                             .CoreTypes
-                                            .ULongToDecimal(Altova
+                                            .ULongToDecimal(Dalnezo
                                                 .CoreTypes
-                                                .DecimalToULong(Altova
+                                                .DecimalToULong(Dalnezo
                                                     .CoreTypes
-                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
+                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .First(Altova
+                                                        .First(Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Altova.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TCS", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .First(Altova
+                                                                .First(Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Altova
+                                                                        .First(Dalnezo
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Altova
+                                                                                .First(Dalnezo
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -570,7 +570,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1118_filter closure;
@@ -600,10 +600,10 @@ namespace XmlToDataSet {
                                 state = 2;
                                 // An empty input or one with no ITR6 child gives an empty result
                                 // through states 2 and 3.
-                                var2_filter_elements_qname = Altova
+                                var2_filter_elements_qname = Dalnezo
                                     .Functions
                                     .Core
-                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
+                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -613,31 +613,31 @@ namespace XmlToDataSet {
                                 while (var2_filter_elements_qname.MoveNext()) {
                                     // The test looks only under the first PartB_TTI, TaxPaid and
                                     // TaxesPaid, the same nodes the reader reaches with First.
-                                    if (Altova
+                                    if (Dalnezo
                                             .Functions
                                             .Core
-                                            .Exists(Altova
+                                            .Exists(Dalnezo
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Altova.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                     .Functions
                                                     .Core
-                                                    .First(Altova
+                                                    .First(Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .First(Altova
+                                                            .First(Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .First(Altova
+                                                                    .First(Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
+                                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))))))))) {
                                         current = var2_filter_elements_qname.Current;
                                         pos++;
                                         return true;
@@ -649,7 +649,7 @@ namespace XmlToDataSet {
                                 break;
                             case 3:
                                 state = 0;
-                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -660,7 +660,7 @@ namespace XmlToDataSet {
                 /// Dispose after a completed scan sees the field already cleared by state 3.
                 /// </summary>
                 public void Dispose() {
-                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -669,10 +669,10 @@ namespace XmlToDataSet {
         /// Produces the SelfAssessmentTax cell in the three-item shape.
         /// </summary>
         private class seq1119_seq_ : System.Collections.IEnumerable {
-            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
-            private Altova.Types.QName var2_create_qname;
-            private Altova.Mapforce.IMFNode var3_current;
-            public seq1119_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
+            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Dalnezo.Types.QName var2_create_qname;
+            private Dalnezo.Mapforce.IMFNode var3_current;
+            public seq1119_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -680,7 +680,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1119_seq_ closure;
@@ -708,48 +708,48 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
+                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 0;
                                 // "75000" becomes "75000". The fraction is cut before the ulong
                                 // step, and negative values lie outside that type's range.
-                                current = Altova
+                                current = Dalnezo
                                     .CoreTypes
-                                    .DoubleToString(Altova
+                                    .DoubleToString(Dalnezo
                                         .CoreTypes
-                                        .DecimalToDouble(Altova
+                                        .DecimalToDouble(Dalnezo
                                             .CoreTypes
-                                            .ULongToDecimal(Altova
+                                            .ULongToDecimal(Dalnezo
                                                 .CoreTypes
-                                                .DecimalToULong(Altova
+                                                .DecimalToULong(Dalnezo
                                                     .CoreTypes
-                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
+                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .First(Altova
+                                                        .First(Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Altova.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("SelfAssessmentTax", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .First(Altova
+                                                                .First(Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxesPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Altova
+                                                                        .First(Dalnezo
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                                 .Functions
                                                                                 .Core
-                                                                                .First(Altova
+                                                                                .First(Dalnezo
                                                                                     .Functions
                                                                                     .Core
-                                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
+                                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -765,14 +765,14 @@ namespace XmlToDataSet {
         /// shorter than the other amounts, with no TaxesPaid step.
         /// </summary>
         private class seq1120_seq_ : System.Collections.IEnumerable {
-            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
-            private Altova.Types.QName var2_create_qname;
-            private Altova.Mapforce.IMFNode var3_current;
+            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Dalnezo.Types.QName var2_create_qname;
+            private Dalnezo.Mapforce.IMFNode var3_current;
             /// <summary>
             /// s2 must contain PartB_TTI/TaxPaid/BalTaxPayable, because the value step reads it
             /// with First and no existence test.
             /// </summary>
-            public seq1120_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
+            public seq1120_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -780,7 +780,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1120_seq_ closure;
@@ -808,42 +808,42 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
+                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
                                 state = 0;
                                 // This uses the same chain as the other cells, but with the
                                 // three-step path. "0" stays "0".
-                                current = Altova
+                                current = Dalnezo
                                     .CoreTypes
-                                    .DoubleToString(Altova
+                                    .DoubleToString(Dalnezo
                                         .CoreTypes
-                                        .DecimalToDouble(Altova
+                                        .DecimalToDouble(Dalnezo
                                             .CoreTypes
-                                            .ULongToDecimal(Altova
+                                            .ULongToDecimal(Dalnezo
                                                 .CoreTypes
-                                                .DecimalToULong(Altova
+                                                .DecimalToULong(Dalnezo
                                                     .CoreTypes
-                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
+                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .First(Altova
+                                                        .First(Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Altova.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("BalTaxPayable", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .First(Altova
+                                                                .First(Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Altova.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("TaxPaid", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                         .Functions
                                                                         .Core
-                                                                        .First(Altova
+                                                                        .First(Dalnezo
                                                                             .Functions
                                                                             .Core
-                                                                            .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))));
+                                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current))))))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -867,7 +867,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1121_filter closure;
@@ -892,10 +892,10 @@ namespace XmlToDataSet {
                             case 1:
                                 state = 2;
                                 // Only ITR6 elements under the first input item are searched.
-                                var2_filter_elements_qname = Altova
+                                var2_filter_elements_qname = Dalnezo
                                     .Functions
                                     .Core
-                                    .FilterElements(Altova.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Altova.Mapforce.IMFNode)Altova
+                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("ITR6", "http://incometaxindiaefiling.gov.in/ITR6"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                         .Functions
                                         .Core
                                         .First(closure.var1_filter_elements_qname))).GetEnumerator();
@@ -904,19 +904,19 @@ namespace XmlToDataSet {
                                 while (var2_filter_elements_qname.MoveNext()) {
                                     // Only the first PartB_TTI is looked at. Any number of
                                     // RefundsDue children there passes this test once.
-                                    if (Altova
+                                    if (Dalnezo
                                             .Functions
                                             .Core
-                                            .Exists(Altova
+                                            .Exists(Dalnezo
                                                 .Functions
                                                 .Core
-                                                .FilterElements(Altova.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                .FilterElements(Dalnezo.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                     .Functions
                                                     .Core
-                                                    .First(Altova
+                                                    .First(Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
+                                                        .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)var2_filter_elements_qname.Current))))))) {
                                         // The ITR6 element itself is yielded, and the reader reads
                                         // RefundsDue from it.
                                         current = var2_filter_elements_qname.Current;
@@ -929,7 +929,7 @@ namespace XmlToDataSet {
                             case 3:
                                 state = 0;
                                 // The inner enumerator is disposed when the ITR6 elements run out.
-                                Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                                Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                                 var2_filter_elements_qname = null;
                                 return false;
                         }
@@ -940,7 +940,7 @@ namespace XmlToDataSet {
                 /// This releases the inner enumerator if enumeration stops early.
                 /// </summary>
                 public void Dispose() {
-                    Altova.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
+                    Dalnezo.Mapforce.MFEnumerator.Dispose((System.Collections.IEnumerator)var2_filter_elements_qname);
                     var2_filter_elements_qname = null;
                 }
             }
@@ -950,10 +950,10 @@ namespace XmlToDataSet {
         /// same three-item shape.
         /// </summary>
         private class seq1122_seq_ : System.Collections.IEnumerable {
-            private Altova.Mapforce.IMFNode var1_create_attribute_qname;
-            private Altova.Types.QName var2_create_qname;
-            private Altova.Mapforce.IMFNode var3_current;
-            public seq1122_seq_(Altova.Mapforce.IMFNode s0, Altova.Types.QName s1, Altova.Mapforce.IMFNode s2) {
+            private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;
+            private Dalnezo.Types.QName var2_create_qname;
+            private Dalnezo.Mapforce.IMFNode var3_current;
+            public seq1122_seq_(Dalnezo.Mapforce.IMFNode s0, Dalnezo.Types.QName s1, Dalnezo.Mapforce.IMFNode s2) {
                 var1_create_attribute_qname = s0;
                 var2_create_qname = s1;
                 var3_current = s2;
@@ -961,7 +961,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 MappingMapToExcel_file_6.seq1122_seq_ closure;
@@ -989,7 +989,7 @@ namespace XmlToDataSet {
                                 return true;
                             case 2:
                                 state = 3;
-                                current = Altova.Functions.Core.CreateAttribute(closure.var2_create_qname, Altova.Functions.Core.Box("n"));
+                                current = Dalnezo.Functions.Core.CreateAttribute(closure.var2_create_qname, Dalnezo.Functions.Core.Box("n"));
                                 pos++;
                                 return true;
                             case 3:
@@ -997,29 +997,29 @@ namespace XmlToDataSet {
                                 // The path is two steps, PartB_TTI then RefundsDue. "4800" becomes
                                 // "4800", and a fractional refund loses its fraction before the
                                 // ulong step.
-                                current = Altova
+                                current = Dalnezo
                                     .CoreTypes
-                                    .DoubleToString(Altova
+                                    .DoubleToString(Dalnezo
                                         .CoreTypes
-                                        .DecimalToDouble(Altova
+                                        .DecimalToDouble(Dalnezo
                                             .CoreTypes
-                                            .ULongToDecimal(Altova
+                                            .ULongToDecimal(Dalnezo
                                                 .CoreTypes
-                                                .DecimalToULong(Altova
+                                                .DecimalToULong(Dalnezo
                                                     .CoreTypes
-                                                    .DecimalToInteger(Altova.CoreTypes.ParseDecimal(Altova.CoreTypes.NodeToString(((Altova.Mapforce.IMFNode)Altova
+                                                    .DecimalToInteger(Dalnezo.CoreTypes.ParseDecimal(Dalnezo.CoreTypes.NodeToString(((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                         .Functions
                                                         .Core
-                                                        .First(Altova
+                                                        .First(Dalnezo
                                                             .Functions
                                                             .Core
-                                                            .FilterElements(Altova.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Altova.Mapforce.IMFNode)Altova
+                                                            .FilterElements(Dalnezo.Functions.Core.CreateQName("RefundsDue", "http://incometaxindiaefiling.gov.in/Corpmaster"), ((Dalnezo.Mapforce.IMFNode)Dalnezo
                                                                 .Functions
                                                                 .Core
-                                                                .First(Altova
+                                                                .First(Dalnezo
                                                                     .Functions
                                                                     .Core
-                                                                    .FilterElements(Altova.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
+                                                                    .FilterElements(Dalnezo.Functions.Core.CreateQName("PartB_TTI", "http://incometaxindiaefiling.gov.in/Corpmaster"), closure.var3_current)))))))))))));
                                 pos++;
                                 return true;
                         }
@@ -1042,7 +1042,7 @@ namespace XmlToDataSet {
             public System.Collections.IEnumerator GetEnumerator() {
                 return new Enumerator(this);
             }
-            private partial class Enumerator : Altova.Mapforce.IMFEnumerator {
+            private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
                 object current;
                 int pos;
                 seq1123_filter closure;

@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Types;
-using Altova.Schemas;
+using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 

@@ -1,6 +1,6 @@
 using System;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;

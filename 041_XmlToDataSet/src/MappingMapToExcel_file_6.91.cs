@@ -3,9 +3,8 @@ namespace XmlToDataSet
    using System; 
    using System.Collections;
 
-   using Altova.Xml;
-   using Altova.XmlSpy;
-   using Altova.Types;
+   using Dalnezo.Xml;
+   using Dalnezo.Types;
    using Dalnezo.Mapforce;
 
    using tns = Dalnezo.Functions.Core;

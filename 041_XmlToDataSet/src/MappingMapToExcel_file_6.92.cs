@@ -2,9 +2,8 @@ namespace XmlToDataSet {
 	using global::System;
 	using global::System.Collections;
 	using global::System.Text;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	using global::Dalnezo.Mapforce;
-	using global::Dalnezo.Mapforce.Conversion;
 
 	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
 

@@ -1,7 +1,6 @@
 using Dalnezo;
-using Altova.Node;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using global::System.Collections;

@@ -1,7 +1,7 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using XmlToDataSet;
 using Dalnezo.Functions;

@@ -4,15 +4,10 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
-using Altova.Serialization;
-using Altova.Xml;
-using Altova.Xml.XPath;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Varchar = System.String;
-using MapForce;
-using inProcExecute;
-using Altova.Json;
 
 namespace XmlToDataSet
 {

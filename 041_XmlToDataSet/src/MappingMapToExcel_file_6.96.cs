@@ -1,8 +1,8 @@
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

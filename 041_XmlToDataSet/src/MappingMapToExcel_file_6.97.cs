@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Xslt;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Circle2;
-using Xbrl;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

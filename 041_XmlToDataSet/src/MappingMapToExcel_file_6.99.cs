@@ -1,9 +1,9 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using XF = Dalnezo.Functions.Core;
 	

@@ -1,12 +1,9 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Data.DB;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using D = Altova.MapForce;
-    using A = Dalnezo.Mapforce.AnyType;
     
 	public partial class MappingMapToExcel_file_6 {
 /// <summary>

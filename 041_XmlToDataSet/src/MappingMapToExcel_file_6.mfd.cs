@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {

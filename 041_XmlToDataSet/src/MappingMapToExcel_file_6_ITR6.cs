@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -2,7 +2,7 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Altova.Xml;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{

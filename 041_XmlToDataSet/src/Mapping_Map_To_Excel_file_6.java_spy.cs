@@ -1,15 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
-using Altova.Data.Tunnel;
 
-using CirclesInputSchema;
-using FEEDBACKInput_orig;
-using FeedbackINPUT_AY;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,6 @@
 using System.Collections;
-using Altova.Exchangable;
-using Altova.File;
 using Dalnezo.Mapforce;
-using Altova.Text.Excel;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

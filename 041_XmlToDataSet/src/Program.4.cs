@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Csv;
-using Altova.Json;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

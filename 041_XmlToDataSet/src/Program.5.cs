@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Security.Cryptography.X509Certificates;
-using Altova.Types;
+using Dalnezo.Types;
 			
 namespace XmlToDataSet
 {

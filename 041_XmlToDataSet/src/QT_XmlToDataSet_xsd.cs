@@ -2,9 +2,10 @@ namespace XmlToDataSet
 {
 	using System;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Xml;
+	using Dalnezo.Types;
 	using System.Collections;
+	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_5 : TraceProvider
 	{

@@ -4,8 +4,8 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,6 @@
 using System;
 using altova = global::Dalnezo;
-using Altova.Xml;
+using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

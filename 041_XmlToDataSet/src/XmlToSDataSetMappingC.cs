@@ -5,8 +5,8 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
+	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -4,25 +4,14 @@ namespace XmlToDataSet {
 	using global::System.Text;
 	using global::System.Xml;
 	using global::System.Xml.Schema;
-	using global::Altova.Xml;
-	using global::Altova.Xml.Schema;
+	using global::Dalnezo.Xml;
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Data;
 	using global::System.Globalization;
-	using global::Altova.Types;
+	using global::Dalnezo.Types;
 	using global::Dalnezo.Mapforce;
 	
-	using Dalnezo.Mapforce.StringFunctions;
-	using Dalnezo.Mapforce.DateTimeFunctions;
-	using Dalnezo.Mapforce.MathFunctions;
-	using Dalnezo.Mapforce.LogicalFunctions;
-	using Dalnezo.Mapforce.QNameFunctions;
-	using Dalnezo.Mapforce.NodeSetFunctions;
-	using Dalnezo.Mapforce.AggregateFunctions;
-	using Dalnezo.Mapforce.DurationFunctions;
-	using Dalnezo.Mapforce.XsTypeConvertFunctions;
-	using Dalnezo.Mapforce.ConditionFunctions;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 

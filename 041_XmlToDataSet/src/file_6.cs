@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
+    using Dalnezo.Xml;
     using Dalnezo;
     using Dalnezo.Mapforce;
     using Functions = Dalnezo.Functions;

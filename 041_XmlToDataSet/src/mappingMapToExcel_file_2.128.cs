@@ -2,8 +2,8 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using System.Data.OleDb;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

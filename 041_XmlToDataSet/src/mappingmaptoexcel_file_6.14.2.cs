@@ -3,8 +3,8 @@ using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet
