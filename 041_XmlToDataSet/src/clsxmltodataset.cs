@@ -8,7 +8,7 @@ namespace XmlToDataSet
     /// <summary>
     /// Turns the Workbook document a mapping writes into a DataSet: one table per Worksheet, named
     /// by its Name attribute. The first Row of a sheet holds the column names, each Cell placed by
-    /// its 1-based n; every later Row becomes a DataRow. A cell with t="n" holds a number (with f="d"
+    /// its 1-based n; every later Row with cells becomes a DataRow. A cell with t="n" holds a number (with f="d"
     /// or f="dt" an Excel serial date, read as a DateTime); any other cell holds its text.
     /// </summary>
     public class clsxmltodataset
@@ -32,8 +32,11 @@ namespace XmlToDataSet
                         header = false;
                         continue;
                     }
+                    XmlNodeList cells = row.SelectNodes("Cell");
+                    if (cells.Count == 0)
+                        continue;
                     DataRow dr = table.NewRow();
-                    foreach (XmlElement cell in row.SelectNodes("Cell"))
+                    foreach (XmlElement cell in cells)
                         dr[Column(table, Position(cell))] = Value(cell);
                     table.Rows.Add(dr);
                 }

@@ -7,7 +7,7 @@ namespace Dalnezo
 {
 	/// <summary>
 	/// Conversions between the XML Schema value spaces the mappings use, in the invariant culture.
-	/// Parsing text that is not a valid value throws.
+	/// Parsing text that is not a valid value, or no value (null), throws.
 	/// </summary>
 	public static class CoreTypes
 	{
@@ -24,18 +24,18 @@ namespace Dalnezo
 
 		public static decimal ParseDecimal(string value)
 		{
-			return decimal.Parse(value.Trim(), NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture);
+			return decimal.Parse(value, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture);
 		}
 
 		public static double ParseDouble(string value)
 		{
-			return XmlConvert.ToDouble(value.Trim());
+			return double.Parse(value, NumberStyles.Float, CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>An xs:date or xs:dateTime; a time zone is dropped.</summary>
 		public static DateTime ParseDate(string value)
 		{
-			return XmlConvert.ToDateTime(value.Trim(), XmlDateTimeSerializationMode.Unspecified);
+			return XmlConvert.ToDateTime(value, XmlDateTimeSerializationMode.Unspecified);
 		}
 
 		/// <summary>Drops the fraction, toward zero.</summary>
