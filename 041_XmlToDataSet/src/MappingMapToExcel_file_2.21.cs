@@ -1192,8 +1192,6 @@ namespace XmlToDataSet
 			{
 				/// <summary>The current return value</summary>
 				private object current;
-				/// <summary>Position</summary>
-				private int pos;
 				/// <summary>The closure object</summary>
 				private MappingMapToExcel_file_2.seq198_filter closure;
 				/// <summary>Variable var2_filter_elements_qname</summary>

@@ -15,7 +15,7 @@ namespace XmlToDataSet {
 	/// class is a lazy sequence that reads the source only when it is enumerated, so evaluation
 	/// follows the consumer's enumeration order.
 	/// </summary>
-	public class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{
 		private partial class seq541_seq_ : System.Collections.IEnumerable
 		{

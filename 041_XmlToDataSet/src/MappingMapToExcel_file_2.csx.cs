@@ -13,13 +13,8 @@ namespace XmlToDataSet
 		{
 			private partial class Enumerator:Dalnezo.Mapforce.IMFEnumerator
 			{
-				private object current;
 				private int pos = 0;
-				private seq198_filter closure;
-				private int state = 1;
 
-				private System.Collections.IEnumerator var2_filter_elements_qname;
-				public object Current { get { return this.current; }}
 				public bool MoveNext()
 				{
 					// The state values work like this: 1 means not started, 2 means inside the

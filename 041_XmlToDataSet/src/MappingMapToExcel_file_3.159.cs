@@ -95,9 +95,6 @@ namespace XmlToDataSet
 				{
 				}
 				
-				private object current;
-				private int pos;
-				private MappingMapToExcel_file_3.seq1707_seq_ closure;
 				/// <summary>
 				/// Starts at 1 so the first MoveNext yields the first attribute. State 0 means the
 				/// sequence is exhausted.

@@ -19,40 +19,6 @@ namespace XmlToDataSet
 		{
 			private partial class Enumerator : IMFEnumerator
 			{
-				/// <summary>
-				/// Each field holds an inner filter enumerator that is open for one branch of the
-				/// join. Dispose below must cover every one of them.
-				/// </summary>
-				private IEnumerator var2_filter;
-				private IEnumerator var6_filter;
-				private IEnumerator var8_filter;
-				private IEnumerator var10_filter;
-				private IEnumerator var12_filter;
-				private IEnumerator var14_filter;
-				private IEnumerator var16_filter;
-				private IEnumerator var18_filter;
-				private IEnumerator var20_filter;
-				private IEnumerator var22_filter;
-				private IEnumerator var24_filter;
-				private IEnumerator var26_filter;
-				private IEnumerator var28_filter;
-				private IEnumerator var30_filter;
-				private IEnumerator var32_filter;
-				private IEnumerator var34_filter;
-				private IEnumerator var36_filter;
-				private IEnumerator var38_filter;
-				private IEnumerator var40_filter;
-				private IEnumerator var42_filter;
-				private IEnumerator var44_filter;
-				private IEnumerator var46_filter;
-				private IEnumerator var48_filter;
-				private IEnumerator var50_filter;
-				private IEnumerator var52_filter;
-				private IEnumerator var54_filter;
-				private IEnumerator var56_filter;
-				private IEnumerator var58_filter;
-				private IEnumerator var60_filter;
-				private IEnumerator var62_filter;
 
 				public void Dispose()
 				{

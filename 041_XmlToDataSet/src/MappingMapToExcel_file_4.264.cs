@@ -2,7 +2,7 @@ namespace XmlToDataSet {
 	using System.Collections;
 
 
-	public class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		/// <summary>
 		/// Yields exactly three items in order: the two attribute nodes passed in, then the rate
 		/// text. The order must match the column order the caller expects.

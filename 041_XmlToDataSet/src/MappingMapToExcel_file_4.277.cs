@@ -1,6 +1,6 @@
 namespace XmlToDataSet {
   // This class contains all user-defined functions of the mapping.
-  public class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
+  public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
     // This function creates a sequence of elements from the input values.
     private class seq3144_seq_ : System.Collections.IEnumerable {
       private Dalnezo.Mapforce.IMFNode var1_create_attribute_qname;

@@ -811,7 +811,7 @@ namespace XmlToDataSet
 		/// Filter for the first pass of the 35(1)(ii) join. It keeps a single source sequence and
 		/// enumerates it fresh on each GetEnumerator call.
 		/// </summary>
-		private class seq3510_filter : System.Collections.IEnumerable {
+		private partial class seq3510_filter : System.Collections.IEnumerable {
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			public seq3510_filter(System.Collections.IEnumerable var1_filter_elements_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;

@@ -4,7 +4,7 @@ using Dalnezo.Functions;
 
 namespace XmlToDataSet
 {
-	public class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{
 
 	/// <summary>
@@ -12,7 +12,7 @@ namespace XmlToDataSet
 	/// text of the first NameOfEmployer child of var3_current. The order matters to whatever
 	/// consumes the row.
 	/// </summary>
-	private class seq578_seq_ : IEnumerable
+	private partial class seq578_seq_ : IEnumerable
 	{
 		public seq578_seq_ ( IMFNode var1_create_attribute_qname, IMFNode var2_create_attribute_qname, IMFNode var3_current)
 		{
@@ -97,9 +97,6 @@ namespace XmlToDataSet
 		private const int SEQ_ITEM0 = 2;
 		private const int SEQ_ITEM1 = 3;
 		
-		private IMFNode var1_create_attribute_qname;
-		private IMFNode var2_create_attribute_qname;
-		private IMFNode var3_current;
 		
 	}
 

@@ -976,7 +976,6 @@ namespace XmlToDataSet
         
         private partial class seq934_filter: System.Collections.IEnumerable
         {
-            private System.Collections.IEnumerable var1_filter_elements_qname;
         }
 	}
 }

@@ -6,7 +6,7 @@ namespace XmlToDataSet {
     /// IncFromOwnHorse child. Only the first ScheduleOS is tested, so a later ScheduleOS holding
     /// the entry does not qualify the return.
     /// </summary>
-    private class seq934_filter : System.Collections.IEnumerable {
+    private partial class seq934_filter : System.Collections.IEnumerable {
       private System.Collections.IEnumerable var1_filter_elements_qname;
       public seq934_filter(System.Collections.IEnumerable var1_filter_elements_qname) {
         this.var1_filter_elements_qname = var1_filter_elements_qname;

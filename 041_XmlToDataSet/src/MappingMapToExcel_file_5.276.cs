@@ -166,7 +166,7 @@ namespace XmlToDataSet {
 								}
 								// Each data row gets its own seq3260_seq_ over the current
 								// undertaking node, so every row reads only its own amount.
-								current = Core.CreateElement(closure.var3_create_qname, Core.Box(Core.CreateElement(closure.var4_create_qname, new seq3260_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, var8_filter_elements_qname.Current))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(Core.CreateElement(closure.var4_create_qname, new seq3260_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (IMFNode)var8_filter_elements_qname.Current))));
 								pos += 1;
 								return true;
 						
@@ -597,7 +597,7 @@ namespace XmlToDataSet {
 									state = 6;
 									break;
 								}
-								current = Core.CreateElement(closure.var3_create_qname, Core.Box(Core.CreateElement(closure.var4_create_qname, new seq3265_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, var8_filter_elements_qname.Current))));
+								current = Core.CreateElement(closure.var3_create_qname, Core.Box(Core.CreateElement(closure.var4_create_qname, new seq3265_seq_(closure.var6_create_attribute_qname, closure.var9_create_qname, (IMFNode)var8_filter_elements_qname.Current))));
 								pos += 1;
 								return true;
 						

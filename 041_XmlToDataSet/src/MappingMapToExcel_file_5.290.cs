@@ -1,7 +1,7 @@
 using XmlToDataSet;
 namespace XmlToDataSet
 {
-	public class MappingMapToExcel_file_5: Dalnezo.TraceProvider
+	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider
 	{
 		/// <summary>
 		/// This sequence yields the two given attribute nodes and then the fixed text

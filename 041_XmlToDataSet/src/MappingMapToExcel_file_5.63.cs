@@ -14,36 +14,6 @@ namespace XmlToDataSet {
     
         private partial class seq645_join : System.Collections.IEnumerable {
             private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator {
-                private System.Collections.IEnumerator var2_filter;
-                private System.Collections.IEnumerator var6_filter;
-                private System.Collections.IEnumerator var8_filter;
-                private System.Collections.IEnumerator var10_filter;
-                private System.Collections.IEnumerator var12_filter;
-                private System.Collections.IEnumerator var14_filter;
-                private System.Collections.IEnumerator var16_filter;
-                private System.Collections.IEnumerator var18_filter;
-                private System.Collections.IEnumerator var20_filter;
-                private System.Collections.IEnumerator var22_filter;
-                private System.Collections.IEnumerator var24_filter;
-                private System.Collections.IEnumerator var26_filter;
-                private System.Collections.IEnumerator var28_filter;
-                private System.Collections.IEnumerator var30_filter;
-                private System.Collections.IEnumerator var32_filter;
-                private System.Collections.IEnumerator var34_filter;
-                private System.Collections.IEnumerator var36_filter;
-                private System.Collections.IEnumerator var38_filter;
-                private System.Collections.IEnumerator var40_filter;
-                private System.Collections.IEnumerator var42_filter;
-                private System.Collections.IEnumerator var44_filter;
-                private System.Collections.IEnumerator var46_filter;
-                private System.Collections.IEnumerator var48_filter;
-                private System.Collections.IEnumerator var50_filter;
-                private System.Collections.IEnumerator var52_filter;
-                private System.Collections.IEnumerator var54_filter;
-                private System.Collections.IEnumerator var56_filter;
-                private System.Collections.IEnumerator var58_filter;
-                private System.Collections.IEnumerator var60_filter;
-                private System.Collections.IEnumerator var62_filter;
 
                 /// <summary>
                 /// Releases every inner filter enumerator and nulls each field. This makes a

@@ -1112,12 +1112,6 @@ namespace XmlToDataSet
 			}
 			private partial class Enumerator : IMFEnumerator
 			{
-				/// <summary>
-				/// Backing fields for Current and Position, plus the owning sequence the enumerator
-				/// reads its nodes from.
-				/// </summary>
-				private object current;
-				private int pos;
 				private seq1284_seq_ closure; 
 			}
 		}

@@ -12,7 +12,7 @@ namespace XmlToDataSet
 			/// attribute node, then the field key string. Consumers rely on this order to read one
 			/// row.
 			/// </summary>
-			private class Enumerator : IMFEnumerator
+			private partial class Enumerator : IMFEnumerator
 			{
 				/// <summary>
 				/// State 1 is the start; MoveNext steps 1 to 2 to 3 to 0, and 0 means exhausted.
@@ -29,7 +29,6 @@ namespace XmlToDataSet
 				/// the last; it stays at 3 once the sequence ends.
 				/// </summary>
 				private int pos = 0;
-				private seq1284_seq_ closure;
 		
 				public Enumerator(seq1284_seq_ closure)
 				{

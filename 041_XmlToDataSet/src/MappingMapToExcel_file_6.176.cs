@@ -10,10 +10,6 @@ namespace XmlToDataSet
     {
       private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
       {
-        public object Current
-        {
-          get { return current; }
-        }
         
         public bool MoveNext()
         {
@@ -62,15 +58,10 @@ namespace XmlToDataSet
           var2_filter = null;
         }
         
-        private object current;
         
-        private int pos;
         
-        private seq2057_filter closure;
         
-        private System.Collections.IEnumerator var2_filter;
         
-        private int state;
       }
     }
     

@@ -13,20 +13,6 @@ namespace XmlToDataSet
 		{
 			private partial class Enumerator : IMFEnumerator
 			{
-				/// <summary>
-				/// There is one filter enumerator per joined input. All ten are held together and
-				/// released together in Dispose.
-				/// </summary>
-				private System.Collections.IEnumerator var2_filter;
-				private System.Collections.IEnumerator var6_filter;
-				private System.Collections.IEnumerator var8_filter;
-				private System.Collections.IEnumerator var10_filter;
-				private System.Collections.IEnumerator var12_filter;
-				private System.Collections.IEnumerator var14_filter;
-				private System.Collections.IEnumerator var16_filter;
-				private System.Collections.IEnumerator var18_filter;
-				private System.Collections.IEnumerator var20_filter;
-				private System.Collections.IEnumerator var22_filter;
 
 				/// <summary>
 				/// Releases every held filter and clears its field, whether or not enumeration ran

@@ -27,6 +27,28 @@ namespace Dalnezo.Functions
 		/// </summary>
 		public static IEnumerable FilterElements(XmlQualifiedName name, object node)
 		{
+			return new ElementSequence(name, node);
+		}
+
+		private class ElementSequence : IMFNodeSequence
+		{
+			private readonly XmlQualifiedName name;
+			private readonly object node;
+
+			public ElementSequence(XmlQualifiedName name, object node)
+			{
+				this.name = name;
+				this.node = node;
+			}
+
+			public IEnumerator GetEnumerator()
+			{
+				return Children(name, node).GetEnumerator();
+			}
+		}
+
+		private static IEnumerable Children(XmlQualifiedName name, object node)
+		{
 			foreach (object item in Flatten(node))
 			{
 				IMFNode parent = item as IMFNode;

@@ -31,6 +31,11 @@ namespace Dalnezo.Mapforce
 		IEnumerable Select(MFQueryKind kind, object query);
 	}
 
+	/// <summary>A sequence of nodes, as FilterElements gives it.</summary>
+	public interface IMFNodeSequence : IEnumerable
+	{
+	}
+
 	/// <summary>The enumerators of the generated sequences; Position counts the items yielded.</summary>
 	public interface IMFEnumerator : IEnumerator, System.IDisposable
 	{

@@ -18,6 +18,14 @@ namespace Dalnezo.Mapforce
 			if (d != null)
 				d.Dispose();
 		}
+
+		/// <summary>
+		/// The same for an enumerator held in an object variable.
+		/// </summary>
+		public static void Dispose(object e)
+		{
+			Dispose(e as IEnumerator);
+		}
 	}
 
 	public class MFNode
