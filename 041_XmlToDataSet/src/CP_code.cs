@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Xml.Schema;
+using System.Windows.Forms;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Xml;

@@ -1,4 +1,6 @@
 using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
 using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.Schema;

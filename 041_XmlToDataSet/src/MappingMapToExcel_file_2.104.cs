@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
+using System.Windows.Forms;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 using System.Xml.Serialization;

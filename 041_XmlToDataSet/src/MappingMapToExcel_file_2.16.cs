@@ -1,7 +1,9 @@
 namespace XmlToDataSet 
 {
+    using System.Windows.Forms;
     using System.Xml.Schema;
     using System.Collections;
+    using System.Web.Services.Protocols;
     using System.Xml.XPath;
     using Dalnezo.Xml;
     using Dalnezo.Types;

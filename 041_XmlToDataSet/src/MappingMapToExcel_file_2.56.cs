@@ -5,6 +5,7 @@ using Dalnezo.Xml;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
+using System.Web.UI;
 
 namespace XmlToDataSet
 {

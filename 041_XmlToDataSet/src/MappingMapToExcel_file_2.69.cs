@@ -9,6 +9,8 @@ namespace XmlToDataSet
   using System.Data.SqlClient;
   using System.Data.Odbc;
   using System.Data.OleDb;
+  using System.Data.OracleClient;
+  using System.ServiceModel;
   using Dalnezo.Types;
   using Dalnezo.Mapforce;
   using Functx = Dalnezo.Functions;

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Web.Caching;
 using System.Security.Cryptography;
 using System.Resources;
 using System;

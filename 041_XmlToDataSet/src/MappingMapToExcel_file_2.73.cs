@@ -6,6 +6,7 @@ using Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Web.Caching;
 
 namespace XmlToDataSet
 {

@@ -4,6 +4,7 @@ namespace XmlToDataSet {
 	
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
+	using System.Windows.Forms;
 	using System.Data.OleDb;
 	
 	using Dalnezo.Xml;

@@ -6,6 +6,7 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	
 	using System.Collections.Generic;
+	using System.Web.UI.WebControls;
 	
 	
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
+using frm = System.Windows.Forms;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Web.UI.WebControls;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Data.OleDb;
+using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;

@@ -5,6 +5,7 @@ namespace XmlToDataSet
   using System.Data.SqlClient;
   using System.Linq;
   using System.Web;
+  using System.Web.Security;
 
 
   public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

@@ -6,6 +6,8 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Xml.Schema;
 	using System.Web;
+	using WebServices = System.Web.Services;
+	using WinForms = System.Windows.Forms;
 	using Dalnezo;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;

@@ -5,6 +5,8 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Security.Cryptography;
     using System.Web;
+    using System.Windows.Forms;
+    using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using Dalnezo;

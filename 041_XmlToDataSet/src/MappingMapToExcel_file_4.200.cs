@@ -2,6 +2,8 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using System.Data.OleDb;
+using System.Web.Services;
+using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 using Dalnezo;

@@ -3,6 +3,7 @@ namespace XmlToDataSet {
 	using System.Data.SqlTypes;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
+	using System.Web.Services;
 	using System.Collections;
 
 public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

@@ -1,4 +1,6 @@
 using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Web;
 using System.Data.OleDb;
+using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.IO.Compression;
 using Dalnezo.Mapforce;

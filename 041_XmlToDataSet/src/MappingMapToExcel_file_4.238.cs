@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Linq;
 using System.Web;
+using System.Web.UI;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;

@@ -7,6 +7,7 @@ namespace XmlToDataSet {
 	using System.Web;
 	using System.Data.SqlClient;
 	using System.Data.OleDb;
+	using System.Web.Hosting;
 	
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

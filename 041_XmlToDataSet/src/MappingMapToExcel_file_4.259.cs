@@ -6,6 +6,7 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Xml.Schema;
 using System.Web;
+using System.Web.UI;
 using Dalnezo.Types;
 using Dalnezo.Xml;
 

@@ -2,6 +2,7 @@ namespace XmlToDataSet {
    using System.Collections;
    using System.Collections.Generic;
    using System.Web;
+   using System.Web.Services;
    using System.CodeDom.Compiler;
    using System.Xml.Serialization;
    using Dalnezo.Xml;

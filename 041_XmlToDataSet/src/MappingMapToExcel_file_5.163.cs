@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
+using System.Web.Services;
 
 using Dalnezo.Types;
 using Dalnezo.Xml;

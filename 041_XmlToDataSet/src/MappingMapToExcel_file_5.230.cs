@@ -4,6 +4,7 @@ using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Resources;
 using System;
+using System.IO.Packaging;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;

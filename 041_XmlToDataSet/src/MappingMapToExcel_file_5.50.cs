@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web;
+using System.Web.UI;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;

@@ -2,6 +2,8 @@ using System.Collections;
 
 using System.CodeDom.Compiler;
 using System.Resources;
+using System.Web.Services;
+using System.Web.Services.Protocols;
 
 using Dalnezo;
 using Dalnezo.Types;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Web.Services.Description;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Xsl;

@@ -4,6 +4,7 @@ using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Collections;
+using System.Web.Security;
 using System.Data.SqlClient;
 
 namespace XmlToDataSet

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
+using System.Web.UI;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;

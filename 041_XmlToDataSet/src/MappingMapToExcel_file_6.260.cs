@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo;

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Web;
+using System.Web.Hosting;
 using Dalnezo;
 using Dalnezo.Xml;
 using Dalnezo.Types;

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Web.UI;
 using System.Web;
 using Dalnezo.Xml;
 using Dalnezo.Mapforce;

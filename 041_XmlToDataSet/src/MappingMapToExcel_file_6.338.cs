@@ -1,5 +1,6 @@
 using System;
 using System.Web;
+using System.Web.Hosting;
 using System.Collections;
 using Dalnezo.Types;
 
