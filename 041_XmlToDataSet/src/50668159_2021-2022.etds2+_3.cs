@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Collections.Generic;
 namespace XmlToDataSet
 {

@@ -3,7 +3,6 @@ namespace XmlToDataSet
     using System;
     using System.Collections;
     using System.Linq;
-    using Dalnezo.Types;
 
     /// <summary>
     /// Root class for MappingMapToExcel_file_4

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Windows.Forms;
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 

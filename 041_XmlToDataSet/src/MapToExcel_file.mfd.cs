@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo.Types;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 namespace XmlToDataSet{
 using System.Xml.Serialization;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 using System.Data.OleDb;
 

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Xml.Schema;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

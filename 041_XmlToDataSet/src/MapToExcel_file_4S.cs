@@ -6,7 +6,6 @@ using System.Collections;
 using System.Security.Cryptography;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
     using Dalnezo.Types;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using System.Security.Cryptography;
     using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Functions;

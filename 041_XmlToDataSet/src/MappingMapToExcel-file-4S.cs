@@ -2,7 +2,6 @@ using System.Collections;
 using System.Xml;
 using global::Dalnezo.Types;
 using Dalnezo.Mapforce;
-using global::Dalnezo.Xml;
 using global::Dalnezo.Functions;
 
 using global::Dalnezo;

@@ -4,7 +4,6 @@ using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Xml;
 using System.Linq;
 
 namespace XmlToDataSet

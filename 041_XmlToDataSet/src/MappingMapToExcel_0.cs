@@ -1,5 +1,4 @@
 using System.Xml.XPath;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

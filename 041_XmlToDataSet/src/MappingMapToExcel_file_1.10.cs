@@ -3,8 +3,6 @@ namespace XmlToDataSet
   #region Using Directives
   using System.Web;
   using System.Collections;
-  using Dalnezo.Types;
-  using Dalnezo.Xml;
   using Dalnezo.Mapforce;
   #endregion
   

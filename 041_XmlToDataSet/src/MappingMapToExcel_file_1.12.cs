@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;

@@ -5,7 +5,6 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Xml;
 	using System.Xml.Xsl;
-	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider {
 	private partial class seq119_seq_ : System.Collections.IEnumerable {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet

@@ -6,7 +6,6 @@ using System.Xml.Xsl;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

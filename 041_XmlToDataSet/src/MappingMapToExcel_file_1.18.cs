@@ -3,7 +3,6 @@
 namespace XmlToDataSet
 {
    using System.Collections;
-   using Dalnezo.Types;
 
    public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider
    {

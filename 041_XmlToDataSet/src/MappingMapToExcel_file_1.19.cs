@@ -4,7 +4,6 @@ namespace XmlToDataSet
 	using System.Xml;
 	using global::System.Xml.XPath;
 	using Dalnezo;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using global::System.Diagnostics;
 	using Functions = Dalnezo.Functions;

@@ -5,8 +5,6 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider {

@@ -2,8 +2,6 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_1 : TraceProvider

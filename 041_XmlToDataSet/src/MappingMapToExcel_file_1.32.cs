@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using AltovaXML = Dalnezo.Xml;
 using Dalnezo;

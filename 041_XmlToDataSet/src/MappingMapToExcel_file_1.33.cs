@@ -1,7 +1,5 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Data.OleDb;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using XEX = System.Xml.Xsl.XslCompiledTransform;
 

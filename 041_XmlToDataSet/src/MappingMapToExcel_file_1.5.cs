@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

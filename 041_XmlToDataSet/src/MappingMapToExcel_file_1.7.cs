@@ -1,7 +1,6 @@
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

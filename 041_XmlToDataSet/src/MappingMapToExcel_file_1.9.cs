@@ -1,8 +1,6 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -5,7 +5,6 @@ using System.IO;
 using System.Web;
 using System.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

@@ -3,7 +3,6 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using Dalnezo;
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 

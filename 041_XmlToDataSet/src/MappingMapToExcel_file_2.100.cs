@@ -6,10 +6,8 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 using Dalnezo.Functions;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -10,8 +10,6 @@
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 
 

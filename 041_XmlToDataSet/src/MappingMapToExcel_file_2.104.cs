@@ -6,7 +6,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Windows.Forms;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using Dalnezo.Mapforce;

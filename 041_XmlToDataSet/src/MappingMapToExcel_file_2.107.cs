@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -4,7 +4,6 @@ using System.Xml.Xsl;
 using System.Data.SqlClient;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using System.Collections;
 
 

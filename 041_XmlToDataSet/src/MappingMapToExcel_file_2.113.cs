@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Xml.Xsl;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

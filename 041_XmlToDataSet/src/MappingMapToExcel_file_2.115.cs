@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -7,8 +7,6 @@ namespace XmlToDataSet
 	using System.Web;
 
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	/// <summary>

@@ -6,8 +6,6 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Xml.Serialization;
 	using System.Security.Cryptography;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;

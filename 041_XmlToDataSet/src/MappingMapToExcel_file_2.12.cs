@@ -4,7 +4,6 @@ using System.Linq;
 
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo;
 using Functions = Dalnezo.Functions;

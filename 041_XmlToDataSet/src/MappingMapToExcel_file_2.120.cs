@@ -1,6 +1,4 @@
 namespace XmlToDataSet {
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using System.Xml.Schema;
     using System.Xml.XPath;
     using System.Collections;

@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Xsl;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	using Dalnezo;

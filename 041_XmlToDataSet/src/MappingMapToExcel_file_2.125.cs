@@ -1,5 +1,4 @@
 using Dalnezo; using Dalnezo.Types;
-using Dalnezo.Xml;
 using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;

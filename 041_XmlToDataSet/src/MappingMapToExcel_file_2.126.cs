@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using global::System;
 	using global::System.Data;
 	using global::System.Xml;
-	using Dalnezo.Xml;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 	

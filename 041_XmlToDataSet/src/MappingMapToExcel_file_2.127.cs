@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	// <summary>

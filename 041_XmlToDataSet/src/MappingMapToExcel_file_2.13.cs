@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Xml.XPath;
 using System.Xml.Xsl;

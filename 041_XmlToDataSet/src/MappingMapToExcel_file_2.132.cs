@@ -1,6 +1,5 @@
 using System;
 
-using Dalnezo.Types;
 
 #pragma warning disable 1591
 

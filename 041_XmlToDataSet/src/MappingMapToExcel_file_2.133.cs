@@ -1,8 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
-using Dalnezo.Xml;
 using System;
 using System.Xml.Xsl;
 

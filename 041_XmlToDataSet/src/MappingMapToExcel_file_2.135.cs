@@ -1,5 +1,4 @@
 namespace XmlToDataSet {
-  using Dalnezo.Types;
   using System.Collections;
   
   public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider {

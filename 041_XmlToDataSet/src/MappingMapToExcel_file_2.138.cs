@@ -5,7 +5,6 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -5,9 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Resources;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

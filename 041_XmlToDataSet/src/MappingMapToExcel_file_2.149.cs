@@ -3,8 +3,6 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Web;
 
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

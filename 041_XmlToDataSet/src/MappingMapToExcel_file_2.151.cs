@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
     using System.Linq;
     using System.Collections.Generic;
-    using Dalnezo.Xml;
     using System.Xml.Schema;
     using System.Xml.XPath;
     

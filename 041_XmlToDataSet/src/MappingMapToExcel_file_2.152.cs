@@ -6,8 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Web;
 
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 	

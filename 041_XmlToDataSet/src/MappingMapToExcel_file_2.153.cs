@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
     using Dalnezo;
-    using Dalnezo.Xml;
     using Dalnezo.Types;
     using System.Collections;
     using System.Collections.Generic;

@@ -2,7 +2,6 @@ namespace XmlToDataSet
 {
 	using System;
 	using System.Collections;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

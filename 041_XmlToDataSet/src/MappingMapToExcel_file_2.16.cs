@@ -5,8 +5,6 @@ namespace XmlToDataSet
     using System.Collections;
     using System.Web.Services.Protocols;
     using System.Xml.XPath;
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using XmlToDataSet;
     public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
     {

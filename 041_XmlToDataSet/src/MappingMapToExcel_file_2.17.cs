@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 using System;
 using System.Collections;
 using System.Web;

@@ -6,8 +6,6 @@ using System.Web;
 using System.Xml.Serialization;
 
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using QName = Dalnezo.Types.QName;
 using Functions = Dalnezo.Functions;

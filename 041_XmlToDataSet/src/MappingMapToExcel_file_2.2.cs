@@ -3,12 +3,10 @@ using System.Collections;
 
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 
 using System.Collections.Generic;
 
 using Dalnezo;
-using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 

@@ -3,8 +3,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

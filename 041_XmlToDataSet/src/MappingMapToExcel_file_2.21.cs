@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Data.OleDb;
 
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

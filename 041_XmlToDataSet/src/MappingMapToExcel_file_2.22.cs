@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2: Dalnezo.TraceProvider

@@ -2,7 +2,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -5,8 +5,6 @@ namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using System.Collections.Generic;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

@@ -7,8 +7,6 @@ namespace XmlToDataSet {
 	using System.Xml.Serialization;
 	using System.Runtime.CompilerServices;
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Data.Odbc;
 	using System.Data.OleDb;

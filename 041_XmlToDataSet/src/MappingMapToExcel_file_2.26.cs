@@ -5,8 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

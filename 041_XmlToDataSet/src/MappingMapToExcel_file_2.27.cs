@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Collections;
 	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace  XmlToDataSet
 {

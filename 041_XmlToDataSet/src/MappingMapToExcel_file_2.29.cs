@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Web;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 using Functions = Dalnezo.Functions;
 

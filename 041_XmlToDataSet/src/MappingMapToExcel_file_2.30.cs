@@ -3,8 +3,6 @@ using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
     public partial class MappingMapToExcel_file_2 :Dalnezo.TraceProvider

@@ -6,7 +6,6 @@ namespace XmlToDataSet {
 	
 	using Dalnezo;
 	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	#endregion

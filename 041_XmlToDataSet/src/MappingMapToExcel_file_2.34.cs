@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

@@ -5,7 +5,6 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using System.Data.OleDb;
-	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

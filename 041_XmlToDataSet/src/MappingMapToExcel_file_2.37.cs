@@ -3,7 +3,6 @@
 using System.Collections;
 using System.Data.SqlTypes;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

@@ -1,7 +1,5 @@
-using Dalnezo.Types;
 using System.Xml.Xsl;
 using System.Collections;
-using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
 
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using CoreTypes = Dalnezo.CoreTypes;
 

@@ -2,7 +2,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using System.Xml.Xsl;
 using System.Web;
 using System.Collections.Generic;

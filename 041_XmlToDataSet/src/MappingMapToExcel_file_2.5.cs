@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Xml;
 using System;
 using System.Collections;
 using System.Web;

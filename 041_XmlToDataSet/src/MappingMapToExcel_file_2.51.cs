@@ -1,9 +1,7 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.CodeDom.Compiler;
-using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Linq;

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Core = Dalnezo.Functions.Core;
 

@@ -1,7 +1,5 @@
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;

@@ -1,10 +1,8 @@
-using Dalnezo.Types;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

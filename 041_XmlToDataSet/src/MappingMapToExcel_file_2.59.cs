@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data.OleDb;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,5 +1,4 @@
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using System;
 using System.Collections;
 using System.Data.OleDb;

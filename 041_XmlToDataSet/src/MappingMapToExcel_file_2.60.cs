@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

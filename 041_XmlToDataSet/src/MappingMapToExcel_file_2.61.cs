@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet

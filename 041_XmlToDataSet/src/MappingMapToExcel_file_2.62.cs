@@ -2,8 +2,6 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Runtime;
 using System.Security;
 

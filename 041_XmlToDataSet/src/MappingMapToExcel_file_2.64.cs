@@ -1,7 +1,5 @@
 namespace XmlToDataSet {
 	using System.Data.OleDb;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using System.Data.SqlClient;
 	using System.Collections.Generic;
 

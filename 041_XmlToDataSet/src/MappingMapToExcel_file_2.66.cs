@@ -4,8 +4,6 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 #pragma warning disable 1591
 

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 using Microsoft.CSharp;
 

@@ -11,7 +11,6 @@ namespace XmlToDataSet
   using System.Data.OleDb;
   using System.Data.OracleClient;
   using System.ServiceModel;
-  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   using Functx = Dalnezo.Functions;
 

@@ -1,7 +1,5 @@
 using System;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -4,8 +4,6 @@ using System.Security.Cryptography;
 using System.Resources;
 using System;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

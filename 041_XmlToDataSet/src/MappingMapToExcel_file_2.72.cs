@@ -1,5 +1,3 @@
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using System.Xml.XPath;
 using Functions = Dalnezo.Functions;
 

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider {

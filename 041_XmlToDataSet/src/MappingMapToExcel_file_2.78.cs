@@ -6,7 +6,6 @@ namespace XmlToDataSet
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
-    using Dalnezo.Xml;
     using Dalnezo;
 
     public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

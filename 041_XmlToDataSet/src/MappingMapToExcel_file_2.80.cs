@@ -9,9 +9,7 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 
 

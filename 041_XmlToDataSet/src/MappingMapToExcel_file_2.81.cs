@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Data.Odbc;
 using System.Xml.Xsl;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Resources;
 

@@ -1,10 +1,8 @@
 using System;
 using Dalnezo;
-using Dalnezo.Xml;
 using System.Collections;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

@@ -1,6 +1,4 @@
 using System.Collections;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -10,7 +10,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.Services;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 using XmlToDataSet;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System;
 using System.Web;

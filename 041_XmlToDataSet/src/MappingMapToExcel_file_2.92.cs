@@ -1,6 +1,5 @@
 using System;
 using Dalnezo;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	#region Supplementary Namespace Declarations

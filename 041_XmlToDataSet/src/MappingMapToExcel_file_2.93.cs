@@ -1,6 +1,5 @@
 using System.Xml.Xsl;
 using System.Collections;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

@@ -3,7 +3,6 @@ namespace XmlToDataSet
   #region Supplementary Namespaces
   using System;
   using Dalnezo.Mapforce;
-  using Dalnezo.Xml;
   using Dalnezo;
 
 

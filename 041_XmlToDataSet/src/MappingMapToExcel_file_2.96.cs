@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 #pragma warning disable 1591 // ignore "Missing XML Comment" warning
 

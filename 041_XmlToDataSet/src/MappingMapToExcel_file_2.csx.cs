@@ -2,8 +2,6 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Types;  
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UTF8Encoding = System.Text.UTF8Encoding;
 using System.Text;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	#region Mapping Class

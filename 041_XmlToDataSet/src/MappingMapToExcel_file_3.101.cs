@@ -3,9 +3,7 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Web;
 	using System.Security.Cryptography;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

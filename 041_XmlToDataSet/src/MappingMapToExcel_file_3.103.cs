@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using Dalnezo.Xml;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
 

@@ -4,8 +4,6 @@ namespace XmlToDataSet {
     using System.Collections.Generic;
     using System.Web;
     using Dalnezo;
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -4,8 +4,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Remoting.Messaging;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using A = Dalnezo.Functions;
 

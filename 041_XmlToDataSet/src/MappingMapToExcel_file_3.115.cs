@@ -2,7 +2,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

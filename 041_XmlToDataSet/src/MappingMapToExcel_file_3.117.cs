@@ -1,7 +1,5 @@
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
-using Dalnezo.Types;
 
 using System.Data.SqlClient;   // use this for working with SQL data base in MS SQL Server
 using System.Collections;

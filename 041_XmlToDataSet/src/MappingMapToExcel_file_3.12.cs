@@ -3,8 +3,6 @@ using System.Web;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using QName = Dalnezo.Types.QName;
 using Core = Dalnezo.Functions.Core;
 

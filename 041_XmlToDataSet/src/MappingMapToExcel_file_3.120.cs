@@ -1,4 +1,3 @@
-using Dalnezo.Xml;
 using System.Collections;
 using altova = Dalnezo;
 using Dalnezo.Mapforce;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 using altova = Dalnezo.TraceProvider;
 using core = Dalnezo.Functions.Core;

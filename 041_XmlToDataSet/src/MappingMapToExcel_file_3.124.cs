@@ -7,8 +7,6 @@ namespace XmlToDataSet {
 	using System.Windows.Forms;
 	using System.Data.OleDb;
 	
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		partial class seq1308_seq_ : System.Collections.IEnumerable {

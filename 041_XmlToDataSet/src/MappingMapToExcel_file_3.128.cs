@@ -5,7 +5,6 @@ using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using AltovaXML = global::Dalnezo.Xml;
 using CoreFunctions = global::Dalnezo.Functions.Core;

@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
 	
 	/// <summary>
 	/// Class representing MappingMapToExcel_file_3

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Xml.Schema;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -6,7 +6,6 @@ namespace XmlToDataSet
 	
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 	using Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

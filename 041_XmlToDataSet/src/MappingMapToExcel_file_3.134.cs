@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using global::Dalnezo.Types;
-using global::Dalnezo.Xml;
 using global::Dalnezo.Mapforce;
 
 namespace XmlToDataSet

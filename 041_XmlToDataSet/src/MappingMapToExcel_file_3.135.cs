@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using Dalnezo.Functions;

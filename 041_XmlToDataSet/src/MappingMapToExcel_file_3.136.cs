@@ -5,8 +5,6 @@ using System.Web;
 using System.Xml.Schema;
 
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

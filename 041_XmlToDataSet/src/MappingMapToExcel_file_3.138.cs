@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider  {

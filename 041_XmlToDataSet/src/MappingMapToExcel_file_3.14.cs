@@ -5,7 +5,6 @@ namespace XmlToDataSet
 	using System.Linq;
 	
 	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

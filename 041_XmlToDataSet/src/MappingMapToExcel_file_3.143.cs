@@ -6,7 +6,6 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using Dalnezo;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider
 	{

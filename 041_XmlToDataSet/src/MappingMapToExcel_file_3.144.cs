@@ -2,7 +2,6 @@ using System.Collections;
 using System;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

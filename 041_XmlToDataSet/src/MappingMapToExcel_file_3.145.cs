@@ -2,7 +2,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.OleDb;
     using Dalnezo;
-    using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;

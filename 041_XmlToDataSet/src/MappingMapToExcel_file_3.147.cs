@@ -7,7 +7,6 @@ using System.Collections.Generic;
 
 
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo;

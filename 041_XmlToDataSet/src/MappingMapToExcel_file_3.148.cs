@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
     using System;
     using System.Data.OleDb;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using C = Dalnezo.Functions.Core;
     
     

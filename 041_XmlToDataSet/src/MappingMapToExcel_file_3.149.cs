@@ -1,5 +1,4 @@
 using Dalnezo.Functions;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System;
 using System.Collections;

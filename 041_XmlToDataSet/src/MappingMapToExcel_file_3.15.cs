@@ -2,9 +2,7 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 
 	/// <summary>
 	/// MapForce Proxy class that performs the transformation.

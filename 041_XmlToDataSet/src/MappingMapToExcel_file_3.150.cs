@@ -1,7 +1,6 @@
 using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet

@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Xml.XPath;
 	using System.Xml.Xsl;

@@ -1,6 +1,5 @@
 using System.Xml; // remove if not using "Well formed XML output"
 using System.Collections.Generic;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
     using Dalnezo;
     using Dalnezo.Types;
-    using Dalnezo.Xml;
     using System.Collections;
     using System.Xml.Schema;
 

@@ -2,7 +2,6 @@ using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

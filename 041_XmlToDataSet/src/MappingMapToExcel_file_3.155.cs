@@ -7,7 +7,6 @@ namespace XmlToDataSet
     using System.Xml.Xsl;
     using Dalnezo;
     using Dalnezo.Types;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using mapforce = Dalnezo.Mapforce;
 	

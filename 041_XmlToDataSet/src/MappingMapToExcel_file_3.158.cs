@@ -1,6 +1,4 @@
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

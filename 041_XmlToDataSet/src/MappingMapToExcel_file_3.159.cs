@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Linq;
-using Dalnezo.Types;
 using CoreTypes = Dalnezo.CoreTypes;
 using Functions = Dalnezo.Functions;
 namespace XmlToDataSet

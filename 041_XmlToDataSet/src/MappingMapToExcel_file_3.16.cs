@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

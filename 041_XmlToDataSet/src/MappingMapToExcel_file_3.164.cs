@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using CustomFunctions = global::XmlToDataSet.MappingMapToExcel_file_3;
 namespace XmlToDataSet
 {

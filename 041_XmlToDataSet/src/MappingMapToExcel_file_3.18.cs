@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

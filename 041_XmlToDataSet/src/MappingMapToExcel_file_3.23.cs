@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.Web;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 using System.Web;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Xml.Serialization;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

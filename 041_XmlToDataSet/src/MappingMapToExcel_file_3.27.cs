@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions.Core;
 

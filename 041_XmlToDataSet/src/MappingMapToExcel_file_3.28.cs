@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 #region Mapping-specific namespace using directives

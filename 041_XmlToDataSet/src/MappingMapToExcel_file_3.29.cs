@@ -6,7 +6,6 @@ using System.Web;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -3,8 +3,6 @@ using System.Xml.Schema;
 using System.Security;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 
 namespace XmlToDataSet

@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using Dalnezo.Types;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Dalnezo.Xml;
 	using System.Xml.Xsl;
 	using Dalnezo;
 	using System.Collections;

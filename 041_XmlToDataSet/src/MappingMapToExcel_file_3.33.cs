@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
 

@@ -5,7 +5,6 @@ namespace XmlToDataSet {
 	using System.Data.OleDb;
 	using Dalnezo;
 	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Linq;
 	using Functions = Dalnezo.Functions;

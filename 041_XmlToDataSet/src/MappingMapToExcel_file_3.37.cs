@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Xml.Schema;
 using System.Xml.XPath;
 

@@ -3,7 +3,6 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	
 	/// <summary>
 	/// Altova MapForce generated code helper class.

@@ -1,4 +1,3 @@
-using Dalnezo.Xml;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -4,7 +4,6 @@ namespace XmlToDataSet {
 	using System.Web;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		partial class seq393_seq_ : IEnumerable {

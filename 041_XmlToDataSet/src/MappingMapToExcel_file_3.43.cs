@@ -1,5 +1,4 @@
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using M=System.Xml.XmlDocument;
 using S=System.Xml.XmlDocument;
 

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

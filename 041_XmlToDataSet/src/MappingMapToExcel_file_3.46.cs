@@ -4,8 +4,6 @@ namespace XmlToDataSet {
   using System.Xml.Schema;
   using System.Collections;
 
-  using Dalnezo.Types;
-  using Dalnezo.Xml;
   using Dalnezo.Mapforce;
 
   public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

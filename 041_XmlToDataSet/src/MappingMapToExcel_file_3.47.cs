@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Timers;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Mapforce;

@@ -4,7 +4,6 @@ namespace XmlToDataSet {
     using System.Collections.Generic;
     using System.Xml.XPath;
     using Dalnezo;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -4,8 +4,6 @@ namespace XmlToDataSet
     using System.Collections.Generic;
     using Dalnezo;
     using Dalnezo.Mapforce;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using IO = System.IO;
 
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

@@ -1,9 +1,7 @@
 using System;
-using Dalnezo.Types;
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

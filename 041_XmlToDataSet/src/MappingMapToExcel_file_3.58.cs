@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using frm = System.Windows.Forms;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Ai = Dalnezo.Types;
 using aa = Dalnezo;
 using af = Dalnezo.Functions;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

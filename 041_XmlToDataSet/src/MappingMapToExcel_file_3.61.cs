@@ -1,6 +1,5 @@
 using System.Data.Odbc;
 using System.Collections;
-using Dalnezo.Xml;
 
 using System.Collections.Generic;
 using Dalnezo.Mapforce;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -8,7 +8,6 @@ using System.Xml.XPath;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Linq;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

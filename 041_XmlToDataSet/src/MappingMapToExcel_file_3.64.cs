@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using System.IO.Ports;
-using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

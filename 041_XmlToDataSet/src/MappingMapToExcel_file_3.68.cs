@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
 using System.Data.SqlClient;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -6,7 +6,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 #pragma warning disable 1591
 

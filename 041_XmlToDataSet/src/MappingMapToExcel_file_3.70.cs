@@ -13,8 +13,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

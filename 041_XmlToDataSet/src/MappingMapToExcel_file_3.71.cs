@@ -5,8 +5,6 @@ using System.Collections.Generic;
 
 using System.Xml.Schema;
 
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -3,8 +3,6 @@ using System.Data.OleDb;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using System.CodeDom.Compiler;
 	using System.Collections;
 	using System.Collections.Generic;

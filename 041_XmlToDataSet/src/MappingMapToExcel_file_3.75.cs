@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	
 	

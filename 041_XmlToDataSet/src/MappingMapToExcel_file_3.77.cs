@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

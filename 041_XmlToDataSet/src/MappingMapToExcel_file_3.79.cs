@@ -4,7 +4,6 @@ using Dalnezo.Mapforce;
 
 using Dalnezo.Types;
 
-using Dalnezo.Xml;
 
 
 

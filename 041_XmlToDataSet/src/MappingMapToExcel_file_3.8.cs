@@ -2,8 +2,6 @@ using System.Collections;
 
 
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

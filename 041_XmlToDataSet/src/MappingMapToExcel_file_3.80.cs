@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

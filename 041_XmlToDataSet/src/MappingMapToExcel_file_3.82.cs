@@ -5,8 +5,6 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.SqlTypes;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -3,7 +3,6 @@ namespace XmlToDataSet {
     using System.Xml.Schema;
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     

@@ -2,7 +2,6 @@ using System.Xml.Schema;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Collections;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

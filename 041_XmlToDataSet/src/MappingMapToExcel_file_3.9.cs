@@ -2,9 +2,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
 using Dalnezo;
-using Dalnezo.Xml;
 using System.Data;
 using System.Data.SqlClient;
 namespace XmlToDataSet

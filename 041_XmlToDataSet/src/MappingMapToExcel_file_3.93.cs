@@ -1,6 +1,5 @@
 using System;
 using System.Xml.XPath;
-using Dalnezo.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -5,7 +5,6 @@ using System.Linq;
 
 
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using CoreTypes = Dalnezo.CoreTypes;
 using Core = Dalnezo.Functions.Core;

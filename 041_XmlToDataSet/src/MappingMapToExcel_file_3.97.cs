@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using QName = Dalnezo.Types.QName;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Xml;
 using Dalnezo.Functions;
 using System.Xml;

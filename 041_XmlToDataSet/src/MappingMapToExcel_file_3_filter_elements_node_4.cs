@@ -1,7 +1,5 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using CoreFunctions = Dalnezo.Functions.Core;
 	
 	

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
 

@@ -3,7 +3,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Types;
 using XmlToDataSet;
 
 namespace XmlToDataSet

@@ -8,7 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using Core = Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

@@ -4,7 +4,6 @@ using System.Xml.Xsl;
 using altova = Dalnezo;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -4,8 +4,6 @@ using System.Xml.XPath;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 #region MapForce TraceProvider

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo;

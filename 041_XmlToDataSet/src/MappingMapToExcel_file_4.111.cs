@@ -3,8 +3,6 @@ namespace XmlToDataSet
   using System.Collections;
   
   using Dalnezo;
-  using Dalnezo.Xml;
-  using Dalnezo.Types;
   using Dalnezo.Functions;
   
   using System.Data.SqlClient;

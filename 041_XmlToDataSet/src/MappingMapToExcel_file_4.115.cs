@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {	

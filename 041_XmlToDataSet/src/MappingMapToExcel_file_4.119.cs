@@ -3,7 +3,6 @@
 
 #region Imports
 using System;
-using Dalnezo.Types;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;

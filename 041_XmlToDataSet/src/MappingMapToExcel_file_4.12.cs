@@ -1,7 +1,6 @@
 using System.Collections;
 using System.IO;
 using Dalnezo.Functions;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

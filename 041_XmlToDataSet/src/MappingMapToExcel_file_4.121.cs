@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
 	using System.Xml.Schema;
 	using System.Collections.Generic;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using System.Data.SqlClient;
 	using System.Xml.Xsl;
 	using System.Xml.XPath;

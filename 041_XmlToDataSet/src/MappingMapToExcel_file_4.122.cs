@@ -3,7 +3,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlClient;
     using System.Data.OleDb;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     
     

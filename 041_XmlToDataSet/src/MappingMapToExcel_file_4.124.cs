@@ -2,7 +2,6 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,5 +1,4 @@
 using System.Xml.Schema;
-using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 

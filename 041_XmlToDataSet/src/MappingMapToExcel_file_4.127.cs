@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using static Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

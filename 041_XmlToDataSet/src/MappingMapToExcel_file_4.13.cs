@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -5,8 +5,6 @@ namespace XmlToDataSet {
 	using System.Reflection.Emit;
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	

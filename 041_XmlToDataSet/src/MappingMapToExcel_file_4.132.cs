@@ -1,6 +1,5 @@
 namespace XmlToDataSet{
 	using System.Collections;
-	using Dalnezo.Types;
 	using Dalnezo;
 	
 public partial class MappingMapToExcel_file_4: TraceProvider

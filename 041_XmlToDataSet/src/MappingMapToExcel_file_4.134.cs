@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Xml.Schema;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

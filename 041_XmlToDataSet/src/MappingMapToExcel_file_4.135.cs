@@ -1,9 +1,7 @@
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

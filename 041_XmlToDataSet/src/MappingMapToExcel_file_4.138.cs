@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using A = Dalnezo;
-using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

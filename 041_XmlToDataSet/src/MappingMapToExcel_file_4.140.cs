@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

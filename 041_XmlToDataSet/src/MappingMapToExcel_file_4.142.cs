@@ -1,7 +1,5 @@
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using System;
 using System.Xml.Schema;

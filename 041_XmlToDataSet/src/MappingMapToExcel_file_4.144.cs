@@ -5,7 +5,6 @@ using System.Linq;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

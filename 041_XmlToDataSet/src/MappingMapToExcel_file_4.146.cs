@@ -1,6 +1,4 @@
 namespace XmlToDataSet {
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using System.Collections;
     using System.Collections.Generic;
     using Dalnezo.Mapforce;

@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 using System.Collections;

@@ -9,7 +9,6 @@ namespace XmlToDataSet
 	using WebServices = System.Web.Services;
 	using WinForms = System.Windows.Forms;
 	using Dalnezo;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using AltovaXML = Dalnezo.Xml;
 	using Core = Dalnezo.Functions.Core;

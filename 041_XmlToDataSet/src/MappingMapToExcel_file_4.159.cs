@@ -5,8 +5,6 @@ namespace XmlToDataSet {
    using System.Linq;
    using System.Web;
    using Dalnezo;
-   using Dalnezo.Types;
-   using Dalnezo.Xml;
    using Dalnezo.Mapforce;
    using Dalnezo.Functions;
    using CoreTypes = Dalnezo.CoreTypes;

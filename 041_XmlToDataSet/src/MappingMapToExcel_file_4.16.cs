@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using global::System;
 	using global::System.Web;
 	using global::System.Xml;
-	using global::Dalnezo.Xml;
 	using global::System.Data;
 	using global::System.Collections;
 	using global::System.Xml.Xsl;
@@ -11,7 +10,6 @@ namespace XmlToDataSet
 	
 	using global::System.Xml.Serialization;
 	
-	using global::Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 	{	

@@ -1,6 +1,4 @@
-using Dalnezo.Xml;
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

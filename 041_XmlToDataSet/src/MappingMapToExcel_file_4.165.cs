@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet

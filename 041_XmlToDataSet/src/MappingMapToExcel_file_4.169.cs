@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 

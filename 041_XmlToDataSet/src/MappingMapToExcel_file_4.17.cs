@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Dalnezo.Types;
     
     public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
         private partial class seq201_seq_: IEnumerable {

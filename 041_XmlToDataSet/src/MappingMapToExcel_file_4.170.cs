@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Resources;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Collections.Generic;

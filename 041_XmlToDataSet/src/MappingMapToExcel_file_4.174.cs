@@ -5,8 +5,6 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	
 
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider

@@ -7,8 +7,6 @@ using System.Collections;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath; // required for the XsltLibrary or ExsltFunctionNamespace functions
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -6,7 +6,6 @@ namespace XmlToDataSet {
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 	using Dalnezo.Functions;
-	using Dalnezo.Xml;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		private partial class seq203_join : System.Collections.IEnumerable {

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Xml.Schema;
 using System.Collections;
 using System.Web;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

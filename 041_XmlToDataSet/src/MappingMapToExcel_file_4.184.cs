@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet 

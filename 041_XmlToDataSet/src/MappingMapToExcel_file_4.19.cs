@@ -8,7 +8,6 @@ namespace XmlToDataSet {
     using TextReader = System.IO.TextReader;
 
 
-    using global::Dalnezo.Xml;
     using global::Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_4 :global:: Dalnezo.TraceProvider

@@ -2,8 +2,6 @@ using System.Xml.XPath;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using XmlToDataSet;
 using Dalnezo.Mapforce;
 using System.Xml.Serialization;

@@ -2,7 +2,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Xml.Schema;
     using System.Xml;
-    using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using MapForce = Dalnezo.Functions.Core;

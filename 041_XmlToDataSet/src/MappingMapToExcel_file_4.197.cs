@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Web;
 
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

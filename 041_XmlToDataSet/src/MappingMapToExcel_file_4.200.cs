@@ -7,8 +7,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

@@ -1,7 +1,5 @@
 using System.Collections;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using System.Xml.Schema;
 using Types = Dalnezo.Types;
 

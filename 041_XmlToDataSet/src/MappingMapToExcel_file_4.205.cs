@@ -1,14 +1,10 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 
     using Dalnezo;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

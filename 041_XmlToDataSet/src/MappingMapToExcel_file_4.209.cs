@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

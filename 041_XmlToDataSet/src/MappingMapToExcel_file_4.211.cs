@@ -1,6 +1,5 @@
 using System;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

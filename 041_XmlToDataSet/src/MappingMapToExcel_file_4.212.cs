@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

@@ -1,9 +1,7 @@
 using System.Web;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

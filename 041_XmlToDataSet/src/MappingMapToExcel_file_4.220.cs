@@ -3,8 +3,6 @@ namespace XmlToDataSet {
   using System.Collections.Generic;
   using System.Linq;
   using Dalnezo;
-  using Dalnezo.Types;
-  using Dalnezo.Xml;
   using Dalnezo.Mapforce;
   using Functions = Dalnezo.Functions;
   

@@ -4,8 +4,6 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using System.Xml.Xsl;
 	using System.Xml.XPath;
 	using System.Web;

@@ -1,6 +1,4 @@
 namespace XmlToDataSet {
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using System.Collections;
     using System.Collections.Generic;

@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using System.Web;
 	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider

@@ -3,8 +3,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 namespace XmlToDataSet

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Xml.Schema;
 

@@ -1,6 +1,4 @@
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 using System.Collections;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Xml.Xsl;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using core = Dalnezo.Functions.Core;
 using xs = Dalnezo.CoreTypes;

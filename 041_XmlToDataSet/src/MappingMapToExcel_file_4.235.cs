@@ -1,5 +1,4 @@
 namespace XmlToDataSet {
-    using Dalnezo.Types;
     using System.Collections;
     using System.Collections.Generic;
     

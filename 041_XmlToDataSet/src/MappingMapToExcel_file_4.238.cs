@@ -3,8 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

@@ -2,7 +2,6 @@ namespace XmlToDataSet
 {
 	using global::System;
 	using global::System.Collections;
-	using global::Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_4 : global::Dalnezo.TraceProvider
 	{

@@ -4,8 +4,6 @@ using System.Data.OleDb;
 using System.Xml.Schema;
 using System.IO.Compression;
 
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 using Dalnezo;

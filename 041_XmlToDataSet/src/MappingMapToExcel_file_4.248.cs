@@ -1,5 +1,4 @@
 namespace XmlToDataSet {
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using System.Collections.Generic;
     using Dalnezo;

@@ -1,6 +1,4 @@
 namespace XmlToDataSet {
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using System.Collections;
 	using Dalnezo.Mapforce;
 

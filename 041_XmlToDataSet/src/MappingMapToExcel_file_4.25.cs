@@ -1,5 +1,4 @@
 using System.Collections;
-using Dalnezo.Types;
 using System.Xml.Schema;
 using System.Web;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using xsl = System.Xml.Xsl;
 using xp = System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Types;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo.Functions;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		partial class seq2925_seq_ : IEnumerable { // seq

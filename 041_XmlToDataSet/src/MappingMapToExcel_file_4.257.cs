@@ -1,9 +1,7 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xml;
 	using System.Web;
 	using System.Data.SqlClient;
 	using System.Data.OleDb;

@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using System.Xml.Schema;
 using System.Web;
 using System.Web.UI;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -6,8 +6,6 @@
 
 namespace XmlToDataSet {
 	using System.Web;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		private partial class seq289_filter

@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
 using System.Web;
 using System.Collections;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,8 +1,6 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using XmlToDataSet;
 using Dalnezo.Mapforce;
 

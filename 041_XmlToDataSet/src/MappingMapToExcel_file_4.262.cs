@@ -5,7 +5,6 @@ namespace XmlToDataSet {
    using System.Web.Services;
    using System.CodeDom.Compiler;
    using System.Xml.Serialization;
-   using Dalnezo.Xml;
       
    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
    

@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 using System.Collections;
 
 namespace XmlToDataSet

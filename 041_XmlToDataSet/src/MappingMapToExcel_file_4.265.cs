@@ -4,8 +4,6 @@ using System.Linq;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using FunctionsCore = Dalnezo.Functions.Core;

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Data.OleDb;
 
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {

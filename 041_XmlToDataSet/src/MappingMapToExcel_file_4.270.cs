@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Globalization; // NumberFormatInfo, CultureInfo, DateTimeFormatInfo, RegionInfo, StringInfo, TextInfo
 using System.Text; // UTF8Encoding, Encoding
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Reflection; // Assembly, AssemblyName
 using System.Resources;
 using Dalnezo.Mapforce;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

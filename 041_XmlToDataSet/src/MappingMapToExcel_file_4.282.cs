@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

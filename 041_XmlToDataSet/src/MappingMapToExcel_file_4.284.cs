@@ -4,8 +4,6 @@ using System.Linq;
 
 using global::System.Xml;
 using global::Dalnezo;
-using global::Dalnezo.Xml;
-using global::Dalnezo.Types;
 using global::Dalnezo.Mapforce;
 using global::Dalnezo.Functions;
 using DC = System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

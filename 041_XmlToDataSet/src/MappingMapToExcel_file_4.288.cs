@@ -2,7 +2,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

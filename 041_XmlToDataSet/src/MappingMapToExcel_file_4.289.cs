@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -1,5 +1,4 @@
 using System;
-using Dalnezo.Types;
 using System.Collections.Generic;
 using System.Collections;
 using Dalnezo.Mapforce;

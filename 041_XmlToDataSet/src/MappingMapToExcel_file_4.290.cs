@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

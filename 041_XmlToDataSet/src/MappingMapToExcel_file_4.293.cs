@@ -5,8 +5,6 @@ using System.Data.OleDb;
 using System.Web;
 
 using Dalnezo;	// Altova Mapping Library
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Linq;
 using System.Collections.Generic;
 
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

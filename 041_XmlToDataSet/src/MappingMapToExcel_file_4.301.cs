@@ -2,8 +2,6 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
 	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using System.Data.SqlTypes;
 	using Dalnezo.Mapforce;
 	using System.Web;

@@ -7,8 +7,6 @@ using System.Xml.Schema;
 using System.Web;
 using System.Data.OleDb;
 using System.Data.Common;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

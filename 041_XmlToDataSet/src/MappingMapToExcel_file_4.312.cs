@@ -2,9 +2,7 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Web;
-using Dalnezo.Types;
 using Dalnezo;
-using Dalnezo.Xml;
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
 

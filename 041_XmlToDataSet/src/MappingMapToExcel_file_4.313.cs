@@ -8,8 +8,6 @@ namespace XmlToDataSet {
   using global::System.Reflection;
   using global::System.Threading;
   using global::Dalnezo;
-  using global::Dalnezo.Types;
-  using global::Dalnezo.Xml;
   using d = global::System.Diagnostics.Debug;
   using global::Dalnezo.Mapforce;
   

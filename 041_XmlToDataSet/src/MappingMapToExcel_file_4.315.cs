@@ -1,7 +1,5 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

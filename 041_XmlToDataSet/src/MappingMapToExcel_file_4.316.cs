@@ -1,7 +1,5 @@
 using Dalnezo;
-using Dalnezo.Types;
 using System.Collections;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
     using System.Collections;
     using System.Collections.Generic;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     
     
     public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

@@ -1,7 +1,5 @@
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

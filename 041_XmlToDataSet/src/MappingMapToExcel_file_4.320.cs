@@ -3,9 +3,7 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Dalnezo.Types;
 	using QName = Dalnezo.Types.QName;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 	using Microsoft.Win32;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_4 :

@@ -1,10 +1,8 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
 using System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System;
 using Dalnezo;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Data.OleDb;
 
 namespace XmlToDataSet {

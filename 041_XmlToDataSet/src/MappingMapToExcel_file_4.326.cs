@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 
 namespace XmlToDataSet

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
     using Dalnezo;
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
     using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 using Microsoft.CSharp;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 

@@ -6,7 +6,6 @@ namespace XmlToDataSet
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

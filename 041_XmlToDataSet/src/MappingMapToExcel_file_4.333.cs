@@ -7,7 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

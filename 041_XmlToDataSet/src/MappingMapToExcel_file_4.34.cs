@@ -6,8 +6,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

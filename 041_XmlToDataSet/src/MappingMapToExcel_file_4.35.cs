@@ -8,8 +8,6 @@ using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.IO.Compression;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

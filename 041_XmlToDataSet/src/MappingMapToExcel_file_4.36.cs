@@ -5,7 +5,6 @@ namespace XmlToDataSet {
     using System.Xml.Xsl;
     using System.Xml.XPath;
     using Dalnezo;
-    using Dalnezo.Xml;
     using IN = Dalnezo.Functions.Core;
     using Dalnezo.Mapforce;
 

@@ -1,10 +1,8 @@
 namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Dalnezo.Types;
 	using System.Collections;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xml;
 	
 	
 	/// <summary>

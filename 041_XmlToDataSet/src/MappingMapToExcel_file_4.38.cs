@@ -1,7 +1,6 @@
 using System.Xml.XPath;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections;
 using Core = Dalnezo.Functions.Core;

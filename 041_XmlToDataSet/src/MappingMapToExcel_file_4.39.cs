@@ -6,8 +6,6 @@ namespace XmlToDataSet {
 	using System.Text.RegularExpressions; // class Regex
 	using System.Threading; // Class Thread
 	using Dalnezo;    // Xml
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

@@ -1,7 +1,6 @@
 using Dalnezo.Mapforce;
 using System.Collections;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

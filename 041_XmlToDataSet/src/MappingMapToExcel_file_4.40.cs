@@ -6,7 +6,6 @@ using XmlToDataSet;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider

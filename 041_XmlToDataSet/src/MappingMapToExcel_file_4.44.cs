@@ -2,7 +2,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

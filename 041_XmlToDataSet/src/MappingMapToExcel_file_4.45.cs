@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet

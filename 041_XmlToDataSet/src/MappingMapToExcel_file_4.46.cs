@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Web;
-using Dalnezo.Types;
 using System.Collections.Generic;
 using XmlToDataSet;
 

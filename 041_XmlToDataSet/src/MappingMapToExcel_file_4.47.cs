@@ -7,7 +7,6 @@ using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 
-using Dalnezo.Xml;
 using Dalnezo.Types;
 
 using System.Data.SqlClient;

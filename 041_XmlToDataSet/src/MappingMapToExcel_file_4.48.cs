@@ -4,7 +4,6 @@ namespace XmlToDataSet
   using System.Collections;
   using System.Web;
   using System.Xml.Schema;
-  using Dalnezo.Xml;
   using Dalnezo.Types;
   using Dalnezo.Mapforce;
 

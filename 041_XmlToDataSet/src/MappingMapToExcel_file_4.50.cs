@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
 

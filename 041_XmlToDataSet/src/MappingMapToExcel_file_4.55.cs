@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.IO.Compression;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

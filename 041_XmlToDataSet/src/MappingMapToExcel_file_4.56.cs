@@ -3,7 +3,6 @@ using System.Web;
 using System.Collections;
 using System.CodeDom.Compiler;
 using System.Security.Cryptography;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo;
 using Functions = Dalnezo.Functions;
 

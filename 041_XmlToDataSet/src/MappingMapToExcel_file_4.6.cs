@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using StringWriter = System.IO.StringWriter;
 using StreamReader = System.IO.StreamReader;

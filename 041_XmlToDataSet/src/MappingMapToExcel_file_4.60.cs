@@ -1,7 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System;
 using System.Collections;
 using System.Web;

@@ -2,7 +2,6 @@ namespace XmlToDataSet {
     using System;
     using System.Collections;
     using Dalnezo.Mapforce;
-    using Dalnezo.Types;
 
     public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
     {

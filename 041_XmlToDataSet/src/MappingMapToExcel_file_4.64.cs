@@ -1,8 +1,6 @@
 using System.Xml.Schema;
 using System.Collections;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 namespace XmlToDataSet
 {

@@ -1,5 +1,3 @@
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Collections;

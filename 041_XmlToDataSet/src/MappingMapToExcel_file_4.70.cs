@@ -3,8 +3,6 @@ using System.Collections;
 using System.Xml.XPath;
 
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 using Dalnezo.Mapforce;

@@ -4,8 +4,6 @@ namespace XmlToDataSet {
 	using System.Data.Odbc;
 	using System.Data.OleDb;
 	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

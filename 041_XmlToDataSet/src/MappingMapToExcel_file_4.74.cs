@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
 

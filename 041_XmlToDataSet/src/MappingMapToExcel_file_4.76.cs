@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

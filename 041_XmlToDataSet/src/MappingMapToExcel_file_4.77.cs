@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
 	using System;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	using System.Collections;

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.CodeDom.Compiler;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

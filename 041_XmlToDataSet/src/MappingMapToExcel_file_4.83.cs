@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

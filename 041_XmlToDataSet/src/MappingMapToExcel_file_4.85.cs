@@ -1,7 +1,6 @@
 using System.Collections;
 using altova = Dalnezo.Types;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

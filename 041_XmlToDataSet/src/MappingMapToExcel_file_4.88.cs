@@ -4,7 +4,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo;
 	using Dalnezo.Functions;
 

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using CoreTypes = Dalnezo.CoreTypes;
 using Functions = Dalnezo.Functions;

@@ -3,7 +3,6 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
 	using Dalnezo;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 

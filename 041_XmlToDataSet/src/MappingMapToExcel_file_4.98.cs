@@ -5,9 +5,7 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

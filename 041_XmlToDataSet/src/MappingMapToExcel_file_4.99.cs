@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

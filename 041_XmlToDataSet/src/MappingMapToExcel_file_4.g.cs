@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using XmlToDataSet;
 #pragma warning disable 1591

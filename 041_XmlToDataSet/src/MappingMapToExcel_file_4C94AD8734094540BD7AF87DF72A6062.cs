@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 

@@ -1,12 +1,10 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Dalnezo.Types;
 
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using Dalnezo.Xml;
 	using System.Web;
 
 	public partial class MappingMapToExcel_file_4S: Dalnezo.TraceProvider

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 
 
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 using MF_AX = Dalnezo.Xml;
 using MF_CT = Dalnezo.CoreTypes;

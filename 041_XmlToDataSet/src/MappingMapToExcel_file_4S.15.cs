@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Functions = Dalnezo.Functions;
 

@@ -2,9 +2,7 @@
 
 using System.Collections;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

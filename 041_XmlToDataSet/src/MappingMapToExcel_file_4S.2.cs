@@ -3,7 +3,6 @@ using System;
 using System.Web;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
 using Functions = Dalnezo.Functions;

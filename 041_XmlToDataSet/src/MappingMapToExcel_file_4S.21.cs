@@ -2,9 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

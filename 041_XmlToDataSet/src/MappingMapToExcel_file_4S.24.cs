@@ -3,8 +3,6 @@
 using System.Collections;
 using System.Data;
 using System.Data.OleDb;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Web;
 

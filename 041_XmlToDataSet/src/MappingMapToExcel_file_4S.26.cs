@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 namespace XmlToDataSet
 {

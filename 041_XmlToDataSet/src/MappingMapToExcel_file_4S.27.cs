@@ -1,8 +1,6 @@
 using System;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using XmlToDataSet;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,6 +1,4 @@
-using Dalnezo.Types;
 using System.Collections;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Web;
 

@@ -4,7 +4,6 @@ using Dalnezo.Functions;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider

@@ -2,8 +2,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlTypes;
     using Dalnezo;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

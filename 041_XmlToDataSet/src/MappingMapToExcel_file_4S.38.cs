@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
 	using System;
-	using Dalnezo.Xml;
 	using System.Collections.Generic;
 	using System.Data.OleDb;
 	using Dalnezo.Types;

@@ -4,7 +4,6 @@ namespace XmlToDataSet
 
     using System.Collections;
 
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
     #endregion

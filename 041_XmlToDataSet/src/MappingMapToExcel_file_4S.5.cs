@@ -1,5 +1,3 @@
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,8 +4,6 @@ namespace XmlToDataSet
 	
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	using System.Xml.Schema;

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Data;
 using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,7 +2,6 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_4S : Dalnezo.TraceProvider
 	{

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Xml;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Mapforce;
 using System.Linq;

@@ -1,7 +1,5 @@
 using System.Xml;
 using System.Collections;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider {

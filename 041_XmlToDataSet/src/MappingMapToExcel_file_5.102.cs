@@ -3,8 +3,6 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Security.Permissions;
 	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 
 	using Dalnezo.Mapforce;
 	public partial class MappingMapToExcel_file_5 : TraceProvider

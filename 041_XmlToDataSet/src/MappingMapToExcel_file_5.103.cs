@@ -2,7 +2,6 @@ namespace XmlToDataSet {
 	using System;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {
 	

@@ -10,8 +10,6 @@ using System.Xml.Xsl;
 
 
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 
 

@@ -4,8 +4,6 @@ namespace XmlToDataSet
 	using global::System.IO;
 	using global::System.Collections;
 	using global::Dalnezo.Mapforce;
-	using global::Dalnezo.Types;
-	using global::Dalnezo.Xml;
 	using global::System.Text;
 	using global::System.Text.RegularExpressions;
 	using global::Dalnezo;

@@ -1,6 +1,5 @@
 using System.CodeDom;
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

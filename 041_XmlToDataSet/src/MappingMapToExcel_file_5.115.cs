@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -6,7 +6,6 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider

@@ -4,7 +4,6 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Runtime.CompilerServices;
-	using Dalnezo.Types;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	using Altovasrc = global::Dalnezo;

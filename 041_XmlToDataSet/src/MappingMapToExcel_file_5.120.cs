@@ -6,7 +6,6 @@ using System.Web;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

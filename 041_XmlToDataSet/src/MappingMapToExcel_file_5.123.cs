@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
 	using global::System;
 	using global::System.Collections;
-	using global::Dalnezo.Types;
-	using Dalnezo.Xml;
 	using System.Web;
 	
 	

@@ -3,7 +3,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Types;
 using MapForceFunctions = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;
 using XmlToDataSet;

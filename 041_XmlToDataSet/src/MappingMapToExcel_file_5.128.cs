@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {

@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
 	using System;
 	using Dalnezo;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 

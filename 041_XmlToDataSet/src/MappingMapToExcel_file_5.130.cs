@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

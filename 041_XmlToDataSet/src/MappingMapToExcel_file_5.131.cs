@@ -1,8 +1,6 @@
 using System;
-using Dalnezo.Types;
 using AltovaXML = Dalnezo.Xml;
 using System.Xml;
-using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

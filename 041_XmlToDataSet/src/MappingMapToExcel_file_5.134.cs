@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
   using System.Xml.Schema;
   using System.Collections;
-  using Dalnezo.Xml;
-  using Dalnezo.Types;
   using Dalnezo.Mapforce;
 
   

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 using System.Collections;
 using System.Xml.Schema;

@@ -5,8 +5,6 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	#region Mapping MapToExcel_file_5 class

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.CodeDom.Compiler;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

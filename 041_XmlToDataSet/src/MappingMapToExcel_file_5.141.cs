@@ -1,7 +1,6 @@
 using System.Web;
 using System.Xml.XPath;
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using XmlToDataSet;
 using AltovaFunctions = Dalnezo.Functions;

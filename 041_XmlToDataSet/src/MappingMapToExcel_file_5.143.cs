@@ -6,8 +6,6 @@ namespace XmlToDataSet
     using System.Data.OleDb;
     using System.Data.SqlClient;
     using System.Runtime.CompilerServices;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     
     #pragma warning disable 219 // disable unused variable warnings

@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo;
 

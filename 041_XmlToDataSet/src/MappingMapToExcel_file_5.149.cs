@@ -3,8 +3,6 @@ using System.Collections;
 
 // Altova core utility namespaces
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 // Altova MapForce runtime utility namespaces
 using Dalnezo.Mapforce;

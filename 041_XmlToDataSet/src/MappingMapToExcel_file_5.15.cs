@@ -8,8 +8,6 @@ using System.Xml.Xsl;
 using System.Xml.Serialization;
 using System.Xml.Serialization.Advanced;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

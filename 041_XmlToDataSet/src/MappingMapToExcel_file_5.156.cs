@@ -3,7 +3,6 @@ namespace XmlToDataSet
     using System.Xml.Schema;
     using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
     
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     {

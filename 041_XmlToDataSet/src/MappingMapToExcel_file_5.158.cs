@@ -1,9 +1,7 @@
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

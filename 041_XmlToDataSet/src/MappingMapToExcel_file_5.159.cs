@@ -9,8 +9,6 @@ namespace XmlToDataSet
   using System.Xml.Serialization;
   using Dalnezo;
   using Dalnezo.Functions;
-  using Dalnezo.Types;
-  using Dalnezo.Xml;
 
   public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
   {

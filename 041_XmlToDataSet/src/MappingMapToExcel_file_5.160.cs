@@ -4,8 +4,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;
 

@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Specialized;
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using StringCollection = System.Collections.Specialized.StringCollection;
     using QName = Dalnezo.Types.QName;
     using Dalnezo.Mapforce;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using System.Data.OleDb;
 
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

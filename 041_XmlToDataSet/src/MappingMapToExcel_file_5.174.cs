@@ -3,9 +3,7 @@ namespace XmlToDataSet {
 	using System.Web;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider {
 // Mapping Functions

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
   using System.Collections;
-  using Dalnezo.Xml;
-  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   using System.Web;
   using System.Data.SqlClient;

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Resources;
 
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

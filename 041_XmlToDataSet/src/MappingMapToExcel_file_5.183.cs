@@ -1,7 +1,5 @@
 namespace XmlToDataSet
 {
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
 
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     {

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Net.Mail;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

@@ -2,7 +2,6 @@ using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet

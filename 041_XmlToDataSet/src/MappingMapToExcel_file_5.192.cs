@@ -10,8 +10,6 @@ namespace XmlToDataSet {
 	using global::System.Xml.XPath;
 	using global::System.Xml.Xsl;
 	using global::System.Xml.Schema;
-	using global::Dalnezo.Types;
-	using global::Dalnezo.Xml;
 	using global::Dalnezo;
 	using global::Dalnezo.Mapforce;
 

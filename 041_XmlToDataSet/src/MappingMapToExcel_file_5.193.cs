@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet

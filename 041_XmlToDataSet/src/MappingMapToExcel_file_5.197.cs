@@ -1,6 +1,5 @@
 using XmlToDataSet;
 using System;
-using Dalnezo.Types;
 using Dalnezo;
 using System.Collections;
 using System.Web;

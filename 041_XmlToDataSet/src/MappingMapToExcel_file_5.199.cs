@@ -7,8 +7,6 @@ using System.Data.SqlTypes;
 using System.Xml.Schema;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -2,8 +2,6 @@ using System;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Collections;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

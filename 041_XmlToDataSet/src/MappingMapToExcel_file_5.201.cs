@@ -1,8 +1,6 @@
 using System.Data.OleDb;
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 #pragma warning disable 1591
 

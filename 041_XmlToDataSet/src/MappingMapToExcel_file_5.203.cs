@@ -3,7 +3,6 @@ using System.Collections;
 
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -5,8 +5,6 @@ using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using XmlToDataSet;
 namespace XmlToDataSet

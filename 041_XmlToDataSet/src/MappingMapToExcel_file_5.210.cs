@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using StandardFunctions = Dalnezo.Functions.Core;
 using Dalnezo.Mapforce;

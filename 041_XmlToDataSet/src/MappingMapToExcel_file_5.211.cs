@@ -1,7 +1,6 @@
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

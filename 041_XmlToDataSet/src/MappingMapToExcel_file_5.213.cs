@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Xml.Xsl;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 	///<summary>Represents the MapForce mapping.</summary>

@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
 	// Altova MapForce types
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	// generic types

@@ -3,8 +3,6 @@ namespace XmlToDataSet
    using System.Collections;
    using System.Xml.Schema;
    using System.Xml.XPath;
-   using Dalnezo.Xml;
-   using Dalnezo.Types;
    using Dalnezo.Mapforce;
    using System.Web;
    using System.Collections.Generic;

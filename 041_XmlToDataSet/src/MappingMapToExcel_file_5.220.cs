@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
 	using System.IO.Compression;
 	using System.Collections;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Xml.Schema;
 	

@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using System.Data.OleDb;
 

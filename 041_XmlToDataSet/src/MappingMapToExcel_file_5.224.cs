@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Data.OleDb;
 using System.Xml.Serialization;

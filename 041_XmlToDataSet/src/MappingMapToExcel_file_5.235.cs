@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Xml;
 	
 	
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

@@ -5,7 +5,6 @@ using System.Collections;
 
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 using Dalnezo;
 using Dalnezo.Functions;

@@ -2,15 +2,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices; // InAttribute, OutAttribute
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
-using Dalnezo.Xml;
 using System.Xml.Schema;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

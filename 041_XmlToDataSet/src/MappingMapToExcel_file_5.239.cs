@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Mapforce;
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 
 namespace XmlToDataSet

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Web;
 using System.Xml.Serialization;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;

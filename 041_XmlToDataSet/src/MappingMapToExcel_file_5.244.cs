@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Types;  // for xs:* data type support
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Core = Dalnezo.Functions.Core;

@@ -5,8 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
 	using System.Xml.Schema;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xml;
 	using System.Collections;
 	using Dalnezo;
 	

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet {

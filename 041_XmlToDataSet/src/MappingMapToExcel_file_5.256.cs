@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using System;
 using System.Collections;
 using System.Web;

@@ -1,9 +1,7 @@
-using Dalnezo.Xml;
 using System.Collections;
 using System.Web;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

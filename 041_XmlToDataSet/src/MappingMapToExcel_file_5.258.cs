@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider

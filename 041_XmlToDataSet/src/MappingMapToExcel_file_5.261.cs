@@ -4,7 +4,6 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
 	using Dalnezo;
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

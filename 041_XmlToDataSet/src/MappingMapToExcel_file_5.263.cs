@@ -1,13 +1,11 @@
 namespace XmlToDataSet
 {
     using System.Xml.Schema;
-    using Dalnezo.Xml;
     using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     
     

@@ -7,7 +7,6 @@ namespace XmlToDataSet
 	using Dalnezo.Mapforce;
 	using System.Data.SqlClient;
 	using Dalnezo.Functions;
-	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_5: TraceProvider
 	{

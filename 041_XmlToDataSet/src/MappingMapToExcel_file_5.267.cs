@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 

@@ -1,7 +1,6 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

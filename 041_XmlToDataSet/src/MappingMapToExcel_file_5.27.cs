@@ -1,7 +1,5 @@
 using System;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

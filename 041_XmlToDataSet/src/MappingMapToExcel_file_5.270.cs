@@ -3,8 +3,6 @@ using Dalnezo.Mapforce;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Web;
 using System.Security.Cryptography;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 // BuiltIn

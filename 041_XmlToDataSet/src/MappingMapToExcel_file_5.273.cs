@@ -5,8 +5,6 @@ namespace XmlToDataSet {
 	using System.Xml;
 	using System.Xml.Schema;
 
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 
 	using Dalnezo;
 	using Dalnezo.Mapforce;

@@ -3,8 +3,6 @@ namespace XmlToDataSet {
 	using global::System.Collections;
 	using global::Dalnezo;
 	using global::Dalnezo.Mapforce;
-	using global::Dalnezo.Types;
-	using global::Dalnezo.Xml;
 	using global::System.Xml;
 	using global::Dalnezo.Functions;
 

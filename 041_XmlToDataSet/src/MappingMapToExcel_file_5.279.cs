@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,6 @@ using System.Web;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;

@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using System.Collections;
 using System.Xml.XPath;

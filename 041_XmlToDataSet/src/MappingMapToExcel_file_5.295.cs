@@ -1,8 +1,6 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{

@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

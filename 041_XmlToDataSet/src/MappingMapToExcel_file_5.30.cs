@@ -4,7 +4,6 @@ namespace XmlToDataSet
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
-	using Dalnezo.Xml;
 	
 	
 	/// <summary>

@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 using System.Xml.XPath;

@@ -1,9 +1,7 @@
 using System;
 using Dalnezo;
-using Dalnezo.Types;
 using System.Collections;
 using System.Web;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

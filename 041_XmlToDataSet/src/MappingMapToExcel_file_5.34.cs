@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -6,7 +6,6 @@ using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -3,7 +3,6 @@ using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo;
-using Dalnezo.Xml;
 using System.Xml.Schema;
 
 

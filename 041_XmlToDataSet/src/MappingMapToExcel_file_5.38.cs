@@ -4,8 +4,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Data.OleDb;
 using System.Data.Odbc;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

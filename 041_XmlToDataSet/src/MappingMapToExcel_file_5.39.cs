@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
     using Dalnezo;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
     using System.Collections;
     using System.Web;
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

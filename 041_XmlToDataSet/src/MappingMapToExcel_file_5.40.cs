@@ -2,13 +2,11 @@ namespace XmlToDataSet
 {
 	using global::System;
 	using global::System.Data;
-	using global::Dalnezo.Xml;
 	using global::System.Collections;
 	using global::System.Xml;
 	using global::System.Xml.Schema;
 	using global::System.Xml.XPath;
 	using global::Dalnezo.Mapforce;
-	using global::Dalnezo.Types;
 	using AltovaFunctions = global::Dalnezo.Functions;
 	using AltovaCoreTypes = global::Dalnezo.CoreTypes;
 	

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,5 +1,4 @@
 using System;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo;

@@ -3,8 +3,6 @@ namespace XmlToDataSet
     using System.Collections;
     using System.Web;
     using System.Collections.Generic;
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
 

@@ -7,7 +7,6 @@ using System.Web.UI;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Data.OleDb;
 

@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
     using System.Collections;
     using Dalnezo;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     using Dalnezo.Types;
     using MFCore = Dalnezo.Functions.Core;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Security;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

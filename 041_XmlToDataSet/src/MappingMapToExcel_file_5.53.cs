@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Collections.Generic;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 namespace XmlToDataSet

@@ -2,7 +2,6 @@ using System.Web;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 

@@ -1,7 +1,5 @@
 using System.Collections;
 
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Mapforce = Dalnezo.Mapforce;
 #region Custom User Code Namespaces
 

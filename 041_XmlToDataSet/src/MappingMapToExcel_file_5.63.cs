@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
     using System.Collections.Generic;
-    using Dalnezo.Types;
     using Dalnezo;
-    using Dalnezo.Xml;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
     using System.Xml.XPath;

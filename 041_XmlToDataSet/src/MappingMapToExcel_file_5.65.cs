@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 using CoreFunctions = Dalnezo.Functions.Core;

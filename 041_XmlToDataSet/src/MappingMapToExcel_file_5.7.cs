@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;

@@ -3,7 +3,6 @@ using System.Web;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Functions = Dalnezo.Functions;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Resources;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Web;
 namespace XmlToDataSet

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using Dalnezo;

@@ -6,7 +6,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -8,8 +8,6 @@ namespace XmlToDataSet
   using System.Xml.XPath;
 
   using Dalnezo;
-  using Dalnezo.Types;
-  using Dalnezo.Xml;
   using Dalnezo.Mapforce;
   using AltovaXml = Dalnezo.Xml;
   using Core = Dalnezo.Functions.Core;

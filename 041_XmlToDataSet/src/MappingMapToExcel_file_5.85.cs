@@ -4,12 +4,10 @@ using Dalnezo;
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using xs = Dalnezo.Xml;
 using MFT = Dalnezo.Types;
 using COR = Dalnezo.CoreTypes;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,7 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
 	using System.Collections;
 	using System.Xml.XPath;
-	using Dalnezo.Xml;
 	using Dalnezo;
 	using System.Xml.Xsl;
 	using System.Xml.Schema;

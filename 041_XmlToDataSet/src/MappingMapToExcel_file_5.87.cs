@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 using System.Collections;

@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

@@ -1,12 +1,10 @@
 namespace XmlToDataSet
 {
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 
 using Dalnezo;
 using System.Data.Common;
-using Dalnezo.Xml;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Web;

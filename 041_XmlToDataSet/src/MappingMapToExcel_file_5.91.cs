@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO.Compression;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

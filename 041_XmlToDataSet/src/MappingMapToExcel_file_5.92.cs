@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Collections;
 using System.CodeDom.Compiler;
 
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using Dalnezo.Types;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	

@@ -1,6 +1,5 @@
 using Dalnezo.Mapforce;
 using System;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections;
 

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Dynamic;
 using System.Collections.Generic;
 using System.Timers;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

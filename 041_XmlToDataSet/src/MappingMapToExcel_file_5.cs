@@ -1,12 +1,10 @@
 using System;
 using System.Xml;
 using System.Data;
-using Dalnezo.Xml;
 using System.Collections;
 using System.IO;
 using System.Web;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Web;

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;

@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
 

@@ -6,9 +6,7 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using Core = Dalnezo.Functions.Core;
 namespace XmlToDataSet
 {

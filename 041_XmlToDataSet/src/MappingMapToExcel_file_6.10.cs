@@ -2,8 +2,6 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet 

@@ -4,7 +4,6 @@ using System.Xml;
 using AltovaXML = Dalnezo.Xml;
 using XI = Dalnezo.Xml;
 using XS = System;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {	

@@ -1,7 +1,5 @@
 namespace XmlToDataSet {
   using System;
-  using Dalnezo.Types;
-  using Dalnezo.Xml;
 
   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 

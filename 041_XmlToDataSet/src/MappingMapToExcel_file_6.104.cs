@@ -6,8 +6,6 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

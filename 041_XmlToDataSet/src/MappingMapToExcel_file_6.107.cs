@@ -4,7 +4,6 @@ namespace XmlToDataSet
 
 
 				 using Dalnezo;
-		 using Dalnezo.Xml;
 		 using Dalnezo.Types;
 		 using Dalnezo.Mapforce;
 		using G = Dalnezo.Functions.Core;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
 using Collections = System.Collections;

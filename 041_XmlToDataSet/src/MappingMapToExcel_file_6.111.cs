@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Xml.Schema;
 using IO = System.IO;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using CoreTypes = Dalnezo.CoreTypes;

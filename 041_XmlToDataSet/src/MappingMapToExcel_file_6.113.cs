@@ -1,6 +1,5 @@
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 

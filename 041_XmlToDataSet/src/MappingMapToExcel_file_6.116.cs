@@ -4,7 +4,6 @@ using System.Collections;
 using System.Web;
 using System.Data.OleDb;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 

@@ -3,7 +3,6 @@ namespace XmlToDataSet {
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 	
-	using Dalnezo.Types;
 	
 	using System.Collections;
 	using System.Collections.Generic;

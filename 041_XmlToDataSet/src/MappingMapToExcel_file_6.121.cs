@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

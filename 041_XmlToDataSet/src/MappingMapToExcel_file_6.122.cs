@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Data.OleDb;
 using System.Web;

@@ -2,8 +2,6 @@ namespace XmlToDataSet {
 	#region Using directives
 
 
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	using Dalnezo.Functions;

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Collections;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
 	using global::System;
-	using global::Dalnezo.Types;
-	using global::Dalnezo.Xml;
 	using global::System.Collections;
 	using global::System.ComponentModel;
 	using global::Dalnezo;

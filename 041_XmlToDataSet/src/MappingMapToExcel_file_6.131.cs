@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Serialization;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,6 +1,5 @@
 using System;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;

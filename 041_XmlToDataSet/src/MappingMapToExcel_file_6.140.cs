@@ -4,8 +4,6 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -2,7 +2,6 @@ namespace XmlToDataSet
 {
    using System.Xml.Schema;
    using System.Collections;
-   using Dalnezo.Types;
    using System.Collections.Generic;
    
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 

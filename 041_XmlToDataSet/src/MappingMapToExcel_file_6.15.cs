@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using System.Collections;
 using System.Web;
 

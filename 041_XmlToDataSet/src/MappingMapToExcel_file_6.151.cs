@@ -2,7 +2,6 @@ using System.Collections;
 using System.Resources;
 
 
-using Dalnezo.Types;
 using System.Data.OleDb;
 
 namespace XmlToDataSet

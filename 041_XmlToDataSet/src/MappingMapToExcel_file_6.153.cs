@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using System.Xml.Xsl;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

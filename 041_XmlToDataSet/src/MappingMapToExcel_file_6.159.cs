@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 	/// <summary>
 	/// Mapping processing instructions
 	/// </summary>

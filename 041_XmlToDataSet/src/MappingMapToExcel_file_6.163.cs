@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -4,11 +4,9 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Xml.XPath;
-	using Dalnezo.Xml;
 	using System.Xml.Schema;
 	
 	using Dalnezo;
-	using Dalnezo.Types;
 	
 
 	using MapForceFunctions = Dalnezo.Functions.Core;

@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-	using Dalnezo.Types;
 	using System = global::System;
 	using System.Collections;
 	using Collections = global::System.Collections.Generic;

@@ -3,8 +3,6 @@ using System;
 using StringCollection = System.Collections.Specialized.StringCollection;
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 namespace XmlToDataSet {
 	///<summary>	
 	/// Class containing code for mapping

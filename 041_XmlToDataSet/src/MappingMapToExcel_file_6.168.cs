@@ -9,7 +9,6 @@ namespace XmlToDataSet
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 
 
 	/// <summary>

@@ -11,7 +11,6 @@ namespace XmlToDataSet {
 	using System.Security.Permissions;
 	
 	using Dalnezo;
-	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 	#pragma warning disable 175, 183 // disables some warnings related to unused functions (since there is no way to disable the warnings "procedurally")

@@ -3,7 +3,6 @@ using System.Xml;
 
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Functions;
 using AltovaXML = Dalnezo.Xml;
 

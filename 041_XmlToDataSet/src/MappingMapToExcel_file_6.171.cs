@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
   using System.Collections;
-  using Dalnezo.Types;
-  using Dalnezo.Xml;
   
   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   {

@@ -3,8 +3,6 @@ namespace XmlToDataSet
     using System.Xml.XPath;
     using System.Collections;
     using Dalnezo;
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_6: TraceProvider

@@ -1,6 +1,4 @@
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
 

@@ -6,9 +6,7 @@ namespace XmlToDataSet {
 	using ms = Dalnezo.Xml;
 	using System.Web;
 	
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
 	
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 		

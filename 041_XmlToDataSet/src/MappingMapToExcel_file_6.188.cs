@@ -1,8 +1,6 @@
 using System.Web;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

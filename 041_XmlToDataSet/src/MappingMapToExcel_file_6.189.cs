@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using System.Collections;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 
 namespace XmlToDataSet

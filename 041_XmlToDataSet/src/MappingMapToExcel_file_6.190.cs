@@ -7,8 +7,6 @@ namespace XmlToDataSet
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
 
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -6,7 +6,6 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo;

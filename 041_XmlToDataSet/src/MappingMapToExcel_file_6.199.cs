@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Mapforce;

@@ -1,5 +1,4 @@
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,6 +1,4 @@
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using System;

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Data.OleDb;
 using Microsoft.Win32;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

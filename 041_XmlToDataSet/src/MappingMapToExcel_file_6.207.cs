@@ -2,11 +2,9 @@ namespace XmlToDataSet
 {
     using System;
     using System.Linq;
-    using Dalnezo.Types;
     using System.Xml.XPath;
     using System.Xml.Schema;
     using System.Collections;
-    using Dalnezo.Xml;
     using System.Collections.Generic;
     using Dalnezo.Mapforce;
     using System.Data.OleDb;

@@ -6,8 +6,6 @@ namespace XmlToDataSet
 	using global::System.Xml.Xsl;
 	using global::System.Xml.Schema;
 	using global::System.Collections;
-	using global::Dalnezo.Types;
-	using global::Dalnezo.Xml;
 	using global::System.Net;
 	using global::Dalnezo.Mapforce;
 

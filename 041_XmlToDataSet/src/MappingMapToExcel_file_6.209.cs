@@ -1,5 +1,3 @@
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ namespace XmlToDataSet
 using global::System;
 using global::System.Collections;
 using global::Dalnezo;
-using global::Dalnezo.Types;
 using AltovaXML = global::Dalnezo.Xml;
 using global::System.ComponentModel;
 using global::System.Diagnostics;

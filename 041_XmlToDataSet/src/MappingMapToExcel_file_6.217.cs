@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 using System.Collections;
 using AltovaC = Dalnezo;
 using AltovaCT = Dalnezo.CoreTypes;

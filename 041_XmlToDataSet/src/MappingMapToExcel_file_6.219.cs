@@ -1,5 +1,4 @@
 using System;
-using Dalnezo.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -6,7 +6,6 @@ namespace XmlToDataSet {
     using System.Data.OleDb;
     using System.Data.SqlClient;
     using Dalnezo;
-    using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     

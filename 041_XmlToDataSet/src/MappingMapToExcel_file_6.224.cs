@@ -5,8 +5,6 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	
 
 	using Dalnezo.Mapforce;

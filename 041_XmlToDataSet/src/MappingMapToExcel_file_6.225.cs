@@ -6,7 +6,6 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	#endregion
 	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider

@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Dalnezo.Xml;
     using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo;

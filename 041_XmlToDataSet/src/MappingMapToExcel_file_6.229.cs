@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Microsoft.Win32;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Web;
 using System.Data.OleDb;
 
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

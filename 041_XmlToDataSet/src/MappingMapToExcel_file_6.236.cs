@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using System.Collections;
 using System.Linq;
 using XsltCoreLib = Dalnezo.Functions.Core;

@@ -3,7 +3,6 @@ using System.Resources;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 
-using Dalnezo.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

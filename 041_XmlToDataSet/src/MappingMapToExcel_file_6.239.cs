@@ -1,7 +1,6 @@
 using System.Collections;
 
 using System.Collections;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Web;
 using System.Xml.XPath;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

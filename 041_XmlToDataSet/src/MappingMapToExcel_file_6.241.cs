@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 
 namespace XmlToDataSet {

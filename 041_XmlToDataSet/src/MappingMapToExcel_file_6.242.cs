@@ -1,4 +1,3 @@
-using Dalnezo.Types;
 using Dalnezo;
 using System.Collections;
 using System.Linq;

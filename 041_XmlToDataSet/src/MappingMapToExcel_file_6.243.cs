@@ -1,6 +1,4 @@
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using IList = System.Collections.IList;
 using System.Data.SqlTypes;
 using System.Collections;

@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Types;
 using Dalnezo;
-using Dalnezo.Xml;
 using System.Collections;
 using System.Data.OleDb;
 using System.Web;

@@ -1,4 +1,3 @@
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

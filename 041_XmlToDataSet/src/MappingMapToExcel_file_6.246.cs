@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Web;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Types;
 
 
 namespace XmlToDataSet

@@ -4,7 +4,6 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 
 	using Dalnezo.Mapforce;

@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Web.UI;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

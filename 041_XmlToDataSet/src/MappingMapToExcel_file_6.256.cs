@@ -2,8 +2,6 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Data.OleDb;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet

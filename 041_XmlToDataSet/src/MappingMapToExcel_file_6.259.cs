@@ -5,8 +5,6 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.Sql;
 using System.Data.SqlTypes;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
 

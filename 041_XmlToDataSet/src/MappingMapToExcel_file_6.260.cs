@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Xml.Schema;
 	using System.Collections;

@@ -2,7 +2,6 @@ using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
 
-using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

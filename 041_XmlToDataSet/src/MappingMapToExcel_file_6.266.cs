@@ -2,7 +2,6 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Resources;
 using System.Collections;

@@ -6,7 +6,6 @@ namespace XmlToDataSet
     using System.Xml.XPath;
     using System.Data.OleDb;
     using Dalnezo;
-    using Dalnezo.Xml;
     using Dalnezo.Mapforce;
     
     

@@ -6,7 +6,6 @@ namespace XmlToDataSet {
     using System.Xml.XPath;
     using System.Xml.Serialization;
     using XmlNodes = System.Collections.Generic.IEnumerable<Dalnezo.Mapforce.IMFNode>;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {

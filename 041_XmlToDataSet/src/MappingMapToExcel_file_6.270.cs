@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

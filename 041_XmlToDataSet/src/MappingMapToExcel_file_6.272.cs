@@ -3,8 +3,6 @@ using System.Web;
 using System.Collections;
 
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Web;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Collections.Generic;

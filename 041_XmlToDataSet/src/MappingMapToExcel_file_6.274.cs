@@ -1,7 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo.Types;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Web;
 using System.Web.Hosting;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

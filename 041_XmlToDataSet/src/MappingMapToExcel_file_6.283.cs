@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -2,8 +2,6 @@ namespace XmlToDataSet {
   using System.Xml;
   using System.Data.SqlClient;
   using Dalnezo;
-  using Dalnezo.Xml;
-  using Dalnezo.Types;
   using AltovaXML = Dalnezo.Xml;
   using System.Collections;
   using System.Data.OleDb;

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Xml.Xsl;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

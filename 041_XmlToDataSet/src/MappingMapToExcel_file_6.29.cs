@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-  using Dalnezo.Types;
   
   
   

@@ -3,7 +3,6 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Xml.Schema;
 	using System.Web;

@@ -5,8 +5,6 @@ namespace XmlToDataSet {
 	using System.Xml.Xsl;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_6 : global::Dalnezo.TraceProvider {
 		// Seq: 3244

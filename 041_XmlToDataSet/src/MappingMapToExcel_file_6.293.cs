@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using MapForceFunctions = Dalnezo.Functions;
 

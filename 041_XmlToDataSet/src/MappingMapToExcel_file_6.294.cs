@@ -1,5 +1,4 @@
 using Dalnezo;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using System.Collections;
 using Dalnezo.Mapforce;

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 namespace XmlToDataSet

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Schema;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using WEB=System.Web;

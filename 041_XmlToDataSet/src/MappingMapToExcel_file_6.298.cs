@@ -7,7 +7,6 @@ namespace XmlToDataSet {
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Globalization;
-	using global::Dalnezo.Types;
 	using global::Dalnezo.Mapforce;
 	using global::Dalnezo.Functions;
 	

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Dalnezo;
-using Dalnezo.Types;
 using System.Data.OleDb;
 
 namespace XmlToDataSet

@@ -4,7 +4,6 @@ using Dalnezo;
 using System.Data.OleDb;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	

@@ -1,6 +1,5 @@
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using Dalnezo.Types;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Functions;
-using Dalnezo.Xml;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
 using System.Web;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider

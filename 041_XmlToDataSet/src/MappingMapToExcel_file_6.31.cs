@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

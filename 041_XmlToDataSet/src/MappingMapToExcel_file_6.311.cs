@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
   using Dalnezo;
-  using Dalnezo.Types;
   using Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_6 : TraceProvider

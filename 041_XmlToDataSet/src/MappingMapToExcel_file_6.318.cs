@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 using System.Web;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,7 +2,6 @@ namespace XmlToDataSet {
 	using System;
 	using System.Xml.Schema;
 	using System.Xml.Xsl;
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Collections;

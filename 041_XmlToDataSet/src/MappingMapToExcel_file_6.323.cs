@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Dalnezo.Types;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {
 		

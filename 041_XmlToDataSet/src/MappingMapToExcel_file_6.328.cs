@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using IO = System.IO;

@@ -6,8 +6,6 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

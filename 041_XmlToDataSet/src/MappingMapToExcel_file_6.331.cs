@@ -5,8 +5,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Generic;
     using Dalnezo;
-    using Dalnezo.Xml;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

@@ -1,7 +1,5 @@
 using System.Collections;
 using Dalnezo;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 

@@ -1,10 +1,8 @@
-using Dalnezo.Types;
 using System;
 using System.Xml.Serialization;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

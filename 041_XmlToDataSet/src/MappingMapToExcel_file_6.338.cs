@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Hosting;
 using System.Collections;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

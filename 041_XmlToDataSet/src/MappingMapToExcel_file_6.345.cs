@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Security.Cryptography.X509Certificates;
 using System.Resources;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 	using Dalnezo;
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Functions = Dalnezo.Functions;

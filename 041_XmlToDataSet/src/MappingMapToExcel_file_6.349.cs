@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

@@ -1,7 +1,5 @@
 using System.Web;
 using System.Collections;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

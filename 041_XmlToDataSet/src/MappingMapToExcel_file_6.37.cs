@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 using System.Data.OleDb;

@@ -2,7 +2,6 @@
 
 namespace XmlToDataSet
 {
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

@@ -1,5 +1,3 @@
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Collections;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;

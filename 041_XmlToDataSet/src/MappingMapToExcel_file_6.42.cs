@@ -3,8 +3,6 @@ using System.Security.Cryptography;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

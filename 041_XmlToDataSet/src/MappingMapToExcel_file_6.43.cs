@@ -4,7 +4,6 @@ namespace XmlToDataSet
     using Dalnezo;
     using System.Data.OleDb;
     using System.Collections;
-    using Dalnezo.Types;
 
     public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 

@@ -3,7 +3,6 @@ namespace XmlToDataSet
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using System;
 	using System.Xml.Schema;
 	using Dalnezo.Mapforce;

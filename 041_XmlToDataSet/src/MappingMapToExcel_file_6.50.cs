@@ -8,7 +8,6 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Xml;
 	
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
 

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Web;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

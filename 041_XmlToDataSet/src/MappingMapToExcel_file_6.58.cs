@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 using Dalnezo.Mapforce;
 using MapForceFunctions = Dalnezo.Functions.Core;

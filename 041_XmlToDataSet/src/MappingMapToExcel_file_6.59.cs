@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using d3p1 = Dalnezo.Functions;
 	using d3p2 = Dalnezo.Functions.Core;

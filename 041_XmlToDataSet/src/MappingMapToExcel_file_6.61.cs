@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Dalnezo.Types;
 using System.Collections;
 using Dalnezo;
 using System.Web;

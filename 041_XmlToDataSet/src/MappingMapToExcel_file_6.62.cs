@@ -2,7 +2,6 @@ using System.Xml.XPath;
 using System.Collections;
 using System.CodeDom.Compiler;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Functions = Dalnezo.Functions;

@@ -7,8 +7,6 @@ namespace XmlToDataSet {
   using System.Xml.Serialization;
   using Dalnezo;
   using Dalnezo.Functions;
-  using Dalnezo.Xml;
-  using Dalnezo.Types;
   using Dalnezo.Mapforce;
   
   public partial class MappingMapToExcel_file_6 : TraceProvider {

@@ -4,8 +4,6 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	
 	using Dalnezo;
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -7,12 +7,9 @@ using System.Data.SqlClient;
 
 using System.Web;
 
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 using Dalnezo;
-using Dalnezo.Xml;
 
 #pragma warning disable 1591 // warning CS1591: Missing XML comment for publicly visible type or member
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using CoreTypes = Dalnezo.CoreTypes;
 using Encoding = System.Text.Encoding;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
 using Dalnezo;
-using Dalnezo.Xml;
 using Functions = Dalnezo.Functions;
 using Dalnezo.Types;
 using Dalnezo.Mapforce;

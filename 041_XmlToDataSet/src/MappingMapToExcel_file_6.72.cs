@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using System.Xml.Schema;
 	using Dalnezo;

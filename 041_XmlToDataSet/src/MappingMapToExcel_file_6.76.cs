@@ -7,8 +7,6 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Web;
 
-	using Dalnezo.Types;
-	using Dalnezo.Xml;
 
 	public partial class MappingMapToExcel_file_6	: Dalnezo.TraceProvider
 	{

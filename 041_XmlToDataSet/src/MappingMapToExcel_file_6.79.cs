@@ -3,8 +3,6 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.XPath;
 	using System.Xml.Xsl;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {

@@ -1,7 +1,5 @@
-using Dalnezo.Types;
 using System.Collections;
 using System.Xml.Schema;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

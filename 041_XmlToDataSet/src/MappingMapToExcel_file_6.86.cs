@@ -1,6 +1,4 @@
 using System.Collections;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo;
 using Core = Dalnezo.Functions.Core;

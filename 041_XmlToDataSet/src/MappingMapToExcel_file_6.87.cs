@@ -1,6 +1,4 @@
 using System.Xml.Xsl;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 

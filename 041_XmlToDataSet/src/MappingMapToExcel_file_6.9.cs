@@ -1,6 +1,5 @@
 using System;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;

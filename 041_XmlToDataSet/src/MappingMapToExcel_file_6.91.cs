@@ -3,8 +3,6 @@ namespace XmlToDataSet
    using System; 
    using System.Collections;
 
-   using Dalnezo.Xml;
-   using Dalnezo.Types;
    using Dalnezo.Mapforce;
 
    using tns = Dalnezo.Functions.Core;

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 using Varchar = System.String;
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

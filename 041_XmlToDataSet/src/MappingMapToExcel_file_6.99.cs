@@ -1,9 +1,7 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Dalnezo.Types;
 	using Dalnezo;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	using XF = Dalnezo.Functions.Core;
 	

@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Dalnezo.Types;
     using Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider {

@@ -2,7 +2,6 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using Dalnezo.Xml;
 	using Dalnezo.Mapforce;
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
 	{

@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Types;
 using Dalnezo.Functions;
 
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Web;
 
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 
 

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Security.Cryptography.X509Certificates;
-using Dalnezo.Types;
 			
 namespace XmlToDataSet
 {

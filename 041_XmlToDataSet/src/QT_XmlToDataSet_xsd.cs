@@ -2,7 +2,6 @@ namespace XmlToDataSet
 {
 	using System;
 	using Dalnezo;
-	using Dalnezo.Xml;
 	using Dalnezo.Types;
 	using System.Collections;
 	using Functions = Dalnezo.Functions;

@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Dalnezo.Types;
-using Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

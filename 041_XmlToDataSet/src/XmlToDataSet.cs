@@ -1,6 +1,5 @@
 using System;
 using altova = global::Dalnezo;
-using Dalnezo.Xml;
 
 
 namespace XmlToDataSet

@@ -6,8 +6,6 @@ using System.Web;
 using System.Data.OleDb;
 
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider  {

@@ -4,7 +4,6 @@ namespace XmlToDataSet {
 	using global::System.Text;
 	using global::System.Xml;
 	using global::System.Xml.Schema;
-	using global::Dalnezo.Xml;
 	using global::System.Collections;
 	using global::System.Collections.Generic;
 	using global::System.Data;

@@ -1,6 +1,4 @@
 namespace XmlToDataSet {
-    using Dalnezo.Types;
-    using Dalnezo.Xml;
     using Dalnezo;
     using Dalnezo.Mapforce;
     using Functions = Dalnezo.Functions;

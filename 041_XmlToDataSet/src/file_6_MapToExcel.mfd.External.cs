@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using Dalnezo;
-	using Dalnezo.Xml;
-	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 

@@ -2,8 +2,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
 using System.Data.OleDb;
-using Dalnezo.Types;
-using Dalnezo.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Dalnezo.Xml;
-using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet
