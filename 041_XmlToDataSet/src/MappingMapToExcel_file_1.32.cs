@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
-using AltovaXML = Dalnezo.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet {

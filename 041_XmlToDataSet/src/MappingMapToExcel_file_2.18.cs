@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using QName = Dalnezo.Types.QName;
 using Functions = Dalnezo.Functions;
 
 #endregion

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Xsl;
 using Dalnezo.Mapforce;
-using AltovaXML = global::Dalnezo.Xml;
 using CoreFunctions = global::Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ai = Dalnezo.Types;
 using aa = Dalnezo;
 using af = Dalnezo.Functions;
 using Dalnezo.Mapforce;

@@ -10,7 +10,6 @@ namespace XmlToDataSet
 	using WinForms = System.Windows.Forms;
 	using Dalnezo;
 	using Dalnezo.Mapforce;
-	using AltovaXML = Dalnezo.Xml;
 	using Core = Dalnezo.Functions.Core;
 	
 	/// <summary>

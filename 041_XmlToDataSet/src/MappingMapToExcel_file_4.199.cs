@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using AltovaXML = Dalnezo.Xml;
 
 namespace XmlToDataSet
 {

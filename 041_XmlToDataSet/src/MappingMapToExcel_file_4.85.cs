@@ -1,5 +1,4 @@
 using System.Collections;
-using altova = Dalnezo.Types;
 
 using Dalnezo.Mapforce;
 

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 using Dalnezo.Mapforce;
 
-using MF_AX = Dalnezo.Xml;
 using MF_CT = Dalnezo.CoreTypes;
 using MF_UT1 = Dalnezo.Functions.Core;
 

@@ -1,5 +1,4 @@
 using System;
-using AltovaXML = Dalnezo.Xml;
 using System.Xml;
 
 using Dalnezo.Mapforce;

@@ -5,7 +5,6 @@ using Dalnezo;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Xml;
-using xml=Dalnezo.Xml;
 using MapForce = Dalnezo.Mapforce;
 
 		 public partial class MappingMapToExcel_file_5 : TraceProvider

@@ -16,7 +16,6 @@ using xs_unsignedShort = System.UInt16;
 using xs_unsignedInt = System.UInt32;
 using xs_unsignedLong = System.UInt64;
 using xs_unsignedByte = System.Byte;
-using xs_QName = Dalnezo.Types.QName;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider {

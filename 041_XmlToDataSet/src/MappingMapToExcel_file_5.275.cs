@@ -5,7 +5,6 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using AltovaXML = Dalnezo.Xml;
 using Dalnezo.Functions;
 using CoreTypes = Dalnezo.CoreTypes;
 using System.Xml.Serialization;

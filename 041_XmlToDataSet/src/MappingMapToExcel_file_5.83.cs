@@ -9,7 +9,6 @@ namespace XmlToDataSet
 
   using Dalnezo;
   using Dalnezo.Mapforce;
-  using AltovaXml = Dalnezo.Xml;
   using Core = Dalnezo.Functions.Core;
   using Funcs = Dalnezo.Functions.Core;
 

@@ -5,9 +5,6 @@ using System.Collections;
 using System.Web;
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
-using xs = Dalnezo.Xml;
-using MFT = Dalnezo.Types;
-using COR = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

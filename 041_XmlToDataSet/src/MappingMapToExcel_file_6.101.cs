@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
-using AltovaXML = Dalnezo.Xml;
-using XI = Dalnezo.Xml;
 using XS = System;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet

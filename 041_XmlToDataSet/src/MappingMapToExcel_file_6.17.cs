@@ -4,7 +4,6 @@ using System.Xml;
 using Dalnezo;
 using Dalnezo.Types;
 using Dalnezo.Functions;
-using AltovaXML = Dalnezo.Xml;
 
 
 

@@ -3,7 +3,6 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml;
 	using System.Xml.Schema;
-	using ms = Dalnezo.Xml;
 	using System.Web;
 	
 	using Dalnezo.Mapforce;

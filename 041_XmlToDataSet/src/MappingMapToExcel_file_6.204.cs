@@ -5,9 +5,6 @@ using MainNamespace = Dalnezo.CoreTypes;
 using Dalnezo.Mapforce;
 using StdFnc = Dalnezo.Functions.Core;
 
-using TargetNamespace1 = Dalnezo.CoreTypes;
-using targetNamespace1 = Dalnezo.CoreTypes;
-using targetNamespace = Dalnezo.CoreTypes;
 
 namespace XmlToDataSet
 {

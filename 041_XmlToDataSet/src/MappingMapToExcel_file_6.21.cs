@@ -3,7 +3,6 @@ namespace XmlToDataSet
 using global::System;
 using global::System.Collections;
 using global::Dalnezo;
-using AltovaXML = global::Dalnezo.Xml;
 using global::System.ComponentModel;
 using global::System.Diagnostics;
 using global::System.Threading;

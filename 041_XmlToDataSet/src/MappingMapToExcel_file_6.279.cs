@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
-using altova = global::Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -2,7 +2,6 @@ namespace XmlToDataSet {
   using System.Xml;
   using System.Data.SqlClient;
   using Dalnezo;
-  using AltovaXML = Dalnezo.Xml;
   using System.Collections;
   using System.Data.OleDb;
   using System.Collections.Generic;

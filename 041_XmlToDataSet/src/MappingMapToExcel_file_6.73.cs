@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-	using AltovaXML = Dalnezo.Xml;
 
 	/// <summary>
 	/// MapForce mapping class.
