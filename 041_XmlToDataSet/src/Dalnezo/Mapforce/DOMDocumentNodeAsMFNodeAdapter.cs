@@ -4,7 +4,8 @@ using System.Xml;
 namespace Dalnezo.Mapforce
 {
 	/// <summary>
-	/// Lets the mappings read a DOM node as an IMFNode. Children are wrapped as they are read.
+	/// Lets the mappings read a DOM element or document as an IMFNode. Children are wrapped as they
+	/// are read.
 	/// </summary>
 	public class DOMNodeAsMFNodeAdapter : IMFNode
 	{
@@ -17,12 +18,7 @@ namespace Dalnezo.Mapforce
 
 		public MFNodeKind NodeKind
 		{
-			get
-			{
-				if (Node.NodeType == XmlNodeType.Attribute) return MFNodeKind.Attribute;
-				if (Node.NodeType == XmlNodeType.Element) return MFNodeKind.Element;
-				return MFNodeKind.Document;
-			}
+			get { return Node.NodeType == XmlNodeType.Element ? MFNodeKind.Element : MFNodeKind.Document; }
 		}
 
 		public string LocalName { get { return Node.LocalName; } }
@@ -30,19 +26,11 @@ namespace Dalnezo.Mapforce
 
 		public object TypedValue
 		{
-			get { return Node.NodeType == XmlNodeType.Attribute ? Node.Value : Node.InnerText; }
+			get { return Node.InnerText; }
 		}
 
 		public IEnumerable Select(MFQueryKind kind, object query)
 		{
-			if (kind == MFQueryKind.AllAttributes)
-			{
-				if (Node.Attributes == null) yield break;
-				foreach (XmlAttribute a in Node.Attributes)
-					if (a.NamespaceURI != "http://www.w3.org/2000/xmlns/")
-						yield return new DOMNodeAsMFNodeAdapter(a);
-				yield break;
-			}
 			foreach (XmlNode child in Node.ChildNodes)
 			{
 				switch (child.NodeType)
@@ -61,17 +49,14 @@ namespace Dalnezo.Mapforce
 	}
 
 	/// <summary>
-	/// The input document of a mapping. docName names the document for the mapping; nothing is
-	/// read from the file system.
+	/// The input document of a mapping. docName only names it: nothing is read from the file
+	/// system.
 	/// </summary>
 	public class DOMDocumentNodeAsMFNodeAdapter : DOMNodeAsMFNodeAdapter
 	{
 		public DOMDocumentNodeAsMFNodeAdapter(XmlNode doc, string docName)
 			: base(doc)
 		{
-			DocumentName = docName;
 		}
-
-		public string DocumentName { get; private set; }
 	}
 }

@@ -5,9 +5,7 @@ namespace Dalnezo.Mapforce
 	public enum MFQueryKind
 	{
 		/// <summary>Child elements and text (as strings), in document order.</summary>
-		AllChildren,
-		/// <summary>The attributes of an element.</summary>
-		AllAttributes
+		AllChildren
 	}
 
 	public enum MFNodeKind

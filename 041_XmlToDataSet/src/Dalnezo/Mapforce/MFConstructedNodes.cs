@@ -40,8 +40,7 @@ namespace Dalnezo.Mapforce
 			foreach (object o in Functions.Core.Flatten(Content))
 			{
 				IMFNode node = o as IMFNode;
-				bool isAttribute = node != null && node.NodeKind == MFNodeKind.Attribute;
-				if (isAttribute == (kind == MFQueryKind.AllAttributes))
+				if (node == null || node.NodeKind != MFNodeKind.Attribute)
 					yield return o;
 			}
 		}
@@ -67,8 +66,7 @@ namespace Dalnezo.Mapforce
 
 		public IEnumerable Select(MFQueryKind kind, object query)
 		{
-			if (kind == MFQueryKind.AllChildren)
-				yield return value;
+			yield return value;
 		}
 	}
 }

@@ -1,6 +1,4 @@
-using System;
 using System.Collections;
-using System.Globalization;
 using System.Xml;
 
 namespace Dalnezo.Mapforce
@@ -9,7 +7,7 @@ namespace Dalnezo.Mapforce
 	{
 		/// <summary>
 		/// Enumerates the mapping's result and appends it to target: built elements with their
-		/// attributes and text, input nodes copied whole, strings as text. Nulls are skipped.
+		/// attributes, and any other item as text (a node by its string value). Nulls are skipped.
 		/// </summary>
 		public static void Write(IEnumerable root, XmlNode target)
 		{
@@ -31,28 +29,15 @@ namespace Dalnezo.Mapforce
 					WriteItem(doc, e, child);
 				return;
 			}
-			IMFNode node = item as IMFNode;
-			if (node != null && node.NodeKind == MFNodeKind.Attribute)
+			MFAttribute attribute = item as MFAttribute;
+			if (attribute != null)
 			{
 				XmlElement owner = parent as XmlElement;
 				if (owner == null)
 					throw new DalnezoException("An attribute can only be written into an element.");
-				MFAttribute built = item as MFAttribute;
-				XmlAttribute a = doc.CreateAttribute(built != null ? built.Prefix : "", node.LocalName, node.NamespaceURI);
-				a.Value = CoreTypes.NodeToString(node);
+				XmlAttribute a = doc.CreateAttribute(attribute.Prefix, attribute.LocalName, attribute.NamespaceURI);
+				a.Value = CoreTypes.NodeToString(attribute);
 				owner.Attributes.SetNamedItem(a);
-				return;
-			}
-			DOMNodeAsMFNodeAdapter input = item as DOMNodeAsMFNodeAdapter;
-			if (input != null)
-			{
-				if (input.Node.NodeType == XmlNodeType.Document)
-				{
-					foreach (XmlNode child in input.Node.ChildNodes)
-						parent.AppendChild(doc.ImportNode(child, true));
-				}
-				else
-					parent.AppendChild(doc.ImportNode(input.Node, true));
 				return;
 			}
 			if (parent is XmlDocument)
