@@ -1,10 +1,9 @@
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Web;
 
 namespace XmlToDataSet

@@ -1,6 +1,5 @@
 using System;
 
-using Altova.Types;
 
 #pragma warning disable 1591
 

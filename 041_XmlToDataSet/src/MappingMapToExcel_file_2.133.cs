@@ -1,9 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
 using Dalnezo.Functions;
-using Altova.Xml;
-using Altova.Xslt;
 using System;
 using System.Xml.Xsl;
 

@@ -1,4 +1,3 @@
-using Altova.Types;
 using System;
 using System.Collections;
 using System.Web;

@@ -3,16 +3,13 @@ using System.Collections;
 
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Altova.Xml;
 
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Types;
 
 using Dalnezo.Mapforce;
 
-using MapForce;
 
 namespace XmlToDataSet
 {

@@ -4,8 +4,7 @@ using System.Collections.Generic;
 using System.Web;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,6 +1,4 @@
 using System;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

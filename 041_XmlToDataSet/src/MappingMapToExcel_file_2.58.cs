@@ -1,10 +1,8 @@
-using Altova.Types;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

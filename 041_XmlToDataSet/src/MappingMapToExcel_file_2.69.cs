@@ -11,10 +11,8 @@ namespace XmlToDataSet
   using System.Data.OleDb;
   using System.Data.OracleClient;
   using System.ServiceModel;
-  using Altova.Types;
   using Dalnezo.Mapforce;
   using Functx = Dalnezo.Functions;
-  using Mathx = Dalnezo.Functions.Math;
 
   public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
   {

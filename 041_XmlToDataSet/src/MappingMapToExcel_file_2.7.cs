@@ -1,7 +1,5 @@
 using System;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -9,10 +9,7 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
 
-using Altova.Xml;
-using Altova.Xml.Xsd;
 using Dalnezo.Mapforce;
-using Altova.Types;
 
 
 

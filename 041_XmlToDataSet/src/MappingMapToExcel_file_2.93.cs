@@ -1,7 +1,6 @@
 using System.Xml.Xsl;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,9 +2,6 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xslt;
 
 #pragma warning disable 1591 // ignore "Missing XML Comment" warning
 

@@ -4,8 +4,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.Remoting.Messaging;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

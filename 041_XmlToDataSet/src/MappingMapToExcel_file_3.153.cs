@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
     using Dalnezo;
-    using Altova.Collections;
-    using Altova.Types;
-    using Altova.Xml;
+    using Dalnezo.Types;
     using System.Collections;
     using System.Xml.Schema;
 

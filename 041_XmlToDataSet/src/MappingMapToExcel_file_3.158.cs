@@ -1,6 +1,4 @@
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

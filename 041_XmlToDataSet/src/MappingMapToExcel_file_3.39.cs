@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
 using System.Xml.Schema;
 using System.Xml.XPath;
 

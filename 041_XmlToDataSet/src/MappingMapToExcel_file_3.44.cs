@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
 namespace XmlToDataSet
 {
 public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

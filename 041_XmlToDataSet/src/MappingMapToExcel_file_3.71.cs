@@ -5,8 +5,6 @@ using System.Collections.Generic;
 
 using System.Xml.Schema;
 
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -5,9 +5,6 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.SqlTypes;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlSchema;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.XPath;
-using Altova.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -1,7 +1,4 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Mapping;
 using Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Mapforce;

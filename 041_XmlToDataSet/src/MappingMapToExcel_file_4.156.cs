@@ -2,9 +2,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
 
 namespace XmlToDataSet
 {

@@ -9,9 +9,7 @@ namespace XmlToDataSet
 	using WebServices = System.Web.Services;
 	using WinForms = System.Windows.Forms;
 	using Dalnezo;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
-	using AltovaXML = Altova.Xml;
 	using Core = Dalnezo.Functions.Core;
 	
 	/// <summary>

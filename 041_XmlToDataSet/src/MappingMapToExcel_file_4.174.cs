@@ -4,11 +4,7 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using Altova.ContextInfo;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.Lic;
 	
 
 	public partial class MappingMapToExcel_file_4: Dalnezo.TraceProvider

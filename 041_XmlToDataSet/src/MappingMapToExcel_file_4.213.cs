@@ -1,11 +1,7 @@
 using System.Web;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xml.Dom;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Types.SchemaDatatypes;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Messages;
 
 
 namespace XmlToDataSet

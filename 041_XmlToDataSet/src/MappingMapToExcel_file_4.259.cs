@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using System.Xml.Schema;
 using System.Web;
 using System.Web.UI;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -5,11 +5,6 @@ namespace XmlToDataSet {
    using System.Web.Services;
    using System.CodeDom.Compiler;
    using System.Xml.Serialization;
-   using Altova.Xml;
-   using MFA = Dalnezo.Mapforce.MapForceAuxiliaryFunctions;
-   using MFD = Dalnezo.Mapforce.MapForceDynamicFunctions;
-   using MFC = Dalnezo.Mapforce.MapForceExtraFunctions;
-   using DB = Altova.Db;
       
    public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
    

@@ -1,5 +1,4 @@
 using System.Collections;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using XmlToDataSet;
 

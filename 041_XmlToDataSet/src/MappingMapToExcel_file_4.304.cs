@@ -4,8 +4,6 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

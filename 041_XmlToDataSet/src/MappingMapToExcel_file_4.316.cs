@@ -1,10 +1,7 @@
 using Dalnezo;
-using Altova.Types;
 using System.Collections;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.MapforceExtensions;
 
 namespace XmlToDataSet
 {

@@ -1,10 +1,8 @@
 using System.Xml.Schema;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,5 +1,5 @@
 using Dalnezo;
-using Altova.Types;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

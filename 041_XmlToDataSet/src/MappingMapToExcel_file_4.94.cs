@@ -3,7 +3,6 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
 	using Dalnezo;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
 
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,10 +2,7 @@
 
 using System.Collections;
 
-using Altova.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xsd;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,4 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.XmlSchema;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.CodeDom.Compiler;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,9 +2,6 @@ using System;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

@@ -1,10 +1,7 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Tools;
 using Dalnezo;
-using Altova.Data.Excel;
 using Dalnezo.Mapforce;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

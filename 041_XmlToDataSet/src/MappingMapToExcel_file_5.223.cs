@@ -12,12 +12,7 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.Xsd;
-using Altova.Xslt;
-using Altova.Xslt.Exsl;
-using Altova.Xslt.MsxslScript;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Data.OleDb;
 
 

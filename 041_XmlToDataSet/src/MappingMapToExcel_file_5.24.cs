@@ -2,8 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

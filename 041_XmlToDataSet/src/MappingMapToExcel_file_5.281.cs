@@ -1,7 +1,6 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,7 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Json;
-using Altova.Types;
 
 using System.Collections;
 

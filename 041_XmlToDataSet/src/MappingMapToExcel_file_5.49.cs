@@ -4,9 +4,6 @@ using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 using Dalnezo;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Security;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

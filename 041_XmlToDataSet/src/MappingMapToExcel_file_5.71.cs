@@ -1,5 +1,4 @@
 using Dalnezo.Mapforce;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

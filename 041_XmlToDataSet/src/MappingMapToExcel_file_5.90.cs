@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Json;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -2,9 +2,6 @@ using System.Collections;
 using System.Dynamic;
 using System.Collections.Generic;
 using System.Timers;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDom;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -1,12 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
-using AltovaXML = Altova.Xml;
-using XI = Altova.Xml;
-using XL = Altova.Xslt;
 using XS = System;
-using XF = Altova.Xslt.XSLTFunctions;
-using Altova.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {	
@@ -1114,12 +1109,6 @@ namespace XmlToDataSet
 			}
 			private partial class Enumerator : IMFEnumerator
 			{
-				/// <summary>
-				/// Backing fields for Current and Position, plus the owning sequence the enumerator
-				/// reads its nodes from.
-				/// </summary>
-				private object current;
-				private int pos;
 				private seq1284_seq_ closure; 
 			}
 		}

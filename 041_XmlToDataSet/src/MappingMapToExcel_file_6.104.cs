@@ -6,9 +6,6 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 
-	using Altova.Xml;
-	using Altova.Types;
-	using Altova.Mapping;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

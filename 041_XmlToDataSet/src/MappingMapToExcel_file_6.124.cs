@@ -2,8 +2,6 @@ namespace XmlToDataSet {
 	#region Using directives
 
 
-	using Altova.Xml;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
 
 	using Dalnezo.Functions;

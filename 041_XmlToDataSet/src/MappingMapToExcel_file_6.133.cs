@@ -2,15 +2,8 @@ using System;
 using System.Collections;
 using System.Data.SqlClient;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Dalnezo.Functions.Xml;
-using Dalnezo.Functions.Math;
-using Dalnezo.Functions.Core;
-using Dalnezo.Functions.UserDefined;
-using Dalnezo.Functions.DateTime;
 
 namespace XmlToDataSet
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Filters;
 
 namespace XmlToDataSet
 {

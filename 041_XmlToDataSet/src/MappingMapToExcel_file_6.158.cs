@@ -5,10 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 using Dalnezo;
-using Altova.Db;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

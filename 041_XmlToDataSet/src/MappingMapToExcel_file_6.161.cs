@@ -1,4 +1,3 @@
-using Altova.Types;
 
 namespace XmlToDataSet
 {

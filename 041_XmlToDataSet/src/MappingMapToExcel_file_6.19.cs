@@ -1,8 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.XSLT;
 using Dalnezo.Mapforce;
 
 using Dalnezo;

@@ -1,7 +1,4 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using XmlType = Altova.Types.XmlType;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

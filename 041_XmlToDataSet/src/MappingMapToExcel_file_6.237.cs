@@ -3,7 +3,6 @@ using System.Resources;
 using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 
-using Altova.Types;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;

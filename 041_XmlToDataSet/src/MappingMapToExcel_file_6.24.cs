@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Web;
 using System.Xml.XPath;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

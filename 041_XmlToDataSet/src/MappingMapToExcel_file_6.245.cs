@@ -1,4 +1,3 @@
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

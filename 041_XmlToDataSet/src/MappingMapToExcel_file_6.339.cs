@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 	using System.Collections;

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -3,8 +3,7 @@ namespace XmlToDataSet
 	using System;
 	using System.Collections;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Functions = Dalnezo.Functions;
 	

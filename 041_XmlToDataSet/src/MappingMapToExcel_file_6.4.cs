@@ -1,6 +1,3 @@
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema;
 using System.Collections;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;

@@ -1,6 +1,4 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

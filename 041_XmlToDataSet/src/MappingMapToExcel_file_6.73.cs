@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-	using AltovaXML = Altova.Xml;
 
 	/// <summary>
 	/// MapForce mapping class.

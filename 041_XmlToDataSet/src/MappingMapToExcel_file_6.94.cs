@@ -1,7 +1,5 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using XmlToDataSet;
 using Dalnezo.Functions;

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Csv;
-using Altova.Json;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

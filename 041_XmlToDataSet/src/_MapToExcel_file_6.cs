@@ -6,8 +6,6 @@ using System.Web;
 using System.Data.OleDb;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet
