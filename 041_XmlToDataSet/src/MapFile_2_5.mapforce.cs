@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Altova.Types;
     
 namespace XmlToDataSet
 {

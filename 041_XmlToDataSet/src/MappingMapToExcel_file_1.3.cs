@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,4 @@
 using System;
-using AltovaXML;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 

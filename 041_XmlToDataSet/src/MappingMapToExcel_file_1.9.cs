@@ -1,8 +1,6 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,10 +1,8 @@
-using Dalnezo; using Altova.Types;
-using Altova.Xml;
+using Dalnezo; using Dalnezo.Types;
 using System;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Exslt.CsharpExtensions;
 
 
 namespace XmlToDataSet {

@@ -1,7 +1,5 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 	using System.Collections;

@@ -1,8 +1,5 @@
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.SchemaTypes;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;

@@ -2,11 +2,6 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Xsd.Restrictions;
-using Altova.XmlSerialization;
 using System.Runtime;
 using System.Security;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

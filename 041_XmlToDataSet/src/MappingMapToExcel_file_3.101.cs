@@ -3,10 +3,7 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Web;
 	using System.Security.Cryptography;
-	using Altova.Xml;
-	using Altova.Xslt;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
 	using Functions = Dalnezo.Functions;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xml.XSLT;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,5 +1,3 @@
-using Altova.Xml;
-using XmlSupport = Altova.Xml.XmlSupport;
 using System.Collections;
 using altova = Dalnezo;
 using Dalnezo.Mapforce;

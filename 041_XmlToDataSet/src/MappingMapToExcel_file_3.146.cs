@@ -1,6 +1,5 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 using System;

@@ -3,9 +3,6 @@ using System.Xml.Schema;
 using System.Security;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Data;
-using Altova.Types;
 
 
 namespace XmlToDataSet

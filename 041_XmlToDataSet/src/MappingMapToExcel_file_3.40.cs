@@ -1,4 +1,3 @@
-using Altova.Xml;
 using System.Collections;
 
 namespace XmlToDataSet

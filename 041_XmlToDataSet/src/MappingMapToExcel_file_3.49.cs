@@ -1,6 +1,5 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using System.Collections;

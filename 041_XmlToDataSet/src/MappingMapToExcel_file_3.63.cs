@@ -8,9 +8,6 @@ using System.Xml.XPath;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Linq;
-using Altova.Types;
-using Altova.Exceptions;
-using Altova.XmlSec;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

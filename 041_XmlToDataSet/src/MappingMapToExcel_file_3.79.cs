@@ -2,13 +2,10 @@ using Dalnezo;
 
 using Dalnezo.Mapforce;
 
-using Altova.Types;
+using Dalnezo.Types;
 
-using Altova.Xml;
 
-using Altova.Xml.XmlDocument;
 
-using Altova.XmlSchema;
 
 
 using System.Collections;

@@ -10,9 +10,7 @@ namespace XmlToDataSet {
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using Dalnezo;
-    using Altova.Types;
-    using Altova.Collections;
-    using Altova.Xml;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet 

@@ -4,13 +4,6 @@ using System.Data.OleDb;
 using System.Xml.Schema;
 using System.IO.Compression;
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.Dom;
-using Altova.XmlSerialization;
-using Altova.XmlNativeDB;
-using Altova.XmlNativeDB.Xsd;
-using Altova.MapForceRuntime;
 using Dalnezo.Mapforce;
 
 using Dalnezo;

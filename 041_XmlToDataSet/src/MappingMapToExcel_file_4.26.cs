@@ -6,8 +6,6 @@
 
 namespace XmlToDataSet {
 	using System.Web;
-	using Altova.Types;
-	using Altova.Xml;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider {
 		private partial class seq289_filter

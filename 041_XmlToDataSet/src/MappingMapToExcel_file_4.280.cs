@@ -1,5 +1,4 @@
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 using System.Collections;

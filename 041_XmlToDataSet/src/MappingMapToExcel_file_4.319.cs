@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
     using System.Collections;
     using System.Collections.Generic;
-    using Altova.Types;
-    using Altova.Xml;
     
     
     public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

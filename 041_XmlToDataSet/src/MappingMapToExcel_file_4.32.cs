@@ -1,7 +1,5 @@
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

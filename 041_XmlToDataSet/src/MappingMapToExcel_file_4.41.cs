@@ -2,8 +2,6 @@ using System.Xml.Schema;
 using System.Collections;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Options;
 using Dalnezo;
 
 

@@ -1,7 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 using System;
 using System.Collections;
 using System.Web;

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.Schema;
 
 namespace XmlToDataSet
 {

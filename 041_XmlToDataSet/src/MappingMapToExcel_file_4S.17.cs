@@ -1,8 +1,7 @@
 using System.Collections;
 using System.Runtime.CompilerServices;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

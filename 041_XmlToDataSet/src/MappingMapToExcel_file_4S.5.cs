@@ -1,7 +1,3 @@
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSerializationVisitor;
-using Altova.Split;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Functions;
 using System.Collections;
 using System.Xml.Schema;

@@ -1,9 +1,7 @@
-using Altova.Types;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

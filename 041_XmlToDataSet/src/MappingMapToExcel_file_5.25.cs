@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
 	using System.Xml.Schema;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
-	using Altova.Xml;
 	using System.Collections;
 	using Dalnezo;
 	

@@ -3,9 +3,6 @@ using Dalnezo.Mapforce;
 using System.Collections.Generic;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

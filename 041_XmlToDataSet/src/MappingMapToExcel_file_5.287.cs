@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Altova.Types;
-using Altova.Json;
-using Altova.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,16 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Exceptions;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Tasks;
-using Altova.Trace;
 using Dalnezo.Mapforce;
-using Altova.Mapping;
 
-using XmlToDataSet.TYPES;
-using XmlToDataSet.KERNEL;
 
 namespace XmlToDataSet
 {

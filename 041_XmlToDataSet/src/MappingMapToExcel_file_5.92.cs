@@ -1,7 +1,5 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.UDC;
-using Altova.Types;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_5: Dalnezo.TraceProvider

@@ -2,9 +2,6 @@ using System.Web;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Exceptions;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet 

@@ -1,8 +1,5 @@
-using Altova.Xml.Dom;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Schema;
-using Altova.Types;
 using System.Collections;
 using System.Collections.Generic;
 

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Collections;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

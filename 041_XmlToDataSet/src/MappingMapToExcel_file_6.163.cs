@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

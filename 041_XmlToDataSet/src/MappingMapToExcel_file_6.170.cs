@@ -5,9 +5,6 @@ using System.Web;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -7,8 +7,6 @@ namespace XmlToDataSet
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
 
-	using Altova.Xml;
-	using Altova.Types;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

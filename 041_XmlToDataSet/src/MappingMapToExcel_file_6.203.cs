@@ -1,7 +1,4 @@
-using Altova.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xslt;
 using System.Collections;
 using System.Collections.Generic;
 using System;

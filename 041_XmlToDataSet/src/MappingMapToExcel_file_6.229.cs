@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Microsoft.Win32;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

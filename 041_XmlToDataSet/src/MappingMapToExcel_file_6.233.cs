@@ -2,10 +2,7 @@ using System.Collections;
 using System.Web;
 using System.Data.OleDb;
 
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Types;
 
 
 namespace XmlToDataSet

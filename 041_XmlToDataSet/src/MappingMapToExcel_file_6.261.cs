@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
 	using System.Xml.Schema;
 	using System.Collections;

@@ -3,8 +3,6 @@ using System.Web;
 using System.Collections;
 
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
-using altova = global::Altova.Types;
-using Altova.CommonUI;
 
 namespace XmlToDataSet
 {

@@ -2,9 +2,6 @@ namespace XmlToDataSet {
   using System.Xml;
   using System.Data.SqlClient;
   using Dalnezo;
-  using Altova.Xml;
-  using Altova.Types;
-  using AltovaXML = Altova.Xml;
   using System.Collections;
   using System.Data.OleDb;
   using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -5,8 +5,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Collections.Generic;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

@@ -1,6 +1,4 @@
 using Dalnezo;
-using Altova.Json;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -3,8 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

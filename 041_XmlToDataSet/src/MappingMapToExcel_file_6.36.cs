@@ -1,8 +1,7 @@
 namespace XmlToDataSet
 {
   using System.Collections;
-  using Altova.Xml;
-  using Altova.Types;
+  using Dalnezo.Types;
 
   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   {

@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Exceptions;
-using Altova.Util;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

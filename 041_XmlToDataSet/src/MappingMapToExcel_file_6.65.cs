@@ -4,9 +4,6 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	
 	using Dalnezo;
-	using Altova.Types;
-	using Altova.Xml;
-	using Altova.Xml.Dom;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Altova.Exceptions;
-using Altova.Types;
-using Altova.XmlSerialization;
 using Dalnezo.Mapforce;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Encoding = System.Text.Encoding;
 
 namespace XmlToDataSet

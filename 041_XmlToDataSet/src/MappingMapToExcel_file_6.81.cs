@@ -1,8 +1,5 @@
-using Altova.Types;
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.XmlSec;
 
 namespace XmlToDataSet
 {

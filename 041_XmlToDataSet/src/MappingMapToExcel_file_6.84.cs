@@ -1,9 +1,6 @@
 using System.Collections;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Mapping;
 
 
 namespace XmlToDataSet

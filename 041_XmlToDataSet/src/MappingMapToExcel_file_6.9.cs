@@ -1,6 +1,5 @@
 using System;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;

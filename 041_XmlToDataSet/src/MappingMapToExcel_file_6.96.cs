@@ -1,8 +1,6 @@
 using System.Collections;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Xml;
 
 
 namespace XmlToDataSet

@@ -1,9 +1,7 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Altova.Types;
 	using Dalnezo;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
 	using XF = Dalnezo.Functions.Core;
 	

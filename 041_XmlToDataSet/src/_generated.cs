@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider  {
