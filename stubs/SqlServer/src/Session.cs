@@ -111,6 +111,24 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>IDENT_CURRENT: the last identity value given out in a table, or null.</summary>
+        public object IdentCurrent(object nameValue)
+        {
+            var parts = nameValue is string name ? Lexer.Lex(name).Where(x => x.IsName).ToList() : null;
+            if (parts == null || parts.Count == 0) return null;
+            string schema = parts.Count >= 3 ? Alias(parts[0].S) : null;
+            try
+            {
+                using (var c = new SqliteCommand("SELECT seq FROM " + (schema == null ? "main" : "\"" + schema + "\"") + ".sqlite_sequence WHERE name = @n COLLATE NOCASE", conn))
+                {
+                    c.Parameters.AddWithValue("@n", parts.Last().S);
+                    object r = c.ExecuteScalar();
+                    return r == null || r is DBNull ? null : (object)Convert.ToInt64(r);
+                }
+            }
+            catch (SqliteException) { return null; }
+        }
+
         // ---- entry points ----
         public void RunBatch(string text)
         {

@@ -166,6 +166,7 @@ namespace SqlServerStandIn
             Functions(t);
             Top(t);
             Concat(t);
+            CaseInsensitive(t);
             foreach (var x in t) if (x.K == T.Var && !s.TableVars.Contains(x.S)) Vars.Add(x.S);
             for (int i = 0; i < t.Count; i++) if (t[i].K == T.Var && s.TableVars.Contains(t[i].S)) t[i] = new Tok(T.Ident, t[i].S);
             return Lexer.Text(t);
@@ -264,14 +265,15 @@ namespace SqlServerStandIn
                     case "isnull": t[i] = new Tok(T.Word, "ifnull"); break;
                     case "left": case "right": t[i] = new Tok(T.Word, "tsql_" + x.S.ToLowerInvariant()); break;
                     case "ceiling": t[i] = new Tok(T.Word, "ceil"); break;
-                    case "scope_identity": case "ident_current": t.RemoveRange(i, close - i + 1); t.Insert(i, new Tok(T.Word, "last_insert_rowid()")); break;
+                    case "scope_identity": t.RemoveRange(i, close - i + 1); t.Insert(i, new Tok(T.Word, "last_insert_rowid()")); break;
                     case "datediff": case "dateadd": case "datepart": case "datename":
                         if (t[i + 2].K == T.Word) t[i + 2] = new Tok(T.Str, t[i + 2].S);
                         break;
-                    case "db_name": case "object_id": case "user_name": case "suser_sname": case "host_name":
+                    case "db_name": case "object_id": case "ident_current": case "user_name": case "suser_sname": case "host_name":
                         {
                             var args = Lexer.SplitCommas(t, i + 2, close);
-                            object v = x.Is("db_name") ? s.Database : x.Is("object_id") ? s.ObjectId(Value(args[0])) : x.Is("host_name") ? Environment.MachineName : (object)"dbo";
+                            object v = x.Is("db_name") ? s.Database : x.Is("object_id") ? s.ObjectId(Value(args[0])) : x.Is("ident_current") ? s.IdentCurrent(Value(args[0]))
+                                : x.Is("host_name") ? Environment.MachineName : (object)"dbo";
                             t.RemoveRange(i, close - i + 1);
                             t.Insert(i, v is long ? new Tok(T.Num, v.ToString()) : v is string ? new Tok(T.Str, (string)v) : new Tok(T.Word, "NULL"));
                             break;
@@ -363,6 +365,17 @@ namespace SqlServerStandIn
                 if (x.K == T.Op && x.S != "-" && x.S != "*" && x.S != "/" && x.S != "%" && x.S != "." || x.K == T.Word && Boundaries.Contains(x.S)) end();
             }
             while (chains.Count > 0) { var c = chains.Pop(); if (c.str) foreach (int p in c.plus) t[p] = new Tok(T.Op, "||"); }
+        }
+
+        // x = 'a' and x = @s compare as SQL Server's default collation does: without regard to case.
+        void CaseInsensitive(List<Tok> t)
+        {
+            for (int i = 0; i + 1 < t.Count; i++)
+            {
+                if (!(t[i].IsOp("=") || t[i].IsOp("<>") || t[i].IsOp("!=")) || !(t[i + 1].K == T.Str || StringVar(t[i + 1]))) continue;
+                if (i + 2 < t.Count && t[i + 2].K == T.Op && t[i + 2].S != ")" && t[i + 2].S != "," && t[i + 2].S != ";") continue;
+                t.InsertRange(i + 2, new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
+            }
         }
 
         bool StringVar(Tok x) => x.K == T.Var && s.Get(x.S) is string;
