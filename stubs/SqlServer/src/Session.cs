@@ -212,7 +212,9 @@ namespace SqlServerStandIn
                     }
                     int extra = Array.IndexOf(used, false);
                     if (extra >= 0) throw new SqlError(8145, (args[extra].Name ?? "An argument") + " is not a parameter for procedure " + name + ".");
-                    Run(proc.Body);
+                    var temps = TempTables();
+                    try { Run(proc.Body); }
+                    finally { foreach (var tt in TempTables().Except(temps)) Exec("DROP TABLE temp.\"" + tt.Replace("\"", "\"\"") + "\""); }
                     for (int i = 0; i < proc.Params.Count; i++)
                     {
                         int a = args.FindIndex(x => x.Name == proc.Params[i].Name);
@@ -224,6 +226,15 @@ namespace SqlServerStandIn
                 finally { frame = outer; NoCount = nocount; }
             }
             finally { if (db != null) Open(saved); }
+        }
+
+        /// <summary>The #temp tables of the connection (a procedure's own are dropped when it ends).</summary>
+        List<string> TempTables()
+        {
+            var res = new List<string>();
+            using (var c = new SqliteCommand("SELECT name FROM temp.sqlite_master WHERE type = 'table' AND name LIKE '#%'", conn))
+            using (var r = c.ExecuteReader()) while (r.Read()) res.Add(r.GetString(0));
+            return res;
         }
 
         object Scalar(string sql, string n)
@@ -267,11 +278,27 @@ namespace SqlServerStandIn
             string sql = rw.Rewrite(t);
             bool dml = first == "INSERT" || first == "UPDATE" || first == "DELETE" || first == "TRUNCATE";
             var rs = Query(sql, rw, out long affected);
+            if (rs != null && first == "SELECT" && Find(t, 1, "FROM") < 0) VarTypes(t, rs);
             frame.RowCount = rs != null ? rs.Rows.Count : affected;
             if (rs != null && FmtOnly) rs.Rows.Clear();
-            if (rs != null) output.Add(rs);
-            else if (dml) output.Add(new RowCount(affected));
+            if (rs != null) { rs.Counted = !NoCount; output.Add(rs); }
+            else if (dml) output.Add(new RowCount(NoCount ? -1 : affected));
             if (created != null && dateCols.Count > 0) DateTriggers(created);
+        }
+
+        // SELECT @a, @b AS x: the columns take the declared types of the variables.
+        void VarTypes(List<Tok> t, ResultSet rs)
+        {
+            var items = Lexer.SplitCommas(t, 1, t.Count);
+            if (items.Count != rs.Types.Count) return;
+            for (int i = 0; i < items.Count; i++)
+            {
+                var it = items[i];
+                if (it.Count == 0 || it[0].K != T.Var || it.Count > 3 || it.Count == 3 && !it[1].Is("AS")) continue;
+                if (!frame.Vars.TryGetValue(it[0].S, out Var v) || v.Type == null) continue;
+                rs.Types[i] = v.Type;
+                foreach (var row in rs.Rows) row[i] = Conv.To(v.Type, row[i]);
+            }
         }
 
         /// <summary>SqlBulkCopy's rows into the table its "insert bulk" named.</summary>

@@ -72,6 +72,8 @@ namespace SqlServerStandIn
         public List<object[]> Rows = new List<object[]>();
         /// <summary>With SET NO_BROWSETABLE ON (CommandBehavior.KeyInfo): each column's base table, base column and key flag.</summary>
         public List<(string table, string column, bool key)> Base;
+        /// <summary>False under SET NOCOUNT ON: the DONE carries no row count.</summary>
+        public bool Counted = true;
     }
 
     /// <summary>A DONE for a statement without a result set (count &lt; 0: no row count).</summary>
@@ -345,9 +347,9 @@ namespace SqlServerStandIn
                         w.Write((byte)0xD1);
                         for (int i = 0; i < row.Length; i++) Value(rs.Types[i], row[i]);
                     }
-                    Done(done, session.NoCount ? 0 : 0x10, rs.Rows.Count, true, 0xC1);
+                    Done(done, rs.Counted ? 0x10 : 0, rs.Rows.Count, true, 0xC1);
                 }
-                else if (o is RowCount c) Done(done, c.Count >= 0 && !session.NoCount ? 0x10 : 0, Math.Max(0, c.Count), true);
+                else if (o is RowCount c) Done(done, c.Count >= 0 ? 0x10 : 0, Math.Max(0, c.Count), true);
             }
             if (err != null) Error((SqlError)err);
         }
