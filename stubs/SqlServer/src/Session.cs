@@ -257,6 +257,7 @@ namespace SqlServerStandIn
                 return;
             }
             if (first == "CREATE" && second == "DATABASE") { cat.Create(t[2].S); return; }
+            if (first == "BACKUP" || first == "RESTORE") { BackupRestore(t); return; }
             if (first == "DROP" && second == "DATABASE")
             {
                 foreach (var d in Lexer.SplitCommas(t, 2, t.Count)) if (d.Count > 0 && !d[0].Is("IF") && !d[0].Is("EXISTS")) cat.Drop(d[d.Count - 1].S);
@@ -299,6 +300,76 @@ namespace SqlServerStandIn
                 rs.Types[i] = v.Type;
                 foreach (var row in rs.Rows) row[i] = Conv.To(v.Type, row[i]);
             }
+        }
+
+        /// <summary>BACKUP DATABASE to a file (a copy of the SQLite file with the backup's header in a table __backup), and
+        /// RESTORE HEADERONLY / FILELISTONLY / DATABASE from such a file.</summary>
+        void BackupRestore(List<Tok> t)
+        {
+            Func<string, string> opt = w => { int k = t.FindIndex(x => x.Is(w)); return k >= 0 && k + 2 < t.Count && t[k + 2].K == T.Str ? t[k + 2].S : null; };
+            string disk = opt("DISK");
+            if (disk == null) throw new SqlError(102, "Incorrect syntax near '" + t[0].S + "'.", 15);
+            var rs = new ResultSet();
+            Action<string[], ColType[]> cols = (n, ty) => { rs.Names.AddRange(n); rs.Types.AddRange(ty); };
+            Func<SqliteConnection> openBak = () =>
+            {
+                if (!System.IO.File.Exists(disk)) throw new SqlError(3201, "Cannot open backup device '" + disk + "'. Operating system error 2(The system cannot find the file specified.).");
+                var c = new SqliteConnection("Data Source=" + disk + ";Version=3"); c.Open(); return c;
+            };
+            if (t[0].Is("BACKUP"))
+            {
+                string src = cat.PathOf(t[2].S) ?? throw new SqlError(911, "Database '" + t[2].S + "' does not exist. Make sure that the name is entered correctly.");
+                if (System.IO.File.Exists(disk)) System.IO.File.Delete(disk);
+                using (var c = new SqliteConnection("Data Source=" + src + ";Version=3"))
+                {
+                    c.Open();
+                    using (var cmd = new SqliteCommand("VACUUM INTO @p", c)) { cmd.Parameters.AddWithValue("@p", disk); cmd.ExecuteNonQuery(); }
+                }
+                using (var c = openBak())
+                using (var cmd = new SqliteCommand("CREATE TABLE __backup(name TEXT, description TEXT, finished TEXT); INSERT INTO __backup VALUES (@n, @d, @f)", c))
+                {
+                    cmd.Parameters.AddWithValue("@n", t[2].S); cmd.Parameters.AddWithValue("@d", opt("DESCRIPTION") ?? ""); cmd.Parameters.AddWithValue("@f", Conv.ToStr(DateTime.Now));
+                    cmd.ExecuteNonQuery();
+                }
+                return;
+            }
+            string db;
+            using (var c = openBak())
+            using (var cmd = new SqliteCommand("SELECT name, description, finished FROM __backup", c))
+            using (var r = cmd.ExecuteReader())
+            {
+                if (!r.Read()) throw new SqlError(3241, "The media family on device '" + disk + "' is incorrectly formed. SQL Server cannot process this media family.");
+                db = r.GetString(0);
+                if (t[1].Is("HEADERONLY"))
+                {
+                    cols(new[] { "BackupName", "BackupDescription", "BackupType", "DatabaseName", "Position", "BackupFinishDate" },
+                        new[] { new ColType(Kind.Str), new ColType(Kind.Str), new ColType(Kind.Int, 1), new ColType(Kind.Str), new ColType(Kind.Int, 2), new ColType(Kind.DateTime, 8) });
+                    rs.Rows.Add(new object[] { db + "-Full Database Backup", r.GetString(1), 1L, db, 1L, Conv.ToDateTime(r.GetString(2)) });
+                }
+            }
+            if (t[1].Is("FILELISTONLY"))
+            {
+                cols(new[] { "LogicalName", "PhysicalName", "Type", "FileGroupName", "Size" },
+                    new[] { new ColType(Kind.Str), new ColType(Kind.Str), new ColType(Kind.Str), new ColType(Kind.Str), new ColType(Kind.Dec, 17, 20, 0) });
+                rs.Rows.Add(new object[] { db, System.IO.Path.Combine(cat.DataDir, db + ".mdf"), "D", "PRIMARY", new System.IO.FileInfo(disk).Length });
+                rs.Rows.Add(new object[] { db + "_log", System.IO.Path.Combine(cat.DataDir, db + "_log.ldf"), "L", DBNull.Value, 0L });
+            }
+            if (t[1].Is("DATABASE"))
+            {
+                string target = t[2].S, path = cat.PathOf(target);
+                if (path != null && t.FindIndex(x => x.Is("REPLACE")) < 0)
+                    throw new SqlError(3159, "The tail of the log for the database \"" + target + "\" has not been backed up. Use WITH REPLACE to overwrite it.");
+                if (path != null) cat.Drop(target);
+                string dest = System.IO.Path.Combine(cat.DataDir, target + ".db");
+                System.IO.File.Copy(disk, dest);
+                using (var c = new SqliteConnection("Data Source=" + dest + ";Version=3"))
+                {
+                    c.Open();
+                    using (var cmd = new SqliteCommand("DROP TABLE __backup", c)) cmd.ExecuteNonQuery();
+                }
+                return;
+            }
+            output.Add(rs);
         }
 
         /// <summary>SqlBulkCopy's rows into the table its "insert bulk" named.</summary>
