@@ -111,6 +111,24 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>The columns of a text type in a table (for '+' between columns).</summary>
+        public IEnumerable<string> TextColumns(string schema, string table)
+        {
+            var res = new List<string>();
+            try
+            {
+                using (var c = new SqliteCommand("SELECT name, type FROM pragma_table_info(@t" + (schema != null ? ", @s)" : ")"), conn))
+                {
+                    c.Parameters.AddWithValue("@t", table);
+                    if (schema != null) c.Parameters.AddWithValue("@s", schema);
+                    using (var r = c.ExecuteReader())
+                        while (r.Read()) if (ColType.FromName(r.GetString(1))?.Kind == Kind.Str) res.Add(r.GetString(0));
+                }
+            }
+            catch (SqliteException) { }
+            return res;
+        }
+
         /// <summary>IDENT_CURRENT: the last identity value given out in a table, or null.</summary>
         public object IdentCurrent(object nameValue)
         {

@@ -380,12 +380,31 @@ namespace SqlServerStandIn
 
         bool StringVar(Tok x) => x.K == T.Var && s.Get(x.S) is string;
 
+        HashSet<string> textCols;
+
+        // A column of a text type in one of the tables the statement names (after FROM, JOIN, UPDATE, INTO).
+        bool TextColumn(List<Tok> t, int i)
+        {
+            if (!(t[i].K == T.Word || t[i].K == T.Ident) || i + 1 < t.Count && (t[i + 1].IsOp("(") || t[i + 1].IsOp("."))) return false;
+            if (textCols == null)
+            {
+                textCols = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                for (int k = 0; k + 1 < t.Count; k++)
+                {
+                    if (!(t[k].Is("FROM") || t[k].Is("JOIN") || t[k].Is("UPDATE") || t[k].Is("INTO")) || !t[k + 1].IsName) continue;
+                    bool qualified = k + 3 < t.Count && t[k + 2].IsOp(".");
+                    textCols.UnionWith(s.TextColumns(qualified ? t[k + 1].S : null, qualified ? t[k + 3].S : t[k + 1].S));
+                }
+            }
+            return textCols.Contains(t[i].S);
+        }
+
         bool StringStart(List<Tok> t, int i) =>
-            t[i].K == T.Str || StringVar(t[i]) || (t[i].K == T.Word && StringFns.Contains(t[i].S) && i + 1 < t.Count && t[i + 1].IsOp("(")) || (t[i].Is("tsql_convert") && CharConvert(t, i));
+            t[i].K == T.Str || StringVar(t[i]) || TextColumn(t, i) || (i + 2 < t.Count && t[i + 1].IsOp(".") && TextColumn(t, i + 2)) || (t[i].K == T.Word && StringFns.Contains(t[i].S) && i + 1 < t.Count && t[i + 1].IsOp("(")) || (t[i].Is("tsql_convert") && CharConvert(t, i));
 
         bool StringEnd(List<Tok> t, int i)
         {
-            if (t[i].K == T.Str || StringVar(t[i])) return true;
+            if (t[i].K == T.Str || StringVar(t[i]) || TextColumn(t, i)) return true;
             if (!t[i].IsOp(")")) return false;
             int d = 0, open = i;
             for (; open >= 0; open--) { if (t[open].IsOp(")")) d++; else if (t[open].IsOp("(") && --d == 0) break; }
