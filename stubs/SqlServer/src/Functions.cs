@@ -207,7 +207,7 @@ namespace SqlServerStandIn
             if (t.Kind == Kind.Str)
             {
                 long style = a.Length > 2 && !(a[2] is DBNull) ? Conv.ToLong(a[2]) : -1;
-                string s = style >= 0 && v is string && Conv.DateText.IsMatch((string)v) ? DateFn.Format(Conv.ToDateTime(v), style) : Conv.ToStr(v);
+                string s = style >= 0 && v is string sv && sv.Length == 23 && Conv.DateText.IsMatch(sv) ? DateFn.Format(Conv.ToDateTime(v), style) : Conv.ToStr(v);
                 var m = Regex.Match(type, @"\((\d+)\)");
                 return m.Success && s.Length > int.Parse(m.Groups[1].Value) ? s.Substring(0, int.Parse(m.Groups[1].Value)) : s;
             }

@@ -382,7 +382,7 @@ namespace SqlServerStandIn
             if (vals.All(x => x is long || x is int || x is double || x is float)) return new ColType(Kind.Float, 8);
             if (vals.All(x => x is decimal)) return new ColType(Kind.Dec, 17, 38, (byte)vals.Max(x => (decimal.GetBits((decimal)x)[3] >> 16) & 0xFF));
             if (vals.All(x => x is bool)) return new ColType(Kind.Bit, 1);
-            if (vals.All(x => x is DateTime || x is string s && Conv.DateText.IsMatch(s))) return new ColType(Kind.DateTime, 8);
+            if (vals.All(x => x is DateTime || x is string s && s.Length == 23 && Conv.DateText.IsMatch(s))) return new ColType(Kind.DateTime, 8);
             if (vals.All(x => x is Guid)) return new ColType(Kind.Guid, 16);
             if (vals.All(x => x is byte[])) return new ColType(Kind.Bin);
             return new ColType(Kind.Str);
