@@ -175,7 +175,7 @@ namespace SqlServerStandIn
             if (!string.IsNullOrEmpty(decl))
                 foreach (var d in Lexer.SplitCommas(Lexer.Lex(decl), 0, Lexer.Lex(decl).Count))
                     if (d.Count > 1 && d[0].K == T.Var)
-                        frame.Vars[d[0].S] = new Var { Type = ColType.FromName(TypeText(d, 1, d.Count).Replace("OUTPUT", "").Replace("OUT", "")) };
+                        frame.Vars[d[0].S] = new Var { Type = ColType.FromName(TypeText(d.Where(x => !x.Is("OUTPUT") && !x.Is("OUT")).ToList(), 1, d.Count(x => !x.Is("OUTPUT") && !x.Is("OUT")))) };
             for (int i = 0; i < ps.Count; i++)
             {
                 string n = ps[i].Name != "" ? ps[i].Name.ToLowerInvariant() : frame.Vars.Keys.ElementAtOrDefault(i);
