@@ -302,7 +302,7 @@ namespace SqlServerStandIn
             if (rs != null && FmtOnly) rs.Rows.Clear();
             if (rs != null) { rs.Counted = !NoCount; output.Add(rs); }
             else if (dml) output.Add(new RowCount(NoCount ? -1 : affected));
-            if (created != null && dateCols.Count > 0) DateTriggers(created);
+            if (created != null && fixCols.Count > 0) ValueTriggers(created);
         }
 
         /// <summary>Runs SQLite SQL with the variables it names; returns the result set, or null (and the rows changed).</summary>

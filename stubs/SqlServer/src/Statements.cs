@@ -174,10 +174,10 @@ namespace SqlServerStandIn
             return t;
         }
 
-        readonly List<Tok> dateCols = new List<Tok>();
+        readonly List<(string col, string expr)> fixCols = new List<(string, string)>();
 
-        /// <summary>After CREATE TABLE: triggers that store the datetime columns' values as ISO text.</summary>
-        void DateTriggers(List<Tok> table)
+        /// <summary>After CREATE TABLE: triggers that store datetime values as ISO text and decimals rounded to their scale.</summary>
+        void ValueTriggers(List<Tok> table)
         {
             var parts = table.Where(x => x.IsName && !x.Is("IF") && !x.Is("NOT") && !x.Is("EXISTS")).ToList();
             if (parts.Count == 0) return;
@@ -185,7 +185,7 @@ namespace SqlServerStandIn
             string schema = name.K == T.Temp || TableVars.Contains(name.S) ? "temp" : parts.Count > 1 && table.Count(x => x.IsOp(".")) >= 2 ? Alias(parts[0].S) : null;
             string q(string x) => "\"" + x.Replace("\"", "\"\"") + "\"";
             string trg = (schema == null ? "" : q(schema) + ".") + q("tsql_dt_" + name.S);
-            string cols = string.Join(", ", dateCols.Select(c => q(c.S) + " = tsql_dt(" + q(c.S) + ")"));
+            string cols = string.Join(", ", fixCols.Select(c => q(c.col) + " = " + string.Format(c.expr, q(c.col))));
             foreach (string ev in new[] { "INSERT", "UPDATE" })
                 Exec("CREATE " + (schema == "temp" ? "TEMP " : "") + "TRIGGER IF NOT EXISTS " + trg.Insert(trg.Length - 1, "_" + ev.ToLowerInvariant()) + " AFTER " + ev + " ON " + q(name.S)
                     + " BEGIN UPDATE " + q(name.S) + " SET " + cols + " WHERE rowid = NEW.rowid; END");
@@ -200,7 +200,7 @@ namespace SqlServerStandIn
             var name = tableVar != null ? new List<Tok> { tableVar } : t.GetRange(2, open - 2);
             var defs = Lexer.SplitCommas(t, open + 1, close);
             bool ident = defs.Any(d => d.Any(x => x.Is("IDENTITY")));
-            dateCols.Clear();
+            fixCols.Clear();
             var res = new List<Tok> { new Tok(T.Word, "CREATE") };
             if (tableVar != null || name.Last().K == T.Temp) res.Add(new Tok(T.Word, "TEMP"));
             res.Add(new Tok(T.Word, "TABLE"));
@@ -226,7 +226,9 @@ namespace SqlServerStandIn
                         outd.AddRange(d.GetRange(1, k - 1));
                         var kind = ColType.FromName(d[1].S)?.Kind;
                         if (kind == Kind.Str || kind == Kind.DateTime) outd.AddRange(new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, kind == Kind.Str ? "NOCASE" : "TSQLDATE") });
-                        if (kind == Kind.DateTime) dateCols.Add(d[0]);
+                        var ct = ColType.FromName(Lexer.Text(d.GetRange(1, k - 1), true).Replace(" ", ""));
+                        if (kind == Kind.DateTime) fixCols.Add((d[0].S, "tsql_dt({0})"));
+                        if (kind == Kind.Dec) fixCols.Add((d[0].S, "round({0}, " + ct.Scale + ")"));
                     }
                 }
                 for (; k < d.Count; k++)
