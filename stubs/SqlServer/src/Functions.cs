@@ -31,6 +31,10 @@ namespace SqlServerStandIn
             if (v is bool b) return b ? 1 : 0;
             return Convert.ToDecimal(v, Inv);
         }
+        static readonly string[] DmyFormats = { "dd/MM/yyyy", "d/M/yyyy", "dd-MM-yyyy", "d-M-yyyy", "dd.MM.yyyy", "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy H:mm:ss", "dd/MM/yyyy hh:mm:ss tt", "dd-MMM-yyyy hh:mm:ss ttt" };
+        /// <summary>SET DATEFORMAT dmy on the session that runs on this thread: day first in 01/02/2024.</summary>
+        [ThreadStatic] public static bool Dmy;
+
         public static DateTime ToDateTime(object v)
         {
             if (v is DateTime d) return d;
@@ -38,8 +42,9 @@ namespace SqlServerStandIn
             {
                 s = s.Trim();
                 if (DateTime.TryParseExact(s, new[] { "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-ddTHH:mm:ss.FFFFFFF" }, Inv, DateTimeStyles.None, out d)) return d;
+                if (Dmy && DateTime.TryParseExact(s, DmyFormats, Inv, DateTimeStyles.AllowWhiteSpaces, out d)) return d;
                 if (DateTime.TryParse(s, Inv, DateTimeStyles.None, out d)) return d;
-                return DateTime.ParseExact(s, new[] { "dd/MM/yyyy", "d/M/yyyy", "dd-MM-yyyy", "d-M-yyyy", "dd.MM.yyyy", "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy H:mm:ss", "dd/MM/yyyy hh:mm:ss tt", "dd-MMM-yyyy hh:mm:ss ttt" }, Inv, DateTimeStyles.AllowWhiteSpaces);
+                return DateTime.ParseExact(s, DmyFormats, Inv, DateTimeStyles.AllowWhiteSpaces);
             }
             if (v is long || v is int || v is double) return new DateTime(1900, 1, 1).AddDays(ToDouble(v));
             return Convert.ToDateTime(v, Inv);

@@ -96,6 +96,7 @@ namespace SqlServerStandIn
             if (T.Count > 2 && T[1].Is("NOCOUNT")) s.NoCount = T[2].Is("ON");
             if (T.Count > 2 && T[1].Is("FMTONLY")) s.FmtOnly = T[2].Is("ON");
             if (T.Count > 2 && T[1].Is("NO_BROWSETABLE")) s.KeyInfo = T[2].Is("ON");
+            if (T.Count > 2 && T[1].Is("DATEFORMAT")) Conv.Dmy = T[2].S.Equals("dmy", StringComparison.OrdinalIgnoreCase);
             return Flow.Next;
         }
     }

@@ -45,7 +45,7 @@ namespace SqlServerStandIn
         public void Reset()
         {
             if (TranCount > 0) { TranCount = 0; Exec("ROLLBACK"); }
-            NoCount = FmtOnly = KeyInfo = false; frame = new Frame();
+            NoCount = FmtOnly = KeyInfo = Conv.Dmy = false; frame = new Frame();
             Open(loginDb);
         }
 
