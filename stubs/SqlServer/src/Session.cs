@@ -111,6 +111,22 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>OBJECTPROPERTY for a table or procedure name: TableHasIdentity, IsUserTable, IsProcedure (else null).</summary>
+        public object ObjectProperty(string name, string prop)
+        {
+            if (name == null || !(ObjectId(name) is long id)) return null;
+            var parts = Lexer.Lex(name).Where(x => x.IsName).ToList();
+            string schema = id < 0 ? "temp" : parts.Count >= 3 ? Alias(parts[0].S) : null;
+            string sql = id >= 1000000 ? null : Scalar("SELECT sql FROM " + (schema == null ? "main" : "\"" + schema + "\"") + ".sqlite_master WHERE name = @n COLLATE NOCASE", parts.Last().S) as string;
+            switch ((prop ?? "").ToLowerInvariant())
+            {
+                case "tablehasidentity": return sql == null ? 0L : sql.IndexOf("AUTOINCREMENT", StringComparison.OrdinalIgnoreCase) >= 0 ? 1L : 0L;
+                case "isusertable": return sql != null && sql.StartsWith("CREATE TABLE", StringComparison.OrdinalIgnoreCase) ? 1L : 0L;
+                case "isprocedure": return id >= 1000000 ? 1L : 0L;
+            }
+            return null;
+        }
+
         /// <summary>The columns of a text type in a table (for '+' between columns).</summary>
         public IEnumerable<string> TextColumns(string schema, string table)
         {

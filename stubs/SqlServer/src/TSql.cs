@@ -269,6 +269,16 @@ namespace SqlServerStandIn
                     case "datediff": case "dateadd": case "datepart": case "datename":
                         if (t[i + 2].K == T.Word) t[i + 2] = new Tok(T.Str, t[i + 2].S);
                         break;
+                    case "objectproperty":
+                        {
+                            // OBJECTPROPERTY(OBJECT_ID(name), 'TableHasIdentity' | 'IsUserTable' | 'IsProcedure')
+                            var args = Lexer.SplitCommas(t, i + 2, close);
+                            if (args.Count != 2 || args[0].Count != 4 || !args[0][0].Is("object_id") || args[1].Count != 1) break;
+                            object v = s.ObjectProperty(Value(args[0].GetRange(2, 1)) as string, Value(args[1]) as string);
+                            t.RemoveRange(i, close - i + 1);
+                            t.Insert(i, v == null ? new Tok(T.Word, "NULL") : new Tok(T.Num, v.ToString()));
+                            break;
+                        }
                     case "db_name": case "object_id": case "ident_current": case "user_name": case "suser_sname": case "host_name":
                         {
                             var args = Lexer.SplitCommas(t, i + 2, close);
