@@ -61,7 +61,23 @@ namespace SqlServerStandIn
             Exec("CREATE TEMP TABLE sysdatabases(name TEXT COLLATE NOCASE, dbid INTEGER, database_id INTEGER, filename TEXT, collation_name TEXT, state INTEGER, crdate DATETIME, create_date DATETIME)");
             Exec("CREATE TEMP VIEW sysobjects AS SELECT name, id, id AS object_id, xtype, xtype AS type FROM (SELECT name, rowid AS id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype "
                 + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__procs' UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
-            Exec("CREATE TEMP VIEW sys_tables AS SELECT name, object_id FROM sysobjects WHERE xtype = 'U'");
+            Exec("CREATE TEMP VIEW sys_object_ids AS SELECT id AS oid_, name AS name_ FROM sysobjects");
+            Exec("CREATE TEMP VIEW sys_tables AS SELECT name, object_id, type FROM sysobjects WHERE xtype = 'U'");
+            Exec("CREATE TEMP TABLE sys_types(name TEXT COLLATE NOCASE, system_type_id INTEGER, user_type_id INTEGER, max_length INTEGER); INSERT INTO sys_types VALUES "
+                + "('int',56,56,4),('bigint',127,127,8),('smallint',52,52,2),('tinyint',48,48,1),('bit',104,104,1),('decimal',106,106,17),('numeric',108,108,17),"
+                + "('money',60,60,8),('float',62,62,8),('real',59,59,4),('datetime',61,61,8),('date',40,40,3),('char',175,175,8000),('varchar',167,167,8000),"
+                + "('nchar',239,239,8000),('nvarchar',231,231,8000),('text',35,35,16),('ntext',99,99,16),('binary',173,173,8000),('varbinary',165,165,8000),"
+                + "('image',34,34,16),('uniqueidentifier',36,36,16)");
+            // sys.columns from the tables' declarations: an IDENTITY column is the AUTOINCREMENT key.
+            Exec("CREATE TEMP VIEW sys_columns AS SELECT o.object_id, p.name, p.cid + 1 AS column_id, ifnull(y.system_type_id, 167) AS system_type_id, ifnull(y.user_type_id, 167) AS user_type_id, "
+                + "ifnull(y.max_length, -1) AS max_length, 0 AS precision, 0 AS scale, CASE WHEN p.\"notnull\" OR p.pk THEN 0 ELSE 1 END AS is_nullable, "
+                + "CASE WHEN p.pk AND p.type = 'INTEGER' AND m.sql LIKE '%AUTOINCREMENT%' THEN 1 ELSE 0 END AS is_identity, 0 AS is_computed, "
+                + "CASE WHEN y.system_type_id IN (35, 99, 167, 175, 231, 239) THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name "
+                + "FROM sysobjects o JOIN main.sqlite_master m ON m.name = o.name AND o.xtype = 'U' JOIN pragma_table_info(o.name) p "
+                + "LEFT JOIN sys_types y ON y.name = CASE WHEN p.type = 'INTEGER' THEN 'int' WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END");
+            Exec("CREATE TEMP VIEW sys_identity_columns AS SELECT object_id, name, column_id, 1 AS seed_value, 1 AS increment_value FROM sys_columns WHERE is_identity = 1");
+            Exec("CREATE TEMP VIEW sys_computed_columns AS SELECT object_id, name, column_id, NULL AS definition FROM sys_columns WHERE 0");
+            Exec("CREATE TEMP VIEW sys_default_constraints AS SELECT object_id AS parent_object_id, column_id AS parent_column_id, NULL AS definition, name, object_id FROM sys_columns WHERE 0");
         }
 
         void Exec(string sql) { using (var c = new SqliteCommand(sql, conn)) c.ExecuteNonQuery(); }
@@ -364,7 +380,7 @@ namespace SqlServerStandIn
             for (int i = 0; i < n; i++)
             {
                 string name = r.GetName(i);
-                rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#@$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,]|^\d") ? name.Trim('"') : "");
+                rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,@]|^\d") ? name.Trim('"') : "");
                 try { decl[i] = r.GetDataTypeName(i); } catch { }
             }
             while (r.Read())

@@ -209,7 +209,9 @@ namespace SqlServerStandIn
                 Tok last = parts[parts.Count - 1];
                 if (last == null) continue;
                 string sys = SysTable(parts);
-                if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
+                string sysCol = parts.Count == 3 && parts[0] != null && parts[1] != null ? SysTable(parts.Take(2).ToList()) : null;
+                if (sysCol != null) rep = new List<Tok> { new Tok(T.Ident, sysCol), new Tok(T.Op, "."), last };
+                else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
                 else if (parts.Count == 3 && parts[0] != null && (parts[1] == null || parts[1].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)))
@@ -234,6 +236,11 @@ namespace SqlServerStandIn
                 case "sysdatabases": case "sys.databases": return "sysdatabases";
                 case "sysobjects": case "sys.objects": return "sysobjects";
                 case "sys.tables": return "sys_tables";
+                case "sys.columns": return "sys_columns";
+                case "sys.types": return "sys_types";
+                case "sys.identity_columns": return "sys_identity_columns";
+                case "sys.computed_columns": return "sys_computed_columns";
+                case "sys.default_constraints": return "sys_default_constraints";
             }
             return null;
         }
@@ -277,6 +284,19 @@ namespace SqlServerStandIn
                             object v = s.ObjectProperty(Value(args[0].GetRange(2, 1)) as string, Value(args[1]) as string);
                             t.RemoveRange(i, close - i + 1);
                             t.Insert(i, v == null ? new Tok(T.Word, "NULL") : new Tok(T.Num, v.ToString()));
+                            break;
+                        }
+                    case "object_name":
+                    case "object_id" when Value(Lexer.SplitCommas(t, i + 2, close)[0]) == null && close > i + 2:
+                        {
+                            // per row: a subquery on sysobjects
+                            bool name = x.Is("object_name");
+                            var arg = t.GetRange(i + 2, close - i - 2);
+                            t.RemoveRange(i, close - i + 1);
+                            var q = new List<Tok> { new Tok(T.Op, "("), new Tok(T.Word, "SELECT"), new Tok(T.Word, name ? "name_" : "oid_"), new Tok(T.Word, "FROM"), new Tok(T.Word, "temp"), new Tok(T.Op, "."),
+                                new Tok(T.Ident, "sys_object_ids"), new Tok(T.Word, "WHERE"), new Tok(T.Word, name ? "oid_" : "name_"), new Tok(T.Op, "=") };
+                            q.AddRange(arg); q.Add(new Tok(T.Op, ")"));
+                            t.InsertRange(i, q);
                             break;
                         }
                     case "db_name": case "object_id": case "ident_current": case "user_name": case "suser_sname": case "host_name":
