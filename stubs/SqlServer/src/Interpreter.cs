@@ -142,9 +142,23 @@ namespace SqlServerStandIn
             var a = Lexer.SplitCommas(Args, 0, Args.Count);
             object msg = s.Eval(a[0]);
             long sev = a.Count > 1 ? Conv.ToLong(s.Eval(a[1])) : 16;
-            if (sev > 10) throw new SqlError(msg is string ? 50000 : (int)Conv.ToLong(msg), Conv.ToStr(msg), (byte)sev);
+            string text = Conv.ToStr(msg);
+            for (int k = 3; k < a.Count; k++)
+            {
+                var m = System.Text.RegularExpressions.Regex.Match(text, @"%[-+ 0#]*\d*[disuxX]");
+                if (m.Success) text = text.Substring(0, m.Index) + Conv.ToStr(s.Eval(a[k])) + text.Substring(m.Index + m.Length);
+            }
+            var e = new SqlError(msg is string ? 50000 : (int)Conv.ToLong(msg), text, (byte)sev);
+            if (sev > 10) throw e;
+            s.Message(e);
             return Flow.Next;
         }
+    }
+
+    class Print : Stmt
+    {
+        public List<Tok> Expr;
+        public override Flow Run(Session s) { s.Message(new SqlError(0, Conv.ToStr(s.Eval(Expr)), 0)); return Flow.Next; }
     }
 
     class ProcDef : Stmt
@@ -322,7 +336,7 @@ namespace SqlServerStandIn
                 case "RETURN": i++; return new Return { Expr = Take("EXPR") };
                 case "BREAK": i++; return new Jump { F = Flow.Break };
                 case "CONTINUE": i++; return new Jump { F = Flow.Continue };
-                case "PRINT": i++; Take("EXPR"); return new Noop();
+                case "PRINT": i++; return new Print { Expr = Take("EXPR") };
                 case "USE": i += 2; return new Use { Db = t[i - 1].S };
                 case "RAISERROR": case "THROW":
                     {
@@ -377,6 +391,7 @@ namespace SqlServerStandIn
 
     public partial class Session
     {
+        public void Message(SqlError e) => output.Add(new Info { Message = e });
         public void Declare(string name, ColType type) => frame.Vars[name] = new Var { Type = type };
         public void SetReturn(object v) => frame.Return = v;
 

@@ -76,6 +76,9 @@ namespace SqlServerStandIn
         public bool Counted = true;
     }
 
+    /// <summary>A message of PRINT or of RAISERROR with severity 10 or less (an INFO token, SqlConnection.InfoMessage).</summary>
+    public class Info { public SqlError Message; }
+
     /// <summary>A DONE for a statement without a result set (count &lt; 0: no row count).</summary>
     public class RowCount { public long Count; public RowCount(long c) { Count = c; } }
 
@@ -349,6 +352,7 @@ namespace SqlServerStandIn
                     }
                     Done(done, rs.Counted ? 0x10 : 0, rs.Rows.Count, true, 0xC1);
                 }
+                else if (o is Info info) Error(info.Message, 0xAB);
                 else if (o is RowCount c) Done(done, c.Count >= 0 ? 0x10 : 0, Math.Max(0, c.Count), true);
             }
             if (err != null) Error((SqlError)err);
@@ -373,7 +377,7 @@ namespace SqlServerStandIn
             w.Write((byte)0xA5); w.Write((ushort)body.Length); w.Write(body.ToArray());
         }
 
-        void Error(SqlError e)
+        void Error(SqlError e, byte token = 0xAA)
         {
             var body = new MemoryStream(); var bw = new BinaryWriter(body);
             bw.Write(e.Number); bw.Write((byte)1); bw.Write(e.Class);
@@ -381,7 +385,7 @@ namespace SqlServerStandIn
             string srv = "localhost";
             bw.Write((byte)srv.Length); bw.Write(Encoding.Unicode.GetBytes(srv));
             bw.Write((byte)0); bw.Write(1);
-            w.Write((byte)0xAA); w.Write((ushort)body.Length); w.Write(body.ToArray());
+            w.Write(token); w.Write((ushort)body.Length); w.Write(body.ToArray());
         }
 
         void Done(byte token, int status, long count, bool more, int cmd = 0xC3)
