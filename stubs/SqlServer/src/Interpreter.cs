@@ -178,7 +178,7 @@ namespace SqlServerStandIn
         {
             var t = Lexer.Lex(text);
             int i = 2;
-            while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) i++;
+            Lexer.Name(t, ref i);
             var proc = new Proc();
             int asAt = i, d = 0;
             for (; asAt < t.Count; asAt++)
@@ -241,8 +241,9 @@ namespace SqlServerStandIn
                 if (!Starts.Contains(u)) continue;
                 Tok prev = j > 0 ? t[j - 1] : null;
                 if (prev != null && (prev.Is("ON") || prev.Is("FOR")) && (u == "DELETE" || u == "UPDATE")) continue;
+                if (kind == "ALTER" && (u == "ALTER" || u == "DROP") && j + 1 < t.Count && (t[j + 1].Is("COLUMN") || t[j + 1].Is("CONSTRAINT"))) continue;
                 if (u == "SELECT" && prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) continue;
-                if (u == "SELECT" && (kind == "INSERT" && !values || kind == "CREATE" || kind == "WITH") && !sel) { sel = true; continue; }
+                if (u == "SELECT" && (kind == "INSERT" && !values || kind == "CREATE" && prev.Is("AS") || kind == "WITH") && !sel) { sel = true; continue; }
                 if (u == "SET" && kind == "UPDATE" && !set) { set = true; continue; }
                 if ((u == "INSERT" || u == "UPDATE" || u == "DELETE") && kind == "WITH" && !sel) { sel = true; continue; }
                 return j;
@@ -355,7 +356,7 @@ namespace SqlServerStandIn
                         int st = i; i += 2;
                         var name = new List<Tok>();
                         if (u == "DROP" && At("IF")) i += 2;
-                        while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) name.Add(t[i++]);
+                        name = Lexer.Name(t, ref i);
                         string pn = name.LastOrDefault(k => k.IsName)?.S;
                         if (u == "DROP") return new ProcDef { Name = pn, Drop = true };
                         var text = t.GetRange(st, t.Count - st); i = t.Count;
@@ -374,7 +375,7 @@ namespace SqlServerStandIn
             if (i + 1 < t.Count && t[i].K == T.Var && t[i + 1].IsOp("=")) { ex.RetVar = t[i].S; i += 2; }
             else if (i < t.Count && t[i].K == T.Var) { ex.Dynamic = new List<Tok> { t[i++] }; return ex; }
             var name = new List<Tok>();
-            while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) name.Add(t[i++]);
+            name = Lexer.Name(t, ref i);
             ex.Proc = Lexer.Text(name, true);
             var args = Take("EXPR");
             foreach (var a in Lexer.SplitCommas(args, 0, args.Count))

@@ -36,6 +36,7 @@ namespace SqlServerStandIn
         public bool NoCount, FmtOnly, KeyInfo;
         List<Tok> bulkTable;
         public int TranCount;
+        int nesting;
         public HashSet<string> TableVars => frame.TableVars;
 
         readonly string loginDb;
@@ -243,6 +244,8 @@ namespace SqlServerStandIn
                 if (body == null) throw new SqlError(2812, "Could not find stored procedure '" + fullName + "'.");
                 Proc proc;
                 lock (procCache) if (!procCache.TryGetValue(body, out proc)) procCache[body] = proc = Proc.Parse(body);
+                if (nesting >= 32) throw new SqlError(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32).");
+                nesting++;
                 var outer = frame;
                 bool nocount = NoCount;
                 frame = new Frame();
@@ -273,7 +276,7 @@ namespace SqlServerStandIn
                     }
                     return frame.Return;
                 }
-                finally { frame = outer; NoCount = nocount; }
+                finally { frame = outer; NoCount = nocount; nesting--; }
             }
             finally { if (db != null) Open(saved); }
         }
@@ -313,6 +316,7 @@ namespace SqlServerStandIn
                 foreach (var d in Lexer.SplitCommas(t, 2, t.Count)) if (d.Count > 0 && !d[0].Is("IF") && !d[0].Is("EXISTS")) cat.Drop(d[d.Count - 1].S);
                 return;
             }
+            if (first == "ALTER" && second == "TABLE" && AlterTable(t)) return;
             List<Tok> created = null;
             if (first == "CREATE" && second == "TABLE") { t = CreateTable(t, null); created = t.GetRange(0, t.FindIndex(x => x.IsOp("("))).Skip(2).ToList(); if (created[0].Is("TABLE")) created.RemoveAt(0); }
             else if (first == "CREATE" && (second == "INDEX" || second == "UNIQUE" || second == "VIEW") && SchemaLoad > 0)

@@ -152,6 +152,24 @@ namespace SqlServerStandIn
             return res;
         }
 
+        // ALTER TABLE t ADD a int, b int: one column at a time. Constraints and column type changes, which SQLite
+        // cannot make and its typing does not need, are left out. Returns false when SQLite takes the statement as it is.
+        bool AlterTable(List<Tok> t)
+        {
+            int add = Find(t, 3, "ADD"), alter = Find(t, 3, "ALTER");
+            if (alter > 0 || Find(t, 3, "CONSTRAINT") > 0 && Find(t, 3, "COLUMN") < 0 || Find(t, 3, "CHECK", "NOCHECK") > 0) return true;
+            if (add < 0) return false;
+            var head = t.Take(add + 1).ToList();
+            foreach (var col in Lexer.SplitCommas(t, add + 1, t.Count))
+            {
+                var one = CreateTable(new List<Tok> { new Tok(T.Word, "CREATE"), new Tok(T.Word, "TABLE"), new Tok(T.Word, "x"), new Tok(T.Op, "(") }.Concat(col).Concat(new[] { new Tok(T.Op, ")") }).ToList(), null);
+                int open = one.FindIndex(x => x.IsOp("("));
+                var rw = new Rewriter(this);
+                Query(rw.Rewrite(head.Concat(one.Skip(open + 1).Take(one.Count - open - 2)).ToList()), rw, out _);
+            }
+            return true;
+        }
+
         // SELECT ... INTO t FROM ... -> CREATE TABLE t AS SELECT ... FROM ...
         static List<Tok> SelectInto(List<Tok> t)
         {

@@ -111,6 +111,21 @@ namespace SqlServerStandIn
             return sb.ToString();
         }
 
+        /// <summary>A multi-part name at i (a, a.b, a..b, a.b.c), moving i past it.</summary>
+        public static List<Tok> Name(List<Tok> t, ref int i)
+        {
+            var name = new List<Tok>();
+            if (i >= t.Count || !t[i].IsName) return name;
+            name.Add(t[i++]);
+            while (i < t.Count && t[i].IsOp("."))
+            {
+                name.Add(t[i++]);
+                if (i < t.Count && t[i].IsName) name.Add(t[i++]);
+                else if (!(i < t.Count && t[i].IsOp("."))) break;
+            }
+            return name;
+        }
+
         /// <summary>Index of the ')' matching the '(' at i (or the end of the list).</summary>
         public static int Close(List<Tok> t, int i)
         {
@@ -260,7 +275,6 @@ namespace SqlServerStandIn
                         case "@@error": t[i] = new Tok(T.Num, "0"); break;
                         case "@@trancount": t[i] = new Tok(T.Num, s.TranCount.ToString()); break;
                         case "@@spid": t[i] = new Tok(T.Num, "51"); break;
-                        case "@@fetch_status": t[i] = new Tok(T.Num, "-1"); break;
                         default: t[i] = new Tok(T.Str, x.S.Equals("@@version", StringComparison.OrdinalIgnoreCase) ? "Microsoft SQL Server 2014 (stand-in over SQLite)" : "localhost"); break;
                     }
                     continue;
