@@ -115,6 +115,7 @@ namespace SqlServerStandIn
         public static List<Tok> Name(List<Tok> t, ref int i)
         {
             var name = new List<Tok>();
+            while (i + 1 < t.Count && t[i].IsOp(".") && (t[i + 1].IsOp(".") || t[i + 1].IsName)) name.Add(t[i++]);
             if (i >= t.Count || !t[i].IsName) return name;
             name.Add(t[i++]);
             while (i < t.Count && t[i].IsOp("."))
