@@ -203,7 +203,7 @@ namespace SqlServerStandIn
             }
             if (db == "") db = "master";
             try { session = new Session(catalog, db); }
-            catch (SqlError e)
+            catch (SqlError)
             {
                 Error(new SqlError(4060, "Cannot open database \"" + db + "\" requested by the login. The login failed.", 11));
                 Done(0xFD, 0x02, 0, false);
