@@ -111,6 +111,22 @@ namespace SqlServerStandIn
             return sb.ToString();
         }
 
+        /// <summary>A multi-part name at i (a, a.b, a..b, a.b.c), moving i past it.</summary>
+        public static List<Tok> Name(List<Tok> t, ref int i)
+        {
+            var name = new List<Tok>();
+            while (i + 1 < t.Count && t[i].IsOp(".") && (t[i + 1].IsOp(".") || t[i + 1].IsName)) name.Add(t[i++]);
+            if (i >= t.Count || !t[i].IsName) return name;
+            name.Add(t[i++]);
+            while (i < t.Count && t[i].IsOp("."))
+            {
+                name.Add(t[i++]);
+                if (i < t.Count && t[i].IsName) name.Add(t[i++]);
+                else if (!(i < t.Count && t[i].IsOp("."))) break;
+            }
+            return name;
+        }
+
         /// <summary>Index of the ')' matching the '(' at i (or the end of the list).</summary>
         public static int Close(List<Tok> t, int i)
         {
@@ -166,6 +182,7 @@ namespace SqlServerStandIn
             Functions(t);
             Top(t);
             Concat(t);
+            CaseInsensitive(t);
             foreach (var x in t) if (x.K == T.Var && !s.TableVars.Contains(x.S)) Vars.Add(x.S);
             for (int i = 0; i < t.Count; i++) if (t[i].K == T.Var && s.TableVars.Contains(t[i].S)) t[i] = new Tok(T.Ident, t[i].S);
             return Lexer.Text(t);
@@ -208,7 +225,9 @@ namespace SqlServerStandIn
                 Tok last = parts[parts.Count - 1];
                 if (last == null) continue;
                 string sys = SysTable(parts);
-                if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
+                string sysCol = parts.Count == 3 && parts[0] != null && parts[1] != null ? SysTable(parts.Take(2).ToList()) : null;
+                if (sysCol != null) rep = new List<Tok> { new Tok(T.Ident, sysCol), new Tok(T.Op, "."), last };
+                else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
                 else if (parts.Count == 3 && parts[0] != null && (parts[1] == null || parts[1].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)))
@@ -233,6 +252,11 @@ namespace SqlServerStandIn
                 case "sysdatabases": case "sys.databases": return "sysdatabases";
                 case "sysobjects": case "sys.objects": return "sysobjects";
                 case "sys.tables": return "sys_tables";
+                case "sys.columns": return "sys_columns";
+                case "sys.types": return "sys_types";
+                case "sys.identity_columns": return "sys_identity_columns";
+                case "sys.computed_columns": return "sys_computed_columns";
+                case "sys.default_constraints": return "sys_default_constraints";
             }
             return null;
         }
@@ -252,7 +276,6 @@ namespace SqlServerStandIn
                         case "@@error": t[i] = new Tok(T.Num, "0"); break;
                         case "@@trancount": t[i] = new Tok(T.Num, s.TranCount.ToString()); break;
                         case "@@spid": t[i] = new Tok(T.Num, "51"); break;
-                        case "@@fetch_status": t[i] = new Tok(T.Num, "-1"); break;
                         default: t[i] = new Tok(T.Str, x.S.Equals("@@version", StringComparison.OrdinalIgnoreCase) ? "Microsoft SQL Server 2014 (stand-in over SQLite)" : "localhost"); break;
                     }
                     continue;
@@ -264,14 +287,38 @@ namespace SqlServerStandIn
                     case "isnull": t[i] = new Tok(T.Word, "ifnull"); break;
                     case "left": case "right": t[i] = new Tok(T.Word, "tsql_" + x.S.ToLowerInvariant()); break;
                     case "ceiling": t[i] = new Tok(T.Word, "ceil"); break;
-                    case "scope_identity": case "ident_current": t.RemoveRange(i, close - i + 1); t.Insert(i, new Tok(T.Word, "last_insert_rowid()")); break;
+                    case "scope_identity": t.RemoveRange(i, close - i + 1); t.Insert(i, new Tok(T.Word, "last_insert_rowid()")); break;
                     case "datediff": case "dateadd": case "datepart": case "datename":
                         if (t[i + 2].K == T.Word) t[i + 2] = new Tok(T.Str, t[i + 2].S);
                         break;
-                    case "db_name": case "object_id": case "user_name": case "suser_sname": case "host_name":
+                    case "objectproperty":
+                        {
+                            // OBJECTPROPERTY(OBJECT_ID(name), 'TableHasIdentity' | 'IsUserTable' | 'IsProcedure')
+                            var args = Lexer.SplitCommas(t, i + 2, close);
+                            if (args.Count != 2 || args[0].Count != 4 || !args[0][0].Is("object_id") || args[1].Count != 1) break;
+                            object v = s.ObjectProperty(Value(args[0].GetRange(2, 1)) as string, Value(args[1]) as string);
+                            t.RemoveRange(i, close - i + 1);
+                            t.Insert(i, v == null ? new Tok(T.Word, "NULL") : new Tok(T.Num, v.ToString()));
+                            break;
+                        }
+                    case "object_name":
+                    case "object_id" when Value(Lexer.SplitCommas(t, i + 2, close)[0]) == null && close > i + 2:
+                        {
+                            // per row: a subquery on sysobjects
+                            bool name = x.Is("object_name");
+                            var arg = t.GetRange(i + 2, close - i - 2);
+                            t.RemoveRange(i, close - i + 1);
+                            var q = new List<Tok> { new Tok(T.Op, "("), new Tok(T.Word, "SELECT"), new Tok(T.Word, name ? "name_" : "oid_"), new Tok(T.Word, "FROM"), new Tok(T.Word, "temp"), new Tok(T.Op, "."),
+                                new Tok(T.Ident, "sys_object_ids"), new Tok(T.Word, "WHERE"), new Tok(T.Word, name ? "oid_" : "name_"), new Tok(T.Op, "=") };
+                            q.AddRange(arg); q.Add(new Tok(T.Op, ")"));
+                            t.InsertRange(i, q);
+                            break;
+                        }
+                    case "db_name": case "object_id": case "ident_current": case "user_name": case "suser_sname": case "host_name":
                         {
                             var args = Lexer.SplitCommas(t, i + 2, close);
-                            object v = x.Is("db_name") ? s.Database : x.Is("object_id") ? s.ObjectId(Value(args[0])) : x.Is("host_name") ? Environment.MachineName : (object)"dbo";
+                            object v = x.Is("db_name") ? s.Database : x.Is("object_id") ? s.ObjectId(Value(args[0])) : x.Is("ident_current") ? s.IdentCurrent(Value(args[0]))
+                                : x.Is("host_name") ? Environment.MachineName : (object)"dbo";
                             t.RemoveRange(i, close - i + 1);
                             t.Insert(i, v is long ? new Tok(T.Num, v.ToString()) : v is string ? new Tok(T.Str, (string)v) : new Tok(T.Word, "NULL"));
                             break;
@@ -365,14 +412,44 @@ namespace SqlServerStandIn
             while (chains.Count > 0) { var c = chains.Pop(); if (c.str) foreach (int p in c.plus) t[p] = new Tok(T.Op, "||"); }
         }
 
+        // x = 'a' and x = @s compare as SQL Server's default collation does: without regard to case.
+        void CaseInsensitive(List<Tok> t)
+        {
+            for (int i = 0; i + 1 < t.Count; i++)
+            {
+                if (!(t[i].IsOp("=") || t[i].IsOp("<>") || t[i].IsOp("!=")) || !(t[i + 1].K == T.Str || StringVar(t[i + 1]))) continue;
+                if (i + 2 < t.Count && t[i + 2].K == T.Op && t[i + 2].S != ")" && t[i + 2].S != "," && t[i + 2].S != ";") continue;
+                t.InsertRange(i + 2, new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
+            }
+        }
+
         bool StringVar(Tok x) => x.K == T.Var && s.Get(x.S) is string;
 
+        HashSet<string> textCols;
+
+        // A column of a text type in one of the tables the statement names (after FROM, JOIN, UPDATE, INTO).
+        bool TextColumn(List<Tok> t, int i)
+        {
+            if (!(t[i].K == T.Word || t[i].K == T.Ident) || i + 1 < t.Count && (t[i + 1].IsOp("(") || t[i + 1].IsOp("."))) return false;
+            if (textCols == null)
+            {
+                textCols = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                for (int k = 0; k + 1 < t.Count; k++)
+                {
+                    if (!(t[k].Is("FROM") || t[k].Is("JOIN") || t[k].Is("UPDATE") || t[k].Is("INTO")) || !t[k + 1].IsName) continue;
+                    bool qualified = k + 3 < t.Count && t[k + 2].IsOp(".");
+                    textCols.UnionWith(s.TextColumns(qualified ? t[k + 1].S : null, qualified ? t[k + 3].S : t[k + 1].S));
+                }
+            }
+            return textCols.Contains(t[i].S);
+        }
+
         bool StringStart(List<Tok> t, int i) =>
-            t[i].K == T.Str || StringVar(t[i]) || (t[i].K == T.Word && StringFns.Contains(t[i].S) && i + 1 < t.Count && t[i + 1].IsOp("(")) || (t[i].Is("tsql_convert") && CharConvert(t, i));
+            t[i].K == T.Str || StringVar(t[i]) || TextColumn(t, i) || (i + 2 < t.Count && t[i + 1].IsOp(".") && TextColumn(t, i + 2)) || (t[i].K == T.Word && StringFns.Contains(t[i].S) && i + 1 < t.Count && t[i + 1].IsOp("(")) || (t[i].Is("tsql_convert") && CharConvert(t, i));
 
         bool StringEnd(List<Tok> t, int i)
         {
-            if (t[i].K == T.Str || StringVar(t[i])) return true;
+            if (t[i].K == T.Str || StringVar(t[i]) || TextColumn(t, i)) return true;
             if (!t[i].IsOp(")")) return false;
             int d = 0, open = i;
             for (; open >= 0; open--) { if (t[open].IsOp(")")) d++; else if (t[open].IsOp("(") && --d == 0) break; }
