@@ -100,6 +100,28 @@ namespace Tests.Part035
         }
 
         [Fact]
+        public void LoginCheckRefusesDeactivatedAndExpiredAccounts()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new System.Data.SqlClient.SqlCommand("INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, IsActive, ExpiryDateTime) VALUES (@n, @p, @n, 2, 1, @a, @e)", con);
+                foreach (var user in new[] { new object[] { "off", 0, DateTime.Now.AddDays(30) }, new object[] { "old", 1, DateTime.Now.AddDays(-1) } })
+                {
+                    cmd.Parameters.Clear();
+                    cmd.Parameters.AddWithValue("@n", user[0]);
+                    cmd.Parameters.AddWithValue("@p", CalriMex.OfficeUserLocal.Encrypt("pw"));
+                    cmd.Parameters.AddWithValue("@a", user[1]);
+                    cmd.Parameters.AddWithValue("@e", user[2]);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            var browser = new Browser();
+            Assert.StartsWith("07~~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=off&PassWd=pw&_=1")));
+            Assert.StartsWith("06~~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=old&PassWd=pw&_=1")));
+        }
+
+        [Fact]
         public void SwitchboardAfterLoginListsTheModules()
         {
             var browser = app.SignedIn();
