@@ -22,6 +22,7 @@ namespace Tests.Part035
             Copy(Path.Combine(WebHostFixture.RepoRoot, "web"), Source);
             string config = Path.Combine(Source, "web.config");
             File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + Sql.Server + "\""));
+            File.WriteAllText(Path.Combine(Source, "gLog.txt"), ""); // the application logs its start when the file is there
             Host = new Root(Source);
         }
 
@@ -65,7 +66,11 @@ namespace Tests.Part035
         {
             string config = File.ReadAllText(Path.Combine(app.Source, "web.config"));
             new Browser().DownloadString(app.Host.Url("/Default.aspx"));
-            // COV2_Global's Application_Start (SoltaLio.Common.ApplicationStart) writes the update settings file.
+            // COV2_Global's Application_Start (SoltaLio.Common.ApplicationStart) found the common database, loaded the
+            // database list (usp_co_db_CalriMexV2) and wrote the update settings file.
+            string log = File.ReadAllText(Path.Combine(app.Host.Root, "gLog.txt"));
+            Assert.Contains("APP Start", log);
+            Assert.Contains("DB Name seted", log);
             Assert.True(File.Exists(Path.Combine(app.Host.Root, "WebUpdate.xml")), app.Host.Log);
             Assert.Equal(config, File.ReadAllText(Path.Combine(app.Host.Root, "web.config")));
 
