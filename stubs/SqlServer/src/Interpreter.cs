@@ -49,7 +49,11 @@ namespace SqlServerStandIn
         public override Flow Run(Session s)
         {
             try { return Try.Run(s); }
-            catch (SqlError) { return Catch.Run(s); }
+            catch (Exception e) when (!(e is System.IO.IOException))
+            {
+                s.LastError = Session.AsSqlError(e);
+                return Catch.Run(s);
+            }
         }
     }
 

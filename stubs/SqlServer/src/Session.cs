@@ -36,6 +36,8 @@ namespace SqlServerStandIn
         public bool NoCount, FmtOnly, KeyInfo;
         List<Tok> bulkTable;
         public int TranCount;
+        /// <summary>The error a CATCH block handles (ERROR_NUMBER(), ERROR_MESSAGE(), ...).</summary>
+        public SqlError LastError;
         int nesting;
         public HashSet<string> TableVars => frame.TableVars;
 

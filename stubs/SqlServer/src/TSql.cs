@@ -291,6 +291,16 @@ namespace SqlServerStandIn
                     case "datediff": case "dateadd": case "datepart": case "datename":
                         if (t[i + 2].K == T.Word) t[i + 2] = new Tok(T.Str, t[i + 2].S);
                         break;
+                    case "error_number": case "error_message": case "error_severity": case "error_state": case "error_line": case "error_procedure":
+                        {
+                            var e = s.LastError;
+                            string f = x.S.ToLowerInvariant();
+                            Tok v = e == null ? new Tok(T.Word, "NULL") : f == "error_message" ? new Tok(T.Str, e.Message) : f == "error_procedure" ? new Tok(T.Word, "NULL")
+                                : new Tok(T.Num, (f == "error_number" ? e.Number : f == "error_severity" ? e.Class : 1).ToString());
+                            t.RemoveRange(i, close - i + 1);
+                            t.Insert(i, v);
+                            break;
+                        }
                     case "objectproperty":
                         {
                             // OBJECTPROPERTY(OBJECT_ID(name), 'TableHasIdentity' | 'IsUserTable' | 'IsProcedure')
