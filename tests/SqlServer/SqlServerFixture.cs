@@ -23,11 +23,13 @@ namespace Tests
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start(); Port = ((IPEndPoint)probe.LocalEndpoint).Port; probe.Stop();
             DataDir = Path.Combine(Path.GetTempPath(), "sqlstandin-" + Guid.NewGuid().ToString("N"));
-            string exe = typeof(SqlServerStandIn.Program).Assembly.Location;
+            // The build output, not a shadow copy: the repository root lies above it.
+            string exe = new Uri(typeof(SqlServerStandIn.Program).Assembly.CodeBase).LocalPath;
             string root = Path.GetDirectoryName(exe);
             while (root != null && !File.Exists(Path.Combine(root, "CalriMex.sln"))) root = Path.GetDirectoryName(root);
             string schema = Path.Combine(root ?? ".", "web", "App_Data");
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{DataDir}\" --schema \"{schema}\"")
+            int self = Process.GetCurrentProcess().Id;
+            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{DataDir}\" --schema \"{schema}\" --parent {self}")
             { UseShellExecute = false, RedirectStandardOutput = true });
             string line = process.StandardOutput.ReadLine();
             if (line == null || !line.Contains("listening")) throw new InvalidOperationException("SQL Server stand-in did not start: " + line);
