@@ -53,8 +53,8 @@ namespace BankRecon
         /// <summary>
         /// Tells Read which kind of file it receives: a bank statement or an accounting export.
         /// </summary>
-        BANK,
-        ACCOUNTS,
+        Bank,
+        Accounts,
     }
 
     public enum Account

@@ -9,7 +9,6 @@ using System.Collections.Concurrent;
 using System.Globalization;
 using BankRecon;
 
-using extensions;
 
 namespace BankRecon {  
     public class ExcelFileReader : Utils, IFileReader {
@@ -49,7 +48,7 @@ namespace BankRecon {
             // Only the first worksheet is processed.
             DataTable table = ds.Tables[0];
             DataTable output_table = null;
-            if (fileType == FileType.BANK_ACC_STATEMENT) {
+            if (fileType == FileType.Bank) {
                 output_table = doProcessBankStatement(table , (Bank)SoftwareID);
             } else {
                 output_table = doProcessAccountsStatement(table , (Account)SoftwareID);

@@ -62,6 +62,8 @@ namespace BankRecon
                                 // The second split drops empty entries, so runs of spaces between
                                 // fields become a single separator.
                                 cols = line.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
+                                while (tbl.Columns.Count < cols.Length) tbl.Columns.Add();
+                                tbl.Rows.Add(cols);
                                 foreach (string col in cols)
                                 {
                                     // Every field is quoted and followed by a comma, so each kept
@@ -77,7 +79,7 @@ namespace BankRecon
                 }
             }
 
-            var dateRows = tbl.AsEnumerable().Where(DateColumnFilter);
+            var dateRows = tbl.AsEnumerable().Where(r => DateColumnFilter(r, 0));
             var count = dateRows.Count();
             // CopyToDataTable throws InvalidOperationException when the sequence has no rows.
             return dateRows.CopyToDataTable();
