@@ -444,6 +444,10 @@ namespace BankRecon {
 
                 filtered = this.LINQResultToDataTable(INDUSLNDFormattedTable.ToList());
             }
+            // Reconciliation and BankRowComparer read the statement as TxnDate, Description and RefChequeNo.
+            filtered.Columns["DateValue"].ColumnName = "TxnDate";
+            filtered.Columns["ExtraInfo"].ColumnName = "Description";
+            filtered.Columns["RefNo_ChkNo"].ColumnName = "RefChequeNo";
             return filtered;
         }
 
