@@ -60,6 +60,22 @@ namespace Tests.Part001
         }
 
         [Fact]
+        public void IndusIndAmountGoesToDebitOrCreditByItsFlag()
+        {
+            string path = StatementFiles.Excel(".xlsx",
+                new object[] { "Sr", "Date", "Particulars", "Chq No", "Amount", "Dr/Cr" },
+                new object[] { "1", "01/04/2019", "NEFT-ACME", "N1", 700.0, "DR" },
+                new object[] { "2", "02/04/2019", "UPI-XYZ", "U1", 300.0, "CR" });
+
+            Dictionary<string, string> details;
+            DataTable t = Read(FileType.Bank, (int)Bank.Induslnd_Bank_Ltd, path, out details);
+
+            Assert.Equal(new object[] { 700.0, 0.0 }, new[] { t.Rows[0]["Debit"], t.Rows[0]["Credit"] });
+            Assert.Equal(new object[] { 0.0, 300.0 }, new[] { t.Rows[1]["Debit"], t.Rows[1]["Credit"] });
+            Assert.Equal(new DateTime(2019, 4, 2), t.Rows[1].Field<DateTime>("TxnDate"));
+        }
+
+        [Fact]
         public void TextStatementKeepsLinesStartingWithADate()
         {
             string path = StatementFiles.Text(".txt",
