@@ -12,6 +12,7 @@ using TaxData;
 using TaxData.ITD;
 using System.Data.SqlClient;
 using RenveVel;
+using ISOLUtil = RenveVel.IXVIVIOUtil;
 using Newtonsoft.Json;
 using System.Net.Security;
 using Newtonsoft.Json.Linq;

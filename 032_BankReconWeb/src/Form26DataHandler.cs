@@ -26,7 +26,7 @@ public class Form26DataHandler : BankRecon.Utils
     /// </summary>
     public void DeleteForm26ASExistingData(ref DataTable  tableUSR, string pPartName)
     {
-        using (SqlConnection conn = new SqlConnection(RenveVel.ISOLUtil.ConnectionString))
+        using (SqlConnection conn = new SqlConnection(RenveVel.IXVIVIOUtil.ConnectionString))
         {
             conn.Open();
 
@@ -75,7 +75,7 @@ public class Form26DataHandler : BankRecon.Utils
 
     public void DeleteAccountsExistingData(ref DataTable tableAcntUsr, string TaxLedgerName)
     {
-        using (SqlConnection conn = new SqlConnection(RenveVel.ISOLUtil.ConnectionString))
+        using (SqlConnection conn = new SqlConnection(RenveVel.IXVIVIOUtil.ConnectionString))
         {
             conn.Open();
 
@@ -91,7 +91,7 @@ public class Form26DataHandler : BankRecon.Utils
             // This bulk copy opens its own connection from the connection string instead of using
             // conn, so its rows are written in a separate session from the stored-procedure calls
             // on either side.
-            using (SqlBulkCopy bc = new SqlBulkCopy(RenveVel.ISOLUtil.ConnectionString, SqlBulkCopyOptions.Default))
+            using (SqlBulkCopy bc = new SqlBulkCopy(RenveVel.IXVIVIOUtil.ConnectionString, SqlBulkCopyOptions.Default))
             {
                 // The three-part tempdb name is needed because the writing session differs from
                 // the one that ran dispatch 3; a session-local temp table would not be visible

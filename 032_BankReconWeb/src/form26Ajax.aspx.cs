@@ -11,6 +11,8 @@ using BankRecon;
 using CalriMex;
 using Excel;
 using RenveVel;
+using GalrezoIndustry;
+using ISOLUtil = RenveVel.IXVIVIOUtil;
 using DBBackupRestore;
 using NativeExcel;
 using Newtonsoft.Json;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using RenveVel;
+using ISOLUtil = RenveVel.IXVIVIOUtil;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using BankRecon;

@@ -1,5 +1,6 @@
 using BankRecon;
 using RenveVel;
+using ISOLUtil = RenveVel.IXVIVIOUtil;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
