@@ -72,7 +72,7 @@ namespace BankReconWeb.BankRecon
             {
                 conn.Open();
 
-                string SQL = "Select * From dbo.tbl_indus_BankRecon_history Where [Codeno]=@Codeno";
+                string SQL = "Select * From dbo.tbl_altalor_BankRecon_history Where [Codeno]=@Codeno";
                 SqlCommand cmd = new SqlCommand(SQL, conn);
                 cmd.Parameters.Add(new SqlParameter("@Codeno", ISOLUtil.PartyCode));
 
@@ -124,7 +124,7 @@ namespace BankReconWeb.BankRecon
                 using (SqlConnection conn = new SqlConnection(ISOLUtil.ConnectionString))
                 {
                     conn.Open();
-                    string SQL = "Select a.Bankid,a.Accountno,a.AccSoftwareId,b.Acntledger From dbo.tbl_indus_BankRecon_BankMaster a Left Join tbl_indus_BankRecon_history b On b.Codeno=a.Codeno And b.Bankid=a.Bankid And b.Bankacno=a.Accountno And b.Acntid=a.AccSoftwareId Where a.[Codeno]=@Codeno";
+                    string SQL = "Select a.Bankid,a.Accountno,a.AccSoftwareId,b.Acntledger From dbo.tbl_indus_BankRecon_BankMaster a Left Join tbl_altalor_BankRecon_history b On b.Codeno=a.Codeno And b.Bankid=a.Bankid And b.Bankacno=a.Accountno And b.Acntid=a.AccSoftwareId Where a.[Codeno]=@Codeno";
                     SqlCommand cmd = new SqlCommand(SQL, conn);
                     cmd.Parameters.Add(new SqlParameter("@Codeno", ISOLUtil.PartyCode));
                     cmd.CommandType = CommandType.Text;
@@ -201,9 +201,9 @@ namespace BankReconWeb.BankRecon
                 conn.Open();
                 string updSQL = null;
                 if (source.ToLower() == "Bank".ToLower())
-                    updSQL = "UPDATE tbl_indus_BankRecon_BankStatement SET [isIgnored]=@flag WHERE [CodeNo]=@CodeNo And [AutoId]=@AutoId;";
+                    updSQL = "UPDATE tbl_altalor_BankRecon_BankStatement SET [isIgnored]=@flag WHERE [CodeNo]=@CodeNo And [AutoId]=@AutoId;";
                 else
-                    updSQL = "UPDATE tbl_indus_BankRecon_AccountStatement SET [isIgnored]=@flag WHERE [CodeNo]=@CodeNo And [AutoId]=@AutoId;";
+                    updSQL = "UPDATE tbl_altalor_BankRecon_AccountStatement SET [isIgnored]=@flag WHERE [CodeNo]=@CodeNo And [AutoId]=@AutoId;";
 
                 SqlCommand updCmd = new SqlCommand(updSQL, conn);
                 updCmd.CommandType = CommandType.Text;
@@ -274,7 +274,7 @@ namespace BankReconWeb.BankRecon
             using (SqlConnection conn = new SqlConnection(ISOLUtil.ConnectionString))
             {
                 conn.Open();
-                string SQL = "Select BankIdDefault,AcntIdDefault,AcnoDefault,AcntLedgerDefault From dbo.tbl_indus_BankRecon_miscInfo Where [Codeno]=@Codeno";
+                string SQL = "Select BankIdDefault,AcntIdDefault,AcnoDefault,AcntLedgerDefault From dbo.tbl_altalor_BankRecon_miscInfo Where [Codeno]=@Codeno";
                 SqlCommand cmd = new SqlCommand(SQL, conn);
                 cmd.Parameters.Add(new SqlParameter("@Codeno", ISOLUtil.PartyCode));
                 cmd.CommandType = CommandType.Text;
@@ -390,8 +390,8 @@ namespace BankReconWeb.BankRecon
             using (SqlConnection conn = new SqlConnection(ISOLUtil.ConnectionString))
             {
                 conn.Open();
-                string updSQL = "UPDATE tbl_indus_BankRecon_BankStatement SET [MatchedBy]=Null, [MatchedId]=Null WHERE [CodeNo]=@CodeNo And [AutoId]=@BankId;";
-                updSQL += "UPDATE tbl_indus_BankRecon_AccountStatement SET [MatchedBy]=Null, [MatchedId]=Null WHERE [CodeNo]=@CodeNo And [AutoId]=@AcntId;";
+                string updSQL = "UPDATE tbl_altalor_BankRecon_BankStatement SET [MatchedBy]=Null, [MatchedId]=Null WHERE [CodeNo]=@CodeNo And [AutoId]=@BankId;";
+                updSQL += "UPDATE tbl_altalor_BankRecon_AccountStatement SET [MatchedBy]=Null, [MatchedId]=Null WHERE [CodeNo]=@CodeNo And [AutoId]=@AcntId;";
 
                 SqlCommand updCmd = new SqlCommand(updSQL, conn);
                 updCmd.CommandType = CommandType.Text;
@@ -476,8 +476,8 @@ namespace BankReconWeb.BankRecon
             {
                 conn.Open();
                 string updSQL = "";
-                updSQL += "UPDATE tbl_indus_BankRecon_BankStatement SET [MatchedBy]='User', [MatchedId]=@GUId, [MatchTimestamp]=@DTStamp WHERE [CodeNo]=@CodeNo And [AutoId]=@BankId;";
-                updSQL += "UPDATE tbl_indus_BankRecon_AccountStatement SET [MatchedBy]='User', [MatchedId]=@GUId, [MatchTimestamp]=@DTStamp WHERE [CodeNo]=@CodeNo And [AutoId]=@AcntId;";
+                updSQL += "UPDATE tbl_altalor_BankRecon_BankStatement SET [MatchedBy]='User', [MatchedId]=@GUId, [MatchTimestamp]=@DTStamp WHERE [CodeNo]=@CodeNo And [AutoId]=@BankId;";
+                updSQL += "UPDATE tbl_altalor_BankRecon_AccountStatement SET [MatchedBy]='User', [MatchedId]=@GUId, [MatchTimestamp]=@DTStamp WHERE [CodeNo]=@CodeNo And [AutoId]=@AcntId;";
 
                 SqlCommand updCmd = new SqlCommand(updSQL, conn);
                 updCmd.CommandType = CommandType.Text;
@@ -503,7 +503,7 @@ namespace BankReconWeb.BankRecon
                         {
                             UpiName = string.Format("{0}/{1}/{2}", UpiName, Utr, Remock);
 
-                            updSQL = "Insert Into dbo.tbl_indus_BankRecon_UpiMaster( [CodeNo], [PartyName], [UPIName] ) ";
+                            updSQL = "Insert Into dbo.tbl_altalor_BankRecon_UpiMaster( [CodeNo], [PartyName], [UPIName] ) ";
                             updSQL += "Values( @Codeno, @PartyName, @UPIName )";
 
                             try
@@ -641,7 +641,7 @@ namespace BankReconWeb.BankRecon
 
             JObject metaData = new JObject();
             metaData.Add("Company", exportDetails.ChildNodes[0].InnerText);
-            metaData.Add("BankLedger", exportDetails.ChildNodes[1].InnerText);
+            metaData.Add("LedgerName", exportDetails.ChildNodes[1].InnerText);
             metaData.Add("From", exportDetails.ChildNodes[2].InnerText);
             metaData.Add("To", exportDetails.ChildNodes[3].InnerText);
 

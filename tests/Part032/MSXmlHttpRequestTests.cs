@@ -1,0 +1,40 @@
+using System.IO;
+using System.Net;
+using System.Text;
+using Xunit;
+
+namespace Tests.Part032
+{
+    // The Tally connector posts its ledger export to ~/BankRecon/MSXmlHttpRequest.aspx (dispatch=tallyData), served by the web host.
+    public class MSXmlHttpRequestTests : IClassFixture<WebHostFixture>
+    {
+        readonly WebHostFixture host;
+
+        public MSXmlHttpRequestTests(WebHostFixture host) { this.host = host; }
+
+        [Fact]
+        public void TallyDataIsStoredInThePartyFolder()
+        {
+            string file = Path.Combine(host.Root, "ledger.xml");
+            File.WriteAllText(file, "<ExportDtls><Company>Acme</Company></ExportDtls>");
+
+            byte[] reply = new Browser().UploadFile(host.Url("/BankRecon/MSXmlHttpRequest.aspx?dispatch=tallyData&codeNo=C001&Identifier=HDFC"), file);
+
+            Assert.Equal("Ok", Encoding.UTF8.GetString(reply));
+            Assert.Equal(File.ReadAllText(file), File.ReadAllText(Path.Combine(host.Root, "IndustrySolution", "BankRecon", "Data", "C001", "HDFC.xml")));
+        }
+
+        [Fact]
+        public void APartyCodeLeavingTheDataFolderIsRefused()
+        {
+            string file = Path.Combine(host.Root, "ledger2.xml");
+            File.WriteAllText(file, "<x/>");
+
+            var ex = Assert.Throws<WebException>(() => new Browser().UploadFile(host.Url("/BankRecon/MSXmlHttpRequest.aspx?dispatch=tallyData&codeNo=..%2F..&Identifier=x"), file));
+
+            // Mono's runtime answers the page's HttpException(400) with its error page (status 500).
+            Assert.Contains("Bad Request", new StreamReader(ex.Response.GetResponseStream()).ReadToEnd());
+            Assert.False(File.Exists(Path.Combine(host.Root, "IndustrySolution", "x.xml")));
+        }
+    }
+}
