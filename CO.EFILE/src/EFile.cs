@@ -1,0 +1,46 @@
+using System.IO;
+using System.Net;
+using System.Text;
+
+namespace CO.EFILE
+{
+    /// <summary>
+    /// The web client of the e-filing pages: one request at a time, the cookies kept in the caller's container,
+    /// the last response kept for its cookies.
+    /// </summary>
+    public class EFile
+    {
+        /// <summary>Milliseconds a request may take.</summary>
+        public int HttpRequestTimeout = 100000;
+
+        /// <summary>The response of the last GetResponse.</summary>
+        public HttpWebResponse LastWebResponse;
+
+        /// <summary>
+        /// Sends a request (with data as its body when given) and returns the text of the reply.
+        /// </summary>
+        public string GetResponse(string url, string method, bool keepAlive, string referer, CookieContainer cookies,
+            string accept, string userAgent, string contentType, string data = null)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = method;
+            request.KeepAlive = keepAlive;
+            request.Referer = referer;
+            request.CookieContainer = cookies;
+            request.Accept = accept;
+            request.UserAgent = userAgent;
+            request.ContentType = contentType;
+            request.Timeout = HttpRequestTimeout;
+            if (data != null)
+            {
+                byte[] body = Encoding.UTF8.GetBytes(data);
+                request.ContentLength = body.Length;
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(body, 0, body.Length);
+            }
+            LastWebResponse = (HttpWebResponse)request.GetResponse();
+            using (var reader = new StreamReader(LastWebResponse.GetResponseStream()))
+                return reader.ReadToEnd();
+        }
+    }
+}
