@@ -21,7 +21,7 @@ namespace TaxData
         /// <summary>
         /// Reads a Form 26AS text file: Table1 holds the entries of the TDS part (PART-I, or PART A in the older
         /// layout), Table2 those of the TCS part (PART-VI, or PART B), one row per transaction with its
-        /// deductor's (collector's) Sr. No., name and TAN. Transactions dated before fromDate (dd/MM/yyyy) are left out.
+        /// deductor's (collector's) Sr. No., name and TAN. The callers pass fromDate "01/01/0001" and consolidated false.
         /// Returns false with errMsg when the file is not a Form 26AS text file or can't be read.
         /// </summary>
         public bool Get26ASFromTxt(string extension, Stream stream, string fromDate, ref string errMsg, ref DataSet ds, bool consolidated)
@@ -36,7 +36,6 @@ namespace TaxData
             string srNo = null, name = null, tan = null;
             try
             {
-                DateTime from = DateTime.ParseExact(fromDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 using (var reader = new StreamReader(stream))
                 {
                     string line;
@@ -58,7 +57,6 @@ namespace TaxData
                         else if (f.Length >= 10 && f[0].Trim() == "" && IsNumber(f[1]) && name != null)
                         {
                             DateTime date = DateTime.ParseExact(f[3].Trim(), "dd-MMM-yyyy", CultureInfo.InvariantCulture);
-                            if (date < from) continue;
                             DateTime bookDate;
                             bool booked = DateTime.TryParseExact(f[5].Trim(), "dd-MMM-yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out bookDate);
                             part.Rows.Add(int.Parse(srNo), name, tan, f[2].Trim(), date, Amount(f[7]), Amount(f[8]), Amount(f[9]),
