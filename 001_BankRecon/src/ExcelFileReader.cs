@@ -199,10 +199,11 @@ namespace BankRecon {
                         DrCr = DrCr , 
                         Debit = Debit , 
                         Credit = Credit , 
-                        VoucherNo = VoucherNo , 
+                        VchNo = VoucherNo , 
                         Description = String.Empty , 
                         ChequeNo = String.Empty , 
                         ChequeDate = String.Empty , 
+                        RefDate = String.Empty , 
                         ExtraInfo = ExtraInfo , 
                         VchUniqueId = String.Empty 
                     };

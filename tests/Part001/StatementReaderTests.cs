@@ -140,6 +140,9 @@ namespace Tests.Part001
 
             Assert.Equal("HDFC Bank A/c", details["acntLedger"]);
             Assert.Equal(2, t.Rows.Count);
+            // The columns that Reconciliation reads and stores.
+            foreach (string column in new[] { "VchDate", "DrCr", "VchName", "ChequeNo", "ChequeDate", "VchType", "VchNo", "VchUniqueId", "Debit", "Credit", "RefMode", "RefNo", "RefDate", "ExtraInfo" })
+                Assert.True(t.Columns.Contains(column), column);
             DataRow receipt = t.Rows[0], payment = t.Rows[1];
             Assert.Equal("Receipt", receipt["VchType"]);
             Assert.Equal("Cr", receipt["DrCr"]);
