@@ -28,6 +28,9 @@ public class CtinDetail
 public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     EFile objEfile;
+    // The income-tax portal and TRACES: their addresses come from the settings.
+    static string IncomeTaxPortal { get { return System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"]; } }
+    static string Traces { get { return System.Configuration.ConfigurationManager.AppSettings["Traces"]; } }
     CookieContainer cContainer;
     string strResponse;
     static RemoteCertificateValidationCallback kj;
@@ -67,7 +70,7 @@ public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.Ses
 
             try//Login
             {
-                strResponse = objEfile.GetResponse("https://eportal.incometax.gov.in/iec/foservices/#/login", "GET", true, "https://www.incometax.gov.in/iec/foportal", cContainer, "application/json, text/plain, */*",
+                strResponse = objEfile.GetResponse(IncomeTaxPortal + "/iec/foservices/#/login", "GET", true, "https://www.incometax.gov.in/iec/foportal", cContainer, "application/json, text/plain, */*",
                     "Mozilla/5.0 (Windows NT 6.1; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/91.0.4472.124", "application/json");
 
                 string strpan = Request.QueryString["pan"].ToUpper();
@@ -75,7 +78,7 @@ public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.Ses
                 //Step 1 - Login Id input
                 string strData = "{\"serviceName\":\"loginService\",\"entity\":\"" + strpan + "\"}";
 
-                strResponse = objEfile.GetResponse("https://eportal.incometax.gov.in/iec/loginapi/login", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
+                strResponse = objEfile.GetResponse(IncomeTaxPortal + "/iec/loginapi/login", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
                    "application/json, text/plain, */*", "Mozilla/5.0 (Windows NT 6.1; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/91.0.4472.124", "application/json", strData);
 
                 JObject jRes = null;
@@ -238,7 +241,7 @@ public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.Ses
 
         EFile objEfile = new EFile();
         //Step 1 - get the "data" and "signature" required for 26AS request
-        string strResponse = objEfile.GetResponse("https://eportal.incometax.gov.in/iec/servicesapi/auth/saveEntity", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
+        string strResponse = objEfile.GetResponse(IncomeTaxPortal + "/iec/servicesapi/auth/saveEntity", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
                    "application/json, text/plain, */*", "Mozilla/5.0 (Windows NT 6.1; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/92.0.4515.107 Safari/537.36", "application/json", "{\"serviceName\":\"userProfileService\"}");
 
         JObject jRes = Newtonsoft.Json.Linq.JObject.Parse(strResponse);
@@ -253,7 +256,7 @@ public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.Ses
 
         string strData = "{\"pan\":\"" + strPan + "\",\"ay\":\"" + assmntYear + "\"}";
 
-        strResponse = objEfile.GetResponse("https://eportal.incometax.gov.in/iec/utilityservicesapi/auth/v0.1/redirectionView26AS", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
+        strResponse = objEfile.GetResponse(IncomeTaxPortal + "/iec/utilityservicesapi/auth/v0.1/redirectionView26AS", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
                    "application/json, text/plain, */*", strUserAgent, "application/json", strData);
 
         jRes = Newtonsoft.Json.Linq.JObject.Parse(strResponse);
@@ -264,7 +267,7 @@ public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.Ses
         strData = "requestId=" + requestId + "&data=" + Uri.EscapeDataString(strDataVal) + "&signature=" + Uri.EscapeDataString(strSignature) + "&submitType=Confirm";
 
         CookieContainer cookies_reg = new CookieContainer();
-        HttpWebRequest hweb_reg = (HttpWebRequest)HttpWebRequest.Create("https://services.tdscpc.gov.in/serv/view26AS.xhtml");
+        HttpWebRequest hweb_reg = (HttpWebRequest)HttpWebRequest.Create(Traces + "/serv/view26AS.xhtml");
         hweb_reg.AllowAutoRedirect = false;
         hweb_reg.KeepAlive = true;
         hweb_reg.Method = "POST";
@@ -297,12 +300,12 @@ public partial class Form26ASRecon_Httpcall : System.Web.UI.Page, System.Web.Ses
 
         strData = "{\"serviceName\":\"logoutService\",\"entity\":\"" + strPan + "\",\"userType\":\"IND\"}";
 
-        strResponse = objEfile.GetResponse("https://eportal.incometax.gov.in/iec/loginapi/login", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
+        strResponse = objEfile.GetResponse(IncomeTaxPortal + "/iec/loginapi/login", "POST", true, "https://eportal.incometax.gov.in/iec/foservices/", cContainer,
                   "application/json, text/plain, */*", strUserAgent, "application/json", strData);
 
         //====================================================Do Login On==================================================================
 
-        hweb_reg = (HttpWebRequest)HttpWebRequest.Create("https://services.tdscpc.gov.in/serv/tapn/welcome26AS.xhtml");
+        hweb_reg = (HttpWebRequest)HttpWebRequest.Create(Traces + "/serv/tapn/welcome26AS.xhtml");
         hweb_reg.AllowAutoRedirect = false;
         hweb_reg.KeepAlive = true;
         hweb_reg.Method = "GET";
