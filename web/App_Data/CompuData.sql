@@ -198,8 +198,8 @@ BEGIN
     IF @dispatch = 4
     BEGIN
         DECLARE @from datetime, @to datetime
-        SET @from = DATEFROMPARTS(@finyear, 4, 1)
-        SET @to = DATEFROMPARTS(@finyear + 1, 3, 31)
+        SET @from = CAST(CAST(@finyear AS varchar(4)) + '-04-01' AS datetime)
+        SET @to = CAST(CAST(@finyear + 1 AS varchar(4)) + '-03-31' AS datetime)
         DELETE FROM tbl_indus_F26AsRecon_AccountsData WHERE Codeno = @codeno AND TaxLedgerName = @taxLedgerName AND Date BETWEEN @from AND @to
         INSERT INTO tbl_indus_F26AsRecon_AccountsData (Codeno, Date, Name, Gstin, tradeName, legalName, BelongsTo, VchType, VchNo,
             MasterId, GuId, TaxLedgerName, TaxLedgerAmount, TaxLedgerDrCr)
