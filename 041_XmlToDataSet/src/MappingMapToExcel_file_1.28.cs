@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
 using XmlToDataSet;
 
 namespace XmlToDataSet {

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
-using Dalnezo.Mapforce.BuiltInLib;
 
 namespace XmlToDataSet
 {

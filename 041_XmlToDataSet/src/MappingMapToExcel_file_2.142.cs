@@ -1,6 +1,5 @@
 using System;
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -6,10 +6,8 @@ using System.Web;
 using System.Xml.Serialization;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using QName = Altova.Types.QName;
+using Functions = Dalnezo.Functions;
 
 #endregion
 

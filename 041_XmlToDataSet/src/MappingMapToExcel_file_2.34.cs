@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
 namespace XmlToDataSet {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider
 	{

@@ -1,5 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
 using System;
 using System.Collections;
 using System.Web;

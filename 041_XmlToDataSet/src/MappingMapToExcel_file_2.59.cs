@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data.OleDb;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

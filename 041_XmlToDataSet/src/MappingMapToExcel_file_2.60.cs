@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

@@ -1,7 +1,5 @@
 namespace XmlToDataSet {
 	using System.Data.OleDb;
-	using Altova.Xml;
-	using Altova.Types;
 	using System.Data.SqlClient;
 	using System.Collections.Generic;
 

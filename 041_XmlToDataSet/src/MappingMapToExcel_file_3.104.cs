@@ -1,7 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

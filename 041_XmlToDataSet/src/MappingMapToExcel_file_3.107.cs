@@ -4,9 +4,6 @@ namespace XmlToDataSet {
     using System.Collections.Generic;
     using System.Web;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Xslt;
-    using Altova.Types;
     using Dalnezo.Mapforce;
 
     public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {

@@ -5,9 +5,8 @@ using System.Data.SqlClient;
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
 
-using altova = Altova.TraceProvider;
+using altova = Dalnezo.TraceProvider;
 using core = Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

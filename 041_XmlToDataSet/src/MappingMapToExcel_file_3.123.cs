@@ -1,10 +1,7 @@
 namespace XmlToDataSet
 {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
-	using Dalnezo.Functions.Ext;
 	using System.Collections;
 	using MFCore = Dalnezo.Functions.Core;
 

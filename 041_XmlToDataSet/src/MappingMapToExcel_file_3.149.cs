@@ -1,5 +1,4 @@
 using Dalnezo.Functions;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using System;
 using System.Collections;

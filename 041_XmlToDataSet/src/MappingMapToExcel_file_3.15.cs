@@ -2,9 +2,7 @@ namespace XmlToDataSet {
 	using System.Collections;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.Types;
 
 	/// <summary>
 	/// MapForce Proxy class that performs the transformation.

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Linq;
-using Altova.Types;
-using CoreTypes = Altova.CoreTypes;
+using CoreTypes = Dalnezo.CoreTypes;
 using Functions = Dalnezo.Functions;
 namespace XmlToDataSet
 {
@@ -95,9 +94,6 @@ namespace XmlToDataSet
 				{
 				}
 				
-				private object current;
-				private int pos;
-				private MappingMapToExcel_file_3.seq1707_seq_ closure;
 				/// <summary>
 				/// Starts at 1 so the first MoveNext yields the first attribute. State 0 means the
 				/// sequence is exhausted.

@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

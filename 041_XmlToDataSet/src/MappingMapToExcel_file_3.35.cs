@@ -1,5 +1,3 @@
-using Altova.Types;
-using Altova.Funcs;
 using System.Collections.Generic;
 using System.Web;
 

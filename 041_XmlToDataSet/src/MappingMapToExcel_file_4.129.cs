@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Altova.Xml;
-using Altova.Xml.XmlSchema;
 
 
 namespace XmlToDataSet

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

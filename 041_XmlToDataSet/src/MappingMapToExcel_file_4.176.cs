@@ -7,8 +7,6 @@ using System.Collections;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Web;
 
-using Altova.Types;
-using Altova.Xml;
 
 using Dalnezo.Mapforce;
 

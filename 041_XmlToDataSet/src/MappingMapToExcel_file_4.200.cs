@@ -7,9 +7,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
 
 using Dalnezo.Mapforce;
 

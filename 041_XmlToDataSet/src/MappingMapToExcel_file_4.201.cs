@@ -1,8 +1,7 @@
 using System.Collections;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
 using System.Xml.Schema;
+using Types = Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,4 @@
 namespace XmlToDataSet {
-	using Altova.Xml;
-	using Altova.Xsd;
-	using Altova.Types;
 	using System.Collections;
 	using Dalnezo.Mapforce;
 

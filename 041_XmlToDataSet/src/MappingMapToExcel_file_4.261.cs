@@ -1,9 +1,6 @@
 using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
 using XmlToDataSet;
 using Dalnezo.Mapforce;
 

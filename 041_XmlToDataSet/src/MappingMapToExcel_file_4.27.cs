@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSerialization;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

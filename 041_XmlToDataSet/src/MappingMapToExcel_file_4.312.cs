@@ -2,9 +2,7 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Web;
-using Altova.Types;
 using Dalnezo;
-using Altova.Xml;
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
 
@@ -811,7 +809,7 @@ namespace XmlToDataSet
 		/// Filter for the first pass of the 35(1)(ii) join. It keeps a single source sequence and
 		/// enumerates it fresh on each GetEnumerator call.
 		/// </summary>
-		private class seq3510_filter : System.Collections.IEnumerable {
+		private partial class seq3510_filter : System.Collections.IEnumerable {
 			private System.Collections.IEnumerable var1_filter_elements_qname;
 			public seq3510_filter(System.Collections.IEnumerable var1_filter_elements_qname) {
 				this.var1_filter_elements_qname = var1_filter_elements_qname;

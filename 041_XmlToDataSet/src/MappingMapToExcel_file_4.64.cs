@@ -1,8 +1,6 @@
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
 using Dalnezo.Functions;
 namespace XmlToDataSet
 {

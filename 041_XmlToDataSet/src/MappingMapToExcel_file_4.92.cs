@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,12 +1,10 @@
 namespace XmlToDataSet {
 	using System;
 	using System.Collections;
-	using Altova.Types;
 
 	using Dalnezo;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
-	using Altova.Xml;
 	using System.Web;
 
 	public partial class MappingMapToExcel_file_4S: Dalnezo.TraceProvider

@@ -2,9 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

@@ -1,9 +1,6 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Exceptions;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet {

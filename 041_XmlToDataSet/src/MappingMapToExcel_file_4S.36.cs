@@ -2,9 +2,6 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlTypes;
     using Dalnezo;
-    using Altova.Types;
-    using Altova.Xml;
-    using Altova.XmlDOM;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     

@@ -1,6 +1,3 @@
-using Altova.Xml;
-using Altova.Globalization;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

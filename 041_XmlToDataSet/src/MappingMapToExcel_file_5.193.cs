@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet

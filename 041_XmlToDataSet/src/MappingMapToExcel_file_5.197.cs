@@ -1,6 +1,5 @@
 using XmlToDataSet;
 using System;
-using Altova.Types;
 using Dalnezo;
 using System.Collections;
 using System.Web;

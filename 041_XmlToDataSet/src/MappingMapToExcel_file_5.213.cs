@@ -1,8 +1,5 @@
 using System.Collections;
 using System.Xml.Xsl;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
 namespace XmlToDataSet
 {
 	///<summary>Represents the MapForce mapping.</summary>

@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.CodeDom;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
-using xsdTypeSpace;
 
 namespace XmlToDataSet
 {

@@ -2,10 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using NetXmlStreamReader;
-using NetXmlStreamWriter;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

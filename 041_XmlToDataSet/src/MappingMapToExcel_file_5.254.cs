@@ -1,9 +1,7 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
-	using Altova.Xml;
-	using Altova.Types;
-	using Altova.Xml.Dom;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -1,9 +1,7 @@
-using Altova.Xml;
 using System.Collections;
 using System.Web;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

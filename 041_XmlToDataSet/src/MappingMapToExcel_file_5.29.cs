@@ -1,6 +1,4 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -6,8 +6,7 @@ using System.Web;
 using System.Web.UI;
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using System.Data.OleDb;
 

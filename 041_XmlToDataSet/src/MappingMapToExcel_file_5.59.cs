@@ -1,7 +1,5 @@
 using System.Collections;
 
-using Altova.Xml;
-using Altova.Types;
 using Mapforce = Dalnezo.Mapforce;
 #region Custom User Code Namespaces
 

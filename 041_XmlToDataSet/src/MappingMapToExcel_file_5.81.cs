@@ -6,7 +6,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

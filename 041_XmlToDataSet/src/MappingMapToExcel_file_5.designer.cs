@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Types;
-using Altova.TypeInformation;
 using Dalnezo.Mapforce;
 using System.Collections;
 using System.Web;

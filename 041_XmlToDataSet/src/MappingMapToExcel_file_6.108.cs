@@ -1,11 +1,8 @@
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo;
 using Dalnezo.Functions;
-using XPath = Altova.Xml.XPath;
 using Collections = System.Collections;
 using Dalnezo.Mapforce;
 using System.Runtime.CompilerServices;

@@ -2,10 +2,7 @@ namespace XmlToDataSet {
 	using Dalnezo;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
-	using Altova.Mapping;
-	using Altova.Wrapper;
 	
-	using Altova.Types;
 	
 	using System.Collections;
 	using System.Collections.Generic;

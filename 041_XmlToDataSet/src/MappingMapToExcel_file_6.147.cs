@@ -2,7 +2,6 @@ namespace XmlToDataSet
 {
    using System.Xml.Schema;
    using System.Collections;
-   using Altova.Types;
    using System.Collections.Generic;
    
 

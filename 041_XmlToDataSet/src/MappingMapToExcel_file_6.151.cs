@@ -2,10 +2,7 @@ using System.Collections;
 using System.Resources;
 
 
-using Altova.Types;
-using Altova.Tools.Mapping;
 using System.Data.OleDb;
-using Altova.Tools;
 
 namespace XmlToDataSet
 {

@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
 	using System = global::System;
 	using System.Collections;
 	using Collections = global::System.Collections.Generic;

@@ -1,10 +1,4 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSec;
-using Altova.Exceptions;
-using Altova.ComInterop;
-using Altova.Diagnostics;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 using System;

@@ -1,7 +1,6 @@
-using Altova.Types;
 using System.Collections;
 using AltovaC = Dalnezo;
-using AltovaCT = Altova.CoreTypes;
+using AltovaCT = Dalnezo.CoreTypes;
 using AltovaCM = Dalnezo.Mapforce;
 using AltovaCF = Dalnezo.Functions;
 

@@ -6,9 +6,6 @@ namespace XmlToDataSet
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using System.Xml.XPath;
-	using Altova.Xml;
-	using Altova.Schema;
-	using Altova.Schema.Patterns;
 	using Dalnezo.Mapforce;
 	#endregion
 	public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider

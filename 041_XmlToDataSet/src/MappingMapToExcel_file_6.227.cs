@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
     using System.Collections;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     using Dalnezo;
     public partial class MappingMapToExcel_file_6 : TraceProvider {

@@ -1,9 +1,7 @@
-using Altova.Types;
 using Dalnezo;
 using System.Collections;
 using System.Linq;
 using Dalnezo.Mapforce;
-using Altova.Exceptions;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

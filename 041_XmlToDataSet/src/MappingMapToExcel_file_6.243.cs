@@ -1,8 +1,4 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDom;
-using Altova.XmlSchema;
 using IList = System.Collections.IList;
 using System.Data.SqlTypes;
 using System.Collections;

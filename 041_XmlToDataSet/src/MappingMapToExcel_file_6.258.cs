@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.OleDb;
 
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 using System.Web;
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,7 @@
 using System.Collections;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Schema; 
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

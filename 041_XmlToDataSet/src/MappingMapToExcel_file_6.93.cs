@@ -1,7 +1,5 @@
 using Dalnezo;
-using Altova.Node;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using global::System.Collections;

@@ -1,7 +1,5 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -8,6 +8,7 @@ using System.Web;
 using System.Web.Configuration;
 using System.Xml;
 using CalriMex.CommFunctions;
+using CalriMex.Function;
 
 namespace CalriMex
 {
@@ -60,6 +61,61 @@ namespace CalriMex
                     return c.Session["SoftType"].ToString().ToUpper() != "OFFLINE";
                 return Setting("SoftType").ToUpper() == "ONLINE";
             }
+        }
+
+        /// <summary>Form 16 (employee) installation: appSettings Form16Applicable.</summary>
+        public static bool IsForm16Applicable
+        {
+            get { return Flag("Form16Applicable"); }
+        }
+
+        /// <summary>Invoicing installation: appSettings InvoiceApplicable.</summary>
+        public static bool IsInvoiceApplicable
+        {
+            get { return Flag("InvoiceApplicable"); }
+        }
+
+        // The OTP switches as OTPSetup saves them in tblMast_setup.EnableOTP: one character per switch, "5" is on.
+        public static bool EnableOTPOnAdmin { get { return OTP(0); } }
+        public static bool EnableOTPOnOfficeStaff { get { return OTP(1); } }
+        public static bool EnableOTPOnClientUser { get { return OTP(2); } }
+        public static bool EnableOTPOnEmployee { get { return OTP(3); } }
+        public static bool EnableOTPOnLocal { get { return OTP(4); } }
+        public static bool EnableOTPOnAdminLocal { get { return OTP(5); } }
+        public static bool EnableOTPOnOfficeStaffLocal { get { return OTP(6); } }
+        public static bool EnableOTPOnClientUserLocal { get { return OTP(7); } }
+        public static bool EnableOTPOnEmployeeLocal { get { return OTP(8); } }
+
+        private static bool OTP(int i)
+        {
+            string v = "";
+            try
+            {
+                HttpContext c = HttpContext.Current;
+                if (c != null && c.Application["EnableOTP"] != null)
+                    v = c.Application["EnableOTP"].ToString();
+                else
+                {
+                    DataSet ds = CMSSettings.Mast_Setup();
+                    if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Columns.Contains("EnableOTP"))
+                        v = ds.Tables[0].Rows[0]["EnableOTP"].ToString();
+                    if (c != null) c.Application["EnableOTP"] = v;
+                }
+            }
+            catch (Exception ex)
+            {
+                Writefile("EnableOTP : " + ex.Message);
+            }
+            return v.Length > i && v[i] == '5';
+        }
+
+        /// <summary>The product folders of the party data (~/PData), each with its year folders from 2001 to next year.</summary>
+        public static void CreatePData()
+        {
+            string root = HttpContext.Current.Server.MapPath("~/PData");
+            foreach (string sw in new[] { "QuareVex", "CompuGst", "CompuRVAT", "CompuServe", "CompuTax", "CompuTds", "DepartMentalLetter", "Queries", "CompuROC", "CompuSFT", "Other", "Payroll" })
+                for (int y = 2001; y <= DateTime.Now.Year + 1; y++)
+                    Directory.CreateDirectory(Path.Combine(Path.Combine(root, sw), y.ToString()));
         }
 
         /// <summary>The vendor's debug switch: the file ~/localDebug.flgx exists (as CMSSettings checks it).</summary>
@@ -194,6 +250,59 @@ namespace CalriMex
         {
             return sendWebServiceRequest(CMSSettings.CmsWebPath, "PrideDorErrSubmit", "UserId~ProblemId~Description~ErrorDate~UserComment~ErrEvent",
                 sUserId, iProblemId, sDescription, dtErrorDate, sUserComment, sErrEvent);
+        }
+
+        /// <summary>
+        /// Sends a complaint or suggestion (iType; 1 complaint) with its attached file to the vendor's CMS for this
+        /// office's CMS user; the CMS answers the complaint id, "03~..." when it can't be reached.
+        /// </summary>
+        public static string sendComplaintToCMS(byte[] bFile, int iSwId, string sFileName, string sDescription)
+        {
+            return sendComplaintToCMS(bFile, iSwId, sFileName, sDescription, "", 1);
+        }
+
+        public static string sendComplaintToCMS(byte[] bFile, int iSwId, string sFileName, string sDescription, string sContactPerson, int iType)
+        {
+            return sendWebServiceRequest(CMSSettings.CmsWebPath, "ComplaintSubmit", "UserId~Belvanex~SwId~FileName~FileData~Description~ContactPerson~Type",
+                CMSSettings.CmsUserId, QueryStringEncryption.EncryptQueryString(CMSSettings.CmsPassword, true), iSwId, sFileName,
+                Convert.ToBase64String(bFile ?? new byte[0]), sDescription, sContactPerson, iType);
+        }
+
+        /// <summary>The data files the CMS holds for this office and software (its DataSet's first table); null when it can't be reached.</summary>
+        public static DataTable DownloadFileFromCMS(int iSwId, bool bDownloaded)
+        {
+            string reply = sendWebServiceRequest(CMSSettings.CmsWebPath, "GetDataFileList", "UserId~Belvanex~SwId~Downloaded",
+                CMSSettings.CmsUserId, QueryStringEncryption.EncryptQueryString(CMSSettings.CmsPassword, true), iSwId, bDownloaded);
+            try
+            {
+                DataSet ds = new DataSet();
+                ds.ReadXml(new StringReader(reply));
+                return ds.Tables.Count > 0 ? ds.Tables[0] : null;
+            }
+            catch (XmlException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>Fetches data file iId from the CMS into ~/PData/CMS: "01~Downloaded~" and its path, else "03~" and the reason.</summary>
+        public static string DownloadFileFromCMS(int iSwId, int iId)
+        {
+            string reply = sendWebServiceRequest(CMSSettings.CmsWebPath, "GetDataFile", "UserId~Belvanex~SwId~Id",
+                CMSSettings.CmsUserId, QueryStringEncryption.EncryptQueryString(CMSSettings.CmsPassword, true), iSwId, iId);
+            if (reply.StartsWith("03~")) return reply;
+            try
+            {
+                string dir = HttpContext.Current.Server.MapPath("~/PData/CMS");
+                Directory.CreateDirectory(dir);
+                string path = Path.Combine(dir, iSwId + "_" + iId + ".zip");
+                File.WriteAllBytes(path, Convert.FromBase64String(reply));
+                return "01~Downloaded~" + path;
+            }
+            catch (FormatException)
+            {
+                return "03~" + reply;
+            }
         }
 
         /// <summary>The stored e-mail account of the given mail type (usp_mst_useremail, as the settings page reads it); null if none.</summary>
