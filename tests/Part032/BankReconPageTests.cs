@@ -1,0 +1,94 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Tests.Part001;
+using Xunit;
+
+namespace Tests.Part032
+{
+    // The bank reconciliation screen's calls to ~/BankRecon/default.aspx, served by the web host with the application's
+    // web root, its settings pointed at the SQL Server stand-in.
+    [Collection("SqlServer")]
+    public class BankReconPageTests
+    {
+        readonly SqlServerFixture sql;
+
+        public BankReconPageTests(SqlServerFixture sql) { this.sql = sql; }
+
+        class StandInHost : WebHostFixture
+        {
+            public StandInHost(string root) : base(root) { }
+        }
+
+        static byte[] Multipart(string boundary, params string[] files)
+        {
+            var body = new MemoryStream();
+            for (int i = 0; i < files.Length; i += 2)
+            {
+                byte[] head = Encoding.UTF8.GetBytes("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + files[i] + "\"; filename=\"" +
+                    Path.GetFileName(files[i + 1]) + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+                body.Write(head, 0, head.Length);
+                byte[] data = File.ReadAllBytes(files[i + 1]);
+                body.Write(data, 0, data.Length);
+                body.Write(new byte[] { 13, 10 }, 0, 2);
+            }
+            byte[] end = Encoding.UTF8.GetBytes("--" + boundary + "--\r\n");
+            body.Write(end, 0, end.Length);
+            return body.ToArray();
+        }
+
+        [Fact]
+        public void ProcessReconcilesTheUploadedFilesThenHistoryAndUnmatchUseTheStoredRows()
+        {
+            // The web root with its settings pointed at the stand-in.
+            string root = Path.Combine(Path.GetTempPath(), "bankreconweb-" + Guid.NewGuid().ToString("N"));
+            foreach (string dir in Directory.GetDirectories(Path.Combine(WebHostFixture.RepoRoot, "web"), "*", SearchOption.AllDirectories))
+                Directory.CreateDirectory(dir.Replace(Path.Combine(WebHostFixture.RepoRoot, "web"), root));
+            foreach (string file in Directory.GetFiles(Path.Combine(WebHostFixture.RepoRoot, "web"), "*", SearchOption.AllDirectories))
+                File.Copy(file, file.Replace(Path.Combine(WebHostFixture.RepoRoot, "web"), root));
+            string config = Path.Combine(root, "web.config");
+            File.WriteAllText(config, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(config),
+                "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + sql.Server + "\""));
+
+            string bank = StatementFiles.Excel(".xlsx",
+                new object[] { "Date", "Narration", "Chq./Ref.No.", "Value Dt", "Withdrawal Amt.", "Deposit Amt.", "Closing Balance" },
+                new object[] { "03/04/2019", "CHQ PAID-MICR CTS-000456", "000456", "03/04/19", 2500.0, null, 9500.0 });
+            string ledger = StatementFiles.Text(".json", @"{ ""ExportDtls"": { ""LedgerName"": ""ICICI Current"" }, ""Voucher"": [
+  { ""Date"": ""03/04/2019"", ""DrCr"": ""Cr"", ""Party"": ""Zed Supplies"", ""Vchtype"": ""Payment"", ""Vchno"": ""2"", ""Debit"": """", ""Credit"": ""2500"", ""SlNo"": ""W2"", ""TrnTyp"": ""Cheque"", ""InstNo"": ""000456"", ""InstDt"": ""03/04/2019"", ""Nrr"": ""cheque"", ""Guid"": ""g2"" } ] }");
+
+            using (var host = new StandInHost(root))
+            {
+                Directory.Delete(root, true);
+                var browser = new Browser();
+                string boundary = "b" + Guid.NewGuid().ToString("N");
+                browser.Headers["Content-Type"] = "multipart/form-data; boundary=" + boundary;
+                byte[] reply = browser.UploadData(host.Url("/BankRecon/default.aspx?CodeNo=P032&dispatch=process&bankID=20&acswID=1&acnoID=x%5E7001"),
+                    "POST", Multipart(boundary, "BankFile", bank, "AccountFile", ledger));
+                JObject result = JObject.Parse(Encoding.UTF8.GetString(reply));
+
+                Assert.Equal("success", (string)result["Status"]);
+                JObject statement = (JObject)result["Bank"].Single(), book = (JObject)result["Account"].Single();
+                Assert.False(string.IsNullOrEmpty((string)statement["MatchedId"]));
+                Assert.Equal((string)statement["MatchedId"], (string)book["MatchedId"]);
+
+                JObject history = JObject.Parse(browser.DownloadString(host.Url("/BankRecon/default.aspx?dispatch=reconHistory")));
+                Assert.Equal("ICICI Current", (string)history["history"].Single()["Acntledger"]);
+
+                // (Mono's ScriptModule takes an application/json POST to a page for a page-method call.)
+                browser.Headers["Content-Type"] = "text/plain";
+                browser.UploadString(host.Url("/BankRecon/default.aspx?dispatch=userUnmatch"),
+                    "{ \"bankId\": " + statement["AutoId"] + ", \"acntId\": " + book["AutoId"] + " }");
+            }
+
+            using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT COUNT(*) FROM tbl_altalor_BankRecon_BankStatement WHERE Codeno = 'P032' AND MatchedId IS NULL", con);
+                Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+    }
+}
