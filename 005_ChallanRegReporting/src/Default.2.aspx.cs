@@ -118,7 +118,7 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
 
             switch (ii)
             {
-                case CommFunctions.sSoftwares.CompuTax:
+                case CommFunctions.sSoftwares.Tax:
                     BtnTax.BackColor = System.Drawing.Color.FromName(strActive);
                     TblTax.Visible = true;
                     LblSoft.Text = "CompuTax";
@@ -136,13 +136,13 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
                     TblFbt.Visible = true;
                     ChPhoto.ImageUrl = "Images/fbt.jpg";
                     break;
-                case CommFunctions.sSoftwares.CompuServe:
+                case CommFunctions.sSoftwares.Serve:
                     BtnSer.BackColor = System.Drawing.Color.FromName(strActive);
                     LblSoft.Text = "CompuServe";
                     TblSer.Visible = true;
                     ChPhoto.ImageUrl = "Images/ser.jpg";
                     break;
-                case CommFunctions.sSoftwares.CyleTec:
+                case CommFunctions.sSoftwares.VAT:
                     BtnVat.BackColor = System.Drawing.Color.FromName(strActive);
                     LblSoft.Text = "CyleTec";
                     TblVat.Visible = true;
@@ -172,7 +172,7 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
             for(int i=2000;i<=Convert.ToInt32(strYear.Substring(0,4))+2;i++)
               DdlAssYear.Items.Add(new ListItem(i.ToString()+"-"+(i+1), i.ToString()));
 
-            if ((ii == CommFunctions.sSoftwares.CompuServe) || (ii == CommFunctions.sSoftwares.CyleTec))
+            if ((ii == CommFunctions.sSoftwares.Serve) || (ii == CommFunctions.sSoftwares.VAT))
             {
                 Session["ChallanYear"] = strYear;
                 YrType = "Financial Year";
@@ -191,7 +191,7 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
 
         protected void BtnTax_Click(object sender, EventArgs e)
         {
-            setBorder(CalriMex.CommFunctions.sSoftwares.CompuTax);
+            setBorder(CalriMex.CommFunctions.sSoftwares.Tax);
         }
         protected void BtnTds_Click(object sender, EventArgs e)
         {
@@ -203,11 +203,11 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
         }
         protected void BtnSer_Click(object sender, EventArgs e)
         {
-            setBorder(CalriMex.CommFunctions.sSoftwares.CompuServe);
+            setBorder(CalriMex.CommFunctions.sSoftwares.Serve);
         }
         protected void BtnVat_Click(object sender, EventArgs e)
         {
-            setBorder(CalriMex.CommFunctions.sSoftwares.CyleTec);
+            setBorder(CalriMex.CommFunctions.sSoftwares.VAT);
         }
         protected void BtnGst_Click(object sender, EventArgs e)
         {

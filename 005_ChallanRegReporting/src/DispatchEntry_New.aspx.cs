@@ -106,7 +106,7 @@ public partial class ChallanRegister_DispatchEntry_New : System.Web.UI.Page
 
         switch (ss)
         {
-            case sSoftwares.CompuTax:
+            case sSoftwares.Tax:
                 RbtnSoftware.SelectedIndex = 1;
                 break;
             case sSoftwares.Form24Q:

@@ -173,7 +173,7 @@ public partial class ChallanRegister_getSwAmount : System.Web.UI.Page
 
                 else if (FormName == "TR-6 / GAR 7")
                 {
-                    dcn = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.CompuServe, Convert.ToInt16(ChlYear));
+                    dcn = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Serve, Convert.ToInt16(ChlYear));
                     CalriMex.DBConnect.GetDbName();
                     DataSet ds = dcn.FillDataset("usp_srv_gettaxpayable ", "@CodeNo~@Monthid~@CatId", new object[] { CodeNo, Period, serviceId });
                     ObjHead = "1000";

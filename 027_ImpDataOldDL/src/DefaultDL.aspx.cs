@@ -932,7 +932,7 @@ public partial class Dpt_Default : System.Web.UI.Page
                 this.BtnSer.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "RenlarelServe";
                 break;
-            case sSoftwares.CyleTec:
+            case sSoftwares.VAT:
                 this.BtnVat.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "CyleTec";
                 break;
@@ -996,7 +996,7 @@ public partial class Dpt_Default : System.Web.UI.Page
 
     protected void BtnVat_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.CyleTec);
+        setBorder(sSoftwares.VAT);
         FillGrid();
     }
     protected void BtnRoc_Click(object sender, EventArgs e)

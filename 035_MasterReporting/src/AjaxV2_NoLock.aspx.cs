@@ -215,11 +215,11 @@ public partial class CalriMexV2_AjaxV2_NoLock : System.Web.UI.Page
                 tt = "fbt"; break;
             case CommFunctions.sSoftwares.CompuService:                
                 tt = "srv"; break;
-            case CommFunctions.sSoftwares.CyleTec:
+            case CommFunctions.sSoftwares.VAT:
                 tt = "vat"; break;
             case CommFunctions.sSoftwares.CompuROC:
                 tt = "roc"; break;
-            case CommFunctions.sSoftwares.CompuCMA:
+            case CommFunctions.sSoftwares.Cma:
                 tt = "cma"; break;
             case CommFunctions.sSoftwares.CompuXBRL:
                 tt = "aso";
@@ -254,11 +254,11 @@ public partial class CalriMexV2_AjaxV2_NoLock : System.Web.UI.Page
                     right_no = 3; break;
                 case CommFunctions.sSoftwares.CompuService:
                     right_no = 4; break;
-                case CommFunctions.sSoftwares.CyleTec:
+                case CommFunctions.sSoftwares.VAT:
                     right_no = 5; break;
                 case CommFunctions.sSoftwares.CompuROC:
                     right_no = 6; break;
-                case CommFunctions.sSoftwares.CompuCMA:
+                case CommFunctions.sSoftwares.Cma:
                     right_no = 7; break;
                 case CommFunctions.sSoftwares.CompuScheduleIII:
                     right_no = 8; break;

@@ -58,10 +58,10 @@ public partial class BrowseDirectory : System.Web.UI.Page
                 switch (strswType)
                 {
                     case "TAX":
-                        strMainPath = osp.getPath(sSoftwares.CompuTax);
+                        strMainPath = osp.getPath(sSoftwares.Tax);
                         break;
                     case "BILL":
-                        strMainPath = osp.getPath(sSoftwares.CompuTax);
+                        strMainPath = osp.getPath(sSoftwares.Tax);
                         break;
                     case "TDS":
                         strMainPath = osp.getPath(sSoftwares.CompuTDS);
@@ -70,7 +70,7 @@ public partial class BrowseDirectory : System.Web.UI.Page
                         strMainPath = osp.getPath(sSoftwares.CompuFBT);
                         break;
                     case "SERVE":
-                        strMainPath = osp.getPath(sSoftwares.CompuServe);
+                        strMainPath = osp.getPath(sSoftwares.Serve);
                         break;
                 }
 

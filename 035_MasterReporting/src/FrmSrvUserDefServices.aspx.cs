@@ -33,7 +33,7 @@ public partial class Master_ImportMasters_FrmSrvUserDefServices : System.Web.UI.
 
         this.sAssYear = Session["FinancialYear"].ToString();
         this.sAssYear = this.sAssYear.Substring(0, 4);
-        this.SqlDataSource1.ConnectionString = new CalriMex.Function.Function().GetDatabaseString((int)sSoftwares.CompuServe, Convert.ToInt16(this.sAssYear));
+        this.SqlDataSource1.ConnectionString = new CalriMex.Function.Function().GetDatabaseString((int)sSoftwares.Serve, Convert.ToInt16(this.sAssYear));
     }
 
 
@@ -47,7 +47,7 @@ public partial class Master_ImportMasters_FrmSrvUserDefServices : System.Web.UI.
         int.TryParse(sAssYear, out sAssYear1);
 
         frn = new frontEndFunctions(2);
-        dcn = new dataConnSQL((int)sSoftwares.CompuServe, sAssYear1);
+        dcn = new dataConnSQL((int)sSoftwares.Serve, sAssYear1);
 
         this.BtnExit.Attributes.Add("onclick", "return isAllServicesMerged('" + GridView1.ClientID + "',1);");
 

@@ -599,19 +599,19 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
 
     void ShowBuyUpdate()
     {
-        SetSwStatus(lnkTax, (int)CalriMex.CommFunctions.sSoftwares.CompuTax);
-        SetSwStatus(lnkTDS, (int)CalriMex.CommFunctions.sSoftwares.CompuTds);
-        SetSwStatus(lnkServe, (int)CalriMex.CommFunctions.sSoftwares.CompuServe);
-        SetSwStatus(lnkVat, (int)CalriMex.CommFunctions.sSoftwares.CyleTec);
-        SetSwStatus(lnkRoc, (int)CalriMex.CommFunctions.sSoftwares.CompuRoc);
-        SetSwStatus(lnkBal, (int)CalriMex.CommFunctions.sSoftwares.QuareVex);
-        SetSwStatus(lnkChk, (int)CalriMex.CommFunctions.sSoftwares.CompuCHK);
-        SetSwStatus(lnkCMA, (int)CalriMex.CommFunctions.sSoftwares.CompuCMA);
-        SetSwStatus(lnkForm, (int)CalriMex.CommFunctions.sSoftwares.CompuForm);
-        SetSwStatus(lnkScan, (int)CalriMex.CommFunctions.sSoftwares.CompuScan);
-        SetSwStatus(lnkDMS, (int)CalriMex.CommFunctions.sSoftwares.CompuDMS);
-        SetSwStatus(lnkPay, (int)CalriMex.CommFunctions.sSoftwares.CompuForm);
-        SetSwStatus(lnkXBRL, (int)CalriMex.CommFunctions.sSoftwares.CompuScan);
+        SetSwStatus(lnkTax, (int)CalriMex.CommFunctions.sSoftwares.Tax);
+        SetSwStatus(lnkTDS, (int)CalriMex.CommFunctions.sSoftwares.TDS);
+        SetSwStatus(lnkServe, (int)CalriMex.CommFunctions.sSoftwares.Serve);
+        SetSwStatus(lnkVat, (int)CalriMex.CommFunctions.sSoftwares.VAT);
+        SetSwStatus(lnkRoc, (int)CalriMex.CommFunctions.sSoftwares.ROC);
+        SetSwStatus(lnkBal, (int)CalriMex.CommFunctions.sSoftwares.BAL);
+        SetSwStatus(lnkChk, (int)CalriMex.CommFunctions.sSoftwares.Chk);
+        SetSwStatus(lnkCMA, (int)CalriMex.CommFunctions.sSoftwares.Cma);
+        SetSwStatus(lnkForm, (int)CalriMex.CommFunctions.sSoftwares.PayRoll);
+        SetSwStatus(lnkScan, (int)CalriMex.CommFunctions.sSoftwares.Scan);
+        SetSwStatus(lnkDMS, (int)CalriMex.CommFunctions.sSoftwares.DMS);
+        SetSwStatus(lnkPay, (int)CalriMex.CommFunctions.sSoftwares.PayRoll);
+        SetSwStatus(lnkXBRL, (int)CalriMex.CommFunctions.sSoftwares.Scan);
 
         // The XBRL and DMS links follow their buttons, which Page_Load shows only when the
         // module's folder exists.
@@ -1140,28 +1140,28 @@ public partial class Forms_SwitchBoard : System.Web.UI.Page
         int iYear = 9;
         switch (sw)
         {
-            case sSoftwares.CompuTax:
-            case sSoftwares.QuareVex:
+            case sSoftwares.Tax:
+            case sSoftwares.BAL:
                 iYear = 2023;
                 break;
-            case sSoftwares.CompuTds:
-            case sSoftwares.CompuServe:
-            case sSoftwares.CyleTec:
-            case sSoftwares.CompuRoc:
-            case sSoftwares.CompuDMS:
+            case sSoftwares.TDS:
+            case sSoftwares.Serve:
+            case sSoftwares.VAT:
+            case sSoftwares.ROC:
+            case sSoftwares.DMS:
                 iYear = 2024;
                 break;
-            case sSoftwares.CompuFbt:
+            case sSoftwares.FBT:
                 iYear = 8;
                 break;
-            case sSoftwares.CompuCMA:
-            case sSoftwares.CompuCHK:
+            case sSoftwares.Cma:
+            case sSoftwares.Chk:
                 iYear = 2023;
                 break;
-            case sSoftwares.CompuScan:
+            case sSoftwares.Scan:
                 iYear = 2023;
                 break;
-            case sSoftwares.CompuForm:
+            case sSoftwares.PayRoll:
                 iYear = DateTime.Now.Year;
                 // In the CompuForm case, January to March belong to the previous financial year.
                 // For example, February 2024 gives 2023, and April 2024 gives 2024.

@@ -106,7 +106,7 @@ public partial class Master_Forms_SwYearSetting : System.Web.UI.Page
                 sSoftwares sid = (sSoftwares)d["SoftwareId"];
                 switch (sid)
                 {
-                    case sSoftwares.CompuTax:
+                    case sSoftwares.Tax:
                     case sSoftwares.CompuTaxNetwork:
                     case sSoftwares.CompuTaxClient:
                         maxyear = 2013;

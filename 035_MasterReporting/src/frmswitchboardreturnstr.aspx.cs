@@ -348,13 +348,13 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
                     case (int)sSoftwares.CompuService:
                         r = "../CompuServe/Default.aspx";
                         break;
-                    case (int)sSoftwares.CyleTec:
+                    case (int)sSoftwares.VAT:
                         r = "../CyleTec/Default.aspx";
                         break;
                     case (int)sSoftwares.CompuROC:
                         r = "../CompuRoc/default.aspx";
                         break;
-                    case (int)sSoftwares.CompuCMA:
+                    case (int)sSoftwares.Cma:
                         r = "../Compucma/CMA_StartUpPage.aspx";
                         break;
                     case (int)sSoftwares.CompuScheduleIII:

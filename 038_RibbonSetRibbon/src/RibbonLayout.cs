@@ -271,7 +271,7 @@ namespace Ribbon.SetRibbon
                     System.Web.HttpContext.Current.Response.Redirect("~/ChallanRegister/ClearingEntry.aspx");
                     break;
                 case "TaxOfcAst":
-                    System.Web.HttpContext.Current.Session["Softno"] = CalriMex.CommFunctions.sSoftwares.CompuTax;
+                    System.Web.HttpContext.Current.Session["Softno"] = CalriMex.CommFunctions.sSoftwares.Tax;
                     System.Web.HttpContext.Current.Response.Redirect("~/Master/OfficeAssistance/Default.aspx?ExitForm=~/Tax/Default.aspx");
 
                     break;

@@ -1148,7 +1148,7 @@ namespace MigrationCallUtility
 			pnlTax.Enabled=chkTax.Checked;
             try
             {
-                this.txtTaxPath.Text = osp.getPath(sSoftwares.CompuTax);
+                this.txtTaxPath.Text = osp.getPath(sSoftwares.Tax);
                 if (txtTaxPath.Text.Trim() == "")
                 {
                     RegistryKey key = Registry.LocalMachine;
@@ -1454,7 +1454,7 @@ namespace MigrationCallUtility
 			pnlTDS.Enabled=chkTDS.Checked ;
 			try
 			{
-                this.txtTDSPath.Text = osp.getPath(sSoftwares.CompuTds);
+                this.txtTDSPath.Text = osp.getPath(sSoftwares.TDS);
                 if (this.txtTDSPath.Text.Trim() == "")
                 {
                     RegistryKey key = Registry.LocalMachine;
@@ -1556,7 +1556,7 @@ namespace MigrationCallUtility
 			pnlFbt.Enabled=chkFBT.Checked ;
 			try
 			{
-                this.txtFbt.Text = osp.getPath(sSoftwares.CompuFbt);
+                this.txtFbt.Text = osp.getPath(sSoftwares.FBT);
                 if (this.txtFbt.Text.Trim() == "")
                 {
                     RegistryKey key=Registry.LocalMachine;
@@ -1575,7 +1575,7 @@ namespace MigrationCallUtility
 			pnlServe.Enabled=chkServe.Checked ;
 			try
 			{
-                this.txtServe.Text = osp.getPath(sSoftwares.CompuServe);
+                this.txtServe.Text = osp.getPath(sSoftwares.Serve);
                 if (this.txtServe.Text.Trim() == "")
                 {
                     RegistryKey key = Registry.LocalMachine;
@@ -1637,7 +1637,7 @@ namespace MigrationCallUtility
 			pnlVat.Enabled=chkVat.Checked;
 			try
 			{
-                this.txtVat.Text = osp.getPath(sSoftwares.CyleTec);
+                this.txtVat.Text = osp.getPath(sSoftwares.VAT);
                 if (this.txtVat.Text.Trim() == "")
                 {
                     RegistryKey key = Registry.LocalMachine;
@@ -1661,7 +1661,7 @@ namespace MigrationCallUtility
             pnlRoc.Enabled = ChkRoc.Checked;
             try
             {
-                this.txtRoc.Text = osp.getPath(sSoftwares.CompuRoc);
+                this.txtRoc.Text = osp.getPath(sSoftwares.ROC);
                 if (this.txtRoc.Text.Trim() == "")
                 {
                     RegistryKey key = Registry.LocalMachine;

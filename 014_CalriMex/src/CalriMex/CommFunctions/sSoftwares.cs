@@ -73,10 +73,6 @@ namespace CalriMex.CommFunctions
         CompuAcc = 311, Company = 312, Challan_GAR = 314, Central_Excise = 315, COptax = 316,
         CORegConnect = 318, COMpuTaxGold = 319, COEfile = 320, BOMBackupClaimer = 321, App_TDS = 322, Accounting = 323,
 
-        // The products' own names for the softwares above (the switchboard's buttons and links): the same ids.
-        CompuTax = Tax, CompuTds = TDS, QuareVex = BAL, CompuFbt = FBT, CompuServe = Serve, CyleTec = VAT, CompuRoc = ROC,
-        CompuCMA = Cma, CompuCHK = Chk, CompuScan = Scan, CompuForm = PayRoll, CompuDMS = DMS
-
     }
 
     #endregion
