@@ -289,7 +289,7 @@ namespace DBBackupRestore
         public string GetCRC32Hash(string value)
         {
             string hash = string.Empty;
-            Crc32 crc = new Crc32();
+            var crc = new Force.Crc32.Crc32Algorithm();
             var hashVal32 = crc.ComputeHash(Encoding.ASCII.GetBytes(value));
             foreach (byte crBytre in hashVal32)
             {
@@ -316,7 +316,6 @@ namespace DBBackupRestore
                 // The code is the CRC of digits(user id) followed by the client code, in uppercase
                 // hex.
                 cloudCodeNo = GetCRC32Hash(cloudCodeNo).ToUpper();
-                b = cloudCodeNo;
             }
             string sFileName = string.Empty;
             lblSoftware.Text = "Collecting Data For Export";

@@ -427,6 +427,7 @@ namespace DBBackupRestore
         Gst = 16,
         Sft = 17,
         CompuInvoice = 21,
+        GST_ER1_ER2 = 18,
         IndustrySolution = 81
     }
     /// <summary>

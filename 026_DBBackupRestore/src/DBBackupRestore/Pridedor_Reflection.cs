@@ -11,7 +11,7 @@ using System.Diagnostics;
 namespace DBBackupRestore
 {
     /// <summary>
-    /// Loads "Pridedor.dll" from the bin folder as raw bytes and reaches its types, members and
+    /// Loads "coffice.dll" from the bin folder as raw bytes and reaches its types, members and
     /// methods by name through reflection. It keeps one current type and object that the
     /// parameterless-target overloads act on.
     /// </summary>
@@ -47,7 +47,7 @@ namespace DBBackupRestore
             {
                 if (DllByte == null || DllByte.Length == 0)
                 {
-                    String SourceFilePath = Path.Combine(DLLPath, "Pridedor.dll");
+                    String SourceFilePath = Path.Combine(DLLPath, "coffice.dll");
                     WriteLine("loading file \"" + SourceFilePath + "\"");
 
                     // The event-log write is best effort, since creating a source can need rights
@@ -478,7 +478,7 @@ namespace DBBackupRestore
             return objResult;
         }
 
-        public T RunStatic<T>(String ClassName, String MethodName, Type[] ParametersType, Object[] ParametersValue)
+        public T RunStatic<T>(String ClassName, String MethodName, Type[] ParametersType = null, Object[] ParametersValue = null)
         {
             WriteLine("RunStatic<T>(string, string, Type[], object[]) called");
             Object objResult = RunStatic(ClassName, MethodName, ParametersType, ParametersValue);

@@ -395,7 +395,7 @@ namespace DBBackupRestore
                     deductorId_UserId += drCode;
 
                     string _cs = string.Empty;
-                    Crc32 c = new Crc32();
+                    var c = new Force.Crc32.Crc32Algorithm();
                     // The hash input is the user association id followed by the client code; its
                     // CRC32 bytes are written as two hex digits each and upper-cased, giving the
                     // key passed to the replacement procedure as @DeductorId_Hash.
@@ -712,11 +712,11 @@ namespace DBBackupRestore
 
                 if (lblSoftware != null)
                 {
-                    base.lblSoftware = lblSoftware;
-                    base.lblImpInfo1 = lblImpInfo1;
-                    base.lblImpInfo2 = lblImpInfo2;
-                    base.PB1 = PB1;
-                    base.PB2 = PB2;
+                    base.lblFileProgress = lblSoftware;
+                    base.lblOverallProgress = lblImpInfo1;
+                    base.lblCommitingData = lblImpInfo2;
+                    base.DoProgressBar = PB1;
+                    base.DoFileProgressBar = PB2;
                 }
 
                 commonRestore.SetYear(_StrFinYear);
@@ -1466,11 +1466,11 @@ namespace DBBackupRestore
 
                 if (lblSoftware != null)
                 {
-                    base.lblSoftware = lblSoftware;
-                    base.lblImpInfo1 = lblImpInfo1;
-                    base.lblImpInfo2 = lblImpInfo2;
-                    base.PB1 = PB1;
-                    base.PB2 = PB2;
+                    base.lblFileProgress = lblSoftware;
+                    base.lblOverallProgress = lblImpInfo1;
+                    base.lblCommitingData = lblImpInfo2;
+                    base.DoProgressBar = PB1;
+                    base.DoFileProgressBar = PB2;
                 }
 
                 if (lblSoftware != null)

@@ -17,7 +17,7 @@ namespace DBBackupRestore
         Label LblPercentage;
         ProgressBar PBar;
         string ConStr;
-        COffice_reflection.Coffice_Reflection coRef = new COffice_reflection.Coffice_Reflection();
+        Pridedor_Reflection coRef = new Pridedor_Reflection();
 
         public RestoreDatabase()
         { }
