@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
 using ZipUnzipFileFolder;
@@ -40,6 +41,32 @@ namespace Tests.Part026
 
             UnZipFileFolder noPassword = new UnZipFileFolder();
             Assert.ThrowsAny<Exception>(() => noPassword.UnZip(zip, Dir("out2")));
+        }
+
+        [Fact]
+        public void BackupFoldersGoIntoOnePasswordZipAndRestoreTakesTheBakFiles()
+        {
+            // The way BrariVia backs up (several folders into one open stream) and restores (ExtractId 0: .bak entries only).
+            string bak = Dir("bak"), dst = Dir("zips"), outDir = Dir("restore");
+            File.WriteAllBytes(Path.Combine(bak, "CalriMex.bak"), new byte[20000]);
+            File.WriteAllText(Path.Combine(bak, "Active.xml"), "<BackupInfo />");
+            string zip = Path.Combine(dst, "Backup.zip");
+            using (ZipOutputStream zos = new ZipOutputStream(File.Create(zip)))
+            {
+                zos.Password = "pwdbkpfl";
+                ZipFileFolder zipper = new ZipFileFolder { bDeleteFileAfterZip = false };
+                zipper.CreateFolderZip(zos, bak, "Backup", dst, new ProgressBar(), new Label(), 2);
+                zos.Finish();
+            }
+            Assert.Equal(2, Directory.GetFiles(bak).Length);
+
+            ProgressBar bar = new ProgressBar();
+            Label percent = new Label();
+            new UnZipFileFolder { setPassword = "pwdbkpfl" }.UnZip(zip, outDir, bar, percent, new Label(), 0);
+            Assert.Equal(new[] { "CalriMex.bak" }, Array.ConvertAll(Directory.GetFiles(outDir), Path.GetFileName));
+            Assert.Equal(20000, new FileInfo(Path.Combine(outDir, "CalriMex.bak")).Length);
+            Assert.Equal(100, bar.Value);
+            Assert.Equal("100 %", percent.Text);
         }
 
         [Fact]
