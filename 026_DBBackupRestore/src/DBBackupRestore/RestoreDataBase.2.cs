@@ -1539,7 +1539,7 @@ namespace DBBackupRestore
         {
             try
             {
-                DataRow dr = this.coRef.Run<DataRow>("CalriMex.Coffice", "GetClientDetailDro", null, new Type[] { typeof(string), typeof(string), typeof(int) }, new object[] { "Name", sCode, 0 });
+                DataRow dr = this.coRef.Run<DataRow>("CalriMex.Pridedor", "GetClientDetailDro", null, new Type[] { typeof(string), typeof(string), typeof(int) }, new object[] { "Name", sCode, 0 });
                 // The PAN is only mapped when it is exactly ten characters; any failure, including
                 // an unknown client, is ignored.
                 if (dr["paccno"] != DBNull.Value && dr["paccno"].ToString().Trim().Length == 10)
