@@ -50,6 +50,12 @@ namespace Tests.Part026
         }
 
         [Fact]
+        public void CloudCodeHashIsTheCrc32InHex()
+        {
+            Assert.Equal("cbf43926", new BackupData("2023-24").GetCRC32Hash("123456789"));
+        }
+
+        [Fact]
         public void DeleteFileRemovesAReadOnlyFile()
         {
             string file = Path.GetTempFileName();
