@@ -183,7 +183,7 @@ namespace BulkComputation
         }
         void setData()
         {
-            Coffice objCoffice = new Coffice();
+            Pridedor objCoffice = new Pridedor();
             Function objFunc = new Function();
             object[] ArrObj = new object[100];
             // Yr must begin with a four-digit year. For example, "2014-15" gives ayr 2014 and sAy
