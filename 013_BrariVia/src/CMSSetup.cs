@@ -7,7 +7,7 @@ namespace BrariVia
 {
     public class CMSSetup
     {
-        private DBBackupRestore.Coffice_Reflection coRef = new DBBackupRestore.Coffice_Reflection();
+        private DBBackupRestore.Pridedor_Reflection coRef = new DBBackupRestore.Pridedor_Reflection();
 
         public DataRow getCmsSetup()
         {

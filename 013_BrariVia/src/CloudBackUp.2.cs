@@ -87,7 +87,7 @@ namespace BrariVia
         // to store Settings - Common
         private static DataTable table = new DataTable();
 
-        private DBBackupRestore.Coffice_Reflection coRef = new DBBackupRestore.Coffice_Reflection();
+        private DBBackupRestore.Pridedor_Reflection coRef = new DBBackupRestore.Pridedor_Reflection();
 
         // Backup Type (Day of Weeks)
         public static int DayOfWeek_full
@@ -186,7 +186,7 @@ namespace BrariVia
                 table = new DataTable();
                 // The connection string comes from a reflected static call on
                 // CalriMex.Function.Function.GetDatabaseString with the two int arguments (0, 0).
-                using (SqlConnection con = new SqlConnection(new Coffice_Reflection().Run<string>("CalriMex.Function.Function", "GetDatabaseString", (object[])null, new Type[] { typeof(int), typeof(int) }, new object[] { (int)0, (int)0 })))
+                using (SqlConnection con = new SqlConnection(new Pridedor_Reflection().Run<string>("CalriMex.Function.Function", "GetDatabaseString", (object[])null, new Type[] { typeof(int), typeof(int) }, new object[] { (int)0, (int)0 })))
                 {
 
                     con.Open();  
@@ -270,7 +270,7 @@ namespace BrariVia
             if (table.Rows[0]["cloudBackupSettingSaved"] == DBNull.Value)
                 table.Rows[0]["cloudBackupSettingSaved"] = false;
 
-            Coffice_Reflection coRef = new Coffice_Reflection();
+            Pridedor_Reflection coRef = new Pridedor_Reflection();
             
             // reading setting value for dayOfWeek, fromCoSettings
             table.Rows[0]["dayOfWeek_full"] = coRef.GetStaticProperty<int>("CalriMex.CoSettings", "BackupSettingIndex_Cnt");

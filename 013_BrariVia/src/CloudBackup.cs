@@ -21,7 +21,7 @@ namespace BrariVia
         /// <summary>
         /// Shared reflection helper, used to reach CalriMex types by name.
         /// </summary>
-        Coffice_Reflection coRef = new Coffice_Reflection();
+        Pridedor_Reflection coRef = new Pridedor_Reflection();
         DataSet ds = new DataSet();
         DataTable dbList = new DataTable();
         #endregion Class Variable
@@ -228,7 +228,7 @@ namespace BrariVia
             }
 
             // Backup current database
-            string CurDBName = (coRef.RunStatic("CalriMex.DBConnect", "GetDbName") ?? "").ToString();
+            string CurDBName = (coRef.RunStatic("CalriMex.DBConnect", "GetDbName", null, null) ?? "").ToString();
             int CurDbId = 0;
             int.TryParse((coRef.Run("CalriMex.Function.GF", "GetDatabaseId", new object[] { 0 }, new Type[] { typeof(string) }, new object[] { CurDBName }) ?? "").ToString(), out CurDbId);
             // A database id of 0 means the name could not be resolved, so no row is added.
@@ -660,7 +660,7 @@ namespace BrariVia
             string logfile = Path.Combine(Program.AppPath, "CloudBackupFailureMail.log");
             writeLog(logfile, "Sending CloudBackup failure mail");
 
-            Coffice_Reflection r = new Coffice_Reflection();
+            Pridedor_Reflection r = new Pridedor_Reflection();
             DataSet ds = (DataSet)r.Run("CalriMex.CommFunctions.dataConnSQL", "FillDataset", new object[] { 0, 0 }, new Type[] { typeof(string), typeof(CommandType) }, new object[] { "Select cmsEmail, CmsMobile From dbo.tblMast_setup", CommandType.Text });
             string mailerror = r.GetObjectFieldValue<string>("LastError");
             if (!string.IsNullOrEmpty(mailerror))
@@ -686,13 +686,13 @@ namespace BrariVia
             {
                 try
                 {
-                    r.CreateObject("CalriMex.CoMailer.MailManagement");
+                    r.CreateObject("CalriMex.CoMailer.MailManagement", null);
 
                     r.SetObjectPropertyValue("MailSubject", "CalriMex Online Cloudbackup Failure Alert");
                     r.SetObjectPropertyValue("MailBody", "Dear User,<br/><br/>CalriMex Online Cloudbackup is not processing (System Name: " + Environment.MachineName + ").<br/>Please call to call center to rectify error.<br/><br/><b>CyraVel</b>");
                     r.SetObjectPropertyValue("MailToAddress", email);
 
-                    r.Run("SendMail", new Type[] { typeof(string) }, email);
+                    r.Run("SendMail", new Type[] { typeof(string) }, new object[] { email });
                 }
                 catch (Exception ex)
                 {
@@ -836,7 +836,7 @@ namespace BrariVia
 
                 string errorEntryName = null;
                 Exception exception = null;
-                bool b = ZipUnzipFileFolder.CoZipper.TestZipFile(Path.Combine(zippath, newzipName), uid, ref errorEntryName, ref exception);
+                bool b = ZipUnzipFileFolder.CoZipper.TestZipFile(Path.Combine(zippath, newzipName), uid, out errorEntryName, out exception);
                 log("Testing ZipFile: " + b.ToString());
                 log("Error Zip entry: " + errorEntryName);
                 if (exception != null)
@@ -1115,7 +1115,7 @@ namespace BrariVia
             File.Delete(backup);
 
             DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(new Coffice_Reflection().Run("CalriMex.Function.Function", "GetDatabaseString", new object[0], new Type[2] { typeof(int), typeof(int) }, new object[2] { 0, 0 })?.ToString() ?? ""))
+            using (SqlConnection con = new SqlConnection(new Pridedor_Reflection().Run("CalriMex.Function.Function", "GetDatabaseString", new object[0], new Type[2] { typeof(int), typeof(int) }, new object[2] { 0, 0 })?.ToString() ?? ""))
             {
                 con.Open();
                 SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tbl_co_AppDatabases", con);

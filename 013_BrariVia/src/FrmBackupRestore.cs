@@ -23,7 +23,7 @@ namespace BrariVia
         /// Reflection helper for calling into CalriMex assemblies by type and member name, so
         /// this utility needs no compile-time reference to them.
         /// </summary>
-        Coffice_Reflection coRef = new Coffice_Reflection();
+        Pridedor_Reflection coRef = new Pridedor_Reflection();
 
         private DataTable tblBackupStatus;
         private ArrayList ArrRstSwId;
@@ -665,8 +665,8 @@ namespace BrariVia
                     // A common database is added only when it has a name and GetDatabaseId returns
                     // a non-zero id for it.
                     StrTemp = new commonDataFunctions().GetCommonDatabaseName(ICmnDB);
-                    if (StrTemp != string.Empty && coRef.Run<Int32>("CalriMex.Function.GF", "GetDatabaseId", new object[1]
-                                                                                { (object) StrTemp }, new Type[1]{ typeof (string) }) != 0)
+                    if (StrTemp != string.Empty && coRef.Run<Int32>("CalriMex.Function.GF", "GetDatabaseId", null, new Type[1]{ typeof (string) }, new object[1]
+                                                                                { (object) StrTemp }) != 0)
                         Tbl.Rows.Add(ICmnDB.ToString(), StrTemp, "0", ICmnDB.ToString() + "~" + StrTemp + "~" + "0");
                 }
             }
@@ -926,21 +926,21 @@ namespace BrariVia
                 {
                     string strDB = "Select DataBaseNm From tbl_co_AppDatabases WHERE SoftId=" + SoftId
                                                                         + " And Year=" + SwDBYear;
-                    sCODBName = coRef.Run<string>("CalriMex.Function.GF", "ExecuteScalerQuery", new object[1]
-                                                                        {
-                                                                            (object) strDB
-                                                                        }, new Type[1]
+                    sCODBName = coRef.Run<string>("CalriMex.Function.GF", "ExecuteScalerQuery", null, new Type[1]
                                                                            {
                                                                                typeof (string)
-                                                                           });
+                                                                           }, new object[1]
+                                                                        {
+                                                                            (object) strDB
+                                                                        });
                 }
-                int iDB = coRef.Run<int>("CalriMex.Function.GF", "GetDatabaseId", new object[1]
-                                         {
-                                             (object) sCODBName
-                                         }, new Type[1]
+                int iDB = coRef.Run<int>("CalriMex.Function.GF", "GetDatabaseId", null, new Type[1]
                                             {
                                                 typeof (string)
-                                            });
+                                            }, new object[1]
+                                         {
+                                             (object) sCODBName
+                                         });
                 // A zero id means the database does not exist yet, so there is nothing to back up
                 // and no connections to close.
                 if (iDB != 0)

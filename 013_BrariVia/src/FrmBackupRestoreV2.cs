@@ -23,7 +23,7 @@ namespace BrariVia
         /// Selects what Proceed does and which grid the select buttons act on.
         /// </summary>
         int ProcessId = 1; // 1=Backup, 2=Restore
-        DBBackupRestore.Coffice_Reflection coRef = new DBBackupRestore.Coffice_Reflection();
+        DBBackupRestore.Pridedor_Reflection coRef = new DBBackupRestore.Pridedor_Reflection();
         string mBackupPath = string.Empty;
         string PathCopyFrom = string.Empty;
         BackgroundWorker worker;

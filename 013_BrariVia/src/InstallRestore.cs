@@ -36,7 +36,7 @@ namespace BrariVia
         ArrayList ArrRstSwId = null;
         ArrayList ArrRstSwId_Year = null;
 
-        Coffice_Reflection coRef = new Coffice_Reflection();
+        Pridedor_Reflection coRef = new Pridedor_Reflection();
         DialogResult __Result;
         bool bActivated = false, bMasterRestored = false;
 

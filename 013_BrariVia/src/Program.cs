@@ -499,7 +499,7 @@ namespace BrariVia
         private string GetHash(string value)
         {
             string result = string.Empty;
-            Crc32 crc32 = new Crc32();
+            var crc32 = new Force.Crc32.Crc32Algorithm();
 
             foreach (byte b in crc32.ComputeHash(Encoding.ASCII.GetBytes(value)))
             {

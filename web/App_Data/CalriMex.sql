@@ -116,6 +116,20 @@ CREATE TABLE pmnam (
     associationid int NULL
 )
 GO
+-- The name of each software (SoftwareId as in tblAppDatabases).
+CREATE TABLE tblSoftwareMaster (
+    SoftwareId int NOT NULL,
+    SoftwareName varchar(100) NOT NULL
+)
+GO
+-- The databases that can be backed up (BrariVia): one row per software and year, Value = "SoftId~DataBaseNm~Year".
+CREATE PROCEDURE UspBackupRestore @QryType varchar(20) AS
+IF @QryType = 'FillSwList_W'
+    SELECT d.SoftId, ISNULL(s.SoftwareName, d.DataBaseNm) AS SoftwareName, d.[Year], d.DataBaseNm,
+        CAST(d.SoftId AS varchar(10)) + '~' + d.DataBaseNm + '~' + CAST(d.[Year] AS varchar(10)) AS Value
+    FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+    ORDER BY d.SoftId, d.[Year]
+GO
 CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int = 2 AS
 SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
 GO
