@@ -116,6 +116,9 @@ CREATE TABLE pmnam (
     associationid int NULL
 )
 GO
+-- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.
+CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
+GO
 -- The name of each software (SoftwareId as in tblAppDatabases).
 CREATE TABLE tblSoftwareMaster (
     SoftwareId int NOT NULL,

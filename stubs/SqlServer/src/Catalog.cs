@@ -12,7 +12,7 @@ using Mono.Data.Sqlite;
 
 namespace SqlServerStandIn
 {
-    public class Catalog
+    public partial class Catalog
     {
         public static readonly string[] SystemDbs = { "master", "tempdb", "model", "msdb" };
         public static Catalog Current;

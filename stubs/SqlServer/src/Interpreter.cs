@@ -214,7 +214,7 @@ namespace SqlServerStandIn
     {
         static readonly HashSet<string> Starts = new HashSet<string>
         { "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "BEGIN", "END", "RETURN", "EXEC", "EXECUTE", "WHILE", "PRINT",
-          "RAISERROR", "USE", "CREATE", "DROP", "ALTER", "TRUNCATE", "COMMIT", "ROLLBACK", "BREAK", "CONTINUE", "GO", "MERGE", "THROW", "BACKUP", "RESTORE" };
+          "RAISERROR", "USE", "CREATE", "DROP", "ALTER", "TRUNCATE", "COMMIT", "ROLLBACK", "BREAK", "CONTINUE", "GO", "MERGE", "THROW", "BACKUP", "RESTORE", "DBCC", "KILL" };
         readonly List<Tok> t; int i;
         Parser(List<Tok> toks) { t = toks; }
 

@@ -63,7 +63,7 @@ namespace SqlServerStandIn
             Exec("PRAGMA busy_timeout=10000");
             Exec("CREATE TEMP TABLE sysdatabases(name TEXT COLLATE NOCASE, dbid INTEGER, database_id INTEGER, filename TEXT, collation_name TEXT, state INTEGER, crdate DATETIME, create_date DATETIME)");
             Exec("CREATE TEMP VIEW sysobjects AS SELECT name, id, id AS object_id, xtype, xtype AS type FROM (SELECT name, rowid AS id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype "
-                + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__procs' UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
+                + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name NOT IN ('__procs', '__backup_devices') UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
             Exec("CREATE TEMP VIEW sys_object_ids AS SELECT id AS oid_, name AS name_ FROM sysobjects");
             Exec("CREATE TEMP VIEW sys_tables AS SELECT name, object_id, type FROM sysobjects WHERE xtype = 'U'");
             Exec("CREATE TEMP TABLE sys_types(name TEXT COLLATE NOCASE, system_type_id INTEGER, user_type_id INTEGER, max_length INTEGER); INSERT INTO sys_types VALUES "
@@ -242,6 +242,7 @@ namespace SqlServerStandIn
             try
             {
                 if (name.StartsWith("sp_tablecollations", StringComparison.OrdinalIgnoreCase)) { TableCollations(args.Count > 0 ? args[0].Value : null); return 0L; }
+                if (ServerProc(name, args)) return 0L;
                 string body = Scalar("SELECT body FROM main.__procs WHERE name = @n", name) as string;
                 if (body == null) throw new SqlError(2812, "Could not find stored procedure '" + fullName + "'.");
                 Proc proc;
@@ -313,6 +314,8 @@ namespace SqlServerStandIn
             }
             if (first == "CREATE" && second == "DATABASE") { cat.Create(t[2].S); return; }
             if (first == "BACKUP" || first == "RESTORE") { BackupRestore(t); return; }
+            if (first == "DBCC") { Dbcc(t); return; }
+            if (first == "KILL") { KillSession(t); return; }
             if (first == "DROP" && second == "DATABASE")
             {
                 foreach (var d in Lexer.SplitCommas(t, 2, t.Count)) if (d.Count > 0 && !d[0].Is("IF") && !d[0].Is("EXISTS")) cat.Drop(d[d.Count - 1].S);

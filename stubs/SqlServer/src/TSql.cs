@@ -227,6 +227,8 @@ namespace SqlServerStandIn
                 string sys = SysTable(parts);
                 string sysCol = parts.Count == 3 && parts[0] != null && parts[1] != null ? SysTable(parts.Take(2).ToList()) : null;
                 if (sysCol != null) rep = new List<Tok> { new Tok(T.Ident, sysCol), new Tok(T.Op, "."), last };
+                else if (sys == "sys_backup_devices") rep = s.BackupDevices();
+                else if (sys == "sys_database_files") rep = s.DatabaseFiles(parts.Count == 3 ? parts[0].S : null);
                 else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
@@ -257,6 +259,8 @@ namespace SqlServerStandIn
                 case "sys.identity_columns": return "sys_identity_columns";
                 case "sys.computed_columns": return "sys_computed_columns";
                 case "sys.default_constraints": return "sys_default_constraints";
+                case "sys.backup_devices": return "sys_backup_devices";
+                case "sys.database_files": return "sys_database_files";
             }
             return null;
         }

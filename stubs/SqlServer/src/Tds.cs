@@ -105,6 +105,7 @@ namespace SqlServerStandIn
                 while ((msg = ReadMessage(out type, out status)) != null)
                 {
                     if ((status & 0x18) != 0) session?.Reset();
+                    if (session != null) session.Busy = true;
                     buf.SetLength(0);
                     if (Trace) Console.Error.WriteLine(">> " + type.ToString("X2") + " " + BitConverter.ToString(msg));
                     switch (type)
@@ -119,12 +120,13 @@ namespace SqlServerStandIn
                         default: continue;
                     }
                     Send();
+                    if (session != null) session.Busy = false;
                 }
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
             catch (Exception e) { Console.Error.WriteLine(e); }
-            finally { session?.Dispose(); net.Dispose(); }
+            finally { if (session != null) catalog.Unregister(session); session?.Dispose(); net.Dispose(); }
         }
 
         // ---- packets ----
@@ -202,7 +204,7 @@ namespace SqlServerStandIn
                 return false;
             }
             if (db == "") db = "master";
-            try { session = new Session(catalog, db); }
+            try { session = new Session(catalog, db); catalog.Register(session, () => net.Dispose()); }
             catch (SqlError)
             {
                 Error(new SqlError(4060, "Cannot open database \"" + db + "\" requested by the login. The login failed.", 11));
