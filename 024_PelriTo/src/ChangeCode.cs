@@ -14,7 +14,7 @@ namespace PelriTo
     /// </summary>
     public class ChangeCode
     {
-        private Coffice_Reflection coRef = new Coffice_Reflection();
+        private Pridedor_Reflection coRef = new Pridedor_Reflection();
 
         private string sAppPath = "";
         private string sLogPath = "";
@@ -285,7 +285,7 @@ namespace PelriTo
         private string GetCRC32Hash(string value)
         {
             string retval = string.Empty;
-            Crc32 crc32 = new Crc32();
+            var crc32 = new Force.Crc32.Crc32Algorithm();
             foreach (byte b in crc32.ComputeHash(Encoding.ASCII.GetBytes(value)))
             {
                 // CRC32 gives 4 bytes, so the result is always 8 hex characters. The caller

@@ -74,7 +74,7 @@ namespace PelriTo {
             // Asks GetDatabaseId through reflection and drops the database only when that returns
             // a non-zero id.
             Pridedor_Reflection objCR = new Pridedor_Reflection();
-            if (objCR.Run<int>("CalriMex.Function.GF", "GetDatabaseId", new object[] { 0 }, new Type[] { typeof(string) }, DatabaseName) != 0)
+            if (objCR.Run<int>("CalriMex.Function.GF", "GetDatabaseId", new object[] { 0 }, new Type[] { typeof(string) }, new object[] { DatabaseName }) != 0)
             {
                 string sDBSeverName = COConfigurationManager.AppSettings("DBServer").ToString();
                 string sUName = COConfigurationManager.AppSettings("UID").ToString();
@@ -427,7 +427,7 @@ namespace PelriTo {
                 objCR.Run<string>("CalriMex.Function.Function",
                                                     "GetDatabaseString",
                                                     null, new Type[] { typeof(int), typeof(int) },
-                                                    SoftwareId, Year);
+                                                    new object[] { SoftwareId, Year });
             object Output = null;
             using (SqlConnection sqlConnection = new SqlConnection(DBConnectionString)) {
                 sqlConnection.Open();
@@ -478,6 +478,7 @@ namespace PelriTo {
 
     }
 
+#if PELRITO_FILEPERMISSION // 026's DBBackupRestore.FilePermission is the one built
     public static class FilePermission
     {
         /// <summary>
@@ -515,4 +516,5 @@ namespace PelriTo {
            
         }
     }
+#endif
 }

@@ -86,7 +86,7 @@ namespace PelriTo
 
         void Worker_DoWork(object sender, DoWorkEventArgs e)
         {
-            Crc32 crc = new Crc32();
+            var crc = new Force.Crc32.Crc32Algorithm();
             String filepath = e.Argument.ToString();
             sendCompareInfo(this, "Comparing " + Path.GetFileName(filepath));
 

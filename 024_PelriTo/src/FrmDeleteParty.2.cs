@@ -19,7 +19,7 @@ namespace PelriTo
             InitializeComponent();
         }
         BackgroundWorker bgWork;
-        Coffice_Reflection coRef = new Coffice_Reflection();
+        Pridedor_Reflection coRef = new Pridedor_Reflection();
         /// <summary>
         /// Loads the party list off the UI thread. The spinner stays visible until the load
         /// completes.
@@ -326,7 +326,7 @@ namespace PelriTo
         private string GetCRC32Hash(string value)
         {
             string Hash = string.Empty;
-            HashAlgorithm Crc = new Crc32();
+            HashAlgorithm Crc = new Force.Crc32.Crc32Algorithm();
             byte[] Bytes = Crc.ComputeHash(Encoding.ASCII.GetBytes(value));
 
             foreach (byte b in Bytes)

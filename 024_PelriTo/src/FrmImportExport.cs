@@ -21,7 +21,7 @@ namespace PelriTo
 {
     public partial class FrmImportExport : Form
     {
-        DBBackupRestore.Coffice_Reflection coRef = new DBBackupRestore.Coffice_Reflection();
+        DBBackupRestore.Pridedor_Reflection coRef = new DBBackupRestore.Pridedor_Reflection();
         int COUSoftId;
         string COUSoftYr, SoftwareName = string.Empty, SoftwareYear = string.Empty;
         string DestFilePath = string.Empty;

@@ -26,7 +26,7 @@ namespace PelriTo
 {
     public partial class FrmMain : Form
     {
-        private DBBackupRestore.Coffice_Reflection coRef = new DBBackupRestore.Coffice_Reflection();
+        private DBBackupRestore.Pridedor_Reflection coRef = new DBBackupRestore.Pridedor_Reflection();
 
         private ServiceController obj_SqlServer;
         private ServiceController obj_CoServer;

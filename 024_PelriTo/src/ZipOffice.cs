@@ -11,6 +11,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Configuration;
 using PelriTo;
+using FilePermission = DBBackupRestore.FilePermission;
 using ICSharpCode.SharpZipLib.Zip;
 using DBBackupRestore;
 using ZipUnzipFileFolder;
@@ -20,7 +21,7 @@ namespace PelriTo
 {
 	public partial class ZipOffice : Form
 	{
-		private Coffice_Reflection coRef = new Coffice_Reflection();
+		private Pridedor_Reflection coRef = new Pridedor_Reflection();
 		private byte[] buffer = new byte[4096];
 		private string AppPath = string.Empty;
 		private string OutputDirectory = string.Empty;
@@ -681,7 +682,7 @@ namespace PelriTo
 			if (!File.Exists(Path.Combine(this.AppPath, @"EasyRestore\CalriMexFullBackup.exe")))
 				throw new Exception("File \"EasyRestore/" + "CalriMexFullBackup.exe" + "\" missing.");
 
-			coRef.RunStatic("SoltaLio.Common", "UpdatePDataPermission");
+			coRef.RunStatic("SoltaLio.Common", "UpdatePDataPermission", null, null);
 		}
 
 		private void DownloadFile(string url, string location)
