@@ -65,16 +65,17 @@ namespace Tests
         }
 
         /// <summary>
-        /// In the driven program: answers each message box (and any other dialog opened over `owner`) with `answer`,
-        /// writing its text to stdout as "msg: ...".
+        /// In the driven program: answers each message box with `answer`, writing its text to stdout as "msg: ...";
+        /// other modal forms (a prompt, a file dialog) go to `other`, which answers them as a user would.
         /// </summary>
-        public static System.Windows.Forms.Timer Answer(Func<string, DialogResult> answer)
+        public static System.Windows.Forms.Timer Answer(Func<string, DialogResult> answer, Func<Form, bool> other = null)
         {
             var t = new System.Windows.Forms.Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
+                    if (f.Visible && f.Modal && f.GetType().Name != "MessageBoxForm" && other != null && other(f)) continue;
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                     string text = string.Join(" | ", AllText(f));
                     Console.WriteLine("msg: " + text.Replace(Environment.NewLine, " "));
@@ -100,7 +101,12 @@ namespace Tests
 
         public static T Field<T>(object target, string name)
         {
-            return (T)target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(target);
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
         }
     }
 }

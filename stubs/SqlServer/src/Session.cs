@@ -74,7 +74,7 @@ namespace SqlServerStandIn
             // sys.columns from the tables' declarations: an IDENTITY column is the AUTOINCREMENT key.
             Exec("CREATE TEMP VIEW sys_columns AS SELECT o.object_id, p.name, p.cid + 1 AS column_id, ifnull(y.system_type_id, 167) AS system_type_id, ifnull(y.user_type_id, 167) AS user_type_id, "
                 + "ifnull(y.max_length, -1) AS max_length, 0 AS precision, 0 AS scale, CASE WHEN p.\"notnull\" OR p.pk THEN 0 ELSE 1 END AS is_nullable, "
-                + "CASE WHEN p.pk AND p.type = 'INTEGER' AND m.sql LIKE '%AUTOINCREMENT%' THEN 1 ELSE 0 END AS is_identity, 0 AS is_computed, "
+                + "CASE WHEN p.pk AND p.type = 'INTEGER' AND m.sql LIKE '%AUTOINCREMENT%' THEN 1 ELSE 0 END AS is_identity, 0 AS is_computed, 0 AS default_object_id, "
                 + "CASE WHEN y.system_type_id IN (35, 99, 167, 175, 231, 239) THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name "
                 + "FROM sysobjects o JOIN main.sqlite_master m ON m.name = o.name AND o.xtype = 'U' JOIN pragma_table_info(o.name) p "
                 + "LEFT JOIN sys_types y ON y.name = CASE WHEN p.type = 'INTEGER' THEN 'int' WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END");

@@ -97,6 +97,17 @@ namespace SqlServerStandIn
             return Lexer.Lex(sql);
         }
 
+        /// <summary>sysindexes: one row (indid 1, the table's data) per user table of this database, with its row count.</summary>
+        public List<Tok> SysIndexes()
+        {
+            var rows = new List<string>();
+            using (var c = new SqliteCommand("SELECT rowid, name FROM main.sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%' AND name NOT LIKE '\\_\\_%' ESCAPE '\\'", conn))
+            using (var r = c.ExecuteReader())
+                while (r.Read())
+                    rows.Add("SELECT " + r.GetInt64(0) + " AS id, 1 AS indid, '" + r.GetString(1).Replace("'", "''") + "' AS name, (SELECT COUNT(*) FROM main.\"" + r.GetString(1).Replace("\"", "\"\"") + "\") AS rowcnt");
+            return Lexer.Lex("(" + (rows.Count == 0 ? "SELECT 0 AS id, 0 AS indid, '' AS name, 0 AS rowcnt WHERE 0" : string.Join(" UNION ALL ", rows)) + ")");
+        }
+
         /// <summary>KILL spid: ends that connection.</summary>
         void KillSession(List<Tok> t)
         {

@@ -157,7 +157,7 @@ namespace SqlServerStandIn
         bool AlterTable(List<Tok> t)
         {
             int add = Find(t, 3, "ADD"), alter = Find(t, 3, "ALTER");
-            if (alter > 0 || Find(t, 3, "CONSTRAINT") > 0 && Find(t, 3, "COLUMN") < 0 || Find(t, 3, "CHECK", "NOCHECK") > 0) return true;
+            if (alter > 0 || Find(t, 3, "CONSTRAINT") > 0 && Find(t, 3, "COLUMN") < 0 || Find(t, 3, "CHECK", "NOCHECK", "DISABLE", "ENABLE") > 0) return true;
             if (add < 0) return false;
             var head = t.Take(add + 1).ToList();
             foreach (var col in Lexer.SplitCommas(t, add + 1, t.Count))

@@ -228,6 +228,7 @@ namespace SqlServerStandIn
                 string sysCol = parts.Count == 3 && parts[0] != null && parts[1] != null ? SysTable(parts.Take(2).ToList()) : null;
                 if (sysCol != null) rep = new List<Tok> { new Tok(T.Ident, sysCol), new Tok(T.Op, "."), last };
                 else if (sys == "sys_backup_devices") rep = s.BackupDevices();
+                else if (sys == "sysindexes") rep = s.SysIndexes();
                 else if (sys == "sys_database_files") rep = s.DatabaseFiles(parts.Count == 3 ? parts[0].S : null);
                 else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
@@ -261,6 +262,7 @@ namespace SqlServerStandIn
                 case "sys.default_constraints": return "sys_default_constraints";
                 case "sys.backup_devices": return "sys_backup_devices";
                 case "sys.database_files": return "sys_database_files";
+                case "sysindexes": case "sys.sysindexes": return "sysindexes";
             }
             return null;
         }
@@ -309,6 +311,16 @@ namespace SqlServerStandIn
                         {
                             // OBJECTPROPERTY(OBJECT_ID(name), 'TableHasIdentity' | 'IsUserTable' | 'IsProcedure')
                             var args = Lexer.SplitCommas(t, i + 2, close);
+                            string prop = args.Count == 2 && args[1].Count == 1 ? (Value(args[1]) as string ?? "").ToLowerInvariant() : null;
+                            if (args.Count == 2 && !(args[0].Count == 4 && args[0][0].Is("object_id")) && (prop == "isusertable" || prop == "isprocedure"))
+                            {
+                                // per row (an id column): a subquery on sysobjects
+                                var q = Lexer.Lex("(SELECT CASE WHEN xtype = '" + (prop == "isusertable" ? "U" : "P") + "' THEN 1 ELSE 0 END FROM temp.sysobjects WHERE id = ");
+                                q.AddRange(args[0]); q.Add(new Tok(T.Op, ")"));
+                                t.RemoveRange(i, close - i + 1);
+                                t.InsertRange(i, q);
+                                break;
+                            }
                             if (args.Count != 2 || args[0].Count != 4 || !args[0][0].Is("object_id") || args[1].Count != 1) break;
                             object v = s.ObjectProperty(Value(args[0].GetRange(2, 1)) as string, Value(args[1]) as string);
                             t.RemoveRange(i, close - i + 1);
