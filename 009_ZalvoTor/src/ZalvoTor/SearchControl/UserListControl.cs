@@ -11,6 +11,7 @@ using System.Web.UI.HtmlControls;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Drawing;
+using CO_Controls;
 
 namespace ZalvoTor.SearchControl
 {
