@@ -58,7 +58,7 @@ namespace CalriMex.CommFunctions
         TDSAssesment = 214, SalesTaxProfessionalTax = 215, RiTax = 216, MOST = 217, GSTONE = 218, CompuSchedule = 219,
         Challan = 220, nswitchboardst = 221, cotaxUpload = 222, _27Q = 223, _27EQ = 224, _24Q = 225, UTILITIES = 226, TCS = 227,
         SOFTWARE_MST = 229, SOFTWARE = 230, S1040 = 231, RenlarelFWP = 232, OtherFirms = 233, IxbeTro = 234, ExpressUpload = 235,
-        ExpressModules = 236, EasyCST = 237, DalneFen = 238, CompuScheduleIII = 239, COMMAND_CENTRE = 241, AccessiID = 242,
+        ExpressModules = 236, EasyCST = 237, DalneFen = 238, CompuScheduleIII = 239, COMMAND_CENTRE = Chk, AccessiID = 242,
         nswitchboard = 243, e = 244, VATSW = 245, UpdateTdsControl = 246, Tax_Deduction_and_Collection_Account_Number = 247,
         Tax_Collection_and_Recovery_Number = 248, TDSSW = 249, TDSJavaApp = 250, TDSC283 = 251, TAN = 252, StampDuty_VAT = 253,
         Software_Server = 254, Software_DMS = 255, Software_Client = 256, Setup = 257, Service16 = 258, SavingScheme = 259,
@@ -71,7 +71,11 @@ namespace CalriMex.CommFunctions
         CompuStat = 301, CompuSalaryOnlineConversion = 302, CompuSalaryOffline = 303, CompuHotel = 304, CompuEdge = 305,
         CompuCount_Plus = 306, CompuClinic = 307, ClientLetter = 308, CompuClientLetter = 325, CompuAudit = 310,
         CompuAcc = 311, Company = 312, Challan_GAR = 314, Central_Excise = 315, COptax = 316,
-        CORegConnect = 318, COMpuTaxGold = 319, COEfile = 320, BOMBackupClaimer = 321, App_TDS = 322, Accounting = 323
+        CORegConnect = 318, COMpuTaxGold = 319, COEfile = 320, BOMBackupClaimer = 321, App_TDS = 322, Accounting = 323,
+
+        // The module names 009's NavigationBar uses for the products above (the same ids).
+        COMP_MAST = All, COMP_TAX = Tax, COMP_TDS = TDS, COMP_BAL = BAL, COMP_ROC = ROC, COMP_VAT = VAT, COMP_FBT = FBT,
+        COMP_SERVE = Serve, AIR = Air
 
     }
 
