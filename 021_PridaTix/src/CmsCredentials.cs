@@ -51,7 +51,7 @@ namespace PridaTix
         private static void SetCredential()
         {
             DataSet cms_credentials;
-            Assembly asm = Assembly.LoadFile(System.IO.Path.Combine(SyncUtility.CalriMexRootPath, "bin\\coffice.dll"));
+            Assembly asm = Assembly.LoadFile(System.IO.Path.Combine(SyncUtility.CalriMexRootPath, "bin", "coffice.dll"));
             Type type = asm.GetType("CalriMex.CMSSettings");
             MethodInfo m = type.GetMethod("Mast_Setup");
             // Mast_Setup is invoked as a static method with no arguments and must return a
