@@ -104,6 +104,16 @@ namespace DMSControls
         /// Table 0 of the DataSet holds the history rows and table 1 holds the column setup. Both
         /// must exist or the indexers throw.
         /// </summary>
+        public void PrintRTF(RTFDoc.RTF mrtf, float PageWidth, float PageHeight)
+        {
+            paperWidth = PageWidth;
+            paperHeight = PageHeight;
+            PrintRTF(mrtf);
+        }
+
+        /// <summary>Paper size in inches for PrintRTF(mrtf, width, height); 0 keeps the size of PageSettings.</summary>
+        private double paperWidth, paperHeight;
+
         public void PrintRTF(RTFDoc.RTF mrtf)
         {
             string strTxt;
@@ -117,6 +127,8 @@ namespace DMSControls
 
             // Page orientation and margins are applied once, before any text is written. The
             // margin strings are the field defaults set above.
+            if (paperWidth > 0) mrtf.PageSettingsWithPaperSize(ref paperWidth, ref paperHeight, ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
+            else
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
 
             mrtf.NewParaGraph();

@@ -1,12 +1,12 @@
 using System;
 using System.IO;
-using DMSControls.Handler;
+using Handler;
 using System.Web;
-using DMSControls.Handler;
+using Handler;
 
-namespace DMSControls
+namespace DMSControls.Controller
 {
-    public class CtrlComman : HandlerCommon
+    public partial class CtrlComman : HandlerCommon
     
     {
         public enum FileType
@@ -16,10 +16,6 @@ namespace DMSControls
             zip
         }
 
-        /// <summary>
-        /// This is static, so it is shared across all requests in the application.
-        /// </summary>
-        public static int _period;
         public static string _periodstr
         {
             get

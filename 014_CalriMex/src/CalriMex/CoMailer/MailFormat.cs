@@ -16,6 +16,7 @@ namespace CalriMex.CoMailer
     /// </summary>
     public enum MailFormat
     {
+        NormalText = 0,
         Bold = 80,
         Italic = 60,
         Underline = 70,
