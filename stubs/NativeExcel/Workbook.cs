@@ -40,7 +40,6 @@ namespace NativeExcel
         void SaveAs(string fileName, XlFileFormat format);
         void SaveAs(Stream stream);
         void SaveAs(Stream stream, XlFileFormat format);
-        void SaveAs(string fileName, XlFileFormat format);
     }
 
     public interface IWorksheets : IEnumerable
@@ -64,6 +63,7 @@ namespace NativeExcel
         int SplitColumn { get; set; }
         bool FreezePanes { get; set; }
         void SaveAs(Stream stream, XlFileFormat format);
+        void SaveAs(string fileName, XlFileFormat format);
         void SaveAs(string fileName, XlFileFormat format);
     }
 
