@@ -64,7 +64,6 @@ namespace NativeExcel
         bool FreezePanes { get; set; }
         void SaveAs(Stream stream, XlFileFormat format);
         void SaveAs(string fileName, XlFileFormat format);
-        void SaveAs(string fileName, XlFileFormat format);
     }
 
     class Workbook : IWorkbook, IWorksheets
