@@ -189,7 +189,7 @@ public partial class MivaTia_AjaxTaskNew : System.Web.UI.Page
         try
         {
             WebClient client = new WebClient();
-            byte[] data = client.DownloadData("https://www.taxportal.example/frmGetCadetail.aspx?caid=" + userid + "&userflag=1");
+            byte[] data = client.DownloadData(System.Configuration.ConfigurationManager.AppSettings["CADetailUrl"] + "?caid=" + userid + "&userflag=1");
             var datawitoutBOM = System.Text.Encoding.ASCII.GetString(data);
             if (datawitoutBOM.Trim() != "")
             {
