@@ -143,10 +143,10 @@ BEGIN
         SELECT InfoName AS infoname, InfoVal AS infoval FROM tbl_tsk_FirmInfo
     ELSE IF @QryTyp = 15
     BEGIN
-        SELECT CAST('' AS varchar(10)) AS srno, CAST('' AS varchar(50)) AS ipaddress, CAST('' AS varchar(100)) AS loginid,
-            CAST('' AS varchar(10)) AS rmode, CAST('' AS varchar(10)) AS staus, CAST('' AS varchar(30)) AS loginM,
-            CAST('' AS varchar(20)) AS userid, CAST('' AS varchar(30)) AS logoutM, CAST('' AS varchar(10)) AS vc
-        FROM tbl_tsk_FirmInfo WHERE 1 = 0
+        -- The layout of the report the page fills (text columns, no rows).
+        SELECT ByIP AS srno, ByIP AS ipaddress, ByIP AS loginid, ByIP AS rmode, ByIP AS staus, ByIP AS loginM, ByIP AS userid,
+            ByIP AS logoutM, ByIP AS vc
+        FROM tbl_tsk_Login WHERE 1 = 0
         SELECT ByIP AS byip, UserID AS userid, EDate AS edate, CONVERT(varchar(8), EDate, 108) AS stime, EType AS etype
         FROM tbl_tsk_Login WHERE EDate BETWEEN CONVERT(datetime, @dtfrom1) AND CONVERT(datetime, @dtto1)
         ORDER BY EDate

@@ -425,6 +425,7 @@ namespace CalriMex.CommFunctions
             {
 
                 SoltaLio.Common.SetDatabaseNames();
+                ht = (Hashtable)HttpContext.Current.Application["G_DBList"];
             }
             try
             {
