@@ -30,3 +30,10 @@ CREATE TABLE pmnam (
     name varchar(200) NULL
 )
 GO
+-- Auditors' registration logins (015 Auditor, ActionType logindetail).
+CREATE TABLE Tbl_Mst_AuditorInfo (
+    AuditorID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RegUserId varchar(100) NULL,
+    RegPassword varchar(100) NULL
+)
+GO
