@@ -35,7 +35,8 @@ namespace ZalvoTor
                 // hidden and out of the layout until the script shows it.
                 if (this.Style.Value != null)
                 {
-                    this.Style.Value += "position:absolute;visibility:hidden;width:0px";
+                    // Set one by one: the style kept from the last post already holds them, and Mono refuses a repeated name.
+                    this.Style["position"] = "absolute"; this.Style["visibility"] = "hidden"; this.Style["width"] = "0px";
                 }
                 else
                 {
