@@ -17,6 +17,7 @@ namespace COfficeExt.Function
 
         public rtfTableCol(int Width, string Caption, string Field, string Type) : this(Width, Caption, Field, Type, false, "L") { }
 
+        [Newtonsoft.Json.JsonConstructor]
         public rtfTableCol(int Width, string Caption, string Field, string Type, bool Bold, string Align)
         {
             this.Width = Width;
