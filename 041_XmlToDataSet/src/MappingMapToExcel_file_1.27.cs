@@ -1,8 +1,5 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Mapping;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,8 +1,6 @@
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.XmlSchema;
+using Dalnezo.Types;
 using System.Xml.Schema;
-using Altova.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

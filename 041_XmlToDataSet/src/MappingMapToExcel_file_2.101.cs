@@ -10,8 +10,6 @@
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Functions;
 
 

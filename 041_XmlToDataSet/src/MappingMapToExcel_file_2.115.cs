@@ -1,8 +1,5 @@
 using System;
 using System.Collections;
-using Altova.Types;
-using Altova.XmlSchema;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Xml.XPath;
 using System.Web;
 
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

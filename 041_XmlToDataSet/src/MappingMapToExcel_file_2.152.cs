@@ -6,10 +6,8 @@ using System.Runtime.CompilerServices;
 using System.Web;
 
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Altova.MapForceDb;
+using Functions = Dalnezo.Functions;
 	
 namespace XmlToDataSet
 {

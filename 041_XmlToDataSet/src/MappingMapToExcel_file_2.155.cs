@@ -1,6 +1,5 @@
 using System;
 using Dalnezo;
-using Altova.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -3,9 +3,6 @@ using System.Collections;
 using Dalnezo;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Dynamic;
 
 namespace XmlToDataSet
 {

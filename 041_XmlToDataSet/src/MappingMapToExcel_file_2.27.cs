@@ -2,8 +2,7 @@ namespace XmlToDataSet
 {
 	using System.Xml.Schema;
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;

@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Web;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDiff;
 
 using Microsoft.CSharp;
 

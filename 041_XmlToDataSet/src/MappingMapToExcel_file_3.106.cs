@@ -4,10 +4,8 @@ using System.Xml;
 using System.Xml.Schema;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using Functions = Dalnezo.Functions;
-using XmlType = Altova.Xml.XmlType;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,6 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
 	using System.Collections;
 	using Dalnezo;
 	using Dalnezo.Functions;

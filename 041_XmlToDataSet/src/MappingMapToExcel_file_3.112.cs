@@ -1,5 +1,4 @@
 using Dalnezo.Mapforce;
-using Altova.Types;
 using System;
 using System.Collections;
 

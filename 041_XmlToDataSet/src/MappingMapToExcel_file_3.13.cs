@@ -1,5 +1,4 @@
 using Dalnezo.Mapforce;
-using Altova.Types;
 using Dalnezo;
 namespace XmlToDataSet
 {

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
-using AltovaXML = global::Altova.Xml;
 using CoreFunctions = global::Dalnezo.Functions.Core;
 
 namespace XmlToDataSet

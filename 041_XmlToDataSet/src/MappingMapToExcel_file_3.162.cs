@@ -1,6 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Functions;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,10 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using System.Xml.Xsl.Runtime;
 using System.Data.SqlClient;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -3,8 +3,7 @@ namespace XmlToDataSet {
     using System.Xml.Schema;
     using System.Collections;
     using System.Collections.Generic;
-    using Altova.Xml;
-    using Altova.Types;
+    using Dalnezo.Types;
     using Dalnezo.Mapforce;
     
     // MappingMapToExcel_file_3 : MapForce mapping

@@ -1,8 +1,5 @@
 namespace XmlToDataSet {
-    using Altova.Types;
-    using Altova.Xml;
     using System.Collections;
-    using Altova.RT.CSharp;
     using System.Collections.Generic;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;

@@ -3,11 +3,8 @@ using System.Collections;
 using System.Xml.Schema;
 
 using Dalnezo;
-using Altova.Collections;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

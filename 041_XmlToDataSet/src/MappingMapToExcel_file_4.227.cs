@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Data.OleDb;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

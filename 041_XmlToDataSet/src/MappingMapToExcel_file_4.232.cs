@@ -1,7 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.Xsd;
 
 using System.Collections;
 

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,13 +1,9 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 using System.IO.Compression;
 using System.Collections;
-using Altova.AltovaXML;
 using ADONET = System.Data;
-using AltovaDataConv = Altova.AltovaXML.DataConv;
 
 namespace XmlToDataSet
 {

@@ -7,10 +7,7 @@ using System.Xml.Schema;
 using System.Web;
 using System.Data.OleDb;
 using System.Data.Common;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
-using ValueType = Altova.Types.ValueType;
 
 namespace XmlToDataSet
 {

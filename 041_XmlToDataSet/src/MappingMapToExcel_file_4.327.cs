@@ -1,9 +1,6 @@
 namespace XmlToDataSet
 {
-    using Any = global::GeneratedCodeFromXmlSchema.GlobalBase.Any;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
     using System.Collections.Generic;

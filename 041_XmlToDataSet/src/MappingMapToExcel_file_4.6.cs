@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Altova.Types;
-using Altova.Mapping;
 using Dalnezo.Mapforce;
 using StringWriter = System.IO.StringWriter;
 using StreamReader = System.IO.StreamReader;

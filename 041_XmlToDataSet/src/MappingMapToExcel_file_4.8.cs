@@ -2,13 +2,7 @@ using System;
 using System.Collections;
 using System.CodeDom.Compiler;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlSchema;
-using Altova.Xsd;
-using Altova.Exceptions;
 using Dalnezo.Mapforce;
-using Altova.StringFunctions;
 
 namespace XmlToDataSet
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
-using Altova.CoreFunctions;
 
 namespace XmlToDataSet
 {

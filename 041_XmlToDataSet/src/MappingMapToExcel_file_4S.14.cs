@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Altova.Types;
 using Dalnezo;
 
 namespace XmlToDataSet

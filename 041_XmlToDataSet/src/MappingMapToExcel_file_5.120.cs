@@ -4,10 +4,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.XPath;
-using Altova.Renderer;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -6,9 +6,6 @@ namespace XmlToDataSet
     using System.Data.OleDb;
     using System.Data.SqlClient;
     using System.Runtime.CompilerServices;
-    using Altova.Types;
-    using Altova.Xml;
-    using Altova.XmlSec;
     using Dalnezo.Mapforce;
     
     #pragma warning disable 219 // disable unused variable warnings

@@ -1,8 +1,8 @@
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,7 @@
 using Dalnezo;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

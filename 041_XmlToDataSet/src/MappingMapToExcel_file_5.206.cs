@@ -2,9 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Web;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Mapping;
 using Dalnezo.Mapforce;
 
 

@@ -1,11 +1,6 @@
 using Dalnezo;
-using Altova.IO;
-using Altova.Xml;
-using Altova.Xml.XPath;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.FileProxy;
 using Dalnezo.Functions;
-using ExtensionMethods;
 using System.Resources;
 using System;
 using System.IO.Packaging;

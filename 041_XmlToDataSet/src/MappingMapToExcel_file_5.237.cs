@@ -2,15 +2,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices; // InAttribute, OutAttribute
 
-using Altova.Types;
 using Dalnezo.Mapforce;
 
-using Altova.Xml;
 using System.Xml.Schema;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Altova.Xml;
-using Altova.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -1,9 +1,6 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using System.Collections;
-using Altova.Exceptions;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

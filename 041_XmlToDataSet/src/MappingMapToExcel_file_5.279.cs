@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSec;
 
 namespace XmlToDataSet
 {

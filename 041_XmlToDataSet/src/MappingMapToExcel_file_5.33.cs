@@ -1,10 +1,7 @@
 using System;
 using Dalnezo;
-using Altova.Types;
 using System.Collections;
 using System.Web;
-using Altova.Xml;
-using Altova.Xml.Dom;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,7 +1,5 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

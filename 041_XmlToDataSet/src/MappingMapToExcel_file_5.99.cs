@@ -1,6 +1,5 @@
 using Dalnezo.Mapforce;
 using System;
-using Altova.Types;
 using Dalnezo.Functions;
 using System.Collections;
 

@@ -1,6 +1,5 @@
 using System.Collections;
 using Dalnezo.Mapforce;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

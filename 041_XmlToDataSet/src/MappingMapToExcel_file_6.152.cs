@@ -1,9 +1,8 @@
 namespace XmlToDataSet
 {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
+	using Functions = Dalnezo.Functions;
 	
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

@@ -1,6 +1,5 @@
 namespace XmlToDataSet {
 	using Dalnezo.Mapforce;
-	using Altova.Types;
 	/// <summary>
 	/// Mapping processing instructions
 	/// </summary>

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
   using System.Collections;
-  using Altova.Types;
-  using Altova.Xml;
   
   public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
   {
@@ -10,10 +8,6 @@ namespace XmlToDataSet
     {
       private partial class Enumerator : Dalnezo.Mapforce.IMFEnumerator
       {
-        public object Current
-        {
-          get { return current; }
-        }
         
         public bool MoveNext()
         {
@@ -62,15 +56,10 @@ namespace XmlToDataSet
           var2_filter = null;
         }
         
-        private object current;
         
-        private int pos;
         
-        private seq2057_filter closure;
         
-        private System.Collections.IEnumerator var2_filter;
         
-        private int state;
       }
     }
     

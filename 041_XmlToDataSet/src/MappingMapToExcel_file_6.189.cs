@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
 
 
 namespace XmlToDataSet

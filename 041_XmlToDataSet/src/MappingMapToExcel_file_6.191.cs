@@ -1,10 +1,10 @@
 using System.Collections;
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

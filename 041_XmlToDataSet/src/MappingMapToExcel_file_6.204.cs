@@ -1,15 +1,10 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 
-using MainNamespace = Altova.CoreTypes;
+using MainNamespace = Dalnezo.CoreTypes;
 
 using Dalnezo.Mapforce;
 using StdFnc = Dalnezo.Functions.Core;
 
-using TargetNamespace1 = Altova.CoreTypes;
-using targetNamespace1 = Altova.CoreTypes;
-using targetNamespace = Altova.CoreTypes;
 
 namespace XmlToDataSet
 {

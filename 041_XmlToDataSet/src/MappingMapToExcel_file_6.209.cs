@@ -1,5 +1,3 @@
-using Altova.Xml;
-using Altova.Types;
 using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Xml;
-using Altova.Xml.XSLTFunction;
 
 namespace XmlToDataSet
 {

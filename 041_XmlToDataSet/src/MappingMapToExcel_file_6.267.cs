@@ -6,10 +6,6 @@ namespace XmlToDataSet
     using System.Xml.XPath;
     using System.Data.OleDb;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Xml.XSLT;
-    using Altova.moniker;
-    using Altova.types;
     using Dalnezo.Mapforce;
     
     

@@ -1,8 +1,4 @@
 using System.Xml.Serialization;
-using Altova.Xml;
-using Altova.Types;
-using Altova.StreamRedirection;
-using Altova.TraceServices;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

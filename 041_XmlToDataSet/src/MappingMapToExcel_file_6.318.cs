@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 using System.Web;
 
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -4,7 +4,6 @@ namespace XmlToDataSet
     using Dalnezo;
     using System.Data.OleDb;
     using System.Collections;
-    using Altova.Types;
 
     public partial class MappingMapToExcel_file_6: Dalnezo.TraceProvider
     {

@@ -1,4 +1,3 @@
-using Altova.XmlDom;
 using Dalnezo.Mapforce;
 using System.Xml.XPath;
 using System.Collections;
@@ -10,91 +9,6 @@ namespace XmlToDataSet
 	{
 		private partial class seq758_join : IEnumerable
 		{
-			/// <summary>
-			/// This is the source sequence that the join walks. It is held as a plain IEnumerable,
-			/// so it is enumerated again each time a new Enumerator uses it, not buffered once.
-			/// </summary>
-			private IEnumerable var1_filter_elements_qname;
-			/// <summary>
-			/// There are two element names, here and in var10_create_qname. Each is followed in the
-			/// field list by the attribute names that belong with it.
-			/// </summary>
-			private Dalnezo.Types.QName var3_create_qname;
-			private IMFNode var4_create_attribute_qname;
-			private IMFNode var5_create_attribute_qname;
-			private IMFNode var7_create_attribute_qname;
-			private IMFNode var9_create_attribute_qname;
-			private Dalnezo.Types.QName var10_create_qname;
-			private IMFNode var12_create_attribute_qname;
-			private IMFNode var14_create_attribute_qname;
-			private IMFNode var16_create_attribute_qname;
-			private IMFNode var18_create_attribute_qname;
-			private IMFNode var20_create_attribute_qname;
-			private IMFNode var22_create_attribute_qname;
-			private IMFNode var24_create_attribute_qname;
-			private IMFNode var26_create_attribute_qname;
-			private IMFNode var28_create_attribute_qname;
-			private IMFNode var30_create_attribute_qname;
-			private IMFNode var32_create_attribute_qname;
-			private IMFNode var34_create_attribute_qname;
-			private IMFNode var36_create_attribute_qname;
-			private IMFNode var38_create_attribute_qname;
-			private IMFNode var40_create_attribute_qname;
-			private IMFNode var42_create_attribute_qname;
-			private IMFNode var44_create_attribute_qname;
-			private IMFNode var46_create_attribute_qname;
-			private IMFNode var48_create_attribute_qname;
-			private IMFNode var50_create_attribute_qname;
-			private IMFNode var52_create_attribute_qname;
-			private IMFNode var54_create_attribute_qname;
-			private IMFNode var56_create_attribute_qname;
-			private IMFNode var58_create_attribute_qname;
-			private IMFNode var60_create_attribute_qname;
-			private IMFNode var62_create_attribute_qname;
-			private IMFNode var64_create_attribute_qname;
-			private IMFNode var66_create_attribute_qname;
-			private IMFNode var68_create_attribute_qname;
-			private IMFNode var70_create_attribute_qname;
-			private IMFNode var72_create_attribute_qname;
-			private IMFNode var74_create_attribute_qname;
-			private IMFNode var76_create_attribute_qname;
-			private IMFNode var78_create_attribute_qname;
-			private IMFNode var80_create_attribute_qname;
-			private IMFNode var82_create_attribute_qname;
-			private IMFNode var84_create_attribute_qname;
-			private IMFNode var86_create_attribute_qname;
-			private IMFNode var88_create_attribute_qname;
-			private IMFNode var90_create_attribute_qname;
-			private IMFNode var92_create_attribute_qname;
-			private IMFNode var94_create_attribute_qname;
-			private IMFNode var96_create_attribute_qname;
-			private IMFNode var98_create_attribute_qname;
-			private IMFNode var100_create_attribute_qname;
-			private IMFNode var102_create_attribute_qname;
-			private IMFNode var104_create_attribute_qname;
-			private IMFNode var106_create_attribute_qname;
-			private IMFNode var108_create_attribute_qname;
-			private IMFNode var110_create_attribute_qname;
-			private IMFNode var112_create_attribute_qname;
-			private IMFNode var114_create_attribute_qname;
-			private IMFNode var116_create_attribute_qname;
-			private IMFNode var118_create_attribute_qname;
-			private IMFNode var120_create_attribute_qname;
-			private IMFNode var122_create_attribute_qname;
-			private IMFNode var124_create_attribute_qname;
-			private IMFNode var126_create_attribute_qname;
-			private IMFNode var128_create_attribute_qname;
-			private IMFNode var130_create_attribute_qname;
-			private IMFNode var132_create_attribute_qname;
-			private IMFNode var134_create_attribute_qname;
-			private IMFNode var136_create_attribute_qname;
-			private IMFNode var138_create_attribute_qname;
-			private IMFNode var140_create_attribute_qname;
-			private IMFNode var142_create_attribute_qname;
-			private IMFNode var144_create_attribute_qname;
-			private IMFNode var146_create_attribute_qname;
-			private IMFNode var148_create_attribute_qname;
-			private IMFNode var150_create_attribute_qname;
 
 			/// <summary>
 			/// The arguments are positional and all but two share the type IMFNode, so swapping two

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Altova.Types;
-using Altova.Schemas;
 
 using Dalnezo.Mapforce;
 

@@ -75,7 +75,11 @@ namespace CalriMex.CommFunctions
 
         // The module names 009's NavigationBar uses for the products above (the same ids).
         COMP_MAST = All, COMP_TAX = Tax, COMP_TDS = TDS, COMP_BAL = BAL, COMP_ROC = ROC, COMP_VAT = VAT, COMP_FBT = FBT,
-        COMP_SERVE = Serve, AIR = Air
+        COMP_SERVE = Serve, AIR = Air,
+
+        // The products' own names for the softwares above (the switchboard's buttons and links): the same ids.
+        CompuTax = Tax, CompuTds = TDS, QuareVex = BAL, CompuFbt = FBT, CompuServe = Serve, CyleTec = VAT, CompuRoc = ROC,
+        CompuCMA = Cma, CompuCHK = Chk, CompuScan = Scan, CompuForm = PayRoll, CompuDMS = DMS
 
     }
 
