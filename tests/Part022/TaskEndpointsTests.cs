@@ -45,17 +45,17 @@ namespace Tests.Part022
         {
             string logins = Get("/MivaTia/AjaxTaskNew.aspx?ActionID=1");
             Assert.StartsWith("{\"status\":\"success\",\"data\":{\"table1\":[", logins);
-            Assert.Contains("\"loginid\":\"asha\",\"rmode\":\"server\",\"staus\":\"active\",\"loginM\":\"09:00:00\",\"userid\":\"1\",\"logoutM\":\"13:00:00\"", logins);
-            string work = Get("/MivaTia/AjaxTaskNew.aspx?ActionID=2&userid=1&loginM=&loginM1=&dtfrom=" + Day + "&dtto=" + Day);
+            Assert.Contains("\"loginid\":\"asha\",\"rmode\":\"server\",\"staus\":\"active\",\"loginM\":\"09:00:00\",\"userid\":\"11\",\"logoutM\":\"13:00:00\"", logins);
+            string work = Get("/MivaTia/AjaxTaskNew.aspx?ActionID=2&userid=11&loginM=&loginM1=&dtfrom=" + Day + "&dtto=" + Day);
             Assert.Contains("\"pname\":\"Mehta Traders\",\"phr\":\"09:30:00\",\"workdone\":\"computation\",\"intime\":\"09:30:00\",\"outime\":\"10:45:00\",\"totaltime\":\"01:15:00\"", work);
-            Assert.Equal(DateTime.Today.AddHours(9).ToString("dd/MM/yyyy h:mm tt"), Get("/MivaTia/AjaxTaskNew.aspx?ActionID=7&userid=1&ipaddress=192.168.1.5"));
+            Assert.Equal(DateTime.Today.AddHours(9).ToString("dd/MM/yyyy h:mm tt"), Get("/MivaTia/AjaxTaskNew.aspx?ActionID=7&userid=11&ipaddress=192.168.1.5"));
             Assert.Equal("Shah & Co~Pune~", Get("/MivaTia/AjaxTaskNew.aspx?ActionID=5"));
         }
 
         [Fact]
         public void WorkReportExportsAsExcel()
         {
-            string b64 = Get("/MivaTia/AjaxTaskNew.aspx?ActionID=6&userid=1&loggedby=asha&ipadd=192.168.1.5&dtfrom=" + Day + "&dtto=" + Day);
+            string b64 = Get("/MivaTia/AjaxTaskNew.aspx?ActionID=6&userid=11&loggedby=asha&ipadd=192.168.1.5&dtfrom=" + Day + "&dtto=" + Day);
             NativeExcel.IWorksheet sheet = NativeExcel.Factory.OpenWorkbook(new MemoryStream(Convert.FromBase64String(b64))).Worksheets[1];
             Assert.Equal("MivaTia", sheet.Name);
             Assert.Equal("Details of IP address: 192.168.1.5", sheet.Cells["A1"].Value);

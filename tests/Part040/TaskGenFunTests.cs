@@ -92,9 +92,9 @@ namespace Tests.Part040
         {
             var missed = new DataTable();
             missed.Columns.Add("username"); missed.Columns.Add("userid");
-            missed.Rows.Add("meena", "12");
+            missed.Rows.Add("meena", "111");
             DataTable report = tasks.Call("InTaskLogin", Today, Today + " 23:59:59", "0", missed).Tables[0];
-            Assert.Equal(new[] { "1|meena|12||||", "2|asha|1|192.168.1.5|server|09:00:00|13:00:00", "3|ravi|2|203.0.113.9|web|10:00:00|" },
+            Assert.Equal(new[] { "1|meena|111||||", "2|asha|11|192.168.1.5|server|09:00:00|13:00:00", "3|ravi|22|203.0.113.9|web|10:00:00|" },
                 report.Rows.Cast<DataRow>().Select(r => string.Join("|", r["srno"], r["loginid"], r["userid"], r["ipaddress"], r["rmode"], r["loginM"], r["logoutM"])).ToArray());
         }
 
@@ -103,10 +103,10 @@ namespace Tests.Part040
         {
             var missed = new DataTable();
             missed.Columns.Add("username"); missed.Columns.Add("userid");
-            Assert.Equal(new[] { "1:False", "2:False" }, Marks(missed));
-            missed.Rows.Add("x", "12"); missed.Rows.Add("y", "2");
-            // "1" is inside "12" but is not 12: only whole ids mark
-            Assert.Equal(new[] { "1:False", "2:True" }, Marks(missed));
+            Assert.Equal(new[] { "11:False", "22:False" }, Marks(missed));
+            missed.Rows.Add("x", "111"); missed.Rows.Add("y", "22");
+            // "11" is inside "111" but is not 111: only whole ids mark
+            Assert.Equal(new[] { "11:False", "22:True" }, Marks(missed));
         }
 
         string[] Marks(DataTable missed)
@@ -118,11 +118,11 @@ namespace Tests.Part040
         [Fact]
         public void UserNameAndLastLoginOfTheDay()
         {
-            Assert.Equal("ravi", tasks.Call("getUsernamefromuserid", "2").Tables[0].Rows[0][0]);
-            Assert.Equal("", tasks.Call("getUsernamefromuserid", "99").Tables[0].Rows[0][0]);
-            Assert.Single(tasks.Call("InTaskLastLogin", "1", "192.168.1.5", Today).Tables[0].Rows);
-            Assert.Empty(tasks.Call("InTaskLastLogin", "1", "203.0.113.9", Today).Tables[0].Rows);
-            Assert.Equal(DateTime.Today.AddHours(10), tasks.Call("InTaskLastLoginUser", "2", Today).Tables[0].Rows[0]["edate"]);
+            Assert.Equal("ravi", tasks.Call("getUsernamefromuserid", "22").Tables[0].Rows[0][0]);
+            Assert.Equal("", tasks.Call("getUsernamefromuserid", "999").Tables[0].Rows[0][0]);
+            Assert.Single(tasks.Call("InTaskLastLogin", "11", "192.168.1.5", Today).Tables[0].Rows);
+            Assert.Empty(tasks.Call("InTaskLastLogin", "11", "203.0.113.9", Today).Tables[0].Rows);
+            Assert.Equal(DateTime.Today.AddHours(10), tasks.Call("InTaskLastLoginUser", "22", Today).Tables[0].Rows[0]["edate"]);
         }
     }
 }

@@ -78,7 +78,7 @@ BEGIN
         WHERE SoftID = @SoftID AND PartyCode = @PartyCode AND AssYear = @AssYear AND ISNULL(Period, 0) = ISNULL(@Period, 0)
           AND ISNULL(SubType, '') = ISNULL(@SubType, '') AND ISNULL(CorrectionStatus, '') = ISNULL(@CorrectionStatus, '') AND Status < 3
     ELSE IF @QryTyp IN (4, 5, 6, 7, 8)
-        SELECT t.TaskID, t.PartyCode, p.name AS PartyName, t.SoftID, t.AssYear, t.Period, t.SubType, t.UserID, u.UserName,
+        SELECT t.TaskID, t.PartyCode, p.name AS PartyName, t.SoftID, t.AssYear, t.Period, t.SubType, t.UserID, u.UserName AS UserName,
             t.UserRemark, t.StartTime, t.ExitTime, t.DueDate, t.TargetDate, t.Status
         FROM tbl_tsk_Task t
         LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = t.PartyCode
@@ -86,7 +86,7 @@ BEGIN
         WHERE t.Status = @QryTyp - 4 AND (@TaskID IS NULL OR t.TaskID = @TaskID)
         ORDER BY t.TaskID
     ELSE IF @QryTyp = 9
-        SELECT t.UserID, u.UserName,
+        SELECT t.UserID, u.UserName AS UserName,
             SUM(CASE WHEN t.Status = 0 THEN 1 ELSE 0 END) AS Pending,
             SUM(CASE WHEN t.Status = 1 THEN 1 ELSE 0 END) AS InProcess,
             SUM(CASE WHEN t.Status = 2 THEN 1 ELSE 0 END) AS ClientHold,
@@ -112,13 +112,13 @@ BEGIN
         ORDER BY TaskID DESC
     ELSE IF @QryTyp = 14
     BEGIN
-        SELECT t.TaskID, t.PartyCode, p.name AS PartyName, t.SoftID, t.AssYear, t.Period, t.SubType, t.UserID, u.UserName,
+        SELECT t.TaskID, t.PartyCode, p.name AS PartyName, t.SoftID, t.AssYear, t.Period, t.SubType, t.UserID, u.UserName AS UserName,
             t.UserRemark, t.OtherInfo, t.StartTime, t.ExitTime, t.DueDate, t.TargetDate, t.Status
         FROM tbl_tsk_Task t
         LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = t.PartyCode
         LEFT JOIN CalriMex.dbo.TblUsers u ON u.UserId = t.UserID
         WHERE t.TaskID = @TaskID
-        SELECT d.RowID, d.TaskID, d.UserID, u.UserName, d.Remark, d.EntryDate
+        SELECT d.RowID, d.TaskID, d.UserID, u.UserName AS UserName, d.Remark, d.EntryDate
         FROM tbl_tsk_TaskDetail d LEFT JOIN CalriMex.dbo.TblUsers u ON u.UserId = d.UserID
         WHERE d.TaskID = @TaskID ORDER BY d.RowID
     END
