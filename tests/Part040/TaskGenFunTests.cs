@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Web.Hosting;
 using Xunit;
 
 namespace Tests.Part040
@@ -30,13 +27,7 @@ namespace Tests.Part040
             {
                 if (domain == null || server != sqlServer)
                 {
-                    string root = Path.Combine(Path.GetTempPath(), "webroot040-" + Guid.NewGuid().ToString("N"));
-                    Directory.CreateDirectory(root);
-                    Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
-                    File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings><add key=\"DBServer\" value=\"" + sqlServer
-                        + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" /><add key=\"IntegratedSecurity\" value=\"false\" />"
-                        + "<add key=\"CODBName\" value=\"CalriMex\" /><add key=\"DBProvider\" value=\"System.Data.SqlClient\" /></appSettings></configuration>");
-                    domain = (TaskDomain)ApplicationHost.CreateApplicationHost(typeof(TaskDomain), "/", root);
+                    domain = Tests.Web.SettingsDomain.Create<TaskDomain>(sqlServer);
                     server = sqlServer;
                 }
                 return domain;
