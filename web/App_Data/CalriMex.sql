@@ -113,7 +113,8 @@ GO
 CREATE TABLE pmnam (
     codeno varchar(20) NOT NULL,
     name varchar(200) NULL,
-    associationid int NULL
+    associationid int NULL,
+    tax bit NULL, tds bit NULL, bal bit NULL, roc bit NULL, vat bit NULL, fbt bit NULL, srv bit NULL, chk bit NULL
 )
 GO
 CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int = 2 AS
@@ -229,4 +230,15 @@ CREATE TABLE Tbl_Mst_AuditorInfo (
     RegUserId varchar(100) NULL,
     RegPassword varchar(100) NULL
 )
+GO
+-- Marks a party as a client of a module (009 NavigationBar); @FieldNm names the module's column of pmnam.
+CREATE PROCEDURE usp_Mst_UpdatePartySoftware @CodeNo varchar(20), @FieldNm varchar(10) AS
+IF @FieldNm = 'tax' UPDATE pmnam SET tax = 1 WHERE codeno = @CodeNo
+ELSE IF @FieldNm = 'tds' UPDATE pmnam SET tds = 1 WHERE codeno = @CodeNo
+ELSE IF @FieldNm = 'bal' UPDATE pmnam SET bal = 1 WHERE codeno = @CodeNo
+ELSE IF @FieldNm = 'roc' UPDATE pmnam SET roc = 1 WHERE codeno = @CodeNo
+ELSE IF @FieldNm = 'vat' UPDATE pmnam SET vat = 1 WHERE codeno = @CodeNo
+ELSE IF @FieldNm = 'fbt' UPDATE pmnam SET fbt = 1 WHERE codeno = @CodeNo
+ELSE IF @FieldNm = 'srv' UPDATE pmnam SET srv = 1 WHERE codeno = @CodeNo
+ELSE IF @FieldNm = 'chk' UPDATE pmnam SET chk = 1 WHERE codeno = @CodeNo
 GO
