@@ -6,9 +6,12 @@ using Xunit;
 namespace Tests.Part009
 {
     // 009's controls on a page of the web root (tests/Part009/root/Controls009.aspx), rendered and posted back through the host.
+    [Collection("SqlServer")]
     public class ControlsTests : IDisposable
     {
-        readonly AppHost host = new AppHost(null, "tests/Part009/root");
+        readonly AppHost host;
+
+        public ControlsTests(SqlServerFixture sql) { host = new AppHost(sql.Server, "tests/Part009/root"); }
 
         public void Dispose() { host.Dispose(); }
 

@@ -61,6 +61,15 @@ namespace Tests.Part015
         }
 
         [Fact]
+        public void DriverToolKeepsThePostedFileInfoForTheNextLoad()
+        {
+            string info = "{\"files\":[\"26AS_" + Guid.NewGuid().ToString("N") + ".pdf\"]}";
+            Assert.Equal("{ \"status\":\"success\"}", Encoding.UTF8.GetString(
+                new Browser().UploadData(host.Url("/COfficeExt.ashx?CURSERVICE=drivertool&ActionType=TEMPSAVE"), Encoding.UTF8.GetBytes(info))));
+            Assert.Equal("{ \"status\":\"success\", \"data\":" + info + "}", Get("CURSERVICE=drivertool&ActionType=load"));
+        }
+
+        [Fact]
         public void UnknownServiceActionOrExtensionIsRefused()
         {
             Assert.Equal("{ \"status\":\"enerror\", \"msg\":\"Invalid Request\"}", Get("CURSERVICE=none"));

@@ -9,9 +9,12 @@ namespace Tests.Part028
 {
     // 028 through the web root: its input controls on a page (tests/Part028/root/Controls028.aspx), and the DMS
     // controllers behind ~/DMSControls.ashx; the grid print as 018's search page calls it.
+    [Collection("SqlServer")]
     public class DmsTests : IDisposable
     {
-        readonly AppHost host = new AppHost(null, "tests/Part028/root");
+        readonly AppHost host;
+
+        public DmsTests(SqlServerFixture sql) { host = new AppHost(sql.Server, "tests/Part028/root"); }
 
         public void Dispose() { host.Dispose(); }
 
