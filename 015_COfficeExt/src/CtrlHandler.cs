@@ -8,7 +8,8 @@ namespace COfficeExt
 {
     /// <summary>
     /// The web root's entry to the controllers (~/COfficeExt.ashx): CURSERVICE picks the controller
-    /// (tax, auditor, drivertool), which answers its ActionType into HandlerCommon.Resp, written back as JSON.
+    /// (tax, auditor, drivertool), which answers its ActionType into HandlerCommon.Resp, written back as JSON; the
+    /// client (codeno) and year (forYear) of the request are the controllers' HandlerCommon.codeno and Assyear.
     /// </summary>
     public class CtrlHandler : IHttpHandler, IRequiresSessionState
     {
@@ -20,6 +21,8 @@ namespace COfficeExt
             try
             {
                 HandlerCommon.nvc = new NameValueCollection(context.Request.QueryString);
+                HandlerCommon.codeno = HandlerCommon.nvc["codeno"] ?? "";
+                HandlerCommon.Assyear = Convert.ToInt32(HandlerCommon.nvc["forYear"] ?? "0");
                 ICTRLHandler ctrl;
                 switch ((HandlerCommon.nvc["CURSERVICE"] ?? "").ToLower())
                 {

@@ -61,6 +61,37 @@ namespace Tests.Part015
         }
 
         [Fact]
+        public void DemandIsRecordedWithItsNoticeListedAndTheNoticeOpensEncrypted()
+        {
+            string code = "D" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var pdf = new MemoryStream();
+            var doc = new iTextSharp.text.Document();
+            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, pdf);
+            doc.Open(); doc.Add(new iTextSharp.text.Paragraph("Demand notice")); doc.Close();
+            string boundary = "b" + Guid.NewGuid().ToString("N");
+            var body = new StringBuilder();
+            foreach (var f in new[] { "AssYear=2025", "ReferenceNo=R77", "Amt=$1250.50", "Interest=$10", "Status=Open", "SectionCode=143(1)" })
+                body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + f.Split('=')[0] + "\"\r\n\r\n" + f.Substring(f.IndexOf('=') + 1) + "\r\n");
+            body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"notice\"; filename=\"n.pdf\"\r\nContent-Type: application/pdf\r\n\r\n");
+            byte[] head = Encoding.ASCII.GetBytes(body.ToString()), tail = Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
+            var post = new MemoryStream();
+            post.Write(head, 0, head.Length); pdf.WriteTo(post); post.Write(tail, 0, tail.Length);
+            var browser = new Browser();
+            browser.Headers[System.Net.HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
+            Assert.Equal("{ \"status\":\"success\"}", Encoding.UTF8.GetString(
+                browser.UploadData(host.Url("/COfficeExt.ashx?CURSERVICE=tax&ActionType=BAPDU&codeno=" + code + "&forYear=2025"), post.ToArray())));
+            Assert.True(File.Exists(Path.Combine(host.Root, "PData", "CompuTax", "2025", code, "Demand_R77.pdf")));
+
+            string list = Get("CURSERVICE=tax&ActionType=BELVANEX&codeno=" + code);
+            Assert.Contains("\"AssYear\":2025,\"RefId\":\"R77\",\"Outstanding\":1250.50,\"Interest\":10.00,\"SectionCode\":\"143(1)\",\"Status\":\"Open\",\"Notice\":\"Demand_R77.pdf\"", list);
+
+            string open = Get("CURSERVICE=tax&ActionType=OOP&codeno=" + code + "&forYear=2025&FileName=Demand_R77.pdf&Pass=");
+            byte[] encrypted = Convert.FromBase64String(open.Substring(open.IndexOf("\"msg\":\"") + 7).TrimEnd('}', '"'));
+            Assert.True(new iTextSharp.text.pdf.PdfReader(encrypted).IsEncrypted());
+            Assert.Contains("File Not Found", Get("CURSERVICE=tax&ActionType=OOP&codeno=" + code + "&forYear=2025&FileName=..%2F..%2F..%2F..%2Fweb.config&Pass="));
+        }
+
+        [Fact]
         public void DriverToolKeepsThePostedFileInfoForTheNextLoad()
         {
             string info = "{\"files\":[\"26AS_" + Guid.NewGuid().ToString("N") + ".pdf\"]}";

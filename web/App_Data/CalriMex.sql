@@ -221,8 +221,10 @@ GO
 CREATE PROCEDURE usp_co_ReturnDatabaseName @SoftId smallint, @Year int = 0 AS
 SELECT DataBaseNm FROM tblAppDatabases WHERE SoftId = @SoftId AND [Year] = @Year
 GO
--- The task manager (SoftId 14) keeps one database for all years.
+-- The task manager (SoftId 14) and the client data (99, Handler.en_Soft.Data) keep one database for all years.
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (14, 0, 'MivaTia')
+GO
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (99, 0, 'CompuData')
 GO
 -- Auditors' registration logins (015 Auditor, ActionType logindetail).
 CREATE TABLE Tbl_Mst_AuditorInfo (

@@ -223,3 +223,24 @@ BEGIN
     END
 END
 GO
+-- Tax demands of the clients (015 Tax: BAPDU records one, BELVANEX and APD list them); usp_tax_Demand records one.
+CREATE TABLE tbl_tax_Demand (
+    pk_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    codeno varchar(20) NOT NULL,
+    AssYear int NOT NULL,
+    RefId varchar(50) NULL,
+    Outstanding decimal(18,2) NULL,
+    Interest decimal(18,2) NULL,
+    SectionCode varchar(20) NULL,
+    Status varchar(100) NULL,
+    Notice varchar(200) NULL,
+    LastStatusDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_tax_Demand @Qrytyp varchar(20), @Codeno varchar(20), @AssYear int, @RefId varchar(50) = NULL,
+    @Outstanding varchar(20) = NULL, @Interest varchar(20) = NULL, @SectionCode varchar(20) = NULL, @Status varchar(100) = NULL,
+    @Notice varchar(200) = NULL AS
+IF @Qrytyp = 'insert'
+    INSERT INTO tbl_tax_Demand (codeno, AssYear, RefId, Outstanding, Interest, SectionCode, Status, Notice, LastStatusDate)
+    VALUES (@Codeno, @AssYear, @RefId, CAST(@Outstanding AS decimal(18,2)), CAST(@Interest AS decimal(18,2)), @SectionCode, @Status, @Notice, GETDATE())
+GO
