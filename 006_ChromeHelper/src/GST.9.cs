@@ -15,7 +15,6 @@ using System.Net.Mail;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ClosedXML.Excel;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using OpenQA.Selenium;
@@ -78,7 +77,7 @@ namespace ChromeHelper
 
                         Page_Loader();
 
-                        ElementClick(_D, By.XPath("//select[@name='" + dropdownfilter + "']/option[contains(text(),'" + fnyr + "')]"), _FT, _CT, log: null);
+                        ElementClick(_D, By.XPath("//select[@name='" + dropdownfilter + "']/option[contains(text(),'" + fnyr + "')]"), _FT, _CT, null);
                         // The quarter and month picks get short waits because not every page has
                         // these selects, and a missing select must not hold up the run.
                         ElementClick(_D, By.XPath("//select[@name='quarter']/option[contains(text(),'" + Qno + "')]"), 3, _CT);

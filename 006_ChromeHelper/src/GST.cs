@@ -6,7 +6,6 @@ using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium.Interactions;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium.IE;
-using OpenQA.Selenium.PhantomJS;
 using System.IO;
 using Microsoft.Win32.SafeHandles;
 using System.Threading;

@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 using System.Net;
 namespace ChromeHelper
 {
-    public class GST : Comman, SHandler, CHandler
+    public partial class GST : Comman, SHandler, CHandler
     {
         protected void ReturnDashboard()
         {

@@ -169,7 +169,7 @@ namespace ChromeHelper
             alert("Please Fill Captcha and Procced", Alertflag.Alert_noDispose);
         }
 
-        public bool Login(string codeno, string assYear)
+        public bool Login(string codeno, string assYear = null)
         {
             bool flag = true;
             String result;
@@ -361,7 +361,7 @@ namespace ChromeHelper
             alert(msg, flag);
         }
 
-        public void Menu(string nav, string subnav, string subsubnav)
+        public void Menu(string nav, string subnav, string subsubnav = null)
         {
             Thread.Sleep(1000);
             while (true)
@@ -734,7 +734,7 @@ namespace ChromeHelper
                         }
                     }
                     else if (action.ToLower() == "postdata")
-                        this.HttpPost(hostPath + url, postdata.stringify());
+                        HttpPost(hostPath + url, postdata.stringify());
                     else _E = null;
                 }
 

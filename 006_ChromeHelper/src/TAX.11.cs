@@ -108,7 +108,7 @@ namespace ChromeHelper
                 return null;
         }
 
-        public IWebElement tax_ElementClick(IWebDriver _driver, By searchValue, int waitTime, int clickTime, string AlertMsg)
+        public IWebElement tax_ElementClick(IWebDriver _driver, By searchValue, int waitTime, int clickTime, string AlertMsg = null)
         {
             _E = FindDriverElement(_driver, searchValue, waitTime, AlertMsg);
             if (_E != null)
@@ -177,7 +177,7 @@ namespace ChromeHelper
                     // cannot loop forever.
                     while (isElementPresent)
                     {
-                        _element.SendKeys(Keys.Backspace);
+                        _element.SendKeys(OpenQA.Selenium.Keys.Backspace);
                         if (i < 3)
                             Thread.Sleep(300);
                         i++;
@@ -196,7 +196,7 @@ namespace ChromeHelper
             }
         }
 
-        public IWebElement tax_ElementFill(IWebDriver _driver, By searchValue, int waitTime, string value, string AlertMsg)
+        public IWebElement tax_ElementFill(IWebDriver _driver, By searchValue, int waitTime, string value, string AlertMsg = null)
         {
             _E = FindDriverElement(_driver, searchValue, waitTime, AlertMsg);
             if (_E != null)
@@ -246,7 +246,7 @@ namespace ChromeHelper
             Thread.Sleep(1000);
         }
 
-        public IWebElement tax_FormSubmit(By searchValue, int waitTime, int clickTime, string AlertMsg)
+        public IWebElement tax_FormSubmit(By searchValue, int waitTime, int clickTime, string AlertMsg = null)
         {
             _E = tax_ElementClick(_D, searchValue, waitTime, clickTime, null);
             if (_E != null && _E.Displayed)

@@ -442,12 +442,5 @@ namespace ChromeHelper
 
             }
         }
-        private static bool IsInsideFolder(string baseDir, string path)
-        {
-            string root = Path.GetFullPath(string.IsNullOrEmpty(baseDir) ? "." : baseDir)
-                .TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            string full = Path.GetFullPath(path);
-            return full.StartsWith(root, StringComparison.OrdinalIgnoreCase);
-        }
     }
 }

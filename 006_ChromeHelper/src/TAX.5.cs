@@ -346,7 +346,7 @@ namespace ChromeHelper
                                 // ignored. Every assessment year and acknowledgement number comes
                                 // from the portal's itrStatusService for the logged-in userid,
                                 // sent with the session AuthToken.
-                                String JSON = "{\"header\":{\"formName\":\"FO-006-ITRST\"},\"serviceName\":\"itrStatusService\",\"entityNum\":\"" + this.nvc["userid"].ToUpper() + "\"}";
+                                String JSON = "{\"header\":{\"formName\":\"FO-006-ITRST\"},\"serviceName\":\"itrStatusService\",\"entityNum\":\"" + nvc["userid"].ToUpper() + "\"}";
                                 JSON = HttpCWPost("https://eportal.incometax.gov.in/iec/servicesapi/auth/getEntity", JSON, "AuthToken");
                                 List<JSONObject> Jvariables_new = JSONObject.parseJSONObjectArray(JSON);
                                 foreach (JSONObject dt_new in Jvariables_new)
@@ -421,7 +421,7 @@ namespace ChromeHelper
                         // every upload row, even when its login failed. This way the next codeno
                         // does not reuse the old session.
                         clearLoginParameter();
-                        _D.Navigate().GoToUrl(Comman.start());
+                        _D.Navigate().GoToUrl(start());
                     }
 
                     alert("Process Complete", Alertflag.Alert_Dispose_Cache);

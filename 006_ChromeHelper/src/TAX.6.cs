@@ -13,15 +13,8 @@ using OpenQA.Selenium;
 
 namespace ChromeHelper
 {
-    public class TAX : Comman, SHandler, CHandler
+    public partial class TAX : Comman, SHandler, CHandler
     {
-        String codeno;
-        String TAX_Login_error;
-        /// <summary>
-        /// Status phrases, checked in this order against a card's step headers. The first one
-        /// present wins, so earlier entries take priority over later ones.
-        /// </summary>
-        string[] arrStatus = { "return has been electronically verified", "ITR has been filed", "ITR successfully submitted", "The ITR-V for above return / statement has been successfully processed", "return has been accepted for processing", "Generated Return is been E-Verified" };
         /// <summary>
         /// Opens e-Proceedings and starts a response to a notice. Sections 148, 153A and 153C are
         /// found by assessment-year card and proceeding name. Other cases are found by

@@ -933,7 +933,7 @@ namespace ChromeHelper
         }
         private void TaxPayerRegistation()
         {
-            string _Data = System.IO.File.ReadAllText(this.tempPath + nvc["Upload1"].ToString());
+            string _Data = System.IO.File.ReadAllText(tempPath + nvc["Upload1"].ToString());
             JSONObject Data = JSONObject.parseJSON(_Data);
             IWebElement registeredtag = null;
             try

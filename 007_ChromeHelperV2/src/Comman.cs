@@ -14,9 +14,13 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Collections.Specialized;
 
+#if CHROMEHELPER_V2
 namespace ChromeHelperV2
+#else
+namespace ChromeHelper
+#endif
 {
-    public class Comman
+    public partial class Comman
     {
         public static IWebElement _E = null;
         public static IWebDriver _D = null;
@@ -28,7 +32,7 @@ namespace ChromeHelperV2
             public string val;
             public string typ;
 
-            public item(string _key, string _val, string _typ)
+            public item(string _key, string _val, string _typ = "txt")
             {
                 key = _key;
                 val = _val;
@@ -48,7 +52,7 @@ namespace ChromeHelperV2
             Alert_noDispose_CacheError
         }
 
-        public void alert(string msg, Alertflag flag)
+        public void alert(string msg, Alertflag flag = Alertflag.Alert)
         {
             if (!string.IsNullOrEmpty(msg))
             {
@@ -91,7 +95,7 @@ namespace ChromeHelperV2
             }            
         }
 
-        public IAlert alertFind(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg)
+        public IAlert alertFind(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg = null)
         {
             Thread.Sleep(250);
 
@@ -120,7 +124,7 @@ namespace ChromeHelperV2
             return null;
         }
 
-        public void alertClick(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg)
+        public void alertClick(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg = null)
         {
             IAlert alt = alertFind(_D, null, 1, null);
             if (alt != null)
@@ -191,7 +195,7 @@ namespace ChromeHelperV2
             }
             
         }
-        public static void cachePost(string status, string val)
+        public static void cachePost(string status, string val = "")
         {
             if (Program.isCache != "")
             {
@@ -338,7 +342,7 @@ namespace ChromeHelperV2
             return sriptchk;
         }
 
-        public bool ScriptRunner(IWebDriver _driver, By searchValue, string script, int waitTime, int Runtime, string AlertMsg)
+        public bool ScriptRunner(IWebDriver _driver, By searchValue, string script, int waitTime, int Runtime, string AlertMsg = null)
         {
             _E = FindDriverElement(_driver, searchValue, waitTime, AlertMsg);
 
@@ -375,7 +379,7 @@ namespace ChromeHelperV2
             return sriptchk;
         }
 
-        public IWebElement FindDriverElement(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg)
+        public IWebElement FindDriverElement(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg = null)
         {
             Stopwatch sw = new Stopwatch();
             sw.Start();
@@ -431,7 +435,7 @@ namespace ChromeHelperV2
             return null;
         }
 
-        public ReadOnlyCollection<IWebElement> FindDriverElements(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg)
+        public ReadOnlyCollection<IWebElement> FindDriverElements(IWebDriver driver, By searchValue, int waitTime, string nullAlertMsg = null)
         {
             ReadOnlyCollection<IWebElement> _Es = null;
 
@@ -513,7 +517,7 @@ namespace ChromeHelperV2
             return null;
         }
 
-        public IWebElement ElementClick(IWebDriver _driver, By searchValue, int waitTime, int clickTime, string AlertMsg)
+        public IWebElement ElementClick(IWebDriver _driver, By searchValue, int waitTime, int clickTime, string AlertMsg = null)
         {
             _E = FindDriverElement(_driver, searchValue, waitTime, AlertMsg);
 
@@ -541,7 +545,7 @@ namespace ChromeHelperV2
             return _E;
         }
 
-        public IWebElement ElementFill(IWebDriver _driver, By searchValue, int waitTime, string value, string AlertMsg)
+        public IWebElement ElementFill(IWebDriver _driver, By searchValue, int waitTime, string value, string AlertMsg = null)
         {
             _E = FindDriverElement(_driver, searchValue, waitTime, AlertMsg);
 
@@ -616,7 +620,7 @@ namespace ChromeHelperV2
             return E_Act(_EA, searchValue, waitTime, _CT, value, null);
         }
 
-        public string E_Act(EA _EA, By searchValue, int waitTime, int clickTime, string value, string AlertMsg)
+        public string E_Act(EA _EA, By searchValue, int waitTime, int clickTime, string value, string AlertMsg = null)
         {
             _E = FindDriverElement(_D, searchValue, waitTime, AlertMsg);
 
@@ -753,7 +757,7 @@ namespace ChromeHelperV2
                 sw.Stop();
             }
         }
-        public void FocusElement(IWebElement _element, int waitTime, bool type)
+        public void FocusElement(IWebElement _element, int waitTime, bool type = false)
         {
             if (_element != null)
             {
@@ -1252,14 +1256,14 @@ namespace ChromeHelperV2
             return ResMovePath;
         }
 
-        public string appPath
+        public static string appPath
         {
             get
             {
                 return System.Windows.Forms.Application.ExecutablePath.Replace("chromeHelper.exe", "").Replace("ChromeHelper.EXE", "").Replace("ChromeHelper.exe", "").Replace("CHROME~1.EXE", "");
             }
         }
-        public string tempPath
+        public static string tempPath
         {
             get
             {

@@ -5,12 +5,10 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
-using CalriMex.Net;
 using System.Collections.Specialized;
 using System.Net.Security;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;
-using CalriMex.Utility;
 
 namespace ChromeHelperV2
 {
