@@ -36,6 +36,18 @@ namespace ChromeHelper
     {
         /// <summary>Posts a downloaded file with its form fields to the web application (SendToServer).</summary>
         public delegate bool postFile(string URL, List<item> param);
+
+        /// <summary>
+        /// A portal address as the handler names it, or moved to the address that a setting "portal:&lt;prefix&gt;" of the
+        /// program's .config gives for its start (a stand-in on this machine).
+        /// </summary>
+        public static string PortalUrl(string url)
+        {
+            foreach (string key in System.Configuration.ConfigurationManager.AppSettings.AllKeys)
+                if (key.StartsWith("portal:") && url.StartsWith(key.Substring(7)))
+                    return System.Configuration.ConfigurationManager.AppSettings[key] + url.Substring(key.Length - 7);
+            return url;
+        }
     }
 
     public enum Architecture : ushort
