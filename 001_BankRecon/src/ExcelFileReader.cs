@@ -9,7 +9,6 @@ using System.Collections.Concurrent;
 using System.Globalization;
 using BankRecon;
 
-using extensions;
 
 namespace BankRecon {  
     public class ExcelFileReader : Utils, IFileReader {
@@ -49,7 +48,7 @@ namespace BankRecon {
             // Only the first worksheet is processed.
             DataTable table = ds.Tables[0];
             DataTable output_table = null;
-            if (fileType == FileType.BANK_ACC_STATEMENT) {
+            if (fileType == FileType.Bank) {
                 output_table = doProcessBankStatement(table , (Bank)SoftwareID);
             } else {
                 output_table = doProcessAccountsStatement(table , (Account)SoftwareID);
@@ -200,10 +199,11 @@ namespace BankRecon {
                         DrCr = DrCr , 
                         Debit = Debit , 
                         Credit = Credit , 
-                        VoucherNo = VoucherNo , 
+                        VchNo = VoucherNo , 
                         Description = String.Empty , 
                         ChequeNo = String.Empty , 
                         ChequeDate = String.Empty , 
+                        RefDate = String.Empty , 
                         ExtraInfo = ExtraInfo , 
                         VchUniqueId = String.Empty 
                     };
@@ -445,6 +445,10 @@ namespace BankRecon {
 
                 filtered = this.LINQResultToDataTable(INDUSLNDFormattedTable.ToList());
             }
+            // Reconciliation and BankRowComparer read the statement as TxnDate, Description and RefChequeNo.
+            filtered.Columns["DateValue"].ColumnName = "TxnDate";
+            filtered.Columns["ExtraInfo"].ColumnName = "Description";
+            filtered.Columns["RefNo_ChkNo"].ColumnName = "RefChequeNo";
             return filtered;
         }
 

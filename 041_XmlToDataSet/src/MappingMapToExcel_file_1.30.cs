@@ -1,11 +1,7 @@
 namespace XmlToDataSet {
     using Dalnezo;
-    using Altova.Xml;
     
-    using Altova.Types;
     
-    using Altova.ApMap;
-    using Altova.ApMap.Processor;
     
     using Dalnezo.Mapforce;
     

@@ -3,8 +3,7 @@ namespace XmlToDataSet {
 	using System.Collections.Generic;
 	using System.Xml.Schema;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	/// <summary>

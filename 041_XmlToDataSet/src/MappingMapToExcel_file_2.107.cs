@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Altova.Types;
 using Dalnezo.Functions;
 
 namespace XmlToDataSet

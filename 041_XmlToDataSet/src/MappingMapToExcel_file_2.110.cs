@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
-using Altova.Db;
 
 namespace XmlToDataSet
 {

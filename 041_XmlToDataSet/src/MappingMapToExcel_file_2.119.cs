@@ -1,11 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xslt;
 using System.Web;
 using Dalnezo.Mapforce;
-using M2E;
 
 namespace XmlToDataSet
 {

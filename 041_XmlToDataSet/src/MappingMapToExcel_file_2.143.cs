@@ -5,9 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Resources;
 using Dalnezo;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
 using Dalnezo.Functions;
 
 

@@ -1,7 +1,5 @@
-using Altova.Types;
 using System.Xml.Xsl;
 using System.Collections;
-using Altova.Xml;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

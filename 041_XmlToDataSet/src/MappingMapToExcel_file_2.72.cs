@@ -1,5 +1,3 @@
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

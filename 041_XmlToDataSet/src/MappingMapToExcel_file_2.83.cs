@@ -1,11 +1,8 @@
 using System;
 using Dalnezo;
-using Altova.Xml;
 using System.Collections;
 using System.Web;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Funcs;
 namespace XmlToDataSet
 {
 	public partial class MappingMapToExcel_file_2 : Dalnezo.TraceProvider

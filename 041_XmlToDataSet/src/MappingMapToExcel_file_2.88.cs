@@ -1,6 +1,4 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

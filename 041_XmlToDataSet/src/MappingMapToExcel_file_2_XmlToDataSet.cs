@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using A = Dalnezo.Functions;
 

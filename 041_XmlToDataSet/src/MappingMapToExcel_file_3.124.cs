@@ -7,10 +7,6 @@ namespace XmlToDataSet {
 	using System.Windows.Forms;
 	using System.Data.OleDb;
 	
-	using Altova.Xml;
-	using Altova.Xml.Xsl;
-	using Altova.Types;
-	using Altova.Xml.XPath;
 
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider {
 		partial class seq1308_seq_ : System.Collections.IEnumerable {

@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
     using System;
     using System.Data.OleDb;
-    using Altova.Types;
-    using Altova.Xml;
     using C = Dalnezo.Functions.Core;
     
     

@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Xml.Serialization;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

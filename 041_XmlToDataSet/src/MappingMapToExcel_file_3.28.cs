@@ -2,14 +2,10 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Xml.XPath;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 #region Mapping-specific namespace using directives
 
-using namespace_1 = f;
-using namespace_2 = Excel_Columns;
 
 #endregion
 

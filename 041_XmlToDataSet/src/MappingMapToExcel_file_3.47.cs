@@ -1,9 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Timers;
-using Altova.Xml;
-using Altova.Xml.Schema;
-using Altova.Types;
 using Dalnezo.Functions;
 using Dalnezo;
 using Dalnezo.Mapforce;

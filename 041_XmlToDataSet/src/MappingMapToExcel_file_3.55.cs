@@ -1,9 +1,7 @@
 using System;
-using Altova.Types;
 using System.Collections;
 using System.Web;
 using System.Xml.Schema;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ai = Altova.Types;
 using aa = Dalnezo;
 using af = Dalnezo.Functions;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

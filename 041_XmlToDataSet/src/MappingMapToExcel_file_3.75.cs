@@ -1,10 +1,7 @@
 namespace XmlToDataSet {
 	using System.Collections;
 	using System.Xml.Schema;
-	using Altova.Types;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.DB.OleDB;
 	
 	
 	public partial class MappingMapToExcel_file_3 : Dalnezo.TraceProvider

@@ -3,11 +3,7 @@ namespace XmlToDataSet {
     using System.Collections;
     using System.Data.SqlClient;
     using System.Data.OleDb;
-    using Altova.Xml;
-    using Altova.Xml.XPath;
     using Dalnezo.Mapforce;
-    using Altova.Exceptions;
-    using Altova.Core.Exceptions;
     
     
     /// <summary>

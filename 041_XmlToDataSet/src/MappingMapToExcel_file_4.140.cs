@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.Collections;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using schTypes = Altova.Xml.TypeUtils;
 using Dalnezo;
 
 namespace XmlToDataSet

@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Runtime.CompilerServices;
 using Dalnezo;
-using Altova.AltovaXML;
-using Altova.Xml;
-using Altova.Types;
 
 
 namespace XmlToDataSet

@@ -5,8 +5,7 @@ namespace XmlToDataSet
 	using System.Xml.XPath;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Types;
-	using Altova.Xml;
+	using Dalnezo.Types;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider

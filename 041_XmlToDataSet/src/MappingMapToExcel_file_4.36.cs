@@ -5,8 +5,6 @@ namespace XmlToDataSet {
     using System.Xml.Xsl;
     using System.Xml.XPath;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Xslt;
     using IN = Dalnezo.Functions.Core;
     using Dalnezo.Mapforce;
 

@@ -1,7 +1,6 @@
 using Dalnezo.Mapforce;
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

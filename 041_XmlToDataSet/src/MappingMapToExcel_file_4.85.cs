@@ -1,8 +1,5 @@
 using System.Collections;
-using altova = Altova.Types;
-using authentic = Altova.AuthenticView;
 
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

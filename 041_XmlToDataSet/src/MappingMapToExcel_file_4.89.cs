@@ -1,5 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 namespace XmlToDataSet

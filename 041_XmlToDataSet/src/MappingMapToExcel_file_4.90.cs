@@ -1,8 +1,8 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.TypeInfo;
 using Dalnezo.Mapforce;
+using CoreTypes = Dalnezo.CoreTypes;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

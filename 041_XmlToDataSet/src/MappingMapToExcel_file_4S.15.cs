@@ -6,8 +6,8 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Web;
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Functions;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

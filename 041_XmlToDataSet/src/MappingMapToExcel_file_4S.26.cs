@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Xsl;
-using Altova.Types;
-using Altova.Serialization;
-using Altova.Xml;
+using Dalnezo.Types;
 using Dalnezo.Functions;
 namespace XmlToDataSet
 {

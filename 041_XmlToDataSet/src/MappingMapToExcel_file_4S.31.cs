@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using XmlToDataSet;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

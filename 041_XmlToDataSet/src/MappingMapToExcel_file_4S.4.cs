@@ -4,9 +4,7 @@ namespace XmlToDataSet
 
     using System.Collections;
 
-    using Altova.Types;
     using Dalnezo.Mapforce;
-    using Parser;
 
     #endregion
 

@@ -1,9 +1,5 @@
 using System;
-using Altova.Types;
-using AltovaXML = Altova.Xml;
 using System.Xml;
-using Altova.Xml;
-using Altova.XmlSpy.XmlSchema;
 
 using Dalnezo.Mapforce;
 

@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
     using System;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
     using Dalnezo.Mapforce;
     using Dalnezo.Functions;
     using System.Collections;

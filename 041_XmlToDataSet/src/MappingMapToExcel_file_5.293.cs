@@ -1,10 +1,8 @@
 using System.Xml.Schema;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Xml.XPath;
-using Generated;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

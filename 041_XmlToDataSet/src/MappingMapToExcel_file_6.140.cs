@@ -4,9 +4,6 @@ namespace XmlToDataSet {
 	using System.Xml.XPath;
 	using System.Collections.Generic;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Xml.XPath;
-	using Altova.Types;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

@@ -3,9 +3,6 @@ namespace XmlToDataSet
     using System.Xml.XPath;
     using System.Collections;
     using Dalnezo;
-    using Altova.Xml;
-    using Altova.Types;
-    using Altova.Schema.XSLT;
     using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_6: TraceProvider

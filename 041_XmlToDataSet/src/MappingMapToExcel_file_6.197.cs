@@ -1,8 +1,4 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Data.OleDb;
-using AltovaXML;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xml.Xsl;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

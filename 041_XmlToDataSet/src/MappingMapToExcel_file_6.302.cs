@@ -1,7 +1,5 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Xml.XmlDocumentExtensions;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	

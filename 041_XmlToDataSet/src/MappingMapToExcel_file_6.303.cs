@@ -1,6 +1,5 @@
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Xml;
 using System.Xml.Schema;
-using Altova.Xml;
-using XsltFunctions = Altova.Xml.DynamicXsltContext;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 

@@ -1,6 +1,4 @@
 using System.Collections;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {
@@ -8,87 +6,6 @@ namespace XmlToDataSet
 	{
 		partial class seq1223_seq_ : System.Collections.IEnumerable
         {
-            /// <summary>
-            /// This is the one element name that the sequence carries, kept together with the
-            /// attribute nodes below.
-            /// </summary>
-            Dalnezo.Types.QName var1_create_qname;
-            /// <summary>
-            /// The attribute fields run from var2 to var73, seventy-two in all, each holding one
-            /// attribute node passed in from outside the class.
-            /// </summary>
-            Dalnezo.Mapforce.IMFNode var2_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var3_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var4_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var5_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var6_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var7_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var8_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var9_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var10_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var11_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var12_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var13_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var14_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var15_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var16_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var17_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var18_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var19_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var20_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var21_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var22_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var23_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var24_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var25_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var26_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var27_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var28_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var29_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var30_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var31_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var32_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var33_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var34_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var35_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var36_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var37_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var38_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var39_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var40_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var41_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var42_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var43_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var44_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var45_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var46_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var47_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var48_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var49_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var50_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var51_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var52_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var53_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var54_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var55_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var56_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var57_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var58_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var59_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var60_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var61_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var62_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var63_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var64_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var65_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var66_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var67_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var68_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var69_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var70_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var71_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var72_create_attribute_qname;
-            Dalnezo.Mapforce.IMFNode var73_create_attribute_qname;
 			
 			/// <summary>
 			/// The constructor only stores its arguments and runs no checks, so a null passed for
