@@ -11,7 +11,7 @@ namespace ChromeHelper
     public partial class Comman
     {
         public static IWebDriver driver { get { return _D; } set { _D = value; } }
-        public static IWebElement eleX { get { return _E; } set { _E = value; } }
+        public IWebElement eleX;
         public static int FT { get { return _FT; } set { _FT = value; } }
         public static int CT { get { return _CT; } set { _CT = value; } }
         public static int elementTimeout { get { return _FT; } set { _FT = value; } }

@@ -51,6 +51,29 @@ namespace Tests.Part006
         }
 
         [Fact]
+        public void Driver_DownloadsTheFileAndPostsItAsAForm()
+        {
+            using (Portal portal = NewPortal("u", "p"))
+            using (var run = new ChromeRun(typeof(ChromeHelper.Comman)))
+            {
+                var o = new D_Object { login = false, msg = "", CloseWindow = true };
+                o.Add(D_en_searchBy.Id, "notice", D_en_Act.download, "notices", 10, 2);
+                o.LastBindAttrF(".pdf");
+                o.LastBindAttrC("NoticeFile");
+                o.Add(D_en_searchBy.Id, "notice", D_en_Act.postdata, 1, 1);
+                o.LastBindAttrC("form");
+                o.LastBindAttrURL("upload");
+                File.WriteAllText(Path.Combine(run.Temp, "steps.json"), Script(o));
+
+                Assert.True(run.Run(180, "/soft:driver", "/site:" + portal.Url + "form.html", "/action:RS", "/host:" + portal.Url, "/params:Upload1=steps.json"), run.Log);
+
+                string post = portal.Requests.Single(r => r.StartsWith("POST /upload"));
+                Assert.Contains("name=\"NoticeFile\"; filename=\"notice.pdf\"", post);
+                Assert.Contains("% portal stand-in notice", post);
+            }
+        }
+
+        [Fact]
         public void Driver_StepWithoutItsElement_ShowsItsMessageAndReportsTheErrorToTheCache()
         {
             using (Portal portal = NewPortal("u", "p"))
