@@ -78,8 +78,13 @@ namespace Tests.Part006
         /// <summary>The ids of the browser processes this run started (they carry its profile folder).</summary>
         public int[] BrowserProcesses()
         {
+            return Processes("/cmdline", Profile);
+        }
+
+        static int[] Processes(string file, string mark)
+        {
             return Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => n.All(char.IsDigit))
-                .Where(n => { try { return File.ReadAllText("/proc/" + n + "/cmdline").Contains(Profile); } catch { return false; } })
+                .Where(n => { try { return File.ReadAllText("/proc/" + n + file).Contains(mark); } catch { return false; } })
                 .Select(int.Parse).ToArray();
         }
 
@@ -160,7 +165,8 @@ namespace Tests.Part006
         public void Dispose()
         {
             try { if (process != null && !process.HasExited) process.Kill(); } catch { }
-            foreach (int pid in BrowserProcesses())
+            // The browser, and a chromedriver that a program ended on time-out leaves (it has the run's TMPDIR).
+            foreach (int pid in BrowserProcesses().Concat(Processes("/environ", "TMPDIR=" + Temp + "\0")))
                 try { Process.GetProcessById(pid).Kill(); } catch { }
             Thread.Sleep(500);
             try { Directory.Delete(Dir, true); } catch { }
