@@ -84,8 +84,13 @@ namespace Tests.Part006
         static int[] Processes(string file, string mark)
         {
             return Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => n.All(char.IsDigit))
-                .Where(n => { try { return File.ReadAllText("/proc/" + n + file).Contains(mark); } catch { return false; } })
-                .Select(int.Parse).ToArray();
+                .Where(n => Has(n, file, mark)).Select(int.Parse).ToArray();
+        }
+
+        static bool Has(string pid, string file, string mark)
+        {
+            try { return File.ReadAllText("/proc/" + pid + file).Contains(mark); }
+            catch { return false; }
         }
 
         // ---- the user: through the chromedriver that the program started ----
@@ -166,8 +171,10 @@ namespace Tests.Part006
         {
             try { if (process != null && !process.HasExited) process.Kill(); } catch { }
             // The browser, and a chromedriver that a program ended on time-out leaves (it has the run's TMPDIR).
-            foreach (int pid in BrowserProcesses().Concat(Processes("/environ", "TMPDIR=" + Temp + "\0")))
-                try { Process.GetProcessById(pid).Kill(); } catch { }
+            int[] pids = BrowserProcesses().Concat(Processes("/cmdline", "chromedriver").Where(p => Has(p.ToString(), "/environ", "TMPDIR=" + Temp + "\0"))).Distinct().ToArray();
+            if (pids.Length > 0)
+                using (Process kill = Process.Start(new ProcessStartInfo("kill", string.Join(" ", pids)) { UseShellExecute = false, RedirectStandardError = true }))
+                    kill.WaitForExit();
             Thread.Sleep(500);
             try { Directory.Delete(Dir, true); } catch { }
         }

@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using Handler;
+using Newtonsoft.Json;
 using PortalStandIn;
 using Tests.Part006;
 using Xunit;
@@ -9,6 +12,27 @@ namespace Tests.Part007
     // stand-in; the test is the user who types the captcha.
     public class ChromeHelperV2Tests
     {
+        [Fact]
+        public void Driver_RunsTheStepScriptAndShowsTheTextAStepChecks()
+        {
+            using (Portal portal = ChromeHelperTests.NewPortal("u", "p"))
+            using (var run = new ChromeRun(typeof(ChromeHelperV2.Comman)))
+            {
+                var o = new D_Object { login = false, msg = "", CloseWindow = true };
+                o.Add(D_en_searchBy.Id, "name", D_en_Act.fill, "Asha", 10, 2);
+                o.Add(D_en_searchBy.Id, "go", D_en_Act.click, 10, 2);
+                o.Add(D_en_searchBy.Id, "result", D_en_Act.check, 10, 2);
+                File.WriteAllText(Path.Combine(run.Temp, "steps.json"), JsonConvert.SerializeObject(o, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }));
+
+                run.Start("/soft:driver", "/site:" + portal.Url + "form.html", "/action:RS", "/host:" + portal.Url, "/cache:v2", "/params:Upload1=steps.json");
+                Assert.Equal("Hello Asha", run.AcceptAlert(60));
+                Assert.True(run.WaitForExit(60), run.Log);
+
+                lock (portal.Requests)
+                    Assert.Contains("ActionType=setcache&Id=v2&val=error Hello Asha", Uri.UnescapeDataString(string.Join("\n", portal.Requests)));
+            }
+        }
+
         [Fact]
         public void Mca_LogsInWithTheCredentialsFromTheWebApplication()
         {
