@@ -23,6 +23,8 @@ namespace PortalStandIn
         public readonly List<string> Requests = new List<string>();
         /// <summary>Every login posted to /login: "userid ok" or "userid refused".</summary>
         public readonly List<string> Logins = new List<string>();
+        /// <summary>Whether each request is also written to the console (as the program does).</summary>
+        public bool Echo;
         public int Port { get; private set; }
         public string Url { get { return "http://127.0.0.1:" + Port + "/"; } }
 
@@ -68,7 +70,7 @@ namespace PortalStandIn
             string path = req.Url.AbsolutePath;
             string line = req.HttpMethod + " " + req.Url.PathAndQuery + (body.Length > 0 ? " " + body : "");
             lock (Requests) Requests.Add(line);
-            Console.WriteLine(line);
+            if (Echo) Console.WriteLine(line);
 
             string answer;
             lock (answers) answers.TryGetValue(path, out answer);
@@ -135,7 +137,7 @@ namespace PortalStandIn
                 else if (args[i] == "--user") u = args[i + 1];
                 else if (args[i] == "--password") p = args[i + 1];
             }
-            using (Portal portal = new Portal(folder, u, p, port))
+            using (Portal portal = new Portal(folder, u, p, port) { Echo = true })
             {
                 Console.WriteLine("PortalStandIn: serving " + folder + " at " + portal.Url);
                 if (Console.ReadLine() == null)
