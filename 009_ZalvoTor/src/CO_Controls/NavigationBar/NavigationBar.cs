@@ -311,21 +311,21 @@ namespace CO_Controls.NavigationBar
         /// </summary>
         private void ApplySoftwareOnParty(string CodeNo, string Software)
         {
-            dataConnSQL objDC = new dataConnSQL(sSoftwares.COMP_MAST);
+            dataConnSQL objDC = new dataConnSQL(sSoftwares.All);
             objDC.ExecNonQry("usp_Mst_UpdatePartySoftware", "@CodeNo~@FieldNm", CodeNo, Software);
         }
         private void lnkTax_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_TAX);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.Tax);
             ApplySoftwareOnParty(CurrentClientCode, "tax");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_TAX);
+            int year = SwYear.GetYear((int)sSoftwares.Tax);
             // FinancialYear is "year-year+1", for example 2023 gives "2023-2024"; the assessment
             // year stored below is year+1, here 2024.
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
 
             year = year + 1;
-            Page.Session["ConDBSal"] = new Function().GetDatabaseString((int)sSoftwares.COMP_TAX, year);
+            Page.Session["ConDBSal"] = new Function().GetDatabaseString((int)sSoftwares.Tax, year);
             Page.Session["MasterExist"] = true;
             Page.Session["Software"] = "COMPUTAX";
             Page.Session["Soft"] = "TAX";
@@ -337,10 +337,10 @@ namespace CO_Controls.NavigationBar
         }
         private void lnkTdsForm24_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_TDS);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.TDS);
             ApplySoftwareOnParty(CurrentClientCode, "tds");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_TDS);
+            int year = SwYear.GetYear((int)sSoftwares.TDS);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
             // Form 24 and Form 26 differ only in FormNo and target page; both use the TDS module
             // year and rights.
@@ -353,10 +353,10 @@ namespace CO_Controls.NavigationBar
         }
         private void lnkTdsForm26_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_TDS);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.TDS);
             ApplySoftwareOnParty(CurrentClientCode, "tds");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_TDS);
+            int year = SwYear.GetYear((int)sSoftwares.TDS);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
             Page.Session["TDSAssYear"] = Page.Session["FinancialYear"];
             Page.Session["DeductorCode"] = CurrentClientCode;
@@ -367,22 +367,22 @@ namespace CO_Controls.NavigationBar
         }
         private void lnkBal_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_BAL);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.BAL);
             ApplySoftwareOnParty(CurrentClientCode, "bal");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_BAL);
+            int year = SwYear.GetYear((int)sSoftwares.BAL);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
-            Page.Session["Software"] = (int)sSoftwares.COMP_BAL;
+            Page.Session["Software"] = (int)sSoftwares.BAL;
 
             Page.Session["BalCodeNo"] = CurrentClientCode;
             Page.Response.Redirect("~/QuareVex/BalSwitchBoard.aspx?CodeNo=" + CurrentClientCode + "&RefCodeNo=" + CurrentClientCode);
         }
         private void lnkRoc_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_ROC);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.ROC);
             ApplySoftwareOnParty(CurrentClientCode, "roc");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_ROC);
+            int year = SwYear.GetYear((int)sSoftwares.ROC);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
             Page.Session["Roc_ClientId"] = CurrentClientCode;
             // The first four characters of "2023-2024" give "2023" as the ROC year.
@@ -401,10 +401,10 @@ namespace CO_Controls.NavigationBar
             int VatId = 0;
             // Client code and party update run before the VatId check, so they apply even when no
             // page matches.
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_VAT);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.VAT);
             ApplySoftwareOnParty(CurrentClientCode, "vat");
 
-            int AssYear = SwYear.GetYear((int)sSoftwares.COMP_VAT);
+            int AssYear = SwYear.GetYear((int)sSoftwares.VAT);
             Page.Session["FinancialYear"] = AssYear + "-" + (AssYear + 1);
 
             // If VatId is missing, null, or not 1 to 3, no redirect happens and the current page
@@ -439,10 +439,10 @@ namespace CO_Controls.NavigationBar
         }
         private void lnkFbt_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_FBT);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.FBT);
             ApplySoftwareOnParty(CurrentClientCode, "fbt");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_FBT);
+            int year = SwYear.GetYear((int)sSoftwares.FBT);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
             year = year + 1;
             Page.Session["AssYear"] = year;
@@ -453,20 +453,20 @@ namespace CO_Controls.NavigationBar
         }
         private void lnkServe_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMP_SERVE);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.Serve);
             ApplySoftwareOnParty(CurrentClientCode, "srv");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_SERVE);
+            int year = SwYear.GetYear((int)sSoftwares.Serve);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
             Page.Session["STaxSrNo"] = 1;
             Page.Response.Redirect("~/CompuServe/frmComputation.aspx?CodeNo=" + CurrentClientCode + "&RefCodeNo=" + CurrentClientCode);
         }
         private void lnkChk_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.COMMAND_CENTRE);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.Chk);
             ApplySoftwareOnParty(CurrentClientCode, "chk");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMMAND_CENTRE);
+            int year = SwYear.GetYear((int)sSoftwares.Chk);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
             year = year + 1;
             Page.Session["ChkAssYear"] = year;
@@ -476,12 +476,12 @@ namespace CO_Controls.NavigationBar
         }
         private void lnkAir_Click(object sender, EventArgs e)
         {
-            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.AIR);
+            CurrentClientCode = GetCurrentClientCode((int)sSoftwares.Air);
             // Air records the party under "tax" and takes the tax module year, though its rights
             // come from the AIR id.
             ApplySoftwareOnParty(CurrentClientCode, "tax");
 
-            int year = SwYear.GetYear((int)sSoftwares.COMP_TAX);
+            int year = SwYear.GetYear((int)sSoftwares.Tax);
             Page.Session["FinancialYear"] = year + "-" + (year + 1);
             Page.Response.Redirect("~/Tax/AIR/Default.aspx?" + "CodeNo=" + CurrentClientCode + "&RefCodeNo=" + CurrentClientCode);
         }
