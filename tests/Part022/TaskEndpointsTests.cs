@@ -53,6 +53,21 @@ namespace Tests.Part022
         }
 
         [Fact]
+        public void SessionUsersNameLevelAndLastLogin()
+        {
+            var admin = new Browser();
+            admin.DownloadString(host.Url("/SignIn022.aspx?id=11"));
+            Assert.Equal("asha", admin.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=9")));
+            Assert.Equal("1", admin.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=10")));
+            Assert.Equal(DateTime.Today.AddHours(9).ToString("dd/MM/yyyy h:mm tt"), admin.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=8")));
+            var staff = new Browser();
+            staff.DownloadString(host.Url("/SignIn022.aspx?id=22"));
+            Assert.Equal("0", staff.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=10")));
+            // without a session user there is no last login
+            Assert.Equal("", Get("/MivaTia/AjaxTaskNew.aspx?ActionID=8"));
+        }
+
+        [Fact]
         public void WorkReportExportsAsExcel()
         {
             string b64 = Get("/MivaTia/AjaxTaskNew.aspx?ActionID=6&userid=11&loggedby=asha&ipadd=192.168.1.5&dtfrom=" + Day + "&dtto=" + Day);
