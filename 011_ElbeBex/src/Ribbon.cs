@@ -123,7 +123,7 @@ namespace ElbeBex
                         break;
                     case "PAYROLL":
                         _RibbonLayout = System.Reflection.Assembly.LoadFrom(page.Server.MapPath("~/bin/Ribbon.SetRibbon.dll"));
-                        _LayoutClass = _RibbonLayout.GetType("Ribbon.SetRibbon.RbnLayoutPayRoll");
+                        _LayoutClass = _RibbonLayout.GetType("Ribbon.SetRibbon.RbnLayoutPayroll");
                         break;
                 }
 

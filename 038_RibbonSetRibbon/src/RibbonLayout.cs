@@ -315,6 +315,24 @@ namespace Ribbon.SetRibbon
             System.Web.HttpContext.Current.Response.Redirect("~/DepartmentalLetter/DefaultDL.aspx?CodeNo=" + System.Web.HttpContext.Current.Session["Tcodeno"].ToString().Trim() + "&Soft=1"); ;
         }
         #endregion
+
+        #region "==Open Client Master Form=="
+        /// <summary>
+        /// Opens the master form of the tax client (Session["Tcodeno"]) that its status (Session["TStatus"]) calls for,
+        /// as the party pages choose it: 12, 13, 14 and 16 the company form, 03, 05 and 07 to 11 the HUF form, others
+        /// the individual form.
+        /// </summary>
+        private void OpenClientMaster()
+        {
+            string sStatus = System.Convert.ToInt32(System.Web.HttpContext.Current.Session["TStatus"]).ToString("00");
+            string sForm = "Frmindividual";
+            if (sStatus == "12" || sStatus == "13" || sStatus == "14" || sStatus == "16")
+                sForm = "Frmcompany";
+            else if (sStatus == "03" || sStatus == "05" || (string.CompareOrdinal(sStatus, "07") >= 0 && string.CompareOrdinal(sStatus, "11") <= 0))
+                sForm = "Frmhuf";
+            System.Web.HttpContext.Current.Response.Redirect("~/Master/Forms/" + sForm + ".aspx?" + new CalriMex.CommFunctions.frontEndFunctions().FQSEncrypt("Status=" + sStatus + "&StatusName=" + new CalriMex.Function.Function().StatusName(sStatus) + "&CodeNo=" + System.Web.HttpContext.Current.Session["Tcodeno"].ToString().Trim()));
+        }
+        #endregion
     }
     public class RibbonLayout
     {

@@ -287,6 +287,9 @@ namespace CalriMex
             Controls.Add(new LiteralControl("\r\n"));
         }
 
+        // The string resource of the compiled markup, read once for the type as the page compiler does.
+        private static object __stringResource = ReadStringResource(typeof(ElbeBexCtl));
+
         protected override void FrameworkInitialize()
         {
             base.FrameworkInitialize();

@@ -9,266 +9,6 @@ namespace CalriMex {
     
     public partial class ElbeBexCtl : ElbeBex.RibbonCtrl {
         
-        /// <summary>
-        /// LbtTax control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtTax;
-        
-        /// <summary>
-        /// DivTax control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivTax;
-        
-        /// <summary>
-        /// LbtTds control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtTds;
-        
-        /// <summary>
-        /// DivTds control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivTds;
-        
-        /// <summary>
-        /// LbtBal control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtBal;
-        
-        /// <summary>
-        /// DivBal control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivBal;
-        
-        /// <summary>
-        /// LbtServe control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtServe;
-        
-        /// <summary>
-        /// DivServe control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivServe;
-        
-        /// <summary>
-        /// LbtVat control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtVat;
-        
-        /// <summary>
-        /// DivVat control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivVat;
-        
-        /// <summary>
-        /// LbtRoc control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtRoc;
-        
-        /// <summary>
-        /// DivRoc control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivRoc;
-        
-        /// <summary>
-        /// LbtCma control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtCma;
-        
-        /// <summary>
-        /// DivCma control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivCma;
-        
-        /// <summary>
-        /// LbtChk control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtChk;
-        
-        /// <summary>
-        /// DivChk control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivChk;
-        
-        /// <summary>
-        /// LbtPayroll control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtPayroll;
-        
-        /// <summary>
-        /// DivPayroll control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivPayroll;
-        
-        /// <summary>
-        /// LbtParty control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtParty;
-        
-        /// <summary>
-        /// txtRibbonCodeNo control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtRibbonCodeNo;
-        
-        /// <summary>
-        /// LbtExit control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton LbtExit;
-        
-        /// <summary>
-        /// DivRight control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivRight;
-        
-        /// <summary>
-        /// DivLeft control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivLeft;
-        
-        /// <summary>
-        /// DDLTaxAssYear control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList DDLTaxAssYear;
-        
-        /// <summary>
-        /// trAYear control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlTableRow trAYear;
-        
-        /// <summary>
-        /// RSITaxBal control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::ElbeBex.Ribbon_SmallItem RSITaxBal;
-        
-        /// <summary>
-        /// RGTaxSelect control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::ElbeBex.Ribbon_Groups RGTaxSelect;
-        
-        /// <summary>
-        /// RSITaxMST control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::ElbeBex.Ribbon_SmallItem RSITaxMST;
-        
-        /// <summary>
-        /// RGTaxPinfo control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::ElbeBex.Ribbon_Groups RGTaxPinfo;
 
         private static void AddContent(Control container, params object[] parts)
         {
@@ -335,7 +75,7 @@ namespace CalriMex {
             return DivRight;
         }
 
-        private HtmlGenericControl BuildDivLeft()
+        private HtmlGenericControl __BuildControlDivLeft()
         {
             LbtTax = CreateHeaderLink("LbtTax", "Tax", "CompuTax Software", true, LbtTax_Click);
             DivTax = CreateHeaderDiv("DivTax", "\r\n            ", LbtTax);
@@ -444,7 +184,7 @@ namespace CalriMex {
                 "\r\n                                            </td>\r\n                                        </tr>\r\n                                    </table>\r\n                                ");
         }
 
-        private HtmlTableCell BuildTaxSelectCell()
+        private HtmlTableCell __BuildControl__control5()
         {
             RGTaxSelect = new ElbeBex.Ribbon_Groups();
             ((Control)RGTaxSelect).ApplyStyleSheetSkin(this.Page);
@@ -481,7 +221,7 @@ namespace CalriMex {
                 "\r\n                                ");
         }
 
-        private HtmlTableCell BuildTaxPinfoCell()
+        private HtmlTableCell __BuildControl__control20()
         {
             RGTaxPinfo = new ElbeBex.Ribbon_Groups();
             ((Control)RGTaxPinfo).ApplyStyleSheetSkin(this.Page);

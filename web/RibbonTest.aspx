@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="RibbonTest.aspx.cs" Inherits="_RibbonTest" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_RibbonTest" %>
 <%@ Register Src="~/Ribbon.ascx" TagName="Ribbon" TagPrefix="uc1" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.1//EN" "http://www.w3.org/TR/xhtml11/DTD/xhtml11.dtd">
