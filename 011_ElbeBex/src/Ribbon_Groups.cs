@@ -340,7 +340,8 @@ namespace ElbeBex{
     public enum GrpAlign {
       Left,
       Center,
-      Right
+      Right,
+      HEADSHORT
     }
     #endregion
   }

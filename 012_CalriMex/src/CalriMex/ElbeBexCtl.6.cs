@@ -287,8 +287,8 @@ namespace CalriMex
             Controls.Add(new LiteralControl("\r\n"));
         }
 
-        // The string resource of the compiled markup, read once for the type as the page compiler does.
-        private static object __stringResource = ReadStringResource(typeof(ElbeBexCtl));
+        // The string resource of the compiled markup: none, as the builders write their literal text as strings.
+        private static object __stringResource;
 
         protected override void FrameworkInitialize()
         {
