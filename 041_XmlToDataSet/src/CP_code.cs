@@ -3,9 +3,7 @@ using System.Collections;
 using System.Xml.Schema;
 using System.Windows.Forms;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 using Functions = Dalnezo.Functions;
 

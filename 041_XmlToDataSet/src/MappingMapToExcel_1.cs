@@ -1,5 +1,4 @@
 using System.Xml.XPath;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet

@@ -1,6 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 using System;

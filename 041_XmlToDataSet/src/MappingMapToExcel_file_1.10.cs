@@ -3,8 +3,6 @@ namespace XmlToDataSet
   #region Using Directives
   using System.Web;
   using System.Collections;
-  using Altova.Types;
-  using Altova.Xml;
   using Dalnezo.Mapforce;
   #endregion
   

@@ -1,9 +1,6 @@
-using Altova.Types;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Dalnezo.Mapforce.Xpath;
-using Dalnezo.Mapforce.MapForceFunctions;
 
 
 namespace XmlToDataSet

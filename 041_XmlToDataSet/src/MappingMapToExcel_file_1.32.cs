@@ -1,10 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
-using AltovaXML = Altova.Xml;
 using Dalnezo;
 
 namespace XmlToDataSet {

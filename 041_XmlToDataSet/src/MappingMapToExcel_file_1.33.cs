@@ -1,7 +1,5 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
 
 	public partial class MappingMapToExcel_file_1 : Dalnezo.TraceProvider

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Dalnezo;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 

@@ -1,6 +1,4 @@
 namespace XmlToDataSet {
-    using Altova.Xml;
-    using Altova.Types;
     using System.Xml.Schema;
     using System.Xml.XPath;
     using System.Collections;

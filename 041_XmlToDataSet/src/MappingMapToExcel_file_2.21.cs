@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Data.OleDb;
 
-using Altova.Types;
 
 namespace XmlToDataSet
 {
@@ -1192,8 +1191,6 @@ namespace XmlToDataSet
 			{
 				/// <summary>The current return value</summary>
 				private object current;
-				/// <summary>Position</summary>
-				private int pos;
 				/// <summary>The closure object</summary>
 				private MappingMapToExcel_file_2.seq198_filter closure;
 				/// <summary>Variable var2_filter_elements_qname</summary>

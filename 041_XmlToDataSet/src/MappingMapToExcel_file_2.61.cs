@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDialog;
 using Dalnezo;
 
 namespace XmlToDataSet

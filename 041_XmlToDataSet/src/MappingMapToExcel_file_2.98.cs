@@ -2,10 +2,6 @@ using System;
 using System.Collections;
 using System.Web;
 
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Mapping;
 
 namespace XmlToDataSet 
 {

@@ -1,5 +1,4 @@
 using Dalnezo;
-using Altova.Types;
 namespace XmlToDataSet
 {
 	#region Mapping Class

@@ -1,9 +1,5 @@
-using Altova.Xml;
 using Dalnezo.Mapforce;
 
-using Altova.Types;
-using Altova.Types.ReferenceXmlSchemaDatatypes;
-using Altova.Types.SchemaSupport;
 
 using System.Data.SqlClient;   // use this for working with SQL data base in MS SQL Server
 using System.Collections;

@@ -1,6 +1,5 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
 	
 	/// <summary>
 	/// Class representing MappingMapToExcel_file_3

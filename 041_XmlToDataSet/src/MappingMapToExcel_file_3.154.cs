@@ -1,8 +1,7 @@
-using Altova.Types;
+using Dalnezo.Types;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using Altova.Xml;
 using System.Xml.XPath;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

@@ -5,8 +5,7 @@ using System.Xml.Schema;
 using System.Web;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
+using Dalnezo.Types;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

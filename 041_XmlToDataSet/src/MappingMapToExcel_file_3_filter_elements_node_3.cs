@@ -1,8 +1,5 @@
 namespace XmlToDataSet {
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
-	using AltovaDh = Altova.Xml.XsAnyHelpers;
 	using CoreFunctions = Dalnezo.Functions.Core;
 	
 	

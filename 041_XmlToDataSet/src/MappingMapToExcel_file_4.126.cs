@@ -1,6 +1,4 @@
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.RaptorXml;
 using System.Collections;
 using Dalnezo.Mapforce;
 

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using Altova.Xml;
-using Altova.Types;
 
 namespace XmlToDataSet
 {

@@ -1,12 +1,7 @@
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Collections;
-using Altova.Xml;
-using Altova.Xslt;
-using Altova.Xsd;
 using Dalnezo;
-using Altova.Types;
-using Altova.Schema;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

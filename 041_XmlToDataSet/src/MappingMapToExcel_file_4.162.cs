@@ -1,6 +1,4 @@
-using Altova.Xml;
 using System.Collections;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using System.Collections.Generic;
 

@@ -1,15 +1,10 @@
 namespace XmlToDataSet
 {
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
 
     using Dalnezo;
-    using Altova.Exceptions;
     using Dalnezo.Functions;
     using Dalnezo.Mapforce;
-    using Altova.Types;
-    using Altova.Xml;
 
 	public partial class MappingMapToExcel_file_4 : Dalnezo.TraceProvider
 	{

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

@@ -1,8 +1,6 @@
 namespace XmlToDataSet
 {
   using Dalnezo;
-  using Altova.Xml;
-  using Altova.Types;
   using System.Collections;
   using System.Collections.Generic;
   using Dalnezo.Mapforce;

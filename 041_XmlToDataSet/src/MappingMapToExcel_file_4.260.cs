@@ -1,7 +1,6 @@
 namespace XmlToDataSet {
 using System.Web;
 using System.Collections;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
 

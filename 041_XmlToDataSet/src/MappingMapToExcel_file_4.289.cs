@@ -1,10 +1,6 @@
 using System.Collections;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Xsd.Xsdbase;
-using Altova.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -2,9 +2,8 @@ using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
 using Dalnezo.Mapforce;
-using Altova.Types;
 using Dalnezo;
-using xmldb = Altova.Db.Xml;
+using Functions = Dalnezo.Functions;
 
 namespace XmlToDataSet
 {

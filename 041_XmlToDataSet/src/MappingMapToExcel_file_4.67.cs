@@ -3,8 +3,6 @@ using System.Collections.Generic;
 
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlSchema.AltovaExtensions;
 using Dalnezo.Mapforce;
 
 namespace XmlToDataSet
@@ -977,7 +974,6 @@ namespace XmlToDataSet
         
         private partial class seq934_filter: System.Collections.IEnumerable
         {
-            private System.Collections.IEnumerable var1_filter_elements_qname;
         }
 	}
 }

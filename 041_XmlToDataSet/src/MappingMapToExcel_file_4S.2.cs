@@ -3,9 +3,9 @@ using System;
 using System.Web;
 using System.Collections.Generic;
 using Dalnezo;
-using Altova.Xml;
 using Dalnezo.Mapforce;
-using Altova.Types;
+using Dalnezo.Types;
+using Functions = Dalnezo.Functions;
 
 
 /************************************************************************

@@ -1,8 +1,4 @@
 using System.Collections;
-using XmlMappingSupport;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Xml.XPath;
 namespace XmlToDataSet
 {
 	#region Supporting classes

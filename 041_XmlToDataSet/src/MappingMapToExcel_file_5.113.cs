@@ -1,6 +1,5 @@
 using System.CodeDom;
 using System.Collections;
-using Altova.Types;
 using Dalnezo.Mapforce;
 
 

@@ -1,5 +1,4 @@
 using System;
-using Altova.Types;
 using System.Collections;
 
 namespace XmlToDataSet

@@ -1,8 +1,6 @@
 namespace XmlToDataSet {
   using System.Xml.Schema;
   using System.Collections;
-  using Altova.Xml;
-  using Altova.Types;
   using Dalnezo.Mapforce;
 
   

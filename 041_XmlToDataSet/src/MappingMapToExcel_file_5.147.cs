@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using Dalnezo.Mapforce;
-using Altova.Types;
 using Dalnezo.Functions;
 using Dalnezo;
 

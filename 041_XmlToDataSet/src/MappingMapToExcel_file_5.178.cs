@@ -2,8 +2,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using Dalnezo;
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Resources;
 
 using Dalnezo.Mapforce;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDom;
-using Altova.XmlSchema;
 
 namespace XmlToDataSet
 {

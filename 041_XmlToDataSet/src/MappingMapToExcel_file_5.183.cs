@@ -1,7 +1,5 @@
 namespace XmlToDataSet
 {
-    using Altova.Types;
-    using Altova.Xml;
 
     public partial class MappingMapToExcel_file_5 : Dalnezo.TraceProvider
     {

@@ -5,9 +5,7 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Dalnezo;
-using Altova.Xml;
-using Altova.Xsd;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 
 using Dalnezo.Functions;

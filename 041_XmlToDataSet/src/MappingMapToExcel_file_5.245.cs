@@ -1,14 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Altova.Types;
-using Altova.Xml;
-using Altova.XmlDBUtils;
+using Dalnezo.Types;
 using System.Data.SqlClient;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;
-using Altova.FunctionsDB;
-using Altova.CustomFunctions;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using Altova.Types;
-using Altova.Xml;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 

@@ -1,7 +1,4 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
-using Altova.XmlSchema.Types;
 
 
 using System.Collections;

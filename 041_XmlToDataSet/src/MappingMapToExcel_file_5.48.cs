@@ -3,9 +3,6 @@ namespace XmlToDataSet
     using System.Collections;
     using System.Web;
     using System.Collections.Generic;
-    using Altova.Xml;
-    using Altova.Types;
-    using Altova.Xslt;
     using Dalnezo.Mapforce;
 
 

@@ -1,6 +1,5 @@
 using System.Collections;
-using Altova.Xml;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

@@ -1,4 +1,3 @@
-using Altova.Types;
 using System.Collections;
 using Dalnezo.Mapforce;
 using Dalnezo.Functions;

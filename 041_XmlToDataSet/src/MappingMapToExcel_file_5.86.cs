@@ -1,11 +1,8 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
 	using System.Collections;
 	using System.Xml.XPath;
-	using Altova.Xml;
 	using Dalnezo;
-	using Altova.Xml.Xsd;
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	

@@ -1,9 +1,8 @@
 namespace XmlToDataSet
 {
-	using Altova.Types;
+	using Dalnezo.Types;
 	using Dalnezo;
 	using Dalnezo.Functions;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
 	using System.Collections;
 	

@@ -2,12 +2,8 @@ using System.Collections;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Xml.Schema;
-using Altova.Types;
-using Altova.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Altova.Xslt;
-using Altova.XmlSec;
 using Dalnezo.Mapforce;
 
 

@@ -2,9 +2,8 @@ using System.Collections;
 
 using Dalnezo;
 using Dalnezo.Functions;
-using Altova.Types;
+using Dalnezo.Types;
 using Dalnezo.Mapforce;
-using Altova.Xml;
 
 namespace XmlToDataSet
 {

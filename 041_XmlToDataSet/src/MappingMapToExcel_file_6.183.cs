@@ -1,4 +1,3 @@
-using Altova.Types;
 using Dalnezo.Mapforce;
 using System.Data.Common;
 using System.Web;

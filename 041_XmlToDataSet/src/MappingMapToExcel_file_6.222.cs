@@ -4,10 +4,7 @@ namespace XmlToDataSet
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Altova.Types;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
-	using Altova.Xml.Util;
 
 	public partial class MappingMapToExcel_file_6 : Dalnezo.TraceProvider
 	{

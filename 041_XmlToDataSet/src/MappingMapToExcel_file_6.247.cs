@@ -4,8 +4,7 @@ namespace XmlToDataSet
 	using System.Xml.Schema;
 	using System.Xml.XPath;
 
-	using Altova.Xml;
-	using Altova.Types;
+	using Dalnezo.Types;
 
 	using Dalnezo.Mapforce;
 	using System.Collections.Generic;

@@ -1,8 +1,5 @@
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Mapforce;
-using SchemaTypes = global::Altova.Types.SchemaTypes;
 
 namespace XmlToDataSet
 {

@@ -1,7 +1,5 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 using Dalnezo.Functions;
 using Dalnezo.Mapforce;
 

@@ -1,8 +1,5 @@
 using System.Collections;
 using System.Xml.Schema;
-using Altova.Xml;
-using Altova.Types;
-using Dalnezo.Mapforce.Helpers;
 
 namespace XmlToDataSet
 {

@@ -1,8 +1,5 @@
 using System.Collections;
 using Dalnezo;
-using Altova.Types;
-using Altova.Xml;
-using Altova.Data;
 
 using Dalnezo.Mapforce;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Web;
 using Dalnezo;
-using Altova.Xml;
-using Altova.Types;
 
 using Dalnezo.Mapforce;
 

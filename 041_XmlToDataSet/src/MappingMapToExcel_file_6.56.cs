@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Web;
-using Altova.Xml;
 using Dalnezo.Mapforce;
 namespace XmlToDataSet
 {

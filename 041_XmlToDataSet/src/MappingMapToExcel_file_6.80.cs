@@ -1,7 +1,3 @@
-using Altova.Types;
-using Altova.SemanticWeb;
-using Altova.SemanticWeb.RDF;
-using Altova.SemanticWeb.Tools;
 using System.Collections;
 
 using System.Xml.Serialization;

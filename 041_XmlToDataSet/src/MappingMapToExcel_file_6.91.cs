@@ -3,9 +3,6 @@ namespace XmlToDataSet
    using System; 
    using System.Collections;
 
-   using Altova.Xml;
-   using Altova.XmlSpy;
-   using Altova.Types;
    using Dalnezo.Mapforce;
 
    using tns = Dalnezo.Functions.Core;

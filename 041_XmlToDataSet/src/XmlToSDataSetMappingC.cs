@@ -5,8 +5,6 @@ namespace XmlToDataSet
 	using System.Xml.Xsl;
 	using System.Xml.Schema;
 	using System.Collections;
-	using Altova.Types;
-	using Altova.Xml;
 	using Dalnezo.Mapforce;
 	using Dalnezo.Functions;
 	

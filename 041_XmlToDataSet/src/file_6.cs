@@ -1,6 +1,4 @@
 namespace XmlToDataSet {
-    using Altova.Types;
-    using Altova.Xml;
     using Dalnezo;
     using Dalnezo.Mapforce;
     using Functions = Dalnezo.Functions;

@@ -2,8 +2,6 @@ namespace XmlToDataSet
 {
 	using System.Collections;
 	using Dalnezo;
-	using Altova.Xml;
-	using Altova.Types;
 	using Dalnezo.Functions;
 	using Dalnezo.Mapforce;
 

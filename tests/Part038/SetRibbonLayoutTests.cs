@@ -21,9 +21,7 @@ namespace Tests.Part038
             using (var c = new SqlConnection(sql.ConnectionString("CalriMex")))
             {
                 c.Open();
-                new SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, Userid) VALUES ('Beta & Co', 198); " +
-                    "INSERT INTO tbl_bill_CompanyMaster (Name, Userid) VALUES ('Alpha Associates', 198); " +
-                    "INSERT INTO tbl_bill_CompanyMaster (Name, Userid) VALUES ('Someone Else', 5)", c).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO tblBillCompany (Name) VALUES ('Beta & Co'); INSERT INTO tblBillCompany (Name) VALUES ('Alpha Associates')", c).ExecuteNonQuery();
             }
         }
 

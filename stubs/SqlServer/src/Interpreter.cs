@@ -49,7 +49,11 @@ namespace SqlServerStandIn
         public override Flow Run(Session s)
         {
             try { return Try.Run(s); }
-            catch (SqlError) { return Catch.Run(s); }
+            catch (Exception e) when (!(e is System.IO.IOException))
+            {
+                s.LastError = Session.AsSqlError(e);
+                return Catch.Run(s);
+            }
         }
     }
 
@@ -94,6 +98,9 @@ namespace SqlServerStandIn
         public override Flow Run(Session s)
         {
             if (T.Count > 2 && T[1].Is("NOCOUNT")) s.NoCount = T[2].Is("ON");
+            if (T.Count > 2 && T[1].Is("FMTONLY")) s.FmtOnly = T[2].Is("ON");
+            if (T.Count > 2 && T[1].Is("NO_BROWSETABLE")) s.KeyInfo = T[2].Is("ON");
+            if (T.Count > 2 && T[1].Is("DATEFORMAT")) Conv.Dmy = T[2].S.Equals("dmy", StringComparison.OrdinalIgnoreCase);
             return Flow.Next;
         }
     }
@@ -139,9 +146,23 @@ namespace SqlServerStandIn
             var a = Lexer.SplitCommas(Args, 0, Args.Count);
             object msg = s.Eval(a[0]);
             long sev = a.Count > 1 ? Conv.ToLong(s.Eval(a[1])) : 16;
-            if (sev > 10) throw new SqlError(msg is string ? 50000 : (int)Conv.ToLong(msg), Conv.ToStr(msg), (byte)sev);
+            string text = Conv.ToStr(msg);
+            for (int k = 3; k < a.Count; k++)
+            {
+                var m = System.Text.RegularExpressions.Regex.Match(text, @"%[-+ 0#]*\d*[disuxX]");
+                if (m.Success) text = text.Substring(0, m.Index) + Conv.ToStr(s.Eval(a[k])) + text.Substring(m.Index + m.Length);
+            }
+            var e = new SqlError(msg is string ? 50000 : (int)Conv.ToLong(msg), text, (byte)sev);
+            if (sev > 10) throw e;
+            s.Message(e);
             return Flow.Next;
         }
+    }
+
+    class Print : Stmt
+    {
+        public List<Tok> Expr;
+        public override Flow Run(Session s) { s.Message(new SqlError(0, Conv.ToStr(s.Eval(Expr)), 0)); return Flow.Next; }
     }
 
     class ProcDef : Stmt
@@ -161,7 +182,7 @@ namespace SqlServerStandIn
         {
             var t = Lexer.Lex(text);
             int i = 2;
-            while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) i++;
+            Lexer.Name(t, ref i);
             var proc = new Proc();
             int asAt = i, d = 0;
             for (; asAt < t.Count; asAt++)
@@ -193,7 +214,7 @@ namespace SqlServerStandIn
     {
         static readonly HashSet<string> Starts = new HashSet<string>
         { "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "ELSE", "BEGIN", "END", "RETURN", "EXEC", "EXECUTE", "WHILE", "PRINT",
-          "RAISERROR", "USE", "CREATE", "DROP", "ALTER", "TRUNCATE", "COMMIT", "ROLLBACK", "BREAK", "CONTINUE", "GO", "MERGE", "THROW" };
+          "RAISERROR", "USE", "CREATE", "DROP", "ALTER", "TRUNCATE", "COMMIT", "ROLLBACK", "BREAK", "CONTINUE", "GO", "MERGE", "THROW", "BACKUP", "RESTORE" };
         readonly List<Tok> t; int i;
         Parser(List<Tok> toks) { t = toks; }
 
@@ -224,8 +245,9 @@ namespace SqlServerStandIn
                 if (!Starts.Contains(u)) continue;
                 Tok prev = j > 0 ? t[j - 1] : null;
                 if (prev != null && (prev.Is("ON") || prev.Is("FOR")) && (u == "DELETE" || u == "UPDATE")) continue;
+                if (kind == "ALTER" && (u == "ALTER" || u == "DROP") && j + 1 < t.Count && (t[j + 1].Is("COLUMN") || t[j + 1].Is("CONSTRAINT"))) continue;
                 if (u == "SELECT" && prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) continue;
-                if (u == "SELECT" && (kind == "INSERT" && !values || kind == "CREATE" || kind == "WITH") && !sel) { sel = true; continue; }
+                if (u == "SELECT" && (kind == "INSERT" && !values || kind == "CREATE" && prev.Is("AS") || kind == "WITH") && !sel) { sel = true; continue; }
                 if (u == "SET" && kind == "UPDATE" && !set) { set = true; continue; }
                 if ((u == "INSERT" || u == "UPDATE" || u == "DELETE") && kind == "WITH" && !sel) { sel = true; continue; }
                 return j;
@@ -319,7 +341,7 @@ namespace SqlServerStandIn
                 case "RETURN": i++; return new Return { Expr = Take("EXPR") };
                 case "BREAK": i++; return new Jump { F = Flow.Break };
                 case "CONTINUE": i++; return new Jump { F = Flow.Continue };
-                case "PRINT": i++; Take("EXPR"); return new Noop();
+                case "PRINT": i++; return new Print { Expr = Take("EXPR") };
                 case "USE": i += 2; return new Use { Db = t[i - 1].S };
                 case "RAISERROR": case "THROW":
                     {
@@ -338,7 +360,7 @@ namespace SqlServerStandIn
                         int st = i; i += 2;
                         var name = new List<Tok>();
                         if (u == "DROP" && At("IF")) i += 2;
-                        while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) name.Add(t[i++]);
+                        name = Lexer.Name(t, ref i);
                         string pn = name.LastOrDefault(k => k.IsName)?.S;
                         if (u == "DROP") return new ProcDef { Name = pn, Drop = true };
                         var text = t.GetRange(st, t.Count - st); i = t.Count;
@@ -357,7 +379,7 @@ namespace SqlServerStandIn
             if (i + 1 < t.Count && t[i].K == T.Var && t[i + 1].IsOp("=")) { ex.RetVar = t[i].S; i += 2; }
             else if (i < t.Count && t[i].K == T.Var) { ex.Dynamic = new List<Tok> { t[i++] }; return ex; }
             var name = new List<Tok>();
-            while (i < t.Count && (t[i].IsName || t[i].IsOp("."))) name.Add(t[i++]);
+            name = Lexer.Name(t, ref i);
             ex.Proc = Lexer.Text(name, true);
             var args = Take("EXPR");
             foreach (var a in Lexer.SplitCommas(args, 0, args.Count))
@@ -374,6 +396,7 @@ namespace SqlServerStandIn
 
     public partial class Session
     {
+        public void Message(SqlError e) => output.Add(new Info { Message = e });
         public void Declare(string name, ColType type) => frame.Vars[name] = new Var { Type = type };
         public void SetReturn(object v) => frame.Return = v;
 

@@ -33,8 +33,12 @@ namespace SqlServerStandIn
         public string Database;
         /// <summary>0: a client's session; 1: applying the schema to an existing database (only what is missing); 2: to a new one.</summary>
         public int SchemaLoad;
-        public bool NoCount;
+        public bool NoCount, FmtOnly, KeyInfo;
+        List<Tok> bulkTable;
         public int TranCount;
+        /// <summary>The error a CATCH block handles (ERROR_NUMBER(), ERROR_MESSAGE(), ...).</summary>
+        public SqlError LastError;
+        int nesting;
         public HashSet<string> TableVars => frame.TableVars;
 
         readonly string loginDb;
@@ -44,7 +48,7 @@ namespace SqlServerStandIn
         public void Reset()
         {
             if (TranCount > 0) { TranCount = 0; Exec("ROLLBACK"); }
-            NoCount = false; frame = new Frame();
+            NoCount = FmtOnly = KeyInfo = Conv.Dmy = false; frame = new Frame();
             Open(loginDb);
         }
 
@@ -60,7 +64,23 @@ namespace SqlServerStandIn
             Exec("CREATE TEMP TABLE sysdatabases(name TEXT COLLATE NOCASE, dbid INTEGER, database_id INTEGER, filename TEXT, collation_name TEXT, state INTEGER, crdate DATETIME, create_date DATETIME)");
             Exec("CREATE TEMP VIEW sysobjects AS SELECT name, id, id AS object_id, xtype, xtype AS type FROM (SELECT name, rowid AS id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype "
                 + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__procs' UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
-            Exec("CREATE TEMP VIEW sys_tables AS SELECT name, object_id FROM sysobjects WHERE xtype = 'U'");
+            Exec("CREATE TEMP VIEW sys_object_ids AS SELECT id AS oid_, name AS name_ FROM sysobjects");
+            Exec("CREATE TEMP VIEW sys_tables AS SELECT name, object_id, type FROM sysobjects WHERE xtype = 'U'");
+            Exec("CREATE TEMP TABLE sys_types(name TEXT COLLATE NOCASE, system_type_id INTEGER, user_type_id INTEGER, max_length INTEGER); INSERT INTO sys_types VALUES "
+                + "('int',56,56,4),('bigint',127,127,8),('smallint',52,52,2),('tinyint',48,48,1),('bit',104,104,1),('decimal',106,106,17),('numeric',108,108,17),"
+                + "('money',60,60,8),('float',62,62,8),('real',59,59,4),('datetime',61,61,8),('date',40,40,3),('char',175,175,8000),('varchar',167,167,8000),"
+                + "('nchar',239,239,8000),('nvarchar',231,231,8000),('text',35,35,16),('ntext',99,99,16),('binary',173,173,8000),('varbinary',165,165,8000),"
+                + "('image',34,34,16),('uniqueidentifier',36,36,16)");
+            // sys.columns from the tables' declarations: an IDENTITY column is the AUTOINCREMENT key.
+            Exec("CREATE TEMP VIEW sys_columns AS SELECT o.object_id, p.name, p.cid + 1 AS column_id, ifnull(y.system_type_id, 167) AS system_type_id, ifnull(y.user_type_id, 167) AS user_type_id, "
+                + "ifnull(y.max_length, -1) AS max_length, 0 AS precision, 0 AS scale, CASE WHEN p.\"notnull\" OR p.pk THEN 0 ELSE 1 END AS is_nullable, "
+                + "CASE WHEN p.pk AND p.type = 'INTEGER' AND m.sql LIKE '%AUTOINCREMENT%' THEN 1 ELSE 0 END AS is_identity, 0 AS is_computed, "
+                + "CASE WHEN y.system_type_id IN (35, 99, 167, 175, 231, 239) THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name "
+                + "FROM sysobjects o JOIN main.sqlite_master m ON m.name = o.name AND o.xtype = 'U' JOIN pragma_table_info(o.name) p "
+                + "LEFT JOIN sys_types y ON y.name = CASE WHEN p.type = 'INTEGER' THEN 'int' WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END");
+            Exec("CREATE TEMP VIEW sys_identity_columns AS SELECT object_id, name, column_id, 1 AS seed_value, 1 AS increment_value FROM sys_columns WHERE is_identity = 1");
+            Exec("CREATE TEMP VIEW sys_computed_columns AS SELECT object_id, name, column_id, NULL AS definition FROM sys_columns WHERE 0");
+            Exec("CREATE TEMP VIEW sys_default_constraints AS SELECT object_id AS parent_object_id, column_id AS parent_column_id, NULL AS definition, name, object_id FROM sys_columns WHERE 0");
         }
 
         void Exec(string sql) { using (var c = new SqliteCommand(sql, conn)) c.ExecuteNonQuery(); }
@@ -110,6 +130,58 @@ namespace SqlServerStandIn
             }
         }
 
+        /// <summary>OBJECTPROPERTY for a table or procedure name: TableHasIdentity, IsUserTable, IsProcedure (else null).</summary>
+        public object ObjectProperty(string name, string prop)
+        {
+            if (name == null || !(ObjectId(name) is long id)) return null;
+            var parts = Lexer.Lex(name).Where(x => x.IsName).ToList();
+            string schema = id < 0 ? "temp" : parts.Count >= 3 ? Alias(parts[0].S) : null;
+            string sql = id >= 1000000 ? null : Scalar("SELECT sql FROM " + (schema == null ? "main" : "\"" + schema + "\"") + ".sqlite_master WHERE name = @n COLLATE NOCASE", parts.Last().S) as string;
+            switch ((prop ?? "").ToLowerInvariant())
+            {
+                case "tablehasidentity": return sql == null ? 0L : sql.IndexOf("AUTOINCREMENT", StringComparison.OrdinalIgnoreCase) >= 0 ? 1L : 0L;
+                case "isusertable": return sql != null && sql.StartsWith("CREATE TABLE", StringComparison.OrdinalIgnoreCase) ? 1L : 0L;
+                case "isprocedure": return id >= 1000000 ? 1L : 0L;
+            }
+            return null;
+        }
+
+        /// <summary>The columns of a text type in a table (for '+' between columns).</summary>
+        public IEnumerable<string> TextColumns(string schema, string table)
+        {
+            var res = new List<string>();
+            try
+            {
+                using (var c = new SqliteCommand("SELECT name, type FROM pragma_table_info(@t" + (schema != null ? ", @s)" : ")"), conn))
+                {
+                    c.Parameters.AddWithValue("@t", table);
+                    if (schema != null) c.Parameters.AddWithValue("@s", schema);
+                    using (var r = c.ExecuteReader())
+                        while (r.Read()) if (ColType.FromName(r.GetString(1))?.Kind == Kind.Str) res.Add(r.GetString(0));
+                }
+            }
+            catch (SqliteException) { }
+            return res;
+        }
+
+        /// <summary>IDENT_CURRENT: the last identity value given out in a table, or null.</summary>
+        public object IdentCurrent(object nameValue)
+        {
+            var parts = nameValue is string name ? Lexer.Lex(name).Where(x => x.IsName).ToList() : null;
+            if (parts == null || parts.Count == 0) return null;
+            string schema = parts.Count >= 3 ? Alias(parts[0].S) : null;
+            try
+            {
+                using (var c = new SqliteCommand("SELECT seq FROM " + (schema == null ? "main" : "\"" + schema + "\"") + ".sqlite_sequence WHERE name = @n COLLATE NOCASE", conn))
+                {
+                    c.Parameters.AddWithValue("@n", parts.Last().S);
+                    object r = c.ExecuteScalar();
+                    return r == null || r is DBNull ? null : (object)Convert.ToInt64(r);
+                }
+            }
+            catch (SqliteException) { return null; }
+        }
+
         // ---- entry points ----
         public void RunBatch(string text)
         {
@@ -138,7 +210,7 @@ namespace SqlServerStandIn
             if (!string.IsNullOrEmpty(decl))
                 foreach (var d in Lexer.SplitCommas(Lexer.Lex(decl), 0, Lexer.Lex(decl).Count))
                     if (d.Count > 1 && d[0].K == T.Var)
-                        frame.Vars[d[0].S] = new Var { Type = ColType.FromName(TypeText(d, 1, d.Count).Replace("OUTPUT", "").Replace("OUT", "")) };
+                        frame.Vars[d[0].S] = new Var { Type = ColType.FromName(TypeText(d.Where(x => !x.Is("OUTPUT") && !x.Is("OUT")).ToList(), 1, d.Count(x => !x.Is("OUTPUT") && !x.Is("OUT")))) };
             for (int i = 0; i < ps.Count; i++)
             {
                 string n = ps[i].Name != "" ? ps[i].Name.ToLowerInvariant() : frame.Vars.Keys.ElementAtOrDefault(i);
@@ -169,10 +241,13 @@ namespace SqlServerStandIn
             if (db != null && !db.Equals(Database, StringComparison.OrdinalIgnoreCase)) Open(db); else db = null;
             try
             {
+                if (name.StartsWith("sp_tablecollations", StringComparison.OrdinalIgnoreCase)) { TableCollations(args.Count > 0 ? args[0].Value : null); return 0L; }
                 string body = Scalar("SELECT body FROM main.__procs WHERE name = @n", name) as string;
                 if (body == null) throw new SqlError(2812, "Could not find stored procedure '" + fullName + "'.");
                 Proc proc;
                 lock (procCache) if (!procCache.TryGetValue(body, out proc)) procCache[body] = proc = Proc.Parse(body);
+                if (nesting >= 32) throw new SqlError(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32).");
+                nesting++;
                 var outer = frame;
                 bool nocount = NoCount;
                 frame = new Frame();
@@ -192,7 +267,9 @@ namespace SqlServerStandIn
                     }
                     int extra = Array.IndexOf(used, false);
                     if (extra >= 0) throw new SqlError(8145, (args[extra].Name ?? "An argument") + " is not a parameter for procedure " + name + ".");
-                    Run(proc.Body);
+                    var temps = TempTables();
+                    try { Run(proc.Body); }
+                    finally { foreach (var tt in TempTables().Except(temps)) Exec("DROP TABLE temp.\"" + tt.Replace("\"", "\"\"") + "\""); }
                     for (int i = 0; i < proc.Params.Count; i++)
                     {
                         int a = args.FindIndex(x => x.Name == proc.Params[i].Name);
@@ -201,9 +278,18 @@ namespace SqlServerStandIn
                     }
                     return frame.Return;
                 }
-                finally { frame = outer; NoCount = nocount; }
+                finally { frame = outer; NoCount = nocount; nesting--; }
             }
             finally { if (db != null) Open(saved); }
+        }
+
+        /// <summary>The #temp tables of the connection (a procedure's own are dropped when it ends).</summary>
+        List<string> TempTables()
+        {
+            var res = new List<string>();
+            using (var c = new SqliteCommand("SELECT name FROM temp.sqlite_master WHERE type = 'table' AND name LIKE '#%'", conn))
+            using (var r = c.ExecuteReader()) while (r.Read()) res.Add(r.GetString(0));
+            return res;
         }
 
         object Scalar(string sql, string n)
@@ -218,12 +304,21 @@ namespace SqlServerStandIn
         public void ExecSql(List<Tok> t)
         {
             string first = t[0].U, second = t.Count > 1 ? t[1].U : "";
+            if (FmtOnly && first != "SELECT") return;
+            if (first == "INSERT" && second == "BULK")
+            {
+                int open = t.FindIndex(x => x.IsOp("("));
+                bulkTable = t.GetRange(2, (open < 0 ? t.Count : open) - 2);
+                return;
+            }
             if (first == "CREATE" && second == "DATABASE") { cat.Create(t[2].S); return; }
+            if (first == "BACKUP" || first == "RESTORE") { BackupRestore(t); return; }
             if (first == "DROP" && second == "DATABASE")
             {
                 foreach (var d in Lexer.SplitCommas(t, 2, t.Count)) if (d.Count > 0 && !d[0].Is("IF") && !d[0].Is("EXISTS")) cat.Drop(d[d.Count - 1].S);
                 return;
             }
+            if (first == "ALTER" && second == "TABLE" && AlterTable(t)) return;
             List<Tok> created = null;
             if (first == "CREATE" && second == "TABLE") { t = CreateTable(t, null); created = t.GetRange(0, t.FindIndex(x => x.IsOp("("))).Skip(2).ToList(); if (created[0].Is("TABLE")) created.RemoveAt(0); }
             else if (first == "CREATE" && (second == "INDEX" || second == "UNIQUE" || second == "VIEW") && SchemaLoad > 0)
@@ -240,10 +335,12 @@ namespace SqlServerStandIn
             string sql = rw.Rewrite(t);
             bool dml = first == "INSERT" || first == "UPDATE" || first == "DELETE" || first == "TRUNCATE";
             var rs = Query(sql, rw, out long affected);
+            if (rs != null && first == "SELECT" && Find(t, 1, "FROM") < 0) VarTypes(t, rs);
             frame.RowCount = rs != null ? rs.Rows.Count : affected;
-            if (rs != null) output.Add(rs);
-            else if (dml) output.Add(new RowCount(affected));
-            if (created != null && dateCols.Count > 0) DateTriggers(created);
+            if (rs != null && FmtOnly) rs.Rows.Clear();
+            if (rs != null) { rs.Counted = !NoCount; output.Add(rs); }
+            else if (dml) output.Add(new RowCount(NoCount ? -1 : affected));
+            if (created != null && fixCols.Count > 0) ValueTriggers(created);
         }
 
         /// <summary>Runs SQLite SQL with the variables it names; returns the result set, or null (and the rows changed).</summary>
@@ -261,25 +358,35 @@ namespace SqlServerStandIn
                         if (!frame.Vars.TryGetValue(v, out Var var)) throw new SqlError(137, "Must declare the scalar variable \"" + v + "\".", 15);
                         cmd.Parameters.AddWithValue(v, Conv.ToSqlite(var.Value));
                     }
-                    using (var r = cmd.ExecuteReader())
+                    using (var r = cmd.ExecuteReader(KeyInfo ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default))
                     {
                         if (r.FieldCount == 0) { affected = Math.Max(0, r.RecordsAffected); return null; }
-                        return Read(r);
+                        return Read(r, KeyInfo);
                     }
                 }
             }
             catch (SqliteException e) { throw Map(e); }
         }
 
-        static ResultSet Read(SqliteDataReader r)
+        static ResultSet Read(SqliteDataReader r, bool keyInfo = false)
         {
             var rs = new ResultSet();
-            int n = r.FieldCount;
+            int n = r.VisibleFieldCount;
+            if (keyInfo)
+            {
+                rs.Base = new List<(string, string, bool)>();
+                foreach (System.Data.DataRow row in r.GetSchemaTable().Rows)
+                {
+                    if (rs.Base.Count == n) break;
+                    string table = row["BaseTableName"] as string;
+                    rs.Base.Add((string.IsNullOrEmpty(table) ? null : table, row["BaseColumnName"] as string, row["IsKey"] is bool k && k));
+                }
+            }
             var decl = new string[n];
             for (int i = 0; i < n; i++)
             {
                 string name = r.GetName(i);
-                rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#@$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,]|^\d") ? name.Trim('"') : "");
+                rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,@]|^\d") ? name.Trim('"') : "");
                 try { decl[i] = r.GetDataTypeName(i); } catch { }
             }
             while (r.Read())
@@ -296,6 +403,7 @@ namespace SqlServerStandIn
             {
                 var vals = rs.Rows.Select(x => x[i]).Where(x => !(x is DBNull) && x != null).ToList();
                 var t = ColType.FromName(decl[i]);
+                if (t != null && decl[i] == "INTEGER") t.Identity = true;
                 if (t == null || decl[i].Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && vals.Any(x => !(x is long || x is int)) || decl[i].Equals("TEXT", StringComparison.OrdinalIgnoreCase) || decl[i].Equals("REAL", StringComparison.OrdinalIgnoreCase))
                     t = Infer(vals);
                 if (t.Kind == Kind.Int && t.Size == 4 && vals.Any(x => Conv.ToLong(x) > int.MaxValue || Conv.ToLong(x) < int.MinValue)) t = new ColType(Kind.Int, 8);
@@ -312,7 +420,7 @@ namespace SqlServerStandIn
             if (vals.All(x => x is long || x is int || x is double || x is float)) return new ColType(Kind.Float, 8);
             if (vals.All(x => x is decimal)) return new ColType(Kind.Dec, 17, 38, (byte)vals.Max(x => (decimal.GetBits((decimal)x)[3] >> 16) & 0xFF));
             if (vals.All(x => x is bool)) return new ColType(Kind.Bit, 1);
-            if (vals.All(x => x is DateTime || x is string s && Conv.DateText.IsMatch(s))) return new ColType(Kind.DateTime, 8);
+            if (vals.All(x => x is DateTime || x is string s && s.Length == 23 && Conv.DateText.IsMatch(s))) return new ColType(Kind.DateTime, 8);
             if (vals.All(x => x is Guid)) return new ColType(Kind.Guid, 16);
             if (vals.All(x => x is byte[])) return new ColType(Kind.Bin);
             return new ColType(Kind.Str);
@@ -346,20 +454,6 @@ namespace SqlServerStandIn
             return new SqlError(50000, m.Replace("\r", "").Replace("\n", " "));
         }
 
-        void RefreshSysDatabases()
-        {
-            Exec("DELETE FROM temp.sysdatabases");
-            var names = cat.Names();
-            for (int i = 0; i < names.Count; i++)
-                using (var c = new SqliteCommand("INSERT INTO temp.sysdatabases VALUES (@n, @i, @i, @f, 'SQL_Latin1_General_CP1_CI_AS', 0, @d, @d)", conn))
-                {
-                    string f = cat.PathOf(names[i]);
-                    c.Parameters.AddWithValue("@n", names[i]); c.Parameters.AddWithValue("@i", i + 1); c.Parameters.AddWithValue("@f", f);
-                    c.Parameters.AddWithValue("@d", Conv.ToStr(System.IO.File.GetCreationTime(f)));
-                    c.ExecuteNonQuery();
-                }
-        }
-
         /// <summary>The value of a T-SQL expression (SELECT expr).</summary>
         public object Eval(List<Tok> expr)
         {
@@ -376,233 +470,5 @@ namespace SqlServerStandIn
             return Conv.ToLong(rs.Rows[0][0]) == 1;
         }
 
-        // SELECT @a = x, @b = @b + y FROM ... : the variables take the values of the last row (or fold over the rows).
-        bool SelectAssign(List<Tok> t)
-        {
-            int k = 1;
-            if (k < t.Count && t[k].Is("TOP")) k += t[k + 1].IsOp("(") ? Lexer.Close(t, k + 1) - k + 1 : 2;
-            if (!(k + 1 < t.Count && t[k].K == T.Var && t[k + 1].IsOp("=") || k + 1 < t.Count && t[k].K == T.Var && t[k + 1].IsOp("+="))) return false;
-            int d = 0, from = k;
-            for (; from < t.Count; from++)
-            {
-                if (t[from].IsOp("(")) d++; else if (t[from].IsOp(")")) d--;
-                else if (d == 0 && (t[from].Is("FROM") || t[from].Is("WHERE") || t[from].Is("ORDER"))) break;
-            }
-            var items = Lexer.SplitCommas(t, k, from);
-            var q = t.Take(k).ToList();
-            var targets = new List<(string name, bool fold)>();
-            foreach (var it in items)
-            {
-                bool fold = it[1].IsOp("+=") || it.Count > 3 && it[2].K == T.Var && it[2].S == it[0].S && it[3].IsOp("+");
-                if (q.Count > k) q.Add(new Tok(T.Op, ","));
-                q.AddRange(it.Skip(it[1].IsOp("+=") ? 2 : fold ? 4 : 2));
-                targets.Add((it[0].S, fold));
-            }
-            q.AddRange(t.Skip(from));
-            var rw = new Rewriter(this);
-            var rs = Query(rw.Rewrite(q), rw, out _);
-            foreach (var row in rs.Rows)
-                for (int i = 0; i < targets.Count; i++)
-                {
-                    object v = row[i];
-                    if (targets[i].fold)
-                    {
-                        object cur = Get(targets[i].name);
-                        v = cur is DBNull || v is DBNull ? DBNull.Value : cur is string || v is string ? Conv.ToStr(cur) + Conv.ToStr(v) : (object)(Conv.ToDecimal(cur) + Conv.ToDecimal(v));
-                    }
-                    Set(targets[i].name, v);
-                }
-            frame.RowCount = rs.Rows.Count;
-            return true;
-        }
-
-        static int Find(List<Tok> t, int from, params string[] words)
-        {
-            int d = 0;
-            for (int i = from; i < t.Count; i++)
-            {
-                if (t[i].IsOp("(")) d++; else if (t[i].IsOp(")")) d--;
-                else if (d == 0 && words.Any(w => t[i].Is(w))) return i;
-            }
-            return -1;
-        }
-
-        // UPDATE x SET x.c = .. FROM t x JOIN u ON .. WHERE .. -> UPDATE t AS x SET c = .. FROM u WHERE (..) AND ..
-        // DELETE x FROM t x JOIN u ON .. WHERE ..            -> DELETE FROM t WHERE rowid IN (SELECT x.rowid FROM t x JOIN u ON .. WHERE ..)
-        static List<Tok> UpdateFrom(List<Tok> t)
-        {
-            bool upd = t[0].Is("UPDATE");
-            int set = upd ? Find(t, 1, "SET") : -1;
-            int fromAt = upd ? (set < 0 ? -1 : Find(t, set, "FROM")) : (t.Count > 1 && t[1].Is("FROM") ? Find(t, 2, "FROM") : Find(t, 1, "FROM"));
-            if (fromAt < 0 && !upd && !t[1].Is("FROM")) { var r = new List<Tok>(t); r.Insert(1, new Tok(T.Word, "FROM")); return r; }
-            if (fromAt < 0) return t;
-            int whereAt = Find(t, fromAt, "WHERE");
-            int fromEnd = whereAt < 0 ? t.Count : whereAt;
-            var target = t.GetRange(upd || !t[1].Is("FROM") ? 1 : 2, (upd ? set : fromAt) - (upd || !t[1].Is("FROM") ? 1 : 2));
-            if (target.Count == 0) return t;
-            string alias = target.Last().S;
-            // the FROM entries: table tokens, alias, join word and ON condition
-            var entries = new List<(List<Tok> table, string alias, List<Tok> join, List<Tok> on)>();
-            int i = fromAt + 1;
-            var join = new List<Tok>();
-            while (i < fromEnd)
-            {
-                int e = i, d = 0;
-                for (; e < fromEnd; e++)
-                {
-                    if (t[e].IsOp("(")) d++; else if (t[e].IsOp(")")) d--;
-                    else if (d == 0 && (t[e].IsOp(",") || t[e].Is("JOIN") || t[e].Is("INNER") || t[e].Is("LEFT") || t[e].Is("RIGHT") || t[e].Is("CROSS") || t[e].Is("FULL"))) break;
-                }
-                var part = t.GetRange(i, e - i);
-                int on = Find(part, 0, "ON");
-                var tab = on < 0 ? part : part.Take(on).ToList();
-                var cond = on < 0 ? null : part.Skip(on + 1).ToList();
-                string al = tab.Count > 1 && tab[tab.Count - 1].IsName && !tab[tab.Count - 2].IsOp(".") ? tab[tab.Count - 1].S : tab.LastOrDefault()?.S;
-                if (tab.Count > 2 && tab[tab.Count - 2].Is("AS")) tab.RemoveAt(tab.Count - 2);
-                entries.Add((tab, al, join, cond));
-                join = new List<Tok>();
-                while (e < fromEnd && (t[e].IsOp(",") || t[e].Is("JOIN") || t[e].Is("INNER") || t[e].Is("LEFT") || t[e].Is("RIGHT") || t[e].Is("CROSS") || t[e].Is("FULL") || t[e].Is("OUTER"))) join.Add(t[e++]);
-                i = e;
-            }
-            int ti = entries.FindIndex(x => string.Equals(x.alias, alias, StringComparison.OrdinalIgnoreCase));
-            if (ti < 0 && upd) return t;
-            var tableOnly = ti < 0 ? target : entries[ti].table.Take(entries[ti].table.Count > 1 && entries[ti].table[entries[ti].table.Count - 2].IsName ? entries[ti].table.Count - 1 : entries[ti].table.Count).ToList();
-            var res = new List<Tok>();
-            Func<string, Tok> w = x => new Tok(T.Word, x);
-            if (!upd)
-            {
-                res.AddRange(new[] { w("DELETE"), w("FROM") }); res.AddRange(tableOnly);
-                res.AddRange(new[] { w("WHERE"), w("rowid"), w("IN"), new Tok(T.Op, "("), w("SELECT"), new Tok(T.Ident, alias), new Tok(T.Op, "."), w("rowid") });
-                res.AddRange(t.Skip(fromAt));
-                res.Add(new Tok(T.Op, ")"));
-                return res;
-            }
-            var conds = new List<List<Tok>>();
-            var rest = new List<Tok>();
-            for (int k = 0; k < entries.Count; k++)
-            {
-                if (k == ti) continue;
-                var en = entries[k];
-                bool inner = !en.join.Any(x => x.Is("LEFT") || x.Is("RIGHT") || x.Is("FULL"));
-                if (rest.Count > 0) { if (inner) rest.Add(new Tok(T.Op, ",")); else rest.AddRange(en.join); }
-                rest.AddRange(en.table);
-                if (en.on != null) { if (inner || rest.Count == en.table.Count) conds.Add(en.on); else { rest.Add(w("ON")); rest.AddRange(en.on); } }
-            }
-            if (whereAt >= 0) conds.Add(t.Skip(whereAt + 1).ToList());
-            res.Add(w("UPDATE")); res.AddRange(tableOnly); res.Add(w("AS")); res.Add(new Tok(T.Ident, alias)); res.Add(w("SET"));
-            foreach (var item in Lexer.SplitCommas(t, set + 1, fromAt))
-            {
-                if (res.Last().S != "SET") res.Add(new Tok(T.Op, ","));
-                res.AddRange(item.Count > 3 && item[1].IsOp(".") && item[3].IsOp("=") ? item.Skip(2) : item);
-            }
-            if (rest.Count > 0) { res.Add(w("FROM")); res.AddRange(rest); }
-            for (int k = 0; k < conds.Count; k++)
-            {
-                res.Add(w(k == 0 ? "WHERE" : "AND")); res.Add(new Tok(T.Op, "(")); res.AddRange(conds[k]); res.Add(new Tok(T.Op, ")"));
-            }
-            return res;
-        }
-
-        // SELECT ... INTO t FROM ... -> CREATE TABLE t AS SELECT ... FROM ...
-        static List<Tok> SelectInto(List<Tok> t)
-        {
-            int d = 0;
-            for (int i = 1; i < t.Count; i++)
-            {
-                if (t[i].IsOp("(")) d++; else if (t[i].IsOp(")")) d--;
-                else if (d == 0 && t[i].Is("INTO"))
-                {
-                    int e = i + 1;
-                    while (e < t.Count && (t[e].IsName && !t[e].Is("FROM") && !t[e].Is("UNION") || t[e].IsOp("."))) e++;
-                    var name = t.GetRange(i + 1, e - i - 1);
-                    var res = new List<Tok> { new Tok(T.Word, "CREATE") };
-                    if (name.Last().K == T.Temp) res.Add(new Tok(T.Word, "TEMP"));
-                    res.Add(new Tok(T.Word, "TABLE")); res.AddRange(name); res.Add(new Tok(T.Word, "AS"));
-                    res.AddRange(t.Take(i)); res.AddRange(t.Skip(e));
-                    return res;
-                }
-            }
-            return t;
-        }
-
-        /// <summary>CREATE TABLE in SQLite's terms: IDENTITY as INTEGER PRIMARY KEY AUTOINCREMENT, text columns
-        /// case-insensitive (as SQL Server's default collation), #temp tables in the temp schema.</summary>
-        readonly List<Tok> dateCols = new List<Tok>();
-
-        /// <summary>After CREATE TABLE: triggers that store the datetime columns' values as ISO text.</summary>
-        void DateTriggers(List<Tok> table)
-        {
-            var parts = table.Where(x => x.IsName && !x.Is("IF") && !x.Is("NOT") && !x.Is("EXISTS")).ToList();
-            if (parts.Count == 0) return;
-            Tok name = parts[parts.Count - 1];
-            string schema = name.K == T.Temp || TableVars.Contains(name.S) ? "temp" : parts.Count > 1 && table.Count(x => x.IsOp(".")) >= 2 ? Alias(parts[0].S) : null;
-            string q(string x) => "\"" + x.Replace("\"", "\"\"") + "\"";
-            string trg = (schema == null ? "" : q(schema) + ".") + q("tsql_dt_" + name.S);
-            string cols = string.Join(", ", dateCols.Select(c => q(c.S) + " = tsql_dt(" + q(c.S) + ")"));
-            foreach (string ev in new[] { "INSERT", "UPDATE" })
-                Exec("CREATE " + (schema == "temp" ? "TEMP " : "") + "TRIGGER IF NOT EXISTS " + trg.Insert(trg.Length - 1, "_" + ev.ToLowerInvariant()) + " AFTER " + ev + " ON " + q(name.S)
-                    + " BEGIN UPDATE " + q(name.S) + " SET " + cols + " WHERE rowid = NEW.rowid; END");
-        }
-
-        public List<Tok> CreateTable(List<Tok> t, Tok tableVar)
-        {
-            int open = t.FindIndex(x => x.IsOp("("));
-            int close = Lexer.Close(t, open);
-            var name = tableVar != null ? new List<Tok> { tableVar } : t.GetRange(2, open - 2);
-            var defs = Lexer.SplitCommas(t, open + 1, close);
-            bool ident = defs.Any(d => d.Any(x => x.Is("IDENTITY")));
-            dateCols.Clear();
-            var res = new List<Tok> { new Tok(T.Word, "CREATE") };
-            if (tableVar != null || name.Last().K == T.Temp) res.Add(new Tok(T.Word, "TEMP"));
-            res.Add(new Tok(T.Word, "TABLE"));
-            if (SchemaLoad > 0 && !name[0].Is("IF")) res.AddRange(new[] { new Tok(T.Word, "IF"), new Tok(T.Word, "NOT"), new Tok(T.Word, "EXISTS") });
-            res.AddRange(name);
-            res.Add(new Tok(T.Op, "("));
-            for (int n = 0; n < defs.Count; n++)
-            {
-                var d = defs[n];
-                if (d.Count == 0) continue;
-                if (n > 0) res.Add(new Tok(T.Op, ","));
-                var outd = new List<Tok>();
-                int k = 0;
-                bool constraint = d[0].K == T.Word && new[] { "CONSTRAINT", "PRIMARY", "UNIQUE", "FOREIGN", "CHECK", "INDEX" }.Contains(d[0].U);
-                if (!constraint && d.Count > 1)
-                {
-                    k = 2;
-                    if (k < d.Count && d[k].IsOp("(")) k = Lexer.Close(d, k) + 1;
-                    outd.Add(d[0]);
-                    if (d.Any(x => x.Is("IDENTITY"))) outd.AddRange(new[] { new Tok(T.Word, "INTEGER"), new Tok(T.Word, "PRIMARY"), new Tok(T.Word, "KEY"), new Tok(T.Word, "AUTOINCREMENT") });
-                    else
-                    {
-                        outd.AddRange(d.GetRange(1, k - 1));
-                        var kind = ColType.FromName(d[1].S)?.Kind;
-                        if (kind == Kind.Str || kind == Kind.DateTime) outd.AddRange(new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, kind == Kind.Str ? "NOCASE" : "TSQLDATE") });
-                        if (kind == Kind.DateTime) dateCols.Add(d[0]);
-                    }
-                }
-                for (; k < d.Count; k++)
-                {
-                    Tok x = d[k];
-                    if (x.Is("COLLATE")) { k++; continue; }
-                    if (x.Is("IDENTITY")) { if (k + 1 < d.Count && d[k + 1].IsOp("(")) k = Lexer.Close(d, k + 1); continue; }
-                    if (ident && x.Is("PRIMARY") && k + 1 < d.Count && d[k + 1].Is("KEY"))
-                    {
-                        k++;
-                        if (!d.Any(y => y.Is("IDENTITY"))) outd.Add(new Tok(T.Word, "UNIQUE"));
-                        continue;
-                    }
-                    if (x.Is("DEFAULT") && k + 2 < d.Count && d[k + 1].K == T.Word && d[k + 2].IsOp("("))
-                    {
-                        int e = Lexer.Close(d, k + 2);
-                        outd.Add(x); outd.Add(new Tok(T.Op, "(")); outd.AddRange(d.GetRange(k + 1, e - k)); outd.Add(new Tok(T.Op, ")"));
-                        k = e; continue;
-                    }
-                    outd.Add(x);
-                }
-                res.AddRange(outd);
-            }
-            res.Add(new Tok(T.Op, ")"));
-            return res;
-        }
     }
 }
