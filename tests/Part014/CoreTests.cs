@@ -107,7 +107,7 @@ namespace Tests.Part014
     {
         private static string Json(int swId)
         {
-            return Newtonsoft.Json.JsonConvert.SerializeObject(SoltaLio.Ribbon.GetRibbonDetails(swId), new Newtonsoft.Json.JsonSerializerSettings
+            return Newtonsoft.Json.JsonConvert.SerializeObject(Ribbon.GetRibbonDetails(swId), new Newtonsoft.Json.JsonSerializerSettings
             {
                 Formatting = Newtonsoft.Json.Formatting.None,
                 NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore,

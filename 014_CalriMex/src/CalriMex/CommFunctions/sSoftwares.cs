@@ -23,7 +23,6 @@ namespace CalriMex.CommFunctions
     {
         All = 0,
         Tax = 1,
-        CompuTax = Tax,
         TDS = 2,
         BAL = 3,
         FBT = 4,
