@@ -40,14 +40,16 @@ namespace Tests.Part012
             foreach (string d in Directory.GetDirectories(from)) Copy(d, Path.Combine(to, Path.GetFileName(d)));
         }
 
-        // Posts the page back as a click on the control with this UniqueID does (its hidden fields and __EVENTTARGET).
-        public static string PostBack(Browser browser, Uri url, string html, string target)
+        // Posts the page back as a click on the control with this UniqueID does (its hidden fields and __EVENTTARGET),
+        // with the given other fields (name, value, ...).
+        public static string PostBack(Browser browser, Uri url, string html, string target, params string[] fields)
         {
             var form = new NameValueCollection();
             foreach (Match m in Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
             form["__EVENTTARGET"] = target;
             form["__EVENTARGUMENT"] = "";
+            for (int i = 0; i < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
             return Encoding.UTF8.GetString(browser.UploadValues(url, form));
         }
     }

@@ -75,6 +75,22 @@ namespace Tests.Part012
         }
 
         [Fact]
+        public void TypedPartyCodeIsTakenOn()
+        {
+            var browser = new Browser();
+            Uri url = host.Url("/RibbonTest.aspx");
+            // The code box's script posts a checked code through the hidden button.
+            string html = RibbonHost.PostBack(browser, url, browser.DownloadString(url), "", "Ribbon1$txtRibbonCodeNo", "g02", "Ribbon1$btnRibboncodeno", "");
+
+            Assert.Equal("Tax", ActiveTab(html));
+            string box = Regex.Match(html, "<input type=\"text\"[^>]*id=\"Ribbon1_txtRibbonCodeNo\"[^>]*>").Value;
+            Assert.Contains("value=\"g02\"", box);
+            // The new code is the one to release next time; the old one ("product-code") was released.
+            Assert.Contains("OC=\"G02\"", box);
+            Assert.Contains("sk=\"CyraVel-G01\"", box);
+        }
+
+        [Fact]
         public void EachProductOpensItsOwnTab()
         {
             var products = new[]
