@@ -103,6 +103,18 @@ namespace Tests.Part038
             Assert.Contains("alert(&#39;File Not Found.&#39;);return false;", Link(html, "RGTaxRdyReck", "RSITaxCGIx"));
         }
 
+        [Fact]
+        public void PayrollTabForAnEmployeeLogin()
+        {
+            // No payroll period can be read here; an employee's own login still may not change the party code.
+            var browser = new Browser();
+            Uri url = host.Url("/RibbonProduct.aspx?Software=CyraVel&UserId=198&EmpIdAtLogin=7");
+            string html = RibbonHost.PostBack(browser, url, browser.DownloadString(url), "Ribbon1$LbtPayroll");
+
+            Assert.Contains("id=\"Ribbon1_tblPayroll\"", html);
+            Assert.Matches("<input type=\"text\" name=\"Ribbon1\\$txtRibbonCodeNo\" disabled=\"disabled\"", html);
+        }
+
         [Theory]
         [InlineData("13", "Frmcompany", "Company Public Not Interested")]
         [InlineData("3", "Frmhuf", "H.U.F.")]
