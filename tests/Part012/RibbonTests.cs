@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -88,6 +89,20 @@ namespace Tests.Part012
             // The new code is the one to release next time; the old one ("product-code") was released.
             Assert.Contains("OC=\"G02\"", box);
             Assert.Contains("sk=\"CyraVel-G01\"", box);
+        }
+
+        [Fact]
+        public void ItemOfAnotherProductGoesToThatProduct()
+        {
+            var browser = new Browser { FollowRedirects = false };
+            Uri url = host.Url("/RibbonProduct.aspx?Software=CyraVel&UserId=1&FinancialYear=2023-2024&RCodeNo=G01");
+            string html = RibbonHost.PostBack(browser, url, browser.DownloadString(url), "Ribbon1$LbtBal");
+            Assert.Equal(HttpStatusCode.OK, browser.LastResponse.StatusCode);
+
+            // The balance sheet item of the Bal tab, opened from the tax product: Bal's page takes the command.
+            RibbonHost.PostBack(browser, url, html, "Ribbon1$RGBalMPs$RSIBalBS$LbtSI");
+            Assert.Equal(HttpStatusCode.Found, browser.LastResponse.StatusCode);
+            Assert.Equal("/QuareVex/RibbonDefault.aspx?RCodeNo=G01&CmdName=BS&BillCmpId=", browser.LastResponse.Headers["Location"]);
         }
 
         [Fact]
