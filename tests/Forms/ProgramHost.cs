@@ -57,9 +57,9 @@ namespace Tests
             using (var p = Process.Start(psi))
             {
                 var err = p.StandardError.ReadToEndAsync();
-                output = p.StandardOutput.ReadToEnd();
-                if (!p.WaitForExit(120000)) { p.Kill(); throw new TimeoutException(output); }
-                output += err.Result;
+                var outp = p.StandardOutput.ReadToEndAsync();
+                if (!p.WaitForExit(120000)) { p.Kill(); p.WaitForExit(); throw new TimeoutException(outp.Result + err.Result); }
+                output = outp.Result + err.Result;
                 return p.ExitCode;
             }
         }
@@ -84,6 +84,18 @@ namespace Tests
             };
             t.Start();
             return t;
+        }
+
+        /// <summary>A file dialog (Mono's CommonDialog form): its file name as the program set it (in the current folder when it names
+        /// no folder), then Open/Save, as a user accepts it. False for any other form.</summary>
+        public static bool AcceptFileDialog(Form f)
+        {
+            if (f.GetType().Name != "DialogForm") return false;
+            object dialog = Field<object>(f, "owner");
+            string file = ((FileDialog)dialog).FileName;
+            Field<ComboBox>(dialog, "fileNameComboBox").Text = Path.IsPathRooted(file) ? file : Path.Combine(Environment.CurrentDirectory, file);
+            Field<Button>(dialog, "openSaveButton").PerformClick();
+            return true;
         }
 
         static System.Collections.Generic.IEnumerable<string> AllText(Control c)

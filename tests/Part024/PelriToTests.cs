@@ -90,16 +90,7 @@ namespace Tests.Part024
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }
-                if (f.GetType().Name == "DialogForm")
-                {
-                    // A file dialog: the file name as the form set it (beside the program when it names no folder), then Open/Save.
-                    object dialog = ProgramHost.Field<object>(f, "owner");
-                    var name = ProgramHost.Field<ComboBox>(dialog, "fileNameComboBox");
-                    string file = ((FileDialog)dialog).FileName;
-                    name.Text = Path.IsPathRooted(file) ? file : Path.Combine(Environment.CurrentDirectory, file);
-                    ProgramHost.Field<Button>(dialog, "openSaveButton").PerformClick();
-                    return true;
-                }
+                if (ProgramHost.AcceptFileDialog(f)) return true;
                 if (f is PelriTo.FrmTableList) { Console.WriteLine("table list opened"); f.Close(); return true; }
                 return false;
             });
@@ -131,6 +122,7 @@ namespace Tests.Part024
             Application.DoEvents();
             foreach (DataGridViewRow r in ProgramHost.Field<DataGridView>(form, "GrdList").Rows)
                 r.Cells[2].Value = r.Cells[1].Value.ToString() == args[1];
+            ProgramHost.Field<SaveFileDialog>(form, "FlDialog").InitialDirectory = Environment.CurrentDirectory; // the dialog opens here, not in the last folder used
             ProgramHost.Call(form, "BttnBackup_Click", form, EventArgs.Empty);
             return 0;
         }
@@ -143,6 +135,7 @@ namespace Tests.Part024
             form.Show();
             Application.DoEvents();
             ProgramHost.Field<OpenFileDialog>(form, "FlOpenDialog").FileName = args[0];
+            ProgramHost.Field<OpenFileDialog>(form, "FlOpenDialog").InitialDirectory = Path.GetDirectoryName(args[0]);
             ProgramHost.Call(form, "BttnSelPath_Click", form, EventArgs.Empty);
             Application.DoEvents();
             foreach (DataGridViewRow r in ProgramHost.Field<DataGridView>(form, "GrdRestore").Rows) r.Cells[0].Value = true;
