@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using CalriMex.CommFunctions;
 using Newtonsoft.Json;
+using Crc32 = Force.Crc32.Crc32Algorithm;
 
 namespace CalriMex.ProcessMail
 {
