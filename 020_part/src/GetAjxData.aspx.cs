@@ -14,7 +14,7 @@ using System.Drawing;
 using Newtonsoft.Json;
 using System.Collections.Specialized;
 
-using ProcessMail;
+using CalriMex.ProcessMail;
 
 
 public partial class MailManager_GetAjxData : System.Web.UI.Page

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CalriMex;
 using CalriMex.CommFunctions;
 using Newtonsoft.Json;
 using System.Collections.Specialized;

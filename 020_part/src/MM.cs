@@ -12,7 +12,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using CalriMex;
 using CalriMex.CommFunctions;
-using ProcessMail;
+using CalriMex.ProcessMail;
 using Newtonsoft.Json;
 
 

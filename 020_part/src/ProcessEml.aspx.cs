@@ -8,7 +8,6 @@ using CalriMex.CommFunctions;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using CalriMex.Function;
-using CalriMex.Core;
 using CalriMex.ProcessMail;
 
 

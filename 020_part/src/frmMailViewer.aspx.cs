@@ -12,7 +12,7 @@ using CalriMex.CommFunctions;
 using System.Collections.Specialized;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using ProcessMail;
+using CalriMex.ProcessMail;
 
 public partial class MailManager_frmMailViewer : System.Web.UI.Page
 {

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using CalriMex;
 using CalriMex.CommFunctions;
 using System.Security.Cryptography.X509Certificates;
-using CalriMex.ProcessOffice;
 using System.Web.UI.WebControls;
 
 public partial class MailManager_frmSendMail_Attachment : System.Web.UI.Page

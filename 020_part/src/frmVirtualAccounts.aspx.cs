@@ -5,7 +5,7 @@ using System.Web.UI;
 using System.IO;
 
 using CalriMex.CommFunctions;
-using ProcessMail;
+using CalriMex.ProcessMail;
 
 public partial class MailManager_Setup_FrmVirtualAccounts : System.Web.UI.Page
 {

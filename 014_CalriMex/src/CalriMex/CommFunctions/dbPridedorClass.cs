@@ -59,6 +59,8 @@ namespace CalriMex.CommFunctions
             }
         }
 
+        public dataConnSQL(int SoftId) : this(SoftId, 0) { }
+
         public dataConnSQL(int SoftId, int yr)
         {
             try
