@@ -8,6 +8,6 @@ namespace CalriMex.ProcessMail
     /// </summary>
     public static class AppTypes
     {
-        public const sSoftwares COPortal = sSoftwares.All;
+        public const int COPortal = 0;
     }
 }
