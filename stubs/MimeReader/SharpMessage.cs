@@ -31,7 +31,11 @@ namespace CalriMex.Mine
                 var ms = new MemoryStream();
                 part.Content.DecodeTo(ms);
                 ms.Position = 0;
-                attachments.Add(new SharpAttachment(part.FileName ?? part.ContentType.Name ?? "",
+                string ext;
+                // A part without a file name (an inline image, say) is named after its media type.
+                string name = part.FileName ?? part.ContentType.Name
+                    ?? "attachment" + (MimeTypes.TryGetExtension(part.ContentType.MimeType, out ext) ? ext : ".dat");
+                attachments.Add(new SharpAttachment(name,
                     part.ContentId == null ? null : "<" + part.ContentId + ">", ms));
             }
         }

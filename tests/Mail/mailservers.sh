@@ -43,7 +43,7 @@ smtputf8_enable = no
 CF
 sed "s/^smtp \{1,\}inet .*/127.0.0.1:$smtp inet n - n - - smtpd/" /etc/postfix/master.cf > "$dir/postfix/master.cf"
 postfix -c "$dir/postfix" set-permissions >/dev/null 2>&1 || true
-postfix -c "$dir/postfix" start
+postfix -c "$dir/postfix" start </dev/null >/dev/null 2>&1
 cat > "$dir/dovecot/dovecot.conf" <<CF
 protocols = pop3
 listen = 127.0.0.1
@@ -77,4 +77,4 @@ service pop3-login {
   chroot =
 }
 CF
-dovecot -c "$dir/dovecot/dovecot.conf"
+dovecot -c "$dir/dovecot/dovecot.conf" </dev/null >/dev/null 2>&1

@@ -150,7 +150,7 @@ BEGIN
     SELECT emailAutoId, EmailID, EmailUserId, emailBelvanex AS emailpwd, inMailServer, inPort, inSslSupport, emailProvider,
         IncomingUse, CatchMail, outPort
     FROM tbl_mail_EmailAccounts WHERE @emailAutoId = 0 OR emailAutoId = @emailAutoId
-    SELECT EmailID AS emailid FROM tbl_mail_EmailAccounts
+    SELECT DISTINCT EmailID AS emailid FROM tbl_mail_EmailAccounts
 END
 ELSE IF @QType = 11
 BEGIN

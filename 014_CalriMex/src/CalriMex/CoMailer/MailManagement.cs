@@ -119,8 +119,9 @@ namespace CalriMex.CoMailer
             }
             smClient.EnableSsl = bSSLEnable;
             // Default Windows credentials are only turned off when SSL is on; the explicit
-            // Credentials set on the next line stay assigned either way.
-            smClient.UseDefaultCredentials = !bSSLEnable;
+            // Credentials set on the next line stay assigned either way, so turning them on is
+            // left out (Mono's SmtpClient has no default credentials and refuses that setting).
+            if (bSSLEnable) smClient.UseDefaultCredentials = false;
             smClient.Credentials = SmtpCredential;
 
             
@@ -171,6 +172,8 @@ namespace CalriMex.CoMailer
             Data.ContentDisposition.DispositionType = System.Net.Mime.DispositionTypeNames.Attachment;
             // GetFileName strips any folder part, so the receiver sees only the bare file name.
             Data.ContentDisposition.FileName = System.IO.Path.GetFileName(sname);
+            // Mono writes the disposition's file name from the attachment's Name: it gets the same name.
+            Data.Name = Data.ContentDisposition.FileName;
             _MailMessage.Attachments.Add(Data);
             return true;
         }
