@@ -111,6 +111,22 @@ namespace SqlServerStandIn
             return sb.ToString();
         }
 
+        /// <summary>A multi-part name at i (a, a.b, a..b, a.b.c), moving i past it.</summary>
+        public static List<Tok> Name(List<Tok> t, ref int i)
+        {
+            var name = new List<Tok>();
+            while (i + 1 < t.Count && t[i].IsOp(".") && (t[i + 1].IsOp(".") || t[i + 1].IsName)) name.Add(t[i++]);
+            if (i >= t.Count || !t[i].IsName) return name;
+            name.Add(t[i++]);
+            while (i < t.Count && t[i].IsOp("."))
+            {
+                name.Add(t[i++]);
+                if (i < t.Count && t[i].IsName) name.Add(t[i++]);
+                else if (!(i < t.Count && t[i].IsOp("."))) break;
+            }
+            return name;
+        }
+
         /// <summary>Index of the ')' matching the '(' at i (or the end of the list).</summary>
         public static int Close(List<Tok> t, int i)
         {
@@ -260,7 +276,6 @@ namespace SqlServerStandIn
                         case "@@error": t[i] = new Tok(T.Num, "0"); break;
                         case "@@trancount": t[i] = new Tok(T.Num, s.TranCount.ToString()); break;
                         case "@@spid": t[i] = new Tok(T.Num, "51"); break;
-                        case "@@fetch_status": t[i] = new Tok(T.Num, "-1"); break;
                         default: t[i] = new Tok(T.Str, x.S.Equals("@@version", StringComparison.OrdinalIgnoreCase) ? "Microsoft SQL Server 2014 (stand-in over SQLite)" : "localhost"); break;
                     }
                     continue;
@@ -276,6 +291,16 @@ namespace SqlServerStandIn
                     case "datediff": case "dateadd": case "datepart": case "datename":
                         if (t[i + 2].K == T.Word) t[i + 2] = new Tok(T.Str, t[i + 2].S);
                         break;
+                    case "error_number": case "error_message": case "error_severity": case "error_state": case "error_line": case "error_procedure":
+                        {
+                            var e = s.LastError;
+                            string f = x.S.ToLowerInvariant();
+                            Tok v = e == null ? new Tok(T.Word, "NULL") : f == "error_message" ? new Tok(T.Str, e.Message) : f == "error_procedure" ? new Tok(T.Word, "NULL")
+                                : new Tok(T.Num, (f == "error_number" ? e.Number : f == "error_severity" ? e.Class : 1).ToString());
+                            t.RemoveRange(i, close - i + 1);
+                            t.Insert(i, v);
+                            break;
+                        }
                     case "objectproperty":
                         {
                             // OBJECTPROPERTY(OBJECT_ID(name), 'TableHasIdentity' | 'IsUserTable' | 'IsProcedure')
