@@ -215,8 +215,13 @@ GO
 CREATE PROCEDURE UspBillCompany @QryType varchar(20), @UserId int = 0 AS
 IF @QryType = 'Grid'
     SELECT company_id, Name FROM tblBillCompany ORDER BY Name
+GO
 -- Mail (037 engine, 020 MailManager pages, 016 service). Folders of a message (FolderId): 1 inbox, 2 sent,
 -- 4 outbox, 6 drafts; mailType 1 received, 2 written here.
+-- The mail pages open the mail database (SoftId 15, MM.getDcn): the common database, where 037 and 016 read the
+-- same tables.
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (15, 0, 'CalriMex')
+GO
 CREATE TABLE tbl_mail_EmailAccounts (
     emailAutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     EmailID varchar(200) NOT NULL,

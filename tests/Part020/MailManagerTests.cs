@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Mail;
+using System.Text;
+using System.Text.RegularExpressions;
+using MimeKit;
+using Tests.Mail;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part020
+{
+    /// <summary>The web application (host, its own SQL Server stand-in) with the local mail servers, signed in.</summary>
+    public class MailWebFixture : IDisposable
+    {
+        public readonly WebAppFixture App = new WebAppFixture();
+        public readonly MailServerFixture Servers = new MailServerFixture();
+        public readonly Browser Browser;
+
+        public MailWebFixture() { Browser = App.SignedIn(); }
+
+        public DataTable Query(string sql, params object[] nameValues)
+        {
+            using (var c = new SqlConnection(App.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                var t = new DataTable();
+                c.Open();
+                using (var r = cmd.ExecuteReader()) t.Load(r);
+                return t;
+            }
+        }
+
+        public string Get(string path) { return Browser.DownloadString(App.Host.Url(path)); }
+
+        /// <summary>Posts a page's form back (its hidden state fields taken from the page as last rendered).</summary>
+        public string PostBack(string path, string page, NameValueCollection fields, string fileField = null, string fileName = null, byte[] file = null)
+        {
+            foreach (string hidden in new[] { "__VIEWSTATE", "__EVENTVALIDATION", "__VIEWSTATEGENERATOR" })
+            {
+                Match m = Regex.Match(page, "id=\"" + hidden + "\" value=\"([^\"]*)\"");
+                if (m.Success) fields[hidden] = WebUtility.HtmlDecode(m.Groups[1].Value);
+            }
+            if (fileField == null) return Encoding.UTF8.GetString(Browser.UploadValues(App.Host.Url(path), fields));
+            string boundary = "----mail" + Guid.NewGuid().ToString("N");
+            var body = new MemoryStream();
+            Action<string> w = s => { byte[] b = Encoding.UTF8.GetBytes(s); body.Write(b, 0, b.Length); };
+            foreach (string k in fields) w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + k + "\"\r\n\r\n" + fields[k] + "\r\n");
+            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            body.Write(file, 0, file.Length);
+            w("\r\n--" + boundary + "--\r\n");
+            Browser.Headers[HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
+            return Encoding.UTF8.GetString(Browser.UploadData(App.Host.Url(path), body.ToArray()));
+        }
+
+        public void Dispose()
+        {
+            Servers.Dispose();
+            App.Dispose();
+        }
+    }
+
+    /// <summary>020's jobs through the host: set up an account, receive mail and read it with its attachment, and
+    /// compose and send a mail with an attachment.</summary>
+    public class MailManagerTests : IClassFixture<MailWebFixture>
+    {
+        readonly MailWebFixture web;
+        static readonly byte[] Pdf = Encoding.ASCII.GetBytes("%PDF-1.4 page test\n%%EOF\n");
+
+        public MailManagerTests(MailWebFixture web) { this.web = web; }
+
+        int SetUpAccount(string user, string password)
+        {
+            string path = "/MailManager/Setup/frmEmailAccount.aspx";
+            string page = web.Get(path);
+            var f = new NameValueCollection
+            {
+                { "txtEmailID", user + "@mail.test" }, { "txtEmailUserId", user + "@mail.test" }, { "txtDisplayName", user },
+                { "txtPassword", password }, { "chkOutSame", "on" }, { "chkIncoming", "on" }, { "chkOutgoing", "on" },
+                { "chkManualSetting", "on" }, { "txtInMailServer", "127.0.0.1" }, { "txtInPort", web.Servers.Pop3Port.ToString() },
+                { "txtOutMailServer", "127.0.0.1" }, { "txtOutPort", web.Servers.SmtpPort.ToString() }, { "ddlDownloadInterval", "15" },
+                { "hdnUserId", "" }, { "hdnView", "" }, { "btnOk", "OK" },
+            };
+            string result = web.PostBack(path, page, f);
+            Assert.Contains("refreshMain()", result);
+            DataTable t = web.Query("SELECT emailAutoId, emailBelvanex FROM tbl_mail_EmailAccounts WHERE EmailID = @e", "@e", user + "@mail.test");
+            Assert.Equal(1, t.Rows.Count);
+            // The password is stored encrypted, as the engine reads it back.
+            Assert.NotEqual(password, t.Rows[0]["emailBelvanex"]);
+            Assert.Equal(password, new CalriMex.CommFunctions.frontEndFunctions().FQSDecrypt(t.Rows[0]["emailBelvanex"].ToString()));
+            return Convert.ToInt32(t.Rows[0]["emailAutoId"]);
+        }
+
+        [Fact]
+        public void AccountSetUpReceivesMailThatIsReadWithItsAttachment()
+        {
+            int alice = SetUpAccount("alice", "alicepw");
+            string subject = "Web receive " + Guid.NewGuid().ToString("N");
+            var m = new MailMessage("bob@mail.test", "alice@mail.test", subject, "Statement attached.");
+            m.Attachments.Add(new System.Net.Mail.Attachment(new MemoryStream(Pdf), "statement.pdf", "application/pdf"));
+            using (var smtp = new SmtpClient("127.0.0.1", web.Servers.SmtpPort)) smtp.Send(m);
+            web.Servers.WaitForDrop("alice", 1);
+
+            Assert.Contains("End Receive", web.Get("/MailManager/ProcessEml.aspx?ptype=receive&accIds=" + alice));
+
+            int id = Convert.ToInt32(web.Query("SELECT emailuniqueid FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows[0][0]);
+            string viewer = web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id);
+            Assert.Contains("<title>" + subject + "</title>", viewer);
+            Match link = Regex.Match(viewer, "href=\"(DownloadFiles.aspx[^\"]*)\">statement.pdf</a>");
+            Assert.True(link.Success, viewer);
+            Assert.Contains("Statement attached.", web.Get("/MailManager/" + Regex.Match(viewer, "<iframe[^>]*src=\"([^\"]*)\"").Groups[1].Value));
+            Assert.Equal(Pdf, web.Browser.DownloadData(web.App.Host.Url("/MailManager/" + WebUtility.HtmlDecode(link.Groups[1].Value))));
+        }
+
+        [Fact]
+        public void ComposedMailIsSentWithItsUploadedAttachment()
+        {
+            int bob = SetUpAccount("bob", "bobpw");
+            string pgId = Guid.NewGuid().ToString("N");
+            string path = "/MailManager/frmSendMail_Attachment.aspx?pgId=" + pgId;
+            web.PostBack(path, web.Get(path), new NameValueCollection { { "hdnPageId", pgId }, { "btnUploadFile", "btnUploadFile" } },
+                "flUpload", "contract.pdf", Pdf);
+            Assert.Contains("contract.pdf", web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=" + pgId));
+
+            string subject = "Web send " + Guid.NewGuid().ToString("N");
+            var form = new NameValueCollection
+            {
+                { "emailHtml", WebUtility.HtmlEncode("<p>Signed contract attached.</p>") }, { "emailFrom", "bob@mail.test" },
+                { "emailTo", "alice@mail.test" }, { "emailSubject", subject }, { "emailStatus", "0" }, { "isInstant", "1" },
+                { "CC", "" }, { "BCC", "" }, { "codeno", "" }, { "swid", "" }, { "ReplyTo", "bob@mail.test" },
+                { "EmailUniqueId", "0" }, { "UpdateEmail", "0" },
+            };
+            Assert.Equal("OK", Encoding.UTF8.GetString(web.Browser.UploadValues(web.App.Host.Url("/MailManager/frmSendMail.aspx?actType=SENDMAIL&pgId=" + pgId), form)));
+
+            DataRow sent = web.Query("SELECT FolderId, emailAutoId FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows[0];
+            Assert.Equal(2, Convert.ToInt32(sent["FolderId"]));
+            Assert.Equal(bob, Convert.ToInt32(sent["emailAutoId"]));
+            string file = web.Servers.WaitForDrop("alice", 1).Single();
+            MimeMessage got = MimeMessage.Load(file);
+            File.Delete(file);
+            Assert.Equal(subject, got.Subject);
+            Assert.Contains("Signed contract attached.", got.HtmlBody);
+            MimePart att = got.Attachments.OfType<MimePart>().Single();
+            Assert.Equal("contract.pdf", att.FileName);
+            var ms = new MemoryStream();
+            att.Content.DecodeTo(ms);
+            Assert.Equal(Pdf, ms.ToArray());
+        }
+    }
+}

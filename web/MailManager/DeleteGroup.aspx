@@ -1,0 +1,10 @@
+<%@ Page Language="C#" Inherits="MailManager_DeleteGroup" %>
+<html>
+<head runat="server"><title></title></head>
+<body>
+<form id="form1" runat="server">
+<asp:DropDownList ID="cmbGroup" runat="server" />
+<asp:Button ID="BtnDelete" runat="server" Text="BtnDelete" OnClick="BtnDelete_Click" />
+</form>
+</body>
+</html>

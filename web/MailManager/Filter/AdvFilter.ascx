@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="MailManager_Filter_AdvFilter" %>
+<asp:HiddenField ID="hdnJsFunc" runat="server" />
