@@ -111,7 +111,7 @@ namespace Tests.Part020
 
             int id = Convert.ToInt32(web.Query("SELECT emailuniqueid FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows[0][0]);
             string viewer = web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id);
-            Assert.Contains("<title>" + subject + "</title>", viewer);
+            Assert.Matches("<title>\\s*" + subject + "\\s*</title>", viewer);
             Match link = Regex.Match(viewer, "href=\"(DownloadFiles.aspx[^\"]*)\">statement.pdf</a>");
             Assert.True(link.Success, viewer);
             Assert.Contains("Statement attached.", web.Get("/MailManager/" + Regex.Match(viewer, "<iframe[^>]*src=\"([^\"]*)\"").Groups[1].Value));

@@ -357,7 +357,10 @@ CREATE PROCEDURE usp_mail_SetupAccounts @QType int, @emailAutoId int = 0, @Email
     @CatchMail bit = 0, @outEmailUserId varchar(200) = NULL, @outEmailBelvanex varchar(500) = NULL, @outEmailProvider int = NULL,
     @outEmailApp bit = 0, @UserId int = 0 AS
 SET NOCOUNT ON
-IF @QType = 5
+IF @QType = 2
+    -- the users an account can be given to
+    SELECT userid AS UserId, username AS UserName, FirstName FROM tblUsers WHERE IsActive = 1
+ELSE IF @QType = 5
     -- the accounts that receive mail, for the service
     SELECT emailAutoId, EmailUserId, EmailID, DownloadInterval FROM tbl_mail_EmailAccounts WHERE IncomingUse = 1
 ELSE IF @QType = 6
