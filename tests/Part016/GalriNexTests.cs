@@ -48,7 +48,7 @@ namespace Tests.Part016
 
             DataTable mail = env.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject);
             Assert.Equal(1, mail.Rows.Count);
-            Assert.Equal(env.Alice, Convert.ToInt32(mail.Rows[0]["emailAutoId"]));
+            Assert.Equal("alice@mail.test", mail.Rows[0]["emailid"]);
             Assert.True(File.Exists(Path.Combine(dir, mail.Rows[0]["emailHtmlFile"].ToString().Replace('\\', '/'))));
             Assert.Equal("data.csv", env.Query("SELECT attFullFileName FROM tbl_mail_Attachments WHERE emailuniqueid = @id", "@id", mail.Rows[0]["emailuniqueid"]).Rows[0][0]);
             Assert.Empty(env.Servers.Drop("alice"));

@@ -152,5 +152,39 @@ namespace Tests.Part020
             att.Content.DecodeTo(ms);
             Assert.Equal(Pdf, ms.ToArray());
         }
+
+        string Ajax(string query)
+        {
+            return web.Get("/MailManager/GetAjxData.aspx?" + query);
+        }
+
+        static string Lead(string response)
+        {
+            // Answers that end the response carry only the value; the others come before the page's own markup.
+            int i = response.IndexOf('<');
+            return (i < 0 ? response : response.Substring(0, i)).Trim();
+        }
+
+        [Fact]
+        public void ContactInAGroupGivesTheGroupsAddressesUntilDeleted()
+        {
+            string name = "Contact" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int id = Convert.ToInt32(Ajax("ReqType=ADDRESSMAIN&Name=" + name + "&DisplayName=" + name + "&Gender=M&MobileNo=99&ShareType=2"));
+            Ajax("ReqType=SAVEEMAILADD&AddressID=" + id + "&DisplayEmailNm=" + name + "&EmailID=" + name + "@mail.test&DbID=&IsDefault=1");
+            string group = "Group" + name;
+            Assert.Equal("", Lead(Ajax("ReqType=CHKGRPMST&GroupName=" + group + "&DisplayName=" + group)));
+            int gid = Convert.ToInt32(Lead(Ajax("ReqType=CGRPMST&GroupName=" + group + "&DisplayName=" + group)));
+            // A second group of the same name is refused.
+            Assert.Equal("Duplicate Group Name", Lead(Ajax("ReqType=CHKGRPMST&GroupName=" + group + "&DisplayName=other")));
+            Ajax("ReqType=GROUPMST&AddressID=" + id + "&GroupID=" + gid);
+
+            Assert.Equal(name + "@mail.test", Lead(Ajax("ReqType=GROUPEMAILID&GroupID=" + gid + "&EmailIDs=")));
+            // Addresses already on the mail are left out.
+            Assert.Equal("", Lead(Ajax("ReqType=GROUPEMAILID&GroupID=" + gid + "&EmailIDs=" + name + "@mail.test")));
+            Assert.Contains(group, Ajax("ReqType=GROUPLIST"));
+
+            Assert.Equal("OK", Ajax("ReqType=DELCONT&AddressID=" + id));
+            Assert.Equal("", Lead(Ajax("ReqType=GROUPEMAILID&GroupID=" + gid + "&EmailIDs=")));
+        }
     }
 }

@@ -50,7 +50,6 @@ namespace Tests.Part037
             Assert.Equal(1, mail.Rows.Count);
             DataRow r = mail.Rows[0];
             Assert.Equal("alice@mail.test", r["emailid"]);
-            Assert.Equal(env.Alice, Convert.ToInt32(r["emailAutoId"]));
             Assert.Equal("bob@mail.test", r["emailFrom"]);
             Assert.Equal(1, Convert.ToInt32(r["FolderId"]));
             Assert.Contains("Please find the report attached.", File.ReadAllText(Abs(r["emailHtmlFile"].ToString())));

@@ -504,3 +504,180 @@ IF @QType = 2
     SELECT attid, emailuniqueid, attGuId AS attGuid, attFullFileName, attFileType, attLocalStoragePath
     FROM tbl_mail_Attachments WHERE ',' + REPLACE(@emailUniqueIds, ' ', '') + ',' LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
 GO
+-- Address book (usp_mail_Address): contacts with their e-mail addresses and postal addresses, and contact groups.
+CREATE TABLE tbl_mail_Address (
+    AddressID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Name varchar(200) NULL,
+    DisplayName varchar(200) NULL,
+    ContactPerson varchar(200) NULL,
+    Gender varchar(10) NULL,
+    DOB varchar(20) NULL,
+    Aniversary varchar(20) NULL,
+    MobileNo varchar(50) NULL,
+    PhoneNo varchar(50) NULL,
+    FaxNo varchar(50) NULL,
+    COffClientCode varchar(50) NULL,
+    COffClientName varchar(200) NULL,
+    STDPhn varchar(10) NULL,
+    STDFax varchar(10) NULL,
+    UserIDs varchar(500) NULL,
+    ParentUsrID int NOT NULL DEFAULT 0,
+    ShareType int NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE tbl_mail_AddressEmail (
+    EID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AddressID int NOT NULL,
+    DispalyEmailNm varchar(200) NULL,
+    EmailID varchar(200) NOT NULL,
+    IsDefault bit NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE tbl_mail_AddressDetail (
+    AdId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AddressID int NOT NULL,
+    Address1 varchar(200) NULL,
+    Address2 varchar(200) NULL,
+    City varchar(100) NULL,
+    Distict varchar(100) NULL,
+    StateCode varchar(10) NULL,
+    StateName varchar(100) NULL,
+    PinCode varchar(10) NULL,
+    AddRemark varchar(500) NULL,
+    IsDefault bit NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE tbl_mail_Group (
+    GroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    GroupName varchar(200) NOT NULL,
+    DisplayName varchar(200) NULL
+)
+GO
+CREATE TABLE tbl_mail_GroupMember (
+    GroupID int NOT NULL,
+    AddressID int NOT NULL
+)
+GO
+CREATE PROCEDURE usp_mail_Address @QryTyp int, @AddressID int = 0, @Name varchar(200) = NULL, @DisplayName varchar(200) = NULL,
+    @ContactPerson varchar(200) = NULL, @Gender varchar(10) = NULL, @DOB varchar(20) = NULL, @Aniversary varchar(20) = NULL,
+    @MobileNo varchar(50) = NULL, @PhoneNo varchar(50) = NULL, @FaxNo varchar(50) = NULL, @COffClientCode varchar(50) = NULL,
+    @COffClientName varchar(200) = NULL, @STDPhn varchar(10) = NULL, @STDFax varchar(10) = NULL, @UserIDs varchar(500) = NULL,
+    @ParentUsrID int = 0, @ShareType int = 0, @DispalyEmailNm varchar(200) = NULL, @EmailID varchar(200) = NULL, @EID int = 0,
+    @IsDefault bit = 0, @Address1 varchar(200) = NULL, @Address2 varchar(200) = NULL, @City varchar(100) = NULL,
+    @Distict varchar(100) = NULL, @StateCode varchar(10) = NULL, @StateName varchar(100) = NULL, @PinCode varchar(10) = NULL,
+    @AddRemark varchar(500) = NULL, @AdId int = 0, @GroupID int = 0, @GroupIDs varchar(max) = NULL, @GroupName varchar(200) = NULL,
+    @UserID int = 0, @UserLevel int = 0, @NoOfRecDis int = 0, @NoOfRow2Disp int = 0, @FilterRec varchar(200) = NULL,
+    @FilterBy varchar(50) = NULL AS
+SET NOCOUNT ON
+DECLARE @list varchar(max), @c int
+IF @QryTyp = 1
+    -- the groups
+    SELECT GroupID, GroupName, DisplayName FROM tbl_mail_Group ORDER BY GroupName
+ELSE IF @QryTyp = 2
+BEGIN
+    -- a contact, new (answers its id) or changed
+    IF @AddressID = 0
+    BEGIN
+        INSERT INTO tbl_mail_Address (Name, DisplayName, ContactPerson, Gender, DOB, Aniversary, MobileNo, PhoneNo, FaxNo, COffClientCode,
+            COffClientName, STDPhn, STDFax, UserIDs, ParentUsrID, ShareType)
+        VALUES (@Name, @DisplayName, @ContactPerson, @Gender, @DOB, @Aniversary, @MobileNo, @PhoneNo, @FaxNo, @COffClientCode,
+            @COffClientName, @STDPhn, @STDFax, @UserIDs, @ParentUsrID, @ShareType)
+        SET @AddressID = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE tbl_mail_Address SET Name = @Name, DisplayName = @DisplayName, ContactPerson = @ContactPerson, Gender = @Gender, DOB = @DOB,
+            Aniversary = @Aniversary, MobileNo = @MobileNo, PhoneNo = @PhoneNo, FaxNo = @FaxNo, COffClientCode = @COffClientCode,
+            COffClientName = @COffClientName, STDPhn = @STDPhn, STDFax = @STDFax, UserIDs = @UserIDs, ParentUsrID = @ParentUsrID,
+            ShareType = @ShareType
+        WHERE AddressID = @AddressID
+    SELECT @AddressID
+END
+ELSE IF @QryTyp = 3
+BEGIN
+    -- the contact's groups (@GroupIDs comma separated)
+    DELETE FROM tbl_mail_GroupMember WHERE AddressID = @AddressID
+    SET @list = ISNULL(@GroupIDs, '') + ','
+    SET @c = CHARINDEX(',', @list)
+    WHILE @c > 0
+    BEGIN
+        IF LEN(LTRIM(SUBSTRING(@list, 1, @c - 1))) > 0
+            INSERT INTO tbl_mail_GroupMember (GroupID, AddressID) VALUES (CAST(SUBSTRING(@list, 1, @c - 1) AS int), @AddressID)
+        SET @list = SUBSTRING(@list, @c + 1, LEN(@list))
+        SET @c = CHARINDEX(',', @list)
+    END
+END
+ELSE IF @QryTyp = 4
+BEGIN
+    -- an e-mail address of the contact (@EID 0: new)
+    IF @IsDefault = 1 UPDATE tbl_mail_AddressEmail SET IsDefault = 0 WHERE AddressID = @AddressID
+    IF @EID = 0
+        INSERT INTO tbl_mail_AddressEmail (AddressID, DispalyEmailNm, EmailID, IsDefault) VALUES (@AddressID, @DispalyEmailNm, @EmailID, @IsDefault)
+    ELSE
+        UPDATE tbl_mail_AddressEmail SET DispalyEmailNm = @DispalyEmailNm, EmailID = @EmailID, IsDefault = @IsDefault WHERE EID = @EID
+END
+ELSE IF @QryTyp = 5
+BEGIN
+    -- a postal address of the contact (@AdId 0: new)
+    IF @IsDefault = 1 UPDATE tbl_mail_AddressDetail SET IsDefault = 0 WHERE AddressID = @AddressID
+    IF @AdId = 0
+        INSERT INTO tbl_mail_AddressDetail (AddressID, Address1, Address2, City, Distict, StateCode, StateName, PinCode, AddRemark, IsDefault)
+        VALUES (@AddressID, @Address1, @Address2, @City, @Distict, @StateCode, @StateName, @PinCode, @AddRemark, @IsDefault)
+    ELSE
+        UPDATE tbl_mail_AddressDetail SET Address1 = @Address1, Address2 = @Address2, City = @City, Distict = @Distict, StateCode = @StateCode,
+            StateName = @StateName, PinCode = @PinCode, AddRemark = @AddRemark, IsDefault = @IsDefault
+        WHERE AdId = @AdId
+END
+ELSE IF @QryTyp = 6
+BEGIN
+    -- one contact with its e-mail and postal addresses and groups
+    SELECT * FROM tbl_mail_Address WHERE AddressID = @AddressID
+    SELECT EID, DispalyEmailNm, EmailID, IsDefault FROM tbl_mail_AddressEmail WHERE AddressID = @AddressID
+    SELECT * FROM tbl_mail_AddressDetail WHERE AddressID = @AddressID
+    SELECT GroupID FROM tbl_mail_GroupMember WHERE AddressID = @AddressID
+END
+ELSE IF @QryTyp = 11
+BEGIN
+    -- the address book (of a group when @GroupID is given) that the user may see, and its count
+    SELECT a.AddressID, a.Name, a.DisplayName, a.MobileNo, a.PhoneNo,
+        (SELECT TOP 1 e.EmailID FROM tbl_mail_AddressEmail e WHERE e.AddressID = a.AddressID ORDER BY e.IsDefault DESC) AS EmailID
+    INTO #book FROM tbl_mail_Address a
+    WHERE (@GroupID = 0 OR a.AddressID IN (SELECT AddressID FROM tbl_mail_GroupMember WHERE GroupID = @GroupID))
+        AND (a.ShareType = 2 OR a.ParentUsrID = @UserID OR ',' + ISNULL(a.UserIDs, '') + ',' LIKE '%,' + CAST(@UserID AS varchar(20)) + ',%')
+        AND (ISNULL(@FilterRec, '') = '' OR a.Name LIKE '%' + @FilterRec + '%')
+    SELECT * FROM #book ORDER BY Name
+    SELECT COUNT(*) AS TotalContact FROM #book
+    DROP TABLE #book
+END
+ELSE IF @QryTyp = 13
+BEGIN
+    DELETE FROM tbl_mail_GroupMember WHERE AddressID = @AddressID
+    DELETE FROM tbl_mail_AddressEmail WHERE AddressID = @AddressID
+    DELETE FROM tbl_mail_AddressDetail WHERE AddressID = @AddressID
+    DELETE FROM tbl_mail_Address WHERE AddressID = @AddressID
+END
+ELSE IF @QryTyp = 15
+BEGIN
+    -- a group, new (answers its id) or renamed
+    IF @GroupID = 0
+    BEGIN
+        INSERT INTO tbl_mail_Group (GroupName, DisplayName) VALUES (@GroupName, @DisplayName)
+        SELECT SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE tbl_mail_Group SET GroupName = @GroupName, DisplayName = @DisplayName WHERE GroupID = @GroupID
+END
+ELSE IF @QryTyp = 17
+    -- the e-mail addresses of the members of the groups (@GroupIDs comma separated)
+    SELECT DISTINCT e.EmailID FROM tbl_mail_AddressEmail e INNER JOIN tbl_mail_GroupMember m ON m.AddressID = e.AddressID
+    WHERE ',' + REPLACE(@GroupIDs, ' ', '') + ',' LIKE '%,' + CAST(m.GroupID AS varchar(20)) + ',%'
+ELSE IF @QryTyp = 18
+BEGIN
+    DELETE FROM tbl_mail_GroupMember WHERE GroupID = @GroupID
+    DELETE FROM tbl_mail_Group WHERE GroupID = @GroupID
+    SELECT 'OK'
+END
+ELSE IF @QryTyp = 19
+    -- how many other groups have the name, and the display name: "n~m"
+    SELECT CAST((SELECT COUNT(*) FROM tbl_mail_Group WHERE GroupName = @GroupName AND GroupID <> @GroupID) AS varchar(10)) + '~'
+        + CAST((SELECT COUNT(*) FROM tbl_mail_Group WHERE DisplayName = @DisplayName AND GroupID <> @GroupID) AS varchar(10))
+GO
