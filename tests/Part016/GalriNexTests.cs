@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Mail;
 using System.Text;
 using Tests.Mail;
@@ -23,6 +24,45 @@ namespace Tests.Part016
             env.Setup(sql);
         }
 
+        /// <summary>Runs GalriNex.exe from a copy of its build folder (settings pointed at the stand-in); answers the folder.</summary>
+        string Run(string args)
+        {
+            string dir = Path.Combine(env.Root, "GalriNex");
+            Directory.CreateDirectory(dir);
+            foreach (string f in Directory.GetFiles(Path.Combine(MailServerFixture.RepoRoot, "016_GalriNex", "bin", "Debug")))
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)), true);
+            string cfg = Path.Combine(dir, "GalriNex.exe.config");
+            File.WriteAllText(cfg, File.ReadAllText(cfg).Replace("127.0.0.1,14330", env.DbServer).Replace("CalriMex1", "standin"));
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "GalriNex.exe") + "\" " + args) { UseShellExecute = false, WorkingDirectory = dir };
+            using (Process p = Process.Start(psi))
+            {
+                Assert.True(p.WaitForExit(120000));
+                Assert.Equal(0, p.ExitCode);
+            }
+            return dir;
+        }
+
+        [Fact]
+        public void WorkerRunSendsTheAccountsOutbox()
+        {
+            string subject = "Worker " + Guid.NewGuid().ToString("N");
+            string html = "MailManager/MailEmls/OutBox/bob@mail.test/" + Guid.NewGuid().ToString("N") + ".htm";
+            Directory.CreateDirectory(Path.Combine(env.Root, "GalriNex", Path.GetDirectoryName(html)));
+            File.WriteAllText(Path.Combine(env.Root, "GalriNex", html), "<p>Queued for the next run.</p>");
+            int id = Convert.ToInt32(env.Exec("usp_mail_EmailList", "@Qtype", 101, "@emailid", "bob@mail.test", "@emailFrom", "bob@mail.test",
+                "@emailTo", "alice@mail.test", "@emailHtmlFile", html, "@emailSubject", subject, "@emailAttachmentXml", "<d />",
+                "@mailType", 2, "@isInstant", 0, "@FolderId", 4).Rows[0][0]);
+            // Filed under this class's bob (other test classes' accounts of the same address share the database).
+            env.Query("UPDATE tbl_mail_EmailList SET emailAutoId = @a WHERE emailuniqueid = @id", "@a", env.Bob, "@id", id);
+
+            Run("processemail " + env.Bob + " 15");
+
+            Assert.Equal(2, Convert.ToInt32(env.Query("SELECT FolderId FROM tbl_mail_EmailList WHERE emailuniqueid = @id", "@id", id).Rows[0][0]));
+            string file = env.Servers.WaitForDrop("alice", 1).Single();
+            Assert.Contains(subject, File.ReadAllText(file));
+            File.Delete(file);
+        }
+
         [Fact]
         public void DirectRunReceivesAnAccountsNewMail()
         {
@@ -32,19 +72,7 @@ namespace Tests.Part016
             using (var smtp = new SmtpClient("127.0.0.1", env.Servers.SmtpPort)) smtp.Send(m);
             env.Servers.WaitForDrop("alice", 1);
 
-            string dir = Path.Combine(env.Root, "GalriNex");
-            Directory.CreateDirectory(dir);
-            foreach (string f in Directory.GetFiles(Path.Combine(MailServerFixture.RepoRoot, "016_GalriNex", "bin", "Debug")))
-                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)), true);
-            string cfg = Path.Combine(dir, "GalriNex.exe.config");
-            File.WriteAllText(cfg, File.ReadAllText(cfg).Replace("127.0.0.1,14330", env.DbServer).Replace("CalriMex1", "standin"));
-
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "GalriNex.exe") + "\" direct") { UseShellExecute = false, WorkingDirectory = dir };
-            using (Process p = Process.Start(psi))
-            {
-                Assert.True(p.WaitForExit(120000));
-                Assert.Equal(0, p.ExitCode);
-            }
+            string dir = Run("direct");
 
             DataTable mail = env.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject);
             Assert.Equal(1, mail.Rows.Count);

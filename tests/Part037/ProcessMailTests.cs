@@ -110,6 +110,22 @@ namespace Tests.Part037
             foreach (string f in env.Servers.Drop("alice")) File.Delete(f);
         }
 
+        [Fact]
+        public void RefusedLoginReceivesNothingAndLeavesTheMail()
+        {
+            int wrong = env.AddAccount("alice", "not-her-password");
+            string subject = "Refused " + Guid.NewGuid().ToString("N");
+            Deliver(new MailMessage("bob@mail.test", "alice@mail.test", subject, "kept"));
+            env.Servers.WaitForDrop("alice", 1);
+
+            env.Engine.Receive(env.Root, wrong);
+
+            Assert.Equal(0, env.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows.Count);
+            Assert.Single(env.Servers.Drop("alice"));
+            env.Exec("usp_mail_SetupAccounts", "@QType", 13, "@emailAutoId", wrong);
+            foreach (string f in env.Servers.Drop("alice")) File.Delete(f);
+        }
+
         int QueueInOutbox(string subject, string attGuid)
         {
             string dir = "MailManager/MailEmls/OutBox/bob@mail.test/" + DateTime.Now.ToString("yyyyMM");
