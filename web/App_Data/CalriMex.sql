@@ -244,6 +244,7 @@ CREATE TABLE tbl_mail_EmailAccounts (
     outEmailBelvanex varchar(500) NULL,
     outEmailProvider int NULL,
     outEmailApp bit NOT NULL DEFAULT 0,
+    isVirtual bit NULL,
     LastSyncTime datetime NULL
 )
 GO
@@ -360,6 +361,9 @@ SET NOCOUNT ON
 IF @QType = 2
     -- the users an account can be given to
     SELECT userid AS UserId, username AS UserName, FirstName FROM tblUsers WHERE IsActive = 1
+ELSE IF @QType = 3
+    -- the accounts, for the setup lists
+    SELECT emailAutoId, EmailID, EmailUserId, DisplayName, IncomingUse, OutgoingUse, isVirtual FROM tbl_mail_EmailAccounts
 ELSE IF @QType = 5
     -- the accounts that receive mail, for the service
     SELECT emailAutoId, EmailUserId, EmailID, DownloadInterval FROM tbl_mail_EmailAccounts WHERE IncomingUse = 1
@@ -547,10 +551,11 @@ CREATE TABLE tbl_mail_AddressDetail (
     IsDefault bit NOT NULL DEFAULT 0
 )
 GO
-CREATE TABLE tbl_mail_Group (
+CREATE TABLE tbl_mail_GroupMaster (
     GroupID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     GroupName varchar(200) NOT NULL,
-    DisplayName varchar(200) NULL
+    DisplayName varchar(200) NULL,
+    IconPath varchar(200) NULL
 )
 GO
 CREATE TABLE tbl_mail_GroupMember (
@@ -570,9 +575,9 @@ CREATE PROCEDURE usp_mail_Address @QryTyp int, @AddressID int = 0, @Name varchar
     @FilterBy varchar(50) = NULL AS
 SET NOCOUNT ON
 DECLARE @list varchar(max), @c int
-IF @QryTyp = 1
+IF @QryTyp IN (1, 16)
     -- the groups
-    SELECT GroupID, GroupName, DisplayName FROM tbl_mail_Group ORDER BY GroupName
+    SELECT GroupID, GroupName, DisplayName FROM tbl_mail_GroupMaster ORDER BY GroupName
 ELSE IF @QryTyp = 2
 BEGIN
     -- a contact, new (answers its id) or changed
@@ -660,11 +665,11 @@ BEGIN
     -- a group, new (answers its id) or renamed
     IF @GroupID = 0
     BEGIN
-        INSERT INTO tbl_mail_Group (GroupName, DisplayName) VALUES (@GroupName, @DisplayName)
+        INSERT INTO tbl_mail_GroupMaster (GroupName, DisplayName) VALUES (@GroupName, @DisplayName)
         SELECT SCOPE_IDENTITY()
     END
     ELSE
-        UPDATE tbl_mail_Group SET GroupName = @GroupName, DisplayName = @DisplayName WHERE GroupID = @GroupID
+        UPDATE tbl_mail_GroupMaster SET GroupName = @GroupName, DisplayName = @DisplayName WHERE GroupID = @GroupID
 END
 ELSE IF @QryTyp = 17
     -- the e-mail addresses of the members of the groups (@GroupIDs comma separated)
@@ -673,11 +678,22 @@ ELSE IF @QryTyp = 17
 ELSE IF @QryTyp = 18
 BEGIN
     DELETE FROM tbl_mail_GroupMember WHERE GroupID = @GroupID
-    DELETE FROM tbl_mail_Group WHERE GroupID = @GroupID
+    DELETE FROM tbl_mail_GroupMaster WHERE GroupID = @GroupID
     SELECT 'OK'
 END
 ELSE IF @QryTyp = 19
     -- how many other groups have the name, and the display name: "n~m"
-    SELECT CAST((SELECT COUNT(*) FROM tbl_mail_Group WHERE GroupName = @GroupName AND GroupID <> @GroupID) AS varchar(10)) + '~'
-        + CAST((SELECT COUNT(*) FROM tbl_mail_Group WHERE DisplayName = @DisplayName AND GroupID <> @GroupID) AS varchar(10))
+    SELECT CAST((SELECT COUNT(*) FROM tbl_mail_GroupMaster WHERE GroupName = @GroupName AND GroupID <> @GroupID) AS varchar(10)) + '~'
+        + CAST((SELECT COUNT(*) FROM tbl_mail_GroupMaster WHERE DisplayName = @DisplayName AND GroupID <> @GroupID) AS varchar(10))
+GO
+-- What a user may pick (pObjType 1: the accounts given to the user and those given to no one; 3: the users).
+CREATE PROCEDURE usp_mail_ViewAccounts_Permitted @QType int, @UserId int = 0, @accountList varchar(max) = NULL AS
+SET NOCOUNT ON
+SELECT a.emailAutoId AS pObjId, 1 AS pObjType, a.DisplayName AS oName, a.EmailID AS objName, a.OutgoingUse,
+    ISNULL(a.DisplayName, '') + ' <' + a.EmailID + '>' AS accountWithName
+FROM tbl_mail_EmailAccounts a
+WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId)
+    OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
+UNION ALL
+SELECT userid, 3, ISNULL(FirstName, username), '', 0, username FROM tblUsers WHERE IsActive = 1
 GO
