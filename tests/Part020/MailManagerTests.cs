@@ -110,6 +110,11 @@ namespace Tests.Part020
             Assert.Contains("End Receive", web.Get("/MailManager/ProcessEml.aspx?ptype=receive&accIds=" + alice));
 
             int id = Convert.ToInt32(web.Query("SELECT emailuniqueid FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows[0][0]);
+            // The mailbox lists it in the account's inbox.
+            string list = web.Get("/GetDataByAjax.aspx?ReqType=GETMAILLIST&ObjId=" + alice + "&ObjType=1&FolderId=1&pageSize=20&pageNumber=1");
+            Assert.Contains("\"emailuniqueid\":" + id + ",", list);
+            Assert.Contains(subject, list);
+            Assert.Contains("totalMails=1", list);
             string viewer = web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id);
             Assert.Matches("<title>\\s*" + subject + "\\s*</title>", viewer);
             Match link = Regex.Match(viewer, "href=\"(DownloadFiles.aspx[^\"]*)\">statement.pdf</a>");

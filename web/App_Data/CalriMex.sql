@@ -501,9 +501,32 @@ WHERE emailuniqueid = @emailUniqueId AND (contentId IS NULL OR contentId = '')
 SELECT l.LabelId, l.LabelName FROM tbl_mail_EmailLabels el INNER JOIN tbl_mail_UserLabels l ON l.LabelId = el.LabelId
 WHERE el.emailuniqueid = @emailUniqueId
 GO
-CREATE PROCEDURE usp_mail_GetEmailList @QType int, @emailUniqueIds varchar(max) = NULL, @LogedUserId int = 0 AS
+CREATE PROCEDURE usp_mail_GetEmailList @QType int, @emailUniqueIds varchar(max) = NULL, @LogedUserId int = 0, @ObjId int = 0,
+    @ObjType int = 0, @FolderId int = 0, @markStatus int = 0, @pageSize int = 0, @pageNumber int = 1, @searchText varchar(500) = NULL,
+    @orderCol varchar(50) = NULL, @orderType varchar(10) = NULL, @FilterId int = 0, @xmlStr text = NULL AS
 SET NOCOUNT ON
-IF @QType = 2
+IF @QType = 1
+BEGIN
+    -- a page of the mailbox: an account's (@ObjType 1) folder, newest first; with @markStatus 99 the search text is
+    -- looked for in the sender, subject and text; then the count of mails and pages
+    CREATE TABLE #l (rn int IDENTITY(1,1), emailuniqueid int)
+    INSERT INTO #l (emailuniqueid) SELECT emailuniqueid FROM tbl_mail_EmailList
+    WHERE (@ObjType <> 1 OR emailAutoId = @ObjId) AND (@FolderId = 0 OR FolderId = @FolderId)
+        AND (@markStatus <> 99 OR ISNULL(@searchText, '') = '' OR emailFrom LIKE '%' + @searchText + '%'
+            OR emailFromName LIKE '%' + @searchText + '%' OR emailSubject LIKE '%' + @searchText + '%' OR emailText LIKE '%' + @searchText + '%')
+    ORDER BY emailDate DESC, emailuniqueid DESC
+    SELECT e.emailuniqueid, e.emailAutoId, e.emailid, e.emailFrom, e.emailFromName, e.emailTo, e.emailSubject, e.emailDate, e.isRead,
+        e.emailStarFlag, e.FolderId, e.mailType, (SELECT COUNT(*) FROM tbl_mail_Attachments t WHERE t.emailuniqueid = e.emailuniqueid) AS attCount
+    FROM #l l INNER JOIN tbl_mail_EmailList e ON e.emailuniqueid = l.emailuniqueid
+    WHERE @pageSize <= 0 OR (l.rn > (@pageNumber - 1) * @pageSize AND l.rn <= @pageNumber * @pageSize)
+    ORDER BY l.rn
+    SELECT COUNT(*) AS totalmails, CASE WHEN @pageSize <= 0 THEN 1 ELSE (COUNT(*) + @pageSize - 1) / @pageSize END AS totalPages FROM #l
+    DROP TABLE #l
+END
+ELSE IF @QType = 4
+    -- when the account's mail was last read
+    SELECT LastSyncTime AS lastmailupdatetime FROM tbl_mail_EmailAccounts WHERE emailAutoId = @ObjId
+ELSE IF @QType = 2
     -- the attachments of the listed messages (ids comma separated)
     SELECT attid, emailuniqueid, attGuId AS attGuid, attFullFileName, attFileType, attLocalStoragePath
     FROM tbl_mail_Attachments WHERE ',' + REPLACE(@emailUniqueIds, ' ', '') + ',' LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
