@@ -158,6 +158,21 @@ namespace Tests.Part020
             Assert.Equal(Pdf, ms.ToArray());
         }
 
+        [Fact]
+        public void AccountWithMailIsNotDeleted()
+        {
+            int carol = SetUpAccount("carol", "carolpw");
+            web.Query("INSERT INTO tbl_mail_EmailList (emailAutoId, emailid, emailSubject) VALUES (@a, 'carol@mail.test', 'kept')", "@a", carol);
+            string path = "/MailManager/Setup/frmEmailAccount.aspx?emailAutoId=" + carol;
+
+            Assert.Contains("alert('Emails Exist in this account.')", web.PostBack(path, web.Get(path), new NameValueCollection { { "btnDelete", "Delete" } }));
+            Assert.Equal(1, web.Query("SELECT * FROM tbl_mail_EmailAccounts WHERE emailAutoId = @a", "@a", carol).Rows.Count);
+
+            web.Query("DELETE FROM tbl_mail_EmailList WHERE emailAutoId = @a", "@a", carol);
+            Assert.Contains("refreshMain()", web.PostBack(path, web.Get(path), new NameValueCollection { { "btnDelete", "Delete" } }));
+            Assert.Equal(0, web.Query("SELECT * FROM tbl_mail_EmailAccounts WHERE emailAutoId = @a", "@a", carol).Rows.Count);
+        }
+
         string Ajax(string query)
         {
             return web.Get("/MailManager/GetAjxData.aspx?" + query);
