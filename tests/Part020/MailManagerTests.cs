@@ -173,6 +173,21 @@ namespace Tests.Part020
             Assert.Equal(0, web.Query("SELECT * FROM tbl_mail_EmailAccounts WHERE emailAutoId = @a", "@a", carol).Rows.Count);
         }
 
+        [Fact]
+        public void LabelPutOnAMailShowsInTheViewerUntilTakenOff()
+        {
+            string label = "Label" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.Equal("OK", web.Get("/MailManager/Setup/frmLabel.aspx?RqType=SAVE&LabelId=0&ltype=0&LabelText=" + label + "&LabelTag=t&BackColor=red"));
+            Match m = Regex.Match(web.Get("/MailManager/Setup/frmLabel.aspx?RqType=LIST"), "\"LabelId\":(\\d+),\"UserId\":0,\"LabelText\":\"" + label + "\"");
+            Assert.True(m.Success);
+            int id = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailid, emailSubject, emailHtmlFile) VALUES ('x@mail.test', 'labelled', 'x.htm'); SELECT SCOPE_IDENTITY()").Rows[0][0]);
+
+            Assert.Equal("OK", web.Get("/GetDataByAjax.aspx?ReqType=ADDLABEL&emailUniqueIds=" + id + "&labelid=" + m.Groups[1].Value));
+            Assert.Contains(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
+            Assert.Equal("OK", web.Get("/GetDataByAjax.aspx?ReqType=REMOVELABEL&emailUniqueIds=" + id + "&labelid=" + m.Groups[1].Value));
+            Assert.DoesNotContain(label, web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id));
+        }
+
         string Ajax(string query)
         {
             return web.Get("/MailManager/GetAjxData.aspx?" + query);

@@ -303,10 +303,14 @@ CREATE TABLE tbl_mail_EmailRemarks (
     RemarkDate datetime NULL
 )
 GO
+-- Labels: UserId 0 is a label for everyone.
 CREATE TABLE tbl_mail_UserLabels (
     LabelId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     UserId int NOT NULL,
-    LabelName varchar(200) NOT NULL
+    LabelText varchar(200) NOT NULL,
+    LabelColor varchar(20) NULL,
+    LabelTag varchar(50) NULL,
+    BackColor varchar(20) NULL
 )
 GO
 CREATE TABLE tbl_mail_EmailLabels (
@@ -498,7 +502,7 @@ FROM tbl_mail_EmailList WHERE emailuniqueid = @emailUniqueId
 SELECT UserId, Remark, RemarkDate FROM tbl_mail_EmailRemarks WHERE emailuniqueid = @emailUniqueId
 SELECT attid, emailuniqueid, attFullFileName, attFileType, attFileSizeStr, attFileSizeBT FROM tbl_mail_Attachments
 WHERE emailuniqueid = @emailUniqueId AND (contentId IS NULL OR contentId = '')
-SELECT l.LabelId, l.LabelName FROM tbl_mail_EmailLabels el INNER JOIN tbl_mail_UserLabels l ON l.LabelId = el.LabelId
+SELECT l.LabelId, l.LabelText, l.LabelColor, l.BackColor FROM tbl_mail_EmailLabels el INNER JOIN tbl_mail_UserLabels l ON l.LabelId = el.LabelId
 WHERE el.emailuniqueid = @emailUniqueId
 GO
 CREATE PROCEDURE usp_mail_GetEmailList @QType int, @emailUniqueIds varchar(max) = NULL, @LogedUserId int = 0, @ObjId int = 0,
@@ -719,4 +723,44 @@ WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.
     OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
 UNION ALL
 SELECT userid, 3, ISNULL(FirstName, username), '', 0, username FROM tblUsers WHERE IsActive = 1
+GO
+CREATE PROCEDURE usp_mail_UserLabels @QType int, @LabelId int = 0, @UserId int = 0, @LabelText varchar(200) = NULL,
+    @LabelColor varchar(20) = NULL, @LabelTag varchar(50) = NULL, @BackColor varchar(20) = NULL AS
+SET NOCOUNT ON
+IF @QType = 102
+    -- the user's labels and those for everyone
+    SELECT LabelId, UserId, LabelText, LabelColor, LabelTag, BackColor FROM tbl_mail_UserLabels WHERE UserId = 0 OR UserId = @UserId
+    ORDER BY LabelText
+ELSE IF @QType = 201
+BEGIN
+    IF @LabelId = 0
+        INSERT INTO tbl_mail_UserLabels (UserId, LabelText, LabelColor, LabelTag, BackColor) VALUES (@UserId, @LabelText, @LabelColor, @LabelTag, @BackColor)
+    ELSE
+        UPDATE tbl_mail_UserLabels SET UserId = @UserId, LabelText = @LabelText, LabelColor = @LabelColor, LabelTag = @LabelTag,
+            BackColor = @BackColor
+        WHERE LabelId = @LabelId
+END
+ELSE IF @QType = 301
+BEGIN
+    DELETE FROM tbl_mail_EmailLabels WHERE LabelId = @LabelId
+    DELETE FROM tbl_mail_UserLabels WHERE LabelId = @LabelId
+END
+GO
+-- Flags and labels of the listed messages (@emailUniqueIds comma separated): 1 star, 2 read mark, 4 label on, 5 label off.
+CREATE PROCEDURE usp_mail_EmailStatusUpdate @QType int, @emailUniqueIds varchar(max), @emailStarFlag int = 0, @objid int = 0,
+    @objtype int = 0, @labelid int = 0 AS
+SET NOCOUNT ON
+DECLARE @ids varchar(max)
+SET @ids = ',' + REPLACE(@emailUniqueIds, ' ', '') + ','
+IF @QType = 1
+    UPDATE tbl_mail_EmailList SET emailStarFlag = @emailStarFlag WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+ELSE IF @QType = 2
+    UPDATE tbl_mail_EmailList SET isRead = @emailStarFlag WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+ELSE IF @QType = 4
+    INSERT INTO tbl_mail_EmailLabels (emailuniqueid, LabelId)
+    SELECT e.emailuniqueid, @labelid FROM tbl_mail_EmailList e
+    WHERE @ids LIKE '%,' + CAST(e.emailuniqueid AS varchar(20)) + ',%'
+        AND NOT EXISTS (SELECT 1 FROM tbl_mail_EmailLabels x WHERE x.emailuniqueid = e.emailuniqueid AND x.LabelId = @labelid)
+ELSE IF @QType = 5
+    DELETE FROM tbl_mail_EmailLabels WHERE LabelId = @labelid AND @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
 GO

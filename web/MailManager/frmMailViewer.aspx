@@ -7,7 +7,7 @@
 <asp:FormView ID="fvwMailInfo" runat="server"><ItemTemplate><%# Eval("emailSubject") %> <%# Eval("emailFromName") %> &lt;<%# Eval("emailFrom") %>&gt; <%# Eval("emailTo") %> <%# Eval("emailDate") %></ItemTemplate></asp:FormView>
 <asp:Repeater ID="rptRemark" runat="server"><ItemTemplate><%# Eval("Remark") %></ItemTemplate></asp:Repeater>
 <asp:Repeater ID="rptAttachments" runat="server"><ItemTemplate><a href="DownloadFiles.aspx?Ids=<%# Eval("emailuniqueid") %>&amp;attId=<%# Eval("attid") %>"><%# Eval("attFullFileName") %></a> <%# Eval("attFileSizeStr") %></ItemTemplate></asp:Repeater>
-<asp:Repeater ID="rptLabel" runat="server"><ItemTemplate><%# Eval("LabelName") %></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptLabel" runat="server"><ItemTemplate><%# Eval("LabelText") %></ItemTemplate></asp:Repeater>
 <iframe id="ifmContent" runat="server"></iframe>
 <asp:HiddenField ID="hdnEmailUniqueId" runat="server" />
 <asp:HiddenField ID="hdnObjId" runat="server" />
