@@ -713,7 +713,8 @@ ELSE IF @QryTyp = 19
     SELECT CAST((SELECT COUNT(*) FROM tbl_mail_GroupMaster WHERE GroupName = @GroupName AND GroupID <> @GroupID) AS varchar(10)) + '~'
         + CAST((SELECT COUNT(*) FROM tbl_mail_GroupMaster WHERE DisplayName = @DisplayName AND GroupID <> @GroupID) AS varchar(10))
 GO
--- What a user may pick (pObjType 1: the accounts given to the user and those given to no one; 3: the users).
+-- What a user may pick (pObjType 1: the accounts given to the user and those given to no one; 3: the users); for the
+-- compose page (2) also the user's signature and default account.
 CREATE PROCEDURE usp_mail_ViewAccounts_Permitted @QType int, @UserId int = 0, @accountList varchar(max) = NULL AS
 SET NOCOUNT ON
 SELECT a.emailAutoId AS pObjId, 1 AS pObjType, a.DisplayName AS oName, a.EmailID AS objName, a.OutgoingUse,
@@ -723,6 +724,51 @@ WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.
     OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
 UNION ALL
 SELECT userid, 3, ISNULL(FirstName, username), '', 0, username FROM tblUsers WHERE IsActive = 1
+IF @QType = 2
+BEGIN
+    SELECT signText FROM tbl_mail_Signatures WHERE ObjType = 3 AND ObjId = @UserId
+    SELECT s.defaultSelectedType, a.EmailID AS MailId FROM tbl_mail_UserSettings s
+    LEFT JOIN tbl_mail_EmailAccounts a ON a.emailAutoId = s.defaultSelectedId AND s.defaultSelectedType = 1
+    WHERE s.UserId = @UserId
+END
+GO
+-- Signatures of an account (ObjType 1) or a user (3), and each user's default account.
+CREATE TABLE tbl_mail_Signatures (
+    ObjId int NOT NULL,
+    ObjType int NOT NULL,
+    signText text NULL
+)
+GO
+CREATE TABLE tbl_mail_UserSettings (
+    UserId int NOT NULL,
+    defaultSelectedId int NULL,
+    defaultSelectedType int NULL
+)
+GO
+CREATE PROCEDURE usp_mail_UserSettings @QType int, @ObjId int = 0, @ObjType int = 0, @SignText text = NULL, @UserId int = 0 AS
+SET NOCOUNT ON
+IF @QType = 2
+BEGIN
+    -- whose signature it is, and the signature
+    IF @ObjType = 1
+        SELECT EmailID AS pObjName, DisplayName AS pobjFullName FROM tbl_mail_EmailAccounts WHERE emailAutoId = @ObjId
+    ELSE
+        SELECT username AS pObjName, FirstName AS pobjFullName FROM tblUsers WHERE userid = @ObjId
+    SELECT signText FROM tbl_mail_Signatures WHERE ObjId = @ObjId AND ObjType = @ObjType
+END
+ELSE IF @QType = 3
+    SELECT defaultSelectedId, defaultSelectedType FROM tbl_mail_UserSettings WHERE UserId = @UserId
+ELSE IF @QType = 11
+BEGIN
+    DELETE FROM tbl_mail_Signatures WHERE ObjId = @ObjId AND ObjType = @ObjType
+    INSERT INTO tbl_mail_Signatures (ObjId, ObjType, signText) VALUES (@ObjId, @ObjType, @SignText)
+END
+ELSE IF @QType = 12
+BEGIN
+    SET NOCOUNT OFF
+    DELETE FROM tbl_mail_UserSettings WHERE UserId = @UserId
+    INSERT INTO tbl_mail_UserSettings (UserId, defaultSelectedId, defaultSelectedType) VALUES (@UserId, @ObjId, @ObjType)
+END
 GO
 CREATE PROCEDURE usp_mail_UserLabels @QType int, @LabelId int = 0, @UserId int = 0, @LabelText varchar(200) = NULL,
     @LabelColor varchar(20) = NULL, @LabelTag varchar(50) = NULL, @BackColor varchar(20) = NULL AS
