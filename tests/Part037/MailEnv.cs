@@ -77,7 +77,7 @@ namespace Tests.Part037
         public void Dispose()
         {
             Servers.Dispose();
-            if (Environment.GetEnvironmentVariable("MAILKEEP") == null) try { Directory.Delete(Root, true); } catch (Exception) { }
+            try { Directory.Delete(Root, true); } catch (Exception) { }
         }
     }
 
