@@ -45,7 +45,7 @@ namespace Tests.Part037
         /// <summary>The engine in an application domain whose settings point at the SQL Server stand-in.</summary>
         public Engine Engine
         {
-            get { return engine ?? (engine = Engine.Create(DbServer)); }
+            get { return engine ?? (engine = Engine.Create(DbServer, Root)); }
         }
 
         public DataTable Exec(string proc, params object[] nameValues)
@@ -84,9 +84,9 @@ namespace Tests.Part037
     /// <summary>Runs 037 in an application domain of its own, with the settings the engine reads (as in 016's config).</summary>
     public class Engine : MarshalByRefObject
     {
-        public static Engine Create(string dbServer)
+        public static Engine Create(string dbServer, string folder)
         {
-            string cfg = Path.Combine(Path.GetTempPath(), "engine037-" + Guid.NewGuid().ToString("N") + ".config");
+            string cfg = Path.Combine(folder, "engine037.config");
             File.WriteAllText(cfg, "<configuration><appSettings>" +
                 "<add key=\"DBServer\" value=\"" + dbServer + "\" /><add key=\"IntegratedSecurity\" value=\"false\" />" +
                 "<add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"standin\" /><add key=\"CODBName\" value=\"CalriMex\" />" +
