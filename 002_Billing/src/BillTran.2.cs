@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.Function;
-using Coffice.OfficeAutomation;
 using System.Web.UI.WebControls;
 
 namespace Billing

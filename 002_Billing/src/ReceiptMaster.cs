@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Data.Common;
 using CalriMex.Function;
-using CalriMex.Validation;
-using CalriMex.Controls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web;
 using RTFDoc;
