@@ -151,8 +151,8 @@ namespace Bill_Printing
 
             CalriMex.Function.Function comanUtil;
             comanUtil = new CalriMex.Function.Function();
-            CalriMex.Coffice cOffice;
-            cOffice = new CalriMex.Coffice();
+            CalriMex.Pridedor cOffice;
+            cOffice = new CalriMex.Pridedor();
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Web.UI;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Pridedor;
 using CalriMex;
 using CalriMex.Function;
 using CO_DocLib;
@@ -29,7 +28,7 @@ namespace Bill_Printing
             TotalDebit = 0;
             TotalCredit = 0;
 
-            CalriMex.clsComman class_comman = new CalriMex.clsComman();
+            clsComman class_comman = new clsComman();
             // An empty date is passed to the procedure as it is, so that bound is left open. Only
             // a non-empty date is reformatted.
             if (datefrom != "")
@@ -43,7 +42,7 @@ namespace Bill_Printing
 
             // Only the company name is taken from BillCom here. It is printed in the header and
             // footer.
-            Bill_Printing.BillCom ObjBillCom = new Bill_Printing.BillCom(Company_Id, "GETDETAILS");
+            BillCom ObjBillCom = new BillCom(Company_Id, "GETDETAILS");
             strCocmp = ObjBillCom.Name;
 
             // This value is handed to headerFooter_ledger for both the header and the footer, so

@@ -21,7 +21,7 @@ namespace Bill_Printing
             string Customer_MailId, prvECodeNo, prvpartyname;
             System.Data.DataTable DtChln = new System.Data.DataTable("TblGrd");
             CalriMex.Function.Function Func = new CalriMex.Function.Function();
-            CalriMex.Coffice coff = new CalriMex.Coffice();
+            CalriMex.Pridedor coff = new CalriMex.Pridedor();
             clsComman comm = new clsComman();
             int RecCnt;
             double TotalCredit = 0;

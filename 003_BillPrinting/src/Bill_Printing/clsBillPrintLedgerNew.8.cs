@@ -14,7 +14,7 @@ namespace Bill_Printing
         private void headerFooter_ledgerAllComp(ref RTFDoc.RTF mrtf, bool fPage, string CodeNo, string datefrom, string dateto, int nTotSPC)
         {
             new CalriMex.Function.Function();
-            var objCo = new Coffice();
+            var objCo = new Pridedor();
             var boolVal = default(bool);
             // The client's name is taken from element 9 of the detail array returned for CodeNo.
             string ClientName = Convert.ToString(((object[]) objCo.GetClientDetail("Name", CodeNo, 0))[9]);

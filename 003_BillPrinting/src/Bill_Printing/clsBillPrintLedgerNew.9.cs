@@ -5,24 +5,16 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 using System.Data;
 using CalriMex;
-using CalriMex.DBOperator.SysSetting;
-using CalriMex.AccountGL.AccountMaster;
-using CalriMex.AuditPlus;
 
 using RTFDoc;
 
-using Coffice;
-using Coffice.Collections;
-using GenLib;
-using Reports;
-using COReports;
-using XL;
 
 
 namespace Bill_Printing
 {
     public partial class clsBillPrintLedgerNew
     {
+        bool bold1;
         #region Ledger-Party-All-In-One-Report
         /// <summary>
         /// Builds the all-company ledger for one client code over the date range. When ExcelFlag is
@@ -890,7 +882,7 @@ namespace Bill_Printing
             }
             else
             {
-                CalriMex.Coffice objCoffice = new CalriMex.Coffice();
+                CalriMex.Pridedor objCoffice = new CalriMex.Pridedor();
 
                 // Index 9 of the client detail array is used as the name in the spreadsheet
                 // heading.

@@ -196,7 +196,7 @@ namespace Bill_Printing {
         private void headerFooter_ledger(ref RTFDoc.RTF mrtf, bool fPage, string CompName, string CodeNo, string datefrom, string dateto, int nTotSPC)
         {
             CalriMex.Function.Function fns1 = new CalriMex.Function.Function();
-            CalriMex.Coffice fns = new CalriMex.Coffice();
+            CalriMex.Pridedor fns = new CalriMex.Pridedor();
             object[] obj = new object[100];
 
             bool bBool;

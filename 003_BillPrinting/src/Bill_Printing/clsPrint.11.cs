@@ -798,7 +798,7 @@ namespace Bill_Printing
             {
                 // The client name for the export header is taken from element 9 of the array
                 // returned by GetClientDetail.
-                CalriMex.Coffice cof = new CalriMex.Coffice();
+                CalriMex.Pridedor cof = new CalriMex.Pridedor();
                   object[] outobj = new object[100];
                   outobj = (object[])cof.GetClientDetail("Name", CodeNo, 0);
                   string clientname = System.Convert.ToString(outobj[9]);

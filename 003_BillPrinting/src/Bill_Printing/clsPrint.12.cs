@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using RTFDoc;
 using CalriMex;
 using CO_DocLib;
-using Coffice;
 using System.Web.UI.HtmlControls;
 using Bill_Printing;
 

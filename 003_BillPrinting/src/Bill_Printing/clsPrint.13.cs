@@ -10,7 +10,6 @@ namespace Bill_Printing
 
     using CO_DocLib;
     using RTFDoc;
-    using CommLayer;
     using System.Text.RegularExpressions;
     using CalriMex.Function;
     #endregion

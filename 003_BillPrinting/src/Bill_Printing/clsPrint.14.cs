@@ -1088,7 +1088,7 @@ namespace Bill_Printing
                 return comanFunc.CloseRTFweb(ref rtfDoc);
             }
 
-            Coffice Coffice = new Coffice();
+            Pridedor Coffice = new Pridedor();
 
             // The party name is element 9 of the array returned for CodeNo. The cast throws if the
             // result is not an object array.

@@ -2,14 +2,10 @@ using System;
 using System.Web;
 using System.Data;
 using System.Data.SqlClient;
-using InputValidating;
 using CalriMex;
 using RTFDoc;
 using System.Security.Cryptography;
-using InputValidating.Functions;
 
-using DataAccessLayer;
-using data = CalriMex.Display1;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Resources;
 using System.Data.SqlTypes;

@@ -1,21 +1,17 @@
 using System;
 using System.Web;
-using Coffice;
 using RTFDoc;
-using CalriMex.Common;
 using System.Data;
-using CalriMex.Setups;
 using System.Data.SqlClient;
 using CalriMex;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CalriMex.Reports.Bill_Printing;
 using CalriMex.Function;
 using System.Net.Mail;
 using System.Web.UI.HtmlControls;
 using System.IO.Compression;
 namespace Bill_Printing
 {
-    public class clsPrint
+    public partial class clsPrint
     {
         /// <summary>
         /// Builds the all-party, all-company ledger and returns either the value of
@@ -32,7 +28,7 @@ namespace Bill_Printing
             // first, or the other class would not know which output to build.
             if (cp1.Print_LedgerF2 == 1)
             {
-                CalriMex.Reports.Bill_Printing.clsBillPrintLedgerNew cllBInew = new CalriMex.Reports.Bill_Printing.clsBillPrintLedgerNew();
+                Bill_Printing.clsBillPrintLedgerNew cllBInew = new Bill_Printing.clsBillPrintLedgerNew();
                 cllBInew.ExcelFlag = ExcelFlag;
                 return cllBInew.Print_LedgerPartyAllPartyAllComp(filepath, Userid, bDoss, bScreen, datefrom, dateto, nOrder, ascDsc, costcenter, scase, bCompwise);
 
@@ -187,7 +183,7 @@ namespace Bill_Printing
                 // fnData, fnO and temp are created here and not used later in this method.
                 object[] fnData = new Object[100];
                 Function fnO = new CalriMex.Function.Function();
-                CalriMex.Coffice temp = new CalriMex.Coffice();
+                CalriMex.Pridedor temp = new CalriMex.Pridedor();
                 str = "";
 
                 // The loop index is also advanced inside the inner while loop, which consumes

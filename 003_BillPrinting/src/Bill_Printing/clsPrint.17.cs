@@ -56,7 +56,7 @@ namespace Bill_Printing
 
             Function fun = new CalriMex.Function.Function();
 
-            Coffice coffice = new Coffice();
+            Pridedor coffice = new Pridedor();
             // The group name must be read while Gpno still holds the reference code, because Gpno
             // is replaced with the group code further down.
             stropbal = fun.GetGroupNameByRefCode(Gpno);

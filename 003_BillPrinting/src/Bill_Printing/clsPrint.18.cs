@@ -39,7 +39,7 @@ namespace Bill_Printing
             irow = 0; dcbinner1 = 0.0; pdcb3 = 0.0; dcbinner = 0.0; dcb = 0.0; dtotdebit = 0.0; dtotcredit = 0.0;
 
             Function NFunc = new Function();
-            Coffice func = new Coffice();
+            Pridedor func = new Pridedor();
 
             if (datefrom != "")
             {

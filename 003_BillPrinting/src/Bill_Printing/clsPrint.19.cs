@@ -34,7 +34,7 @@ namespace Bill_Printing
             object[] v = new object[100];
 
             CalriMex.Function.Function objFun = new Function();
-            Coffice objCoapp = new Coffice();
+            Pridedor objCoapp = new Pridedor();
             clsComman objcomman = new clsComman();
 
             string coname = "", PrevCode, PrevName;

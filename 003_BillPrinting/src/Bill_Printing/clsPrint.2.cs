@@ -367,7 +367,7 @@ namespace Bill_Printing
 
                            new CalriMex.Function.Function();
 
-                           CalriMex.Coffice coffice = new CalriMex.Coffice();
+                           CalriMex.Pridedor coffice = new CalriMex.Pridedor();
                            object[] outparam = new object[100];
                            outparam = coffice.GetClientDetail("Name", allcode, 0);
                            DataRow drowclient = coffice.GetClientDetailAddressDro(allcode);

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using RTFDoc;
-using Coffice;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Bill_Printing
@@ -214,7 +213,7 @@ namespace Bill_Printing
             object[] objrec = new object[100];
             Function fun = new Function();
 
-            CalriMex.Coffice cof = new CalriMex.Coffice();
+            CalriMex.Pridedor cof = new CalriMex.Pridedor();
 
 
             int Srno = 1;
@@ -671,7 +670,7 @@ namespace Bill_Printing
             object[] objrec = new object[100];
             Function fun = new Function();
 
-            CalriMex.Coffice cof = new CalriMex.Coffice();
+            CalriMex.Pridedor cof = new CalriMex.Pridedor();
 
 
             int Srno = 1;

@@ -12,7 +12,6 @@ using System.Web.Security;
 using System.Security.Cryptography;
 using RTFDoc;
 using CO_DocLib;
-using NewCommonImportsCode;
 
 
 namespace Bill_Printing
@@ -228,7 +227,7 @@ namespace Bill_Printing
 
             object[] objVal = new object[100];
             Function fun = new CalriMex.Function.Function();
-            CalriMex.Coffice coffice = new CalriMex.Coffice();
+            CalriMex.Pridedor coffice = new CalriMex.Pridedor();
             int rcount = 1;
             int scostid = 0;
 

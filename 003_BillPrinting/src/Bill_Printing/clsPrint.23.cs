@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Data;
 using CalriMex;
-using CODataLib;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using CalriMex.Function;

@@ -164,7 +164,7 @@ namespace Bill_Printing
 
             CalriMex.Function.Function Fun = new CalriMex.Function.Function();
 
-            CalriMex.Coffice Cls_ConOffice = new CalriMex.Coffice();
+            CalriMex.Pridedor Cls_ConOffice = new CalriMex.Pridedor();
             int CostCenterID = 0;
             for (i = 0; i <= dsBill.Tables[0].Rows.Count - 1; i++)
             {

@@ -3,7 +3,6 @@ using System.Security.Principal;
 using System.Data;
 using System.Data.OleDb;
 using System.Web;
-using System.Windows.Forms;
 using RTFDoc;
 using CO_DocLib;
 using CalriMex;
@@ -146,7 +145,7 @@ namespace Bill_Printing
             }
 
             new Function();
-            new CalriMex.Coffice();
+            new CalriMex.Pridedor();
 
             int pageno = 1;
             int costc = 0;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Web;
 using RTFDoc;
 using CalriMex;
-using Coffice; using CO_DocLib;
+using CO_DocLib;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.Function;
 
@@ -173,7 +173,7 @@ namespace Bill_Printing
             }
 
             Function funcs1 = new Function();
-            CalriMex.Coffice coffn = new CalriMex.Coffice();
+            CalriMex.Pridedor coffn = new CalriMex.Pridedor();
             int cnt = 1;
             int costCenterId = 0;
             int count = 0;

@@ -1,7 +1,6 @@
 using RTFDoc;
 using System;
 using System.Data;
-using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Common;
@@ -10,7 +9,6 @@ using System.Web;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Instrumentation;
 using System.Web.UI;
 
 
@@ -399,7 +397,7 @@ namespace Bill_Printing
                 cmd2.CommandTimeout = 500000;
                 dsBBS = db.ExecuteDataSet(cmd2);
                 CalriMex.Function.Function cmflbyclient = new CalriMex.Function.Function();
-                CalriMex.Coffice comment = new CalriMex.Coffice();
+                CalriMex.Pridedor comment = new CalriMex.Pridedor();
                 // Month totals are reset so each row shows only its own month's figures.
                 Grandtotal = 0;
                 dblRealizedService = Grandtotal;

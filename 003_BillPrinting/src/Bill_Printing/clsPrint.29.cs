@@ -5,7 +5,6 @@ using System.Web;
 using System.Data.SqlClient;
 using CalriMex;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Coffice;
 using System.Web.Security;
 using CalriMex.Function;
 
@@ -138,7 +137,7 @@ namespace Bill_Printing
 
             object[] No = new object[100];
             CalriMex.Function.Function Base = new CalriMex.Function.Function();
-            CalriMex.Coffice COBj = new CalriMex.Coffice();
+            CalriMex.Pridedor COBj = new CalriMex.Pridedor();
 
             // islinecount starts at 1, so the first page holds 40 receipt rows before the first
             // break.
@@ -438,7 +437,7 @@ namespace Bill_Printing
 
             object[] No = new object[100];
             CalriMex.Function.Function Base = new CalriMex.Function.Function();
-            CalriMex.Coffice COBj = new CalriMex.Coffice();
+            CalriMex.Pridedor COBj = new CalriMex.Pridedor();
 
             int sino = 1;
             int islinecount = 1;

@@ -9,9 +9,7 @@ using System.Xml;
 using System.Data;
 using System.Web.UI;
 using RTFDoc;
-using CO;
 using System.Xml.Xsl;
-using CO.SettingValue;
 using CalriMex.Function;
 
 namespace Bill_Printing

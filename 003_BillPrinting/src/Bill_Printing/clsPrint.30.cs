@@ -3,20 +3,17 @@ using System.Data;
 using System.Web;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.Function;
-using CalriMex.CommonForm;
 using System.Data.Common;
 using RTFDoc;
 
 using CalriMex;
 
-using CalriMex.COBaseArch;
 using CO_DocLib;
 
 
 
 using System.Security;
 
-using CalriMex.DTO;
 
 namespace Bill_Printing
 {
@@ -171,7 +168,7 @@ public partial class clsPrint
         }
         object[] caption = new object[100];
         CalriMex.Function.Function compu = new CalriMex.Function.Function();
-        Coffice cObjCoffice = new Coffice();
+        Pridedor cObjCoffice = new Pridedor();
 
 
         int rowno = 1;
@@ -565,7 +562,7 @@ public partial class clsPrint
         rtfDoc.FontName(ref FontName);
         object[] caption = new object[100];
         CalriMex.Function.Function compu = new CalriMex.Function.Function();
-        Coffice cObjCoffice = new Coffice();
+        Pridedor cObjCoffice = new Pridedor();
 
 
         int rowno = 1;

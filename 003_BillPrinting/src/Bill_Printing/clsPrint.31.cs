@@ -3,7 +3,6 @@ using System.Data;
 using System.Web;
 using CalriMex;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using PelsaliaReportLib;
 using RTFDoc;
 
 namespace Bill_Printing
@@ -198,7 +197,7 @@ namespace Bill_Printing
             }
             object[] objMsg = new object[100];
             CalriMex.Function.Function objF = new CalriMex.Function.Function();
-            CalriMex.Coffice objCof = new CalriMex.Coffice();
+            CalriMex.Pridedor objCof = new CalriMex.Pridedor();
 
             int nTotalRows = 1;
             int nNoRows = 1;

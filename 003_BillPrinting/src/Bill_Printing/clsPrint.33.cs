@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using CodBusLayer;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Web;

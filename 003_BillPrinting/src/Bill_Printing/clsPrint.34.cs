@@ -31,7 +31,7 @@ namespace Bill_Printing
             Double Gt = 0, dis = 0;
             Double recvamt = 0, tds = 0;
             CalriMex.Function.Function CFun = new  CalriMex.Function.Function();
-            CalriMex.Coffice Coff = new  CalriMex.Coffice();
+            CalriMex.Pridedor Coff = new  CalriMex.Pridedor();
             w_Receipt_No = 1800;
             w_Bill_Date = 1200;
             w_Party_Name = 1400;
@@ -504,7 +504,7 @@ namespace Bill_Printing
             BillCom objBillCom = new BillCom(Company_Id, "GETDETAILS");
             Company_Details = objBillCom.Name;
             CalriMex.Function.Function CFun = new CalriMex.Function.Function();
-            CalriMex.Coffice Coff = new CalriMex.Coffice();
+            CalriMex.Pridedor Coff = new CalriMex.Pridedor();
 
             w_Receipt_No = 1600;
             w_Bill_Date = 1400;

@@ -3,7 +3,6 @@ using System;
 using System.Data.Common;
 using System.Web;
 
-using Pelvevel;
 using Bill_Printing;
 
 
@@ -178,7 +177,7 @@ namespace Bill_Printing
 
             Object[] PaySlips = new object[100];
             CalriMex.Function.Function cmsFunc = new CalriMex.Function.Function();
-            CalriMex.Coffice coffice = new CalriMex.Coffice();
+            CalriMex.Pridedor coffice = new CalriMex.Pridedor();
             string strpartyname = "";
             int kk = 1;
             int costid = 0;
@@ -525,7 +524,7 @@ namespace Bill_Printing
 
             Object[] PaySlips = new object[100];
             CalriMex.Function.Function cmsFunc = new CalriMex.Function.Function();
-            CalriMex.Coffice coffice = new CalriMex.Coffice();
+            CalriMex.Pridedor coffice = new CalriMex.Pridedor();
             string strpartyname = "";
             int kk = 1;
             int costid = 0;

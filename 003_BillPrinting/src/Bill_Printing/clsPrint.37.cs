@@ -3,7 +3,6 @@ using CalriMex;
 using CalriMex.Function;
 using RTFDoc;
 using System.Data.Common;
-using Coffice;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using CO_DocLib;
@@ -161,7 +160,7 @@ namespace Bill_Printing
 			}
 
 			Function ObjFun = new Function();
-			CalriMex.Coffice objOff = new CalriMex.Coffice();
+			CalriMex.Pridedor objOff = new CalriMex.Pridedor();
 
 			Sno = 1;
 
@@ -334,7 +333,7 @@ namespace Bill_Printing
 			}
 
 			Function ObjFun = new Function();
-			CalriMex.Coffice objOff = new CalriMex.Coffice();
+			CalriMex.Pridedor objOff = new CalriMex.Pridedor();
 
 			Sno = 1;
 

@@ -320,7 +320,7 @@ namespace Bill_Printing
         {
 
             Function fn = new Function();
-            Coffice office = new Coffice();
+            Pridedor office = new Pridedor();
             object[] objMatch = new object[100];
             bool BoldFlag;
             // The party name is taken from element 9 of the array returned by GetClientDetail; the
@@ -416,7 +416,7 @@ namespace Bill_Printing
         {
 
             Function fn = new Function();
-            Coffice office = new Coffice();
+            Pridedor office = new Pridedor();
             object[] objMatch = new object[100];
             bool BoldFlag;
             string PartyName = Convert.ToString(((object[])office.GetClientDetail("Name", CodeNo, 0))[9]);

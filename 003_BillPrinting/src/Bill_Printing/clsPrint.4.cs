@@ -323,7 +323,7 @@ namespace Bill_Printing
                     IGST_Amount = Convert.ToDouble(return_Double(drsm[0]["IGST_Amount"].ToString()));
 
                     iassno = Convert.ToInt32(drsm[0]["CostCenterID"]);
-                    Coffice coffice = new Coffice();
+                    Pridedor coffice = new Pridedor();
                     // Sacdesc becomes the prefix of the printed bill number when
                     // Print_CostCetnerNo is 1.
                     Sacdesc = get_CostCenterName(db, Company_Id, iassno);

@@ -1,6 +1,5 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using RTFDoc;
-using CDif;
 
 namespace Bill_Printing
 {

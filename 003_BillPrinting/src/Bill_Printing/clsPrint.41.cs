@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary;
-using Coffice;
 namespace Bill_Printing
 {
     public partial class clsPrint

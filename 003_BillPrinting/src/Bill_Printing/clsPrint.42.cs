@@ -2,7 +2,6 @@ using System;
 
 
 using RTFDoc;
-using Coffice;
 
 using CO_DocLib;
 

@@ -1,10 +1,6 @@
 #region Directories
 
 using Aspose.Words;
-using Aspose.Words.Lists;
-using Aspose.Words.Loading;
-using Aspose.Words.Tables;
-using renlarelClass;
 using CalriMex;
 using CalriMex.Function;
 using System;
@@ -289,7 +285,7 @@ namespace Bill_Printing
 
                     CostCenterid = System.Convert.ToInt32(MMrow[0]["CostCenterID"]);
                     // A Coffice instance is created per note for the client lookups below.
-                    CalriMex.Coffice clsCoffice = new CalriMex.Coffice();
+                    CalriMex.Pridedor clsCoffice = new CalriMex.Pridedor();
                     // The cost center name is fetched per note, because notes in one batch can
                     // carry different CostCenterIDs.
                     CostCenterName = get_CostCenterName(globalWorkingdatabase,Company_Id, CostCenterid);

@@ -4,8 +4,6 @@ using System.IO;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using System.Data.Common;
-using PridedorBLL;
-using PridedorDAL;
 using RTFDoc;
 using CO_DocLib;
 using CalriMex.Function;

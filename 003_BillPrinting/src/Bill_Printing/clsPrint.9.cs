@@ -882,7 +882,7 @@ namespace Bill_Printing
             else
             {
 
-                CalriMex.Coffice dealer = new CalriMex.Coffice();
+                CalriMex.Pridedor dealer = new CalriMex.Pridedor();
                 Object[] clientArray = new Object[100];
                 // Element 9 of the client detail array is used as the client's name in the export
                 // heading. The array allocated on the line above is replaced by the returned one.

@@ -8,8 +8,6 @@ using CalriMex;
 using CalriMex.Function;
 
 using RTFDoc;
-using Coffice;
-using CalriMexBilling;
 
 namespace Bill_Printing
 {
@@ -161,7 +159,7 @@ namespace Bill_Printing
             }
             object[] sprint = new object[100];
             CalriMex.Function.Function CoFunction = new CalriMex.Function.Function();
-            CalriMex.Coffice COffice = new CalriMex.Coffice();
+            CalriMex.Pridedor COffice = new CalriMex.Pridedor();
             int msno = 1;
             int ccode = 0; int coid;
             // Cost-center names are prefixed here, before printing starts, so both outputs see

@@ -1,6 +1,5 @@
 using System;
 using RTFDoc;
-using DBConnectionModule;
 namespace Bill_Printing
 {
 	//This Code is created to print Logreport

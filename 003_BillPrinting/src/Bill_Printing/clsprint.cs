@@ -337,14 +337,14 @@ namespace Bill_Printing
                 BillCom billCom = new BillCom(Company_Id, "GETDETAILS");
                 sname = billCom.Name;
                 Cvta = billCom.ReceiptName;
-                string Stax_Applicable = billCom.Stax_Applicable;
+                string Stax_Applicable = Convert.ToString(billCom.Stax_Applicable);
                 txt_CompanyChq = billCom.Designation;
                 txt_type = billCom.Firm_Type;
                 txt_Receipt_Note = billCom.Receipt_Note;
                 PanNo = billCom.Pan;
                 sRegNet = billCom.Stax_Registration;
                 txt_file = billCom.gstin;
-                txt_costcenter = billCom.Print_CostCetnerNo;
+                txt_costcenter = Convert.ToString(billCom.Print_CostCetnerNo);
                 // A positive value turns on the discount column, the [Discount] caption and
                 // [TOT4]. Otherwise all three are blanked.
                 int discountOnRec = Convert.ToInt32(billCom.Print_DiscountOnrec);
@@ -597,7 +597,7 @@ namespace Bill_Printing
                             //**********************************
 
                             CalriMex.Function.Function fn1 = new CalriMex.Function.Function();
-                            CalriMex.Coffice csoffice1 = new CalriMex.Coffice();
+                            CalriMex.Pridedor csoffice1 = new CalriMex.Pridedor();
 
                             System.Data.DataRow dro;
                             System.Data.DataRow dro1;

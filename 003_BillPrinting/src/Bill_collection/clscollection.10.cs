@@ -172,10 +172,10 @@ namespace Bill_collection
             #endregion
 
             Function fn;
-            Coffice co;
+            Pridedor co;
             object[] Arr;
             fn = new Function();
-            co = new Coffice();
+            co = new Pridedor();
             Arr = new object[100];
 
             #region table of content

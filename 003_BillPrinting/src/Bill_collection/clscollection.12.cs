@@ -228,7 +228,7 @@ namespace Bill_collection
                 cmd2.CommandTimeout = 500000;
                 BillCollectionRep = dbase.ExecuteDataSet(cmd2);
                 CalriMex.Function.Function Com = new CalriMex.Function.Function();
-                CalriMex.Coffice co1 = new CalriMex.Coffice();
+                CalriMex.Pridedor co1 = new CalriMex.Pridedor();
                 object[] colWidthCondition = new object[100];
                 // ascDsc1 stays empty for any value other than 1 or 2, and the sort then uses the
                 // view's default direction.
@@ -633,7 +633,7 @@ namespace Bill_collection
                 cmd2.CommandTimeout = 500000;
                 BillCollectionRep = dbase.ExecuteDataSet(cmd2);
                 CalriMex.Function.Function Com = new CalriMex.Function.Function();
-                CalriMex.Coffice co1 = new CalriMex.Coffice();
+                CalriMex.Pridedor co1 = new CalriMex.Pridedor();
                 object[] colWidthCondition = new object[100];
                 if (ascDsc == 1)
                 {

@@ -202,7 +202,7 @@ namespace Bill_collection
             Gds = db.ExecuteDataSet(cmd2);
 
             var comObj = new CalriMex.Function.Function();
-            var cofffObj = new CalriMex.Coffice();
+            var cofffObj = new CalriMex.Pridedor();
             object[] carray;
             carray = new object[100];
             string rsortord;

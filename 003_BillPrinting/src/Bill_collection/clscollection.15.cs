@@ -9,7 +9,6 @@ namespace Bill_collection
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using Coffice;
     using CalriMex;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using System.Data.Common;
@@ -146,7 +145,7 @@ namespace Bill_collection
             this.cmd2.CommandTimeout = 0x7a120;
             DataSet oDs = DB.ExecuteDataSet(this.cmd2);
             new CalriMex.Function.Function();
-            new Coffice();
+            new Pridedor();
             // The direction is appended only after the last sort key, so it applies only to
             // Receipt_Id or Grand_Total. Any ascDsc other than 1 or 2 leaves the direction empty,
             // and the sort is ascending.
@@ -330,18 +329,18 @@ namespace Bill_collection
                 // When a discount is present, the received TDS is added to the row's total. The
                 // running total and the printed total then both use this adjusted figure. For
                 // example, 1000 with discount 50 and TDS 20 gives 1020.
-                if (this.CDec(discount_amt) > 0M)
+                if (CDec(discount_amt) > 0M)
                 {
-                    total_amt = Convert.ToString(this.CDec(total_amt) + this.CDec(tds_rec));
+                    total_amt = Convert.ToString(CDec(total_amt) + CDec(tds_rec));
                 }
                 // The running totals are kept for every row, in both RTF and table mode. They feed
                 // the page carry-forward rows and the final total row.
-                Partybilltotalamt += this.CDec(total_amt);
-                totcostamt += this.CDec(discount_amt);
-                totTDSrec += this.CDec(tds_rec);
-                totchequetotalCompwise += this.CDec(cheque_amt);
-                totcashtotalCompwise += this.CDec(cash_amt);
-                totTDSpen += this.CDec(tds_pen);
+                Partybilltotalamt += CDec(total_amt);
+                totcostamt += CDec(discount_amt);
+                totTDSrec += CDec(tds_rec);
+                totchequetotalCompwise += CDec(cheque_amt);
+                totcashtotalCompwise += CDec(cash_amt);
+                totTDSpen += CDec(tds_pen);
                 if (this.ExcelFlag == 0)
                 {
                     object[] textArray5 = new object[] { 

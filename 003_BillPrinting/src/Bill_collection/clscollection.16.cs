@@ -178,7 +178,7 @@ namespace Bill_collection
 
             Function Fun = new Function();
 
-            Coffice objOffice = new Coffice();
+            Pridedor objOffice = new Pridedor();
             object[] SqlParam = new object[100];
 
             // For ascDsc values other than 1 or 2, the suffix is empty, and the DataView falls
@@ -594,7 +594,7 @@ namespace Bill_collection
 
                 Function Fun = new Function();
 
-                Coffice objOffice = new Coffice();
+                Pridedor objOffice = new Pridedor();
                 object[] SqlParam = new object[100];
 
 

@@ -155,7 +155,7 @@ namespace Bill_collection
 
             CalriMex.Function.Function co = new CalriMex.Function.Function();
 
-            Coffice objweb = new Coffice();
+            Pridedor objweb = new Pridedor();
 
             Int32 i1;
 
@@ -449,7 +449,7 @@ namespace Bill_collection
             DataSet dsbillingDS = db.ExecuteDataSet(cmd2);
 
             CalriMex.Function.Function co = new CalriMex.Function.Function();
-            Coffice objweb = new Coffice();
+            Pridedor objweb = new Pridedor();
 
             Int32 i1; object[] strparam = new object[100];
             if (ascDsc == 1)

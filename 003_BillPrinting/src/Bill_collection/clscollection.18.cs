@@ -174,7 +174,7 @@ namespace Bill_collection
             cmd2.CommandTimeout = 500000;
             DataSet ds = DatabaseOffice.ExecuteDataSet(cmd2);
             Function func = new Function();
-            Coffice Office = new Coffice();
+            Pridedor Office = new Pridedor();
             object[] datas = new object[100];
             if (ascDsc == 1)
             {
@@ -428,7 +428,7 @@ namespace Bill_collection
             object[] datas = new object[100];
             string Compname = "";
             Function fucn = new Function();
-            Coffice Office = new Coffice();
+            Pridedor Office = new Pridedor();
             datas = Office.GetClientDetail("Name", CodeNo, 0);
             string ClientPartyName = Convert.ToString(datas[9]);
             Compname = System.Convert.ToString(datas[3]);
@@ -544,7 +544,7 @@ namespace Bill_collection
             string PartyName = "";
             string Compname = "";
             Function fucn = new Function();
-            Coffice Office = new Coffice();
+            Pridedor Office = new Pridedor();
             datas = Office.GetClientDetail("Name", CodeNo, 0);
             string ClientPartyName = Convert.ToString(datas[9]);
             Compname = System.Convert.ToString(datas[3]);

@@ -17,7 +17,7 @@ namespace Bill_collection
 		private void headerFooter_CollectionCompNew(ref RTFDoc.RTF mrtf, bool fPage, string CompName, string CodeNo, int nTotSPC, string datefrom, string dateto)
 		{
 			CalriMex.Function.Function oFunc = new CalriMex.Function.Function();
-			CalriMex.Coffice GetInfo = new CalriMex.Coffice();
+			CalriMex.Pridedor GetInfo = new CalriMex.Pridedor();
 			bool bFlag;
 			string Address;
 			string Station = "";
@@ -144,7 +144,7 @@ namespace Bill_collection
 		private void headerFooter_CollectionComp(ref RTFDoc.RTF mrtf, bool fPage, string CompName, string CodeNo, int nTotSPC)
 		{
 			CalriMex.Function.Function oFunc = new CalriMex.Function.Function();
-			CalriMex.Coffice GetInfo = new CalriMex.Coffice();
+			CalriMex.Pridedor GetInfo = new CalriMex.Pridedor();
 			bool bFlag;
 			string Address;
 			string Station = "";

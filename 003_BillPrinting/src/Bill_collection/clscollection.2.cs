@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.Common;
 using RTFDoc;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Coffice;
-using dboperations;
 using CO_DocLib;
 namespace Bill_collection
 {
@@ -150,7 +148,7 @@ namespace Bill_collection
             // Any ascDsc value other than 1 sorts descending here. The per-company report below
             // leaves the direction empty for values other than 1 and 2.
             sLedgerName = ascDsc == 1 ? "ASC" : "DESC";
-            CalriMex.Coffice ClientFn = new CalriMex.Coffice();
+            CalriMex.Pridedor ClientFn = new CalriMex.Pridedor();
             decimal totalTDSPend = 0, totalTds = 0, totaldis = 0, ntotal = 0;
 
             j = 1;
@@ -543,7 +541,7 @@ namespace Bill_collection
             }
             cmd2.CommandTimeout = 500000;
             mySet = db.ExecuteDataSet(cmd2);
-            CalriMex.Coffice ClientFn = new CalriMex.Coffice();
+            CalriMex.Pridedor ClientFn = new CalriMex.Pridedor();
 
             if (ascDsc == 1)
             {

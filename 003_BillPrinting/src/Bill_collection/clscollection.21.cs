@@ -4,22 +4,13 @@ using System.Web;
 
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 
-using Coffice;
 using CO_DocLib;
 using RTFDoc;
 
-using LoggerObject;
-using CommonConstants;
-using XMLread;
 
-using dboperations;
-using Logger;
-using Billpdc ;
 
-using CommonFunctions;
 
 namespace Bill_collection
 {

@@ -207,7 +207,7 @@ namespace Bill_collection
             DataSet ds = db.ExecuteDataSet(cmd2);
 
             CalriMex.Function.Function myfunction = new Function();
-            Coffice Ofobject = new Coffice();
+            Pridedor Ofobject = new Pridedor();
             object[] pengarray = new object[100];
 
             if (ascDsc == 1)

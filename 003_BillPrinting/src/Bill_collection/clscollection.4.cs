@@ -144,7 +144,7 @@ namespace Bill_collection
             else
                 query = "DESC";
             CalriMex.Function.Function fn = new CalriMex.Function.Function();
-            Coffice oo = new Coffice();
+            Pridedor oo = new Pridedor();
             string[] orderValues = new string[100];
             oldpartycode = oldpartname = "";
             string partyNamne;

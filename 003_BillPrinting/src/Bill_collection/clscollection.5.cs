@@ -6,8 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using CalriMex.Function;
 using CalriMex;
-using CalriMex.Function.Presentation;
-using CalriMex.Presentation;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Bill_collection
@@ -176,7 +174,7 @@ namespace Bill_collection
 
 
             Function objFunc = new Function();
-            CalriMex.Coffice objCoffice1 = new CalriMex.Coffice();
+            CalriMex.Pridedor objCoffice1 = new CalriMex.Pridedor();
             totalAmount = 0;
             string CompName, partyname1;
             DataView tempdataview;

@@ -45,7 +45,7 @@ namespace Bill_collection
             OpngBl = 0;
             CalriMex.Function.Function obj = new CalriMex.Function.Function();
 
-            CalriMex.Coffice CC = new CalriMex.Coffice();
+            CalriMex.Pridedor CC = new CalriMex.Pridedor();
             strgrp = sascDsc = n = "";
             // This marker replaces the party name when a row has the same party as the row just
             // before it, so repeated names are not printed again.

@@ -32,7 +32,7 @@ namespace Bill_collection
             string strGrpCompName, strAscDsc, strTitle, strRefCode;
             int nLoop = 0;
             var fun = new CalriMex.Function.Function();
-            CalriMex.Coffice objCoffice = new CalriMex.Coffice();
+            CalriMex.Pridedor objCoffice = new CalriMex.Pridedor();
             strTitle = strAscDsc = strGrpCompName = "";
             strDoss = "--- DO ---";
             strOrderBy = "";

@@ -5,8 +5,6 @@ using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using System.Data.OleDb;
-using Coffice;
-using Coffice.Reports;
 using System.Web;
 
 namespace Bill_collection

@@ -3,8 +3,6 @@ using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using RTFDoc;
-using COVALI;
-using COMPANYFUNCTIONS;
 using CO_DocLib;
 using System.Data;
 using System.Data.Common;
@@ -212,7 +210,7 @@ namespace Bill_collection
             { asc = "DESC"; }
             CalriMex.Function.Function objInfunc = new CalriMex.Function.Function();
 
-            CalriMex.Coffice objco = new CalriMex.Coffice();
+            CalriMex.Pridedor objco = new CalriMex.Pridedor();
             object[] CurrVal = new object[100];
             Grandtotal = 0;
             decimal ParTotal = 0, Partot = 0, gParpartot = 0, gPartot1 = 0, gPartot2 = 0, gPartot3 = 0;

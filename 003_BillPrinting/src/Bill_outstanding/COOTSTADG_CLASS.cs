@@ -20,7 +20,7 @@ namespace Bill_outstanding
             string cname_address1;
             string cname_address="";
             Function Func = new Function();
-            CalriMex.Coffice abc = new Coffice();
+            CalriMex.Pridedor abc = new Pridedor();
             object[] chkValue = new object[100];
             /* clients full name*/
             chkValue = abc.GetClientDetail("Name", CodeNo, 0);
@@ -141,7 +141,7 @@ namespace Bill_outstanding
             string cname_address1;
             string cname_address = "";
             Function Func = new Function();
-            CalriMex.Coffice abc = new Coffice();
+            CalriMex.Pridedor abc = new Pridedor();
             object[] chkValue = new object[100];
             /* clients full name*/
             chkValue = abc.GetClientDetail("Name", CodeNo, 0);
@@ -242,7 +242,7 @@ namespace Bill_outstanding
         private void headerFooter_OutPartyAllcompWithParti(ref RTF mrtf, bool fPage, string CodeNo, string datefrom, string dateto, int nTotSPC)
         {
            Function Func = new Function();
-            CalriMex.Coffice abc = new Coffice();
+            CalriMex.Pridedor abc = new Pridedor();
             bool isBold;
             string cname_address, col1, col2,col4;
             string col3 = "";
@@ -343,7 +343,7 @@ namespace Bill_outstanding
         private void headerFooter_OutPartyAllcomp(ref RTF mrtf, bool fPage, string CodeNo, string datefrom, string dateto, int compSPC, int billnoSPC, int dateSPC, int amountSPC, int nTotSPC)
         {
           Function Func = new Function();
-            CalriMex.Coffice abc = new Coffice();
+            CalriMex.Pridedor abc = new Pridedor();
             bool isBold;
             string cname_address, col1, col2,col4;
             string col3 = "";

@@ -6,7 +6,6 @@ using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Web;
@@ -46,7 +45,7 @@ namespace Bill_outstanding
             clsComman objclscomman = new clsComman();
             String[] ArrG;
             CalriMex.Function.Function objCoFunction = new CalriMex.Function.Function();
-            CalriMex.Coffice oCoffice = new CalriMex.Coffice();
+            CalriMex.Pridedor oCoffice = new CalriMex.Pridedor();
 
             strQ = "";
             if ((datefrom != ""))
@@ -479,7 +478,7 @@ namespace Bill_outstanding
             clsComman objclscomman = new clsComman();
             String[] ArrG;
             CalriMex.Function.Function objCoFunction = new CalriMex.Function.Function();
-            CalriMex.Coffice oCoffice = new CalriMex.Coffice();
+            CalriMex.Pridedor oCoffice = new CalriMex.Pridedor();
 
             strQ = "";
             if ((datefrom != ""))

@@ -597,7 +597,7 @@ namespace Bill_outstanding
             sData = db.ExecuteDataSet(cmd2);
 
             CalriMex.Function.Function funcCo = new CalriMex.Function.Function();
-            CalriMex.Coffice coObj = new CalriMex.Coffice();
+            CalriMex.Pridedor coObj = new CalriMex.Pridedor();
             object[] Arrparam = new object[100];
             
        

@@ -32,7 +32,7 @@ namespace Bill_outstanding
             long subamt; long totbalamt = 0;
 
             CalriMex.Function.Function fun = new CalriMex.Function.Function();
-            CalriMex.Coffice Cof = new CalriMex.Coffice();
+            CalriMex.Pridedor Cof = new CalriMex.Pridedor();
             if (datefrom != "")
             {
                 datefrom = comanFunc.return_DateFormat(datefrom);
@@ -423,7 +423,7 @@ namespace Bill_outstanding
 
 
             CalriMex.Function.Function fun = new CalriMex.Function.Function();
-            CalriMex.Coffice Cof = new CalriMex.Coffice();
+            CalriMex.Pridedor Cof = new CalriMex.Pridedor();
             if (datefrom != "")
             {
                 datefrom = comanFunc.return_DateFormat(datefrom);

@@ -184,7 +184,7 @@ namespace Bill_outstanding
             dsMaster = DB1.ExecuteDataSet(cmd2);
 
             CalriMex.Function.Function Funcres = new CalriMex.Function.Function();
-            CalriMex.Coffice Coff = new CalriMex.Coffice();
+            CalriMex.Pridedor Coff = new CalriMex.Pridedor();
             object[] pval1 = new object[100];
             string strParty;
             int intcostcenterid = 0;
@@ -651,7 +651,7 @@ namespace Bill_outstanding
 
             DataTable dtDesc = dsMaster.Tables[1];
             CalriMex.Function.Function Funcres = new CalriMex.Function.Function();
-            CalriMex.Coffice Coff = new CalriMex.Coffice();
+            CalriMex.Pridedor Coff = new CalriMex.Pridedor();
             int ccid = 0;
             if (dsMaster.Tables[0].Rows.Count > 0)
             {

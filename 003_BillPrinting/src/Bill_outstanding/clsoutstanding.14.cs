@@ -6,10 +6,8 @@ using RTFDoc;
 using CalriMex;
 using CalriMex.Function;
 using System.Web;
-using DAL;
 using System.Web.UI.WebControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Controller_OfficeMgt.BillManagement;
 
 namespace Bill_outstanding
 {
@@ -165,7 +163,7 @@ namespace Bill_outstanding
             }
 
             Function fuction = new Function();
-            Coffice mobjCoffice = new Coffice();
+            Pridedor mobjCoffice = new Pridedor();
 
             int nCostcenterID = 0;
             int nCompanyid = 0;
@@ -501,7 +499,7 @@ namespace Bill_outstanding
             DataTable dt_parti = dsBillsRep.Tables[1];
 
             Function fuction = new Function();
-            Coffice mobjCoffice = new Coffice();
+            Pridedor mobjCoffice = new Pridedor();
 
 
             // CompName is added here as an empty column, yet the sort expressions and the per-row

@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.SessionState;
 using CalriMex;
 using CalriMex.Function;
-using CompanyFinal;
 using System.Data;
 using System.Data.SqlClient;
 using RTFDoc;
@@ -191,7 +190,7 @@ namespace Bill_outstanding
 
 
 		CalriMex.Function.Function objMyFunction = new CalriMex.Function.Function();
-		Coffice objNComp = new Coffice();
+		Pridedor objNComp = new Pridedor();
 
 
 		// Without this column, the sort expressions and the Compname reads below would fail on a

@@ -329,7 +329,7 @@ namespace Bill_outstanding
         {
 
             Function func = new Function();
-            Coffice coffNew = new Coffice();
+            Pridedor coffNew = new Pridedor();
             if (fPage)
                 mrtf.HeaderStart();
             else
@@ -447,7 +447,7 @@ namespace Bill_outstanding
         {
 
             Function func = new Function();
-            Coffice coffNew = new Coffice();
+            Pridedor coffNew = new Pridedor();
             if (fPage)
                 mrtf.HeaderStart();
             else
@@ -564,7 +564,7 @@ namespace Bill_outstanding
         {
 
             Function func = new Function();
-            Coffice coffNew = new Coffice();
+            Pridedor coffNew = new Pridedor();
             if (fPage)
                 mrtf.HeaderStart();
             else

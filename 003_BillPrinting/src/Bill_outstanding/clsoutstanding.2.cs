@@ -136,7 +136,7 @@ public partial class clsoutstanding
                 cmd2.CommandTimeout = 500000;
                 dsBill = DB.ExecuteDataSet(cmd2);
                 CalriMex.Function.Function objfun = new CalriMex.Function.Function();
-                CalriMex.Coffice ofun = new CalriMex.Coffice();
+                CalriMex.Pridedor ofun = new CalriMex.Pridedor();
                 object[] parentid = new object[100];
 
                 string sPartyName;
@@ -518,7 +518,7 @@ public partial class clsoutstanding
                 // of them.
                 DataTable dtbillparti = dsBill.Tables[1];
                 CalriMex.Function.Function objfun = new CalriMex.Function.Function();
-                CalriMex.Coffice ofun = new CalriMex.Coffice();
+                CalriMex.Pridedor ofun = new CalriMex.Pridedor();
                 object[] parentid = new object[100];
                 string sPartyName;
                 int Releaseid = 0;

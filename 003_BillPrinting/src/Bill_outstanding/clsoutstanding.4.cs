@@ -32,7 +32,7 @@ string Gpno, string scase, bool bCompwise, int continfo)
 
             string[] arrAlreadyDone;
             CalriMex.Function.Function fn = new CalriMex.Function.Function();
-            CalriMex.Coffice obj = new CalriMex.Coffice();
+            CalriMex.Pridedor obj = new CalriMex.Pridedor();
             string zero;
             string one;
             string two;

@@ -41,7 +41,7 @@ namespace Bill_outstanding
             clsComman objnew = new clsComman();
             string[] arrGroups;
             CalriMex.Function.Function objfunc = new CalriMex.Function.Function();
-            CalriMex.Coffice objCof = new CalriMex.Coffice();
+            CalriMex.Pridedor objCof = new CalriMex.Pridedor();
 
             orderby = "";
             if (datefrom != "")

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CalriMex.Clr.OtherCtrl;
 using System.Data.Common;
 using CalriMex;
 using System.Web;
@@ -39,7 +38,7 @@ namespace Bill_outstanding
             grdtotal = 0;
 
             CalriMex.Function.Function objDB = new CalriMex.Function.Function();
-            CalriMex.Coffice objFile = new CalriMex.Coffice();
+            CalriMex.Pridedor objFile = new CalriMex.Pridedor();
 
 
             if (datefrom != "")

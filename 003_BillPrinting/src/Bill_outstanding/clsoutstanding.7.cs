@@ -2,7 +2,6 @@ using System;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using System.Data.Common;
-using CalriMex_App;
 using System.Web;
 using CalriMex.Function;
 namespace Bill_outstanding
@@ -54,7 +53,7 @@ namespace Bill_outstanding
 			Ascorder = "";
 			Totalgrp = 0;
 			CalriMex.Function.Function CommonClss = new CalriMex.Function.Function();
-			CalriMex.Coffice CO = new CalriMex.Coffice();
+			CalriMex.Pridedor CO = new CalriMex.Pridedor();
 
             if (datefrom != "")
             {

@@ -32,7 +32,7 @@ namespace Bill_outstanding
             Totaltot = gtotal = 0;
             ascdscstr = "";
             Function objfun = new Function();
-            Coffice objOffice = new Coffice();
+            Pridedor objOffice = new Pridedor();
 
             if (datefrom != "")
                 datefrom = comanFunc.return_DateFormat(datefrom);

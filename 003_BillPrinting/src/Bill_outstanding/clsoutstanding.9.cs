@@ -6,8 +6,6 @@ using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
-using billerrorlog;
-using Coffice;
 using CO_DocLib;
 using RTFDoc;
 namespace Bill_outstanding
@@ -78,7 +76,7 @@ namespace Bill_outstanding
 				int rowcnt = 0;
 				bool bold;
                 CalriMex.Function.Function CF11 = new CalriMex.Function.Function();
-                CalriMex.Coffice coffice = new CalriMex.Coffice();
+                CalriMex.Pridedor coffice = new CalriMex.Pridedor();
 
                 if (datefrom != "")
                 {

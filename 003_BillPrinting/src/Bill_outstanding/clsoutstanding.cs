@@ -310,7 +310,7 @@ namespace Bill_outstanding
             dsbLL = db.ExecuteDataSet(cmd2);
             Function Funcobj = new Function();
 
-            CalriMex.Coffice cofficeobj = new Coffice();
+            CalriMex.Pridedor cofficeobj = new Pridedor();
 
             int ncostCenter=0;
             for (j = 0; j <= dsbLL.Tables[0].Rows.Count - 1; j++)
