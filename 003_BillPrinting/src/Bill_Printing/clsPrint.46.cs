@@ -99,5 +99,106 @@ namespace Bill_Printing
         {
             headerFooter_gstTaxAllcomp(ref mrtf, fPage, datefrom, dateto, nTotSPC);
         }
+            // The bill in the default format (no user-designed template: Print_BillTmp prints those), for the bill id or
+        // each id of the tilde-separated Billidm, noofcopyprint copies each: the company's heading, the bill's number,
+        // date and party, its lines and taxes, and the total. Returns the RTF text (comanFunc.CloseRTFweb).
+        public string Print_Bill(string filepath, int Billid, int Company_Id, bool bDoss, string Billidm, short noofcopyprint)
+        {
+            if (System.IO.File.Exists(filepath)) System.IO.File.Delete(filepath);
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = new CalriMex.Function.Function().GetDatabaseConnection(0, 0);
+            BillCom billCom = new BillCom(Company_Id, "GETDETAILS");
+            string[] billarry = (Convert.ToString(Billid) + "~").Split('~');
+            int maxrf = 1;
+            if ((Billidm ?? "") != "") { billarry = Billidm.Split('~'); maxrf = billarry.Length; }
+            string ids = Cerate_billidxml(billarry);
+            System.Data.Common.DbCommand cmd = db.GetStoredProcCommand("UspBillMaster");
+            db.AddInParameter(cmd, "@QryType", System.Data.DbType.String, "GetBillByIdRange");
+            db.AddInParameter(cmd, "@ColumnValue", System.Data.DbType.String, ids);
+            System.Data.DataSet dsBillMaster = db.ExecuteDataSet(cmd);
+            cmd = db.GetStoredProcCommand("UspBillTran");
+            db.AddInParameter(cmd, "@QryType", System.Data.DbType.String, "Gridrange");
+            db.AddInParameter(cmd, "@ColumnValue", System.Data.DbType.String, ids);
+            System.Data.DataSet dsBillTrans = db.ExecuteDataSet(cmd);
+
+            RTF objRTF = new RTF();
+            objRTF.Add(ref filepath);
+            int nTot = 9600, page = 0;
+            for (int rf = 0; rf < maxrf; rf++)
+            {
+                if (billarry[rf] == "") continue;
+                System.Data.DataRow[] drsm = dsBillMaster.Tables[0].Select("bill_id=" + Convert.ToInt32(billarry[rf]));
+                if (drsm.Length == 0) continue;
+                System.Data.DataRow[] drTrans = dsBillTrans.Tables[0].Select("bill_id=" + Convert.ToInt32(billarry[rf]));
+                string codeNo = Convert.ToString(drsm[0]["CodeNo"]);
+                string party = Convert.ToString(((object[])new CalriMex.Pridedor().GetClientDetail("Name", codeNo, 0))[9]);
+                for (int copy = 1; copy <= Math.Max((short)1, noofcopyprint); copy++)
+                {
+                    if (page++ > 0) objRTF.pagebreak();
+                    TopBorder = BottomBorder = LeftBorder = RightBorder = false;
+                    RTFFunc.DefineArray(ref Colwidth, nTot);
+                    mAddTable(ref objRTF);
+                    RTFFunc.PrintInTable11(ref objRTF, "\\C", "\\B", billCom.Name);
+                    objRTF.MoveNextRow();
+                    RTFFunc.PrintInTable11(ref objRTF, "\\C", (billCom.FlatNo + " " + billCom.Building + " " + billCom.Road + " " + billCom.Locality + " " + billCom.Area + " " + billCom.City + " " + billCom.Pin).Trim());
+                    objRTF.MoveNextRow();
+                    if (Convert.ToString(billCom.gstin) != "") { RTFFunc.PrintInTable11(ref objRTF, "\\C", "GSTIN : " + billCom.gstin); objRTF.MoveNextRow(); }
+                    RTFFunc.PrintInTable11(ref objRTF, "\\C", "\\B", "BILL");
+                    objRTF.MoveNextRow();
+                    objRTF.EndTable();
+
+                    RTFFunc.DefineArray(ref Colwidth, nTot / 2, nTot);
+                    mAddTable(ref objRTF);
+                    RTFFunc.PrintInTable11(ref objRTF, "\\L", "Bill No. : " + Convert.ToString(drsm[0]["Bill_no"]), "\\R", "Date : " + Convert.ToDateTime(drsm[0]["Bill_Date"]).ToString("dd/MM/yyyy"));
+                    objRTF.MoveNextRow();
+                    RTFFunc.PrintInTable11(ref objRTF, "\\L", "To : " + party + " (" + codeNo + ")", "\\R", Convert.ToString(drsm[0]["GstinNo"]) == "" ? "" : "GSTIN : " + Convert.ToString(drsm[0]["GstinNo"]));
+                    objRTF.MoveNextRow();
+                    objRTF.EndTable();
+
+                    RTFFunc.DefineArray(ref Colwidth, 800, nTot - 2000, nTot);
+                    TopBorder = BottomBorder = true;
+                    mAddTable(ref objRTF);
+                    RTFFunc.PrintInTable11(ref objRTF, "\\L", "\\B", "S.No.", "\\L", "\\B", "Particulars", "\\R", "\\B", "Amount");
+                    objRTF.MoveNextRow();
+                    TopBorder = BottomBorder = false;
+                    double total = 0;
+                    for (int i = 0; i < drTrans.Length; i++)
+                    {
+                        double amt = Convert.ToDouble(return_Double(Convert.ToString(drTrans[i]["Amount"])));
+                        total += amt;
+                        RTFFunc.PrintInTable11(ref objRTF, "\\L", Convert.ToString(i + 1), "\\L", Convert.ToString(drTrans[i]["Particular"]), "\\R", amt.ToString("0.00"));
+                        objRTF.MoveNextRow();
+                    }
+                    foreach (string tax in new[] { "Stax_Amount", "SWCess_Amount", "KKCess_Amount", "EdCess_Amount", "HEdCess_Amount", "CGST_Amount", "SGST_Amount", "IGST_Amount" })
+                    {
+                        double amt = Convert.ToDouble(return_Double(Convert.ToString(drsm[0][tax])));
+                        if (amt == 0) continue;
+                        total += amt;
+                        RTFFunc.PrintInTable11(ref objRTF, "\\L", "", "\\R", tax.Replace("_Amount", "").Replace("Stax", "Service Tax"), "\\R", amt.ToString("0.00"));
+                        objRTF.MoveNextRow();
+                    }
+                    TopBorder = BottomBorder = true;
+                    RTFFunc.PrintInTable11(ref objRTF, "\\L", "", "\\R", "\\B", "Total", "\\R", "\\B", total.ToString("0.00"));
+                    objRTF.MoveNextRow();
+                    objRTF.EndTable();
+                    TopBorder = BottomBorder = false;
+
+                    RTFFunc.DefineArray(ref Colwidth, nTot);
+                    mAddTable(ref objRTF);
+                    RTFFunc.PrintInTable11(ref objRTF, "\\L", "Rupees : - " + Func.GetAmountInWords(get_amtFirstpart(total), false) + " " + get_amtDec(total));
+                    objRTF.MoveNextRow();
+                    RTFFunc.PrintInTable11(ref objRTF, "\\R", "For " + billCom.Name);
+                    objRTF.MoveNextRow();
+                    RTFFunc.PrintInTable11(ref objRTF, "\\R", Convert.ToString(billCom.Designation));
+                    objRTF.MoveNextRow();
+                    objRTF.EndTable();
+                }
+            }
+            return comanFunc.CloseRTFweb(ref objRTF);
+        }
+
+        void mAddTable(ref RTF mrtf)
+        {
+            mrtf.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
+        }
     }
 }
