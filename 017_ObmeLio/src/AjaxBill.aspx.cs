@@ -11,16 +11,11 @@ using System.Web.Routing;
 using System.Text;
 using System.IO;
 using CalriMex;
-using CompuTaxExpert;
 using CalriMex.Function;
-using Excel_Import;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DBBackupRestore;
-using BackupRestore;
 using ImportExportLibrary;
 using Billing;
-using printing;
 using System.Collections.Specialized;
 using System.Web.Script.Serialization;
 using CalriMex.CommFunctions;
@@ -31,7 +26,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
     private string responseJSON = string.Empty;
     
     Function Fun = new Function();
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     private string UtilInstal = "1";
     private string GrpNo="";
     protected new System.Web.Profile.DefaultProfile Profile
@@ -285,7 +280,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
             Action = Convert.ToInt16(nvc["Action"].ToString());
             if (Action == 1)
             {
-                clsComman ObjClass = new clsComman();
+                Billing.clsComman ObjClass = new Billing.clsComman();
                 if (Session["Bill_Id"] == null) Session["Bill_Id"] = -1;
                 int cidValue;
                 if (nvc["Cid"] != null)
@@ -315,7 +310,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 DateTime now = DateTime.Today;
                 int month=now.Month;
                 string day= (now.Day<=9?"0":"")+now.Day.ToString();
-                responseStr = day + "-" + new clsComman().retunr_month(month) + "-" + DateTime.Today.Year.ToString();
+                responseStr = day + "-" + new Billing.clsComman().retunr_month(month) + "-" + DateTime.Today.Year.ToString();
                 Response.Clear();
                 Response.Write(responseStr);
                 Response.End();
@@ -436,7 +431,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                         UTGSTflag = "0";
                         if (GstApplicable == "1")
                         {
-                            clsComman Objcom = new clsComman();
+                            Billing.clsComman Objcom = new Billing.clsComman();
                             if (Objcom.is_utgstApplicable(State))
                                 UTGSTflag = "1";
                             else
@@ -489,7 +484,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                     Bill_idLast2 = objBilllast.Bill_idLast2;
                     Bill2Date = objBilllast.Bill_DateLast2;
                     Bill2Amt = objBilllast.Grand_TotalLast2;
-                    PartyActDeactFreecase = objBilllast.PartyActDeactFreecase;
+                    PartyActDeactFreecase = objBilllast.get_PartyActDeactFreecase();
                     objBilllast.SelectAdvanceReceiptAmount();
                     if (objBilllast.Bill_ReceiptAdAmt > 0)
                         AdAmt = Convert.ToString(objBilllast.Bill_ReceiptAdAmt);
@@ -575,7 +570,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 if(Convert.ToBoolean(Session["Stax_Applicable"]))
                     Stax_Applicable="1";
 
-                clsComman objClient = new clsComman();
+                Billing.clsComman objClient = new Billing.clsComman();
                 BillCompany abms = new BillCompany(Convert.ToInt32(Session["Company_id"]), "GETDETAILS");
                 isSezCompany = abms.Issez.ToString();
                 companystate = abms.State;
@@ -947,7 +942,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 else
                 {
                     if (Session["SwRights"] != null)
-                        if (!new clsComman().checkSwRights())
+                        if (!new Billing.clsComman().checkSwRights())
                         {
                             responseString = "2";
                             writeToEnd(responseString);
@@ -1106,7 +1101,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 else
                 {
                     if (Session["SwRights"] != null)
-                        if (!new clsComman().checkSwRights())
+                        if (!new Billing.clsComman().checkSwRights())
                         {
                             responseId = "2";
                             writeToEnd(responseId);
@@ -1466,7 +1461,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 else
                 {
                     if (Session["SwRights"] != null)
-                        if (!new clsComman().checkSwRights())
+                        if (!new Billing.clsComman().checkSwRights())
                         {
                             responseString = "2";
                             writeToEnd(responseString);
@@ -1607,7 +1602,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 else
                 {
                     if (Session["SwRights"] != null)
-                        if (!new clsComman().checkSwRights())
+                        if (!new Billing.clsComman().checkSwRights())
                         {
                             responseString = "2";
                             writeToEnd(responseString);
@@ -1628,7 +1623,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 else
                 {
                     if (Session["SwRights"] != null)
-                        if (!new clsComman().checkSwRights())
+                        if (!new Billing.clsComman().checkSwRights())
                         {
                             responseString = "2";
                             writeToEnd(responseString);
@@ -1721,7 +1716,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
             }
             else if (Action == 32)
             {
-                clsComman clscmm = new clsComman();
+                Billing.clsComman clscmm = new Billing.clsComman();
                 DataTable dt = clscmm.GetAllParty();
                 responseStr = "";
                 try
@@ -1751,7 +1746,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                     else
                         responseID = "0";
                 string tmpResult = responseID;
-                clsComman ObjClass = new clsComman();
+                Billing.clsComman ObjClass = new Billing.clsComman();
                 if (Session["Bill_Id"] == null) Session["Bill_Id"] = -1;
                 int cidValue;
                 if (nvc["Cid"] != null)
@@ -1780,7 +1775,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 DateTime now = DateTime.Today;
                 int month = now.Month;
                 string day = (now.Day <= 9 ? "0" : "") + now.Day.ToString();
-                responseStr = day + "-" + new clsComman().retunr_month(month) + "-" + DateTime.Today.Year.ToString();
+                responseStr = day + "-" + new Billing.clsComman().retunr_month(month) + "-" + DateTime.Today.Year.ToString();
                 tmpResult += "~" + responseStr;
                 responseStr = billobj1.Print_signedBill.ToString();
                 tmpResult += "~" + responseStr;

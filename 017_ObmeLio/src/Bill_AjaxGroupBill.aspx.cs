@@ -111,7 +111,7 @@ public partial class Bill_AjaxGroupBill : System.Web.UI.Page
         string sGrpId = nvc["TxtGrpNo"].ToString();
         string assyear = nvc["AssYear"].ToString();
         CalriMex.Function.Function func = new CalriMex.Function.Function();
-        CalriMex.Coffice fun = new CalriMex.Coffice();
+        CalriMex.Pridedor fun = new CalriMex.Pridedor();
         int iCompany_Id = 0;
         string groupCode = func.GetGroupCodeonRefCode(sGrpId);
         this.GrpNo = groupCode;

@@ -9,7 +9,7 @@ public partial class Bill_AjaxReport : System.Web.UI.Page
     string UtilInstal = "1";
     string GrpNo = "";
     CalriMex.Function.Function Fun = new CalriMex.Function.Function();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     string MailErrormsg = "";
     System.Collections.Specialized.NameValueCollection nvc;
 

@@ -22,8 +22,6 @@ using System.Net.Mime;
 
 using Bill_Printing;
 using RTFDoc;
-using RTFDocDict;
-using CO_RA;
 using co_rtfpdf;
 
 /// <summary>

@@ -12,7 +12,7 @@ using System.Collections;
 public partial class Bill_FrmBillv2 : System.Web.UI.Page
 {
     CalriMex.Function.Function Fun = new CalriMex.Function.Function();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     DataTable TblGrid = new DataTable();
     ArrayList arrParticularList = new ArrayList();
     DataTable TblParticularList;
@@ -59,7 +59,7 @@ public partial class Bill_FrmBillv2 : System.Web.UI.Page
                 isReimBill = false;
         }
 
-        clsComman clscom = new clsComman();
+        Billing.clsComman clscom = new Billing.clsComman();
         string AttachmentPath = "";
         try
         {

@@ -14,13 +14,12 @@ using CalriMex.Function;
 using System.Web.Services;
 using System.Data;
 using System.Data.OleDb;
-using RTFToPDFSharp;
 
 public partial class Bill_FrmChequeDisHo : System.Web.UI.Page
 {
     ClsBankFunction ObjBank = new ClsBankFunction();
     private Function Fun = new Function();
-    private Coffice Co = new Coffice();
+    private Pridedor Co = new Pridedor();
     private bool bShowData = false;
     private byte sendmail = 0;
 

@@ -13,7 +13,7 @@ public partial class Bill_FrmDcnoteSearch : System.Web.UI.Page
     int nNoteType;
 
     CalriMex.Function.Function Fun = new CalriMex.Function.Function();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
 
     #region Profile Property
 

@@ -1,6 +1,5 @@
 using CalriMex.CommFunctions;
 using CalriMex.Function;
-using CalriMex.Master;
 using NativeExcel;
 using System;
 using System.Data;

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
-using Performance.CommFunctions;
 using NativeExcel;
 using System.Collections.Generic;
 using ImportExportLibrary;
@@ -16,7 +15,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Billing;
 using System.Xml.Serialization;
 using System.Drawing;
-using CO_Controls;
 using CalriMex.Function;
 using CalriMex.CommFunctions;
 using System.Net.Mail;
@@ -443,7 +441,7 @@ public class Bill_excelFile : System.Web.UI.Page
             , IGST_AMT = "", CGST_RATE = "", CGST_AMT = "", SGST_RATE = ""
             , SGST_AMT = "", cess_RATE = "", cess_AMT = "", mcode = "", mbilldate = "", mbillno = ""
             , mgrandtotal = "", mservicecode = "", mparticular = "", mamount = "";
-        CalriMex.Coffice cCoffice = new CalriMex.Coffice();
+        CalriMex.Pridedor cCoffice = new CalriMex.Pridedor();
 
         decimal taxamt = 0;
 

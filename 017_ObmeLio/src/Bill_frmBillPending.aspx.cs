@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.Odbc;
 using System.IO;
 using Bill_Printing;
-using clsCO_API;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 

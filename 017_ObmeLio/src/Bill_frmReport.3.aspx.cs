@@ -10,7 +10,6 @@ using System.Web.Mail;
 
 using System.Net.Mail;
 using System.Net.Mime;
-using CompuBill_database;
 using CalriMex.Function;
 
 public partial class Bill_frmReport : System.Web.UI.Page

@@ -40,7 +40,7 @@ public partial class Bill_frmReport : System.Web.UI.Page
         if (Session["SwRights"] == null)
             Response.Redirect("~/Default.aspx");
         // SwRights must be present and also pass checkSwRights before the page is built.
-        if (Session["SwRights"] != null && new clsComman().checkSwRights() == false)
+        if (Session["SwRights"] != null && new Billing.clsComman().checkSwRights() == false)
             Response.Redirect("~/Default.aspx");
 
         // Reset on every request, postbacks included, so a printer choice made elsewhere is not

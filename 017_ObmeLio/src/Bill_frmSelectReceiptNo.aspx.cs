@@ -9,7 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using CalriMex.COWizard;
 using CalriMex.CommFunctions;
 using ObmeLio;
 

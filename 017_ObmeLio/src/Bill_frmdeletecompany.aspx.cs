@@ -12,11 +12,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 
 
-using CompuBill;
-using CompuAcc_Tally;
 using CalriMex;
 using System.Web.UI.WebControls.Expressions;
-using CompuAcc;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 

@@ -19,20 +19,20 @@ public partial class CompuBill_Default : System.Web.UI.Page
 
         if (Session["SwRights"] != null )
         {
-            if(!new clsComman().checkSwRights())
+            if(!new Billing.clsComman().checkSwRights())
             Response.Redirect("~/Default.aspx");
         }
 
         if (!IsPostBack)
         {
-            clsComman obj = new clsComman();
+            Billing.clsComman obj = new Billing.clsComman();
             obj.check_billformat();
             obj.check_Receiptformat();
         }
 
         if (!System.IO.File.Exists(Server.MapPath("~/Bill/billonetime.txt")))
         {
-            clsComman obj = new clsComman();
+            Billing.clsComman obj = new Billing.clsComman();
 
             string CountstrTemp = obj.Bill_countAfBf();
             string bfCount = CountstrTemp.Split('~')[0].ToString();

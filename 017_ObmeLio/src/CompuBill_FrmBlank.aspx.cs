@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using CalriMex;
 using CalriMex.Function;
-using CompuAcc;
 using System.Net.Mail;
 using System.Security.Cryptography;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -115,7 +114,7 @@ public partial class CompuBill_FrmBlank : System.Web.UI.Page
                 case ("Party"):
 
                     Function Coffunction = new Function();
-                    Coffice Cooffice = new Coffice();
+                    Pridedor Cooffice = new Pridedor();
                     object[] retvalarr = new object[100];
                     object[] retvalarr1 = new object[100];
 

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using CuFunctions;
 using CalriMex;
 using Billing;
 using NativeExcel;
@@ -17,7 +16,7 @@ using ICSharpCode.SharpZipLib.Zip;
 public partial class CompuBill_FrmBill : System.Web.UI.Page
 {
     CalriMex.Function.Function Fun = new CalriMex.Function.Function();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     DataTable TblParticularList;
     DataTable TblGrid = new DataTable();
     DataTable TblscodeList;
@@ -1760,7 +1759,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
                 HdnUTGSTflag.Value = "0";
                 if (before17)
                 {
-                    clsComman objbilllcom = new Billing.clsComman();
+                    Billing.clsComman objbilllcom = new Billing.clsComman();
                     if (objbilllcom.is_utgstApplicable(DrpDwnState.SelectedItem.Text))
                         HdnUTGSTflag.Value = "1";
                     else
@@ -1882,7 +1881,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
             TxtBillNo2.Text = objbay1.Bill_NoLast2;
             TxtBillDate2.Text = objbay1.Bill_DateLast2;
             TxtBillAmt2.Text = objbay1.Grand_TotalLast2;
-            LblHead2.Text = objbay1.PartyActDeactFreecase;
+            LblHead2.Text = objbay1.get_PartyActDeactFreecase();
             if (TxtBillNo1.ToolTip.Trim() == "")
                 btnp1.Visible = false;
             else

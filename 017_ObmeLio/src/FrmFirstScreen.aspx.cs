@@ -72,7 +72,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -160,7 +160,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -189,7 +189,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -218,7 +218,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -253,7 +253,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -276,7 +276,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -354,7 +354,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
 
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -384,7 +384,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
 
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -410,7 +410,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -433,7 +433,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -455,7 +455,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }
@@ -495,7 +495,7 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
             Response.Redirect("~/Default.aspx");
         if (Session["SwRights"] != null)
         {
-            clsComman objChkCom = new clsComman();
+            Billing.clsComman objChkCom = new Billing.clsComman();
             if (objChkCom.checkSwRights() == false)
                 Response.Redirect("~/Default.aspx");
         }

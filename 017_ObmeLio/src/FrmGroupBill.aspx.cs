@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Collections;
 using System.Data;
 using System.Linq.Expressions;
-using CO_RTFPDF;
  
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex;

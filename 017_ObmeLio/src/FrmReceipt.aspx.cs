@@ -18,7 +18,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
 {
     ClsBankFunction ObjBank = new ClsBankFunction();
     Function Fun = new Function();
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     private bool bShowData;
     private byte sendmail;
    

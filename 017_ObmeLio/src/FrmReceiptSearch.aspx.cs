@@ -14,7 +14,7 @@ public partial class Receipt_FrmReceiptSearch : System.Web.UI.Page
     /// here.
     /// </summary>
     Function Fun = new Function();
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     int prevFlag;
     int chequedis; 
 
@@ -152,7 +152,7 @@ public partial class Receipt_FrmReceiptSearch : System.Web.UI.Page
                     Response.Redirect("~/Default.aspx");
                 if (Session["SwRights"] != null)
                 {
-                    clsComman comm = new clsComman();
+                    Billing.clsComman comm = new Billing.clsComman();
                     if (!comm.checkSwRights()) { Response.Redirect("~/Default.aspx"); }
                 }
 

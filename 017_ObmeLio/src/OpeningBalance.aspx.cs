@@ -16,7 +16,7 @@ using Bill_Printing;
 public partial class IxriRio_FrmOpeningBalance : System.Web.UI.Page
 {
                           Function Fun = new Function();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
 
     protected void Page_Load(object sender, EventArgs e)
     {

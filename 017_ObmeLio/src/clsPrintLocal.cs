@@ -9,7 +9,6 @@ using System.Web;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Linq;
 using CalriMex.Function;
-using AjaxControlToolkit;
 using CalriMex.CommFunctions;
 using System.Web.SessionState;
 using NativeExcel;
@@ -420,7 +419,7 @@ public class clsPrintLocal
         string compname = "";
         BillCom Com = new BillCom(Company_Id, "GETDETAILS");
         compname = Com.Name;
-        string PrintHeader = Com.Print_signedBill;
+        string PrintHeader = Convert.ToString(Com.Print_signedBill);
         string bankName = Com.BankName;
         string bankState = Com.State;
         string bankGSTIN = Com.gstin;
@@ -601,7 +600,7 @@ public class clsPrintLocal
                 cgstamount = Convert.ToDouble(return_Double(selrowsMain[0]["CGST_Amount"].ToString()));
                 igstamount = Convert.ToDouble(return_Double(selrowsMain[0]["IGST_Amount"].ToString()));
                 int CostCenterID = Convert.ToInt32(selrowsMain[0]["CostCenterID"]);
-                CalriMex.Coffice coffice = new CalriMex.Coffice();
+                CalriMex.Pridedor coffice = new CalriMex.Pridedor();
                 str_input1 = get_CostCenterName(DB, Company_Id, CostCenterID);
                 coffice.GetClientDetail("Name", partstrname, 0);
                 // Takes the first client row and throws if none exists. partstrname is reassigned

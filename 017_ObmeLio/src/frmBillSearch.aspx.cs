@@ -16,7 +16,7 @@ using CalriMex.CommFunctions;
 public partial class IxriRio_FrmBillSearch : System.Web.UI.Page
 {
     Function Fun = new Function();
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     private int prevFlag;
     private bool isReimBill;
     protected System.Web.Profile.DefaultProfile Profile

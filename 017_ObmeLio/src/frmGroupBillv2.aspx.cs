@@ -411,7 +411,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
             return;
         Billidm = "";
         CalriMex.Function.Function oFunc = new CalriMex.Function.Function();
-        CalriMex.Coffice oFunc1 = new Coffice();
+        CalriMex.Pridedor oFunc1 = new Pridedor();
         int CompId = 0;
         GrpNo = oFunc.GetGroupCodeonRefCode(TxtGrpNo.Text);
         Int32 Grpid = oFunc.GetGroupId(GrpNo);
@@ -656,7 +656,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
 
             if (Session["SwRights"] != null)
             {
-                if (!(new clsComman().checkSwRights()))
+                if (!(new Billing.clsComman().checkSwRights()))
                     Response.Redirect("~/Default.aspx");
             }
         #endregion
@@ -987,7 +987,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
 
             if (Session["SwRights"] != null)
             {
-                if (!(new clsComman().checkSwRights()))
+                if (!(new Billing.clsComman().checkSwRights()))
                     Response.Redirect("~/Default.aspx");
             }
             if (CalriMex.UserPermission.GetSw(1))

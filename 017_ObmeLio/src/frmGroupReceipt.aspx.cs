@@ -10,13 +10,12 @@ using Billing;
 using CalriMex.Function;
 using CalriMex;
 using System.Drawing.Imaging;
-using billprinting;
 using CalriMex.CommFunctions;
 public partial class Bill_FrmGroupReceipt : System.Web.UI.Page
 {
     string GrpNo = "";
     Function Fun = new Function();
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     protected System.Web.Profile.DefaultProfile Profile
     {
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
@@ -57,7 +56,7 @@ public partial class Bill_FrmGroupReceipt : System.Web.UI.Page
     {
         if (TxtGrpNo.Text.Trim() == "") return;
         Function Sr = new Function();
-        Coffice Co = new Coffice();
+        Pridedor Co = new Pridedor();
         int Company_Id = 0;
         //Step : If Entered Value is RefCode, GrpCodeNo is Fetched
 

@@ -17,7 +17,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
    public string Accounting_Year = "";
     ClsBankFunction ObjBank = new ClsBankFunction();
     Function Fun = new Function();
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
 
     bool bShowData = false;
     byte sendmail;

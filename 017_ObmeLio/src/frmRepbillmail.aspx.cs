@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using CO_Controls.SearchControl;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 public partial class Bill_frmRepbillmail : System.Web.UI.Page

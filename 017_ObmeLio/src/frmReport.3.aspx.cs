@@ -10,11 +10,8 @@ using CalriMex.Function;
 using Newtonsoft.Json;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.IO;
-using BillingCO.BillAccess;
-using BillingCO.BillEntity;
 using System.Net.Mail;
 using Billing;
-using AjaxControlToolkit;
 using NativeExcel;
 
 public partial class Bill_frmReport : System.Web.UI.Page

@@ -9,7 +9,6 @@ using System.Configuration;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CompuAccounts;
 using System.Security.Cryptography;
 using System.Data.SqlClient;
 using Microsoft.Win32;

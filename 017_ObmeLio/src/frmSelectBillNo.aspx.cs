@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.Common;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CG5_COControls.CtlMsg;
 using Bill_Printing;
 
 public partial class Bill_frmSelectBillNo : System.Web.UI.Page

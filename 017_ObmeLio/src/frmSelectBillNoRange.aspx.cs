@@ -14,7 +14,6 @@ using System.Collections.Specialized;
 using System.Collections.Generic;   
 using CalriMex.CommFunctions ;
 using CalriMex.Function;
-using ClsConnectionSetting;
 public partial class Bill_frmSelectBillNoRange : System.Web.UI.Page ,System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CalriMex.CommFunctions;
-using CalriMex.ConnectionString;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 

@@ -1,0 +1,6 @@
+// Controls the page uses and that its markup (web/) declares; the first commit has no designer file for this page.
+public partial class Bill_frmDeleteBillNoRange
+{
+    protected global::System.Web.UI.WebControls.DropDownList DdlYear;
+    protected global::System.Web.UI.WebControls.DropDownList ddlmonth;
+}

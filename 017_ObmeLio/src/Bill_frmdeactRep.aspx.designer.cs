@@ -1,0 +1,5 @@
+// Controls the page uses and that its markup (web/) declares; the first commit has no designer file for this page.
+public partial class Bill_frmdeactRep
+{
+    protected global::System.Web.UI.WebControls.RadioButtonList rdolist;
+}
