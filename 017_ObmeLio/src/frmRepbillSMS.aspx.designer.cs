@@ -7,9 +7,9 @@ public partial class Bill_frmRepbillSMS
     protected global::System.Web.UI.WebControls.DropDownList ddlmsg;
     protected global::System.Web.UI.WebControls.DropDownList ddltemplete;
     protected global::System.Web.UI.WebControls.Label lblmsgcount;
-    protected global::System.Web.UI.WebControls.DropDownList rptList;
+    protected global::System.Web.UI.WebControls.Repeater rptList;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl spntotal;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl spntotsel;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl spntotunsel;
-    protected global::System.Web.UI.WebControls.HiddenField txtmsg;
+    protected global::System.Web.UI.HtmlControls.HtmlTextArea txtmsg;
 }

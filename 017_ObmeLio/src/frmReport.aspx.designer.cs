@@ -44,7 +44,7 @@ public partial class Bill_frmReport
     protected global::System.Web.UI.WebControls.DropDownList RadioSortOther;
     protected global::System.Web.UI.WebControls.DropDownList RadioSortOut;
     protected global::System.Web.UI.WebControls.HiddenField SHOWDATE;
-    protected global::System.Web.UI.WebControls.Label Tabcnt1;
+    protected global::AjaxControlToolkit.TabContainer Tabcnt1;
     protected global::System.Web.UI.WebControls.Label Timer1;
     protected global::System.Web.UI.WebControls.Button btnAllpartyac;
     protected global::System.Web.UI.WebControls.Button btnGSTTaxReceipt;
@@ -88,4 +88,5 @@ public partial class Bill_frmReport
     protected global::System.Web.UI.WebControls.DropDownList cmbmonth;
     protected global::System.Web.UI.WebControls.HiddenField mFlag;
     protected global::System.Web.UI.WebControls.TextBox txtemail;
+    protected global::System.Web.UI.WebControls.Button btnsendmailoutAC;
 }

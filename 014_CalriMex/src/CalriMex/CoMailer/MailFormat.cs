@@ -24,6 +24,11 @@ namespace CalriMex.CoMailer
         FontSize4 = 4,
         FontSize5 = 5,
         FontSize6 = 6,
-        FontSize7 = 7
+        FontSize7 = 7,
+
+        // Block formats the billing mails combine with | (017): bits above the styles and sizes.
+        Heading4 = 256,
+        Left = 512,
+        ParaEnd = 1024
     }
 }

@@ -67,6 +67,9 @@ namespace CalriMex.CoMailer
                             break;
                         }
                 }
+                if (((int)bf & (int)MailFormat.Heading4) != 0) sValue = "<h4>" + sValue + "</h4>";
+                if (((int)bf & (int)MailFormat.Left) != 0) sValue = "<div align=\"left\">" + sValue + "</div>";
+                if (((int)bf & (int)MailFormat.ParaEnd) != 0) sValue += "<p></p>";
             }
 
             Append(sValue);
