@@ -206,13 +206,363 @@ END
 ELSE
     SELECT SwId, ProcCdKey, MachineID, UserCDKey, InstallDate FROM tblLicenceInfo
 GO
--- The billing companies (Grid: the list the ribbons offer in their Company combo).
+-- The billing product (002 Billing, 003 BillPrinting, 017 ObmeLio): companies, bills and their lines, receipts and what
+-- they settle. Bill and receipt numbers are made here (GetNewBillNo, GetNewReceiptNo: the company's prefix and the next
+-- number of its year). The columns are the ones the callers write and read; the Grid branch is the ribbons' company list.
 CREATE TABLE tblBillCompany (
     company_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    Name varchar(200) NOT NULL
+    mailSubjectbill varchar(500) NULL,
+    is_sez int NULL,
+    Print_Newpagesbill int NULL,
+    get_useBusinesssname int NULL,
+    Signing_Person varchar(500) NULL,
+    Designation varchar(500) NULL,
+    FlatNo varchar(500) NULL,
+    Building varchar(500) NULL,
+    Road varchar(500) NULL,
+    Locality varchar(500) NULL,
+    Area varchar(500) NULL,
+    City varchar(500) NULL,
+    Pin varchar(500) NULL,
+    BankUPI varchar(500) NULL,
+    CompState varchar(500) NULL,
+    Phone1 varchar(500) NULL,
+    Phone2 varchar(500) NULL,
+    Mobile varchar(500) NULL,
+    Fax varchar(500) NULL,
+    EMail varchar(500) NULL,
+    Bill_Choice varchar(500) NULL,
+    Receipt_Choice varchar(500) NULL,
+    Accounting_Year varchar(500) NULL,
+    Acc_Display_Year varchar(500) NULL,
+    Bill_Note1 varchar(500) NULL,
+    Bill_Note2 varchar(500) NULL,
+    Receipt_Note varchar(500) NULL,
+    Forum varchar(500) NULL,
+    caseref varchar(500) NULL,
+    Stax_Applicable int NULL,
+    Stax_Rounded int NULL,
+    DisLastCostCen int NULL,
+    Sendmail int NULL,
+    DisLastBankDetail int NULL,
+    NoofCopies_Print int NULL,
+    Pan varchar(500) NULL,
+    Stax_Registration varchar(500) NULL,
+    GstinNo varchar(500) NULL,
+    msmeno varchar(500) NULL,
+    Stax_Rate float NULL,
+    CGST_Rate float NULL,
+    SGST_Rate float NULL,
+    IGST_Rate float NULL,
+    Ed_Cess float NULL,
+    Sw_Cess float NULL,
+    kk_Cess float NULL,
+    Hr_Ed_Cess float NULL,
+    Firm_Type varchar(500) NULL,
+    ShortCompany_Name varchar(500) NULL,
+    billPrefix varchar(500) NULL,
+    ReceiptPrefix varchar(500) NULL,
+    CreditPrefix varchar(500) NULL,
+    DebitPrefix varchar(500) NULL,
+    Print_CodeOrBill int NULL,
+    Print_calogo int NULL,
+    Print_Laterhead int NULL,
+    Print_outstbill int NULL,
+    Print_signedBill int NULL,
+    Print_BankDetailBill int NULL,
+    Print_PartyPanBill int NULL,
+    Print_LedgerF2 int NULL,
+    Print_DiscountonRec int NULL,
+    Print_Assyearperiod int NULL,
+    Print_CostCetnerNo int NULL,
+    Dos_Print int NULL,
+    FormName varchar(500) NULL,
+    DebitCreditName varchar(500) NULL,
+    ReceiptName varchar(500) NULL,
+    Name varchar(200) NOT NULL,
+    Belvanex varchar(100) NULL,
+    BelvanexHint varchar(200) NULL,
+    Belvanex2 varchar(100) NULL,
+    BelvanexHint2 varchar(200) NULL,
+    narration varchar(500) NULL,
+    InputCaption1 varchar(100) NULL,
+    InputCaption2 varchar(100) NULL,
+    InputValue1 varchar(100) NULL,
+    InputValue2 varchar(100) NULL,
+    is_input1Apply int NULL,
+    is_input2Apply int NULL,
+    BankName varchar(200) NULL,
+    BankBranch varchar(200) NULL,
+    BankAcNo varchar(50) NULL,
+    BankAcName varchar(200) NULL,
+    BankIFSC varchar(20) NULL,
+    BankRTGS varchar(50) NULL,
+    BankName2 varchar(200) NULL,
+    BankBranch2 varchar(200) NULL,
+    BankAcNo2 varchar(50) NULL,
+    BankAcName2 varchar(200) NULL,
+    BankIFSC2 varchar(20) NULL,
+    BankRTGS2 varchar(50) NULL,
+    print_signXpos int NULL,
+    print_signYpos int NULL,
+    Print_showpass int NULL,
+    MailSubjectout varchar(500) NULL,
+    MessageBodyOut text NULL,
+    MailSubjectout2 varchar(500) NULL,
+    MessageBodyOut2 text NULL,
+    UserId int NULL,
+    IsDeleted int NOT NULL DEFAULT 0
 )
 GO
-CREATE PROCEDURE UspBillCompany @QryType varchar(20), @UserId int = 0 AS
+CREATE TABLE tblBillMaster (
+    bill_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Company_Id int NOT NULL,
+    Is_sez int NULL,
+    Is_LUT int NULL,
+    IsGstBill int NULL,
+    Is_reim int NULL,
+    apply_UTGST int NULL,
+    CodeNo varchar(500) NULL,
+    LUTNO varchar(500) NULL,
+    place_ofsupply varchar(500) NULL,
+    related_soft varchar(500) NULL,
+    swTax int NULL,
+    swTds int NULL,
+    swBal int NULL,
+    swServe int NULL,
+    swVat int NULL,
+    swRoc int NULL,
+    swCMA int NULL,
+    swXBRL int NULL,
+    swDMS int NULL,
+    swGST int NULL,
+    GstinNo varchar(500) NULL,
+    msmeno varchar(500) NULL,
+    CGST_Rate varchar(500) NULL,
+    SGST_Rate varchar(500) NULL,
+    IGST_Rate varchar(500) NULL,
+    CGST_Amount varchar(500) NULL,
+    SGST_Amount varchar(500) NULL,
+    IGST_Amount varchar(500) NULL,
+    GrpNo varchar(500) NULL,
+    Name_Id int NULL,
+    Name_Flag int NULL,
+    Address_Id varchar(500) NULL,
+    Address_Flag int NULL,
+    Bill_No varchar(500) NULL,
+    forum varchar(500) NULL,
+    caseref varchar(500) NULL,
+    Bill_Date datetime NULL,
+    Total_Amount int NULL,
+    Stax_Rate float NULL,
+    Stax_Amount float NULL,
+    EdCess_Rate float NULL,
+    EdCess_Amount float NULL,
+    SWCess_Rate float NULL,
+    SWCess_Amount float NULL,
+    KKCess_Rate float NULL,
+    KKCess_Amount float NULL,
+    HEdCess_Rate float NULL,
+    HEdCess_Amount float NULL,
+    Grand_Total int NULL,
+    Ass_Year varchar(500) NULL,
+    NoofCopies_Print varchar(500) NULL,
+    CostCenterID varchar(500) NULL,
+    Bill_No_Type varchar(500) NULL
+)
+GO
+CREATE TABLE tblBillTran (
+    billtran_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    bill_id int NOT NULL,
+    Particular varchar(1000) NULL,
+    servicecode varchar(50) NULL,
+    Ass_Year varchar(20) NULL,
+    Amount float NULL,
+    isregwork float NULL,
+    is_stax float NULL
+)
+GO
+CREATE TABLE tblBillReceipt (
+    receipt_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Company_Id int NOT NULL,
+    CodeNo varchar(500) NULL,
+    Name_Id int NULL,
+    Name_Flag int NULL,
+    Address_Id int NULL,
+    Address_Flag int NULL,
+    Receipt_No varchar(500) NULL,
+    Receipt_Date datetime NULL,
+    CashChBoth int NULL,
+    Bank_id int NULL,
+    BankName varchar(500) NULL,
+    BankBranchName varchar(500) NULL,
+    Remark varchar(500) NULL,
+    Payment_Mode int NULL,
+    Cheque_No varchar(500) NULL,
+    Cheque_Date datetime NULL,
+    Cheque_Amount int NULL,
+    Cash_Amount int NULL,
+    Adjusted_Amount int NULL,
+    Total_Amount int NULL,
+    Discount_Amount int NULL,
+    TDS_Amount float NULL,
+    Grand_Total int NULL,
+    Dos_Printing bit NULL,
+    NoofCopiesPrint int NULL,
+    CostCenterID varchar(500) NULL,
+    Ass_Year varchar(500) NULL,
+    Receipt_No_Type varchar(500) NULL
+)
+GO
+CREATE TABLE tblBillReceiptTran (
+    receipttran_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Bill_Id int NOT NULL,
+    Receipt_Id int NOT NULL,
+    R_Amount int NULL,
+    R_Discount int NULL,
+    R_Tds int NULL,
+    Adjustment_Amt int NULL,
+    Certificate_Rec int NULL
+)
+GO
+CREATE PROCEDURE UspBillCompany @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Print_calogo int = NULL, @Pin varchar(4000) = NULL, @Print_Laterhead int = NULL, @Print_outstbill int = NULL, @get_useBusinesssname int = NULL, @Print_Billdesc_out int = NULL, @Is_sez int = NULL, @Print_Newpagesbill int = NULL, @gstin varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @Name varchar(4000) = NULL, @Signing_Person varchar(4000) = NULL, @Designation varchar(4000) = NULL, @FlatNo varchar(4000) = NULL, @Building varchar(4000) = NULL, @Road varchar(4000) = NULL, @Locality varchar(4000) = NULL, @Area varchar(4000) = NULL, @City varchar(4000) = NULL, @State varchar(4000) = NULL, @Forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Phone1 varchar(4000) = NULL, @Phone2 varchar(4000) = NULL, @Mobile varchar(4000) = NULL, @Fax varchar(4000) = NULL, @EMail varchar(4000) = NULL, @Bill_Choice varchar(4000) = NULL, @Receipt_Choice varchar(4000) = NULL, @Accounting_Year varchar(4000) = NULL, @Acc_Display_Year varchar(4000) = NULL, @Bill_Note1 varchar(4000) = NULL, @Bill_Note2 varchar(4000) = NULL, @Receipt_Note varchar(4000) = NULL, @Stax_Applicable int = NULL, @NoofCopies_Print int = NULL, @Pan varchar(4000) = NULL, @Stax_Registration varchar(4000) = NULL, @Stax_Rate float = NULL, @Ed_Cess float = NULL, @Sw_Cess float = NULL, @kk_Cess float = NULL, @Hr_Ed_Cess float = NULL, @Firm_Type varchar(4000) = NULL, @ShortCompany_Name varchar(4000) = NULL, @Print_CodeOrBill int = NULL, @Print_signedBill int = NULL, @Print_BankDetailBill int = NULL, @Print_PartyPanBill int = NULL, @Print_DiscRec int = NULL, @Print_Assyearperiod int = NULL, @Print_CostCetnerNo int = NULL, @Dos_Print int = NULL, @UserId int = NULL, @NewCompanyId int = NULL OUTPUT, @FormName varchar(4000) = NULL, @DebitCreditName varchar(4000) = NULL, @ReceiptName varchar(4000) = NULL, @Print_LedgerF2 int = NULL, @is_input1Apply int = NULL, @is_input2Apply int = NULL, @InputCaption1 varchar(4000) = NULL, @InputCaption2 varchar(4000) = NULL, @InputValue1 varchar(4000) = NULL, @InputValue2 varchar(4000) = NULL, @BankName varchar(4000) = NULL, @BankBranch varchar(4000) = NULL, @BankAcNo varchar(4000) = NULL, @BankAcName varchar(4000) = NULL, @BankIFSC varchar(4000) = NULL, @BankRTGS varchar(4000) = NULL, @BankName2 varchar(4000) = NULL, @BankBranch2 varchar(4000) = NULL, @BankAcNo2 varchar(4000) = NULL, @BankAcName2 varchar(4000) = NULL, @BankIFSC2 varchar(4000) = NULL, @BankRTGS2 varchar(4000) = NULL, @print_signXpos int = NULL, @print_signYpos int = NULL, @mailSubjectbill varchar(4000) = NULL, @BankUPI varchar(4000) = NULL, @Stax_Rounded int = NULL, @DisLastCostCen int = NULL, @Sendmail int = NULL, @DisLastBankDetail int = NULL, @CGST_Rate float = NULL, @SGST_Rate float = NULL, @IGST_Rate float = NULL, @billPrefix varchar(4000) = NULL, @ReceiptPrefix varchar(4000) = NULL, @CreditPrefix varchar(4000) = NULL, @DebitPrefix varchar(4000) = NULL, @Print_showpass int = NULL, @narration varchar(4000) = NULL, @Fin_Year varchar(4000) = NULL, @isdelete int = NULL, @SoftType varchar(4000) = NULL, @Belvanex varchar(4000) = NULL, @BelvanexHint varchar(4000) = NULL, @Belvanex2 varchar(4000) = NULL, @BelvanexHint2 varchar(4000) = NULL, @Company_Code varchar(4000) = NULL, @MailSubjectout varchar(4000) = NULL, @MessageBodyOut varchar(4000) = NULL, @singlemail varchar(4000) = NULL AS
 IF @QryType = 'Grid'
+    SELECT company_id, Name FROM tblBillCompany WHERE IsDeleted = 0 ORDER BY Name
+ELSE IF @QryType = 'GridAll'
     SELECT company_id, Name FROM tblBillCompany ORDER BY Name
+ELSE IF @QryType = 'InsertCompany'
+BEGIN
+    INSERT INTO tblBillCompany (Name, mailSubjectbill, is_sez, Print_Newpagesbill, get_useBusinesssname, Signing_Person, Designation, FlatNo, Building, Road, Locality, Area, City, Pin, BankUPI, CompState, Phone1, Phone2, Mobile, Fax, EMail, Bill_Choice, Receipt_Choice, Accounting_Year, Acc_Display_Year, Bill_Note1, Bill_Note2, Receipt_Note, Forum, caseref, Stax_Applicable, Stax_Rounded, DisLastCostCen, Sendmail, DisLastBankDetail, NoofCopies_Print, Pan, Stax_Registration, GstinNo, msmeno, Stax_Rate, CGST_Rate, SGST_Rate, IGST_Rate, Ed_Cess, Sw_Cess, kk_Cess, Hr_Ed_Cess, Firm_Type, ShortCompany_Name, billPrefix, ReceiptPrefix, CreditPrefix, DebitPrefix, Print_CodeOrBill, Print_calogo, Print_Laterhead, Print_outstbill, Print_signedBill, Print_BankDetailBill, Print_PartyPanBill, Print_LedgerF2, Print_DiscountonRec, Print_Assyearperiod, Print_CostCetnerNo, Dos_Print, FormName, DebitCreditName, ReceiptName, UserId) VALUES (@Name, @mailSubjectbill, @Is_sez, @Print_Newpagesbill, @get_useBusinesssname, @Signing_Person, @Designation, @FlatNo, @Building, @Road, @Locality, @Area, @City, @Pin, @BankUPI, @State, @Phone1, @Phone2, @Mobile, @Fax, @EMail, @Bill_Choice, @Receipt_Choice, @Accounting_Year, @Acc_Display_Year, @Bill_Note1, @Bill_Note2, @Receipt_Note, @Forum, @caseref, @Stax_Applicable, @Stax_Rounded, @DisLastCostCen, @Sendmail, @DisLastBankDetail, @NoofCopies_Print, @Pan, @Stax_Registration, @gstin, @msmeno, @Stax_Rate, @CGST_Rate, @SGST_Rate, @IGST_Rate, @Ed_Cess, @Sw_Cess, @kk_Cess, @Hr_Ed_Cess, @Firm_Type, @ShortCompany_Name, @billPrefix, @ReceiptPrefix, @CreditPrefix, @DebitPrefix, @Print_CodeOrBill, @Print_calogo, @Print_Laterhead, @Print_outstbill, @Print_signedBill, @Print_BankDetailBill, @Print_PartyPanBill, @Print_LedgerF2, @Print_DiscRec, @Print_Assyearperiod, @Print_CostCetnerNo, @Dos_Print, @FormName, @DebitCreditName, @ReceiptName, @UserId)
+    SET @NewCompanyId = SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 'UpdateCompany'
+    UPDATE tblBillCompany SET Name = @Name, mailSubjectbill = @mailSubjectbill, is_sez = @Is_sez, Print_Newpagesbill = @Print_Newpagesbill, get_useBusinesssname = @get_useBusinesssname, Signing_Person = @Signing_Person, Designation = @Designation, FlatNo = @FlatNo, Building = @Building, Road = @Road, Locality = @Locality, Area = @Area, City = @City, Pin = @Pin, BankUPI = @BankUPI, CompState = @State, Phone1 = @Phone1, Phone2 = @Phone2, Mobile = @Mobile, Fax = @Fax, EMail = @EMail, Bill_Choice = @Bill_Choice, Receipt_Choice = @Receipt_Choice, Accounting_Year = @Accounting_Year, Acc_Display_Year = @Acc_Display_Year, Bill_Note1 = @Bill_Note1, Bill_Note2 = @Bill_Note2, Receipt_Note = @Receipt_Note, Forum = @Forum, caseref = @caseref, Stax_Applicable = @Stax_Applicable, Stax_Rounded = @Stax_Rounded, DisLastCostCen = @DisLastCostCen, Sendmail = @Sendmail, DisLastBankDetail = @DisLastBankDetail, NoofCopies_Print = @NoofCopies_Print, Pan = @Pan, Stax_Registration = @Stax_Registration, GstinNo = @gstin, msmeno = @msmeno, Stax_Rate = @Stax_Rate, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, Ed_Cess = @Ed_Cess, Sw_Cess = @Sw_Cess, kk_Cess = @kk_Cess, Hr_Ed_Cess = @Hr_Ed_Cess, Firm_Type = @Firm_Type, ShortCompany_Name = @ShortCompany_Name, billPrefix = @billPrefix, ReceiptPrefix = @ReceiptPrefix, CreditPrefix = @CreditPrefix, DebitPrefix = @DebitPrefix, Print_CodeOrBill = @Print_CodeOrBill, Print_calogo = @Print_calogo, Print_Laterhead = @Print_Laterhead, Print_outstbill = @Print_outstbill, Print_signedBill = @Print_signedBill, Print_BankDetailBill = @Print_BankDetailBill, Print_PartyPanBill = @Print_PartyPanBill, Print_LedgerF2 = @Print_LedgerF2, Print_DiscountonRec = @Print_DiscRec, Print_Assyearperiod = @Print_Assyearperiod, Print_CostCetnerNo = @Print_CostCetnerNo, Dos_Print = @Dos_Print, FormName = @FormName, DebitCreditName = @DebitCreditName, ReceiptName = @ReceiptName WHERE company_id = @Company_Id
+ELSE IF @QryType = 'GetCompanyById'
+    SELECT * FROM tblBillCompany WHERE company_id = @Company_Id
+ELSE IF @QryType = 'CompIdByName'
+    SELECT company_id FROM tblBillCompany WHERE Name = @Name AND IsDeleted = 0
+ELSE IF @QryType = 'DeleteCompany'
+    UPDATE tblBillCompany SET IsDeleted = 1 WHERE company_id = @Company_Id
+GO
+CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
+DECLARE @n int
+IF @QryType = 'GetNewBillNo'
+BEGIN
+    SELECT @n = COUNT(*) + 1 FROM tblBillMaster WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year AND ISNULL(Is_reim, 0) = ISNULL(@Is_reim, 0)
+    SELECT @New_Bill_No = ISNULL(billPrefix, '') + CAST(@n AS varchar(10)) FROM tblBillCompany WHERE company_id = @Company_Id
+END
+ELSE IF @QryType = 'InsertBill'
+BEGIN
+    INSERT INTO tblBillMaster (Company_Id, Is_sez, Is_LUT, IsGstBill, Is_reim, apply_UTGST, CodeNo, LUTNO, place_ofsupply, related_soft, swTax, swTds, swBal, swServe, swVat, swRoc, swCMA, swXBRL, swDMS, swGST, GstinNo, msmeno, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, GrpNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Bill_No, forum, caseref, Bill_Date, Total_Amount, Stax_Rate, Stax_Amount, EdCess_Rate, EdCess_Amount, SWCess_Rate, SWCess_Amount, KKCess_Rate, KKCess_Amount, HEdCess_Rate, HEdCess_Amount, Grand_Total, Ass_Year, NoofCopies_Print, CostCenterID, Bill_No_Type) VALUES (@Company_Id, @Is_sez, @Is_LUT, @IsGstBill, @Is_reim, @apply_UTGST, @CodeNo, @LUTNO, @place_ofsupply, @related_soft, @swTax, @swTds, @swBal, @swServe, @swVat, @swRoc, @swCMA, @swXBRL, @swDMS, @swGST, @GstinNo, @msmeno, @CGST_Rate, @SGST_Rate, @IGST_Rate, @CGST_Amount, @SGST_Amount, @IGST_Amount, @GrpNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Bill_No, @forum, @caseref, @Bill_Date, @Total_Amount, @Stax_Rate, @Stax_Amount, @EdCess_Rate, @EdCess_Amount, @SWCess_Rate, @SWCess_Amount, @KKCess_Rate, @KKCess_Amount, @HEdCess_Rate, @HEdCess_Amount, @Grand_Total, @Ass_Year, @NoofCopies_Print, @CostCenterID, @Bill_No_Type)
+    SET @NewBillId = SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 'GetBillById'
+    SELECT * FROM tblBillMaster WHERE bill_id = @Bill_Id
+ELSE IF @QryType = 'GetBillByIdRange'
+    SELECT * FROM tblBillMaster WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0
+ELSE IF @QryType = 'CheckBillNo'
+    SELECT bill_id FROM tblBillMaster WHERE Company_Id = @Company_Id AND Bill_No = @Bill_No AND Ass_Year = @Ass_Year
+ELSE IF @QryType = 'SelectLast2Bill'
+    SELECT TOP 2 bill_id, bill_no, Bill_Date, Grand_Total FROM tblBillMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
+ELSE IF @QryType = 'SelectBillFromCode'
+    SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tblBillMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
+ELSE IF @QryType = 'DeleteBill'
+BEGIN
+    DELETE FROM tblBillTran WHERE bill_id = @Bill_Id
+    DELETE FROM tblBillMaster WHERE bill_id = @Bill_Id
+END
+GO
+CREATE PROCEDURE UspBillTran @QryType varchar(4000) = NULL, @ColumnValue varchar(4000) = NULL, @Bill_Id int = NULL, @Particular varchar(4000) = NULL, @servicecode varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Amount float = NULL, @isregwork float = NULL, @is_stax float = NULL, @BillTran_Id int = NULL, @UserId varchar(4000) = NULL, @SoftType varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tblBillTran (bill_id, Particular, servicecode, Ass_Year, Amount, isregwork, is_stax) VALUES (@Bill_Id, @Particular, @servicecode, @Ass_Year, @Amount, @isregwork, @is_stax)
+ELSE IF @QryType = 'Grid'
+    SELECT * FROM tblBillTran WHERE bill_id = @Bill_Id ORDER BY billtran_id
+ELSE IF @QryType = 'Gridrange'
+    SELECT * FROM tblBillTran WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY bill_id, billtran_id
+ELSE IF @QryType = 'DeleteByBillId'
+    DELETE FROM tblBillTran WHERE bill_id = @Bill_Id
+GO
+-- PendingBills: the party's bills of the company with what is still due on them (receipts other than @Receipt_id
+-- deducted), then the cost centre of its last bill.
+CREATE PROCEDURE UspBillReceipt @QryType varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Company_Id varchar(4000) = NULL, @Receipt_id varchar(4000) = NULL, @Receipt_Date datetime = NULL, @ColumnValue varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id int = NULL, @Address_Flag int = NULL, @Receipt_No varchar(4000) = NULL, @CashChBoth int = NULL, @Bank_id int = NULL, @BankName varchar(4000) = NULL, @BankBranchName varchar(4000) = NULL, @Remark varchar(4000) = NULL, @Payment_Mode int = NULL, @Cheque_No varchar(4000) = NULL, @Cheque_Date datetime = NULL, @Cheque_Amount int = NULL, @Cash_Amount int = NULL, @Adjusted_Amount int = NULL, @Total_Amount int = NULL, @Discount_Amount int = NULL, @TDS_Amount float = NULL, @Grand_Total int = NULL, @Dos_Printing bit = NULL, @NoofCopiesPrint int = NULL, @CostCenterID varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Receipt_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewReceiptId int = NULL OUTPUT, @New_Receipt_No varchar(4000) = NULL OUTPUT, @GrpNo varchar(4000) = NULL, @Archive int = NULL, @ChequeDis varchar(4000) = NULL, @recnofrom int = NULL, @recnoto int = NULL, @recnotype int = NULL, @recnomonth int = NULL, @recdatefrom varchar(4000) = NULL, @recdateto varchar(4000) = NULL AS
+DECLARE @n int
+IF @QryType = 'GetNewReceiptNo'
+BEGIN
+    SELECT @n = COUNT(*) + 1 FROM tblBillReceipt WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+    SELECT @New_Receipt_No = ISNULL(ReceiptPrefix, '') + CAST(@n AS varchar(10)) FROM tblBillCompany WHERE company_id = @Company_Id
+END
+ELSE IF @QryType = 'InsertNewReceipt'
+BEGIN
+    INSERT INTO tblBillReceipt (Company_Id, CodeNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Receipt_No, Receipt_Date, CashChBoth, Bank_id, BankName, BankBranchName, Remark, Payment_Mode, Cheque_No, Cheque_Date, Cheque_Amount, Cash_Amount, Adjusted_Amount, Total_Amount, Discount_Amount, TDS_Amount, Grand_Total, Dos_Printing, NoofCopiesPrint, CostCenterID, Ass_Year, Receipt_No_Type) VALUES (@Company_Id, @CodeNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Receipt_No, @Receipt_Date, @CashChBoth, @Bank_id, @BankName, @BankBranchName, @Remark, @Payment_Mode, @Cheque_No, @Cheque_Date, @Cheque_Amount, @Cash_Amount, @Adjusted_Amount, @Total_Amount, @Discount_Amount, @TDS_Amount, @Grand_Total, @Dos_Printing, @NoofCopiesPrint, @CostCenterID, @Ass_Year, @Receipt_No_Type)
+    SET @NewReceiptId = SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 'GetReceiptById'
+    SELECT * FROM tblBillReceipt WHERE receipt_id = @Receipt_id
+ELSE IF @QryType = 'GetReceiptById2range'
+    SELECT * FROM tblBillReceipt WHERE CHARINDEX('Id="' + CAST(receipt_id AS varchar(20)) + '"', @ColumnValue) > 0
+ELSE IF @QryType = 'PendingBills'
+BEGIN
+    SELECT b.bill_id AS Bill_Id, b.Bill_No, b.Bill_Date, b.Grand_Total,
+        b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0) AS Balance
+    FROM tblBillMaster b
+    WHERE b.CodeNo = @CodeNo AND b.Company_Id = @Company_Id AND b.Bill_Date <= @Receipt_Date
+        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0)
+    ORDER BY b.Bill_Date, b.bill_id
+    SELECT TOP 1 CostCenterID FROM tblBillMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
+END
+GO
+CREATE PROCEDURE UspBillReceiptTRan @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Bill_Id int = NULL, @prevDatefrom varchar(4000) = NULL, @prevDateto varchar(4000) = NULL, @prevflag int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @Receipt_Id int = NULL, @R_Amount int = NULL, @R_Discount int = NULL, @R_Tds int = NULL, @Adjustment_Amt int = NULL, @Certificate_Rec int = NULL, @disCheque_No varchar(4000) = NULL, @disAmt int = NULL, @disCheque_Date datetime = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tblBillReceiptTran (Bill_Id, Receipt_Id, R_Amount, R_Discount, R_Tds, Adjustment_Amt, Certificate_Rec) VALUES (@Bill_Id, @Receipt_Id, @R_Amount, @R_Discount, @R_Tds, @Adjustment_Amt, @Certificate_Rec)
+ELSE IF @QryType = 'Grid'
+    SELECT * FROM tblBillReceiptTran WHERE Receipt_Id = @Receipt_Id
+ELSE IF @QryType = 'DeleteByReceiptId'
+    DELETE FROM tblBillReceiptTran WHERE Receipt_Id = @Receipt_Id
+GO
+-- Parties as the bills name them: the same tables and UspClientDetail as the letters branch writes them (one copy stays
+-- when both are merged).
+CREATE TABLE pmnam (
+    codeno varchar(20) NOT NULL PRIMARY KEY,
+    name varchar(200) NULL
+)
+GO
+-- A party's details and addresses as the letters read them (014 Pridedor.GetClientDetail/GetClientDetailAddress through
+-- UspClientDetail, Function.GetClientAddres through UspRSelectParty, and DeductorDetail). The columns come in the order
+-- the callers read them by position: a party's name row has Prefix in the fifth column and Name in the ninth; an
+-- address row has the flat in the fourth, building, (house), street, area, district, city, (phone 2), mobile, PIN,
+-- state, phone 1, fax, then the mail ids.
+CREATE TABLE tbl_Mst_PartyInfo (
+    codeno varchar(20) NOT NULL PRIMARY KEY,
+    Prefix varchar(20) NULL,
+    paccno varchar(20) NULL,
+    AadharNo varchar(20) NULL
+)
+GO
+CREATE TABLE tbl_Mst_PartyAddress (
+    codeno varchar(20) NOT NULL,
+    id int NOT NULL DEFAULT 1,
+    addresstype int NOT NULL DEFAULT 2,
+    flatno varchar(50) NULL, bunm varchar(100) NULL, hno varchar(50) NULL, street varchar(100) NULL, area varchar(100) NULL,
+    district varchar(100) NULL, city varchar(100) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL, PIN varchar(10) NULL,
+    state varchar(100) NULL, Phone1 varchar(30) NULL, Fax varchar(30) NULL, Extra1 varchar(10) NULL, Extra2 varchar(10) NULL,
+    MailId1 varchar(100) NULL, MailId2 varchar(100) NULL, postoffice varchar(100) NULL, taluka varchar(100) NULL
+)
+GO
+CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
+IF @Type = 'Name'
+BEGIN
+    IF @QryType = 'SelectWithId'
+        SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
+            '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @CodeNo
+    ELSE
+        SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
+END
+ELSE
+BEGIN
+    IF @QryType = 'SelectWithId'
+        SELECT TOP 1 * FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND (@id IS NULL OR id = @id) ORDER BY id
+    ELSE
+        SELECT TOP 1 id FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstype ORDER BY id DESC
+END
 GO

@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.SessionState;
+using Billing;
+using Xunit;
+
+namespace Tests.Part002
+{
+    // The billing job as 017's pages run it, in an application domain whose web.config points at the SQL Server
+    // stand-in: a company is set up, a bill takes its number and is saved with its line, printed (003), received, and
+    // then no longer stands among the party's pending bills.
+    [Collection("SqlServer")]
+    public class BillingJobTests
+    {
+        readonly SqlServerFixture sql;
+
+        public BillingJobTests(SqlServerFixture sql) { this.sql = sql; }
+
+        public static BillingRunner Runner(SqlServerFixture sql)
+        {
+            string root = Path.Combine(Path.GetTempPath(), "billroot-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            System.Diagnostics.Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
+            File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
+                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" />" +
+                "<add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"CODBName\" value=\"CalriMex\" /><add key=\"DBProvider\" value=\"System.Data.SqlClient\" />" +
+                "</appSettings></configuration>");
+            return (BillingRunner)ApplicationHost.CreateApplicationHost(typeof(BillingRunner), "/", root);
+        }
+
+        [Fact]
+        public void ABillIsNumberedPrintedReceivedAndLeavesThePendingBills()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('B001', 'Kapoor Textiles')", con).ExecuteNonQuery();
+            }
+            string[] r = Runner(sql).Job("B001", "Sharma Associates", "SA/");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal("SA/1", r[1]);                  // the first bill of the company's year takes its prefix and 1
+            Assert.Equal("SA/2", r[2]);                  // the next one the number after it
+            Assert.Contains("SA/1", r[3]);               // the printed bill: number, party, line, tax and total
+            Assert.Contains("Kapoor Textiles", r[3]);
+            Assert.Contains("Audit fees", r[3]);
+            Assert.Contains("1180.00", r[3]);
+            Assert.Equal("SA/1|1180;SA/2|500", r[4]);    // pending before the receipt
+            Assert.Equal("R-1", r[5]);                   // the receipt's number
+            Assert.Equal("SA/2|500", r[6]);              // the received bill has left the pending bills
+        }
+    }
+
+    public class BillingRunner : MarshalByRefObject
+    {
+        public string[] Job(string party, string company, string prefix)
+        {
+            try
+            {
+                HttpContext.Current = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", TextWriter.Null));
+                SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
+                    new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+                HttpContext.Current.Session["userid"] = 1;
+                HttpContext.Current.Session["UserId"] = 1;
+                HttpContext.Current.Session["SoftType"] = "1";
+
+                var c = new BillCompany { Name = company, billPrefix = prefix, ReceiptPrefix = "R-", Accounting_Year = "2024", Signing_Person = "A. Sharma", City = "Pune" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+
+                string no1 = NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill1);
+                string no2 = NewBill(c.CompanyId, party, "Return filing", 500, 0, 0, out int bill2);
+
+                string rtf = new Bill_Printing.clsPrint().Print_Bill(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), bill1, c.CompanyId, false, "", 1);
+                string pending = Pending(c.CompanyId, party);
+
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                    Cash_Amount = 1180, Total_Amount = 1180, Grand_Total = 1180 };
+                rec.GetNewReceiptNo();
+                rec.SaveReceipt();
+                new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
+
+                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        static string NewBill(int company, string party, string particular, int amount, double cgst, double sgst, out int billId)
+        {
+            var b = new BillMaster { Bill_Id = -1, Company_Id = company, CodeNo = party, Bill_Date = "2024-06-01", Ass_Year = "2024",
+                Total_Amount = amount, CGST_Amount = cgst, SGST_Amount = sgst, Grand_Total = (int)(amount + cgst + sgst) };
+            b.GetNewBillNo();
+            b.SaveBill();
+            billId = b.Bill_Id;
+            new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024" }.SaveBillTran();
+            return b.Bill_No;
+        }
+
+        static string Pending(int company, string party)
+        {
+            DataSet ds = new ReceiptMaster { Receipt_Id = -1, Company_Id = company, CodeNo = party, Receipt_Date = "2024-06-30" }.SelectPendingBills();
+            var rows = new System.Collections.Generic.List<string>();
+            foreach (DataRow r in ds.Tables[0].Rows) rows.Add(r["Bill_No"] + "|" + Convert.ToInt32(r["Balance"]));
+            return string.Join(";", rows);
+        }
+
+        public override object InitializeLifetimeService() { return null; }
+    }
+}
