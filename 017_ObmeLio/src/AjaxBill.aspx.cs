@@ -1376,6 +1376,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 for (i = 0; i < dv.Count; i++)
                 {
                     objBillTran = new BillTran();
+                    objBillTran.Bill_Id = Convert.ToInt32(Bill_id);
                     isSTaxApplicable = (dv[i]["is_stax"].ToString().Trim().ToLower() == "true" ? true : false);
                     isReimBillParticular = (dv[i]["is_regwork"].ToString().Trim().ToLower() == "true" ? true : false);
 

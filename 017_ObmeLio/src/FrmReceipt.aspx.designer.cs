@@ -8,7 +8,7 @@ public partial class RenlarelBill_FrmReceipt
     protected global::System.Web.UI.WebControls.Button BtnDelete;
     protected global::System.Web.UI.WebControls.Button BtnEdit;
     protected global::System.Web.UI.WebControls.Button BtnExit;
-    protected global::System.Web.UI.WebControls.Button BtnMailBill;
+    protected global::System.Web.UI.WebControls.ImageButton BtnMailBill;
     protected global::System.Web.UI.WebControls.Button BtnMailBill2;
     protected global::System.Web.UI.WebControls.Button BtnNext;
     protected global::System.Web.UI.WebControls.Button BtnPDF;

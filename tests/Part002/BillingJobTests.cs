@@ -80,6 +80,7 @@ namespace Tests.Part002
                 var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
                     Cash_Amount = 1180, Total_Amount = 1180, Grand_Total = 1180 };
                 rec.GetNewReceiptNo();
+                rec.Receipt_No = c.ReceiptPrefix + rec.Receipt_No;
                 rec.SaveReceipt();
                 new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
 
@@ -93,6 +94,7 @@ namespace Tests.Part002
             var b = new BillMaster { Bill_Id = -1, Company_Id = company, CodeNo = party, Bill_Date = "2024-06-01", Ass_Year = "2024",
                 Total_Amount = amount, CGST_Amount = cgst, SGST_Amount = sgst, Grand_Total = (int)(amount + cgst + sgst) };
             b.GetNewBillNo();
+            b.Bill_No = new BillCompany(company, "GETDETAILS").billPrefix + b.Bill_No;   // as 017's pages number a bill
             b.SaveBill();
             billId = b.Bill_Id;
             new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024" }.SaveBillTran();

@@ -207,8 +207,9 @@ ELSE
     SELECT SwId, ProcCdKey, MachineID, UserCDKey, InstallDate FROM tblLicenceInfo
 GO
 -- The billing product (002 Billing, 003 BillPrinting, 017 ObmeLio): companies, bills and their lines, receipts and what
--- they settle. Bill and receipt numbers are made here (GetNewBillNo, GetNewReceiptNo: the company's prefix and the next
--- number of its year). The columns are the ones the callers write and read; the Grid branch is the ribbons' company list.
+-- they settle. Bill and receipt numbers are made here (GetNewBillNo, GetNewReceiptNo: the next number of the
+-- company's year; the pages put the company's prefix in front). The columns are the ones the callers write and read;
+-- the Grid branch is the ribbons' company list.
 CREATE TABLE tblBillCompany (
     company_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     mailSubjectbill varchar(500) NULL,
@@ -449,7 +450,7 @@ DECLARE @n int
 IF @QryType = 'GetNewBillNo'
 BEGIN
     SELECT @n = COUNT(*) + 1 FROM tblBillMaster WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year AND ISNULL(Is_reim, 0) = ISNULL(@Is_reim, 0)
-    SELECT @New_Bill_No = ISNULL(billPrefix, '') + CAST(@n AS varchar(10)) FROM tblBillCompany WHERE company_id = @Company_Id
+    SET @New_Bill_No = CAST(@n AS varchar(10))
 END
 ELSE IF @QryType = 'InsertBill'
 BEGIN
@@ -489,7 +490,7 @@ DECLARE @n int
 IF @QryType = 'GetNewReceiptNo'
 BEGIN
     SELECT @n = COUNT(*) + 1 FROM tblBillReceipt WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
-    SELECT @New_Receipt_No = ISNULL(ReceiptPrefix, '') + CAST(@n AS varchar(10)) FROM tblBillCompany WHERE company_id = @Company_Id
+    SET @New_Receipt_No = CAST(@n AS varchar(10))
 END
 ELSE IF @QryType = 'InsertNewReceipt'
 BEGIN

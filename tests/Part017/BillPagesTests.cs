@@ -1,0 +1,74 @@
+using System;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part017
+{
+    // The bill entry and print endpoint (web/Bill/AjaxBill.aspx) through the web host and the SQL Server stand-in, signed in
+    // as the start path signs in: the company is chosen, a bill is saved and takes its number, and it is printed as RTF and
+    // as PDF.
+    public class BillPagesTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BillPagesTests(WebAppFixture app) { this.app = app; }
+
+        int Seed(string company)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('K001', 'Kapoor Textiles')", con).ExecuteNonQuery();
+                var cmd = new SqlCommand("INSERT INTO tblBillCompany (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'KT/', 'R/', '2024'); SELECT SCOPE_IDENTITY()", con);
+                cmd.Parameters.AddWithValue("@n", company);
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        static string Get(WebClient browser, string url, string body = null)
+        {
+            try { return body == null ? browser.DownloadString(url) : browser.UploadString(url, "POST", body); }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        [Fact]
+        public void ABillIsSavedWithItsNumberAndPrintedAsRtfAndPdf()
+        {
+            int company = Seed("Mehta & Co");
+            var browser = app.SignedIn();
+            string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Assert.Equal("Generate Bill (Mehta & Co)", Get(browser, page + "?Action=1&Cid=" + company));
+
+            string q = "?Action=18&HddnField=-1&HdnCodeNo=K001&TxtBillNo=&Isreim=0&TxtBillDate=15-Jun-2024&txtforun=&txtcaseref=&txtgstin=" +
+                "&TxtTotal=1000&TxtSTaxRateVisible=true&TxtSTaxRate=9&TxtSTaxAmt=90&TxtSWcessRate=9&TxtSWcessAmt=90&TxtKKcessRateVisible=false" +
+                "&TxtKKcessRate=0&TxtKKcessAmt=0&TxtEdcessRate=0&TxtEdcessAmt=0&TxtHECsRate=0&TxtHECsAmt=0&TxtGrandTotal=1180&DDLstNoofCopies=1" +
+                "&DDLstCostCenter=&DrpDwnState=Maharashtra&IsGstBill=1&chktax=false&chktds=false&chkbal=false&chkServe=false&chkVat=false" +
+                "&chkRoc=false&chkCMA=false&chkXBRL=false&chkDMS=false&chkGsts=false&chkLUT=false&Chksez=false&HdnUTGSTflag=0&rdoDeactivate=0&hdnPreIds=";
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";   // the grid rows as JSON, read from the request body
+            string billId = Get(browser, page + q,
+                "{\"data\":[{\"particular\":\"Audit fees\",\"servicecode\":\"998222\",\"ass_year\":\"2024\",\"amount\":\"1000\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            Assert.True(int.TryParse(billId, out int id), billId + app.Host.Log);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("KT/1", new SqlCommand("SELECT Bill_No FROM tblBillMaster WHERE bill_id = " + id, con).ExecuteScalar());
+                Assert.Equal("Audit fees", new SqlCommand("SELECT Particular FROM tblBillTran WHERE bill_id = " + id, con).ExecuteScalar());
+            }
+
+            string print = page + "?Action=7&bill_id=" + id + "&UtilInstal=1&noofcopyprint=1";
+            string rtf = Get(browser, print);
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("KT/1", rtf);
+            Assert.Contains("Kapoor Textiles", rtf);
+            Assert.Contains("Audit fees", rtf);
+            Assert.Contains("1180.00", rtf);
+
+            byte[] pdf = Convert.FromBase64String(Get(browser, print + "&pdfflag=1"));
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
+        }
+    }
+}

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CompuBill_Default" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:Button ID="BtnBELVANEX" runat="server" />
+<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnModify" runat="server" OnClick="BtnModify_Click" />
+<asp:Button ID="BtnOk" runat="server" OnClick="BtnOk_Click" />
+<asp:Button ID="Btnsetpwdfordeleteparty" runat="server" />
+<asp:GridView ID="GridView1" runat="server" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" AutoPostBack="true" />
+<asp:HiddenField ID="Hddnselect" runat="server" />
+</form></body></html>

@@ -1,0 +1,35 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CompuBill_FrmFirstScreen" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:Label ID="LblCompany" runat="server" />
+<asp:Label ID="LblAcc_Year" runat="server" />
+<asp:LinkButton ID="LnkCO_Home" runat="server" OnClick="LnkCO_Home_Click" />
+<asp:Label ID="LblDate" runat="server" />
+<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Label ID="LblBill" runat="server" />
+<asp:Label ID="Label2" runat="server" />
+<asp:Label ID="Label3" runat="server" />
+<asp:Button ID="BtnBill" runat="server" OnClick="BtnBill_Click" />
+<asp:Button ID="BtnReceipt" runat="server" OnClick="BtnReceipt_Click" />
+<asp:Button ID="BtnReport" runat="server" OnClick="BtnReport_Click" />
+<asp:Button ID="BtnBillReim" runat="server" />
+<asp:Button ID="BtnGroupReceipt" runat="server" OnClick="BtnGroupReceipt_Click" />
+<asp:Button ID="BtnOpeningBalance" runat="server" OnClick="BtnOpeningBalance_Click" />
+<asp:Button ID="BtnGroupBill" runat="server" OnClick="BtnGroupBill_Click" />
+<asp:Button ID="BtnReceiptPreview" runat="server" OnClick="BtnReceiptPreview_Click" />
+<asp:Button ID="BtnPartyActiveDeactive" runat="server" OnClick="BtnPartyActiveDeactive_Click" />
+<asp:Button ID="BtnBillPreview" runat="server" OnClick="BtnBillPreview_Click" />
+<asp:Button ID="BtnReceiptPreview2" runat="server" OnClick="BtnReceiptPreview2_Click" />
+<asp:Button ID="btntally" runat="server" />
+<asp:Button ID="BtnBillPreview2" runat="server" OnClick="BtnBillPreview2_Click" />
+<asp:Button ID="BtnCheqDis" runat="server" />
+<asp:Button ID="btnnextyear" runat="server" />
+<asp:Button ID="BtnDeleteBills" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:DropDownList ID="cmbAssyear1" runat="server" />
+<asp:Button ID="btnYearreport" runat="server" OnClick="btnYearreport_Click" />
+<asp:Button ID="BtnCreditNote" runat="server" />
+<asp:Button ID="BtnDebitNote" runat="server" />
+<span id="spnArchive" runat="server"></span>
+<span id="Span1" runat="server"></span>
+<asp:Button ID="BtnArchive" runat="server" OnClick="BtnArchive_Click" />
+</form></body></html>

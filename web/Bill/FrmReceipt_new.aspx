@@ -1,0 +1,79 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_FrmReceipt_new" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:HiddenField ID="ActiveXVersion" runat="server" />
+<asp:Button ID="BtnAdd" runat="server" OnClick="BtnAdd_Click" />
+<asp:Button ID="BtnBottom" runat="server" OnClick="BtnBottom_Click" />
+<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:ImageButton ID="BtnMailBill" runat="server" />
+<asp:Button ID="BtnMailBill2" runat="server" />
+<asp:Button ID="BtnNext" runat="server" OnClick="BtnNext_Click" />
+<asp:Button ID="BtnPDF" runat="server" />
+<asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
+<asp:Button ID="BtnPrevious" runat="server" OnClick="BtnPrevious_Click" />
+<asp:Button ID="BtnSearch" runat="server" OnClick="BtnSearch_Click" />
+<asp:Button ID="BtnSelectParty" runat="server" OnClick="BtnSelectParty_Click" />
+<asp:Button ID="BtnTop" runat="server" OnClick="BtnTop_Click" />
+<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="Btnprint" runat="server" />
+<asp:CheckBox ID="ChkCertificate" runat="server" />
+<asp:DropDownList ID="DDLstCostCenter" runat="server" />
+<asp:DropDownList ID="DDLstNoofCopies" runat="server" />
+<asp:DropDownList ID="DrpDwnBSR" runat="server" OnSelectedIndexChanged="DrpDwnBSR_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="DrpDwnBranchNm" runat="server" />
+<asp:GridView ID="GridOutstandingBill" runat="server" />
+<asp:HiddenField ID="HddnField" runat="server" />
+<asp:HiddenField ID="HdnClear" runat="server" />
+<asp:HiddenField ID="HdnCodeNo" runat="server" />
+<asp:HiddenField ID="HdnEnableD" runat="server" />
+<asp:HiddenField ID="HdnExit" runat="server" />
+<asp:HiddenField ID="HdnFromAdd" runat="server" />
+<asp:HiddenField ID="HdnGrpNo" runat="server" />
+<asp:HiddenField ID="HdnReceiptId4print" runat="server" />
+<asp:HiddenField ID="HdnSave" runat="server" />
+<asp:HiddenField ID="HdnStrRTF" runat="server" />
+<asp:Label ID="LblBankBranchName" runat="server" />
+<asp:Label ID="LblBankName" runat="server" />
+<asp:Label ID="LblCostCenter" runat="server" />
+<asp:Label ID="LblHead" runat="server" />
+<asp:Panel ID="Panel2" runat="server" />
+<asp:Panel ID="PnlCash" runat="server" />
+<asp:Panel ID="PnlGrid" runat="server" />
+<asp:Panel ID="PnlModeofPayment" runat="server" />
+<asp:Panel ID="Pnlch" runat="server" />
+<asp:HiddenField ID="QryStr" runat="server" />
+<asp:RadioButton ID="RdoBoth" runat="server" />
+<asp:RadioButton ID="RdoCash" runat="server" />
+<asp:RadioButton ID="RdoCheque" runat="server" />
+<asp:RadioButton ID="RdoModeofPayment1" runat="server" />
+<asp:RadioButton ID="RdoModeofPayment2" runat="server" />
+<asp:RadioButton ID="RdoModeofPayment3" runat="server" />
+<asp:TextBox ID="TxtAdAmt" runat="server" />
+<asp:TextBox ID="TxtAdDis" runat="server" />
+<asp:TextBox ID="TxtAdTds" runat="server" />
+<asp:TextBox ID="TxtAddress" runat="server" />
+<asp:TextBox ID="TxtCash_Amount" runat="server" />
+<asp:TextBox ID="TxtCheque_Amount" runat="server" />
+<asp:TextBox ID="TxtCheque_Date" runat="server" />
+<asp:TextBox ID="TxtCheque_No" runat="server" />
+<asp:TextBox ID="TxtCodeNo" runat="server" />
+<asp:TextBox ID="TxtDiscount_Amount" runat="server" />
+<asp:TextBox ID="TxtGrand_Total" runat="server" />
+<asp:TextBox ID="TxtPartyName" runat="server" />
+<asp:TextBox ID="TxtReceipt1" runat="server" />
+<asp:TextBox ID="TxtReceipt2" runat="server" />
+<asp:TextBox ID="TxtReceiptAmt1" runat="server" />
+<asp:TextBox ID="TxtReceiptAmt2" runat="server" />
+<asp:TextBox ID="TxtReceiptDate" runat="server" />
+<asp:TextBox ID="TxtReceiptDate1" runat="server" />
+<asp:TextBox ID="TxtReceiptDate2" runat="server" />
+<asp:TextBox ID="TxtReceiptNo" runat="server" />
+<asp:TextBox ID="TxtRemark" runat="server" />
+<asp:TextBox ID="TxtTDS_Amount" runat="server" />
+<asp:TextBox ID="TxtTotAmt" runat="server" />
+<asp:TextBox ID="TxtTotal_Amount" runat="server" />
+<asp:HiddenField ID="hdn_bankid" runat="server" />
+<asp:HiddenField ID="mFlag" runat="server" />
+<asp:Button ID="BtnSave" runat="server" OnClick="BtnSave_Click" />
+</form></body></html>

@@ -1,0 +1,15 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_Password2" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:Label ID="lblCompanyName" runat="server" />
+<asp:Label ID="LblShortName" runat="server" />
+<asp:TextBox ID="TxtBelvanex" runat="server" />
+<asp:TextBox ID="TxtBelvanex1" runat="server" />
+<asp:LinkButton ID="BtnShwBELVANEX" runat="server" />
+<asp:HiddenField ID="HdnBelvanex" runat="server" />
+<asp:HiddenField ID="HdnBelvanex1" runat="server" />
+<asp:Label ID="LblBelvanexHint" runat="server" />
+<asp:TextBox ID="TxtBelvanexHint" runat="server" />
+<asp:Button ID="BtnOK" runat="server" OnClick="BtnOK_Click" />
+<asp:Button ID="BtnCancel" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+</form></body></html>

@@ -1,0 +1,23 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmBillPending" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+<asp:HiddenField ID="Hddnselect" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:HiddenField ID="QryStr" runat="server" />
+<asp:TextBox ID="TxtDateFrom" runat="server" />
+<asp:CheckBox ID="chkCMA" runat="server" />
+<asp:CheckBox ID="chkDMS" runat="server" />
+<asp:CheckBox ID="chkGsts" runat="server" />
+<asp:CheckBox ID="chkRoc" runat="server" />
+<asp:CheckBox ID="chkServe" runat="server" />
+<asp:CheckBox ID="chkVat" runat="server" />
+<asp:CheckBox ID="chkXBRL" runat="server" />
+<asp:CheckBox ID="chkbal" runat="server" />
+<asp:CheckBox ID="chktax" runat="server" />
+<asp:CheckBox ID="chktds" runat="server" />
+<asp:HiddenField ID="mFlag" runat="server" />
+<asp:Label ID="rdse" runat="server" />
+<asp:Label ID="search" runat="server" />
+<asp:TextBox ID="txtDateTo" runat="server" />
+<asp:Button ID="btnexcel" runat="server" />
+</form></body></html>

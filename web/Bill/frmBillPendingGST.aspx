@@ -1,0 +1,13 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmBillPendingGST" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+<asp:HiddenField ID="Hddnselect" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:HiddenField ID="QryStr" runat="server" />
+<asp:TextBox ID="TxtDateFrom" runat="server" />
+<asp:HiddenField ID="mFlag" runat="server" />
+<asp:Label ID="rdse" runat="server" />
+<asp:Label ID="search" runat="server" />
+<asp:TextBox ID="txtDateTo" runat="server" />
+<asp:Button ID="btnexcel" runat="server" />
+</form></body></html>

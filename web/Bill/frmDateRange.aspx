@@ -1,0 +1,21 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmDateRange" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Label ID="Label3" runat="server" />
+<asp:Label ID="Label1" runat="server" />
+<asp:TextBox ID="TxtDateFrom" runat="server" />
+<asp:Label ID="Label2" runat="server" />
+<asp:TextBox ID="txtDateTo" runat="server" />
+<asp:RadioButtonList ID="RadioSelect" runat="server" />
+<asp:Panel ID="Panel3" runat="server" />
+<asp:HiddenField ID="QryStr" runat="server" />
+<asp:HiddenField ID="HdnStrRTF" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:DropDownList ID="cmbcer" runat="server" />
+<asp:Button ID="btnok" runat="server" />
+<asp:Button ID="btncancel" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+<asp:UpdatePanel ID="up" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+</form></body></html>

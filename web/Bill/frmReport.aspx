@@ -1,0 +1,92 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmReport" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:Button ID="BtnAllparty" runat="server" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button3" runat="server" />
+<asp:Button ID="Button4" runat="server" />
+<asp:DropDownList ID="CheckcaseAc" runat="server" />
+<asp:DropDownList ID="CheckcaseCol" runat="server" />
+<asp:DropDownList ID="CheckcaseOUT" runat="server" />
+<asp:DropDownList ID="CheckcaseOther" runat="server" />
+<asp:CheckBox ID="Chkemail" runat="server" />
+<asp:DropDownList ID="DDLstCostCenterAccount" runat="server" />
+<asp:DropDownList ID="DDLstCostCenterColl" runat="server" />
+<asp:DropDownList ID="DDLstCostCenterOUT" runat="server" />
+<asp:DropDownList ID="DDLstCostCenterOther" runat="server" />
+<asp:HiddenField ID="HdnRID" runat="server" />
+<asp:Label ID="HlnkUpdate" runat="server" />
+<asp:Label ID="LblCostCenter1" runat="server" />
+<asp:Label ID="LblCostCenter2" runat="server" />
+<asp:Label ID="LblCostCenter3" runat="server" />
+<asp:Label ID="LblCostCenter4" runat="server" />
+<asp:Label ID="LblHead" runat="server" />
+<asp:HiddenField ID="QryStr" runat="server" />
+<asp:DropDownList ID="RadioButtonCMPAc" runat="server" />
+<asp:DropDownList ID="RadioButtonCMPOther" runat="server" />
+<asp:DropDownList ID="RadioButtonCMPcol" runat="server" />
+<asp:DropDownList ID="RadioButtonCMPout" runat="server" />
+<asp:DropDownList ID="RadioColRec" runat="server" />
+<asp:DropDownList ID="RadioPAc" runat="server" />
+<asp:DropDownList ID="RadioPCol" runat="server" />
+<asp:DropDownList ID="RadioPOther" runat="server" />
+<asp:DropDownList ID="RadioPOut" runat="server" />
+<asp:DropDownList ID="RadioPrinterAcc" runat="server" />
+<asp:DropDownList ID="RadioPrinterCol" runat="server" />
+<asp:DropDownList ID="RadioPrinterOther" runat="server" />
+<asp:DropDownList ID="RadioPrinterOut" runat="server" />
+<asp:DropDownList ID="RadioSortAc" runat="server" />
+<asp:DropDownList ID="RadioSortAscAc" runat="server" />
+<asp:DropDownList ID="RadioSortAscCol" runat="server" />
+<asp:DropDownList ID="RadioSortAscOther" runat="server" />
+<asp:DropDownList ID="RadioSortAscOut" runat="server" />
+<asp:DropDownList ID="RadioSortCol" runat="server" />
+<asp:DropDownList ID="RadioSortOther" runat="server" />
+<asp:DropDownList ID="RadioSortOut" runat="server" />
+<asp:HiddenField ID="SHOWDATE" runat="server" />
+<ajax:TabContainer ID="Tabcnt1" runat="server"></ajax:TabContainer>
+<asp:Label ID="Timer1" runat="server" />
+<asp:Button ID="btnAllpartyac" runat="server" OnClick="btnAllpartyac_Click" />
+<asp:Button ID="btnGSTTaxReceipt" runat="server" />
+<asp:Button ID="btnMonthlySumCol" runat="server" OnClick="btnMonthlySumCol_Click" />
+<asp:Button ID="btnServiceTaxReceipt" runat="server" OnClick="btnServiceTaxReceipt_Click" />
+<asp:Button ID="btnServiceTaxother" runat="server" OnClick="btnServiceTaxother_Click" />
+<asp:Button ID="btnTdsdetaildueother" runat="server" OnClick="btnTdsdetaildueother_Click" />
+<asp:Button ID="btnTdsdetailother" runat="server" OnClick="btnTdsdetailother_Click" />
+<asp:Button ID="btnallpartyCol" runat="server" />
+<asp:Button ID="btnassYearBillother" runat="server" OnClick="btnassYearBillother_Click" />
+<asp:Button ID="btnassyearnotpre" runat="server" OnClick="btnassyearnotpre_Click" />
+<asp:Button ID="btnb2b" runat="server" />
+<asp:Button ID="btnb2cother" runat="server" />
+<asp:Button ID="btnb2csL" runat="server" />
+<asp:Button ID="btnbillListother" runat="server" OnClick="btnbillListother_Click" />
+<asp:Button ID="btncdnr_reg" runat="server" />
+<asp:Button ID="btncdnr_unreg" runat="server" />
+<asp:Button ID="btncreditnotelist" runat="server" />
+<asp:Button ID="btndebitnotelist" runat="server" />
+<asp:Button ID="btngstHSNsummary" runat="server" />
+<asp:Button ID="btngstTaxother" runat="server" />
+<asp:Button ID="btngstr1" runat="server" OnClick="btngstr1_Click" />
+<asp:Button ID="btnmonthlyCol" runat="server" OnClick="btnmonthlyCol_Click" />
+<asp:Button ID="btnpartyActivateDeass" runat="server" OnClick="btnpartyActivateDeass_Click" />
+<asp:Button ID="btnperiodcol" runat="server" OnClick="btnperiodcol_Click" />
+<asp:Button ID="btnperiodcolCostcenter" runat="server" />
+<asp:Button ID="btnservicetaxannother" runat="server" OnClick="btnservicetaxannother_Click" />
+<asp:CheckBox ID="chkCompanywiseColl" runat="server" />
+<asp:CheckBox ID="chkCompwiseAccount" runat="server" />
+<asp:CheckBox ID="chkExcel" runat="server" />
+<asp:CheckBox ID="chkcashandcheque" runat="server" />
+<asp:CheckBox ID="chkcompanyWiseOut" runat="server" />
+<asp:CheckBox ID="chkcompwiseOther" runat="server" />
+<asp:CheckBox ID="chkcontinfo" runat="server" />
+<asp:CheckBox ID="chkprintdetail" runat="server" />
+<asp:DropDownList ID="cmbAllind1" runat="server" OnSelectedIndexChanged="cmbAllind1_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="cmbAllind2" runat="server" OnSelectedIndexChanged="cmbAllind2_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="cmbAssyear1" runat="server" OnSelectedIndexChanged="cmbAssyear1_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="cmbAssyear2" runat="server" OnSelectedIndexChanged="cmbAssyear2_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="cmbAssyear3" runat="server" OnSelectedIndexChanged="cmbAssyear3_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="cmbmonth" runat="server" OnSelectedIndexChanged="cmbmonth_SelectedIndexChanged" AutoPostBack="true" />
+<asp:HiddenField ID="mFlag" runat="server" />
+<asp:TextBox ID="txtemail" runat="server" />
+<asp:Button ID="btnsendmailoutAC" runat="server" />
+</form></body></html>
