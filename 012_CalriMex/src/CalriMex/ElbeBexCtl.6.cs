@@ -287,6 +287,9 @@ namespace CalriMex
             Controls.Add(new LiteralControl("\r\n"));
         }
 
+        // The string resource of the compiled markup: none, as the builders write their literal text as strings.
+        private static object __stringResource;
+
         protected override void FrameworkInitialize()
         {
             base.FrameworkInitialize();
