@@ -54,19 +54,70 @@ namespace Tests.Part002
         }
     }
 
+    // The rules the job rests on: a part payment leaves the rest of the bill pending, and a print of several bills (the
+    // tilde-separated ids) with copies gives each bill its pages.
+    [Collection("SqlServer")]
+    public class BillingRuleTests
+    {
+        readonly SqlServerFixture sql;
+
+        public BillingRuleTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void APartPaymentLeavesTheRestPendingAndSeveralBillsPrintWithTheirCopies()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P007', 'Joshi Traders')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).PartPayment("P007", "Rao & Rao", "RR/");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal("RR/1|680;RR/2|500", r[1]);
+            Assert.Contains("RR/1", r[2]);
+            Assert.Contains("RR/2", r[2]);
+            Assert.Equal(3, r[2].Split(new[] { "\\page " }, StringSplitOptions.None).Length - 1);   // 2 bills x 2 copies: 3 page breaks
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
+        void Session()
+        {
+            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", TextWriter.Null));
+            SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current.Session["userid"] = 1;
+            HttpContext.Current.Session["UserId"] = 1;
+            HttpContext.Current.Session["SoftType"] = "1";
+        }
+
+        public string[] PartPayment(string party, string company, string prefix)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = company, billPrefix = prefix, ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill1);
+                NewBill(c.CompanyId, party, "Return filing", 500, 0, 0, out int bill2);
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                    Cash_Amount = 500, Total_Amount = 500, Grand_Total = 500 };
+                rec.GetNewReceiptNo();
+                rec.SaveReceipt();
+                new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 400, R_Tds = 100 }.SaveReceiptTran();
+                string rtf = new Bill_Printing.clsPrint().Print_Bill(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), bill1, c.CompanyId, false, bill1 + "~" + bill2, 2);
+                return new[] { "ok", Pending(c.CompanyId, party), rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
         public string[] Job(string party, string company, string prefix)
         {
             try
             {
-                HttpContext.Current = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", TextWriter.Null));
-                SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                    new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-                HttpContext.Current.Session["userid"] = 1;
-                HttpContext.Current.Session["UserId"] = 1;
-                HttpContext.Current.Session["SoftType"] = "1";
-
+                Session();
                 var c = new BillCompany { Name = company, billPrefix = prefix, ReceiptPrefix = "R-", Accounting_Year = "2024", Signing_Person = "A. Sharma", City = "Pune" };
                 c.SaveCompany();
                 HttpContext.Current.Session["Company_id"] = c.CompanyId;

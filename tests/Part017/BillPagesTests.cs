@@ -16,16 +16,29 @@ namespace Tests.Part017
 
         public BillPagesTests(WebAppFixture app) { this.app = app; }
 
-        int Seed(string company)
+        int Seed(string company, string party = "K001", string partyName = "Kapoor Textiles")
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('K001', 'Kapoor Textiles')", con).ExecuteNonQuery();
+                var p = new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES (@c, @n)", con);
+                p.Parameters.AddWithValue("@c", party);
+                p.Parameters.AddWithValue("@n", partyName);
+                p.ExecuteNonQuery();
                 var cmd = new SqlCommand("INSERT INTO tblBillCompany (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'KT/', 'R/', '2024'); SELECT SCOPE_IDENTITY()", con);
                 cmd.Parameters.AddWithValue("@n", company);
                 return Convert.ToInt32(cmd.ExecuteScalar());
             }
+        }
+
+        // The bill form's fields as AjaxBill reads them (Action 18: a new bill, GST in the first two tax boxes).
+        static string Query(string party, string date, int total, int tax, int grand)
+        {
+            return "?Action=18&HddnField=-1&HdnCodeNo=" + party + "&TxtBillNo=&Isreim=0&TxtBillDate=" + date + "&txtforun=&txtcaseref=&txtgstin=" +
+                "&TxtTotal=" + total + "&TxtSTaxRateVisible=true&TxtSTaxRate=9&TxtSTaxAmt=" + tax + "&TxtSWcessRate=9&TxtSWcessAmt=" + tax + "&TxtKKcessRateVisible=false" +
+                "&TxtKKcessRate=0&TxtKKcessAmt=0&TxtEdcessRate=0&TxtEdcessAmt=0&TxtHECsRate=0&TxtHECsAmt=0&TxtGrandTotal=" + grand + "&DDLstNoofCopies=1" +
+                "&DDLstCostCenter=&DrpDwnState=Maharashtra&IsGstBill=1&chktax=false&chktds=false&chkbal=false&chkServe=false&chkVat=false" +
+                "&chkRoc=false&chkCMA=false&chkXBRL=false&chkDMS=false&chkGsts=false&chkLUT=false&Chksez=false&HdnUTGSTflag=0&rdoDeactivate=0&hdnPreIds=";
         }
 
         static string Get(WebClient browser, string url, string body = null)
@@ -43,11 +56,7 @@ namespace Tests.Part017
             string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
             Assert.Equal("Generate Bill (Mehta & Co)", Get(browser, page + "?Action=1&Cid=" + company));
 
-            string q = "?Action=18&HddnField=-1&HdnCodeNo=K001&TxtBillNo=&Isreim=0&TxtBillDate=15-Jun-2024&txtforun=&txtcaseref=&txtgstin=" +
-                "&TxtTotal=1000&TxtSTaxRateVisible=true&TxtSTaxRate=9&TxtSTaxAmt=90&TxtSWcessRate=9&TxtSWcessAmt=90&TxtKKcessRateVisible=false" +
-                "&TxtKKcessRate=0&TxtKKcessAmt=0&TxtEdcessRate=0&TxtEdcessAmt=0&TxtHECsRate=0&TxtHECsAmt=0&TxtGrandTotal=1180&DDLstNoofCopies=1" +
-                "&DDLstCostCenter=&DrpDwnState=Maharashtra&IsGstBill=1&chktax=false&chktds=false&chkbal=false&chkServe=false&chkVat=false" +
-                "&chkRoc=false&chkCMA=false&chkXBRL=false&chkDMS=false&chkGsts=false&chkLUT=false&Chksez=false&HdnUTGSTflag=0&rdoDeactivate=0&hdnPreIds=";
+            string q = Query("K001", "15-Jun-2024", 1000, 90, 1180);
             browser.Headers[HttpRequestHeader.ContentType] = "text/plain";   // the grid rows as JSON, read from the request body
             string billId = Get(browser, page + q,
                 "{\"data\":[{\"particular\":\"Audit fees\",\"servicecode\":\"998222\",\"ass_year\":\"2024\",\"amount\":\"1000\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
@@ -69,6 +78,42 @@ namespace Tests.Part017
 
             byte[] pdf = Convert.FromBase64String(Get(browser, print + "&pdfflag=1"));
             Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
+        }
+    
+
+        // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
+        [Fact]
+        public void ABillBeforeGstTakesItsNumberWithoutThePrefix()
+        {
+            int company = Seed("Desai Associates", "D001");
+            var browser = app.SignedIn();
+            string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, page + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string id = Get(browser, page + Query("D001", "15-Jun-2017", 500, 0, 500), "{\"data\":[{\"particular\":\"Return filing\",\"servicecode\":\"\",\"ass_year\":\"2017\",\"amount\":\"500\",\"is_stax\":\"false\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("1", new SqlCommand("SELECT Bill_No FROM tblBillMaster WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
+            }
+        }
+    }
+}
+
+namespace Tests.Part017
+{
+    // The mail body formats the billing mails combine (Bill_Ajex_SendMail: heading and left alignment; the group bill
+    // mail: the end of a paragraph).
+    public class BillMailFormatTests
+    {
+        [Fact]
+        public void CombinedBlockFormatsWrapTheTextAndAParagraphEnds()
+        {
+            var mail = new CalriMex.CoMailer.MailStringBuilder();
+            mail.AppendLine("Outstanding bills", CalriMex.CoMailer.MailFormat.Heading4 | CalriMex.CoMailer.MailFormat.Left);
+            mail.AppendLine("", CalriMex.CoMailer.MailFormat.ParaEnd);
+            mail.Append("Total", CalriMex.CoMailer.MailFormat.Bold);
+            Assert.Equal("<div align=\"left\"><h4>Outstanding bills</h4></div><br /><p></p><br /><b>Total</b>", mail.ToString());
         }
     }
 }
