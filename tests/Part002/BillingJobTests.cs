@@ -51,6 +51,10 @@ namespace Tests.Part002
             Assert.Equal("SA/1|1180;SA/2|500", r[4]);    // pending before the receipt
             Assert.Equal("R-1", r[5]);                   // the receipt's number
             Assert.Equal("SA/2|500", r[6]);              // the received bill has left the pending bills
+            Assert.Contains("SA/1", r[7]);               // and the outstanding bills report
+            Assert.Contains("Kapoor Textiles", r[7]);
+            Assert.DoesNotContain("SA/1", r[8]);
+            Assert.Contains("SA/2", r[8]);
         }
     }
 
@@ -127,6 +131,7 @@ namespace Tests.Part002
 
                 string rtf = new Bill_Printing.clsPrint().Print_Bill(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), bill1, c.CompanyId, false, "", 1);
                 string pending = Pending(c.CompanyId, party);
+                string outstanding = Outstanding(c.CompanyId);
 
                 var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
                     Cash_Amount = 1180, Total_Amount = 1180, Grand_Total = 1180 };
@@ -135,7 +140,7 @@ namespace Tests.Part002
                 rec.SaveReceipt();
                 new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
 
-                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party) };
+                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party), outstanding, Outstanding(c.CompanyId) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
@@ -150,6 +155,12 @@ namespace Tests.Part002
             billId = b.Bill_Id;
             new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024" }.SaveBillTran();
             return b.Bill_No;
+        }
+
+        // The company's outstanding bills report (003), as Bill_AjaxReport prints it.
+        static string Outstanding(int company)
+        {
+            return new Bill_outstanding.clsoutstanding().Print_outStandingBillsDate(Path.Combine(Path.GetTempPath(), "OutST.rtf"), "", 1, company, false, false, "", "", 0, 0, 0, "0", 0);
         }
 
         static string Pending(int company, string party)

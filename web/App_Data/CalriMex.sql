@@ -520,6 +520,21 @@ ELSE IF @QryType = 'Grid'
 ELSE IF @QryType = 'DeleteByReceiptId'
     DELETE FROM tblBillReceiptTran WHERE Receipt_Id = @Receipt_Id
 GO
+-- The outstanding bills report of a company (outbillcompdate, 003 clsoutstanding.Print_outStandingBillsDate): each bill
+-- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
+-- on it as Grand_Total; bills received in full are left out.
+CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
+IF @ReportType = 'outbillcompdate'
+    SELECT b.bill_id, b.Company_Id, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
+        b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
+        CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo
+    FROM tblBillMaster b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
+    WHERE b.Company_Id = @Company_Id AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
+        AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id), 0)
+    ORDER BY b.Bill_Date, b.bill_id
+GO
 -- Parties as the bills name them: the same tables and UspClientDetail as the letters branch writes them (one copy stays
 -- when both are merged).
 CREATE TABLE pmnam (
