@@ -55,6 +55,9 @@ namespace Tests.Part002
             Assert.Contains("Kapoor Textiles", r[7]);
             Assert.DoesNotContain("SA/1", r[8]);
             Assert.Contains("SA/2", r[8]);
+            Assert.Contains("R-1", r[9]);                // the collection report: the receipt and the bill it settled
+            Assert.Contains("SA/1", r[9]);
+            Assert.DoesNotContain("SA/2", r[9]);
         }
     }
 
@@ -140,7 +143,8 @@ namespace Tests.Part002
                 rec.SaveReceipt();
                 new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
 
-                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party), outstanding, Outstanding(c.CompanyId) };
+                string collection = new Bill_collection.clscollection().Print_CollectionAllpartyComp(Path.Combine(Path.GetTempPath(), "collection.rtf"), "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, 0, "0", false);
+                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party), outstanding, Outstanding(c.CompanyId), collection };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
