@@ -58,6 +58,9 @@ namespace Tests.Part002
             Assert.Contains("R-1", r[9]);                // the collection report: the receipt and the bill it settled
             Assert.Contains("SA/1", r[9]);
             Assert.DoesNotContain("SA/2", r[9]);
+            Assert.Contains("All Company", r[10]);        // the GST register of receipts: its heading, and the receipt's
+            Assert.Contains("Sharma Associates", r[10]);  // 1000 without tax and 90 + 90 of GST
+            Assert.Contains("1000\\cell \\qr 90\\cell \\qr 90\\cell \\qr 0\\cell \\qr 180.00\\cell \\qr 1180.00", r[10]);
         }
     }
 
@@ -144,7 +147,8 @@ namespace Tests.Part002
                 new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
 
                 string collection = new Bill_collection.clscollection().Print_CollectionAllpartyComp(Path.Combine(Path.GetTempPath(), "collection.rtf"), "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, 0, "0", false);
-                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party), outstanding, Outstanding(c.CompanyId), collection };
+                string gst = new Bill_Printing.clsPrint().Print_GstTaxreceiptAllComp(Path.Combine(Path.GetTempPath(), "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false);
+                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party), outstanding, Outstanding(c.CompanyId), collection, gst };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

@@ -563,6 +563,37 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- The GST register of receipts of all companies (gsttaxreceipt, 003 clsPrint.Print_GstTaxreceiptAllComp): each receipt with
+-- its company, the bills it settled and, as sTax_rate, the SGST, CGST and IGST its amounts carry ("sgst~cgst~igst", each
+-- bill's tax in the share of the bill that the receipt paid).
+CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL AS
+DECLARE @id int, @r int, @no varchar(50)
+IF @ReportType = 'gsttaxreceipt'
+BEGIN
+    CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
+    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tblBillReceipt
+    SET @id = 0
+    WHILE 1 = 1
+    BEGIN
+        SELECT TOP 1 @id = t.receipttran_id, @r = t.Receipt_Id, @no = b.Bill_No
+        FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id
+        WHERE t.receipttran_id > @id ORDER BY t.receipttran_id
+        IF @@ROWCOUNT = 0 BREAK
+        UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
+    END
+    SELECT r.receipt_id AS Receipt_Id, r.Company_Id, c.Name AS CompName, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.Receipt_No, r.Receipt_Date,
+        x.bill_no, r.Grand_Total,
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) AS sTax_rate
+    FROM tblBillReceipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id JOIN tblBillCompany c ON c.company_id = r.Company_Id
+        LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    WHERE (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
+        AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+    ORDER BY r.Receipt_Date, r.receipt_id
+    DROP TABLE #bills
+END
+GO
 -- Parties as the bills name them: the same tables and UspClientDetail as the letters branch writes them (one copy stays
 -- when both are merged).
 CREATE TABLE pmnam (
