@@ -70,9 +70,9 @@ public partial class CompuBill_FrmBill
     protected System.Web.UI.WebControls.Label Label1;
     protected System.Web.UI.WebControls.CheckBox Chkgstrelated;
     protected System.Web.UI.WebControls.Label lblforun;
-    protected CO_Controls.AutoTextBox txtforun;
+    protected ZalvoTor.AutoTextBox txtforun;
     protected System.Web.UI.WebControls.Label lblcaseref;
-    protected CO_Controls.AutoTextBox txtcaseref;
+    protected ZalvoTor.AutoTextBox txtcaseref;
     protected System.Web.UI.WebControls.Label Label2;
     protected System.Web.UI.WebControls.CheckBox chktax;
     protected System.Web.UI.WebControls.CheckBox chktds;
@@ -151,10 +151,10 @@ public partial class CompuBill_FrmBill
     protected System.Web.UI.WebControls.Button BtnPreview;
     protected System.Web.UI.WebControls.Button BtnPrint;
     protected System.Web.UI.WebControls.Button BtnExit;
-    protected CO_Controls.AutoCompleteList LstScode;
-    protected CO_Controls.AutoCompleteList Lst;
-    protected CO_Controls.AutoCompleteList Lst2;
-    protected CO_Controls.AutoCompleteList Lst3;
+    protected ZalvoTor.AutoCompleteList LstScode;
+    protected ZalvoTor.AutoCompleteList Lst;
+    protected ZalvoTor.AutoCompleteList Lst2;
+    protected ZalvoTor.AutoCompleteList Lst3;
     protected System.Web.UI.UpdatePanel UpdatePanel1;
     protected System.Web.UI.HtmlControls.HtmlForm form1;
 }

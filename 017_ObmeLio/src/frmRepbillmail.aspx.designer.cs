@@ -1,5 +1,5 @@
 // Controls the page uses and that its markup (web/) declares; the first commit has no designer file for this page.
 public partial class Bill_frmRepbillmail
 {
-    protected global::System.Web.UI.WebControls.GridView ULC;
+    protected global::ZalvoTor.SearchControl.UserListControl ULC;
 }

@@ -25,7 +25,7 @@ namespace Tests.Part017
                 p.Parameters.AddWithValue("@c", party);
                 p.Parameters.AddWithValue("@n", partyName);
                 p.ExecuteNonQuery();
-                var cmd = new SqlCommand("INSERT INTO tblBillCompany (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'KT/', 'R/', '2024'); SELECT SCOPE_IDENTITY()", con);
+                var cmd = new SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'KT/', 'R/', '2024'); SELECT SCOPE_IDENTITY()", con);
                 cmd.Parameters.AddWithValue("@n", company);
                 return Convert.ToInt32(cmd.ExecuteScalar());
             }
@@ -64,8 +64,8 @@ namespace Tests.Part017
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                Assert.Equal("KT/1", new SqlCommand("SELECT Bill_No FROM tblBillMaster WHERE bill_id = " + id, con).ExecuteScalar());
-                Assert.Equal("Audit fees", new SqlCommand("SELECT Particular FROM tblBillTran WHERE bill_id = " + id, con).ExecuteScalar());
+                Assert.Equal("KT/1", new SqlCommand("SELECT Bill_No FROM tbl_bill_Master WHERE bill_id = " + id, con).ExecuteScalar());
+                Assert.Equal("Audit fees", new SqlCommand("SELECT Particular FROM tbl_bill_Tran WHERE bill_id = " + id, con).ExecuteScalar());
             }
 
             string print = page + "?Action=7&bill_id=" + id + "&UtilInstal=1&noofcopyprint=1";
@@ -94,7 +94,7 @@ namespace Tests.Part017
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                Assert.Equal("1", new SqlCommand("SELECT Bill_No FROM tblBillMaster WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
+                Assert.Equal("1", new SqlCommand("SELECT Bill_No FROM tbl_bill_Master WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
             }
         }
     }

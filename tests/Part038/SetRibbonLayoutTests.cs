@@ -21,7 +21,7 @@ namespace Tests.Part038
             using (var c = new SqlConnection(sql.ConnectionString("CalriMex")))
             {
                 c.Open();
-                new SqlCommand("INSERT INTO tblBillCompany (Name) VALUES ('Beta & Co'); INSERT INTO tblBillCompany (Name) VALUES ('Alpha Associates')", c).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name) VALUES ('Beta & Co'); INSERT INTO tbl_bill_CompanyMaster (Name) VALUES ('Alpha Associates')", c).ExecuteNonQuery();
             }
         }
 

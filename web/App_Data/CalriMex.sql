@@ -211,7 +211,7 @@ GO
 -- they settle. Bill and receipt numbers are made here (GetNewBillNo, GetNewReceiptNo: the next number of the
 -- company's year; the pages put the company's prefix in front). The columns are the ones the callers write and read;
 -- the Grid branch is the ribbons' company list.
-CREATE TABLE tblBillCompany (
+CREATE TABLE tbl_bill_CompanyMaster (
     company_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     mailSubjectbill varchar(500) NULL,
     is_sez int NULL,
@@ -316,7 +316,7 @@ CREATE TABLE tblBillCompany (
     IsDeleted int NOT NULL DEFAULT 0
 )
 GO
-CREATE TABLE tblBillMaster (
+CREATE TABLE tbl_bill_Master (
     bill_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Company_Id int NOT NULL,
     Is_sez int NULL,
@@ -373,8 +373,8 @@ CREATE TABLE tblBillMaster (
     Bill_No_Type varchar(500) NULL
 )
 GO
-CREATE TABLE tblBillTran (
-    billtran_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+CREATE TABLE tbl_bill_Tran (
+    BillTran_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     bill_id int NOT NULL,
     Particular varchar(1000) NULL,
     servicecode varchar(50) NULL,
@@ -384,8 +384,8 @@ CREATE TABLE tblBillTran (
     is_stax float NULL
 )
 GO
-CREATE TABLE tblBillReceipt (
-    receipt_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+CREATE TABLE tbl_bill_receipt (
+    Receipt_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Company_Id int NOT NULL,
     CodeNo varchar(500) NULL,
     Name_Id int NULL,
@@ -416,8 +416,8 @@ CREATE TABLE tblBillReceipt (
     Receipt_No_Type varchar(500) NULL
 )
 GO
-CREATE TABLE tblBillReceiptTran (
-    receipttran_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+CREATE TABLE tbl_bill_Adjustment (
+    Adjustment_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Bill_Id int NOT NULL,
     Receipt_Id int NOT NULL,
     R_Amount int NULL,
@@ -429,60 +429,60 @@ CREATE TABLE tblBillReceiptTran (
 GO
 CREATE PROCEDURE UspBillCompany @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Print_calogo int = NULL, @Pin varchar(4000) = NULL, @Print_Laterhead int = NULL, @Print_outstbill int = NULL, @get_useBusinesssname int = NULL, @Print_Billdesc_out int = NULL, @Is_sez int = NULL, @Print_Newpagesbill int = NULL, @gstin varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @Name varchar(4000) = NULL, @Signing_Person varchar(4000) = NULL, @Designation varchar(4000) = NULL, @FlatNo varchar(4000) = NULL, @Building varchar(4000) = NULL, @Road varchar(4000) = NULL, @Locality varchar(4000) = NULL, @Area varchar(4000) = NULL, @City varchar(4000) = NULL, @State varchar(4000) = NULL, @Forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Phone1 varchar(4000) = NULL, @Phone2 varchar(4000) = NULL, @Mobile varchar(4000) = NULL, @Fax varchar(4000) = NULL, @EMail varchar(4000) = NULL, @Bill_Choice varchar(4000) = NULL, @Receipt_Choice varchar(4000) = NULL, @Accounting_Year varchar(4000) = NULL, @Acc_Display_Year varchar(4000) = NULL, @Bill_Note1 varchar(4000) = NULL, @Bill_Note2 varchar(4000) = NULL, @Receipt_Note varchar(4000) = NULL, @Stax_Applicable int = NULL, @NoofCopies_Print int = NULL, @Pan varchar(4000) = NULL, @Stax_Registration varchar(4000) = NULL, @Stax_Rate float = NULL, @Ed_Cess float = NULL, @Sw_Cess float = NULL, @kk_Cess float = NULL, @Hr_Ed_Cess float = NULL, @Firm_Type varchar(4000) = NULL, @ShortCompany_Name varchar(4000) = NULL, @Print_CodeOrBill int = NULL, @Print_signedBill int = NULL, @Print_BankDetailBill int = NULL, @Print_PartyPanBill int = NULL, @Print_DiscRec int = NULL, @Print_Assyearperiod int = NULL, @Print_CostCetnerNo int = NULL, @Dos_Print int = NULL, @UserId int = NULL, @NewCompanyId int = NULL OUTPUT, @FormName varchar(4000) = NULL, @DebitCreditName varchar(4000) = NULL, @ReceiptName varchar(4000) = NULL, @Print_LedgerF2 int = NULL, @is_input1Apply int = NULL, @is_input2Apply int = NULL, @InputCaption1 varchar(4000) = NULL, @InputCaption2 varchar(4000) = NULL, @InputValue1 varchar(4000) = NULL, @InputValue2 varchar(4000) = NULL, @BankName varchar(4000) = NULL, @BankBranch varchar(4000) = NULL, @BankAcNo varchar(4000) = NULL, @BankAcName varchar(4000) = NULL, @BankIFSC varchar(4000) = NULL, @BankRTGS varchar(4000) = NULL, @BankName2 varchar(4000) = NULL, @BankBranch2 varchar(4000) = NULL, @BankAcNo2 varchar(4000) = NULL, @BankAcName2 varchar(4000) = NULL, @BankIFSC2 varchar(4000) = NULL, @BankRTGS2 varchar(4000) = NULL, @print_signXpos int = NULL, @print_signYpos int = NULL, @mailSubjectbill varchar(4000) = NULL, @BankUPI varchar(4000) = NULL, @Stax_Rounded int = NULL, @DisLastCostCen int = NULL, @Sendmail int = NULL, @DisLastBankDetail int = NULL, @CGST_Rate float = NULL, @SGST_Rate float = NULL, @IGST_Rate float = NULL, @billPrefix varchar(4000) = NULL, @ReceiptPrefix varchar(4000) = NULL, @CreditPrefix varchar(4000) = NULL, @DebitPrefix varchar(4000) = NULL, @Print_showpass int = NULL, @narration varchar(4000) = NULL, @Fin_Year varchar(4000) = NULL, @isdelete int = NULL, @SoftType varchar(4000) = NULL, @Belvanex varchar(4000) = NULL, @BelvanexHint varchar(4000) = NULL, @Belvanex2 varchar(4000) = NULL, @BelvanexHint2 varchar(4000) = NULL, @Company_Code varchar(4000) = NULL, @MailSubjectout varchar(4000) = NULL, @MessageBodyOut varchar(4000) = NULL, @singlemail varchar(4000) = NULL AS
 IF @QryType = 'Grid'
-    SELECT company_id, Name FROM tblBillCompany WHERE IsDeleted = 0 ORDER BY Name
+    SELECT company_id, Name FROM tbl_bill_CompanyMaster WHERE IsDeleted = 0 ORDER BY Name
 ELSE IF @QryType = 'GridAll'
-    SELECT company_id, Name FROM tblBillCompany ORDER BY Name
+    SELECT company_id, Name FROM tbl_bill_CompanyMaster ORDER BY Name
 ELSE IF @QryType = 'InsertCompany'
 BEGIN
-    INSERT INTO tblBillCompany (Name, mailSubjectbill, is_sez, Print_Newpagesbill, get_useBusinesssname, Signing_Person, Designation, FlatNo, Building, Road, Locality, Area, City, Pin, BankUPI, CompState, Phone1, Phone2, Mobile, Fax, EMail, Bill_Choice, Receipt_Choice, Accounting_Year, Acc_Display_Year, Bill_Note1, Bill_Note2, Receipt_Note, Forum, caseref, Stax_Applicable, Stax_Rounded, DisLastCostCen, Sendmail, DisLastBankDetail, NoofCopies_Print, Pan, Stax_Registration, GstinNo, msmeno, Stax_Rate, CGST_Rate, SGST_Rate, IGST_Rate, Ed_Cess, Sw_Cess, kk_Cess, Hr_Ed_Cess, Firm_Type, ShortCompany_Name, billPrefix, ReceiptPrefix, CreditPrefix, DebitPrefix, Print_CodeOrBill, Print_calogo, Print_Laterhead, Print_outstbill, Print_signedBill, Print_BankDetailBill, Print_PartyPanBill, Print_LedgerF2, Print_DiscountonRec, Print_Assyearperiod, Print_CostCetnerNo, Dos_Print, FormName, DebitCreditName, ReceiptName, UserId) VALUES (@Name, @mailSubjectbill, @Is_sez, @Print_Newpagesbill, @get_useBusinesssname, @Signing_Person, @Designation, @FlatNo, @Building, @Road, @Locality, @Area, @City, @Pin, @BankUPI, @State, @Phone1, @Phone2, @Mobile, @Fax, @EMail, @Bill_Choice, @Receipt_Choice, @Accounting_Year, @Acc_Display_Year, @Bill_Note1, @Bill_Note2, @Receipt_Note, @Forum, @caseref, @Stax_Applicable, @Stax_Rounded, @DisLastCostCen, @Sendmail, @DisLastBankDetail, @NoofCopies_Print, @Pan, @Stax_Registration, @gstin, @msmeno, @Stax_Rate, @CGST_Rate, @SGST_Rate, @IGST_Rate, @Ed_Cess, @Sw_Cess, @kk_Cess, @Hr_Ed_Cess, @Firm_Type, @ShortCompany_Name, @billPrefix, @ReceiptPrefix, @CreditPrefix, @DebitPrefix, @Print_CodeOrBill, @Print_calogo, @Print_Laterhead, @Print_outstbill, @Print_signedBill, @Print_BankDetailBill, @Print_PartyPanBill, @Print_LedgerF2, @Print_DiscRec, @Print_Assyearperiod, @Print_CostCetnerNo, @Dos_Print, @FormName, @DebitCreditName, @ReceiptName, @UserId)
+    INSERT INTO tbl_bill_CompanyMaster (Name, mailSubjectbill, is_sez, Print_Newpagesbill, get_useBusinesssname, Signing_Person, Designation, FlatNo, Building, Road, Locality, Area, City, Pin, BankUPI, CompState, Phone1, Phone2, Mobile, Fax, EMail, Bill_Choice, Receipt_Choice, Accounting_Year, Acc_Display_Year, Bill_Note1, Bill_Note2, Receipt_Note, Forum, caseref, Stax_Applicable, Stax_Rounded, DisLastCostCen, Sendmail, DisLastBankDetail, NoofCopies_Print, Pan, Stax_Registration, GstinNo, msmeno, Stax_Rate, CGST_Rate, SGST_Rate, IGST_Rate, Ed_Cess, Sw_Cess, kk_Cess, Hr_Ed_Cess, Firm_Type, ShortCompany_Name, billPrefix, ReceiptPrefix, CreditPrefix, DebitPrefix, Print_CodeOrBill, Print_calogo, Print_Laterhead, Print_outstbill, Print_signedBill, Print_BankDetailBill, Print_PartyPanBill, Print_LedgerF2, Print_DiscountonRec, Print_Assyearperiod, Print_CostCetnerNo, Dos_Print, FormName, DebitCreditName, ReceiptName, UserId) VALUES (@Name, @mailSubjectbill, @Is_sez, @Print_Newpagesbill, @get_useBusinesssname, @Signing_Person, @Designation, @FlatNo, @Building, @Road, @Locality, @Area, @City, @Pin, @BankUPI, @State, @Phone1, @Phone2, @Mobile, @Fax, @EMail, @Bill_Choice, @Receipt_Choice, @Accounting_Year, @Acc_Display_Year, @Bill_Note1, @Bill_Note2, @Receipt_Note, @Forum, @caseref, @Stax_Applicable, @Stax_Rounded, @DisLastCostCen, @Sendmail, @DisLastBankDetail, @NoofCopies_Print, @Pan, @Stax_Registration, @gstin, @msmeno, @Stax_Rate, @CGST_Rate, @SGST_Rate, @IGST_Rate, @Ed_Cess, @Sw_Cess, @kk_Cess, @Hr_Ed_Cess, @Firm_Type, @ShortCompany_Name, @billPrefix, @ReceiptPrefix, @CreditPrefix, @DebitPrefix, @Print_CodeOrBill, @Print_calogo, @Print_Laterhead, @Print_outstbill, @Print_signedBill, @Print_BankDetailBill, @Print_PartyPanBill, @Print_LedgerF2, @Print_DiscRec, @Print_Assyearperiod, @Print_CostCetnerNo, @Dos_Print, @FormName, @DebitCreditName, @ReceiptName, @UserId)
     SET @NewCompanyId = SCOPE_IDENTITY()
 END
 ELSE IF @QryType = 'UpdateCompany'
-    UPDATE tblBillCompany SET Name = @Name, mailSubjectbill = @mailSubjectbill, is_sez = @Is_sez, Print_Newpagesbill = @Print_Newpagesbill, get_useBusinesssname = @get_useBusinesssname, Signing_Person = @Signing_Person, Designation = @Designation, FlatNo = @FlatNo, Building = @Building, Road = @Road, Locality = @Locality, Area = @Area, City = @City, Pin = @Pin, BankUPI = @BankUPI, CompState = @State, Phone1 = @Phone1, Phone2 = @Phone2, Mobile = @Mobile, Fax = @Fax, EMail = @EMail, Bill_Choice = @Bill_Choice, Receipt_Choice = @Receipt_Choice, Accounting_Year = @Accounting_Year, Acc_Display_Year = @Acc_Display_Year, Bill_Note1 = @Bill_Note1, Bill_Note2 = @Bill_Note2, Receipt_Note = @Receipt_Note, Forum = @Forum, caseref = @caseref, Stax_Applicable = @Stax_Applicable, Stax_Rounded = @Stax_Rounded, DisLastCostCen = @DisLastCostCen, Sendmail = @Sendmail, DisLastBankDetail = @DisLastBankDetail, NoofCopies_Print = @NoofCopies_Print, Pan = @Pan, Stax_Registration = @Stax_Registration, GstinNo = @gstin, msmeno = @msmeno, Stax_Rate = @Stax_Rate, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, Ed_Cess = @Ed_Cess, Sw_Cess = @Sw_Cess, kk_Cess = @kk_Cess, Hr_Ed_Cess = @Hr_Ed_Cess, Firm_Type = @Firm_Type, ShortCompany_Name = @ShortCompany_Name, billPrefix = @billPrefix, ReceiptPrefix = @ReceiptPrefix, CreditPrefix = @CreditPrefix, DebitPrefix = @DebitPrefix, Print_CodeOrBill = @Print_CodeOrBill, Print_calogo = @Print_calogo, Print_Laterhead = @Print_Laterhead, Print_outstbill = @Print_outstbill, Print_signedBill = @Print_signedBill, Print_BankDetailBill = @Print_BankDetailBill, Print_PartyPanBill = @Print_PartyPanBill, Print_LedgerF2 = @Print_LedgerF2, Print_DiscountonRec = @Print_DiscRec, Print_Assyearperiod = @Print_Assyearperiod, Print_CostCetnerNo = @Print_CostCetnerNo, Dos_Print = @Dos_Print, FormName = @FormName, DebitCreditName = @DebitCreditName, ReceiptName = @ReceiptName WHERE company_id = @Company_Id
+    UPDATE tbl_bill_CompanyMaster SET Name = @Name, mailSubjectbill = @mailSubjectbill, is_sez = @Is_sez, Print_Newpagesbill = @Print_Newpagesbill, get_useBusinesssname = @get_useBusinesssname, Signing_Person = @Signing_Person, Designation = @Designation, FlatNo = @FlatNo, Building = @Building, Road = @Road, Locality = @Locality, Area = @Area, City = @City, Pin = @Pin, BankUPI = @BankUPI, CompState = @State, Phone1 = @Phone1, Phone2 = @Phone2, Mobile = @Mobile, Fax = @Fax, EMail = @EMail, Bill_Choice = @Bill_Choice, Receipt_Choice = @Receipt_Choice, Accounting_Year = @Accounting_Year, Acc_Display_Year = @Acc_Display_Year, Bill_Note1 = @Bill_Note1, Bill_Note2 = @Bill_Note2, Receipt_Note = @Receipt_Note, Forum = @Forum, caseref = @caseref, Stax_Applicable = @Stax_Applicable, Stax_Rounded = @Stax_Rounded, DisLastCostCen = @DisLastCostCen, Sendmail = @Sendmail, DisLastBankDetail = @DisLastBankDetail, NoofCopies_Print = @NoofCopies_Print, Pan = @Pan, Stax_Registration = @Stax_Registration, GstinNo = @gstin, msmeno = @msmeno, Stax_Rate = @Stax_Rate, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, Ed_Cess = @Ed_Cess, Sw_Cess = @Sw_Cess, kk_Cess = @kk_Cess, Hr_Ed_Cess = @Hr_Ed_Cess, Firm_Type = @Firm_Type, ShortCompany_Name = @ShortCompany_Name, billPrefix = @billPrefix, ReceiptPrefix = @ReceiptPrefix, CreditPrefix = @CreditPrefix, DebitPrefix = @DebitPrefix, Print_CodeOrBill = @Print_CodeOrBill, Print_calogo = @Print_calogo, Print_Laterhead = @Print_Laterhead, Print_outstbill = @Print_outstbill, Print_signedBill = @Print_signedBill, Print_BankDetailBill = @Print_BankDetailBill, Print_PartyPanBill = @Print_PartyPanBill, Print_LedgerF2 = @Print_LedgerF2, Print_DiscountonRec = @Print_DiscRec, Print_Assyearperiod = @Print_Assyearperiod, Print_CostCetnerNo = @Print_CostCetnerNo, Dos_Print = @Dos_Print, FormName = @FormName, DebitCreditName = @DebitCreditName, ReceiptName = @ReceiptName WHERE company_id = @Company_Id
 ELSE IF @QryType = 'GetCompanyById'
-    SELECT * FROM tblBillCompany WHERE company_id = @Company_Id
+    SELECT * FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id
 ELSE IF @QryType = 'CompIdByName'
-    SELECT company_id FROM tblBillCompany WHERE Name = @Name AND IsDeleted = 0
+    SELECT company_id FROM tbl_bill_CompanyMaster WHERE Name = @Name AND IsDeleted = 0
 ELSE IF @QryType = 'DeleteCompany'
-    UPDATE tblBillCompany SET IsDeleted = 1 WHERE company_id = @Company_Id
+    UPDATE tbl_bill_CompanyMaster SET IsDeleted = 1 WHERE company_id = @Company_Id
 GO
 CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
 DECLARE @n int
 IF @QryType = 'GetNewBillNo'
 BEGIN
-    SELECT @n = COUNT(*) + 1 FROM tblBillMaster WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year AND ISNULL(Is_reim, 0) = ISNULL(@Is_reim, 0)
+    SELECT @n = COUNT(*) + 1 FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year AND ISNULL(Is_reim, 0) = ISNULL(@Is_reim, 0)
     SET @New_Bill_No = CAST(@n AS varchar(10))
 END
 ELSE IF @QryType = 'InsertBill'
 BEGIN
-    INSERT INTO tblBillMaster (Company_Id, Is_sez, Is_LUT, IsGstBill, Is_reim, apply_UTGST, CodeNo, LUTNO, place_ofsupply, related_soft, swTax, swTds, swBal, swServe, swVat, swRoc, swCMA, swXBRL, swDMS, swGST, GstinNo, msmeno, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, GrpNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Bill_No, forum, caseref, Bill_Date, Total_Amount, Stax_Rate, Stax_Amount, EdCess_Rate, EdCess_Amount, SWCess_Rate, SWCess_Amount, KKCess_Rate, KKCess_Amount, HEdCess_Rate, HEdCess_Amount, Grand_Total, Ass_Year, NoofCopies_Print, CostCenterID, Bill_No_Type) VALUES (@Company_Id, @Is_sez, @Is_LUT, @IsGstBill, @Is_reim, @apply_UTGST, @CodeNo, @LUTNO, @place_ofsupply, @related_soft, @swTax, @swTds, @swBal, @swServe, @swVat, @swRoc, @swCMA, @swXBRL, @swDMS, @swGST, @GstinNo, @msmeno, @CGST_Rate, @SGST_Rate, @IGST_Rate, @CGST_Amount, @SGST_Amount, @IGST_Amount, @GrpNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Bill_No, @forum, @caseref, @Bill_Date, @Total_Amount, @Stax_Rate, @Stax_Amount, @EdCess_Rate, @EdCess_Amount, @SWCess_Rate, @SWCess_Amount, @KKCess_Rate, @KKCess_Amount, @HEdCess_Rate, @HEdCess_Amount, @Grand_Total, @Ass_Year, @NoofCopies_Print, @CostCenterID, @Bill_No_Type)
+    INSERT INTO tbl_bill_Master (Company_Id, Is_sez, Is_LUT, IsGstBill, Is_reim, apply_UTGST, CodeNo, LUTNO, place_ofsupply, related_soft, swTax, swTds, swBal, swServe, swVat, swRoc, swCMA, swXBRL, swDMS, swGST, GstinNo, msmeno, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, GrpNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Bill_No, forum, caseref, Bill_Date, Total_Amount, Stax_Rate, Stax_Amount, EdCess_Rate, EdCess_Amount, SWCess_Rate, SWCess_Amount, KKCess_Rate, KKCess_Amount, HEdCess_Rate, HEdCess_Amount, Grand_Total, Ass_Year, NoofCopies_Print, CostCenterID, Bill_No_Type) VALUES (@Company_Id, @Is_sez, @Is_LUT, @IsGstBill, @Is_reim, @apply_UTGST, @CodeNo, @LUTNO, @place_ofsupply, @related_soft, @swTax, @swTds, @swBal, @swServe, @swVat, @swRoc, @swCMA, @swXBRL, @swDMS, @swGST, @GstinNo, @msmeno, @CGST_Rate, @SGST_Rate, @IGST_Rate, @CGST_Amount, @SGST_Amount, @IGST_Amount, @GrpNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Bill_No, @forum, @caseref, @Bill_Date, @Total_Amount, @Stax_Rate, @Stax_Amount, @EdCess_Rate, @EdCess_Amount, @SWCess_Rate, @SWCess_Amount, @KKCess_Rate, @KKCess_Amount, @HEdCess_Rate, @HEdCess_Amount, @Grand_Total, @Ass_Year, @NoofCopies_Print, @CostCenterID, @Bill_No_Type)
     SET @NewBillId = SCOPE_IDENTITY()
 END
 ELSE IF @QryType = 'GetBillById'
-    SELECT * FROM tblBillMaster WHERE bill_id = @Bill_Id
+    SELECT * FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 ELSE IF @QryType = 'GetBillByIdRange'
-    SELECT * FROM tblBillMaster WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0
+    SELECT * FROM tbl_bill_Master WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0
 ELSE IF @QryType = 'CheckBillNo'
-    SELECT bill_id FROM tblBillMaster WHERE Company_Id = @Company_Id AND Bill_No = @Bill_No AND Ass_Year = @Ass_Year
+    SELECT bill_id FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Bill_No = @Bill_No AND Ass_Year = @Ass_Year
 ELSE IF @QryType = 'SelectLast2Bill'
-    SELECT TOP 2 bill_id, bill_no, Bill_Date, Grand_Total FROM tblBillMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
+    SELECT TOP 2 bill_id, bill_no, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 ELSE IF @QryType = 'SelectBillFromCode'
-    SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tblBillMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
+    SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
 ELSE IF @QryType = 'DeleteBill'
 BEGIN
-    DELETE FROM tblBillTran WHERE bill_id = @Bill_Id
-    DELETE FROM tblBillMaster WHERE bill_id = @Bill_Id
+    DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
+    DELETE FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 END
 GO
 CREATE PROCEDURE UspBillTran @QryType varchar(4000) = NULL, @ColumnValue varchar(4000) = NULL, @Bill_Id int = NULL, @Particular varchar(4000) = NULL, @servicecode varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Amount float = NULL, @isregwork float = NULL, @is_stax float = NULL, @BillTran_Id int = NULL, @UserId varchar(4000) = NULL, @SoftType varchar(4000) = NULL AS
 IF @QryType = 'Insert'
-    INSERT INTO tblBillTran (bill_id, Particular, servicecode, Ass_Year, Amount, isregwork, is_stax) VALUES (@Bill_Id, @Particular, @servicecode, @Ass_Year, @Amount, @isregwork, @is_stax)
+    INSERT INTO tbl_bill_Tran (bill_id, Particular, servicecode, Ass_Year, Amount, isregwork, is_stax) VALUES (@Bill_Id, @Particular, @servicecode, @Ass_Year, @Amount, @isregwork, @is_stax)
 ELSE IF @QryType = 'Grid'
-    SELECT * FROM tblBillTran WHERE bill_id = @Bill_Id ORDER BY billtran_id
+    SELECT * FROM tbl_bill_Tran WHERE bill_id = @Bill_Id ORDER BY BillTran_Id
 ELSE IF @QryType = 'Gridrange'
-    SELECT * FROM tblBillTran WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY bill_id, billtran_id
+    SELECT * FROM tbl_bill_Tran WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY bill_id, BillTran_Id
 ELSE IF @QryType = 'DeleteByBillId'
-    DELETE FROM tblBillTran WHERE bill_id = @Bill_Id
+    DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
 GO
 -- PendingBills: the party's bills of the company with what is still due on them (receipts other than @Receipt_id
 -- deducted), then the cost centre of its last bill.
@@ -490,36 +490,36 @@ CREATE PROCEDURE UspBillReceipt @QryType varchar(4000) = NULL, @CodeNo varchar(4
 DECLARE @n int
 IF @QryType = 'GetNewReceiptNo'
 BEGIN
-    SELECT @n = COUNT(*) + 1 FROM tblBillReceipt WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+    SELECT @n = COUNT(*) + 1 FROM tbl_bill_receipt WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
     SET @New_Receipt_No = CAST(@n AS varchar(10))
 END
 ELSE IF @QryType = 'InsertNewReceipt'
 BEGIN
-    INSERT INTO tblBillReceipt (Company_Id, CodeNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Receipt_No, Receipt_Date, CashChBoth, Bank_id, BankName, BankBranchName, Remark, Payment_Mode, Cheque_No, Cheque_Date, Cheque_Amount, Cash_Amount, Adjusted_Amount, Total_Amount, Discount_Amount, TDS_Amount, Grand_Total, Dos_Printing, NoofCopiesPrint, CostCenterID, Ass_Year, Receipt_No_Type) VALUES (@Company_Id, @CodeNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Receipt_No, @Receipt_Date, @CashChBoth, @Bank_id, @BankName, @BankBranchName, @Remark, @Payment_Mode, @Cheque_No, @Cheque_Date, @Cheque_Amount, @Cash_Amount, @Adjusted_Amount, @Total_Amount, @Discount_Amount, @TDS_Amount, @Grand_Total, @Dos_Printing, @NoofCopiesPrint, @CostCenterID, @Ass_Year, @Receipt_No_Type)
+    INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Receipt_No, Receipt_Date, CashChBoth, Bank_id, BankName, BankBranchName, Remark, Payment_Mode, Cheque_No, Cheque_Date, Cheque_Amount, Cash_Amount, Adjusted_Amount, Total_Amount, Discount_Amount, TDS_Amount, Grand_Total, Dos_Printing, NoofCopiesPrint, CostCenterID, Ass_Year, Receipt_No_Type) VALUES (@Company_Id, @CodeNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Receipt_No, @Receipt_Date, @CashChBoth, @Bank_id, @BankName, @BankBranchName, @Remark, @Payment_Mode, @Cheque_No, @Cheque_Date, @Cheque_Amount, @Cash_Amount, @Adjusted_Amount, @Total_Amount, @Discount_Amount, @TDS_Amount, @Grand_Total, @Dos_Printing, @NoofCopiesPrint, @CostCenterID, @Ass_Year, @Receipt_No_Type)
     SET @NewReceiptId = SCOPE_IDENTITY()
 END
 ELSE IF @QryType = 'GetReceiptById'
-    SELECT * FROM tblBillReceipt WHERE receipt_id = @Receipt_id
+    SELECT * FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
 ELSE IF @QryType = 'GetReceiptById2range'
-    SELECT * FROM tblBillReceipt WHERE CHARINDEX('Id="' + CAST(receipt_id AS varchar(20)) + '"', @ColumnValue) > 0
+    SELECT * FROM tbl_bill_receipt WHERE CHARINDEX('Id="' + CAST(receipt_id AS varchar(20)) + '"', @ColumnValue) > 0
 ELSE IF @QryType = 'PendingBills'
 BEGIN
     SELECT b.bill_id AS Bill_Id, b.Bill_No, b.Bill_Date, b.Grand_Total,
-        b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0) AS Balance
-    FROM tblBillMaster b
+        b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0) AS Balance
+    FROM tbl_bill_Master b
     WHERE b.CodeNo = @CodeNo AND b.Company_Id = @Company_Id AND b.Bill_Date <= @Receipt_Date
-        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0)
+        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0)
     ORDER BY b.Bill_Date, b.bill_id
-    SELECT TOP 1 CostCenterID FROM tblBillMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
+    SELECT TOP 1 CostCenterID FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 END
 GO
 CREATE PROCEDURE UspBillReceiptTRan @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Bill_Id int = NULL, @prevDatefrom varchar(4000) = NULL, @prevDateto varchar(4000) = NULL, @prevflag int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @Receipt_Id int = NULL, @R_Amount int = NULL, @R_Discount int = NULL, @R_Tds int = NULL, @Adjustment_Amt int = NULL, @Certificate_Rec int = NULL, @disCheque_No varchar(4000) = NULL, @disAmt int = NULL, @disCheque_Date datetime = NULL AS
 IF @QryType = 'Insert'
-    INSERT INTO tblBillReceiptTran (Bill_Id, Receipt_Id, R_Amount, R_Discount, R_Tds, Adjustment_Amt, Certificate_Rec) VALUES (@Bill_Id, @Receipt_Id, @R_Amount, @R_Discount, @R_Tds, @Adjustment_Amt, @Certificate_Rec)
+    INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount, R_Discount, R_Tds, Adjustment_Amt, Certificate_Rec) VALUES (@Bill_Id, @Receipt_Id, @R_Amount, @R_Discount, @R_Tds, @Adjustment_Amt, @Certificate_Rec)
 ELSE IF @QryType = 'Grid'
-    SELECT * FROM tblBillReceiptTran WHERE Receipt_Id = @Receipt_Id
+    SELECT * FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
 ELSE IF @QryType = 'DeleteByReceiptId'
-    DELETE FROM tblBillReceiptTran WHERE Receipt_Id = @Receipt_Id
+    DELETE FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
 GO
 -- The outstanding bills report of a company (outbillcompdate, 003 clsoutstanding.Print_outStandingBillsDate): each bill
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
@@ -527,13 +527,13 @@ GO
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 IF @ReportType = 'outbillcompdate'
     SELECT b.bill_id, b.Company_Id, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
-        b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
+        b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
         CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo
-    FROM tblBillMaster b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
     WHERE b.Company_Id = @Company_Id AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
-        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tblBillReceiptTran t WHERE t.Bill_Id = b.bill_id), 0)
+        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.Bill_Date, b.bill_id
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp): each receipt of the
@@ -544,19 +544,19 @@ DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'collectioncomp'
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
-    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tblBillReceipt WHERE Company_Id = @Company_Id
+    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE Company_Id = @Company_Id
     SET @id = 0
     WHILE 1 = 1
     BEGIN
-        SELECT TOP 1 @id = t.receipttran_id, @r = t.Receipt_Id, @no = b.Bill_No
-        FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id
-        WHERE t.receipttran_id > @id ORDER BY t.receipttran_id
+        SELECT TOP 1 @id = t.Adjustment_Id, @r = t.Receipt_Id, @no = b.Bill_No
+        FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
+        WHERE t.Adjustment_Id > @id ORDER BY t.Adjustment_Id
         IF @@ROWCOUNT = 0 BREAK
         UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
     END
     SELECT r.receipt_id AS Receipt_Id, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Receipt_No, r.Receipt_Date, x.bill_no,
         r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen
-    FROM tblBillReceipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id LEFT JOIN pmnam p ON p.codeno = r.CodeNo
     WHERE r.Company_Id = @Company_Id
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
@@ -572,22 +572,22 @@ DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'gsttaxreceipt'
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
-    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tblBillReceipt
+    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt
     SET @id = 0
     WHILE 1 = 1
     BEGIN
-        SELECT TOP 1 @id = t.receipttran_id, @r = t.Receipt_Id, @no = b.Bill_No
-        FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id
-        WHERE t.receipttran_id > @id ORDER BY t.receipttran_id
+        SELECT TOP 1 @id = t.Adjustment_Id, @r = t.Receipt_Id, @no = b.Bill_No
+        FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
+        WHERE t.Adjustment_Id > @id ORDER BY t.Adjustment_Id
         IF @@ROWCOUNT = 0 BREAK
         UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
     END
     SELECT r.receipt_id AS Receipt_Id, r.Company_Id, c.Name AS CompName, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.Receipt_No, r.Receipt_Date,
         x.bill_no, r.Grand_Total,
-        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
-        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
-        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tblBillReceiptTran t JOIN tblBillMaster b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) AS sTax_rate
-    FROM tblBillReceipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id JOIN tblBillCompany c ON c.company_id = r.Company_Id
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) AS sTax_rate
+    FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
         LEFT JOIN pmnam p ON p.codeno = r.CodeNo
     WHERE (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))

@@ -1,7 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="IxriRio_FrmCompany" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:TextBox ID="txt" runat="server" />
-<asp:TextBox ID="txtn" runat="server" />
 <asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
 <asp:Button ID="BtnPAdd" runat="server" OnClick="BtnPAdd_Click" />
 <asp:CheckBox ID="ChkLetterHead" runat="server" />

@@ -1,6 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_FrmDcnoteSearch" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:HiddenField ID="hdn_billids" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:DropDownList ID="DDLstAssYear" runat="server" OnSelectedIndexChanged="DDLstAssYear_SelectedIndexChanged" AutoPostBack="true" />
 <asp:GridView ID="GrdBillList" runat="server" OnRowDataBound="GrdBillList_RowDataBound" />
