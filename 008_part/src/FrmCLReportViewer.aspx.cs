@@ -27,7 +27,7 @@ public partial class FrmCLReportViewer : System.Web.UI.Page
     private string conStr;
     dataConnSQL dcm;
     dataConnSQL dcnSal;
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     object[] obj = new object[100];
     #endregion
 

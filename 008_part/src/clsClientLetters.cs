@@ -82,7 +82,7 @@ public class clsClientLetters
         CommFunctions.dataConnSQL dcn3 = new CommFunctions.dataConnSQL();
         CommFunctions.dataConnSQL dcn4 = new CommFunctions.dataConnSQL();
 
-        Coffice cof = new Coffice();
+        Pridedor cof = new Pridedor();
         
         string strSortOrder = "";
         string strGroupCode = "";
@@ -373,7 +373,7 @@ public class clsClientLetters
         string AddressType = AddrTyp.ToString();
         DataSet ds123 = new DataSet();
         IDataReader dr;
-        Coffice cof = new Coffice();
+        Pridedor cof = new Pridedor();
 
         dr = cof.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(OType), Convert.ToInt32(AddressType), true);
 

@@ -13,7 +13,6 @@ using QueryString = System.Web.HttpUtility;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using iTextSharp.text.pdf;
-using CalriMex.DbConnection;
 using System.Data.OleDb;
 
 

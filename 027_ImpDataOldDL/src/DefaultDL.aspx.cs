@@ -120,7 +120,7 @@ public partial class Dpt_Default : System.Web.UI.Page
                 LblPartyName.Text = drP["Name"].ToString();
             }
 
-            CalriMex.Coffice f = new CalriMex.Coffice();
+            CalriMex.Pridedor f = new CalriMex.Pridedor();
 
             drP = f.GetClientDetailAddressDro(sCodeNo);
 

@@ -8,7 +8,6 @@ using CalriMex.CommFunctions;
 using System.Data;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using CalriMex.DbConnection;
 
     public partial class DepartmentalLetter_noteAPI_NOTEAPIcall : System.Web.UI.Page
     {

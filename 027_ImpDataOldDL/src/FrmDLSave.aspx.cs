@@ -231,14 +231,14 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
         }
         // When the client has a detail address row, its id and type replace the AddrCode passed
         // in. AddrCode is used only when no such row exists.
-        DataRow dAddr = new Coffice().GetClientDetailAddressDro(ClintId);
+        DataRow dAddr = new Pridedor().GetClientDetailAddressDro(ClintId);
         if (dAddr != null)
         {
             AddrId = dAddr["AddressId"].ToString();
             AddrType = dAddr["Addresstyp"].ToString();
         }
         DataRow drWardNew = null;
-        IDataReader drAddress = new Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AddrId), Convert.ToInt32(AddrType), true);
+        IDataReader drAddress = new Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AddrId), Convert.ToInt32(AddrType), true);
         string fullAddr = "";
 
         // The address parts are joined with ", " in a fixed order: flat, house, building, street,
@@ -310,7 +310,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
     /// </summary>
     private void GetAddrById(int AddrId, int AddrType, string ClintId)
     {
-        IDataReader drAddress = new Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AddrId), Convert.ToInt32(AddrType), true);
+        IDataReader drAddress = new Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AddrId), Convert.ToInt32(AddrType), true);
         string fullAddr = "";
 
         if (drAddress.Read())
@@ -372,7 +372,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
         UserName = Convert.ToString(drCommon["Prefix"]) + " " + Convert.ToString(drCommon["Name"]);
 
         IDataReader dR;
-        dR = new Coffice().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
+        dR = new Pridedor().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
         if (dR.Read())
         {
             BussName = ((IDataRecord)dR)["Businessnm"].ToString().Trim();
@@ -454,7 +454,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
         // The client record is read a second time. BussName is overwritten, and SignName and
         // SignStaus are set here, so the service tax block below must stay after this read to be
         // able to override them.
-        dR = new Coffice().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
+        dR = new Pridedor().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
         if (dR.Read())
         {
             BussName = ((IDataRecord)dR)["Businessnm"].ToString().Trim();
@@ -748,7 +748,7 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
     {
         string retvalue = "";
         DataRow drAddr;
-        drAddr = new Coffice().GetClientDetailAddressDro("Address", HdnPartyCode.Value, addressid, 0);
+        drAddr = new Pridedor().GetClientDetailAddressDro("Address", HdnPartyCode.Value, addressid, 0);
         string Bunm = "";
         string area = "";
         string city = "";

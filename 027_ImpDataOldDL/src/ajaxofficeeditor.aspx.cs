@@ -14,6 +14,7 @@ using Newtonsoft.Json;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex;
 using CalriMex.CommFunctions;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
 {
@@ -396,7 +397,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
 
         DataRow dr = dcn.FillDeductorFromArray(codeNo, 7, _UserId);
         UserName = Convert.ToString(dr["Prefix"]) + " " + Convert.ToString(dr["Name"]);
-        Coffice coffice = new Coffice();
+        Pridedor coffice = new Pridedor();
         System.Data.IDataReader r = coffice.GetClientDetail("Name", codeNo, 0, true);
         if (r.Read())
         {
@@ -450,7 +451,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
             GetAddressDetailByCode(codeNo, 2);
         }
 
-        r = new Coffice().GetClientDetail("Name", codeNo, 0, true);
+        r = new Pridedor().GetClientDetail("Name", codeNo, 0, true);
         if (r.Read())
         {
            
@@ -609,7 +610,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
     private string GetAddressByAddrID(int addressid)
     {
         string address = "";
-        DataRow dr = new Coffice().GetClientDetailAddressDro("Address", codeNo, addressid, 0);
+        DataRow dr = new Pridedor().GetClientDetailAddressDro("Address", codeNo, addressid, 0);
         string bunm = "";
         string area = "";
         string city = "";
@@ -705,14 +706,14 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
             }
         }
 
-        DataRow dr = new Coffice().GetClientDetailAddressDro(ClintId);
+        DataRow dr = new Pridedor().GetClientDetailAddressDro(ClintId);
         if (dr != null)
         {
             addressid = dr["AddressId"].ToString();
             addresstyp = dr["Addresstyp"].ToString();
         }
         DataRow Drw = null;
-        Coffice cObj = new Coffice();
+        Pridedor cObj = new Pridedor();
         System.Data.IDataReader r = cObj.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(addressid), Convert.ToInt32(addresstyp), true);
         string strCSV = "";
         if (r.Read())

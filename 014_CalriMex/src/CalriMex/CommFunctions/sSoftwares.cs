@@ -62,7 +62,7 @@ namespace CalriMex.CommFunctions
         nswitchboard = 243, e = 244, VATSW = 245, UpdateTdsControl = 246, Tax_Deduction_and_Collection_Account_Number = 247,
         Tax_Collection_and_Recovery_Number = 248, TDSSW = 249, TDSJavaApp = 250, TDSC283 = 251, TAN = 252, StampDuty_VAT = 253,
         Software_Server = 254, Software_DMS = 255, Software_Client = 256, Setup = 257, Service16 = 258, SavingScheme = 259,
-        SOFT_TAXONE = 260, SFTWRENAME = 261, SERVICE_DEXP = 263, SEBATDSSW = 264, Revenue = 265, RVAT = 266,
+        SOFT_TAXONE = 260, SFTWRENAME = 261, SERVICE_DEXP = Serve, SEBATDSSW = 264, Revenue = 265, RVAT = 266,
         Other = 267, OrganisationProfileBalanceSheet = 268, OfflineTax = 269, OfficeAssistance = 270, MVAT = 271, MPVAT = 272,
         Lekha = 273, ITR7 = 274, ITR6 = 275, ITR5 = 276, ITR4 = 277, ITR3 = 278, ITR2 = 279, ITR1 = 280, ITNS280 = 281,
         ITNS = 282, ITNC281 = 283, ITDPro = 284, HO = 285, Form26QC = 286, Form26QB = 287, Form26Q = 288, Form24Q = 289,
@@ -75,7 +75,11 @@ namespace CalriMex.CommFunctions
 
         // The module names 009's NavigationBar uses for the products above (the same ids).
         COMP_MAST = All, COMP_TAX = Tax, COMP_TDS = TDS, COMP_BAL = BAL, COMP_ROC = ROC, COMP_VAT = VAT, COMP_FBT = FBT,
-        COMP_SERVE = Serve, AIR = Air
+        COMP_SERVE = Serve, AIR = Air,
+
+        // The product names 008 (client letters) and 027 (departmental letters) use (the same ids).
+        Tds = TDS, Fbt = FBT, Service = Serve, Vat = VAT, Roc = ROC, SERVICE_TAX = Tax, ServiceTax = Serve, SALES_TAX = Tax, Return_Computation = Tax,
+        RenlarelTax = Tax, RenlarelTDS = TDS, RenlarelFBT = FBT, RenlarelServe = Serve, CyleTec = VAT, RenlarelRoc = ROC, RenlarelGST = Gst
 
     }
 
