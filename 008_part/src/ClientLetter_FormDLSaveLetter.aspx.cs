@@ -29,7 +29,7 @@ public partial class ClientLetter_FormDLSaveLetter : System.Web.UI.Page
             HdnEditFormId.Value = Session["CLEditFormId"].ToString();
             HdnPartyCode.Value = Session["CLPartyCode"].ToString();
             HdnFormId.Value = Session["CLFormId"].ToString();
-            HdnSoftId.Value = Session["SoftNo"].ToString();
+            HdnSoftId.Value = Session["CLSoftID"].ToString();
 
             if (Convert.ToInt32(HdnEditFormId.Value) > 0)
             {

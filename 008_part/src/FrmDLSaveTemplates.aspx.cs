@@ -22,7 +22,7 @@ public partial class ClientLetter_FrmDLSaveTemplates: System.Web.UI.Page
         CatId = Convert.ToInt16(Session["CLCatId"].ToString());
         FormId = Convert.ToInt16(Session["CLFORMID"].ToString());
         TempletId = Convert.ToInt16(Session["CLEditFormId"].ToString());
-        HdnSoftId.Value = Session["SoftNo"].ToString();
+        HdnSoftId.Value = Session["CLSoftID"].ToString();
         ButtonInsert.Attributes.Add("onclick","return InsertInFck(" +DropDownList1.ClientID +")");
         Button1.Attributes.Add("onclick","flg=true;");
 

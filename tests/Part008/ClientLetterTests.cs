@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text.RegularExpressions;
+using Tests.Web;
+using Xunit;
+
+namespace Tests.Part008
+{
+    // 008's jobs through the web root (web/ClientLetters/*.aspx on the WebHost stand-in, the schema of
+    // web/App_Data/CalriMex.sql on the SQL Server stand-in), on the pages' own editor path (IsActiveX "false").
+    [Collection("SqlServer")]
+    public class ClientLetterTests : IDisposable
+    {
+        readonly SqlServerFixture sql;
+        readonly AppHost host;
+        const string Main = "/ClientLetters/DefaultCL.aspx";
+
+        public ClientLetterTests(SqlServerFixture sql)
+        {
+            this.sql = sql;
+            host = new AppHost(sql.Server);
+            Exec("DELETE FROM tbl_cl_PartyForms; DELETE FROM tbl_CL_FormMaster WHERE FormType = 0; DELETE FROM pmnam; DELETE FROM tbl_Mst_PartyInfo; DELETE FROM tbl_Mst_PartyAddress");
+        }
+
+        public void Dispose() { host.Dispose(); }
+
+        object Exec(string text)
+        {
+            using (var c = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                c.Open();
+                return new SqlCommand(text, c).ExecuteScalar();
+            }
+        }
+
+        // The main page's form posted back with a button pressed (and the template or letter picked).
+        string Press(Browser b, string html, string button, params string[] values)
+        {
+            var v = new NameValueCollection { { "IsActiveX", "false" }, { button, button } };
+            for (int i = 0; i < values.Length; i += 2) v[values[i]] = values[i + 1];
+            return Post(b, Main, html, v);
+        }
+
+        // A post whose server error shows its page in the failure.
+        string Post(Browser b, string path, string html, NameValueCollection values)
+        {
+            return Call(() => host.PostBack(b, path, html, values));
+        }
+
+        static string Call(Func<string> request)
+        {
+            try { return request(); }
+            catch (WebException e) when (e.Response != null)
+            {
+                throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e);
+            }
+        }
+
+        static string Editor(string html)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(html, "<textarea[^>]*name=\"FCKeditor1\"[^>]*>([^<]*)</textarea>").Groups[1].Value);
+        }
+
+        // A letter made from the default Refund template for the year 2024, saved through the letter page.
+        string CreateLetter(Browser b, string name, string text)
+        {
+            string main = b.DownloadString(host.Url(Main));
+            string page = Press(b, main, "BtnCreate", "LstRefund", "1", "DCLAssYear", "2023");
+            Assert.Contains("Dear &#171;Name&#187;", Editor(page));
+            return Post(b, "/ClientLetters/FormCLSaveLetter.aspx", page, new NameValueCollection {
+                { "FCKeditor1", text }, { "TxtLetterName", name }, { "Button1", "Save" } });
+        }
+
+        [Fact]
+        public void TemplateIsCreatedFromADefaultOneAndSavedAsRtf()
+        {
+            var b = new Browser();
+            string main = b.DownloadString(host.Url(Main));
+            Assert.Matches("<select name=\"LstRefund\"[^>]*>\\s*<option value=\"1\">Refund reminder</option>", main);
+            string page = Press(b, main, "BtnTempNew", "LstRefund", "1");
+            Assert.Contains("Dear &#171;Name&#187;", Editor(page));
+            string back = Post(b, "/ClientLetters/FrmCLSaveTemplates.aspx", page, new NameValueCollection {
+                { "FCKeditor1", "<p>Dear «Name», please send your <b>bank statement</b>.</p>" }, { "TxtLetterName", "Bank statement" }, { "Button1", "Save" } });
+            Assert.Contains("<option value=\"2\">Bank statement</option>", back);
+            string rtf = (string)Exec("SELECT DocFile FROM tbl_CL_FormMaster WHERE FormName = 'Bank statement' AND FormType = 0 AND CategoryID = 1 AND SoftId = 1");
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("bank statement", rtf);
+        }
+
+        [Fact]
+        public void DefaultTemplateIsNotModifiedAndAUsedTemplateIsNotDeleted()
+        {
+            var b = new Browser();
+            string main = b.DownloadString(host.Url(Main));
+            string reply = Press(b, main, "BtnTempModify", "LstRefund", "1");
+            Assert.Contains("Default Templete Can't be Modified", reply);
+
+            Exec("INSERT INTO tbl_CL_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, DocFile) VALUES (7, 1, 1, 'Own', 0, '{\\rtf1 x}')");
+            Exec("INSERT INTO tbl_cl_PartyForms (UserId, AssYear, PartyCode, FormID, DocName, DocFile, SoftId) VALUES ('0', '2024', 'P1', 7, 'Sent', '{\\rtf1 x}', 1)");
+            main = b.DownloadString(host.Url(Main));
+            reply = Press(b, main, "BtnTempDelete", "LstRefund", "7");
+            Assert.Contains("First Delete the documents created using this Template", reply);
+            Assert.Equal(1, Convert.ToInt32(Exec("SELECT COUNT(*) FROM tbl_CL_FormMaster WHERE FormID = 7")));
+            Exec("DELETE FROM tbl_cl_PartyForms");
+            reply = Press(b, b.DownloadString(host.Url(Main)), "BtnTempDelete", "LstRefund", "7");
+            Assert.Equal(0, Convert.ToInt32(Exec("SELECT COUNT(*) FROM tbl_CL_FormMaster WHERE FormID = 7")));
+            Assert.DoesNotContain(">Own</option>", reply);
+        }
+
+        [Fact]
+        public void LetterIsSavedEditedAndListedByYear()
+        {
+            var b = new Browser();
+            string main = CreateLetter(b, "Refund 2023", "<p>Dear «Name», your refund is due.</p>");
+            int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName = 'Refund 2023'"));
+            Assert.Contains("Refund 2023", main);
+
+            string page = Press(b, main, "BtnEdit", "HdnDocId", docId.ToString(), "HdnFormId", "1");
+            Assert.Contains("your refund is due", Editor(page));
+            Post(b, "/ClientLetters/FormCLSaveLetter.aspx", page, new NameValueCollection {
+                { "FCKeditor1", "<p>Dear «Name», your refund was paid.</p>" }, { "TxtLetterName", "Refund 2023" }, { "Button1", "Save" } });
+            Assert.Equal(1, Convert.ToInt32(Exec("SELECT COUNT(*) FROM tbl_cl_PartyForms")));
+            Assert.Contains("refund was paid", (string)Exec("SELECT DocFile FROM tbl_cl_PartyForms WHERE DocId = " + docId));
+
+            // the letters of the year picked, and of another year
+            main = b.DownloadString(host.Url(Main));
+            Assert.Contains("Refund 2023", Press(b, main, "RadioButtonListAssYear", "RadioButtonListAssYear", "1", "DCLAssYear", "2023"));
+            Assert.DoesNotContain("Refund 2023", Press(b, b.DownloadString(host.Url(Main)), "RadioButtonListAssYear", "RadioButtonListAssYear", "1", "DCLAssYear", "2021"));
+        }
+
+        [Fact]
+        public void LetterIsMergedWithEachClientsDetails()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('P1', 'Asha Rao'); INSERT INTO pmnam (codeno, name) VALUES ('P2', 'Vikram Shah')");
+            Exec("INSERT INTO tbl_Mst_PartyInfo (codeno, Prefix, paccno) VALUES ('P1', 'Ms.', 'ABCDE1234F'); INSERT INTO tbl_Mst_PartyInfo (codeno, paccno) VALUES ('P2', 'XYZAB9876K')");
+            Exec("INSERT INTO tbl_Mst_PartyAddress (codeno, bunm, street, area, city, PIN, state) VALUES ('P1', 'Sun Towers', 'MG Road', 'Fort', 'Pune', '411001', 'Maharashtra')");
+            var b = new Browser();
+            string main = b.DownloadString(host.Url(Main));
+            Press(b, main, "BtnCreate", "LstRefund", "1", "DCLAssYear", "2023");
+            // the office editor's save: the letter's name, then its RTF in base64 with '+' sent as '#'
+            string rtf = "{\\rtf1\\ansi{\\fonttbl{\\f0 Arial;}}\\pard Dear \\'abName\\'bb of \\'abCity\\'bb (\\'abPANNO\\'bb),\\par}";
+            // (Mono reads a form body with no '=' as a name with an empty value and gives it back with '=' after it: the
+            // base64 is sent without its one '=' of padding.)
+            while (rtf.Length % 3 != 2) rtf += " ";
+            string body = "For all###" + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(rtf)).Replace('+', '#').TrimEnd('=');
+            b.Headers["Content-Type"] = "application/x-www-form-urlencoded";
+            Assert.Equal("1", Call(() => b.UploadString(host.Url("/ClientLetters/FrmSaveByAjax.aspx"), body)));
+            int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName LIKE '%For all'"));
+            main = b.DownloadString(host.Url(Main));
+            string reply = Press(b, main, "BtnPreview", "HdnDocId", docId.ToString(), "HdnFormId", "1");
+            Assert.Contains("window.open('FrmCLReportAX.aspx?DocName=For all'", reply);
+            string letter = b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=For%20all"));
+            Assert.Equal("application/msword", b.LastResponse.ContentType);
+            Assert.StartsWith("{\\rtf", letter);
+            Assert.Contains("Dear Ms. Asha Rao of Pune (ABCDE1234F),", letter);
+            Assert.Contains("Dear  Vikram Shah of  (XYZAB9876K),", letter);
+            Assert.Contains("\\sect", letter);
+        }
+    }
+}

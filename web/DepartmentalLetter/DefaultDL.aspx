@@ -1,0 +1,124 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Dpt_Default" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:HiddenField ID="ActiveXVersion" runat="server" />
+<asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
+<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnEMail" runat="server" OnClick="BtnEMail_Click" />
+<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnFbt" runat="server" OnClick="BtnFbt_Click" />
+<asp:Button ID="BtnGST" runat="server" OnClick="BtnGST_Click" />
+<asp:Button ID="BtnPdf" runat="server" OnClick="BtnPdf_Click" />
+<asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
+<asp:Button ID="BtnRoc" runat="server" OnClick="BtnRoc_Click" />
+<asp:Button ID="BtnSer" runat="server" OnClick="BtnSer_Click" />
+<asp:Button ID="BtnShow" runat="server" OnClick="BtnShow_Click" />
+<asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
+<asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
+<asp:Button ID="BtnTempDelete" runat="server" OnClick="BtnTempDelete_Click" />
+<asp:Button ID="BtnTempModify" runat="server" OnClick="BtnTempModify_Click" />
+<asp:Button ID="BtnTempNew" runat="server" OnClick="BtnTempNew_Click" />
+<asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
+<asp:Button ID="BttnAttach" runat="server" OnClick="BttnAttach_Click" />
+<asp:Button ID="BttnPrint" runat="server" OnClick="BttnPrint_Click" />
+<asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
+<asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
+<asp:DropDownList ID="DdlAssYear" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlAssYear_SelectedIndexChanged" />
+<asp:GridView ID="GrvCreatedForms" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns><asp:BoundField DataField="DocName" HeaderText="DocName" /><asp:BoundField DataField="FormName" HeaderText="FormName" /><asp:BoundField DataField="AssYear" HeaderText="AssYear" /><asp:BoundField DataField="CreationDate" HeaderText="CreationDate" /><asp:BoundField DataField="FiledDate" HeaderText="FiledDate" /><asp:BoundField DataField="SoftId" HeaderText="SoftId" /><asp:BoundField DataField="DocId" HeaderText="DocId" /></Columns></asp:GridView>
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnCatId" runat="server" />
+<asp:HiddenField ID="HdnCategry" runat="server" />
+<asp:HiddenField ID="HdnCreate" runat="server" />
+<asp:HiddenField ID="HdnDelete" runat="server" />
+<asp:HiddenField ID="HdnDocId" runat="server" />
+<asp:HiddenField ID="HdnEmail1" runat="server" />
+<asp:HiddenField ID="HdnEmail2" runat="server" />
+<asp:HiddenField ID="HdnFormId" runat="server" />
+<asp:HiddenField ID="HdnPrint" runat="server" />
+<asp:HiddenField ID="HdnSoftId" runat="server" />
+<asp:HiddenField ID="HdnTabIndex" runat="server" />
+<asp:HiddenField ID="HdnUID" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:HiddenField ID="HdncrtFlname" runat="server" />
+<asp:HiddenField ID="IsActiveX" runat="server" />
+<asp:Label ID="LblAddress" runat="server" />
+<asp:Label ID="LblEMail" runat="server" />
+<asp:Label ID="LblPartyCode" runat="server" />
+<asp:Label ID="LblPartyName" runat="server" />
+<asp:Label ID="LblSoft" runat="server" />
+<asp:Literal ID="LiteralMsg" runat="server" />
+<asp:RadioButtonList ID="RadioButtonListAssYear" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadioButtonListAssYear_SelectedIndexChanged"><asp:ListItem Value="0">All Years</asp:ListItem><asp:ListItem Value="1">Selected Year</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListCat" runat="server"><asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="1">Selected</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListSoft" runat="server"><asp:ListItem Value="0">All Software</asp:ListItem><asp:ListItem Value="1">This Software</asp:ListItem></asp:RadioButtonList>
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabLstRefund" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel8" runat="server">Refund</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstRefund" runat="server" DataMember="1" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstStay" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel9" runat="server">Stay</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstStay" runat="server" DataMember="2" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstWiddDeed" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel10" runat="server">Will Deed</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstWiddDeed" runat="server" DataMember="3" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstGiftDeed" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel11" runat="server">Gift Deed</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstGiftDeed" runat="server" DataMember="4" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstGeneral" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel12" runat="server">General</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstGeneral" runat="server" DataMember="5" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLst154Application" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel13" runat="server">154 Application</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="Lst154Application" runat="server" DataMember="6" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstAdjourment" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel14" runat="server">Adjournment</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstAdjourment" runat="server" DataMember="7" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstAffidavit" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel15" runat="server">Affidavit</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstAffidavit" runat="server" DataMember="8" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstAppealEffect" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel16" runat="server">Appeal Effect</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstAppealEffect" runat="server" DataMember="9" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstAuthority" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel17" runat="server">Authority</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstAuthority" runat="server" DataMember="10" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstCalculation" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel18" runat="server">Calculation</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstCalculation" runat="server" DataMember="11" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstEarlyFixation" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel19" runat="server">Early Fixation</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstEarlyFixation" runat="server" DataMember="12" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstPartnerdeed" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel20" runat="server">Partnership Deed</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstPartnerdeed" runat="server" DataMember="13" /></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabLstAssessment" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel21" runat="server">Assessment</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstAssessment" runat="server" DataMember="14" /></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+<ajax:TabContainer ID="TabContainer2" runat="server">
+<ajax:TabPanel ID="TabLstGen" runat="server"><HeaderTemplate>
+<asp:Panel ID="Panel22" runat="server">General</asp:Panel></HeaderTemplate><ContentTemplate>
+<asp:ListBox ID="LstGen" runat="server" DataMember="5" /></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+<asp:TextBox ID="TxtAssYear" runat="server" />
+<asp:TextBox ID="TxtChangeCode" runat="server" />
+<asp:TextBox ID="TxtSearch" runat="server" />
+<asp:Button ID="btnLogin" runat="server" />
+<asp:Button ID="btnlinkcmp" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:HiddenField ID="hdnHeadingClicked" runat="server" />
+<asp:HiddenField ID="hdnSortCondition" runat="server" />
+<asp:HiddenField ID="hdn_RTFCode" runat="server" />
+<asp:HiddenField ID="hdn_RTFPrintCode" runat="server" />
+<asp:HiddenField ID="hdn_XLCode" runat="server" />
+<asp:HiddenField ID="hdn_XLPrintCode" runat="server" />
+<div id="tddms" runat="server"></div>
+<asp:TextBox ID="txtCreateDate" runat="server" />
+<asp:TextBox ID="txtFileDate" runat="server" />
+<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:LinkButton ID="LnkCO_Home" runat="server" OnClick="LnkCO_Home_Click" />
+<asp:Button ID="BtnAdvSearch" runat="server" OnClick="BtnAdvSearch_Click" />
+<asp:Button ID="BtnSearchCode" runat="server" OnClick="BtnSearchCode_Click" />
+<asp:Button ID="btnFillGrid" runat="server" OnClick="btnFillGrid_Click" />
+</form></body></html>

@@ -1,0 +1,18 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="DepartmentalLetter_FormDLSaveLetter" ValidateRequest="false" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
+<html><body><form id="form1" runat="server">
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnFormId" runat="server" />
+<asp:HiddenField ID="HdnEditFormId" runat="server" />
+<asp:HiddenField ID="HdnCatId" runat="server" />
+<asp:HiddenField ID="HdnSoftId" runat="server" />
+<asp:TextBox ID="TxtLetterName" runat="server" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="ButtonExit" runat="server" OnClick="ButtonExit_Click" />
+<asp:Label ID="LblErr" runat="server" />
+<FCK:FCKeditor ID="FCKeditor1" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+<asp:HtmlForm ID="form1" runat="server" />
+</form></body></html>
