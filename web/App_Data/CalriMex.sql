@@ -269,3 +269,204 @@ CREATE PROCEDURE usp_co_AppDatabase @SwId int = 0, @SwYear int = 0, @QType int =
 IF @QType = 5
     SELECT CASE WHEN EXISTS (SELECT DataBaseNm FROM tbl_co_AppDatabases WHERE SoftId = @SwId AND Year = @SwYear) THEN 'True' ELSE 'False' END
 GO
+-- Departmental letters (027): categories, templates (the product's defaults, IsDefault 1, and the firm's own, whose
+-- names tbl_dpt_FormMaster_user keeps), the letters made for a party and year (the file as bytes, its text for search,
+-- its file name under ~/PData/DepartMentalLetter and whether it waits to move to the DMS), and the party's notes.
+CREATE TABLE tbl_dpt_Category (
+    CategoryID int NOT NULL PRIMARY KEY,
+    CategoryName varchar(100) NOT NULL
+)
+GO
+CREATE TABLE tbl_dpt_FormMaster (
+    ItemID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormID int NOT NULL,
+    CategoryID int NOT NULL,
+    SoftId int NOT NULL,
+    FormName varchar(200) NOT NULL,
+    FormType int NOT NULL DEFAULT 0,
+    IsDefault int NOT NULL DEFAULT 0,
+    DocFile varchar(max) NULL,
+    bDocFile varbinary(max) NULL,
+    sDocFile varchar(200) NULL,
+    content_Data varchar(max) NULL
+)
+GO
+CREATE TABLE tbl_dpt_FormMaster_user (
+    FormID int NOT NULL PRIMARY KEY,
+    FormName varchar(200) NOT NULL
+)
+GO
+CREATE TABLE tbl_dpt_PartyForm (
+    DocId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    PartyCode varchar(20) NULL,
+    CreationDate datetime NULL,
+    FiledDate datetime NULL,
+    FormID int NOT NULL,
+    CategoryID int NULL,
+    DocName varchar(200) NULL,
+    DocFile varchar(max) NULL,
+    bDocFile varbinary(max) NULL,
+    SoftId int NULL,
+    WardName varchar(100) NULL,
+    Range varchar(100) NULL,
+    WardNo varchar(50) NULL,
+    isDefault int NULL,
+    content_Data varchar(max) NULL,
+    ContentFilePath varchar(300) NULL,
+    isMoveDms bit NOT NULL DEFAULT 0,
+    Doc_Size decimal(18,2) NULL,
+    chkisNoteGet varchar(10) NULL
+)
+GO
+CREATE TABLE tbl_dpt_note (
+    NoteId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PartyCode varchar(20) NOT NULL,
+    content_Data varchar(max) NULL
+)
+GO
+-- The categories, then the templates with their id and kind as the lists take them ("FormID~IsDefault").
+CREATE PROCEDURE usp_dpt_GetCategoryNForms AS
+BEGIN
+    SELECT CategoryID, CategoryName FROM tbl_dpt_Category ORDER BY CategoryID
+    SELECT FormID AS FormId, FormName, CategoryID AS categoryid, SoftId AS softid,
+        CAST(FormID AS varchar(10)) + '~' + CAST(IsDefault AS varchar(1)) AS FormIdWithType
+    FROM tbl_dpt_FormMaster ORDER BY IsDefault DESC, FormName
+END
+GO
+-- QryType 3: delete the firm's template; 4: the template's files; 5: the letters made from the template; none: save the
+-- template (a new one, FormID 0, takes the next FormID) and answer its FormID when its bytes come (the office editor).
+CREATE PROCEDURE Usp_dpt_FormMaster @QryType int = 0, @FormID int = 0, @CategoryID int = 0, @SoftId int = 0, @ItemID int = 0,
+    @FormName varchar(200) = NULL, @FormType int = 0, @DocFile varchar(max) = NULL, @bDocFile varbinary(max) = NULL,
+    @content_Data varchar(max) = NULL, @IsDefault int = 0
+AS
+BEGIN
+    IF @QryType = 3
+    BEGIN
+        DELETE FROM tbl_dpt_FormMaster WHERE FormID = @FormID AND CategoryID = @CategoryID AND SoftId = @SoftId AND IsDefault = 0
+        DELETE FROM tbl_dpt_FormMaster_user WHERE FormID = @FormID
+    END
+    ELSE IF @QryType = 4
+        SELECT FormID, FormName, DocFile, bDocFile, ISNULL(sDocFile, '') AS sDocFile FROM tbl_dpt_FormMaster
+        WHERE FormID = @FormID AND CategoryID = @CategoryID AND SoftId = @SoftId
+    ELSE IF @QryType = 5
+        SELECT DocId FROM tbl_dpt_PartyForm WHERE FormID = @FormID AND CategoryID = @CategoryID
+    ELSE
+    BEGIN
+        DECLARE @Bytes int
+        SET @Bytes = CASE WHEN @bDocFile IS NULL THEN 0 ELSE 1 END
+        IF @bDocFile IS NULL SET @bDocFile = CAST(@DocFile AS varbinary(max))
+        IF @FormID > 0
+        BEGIN
+            UPDATE tbl_dpt_FormMaster SET FormName = @FormName, DocFile = @DocFile, bDocFile = @bDocFile, content_Data = @content_Data
+            WHERE FormID = @FormID AND CategoryID = @CategoryID AND SoftId = @SoftId AND IsDefault = 0
+            UPDATE tbl_dpt_FormMaster_user SET FormName = @FormName WHERE FormID = @FormID
+        END
+        ELSE
+        BEGIN
+            SELECT @FormID = ISNULL(MAX(FormID), 0) + 1 FROM tbl_dpt_FormMaster
+            INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, IsDefault, DocFile, bDocFile, content_Data)
+            VALUES (@FormID, @CategoryID, @SoftId, @FormName, @FormType, 0, @DocFile, @bDocFile, @content_Data)
+            INSERT INTO tbl_dpt_FormMaster_user (FormID, FormName) VALUES (@FormID, @FormName)
+        END
+        IF @Bytes = 1 SELECT @FormID
+    END
+END
+GO
+-- QryType 1: the letter; 3: delete it; 4: the letters waiting to move to the DMS; 5: those letters, marked or not;
+-- 6: mark them moved; 7: the file name for a new letter ("<party>_<year>_<name>_<n>.doc"); 8: set its filing date;
+-- 9: set its creation date; 10: the file name of a template; none: save the letter and answer its DocId and file name.
+CREATE PROCEDURE usp_dpt_PartyForm @QryType int = 0, @DocId int = 0, @UserId varchar(20) = NULL, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL, @FormID int = 0, @CategoryID int = 0,
+    @DocName varchar(200) = NULL, @DocFile varchar(max) = NULL, @bDocFile varbinary(max) = NULL, @SoftId int = 0,
+    @WardName varchar(100) = NULL, @Range varchar(100) = NULL, @WardNo varchar(50) = NULL, @isDefault int = 0,
+    @content_Data varchar(max) = NULL, @ContentFilePath varchar(300) = NULL, @isMoveDms bit = 0, @Doc_Size decimal(18,2) = 0,
+    @chkisNoteGet varchar(10) = NULL, @userId2 varchar(20) = NULL
+AS
+BEGIN
+    IF @QryType = 1
+        SELECT DocId, UserId, AssYear, PartyCode, CreationDate, FiledDate, FormID, CategoryID, DocName, DocFile, bDocFile, SoftId,
+            ContentFilePath, isMoveDms FROM tbl_dpt_PartyForm WHERE DocId = @DocId
+    ELSE IF @QryType = 3
+        DELETE FROM tbl_dpt_PartyForm WHERE DocId = @DocId
+    ELSE IF @QryType IN (4, 5)
+        SELECT DocId, AssYear, PartyCode, DocName, ContentFilePath FROM tbl_dpt_PartyForm WHERE isMoveDms = 1
+    ELSE IF @QryType = 6
+        UPDATE tbl_dpt_PartyForm SET isMoveDms = 0 WHERE isMoveDms = 1
+    ELSE IF @QryType = 7
+        SELECT @PartyCode + '_' + @AssYear + '_' + @DocName + '_' + CAST(COUNT(*) + 1 AS varchar(10)) + '.doc'
+        FROM tbl_dpt_PartyForm WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND DocId <> @DocId
+    ELSE IF @QryType = 8
+        UPDATE tbl_dpt_PartyForm SET FiledDate = @FiledDate WHERE DocId = @DocId
+    ELSE IF @QryType = 9
+        UPDATE tbl_dpt_PartyForm SET CreationDate = @CreationDate WHERE DocId = @DocId
+    ELSE IF @QryType = 10
+        SELECT 'template_' + CAST(@DocId AS varchar(10)) + '_' + @DocName + '.doc'
+    ELSE
+    BEGIN
+        DECLARE @Bytes int
+        SET @Bytes = CASE WHEN @bDocFile IS NULL THEN 0 ELSE 1 END
+        IF @bDocFile IS NULL SET @bDocFile = CAST(@DocFile AS varbinary(max))
+        IF @DocId > 0
+            UPDATE tbl_dpt_PartyForm SET DocName = @DocName, DocFile = @DocFile, bDocFile = @bDocFile, content_Data = @content_Data,
+                ContentFilePath = ISNULL(@ContentFilePath, ContentFilePath), isMoveDms = @isMoveDms WHERE DocId = @DocId
+        ELSE
+        BEGIN
+            INSERT INTO tbl_dpt_PartyForm (UserId, AssYear, PartyCode, CreationDate, FiledDate, FormID, CategoryID, DocName, DocFile, bDocFile,
+                SoftId, WardName, Range, WardNo, isDefault, content_Data, ContentFilePath, isMoveDms, Doc_Size, chkisNoteGet)
+            VALUES (@UserId, @AssYear, @PartyCode, @CreationDate, @FiledDate, @FormID, @CategoryID, @DocName, @DocFile, @bDocFile,
+                @SoftId, @WardName, @Range, @WardNo, @isDefault, @content_Data, @ContentFilePath, @isMoveDms, @Doc_Size, @chkisNoteGet)
+            SET @DocId = SCOPE_IDENTITY()
+        END
+        IF @Bytes = 1 SELECT @DocId, @DocId
+    END
+END
+GO
+-- The letters of a party, year ('0': every year), software (0: every one) and category (0: every one) whose name or
+-- text holds the search words.
+CREATE PROCEDURE usp_dpt_GetCreatedLetters @UserId varchar(20) = '0', @partyCode varchar(20) = '0', @AssYear varchar(10) = '0',
+    @SoftId int = 0, @CategoryID int = 0, @SearchStr varchar(200) = ''
+AS
+SELECT p.DocName, f.FormName, p.AssYear, p.CreationDate, p.FiledDate, p.SoftId, p.DocId, p.FormID, p.CategoryID, p.PartyCode
+FROM tbl_dpt_PartyForm p LEFT JOIN tbl_dpt_FormMaster f ON f.FormID = p.FormID
+WHERE (@partyCode = '0' OR p.PartyCode = @partyCode) AND (@AssYear = '0' OR p.AssYear = @AssYear) AND (@SoftId = 0 OR p.SoftId = @SoftId)
+  AND (@CategoryID = 0 OR p.CategoryID = @CategoryID)
+  AND (ISNULL(@SearchStr, '') = '' OR p.DocName LIKE '%' + @SearchStr + '%' OR p.content_Data LIKE '%' + @SearchStr + '%')
+GO
+-- SearchIn 0: the name, 1: the text; AllCode 1: every party. Dates bound the filing and creation dates when given.
+CREATE PROCEDURE usp_dpt_AdvanceSearch @partyCode varchar(20) = '0', @AssYear varchar(10) = '0', @SoftId int = 0, @CategoryID int = 0,
+    @SearchStr varchar(200) = '', @SearchIn int = 0, @FlFromDate datetime = NULL, @FlToDate datetime = NULL,
+    @CrFromDate datetime = NULL, @CrToDate datetime = NULL, @AllCode int = 0
+AS
+SELECT p.DocName, f.FormName, p.AssYear, p.CreationDate, p.FiledDate, p.SoftId, p.DocId, p.FormID, p.CategoryID, p.PartyCode
+FROM tbl_dpt_PartyForm p LEFT JOIN tbl_dpt_FormMaster f ON f.FormID = p.FormID
+WHERE (@AllCode = 1 OR p.PartyCode = @partyCode) AND (ISNULL(@AssYear, '0') = '0' OR p.AssYear = @AssYear)
+  AND (ISNULL(@SoftId, 0) = 0 OR p.SoftId = @SoftId) AND (ISNULL(@CategoryID, 0) = 0 OR p.CategoryID = @CategoryID)
+  AND (ISNULL(@SearchStr, '') = '' OR (@SearchIn = 0 AND p.DocName LIKE '%' + @SearchStr + '%') OR (@SearchIn <> 0 AND p.content_Data LIKE '%' + @SearchStr + '%'))
+  AND (@FlFromDate IS NULL OR p.FiledDate >= @FlFromDate) AND (@FlToDate IS NULL OR p.FiledDate <= @FlToDate)
+  AND (@CrFromDate IS NULL OR p.CreationDate >= @CrFromDate) AND (@CrToDate IS NULL OR p.CreationDate <= @CrToDate)
+GO
+-- QryType 0: keep a note of a party; 1: its notes; 2: delete the note whose text is given.
+CREATE PROCEDURE usp_dpt_note @QryType int, @PartyCode varchar(20), @content_Data varchar(max) = NULL AS
+IF @QryType = 0
+    INSERT INTO tbl_dpt_note (PartyCode, content_Data) VALUES (@PartyCode, @content_Data)
+ELSE IF @QryType = 1
+    SELECT NoteId, content_Data FROM tbl_dpt_note WHERE PartyCode = @PartyCode ORDER BY NoteId
+ELSE IF @QryType = 2
+    DELETE FROM tbl_dpt_note WHERE PartyCode = @PartyCode AND content_Data = @content_Data
+GO
+-- The party's default address (Pridedor.GetClientDetailAddressDro).
+CREATE PROCEDURE usp_mst_SetDefaultAddress @Qtype int, @codeno varchar(20) AS
+IF @Qtype = 1
+    SELECT TOP 1 a.id AS AddressId, a.addresstype AS Addresstyp,
+        LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '') + ' ' + ISNULL(a.area, '') + ' ' + ISNULL(a.city, '')) AS FullAddress
+    FROM tbl_Mst_PartyAddress a WHERE a.codeno = @codeno ORDER BY a.id
+GO
+INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (1, 'Refund')
+GO
+INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (5, 'General')
+GO
+INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, DocFile)
+VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer,\par Refund of \''abName\''bb\par}')
+GO

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using Tests.Web;
+using Xunit;
+
+namespace Tests.Part027
+{
+    // 027's jobs through the web root (web/DepartmentalLetter/*.aspx on the WebHost stand-in, the schema of
+    // web/App_Data/CalriMex.sql on the SQL Server stand-in): a letter saved by the office editor, searched, and given
+    // back as RTF and as PDF.
+    [Collection("SqlServer")]
+    public class DepartmentalLetterTests : IDisposable
+    {
+        readonly SqlServerFixture sql;
+        readonly AppHost host;
+        const string Main = "/DepartmentalLetter/DefaultDL.aspx?CodeNo=P1";
+
+        public DepartmentalLetterTests(SqlServerFixture sql)
+        {
+            this.sql = sql;
+            host = new AppHost(sql.Server);
+            Exec("DELETE FROM tbl_dpt_PartyForm; DELETE FROM pmnam; INSERT INTO pmnam (codeno, name) VALUES ('P1', 'Asha Rao')");
+        }
+
+        public void Dispose() { host.Dispose(); }
+
+        object Exec(string text)
+        {
+            using (var c = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                c.Open();
+                return new SqlCommand(text, c).ExecuteScalar();
+            }
+        }
+
+        static string Call(Func<string> request)
+        {
+            try { return request(); }
+            catch (WebException e) when (e.Response != null)
+            {
+                throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e);
+            }
+        }
+
+        string Press(Browser b, string html, string button, params string[] values)
+        {
+            var v = new NameValueCollection { { "IsActiveX", "false" }, { button, button } };
+            for (int i = 0; i < values.Length; i += 2) v[values[i]] = values[i + 1];
+            return Call(() => host.PostBack(b, Main, html, v));
+        }
+
+        // The Refund template picked for a new letter, and the office editor's save of it: "name###base64" with '+'
+        // sent as '#' (Mono gives a form body with no '=' back with '=' after it: the base64 goes without its padding).
+        int SaveLetter(Browser b, string name, string rtf)
+        {
+            string main = Call(() => b.DownloadString(host.Url(Main)));
+            Assert.Contains("<option value=\"1~1\">Refund request</option>", main);
+            Press(b, main, "BtnCreate", "LstRefund", "1~1");
+            while (rtf.Length % 3 != 2) rtf += " ";
+            string body = name + "###" + Convert.ToBase64String(Encoding.ASCII.GetBytes(rtf)).Replace('+', '#').TrimEnd('=');
+            b.Headers["Content-Type"] = "application/x-www-form-urlencoded";
+            Call(() => b.UploadString(host.Url("/DepartmentalLetter/FrmDLSaveByAjax.aspx"), body));
+            return Convert.ToInt32(Exec("SELECT DocId FROM tbl_dpt_PartyForm WHERE DocName LIKE '%" + name + "'"));
+        }
+
+        [Fact]
+        public void LetterIsSavedSearchedByItsTextAndGivenAsRtfAndPdf()
+        {
+            var b = new Browser();
+            int docId = SaveLetter(b, "Refund claim", "{\\rtf1\\ansi{\\fonttbl{\\f0 Arial;}}\\pard Please release the refund of the year.\\par}");
+            Assert.Contains("release the refund", (string)Exec("SELECT content_Data FROM tbl_dpt_PartyForm WHERE DocId = " + docId));
+
+            string main = Call(() => b.DownloadString(host.Url(Main)));
+            Assert.Contains("Refund claim", Press(b, main, "BtnShow", "TxtSearch", "release"));
+            Assert.DoesNotContain("Refund claim", Press(b, Call(() => b.DownloadString(host.Url(Main))), "BtnShow", "TxtSearch", "appeal"));
+
+            string rtf = Encoding.ASCII.GetString(Convert.FromBase64String(Call(() => b.DownloadString(host.Url("/DepartmentalLetter/RtfAjax.aspx?DocId=" + docId + "&isPrint=0&isPdf=false")))));
+            Assert.StartsWith("{\\rtf1", rtf);
+            Assert.Contains("Please release the refund", rtf);
+            byte[] pdf = Convert.FromBase64String(Call(() => b.DownloadString(host.Url("/DepartmentalLetter/RtfAjax.aspx?DocId=" + docId + "&isPrint=0&isPdf=true&Categry=General"))));
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
+        }
+    }
+}
