@@ -48,7 +48,7 @@ using System.Web;
             set { _postData = value; }
         }
 
-        public string websiteUrl = "https://notes.example/Note?";
+        public string websiteUrl = WebConfigurationManager.AppSettings["NoteApiUrl"] ?? "https://notes.example/Note?";
 
 
         public string errCodeHeader = "";
@@ -178,7 +178,7 @@ using System.Web;
             }
 
             if (System.IO.File.Exists(HttpContext.Current.Server.MapPath("forprod.txt")))
-                websiteUrl = "https://notes-prod.example/app?prod=1&";
+                websiteUrl = WebConfigurationManager.AppSettings["NoteApiProdUrl"] ?? "https://notes-prod.example/app?prod=1&";
             if (UseHttps)
                 websiteUrl = websiteUrl.Replace("https:", "http:");
 
