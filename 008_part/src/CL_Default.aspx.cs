@@ -92,7 +92,7 @@ public partial class CL_Default : System.Web.UI.Page, System.Web.SessionState.IR
         {
             nSoftId = Convert.ToInt16(Session["SoftNo"]);
             sType = (sSoftwares)Session["SoftNo"];
-            if (nSoftId == (int)sSoftwares.Vat)
+            if (nSoftId == (int)sSoftwares.VAT)
                 nSoftId = nSoftId * 10 + Convert.ToInt16(VatStateId.ToString());
             HdnSoftId.Value = nSoftId.ToString();
         }
@@ -600,23 +600,23 @@ public partial class CL_Default : System.Web.UI.Page, System.Web.SessionState.IR
                 BtnTax.BackColor = System.Drawing.Color.FromName(bsc);
                 LblSoft.Text = "CompuTax";
                 break;
-            case sSoftwares.Tds:
+            case sSoftwares.TDS:
                 BtnTds.BackColor = System.Drawing.Color.FromName(bsc);
                 LblSoft.Text = "CompuTDS";
                 break;
-            case sSoftwares.Fbt:
+            case sSoftwares.FBT:
                 BtnFbt.BackColor = System.Drawing.Color.FromName(bsc);
                 LblSoft.Text = "CompuFBT";
                 break;
-            case sSoftwares.Service:
+            case sSoftwares.Serve:
                 BtnSer.BackColor = System.Drawing.Color.FromName(bsc);
                 LblSoft.Text = "CompuServe";
                 break;
-            case sSoftwares.Vat:
+            case sSoftwares.VAT:
                 BtnVat.BackColor = System.Drawing.Color.FromName(bsc);
                 LblSoft.Text = "CyleTec";
                 break;
-            case sSoftwares.Roc:
+            case sSoftwares.ROC:
                 BtnRoc.BackColor = System.Drawing.Color.FromName(bsc);
                 LblSoft.Text = "CompuRoc";
                 break;
@@ -659,26 +659,26 @@ public partial class CL_Default : System.Web.UI.Page, System.Web.SessionState.IR
 
     protected void BtnTds_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.Tds);
+        setBorder(sSoftwares.TDS);
     }
 
     protected void BtnFbt_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.Fbt);
+        setBorder(sSoftwares.FBT);
     }
 
     protected void BtnSer_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.Service);
+        setBorder(sSoftwares.Serve);
     }
 
     protected void BtnVat_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.Vat);
+        setBorder(sSoftwares.VAT);
     }
     protected void BtnRoc_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.Roc);
+        setBorder(sSoftwares.ROC);
     }
     #endregion
     protected void BtnExit_Click(object sender, EventArgs e)

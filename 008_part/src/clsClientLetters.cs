@@ -91,8 +91,8 @@ public class clsClientLetters
         dcn1 =new CommFunctions.dataConnSQL(0, 0);
         CommFunctions.dataConnSQL dcn2 = new CommFunctions.dataConnSQL(0, 0);
         FinYear = System.Web.HttpContext.Current.Session["CLAssYear"].ToString();
-        IsComputataxdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.SERVICE_TAX));
-        IsComputaxDexpdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.SERVICE_DEXP));
+        IsComputataxdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.Tax));
+        IsComputaxDexpdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.Serve));
         if (IsComputataxdb)
             dcn3 = new CommFunctions.dataConnSQL(1, System.Convert.ToInt16(FinYear));
         if (IsComputaxDexpdb)

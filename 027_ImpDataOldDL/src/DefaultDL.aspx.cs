@@ -20,7 +20,7 @@ public partial class Dpt_Default : System.Web.UI.Page
     string AssYear = "";
     string sUserId = "";
     string VatStateId = "2";
-    CalriMex.CommFunctions.sSoftwares sType = CalriMex.CommFunctions.sSoftwares.RenlarelTax;
+    CalriMex.CommFunctions.sSoftwares sType = CalriMex.CommFunctions.sSoftwares.Tax;
     int nSoftId = 1;
     dataConnSQL dcn;
     dataConnSQL mDcn;
@@ -167,12 +167,12 @@ public partial class Dpt_Default : System.Web.UI.Page
 
             if (Session["SoftNo"] != null)
             {
-                if ((sSoftwares)Session["SoftNo"] == sSoftwares.RenlarelFWP) Session["SoftNo"] = sSoftwares.RenlarelTax;                
+                if ((sSoftwares)Session["SoftNo"] == sSoftwares.RenlarelFWP) Session["SoftNo"] = sSoftwares.Tax;                
 
                 setBorder((sSoftwares)Session["SoftNo"]);
             }
             else            
-                setBorder(sSoftwares.RenlarelTax);           
+                setBorder(sSoftwares.Tax);           
 
         }
 
@@ -347,7 +347,7 @@ public partial class Dpt_Default : System.Web.UI.Page
         DataSet ds;
         ds = dcn.FillDataset("usp_dpt_GetCategoryNForms");
        
-        if (sType == sSoftwares.RenlarelTax)
+        if (sType == sSoftwares.Tax)
         {
             #region
             this.TabContainer1.Style.Add(HtmlTextWriterStyle.Display, "inline");
@@ -447,7 +447,7 @@ public partial class Dpt_Default : System.Web.UI.Page
     protected void BtnTempModify_Click(object sender, EventArgs e)
     {
         Control ctlTmp = null;
-        if (sType == sSoftwares.RenlarelTax)
+        if (sType == sSoftwares.Tax)
             ctlTmp = this.TabContainer1.Controls[TabContainer1.ActiveTabIndex].Controls[1].Controls[1];
         else
             ctlTmp = this.TabContainer2.Controls[0].Controls[1].Controls[1];
@@ -503,7 +503,7 @@ public partial class Dpt_Default : System.Web.UI.Page
     protected void BtnCreate_Click(object sender, EventArgs e)
     {
         Control ctlTmp = null;
-        if (sType == sSoftwares.RenlarelTax)
+        if (sType == sSoftwares.Tax)
             ctlTmp = this.TabContainer1.Controls[TabContainer1.ActiveTabIndex].Controls[1].Controls[1];
         else
             ctlTmp = this.TabContainer2.Controls[0].Controls[1].Controls[1];
@@ -677,7 +677,7 @@ public partial class Dpt_Default : System.Web.UI.Page
     protected void BtnTempNew_Click(object sender, EventArgs e)
     {
         Control ctlTmp = null;
-        if (sType == sSoftwares.RenlarelTax)
+        if (sType == sSoftwares.Tax)
             ctlTmp = this.TabContainer1.Controls[TabContainer1.ActiveTabIndex].Controls[1].Controls[1];
         else
             ctlTmp = this.TabContainer2.Controls[0].Controls[1].Controls[1];
@@ -713,7 +713,7 @@ public partial class Dpt_Default : System.Web.UI.Page
             HdnUserId.Value = "0";
 
         Control ctlTmp;
-        if (sType == sSoftwares.RenlarelTax)
+        if (sType == sSoftwares.Tax)
             ctlTmp = this.TabContainer1.Controls[TabContainer1.ActiveTabIndex].Controls[1].Controls[1];
         else
             ctlTmp = this.TabContainer2.Controls[0].Controls[1].Controls[1];
@@ -752,7 +752,7 @@ public partial class Dpt_Default : System.Web.UI.Page
     protected void SetSessionTemp()
     {
         Control ctlTmp;
-        if (sType == sSoftwares.RenlarelTax)
+        if (sType == sSoftwares.Tax)
             ctlTmp = this.TabContainer1.Controls[TabContainer1.ActiveTabIndex].Controls[1].Controls[1];
         else
             ctlTmp = this.TabContainer2.Controls[0].Controls[1].Controls[1];
@@ -856,7 +856,7 @@ public partial class Dpt_Default : System.Web.UI.Page
         Control ctlTmp = null;
         ListBox lstTemplats=null;
 
-        if (sType == sSoftwares.RenlarelTax)
+        if (sType == sSoftwares.Tax)
         {
             ctlTmp = this.TabContainer1.Controls[TabContainer1.ActiveTabIndex].Controls[1].Controls[1];
             lstTemplats = (ListBox)ctlTmp;
@@ -911,7 +911,7 @@ public partial class Dpt_Default : System.Web.UI.Page
         switch (ii)
         {
 
-            case sSoftwares.RenlarelTax:
+            case sSoftwares.Tax:
                 this.BtnTax.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "RenlarelTax";
                 TabContainer1.ActiveTabIndex = 0;
@@ -920,27 +920,27 @@ public partial class Dpt_Default : System.Web.UI.Page
                 this.btnlinkcmp.Style.Add(HtmlTextWriterStyle.Display, "inline");
 
                 break;
-            case sSoftwares.RenlarelTDS:
+            case sSoftwares.TDS:
                 this.BtnTds.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "RenlarelTDS";
                 break;
-            case sSoftwares.RenlarelFBT:
+            case sSoftwares.FBT:
                 this.BtnFbt.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "RenlarelFBT";
                 break;
-            case sSoftwares.RenlarelServe:
+            case sSoftwares.Serve:
                 this.BtnSer.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "RenlarelServe";
                 break;
-            case sSoftwares.CyleTec:
+            case sSoftwares.VAT:
                 this.BtnVat.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "CyleTec";
                 break;
-            case sSoftwares.RenlarelRoc:
+            case sSoftwares.ROC:
                 this.BtnRoc.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "RenlarelRoc";
                 break;
-            case sSoftwares.RenlarelGST:
+            case sSoftwares.Gst:
                 this.BtnGST.BackColor = Color.FromName(bcolse);
                 LblSoft.Text = "RenlarelGST";
                 break;
@@ -972,42 +972,42 @@ public partial class Dpt_Default : System.Web.UI.Page
     protected void BtnTax_Click(object sender, EventArgs e)
     {
         this.HdnTabIndex.Value = TabContainer1.ActiveTabIndex.ToString();
-        setBorder(sSoftwares.RenlarelTax);
+        setBorder(sSoftwares.Tax);
         FillGrid();
     }
 
     protected void BtnTds_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.RenlarelTDS);
+        setBorder(sSoftwares.TDS);
         FillGrid();
     }
 
     protected void BtnFbt_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.RenlarelFBT);
+        setBorder(sSoftwares.FBT);
         FillGrid();
     }
 
     protected void BtnSer_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.RenlarelServe);
+        setBorder(sSoftwares.Serve);
         FillGrid();
     }
 
     protected void BtnVat_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.CyleTec);
+        setBorder(sSoftwares.VAT);
         FillGrid();
     }
     protected void BtnRoc_Click(object sender, EventArgs e)
     {
-        setBorder(sSoftwares.RenlarelRoc);
+        setBorder(sSoftwares.ROC);
         FillGrid();
     }
    
     protected void BtnGST_Click(object sender, EventArgs e)
     {   
-        setBorder(sSoftwares.RenlarelGST);
+        setBorder(sSoftwares.Gst);
         FillGrid();
     }
     
@@ -1036,12 +1036,12 @@ public partial class Dpt_Default : System.Web.UI.Page
     {
         if (Session["SoftNo"] != null)
         {
-            if ((sSoftwares)Session["SoftNo"] == sSoftwares.RenlarelFWP) Session["SoftNo"] = sSoftwares.RenlarelTax;
+            if ((sSoftwares)Session["SoftNo"] == sSoftwares.RenlarelFWP) Session["SoftNo"] = sSoftwares.Tax;
 
             setBorder((sSoftwares)Session["SoftNo"]);
         }
         else
-            setBorder(sSoftwares.RenlarelTax);
+            setBorder(sSoftwares.Tax);
 
         FillGrid();
 

@@ -476,10 +476,10 @@ public partial class DepartmentalLetter_FrmDLSave : System.Web.UI.Page
         // assessment year. Otherwise every service tax field keeps its empty default.
         if (Session["DLSoftId"].ToString() == "5") //Service Tax is defined as 5
         {
-            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(sSoftwares.ServiceTax), Convert.ToInt32(asYr));
+            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(sSoftwares.Serve), Convert.ToInt32(asYr));
             if (isExist == true)
             {
-                dataConnSQL dsST = new dataConnSQL(Convert.ToInt32(sSoftwares.ServiceTax), asYr);
+                dataConnSQL dsST = new dataConnSQL(Convert.ToInt32(sSoftwares.Serve), asYr);
                 DataSet dsSt = dsST.FillDataset("usp_srv_FormMaster", "@QryType~@CodeNo~@Period", new object[] { "ST2", HdnPartyCode.Value, period });
 
                 if (dsSt.Tables.Count > 0)

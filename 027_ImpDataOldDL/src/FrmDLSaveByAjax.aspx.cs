@@ -94,9 +94,9 @@ public partial class DepartmentalLetter_FrmDLSaveByAjax : System.Web.UI.Page,IRe
                                 y = 2007;
                             }
                         }
-                        if (DBConnect.IsDBAvailable((int)CalriMex.CommFunctions.sSoftwares.SALES_TAX, y))
+                        if (DBConnect.IsDBAvailable((int)CalriMex.CommFunctions.sSoftwares.Tax, y))
                         {
-                            dataConnSQL dcnSales = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.SALES_TAX, y);
+                            dataConnSQL dcnSales = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Tax, y);
                             DataSet ds = dcnSales.FillDataset("Select * from tblpm where clientid='" + PartyCode.Replace("'", "''") + "' ", CommandType.Text);
                             if (ds.Tables[0].Rows.Count > 0)
                             {

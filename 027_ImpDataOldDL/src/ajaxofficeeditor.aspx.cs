@@ -193,10 +193,10 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
                 if (startYr < 2007)
                     startYr = 2007;
 
-                isExist = DBConnect.IsDBAvailable(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), startYr);
+                isExist = DBConnect.IsDBAvailable(Convert.ToInt32(CommFunctions.sSoftwares.Tax), startYr);
                 if (isExist)
                 {
-                    dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), startYr);
+                    dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Tax), startYr);
                     DataSet dt = dcn.FillDataset("Select * from tblpm where clientid='" + (codeNo ?? "").Replace("'", "''") + "' ", CommandType.Text);
                     if (dt.Tables[0].Rows.Count > 0)
                     {
@@ -469,11 +469,11 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
         isExist = false;
         if (_SoftId == "5")
         {
-            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.ServiceTax), Convert.ToInt32(AssYeard));
+            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.Serve), Convert.ToInt32(AssYeard));
 
             if (isExist)
             {
-                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.ServiceTax), AssYeard);
+                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Serve), AssYeard);
                 DataSet ds = dcn.FillDataset("usp_srv_FormMaster", "@QryType~@CodeNo~@Period", "ST2", codeNo, period);
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {                    
@@ -696,10 +696,10 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
             startYr = 2007;
         if (_SoftId == "1")
         {
-            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), Convert.ToInt32(startYr));
+            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.Tax), Convert.ToInt32(startYr));
             if (isExist)
             {
-                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), startYr);
+                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Tax), startYr);
                 dsTcs = dcn.FillDataset("Select * from tblpm where clientid='" + (ClintId ?? "").Replace("'", "''") + "' ", CommandType.Text);
                 if (dsTcs.Tables[0].Rows.Count > 0)
                     UserWard = dsTcs.Tables[0].Rows[0]["WARD"].ToString() + " " + dsTcs.Tables[0].Rows[0]["RANGE"].ToString() + "(" + dsTcs.Tables[0].Rows[0]["WDNO"].ToString() + ")";
