@@ -83,5 +83,34 @@ namespace Tests.Part027
             byte[] pdf = Convert.FromBase64String(Call(() => b.DownloadString(host.Url("/DepartmentalLetter/RtfAjax.aspx?DocId=" + docId + "&isPrint=0&isPdf=true&Categry=General"))));
             Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
         }
+
+        [Fact]
+        public void DefaultTemplateStaysAndAUsedTemplateIsNotDeleted()
+        {
+            var b = new Browser();
+            string main = Call(() => b.DownloadString(host.Url(Main)));
+            Assert.Contains("Default Templete Can't be Modified", Press(b, main, "BtnTempModify", "LstRefund", "1~1"));
+
+            Exec("INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault) VALUES (7, 1, 1, 'Own request', 0); INSERT INTO tbl_dpt_FormMaster_user (FormID, FormName) VALUES (7, 'Own request')");
+            Exec("INSERT INTO tbl_dpt_PartyForm (AssYear, PartyCode, FormID, CategoryID, DocName, SoftId) VALUES ('2023', 'P2', 7, 1, 'Sent', 1)");
+            main = Call(() => b.DownloadString(host.Url(Main)));
+            Assert.Contains("First Delete the documents created using this Template in All Parties", Press(b, main, "BtnTempDelete", "LstRefund", "7~0"));
+            Exec("DELETE FROM tbl_dpt_PartyForm");
+            Assert.DoesNotContain(">Own request</option>", Press(b, Call(() => b.DownloadString(host.Url(Main))), "BtnTempDelete", "LstRefund", "7~0"));
+            Assert.Equal(0, Convert.ToInt32(Exec("SELECT COUNT(*) FROM tbl_dpt_FormMaster_user")));
+        }
+
+        [Fact]
+        public void AnotherLetterOfTheSameNameIsFound()
+        {
+            var b = new Browser();
+            int docId = SaveLetter(b, "Stay petition", "{\\rtf1\\ansi\\pard Stay of demand.\\par}");
+            // (under Mono the name comes back from the form body with a '=' before it)
+            string name = (string)Exec("SELECT DocName FROM tbl_dpt_PartyForm WHERE DocId = " + docId);
+            string check = "/DepartmentalLetter/DLDocExistAjax.aspx?DocName=" + Uri.EscapeDataString(name);
+            Assert.Equal("0", Call(() => b.DownloadString(host.Url(check))));
+            Exec("INSERT INTO tbl_dpt_PartyForm (AssYear, PartyCode, FormID, CategoryID, DocName, SoftId) VALUES ('2023', 'P1', 1, 1, '" + name + "', 1)");
+            Assert.Equal("1", Call(() => b.DownloadString(host.Url(check))));
+        }
     }
 }
