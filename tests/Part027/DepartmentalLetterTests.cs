@@ -54,11 +54,12 @@ namespace Tests.Part027
 
         // The Refund template picked for a new letter, and the office editor's save of it: "name###base64" with '+'
         // sent as '#' (Mono gives a form body with no '=' back with '=' after it: the base64 goes without its padding).
-        int SaveLetter(Browser b, string name, string rtf)
+        int SaveLetter(Browser b, string name, string rtf, Action beforeSave = null)
         {
             string main = Call(() => b.DownloadString(host.Url(Main)));
             Assert.Contains("<option value=\"1~1\">Refund request</option>", main);
             Press(b, main, "BtnCreate", "LstRefund", "1~1");
+            beforeSave?.Invoke();
             while (rtf.Length % 3 != 2) rtf += " ";
             string body = name + "###" + Convert.ToBase64String(Encoding.ASCII.GetBytes(rtf)).Replace('+', '#').TrimEnd('=');
             b.Headers["Content-Type"] = "application/x-www-form-urlencoded";
@@ -111,6 +112,22 @@ namespace Tests.Part027
             Assert.Equal("0", Call(() => b.DownloadString(host.Url(check))));
             Exec("INSERT INTO tbl_dpt_PartyForm (AssYear, PartyCode, FormID, CategoryID, DocName, SoftId) VALUES ('2023', 'P1', 1, 1, '" + name + "', 1)");
             Assert.Equal("1", Call(() => b.DownloadString(host.Url(check))));
+        }
+
+        [Fact]
+        public void LetterWaitingForTheDmsIsWrittenToItsFolder()
+        {
+            var b = new Browser();
+            string marker = System.IO.Path.Combine(host.Root, "ShowDocMaster.txt");
+            int docId = SaveLetter(b, "Appeal", "{\\rtf1\\ansi\\pard Appeal against the order.\\par}", () => System.IO.File.WriteAllText(marker, ""));
+            string file = (string)Exec("SELECT ContentFilePath FROM tbl_dpt_PartyForm WHERE DocId = " + docId);
+            string year = (string)Exec("SELECT AssYear FROM tbl_dpt_PartyForm WHERE DocId = " + docId);
+            string path = System.IO.Path.Combine(host.Root, "PData", "DepartMentalLetter", year, "P1", file);
+            Assert.True(System.IO.File.Exists(path));
+            System.IO.File.Delete(path);
+            Call(() => b.DownloadString(host.Url("/DepartmentalLetter/frmDLtoDMS.aspx")));
+            Assert.Contains("Appeal against the order", System.IO.File.ReadAllText(path));
+            Assert.False(Convert.ToBoolean(Exec("SELECT isMoveDms FROM tbl_dpt_PartyForm WHERE DocId = " + docId)));
         }
     }
 }

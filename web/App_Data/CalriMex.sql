@@ -391,7 +391,7 @@ BEGIN
     ELSE IF @QryType = 3
         DELETE FROM tbl_dpt_PartyForm WHERE DocId = @DocId
     ELSE IF @QryType IN (4, 5)
-        SELECT DocId, AssYear, PartyCode, DocName, ContentFilePath FROM tbl_dpt_PartyForm WHERE isMoveDms = 1
+        SELECT DocId, AssYear, PartyCode, DocName, ContentFilePath, bDocFile FROM tbl_dpt_PartyForm WHERE isMoveDms = 1
     ELSE IF @QryType = 6
         UPDATE tbl_dpt_PartyForm SET isMoveDms = 0 WHERE isMoveDms = 1
     ELSE IF @QryType = 7
