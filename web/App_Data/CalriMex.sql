@@ -335,7 +335,7 @@ BEGIN
     FROM tbl_dpt_FormMaster ORDER BY IsDefault DESC, FormName
 END
 GO
--- QryType 3: delete the firm's template; 4: the template's files; 5: the letters made from the template; none: save the
+-- QryType 1: the firm's template imported under its old FormID (ImpDataOldDL); 3: delete the firm's template; 4: the template's files; 5: the letters made from the template; none: save the
 -- template (a new one, FormID 0, takes the next FormID) and answer its FormID when its bytes come (the office editor).
 CREATE PROCEDURE Usp_dpt_FormMaster @QryType int = 0, @FormID int = 0, @CategoryID int = 0, @SoftId int = 0, @ItemID int = 0,
     @FormName varchar(200) = NULL, @FormType int = 0, @DocFile varchar(max) = NULL, @bDocFile varbinary(max) = NULL,
@@ -346,6 +346,13 @@ BEGIN
     BEGIN
         DELETE FROM tbl_dpt_FormMaster WHERE FormID = @FormID AND CategoryID = @CategoryID AND SoftId = @SoftId AND IsDefault = 0
         DELETE FROM tbl_dpt_FormMaster_user WHERE FormID = @FormID
+    END
+    ELSE IF @QryType = 1
+    BEGIN
+        DELETE FROM tbl_dpt_FormMaster WHERE FormID = @FormID AND IsDefault = 0
+        INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, IsDefault, bDocFile)
+        VALUES (@FormID, @CategoryID, @SoftId, @FormName, @FormType, 0, @bDocFile)
+        INSERT INTO tbl_dpt_FormMaster_user (FormID, FormName) VALUES (@FormID, @FormName)
     END
     ELSE IF @QryType = 4
         SELECT FormID, FormName, DocFile, bDocFile, ISNULL(sDocFile, '') AS sDocFile FROM tbl_dpt_FormMaster
