@@ -21,7 +21,7 @@ namespace Tests.Part008
         {
             this.sql = sql;
             host = new AppHost(sql.Server);
-            Exec("DELETE FROM tbl_cl_PartyForms; DELETE FROM tbl_CL_FormMaster WHERE FormType = 0; DELETE FROM pmnam; DELETE FROM tbl_Mst_PartyInfo; DELETE FROM tbl_Mst_PartyAddress");
+            Exec("DELETE FROM tbl_cl_PartyForms; DELETE FROM tbl_CL_FormMaster WHERE FormType = 0; DELETE FROM pmnam; DELETE FROM tbl_Mst_PartyInfo; DELETE FROM tbl_Mst_PartyAddress; DELETE FROM tbl_Mst_SelectedPartyCaption");
         }
 
         public void Dispose() { host.Dispose(); }
@@ -157,6 +157,14 @@ namespace Tests.Part008
             Assert.Contains("Dear Ms. Asha Rao of Pune (ABCDE1234F),", letter);
             Assert.Contains("Dear  Vikram Shah of  (XYZAB9876K),", letter);
             Assert.Contains("\\sect", letter);
+
+            // the clients of a saved selection only
+            int sel = Convert.ToInt32(Exec("INSERT INTO tbl_Mst_SelectedPartyCaption (SwId, CaptionParty, CapType, PartyCodes) VALUES (1, 'Pune clients', 1, 'P2'); SELECT @@IDENTITY"));
+            main = b.DownloadString(host.Url(Main));
+            Press(b, main, "BtnPreview", "HdnDocId", docId.ToString(), "HdnFormId", "1", "RdoClient", "1", "DDLClient", sel.ToString());
+            letter = b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=For%20all"));
+            Assert.Contains("Vikram Shah", letter);
+            Assert.DoesNotContain("Asha Rao", letter);
         }
     }
 }

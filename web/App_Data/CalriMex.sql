@@ -4,31 +4,8 @@ CREATE TABLE tblVersion (
     Version int NOT NULL
 )
 GO
--- The product databases by software and year (SoftId 14 = the task manager, one database for all years).
-CREATE TABLE tbl_co_AppDatabases (
-    SoftId int NOT NULL,
-    Year int NOT NULL,
-    DataBaseNm varchar(128) NOT NULL
-)
-GO
 CREATE PROCEDURE usp_co_ReturnDatabaseName @SoftId smallint, @Year int = 0 AS
-SELECT DataBaseNm FROM tbl_co_AppDatabases WHERE SoftId = @SoftId AND Year = @Year
-GO
-CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int AS
-IF @QType = 2 SELECT SoftId, Year, DataBaseNm FROM tbl_co_AppDatabases
-GO
-INSERT INTO tbl_co_AppDatabases (SoftId, Year, DataBaseNm) VALUES (14, 0, 'MivaTia')
-GO
--- Users and parties, as far as the task reports name them.
-CREATE TABLE TblUsers (
-    UserId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    UserName varchar(100) NOT NULL
-)
-GO
-CREATE TABLE pmnam (
-    codeno varchar(20) NOT NULL PRIMARY KEY,
-    name varchar(200) NULL
-)
+SELECT DataBaseNm FROM tblAppDatabases WHERE SoftId = @SoftId AND [Year] = @Year
 GO
 -- Auditors' registration logins (015 Auditor, ActionType logindetail).
 CREATE TABLE Tbl_Mst_AuditorInfo (
@@ -517,7 +494,7 @@ CREATE TABLE tblUsers (
     username varchar(100) NOT NULL,
     password varbinary(256) NULL,
     FirstName varchar(100) NULL,
-    UserLevel int NOT NULL,
+    UserLevel int NOT NULL DEFAULT 0,
     ParentId int NOT NULL DEFAULT 0,
     DefaultGroupId int NULL,
     AssId int NULL,
@@ -687,4 +664,7 @@ GO
 CREATE PROCEDURE UspBillCompany @QryType varchar(20), @UserId int = 0 AS
 IF @QryType = 'Grid'
     SELECT company_id, Name FROM tblBillCompany ORDER BY Name
+GO
+-- The task manager's database (SoftId 14, one database for all years).
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (14, 0, 'MivaTia')
 GO

@@ -1,4 +1,4 @@
--- Schema of the task manager's database (SoftId 14, named in CalriMex..tbl_co_AppDatabases), loaded by the SQL Server
+-- Schema of the task manager's database (SoftId 14, named in CalriMex..tblAppDatabases), loaded by the SQL Server
 -- stand-in at start: tasks, their notes, the work-done log, logins and the firm's details, with the procedures
 -- usp_tsk_Task and usp_tsk_report as 040 TaskGenFun and 014 MivaTiaFun call them.
 CREATE TABLE tbl_tsk_Task (
