@@ -73,10 +73,6 @@ namespace CalriMex.CommFunctions
         CompuAcc = 311, Company = 312, Challan_GAR = 314, Central_Excise = 315, COptax = 316,
         CORegConnect = 318, COMpuTaxGold = 319, COEfile = 320, BOMBackupClaimer = 321, App_TDS = 322, Accounting = 323,
 
-        // The module names 009's NavigationBar uses for the products above (the same ids).
-        COMP_MAST = All, COMP_TAX = Tax, COMP_TDS = TDS, COMP_BAL = BAL, COMP_ROC = ROC, COMP_VAT = VAT, COMP_FBT = FBT,
-        COMP_SERVE = Serve, AIR = Air
-
     }
 
     #endregion
