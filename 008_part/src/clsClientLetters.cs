@@ -82,7 +82,7 @@ public class clsClientLetters
         CommFunctions.dataConnSQL dcn3 = new CommFunctions.dataConnSQL();
         CommFunctions.dataConnSQL dcn4 = new CommFunctions.dataConnSQL();
 
-        Coffice cof = new Coffice();
+        Pridedor cof = new Pridedor();
         
         string strSortOrder = "";
         string strGroupCode = "";
@@ -91,8 +91,8 @@ public class clsClientLetters
         dcn1 =new CommFunctions.dataConnSQL(0, 0);
         CommFunctions.dataConnSQL dcn2 = new CommFunctions.dataConnSQL(0, 0);
         FinYear = System.Web.HttpContext.Current.Session["CLAssYear"].ToString();
-        IsComputataxdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.SERVICE_TAX));
-        IsComputaxDexpdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.SERVICE_DEXP));
+        IsComputataxdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.Tax));
+        IsComputaxDexpdb = IsDataBaseExist(Convert.ToInt32(FinYear), Convert.ToInt32(CommFunctions.sSoftwares.Serve));
         if (IsComputataxdb)
             dcn3 = new CommFunctions.dataConnSQL(1, System.Convert.ToInt16(FinYear));
         if (IsComputaxDexpdb)
@@ -373,7 +373,7 @@ public class clsClientLetters
         string AddressType = AddrTyp.ToString();
         DataSet ds123 = new DataSet();
         IDataReader dr;
-        Coffice cof = new Coffice();
+        Pridedor cof = new Pridedor();
 
         dr = cof.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(OType), Convert.ToInt32(AddressType), true);
 

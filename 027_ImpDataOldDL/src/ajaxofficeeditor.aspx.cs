@@ -14,6 +14,7 @@ using Newtonsoft.Json;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex;
 using CalriMex.CommFunctions;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
 {
@@ -192,10 +193,10 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
                 if (startYr < 2007)
                     startYr = 2007;
 
-                isExist = DBConnect.IsDBAvailable(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), startYr);
+                isExist = DBConnect.IsDBAvailable(Convert.ToInt32(CommFunctions.sSoftwares.Tax), startYr);
                 if (isExist)
                 {
-                    dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), startYr);
+                    dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Tax), startYr);
                     DataSet dt = dcn.FillDataset("Select * from tblpm where clientid='" + (codeNo ?? "").Replace("'", "''") + "' ", CommandType.Text);
                     if (dt.Tables[0].Rows.Count > 0)
                     {
@@ -396,7 +397,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
 
         DataRow dr = dcn.FillDeductorFromArray(codeNo, 7, _UserId);
         UserName = Convert.ToString(dr["Prefix"]) + " " + Convert.ToString(dr["Name"]);
-        Coffice coffice = new Coffice();
+        Pridedor coffice = new Pridedor();
         System.Data.IDataReader r = coffice.GetClientDetail("Name", codeNo, 0, true);
         if (r.Read())
         {
@@ -450,7 +451,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
             GetAddressDetailByCode(codeNo, 2);
         }
 
-        r = new Coffice().GetClientDetail("Name", codeNo, 0, true);
+        r = new Pridedor().GetClientDetail("Name", codeNo, 0, true);
         if (r.Read())
         {
            
@@ -468,11 +469,11 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
         isExist = false;
         if (_SoftId == "5")
         {
-            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.ServiceTax), Convert.ToInt32(AssYeard));
+            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.Serve), Convert.ToInt32(AssYeard));
 
             if (isExist)
             {
-                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.ServiceTax), AssYeard);
+                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Serve), AssYeard);
                 DataSet ds = dcn.FillDataset("usp_srv_FormMaster", "@QryType~@CodeNo~@Period", "ST2", codeNo, period);
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {                    
@@ -609,7 +610,7 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
     private string GetAddressByAddrID(int addressid)
     {
         string address = "";
-        DataRow dr = new Coffice().GetClientDetailAddressDro("Address", codeNo, addressid, 0);
+        DataRow dr = new Pridedor().GetClientDetailAddressDro("Address", codeNo, addressid, 0);
         string bunm = "";
         string area = "";
         string city = "";
@@ -695,24 +696,24 @@ public partial class DepartmentalLetter_ajaxofficeeditor : System.Web.UI.Page
             startYr = 2007;
         if (_SoftId == "1")
         {
-            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), Convert.ToInt32(startYr));
+            isExist = ClsCL.IsDataBaseExist(Convert.ToInt32(CommFunctions.sSoftwares.Tax), Convert.ToInt32(startYr));
             if (isExist)
             {
-                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Return_Computation), startYr);
+                dataConnSQL dcn = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Tax), startYr);
                 dsTcs = dcn.FillDataset("Select * from tblpm where clientid='" + (ClintId ?? "").Replace("'", "''") + "' ", CommandType.Text);
                 if (dsTcs.Tables[0].Rows.Count > 0)
                     UserWard = dsTcs.Tables[0].Rows[0]["WARD"].ToString() + " " + dsTcs.Tables[0].Rows[0]["RANGE"].ToString() + "(" + dsTcs.Tables[0].Rows[0]["WDNO"].ToString() + ")";
             }
         }
 
-        DataRow dr = new Coffice().GetClientDetailAddressDro(ClintId);
+        DataRow dr = new Pridedor().GetClientDetailAddressDro(ClintId);
         if (dr != null)
         {
             addressid = dr["AddressId"].ToString();
             addresstyp = dr["Addresstyp"].ToString();
         }
         DataRow Drw = null;
-        Coffice cObj = new Coffice();
+        Pridedor cObj = new Pridedor();
         System.Data.IDataReader r = cObj.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(addressid), Convert.ToInt32(addresstyp), true);
         string strCSV = "";
         if (r.Read())
