@@ -612,53 +612,6 @@ BEGIN
     DROP TABLE #bills
 END
 GO
--- Parties as the bills name them: the same tables and UspClientDetail as the letters branch writes them (one copy stays
--- when both are merged).
-CREATE TABLE pmnam (
-    codeno varchar(20) NOT NULL PRIMARY KEY,
-    name varchar(200) NULL
-)
-GO
--- A party's details and addresses as the letters read them (014 Pridedor.GetClientDetail/GetClientDetailAddress through
--- UspClientDetail, Function.GetClientAddres through UspRSelectParty, and DeductorDetail). The columns come in the order
--- the callers read them by position: a party's name row has Prefix in the fifth column and Name in the ninth; an
--- address row has the flat in the fourth, building, (house), street, area, district, city, (phone 2), mobile, PIN,
--- state, phone 1, fax, then the mail ids.
-CREATE TABLE tbl_Mst_PartyInfo (
-    codeno varchar(20) NOT NULL PRIMARY KEY,
-    Prefix varchar(20) NULL,
-    paccno varchar(20) NULL,
-    AadharNo varchar(20) NULL
-)
-GO
-CREATE TABLE tbl_Mst_PartyAddress (
-    codeno varchar(20) NOT NULL,
-    id int NOT NULL DEFAULT 1,
-    addresstype int NOT NULL DEFAULT 2,
-    flatno varchar(50) NULL, bunm varchar(100) NULL, hno varchar(50) NULL, street varchar(100) NULL, area varchar(100) NULL,
-    district varchar(100) NULL, city varchar(100) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL, PIN varchar(10) NULL,
-    state varchar(100) NULL, Phone1 varchar(30) NULL, Fax varchar(30) NULL, Extra1 varchar(10) NULL, Extra2 varchar(10) NULL,
-    MailId1 varchar(100) NULL, MailId2 varchar(100) NULL, postoffice varchar(100) NULL, taluka varchar(100) NULL
-)
-GO
-CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
-IF @Type = 'Name'
-BEGIN
-    IF @QryType = 'SelectWithId'
-        SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
-            '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan
-        FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @CodeNo
-    ELSE
-        SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
-END
-ELSE
-BEGIN
-    IF @QryType = 'SelectWithId'
-        SELECT TOP 1 * FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND (@id IS NULL OR id = @id) ORDER BY id
-    ELSE
-        SELECT TOP 1 id FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstype ORDER BY id DESC
-END
-GO
 -- The database of a software and year by name (014 Function.GetDatabaseConnection, when the list is not at hand).
 CREATE PROCEDURE usp_co_ReturnDatabaseName @SoftId smallint, @Year int = 0 AS
 SELECT DataBaseNm FROM tblAppDatabases WHERE SoftId = @SoftId AND [Year] = @Year
