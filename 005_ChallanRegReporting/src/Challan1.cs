@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using RecrDataProcesDEL;
 using RTFDoc;
-using RecrDataProcesDEL.RecrEntryData;
 using CalriMex.CommFunctions;
 public class Challan1 : Printing
 {

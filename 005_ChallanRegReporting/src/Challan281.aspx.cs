@@ -7,8 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using RTFDoc;
-using TDSReports;
-using TdsReportDAL;
 
 public partial class Printing
 {

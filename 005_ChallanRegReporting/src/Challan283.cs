@@ -2,7 +2,6 @@
 using System;
 using System.Web.UI.WebControls;
 
-using UtilityManager;
 #endregion
 
 public partial class Printing

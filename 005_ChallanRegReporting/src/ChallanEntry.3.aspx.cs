@@ -9,8 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using CalriMex;
-using CO;
-using ChallanRegister;
 using CalriMex.Function;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -9,7 +9,6 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
     protected System.Web.UI.WebControls.DropDownList DdlEPayBank;
     protected System.Web.UI.WebControls.DropDownList CashBankName;
     protected System.Web.UI.WebControls.DropDownList DebitBankName_c;
-    sSoftwares softType;
     void Download_TaxChallan_Pdf(ref Handler.D_Object dobj, string codeNo, string panno, string QryTyp)
     {
         // Steps run in the order they are added. The CRN text is bound for the file name before

@@ -11,11 +11,9 @@ using System;
 using System.Web.Security;
 
 using System.Text;
-using Printing;
 using CalriMex;
 using CalriMex.Function;
 using CalriMex.CommFunctions;
-using CalriMex.ServiceReference1;
 using System.Web;
 using System.IO;
 

@@ -14,7 +14,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using CalriMex;
 using CalriMex.CommFunctions;
-using CalriMex.PrideDorDal;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 

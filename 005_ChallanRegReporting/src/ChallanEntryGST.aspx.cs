@@ -20,9 +20,7 @@ using System.Data.Common;
 #region Using for E-pay
 using System.Security.Cryptography;
 using System.Collections.Generic; 
-using RtfDoc;
  
-using COClass;
 using Newtonsoft.Json;
 using Handler;
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Data;
 using System.Web;
-using CommonBuilder.Printing;
 
 public partial class Printing
 {

@@ -22,7 +22,6 @@ using System.Resources;
 
 using System.Windows;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using ChallanReport.BusinessLayer;
 
 public partial class Printing
 {

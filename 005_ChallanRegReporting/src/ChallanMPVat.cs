@@ -2,7 +2,6 @@
 
 using System;
 using System.IO;
-using CO.Common;
 using Newtonsoft.Json;
 using System.Data.SqlClient;
 #endregion "Using Directives"

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using CalriMex;
-using BusinessLayer.ChallanRegister;
 
 public partial class Printing
 {

@@ -20,9 +20,7 @@ using System.Xml;
 using System.Web.Security;
 using System.Xml.Serialization;
 using System.Web.Mail;
-using ERLib;
 using Path = System.IO.Path;
-using BI_Cryptography;
 
 
 public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

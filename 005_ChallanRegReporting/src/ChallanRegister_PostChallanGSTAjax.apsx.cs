@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using CalriMex.CommFunctions;
 using System.Reflection;
 using System.IO;
-using co.pdfText;
 using HtmlAgilityPack;
 
 public partial class ChallanRegister_PostChallanGSTAjax : System.Web.UI.Page

@@ -12,7 +12,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web;
 using System.Data.OleDb;
 using TDSReporting2.OnlineTDSActivities;
-using TDSReporting.Reporting.Form26Reports;
 using System.Security.Cryptography;
 
 public partial class ChallanRegister_ConsoOnlineActivities : System.Web.UI.Page

@@ -15,7 +15,6 @@ using System.Data.Common;
 using System.Web.Profile;
 using System.Timers;
 
-using ChallanRegDAL;
 using ChallanRegReporting;
 using TDSReporting2;
 

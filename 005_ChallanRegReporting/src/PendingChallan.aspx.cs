@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CalriMex.CommFunctions;
-using Printing;
 using System.Drawing;
 using Newtonsoft.Json;
 

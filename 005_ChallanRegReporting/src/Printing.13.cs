@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Data.SqlClient;
 using RTFDoc;
-using COReportBuilder;
 
 public partial class Printing
 {

@@ -4,7 +4,6 @@ using System.Web;
 using System.Xml.Xsl;
 using System.Security;
 
-using ApplicationObjectModel;
 using System.Xml.Serialization;
 using RTFDoc;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -12,7 +11,6 @@ using CO.EFILE;
 using System.Data.Common;
 using System.Data.SqlClient;
 using Coffice;
-using TDS.Reporting;
 using CO_DocLib;
 using System.Data.OleDb;
 using ICSharpCode.SharpZipLib.Zip.Compression;

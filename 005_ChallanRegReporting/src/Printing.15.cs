@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.IO;
 using RTFDoc;
-using Location.BLL;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using System.Drawing.Printing;

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using DBBackupRestore;
-using CommonDB;
 using RTFDoc;
-using TDSReporting;
 using System.Web;
 
 public partial class Printing

@@ -1,6 +1,5 @@
 using System;
 using RTFDoc;
-using App_code;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Xml.Xsl;

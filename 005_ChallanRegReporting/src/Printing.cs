@@ -2,8 +2,6 @@ using System;
 using System.Web;
 using System.Data;
 using CalriMex.CommFunctions;
-using CO.CLSFileProcess;
-using trace;
 using RTFDoc;
 public partial class Printing
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using RTFDoc;
-using CalriMex.RTFFunctions;
 using CO.EFILE;
 using CalriMex.CommFunctions;
 using Microsoft.Practices.EnterpriseLibrary.Data;

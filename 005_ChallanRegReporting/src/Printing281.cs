@@ -1,4 +1,3 @@
-using MiscFunc;
 #region Challan281
 using System.Web;
 using System.Data.SqlClient;

@@ -360,6 +360,5 @@ public partial class Printing
             RtfFunc.PrintInTable(ref obj, new object[] { @"\L", "", "for the Assessment Year ", @"\B", chD.AssessmentYearBoth, @"\R", @"\+8", "Code", @"\B", chD.DeductorCode, @"\L", "Rs.", "" });            
         }
 
-        private ChallanData chD;
     }
 }

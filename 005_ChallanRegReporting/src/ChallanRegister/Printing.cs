@@ -2,9 +2,6 @@ using System;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 using RTFDoc;
-using DocLib;
-namespace ChallanRegister
-{
     public partial class Printing
     {
         public partial class ChallanMPVat
@@ -248,4 +245,4 @@ namespace ChallanRegister
             }
         }
     }
-}
+

@@ -1,5 +1,3 @@
-namespace Common
-{
     using System;
     using System.Resources;
     using System.Web;
@@ -12,9 +10,6 @@ namespace Common
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using System.Web.Configuration;
     using RTFDoc;
-    using ExceptionHandlerSInBETA;
-    using ExceptionLoggerSInBETA;
-    using ExceptionMessageDisplaySInBETA;
 
     /// <summary>
     /// To hold the Printing.
@@ -425,4 +420,4 @@ namespace Common
 
         #endregion Challan285
     }
-}
+

@@ -1,9 +1,8 @@
 using RTFDoc;
-using RenlarelReportFunc;
 using System.Data.SqlClient;
 using CO.EFILE;
 
-namespace Printing
+public partial class Printing
 {
     public partial class Challan280
     {

@@ -1,10 +1,9 @@
 using System;
 using System.Linq;
 using RTFDoc;
-using RenlarelReportFunc;
 using System.Data.SqlClient;
 
-namespace Printing
+public partial class Printing
 {
     public partial class Challan281
     {

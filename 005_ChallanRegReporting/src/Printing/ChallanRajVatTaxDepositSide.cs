@@ -1,7 +1,7 @@
-namespace Printing
+using System;
+using System.Data;
+public partial class Printing
 {
-    using System;
-    using System.Data;
     /// <summary>
     /// Summary description for ChallanRajVat.
     /// </summary>
