@@ -370,7 +370,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         DbCommand dbCmd = Db.GetStoredProcCommand("uspGetTaxServicePaymentList");
         Db.AddInParameter(dbCmd, "@QryType", DbType.Int16, 0);
 
-        DataSet ds = CalriMex.COfficeDb.ExecuteDataSet(Db, dbCmd);
+        DataSet ds = CalriMex.PrideDorDb.ExecuteDataSet(Db, dbCmd);
         if (ds.Tables.Count > 0)
         {
             // The procedure must return at least three tables, in this order: tax types, services,

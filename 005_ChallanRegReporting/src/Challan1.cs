@@ -50,7 +50,7 @@ public class Challan1 : Printing
       
         string statecode = "";
         // The client lookup is by code number, and only the first returned row is read.
-        DataTable dt = new CalriMex.Coffice().GetClientDetailDro("Name", codeno, 0).Table.Copy();
+        DataTable dt = new CalriMex.Pridedor().GetClientDetailDro("Name", codeno, 0).Table.Copy();
         if (dt.Rows.Count > 0)
         {
             // A client without a GSTIN yields an empty string instead of a state lookup.

@@ -244,7 +244,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         if (softType == CommFunctions.sSoftwares.TDS && RbtnPayMode.SelectedIndex == 3)
             this.Db.AddInParameter(dc, "@DebitBankName", System.Data.DbType.String, DebitBankName_c.SelectedValue.Trim());
 
-        DataSet tds = CalriMex.COfficeDb.ExecuteDataSet(this.Db, dc);
+        DataSet tds = CalriMex.PrideDorDb.ExecuteDataSet(this.Db, dc);
         LblResult.Text = "Error in saving data";
         // The save counts as done only when the procedure returns a first row with a non-empty
         // Chid. That Chid is stored in HdnChid so that later steps and edits refer to the same
@@ -429,7 +429,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             dbTen.AddOutParameter(dcTen, "@OutPPTID", System.Data.DbType.Int32, 10);
             dbTen.AddInParameter(dcTen, "@FromChallan", System.Data.DbType.Byte, 1);
 
-            CalriMex.COfficeDb.ExecuteNonQuery(dbTen, dcTen);
+            CalriMex.PrideDorDb.ExecuteNonQuery(dbTen, dcTen);
         }
     }
 

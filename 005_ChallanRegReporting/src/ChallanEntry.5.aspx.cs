@@ -224,7 +224,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             Db.AddInParameter(Cmd, "@QryType", DbType.String, "EPayment");
             Db.AddInParameter(Cmd, "@CodeNo", DbType.String, DeductorCode);
             Db.AddInParameter(Cmd, "@Period", DbType.Int32, RblstPeriod.SelectedValue);
-            Assesse_Code = Convert.ToString(COfficeDb.ExecuteScalar(Db, Cmd));
+            Assesse_Code = Convert.ToString(PrideDorDb.ExecuteScalar(Db, Cmd));
             ViewState["Assesse_Code"] = Assesse_Code;
             if (Assesse_Code.Trim().Equals(""))
             {

@@ -155,7 +155,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         Db.AddInParameter(cmd1, "@ClientId", DbType.String, ReqQry["CodeNo"].ToString());
         Db.AddInParameter(cmd1, "@AssYear", DbType.Int32, AssY);
         Db.AddInParameter(cmd1, "@FormType", DbType.String, "A");
-        DataSet ds = COfficeDb.ExecuteDataSet(Db, cmd1);
+        DataSet ds = PrideDorDb.ExecuteDataSet(Db, cmd1);
         if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
         {
             DataRow dr = ds.Tables[0].Rows[0];
@@ -279,7 +279,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             utn = ds.Tables[0].Rows[0]["PTRegNo9"].ToString();
             utn = ds.Tables[0].Rows[0]["LTRegNo"].ToString();
         }
-        Coffice co = new Coffice();
+        Pridedor co = new Pridedor();
         ds = d.FillDataset("usp_mpvat_GetClientDetails", "@QryType~@ClientId~@FormNo", "1", ReqQry["CodeNo"].ToString(), "10");
         string Formtype = "0";
         string ftype = "0";

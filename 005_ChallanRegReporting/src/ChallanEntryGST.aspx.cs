@@ -65,7 +65,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
             return (System.Web.Profile.DefaultProfile)Context.Profile;
         }
     }
-    private CalriMex.Coffice Co = new CalriMex.Coffice();
+    private CalriMex.Pridedor Co = new CalriMex.Pridedor();
      
     #region Page Life Cycle
 
@@ -848,7 +848,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
             Db.AddInParameter(cmd, "@ToWhomeTendered", DbType.String, (chknettax.Checked ? "Y" : "N"));
 
         DataSet dcc;
-        dcc = CalriMex.COfficeDb.ExecuteDataSet(Db, cmd);
+        dcc = CalriMex.PrideDorDb.ExecuteDataSet(Db, cmd);
         LblResult.Text = "Error in saving data";
         if (dcc != null && dcc.Tables.Count > 0 && dcc.Tables[0].Rows.Count > 0)
         {
@@ -1530,7 +1530,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
         string s = "";
         string gstno = "";
 
-        CalriMex.Coffice cof = new CalriMex.Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
         DataRow gstin = cof.GetClientDetailDro("Name",HdnDeductorCode.Value ,0 );
 
         if (gstin != null)

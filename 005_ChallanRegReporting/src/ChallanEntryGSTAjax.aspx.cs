@@ -192,7 +192,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
     }
     private void GetStruct_TrackChallan()
     {
-        CalriMex.Coffice fn1 = new CalriMex.Coffice();
+        CalriMex.Pridedor fn1 = new CalriMex.Pridedor();
         DataRow dr = fn1.GetClientDetailDro("Name", codeNo);
         string gstin = "";
         if (!string.IsNullOrEmpty(Convert.ToString(dr["GSTIN"]).Trim())) gstin = dr["GSTIN"].ToString().Trim();
@@ -751,7 +751,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         cnGstDb.AddInParameter(dbc, "@isDispatch", DbType.Boolean, true);
         cnGstDb.AddInParameter(dbc, "@isClear", DbType.Boolean, true);
         cnGstDb.AddInParameter(dbc, "@src", DbType.String, "GSTN");
-        COfficeDb.ExecuteDataSet(cnGstDb, dbc);
+        PrideDorDb.ExecuteDataSet(cnGstDb, dbc);
     }
     private string getPeriodAndPeriodType(string monthname)
     {
@@ -874,7 +874,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         try
         {
             ClsIMP_GST_Site objgstsitecls = new ClsIMP_GST_Site();
-            CalriMex.Coffice fn1 = new CalriMex.Coffice();
+            CalriMex.Pridedor fn1 = new CalriMex.Pridedor();
             DataRow dr = fn1.GetClientDetailDro("Name", codeNo);
             string gstin = "";
             if (!string.IsNullOrEmpty(Convert.ToString(dr["GSTIN"]).Trim())) gstin = dr["GSTIN"].ToString().Trim();
@@ -993,7 +993,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
                 consql.Close();
             }
 
-            CalriMex.Coffice cmp = new CalriMex.Coffice();
+            CalriMex.Pridedor cmp = new CalriMex.Pridedor();
             DataRow dr = cmp.GetClientDetailDro("Name", codeNo);
             if (dr != null) u = dr["GSTIN"].ToString().Trim();
 
@@ -1243,7 +1243,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
             string cName = "";
             string jsTxt = "";
 
-            CalriMex.Coffice fn1 = new CalriMex.Coffice();
+            CalriMex.Pridedor fn1 = new CalriMex.Pridedor();
             DataRow dr = fn1.GetClientDetailDro("Name", codeNo);
             if (dr != null) cName = codeNo + ":" + dr["Name"].ToString().Trim();
 
@@ -1419,7 +1419,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
                 oWorkbook.Worksheets[shtno].Name = "ChallanReport";
 
                 //TitleName
-                CalriMex.Coffice cmp = new CalriMex.Coffice();
+                CalriMex.Pridedor cmp = new CalriMex.Pridedor();
                 DataRow dr = cmp.GetClientDetailDro("Name", codeNo);
                 string u = Convert.ToString(dr["businessnm"]);
 

@@ -831,7 +831,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 System.Data.Common.DbCommand Cmd = Db.GetStoredProcCommand("usp_srv_CategoryMasterUserDef");
                 Db.AddInParameter(Cmd, "@QryType", System.Data.DbType.Int16, 3);
                 Db.AddInParameter(Cmd, "@CategoryId", System.Data.DbType.Int32, Convert.ToInt32(DdlServices.SelectedValue));
-                System.Data.DataSet ds = CalriMex.COfficeDb.ExecuteDataSet(Db, Cmd);
+                System.Data.DataSet ds = CalriMex.PrideDorDb.ExecuteDataSet(Db, Cmd);
                 string majmin = Convert.ToString(ds.Tables[0].Rows[0]["Code1"]).Substring(2);
                 string minmin = Convert.ToString(ds.Tables[0].Rows[0]["Code2"]).Substring(2);
                 Assesse_Code = Convert.ToString(this.ViewState["Assesse_Code"]);
@@ -996,7 +996,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                                 Db.AddInParameter(Cmd, "@ClientId", System.Data.DbType.String, ReqQry["CodeNo"].ToString());
                                 Db.AddInParameter(Cmd, "@isTransfer", System.Data.DbType.Boolean, true);
                             }
-                            System.Data.DataSet ds = CalriMex.COfficeDb.ExecuteDataSet(Db, Cmd);
+                            System.Data.DataSet ds = CalriMex.PrideDorDb.ExecuteDataSet(Db, Cmd);
 
                             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                             {
@@ -1014,7 +1014,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                                 Db.AddInParameter(Cmd, "@ClientId", System.Data.DbType.String, ReqQry["CodeNo"].ToString());
                                 Db.AddInParameter(Cmd, "@AssYear", System.Data.DbType.Int32, assYear);
                                 Db.AddInParameter(Cmd, "@FormType", System.Data.DbType.String, "A");
-                                ds = CalriMex.COfficeDb.ExecuteDataSet(Db, Cmd);
+                                ds = CalriMex.PrideDorDb.ExecuteDataSet(Db, Cmd);
                                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                                 {
                                     if(RbtnApplicable.SelectedIndex==2)
@@ -1072,7 +1072,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 Microsoft.Practices.EnterpriseLibrary.Data.Database upVATdb = new CalriMex.Function.Function().GetDatabaseConnection(62, Convert.ToInt16(System.Web.HttpContext.Current.Session["AssYear"]));
                 System.Data.Common.DbCommand upCmd = upVATdb.GetSqlStringCommand("SELECT LoginPan, LoginTin, EpayBelvanex FROM tbl_upvt_PermanentInfo WHERE ClientId=@ClientId");
                 upVATdb.AddInParameter(upCmd, "@ClientId", DbType.String, Convert.ToString(System.Web.HttpContext.Current.Session["ClientId"]));
-                DataSet DsPermaInfo = CalriMex.COfficeDb.ExecuteDataSet(upVATdb, upCmd);
+                DataSet DsPermaInfo = CalriMex.PrideDorDb.ExecuteDataSet(upVATdb, upCmd);
 
                 if (DsPermaInfo != null && DsPermaInfo.Tables.Count > 0 && DsPermaInfo.Tables[0].Rows.Count > 0)
                 {

@@ -122,7 +122,7 @@ public partial class ChallanRegister_ChallanPreviewPG : System.Web.UI.Page
 
                 if (Request.QueryString["CodeNO"] != null && Request.QueryString["CodeNO"].ToString().Trim() != "")
                 {
-                    CalriMex.Coffice ObjCoffice = new CalriMex.Coffice();
+                    CalriMex.Pridedor ObjCoffice = new CalriMex.Pridedor();
                     DataRow clientRow = ObjCoffice.GetClientDetailDro("Name", Request.QueryString["CodeNO"].ToString(), 0);
                     CustomerName = clientRow["Name"].ToString();
                 }

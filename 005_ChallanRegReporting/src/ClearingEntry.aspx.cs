@@ -12,7 +12,6 @@ using System.IO;
 using System.Web.Configuration;
 using CalriMex.Function;
 using System.Data.Common;
-using CalriMex.COfficeDb;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Newtonsoft.Json;
 
@@ -198,7 +197,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                                     db.AddInParameter(cmd, "@ChSrNo", DbType.Int32, chId);
                                     db.AddOutParameter(cmd, "@OutPPTID", DbType.Int32, 10);
                                     db.AddInParameter(cmd, "@FromChallan", DbType.Byte, 1);
-                                    COfficeDb.ExecuteNonQuery(db, cmd);
+                                    PrideDorDb.ExecuteNonQuery(db, cmd);
 
                                 }
                                 catch (Exception) { Response.Write("This Challan is Alrady Exist"); }

@@ -10,7 +10,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using CO.EFILE;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Coffice;
 using CO_DocLib;
 using System.Data.OleDb;
 using ICSharpCode.SharpZipLib.Zip.Compression;

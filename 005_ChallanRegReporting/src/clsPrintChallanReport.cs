@@ -106,7 +106,7 @@ public class clsPrintChallanReport
     public string PrintRTF()
     {
         mrtf = new RTFDoc.RTF();
-        CalriMex.Coffice o = new CalriMex.Coffice();
+        CalriMex.Pridedor o = new CalriMex.Pridedor();
 
         // The client row must carry businessnm, name and GSTIN columns, since each is read by name
         // below.

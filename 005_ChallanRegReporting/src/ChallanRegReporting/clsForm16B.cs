@@ -142,7 +142,7 @@ namespace ChallanRegReporting
             string ClientAuthorisedPerson = "";
             string ClientAddress = "";
             int temp;
-            Coffice MyCoffice = new Coffice();
+            Pridedor MyCoffice = new Pridedor();
             object[] values = new object[100];
             // values[25] is read only as a flag. When it parses to 1, the government name falls
             // back to the plain client name.
@@ -153,7 +153,7 @@ namespace ChallanRegReporting
             // Two different session keys are used, "ClientId" and "Clientid", and ASP.NET session
             // keys are case-insensitive, so both name the same value. This lookup throws if the
             // session entry is missing.
-            IDataReader dtrRsForm24 = new Coffice().GetClientDetail("Name", (System.Web.HttpContext.Current.Session["Clientid"].ToString()), 0, true);
+            IDataReader dtrRsForm24 = new Pridedor().GetClientDetail("Name", (System.Web.HttpContext.Current.Session["Clientid"].ToString()), 0, true);
             // Only the first row is read. With no row, PAN, names and designation stay empty and
             // later print as dotted placeholders.
             if (dtrRsForm24.Read())
@@ -171,9 +171,9 @@ namespace ChallanRegReporting
             // less falls back to the client's default address. Both columns must hold integer text
             // or ToInt32 throws.
             if (System.Convert.ToInt32(dst.Tables[0].Rows[0]["AddressId"].ToString()) > 0)
-                AddrRow = new Coffice().GetClientDetailAddressDro("Address", (System.Web.HttpContext.Current.Session["Clientid"].ToString()), System.Convert.ToInt32(dst.Tables[0].Rows[0]["AddressId"].ToString()), System.Convert.ToInt32(dst.Tables[0].Rows[0]["AddrType"].ToString()));
+                AddrRow = new Pridedor().GetClientDetailAddressDro("Address", (System.Web.HttpContext.Current.Session["Clientid"].ToString()), System.Convert.ToInt32(dst.Tables[0].Rows[0]["AddressId"].ToString()), System.Convert.ToInt32(dst.Tables[0].Rows[0]["AddrType"].ToString()));
             else
-                AddrRow = new Coffice().GetClientDetailAddressDro((System.Web.HttpContext.Current.Session["Clientid"].ToString()));
+                AddrRow = new Pridedor().GetClientDetailAddressDro((System.Web.HttpContext.Current.Session["Clientid"].ToString()));
 
             string ClientAddressFull = "";
             // A null address row leaves the deductor's address and the Place city blank rather
