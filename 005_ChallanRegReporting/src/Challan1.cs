@@ -115,7 +115,7 @@ public class Challan1 : Printing
         byte TopBotBothBorder;
         bool FontRotateOnMergeRow;
         RTFDoc.RTF obj = new RTFDoc.RTF();
-        CalriMex.CommFunctions.RTFFunctions RtfFunc = new CalriMex.CommFunctions.RTFFunctions();
+        RTFFunctions RtfFunc = new RTFFunctions();
         ChallanData chD = new ChallanData();
         string sArial = "Arial", sWingdings = "Webdings", c1, c2, c3, c4, c5, c6, c7, c8, c9, c10, c11, c12;
         bool bTrue = true, bFalse = false;

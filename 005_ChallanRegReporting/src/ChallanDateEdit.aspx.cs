@@ -143,7 +143,7 @@ public class ChallanRegister_ChallanDateEdit : System.Web.UI.Page
                         if (dr["FormNo"].ToString() == "280")
                             if (dr["PayType"].ToString() == "1" || dr["PayType"].ToString() == "2")
                             {
-                                DataConn dc1 = new DataConn(CalriMex.CommFunctions.sSoftwares.IncomeTax, Convert.ToInt16(AssYear));
+                                DataConn dc1 = new DataConn(CalriMex.CommFunctions.sSoftwares.Tax, Convert.ToInt16(AssYear));
                                 dc1.ExecNonQry("uspUpdateChallanDateFromRegister", "@ChsrNo~@PaymtDate", Chid, dt);
                             }
                         if (dr["FormNo"].ToString() == "281")

@@ -175,7 +175,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 this.LblSwName.Text = "CompuTDS";
                 this.softNo = 2;
                 this.LblYearType.Text = "Assessment ";
-                this.softType = CalriMex.CommFunctions.sSoftwares.Tds;
+                this.softType = CalriMex.CommFunctions.sSoftwares.TDS;
                 this.TblSections.Visible = true;
                 this.RequiredFieldValidator9.Enabled = false;
                 this.ChkCompanies.Visible = true;
@@ -223,7 +223,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 this.LblSwName.Text = "CompuFBT";
                 this.softNo = 4;
                 this.LblYearType.Text = "Assessment ";
-                this.softType = CalriMex.CommFunctions.sSoftwares.Fbt;
+                this.softType = CalriMex.CommFunctions.sSoftwares.FBT;
                 this.TblTaxTds.Visible = true;
                 break;
             case "TR6":
@@ -231,7 +231,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 this.LblSwName.Text = "CompuServe";
                 this.softNo = 5;
                 this.LblYearType.Text = "Financial ";
-                this.softType = CalriMex.CommFunctions.sSoftwares.service;
+                this.softType = CalriMex.CommFunctions.sSoftwares.Serve;
                 this.LblFormNo.Text = "TR-6 / GAR 7";
                 this.TblService.Visible = true;
                 this.TblServe1.Visible = true;
@@ -247,7 +247,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 nextPageURL = "";
                 this.LblSwName.Text = "CyleTec";
                 this.softNo = 6;
-                this.softType = CalriMex.CommFunctions.sSoftwares.Vat;
+                this.softType = CalriMex.CommFunctions.sSoftwares.VAT;
                 this.LblFormNo.Text = "UPVAT1";
                 this.TblTax.Visible = true;
                 this.RbtnApplicable.RepeatColumns = 5;
@@ -298,7 +298,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 nextPageURL = "";
                 this.LblSwName.Text = "CyleTec";
                 this.softNo = 6;
-                this.softType = CalriMex.CommFunctions.sSoftwares.Vat;
+                this.softType = CalriMex.CommFunctions.sSoftwares.VAT;
                 this.LblFormNo.Text = frmno;
                 this.LblYearType.Text = "Financial ";
                 this.VatType = 3;
@@ -392,7 +392,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 nextPageURL = "";
                 this.LblSwName.Text = "CyleTec";
                 this.softNo = 6;
-                this.softType = CalriMex.CommFunctions.sSoftwares.Vat;
+                this.softType = CalriMex.CommFunctions.sSoftwares.VAT;
                 this.LblFormNo.Text = frmno;
                 this.LblYearType.Text = "Financial ";
                 this.VatType = 1;
@@ -509,7 +509,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         this.RbtnBlankChallan.Items[2].Attributes.Add("onclick", "setEvent('" + this.BtnPrintPreview.ClientID + "',false)");
         // Tax and TDS forms show the year after the stored base year, so 2023 displays as 2024.
         // Every other form shows the base year itself.
-        if (this.softType == CalriMex.CommFunctions.sSoftwares.Tax || this.softType == CalriMex.CommFunctions.sSoftwares.Tds)
+        if (this.softType == CalriMex.CommFunctions.sSoftwares.Tax || this.softType == CalriMex.CommFunctions.sSoftwares.TDS)
         {
             this.txtCurrAssYear.Text = (System.Convert.ToInt32(this.HdnCurrentAssYear.Value) + 1).ToString();
         }
@@ -557,7 +557,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                     this.RbtnApplicable.Items[0].Selected = true;
                 }
             }
-            if (this.softType == CalriMex.CommFunctions.sSoftwares.service)
+            if (this.softType == CalriMex.CommFunctions.sSoftwares.Serve)
             {
                 if (Session["PeriodNo"] != null)
                 {
@@ -581,7 +581,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             // The payment type starts unselected on first load, so the year scripts attached below
             // decide the year only when the user picks one.
             this.RbtnTypeofPayment.SelectedIndex = -1;
-            if (this.softType == CalriMex.CommFunctions.sSoftwares.Vat && this.VatType == 1)
+            if (this.softType == CalriMex.CommFunctions.sSoftwares.VAT && this.VatType == 1)
             {
                 this.chkRAT.Visible = true;
                 this.HyperLink1.Visible = true;
@@ -686,7 +686,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         }
         // The first three payment types get distinct year scripts and every later one gets
         // selectBlank, so RbtnTypeofPayment must have at least three items for these forms.
-        if ((this.softType == CalriMex.CommFunctions.sSoftwares.Tax && (this.frmno == "280" || this.frmno == "282")) || this.softType == CalriMex.CommFunctions.sSoftwares.Fbt)
+        if ((this.softType == CalriMex.CommFunctions.sSoftwares.Tax && (this.frmno == "280" || this.frmno == "282")) || this.softType == CalriMex.CommFunctions.sSoftwares.FBT)
         {
             this.RbtnTypeofPayment.Items[0].Attributes.Add("onclick", "selectNext('" + this.DdlAssYear.ClientID + "','" + this.HdnCurrentAssYear.ClientID + "')");
             this.RbtnTypeofPayment.Items[1].Attributes.Add("onclick", "selectSelf('" + this.DdlAssYear.ClientID + "','" + this.HdnCurrentAssYear.ClientID + "')");
@@ -700,14 +700,14 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 this.RbtnApplicable.Attributes.Add("onfocusout", "getSwAmount();");
             }
         }
-        else if (this.softType == CalriMex.CommFunctions.sSoftwares.Vat && this.VatType == 3)
+        else if (this.softType == CalriMex.CommFunctions.sSoftwares.VAT && this.VatType == 3)
         {
             this.RbtnTypeofPayment.Items[0].Attributes.Add("onclick", "selectSelf('" + this.DdlAssYear.ClientID + "','" + this.HdnCurrentAssYear.ClientID + "')");
             this.RbtnTypeofPayment.Items[1].Attributes.Add("onclick", "selectBlank('" + this.DdlAssYear.ClientID + "','" + this.HdnCurrentAssYear.ClientID + "')");
             this.RbtnApplicable.Attributes.Add("onfocusout", "getSwAmount();");
             this.rbl10.Attributes.Add("onfocusout", "getSwAmount();");
         }
-        else if (this.softType == CalriMex.CommFunctions.sSoftwares.Vat && this.VatType == 1)
+        else if (this.softType == CalriMex.CommFunctions.sSoftwares.VAT && this.VatType == 1)
         {
             this.RbtnTypeofPayment.Items[0].Attributes.Add("onclick", "setDemand(1,'" + this.txtInterest.ClientID + "','" + this.txtPenalty.ClientID + "','" + this.txtOther.ClientID + "')");
             this.RbtnTypeofPayment.Items[1].Attributes.Add("onclick", "setDemand(2,'" + this.txtInterest.ClientID + "','" + this.txtPenalty.ClientID + "','" + this.txtOther.ClientID + "')");
@@ -743,7 +743,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         {
             this.btnEPay.Attributes.Add("onclick", "return Show()");
         }
-        if (this.softType == CalriMex.CommFunctions.sSoftwares.Tds)
+        if (this.softType == CalriMex.CommFunctions.sSoftwares.TDS)
         {
             // January–March payments belong to the year that began the previous April. In February
             // of 2024 the script receives "2023"; in May of 2024 it receives "2024".
@@ -760,7 +760,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         {
             // Rajasthan VAT starts with chkRAT checked and the third pay mode selected. The
             // handlers are called directly because no client event fires on first load.
-            if (this.softType == CalriMex.CommFunctions.sSoftwares.Vat && this.VatType == 1)
+            if (this.softType == CalriMex.CommFunctions.sSoftwares.VAT && this.VatType == 1)
             {
                 this.chkRAT.Checked = true;
                 this.chkRAT_CheckedChanged(sender, e);
@@ -839,7 +839,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
     /// </summary>
     private void setRadioButton()
     {
-        if (this.softType == CalriMex.CommFunctions.sSoftwares.Vat)
+        if (this.softType == CalriMex.CommFunctions.sSoftwares.VAT)
         {
             if (this.VatType == 3)
             {
@@ -953,7 +953,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
     /// </summary>
     private void FillDistrict()
     {
-        if (this.softType == CalriMex.CommFunctions.sSoftwares.Vat)
+        if (this.softType == CalriMex.CommFunctions.sSoftwares.VAT)
         {
             if (this.VatType == 2)
             {

@@ -13,6 +13,7 @@ using CalriMex.Function;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.CommFunctions;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
 {
@@ -223,7 +224,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         // For an income tax challan where both the first payment type and the first applicable
         // option are selected, the advance instalment goes in @Quarter. It defaults to the first
         // choice when none is selected.
-        if (softType == CommFunctions.sSoftwares.TAX
+        if (softType == CommFunctions.sSoftwares.Tax
             && RbtnTypeofPayment.SelectedIndex == 0
             && RbtnApplicable.SelectedIndex == 0)
         {
@@ -232,10 +233,10 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             this.Db.AddInParameter(dc, "@Quarter", System.Data.DbType.Int32, Convert.ToInt32(this.RdoAdvance.SelectedValue));
         }
 
-        if (softType == CommFunctions.sSoftwares.TAX && RbtnPayMode.SelectedIndex == 3)
+        if (softType == CommFunctions.sSoftwares.Tax && RbtnPayMode.SelectedIndex == 3)
             this.Db.AddInParameter(dc, "@DebitBankName", System.Data.DbType.String, DebitBankName_c.SelectedValue.Trim());
 
-        if (softType == CommFunctions.sSoftwares.TAX && RbtnPayMode.SelectedIndex <= 1)
+        if (softType == CommFunctions.sSoftwares.Tax && RbtnPayMode.SelectedIndex <= 1)
             this.Db.AddInParameter(dc, "@cashbankname", System.Data.DbType.String, CashBankName.SelectedValue.Trim());
 
         if (softType == CommFunctions.sSoftwares.TDS && RbtnPayMode.SelectedIndex <= 1)
@@ -348,7 +349,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
 
         string BSRCode = chlnBSR;
         decimal tax = 0, sur = 0, hsur = 0, edu = 0;
-        DataConn Db = new DataConn(CommFunctions.sSoftwares.TAX, (int)Convert.ToInt16(DdlAssYear.SelectedValue));
+        DataConn Db = new DataConn(CommFunctions.sSoftwares.Tax, Convert.ToInt16(DdlAssYear.SelectedValue));
         if (dros["FormNo"].ToString() == "280")
         {
             string maj = "CINA";
@@ -409,7 +410,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             {
                 bankName = drchallan["Bank"].ToString() + drchallan["BankBranch"].ToString();
             }
-            dataConnSQL entDb = new dataConnSQL((int)CommFunctions.sSoftwares.TAX, Convert.ToInt16(DdlAssYear.SelectedValue));
+            dataConnSQL entDb = new dataConnSQL((int)CommFunctions.sSoftwares.Tax, Convert.ToInt16(DdlAssYear.SelectedValue));
 
 
             Database dbTen = entDb.entDb;
@@ -580,7 +581,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             GvEdit.Columns[2].ItemStyle.Width = System.Web.UI.WebControls.Unit.Percentage(30);
         }
         GvEdit.Columns[7].Visible = false;
-        if (softType == CalriMex.CommFunctions.sSoftwares.TAX)
+        if (softType == CalriMex.CommFunctions.sSoftwares.Tax)
             GvEdit.Columns[7].Visible = true;
         if (softType == CalriMex.CommFunctions.sSoftwares.TDS)
             GvEdit.Columns[7].Visible = true;

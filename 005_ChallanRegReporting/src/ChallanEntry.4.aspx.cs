@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CalriMex;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
@@ -82,10 +83,10 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             // fills only the fields its mode uses, so values from the previous slip would
             // otherwise stay on screen.
             txtChallanDate.Text = ""; txtChequeDate.Text = ""; HdnBankId.Value = "0"; TxtBsrCode.Text = ""; txtMicr.Text = ""; DdlBankName.SelectedIndex = 0;
-            if (softType == CommFunctions.sSoftwares.TDS26Q)
+            if (softType == CommFunctions.sSoftwares.TDS)
             {
                 int yr = Convert.ToInt32(HdnCurrentAssYear.Value);
-                CommFunctions.dataConnSQL cSql = new CommFunctions.dataConnSQL((int)(CommFunctions.sSoftwares.TDS26Q), yr);
+                CommFunctions.dataConnSQL cSql = new CommFunctions.dataConnSQL((int)(CommFunctions.sSoftwares.TDS), yr);
                 DataSet dsTaxGrid = cSql.FillDataset("usp_tds_GeneralQueries", "@QryTyp~@SectionId",
                                                      new object[] { 36, Convert.ToInt32(dr["sectionId"].ToString()) });
                 if (dsTaxGrid.Tables.Count > 0 && dsTaxGrid.Tables[0].Rows.Count > 0)
@@ -166,7 +167,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             // This snapshot is what the grid handler compares against to decide on auto-save.
             // Fields set after this point are not reflected in it.
             HdnLastValues.Value = GenerateText().ToUpper();
-            if (softType == CommFunctions.sSoftwares.SalesTax)
+            if (softType == CommFunctions.sSoftwares.VAT)
             {
                 RblstPeriod.SelectedIndex = -1;
                 cc.findcombovalue(RblstPeriod, dr["PeriodType"].ToString(), true);
@@ -238,7 +239,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             // Runs after all fields are set so that panel visibility follows the loaded payment
             // mode.
             RbtnPayMode_SelectedIndexChanged(this, new EventArgs());
-            if (softType == CommFunctions.sSoftwares.IncomeTax && RbtnTypeofPayment.SelectedIndex == 0 && RbtnApplicable.SelectedIndex == 0)
+            if (softType == CommFunctions.sSoftwares.Tax && RbtnTypeofPayment.SelectedIndex == 0 && RbtnApplicable.SelectedIndex == 0)
             {
                 cc.findcombovalue(RdoAdvance, dr["Quarter"].ToString(), true);
                 trAdvance.Style.Add(HtmlTextWriterStyle.Display, "inline");
@@ -252,7 +253,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             }
             else
                 trAdvance.Style.Add(HtmlTextWriterStyle.Display, "none");
-            if (softType == CommFunctions.sSoftwares.IncomeTax || softType == CommFunctions.sSoftwares.TDS26Q)
+            if (softType == CommFunctions.sSoftwares.Tax || softType == CommFunctions.sSoftwares.TDS)
             {
                 if (dr["PaymentMode"].ToString() == "1" || dr["PaymentMode"].ToString() == "2")
                 {
@@ -388,7 +389,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             if (res)
             {
                 #region Print Report
-                if (softType == CommFunctions.sSoftwares.IncomeTax)
+                if (softType == CommFunctions.sSoftwares.Tax)
                 {
                     switch (frmtyp)
                     {
@@ -411,11 +412,11 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                             break;
                     }
                 }
-                else if (softType == CommFunctions.sSoftwares.TDS26Q)
+                else if (softType == CommFunctions.sSoftwares.TDS)
                     printChallan281();
-                else if (softType == CommFunctions.sSoftwares.Service)
+                else if (softType == CommFunctions.sSoftwares.Serve)
                     printChln283();
-                else if (softType == CommFunctions.sSoftwares.SalesTax)
+                else if (softType == CommFunctions.sSoftwares.VAT)
                     printChlnGAR();
                 else if (softType == CommFunctions.sSoftwares.SalesTaxProfessionalTax)
                 {

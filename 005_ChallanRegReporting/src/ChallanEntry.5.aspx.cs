@@ -110,7 +110,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         {
             switch ((CalriMex.CommFunctions.sSoftwares)Convert.ToInt32(softNo))
             {
-                case CalriMex.CommFunctions.sSoftwares.Income_Tax:
+                case CalriMex.CommFunctions.sSoftwares.Tax:
                     if (Convert.ToInt16(AssessmentYear) >= 2019)
                     {
                         if (frmno == "280")
@@ -120,9 +120,9 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                             txtHEduCess.Style.Add(HtmlTextWriterStyle.Display, "none");
                         }
                     }
-                    dstAd = new dataConnSQL(sSoftwares.Income_Tax, Convert.ToInt32(AssessmentYear.Substring(0, 4))).FillDataset("SELECT AddressID,addid from TblPM WHERE ClientId='" + DeductorCode.Replace("'", "''") + "'", CommandType.Text);
+                    dstAd = new dataConnSQL(sSoftwares.Tax, Convert.ToInt32(AssessmentYear.Substring(0, 4))).FillDataset("SELECT AddressID,addid from TblPM WHERE ClientId='" + DeductorCode.Replace("'", "''") + "'", CommandType.Text);
                     break;
-                case CalriMex.CommFunctions.sSoftwares.Service_Tax:
+                case CalriMex.CommFunctions.sSoftwares.Serve:
 
                     AdType = 2;
                     break;
@@ -132,7 +132,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                     break;
                 case CalriMex.CommFunctions.sSoftwares.Tax_Collection_and_Recovery_Number:
                     break;
-                case CalriMex.CommFunctions.sSoftwares.GST:
+                case CalriMex.CommFunctions.sSoftwares.Gst:
                     break;
 
             }
@@ -219,7 +219,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 DivServerResponse.InnerHtml = "Please select atleast one service.";
                 return;
             }
-            Db = new Function().GetDatabaseConnection(sSoftwares.Service_Tax, Convert.ToInt32(DdlAssYear.SelectedValue));
+            Db = new Function().GetDatabaseConnection((int)sSoftwares.Serve, Convert.ToInt32(DdlAssYear.SelectedValue));
             DbCommand Cmd = Db.GetStoredProcCommand("Usp_Srv_FormMaster");
             Db.AddInParameter(Cmd, "@QryType", DbType.String, "EPayment");
             Db.AddInParameter(Cmd, "@CodeNo", DbType.String, DeductorCode);
@@ -231,7 +231,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 DivServerResponse.InnerHtml = "STC Number is blank. Please fill STC Number in ST1.";
                 return;
             }
-            flagchallandone = ep.Epayment_ServiceTax(false, Assesse_Code, DdlEPayBank.SelectedItem.Text, "", "", "", "", "", "", out Msg, Page);
+            flagchallandone = ep.Epayment_ServiceTax(false, Assesse_Code, DdlEPayBank.SelectedItem.Text, "", "", "", "", "", "", ref Msg, Page);
         }
 
         if (flagchallandone == false && Msg == "Verify Captcha")

@@ -63,7 +63,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         }
         int AssYear = 0;
         int.TryParse(DdlAssYear.SelectedValue.ToString(), out AssYear);
-        if (softType.Equals(sSoftwares.CompuForms))
+        if (softType.Equals(sSoftwares.Form))
             flag = "Y";
         else
             flag = "Y";

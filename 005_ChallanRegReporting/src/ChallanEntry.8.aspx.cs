@@ -11,6 +11,7 @@ using System;
 using System.Web.Security;
 
 using System.Text;
+using static Printing;
 using CalriMex;
 using CalriMex.Function;
 using CalriMex.CommFunctions;

@@ -106,7 +106,7 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
 
         softNo = 5;
         LblYearType.Text = "Financial ";
-        softType = sSoftwares.CO_Serve;
+        softType = sSoftwares.Serve;
         LblFormNo.Text = "TR-6 / GAR 7";  // common text
         TblService.Visible = true;
         TblServe.Visible = true;

@@ -176,9 +176,9 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
 
         {
             LblSwName.Text = "RenlarelGst";
-            softNo = (int)CalriMex.CommFunctions.sSoftwares.GSTS;
+            softNo = (int)CalriMex.CommFunctions.sSoftwares.Gst;
             LblYearType.Text = "Financial ";
-            softType = CalriMex.CommFunctions.sSoftwares.GSTS;
+            softType = CalriMex.CommFunctions.sSoftwares.Gst;
             LblFormNo.Text = "PMT-6";
             RblstPeriod.Visible = true;
             LblYearType.Text = "Financial ";
@@ -1973,7 +1973,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
   
  
 
-          dataConnSQL dcn = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.GSTS, year);
+          dataConnSQL dcn = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Gst, year);
 
         string stqry="";
 

@@ -11,7 +11,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Xml;
 using co_rtfpdf;
 using co_grid;
-using Challan1;
+using static Challan1;
 using CO_DocLib;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -193,7 +193,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
     private void GetStruct_TrackChallan()
     {
         CalriMex.Pridedor fn1 = new CalriMex.Pridedor();
-        DataRow dr = fn1.GetClientDetailDro("Name", codeNo);
+        DataRow dr = fn1.GetClientDetailDro("Name", codeNo, 0);
         string gstin = "";
         if (!string.IsNullOrEmpty(Convert.ToString(dr["GSTIN"]).Trim())) gstin = dr["GSTIN"].ToString().Trim();
         try
@@ -337,8 +337,8 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
 
         try
         {
-            string dbconnection = (new Function.Function()).GetDatabaseString(99, 0);
-            if (intPeriod < 21) dbconnection = (new Function.Function()).GetDatabaseString(16, year);//gst
+            string dbconnection = (new CalriMex.Function.Function()).GetDatabaseString(99, 0);
+            if (intPeriod < 21) dbconnection = (new CalriMex.Function.Function()).GetDatabaseString(16, year);//gst
             using (SqlConnection cn = new SqlConnection(dbconnection))
             {
                 cn.Open();
@@ -452,7 +452,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         int year = int.Parse(nvc["year"]);
         try
         {
-            string dbconnection = (new Function.Function()).GetDatabaseString(16, year);//gst
+            string dbconnection = (new CalriMex.Function.Function()).GetDatabaseString(16, year);//gst
             using (SqlConnection cn = new SqlConnection(dbconnection))
             {
                 cn.Open();
@@ -560,7 +560,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
             int year = Convert.ToInt32(nvc["year"]);
             codeno = string.IsNullOrEmpty(nvc["codeno"]) ? Session["clientid"].ToString() : nvc["codeno"];
             captchacode = nvc["captchacode"];
-            string connectionString = (new Function.Function()).GetDatabaseString(16, year);
+            string connectionString = (new CalriMex.Function.Function()).GetDatabaseString(16, year);
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 conn.Open();
@@ -663,7 +663,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
     {
         string deductorCode = codeNo;
         int assessmentYear = int.Parse(TaxYear.Substring(0, 4));
-        string cnstr = (new Function.Function()).GetDatabaseString(0, 0);
+        string cnstr = (new CalriMex.Function.Function()).GetDatabaseString(0, 0);
         using (SqlConnection Sqlconn = new SqlConnection(cnstr))
         {
             Sqlconn.Open();
@@ -677,7 +677,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         int iPayMode = 0;
         if (dr["payment_mod"].ToString() == "EPY") iPayMode = 3;
 
-        Database cnGstDb = (new Function.Function()).GetDatabaseConnection(0, 0);
+        Database cnGstDb = (new CalriMex.Function.Function()).GetDatabaseConnection(0, 0);
         DbCommand dbc = cnGstDb.GetStoredProcCommand("uspInsertChallanRegister");
         dbc.CommandType = CommandType.StoredProcedure;
         cnGstDb.AddInParameter(dbc, "@SoftNo", DbType.Int32, Convert.ToInt32(16));
@@ -875,7 +875,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         {
             ClsIMP_GST_Site objgstsitecls = new ClsIMP_GST_Site();
             CalriMex.Pridedor fn1 = new CalriMex.Pridedor();
-            DataRow dr = fn1.GetClientDetailDro("Name", codeNo);
+            DataRow dr = fn1.GetClientDetailDro("Name", codeNo, 0);
             string gstin = "";
             if (!string.IsNullOrEmpty(Convert.ToString(dr["GSTIN"]).Trim())) gstin = dr["GSTIN"].ToString().Trim();
             string jstr = objgstsitecls.GetChallanPaidList_bydateRange(Convert.ToDateTime(nvc["ChdtForm"]).ToString("dd/MM/yyyy"), Convert.ToDateTime(nvc["ChdtTo"]).ToString("dd/MM/yyyy"), gstin);
@@ -899,7 +899,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
     {
         int year = int.Parse(nvc["year"]);
         System.Data.DataSet ds = new System.Data.DataSet();
-        string connectionString = (new Function.Function()).GetDatabaseString(16, year);
+        string connectionString = (new CalriMex.Function.Function()).GetDatabaseString(16, year);
         try
         {
             using (SqlConnection conn = new SqlConnection(connectionString))
@@ -930,7 +930,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         try
         {
             System.Data.DataSet ds = new System.Data.DataSet();
-            string connectionString = (new Function.Function()).GetDatabaseString(0, 0);
+            string connectionString = (new CalriMex.Function.Function()).GetDatabaseString(0, 0);
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 conn.Open();
@@ -977,7 +977,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         try
         {
             System.Data.DataSet ds = new System.Data.DataSet();
-            string cnn = (new Function.Function()).GetDatabaseString(0, 0);
+            string cnn = (new CalriMex.Function.Function()).GetDatabaseString(0, 0);
             using (SqlConnection consql = new SqlConnection(cnn))
             {
                 consql.Open();
@@ -994,7 +994,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
             }
 
             CalriMex.Pridedor cmp = new CalriMex.Pridedor();
-            DataRow dr = cmp.GetClientDetailDro("Name", codeNo);
+            DataRow dr = cmp.GetClientDetailDro("Name", codeNo, 0);
             if (dr != null) u = dr["GSTIN"].ToString().Trim();
 
             ds.Tables[0].TableName = "tblchallan";
@@ -1059,7 +1059,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         try
         {
             System.Data.DataSet ds = new System.Data.DataSet();
-            string cnn = (new Function.Function()).GetDatabaseString(16, year);
+            string cnn = (new CalriMex.Function.Function()).GetDatabaseString(16, year);
             using (SqlConnection consql = new SqlConnection(cnn))
             {
                 consql.Open();
@@ -1244,7 +1244,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
             string jsTxt = "";
 
             CalriMex.Pridedor fn1 = new CalriMex.Pridedor();
-            DataRow dr = fn1.GetClientDetailDro("Name", codeNo);
+            DataRow dr = fn1.GetClientDetailDro("Name", codeNo, 0);
             if (dr != null) cName = codeNo + ":" + dr["Name"].ToString().Trim();
 
             jsTxt = "F.Y. : " + year.ToString() + "-" + (year + 1).ToString() + "(" + getMonthshort(period.ToString("00")) + ")";
@@ -1260,7 +1260,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         {
             int Chid = 0;
             int.TryParse(nvc["Chid"].ToString(), out Chid);
-            string connectionString = (new Function.Function()).GetDatabaseString(0, 0);
+            string connectionString = (new CalriMex.Function.Function()).GetDatabaseString(0, 0);
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 conn.Open();
@@ -1321,9 +1321,9 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
                 cMail.AddFile(rtfBin, "Challan_PMT06.pdf");
                 Session["Co_Mail"] = cMail;
                 if (Request.QueryString["SendMail"] != null && Request.QueryString["SendMail"] == "yessend")
-                    cMail.Redirect("~/ChallanRegister/PendingChallan.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]), "~/ChallanRegister/PendingChallan.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]));
+                    cMail.Redirect("~/ChallanRegister/PendingChallan.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]), "~/ChallanRegister/PendingChallan.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]), 0, "");
                 else
-                    cMail.Redirect("~/ChallanRegister/ChallanEntryGST.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]), "~/ChallanRegister/ChallanEntryGST.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]));
+                    cMail.Redirect("~/ChallanRegister/ChallanEntryGST.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]), "~/ChallanRegister/ChallanEntryGST.aspx?" + frn.FQSEncrypt("CodeNo=" + Request.QueryString["CodeNO"] + "&gotopage=" + Request.QueryString["gotopage"]), 0, "");
                 return;
             }
 
@@ -1354,7 +1354,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         {
             if (period <= 0) writeToEnd("{\"status\":\"failed\", \"data\":\"First select Period\"}");
             System.Data.DataSet ds = new System.Data.DataSet();
-            string connectionString = (new Function.Function()).GetDatabaseString(16, year);
+            string connectionString = (new CalriMex.Function.Function()).GetDatabaseString(16, year);
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 conn.Open();
@@ -1420,7 +1420,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
 
                 //TitleName
                 CalriMex.Pridedor cmp = new CalriMex.Pridedor();
-                DataRow dr = cmp.GetClientDetailDro("Name", codeNo);
+                DataRow dr = cmp.GetClientDetailDro("Name", codeNo, 0);
                 string u = Convert.ToString(dr["businessnm"]);
 
                 string cDTxt = "Challan Report from " + _fromdt + " to " + _todt;
@@ -1661,7 +1661,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
     private System.Data.DataSet getdataofchallan(string dtfrom, string dtto)
     {
         System.Data.DataSet ds = new System.Data.DataSet();
-        string connectionString = (new Function.Function()).GetDatabaseString(0, 0);
+        string connectionString = (new CalriMex.Function.Function()).GetDatabaseString(0, 0);
         using (SqlConnection conn = new SqlConnection(connectionString))
         {
             conn.Open();
@@ -1721,7 +1721,7 @@ public partial class ChallanRegister_ChallanEntryGSTAjax : System.Web.UI.Page
         {
             if (period <= 0) writeToEnd("{\"status\":\"failed\", \"data\":\"First select Period\"}");
             System.Data.DataSet ds = new System.Data.DataSet();
-            string connectionString = (new Function.Function()).GetDatabaseString(0, 0);
+            string connectionString = (new CalriMex.Function.Function()).GetDatabaseString(0, 0);
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
                 conn.Open();

@@ -39,7 +39,7 @@ public partial class Printing
             string imgStr = "";
             if (imageBytes != null)
             {
-                imgStr = Printing.GetImageformat(imageBytes, 20, 20);
+                imgStr = GetImageformat(imageBytes, 20, 20);
             }
 
 

@@ -8,13 +8,11 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using System.IO;
 using System.Data.OleDb;
-using CO.EFILE.ChallanUtilities;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Data.SqlTypes;
 using System.Linq.Expressions;
 
-using CO.EFILE.Lib;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;

@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 using Newtonsoft.Json;
 using RTFDoc;
 public partial class Printing

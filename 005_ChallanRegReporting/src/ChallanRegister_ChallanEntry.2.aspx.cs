@@ -62,7 +62,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
     {
         decimal educess = 0;
         decimal heducess = 0;
-        if (RbtnTypeofPayment.SelectedIndex == 1 && softType == sSoftwares.CO_Office)
+        if (RbtnTypeofPayment.SelectedIndex == 1 && softType == sSoftwares.All)
         {
             dobj.Add(D_en_searchBy.XPath, "//*[@id='paid1']", D_en_Act.Write, getdriver_decimalvalue_toWhole(txtTaxAmount.Text));
             dobj.Add(D_en_searchBy.XPath, "//*[@id='paid2']", D_en_Act.Write, getdriver_decimalvalue_toWhole(txtSurcharge.Text));
@@ -79,7 +79,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             else dobj.Add(D_en_searchBy.XPath, "//*[@id='basicTax']"
                 , D_en_Act.Write, getdriver_decimalvalue_toWhole(txtTaxAmount.Text));
             dobj.Add(D_en_searchBy.XPath, "//*[@id='surcharge']", D_en_Act.Write, getdriver_decimalvalue_toWhole(txtSurcharge.Text));
-            if (softType == sSoftwares.CO_Office)
+            if (softType == sSoftwares.All)
             {
                 decimal.TryParse(txtEduCess.Text, out educess);
                 decimal.TryParse(txtHEduCess.Text, out heducess);
@@ -88,7 +88,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             else dobj.Add(D_en_searchBy.XPath, "//*[@id='cess']", D_en_Act.Write, getdriver_decimalvalue_toWhole(txtEduCess.Text));
             dobj.Add(D_en_searchBy.XPath, "//*[@id='interest']", D_en_Act.Write, getdriver_decimalvalue_toWhole(txtInterest.Text));
             dobj.Add(D_en_searchBy.XPath, "//*[@id='penalty']", D_en_Act.Write, getdriver_decimalvalue_toWhole(txtPenalty.Text));
-            if (softType == sSoftwares.CO_Office)
+            if (softType == sSoftwares.All)
             {
                 dobj.Add(D_en_searchBy.XPath, "//*[@id='others']", D_en_Act.Write, getdriver_decimalvalue_toWhole(txtExcessAmt.Text));
             }

@@ -130,7 +130,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                             {
                                 try
                                 {
-                                    DataConn c = new DataConn(sSoftwares.TDSCompuTax, Convert.ToInt16(AssYear));
+                                    DataConn c = new DataConn(sSoftwares.Tax, Convert.ToInt16(AssYear));
                                     string headId = "CINA";
                                     decimal amt = Convert.ToDecimal(chR["Total"].ToString());
                                     string clientId = chR["DeductorCode"].ToString();
@@ -197,7 +197,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                                     db.AddInParameter(cmd, "@ChSrNo", DbType.Int32, chId);
                                     db.AddOutParameter(cmd, "@OutPPTID", DbType.Int32, 10);
                                     db.AddInParameter(cmd, "@FromChallan", DbType.Byte, 1);
-                                    PrideDorDb.ExecuteNonQuery(db, cmd);
+                                    CalriMex.PrideDorDb.ExecuteNonQuery(db, cmd);
 
                                 }
                                 catch (Exception) { Response.Write("This Challan is Alrady Exist"); }
@@ -564,16 +564,16 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
             LblSwName.Text = ss.ToString();
         switch (ss)
         {
-            case sSoftwares.TDSCompuTax:
+            case sSoftwares.Tax:
                 RbtnSoftware.SelectedIndex = 1;
                 break;
-            case sSoftwares.ITR:
+            case sSoftwares.ITR1:
                 RbtnSoftware.SelectedIndex = 2;
                 break;
             case sSoftwares.FBT:
                 RbtnSoftware.SelectedIndex = 3;
                 break;
-            case sSoftwares.ServiceTax:
+            case sSoftwares.Serve:
                 RbtnSoftware.SelectedIndex = 4;
                 break;
             case sSoftwares.Service16:

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CalriMex.CommFunctions;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
 {
@@ -124,13 +125,13 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
                     LblSoft.Text = "CompuTax";
                     ChPhoto.ImageUrl = "Images/tax.jpg";
                     break;
-                case CommFunctions.sSoftwares.CompuTDS:
+                case CommFunctions.sSoftwares.TDS:
                     BtnTds.BackColor = System.Drawing.Color.FromName(strActive);
                     LblSoft.Text = "CompuTDS";
                     TblTDS.Visible = true;
                     ChPhoto.ImageUrl = "Images/tax.jpg";
                     break;
-                case CommFunctions.sSoftwares.CompuFBT:
+                case CommFunctions.sSoftwares.FBT:
                     BtnFbt.BackColor = System.Drawing.Color.FromName(strActive);
                     LblSoft.Text = "CompuFBT";
                     TblFbt.Visible = true;
@@ -148,13 +149,13 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
                     TblVat.Visible = true;
                     ChPhoto.ImageUrl = "Images/tax.jpg";
                     break;
-                case CommFunctions.sSoftwares.CompuGST:
+                case CommFunctions.sSoftwares.Gst:
                     btnGST.BackColor = System.Drawing.Color.FromName(strActive);
                     LblSoft.Text = "CompuGst";
                     TblGst.Visible = true;
                     ChPhoto.ImageUrl = "Images/tax.jpg";
                     break;
-                case CommFunctions.sSoftwares.CompuWT:
+                case CommFunctions.sSoftwares.WTax:
                     break;
             }
             Session["ListForSw"] = LblSoft.Text;
@@ -195,11 +196,11 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
         }
         protected void BtnTds_Click(object sender, EventArgs e)
         {
-            setBorder(CalriMex.CommFunctions.sSoftwares.CompuTDS);
+            setBorder(CalriMex.CommFunctions.sSoftwares.TDS);
         }
         protected void BtnFbt_Click(object sender, EventArgs e)
         {
-            setBorder(CalriMex.CommFunctions.sSoftwares.CompuFBT);
+            setBorder(CalriMex.CommFunctions.sSoftwares.FBT);
         }
         protected void BtnSer_Click(object sender, EventArgs e)
         {
@@ -211,7 +212,7 @@ public partial class ChallanRegister_DefaultChallanRegister : System.Web.UI.Page
         }
         protected void BtnGst_Click(object sender, EventArgs e)
         {
-            setBorder(CalriMex.CommFunctions.sSoftwares.CompuGST);
+            setBorder(CalriMex.CommFunctions.sSoftwares.Gst);
         }
 
         protected void SelectForm(object sender, EventArgs e)

@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
-using DBBackupRestore;
 
 public partial class Epay_ChallanR_Default2 : System.Web.UI.Page
 {

@@ -163,11 +163,11 @@ public partial class ChallanRegister_DispatchEntry_New : System.Web.UI.Page
         Grd.DataSource = dv;
         Grd.DataBind();
 
-        Grd.setReadOnlyCells(ColumnType.Normal, 0, 0, dv.Count, 5, "whitesmoke");
-        Grd.setReadOnlyCells(ColumnType.Normal, 0, 7, dv.Count, 1, "whitesmoke");
+        Grd.setReadOnlyCells(ColumnType.UnFreeze, 0, 0, dv.Count, 5, "whitesmoke");
+        Grd.setReadOnlyCells(ColumnType.UnFreeze, 0, 7, dv.Count, 1, "whitesmoke");
 
-        Grd.setColumnAttribute(ColumnType.Normal, 5, "onblur", "validateDate(GridCurrTD)");
-        Grd.setColumnAttribute(ColumnType.Normal, 6, "onfocus", "sc(GridCurrTD)");
+        Grd.setColumnAttribute(ColumnType.UnFreeze, 5, "onblur", "validateDate(GridCurrTD)");
+        Grd.setColumnAttribute(ColumnType.UnFreeze, 6, "onfocus", "sc(GridCurrTD)");
 
         return null;
     }

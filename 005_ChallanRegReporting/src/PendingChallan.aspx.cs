@@ -7,6 +7,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CalriMex.CommFunctions;
+using static Printing;
 using System.Drawing;
 using Newtonsoft.Json;
 
@@ -150,10 +151,10 @@ using Newtonsoft.Json;
                     case sSoftwares.COMpuTaxGold:
                         dv.RowFilter = "applyfor like '%TR-6 / GAR 7%'";
                         break;
-                    case sSoftwares.CoTDS:
+                    case sSoftwares.TDS:
                         dv.RowFilter = "applyfor like '%283%'";
                         break;
-                    case sSoftwares.COVat:
+                    case sSoftwares.VAT:
                         dv.RowFilter = "applyfor like '%299%' ";
                         break;
                     case sSoftwares.COptax:

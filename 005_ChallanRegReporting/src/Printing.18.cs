@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DBBackupRestore;
 using RTFDoc;
 using System.Web;
 

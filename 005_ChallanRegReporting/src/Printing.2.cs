@@ -3,9 +3,6 @@ using RTFDoc;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using CO.EFILE.IT.Portal.DMODEL;
-using CO.EFILE.IT.Portal.DAL;
-using CO.EFILE.IT.Portal.DMODEL.ViewModel;
 
 public partial class Printing
 {

@@ -65,6 +65,9 @@ public partial class Printing
         public DataRow roChallanData;
         public string cashbankname="";
         public string DebitBankName="";
+        /// <summary>Who pays, as the VAT challan forms name him (header and signature cells).</summary>
+        public string DealerTpyeHeader = "Dealer";
+        public string DealerTpyeHeader2 = "Dealer";
 
         public bool setChallan(int ChId, int usId)
         {
@@ -191,14 +194,14 @@ public partial class Printing
                 // the empty catch, leaving ds null.
                 switch ((sSoftwares)Convert.ToInt16(this.SoftNo))
                 {
-                    case sSoftwares._26Q:
-                        ds = new dataConnSQL((int)sSoftwares._26Q, Convert.ToInt16(this.AssessmentYear)).FillDataset("SELECT AddressID,addid from TblPM WHERE ClientId='" + DeductorCode.Replace("'", "''") + "'", CommandType.Text);
+                    case sSoftwares.TDS:
+                        ds = new dataConnSQL((int)sSoftwares.TDS, Convert.ToInt16(this.AssessmentYear)).FillDataset("SELECT AddressID,addid from TblPM WHERE ClientId='" + DeductorCode.Replace("'", "''") + "'", CommandType.Text);
                         // With PayType "1" and no row for this assessment year, the previous
                         // year's database is tried as well.
                         if (this.PayType == "1")
                         {
                             if (!(ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0))
-                                ds = new dataConnSQL((int)sSoftwares._26Q, Convert.ToInt16(this.AssessmentYear) - 1).FillDataset("SELECT AddressID,addid from TblPM WHERE ClientId='" + DeductorCode.Replace("'", "''") + "'", CommandType.Text);
+                                ds = new dataConnSQL((int)sSoftwares.TDS, Convert.ToInt16(this.AssessmentYear) - 1).FillDataset("SELECT AddressID,addid from TblPM WHERE ClientId='" + DeductorCode.Replace("'", "''") + "'", CommandType.Text);
                         }
                         break;
                     case sSoftwares._24Q:

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient ;
-using DBBackupRestore;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web;
 

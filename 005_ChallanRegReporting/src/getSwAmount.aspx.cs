@@ -116,7 +116,7 @@ public partial class ChallanRegister_getSwAmount : System.Web.UI.Page
                 }
                 else if (FormName == "283")
                 {
-                    dcn = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.CompuFBT, Convert.ToInt16(ChlYear));
+                    dcn = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.FBT, Convert.ToInt16(ChlYear));
 
                     DataSet dsData = dcn.FillDataset("usp_fbt_gettaxdetails", "@ClientId~@Assyear~@Forchallan", new object[] { CodeNo, ChlYear, 1 });
 

@@ -103,6 +103,19 @@ namespace Handler
         }
 
         /// <summary>
+        /// The forms 005's steps use: sec (or textsec, for a text awaited) is the step's finder wait in seconds,
+        /// divsec its click wait; D_Bind has no field for retryC (the number of tries).
+        /// </summary>
+        public void Add(D_en_searchBy searchBy, string selector, D_en_Act Act, int sec)
+        {
+            Add(searchBy, selector, Act, sec, _ClickTime);
+        }
+        public void Add(D_en_searchBy searchBy, string selector, D_en_Act Act, string value, int sec = 0, int textsec = 0, int divsec = 0, int retryC = 0)
+        {
+            Add(searchBy, selector, Act, value, textsec > 0 ? textsec : sec > 0 ? sec : _FinderTime, divsec > 0 ? divsec : _ClickTime);
+        }
+
+        /// <summary>
         /// Each LastBindAttr method changes the most recently added step. It throws if no step has
         /// been added yet, when bind is null or empty.
         /// </summary>
