@@ -1,0 +1,110 @@
+<%@ Page Language="C#" Inherits="ChallanRegister_ChallanEntryGST" %>
+<html>
+<head runat="server"><title></title></head>
+<body>
+<form id="form1" runat="server">
+<asp:Button ID="BtnBank" runat="server" OnClick="BtnBank_Click" />
+<asp:DropDownList ID="DDLformNo" runat="server" />
+<asp:DropDownList ID="DdlAssYear" runat="server" />
+<asp:DropDownList ID="DdlBankName" runat="server" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
+<asp:DropDownList ID="DdlBenfBankName" runat="server" />
+<asp:DropDownList ID="DdlEPayBank" runat="server" />
+<asp:DropDownList ID="DdlPeriod" runat="server" />
+<asp:DropDownList ID="DdlRemtBankName" runat="server" />
+<asp:GridView ID="GvEdit" runat="server" OnSelectedIndexChanging="GvEdit_SelectedIndexChanging" OnRowDeleting="GvEdit_RowDeleting" />
+<asp:HiddenField ID="HdnBankId" runat="server" />
+<asp:HiddenField ID="HdnChid" runat="server" />
+<asp:HiddenField ID="HdnCurrentAssYear" runat="server" />
+<asp:HiddenField ID="HdnDeductorCode" runat="server" />
+<asp:HiddenField ID="HdnLastValues" runat="server" />
+<asp:HiddenField ID="HdnQtr1Opt" runat="server" />
+<asp:HiddenField ID="HdnQtr2Opt" runat="server" />
+<asp:HiddenField ID="HdnQtr3Opt" runat="server" />
+<asp:HiddenField ID="HdnQtr4Opt" runat="server" />
+<asp:Label ID="Label19" runat="server" />
+<asp:Label ID="Label24" runat="server" />
+<asp:Label ID="LblBankName" runat="server" />
+<asp:Label ID="LblFormNo" runat="server" />
+<asp:Label ID="LblMode" runat="server" />
+<asp:Label ID="LblPanAvbl" runat="server" />
+<asp:Label ID="LblParty" runat="server" />
+<asp:Label ID="LblResult" runat="server" />
+<asp:Label ID="LblSwName" runat="server" />
+<asp:Label ID="LblYearType" runat="server" />
+<asp:Label ID="Lblpymt_type" runat="server" />
+<asp:Label ID="Lblpymt_type3B" runat="server" />
+<asp:Panel ID="PnlQtrchtype" runat="server" />
+<asp:RadioButtonList ID="RblstPeriod" runat="server" />
+<asp:RadioButtonList ID="RbtnPayMode" runat="server" />
+<asp:RadioButtonList ID="RbtnTypeofPayment" runat="server" />
+<asp:RadioButtonList ID="RdoQtrchtype" runat="server" />
+<table id="TblTax" runat="server"><tr><td></td></tr></table>
+<table id="TblTaxTds" runat="server"><tr><td></td></tr></table>
+<asp:TextBox ID="TxtBenfAcno" runat="server" />
+<asp:TextBox ID="TxtBenfName" runat="server" />
+<asp:TextBox ID="TxtBsrCode" runat="server" />
+<asp:TextBox ID="TxtCPIN" runat="server" />
+<asp:TextBox ID="TxtCSTTot" runat="server" />
+<asp:TextBox ID="TxtCessTot" runat="server" />
+<asp:TextBox ID="TxtChallanExpireDate" runat="server" />
+<asp:TextBox ID="TxtEduCessLateFess" runat="server" />
+<asp:TextBox ID="TxtExcessKK" runat="server" />
+<asp:TextBox ID="TxtExcessSB" runat="server" />
+<asp:TextBox ID="TxtHEduLateFess" runat="server" />
+<asp:TextBox ID="TxtIFSC" runat="server" />
+<asp:TextBox ID="TxtIGSTTot" runat="server" />
+<asp:TextBox ID="TxtIntTot" runat="server" />
+<asp:TextBox ID="TxtKKCess" runat="server" />
+<asp:TextBox ID="TxtKKCessInt" runat="server" />
+<asp:TextBox ID="TxtKKCessLateFess" runat="server" />
+<asp:TextBox ID="TxtKKCessPenalty" runat="server" />
+<asp:TextBox ID="TxtLateFeeTot" runat="server" />
+<asp:TextBox ID="TxtLateFess" runat="server" />
+<asp:TextBox ID="TxtOtherKK" runat="server" />
+<asp:TextBox ID="TxtOtherSB" runat="server" />
+<asp:TextBox ID="TxtOtherTot" runat="server" />
+<asp:TextBox ID="TxtPaneltyTot" runat="server" />
+<asp:TextBox ID="TxtSBCess" runat="server" />
+<asp:TextBox ID="TxtSBCessInt" runat="server" />
+<asp:TextBox ID="TxtSBCessLateFess" runat="server" />
+<asp:TextBox ID="TxtSBCessPenalty" runat="server" />
+<asp:TextBox ID="TxtSGSTTot" runat="server" />
+<asp:TextBox ID="TxtTaxTot" runat="server" />
+<asp:CheckBox ID="chknettax" runat="server" />
+<asp:Panel ID="epay2" runat="server" />
+<asp:Label ID="lbl35" runat="server" />
+<asp:Label ID="lbllatefees" runat="server" />
+<asp:LinkButton ID="lnkcpinfile" runat="server" />
+<asp:Panel ID="pnlchamt" runat="server" />
+<table><tr id="trNettax" runat="server"><td></td></tr></table>
+<asp:TextBox ID="txtBRN" runat="server" />
+<asp:TextBox ID="txtChBSRCode" runat="server" />
+<asp:TextBox ID="txtChallanDate" runat="server" />
+<asp:TextBox ID="txtChallanNo" runat="server" />
+<asp:TextBox ID="txtChequeDate" runat="server" />
+<asp:TextBox ID="txtChequeNo" runat="server" />
+<asp:TextBox ID="txtClearingDate" runat="server" />
+<asp:TextBox ID="txtCurrAssYear" runat="server" />
+<asp:TextBox ID="txtDepBSRCode" runat="server" />
+<asp:TextBox ID="txtDepChNo" runat="server" />
+<asp:TextBox ID="txtDispatchDate" runat="server" />
+<asp:TextBox ID="txtEduCess" runat="server" />
+<asp:TextBox ID="txtEduCessInt" runat="server" />
+<asp:TextBox ID="txtEduCessPenalty" runat="server" />
+<asp:TextBox ID="txtExcessAmt" runat="server" />
+<asp:TextBox ID="txtExcessEdu" runat="server" />
+<asp:TextBox ID="txtExcessSHE" runat="server" />
+<asp:TextBox ID="txtHEduCess" runat="server" />
+<asp:TextBox ID="txtHEduPenalty" runat="server" />
+<asp:TextBox ID="txtHighEduCessInt" runat="server" />
+<asp:TextBox ID="txtInterest" runat="server" />
+<asp:TextBox ID="txtMicr" runat="server" />
+<asp:TextBox ID="txtOther" runat="server" />
+<asp:TextBox ID="txtOtherEdu" runat="server" />
+<asp:TextBox ID="txtOtherSHE" runat="server" />
+<asp:TextBox ID="txtPenalty" runat="server" />
+<asp:TextBox ID="txtTaxAmount" runat="server" />
+<asp:TextBox ID="txtTotal" runat="server" />
+</form>
+</body>
+</html>

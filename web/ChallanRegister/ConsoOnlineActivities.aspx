@@ -1,0 +1,31 @@
+<%@ Page Language="C#" Inherits="ChallanRegister_ConsoOnlineActivities" %>
+<html>
+<head runat="server"><title></title></head>
+<body>
+<form id="form1" runat="server">
+<asp:Button ID="BtnEditBELVANEX" runat="server" OnClick="BtnEditBELVANEX_Click" />
+<asp:Button ID="BtnEditProfile" runat="server" OnClick="BtnEditProfile_Click" />
+<asp:Button ID="BtnEditUID" runat="server" OnClick="BtnEditUID_Click" />
+<asp:Button ID="BtnLogin" runat="server" />
+<asp:Button ID="BtnTanReg" runat="server" />
+<asp:Button ID="BtnUpdtPrfl" runat="server" />
+<asp:GridView ID="GrdOnline" runat="server" OnRowDataBound="GrdOnline_RowDataBound" />
+<asp:GridView ID="GrdOnline1" runat="server" OnRowDataBound="GrdOnline1_RowDataBound" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnBELVANEX" runat="server" />
+<asp:HiddenField ID="HdnCodeNo" runat="server" />
+<asp:HiddenField ID="HdnDOB" runat="server" />
+<asp:HiddenField ID="HdnIsPWDeDit" runat="server" />
+<asp:HiddenField ID="HdnIsPWDeDitUID" runat="server" />
+<asp:DropDownList ID="ddlYears" runat="server" OnSelectedIndexChanged="ddlYears_SelectedIndexChanged" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:Label ID="lblCompany" runat="server" />
+<asp:Label ID="lblTan" runat="server" />
+<asp:Label ID="lblTanEdit" runat="server" />
+<asp:Label ID="lblTraceStatus" runat="server" />
+<asp:TextBox ID="txtBELVANEX" runat="server" />
+<asp:TextBox ID="txtBELVANEX1" runat="server" />
+<asp:TextBox ID="txtUsrID" runat="server" />
+</form>
+</body>
+</html>

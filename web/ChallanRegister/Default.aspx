@@ -1,0 +1,41 @@
+<%@ Page Language="C#" Inherits="ChallanRegister_DefaultChallanRegister" %>
+<html>
+<head runat="server"><title></title></head>
+<body>
+<form id="form1" runat="server">
+<asp:Button ID="BtnBank" runat="server" />
+<asp:Button ID="BtnBranch" runat="server" />
+<asp:Button ID="BtnClearing" runat="server" />
+<asp:Button ID="BtnDeletion" runat="server" />
+<asp:Button ID="BtnDispatch" runat="server" />
+<asp:Button ID="BtnEditDate" runat="server" />
+<asp:Button ID="BtnFbt" runat="server" OnClick="BtnFbt_Click" />
+<asp:Button ID="BtnPending" runat="server" />
+<asp:Button ID="BtnSearch" runat="server" />
+<asp:Button ID="BtnSer" runat="server" OnClick="BtnSer_Click" />
+<asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
+<asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
+<asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
+<asp:Button ID="Button1" runat="server" />
+<asp:Button ID="Button12" runat="server" />
+<asp:Button ID="Button2" runat="server" />
+<asp:Button ID="Button3" runat="server" />
+<asp:Button ID="Button4" runat="server" />
+<asp:Button ID="Button5" runat="server" />
+<asp:Button ID="Button6" runat="server" />
+<asp:Button ID="Button7" runat="server" />
+<asp:Button ID="Button9" runat="server" />
+<asp:Image ID="ChPhoto" runat="server" />
+<asp:DropDownList ID="DdlAssYear" runat="server" />
+<asp:Label ID="LblSoft" runat="server" />
+<asp:Label ID="LblYear" runat="server" />
+<table id="TblFbt" runat="server"><tr><td></td></tr></table>
+<table id="TblGst" runat="server"><tr><td></td></tr></table>
+<table id="TblSer" runat="server"><tr><td></td></tr></table>
+<table id="TblTDS" runat="server"><tr><td></td></tr></table>
+<table id="TblTax" runat="server"><tr><td></td></tr></table>
+<table id="TblVat" runat="server"><tr><td></td></tr></table>
+<asp:Button ID="btnGST" runat="server" />
+</form>
+</body>
+</html>

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" Inherits="ChallanRegister_GSTCaptcha" %>
+<html>
+<head runat="server"><title></title></head>
+<body>
+<form id="form1" runat="server">
+<asp:Image ID="img_gstcaptcha" runat="server" />
+<asp:TextBox ID="txt_gstcaptcha" runat="server" />
+</form>
+</body>
+</html>

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" Inherits="ChallanRegister_ReverseCalculationWindow" %>
+<html>
+<head runat="server"><title></title></head>
+<body>
+<form id="form1" runat="server">
+<asp:TextBox ID="txtTotal" runat="server" />
+<asp:Button ID="BtnCalculate" runat="server" />
+<asp:TextBox ID="txtTax" runat="server" />
+<asp:TextBox ID="txtSurC" runat="server" />
+<asp:DropDownList ID="DrpSRate" runat="server" />
+<asp:TextBox ID="txtSur" runat="server" />
+<asp:TextBox ID="txtCsRate" runat="server" />
+<asp:TextBox ID="txtECess" runat="server" />
+<asp:TextBox ID="txtHCsRate" runat="server" />
+<asp:TextBox ID="txtHECess" runat="server" />
+<asp:TextBox ID="txtMTotal" runat="server" />
+<asp:Label ID="LblsbCess" runat="server" />
+<asp:TextBox ID="txtSBCRate" runat="server" />
+<asp:Label ID="LblSBCPer" runat="server" />
+<asp:TextBox ID="txtSBC" runat="server" />
+<asp:Label ID="LblKKCess" runat="server" />
+<asp:TextBox ID="txtKKCRate" runat="server" />
+<asp:Label ID="LblKKCPer" runat="server" />
+<asp:TextBox ID="txtKKC" runat="server" />
+<asp:Button ID="BtnOK" runat="server" />
+<asp:Button ID="BtnCancel" runat="server" />
+</form>
+</body>
+</html>

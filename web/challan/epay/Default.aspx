@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="challan_epay_Default" %>
+<html>
+<head runat="server"><title></title></head>
+<body>
+<form id="form1" runat="server">
+<div id="DivServerResponse" runat="server"></div>
+<asp:Image ID="Image1" runat="server" />
+<asp:Button ID="btnVerify_epay" runat="server" OnClick="btnVerify_epay_Click" />
+<asp:TextBox ID="txtCaptcha" runat="server" />
+</form>
+</body>
+</html>
