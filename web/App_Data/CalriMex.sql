@@ -216,3 +216,250 @@ CREATE PROCEDURE UspBillCompany @QryType varchar(20), @UserId int = 0 AS
 IF @QryType = 'Grid'
     SELECT company_id, Name FROM tblBillCompany ORDER BY Name
 GO
+-- 005 challan register. Banks and branches (uspGetBank: the banks; @QryType 3 the branches of a bank, BankData the
+-- branch name).
+CREATE TABLE tbl_cr_Bank (
+    bankid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    bank varchar(100) NOT NULL,
+    bankBranch varchar(100) NULL,
+    bankmicr varchar(20) NULL,
+    bsr_code varchar(20) NULL
+)
+GO
+CREATE PROCEDURE uspGetBank @QryType int = 0, @Bank varchar(100) = NULL, @BankId int = 0 AS
+IF @QryType = 3
+    SELECT bankid, bankBranch AS BankData, bankmicr, bsr_code FROM tbl_cr_Bank WHERE bank = @Bank ORDER BY bankBranch
+ELSE IF @BankId > 0
+    SELECT bankid, bank, bankBranch, bankmicr, bsr_code FROM tbl_cr_Bank WHERE bankid = @BankId
+ELSE
+    SELECT DISTINCT bank FROM tbl_cr_Bank ORDER BY bank
+GO
+-- The choices of a challan form: tax types ("tendered under", AppId), services, and types of payment (PayId); applyfor
+-- lists the forms each applies to.
+CREATE TABLE tbl_cr_TaxApplicable (
+    AppId int NOT NULL PRIMARY KEY,
+    TaxDesc varchar(100) NOT NULL,
+    applyfor varchar(100) NOT NULL
+)
+GO
+CREATE TABLE tbl_cr_Services (
+    ServiceNo int NOT NULL PRIMARY KEY,
+    ServiceName varchar(200) NOT NULL
+)
+GO
+CREATE TABLE tbl_cr_PayType (
+    PayId int NOT NULL PRIMARY KEY,
+    PayDisc varchar(100) NOT NULL,
+    ShortName varchar(20) NULL,
+    FullPay varchar(200) NULL,
+    applyfor varchar(100) NOT NULL
+)
+GO
+CREATE PROCEDURE uspGetTaxServicePaymentList @QryType int = 0, @AssYear int = 0 AS
+SELECT AppId, TaxDesc, applyfor FROM tbl_cr_TaxApplicable ORDER BY AppId
+SELECT ServiceNo, ServiceName FROM tbl_cr_Services ORDER BY ServiceNo
+SELECT PayId, PayDisc, ShortName, FullPay, applyfor FROM tbl_cr_PayType ORDER BY PayId
+GO
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (1, '(0020) Income-tax on companies (Corporation tax)', '280,282')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (2, '(0021) Income-tax (other than companies)', '280,282')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (3, '(0020) Company deductees', '281')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (4, '(0021) Non-company deductees', '281')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (1, '(100) Advance tax', '100', 'Advance Tax', '280')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (2, '(300) Self assessment tax', '300', 'Self Assessment Tax', '280')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (4, '(200) TDS/TCS payable by taxpayer', '200', 'TDS/TCS Payable by Taxpayer', '281')
+GO
+-- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it).
+CREATE TABLE tbl_cr_ChallanRegister (
+    Chid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SoftNo int NOT NULL,
+    FormNo varchar(20) NOT NULL,
+    DeductorCode varchar(20) NOT NULL,
+    AssessmentYear int NULL,
+    PaymentMode int NULL,
+    PayType int NULL,
+    TaxApplicable int NULL,
+    AmountOfTax decimal(18,2) NOT NULL DEFAULT 0,
+    Surcharge decimal(18,2) NOT NULL DEFAULT 0,
+    EduCess decimal(18,2) NOT NULL DEFAULT 0,
+    HEduCess decimal(18,2) NOT NULL DEFAULT 0,
+    Interest decimal(18,2) NOT NULL DEFAULT 0,
+    Panelty decimal(18,2) NOT NULL DEFAULT 0,
+    others decimal(18,2) NOT NULL DEFAULT 0,
+    ExcessAmount decimal(18,2) NOT NULL DEFAULT 0,
+    Total decimal(18,2) NOT NULL DEFAULT 0,
+    ToWhomeTendered varchar(200) NULL,
+    Col1 varchar(100) NULL, Col2 varchar(100) NULL, Col3 varchar(100) NULL,
+    ChBankId int NULL,
+    BankName varchar(100) NULL, BankBranch varchar(100) NULL,
+    ChequeNo varchar(20) NULL,
+    ChequeDate datetime NULL,
+    ChallanDate datetime NULL,
+    ChallanNo varchar(20) NULL,
+    BSRCode varchar(20) NULL,
+    SectionId int NULL,
+    TaxFromCompanies bit NULL,
+    Quarter int NULL,
+    Period int NULL,
+    ServiceNo int NULL,
+    OtherPayment varchar(100) NULL,
+    Form7or9 smallint NULL,
+    EPayBank varchar(100) NULL,
+    dpBankName varchar(100) NULL, dpBankBranch varchar(100) NULL,
+    cashbankname varchar(100) NULL,
+    DebitBankName varchar(100) NULL,
+    isDispatch bit NOT NULL DEFAULT 0,
+    DispatchDate datetime NULL,
+    isClear bit NOT NULL DEFAULT 0,
+    ClearingDate datetime NULL,
+    TransType int NULL,
+    isSaved bit NOT NULL DEFAULT 1,
+    isDeleted bit NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE uspInsertChallanRegister @Chid int = 0, @SoftNo int, @FormNo varchar(20), @DeductorCode varchar(20),
+    @AssessmentYear int = NULL, @PaymentMode int = NULL, @PayType int = NULL, @TaxApplicable int = NULL,
+    @AmountOfTax decimal(18,2) = 0, @Surcharge decimal(18,2) = 0, @EduCess decimal(18,2) = 0, @HEduCess decimal(18,2) = 0,
+    @Interest decimal(18,2) = 0, @Panelty decimal(18,2) = 0, @others decimal(18,2) = 0, @ExcessAmount decimal(18,2) = 0,
+    @Total decimal(18,2) = 0, @ToWhomeTendered varchar(200) = NULL, @Col1 varchar(100) = NULL, @Col2 varchar(100) = NULL,
+    @Col3 varchar(100) = NULL, @ChBankID int = NULL, @BankName varchar(100) = NULL, @BankBranch varchar(100) = NULL,
+    @ChequeNo varchar(20) = NULL, @ChequeDate datetime = NULL, @ChallanDate datetime = NULL, @ChallanNo varchar(20) = NULL,
+    @BSRCode varchar(20) = NULL, @SectionId int = NULL, @TaxFromCompanies bit = NULL, @Quarter int = NULL, @Period int = NULL,
+    @ServiceNo int = NULL, @Form7or9 smallint = NULL, @EPayBank varchar(100) = NULL, @dpBankName varchar(100) = NULL,
+    @dpBankBranch varchar(100) = NULL, @cashbankname varchar(100) = NULL, @DebitBankName varchar(100) = NULL,
+    @isDispatch bit = 0, @DispatchDate datetime = NULL, @isClear bit = 0, @ClearingDate datetime = NULL AS
+IF @Chid > 0
+BEGIN
+    UPDATE tbl_cr_ChallanRegister SET SoftNo = @SoftNo, FormNo = @FormNo, DeductorCode = @DeductorCode,
+        AssessmentYear = @AssessmentYear, PaymentMode = @PaymentMode, PayType = @PayType, TaxApplicable = @TaxApplicable,
+        AmountOfTax = @AmountOfTax, Surcharge = @Surcharge, EduCess = @EduCess, HEduCess = @HEduCess, Interest = @Interest,
+        Panelty = @Panelty, others = @others, ExcessAmount = @ExcessAmount, Total = @Total, ToWhomeTendered = @ToWhomeTendered,
+        Col1 = @Col1, Col2 = @Col2, Col3 = @Col3, ChBankId = @ChBankID, BankName = @BankName, BankBranch = @BankBranch,
+        ChequeNo = @ChequeNo, ChequeDate = @ChequeDate, ChallanDate = @ChallanDate, ChallanNo = ISNULL(@ChallanNo, ChallanNo),
+        BSRCode = ISNULL(@BSRCode, BSRCode), SectionId = @SectionId, TaxFromCompanies = @TaxFromCompanies, Quarter = @Quarter,
+        Period = @Period, ServiceNo = @ServiceNo, Form7or9 = @Form7or9, EPayBank = @EPayBank, dpBankName = @dpBankName,
+        dpBankBranch = @dpBankBranch, cashbankname = @cashbankname, DebitBankName = @DebitBankName
+    WHERE Chid = @Chid
+    SELECT @Chid AS Chid
+END
+ELSE
+BEGIN
+    INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, PayType, TaxApplicable,
+        AmountOfTax, Surcharge, EduCess, HEduCess, Interest, Panelty, others, ExcessAmount, Total, ToWhomeTendered, Col1, Col2,
+        Col3, ChBankId, BankName, BankBranch, ChequeNo, ChequeDate, ChallanDate, ChallanNo, BSRCode, SectionId,
+        TaxFromCompanies, Quarter, Period, ServiceNo, Form7or9, EPayBank, dpBankName, dpBankBranch, cashbankname,
+        DebitBankName, isDispatch, DispatchDate, isClear, ClearingDate)
+    VALUES (@SoftNo, @FormNo, @DeductorCode, @AssessmentYear, @PaymentMode, @PayType, @TaxApplicable, @AmountOfTax,
+        @Surcharge, @EduCess, @HEduCess, @Interest, @Panelty, @others, @ExcessAmount, @Total, @ToWhomeTendered, @Col1, @Col2,
+        @Col3, @ChBankID, @BankName, @BankBranch, @ChequeNo, @ChequeDate, @ChallanDate, @ChallanNo, @BSRCode, @SectionId,
+        @TaxFromCompanies, @Quarter, @Period, @ServiceNo, @Form7or9, @EPayBank, @dpBankName, @dpBankBranch, @cashbankname,
+        @DebitBankName, @isDispatch, @DispatchDate, @isClear, @ClearingDate)
+    SELECT SCOPE_IDENTITY() AS Chid
+END
+GO
+-- QryType 1: dispatch (isDispatch, DispatchDate); 2: clearing (ChallanNo, BSRCode, ClearingDate, isClear, TransType);
+-- 4: delete (isDeleted); 5: the clearing date; 6: the dispatch date.
+CREATE PROCEDURE uspUpdateChallanRegister @QryType int, @Chid int, @isDispatch bit = NULL, @DisPatchDate datetime = NULL,
+    @DispatchDate datetime = NULL, @ChallanNo varchar(20) = NULL, @BSrCode varchar(20) = NULL, @isClear bit = NULL,
+    @ClearingDate datetime = NULL, @TransType int = NULL, @isDeleted bit = NULL AS
+IF @QryType = 1
+    UPDATE tbl_cr_ChallanRegister SET isDispatch = @isDispatch, DispatchDate = ISNULL(@DisPatchDate, @DispatchDate) WHERE Chid = @Chid
+ELSE IF @QryType = 2
+    UPDATE tbl_cr_ChallanRegister SET ChallanNo = ISNULL(@ChallanNo, ChallanNo), BSRCode = ISNULL(@BSrCode, BSRCode),
+        ClearingDate = @ClearingDate, isClear = @isClear, TransType = @TransType WHERE Chid = @Chid
+ELSE IF @QryType = 4
+    UPDATE tbl_cr_ChallanRegister SET isDeleted = @isDeleted WHERE Chid = @Chid
+ELSE IF @QryType = 5
+    UPDATE tbl_cr_ChallanRegister SET ClearingDate = @ClearingDate WHERE Chid = @Chid
+ELSE IF @QryType = 6
+    UPDATE tbl_cr_ChallanRegister SET DispatchDate = @DispatchDate WHERE Chid = @Chid
+GO
+-- The register as the pages read it: SrNo first (the pages renumber it), the party's name, the bank and the type of
+-- payment joined. @userid -1 asks only for the columns.
+CREATE PROCEDURE uspGetChallanRegister @userid int, @IsOnline int = 0, @cmsassid int = 0, @SoftNo int = NULL,
+    @FormNo varchar(20) = NULL, @DrCode varchar(20) = NULL, @Chid int = NULL AS
+SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.DeductorCode) AS DeductorName,
+    c.AssessmentYear, c.PaymentMode, c.PayType, c.TaxApplicable, c.AmountOfTax, c.Surcharge, c.EduCess, c.HEduCess,
+    c.Interest, c.Panelty, c.others, c.ExcessAmount, c.Total, c.ToWhomeTendered, c.Col1, c.Col2, c.Col3, c.ChBankId,
+    c.ChequeNo, c.ChequeDate, c.ChallanDate, c.ChallanNo, c.BSRCode, c.SectionId, c.TaxFromCompanies, c.Quarter, c.Period,
+    c.ServiceNo, c.OtherPayment, c.Form7or9, c.EPayBank, c.dpBankName, c.dpBankBranch, c.cashbankname, c.DebitBankName,
+    c.isDispatch, c.DispatchDate, c.isClear, c.ClearingDate, c.isSaved, c.isDeleted,
+    ISNULL(b.bankid, 0) AS bankid, ISNULL(b.bank, c.BankName) AS bank, ISNULL(b.bankBranch, c.BankBranch) AS bankBranch,
+    b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, a.TaxDesc AS ApplicableDesc
+FROM tbl_cr_ChallanRegister c
+    LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
+    LEFT JOIN tbl_cr_Bank b ON b.bankid = c.ChBankId
+    LEFT JOIN tbl_cr_PayType t ON t.PayId = c.PayType
+    LEFT JOIN tbl_cr_TaxApplicable a ON a.AppId = c.TaxApplicable
+WHERE @userid >= 0 AND (@SoftNo IS NULL OR c.SoftNo = @SoftNo) AND (@FormNo IS NULL OR c.FormNo = @FormNo)
+    AND (@DrCode IS NULL OR c.DeductorCode = @DrCode) AND (@Chid IS NULL OR c.Chid = @Chid)
+ORDER BY c.ChallanDate, c.Chid
+GO
+-- The rates a gross amount is split by (Challan.getBifurcatedAmount): surcharge, education cess and higher education
+-- cess in percent, one row a software. QType 0: the grid; 1: one rate changed (@ColName the column, 1-3 or its name);
+-- 2: the rates of a software.
+CREATE TABLE tbl_cr_RateSetup (
+    SwId int NOT NULL PRIMARY KEY,
+    Software varchar(50) NOT NULL,
+    SRate decimal(9,2) NOT NULL DEFAULT 0,
+    ECRate decimal(9,2) NOT NULL DEFAULT 0,
+    HECRate decimal(9,2) NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE Usp_Cr_RateSetup @QType int = 0, @SwId int = 0, @ColName varchar(20) = NULL, @Value decimal(9,2) = 0 AS
+IF @QType = 1
+BEGIN
+    IF @ColName IN ('1', 'SRate') UPDATE tbl_cr_RateSetup SET SRate = @Value WHERE SwId = @SwId
+    ELSE IF @ColName IN ('2', 'ECRate') UPDATE tbl_cr_RateSetup SET ECRate = @Value WHERE SwId = @SwId
+    ELSE IF @ColName IN ('3', 'HECRate') UPDATE tbl_cr_RateSetup SET HECRate = @Value WHERE SwId = @SwId
+END
+ELSE IF @QType = 2
+    SELECT SwId, Software, SRate, ECRate, HECRate FROM tbl_cr_RateSetup WHERE SwId = @SwId
+ELSE
+    SELECT Software, SRate, ECRate, HECRate, SwId FROM tbl_cr_RateSetup ORDER BY SwId
+GO
+INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (1, 'Income Tax', 10, 2, 1)
+INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (2, 'TDS', 10, 2, 1)
+INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (4, 'FBT', 10, 2, 1)
+INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (5, 'Service Tax', 0, 2, 1)
+INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (6, 'VAT', 0, 0, 0)
+GO
+-- A user's defaults for challans (QType 0 reads them, 7 saves them): pay mode and bank, whether amounts are split.
+CREATE TABLE tbl_Coo_DefaultSetup (
+    UserId int NOT NULL PRIMARY KEY,
+    vatId int NOT NULL DEFAULT 2,
+    PayMode int NULL,
+    PayBank varchar(100) NULL,
+    BifurcateChallanAmount int NULL
+)
+GO
+CREATE PROCEDURE usp_Coo_DefaultSetup @QType int = 0, @UserId int, @BifurcateChallanAmount int = NULL, @PayMode int = NULL,
+    @PayBank varchar(100) = NULL AS
+IF @QType = 7
+BEGIN
+    IF NOT EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
+        INSERT INTO tbl_Coo_DefaultSetup (UserId) VALUES (@UserId)
+    UPDATE tbl_Coo_DefaultSetup SET BifurcateChallanAmount = @BifurcateChallanAmount, PayMode = @PayMode, PayBank = @PayBank
+    WHERE UserId = @UserId
+END
+ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
+    SELECT UserId, vatId, PayMode, PayBank, BifurcateChallanAmount FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId
+ELSE
+    SELECT @UserId AS UserId, 2 AS vatId, NULL AS PayMode, NULL AS PayBank, NULL AS BifurcateChallanAmount
+GO
+-- A party (deductor) as the challan pages and forms read it.
+CREATE TABLE tbl_cr_Deductor (
+    deductorcode varchar(20) NOT NULL PRIMARY KEY,
+    panno varchar(10) NULL, tanno varchar(10) NULL, vrn varchar(20) NULL, cstno varchar(20) NULL, pstatus varchar(5) NULL,
+    businessnm varchar(200) NULL, flatno varchar(50) NULL, buildingno varchar(100) NULL, houseno varchar(50) NULL,
+    street varchar(100) NULL, area varchar(100) NULL, city varchar(100) NULL, state varchar(100) NULL, pincode varchar(10) NULL,
+    phone varchar(30) NULL, mobile varchar(30) NULL, email varchar(100) NULL
+)
+GO
+CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1 AS
+SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
+    d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
+    ISNULL(d.flatno + ' ', '') + ISNULL(d.buildingno + ' ', '') + ISNULL(d.street + ' ', '') + ISNULL(d.area + ' ', '')
+        + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu
+FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @DeductorCode
+GO

@@ -10,6 +10,7 @@
 <asp:Label ID="LblDeductorName" runat="server" />
 <asp:Label ID="LblSwName" runat="server" />
 <asp:RadioButtonList ID="RbtnSoftware" runat="server" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged" />
+<asp:Button ID="BtnAllParties" runat="server" OnClick="BtnAllParties_Click" />
 </form>
 </body>
 </html>

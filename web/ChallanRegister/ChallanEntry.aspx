@@ -5,7 +5,7 @@
 <form id="form1" runat="server">
 <asp:HiddenField ID="HdnChid" runat="server" />
 <asp:DropDownList ID="DdlAssYear" runat="server" />
-<asp:RadioButtonList ID="RbtnPayMode" runat="server" OnSelectedIndexChanged="RbtnPayMode_SelectedIndexChanged" />
+<asp:RadioButtonList ID="RbtnPayMode" runat="server" OnSelectedIndexChanged="RbtnPayMode_SelectedIndexChanged"><asp:ListItem Value="1">Cash</asp:ListItem><asp:ListItem Value="2">Cheque</asp:ListItem><asp:ListItem Value="3">E-payment</asp:ListItem><asp:ListItem Value="4">Debit card</asp:ListItem></asp:RadioButtonList>
 <asp:DropDownList ID="DdlEPayBank" runat="server" />
 <asp:DropDownList ID="CashBankName" runat="server" />
 <asp:DropDownList ID="DebitBankName_c" runat="server" />
@@ -25,7 +25,19 @@
 <div id="DivServerResponse" runat="server"></div>
 <asp:DropDownList ID="DpBankBranch" runat="server" />
 <asp:DropDownList ID="DpBankName" runat="server" OnSelectedIndexChanged="DpBankName_SelectedIndexChanged" />
-<asp:GridView ID="GvEdit" runat="server" OnRowDataBound="GvEdit_RowDataBound" OnSelectedIndexChanging="GvEdit_SelectedIndexChanging" OnRowCommand="GvEdit_RowCommand" OnRowDeleting="GvEdit_RowDeleting" />
+<asp:GridView ID="GvEdit" runat="server" AutoGenerateColumns="False" OnRowDataBound="GvEdit_RowDataBound" OnSelectedIndexChanging="GvEdit_SelectedIndexChanging" OnRowCommand="GvEdit_RowCommand" OnRowDeleting="GvEdit_RowDeleting" >
+<Columns>
+<asp:BoundField DataField="SrNo" HeaderText="Sr." />
+<asp:BoundField DataField="ChallanDate" HeaderText="Date" DataFormatString="{0:dd-MMM-yyyy}" />
+<asp:BoundField DataField="FormNo" HeaderText="Form" />
+<asp:BoundField DataField="DeductorName" HeaderText="Party" />
+<asp:BoundField DataField="Total" HeaderText="Amount" />
+<asp:CommandField ShowSelectButton="True" SelectText="Edit" />
+<asp:ButtonField ButtonType="Button" CommandName="Delete" Text="Delete" />
+<asp:TemplateField HeaderText="Challan"><ItemTemplate> <asp:Label ID="LblChallanNo" runat="server" Text='<%# Eval("ChallanNo") %>' /> <asp:Label ID="LblBsr" runat="server" Text='<%# Eval("BSRCode") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate> <asp:HiddenField ID="HdnGridChid" runat="server" Value='<%# Eval("Chid") %>' /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:HiddenField ID="HdnBankId" runat="server" />
 <asp:HiddenField ID="HdnCurrentAssYear" runat="server" OnValueChanged="HdnCurrentAssYear_ValueChanged" />
 <asp:HiddenField ID="HdnDeductorCode" runat="server" />
@@ -59,15 +71,15 @@
 <asp:Panel ID="Panel2" runat="server" />
 <asp:Panel ID="PnlBank" runat="server" />
 <asp:Panel ID="Pnlcashbank" runat="server" />
-<asp:RadioButtonList ID="RblRVAT" runat="server" OnSelectedIndexChanged="RblRVAT_SelectedIndexChanged" />
-<asp:RadioButtonList ID="RblTin" runat="server" />
+<asp:RadioButtonList ID="RblRVAT" runat="server" OnSelectedIndexChanged="RblRVAT_SelectedIndexChanged"><asp:ListItem Value="1">RVAT</asp:ListItem><asp:ListItem Value="2">CST</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RblTin" runat="server"><asp:ListItem Value="1">TIN</asp:ListItem><asp:ListItem Value="2">No TIN</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RblstPeriod" runat="server" OnSelectedIndexChanged="RblstPeriod_SelectedIndexChanged" />
-<asp:RadioButtonList ID="RblstQrtr" runat="server" OnSelectedIndexChanged="RblstQrtr_SelectedIndexChanged" />
+<asp:RadioButtonList ID="RblstQrtr" runat="server" OnSelectedIndexChanged="RblstQrtr_SelectedIndexChanged"><asp:ListItem Value="1">Q1</asp:ListItem><asp:ListItem Value="2">Q2</asp:ListItem><asp:ListItem Value="3">Q3</asp:ListItem><asp:ListItem Value="4">Q4</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RbtnApplicable" runat="server" />
-<asp:RadioButtonList ID="RbtnBlankChallan" runat="server" />
-<asp:RadioButtonList ID="RbtnChallanoldnew" runat="server" />
+<asp:RadioButtonList ID="RbtnBlankChallan" runat="server"><asp:ListItem Value="0">Blank</asp:ListItem><asp:ListItem Value="1">Filled</asp:ListItem><asp:ListItem Value="2">Blank with party</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RbtnChallanoldnew" runat="server"><asp:ListItem Value="1">New</asp:ListItem><asp:ListItem Value="0">Old</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RbtnTypeofPayment" runat="server" OnDataBound="RbtnTypeofPayment_DataBound" />
-<asp:RadioButtonList ID="RdoAdvance" runat="server" />
+<asp:RadioButtonList ID="RdoAdvance" runat="server"><asp:ListItem Value="1">First instalment</asp:ListItem><asp:ListItem Value="2">Second instalment</asp:ListItem><asp:ListItem Value="3">Third instalment</asp:ListItem><asp:ListItem Value="4">Fourth instalment</asp:ListItem></asp:RadioButtonList>
 <asp:RequiredFieldValidator ID="RequiredFieldValidator8" runat="server" ControlToValidate="txtChallanDate" />
 <asp:RequiredFieldValidator ID="RequiredFieldValidator9" runat="server" ControlToValidate="txtChallanDate" />
 <table id="TblSections" runat="server"><tr><td></td></tr></table>
@@ -103,7 +115,7 @@
 <asp:Panel ID="pnlEgras" runat="server" />
 <asp:Panel ID="pnlEpay" runat="server" />
 <asp:Panel ID="pnldcbank" runat="server" />
-<asp:RadioButtonList ID="rbl10" runat="server" />
+<asp:RadioButtonList ID="rbl10" runat="server"><asp:ListItem Value="Form-7">Form-7</asp:ListItem><asp:ListItem Value="Form-9">Form-9</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButton ID="rdCh" runat="server" />
 <table id="tblCol1" runat="server"><tr><td></td></tr></table>
 <table id="tblCol2" runat="server"><tr><td></td></tr></table>
@@ -137,6 +149,13 @@
 <asp:TextBox ID="txtTaxAmount" runat="server" />
 <asp:TextBox ID="txtToWhomeTendered" runat="server" />
 <asp:TextBox ID="txtTotal" runat="server" />
+<asp:Button ID="BtnSaveAdd" runat="server" OnClick="BtnSaveAdd_Click" />
+<asp:Button ID="BtnSaveExit" runat="server" OnClick="BtnSaveExit_Click" />
+<asp:Button ID="BtnFillBranch" runat="server" OnClick="BtnFillBranch_Click" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="btnOK" runat="server" OnClick="btnOK_Click" />
+<asp:Button ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
 </form>
 </body>
 </html>

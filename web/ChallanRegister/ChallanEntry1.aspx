@@ -94,6 +94,10 @@
 <asp:TextBox ID="txtPenalty" runat="server" />
 <asp:TextBox ID="txtTaxAmount" runat="server" />
 <asp:TextBox ID="txtTotal" runat="server" />
+<asp:Button ID="BtnSaveAdd" runat="server" OnClick="BtnSaveAdd_Click" />
+<asp:Button ID="BtnSaveExit" runat="server" OnClick="BtnSaveExit_Click" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
 </form>
 </body>
 </html>

@@ -105,6 +105,13 @@
 <asp:TextBox ID="txtPenalty" runat="server" />
 <asp:TextBox ID="txtTaxAmount" runat="server" />
 <asp:TextBox ID="txtTotal" runat="server" />
+<asp:Button ID="BtnSaveAdd" runat="server" OnClick="BtnSaveAdd_Click" />
+<asp:Button ID="BtnSaveExit" runat="server" OnClick="BtnSaveExit_Click" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="BtnPrintPreview" runat="server" OnClick="BtnPrintPreview_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="btnGSTPay1" runat="server" OnClick="btnGSTPay1_Click" />
+<asp:Button ID="BtnGSTSave" runat="server" OnClick="BtnGSTSave_Click" />
 </form>
 </body>
 </html>

@@ -26,6 +26,8 @@
 <asp:TextBox ID="txtBELVANEX" runat="server" />
 <asp:TextBox ID="txtBELVANEX1" runat="server" />
 <asp:TextBox ID="txtUsrID" runat="server" />
+<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="lnkBtnRefresh" runat="server" OnClick="lnkBtnRefresh_Click" />
 </form>
 </body>
 </html>

@@ -36,6 +36,7 @@
 <table id="TblTax" runat="server"><tr><td></td></tr></table>
 <table id="TblVat" runat="server"><tr><td></td></tr></table>
 <asp:Button ID="btnGST" runat="server" />
+<asp:Button ID="BtnGst" runat="server" OnClick="BtnGst_Click" />
 </form>
 </body>
 </html>

@@ -10,6 +10,9 @@
 <asp:Label ID="LblHead" runat="server" />
 <asp:Panel ID="PnlEdit" runat="server" />
 <asp:Panel ID="pnlMain" runat="server" />
+<asp:Button ID="BtnImpPY" runat="server" OnClick="BtnImpPY_Click" />
+<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnBack" runat="server" OnClick="BtnBack_Click" />
 </form>
 </body>
 </html>

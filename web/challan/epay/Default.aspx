@@ -7,6 +7,7 @@
 <asp:Image ID="Image1" runat="server" />
 <asp:Button ID="btnVerify_epay" runat="server" OnClick="btnVerify_epay_Click" />
 <asp:TextBox ID="txtCaptcha" runat="server" />
+<asp:Button ID="btnEpayment" runat="server" OnClick="btnEpayment_Click" />
 </form>
 </body>
 </html>
