@@ -75,5 +75,33 @@ namespace Tests.Part005
             Assert.Contains("11300", page);
             Assert.Contains("Asha Traders", page);
         }
+    
+
+        [Fact]
+        public void PrintPreviewOfAFilledChallanSavesItAndServesTheForm280AsRtf()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P280"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P280', 'Ravi Kumar')", con).ExecuteNonQuery();
+            }
+            string page = browser.DownloadString(url);
+            var values = Challan("5000", "1");
+            values.Remove("BtnSaveAdd");
+            values["RbtnBlankChallan"] = "1";
+            values["BtnPrintPreview"] = "Print";
+            page = Post(browser, url, page, values);
+            Assert.Contains("RTF2.aspx", page);
+
+            string rtf = browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx"));
+            Assert.StartsWith("attachment; filename=\"ChallanPrinting280.rtf\"", browser.ResponseHeaders["Content-Disposition"]);
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("ITNS", rtf);
+            Assert.Contains("Ravi Kumar", rtf);
+            Assert.Contains("6300", rtf);
+            Assert.Matches(@"SIX THOUSAND +THREE HUNDRED Only", rtf);
+        }
     }
 }

@@ -269,7 +269,8 @@ INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (4, '(200) TDS/TCS payable by taxpayer', '200', 'TDS/TCS Payable by Taxpayer', '281')
 GO
--- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it).
+-- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it). Amounts are whole
+-- rupees (the forms print them as integers).
 CREATE TABLE tbl_cr_ChallanRegister (
     Chid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SoftNo int NOT NULL,
@@ -279,15 +280,15 @@ CREATE TABLE tbl_cr_ChallanRegister (
     PaymentMode int NULL,
     PayType int NULL,
     TaxApplicable int NULL,
-    AmountOfTax decimal(18,2) NOT NULL DEFAULT 0,
-    Surcharge decimal(18,2) NOT NULL DEFAULT 0,
-    EduCess decimal(18,2) NOT NULL DEFAULT 0,
-    HEduCess decimal(18,2) NOT NULL DEFAULT 0,
-    Interest decimal(18,2) NOT NULL DEFAULT 0,
-    Panelty decimal(18,2) NOT NULL DEFAULT 0,
-    others decimal(18,2) NOT NULL DEFAULT 0,
-    ExcessAmount decimal(18,2) NOT NULL DEFAULT 0,
-    Total decimal(18,2) NOT NULL DEFAULT 0,
+    AmountOfTax decimal(18,0) NOT NULL DEFAULT 0,
+    Surcharge decimal(18,0) NOT NULL DEFAULT 0,
+    EduCess decimal(18,0) NOT NULL DEFAULT 0,
+    HEduCess decimal(18,0) NOT NULL DEFAULT 0,
+    Interest decimal(18,0) NOT NULL DEFAULT 0,
+    Panelty decimal(18,0) NOT NULL DEFAULT 0,
+    others decimal(18,0) NOT NULL DEFAULT 0,
+    ExcessAmount decimal(18,0) NOT NULL DEFAULT 0,
+    Total decimal(18,0) NOT NULL DEFAULT 0,
     ToWhomeTendered varchar(200) NULL,
     Col1 varchar(100) NULL, Col2 varchar(100) NULL, Col3 varchar(100) NULL,
     ChBankId int NULL,
@@ -319,9 +320,9 @@ CREATE TABLE tbl_cr_ChallanRegister (
 GO
 CREATE PROCEDURE uspInsertChallanRegister @Chid int = 0, @SoftNo int, @FormNo varchar(20), @DeductorCode varchar(20),
     @AssessmentYear int = NULL, @PaymentMode int = NULL, @PayType int = NULL, @TaxApplicable int = NULL,
-    @AmountOfTax decimal(18,2) = 0, @Surcharge decimal(18,2) = 0, @EduCess decimal(18,2) = 0, @HEduCess decimal(18,2) = 0,
-    @Interest decimal(18,2) = 0, @Panelty decimal(18,2) = 0, @others decimal(18,2) = 0, @ExcessAmount decimal(18,2) = 0,
-    @Total decimal(18,2) = 0, @ToWhomeTendered varchar(200) = NULL, @Col1 varchar(100) = NULL, @Col2 varchar(100) = NULL,
+    @AmountOfTax decimal(18,0) = 0, @Surcharge decimal(18,0) = 0, @EduCess decimal(18,0) = 0, @HEduCess decimal(18,0) = 0,
+    @Interest decimal(18,0) = 0, @Panelty decimal(18,0) = 0, @others decimal(18,0) = 0, @ExcessAmount decimal(18,0) = 0,
+    @Total decimal(18,0) = 0, @ToWhomeTendered varchar(200) = NULL, @Col1 varchar(100) = NULL, @Col2 varchar(100) = NULL,
     @Col3 varchar(100) = NULL, @ChBankID int = NULL, @BankName varchar(100) = NULL, @BankBranch varchar(100) = NULL,
     @ChequeNo varchar(20) = NULL, @ChequeDate datetime = NULL, @ChallanDate datetime = NULL, @ChallanNo varchar(20) = NULL,
     @BSRCode varchar(20) = NULL, @SectionId int = NULL, @TaxFromCompanies bit = NULL, @Quarter int = NULL, @Period int = NULL,
@@ -456,10 +457,26 @@ CREATE TABLE tbl_cr_Deductor (
     phone varchar(30) NULL, mobile varchar(30) NULL, email varchar(100) NULL
 )
 GO
-CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1 AS
+-- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address.
+CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddType int = 0 AS
 SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
     ISNULL(d.flatno + ' ', '') + ISNULL(d.buildingno + ' ', '') + ISNULL(d.street + ' ', '') + ISNULL(d.area + ' ', '')
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @DeductorCode
+GO
+-- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
+CREATE TABLE tbl_cr_TdsSection (
+    Sectionid int NOT NULL PRIMARY KEY,
+    SectionCode varchar(20) NOT NULL,
+    SectionDesc varchar(200) NULL,
+    EPaySection varchar(20) NULL
+)
+GO
+CREATE PROCEDURE uspChallanTdsSectionList AS
+SELECT Sectionid, SectionCode, SectionDesc, EPaySection FROM tbl_cr_TdsSection ORDER BY SectionCode
+GO
+INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (1, '192', 'Salaries', '92B')
+INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (2, '194C', 'Payments to contractors', '94C')
+INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (3, '194J', 'Fees for professional or technical services', '94J')
 GO

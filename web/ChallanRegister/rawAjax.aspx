@@ -1,8 +1,1 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_rawAjax" %>
-<html>
-<head runat="server"><title></title></head>
-<body>
-<form id="form1" runat="server">
-</form>
-</body>
-</html>
