@@ -314,6 +314,44 @@ CREATE TABLE tbl_cr_ChallanRegister (
     isClear bit NOT NULL DEFAULT 0,
     ClearingDate datetime NULL,
     TransType int NULL,
+    -- Service tax (SBCess, KKCess) and GST (AmountOfTax IGST, EduCess CGST, HEduCess SGST, SBCess cess) heads.
+    SBCess decimal(18,0) NOT NULL DEFAULT 0,
+    SBCessInt decimal(18,0) NOT NULL DEFAULT 0,
+    SBCessLateFess decimal(18,0) NOT NULL DEFAULT 0,
+    SBCessPenalty decimal(18,0) NOT NULL DEFAULT 0,
+    OtherSB decimal(18,0) NOT NULL DEFAULT 0,
+    ExcessSB decimal(18,0) NOT NULL DEFAULT 0,
+    KKCess decimal(18,0) NOT NULL DEFAULT 0,
+    KKCessInt decimal(18,0) NOT NULL DEFAULT 0,
+    KKCessLateFess decimal(18,0) NOT NULL DEFAULT 0,
+    KKCessPenalty decimal(18,0) NOT NULL DEFAULT 0,
+    OtherKK decimal(18,0) NOT NULL DEFAULT 0,
+    ExcessKK decimal(18,0) NOT NULL DEFAULT 0,
+    EduCessInt decimal(18,0) NOT NULL DEFAULT 0,
+    EduCessLateFess decimal(18,0) NOT NULL DEFAULT 0,
+    EduCessPenalty decimal(18,0) NOT NULL DEFAULT 0,
+    EduCessOth decimal(18,0) NOT NULL DEFAULT 0,
+    EduCessExcess decimal(18,0) NOT NULL DEFAULT 0,
+    HEduCessInt decimal(18,0) NOT NULL DEFAULT 0,
+    HEduLateFess decimal(18,0) NOT NULL DEFAULT 0,
+    HEduCessPenalty decimal(18,0) NOT NULL DEFAULT 0,
+    HEduCessOth decimal(18,0) NOT NULL DEFAULT 0,
+    HEduCessExcess decimal(18,0) NOT NULL DEFAULT 0,
+    LateFess decimal(18,0) NOT NULL DEFAULT 0,
+    CPIN varchar(30) NULL,
+    BRN varchar(30) NULL,
+    BenfAcno varchar(30) NULL,
+    BenfBankIFSC varchar(20) NULL,
+    BenfBankName varchar(100) NULL,
+    BenfBankValue varchar(30) NULL,
+    BenfName varchar(100) NULL,
+    RemtBankName varchar(100) NULL,
+    RemtBankValue varchar(30) NULL,
+    EpayBankVal varchar(30) NULL,
+    GSTCashBankVal varchar(30) NULL,
+    src varchar(20) NULL,
+    ChallanExpireDate datetime NULL,
+    PeriodType smallint NULL,
     isSaved bit NOT NULL DEFAULT 1,
     isDeleted bit NOT NULL DEFAULT 0
 )
@@ -328,7 +366,18 @@ CREATE PROCEDURE uspInsertChallanRegister @Chid int = 0, @SoftNo int, @FormNo va
     @BSRCode varchar(20) = NULL, @SectionId int = NULL, @TaxFromCompanies bit = NULL, @Quarter int = NULL, @Period int = NULL,
     @ServiceNo int = NULL, @Form7or9 smallint = NULL, @EPayBank varchar(100) = NULL, @dpBankName varchar(100) = NULL,
     @dpBankBranch varchar(100) = NULL, @cashbankname varchar(100) = NULL, @DebitBankName varchar(100) = NULL,
-    @isDispatch bit = 0, @DispatchDate datetime = NULL, @isClear bit = 0, @ClearingDate datetime = NULL AS
+    @isDispatch bit = 0, @DispatchDate datetime = NULL, @isClear bit = 0, @ClearingDate datetime = NULL,
+    @SBCess decimal(18,0) = 0, @SBCessInt decimal(18,0) = 0, @SBCessLateFess decimal(18,0) = 0, @SBCessPenalty
+    decimal(18,0) = 0, @OtherSB decimal(18,0) = 0, @ExcessSB decimal(18,0) = 0, @KKCess decimal(18,0) = 0, @KKCessInt
+    decimal(18,0) = 0, @KKCessLateFess decimal(18,0) = 0, @KKCessPenalty decimal(18,0) = 0, @OtherKK decimal(18,0) =
+    0, @ExcessKK decimal(18,0) = 0, @EduCessInt decimal(18,0) = 0, @EduCessLateFess decimal(18,0) = 0, @EduCessPenalty
+    decimal(18,0) = 0, @EduCessOth decimal(18,0) = 0, @EduCessExcess decimal(18,0) = 0, @HEduCessInt decimal(18,0) =
+    0, @HEduLateFess decimal(18,0) = 0, @HEduCessPenalty decimal(18,0) = 0, @HEduCessOth decimal(18,0) = 0,
+    @HEduCessExcess decimal(18,0) = 0, @LateFess decimal(18,0) = 0, @CPIN varchar(30) = NULL, @BRN varchar(30) = NULL,
+    @BenfAcno varchar(30) = NULL, @BenfBankIFSC varchar(20) = NULL, @BenfBankName varchar(100) = NULL, @BenfBankValue
+    varchar(30) = NULL, @BenfName varchar(100) = NULL, @RemtBankName varchar(100) = NULL, @RemtBankValue varchar(30) =
+    NULL, @EpayBankVal varchar(30) = NULL, @GSTCashBankVal varchar(30) = NULL, @src varchar(20) = NULL,
+    @ChallanExpireDate datetime = NULL, @PeriodType smallint = NULL AS
 IF @Chid > 0
 BEGIN
     UPDATE tbl_cr_ChallanRegister SET SoftNo = @SoftNo, FormNo = @FormNo, DeductorCode = @DeductorCode,
@@ -339,7 +388,17 @@ BEGIN
         ChequeNo = @ChequeNo, ChequeDate = @ChequeDate, ChallanDate = @ChallanDate, ChallanNo = ISNULL(@ChallanNo, ChallanNo),
         BSRCode = ISNULL(@BSRCode, BSRCode), SectionId = @SectionId, TaxFromCompanies = @TaxFromCompanies, Quarter = @Quarter,
         Period = @Period, ServiceNo = @ServiceNo, Form7or9 = @Form7or9, EPayBank = @EPayBank, dpBankName = @dpBankName,
-        dpBankBranch = @dpBankBranch, cashbankname = @cashbankname, DebitBankName = @DebitBankName
+        dpBankBranch = @dpBankBranch, cashbankname = @cashbankname, DebitBankName = @DebitBankName,
+        SBCess = @SBCess, SBCessInt = @SBCessInt, SBCessLateFess = @SBCessLateFess, SBCessPenalty = @SBCessPenalty,
+        OtherSB = @OtherSB, ExcessSB = @ExcessSB, KKCess = @KKCess, KKCessInt = @KKCessInt, KKCessLateFess =
+        @KKCessLateFess, KKCessPenalty = @KKCessPenalty, OtherKK = @OtherKK, ExcessKK = @ExcessKK, EduCessInt =
+        @EduCessInt, EduCessLateFess = @EduCessLateFess, EduCessPenalty = @EduCessPenalty, EduCessOth = @EduCessOth,
+        EduCessExcess = @EduCessExcess, HEduCessInt = @HEduCessInt, HEduLateFess = @HEduLateFess, HEduCessPenalty =
+        @HEduCessPenalty, HEduCessOth = @HEduCessOth, HEduCessExcess = @HEduCessExcess, LateFess = @LateFess, CPIN =
+        @CPIN, BRN = @BRN, BenfAcno = @BenfAcno, BenfBankIFSC = @BenfBankIFSC, BenfBankName = @BenfBankName,
+        BenfBankValue = @BenfBankValue, BenfName = @BenfName, RemtBankName = @RemtBankName, RemtBankValue =
+        @RemtBankValue, EpayBankVal = @EpayBankVal, GSTCashBankVal = @GSTCashBankVal, src = @src, ChallanExpireDate
+        = @ChallanExpireDate, PeriodType = @PeriodType
     WHERE Chid = @Chid
     SELECT @Chid AS Chid
 END
@@ -349,12 +408,22 @@ BEGIN
         AmountOfTax, Surcharge, EduCess, HEduCess, Interest, Panelty, others, ExcessAmount, Total, ToWhomeTendered, Col1, Col2,
         Col3, ChBankId, BankName, BankBranch, ChequeNo, ChequeDate, ChallanDate, ChallanNo, BSRCode, SectionId,
         TaxFromCompanies, Quarter, Period, ServiceNo, Form7or9, EPayBank, dpBankName, dpBankBranch, cashbankname,
-        DebitBankName, isDispatch, DispatchDate, isClear, ClearingDate)
+        DebitBankName, isDispatch, DispatchDate, isClear, ClearingDate,
+        SBCess, SBCessInt, SBCessLateFess, SBCessPenalty, OtherSB, ExcessSB, KKCess, KKCessInt, KKCessLateFess,
+        KKCessPenalty, OtherKK, ExcessKK, EduCessInt, EduCessLateFess, EduCessPenalty, EduCessOth, EduCessExcess,
+        HEduCessInt, HEduLateFess, HEduCessPenalty, HEduCessOth, HEduCessExcess, LateFess, CPIN, BRN, BenfAcno,
+        BenfBankIFSC, BenfBankName, BenfBankValue, BenfName, RemtBankName, RemtBankValue, EpayBankVal,
+        GSTCashBankVal, src, ChallanExpireDate, PeriodType)
     VALUES (@SoftNo, @FormNo, @DeductorCode, @AssessmentYear, @PaymentMode, @PayType, @TaxApplicable, @AmountOfTax,
         @Surcharge, @EduCess, @HEduCess, @Interest, @Panelty, @others, @ExcessAmount, @Total, @ToWhomeTendered, @Col1, @Col2,
         @Col3, @ChBankID, @BankName, @BankBranch, @ChequeNo, @ChequeDate, @ChallanDate, @ChallanNo, @BSRCode, @SectionId,
         @TaxFromCompanies, @Quarter, @Period, @ServiceNo, @Form7or9, @EPayBank, @dpBankName, @dpBankBranch, @cashbankname,
-        @DebitBankName, @isDispatch, @DispatchDate, @isClear, @ClearingDate)
+        @DebitBankName, @isDispatch, @DispatchDate, @isClear, @ClearingDate,
+        @SBCess, @SBCessInt, @SBCessLateFess, @SBCessPenalty, @OtherSB, @ExcessSB, @KKCess, @KKCessInt,
+        @KKCessLateFess, @KKCessPenalty, @OtherKK, @ExcessKK, @EduCessInt, @EduCessLateFess, @EduCessPenalty,
+        @EduCessOth, @EduCessExcess, @HEduCessInt, @HEduLateFess, @HEduCessPenalty, @HEduCessOth, @HEduCessExcess,
+        @LateFess, @CPIN, @BRN, @BenfAcno, @BenfBankIFSC, @BenfBankName, @BenfBankValue, @BenfName, @RemtBankName,
+        @RemtBankValue, @EpayBankVal, @GSTCashBankVal, @src, @ChallanExpireDate, @PeriodType)
     SELECT SCOPE_IDENTITY() AS Chid
 END
 GO
@@ -377,8 +446,29 @@ ELSE IF @QryType = 6
 GO
 -- The register as the pages read it: SrNo first (the pages renumber it), the party's name, the bank and the type of
 -- payment joined. @userid -1 asks only for the columns.
+-- @QryType 5: the GST challans of a party paid between two dates, a head's amount with its interest, fee, penalty
+-- and others (the challan report).
 CREATE PROCEDURE uspGetChallanRegister @userid int, @IsOnline int = 0, @cmsassid int = 0, @SoftNo int = NULL,
-    @FormNo varchar(20) = NULL, @DrCode varchar(20) = NULL, @Chid int = NULL AS
+    @FormNo varchar(20) = NULL, @DrCode varchar(20) = NULL, @Chid int = NULL, @QryType int = 0, @Period int = NULL,
+    @AssYear int = NULL, @DtFrom datetime = NULL, @DtTo datetime = NULL AS
+IF @QryType = 5
+    SELECT ROW_NUMBER() OVER (ORDER BY c.ClearingDate, c.Chid) AS SrNo, c.CPIN, CONVERT(varchar(11), c.ClearingDate, 106) AS ClearingDate,
+        CONVERT(varchar(4), c.AssessmentYear) + '-' + CONVERT(varchar(2), c.Period) AS ChallanPeriod,
+        c.AmountOfTax AS IGSTTax, c.Interest AS IGSTInt, c.LateFess AS IGSTLateFess, c.Panelty AS IGSTPanelty, c.others AS IGSTothers,
+        c.EduCess AS CGSTTax, c.EduCessInt AS CGSTInt, c.EduCessLateFess AS CGSTLateFess, c.EduCessPenalty AS CGSTPanelty, c.EduCessOth AS CGSTothers,
+        c.HEduCess AS SGSTTax, c.HEduCessInt AS SGSTInt, c.HEduLateFess AS SGSTLateFess, c.HEduCessPenalty AS SGSTPanelty, c.HEduCessOth AS SGSTothers,
+        c.SBCess AS CessTax, c.SBCessInt AS CessInt, c.SBCessLateFess AS CessLateFess, c.SBCessPenalty AS CessPanelty, c.OtherSB AS Cessothers,
+        c.AmountOfTax + c.Interest + c.LateFess + c.Panelty + c.others AS IGST,
+        c.EduCess + c.EduCessInt + c.EduCessLateFess + c.EduCessPenalty + c.EduCessOth AS CGST,
+        c.HEduCess + c.HEduCessInt + c.HEduLateFess + c.HEduCessPenalty + c.HEduCessOth AS SGST,
+        c.SBCess + c.SBCessInt + c.SBCessLateFess + c.SBCessPenalty + c.OtherSB AS Cess,
+        CASE c.PaymentMode WHEN 3 THEN 'E-Payment' WHEN 4 THEN 'NEFT/RTGS' ELSE 'Over the counter' END AS PaymentMode,
+        CASE WHEN c.isClear = 1 THEN 'Paid' ELSE 'Not paid' END AS ChallanStatus
+    FROM tbl_cr_ChallanRegister c
+    WHERE c.DeductorCode = @DrCode AND c.FormNo = @FormNo AND c.isDeleted = 0
+        AND (@DtFrom IS NULL OR c.ClearingDate >= @DtFrom) AND (@DtTo IS NULL OR c.ClearingDate <= @DtTo)
+    ORDER BY c.ClearingDate, c.Chid
+ELSE
 SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.DeductorCode) AS DeductorName,
     c.AssessmentYear, c.PaymentMode, c.PayType, c.TaxApplicable, c.AmountOfTax, c.Surcharge, c.EduCess, c.HEduCess,
     c.Interest, c.Panelty, c.others, c.ExcessAmount, c.Total, c.ToWhomeTendered, c.Col1, c.Col2, c.Col3, c.ChBankId,
@@ -454,7 +544,7 @@ CREATE TABLE tbl_cr_Deductor (
     panno varchar(10) NULL, tanno varchar(10) NULL, vrn varchar(20) NULL, cstno varchar(20) NULL, pstatus varchar(5) NULL,
     businessnm varchar(200) NULL, flatno varchar(50) NULL, buildingno varchar(100) NULL, houseno varchar(50) NULL,
     street varchar(100) NULL, area varchar(100) NULL, city varchar(100) NULL, state varchar(100) NULL, pincode varchar(10) NULL,
-    phone varchar(30) NULL, mobile varchar(30) NULL, email varchar(100) NULL
+    phone varchar(30) NULL, mobile varchar(30) NULL, email varchar(100) NULL, gstin varchar(15) NULL
 )
 GO
 -- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address.
@@ -479,4 +569,13 @@ GO
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (1, '192', 'Salaries', '92B')
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (2, '194C', 'Payments to contractors', '94C')
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (3, '194J', 'Fees for professional or technical services', '94J')
+GO
+-- A party's name row (014 Pridedor.GetClientDetail, @Type 'Name'), as the challan report reads it: name, business name
+-- and GSTIN.
+CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
+IF @QryType = 'SelectWithId'
+    SELECT p.codeno AS CodeNo, 1 AS id, p.name AS Name, d.businessnm, d.gstin AS GSTIN, d.panno AS Pan
+    FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
+ELSE
+    SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
 GO
