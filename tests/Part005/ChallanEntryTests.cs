@@ -103,5 +103,66 @@ namespace Tests.Part005
             Assert.Contains("6300", rtf);
             Assert.Matches(@"SIX THOUSAND +THREE HUNDRED Only", rtf);
         }
+    
+
+        [Fact]
+        public void ANilTotalIsRefusedAndAChallanWithoutAPayModeIsPaidInCash()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P000"));
+            string page = browser.DownloadString(url);
+            Assert.Contains("alert('Invalid Total Amount", Post(browser, url, page, new NameValueCollection
+            {
+                { "DdlAssYear", "2025" }, { "RbtnPayMode", "2" }, { "txtChallanDate", "15-Jun-2024" }, { "RbtnTypeofPayment", "1" },
+                { "RbtnApplicable", "1" }, { "txtTaxAmount", "0" }, { "BtnSaveAdd", "Save" },
+            }));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P000'", con).ExecuteScalar()));
+                page = browser.DownloadString(url);
+                var values = Challan("700", "1");
+                values.Remove("RbtnPayMode");
+                Post(browser, url, page, values);
+                Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT PaymentMode FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P000'", con).ExecuteScalar()));
+            }
+        }
+
+        [Fact]
+        public void TheChallanReportListsAPartysGstChallansPaidInTheDates()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                foreach (string q in new[] {
+                    "INSERT INTO pmnam (codeno, name) VALUES ('G001', 'Gita Stores')",
+                    "INSERT INTO tbl_cr_Deductor (deductorcode, businessnm, gstin) VALUES ('G001', 'Gita Stores Pvt Ltd', '08ABCDE1234F1Z5')",
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Period, PaymentMode, CPIN, AmountOfTax, Interest, EduCess, HEduCess, Total, ClearingDate, isClear, isDispatch) VALUES (16, 'PMT-6', 'G001', 2024, 5, 3, '24080800012345', 1800, 20, 900, 900, 3620, '2024-08-20', 1, 1)",
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Period, PaymentMode, CPIN, AmountOfTax, Total, ClearingDate, isClear, isDispatch) VALUES (16, 'PMT-6', 'G001', 2025, 4, 3, '25050500099999', 700, 700, '2025-05-05', 1, 1)",
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, CPIN, AmountOfTax, Total, ClearingDate, isClear, isDispatch) VALUES (16, 'PMT-6', 'G002', 2024, 3, '24090900077777', 500, 500, '2024-09-09', 1, 1)" })
+                    new SqlCommand(q, con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            string report = "/ChallanRegister/ChallanEntryGSTAjax.aspx?action=challanreport&codeno=G001&year=2024&Period=4&ChdtForm=01-Apr-2024&ChdtTo=31-Mar-2025";
+            var reply = Newtonsoft.Json.Linq.JObject.Parse(browser.DownloadString(app.Host.Url(report)));
+            Assert.Equal("success", (string)reply["status"]);
+            string rtf = (string)reply["data"];
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Challan Report from 01/Apr/2024 to 31/Mar/2025", rtf);
+            Assert.Contains("Gita Stores Pvt Ltd(G001)", rtf);
+            // A head's amount is its tax with interest, fee, penalty and others; challans of other dates and parties stay out.
+            Assert.Contains("24080800012345", rtf);
+            Assert.Contains("1,820.00", rtf);
+            Assert.Contains("E-Payment", rtf);
+            Assert.DoesNotContain("25050500099999", rtf);
+            Assert.DoesNotContain("24090900077777", rtf);
+
+            // Split by heads, the tax and the interest stand in columns of their own.
+            reply = Newtonsoft.Json.Linq.JObject.Parse(browser.DownloadString(app.Host.Url(report + "&biferAmount=true")));
+            rtf = (string)reply["data"];
+            Assert.Contains("Late fees", rtf);
+            Assert.Contains("1,800.00", rtf);
+            Assert.DoesNotContain("1,820.00", rtf);
+        }
     }
 }

@@ -3,6 +3,7 @@
 <head runat="server"><title></title></head>
 <body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnChid" runat="server" />
 <asp:DropDownList ID="DdlAssYear" runat="server" />
 <asp:RadioButtonList ID="RbtnPayMode" runat="server" OnSelectedIndexChanged="RbtnPayMode_SelectedIndexChanged"><asp:ListItem Value="1">Cash</asp:ListItem><asp:ListItem Value="2">Cheque</asp:ListItem><asp:ListItem Value="3">E-payment</asp:ListItem><asp:ListItem Value="4">Debit card</asp:ListItem></asp:RadioButtonList>
