@@ -294,7 +294,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         jsonvalue = DownloadITDChallan(userid, belvanex, HdnCurrentAssYear.Value, DeductorCode);
 
         string jscript = "";
-        jscript = "afterwebdriver_refresh(''," + jsonvalue + ",'https://www.incometax.gov.in/iec/foportal');";
+        jscript = "afterwebdriver_refresh(''," + jsonvalue + ",'" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + "/iec/foportal');";
         ScriptManager.RegisterStartupScript(this, GetType(), "Script1", jscript, true);
     }
 

@@ -511,9 +511,9 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                     {
                         BlankForm1();
                         if (FormType == "280" && RbtnPayMode.SelectedIndex <= 1)
-                            extraFunction = "afterwebdriver_refresh('',"+returndata+",'" + "https://www.incometax.gov.in/iec/foportal" + "');";
+                            extraFunction = "afterwebdriver_refresh('',"+returndata+",'" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + "/iec/foportal" + "');";
                         else
-                        extraFunction = "runWebdriver('',"+returndata+",'" + "https://www.incometax.gov.in/iec/foportal" + "');";
+                        extraFunction = "runWebdriver('',"+returndata+",'" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + "/iec/foportal" + "');";
                     }
                     else
                         extraFunction = "runWebdriver(''," + returndata + ");";
@@ -799,9 +799,9 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                     extraFunction = "";
                     if (isAXleen == "Y")
                         if (FormType == "281" && RbtnPayMode.SelectedIndex <= 1)
-                            extraFunction = "afterwebdriver_refresh('"+"',"+returndata+",'" + "https://www.incometax.gov.in/iec/foportal" + "');";
+                            extraFunction = "afterwebdriver_refresh('"+"',"+returndata+",'" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + "/iec/foportal" + "');";
                         else
-                            extraFunction = "runWebdriver('"+"',"+returndata+",'" + "https://www.incometax.gov.in/iec/foportal" + "');";
+                            extraFunction = "runWebdriver('"+"',"+returndata+",'" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + "/iec/foportal" + "');";
                     else
                         extraFunction = "runWebdriver(''," + returndata + ");";
                 }

@@ -1,6 +1,6 @@
 // Stand-in: the e-payment of challans through the bank and tax-department payment sites. Those sites are outside
-// servers that can't be had here, so each payment answers that the site is not reachable, and the pages take their
-// error path. The state the pages carry between the captcha and its check is kept as they set it.
+// servers that can't be had here (their address is the setting EPaymentSite: this machine), so each payment answers
+// that the site is not reachable, and the pages take their error path. The state the pages carry between the captcha and its check is kept as they set it.
 using System.IO;
 using System.Net;
 using System.Web.UI;
@@ -9,7 +9,10 @@ namespace CO.EFILE
 {
     public class Epayment
     {
-        public const string SiteNotReachable = "The e-payment site can't be reached from here.";
+        public static string SiteNotReachable
+        {
+            get { return "The e-payment site (" + System.Configuration.ConfigurationManager.AppSettings["EPaymentSite"] + ") can't be reached from here."; }
+        }
 
         public string bank_info = "";
         public string sessionid = "";

@@ -1,9 +1,12 @@
 // Stand-in: the client of the GST portal (sign-in with captcha, challans by CPIN and paid challans by date). The
-// portal is an outside sign-in service that can't be had here, so every call answers that the portal is not
-// reachable, and the pages take their error path.
+// portal is an outside sign-in service that can't be had here (its address is the setting GstPortal: this machine), so
+// every call answers that the portal is not reachable, and the pages take their error path.
 public class ClsIMP_GST_Site
 {
-    public const string PortalNotReachable = "The GST portal can't be reached from here.";
+    public static string PortalNotReachable
+    {
+        get { return "The GST portal (" + System.Configuration.ConfigurationManager.AppSettings["GstPortal"] + ") can't be reached from here."; }
+    }
 
     static string Error()
     {
