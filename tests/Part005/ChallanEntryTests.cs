@@ -164,5 +164,39 @@ namespace Tests.Part005
             Assert.Contains("1,800.00", rtf);
             Assert.DoesNotContain("1,820.00", rtf);
         }
+    
+
+        [Fact]
+        public void ADispatchedAndClearedChallanCarriesItsBankDetailsAndLeavesTheEntryList()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P777"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P777', 'Mohan Lal')", con).ExecuteNonQuery();
+                string page = browser.DownloadString(url);
+                // Tax on regular assessment: not passed on to the tax software's year database on clearing.
+                var values = Challan("4000", "2");
+                values["RbtnTypeofPayment"] = "3";
+                page = Post(browser, url, page, values);
+                Assert.Contains("Mohan Lal", page);
+                string chid = Convert.ToString(new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P777'", con).ExecuteScalar());
+
+                Assert.Equal("OK", browser.DownloadString(app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + chid + "&CheckBox=true&DispatchDate=20-Jun-2024")));
+                Assert.Equal("pass", browser.DownloadString(app.Host.Url("/ChallanRegister/ClearingEntry.aspx?chId=" + chid + "&bsrNo=0510308&chNo=00042&chDate=24-Jun-2024&trnType=Clearing")));
+
+                var reader = new SqlCommand("SELECT isDispatch, DispatchDate, isClear, ClearingDate, ChallanNo, BSRCode FROM tbl_cr_ChallanRegister WHERE Chid = " + chid, con).ExecuteReader();
+                Assert.True(reader.Read());
+                Assert.True(Convert.ToBoolean(reader["isDispatch"]));
+                Assert.Equal(new DateTime(2024, 6, 20), Convert.ToDateTime(reader["DispatchDate"]));
+                Assert.True(Convert.ToBoolean(reader["isClear"]));
+                Assert.Equal(new DateTime(2024, 6, 24), Convert.ToDateTime(reader["ClearingDate"]));
+                Assert.Equal("00042", reader["ChallanNo"]);
+                Assert.Equal("0510308", reader["BSRCode"]);
+            }
+            // The entry page lists only challans not yet dispatched.
+            Assert.DoesNotContain("Mohan Lal</td>", browser.DownloadString(url));
+        }
     }
 }

@@ -313,7 +313,7 @@ CREATE TABLE tbl_cr_ChallanRegister (
     DispatchDate datetime NULL,
     isClear bit NOT NULL DEFAULT 0,
     ClearingDate datetime NULL,
-    TransType int NULL,
+    TransType varchar(20) NULL,
     -- Service tax (SBCess, KKCess) and GST (AmountOfTax IGST, EduCess CGST, HEduCess SGST, SBCess cess) heads.
     SBCess decimal(18,0) NOT NULL DEFAULT 0,
     SBCessInt decimal(18,0) NOT NULL DEFAULT 0,
@@ -431,7 +431,7 @@ GO
 -- 4: delete (isDeleted); 5: the clearing date; 6: the dispatch date.
 CREATE PROCEDURE uspUpdateChallanRegister @QryType int, @Chid int, @isDispatch bit = NULL, @DisPatchDate datetime = NULL,
     @DispatchDate datetime = NULL, @ChallanNo varchar(20) = NULL, @BSrCode varchar(20) = NULL, @isClear bit = NULL,
-    @ClearingDate datetime = NULL, @TransType int = NULL, @isDeleted bit = NULL AS
+    @ClearingDate datetime = NULL, @TransType varchar(20) = NULL, @isDeleted bit = NULL AS
 IF @QryType = 1
     UPDATE tbl_cr_ChallanRegister SET isDispatch = @isDispatch, DispatchDate = ISNULL(@DisPatchDate, @DispatchDate) WHERE Chid = @Chid
 ELSE IF @QryType = 2
