@@ -198,5 +198,30 @@ namespace Tests.Part005
             // The entry page lists only challans not yet dispatched.
             Assert.DoesNotContain("Mohan Lal</td>", browser.DownloadString(url));
         }
+    
+
+        // The text of an RTF document, its control words and groups taken out.
+        static string Text(string rtf)
+        {
+            return Regex.Replace(Regex.Replace(Regex.Replace(rtf, @"\\[a-z]+-?\d* ?", ""), "[{}]", ""), @"\s+", " ");
+        }
+
+        [Theory]
+        [InlineData("281", "T.D.S./T.C.S. TAX CHALLAN")]
+        [InlineData("282", "SECURITES TRANSACTION TAX")]
+        [InlineData("285", "EQUALISATION LEVY CHALLAN")]
+        [InlineData("286", "INCOME DECLARATION SCHEME,2016 CHALLAN")]
+        [InlineData("287", "PRADHAN MANTRI GARIB KALYAN YOJNA")]
+        [InlineData("TR6", "FRINGE BENEFITS TAX")]
+        public void EachFormPrintsABlankChallan(string form, string heading)
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("FormType=280", "FormType=" + form));
+            string page = browser.DownloadString(url);
+            Assert.Contains("RTF2.aspx", Post(browser, url, page, new NameValueCollection { { "RbtnBlankChallan", "0" }, { "BtnPrintPreview", "Print" } }));
+            string rtf = browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains(heading, Text(rtf));
+        }
     }
 }

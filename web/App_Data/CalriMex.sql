@@ -264,10 +264,14 @@ INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (1, '(0020) I
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (2, '(0021) Income-tax (other than companies)', '280,282')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (3, '(0020) Company deductees', '281')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (4, '(0021) Non-company deductees', '281')
-INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (1, '(100) Advance tax', '100', 'Advance Tax', '280')
-INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (2, '(300) Self assessment tax', '300', 'Self Assessment Tax', '280')
-INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (5, '(0034) Securities transaction tax', '282')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (6, '(0033) Gift tax', '282')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (7, '(0032) Wealth tax', '282')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (1, '(100) Advance tax', '100', 'Advance Tax', '280,283')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (2, '(300) Self assessment tax', '300', 'Self Assessment Tax', '280,282,283')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (4, '(200) TDS/TCS payable by taxpayer', '200', 'TDS/TCS Payable by Taxpayer', '281')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (5, '(500) Other receipts', '500', 'Other Receipts', '280,282')
 GO
 -- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it). Amounts are whole
 -- rupees (the forms print them as integers).
@@ -476,7 +480,7 @@ SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.D
     c.ServiceNo, c.OtherPayment, c.Form7or9, c.EPayBank, c.dpBankName, c.dpBankBranch, c.cashbankname, c.DebitBankName,
     c.isDispatch, c.DispatchDate, c.isClear, c.ClearingDate, c.isSaved, c.isDeleted,
     ISNULL(b.bankid, 0) AS bankid, ISNULL(b.bank, c.BankName) AS bank, ISNULL(b.bankBranch, c.BankBranch) AS bankBranch,
-    b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, a.TaxDesc AS ApplicableDesc
+    b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, t.FullPay AS PrnDisc, a.TaxDesc AS ApplicableDesc
 FROM tbl_cr_ChallanRegister c
     LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
     LEFT JOIN tbl_cr_Bank b ON b.bankid = c.ChBankId
