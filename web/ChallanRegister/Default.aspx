@@ -35,8 +35,7 @@
 <table id="TblTDS" runat="server"><tr><td></td></tr></table>
 <table id="TblTax" runat="server"><tr><td></td></tr></table>
 <table id="TblVat" runat="server"><tr><td></td></tr></table>
-<asp:Button ID="btnGST" runat="server" />
-<asp:Button ID="BtnGst" runat="server" OnClick="BtnGst_Click" />
+<asp:Button ID="btnGST" runat="server" OnClick="BtnGst_Click" />
 </form>
 </body>
 </html>
