@@ -35,9 +35,9 @@
 <asp:Label ID="LblYearType" runat="server" />
 <asp:Label ID="Lblkkcess" runat="server" />
 <asp:Panel ID="PnlBank" runat="server" />
-<asp:RadioButtonList ID="RblstPeriod" runat="server" OnSelectedIndexChanged="RblstPeriod_SelectedIndexChanged" />
-<asp:RadioButtonList ID="RbtnBlankChallan" runat="server" />
-<asp:RadioButtonList ID="RbtnPayMode" runat="server" />
+<asp:RadioButtonList ID="RblstPeriod" runat="server" OnSelectedIndexChanged="RblstPeriod_SelectedIndexChanged"><asp:ListItem Value="1">Monthly</asp:ListItem><asp:ListItem Value="2">Quarterly</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RbtnBlankChallan" runat="server"><asp:ListItem Value="0">Blank</asp:ListItem><asp:ListItem Value="1">Filled</asp:ListItem><asp:ListItem Value="2">Blank with party</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RbtnPayMode" runat="server"><asp:ListItem Value="1">Cash</asp:ListItem><asp:ListItem Value="2">Cheque</asp:ListItem><asp:ListItem Value="3">E-payment</asp:ListItem><asp:ListItem Value="4">Debit card</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RbtnTypeofPayment" runat="server" />
 <table id="TblServe" runat="server"><tr><td></td></tr></table>
 <table id="TblService" runat="server"><tr><td></td></tr></table>

@@ -35,9 +35,9 @@
 <asp:Label ID="Lblpymt_type3B" runat="server" />
 <asp:Panel ID="PnlQtrchtype" runat="server" />
 <asp:RadioButtonList ID="RblstPeriod" runat="server" />
-<asp:RadioButtonList ID="RbtnPayMode" runat="server" />
+<asp:RadioButtonList ID="RbtnPayMode" runat="server"><asp:ListItem Value="1">Cash</asp:ListItem><asp:ListItem Value="2">Cheque</asp:ListItem><asp:ListItem Value="3">E-payment</asp:ListItem><asp:ListItem Value="4">Debit card</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RbtnTypeofPayment" runat="server" />
-<asp:RadioButtonList ID="RdoQtrchtype" runat="server" />
+<asp:RadioButtonList ID="RdoQtrchtype" runat="server"><asp:ListItem Value="1">Monthly</asp:ListItem><asp:ListItem Value="2">Quarterly</asp:ListItem></asp:RadioButtonList>
 <table id="TblTax" runat="server"><tr><td></td></tr></table>
 <table id="TblTaxTds" runat="server"><tr><td></td></tr></table>
 <asp:TextBox ID="TxtBenfAcno" runat="server" />
