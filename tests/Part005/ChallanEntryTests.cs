@@ -32,7 +32,7 @@ namespace Tests.Part005
             var form = new NameValueCollection();
             foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"(__[A-Z]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
-            form.Add(values);
+            foreach (string key in values) form[key] = values[key];
             return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form));
         }
 
@@ -222,6 +222,37 @@ namespace Tests.Part005
             string rtf = browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx"));
             Assert.StartsWith("{\\rtf", rtf);
             Assert.Contains(heading, Text(rtf));
+        }
+    
+
+        [Fact]
+        public void AChallanPickedFromTheListIsEditedInPlaceAndDeleted()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P321"));
+            string page = browser.DownloadString(url);
+            var values = Challan("4000", "2");
+            values["RbtnTypeofPayment"] = "3";
+            page = Post(browser, url, page, values);
+
+            page = Post(browser, url, page, new NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Select$0" } });
+            Assert.Contains("id=\"LblMode\">Edit<", page);
+            Post(browser, url, page, new NameValueCollection { { "txtTaxAmount", "4500" }, { "BtnSaveAdd", "Save" } });
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT COUNT(*), MAX(AmountOfTax) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P321'", con);
+                var reader = cmd.ExecuteReader();
+                reader.Read();
+                Assert.Equal(1, Convert.ToInt32(reader[0]));
+                Assert.Equal(4500m, Convert.ToDecimal(reader[1]));
+                reader.Close();
+
+                page = browser.DownloadString(url);
+                page = Post(browser, url, page, new NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Delete$0" } });
+                Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P321'", con).ExecuteScalar()));
+            }
+            Assert.DoesNotContain("Select$0", browser.DownloadString(url));
         }
     }
 }
