@@ -59,6 +59,8 @@ namespace CalriMex.CommFunctions
             }
         }
 
+        public dataConnSQL(int SoftId) : this(SoftId, 0) { }
+
         public dataConnSQL(int SoftId, int yr)
         {
             try
@@ -425,6 +427,7 @@ namespace CalriMex.CommFunctions
             {
 
                 SoltaLio.Common.SetDatabaseNames();
+                ht = (Hashtable)HttpContext.Current.Application["G_DBList"];
             }
             try
             {
