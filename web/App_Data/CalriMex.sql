@@ -584,6 +584,7 @@ IF @QryType = 'SelectWithId'
     FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
 ELSE
     SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
+GO
 -- The database of a software and year by name (014 Function.GetDatabaseConnection, when the list is not at hand).
 CREATE PROCEDURE usp_co_ReturnDatabaseName @SoftId smallint, @Year int = 0 AS
 SELECT DataBaseNm FROM tblAppDatabases WHERE SoftId = @SoftId AND [Year] = @Year
