@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using RecrDataProcesDEL;
 using RTFDoc;
-using RecrDataProcesDEL.RecrEntryData;
 using CalriMex.CommFunctions;
 public class Challan1 : Printing
 {
@@ -52,7 +50,7 @@ public class Challan1 : Printing
       
         string statecode = "";
         // The client lookup is by code number, and only the first returned row is read.
-        DataTable dt = new CalriMex.Coffice().GetClientDetailDro("Name", codeno, 0).Table.Copy();
+        DataTable dt = new CalriMex.Pridedor().GetClientDetailDro("Name", codeno, 0).Table.Copy();
         if (dt.Rows.Count > 0)
         {
             // A client without a GSTIN yields an empty string instead of a state lookup.
@@ -117,7 +115,7 @@ public class Challan1 : Printing
         byte TopBotBothBorder;
         bool FontRotateOnMergeRow;
         RTFDoc.RTF obj = new RTFDoc.RTF();
-        CalriMex.CommFunctions.RTFFunctions RtfFunc = new CalriMex.CommFunctions.RTFFunctions();
+        RTFFunctions RtfFunc = new RTFFunctions();
         ChallanData chD = new ChallanData();
         string sArial = "Arial", sWingdings = "Webdings", c1, c2, c3, c4, c5, c6, c7, c8, c9, c10, c11, c12;
         bool bTrue = true, bFalse = false;

@@ -9,12 +9,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using CalriMex;
-using CO;
-using ChallanRegister;
 using CalriMex.Function;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.CommFunctions;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
 {
@@ -225,7 +224,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         // For an income tax challan where both the first payment type and the first applicable
         // option are selected, the advance instalment goes in @Quarter. It defaults to the first
         // choice when none is selected.
-        if (softType == CommFunctions.sSoftwares.TAX
+        if (softType == CommFunctions.sSoftwares.Tax
             && RbtnTypeofPayment.SelectedIndex == 0
             && RbtnApplicable.SelectedIndex == 0)
         {
@@ -234,10 +233,10 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             this.Db.AddInParameter(dc, "@Quarter", System.Data.DbType.Int32, Convert.ToInt32(this.RdoAdvance.SelectedValue));
         }
 
-        if (softType == CommFunctions.sSoftwares.TAX && RbtnPayMode.SelectedIndex == 3)
+        if (softType == CommFunctions.sSoftwares.Tax && RbtnPayMode.SelectedIndex == 3)
             this.Db.AddInParameter(dc, "@DebitBankName", System.Data.DbType.String, DebitBankName_c.SelectedValue.Trim());
 
-        if (softType == CommFunctions.sSoftwares.TAX && RbtnPayMode.SelectedIndex <= 1)
+        if (softType == CommFunctions.sSoftwares.Tax && RbtnPayMode.SelectedIndex <= 1)
             this.Db.AddInParameter(dc, "@cashbankname", System.Data.DbType.String, CashBankName.SelectedValue.Trim());
 
         if (softType == CommFunctions.sSoftwares.TDS && RbtnPayMode.SelectedIndex <= 1)
@@ -246,7 +245,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         if (softType == CommFunctions.sSoftwares.TDS && RbtnPayMode.SelectedIndex == 3)
             this.Db.AddInParameter(dc, "@DebitBankName", System.Data.DbType.String, DebitBankName_c.SelectedValue.Trim());
 
-        DataSet tds = CalriMex.COfficeDb.ExecuteDataSet(this.Db, dc);
+        DataSet tds = CalriMex.PrideDorDb.ExecuteDataSet(this.Db, dc);
         LblResult.Text = "Error in saving data";
         // The save counts as done only when the procedure returns a first row with a non-empty
         // Chid. That Chid is stored in HdnChid so that later steps and edits refer to the same
@@ -350,7 +349,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
 
         string BSRCode = chlnBSR;
         decimal tax = 0, sur = 0, hsur = 0, edu = 0;
-        DataConn Db = new DataConn(CommFunctions.sSoftwares.TAX, (int)Convert.ToInt16(DdlAssYear.SelectedValue));
+        DataConn Db = new DataConn(CommFunctions.sSoftwares.Tax, Convert.ToInt16(DdlAssYear.SelectedValue));
         if (dros["FormNo"].ToString() == "280")
         {
             string maj = "CINA";
@@ -411,7 +410,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             {
                 bankName = drchallan["Bank"].ToString() + drchallan["BankBranch"].ToString();
             }
-            dataConnSQL entDb = new dataConnSQL((int)CommFunctions.sSoftwares.TAX, Convert.ToInt16(DdlAssYear.SelectedValue));
+            dataConnSQL entDb = new dataConnSQL((int)CommFunctions.sSoftwares.Tax, Convert.ToInt16(DdlAssYear.SelectedValue));
 
 
             Database dbTen = entDb.entDb;
@@ -431,7 +430,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             dbTen.AddOutParameter(dcTen, "@OutPPTID", System.Data.DbType.Int32, 10);
             dbTen.AddInParameter(dcTen, "@FromChallan", System.Data.DbType.Byte, 1);
 
-            CalriMex.COfficeDb.ExecuteNonQuery(dbTen, dcTen);
+            CalriMex.PrideDorDb.ExecuteNonQuery(dbTen, dcTen);
         }
     }
 
@@ -582,7 +581,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             GvEdit.Columns[2].ItemStyle.Width = System.Web.UI.WebControls.Unit.Percentage(30);
         }
         GvEdit.Columns[7].Visible = false;
-        if (softType == CalriMex.CommFunctions.sSoftwares.TAX)
+        if (softType == CalriMex.CommFunctions.sSoftwares.Tax)
             GvEdit.Columns[7].Visible = true;
         if (softType == CalriMex.CommFunctions.sSoftwares.TDS)
             GvEdit.Columns[7].Visible = true;

@@ -14,7 +14,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using CalriMex;
 using CalriMex.CommFunctions;
-using CalriMex.PrideDorDal;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 
@@ -107,7 +106,7 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
 
         softNo = 5;
         LblYearType.Text = "Financial ";
-        softType = sSoftwares.CO_Serve;
+        softType = sSoftwares.Serve;
         LblFormNo.Text = "TR-6 / GAR 7";  // common text
         TblService.Visible = true;
         TblServe.Visible = true;

@@ -20,9 +20,7 @@ using System.Data.Common;
 #region Using for E-pay
 using System.Security.Cryptography;
 using System.Collections.Generic; 
-using RtfDoc;
  
-using COClass;
 using Newtonsoft.Json;
 using Handler;
 
@@ -67,7 +65,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
             return (System.Web.Profile.DefaultProfile)Context.Profile;
         }
     }
-    private CalriMex.Coffice Co = new CalriMex.Coffice();
+    private CalriMex.Pridedor Co = new CalriMex.Pridedor();
      
     #region Page Life Cycle
 
@@ -178,9 +176,9 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
 
         {
             LblSwName.Text = "RenlarelGst";
-            softNo = (int)CalriMex.CommFunctions.sSoftwares.GSTS;
+            softNo = (int)CalriMex.CommFunctions.sSoftwares.Gst;
             LblYearType.Text = "Financial ";
-            softType = CalriMex.CommFunctions.sSoftwares.GSTS;
+            softType = CalriMex.CommFunctions.sSoftwares.Gst;
             LblFormNo.Text = "PMT-6";
             RblstPeriod.Visible = true;
             LblYearType.Text = "Financial ";
@@ -850,7 +848,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
             Db.AddInParameter(cmd, "@ToWhomeTendered", DbType.String, (chknettax.Checked ? "Y" : "N"));
 
         DataSet dcc;
-        dcc = CalriMex.COfficeDb.ExecuteDataSet(Db, cmd);
+        dcc = CalriMex.PrideDorDb.ExecuteDataSet(Db, cmd);
         LblResult.Text = "Error in saving data";
         if (dcc != null && dcc.Tables.Count > 0 && dcc.Tables[0].Rows.Count > 0)
         {
@@ -1532,7 +1530,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
         string s = "";
         string gstno = "";
 
-        CalriMex.Coffice cof = new CalriMex.Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
         DataRow gstin = cof.GetClientDetailDro("Name",HdnDeductorCode.Value ,0 );
 
         if (gstin != null)
@@ -1975,7 +1973,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
   
  
 
-          dataConnSQL dcn = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.GSTS, year);
+          dataConnSQL dcn = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Gst, year);
 
         string stqry="";
 

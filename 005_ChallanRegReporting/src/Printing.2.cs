@@ -1,12 +1,8 @@
 using System;
 using RTFDoc;
-using App_code;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using CO.EFILE.IT.Portal.DMODEL;
-using CO.EFILE.IT.Portal.DAL;
-using CO.EFILE.IT.Portal.DMODEL.ViewModel;
 
 public partial class Printing
 {

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Text;
+using System.Text.RegularExpressions;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part005
+{
+    // The challan entry page (~/ChallanRegister/ChallanEntry.aspx) through the web host, signed in, with the SQL Server
+    // stand-in behind it: a challan entered on the form is saved to the register and listed by the page.
+    public class ChallanEntryTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public ChallanEntryTests(WebAppFixture app)
+        {
+            this.app = app;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("IF NOT EXISTS (SELECT codeno FROM pmnam WHERE codeno = 'P005') INSERT INTO pmnam (codeno, name) VALUES ('P005', 'Asha Traders')", con).ExecuteNonQuery();
+            }
+        }
+
+        const string Entry = "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=P005";
+
+        // The form's hidden state fields with the given values, posted as the browser posts the form.
+        static string Post(Browser browser, Uri url, string page, NameValueCollection values)
+        {
+            var form = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"(__[A-Z]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (string key in values) form[key] = values[key];
+            return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form));
+        }
+
+        static NameValueCollection Challan(string tax, string payMode)
+        {
+            return new NameValueCollection
+            {
+                { "DdlAssYear", "2025" }, { "RbtnPayMode", payMode }, { "txtChallanDate", "15-Jun-2024" },
+                { "RbtnTypeofPayment", "1" }, { "RbtnApplicable", "1" }, { "RdoAdvance", "1" },
+                { "txtTaxAmount", tax }, { "txtSurcharge", "1000" }, { "txtEduCess", "200" }, { "txtHEduCess", "100" },
+                { "BtnSaveAdd", "Save" },
+            };
+        }
+
+        [Fact]
+        public void AChallanEnteredIsSavedAndListedInTheRegister()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry);
+            string page = browser.DownloadString(url);
+            Assert.Contains("Asha Traders (P005)", page);
+
+            page = Post(browser, url, page, Challan("10000", "1"));
+
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var reader = new SqlCommand("SELECT FormNo, SoftNo, AssessmentYear, PaymentMode, PayType, TaxApplicable, Quarter, Total FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P005' AND isDeleted = 0", con).ExecuteReader();
+                Assert.True(reader.Read(), app.Host.Log);
+                Assert.Equal("280", reader["FormNo"]);
+                Assert.Equal(1, Convert.ToInt32(reader["SoftNo"]));
+                Assert.Equal(2025, Convert.ToInt32(reader["AssessmentYear"]));
+                Assert.Equal(1, Convert.ToInt32(reader["PaymentMode"]));
+                Assert.Equal(1, Convert.ToInt32(reader["Quarter"]));
+                // The total is worked out by the page from the parts, whatever was typed in it.
+                Assert.Equal(11300m, Convert.ToDecimal(reader["Total"]));
+                Assert.False(reader.Read());
+            }
+            // The page reloads after the save and lists the challan in its register grid.
+            Assert.Contains("11300", page);
+            Assert.Contains("Asha Traders", page);
+        }
+    
+
+        [Fact]
+        public void PrintPreviewOfAFilledChallanSavesItAndServesTheForm280AsRtf()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P280"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P280', 'Ravi Kumar')", con).ExecuteNonQuery();
+            }
+            string page = browser.DownloadString(url);
+            var values = Challan("5000", "1");
+            values.Remove("BtnSaveAdd");
+            values["RbtnBlankChallan"] = "1";
+            values["BtnPrintPreview"] = "Print";
+            page = Post(browser, url, page, values);
+            Assert.Contains("RTF2.aspx", page);
+
+            string rtf = browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx"));
+            Assert.StartsWith("attachment; filename=\"ChallanPrinting280.rtf\"", browser.ResponseHeaders["Content-Disposition"]);
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("ITNS", rtf);
+            Assert.Contains("Ravi Kumar", rtf);
+            Assert.Contains("6300", rtf);
+            Assert.Matches(@"SIX THOUSAND +THREE HUNDRED Only", rtf);
+        }
+    
+
+        [Fact]
+        public void ANilTotalIsRefusedAndAChallanWithoutAPayModeIsPaidInCash()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P000"));
+            string page = browser.DownloadString(url);
+            Assert.Contains("alert('Invalid Total Amount", Post(browser, url, page, new NameValueCollection
+            {
+                { "DdlAssYear", "2025" }, { "RbtnPayMode", "2" }, { "txtChallanDate", "15-Jun-2024" }, { "RbtnTypeofPayment", "1" },
+                { "RbtnApplicable", "1" }, { "txtTaxAmount", "0" }, { "BtnSaveAdd", "Save" },
+            }));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal(0, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P000'", con).ExecuteScalar()));
+                page = browser.DownloadString(url);
+                var values = Challan("700", "1");
+                values.Remove("RbtnPayMode");
+                Post(browser, url, page, values);
+                Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT PaymentMode FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P000'", con).ExecuteScalar()));
+            }
+        }
+
+        [Fact]
+        public void TheChallanReportListsAPartysGstChallansPaidInTheDates()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                foreach (string q in new[] {
+                    "INSERT INTO pmnam (codeno, name) VALUES ('G001', 'Gita Stores')",
+                    "INSERT INTO tbl_cr_Deductor (deductorcode, businessnm, gstin) VALUES ('G001', 'Gita Stores Pvt Ltd', '08ABCDE1234F1Z5')",
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Period, PaymentMode, CPIN, AmountOfTax, Interest, EduCess, HEduCess, Total, ClearingDate, isClear, isDispatch) VALUES (16, 'PMT-6', 'G001', 2024, 5, 3, '24080800012345', 1800, 20, 900, 900, 3620, '2024-08-20', 1, 1)",
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Period, PaymentMode, CPIN, AmountOfTax, Total, ClearingDate, isClear, isDispatch) VALUES (16, 'PMT-6', 'G001', 2025, 4, 3, '25050500099999', 700, 700, '2025-05-05', 1, 1)",
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, CPIN, AmountOfTax, Total, ClearingDate, isClear, isDispatch) VALUES (16, 'PMT-6', 'G002', 2024, 3, '24090900077777', 500, 500, '2024-09-09', 1, 1)" })
+                    new SqlCommand(q, con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            string report = "/ChallanRegister/ChallanEntryGSTAjax.aspx?action=challanreport&codeno=G001&year=2024&Period=4&ChdtForm=01-Apr-2024&ChdtTo=31-Mar-2025";
+            var reply = Newtonsoft.Json.Linq.JObject.Parse(browser.DownloadString(app.Host.Url(report)));
+            Assert.Equal("success", (string)reply["status"]);
+            string rtf = (string)reply["data"];
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Challan Report from 01/Apr/2024 to 31/Mar/2025", rtf);
+            Assert.Contains("Gita Stores Pvt Ltd(G001)", rtf);
+            // A head's amount is its tax with interest, fee, penalty and others; challans of other dates and parties stay out.
+            Assert.Contains("24080800012345", rtf);
+            Assert.Contains("1,820.00", rtf);
+            Assert.Contains("E-Payment", rtf);
+            Assert.DoesNotContain("25050500099999", rtf);
+            Assert.DoesNotContain("24090900077777", rtf);
+
+            // Split by heads, the tax and the interest stand in columns of their own.
+            reply = Newtonsoft.Json.Linq.JObject.Parse(browser.DownloadString(app.Host.Url(report + "&biferAmount=true")));
+            rtf = (string)reply["data"];
+            Assert.Contains("Late fees", rtf);
+            Assert.Contains("1,800.00", rtf);
+            Assert.DoesNotContain("1,820.00", rtf);
+        }
+    
+
+        [Fact]
+        public void ADispatchedAndClearedChallanCarriesItsBankDetailsAndLeavesTheEntryList()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P777"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P777', 'Mohan Lal')", con).ExecuteNonQuery();
+                string page = browser.DownloadString(url);
+                // Tax on regular assessment: not passed on to the tax software's year database on clearing.
+                var values = Challan("4000", "2");
+                values["RbtnTypeofPayment"] = "3";
+                page = Post(browser, url, page, values);
+                Assert.Contains("Mohan Lal", page);
+                string chid = Convert.ToString(new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P777'", con).ExecuteScalar());
+
+                Assert.Equal("OK", browser.DownloadString(app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + chid + "&CheckBox=true&DispatchDate=20-Jun-2024")));
+                Assert.Equal("pass", browser.DownloadString(app.Host.Url("/ChallanRegister/ClearingEntry.aspx?chId=" + chid + "&bsrNo=0510308&chNo=00042&chDate=24-Jun-2024&trnType=Clearing")));
+
+                var reader = new SqlCommand("SELECT isDispatch, DispatchDate, isClear, ClearingDate, ChallanNo, BSRCode FROM tbl_cr_ChallanRegister WHERE Chid = " + chid, con).ExecuteReader();
+                Assert.True(reader.Read());
+                Assert.True(Convert.ToBoolean(reader["isDispatch"]));
+                Assert.Equal(new DateTime(2024, 6, 20), Convert.ToDateTime(reader["DispatchDate"]));
+                Assert.True(Convert.ToBoolean(reader["isClear"]));
+                Assert.Equal(new DateTime(2024, 6, 24), Convert.ToDateTime(reader["ClearingDate"]));
+                Assert.Equal("00042", reader["ChallanNo"]);
+                Assert.Equal("0510308", reader["BSRCode"]);
+            }
+            // The entry page lists only challans not yet dispatched.
+            Assert.DoesNotContain("Mohan Lal</td>", browser.DownloadString(url));
+        }
+    
+
+        // The text of an RTF document, its control words and groups taken out.
+        static string Text(string rtf)
+        {
+            return Regex.Replace(Regex.Replace(Regex.Replace(rtf, @"\\[a-z]+-?\d* ?", ""), "[{}]", ""), @"\s+", " ");
+        }
+
+        [Theory]
+        [InlineData("281", "T.D.S./T.C.S. TAX CHALLAN")]
+        [InlineData("282", "SECURITES TRANSACTION TAX")]
+        [InlineData("285", "EQUALISATION LEVY CHALLAN")]
+        [InlineData("286", "INCOME DECLARATION SCHEME,2016 CHALLAN")]
+        [InlineData("287", "PRADHAN MANTRI GARIB KALYAN YOJNA")]
+        [InlineData("TR6", "FRINGE BENEFITS TAX")]
+        public void EachFormPrintsABlankChallan(string form, string heading)
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("FormType=280", "FormType=" + form));
+            string page = browser.DownloadString(url);
+            Assert.Contains("RTF2.aspx", Post(browser, url, page, new NameValueCollection { { "RbtnBlankChallan", "0" }, { "BtnPrintPreview", "Print" } }));
+            string rtf = browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains(heading, Text(rtf));
+        }
+    
+
+        [Fact]
+        public void AChallanPickedFromTheListIsEditedInPlaceAndDeleted()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P321"));
+            string page = browser.DownloadString(url);
+            var values = Challan("4000", "2");
+            values["RbtnTypeofPayment"] = "3";
+            page = Post(browser, url, page, values);
+
+            page = Post(browser, url, page, new NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Select$0" } });
+            Assert.Contains("id=\"LblMode\">Edit<", page);
+            Post(browser, url, page, new NameValueCollection { { "txtTaxAmount", "4500" }, { "BtnSaveAdd", "Save" } });
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT COUNT(*), MAX(AmountOfTax) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P321'", con);
+                var reader = cmd.ExecuteReader();
+                reader.Read();
+                Assert.Equal(1, Convert.ToInt32(reader[0]));
+                Assert.Equal(4500m, Convert.ToDecimal(reader[1]));
+                reader.Close();
+
+                page = browser.DownloadString(url);
+                page = Post(browser, url, page, new NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Delete$0" } });
+                Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P321'", con).ExecuteScalar()));
+            }
+            Assert.DoesNotContain("Select$0", browser.DownloadString(url));
+        }
+    }
+}

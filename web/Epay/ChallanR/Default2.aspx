@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="Epay_ChallanR_Default2" %>
