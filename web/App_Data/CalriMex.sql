@@ -953,8 +953,9 @@ CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddT
 SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
     ISNULL(d.flatno + ' ', '') + ISNULL(d.buildingno + ' ', '') + ISNULL(d.street + ' ', '') + ISNULL(d.area + ' ', '')
-        + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu
-FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @DeductorCode
+        + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
+    p.codeno, i.paccno, i.AadharNo
+FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
 CREATE TABLE tbl_cr_TdsSection (
@@ -970,15 +971,6 @@ GO
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (1, '192', 'Salaries', '92B')
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (2, '194C', 'Payments to contractors', '94C')
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (3, '194J', 'Fees for professional or technical services', '94J')
-GO
--- A party's name row (014 Pridedor.GetClientDetail, @Type 'Name'), as the challan report reads it: name, business name
--- and GSTIN.
-CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
-IF @QryType = 'SelectWithId'
-    SELECT p.codeno AS CodeNo, 1 AS id, p.name AS Name, d.businessnm, d.gstin AS GSTIN, d.panno AS Pan
-    FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
-ELSE
-    SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
 GO
 -- The database of a software and year by name (014 Function.GetDatabaseConnection, when the list is not at hand).
 CREATE PROCEDURE usp_co_ReturnDatabaseName @SoftId smallint, @Year int = 0 AS
@@ -1749,18 +1741,6 @@ GO
 INSERT INTO tbl_CL_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, DocFile)
 VALUES (1, 1, 1, 'Refund reminder', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard Dear \''abName\''bb,\par Your refund for \''abAssYear\''bb is due.\par}')
 GO
--- The user's default settings as the pages read them (UserPermission.DefaultSetting): the VAT state among them.
-CREATE TABLE tbl_Coo_DefaultSetup (
-    UserId int NOT NULL PRIMARY KEY,
-    vatId int NOT NULL DEFAULT 2
-)
-GO
-CREATE PROCEDURE usp_Coo_DefaultSetup @UserId int AS
-IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
-    SELECT UserId, vatId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId
-ELSE
-    SELECT @UserId AS UserId, 2 AS vatId
-GO
 -- Saved selections of parties (CapType 1) and groups (CapType 2) under a caption. QType 1: the captions of a software;
 -- 5: the selection named by a caption; 6: the party or group codes of a selection (comma separated).
 CREATE TABLE tbl_Mst_SelectedPartyCaption (
@@ -1806,8 +1786,9 @@ IF @Type = 'Name'
 BEGIN
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
-            '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan
-        FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @CodeNo
+            '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
+            d.businessnm, d.gstin AS GSTIN
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
 END
@@ -1824,9 +1805,6 @@ IF @QryType = 'SelectClientAddressAll'
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
 ELSE
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
-GO
-CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1 AS
-SELECT codeno, paccno, AadharNo FROM tbl_Mst_PartyInfo WHERE codeno = @DeductorCode
 GO
 -- QType 5: whether the database of a software for a year is there ('True'/'False').
 CREATE PROCEDURE usp_co_AppDatabase @SwId int = 0, @SwYear int = 0, @QType int = 0 AS
