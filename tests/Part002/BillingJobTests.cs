@@ -1,0 +1,184 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Web;
+using System.Web.Hosting;
+using System.Web.SessionState;
+using Billing;
+using Xunit;
+
+namespace Tests.Part002
+{
+    // The billing job as 017's pages run it, in an application domain whose web.config points at the SQL Server
+    // stand-in: a company is set up, a bill takes its number and is saved with its line, printed (003), received, and
+    // then no longer stands among the party's pending bills.
+    [Collection("SqlServer")]
+    public class BillingJobTests
+    {
+        readonly SqlServerFixture sql;
+
+        public BillingJobTests(SqlServerFixture sql) { this.sql = sql; }
+
+        public static BillingRunner Runner(SqlServerFixture sql)
+        {
+            string root = Path.Combine(Path.GetTempPath(), "billroot-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            System.Diagnostics.Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
+            File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
+                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" />" +
+                "<add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"CODBName\" value=\"CalriMex\" /><add key=\"DBProvider\" value=\"System.Data.SqlClient\" />" +
+                "</appSettings></configuration>");
+            return (BillingRunner)ApplicationHost.CreateApplicationHost(typeof(BillingRunner), "/", root);
+        }
+
+        [Fact]
+        public void ABillIsNumberedPrintedReceivedAndLeavesThePendingBills()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('B001', 'Kapoor Textiles')", con).ExecuteNonQuery();
+            }
+            string[] r = Runner(sql).Job("B001", "Sharma Associates", "SA/");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal("SA/1", r[1]);                  // the first bill of the company's year takes its prefix and 1
+            Assert.Equal("SA/2", r[2]);                  // the next one the number after it
+            Assert.Contains("SA/1", r[3]);               // the printed bill: number, party, line, tax and total
+            Assert.Contains("Kapoor Textiles", r[3]);
+            Assert.Contains("Audit fees", r[3]);
+            Assert.Contains("1180.00", r[3]);
+            Assert.Equal("SA/1|1180;SA/2|500", r[4]);    // pending before the receipt
+            Assert.Equal("R-1", r[5]);                   // the receipt's number
+            Assert.Equal("SA/2|500", r[6]);              // the received bill has left the pending bills
+            Assert.Contains("SA/1", r[7]);               // and the outstanding bills report
+            Assert.Contains("Kapoor Textiles", r[7]);
+            Assert.DoesNotContain("SA/1", r[8]);
+            Assert.Contains("SA/2", r[8]);
+            Assert.Contains("R-1", r[9]);                // the collection report: the receipt and the bill it settled
+            Assert.Contains("SA/1", r[9]);
+            Assert.DoesNotContain("SA/2", r[9]);
+            Assert.Contains("All Company", r[10]);        // the GST register of receipts: its heading, and the receipt's
+            Assert.Contains("Sharma Associates", r[10]);  // 1000 without tax and 90 + 90 of GST
+            Assert.Contains("1000\\cell \\qr 90\\cell \\qr 90\\cell \\qr 0\\cell \\qr 180.00\\cell \\qr 1180.00", r[10]);
+        }
+    }
+
+    // The rules the job rests on: a part payment leaves the rest of the bill pending, and a print of several bills (the
+    // tilde-separated ids) with copies gives each bill its pages.
+    [Collection("SqlServer")]
+    public class BillingRuleTests
+    {
+        readonly SqlServerFixture sql;
+
+        public BillingRuleTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void APartPaymentLeavesTheRestPendingAndSeveralBillsPrintWithTheirCopies()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P007', 'Joshi Traders')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).PartPayment("P007", "Rao & Rao", "RR/");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal("RR/1|680;RR/2|500", r[1]);
+            Assert.Contains("RR/1", r[2]);
+            Assert.Contains("RR/2", r[2]);
+            Assert.Equal(3, r[2].Split(new[] { "\\page " }, StringSplitOptions.None).Length - 1);   // 2 bills x 2 copies: 3 page breaks
+        }
+    }
+
+    public class BillingRunner : MarshalByRefObject
+    {
+        void Session()
+        {
+            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", TextWriter.Null));
+            SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
+                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current.Session["userid"] = 1;
+            HttpContext.Current.Session["UserId"] = 1;
+            HttpContext.Current.Session["SoftType"] = "1";
+        }
+
+        public string[] PartPayment(string party, string company, string prefix)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = company, billPrefix = prefix, ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill1);
+                NewBill(c.CompanyId, party, "Return filing", 500, 0, 0, out int bill2);
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                    Cash_Amount = 500, Total_Amount = 500, Grand_Total = 500 };
+                rec.GetNewReceiptNo();
+                rec.SaveReceipt();
+                new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 400, R_Tds = 100 }.SaveReceiptTran();
+                string rtf = new Bill_Printing.clsPrint().Print_Bill(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), bill1, c.CompanyId, false, bill1 + "~" + bill2, 2);
+                return new[] { "ok", Pending(c.CompanyId, party), rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] Job(string party, string company, string prefix)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = company, billPrefix = prefix, ReceiptPrefix = "R-", Accounting_Year = "2024", Signing_Person = "A. Sharma", City = "Pune" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+
+                string no1 = NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill1);
+                string no2 = NewBill(c.CompanyId, party, "Return filing", 500, 0, 0, out int bill2);
+
+                string rtf = new Bill_Printing.clsPrint().Print_Bill(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), bill1, c.CompanyId, false, "", 1);
+                string pending = Pending(c.CompanyId, party);
+                string outstanding = Outstanding(c.CompanyId);
+
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                    Cash_Amount = 1180, Total_Amount = 1180, Grand_Total = 1180 };
+                rec.GetNewReceiptNo();
+                rec.Receipt_No = c.ReceiptPrefix + rec.Receipt_No;
+                rec.SaveReceipt();
+                new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
+
+                string collection = new Bill_collection.clscollection().Print_CollectionAllpartyComp(Path.Combine(Path.GetTempPath(), "collection.rtf"), "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, 0, "0", false);
+                string gst = new Bill_Printing.clsPrint().Print_GstTaxreceiptAllComp(Path.Combine(Path.GetTempPath(), "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false);
+                return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party), outstanding, Outstanding(c.CompanyId), collection, gst };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        static string NewBill(int company, string party, string particular, int amount, double cgst, double sgst, out int billId)
+        {
+            var b = new BillMaster { Bill_Id = -1, Company_Id = company, CodeNo = party, Bill_Date = "2024-06-01", Ass_Year = "2024",
+                Total_Amount = amount, CGST_Amount = cgst, SGST_Amount = sgst, Grand_Total = (int)(amount + cgst + sgst) };
+            b.GetNewBillNo();
+            b.Bill_No = new BillCompany(company, "GETDETAILS").billPrefix + b.Bill_No;   // as 017's pages number a bill
+            b.SaveBill();
+            billId = b.Bill_Id;
+            new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024" }.SaveBillTran();
+            return b.Bill_No;
+        }
+
+        // The company's outstanding bills report (003), as Bill_AjaxReport prints it.
+        static string Outstanding(int company)
+        {
+            return new Bill_outstanding.clsoutstanding().Print_outStandingBillsDate(Path.Combine(Path.GetTempPath(), "OutST.rtf"), "", 1, company, false, false, "", "", 0, 0, 0, "0", 0);
+        }
+
+        static string Pending(int company, string party)
+        {
+            DataSet ds = new ReceiptMaster { Receipt_Id = -1, Company_Id = company, CodeNo = party, Receipt_Date = "2024-06-30" }.SelectPendingBills();
+            var rows = new System.Collections.Generic.List<string>();
+            foreach (DataRow r in ds.Tables[0].Rows) rows.Add(r["Bill_No"] + "|" + Convert.ToInt32(r["Balance"]));
+            return string.Join(";", rows);
+        }
+
+        public override object InitializeLifetimeService() { return null; }
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part017
+{
+    // The bill entry and print endpoint (web/Bill/AjaxBill.aspx) through the web host and the SQL Server stand-in, signed in
+    // as the start path signs in: the company is chosen, a bill is saved and takes its number, and it is printed as RTF and
+    // as PDF.
+    public class BillPagesTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BillPagesTests(WebAppFixture app) { this.app = app; }
+
+        int Seed(string company, string party = "K001", string partyName = "Kapoor Textiles")
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var p = new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES (@c, @n)", con);
+                p.Parameters.AddWithValue("@c", party);
+                p.Parameters.AddWithValue("@n", partyName);
+                p.ExecuteNonQuery();
+                var cmd = new SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'KT/', 'R/', '2024'); SELECT SCOPE_IDENTITY()", con);
+                cmd.Parameters.AddWithValue("@n", company);
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        // The bill form's fields as AjaxBill reads them (Action 18: a new bill, GST in the first two tax boxes).
+        static string Query(string party, string date, int total, int tax, int grand)
+        {
+            return "?Action=18&HddnField=-1&HdnCodeNo=" + party + "&TxtBillNo=&Isreim=0&TxtBillDate=" + date + "&txtforun=&txtcaseref=&txtgstin=" +
+                "&TxtTotal=" + total + "&TxtSTaxRateVisible=true&TxtSTaxRate=9&TxtSTaxAmt=" + tax + "&TxtSWcessRate=9&TxtSWcessAmt=" + tax + "&TxtKKcessRateVisible=false" +
+                "&TxtKKcessRate=0&TxtKKcessAmt=0&TxtEdcessRate=0&TxtEdcessAmt=0&TxtHECsRate=0&TxtHECsAmt=0&TxtGrandTotal=" + grand + "&DDLstNoofCopies=1" +
+                "&DDLstCostCenter=&DrpDwnState=Maharashtra&IsGstBill=1&chktax=false&chktds=false&chkbal=false&chkServe=false&chkVat=false" +
+                "&chkRoc=false&chkCMA=false&chkXBRL=false&chkDMS=false&chkGsts=false&chkLUT=false&Chksez=false&HdnUTGSTflag=0&rdoDeactivate=0&hdnPreIds=";
+        }
+
+        static string Get(WebClient browser, string url, string body = null)
+        {
+            try { return body == null ? browser.DownloadString(url) : browser.UploadString(url, "POST", body); }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        [Fact]
+        public void ABillIsSavedWithItsNumberAndPrintedAsRtfAndPdf()
+        {
+            int company = Seed("Mehta & Co");
+            var browser = app.SignedIn();
+            string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Assert.Equal("Generate Bill (Mehta & Co)", Get(browser, page + "?Action=1&Cid=" + company));
+
+            string q = Query("K001", "15-Jun-2024", 1000, 90, 1180);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";   // the grid rows as JSON, read from the request body
+            string billId = Get(browser, page + q,
+                "{\"data\":[{\"particular\":\"Audit fees\",\"servicecode\":\"998222\",\"ass_year\":\"2024\",\"amount\":\"1000\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            Assert.True(int.TryParse(billId, out int id), billId + app.Host.Log);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("KT/1", new SqlCommand("SELECT Bill_No FROM tbl_bill_Master WHERE bill_id = " + id, con).ExecuteScalar());
+                Assert.Equal("Audit fees", new SqlCommand("SELECT Particular FROM tbl_bill_Tran WHERE bill_id = " + id, con).ExecuteScalar());
+            }
+
+            string print = page + "?Action=7&bill_id=" + id + "&UtilInstal=1&noofcopyprint=1";
+            string rtf = Get(browser, print);
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("KT/1", rtf);
+            Assert.Contains("Kapoor Textiles", rtf);
+            Assert.Contains("Audit fees", rtf);
+            Assert.Contains("1180.00", rtf);
+
+            byte[] pdf = Convert.FromBase64String(Get(browser, print + "&pdfflag=1"));
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
+        }
+    
+
+        // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
+        [Fact]
+        public void ABillBeforeGstTakesItsNumberWithoutThePrefix()
+        {
+            int company = Seed("Desai Associates", "D001");
+            var browser = app.SignedIn();
+            string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, page + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string id = Get(browser, page + Query("D001", "15-Jun-2017", 500, 0, 500), "{\"data\":[{\"particular\":\"Return filing\",\"servicecode\":\"\",\"ass_year\":\"2017\",\"amount\":\"500\",\"is_stax\":\"false\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("1", new SqlCommand("SELECT Bill_No FROM tbl_bill_Master WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
+            }
+        }
+    }
+}
+
+namespace Tests.Part017
+{
+    // The mail body formats the billing mails combine (Bill_Ajex_SendMail: heading and left alignment; the group bill
+    // mail: the end of a paragraph).
+    public class BillMailFormatTests
+    {
+        [Fact]
+        public void CombinedBlockFormatsWrapTheTextAndAParagraphEnds()
+        {
+            var mail = new CalriMex.CoMailer.MailStringBuilder();
+            mail.AppendLine("Outstanding bills", CalriMex.CoMailer.MailFormat.Heading4 | CalriMex.CoMailer.MailFormat.Left);
+            mail.AppendLine("", CalriMex.CoMailer.MailFormat.ParaEnd);
+            mail.Append("Total", CalriMex.CoMailer.MailFormat.Bold);
+            Assert.Equal("<div align=\"left\"><h4>Outstanding bills</h4></div><br /><p></p><br /><b>Total</b>", mail.ToString());
+        }
+    }
+}
