@@ -4,12 +4,8 @@ using System.Linq;
 using System.Xml;
 using System.Data;
 using Microsoft.Win32;
-using ImportSoftwareData.Engine_Module;
-using ImportSoftwareData.Engine_Module.BL_Module;
-using ImportSoftwareData.Engine_Module.DA_Module;
 using ImportSoftwareData;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 using System.Xml.Serialization;
 

@@ -10,14 +10,8 @@ namespace ImportSoftwareData
     /// import. When a source table is missing or empty, the method returns the layout with no rows
     /// instead of failing.
     /// </summary>
-    public class ClsCommon : ReadDataItr
+    public partial class ClsCommon : ReadDataItr
     {
-        /// <summary>
-        /// This one row field is reused by every builder in the class. Each method creates a fresh
-        /// row before filling it, so no values carry over from one call to the next.
-        /// </summary>
-        DataRow dr;
-
         /// <summary>
         /// This builds the NatureOfBusiness layout from a flat NatureOfBusiness table that carries
         /// the code and trade names on the same row. The result holds at most three rows and is

@@ -6,7 +6,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 using Excel;
-using ImpDataOldTax;
 using NativeExcel;
 using System.Web;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Web;
 using System.Web.UI.WebControls;
 using ICSharpCode.SharpZipLib.Zip;
-using ImpDataOldTax;
 
 namespace ImportSoftwareData
 {

@@ -3,13 +3,11 @@ using System;
 using System.Linq;
 using System.Data;
 using MySql.Data.MySqlClient;
-using HTML;
 using System.Security.Policy;
 using Ionic.Zip;
 using Newtonsoft;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using DirectorsReportConditions;
 
 namespace ImportSoftwareData
 {

@@ -8,7 +8,6 @@ using System.Xml;
 using System.Web.UI;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using CalriMex.ClassObject;
 using CalriMex.Function;
 using System.Data.OleDb;
 

@@ -572,8 +572,8 @@ namespace ImportSoftwareData
                         IDrAnnual["Col2"] = view[i]["TownCityDistrict"];
                         // Convert.ToInt16 throws on DBNull or non-numeric text. A missing
                         // StateCode therefore stops the import at this row.
-                        string val = new CalriMex.Function.Function().GetStateNameByCode(Convert.ToInt16(view[i]["StateCode"]));
-                        IDrAnnual["Col3"] = val;
+                        string stateName = new CalriMex.Function.Function().GetStateNameByCode(Convert.ToInt16(view[i]["StateCode"]));
+                        IDrAnnual["Col3"] = stateName;
                         IDrAnnual["Col4"] = view[i]["PinCode"];
                         IDrAnnual["Col5"] = view[i]["CountryCode"];
                         IDrAnnual["Amount"] = view[i]["Amount"];

@@ -10,9 +10,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 
 using CalriMex;
-using CalriMex.DataLayer;
 using Ionic.Zip;
-using Pridedor.itr26;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -1,5 +1,3 @@
-using Coffice.ClsCommom;
-using Coffice.Xml;
 using ImportSoftwareData;
 using Newtonsoft.Json.Linq;
 using System;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using ImportDataItr;
-using ITREFiling;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,4 +1,3 @@
-using EbillBulkUploadUtility;
 using Ionic.Zip;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
@@ -12,7 +11,7 @@ namespace ImportSoftwareData
     /// list first, so a caller gets a table with the same shape even when the schedule is absent
     /// from the return.
     /// </summary>
-    public class ClsCommon : ReadDataItr
+    public partial class ClsCommon : ReadDataItr
     {
         /// <summary>
         /// Holds the row being filled by whichever method is running. Every method assigns a new

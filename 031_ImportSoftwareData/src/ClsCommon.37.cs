@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.IO.Compression;
-using Coffice.XmlToDataSet;
 using System.Web;
 using ICSharpCode.SharpZipLib;
 using ICSharpCode.SharpZipLib.Zip;

@@ -13,7 +13,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ImportSoftwareData
 {
-    public class ClsCommon : ReadDataItr
+    public partial class ClsCommon : ReadDataItr
     {
         /// <summary>
         /// Fills one master row and a set of detail rows from the return's JSON, then appends the

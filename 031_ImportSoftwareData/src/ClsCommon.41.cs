@@ -9,14 +9,12 @@ using CalriMex.Function;
 using System.Web.Mail;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using Excel.Log;
-using ImportSoftwareData.Common;
 using System.Net.Mail;
 using Newtonsoft.Json.Linq;
 
 namespace ImportSoftwareData
 {
-    public class ClsCommon : ReadDataItr
+    public partial class ClsCommon : ReadDataItr
     {
         /// <summary>
         /// Fills the audit-form tables from the loaded return JSON. DetailTable gets one row per

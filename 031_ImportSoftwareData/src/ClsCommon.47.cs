@@ -7,7 +7,6 @@ using Excel;
 using NativeExcel;
 using System.Text.RegularExpressions;
 using MySql.Data.MySqlClient;
-using ExportToExcel;
 using Ionic.Zlib;
 namespace ImportSoftwareData
 {

@@ -6,8 +6,6 @@ using Ionic.Zip;
 using System.Security.Cryptography;
 using MySql.Data;
 using Excel = NativeExcel;
-using XmlToDS;
-using DbUpdt;
 using Billing;
 namespace ImportSoftwareData
 {

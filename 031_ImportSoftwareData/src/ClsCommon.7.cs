@@ -8,7 +8,6 @@ using System.Web.Configuration;
 using System.Net.Mail;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
-using XmlToDataset;
 using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;

@@ -11,11 +11,7 @@ namespace ImportSoftwareData
     public partial class ClsCommon : ReadDataItr
     {
         private DataRow tDr;
-        private DataRow dr;
         private DataTable tbladdress;
-        public int Assyear;
-        public int FormNo;
-        string parentJsonNode;
 
         DataTable SalaryOthersIncDtls, HousePropertyCoOwnersDtls, HousePropertyTenantDtls, OSOthersIncDtls;
 
@@ -36,7 +32,7 @@ namespace ImportSoftwareData
             return newTable;
         }
 
-        public static DataTable GetTableStructure(string TableName, DataColumn[] ColumnSet)
+        public static DataTable GetTableStructure(string TableName, params DataColumn[] ColumnSet)
         {
             DataTable newTable = new DataTable(TableName);
             newTable.Columns.AddRange(ColumnSet);

@@ -1,19 +1,15 @@
 using System;
-using Coffice;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.IO;
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using CalriMex.ClientCreation;
-using CalriMex.CommonTDS;
 using CalriMex.Function;
 using NativeExcel;
-using ImportOldTax;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization.Json;
@@ -1263,7 +1259,7 @@ namespace ImportSoftwareData
             }
             catch (Exception)
             {
-                using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(File.ReadAllBytes(SourceFilePath_File)))
+                using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(new MemoryStream(File.ReadAllBytes(SourceFilePath_File))))
                 {
                     zip.Password = FileBELVANEX;
                     try

@@ -8,10 +8,7 @@ using ICSharpCode.SharpZipLib.Zip;
 
 using Excel;
 using NativeExcel;
-using DateFormat; 
-using ImpDataOldTax;
 
-using CalriMex.BillingSoftware;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;

@@ -4,12 +4,10 @@ using System.Data.OleDb;
 using System.Data;
 using System.Data.Common;
 using CalriMex.CommFunctions;
-using FormLinks;
 using CalriMex.ClientCreation;
 using System.IO;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using ImpDataOldTax;
 using MySql.Data.MySqlClient;
 
 namespace ImportSoftwareData

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using DataLogic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
@@ -13,7 +12,7 @@ namespace ImportSoftwareData
         #region ImportCapitalGainOtherDtls
         private void ImportCapitalGainOtherDtls()
         {
-            DataLogic.ReadDataItr rItr = new DataLogic.ReadDataItr();
+            ReadDataItr rItr = new ReadDataItr();
             rItr.jITR = jITR;
             
             string FormNo = rItr.GetITRForm().Form;

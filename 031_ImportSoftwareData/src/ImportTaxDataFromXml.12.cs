@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using Coffice;
 using XmlToDataSet;
-using ImpDataOldTax;
-using Account;
 
 using DataRow = System.Data.DataRow;
 using DataColumn = System.Data.DataColumn;

@@ -4,15 +4,9 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using base1;
-using admin1;
-using DataConnectionLib;
 using Ionic.Zip;
-using ImpDataOldTax;
 using System.Xml.XPath;
-using DatabaseLayer;
 using System.ServiceProcess;
-using win1;
 
 namespace ImportSoftwareData
 {

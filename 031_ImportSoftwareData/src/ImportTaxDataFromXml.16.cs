@@ -6,16 +6,12 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.Web;
 using System.Net.NetworkInformation;
-using ImpDataOldTax;
 using System.Security.Cryptography;
 using System.Web.Hosting;
 using System.Web.UI.WebControls;
 using Newtonsoft.Json;
 using System.Linq;
-using xl = Microsoft.Office.Interop.Excel;
 using IExcel = NativeExcel;
-using XSpreadsheet = Spreadsheet.ExcelDocument;
-using ClsComWeb = Bill_Process.Data.ClsWeb;
 using W = System.Web;
 
 namespace ImportSoftwareData

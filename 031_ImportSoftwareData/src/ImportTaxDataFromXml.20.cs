@@ -15,14 +15,6 @@ namespace ImportSoftwareData
 {
     public partial class ImportTaxDataFromXml
     {
-        private static string ToSqlNumber(string value)
-        {
-            decimal number;
-            if (decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
-                return number.ToString(CultureInfo.InvariantCulture);
-            return "0";
-        }
-
         private void ImportCfl()
         {
             // cfl

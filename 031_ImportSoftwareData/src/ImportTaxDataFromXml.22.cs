@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 using System.Data;
-using Itds_Ods_Tax;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Security.Cryptography.X509Certificates;
 using Ionic.Zip;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Assessee;
-using itds_utilities.ItaxPL;
 
 namespace ImportSoftwareData
 {

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Data.OleDb;
-using Microsoft.Office.Interop.Excel;
-using ImpDataOldTax;
 using NativeExcel;
 namespace ImportSoftwareData
 {

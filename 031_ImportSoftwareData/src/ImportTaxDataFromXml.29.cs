@@ -1,6 +1,4 @@
 using Billing;
-using Coffice;
-using ImpDataOldTax;
 using Ionic.Zip;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Newtonsoft.Json;
@@ -16,14 +14,6 @@ namespace ImportSoftwareData
 {
     public partial class ImportTaxDataFromXml
     {
-        private static string ToSqlNumber(string value)
-        {
-            decimal d;
-            if (!decimal.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
-                d = 0;
-            return d.ToString(CultureInfo.InvariantCulture);
-        }
-
         private void ImportBP()
         {
             sCommand = "delete from tblbpdetail where clientid='" + sclientid + "' and minorid=0 and btype=1";

@@ -8,8 +8,6 @@ using System.Xml.XPath;
 using XmlToDataSet;
 using System.IO.Compression;
 using ICSharpCode.SharpZipLib.Zip;
-using BillingDAL;
-using BillingBE;
 
 
 namespace ImportSoftwareData

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using MySql.Data.MySqlClient;
 using Microsoft.Win32;
 using ImportSoftwareData;
-using AttendanceClient;
 using XmlToDataSet;
 
 namespace ImportSoftwareData

@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Coffice.ClientController;
 using System.Data;
 using System.Data.SqlClient;
-using Coffice.DataProvider;
-using Coffice.CommonDataObject;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using MySqlX.XDevAPI;
 using MySql.Data.MySqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Globalization;
 using Ionic.Zip;
 using NativeExcel;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Ionic.Zip;
 using Newtonsoft.Json;
-using ShareData;
 using System.Web;
 
 namespace ImportSoftwareData

@@ -580,7 +580,7 @@ namespace ImportSoftwareData
                 {
                     NewRegime = "2";
                     if (!string.IsNullOrEmpty(Form10IEDate))
-                        dF1 = string.Format("'{0}'", Form10IEDate.ToSqlDate().Value.ToString("dd-MMM-yyyy"));
+                        dF1 = string.Format("'{0}'", ClsCommon.ToSqlDate(Form10IEDate).Value.ToString("dd-MMM-yyyy"));
                     if (!string.IsNullOrEmpty(Form10IEAckNo))
                         dF2 = "@Form10IEAckNo";
                 }

@@ -19,18 +19,6 @@ namespace ImportSoftwareData
     public partial class ImportTaxDataFromXml
     {
         /// <summary>
-        /// Formats an imported value as a SQL numeric literal; other text is written as a quoted string literal.
-        /// </summary>
-        private static string ToSqlNumber(string value)
-        {
-            decimal dValue;
-            if (decimal.TryParse((value ?? "").Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out dValue))
-            {
-                return dValue.ToString(CultureInfo.InvariantCulture);
-            }
-            return "'" + (value ?? "").Replace("'", "''") + "'";
-        }
-        /// <summary>
         /// Import the data into tax
         /// </summary>
         private void ImportData1()

@@ -129,12 +129,12 @@ namespace ImportSoftwareData
                     }
 
                     this.ITRUpdateNewRegime(
-                        sNewRegime: sOptNewRegimeAssesseeSalaried,
-                        sOptNewRegime: sOptNewRegimeSalaried,
-                        sForm10IeDate: sForm10IeDate,
-                        sform10Ieno: sform10Ieno,
-                        sResStatus: rstatus,
-                        sResStatusCond: conditionsResStatus
+                        NewTaxRegime: sOptNewRegimeAssesseeSalaried,
+                        OptingNewTaxRegime: sOptNewRegimeSalaried,
+                        Form10IEDate: sForm10IeDate,
+                        Form10IEAckNo: sform10Ieno,
+                        RStatus: rstatus,
+                        CRStatus: conditionsResStatus
                     );
                 }
             }
@@ -433,12 +433,12 @@ namespace ImportSoftwareData
                     }
 
                     this.ITRUpdateNewRegime(
-                        sNewRegime: sOptNewRegimeAssesseeSalaried,
-                        sOptNewRegime: sOptNewRegimeSalaried,
-                        sForm10IeDate: sForm10IeDate,
-                        sform10Ieno: sform10Ieno,
-                        sResStatus: rstatus,
-                        sResStatusCond: conditionsResStatus
+                        NewTaxRegime: sOptNewRegimeAssesseeSalaried,
+                        OptingNewTaxRegime: sOptNewRegimeSalaried,
+                        Form10IEDate: sForm10IeDate,
+                        Form10IEAckNo: sform10Ieno,
+                        RStatus: rstatus,
+                        CRStatus: conditionsResStatus
                     );
                 }
             }
@@ -730,14 +730,5 @@ namespace ImportSoftwareData
             }
         }
 
-        private static string ToSqlNumber(string value)
-        {
-            decimal number;
-            if (String.IsNullOrEmpty(value) || Decimal.TryParse(value, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number))
-            {
-                return value;
-            }
-            return "'" + value.Replace("'", "''") + "'";
-        }
     }
 }

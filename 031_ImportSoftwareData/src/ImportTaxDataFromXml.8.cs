@@ -5,13 +5,10 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Xml;
-using ClsEProfile;
-using ImpDataOldTax;
 using Excel;
 using XmlToDataSet;
 using NativeExcel;
 using System.Data.OleDb;
-using S22_IncomeData;
 using System.Xml.XPath;
 
 using Newtonsoft.Json;

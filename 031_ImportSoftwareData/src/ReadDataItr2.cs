@@ -6,7 +6,6 @@ using System.Data;
 using System.Xml;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ExcelTable;
 using XmlToDataSet;
 namespace ImportSoftwareData
 {

@@ -4,7 +4,6 @@ using System.Text;
 using System.Data;
 using ImportSoftwareData;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Coffice;
 using Newtonsoft.Json.Linq;
 
 namespace ImportSoftwareData

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using OfflineTool.BL;
-using OfflineTool.Library;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Security.Cryptography;
 using Ionic.Zip;
