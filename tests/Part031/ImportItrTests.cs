@@ -1,0 +1,32 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Xunit;
+
+namespace Tests.Part031
+{
+    public class ImportItrTests
+    {
+        private static string Part041([CallerFilePath] string path = null) { return Path.Combine(Path.GetDirectoryName(path), "..", "Part041"); }
+
+        // An ITR-1 XML read as ImportTaxDataFromXml reads it (ReadXml, constraints off) gives the party's tax rows.
+        [Fact]
+        public void Itr1XmlGivesTheAssesseesGeneralInfo()
+        {
+            DataSet tds = new DataSet();
+            tds.EnforceConstraints = false;
+            tds.ReadXml(Path.Combine(Part041(), "ITR1_AY2012.xml"));
+
+            DataSet ds = new ImportSoftwareData.ReadDataItr1().ReadData("C1", tds, 2012);
+
+            DataRow g = ds.Tables["Ginfo"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("ITR-1", g["FormName"]);
+            Assert.Equal("RAVI", g["FName"]);
+            Assert.Equal("SHARMA", g["LName"]);
+            Assert.Equal("ABCPS1234K", g["PAN"]);
+            Assert.Equal("MUMBAI", g["City"]);
+            Assert.Equal("22", g["Std"]);
+        }
+    }
+}
