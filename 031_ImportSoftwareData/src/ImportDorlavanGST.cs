@@ -74,10 +74,10 @@ namespace ImportSoftwareData
                         for (int i = 0; i < excel1.Worksheets.Count; i++)
                         {
                             DataTable xlsTable = new DataTable();
-                            int xlRowCount = excel1.Worksheets[i].UsedRange.Rows.Count;
-                            int xlColumnCount = excel1.Worksheets[i].UsedRange.Columns.Count;
+                            int xlRowCount = excel1.Worksheets[i + 1].UsedRange.Rows.Count;
+                            int xlColumnCount = excel1.Worksheets[i + 1].UsedRange.Columns.Count;
 
-                            xlsTable = excel1.Worksheets[i].UsedRange[1, 1, xlRowCount, xlColumnCount].GetDataTable(true, true);
+                            xlsTable = excel1.Worksheets[i + 1].UsedRange[1, 1, xlRowCount, xlColumnCount].GetDataTable(true, true);
                             if (ds.Tables.Count > 0 && ds.Tables[xlsTable.TableName] != null)
                             {
                                 xlsTable.TableName = xlsTable.TableName + "_" + random.Next(1000, 9999).ToString();

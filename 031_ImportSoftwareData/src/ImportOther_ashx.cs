@@ -554,12 +554,12 @@ namespace ImportSoftwareData
                                 for (int s1 = 0; s1 < objBook.Worksheets.Count; s1++)
                                 {
                                     DataTable tblWorkSheet = new DataTable();
-                                    int rowCount = objBook.Worksheets[s1].UsedRange.Rows.Count;
-                                    int colCount = objBook.Worksheets[s1].UsedRange.Columns.Count;
+                                    int rowCount = objBook.Worksheets[s1 + 1].UsedRange.Rows.Count;
+                                    int colCount = objBook.Worksheets[s1 + 1].UsedRange.Columns.Count;
                                     // The used range is read with its first row as headers. This
                                     // is separate from the header search below, which still runs
                                     // on the result.
-                                    tblWorkSheet = objBook.Worksheets[s1].UsedRange[1, 1, rowCount, colCount].GetDataTable(true, true);
+                                    tblWorkSheet = objBook.Worksheets[s1 + 1].UsedRange[1, 1, rowCount, colCount].GetDataTable(true, true);
                                     if (DsExcel.Tables.Count > 0 && DsExcel.Tables[tblWorkSheet.TableName] != null)
                                         tblWorkSheet.TableName = tblWorkSheet.TableName + "_" + new Random().Next(1000, 9999).ToString();
                                     DsExcel.Tables.Add(tblWorkSheet.Copy());
