@@ -1,0 +1,151 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace MelveVo
+{
+    /// <summary>
+    /// The DMS database and utility class its pages call (written from its callers). The DMS database is the one
+    /// 014's dataConnSQL opens for the DMS (software id 12): appSettings DBServer, DmsDB_12, UID/BELVANEX or
+    /// IntegratedSecurity. The Express and Compact editions (Session["SoftLevel"]) both reach it through SqlClient.
+    /// Documents are stored encrypted on disk in the program's own format (see EncryptFile1).
+    /// </summary>
+    public class dmsutil
+    {
+        public string sqlLastError = "";
+
+        public enum EventType { Birthday = 1, Anniversary = 2, Festival = 3, Reminder = 4 }
+
+        public static string GetConString()
+        {
+            var s = ConfigurationManager.AppSettings;
+            string con = "Data Source=" + s["DBServer"] + ";Database=" + s["DmsDB_12"] + ";";
+            if (cBool(s["IntegratedSecurity"])) return con + "Integrated Security=SSPI;";
+            return con + "User Id=" + s["UID"] + ";Password=" + s["BELVANEX"] + ";";
+        }
+
+        public static bool cBool(object value)
+        {
+            if (value == null || value == DBNull.Value) return false;
+            if (value is bool) return (bool)value;
+            string s = value.ToString().Trim();
+            if (s.Length == 0) return false;
+            double d;
+            if (double.TryParse(s, out d)) return d != 0;
+            bool b;
+            if (bool.TryParse(s, out b)) return b;
+            return s.Equals("Y", StringComparison.OrdinalIgnoreCase) || s.Equals("Yes", StringComparison.OrdinalIgnoreCase);
+        }
+
+        public static int cInt32(object value)
+        {
+            if (value == null || value == DBNull.Value) return 0;
+            double d;
+            return double.TryParse(value.ToString().Trim(), out d) ? (int)d : 0;
+        }
+
+        public static DateTime cDate(object value)
+        {
+            if (value == null || value == DBNull.Value) return DateTime.MinValue;
+            if (value is DateTime) return (DateTime)value;
+            DateTime d;
+            return DateTime.TryParse(value.ToString(), out d) ? d : DateTime.MinValue;
+        }
+
+        public DataSet GetDataSetExpress(string query) { return GetDataSet(query); }
+        public DataSet GetDataSetCompact(string query) { return GetDataSet(query); }
+        public int UpdateDataExpress(string query) { return UpdateData(query); }
+        public int UpdateDataCompact(string query) { return UpdateData(query); }
+        public object GetDataScalerExpress(string query) { return GetDataScaler(query); }
+        public object GetDataScalerCompact(string query) { return GetDataScaler(query); }
+
+        DataSet GetDataSet(string query)
+        {
+            var ds = new DataSet();
+            try
+            {
+                using (var con = new SqlConnection(GetConString()))
+                using (var da = new SqlDataAdapter(query, con)) da.Fill(ds);
+            }
+            catch (Exception ex) { sqlLastError = ex.Message; throw; }
+            return ds;
+        }
+
+        int UpdateData(string query)
+        {
+            try
+            {
+                using (var con = new SqlConnection(GetConString()))
+                using (var cmd = new SqlCommand(query, con)) { con.Open(); return cmd.ExecuteNonQuery(); }
+            }
+            catch (Exception ex) { sqlLastError = ex.Message; throw; }
+        }
+
+        object GetDataScaler(string query)
+        {
+            try
+            {
+                using (var con = new SqlConnection(GetConString()))
+                using (var cmd = new SqlCommand(query, con)) { con.Open(); return cmd.ExecuteScalar(); }
+            }
+            catch (Exception ex) { sqlLastError = ex.Message; throw; }
+        }
+
+        // Stored document: "CDMS" magic, version 1, 16-byte salt, 16-byte IV, then the AES-256-CBC ciphertext. The key is
+        // derived from the key file's text (CerPath) and the user's padded name.
+        static readonly byte[] Magic = Encoding.ASCII.GetBytes("CDMS");
+
+        static Aes CreateAes(string keyText, string user, byte[] salt)
+        {
+            var aes = Aes.Create();
+            using (var kdf = new Rfc2898DeriveBytes((keyText ?? "") + "|" + (user ?? ""), salt, 1000)) aes.Key = kdf.GetBytes(32);
+            return aes;
+        }
+
+        public void EncryptFile1(Stream source, string destPath, string keyText, string user)
+        {
+            byte[] salt = new byte[16];
+            using (var rng = RandomNumberGenerator.Create()) rng.GetBytes(salt);
+            using (var aes = CreateAes(keyText, user, salt))
+            using (var fs = new FileStream(destPath, FileMode.Create, FileAccess.Write))
+            {
+                aes.GenerateIV();
+                fs.Write(Magic, 0, Magic.Length);
+                fs.WriteByte(1);
+                fs.Write(salt, 0, salt.Length);
+                fs.Write(aes.IV, 0, aes.IV.Length);
+                using (var cs = new CryptoStream(fs, aes.CreateEncryptor(), CryptoStreamMode.Write)) source.CopyTo(cs);
+            }
+        }
+
+        public void EncryptFile(string sourcePath, string destPath, string keyText, string user)
+        {
+            using (var fs = File.OpenRead(sourcePath)) EncryptFile1(fs, destPath, keyText, user);
+        }
+
+        public MemoryStream DecryptFile(string path, string keyText, string user)
+        {
+            using (var fs = File.OpenRead(path))
+            {
+                byte[] head = new byte[Magic.Length + 1 + 32];
+                if (fs.Read(head, 0, head.Length) != head.Length || Encoding.ASCII.GetString(head, 0, 4) != "CDMS" || head[4] != 1)
+                    throw new InvalidDataException("Not a stored DMS document: " + path);
+                byte[] salt = new byte[16], iv = new byte[16];
+                Array.Copy(head, 5, salt, 0, 16);
+                Array.Copy(head, 21, iv, 0, 16);
+                var ms = new MemoryStream();
+                using (var aes = CreateAes(keyText, user, salt))
+                {
+                    aes.IV = iv;
+                    using (var cs = new CryptoStream(fs, aes.CreateDecryptor(), CryptoStreamMode.Read)) cs.CopyTo(ms);
+                }
+                ms.Position = 0;
+                return ms;
+            }
+        }
+    }
+}
