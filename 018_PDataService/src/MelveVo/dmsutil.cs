@@ -18,7 +18,7 @@ namespace MelveVo
     {
         public string sqlLastError = "";
 
-        public enum EventType { Birthday = 1, Anniversary = 2, Festival = 3, Reminder = 4 }
+        public enum EventType { All = 0, Birthday = 1, Anniversary = 2 }
 
         public static string GetConString()
         {
