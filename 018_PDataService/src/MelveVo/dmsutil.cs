@@ -95,6 +95,34 @@ namespace MelveVo
             catch (Exception ex) { sqlLastError = ex.Message; throw; }
         }
 
+        // The queries the pages run are written to 014's application log (~/gLog.txt; logging is on while that file exists).
+        public void WriteQueryLog(string query, CalriMex.CommFunctions.dataConnSQL connection = null)
+        {
+            SoltaLio.Common.WriteLog("DMS query: " + query);
+        }
+
+        // The document history (DMS-HIST): each change to a document's rows, in the same log.
+        public void InsertInLog(string query)
+        {
+            SoltaLio.Common.WriteLog("DMS-HIST: " + query);
+        }
+
+        // A date box (dd/MM/yyyy) as a SQL literal for the pages' query text: 'yyyy-MM-dd', or NULL when empty.
+        public string getDateInBox(System.Web.UI.WebControls.TextBox box)
+        {
+            DateTime d;
+            string text = box.Text.Trim();
+            if (DateTime.TryParseExact(text, new[] { "dd/MM/yyyy", "d/M/yyyy", "dd-MM-yyyy", "dd-MMM-yyyy", "dd/MMM/yyyy" },
+                System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out d))
+                return "'" + d.ToString("yyyy-MM-dd") + "'";
+            return "NULL";
+        }
+
+        public void setDateInBox(System.Web.UI.WebControls.TextBox box, object value)
+        {
+            box.Text = value == null || value == DBNull.Value ? "" : cDate(value).ToString("dd/MM/yyyy");
+        }
+
         // Stored document: "CDMS" magic, version 1, 16-byte salt, 16-byte IV, then the AES-256-CBC ciphertext. The key is
         // derived from the key file's text (CerPath) and the user's padded name.
         static readonly byte[] Magic = Encoding.ASCII.GetBytes("CDMS");
