@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
-using CommLib;
 using CalriMex.CommFunctions;
 
 public partial class RenlarelDMS_Default1 : System.Web.UI.Page

@@ -136,7 +136,7 @@ public partial class Service_LoginHome : System.Web.UI.Page
         }
         else
         {
-            if (mLoginResponse == PDataService.LoginResponse.DeviceMismatch)
+            if (mLoginResponse == PDataService.LoginResponse.DeviceError)
                 dic.Add("status", "error:Device mismatch");
             else if (mLoginResponse == PDataService.LoginResponse.AccountExpired)
                 dic.Add("status", "error:Account validity expired");

@@ -15,7 +15,6 @@ using System.Web.UI.WebControls.Expressions;
 
 
 using System.Data.Common;
-using CommLib;
 using CalriMex.CommFunctions;
 
 public partial class RenlarelDMS_LoginServe : System.Web.UI.Page

@@ -1,4 +1,3 @@
-using CommLib;
 using CalriMex.CommFunctions;
 using System;
 using System.Data;

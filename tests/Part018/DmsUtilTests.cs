@@ -56,5 +56,14 @@ namespace Tests.Part018
             }
             finally { AppDomain.Unload(domain); Directory.Delete(dir, true); }
         }
+        // The query string GotoDocMan hands on and Default1 reads back (Application["passPhrase"]).
+        [Fact]
+        public void QueryStringEncryptedWithThePassPhraseReadsBack()
+        {
+            string q = dmsutil.Encrypt("uid=7&softid=12&dt=01/04/2024", "phrase");
+            Assert.DoesNotContain("uid", q);
+            Assert.Equal(q, Uri.EscapeDataString(q));
+            Assert.Equal("uid=7&softid=12&dt=01/04/2024", dmsutil.Decrypt(q, "phrase"));
+        }
     }
 }

@@ -123,6 +123,35 @@ namespace MelveVo
             box.Text = value == null || value == DBNull.Value ? "" : cDate(value).ToString("dd/MM/yyyy");
         }
 
+        // Text (query strings, stored mail passwords) encrypted with a pass phrase: AES-256-CBC, key and IV from the
+        // phrase, URL-safe base64 out.
+        static Aes PhraseAes(string passPhrase)
+        {
+            var aes = Aes.Create();
+            using (var kdf = new Rfc2898DeriveBytes(passPhrase ?? "", Encoding.ASCII.GetBytes("MelveVoDms"), 1000))
+            { aes.Key = kdf.GetBytes(32); aes.IV = kdf.GetBytes(16); }
+            return aes;
+        }
+
+        public static string Encrypt(string text, string passPhrase)
+        {
+            using (var aes = PhraseAes(passPhrase))
+            {
+                byte[] plain = Encoding.UTF8.GetBytes(text ?? "");
+                return System.Web.HttpServerUtility.UrlTokenEncode(aes.CreateEncryptor().TransformFinalBlock(plain, 0, plain.Length));
+            }
+        }
+
+        public static string Decrypt(string text, string passPhrase)
+        {
+            using (var aes = PhraseAes(passPhrase))
+            {
+                byte[] cipher = System.Web.HttpServerUtility.UrlTokenDecode(text ?? "");
+                if (cipher == null) throw new FormatException("Not an encrypted text");
+                return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(cipher, 0, cipher.Length));
+            }
+        }
+
         // Stored document: "CDMS" magic, version 1, 16-byte salt, 16-byte IV, then the AES-256-CBC ciphertext. The key is
         // derived from the key file's text (CerPath) and the user's padded name.
         static readonly byte[] Magic = Encoding.ASCII.GetBytes("CDMS");

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.Serialization;
-using SoltaLio.Common;
+using static SoltaLio.Common;
 using Newtonsoft.Json;
 
 
