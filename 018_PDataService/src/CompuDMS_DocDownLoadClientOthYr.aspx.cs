@@ -25,9 +25,9 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
         _SoftId = "OTHR";
-        WUCDocMaster1.FillYear += new CompuDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Assessment Year";
-        WUCDocMaster1.ActiveTab = CompuDMS_WUCDocMaster.ActiveTabType.OtherYr;
+        WUCDocMaster1.ActiveTab = MelveVo_WUCDocMaster.ActiveTabType.OtherYr;
         hdnSoftID.Value = "OTHR";
         HdnuserLavel.Value = "1";
         if (Session["UserLavel"] != null) HdnuserLavel.Value = Session["UserLavel"].ToString();
@@ -67,7 +67,7 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
             codeno = Request.QueryString["CodeNo"];
             Session["DMSCodeNo"] = codeno;
 
-            string trialno = new CalriMex.CommFunctions.DMSCommFunction().checkTrialVersion();
+            string trialno = new DMSCommFunction().checkTrialVersion();
             if (!string.IsNullOrEmpty(trialno))
                 Response.Redirect("../CalriMexV2/frmregistration.aspx?swId=12&partylist=" + trialno);
 

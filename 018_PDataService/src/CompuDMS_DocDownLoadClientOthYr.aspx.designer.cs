@@ -1,6 +1,6 @@
 public partial class CompuDMS_DocDownLoadClientOthYr
 {
-    protected CompuDMS_WUCDocMaster WUCDocMaster1;
+    protected MelveVo_WUCDocMaster WUCDocMaster1;
     protected System.Web.UI.WebControls.Repeater RptrDocList;
     protected System.Web.UI.WebControls.Image ImgSpliner;
     protected System.Web.UI.WebControls.HiddenField HdnYr;

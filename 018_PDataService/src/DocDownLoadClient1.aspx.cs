@@ -81,10 +81,10 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
             }
         }
         _SoftId = "TAX";
-        WUCDocMaster1.FillYear += new CompuDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Assessment Year";
       
-        WUCDocMaster1.ActiveTab = CompuDMS_WUCDocMaster.ActiveTabType.Tax;
+        WUCDocMaster1.ActiveTab = MelveVo_WUCDocMaster.ActiveTabType.Tax;
         hdnSoftID.Value = "TAX";
 
 

@@ -19,7 +19,7 @@ using iTextSharp.text.pdf;
 public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected System.Web.UI.HtmlControls.HtmlHead Head1;
-    protected RenlarelDMS_WUCDocMaster WUCDocMaster1;
+    protected MelveVo_WUCDocMaster WUCDocMaster1;
     protected DropDownList ddlBranch;
     protected HtmlGenericControl divBranch;
     protected Repeater RptrDocList;
@@ -72,9 +72,9 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
         this.Response.Cache.SetCacheability(HttpCacheability.NoCache);
         CalriMex.Coffice co = new CalriMex.Coffice();
         _SoftId = "BAL";
-        WUCDocMaster1.FillYear += new RenlarelDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Financial Year";
-        WUCDocMaster1.ActiveTab = RenlarelDMS_WUCDocMaster.ActiveTabType.Bal;
+        WUCDocMaster1.ActiveTab = MelveVo_WUCDocMaster.ActiveTabType.Bal;
         HdnuserLavel.Value = "1";
         if (Session["UserLavel"] != null)
             HdnuserLavel.Value = Session["UserLavel"].ToString();

@@ -24,9 +24,9 @@ public partial class RenlarelDMS_DocDownLoadClientGST : System.Web.UI.Page, Syst
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
-        WUCDocMaster1.FillYear += new RenlarelDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Financial Year";
-        WUCDocMaster1.ActiveTab = RenlarelDMS_WUCDocMaster.ActiveTabType.Gst;
+        WUCDocMaster1.ActiveTab = MelveVo_WUCDocMaster.ActiveTabType.Gst;
         HdnuserLavel.Value = "1";
         if (Session["UserLavel"] != null)
             HdnuserLavel.Value = Session["UserLavel"].ToString();

@@ -17,7 +17,7 @@ using System.Data;
 public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected HtmlHead Head1;
-    protected CompuDMS_WUCDocMaster WUCDocMaster1;
+    protected MelveVo_WUCDocMaster WUCDocMaster1;
     protected HtmlAnchor loginserv;
     protected HtmlAnchor loginserv1;
     protected Repeater RptrDocList;
@@ -77,9 +77,9 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
         
         CalriMex.Coffice CofficeClient = new CalriMex.Coffice();
         _SoftId = "SERV";
-        WUCDocMaster1.FillYear += new CompuDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Financial Year";
-        WUCDocMaster1.ActiveTab = CompuDMS_WUCDocMaster.ActiveTabType.Serve;
+        WUCDocMaster1.ActiveTab = MelveVo_WUCDocMaster.ActiveTabType.Serve;
         HdnuserLavel.Value = "1";
         if (Session["UserLavel"] != null)
             HdnuserLavel.Value = Session["UserLavel"].ToString();

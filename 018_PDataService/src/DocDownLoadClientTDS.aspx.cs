@@ -32,7 +32,7 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
     private int curyr = 2008;
     int LastYear = 2025;
     private int Ayr;
-    protected RenlarelDMS_WUCDocMaster WUCDocMaster1;
+    protected MelveVo_WUCDocMaster WUCDocMaster1;
     protected DropDownList ddlFormNo;
     DMSCommFunction DmsComm = new DMSCommFunction();
     string LogFile2Write = "";
@@ -85,9 +85,9 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
         Response.Cache.SetCacheability(System.Web.HttpCacheability .NoCache);        
         CalriMex.Pridedor CoOfc = new CalriMex.Pridedor();
         _SoftId = "TDS";
-        this.WUCDocMaster1.FillYear += new RenlarelDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        this.WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         this.WUCDocMaster1.YrCaption = "Assessment Year";
-        this.WUCDocMaster1.ActiveTab =RenlarelDMS_WUCDocMaster.ActiveTabType.Tds; 
+        this.WUCDocMaster1.ActiveTab =MelveVo_WUCDocMaster.ActiveTabType.Tds; 
         HdnuserLavel.Value = "1";
         if (Session["UserLavel"] != null)
             HdnuserLavel.Value = Session["UserLavel"].ToString();

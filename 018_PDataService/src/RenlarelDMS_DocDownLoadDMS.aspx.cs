@@ -75,13 +75,13 @@ public partial class RenlarelDMS_DocDownLoadDMS : System.Web.UI.Page, System.Web
 
         // Event wiring does not survive across requests, so the handler is attached on every load,
         // including postbacks.
-        this.WUCDocMaster1.FillYear += new RenlarelDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        this.WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
 
         //Set year caption
         this.WUCDocMaster1.YrCaption = "Assessment Year";
 
         // optionally set the tab to have focus
-        this.WUCDocMaster1.ActiveTab = RenlarelDMS_WUCDocMaster.ActiveTabType.Other;
+        this.WUCDocMaster1.ActiveTab = MelveVo_WUCDocMaster.ActiveTabType.Other;
         ddlyr.Attributes.Add("onchange", "return setAsperYr('DMS');");
 
 
