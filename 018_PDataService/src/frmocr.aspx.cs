@@ -287,9 +287,9 @@ public partial class CompuDMS_frmocr : System.Web.UI.Page
      
     private static PdfObject FindImageInPDFDictionary(PdfDictionary pg) 
     {
-        PdfDictionary res = (PdfDictionary)PdfReader.GetPdfObject(pg.Get(PdfName.RESOURCES));
+        PdfDictionary res = (PdfDictionary)PdfReader.GetPdfObject(pg.Get(PdfName.Resources));
 
-        PdfDictionary xobj = (PdfDictionary)PdfReader.GetPdfObject(res.Get(PdfName.XOBJECT));
+        PdfDictionary xobj = (PdfDictionary)PdfReader.GetPdfObject(res.Get(PdfName.Xobject));
         if (xobj != null)
         {
             foreach (PdfName name in xobj.Keys)
@@ -300,15 +300,15 @@ public partial class CompuDMS_frmocr : System.Web.UI.Page
                 {
                     PdfDictionary tg = (PdfDictionary)PdfReader.GetPdfObject(obj);
 
-                    PdfName type = (PdfName)PdfReader.GetPdfObject(tg.Get(PdfName.SUBTYPE));
+                    PdfName type = (PdfName)PdfReader.GetPdfObject(tg.Get(PdfName.Subtype));
 
-                    if (PdfName.IMAGE.Equals(type))
+                    if (PdfName.Image.Equals(type))
                     {
                         return obj;
                     }
-                    else if (PdfName.FORM.Equals(type))
+                    else if (PdfName.Form.Equals(type))
                         return FindImageInPDFDictionary(tg);
-                    else if (PdfName.GROUP.Equals(type))
+                    else if (PdfName.Group.Equals(type))
                         return FindImageInPDFDictionary(tg);
                 }
             }
@@ -338,19 +338,19 @@ public partial class CompuDMS_frmocr : System.Web.UI.Page
             {
                 PdfDictionary pdfStream = (PdfDictionary)pdfObj;
 
-                if (pdfStream.Contains(PdfName.SUBTYPE) && pdfStream.Get(PdfName.SUBTYPE).ToString() == "/Image")
+                if (pdfStream.Contains(PdfName.Subtype) && pdfStream.Get(PdfName.Subtype).ToString() == "/Image")
                 {
-                    String strFilter = pdfStream.Get(PdfName.FILTER).ToString();
-                    String strImageWidth = pdfStream.Get(PdfName.WIDTH).ToString();
-                    String strImageHeight = pdfStream.Get(PdfName.HEIGHT).ToString();
-                    String strBitsPerComponent = pdfStream.Get(PdfName.BITSPERCOMPONENT).ToString();
+                    String strFilter = pdfStream.Get(PdfName.Filter).ToString();
+                    String strImageWidth = pdfStream.Get(PdfName.Width).ToString();
+                    String strImageHeight = pdfStream.Get(PdfName.Height).ToString();
+                    String strBitsPerComponent = pdfStream.Get(PdfName.Bitspercomponent).ToString();
 
                     String strImageExtension = "bmp";
                     String strImageName = strImageExtension + pageNumber.ToString() + ".png";
                     switch (strFilter)
                     {
                         case "/FlateDecode":
-                            byte[] imgBytes = PdfReader.FlateDecode(PdfReader.GetStreamBytesRaw((PRStream)pdfObj), true);
+                            byte[] imgBytes = PdfReader.FlateDecode(PdfReader.GetStreamBytesRaw((PrStream)pdfObj), true);
                             Bitmap bmp = new Bitmap(int.Parse(strImageWidth), int.Parse(strImageHeight), System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                             System.Drawing.Imaging.BitmapData bmd = bmp.LockBits(new System.Drawing.Rectangle(0, 0, int.Parse(strImageWidth), int.Parse(strImageHeight)), System.Drawing.Imaging.ImageLockMode.WriteOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                             System.Runtime.InteropServices.Marshal.Copy(imgBytes, 0, bmd.Scan0, imgBytes.Length);

@@ -2695,18 +2695,18 @@ namespace CompuDMS
                 if (obj != null && obj.IsStream())
                 {
                     PdfDictionary str = (PdfDictionary)obj;
-                    if (str.Contains(PdfName.SUBTYPE) && str.Get(PdfName.SUBTYPE).ToString() == "/Image")
+                    if (str.Contains(PdfName.Subtype) && str.Get(PdfName.Subtype).ToString() == "/Image")
                     {
-                        string matched = str.Get(PdfName.FILTER).ToString();
-                        string width = str.Get(PdfName.WIDTH).ToString();
-                        string height = str.Get(PdfName.HEIGHT).ToString();
-                        string bpc = str.Get(PdfName.BITSPERCOMPONENT).ToString();
+                        string matched = str.Get(PdfName.Filter).ToString();
+                        string width = str.Get(PdfName.Width).ToString();
+                        string height = str.Get(PdfName.Height).ToString();
+                        string bpc = str.Get(PdfName.Bitspercomponent).ToString();
                         string path = "bmp" + i.ToString() + ".png";
 
                         switch (matched)
                         {
                             case "/FlateDecode":
-                                byte[] bytes = iTextSharp.text.pdf.PdfReader.FlateDecode(iTextSharp.text.pdf.PdfReader.GetStreamBytesRaw((PRStream)obj), true);
+                                byte[] bytes = iTextSharp.text.pdf.PdfReader.FlateDecode(iTextSharp.text.pdf.PdfReader.GetStreamBytesRaw((PrStream)obj), true);
                                 Bitmap bmpA = new Bitmap(int.Parse(width), int.Parse(height), System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                                 System.Drawing.Imaging.BitmapData bmdA = bmpA.LockBits(new Rectangle(0, 0, int.Parse(width), int.Parse(height)),
                                                                     System.Drawing.Imaging.ImageLockMode.WriteOnly,
