@@ -34,7 +34,7 @@ public partial class CompuDMS_Ajax_print : System.Web.UI.Page
                 Yr = Request.QueryString["Yr"].ToString();
             string Code = Session["DMSCodeNo"].ToString(), cname = string.Empty;
 
-            CalriMex.Coffice objCoffice = new CalriMex.Coffice();
+            CalriMex.Pridedor objCoffice = new CalriMex.Pridedor();
 
             IDataReader c = objCoffice.GetClientDetail("Name", Code, 0, false);
 

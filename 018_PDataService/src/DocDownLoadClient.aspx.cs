@@ -26,7 +26,7 @@ public partial class MelveVo_DocDownLoadClient : System.Web.UI.Page
 
         Response.Redirect("DocDownLoadClient1.aspx");
 
-        Coffice objCoffice = new Coffice();
+        CalriMex.Pridedor objCoffice = new CalriMex.Pridedor();
         if (Request.QueryString["DownloadDoc"] != null || Request.QueryString["GetDownloadDocMsg"] != null)
         {
             string sSoft = Request.QueryString["Soft"];

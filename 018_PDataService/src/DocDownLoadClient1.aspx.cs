@@ -57,7 +57,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
 
-        CalriMex.Coffice co = new CalriMex.Coffice();
+        CalriMex.Pridedor co = new CalriMex.Pridedor();
 
         if (Request.QueryString["GetCloudInfo"] != null)
         {
@@ -1613,7 +1613,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
         Type powObj1 = mydll1.GetType("co.pdfText.PDFTextStripper");
         MethodInfo m1 = powObj1.GetMethod("DoWork");
 
-        CalriMex.Coffice CO = new CalriMex.Coffice();
+        CalriMex.Pridedor CO = new CalriMex.Pridedor();
         object[] obj = new object[110];
         obj = CO.GetClientDetail("Name", codeno, 0);
         sPan = obj[28].ToString();

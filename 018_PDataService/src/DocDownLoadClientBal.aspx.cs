@@ -70,7 +70,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
     protected void Page_Load(object sender, EventArgs e)
     {
         this.Response.Cache.SetCacheability(HttpCacheability.NoCache);
-        CalriMex.Coffice co = new CalriMex.Coffice();
+        CalriMex.Pridedor co = new CalriMex.Pridedor();
         _SoftId = "BAL";
         WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Financial Year";

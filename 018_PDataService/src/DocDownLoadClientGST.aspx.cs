@@ -89,7 +89,7 @@ public partial class RenlarelDMS_DocDownLoadClientGST : System.Web.UI.Page, Syst
                 else
                     ddlFormNo.SelectedValue = "1";
             }
-            object[] obj = new Coffice().GetClientDetail("Name", Session["DMSCodeNo"].ToString(), 0);
+            object[] obj = new CalriMex.Pridedor().GetClientDetail("Name", Session["DMSCodeNo"].ToString(), 0);
             Session["CName"] = obj[9].ToString();
             Session["TStatus"] = Convert.ToInt32(obj[25]);
 

@@ -75,7 +75,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
     {
         Response.Cache.SetCacheability(System.Web.HttpCacheability.NoCache);
         
-        CalriMex.Coffice CofficeClient = new CalriMex.Coffice();
+        CalriMex.Pridedor CofficeClient = new CalriMex.Pridedor();
         _SoftId = "SERV";
         WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Financial Year";
@@ -859,7 +859,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
         System.Type PDFTextStripper = ptetextassembly.GetType("co.pdfText.PDFTextStripper");
         System.Reflection.MethodInfo PDFTextMethodInfo = PDFTextStripper.GetMethod("DoWork");
 
-        CalriMex.Coffice CofficeClient = new CalriMex.Coffice();
+        CalriMex.Pridedor CofficeClient = new CalriMex.Pridedor();
 
         IDataReader Ireader = CofficeClient.GetClientDetail("Name", codeno, 0, true);
         if (Ireader.Read())

@@ -112,7 +112,7 @@ public partial class MelveVo_frmsearch : System.Web.UI.Page
         // Search and cancel are hidden because this page is showing one passed-in letter.
         btncancel.Visible = BtnSearch.Visible = false ;
         DDLFinYear.SelectedValue = Convert.ToString(year - 1);
-        Coffice obcl = new Coffice();
+        CalriMex.Pridedor obcl = new CalriMex.Pridedor();
         object[] obclrs = obcl.GetClientDetail("Name", Session["DLPartyCode"].ToString(),0);
         TxtClintNm1.Text = obclrs[9].ToString();
         Hdnclientcode.Value = Session["DLPartyCode"].ToString();

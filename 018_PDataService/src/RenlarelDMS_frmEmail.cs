@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CO_DocLib;
-using Coffice;
 
 public class RenlarelDMS_frmEmail : System.Web.UI.Page
 {

@@ -16,7 +16,6 @@ using iTextSharp.text.pdf;
 using System.Text;
 using System.IO.Compression;
 using System.Web.UI.WebControls.Expressions;
-using Coffice;
 using FredCK.FCKeditorV2;
 using NativeExcel;
 using System.Net.Mail;

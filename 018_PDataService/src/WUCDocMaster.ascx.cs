@@ -80,7 +80,7 @@ public partial class MelveVo_WUCDocMaster : System.Web.UI.UserControl
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
 
-        Coffice oCoffice = new Coffice();
+        CalriMex.Pridedor oCoffice = new CalriMex.Pridedor();
 
         this.Page.ClientScript.RegisterClientScriptInclude("JSDocMastCom", this.Page.ResolveClientUrl("~/MelveVo/js/JSDocMasterCommon.js"));
         this.Page.ClientScript.RegisterClientScriptInclude("JSPartySelec", this.Page.ResolveClientUrl("~/CalriMexV2/js/partyselection.js"));

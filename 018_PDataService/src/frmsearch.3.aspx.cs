@@ -9,7 +9,6 @@ using System.IO;
 using System.Net.Mail;
 using System.Web.UI.HtmlControls;
 using System.Web.Mail;
-using Coffice;
 using CalriMex;
 using Newtonsoft.Json;
 

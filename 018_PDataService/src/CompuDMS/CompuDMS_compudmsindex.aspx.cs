@@ -24,7 +24,6 @@ using Excel;
 using AjaxControlToolkit;
 using CO_DocLib;
 using Newtonsoft.Json;
-using Coffice;
 
 /// <summary>
 /// The Namespace where all the root files are present.
