@@ -17,7 +17,7 @@ using System.Data;
 public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     protected HtmlHead Head1;
-    protected CompuDMS_WUCDocMaster WUCDocMaster1;
+    protected MelveVo_WUCDocMaster WUCDocMaster1;
     protected HtmlAnchor loginserv;
     protected HtmlAnchor loginserv1;
     protected Repeater RptrDocList;
@@ -75,11 +75,11 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
     {
         Response.Cache.SetCacheability(System.Web.HttpCacheability.NoCache);
         
-        CalriMex.Coffice CofficeClient = new CalriMex.Coffice();
+        CalriMex.Pridedor CofficeClient = new CalriMex.Pridedor();
         _SoftId = "SERV";
-        WUCDocMaster1.FillYear += new CompuDMS_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
+        WUCDocMaster1.FillYear += new MelveVo_WUCDocMaster.Year_Delegate(WUCDocMaster1_FillYear);
         WUCDocMaster1.YrCaption = "Financial Year";
-        WUCDocMaster1.ActiveTab = CompuDMS_WUCDocMaster.ActiveTabType.Serve;
+        WUCDocMaster1.ActiveTab = MelveVo_WUCDocMaster.ActiveTabType.Serve;
         HdnuserLavel.Value = "1";
         if (Session["UserLavel"] != null)
             HdnuserLavel.Value = Session["UserLavel"].ToString();
@@ -859,7 +859,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
         System.Type PDFTextStripper = ptetextassembly.GetType("co.pdfText.PDFTextStripper");
         System.Reflection.MethodInfo PDFTextMethodInfo = PDFTextStripper.GetMethod("DoWork");
 
-        CalriMex.Coffice CofficeClient = new CalriMex.Coffice();
+        CalriMex.Pridedor CofficeClient = new CalriMex.Pridedor();
 
         IDataReader Ireader = CofficeClient.GetClientDetail("Name", codeno, 0, true);
         if (Ireader.Read())
