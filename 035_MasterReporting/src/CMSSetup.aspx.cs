@@ -169,7 +169,7 @@ public partial class Master_Forms_CMSSetup : System.Web.UI.Page
     private void FillDefault()
     {
         CalriMex.CMSSettings.ResetValues();
-        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.SOFT_Master, 0);
+        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All, 0);
         DataSet dsData = dcn.FillDataset("uspMast_Setup");
         txtUsName.Text = "";
         txtBelvanex.Text = "";
@@ -239,7 +239,7 @@ public partial class Master_Forms_CMSSetup : System.Web.UI.Page
     }
     protected void btnSave_Click(object sender, EventArgs e)
     {
-        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.SOFT_Master, 0);
+        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All, 0);
         int cmsDay = 9;
         cmsDay = Convert.ToInt16(rblWebUpdate.SelectedValue);
         if (cmsDay == 1)
@@ -262,7 +262,7 @@ public partial class Master_Forms_CMSSetup : System.Web.UI.Page
         string lfrequency = "";
         string proxypwd = "0";
 
-        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.SOFT_Master, 0);
+        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All, 0);
         DataSet dsData = dcn.FillDataset("uspMast_Setup");
         if (dsData != null && dsData.Tables.Count > 0 && dsData.Tables[0].Rows.Count > 0)
         {

@@ -119,10 +119,15 @@ GO
 CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int = 2 AS
 SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
 GO
--- The settings row; the other QTypes set one of its values.
+-- The settings row; QType 5 saves the CMS account (CMSSetup), the other QTypes set one of its values.
 CREATE PROCEDURE uspMast_Setup @QType int = 0, @webupdateday int = NULL, @cmsDealerID varchar(50) = NULL,
-    @RunNewVersion bit = NULL, @NewVersionStr varchar(50) = NULL, @ServerDate datetime = NULL AS
-IF @QType = 8
+    @RunNewVersion bit = NULL, @NewVersionStr varchar(50) = NULL, @ServerDate datetime = NULL,
+    @cmsUs varchar(100) = NULL, @cmsPw varchar(100) = NULL, @cmsPath varchar(200) = NULL, @cmsMail varchar(100) = NULL,
+    @cmsCPhone varchar(50) = NULL, @cmsMobile varchar(50) = NULL AS
+IF @QType = 5
+    UPDATE tblMast_Setup SET cmsUserId = @cmsUs, cmsBelvanex = @cmsPw, cmsWebPath = @cmsPath, cmsEmail = @cmsMail,
+        cmscPhone = @cmsCPhone, webupdateday = @webupdateday, cmsMobile = @cmsMobile
+ELSE IF @QType = 8
     UPDATE tblMast_Setup SET webupdateday = @webupdateday
 ELSE IF @QType = 15
     UPDATE tblMast_Setup SET cmsDealerID = @cmsDealerID

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The master area (issue 20) through the host, signed in as the administrator the login made.
+    public class MasterTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public MasterTests(WebAppFixture app) { this.app = app; }
+
+        // The page's own post-back fields (view state, event validation) with the given values.
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void CmsSetupRendersAndSavesTheAccountLocally()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/CMSSetup.aspx?frpg=def");
+            string page = browser.DownloadString(url);
+            Assert.Contains("id=\"txtUsName\"", page);
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "txtUsName", "office1", "txtBelvanex", "pw1", "txtEmail", "a@b.example",
+                "txtCMobile", "9800000000", "txtPhoneNo", "", "txtSupportWebAddress", "", "rblWebUpdate", "1", "ddlWeekDay", "3", "btnSave", "Save"));
+            Assert.Equal(HttpStatusCode.Found, browser.LastResponse.StatusCode);
+            Assert.Equal("office1|a@b.example|3", Scalar("SELECT cmsUserId + '|' + cmsEmail + '|' + CAST(webupdateday AS varchar) FROM tblMast_Setup"));
+            Assert.Contains("<user>office1</user>", System.IO.File.ReadAllText(System.IO.Path.Combine(app.Host.Root, "WebUpdate.xml")));
+        }
+    }
+}
