@@ -175,7 +175,7 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
                 IWorkbook workbook = Factory.OpenWorkbook(file);
                 for (int i = 0; i < workbook.Worksheets.Count; i++)
                 {
-                    sheets.Add(new JObject(new JProperty(i.ToString(), workbook.Worksheets[i].Name)));
+                    sheets.Add(new JObject(new JProperty(i.ToString(), workbook.Worksheets[i + 1].Name)));
                 }
             }
 
