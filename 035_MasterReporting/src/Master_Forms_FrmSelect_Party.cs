@@ -10,8 +10,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using CO_Controls.SearchControl;
-using CalriMex.DataBase;
+using ZalvoTor.SearchControl;
 using CalriMex;
 using CalriMex.Function;
 using CalriMex.CommFunctions;
@@ -22,7 +21,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
     #region - Private Member -
 
     string SoftwareName;
-    Database db = new Function().GetDatabaseConnection(eDataFor.Master, 0);
+    Database db = new Function().GetDatabaseConnection((int)dataConnSQL.uFilter.Master, 0);
     Softwares GF = new Softwares();
 
     Function Fun = new Function();
@@ -175,7 +174,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
 
             if (!swActivatedAsDefault)
             {
-                CalriMex.CommFunctions.dataConnSQL DataSQL = new CalriMex.CommFunctions.dataConnSQL(sSoftwares.Master);
+                CalriMex.CommFunctions.dataConnSQL DataSQL = new CalriMex.CommFunctions.dataConnSQL(sSoftwares.All);
 
                 DataSet ds2 = DataSQL.FillDataset("usp_Coo_DefaultSetup","@UserId",UserId);
 
@@ -306,7 +305,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
     private void FillSoftwareNames()
     {
         int vatId = 1;
-        Database db1 = new CalriMex.Function.Function().GetDatabaseConnection(eDataFor.Master, 0);
+        Database db1 = new CalriMex.Function.Function().GetDatabaseConnection((int)dataConnSQL.uFilter.Master, 0);
         DbCommand DbCmd1 = db1.GetStoredProcCommand("usp_Coo_DefaultSetup");
         db1.AddInParameter(DbCmd1, "@UserId", DbType.Int32, Convert.ToInt32(Page.Session["UserId"]));
         DataSet ds = db1.ExecuteDataSet(DbCmd1);
@@ -466,7 +465,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
         String SwRight = "";
 
 
-        Database db1 = new CalriMex.Function.Function().GetDatabaseConnection(eDataFor.Master, 0);
+        Database db1 = new CalriMex.Function.Function().GetDatabaseConnection((int)dataConnSQL.uFilter.Master, 0);
         DbCommand DbCmd1 = db1.GetStoredProcCommand("usp_coo_UserFeatureRights");
         db1.AddInParameter(DbCmd1, "@userid", DbType.Int32, this.Page.Session["UserId"]);
         db1.AddInParameter(DbCmd1, "@Softwareid", DbType.Int16, SoftwareId);
@@ -505,7 +504,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
                 // to 8. The format "YYYY-YYYY" fits this, so "2023-2024" gives 2024. A shorter
                 // value throws.
                 int year1 = Convert.ToInt32(Page.Session["FinancialYear"].ToString().Substring(5, 4));
-                Page.Session["ConDBSal"] = new Function().GetDatabaseString(eDataFor.Tax, year1);
+                Page.Session["ConDBSal"] = new Function().GetDatabaseString((int)sSoftwares.Tax, year1);
                 Page.Session["MasterExist"] = true;
                 Page.Session["Software"] = "COMPUTAX";
                 Page.Session["Soft"] = "TAX";
@@ -652,7 +651,7 @@ public partial class Master_Forms_FrmSelect_Party : System.Web.UI.Page
         // list filter. HdnSwName is "MasterDatabase" after Select All.
         if (sofvalue != HdnSwName.Value)
         {
-            CalriMex.CommFunctions.dataConnSQL DataSQL = new CalriMex.CommFunctions.dataConnSQL(sSoftwares.Master);
+            CalriMex.CommFunctions.dataConnSQL DataSQL = new CalriMex.CommFunctions.dataConnSQL(sSoftwares.All);
 
             DataSQL.ExecNonQry("usp_Mst_UpdatePartySoftware", "@CodeNo~@FieldNm", Hddnselect.Value, SwField);
 

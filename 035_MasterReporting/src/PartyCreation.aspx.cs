@@ -463,7 +463,7 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
         edb.AddInParameter(cmd, "@FRNAME", DbType.String, TxtFirstName.Text);
         edb.AddInParameter(cmd, "@MDNAME", DbType.String, TxtMiddleName.Text);
         edb.AddInParameter(cmd, "@LTNAME", DbType.String, TxtLastName.Text);
-        edb.AddInParameter(cmd, "@GRPNO", DbType.String, ddlGroup.SelectedValue);
+        edb.AddInParameter(cmd, "@GRPNO", DbType.String, ddlGroup.Value);
         edb.AddInParameter(cmd, "@FPrefix", DbType.String, TxtPrefixFName.Text);
         edb.AddInParameter(cmd, "@ffrname", DbType.String, TxtFirstFName.Text);
         edb.AddInParameter(cmd, "@fmdname", DbType.String, TxtMiddleFName.Text);
@@ -569,7 +569,7 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
 
         // Update the Firm name in Client DB
         CalriMex.ClientCreation.ClientCreation Client = new CalriMex.ClientCreation.ClientCreation();
-        Client.UpdatePANClientList(TxtPan.Text, TxtCodeNo.Text, TxtDOB.Text, TxtLastName.Text, TxtFirstName.Text + " " + TxtMiddleName.Text, TxtPrefixName.Text, (TxtPrefixName.Text + " " + TxtFirstName.Text + " " + TxtMiddleName.Text + " " + TxtLastName.Text).Replace("  ", " "), null, null, null, null, null, null, null, null, null, TxtBusinessName.Text);
+        Client.UpdatePANClientList(TxtPan.Text, TxtCodeNo.Text, TxtDOB.Text, TxtLastName.Text, TxtFirstName.Text + " " + TxtMiddleName.Text, TxtPrefixName.Text, (TxtPrefixName.Text + " " + TxtFirstName.Text + " " + TxtMiddleName.Text + " " + TxtLastName.Text).Replace("  ", " "), null, null, null, null, null, null, null, null, null, TxtBusinessName.Text, null, null, null, null, null, null, null, null, null);
     }
     protected void btnPhoto_Click(object sender, EventArgs e)
     {

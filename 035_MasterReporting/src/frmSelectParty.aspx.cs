@@ -199,7 +199,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
             if (!sortOrderViaSession)
             {
                 CalriMex.CommFunctions.dataConnSQL cn =
-                    new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.Vat);
+                    new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.VAT);
                 System.Data.DataSet defaultData = cn.FillDataset("usp_Coo_DefaultSetup", "@UserId", UserId);
                 if (defaultData != null && defaultData.Tables.Count > 0 && defaultData.Tables[0].Rows.Count > 0)
                 {
@@ -304,7 +304,7 @@ public partial class Master_Forms_frmSelectParty : System.Web.UI.Page
         if (SoftN != HdnSwName.Value)
         {
             CalriMex.CommFunctions.dataConnSQL objCon = new
-                 CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.Vat);
+                 CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.VAT);
             objCon.ExecNonQry("usp_Mst_UpdatePartySoftware", "@CodeNo~@FieldNm", Hddnselect.Value, fieldName);
         }
 

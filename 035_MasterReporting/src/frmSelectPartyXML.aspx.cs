@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
@@ -151,7 +150,7 @@ public partial class Master_Forms_frmSelectPartyXML : System.Web.UI.Page
         // The default sort column is read once per session and cached.
         if (Session["SPSortOrder"] == null || System.DBNull.Value.Equals(Session["SPSortOrder"]))
         {
-            dataConnSQL dataConnSQL = new dataConnSQL(sSoftwares.COOFFICE);
+            dataConnSQL dataConnSQL = new dataConnSQL(sSoftwares.All);
             DataSet dsC = dataConnSQL.FillDataset("usp_Coo_DefaultSetup", "@UserId", new object[] { UserId });
             if (dsC != null && dsC.Tables.Count > 0 && dsC.Tables[0].Rows.Count > 0)
                 Session["SPSortOrder"] = dsC.Tables[0].Rows[0]["SortIdx"].ToString();

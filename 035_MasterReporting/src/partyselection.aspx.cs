@@ -11,8 +11,6 @@ using System.Data.Common;
 using System.IO;
 using System.Data.OleDb;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Excel;
-using New_EIDataType = CalriMex.TDSLibrary.BEL.New_EIDataType;
 using Microsoft.VisualBasic;
 
 public partial class CalriMexV2_partyselection : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

@@ -48,5 +48,29 @@ namespace Tests.Part035
             Assert.Equal("office1|a@b.example|3", Scalar("SELECT cmsUserId + '|' + cmsEmail + '|' + CAST(webupdateday AS varchar) FROM tblMast_Setup"));
             Assert.Contains("<user>office1</user>", System.IO.File.ReadAllText(System.IO.Path.Combine(app.Host.Root, "WebUpdate.xml")));
         }
-    }
+
+        [Fact]
+        public void PartyCreatedIsListedByThePickerAndPicked()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1");
+            string page = browser.DownloadString(url);
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "TxtRefCodeNo", "P001", "TxtFirstName", "Asha", "TxtLastName", "Verma",
+                "TxtFirstFName", "Ram", "chkSwList$1", "1", "hdnStatus", "1", "btnSaveDt", "Save"));
+            Assert.Equal("/CalriMexV2/PartySelection.aspx?SwId=1&CodeNo=P001", browser.LastResponse.Headers["Location"]);
+            Assert.Equal("1|1", Scalar("SELECT statu + '|' + CAST(tax AS varchar) FROM pmnam WHERE codeno = 'P001' AND name = 'Asha Verma'"));
+
+            var picker = app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+            browser.FollowRedirects = true;
+            page = browser.DownloadString(picker);
+            Assert.Contains("Asha Verma", page);
+            browser.FollowRedirects = false;
+            browser.UploadValues(picker, Form(page, "ULC$HSV", "P001", "RbtnSwList", "3", "BtnOk", "OK"));
+            string to = browser.LastResponse.Headers["Location"];
+            // picked for the balance sheet module: its switchboard opens with the party's code
+            Assert.StartsWith("/QuareVex/BalSwitchBoard.aspx?", to);
+            Assert.Equal("P001", new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString["CodeNo"]);
+        }
+}
 }

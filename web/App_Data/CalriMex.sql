@@ -114,7 +114,24 @@ CREATE TABLE pmnam (
     codeno varchar(20) NOT NULL,
     name varchar(200) NULL,
     associationid int NULL,
-    tax bit NULL, tds bit NULL, bal bit NULL, roc bit NULL, vat bit NULL, fbt bit NULL, srv bit NULL, chk bit NULL
+    tax bit NULL, tds bit NULL, bal bit NULL, roc bit NULL, vat bit NULL, fbt bit NULL, srv bit NULL, chk bit NULL,
+    RefCodeNo varchar(20) NULL, GRPNO varchar(20) NULL, statu varchar(5) NULL, rstatu varchar(5) NULL, sex varchar(1) NULL,
+    Prefix varchar(20) NULL, FRNAME varchar(100) NULL, MDNAME varchar(100) NULL, LTNAME varchar(100) NULL,
+    FPrefix varchar(20) NULL, ffrname varchar(100) NULL, fmdname varchar(100) NULL, fltname varchar(100) NULL, fName varchar(200) NULL,
+    HPrefix varchar(20) NULL, HFRNAME varchar(100) NULL, HMDNAME varchar(100) NULL, HLTNAME varchar(100) NULL, HNAME varchar(200) NULL,
+    BPrefix varchar(20) NULL, BusinessNm varchar(200) NULL, NameCont varchar(100) NULL, photo varchar(100) NULL,
+    Birth datetime NULL, birthstr varchar(20) NULL, CommDate varchar(20) NULL, SignDob datetime NULL, digisign int NULL, entrydate varchar(20) NULL,
+    PassportNo varchar(20) NULL, Voter_id varchar(20) NULL, AadharNo varchar(20) NULL, AadharName varchar(100) NULL,
+    AadhaarMobileNO varchar(20) NULL, AadharAvailable varchar(5) NULL, PassportAvailable varchar(5) NULL, FppData varchar(20) NULL,
+    FppApplicable varchar(5) NULL, Nationality varchar(50) NULL, Occupation varchar(50) NULL, Qualification varchar(50) NULL,
+    OtherInfo varchar(500) NULL, DIN varchar(20) NULL, PrevName varchar(200) NULL, Paccno varchar(10) NULL, Tan varchar(10) NULL,
+    VRN varchar(20) NULL, GSTIN varchar(20) NULL, gstinverify int NOT NULL DEFAULT 0, CSTNO varchar(20) NULL, srvSTCNo varchar(20) NULL,
+    Nature varchar(100) NULL, Stvalu varchar(100) NULL, NameRt varchar(100) NULL, FNameRt varchar(100) NULL, signPanNo varchar(10) NULL,
+    Desig varchar(50) NULL, uregno varchar(30) NULL, uregdt varchar(20) NULL, utype varchar(20) NULL, uactivity varchar(20) NULL,
+    cin varchar(30) NULL, gln varchar(30) NULL, Other_Cat varchar(100) NULL, Sections_25_licno varchar(30) NULL,
+    Is_HavingShareCap bit NULL, Is_NotHavingShareCap bit NULL, reg_of_co varchar(10) NULL, Category varchar(10) NULL,
+    sub_cat varchar(10) NULL, Company_Type int NULL, IsLLP bit NULL, LLPId varchar(30) NULL, OnePersonCompany bit NULL, mrt varchar(10) NULL,
+    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL
 )
 GO
 CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int = 2 AS
@@ -248,4 +265,134 @@ ELSE IF @FieldNm = 'vat' UPDATE pmnam SET vat = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'fbt' UPDATE pmnam SET fbt = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'srv' UPDATE pmnam SET srv = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'chk' UPDATE pmnam SET chk = 1 WHERE codeno = @CodeNo
+GO
+-- The party groups (UspGroupMaster FillDropDown: the group list of the party form).
+CREATE TABLE pmgroup (
+    grpno varchar(20) NOT NULL,
+    groupnam varchar(100) NOT NULL
+)
+GO
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0 AS
+IF @QryType = 'FillDropDown'
+    SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
+GO
+-- The registrars of companies and the company categories the party form offers.
+CREATE TABLE tblRegistrar (
+    RegId int NOT NULL,
+    STATE varchar(50) NOT NULL,
+    descr varchar(200) NOT NULL
+)
+GO
+CREATE TABLE tblCompanyCategory (
+    Cat_id int NOT NULL,
+    CatName varchar(100) NOT NULL,
+    IsSub bit NOT NULL
+)
+GO
+INSERT INTO tblRegistrar (RegId, STATE, descr) VALUES (1, 'Delhi', 'Registrar of Companies, Delhi')
+INSERT INTO tblRegistrar (RegId, STATE, descr) VALUES (2, 'Maharashtra', 'Registrar of Companies, Mumbai')
+INSERT INTO tblRegistrar (RegId, STATE, descr) VALUES (3, 'Tamil Nadu', 'Registrar of Companies, Chennai')
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (1, 'Company limited by shares', 0)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (2, 'Company limited by guarantee', 0)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (3, 'Unlimited company', 0)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (1, 'Indian non-government company', 1)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (2, 'Union government company', 1)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (3, 'State government company', 1)
+GO
+CREATE PROCEDURE UspCompany AS
+SELECT RegId, STATE, descr FROM tblRegistrar ORDER BY RegId
+SELECT Cat_id, CatName FROM tblCompanyCategory WHERE IsSub = 0 ORDER BY Cat_id
+SELECT Cat_id, CatName FROM tblCompanyCategory WHERE IsSub = 1 ORDER BY Cat_id
+GO
+-- The user's own settings of the party list (sort column, VAT edition, record count hidden).
+CREATE TABLE tblDefaultSetup (
+    UserId int NOT NULL,
+    SortIdx int NULL,
+    VatId int NULL,
+    hideRecordCount int NULL
+)
+GO
+CREATE PROCEDURE usp_Coo_DefaultSetup @UserId int AS
+SELECT SortIdx, VatId, hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId
+GO
+-- The number of parties (the demo allows 10 without a licence).
+CREATE PROCEDURE usp_mst_TotalCodes AS
+SELECT COUNT(*) FROM pmnam
+GO
+-- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
+-- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
+CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50), @GroupCode varchar(4000) = 'All', @UserId int = 0,
+    @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0 AS
+SELECT codeno AS CodeNo, name AS Name, fName AS FatherName, Paccno AS PAN, statu AS Status FROM pmnam
+WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
+    OR (UPPER(@SoftwareName) = 'COMPUTAX' AND tax = 1) OR (UPPER(@SoftwareName) = 'COMPUTDS' AND tds = 1)
+    OR (UPPER(@SoftwareName) = 'COMPUSERVE' AND srv = 1) OR (UPPER(@SoftwareName) = 'COMPUFBT' AND fbt = 1)
+    OR (UPPER(@SoftwareName) = 'CYLETEC' AND vat = 1) OR (UPPER(@SoftwareName) = 'QUAREVEX' AND bal = 1)
+    OR (UPPER(@SoftwareName) = 'COMPUROC' AND roc = 1) OR (UPPER(@SoftwareName) = 'COMPUCMA' AND cma = 1)
+    OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1))
+    AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
+ORDER BY codeno
+SELECT COUNT(*) AS Total FROM pmnam
+GO
+-- The codes with the same PAN (T 1) or the same name (T 2) as a party being entered.
+CREATE PROCEDURE usp_coo_checkPanName @PanNo varchar(10), @CodeNo varchar(20), @Name varchar(200) AS
+SELECT codeno, 1 AS T FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> '' AND codeno <> @CodeNo
+UNION ALL SELECT codeno, 2 AS T FROM pmnam WHERE name = @Name AND codeno <> @CodeNo
+GO
+-- The party master: Insert makes a party (its code is the reference code given) and answers its code, Update
+-- rewrites it, Select reads it, Status answers its status (1 individual, 2 HUF, 12/13 company, 3 firm, ...).
+CREATE PROCEDURE UspIndividual @QryType varchar(20), @CodeNo varchar(20) = NULL, @RefCodeNo varchar(20) = NULL,
+    @changedt varchar(20) = NULL, @Type varchar(20) = NULL, @nameid int = NULL, @SoftType smallint = NULL,
+    @AssociationId smallint = NULL, @isTmpl bit = NULL, @userid int = NULL, @sex varchar(1) = NULL, @STATU varchar(5) = NULL,
+    @RSTATU varchar(5) = NULL, @birthstr varchar(20) = NULL, @CommDate varchar(20) = NULL, @Birth datetime = NULL,
+    @PassportNo varchar(20) = NULL, @FRNAME varchar(100) = NULL, @MDNAME varchar(100) = NULL, @LTNAME varchar(100) = NULL,
+    @GRPNO varchar(20) = NULL, @FPrefix varchar(20) = NULL, @ffrname varchar(100) = NULL, @fmdname varchar(100) = NULL,
+    @fltname varchar(100) = NULL, @HPrefix varchar(20) = NULL, @HFRNAME varchar(100) = NULL, @HMDNAME varchar(100) = NULL,
+    @HLTNAME varchar(100) = NULL, @BPrefix varchar(20) = NULL, @photo varchar(100) = NULL, @BusinessNm varchar(200) = NULL,
+    @NameCont varchar(100) = NULL, @Prefix varchar(20) = NULL, @Name varchar(200) = NULL, @fName varchar(200) = NULL,
+    @HNAME varchar(200) = NULL, @digisign tinyint = NULL, @entrydate varchar(20) = NULL, @SignDob datetime = NULL,
+    @Tax bit = 0, @Tds bit = 0, @Srv bit = 0, @Bal bit = 0, @ROC bit = 0, @Fbt bit = 0, @Scn bit = 0, @frm bit = 0, @pay bit = 0,
+    @gst bit = 0, @sft bit = 0, @CMA bit = 0, @VAT bit = 0, @ASO bit = 0, @AllSoftware bit = 0, @uregno varchar(30) = NULL,
+    @uregdt varchar(20) = NULL, @utype varchar(20) = NULL, @uactivity varchar(20) = NULL, @Paccno varchar(10) = NULL,
+    @Tan varchar(10) = NULL, @VRN varchar(20) = NULL, @GSTIN varchar(20) = NULL, @CSTNO varchar(20) = NULL,
+    @SRVSTCNO varchar(20) = NULL, @Nature varchar(100) = NULL, @Stvalu varchar(100) = NULL, @NameRt varchar(100) = NULL,
+    @FNameRt varchar(100) = NULL, @signPanNo varchar(10) = NULL, @Desig varchar(50) = NULL, @DIN varchar(20) = NULL,
+    @Voter_id varchar(20) = NULL, @AadharNo varchar(20) = NULL, @AadharName varchar(100) = NULL,
+    @AadhaarMobileNO varchar(20) = NULL, @AadharAvailable varchar(5) = NULL, @PassportAvailable varchar(5) = NULL,
+    @FppData varchar(20) = NULL, @FppApplicable varchar(5) = NULL, @Nationality varchar(50) = NULL,
+    @Occupation varchar(50) = NULL, @Qualification varchar(50) = NULL, @OtherInfo varchar(500) = NULL, @CIN varchar(30) = NULL,
+    @gln varchar(30) = NULL, @Other_Cat varchar(100) = NULL, @Sections_25_licno varchar(30) = NULL,
+    @Is_HavingShareCap varchar(5) = NULL, @Is_NotHavingShareCap varchar(5) = NULL, @PrevName varchar(200) = NULL,
+    @IsLLP bit = NULL, @LLPID varchar(30) = NULL, @OnePersonCompany bit = NULL, @Company_Type smallint = NULL,
+    @reg_of_co varchar(10) = NULL, @Category varchar(10) = NULL, @sub_Cat varchar(10) = NULL, @mrt varchar(10) = NULL AS
+IF @QryType = 'Status'
+    SELECT statu FROM pmnam WHERE codeno = @CodeNo
+ELSE IF @QryType = 'Select'
+    SELECT * FROM pmnam WHERE codeno = @CodeNo
+ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
+BEGIN
+    IF @QryType = 'Insert'
+        INSERT INTO pmnam (codeno, associationid) VALUES (@CodeNo, @AssociationId)
+    UPDATE pmnam SET RefCodeNo = @RefCodeNo, userid = @userid, sex = @sex, statu = @STATU, rstatu = @RSTATU,
+        birthstr = @birthstr, CommDate = @CommDate, Birth = @Birth, PassportNo = @PassportNo, FRNAME = @FRNAME,
+        MDNAME = @MDNAME, LTNAME = @LTNAME, GRPNO = @GRPNO, FPrefix = @FPrefix, ffrname = @ffrname, fmdname = @fmdname,
+        fltname = @fltname, HPrefix = @HPrefix, HFRNAME = @HFRNAME, HMDNAME = @HMDNAME, HLTNAME = @HLTNAME,
+        BPrefix = @BPrefix, photo = @photo, BusinessNm = @BusinessNm, NameCont = @NameCont, Prefix = @Prefix,
+        name = @Name, fName = @fName, HNAME = @HNAME, digisign = @digisign, entrydate = @entrydate, SignDob = @SignDob,
+        tax = @Tax, tds = @Tds, srv = @Srv, bal = @Bal, roc = @ROC, fbt = @Fbt, scn = @Scn, frm = @frm, pay = @pay,
+        gst = @gst, sft = @sft, cma = @CMA, vat = @VAT, aso = @ASO, AllSoftware = @AllSoftware, uregno = @uregno,
+        uregdt = @uregdt, utype = @utype, uactivity = @uactivity, Paccno = @Paccno, Tan = @Tan, VRN = @VRN,
+        GSTIN = @GSTIN, CSTNO = @CSTNO, srvSTCNo = @SRVSTCNO, Nature = @Nature, Stvalu = @Stvalu, NameRt = @NameRt,
+        FNameRt = @FNameRt, signPanNo = @signPanNo, Desig = @Desig, DIN = @DIN, Voter_id = @Voter_id,
+        AadharNo = @AadharNo, AadharName = @AadharName, AadhaarMobileNO = @AadhaarMobileNO,
+        AadharAvailable = @AadharAvailable, PassportAvailable = @PassportAvailable, FppData = @FppData,
+        FppApplicable = @FppApplicable, Nationality = @Nationality, Occupation = @Occupation,
+        Qualification = @Qualification, OtherInfo = @OtherInfo, cin = @CIN, gln = @gln, Other_Cat = @Other_Cat,
+        Sections_25_licno = @Sections_25_licno, Is_HavingShareCap = CASE WHEN @Is_HavingShareCap = 'True' THEN 1 ELSE 0 END,
+        Is_NotHavingShareCap = CASE WHEN @Is_NotHavingShareCap = 'True' THEN 1 ELSE 0 END, PrevName = @PrevName,
+        IsLLP = @IsLLP, LLPId = @LLPID, OnePersonCompany = @OnePersonCompany, Company_Type = @Company_Type,
+        reg_of_co = @reg_of_co, Category = @Category, sub_cat = @sub_Cat, mrt = @mrt
+    WHERE codeno = @CodeNo
+    SELECT @CodeNo
+END
 GO
