@@ -65,6 +65,7 @@ namespace Tests.Part035
             browser.FollowRedirects = true;
             page = browser.DownloadString(picker);
             Assert.Contains("Asha Verma", page);
+            Assert.DoesNotContain("exceed limit", page);
             browser.FollowRedirects = false;
             browser.UploadValues(picker, Form(page, "ULC$HSV", "P001", "RbtnSwList", "3", "BtnOk", "OK"));
             string to = browser.LastResponse.Headers["Location"];
@@ -73,4 +74,27 @@ namespace Tests.Part035
             Assert.Equal("P001", new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString["CodeNo"]);
         }
 }
+
+    // The demo (no licence installed) allows ten parties: with ten in the master the picker refuses an eleventh.
+    public class DemoLimitTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public DemoLimitTests(WebAppFixture app) { this.app = app; }
+
+        [Fact]
+        public void PickerRefusesAnEleventhPartyWithoutALicence()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES (@c, @c, '1')", con);
+                cmd.Parameters.Add("@c", System.Data.SqlDbType.VarChar);
+                for (int i = 1; i <= 10; i++) { cmd.Parameters["@c"].Value = "D" + i; cmd.ExecuteNonQuery(); }
+            }
+            string page = app.SignedIn().DownloadString(app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=x.aspx"));
+            Assert.Matches("<input[^>]*name=\"PelriTo\"[^>]*disabled[^>]*title=\"You have exceed limit of party creation\"|<input[^>]*title=\"You have exceed limit of party creation\"[^>]*name=\"PelriTo\"[^>]*disabled", page);
+            Assert.Contains("~False~False~", page);
+        }
+    }
 }
