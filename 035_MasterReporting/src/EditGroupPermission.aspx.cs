@@ -9,7 +9,7 @@ using CalriMex.CommFunctions;
 using System.Data;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CO_Controls.SearchControl;
+using ZalvoTor.SearchControl;
 using System.Collections.Specialized;
 
 public partial class CalriMex_UserManagement_EditGroupPermission : System.Web.UI.Page

@@ -12,6 +12,7 @@ using System.Collections.Specialized;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Text.RegularExpressions;
+using CalriMex;
 
 public partial class CalriMex_UserManagement_EditUserGroup : System.Web.UI.Page
 {

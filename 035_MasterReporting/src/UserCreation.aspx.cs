@@ -13,6 +13,8 @@ using System.Data.SqlClient;
 using System.Net.Mail;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
+using CommFunctions = CalriMex.CommFunctions;
+using Function = CalriMex.Function;
 
 public partial class CalriMex_UserManagement_UserCreation : System.Web.UI.Page
 {

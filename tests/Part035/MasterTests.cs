@@ -73,7 +73,30 @@ namespace Tests.Part035
             Assert.StartsWith("/QuareVex/BalSwitchBoard.aspx?", to);
             Assert.Equal("P001", new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString["CodeNo"]);
         }
-}
+
+        [Fact]
+        public void UserCreatedIsPutInAGroupAndGetsItsRights()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/CalriMex/UserManagement/UserCreation.aspx");
+            string page = browser.DownloadString(url);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "txtUserName", "clerk", "txtUserDisplayName", "Clerk",
+                "txtPassword", "pw1", "txtConfirm", "pw1", "txtEmail", "", "rblUserLavel", "2", "btnSave", "Save")));
+            Assert.Contains("Successfully Created", page);
+            int user = Convert.ToInt32(Scalar("SELECT userid FROM tblUsers WHERE username = 'clerk' AND UserLevel = 2"));
+            Assert.Contains("EditUserGroup.aspx?userId=" + user, page);
+            Assert.Contains("User Already Exist", Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "txtUserName", "clerk",
+                "txtUserDisplayName", "Clerk", "txtPassword", "pw1", "txtConfirm", "pw1", "txtEmail", "", "rblUserLavel", "2", "btnSave", "Save"))));
+
+            int group = Convert.ToInt32(Scalar("INSERT INTO tblUserGroup (GroupName, groupLavel) VALUES ('Billing', 2); SELECT SCOPE_IDENTITY()"));
+            Scalar("INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights) VALUES (" + group + ", 1, '0101')");
+            Assert.Equal("", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
+            Assert.Equal("1", browser.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?QType=1&UserId=" + user + "&GroupId=" + group + "&allow=true")));
+            Assert.Equal("0101", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
+            Assert.Equal("1", browser.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?QType=1&UserId=" + user + "&GroupId=" + group + "&allow=false")));
+            Assert.Equal("", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
+        }
+    }
 
     // The demo (no licence installed) allows ten parties: with ten in the master the picker refuses an eleventh.
     public class DemoLimitTests : IClassFixture<WebAppFixture>

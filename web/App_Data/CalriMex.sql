@@ -187,10 +187,13 @@ GO
 -- Makes a user in its default group and answers the user's id.
 CREATE PROCEDURE AddUser @username varchar(100), @password varbinary(256), @FirstName varchar(100), @UserLevel int,
     @ParentId int, @DefaultGroupId int = NULL, @AssId int = 0, @SubAssId int = 0, @SysDefined int = 2,
-    @BelvanexS varchar(100) = NULL AS
+    @BelvanexS varchar(100) = NULL, @email varchar(100) = NULL, @istmplapp bit = 0, @iVerType int = 0,
+    @ExpiryDateTime datetime = NULL, @CarporateId varchar(50) = NULL AS
 DECLARE @id int
-INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, DefaultGroupId, AssId, SubAssId, SysDefined, IsActive)
-VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, 1)
+INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, DefaultGroupId, AssId, SubAssId, SysDefined, IsActive,
+    email, ExpiryDateTime, CarporateId)
+VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, 1,
+    @email, @ExpiryDateTime, @CarporateId)
 SET @id = SCOPE_IDENTITY()
 IF @DefaultGroupId IS NOT NULL
     INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (@id, @DefaultGroupId)
@@ -202,11 +205,12 @@ GO
 CREATE PROCEDURE GetUserById @UserId int AS
 SELECT * FROM tblUsers WHERE userid = @UserId
 GO
--- The rights string of a user in a software: administrators have every feature, the others their default
--- group's rights.
+-- The rights string of a user in a software: administrators have every feature, the others the rights of their
+-- default group and of the groups they were put in.
 CREATE PROCEDURE usp_coo_UserFeatureRights @userid int, @Softwareid int, @QryType int = 2, @isOnline int = 0, @isTmplApp bit = 0 AS
 SELECT CASE WHEN u.UserLevel <= 1 THEN '11111111111111111111111111111111111111111111111111'
-    ELSE ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE p.GroupId = u.DefaultGroupId AND p.SoftwareId = @Softwareid), '') END
+    ELSE ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
+        OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '') END
 FROM tblUsers u WHERE u.userid = @userid
 GO
 -- QType 1 lists an office's addresses, 2 adds one, 3 removes one.
@@ -395,4 +399,25 @@ BEGIN
     WHERE codeno = @CodeNo
     SELECT @CodeNo
 END
+GO
+-- Whether a login name is taken (1/0), then the users that have it.
+CREATE PROCEDURE uspIsUserExists @UserName varchar(100) AS
+SELECT CASE WHEN EXISTS (SELECT * FROM tblUsers WHERE username = @UserName) THEN 1 ELSE 0 END
+SELECT userid, userlevel, sysdefined, assid, subassid FROM tblUsers WHERE username = @UserName
+GO
+-- A user's groups: QType 3 puts the user in a group, 4 takes it out, 6 lists the groups with the user's membership.
+CREATE PROCEDURE uspUserInGroup @QType int, @userid int = 0, @GroupId int = 0, @logid int = 0 AS
+IF @QType = 3
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tblUserInGroup WHERE UserId = @userid AND GroupId = @GroupId)
+        INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (@userid, @GroupId)
+    ELSE
+        UPDATE tblUserInGroup SET GroupId = @GroupId WHERE UserId = @userid AND GroupId = @GroupId
+END
+ELSE IF @QType = 4
+    DELETE FROM tblUserInGroup WHERE UserId = @userid AND GroupId = @GroupId
+ELSE IF @QType = 6
+    SELECT g.GroupId, g.GroupName, g.groupLavel AS Grouplavel,
+        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS Allowed
+    FROM tblUserGroup g WHERE ISNULL(g.isDeactive, 0) = 0
 GO

@@ -118,5 +118,37 @@ namespace CalriMex
                 return "";
             }
         }
+
+        /// <summary>Mails the user (its e-mail in tblUsers) the link to reset its password on this site.</summary>
+        public static bool SendPasswordResetMail(int userId)
+        {
+            Uri url = HttpContext.Current.Request.Url;
+            return SendPasswordResetMail(userId, url.GetLeftPart(UriPartial.Authority) + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/");
+        }
+
+        /// <summary>Mails the link to ResetBelvanex.aspx under sBaseUrl, the user's id encrypted, through the SMTP of
+        /// web.config; false when the user has no e-mail or the mail could not be sent.</summary>
+        public static bool SendPasswordResetMail(int userId, string sBaseUrl)
+        {
+            DataSet ds = new dataConnSQL(0, 0).FillDataset("GetUserById", "@UserId", userId);
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || Convert.ToString(ds.Tables[0].Rows[0]["email"]).Trim() == "")
+                return false;
+            string link = sBaseUrl + "CalriMex/UserManagement/ResetBelvanex.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("userId=" + userId + "&resetType=2");
+            try
+            {
+                using (var msg = new System.Net.Mail.MailMessage())
+                {
+                    msg.To.Add(Convert.ToString(ds.Tables[0].Rows[0]["email"]).Trim());
+                    msg.Subject = "Password reset";
+                    msg.Body = "Open this link to set a new password: " + link;
+                    new System.Net.Mail.SmtpClient().Send(msg);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
     }
 }

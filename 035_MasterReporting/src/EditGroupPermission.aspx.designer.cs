@@ -1,0 +1,6 @@
+// The controls the page's code uses (no designer file was given); the markup at its virtual path in web/ holds them.
+public partial class CalriMex_UserManagement_EditGroupPermission
+{
+    protected global::ZalvoTor.SearchControl.UserListControl Ulc;
+    protected global::System.Web.UI.WebControls.Button btnExit;
+}
