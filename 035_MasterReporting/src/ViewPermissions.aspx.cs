@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Linq;
 using System.Net.Mail;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class CalriMex_UserManagement_ViewPermissions : System.Web.UI.Page
 {

@@ -95,6 +95,9 @@ namespace Tests.Part035
             Assert.Equal("0101", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
             Assert.Equal("1", browser.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?QType=1&UserId=" + user + "&GroupId=" + group + "&allow=false")));
             Assert.Equal("", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
+            var view = app.Host.Url("/CalriMex/UserManagement/ViewPermissions.aspx");
+            page = browser.DownloadString(view);
+            Assert.Contains("<option value=\"" + user + "\">clerk</option>", Encoding.UTF8.GetString(browser.UploadValues(view, Form(page, "ddlListType", "3", "ddlUserType", "0"))));
         }
     }
 

@@ -421,3 +421,15 @@ ELSE IF @QType = 6
         CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS Allowed
     FROM tblUserGroup g WHERE ISNULL(g.isDeactive, 0) = 0
 GO
+-- The users a user looks after: itself and the users it made.
+CREATE PROCEDURE usp_Coo_UserList @UserId int AS
+SELECT userid AS UserId, username AS UserName, userlevel, BuildingName, sysdefined FROM tblUsers
+WHERE userid = @UserId OR ParentId = @UserId
+GO
+-- The features of the softwares (Main: the softwares themselves), as the permission pages list them.
+CREATE TABLE tbl_co_sw_features (
+    FID int NOT NULL,
+    FeatureName varchar(100) NOT NULL,
+    FeatureType varchar(20) NOT NULL
+)
+GO

@@ -119,6 +119,12 @@ namespace CalriMex
             }
         }
 
+        /// <summary>The users a user looks after: itself and the users it made (usp_Coo_UserList).</summary>
+        public static DataTable getUserList(int userId)
+        {
+            return new dataConnSQL(0, 0).FillDataset("usp_Coo_UserList", "@UserId", userId).Tables[0];
+        }
+
         /// <summary>Mails the user (its e-mail in tblUsers) the link to reset its password on this site.</summary>
         public static bool SendPasswordResetMail(int userId)
         {
