@@ -99,6 +99,19 @@ namespace Tests.Part035
             page = browser.DownloadString(view);
             Assert.Contains("<option value=\"" + user + "\">clerk</option>", Encoding.UTF8.GetString(browser.UploadValues(view, Form(page, "ddlListType", "3", "ddlUserType", "0"))));
         }
+
+        [Fact]
+        public void LicencePageShowsTheMachineCodeAndRefusesAnInvalidSerial()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Licence/FrmSwLicence.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("<span id=\"Label1\">" + CalriMex.Licence.Licence.GetMachineCode() + "</span>", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "DropDownList1", "1", "TextBox1", "ABCDE", "TextBox2", "FGHIJ", "TextBox3", "KLMNO", "Button2", "Install")));
+            Assert.Contains("Error occure during Licence Installation", page);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblLicenceInfo")));
+            Assert.Contains("pnlNew", browser.DownloadString(app.Host.Url("/CalriMexV2/FrmRegistration.aspx?SwId=1")));
+        }
     }
 
     // The demo (no licence installed) allows ten parties: with ten in the master the picker refuses an eleventh.
