@@ -5,14 +5,11 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using System.Windows.Forms;
 using CalriMex;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
-using DBBackupRestore;
 using Ionic.Zip;
-using CO.EFILE;
 
 public partial class Master_OfficeAssistance_RTF : System.Web.UI.Page
 {

@@ -1,0 +1,11 @@
+<%@ Page Language="C#" Inherits="Master_Reports_RTF2" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Report</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:HiddenField ID="HdnValue" runat="server" />
+        <asp:Literal ID="LtrJs" runat="server" />
+    </form>
+</body>
+</html>
