@@ -194,7 +194,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                     UserPermission.SetLicenceInSession();
                 }
                 myData = UserPermission.UsLicAppVar.ToString();
-                myData = new CommFunctions.frontEndFunctions().FQSDecrypt(myData);
+                myData = new CalriMex.CommFunctions.frontEndFunctions().FQSDecrypt(myData);
                 LicenceDetails = "{\"Lic\":{ ";
                 DataTable SwDs = UserPermission.getInstalledSwYear();
                 if (SwDs != null)
@@ -235,7 +235,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                     db.AddInParameter(dc, "@QryType", DbType.String, "CheckCode");
                     db.AddInParameter(dc, "@CodeNo", DbType.String, codeno);
                     db.AddInParameter(dc, "@UserId", DbType.String, HttpContext.Current.Session["UserId"].ToString());
-                    DataSet CodeAccessDS = CalriMex.COfficeDb.ExecuteDataSet(db, dc);
+                    DataSet CodeAccessDS = CalriMex.PrideDorDb.ExecuteDataSet(db, dc);
                     if (CodeAccessDS.Tables.Count > 0 && CodeAccessDS.Tables[0].Rows.Count > 0)
                     {
                         restrict = 1;
@@ -296,7 +296,7 @@ public partial class CalriMexV2_AjaxV2 : System.Web.UI.Page
                     db.AddInParameter(dcx, "@QryType", DbType.Int16, 2);
                     db.AddInParameter(dcx, "@UserId", DbType.Int32, Convert.ToInt32(HttpContext.Current.Session["UserId"]));
                     db.AddInParameter(dcx, "@CodeNo", DbType.String, codeno);
-                    DataSet cds = CalriMex.COfficeDb.ExecuteDataSet(db, dcx);
+                    DataSet cds = CalriMex.PrideDorDb.ExecuteDataSet(db, dcx);
                     if (cds != null && cds.Tables.Count > 0)
                     {
                         if (cds.Tables[0].Rows.Count > 0 && cds.Tables[0].Rows[0]["WarnContact"] != null && Convert.ToBoolean(cds.Tables[0].Rows[0]["WarnContact"]))

@@ -112,6 +112,15 @@ namespace Tests.Part035
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblLicenceInfo")));
             Assert.Contains("pnlNew", browser.DownloadString(app.Host.Url("/CalriMexV2/FrmRegistration.aspx?SwId=1")));
         }
+
+        [Fact]
+        public void SwitchboardAjaxAnswersTheUsersRightsAndLimits()
+        {
+            string json = app.SignedIn().DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=1"));
+            var o = Newtonsoft.Json.Linq.JObject.Parse(json);
+            Assert.NotNull(o["TMPL_Limit"]);
+            Assert.NotNull(o["CORights"]);
+        }
     }
 
     // The demo (no licence installed) allows ten parties: with ten in the master the picker refuses an eleventh.
