@@ -197,11 +197,11 @@ public partial class Master_Forms_ChangeCodeEx : System.Web.UI.Page
         int isDone = 1;
         string errorReason = "";
 
-        string id = gf.ExecuteSP(GF.RetType.ExecuteDataset, "Usp_Co_LogChangeCode",
+        string id = ((DataSet)gf.ExecuteSP(GF.RetType.ExecuteDataset, "Usp_Co_LogChangeCode",
                         "@QryType~@UserId~@OldCode~@NewCode",
                             DbType.Int16, 1, 0,DbType.Int16,UserId, 0, 
                             DbType.String, oldCode.ToUpper(), 0,
-                            DbType.String, newCode.ToUpper(), 0).Tables[0].Rows[0]["ID"].ToString()
+                            DbType.String, newCode.ToUpper(), 0)).Tables[0].Rows[0]["ID"].ToString()
                             ;
         try
         {
