@@ -121,6 +121,18 @@ namespace Tests.Part035
             Assert.NotNull(o["TMPL_Limit"]);
             Assert.NotNull(o["CORights"]);
         }
+
+        [Fact]
+        public void PartyCodeIsChangedAndATakenCodeRefused()
+        {
+            Scalar("INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('C001', 'C001', 'Old Code Traders', '3'); INSERT INTO pmnam (codeno, name, statu) VALUES ('C003', 'Other', '3')");
+            var browser = app.SignedIn();
+            Assert.Equal("S~Done", browser.DownloadString(app.Host.Url("/Master/Forms/ChangeCodeEx.aspx?Action=Change&oldCode=C001&newCode=c002")));
+            Assert.Equal("C002|C002", Scalar("SELECT codeno + '|' + RefCodeNo FROM pmnam WHERE name = 'Old Code Traders'"));
+            Assert.StartsWith("F~", browser.DownloadString(app.Host.Url("/Master/Forms/ChangeCodeEx.aspx?Action=Change&oldCode=C002&newCode=C003")));
+            Assert.Equal("C002", Scalar("SELECT codeno FROM pmnam WHERE name = 'Old Code Traders'"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT IsDone FROM tbl_co_ChangeCodeLog WHERE NewCode = 'C003'")));
+        }
     }
 
     // The demo (no licence installed) allows ten parties: with ten in the master the picker refuses an eleventh.

@@ -1027,3 +1027,33 @@ ELSE IF @QType = 4
 ELSE IF @QType = 5
     DELETE FROM tbl_mail_EmailLabels WHERE LabelId = @labelid AND @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
 GO
+-- Changes of party codes (ChangeCode/ChangeCodeEx, DeleteParty): QryType 1 records a change and answers its ID,
+-- 2 records how it ended.
+CREATE TABLE tbl_co_ChangeCodeLog (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    OldCode varchar(20) NULL,
+    NewCode varchar(20) NULL,
+    ChangeDate datetime NULL,
+    IsDone int NULL,
+    ErrorReason varchar(4000) NULL
+)
+GO
+CREATE PROCEDURE Usp_Co_LogChangeCode @QryType int, @UserId int = 0, @OldCode varchar(20) = NULL, @NewCode varchar(20) = NULL,
+    @IsDone int = NULL, @ID int = 0, @ErrorReason varchar(4000) = NULL AS
+IF @QryType = 1
+BEGIN
+    INSERT INTO tbl_co_ChangeCodeLog (UserId, OldCode, NewCode, ChangeDate) VALUES (@UserId, @OldCode, @NewCode, GETDATE())
+    SELECT SCOPE_IDENTITY() AS ID
+END
+ELSE IF @QryType = 2
+    UPDATE tbl_co_ChangeCodeLog SET IsDone = @IsDone, ErrorReason = @ErrorReason WHERE ID = @ID
+GO
+-- Gives a party a new code (its master row; a code already in use is refused).
+CREATE PROCEDURE UspChangeCode @OldCode varchar(20), @NewCode varchar(20), @IsOnLine bit = 0,
+    @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0 AS
+IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode)
+    RAISERROR('Code already exists', 16, 1)
+ELSE
+    UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
+GO
