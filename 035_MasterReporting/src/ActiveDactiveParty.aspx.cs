@@ -43,7 +43,7 @@ public partial class Master_Forms_ActiveDactiveParty : System.Web.UI.Page
                 cnt = fun.deleteSelection(3);
                 Session["MSelectParty"] = "";
 
-                if (cnt > 0 || cnt <= 0 && dcn.LastError.Equals(""))
+                if (cnt > 0 || cnt <= 0 && (dcn.LastError ?? "").Equals(""))
                 {
                     ClientScript.RegisterStartupScript(this.GetType(), this.ClientID.ToString(), "alert('Successfully Updated   ');window.location.href='utilityform.aspx'", true);
                 }

@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using CalriMex.Function;
 using CalriMex.CommFunctions;
-using CalriMex.CoSettings;
+using static CalriMex.CoSettings;
 using Newtonsoft.Json;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;

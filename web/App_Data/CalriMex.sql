@@ -1057,3 +1057,35 @@ IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode)
 ELSE
     UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
 GO
+-- The parties a user has ticked in the multiple-party picker, per purpose (Rtype): QType 1 ticks, 2 unticks,
+-- 3 clears the purpose, other lists it.
+CREATE TABLE tbl_mst_SelectedParties (
+    Rtype int NOT NULL,
+    Codeno varchar(20) NOT NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_SelectedParties @QType int = 0, @Rtype int = 0, @Codeno varchar(20) = NULL AS
+IF @QType = 1
+    INSERT INTO tbl_mst_SelectedParties (Rtype, Codeno) VALUES (@Rtype, @Codeno)
+ELSE IF @QType = 2
+    DELETE FROM tbl_mst_SelectedParties WHERE Rtype = @Rtype AND Codeno = @Codeno
+ELSE IF @QType = 3
+    DELETE FROM tbl_mst_SelectedParties WHERE Rtype = @Rtype
+ELSE
+    SELECT Codeno FROM tbl_mst_SelectedParties WHERE Rtype = @Rtype
+GO
+-- Marks parties active (1) or not (0) in softwares. @CodeNo: the codes, quoted and separated by commas;
+-- @swd: "column=0/1" pairs separated by commas (tax, tds, srv, fbt, vat, bal, roc, cma, chk).
+CREATE PROCEDURE usp_Mst_ActiveDactiveParty @CodeNo varchar(8000) = NULL, @swd varchar(200) = '', @Qtype int = 1 AS
+UPDATE pmnam SET
+    tax = CASE WHEN ',' + @swd + ',' LIKE '%,tax=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,tax=1,%' THEN 1 ELSE tax END,
+    tds = CASE WHEN ',' + @swd + ',' LIKE '%,tds=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,tds=1,%' THEN 1 ELSE tds END,
+    srv = CASE WHEN ',' + @swd + ',' LIKE '%,srv=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,srv=1,%' THEN 1 ELSE srv END,
+    fbt = CASE WHEN ',' + @swd + ',' LIKE '%,fbt=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,fbt=1,%' THEN 1 ELSE fbt END,
+    vat = CASE WHEN ',' + @swd + ',' LIKE '%,vat=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,vat=1,%' THEN 1 ELSE vat END,
+    bal = CASE WHEN ',' + @swd + ',' LIKE '%,bal=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,bal=1,%' THEN 1 ELSE bal END,
+    roc = CASE WHEN ',' + @swd + ',' LIKE '%,roc=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,roc=1,%' THEN 1 ELSE roc END,
+    cma = CASE WHEN ',' + @swd + ',' LIKE '%,cma=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,cma=1,%' THEN 1 ELSE cma END,
+    chk = CASE WHEN ',' + @swd + ',' LIKE '%,chk=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,chk=1,%' THEN 1 ELSE chk END
+WHERE ',' + REPLACE(@CodeNo, '''', '') + ',' LIKE '%,' + codeno + ',%'
+GO
