@@ -1089,3 +1089,21 @@ UPDATE pmnam SET
     chk = CASE WHEN ',' + @swd + ',' LIKE '%,chk=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,chk=1,%' THEN 1 ELSE chk END
 WHERE ',' + REPLACE(@CodeNo, '''', '') + ',' LIKE '%,' + codeno + ',%'
 GO
+-- Deleted parties: their code is changed to ZZXX followed by the next number (DeleteParty). usp_Mst_MaxDeleteCode
+-- answers the last number (QType 0) or records a deletion (QType 1); UspSelectPartyForDelete lists the parties picked
+-- (@Codes: quoted codes separated by commas).
+CREATE TABLE tbl_mst_DeletedParty (
+    Oldcode varchar(20) NOT NULL,
+    Remark varchar(500) NULL,
+    DeleteDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_MaxDeleteCode @QType int = 0, @Oldcode varchar(20) = NULL, @Remark varchar(500) = NULL AS
+IF @QType = 1
+    INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES (@Oldcode, @Remark, GETDATE())
+ELSE
+    SELECT COUNT(*) FROM pmnam WHERE codeno LIKE 'ZZXX%'
+GO
+CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
+SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+GO
