@@ -63,7 +63,7 @@ namespace SqlServerStandIn
             Exec("PRAGMA busy_timeout=10000");
             Exec("CREATE TEMP TABLE sysdatabases(name TEXT COLLATE NOCASE, dbid INTEGER, database_id INTEGER, filename TEXT, collation_name TEXT, state INTEGER, crdate DATETIME, create_date DATETIME)");
             Exec("CREATE TEMP VIEW sysobjects AS SELECT name, id, id AS object_id, xtype, xtype AS type FROM (SELECT name, rowid AS id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype "
-                + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__procs' UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
+                + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name NOT IN ('__procs', '__backup_devices') UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
             Exec("CREATE TEMP VIEW sys_object_ids AS SELECT id AS oid_, name AS name_ FROM sysobjects");
             Exec("CREATE TEMP VIEW sys_tables AS SELECT name, object_id, type FROM sysobjects WHERE xtype = 'U'");
             Exec("CREATE TEMP TABLE sys_types(name TEXT COLLATE NOCASE, system_type_id INTEGER, user_type_id INTEGER, max_length INTEGER); INSERT INTO sys_types VALUES "
@@ -74,7 +74,7 @@ namespace SqlServerStandIn
             // sys.columns from the tables' declarations: an IDENTITY column is the AUTOINCREMENT key.
             Exec("CREATE TEMP VIEW sys_columns AS SELECT o.object_id, p.name, p.cid + 1 AS column_id, ifnull(y.system_type_id, 167) AS system_type_id, ifnull(y.user_type_id, 167) AS user_type_id, "
                 + "ifnull(y.max_length, -1) AS max_length, 0 AS precision, 0 AS scale, CASE WHEN p.\"notnull\" OR p.pk THEN 0 ELSE 1 END AS is_nullable, "
-                + "CASE WHEN p.pk AND p.type = 'INTEGER' AND m.sql LIKE '%AUTOINCREMENT%' THEN 1 ELSE 0 END AS is_identity, 0 AS is_computed, "
+                + "CASE WHEN p.pk AND p.type = 'INTEGER' AND m.sql LIKE '%AUTOINCREMENT%' THEN 1 ELSE 0 END AS is_identity, 0 AS is_computed, 0 AS default_object_id, "
                 + "CASE WHEN y.system_type_id IN (35, 99, 167, 175, 231, 239) THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name "
                 + "FROM sysobjects o JOIN main.sqlite_master m ON m.name = o.name AND o.xtype = 'U' JOIN pragma_table_info(o.name) p "
                 + "LEFT JOIN sys_types y ON y.name = CASE WHEN p.type = 'INTEGER' THEN 'int' WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END");
@@ -242,6 +242,7 @@ namespace SqlServerStandIn
             try
             {
                 if (name.StartsWith("sp_tablecollations", StringComparison.OrdinalIgnoreCase)) { TableCollations(args.Count > 0 ? args[0].Value : null); return 0L; }
+                if (ServerProc(name, args)) return 0L;
                 string body = Scalar("SELECT body FROM main.__procs WHERE name = @n", name) as string;
                 if (body == null) throw new SqlError(2812, "Could not find stored procedure '" + fullName + "'.");
                 Proc proc;
@@ -313,6 +314,8 @@ namespace SqlServerStandIn
             }
             if (first == "CREATE" && second == "DATABASE") { cat.Create(t[2].S); return; }
             if (first == "BACKUP" || first == "RESTORE") { BackupRestore(t); return; }
+            if (first == "DBCC") { Dbcc(t); return; }
+            if (first == "KILL") { KillSession(t); return; }
             if (first == "DROP" && second == "DATABASE")
             {
                 foreach (var d in Lexer.SplitCommas(t, 2, t.Count)) if (d.Count > 0 && !d[0].Is("IF") && !d[0].Is("EXISTS")) cat.Drop(d[d.Count - 1].S);
