@@ -114,7 +114,24 @@ CREATE TABLE pmnam (
     codeno varchar(20) NOT NULL,
     name varchar(200) NULL,
     associationid int NULL,
-    tax bit NULL, tds bit NULL, bal bit NULL, roc bit NULL, vat bit NULL, fbt bit NULL, srv bit NULL, chk bit NULL
+    tax bit NULL, tds bit NULL, bal bit NULL, roc bit NULL, vat bit NULL, fbt bit NULL, srv bit NULL, chk bit NULL,
+    RefCodeNo varchar(20) NULL, GRPNO varchar(20) NULL, statu varchar(5) NULL, rstatu varchar(5) NULL, sex varchar(1) NULL,
+    Prefix varchar(20) NULL, FRNAME varchar(100) NULL, MDNAME varchar(100) NULL, LTNAME varchar(100) NULL,
+    FPrefix varchar(20) NULL, ffrname varchar(100) NULL, fmdname varchar(100) NULL, fltname varchar(100) NULL, fName varchar(200) NULL,
+    HPrefix varchar(20) NULL, HFRNAME varchar(100) NULL, HMDNAME varchar(100) NULL, HLTNAME varchar(100) NULL, HNAME varchar(200) NULL,
+    BPrefix varchar(20) NULL, BusinessNm varchar(200) NULL, NameCont varchar(100) NULL, photo varchar(100) NULL,
+    Birth datetime NULL, birthstr varchar(20) NULL, CommDate varchar(20) NULL, SignDob datetime NULL, digisign int NULL, entrydate varchar(20) NULL,
+    PassportNo varchar(20) NULL, Voter_id varchar(20) NULL, AadharNo varchar(20) NULL, AadharName varchar(100) NULL,
+    AadhaarMobileNO varchar(20) NULL, AadharAvailable varchar(5) NULL, PassportAvailable varchar(5) NULL, FppData varchar(20) NULL,
+    FppApplicable varchar(5) NULL, Nationality varchar(50) NULL, Occupation varchar(50) NULL, Qualification varchar(50) NULL,
+    OtherInfo varchar(500) NULL, DIN varchar(20) NULL, PrevName varchar(200) NULL, Paccno varchar(10) NULL, Tan varchar(10) NULL,
+    VRN varchar(20) NULL, GSTIN varchar(20) NULL, gstinverify int NOT NULL DEFAULT 0, CSTNO varchar(20) NULL, srvSTCNo varchar(20) NULL,
+    Nature varchar(100) NULL, Stvalu varchar(100) NULL, NameRt varchar(100) NULL, FNameRt varchar(100) NULL, signPanNo varchar(10) NULL,
+    Desig varchar(50) NULL, uregno varchar(30) NULL, uregdt varchar(20) NULL, utype varchar(20) NULL, uactivity varchar(20) NULL,
+    cin varchar(30) NULL, gln varchar(30) NULL, Other_Cat varchar(100) NULL, Sections_25_licno varchar(30) NULL,
+    Is_HavingShareCap bit NULL, Is_NotHavingShareCap bit NULL, reg_of_co varchar(10) NULL, Category varchar(10) NULL,
+    sub_cat varchar(10) NULL, Company_Type int NULL, IsLLP bit NULL, LLPId varchar(30) NULL, OnePersonCompany bit NULL, mrt varchar(10) NULL,
+    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL
 )
 GO
 -- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.
@@ -137,10 +154,15 @@ GO
 CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int = 2 AS
 SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
 GO
--- The settings row; the other QTypes set one of its values.
+-- The settings row; QType 5 saves the CMS account (CMSSetup), the other QTypes set one of its values.
 CREATE PROCEDURE uspMast_Setup @QType int = 0, @webupdateday int = NULL, @cmsDealerID varchar(50) = NULL,
-    @RunNewVersion bit = NULL, @NewVersionStr varchar(50) = NULL, @ServerDate datetime = NULL AS
-IF @QType = 8
+    @RunNewVersion bit = NULL, @NewVersionStr varchar(50) = NULL, @ServerDate datetime = NULL,
+    @cmsUs varchar(100) = NULL, @cmsPw varchar(100) = NULL, @cmsPath varchar(200) = NULL, @cmsMail varchar(100) = NULL,
+    @cmsCPhone varchar(50) = NULL, @cmsMobile varchar(50) = NULL AS
+IF @QType = 5
+    UPDATE tblMast_Setup SET cmsUserId = @cmsUs, cmsBelvanex = @cmsPw, cmsWebPath = @cmsPath, cmsEmail = @cmsMail,
+        cmscPhone = @cmsCPhone, webupdateday = @webupdateday, cmsMobile = @cmsMobile
+ELSE IF @QType = 8
     UPDATE tblMast_Setup SET webupdateday = @webupdateday
 ELSE IF @QType = 15
     UPDATE tblMast_Setup SET cmsDealerID = @cmsDealerID
@@ -182,10 +204,13 @@ GO
 -- Makes a user in its default group and answers the user's id.
 CREATE PROCEDURE AddUser @username varchar(100), @password varbinary(256), @FirstName varchar(100), @UserLevel int,
     @ParentId int, @DefaultGroupId int = NULL, @AssId int = 0, @SubAssId int = 0, @SysDefined int = 2,
-    @BelvanexS varchar(100) = NULL AS
+    @BelvanexS varchar(100) = NULL, @email varchar(100) = NULL, @istmplapp bit = 0, @iVerType int = 0,
+    @ExpiryDateTime datetime = NULL, @CarporateId varchar(50) = NULL AS
 DECLARE @id int
-INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, DefaultGroupId, AssId, SubAssId, SysDefined, IsActive)
-VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, 1)
+INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, DefaultGroupId, AssId, SubAssId, SysDefined, IsActive,
+    email, ExpiryDateTime, CarporateId)
+VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, 1,
+    @email, @ExpiryDateTime, @CarporateId)
 SET @id = SCOPE_IDENTITY()
 IF @DefaultGroupId IS NOT NULL
     INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (@id, @DefaultGroupId)
@@ -197,11 +222,12 @@ GO
 CREATE PROCEDURE GetUserById @UserId int AS
 SELECT * FROM tblUsers WHERE userid = @UserId
 GO
--- The rights string of a user in a software: administrators have every feature, the others their default
--- group's rights.
+-- The rights string of a user in a software: administrators have every feature, the others the rights of their
+-- default group and of the groups they were put in.
 CREATE PROCEDURE usp_coo_UserFeatureRights @userid int, @Softwareid int, @QryType int = 2, @isOnline int = 0, @isTmplApp bit = 0 AS
 SELECT CASE WHEN u.UserLevel <= 1 THEN '11111111111111111111111111111111111111111111111111'
-    ELSE ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE p.GroupId = u.DefaultGroupId AND p.SoftwareId = @Softwareid), '') END
+    ELSE ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
+        OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '') END
 FROM tblUsers u WHERE u.userid = @userid
 GO
 -- QType 1 lists an office's addresses, 2 adds one, 3 removes one.
@@ -935,9 +961,12 @@ BEGIN
     WHERE UserId = @UserId
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
-    SELECT UserId, vatId, PayMode, PayBank, BifurcateChallanAmount FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId
+    SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, t.SortIdx, t.hideRecordCount
+    FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
-    SELECT @UserId AS UserId, 2 AS vatId, NULL AS PayMode, NULL AS PayBank, NULL AS BifurcateChallanAmount
+    SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
+        NULL AS PayBank, NULL AS BifurcateChallanAmount, (SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId) AS SortIdx,
+        (SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId) AS hideRecordCount
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -998,6 +1027,166 @@ ELSE IF @FieldNm = 'vat' UPDATE pmnam SET vat = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'fbt' UPDATE pmnam SET fbt = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'srv' UPDATE pmnam SET srv = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'chk' UPDATE pmnam SET chk = 1 WHERE codeno = @CodeNo
+GO
+-- The party groups (UspGroupMaster FillDropDown: the group list of the party form).
+CREATE TABLE pmgroup (
+    grpno varchar(20) NOT NULL,
+    groupnam varchar(100) NOT NULL
+)
+GO
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0 AS
+IF @QryType = 'FillDropDown'
+    SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
+GO
+-- The registrars of companies and the company categories the party form offers.
+CREATE TABLE tblRegistrar (
+    RegId int NOT NULL,
+    STATE varchar(50) NOT NULL,
+    descr varchar(200) NOT NULL
+)
+GO
+CREATE TABLE tblCompanyCategory (
+    Cat_id int NOT NULL,
+    CatName varchar(100) NOT NULL,
+    IsSub bit NOT NULL
+)
+GO
+INSERT INTO tblRegistrar (RegId, STATE, descr) VALUES (1, 'Delhi', 'Registrar of Companies, Delhi')
+INSERT INTO tblRegistrar (RegId, STATE, descr) VALUES (2, 'Maharashtra', 'Registrar of Companies, Mumbai')
+INSERT INTO tblRegistrar (RegId, STATE, descr) VALUES (3, 'Tamil Nadu', 'Registrar of Companies, Chennai')
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (1, 'Company limited by shares', 0)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (2, 'Company limited by guarantee', 0)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (3, 'Unlimited company', 0)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (1, 'Indian non-government company', 1)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (2, 'Union government company', 1)
+INSERT INTO tblCompanyCategory (Cat_id, CatName, IsSub) VALUES (3, 'State government company', 1)
+GO
+CREATE PROCEDURE UspCompany AS
+SELECT RegId, STATE, descr FROM tblRegistrar ORDER BY RegId
+SELECT Cat_id, CatName FROM tblCompanyCategory WHERE IsSub = 0 ORDER BY Cat_id
+SELECT Cat_id, CatName FROM tblCompanyCategory WHERE IsSub = 1 ORDER BY Cat_id
+GO
+-- The user's own settings of the party list (sort column, VAT edition, record count hidden).
+CREATE TABLE tblDefaultSetup (
+    UserId int NOT NULL,
+    SortIdx int NULL,
+    VatId int NULL,
+    hideRecordCount int NULL
+)
+GO
+-- The number of parties (the demo allows 10 without a licence).
+CREATE PROCEDURE usp_mst_TotalCodes AS
+SELECT COUNT(*) FROM pmnam
+GO
+-- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
+-- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
+CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50), @GroupCode varchar(4000) = 'All', @UserId int = 0,
+    @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0 AS
+SELECT codeno AS CodeNo, name AS Name, fName AS FatherName, Paccno AS PAN, statu AS Status FROM pmnam
+WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
+    OR (UPPER(@SoftwareName) = 'COMPUTAX' AND tax = 1) OR (UPPER(@SoftwareName) = 'COMPUTDS' AND tds = 1)
+    OR (UPPER(@SoftwareName) = 'COMPUSERVE' AND srv = 1) OR (UPPER(@SoftwareName) = 'COMPUFBT' AND fbt = 1)
+    OR (UPPER(@SoftwareName) = 'CYLETEC' AND vat = 1) OR (UPPER(@SoftwareName) = 'QUAREVEX' AND bal = 1)
+    OR (UPPER(@SoftwareName) = 'COMPUROC' AND roc = 1) OR (UPPER(@SoftwareName) = 'COMPUCMA' AND cma = 1)
+    OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1))
+    AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
+ORDER BY codeno
+SELECT COUNT(*) AS Total FROM pmnam
+GO
+-- The codes with the same PAN (T 1) or the same name (T 2) as a party being entered.
+CREATE PROCEDURE usp_coo_checkPanName @PanNo varchar(10), @CodeNo varchar(20), @Name varchar(200) AS
+SELECT codeno, 1 AS T FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> '' AND codeno <> @CodeNo
+UNION ALL SELECT codeno, 2 AS T FROM pmnam WHERE name = @Name AND codeno <> @CodeNo
+GO
+-- The party master: Insert makes a party (its code is the reference code given) and answers its code, Update
+-- rewrites it, Select reads it, Status answers its status (1 individual, 2 HUF, 12/13 company, 3 firm, ...).
+CREATE PROCEDURE UspIndividual @QryType varchar(20), @CodeNo varchar(20) = NULL, @RefCodeNo varchar(20) = NULL,
+    @changedt varchar(20) = NULL, @Type varchar(20) = NULL, @nameid int = NULL, @SoftType smallint = NULL,
+    @AssociationId smallint = NULL, @isTmpl bit = NULL, @userid int = NULL, @sex varchar(1) = NULL, @STATU varchar(5) = NULL,
+    @RSTATU varchar(5) = NULL, @birthstr varchar(20) = NULL, @CommDate varchar(20) = NULL, @Birth datetime = NULL,
+    @PassportNo varchar(20) = NULL, @FRNAME varchar(100) = NULL, @MDNAME varchar(100) = NULL, @LTNAME varchar(100) = NULL,
+    @GRPNO varchar(20) = NULL, @FPrefix varchar(20) = NULL, @ffrname varchar(100) = NULL, @fmdname varchar(100) = NULL,
+    @fltname varchar(100) = NULL, @HPrefix varchar(20) = NULL, @HFRNAME varchar(100) = NULL, @HMDNAME varchar(100) = NULL,
+    @HLTNAME varchar(100) = NULL, @BPrefix varchar(20) = NULL, @photo varchar(100) = NULL, @BusinessNm varchar(200) = NULL,
+    @NameCont varchar(100) = NULL, @Prefix varchar(20) = NULL, @Name varchar(200) = NULL, @fName varchar(200) = NULL,
+    @HNAME varchar(200) = NULL, @digisign tinyint = NULL, @entrydate varchar(20) = NULL, @SignDob datetime = NULL,
+    @Tax bit = 0, @Tds bit = 0, @Srv bit = 0, @Bal bit = 0, @ROC bit = 0, @Fbt bit = 0, @Scn bit = 0, @frm bit = 0, @pay bit = 0,
+    @gst bit = 0, @sft bit = 0, @CMA bit = 0, @VAT bit = 0, @ASO bit = 0, @AllSoftware bit = 0, @uregno varchar(30) = NULL,
+    @uregdt varchar(20) = NULL, @utype varchar(20) = NULL, @uactivity varchar(20) = NULL, @Paccno varchar(10) = NULL,
+    @Tan varchar(10) = NULL, @VRN varchar(20) = NULL, @GSTIN varchar(20) = NULL, @CSTNO varchar(20) = NULL,
+    @SRVSTCNO varchar(20) = NULL, @Nature varchar(100) = NULL, @Stvalu varchar(100) = NULL, @NameRt varchar(100) = NULL,
+    @FNameRt varchar(100) = NULL, @signPanNo varchar(10) = NULL, @Desig varchar(50) = NULL, @DIN varchar(20) = NULL,
+    @Voter_id varchar(20) = NULL, @AadharNo varchar(20) = NULL, @AadharName varchar(100) = NULL,
+    @AadhaarMobileNO varchar(20) = NULL, @AadharAvailable varchar(5) = NULL, @PassportAvailable varchar(5) = NULL,
+    @FppData varchar(20) = NULL, @FppApplicable varchar(5) = NULL, @Nationality varchar(50) = NULL,
+    @Occupation varchar(50) = NULL, @Qualification varchar(50) = NULL, @OtherInfo varchar(500) = NULL, @CIN varchar(30) = NULL,
+    @gln varchar(30) = NULL, @Other_Cat varchar(100) = NULL, @Sections_25_licno varchar(30) = NULL,
+    @Is_HavingShareCap varchar(5) = NULL, @Is_NotHavingShareCap varchar(5) = NULL, @PrevName varchar(200) = NULL,
+    @IsLLP bit = NULL, @LLPID varchar(30) = NULL, @OnePersonCompany bit = NULL, @Company_Type smallint = NULL,
+    @reg_of_co varchar(10) = NULL, @Category varchar(10) = NULL, @sub_Cat varchar(10) = NULL, @mrt varchar(10) = NULL AS
+IF @QryType = 'Status'
+    SELECT statu FROM pmnam WHERE codeno = @CodeNo
+ELSE IF @QryType = 'Select'
+    SELECT * FROM pmnam WHERE codeno = @CodeNo
+ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
+BEGIN
+    IF @QryType = 'Insert'
+        INSERT INTO pmnam (codeno, associationid) VALUES (@CodeNo, @AssociationId)
+    UPDATE pmnam SET RefCodeNo = @RefCodeNo, userid = @userid, sex = @sex, statu = @STATU, rstatu = @RSTATU,
+        birthstr = @birthstr, CommDate = @CommDate, Birth = @Birth, PassportNo = @PassportNo, FRNAME = @FRNAME,
+        MDNAME = @MDNAME, LTNAME = @LTNAME, GRPNO = @GRPNO, FPrefix = @FPrefix, ffrname = @ffrname, fmdname = @fmdname,
+        fltname = @fltname, HPrefix = @HPrefix, HFRNAME = @HFRNAME, HMDNAME = @HMDNAME, HLTNAME = @HLTNAME,
+        BPrefix = @BPrefix, photo = @photo, BusinessNm = @BusinessNm, NameCont = @NameCont, Prefix = @Prefix,
+        name = @Name, fName = @fName, HNAME = @HNAME, digisign = @digisign, entrydate = @entrydate, SignDob = @SignDob,
+        tax = @Tax, tds = @Tds, srv = @Srv, bal = @Bal, roc = @ROC, fbt = @Fbt, scn = @Scn, frm = @frm, pay = @pay,
+        gst = @gst, sft = @sft, cma = @CMA, vat = @VAT, aso = @ASO, AllSoftware = @AllSoftware, uregno = @uregno,
+        uregdt = @uregdt, utype = @utype, uactivity = @uactivity, Paccno = @Paccno, Tan = @Tan, VRN = @VRN,
+        GSTIN = @GSTIN, CSTNO = @CSTNO, srvSTCNo = @SRVSTCNO, Nature = @Nature, Stvalu = @Stvalu, NameRt = @NameRt,
+        FNameRt = @FNameRt, signPanNo = @signPanNo, Desig = @Desig, DIN = @DIN, Voter_id = @Voter_id,
+        AadharNo = @AadharNo, AadharName = @AadharName, AadhaarMobileNO = @AadhaarMobileNO,
+        AadharAvailable = @AadharAvailable, PassportAvailable = @PassportAvailable, FppData = @FppData,
+        FppApplicable = @FppApplicable, Nationality = @Nationality, Occupation = @Occupation,
+        Qualification = @Qualification, OtherInfo = @OtherInfo, cin = @CIN, gln = @gln, Other_Cat = @Other_Cat,
+        Sections_25_licno = @Sections_25_licno, Is_HavingShareCap = CASE WHEN @Is_HavingShareCap = 'True' THEN 1 ELSE 0 END,
+        Is_NotHavingShareCap = CASE WHEN @Is_NotHavingShareCap = 'True' THEN 1 ELSE 0 END, PrevName = @PrevName,
+        IsLLP = @IsLLP, LLPId = @LLPID, OnePersonCompany = @OnePersonCompany, Company_Type = @Company_Type,
+        reg_of_co = @reg_of_co, Category = @Category, sub_cat = @sub_Cat, mrt = @mrt
+    WHERE codeno = @CodeNo
+    SELECT @CodeNo
+END
+GO
+-- Whether a login name is taken (1/0), then the users that have it.
+CREATE PROCEDURE uspIsUserExists @UserName varchar(100) AS
+SELECT CASE WHEN EXISTS (SELECT * FROM tblUsers WHERE username = @UserName) THEN 1 ELSE 0 END
+SELECT userid, userlevel, sysdefined, assid, subassid FROM tblUsers WHERE username = @UserName
+GO
+-- A user's groups: QType 3 puts the user in a group, 4 takes it out, 6 lists the groups with the user's membership.
+CREATE PROCEDURE uspUserInGroup @QType int, @userid int = 0, @GroupId int = 0, @logid int = 0 AS
+IF @QType = 3
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tblUserInGroup WHERE UserId = @userid AND GroupId = @GroupId)
+        INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (@userid, @GroupId)
+    ELSE
+        UPDATE tblUserInGroup SET GroupId = @GroupId WHERE UserId = @userid AND GroupId = @GroupId
+END
+ELSE IF @QType = 4
+    DELETE FROM tblUserInGroup WHERE UserId = @userid AND GroupId = @GroupId
+ELSE IF @QType = 6
+    SELECT g.GroupId, g.GroupName, g.groupLavel AS Grouplavel,
+        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS Allowed
+    FROM tblUserGroup g WHERE ISNULL(g.isDeactive, 0) = 0
+GO
+-- The users a user looks after: itself and the users it made.
+CREATE PROCEDURE usp_Coo_UserList @UserId int AS
+SELECT userid AS UserId, username AS UserName, userlevel, BuildingName, sysdefined FROM tblUsers
+WHERE userid = @UserId OR ParentId = @UserId
+GO
+-- The features of the softwares (Main: the softwares themselves), as the permission pages list them.
+CREATE TABLE tbl_co_sw_features (
+    FID int NOT NULL,
+    FeatureName varchar(100) NOT NULL,
+    FeatureType varchar(20) NOT NULL
+)
 GO
 -- Mail (037 engine, 020 MailManager pages, 016 service). Folders of a message (FolderId): 1 inbox, 2 sent,
 -- 4 outbox, 6 drafts; mailType 1 received, 2 written here.
@@ -2018,4 +2207,84 @@ INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (5, 'General')
 GO
 INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, DocFile)
 VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer,\par Refund of \''abName\''bb\par}')
+GO
+-- Changes of party codes (ChangeCode/ChangeCodeEx, DeleteParty): QryType 1 records a change and answers its ID,
+-- 2 records how it ended.
+CREATE TABLE tbl_co_ChangeCodeLog (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    OldCode varchar(20) NULL,
+    NewCode varchar(20) NULL,
+    ChangeDate datetime NULL,
+    IsDone int NULL,
+    ErrorReason varchar(4000) NULL
+)
+GO
+CREATE PROCEDURE Usp_Co_LogChangeCode @QryType int, @UserId int = 0, @OldCode varchar(20) = NULL, @NewCode varchar(20) = NULL,
+    @IsDone int = NULL, @ID int = 0, @ErrorReason varchar(4000) = NULL AS
+IF @QryType = 1
+BEGIN
+    INSERT INTO tbl_co_ChangeCodeLog (UserId, OldCode, NewCode, ChangeDate) VALUES (@UserId, @OldCode, @NewCode, GETDATE())
+    SELECT SCOPE_IDENTITY() AS ID
+END
+ELSE IF @QryType = 2
+    UPDATE tbl_co_ChangeCodeLog SET IsDone = @IsDone, ErrorReason = @ErrorReason WHERE ID = @ID
+GO
+-- Gives a party a new code (its master row; a code already in use is refused).
+CREATE PROCEDURE UspChangeCode @OldCode varchar(20), @NewCode varchar(20), @IsOnLine bit = 0,
+    @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0 AS
+IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode)
+    RAISERROR('Code already exists', 16, 1)
+ELSE
+    UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
+GO
+-- The parties a user has ticked in the multiple-party picker, per purpose (Rtype): QType 1 ticks, 2 unticks,
+-- 3 clears the purpose, other lists it.
+CREATE TABLE tbl_mst_SelectedParties (
+    Rtype int NOT NULL,
+    Codeno varchar(20) NOT NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_SelectedParties @QType int = 0, @Rtype int = 0, @Codeno varchar(20) = NULL AS
+IF @QType = 1
+    INSERT INTO tbl_mst_SelectedParties (Rtype, Codeno) VALUES (@Rtype, @Codeno)
+ELSE IF @QType = 2
+    DELETE FROM tbl_mst_SelectedParties WHERE Rtype = @Rtype AND Codeno = @Codeno
+ELSE IF @QType = 3
+    DELETE FROM tbl_mst_SelectedParties WHERE Rtype = @Rtype
+ELSE
+    SELECT Codeno FROM tbl_mst_SelectedParties WHERE Rtype = @Rtype
+GO
+-- Marks parties active (1) or not (0) in softwares. @CodeNo: the codes, quoted and separated by commas;
+-- @swd: "column=0/1" pairs separated by commas (tax, tds, srv, fbt, vat, bal, roc, cma, chk).
+CREATE PROCEDURE usp_Mst_ActiveDactiveParty @CodeNo varchar(8000) = NULL, @swd varchar(200) = '', @Qtype int = 1 AS
+UPDATE pmnam SET
+    tax = CASE WHEN ',' + @swd + ',' LIKE '%,tax=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,tax=1,%' THEN 1 ELSE tax END,
+    tds = CASE WHEN ',' + @swd + ',' LIKE '%,tds=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,tds=1,%' THEN 1 ELSE tds END,
+    srv = CASE WHEN ',' + @swd + ',' LIKE '%,srv=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,srv=1,%' THEN 1 ELSE srv END,
+    fbt = CASE WHEN ',' + @swd + ',' LIKE '%,fbt=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,fbt=1,%' THEN 1 ELSE fbt END,
+    vat = CASE WHEN ',' + @swd + ',' LIKE '%,vat=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,vat=1,%' THEN 1 ELSE vat END,
+    bal = CASE WHEN ',' + @swd + ',' LIKE '%,bal=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,bal=1,%' THEN 1 ELSE bal END,
+    roc = CASE WHEN ',' + @swd + ',' LIKE '%,roc=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,roc=1,%' THEN 1 ELSE roc END,
+    cma = CASE WHEN ',' + @swd + ',' LIKE '%,cma=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,cma=1,%' THEN 1 ELSE cma END,
+    chk = CASE WHEN ',' + @swd + ',' LIKE '%,chk=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,chk=1,%' THEN 1 ELSE chk END
+WHERE ',' + REPLACE(@CodeNo, '''', '') + ',' LIKE '%,' + codeno + ',%'
+GO
+-- Deleted parties: their code is changed to ZZXX followed by the next number (DeleteParty). usp_Mst_MaxDeleteCode
+-- answers the last number (QType 0) or records a deletion (QType 1); UspSelectPartyForDelete lists the parties picked
+-- (@Codes: quoted codes separated by commas).
+CREATE TABLE tbl_mst_DeletedParty (
+    Oldcode varchar(20) NOT NULL,
+    Remark varchar(500) NULL,
+    DeleteDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_MaxDeleteCode @QType int = 0, @Oldcode varchar(20) = NULL, @Remark varchar(500) = NULL AS
+IF @QType = 1
+    INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES (@Oldcode, @Remark, GETDATE())
+ELSE
+    SELECT COUNT(*) FROM pmnam WHERE codeno LIKE 'ZZXX%'
+GO
+CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
+SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
 GO
