@@ -8,8 +8,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Ionic.Zip;
-using RTFAdvance;
-using Coffice;
 
 namespace FormsFunctions
 {

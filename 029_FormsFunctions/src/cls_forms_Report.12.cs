@@ -12,7 +12,7 @@ namespace FormsFunctions
         private void print_data_10BA()
         {
             string StrCon = "";
-            CalriMex.FormsFunctions.FormsGeneral FrmsGen = new CalriMex.FormsFunctions.FormsGeneral();
+            FormsGeneral FrmsGen = new FormsGeneral();
             pageorientation = 0;
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
             TopBorder = false;
@@ -153,7 +153,7 @@ namespace FormsFunctions
             }
             // The client record must have the columns Name, paccno and AadharNo, or the lookups
             // below throw.
-            DataRow info = new CalriMex.Coffice().GetClientDetailDro("Name", PartyCode, 0);
+            DataRow info = new CalriMex.Pridedor().GetClientDetailDro("Name", PartyCode, 0);
             String PartyName = info["Name"].ToString();
             String Pan = info["paccno"].ToString();
             String Aadhar = info["AadharNo"].ToString();
@@ -330,7 +330,7 @@ namespace FormsFunctions
         }
         void print_data_10BD()
         {
-            CalriMex.FormsFunctions.FormsGeneral FrmsGen = new CalriMex.FormsFunctions.FormsGeneral();
+            FormsGeneral FrmsGen = new FormsGeneral();
             pageorientation = 0;
 
             mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);

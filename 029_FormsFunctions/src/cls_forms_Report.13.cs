@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Web;
 using RTFDoc;
-using Coffice;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex;
 using System.Web.SessionState;

@@ -61,7 +61,7 @@ namespace FormsFunctions
 
             // The result must hold at least two tables, and the tabs table must have at least two
             // rows. Tables[1] and Rows[1] are indexed without a count check.
-            DataSet dstbl = get_data_10IC();
+            DataSet dstbl = get_data_10ID();
             #region Table
             // ExecuteDataSet names the tables "Table" and "Table1". Renaming them lets the lines
             // below look them up by a meaningful name.
@@ -285,7 +285,7 @@ namespace FormsFunctions
             mrtf.EndTable();
             // Each annex row carries a rowindex. Rows with the same rowindex form one sector
             // entry, and dtIndex keeps one row per distinct rowindex.
-            System.Data.DataTable dt10ic = get_data_Annex_10IC("52").Tables[0];
+            System.Data.DataTable dt10ic = get_data_Annex_10ID("52").Tables[0];
             rowindex = 0;
             System.Data.DataTable dtIndex = dt10ic.DefaultView.ToTable(true, "rowindex");
             string natrActivity = "";
@@ -308,7 +308,7 @@ namespace FormsFunctions
                     strtxt = "";
                     if (Foundrows.Length > 0)
                     {
-                        strtxt = return10c_sector(Foundrows[0]["ElementData"].ToString());
+                        strtxt = return10D_sector(Foundrows[0]["ElementData"].ToString());
                     }
                     // Every other id in the same entry is a sub-sector, joined with ", ". Example:
                     // "A", "B" gives "A, B". Blank leading values add no comma.
@@ -359,7 +359,7 @@ namespace FormsFunctions
             rtfFunc.PrintInTable(ref mrtf, "", "\\L", "(ii) If answer to (i) is Yes, provide following details:");
             mrtf.EndTable();
             // Same grouping as the sector annex: one printed row per distinct rowindex.
-            dt10ic = get_data_Annex_10IC("58").Tables[0];
+            dt10ic = get_data_Annex_10ID("58").Tables[0];
             rowindex = 0;
             dtIndex = dt10ic.DefaultView.ToTable(true, "rowindex");
             string unit = "";

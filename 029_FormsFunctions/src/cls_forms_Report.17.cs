@@ -6,7 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 using System.Web;
 using System.Configuration;
-using Business;
 namespace FormsFunctions
 {
     public partial class cls_forms_Report

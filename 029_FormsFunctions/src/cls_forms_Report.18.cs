@@ -245,7 +245,7 @@ namespace FormsFunctions
                     sPara = "";
                     if (dr.Length != 0)
                     {
-                        sPara = return10E_Natureofbusinessstring(dr[0]["ElementData"].ToString()); 
+                        sPara = return10E_sector(dr[0]["ElementData"].ToString()); 
                     }
                     dr = dtable.Select("id<>441 and rowindex = " + unqntbkmap.Rows[j]["rowindex"].ToString(), "");
                     sss = "";
@@ -458,17 +458,17 @@ namespace FormsFunctions
             sPara = "";
             if (dr.Length != 0)
             {
-                sPara = return10E_Natureofbusinessstring(dr[0]["ElementData"].ToString()); 
+                sPara = return10E_sector(dr[0]["ElementData"].ToString()); 
             }
             dr = dtable.Select("id=50 and rowindex = 1", "");
             if (dr.Length != 0)
             {
-                unit2 = return10E_Natureofbusinessstring(dr[0]["ElementData"].ToString());
+                unit2 = return10E_sector(dr[0]["ElementData"].ToString());
             }
             dr = dtable.Select("id=50 and rowindex = 2", "");
             if (dr.Length != 0)
             {
-                unit3 = return10E_Natureofbusinessstring(dr[0]["ElementData"].ToString());
+                unit3 = return10E_sector(dr[0]["ElementData"].ToString());
             }
 
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Nature of activities undertaken in Unit", "\\L", "\\B", sPara, "\\L", "\\B", unit2, "\\L", "\\B", unit3);

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Web;
 using Microsoft.Win32;
-using com.coffice.rtfdoc;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Ionic.Zip;

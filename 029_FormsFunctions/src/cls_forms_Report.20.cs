@@ -4,7 +4,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using Newtonsoft.Json;
-using COfficeExcel;
 
 namespace FormsFunctions
 {

@@ -8,7 +8,6 @@ using ICSharpCode.SharpZipLib.Zip;
 using Ionic.Zip;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using Coffice;
 using RTFDoc;
 
 namespace FormsFunctions

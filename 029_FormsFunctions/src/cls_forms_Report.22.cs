@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using COffice;
 using RTFDoc;
 using System.Data.SqlClient;
-using NRI_Functions;
 
 namespace FormsFunctions
 {

@@ -1,8 +1,5 @@
 using System;
-using Function_Forms;
-using Coffice;
 using RTFDoc;
-using Forms_DataSet;
 
 namespace FormsFunctions
 {

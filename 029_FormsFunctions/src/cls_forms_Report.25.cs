@@ -1,13 +1,10 @@
 using System;
 using RTFDoc;
-using Coffice;
 using System.Web;
 using Newtonsoft.Json.Linq;
 using Ionic.Zip;
 using System.Security.Cryptography;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using FormsUtility;
-using FormsDal;
 
 using ICSharpCode.SharpZipLib.Zip;
 

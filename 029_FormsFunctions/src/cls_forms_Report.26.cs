@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using Newtonsoft.Json;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
-using Coffice;
 using RTFDoc;
 using Ionic.Zip;
 

@@ -3,7 +3,6 @@ using System.Data;
 using RTFDoc;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using Coffice;
 using ICSharpCode.SharpZipLib.Zip;
 
 
@@ -11,26 +10,6 @@ namespace FormsFunctions
 {
     public partial class cls_forms_Report
     {
-        RTFDoc.RTF mrtf;
-        string fontname;
-        bool FontBold;
-        bool TopBorder;
-        bool BottomBorder;
-        bool LeftBorder;
-        short MergeRowNo;
-        bool FontRotateOnMergeRow;
-        byte temp;
-        DataRow drM_15ca;
-        short[] colwidth;
-        short[] LeftLineRemove;
-        short[] RightLineRemove;
-        short[] TopLineDisplay;
-        short[] MergeCols1;
-        short[] MergeCols2;
-        RTFFunctions rtfFunc;
-        bool RightBorder;
-        short ColumnHeight;
-        string FontSize;
 
         /// <summary>
         /// Writes the Form 15CB certificate into mrtf from the single row drM_15ca. mrtf, rtfFunc

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient; 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using com.Over21.Reports;
-using COFFICEOBJECTLib;
 using Newtonsoft.Json;
 
 namespace FormsFunctions

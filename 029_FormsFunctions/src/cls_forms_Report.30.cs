@@ -6,12 +6,8 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using ICSharpCode.SharpZipLib.Zip;
-using exceldownload.Models;
-using exceldownload.Logic;
-using CalriMex.Reports;
 using CalriMex.Function;
 
-using MergeLib;
 
 namespace FormsFunctions
 {

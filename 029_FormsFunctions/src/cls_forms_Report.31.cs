@@ -3,7 +3,6 @@ using System.Web;
 using System.Data;
 using System.Linq;
 using RTFDoc;
-using coffice;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web.Configuration;
 

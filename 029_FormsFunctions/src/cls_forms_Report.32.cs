@@ -104,11 +104,11 @@ namespace FormsFunctions
                     // Each annexure heading is a one-cell table with all borders off, printed at
                     // font size 12. The data tables that follow switch borders back on with
                     // setBorder(true, ...).
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
                     // 15800 equals the sum of the A1 column widths. The other annexures use a
                     // 10000-wide heading cell.
-                    colwidth = new object[1] { 15800 };
+                    colwidth = new short[1] { 15800 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -139,9 +139,9 @@ namespace FormsFunctions
                     // The eleven widths add up to 15800, the same width as the heading cell, so
                     // the header row lines up with the title. Column (vii) gets 4200 and column
                     // (x) gets 1800 because the next row splits them into sub-columns.
-                    colwidth = DArrwid(1000, 1800, 1000, 1200, 800, 1000, 4200, 1000, 1000, 1800, 1000);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(1000, 1800, 1000, 1200, 800, 1000, 4200, 1000, 1000, 1800, 1000));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "(i) Nature of property (land/building/flat etc.)", "\\B", "\\L", "(ii) Address of the property", "\\B", "\\L", "(iii) Name(s) under which held", "\\B", "\\L", "(iv) Date of acquisition", "\\B", "\\L", "(v) Total acquisition cost", "\\B", "\\L", "(vi) Value as estimated by the registered valuer on 1st June, 2016", "\\B", "\\L", "(vii) Value as per proviso to Rule 3(1)(d)", "\\B", "\\L", "(viii) Fair Market value as per Rule 3", "\\B", "\\L", "(ix) Deduction as per rule 4 of the Income Declaration Scheme Rules, 2016 (where part of asset acquired from income already assessed Under the Income - tax Act)", "\\B", "\\L", "(x) Deduction on account of investment made in the ass.. during the previous year relevant to the assessment year of which a notice u/s 142/143(2)/148/153A/153C of the Income-tax Act is issued", "\\B", "\\L", "(xi) Net Value of undisclosed income declared in the form of investment in asset");
@@ -149,13 +149,13 @@ namespace FormsFunctions
 
                    
                     //Print table1
-                    colwidth = DArrwid(1000, 1800, 1000, 1200, 800, 1000, 1200, 1000, 1000, 1000, 1000, 1000, 800, 1000, 1000);
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(1000, 1800, 1000, 1200, 800, 1000, 1200, 1000, 1000, 1000, 1000, 1000, 800, 1000, 1000));
                     // This second header row has fifteen cells that still total 15800. Column
                     // (vii) splits as 1200+1000+1000+1000 = 4200 and column (x) as 800+1000 =
                     // 1800. The other cells keep their widths and stay blank, and the data rows
                     // below must keep this fifteen-cell order.
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\C", "", "\\B", "\\L", "", "\\B", "\\L", "", "\\B", "\\L", "", "\\B", "\\L", "", "\\B", "\\L", "", "\\B", "\\L", "Identification number and date of the registered deed", "\\B", "\\L", "Value adopted for stamp duty,if property is acquired on or after 01.04.1981", "\\B", "\\L", "Fair market value as on 01.04.1981, if property acquired before 01.04.1981", "\\B", "\\L", "Indexed value of the property as on 01.06.2016", "\\B", "\\L", "", "\\B", "\\L", "", "\\B", "\\L", "Assessment Year", "\\B", "\\L", "Amount of Deduction", "\\B", "\\L", "");
@@ -274,9 +274,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -298,9 +298,9 @@ namespace FormsFunctions
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "(a) Gold");
                     mrtf.EndTable();
                     mrtf.NewParaGraph();
-                    colwidth = DArrwid(500, 2000, 2000, 2000);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(500, 2000, 2000, 2000));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -363,9 +363,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -384,9 +384,9 @@ namespace FormsFunctions
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "(b) Diamond (1 carat or more)");
                     mrtf.EndTable();
                     mrtf.NewParaGraph();
-                    colwidth = DArrwid(500, 2000, 1500, 2000, 2000, 2000);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(500, 2000, 1500, 2000, 2000, 2000));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -417,9 +417,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -438,9 +438,9 @@ namespace FormsFunctions
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "(c) Diamond (less than 1 carat) and other precious stones");
                     mrtf.EndTable();
                     mrtf.NewParaGraph();
-                    colwidth = DArrwid(500, 5000);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(500, 5000));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -466,9 +466,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -487,9 +487,9 @@ namespace FormsFunctions
                     rtfFunc.PrintInTable(ref mrtf, "\\B", "\\L", "(d) Other precious metals");
                     mrtf.EndTable();
                     mrtf.NewParaGraph();
-                    colwidth = DArrwid(500, 5000);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(500, 5000));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -514,9 +514,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -547,9 +547,9 @@ namespace FormsFunctions
 
                     mrtf.EndTable();
 
-                    colwidth = DArrwid(1500, 2600, 1500, 1400, 1500, 1500);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(1500, 2600, 1500, 1400, 1500, 1500));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -581,9 +581,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -616,9 +616,9 @@ namespace FormsFunctions
 
                     mrtf.EndTable();
 
-                    colwidth = DArrwid(2000, 1500, 2000, 1000, 1400, 1100, 1000);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(2000, 1500, 2000, 1000, 1400, 1100, 1000));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -652,9 +652,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -685,9 +685,9 @@ namespace FormsFunctions
 
                     mrtf.EndTable();
 
-                    colwidth = DArrwid(3000, 1500, 1500, 1500, 1400, 1100);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(3000, 1500, 1500, 1500, 1400, 1100));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -718,9 +718,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -751,9 +751,9 @@ namespace FormsFunctions
 
                     mrtf.EndTable();
 
-                    colwidth = DArrwid(3000, 1500, 1500, 1500, 1400, 1100);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(3000, 1500, 1500, 1500, 1400, 1100));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 
@@ -784,9 +784,9 @@ namespace FormsFunctions
                     mrtf.NewParaGraph();
                     mrtf.NewParaGraph();
 
-                    LeftLineRemove = new object[1] { 1 };
-                    RightLineRemove = new object[1] { 1 };
-                    colwidth = new object[1] { 10000 };
+                    LeftLineRemove = new short[1] { 1 };
+                    RightLineRemove = new short[1] { 1 };
+                    colwidth = new short[1] { 10000 };
                     setBorder(false, false, false, false);
                     AddTable();
                     FontSize = "12";
@@ -817,9 +817,9 @@ namespace FormsFunctions
 
                     mrtf.EndTable();
 
-                    colwidth = DArrwid(3000, 1500, 1500, 1500, 1400, 1100);
-                    LeftLineRemove = new object[1] { 0 };
-                    RightLineRemove = new object[1] { 0 };
+                    rtfFunc.DefineArray(ref colwidth, DArrwid(3000, 1500, 1500, 1500, 1400, 1100));
+                    LeftLineRemove = new short[1] { 0 };
+                    RightLineRemove = new short[1] { 0 };
                     setBorder(true, true, true, true);
                     AddTable();
 

@@ -3,12 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 
-using CalriMex.Business;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 
 using CalriMex.Function;
-using moconsoles;
 
 
 // to print forms

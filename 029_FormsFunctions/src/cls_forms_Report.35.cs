@@ -7,11 +7,6 @@ using System.Data.Sql;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 using RTFDoc;
-using CofficeOps;
-using Coffice;
-using Coffice.DataFactory;
-using Coffice.FunctionLibrary;
-using Coffice.LandAcquisition;
 
 namespace FormsFunctions
 {

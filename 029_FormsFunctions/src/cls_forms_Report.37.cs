@@ -4,11 +4,9 @@ using System.Web;
 using System.Data;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using FormsGeneral;
 using System.Net.Mail;
 using Ionic.Zip;
 using ICSharpCode.SharpZipLib.Zip;
-using Excel = Coffice.Excel;
 
 
 namespace FormsFunctions
@@ -24,7 +22,7 @@ namespace FormsFunctions
         private void print_data_3CEAA()
         {
             string tempdata = "";
-            FormsGeneral.FormsGeneral frmGeneral = new FormsGeneral.FormsGeneral();
+            FormsGeneral frmGeneral = new FormsGeneral();
 
             // Only orientation and the top and bottom margins are set here. The left and right
             // margins and the other page values go to PageSettings with whatever the fields

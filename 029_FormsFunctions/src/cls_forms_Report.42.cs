@@ -4,20 +4,14 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Coffice;
 using RTFDoc;
 using System.Data.OleDb;
 using System.Web;
 using System.Web.UI;
-using selvidex.mail;
-using selvidex.iSAM;
-using BizActions;
-using BizLogic;
 using System.Web.Mail;
 using System.Web.Hosting;
 using System.Net.Mail;
 using System.Net.Mime;
-using BusinessLayer;
 using ICSharpCode.SharpZipLib.GZip;
 
 namespace FormsFunctions

@@ -11,7 +11,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls; 
 using RTFDoc;
 using CalriMex;
-using Config;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Newtonsoft.Json;
 

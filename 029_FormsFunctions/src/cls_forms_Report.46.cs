@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Runtime.InteropServices;
-using DorbeFenGeneralFunctions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace FormsFunctions
 {

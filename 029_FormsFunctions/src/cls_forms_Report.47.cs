@@ -10,8 +10,6 @@ using System.Web.UI.HtmlControls;
 using System.Drawing.Printing;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Common;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
 using RTFDoc;
 
 namespace FormsFunctions

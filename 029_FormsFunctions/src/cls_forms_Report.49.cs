@@ -477,7 +477,7 @@ namespace FormsFunctions
             sFormid = Formid;
             mrtf = mrt;
 
-            Function.Function f = new Function.Function();
+            CalriMex.Function.Function f = new CalriMex.Function.Function();
             // This sets the class field. get_data_63 and get_data_Annex_63 each declare their own
             // local Database with the same name and do not use this one.
             compuForm = f.GetDatabaseConnection(99, 0);
@@ -502,7 +502,7 @@ namespace FormsFunctions
         {
             DataSet ds = new DataSet();
 
-            Function.Function f = new Function.Function();
+            CalriMex.Function.Function f = new CalriMex.Function.Function();
             Database compuForm = f.GetDatabaseConnection(99, 0);
 
             System.Data.Common.DbCommand dbc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");
@@ -523,7 +523,7 @@ namespace FormsFunctions
         {
             DataSet ds = new DataSet();
 
-            Function.Function f = new Function.Function();
+            CalriMex.Function.Function f = new CalriMex.Function.Function();
             Database compuForm = f.GetDatabaseConnection(99, 0);
 
             System.Data.Common.DbCommand dbc = compuForm.GetStoredProcCommand("usp_frm_AllFormat");

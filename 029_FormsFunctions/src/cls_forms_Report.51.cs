@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using CalriMex.Function;
-using RenlarelGeneral;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using RTFDoc;
-using Coffice;
 using System.Data.SqlClient;
 
 namespace FormsFunctions

@@ -7,7 +7,6 @@ using System.Web;
 using FormsFunctions;
 
 using RTFDoc;
-using Coffice;
 using System.IO.Compression;
 
 using System.Data;
@@ -22,7 +21,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
 using ICSharpCode.SharpZipLib;
-using ICSharpCode.SharpZipLib.Checksums;
 using ICSharpCode.SharpZipLib.Zip;
 
 using Newtonsoft.Json;

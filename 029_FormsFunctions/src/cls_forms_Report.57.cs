@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using Ionic.Zip;
 using RTFDoc;
 using System.Web;
-using Coffice;
 
 namespace FormsFunctions
 {

@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Data;
 using RTFDoc;
-using SpreadsheetTokenParser;
-using Coffice.IO;
-using Excel = Coffice.IO.Excel;
 
 namespace FormsFunctions
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using RTFDoc;
-using CA;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Linq;
 

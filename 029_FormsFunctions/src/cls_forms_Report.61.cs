@@ -1,12 +1,8 @@
 using System.Data;
 using System.Data.OleDb;
 using RTFDoc;
-using ClsFunctions;
-using TaxFormFunctions;
 
-using BalSheetObj;
 
-using RectifyFunctions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace FormsFunctions

@@ -1,9 +1,7 @@
-using COFI = Coffice;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json;
 
-using RTFDoc.Schema.Copier;
 
 
 namespace FormsFunctions

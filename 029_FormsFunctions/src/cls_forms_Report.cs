@@ -3,7 +3,6 @@ using System.Linq;
 using RTFDoc;
 using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Mimelin.BusinessAccessLayer.BALCompuForms;
 using Newtonsoft.Json;
 
 namespace FormsFunctions

@@ -20,8 +20,6 @@ using System.Xml.Serialization;
 using System.Xml.Xsl;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Collections.Generic;
-using Coffice;
-using CalriMex.Forms.Runtime;
 using System.Xml.Schema;
 
 namespace FormsFunctions

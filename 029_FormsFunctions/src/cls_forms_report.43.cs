@@ -12,8 +12,6 @@ using CalriMex.Function;
 
 using System.Resources;
 
-using Pridedor;
-using Pridedor.Partyform;
 using RTFDoc;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
