@@ -13,5 +13,7 @@ public enum ColumnType
     //前列
     Freeze=1,
     //后列
-    UnFreeze=2
+    UnFreeze=2,
+    // A column of numbers (019's forms grids): not frozen
+    Numeric_type=3
 }

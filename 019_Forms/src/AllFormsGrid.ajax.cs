@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using System.Web.UI;
-using CalriMex.UserBase;
 using CalriMex.Function;
 using System.Data;
 using System.Data.Common;
@@ -11,7 +10,6 @@ using System.Data.SqlClient;
 using CalriMex.CommFunctions;
 using System.Collections.Specialized;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 
 public class MireBex_Forms_AllFormsGrid_ajax : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {

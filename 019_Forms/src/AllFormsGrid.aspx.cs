@@ -535,11 +535,11 @@ public class CompuForms_Forms_AllFormsGrid : System.Web.UI.Page
                 {
                     int _index = Convert.ToInt16(_strindex) - 1;
                     if (_typeButton[btnRowIndex] == "preFill")
-                        Grd.setColumnAttribute(co_grid.ColumnType.Numeric_type, _index, "onclick", "Prefill(" + Id + ",'" + GetCompanyCIN() + "');");
+                        Grd.setColumnAttribute(ColumnType.Numeric_type, _index, "onclick", "Prefill(" + Id + ",'" + GetCompanyCIN() + "');");
                     else if (_typeButton[btnRowIndex] == "textBlock")
-                        Grd.setColumnAttribute(co_grid.ColumnType.Numeric_type, _index, "onclick", "Local_OpenTextBlock('" + sElementName + "');");
+                        Grd.setColumnAttribute(ColumnType.Numeric_type, _index, "onclick", "Local_OpenTextBlock('" + sElementName + "');");
                     else if (_typeButton[btnRowIndex] == "btn")
-                        Grd.setColumnAttribute(co_grid.ColumnType.Numeric_type, _index, "onclick", _eventButton[btnRowIndex].Split('^')[1]);
+                        Grd.setColumnAttribute(ColumnType.Numeric_type, _index, "onclick", _eventButton[btnRowIndex].Split('^')[1]);
 
                     btnRowIndex++;
                 }

@@ -92,7 +92,7 @@ public partial class CompuForms_Forms_PreviewFormOnlineAjax : System.Web.UI.Page
 
 
 
-        mail.Redirect("~/ITForms/Default.aspx", "~/ITForms/Default.aspx", -1);
+        mail.Redirect("~/ITForms/Default.aspx", "~/ITForms/Default.aspx", -1, "");
     }
     private void CloseRTF2(string sFilename, string retval)
     {

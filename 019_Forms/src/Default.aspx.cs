@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CommonControls;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using Ionic.Zip;

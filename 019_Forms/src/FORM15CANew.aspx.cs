@@ -299,7 +299,7 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
             
             " where RecID=" + recId + " and PartyCode='" + Session["FormsPartyCode"].ToString() +
            "' and AssYear='" + Session["FormsAssYear"].ToString() + "'";
-        CalriMex.CommFunctions.dataConnSQL sqlConn = new CalriMex.CommFunctions.dataConnSQL(99);
+        CalriMex.CommFunctions.dataConnSQL sqlConn = new CalriMex.CommFunctions.dataConnSQL(99, 0);
         sqlConn.ExecNonQryText(strUpdate1);
         if (!string.IsNullOrEmpty(sqlConn.LastError))
             errmsg = sqlConn.LastError.Trim();
