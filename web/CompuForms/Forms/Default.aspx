@@ -1,0 +1,34 @@
+<%@ Page Language="C#" Inherits="Forms_Default" %>
+<html><head runat="server"><title></title></head><body>
+<form id="form1" runat="server">
+<asp:DropDownList ID="CmbYear" runat="server" />
+<asp:HiddenField ID="HdnBelvanex" runat="server" />
+<asp:HiddenField ID="HdnTanBelvanex" runat="server" />
+<asp:HiddenField ID="Hiddensignname" runat="server" />
+<asp:GridView ID="Lstforms" runat="server" />
+<asp:HiddenField ID="hdnEFilingUserId" runat="server" />
+<asp:HiddenField ID="hdnNewScreenForms" runat="server" />
+<asp:HiddenField ID="hdnPanOfDSC" runat="server" />
+<asp:HiddenField ID="hdnShow10IA" runat="server" />
+<asp:HiddenField ID="hdnShow10IC" runat="server" />
+<asp:HiddenField ID="hdnShow10IE" runat="server" />
+<asp:HiddenField ID="hdnShow10IEA" runat="server" />
+<asp:HiddenField ID="hdnShow10IF" runat="server" />
+<asp:HiddenField ID="hdnShow3CFIII" runat="server" />
+<asp:HiddenField ID="hdnShow3CFI_II" runat="server" />
+<asp:HiddenField ID="hdnStatus" runat="server" />
+<asp:HiddenField ID="hdnisNewITDChanges" runat="server" />
+<asp:Label ID="lblAddress" runat="server" />
+<asp:Label ID="lblPartyCode" runat="server" />
+<asp:Label ID="lblPartyName" runat="server" />
+<asp:LinkButton ID="lnkCopyPassword" runat="server" />
+<asp:LinkButton ID="lnkSigningPAN" runat="server" />
+<asp:RadioButtonList ID="rdDscType" runat="server" />
+<asp:RadioButtonList ID="rdUploadType" runat="server" />
+<asp:TextBox ID="txtSigningPAN" runat="server" />
+<asp:TextBox ID="txt_Ass_BOB" runat="server" />
+<asp:TextBox ID="txt_Ass_PAN" runat="server" />
+<asp:TextBox ID="txt_Ass_PASS" runat="server" />
+<asp:TextBox ID="txt_Ass_TAN" runat="server" />
+<asp:TextBox ID="txt_Ass_TanPASS" runat="server" />
+</form></body></html>

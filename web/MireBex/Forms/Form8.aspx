@@ -1,0 +1,39 @@
+<%@ Page Language="C#" Inherits="MireBex_Forms_Form8" %>
+<html><head runat="server"><title></title></head><body>
+<form id="form1" runat="server">
+<div id="dvErrorPane" runat="server"></div>
+<asp:Button ID="BtnExit" runat="server" />
+<asp:TextBox ID="NameOfAssessee" runat="server" />
+<asp:DropDownList ID="Relation" runat="server" />
+<asp:TextBox ID="FatherHusbandName" runat="server" />
+<asp:TextBox ID="Capacity" runat="server" />
+<asp:DropDownList ID="IsAre" runat="server" />
+<asp:DropDownList ID="CaseType" runat="server" />
+<asp:TextBox ID="NameOfParty" runat="server" />
+<asp:DropDownList ID="CourtType" runat="server" />
+<asp:TextBox ID="AssessmentYear" runat="server" />
+<asp:DropDownList ID="OrigIsAre" runat="server" />
+<asp:DropDownList ID="OrigCaseType" runat="server" />
+<asp:TextBox ID="OrigNameOfParty" runat="server" />
+<asp:TextBox ID="OrigAssessmentYear" runat="server" />
+<asp:TextBox ID="AuthDesignation" runat="server" />
+<asp:DropDownList ID="IAssessee" runat="server" />
+<asp:TextBox ID="Pan" runat="server" />
+<asp:Button ID="BtnSelectAddress" runat="server" />
+<asp:TextBox ID="flatNo" runat="server" />
+<asp:TextBox ID="buildingName" runat="server" />
+<asp:TextBox ID="streetName" runat="server" />
+<asp:TextBox ID="locality" runat="server" />
+<asp:TextBox ID="city" runat="server" />
+<asp:DropDownList ID="state" runat="server" />
+<asp:TextBox ID="pinCode" runat="server" />
+<asp:Label ID="NmOfAssessee" runat="server" />
+<asp:TextBox ID="verCapacity" runat="server" />
+<asp:TextBox ID="verDay" runat="server" />
+<asp:TextBox ID="verMonth" runat="server" />
+<asp:TextBox ID="place" runat="server" />
+<asp:Label ID="lblFile1" runat="server" />
+<asp:Label ID="lblFile2" runat="server" />
+<asp:Label ID="lblFile3" runat="server" />
+<asp:HiddenField ID="hdnNew" runat="server" />
+</form></body></html>
