@@ -244,3 +244,311 @@ IF @Qrytyp = 'insert'
     INSERT INTO tbl_tax_Demand (codeno, AssYear, RefId, Outstanding, Interest, SectionCode, Status, Notice, LastStatusDate)
     VALUES (@Codeno, @AssYear, @RefId, CAST(@Outstanding AS decimal(18,2)), CAST(@Interest AS decimal(18,2)), @SectionCode, @Status, @Notice, GETDATE())
 GO
+
+-- Statutory forms (019 pages, 029 FormsFunctions; the forms database, software 99).
+-- The parties as the forms read them (FormsGeneral.GetPartyDetail*): master row with its address columns.
+CREATE TABLE frm_Party (
+    codeno varchar(20) NOT NULL PRIMARY KEY,
+    name varchar(200) NULL,
+    namert varchar(200) NULL,
+    Statu varchar(5) NULL,
+    Paccno varchar(10) NULL,
+    signPanNo varchar(10) NULL,
+    Tan varchar(10) NULL,
+    Birth datetime NULL,
+    flatno varchar(100) NULL, bunm varchar(100) NULL, hno varchar(100) NULL, street varchar(100) NULL, area varchar(100) NULL,
+    postoffice varchar(100) NULL, city varchar(100) NULL, taluka varchar(100) NULL, district varchar(100) NULL,
+    state varchar(50) NULL, pin varchar(10) NULL, WardCircle varchar(100) NULL
+)
+GO
+-- The party's portal login of the year (Default: SaveLoginDetails / GetPartyLoginInfo).
+CREATE TABLE frm_PartyLogin (
+    PartyCode varchar(20) NOT NULL,
+    AssYear varchar(10) NULL,
+    PAN varchar(10) NULL, Belvanex varchar(100) NULL, Birth varchar(20) NULL, DscType varchar(30) NULL,
+    UploadType varchar(30) NULL, SigningPAN varchar(10) NULL, TanLgnBelvanex varchar(100) NULL
+)
+GO
+CREATE TABLE frm_State (StateCode varchar(5) NOT NULL, StateName varchar(100) NOT NULL)
+GO
+CREATE TABLE frm_Country (CountryCode varchar(5) NOT NULL, CountryName varchar(100) NOT NULL)
+GO
+-- The forms offered (Default's list); Status empty: for every status of party.
+CREATE TABLE frm_Forms (
+    FormId int NOT NULL PRIMARY KEY,
+    FormName varchar(50) NOT NULL,
+    Description varchar(300) NULL,
+    NewScreen int NOT NULL DEFAULT 0,
+    Status varchar(5) NULL
+)
+GO
+-- The entries made of a form (an AllForms entry; filing date and acknowledgement once filed).
+CREATE TABLE frm_Entry (
+    EntryID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    PartyCode varchar(20) NOT NULL,
+    AssYear varchar(10) NOT NULL,
+    FilingDate varchar(20) NULL,
+    AckNo varchar(50) NULL
+)
+GO
+CREATE TABLE frm_Form8 (
+    EntryID int NOT NULL PRIMARY KEY,
+    AssessmentYear varchar(200) NULL,
+    AuthDesignation varchar(200) NULL,
+    Capacity varchar(200) NULL,
+    CaseType varchar(200) NULL,
+    CourtType varchar(200) NULL,
+    FatherHusbandName varchar(200) NULL,
+    IAssessee varchar(200) NULL,
+    NameOfAssessee varchar(200) NULL,
+    NameOfParty varchar(200) NULL,
+    OrigAssessmentYear varchar(200) NULL,
+    OrigCaseType varchar(200) NULL,
+    OrigIsAre varchar(200) NULL,
+    OrigNameOfParty varchar(200) NULL,
+    Relation varchar(200) NULL,
+    buildingName varchar(200) NULL,
+    city varchar(200) NULL,
+    flatNo varchar(200) NULL,
+    isAre varchar(200) NULL,
+    locality varchar(200) NULL,
+    pan varchar(200) NULL,
+    pinCode varchar(200) NULL,
+    place varchar(200) NULL,
+    state varchar(200) NULL,
+    streetName varchar(200) NULL,
+    verCapacity varchar(200) NULL,
+    verDay varchar(200) NULL,
+    verMonth varchar(200) NULL
+)
+GO
+CREATE TABLE frm_Form15CB (
+    PartyCode varchar(20) NOT NULL,
+    AssYear varchar(10) NOT NULL,
+    RecId int NOT NULL,
+    AcctntAddrs_AreaLocality varchar(500) NULL,
+    AcctntAddrs_Country varchar(500) NULL,
+    AcctntAddrs_FlatDoorBuilding varchar(500) NULL,
+    AcctntAddrs_Pincode varchar(500) NULL,
+    AcctntAddrs_PremisesBuildingVillage varchar(500) NULL,
+    AcctntAddrs_RoadStreet varchar(500) NULL,
+    AcctntAddrs_State varchar(500) NULL,
+    AcctntAddrs_TownCityDistrict varchar(500) NULL,
+    ActlAmtTdsForgn varchar(500) NULL,
+    AmtIncChrgIt varchar(500) NULL,
+    AmtLongTrm varchar(500) NULL,
+    AmtPayForgnRem varchar(500) NULL,
+    AmtPayForgnTds varchar(500) NULL,
+    AmtPayIndRem varchar(500) NULL,
+    AmtPayIndianTds varchar(500) NULL,
+    AmtShortTrm varchar(500) NULL,
+    AreaLocality varchar(500) NULL,
+    ArrAtRateDedTax varchar(500) NULL,
+    ArtDtaa varchar(500) NULL,
+    BasisDeterTax varchar(500) NULL,
+    BasisTaxIncDtaa varchar(500) NULL,
+    BeneficiaryHonorific varchar(500) NULL,
+    BranchName varchar(500) NULL,
+    BsrCode varchar(500) NULL,
+    Country varchar(500) NULL,
+    CountryRemMadeSecb varchar(500) NULL,
+    CountryRemMadeSecbDesc varchar(500) NULL,
+    CurrencySecbCode varchar(500) NULL,
+    CurrencySecbDesc varchar(500) NULL,
+    DednDateTds varchar(500) NULL,
+    FlatDoorBuilding varchar(500) NULL,
+    IncLiabIndiaFlg varchar(500) NULL,
+    IorWe varchar(500) NULL,
+    MembershipNumber varchar(500) NULL,
+    NameAcctnt varchar(500) NULL,
+    NameBankCode varchar(500) NULL,
+    NameBankDesc varchar(500) NULL,
+    NameFirmAcctnt varchar(500) NULL,
+    NameRemittee varchar(500) NULL,
+    NameRemitter varchar(500) NULL,
+    NatureRemCategory varchar(500) NULL,
+    NatureRemCategoryOther varchar(500) NULL,
+    NatureRemCode varchar(500) NULL,
+    NatureRemDtaa varchar(500) NULL,
+    OtherRemDtaa varchar(500) NULL,
+    PAN varchar(500) NULL,
+    PremisesBuildingVillage varchar(500) NULL,
+    PropDateRem varchar(500) NULL,
+    RateTdsADtaa varchar(500) NULL,
+    RateTdsDDtaa varchar(500) NULL,
+    RateTdsSecB varchar(500) NULL,
+    RateTdsSecbFlg varchar(500) NULL,
+    RbiPurpose varchar(500) NULL,
+    ReasonNot varchar(500) NULL,
+    ReasonofReleventArtDtaa varchar(500) NULL,
+    RegNoAcctnt varchar(500) NULL,
+    RelArtDetlDDtaa varchar(500) NULL,
+    RelevantArtDtaa varchar(500) NULL,
+    RelevantDtaa varchar(500) NULL,
+    RemAcctBusIncFlg varchar(500) NULL,
+    RemForRoyFlg varchar(500) NULL,
+    RemOnCapGainFlg varchar(500) NULL,
+    RemittanceCharIndia varchar(500) NULL,
+    RemitterHonorific varchar(500) NULL,
+    RoadStreet varchar(500) NULL,
+    SecRemCovered varchar(500) NULL,
+    State varchar(500) NULL,
+    TaxIncDtaa varchar(500) NULL,
+    TaxIndDtaaFlg varchar(500) NULL,
+    TaxLiablDtaa varchar(500) NULL,
+    TaxLiablIt varchar(500) NULL,
+    TaxPayGrossSecb varchar(500) NULL,
+    TaxResidCert varchar(500) NULL,
+    TownCityDistrict varchar(500) NULL,
+    ZipCode varchar(500) NULL,
+    NameRemitteeCpy varchar(500) NULL,
+    Remark varchar(500) NULL,
+    txtUDIN varchar(500) NULL
+)
+GO
+CREATE TABLE frm_Form61 (
+    PartyCode varchar(20) NOT NULL,
+    AssYear varchar(10) NOT NULL,
+    RecId int NOT NULL,
+    CorrectionReason varchar(200) NULL,
+    NoOfReports varchar(200) NULL,
+    OrgStatementId varchar(200) NULL,
+    PricipalOffcrDtls_BuildingName varchar(200) NULL,
+    PricipalOffcrDtls_CityOrTown varchar(200) NULL,
+    PricipalOffcrDtls_CountryCode varchar(200) NULL,
+    PricipalOffcrDtls_Designation varchar(200) NULL,
+    PricipalOffcrDtls_Email varchar(200) NULL,
+    PricipalOffcrDtls_Fax_PhoneNo varchar(200) NULL,
+    PricipalOffcrDtls_Fax_STDcode varchar(200) NULL,
+    PricipalOffcrDtls_HouseNo varchar(200) NULL,
+    PricipalOffcrDtls_Locality varchar(200) NULL,
+    PricipalOffcrDtls_MobileNo varchar(200) NULL,
+    PricipalOffcrDtls_Name varchar(200) NULL,
+    PricipalOffcrDtls_PhoneNo varchar(200) NULL,
+    PricipalOffcrDtls_PostalCode varchar(200) NULL,
+    PricipalOffcrDtls_STDcode varchar(200) NULL,
+    PricipalOffcrDtls_State varchar(200) NULL,
+    PricipalOffcrDtls_Street varchar(200) NULL,
+    ReportingEntity_ITDREIN varchar(200) NULL,
+    ReportingEntity_Name varchar(200) NULL,
+    ReportingEntity_RegistrationNo varchar(200) NULL,
+    ReportingPeriod varchar(200) NULL,
+    StatementDate varchar(200) NULL,
+    StatementNumber varchar(200) NULL,
+    StatementType varchar(200) NULL
+)
+GO
+-- The reported persons and transactions of a Form 61 statement (Part B).
+CREATE TABLE frm_Form61Items (
+    PartyCode varchar(20) NOT NULL,
+    AssYear varchar(10) NOT NULL,
+    RecId int NOT NULL,
+    AadhaarNum varchar(200) NULL,
+    AcknowledgementNumber varchar(200) NULL,
+    CustomerID varchar(200) NULL,
+    DateOfBirthOrIncorp varchar(200) NULL,
+    EsmtdAgricultureInc varchar(200) NULL,
+    EsmtdNonAgricultureInc varchar(200) NULL,
+    FathersName varchar(200) NULL,
+    IdentificationNum varchar(200) NULL,
+    IdentificationType varchar(200) NULL,
+    NameOfPerson varchar(200) NULL,
+    OriginalRptSlNo varchar(200) NULL,
+    PANAckNum varchar(200) NULL,
+    PersonDetails_BuildingName varchar(200) NULL,
+    PersonDetails_City varchar(200) NULL,
+    PersonDetails_CountryCode varchar(200) NULL,
+    PersonDetails_HouseNo varchar(200) NULL,
+    PersonDetails_Locality varchar(200) NULL,
+    PersonDetails_MobileNo varchar(200) NULL,
+    PersonDetails_PhoneNo varchar(200) NULL,
+    PersonDetails_PostCode varchar(200) NULL,
+    PersonDetails_STDcode varchar(200) NULL,
+    PersonDetails_State varchar(200) NULL,
+    PersonDetails_Street varchar(200) NULL,
+    Remarks varchar(200) NULL,
+    ReportSlNo varchar(200) NULL,
+    TransactionAmt varchar(200) NULL,
+    TransactionDate varchar(200) NULL,
+    TransactionID varchar(200) NULL,
+    TransactionMode varchar(200) NULL,
+    TransactionType varchar(200) NULL
+)
+GO
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (8, 'FORM NO. 8', 'Declaration under section 158A(1)', 0)
+GO
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (30, 'FORM NO. 61', 'Statement of declarations in Form 60', 1)
+GO
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (36, 'FORM NO. 15CB', 'Certificate of an accountant', 1)
+GO
+-- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
+-- saved, 5 filing recorded, 6 states, 7 countries, 8 forms list, 13 a Form 8 entry, 18 the party's ward, 24 nothing to
+-- prepare (the forms' tables are in this database).
+CREATE PROCEDURE usp_frm_General @QryTyp int, @PartyCode varchar(20) = '', @AssYear varchar(10) = '', @EntryID int = 0,
+    @FormId varchar(10) = '0', @Value varchar(200) = '', @ID int = 0, @PAN varchar(10) = NULL, @Belvanex varchar(100) = NULL,
+    @Birth varchar(20) = NULL, @DscType varchar(30) = NULL, @UploadType varchar(30) = NULL, @SigningPAN varchar(10) = NULL,
+    @TanBelvanex varchar(100) = NULL, @FilingDate varchar(20) = NULL, @AckNo varchar(50) = NULL AS
+IF @QryTyp = 1
+    SELECT * FROM frm_Party WHERE codeno = @PartyCode
+ELSE IF @QryTyp = 2
+    SELECT * FROM frm_Party WHERE codeno = @PartyCode
+    UNION ALL
+    SELECT * FROM frm_Party WHERE codeno = @PartyCode
+ELSE IF @QryTyp = 3
+    SELECT PAN, Belvanex, Birth, DscType, UploadType, SigningPAN, TanLgnBelvanex FROM frm_PartyLogin
+    WHERE PartyCode = @PartyCode
+ELSE IF @QryTyp = 4
+BEGIN
+    DELETE FROM frm_PartyLogin WHERE PartyCode = @PartyCode
+    INSERT INTO frm_PartyLogin (PartyCode, PAN, Belvanex, Birth, DscType, UploadType, SigningPAN, TanLgnBelvanex)
+    VALUES (@PartyCode, @PAN, @Belvanex, @Birth, @DscType, @UploadType, @SigningPAN, @TanBelvanex)
+END
+ELSE IF @QryTyp = 5
+    UPDATE frm_Entry SET FilingDate = @FilingDate, AckNo = @AckNo WHERE EntryID = @EntryID AND PartyCode = @PartyCode
+ELSE IF @QryTyp = 6
+    SELECT StateCode, StateName FROM frm_State ORDER BY StateName
+ELSE IF @QryTyp = 7
+    SELECT CountryCode, CountryName FROM frm_Country ORDER BY CountryName
+ELSE IF @QryTyp = 8
+    SELECT FormId, FormName, Description, NewScreen FROM frm_Forms WHERE ISNULL(Status, '') = '' OR Status = @FormId ORDER BY FormId
+ELSE IF @QryTyp = 13
+    SELECT * FROM frm_Form8 WHERE EntryID = @EntryID
+ELSE IF @QryTyp = 18
+    SELECT WardCircle FROM frm_Party WHERE codeno = @PartyCode
+ELSE IF @QryTyp = 24
+    SELECT 0
+GO
+-- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time), 3 removed.
+CREATE PROCEDURE usp_Frm_Form15CB @qryType int, @partyCode varchar(20), @assYear varchar(10), @form15CARecId int,
+    @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL AS
+IF @qryType = 0
+    SELECT * FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId
+ELSE IF @qryType = 1
+BEGIN
+    IF NOT EXISTS (SELECT * FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId)
+        INSERT INTO frm_Form15CB (PartyCode, AssYear, RecId) VALUES (@partyCode, @assYear, @form15CARecId)
+    DECLARE @sql nvarchar(1000)
+    SET @sql = N'UPDATE frm_Form15CB SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND RecId = @r'
+    EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @form15CARecId
+END
+ELSE IF @qryType = 3
+    DELETE FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId
+GO
+-- Form 61: 0 the statement row and its items, 1 one field of the statement saved.
+CREATE PROCEDURE usp_Frm_Form61 @qryType int, @partyCode varchar(20), @assYear varchar(10), @recId int,
+    @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL, @GrdData ntext = NULL AS
+IF @qryType = 0
+BEGIN
+    SELECT * FROM frm_Form61 WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId
+    SELECT * FROM frm_Form61Items WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId
+END
+ELSE IF @qryType = 1
+BEGIN
+    IF NOT EXISTS (SELECT * FROM frm_Form61 WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId)
+        INSERT INTO frm_Form61 (PartyCode, AssYear, RecId) VALUES (@partyCode, @assYear, @recId)
+    DECLARE @sql nvarchar(1000)
+    SET @sql = N'UPDATE frm_Form61 SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND RecId = @r'
+    EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @recId
+END
+GO
