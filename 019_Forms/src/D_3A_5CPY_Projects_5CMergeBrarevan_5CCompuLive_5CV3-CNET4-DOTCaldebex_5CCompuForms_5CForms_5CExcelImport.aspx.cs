@@ -33,7 +33,7 @@ public partial class CompuForms_Forms_ExcelImport : System.Web.UI.Page
 {
     private object[] obj = new object[100];
 
-    private CalriMex.Coffice co = new CalriMex.Coffice();
+    private CalriMex.Pridedor co = new CalriMex.Pridedor();
     private int Import = 1;
 
     private string TamplatFile = "";
