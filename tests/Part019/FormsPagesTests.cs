@@ -67,6 +67,8 @@ namespace Tests.Part019
             Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=5&ajaxAction=Y&fieldName=NameRemitter&fieldValue=ACME%20EXPORTS");
             Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=5&ajaxAction=Y&fieldName=AmtPayForgnRem&fieldValue=2500");
             Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=5&ajaxAction=Y&fieldName=NameAcctnt&fieldValue=s%20sharma");
+            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=5&ajaxAction=Y&fieldName=RegNoAcctnt&fieldValue=12345");
+            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=5&ajaxAction=Y&fieldName=AcctntAddrs_State&fieldValue=8");
 
             string answer = Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=5&ajaxGenXml=Y&genFor=V");
 
@@ -78,6 +80,25 @@ namespace Tests.Part019
             Assert.Equal("ACME EXPORTS", xml.SelectSingleNode("//cb:NameRemitter", ns).InnerText);
             Assert.Equal("2500", xml.SelectSingleNode("//cb:AmtPayForgnRem", ns).InnerText);
             Assert.Equal("S SHARMA", xml.SelectSingleNode("//cb:NameAcctnt", ns).InnerText);
+            // The accountant's registration number is padded to eight digits, a one-digit state code to two.
+            Assert.Equal("00012345", xml.SelectSingleNode("//cb:RegNoAcctnt", ns).InnerText);
+            ns.AddNamespace("c", "http://incometaxindiaefiling.gov.in/common");
+            Assert.Equal("08", xml.SelectSingleNode("(//c:State)[last()]", ns).InnerText);
+        }
+
+        [Fact]
+        public void Form15CBXmlOfAnEntryNeverSavedAnswersAnError()
+        {
+            Assert.StartsWith("ERROR#", Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=404&ajaxGenXml=Y&genFor=V"));
+        }
+
+        [Fact]
+        public void PreviewOfAFormNameNotKnownGivesNoDocument()
+        {
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=7&FormId=8&formName=8X");
+            // No layout routine runs: no document is begun, and no error is raised.
+            Assert.DoesNotContain("{\\rtf", rtf);
+            Assert.DoesNotContain("FORM NO.", rtf);
         }
 
         [Fact]
@@ -97,6 +118,8 @@ namespace Tests.Part019
             Assert.Equal("SUNRISE BANK", xml.SelectSingleNode("//f:ReportingEntity/f:Name", ns).InnerText);
             Assert.Equal("MOHAN LAL", xml.SelectSingleNode("//f:NameOfPerson", ns).InnerText);
             Assert.Equal("60000", xml.SelectSingleNode("//f:TransactionAmt", ns).InnerText);
+            // Without a registration number the original statement is "0".
+            Assert.Equal("0", xml.SelectSingleNode("//f:OrgStatementId", ns).InnerText);
             // The file is kept under the party's year and entry.
             Assert.True(File.Exists(Path.Combine(app.Host.Root, "RenlarelForms", "XML", "2024", "F001", "30", "3", "61.xml")));
         }

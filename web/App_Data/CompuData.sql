@@ -519,7 +519,7 @@ ELSE IF @QryTyp = 18
 ELSE IF @QryTyp = 24
     SELECT 0
 GO
--- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time), 3 removed.
+-- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time).
 CREATE PROCEDURE usp_Frm_Form15CB @qryType int, @partyCode varchar(20), @assYear varchar(10), @form15CARecId int,
     @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL AS
 IF @qryType = 0
@@ -532,8 +532,6 @@ BEGIN
     SET @sql = N'UPDATE frm_Form15CB SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND RecId = @r'
     EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @form15CARecId
 END
-ELSE IF @qryType = 3
-    DELETE FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId
 GO
 -- Form 61: 0 the statement row and its items, 1 one field of the statement saved.
 CREATE PROCEDURE usp_Frm_Form61 @qryType int, @partyCode varchar(20), @assYear varchar(10), @recId int,
