@@ -20,5 +20,48 @@ namespace ImportExportLibrary
                 return reader.AsDataSet();
             }
         }
+
+        /// <summary>
+        /// Reads one sheet (numbered from 1) of the workbook at the path (.xlsx or .xls) from row startRow and column
+        /// startCol (both from 1), noOfCols columns wide: columns Column1, Column2, ... or, with firstRowHasNames, the
+        /// names in the first row read. Null when the file can't be read or has no such sheet.
+        /// </summary>
+        public DataTable FillExcelInTable(string path, int sheetNo, int startRow, int startCol, int noOfCols, bool firstRowHasNames)
+        {
+            DataSet ds;
+            try
+            {
+                using (FileStream fs = File.OpenRead(path))
+                using (IExcelDataReader reader = path.EndsWith(".xlsx", System.StringComparison.OrdinalIgnoreCase)
+                    ? ExcelReaderFactory.CreateOpenXmlReader(fs) : ExcelReaderFactory.CreateBinaryReader(fs))
+                    ds = reader.AsDataSet();
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            if (ds == null || sheetNo < 1 || ds.Tables.Count < sheetNo) return null;
+            DataTable sheet = ds.Tables[sheetNo - 1];
+            DataTable dt = new DataTable(sheet.TableName);
+            int row = startRow - 1;
+            for (int c = 0; c < noOfCols; c++)
+            {
+                int col = startCol - 1 + c;
+                string name = firstRowHasNames && row < sheet.Rows.Count && col < sheet.Columns.Count ? sheet.Rows[row][col].ToString() : "";
+                dt.Columns.Add(name == "" || dt.Columns.Contains(name) ? "Column" + (c + 1) : name);
+            }
+            if (firstRowHasNames) row++;
+            for (; row < sheet.Rows.Count; row++)
+            {
+                DataRow dr = dt.NewRow();
+                for (int c = 0; c < noOfCols; c++)
+                {
+                    int col = startCol - 1 + c;
+                    if (col < sheet.Columns.Count) dr[c] = sheet.Rows[row][col].ToString();
+                }
+                dt.Rows.Add(dr);
+            }
+            return dt;
+        }
     }
 }
