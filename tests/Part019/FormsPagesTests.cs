@@ -102,7 +102,7 @@ namespace Tests.Part019
         }
 
         [Fact]
-        public void Form61StatementAndItsPersonsGiveWellFormedXml()
+        public void Form61StatementAndItsPersonsGiveWellFormedXmlAndTheFormOpensWithThem()
         {
             Get("/CompuForms/Forms/FORM61.aspx?EntryID=3&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=SUNRISE%20BANK");
             Get("/CompuForms/Forms/FORM61.aspx?EntryID=3&ajaxAction=Y&fieldName=StatementType&fieldValue=NB");
@@ -120,6 +120,8 @@ namespace Tests.Part019
             Assert.Equal("60000", xml.SelectSingleNode("//f:TransactionAmt", ns).InnerText);
             // Without a registration number the original statement is "0".
             Assert.Equal("0", xml.SelectSingleNode("//f:OrgStatementId", ns).InnerText);
+            // The saved statement opens with its values.
+            Assert.Contains("value=\"SUNRISE BANK\"", Get("/CompuForms/Forms/FORM61.aspx?EntryID=3"));
             // The file is kept under the party's year and entry.
             Assert.True(File.Exists(Path.Combine(app.Host.Root, "RenlarelForms", "XML", "2024", "F001", "30", "3", "61.xml")));
         }
