@@ -616,7 +616,7 @@ public partial class CompuForms_Forms_ExcelImport : System.Web.UI.Page
 
 
 
-            retTable = GenerateValidationFileForExcelData(dt, 1);
+            DataTable retTable = GenerateValidationFileForExcelData(dt, 1);
 
 
             if (retTable.Rows.Count == 0)
