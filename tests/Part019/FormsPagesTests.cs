@@ -48,7 +48,7 @@ namespace Tests.Part019
         }
 
         [Fact]
-        public void PreviewPrintsAFormAsRtfFromItsSavedEntry()
+        public void SavedForm8OpensAndPrintsAsRtf()
         {
             Run("DELETE FROM frm_Form8 WHERE EntryID = 7");
             Run("INSERT INTO frm_Form8 (EntryID, NameOfAssessee, NameOfParty, AssessmentYear, pan, place) VALUES (7, 'RAVI KUMAR', 'SUNRISE TRADERS', '2024-25', 'ABCPK1234F', 'JAIPUR')");
@@ -59,6 +59,8 @@ namespace Tests.Part019
             Assert.Contains("FORM NO. 8", rtf);
             Assert.Contains("SUNRISE TRADERS", rtf);
             Assert.Contains("ABCPK1234F", rtf);
+            // The form itself opens with the saved entry.
+            Assert.Contains("value=\"SUNRISE TRADERS\"", Get("/MireBex/Forms/Form8.aspx?EntryID=7"));
         }
 
         [Fact]

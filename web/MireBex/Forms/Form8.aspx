@@ -2,7 +2,7 @@
 <html><head runat="server"><title></title></head><body>
 <form id="form1" runat="server">
 <div id="dvErrorPane" runat="server"></div>
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnExit" runat="server" />
 <asp:TextBox ID="NameOfAssessee" runat="server" />
 <asp:DropDownList ID="Relation" runat="server" />
 <asp:TextBox ID="FatherHusbandName" runat="server" />
