@@ -961,12 +961,13 @@ BEGIN
     WHERE UserId = @UserId
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
-    SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, t.SortIdx, t.hideRecordCount
+    SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
-        NULL AS PayBank, NULL AS BifurcateChallanAmount, (SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId) AS SortIdx,
-        (SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId) AS hideRecordCount
+        NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
+        ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
