@@ -7,9 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using co_grid;
-using co_controls;
-using coBusLib;
-using RenlarelApp;
 using CalriMex.CommFunctions;
 
 public partial class ITForms_RVAT_FormVAT01_NewDetails : System.Web.UI.Page

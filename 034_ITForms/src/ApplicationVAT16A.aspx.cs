@@ -25,7 +25,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT16A : System.We
         // file, overrides it.
         TabContainer1.ActiveTabIndex = 0;
       
-        CalriMex.Function.Cls_ITServe_GenFunc iHelp = new CalriMex.Function.Cls_ITServe_GenFunc();
+        Cls_ITServe_GenFunc iHelp = new Cls_ITServe_GenFunc();
         iHelp.SetPageTitles("FORM VAT-16A", new System.Web.UI.WebControls.Label[] { LblCode, LblHeading, LblAssYear });
 
         // These session values must already be set. ToString on a missing entry throws, so the

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls; 
 using CalriMex.CommFunctions;
-using CalriMex.CommDBaseAccess;
 
 public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT53 : System.Web.UI.Page
 {

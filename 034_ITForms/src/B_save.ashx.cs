@@ -9,8 +9,6 @@ using System.Web.UI.HtmlControls;
 using CalriMex.CommFunctions;
 using System.Collections.Specialized;
 using System.Web.Mail;
-using CalriMex.AddWorks;
-using CalriMex.data;
 using System.Web.Configuration;
 using System.Web.Services;
 using System.Web.SessionState;

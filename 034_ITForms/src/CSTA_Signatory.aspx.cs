@@ -9,7 +9,6 @@ using System.Data.Sql;
 using CalriMex.CommFunctions;
 using System.Data.SqlClient;
 using CalriMex.Function;
-using CalriMex.General;
 
 public partial class ITForms_CSTA_Signatory : System.Web.UI.Page
 {

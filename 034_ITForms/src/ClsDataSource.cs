@@ -9,7 +9,7 @@ using System.Web.UI.HtmlControls;
 using CalriMex.CommFunctions;
 using CalriMex;
 using RTFDoc;
-using ServePrint;
+using ITForms_deploy;
 using System.Security.Cryptography;
 
 /// <summary>
@@ -209,7 +209,7 @@ public class ClsDataSource
         DataRow r = dcn.FillDeductorFromArray(PanNo, 7, UserId);
         UserName =Convert.ToString(r["Prefix"])+" "+ Convert.ToString(r["Name"]);
         r = dcn.FillDeductorFromArray(PanNo, 7, UserId);                
-        r = (new CalriMex.Coffice()).GetClientDetailAddressDro(PanNo);
+        r = (new CalriMex.Pridedor()).GetClientDetailAddressDro(PanNo);
          if (r != null)
         {
             addrId = r["AddressId"].ToString();
@@ -291,7 +291,7 @@ public class ClsDataSource
         DataRow r = dcn.FillDeductorFromArray(PanNo, 7, UserId);
         UserName =Convert.ToString(r["Prefix"])+" "+ Convert.ToString(r["Name"]);
         r = dcn.FillDeductorFromArray(PanNo, 7, UserId);                
-        r = (new CalriMex.Coffice()).GetClientDetailAddressDro(PanNo);
+        r = (new CalriMex.Pridedor()).GetClientDetailAddressDro(PanNo);
          if (r != null)
         {
             addrId = r["AddressId"].ToString();

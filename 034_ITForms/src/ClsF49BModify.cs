@@ -6,12 +6,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using DirectReports.SecurityAccess;
 using System.Security.Cryptography;
 using System.Web.SessionState;
 using System.Data.SqlClient;
-using CO;
-using crypto;
 using System.Net.Mail;
 using RTFDoc;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data ;
 using System.Data.SqlClient;
-using ServePrint;
 using System.Web;
 using System.Xml.Xsl;
 

@@ -168,7 +168,7 @@ public class ClsForm10Anew
             TrustType = dst.Tables[0].Rows[0]["TrustType"].ToString();
         }
         // The method expects at least one client row. Rows[0] throws when the lookup returns none.
-        System.Data.DataTable dt = new CalriMex.Coffice().GetClientDetailDro("Name", PartyCode, 0).Table.Copy();
+        System.Data.DataTable dt = new CalriMex.Pridedor().GetClientDetailDro("Name", PartyCode, 0).Table.Copy();
         dt.TableName = "pmnam";
         string paccno = dt.Rows[0]["paccno"].ToString();
         string name = dt.Rows[0]["name"].ToString();
@@ -216,7 +216,7 @@ public class ClsForm10Anew
 
         // addrid and addrType are both parsed from "0". Only the first row returned by the reader
         // is used.
-        System.Data.IDataReader reader = new CalriMex.Coffice().GetClientDetailAddress("Address", PartyCode, int.Parse(addrid), int.Parse(addrType), true);
+        System.Data.IDataReader reader = new CalriMex.Pridedor().GetClientDetailAddress("Address", PartyCode, int.Parse(addrid), int.Parse(addrType), true);
         // When no address row exists, every address field and the mobile and PIN boxes stay empty,
         // and the Place cell is left blank.
         if (reader.Read())

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data;
 using System.Web.UI;
-using Coffice;
 using System;
 using RTFDoc;
 public class ClsForm13New{

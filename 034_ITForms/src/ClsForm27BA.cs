@@ -8,13 +8,10 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Net.Mail;
 using RTFDoc;
-using HTMLDoc;
-using ServePrint;
 using System.Data.OleDb;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Data.Odbc;
-using DocLib;
 
 /// <summary>
 /// Writes Form 27BA into an RTF document. The form has the collector's statement, the interest

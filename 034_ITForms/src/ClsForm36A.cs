@@ -12,7 +12,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using RTFDoc;
 using co_rtfpdf;
 
-using ServePrint;
 /// <summary>
 /// Writes Form No. 36A into a supplied RTF object. Every field is read from the first row of the
 /// first table, so an empty data set throws on the first read.
@@ -21,7 +20,7 @@ public class ClsForm36A
 {
   string Add = "";
   DataSet dst;
-  RTFDoc.RTFFunctions RTFFunc = new RTFFunctions();
+  RTFFunctions RTFFunc = new RTFFunctions();
   string LeftMargin = "0.6";
   string RightMargin = "0.6";
   string TopMargin = "0.6";

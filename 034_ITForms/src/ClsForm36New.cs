@@ -186,7 +186,7 @@ public class ClsForm36New
 		// The lookup result is copied before it is renamed, so the rename does not touch the table
 		// behind the returned row. The client lookup must return at least one row, because Rows[0]
 		// is read directly.
-		System.Data.DataTable dt = new CalriMex.Coffice().GetClientDetailDro("Name", PartyCode, ClientTypeCode).Table.Copy();
+		System.Data.DataTable dt = new CalriMex.Pridedor().GetClientDetailDro("Name", PartyCode, ClientTypeCode).Table.Copy();
 		dt.TableName = "pmnam";
 
 		string paccno = dt.Rows[0]["paccno"].ToString();
@@ -204,7 +204,7 @@ public class ClsForm36New
 		string State = PANNo;
 		string Pincode = PANNo;
 
-		System.Data.IDataReader reader = new CalriMex.Coffice().GetClientDetailAddress("Address", PartyCode, Convert.ToInt32(addrid), Convert.ToInt32(addrType), true);
+		System.Data.IDataReader reader = new CalriMex.Pridedor().GetClientDetailAddress("Address", PartyCode, Convert.ToInt32(addrid), Convert.ToInt32(addrType), true);
 		if (reader.Read())
 		{
 

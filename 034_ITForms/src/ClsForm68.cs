@@ -135,7 +135,7 @@ public class ClsForm68
             // throws on an empty string. addrType gets no such default, so it must hold a number.
             if (addrid == "") addrid = "0";
         }
-        Coffice cof = new Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
         // This lookup assumes the client row exists. If uname is empty because Tables[0] had no
         // rows, or no client matches, Rows[0] below throws.
         DataTable pmst = cof.GetClientDetailDro("Name", uname, 0).Table.Copy();

@@ -11,11 +11,9 @@ using System.Net.Security;
 using System.Net.Sockets;
 using System.Net.Mail;
 using RTFDoc;
-using  co_rtdos;
 using Newtonsoft.Json.Linq;
 using System.Web.Script.Serialization;
 
-using Letterhead;
 
 
 public class ClsFormA

@@ -229,7 +229,7 @@ public class Cls_ITForm_Form49A
         this.TypeTableText = "Please Tick";
         mrtf.TypeTableText(ref this.TypeTableText);
 
-        this.CheckMark(mrtf);
+        CheckMark(mrtf);
         this.TypeTableText = "as";
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Shri";
@@ -331,7 +331,7 @@ public class Cls_ITForm_Form49A
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Have you ever been known by any other name ? Please Tick ";
         mrtf.TypeTableText(ref this.TypeTableText);
-        this.CheckMark(mrtf);
+        CheckMark(mrtf);
         this.TypeTableText = " as applicable ";
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Yes";
@@ -377,7 +377,7 @@ public class Cls_ITForm_Form49A
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Please Tick";
         mrtf.TypeTableText(ref this.TypeTableText);
-        this.CheckMark(mrtf);
+        CheckMark(mrtf);
         this.TypeTableText = "as";
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Shri";
@@ -548,7 +548,7 @@ public class Cls_ITForm_Form49A
         this.TypeTableText = "Please Tick ";
         mrtf.TypeTableText(ref this.TypeTableText);
 
-        this.CheckMark(mrtf);
+        CheckMark(mrtf);
         this.TypeTableText = "as applicable";
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "R";
@@ -606,7 +606,7 @@ public class Cls_ITForm_Form49A
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Please Tick ";
         mrtf.TypeTableText(ref this.TypeTableText);
-        this.CheckMark(mrtf);
+        CheckMark(mrtf);
         this.TypeTableText = " as applicable";
         mrtf.TypeTableText(ref this.TypeTableText);
 
@@ -835,7 +835,7 @@ public class Cls_ITForm_Form49A
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Please Tick ";
         mrtf.TypeTableText(ref this.TypeTableText);
-        this.CheckMark(mrtf);
+        CheckMark(mrtf);
         this.TypeTableText = " as applicable";
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Yes";
@@ -1033,7 +1033,7 @@ public class Cls_ITForm_Form49A
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Please Tick";
         mrtf.TypeTableText(ref this.TypeTableText);
-        this.CheckMark(mrtf);
+        CheckMark(mrtf);
         this.TypeTableText = "as";
         mrtf.TypeTableText(ref this.TypeTableText);
         this.TypeTableText = "Shri";

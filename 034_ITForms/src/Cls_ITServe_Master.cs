@@ -19,7 +19,7 @@ public class Cls_ITServe_Master
   {
 
     Cls_ITServe_GenFunc DtConn = new Cls_ITServe_GenFunc();
-    return (int)DtConn.ExecuteSP(Cls_ITServe_GenFunc.SoftType.CyleZo, Cls_ITServe_GenFunc.RetType.NonQry, "CalriMex",
+    return (int)DtConn.ExecuteSP(Cls_ITServe_GenFunc.SoftType.CompuServe, Cls_ITServe_GenFunc.RetType.NonQry, "CalriMex",
     "usp_srv_FormTemplate", "@QryType~@FormData~@FormNo", DbType.String, "Update",
     DbType.String, FormData, DbType.Int32, FormNo);
 
@@ -32,7 +32,7 @@ public class Cls_ITServe_Master
     if (Period == 0)
       Period = 1;
     Cls_ITServe_GenFunc DtConn = new Cls_ITServe_GenFunc();
-    DataSet Ds = (DataSet)DtConn.ExecuteSP(Cls_ITServe_GenFunc.SoftType.CyleZo, Cls_ITServe_GenFunc.RetType.DtSet, "CyleZo", "usp_srv_FormMaster", "@QryType~@CodeNo~@Period", DbType.String, "Select", DbType.String, ClintId, DbType.Int16, Period);
+    DataSet Ds = (DataSet)DtConn.ExecuteSP(Cls_ITServe_GenFunc.SoftType.CompuServe, Cls_ITServe_GenFunc.RetType.DtSet, "CyleZo", "usp_srv_FormMaster", "@QryType~@CodeNo~@Period", DbType.String, "Select", DbType.String, ClintId, DbType.Int16, Period);
     if (Ds.Tables[0].Rows.Count > 0)
     {
       TxtPAN.Text = Ds.Tables[0].Rows[0]["PAN"].ToString(); TxtAssCode.Text = Ds.Tables[0].Rows[0]["STC"].ToString(); TxtPCode.Text = Ds.Tables[0].Rows[0]["PremisesCodeNo"].ToString();

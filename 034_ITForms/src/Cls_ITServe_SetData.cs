@@ -11,7 +11,7 @@ public class Cls_ITServe_SetData
     string UserId = "";
     string ClientID;
     int AssYear, Period, SrNo;
-    CalriMex.Coffice Co;
+    CalriMex.Pridedor Co;
     object PInfo;
     string ReportFormat = "";
     int SNo;

@@ -53,7 +53,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
 
         SetJavaScript();
 
-        Coffice obj0 = new Coffice();
+        CalriMex.Pridedor obj0 = new CalriMex.Pridedor();
         IDataReader cnb = obj0.GetClientDetail("Name", sCodeNo, 0, true);
         if (cnb.Read())
             Session["Status"] = cnb["statu"].ToString();
@@ -215,7 +215,7 @@ public partial class CyleTec_RVAT_FormVAT01_Detail : System.Web.UI.Page, System.
         dataConnSQL dcnTrueCA = new dataConnSQL(0, 0);
         dst = dcn.FillDataset("usp_Rvat_01_Signatory", "@QryType~@ClientId~@MasterId~@SrNo", 1, sCodeNo, Convert.ToInt32(Session["Masterid"]), SNO);
 
-        Coffice obj = new Coffice();
+        CalriMex.Pridedor obj = new CalriMex.Pridedor();
         IDataReader cnb = obj.GetClientDetail("Name", sCodeNo, 0, true);
         if (cnb.Read())
         {

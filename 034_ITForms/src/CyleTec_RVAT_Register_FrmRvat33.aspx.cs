@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CalriMex;
-using CalriMex.Classes;
 using CalriMex.CommFunctions;
 
 public partial class CyleTec_RVAT_Register_FrmRvat33 : System.Web.UI.Page

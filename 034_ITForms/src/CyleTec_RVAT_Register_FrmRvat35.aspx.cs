@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using CalriMex.CommFunctions;
 using System.Data.SqlClient;
 using System.Data;
-using CO_Communication;
 using ServePrint;
 
 public partial class CyleTec_RVAT_Register_FrmRvat35 : System.Web.UI.Page

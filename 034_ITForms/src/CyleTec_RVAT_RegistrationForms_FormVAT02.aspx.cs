@@ -213,7 +213,7 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
             TabContainer1.ActiveTabIndex = act_;
             new Cls_ITServe_GenFunc().SetPageTitles("FORM VAT-02", LblCode, LblHeading, LblAssYear);
         }
-        Coffice coffice = new Coffice();
+        CalriMex.Pridedor coffice = new CalriMex.Pridedor();
         IDataReader dr1 = coffice.GetClientDetail("Name", sCodeNo, 0, true);
         if (dr1.Read())
         {
@@ -380,7 +380,7 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
             // An empty address id keeps the previous field value instead of resetting it.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
                 int.TryParse(dst.Tables[0].Rows[0]["addressid"].ToString(), out addressid);
-            DataRow dr = new Coffice().GetClientDetailAddressDro("Address", sCodeNo, addressid,0);
+            DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid,0);
             
             if (dr != null)
             {
@@ -397,7 +397,7 @@ public class CyleTec_RVAT_RegistrationForms_FormVAT02 :System.Web.UI.Page, Syste
             }
             if (dst.Tables[0].Rows[0]["addressid1"].ToString() != "")
                 int.TryParse(dst.Tables[0].Rows[0]["addressid1"].ToString(), out addressid1);
-            dr = new Coffice().GetClientDetailAddressDro("Address", sCodeNo, addressid1,0);
+            dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid1,0);
 
             if (dr != null)
             {

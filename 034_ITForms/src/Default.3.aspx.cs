@@ -26,7 +26,7 @@ public partial class ITForms_Default : System.Web.UI.Page, IRequiresSessionState
         if (adrsid != "")
             add1 = adrsid;
 
-        IDataReader dr = new CalriMex.Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(add1), Convert.ToInt32(AId), true);
+        IDataReader dr = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(add1), Convert.ToInt32(AId), true);
 
         if (dr.Read())
         {

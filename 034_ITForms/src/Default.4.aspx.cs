@@ -13,12 +13,8 @@ using CommFunctions = CalriMex.CommFunctions;
 
 using ITForms;
 using CalriMex.CommFunctions;
-using ITFForms;
 using System.IO;
 using iTextSharp.text.pdf;
-using Coffice;
-using Coffice.ITServeTDS;
-using Coffice.ITServeVAT;
 using Newtonsoft.Json;
 using System.Net.NetworkInformation;
 
@@ -315,7 +311,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                             string UserLname = dr["LastName"].ToString();
                             string UserSatus = dr["Status"].ToString();
 
-                            dr = new CalriMex.Coffice().GetClientDetailAddressDro(this.sCodeNo);
+                            dr = new CalriMex.Pridedor().GetClientDetailAddressDro(this.sCodeNo);
                             DataSet dsAnnesure = dcn.FillDataset("usp_itf_GetFormData", "@TableName~@UserId~@SrNo~@PartyCode", "tbl_itf_Form35Annesure", this.HdnUserId.Value, this.HdnSrNo.Value, this.sCodeNo);
                             ClsForm35 objInBoxA = new ClsForm35(dst, dsAnnesure);
                             objInBoxA.PrintRTFnew(objRTF, UserFname, UserMname, UserLname, UserSatus, dr);
@@ -416,7 +412,7 @@ public partial class ITForms_Default : System.Web.UI.Page
 
                         dr = dcn.FillDeductorFromArray(sCodeNo, 7, this.HdnUserId.Value);
 
-                        dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                         if (dr != null)
                         {
                             Addressid = dr["AddressId"].ToString();
@@ -484,7 +480,7 @@ public partial class ITForms_Default : System.Web.UI.Page
 
                         dr = dcn.FillDeductorFromArray(sCodeNo, 7, this.HdnUserId.Value);
 
-                        dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                         if (dr != null)
                         {
                             Addressid = dr["AddressId"].ToString();
@@ -556,12 +552,12 @@ public partial class ITForms_Default : System.Web.UI.Page
                         DataSet dsDeposit = dcn.FillDataset("usp_itf_GetFormData", "@TableName~@UserId~@SrNo~@PartyCode~@wherecondi", "tbl_itf_Form27ba_deposit", this.HdnUserId.Value, this.HdnSrNo.Value, this.sCodeNo, "");
                         DataSet dsAnnex = dcn.FillDataset("usp_itf_GetFormData", "@TableName~@UserId~@SrNo~@PartyCode~@wherecondi", "tbl_itf_Form27ba_annex", this.HdnUserId.Value, this.HdnSrNo.Value, this.sCodeNo, "");
                         DataRow drDeductor = dcn.FillDeductorFromArray(sCodeNo, 7, this.HdnUserId.Value);
-                        DataRow drAddress = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                        DataRow drAddress = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                         string addr = "";
                         string tan = "";
                         if (drAddress != null)
                             addr = Convert.ToString(drAddress["FullAddress"]);
-                        IDataReader drClient = new CalriMex.Coffice().GetClientDetail("Name", sCodeNo, 0, true);
+                        IDataReader drClient = new CalriMex.Pridedor().GetClientDetail("Name", sCodeNo, 0, true);
                         if (drClient.Read())
                             tan = drClient["tan"].ToString().Trim();
                         new ClsForm27BA(dst, dsDeposit, dsAnnex).PrintRTF(objRTF, drDeductor, addr, tan);
@@ -584,7 +580,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                         string addr = "";
                         string userName = Convert.ToString(dr["Prefix"]) + " " + Convert.ToString(dr["Name"]);
                         string pan = Convert.ToString(dr["Pan"]);
-                        dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                         if (dr != null)
                             addr = Convert.ToString(dr["FullAddress"]);
                         new ClsForm4(dst, dsDeposit).PrintRTF(objRTF, userName, addr, pan);
@@ -613,7 +609,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                         string fatherLastName = dr["fltname"].ToString();
                         if (dr["dob"].ToString().Trim() != "")
                             dob = Convert.ToDateTime(dr["dob"].ToString()).ToString("dd/MM/yyyy");
-                        dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                         DataSet dsAnnesure = dcn.FillDataset("usp_itf_GetFormData", "@TableName~@UserId~@SrNo~@PartyCode", "tbl_itf_Form60Annesure", this.HdnUserId.Value, this.HdnSrNo.Value, this.sCodeNo);
                         new ClsForm60(dst, dsAnnesure).PrintRTF(objRTF, firstName, midName, lastName, fatherFirstName, fatherMidName, fatherLastName, dob, status, dr);
                         if (!mail)
@@ -637,7 +633,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                         string residenceAddr = GetAddressDetailByCode(sCodeNo, 0, addrIdR);
                         string resStatus = "";
                         string pan = "";
-                        IDataReader drClient = new CalriMex.Coffice().GetClientDetail("Name", sCodeNo, 0, true);
+                        IDataReader drClient = new CalriMex.Pridedor().GetClientDetail("Name", sCodeNo, 0, true);
                         if (drClient.Read())
                         {
                             resStatus = drClient["rstatu"].ToString().Trim();
@@ -660,7 +656,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                         dst = new DataSet();
                         dst = dcn.FillDataset("usp_itf_GetFormData", "@TableName~@UserId~@SrNo~@PartyCode", "tbl_itf_form2", this.HdnUserId.Value, this.HdnSrNo.Value, this.sCodeNo);
                         string fName = "";
-                        IDataReader drClient = new CalriMex.Coffice().GetClientDetail("Name", sCodeNo, 0, true);
+                        IDataReader drClient = new CalriMex.Pridedor().GetClientDetail("Name", sCodeNo, 0, true);
                         if (drClient.Read())
                             fName = drClient["fname"].ToString().Trim();
                         new ClsForm2(dst).PrintRTF(objRTF, dr, fName);
@@ -692,7 +688,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                             pan = dr["paccno"].ToString();
                         }
 
-                        dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                         if (dr != null)
                             addr = Convert.ToString(dr["FullAddress"]);
 
@@ -731,7 +727,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                             ward = dr["ward"].ToString() + " " + dr["wdno"].ToString() + " " + dr["range"].ToString();
                         }
 
-                        dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                         if (dr != null)
                             addr = Convert.ToString(dr["FullAddress"]);
 
@@ -832,7 +828,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                             dr = dcn.FillDeductorFromArray(sCodeNo, 7, this.HdnUserId.Value);
                             userName = Convert.ToString(dr["Prefix"]) + " " + Convert.ToString(dr["Name"]);
                             dr = dcn.FillDeductorFromArray(sCodeNo, 7, this.HdnUserId.Value);
-                            dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                            dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                             if (dr != null)
                             {
                                 Addressid = dr["AddressId"].ToString();
@@ -907,7 +903,7 @@ public partial class ITForms_Default : System.Web.UI.Page
 
                             }
 
-                            dr = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+                            dr = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
                             if (dr != null)
                                 addr = Convert.ToString(dr["FullAddress"]);
 

@@ -7,17 +7,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.IO;
 using CO_Controls;
-using Cctl;
 using CalriMex.CommFunctions;
 using CalriMex.CoMailer;
 
-using Transaction;
-using Utility = Transaction.Utility;
 using RTFDoc;
-using LocalData;
-using rtf2pdf.NET;
 using AjaxControlToolkit;
-using RTF2PDF;
 using HtmlAgilityPack;
 
 public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
@@ -25,10 +19,10 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
     #region Variables
 
     string sCodeNo = "", AssYear = "";
-    CommFunctions.sSoftwares sType = CommFunctions.sSoftwares.sTax;
+    CalriMex.CommFunctions.sSoftwares sType = CalriMex.CommFunctions.sSoftwares.sTax;
     int nSoftId = 2;
-    CommFunctions.frontEndFunctions frn = new CommFunctions.frontEndFunctions();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.CommFunctions.frontEndFunctions frn = new CalriMex.CommFunctions.frontEndFunctions();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     string userId = "2";
     string VatStateId = "2";
     #endregion
@@ -351,10 +345,10 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
 
             // Session["SoftNo"] must already hold a sSoftwares value; a null or other type makes
             // this cast throw.
-            if (VatStateId == "3" && (CommFunctions.sSoftwares)Session["SoftNo"] == CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/MPVAT";
-            else if (VatStateId == "2" && (CommFunctions.sSoftwares)Session["SoftNo"] == CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/UPVAT";
-            else if (VatStateId == "1" && (CommFunctions.sSoftwares)Session["SoftNo"] == CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/RVAT";
-            else if ((CommFunctions.sSoftwares)Session["SoftNo"] == CommFunctions.sSoftwares.sTax) path = "~/ITFORMS/Formats/Blank/Tax";
+            if (VatStateId == "3" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/MPVAT";
+            else if (VatStateId == "2" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/UPVAT";
+            else if (VatStateId == "1" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/RVAT";
+            else if ((CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sTax) path = "~/ITFORMS/Formats/Blank/Tax";
             else path = "~/ITFORMS/Formats/Blank/" + Session["SoftNo"].ToString();
 
             path = Server.MapPath(path);

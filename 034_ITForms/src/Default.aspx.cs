@@ -9,13 +9,9 @@ using System.IO;
 using System.Collections.Generic;
 
 using CalriMex;
-using CalriMex.Dal;
-using CalriMex.Entity;
 using CalriMex.CommFunctions;
 
 using RTFDoc;
-using Coffice;
-using CO_rtfhtm;
 using System.Security.Cryptography;
 using System.Net.Mail;
 using System.Net.Mime;
@@ -86,7 +82,7 @@ public partial class ITForms_Default : System.Web.UI.Page
             DataRow dr1 = mDcn.FillDeductorFromArray(sCodeNo, 7, "2");
             LblPartyCode.Text = sCodeNo;
             LblPartyName.Text = dr1["Name"].ToString();
-            dr1 = new CalriMex.Coffice().GetClientDetailAddressDro(sCodeNo);
+            dr1 = new CalriMex.Pridedor().GetClientDetailAddressDro(sCodeNo);
             if (dr1 != null) LblAddress.Text = Convert.ToString(dr1["FullAddress"]);
             RadioButtonList1.SelectedIndex = 0;
             RdoSoftware.SelectedIndex = 0;
@@ -155,7 +151,7 @@ public partial class ITForms_Default : System.Web.UI.Page
     string get_status(string sCodeNo)
     {
         string status = "01";
-        IDataReader reader = new CalriMex.Coffice().GetClientDetail("Name", sCodeNo, 0, true);
+        IDataReader reader = new CalriMex.Pridedor().GetClientDetail("Name", sCodeNo, 0, true);
         if (reader.Read()) status = reader["statu"].ToString().Trim();
         return status;
     }

@@ -122,7 +122,7 @@ public class ITForms_FORM1_1 : System.Web.UI.Page, System.Web.SessionState.IRequ
             txtPAN.Text = dr["paccno"].ToString();
             txtward.Text = dr["ward"].ToString() + " " + dr["wdno"].ToString() + " " + dr["range"].ToString();
         }
-        row = new CalriMex.Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        row = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
 
         if (row != null)
             sAddress = Convert.ToString(row["FullAddress"]);

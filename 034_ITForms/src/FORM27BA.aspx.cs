@@ -277,7 +277,7 @@ public partial class ITForms_FORM27BA : System.Web.UI.Page
         txtnamlic.Text = txtnamebyer.Text;
         txtnamebuyer2.Text = txtnamebyer.Text;
         txtpanbyer.Text = Convert.ToString(dr["Pan"]);
-        Coffice cof = new Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
         dr = cof.GetClientDetailAddressDro(HdnPartyCode.Value);
         if (dr != null)
             Address = Convert.ToString(dr["FullAddress"]);

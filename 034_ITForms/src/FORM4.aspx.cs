@@ -191,12 +191,12 @@ public partial class ITForms_FORM4 : System.Web.UI.Page
         pname = Convert.ToString(dr["Prefix"]) + " " + Convert.ToString(dr["Name"]);
         txtpan.Text = Convert.ToString(dr["Pan"]);
 
-        dr = new CalriMex.Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
         if (dr != null)
             paddr = Convert.ToString(dr["FullAddress"]);
         txtnaeandaddress.Text = pname + " " + paddr;
 
-         System.Data.IDataReader idr = new CalriMex.Coffice().GetClientDetail("Name",HdnPartyCode.Value,0,true);
+         System.Data.IDataReader idr = new CalriMex.Pridedor().GetClientDetail("Name",HdnPartyCode.Value,0,true);
          if (idr.Read ())
              txtpan.Text = idr["paccno"].ToString().Trim ();
 

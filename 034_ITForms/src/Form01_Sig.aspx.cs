@@ -7,7 +7,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using co_grid;
 using CalriMex.Function;
 using System.Web.Configuration;
-using Cs;
 
 public partial class Form01_Sig : System.Web.UI.Page
 {

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.CommFunctions;
-using CalriMex.BusLogic;
 using CalriMex;
 using System.Web.SessionState;
 
@@ -137,7 +136,7 @@ public partial class ITForms_Form1 : System.Web.UI.Page, IRequiresSessionState
         if (adrsid != "")
             hid = adrsid;
         IDataReader dro;
-        Coffice ofc = new Coffice();
+        CalriMex.Pridedor ofc = new CalriMex.Pridedor();
         dro = ofc.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(hid), Convert.ToInt32(ad), true);
         if (dro.Read())
         {
@@ -344,7 +343,7 @@ public partial class ITForms_Form1 : System.Web.UI.Page, IRequiresSessionState
         name = Convert.ToString(dr["Prefix"]) + " " + Convert.ToString(dr["Name"]);
         txtPAN.Text = Convert.ToString(dr["Pan"]);
         legel = Convert.ToString(dr["Status"]);
-        dr = new Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
         if (dr != null)
         {
             address = Convert.ToString(dr["FullAddress"]);
@@ -360,7 +359,7 @@ public partial class ITForms_Form1 : System.Web.UI.Page, IRequiresSessionState
         GetAddressDetailByCode(HdnPartyCode.Value, 7); //Res
 
         IDataReader dro;
-        Coffice ofc = new Coffice();
+        CalriMex.Pridedor ofc = new CalriMex.Pridedor();
         dro = ofc.GetClientDetail("Name", HdnPartyCode.Value, 0, true);
         if (dro.Read())
         {

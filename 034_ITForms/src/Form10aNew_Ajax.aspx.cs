@@ -208,7 +208,7 @@ public partial class Form10aNew_Ajax : System.Web.UI.Page
         iAndrId = Convert.ToInt32(strArray[0]);
         iAndrType = Convert.ToInt32(strArray[1]);
 
-        DataRow r = new Coffice().GetClientDetailAddressDro("Address", PartyCode, iAndrType, iAndrId);
+        DataRow r = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", PartyCode, iAndrType, iAndrId);
         if (r == null) return;
         string msgAdd = "";
         TextInfo myTI = new CultureInfo("en-US", false).TextInfo;
@@ -268,7 +268,7 @@ public partial class Form10aNew_Ajax : System.Web.UI.Page
     {
         int _mode = 0;
 
-        DataTable dtblPmnam = new Coffice().GetClientDetailDro("Name", PartyCode, _mode).Table.Copy();
+        DataTable dtblPmnam = new CalriMex.Pridedor().GetClientDetailDro("Name", PartyCode, _mode).Table.Copy();
         dtblPmnam.TableName = "pmnam";
 
         DataTable tblPmadd = new Function().GetClientMultiAdd(PartyCode).Copy();

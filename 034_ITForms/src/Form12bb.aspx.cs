@@ -103,7 +103,7 @@ public partial class ITForms_Form12bb : System.Web.UI.Page
             DataRow dr = dst.Tables[0].Rows[0];
             txtPAN.Text = dr["paccno"].ToString();
         }
-        drw = new CalriMex.Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        drw = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
         if (drw != null)
             deductorAdd = Convert.ToString(drw["FullAddress"]);
 

@@ -217,7 +217,7 @@ public partial class Form13New : System.Web.UI.Page, System.Web.SessionState.IRe
 
         string fulladd = "";
         string city = "";
-        CalriMex.Coffice oCoffice = new CalriMex.Coffice();
+        CalriMex.Pridedor oCoffice = new CalriMex.Pridedor();
         drow = oCoffice.GetClientDetailAddressDro(HdnPartyCode.Value);
         if (drow != null)
         {

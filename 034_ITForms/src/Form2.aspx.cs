@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using QuareTro.Util;
 using System.Data.Common;
 using CalriMex.CommFunctions;
 
@@ -48,7 +47,7 @@ public partial class ITForms_Form2 : System.Web.UI.Page
         Name = Convert.ToString(dtrow["Prefix"]) + " " + Convert.ToString(dtrow["Name"]);
        txtName.Text= Name;
 
-        IDataReader dtb = new CalriMex.Coffice().GetClientDetail("Name", HdnPartyCode.Value,0,true);
+        IDataReader dtb = new CalriMex.Pridedor().GetClientDetail("Name", HdnPartyCode.Value,0,true);
         if (dtb.Read()) FName = dtb["fname"].ToString().Trim();
         txtFName.Text = FName;
         txtnameofdecl.Text = Name;

@@ -326,7 +326,7 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
             TxtName.Text = Convert.ToString(drw["Prefix"]) + " " + Convert.ToString(drw["Name"]);
 
             TxtPoint1.Text = Convert.ToString(drw["Prefix"]) + " " + Convert.ToString(drw["Name"]);
-            drw = (new CalriMex.Coffice()).GetClientDetailAddressDro(HdnPartyCode.Value);
+            drw = (new CalriMex.Pridedor()).GetClientDetailAddressDro(HdnPartyCode.Value);
             if (drw != null)
             {
                 string a = drw["AddressId"].ToString();

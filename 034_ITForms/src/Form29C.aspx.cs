@@ -11,8 +11,8 @@ using System.Data;
 public partial class Form29C : System.Web.UI.Page
 {
     new private DataSet dst;
-    CommFunctions.frontEndFunctions frn = new CommFunctions.frontEndFunctions();
-    CommFunctions.dataConnSQL dcn, dcm, dcnSal;
+    CalriMex.CommFunctions.frontEndFunctions frn = new CalriMex.CommFunctions.frontEndFunctions();
+    CalriMex.CommFunctions.dataConnSQL dcn, dcm, dcnSal;
     string uploaddate = "";
 
     private string constrs;
@@ -40,7 +40,7 @@ public partial class Form29C : System.Web.UI.Page
         }
 
         dcn = new dataConnSQL(0, 0);
-        dcm = new CommFunctions.dataConnSQL(0, 0);
+        dcm = new CalriMex.CommFunctions.dataConnSQL(0, 0);
 
         TxtPoint7.Enabled = false;
         TxtPoint9.Enabled = false;

@@ -78,7 +78,7 @@ public partial class ITForms_Form3 : System.Web.UI.Page
         if (flag == 1)
                 if (Session["status"].ToString() == "01" || Session["status"].ToString() == "1")
                 {
-                    idrClient = new Coffice().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
+                    idrClient = new CalriMex.Pridedor().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
                     if (idrClient.Read())
                         txtverifyFName.Text = idrClient["fname"].ToString().Trim();
                     txtverifyName.Text = strname;
@@ -92,7 +92,7 @@ public partial class ITForms_Form3 : System.Web.UI.Page
             txtdeclpan.Text = drowRow["paccno"].ToString();
         }
        
-        dro = new Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        dro = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
         if (dro != null)   strAdd = Convert.ToString(dro["FullAddress"]);
 
         txtdeclAddress.Text = strAdd;

@@ -67,7 +67,7 @@ public partial class ITForms_Form30 : System.Web.UI.Page
         this.txtsName.Text = Convert.ToString(drd["Prefix"]) + " " + Convert.ToString(drd["Name"]);
         this.txtPAN.Text = Convert.ToString(drd["Pan"]);
 
-        drd = new CalriMex.Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        drd = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
         if (drd != null)
             txtsAdd.Text = drd["FullAddress"].ToString();
         else

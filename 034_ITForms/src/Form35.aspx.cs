@@ -119,7 +119,7 @@ public partial class ITForms_Form35 : System.Web.UI.Page
 
         // The address row may be null. In that case the address, phone and email boxes keep
         // whatever they already hold.
-        dr = new CalriMex.Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
         if (dr != null)
         {
             txtAppAdd.Text = Convert.ToString(dr["FullAddress"]);

@@ -66,7 +66,7 @@ public partial class ITForms_Form35old : System.Web.UI.Page
         }
 
         FillFck();
-        CalriMex.Coffice oCompu = new CalriMex.Coffice();
+        CalriMex.Pridedor oCompu = new CalriMex.Pridedor();
         oDeductor = oCompu.GetClientDetailAddressDro(HdnPartyCode.Value);
         if (oDeductor != null)
             txtAppAdd.Text = Convert.ToString(oDeductor["FullAddress"]);

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Web.Services;
-using CalriMex.AddWorks;
 
 public partial class Form38RowAjax : System.Web.UI.Page,IRequiresSessionState
 {

@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using CalriMex;
-using CalriMex.Documents;
 using System.Web.UI.HtmlControls;
 using CalriMex.CommFunctions;
 
@@ -242,7 +241,7 @@ public partial class ITForms_Form49A : System.Web.UI.Page
 
         DataSet dst = new DataSet();
         // Ward and AO data are read from the accounting database of the current assessment year.
-        dataConnSQL dc = new dataConnSQL(Convert.ToInt32(CommFunctions.sSoftwares.Accounting), Convert.ToInt32(HdnAssYear.Value.ToString()));
+        dataConnSQL dc = new dataConnSQL(Convert.ToInt32(CalriMex.CommFunctions.sSoftwares.Accounting), Convert.ToInt32(HdnAssYear.Value.ToString()));
 
         // Single quotes are doubled so the client id stays inside the SQL string literal. A null
         // id becomes an empty string.
@@ -258,7 +257,7 @@ public partial class ITForms_Form49A : System.Web.UI.Page
         }
 
 
-        Coffice obja = new Coffice();
+        CalriMex.Pridedor obja = new CalriMex.Pridedor();
         IDataReader drd = obja.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(ClientType), Convert.ToInt32(strAddressCode), true);
         // Only the first address row is read. Blank columns leave the fields at the empty values
         // set at the top of this method.

@@ -12,11 +12,7 @@ using CalriMex;
 using CalriMex.CommFunctions;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using CO_RTFDoc;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CalriMex.Master.Forms;
-using CO_Common;
-using CalriMex.Grid;
 using System.Net.NetworkInformation;
 
 public partial class ITForms_Form49AA : System.Web.UI.Page
@@ -256,7 +252,7 @@ public partial class ITForms_Form49AA : System.Web.UI.Page
         }
         if (adrsid != "")
         {
-            DataRow dRow = new Coffice().GetClientDetailAddressDro("Address", ClintId, Convert.ToInt32(adrsid), 0);
+            DataRow dRow = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", ClintId, Convert.ToInt32(adrsid), 0);
             if (dRow == null)
             {
                 return;
@@ -304,7 +300,7 @@ public partial class ITForms_Form49AA : System.Web.UI.Page
 
         }
 
-        IDataReader MdrDar = new Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AsId), Convert.ToInt32(AddCode), true);
+        IDataReader MdrDar = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AsId), Convert.ToInt32(AddCode), true);
         if (MdrDar.Read())
         {
             if (MdrDar["flatno"].ToString().Trim() != "")
@@ -365,7 +361,7 @@ public partial class ITForms_Form49AA : System.Web.UI.Page
                 DdStatus = "HUF";
                 break;
             case 5:
-                Coffice c = new Coffice();
+                CalriMex.Pridedor c = new CalriMex.Pridedor();
                 DataRow MdrNpAr = c.GetClientDetailDro("name", HdnPartyCode.Value, 0);
                 DataTable MdtData1 = MdrNpAr.Table;
                 bool isLLP = false;

@@ -136,7 +136,7 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
         txtnameaadhar.Text = "";
         if (Convert.ToString(ArrPInfo["Status"]) == "01")
         {
-            IDataReader dr = new Coffice().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
+            IDataReader dr = new CalriMex.Pridedor().GetClientDetail("Name", HdnPartyCode.Value, 0, true);
             if (dr.Read())
             {
                 txtnameaadhar.Text = dr["AadharName"].ToString().Trim();
@@ -237,7 +237,7 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
 
         if (adrsid != "")
         {
-            DataRow dr = new Coffice().GetClientDetailAddressDro("Address", ClintId, Convert.ToInt32(adrsid), 0);
+            DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", ClintId, Convert.ToInt32(adrsid), 0);
             if (dr != null)
             {
                 if (dr["flatno"].ToString().Trim() != "") { FlatNo = dr["flatno"].ToString().Trim(); }
@@ -263,7 +263,7 @@ public partial class ITForms_Form49AModifyNew : System.Web.UI.Page, System.Web.S
         }
         else
         {
-            IDataReader dr1 = new Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(srno), Convert.ToInt32(addrtype), true);
+            IDataReader dr1 = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(srno), Convert.ToInt32(addrtype), true);
             if (dr1.Read())
             {
                 if (dr1["flatno"].ToString().Trim() != "") { FlatNo = dr1["flatno"].ToString().Trim(); }

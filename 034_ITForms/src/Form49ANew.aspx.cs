@@ -436,7 +436,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
         txtLName.Text = Convert.ToString(dr["LastName"]);
         System.Data.IDataReader rdr;
 
-        CalriMex.Coffice c = new CalriMex.Coffice();
+        CalriMex.Pridedor c = new CalriMex.Pridedor();
         rdr = c.GetClientDetail("Name", HdnPartyCode.Value, 0, true);
         if (rdr.Read())
         {
@@ -594,7 +594,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
         }
         if (adrsid != "")
         {
-            System.Data.DataRow rdr = new CalriMex.Coffice().GetClientDetailAddressDro("Address", ClintId, Convert.ToInt32(adrsid), 0);
+            System.Data.DataRow rdr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", ClintId, Convert.ToInt32(adrsid), 0);
             if (rdr != null)
             {
                 if (rdr["flatno"].ToString().Trim() != "")
@@ -639,7 +639,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
         }
         else
         {
-            System.Data.IDataReader rdr = new CalriMex.Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(addrSrno), Convert.ToInt32(sCodeId), true);
+            System.Data.IDataReader rdr = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(addrSrno), Convert.ToInt32(sCodeId), true);
             if (rdr.Read())
             {
                 if (rdr["flatno"].ToString().Trim() != "")
@@ -703,7 +703,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
                 retValue = "HUF";
                 break;
             case 5:
-                CalriMex.Coffice c = new CalriMex.Coffice();
+                CalriMex.Pridedor c = new CalriMex.Pridedor();
                 DataRow drd = c.GetClientDetailDro("name", HdnPartyCode.Value, 0);
                 DataTable dtt = drd.Table;
                 Boolean isLLP = false;

@@ -7,14 +7,11 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Security.Cryptography;
-using CO_CommonFunctions;
 using System.Data.SqlClient;
-using CalriMex.DataEntry;
 using CO_Controls;
 using CalriMex;
 using System.Web.Services;
 using System.Web.Script.Serialization;
-using CalriMex.ESTAR2_23_WebService;
 
 using System.Web.SessionState;
 

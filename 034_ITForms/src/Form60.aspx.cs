@@ -343,7 +343,7 @@ public partial class ITForms_Form60 : System.Web.UI.Page
             txtdob.Text = Convert.ToDateTime(c1["dob"].ToString()).ToString("dd-MMM-yyyy");
         if (c1 != null)
             txtaddress.Text = Convert.ToString(c1["DrAddress"]);
-        Coffice clt = new Coffice();
+        CalriMex.Pridedor clt = new CalriMex.Pridedor();
         c1 = clt.GetClientDetailAddressDro(HdnPartyCode.Value);
         // Only one of telephone and mobile is filled: the mobile when present, otherwise STD code
         // and phone joined by a space, e.g. "022 23456789".

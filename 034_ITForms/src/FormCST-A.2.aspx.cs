@@ -286,7 +286,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
     /// </summary>
     private void MasterData()
     {
-        CalriMex.Coffice oComm = new CalriMex.Coffice();
+        CalriMex.Pridedor oComm = new CalriMex.Pridedor();
         IDataReader dtr = oComm.GetClientDetail("Name", sCodeNo, 0,true);//optiontypCodeno-1Pan_comp-2TFN-3TARN-4Pan_Indv -5 Files No-8 PJ_Code-9
         if (dtr.Read())
             Session["Status"] = dtr["statu"].ToString();
@@ -530,7 +530,7 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
     public string GetAddressDetailByCode(string ClintId, int AddrCode, int AddId)
     {
         bool Active = true;
-        CalriMex.Coffice oComm = new CalriMex.Coffice();
+        CalriMex.Pridedor oComm = new CalriMex.Pridedor();
         IDataReader dtr = oComm.GetClientDetailAddress("Address", ClintId, AddId, AddrCode, Active);
         string add = "";
         DataRow WrdDr = null;

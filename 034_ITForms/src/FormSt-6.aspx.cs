@@ -93,7 +93,7 @@ public class FormSt_6 : System.Web.UI.Page
                 LoadData();
             else
             {
-                DataSet ds = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.RenlarelServe, Cls_ITServe_GenFunc.RetType.DtSet,
+                DataSet ds = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.CompuServe, Cls_ITServe_GenFunc.RetType.DtSet,
                                             "RenlarelServe", "usp_srv_FormMaster", "@QryType~@CodeNo~@Period", new Object[] { DbType.String, "Select", DbType.String, ClintId, DbType.Int16, Period });
                 if (ds.Tables[0].Rows.Count > 0)
                 {

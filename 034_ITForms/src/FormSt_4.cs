@@ -80,7 +80,7 @@ public class FormSt_4 : System.Web.UI.Page
             else
             {
                 Cls_ITServe_GenFunc objclassfun = new Cls_ITServe_GenFunc();
-                DataSet dt = (DataSet)objclassfun.ExecuteSP(Cls_ITServe_GenFunc.SoftType.RenlarelServe, Cls_ITServe_GenFunc.RetType.DtSet, "RenlarelServe", "usp_srv_FormMaster", "@QryType~@CodeNo~@Period", DbType.String, "Select", DbType.String, ClintId, DbType.Int16, Period);
+                DataSet dt = (DataSet)objclassfun.ExecuteSP(Cls_ITServe_GenFunc.SoftType.CompuServe, Cls_ITServe_GenFunc.RetType.DtSet, "RenlarelServe", "usp_srv_FormMaster", "@QryType~@CodeNo~@Period", DbType.String, "Select", DbType.String, ClintId, DbType.Int16, Period);
                 if (dt.Tables[0].Rows.Count > 0)
                 {
                     // The appellant box holds the name, a newline, then the address parts joined

@@ -7,10 +7,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using CalriMex.BusinessFunctions;
-using CalriMex.Constants;
 using CalriMex.CommFunctions;
-using CalriMex.CommFunctions.Validators;
 using System.Data.SqlClient;
 public partial class CyleTec_RVAT_RegistrationForms_FormVAT01 : System.Web.UI.Page
 {

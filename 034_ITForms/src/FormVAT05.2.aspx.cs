@@ -20,7 +20,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05 : System.Web.UI.Pa
     string PartyCode = "";
     frontEndFunctions frn = new frontEndFunctions(2);
     private DataSet ds1 = new DataSet();
-    Coffice co = new Coffice();
+    CalriMex.Pridedor co = new CalriMex.Pridedor();
     dataConnSQL dcn;
     DataTable dtEcmd = new DataTable();
     DataSet dst;

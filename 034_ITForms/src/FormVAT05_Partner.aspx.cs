@@ -71,7 +71,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
         //Function to Set Javascipt
         SetJavaScript();
 
-        Coffice cl = new Coffice();
+        CalriMex.Pridedor cl = new CalriMex.Pridedor();
         IDataReader drd = cl.GetClientDetail("Name", sCodeNo, 0, true);
         if (drd.Read())
         {
@@ -189,7 +189,7 @@ public partial class CyleTec_RVAT_FormVAT05_Partner : System.Web.UI.Page
                 HdnAddId1.Value = Convert.ToString(addId1);
                 if (addId1 != 0)
                 {
-                    Coffice co = new Coffice();
+                    CalriMex.Pridedor co = new CalriMex.Pridedor();
                     DataRow ddr = co.GetClientDetailAddressDro("Address", sCodeNo, addId1, 0);
                     if (ddr != null)
                     {

@@ -60,7 +60,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT64 : System.Web.UI.Pa
             {
                 RdoOpt_IWe.SelectedIndex = 0;
                 IDataReader dr1;
-                Coffice coff = new Coffice();
+                CalriMex.Pridedor coff = new CalriMex.Pridedor();
                 dr1 = coff.GetClientDetail("Name", sCodeNo, 0, true);
                 if (dr1.Read())
                 {
@@ -252,7 +252,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT64 : System.Web.UI.Pa
                 if (dst.Tables[0].Rows[0]["addressid"].ToString() != ""){
                     addId = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
                 }
-                DataRow dr1 = new Coffice().GetClientDetailAddressDro("Address", sCodeNo, addId, 0);
+                DataRow dr1 = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addId, 0);
                 if (dr1 != null)
                 {
                     txtFlatNo.Text = dr1["flatno"].ToString()+","+ dr1["hno"].ToString();

@@ -7,8 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CalriMex.CommFunctions;
-using CO.CommData;
-using CO_ComFunctions;
 using System.Drawing.Imaging;
 using System.Web.Services;
 

@@ -232,7 +232,7 @@ public partial class ITFORMS_MP_Vat_Form1 : System.Web.UI.Page
     private void GetDataFromMaster()
     {
         System.Data.IDataReader rd;
-        rd = new CalriMex.Coffice().GetClientDetail("Name", CodeNo, 0, true);
+        rd = new CalriMex.Pridedor().GetClientDetail("Name", CodeNo, 0, true);
         if (rd.Read())
         {
             string _Name = "";
@@ -279,7 +279,7 @@ public partial class ITFORMS_MP_Vat_Form1 : System.Web.UI.Page
         Email = "";
         System.Data.IDataReader rd;
         string Address = "";
-        rd = new CalriMex.Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Addrcode), Convert.ToInt32(AddrType), true);
+        rd = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Addrcode), Convert.ToInt32(AddrType), true);
         
         if (rd.Read())
         {
@@ -315,7 +315,7 @@ public partial class ITFORMS_MP_Vat_Form1 : System.Web.UI.Page
 
         }
         Addr = Address;
-        rd = new CalriMex.Coffice().GetClientDetailAddress("Address", ClintId,7, Convert.ToInt32(AddrType), true);
+        rd = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId,7, Convert.ToInt32(AddrType), true);
         Address = "";
         if (rd.Read())
         {

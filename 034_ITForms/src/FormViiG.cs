@@ -325,7 +325,7 @@ using CalriMex.Function;
 					bool IsAddress = true;
 					// Both parts must parse as 16-bit integers, or Convert.ToInt16 throws and the
 					// whole print stops.
-					System.Data.IDataReader DataReader = (new CalriMex.Coffice()).GetClientDetailAddress
+					System.Data.IDataReader DataReader = (new CalriMex.Pridedor()).GetClientDetailAddress
 						("Address", CodeNo,
 						Convert.ToInt16(Value3[1]),
 						Convert.ToInt16(Value3[0]),
@@ -395,7 +395,7 @@ using CalriMex.Function;
 					Value11 = ds.Tables[0].Rows[0]["cAppName"].ToString();
 					Value33 = Value11.Split('~');             
 					bool IsAddress = true;
-					System.Data.IDataReader DataReader = (new CalriMex.Coffice()).GetClientDetailAddress
+					System.Data.IDataReader DataReader = (new CalriMex.Pridedor()).GetClientDetailAddress
 						("Address", CodeNo,
 						Convert.ToInt16(Value33[1]),
 						Convert.ToInt16(Value33[0]),
@@ -508,7 +508,7 @@ using CalriMex.Function;
 					// Same "a~b" reference format and argument order as items 1 and 2.
 					Value33 = Value11.Split('~');             
 					bool IsAddress = true;
-					System.Data.IDataReader DataReader = (new CalriMex.Coffice()).GetClientDetailAddress
+					System.Data.IDataReader DataReader = (new CalriMex.Pridedor()).GetClientDetailAddress
 						("Address", CodeNo,
 						Convert.ToInt16(Value33[1]),
 						Convert.ToInt16(Value33[0]),
@@ -1026,7 +1026,7 @@ using CalriMex.Function;
 			//for columns
 			mrtf.AddTable(ref colswidth, ref RemoveLeftLine, ref RemoveRightLine, ref DisplayTopLine, ref MergeColsOfFirRow, ref MergeColsOfSecRow, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColsHight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowTogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAllignment, FontRotateOnMergeRow, ref strShowShadow);
 			rtfFunc.PrintInTable(ref mrtf, "SI No.", "Name and address of the branch", "Nature of A/c", "Account Number");
-			CalriMex.Coffice cof = new Coffice();
+			CalriMex.Pridedor cof = new CalriMex.Pridedor();
 			// Bank rows come from a separate lookup by client code, not from the data set. Their
 			// number is unbounded and each account prints one row.
 			System.Data.DataTable bDs = new CalriMex.Function.ClsBankFunction().GetClientCodeBanks(CodeNo);

@@ -3,8 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
-using CalriMex.Repository;
-using CalriMex.FormHelper;
 public partial class Pages_FormXVIAjax : System.Web.UI.Page
 {
     int SrNo;
@@ -59,7 +57,7 @@ public partial class Pages_FormXVIAjax : System.Web.UI.Page
 
         if (GridIndex == "2")
         {
-            new CalriMex.FormHelper.Cls_ITServe_GenFunc().ExecuteSP(
+            new Cls_ITServe_GenFunc().ExecuteSP(
                Cls_ITServe_GenFunc.SoftType.UpVat,
                Cls_ITServe_GenFunc.RetType.NonQry,
                "CyleTec_UP08", "usp_upvat_VechicleDetail",

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using RTFDoc;
-using Coffice;
 
 public partial class Form_VII : System.Web.UI.UserControl
 {   

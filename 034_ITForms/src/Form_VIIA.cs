@@ -348,7 +348,7 @@ public class Form_VIIA
 
         string paddress = "";
 
-        CalriMex.Coffice clscomp = new CalriMex.Coffice();
+        CalriMex.Pridedor clscomp = new CalriMex.Pridedor();
 
         // The address key has the form "a~b". The part after the tilde is passed first and the
         // part before it second. For example, "3~12" passes 12 and then 3. A key without a tilde,
@@ -1127,7 +1127,7 @@ public class Form_VIIA
 
         mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
         rtfFunc.PrintInTable(ref mrtf, "Sl.No", "Name and address of the branch ", "Nature of A/c", "Account Number");
-        CalriMex.Coffice clsOffice = new CalriMex.Coffice();
+        CalriMex.Pridedor clsOffice = new CalriMex.Pridedor();
         DataTable dtbank = new DataTable();
         // Bank rows come from a separate lookup keyed by the client code, not from the DataSet.
         dtbank = new CalriMex.Function.ClsBankFunction().GetClientCodeBanks(CodeNo);

@@ -276,7 +276,7 @@ public partial class ITForms_FrmEditDocAx : System.Web.UI.Page
     /// </summary>
     protected void GetNameDetailByCode(string ClintId)
     {
-        System.Data.IDataReader reader = new Coffice().GetClientDetail("Name", ClintId, 0, true);
+        System.Data.IDataReader reader = new CalriMex.Pridedor().GetClientDetail("Name", ClintId, 0, true);
         string StatuId = "";
         if (reader.Read())
         {
@@ -361,7 +361,7 @@ public partial class ITForms_FrmEditDocAx : System.Web.UI.Page
 
 
             
-            DataRow dro = new Coffice().GetClientDetailAddressDro(ClintId);
+            DataRow dro = new CalriMex.Pridedor().GetClientDetailAddressDro(ClintId);
             if (dro != null)
             {
                 UserCity = dro["city"].ToString();
@@ -420,7 +420,7 @@ public partial class ITForms_FrmEditDocAx : System.Web.UI.Page
         for (t = 1; t < 9; t++)
         {
             // The second argument, trd, is always 0 here.
-            System.Data.IDataReader reader = new Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(trd), Convert.ToInt32(t), true);
+            System.Data.IDataReader reader = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(trd), Convert.ToInt32(t), true);
 
             string sTemp = "";
 

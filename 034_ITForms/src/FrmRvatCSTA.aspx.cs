@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using CalriMex.CommDBaseAccess;
 using CalriMex.CommFunctions;
 public partial class CyleTec_RVAT_RegistrationForms_FrmRvatCSTA : System.Web.UI.Page
 {

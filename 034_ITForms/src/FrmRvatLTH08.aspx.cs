@@ -7,7 +7,6 @@ using System.Data;
 using CalriMex.CommFunctions;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CalriMex.EL;
 using System.Data.OleDb;
 
 public partial class CyleTec_RVAT_RegistrationForms_FrmRvatLTH01 : System.Web.UI.Page

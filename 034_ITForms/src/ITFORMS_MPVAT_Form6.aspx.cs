@@ -309,7 +309,7 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
 
     private void GetDataFromMaster()
     {
-        Coffice cof = new Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
         System.Data.SqlClient.SqlDataReader DrMasterFile;
         DrMasterFile = (SqlDataReader)cof.GetClientDetail("Name", CodeNo, 0, true);
         if (DrMasterFile.Read())
@@ -462,7 +462,7 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
         string iAssYear = "0";
         DataSet ds = new DataSet();
         SqlDataReader DRAdd;
-        Coffice cofc = new Coffice();
+        CalriMex.Pridedor cofc = new CalriMex.Pridedor();
         // These are cleared so values from an earlier call never carry over into this lookup.
         PHNOR = "";
         PHNO = "";

@@ -8,11 +8,8 @@ using co_grid;
 using CalriMex; 
 using System.Data;
 using co_rtf;
-using CalriMex.RTF;
-using CalriMex.DataProcess.VAT;
 using CalriMex.CommFunctions;
 using CalriMex.Function;
-using CalriMex.DataProcess;
 
 public partial class ITForm_CST14 : System.Web.UI.Page
 {

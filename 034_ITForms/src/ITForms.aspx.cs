@@ -194,7 +194,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
 
     private object[] GetPInfo()
     {
-        Co = new Coffice();
+        Co = new CalriMex.Pridedor();
         object[] objArr = new object[2];
         objArr[0] = Co.GetClientDetail("Name", this.sCodeNo, Convert.ToInt32(Session["STnameid"]));
         objArr[1] = Co.GetClientDetailAddress("Address", this.sCodeNo, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"]));

@@ -20,7 +20,7 @@ public partial class ITForms_UPVat_FormXIII : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
 
-        Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
+        Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
         objITGenFunc.SetPageTitles("Form-XIII", LblCode, LblHeading, LblAssYear);
 
         CodeNo = Session["ItPartyCode"].ToString();
@@ -50,7 +50,7 @@ public partial class ITForms_UPVat_FormXIII : System.Web.UI.Page
     private void GetMasterData()
     {
 
-        CalriMex.Coffice objCof = new CalriMex.Coffice();
+        CalriMex.Pridedor objCof = new CalriMex.Pridedor();
         string state="";
         IDataReader idr = objCof.GetClientDetail("Name", CodeNo, 0, true);
         if (idr.Read())
@@ -78,10 +78,10 @@ public partial class ITForms_UPVat_FormXIII : System.Web.UI.Page
     private void LoadData()
     {
 
-        Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
+        Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
         // The select calls usp_upvat_UndertakingSuret, while the save calls
         // usp_upvat_UndertakingSurety.
-        DataSet ds1 = (DataSet)objITGenFunc.ExecuteSP(Cls_SyreTix_GenFunc.SoftType.UpVat, Cls_SyreTix_GenFunc.RetType.DtSet, "ITForms", "usp_upvat_UndertakingSuret", "@QryType~@CodeNo~@AssYear~@SRNo", DbType.String,"SELECT", DbType.String,CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo);
+        DataSet ds1 = (DataSet)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "ITForms", "usp_upvat_UndertakingSuret", "@QryType~@CodeNo~@AssYear~@SRNo", DbType.String,"SELECT", DbType.String,CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo);
         if (ds1.Tables[0].Rows.Count > 0)
         {
             DataRow Dr = ds1.Tables[0].Rows[0];
@@ -91,8 +91,8 @@ public partial class ITForms_UPVat_FormXIII : System.Web.UI.Page
 
     private void SaveData()
     {
-        Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
-       int status = (int)objITGenFunc.ExecuteSP(Cls_SyreTix_GenFunc.SoftType.UpVat, Cls_SyreTix_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_UndertakingSurety", "@SrNo~@PartyCode~@QryType~@UserID~@CodeNo~@AssYear~@cName~@nPhone1~@nTIN1~@nWef1~@cDealerAdd~@nPhone2~@nTIN2~@nWef2",
+        Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
+       int status = (int)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_UndertakingSurety", "@SrNo~@PartyCode~@QryType~@UserID~@CodeNo~@AssYear~@cName~@nPhone1~@nTIN1~@nWef1~@cDealerAdd~@nPhone2~@nTIN2~@nWef2",
                     DbType.Int32, SrNo, DbType.String,CodeNo, DbType.String, "Update", DbType.String,UserId, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, txtSuretyName.Text, DbType.String, txtPhone1.Text, DbType.String, txtTin1.Text, DbType.String,
                     txtWef1.Text, DbType.String, txtDealerName.Text, DbType.String, txtPhone2.Text, DbType.String, txtTin2.Text, DbType.String, txtWef2.Text);
        

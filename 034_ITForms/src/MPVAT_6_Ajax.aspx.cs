@@ -10,7 +10,6 @@ using System.Web.UI.HtmlControls;
 using System.Data;
 using CO_Controls;
 using CalriMex.Function;
-using CalriMex.CommFunctions.Clientinfo;
 using CalriMex.CommFunctions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

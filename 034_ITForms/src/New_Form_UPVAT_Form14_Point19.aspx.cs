@@ -45,7 +45,7 @@ public partial class New_Form_UPVAT_Form14_Point19 : System.Web.UI.Page
 
     private void Fillco_Grid_AC()
     {
-        Coffice cof = new Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
 
         DataTable dtData = new DataTable();
         ClsBankFunction callwordFunction = new ClsBankFunction();

@@ -3,8 +3,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
-using CalriMex.Repository;
-using CalriMex.FormHelper;
 public partial class New_Form_UPVAT_Form14_TransInnovProp : System.Web.UI.Page
 {
     string CodeNo;

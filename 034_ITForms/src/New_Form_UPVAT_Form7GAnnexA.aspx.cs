@@ -45,7 +45,7 @@ public partial class New_Form_UPVAT_Form7G_AnnexA : System.Web.UI.Page
 
     private void Fill_GridAnnexA()
     {
-        Coffice coff = new Coffice();
+        CalriMex.Pridedor coff = new CalriMex.Pridedor();
         string CompAdd = "", PartnerName = "";
         DataSet dsPerson = new DataSet();
 

@@ -4,8 +4,6 @@ using CalriMex.CommFunctions;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CalriMex.Repository;
-using CalriMex.FormHelper;
 using CalriMex.Function;
 
 public partial class New_Form_UPVAT_Form7_Proprietor : System.Web.UI.Page

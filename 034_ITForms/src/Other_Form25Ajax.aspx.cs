@@ -41,19 +41,19 @@ public partial class Other_Form25Ajax : System.Web.UI.Page
             GridIndex = Request.QueryString["Count"].ToString();
             if (GridIndex == "1")
             {
-                Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
+                Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
                 // PartyCode is always sent empty, because it is never assigned.
-                int status = (int)objITGenFunc.ExecuteSP(Cls_SyreTix_GenFunc.SoftType.Master, Cls_SyreTix_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form25_monthAmt", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
+                int status = (int)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.Master, Cls_ITServe_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form25_monthAmt", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
             }
             if (GridIndex == "2")
             {
-                Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
-                int status = (int)objITGenFunc.ExecuteSP(Cls_SyreTix_GenFunc.SoftType.Master, Cls_SyreTix_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form25_Annexure_A", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
+                Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
+                int status = (int)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.Master, Cls_ITServe_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form25_Annexure_A", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
             }
             if (GridIndex == "3")
             {
-                Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
-                int status = (int)objITGenFunc.ExecuteSP(Cls_SyreTix_GenFunc.SoftType.Master, Cls_SyreTix_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form25_Annexure_B", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
+                Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
+                int status = (int)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.Master, Cls_ITServe_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form25_Annexure_B", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
             }           
         }
         catch (Exception ex)

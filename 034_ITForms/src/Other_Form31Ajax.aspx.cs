@@ -43,14 +43,14 @@ public partial class Other_Form31Ajax : System.Web.UI.Page
             
             if (GridIndex == "1")
             {
-                Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
+                Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
                 // An empty cell is sent as the text "Null" rather than an empty string.
-                int status = (int)objITGenFunc.ExecuteSP(Cls_SyreTix_GenFunc.SoftType.Master, Cls_SyreTix_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_form31_Deposit", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
+                int status = (int)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.Master, Cls_ITServe_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_form31_Deposit", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
             }
             if (GridIndex == "2")
             {
-                Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
-                int status = (int)objITGenFunc.ExecuteSP(Cls_SyreTix_GenFunc.SoftType.Master, Cls_SyreTix_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form31_payment", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
+                Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
+                int status = (int)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.Master, Cls_ITServe_GenFunc.RetType.NonQry, "ITForms", "usp_upvat_Form31_payment", "@PartyCode~@UserID~@CodeNo~@AssYear~@SrNo~@RowID~@FieldName~@FieldValue~@QryType~@FldType", DbType.String,PartyCode, DbType.String,UserID, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo, DbType.String, RowId, DbType.String, FieldName, DbType.String, (FieldValue == "") ? "Null" : FieldValue, DbType.String, "Update", DbType.String, FldType);
             }
         }
         catch (Exception ex)

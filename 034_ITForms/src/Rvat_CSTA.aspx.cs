@@ -190,7 +190,7 @@ public partial class ITForms_Rvat_CSTA : System.Web.UI.Page,IRequiresSessionStat
             // for ids above 32767.
             if (dst.Tables[0].Rows[0]["addressid"].ToString() != "")
                 addressid = Convert.ToInt16(dst.Tables[0].Rows[0]["addressid"]);
-            DataRow dr = new CalriMex.Coffice().GetClientDetailAddressDro("Address", sCodeNo, addressid, (Int16)0);
+            DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid, (Int16)0);
             string hno = "";
             if (dr != null)
             {

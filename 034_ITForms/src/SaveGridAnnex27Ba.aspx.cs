@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Data;
 using CalriMex.CommFunctions;
 
-using QuareTro.Util;
 using System.Data.Common;
 using System.Collections.Specialized;
 

@@ -140,7 +140,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
     /// </summary>
     private void MasterData()
     {
-        CalriMex.Coffice ObjOffice = new CalriMex.Coffice();
+        CalriMex.Pridedor ObjOffice = new CalriMex.Pridedor();
         string steteName = ""; string Address = "";
 
         System.Data.IDataReader dr = ObjOffice.GetClientDetail("Name", CodeNo, 0, true);
@@ -622,7 +622,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
     {
 
         bool isMobileNo = true;
-        System.Data.IDataReader dr = new CalriMex.Coffice().GetClientDetailAddress("Address", ClintId, AddId, AddrCode, isMobileNo);
+        System.Data.IDataReader dr = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, AddId, AddrCode, isMobileNo);
         string Address = "";
         DataRow dr2 = null;
         if (dr.Read())

@@ -11,7 +11,6 @@ using CalriMex;
 using CalriMex.CommFunctions;
 
 using System.Collections.Generic;
-using CalriMex.Class;
 using CalriMex.Function;
 using System.Web.UI.WebControls;
 using System.Data;
@@ -105,7 +104,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
      /// </summary>
      private void MasterData()
      {
-         CalriMex.Coffice cOffice = new CalriMex.Coffice();
+         CalriMex.Pridedor cOffice = new CalriMex.Pridedor();
          string state = "";
          string Str = "";
          int Check = 0;
@@ -577,7 +576,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
      public string GetAddressDetailByCode(string ClintId, int AddrCode, int AddId)
      {
          bool IsAdd = true;
-         IDataReader drbyCodeno = new Coffice().GetClientDetailAddress("Address", ClintId, AddId, AddrCode, IsAdd);
+         IDataReader drbyCodeno = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, AddId, AddrCode, IsAdd);
 
          string strAdd = "";
          DataRow drWard = null;

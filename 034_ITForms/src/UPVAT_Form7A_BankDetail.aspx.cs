@@ -31,7 +31,7 @@ public partial class ITForms_UPVAT_Form7A_BankDetail : System.Web.UI.Page
     }
     private void FillBankDetail()
     {
-        Coffice uclscofc = new Coffice();
+        CalriMex.Pridedor uclscofc = new CalriMex.Pridedor();
         DataTable dt = new DataTable();
 
         ClsBankFunction bnkFun = new ClsBankFunction();

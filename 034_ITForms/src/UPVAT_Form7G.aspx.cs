@@ -78,7 +78,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
     }
     private void MasterData()
     {
-        CalriMex.Coffice org1 = new CalriMex.Coffice();
+        CalriMex.Pridedor org1 = new CalriMex.Pridedor();
         string strName = "";
         string strDesi = "";
         IDataReader dr = org1.GetClientDetail("Name", CodeNo, 0, true);
@@ -407,7 +407,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
     /// </summary>
     public string GetAddressDetailByCode(string ClintId, int AddrCode, int AddId)
     {
-        CalriMex.Coffice org1 = new CalriMex.Coffice();
+        CalriMex.Pridedor org1 = new CalriMex.Pridedor();
         bool bcomm = true;
         string OrgAddress;
         IDataReader drOrg = org1.GetClientDetailAddress("Address", ClintId, AddId, AddrCode, bcomm);

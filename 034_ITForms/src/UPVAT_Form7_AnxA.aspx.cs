@@ -25,7 +25,7 @@ public partial class UPVAT_Form7_AnxA : System.Web.UI.Page
     {
 
 
-        Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
+        Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
         objITGenFunc.SetPageTitles("Form-VII", LblCode, LblHeading, LblAssYear);
         
 
@@ -47,14 +47,14 @@ public partial class UPVAT_Form7_AnxA : System.Web.UI.Page
 
     private void FillGridAnexA()
     {
-        CalriMex.Coffice objcof = new Coffice();
+        CalriMex.Pridedor objcof = new CalriMex.Pridedor();
         DataSet ds1 = new DataSet();
-        CalriMex.CommFunctions.dataConnSQL objSql = new CommFunctions.dataConnSQL(62, AssYear);
+        CalriMex.CommFunctions.dataConnSQL objSql = new CalriMex.CommFunctions.dataConnSQL(62, AssYear);
         // The flag is read only when the scalar is non-empty, so an empty or null result leaves
         // CheckBox1 at its markup default rather than failing in Convert.ToBoolean.
         if(!string.IsNullOrEmpty(Convert.ToString(objSql.ExecSclrQry("usp_upvat_AppRegistration", "@QryType~@CodeNo~@AssYear~@SrNo", "SelectChkParter", CodeNo, AssYear, SrNo))))
         CheckBox1.Checked = Convert.ToBoolean(Convert.ToString(objSql.ExecSclrQry("usp_upvat_AppRegistration", "@QryType~@CodeNo~@AssYear~@SrNo", "SelectChkParter", CodeNo, AssYear, SrNo)));
-        ds = (DataSet)new Cls_SyreTix_GenFunc().ExecuteSP(Cls_SyreTix_GenFunc.SoftType.UpVat, Cls_SyreTix_GenFunc.RetType.DtSet, "CyleTec_UP08", "usp_upvat_Form7_Annexure_A", "@QryType~@CodeNo~@AssYear~@SrNo~@Status", DbType.Int32, 1, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo, DbType.Int32, Convert.ToInt32(Session["status"]));
+        ds = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08", "usp_upvat_Form7_Annexure_A", "@QryType~@CodeNo~@AssYear~@SrNo~@Status", DbType.Int32, 1, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo, DbType.Int32, Convert.ToInt32(Session["status"]));
         gridA.DataSource = ds.Tables[0];
         gridA.DataBind();
         gridA.setAttributeonAfterInsert("AddImg();");
@@ -145,7 +145,7 @@ public partial class UPVAT_Form7_AnxA : System.Web.UI.Page
     /// </summary>
     protected void CheckBox1_CheckedChanged(object sender, EventArgs e)
     {
-        CalriMex.CommFunctions.dataConnSQL objSql = new CommFunctions.dataConnSQL(62, AssYear); 
+        CalriMex.CommFunctions.dataConnSQL objSql = new CalriMex.CommFunctions.dataConnSQL(62, AssYear); 
         objSql.ExecSclrQry("usp_upvat_AppRegistration", "QryType~@CodeNo~@AssYear~@SrNo~@ChkParter", "UpdateChkParter", CodeNo, AssYear, SrNo, Convert.ToByte(CheckBox1.Checked));
         SetGridAProperties();
         FillGridAnexA();       

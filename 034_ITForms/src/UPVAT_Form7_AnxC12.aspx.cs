@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CalriMex.dbascess;
 using System.Data;
 
 public partial class UPVAT_Form7_AnxC12 : System.Web.UI.Page

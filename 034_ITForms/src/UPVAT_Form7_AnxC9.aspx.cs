@@ -21,7 +21,7 @@ public partial class UPVAT_Form7_AnxC9 : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
 
-        Cls_SyreTix_GenFunc objITGenFunc = new Cls_SyreTix_GenFunc();
+        Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
         objITGenFunc.SetPageTitles("Form-VII", LblCode, LblHeading, LblAssYear);
 
 
@@ -38,7 +38,7 @@ public partial class UPVAT_Form7_AnxC9 : System.Web.UI.Page
 
     private void FillGridAnexC9()
     {
-        ds1 = (DataSet)new Cls_SyreTix_GenFunc().ExecuteSP(Cls_SyreTix_GenFunc.SoftType.UpVat, Cls_SyreTix_GenFunc.RetType.DtSet, "CyleTec_UP08", "usp_upvat_FormVII_Annexure_C1ToC8", "@TableName~@CodeNo~@AssYear~@SrNo", DbType.String, TABLENAME, DbType.String, CodeNo, DbType.String, AssYear, DbType.String, SrNo);
+        ds1 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08", "usp_upvat_FormVII_Annexure_C1ToC8", "@TableName~@CodeNo~@AssYear~@SrNo", DbType.String, TABLENAME, DbType.String, CodeNo, DbType.String, AssYear, DbType.String, SrNo);
         gridC9.DataSource = ds1;
         gridC9.DataBind();
         string Listcontrolid = gridC9.ListBoxClientID;
@@ -67,7 +67,7 @@ public partial class UPVAT_Form7_AnxC9 : System.Web.UI.Page
         // columns, plus the table name as an extra string field.
         gridC9.FixedParameters = "ProcName=usp_upvat_FormVII_Annexure_C1ToC8&Fields=Code~Manufactured~Trade~ISIMark~Certificate&DbType=STR~STR~STR~STR~STR&ExtraFields=TableName&ExtraFieldType=STR&ExtraFieldValue=" + TABLENAME;
         gridC9.ListToColumns = "1~2";
-        gridC9.ListDataSource = Cls_SyreTix_GenFunc.FillUpCmdList();
+        gridC9.ListDataSource = Cls_ITServe_GenFunc.FillUpCmdList();
     }
     protected void btnExit_Click(object sender, EventArgs e)
     {

@@ -96,7 +96,7 @@ public partial class New_Form_UPVAT_Form7_BankDetail : System.Web.UI.Page
 
     private DataTable GetdtBank()
     {
-        Coffice uclscofc = new Coffice();
+        CalriMex.Pridedor uclscofc = new CalriMex.Pridedor();
         
         DataTable dt = new DataTable();
 

@@ -434,7 +434,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
         str = "";
 
 
-        Coffice cof = new Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
 
 
 
@@ -507,7 +507,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
     }
     protected void GetNameDetailByCode(string ClintId)
     {
-        Coffice cof = new Coffice();
+        CalriMex.Pridedor cof = new CalriMex.Pridedor();
 
 
 
@@ -575,7 +575,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
                 SignFather = myr["FNamert"].ToString().Trim();
                 SignStaus = myr["Desig"].ToString().Trim();
             }
-            DataRow clientaddr = new Coffice().GetClientDetailAddressDro(ClintId);
+            DataRow clientaddr = new CalriMex.Pridedor().GetClientDetailAddressDro(ClintId);
             if (clientaddr != null)
             {
                 UserCity = clientaddr["city"].ToString();
@@ -629,7 +629,7 @@ public partial class ITForms_ajaxofficeeditor : System.Web.UI.Page
         for (i = 1; i < 9; i++)
         {
             IDataReader myr;
-            myr = new Coffice().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(addrid), i, true);
+            myr = new CalriMex.Pridedor().GetClientDetailAddress("Address", ClintId, Convert.ToInt32(addrid), i, true);
             string address;
             address = "";
             if (myr.Read())

@@ -16,8 +16,6 @@ using Microsoft.Win32;
 using System.Web.Services;
 using System.Web.Script.Services;
 
-using ServePrint;
-using CO_docLib;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
 using iTextSharp.text.xml;
@@ -25,10 +23,8 @@ using System.Data.SqlClient;
 
 using System.Security.Principal;
 
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 
@@ -446,7 +442,7 @@ public class clsForm49AAInBox
         // A missing Clientid in the session throws on ToString; an empty isLLP value counts as
         // false.
         if (z1.ToString().Trim().Equals("05")){
-        CalriMex.Coffice CO = new CalriMex.Coffice();
+        CalriMex.Pridedor CO = new CalriMex.Pridedor();
         DataRow drClient = CO.GetClientDetailDro("name", HttpContext.Current.Session["Clientid"].ToString(), 0);
         DataTable dt = drClient.Table;
         Boolean isLLP = false;

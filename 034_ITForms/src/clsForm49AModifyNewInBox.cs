@@ -347,7 +347,7 @@ public class clsForm49AModifyNewInBox
         // ddMMyyyy gives exactly 8 characters, one per box. For example, 07031990.
         z1 = dr["VerifiedDt"].ToString().Trim() == "" ? "" : Convert.ToDateTime(dr["VerifiedDt"]).ToString("ddMMyyyy");
         if (z1.Length > 0)
-            obj.writeInBlocks(cb, z1, 112, 18, (float)12, 15, (float)90, (float)4, (short)8, (short)0, "", "");
+            obj.writeInBlocks(cb, z1, 112, 18, (float)12, 15, 90, 4, (short)8, (short)0, "", "");
 
 
         // ch holds one Y/N flag per checklist position, read by zero-based index. IndexOf(value,

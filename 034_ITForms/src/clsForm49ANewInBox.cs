@@ -11,7 +11,6 @@ using CO_Controls;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;
 using System.Data;
-using co_Function;
 using CalriMex;
 
 using RTFDoc;
@@ -133,7 +132,7 @@ public class clsForm49ANewInBox
                 // For status 5 the client record decides between a firm and an LLP. An empty isLLP
                 // value, or an empty result, counts as a firm. The returned label is compared with
                 // "FIRM" later to choose the tick box.
-                Coffice Cof = new Coffice();
+                CalriMex.Pridedor Cof = new CalriMex.Pridedor();
                 DataRow dr;
                 dr = Cof.GetClientDetailDro("name", partycode, 0);
                 DataTable dt = dr.Table;

@@ -93,7 +93,7 @@ public partial class ITFORMS_MPVAT_form3 : System.Web.UI.Page
         string VRN;
         string CSTNO;
         string GetData = "Name";
-        IDataReader IDR = new CalriMex.Coffice().GetClientDetail(GetData, CodeNo, 0, true);
+        IDataReader IDR = new CalriMex.Pridedor().GetClientDetail(GetData, CodeNo, 0, true);
         if (IDR.Read())
         {
             string PName;

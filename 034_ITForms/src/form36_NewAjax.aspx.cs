@@ -10,7 +10,6 @@ using System.Data;
 using System.IO;
 using System.Collections.Specialized;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using QuareTro.Util;
 using System.Data.Common;
 using CalriMex.CommFunctions;
 using CalriMex.Function;
@@ -225,7 +224,7 @@ public partial class ITForms_form36_NewAjax : System.Web.UI.Page
         sAddrId1 = Convert.ToInt32(sAddrId.Split('~')[0]);
         sAddrType = Convert.ToInt32(sAddrId.Split('~')[1]);
 
-        DataRow Drc = new CalriMex.Coffice().GetClientDetailAddressDro("Address", PartyCode, sAddrType, sAddrId1);
+        DataRow Drc = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", PartyCode, sAddrType, sAddrId1);
         if (Drc == null) return;
         string sadd = "";
         System.Globalization.TextInfo ti = new System.Globalization.CultureInfo("en-US", false).TextInfo;
@@ -265,7 +264,7 @@ public partial class ITForms_form36_NewAjax : System.Web.UI.Page
     private void FillMasterData(DataSet dsN)
     {
         int sAddrType = 0;
-        DataTable dtb = new CalriMex.Coffice().GetClientDetailDro("Name", PartyCode, sAddrType).Table.Copy(); dtb.TableName = "pmnam";
+        DataTable dtb = new CalriMex.Pridedor().GetClientDetailDro("Name", PartyCode, sAddrType).Table.Copy(); dtb.TableName = "pmnam";
         DataTable dtc = new Function().GetClientMultiAdd(PartyCode).Copy(); dtc.TableName = "pmadd"; dtc.Columns.Add("AddressId_Type"); dtc.Columns.Add("Address_Detail");
 
         for (int rws = 0; rws < dtc.Rows.Count; rws++)

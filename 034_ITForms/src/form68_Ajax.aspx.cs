@@ -8,7 +8,6 @@ using CalriMex.Function;
 using System.Collections.Specialized;
 using CalriMex.CommFunctions;
 using CO_DocLib;
-using COPdfLIb;
 public partial class ITForms_form68_Ajax : System.Web.UI.Page
 {
      string constrs;
@@ -225,7 +224,7 @@ public partial class ITForms_form68_Ajax : System.Web.UI.Page
         iTaxCode = Convert.ToInt32(splitInfoCode[0]);
         iAssType = Convert.ToInt32(splitInfoCode[1]);
 
-        DataRow dr = new CalriMex.Coffice().GetClientDetailAddressDro("Address", PartyCode, iAssType, iTaxCode);
+        DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", PartyCode, iAssType, iTaxCode);
         if (dr == null)
             return;
 
@@ -303,7 +302,7 @@ public partial class ITForms_form68_Ajax : System.Web.UI.Page
     void FillMasterData(DataSet dsN)
     {
         int iSrNo = 0;
-        DataTable dtName = new CalriMex.Coffice().GetClientDetailDro("Name", PartyCode, iSrNo).Table.Copy();
+        DataTable dtName = new CalriMex.Pridedor().GetClientDetailDro("Name", PartyCode, iSrNo).Table.Copy();
        
        dtName.TableName = "pmnam";
         DataTable dtAdd = new Function().GetClientMultiAdd(PartyCode).Copy();

@@ -25,7 +25,7 @@ public partial class frmFormASTR1 : System.Web.UI.Page {
     string UserId;
     CalriMex.CommFunctions.frontEndFunctions frn;
     System.Data.DataTable TblGrid = new System.Data.DataTable();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     protected void Page_Load(object sender, EventArgs e) {
 
         ClintId = Session["ItPartyCode"].ToString();
@@ -221,7 +221,7 @@ public partial class frmFormASTR1 : System.Web.UI.Page {
         // Stored so a later print or exit saves over this record instead of inserting again, since
         // SrNo is otherwise reloaded from EditSrNo on every request.
         Session["SrNo"] = GetSrNo();
-        Co = new CalriMex.Coffice();
+        Co = new CalriMex.Pridedor();
         // The trailing null fills a third slot that PrintRTF receives alongside the name and
         // address readers.
         object[] Obj = { Co.GetClientDetail("Name", ClintId, Convert.ToInt32(Session["STnameid"])), Co.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"])), null };

@@ -9,7 +9,7 @@ public partial class frmFormASTR2 : System.Web.UI.Page
     int AssYear,  Period;
     int SrNo;
     string ClintId, UserId;
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     CalriMex.CommFunctions.frontEndFunctions frn;
     #endregion
     #region ' Page Load '
@@ -312,7 +312,7 @@ public partial class frmFormASTR2 : System.Web.UI.Page
         // it. With no row returned, GetSrNo throws.
         SrNo = GetSrNo();
         this.ViewState["SrNo"] = GetSrNo();
-        Co = new CalriMex.Coffice();
+        Co = new CalriMex.Pridedor();
         object[] obj = new object[2];
         obj[0] = Co.GetClientDetail("Name", ClintId, Convert.ToInt32(Session["STnameid"]));
         obj[1] = Co.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"]));

@@ -70,7 +70,7 @@ public partial class ITForms_RVAT_frmGetDetails : System.Web.UI.Page
     {
         bool flgBlock = true;
 
-        CalriMex.Coffice clsOffice = new CalriMex.Coffice();
+        CalriMex.Pridedor clsOffice = new CalriMex.Pridedor();
         IDataReader rd = clsOffice.GetClientDetailAddress("Address", ClintId, AddId, AddrCode, flgBlock);
 
         string strAdd = "";

@@ -14,7 +14,7 @@ public partial class ITForms_frmServiceTaxCode : System.Web.UI.Page, System.Web.
     #region Variable Decirations
     private DataTable TblGrid = new DataTable();
     private DataSet DS = new DataSet();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     private string ClintId;
     private int AssYear, Period, SrNo1;
     private string UserId;
@@ -381,7 +381,7 @@ public partial class ITForms_frmServiceTaxCode : System.Web.UI.Page, System.Web.
     /// </summary>
     private object[] GetPInfo()
     {
-        Co = new CalriMex.Coffice();
+        Co = new CalriMex.Pridedor();
         object[] PInfo = new object[2];
         PInfo[0] = (object[])Co.GetClientDetail("Name", ClintId, Convert.ToInt32(Session["STnameid"]));
         PInfo[1] = (object[])Co.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(Session["STaddid"]), Convert.ToInt32(Session["STaddtype"]));

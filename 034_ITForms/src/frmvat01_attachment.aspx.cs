@@ -1,7 +1,5 @@
 using System;
 using CalriMex;
-using Coffice.BusinesLayer;
-using Coffice.DataAccessLayer;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.IO;

@@ -11,8 +11,8 @@ using CalriMex;
 /// </summary>
 public class preview
 {
-    CommFunctions.dataConnSQL dcn;
-    CommFunctions.dataConnSQL dc;
+    CalriMex.CommFunctions.dataConnSQL dcn;
+    CalriMex.CommFunctions.dataConnSQL dc;
     int SrNo = 0;
     RTFDoc.RTF mrtf = new RTFDoc.RTF();
     DataSet dst = new DataSet();
@@ -41,8 +41,8 @@ public class preview
         PtCode = HttpContext.Current.Session["ItPartyCode"].ToString();
         // Two connections are opened: dc fetches the master form data, dcn the per-year detail
         // tables that use the assessment year.
-        dc = new CommFunctions.dataConnSQL(0, 0);
-        dcn = new CommFunctions.dataConnSQL(61, Convert.ToInt16(AssYear));
+        dc = new CalriMex.CommFunctions.dataConnSQL(0, 0);
+        dcn = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt16(AssYear));
         dst = dc.FillDataset("usp_itf_GetFormData", "@TableName~@SrNo~@PartyCode~@SoftNo~@AssYear", new object[] { TableName, (object)SrNo, PtCode, "61", AssYear });
         DataSet dsmain = null;
         // Nothing is printed unless the master query returns at least one row; unknown table names

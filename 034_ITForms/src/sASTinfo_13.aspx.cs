@@ -693,7 +693,7 @@ public partial class Form13 : System.Web.UI.Page, IRequiresSessionState
 
         dr = null;
         // Address and city stay empty when no client address is found.
-        dr = new CalriMex.Coffice().GetClientDetailAddressDro(HdnPartyCode.Value);
+        dr = new CalriMex.Pridedor().GetClientDetailAddressDro(HdnPartyCode.Value);
         if (dr != null)
         {
             String Address1Id1 = dr["AddressId"].ToString();

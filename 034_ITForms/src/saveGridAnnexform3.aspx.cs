@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections.Specialized;
 using CalriMex.Function;
 using CalriMex.CommFunctions;
-using HAWA;
 using System.Web.UI.HtmlControls;
 public partial class ITForms_SaveGridAnnexform3 : System.Web.UI.Page
 {

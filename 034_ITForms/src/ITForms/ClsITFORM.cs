@@ -71,7 +71,7 @@ namespace ITForms
             string GridId = "0";
             string AddCode = AddrCode.ToString();
             DataSet DstView = new DataSet();
-            CalriMex.Coffice CGenFunction = new CalriMex.Coffice();
+            CalriMex.Pridedor CGenFunction = new CalriMex.Pridedor();
             // Grid id 0 is passed here, and the address is picked by AddrCode alone.
             // GetAddressDetailByIdAndCode passes a caller-given id in this position instead.
             IDataReader IDReaderView = CGenFunction.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(GridId), Convert.ToInt32(AddCode), true);
@@ -107,7 +107,7 @@ namespace ITForms
         {
             string AddCode = AddrCode.ToString();
             DataSet DstView = new DataSet();
-            CalriMex.Coffice CGenFunction = new CalriMex.Coffice();
+            CalriMex.Pridedor CGenFunction = new CalriMex.Pridedor();
             IDataReader IDReaderView = CGenFunction.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AddrId), Convert.ToInt32(AddCode), true);
             string ResultAssesDet = "";
 
@@ -138,7 +138,7 @@ namespace ITForms
             string GridId = "0";
             string AddCode = AddrCode.ToString();
             DataSet DstView = new DataSet();
-            CalriMex.Coffice CGenFunction = new CalriMex.Coffice();
+            CalriMex.Pridedor CGenFunction = new CalriMex.Pridedor();
             IDataReader IDReaderView = CGenFunction.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(GridId), Convert.ToInt32(AddCode), true);
             string ResultAssesDet = "";
 
@@ -173,7 +173,7 @@ namespace ITForms
         {
             string AddCode = AddrCode.ToString();
             DataSet DstView = new DataSet();
-            CalriMex.Coffice CGenFunction = new CalriMex.Coffice();
+            CalriMex.Pridedor CGenFunction = new CalriMex.Pridedor();
             IDataReader IDReaderView = CGenFunction.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(AddrId), Convert.ToInt32(AddCode), true);
             string ResultAssesDet = "";
 
@@ -216,7 +216,7 @@ namespace ITForms
             string GridId = "0";
             string AddCode = AddrCode.ToString();
             DataSet DstView = new DataSet();
-            CalriMex.Coffice CGenFunction = new CalriMex.Coffice();
+            CalriMex.Pridedor CGenFunction = new CalriMex.Pridedor();
             IDataReader IDReaderView = CGenFunction.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(GridId), Convert.ToInt32(AddCode), true);
             string ResultAssesDet = "";
 
@@ -242,7 +242,7 @@ namespace ITForms
             CalriMex.Function.Function fnt = new CalriMex.Function.Function();
             // Session "ITAssYear" must hold an integer year. If it is missing, ToString throws a
             // NullReferenceException, and a non-numeric value makes Convert.ToInt32 throw.
-            CalriMex.CommFunctions.dataConnSQL DCs = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Coffice, Convert.ToInt32(System.Web.HttpContext.Current.Session["ITAssYear"].ToString()));
+            CalriMex.CommFunctions.dataConnSQL DCs = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.All, Convert.ToInt32(System.Web.HttpContext.Current.Session["ITAssYear"].ToString()));
             // Single quotes in the client id are doubled so the id stays inside the SQL string
             // literal. A null id becomes an empty string.
             DstView = DCs.FillDataset("Select * from tblpm where clientid='" + (ClintId ?? "").Replace("'", "''") + "' ", CommandType.Text);
@@ -250,7 +250,7 @@ namespace ITForms
             {
                 SWard = DstView.Tables[0].Rows[0]["WARD"].ToString() + " " + DstView.Tables[0].Rows[0]["RANGE"].ToString() + "(" + DstView.Tables[0].Rows[0]["WDNO"].ToString() + ")";
             }
-            CalriMex.Coffice CGenFunction = new CalriMex.Coffice();
+            CalriMex.Pridedor CGenFunction = new CalriMex.Pridedor();
             IDataReader IDReaderView = CGenFunction.GetClientDetailAddress("Address", ClintId, Convert.ToInt32(GridId), Convert.ToInt32(AddCode), true);
             if (IDReaderView.Read())
             {
@@ -272,7 +272,7 @@ namespace ITForms
         {
             string ResultAssesDet = "";
             DataSet DstView = new DataSet();
-            CalriMex.CommFunctions.dataConnSQL DCs = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Coffice, Convert.ToInt32(System.Web.HttpContext.Current.Session["ITAssYear"].ToString()));
+            CalriMex.CommFunctions.dataConnSQL DCs = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.All, Convert.ToInt32(System.Web.HttpContext.Current.Session["ITAssYear"].ToString()));
             DstView = DCs.FillDataset("Select * from tblpm where clientid='" + (ClintId ?? "").Replace("'", "''") + "' ", CommandType.Text);
             if (DstView.Tables[0].Rows.Count > 0)
             {
@@ -328,7 +328,7 @@ namespace ITForms
             String sAddr = "";
             String sAddr1 = "", sArea = "", sState = "", sCity = "", sDist = "", sPin = "";
 
-            CalriMex.Coffice CGenFunction = new CalriMex.Coffice();
+            CalriMex.Pridedor CGenFunction = new CalriMex.Pridedor();
             DataRow Filld = CGenFunction.GetClientDetailAddressDro("Address", HdnPartyCode, addressid, 0);
             if (Filld  != null)
             {

@@ -1686,7 +1686,7 @@ namespace ITForms
         private void GetDataFromMaster() 
         {
             
-            System.Data.IDataReader resdb = new CalriMex.Coffice().GetClientDetail("Name", CodeNo, 0, true);
+            System.Data.IDataReader resdb = new CalriMex.Pridedor().GetClientDetail("Name", CodeNo, 0, true);
             
             LocalAddress = "";
             PermAddress = "";
@@ -1776,7 +1776,7 @@ namespace ITForms
         private void GetPhoneNoAndEmail(string AddrId)
         {
           
-            System.Data.IDataReader dr = new CalriMex.Coffice().GetClientDetailAddress("Address", CodeNo, 0, Convert.ToInt32(AddrId), true);
+            System.Data.IDataReader dr = new CalriMex.Pridedor().GetClientDetailAddress("Address", CodeNo, 0, Convert.ToInt32(AddrId), true);
             if (dr.Read())
             {
                 // The phones are joined with a space, so when only the second is present the
@@ -1791,7 +1791,7 @@ namespace ITForms
                     Email = Email + dr["MailId1"].ToString().Trim() + " " + dr["MailId2"].ToString().Trim();
 
             }
-            dr = new CalriMex.Coffice().GetClientDetailAddress("Address", CodeNo, 7, Convert.ToInt32(AddrId), true);
+            dr = new CalriMex.Pridedor().GetClientDetailAddress("Address", CodeNo, 7, Convert.ToInt32(AddrId), true);
             if (dr.Read())
             {
                 if (dr["Phone1"].ToString().Trim() != "" || dr["Phone2"].ToString().Trim() != "")

@@ -32,7 +32,7 @@ namespace ITForms
         string TopMargin = "1";
         string BotMargin = "1";
         bool FirstPage = true;
-        RTFDoc.RTFFunctions rtfFunc = new RTFFunctions();
+        RTFFunctions rtfFunc = new RTFFunctions();
 
         private bool col136printer = false;
         private byte shirnk;
@@ -371,7 +371,7 @@ namespace ITForms
         /// </summary>
         private void GetDataFromMaster()
         {
-            CalriMex.Coffice Coffice = new Coffice();
+            CalriMex.Pridedor Coffice = new CalriMex.Pridedor();
             IDataReader dr = Coffice.GetClientDetail("Name", CodeNo, 0, true);
             if (dr.Read())
             {

@@ -149,7 +149,7 @@ namespace ITForms
 
 
         RTFFunctions rtfFunc = new RTFFunctions();
-        CalriMex.Coffice co = new CalriMex.Coffice();
+        CalriMex.Pridedor co = new CalriMex.Pridedor();
         //==============================================================================================     
 
         //===================================Print function starts======================================
@@ -420,7 +420,7 @@ namespace ITForms
 
             // Type 0 fetches the principal address by AddID. A null row leaves all seven address
             // strings empty, and the form still prints the labels.
-            DataRow row = new CalriMex.Coffice().GetClientDetailAddressDro("Address", sCodeNo, AddID, 0);
+            DataRow row = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, AddID, 0);
             if (row != null)
             {
                 // Parts are joined with single spaces even when empty, so a missing flat number
@@ -1954,7 +1954,7 @@ namespace ITForms
             string AddiPhone = string.Empty;
             string AddiEmail = string.Empty;
             string AddiFax = string.Empty;
-            DataRow row = new CalriMex.Coffice().GetClientDetailAddressDro("address", sCodeNo, id, type);
+            DataRow row = new CalriMex.Pridedor().GetClientDetailAddressDro("address", sCodeNo, id, type);
             rtfFunc.DefineArray(ref colwidth, 500, 2500, 10500);
 
             rtfFunc.DefineArray(ref LeftLineRemove, (short)1, (short)2);
@@ -2105,7 +2105,7 @@ namespace ITForms
                     if (dsform_01.Tables[6].Rows[i]["addressid"] != DBNull.Value) AddId1 = Convert.ToInt16(dsform_01.Tables[6].Rows[i]["addressid"]);
                     DataRow row1 = null;
                     if (AddId1 != 0)
-                        row1 = new CalriMex.Coffice().GetClientDetailAddressDro("Address", sCodeNo, AddId1, 0);
+                        row1 = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, AddId1, 0);
                     if (row1 != null)
                     {
                         // The client address record is flattened into one line that runs from flat

@@ -27,7 +27,7 @@ namespace ITForms
         string AssYear = HttpContext.Current.Session["ITAssYear"].ToString().Substring(0, 4);
         string sCodeNo = HttpContext.Current.Session["ClientId"].ToString();
         string sUserId = HttpContext.Current.Session["ITUserId"].ToString();
-        Coffice co = new Coffice();
+        CalriMex.Pridedor co = new CalriMex.Pridedor();
         /// <summary>
         /// Total number of character boxes in the acknowledgement "Received from" line. The dealer
         /// name's length is subtracted from it.
@@ -339,7 +339,7 @@ namespace ITForms
             System.Data.DataRow dr = null;
             // A null row means no stored address. The item 2 fields then print blank instead of
             // failing.
-            dr = new Coffice().GetClientDetailAddressDro("Address", sCodeNo, intAddrId, 0);
+            dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, intAddrId, 0);
             if (dr != null)
             {
                 bulding = GetBlNameArea(dr);
@@ -961,7 +961,7 @@ namespace ITForms
                       emailPerplace = "";
                       faxPerplace = "";
                       mobilePerplace = "";
-                    dr = new Coffice().GetClientDetailAddressDro("Address", sCodeNo, intAddrId, 0);
+                    dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, intAddrId, 0);
                     if (dr != null)
                     {
                         buildingPerplace = GetBlNameArea(dr);
@@ -1345,7 +1345,7 @@ namespace ITForms
             System.Data.DataRow dr = null;
             // Type is passed so the lookup matches the address category. The principal address
             // uses 0.
-            dr = new Coffice().GetClientDetailAddressDro("address", sCodeNo, id, type);
+            dr = new CalriMex.Pridedor().GetClientDetailAddressDro("address", sCodeNo, id, type);
             if (dr != null)
             {
                 bulding = GetBlNameArea(dr);
@@ -1409,7 +1409,7 @@ namespace ITForms
             string fax = string.Empty;
             string mobile = string.Empty;
             System.Data.DataRow dr = null;
-            dr = new Coffice().GetClientDetailAddressDro("address", sCodeNo, id, type);
+            dr = new CalriMex.Pridedor().GetClientDetailAddressDro("address", sCodeNo, id, type);
             if (dr!=null)
             {
                 bulding = GetBlNameArea(dr);
@@ -1794,7 +1794,7 @@ namespace ITForms
         /// </summary>
         public string GET_AddrWithComma(string sCodeNo, int addressid)
         {
-            DataRow dcnTemp = new Coffice().GetClientDetailAddressDro("Address", sCodeNo, addressid, 0);
+            DataRow dcnTemp = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid, 0);
             string strAd = "";
             AddrPhone = "";
             AddrEMail = "";

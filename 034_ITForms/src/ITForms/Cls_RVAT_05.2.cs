@@ -23,7 +23,7 @@ namespace ITForms
             DataRow dr = null;
             // When no client row is found, the TIN and dealer name stay empty and print as blank
             // cells.
-            dr = new Coffice().GetClientDetailDro("Name", ClientId, 0);
+            dr = new CalriMex.Pridedor().GetClientDetailDro("Name", ClientId, 0);
 
             if (dr != null)
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using ReportFunc;
 using RTFDoc;
 using System.Data;
 namespace ITForms

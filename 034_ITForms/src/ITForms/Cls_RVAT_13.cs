@@ -463,7 +463,7 @@ namespace ITForms
         public string[] GetAddressDetailByCode(string ClintId, int AddrCode, int AddId)
         {
             bool isChld = true;
-            Coffice cof = new Coffice();
+            CalriMex.Pridedor cof = new CalriMex.Pridedor();
             string[] strAdd = new string[7];
             // Argument order differs from this method's parameters: AddId is passed before
             // AddrCode.

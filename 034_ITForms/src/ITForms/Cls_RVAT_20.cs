@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using RTFDoc;
 using CalriMex.Function;
 using CalriMex.CommFunctions;
-using CalriMex.CommFunctionVat;
 
 namespace ITForms
 {

@@ -4,9 +4,7 @@ using System.Web;
 using System.Data;
 using CalriMex.CommFunctions;
 using CalriMex.Function;
-using CalriMex.DataLib;
 using System.Data.SqlClient;
-using com.office.ConnectDB;
 
 namespace ITForms
 {

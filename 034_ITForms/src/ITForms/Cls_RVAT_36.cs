@@ -140,7 +140,7 @@ namespace ITForms
             if (ds_form36.Tables[0].Rows[0]["addressid"].ToString() != "")
                 addressid = Convert.ToInt16(ds_form36.Tables[0].Rows[0]["addressid"]);
             DataSet dschecking = null;
-            CommFunctions.dataConnSQL con = new CommFunctions.dataConnSQL(0, 0);
+            CalriMex.CommFunctions.dataConnSQL con = new CalriMex.CommFunctions.dataConnSQL(0, 0);
             // Single quotes are doubled so that the client code stays inside the quoted SQL
             // literal.
             string safeCodeNo = (sCodeNo ?? "").Replace("'", "''");

@@ -166,7 +166,7 @@ namespace ITForms
 
              // The lookup may return null. The address block further down checks for this, and the
              // address text then prints empty.
-             DataRow dr = new CalriMex.Coffice().GetClientDetailAddressDro("Address", sCodeNo, addressid, 0); 
+             DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addressid, 0); 
              mrtf.Alignment("L");
              string filename = "";
              string str = "";

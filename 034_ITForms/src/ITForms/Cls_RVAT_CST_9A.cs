@@ -1,6 +1,4 @@
 using System.Data;
-using co_forms_deploy;
-using DALReportFormController;
 using RTFDoc;
 
 

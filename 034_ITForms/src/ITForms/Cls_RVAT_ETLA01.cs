@@ -114,8 +114,8 @@ namespace ITForms
         /// </summary>
         public void PrintRTF(RTFDoc.RTF mrtf)
         {
-            CommFunctions.dataConnSQL conn = new CommFunctions.dataConnSQL(0, 0);
-            CommFunctions.dataConnSQL conn1 = new CommFunctions.dataConnSQL(61, Convert.ToInt32(AssYear));
+            CalriMex.CommFunctions.dataConnSQL conn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
+            CalriMex.CommFunctions.dataConnSQL conn1 = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt32(AssYear));
             int Addressid = 0, Addressid1 = 0, Addressid2 = 0;
             int Addressid3 = 0, Addressid4 = 0;
 
@@ -477,7 +477,7 @@ namespace ITForms
 
             // This connection and conn1 are opened with the financial year; conn2 uses Int16, so
             // the year must fit in that range.
-            CommFunctions.dataConnSQL conn2 = new CommFunctions.dataConnSQL(61, Convert.ToInt16(AssYear));
+            CalriMex.CommFunctions.dataConnSQL conn2 = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt16(AssYear));
             CalriMex.Function.Function function = new CalriMex.Function.Function();
             DataTable dt1 = function.GetClientMultiAdd(sCodeNo);
             DataView dataView = new DataView(dt1);

@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using RTFDoc;
-using ServePrint;
 using CO_DocLib;
 using CalriMex.Function;
 using CalriMex.CommFunctions;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Web;
 using System.Web.UI;
 using RTFDoc;
-using RenlarelITLib;
 using System.Web.UI.WebControls;
 using co_rtfhtm;
 using CalriMex.CommFunctions;

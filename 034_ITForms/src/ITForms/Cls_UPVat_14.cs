@@ -6,8 +6,6 @@ using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using PrideDorFunction;
-using MelteroControlLibrary;
 
 
 using RTFDoc;

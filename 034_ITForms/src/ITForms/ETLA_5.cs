@@ -164,7 +164,7 @@ namespace ITForms
                     if (DSETLA05.Tables[0].Rows[0]["Addressid"].ToString() != "")
                         Addressid = Convert.ToInt16(DSETLA05.Tables[0].Rows[0]["Addressid"]);
 
-                    DataRow drAdd = new CalriMex.Coffice().GetClientDetailAddressDro("Address", sCodeNo, Addressid, 0);
+                    DataRow drAdd = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, Addressid, 0);
 
                     if (drAdd != null)
                     {

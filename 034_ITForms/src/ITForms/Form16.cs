@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using DBase;
-using CALNERIO.Attributes;
 using RTFDoc;
 using System.Data;
 using co_rtfhtm;

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Collections.Generic;
 using RTFDoc;
-using BaseC;
 using System.Data.Linq;
 using System.Data.SqlClient;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Coffice;
 using RTFDoc;
 
 namespace ITForms

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using RTFDoc;
-using CO_Utils;
 using System.Data.SqlClient;
 namespace ITForms
 {

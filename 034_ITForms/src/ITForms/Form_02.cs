@@ -20,7 +20,7 @@ namespace ITForms
     /// </summary>
     public class Form_02
     {
-        RTFDoc.RTF.RTFFunctions rtfFunc = new RTFDoc.RTF.RTFFunctions();
+        RTFFunctions rtfFunc = new RTFFunctions();
 
         short ColsHight;
         short MergeRowNo;
@@ -479,7 +479,7 @@ namespace ITForms
 
             // When no record is found, dr is null and every value stays "". All labels are still
             // printed, so the block keeps its layout.
-            DataRow dr = new CalriMex.Coffice().GetClientDetailAddressDro("Address", sCodeNo, addid, 0);
+            DataRow dr = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, addid, 0);
 
             if (dr != null)
             {

@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Data.SqlClient;
 using CalriMex.CommFunctions;
 using RTFDoc;
-using RTFFunctions = RTFDoc.RTFFunctions;
 using CalriMex.Function;
 
 namespace ITForms

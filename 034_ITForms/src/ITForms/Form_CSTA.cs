@@ -292,7 +292,7 @@ namespace ITForms
             DataRow DrAddress;
             // Looks up the principal-place address for the session's client under the address type
             // worked out above. A null result leaves the address empty.
-            DrAddress = new CalriMex.Coffice().GetClientDetailAddressDro("Address", sCodeNo, AssesseeTypeId, 0);
+            DrAddress = new CalriMex.Pridedor().GetClientDetailAddressDro("Address", sCodeNo, AssesseeTypeId, 0);
             if (DrAddress != null)
             {
                 // Each non-blank part is appended after ", ", and blank parts are skipped so no

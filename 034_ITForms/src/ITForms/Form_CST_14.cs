@@ -1,4 +1,3 @@
-using CO_RTFFunctions;
 using System;
 using System.Data;
 using System.Linq;

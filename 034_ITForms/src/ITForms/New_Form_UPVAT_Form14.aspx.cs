@@ -50,7 +50,7 @@ namespace ITForms
 
         private void MasterData()
         {
-            CalriMex.Coffice Obj = new CalriMex.Coffice();
+            CalriMex.Pridedor Obj = new CalriMex.Pridedor();
             string States = ""; string Address = "";
 
             IDataReader Read = Obj.GetClientDetail("Name", CodeNo, 0, true);

@@ -283,7 +283,7 @@ namespace ITForms
         /// </summary>
         private void GetDataFromMaster()
         {
-            IDataReader idr = new Coffice().GetClientDetail("Name", CodeNo, 0, true);
+            IDataReader idr = new CalriMex.Pridedor().GetClientDetail("Name", CodeNo, 0, true);
             if (idr.Read())
             {
                 UserPan = idr["PaccNo"].ToString().Trim();

@@ -1645,10 +1645,10 @@ namespace ITForms_deploy
         /// </summary>
         private void CloseRTF(ref RTFDoc.RTF ObjRtf)
         {
-            byte x, x1, x2;
-            bool x3;
-            bool x4;
-            string sRtfOp1 = ObjRtf.closeRTFWeb(out x, out x1, out x2, out x3, out x4);
+            byte x = 0, x1 = 0;
+            bool x3 = false;
+            bool x4 = true;
+            string sRtfOp1 = ObjRtf.closeRTFWeb(ref x, ref x1, ref x3, ref x4);
 
             System.Web.HttpContext.Current.Session["sFilename"] = "form.rtf";
             System.Web.HttpContext.Current.Session["sRtfVal"] = sRtfOp1;

@@ -1,6 +1,5 @@
 namespace ITForms_deploy
 {
-    using Coffice;
     using RTFDoc;
     using System;
     using System.Data;
