@@ -15,5 +15,9 @@ public enum ColumnType
     //后列
     UnFreeze=2,
     // A column of numbers (019's forms grids): not frozen
-    Numeric_type=3
+    Numeric_type=3,
+    // The names 034's grids give the body (not frozen) cells: the same as UnFreeze
+    Text = UnFreeze, TXT = UnFreeze, T = UnFreeze, TextBox = UnFreeze, TextBoxColumn = UnFreeze, aTextBoxColumn = UnFreeze,
+    TextType = UnFreeze, MultiLine = UnFreeze, P = UnFreeze, DateType = UnFreeze, _Date = UnFreeze, NumericType = UnFreeze,
+    Column = UnFreeze, DropDown = UnFreeze, Label = UnFreeze, READ_ONLY = UnFreeze, SL_NO = UnFreeze
 }

@@ -151,7 +151,7 @@ public partial class ITForms_mpvat_FormCSTA_AdPlace : System.Web.UI.Page
         Grid01_Addi_Place.DataBind();
         // Makes every filled row read-only from column 0, so only rows inserted below them can be
         // edited.
-        Grid01_Addi_Place.setReadOnlyCells(co_grid.co_grid.ColumnType.Text, 0, 0, Convert.ToInt16(Dt2.Rows.Count), 2, "Whitesmoke");
+        Grid01_Addi_Place.setReadOnlyCells(ColumnType.Text, 0, 0, Convert.ToInt16(Dt2.Rows.Count), 2, "Whitesmoke");
     }
 
     protected void btnAdd_Click(object sender, EventArgs e)

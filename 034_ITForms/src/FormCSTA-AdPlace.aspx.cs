@@ -143,7 +143,7 @@ public partial class ITForms_upvat_FormCSTA_AdPlace : System.Web.UI.Page
         }
         Grid01_Addi_Place.DataSource = dtGrid;
         Grid01_Addi_Place.DataBind();
-        Grid01_Addi_Place.setReadOnlyCells(co_grid.ColumnType.Text, 0, 0, Convert.ToInt16(dtGrid.Rows.Count), 2, "Whitesmoke");
+        Grid01_Addi_Place.setReadOnlyCells(ColumnType.Text, 0, 0, Convert.ToInt16(dtGrid.Rows.Count), 2, "Whitesmoke");
     }
 
     

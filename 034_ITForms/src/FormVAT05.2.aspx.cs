@@ -11,7 +11,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
 using CalriMex;
 using CalriMex.CommFunctions;
-using CO_Controls;
+using ZalvoTor;
 public partial class CyleTec_RVAT_RegistrationForms_FormVAT05 : System.Web.UI.Page
 {
 

@@ -174,7 +174,7 @@ public partial class New_Form_UPVAT_Form7_Proprietor : System.Web.UI.Page
         li.DataValueField = "Desc";
         li.DataBind();
 
-        Grid_Identy.setReadOnlyCells(co_grid.ColumnType.SL_NO, 0, 0, iGlobalCount, 5, "Whitesmoke");
+        Grid_Identy.setReadOnlyCells(ColumnType.SL_NO, 0, 0, iGlobalCount, 5, "Whitesmoke");
 
     }
     #endregion

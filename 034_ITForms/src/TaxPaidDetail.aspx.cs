@@ -40,8 +40,8 @@ public partial class ITForms_TaxPaidDetail : System.Web.UI.Page
         GridEtla.DataSource = dst;
         GridEtla.DataBind();
         if (Convert.ToBoolean(dst.Tables[1].Rows[0][0]).Equals(true))
-            GridEtla.setReadOnlyCells(co_grid.ColumnType.Column, 0, 0, dst.Tables[0].Rows.Count + 10, 5, "gainsboro");
-        GridEtla.setCellContextMenuDisable(co_grid.ColumnType.Column, 0, 0, 10, 4);
+            GridEtla.setReadOnlyCells(ColumnType.Column, 0, 0, dst.Tables[0].Rows.Count + 10, 5, "gainsboro");
+        GridEtla.setCellContextMenuDisable(ColumnType.Column, 0, 0, 10, 4);
 
     }
 
@@ -56,7 +56,7 @@ public partial class ITForms_TaxPaidDetail : System.Web.UI.Page
         GridEtla.Top1RowHead = "Tax Paid~No~Amount~Date";
         GridEtla.ColumnWidth = "200~100~200~150";
         GridEtla.TotalofColumns = "3";
-        GridEtla.setCellTextofTotal(co_grid.ColumnType.Column, 0, 0, "Total");
+        GridEtla.setCellTextofTotal(ColumnType.Column, 0, 0, "Total");
         GridEtla.SetColumnType("T~N~N~D");
         GridEtla.pagePath = "ETLA05TaxPaidDetailSave.aspx";
         GridEtla.ListToColumns = "1";

@@ -1026,8 +1026,8 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
         e.Row.Style.Add(HtmlTextWriterStyle.Cursor, "hand");
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
-            CO_Controls.AutoTextBox t1 = (CO_Controls.AutoTextBox)e.Row.Cells[0].FindControl("txt1");
-            CO_Controls.AutoTextBox t2 = (CO_Controls.AutoTextBox)e.Row.Cells[0].FindControl("txt2");
+            ZalvoTor.AutoTextBox t1 = (ZalvoTor.AutoTextBox)e.Row.Cells[0].FindControl("txt1");
+            ZalvoTor.AutoTextBox t2 = (ZalvoTor.AutoTextBox)e.Row.Cells[0].FindControl("txt2");
             t1.AutoCompleteListId = Lst1.UniqueID;
             t2.AutoCompleteListId = Lst2.UniqueID;
             t1.Attributes.Add("onblur", "SetCmdCodeById(" + Lst1.ClientID + "," + t2.ClientID + ");savedata(this);");

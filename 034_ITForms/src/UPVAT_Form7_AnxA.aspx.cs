@@ -63,7 +63,7 @@ public partial class UPVAT_Form7_AnxA : System.Web.UI.Page
         // so no photo or thumb images are attached.
         if (CheckBox1.Checked)
         {
-            gridA.setReadOnlyCells(co_grid.ColumnType.Text, 0, 0, gridA.NoofRows+1, gridA.NoofColumns, "");
+            gridA.setReadOnlyCells(ColumnType.Text, 0, 0, gridA.NoofRows+1, gridA.NoofColumns, "");
             return;
         }
         else
@@ -72,11 +72,11 @@ public partial class UPVAT_Form7_AnxA : System.Web.UI.Page
             // ListBoxClientID holds the client ids of the grid's list boxes joined by '~', and
             // List[0] is the one bound to column 2 by ListToColumns.
             string[] List = Listcontrolid.Split(new char[] { '~' });
-            gridA.setColumnAttribute(co_grid.ColumnType.Text, 1, "onblur", "CheckCommodityWithValue(GridCurrTD,'" + List[0] + "');");
+            gridA.setColumnAttribute(ColumnType.Text, 1, "onblur", "CheckCommodityWithValue(GridCurrTD,'" + List[0] + "');");
             // Columns 7 and 8 hold the photo and thumb images, so they are made read-only and
             // cannot be typed into.
-            gridA.setReadOnlyCells(co_grid.ColumnType.Text, 0, 7, gridA.NoofRows + 1 , 1, "");
-            gridA.setReadOnlyCells(co_grid.ColumnType.Text, 0, 8, gridA.NoofRows + 1, 1, "");
+            gridA.setReadOnlyCells(ColumnType.Text, 0, 7, gridA.NoofRows + 1 , 1, "");
+            gridA.setReadOnlyCells(ColumnType.Text, 0, 8, gridA.NoofRows + 1, 1, "");
         }
 
         // Each row gets preview images whose query string carries the row's RowId, so an upload
@@ -97,7 +97,7 @@ public partial class UPVAT_Form7_AnxA : System.Web.UI.Page
   
     private void JavaScript()
     {
-        gridA.setReadOnlyCells(co_grid.ColumnType.Text, 0, 0, ds.Tables[0].Rows.Count, 4, "WhiteSmoke");
+        gridA.setReadOnlyCells(ColumnType.Text, 0, 0, ds.Tables[0].Rows.Count, 4, "WhiteSmoke");
     }
     private void SetGridAProperties()
     {

@@ -43,7 +43,7 @@ public partial class UPVAT_Form7_AnxC7 : System.Web.UI.Page
 
     private void JavaScript()
     {
-        gridC8.setReadOnlyCells(co_grid.ColumnType.Text, 0, 0, 3, 1, "WhiteSmoke");
+        gridC8.setReadOnlyCells(ColumnType.Text, 0, 0, 3, 1, "WhiteSmoke");
     }
       
     private void FillGridAnexC7()
@@ -54,8 +54,8 @@ public partial class UPVAT_Form7_AnxC7 : System.Web.UI.Page
         gridC7.DataBind();
         string ListBoxClientId = gridC7.ListBoxClientID;
         string[] gridListnames = ListBoxClientId.Split('~');
-        gridC7.setColumnAttribute(co_grid.ColumnType.Text, 0, "onblur", "GetCommodityName('" + gridListnames[0] + "',GridCurrTD);");
-        gridC7.setColumnAttribute(co_grid.ColumnType.Text, 1, "onblur", "GetCommodityCode('" + gridListnames[1] + "',GridCurrTD);");
+        gridC7.setColumnAttribute(ColumnType.Text, 0, "onblur", "GetCommodityName('" + gridListnames[0] + "',GridCurrTD);");
+        gridC7.setColumnAttribute(ColumnType.Text, 1, "onblur", "GetCommodityCode('" + gridListnames[1] + "',GridCurrTD);");
     } 
 
     private void FillGridAnexC8()

@@ -45,8 +45,8 @@ public partial class UPVAT_Form7_AnxC9 : System.Web.UI.Page
         string[] List = Listcontrolid.Split(new char[] { '~' });
         // Commodity lookups run in both directions: leaving the code cell fills the name, and
         // leaving the name cell fills the code, using list box 0 and list box 1.
-        gridC9.setColumnAttribute(co_grid.ColumnType.Text, 0, "onblur", "GetCommodityName('" + List[0] + "',GridCurrTD);");
-        gridC9.setColumnAttribute(co_grid.ColumnType.Text, 1, "onblur", "GetCommodityCode('" + List[1] + "',GridCurrTD);");
+        gridC9.setColumnAttribute(ColumnType.Text, 0, "onblur", "GetCommodityName('" + List[0] + "',GridCurrTD);");
+        gridC9.setColumnAttribute(ColumnType.Text, 1, "onblur", "GetCommodityCode('" + List[1] + "',GridCurrTD);");
     }
 
     private void SetGridC9Properties()
