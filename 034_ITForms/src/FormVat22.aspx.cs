@@ -88,7 +88,7 @@ public partial class FormVat22 : System.Web.UI.Page, System.Web.SessionState.IRe
         dcn = new dataConnSQL(Convert.ToInt32(reqData.dbITServe), Convert.ToInt32(AssYear));
         CalriMex.Function.Function objfunction = new CalriMex.Function.Function();
         System.Data.DataTable DTClienAdd;
-        DTClienAdd = objfunction.GetClientAddres(sCodeNo, Convert.ToInt32(Coffice.Coffice.ITServeAdrType.ClientMain));
+        DTClienAdd = objfunction.GetClientAddres(sCodeNo, Convert.ToInt32(ITServeAdrType.ClientMain));
 
         if (DTClienAdd.Rows.Count > 0)
         {
@@ -115,7 +115,7 @@ public partial class FormVat22 : System.Web.UI.Page, System.Web.SessionState.IRe
         }
         //-------------Bussiness Address ------
         DataTable DTBusiAdd;
-        DTBusiAdd = objfunction.GetClientAddres(sCodeNo, Convert.ToInt32(Coffice.Coffice.ITServeAdrType.BusinessPlace));
+        DTBusiAdd = objfunction.GetClientAddres(sCodeNo, Convert.ToInt32(ITServeAdrType.BusinessPlace));
         if (DTBusiAdd.Rows.Count > 0)
         {
             // Gives "hno,Bunm"; when Bunm is empty this leaves a trailing comma, which the check

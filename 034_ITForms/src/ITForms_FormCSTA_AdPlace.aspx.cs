@@ -136,7 +136,7 @@ public partial class ITForms_FormCSTA_AdPlace : System.Web.UI.Page
         }
         Grid01_Addi_Place.DataSource = dt1;
         Grid01_Addi_Place.DataBind();
-        Grid01_Addi_Place.setReadOnlyCells(CalriMex.ColumnType.T, 0, 0, Convert.ToInt16(dt1.Rows.Count), 2, "Whitesmoke");
+        Grid01_Addi_Place.setReadOnlyCells(ColumnType.T, 0, 0, Convert.ToInt16(dt1.Rows.Count), 2, "Whitesmoke");
 
     }
     protected void btnAdd_Click(object sender, EventArgs e)

@@ -17,10 +17,8 @@ using System.Web.Configuration;
 using System.Drawing.Imaging;
 using System.Drawing;
 using System.Data.OleDb;
-using CO_Controls.Controls;
 using iTextSharp.text.pdf;
 using CO_DocLib;
-using RTF;
 
 
 public partial class ITForms_RVAT_frmvat01_attachment : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

@@ -120,7 +120,7 @@ namespace ITForms
 
         private void LoadData()
         {
-            DataSet Ds1 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            DataSet Ds1 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
            "CyleTec_UP08", "usp_upvat_FormXVI",
             "@QryType~@CodeNo~@AssYear~@SrNo", new object[] { DbType.String, "SELECT", DbType.String, CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo });
 
@@ -155,7 +155,7 @@ namespace ITForms
         /// </summary>
         private void SaveData()
         {
-            DataSet Ds1 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            DataSet Ds1 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
             "CyleTec_UP08", "usp_upvat_FormXVI",
             "@SrNo~@PartyCode~@QryType~@UserID~@CodeNo~@AssYear~@cTradeName~@cAppName~@cAppFHname~@nStatusCode~@cPresentAdd~@cFixAdd~@cHOadd~@nPhone~@nMobile~@cEmail~@nFax~@cConstBuss~@cSTRegNo~@cSTDeg~@cRoadActReg~@cRoadActDeg~@cAnyOther~@nLateFeeAmt~@nLateFeeChallan~@dLateFeeDate~@cLateFeeBank~@nRegFeeAmt~@nRegFeeChallan~@dRegFeeDate~@cRegFeeBank",
             new object[] { DbType.Int32, SrNo, DbType.String, CodeNo, DbType.String, "Update", DbType.String, UserId, DbType.String, CodeNo, DbType.Int32, AssYear,
@@ -193,7 +193,7 @@ namespace ITForms
 
             // This is the same SELECT that LoadData runs, but SrNo is typed as a string here. It
             // uses the SrNo from Page_Load, not the one in AnexSrNo.
-            ds1 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds1 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
            "CyleTec_UP08", "usp_upvat_FormXVI",
             "@QryType~@CodeNo~@AssYear~@SrNo", new object[] { DbType.String, "SELECT", DbType.String, CodeNo, DbType.Int32, Convert.ToInt32(AssYear), DbType.String, SrNo });
             // Each result table is renamed before the merge. Cls_UPVat_14 is given the merged set,
@@ -201,56 +201,56 @@ namespace ITForms
             // name and merge into one table.
             ds1.Tables[0].TableName = "Main";
 
-            DataSet ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            DataSet ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
             "CyleTec_UP08", "usp_upvat_NationalityProprietor",
             "@CodeNo~@AssYear~@QryType~@SrNo", new object[] { DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo });
             ds2.Tables[0].TableName = "PAN";
             ds1.Merge(ds2);
 
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
             "CyleTec_UP08", "usp_upvat_BranchGodown",
             "@CodeNo~@AssYear~@QryType~@SrNo", new object[] { DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo });
             ds2.Tables[0].TableName = "BranchGodown";
             ds1.Merge(ds2);
 
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
             "CyleTec_UP08", "usp_upvat_VechicleDetail",
             "@CodeNo~@AssYear~@QryType~@SrNo", new object[] { DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo });
             ds2.Tables[0].TableName = "VechicleDetail";
             ds1.Merge(ds2);
 
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
             "CyleTec_UP08", "usp_upvat_immovableProperties",
             "@CodeNo~@AssYear~@QryType~@SrNo", new object[] { DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo });
             ds2.Tables[0].TableName = "InovProp";
             ds1.Merge(ds2);
 
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
             "CyleTec_UP08", "usp_upvat_BankDetail",
             "@CodeNo~@AssYear~@QryType~@SrNo", new object[] { DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo });
             ds2.Tables[0].TableName = "Bank";
             ds1.Merge(ds2);
 
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
              "CyleTec_UP08", "usp_upvat_ActOutstandingDue",
             "@CodeNo~@AssYear~@QryType~@SrNo", new object[] { DbType.String, CodeNo, DbType.String, AssYear, DbType.String, "Select", DbType.String, SrNo });
             ds2.Tables[0].TableName = "OutDue";
             ds1.Merge(ds2);
 
             // For this annexure and annexure B, QryType is the number 1 rather than "SELECT".
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
            "CyleTec_UP08", "usp_upvat_Form14_Annexure_A",
             "@QryType~@CodeNo~@AssYear~@SrNo", new object[] { DbType.String, 1, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo });
             ds2.Tables[0].TableName = "AnexA";
             ds1.Merge(ds2);
 
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
           "CyleTec_UP08", "usp_upvat_Form14_Annexure_B",
            "@QryType~@CodeNo~@AssYear~@SrNo", new object[] { DbType.String, 1, DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo });
             ds2.Tables[0].TableName = "AnexB";
             ds1.Merge(ds2);
 
-            ds2 = new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
+            ds2 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet,
           "CyleTec_UP08", "usp_upvat_Form14_Annexure_C",
             "@QryType~@CodeNo~@AssYear~@SrNo", new object[] { DbType.String, "SELECT", DbType.String, CodeNo, DbType.Int32, AssYear, DbType.String, SrNo });
             ds2.Tables[0].TableName = "AnexC";

@@ -1,0 +1,12 @@
+//------------------------------------------------------------------------------
+// The controls of the page Form_41 that its code uses and no file declared (from their use in the code).
+//------------------------------------------------------------------------------
+
+public partial class Form_41
+{
+    protected global::System.Web.UI.WebControls.Label LblAssYear;
+    protected global::System.Web.UI.WebControls.Label LblCode;
+    protected global::System.Web.UI.WebControls.Label LblHeading;
+    protected global::co_grid.co_grid co_Grid_sell;
+    protected global::co_grid.co_grid co_Grid_sell2;
+}

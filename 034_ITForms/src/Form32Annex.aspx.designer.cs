@@ -1,0 +1,11 @@
+//------------------------------------------------------------------------------
+// The controls of the page Form32Annex that its code uses and no file declared (from their use in the code).
+//------------------------------------------------------------------------------
+
+public partial class Form32Annex
+{
+    protected global::System.Web.UI.WebControls.Label LblAssYear;
+    protected global::System.Web.UI.WebControls.Label LblCode;
+    protected global::System.Web.UI.WebControls.Label LblHeading;
+    protected global::co_grid.co_grid grid32;
+}

@@ -1,0 +1,8 @@
+//------------------------------------------------------------------------------
+// The controls of the page ITFORMS_MPVAT_Form6_Trading that its code uses and no file declared (from their use in the code).
+//------------------------------------------------------------------------------
+
+public partial class ITFORMS_MPVAT_Form6_Trading
+{
+    protected global::co_grid.co_grid Grid_Trading;
+}

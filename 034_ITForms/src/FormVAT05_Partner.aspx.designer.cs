@@ -1,0 +1,54 @@
+//------------------------------------------------------------------------------
+// The controls of the page CyleTec_RVAT_FormVAT05_Partner that its code uses and no file declared (from their use in the code).
+//------------------------------------------------------------------------------
+
+public partial class CyleTec_RVAT_FormVAT05_Partner
+{
+    protected global::System.Web.UI.WebControls.HiddenField HdnAddId;
+    protected global::System.Web.UI.WebControls.HiddenField HdnAddId1;
+    protected global::System.Web.UI.WebControls.Button ImpAdd;
+    protected global::System.Web.UI.WebControls.Button ImpAdd1;
+    protected global::System.Web.UI.WebControls.Label LblAssYear;
+    protected global::System.Web.UI.WebControls.Label LblCode;
+    protected global::System.Web.UI.WebControls.Label LblHeading;
+    protected global::System.Web.UI.WebControls.RadioButtonList RblFHName;
+    protected global::System.Web.UI.WebControls.RadioButtonList RdoYN;
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell TDpartner;
+    protected global::AjaxControlToolkit.TabPanel TabPanel2;
+    protected global::System.Web.UI.WebControls.Button btnAdd;
+    protected global::System.Web.UI.WebControls.Button btnDelete;
+    protected global::System.Web.UI.WebControls.Button btnNew;
+    protected global::System.Web.UI.WebControls.DropDownList ddlSrNo;
+    protected global::System.Web.UI.WebControls.Panel pnlAddress;
+    protected global::System.Web.UI.WebControls.Panel pnlHidewtns;
+    protected global::System.Web.UI.WebControls.Panel pnlprsntaddr;
+    protected global::System.Web.UI.WebControls.RadioButtonList rblStatus;
+    protected global::System.Web.UI.WebControls.TextBox txtAge;
+    protected global::System.Web.UI.WebControls.TextBox txtArea;
+    protected global::System.Web.UI.WebControls.TextBox txtArea1;
+    protected global::System.Web.UI.WebControls.TextBox txtBuilding;
+    protected global::System.Web.UI.WebControls.TextBox txtBuilding1;
+    protected global::System.Web.UI.WebControls.TextBox txtCity;
+    protected global::System.Web.UI.WebControls.TextBox txtCity1;
+    protected global::System.Web.UI.WebControls.TextBox txtFHName;
+    protected global::System.Web.UI.WebControls.TextBox txtFaxNo;
+    protected global::System.Web.UI.WebControls.TextBox txtFaxNo1;
+    protected global::System.Web.UI.WebControls.TextBox txtFlatNo1;
+    protected global::System.Web.UI.WebControls.TextBox txtInterest;
+    protected global::System.Web.UI.WebControls.TextBox txtLocality;
+    protected global::System.Web.UI.WebControls.TextBox txtLocality1;
+    protected global::System.Web.UI.WebControls.TextBox txtMail1;
+    protected global::System.Web.UI.WebControls.TextBox txtName;
+    protected global::System.Web.UI.WebControls.TextBox txtPan;
+    protected global::System.Web.UI.WebControls.TextBox txtPersonDetail;
+    protected global::System.Web.UI.WebControls.TextBox txtPhone;
+    protected global::System.Web.UI.WebControls.TextBox txtPin;
+    protected global::System.Web.UI.WebControls.TextBox txtPin1;
+    protected global::System.Web.UI.WebControls.TextBox txtState;
+    protected global::System.Web.UI.WebControls.TextBox txtState1;
+    protected global::System.Web.UI.WebControls.DropDownList txtStatus;
+    protected global::System.Web.UI.WebControls.TextBox txtTel1;
+    protected global::System.Web.UI.WebControls.TextBox txtWitAddress;
+    protected global::System.Web.UI.WebControls.TextBox txtWitName;
+    protected global::System.Web.UI.WebControls.TextBox txtchngDate;
+}

@@ -1,0 +1,12 @@
+//------------------------------------------------------------------------------
+// The controls of the page New_Form_UPVAT_Form7_Property that its code uses and no file declared (from their use in the code).
+//------------------------------------------------------------------------------
+
+public partial class New_Form_UPVAT_Form7_Property
+{
+    protected global::System.Web.UI.WebControls.CheckBox CheckBox1;
+    protected global::co_grid.co_grid Grid_Proprty;
+    protected global::System.Web.UI.WebControls.Label LblAssYear;
+    protected global::System.Web.UI.WebControls.Label LblCode;
+    protected global::System.Web.UI.WebControls.Label LblHeading;
+}

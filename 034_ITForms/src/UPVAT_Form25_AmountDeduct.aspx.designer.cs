@@ -1,0 +1,11 @@
+//------------------------------------------------------------------------------
+// The controls of the page New_Form_UPVAT_Form25_AmountDeduct that its code uses and no file declared (from their use in the code).
+//------------------------------------------------------------------------------
+
+public partial class New_Form_UPVAT_Form25_AmountDeduct
+{
+    protected global::System.Web.UI.WebControls.Label LblAssYear;
+    protected global::System.Web.UI.WebControls.Label LblCode;
+    protected global::System.Web.UI.WebControls.Label LblHeading;
+    protected global::co_grid.co_grid co_Grid_TotAmount;
+}
