@@ -12,7 +12,7 @@ using CalriMex.CommFunctions;
 using System.Web.UI.HtmlControls;
 using co_rtfhtm;
 using System.IO;
-using ServePrint;
+using ITForms_deploy;
 using CO_DocLib;
 
 public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
@@ -67,16 +67,16 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
                 frm = removeSpace(Lstforms.Items[Lstforms.SelectedIndex].Text.Trim());
                 frm += ".aspx";
                 frm = get_formname(frm);
-                if (VatStateId == "3" && (sSoftwares)Session["SoftNo"] == sSoftwares.COVAT)
+                if (VatStateId == "3" && (sSoftwares)Session["SoftNo"] == sSoftwares.VAT)
                 {
                     Response.Redirect("~/ITFORMS/MPVAT/" + frm);
                 }
-                else if (VatStateId == "2" && (sSoftwares)Session["SoftNo"] == sSoftwares.COVAT)
+                else if (VatStateId == "2" && (sSoftwares)Session["SoftNo"] == sSoftwares.VAT)
                 {             
                     Response.Redirect("~/ITFORMS/UPVAT/" + frm);
                     
                 }
-                else if (VatStateId == "1" && (sSoftwares)Session["SoftNo"] == sSoftwares.COVAT)
+                else if (VatStateId == "1" && (sSoftwares)Session["SoftNo"] == sSoftwares.VAT)
                 {
                     if (frm.ToLower() == ("FormETLA05.aspx").ToLower() && Convert.ToInt32(ddlAssYear.SelectedValue) >= 2012)
                         message = "New Format of ETLA05 is Applicable from F.Y. 2012-13. Hence this form cannot be used";
@@ -184,7 +184,7 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
                 string message = "";
                 frm = Lstformats.Items[Lstformats.SelectedIndex].Text.Trim();
 
-                    if ((sSoftwares)Session["SoftNo"] == sSoftwares.COITAX)
+                    if ((sSoftwares)Session["SoftNo"] == sSoftwares.Tax)
                     {
                         if (frm.ToLower() == ("FORM 15G").ToLower() || frm.ToLower() == ("FORM 15H").ToLower() || frm.ToLower() == ("FORM 16").ToLower() || frm.ToLower() == ("FORM 16A").ToLower() || frm.ToLower() == ("FORM 24Q").ToLower() || frm.ToLower() == ("FORM 26B").ToLower() || frm.ToLower() == ("FORM 26Q").ToLower() || frm.ToLower() == ("FORM 27C").ToLower() || frm.ToLower() == ("FORM 27D").ToLower() || frm.ToLower() == ("FORM 27EQ").ToLower() || frm.ToLower() == ("FORM 27Q").ToLower())
                         {
@@ -472,7 +472,7 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
         if (RdoSoftware.SelectedIndex == 1)
         {
             sId = Convert.ToInt32((sSoftwares)Session["SoftNo"]);
-            if ((sSoftwares)Session["SoftNo"] == sSoftwares.COVAT)
+            if ((sSoftwares)Session["SoftNo"] == sSoftwares.VAT)
             {
                 if (VatStateId.Equals("2"))
                 {

@@ -12,6 +12,9 @@ using CalriMex;
 using CommFunctions = CalriMex.CommFunctions;
 
 using ITForms;
+using RTFDoc;
+using ITForms_deploy;
+using ITFormToPDF_2;
 using CalriMex.CommFunctions;
 using System.IO;
 using iTextSharp.text.pdf;
@@ -1199,7 +1202,7 @@ public partial class ITForms_Default : System.Web.UI.Page
 
 
 
-                            new ITForms.Form_VII(ds, this.sCodeNo, Convert.ToInt32(this.AssYear)).PrintRTF(objRTF);
+                            new Form_VII(ds, this.sCodeNo, Convert.ToInt32(this.AssYear)).PrintRTF(objRTF);
                             if (!mail)
                             {
                                 if (CommandName != "PDF")
@@ -1224,7 +1227,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                             ds1.Tables[0].TableName = "Setup";
                             ds.Merge(ds1);
 
-                            new ITForms.Form_VIIA(ds, this.sCodeNo, Convert.ToInt32(this.AssYear)).PrintRTF(objRTF);
+                            new Form_VIIA(ds, this.sCodeNo, Convert.ToInt32(this.AssYear)).PrintRTF(objRTF);
                             if (!mail)
                             {
                                 if (CommandName != "PDF")
@@ -1255,7 +1258,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                             ds1 = (DataSet)(new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08", "Usp_Upvat_Setup", "@QryType~@UserId", DbType.String, "Select1", DbType.Int32, 242));
                             ds1.Tables[0].TableName = "Setup";
                             ds.Merge(ds1);
-                            new ITForms.FormViiG(ds, this.sCodeNo).printRTF(objRTF);
+                            new FormViiG(ds, this.sCodeNo).printRTF(objRTF);
                             if (!mail)
                             {
                                 if (CommandName != "PDF")

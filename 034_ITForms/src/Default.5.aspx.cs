@@ -19,7 +19,7 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
     #region Variables
 
     string sCodeNo = "", AssYear = "";
-    CalriMex.CommFunctions.sSoftwares sType = CalriMex.CommFunctions.sSoftwares.sTax;
+    CalriMex.CommFunctions.sSoftwares sType = CalriMex.CommFunctions.sSoftwares.Tax;
     int nSoftId = 2;
     CalriMex.CommFunctions.frontEndFunctions frn = new CalriMex.CommFunctions.frontEndFunctions();
     CalriMex.Pridedor Co = new CalriMex.Pridedor();
@@ -345,10 +345,10 @@ public partial class ITForms_Default : System.Web.UI.Page, System.Web.SessionSta
 
             // Session["SoftNo"] must already hold a sSoftwares value; a null or other type makes
             // this cast throw.
-            if (VatStateId == "3" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/MPVAT";
-            else if (VatStateId == "2" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/UPVAT";
-            else if (VatStateId == "1" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sVat) path = "~/ITFORMS/Formats/Blank/RVAT";
-            else if ((CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.sTax) path = "~/ITFORMS/Formats/Blank/Tax";
+            if (VatStateId == "3" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.VAT) path = "~/ITFORMS/Formats/Blank/MPVAT";
+            else if (VatStateId == "2" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.VAT) path = "~/ITFORMS/Formats/Blank/UPVAT";
+            else if (VatStateId == "1" && (CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.VAT) path = "~/ITFORMS/Formats/Blank/RVAT";
+            else if ((CalriMex.CommFunctions.sSoftwares)Session["SoftNo"] == CalriMex.CommFunctions.sSoftwares.Tax) path = "~/ITFORMS/Formats/Blank/Tax";
             else path = "~/ITFORMS/Formats/Blank/" + Session["SoftNo"].ToString();
 
             path = Server.MapPath(path);

@@ -239,7 +239,7 @@ public partial class ITForms_Form49AA : System.Web.UI.Page
         if (adrsid != "")
             AsId = adrsid;
         DataSet ds = new DataSet();
-        dataConnSQL Mdcn = new dataConnSQL(Convert.ToInt32(sSoftwares.sIncomeTax), Convert.ToInt32(this.HdnAssYear.Value));
+        dataConnSQL Mdcn = new dataConnSQL(Convert.ToInt32(sSoftwares.Tax), Convert.ToInt32(this.HdnAssYear.Value));
         if (Mdcn.entDb != null)
         {
             ds = Mdcn.FillDataset("Select * from tblpm where clientid='" + (ClintId ?? "").Replace("'", "''") + "' ", CommandType.Text);

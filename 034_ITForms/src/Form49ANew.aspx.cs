@@ -580,7 +580,7 @@ public partial class ITForms_Form49ANew : System.Web.UI.Page
         string phone = "";
         string mail = "";
         System.Data.DataSet dsit = new DataSet();
-        CalriMex.CommFunctions.dataConnSQL ds = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.sswIncomeTax, System.Convert.ToInt32(HdnAssYear.Value.ToString()));
+        CalriMex.CommFunctions.dataConnSQL ds = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Tax, System.Convert.ToInt32(HdnAssYear.Value.ToString()));
         if (ds.entDb != null)
         {
             dsit = ds.FillDataset("Select * from tblpm where clientid='" + (ClintId ?? "").Replace("'", "''") + "' ", CommandType.Text);

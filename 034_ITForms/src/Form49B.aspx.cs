@@ -222,9 +222,9 @@ public partial class ITForms_Form49B : System.Web.UI.Page, System.Web.SessionSta
         // The tblpm lookup is used only when the other software's database exists for the
         // assessment year in HdnAssYear. If it does not, the ward, range and officer code stay as
         // they were, which is empty on a first load.
-        if (DBConnect.IsDBAvailable((int)CalriMex.CommFunctions.sSoftwares.SServicePro, Convert.ToInt32(HdnAssYear.Value.ToString())) == true)
+        if (DBConnect.IsDBAvailable((int)CalriMex.CommFunctions.sSoftwares.Serve, Convert.ToInt32(HdnAssYear.Value.ToString())) == true)
         {
-            dcn = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.SServicePro, Convert.ToInt32(HdnAssYear.Value.ToString()));
+            dcn = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Serve, Convert.ToInt32(HdnAssYear.Value.ToString()));
             // The client id is quoted by doubling single quotes before it goes into the SQL text.
             // A null id becomes an empty string.
             ds = dcn.FillDataset("Select * from tblpm where clientid='" + (ClintId ?? "").Replace("'", "''") + "' ", CommandType.Text);

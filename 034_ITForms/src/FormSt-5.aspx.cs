@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using FredCK.FCKeditorV2;
 using RTFDoc;
-using ServePrint;
 
 public partial class FormSt_5 : System.Web.UI.Page
 {
@@ -180,7 +179,7 @@ public partial class FormSt_5 : System.Web.UI.Page
         // number, which is kept in ViewState so that later Preview or Exit clicks save under it.
         ViewState["SrNo"] = GetSrNo();
         SrNo = (int)ViewState["SrNo"];
-        ClsFormST5 objRTF = new ClsFormST5(ClintId, AssYear, Period, ObjRtf);
+        ClsPrint_ST5_New objRTF = new ClsPrint_ST5_New(ClintId, AssYear, Period, ObjRtf);
         objRTF.PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, SrNo, UserId).SetDataST5());
         CloseRTF(ref ObjRtf);
     }

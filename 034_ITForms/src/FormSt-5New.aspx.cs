@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Web.UI;
-using ServePrint;
 
 public partial class FormSt_5New : System.Web.UI.Page
 {
@@ -176,7 +175,7 @@ public partial class FormSt_5New : System.Web.UI.Page
         // controls.
         ViewState["SrNo"] = GetSrNo(); SrNo = (int)ViewState["SrNo"];
 
-        new ClsFormST5(ClintId, AssYear, Period, ObjRtf).PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, SrNo, UserId).SetDataST5());
+        new ClsPrint_ST5_New(ClintId, AssYear, Period, ObjRtf).PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, SrNo, UserId).SetDataST5());
 
         CloseRTF(ref ObjRtf);
     }

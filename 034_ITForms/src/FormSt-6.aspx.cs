@@ -234,7 +234,7 @@ public class FormSt_6 : System.Web.UI.Page
         
         // The document data comes from the record identified by ds1's first cell. That value is
         // the same one GetSrNo returned and just stored.
-        new ServePrint.ClsFormST6(ClintId, AssYear, Period, ObjRtf).PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, Convert.ToInt32(ds1.Tables[0].Rows[0][0].ToString()), UserId).SetDataST6());
+        new ClsPrint_ST6_New(ClintId, AssYear, Period, ObjRtf).PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, Convert.ToInt32(ds1.Tables[0].Rows[0][0].ToString()), UserId).SetDataST6());
         CloseRTF(ref  ObjRtf);
     }
     /// <summary>

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Web;
 using CalriMex.CommFunctions;
 using RTFDoc;
-using ServePrint;
 
 public partial class FormSt_7New : System.Web.UI.Page
 {
@@ -240,7 +239,7 @@ public partial class FormSt_7New : System.Web.UI.Page
         RTF ObjRtf = new RTF();
         ViewState["SrNo"] = GetSrNo();
         SrNo =Convert.ToInt32(ViewState["SrNo"]);
-        ClsFormST7 ObjST7 = new ClsFormST7(ClintId, AssYear, Period,ObjRtf);
+        ClsPrint_ST7_New ObjST7 = new ClsPrint_ST7_New(ClintId, AssYear, Period,ObjRtf);
 
         // This reads ds1, which GetSrNo has just filled. Calling it before GetSrNo would leave ds1
         // without a table.

@@ -176,10 +176,10 @@ public partial class FormSt_6New : System.Web.UI.Page
         SaveData();
         RTFDoc.RTF ObjRtf = new RTFDoc.RTF();
         ViewState["SrNo"] = GetSrNo();
-        ServePrint.ClsFormST6 ClsFormST6 = new ServePrint.ClsFormST6(ClintId, AssYear, Period, ObjRtf);
+        ClsPrint_ST6_New ClsPrint_ST6_New = new ClsPrint_ST6_New(ClintId, AssYear, Period, ObjRtf);
         // ds1 is filled only by GetSrNo, so this line must stay after the call that stores
         // ViewState["SrNo"]. Otherwise ds1 has no tables and indexing Tables[0] throws.
-        ClsFormST6.PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, Convert.ToInt32(ds1.Tables[0].Rows[0][0].ToString()), UserId).SetDataST6());
+        ClsPrint_ST6_New.PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, Convert.ToInt32(ds1.Tables[0].Rows[0][0].ToString()), UserId).SetDataST6());
         CloseRTF(ref ObjRtf);
     }
     private Int32 GetSrNo()

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
-using ServePrint;
 using RTFDoc;
 public partial class FormSt_7 : System.Web.UI.Page
 {
@@ -153,7 +152,7 @@ public partial class FormSt_7 : System.Web.UI.Page
               this.ViewState["SrNo"] = GetSrNo();
               SrNo = (int)(this.ViewState["SrNo"]);
 
-              ClsFormST7 objFormST7 = new ClsFormST7(ClintId, AssYear, Period, rtfForm_ST1);
+              ClsPrint_ST7_New objFormST7 = new ClsPrint_ST7_New(ClintId, AssYear, Period, rtfForm_ST1);
               // ds1 is only filled by GetSrNo on line 131, so this call must come after it; run
               // first, Rows[0] would fail on the empty DataSet.
               objFormST7.PrintRTF(new Cls_ITServe_SetData(ClintId, AssYear, Convert.ToInt32(ds1.Tables[0].Rows[0][0].ToString()), UserId).SetDataST7());

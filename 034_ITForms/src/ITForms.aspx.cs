@@ -20,13 +20,13 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
     }
     protected void BtnTax_Click(object sender, EventArgs e)
     {
-        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.COMPUTAX;
+        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.Tax;
         Response.Redirect("Default.aspx?CodeNo=" + Session["ItPartyCode"].ToString() + "&RefCodeNo=" + Session["ItPartyCode"].ToString());
         
     }
     protected void BtnTds_Click(object sender, EventArgs e)
     {
-        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.COMPUTDS;
+        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.TDS;
         Response.Redirect("Default.aspx?CodeNo=" + Session["ItPartyCode"].ToString() + "&RefCodeNo=" + Session["ItPartyCode"].ToString());
        
     }
@@ -37,13 +37,13 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
    }
     protected void BtnSer_Click(object sender, EventArgs e)
     {
-        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.COMPUSERVE;
+        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.Serve;
         Response.Redirect("Default.aspx?CodeNo=" + Session["ItPartyCode"].ToString() + "&RefCodeNo=" + Session["ItPartyCode"].ToString());
         
     }
     protected void BtnVat_Click(object sender, EventArgs e)
     {
-        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.CYLETEC;
+        Session["SoftNo"] = CalriMex.CommFunctions.sSoftwares.VAT;
         int n = 0;
         int.TryParse(ddlAssYear.SelectedValue, out n);
         if (n > 2016)
@@ -55,7 +55,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
     }
     protected void BtnRoc_Click(object sender, EventArgs e)
     {
-        setBorder(CalriMex.CommFunctions.sSoftwares.COMPUROC);
+        setBorder(CalriMex.CommFunctions.sSoftwares.ROC);
         Response.Redirect("Default.aspx?CodeNo=" + Session["ItPartyCode"].ToString() + "&RefCodeNo=" + Session["ItPartyCode"].ToString());
     }
     private void setBorder(CalriMex.CommFunctions.sSoftwares type)
@@ -82,7 +82,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
         switch (type)
         {
 
-            case CalriMex.CommFunctions.sSoftwares.COMPUTAX:
+            case CalriMex.CommFunctions.sSoftwares.Tax:
             case CalriMex.CommFunctions.sSoftwares.FINSOFT:
                 BtnTax.BackColor = System.Drawing.Color.FromName(sHover);
                 LblSoft.Text = "CompuTax";
@@ -92,7 +92,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
                 lblTaxNote.Style.Add(HtmlTextWriterStyle.Display, "inline");
 
                 break;
-            case CalriMex.CommFunctions.sSoftwares.COMPUTDS:
+            case CalriMex.CommFunctions.sSoftwares.TDS:
 
                 BtnTds.BackColor = System.Drawing.Color.FromName(sHover);
                 LblSoft.Text = "CompuTDS";
@@ -105,7 +105,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
                     TabContainer1.ActiveTabIndex = 0;
 
                 break;
-            case CalriMex.CommFunctions.sSoftwares.COMPUFBT:
+            case CalriMex.CommFunctions.sSoftwares.FBT:
 
                 LblSoft.Text = "CompuFBT";
                 BtnCreate.Attributes.Add("onclick", "if (" + HdnCreate.ClientID + ".value=='False' ){alert('You Do Not Have Permission For This Operation'); return false;};" + "if(" + Lstforms.ClientID + ".selectedIndex=='-1'){alert('Please Select Form From List of Available Forms'); return ShowMsg('New');}; ");
@@ -115,7 +115,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
                 TabContainer1.ActiveTabIndex = 0;
                 break;
 
-            case CalriMex.CommFunctions.sSoftwares.COMPUSERVE:
+            case CalriMex.CommFunctions.sSoftwares.Serve:
 
                 lblYear.Text = "Financial Year :->";
                 lblAY.Text = "F.Y.";
@@ -132,7 +132,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
                     TabContainer1.ActiveTabIndex = 0;
                 break;
 
-            case CalriMex.CommFunctions.sSoftwares.CYLETEC:
+            case CalriMex.CommFunctions.sSoftwares.VAT:
 
                 BtnVat.BackColor = System.Drawing.Color.FromName(sHover);
                 LblSoft.Text = "CyleTec";
@@ -162,7 +162,7 @@ public partial class ITForms_Default : System.Web.UI.Page ,System.Web.SessionSta
                 }
                 break;
 
-            case CalriMex.CommFunctions.sSoftwares.COMPUROC:
+            case CalriMex.CommFunctions.sSoftwares.ROC:
 
                 BtnRoc.BackColor = System.Drawing.Color.FromName(sHover);
                 LblSoft.Text = "CompuRoc";

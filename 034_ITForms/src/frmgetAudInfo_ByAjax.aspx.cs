@@ -52,7 +52,7 @@ public partial class ITForms_frmgetAudInfo_ByAjax : System.Web.UI.Page
     }
     protected void GetMembershipNo()
     {
-        dataConnSQL oConn = new dataConnSQL(CalriMex.CommFunctions.sSoftwares.sCalriMex);
+        dataConnSQL oConn = new dataConnSQL(CalriMex.CommFunctions.sSoftwares.All);
 
         DataSet dst = oConn.FillDataset("usp_Mst_AuditorInfo","@Qtype",0);
         string strCapacity = "";
