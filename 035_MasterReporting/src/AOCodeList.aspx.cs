@@ -1,7 +1,7 @@
 using System;
 using System.Web.UI;
 using CalriMex.CommFunctions;
-using CalriMex.UserPermission;
+using CalriMex;
 using System.Web.UI.WebControls;
 using System.Data;
 

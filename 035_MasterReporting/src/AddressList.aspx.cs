@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using CalriMex.CommFunctions;
-using CalriMex.CommonFunctions;
 
 public partial class Master_Forms_AddressList : System.Web.UI.Page
 {
@@ -32,7 +31,7 @@ public partial class Master_Forms_AddressList : System.Web.UI.Page
         else
             Response.Redirect("~//Default.aspx");
 
-        dcn = new dataConnSQL(sSoftwares.Calrimex);
+        dcn = new dataConnSQL(sSoftwares.All);
         if (!IsPostBack)
             FillGrid();
 

@@ -208,7 +208,7 @@ public partial class Master_Forms_AuditorsList : System.Web.UI.Page, IRequiresSe
 
     #region Variables
     private string sExitPage = "~/Master/Forms/FrmSetup.aspx";
-    protected CO_Controls.SearchControl.UserListControl ULC;
+    protected ZalvoTor.SearchControl.UserListControl ULC;
     protected System.Web.UI.WebControls.Panel Panel1;
     protected System.Web.UI.WebControls.Button BtnAddNew;
     protected System.Web.UI.WebControls.Button BtnModify;

@@ -74,7 +74,7 @@ public class BankList : System.Web.UI.Page, System.Web.SessionState.IRequiresSes
     /// To modify move field declaration from designer file to code-behind file.
     
     /// </remarks>
-    protected global::CO_Controls.SearchControl.UserListControl GrdBankLst;
+    protected global::ZalvoTor.SearchControl.UserListControl GrdBankLst;
     
     /// <summary>
     

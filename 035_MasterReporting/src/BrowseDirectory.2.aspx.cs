@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using CommonFunctions;
 
 public partial class TDS_BrowseDirectory : System.Web.UI.Page
 {

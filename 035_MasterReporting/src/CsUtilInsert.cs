@@ -70,7 +70,7 @@ public class CsUtilInsert
         string strValue = "";
         // Index 2 only serves as an existence check, and the field order of the returned string is
         // fixed, so callers split it by position.
-        object[] IDs = (new CalriMex.Coffice().GetClientDetail("Name", ClintId, 0));
+        object[] IDs = (new CalriMex.Pridedor().GetClientDetail("Name", ClintId, 0));
         if (IDs != null && IDs[2] != null)
         {
             if (IDs[9] != null)
@@ -97,7 +97,7 @@ public class CsUtilInsert
         }
 
         // The address array is indexed without a null check, so a null result throws here.
-        object[] NewIDs = (new CalriMex.Coffice()).GetClientDetailAddress("Address", ClintId, 0, AddressId);
+        object[] NewIDs = (new CalriMex.Pridedor()).GetClientDetailAddress("Address", ClintId, 0, AddressId);
 
         // Address parts 4 to 8 are joined by spaces into one field, with a trailing space, and
         // null parts are skipped.

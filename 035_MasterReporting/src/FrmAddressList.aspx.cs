@@ -22,7 +22,7 @@ public partial class Master_Forms_FrmAddressList : System.Web.UI.Page
     public Master_Forms_FrmAddressList()
     {
         Function objFunction = new Function();
-        DbMstdb = objFunction.GetDatabaseConnection("0", "0");
+        DbMstdb = objFunction.GetDatabaseConnection(0, 0);
 
     }
 
@@ -53,7 +53,7 @@ public partial class Master_Forms_FrmAddressList : System.Web.UI.Page
         DbCmd = DbMstdb.GetStoredProcCommand("usp_mst_AddressDetails");
         DbMstdb.AddInParameter(DbCmd, "@QryType", DbType.Int16, 1);
         DbMstdb.AddInParameter(DbCmd, "@CodeNo", DbType.String, "AB");
-        DtAdrs = CalriMex.COfficeDb.ExecuteDataSet(DbMstdb, DbCmd);
+        DtAdrs = CalriMex.PrideDorDb.ExecuteDataSet(DbMstdb, DbCmd);
         if (DtAdrs.Tables.Count > 0)
         {
             GrdAddressDetail.DataSource = DtAdrs.Tables[0];

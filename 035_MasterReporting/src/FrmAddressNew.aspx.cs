@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using CalriMex.COfficeDb;
+using COfficeDb = CalriMex.PrideDorDb;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.Function;
 

@@ -19,7 +19,7 @@ public partial class Master_Forms_MasterAddressSelection : System.Web.UI.Page
         {
             string QWhere = "";
             string svalue = nc["svalue"].ToString().Replace("'", "''");
-            dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.Tds);
+            dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.TDS);
             string rvl = "";
             switch (Convert.ToInt16(nc["wtype"]))
             {

@@ -141,7 +141,7 @@ public partial class Master_Forms_MergeCode : System.Web.UI.Page
                 database.ExecuteNonQuery(command, transation);
 
                 transation.Commit();
-                dataConnSQL dccd = new dataConnSQL(sSoftwares.ClientDoclog);
+                dataConnSQL dccd = new dataConnSQL(sSoftwares.DMS);
                 dccd.ExecNonQryText("update tbl_dms_softwaredocs set uploaddatetime=null, uploadstatus=null where codeno='" + txtCodeIn.Text.Replace("'", "''") + "' or codeno='" + txtCodeFr.Text.Replace("'", "''") + "'");
                 CoSettings.Writefile("Code Successfully Changed New Code: " + txtCodeIn.Text + " Old Code:" + txtCodeFr.Text + " Date : " + System.DateTime.Now.ToLongDateString() + " " + System.DateTime.Now.ToLongTimeString());
 

@@ -1,4 +1,5 @@
 using System;
+using CalriMex;
 using CalriMex.CommFunctions;
 
 public partial class CalriMex_ResetBelvanex : System.Web.UI.Page

@@ -19,7 +19,7 @@ public partial class Master_Forms_SelectAddress : System.Web.UI.Page
     public Master_Forms_SelectAddress()
     {
         GF = new CalriMex.Function.Function();
-        db = GF.GetDatabaseConnection(CalriMex.CommFunctions.sSoftwares.SOFT_Master);
+        db = GF.GetDatabaseConnection((int)CalriMex.CommFunctions.sSoftwares.All);
         OldAdId = "";
     }
     protected void Page_Load(object sender, EventArgs e)

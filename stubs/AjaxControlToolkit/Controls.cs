@@ -142,4 +142,24 @@ namespace AjaxControlToolkit
 
     /// <summary>Up and down buttons for a number box; not drawn.</summary>
     public class NumericUpDownExtender : ExtenderControlBase { }
+
+    /// <summary>Shows a panel (PopupControlID) as a pop-up: Show and Hide make it visible or not on the page drawn.</summary>
+    public class ModalPopupExtender : ExtenderControlBase
+    {
+        public string PopupControlID
+        {
+            get { return (string)ViewState["PopupControlID"] ?? ""; }
+            set { ViewState["PopupControlID"] = value; }
+        }
+
+        public void Show() { SetShown(true); }
+
+        public void Hide() { SetShown(false); }
+
+        void SetShown(bool shown)
+        {
+            Control popup = NamingContainer.FindControl(PopupControlID);
+            if (popup != null) popup.Visible = shown;
+        }
+    }
 }

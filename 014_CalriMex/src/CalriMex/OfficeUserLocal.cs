@@ -132,14 +132,19 @@ namespace CalriMex
             return SendPasswordResetMail(userId, url.GetLeftPart(UriPartial.Authority) + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/");
         }
 
+        /// <summary>The address the last reset link went to, and why the last one could not be sent.</summary>
+        public static string sMailAdd = "", sMailSendErr = "";
+
         /// <summary>Mails the link to ResetBelvanex.aspx under sBaseUrl, the user's id encrypted, through the SMTP of
         /// web.config; false when the user has no e-mail or the mail could not be sent.</summary>
         public static bool SendPasswordResetMail(int userId, string sBaseUrl)
         {
+            sMailAdd = sMailSendErr = "";
             DataSet ds = new dataConnSQL(0, 0).FillDataset("GetUserById", "@UserId", userId);
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || Convert.ToString(ds.Tables[0].Rows[0]["email"]).Trim() == "")
                 return false;
-            string link = sBaseUrl + "CalriMex/UserManagement/ResetBelvanex.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("userId=" + userId + "&resetType=2");
+            sMailAdd = Convert.ToString(ds.Tables[0].Rows[0]["email"]).Trim();
+            string link = sBaseUrl.TrimEnd('/') + "/CalriMex/UserManagement/ResetBelvanex.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("userId=" + userId + "&resetType=2");
             try
             {
                 using (var msg = new System.Net.Mail.MailMessage())
@@ -151,8 +156,9 @@ namespace CalriMex
                 }
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                sMailSendErr = ex.Message;
                 return false;
             }
         }
