@@ -2231,13 +2231,47 @@ END
 ELSE IF @QryType = 2
     UPDATE tbl_co_ChangeCodeLog SET IsDone = @IsDone, ErrorReason = @ErrorReason WHERE ID = @ID
 GO
--- Gives a party a new code (its master row; a code already in use is refused).
+-- Gives a party a new code (its master row and its addresses; a code in use by another party is refused). MergeCode
+-- deletes the old code's master row first (Usp_Mst_DeleteClient, software 0): its data then joins the new code.
 CREATE PROCEDURE UspChangeCode @OldCode varchar(20), @NewCode varchar(20), @IsOnLine bit = 0,
-    @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0 AS
-IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode)
+    @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0, @NewCodeHash varchar(100) = NULL AS
+IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode) AND EXISTS (SELECT * FROM pmnam WHERE codeno = @OldCode)
     RAISERROR('Code already exists', 16, 1)
 ELSE
+BEGIN
     UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
+    UPDATE tbl_Mst_PartyAddress SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE tbl_Mst_PartyInfo SET codeno = @NewCode WHERE codeno = @OldCode AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyInfo WHERE codeno = @NewCode)
+END
+GO
+-- The softwares (SoftwareId, SoftwareName) and how many of the two codes are in each (Nos): MergeCode asks which
+-- code's data stays where both are.
+CREATE PROCEDURE usp_Mst_SwConflict @Code1 varchar(20), @Code2 varchar(20) AS
+SELECT SoftwareId, SoftwareName, SUM(n) AS Nos FROM (
+    SELECT 1 AS SoftwareId, 'Income Tax' AS SoftwareName, CASE WHEN tax = 1 THEN 1 ELSE 0 END AS n FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 2, 'TDS', CASE WHEN tds = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 3, 'Balance Sheet', CASE WHEN bal = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 5, 'Service Tax', CASE WHEN srv = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 6, 'VAT', CASE WHEN vat = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 7, 'ROC', CASE WHEN roc = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+) s GROUP BY SoftwareId, SoftwareName ORDER BY SoftwareId
+GO
+-- Takes a party out of a software (its flag in the master), or out of the master altogether (software 0).
+CREATE PROCEDURE Usp_Mst_DeleteClient @ClientId varchar(20), @SoftwareId int = 0, @Year int = 0 AS
+IF @SoftwareId = 0
+    DELETE FROM pmnam WHERE codeno = @ClientId
+ELSE
+    UPDATE pmnam SET tax = CASE WHEN @SoftwareId = 1 THEN 0 ELSE tax END, tds = CASE WHEN @SoftwareId = 2 THEN 0 ELSE tds END,
+        bal = CASE WHEN @SoftwareId = 3 THEN 0 ELSE bal END, srv = CASE WHEN @SoftwareId = 5 THEN 0 ELSE srv END,
+        vat = CASE WHEN @SoftwareId = 6 THEN 0 ELSE vat END, roc = CASE WHEN @SoftwareId = 7 THEN 0 ELSE roc END
+    WHERE codeno = @ClientId
+GO
+-- The documents of each party uploaded for the softwares (MergeCode marks both codes' for a new upload).
+CREATE TABLE tbl_dms_softwaredocs (
+    codeno varchar(20) NULL,
+    uploaddatetime datetime NULL,
+    uploadstatus int NULL
+)
 GO
 -- The parties a user has ticked in the multiple-party picker, per purpose (Rtype): QType 1 ticks, 2 unticks,
 -- 3 clears the purpose, other lists it.

@@ -258,7 +258,7 @@ namespace SqlServerStandIn
                     for (int i = 0; i < proc.Params.Count; i++)
                     {
                         var p = proc.Params[i];
-                        int a = args.FindIndex(x => x.Name == p.Name);
+                        int a = args.FindIndex(x => x.Name != null && x.Name.TrimEnd() == p.Name); // names compare as SQL Server compares strings: trailing blanks aside
                         if (a < 0 && i < args.Count && args[i].Name == null) a = i;
                         var v = new Var { Type = p.Type };
                         frame.Vars[p.Name] = v;

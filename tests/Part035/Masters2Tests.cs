@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The rest of the master area (issue 20) through the host: merging codes, addresses and banks, user pages.
+    public class Masters2Tests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public Masters2Tests(WebAppFixture app) { this.app = app; }
+
+        // The page's own post-back fields (view state, event validation) with the given values.
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void MergedCodeKeepsTheSecondPartyWithTheFirstsAddress()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('M001', 'Twin One', '1', 1, 0); INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('M002', 'Twin Two', '1', 1, 1);"
+                + "INSERT INTO tbl_Mst_PartyAddress (codeno, id, flatno, city) VALUES ('M001', 1, '12', 'Pune')");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/MergeCode.aspx");
+            string page = browser.DownloadString(url);
+            // both codes are in Income Tax: the page asks whose data stays there
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "txtCodeFr", "M001", "txtCodeIn", "M002", "BtnN1", "Next")));
+            Assert.Contains("Income Tax", page);
+            Assert.DoesNotContain(">TDS<", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$RadioButtonList1", "0", "BtnN2", "Merge")));
+            Assert.Contains("Successfully Update", page);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno = 'M001'")));
+            Assert.Equal("Twin Two|Pune", Scalar("SELECT p.name + '|' + a.city FROM pmnam p JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno WHERE p.codeno = 'M002'"));
+        }
+
+        [Fact]
+        public void NewUserSignsInAndHasOnlyItsGroupsRights()
+        {
+            var admin = app.SignedIn();
+            var url = app.Host.Url("/CalriMex/UserManagement/UserCreation.aspx");
+            string page = admin.DownloadString(url);
+            Assert.Contains("Software Administrator", page);
+            page = Encoding.UTF8.GetString(admin.UploadValues(url, Form(page, "txtUserName", "typist", "txtUserDisplayName", "Typist",
+                "txtPassword", "pw2", "txtConfirm", "pw2", "txtEmail", "", "rblUserLavel", "2", "btnSave", "Save")));
+            Assert.Contains("Successfully Created", page);
+            int user = Convert.ToInt32(Scalar("SELECT userid FROM tblUsers WHERE username = 'typist'"));
+            int group = Convert.ToInt32(Scalar("INSERT INTO tblUserGroup (GroupName, groupLavel) VALUES ('Bills', 2); SELECT SCOPE_IDENTITY()"));
+            Scalar("INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights) VALUES (" + group + ", 15, '0110')");
+            Assert.Equal("1", admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?QType=1&UserId=" + user + "&GroupId=" + group + "&allow=true")));
+
+            var typist = new Browser();
+            typist.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("02~~", typist.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=typist&PassWd=wrong&_=1")));
+            Assert.StartsWith("79~~Success~", typist.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=typist&PassWd=pw2&_=2")));
+            var rights = Newtonsoft.Json.Linq.JObject.Parse(typist.DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=1")));
+            Assert.Equal("0110", (string)rights["BillRights"]);
+            // an office user may make no administrator
+            page = typist.DownloadString(url);
+            Assert.DoesNotContain("Software Administrator", page);
+        }
+    }
+}
