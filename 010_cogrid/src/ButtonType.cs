@@ -11,5 +11,7 @@ using System.Web.UI.HtmlControls;
 public enum ButtonType
 {
     Normal = 0,
-    Link = 1
+    Link = 1,
+    // A button whose page hands back a file (035's DSC expiry list): drawn as a Normal button
+    DownLoad = 2
 }

@@ -17,7 +17,6 @@ using CalriMex;
 using CalriMex.CoMailer;
 using System.IO.Compression;
 using Ionic.Zip;
-using CalriMex.CoReg;
 
 #endregion
 

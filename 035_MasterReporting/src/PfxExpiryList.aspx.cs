@@ -108,7 +108,7 @@ public partial class Master_dsc_PfxExpiryList : System.Web.UI.Page
             Co_grid1.HideColumns = "1~2~~5~6~7~8~9~14";
             Co_grid1.DataSource = ds.Tables[0];
             Co_grid1.DataBind();
-            Co_grid1.setReadOnlyCells(ColumnType.NumberColumn, 0, 2, ds.Tables[0].Rows.Count, 14, "#FFFFCC" );
+            Co_grid1.setReadOnlyCells(ColumnType.Numeric_type, 0, 2, ds.Tables[0].Rows.Count, 14, "#FFFFCC" );
             Co_grid1.RegisterJsfunctionNameAfterBind = "setBlank()";
         }
         else

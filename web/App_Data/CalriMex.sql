@@ -30,7 +30,8 @@ CREATE TABLE tblMast_Setup (
     webupdateday int NULL,
     EnableOTP varchar(20) NULL,
     RunNewVersion bit NULL,
-    NewVersionStr varchar(50) NULL
+    NewVersionStr varchar(50) NULL,
+    mailfooter varchar(1000) NULL
 )
 GO
 -- The database of each software and year ("SoftId,Year"); the common database itself is not listed.
@@ -2288,4 +2289,49 @@ ELSE
 GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+GO
+-- 035 (issue 21). A party's addresses (the address pages; the mail pages read their mail ids, the default address first).
+CREATE TABLE pmadd (
+    CodeNo varchar(20) NOT NULL,
+    addressid int NOT NULL DEFAULT 1,
+    AddressTyp int NULL,
+    IsDefault bit NOT NULL DEFAULT 0,
+    FlatNo varchar(50) NULL, Bunm varchar(100) NULL, Street varchar(100) NULL, Area varchar(100) NULL,
+    District varchar(100) NULL, City varchar(100) NULL, State varchar(100) NULL, PIN varchar(10) NULL,
+    Phone1 varchar(30) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL,
+    mailid1 varchar(100) NULL, mailid2 varchar(100) NULL
+)
+GO
+-- The mails sent to parties (FrmMailCompose, FrmMailSent); Guid names the folder ~/Mails/<Guid> of their attachments,
+-- Error the reason a send failed.
+CREATE TABLE tblMail (
+    Eid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Email1 varchar(200) NULL, Email2 varchar(200) NULL, CC varchar(1000) NULL,
+    [Subject] varchar(500) NULL, Header varchar(4000) NULL, Body text NULL, Footer varchar(4000) NULL,
+    SendDate datetime NULL DEFAULT GETDATE(),
+    Guid varchar(50) NULL, Client_id varchar(20) NULL, isHtml bit NULL, MailFrom varchar(50) NULL, [Error] varchar(4000) NULL
+)
+GO
+-- The outgoing mail account of each mail type (2: the office's SMTP, FrmUserEmailSettings; CoMailer.MailManagement
+-- reads it). QType 101 reads it, 2 saves it. A provider of 5 or more uses the server, port and SSL flag given here.
+CREATE TABLE tblUserEmail (
+    mailtype int NOT NULL,
+    emailid varchar(200) NULL, belvanex varchar(500) NULL, mailprovider int NULL, mailserver varchar(200) NULL,
+    port varchar(10) NULL, sslsupport bit NULL, DisplayName varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_mst_useremail @qtype int, @mailtype int = 1, @emailid varchar(200) = NULL, @belvanex varchar(500) = NULL,
+    @mailprovider int = NULL, @mailserver varchar(200) = NULL, @port varchar(10) = NULL, @sslsupport bit = NULL,
+    @DisplayName varchar(200) = NULL AS
+IF @qtype = 101
+    SELECT emailid, belvanex, mailprovider, mailserver, port, sslsupport, mailtype, DisplayName FROM tblUserEmail WHERE mailtype = @mailtype
+ELSE IF @qtype = 2
+BEGIN
+    DELETE FROM tblUserEmail WHERE mailtype = @mailtype
+    INSERT INTO tblUserEmail (mailtype, emailid, belvanex, mailprovider, mailserver, port, sslsupport, DisplayName)
+    VALUES (@mailtype, @emailid, @belvanex, @mailprovider, @mailserver, @port, @sslsupport, @DisplayName)
+END
+GO
+CREATE PROCEDURE uspGetAllSoftwares AS
+SELECT SoftwareId AS Softwareid, SoftwareName FROM tblSoftwareMaster ORDER BY SoftwareId
 GO

@@ -555,3 +555,105 @@ BEGIN
     EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @recId
 END
 GO
+
+-- 035 (issue 21). The SMS templates (TemplateSMS; the SMS pages pick one by event: 1 pending returns, 4 filed returns).
+CREATE TABLE tblSMSTemplate (
+    TemplateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TemplateName varchar(100) NULL, TemplateDesc varchar(500) NULL, EventId int NULL, MessageBody varchar(1000) NULL,
+    softid int NULL, isDefaultforITR int NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_getSMSTemplatedata @qrytype varchar(20), @TemplateId int = NULL, @TemplateName varchar(100) = NULL,
+    @TemplateDesc varchar(500) = NULL, @EventId int = NULL, @MessageBody varchar(1000) = NULL, @softid int = NULL,
+    @isDefaultforITR int = NULL, @nType int = NULL AS
+IF @qrytype = 'select'
+    SELECT TemplateId, TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR FROM tblSMSTemplate ORDER BY TemplateName
+ELSE IF @qrytype = 'selecteventid'
+    SELECT TemplateId, TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR FROM tblSMSTemplate
+    WHERE EventId = @EventId ORDER BY isDefaultforITR DESC, TemplateName
+ELSE IF @qrytype = 'selectbyid'
+    SELECT TemplateId, TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR FROM tblSMSTemplate WHERE TemplateId = @TemplateId
+ELSE IF @qrytype = 'selectnameid'
+    SELECT TemplateId, TemplateName FROM tblSMSTemplate ORDER BY TemplateName
+ELSE IF @qrytype = 'insert'
+    INSERT INTO tblSMSTemplate (TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR)
+    VALUES (@TemplateName, @TemplateDesc, @EventId, @MessageBody, @softid, 0)
+ELSE IF @qrytype = 'update'
+    UPDATE tblSMSTemplate SET TemplateName = @TemplateName, TemplateDesc = @TemplateDesc, EventId = @EventId,
+        MessageBody = @MessageBody, softid = @softid, isDefaultforITR = @isDefaultforITR WHERE TemplateId = @TemplateId
+ELSE IF @qrytype = 'remove'
+    DELETE FROM tblSMSTemplate WHERE TemplateId = @TemplateId
+GO
+-- 035 (issue 21). The digital signature certificates (PFX) processed for the parties (frmPfxProcess, usp_tax_processPfx)
+-- with the details of their renewal form (PrintDSCRenewalForm), and the DSC settings: the proposer and place of the
+-- renewal forms and the passwords tried on uploaded PFX files (tbl_co_DscSetup, one row).
+CREATE TABLE tbl_tax_ProcessPfx (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NULL, PfxFileNm varchar(200) NULL, pfxExpiryDt datetime NULL, PfxBelvanex varchar(200) NULL,
+    PfxPAN varchar(10) NULL, PfxName varchar(200) NULL, pfxCid varchar(200) NULL, CalrimexDbNm varchar(100) NULL,
+    EmailInPfx varchar(200) NULL, PfxSrNo varchar(100) NULL, PfxData varbinary(max) NULL,
+    OrgName varchar(200) NULL, Department varchar(200) NULL, Email varchar(200) NULL, Mobile varchar(50) NULL,
+    DSCType varchar(50) NULL, Period varchar(10) NULL, dscSignType varchar(10) NULL, GeneratedFile varchar(200) NULL
+)
+GO
+CREATE TABLE tbl_co_DscSetup (
+    ProposerName varchar(200) NULL, Place varchar(100) NULL,
+    DscPass1 varchar(100) NULL, DscPass2 varchar(100) NULL, DscPass3 varchar(100) NULL, DscPass4 varchar(100) NULL, DscPass5 varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_tax_processPfx @qrytype varchar(20), @ClientId varchar(20) = NULL, @pfxFileNm varchar(200) = NULL,
+    @pfxExpiryDt datetime = NULL, @PfxBelvanex varchar(200) = NULL, @pfxPAN varchar(10) = NULL, @pfxName varchar(200) = NULL,
+    @pfxCid varchar(200) = NULL, @CalrimexDbNm varchar(100) = NULL, @EmailInPfx varchar(200) = NULL, @PfxSrNo varchar(100) = NULL,
+    @PfxData varbinary(max) = NULL, @RowId int = NULL AS
+IF @qrytype = 'INSERT'
+    INSERT INTO tbl_tax_ProcessPfx (ClientId, PfxFileNm, pfxExpiryDt, PfxBelvanex, PfxPAN, PfxName, pfxCid, CalrimexDbNm, EmailInPfx, PfxSrNo, PfxData, Email)
+    VALUES (@ClientId, @pfxFileNm, @pfxExpiryDt, @PfxBelvanex, @pfxPAN, @pfxName, @pfxCid, @CalrimexDbNm, @EmailInPfx, @PfxSrNo, @PfxData, @EmailInPfx)
+ELSE IF @qrytype = 'GetPfxExist'
+    SELECT COUNT(*) FROM tbl_tax_ProcessPfx WHERE PfxPAN = @pfxPAN AND PfxSrNo = @PfxSrNo
+ELSE IF @qrytype = 'GETPFX'
+    SELECT PfxFileNm, PfxData FROM tbl_tax_ProcessPfx WHERE RowId = @RowId
+ELSE IF @qrytype = 'SELDATA'
+    SELECT RowId, ClientId, PfxFileNm, pfxExpiryDt, PfxPAN, PfxName, pfxCid, EmailInPfx FROM tbl_tax_ProcessPfx ORDER BY pfxExpiryDt
+GO
+-- QType 2 the settings row; 1 saves the proposer and place, 11 the passwords; 101 saves a renewal's details from the
+-- list's grid, 103 adds a renewal typed into the form (answers its RowId), 102 records its generated form. No QType: the
+-- certificates expiring by @ExpiryDate, in the grid's column order (@GenerateFlag 0: form not generated yet,
+-- 1: generated, other: all).
+CREATE PROCEDURE usp_co_dscExpiryList @QType int = 0, @ExpiryDate datetime = NULL, @GenerateFlag int = 2,
+    @ProposerName varchar(200) = NULL, @Place varchar(100) = NULL, @OrgName varchar(200) = NULL, @Department varchar(200) = NULL,
+    @Email varchar(200) = NULL, @Mobile varchar(50) = NULL, @DSCType varchar(50) = NULL, @Period varchar(10) = NULL,
+    @RowId int = NULL, @dscSignType varchar(10) = NULL, @ClientId varchar(20) = NULL, @PfxPAN varchar(10) = NULL,
+    @PfxName varchar(200) = NULL, @pfxCid varchar(200) = NULL, @GeneratedFile varchar(200) = NULL,
+    @DscPass1 varchar(100) = NULL, @DscPass2 varchar(100) = NULL, @DscPass3 varchar(100) = NULL, @DscPass4 varchar(100) = NULL,
+    @DscPass5 varchar(100) = NULL AS
+IF @QType = 2
+    SELECT ProposerName, Place, DscPass1, DscPass2, DscPass3, DscPass4, DscPass5 FROM tbl_co_DscSetup
+ELSE IF @QType = 1
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_co_DscSetup) INSERT INTO tbl_co_DscSetup (ProposerName) VALUES (NULL)
+    UPDATE tbl_co_DscSetup SET ProposerName = @ProposerName, Place = @Place
+END
+ELSE IF @QType = 11
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_co_DscSetup) INSERT INTO tbl_co_DscSetup (ProposerName) VALUES (NULL)
+    UPDATE tbl_co_DscSetup SET DscPass1 = @DscPass1, DscPass2 = @DscPass2, DscPass3 = @DscPass3, DscPass4 = @DscPass4, DscPass5 = @DscPass5
+END
+ELSE IF @QType = 101
+    UPDATE tbl_tax_ProcessPfx SET OrgName = @OrgName, Department = @Department, Email = @Email, Mobile = @Mobile,
+        DSCType = @DSCType, Period = @Period, dscSignType = @dscSignType WHERE RowId = @RowId
+ELSE IF @QType = 103
+BEGIN
+    INSERT INTO tbl_tax_ProcessPfx (ClientId, PfxPAN, PfxName, pfxCid, OrgName, Department, Email, Mobile, DSCType, Period, dscSignType)
+    VALUES (@ClientId, @PfxPAN, @PfxName, @pfxCid, @OrgName, @Department, @Email, @Mobile, @DSCType, @Period, @dscSignType)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QType = 102
+    UPDATE tbl_tax_ProcessPfx SET GeneratedFile = @GeneratedFile WHERE RowId = @RowId
+ELSE
+    SELECT RowId, ISNULL(GeneratedFile, '') AS GeneratedFile, PfxName, PfxPAN, DSCType, Period, dscSignType, OrgName, Department,
+        Email, Mobile, pfxCid, pfxExpiryDt
+    FROM tbl_tax_ProcessPfx
+    WHERE pfxExpiryDt <= @ExpiryDate
+        AND (@GenerateFlag NOT IN (0, 1) OR (@GenerateFlag = 0 AND ISNULL(GeneratedFile, '') = '') OR (@GenerateFlag = 1 AND ISNULL(GeneratedFile, '') <> ''))
+    ORDER BY pfxExpiryDt
+GO

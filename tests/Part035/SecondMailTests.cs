@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using MimeKit;
+using Tests.Part020;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // 035's mail to a party (issue 21) through the host, with the local mail servers: the office's SMTP account is set up
+    // on the settings page, then a mail is composed to a party's address and sent.
+    public class SecondMailTests : IClassFixture<MailWebFixture>
+    {
+        readonly MailWebFixture web;
+
+        public SecondMailTests(MailWebFixture web) { this.web = web; }
+
+        void SetUpOutgoingAccount()
+        {
+            string path = "/Master/Licence/FrmUserEmailSettings.aspx?iMailType=2";
+            web.Browser.FollowRedirects = false;
+            web.PostBack(path, web.Get(path), new NameValueCollection {
+                { "txtEmailId", "bob@mail.test" }, { "txtDisplayName", "Office" }, { "txtBelvanex", "bobpw" }, { "DdlSProvider", "1" },
+                { "chkSetSmtp", "on" }, { "txtMailServer", "127.0.0.1" }, { "txtPort", web.Servers.SmtpPort.ToString() },
+                { "txtMailFooter", "Tax Office, Pune" }, { "btnSave", "Save" } });
+            Assert.Equal(HttpStatusCode.Found, web.Browser.LastResponse.StatusCode);
+            web.Browser.FollowRedirects = true;
+        }
+
+        void Party(string code, string mail)
+        {
+            web.Query("INSERT INTO pmnam (codeno, name) VALUES (@c, @n)", "@c", code, "@n", "Party " + code);
+            web.Query("INSERT INTO pmadd (CodeNo, addressid, IsDefault, mailid1) VALUES (@c, 1, 1, @m)", "@c", code, "@m", mail);
+        }
+
+        [Fact]
+        public void MailComposedToAPartyIsSentToItsAddressAndListedAsSent()
+        {
+            SetUpOutgoingAccount();
+            Party("M001", "alice@mail.test");
+            string path = "/Master/Forms/FrmMailCompose.aspx?CodeNo=M001&GuId=g1m001";
+            string page = web.Get(path);
+            Assert.Contains("value=\"alice@mail.test\"", page);
+            Assert.Contains("Tax Office, Pune", page);
+
+            string subject = "Return filed " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            page = web.PostBack(path, page, new NameValueCollection {
+                { "TxtEmail1", "alice@mail.test" }, { "ChkSend1", "on" }, { "TxtEmail2", "" }, { "RdoEmailLstOpt", "2" },
+                { "TxtSub", subject }, { "TxtHeader", "Dear Sir," }, { "TxtMessageBody", "Your return is filed." },
+                { "TxtFooter", "Tax Office, Pune" }, { "BtnSend", "Send" } });
+            Assert.Contains("Email has been send successfully.", page);
+
+            string file = web.Servers.WaitForDrop("alice", 1).Single(f => File.ReadAllText(f).Contains(subject));
+            MimeMessage got = MimeMessage.Load(file);
+            File.Delete(file);
+            Assert.Equal("bob@mail.test", got.From.Mailboxes.Single().Address);
+            Assert.Contains("Your return is filed.", got.HtmlBody);
+            var row = web.Query("SELECT Email1, Body, [Error] FROM tblMail WHERE Client_id = 'M001' AND [Subject] = @s", "@s", subject).Rows[0];
+            Assert.Equal("alice@mail.test", row["Email1"]);
+            Assert.Equal("", row["Error"].ToString());
+            Assert.Contains(subject, web.Get("/Master/Forms/FrmMailSent.aspx?CodeNo=M001"));
+        }
+
+        [Fact]
+        public void MailToAnInvalidAddressIsNotSentAndKeepsItsError()
+        {
+            SetUpOutgoingAccount();
+            Party("M002", "");
+            string path = "/Master/Forms/FrmMailCompose.aspx?CodeNo=M002&GuId=g1m002";
+            string page = web.PostBack(path, web.Get(path), new NameValueCollection {
+                { "TxtEmail1", "not-an-address" }, { "ChkSend1", "on" }, { "ChkUpdate1", "on" }, { "RdoEmailLstOpt", "2" },
+                { "TxtSub", "Papers due" }, { "TxtMessageBody", "Documents pending." }, { "BtnSend", "Send" } });
+            Assert.Contains("Invalid Email1 address.", page);
+            Assert.DoesNotContain("send successfully", page);
+            Assert.Equal("Invalid Email1 address.", web.Query("SELECT [Error] FROM tblMail WHERE Client_id = 'M002'").Rows[0][0]);
+            // an invalid address is not written to the party's address
+            Assert.Equal("", web.Query("SELECT mailid1 FROM pmadd WHERE CodeNo = 'M002'").Rows[0][0]);
+            Assert.DoesNotContain("Papers due", web.Get("/Master/Forms/FrmMailSent.aspx?CodeNo=M002"));
+        }
+    }
+}
