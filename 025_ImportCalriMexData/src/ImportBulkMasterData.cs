@@ -205,13 +205,13 @@ namespace ImportCalriMexData
             // adapters were never set up.
             switch ((sSoftwares)iSoftwareId)
             {
-                case sSoftwares.Computax: //Computax
+                case sSoftwares.Tax: //Computax
                     {
                         ImportStatus = "Starting Computax Import Processing";
                         ImportDataForTax();
                         break;
                     }
-                case sSoftwares.TdsTcsLedger:
+                case sSoftwares.TDS:
                     break;
             }
 
@@ -247,7 +247,7 @@ namespace ImportCalriMexData
 
             switch ((sSoftwares)iSoftwareId)
             {
-                case sSoftwares.Computax:
+                case sSoftwares.Tax:
                     {
                         // The year folder and table suffix come from the last two digits of the
                         // year plus 10, so for year 2009 "09" becomes 19, giving data919 and
@@ -271,14 +271,14 @@ namespace ImportCalriMexData
                         oleDL.Open();
                         break;
                     }
-                case sSoftwares.TdsTcsLedger:
+                case sSoftwares.TDS:
                     {
                         // Only Computax sets conStringChln, so for the other kinds oleChln.Open is
                         // called with an empty connection string.
                         conString = "Provider=VFPOLEDB.1;Data Source=" + sSourcePath + ";" + "Mode=Read;Password=;Collating Sequence=MACHINE";
                         break;
                     }
-                case sSoftwares.Servicetax:
+                case sSoftwares.Serve:
                     {
                         conString = "Provider=VFPOLEDB.1;Data Source=" + sSourcePath + ";" + "Mode=Read;Password=;Collating Sequence=MACHINE";
                         break;
@@ -1001,16 +1001,16 @@ namespace ImportCalriMexData
             string formno = "";
             switch (softType)
             {
-                case (sSoftwares.Computax):
+                case (sSoftwares.Tax):
                     formno = "280";
                     break;
-                case (sSoftwares.TdsTcsLedger):
+                case (sSoftwares.TDS):
                     formno = "281";
                     break;
                 case (sSoftwares.FBT):
                     formno = "283";
                     break;
-                case (sSoftwares.Servicetax):
+                case (sSoftwares.Serve):
                     formno = "TR-6 / GAR 7";
                     break;
             }
@@ -1091,21 +1091,21 @@ namespace ImportCalriMexData
 
             // In the Computax table, a row with chsection filled is treated as a TDS challan (form
             // 281); an empty one is form 280. This also changes the SoftNo stored on the row.
-            if (softType == sSoftwares.Computax || softType == sSoftwares.TdsTcsLedger)
+            if (softType == sSoftwares.Tax || softType == sSoftwares.TDS)
             {
                 if (dro["chsection"].ToString().Trim().Equals(""))
                 {
-                    softType = sSoftwares.Computax;
+                    softType = sSoftwares.Tax;
                 }
                 else
                 {
-                    softType = sSoftwares.TdsTcsLedger;
+                    softType = sSoftwares.TDS;
                 }
             }
 
             switch (softType)
             {
-                case (sSoftwares.Computax):
+                case (sSoftwares.Tax):
                     {
                         formno = "280";
                         partyCode = sCodeForSave;
@@ -1165,7 +1165,7 @@ namespace ImportCalriMexData
                         tapp = dro["Taxap"].ToString();                        
                   break;
                     }
-                case(sSoftwares.TdsTcsLedger):
+                case(sSoftwares.TDS):
                     {
                         formno = "281";
                         partyCode = sCodeForSave;
@@ -1291,7 +1291,7 @@ namespace ImportCalriMexData
                         
                         break;
                     }
-                case (sSoftwares.Servicetax) :
+                case (sSoftwares.Serve) :
                     {
                         formno = "TR-6 / GAR 7";
                         partyCode = sCodeForSave;
@@ -1574,13 +1574,13 @@ namespace ImportCalriMexData
             dro["deactive"] = false;
             switch (SwId)
             {
-                case (sSoftwares.Computax ):
+                case (sSoftwares.Tax ):
                     dro["tax"] = 1;
                     break;
-                case (sSoftwares.TdsTcsLedger ):
+                case (sSoftwares.TDS ):
                     dro["tds"] = 1;
                     break;
-                case (sSoftwares.Servicetax):
+                case (sSoftwares.Serve):
                     dro["srv"] = 1;
                     break;
                 case (sSoftwares.FBT):

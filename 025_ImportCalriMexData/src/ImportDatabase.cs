@@ -76,11 +76,11 @@ namespace ImportCalriMexData
                 case sSoftwares.Tax: ImportRenlarelTax(); break;
                 case sSoftwares.TDS: ImportRenlarelTDSOldWay(); break;
                 case sSoftwares.FBT: ImportRenlarelFBTOldWay(); break;
-                case sSoftwares.ServiceTax: ImportRenlarelServeOldway(); break;
-                case sSoftwares.WealthTax: ImportWTax(); break;
+                case sSoftwares.Serve: ImportRenlarelServeOldway(); break;
+                case sSoftwares.WTax: ImportWTax(); break;
                 case sSoftwares.VAT: ImportCyleTec(); break;
-                case sSoftwares.RenlarelRoc: ImportRenlarelRoc(); break;
-                case sSoftwares.Accounts: break;
+                case sSoftwares.ROC: ImportRenlarelRoc(); break;
+                case sSoftwares.BAL: break;
             }
 
             // A year of 0 is logged without the year label, since no year-specific data path

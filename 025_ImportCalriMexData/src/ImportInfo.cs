@@ -239,7 +239,7 @@ namespace ImportCalriMexData
             {
                 // The office connection is made once and kept across repeated SetInfo calls. The
                 // old-software connection is rebuilt on every call.
-                sqlConCalriMex = ImportCommonFunctions.GetSQLConnection((int)sSoftwares.CalriMex, 0);
+                sqlConCalriMex = ImportCommonFunctions.GetSQLConnection((int)sSoftwares.All, 0);
             }
         }
 

@@ -313,7 +313,7 @@ namespace ImportSoftwareData
                 string stragentId = cln.SaveClientDetailsIndivdual("Insert", newCodeNo, 0, "", "01", "", "",
                              "", "" + dr["Name"].ToString() + "", "", "", "", "", "", "", "",
                              "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
-                             "", "", "");
+                             "", "", "", "", "");
 
                 cln.SaveClientAddress("Insert", stragentId, 1, 2, "",
                   "" + dr["BuNm"].ToString() + "", "" + dr["HNo"].ToString() + "", "" + dr["Street"].ToString() + "",

@@ -9,6 +9,7 @@ using System.IO;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using MySql.Data.MySqlClient;
+using ImpDataOldTax;
 
 namespace ImportSoftwareData
 {
@@ -176,7 +177,7 @@ namespace ImportSoftwareData
                         // The PAN-matched path reuses an existing client. It refreshes signing
                         // data, challans and transactions, then records the mapping.
                         SaveSigningInfo(dro);
-                        ImportChallanRegister(sSoftwares.RenlarelTds);
+                        ImportChallanRegister(sSoftwares.TDS);
                         SaveRenlarelTDSTransaction(CodeNo);
                         SaveCodeInDB(sCodeForSave, sCodeForImport, 2);
                         ResponseWrite("02~" + sCodeForSave + "~PAN Exist Transaction Data Updated For Code " + sCodeForImport + ErrorMsg);
@@ -195,7 +196,7 @@ namespace ImportSoftwareData
                         if (IsAlreadyImport(2) == true || mstDro["tan"].ToString() == dro["tan"].ToString())
                         {
                             SaveSigningInfo(dro);
-                            ImportChallanRegister(sSoftwares.RenlarelTds);
+                            ImportChallanRegister(sSoftwares.TDS);
                             SaveRenlarelTDSTransaction(CodeNo);
                             SaveCodeInDB(sCodeForSave, sCodeForImport, 2);
                             ResponseWrite("01~" + sCodeForSave + "~Saved Successfully" + ErrorMsg);
@@ -235,7 +236,7 @@ namespace ImportSoftwareData
                     else
                     {
                         SaveSigningInfo(dro);
-                        ImportChallanRegister(sSoftwares.RenlarelTds);
+                        ImportChallanRegister(sSoftwares.TDS);
                         SaveRenlarelTDSTransaction(CodeNo);
                         SaveCodeInDB(sCodeForSave, sCodeForImport, 2);
                         ResponseWrite("01~" + sCodeForSave + "~Saved Successfully" + ErrorMsg);
@@ -340,7 +341,7 @@ namespace ImportSoftwareData
 
                 // For a new client the challan register is written after the client rows exist.
                 // The transactions then use the old code.
-                ImportChallanRegister(sSoftwares.RenlarelTds);
+                ImportChallanRegister(sSoftwares.TDS);
 
                 SaveSigningInfo(dro);
                 SaveRenlarelTDSTransaction(sCodeForImport);
@@ -546,21 +547,21 @@ namespace ImportSoftwareData
             string tableName = "";
             switch (softType)
             {
-                case sSoftwares.RenlarelTax:
+                case sSoftwares.Tax:
                     MakeConnectionFox(SoftWarePath + "\\Database\\Datagn");
                     tableName = "ChGn";
                     cmd.Connection = ConFox;
                     break;
-                case sSoftwares.RenlarelTds:
+                case sSoftwares.TDS:
                     MakeConnectionFox(SoftWarePath + "\\Database\\Datagn");
                     tableName = "ChGn";
                     cmd.Connection = ConFox;
                     break;
-                case sSoftwares.RenlarelFbt:
+                case sSoftwares.FBT:
                     tableName = "tbltax";
                     cmd.Connection = ConMdb;
                     break;
-                case sSoftwares.RenlarelServe:
+                case sSoftwares.Serve:
                     tableName = "tbltax";
                     cmd.Connection = ConMdb;
                     break;
@@ -572,20 +573,20 @@ namespace ImportSoftwareData
             DeleteOldChallan(softType);
 
             string qry = "";
-            if (softType == sSoftwares.RenlarelTds || softType == sSoftwares.RenlarelTax)
+            if (softType == sSoftwares.TDS || softType == sSoftwares.Tax)
             {
                 qry = "select * from " + tableName + " where chay=? and codeno=?";
                 cmd.Parameters.AddWithValue("@chay", SessionFinancialYear);
                 cmd.Parameters.AddWithValue("@codeno", sCodeForImport);
             }
-            else if (softType == sSoftwares.RenlarelFbt)
+            else if (softType == sSoftwares.FBT)
             {
                 qry = "select * from " + tableName + " where mainid =?";
                 // FBT challans are keyed by old code plus the session's end year. Code "A12" in
                 // "2008-2009" gives mainid "A122009".
                 cmd.Parameters.AddWithValue("@mainid", sCodeForImport + SessionFinancialYear.Substring(5, 4));
             }
-            else if (softType == sSoftwares.RenlarelServe)
+            else if (softType == sSoftwares.Serve)
             {
                 // Service-tax challans use two keys per client and year, made from old code plus
                 // end year plus 1 or 2. Code "A12" in "2008-2009" reads "A1220091" and "A1220092".
@@ -617,15 +618,15 @@ namespace ImportSoftwareData
             // the newcode write-back in SaveCodeInDB hit the year data again.
             switch (softType)
             {
-                case sSoftwares.RenlarelTax:
+                case sSoftwares.Tax:
                     SetTaxConnection(SessionFinancialYear.ToString().Substring(0, 4));
                     break;
-                case sSoftwares.RenlarelTds:
+                case sSoftwares.TDS:
                     SetTdsConnection(SessionFinancialYear.ToString().Substring(0, 4));
                     break;
-                case sSoftwares.RenlarelFbt:
+                case sSoftwares.FBT:
                     break;
-                case sSoftwares.RenlarelServe:
+                case sSoftwares.Serve:
                     break;
             }
             return "";
@@ -647,16 +648,16 @@ namespace ImportSoftwareData
             mDb.AddInParameter(dbCmd, "@SoftNo", DbType.Int32, Convert.ToInt32(softType));
             switch (softType)
             {
-                case sSoftwares.RenlarelTax:
+                case sSoftwares.Tax:
                     mDb.AddInParameter(dbCmd, "@FormNo", DbType.String, "280");
                     break;
-                case sSoftwares.RenlarelTds:
+                case sSoftwares.TDS:
                     mDb.AddInParameter(dbCmd, "@FormNo", DbType.String, "281");
                     break;
-                case sSoftwares.RenlarelFbt:
+                case sSoftwares.FBT:
                     mDb.AddInParameter(dbCmd, "@FormNo", DbType.String, "283");
                     break;
-                case sSoftwares.RenlarelServe:
+                case sSoftwares.Serve:
                     mDb.AddInParameter(dbCmd, "@FormNo", DbType.String, "TR-6 / GAR 7");
                     break;
             }
@@ -763,22 +764,22 @@ namespace ImportSoftwareData
             object dDispatchDate = DBNull.Value;
             object dClearingDate = DBNull.Value;
 
-            if (softType == sSoftwares.RenlarelTds || softType == sSoftwares.RenlarelTax)
+            if (softType == sSoftwares.TDS || softType == sSoftwares.Tax)
             {
                 // Tax and TDS challans share the ChGn table. A row with no section text is treated
                 // as an income-tax challan (form 280) and any other row as TDS (form 281). That
                 // holds whichever program started the import, so SoftNo and FormNo follow the row,
                 // not the caller.
                 if (dro["chsection"].ToString().Trim().Equals(""))
-                    softType = sSoftwares.RenlarelTax;
+                    softType = sSoftwares.Tax;
                 else
-                    softType = sSoftwares.RenlarelTds;
+                    softType = sSoftwares.TDS;
             }
 
             //get Data
             switch (softType)
             {
-                case sSoftwares.RenlarelTax:
+                case sSoftwares.Tax:
                     sfromno = "280";
                     scodeno = sCodeForSave;
                     // Only chay values longer than four characters give an assessment year.
@@ -832,7 +833,7 @@ namespace ImportSoftwareData
                     if (!DBNull.Value.Equals(dClearingDate)) { shavechkcl = "True"; }
                     sTaxApplicable = dro["Taxap"].ToString();
                     break;
-                case sSoftwares.RenlarelTds:
+                case sSoftwares.TDS:
                     sfromno = "281";
                     scodeno = sCodeForSave;
                     if (dro["chay"].ToString().Length > 4)
@@ -881,7 +882,7 @@ namespace ImportSoftwareData
                     staxl = dro["Chpenalty"].ToString();
 
                     break;
-                case sSoftwares.RenlarelFbt:
+                case sSoftwares.FBT:
                     sfromno = "283";
                     scodeno = sCodeForSave;
                     sAssYear = SessionFinancialYear.Substring(0, 4);
@@ -930,7 +931,7 @@ namespace ImportSoftwareData
                     if (!DBNull.Value.Equals(dClearingDate)) { shavechkcl = "True"; }
 
                     break;
-                case sSoftwares.RenlarelServe:
+                case sSoftwares.Serve:
                     sfromno = "TR-6 / GAR 7";
 
                     scodeno = sCodeForSave;
@@ -1009,7 +1010,7 @@ namespace ImportSoftwareData
             mDb.AddInParameter(dbCmd, "@Total", DbType.Decimal, Convert.ToDecimal(stotal));
 
             // Service-tax challans are sent without a payment type.
-            if (softType != sSoftwares.RenlarelServe)
+            if (softType != sSoftwares.Serve)
                 mDb.AddInParameter(dbCmd, "@PayType", DbType.Int32, Convert.ToInt32(stypeofpay));
 
             // For Tax and TDS sbnkname is always "0". That sends the bank name and branch as text,
@@ -1034,7 +1035,7 @@ namespace ImportSoftwareData
             else
                 mDb.AddInParameter(dbCmd, "@ChequeNo", DbType.String, "");
 
-            if (softType == sSoftwares.RenlarelTds)
+            if (softType == sSoftwares.TDS)
             {
                 mDb.AddInParameter(dbCmd, "@SectionText", DbType.String, sDetial);
                 // The old TDS penalty column is read as a flag here. Only the text "1" marks tax
@@ -1050,7 +1051,7 @@ namespace ImportSoftwareData
             // and service tax reuses the same value as ServiceNo.
             if (sfromno != "283" && sfromno != "TR-6 / GAR 7" && sfromno != "281") mDb.AddInParameter(dbCmd, "@TaxApplicable", DbType.Int32, Convert.ToInt32(sTaxApplicable));
 
-            if (softType == sSoftwares.RenlarelServe)
+            if (softType == sSoftwares.Serve)
             {
                 mDb.AddInParameter(dbCmd, "@ExcessAmount", DbType.Decimal, Convert.ToDecimal(sExcessAmt));
                 mDb.AddInParameter(dbCmd, "@Period", DbType.Int32, period);
@@ -1372,7 +1373,7 @@ namespace ImportSoftwareData
                         // Order matters: letters and challans first, then reconnecting to the year
                         // folder, then transactions, and the mapping last.
                         ImportDepartmentLetter();
-                        ImportChallanRegister(sSoftwares.RenlarelTax);
+                        ImportChallanRegister(sSoftwares.Tax);
                         // The connection is reopened on the year folder after the challan import
                         // moved it to Datagn. SaveRenlarelTaxTransaction and SaveCodeInDB depend
                         // on this, so keep the order.
@@ -1392,7 +1393,7 @@ namespace ImportSoftwareData
                     if (isValidPAN(mstDro["paccno"].ToString().Trim()) && mstDro["paccno"].ToString().Trim().Length > 0 && mstDro["paccno"].ToString().Trim().ToUpper() == dro["paccno"].ToString().Trim().ToUpper())
                     {
                         ImportDepartmentLetter();
-                        ImportChallanRegister(sSoftwares.RenlarelTax);
+                        ImportChallanRegister(sSoftwares.Tax);
                         SetTaxConnection(SessionFinancialYear.ToString().Substring(0, 4));
                         SaveRenlarelTaxTransaction(sCodeForSave);
                         LogedBy = "Master";
@@ -1403,7 +1404,7 @@ namespace ImportSoftwareData
                     else if (mstDro["name"].ToString().Trim() == dro["name"].ToString().Trim())
                     {
                         ImportDepartmentLetter();
-                        ImportChallanRegister(sSoftwares.RenlarelTax);
+                        ImportChallanRegister(sSoftwares.Tax);
                         SetTaxConnection(SessionFinancialYear.ToString().Substring(0, 4));
                         SaveRenlarelTaxTransaction(sCodeForSave);
                         LogedBy = "Master";
@@ -1414,7 +1415,7 @@ namespace ImportSoftwareData
                     else if (IsAlreadyImport(1) == true)
                     {
                         ImportDepartmentLetter();
-                        ImportChallanRegister(sSoftwares.RenlarelTax);
+                        ImportChallanRegister(sSoftwares.Tax);
                         SetTaxConnection(SessionFinancialYear.ToString().Substring(0, 4));
                         SaveRenlarelTaxTransaction(sCodeForSave);
                         LogedBy = "Master";
@@ -1455,7 +1456,7 @@ namespace ImportSoftwareData
                         else
                         {
                             ImportDepartmentLetter();
-                            ImportChallanRegister(sSoftwares.RenlarelTax);
+                            ImportChallanRegister(sSoftwares.Tax);
                             SetTaxConnection(SessionFinancialYear.ToString().Substring(0, 4));
                             SaveRenlarelTaxTransaction(sCodeForSave);
                             LogedBy = "Master";
@@ -1683,7 +1684,7 @@ namespace ImportSoftwareData
 
                 ImportDepartmentLetter();
 
-                ImportChallanRegister(sSoftwares.RenlarelTax);
+                ImportChallanRegister(sSoftwares.Tax);
                 SetTaxConnection(SessionFinancialYear.ToString().Substring(0, 4));
                 SaveRenlarelTaxTransaction(CodeNo);
 
@@ -1857,7 +1858,7 @@ namespace ImportSoftwareData
                 {
                     if (isPanExist(panStr, dro))
                     {
-                        ImportChallanRegister(sSoftwares.RenlarelFbt);
+                        ImportChallanRegister(sSoftwares.FBT);
                         LogedBy = "FBT";
                         SaveRenlarelFbtTransaction();
                         LogedBy = "Master";
@@ -1871,7 +1872,7 @@ namespace ImportSoftwareData
                 {
                     if (IsAlreadyImport(3) == true)
                     {
-                        ImportChallanRegister(sSoftwares.RenlarelFbt);
+                        ImportChallanRegister(sSoftwares.FBT);
                         LogedBy = "FBT";
                         SaveRenlarelFbtTransaction();
                         LogedBy = "Master";
@@ -2022,7 +2023,7 @@ namespace ImportSoftwareData
                 }
 
 
-                ImportChallanRegister(sSoftwares.RenlarelFbt);
+                ImportChallanRegister(sSoftwares.FBT);
                 SaveRenlarelFbtTransaction();
                 SaveCodeInDB(sCodeForSave, sCodeForImport, 3);
                 ResponseWrite("01~" + sCodeForSave + "~Saved Successfully" + ErrorMsg);
@@ -2139,7 +2140,7 @@ namespace ImportSoftwareData
                         }
                         // This point is also reached when pmnam has no row for the PAN.
                         // sCodeForSave then keeps the code isPanExist picked.
-                        ImportChallanRegister(sSoftwares.RenlarelServe);
+                        ImportChallanRegister(sSoftwares.Serve);
                         SaveRenlarelServeTransaction();
                         SaveCodeInDB(sCodeForSave, sCodeForImport, 4);
                         ResponseWrite("02~" + sCodeForSave + "~PAN Exist Transaction Data Updated For Code " + sCodeForImport + "\n" + ErrorMsg);
@@ -2152,7 +2153,7 @@ namespace ImportSoftwareData
                 {
                     if (IsAlreadyImport(4) == true)
                     {
-                        ImportChallanRegister(sSoftwares.RenlarelServe);
+                        ImportChallanRegister(sSoftwares.Serve);
                         SaveRenlarelServeTransaction();
                         SaveCodeInDB(sCodeForSave, sCodeForImport, 4);
                         ResponseWrite("01~" + sCodeForSave + "~Saved Successfully");
@@ -2282,7 +2283,7 @@ namespace ImportSoftwareData
                 }
                 #endregion
 
-                ImportChallanRegister(sSoftwares.RenlarelServe);
+                ImportChallanRegister(sSoftwares.Serve);
                 SaveRenlarelServeTransaction();
                 SaveCodeInDB(sCodeForSave, sCodeForImport, 4);
                 ResponseWrite("01~" + sCodeForSave + "~Saved Successfully" + ErrorMsg);

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using OLDVAT;
 using ImportCalriMexData.RajVat;
 
 namespace ImportCalriMexData.RajVat

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data;
 using CalriMex.Function;
-using CalriMex.Common;
-using CommonTran;
 #endregion
 
 namespace ImportCalriMexData.RocImport

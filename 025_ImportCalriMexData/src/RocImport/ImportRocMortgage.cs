@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Data;
 using System.Windows.Forms;
-using ImportCalriMexData.RocOldData.Roc;
 using ImportSoftwareData;
 
 namespace ImportCalriMexData.RocImport

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 
-using ImportCalriMexData.SalaryImport;
 using ImportCalriMexData.TaxImport;
 using ImportCalriMexData.TDSImport;
 

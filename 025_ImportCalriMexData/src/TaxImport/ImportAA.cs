@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows;
 using System.Data;
-using DataMigrationUtility;
 using ImportCalriMexData;
 
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Coffice;
 using ImportSoftwareData;
 
 #endregion USING

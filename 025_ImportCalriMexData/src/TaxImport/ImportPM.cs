@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using ImportCalriMexData.CoffOrg;
 
 namespace ImportCalriMexData.TaxImport
 {
