@@ -32,7 +32,7 @@ namespace ImportCalriMexData
         OleDbCommand olecm = null;
         OleDbCommandBuilder olecmdb = null;
         DataSet dsO = null;
-        string SoftWarePath = @"D:\Serv";
+        public string SoftWarePath = @"D:\Serv";
 
         DataView dvFM = null, dvServices = null;
 

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using CalriMex.CommFunctions;
 using ImportSoftwareData;
+using ImportCalriMexData;
 using Microsoft.Win32;
 using System.IO;
 
@@ -1026,7 +1027,7 @@ namespace MigrationCallUtility
 		/// </summary>
 		private void frmImportCall_Load(object sender, System.EventArgs e)
 		{
-            osp = new OldSwPath();
+            osp = new OldSwPath(Application.StartupPath + "\\dmulSwPath.xml");
 			FillSQLServerDetail();
             bgW = new BackgroundWorker();
             bgW.DoWork += new DoWorkEventHandler(bgW_DoWork);
@@ -1597,7 +1598,7 @@ namespace MigrationCallUtility
 			PnlWtax.Enabled=chkWTax.Checked;
 			try
 			{
-                this.txtWTax.Text = osp.getPath(sSoftwares.CompuWTax);
+                this.txtWTax.Text = osp.getPath(sSoftwares.WTax);
                 if (this.txtWTax.Text.Trim() == "")
                 {
                     RegistryKey key = Registry.LocalMachine;
