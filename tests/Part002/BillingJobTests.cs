@@ -90,6 +90,35 @@ namespace Tests.Part002
         }
     }
 
+    // A credit note against a bill: it takes the company's next note number, is saved with its line, and prints with the
+    // bill it corrects (003 Print_DebitCreditNote, as Bill_FrmDCSearch and Reports2 print it).
+    [Collection("SqlServer")]
+    public class DebitCreditNoteTests
+    {
+        readonly SqlServerFixture sql;
+
+        public DebitCreditNoteTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void ACreditNoteIsNumberedSavedAndPrintedAgainstItsBill()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('C021', 'Nair Exports')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).CreditNote("C021", "Iyer & Co", "IC/");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal("CN/1|CN/2", r[1]);             // the company's notes are numbered one after the other
+            Assert.Contains("Credit Note", r[2]);
+            Assert.Contains("CN/1", r[2]);
+            Assert.Contains("IC/1", r[2]);               // the bill it corrects
+            Assert.Contains("Nair Exports", r[2]);
+            Assert.Contains("Excess fees charged", r[2]);
+            Assert.Contains("236.00", r[2]);             // 200 and 18 + 18 of GST
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -119,6 +148,34 @@ namespace Tests.Part002
                 new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 400, R_Tds = 100 }.SaveReceiptTran();
                 string rtf = new Bill_Printing.clsPrint().Print_Bill(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), bill1, c.CompanyId, false, bill1 + "~" + bill2, 2);
                 return new[] { "ok", Pending(c.CompanyId, party), rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] CreditNote(string party, string company, string prefix)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = company, billPrefix = prefix, ReceiptPrefix = "R-", Accounting_Year = "2024", CreditPrefix = "CN/" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill);
+                var numbers = new System.Collections.Generic.List<string>();
+                int first = 0;
+                for (int k = 0; k < 2; k++)
+                {
+                    var dc = new DClMaster { DC_Id = -1, Company_Id = c.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024",
+                        Total_Amount = 200, CGST_Rate = 9, SGST_Rate = 9, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
+                    dc.GetNewDCNo();
+                    dc.dc_No = "CN/" + dc.dc_No;
+                    dc.SaveBill();
+                    new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", servicecode = "998222", Ass_Year = "2024", Amount = 200, Isstax = 1 }.SaveBillTran();
+                    numbers.Add(dc.dc_No);
+                    if (k == 0) first = dc.DC_Id;
+                }
+                string rtf = new Bill_Printing.clsPrint().Print_DebitCreditNote(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), first, c.CompanyId, false, "", 1);
+                return new[] { "ok", string.Join("|", numbers), rtf };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

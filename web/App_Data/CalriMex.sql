@@ -638,6 +638,140 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
+-- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
+CREATE TABLE tbl_bill_DCMaster (
+    dc_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Company_Id int NOT NULL,
+    Bill_Id int NULL,
+    notetype int NULL,
+    Is_sez int NULL,
+    apply_UTGST int NULL,
+    CodeNo varchar(500) NULL,
+    place_ofsupply varchar(500) NULL,
+    GstinNo varchar(500) NULL,
+    CGST_Rate varchar(500) NULL,
+    SGST_Rate varchar(500) NULL,
+    IGST_Rate varchar(500) NULL,
+    CGST_Amount varchar(500) NULL,
+    SGST_Amount varchar(500) NULL,
+    IGST_Amount varchar(500) NULL,
+    GrpNo varchar(500) NULL,
+    Name_Id int NULL,
+    Name_Flag int NULL,
+    Address_Id varchar(500) NULL,
+    Address_Flag int NULL,
+    reason_id int NULL,
+    reason_other varchar(500) NULL,
+    dc_No varchar(500) NULL,
+    forum varchar(500) NULL,
+    caseref varchar(500) NULL,
+    dc_date datetime NULL,
+    Total_Amount int NULL,
+    Stax_Rate float NULL,
+    Stax_Amount float NULL,
+    EdCess_Rate float NULL,
+    EdCess_Amount float NULL,
+    SWCess_Rate float NULL,
+    SWCess_Amount float NULL,
+    KKCess_Rate float NULL,
+    KKCess_Amount float NULL,
+    HEdCess_Rate float NULL,
+    HEdCess_Amount float NULL,
+    Grand_Total int NULL,
+    Ass_Year varchar(500) NULL,
+    NoofCopies_Print varchar(500) NULL,
+    CostCenterID int NULL,
+    dc_No_Type varchar(500) NULL,
+    Guid varchar(500) NULL
+)
+GO
+CREATE TABLE tbl_bill_DCTran (
+    BillTran_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    dc_Id int NOT NULL,
+    Particular varchar(1000) NULL,
+    servicecode varchar(50) NULL,
+    Ass_Year varchar(20) NULL,
+    Amount float NULL,
+    isregwork float NULL,
+    is_stax float NULL
+)
+GO
+CREATE TABLE tbl_bill_DCreason (
+    reason_id int NOT NULL PRIMARY KEY,
+    reason varchar(200) NULL
+)
+GO
+-- A company's cost centres (002 BillCompany.SaveCostCenterTran; their names on the prints, UspBillgetCostcentername). A new
+-- one (@CostCenterID 0) takes the company's next id.
+CREATE TABLE tbl_bill_CompanyTran (
+    Company_Id int NOT NULL,
+    CostCenterID int NOT NULL,
+    CostCenter varchar(200) NULL
+)
+GO
+CREATE PROCEDURE UspBillCompanyTran @QryType varchar(4000) = NULL, @Company_Id int = NULL, @CostCenterID int = NULL, @CostCenter varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tbl_bill_CompanyTran (Company_Id, CostCenterID, CostCenter) SELECT @Company_Id, ISNULL(MAX(CostCenterID), 0) + 1, @CostCenter FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id
+ELSE IF @QryType = 'Update'
+    UPDATE tbl_bill_CompanyTran SET CostCenter = @CostCenter WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+ELSE IF @QryType = 'Delete'
+    DELETE FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+ELSE IF @QryType = 'Grid'
+    SELECT CostCenterID, CostCenter, Company_Id FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id ORDER BY CostCenterID
+ELSE IF @QryType = 'AlreadyExists'
+    SELECT CostCenterID FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+ELSE IF @QryType = 'DeleteByCompanyId'
+    DELETE FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id
+GO
+CREATE PROCEDURE UspBillgetCostcentername @Company_Id int = NULL, @CostCenterID int = NULL AS
+SELECT CostCenter FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+GO
+CREATE PROCEDURE UspBillDCMaster @QryType varchar(4000) = NULL, @DC_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @Bill_id int = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @GstinNo varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @reason_id int = NULL, @reason_other varchar(4000) = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @dc_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @dc_date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @dc_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_dc_No varchar(4000) = NULL OUTPUT, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
+DECLARE @n int
+IF @QryType = 'GetNewDCNo'
+BEGIN
+    SELECT @n = COUNT(*) + 1 FROM tbl_bill_DCMaster WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+    SET @New_dc_No = CAST(@n AS varchar(10))
+END
+ELSE IF @QryType = 'InsertBill'
+BEGIN
+    INSERT INTO tbl_bill_DCMaster (Company_Id, Bill_Id, notetype, Is_sez, apply_UTGST, CodeNo, place_ofsupply, GstinNo, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, GrpNo, Name_Id, Name_Flag, Address_Id, Address_Flag, reason_id, reason_other, dc_No, forum, caseref, dc_date, Total_Amount, Stax_Rate, Stax_Amount, EdCess_Rate, EdCess_Amount, SWCess_Rate, SWCess_Amount, KKCess_Rate, KKCess_Amount, HEdCess_Rate, HEdCess_Amount, Grand_Total, Ass_Year, NoofCopies_Print, CostCenterID, dc_No_Type) VALUES (@Company_Id, @Bill_id, @notetype, @Is_sez, @apply_UTGST, @CodeNo, @place_ofsupply, @GstinNo, @CGST_Rate, @SGST_Rate, @IGST_Rate, @CGST_Amount, @SGST_Amount, @IGST_Amount, @GrpNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @reason_id, @reason_other, @dc_No, @forum, @caseref, @dc_date, @Total_Amount, @Stax_Rate, @Stax_Amount, @EdCess_Rate, @EdCess_Amount, @SWCess_Rate, @SWCess_Amount, @KKCess_Rate, @KKCess_Amount, @HEdCess_Rate, @HEdCess_Amount, @Grand_Total, @Ass_Year, @NoofCopies_Print, CAST(ISNULL(NULLIF(@CostCenterID, ''), '0') AS int), @dc_No_Type)
+    SET @NewBillId = SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 'UpdateBill'
+    UPDATE tbl_bill_DCMaster SET Bill_Id = @Bill_id, notetype = @notetype, Is_sez = @Is_sez, apply_UTGST = @apply_UTGST, place_ofsupply = @place_ofsupply, GstinNo = @GstinNo, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, CGST_Amount = @CGST_Amount, SGST_Amount = @SGST_Amount, IGST_Amount = @IGST_Amount, Name_Id = @Name_Id, reason_id = @reason_id, reason_other = @reason_other, forum = @forum, caseref = @caseref, dc_date = @dc_date, Total_Amount = @Total_Amount, Stax_Rate = @Stax_Rate, Stax_Amount = @Stax_Amount, EdCess_Rate = @EdCess_Rate, EdCess_Amount = @EdCess_Amount, SWCess_Rate = @SWCess_Rate, SWCess_Amount = @SWCess_Amount, KKCess_Rate = @KKCess_Rate, KKCess_Amount = @KKCess_Amount, HEdCess_Rate = @HEdCess_Rate, HEdCess_Amount = @HEdCess_Amount, Grand_Total = @Grand_Total, NoofCopies_Print = @NoofCopies_Print, CostCenterID = CAST(ISNULL(NULLIF(@CostCenterID, ''), '0') AS int) WHERE dc_Id = @DC_Id
+ELSE IF @QryType = 'GetBillById'
+    SELECT * FROM tbl_bill_DCMaster WHERE dc_Id = @DC_Id
+ELSE IF @QryType = 'GetBillByIdRange'
+    SELECT d.*, b.Bill_No, b.Bill_Date FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id
+    WHERE CHARINDEX('Id="' + CAST(d.dc_Id AS varchar(20)) + '"', @ColumnValue) > 0
+ELSE IF @QryType = 'CheckBillNo'
+    SELECT dc_Id FROM tbl_bill_DCMaster WHERE Company_Id = @Company_Id AND dc_No = @dc_No AND Ass_Year = @Ass_Year AND notetype = @notetype
+ELSE IF @QryType = 'GetTotalDebiCreditbyBillid'
+    SELECT ISNULL(SUM(CASE WHEN notetype = 1 THEN Grand_Total ELSE -Grand_Total END), 0) FROM tbl_bill_DCMaster WHERE Bill_Id = @Bill_id
+ELSE IF @QryType = 'SelectBillFromCode'
+    SELECT dc_Id, dc_No, dc_date, Grand_Total FROM tbl_bill_DCMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id AND notetype = @notetype AND (@Ass_Year = 'AllYear' OR Ass_Year = @Ass_Year) ORDER BY dc_Id
+ELSE IF @QryType = 'DeleteBill'
+BEGIN
+    DELETE FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id
+    DELETE FROM tbl_bill_DCMaster WHERE dc_Id = @DC_Id
+END
+GO
+CREATE PROCEDURE UspBillDCTran @QryType varchar(4000) = NULL, @ColumnValue varchar(4000) = NULL, @DC_Id int = NULL, @BillTran_Id int = NULL, @Particular varchar(4000) = NULL, @servicecode varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Amount float = NULL, @isregwork float = NULL, @is_stax float = NULL, @UserId varchar(4000) = NULL, @SoftType varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tbl_bill_DCTran (dc_Id, Particular, servicecode, Ass_Year, Amount, isregwork, is_stax) VALUES (@DC_Id, @Particular, @servicecode, @Ass_Year, @Amount, @isregwork, @is_stax)
+ELSE IF @QryType = 'Update'
+    UPDATE tbl_bill_DCTran SET Particular = @Particular, servicecode = @servicecode, Ass_Year = @Ass_Year, Amount = @Amount, isregwork = @isregwork, is_stax = @is_stax WHERE BillTran_Id = @BillTran_Id AND dc_Id = @DC_Id
+ELSE IF @QryType = 'Grid'
+    SELECT * FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id ORDER BY BillTran_Id
+ELSE IF @QryType = 'Gridrange'
+    SELECT * FROM tbl_bill_DCTran WHERE CHARINDEX('Id="' + CAST(dc_Id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY dc_Id, BillTran_Id
+ELSE IF @QryType = 'DeleteByBillId'
+    DELETE FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id
+ELSE IF @QryType = 'DeleteByBillTranId'
+    DELETE FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id AND BillTran_Id = @BillTran_Id
+GO
 -- 005 challan register. Banks and branches (uspGetBank: the banks; @QryType 3 the branches of a bank, BankData the
 -- branch name).
 CREATE TABLE tbl_cr_Bank (
@@ -1977,7 +2111,7 @@ BEGIN
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
-            d.businessnm, d.gstin AS GSTIN
+            d.businessnm, d.gstin AS GSTIN, ISNULL(i.paccno, '') AS paccno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
