@@ -119,6 +119,37 @@ namespace Tests.Part002
         }
     }
 
+    // The collection report of all companies for a period (Bill_AjaxReport report 15, clscollection.Print_CollectionPeriod):
+    // each company's receipts with the cash and cheque parts, with the cash/cheque flag set or not.
+    [Collection("SqlServer")]
+    public class CollectionPeriodTests
+    {
+        readonly SqlServerFixture sql;
+
+        public CollectionPeriodTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheReceiptsOfEveryCompanyStandWithTheirCashAndChequeParts()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('M031', 'Menon Steels')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).CollectionPeriod("M031");
+            Assert.True(r[0] == "ok", r[0]);
+            foreach (string rtf in new[] { r[1], r[2] })
+            {
+                Assert.Contains("Bose & Bose", rtf);
+                Assert.Contains("Ghosh Associates", rtf);
+                Assert.Contains("Menon Steels", rtf);
+                Assert.Contains("BB/1", rtf);
+                Assert.Contains("GA/1", rtf);
+                Assert.Contains("604411", rtf);       // the cheque's number
+            }
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -176,6 +207,31 @@ namespace Tests.Part002
                 }
                 string rtf = new Bill_Printing.clsPrint().Print_DebitCreditNote(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), first, c.CompanyId, false, "", 1);
                 return new[] { "ok", string.Join("|", numbers), rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] CollectionPeriod(string party)
+        {
+            try
+            {
+                Session();
+                foreach (var co in new[] { new[] { "Bose & Bose", "BB/", "cash" }, new[] { "Ghosh Associates", "GA/", "604411" } })
+                {
+                    var c = new BillCompany { Name = co[0], billPrefix = co[1], ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                    c.SaveCompany();
+                    NewBill(c.CompanyId, party, "Audit fees", 500, 0, 0, out int bill);
+                    var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                        Total_Amount = 500, Grand_Total = 500 };
+                    if (co[2] == "cash") rec.Cash_Amount = 500; else { rec.Cheque_Amount = 500; rec.Cheque_No = co[2]; }
+                    rec.GetNewReceiptNo();
+                    rec.SaveReceipt();
+                    new ReceiptTran { Bill_Id = bill, Receipt_Id = rec.Receipt_Id, R_Amount = 500 }.SaveReceiptTran();
+                }
+                var col = new Bill_collection.clscollection();
+                string path = Path.Combine(Path.GetTempPath(), "collection.rtf");
+                return new[] { "ok", col.Print_CollectionPeriod(path, "", 1, false, false, "", "", 0, 1, 0, 0, "0", false, false),
+                    col.Print_CollectionPeriod(path, "", 1, false, false, "", "", 0, 1, 0, 0, "0", false, true) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

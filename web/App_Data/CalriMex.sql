@@ -579,15 +579,15 @@ IF @ReportType = 'outbillcompdate'
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.Bill_Date, b.bill_id
 GO
--- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp): each receipt of the
--- company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
+-- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
+-- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
 -- it took as TDS.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'collectioncomp'
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
-    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE Company_Id = @Company_Id
+    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE @Company_Id IS NULL OR Company_Id = @Company_Id
     SET @id = 0
     WHILE 1 = 1
     BEGIN
@@ -598,9 +598,11 @@ BEGIN
         UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
     END
     SELECT r.receipt_id AS Receipt_Id, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Receipt_No, r.Receipt_Date, x.bill_no,
-        r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen
+        r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen,
+        c.Name AS CompName, ISNULL(r.Cheque_No, '') AS Cheque_no, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount, ISNULL(r.Cash_Amount, 0) AS Cash_Amount
     FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id LEFT JOIN pmnam p ON p.codeno = r.CodeNo
-    WHERE r.Company_Id = @Company_Id
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
+    WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY r.Receipt_Date, r.receipt_id
