@@ -150,6 +150,37 @@ namespace Tests.Part002
         }
     }
 
+    // The party ledger (Bill_frmDateRange / DirectCall, clsBillPrintLedgerNew.Print_Ledger): the balance brought forward from
+    // before the period, then the bill with its line and taxes, the credit note and the receipt, and the balance due.
+    [Collection("SqlServer")]
+    public class PartyLedgerTests
+    {
+        readonly SqlServerFixture sql;
+
+        public PartyLedgerTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheLedgerCarriesTheOpeningBalanceAndEveryEntryToTheBalanceDue()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('L041', 'Pillai Motors')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).Ledger("L041");
+            Assert.True(r[0] == "ok", r[0]);
+            string rtf = r[1];
+            Assert.Contains("Opening Balance", rtf);
+            Assert.Contains("Bill No PL/1", rtf);
+            Assert.Contains("Audit fees", rtf);
+            Assert.Contains("SGST Tax", rtf);
+            Assert.Contains("Credit Note No CN/1", rtf);
+            Assert.Contains("Receipt No R-1", rtf);
+            Assert.DoesNotContain("PL/9", rtf);             // the bill before the period stands only in the opening balance
+            Assert.Contains("544.00 Dr", rtf);              // 500 brought forward + 1180 - 236 - 900
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -232,6 +263,30 @@ namespace Tests.Part002
                 string path = Path.Combine(Path.GetTempPath(), "collection.rtf");
                 return new[] { "ok", col.Print_CollectionPeriod(path, "", 1, false, false, "", "", 0, 1, 0, 0, "0", false, false),
                     col.Print_CollectionPeriod(path, "", 1, false, false, "", "", 0, 1, 0, 0, "0", false, true) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] Ledger(string party)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Pai & Co", billPrefix = "PL/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                var old = new BillMaster { Bill_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Bill_Date = "2024-03-15", Ass_Year = "2023", Bill_No = "PL/9", Total_Amount = 500, Grand_Total = 500 };
+                old.SaveBill();
+                new BillTran { Bill_Id = old.Bill_Id, Particular = "Return filing", Amount = 500, Ass_Year = "2023" }.SaveBillTran();
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill);
+                var dc = new DClMaster { DC_Id = -1, Company_Id = c.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/1",
+                    Total_Amount = 200, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
+                dc.SaveBill();
+                new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", Ass_Year = "2024", Amount = 200 }.SaveBillTran();
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-07-10", Ass_Year = "2024", Cheque_Date = "2024-07-10",
+                    Receipt_No = "R-1", Cash_Amount = 900, Total_Amount = 900, Grand_Total = 900 };
+                rec.SaveReceipt();
+                string rtf = new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", "");
+                return new[] { "ok", rtf };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

@@ -774,6 +774,46 @@ ELSE IF @QryType = 'DeleteByBillId'
 ELSE IF @QryType = 'DeleteByBillTranId'
     DELETE FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id AND BillTran_Id = @BillTran_Id
 GO
+-- The party ledger (003 clsBillPrintLedgerNew.Print_Ledger): the party's bills and debit notes (a row per line, their taxes
+-- on each), credit notes and receipts (with discount and TDS), of the company and period when given, in date order.
+-- Bill_no carries the kind of entry ("Bill No ...", "Receipt No ...", "Credit Note No ...", "Debit Note No ...").
+CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
+SELECT * FROM (
+    SELECT 1 AS kind, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
+        t.Particular, t.Ass_Year AS pass_year, t.Ass_Year AS ass_year, t.Amount AS trnAmount, 0 AS Debit, 0 AS Credit, 0 AS Discount, 0 AS TDS,
+        ISNULL(b.Stax_Amount, 0) AS Stax, CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) AS SGSTamt, CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) AS CGSTamt,
+        CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) AS IGSTamt, ISNULL(b.EdCess_Amount, 0) AS EdCess, ISNULL(b.HEdCess_Amount, 0) AS HEdCess,
+        ISNULL(b.KKCess_Amount, 0) AS KKcess, ISNULL(b.SWCess_Amount, 0) AS Swcess, t.BillTran_Id AS line
+    FROM tbl_bill_Master b JOIN tbl_bill_Tran t ON t.bill_id = b.bill_id
+        LEFT JOIN tbl_bill_CompanyTran c ON c.Company_Id = b.Company_Id AND c.CostCenterID = CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int)
+    WHERE b.CodeNo = @CodeNo AND (@Company_Id IS NULL OR b.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+    UNION ALL
+    SELECT 2, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
+        t.Particular, t.Ass_Year, t.Ass_Year, t.Amount, 0, 0, 0, 0,
+        ISNULL(d.Stax_Amount, 0), CAST(ISNULL(NULLIF(d.SGST_Amount, ''), '0') AS float), CAST(ISNULL(NULLIF(d.CGST_Amount, ''), '0') AS float),
+        CAST(ISNULL(NULLIF(d.IGST_Amount, ''), '0') AS float), ISNULL(d.EdCess_Amount, 0), ISNULL(d.HEdCess_Amount, 0),
+        ISNULL(d.KKCess_Amount, 0), ISNULL(d.SWCess_Amount, 0), t.BillTran_Id
+    FROM tbl_bill_DCMaster d JOIN tbl_bill_DCTran t ON t.dc_Id = d.dc_Id
+        LEFT JOIN tbl_bill_CompanyTran c ON c.Company_Id = d.Company_Id AND c.CostCenterID = d.CostCenterID
+    WHERE d.CodeNo = @CodeNo AND (@Company_Id IS NULL OR d.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
+    UNION ALL
+    SELECT 3, r.receipt_id, r.CodeNo, r.Receipt_Date, 'Receipt No ' + r.Receipt_No, '',
+        ISNULL(r.Remark, ''), r.Ass_Year, r.Ass_Year, 0, 0, r.Grand_Total, ISNULL(r.Discount_Amount, 0), ISNULL(r.TDS_Amount, 0),
+        0, 0, 0, 0, 0, 0, 0, 0, 0
+    FROM tbl_bill_receipt r
+    WHERE r.CodeNo = @CodeNo AND (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+) x ORDER BY Bill_Date, kind, Bill_id, line
+GO
+-- The party's balance before @Datefrom (the ledger's opening line): diff = receipts (with discount and TDS) and credit notes
+-- less bills and debit notes; above 0 it is a credit.
+CREATE PROCEDURE UspBillLedgeropbal_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL AS
+SELECT ISNULL((SELECT SUM(ISNULL(Grand_Total, 0) + ISNULL(Discount_Amount, 0) + ISNULL(TDS_Amount, 0)) FROM tbl_bill_receipt WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Receipt_Date < CAST(@Datefrom AS datetime)), 0)
+    + ISNULL((SELECT SUM(CASE WHEN notetype = 1 THEN -Grand_Total ELSE Grand_Total END) FROM tbl_bill_DCMaster WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND dc_date < CAST(@Datefrom AS datetime)), 0)
+    - ISNULL((SELECT SUM(Grand_Total) FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Bill_Date < CAST(@Datefrom AS datetime)), 0) AS diff
+GO
 -- 005 challan register. Banks and branches (uspGetBank: the banks; @QryType 3 the branches of a bank, BankData the
 -- branch name).
 CREATE TABLE tbl_cr_Bank (
