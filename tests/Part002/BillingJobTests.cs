@@ -90,6 +90,97 @@ namespace Tests.Part002
         }
     }
 
+    // A credit note against a bill: it takes the company's next note number, is saved with its line, and prints with the
+    // bill it corrects (003 Print_DebitCreditNote, as Bill_FrmDCSearch and Reports2 print it).
+    [Collection("SqlServer")]
+    public class DebitCreditNoteTests
+    {
+        readonly SqlServerFixture sql;
+
+        public DebitCreditNoteTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void ACreditNoteIsNumberedSavedAndPrintedAgainstItsBill()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('C021', 'Nair Exports')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).CreditNote("C021", "Iyer & Co", "IC/");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal("CN/1|CN/2", r[1]);             // the company's notes are numbered one after the other
+            Assert.Contains("Credit Note", r[2]);
+            Assert.Contains("CN/1", r[2]);
+            Assert.Contains("IC/1", r[2]);               // the bill it corrects
+            Assert.Contains("Nair Exports", r[2]);
+            Assert.Contains("Excess fees charged", r[2]);
+            Assert.Contains("236.00", r[2]);             // 200 and 18 + 18 of GST
+        }
+    }
+
+    // The collection report of all companies for a period (Bill_AjaxReport report 15, clscollection.Print_CollectionPeriod):
+    // each company's receipts with the cash and cheque parts, with the cash/cheque flag set or not.
+    [Collection("SqlServer")]
+    public class CollectionPeriodTests
+    {
+        readonly SqlServerFixture sql;
+
+        public CollectionPeriodTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheReceiptsOfEveryCompanyStandWithTheirCashAndChequeParts()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('M031', 'Menon Steels')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).CollectionPeriod("M031");
+            Assert.True(r[0] == "ok", r[0]);
+            foreach (string rtf in new[] { r[1], r[2] })
+            {
+                Assert.Contains("Bose & Bose", rtf);
+                Assert.Contains("Ghosh Associates", rtf);
+                Assert.Contains("Menon Steels", rtf);
+                Assert.Contains("BB/1", rtf);
+                Assert.Contains("GA/1", rtf);
+                Assert.Contains("604411", rtf);       // the cheque's number
+            }
+        }
+    }
+
+    // The party ledger (Bill_frmDateRange / DirectCall, clsBillPrintLedgerNew.Print_Ledger): the balance brought forward from
+    // before the period, then the bill with its line and taxes, the credit note and the receipt, and the balance due.
+    [Collection("SqlServer")]
+    public class PartyLedgerTests
+    {
+        readonly SqlServerFixture sql;
+
+        public PartyLedgerTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheLedgerCarriesTheOpeningBalanceAndEveryEntryToTheBalanceDue()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('L041', 'Pillai Motors')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).Ledger("L041");
+            Assert.True(r[0] == "ok", r[0]);
+            string rtf = r[1];
+            Assert.Contains("Opening Balance", rtf);
+            Assert.Contains("Bill No PL/1", rtf);
+            Assert.Contains("Audit fees", rtf);
+            Assert.Contains("SGST Tax", rtf);
+            Assert.Contains("Credit Note No CN/1", rtf);
+            Assert.Contains("Receipt No R-1", rtf);
+            Assert.DoesNotContain("PL/9", rtf);             // the bill before the period stands only in the opening balance
+            Assert.Contains("544.00 Dr", rtf);              // 500 brought forward + 1180 - 236 - 900
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -119,6 +210,83 @@ namespace Tests.Part002
                 new ReceiptTran { Bill_Id = bill1, Receipt_Id = rec.Receipt_Id, R_Amount = 400, R_Tds = 100 }.SaveReceiptTran();
                 string rtf = new Bill_Printing.clsPrint().Print_Bill(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), bill1, c.CompanyId, false, bill1 + "~" + bill2, 2);
                 return new[] { "ok", Pending(c.CompanyId, party), rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] CreditNote(string party, string company, string prefix)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = company, billPrefix = prefix, ReceiptPrefix = "R-", Accounting_Year = "2024", CreditPrefix = "CN/" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill);
+                var numbers = new System.Collections.Generic.List<string>();
+                int first = 0;
+                for (int k = 0; k < 2; k++)
+                {
+                    var dc = new DClMaster { DC_Id = -1, Company_Id = c.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024",
+                        Total_Amount = 200, CGST_Rate = 9, SGST_Rate = 9, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
+                    dc.GetNewDCNo();
+                    dc.dc_No = "CN/" + dc.dc_No;
+                    dc.SaveBill();
+                    new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", servicecode = "998222", Ass_Year = "2024", Amount = 200, Isstax = 1 }.SaveBillTran();
+                    numbers.Add(dc.dc_No);
+                    if (k == 0) first = dc.DC_Id;
+                }
+                string rtf = new Bill_Printing.clsPrint().Print_DebitCreditNote(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), first, c.CompanyId, false, "", 1);
+                return new[] { "ok", string.Join("|", numbers), rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] CollectionPeriod(string party)
+        {
+            try
+            {
+                Session();
+                foreach (var co in new[] { new[] { "Bose & Bose", "BB/", "cash" }, new[] { "Ghosh Associates", "GA/", "604411" } })
+                {
+                    var c = new BillCompany { Name = co[0], billPrefix = co[1], ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                    c.SaveCompany();
+                    NewBill(c.CompanyId, party, "Audit fees", 500, 0, 0, out int bill);
+                    var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                        Total_Amount = 500, Grand_Total = 500 };
+                    if (co[2] == "cash") rec.Cash_Amount = 500; else { rec.Cheque_Amount = 500; rec.Cheque_No = co[2]; }
+                    rec.GetNewReceiptNo();
+                    rec.SaveReceipt();
+                    new ReceiptTran { Bill_Id = bill, Receipt_Id = rec.Receipt_Id, R_Amount = 500 }.SaveReceiptTran();
+                }
+                var col = new Bill_collection.clscollection();
+                string path = Path.Combine(Path.GetTempPath(), "collection.rtf");
+                return new[] { "ok", col.Print_CollectionPeriod(path, "", 1, false, false, "", "", 0, 1, 0, 0, "0", false, false),
+                    col.Print_CollectionPeriod(path, "", 1, false, false, "", "", 0, 1, 0, 0, "0", false, true) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] Ledger(string party)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Pai & Co", billPrefix = "PL/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                var old = new BillMaster { Bill_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Bill_Date = "2024-03-15", Ass_Year = "2023", Bill_No = "PL/9", Total_Amount = 500, Grand_Total = 500 };
+                old.SaveBill();
+                new BillTran { Bill_Id = old.Bill_Id, Particular = "Return filing", Amount = 500, Ass_Year = "2023" }.SaveBillTran();
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill);
+                var dc = new DClMaster { DC_Id = -1, Company_Id = c.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/1",
+                    Total_Amount = 200, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
+                dc.SaveBill();
+                new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", Ass_Year = "2024", Amount = 200 }.SaveBillTran();
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-07-10", Ass_Year = "2024", Cheque_Date = "2024-07-10",
+                    Receipt_No = "R-1", Cash_Amount = 900, Total_Amount = 900, Grand_Total = 900 };
+                rec.SaveReceipt();
+                string rtf = new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", "");
+                return new[] { "ok", rtf };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

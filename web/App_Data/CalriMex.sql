@@ -580,15 +580,15 @@ IF @ReportType = 'outbillcompdate'
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.Bill_Date, b.bill_id
 GO
--- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp): each receipt of the
--- company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
+-- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
+-- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
 -- it took as TDS.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'collectioncomp'
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
-    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE Company_Id = @Company_Id
+    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE @Company_Id IS NULL OR Company_Id = @Company_Id
     SET @id = 0
     WHILE 1 = 1
     BEGIN
@@ -599,9 +599,11 @@ BEGIN
         UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
     END
     SELECT r.receipt_id AS Receipt_Id, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Receipt_No, r.Receipt_Date, x.bill_no,
-        r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen
+        r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen,
+        c.Name AS CompName, ISNULL(r.Cheque_No, '') AS Cheque_no, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount, ISNULL(r.Cash_Amount, 0) AS Cash_Amount
     FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id LEFT JOIN pmnam p ON p.codeno = r.CodeNo
-    WHERE r.Company_Id = @Company_Id
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
+    WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY r.Receipt_Date, r.receipt_id
@@ -638,6 +640,180 @@ BEGIN
     ORDER BY r.Receipt_Date, r.receipt_id
     DROP TABLE #bills
 END
+GO
+-- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
+-- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
+CREATE TABLE tbl_bill_DCMaster (
+    dc_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Company_Id int NOT NULL,
+    Bill_Id int NULL,
+    notetype int NULL,
+    Is_sez int NULL,
+    apply_UTGST int NULL,
+    CodeNo varchar(500) NULL,
+    place_ofsupply varchar(500) NULL,
+    GstinNo varchar(500) NULL,
+    CGST_Rate varchar(500) NULL,
+    SGST_Rate varchar(500) NULL,
+    IGST_Rate varchar(500) NULL,
+    CGST_Amount varchar(500) NULL,
+    SGST_Amount varchar(500) NULL,
+    IGST_Amount varchar(500) NULL,
+    GrpNo varchar(500) NULL,
+    Name_Id int NULL,
+    Name_Flag int NULL,
+    Address_Id varchar(500) NULL,
+    Address_Flag int NULL,
+    reason_id int NULL,
+    reason_other varchar(500) NULL,
+    dc_No varchar(500) NULL,
+    forum varchar(500) NULL,
+    caseref varchar(500) NULL,
+    dc_date datetime NULL,
+    Total_Amount int NULL,
+    Stax_Rate float NULL,
+    Stax_Amount float NULL,
+    EdCess_Rate float NULL,
+    EdCess_Amount float NULL,
+    SWCess_Rate float NULL,
+    SWCess_Amount float NULL,
+    KKCess_Rate float NULL,
+    KKCess_Amount float NULL,
+    HEdCess_Rate float NULL,
+    HEdCess_Amount float NULL,
+    Grand_Total int NULL,
+    Ass_Year varchar(500) NULL,
+    NoofCopies_Print varchar(500) NULL,
+    CostCenterID int NULL,
+    dc_No_Type varchar(500) NULL,
+    Guid varchar(500) NULL
+)
+GO
+CREATE TABLE tbl_bill_DCTran (
+    BillTran_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    dc_Id int NOT NULL,
+    Particular varchar(1000) NULL,
+    servicecode varchar(50) NULL,
+    Ass_Year varchar(20) NULL,
+    Amount float NULL,
+    isregwork float NULL,
+    is_stax float NULL
+)
+GO
+CREATE TABLE tbl_bill_DCreason (
+    reason_id int NOT NULL PRIMARY KEY,
+    reason varchar(200) NULL
+)
+GO
+-- A company's cost centres (002 BillCompany.SaveCostCenterTran; their names on the prints, UspBillgetCostcentername). A new
+-- one (@CostCenterID 0) takes the company's next id.
+CREATE TABLE tbl_bill_CompanyTran (
+    Company_Id int NOT NULL,
+    CostCenterID int NOT NULL,
+    CostCenter varchar(200) NULL
+)
+GO
+CREATE PROCEDURE UspBillCompanyTran @QryType varchar(4000) = NULL, @Company_Id int = NULL, @CostCenterID int = NULL, @CostCenter varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tbl_bill_CompanyTran (Company_Id, CostCenterID, CostCenter) SELECT @Company_Id, ISNULL(MAX(CostCenterID), 0) + 1, @CostCenter FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id
+ELSE IF @QryType = 'Update'
+    UPDATE tbl_bill_CompanyTran SET CostCenter = @CostCenter WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+ELSE IF @QryType = 'Delete'
+    DELETE FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+ELSE IF @QryType = 'Grid'
+    SELECT CostCenterID, CostCenter, Company_Id FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id ORDER BY CostCenterID
+ELSE IF @QryType = 'AlreadyExists'
+    SELECT CostCenterID FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+ELSE IF @QryType = 'DeleteByCompanyId'
+    DELETE FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id
+GO
+CREATE PROCEDURE UspBillgetCostcentername @Company_Id int = NULL, @CostCenterID int = NULL AS
+SELECT CostCenter FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
+GO
+CREATE PROCEDURE UspBillDCMaster @QryType varchar(4000) = NULL, @DC_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @Bill_id int = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @GstinNo varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @reason_id int = NULL, @reason_other varchar(4000) = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @dc_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @dc_date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @dc_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_dc_No varchar(4000) = NULL OUTPUT, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
+DECLARE @n int
+IF @QryType = 'GetNewDCNo'
+BEGIN
+    SELECT @n = COUNT(*) + 1 FROM tbl_bill_DCMaster WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+    SET @New_dc_No = CAST(@n AS varchar(10))
+END
+ELSE IF @QryType = 'InsertBill'
+BEGIN
+    INSERT INTO tbl_bill_DCMaster (Company_Id, Bill_Id, notetype, Is_sez, apply_UTGST, CodeNo, place_ofsupply, GstinNo, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, GrpNo, Name_Id, Name_Flag, Address_Id, Address_Flag, reason_id, reason_other, dc_No, forum, caseref, dc_date, Total_Amount, Stax_Rate, Stax_Amount, EdCess_Rate, EdCess_Amount, SWCess_Rate, SWCess_Amount, KKCess_Rate, KKCess_Amount, HEdCess_Rate, HEdCess_Amount, Grand_Total, Ass_Year, NoofCopies_Print, CostCenterID, dc_No_Type) VALUES (@Company_Id, @Bill_id, @notetype, @Is_sez, @apply_UTGST, @CodeNo, @place_ofsupply, @GstinNo, @CGST_Rate, @SGST_Rate, @IGST_Rate, @CGST_Amount, @SGST_Amount, @IGST_Amount, @GrpNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @reason_id, @reason_other, @dc_No, @forum, @caseref, @dc_date, @Total_Amount, @Stax_Rate, @Stax_Amount, @EdCess_Rate, @EdCess_Amount, @SWCess_Rate, @SWCess_Amount, @KKCess_Rate, @KKCess_Amount, @HEdCess_Rate, @HEdCess_Amount, @Grand_Total, @Ass_Year, @NoofCopies_Print, CAST(ISNULL(NULLIF(@CostCenterID, ''), '0') AS int), @dc_No_Type)
+    SET @NewBillId = SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 'UpdateBill'
+    UPDATE tbl_bill_DCMaster SET Bill_Id = @Bill_id, notetype = @notetype, Is_sez = @Is_sez, apply_UTGST = @apply_UTGST, place_ofsupply = @place_ofsupply, GstinNo = @GstinNo, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, CGST_Amount = @CGST_Amount, SGST_Amount = @SGST_Amount, IGST_Amount = @IGST_Amount, Name_Id = @Name_Id, reason_id = @reason_id, reason_other = @reason_other, forum = @forum, caseref = @caseref, dc_date = @dc_date, Total_Amount = @Total_Amount, Stax_Rate = @Stax_Rate, Stax_Amount = @Stax_Amount, EdCess_Rate = @EdCess_Rate, EdCess_Amount = @EdCess_Amount, SWCess_Rate = @SWCess_Rate, SWCess_Amount = @SWCess_Amount, KKCess_Rate = @KKCess_Rate, KKCess_Amount = @KKCess_Amount, HEdCess_Rate = @HEdCess_Rate, HEdCess_Amount = @HEdCess_Amount, Grand_Total = @Grand_Total, NoofCopies_Print = @NoofCopies_Print, CostCenterID = CAST(ISNULL(NULLIF(@CostCenterID, ''), '0') AS int) WHERE dc_Id = @DC_Id
+ELSE IF @QryType = 'GetBillById'
+    SELECT * FROM tbl_bill_DCMaster WHERE dc_Id = @DC_Id
+ELSE IF @QryType = 'GetBillByIdRange'
+    SELECT d.*, b.Bill_No, b.Bill_Date FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id
+    WHERE CHARINDEX('Id="' + CAST(d.dc_Id AS varchar(20)) + '"', @ColumnValue) > 0
+ELSE IF @QryType = 'CheckBillNo'
+    SELECT dc_Id FROM tbl_bill_DCMaster WHERE Company_Id = @Company_Id AND dc_No = @dc_No AND Ass_Year = @Ass_Year AND notetype = @notetype
+ELSE IF @QryType = 'GetTotalDebiCreditbyBillid'
+    SELECT ISNULL(SUM(CASE WHEN notetype = 1 THEN Grand_Total ELSE -Grand_Total END), 0) FROM tbl_bill_DCMaster WHERE Bill_Id = @Bill_id
+ELSE IF @QryType = 'SelectBillFromCode'
+    SELECT dc_Id, dc_No, dc_date, Grand_Total FROM tbl_bill_DCMaster WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id AND notetype = @notetype AND (@Ass_Year = 'AllYear' OR Ass_Year = @Ass_Year) ORDER BY dc_Id
+ELSE IF @QryType = 'DeleteBill'
+BEGIN
+    DELETE FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id
+    DELETE FROM tbl_bill_DCMaster WHERE dc_Id = @DC_Id
+END
+GO
+CREATE PROCEDURE UspBillDCTran @QryType varchar(4000) = NULL, @ColumnValue varchar(4000) = NULL, @DC_Id int = NULL, @BillTran_Id int = NULL, @Particular varchar(4000) = NULL, @servicecode varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Amount float = NULL, @isregwork float = NULL, @is_stax float = NULL, @UserId varchar(4000) = NULL, @SoftType varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tbl_bill_DCTran (dc_Id, Particular, servicecode, Ass_Year, Amount, isregwork, is_stax) VALUES (@DC_Id, @Particular, @servicecode, @Ass_Year, @Amount, @isregwork, @is_stax)
+ELSE IF @QryType = 'Update'
+    UPDATE tbl_bill_DCTran SET Particular = @Particular, servicecode = @servicecode, Ass_Year = @Ass_Year, Amount = @Amount, isregwork = @isregwork, is_stax = @is_stax WHERE BillTran_Id = @BillTran_Id AND dc_Id = @DC_Id
+ELSE IF @QryType = 'Grid'
+    SELECT * FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id ORDER BY BillTran_Id
+ELSE IF @QryType = 'Gridrange'
+    SELECT * FROM tbl_bill_DCTran WHERE CHARINDEX('Id="' + CAST(dc_Id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY dc_Id, BillTran_Id
+ELSE IF @QryType = 'DeleteByBillId'
+    DELETE FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id
+ELSE IF @QryType = 'DeleteByBillTranId'
+    DELETE FROM tbl_bill_DCTran WHERE dc_Id = @DC_Id AND BillTran_Id = @BillTran_Id
+GO
+-- The party ledger (003 clsBillPrintLedgerNew.Print_Ledger): the party's bills and debit notes (a row per line, their taxes
+-- on each), credit notes and receipts (with discount and TDS), of the company and period when given, in date order.
+-- Bill_no carries the kind of entry ("Bill No ...", "Receipt No ...", "Credit Note No ...", "Debit Note No ...").
+CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
+SELECT * FROM (
+    SELECT 1 AS kind, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
+        t.Particular, t.Ass_Year AS pass_year, t.Ass_Year AS ass_year, t.Amount AS trnAmount, 0 AS Debit, 0 AS Credit, 0 AS Discount, 0 AS TDS,
+        ISNULL(b.Stax_Amount, 0) AS Stax, CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) AS SGSTamt, CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) AS CGSTamt,
+        CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) AS IGSTamt, ISNULL(b.EdCess_Amount, 0) AS EdCess, ISNULL(b.HEdCess_Amount, 0) AS HEdCess,
+        ISNULL(b.KKCess_Amount, 0) AS KKcess, ISNULL(b.SWCess_Amount, 0) AS Swcess, t.BillTran_Id AS line
+    FROM tbl_bill_Master b JOIN tbl_bill_Tran t ON t.bill_id = b.bill_id
+        LEFT JOIN tbl_bill_CompanyTran c ON c.Company_Id = b.Company_Id AND c.CostCenterID = CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int)
+    WHERE b.CodeNo = @CodeNo AND (@Company_Id IS NULL OR b.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+    UNION ALL
+    SELECT 2, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
+        t.Particular, t.Ass_Year, t.Ass_Year, t.Amount, 0, 0, 0, 0,
+        ISNULL(d.Stax_Amount, 0), CAST(ISNULL(NULLIF(d.SGST_Amount, ''), '0') AS float), CAST(ISNULL(NULLIF(d.CGST_Amount, ''), '0') AS float),
+        CAST(ISNULL(NULLIF(d.IGST_Amount, ''), '0') AS float), ISNULL(d.EdCess_Amount, 0), ISNULL(d.HEdCess_Amount, 0),
+        ISNULL(d.KKCess_Amount, 0), ISNULL(d.SWCess_Amount, 0), t.BillTran_Id
+    FROM tbl_bill_DCMaster d JOIN tbl_bill_DCTran t ON t.dc_Id = d.dc_Id
+        LEFT JOIN tbl_bill_CompanyTran c ON c.Company_Id = d.Company_Id AND c.CostCenterID = d.CostCenterID
+    WHERE d.CodeNo = @CodeNo AND (@Company_Id IS NULL OR d.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
+    UNION ALL
+    SELECT 3, r.receipt_id, r.CodeNo, r.Receipt_Date, 'Receipt No ' + r.Receipt_No, '',
+        ISNULL(r.Remark, ''), r.Ass_Year, r.Ass_Year, 0, 0, r.Grand_Total, ISNULL(r.Discount_Amount, 0), ISNULL(r.TDS_Amount, 0),
+        0, 0, 0, 0, 0, 0, 0, 0, 0
+    FROM tbl_bill_receipt r
+    WHERE r.CodeNo = @CodeNo AND (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+) x ORDER BY Bill_Date, kind, Bill_id, line
+GO
+-- The party's balance before @Datefrom (the ledger's opening line): diff = receipts (with discount and TDS) and credit notes
+-- less bills and debit notes; above 0 it is a credit.
+CREATE PROCEDURE UspBillLedgeropbal_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL AS
+SELECT ISNULL((SELECT SUM(ISNULL(Grand_Total, 0) + ISNULL(Discount_Amount, 0) + ISNULL(TDS_Amount, 0)) FROM tbl_bill_receipt WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Receipt_Date < CAST(@Datefrom AS datetime)), 0)
+    + ISNULL((SELECT SUM(CASE WHEN notetype = 1 THEN -Grand_Total ELSE Grand_Total END) FROM tbl_bill_DCMaster WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND dc_date < CAST(@Datefrom AS datetime)), 0)
+    - ISNULL((SELECT SUM(Grand_Total) FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Bill_Date < CAST(@Datefrom AS datetime)), 0) AS diff
 GO
 -- 005 challan register. Banks and branches (uspGetBank: the banks; @QryType 3 the branches of a bank, BankData the
 -- branch name).
@@ -1978,7 +2154,7 @@ BEGIN
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
-            d.businessnm, d.gstin AS GSTIN
+            d.businessnm, d.gstin AS GSTIN, ISNULL(i.paccno, '') AS paccno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
