@@ -1977,7 +1977,8 @@ BEGIN
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
-            d.businessnm, d.gstin AS GSTIN
+            d.businessnm, d.gstin AS GSTIN, p.statu, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.Birth AS dob, p.sex,
+            p.FRNAME, p.MDNAME, p.LTNAME, p.ffrname, p.fmdname, p.fltname
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -2288,4 +2289,79 @@ ELSE
 GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+GO
+-- 034 IT forms: the forms the dashboard (~/ITForms/Default.aspx) offers, per software (1 income tax, 5 service
+-- tax) and tab (FormType 0 forms, 1 formats); a form's page is its name without spaces (.aspx).
+CREATE TABLE tbl_itf_FormMaster (
+    FormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormName varchar(200) NOT NULL, FormDesc varchar(500) NULL, FormType int NOT NULL DEFAULT 0,
+    SoftId int NOT NULL, StateId int NOT NULL DEFAULT 0, TableName varchar(100) NULL, DebugMode int NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 2', 'Form of appeal to the Designated Authority', 0, 1, 'tbl_itf_Form2')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 12BB', 'Statement showing particulars of claims by an employee for deduction of tax', 0, 1, 'tbl_itf_Form12bb')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 29B', 'Report under section 115JB of the Income-tax Act, 1961 for computing the book profits of the company', 0, 1, 'tbl_itf_Form29B')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49A', 'Application for allotment of Permanent Account Number', 0, 1, 'tbl_itf_Form49A')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 60', 'Declaration by a person who does not have a permanent account number', 0, 1, 'tbl_itf_form60')
+GO
+-- Every form a party has, whatever its table: the dashboard's list of created forms.
+CREATE TABLE tbl_itf_PartyForms (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL,
+    TableName varchar(100) NOT NULL, FormName varchar(200) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_itf_GetItFormAndFormat @newflag int = 0, @debugMode int = 0 AS
+SELECT FormName, FormDesc, FormType, SoftId, StateId, TableName FROM tbl_itf_FormMaster WHERE DebugMode <= @debugMode ORDER BY FormId
+GO
+CREATE PROCEDURE usp_itf_GetCreatedItFormAndFormat @UserId varchar(20), @partyCode varchar(20), @AssYear int = NULL, @SoftId int = 0, @debugMode int = 0 AS
+SELECT SrNo, FormName, TableName, CreationDate, FiledDate, AssYear, SoftId FROM tbl_itf_PartyForms
+WHERE PartyCode = @partyCode AND (@SoftId = 0 OR SoftId = @SoftId) AND (@AssYear IS NULL OR AssYear = @AssYear)
+ORDER BY SrNo
+GO
+-- A saved form's row (the form's own table, named by the caller).
+CREATE PROCEDURE usp_itf_GetFormData @TableName varchar(100), @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL AS
+DECLARE @sql nvarchar(4000)
+SET @sql = N'SELECT * FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
+EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
+GO
+-- QryType 0 sets the filing date, 1 the creation date, 2 deletes the form (its row and its place in the list).
+CREATE PROCEDURE usp_itf_DateTran @QryType int, @UserId varchar(20) = NULL, @TableName varchar(100) = NULL, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear int = NULL, @SoftId int = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL AS
+IF @QryType = 0
+    UPDATE tbl_itf_PartyForms SET FiledDate = @FiledDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+ELSE IF @QryType = 1
+    UPDATE tbl_itf_PartyForms SET CreationDate = @CreationDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+ELSE IF @QryType = 2
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = N'DELETE FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
+    EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
+    DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+END
+GO
+-- Form 2 (appeal to the Designated Authority).
+CREATE TABLE tbl_itf_Form2 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL,
+    DesignatedAuthority varchar(200) NULL, verifyName varchar(200) NULL, verifyFName varchar(200) NULL, verifyDesig varchar(100) NULL,
+    verifyplace varchar(100) NULL, verifyDate datetime NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    verifyAddress varchar(500) NULL, verifypan varchar(10) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form2 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20), @DesignatedAuthority varchar(200) = NULL,
+    @verifyName varchar(200) = NULL, @verifyFName varchar(200) = NULL, @verifyDesig varchar(100) = NULL, @verifyplace varchar(100) = NULL,
+    @verifyDate datetime = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL, @verifyAddress varchar(500) = NULL, @verifypan varchar(10) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form2 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form2', 'Form 2', @CreationDate)
+    INSERT INTO tbl_itf_Form2 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form2 SET DesignatedAuthority = @DesignatedAuthority, verifyName = @verifyName, verifyFName = @verifyFName,
+    verifyDesig = @verifyDesig, verifyplace = @verifyplace, verifyDate = @verifyDate, verifyAddress = @verifyAddress, verifypan = @verifypan
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO

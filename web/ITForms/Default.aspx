@@ -1,0 +1,63 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Default" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:HiddenField ID="ActiveXVersion" runat="server" />
+<asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
+<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnMail" runat="server" />
+<asp:Button ID="BtnPreview" runat="server" OnCommand="BtnPreview_Click" />
+<asp:Button ID="BtnPrintBlank" runat="server" OnClick="BtnPrintBlank_Click" />
+<asp:Button ID="BtnRoc" runat="server" OnClick="BtnRoc_Click" />
+<asp:Button ID="BtnSer" runat="server" OnClick="BtnSer_Click" />
+<asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
+<asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
+<asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
+<asp:DropDownList ID="ddlAssYear" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAssYear_SelectedIndexChanged" />
+<asp:GridView ID="GrvCreatedForms" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns>
+<asp:TemplateField HeaderText="Sr."><ItemTemplate>
+<asp:Label ID="LblSrNo" runat="server" Text='<%# Container.DataItemIndex + 1 %>' />
+<asp:HiddenField ID="HdnRowSrNo" runat="server" Value='<%# Eval("SrNo") %>' />
+</ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="FormName" HeaderText="Form" />
+<asp:BoundField DataField="TableName" HeaderText="Part" />
+<asp:BoundField DataField="CreationDate" HeaderText="Created" DataFormatString="{0:dd/MM/yyyy}" />
+<asp:BoundField DataField="FiledDate" HeaderText="Filed" DataFormatString="{0:dd/MM/yyyy}" />
+<asp:BoundField DataField="AssYear" HeaderText="Year" />
+</Columns></asp:GridView>
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:HiddenField ID="HdnCreate" runat="server" />
+<asp:HiddenField ID="HdnDelete" runat="server" />
+<asp:HiddenField ID="HdnFileDate" runat="server" />
+<asp:HiddenField ID="HdnFormName" runat="server" />
+<asp:HiddenField ID="HdnLsitIndex" runat="server" />
+<asp:HiddenField ID="HdnPrint" runat="server" />
+<asp:HiddenField ID="HdnSoft" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnStrRTF" runat="server" />
+<asp:HiddenField ID="HdnTabindex" runat="server" />
+<asp:HiddenField ID="HdnTblName" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:HiddenField ID="IsActiveX" runat="server" />
+<asp:Label ID="LblAddress" runat="server" />
+<asp:Label ID="lblAY" runat="server" />
+<asp:Label ID="LblPartyCode" runat="server" />
+<asp:Label ID="LblPartyName" runat="server" />
+<asp:Label ID="LblSoft" runat="server" />
+<asp:Label ID="lblTaxNote" runat="server" />
+<asp:Label ID="lblYear" runat="server" />
+<asp:ListBox ID="Lstformats" runat="server" />
+<asp:ListBox ID="Lstforms" runat="server" />
+<asp:TextBox ID="PnDesc" runat="server" />
+<asp:RadioButtonList ID="RadioButtonList1" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadioButtonList1_SelectedIndexChanged"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoSoftware" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="txtCreateDate" runat="server" />
+<asp:TextBox ID="txtFileDate" runat="server" />
+<asp:HiddenField ID="wpath" runat="server" />
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>
