@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Web.UI.WebControls;
 using CO_Controls;
-using ServePrint;
 
 
 public partial class ITForms_RVAT_FormCST05_WhollyDetails : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

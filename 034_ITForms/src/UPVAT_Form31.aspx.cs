@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using System.Data;
-using ServePrint;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using RTFDoc;
