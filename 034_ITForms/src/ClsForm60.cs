@@ -36,6 +36,11 @@ public class ClsForm60
         return dr[name].ToString().Trim();
     }
 
+    static string Names(params string[] parts)
+    {
+        return string.Join(" ", System.Array.FindAll(parts, x => x != null && x.Trim() != "")).Trim();
+    }
+
     static string DateField(DataRow dr, string name)
     {
         string v = Field(dr, name);
@@ -85,9 +90,9 @@ public class ClsForm60
                     address += (address == "" ? "" : ", ") + v;
             }
 
-        Line(mrtf, "1", "First Name / Middle Name / Surname", (firstName + " " + midName + " " + lastName).Trim());
+        Line(mrtf, "1", "First Name / Middle Name / Surname", Names(firstName, midName, lastName));
         Line(mrtf, "2", "Date of Birth / Incorporation of declarant", dob);
-        Line(mrtf, "3", "Father's Name (in case of individual)", (fatherFirstName + " " + fatherMidName + " " + fatherLastName).Trim());
+        Line(mrtf, "3", "Father's Name (in case of individual)", Names(fatherFirstName, fatherMidName, fatherLastName));
         Line(mrtf, "4", "Address", address);
         Line(mrtf, "5", "Status", status);
         Line(mrtf, "6", "Amount of transaction (Rs.)", Field(dr, "amt_tran"));

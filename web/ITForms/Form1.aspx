@@ -1,0 +1,91 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
+<asp:HiddenField ID="HdnAddId" runat="server" />
+<asp:HiddenField ID="HdnAddIdO" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:TextBox ID="ImpAdd" runat="server" />
+<asp:TextBox ID="ImpAddO" runat="server" />
+<asp:Label ID="LblResult" runat="server" />
+<asp:RadioButtonList ID="rdoResident" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdostate" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdoyesno1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="txtadd25" runat="server" />
+<asp:TextBox ID="txtaddress" runat="server" />
+<asp:TextBox ID="txtaddressRes" runat="server" />
+<asp:TextBox ID="txtAmountpaid" runat="server" />
+<asp:TextBox ID="txtamtabove" runat="server" />
+<asp:TextBox ID="txtamtp" runat="server" />
+<asp:TextBox ID="txtAmtPaidspecifiedtax" runat="server" />
+<asp:TextBox ID="txtamtpayablespecifiedtax" runat="server" />
+<asp:TextBox ID="txtappeal" runat="server" />
+<asp:TextBox ID="txtAppealreferencenumber" runat="server" />
+<asp:TextBox ID="txtArbitration" runat="server" />
+<asp:TextBox ID="txtAreaO" runat="server" />
+<asp:TextBox ID="txtAreaR" runat="server" />
+<asp:TextBox ID="txtAssessedtotalincome" runat="server" />
+<asp:TextBox ID="txtasstotal" runat="server" />
+<asp:TextBox ID="txtAsstotalappealrelates" runat="server" />
+<asp:TextBox ID="txtassyearappealPend" runat="server" />
+<asp:TextBox ID="txtassyearspecifiedtax" runat="server" />
+<asp:TextBox ID="txtAuthority" runat="server" />
+<asp:TextBox ID="txtdateappealPend" runat="server" />
+<asp:TextBox ID="txtdateAssorder" runat="server" />
+<asp:TextBox ID="txtdateoffiling" runat="server" />
+<asp:TextBox ID="txtdateofwithdrawal" runat="server" />
+<asp:TextBox ID="txtdemand" runat="server" />
+<asp:TextBox ID="txtDemandspecifiedtax" runat="server" />
+<asp:TextBox ID="txtdesig" runat="server" />
+<asp:TextBox ID="txtDesignatedAuthority" runat="server" />
+<asp:TextBox ID="txtDisputedIncome" runat="server" />
+<asp:TextBox ID="txtemail" runat="server" />
+<asp:TextBox ID="txtemailR" runat="server" />
+<asp:TextBox ID="txtFlatO" runat="server" />
+<asp:TextBox ID="txtFlatR" runat="server" />
+<asp:TextBox ID="Txtfx" runat="server" />
+<asp:TextBox ID="txtintDisputedtax" runat="server" />
+<asp:TextBox ID="txtinterest" runat="server" />
+<asp:TextBox ID="txtinterestspecifiedtax" runat="server" />
+<asp:TextBox ID="txtleaaamt" runat="server" />
+<asp:TextBox ID="txtMinimumpenalty" runat="server" />
+<asp:TextBox ID="txtName" runat="server" />
+<asp:TextBox ID="txtnameofrange" runat="server" />
+<asp:TextBox ID="txtPAN" runat="server" />
+<asp:TextBox ID="txtpenalty" runat="server" />
+<asp:TextBox ID="txtPenaltylevied" runat="server" />
+<asp:TextBox ID="txtPermisesR" runat="server" />
+<asp:TextBox ID="txtphoneno" runat="server" />
+<asp:TextBox ID="txtphonenoR" runat="server" />
+<asp:TextBox ID="txtPinO" runat="server" />
+<asp:TextBox ID="txtPinR" runat="server" />
+<asp:TextBox ID="txtPremisesO" runat="server" />
+<asp:TextBox ID="txtRoadO" runat="server" />
+<asp:TextBox ID="txtRoadR" runat="server" />
+<asp:TextBox ID="txtsecappealPend" runat="server" />
+<asp:TextBox ID="txtStateO" runat="server" />
+<asp:TextBox ID="txtStateR" runat="server" />
+<asp:TextBox ID="txttax" runat="server" />
+<asp:TextBox ID="txttaxDisputed" runat="server" />
+<asp:TextBox ID="txttaxinterest" runat="server" />
+<asp:TextBox ID="txttaxinterestout" runat="server" />
+<asp:TextBox ID="txttaxspecifiedtax" runat="server" />
+<asp:TextBox ID="txttotal" runat="server" />
+<asp:TextBox ID="txttotalDisputedtax" runat="server" />
+<asp:TextBox ID="txttotalP" runat="server" />
+<asp:TextBox ID="txtTotalpayble" runat="server" />
+<asp:TextBox ID="txtTotalspecifiedtax" runat="server" />
+<asp:TextBox ID="txtTownO" runat="server" />
+<asp:TextBox ID="txtTownR" runat="server" />
+<asp:TextBox ID="txtverifyDate" runat="server" />
+<asp:TextBox ID="txtverifyFName" runat="server" />
+<asp:TextBox ID="txtverifyName" runat="server" />
+<asp:TextBox ID="txtverifyplace" runat="server" />
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>

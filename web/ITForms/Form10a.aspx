@@ -1,0 +1,40 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form10a" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:Button ID="BtAddRow" runat="server" OnClick="BtAddRow_Click" />
+<asp:Button ID="BtnAddMore" runat="server" OnClick="BtnAddMore_Click" />
+<asp:Button ID="BtnAddMore5" runat="server" OnClick="BtnAddMore5_Click" />
+<asp:Button ID="BtnDelRow" runat="server" OnClick="BtnDelRow_Click" />
+<asp:Button ID="BtnRo" runat="server" OnClick="BtnRo_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
+<asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />
+<asp:GridView ID="grvP3" runat="server" OnRowDataBound="grvP3_RowDataBound" />
+<asp:GridView ID="grvP5" runat="server" OnRowDataBound="grvP5_RowDataBound" />
+<asp:HiddenField ID="Hdn" runat="server" />
+<asp:HiddenField ID="Hdn1" runat="server" />
+<asp:HiddenField ID="HdnAdMor" runat="server" />
+<asp:HiddenField ID="HdnAdMore5" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnCLID" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:RadioButtonList ID="RblstFormTo" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="txtAddress" runat="server" />
+<asp:TextBox ID="txtCreateDate" runat="server" />
+<asp:TextBox ID="txtdesAddress" runat="server" />
+<asp:TextBox ID="txtdesignation" runat="server" />
+<asp:TextBox ID="txtfrmDate" runat="server" />
+<asp:TextBox ID="txtsIBehalfOf" runat="server" />
+<asp:TextBox ID="txtsIName" runat="server" />
+<asp:TextBox ID="txtsP51A" runat="server" />
+<asp:TextBox ID="txtsP51B" runat="server" />
+<asp:TextBox ID="txtsP52" runat="server" />
+<asp:TextBox ID="txtsPAddress" runat="server" />
+<asp:TextBox ID="txtsPName" runat="server" />
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>

@@ -1,0 +1,196 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form13Latest" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:Button ID="AddMoreAnIA" runat="server" OnClick="AddMoreAnIA_Click" />
+<asp:Button ID="AddMoreAnIIShI" runat="server" OnClick="AddMoreAnIIShI_Click" />
+<asp:Button ID="AddMoreAnIIShII" runat="server" OnClick="AddMoreAnIIShII_Click" />
+<asp:Button ID="AddMoreAnIShI" runat="server" OnClick="AddMoreAnIShI_Click" />
+<asp:Button ID="AddMoreAnIShII" runat="server" OnClick="AddMoreAnIShII_Click" />
+<asp:Button ID="AddMoreAnIShIII" runat="server" OnClick="AddMoreAnIShIII_Click" />
+<asp:Button ID="AddMoreAnIShIV" runat="server" OnClick="AddMoreAnIShIV_Click" />
+<asp:Button ID="AddMoreAnIShIX" runat="server" OnClick="AddMoreAnIShIX_Click" />
+<asp:Button ID="AddMoreAnIShV" runat="server" OnClick="AddMoreAnIShV_Click" />
+<asp:Button ID="AddMoreAnIShVI" runat="server" OnClick="AddMoreAnIShVI_Click" />
+<asp:Button ID="AddMoreAnIShVII" runat="server" OnClick="AddMoreAnIShVII_Click" />
+<asp:Button ID="AddMoreAnIShVIII" runat="server" OnClick="AddMoreAnIShVIII_Click" />
+<asp:Button ID="AddMoreAnIShX" runat="server" OnClick="AddMoreAnIShX_Click" />
+<asp:Button ID="AddMoreAnIShXI" runat="server" OnClick="AddMoreAnIShXI_Click" />
+<asp:Button ID="AddMoreAnIShXII" runat="server" OnClick="AddMoreAnIShXII_Click" />
+<asp:Button ID="AddMoreRow" runat="server" OnClick="AddMoreRow_Click" />
+<asp:Button ID="BtnAddMore1" runat="server" OnClick="BtnAddMore1_Click" />
+<asp:Button ID="BtnAddMore2" runat="server" OnClick="BtnAddMore2_Click" />
+<asp:Button ID="BtnAddMoreGRDIX" runat="server" />
+<asp:Button ID="BtnAddMoreGRDV" runat="server" />
+<asp:Button ID="BtnAddMoreGRDVI" runat="server" />
+<asp:Button ID="BtnAddMoreGRDVII" runat="server" />
+<asp:Button ID="BtnAddMoreGRDVIII" runat="server" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow1" runat="server" OnClick="ButtonAddRow1_Click" />
+<asp:Button ID="ButtonAddRow2" runat="server" OnClick="ButtonAddRow2_Click" />
+<asp:Button ID="ButtonAddRowAnIA" runat="server" OnClick="ButtonAddRowAnIA_Click" />
+<asp:Button ID="ButtonAddRowAnIIShI" runat="server" OnClick="ButtonAddRowAnIIShI_Click" />
+<asp:Button ID="ButtonAddRowAnIIShII" runat="server" OnClick="ButtonAddRowAnIIShII_Click" />
+<asp:Button ID="ButtonAddRowAnIShI" runat="server" OnClick="ButtonAddRowAnIShI_Click" />
+<asp:Button ID="ButtonAddRowAnIShII" runat="server" OnClick="ButtonAddRowAnIShII_Click" />
+<asp:Button ID="ButtonAddRowAnIShIII" runat="server" OnClick="ButtonAddRowAnIShIII_Click" />
+<asp:Button ID="ButtonAddRowAnIShIV" runat="server" OnClick="ButtonAddRowAnIShIV_Click" />
+<asp:Button ID="ButtonAddRowAnIShIX" runat="server" OnClick="ButtonAddRowAnIShIX_Click" />
+<asp:Button ID="ButtonAddRowAnIShV" runat="server" OnClick="ButtonAddRowAnIShV_Click" />
+<asp:Button ID="ButtonAddRowAnIShVI" runat="server" OnClick="ButtonAddRowAnIShVI_Click" />
+<asp:Button ID="ButtonAddRowAnIShVII" runat="server" OnClick="ButtonAddRowAnIShVII_Click" />
+<asp:Button ID="ButtonAddRowAnIShVIII" runat="server" OnClick="ButtonAddRowAnIShVIII_Click" />
+<asp:Button ID="ButtonAddRowAnIShX" runat="server" OnClick="ButtonAddRowAnIShX_Click" />
+<asp:Button ID="ButtonAddRowAnIShXI" runat="server" OnClick="ButtonAddRowAnIShXI_Click" />
+<asp:Button ID="ButtonAddRowAnIShXII" runat="server" OnClick="ButtonAddRowAnIShXII_Click" />
+<asp:Button ID="ButtonDeleteRow1" runat="server" OnClick="ButtonDeleteRow1_Click" />
+<asp:Button ID="ButtonDeleteRow2" runat="server" OnClick="ButtonDeleteRow2_Click" />
+<asp:Button ID="ButtonDelRowAnIA" runat="server" OnClick="ButtonDelRowAnIA_Click" />
+<asp:Button ID="ButtonDelRowAnIIShI" runat="server" OnClick="ButtonDelRowAnIIShI_Click" />
+<asp:Button ID="ButtonDelRowAnIIShII" runat="server" OnClick="ButtonDelRowAnIIShII_Click" />
+<asp:Button ID="ButtonDelRowAnIShI" runat="server" OnClick="ButtonDelRowAnIShI_Click" />
+<asp:Button ID="ButtonDelRowAnIShII" runat="server" OnClick="ButtonDelRowAnIShII_Click" />
+<asp:Button ID="ButtonDelRowAnIShIII" runat="server" OnClick="ButtonDelRowAnIShIII_Click" />
+<asp:Button ID="ButtonDelRowAnIShIV" runat="server" OnClick="ButtonDelRowAnIShIV_Click" />
+<asp:Button ID="ButtonDelRowAnIShIX" runat="server" OnClick="ButtonDelRowAnIShIX_Click" />
+<asp:Button ID="ButtonDelRowAnIShV" runat="server" OnClick="ButtonDelRowAnIShV_Click" />
+<asp:Button ID="ButtonDelRowAnIShVI" runat="server" OnClick="ButtonDelRowAnIShVI_Click" />
+<asp:Button ID="ButtonDelRowAnIShVII" runat="server" OnClick="ButtonDelRowAnIShVII_Click" />
+<asp:Button ID="ButtonDelRowAnIShVIII" runat="server" OnClick="ButtonDelRowAnIShVIII_Click" />
+<asp:Button ID="ButtonDelRowAnIShX" runat="server" OnClick="ButtonDelRowAnIShX_Click" />
+<asp:Button ID="ButtonDelRowAnIShXI" runat="server" OnClick="ButtonDelRowAnIShXI_Click" />
+<asp:Button ID="ButtonDelRowAnIShXII" runat="server" OnClick="ButtonDelRowAnIShXII_Click" />
+<asp:CheckBoxList ID="ChkListPay" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBox ID="ChkTcs" runat="server" />
+<asp:CheckBox ID="ChkTDs" runat="server" />
+<asp:GridView ID="GridView1" runat="server" />
+<asp:GridView ID="GridView2" runat="server" />
+<asp:GridView ID="GridViewAnIA" runat="server" OnRowDataBound="GridViewAnIA_RowDataBound" />
+<asp:GridView ID="GridViewAnIIShI" runat="server" OnRowDataBound="GridViewAnIIShI_RowDataBound" />
+<asp:GridView ID="GridViewAnIIShII" runat="server" OnRowDataBound="GridViewAnIIShII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShI" runat="server" OnRowDataBound="GridViewAnIShI_RowDataBound" />
+<asp:GridView ID="GridViewAnIShII" runat="server" OnRowDataBound="GridViewAnIShII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShIII" runat="server" OnRowDataBound="GridViewAnIShIII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShIV" runat="server" OnRowDataBound="GridViewAnIShIV_RowDataBound" />
+<asp:GridView ID="GridViewAnIShIX" runat="server" OnRowDataBound="GridViewAnIShIX_RowDataBound" />
+<asp:GridView ID="GridViewAnIShV" runat="server" OnRowDataBound="GridViewAnIShV_RowDataBound" />
+<asp:GridView ID="GridViewAnIShVI" runat="server" OnRowDataBound="GridViewAnIShVI_RowDataBound" />
+<asp:GridView ID="GridViewAnIShVII" runat="server" OnRowDataBound="GridViewAnIShVII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShVIII" runat="server" OnRowDataBound="GridViewAnIShVIII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShX" runat="server" OnRowDataBound="GridViewAnIShX_RowDataBound" />
+<asp:GridView ID="GridViewAnIShXI" runat="server" OnRowDataBound="GridViewAnIShXI_RowDataBound" />
+<asp:GridView ID="GridViewAnIShXII" runat="server" OnRowDataBound="GridViewAnIShXII_RowDataBound" />
+<asp:GridView ID="GridViewIX" runat="server" />
+<asp:GridView ID="GridViewV" runat="server" OnRowDataBound="GridViewV_RowDataBound" />
+<asp:GridView ID="GridViewVI" runat="server" />
+<asp:GridView ID="GridViewVII" runat="server" />
+<asp:GridView ID="GridViewVIII" runat="server" />
+<asp:HiddenField ID="Hdn1" runat="server" />
+<asp:HiddenField ID="Hdn2" runat="server" />
+<asp:HiddenField ID="HdnAdMore1" runat="server" />
+<asp:HiddenField ID="HdnAdMore2" runat="server" />
+<asp:HiddenField ID="HdnAnIACLID" runat="server" />
+<asp:HiddenField ID="HdnAnIARowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIIShICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIIShIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIIShIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIIShIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIVCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIVRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIXCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIXRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShXCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShXICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShXIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShXIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShXIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShXRowNo" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnGRDIXd" runat="server" />
+<asp:HiddenField ID="HdnGRDIXRowIndex" runat="server" />
+<asp:HiddenField ID="HdnGRDVId" runat="server" />
+<asp:HiddenField ID="HdnGRDVIId" runat="server" />
+<asp:HiddenField ID="HdnGRDVIIId" runat="server" />
+<asp:HiddenField ID="HdnGRDVIIIId" runat="server" />
+<asp:HiddenField ID="HdnGRDVIIIRowIndex" runat="server" />
+<asp:HiddenField ID="HdnGRDVIIRowIndex" runat="server" />
+<asp:HiddenField ID="HdnGRDVIRowIndex" runat="server" />
+<asp:HiddenField ID="HdnGRDVRowIndex" runat="server" />
+<asp:HiddenField ID="HdnNewRowGRDIX" runat="server" />
+<asp:HiddenField ID="HdnNewRowGRDV" runat="server" />
+<asp:HiddenField ID="HdnNewRowGRDVI" runat="server" />
+<asp:HiddenField ID="HdnNewRowGRDVII" runat="server" />
+<asp:HiddenField ID="HdnNewRowGRDVIII" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:HiddenField ID="HndClid" runat="server" />
+<asp:Label ID="LblAd1" runat="server" />
+<asp:Label ID="LblAd2" runat="server" />
+<asp:Label ID="lblN1" runat="server" />
+<asp:Label ID="LblN2" runat="server" />
+<asp:Label ID="LblPan" runat="server" />
+<asp:Label ID="LblStatus" runat="server" />
+<asp:Label ID="LblTAN" runat="server" />
+<asp:Panel ID="PanelAnIShI" runat="server" />
+<asp:Panel ID="PanelAnIShII" runat="server" />
+<asp:Panel ID="PanelAnIShIII" runat="server" />
+<asp:Panel ID="PanelAnIShIV" runat="server" />
+<asp:Panel ID="PanelAnIShIX" runat="server" />
+<asp:Panel ID="PanelAnIShV" runat="server" />
+<asp:Panel ID="PanelAnIShVI" runat="server" />
+<asp:Panel ID="PanelAnIShVII" runat="server" />
+<asp:Panel ID="PanelAnIShVIII" runat="server" />
+<asp:Panel ID="PanelAnIShX" runat="server" />
+<asp:Panel ID="PanelAnIShXI" runat="server" />
+<asp:Panel ID="PanelAnIShXII" runat="server" />
+<asp:TextBox ID="PnAnIIShI" runat="server" />
+<asp:TextBox ID="pnsAnIIShII" runat="server" />
+<asp:RadioButtonList ID="RblstSch1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RblstSch2" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="txtAddress" runat="server" />
+<asp:TextBox ID="txtatax" runat="server" />
+<asp:TextBox ID="txtatcs" runat="server" />
+<asp:TextBox ID="txtatds" runat="server" />
+<asp:TextBox ID="txtinc1" runat="server" />
+<asp:TextBox ID="txtinc2" runat="server" />
+<asp:TextBox ID="txtinc3" runat="server" />
+<asp:TextBox ID="txtName" runat="server" />
+<asp:TextBox ID="TxtNature" runat="server" />
+<asp:TextBox ID="txtP2ii" runat="server" />
+<asp:TextBox ID="txtP2iv" runat="server" />
+<asp:TextBox ID="txtP2v" runat="server" />
+<asp:TextBox ID="txtP2vi" runat="server" />
+<asp:TextBox ID="txtP2vii" runat="server" />
+<asp:TextBox ID="txtTcsRate" runat="server" />
+<asp:TextBox ID="txtTdsRate" runat="server" />
+<asp:TextBox ID="txtTo" runat="server" />
+<asp:TextBox ID="txtttax1" runat="server" />
+<asp:TextBox ID="txtttax2" runat="server" />
+<asp:TextBox ID="txtttax3" runat="server" />
+<asp:TextBox ID="txtvaddress" runat="server" />
+<asp:TextBox ID="txtvdate" runat="server" />
+<asp:TextBox ID="txtverifyi" runat="server" />
+<asp:TextBox ID="txtveritrustee" runat="server" />
+<asp:TextBox ID="txtvplace" runat="server" />
+<asp:TextBox ID="txty1" runat="server" />
+<asp:TextBox ID="txty2" runat="server" />
+<asp:TextBox ID="txty3" runat="server" />
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>

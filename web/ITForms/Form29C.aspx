@@ -1,0 +1,79 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form29C" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="BtnNBuss" runat="server" OnClick="BtnNBuss_Click" />
+<asp:Button ID="btnP7detail" runat="server" OnClick="btnP7detail_Click" />
+<asp:Button ID="BtnPrint" runat="server" OnClick="BtnPrint_Click" />
+<asp:Button ID="btnReopen" runat="server" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:DropDownList ID="ddlAuditorName" runat="server" />
+<asp:DropDownList ID="ddlCountry" runat="server" />
+<asp:DropDownList ID="ddlState" runat="server" />
+<asp:HiddenField ID="hddnAuditorId" runat="server" />
+<asp:HiddenField ID="hddnAY" runat="server" />
+<asp:HiddenField ID="hddnBranchId" runat="server" />
+<asp:HiddenField ID="hddnPAN" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:HiddenField ID="HdnName" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnStrRTF" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="lblCADesign" runat="server" />
+<asp:Label ID="lblCAfirm" runat="server" />
+<asp:Label ID="lblCAsign" runat="server" />
+<asp:Label ID="lblUploadMsg" runat="server" />
+<asp:Panel ID="pnlAuditor" runat="server" />
+<asp:Panel ID="pnlfromBal" runat="server" />
+<asp:Panel ID="pnlLock" runat="server" />
+<asp:RadioButtonList ID="RdoIWe" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoP11" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="txt29CPlace" runat="server" />
+<asp:TextBox ID="txtAddArea" runat="server" />
+<asp:TextBox ID="txtAddDistrict" runat="server" />
+<asp:TextBox ID="txtAddFlat" runat="server" />
+<asp:TextBox ID="txtAddPost" runat="server" />
+<asp:TextBox ID="txtAddVillage" runat="server" />
+<asp:TextBox ID="Txtasign" runat="server" />
+<asp:TextBox ID="TxtAssaddress" runat="server" />
+<asp:TextBox ID="txtAudMembershipNo" runat="server" />
+<asp:TextBox ID="txtAudSignName" runat="server" />
+<asp:TextBox ID="TxtAudStatus" runat="server" />
+<asp:TextBox ID="TxtCA_Addr" runat="server" />
+<asp:TextBox ID="TxtCaFirm" runat="server" />
+<asp:TextBox ID="txtclaimed35AD" runat="server" />
+<asp:TextBox ID="TxtDate" runat="server" />
+<asp:TextBox ID="TxtDDate" runat="server" />
+<asp:TextBox ID="Txtdesig" runat="server" />
+<asp:TextBox ID="txtFRN" runat="server" />
+<asp:TextBox ID="TxtFRNNo" runat="server" />
+<asp:TextBox ID="TxtName" runat="server" />
+<asp:TextBox ID="txtNameSignatory" runat="server" />
+<asp:TextBox ID="TxtNatureBuss" runat="server" />
+<asp:TextBox ID="TxtNatureCode" runat="server" />
+<asp:TextBox ID="TxtPan" runat="server" />
+<asp:TextBox ID="txtPinCode" runat="server" />
+<asp:TextBox ID="TxtPlace" runat="server" />
+<asp:TextBox ID="TxtPoint1" runat="server" />
+<asp:TextBox ID="TxtPoint10" runat="server" />
+<asp:TextBox ID="TxtPoint11" runat="server" />
+<asp:TextBox ID="TxtPoint14" runat="server" />
+<asp:TextBox ID="TxtPoint2" runat="server" />
+<asp:TextBox ID="TxtPoint3" runat="server" />
+<asp:TextBox ID="TxtPoint4" runat="server" />
+<asp:TextBox ID="TxtPoint5" runat="server" />
+<asp:TextBox ID="TxtPoint6" runat="server" />
+<asp:TextBox ID="TxtPoint7" runat="server" />
+<asp:TextBox ID="TxtPoint8" runat="server" />
+<asp:TextBox ID="TxtPoint9" runat="server" />
+<asp:TextBox ID="TxtReason" runat="server" />
+<asp:TextBox ID="TxtSubSector" runat="server" />
+<asp:TextBox ID="TxtYear" runat="server" />
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>

@@ -1,0 +1,80 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form49B" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
+<asp:CheckBoxList ID="CheckBoxList1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckBoxList2" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckBoxList3" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckBoxList4" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:DropDownList ID="DropDownList1" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:TextBox ID="P1TxtDepName" runat="server" />
+<asp:TextBox ID="P1txtDEsignation" runat="server" />
+<asp:TextBox ID="P1TxtMinName" runat="server" />
+<asp:TextBox ID="P1TxtOfficeName" runat="server" />
+<asp:TextBox ID="P1TxtOrgName" runat="server" />
+<asp:TextBox ID="P2TxtDes" runat="server" />
+<asp:TextBox ID="P2TxtOfficeName" runat="server" />
+<asp:TextBox ID="P2TxtOrgName" runat="server" />
+<asp:TextBox ID="P3TxtDes" runat="server" />
+<asp:TextBox ID="P3TxtNameOfCompany" runat="server" />
+<asp:TextBox ID="P4TxtDes" runat="server" />
+<asp:TextBox ID="P4TxtLocation" runat="server" />
+<asp:TextBox ID="P4TxtNameOfCompany" runat="server" />
+<asp:TextBox ID="P4TxtNameOfDiv" runat="server" />
+<asp:TextBox ID="P5TxtFirstName" runat="server" />
+<asp:TextBox ID="P5TxtLastName" runat="server" />
+<asp:TextBox ID="P5TxtMidName" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+<asp:Panel ID="Panel2" runat="server" />
+<asp:Panel ID="Panel3" runat="server" />
+<asp:Panel ID="Panel4" runat="server" />
+<asp:Panel ID="Panel5" runat="server" />
+<asp:Panel ID="Panel6" runat="server" />
+<asp:Panel ID="Panel7" runat="server" />
+<asp:Panel ID="Panel8" runat="server" />
+<asp:RadioButtonList ID="RadioButtonList6" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListBranch" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListNationality" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListPart5" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListPart51" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListTitle" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListTitle6" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="TextBox35" runat="server" />
+<asp:TextBox ID="TextBox36" runat="server" />
+<asp:TextBox ID="TextBox37" runat="server" />
+<asp:TextBox ID="TextBox38" runat="server" />
+<asp:TextBox ID="TextBox39" runat="server" />
+<asp:TextBox ID="TextBox40" runat="server" />
+<asp:TextBox ID="TextBox41" runat="server" />
+<asp:TextBox ID="txtAONO" runat="server" />
+<asp:TextBox ID="txtAOType" runat="server" />
+<asp:TextBox ID="TxtArea" runat="server" />
+<asp:TextBox ID="txtAreaCode" runat="server" />
+<asp:TextBox ID="TxtAssOffCode" runat="server" />
+<asp:TextBox ID="TxtDate" runat="server" />
+<asp:TextBox ID="TxtDes" runat="server" />
+<asp:TextBox ID="TxtEmail1" runat="server" />
+<asp:TextBox ID="TxtEmail2" runat="server" />
+<asp:TextBox ID="TxtFlat" runat="server" />
+<asp:TextBox ID="TxtPan" runat="server" />
+<asp:TextBox ID="TxtPin" runat="server" />
+<asp:TextBox ID="TxtPremises" runat="server" />
+<asp:TextBox ID="txtRangeCode" runat="server" />
+<asp:TextBox ID="TxtRoad" runat="server" />
+<asp:TextBox ID="TxtSign" runat="server" />
+<asp:TextBox ID="TxtState" runat="server" />
+<asp:TextBox ID="TxtStd" runat="server" />
+<asp:TextBox ID="TxtTan" runat="server" />
+<asp:TextBox ID="TxtTcn" runat="server" />
+<asp:TextBox ID="TxtTel" runat="server" />
+<asp:TextBox ID="TxtTown" runat="server" />
+<asp:TextBox ID="TxtWard" runat="server" />
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>

@@ -1,0 +1,53 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="FormSt_5" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnNext" runat="server" />
+<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
+<asp:Button ID="btnPrevious" runat="server" />
+<asp:Button ID="Button1" runat="server" />
+<fck:FCKeditor ID="FCKeditor1" runat="server" />
+<asp:HiddenField ID="HdnCodeNo" runat="server" />
+<asp:HiddenField ID="HdnId" runat="server" />
+<asp:HiddenField ID="HdnQuarter" runat="server" />
+<asp:HiddenField ID="hdnSrNo" runat="server" />
+<asp:Label ID="Label1" runat="server" />
+<asp:Label ID="Label2" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="lblhead1" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender2" runat="server" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender3" runat="server" />
+<asp:Panel ID="pnlouter" runat="server" />
+<asp:TextBox ID="txtAppDate" runat="server" />
+<asp:TextBox ID="txtAppName" runat="server" />
+<asp:TextBox ID="txtAppNo" runat="server" />
+<asp:TextBox ID="txtAuthDesig" runat="server" />
+<asp:TextBox ID="txtCommissionerate" runat="server" />
+<asp:TextBox ID="txtCommuDate" runat="server" />
+<asp:TextBox ID="txtDecision" runat="server" />
+<asp:TextBox ID="txtDeposited" runat="server" />
+<asp:TextBox ID="txtDesignation" runat="server" />
+<asp:TextBox ID="txtHeard" runat="server" />
+<asp:TextBox ID="txtInterest" runat="server" />
+<asp:TextBox ID="txtNoticeAddApp" runat="server" />
+<asp:TextBox ID="txtNoticeAddResp" runat="server" />
+<asp:TextBox ID="txtOrderDate" runat="server" />
+<asp:TextBox ID="txtOrderNo" runat="server" />
+<asp:TextBox ID="txtPenalty" runat="server" />
+<asp:TextBox ID="txtPeriod" runat="server" />
+<asp:TextBox ID="txtRefund" runat="server" />
+<asp:TextBox ID="txtRespondent" runat="server" />
+<asp:TextBox ID="txtStatement" runat="server" />
+<asp:TextBox ID="txtTaxAmount" runat="server" />
+<asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<ajax:TabContainer ID="Tabs" runat="server">
+<ajax:TabPanel ID="TbPnl1" runat="server" HeaderText="TbPnl1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TbPnl2" runat="server" HeaderText="TbPnl2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TbPnl3" runat="server" HeaderText="TbPnl3"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>

@@ -1,0 +1,3 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_form29C_Detail" %>
+<html><body><form id="form1" runat="server">
+</form></body></html>

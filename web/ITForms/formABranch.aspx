@@ -1,0 +1,33 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITF_CGST.ITForms.formABranch" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:HiddenField ID="BranchId" runat="server" />
+<asp:Button ID="btnCancel" runat="server" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
+<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
+<asp:Button ID="ButtonAdd" runat="server" />
+<asp:Button ID="ButtonEdit" runat="server" />
+<asp:GridView ID="GridView1" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+<asp:Panel ID="Panel3" runat="server" />
+<asp:TextBox ID="TxtACNo" runat="server" />
+<asp:TextBox ID="TxtArea" runat="server" />
+<asp:TextBox ID="TxtBranch" runat="server" />
+<asp:TextBox ID="TxtBuilding" runat="server" />
+<asp:TextBox ID="TxtBussNature" runat="server" />
+<asp:TextBox ID="TxtCity" runat="server" />
+<asp:TextBox ID="TxtDateofcomm" runat="server" />
+<asp:TextBox ID="TxtFlat" runat="server" />
+<asp:TextBox ID="TxtPin" runat="server" />
+<asp:TextBox ID="TxtRoad" runat="server" />
+<asp:TextBox ID="TxtState" runat="server" />
+<asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel3" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
+</form></body></html>

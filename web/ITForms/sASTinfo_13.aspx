@@ -1,0 +1,209 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form13" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="AddMoreAnIIShI" runat="server" OnClick="AddMoreAnIIShI_Click" />
+<asp:Button ID="AddMoreAnIIShII" runat="server" OnClick="AddMoreAnIIShII_Click" />
+<asp:Button ID="AddMoreAnIShI" runat="server" OnClick="AddMoreAnIShI_Click" />
+<asp:Button ID="AddMoreAnIShII" runat="server" OnClick="AddMoreAnIShII_Click" />
+<asp:Button ID="AddMoreAnIShIII" runat="server" OnClick="AddMoreAnIShIII_Click" />
+<asp:Button ID="AddMoreAnIShIV" runat="server" OnClick="AddMoreAnIShIV_Click" />
+<asp:Button ID="AddMoreAnIShIX" runat="server" OnClick="AddMoreAnIShIX_Click" />
+<asp:Button ID="AddMoreAnIShV" runat="server" OnClick="AddMoreAnIShV_Click" />
+<asp:Button ID="AddMoreAnIShVI" runat="server" OnClick="AddMoreAnIShVI_Click" />
+<asp:Button ID="AddMoreAnIShVII" runat="server" OnClick="AddMoreAnIShVII_Click" />
+<asp:Button ID="AddMoreAnIShVIII" runat="server" OnClick="AddMoreAnIShVIII_Click" />
+<asp:Button ID="AddMoreAnIShX" runat="server" OnClick="AddMoreAnIShX_Click" />
+<asp:Button ID="AddMoreAnIShXI" runat="server" OnClick="AddMoreAnIShXI_Click" />
+<asp:Button ID="AddMoreAnIShXII" runat="server" OnClick="AddMoreAnIShXII_Click" />
+<asp:Button ID="BtnAddMore1" runat="server" OnClick="BtnAddMore1_Click" />
+<asp:Button ID="BtnAddMore2" runat="server" OnClick="BtnAddMore2_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow1" runat="server" OnClick="ButtonAddRow1_Click" />
+<asp:Button ID="ButtonAddRow2" runat="server" OnClick="ButtonAddRow2_Click" />
+<asp:Button ID="ButtonAddRowAnIIShI" runat="server" OnClick="ButtonAddRowAnIIShI_Click" />
+<asp:Button ID="ButtonAddRowAnIIShII" runat="server" OnClick="ButtonAddRowAnIIShII_Click" />
+<asp:Button ID="ButtonAddRowAnIShI" runat="server" OnClick="ButtonAddRowAnIShI_Click" />
+<asp:Button ID="ButtonAddRowAnIShII" runat="server" OnClick="ButtonAddRowAnIShII_Click" />
+<asp:Button ID="ButtonAddRowAnIShIII" runat="server" OnClick="ButtonAddRowAnIShIII_Click" />
+<asp:Button ID="ButtonAddRowAnIShIV" runat="server" OnClick="ButtonAddRowAnIShIV_Click" />
+<asp:Button ID="ButtonAddRowAnIShIX" runat="server" OnClick="ButtonAddRowAnIShIX_Click" />
+<asp:Button ID="ButtonAddRowAnIShV" runat="server" OnClick="ButtonAddRowAnIShV_Click" />
+<asp:Button ID="ButtonAddRowAnIShVI" runat="server" OnClick="ButtonAddRowAnIShVI_Click" />
+<asp:Button ID="ButtonAddRowAnIShVII" runat="server" OnClick="ButtonAddRowAnIShVII_Click" />
+<asp:Button ID="ButtonAddRowAnIShVIII" runat="server" OnClick="ButtonAddRowAnIShVIII_Click" />
+<asp:Button ID="ButtonAddRowAnIShX" runat="server" OnClick="ButtonAddRowAnIShX_Click" />
+<asp:Button ID="ButtonAddRowAnIShXI" runat="server" OnClick="ButtonAddRowAnIShXI_Click" />
+<asp:Button ID="ButtonAddRowAnIShXII" runat="server" OnClick="ButtonAddRowAnIShXII_Click" />
+<asp:Button ID="ButtonDeleteRow1" runat="server" OnClick="ButtonDeleteRow1_Click" />
+<asp:Button ID="ButtonDeleteRow2" runat="server" OnClick="ButtonDeleteRow2_Click" />
+<asp:Button ID="ButtonDelRowAnIIShI" runat="server" OnClick="ButtonDelRowAnIIShI_Click" />
+<asp:Button ID="ButtonDelRowAnIIShII" runat="server" OnClick="ButtonDelRowAnIIShII_Click" />
+<asp:Button ID="ButtonDelRowAnIShI" runat="server" OnClick="ButtonDelRowAnIShI_Click" />
+<asp:Button ID="ButtonDelRowAnIShII" runat="server" OnClick="ButtonDelRowAnIShII_Click" />
+<asp:Button ID="ButtonDelRowAnIShIII" runat="server" OnClick="ButtonDelRowAnIShIII_Click" />
+<asp:Button ID="ButtonDelRowAnIShIV" runat="server" OnClick="ButtonDelRowAnIShIV_Click" />
+<asp:Button ID="ButtonDelRowAnIShIX" runat="server" OnClick="ButtonDelRowAnIShIX_Click" />
+<asp:Button ID="ButtonDelRowAnIShV" runat="server" OnClick="ButtonDelRowAnIShV_Click" />
+<asp:Button ID="ButtonDelRowAnIShVI" runat="server" OnClick="ButtonDelRowAnIShVI_Click" />
+<asp:Button ID="ButtonDelRowAnIShVII" runat="server" OnClick="ButtonDelRowAnIShVII_Click" />
+<asp:Button ID="ButtonDelRowAnIShVIII" runat="server" OnClick="ButtonDelRowAnIShVIII_Click" />
+<asp:Button ID="ButtonDelRowAnIShX" runat="server" OnClick="ButtonDelRowAnIShX_Click" />
+<asp:Button ID="ButtonDelRowAnIShXI" runat="server" OnClick="ButtonDelRowAnIShXI_Click" />
+<asp:Button ID="ButtonDelRowAnIShXII" runat="server" OnClick="ButtonDelRowAnIShXII_Click" />
+<asp:CheckBoxList ID="ChkListPay" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBox ID="ChkTcs" runat="server" />
+<asp:CheckBox ID="ChkTDs" runat="server" />
+<asp:Panel ID="GridHolder" runat="server" />
+<asp:GridView ID="GridView1" runat="server" />
+<asp:GridView ID="GridView2" runat="server" />
+<asp:GridView ID="GridViewAnIIShI" runat="server" OnRowDataBound="GridViewAnIIShI_RowDataBound" />
+<asp:GridView ID="GridViewAnIIShII" runat="server" OnRowDataBound="GridViewAnIIShII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShI" runat="server" OnRowDataBound="GridViewAnIShI_RowDataBound" />
+<asp:GridView ID="GridViewAnIShII" runat="server" OnRowDataBound="GridViewAnIShII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShIII" runat="server" OnRowDataBound="GridViewAnIShIII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShIV" runat="server" OnRowDataBound="GridViewAnIShIV_RowDataBound" />
+<asp:GridView ID="GridViewAnIShIX" runat="server" OnRowDataBound="GridViewAnIShIX_RowDataBound" />
+<asp:GridView ID="GridViewAnIShV" runat="server" OnRowDataBound="GridViewAnIShV_RowDataBound" />
+<asp:GridView ID="GridViewAnIShVI" runat="server" OnRowDataBound="GridViewAnIShVI_RowDataBound" />
+<asp:GridView ID="GridViewAnIShVII" runat="server" OnRowDataBound="GridViewAnIShVII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShVIII" runat="server" OnRowDataBound="GridViewAnIShVIII_RowDataBound" />
+<asp:GridView ID="GridViewAnIShX" runat="server" OnRowDataBound="GridViewAnIShX_RowDataBound" />
+<asp:GridView ID="GridViewAnIShXI" runat="server" OnRowDataBound="GridViewAnIShXI_RowDataBound" />
+<asp:GridView ID="GridViewAnIShXII" runat="server" OnRowDataBound="GridViewAnIShXII_RowDataBound" />
+<asp:HiddenField ID="Hdn1" runat="server" />
+<asp:HiddenField ID="Hdn2" runat="server" />
+<asp:HiddenField ID="HdnAdMore1" runat="server" />
+<asp:HiddenField ID="HdnAdMore2" runat="server" />
+<asp:HiddenField ID="HdnAnIIShICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIIShIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIIShIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIIShIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIVCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIVRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShIXCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShIXRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShVRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShXCLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShXICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShXIICLID" runat="server" />
+<asp:HiddenField ID="HdnAnIShXIIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShXIRowNo" runat="server" />
+<asp:HiddenField ID="HdnAnIShXRowNo" runat="server" />
+<asp:HiddenField ID="HdnAssYear" runat="server" />
+<asp:HiddenField ID="HdnPartyCode" runat="server" />
+<asp:HiddenField ID="HdnSrNo" runat="server" />
+<asp:HiddenField ID="HdnUserId" runat="server" />
+<asp:HiddenField ID="HndClid" runat="server" />
+<asp:Label ID="Label1" runat="server" />
+<asp:Label ID="Label2" runat="server" />
+<asp:Label ID="Label3" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:Label ID="Label5" runat="server" />
+<asp:TextBox ID="LblAd1" runat="server" />
+<asp:TextBox ID="LblAd2" runat="server" />
+<asp:TextBox ID="lblN1" runat="server" />
+<asp:TextBox ID="LblN2" runat="server" />
+<asp:Label ID="LblPan" runat="server" />
+<asp:Label ID="LblStatus" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+<asp:Panel ID="Panel11" runat="server" />
+<asp:Panel ID="Panel13" runat="server" />
+<asp:Panel ID="Panel15" runat="server" />
+<asp:Panel ID="Panel17" runat="server" />
+<asp:Panel ID="Panel19" runat="server" />
+<asp:Panel ID="Panel2" runat="server" />
+<asp:Panel ID="Panel21" runat="server" />
+<asp:Panel ID="Panel23" runat="server" />
+<asp:Panel ID="Panel25" runat="server" />
+<asp:Panel ID="Panel27" runat="server" />
+<asp:Panel ID="Panel3" runat="server" />
+<asp:Panel ID="Panel4" runat="server" />
+<asp:Panel ID="Panel5" runat="server" />
+<asp:Panel ID="Panel6" runat="server" />
+<asp:Panel ID="Panel7" runat="server" />
+<asp:Panel ID="Panel9" runat="server" />
+<asp:Panel ID="PanelAnIShI" runat="server" />
+<asp:Panel ID="PanelAnIShII" runat="server" />
+<asp:Panel ID="PanelAnIShIII" runat="server" />
+<asp:Panel ID="PanelAnIShIV" runat="server" />
+<asp:Panel ID="PanelAnIShIX" runat="server" />
+<asp:Panel ID="PanelAnIShV" runat="server" />
+<asp:Panel ID="PanelAnIShVI" runat="server" />
+<asp:Panel ID="PanelAnIShVII" runat="server" />
+<asp:Panel ID="PanelAnIShVIII" runat="server" />
+<asp:Panel ID="PanelAnIShX" runat="server" />
+<asp:Panel ID="PanelAnIShXI" runat="server" />
+<asp:Panel ID="PanelAnIShXII" runat="server" />
+<asp:Panel ID="PanelsHolder" runat="server" />
+<asp:Panel ID="PnAnIIShI" runat="server" />
+<asp:Panel ID="pnsAnIIShII" runat="server" />
+<asp:RadioButtonList ID="RblstSch1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RblstSch2" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="txtAddress" runat="server" />
+<asp:TextBox ID="txtatax" runat="server" />
+<asp:TextBox ID="txtatcs" runat="server" />
+<asp:TextBox ID="txtatds" runat="server" />
+<asp:TextBox ID="txtinc1" runat="server" />
+<asp:TextBox ID="txtinc2" runat="server" />
+<asp:TextBox ID="txtinc3" runat="server" />
+<asp:TextBox ID="txtName" runat="server" />
+<asp:TextBox ID="TxtNature" runat="server" />
+<asp:TextBox ID="txtP2ii" runat="server" />
+<asp:TextBox ID="txtP2iv" runat="server" />
+<asp:TextBox ID="txtP2v" runat="server" />
+<asp:TextBox ID="txtP2vi" runat="server" />
+<asp:TextBox ID="txtP2vii" runat="server" />
+<asp:TextBox ID="txtTcsRate" runat="server" />
+<asp:TextBox ID="txtTdsRate" runat="server" />
+<asp:TextBox ID="txtTo" runat="server" />
+<asp:TextBox ID="txtttax1" runat="server" />
+<asp:TextBox ID="txtttax2" runat="server" />
+<asp:TextBox ID="txtttax3" runat="server" />
+<asp:TextBox ID="txtvaddress" runat="server" />
+<asp:TextBox ID="txtvdate" runat="server" />
+<asp:TextBox ID="txtverifyi" runat="server" />
+<asp:TextBox ID="txtveritrustee" runat="server" />
+<asp:TextBox ID="txtvplace" runat="server" />
+<asp:TextBox ID="txty1" runat="server" />
+<asp:TextBox ID="txty2" runat="server" />
+<asp:TextBox ID="txty3" runat="server" />
+<asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel10" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel11" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel12" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel13" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel14" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel15" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel16" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel3" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel4" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel5" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel6" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel7" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel8" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdatePanel ID="UpdatePanel9" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
+<asp:UpdatePanel ID="UpPanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<ajax:TabContainer ID="TabContainer1" runat="server">
+<ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel3" runat="server" HeaderText="TabPanel3"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel4" runat="server" HeaderText="TabPanel4"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="TabPanel5" runat="server" HeaderText="TabPanel5"><ContentTemplate></ContentTemplate></ajax:TabPanel>
+</ajax:TabContainer>
+</form></body></html>
