@@ -674,7 +674,7 @@ public partial class ITForms_ajax29B : System.Web.UI.Page
                     "@txtPCConvergenceYear~@txtPCConvergencedate~@txtPCOtherEquity~@txtPCCapitalReserve~@txtPCpremiumReserve~" +
                     "@txtPCothercomprehensive~@txtPCRevaluationSurplus~@txtPCInstrumentsDesignated~@txtPCItemsProperty~@txtPCtxtSubsidiaries~" +
                     "@txtPCTranslation~@txtPCTotal~@txtpcTotalcarried~@txtPCPrecedingYear~@txtPCAdjustedyear~" +
-                    "@txtPCAdjustedsubsequentyear~@txtPCTransition~@txtPCOtherAdj~Point20flag",
+                    "@txtPCAdjustedsubsequentyear~@txtPCTransition~@txtPCOtherAdj~@Point20flag",
 
                     userId, srNo, partyCode, creationDate, creationDate,
                     dateOfSign, partBflag, isYesNointeraAdjSec155OrSec43D, veriPlace, veriName,

@@ -62,6 +62,97 @@ namespace Tests.Part034
             }
         }
 
+        // A multipart post of one file with form fields, as the import's upload form sends it.
+        string Upload(string path, string fileName, string content, params string[] fields)
+        {
+            string boundary = "----034" + Guid.NewGuid().ToString("N");
+            var body = new System.Text.StringBuilder();
+            for (int i = 0; i < fields.Length; i += 2)
+                body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fields[i] + "\"\r\n\r\n" + fields[i + 1] + "\r\n");
+            body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"file1\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n" + content + "\r\n--" + boundary + "--\r\n");
+            browser.Headers[HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
+            return Call(() => System.Text.Encoding.UTF8.GetString(browser.UploadData(app.Host.Url(path), System.Text.Encoding.UTF8.GetBytes(body.ToString()))));
+        }
+
+        static string Json29B()
+        {
+            // Every text of the utility's JSON present (the import reads each), then the values the test looks for.
+            var root = new imp29bjson.Clsimp29bjson.Root();
+            foreach (var f in typeof(imp29bjson.Clsimp29bjson.Root).GetFields())
+                if (f.FieldType == typeof(string)) f.SetValue(root, "N");
+            root.assmntYr = 2024;
+            root.assessePan = "AQZPV1234K";
+            root.assesseName = "SUNITA STEELS PVT LTD";
+            root.verName = "CA R K GUPTA";
+            root.verSalut1 = "I";
+            root.dateOfAudit = root.verDate = "2024-09-30";
+            root.fyAdopCmpnyFrom = "2023-04-01";
+            root.fyAdopCmpnyTo = "2024-03-31";
+            root.convYear = root.partcConvgYear = "2016";
+            root.convgDt = root.partcConvgDt = "2016-04-01";
+            root.profitAmt = 4500000;
+            root.bookProfitAmt = 4800000;
+            root.form29bSectorDetails = new System.Collections.Generic.List<imp29bjson.Clsimp29bjson.Form29bSectorDetail> {
+                new imp29bjson.Clsimp29bjson.Form29bSectorDetail { form29bSubSectorDetails = new System.Collections.Generic.List<imp29bjson.Clsimp29bjson.Form29bSubSectorDetail> {
+                    new imp29bjson.Clsimp29bjson.Form29bSubSectorDetail { subSector = "1019" } } } };
+            root.form29bAddClause = new System.Collections.Generic.List<imp29bjson.Clsimp29bjson.Form29bAddClause> {
+                new imp29bjson.Clsimp29bjson.Form29bAddClause { clauseDesc = "a-Income Tax", clauseAmt = 300000 } };
+            root.form29bLessClause = new System.Collections.Generic.List<imp29bjson.Clsimp29bjson.Form29bLessClause> {
+                new imp29bjson.Clsimp29bjson.Form29bLessClause { clauseDesc = "ii-Brought forward loss", clauseAmt = 120000 } };
+            return Newtonsoft.Json.JsonConvert.SerializeObject(root);
+        }
+
+        string[] ImportFields()
+        {
+            return new[] { "HdnPartyCode", "T034", "HdnAssYear", "2024", "HdnUserId", "0", "HdnSrNo", "0", "hdPoint20flag", "N" };
+        }
+
+        [Fact]
+        public void Form29BUtilityJsonIsImportedIntoTheFormAndItsGrids()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_Form29B'; DELETE FROM tbl_itf_Form29B WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034'");
+            Get("/ITForms/Default.aspx?CodeNo=T034");
+
+            Assert.Equal("OK", Upload("/ITForms/ajax29B.aspx?Action=jsonImport", "form29b.json", Json29B(), ImportFields()));
+
+            Assert.Equal("SUNITA STEELS PVT LTD", Scalar("SELECT p1 FROM tbl_itf_Form29B WHERE PartyCode = 'T034' AND AssYear = 2024"));
+            Assert.Equal("AQZPV1234K", Scalar("SELECT p3 FROM tbl_itf_Form29B WHERE PartyCode = 'T034'"));
+            Assert.Equal("Form 29B", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_Form29B'"));
+            // The sub-sector code is padded to five digits and looked up in the income-tax database.
+            Assert.Equal("Iron and steel", Scalar("SELECT subsector FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034' AND isFor = 3"));
+            Assert.Equal("300000", Scalar("SELECT DeductionAmount FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034' AND isFor = 0 AND SectionName = 'a-Income Tax'"));
+            Assert.Equal("120000", Scalar("SELECT DeductionAmount FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034' AND isFor = 1"));
+        }
+
+        [Fact]
+        public void Form29BImportOfAnotherPartysFileIsRefused()
+        {
+            Get("/ITForms/Default.aspx?CodeNo=T034");
+            string json = Json29B().Replace("AQZPV1234K", "ZZZZZ9999Z");
+            Assert.Equal("Party Pan(AQZPV1234K) not equal json Pan(ZZZZZ9999Z)", Upload("/ITForms/ajax29B.aspx?Action=jsonImport", "form29b.json", json, ImportFields()));
+            string xml = "<Form29B><Form_Details><AssessmentYear>2023</AssessmentYear></Form_Details><Form29BDtl><AssesseePanNo>AQZPV1234K</AssesseePanNo></Form29BDtl></Form29B>";
+            Assert.Equal("Party AssessmentYear(2024) not equal xml AssessmentYear(2023)", Upload("/ITForms/ajax29B.aspx?Action=xmlImport", "form29b.xml", xml, ImportFields()));
+        }
+
+        [Fact]
+        public void Form29BUtilityXmlIsImportedWithItsClauses()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_Form29B'; DELETE FROM tbl_itf_Form29B WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034'");
+            Get("/ITForms/Default.aspx?CodeNo=T034");
+            string xml = "<Form29B><Form_Details><AssessmentYear>2024</AssessmentYear></Form_Details>" +
+                "<Form29BDtl><Title>I</Title><AssesseePanNo>AQZPV1234K</AssesseePanNo><ProfitBookingYear>2024</ProfitBookingYear>" +
+                "<ConcernName>CA R K GUPTA</ConcernName><PlaceOfSign>JAIPUR</PlaceOfSign><NatureOfBusinessSubsectors>09005</NatureOfBusinessSubsectors>" +
+                "<Form29bAddressDtl><ConcernName>SUNITA STEELS PVT LTD</ConcernName><TownCityDistrict>JAIPUR</TownCityDistrict></Form29bAddressDtl>" +
+                "<EfilingForm29bClaus><Clause>a</Clause><Amount>250000</Amount></EfilingForm29bClaus>" +
+                "<EfilingForm29bClaus><Clause>c</Clause><Amount>40000</Amount></EfilingForm29bClaus></Form29BDtl></Form29B>";
+
+            Assert.Equal("OK", Upload("/ITForms/ajax29B.aspx?Action=xmlImport", "form29b.xml", xml, ImportFields()));
+
+            Assert.Equal("AQZPV1234K", Scalar("SELECT p3 FROM tbl_itf_Form29B WHERE PartyCode = 'T034' AND AssYear = 2024"));
+            Assert.Equal("250000", Scalar("SELECT DeductionAmount FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034' AND isFor = 0 AND SectionName = 'a-Income Tax'"));
+            Assert.Equal("40000", Scalar("SELECT DeductionAmount FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034' AND isFor = 0 AND SectionName = 'c-Provisions'"));
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]

@@ -2365,3 +2365,149 @@ UPDATE tbl_itf_Form2 SET DesignatedAuthority = @DesignatedAuthority, verifyName 
     verifyDesig = @verifyDesig, verifyplace = @verifyplace, verifyDate = @verifyDate, verifyAddress = @verifyAddress, verifypan = @verifypan
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
+-- Form 29B (report under s.115JB, book profits of a company): the form (its entry page, the import of the
+-- e-filing utility's JSON and XML, ajax29B) and its grid rows (usp_itf_Form29B_Tran, isFor 0 additions, 1 deductions, 3 sectors).
+CREATE TABLE tbl_itf_Form29B (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL,
+    CreationDate datetime NULL, FiledDate datetime NULL,
+    dDate varchar(500) NULL,
+    dtDate varchar(500) NULL,
+    cafirm varchar(500) NULL,
+    place varchar(500) NULL,
+    asign varchar(500) NULL,
+    desig varchar(500) NULL,
+    p1 varchar(500) NULL,
+    p2 varchar(500) NULL,
+    p3 varchar(500) NULL,
+    p4 varchar(500) NULL,
+    p5 varchar(500) NULL,
+    p6 varchar(500) NULL,
+    p7 varchar(500) NULL,
+    p8 varchar(500) NULL,
+    p9 varchar(500) NULL,
+    p10 varchar(500) NULL,
+    p11 varchar(500) NULL,
+    p12 varchar(500) NULL,
+    p13 varchar(500) NULL,
+    p14 varchar(500) NULL,
+    IWe varchar(500) NULL,
+    p8_Detail varchar(500) NULL,
+    NatureBuss varchar(500) NULL,
+    SubSector varchar(500) NULL,
+    NatureCode varchar(500) NULL,
+    Reason varchar(500) NULL,
+    LinkFromBal varchar(500) NULL,
+    MNo varchar(500) NULL,
+    FrnNo varchar(500) NULL,
+    LinkFromTax varchar(500) NULL,
+    NameSignatory varchar(500) NULL,
+    AddFlat varchar(500) NULL,
+    AddVillage varchar(500) NULL,
+    AddPost varchar(500) NULL,
+    AddArea varchar(500) NULL,
+    AddDistrict varchar(500) NULL,
+    States varchar(500) NULL,
+    StateCode varchar(500) NULL,
+    Country varchar(500) NULL,
+    CountryCode varchar(500) NULL,
+    PinCode varchar(500) NULL,
+    FRN varchar(500) NULL,
+    B29Place varchar(500) NULL,
+    PartA varchar(500) NULL,
+    PartC varchar(500) NULL,
+    Point5newA varchar(500) NULL,
+    Point5newB varchar(500) NULL,
+    Point5newC varchar(500) NULL,
+    Pointnew10 varchar(500) NULL,
+    Pointnew10_Detail varchar(500) NULL,
+    PASubSection2A varchar(500) NULL,
+    txtPASubSection2C varchar(500) NULL,
+    txtPASubClauseBtoE varchar(500) NULL,
+    txtPASubClauseF varchar(500) NULL,
+    LinkFromTaxPartB varchar(500) NULL,
+    txtPBConvergenceYear varchar(500) NULL,
+    txtPBConvergencedate varchar(500) NULL,
+    txtPBcreditedAmount varchar(500) NULL,
+    txtPBDebitedAmount varchar(500) NULL,
+    txtPBIncreaseAccount varchar(500) NULL,
+    txtPBDecreaseAccount varchar(500) NULL,
+    txtPBIncreaseAppendixA varchar(500) NULL,
+    txtPBDecreaseAppendixA varchar(500) NULL,
+    txtPBSubTotal varchar(500) NULL,
+    txtPBsurplus varchar(500) NULL,
+    txtPBStandards109 varchar(500) NULL,
+    txtPBSubSection varchar(500) NULL,
+    txtPBTotal varchar(500) NULL,
+    txtPCConvergenceYear varchar(500) NULL,
+    txtPCConvergencedate varchar(500) NULL,
+    txtPCOtherEquity varchar(500) NULL,
+    txtPCCapitalReserve varchar(500) NULL,
+    txtPCpremiumReserve varchar(500) NULL,
+    txtPCothercomprehensive varchar(500) NULL,
+    txtPCRevaluationSurplus varchar(500) NULL,
+    txtPCInstrumentsDesignated varchar(500) NULL,
+    txtPCItemsProperty varchar(500) NULL,
+    txtPCtxtSubsidiaries varchar(500) NULL,
+    txtPCTranslation varchar(500) NULL,
+    txtPCTotal varchar(500) NULL,
+    txtpcTotalcarried varchar(500) NULL,
+    txtPCPrecedingYear varchar(500) NULL,
+    txtPCAdjustedyear varchar(500) NULL,
+    txtPCAdjustedsubsequentyear varchar(500) NULL,
+    txtPCTransition varchar(500) NULL,
+    txtPCOtherAdj varchar(500) NULL,
+    Point8A varchar(500) NULL,
+    Point9A varchar(500) NULL,
+    Point9B varchar(500) NULL,
+    Point10A varchar(500) NULL,
+    Point10B varchar(500) NULL,
+    flPoint9 varchar(500) NULL,
+    flPoint10 varchar(500) NULL,
+    flPoint16 varchar(500) NULL,
+    flPoint17 varchar(500) NULL,
+    Point19A varchar(500) NULL,
+    Point20flag varchar(500) NULL
+)
+GO
+-- QryType 4: the next serial number; 6: the serial number of the party's form for the year; otherwise saves the form.
+CREATE PROCEDURE usp_itf_Form29B @QryType int = NULL, @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
+    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @dDate varchar(500) = NULL, @dtDate varchar(500) = NULL, @cafirm varchar(500) = NULL, @place varchar(500) = NULL, @asign varchar(500) = NULL, @desig varchar(500) = NULL, @p1 varchar(500) = NULL, @p2 varchar(500) = NULL, @p3 varchar(500) = NULL, @p4 varchar(500) = NULL, @p5 varchar(500) = NULL, @p6 varchar(500) = NULL, @p7 varchar(500) = NULL, @p8 varchar(500) = NULL, @p9 varchar(500) = NULL, @p10 varchar(500) = NULL, @p11 varchar(500) = NULL, @p12 varchar(500) = NULL, @p13 varchar(500) = NULL, @p14 varchar(500) = NULL, @IWe varchar(500) = NULL, @p8_Detail varchar(500) = NULL, @NatureBuss varchar(500) = NULL, @SubSector varchar(500) = NULL, @NatureCode varchar(500) = NULL, @Reason varchar(500) = NULL, @LinkFromBal varchar(500) = NULL, @MNo varchar(500) = NULL, @FrnNo varchar(500) = NULL, @LinkFromTax varchar(500) = NULL, @NameSignatory varchar(500) = NULL, @AddFlat varchar(500) = NULL, @AddVillage varchar(500) = NULL, @AddPost varchar(500) = NULL, @AddArea varchar(500) = NULL, @AddDistrict varchar(500) = NULL, @States varchar(500) = NULL, @StateCode varchar(500) = NULL, @Country varchar(500) = NULL, @CountryCode varchar(500) = NULL, @PinCode varchar(500) = NULL, @FRN varchar(500) = NULL, @B29Place varchar(500) = NULL, @PartA varchar(500) = NULL, @PartC varchar(500) = NULL, @Point5newA varchar(500) = NULL, @Point5newB varchar(500) = NULL, @Point5newC varchar(500) = NULL, @Pointnew10 varchar(500) = NULL, @Pointnew10_Detail varchar(500) = NULL, @PASubSection2A varchar(500) = NULL, @txtPASubSection2C varchar(500) = NULL, @txtPASubClauseBtoE varchar(500) = NULL, @txtPASubClauseF varchar(500) = NULL, @LinkFromTaxPartB varchar(500) = NULL, @txtPBConvergenceYear varchar(500) = NULL, @txtPBConvergencedate varchar(500) = NULL, @txtPBcreditedAmount varchar(500) = NULL, @txtPBDebitedAmount varchar(500) = NULL, @txtPBIncreaseAccount varchar(500) = NULL, @txtPBDecreaseAccount varchar(500) = NULL, @txtPBIncreaseAppendixA varchar(500) = NULL, @txtPBDecreaseAppendixA varchar(500) = NULL, @txtPBSubTotal varchar(500) = NULL, @txtPBsurplus varchar(500) = NULL, @txtPBStandards109 varchar(500) = NULL, @txtPBSubSection varchar(500) = NULL, @txtPBTotal varchar(500) = NULL, @txtPCConvergenceYear varchar(500) = NULL, @txtPCConvergencedate varchar(500) = NULL, @txtPCOtherEquity varchar(500) = NULL, @txtPCCapitalReserve varchar(500) = NULL, @txtPCpremiumReserve varchar(500) = NULL, @txtPCothercomprehensive varchar(500) = NULL, @txtPCRevaluationSurplus varchar(500) = NULL, @txtPCInstrumentsDesignated varchar(500) = NULL, @txtPCItemsProperty varchar(500) = NULL, @txtPCtxtSubsidiaries varchar(500) = NULL, @txtPCTranslation varchar(500) = NULL, @txtPCTotal varchar(500) = NULL, @txtpcTotalcarried varchar(500) = NULL, @txtPCPrecedingYear varchar(500) = NULL, @txtPCAdjustedyear varchar(500) = NULL, @txtPCAdjustedsubsequentyear varchar(500) = NULL, @txtPCTransition varchar(500) = NULL, @txtPCOtherAdj varchar(500) = NULL, @Point8A varchar(500) = NULL, @Point9A varchar(500) = NULL, @Point9B varchar(500) = NULL, @Point10A varchar(500) = NULL, @Point10B varchar(500) = NULL, @flPoint9 varchar(500) = NULL, @flPoint10 varchar(500) = NULL, @flPoint16 varchar(500) = NULL, @flPoint17 varchar(500) = NULL, @Point19A varchar(500) = NULL, @Point20flag varchar(500) = NULL AS
+IF @QryType = 4
+    SELECT ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+ELSE IF @QryType = 6
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_itf_Form29B WHERE PartyCode = @PartyCode AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form29B WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form29B', 'Form 29B', @CreationDate)
+        INSERT INTO tbl_itf_Form29B (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_itf_Form29B SET FiledDate = @FiledDate, dDate = @dDate, dtDate = @dtDate, cafirm = @cafirm, place = @place, asign = @asign, desig = @desig, p1 = @p1, p2 = @p2, p3 = @p3, p4 = @p4, p5 = @p5, p6 = @p6, p7 = @p7, p8 = @p8, p9 = @p9, p10 = @p10, p11 = @p11, p12 = @p12, p13 = @p13, p14 = @p14, IWe = @IWe, p8_Detail = @p8_Detail, NatureBuss = @NatureBuss, SubSector = @SubSector, NatureCode = @NatureCode, Reason = @Reason, LinkFromBal = @LinkFromBal, MNo = @MNo, FrnNo = @FrnNo, LinkFromTax = @LinkFromTax, NameSignatory = @NameSignatory, AddFlat = @AddFlat, AddVillage = @AddVillage, AddPost = @AddPost, AddArea = @AddArea, AddDistrict = @AddDistrict, States = @States, StateCode = @StateCode, Country = @Country, CountryCode = @CountryCode, PinCode = @PinCode, FRN = @FRN, B29Place = @B29Place, PartA = @PartA, PartC = @PartC, Point5newA = @Point5newA, Point5newB = @Point5newB, Point5newC = @Point5newC, Pointnew10 = @Pointnew10, Pointnew10_Detail = @Pointnew10_Detail, PASubSection2A = @PASubSection2A, txtPASubSection2C = @txtPASubSection2C, txtPASubClauseBtoE = @txtPASubClauseBtoE, txtPASubClauseF = @txtPASubClauseF, LinkFromTaxPartB = @LinkFromTaxPartB, txtPBConvergenceYear = @txtPBConvergenceYear, txtPBConvergencedate = @txtPBConvergencedate, txtPBcreditedAmount = @txtPBcreditedAmount, txtPBDebitedAmount = @txtPBDebitedAmount, txtPBIncreaseAccount = @txtPBIncreaseAccount, txtPBDecreaseAccount = @txtPBDecreaseAccount, txtPBIncreaseAppendixA = @txtPBIncreaseAppendixA, txtPBDecreaseAppendixA = @txtPBDecreaseAppendixA, txtPBSubTotal = @txtPBSubTotal, txtPBsurplus = @txtPBsurplus, txtPBStandards109 = @txtPBStandards109, txtPBSubSection = @txtPBSubSection, txtPBTotal = @txtPBTotal, txtPCConvergenceYear = @txtPCConvergenceYear, txtPCConvergencedate = @txtPCConvergencedate, txtPCOtherEquity = @txtPCOtherEquity, txtPCCapitalReserve = @txtPCCapitalReserve, txtPCpremiumReserve = @txtPCpremiumReserve, txtPCothercomprehensive = @txtPCothercomprehensive, txtPCRevaluationSurplus = @txtPCRevaluationSurplus, txtPCInstrumentsDesignated = @txtPCInstrumentsDesignated, txtPCItemsProperty = @txtPCItemsProperty, txtPCtxtSubsidiaries = @txtPCtxtSubsidiaries, txtPCTranslation = @txtPCTranslation, txtPCTotal = @txtPCTotal, txtpcTotalcarried = @txtpcTotalcarried, txtPCPrecedingYear = @txtPCPrecedingYear, txtPCAdjustedyear = @txtPCAdjustedyear, txtPCAdjustedsubsequentyear = @txtPCAdjustedsubsequentyear, txtPCTransition = @txtPCTransition, txtPCOtherAdj = @txtPCOtherAdj, Point8A = @Point8A, Point9A = @Point9A, Point9B = @Point9B, Point10A = @Point10A, Point10B = @Point10B, flPoint9 = @flPoint9, flPoint10 = @flPoint10, flPoint16 = @flPoint16, flPoint17 = @flPoint17, Point19A = @Point19A, Point20flag = @Point20flag
+    WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+END
+GO
+CREATE TABLE tbl_itf_Form29B_Tran (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, PartyCode varchar(20) NOT NULL, UserId varchar(20) NULL, AssYear int NULL, isFor int NOT NULL,
+    GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount varchar(50) NULL, sector varchar(200) NULL, subsector varchar(200) NULL, code varchar(20) NULL
+)
+GO
+-- qryType 2 adds a grid row, 5 clears a grid (isFor) of the party's year, 6 gives the rows of a saved form.
+CREATE PROCEDURE usp_itf_Form29B_Tran @qryType int, @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL, @AssYear int = NULL, @isFor int = NULL,
+    @GridRowIndex int = NULL, @SectionName varchar(500) = NULL, @DeductionAmount varchar(50) = NULL, @sector varchar(200) = NULL,
+    @subsector varchar(200) = NULL, @code varchar(20) = NULL, @SrNo int = NULL AS
+IF @qryType = 2
+    INSERT INTO tbl_itf_Form29B_Tran (PartyCode, UserId, AssYear, isFor, GridRowIndex, SectionName, DeductionAmount, sector, subsector, code)
+    VALUES (@PartyCode, @UserId, @AssYear, @isFor, @GridRowIndex, @SectionName, @DeductionAmount, @sector, @subsector, @code)
+ELSE IF @qryType = 5
+    DELETE FROM tbl_itf_Form29B_Tran WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND isFor = @isFor
+ELSE
+    SELECT t.* FROM tbl_itf_Form29B_Tran t JOIN tbl_itf_Form29B f ON f.PartyCode = t.PartyCode AND f.AssYear = t.AssYear
+    WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND (@isFor IS NULL OR t.isFor = @isFor)
+    ORDER BY t.isFor, t.GridRowIndex
+GO
+-- The income-tax software's database for 2018 (the sectors and sub-sectors of business, uspGInfoNew).
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2018, 'CompuTax')
+GO
