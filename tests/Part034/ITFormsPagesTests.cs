@@ -153,6 +153,34 @@ namespace Tests.Part034
             Assert.Equal("40000", Scalar("SELECT DeductionAmount FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'T034' AND isFor = 0 AND SectionName = 'c-Provisions'"));
         }
 
+        [Fact]
+        public void PanApplicationIsSavedAndWrittenAsJsonForOnlineFiling()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49A_New'; DELETE FROM tbl_itf_F49A_New WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            // Form 49A opens the new form's page.
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Application for allotment of Permanent Account Number", "hdnCheckAX", "false");
+            Assert.Contains("form49anew.aspx", Current.ToLower());
+            string page = Current;
+
+            // Online filing saves the form and writes it as JSON before handing it to the browser extension's
+            // program (BrineVik_Online.exe, a Windows client that is not in the code base: the request ends there).
+            var err = Assert.ThrowsAny<Exception>(() => Post(page, form, "txtFName", "SUNITA", "txtLName", "VERMA", "txtStatus", "01", "txtDOB", "15-Aug-1985",
+                "txtStateR", "RAJASTHAN", "txtTownR", "JAIPUR", "txtPinR", "302001", "txtProofId", "Passport", "BtnOnline", "BtnOnline"));
+            Assert.Contains("BrineVik_Online.exe", err.Message);
+
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_F49A_New WHERE PartyCode = 'T034'"));
+            string file = System.IO.Path.Combine(app.Host.Root, "tempdata", "ITForm", "T034", "Pan49A_new_" + srNo + ".txt");
+            var json = Newtonsoft.Json.Linq.JObject.Parse(System.IO.File.ReadAllText(file));
+            var row = json["tbl49A"][0];
+            Assert.Equal("SUNITA", (string)row["FName"]);
+            Assert.Equal("P", (string)row["StatusCode"]);
+            Assert.Equal("15/08/1985", (string)row["Dob_js"]);
+            Assert.Equal("08", (string)row["StateRCode"]);
+            Assert.Equal("Passport", (string)row["id_proof"]);
+            Assert.Equal("N", (string)row["AppointRepAss"]);
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]

@@ -984,7 +984,8 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
     ISNULL(d.flatno + ' ', '') + ISNULL(d.buildingno + ' ', '') + ISNULL(d.street + ' ', '') + ISNULL(d.area + ' ', '')
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
-    p.codeno, i.paccno, i.AadharNo
+    p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -1974,11 +1975,12 @@ GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
 IF @Type = 'Name'
 BEGIN
+    -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24.
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
-            d.businessnm, d.gstin AS GSTIN, p.statu, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.Birth AS dob, p.sex,
-            p.FRNAME, p.MDNAME, p.LTNAME, p.ffrname, p.fmdname, p.fltname
+            d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
+            p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -2510,4 +2512,115 @@ ELSE
 GO
 -- The income-tax software's database for 2018 (the sectors and sub-sectors of business, uspGInfoNew).
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2018, 'CompuTax')
+GO
+-- Form 49A (application for a PAN, the new form): the form, saved by its entry page (Form49ANew), whose online filing
+-- writes it as JSON (~/tempdata/ITForm/<party>/Pan49A_new_<SrNo>.txt).
+CREATE TABLE tbl_itf_F49A_New (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AssName varchar(500) NULL,
+    Title varchar(500) NULL,
+    FName varchar(500) NULL,
+    MName varchar(500) NULL,
+    LName varchar(500) NULL,
+    Other varchar(500) NULL,
+    OTitle varchar(500) NULL,
+    OFName varchar(500) NULL,
+    OMName varchar(500) NULL,
+    OLName varchar(500) NULL,
+    FlatR varchar(500) NULL,
+    PremisesR varchar(500) NULL,
+    RoadR varchar(500) NULL,
+    AreaR varchar(500) NULL,
+    TownR varchar(500) NULL,
+    StateR varchar(500) NULL,
+    PinR varchar(500) NULL,
+    NameO varchar(500) NULL,
+    FlatO varchar(500) NULL,
+    PremisesO varchar(500) NULL,
+    RoadO varchar(500) NULL,
+    AreaO varchar(500) NULL,
+    TownO varchar(500) NULL,
+    StateO varchar(500) NULL,
+    PinO varchar(500) NULL,
+    CommunicationAddress varchar(500) NULL,
+    TelNo varchar(500) NULL,
+    StatusID varchar(500) NULL,
+    Sex varchar(500) NULL,
+    DOB datetime NULL,
+    Citizen varchar(500) NULL,
+    RegistrationNo varchar(500) NULL,
+    AssTitle varchar(500) NULL,
+    AssFName varchar(500) NULL,
+    AssMName varchar(500) NULL,
+    AssLName varchar(500) NULL,
+    AssFlat varchar(500) NULL,
+    AssPremises varchar(500) NULL,
+    AssRoad varchar(500) NULL,
+    AssArea varchar(500) NULL,
+    AssTown varchar(500) NULL,
+    AssState varchar(500) NULL,
+    AssPin varchar(500) NULL,
+    IWeName varchar(500) NULL,
+    VerifiedDt datetime NULL,
+    AreaCode varchar(500) NULL,
+    AOType varchar(500) NULL,
+    RangeCode varchar(500) NULL,
+    AoNo varchar(500) NULL,
+    CardName varchar(500) NULL,
+    FatherFname varchar(500) NULL,
+    FatherMname varchar(500) NULL,
+    FatherSName varchar(500) NULL,
+    STD varchar(500) NULL,
+    Govern varchar(500) NULL,
+    Otherjob varchar(500) NULL,
+    Org1 varchar(500) NULL,
+    Org2 varchar(500) NULL,
+    Org3 varchar(500) NULL,
+    ProofID varchar(500) NULL,
+    ProofADD varchar(500) NULL,
+    Mail varchar(500) NULL,
+    Capacity varchar(500) NULL,
+    VerPlace varchar(500) NULL,
+    IncomeSource varchar(500) NULL,
+    CountryNameR varchar(500) NULL,
+    CountryNameO varchar(500) NULL,
+    CountryCode varchar(500) NULL,
+    addridR varchar(500) NULL,
+    addridO varchar(500) NULL,
+    Proofdob varchar(500) NULL,
+    MFName varchar(500) NULL,
+    MMName varchar(500) NULL,
+    MLName varchar(500) NULL,
+    WhetherMother varchar(500) NULL,
+    AAdharEnid varchar(500) NULL,
+    AAdharName varchar(500) NULL,
+    Mothersingleparent varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49A_New @CreationDate datetime = NULL, @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL,
+    @AssName varchar(500) = NULL, @Title varchar(500) = NULL, @FName varchar(500) = NULL, @MName varchar(500) = NULL, @LName varchar(500) = NULL, @Other varchar(500) = NULL, @OTitle varchar(500) = NULL, @OFName varchar(500) = NULL, @OMName varchar(500) = NULL, @OLName varchar(500) = NULL, @FlatR varchar(500) = NULL, @PremisesR varchar(500) = NULL, @RoadR varchar(500) = NULL, @AreaR varchar(500) = NULL, @TownR varchar(500) = NULL, @StateR varchar(500) = NULL, @PinR varchar(500) = NULL, @NameO varchar(500) = NULL, @FlatO varchar(500) = NULL, @PremisesO varchar(500) = NULL, @RoadO varchar(500) = NULL, @AreaO varchar(500) = NULL, @TownO varchar(500) = NULL, @StateO varchar(500) = NULL, @PinO varchar(500) = NULL, @CommunicationAddress varchar(500) = NULL, @TelNo varchar(500) = NULL, @StatusID varchar(500) = NULL, @Sex varchar(500) = NULL, @DOB datetime = NULL, @Citizen varchar(500) = NULL, @RegistrationNo varchar(500) = NULL, @AssTitle varchar(500) = NULL, @AssFName varchar(500) = NULL, @AssMName varchar(500) = NULL, @AssLName varchar(500) = NULL, @AssFlat varchar(500) = NULL, @AssPremises varchar(500) = NULL, @AssRoad varchar(500) = NULL, @AssArea varchar(500) = NULL, @AssTown varchar(500) = NULL, @AssState varchar(500) = NULL, @AssPin varchar(500) = NULL, @IWeName varchar(500) = NULL, @VerifiedDt datetime = NULL, @AreaCode varchar(500) = NULL, @AOType varchar(500) = NULL, @RangeCode varchar(500) = NULL, @AoNo varchar(500) = NULL, @CardName varchar(500) = NULL, @FatherFname varchar(500) = NULL, @FatherMname varchar(500) = NULL, @FatherSName varchar(500) = NULL, @STD varchar(500) = NULL, @Govern varchar(500) = NULL, @Otherjob varchar(500) = NULL, @Org1 varchar(500) = NULL, @Org2 varchar(500) = NULL, @Org3 varchar(500) = NULL, @ProofID varchar(500) = NULL, @ProofADD varchar(500) = NULL, @Mail varchar(500) = NULL, @Capacity varchar(500) = NULL, @VerPlace varchar(500) = NULL, @IncomeSource varchar(500) = NULL, @CountryNameR varchar(500) = NULL, @CountryNameO varchar(500) = NULL, @CountryCode varchar(500) = NULL, @addridR varchar(500) = NULL, @addridO varchar(500) = NULL, @Proofdob varchar(500) = NULL, @MFName varchar(500) = NULL, @MMName varchar(500) = NULL, @MLName varchar(500) = NULL, @WhetherMother varchar(500) = NULL, @AAdharEnid varchar(500) = NULL, @AAdharName varchar(500) = NULL, @Mothersingleparent varchar(500) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49A_New WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49A_New', 'Form 49A', @CreationDate)
+    INSERT INTO tbl_itf_F49A_New (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49A_New SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = @DOB, Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, IWeName = @IWeName, VerifiedDt = @VerifiedDt, AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail, Capacity = @Capacity, VerPlace = @VerPlace, IncomeSource = @IncomeSource, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, CountryCode = @CountryCode, addridR = @addridR, addridO = @addridO, Proofdob = @Proofdob, MFName = @MFName, MMName = @MMName, MLName = @MLName, WhetherMother = @WhetherMother, AAdharEnid = @AAdharEnid, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- The states (014 Function.ReturnStateList: GetAllStates; QryTyp 5 the countries).
+CREATE TABLE tbl_co_State (StateCode varchar(10) NOT NULL PRIMARY KEY, StateName varchar(100) NOT NULL)
+GO
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('08', 'RAJASTHAN')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('09', 'UTTAR PRADESH')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('23', 'MADHYA PRADESH')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('27', 'MAHARASHTRA')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('07', 'DELHI')
+GO
+CREATE PROCEDURE GetAllStates @QryTyp int = 0 AS
+IF @QryTyp = 5
+    SELECT '91' AS CountryCode, 'INDIA' AS CountryName
+ELSE
+    SELECT StateCode, StateName FROM tbl_co_State ORDER BY StateName
 GO
