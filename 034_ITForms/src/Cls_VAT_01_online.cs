@@ -27,6 +27,9 @@ public class Cls_VAT_01_online
 	{
 	}
 
+    // The address of the state VAT site (setting RajTaxSite, e.g. http://rajtax.gov.in).
+    static string RajTaxSite { get { return System.Configuration.ConfigurationManager.AppSettings["RajTaxSite"]; } }
+
     /// <summary>
     /// Returns "NA" for an empty search string or an unknown TIN; otherwise it returns the first
     /// cell of the last parsed table row, or "" when no rows are found.
@@ -45,7 +48,7 @@ public class Cls_VAT_01_online
         // The same cookie container serves both requests so the session started by the GET is the
         // one the POST uses.
         CookieContainer ccCookie = new CookieContainer();
-        response = GetOnlineWebResponseString("http://www.rajtax.gov.in/vatweb", null, "GET", null, ccCookie, "application/x-www-form-urlencoded", null);
+        response = GetOnlineWebResponseString(RajTaxSite + "/vatweb", null, "GET", null, ccCookie, "application/x-www-form-urlencoded", null);
         // The jsessionid found here is never used; the session is carried by the cookie container.
         if (response.IndexOf("action=\"/vatweb/login.do;jsessionid=") > -1)
         {
@@ -69,7 +72,7 @@ public class Cls_VAT_01_online
         string TokenData = "org.apache.struts.taglib.html.TOKEN=" + TokenNo.Trim();
         string PostData = "";
         PostData = TokenData + "&rcno=" + searchstr;
-        response = GetOnlineWebResponseString("http://rajtax.gov.in/vatweb/suretySearch.do", "http://rajtax.gov.in/vatweb/suretySearch.do", "POST", null, ccCookie, "application/x-www-form-urlencoded", PostData);
+        response = GetOnlineWebResponseString(RajTaxSite + "/vatweb/suretySearch.do", RajTaxSite + "/vatweb/suretySearch.do", "POST", null, ccCookie, "application/x-www-form-urlencoded", PostData);
         // Checks for > 0, not > -1, so a match at position 0 is not treated as "not found".
         if (response.IndexOf("The TIN number does") > 0)
         {

@@ -23,7 +23,7 @@ public partial class ITForms_RVAT_GetDealerName : System.Web.UI.Page
         System.Net.CookieContainer cCookies = new System.Net.CookieContainer();
         string oData = "tinNo=" + HttpUtility.UrlEncode(TINNo);
 
-        string pdata = "http://rajtax.gov.in/vatweb/vatRegistration.do?dispatch=getdealerDetails";
+        string pdata = System.Configuration.ConfigurationManager.AppSettings["RajTaxSite"] + "/vatweb/vatRegistration.do?dispatch=getdealerDetails";
 
         sWebStrReceived = GetOnlineWebResponseString(pdata, pdata, "POST", null, cCookies, "application/x-www-form-urlencoded", oData);
 

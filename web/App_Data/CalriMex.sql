@@ -1195,6 +1195,17 @@ GO
 -- same tables.
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (15, 0, 'CalriMex')
 GO
+-- The VAT forms' databases (034): Rajasthan (SoftId 61), UP (62) and MP (63), one database each for every year.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2025
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (61, @y, 'CyleTec_RVAT')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (62, @y, 'CyleTec_UPVAT')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (63, @y, 'CyleTec_MPVAT')
+    SET @y = @y + 1
+END
+GO
 CREATE TABLE tbl_mail_EmailAccounts (
     emailAutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     EmailID varchar(200) NOT NULL,
@@ -1990,11 +2001,18 @@ BEGIN
         SELECT TOP 1 id FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstype ORDER BY id DESC
 END
 GO
+-- A party's row with its address of the kind asked for (@ClntAddTyp; the VAT forms (034) ask for 7, the dealer, and
+-- read its business name, registration numbers and signatory, and for 2, the place of business).
 CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2 AS
 IF @QryType = 'SelectClientAddressAll'
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
 ELSE
-    SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
+    SELECT p.codeno AS CodeNo, p.name AS Name, p.BusinessNm AS businessnm, p.VRN AS vrn, p.CSTNO AS cstno, p.NameRt AS namert,
+        p.FNameRt AS fnamert, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign,
+        a.flatno, a.bunm, a.hno, a.street, a.area, a.district, a.city, a.taluka, a.postoffice, a.PIN AS pin, a.state,
+        a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1
+    FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.addresstype = @ClntAddTyp
+    WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
 GO
 -- QType 5: whether the database of a software for a year is there ('True'/'False').
 CREATE PROCEDURE usp_co_AppDatabase @SwId int = 0, @SwYear int = 0, @QType int = 0 AS

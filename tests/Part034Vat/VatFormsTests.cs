@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part034Vat
+{
+    // The VAT forms of 034 (Rajasthan, issue 19): an entry page loaded and saved through the dashboard's session, an
+    // annexure grid saved cell by cell through its save endpoint, a form printed from its DataSet, and the dealer
+    // lookups on the state's site, answered here by a saved page (setting RajTaxSite).
+    public class VatFormsTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public VatFormsTests(WebAppFixture app)
+        {
+            this.app = app;
+            Run("CalriMex", "IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = 'V034') INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, CSTNO, NameRt, Desig) " +
+                "VALUES ('V034', 'RAMESH GUPTA', '01', 'SUNRISE TRADERS', '08123456789', '08123456790', 'RAMESH GUPTA', 'PROPRIETOR')");
+            browser = app.SignedIn();
+        }
+
+        void Run(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        object Scalar(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        string Get(string path) { return Call(() => browser.DownloadString(app.Host.Url(path))); }
+
+        // A page's form posted back as the browser would: its hidden fields with the given values set over them.
+        string Post(string path, string html, params string[] values)
+        {
+            var form = new NameValueCollection();
+            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*>"))
+                form[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            for (int i = 0; i < values.Length; i += 2) form[values[i]] = values[i + 1];
+            return Call(() => Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url(path), form)));
+        }
+
+        static string Call(Func<string> request)
+        {
+            try { return request(); }
+            catch (WebException e) when (e.Response != null)
+            {
+                throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e);
+            }
+        }
+
+        string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
+
+        // Opens a Rajasthan VAT form of the party from the dashboard (its Edit), which leaves the party, year and form
+        // number in the session.
+        string Open(string form, int srNo)
+        {
+            string main = Get("/ITForms/Default.aspx?CodeNo=V034");
+            return Post("/ITForms/Default.aspx?CodeNo=V034", main, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnAssYear", "2012",
+                "HdnFormName", form, "HdnSoft", "RVAT", "HdnFileDate", "", "hdnCheckAX", "false");
+        }
+
+        [Fact]
+        public void FormVat67SavesAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_67 WHERE ClientId = 'V034'");
+            string page = Open("FormVat67", 0);
+            Assert.Contains("/itforms/rvat/formvat67.aspx", Current.ToLower());
+            // The dealer's details come from the party's master.
+            Assert.Contains("value=\"SUNRISE TRADERS\"", page);
+            Assert.Contains("value=\"08123456789\"", page);
+
+            Post(Current, page, "Button1", "Button1", "rbl1", "1", "txt1", "125000", "txt2", "HIGH COURT", "txt3", "12-Mar-2013", "txt5", "APPEAL 7/2013");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_67 WHERE ClientId = 'V034'")));
+
+            page = Open("FormVat67", 1);
+            Assert.Contains("value=\"125000\"", page);
+            Assert.Contains("value=\"HIGH COURT\"", page);
+            Assert.Contains("value=\"12-Mar-2013\"", page);
+            Assert.Contains("value=\"APPEAL 7/2013\"", page);
+            Assert.Matches("checked=\"checked\"[^>]*value=\"1\"|value=\"1\"[^>]*checked=\"checked\"", page);
+        }
+
+        [Fact]
+        public void AnnexureGridSavesItsCellsThroughItsEndpointAndShowsThem()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_18Annex WHERE CodeNo = 'V034'");
+            Open("Form18Annex", 4);
+            // A new row's cell: the endpoint answers the next row's index.
+            Assert.Equal("1~true~", Get("/ITForms/RVAT/ITFormsAnnexSave.aspx?ActionType=UPDATE&ColId=Reasons&cellText=SALES%20NOT%20CONSIDERED&cellValue=-1&DataType=STRING&RowId=&Annex=18&RowIndex=0&ColIndex=1"));
+            Assert.Equal("2~true~", Get("/ITForms/RVAT/ITFormsAnnexSave.aspx?ActionType=UPDATE&ColId=Reasons&cellText=EXEMPT%20GOODS&cellValue=-1&DataType=STRING&RowId=&Annex=18&RowIndex=1&ColIndex=1"));
+            // A row that is there is changed in place.
+            Assert.Equal("0~true~", Get("/ITForms/RVAT/ITFormsAnnexSave.aspx?ActionType=UPDATE&ColId=Reasons&cellText=SALES%20OMITTED&cellValue=-1&DataType=STRING&RowId=1&Annex=18&RowIndex=0&ColIndex=1"));
+            Assert.Equal(2L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_18Annex WHERE CodeNo = 'V034' AND SrNo = 4")));
+
+            string grid = Get("/ITForms/RVAT/Form18Annex.aspx");
+            Assert.Contains("SALES OMITTED", grid);
+            Assert.Contains("EXEMPT GOODS", grid);
+            Assert.DoesNotContain("SALES NOT CONSIDERED", grid);
+        }
+
+        [Fact]
+        public void FormVat58PrintsFromItsDataSet()
+        {
+            var ds = new DataSet();
+            var form = ds.Tables.Add("Table");
+            foreach (string c in "TO58 DATEOFORDER DATEOFSERVICE SECTION AUTHORITY DATEOFFILLING GROUNDFORRECTIFICATION DECLAREPLACE DECLARENAME DECLARENAMEID DECLARENAMECLIENTID DECLARENAMECHANGED DECLAREDATE DECLARESTATUS VERIFYName VERIFYNAMEID VERIFYNAMECLIENTID VERIFYNAMECHANGED VERIFYPlace VERIFYDate VERIFYStatus".Split(' '))
+                form.Columns.Add(c);
+            var row = form.NewRow();
+            row["TO58"] = "ASSISTANT COMMISSIONER, WARD 3";
+            row["DATEOFORDER"] = "10-Jan-2013";
+            row["SECTION"] = "24";
+            row["GROUNDFORRECTIFICATION"] = "NOTICE NOT SERVED";
+            row["VERIFYName"] = "RAMESH GUPTA";
+            row["VERIFYPlace"] = "JAIPUR";
+            form.Rows.Add(row);
+            var address = ds.Tables.Add("MasterData");
+            foreach (string c in "flatno bunm hno street area postoffice city taluka district pin state phone1 phone2 mobile fax mailid1 mailid2 STD".Split(' '))
+                address.Columns.Add(c);
+            var a = address.NewRow();
+            a["hno"] = "12"; a["area"] = "Raja Park"; a["city"] = "Jaipur"; a["pin"] = "302004";
+            address.Rows.Add(a);
+            var dealer = ds.Tables.Add("masTable");
+            foreach (string c in "businessnm vrn namert desig".Split(' ')) dealer.Columns.Add(c);
+            dealer.Rows.Add("SUNRISE TRADERS", "08123456789", "RAMESH GUPTA", "PROPRIETOR");
+
+            var rtf = new RTFDoc.RTF();
+            new ITForms.Form58(ds).PrintRTF(rtf);
+            byte open = 1, appends = 0; bool readOnly = true, ask = true;
+            string text = rtf.closeRTFWeb(ref open, ref appends, ref readOnly, ref ask);
+
+            Assert.StartsWith("{\\rtf", text);
+            Assert.Contains("Form VAT - 58", text);
+            Assert.Contains("ASSISTANT COMMISSIONER, WARD 3", text);
+            Assert.Contains("NOTICE NOT SERVED", text);
+            Assert.Contains("SUNRISE TRADERS", text);
+            Assert.Contains("08123456789", text);
+            Assert.Contains("12, Raja Park", text);
+        }
+
+        // The state's site, answered from saved pages on the address of the setting RajTaxSite.
+        sealed class TaxSite : IDisposable
+        {
+            readonly HttpListener listener = new HttpListener();
+            public readonly List<string> Requests = new List<string>();
+            readonly Func<string, string, string> answer;
+
+            public TaxSite(string site, Func<string, string, string> answer)
+            {
+                this.answer = answer;
+                listener.Prefixes.Add(site.TrimEnd('/') + "/");
+                listener.Start();
+                new Thread(Serve) { IsBackground = true }.Start();
+            }
+
+            void Serve()
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext c;
+                    try { c = listener.GetContext(); } catch (Exception) { return; }
+                    string body = new StreamReader(c.Request.InputStream).ReadToEnd();
+                    string request = c.Request.HttpMethod + " " + c.Request.Url.PathAndQuery + " " + body;
+                    lock (Requests) Requests.Add(request);
+                    byte[] page = Encoding.UTF8.GetBytes(answer(c.Request.Url.AbsolutePath, body));
+                    c.Response.ContentType = "text/html";
+                    c.Response.AppendCookie(new Cookie("JSESSIONID", "S1"));
+                    c.Response.OutputStream.Write(page, 0, page.Length);
+                    c.Response.Close();
+                }
+            }
+
+            public void Dispose() { listener.Stop(); listener.Close(); }
+        }
+
+        const string LoginPage = "<html><body><form name=\"loginForm\" method=\"post\" action=\"/vatweb/login.do;jsessionid=S1\">" +
+            "<input type=\"hidden\" name=\"org.apache.struts.taglib.html.TOKEN\" value=\"7f3a9c\"></form></body></html>";
+
+        const string SuretyPage = "<html><body><h3>Surety search</h3>\r\n<table class=\"list\"><tr><td colspan=\"2\">Number of dealers who have taken your surety is 2</td></tr>\r\n" +
+            "<tr><td>08123456789</td><td>SUNRISE&nbsp;&nbsp;TRADERS</td></tr><tr><td> 08987654321 </td><td>MOON AGENCIES</td></tr></table></body></html>";
+
+        [Fact]
+        public void SuretyLookupPostsTheSitesTokenAndGivesTheLastDealerListed()
+        {
+            string site = ConfigurationManager.AppSettings["RajTaxSite"];
+            using (var rajtax = new TaxSite(site, (path, body) => path.EndsWith("suretySearch.do") ? SuretyPage : LoginPage))
+            {
+                Assert.Equal("08987654321", Cls_VAT_01_online.SureTin_Info("08555555555"));
+                Assert.Equal("GET /vatweb ", rajtax.Requests[0]);
+                Assert.Equal("POST /vatweb/suretySearch.do org.apache.struts.taglib.html.TOKEN=7f3a9c&rcno=08555555555", rajtax.Requests[1]);
+            }
+            using (var rajtax = new TaxSite(site, (path, body) => path.EndsWith("suretySearch.do") ? "<html><body>Sorry. The TIN number does not exist.</body></html>" : LoginPage))
+                Assert.Equal("NA", Cls_VAT_01_online.SureTin_Info("08000000000"));
+            // No TIN: the site is not asked.
+            Assert.Equal("NA", Cls_VAT_01_online.SureTin_Info(""));
+        }
+
+        [Fact]
+        public void DealerNameLookupHandsOnTheSitesAnswer()
+        {
+            string site = Regex.Match(File.ReadAllText(Path.Combine(app.Source, "web.config")), "key=\"RajTaxSite\" value=\"([^\"]*)\"").Groups[1].Value;
+            using (var rajtax = new TaxSite(site, (path, body) => "08123456789~SUNRISE TRADERS~JAIPUR"))
+            {
+                Assert.Equal("08123456789~SUNRISE TRADERS~JAIPUR", Get("/ITForms/RVAT/GetDealerName.aspx?TIN=08123456789"));
+                Assert.Equal("POST /vatweb/vatRegistration.do?dispatch=getdealerDetails tinNo=08123456789", rajtax.Requests[0]);
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+-- Schema of the Rajasthan VAT forms' database (SoftId 61, named in CalriMex..tblAppDatabases for every year), loaded
+-- by the SQL Server stand-in at start: the forms' rows and grids as the 034 VAT pages call them.
+-- Form VAT-67 (CyleTec_RVAT_FormVat67): one row per party and form number.
+CREATE TABLE tbl_rvt_67 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    SrNo int NOT NULL,
+    AssYear varchar(10) NULL,
+    PartyCode varchar(20) NULL,
+    AddressId int NULL,
+    opt1 int NULL,
+    OutTax decimal(18,2) NULL,
+    Stayed varchar(200) NULL,
+    dt1 datetime NULL,
+    dt2 datetime NULL,
+    dt3 varchar(100) NULL,
+    dt4 datetime NULL
+)
+GO
+-- @QryType 1: the form; 2: saves it (a new number, the next of the party's, when @SrNo is 0).
+CREATE PROCEDURE usp_rvt_67 @QryType int, @CLIENTID varchar(20), @AssYear varchar(10) = NULL, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @opt1 int = NULL, @OutTax decimal(18,2) = NULL, @Stayed varchar(200) = NULL,
+    @dt1 datetime = NULL, @dt2 datetime = NULL, @dt3 varchar(100) = NULL, @dt4 datetime = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_67 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 2
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_67 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_67 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_67 SET AssYear = @AssYear, PartyCode = @PartyCode, opt1 = @opt1, OutTax = @OutTax, Stayed = @Stayed,
+            dt1 = @dt1, dt2 = @dt2, dt3 = @dt3, dt4 = @dt4 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_67 (ClientId, SrNo, AssYear, PartyCode, opt1, OutTax, Stayed, dt1, dt2, dt3, dt4)
+        VALUES (@CLIENTID, @SrNo, @AssYear, @PartyCode, @opt1, @OutTax, @Stayed, @dt1, @dt2, @dt3, @dt4)
+END
+GO
+-- The annexures of Forms VAT-18, 19, 28 and 32 (grids of co_grid, saved cell by cell through ITFormsAnnexSave):
+-- nine key columns, then the grid's own (the grid shows from the tenth column on; a cell's column id is its name).
+CREATE TABLE tbl_rvt_18Annex (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CodeNo varchar(20) NOT NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    UserID varchar(20) NULL,
+    RowIndex int NOT NULL,
+    CSType int NULL,
+    EntryDate datetime NULL,
+    Reasons varchar(1000) NULL
+)
+GO
+-- @QType 0: the annexure's rows; 1: a cell of a row (added when the row is new); 4: a cell of a row that is there;
+-- 3: deletes a row. The table and column come from the page (its annexure and the grid's column id).
+CREATE PROCEDURE usp_rvt_AnnexSave @QType int, @CodeNo varchar(20) = NULL, @SrNo int = 0, @TableName varchar(50) = NULL,
+    @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @UserID varchar(20) = NULL, @ColId varchar(50) = NULL,
+    @DType varchar(20) = NULL, @Value varchar(4000) = NULL, @RowIndex int = 0, @CSType int = NULL AS
+DECLARE @sql nvarchar(4000)
+IF @Value = 'NULL' SET @Value = NULL
+IF @QType = 0
+BEGIN
+    SET @sql = N'SELECT * FROM ' + @TableName + N' WHERE CodeNo = @c AND SrNo = @s ORDER BY RowIndex'
+    EXEC sp_executesql @sql, N'@c varchar(20), @s int', @CodeNo, @SrNo
+END
+ELSE IF @QType = 3
+BEGIN
+    SET @sql = N'DELETE FROM ' + @TableName + N' WHERE CodeNo = @c AND SrNo = @s AND RowIndex = @r'
+    EXEC sp_executesql @sql, N'@c varchar(20), @s int, @r int', @CodeNo, @SrNo, @RowIndex
+END
+ELSE IF @QType = 1 OR @QType = 4
+BEGIN
+    SET @sql = N'IF NOT EXISTS (SELECT * FROM ' + @TableName + N' WHERE CodeNo = @c AND SrNo = @s AND RowIndex = @r) '
+        + N'INSERT INTO ' + @TableName + N' (CodeNo, SrNo, PartyCode, AssYear, UserID, RowIndex, CSType, EntryDate) VALUES (@c, @s, @p, @y, @u, @r, @t, GETDATE())'
+    EXEC sp_executesql @sql, N'@c varchar(20), @s int, @p varchar(20), @y varchar(10), @u varchar(20), @r int, @t int',
+        @CodeNo, @SrNo, @PartyCode, @AssYear, @UserID, @RowIndex, @CSType
+    SET @sql = N'UPDATE ' + @TableName + N' SET [' + @ColId + N'] = @v WHERE CodeNo = @c AND SrNo = @s AND RowIndex = @r'
+    EXEC sp_executesql @sql, N'@v varchar(4000), @c varchar(20), @s int, @r int', @Value, @CodeNo, @SrNo, @RowIndex
+END
+GO

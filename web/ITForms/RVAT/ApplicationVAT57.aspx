@@ -1,0 +1,41 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyleTec_RVAT_ApplicationForms_ApplicationVAT57" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:HiddenField ID="HdnAddId" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:RadioButtonList ID="RdoAuthority6" runat="server" />
+<asp:TextBox ID="TXTVerifyPlace" runat="server" />
+<asp:TextBox ID="TXTVerifyStatus" runat="server" />
+<asp:TextBox ID="TxtAY" runat="server" />
+<asp:TextBox ID="TxtDTDeclarationDate" runat="server" />
+<asp:TextBox ID="TxtDeclarationName" runat="server" />
+<asp:TextBox ID="TxtDeclarationPlace" runat="server" />
+<asp:TextBox ID="TxtDeclarationStatus" runat="server" />
+<asp:TextBox ID="TxtDtDateofOrder" runat="server" />
+<asp:TextBox ID="TxtDtVerifyDate" runat="server" />
+<asp:TextBox ID="TxtGroundforRectification" runat="server" />
+<asp:TextBox ID="TxtSection" runat="server" />
+<asp:TextBox ID="TxtTO" runat="server" />
+<asp:TextBox ID="TxtVerifyName" runat="server" />
+<asp:TextBox ID="txtArea" runat="server" />
+<asp:TextBox ID="txtBuilding" runat="server" />
+<asp:TextBox ID="txtCity" runat="server" />
+<asp:TextBox ID="txtDealer" runat="server" />
+<asp:TextBox ID="txtEmail" runat="server" />
+<asp:TextBox ID="txtFaxNo" runat="server" />
+<asp:TextBox ID="txtFlatNo" runat="server" />
+<asp:TextBox ID="txtLocality" runat="server" />
+<asp:TextBox ID="txtPan" runat="server" />
+<asp:TextBox ID="txtPin" runat="server" />
+<asp:TextBox ID="txtState" runat="server" />
+<asp:TextBox ID="txtTel" runat="server" />
+<asp:TextBox ID="txtVat" runat="server" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+</form></body></html>

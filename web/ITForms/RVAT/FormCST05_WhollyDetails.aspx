@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_RVAT_FormCST05_WhollyDetails" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<div id="Head1" runat="server"></div>
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<cc1:co_grid ID="grdCSTWholly" runat="server" />
+<asp:Panel ID="Pnl63" runat="server" />
+<asp:TextBox ID="txtregistrationlicense" runat="server" />
+<asp:TextBox ID="txtmemberof" runat="server" />
+<asp:DropDownList ID="ddllang" runat="server" />
+<asp:TextBox ID="txtfirstsale" runat="server" />
+<asp:RadioButtonList ID="Rdooptaccountsale" runat="server" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+</form></body></html>

@@ -1,0 +1,83 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyleTec_RVAT_RegistrationForms_FormVAT05" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="BtnClearBoth" runat="server" />
+<asp:Button ID="BtnEreg" runat="server" OnClick="BtnEreg_Click" />
+<asp:Button ID="BtnLtoRAll" runat="server" />
+<asp:Button ID="BtnRtoLAll" runat="server" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button4" runat="server" />
+<asp:Button ID="Button5" runat="server" />
+<asp:CheckBoxList ID="ChkLstAmandMent" runat="server" />
+<asp:CheckBoxList ID="ChkNatureOfBusiness" runat="server" />
+<cc1:co_grid ID="Grd_Surety1" runat="server" />
+<cc1:co_grid ID="Grd_Surety2" runat="server" />
+<cc1:co_grid ID="GridView1" runat="server" />
+<cc1:co_grid ID="GridView2" runat="server" />
+<cc1:co_grid ID="GridView3" runat="server" />
+<cc1:co_grid ID="GridView4" runat="server" />
+<asp:HiddenField ID="HdnAddId" runat="server" />
+<asp:HiddenField ID="HdnVAT02" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:ListBox ID="Lst1" runat="server" />
+<table><tr><td id="TD1" runat="server"></td></tr></table>
+<table><tr><td id="TD10" runat="server"></td></tr></table>
+<table><tr><td id="TD11" runat="server"></td></tr></table>
+<table><tr><td id="TD12" runat="server"></td></tr></table>
+<table><tr><td id="TD13" runat="server"></td></tr></table>
+<table><tr><td id="TD14" runat="server"></td></tr></table>
+<table><tr><td id="TD15" runat="server"></td></tr></table>
+<table><tr><td id="TD16" runat="server"></td></tr></table>
+<table><tr><td id="TD17" runat="server"></td></tr></table>
+<table><tr><td id="TD18" runat="server"></td></tr></table>
+<table><tr><td id="TD2" runat="server"></td></tr></table>
+<table><tr><td id="TD3" runat="server"></td></tr></table>
+<table><tr><td id="TD4" runat="server"></td></tr></table>
+<table><tr><td id="TD5" runat="server"></td></tr></table>
+<table><tr><td id="TD6" runat="server"></td></tr></table>
+<table><tr><td id="TD7" runat="server"></td></tr></table>
+<table><tr><td id="TD8" runat="server"></td></tr></table>
+<table><tr><td id="TD9" runat="server"></td></tr></table>
+<asp:Button ID="btnImportAddress" runat="server" />
+<asp:CheckBoxList ID="chkIncoming" runat="server" />
+<asp:DropDownList ID="ddlcity" runat="server" />
+<asp:DropDownList ID="ddlmode" runat="server" OnSelectedIndexChanged="ddlmode_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="ddlward" runat="server" />
+<asp:Label ID="lblmsg" runat="server" />
+<asp:ListBox ID="lst2" runat="server" />
+<asp:TextBox ID="txtArea" runat="server" />
+<asp:TextBox ID="txtBuilding" runat="server" />
+<asp:TextBox ID="txtCity" runat="server" />
+<asp:TextBox ID="txtDDate" runat="server" />
+<asp:TextBox ID="txtDName" runat="server" />
+<asp:TextBox ID="txtDPlace" runat="server" />
+<asp:TextBox ID="txtDStatus" runat="server" />
+<asp:TextBox ID="txtDealer" runat="server" />
+<asp:TextBox ID="txtDesc" runat="server" />
+<asp:TextBox ID="txtEmail" runat="server" />
+<asp:TextBox ID="txtFaxNo" runat="server" />
+<asp:TextBox ID="txtLocality" runat="server" />
+<asp:TextBox ID="txtNameDealer" runat="server" />
+<asp:TextBox ID="txtOther" runat="server" />
+<asp:TextBox ID="txtPan" runat="server" />
+<asp:TextBox ID="txtPin" runat="server" />
+<asp:TextBox ID="txtState" runat="server" />
+<asp:TextBox ID="txtTel" runat="server" />
+<asp:TextBox ID="txtVDate" runat="server" />
+<asp:TextBox ID="txtVName" runat="server" />
+<asp:TextBox ID="txtVPlace" runat="server" />
+<asp:TextBox ID="txtVStatus" runat="server" />
+<asp:TextBox ID="txtVat" runat="server" />
+<asp:TextBox ID="txtdtBusiness" runat="server" />
+<asp:TextBox ID="txtdtDealer" runat="server" />
+<asp:TextBox ID="txtdtGoodsDealt" runat="server" />
+<asp:TextBox ID="txtdtPPBusiness" runat="server" />
+<asp:Button ID="btnNew" runat="server" OnClick="btnNew_Click" />
+<asp:Button ID="btnSecu" runat="server" OnClick="btnSecu_Click" />
+</form></body></html>

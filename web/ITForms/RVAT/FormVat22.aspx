@@ -1,0 +1,60 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="FormVat22" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:CheckBoxList ID="ChkVal" runat="server" />
+<asp:HiddenField ID="HdnAddId" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:Label ID="LblSubHeading" runat="server" />
+<asp:Panel ID="PnlPoint5A" runat="server" />
+<asp:Panel ID="PnlPoint5B" runat="server" />
+<asp:TextBox ID="TxtAmount" runat="server" />
+<asp:TextBox ID="TxtDTDate_of_order" runat="server" />
+<asp:TextBox ID="TxtDTDate_of_order2" runat="server" />
+<asp:TextBox ID="TxtDTPeriodFrom" runat="server" />
+<asp:TextBox ID="TxtDTPeriodTo" runat="server" />
+<asp:TextBox ID="TxtNameAuthority" runat="server" />
+<asp:TextBox ID="TxtP5AI" runat="server" />
+<asp:TextBox ID="TxtP5AII" runat="server" />
+<asp:TextBox ID="TxtP5AIII" runat="server" />
+<asp:TextBox ID="TxtP5BI" runat="server" />
+<asp:TextBox ID="TxtP5BII" runat="server" />
+<asp:TextBox ID="TxtP5BIII" runat="server" />
+<asp:TextBox ID="TxtP5BIV" runat="server" />
+<asp:TextBox ID="TxtP5BV" runat="server" />
+<asp:TextBox ID="TxtP5BVI" runat="server" />
+<asp:TextBox ID="TxtReason_Refund" runat="server" />
+<asp:TextBox ID="txtAccountNo" runat="server" />
+<asp:TextBox ID="txtAccountType" runat="server" />
+<asp:TextBox ID="txtArea" runat="server" />
+<asp:TextBox ID="txtBuilding" runat="server" />
+<asp:TextBox ID="txtCity" runat="server" />
+<asp:TextBox ID="txtDealer" runat="server" />
+<asp:TextBox ID="txtEmail" runat="server" />
+<asp:TextBox ID="txtFaxNo" runat="server" />
+<asp:TextBox ID="txtIFSCNo" runat="server" />
+<asp:TextBox ID="txtLocality" runat="server" />
+<asp:TextBox ID="txtName_Bank" runat="server" />
+<asp:TextBox ID="txtName_To" runat="server" />
+<asp:TextBox ID="txtName_branch" runat="server" />
+<asp:TextBox ID="txtPin" runat="server" />
+<asp:TextBox ID="txtState" runat="server" />
+<asp:TextBox ID="txtTel" runat="server" />
+<asp:TextBox ID="txtdate1" runat="server" />
+<asp:TextBox ID="txtdate2" runat="server" />
+<asp:TextBox ID="txtname1" runat="server" />
+<asp:TextBox ID="txtname2" runat="server" />
+<asp:TextBox ID="txtplace1" runat="server" />
+<asp:TextBox ID="txtplace2" runat="server" />
+<asp:TextBox ID="txtstatus1" runat="server" />
+<asp:TextBox ID="txtstatus2" runat="server" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<ajax:TabContainer ID="TabContainer1" runat="server">
+</ajax:TabContainer>
+</form></body></html>

@@ -1,0 +1,78 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyleTec_RVAT_RegistrationForms_FrmRvatLTH01" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="ButtonDeleteRow7" runat="server" OnClick="ButtonDeleteRow7_Click" />
+<asp:GridView ID="GrdPoint10" runat="server" />
+<cc1:co_grid ID="GrdPoint10DeleteRow" runat="server" />
+<asp:GridView ID="GrdPoint2" runat="server" />
+<cc1:co_grid ID="GrdPoint2DeleteRow" runat="server" />
+<asp:GridView ID="GrdPoint7" runat="server" />
+<asp:HiddenField ID="HdnRowNo10" runat="server" />
+<asp:HiddenField ID="HdnRowNo2" runat="server" />
+<asp:HiddenField ID="HdnRowNo7" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:RadioButtonList ID="RdoOpt3AmAre" runat="server" />
+<asp:RadioButtonList ID="RdoOpt3IWe" runat="server" />
+<asp:RadioButtonList ID="RdoOpt7IWe" runat="server" />
+<asp:RadioButtonList ID="RdoOptFinAc" runat="server" />
+<asp:RadioButtonList ID="RdoOptFirmType" runat="server" />
+<asp:RadioButtonList ID="RdoOptMeThe" runat="server" />
+<asp:RadioButtonList ID="RdoOptOnlyPrinc" runat="server" />
+<asp:RadioButtonList ID="RdoOptPlace" runat="server" />
+<asp:RadioButtonList ID="RdoOptPrtEntire" runat="server" />
+<asp:TextBox ID="Txt5DName" runat="server" />
+<asp:TextBox ID="Txt7Iwe" runat="server" />
+<asp:TextBox ID="TxtAt" runat="server" />
+<asp:TextBox ID="TxtAuthSign" runat="server" />
+<asp:TextBox ID="TxtBussName" runat="server" />
+<asp:TextBox ID="TxtBussNameAndStatus" runat="server" />
+<asp:TextBox ID="TxtDateNo" runat="server" />
+<asp:TextBox ID="TxtDt5DEffect" runat="server" />
+<asp:TextBox ID="TxtDt5bFrom" runat="server" />
+<asp:TextBox ID="TxtDt6End" runat="server" />
+<asp:TextBox ID="TxtDtBussDate" runat="server" />
+<asp:TextBox ID="TxtDtBussFrom" runat="server" />
+<asp:TextBox ID="TxtDtBussTo" runat="server" />
+<asp:TextBox ID="TxtDtCBussFrom" runat="server" />
+<asp:TextBox ID="TxtDtCBussTo" runat="server" />
+<asp:TextBox ID="TxtDtCEffect" runat="server" />
+<asp:TextBox ID="TxtDtDated4" runat="server" />
+<asp:TextBox ID="TxtDtIssueDate" runat="server" />
+<asp:TextBox ID="TxtDtOnWhichCalled" runat="server" />
+<asp:TextBox ID="TxtFirmName" runat="server" />
+<asp:TextBox ID="TxtIWeName" runat="server" />
+<asp:TextBox ID="TxtLthForm" runat="server" />
+<asp:TextBox ID="TxtLuxuryTaxOfficer" runat="server" />
+<asp:TextBox ID="TxtMS" runat="server" />
+<asp:TextBox ID="TxtOfficer" runat="server" />
+<asp:TextBox ID="TxtPlace1" runat="server" />
+<asp:TextBox ID="TxtPlace2" runat="server" />
+<asp:TextBox ID="TxtPlace3" runat="server" />
+<asp:TextBox ID="TxtPlaceOnWhichCalled" runat="server" />
+<asp:TextBox ID="TxtPoint10" runat="server" />
+<asp:TextBox ID="TxtPoint11" runat="server" />
+<asp:TextBox ID="TxtPoint5II" runat="server" />
+<asp:TextBox ID="TxtRCNO" runat="server" />
+<asp:TextBox ID="TxtSrNo" runat="server" />
+<asp:TextBox ID="TxtStatus1" runat="server" />
+<asp:TextBox ID="TxtStatus2" runat="server" />
+<asp:TextBox ID="TxtStatus3" runat="server" />
+<asp:TextBox ID="TxtTo" runat="server" />
+<asp:TextBox ID="txtDt6Start" runat="server" />
+<asp:TextBox ID="txtDtDated1" runat="server" />
+<asp:TextBox ID="txtDtDated2" runat="server" />
+<asp:TextBox ID="txtDtDated3" runat="server" />
+<asp:Button ID="BtnRo" runat="server" OnClick="BtnRo_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow7" runat="server" OnClick="ButtonAddRow7_Click" />
+<asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
+<asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />
+<asp:Button ID="GrdPoint10AddRow" runat="server" OnClick="GrdPoint10AddRow_Click" />
+<asp:Button ID="GrdPoint2AddRow" runat="server" OnClick="GrdPoint2AddRow_Click" />
+</form></body></html>

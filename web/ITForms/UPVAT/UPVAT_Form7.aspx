@@ -1,0 +1,112 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="UPVAT_Form7" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:CheckBoxList ID="ChBox_natur_bus" runat="server" />
+<asp:CheckBoxList ID="Ch_box_Acts" runat="server" />
+<asp:DropDownList ID="DDL_location" runat="server" OnSelectedIndexChanged="DDL_location_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="DDL_office" runat="server" />
+<asp:HiddenField ID="HdnHname" runat="server" />
+<asp:Label ID="Label1" runat="server" />
+<asp:Label ID="Label2" runat="server" />
+<asp:Label ID="Label3" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:ListBox ID="Lst1" runat="server" />
+<asp:ListBox ID="Lst2" runat="server" />
+<asp:RadioButtonList ID="RBT_Job_don" runat="server" />
+<asp:RadioButtonList ID="RBT_job_outsorsd" runat="server" />
+<asp:RadioButtonList ID="RDObtn_acc_ment" runat="server" />
+<asp:RadioButtonList ID="RdoBlankDateOption" runat="server" />
+<asp:RadioButtonList ID="RdoBlankOption" runat="server" />
+<asp:RadioButtonList ID="RdoFatherHusband" runat="server" />
+<asp:RadioButtonList ID="RdoIntroducerType" runat="server" />
+<asp:TextBox ID="TxtIIndEnqDate" runat="server" />
+<asp:TextBox ID="TxtIstEnqDate" runat="server" />
+<asp:TextBox ID="TxtP21AiPur" runat="server" />
+<asp:TextBox ID="TxtP21AiSale" runat="server" />
+<asp:TextBox ID="TxtP21AiiPur" runat="server" />
+<asp:TextBox ID="TxtP21AiiSale" runat="server" />
+<asp:DropDownList ID="ddlAddress" runat="server" />
+<asp:DropDownList ID="ddlAddress1" runat="server" />
+<asp:DropDownList ID="ddlAddress2" runat="server" />
+<asp:DropDownList ID="ddlAddress3" runat="server" />
+<select id="ddlBank" runat="server"></select>
+<asp:DropDownList ID="ddl_StatusCode1" runat="server" />
+<asp:DropDownList ID="ddl_StatusCode2" runat="server" />
+<cc1:co_grid ID="grd1" runat="server" />
+<asp:HiddenField ID="hdnFname" runat="server" />
+<asp:Label ID="lbl_head4" runat="server" />
+<asp:RadioButtonList ID="rdoLstConBuss" runat="server" />
+<asp:RadioButtonList ID="rdo_RegType" runat="server" />
+<asp:TextBox ID="tbl1" runat="server" />
+<asp:TextBox ID="txtFirm" runat="server" />
+<asp:TextBox ID="txtFirmAdd" runat="server" />
+<asp:TextBox ID="txtName" runat="server" />
+<asp:TextBox ID="txtRcNo" runat="server" />
+<asp:TextBox ID="txtTin" runat="server" />
+<asp:TextBox ID="txtTo" runat="server" />
+<asp:TextBox ID="txt_Fname" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_1" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_10" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_2" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_3" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_4" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_5" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_6" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_7" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_8" runat="server" />
+<asp:TextBox ID="txt_acc_mnt_9" runat="server" />
+<asp:TextBox ID="txt_cod_gods_1" runat="server" />
+<asp:TextBox ID="txt_cod_gods_10" runat="server" />
+<asp:TextBox ID="txt_cod_gods_2" runat="server" />
+<asp:TextBox ID="txt_cod_gods_3" runat="server" />
+<asp:TextBox ID="txt_cod_gods_4" runat="server" />
+<asp:TextBox ID="txt_cod_gods_5" runat="server" />
+<asp:TextBox ID="txt_cod_gods_6" runat="server" />
+<asp:TextBox ID="txt_cod_gods_7" runat="server" />
+<asp:TextBox ID="txt_cod_gods_8" runat="server" />
+<asp:TextBox ID="txt_cod_gods_9" runat="server" />
+<asp:TextBox ID="txt_dat_cum_bus" runat="server" />
+<asp:TextBox ID="txt_dat_prch" runat="server" />
+<asp:TextBox ID="txt_dat_sal" runat="server" />
+<asp:TextBox ID="txt_fax_no" runat="server" />
+<asp:TextBox ID="txt_latfee_amt" runat="server" />
+<asp:TextBox ID="txt_latfee_bbNam" runat="server" />
+<asp:TextBox ID="txt_latfee_chlanNo" runat="server" />
+<asp:TextBox ID="txt_latfee_dat" runat="server" />
+<asp:TextBox ID="txt_mail_id" runat="server" />
+<asp:TextBox ID="txt_mob_no" runat="server" />
+<asp:TextBox ID="txt_name" runat="server" />
+<asp:TextBox ID="txt_othr_Act" runat="server" />
+<asp:TextBox ID="txt_phon_no" runat="server" />
+<asp:TextBox ID="txt_regfee_amt" runat="server" />
+<asp:TextBox ID="txt_regfee_bbNam" runat="server" />
+<asp:TextBox ID="txt_regfee_chalnNo" runat="server" />
+<asp:TextBox ID="txt_regfee_dat" runat="server" />
+<asp:TextBox ID="txt_trn_ovr" runat="server" />
+<asp:Button ID="BtnEreg" runat="server" OnClick="BtnEreg_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="btnAnnexE" runat="server" OnClick="btnAnnexE_Click" />
+<asp:Button ID="btnAnnexureA" runat="server" OnClick="btnAnnexureA_Click" />
+<asp:Button ID="btnAnnexureB" runat="server" OnClick="btnAnnexureB_Click" />
+<asp:Button ID="btnAnnexureC_12" runat="server" OnClick="btnAnnexureC_12_Click" />
+<asp:Button ID="btnAnnexureC_34" runat="server" OnClick="btnAnnexureC_34_Click" />
+<asp:Button ID="btnAnnexureC_56" runat="server" OnClick="btnAnnexureC_56_Click" />
+<asp:Button ID="btnAnnexureC_78" runat="server" OnClick="btnAnnexureC_78_Click" />
+<asp:Button ID="btnAnnexureC_9" runat="server" OnClick="btnAnnexureC_9_Click" />
+<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnPoint29" runat="server" OnClick="btnPoint29_Click" />
+<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
+<asp:Button ID="btn_Bank" runat="server" OnClick="btn_Bank_Click" />
+<asp:Button ID="btn_PPB" runat="server" OnClick="btn_PPB_Click" />
+<asp:Button ID="btn_Point26" runat="server" OnClick="btn_Point26_Click" />
+<ajax:TabContainer ID="Tabs" runat="server">
+</ajax:TabContainer>
+</form></body></html>

@@ -1,0 +1,18 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="New_Form_UPVAT_Form7G_AnnexB" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:CheckBoxList ID="ChkOtherAct" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:CheckBox ID="chkAnnexureA" runat="server" />
+<asp:CheckBox ID="chkAnnexureB" runat="server" />
+<asp:CheckBox ID="chkApplicantProof" runat="server" />
+<asp:CheckBox ID="chkChallanLateFee" runat="server" />
+<asp:CheckBox ID="chkOfficeAdd" runat="server" />
+<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+</form></body></html>
