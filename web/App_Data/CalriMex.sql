@@ -1161,7 +1161,8 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
     ISNULL(d.flatno + ' ', '') + ISNULL(d.buildingno + ' ', '') + ISNULL(d.street + ' ', '') + ISNULL(d.area + ' ', '')
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
-    p.codeno, i.paccno, i.AadharNo
+    p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -1371,6 +1372,17 @@ GO
 -- The mail pages open the mail database (SoftId 15, MM.getDcn): the common database, where 037 and 016 read the
 -- same tables.
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (15, 0, 'CalriMex')
+GO
+-- The VAT forms' databases (034): Rajasthan (SoftId 61), UP (62) and MP (63), one database each for every year.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2025
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (61, @y, 'CyleTec_RVAT')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (62, @y, 'CyleTec_UPVAT')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (63, @y, 'CyleTec_MPVAT')
+    SET @y = @y + 1
+END
 GO
 CREATE TABLE tbl_mail_EmailAccounts (
     emailAutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -2151,10 +2163,13 @@ GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
 IF @Type = 'Name'
 BEGIN
+    -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24.
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, ISNULL(i.paccno, '') AS paccno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix
+            d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
+            p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -2167,11 +2182,18 @@ BEGIN
         SELECT TOP 1 id FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstype ORDER BY id DESC
 END
 GO
+-- A party's row with its address of the kind asked for (@ClntAddTyp; the VAT forms (034) ask for 7, the dealer, and
+-- read its business name, registration numbers and signatory, and for 2, the place of business).
 CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2 AS
 IF @QryType = 'SelectClientAddressAll'
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
 ELSE
-    SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
+    SELECT p.codeno AS CodeNo, p.name AS Name, p.BusinessNm AS businessnm, p.VRN AS vrn, p.CSTNO AS cstno, p.NameRt AS namert,
+        p.FNameRt AS fnamert, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign,
+        a.flatno, a.bunm, a.hno, a.street, a.area, a.district, a.city, a.taluka, a.postoffice, a.PIN AS pin, a.state,
+        a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1
+    FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.addresstype = @ClntAddTyp
+    WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
 GO
 -- QType 5: whether the database of a software for a year is there ('True'/'False').
 CREATE PROCEDURE usp_co_AppDatabase @SwId int = 0, @SwYear int = 0, @QType int = 0 AS
@@ -2544,4 +2566,335 @@ END
 GO
 CREATE PROCEDURE uspGetAllSoftwares AS
 SELECT SoftwareId AS Softwareid, SoftwareName FROM tblSoftwareMaster ORDER BY SoftwareId
+-- 034 IT forms: the forms the dashboard (~/ITForms/Default.aspx) offers, per software (1 income tax, 5 service
+-- tax) and tab (FormType 0 forms, 1 formats); a form's page is its name without spaces (.aspx).
+CREATE TABLE tbl_itf_FormMaster (
+    FormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormName varchar(200) NOT NULL, FormDesc varchar(500) NULL, FormType int NOT NULL DEFAULT 0,
+    SoftId int NOT NULL, StateId int NOT NULL DEFAULT 0, TableName varchar(100) NULL, DebugMode int NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 2', 'Form of appeal to the Designated Authority', 0, 1, 'tbl_itf_Form2')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 12BB', 'Statement showing particulars of claims by an employee for deduction of tax', 0, 1, 'tbl_itf_Form12bb')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 29B', 'Report under section 115JB of the Income-tax Act, 1961 for computing the book profits of the company', 0, 1, 'tbl_itf_Form29B')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49A', 'Application for allotment of Permanent Account Number', 0, 1, 'tbl_itf_Form49A')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 60', 'Declaration by a person who does not have a permanent account number', 0, 1, 'tbl_itf_form60')
+GO
+-- Every form a party has, whatever its table: the dashboard's list of created forms.
+CREATE TABLE tbl_itf_PartyForms (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL,
+    TableName varchar(100) NOT NULL, FormName varchar(200) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_itf_GetItFormAndFormat @newflag int = 0, @debugMode int = 0 AS
+SELECT FormName, FormDesc, FormType, SoftId, StateId, TableName FROM tbl_itf_FormMaster WHERE DebugMode <= @debugMode ORDER BY FormId
+GO
+CREATE PROCEDURE usp_itf_GetCreatedItFormAndFormat @UserId varchar(20), @partyCode varchar(20), @AssYear int = NULL, @SoftId int = 0, @debugMode int = 0 AS
+SELECT SrNo, FormName, TableName, CreationDate, FiledDate, AssYear, SoftId FROM tbl_itf_PartyForms
+WHERE PartyCode = @partyCode AND (@SoftId = 0 OR SoftId = @SoftId) AND (@AssYear IS NULL OR AssYear = @AssYear)
+ORDER BY SrNo
+GO
+-- A saved form's row (the form's own table, named by the caller).
+CREATE PROCEDURE usp_itf_GetFormData @TableName varchar(100), @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL AS
+DECLARE @sql nvarchar(4000)
+SET @sql = N'SELECT * FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
+EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
+GO
+-- QryType 0 sets the filing date, 1 the creation date, 2 deletes the form (its row and its place in the list).
+CREATE PROCEDURE usp_itf_DateTran @QryType int, @UserId varchar(20) = NULL, @TableName varchar(100) = NULL, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear int = NULL, @SoftId int = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL AS
+IF @QryType = 0
+    UPDATE tbl_itf_PartyForms SET FiledDate = @FiledDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+ELSE IF @QryType = 1
+    UPDATE tbl_itf_PartyForms SET CreationDate = @CreationDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+ELSE IF @QryType = 2
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = N'DELETE FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
+    EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
+    DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+END
+GO
+-- Form 2 (appeal to the Designated Authority).
+CREATE TABLE tbl_itf_Form2 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL,
+    DesignatedAuthority varchar(200) NULL, verifyName varchar(200) NULL, verifyFName varchar(200) NULL, verifyDesig varchar(100) NULL,
+    verifyplace varchar(100) NULL, verifyDate datetime NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    verifyAddress varchar(500) NULL, verifypan varchar(10) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form2 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20), @DesignatedAuthority varchar(200) = NULL,
+    @verifyName varchar(200) = NULL, @verifyFName varchar(200) = NULL, @verifyDesig varchar(100) = NULL, @verifyplace varchar(100) = NULL,
+    @verifyDate datetime = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL, @verifyAddress varchar(500) = NULL, @verifypan varchar(10) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form2 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form2', 'Form 2', @CreationDate)
+    INSERT INTO tbl_itf_Form2 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form2 SET DesignatedAuthority = @DesignatedAuthority, verifyName = @verifyName, verifyFName = @verifyFName,
+    verifyDesig = @verifyDesig, verifyplace = @verifyplace, verifyDate = @verifyDate, verifyAddress = @verifyAddress, verifypan = @verifypan
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Form 29B (report under s.115JB, book profits of a company): the form (its entry page, the import of the
+-- e-filing utility's JSON and XML, ajax29B) and its grid rows (usp_itf_Form29B_Tran, isFor 0 additions, 1 deductions, 3 sectors).
+CREATE TABLE tbl_itf_Form29B (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL,
+    CreationDate datetime NULL, FiledDate datetime NULL,
+    dDate varchar(500) NULL,
+    dtDate varchar(500) NULL,
+    cafirm varchar(500) NULL,
+    place varchar(500) NULL,
+    asign varchar(500) NULL,
+    desig varchar(500) NULL,
+    p1 varchar(500) NULL,
+    p2 varchar(500) NULL,
+    p3 varchar(500) NULL,
+    p4 varchar(500) NULL,
+    p5 varchar(500) NULL,
+    p6 varchar(500) NULL,
+    p7 varchar(500) NULL,
+    p8 varchar(500) NULL,
+    p9 varchar(500) NULL,
+    p10 varchar(500) NULL,
+    p11 varchar(500) NULL,
+    p12 varchar(500) NULL,
+    p13 varchar(500) NULL,
+    p14 varchar(500) NULL,
+    IWe varchar(500) NULL,
+    p8_Detail varchar(500) NULL,
+    NatureBuss varchar(500) NULL,
+    SubSector varchar(500) NULL,
+    NatureCode varchar(500) NULL,
+    Reason varchar(500) NULL,
+    LinkFromBal varchar(500) NULL,
+    MNo varchar(500) NULL,
+    FrnNo varchar(500) NULL,
+    LinkFromTax varchar(500) NULL,
+    NameSignatory varchar(500) NULL,
+    AddFlat varchar(500) NULL,
+    AddVillage varchar(500) NULL,
+    AddPost varchar(500) NULL,
+    AddArea varchar(500) NULL,
+    AddDistrict varchar(500) NULL,
+    States varchar(500) NULL,
+    StateCode varchar(500) NULL,
+    Country varchar(500) NULL,
+    CountryCode varchar(500) NULL,
+    PinCode varchar(500) NULL,
+    FRN varchar(500) NULL,
+    B29Place varchar(500) NULL,
+    PartA varchar(500) NULL,
+    PartC varchar(500) NULL,
+    Point5newA varchar(500) NULL,
+    Point5newB varchar(500) NULL,
+    Point5newC varchar(500) NULL,
+    Pointnew10 varchar(500) NULL,
+    Pointnew10_Detail varchar(500) NULL,
+    PASubSection2A varchar(500) NULL,
+    txtPASubSection2C varchar(500) NULL,
+    txtPASubClauseBtoE varchar(500) NULL,
+    txtPASubClauseF varchar(500) NULL,
+    LinkFromTaxPartB varchar(500) NULL,
+    txtPBConvergenceYear varchar(500) NULL,
+    txtPBConvergencedate varchar(500) NULL,
+    txtPBcreditedAmount varchar(500) NULL,
+    txtPBDebitedAmount varchar(500) NULL,
+    txtPBIncreaseAccount varchar(500) NULL,
+    txtPBDecreaseAccount varchar(500) NULL,
+    txtPBIncreaseAppendixA varchar(500) NULL,
+    txtPBDecreaseAppendixA varchar(500) NULL,
+    txtPBSubTotal varchar(500) NULL,
+    txtPBsurplus varchar(500) NULL,
+    txtPBStandards109 varchar(500) NULL,
+    txtPBSubSection varchar(500) NULL,
+    txtPBTotal varchar(500) NULL,
+    txtPCConvergenceYear varchar(500) NULL,
+    txtPCConvergencedate varchar(500) NULL,
+    txtPCOtherEquity varchar(500) NULL,
+    txtPCCapitalReserve varchar(500) NULL,
+    txtPCpremiumReserve varchar(500) NULL,
+    txtPCothercomprehensive varchar(500) NULL,
+    txtPCRevaluationSurplus varchar(500) NULL,
+    txtPCInstrumentsDesignated varchar(500) NULL,
+    txtPCItemsProperty varchar(500) NULL,
+    txtPCtxtSubsidiaries varchar(500) NULL,
+    txtPCTranslation varchar(500) NULL,
+    txtPCTotal varchar(500) NULL,
+    txtpcTotalcarried varchar(500) NULL,
+    txtPCPrecedingYear varchar(500) NULL,
+    txtPCAdjustedyear varchar(500) NULL,
+    txtPCAdjustedsubsequentyear varchar(500) NULL,
+    txtPCTransition varchar(500) NULL,
+    txtPCOtherAdj varchar(500) NULL,
+    Point8A varchar(500) NULL,
+    Point9A varchar(500) NULL,
+    Point9B varchar(500) NULL,
+    Point10A varchar(500) NULL,
+    Point10B varchar(500) NULL,
+    flPoint9 varchar(500) NULL,
+    flPoint10 varchar(500) NULL,
+    flPoint16 varchar(500) NULL,
+    flPoint17 varchar(500) NULL,
+    Point19A varchar(500) NULL,
+    Point20flag varchar(500) NULL
+)
+GO
+-- QryType 4: the next serial number; 6: the serial number of the party's form for the year; otherwise saves the form.
+CREATE PROCEDURE usp_itf_Form29B @QryType int = NULL, @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
+    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @dDate varchar(500) = NULL, @dtDate varchar(500) = NULL, @cafirm varchar(500) = NULL, @place varchar(500) = NULL, @asign varchar(500) = NULL, @desig varchar(500) = NULL, @p1 varchar(500) = NULL, @p2 varchar(500) = NULL, @p3 varchar(500) = NULL, @p4 varchar(500) = NULL, @p5 varchar(500) = NULL, @p6 varchar(500) = NULL, @p7 varchar(500) = NULL, @p8 varchar(500) = NULL, @p9 varchar(500) = NULL, @p10 varchar(500) = NULL, @p11 varchar(500) = NULL, @p12 varchar(500) = NULL, @p13 varchar(500) = NULL, @p14 varchar(500) = NULL, @IWe varchar(500) = NULL, @p8_Detail varchar(500) = NULL, @NatureBuss varchar(500) = NULL, @SubSector varchar(500) = NULL, @NatureCode varchar(500) = NULL, @Reason varchar(500) = NULL, @LinkFromBal varchar(500) = NULL, @MNo varchar(500) = NULL, @FrnNo varchar(500) = NULL, @LinkFromTax varchar(500) = NULL, @NameSignatory varchar(500) = NULL, @AddFlat varchar(500) = NULL, @AddVillage varchar(500) = NULL, @AddPost varchar(500) = NULL, @AddArea varchar(500) = NULL, @AddDistrict varchar(500) = NULL, @States varchar(500) = NULL, @StateCode varchar(500) = NULL, @Country varchar(500) = NULL, @CountryCode varchar(500) = NULL, @PinCode varchar(500) = NULL, @FRN varchar(500) = NULL, @B29Place varchar(500) = NULL, @PartA varchar(500) = NULL, @PartC varchar(500) = NULL, @Point5newA varchar(500) = NULL, @Point5newB varchar(500) = NULL, @Point5newC varchar(500) = NULL, @Pointnew10 varchar(500) = NULL, @Pointnew10_Detail varchar(500) = NULL, @PASubSection2A varchar(500) = NULL, @txtPASubSection2C varchar(500) = NULL, @txtPASubClauseBtoE varchar(500) = NULL, @txtPASubClauseF varchar(500) = NULL, @LinkFromTaxPartB varchar(500) = NULL, @txtPBConvergenceYear varchar(500) = NULL, @txtPBConvergencedate varchar(500) = NULL, @txtPBcreditedAmount varchar(500) = NULL, @txtPBDebitedAmount varchar(500) = NULL, @txtPBIncreaseAccount varchar(500) = NULL, @txtPBDecreaseAccount varchar(500) = NULL, @txtPBIncreaseAppendixA varchar(500) = NULL, @txtPBDecreaseAppendixA varchar(500) = NULL, @txtPBSubTotal varchar(500) = NULL, @txtPBsurplus varchar(500) = NULL, @txtPBStandards109 varchar(500) = NULL, @txtPBSubSection varchar(500) = NULL, @txtPBTotal varchar(500) = NULL, @txtPCConvergenceYear varchar(500) = NULL, @txtPCConvergencedate varchar(500) = NULL, @txtPCOtherEquity varchar(500) = NULL, @txtPCCapitalReserve varchar(500) = NULL, @txtPCpremiumReserve varchar(500) = NULL, @txtPCothercomprehensive varchar(500) = NULL, @txtPCRevaluationSurplus varchar(500) = NULL, @txtPCInstrumentsDesignated varchar(500) = NULL, @txtPCItemsProperty varchar(500) = NULL, @txtPCtxtSubsidiaries varchar(500) = NULL, @txtPCTranslation varchar(500) = NULL, @txtPCTotal varchar(500) = NULL, @txtpcTotalcarried varchar(500) = NULL, @txtPCPrecedingYear varchar(500) = NULL, @txtPCAdjustedyear varchar(500) = NULL, @txtPCAdjustedsubsequentyear varchar(500) = NULL, @txtPCTransition varchar(500) = NULL, @txtPCOtherAdj varchar(500) = NULL, @Point8A varchar(500) = NULL, @Point9A varchar(500) = NULL, @Point9B varchar(500) = NULL, @Point10A varchar(500) = NULL, @Point10B varchar(500) = NULL, @flPoint9 varchar(500) = NULL, @flPoint10 varchar(500) = NULL, @flPoint16 varchar(500) = NULL, @flPoint17 varchar(500) = NULL, @Point19A varchar(500) = NULL, @Point20flag varchar(500) = NULL AS
+IF @QryType = 4
+    SELECT ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+ELSE IF @QryType = 6
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_itf_Form29B WHERE PartyCode = @PartyCode AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form29B WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form29B', 'Form 29B', @CreationDate)
+        INSERT INTO tbl_itf_Form29B (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_itf_Form29B SET FiledDate = @FiledDate, dDate = @dDate, dtDate = @dtDate, cafirm = @cafirm, place = @place, asign = @asign, desig = @desig, p1 = @p1, p2 = @p2, p3 = @p3, p4 = @p4, p5 = @p5, p6 = @p6, p7 = @p7, p8 = @p8, p9 = @p9, p10 = @p10, p11 = @p11, p12 = @p12, p13 = @p13, p14 = @p14, IWe = @IWe, p8_Detail = @p8_Detail, NatureBuss = @NatureBuss, SubSector = @SubSector, NatureCode = @NatureCode, Reason = @Reason, LinkFromBal = @LinkFromBal, MNo = @MNo, FrnNo = @FrnNo, LinkFromTax = @LinkFromTax, NameSignatory = @NameSignatory, AddFlat = @AddFlat, AddVillage = @AddVillage, AddPost = @AddPost, AddArea = @AddArea, AddDistrict = @AddDistrict, States = @States, StateCode = @StateCode, Country = @Country, CountryCode = @CountryCode, PinCode = @PinCode, FRN = @FRN, B29Place = @B29Place, PartA = @PartA, PartC = @PartC, Point5newA = @Point5newA, Point5newB = @Point5newB, Point5newC = @Point5newC, Pointnew10 = @Pointnew10, Pointnew10_Detail = @Pointnew10_Detail, PASubSection2A = @PASubSection2A, txtPASubSection2C = @txtPASubSection2C, txtPASubClauseBtoE = @txtPASubClauseBtoE, txtPASubClauseF = @txtPASubClauseF, LinkFromTaxPartB = @LinkFromTaxPartB, txtPBConvergenceYear = @txtPBConvergenceYear, txtPBConvergencedate = @txtPBConvergencedate, txtPBcreditedAmount = @txtPBcreditedAmount, txtPBDebitedAmount = @txtPBDebitedAmount, txtPBIncreaseAccount = @txtPBIncreaseAccount, txtPBDecreaseAccount = @txtPBDecreaseAccount, txtPBIncreaseAppendixA = @txtPBIncreaseAppendixA, txtPBDecreaseAppendixA = @txtPBDecreaseAppendixA, txtPBSubTotal = @txtPBSubTotal, txtPBsurplus = @txtPBsurplus, txtPBStandards109 = @txtPBStandards109, txtPBSubSection = @txtPBSubSection, txtPBTotal = @txtPBTotal, txtPCConvergenceYear = @txtPCConvergenceYear, txtPCConvergencedate = @txtPCConvergencedate, txtPCOtherEquity = @txtPCOtherEquity, txtPCCapitalReserve = @txtPCCapitalReserve, txtPCpremiumReserve = @txtPCpremiumReserve, txtPCothercomprehensive = @txtPCothercomprehensive, txtPCRevaluationSurplus = @txtPCRevaluationSurplus, txtPCInstrumentsDesignated = @txtPCInstrumentsDesignated, txtPCItemsProperty = @txtPCItemsProperty, txtPCtxtSubsidiaries = @txtPCtxtSubsidiaries, txtPCTranslation = @txtPCTranslation, txtPCTotal = @txtPCTotal, txtpcTotalcarried = @txtpcTotalcarried, txtPCPrecedingYear = @txtPCPrecedingYear, txtPCAdjustedyear = @txtPCAdjustedyear, txtPCAdjustedsubsequentyear = @txtPCAdjustedsubsequentyear, txtPCTransition = @txtPCTransition, txtPCOtherAdj = @txtPCOtherAdj, Point8A = @Point8A, Point9A = @Point9A, Point9B = @Point9B, Point10A = @Point10A, Point10B = @Point10B, flPoint9 = @flPoint9, flPoint10 = @flPoint10, flPoint16 = @flPoint16, flPoint17 = @flPoint17, Point19A = @Point19A, Point20flag = @Point20flag
+    WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+END
+GO
+CREATE TABLE tbl_itf_Form29B_Tran (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, PartyCode varchar(20) NOT NULL, UserId varchar(20) NULL, AssYear int NULL, isFor int NOT NULL,
+    GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount varchar(50) NULL, sector varchar(200) NULL, subsector varchar(200) NULL, code varchar(20) NULL
+)
+GO
+-- qryType 2 adds a grid row, 5 clears a grid (isFor) of the party's year, 6 gives the rows of a saved form.
+CREATE PROCEDURE usp_itf_Form29B_Tran @qryType int, @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL, @AssYear int = NULL, @isFor int = NULL,
+    @GridRowIndex int = NULL, @SectionName varchar(500) = NULL, @DeductionAmount varchar(50) = NULL, @sector varchar(200) = NULL,
+    @subsector varchar(200) = NULL, @code varchar(20) = NULL, @SrNo int = NULL AS
+IF @qryType = 2
+    INSERT INTO tbl_itf_Form29B_Tran (PartyCode, UserId, AssYear, isFor, GridRowIndex, SectionName, DeductionAmount, sector, subsector, code)
+    VALUES (@PartyCode, @UserId, @AssYear, @isFor, @GridRowIndex, @SectionName, @DeductionAmount, @sector, @subsector, @code)
+ELSE IF @qryType = 5
+    DELETE FROM tbl_itf_Form29B_Tran WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND isFor = @isFor
+ELSE
+    SELECT t.* FROM tbl_itf_Form29B_Tran t JOIN tbl_itf_Form29B f ON f.PartyCode = t.PartyCode AND f.AssYear = t.AssYear
+    WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND (@isFor IS NULL OR t.isFor = @isFor)
+    ORDER BY t.isFor, t.GridRowIndex
+GO
+-- The income-tax software's database for 2018 (the sectors and sub-sectors of business, uspGInfoNew).
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2018, 'CompuTax')
+GO
+-- Form 49A (application for a PAN, the new form): the form, saved by its entry page (Form49ANew), whose online filing
+-- writes it as JSON (~/tempdata/ITForm/<party>/Pan49A_new_<SrNo>.txt).
+CREATE TABLE tbl_itf_F49A_New (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AssName varchar(500) NULL,
+    Title varchar(500) NULL,
+    FName varchar(500) NULL,
+    MName varchar(500) NULL,
+    LName varchar(500) NULL,
+    Other varchar(500) NULL,
+    OTitle varchar(500) NULL,
+    OFName varchar(500) NULL,
+    OMName varchar(500) NULL,
+    OLName varchar(500) NULL,
+    FlatR varchar(500) NULL,
+    PremisesR varchar(500) NULL,
+    RoadR varchar(500) NULL,
+    AreaR varchar(500) NULL,
+    TownR varchar(500) NULL,
+    StateR varchar(500) NULL,
+    PinR varchar(500) NULL,
+    NameO varchar(500) NULL,
+    FlatO varchar(500) NULL,
+    PremisesO varchar(500) NULL,
+    RoadO varchar(500) NULL,
+    AreaO varchar(500) NULL,
+    TownO varchar(500) NULL,
+    StateO varchar(500) NULL,
+    PinO varchar(500) NULL,
+    CommunicationAddress varchar(500) NULL,
+    TelNo varchar(500) NULL,
+    StatusID varchar(500) NULL,
+    Sex varchar(500) NULL,
+    DOB datetime NULL,
+    Citizen varchar(500) NULL,
+    RegistrationNo varchar(500) NULL,
+    AssTitle varchar(500) NULL,
+    AssFName varchar(500) NULL,
+    AssMName varchar(500) NULL,
+    AssLName varchar(500) NULL,
+    AssFlat varchar(500) NULL,
+    AssPremises varchar(500) NULL,
+    AssRoad varchar(500) NULL,
+    AssArea varchar(500) NULL,
+    AssTown varchar(500) NULL,
+    AssState varchar(500) NULL,
+    AssPin varchar(500) NULL,
+    IWeName varchar(500) NULL,
+    VerifiedDt datetime NULL,
+    AreaCode varchar(500) NULL,
+    AOType varchar(500) NULL,
+    RangeCode varchar(500) NULL,
+    AoNo varchar(500) NULL,
+    CardName varchar(500) NULL,
+    FatherFname varchar(500) NULL,
+    FatherMname varchar(500) NULL,
+    FatherSName varchar(500) NULL,
+    STD varchar(500) NULL,
+    Govern varchar(500) NULL,
+    Otherjob varchar(500) NULL,
+    Org1 varchar(500) NULL,
+    Org2 varchar(500) NULL,
+    Org3 varchar(500) NULL,
+    ProofID varchar(500) NULL,
+    ProofADD varchar(500) NULL,
+    Mail varchar(500) NULL,
+    Capacity varchar(500) NULL,
+    VerPlace varchar(500) NULL,
+    IncomeSource varchar(500) NULL,
+    CountryNameR varchar(500) NULL,
+    CountryNameO varchar(500) NULL,
+    CountryCode varchar(500) NULL,
+    addridR varchar(500) NULL,
+    addridO varchar(500) NULL,
+    Proofdob varchar(500) NULL,
+    MFName varchar(500) NULL,
+    MMName varchar(500) NULL,
+    MLName varchar(500) NULL,
+    WhetherMother varchar(500) NULL,
+    AAdharEnid varchar(500) NULL,
+    AAdharName varchar(500) NULL,
+    Mothersingleparent varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49A_New @CreationDate datetime = NULL, @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL,
+    @AssName varchar(500) = NULL, @Title varchar(500) = NULL, @FName varchar(500) = NULL, @MName varchar(500) = NULL, @LName varchar(500) = NULL, @Other varchar(500) = NULL, @OTitle varchar(500) = NULL, @OFName varchar(500) = NULL, @OMName varchar(500) = NULL, @OLName varchar(500) = NULL, @FlatR varchar(500) = NULL, @PremisesR varchar(500) = NULL, @RoadR varchar(500) = NULL, @AreaR varchar(500) = NULL, @TownR varchar(500) = NULL, @StateR varchar(500) = NULL, @PinR varchar(500) = NULL, @NameO varchar(500) = NULL, @FlatO varchar(500) = NULL, @PremisesO varchar(500) = NULL, @RoadO varchar(500) = NULL, @AreaO varchar(500) = NULL, @TownO varchar(500) = NULL, @StateO varchar(500) = NULL, @PinO varchar(500) = NULL, @CommunicationAddress varchar(500) = NULL, @TelNo varchar(500) = NULL, @StatusID varchar(500) = NULL, @Sex varchar(500) = NULL, @DOB datetime = NULL, @Citizen varchar(500) = NULL, @RegistrationNo varchar(500) = NULL, @AssTitle varchar(500) = NULL, @AssFName varchar(500) = NULL, @AssMName varchar(500) = NULL, @AssLName varchar(500) = NULL, @AssFlat varchar(500) = NULL, @AssPremises varchar(500) = NULL, @AssRoad varchar(500) = NULL, @AssArea varchar(500) = NULL, @AssTown varchar(500) = NULL, @AssState varchar(500) = NULL, @AssPin varchar(500) = NULL, @IWeName varchar(500) = NULL, @VerifiedDt datetime = NULL, @AreaCode varchar(500) = NULL, @AOType varchar(500) = NULL, @RangeCode varchar(500) = NULL, @AoNo varchar(500) = NULL, @CardName varchar(500) = NULL, @FatherFname varchar(500) = NULL, @FatherMname varchar(500) = NULL, @FatherSName varchar(500) = NULL, @STD varchar(500) = NULL, @Govern varchar(500) = NULL, @Otherjob varchar(500) = NULL, @Org1 varchar(500) = NULL, @Org2 varchar(500) = NULL, @Org3 varchar(500) = NULL, @ProofID varchar(500) = NULL, @ProofADD varchar(500) = NULL, @Mail varchar(500) = NULL, @Capacity varchar(500) = NULL, @VerPlace varchar(500) = NULL, @IncomeSource varchar(500) = NULL, @CountryNameR varchar(500) = NULL, @CountryNameO varchar(500) = NULL, @CountryCode varchar(500) = NULL, @addridR varchar(500) = NULL, @addridO varchar(500) = NULL, @Proofdob varchar(500) = NULL, @MFName varchar(500) = NULL, @MMName varchar(500) = NULL, @MLName varchar(500) = NULL, @WhetherMother varchar(500) = NULL, @AAdharEnid varchar(500) = NULL, @AAdharName varchar(500) = NULL, @Mothersingleparent varchar(500) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49A_New WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49A_New', 'Form 49A', @CreationDate)
+    INSERT INTO tbl_itf_F49A_New (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49A_New SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = @DOB, Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, IWeName = @IWeName, VerifiedDt = @VerifiedDt, AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail, Capacity = @Capacity, VerPlace = @VerPlace, IncomeSource = @IncomeSource, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, CountryCode = @CountryCode, addridR = @addridR, addridO = @addridO, Proofdob = @Proofdob, MFName = @MFName, MMName = @MMName, MLName = @MLName, WhetherMother = @WhetherMother, AAdharEnid = @AAdharEnid, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- The states (014 Function.ReturnStateList: GetAllStates; QryTyp 5 the countries).
+CREATE TABLE tbl_co_State (StateCode varchar(10) NOT NULL PRIMARY KEY, StateName varchar(100) NOT NULL)
+GO
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('08', 'RAJASTHAN')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('09', 'UTTAR PRADESH')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('23', 'MADHYA PRADESH')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('27', 'MAHARASHTRA')
+INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('07', 'DELHI')
+GO
+CREATE PROCEDURE GetAllStates @QryTyp int = 0 AS
+IF @QryTyp = 5
+    SELECT '91' AS CountryCode, 'INDIA' AS CountryName
+ELSE
+    SELECT StateCode, StateName FROM tbl_co_State ORDER BY StateName
 GO
