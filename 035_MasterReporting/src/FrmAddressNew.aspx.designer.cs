@@ -8,7 +8,7 @@ public partial class Master_Forms_FrmAddressNew
     protected global::System.Web.UI.WebControls.HiddenField HdnOldAddrsId;
     protected global::System.Web.UI.WebControls.RadioButton RdbNo;
     protected global::System.Web.UI.WebControls.RadioButton RdbYes;
-    protected global::System.Web.UI.WebControls.DropDownList Rdbadresstype;
+    protected global::System.Web.UI.WebControls.RadioButtonList Rdbadresstype;
     protected global::System.Web.UI.WebControls.TextBox TxtArea;
     protected global::System.Web.UI.WebControls.TextBox TxtBuildingName;
     protected global::System.Web.UI.WebControls.TextBox TxtBuildingNo;

@@ -1968,8 +1968,66 @@ CREATE TABLE tbl_Mst_PartyAddress (
     flatno varchar(50) NULL, bunm varchar(100) NULL, hno varchar(50) NULL, street varchar(100) NULL, area varchar(100) NULL,
     district varchar(100) NULL, city varchar(100) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL, PIN varchar(10) NULL,
     state varchar(100) NULL, Phone1 varchar(30) NULL, Fax varchar(30) NULL, Extra1 varchar(10) NULL, Extra2 varchar(10) NULL,
-    MailId1 varchar(100) NULL, MailId2 varchar(100) NULL, postoffice varchar(100) NULL, taluka varchar(100) NULL
+    MailId1 varchar(100) NULL, MailId2 varchar(100) NULL, postoffice varchar(100) NULL, taluka varchar(100) NULL,
+    StateCode int NULL, webaddress varchar(100) NULL, STD varchar(10) NULL, PoliceStationName varchar(100) NULL,
+    PoliceStationAdd varchar(200) NULL, Policecity varchar(100) NULL, Policestate varchar(100) NULL, Policepin varchar(10) NULL,
+    country varchar(50) NULL, Is_SameReadd bit NOT NULL DEFAULT 0, oldadrid int NOT NULL DEFAULT 0
 )
+GO
+-- The kinds of address (addresstyp as tbl_Mst_PartyAddress.addresstype).
+CREATE TABLE tbl_Mst_AddressType (
+    addresstyp int NOT NULL PRIMARY KEY,
+    addressof varchar(50) NOT NULL
+)
+GO
+INSERT INTO tbl_Mst_AddressType (addresstyp, addressof) VALUES (1, 'Residence')
+GO
+INSERT INTO tbl_Mst_AddressType (addresstyp, addressof) VALUES (2, 'Office')
+GO
+-- A party's addresses (FrmAddressList, FrmAddressNew). QryType 1 lists the ones in force (an address changed is
+-- kept, its successor names it in oldadrid); 2 the kinds of address, @AddressTypeId the first kind not yet used;
+-- 7 the kinds used; 3 one address; 4 corrects it; 5 changes it (a new address in its place); 6 adds one.
+CREATE PROCEDURE usp_mst_AddressDetails @QryType int, @CodeNo varchar(20) = NULL, @AddressTypeId int = NULL OUTPUT,
+    @addressId int = 0, @addresstyp int = 2, @addressof varchar(50) = NULL, @flatno varchar(50) = NULL, @bunm varchar(100) = NULL,
+    @hno varchar(50) = NULL, @street varchar(100) = NULL, @area varchar(100) = NULL, @postoffice varchar(100) = NULL,
+    @city varchar(100) = NULL, @taluka varchar(100) = NULL, @district varchar(100) = NULL, @pin varchar(10) = NULL,
+    @state varchar(100) = NULL, @StateCode int = NULL, @phone1 varchar(30) = NULL, @phone2 varchar(30) = NULL,
+    @mobile varchar(30) = NULL, @fax varchar(30) = NULL, @mailid1 varchar(100) = NULL, @mailid2 varchar(100) = NULL,
+    @webaddress varchar(100) = NULL, @STD varchar(10) = NULL, @PoliceStationName varchar(100) = NULL,
+    @PoliceStationAdd varchar(200) = NULL, @Policecity varchar(100) = NULL, @Policestate varchar(100) = NULL,
+    @Policepin varchar(10) = NULL, @country varchar(50) = NULL, @Is_SameReadd bit = 0, @oldadrid int = 0 AS
+IF @QryType = 1
+    SELECT a.id AS AddressId, t.addressof AS [Address Of], LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '')
+        + ' ' + ISNULL(a.area, '')) AS Address, a.city AS City, a.PIN AS Pin
+    FROM tbl_Mst_PartyAddress a LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = a.addresstype
+    WHERE a.codeno = @CodeNo AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id)
+    ORDER BY a.id
+ELSE IF @QryType = 2
+BEGIN
+    SELECT addresstyp, addressof FROM tbl_Mst_AddressType ORDER BY addresstyp
+    SELECT @AddressTypeId = MIN(addresstyp) FROM tbl_Mst_AddressType t
+    WHERE NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo AND a.addresstype = t.addresstyp)
+    SET @AddressTypeId = ISNULL(@AddressTypeId, 2)
+END
+ELSE IF @QryType = 7
+    SELECT DISTINCT addresstype FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
+ELSE IF @QryType = 3
+    SELECT a.addresstype AS addresstyp, a.*, a.Is_SameReadd FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo AND a.id = @addressId
+ELSE IF @QryType = 4
+    UPDATE tbl_Mst_PartyAddress SET addresstype = @addresstyp, flatno = @flatno, bunm = @bunm, hno = @hno, street = @street, area = @area,
+        postoffice = @postoffice, city = @city, taluka = @taluka, district = @district, PIN = @pin, state = @state, StateCode = @StateCode,
+        Phone1 = @phone1, Phone2 = @phone2, Mobile = @mobile, Fax = @fax, MailId1 = @mailid1, MailId2 = @mailid2, webaddress = @webaddress,
+        STD = @STD, PoliceStationName = @PoliceStationName, PoliceStationAdd = @PoliceStationAdd, Policecity = @Policecity,
+        Policestate = @Policestate, Policepin = @Policepin, country = @country, Is_SameReadd = @Is_SameReadd
+    WHERE codeno = @CodeNo AND id = @addressId
+ELSE IF @QryType IN (5, 6)
+    INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, bunm, hno, street, area, postoffice, city, taluka, district, PIN,
+        state, StateCode, Phone1, Phone2, Mobile, Fax, MailId1, MailId2, webaddress, STD, PoliceStationName, PoliceStationAdd,
+        Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid)
+    SELECT @CodeNo, ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), 0) + 1, @addresstyp, @flatno, @bunm, @hno,
+        @street, @area, @postoffice, @city, @taluka, @district, @pin, @state, @StateCode, @phone1, @phone2, @mobile, @fax, @mailid1,
+        @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
+        @Is_SameReadd, CASE WHEN @QryType = 5 THEN @addressId ELSE 0 END
 GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
 IF @Type = 'Name'
@@ -2322,4 +2380,24 @@ ELSE
 GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+GO
+-- The states (GST state codes) the address and auditor pages list (Function.ReturnStateList); QryTyp 3: a state's code.
+CREATE TABLE tblStateMaster (
+    StateCode int NOT NULL PRIMARY KEY,
+    StateName varchar(100) NOT NULL
+)
+GO
+INSERT INTO tblStateMaster (StateCode, StateName) VALUES (1, 'Jammu and Kashmir'), (2, 'Himachal Pradesh'), (3, 'Punjab'),
+    (4, 'Chandigarh'), (5, 'Uttarakhand'), (6, 'Haryana'), (7, 'Delhi'), (8, 'Rajasthan'), (9, 'Uttar Pradesh'), (10, 'Bihar'),
+    (11, 'Sikkim'), (12, 'Arunachal Pradesh'), (13, 'Nagaland'), (14, 'Manipur'), (15, 'Mizoram'), (16, 'Tripura'),
+    (17, 'Meghalaya'), (18, 'Assam'), (19, 'West Bengal'), (20, 'Jharkhand'), (21, 'Odisha'), (22, 'Chhattisgarh'),
+    (23, 'Madhya Pradesh'), (24, 'Gujarat'), (26, 'Dadra and Nagar Haveli and Daman and Diu'), (27, 'Maharashtra'),
+    (29, 'Karnataka'), (30, 'Goa'), (31, 'Lakshadweep'), (32, 'Kerala'), (33, 'Tamil Nadu'), (34, 'Puducherry'),
+    (35, 'Andaman and Nicobar Islands'), (36, 'Telangana'), (37, 'Andhra Pradesh'), (38, 'Ladakh')
+GO
+CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL AS
+IF @QryTyp = 3
+    SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
+ELSE
+    SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
 GO

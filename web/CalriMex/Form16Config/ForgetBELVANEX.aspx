@@ -1,0 +1,11 @@
+<%@ Page Language="C#" Inherits="CalriMex_Form16Config_ForgetBELVANEX" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Forgot password</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:TextBox ID="txtUserId" runat="server" />
+        <asp:Button ID="btnSendRequest" runat="server" Text="btnSendRequest" OnClick="btnSendRequest_Click" />
+    </form>
+</body>
+</html>

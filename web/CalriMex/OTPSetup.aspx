@@ -1,0 +1,20 @@
+<%@ Page Language="C#" Inherits="CalriMex_OTPSetup" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>OTP</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:CheckBox ID="chkAdminapplicable" runat="server" />
+        <asp:CheckBox ID="chkAdminapplicableLocal" runat="server" />
+        <asp:CheckBox ID="chkClientapplicable" runat="server" />
+        <asp:CheckBox ID="chkClientapplicableLocal" runat="server" />
+        <asp:CheckBox ID="chkEmployeeapplicable" runat="server" />
+        <asp:CheckBox ID="chkEmployeeapplicableLocal" runat="server" />
+        <asp:CheckBox ID="chkLocal" runat="server" />
+        <asp:CheckBox ID="chkOfficeapplicable" runat="server" />
+        <asp:CheckBox ID="chkOfficeapplicableLocal" runat="server" />
+        <asp:Button ID="btnShow" runat="server" Text="btnShow" OnClick="btnShow_Click" />
+        <asp:Button ID="btnExit" runat="server" Text="btnExit" OnClick="btnExit_Click" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_Forgot_Belvanex_Status" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Password status</title></head>
+<body>
+    <form id="form1" runat="server">
+
+    </form>
+</body>
+</html>
