@@ -77,5 +77,28 @@ namespace Tests.Part035
             page = typist.DownloadString(url);
             Assert.DoesNotContain("Software Administrator", page);
         }
-    }
+            [Fact]
+        public void AddressAddedIsListedAndOpenedAndTheNextStartsOnAnUnusedKind()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/FrmAddressNew.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Maharashtra", page);
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "Rdbadresstype", "2", "TxtFlatNO", "4B", "TxtBuildingName", "Sea View", "TxtCity", "Mumbai",
+                "TxtPin", "400001", "DrpDwnStateList", "27", "SameReadd", "RdbYes", "BtnExit", "Save"));
+            Assert.Equal("/Master/Forms/FrmAddressList.aspx", browser.LastResponse.Headers["Location"]);
+            browser.FollowRedirects = true;
+            var list = app.Host.Url("/Master/Forms/FrmAddressList.aspx");
+            page = browser.DownloadString(list);
+            Assert.Contains("4B Sea View", page);
+            string id = Convert.ToString(Scalar("SELECT id FROM tbl_Mst_PartyAddress WHERE codeno = 'AB' AND city = 'Mumbai'"));
+            Assert.Equal("Maharashtra|27|1", Scalar("SELECT state + '|' + CAST(StateCode AS varchar) + '|' + CAST(Is_SameReadd AS varchar) FROM tbl_Mst_PartyAddress WHERE id = " + id + " AND codeno = 'AB'"));
+            // Modify opens it, filled
+            page = Encoding.UTF8.GetString(browser.UploadValues(list, Form(page, "Hddnselect", id, "BtnModify", "Modify")));
+            Assert.Matches("<input[^>]*(value=\"Mumbai\"[^>]*name=\"TxtCity\"|name=\"TxtCity\"[^>]*value=\"Mumbai\")", page);
+            // a new address starts on the first kind not used yet
+            Assert.Matches("<input[^>]*value=\"1\" checked=\"checked\"", browser.DownloadString(url));
+        }
+}
 }

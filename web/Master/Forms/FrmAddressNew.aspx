@@ -7,10 +7,10 @@
         <asp:Button ID="BtnChange" runat="server" Text="BtnChange" />
         <asp:Button ID="BtnCorrect" runat="server" Text="BtnCorrect" />
         <asp:DropDownList ID="DrpDwnStateList" runat="server" />
-        <asp:HiddenField ID="HdnIsChangeCorrect" runat="server" />
-        <asp:HiddenField ID="HdnOldAddrsId" runat="server" />
-        <asp:RadioButton ID="RdbNo" runat="server" />
-        <asp:RadioButton ID="RdbYes" runat="server" />
+        <asp:HiddenField ID="HdnIsChangeCorrect" runat="server" Value="0" />
+        <asp:HiddenField ID="HdnOldAddrsId" runat="server" Value="0" />
+        <asp:RadioButton ID="RdbNo" runat="server" GroupName="SameReadd" />
+        <asp:RadioButton ID="RdbYes" runat="server" GroupName="SameReadd" />
         <asp:RadioButtonList ID="Rdbadresstype" runat="server" />
         <asp:TextBox ID="TxtArea" runat="server" />
         <asp:TextBox ID="TxtBuildingName" runat="server" />
