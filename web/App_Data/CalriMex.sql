@@ -151,6 +151,11 @@ IF @QryType = 'FillSwList_W'
         CAST(d.SoftId AS varchar(10)) + '~' + d.DataBaseNm + '~' + CAST(d.[Year] AS varchar(10)) AS Value
     FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
     ORDER BY d.SoftId, d.[Year]
+-- one row per software (035's backup page, whose tree lists each software's years)
+ELSE IF @QryType = 'FillSWList'
+    SELECT d.SoftId, MAX(ISNULL(s.SoftwareName, d.DataBaseNm)) AS SoftwareName
+    FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+    GROUP BY d.SoftId ORDER BY d.SoftId
 GO
 CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int = 2 AS
 SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
