@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The master area's second half (issue 21) through the host, signed in as the administrator the login made.
+    public class SecondTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public SecondTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        // The page's own post-back fields (view state, event validation) with the given values.
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Post(Uri url, string page, params string[] pairs)
+        {
+            return Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, pairs)));
+        }
+
+        DataTable Query(string db, string sql, params object[] nameValues)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            using (var cmd = new SqlCommand(sql, con))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                con.Open();
+                var t = new DataTable();
+                using (var r = cmd.ExecuteReader()) t.Load(r);
+                return t;
+            }
+        }
+
+        [Fact]
+        public void SmsTemplateIsAddedListedByItsEventAndRemoved()
+        {
+            var url = app.Host.Url("/Master/SMSManager/TemplateSMS.aspx");
+            string page = browser.DownloadString(url);
+            page = Post(url, page, "BttnAdd", "Add");
+            Assert.Contains("id=\"BttnSave\"", page);
+            page = Post(url, page, "TxtTemplateName", "ITR filed", "TxtTemplateDesc", "after filing", "CboEventType", "4",
+                "TxtMessageBody", "Dear {Name}, your return is filed.", "CboViewFor", "0", "BttnSave", "Save");
+            Assert.Contains("Dear {Name}, your return is filed.", page);
+            var row = Query("CompuData", "SELECT TemplateId, EventId FROM tblSMSTemplate WHERE TemplateName = 'ITR filed'").Rows[0];
+            Assert.Equal(4, Convert.ToInt32(row["EventId"]));
+            string id = row["TemplateId"].ToString();
+
+            // the list for another event leaves it out
+            Assert.DoesNotContain("ITR filed", Post(url, page, "CboViewFor", "1"));
+            page = Post(url, page, "CboViewFor", "0", "HdnAutoId", id, "BttnRemove", "Remove");
+            Assert.DoesNotContain("ITR filed", page);
+            Assert.Equal(0, Query("CompuData", "SELECT * FROM tblSMSTemplate").Rows.Count);
+        }
+
+        [Fact]
+        public void BackupIsRestoredThroughTheRestorePageAfterAnAutoBackupOfTheDatabase()
+        {
+            Query("CompuData", "INSERT INTO tbl_co_DscSetup (ProposerName, Place) VALUES ('Before', 'Pune')");
+            // the backup BrariVia makes (026's BackupDatabase, described "id~database~year")
+            string dir = System.IO.Path.Combine(app.Source, "Backup", "Mine");
+            System.IO.Directory.CreateDirectory(dir);
+            var cs = new SqlConnectionStringBuilder(app.Sql.ConnectionString("master"));
+            new DBBackupRestore.BackupDatabase(cs.DataSource, cs.UserID, cs.Password, false, dir, "CompuData").StartBackup("CompuData", "99~CompuData~0");
+            Query("CompuData", "UPDATE tbl_co_DscSetup SET ProposerName = 'After'");
+
+            var url = app.Host.Url("/Master/BackupRestore/frmDBRestore.aspx");
+            string bak = System.IO.Path.Combine(dir, "CompuData.bak");
+            string page = Post(url, browser.DownloadString(url), "TxtPath", bak, "BttnBrowse", "...");
+            Assert.Contains("value=\"CompuData\"", page);
+            browser.FollowRedirects = false;
+            Post(url, page, "TxtPath", bak, "Grd$ctl02$ChkYesNo", "on", "BttnOk", "Restore");
+            Assert.EndsWith("FrmRestoreExit.aspx?RestoreStatus=1", browser.LastResponse.Headers["Location"]);
+            SqlConnection.ClearAllPools(); // the restore ended the connections to the database
+            Assert.Equal("Before", Query("CompuData", "SELECT ProposerName FROM tbl_co_DscSetup").Rows[0][0]);
+            // the database as it was is kept first
+            string auto = System.IO.Path.Combine(app.Host.Root, "Backup", "AutoBackup", DateTime.Now.ToString("dd/MM/yyy").Replace("/", "_"), "CompuData.bak");
+            Assert.True(System.IO.File.Exists(auto), auto);
+        }
+
+        [Fact]
+        public void BackupPageListsTheDatabasesAndHandsTheChosenOnesToTheBackupUtility()
+        {
+            var url = app.Host.Url("/Master/BackupRestore/frmDBBackup.aspx");
+            string page = browser.DownloadString(url);
+            browser.FollowRedirects = false;
+            page = Post(url, page, "TxtPath", System.IO.Path.Combine(app.Host.Root, "Backup"), "ChkOption$0", "1", "BttnOk", "Backup");
+            Assert.True(browser.LastResponse.Headers["Location"] != null, page);
+            string to = browser.LastResponse.Headers["Location"];
+            Match m = Regex.Match(to, "BackupDB.aspx\\?util=true&xml=([^&]+)&path=(.+)$");
+            Assert.True(m.Success, to);
+            string xml = System.IO.File.ReadAllText(System.IO.Path.Combine(app.Host.Root, "Backup", m.Groups[1].Value));
+            Assert.Contains("<DBName>CalriMex</DBName>", xml);
+            Assert.Contains("<DBName>CompuData</DBName>", xml);
+            // the utility (013's BrariVia.exe) is started from the web root's folder; without it the page says so
+            browser.FollowRedirects = true;
+            Assert.Contains("Backup Utility File Not Found", browser.DownloadString(app.Host.Url("/Master/BackupRestore/" + to.Substring(to.LastIndexOf('/') + 1))));
+        }
+
+        [Fact]
+        public void DscExpiryListShowsTheCertificatesExpiringByTheDate()
+        {
+            Query("CompuData", "INSERT INTO tbl_tax_ProcessPfx (ClientId, PfxPAN, PfxName, pfxExpiryDt) VALUES ('D1', 'AAAPA1111A', 'Anil Soon', @d)",
+                "@d", DateTime.Today.AddDays(10));
+            Query("CompuData", "INSERT INTO tbl_tax_ProcessPfx (ClientId, PfxPAN, PfxName, pfxExpiryDt, GeneratedFile) VALUES ('D2', 'BBBPB2222B', 'Bina Later', @d, '')",
+                "@d", DateTime.Today.AddDays(60));
+            var url = app.Host.Url("/Master/dsc/PfxExpiryList.aspx");
+            string page = browser.DownloadString(url);
+            // the list looks 15 days ahead by default
+            Assert.Contains(DateTime.Today.AddDays(15).ToString("dd-MMM-yyyy"), page);
+            string list = Post(url, page, "txtExpiryDate", DateTime.Today.AddDays(15).ToString("dd-MMM-yyyy"), "rblGen", "2", "btnView", "View");
+            Assert.Contains("Anil Soon", list);
+            Assert.DoesNotContain("Bina Later", list);
+            Assert.Contains("Bina Later", Post(url, page, "txtExpiryDate", DateTime.Today.AddDays(90).ToString("dd-MMM-yyyy"), "rblGen", "2", "btnView", "View"));
+            Assert.Contains("No DSC Expiry upto :" + DateTime.Today.AddDays(5).ToString("dd-MMM-yyyy"),
+                Post(url, page, "txtExpiryDate", DateTime.Today.AddDays(5).ToString("dd-MMM-yyyy"), "rblGen", "2", "btnView", "View"));
+        }
+    }
+}
