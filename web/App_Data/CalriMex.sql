@@ -1974,8 +1974,66 @@ CREATE TABLE tbl_Mst_PartyAddress (
     flatno varchar(50) NULL, bunm varchar(100) NULL, hno varchar(50) NULL, street varchar(100) NULL, area varchar(100) NULL,
     district varchar(100) NULL, city varchar(100) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL, PIN varchar(10) NULL,
     state varchar(100) NULL, Phone1 varchar(30) NULL, Fax varchar(30) NULL, Extra1 varchar(10) NULL, Extra2 varchar(10) NULL,
-    MailId1 varchar(100) NULL, MailId2 varchar(100) NULL, postoffice varchar(100) NULL, taluka varchar(100) NULL
+    MailId1 varchar(100) NULL, MailId2 varchar(100) NULL, postoffice varchar(100) NULL, taluka varchar(100) NULL,
+    StateCode int NULL, webaddress varchar(100) NULL, STD varchar(10) NULL, PoliceStationName varchar(100) NULL,
+    PoliceStationAdd varchar(200) NULL, Policecity varchar(100) NULL, Policestate varchar(100) NULL, Policepin varchar(10) NULL,
+    country varchar(50) NULL, Is_SameReadd bit NOT NULL DEFAULT 0, oldadrid int NOT NULL DEFAULT 0
 )
+GO
+-- The kinds of address (addresstyp as tbl_Mst_PartyAddress.addresstype).
+CREATE TABLE tbl_Mst_AddressType (
+    addresstyp int NOT NULL PRIMARY KEY,
+    addressof varchar(50) NOT NULL
+)
+GO
+INSERT INTO tbl_Mst_AddressType (addresstyp, addressof) VALUES (1, 'Residence')
+GO
+INSERT INTO tbl_Mst_AddressType (addresstyp, addressof) VALUES (2, 'Office')
+GO
+-- A party's addresses (FrmAddressList, FrmAddressNew). QryType 1 lists the ones in force (an address changed is
+-- kept, its successor names it in oldadrid); 2 the kinds of address, @AddressTypeId the first kind not yet used;
+-- 7 the kinds used; 3 one address; 4 corrects it; 5 changes it (a new address in its place); 6 adds one.
+CREATE PROCEDURE usp_mst_AddressDetails @QryType int, @CodeNo varchar(20) = NULL, @AddressTypeId int = NULL OUTPUT,
+    @addressId int = 0, @addresstyp int = 2, @addressof varchar(50) = NULL, @flatno varchar(50) = NULL, @bunm varchar(100) = NULL,
+    @hno varchar(50) = NULL, @street varchar(100) = NULL, @area varchar(100) = NULL, @postoffice varchar(100) = NULL,
+    @city varchar(100) = NULL, @taluka varchar(100) = NULL, @district varchar(100) = NULL, @pin varchar(10) = NULL,
+    @state varchar(100) = NULL, @StateCode int = NULL, @phone1 varchar(30) = NULL, @phone2 varchar(30) = NULL,
+    @mobile varchar(30) = NULL, @fax varchar(30) = NULL, @mailid1 varchar(100) = NULL, @mailid2 varchar(100) = NULL,
+    @webaddress varchar(100) = NULL, @STD varchar(10) = NULL, @PoliceStationName varchar(100) = NULL,
+    @PoliceStationAdd varchar(200) = NULL, @Policecity varchar(100) = NULL, @Policestate varchar(100) = NULL,
+    @Policepin varchar(10) = NULL, @country varchar(50) = NULL, @Is_SameReadd bit = 0, @oldadrid int = 0 AS
+IF @QryType = 1
+    SELECT a.id AS AddressId, t.addressof AS [Address Of], LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '')
+        + ' ' + ISNULL(a.area, '')) AS Address, a.city AS City, a.PIN AS Pin
+    FROM tbl_Mst_PartyAddress a LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = a.addresstype
+    WHERE a.codeno = @CodeNo AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id)
+    ORDER BY a.id
+ELSE IF @QryType = 2
+BEGIN
+    SELECT addresstyp, addressof FROM tbl_Mst_AddressType ORDER BY addresstyp
+    SELECT @AddressTypeId = MIN(addresstyp) FROM tbl_Mst_AddressType t
+    WHERE NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo AND a.addresstype = t.addresstyp)
+    SET @AddressTypeId = ISNULL(@AddressTypeId, 2)
+END
+ELSE IF @QryType = 7
+    SELECT DISTINCT addresstype FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
+ELSE IF @QryType = 3
+    SELECT a.addresstype AS addresstyp, a.*, a.Is_SameReadd FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo AND a.id = @addressId
+ELSE IF @QryType = 4
+    UPDATE tbl_Mst_PartyAddress SET addresstype = @addresstyp, flatno = @flatno, bunm = @bunm, hno = @hno, street = @street, area = @area,
+        postoffice = @postoffice, city = @city, taluka = @taluka, district = @district, PIN = @pin, state = @state, StateCode = @StateCode,
+        Phone1 = @phone1, Phone2 = @phone2, Mobile = @mobile, Fax = @fax, MailId1 = @mailid1, MailId2 = @mailid2, webaddress = @webaddress,
+        STD = @STD, PoliceStationName = @PoliceStationName, PoliceStationAdd = @PoliceStationAdd, Policecity = @Policecity,
+        Policestate = @Policestate, Policepin = @Policepin, country = @country, Is_SameReadd = @Is_SameReadd
+    WHERE codeno = @CodeNo AND id = @addressId
+ELSE IF @QryType IN (5, 6)
+    INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, bunm, hno, street, area, postoffice, city, taluka, district, PIN,
+        state, StateCode, Phone1, Phone2, Mobile, Fax, MailId1, MailId2, webaddress, STD, PoliceStationName, PoliceStationAdd,
+        Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid)
+    SELECT @CodeNo, ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), 0) + 1, @addresstyp, @flatno, @bunm, @hno,
+        @street, @area, @postoffice, @city, @taluka, @district, @pin, @state, @StateCode, @phone1, @phone2, @mobile, @fax, @mailid1,
+        @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
+        @Is_SameReadd, CASE WHEN @QryType = 5 THEN @addressId ELSE 0 END
 GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
 IF @Type = 'Name'
@@ -2237,13 +2295,47 @@ END
 ELSE IF @QryType = 2
     UPDATE tbl_co_ChangeCodeLog SET IsDone = @IsDone, ErrorReason = @ErrorReason WHERE ID = @ID
 GO
--- Gives a party a new code (its master row; a code already in use is refused).
+-- Gives a party a new code (its master row and its addresses; a code in use by another party is refused). MergeCode
+-- deletes the old code's master row first (Usp_Mst_DeleteClient, software 0): its data then joins the new code.
 CREATE PROCEDURE UspChangeCode @OldCode varchar(20), @NewCode varchar(20), @IsOnLine bit = 0,
-    @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0 AS
-IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode)
+    @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0, @NewCodeHash varchar(100) = NULL AS
+IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode) AND EXISTS (SELECT * FROM pmnam WHERE codeno = @OldCode)
     RAISERROR('Code already exists', 16, 1)
 ELSE
+BEGIN
     UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
+    UPDATE tbl_Mst_PartyAddress SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE tbl_Mst_PartyInfo SET codeno = @NewCode WHERE codeno = @OldCode AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyInfo WHERE codeno = @NewCode)
+END
+GO
+-- The softwares (SoftwareId, SoftwareName) and how many of the two codes are in each (Nos): MergeCode asks which
+-- code's data stays where both are.
+CREATE PROCEDURE usp_Mst_SwConflict @Code1 varchar(20), @Code2 varchar(20) AS
+SELECT SoftwareId, SoftwareName, SUM(n) AS Nos FROM (
+    SELECT 1 AS SoftwareId, 'Income Tax' AS SoftwareName, CASE WHEN tax = 1 THEN 1 ELSE 0 END AS n FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 2, 'TDS', CASE WHEN tds = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 3, 'Balance Sheet', CASE WHEN bal = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 5, 'Service Tax', CASE WHEN srv = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 6, 'VAT', CASE WHEN vat = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    UNION ALL SELECT 7, 'ROC', CASE WHEN roc = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+) s GROUP BY SoftwareId, SoftwareName ORDER BY SoftwareId
+GO
+-- Takes a party out of a software (its flag in the master), or out of the master altogether (software 0).
+CREATE PROCEDURE Usp_Mst_DeleteClient @ClientId varchar(20), @SoftwareId int = 0, @Year int = 0 AS
+IF @SoftwareId = 0
+    DELETE FROM pmnam WHERE codeno = @ClientId
+ELSE
+    UPDATE pmnam SET tax = CASE WHEN @SoftwareId = 1 THEN 0 ELSE tax END, tds = CASE WHEN @SoftwareId = 2 THEN 0 ELSE tds END,
+        bal = CASE WHEN @SoftwareId = 3 THEN 0 ELSE bal END, srv = CASE WHEN @SoftwareId = 5 THEN 0 ELSE srv END,
+        vat = CASE WHEN @SoftwareId = 6 THEN 0 ELSE vat END, roc = CASE WHEN @SoftwareId = 7 THEN 0 ELSE roc END
+    WHERE codeno = @ClientId
+GO
+-- The documents of each party uploaded for the softwares (MergeCode marks both codes' for a new upload).
+CREATE TABLE tbl_dms_softwaredocs (
+    codeno varchar(20) NULL,
+    uploaddatetime datetime NULL,
+    uploadstatus int NULL
+)
 GO
 -- The parties a user has ticked in the multiple-party picker, per purpose (Rtype): QType 1 ticks, 2 unticks,
 -- 3 clears the purpose, other lists it.
@@ -2295,17 +2387,14 @@ GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
 GO
--- 035 (issue 21). A party's addresses (the address pages; the mail pages read their mail ids, the default address first).
-CREATE TABLE pmadd (
-    CodeNo varchar(20) NOT NULL,
-    addressid int NOT NULL DEFAULT 1,
-    AddressTyp int NULL,
-    IsDefault bit NOT NULL DEFAULT 0,
-    FlatNo varchar(50) NULL, Bunm varchar(100) NULL, Street varchar(100) NULL, Area varchar(100) NULL,
-    District varchar(100) NULL, City varchar(100) NULL, State varchar(100) NULL, PIN varchar(10) NULL,
-    Phone1 varchar(30) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL,
-    mailid1 varchar(100) NULL, mailid2 varchar(100) NULL
-)
+-- 035 (issue 21). A party's addresses under the name most pages read them by (the mail pages read their mail ids): the
+-- address pages' tbl_Mst_PartyAddress, an address in force (not replaced by a later one) being a default one.
+CREATE VIEW pmadd AS
+SELECT a.codeno AS CodeNo, a.id AS addressid, a.addresstype AS AddressTyp,
+    CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id) THEN 0 ELSE 1 END AS IsDefault,
+    a.flatno AS FlatNo, a.bunm AS Bunm, a.street AS Street, a.area AS Area, a.district AS District, a.city AS City, a.state AS State,
+    a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2
+FROM tbl_Mst_PartyAddress a
 GO
 -- The mails sent to parties (FrmMailCompose, FrmMailSent); Guid names the folder ~/Mails/<Guid> of their attachments,
 -- Error the reason a send failed.
@@ -2339,4 +2428,23 @@ END
 GO
 CREATE PROCEDURE uspGetAllSoftwares AS
 SELECT SoftwareId AS Softwareid, SoftwareName FROM tblSoftwareMaster ORDER BY SoftwareId
+-- The states (GST state codes) the address and auditor pages list (Function.ReturnStateList); QryTyp 3: a state's code.
+CREATE TABLE tblStateMaster (
+    StateCode int NOT NULL PRIMARY KEY,
+    StateName varchar(100) NOT NULL
+)
+GO
+INSERT INTO tblStateMaster (StateCode, StateName) VALUES (1, 'Jammu and Kashmir'), (2, 'Himachal Pradesh'), (3, 'Punjab'),
+    (4, 'Chandigarh'), (5, 'Uttarakhand'), (6, 'Haryana'), (7, 'Delhi'), (8, 'Rajasthan'), (9, 'Uttar Pradesh'), (10, 'Bihar'),
+    (11, 'Sikkim'), (12, 'Arunachal Pradesh'), (13, 'Nagaland'), (14, 'Manipur'), (15, 'Mizoram'), (16, 'Tripura'),
+    (17, 'Meghalaya'), (18, 'Assam'), (19, 'West Bengal'), (20, 'Jharkhand'), (21, 'Odisha'), (22, 'Chhattisgarh'),
+    (23, 'Madhya Pradesh'), (24, 'Gujarat'), (26, 'Dadra and Nagar Haveli and Daman and Diu'), (27, 'Maharashtra'),
+    (29, 'Karnataka'), (30, 'Goa'), (31, 'Lakshadweep'), (32, 'Kerala'), (33, 'Tamil Nadu'), (34, 'Puducherry'),
+    (35, 'Andaman and Nicobar Islands'), (36, 'Telangana'), (37, 'Andhra Pradesh'), (38, 'Ladakh')
+GO
+CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL AS
+IF @QryTyp = 3
+    SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
+ELSE
+    SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
 GO
