@@ -33,7 +33,7 @@ namespace Tests.Part035
         void Party(string code, string mail)
         {
             web.Query("INSERT INTO pmnam (codeno, name) VALUES (@c, @n)", "@c", code, "@n", "Party " + code);
-            web.Query("INSERT INTO pmadd (CodeNo, addressid, IsDefault, mailid1) VALUES (@c, 1, 1, @m)", "@c", code, "@m", mail);
+            web.Query("INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, MailId1) VALUES (@c, 1, 2, @m)", "@c", code, "@m", mail);
         }
 
         [Fact]

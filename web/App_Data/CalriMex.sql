@@ -2615,6 +2615,14 @@ CREATE TABLE pmadd (
     Phone1 varchar(30) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL,
     mailid1 varchar(100) NULL, mailid2 varchar(100) NULL
 )
+-- 035 (issue 21). A party's addresses under the name most pages read them by (the mail pages read their mail ids): the
+-- address pages' tbl_Mst_PartyAddress, an address in force (not replaced by a later one) being a default one.
+CREATE VIEW pmadd AS
+SELECT a.codeno AS CodeNo, a.id AS addressid, a.addresstype AS AddressTyp,
+    CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id) THEN 0 ELSE 1 END AS IsDefault,
+    a.flatno AS FlatNo, a.bunm AS Bunm, a.street AS Street, a.area AS Area, a.district AS District, a.city AS City, a.state AS State,
+    a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2
+FROM tbl_Mst_PartyAddress a
 GO
 -- The mails sent to parties (FrmMailCompose, FrmMailSent); Guid names the folder ~/Mails/<Guid> of their attachments,
 -- Error the reason a send failed.
