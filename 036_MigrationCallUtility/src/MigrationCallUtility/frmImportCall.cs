@@ -1053,7 +1053,7 @@ namespace MigrationCallUtility
 
         /// <summary>
         /// Runs on the BackgroundWorker thread but reads checkboxes and text boxes, and
-        /// ImportSoftwareData writes textBox1 and calls Hide and Show. Within each software, years
+        /// ImportSoftwareData writes textBox1 and hides and shows the form on the form's thread (Invoke). Within each software, years
         /// run newest first.
         /// </summary>
         void bgW_DoWork(object sender, DoWorkEventArgs e)
@@ -1387,7 +1387,7 @@ namespace MigrationCallUtility
 			// "SwId#1~SwYr#2010~SwPt#C:\Tax". Flags such as "~ipd" and "~entpt" are appended after
 			// this.
 			string exeCallString = "SwId#" + SoftId.ToString() + "~SwYr#" + Yr.ToString() + "~SwPt#" + SwPath;
-			textBox1.Text = exeCallString;
+			Invoke((MethodInvoker)delegate { textBox1.Text = exeCallString; });
 			if (this.chkClearHistory.Checked == true)
 			{
                 dataConnSQL dbObj = new dataConnSQL(0, 0);
@@ -1441,12 +1441,13 @@ namespace MigrationCallUtility
             }
 			// Runs one migration per call and blocks until it exits, so the selected years run
 			// strictly one after another. Quotes are stripped from the argument so the path cannot
-			// break the single quoted argument.
-			Process exportProcess = Process.Start("DataMigrationUtility.exe", "\""+exeCallString.Replace("\"", "")+"\"");
+			// break the single quoted argument, and a trailing backslash is doubled so it does not
+			// quote the closing quote.
+			Process exportProcess = Process.Start("DataMigrationUtility.exe", "\""+exeCallString.Replace("\"", "")+(exeCallString.EndsWith("\\") ? "\\" : "")+"\"");
             // The form is hidden while the child process runs and shown again once it exits.
-            this.Hide();
+            Invoke((MethodInvoker)Hide);
 			exportProcess.WaitForExit();
-            this.Show();
+            Invoke((MethodInvoker)Show);
 		}
 
 		#region Tds Related
