@@ -7,15 +7,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Specialized;
 
-using CalriMex.ParseTable;
 using CalriMex.Function;
-using CalriMex.SpinText;
 using CalriMex;
-using Telvito.CompuDMS;
 
 
-using Microsoft.Misc;
-using Microsoft.Database;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -552,7 +547,7 @@ public partial class CompuDMS_AjaxSendmaildms : System.Web.UI.Page
 
         if (checkStartMail()) dmsflag = "1";
 
-        CalriMex.CommFunctions.dataConnSQL dcn1 = new CalriMex.CommFunctions.dataConnSQL(default(CommFunctions.sSoftwares));
+        CalriMex.CommFunctions.dataConnSQL dcn1 = new CalriMex.CommFunctions.dataConnSQL(default(CalriMex.CommFunctions.sSoftwares));
 
         string usercode = lastMailString();
         int UserID = Convert.ToInt32(Session["userid"]);
@@ -568,7 +563,7 @@ public partial class CompuDMS_AjaxSendmaildms : System.Web.UI.Page
     {
 
 
-        CalriMex.CommFunctions.dataConnSQL dcn1 = new CalriMex.CommFunctions.dataConnSQL(default(CommFunctions.sSoftwares));
+        CalriMex.CommFunctions.dataConnSQL dcn1 = new CalriMex.CommFunctions.dataConnSQL(default(CalriMex.CommFunctions.sSoftwares));
 
         string usercode = "";
         int UserID = Convert.ToInt32(Session["userid"]);

@@ -14,7 +14,6 @@ using CalriMex;
 
 using iTextSharp.text;
 
-using CalriMex.Common;
 
 public class DMSCommFunction
 {

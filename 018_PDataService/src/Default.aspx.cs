@@ -36,7 +36,7 @@ public partial class MelveVo_Default : System.Web.UI.Page
         // CoSettings.IsDMSApplicable is false.
         if (!(System.IO.File.Exists(Server.MapPath("checkdbupdate.txt"))) && CoSettings.IsDMSApplicable == false)
         {
-            if (DBConnect.IsDBUpdated((int)CommFunctions.sSoftwares.DocMaster, 0) == false)
+            if (DBConnect.IsDBUpdated((int)CalriMex.CommFunctions.sSoftwares.DMS, 0) == false)
             {
                 Response.Clear();
                 Response.Write("<html>");
@@ -186,7 +186,7 @@ public partial class MelveVo_Default : System.Web.UI.Page
 
             }
             Session["DeptDeny"] = sDepartMentAllowed.Replace("~", ",");
-            Session["SoftEdition"] = CalriMex.UserPermission.getInstalledSwEdition((int)CommFunctions.sSoftwares.DocMaster);
+            Session["SoftEdition"] = CalriMex.UserPermission.getInstalledSwEdition((int)CalriMex.CommFunctions.sSoftwares.DMS);
         }
         else
         {
@@ -224,7 +224,7 @@ public partial class MelveVo_Default : System.Web.UI.Page
         // cached; later sessions copy the cached value.
         if (Application["DMSLicUpTo"] == null)
         {
-            SwVal = CalriMex.UserPermission.getInstalledSwYear((int)CommFunctions.sSoftwares.DocMaster) + 1;
+            SwVal = CalriMex.UserPermission.getInstalledSwYear((int)CalriMex.CommFunctions.sSoftwares.DMS) + 1;
 
             Application["DMSLicUpTo"] = SwVal.ToString();
             Session["DMSLicUpTo"] = SwVal.ToString();
@@ -289,7 +289,7 @@ public partial class MelveVo_Default : System.Web.UI.Page
                                         Response.Redirect("../CalriMexV2/setup/dmscloudsetup.aspx?ReturnUrl=~/MelveVo/Default.aspx?Skip=Y");
                                 }
                                 else
-                                    if (dst.Tables[0].Rows[0]["DmsSyncSetup"].ToString().Trim() == "1" && CalriMex.UserPermission.getInstalledSwYear((int)CommFunctions.sSoftwares.DocMaster) == CalriMex.UserPermission.UpdatedYear(CommFunctions.sSoftwares.DocMaster)
+                                    if (dst.Tables[0].Rows[0]["DmsSyncSetup"].ToString().Trim() == "1" && CalriMex.UserPermission.getInstalledSwYear((int)CalriMex.CommFunctions.sSoftwares.DMS) == CalriMex.UserPermission.UpdatedYear(CalriMex.CommFunctions.sSoftwares.DMS)
                                         && DBConnect.IsInternetConnected())
                                     {
                                         Response.Redirect("../CalriMexV2/setup/dmscloudsetup.aspx?ReturnUrl=~/MelveVo/Default.aspx?Skip=Y");
@@ -376,23 +376,23 @@ public partial class MelveVo_Default : System.Web.UI.Page
 
 
         // Users with capture permission always land on capture.aspx.
-        if (UserPermission.GetSw((int)CommFunctions.DocMasterBO.ActivityConstant.CapDoc, (int)CommFunctions.sSoftwares.DocMaster))
+        if (UserPermission.GetSw((int)CalriMex.CommFunctions.DocMasterBO.ActivityConstant.CapDoc, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             Response.Redirect("capture.aspx");
             return;
 
         }
-        if (DefLink == "Capture" && UserPermission.GetSw((int)CommFunctions.DocMasterBO.ActivityConstant.CapDoc, (int)CommFunctions.sSoftwares.DocMaster))
+        if (DefLink == "Capture" && UserPermission.GetSw((int)CalriMex.CommFunctions.DocMasterBO.ActivityConstant.CapDoc, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             Response.Redirect("capture.aspx");
             return;
         }
-        if (DefLink == "Search" && UserPermission.GetSw((int)CommFunctions.DocMasterBO.ActivityConstant.Search, (int)CommFunctions.sSoftwares.DocMaster))
+        if (DefLink == "Search" && UserPermission.GetSw((int)CalriMex.CommFunctions.DocMasterBO.ActivityConstant.Search, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             Response.Redirect("frmsearch.aspx");
             return;
         }
-        if (DefLink == "Report" && UserPermission.GetSw((int)CommFunctions.DocMasterBO.ActivityConstant.DocReport, (int)CommFunctions.sSoftwares.DocMaster))
+        if (DefLink == "Report" && UserPermission.GetSw((int)CalriMex.CommFunctions.DocMasterBO.ActivityConstant.DocReport, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             Response.Redirect("capture.aspx");
             return;
@@ -402,7 +402,7 @@ public partial class MelveVo_Default : System.Web.UI.Page
             Response.Redirect("setup.aspx");
             return;
         }
-        if (DefLink == "Temp" && UserPermission.GetSw((int)CommFunctions.DocMasterBO.ActivityConstant.Template, (int)CommFunctions.sSoftwares.DocMaster))
+        if (DefLink == "Temp" && UserPermission.GetSw((int)CalriMex.CommFunctions.DocMasterBO.ActivityConstant.Template, (int)CalriMex.CommFunctions.sSoftwares.DMS))
         {
             Response.Redirect("ITE.aspx");
             return;
@@ -571,7 +571,7 @@ public partial class MelveVo_Default : System.Web.UI.Page
     /// </summary>
     private  void DeleteUnUsedDepType()
     {
-        dataConnSQL obj = new dataConnSQL((int)CommFunctions.sSoftwares.DocMaster, 0);
+        dataConnSQL obj = new dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.DMS, 0);
         int userid=Convert.ToInt32(Session["UserId"].ToString());
         int userid2;
         if (System.Web.HttpContext.Current.Session["STYPE"].ToString() == "DMS")

@@ -299,7 +299,7 @@ public partial class MelveVo_DocDownLoadClient : System.Web.UI.Page
                         if (doc_type == "computation")
                         {
                             string strquery = "AssYear=" + assyr + "&codeno=" + codeno;
-                            CommFunctions.frontEndFunctions enc = new CommFunctions.frontEndFunctions();
+                            CalriMex.CommFunctions.frontEndFunctions enc = new CalriMex.CommFunctions.frontEndFunctions();
                             strquery = enc.FQSEncrypt(strquery);
                             string strPGPath1 = "../Tax/SaveComputation.aspx?" + strquery;
 

@@ -342,7 +342,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
                 int smsaccoutn = smsobj.GetSMSCredit(CalriMex.CMSSettings.CmsUserId, CalriMex.CMSSettings.CmsPassword,true);
 
 
-           String pw = OfficeUserLocal.Decrypt((byte[])setting.droUserDetail["password"]);
+           String pw = CalriMex.OfficeUserLocal.Decrypt((byte[])setting.droUserDetail["password"]);
            
             string sOutput = "";
             try
@@ -1754,7 +1754,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
 
         try
         {
-            DmsPdfParser p=new DmsPdfParser();
+            PDFParser p=new PDFParser();
 
 
 

@@ -795,7 +795,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
 
         try
         {
-            new CalriMex.CommFunctions.DMSFunction().InsertDocDetail(codeno, BranchId.ToString(), dcId, ayr, _SoftId, strFileName, filepath, CalriMex.CommFunctions.DMSFunction.DocByUser.Y);
+            new CalriMex.CommFunctions.DMSFunction().InsertDocDetail(codeno, BranchId.ToString(), dcId, ayr, _SoftId, strFileName, filepath, CalriMex.CommFunctions.DMSFunction.DocByUser.Yes);
         }
         catch { }
         fillDetails();

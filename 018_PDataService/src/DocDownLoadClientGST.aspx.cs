@@ -12,7 +12,6 @@ using System.Web.UI.HtmlControls;
 using CalriMex;
 using DMSControls;
 using CalriMex.CommFunctions;
-using CalriMex.ActiveData;
 using Handler;
 using DMSControls.Controller;
 
@@ -65,7 +64,7 @@ public partial class RenlarelDMS_DocDownLoadClientGST : System.Web.UI.Page, Syst
         if (!IsPostBack)
         {
             HdnCodeno.Value = Session["DMSCodeNo"].ToString();
-            DMSControls.CtrlComman.pdatapath(Softdir.DMS, HdnCodeno.Value, HdnYr.Value);
+            DMSControls.Controller.CtrlComman.pdatapath(Softdir.DMS, HdnCodeno.Value, HdnYr.Value);
             dataConnSQL con = new dataConnSQL(16, Convert.ToInt32(HdnYr.Value));
             DataSet ds = con.FillDataset("usp_gst_ginfo", "@QryType~@codeno~@AssYear", "GETALLDATA", HdnCodeno.Value.Trim(), Convert.ToInt32(HdnYr.Value));
             DataTable dt = ds.Tables[0];

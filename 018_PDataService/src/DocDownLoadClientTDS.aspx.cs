@@ -16,7 +16,6 @@ using System.Collections.Generic;
 using CalriMex;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using co;
 using System.Data.OleDb;
 using System.Collections.Specialized;
 using System.Configuration.Provider;

@@ -1,4 +1,5 @@
 using System;
+using Crc32 = Force.Crc32.Crc32Algorithm;
 using System.Data.SqlClient;
 using System.Text;
 using System.Net;
@@ -65,7 +66,7 @@ public class DocumentDownloader
             return;
         }
 
-        string conn_str = new Function().GetDatabaseString(12);
+        string conn_str = new Function().GetDatabaseString(12, 0);
         try
         {
             using (SqlBulkCopy bc = new SqlBulkCopy(conn_str))

@@ -10,7 +10,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml;
 using System.IO;
-using dmsutil;
+using MelveVo;
 using docmanwebservice;
 
 public partial class MelveVo_ContactSharing : System.Web.UI.Page

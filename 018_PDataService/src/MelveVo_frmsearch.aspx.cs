@@ -8,11 +8,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
-using DMSCommon;
 using CO_DocLib;
 using CalriMex;
 
-public partial class MelveVo_frmsearch : System.Web.UI.Page
+public partial class CompuDMS_frmsearch : System.Web.UI.Page
 {
     /// <summary>
     /// Opens a department letter passed in by id. It writes the letter's stored file to

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
-using CODMS;
 public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
 {
     private dmsutil obj = new dmsutil();

@@ -23,7 +23,7 @@ using Newtonsoft.Json;
 using CalriMex;
 using System.Data.OleDb;
 
-public partial class RenlarelDMS_frmsearch : System.Web.UI.Page,IRequiresSessionState
+public partial class CompuDMS_frmsearch : System.Web.UI.Page,IRequiresSessionState
 {
     private static string SqlStr(string value)
     {

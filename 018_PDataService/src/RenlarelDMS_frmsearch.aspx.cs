@@ -1,5 +1,3 @@
-using CO_DMS;
-using CommFun;
 using CalriMex.CommFunctions;
 using System;
 using System.Data;
@@ -17,7 +15,7 @@ using System.Drawing;
 using System.Web.Security.AntiXss;
 using System.Drawing.Drawing2D;
 
-public partial class RenlarelDMS_frmsearch : System.Web.UI.Page
+public partial class CompuDMS_frmsearch : System.Web.UI.Page
 {
     private void SetAsPerTemplate(int tempid, bool loaddata)
     {

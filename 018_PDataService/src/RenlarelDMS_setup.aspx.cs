@@ -13,7 +13,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 
 using CalriMex.CommFunctions;
-using CODMS;
 
 public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionState
 {

@@ -25,7 +25,7 @@ public partial class MelveVo_WUCDocMaster : System.Web.UI.UserControl
         Other = 7
     }
 
-    private CommFunctions.frontEndFunctions frn = new CommFunctions.frontEndFunctions();
+    private CalriMex.CommFunctions.frontEndFunctions frn = new CalriMex.CommFunctions.frontEndFunctions();
     private ActiveTabType _ActiveTab = ActiveTabType.Tax;
 
     #region Properties

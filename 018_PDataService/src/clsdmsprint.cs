@@ -1,10 +1,6 @@
 using System;
 using System.Data;
-using RTFFT = RTFDoc.RTFFonts;
-using DMS = DMSControls.DMSControls;
-using SES = CalriMex.SessionCollection;
 using FT = CalriMex.CommFunctions.frontEndFunctions;
-using CO_DMS = DMSControls.DMSControls;
 using CFT = CalriMex.CommFunctions.frontEndFunctions;
 using TFT = System.Threading.Thread;
 using DAT = System.Data;
@@ -16,7 +12,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using RTFDoc;
 using Newtonsoft;
-using CO;
 using Newtonsoft.Json;
 using Excel;
 using System.IO;

@@ -6,7 +6,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CalriMex.CommFunctions;
-using CO;
 using Newtonsoft;
 using Newtonsoft.Json;
 

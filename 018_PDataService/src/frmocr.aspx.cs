@@ -13,7 +13,6 @@ using System.Reflection.Emit;
 
 using Aspose.Words;
 using ICSharpCode.SharpZipLib.Zip;
-using SautinSoft;
 
 using iTextSharp.text; 
 using iTextSharp.text.pdf;

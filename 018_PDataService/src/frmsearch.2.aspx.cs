@@ -10,7 +10,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using System.Drawing;
 
-public partial class RenlarelDMS_frmsearch : System.Web.UI.Page
+public partial class CompuDMS_frmsearch : System.Web.UI.Page
 {
     
 

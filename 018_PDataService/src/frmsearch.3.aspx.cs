@@ -12,7 +12,7 @@ using System.Web.Mail;
 using CalriMex;
 using Newtonsoft.Json;
 
-public partial class MelveVo_frmsearch : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     dmsutil obj = new dmsutil();
     private string _connectionString = dmsutil.GetConString();

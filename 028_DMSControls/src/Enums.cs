@@ -31,6 +31,7 @@ namespace DMSControls
     Payroll = 11,
     Queries = 12,
     Other = 13,
+    DMS = 14,
   }
 
 

@@ -19,6 +19,10 @@ namespace CalriMex.Mine
         {
         }
 
+        public SharpMessage(Stream message) : this(MimeMessage.Load(message))
+        {
+        }
+
         private SharpMessage(MimeMessage message)
         {
             this.message = message;
@@ -82,5 +86,7 @@ namespace CalriMex.Mine
         /// <summary>The Content-ID header, in its angle brackets; null when the part has none.</summary>
         public string ContentID { get; private set; }
         public MemoryStream Stream { get; private set; }
+        /// <summary>The decoded size in bytes.</summary>
+        public int Size { get { return (int)Stream.Length; } }
     }
 }

@@ -23,6 +23,12 @@ namespace NativeExcel
             using (FileStream fs = File.OpenRead(fileName)) return OpenWorkbook(fs);
         }
 
+        /// <summary>A workbook protected by a password to open.</summary>
+        public static IWorkbook OpenWorkbook(string fileName, string password)
+        {
+            using (FileStream fs = File.OpenRead(fileName)) return new Workbook(WorkbookFactory.Create(fs, password, false));
+        }
+
         public static IWorkbook OpenWorkbook(Stream stream)
         {
             MemoryStream ms = new MemoryStream();

@@ -14,11 +14,11 @@ namespace MelveVo
     /// IntegratedSecurity. The Express and Compact editions (Session["SoftLevel"]) both reach it through SqlClient.
     /// Documents are stored encrypted on disk in the program's own format (see EncryptFile1).
     /// </summary>
-    public class dmsutil
+    public partial class dmsutil
     {
         public string sqlLastError = "";
 
-        public enum EventType { All = 0, Birthday = 1, Anniversary = 2 }
+        public enum EventType { All = 0, Meeting = 1, Call = 2, Birthday = 3, Anniversary = 4, WorkToDo = 5, Reminder = 6, Festival = 7 }
 
         public static string GetConString()
         {

@@ -33,7 +33,8 @@ namespace CalriMex.CommFunctions
         {
             Yes = 1,
             No = 2,
-            Online =3
+            Online =3,
+            BALOPR = 4
         }
 
         /// <summary>

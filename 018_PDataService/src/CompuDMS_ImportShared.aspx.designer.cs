@@ -1,0 +1,10 @@
+// The controls CompuDMS_ImportShared uses and no file declared (the markup in web/ holds them).
+public partial class CompuDMS_ImportShared
+{
+    protected global::System.Web.UI.WebControls.Repeater rptGroupInfo;
+    protected global::System.Web.UI.WebControls.TextBox tblImportGroup;
+    protected global::System.Web.UI.WebControls.Button BttnImportGroup;
+    protected global::System.Web.UI.WebControls.TextBox tblImportList;
+    protected global::System.Web.UI.WebControls.Button BttnImport;
+    protected global::System.Web.UI.WebControls.Repeater rptContact;
+}

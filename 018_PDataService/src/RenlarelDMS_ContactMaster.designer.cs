@@ -1,0 +1,30 @@
+// The controls RenlarelDMS_ContactMaster uses and no file declared (the markup in web/ holds them).
+public partial class RenlarelDMS_ContactMaster
+{
+    protected global::System.Web.UI.WebControls.Label Label4;
+    protected global::System.Web.UI.WebControls.Image ImgLogo;
+    protected global::System.Web.UI.WebControls.LinkButton lnkEWS;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A6;
+    protected global::System.Web.UI.WebControls.Label LblCredit;
+    protected global::System.Web.UI.WebControls.LinkButton lnkExit;
+    protected global::System.Web.UI.WebControls.LinkButton lnksearch;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A1;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A4;
+    protected global::System.Web.UI.WebControls.LinkButton lnkSetup;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A3;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A5;
+    protected global::System.Web.UI.WebControls.LinkButton lnkUserProfile;
+    protected global::System.Web.UI.WebControls.LinkButton lnkContacts;
+    protected global::System.Web.UI.WebControls.LinkButton lnkGroups;
+    protected global::System.Web.UI.WebControls.LinkButton lnkCalender;
+    protected global::System.Web.UI.WebControls.LinkButton lnkTemplates;
+    protected global::System.Web.UI.WebControls.LinkButton lnkDfSt;
+    protected global::System.Web.UI.WebControls.LinkButton lnkImportExportContact;
+    protected global::System.Web.UI.WebControls.LinkButton lnkSharing;
+    protected global::System.Web.UI.WebControls.LinkButton lnkhome;
+    protected global::System.Web.UI.WebControls.LinkButton lnkHelp;
+    protected global::System.Web.UI.WebControls.LinkButton lnkLogoff;
+    protected global::System.Web.UI.WebControls.Label lblWlCm;
+    protected global::System.Web.UI.WebControls.LinkButton LnkBtnLogOut;
+    protected global::System.Web.UI.WebControls.LinkButton LnkInvite;
+}
