@@ -70,7 +70,12 @@ CREATE TABLE tblUsers (
     email varchar(100) NULL,
     lastreqdate datetime NULL,
     lastrequrl varchar(500) NULL,
-    lastip varchar(50) NULL
+    lastip varchar(50) NULL,
+    AccessKey varchar(100) NULL,
+    Token varchar(500) NULL,
+    DeviceId varchar(200) NULL,
+    DeviceInfo varchar(500) NULL,
+    ActivationDateTime datetime NULL
 )
 GO
 CREATE TABLE tblUserGroup (
@@ -2288,4 +2293,51 @@ ELSE
 GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+GO
+-- The mobile app's requests (018 CredentialManager, Service_DataHandler). 0: a user's access key (its first device is
+-- kept; another device is refused) gives true$<token>$<name>$<level>; 1: a token gives true$<name>$<level>;
+-- 2/22: the parties (all, or found by code or name); 3: a party's documents in the DMS (FullPathNew the stored file);
+-- 4: the softwares that hand documents in.
+CREATE PROCEDURE uspApkRequestHandler @qryType int, @accessKey varchar(100) = NULL, @cmsUserId varchar(100) = NULL,
+    @deviceId varchar(200) = NULL, @deviceInfo varchar(500) = NULL, @authToken varchar(500) = NULL,
+    @clauseCon varchar(500) = NULL, @codeNo varchar(20) = NULL, @softId varchar(20) = NULL,
+    @searchType varchar(20) = NULL, @searchData varchar(200) = NULL AS
+IF @qryType = 0
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tblUsers WHERE AccessKey = @accessKey)
+        SELECT 'false'
+    ELSE IF EXISTS (SELECT * FROM tblUsers WHERE AccessKey = @accessKey AND IsActive = 0)
+        SELECT 'error:access_denied'
+    ELSE IF EXISTS (SELECT * FROM tblUsers WHERE AccessKey = @accessKey AND ExpiryDateTime < GETDATE())
+        SELECT 'error:ac_expired'
+    ELSE IF EXISTS (SELECT * FROM tblUsers WHERE AccessKey = @accessKey AND ISNULL(DeviceId, '') <> '' AND DeviceId <> @deviceId)
+        SELECT 'error:device'
+    ELSE
+        SELECT 'true$' + ISNULL(Token, '') + '$' + username + '$' + CAST(UserLevel AS varchar(10)) FROM tblUsers WHERE AccessKey = @accessKey
+END
+ELSE IF NOT EXISTS (SELECT * FROM tblUsers WHERE Token = @authToken AND ISNULL(@authToken, '') <> '') AND @qryType <> 4
+    SELECT 'false'
+ELSE IF @qryType = 1
+BEGIN
+    IF EXISTS (SELECT * FROM tblUsers WHERE Token = @authToken AND IsActive = 0)
+        SELECT 'error:access_denied'
+    ELSE IF EXISTS (SELECT * FROM tblUsers WHERE Token = @authToken AND ExpiryDateTime < GETDATE())
+        SELECT 'error:ac_expired'
+    ELSE
+        SELECT 'true$' + username + '$' + CAST(UserLevel AS varchar(10)) FROM tblUsers WHERE Token = @authToken
+END
+ELSE IF @qryType = 2
+    SELECT codeno AS CodeNo, name AS PartyName FROM pmnam ORDER BY name
+ELSE IF @qryType = 22
+    SELECT codeno AS CodeNo, name AS PartyName FROM pmnam
+    WHERE (@searchType = 'code' AND codeno LIKE @searchData + '%') OR (@searchType <> 'code' AND name LIKE '%' + @searchData + '%')
+    ORDER BY name
+ELSE IF @qryType = 3
+    SELECT RowId, CodeNo, SoftwareId, DocumentId, AssYear, FileNm, IsDelink, DeLinkDate, UploadDateTime, UploadStatus,
+        FilePath AS FullPath, ISNULL(FilePath, '') + '/' + FileNm AS FullPathNew
+    FROM compudms..tbl_dms_SoftwareDocs
+    WHERE CodeNo = @codeNo AND (ISNULL(@softId, '') = '' OR SoftwareId = @softId) AND IsDelink = 0
+    ORDER BY AssYear DESC, DocumentId
+ELSE IF @qryType = 4
+    SELECT DISTINCT SoftwareId FROM compudms..tbl_dms_SoftwareDocs ORDER BY SoftwareId
 GO

@@ -1,0 +1,36 @@
+<%@ Page Language="C#" Inherits="CalriMex3.CompuDMS_CalenderEvent" %>
+<%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
+<html><body><form id="form1" runat="server">
+<asp:CheckBox ID="ChkSendSMS" runat="server" />
+<asp:CheckBox ID="ChkSendMail" runat="server" />
+<asp:Button ID="BttnCancel" runat="server" />
+<asp:HiddenField ID="HdnEventId" runat="server" />
+<dms:DMSTime ID="TxtSMSTime" runat="server" />
+<dms:DMSTime ID="TxtAlertTime" runat="server" />
+<asp:Button ID="BttnSave" runat="server" />
+<asp:Button ID="BttnUpdate" runat="server" />
+<asp:TextBox ID="TxtSMSDate" runat="server" />
+<asp:TextBox ID="TxtAlertDate" runat="server" />
+<asp:DropDownList ID="CboSMSTemplate" runat="server" />
+<asp:TextBox ID="TxtMessage" runat="server" />
+<asp:DropDownList ID="CboEvent" runat="server" />
+<asp:TextBox ID="TxtOthers" runat="server" />
+<asp:CheckBox ID="ChkRepeat" runat="server" />
+<asp:DropDownList ID="CboRepeat" runat="server" />
+<asp:TextBox ID="TxtSubject" runat="server" />
+<asp:TextBox ID="TxtLocation" runat="server" />
+<table><tr><td id="tdCboRepeat" runat="server"></td></tr></table>
+<table><tr><td id="tdChkRepeat" runat="server"></td></tr></table>
+<table><tr><td id="tdRepeatHead" runat="server"></td></tr></table>
+<table><tr id="trSubject" runat="server"><td></td></tr></table>
+<table><tr id="trLocation" runat="server"><td></td></tr></table>
+<asp:TextBox ID="txtInfo" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:TextBox ID="TxtSearch" runat="server" />
+<asp:Button ID="BttnMail" runat="server" />
+<asp:RadioButtonList ID="RdoListType" runat="server" />
+<asp:Repeater ID="rptGroups" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptContactList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:HiddenField ID="HdnSelGroupIds" runat="server" />
+<asp:HiddenField ID="HdnSelContactIds" runat="server" />
+</form></body></html>

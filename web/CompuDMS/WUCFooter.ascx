@@ -1,0 +1,4 @@
+<%@ Control Language="C#" Inherits="CompuDMS_WUCFooter" %>
+<asp:LinkButton ID="lnkbulletin" runat="server" />
+<asp:Button ID="Button1" runat="server" />
+<asp:Literal ID="LtrTicker" runat="server" />

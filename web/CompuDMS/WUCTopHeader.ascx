@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="CompuDMS_WUCTopHeader" %>

@@ -1,0 +1,228 @@
+<%@ Page Language="C#" Inherits="CompuDMS.Compudmsindex" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="DmsScriptManager" runat="server" />
+<asp:TextBox ID="TxtDOcDt1" runat="server" />
+<asp:TextBox ID="TxtDueDt1" runat="server" />
+<asp:TextBox ID="TxtFileDt1" runat="server" />
+<asp:TextBox ID="TxtValidity1" runat="server" />
+<asp:TextBox ID="TxtSMSDate" runat="server" />
+<asp:TextBox ID="TxtPerFromDt" runat="server" />
+<asp:TextBox ID="TxtPerToDt" runat="server" />
+<asp:LinkButton ID="lnkbrow" runat="server" />
+<div id="flashupload" runat="server"></div>
+<asp:DropDownList ID="txtdoctyp1" runat="server" />
+<table><tr><td id="tdflupload" runat="server"></td></tr></table>
+<asp:HiddenField ID="HdnupType" runat="server" />
+<asp:HiddenField ID="HdnMainStr" runat="server" />
+<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<asp:HiddenField ID="HdnAttachStr" runat="server" />
+<asp:LinkButton ID="lnkCloseWindow" runat="server" />
+<asp:LinkButton ID="lnkCloseWindowAt" runat="server" />
+<asp:LinkButton ID="lnkExit" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server" />
+<div id="infoDtTime" runat="server"></div>
+<asp:HiddenField ID="HdnUrl" runat="server" />
+<a id="A2" runat="server"></a>
+<asp:FileUpload ID="FlUpload" runat="server" />
+<asp:LinkButton ID="LnkShowAttach" runat="server" />
+<asp:Panel ID="PanAttach" runat="server" />
+<asp:HiddenField ID="HdnAttachCount" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<asp:LinkButton ID="lnkdel" runat="server" />
+<asp:HiddenField ID="HdnRowNumber" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" runat="server" />
+<asp:HiddenField ID="HdnRowNumberAt" runat="server" />
+<asp:LinkButton ID="lnkApprov" runat="server" />
+<a id="A3_1" runat="server"></a>
+<asp:Image ID="img3_1" runat="server" />
+<div id="divpreview" runat="server"></div>
+<asp:Panel ID="Pnlgrid" runat="server" />
+<asp:HiddenField ID="HdnShowDoc" runat="server" />
+<a id="A1" runat="server"></a>
+<iframe id="iframeViewDoc" runat="server"></iframe>
+<asp:LinkButton ID="lnkSave" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:Image ID="ImgLogo" runat="server" />
+<asp:HiddenField ID="HdnInsertUpdate" runat="server" />
+<dms:DMSTime ID="TxtSMSTime" runat="server" />
+<asp:Label ID="Label3" runat="server" />
+<asp:LinkButton ID="lnkprint" runat="server" />
+<asp:LinkButton ID="lnkAttachFile" runat="server" />
+<asp:FileUpload ID="FlUploadAttach" runat="server" />
+<asp:LinkButton ID="lnkAddMore" runat="server" />
+<div id="divatpanel" runat="server"></div>
+<asp:TextBox ID="TxtClintID1" runat="server" />
+<asp:TextBox ID="TxtClintNm1" runat="server" />
+<div id="show" runat="server"></div>
+<div id="SaveAttach" runat="server"></div>
+<asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
+<asp:LinkButton ID="lnkNew" runat="server" />
+<asp:LinkButton ID="lnkNewWord" runat="server" />
+<asp:LinkButton ID="lnkNewExcel" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" runat="server" />
+<asp:LinkButton ID="lnksearch" runat="server" />
+<asp:LinkButton ID="lnkassign" runat="server" />
+<asp:Image ID="Image2" runat="server" />
+<asp:LinkButton ID="lnkmsg" runat="server" />
+<asp:LinkButton ID="lnkweb" runat="server" />
+<asp:LinkButton ID="lnkreports" runat="server" />
+<asp:LinkButton ID="lnkprint1" runat="server" />
+<asp:LinkButton ID="lnkHelp" runat="server" />
+<asp:LinkButton ID="lnkLogoff" runat="server" />
+<div id="leftimgs" runat="server"></div>
+<asp:LinkButton ID="lnkImport" runat="server" />
+<div id="listSendTo" runat="server"></div>
+<asp:LinkButton ID="lnksplit" runat="server" />
+<asp:Label ID="LblSpace" runat="server" />
+<asp:Image ID="ImgSpace" runat="server" />
+<asp:Button ID="Btnccode" runat="server" />
+<asp:HiddenField ID="Hdnclientcode" runat="server" />
+<asp:LinkButton ID="lnkUnApprove" runat="server" />
+<asp:LinkButton ID="lnkorganizer" runat="server" />
+<asp:LinkButton ID="lnksetup" runat="server" />
+<asp:LinkButton ID="lnkEWS" runat="server" />
+<asp:LinkButton ID="LnkScan" runat="server" />
+<asp:DropDownList ID="ddlTemplate" runat="server" />
+<div id="info14" runat="server"></div>
+<asp:LinkButton ID="lnkhome" runat="server" />
+<div id="info23" runat="server"></div>
+<div id="info25" runat="server"></div>
+<div id="info27" runat="server"></div>
+<div id="info210" runat="server"></div>
+<asp:Label ID="lblWlCm" runat="server" />
+<asp:LinkButton ID="LnkBtnLogOut" runat="server" />
+<asp:GridView ID="Grd_DocDetail" runat="server" />
+<div id="thcap" runat="server"></div>
+<asp:DropDownList ID="DDLSecuLvl1" runat="server" />
+<asp:HiddenField ID="HdnShowSetting" runat="server" />
+<asp:Label ID="LblDocType1" runat="server" />
+<div id="info21" runat="server"></div>
+<div id="info11" runat="server"></div>
+<asp:Label ID="LblTitle1" runat="server" />
+<asp:Label ID="LblTitle2" runat="server" />
+<div id="info22" runat="server"></div>
+<div id="info12" runat="server"></div>
+<asp:Label ID="LblSub1" runat="server" />
+<asp:Label ID="LblSub2" runat="server" />
+<div id="info13" runat="server"></div>
+<asp:Label ID="LblPerDoc1" runat="server" />
+<asp:Label ID="LblPerDoc2" runat="server" />
+<asp:Label ID="LblSecuLvl1" runat="server" />
+<div id="info15" runat="server"></div>
+<div id="info15c" runat="server"></div>
+<div id="info125" runat="server"></div>
+<asp:Label ID="LblClintId1" runat="server" />
+<asp:Label ID="LblClintNm1" runat="server" />
+<asp:Label ID="LblClintId2" runat="server" />
+<asp:Label ID="LblClintNm2" runat="server" />
+<div id="info26" runat="server"></div>
+<div id="info16" runat="server"></div>
+<asp:Label ID="LblDocNo1" runat="server" />
+<asp:Label ID="LblDocNo2" runat="server" />
+<div id="info17" runat="server"></div>
+<asp:Label ID="LblCreator1" runat="server" />
+<asp:Label ID="LblCreator2" runat="server" />
+<div id="info28" runat="server"></div>
+<div id="info18" runat="server"></div>
+<asp:Label ID="LblOwner1" runat="server" />
+<asp:Label ID="LblOwner2" runat="server" />
+<div id="info29" runat="server"></div>
+<div id="info19" runat="server"></div>
+<asp:Label ID="LblPhyLoc1" runat="server" />
+<asp:Label ID="LblPhyLoc2" runat="server" />
+<div id="info111" runat="server"></div>
+<asp:Label ID="LblOthLoc1" runat="server" />
+<asp:Label ID="LblOthLoc2" runat="server" />
+<div id="info211" runat="server"></div>
+<div id="info112" runat="server"></div>
+<asp:Label ID="LblDocDt1" runat="server" />
+<asp:Label ID="LblDocDt2" runat="server" />
+<div id="info212" runat="server"></div>
+<div id="info113" runat="server"></div>
+<asp:Label ID="LblTo" runat="server" />
+<asp:Label ID="LblPerYr1" runat="server" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
+<asp:TextBox ID="TxtPerYr1" runat="server" />
+<asp:Label ID="LblPerYr2" runat="server" />
+<div id="info213" runat="server"></div>
+<div id="info114" runat="server"></div>
+<asp:Label ID="LblDueDt1" runat="server" />
+<asp:Label ID="LblDueDt2" runat="server" />
+<div id="info214" runat="server"></div>
+<div id="info115" runat="server"></div>
+<asp:Label ID="LblFileDt1" runat="server" />
+<asp:Label ID="LblFileDt2" runat="server" />
+<div id="info215" runat="server"></div>
+<div id="info116" runat="server"></div>
+<asp:Label ID="LblValidity1" runat="server" />
+<asp:Label ID="LblValidity2" runat="server" />
+<div id="info216" runat="server"></div>
+<div id="info117" runat="server"></div>
+<asp:Label ID="LblStatus1" runat="server" />
+<asp:Label ID="LblStatus2" runat="server" />
+<div id="info217" runat="server"></div>
+<div id="info118" runat="server"></div>
+<asp:Label ID="LblRemark1" runat="server" />
+<asp:Label ID="LblRemark2" runat="server" />
+<div id="info218" runat="server"></div>
+<div id="info119" runat="server"></div>
+<asp:Label ID="LblHint1" runat="server" />
+<asp:Label ID="LblHint2" runat="server" />
+<asp:Label ID="LblSource2" runat="server" />
+<asp:TextBox ID="TxtSource2" runat="server" />
+<asp:Label ID="LblSource1" runat="server" />
+<asp:TextBox ID="TxtSource1" runat="server" />
+<div id="info219" runat="server"></div>
+<div id="info120" runat="server"></div>
+<asp:Label ID="LblEvent1" runat="server" />
+<asp:Label ID="LblEvent2" runat="server" />
+<div id="info220" runat="server"></div>
+<div id="info121" runat="server"></div>
+<asp:Label ID="LblNote1" runat="server" />
+<asp:Label ID="LblNote2" runat="server" />
+<div id="info221" runat="server"></div>
+<div id="info122" runat="server"></div>
+<asp:Label ID="LblCust11" runat="server" />
+<asp:Label ID="LblCust21" runat="server" />
+<div id="info222" runat="server"></div>
+<div id="info123" runat="server"></div>
+<asp:Label ID="LblCust12" runat="server" />
+<asp:Label ID="LblCust22" runat="server" />
+<div id="info223" runat="server"></div>
+<div id="info124" runat="server"></div>
+<asp:Label ID="LblCust13" runat="server" />
+<asp:Label ID="LblCust23" runat="server" />
+<asp:CheckBox ID="ChkAccess" runat="server" />
+<asp:TextBox ID="TxtOwner1" runat="server" />
+<asp:HiddenField ID="HdnScrollAmount" runat="server" />
+<asp:HiddenField ID="HdnScrollLeft" runat="server" />
+<asp:Button ID="BtnLoadDoc" runat="server" />
+<div id="bluemenu" runat="server"></div>
+<asp:HiddenField ID="HdnFlash" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:TextBox ID="TxtTitle1" runat="server" />
+<asp:TextBox ID="TxtSub1" runat="server" />
+<asp:CheckBox ID="ChkPerDoc" runat="server" />
+<asp:CheckBox ID="ChkAccessAll" runat="server" />
+<asp:TextBox ID="TxtDocNo1" runat="server" />
+<asp:TextBox ID="TxtCreator1" runat="server" />
+<asp:TextBox ID="TxtPhyLoc1" runat="server" />
+<asp:TextBox ID="TxtFileNo1" runat="server" />
+<asp:TextBox ID="TxtOthLoc1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server" />
+<asp:TextBox ID="TxtRemark1" runat="server" />
+<asp:TextBox ID="TxtHint1" runat="server" />
+<asp:TextBox ID="TxtEvent1" runat="server" />
+<asp:TextBox ID="TxtNote1" runat="server" />
+<asp:TextBox ID="TxtCust11" runat="server" />
+<asp:TextBox ID="TxtCust12" runat="server" />
+<asp:TextBox ID="TxtCust13" runat="server" />
+<asp:HiddenField ID="HdnFileExt" runat="server" />
+<asp:GridView ID="GrdAttach" runat="server" />
+<asp:HiddenField ID="HdnFileNm" runat="server" />
+<asp:HiddenField ID="HdnIsattach" runat="server" />
+<asp:HiddenField ID="HdnRandomId" runat="server" />
+<div id="UpdateProgress1" runat="server"></div>
+</form></body></html>

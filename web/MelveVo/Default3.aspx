@@ -1,0 +1,3 @@
+<%@ Page Language="C#" Inherits="MelveVo_Default3" %>
+<html><body><form id="form1" runat="server">
+</form></body></html>

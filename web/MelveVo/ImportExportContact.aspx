@@ -1,0 +1,28 @@
+<%@ Page Language="C#" Inherits="MelveVo_ImportExportContact" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScManager" runat="server" />
+<asp:RadioButtonList ID="RdoListType" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:TextBox ID="TxtSearch" runat="server" />
+<asp:Repeater ID="rptGroups" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Panel ID="PaneGroupList" runat="server" />
+<asp:Repeater ID="rptContactList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Panel ID="PaneGrid" runat="server" />
+<asp:HiddenField ID="HdnSelGroupIds" runat="server" />
+<asp:HiddenField ID="HdnSelContactIds" runat="server" />
+<asp:HiddenField ID="HdnContactIds_Export" runat="server" />
+<asp:Button ID="BttnExport" runat="server" />
+<asp:RadioButtonList ID="rdoImportOption" runat="server" />
+<asp:FileUpload ID="FUpload" runat="server" />
+<asp:Button ID="BttnLoadContactList" runat="server" />
+<table><tr id="trFileUpload" runat="server"><td></td></tr></table>
+<asp:Repeater ID="rptContact" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<table id="tblImportList" runat="server"><tr><td></td></tr></table>
+<asp:Repeater ID="rptContact_Excel" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<table id="tblImportList_Excel" runat="server"><tr><td></td></tr></table>
+<asp:Repeater ID="rptGroupInfo" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<table id="tblImportGroup" runat="server"><tr><td></td></tr></table>
+<asp:Button ID="BttnImportGroup" runat="server" />
+<asp:Button ID="BttnImport" runat="server" />
+<asp:Button ID="BttnCancel" runat="server" />
+</form></body></html>

@@ -1,0 +1,32 @@
+<%@ Page Language="C#" Inherits="MelveVo_MailConfig" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="Scr" runat="server" />
+<span id="spnStatus" runat="server"></span>
+<asp:UpdateProgress ID="Upgr" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
+<div id="dvInfo" runat="server"></div>
+<div id="dvUpInfo" runat="server"></div>
+<asp:Label ID="LblEMail" runat="server" />
+<asp:TextBox ID="TxtEMail" runat="server" />
+<asp:Label ID="LblUserName" runat="server" />
+<asp:TextBox ID="TxtUserName" runat="server" />
+<asp:Label ID="LblPassword" runat="server" />
+<asp:TextBox ID="TxtPassword" runat="server" />
+<asp:Label ID="LblMailServer" runat="server" />
+<asp:TextBox ID="TxtMailServer" runat="server" />
+<asp:Label ID="LblPort" runat="server" />
+<asp:TextBox ID="TxtPort" runat="server" />
+<asp:Label ID="LblSSL" runat="server" />
+<asp:CheckBox ID="ChkSSL" runat="server" />
+<asp:Button ID="BttnTestConn" runat="server" />
+<asp:Button ID="BttnVerify" runat="server" />
+<asp:Button ID="BttnChange" runat="server" />
+<asp:Button ID="BttnChangeSMTP" runat="server" />
+<asp:Button ID="BttnSave" runat="server" />
+<asp:Button ID="BttnClear" runat="server" />
+<div id="dvDownInfo" runat="server"></div>
+<asp:LinkButton ID="lnkSMTPSetup" runat="server" />
+<asp:LinkButton ID="lnkDefaultSetup" runat="server" />
+<div id="dvSMTPInfo" runat="server"></div>
+<asp:UpdatePanel ID="Upnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+<div id="Contant11" runat="server"></div>
+</form></body></html>

@@ -1,0 +1,13 @@
+<%@ Page Language="C#" Inherits="MelveVo_MailManager" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
+<html><body><form id="form1" runat="server">
+<FCK:FCKeditor ID="FCKeditor1" runat="server" />
+<asp:HiddenField ID="HdnNickName" runat="server" />
+<asp:HiddenField ID="HdnFirstName" runat="server" />
+<asp:HiddenField ID="HdnFullName" runat="server" />
+<asp:HiddenField ID="HdnAnniversaryDate" runat="server" />
+<asp:HiddenField ID="HdnBirthDate" runat="server" />
+<asp:DropDownList ID="CboMailTemplate" runat="server" />
+<asp:ListBox ID="LstAttachment" runat="server" />
+<asp:FileUpload ID="FlAttachment" runat="server" />
+</form></body></html>

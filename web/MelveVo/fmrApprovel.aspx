@@ -1,0 +1,152 @@
+<%@ Page Language="C#" Inherits="MelveVo_fmrApprovel" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="DmsScriptManager" runat="server" />
+<asp:TextBox ID="TxtDOcDt1" runat="server" />
+<asp:TextBox ID="TxtDueDt1" runat="server" />
+<asp:TextBox ID="TxtFileDt1" runat="server" />
+<asp:TextBox ID="TxtValidity1" runat="server" />
+<asp:TextBox ID="TxtSMSDate" runat="server" />
+<asp:TextBox ID="TxtPerFromDt" runat="server" />
+<asp:TextBox ID="TxtPerToDt" runat="server" />
+<asp:HiddenField ID="HdnAttachStr" runat="server" />
+<asp:Label ID="LblFileSize" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server" />
+<div id="infoDtTime" runat="server"></div>
+<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<div id="flashupload" runat="server"></div>
+<asp:DropDownList ID="ddldoctyp1" runat="server" />
+<table><tr><td id="tdflupload" runat="server"></td></tr></table>
+<asp:HiddenField ID="HdnupType" runat="server" />
+<div id="dvHide" runat="server"></div>
+<asp:LinkButton ID="lnkCloseWindow" runat="server" />
+<asp:LinkButton ID="LnkShowAttach" runat="server" />
+<asp:Panel ID="PanAttach" runat="server" />
+<asp:HiddenField ID="HdnAttachCount" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<asp:LinkButton ID="lnkdel" runat="server" />
+<asp:GridView ID="Grd_DocDetail" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" runat="server" />
+<asp:HiddenField ID="HdnRowNumberAt" runat="server" />
+<asp:LinkButton ID="lnkApprov" runat="server" />
+<a id="A3" runat="server"></a>
+<asp:Image ID="img3_1" runat="server" />
+<div id="divpreview" runat="server"></div>
+<asp:Panel ID="Pnlgrid" runat="server" />
+<asp:HiddenField ID="HdnShowDoc" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" runat="server" />
+<asp:LinkButton ID="lnkSave" runat="server" />
+<iframe id="iframeViewDoc" runat="server"></iframe>
+<asp:DropDownList ID="ddlDepType" runat="server" />
+<dms:DMSTime ID="TxtSMSTime" runat="server" />
+<asp:LinkButton ID="lnkprint" runat="server" />
+<asp:LinkButton ID="lnkAttachFile" runat="server" />
+<asp:FileUpload ID="FlUploadAttach" runat="server" />
+<asp:LinkButton ID="lnkAddMore" runat="server" />
+<div id="divatpanel" runat="server"></div>
+<asp:TextBox ID="TxtClintID1" runat="server" />
+<asp:TextBox ID="TxtClintNm1" runat="server" />
+<div id="SaveAttach" runat="server"></div>
+<asp:HiddenField ID="HdnFlash" runat="server" />
+<asp:LinkButton ID="lnkassign" runat="server" />
+<asp:LinkButton ID="lnksplit" runat="server" />
+<asp:Button ID="Btnccode" runat="server" />
+<asp:HiddenField ID="Hdnclientcode" runat="server" />
+<asp:DropDownList ID="ddlTemplate" runat="server" />
+<div id="info14" runat="server"></div>
+<div id="divdeptype" runat="server"></div>
+<div id="thcap" runat="server"></div>
+<asp:DropDownList ID="DDLSecuLvl1" runat="server" />
+<asp:HiddenField ID="HdnShowSetting" runat="server" />
+<div id="DivTemplate" runat="server"></div>
+<asp:Label ID="LblDocType1" runat="server" />
+<asp:Label ID="LblDepType" runat="server" />
+<div id="info11" runat="server"></div>
+<asp:Label ID="LblTitle1" runat="server" />
+<div id="info12" runat="server"></div>
+<asp:Label ID="LblSub1" runat="server" />
+<div id="info13" runat="server"></div>
+<asp:Label ID="LblPerDoc1" runat="server" />
+<asp:Label ID="LblSecuLvl1" runat="server" />
+<div id="info15" runat="server"></div>
+<div id="info15c" runat="server"></div>
+<div id="info125" runat="server"></div>
+<asp:Label ID="LblClintId1" runat="server" />
+<asp:Label ID="LblClintNm1" runat="server" />
+<div id="info16" runat="server"></div>
+<asp:Label ID="LblDocNo1" runat="server" />
+<div id="info17" runat="server"></div>
+<asp:Label ID="LblCreator1" runat="server" />
+<div id="info18" runat="server"></div>
+<asp:Label ID="LblOwner1" runat="server" />
+<div id="info19" runat="server"></div>
+<asp:Label ID="LblPhyLoc1" runat="server" />
+<asp:Label ID="LblFileNo1" runat="server" />
+<div id="info111" runat="server"></div>
+<asp:Label ID="LblOthLoc1" runat="server" />
+<div id="info112" runat="server"></div>
+<asp:Label ID="LblDocDt1" runat="server" />
+<div id="info113" runat="server"></div>
+<asp:Label ID="LblTo" runat="server" />
+<asp:Label ID="LblPerYr1" runat="server" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
+<asp:TextBox ID="TxtPerYr1" runat="server" />
+<div id="info114" runat="server"></div>
+<asp:Label ID="LblDueDt1" runat="server" />
+<div id="info115" runat="server"></div>
+<asp:Label ID="LblFileDt1" runat="server" />
+<div id="info116" runat="server"></div>
+<asp:Label ID="LblValidity1" runat="server" />
+<div id="info117" runat="server"></div>
+<asp:Label ID="LblStatus1" runat="server" />
+<div id="info118" runat="server"></div>
+<asp:Label ID="LblRemark1" runat="server" />
+<div id="info119" runat="server"></div>
+<asp:Label ID="LblHint1" runat="server" />
+<asp:Label ID="LblSource1" runat="server" />
+<asp:TextBox ID="TxtSource1" runat="server" />
+<div id="info120" runat="server"></div>
+<asp:Label ID="LblEvent1" runat="server" />
+<div id="info121" runat="server"></div>
+<asp:Label ID="LblNote1" runat="server" />
+<div id="info122" runat="server"></div>
+<asp:Label ID="LblCust11" runat="server" />
+<div id="info123" runat="server"></div>
+<asp:Label ID="LblCust12" runat="server" />
+<div id="info124" runat="server"></div>
+<asp:Label ID="LblCust13" runat="server" />
+<asp:TextBox ID="TxtSub1" runat="server" />
+<asp:CheckBox ID="ChkAccess" runat="server" />
+<asp:TextBox ID="TxtDocNo1" runat="server" />
+<asp:TextBox ID="TxtCreator1" runat="server" />
+<asp:TextBox ID="TxtOwner1" runat="server" />
+<asp:TextBox ID="TxtPhyLoc1" runat="server" />
+<asp:TextBox ID="TxtOthLoc1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server" />
+<asp:TextBox ID="TxtHint1" runat="server" />
+<asp:TextBox ID="TxtEvent1" runat="server" />
+<asp:TextBox ID="TxtNote1" runat="server" />
+<asp:TextBox ID="TxtCust11" runat="server" />
+<asp:TextBox ID="TxtCust12" runat="server" />
+<asp:TextBox ID="TxtCust13" runat="server" />
+<asp:HiddenField ID="HdnRowNumber" runat="server" />
+<asp:HiddenField ID="HdnScrollAmount" runat="server" />
+<asp:HiddenField ID="HdnScrollLeft" runat="server" />
+<asp:Button ID="BtnLoadDoc" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:TextBox ID="TxtTitle1" runat="server" />
+<asp:CheckBox ID="ChkPerDoc" runat="server" />
+<asp:DropDownList ID="DDLFinYear" runat="server" />
+<asp:CheckBox ID="ChkAccessAll" runat="server" />
+<asp:TextBox ID="TxtFileNo1" runat="server" />
+<asp:TextBox ID="TxtRemark1" runat="server" />
+<asp:HiddenField ID="HdnFileExt" runat="server" />
+<asp:GridView ID="GrdAttach" runat="server" />
+<asp:HiddenField ID="HdnFileNm" runat="server" />
+<asp:HiddenField ID="HdnIsattach" runat="server" />
+<asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
+<asp:HiddenField ID="HdnRandomId" runat="server" />
+<asp:LinkButton ID="lnkedit" runat="server" />
+<asp:CheckBox ID="ChkApproveall" runat="server" />
+</form></body></html>

@@ -1,0 +1,16 @@
+<%@ Page Language="C#" Inherits="MelveVo_frmbulletin" %>
+<html><body><form id="form1" runat="server">
+<asp:Label ID="Label1" runat="server" />
+<asp:TextBox ID="txtbeforedt" runat="server" />
+<asp:Label ID="Label2" runat="server" />
+<asp:TextBox ID="txtafterdt" runat="server" />
+<asp:TextBox ID="txtNewsDesc" runat="server" />
+<asp:TextBox ID="txtLink" runat="server" />
+<asp:CheckBox ID="chk1" runat="server" />
+<asp:Label ID="lblmsg" runat="server" />
+<asp:Button ID="btnsave" runat="server" />
+<asp:Button ID="btnreset" runat="server" />
+<asp:HiddenField ID="txtNId" runat="server" />
+<asp:GridView ID="GvNewsDtl" runat="server" />
+<asp:Panel ID="pnlgrid" runat="server" />
+</form></body></html>

@@ -1,0 +1,3 @@
+<%@ Page Language="C#" Inherits="RenlarelDMS_Default1" %>
+<html><body><form id="form1" runat="server">
+</form></body></html>

@@ -1,0 +1,27 @@
+<%@ Page Language="C#" Inherits="RenlarelDMS_DocDownLoadClientBal" %>
+<%@ Register Src="~/MelveVo/WUCDocMaster.ascx" TagName="WUCDocMaster" TagPrefix="uc" %>
+<html><head id="Head1" runat="server"></head><body><form id="form1" runat="server">
+<uc:WUCDocMaster ID="WUCDocMaster1" runat="server" />
+<asp:DropDownList ID="ddlBranch" runat="server" />
+<div id="divBranch" runat="server"></div>
+<asp:Repeater ID="RptrDocList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Label ID="LblpwdIntimation" runat="server" />
+<asp:Image ID="ImgSpliner" runat="server" />
+<asp:HiddenField ID="HdnYr" runat="server" />
+<asp:HiddenField ID="HdnCheckShow" runat="server" />
+<asp:HiddenField ID="HdnPAN" runat="server" />
+<asp:HiddenField ID="HdnPANAssesse" runat="server" />
+<asp:HiddenField ID="HdnBelvanex" runat="server" />
+<asp:FileUpload ID="FlUpload" runat="server" />
+<asp:LinkButton ID="LinkButton1" runat="server" />
+<asp:HiddenField ID="HdnDocByUser" runat="server" />
+<asp:HiddenField ID="HdnFromSoft" runat="server" />
+<asp:HiddenField ID="HdnSoftPath" runat="server" />
+<asp:HiddenField ID="HdnDocCount" runat="server" />
+<asp:HiddenField ID="HdnuserLavel" runat="server" />
+<table><tr><td id="tdflupload" runat="server"></td></tr></table>
+<asp:Label ID="LblFileSize" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<table><tr><td id="td1" runat="server"></td></tr></table>
+<div id="flashupload" runat="server"></div>
+</form></body></html>

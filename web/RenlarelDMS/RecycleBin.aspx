@@ -1,0 +1,14 @@
+<%@ Page Language="C#" Inherits="RenlarelDMS_RecycleBin" %>
+<html><body><form id="form1" runat="server">
+<asp:LinkButton ID="lnkDelete" runat="server" />
+<asp:GridView ID="Grd_DocDetail" runat="server" />
+<asp:LinkButton ID="lnkRestore" runat="server" />
+<asp:CheckBox ID="ChkSelAll" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:TextBox ID="TxtSearch" runat="server" />
+<span id="spnFoundResult" runat="server"></span>
+<asp:HiddenField ID="HdnRowNumber" runat="server" />
+<asp:Panel ID="PaneGrid" runat="server" />
+<asp:HiddenField ID="HdnScrollAmount" runat="server" />
+<asp:HiddenField ID="HdnScrollLeft" runat="server" />
+</form></body></html>

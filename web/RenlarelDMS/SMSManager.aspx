@@ -1,0 +1,72 @@
+<%@ Page Language="C#" Inherits="RenlarelDMS_SMSManager" %>
+<html><body><form id="form1" runat="server">
+<div id="dvRechargeOption" runat="server"></div>
+<asp:Button ID="BttnRechargeNow" runat="server" />
+<div id="dvRechargeHistory" runat="server"></div>
+<asp:Button ID="BttnRechargeHistory" runat="server" />
+<asp:TextBox ID="TblSenderId" runat="server" />
+<asp:Button ID="BttnSenderId" runat="server" />
+<asp:Label ID="Label4" runat="server" />
+<asp:Image ID="ImgLogo" runat="server" />
+<asp:TextBox ID="TblMobileInfo" runat="server" />
+<asp:TextBox ID="TblMobileNumbers" runat="server" />
+<asp:TextBox ID="TblSMSPack" runat="server" />
+<asp:Button ID="BttnRegisterSenderID" runat="server" />
+<asp:TextBox ID="TxtSenderId" runat="server" />
+<table><tr><td id="TdInfo" runat="server"></td></tr></table>
+<table><tr><td id="TdSenderIdRegInfo" runat="server"></td></tr></table>
+<asp:TextBox ID="TxtConfirmationCode" runat="server" />
+<table><tr id="TrCodeReq" runat="server"><td></td></tr></table>
+<table><tr><td id="TdConfirmCode" runat="server"></td></tr></table>
+<table><tr><td id="TdSenderId" runat="server"></td></tr></table>
+<asp:Button ID="BttnDeRegisterSenderID" runat="server" />
+<asp:Button ID="BttnConfirmRegister" runat="server" />
+<asp:Button ID="BttnConfirmDeRegister" runat="server" />
+<table><tr id="trPaymentSIDBy" runat="server"><td></td></tr></table>
+<table><tr id="trTC" runat="server"><td></td></tr></table>
+<table><tr id="trPayment" runat="server"><td></td></tr></table>
+<asp:LinkButton ID="LnkCodeRequest" runat="server" />
+<asp:TextBox ID="TxtMobileNo1Prefix" runat="server" />
+<asp:TextBox ID="TxtMobileNo1" runat="server" />
+<asp:CheckBox ID="ChkMobile1" runat="server" />
+<asp:TextBox ID="TxtMobileNo2Prefix" runat="server" />
+<asp:TextBox ID="TxtMobileNo2" runat="server" />
+<asp:CheckBox ID="ChkMobile2" runat="server" />
+<asp:TextBox ID="TxtMobileNo3Prefix" runat="server" />
+<asp:TextBox ID="TxtMobileNo3" runat="server" />
+<asp:CheckBox ID="ChkMobile3" runat="server" />
+<asp:GridView ID="GrdHistory" runat="server" />
+<span id="spnSMSBalance" runat="server"></span>
+<table><tr><td id="TdReqStatus" runat="server"></td></tr></table>
+<asp:LinkButton ID="lnkExit" runat="server" />
+<asp:LinkButton ID="lnksearch" runat="server" />
+<div id="FindinAll" runat="server"></div>
+<div id="FindinDoc" runat="server"></div>
+<a id="A1" runat="server"></a>
+<a id="A4" runat="server"></a>
+<a id="A7" runat="server"></a>
+<a id="A3" runat="server"></a>
+<a id="A5" runat="server"></a>
+<asp:LinkButton ID="lnkusersetting" runat="server" />
+<a id="A9" runat="server"></a>
+<a id="A8" runat="server"></a>
+<asp:LinkButton ID="lnkmastsetting" runat="server" />
+<asp:LinkButton ID="lnkDataUtility" runat="server" />
+<asp:LinkButton ID="lnkHelp" runat="server" />
+<asp:LinkButton ID="lnkLogoff" runat="server" />
+<asp:LinkButton ID="lnkContacts" runat="server" />
+<asp:LinkButton ID="lnkhome" runat="server" />
+<asp:TextBox ID="TxtTC_SenderId" runat="server" />
+<asp:TextBox ID="TxtTC_SMS" runat="server" />
+<a id="A10" runat="server"></a>
+<a id="A11" runat="server"></a>
+<asp:Label ID="lblWlCm" runat="server" />
+<asp:LinkButton ID="LnkBtnLogOut" runat="server" />
+<asp:GridView ID="GrdRechargeOption" runat="server" />
+<span id="spnServiceTax" runat="server"></span>
+<span id="spnEdCess" runat="server"></span>
+<span id="spnHEdCess" runat="server"></span>
+<asp:RadioButtonList ID="RdoPayment_SenderId" runat="server" />
+<asp:RadioButtonList ID="RdoPayment_SMS" runat="server" />
+<asp:HiddenField ID="HdnPaymentInfo" runat="server" />
+</form></body></html>

@@ -1,0 +1,23 @@
+<%@ Page Language="C#" Inherits="RenlarelDMS_Templates" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
+<html><body><form id="form1" runat="server">
+<asp:Button ID="BttnAdd" runat="server" />
+<asp:Button ID="BttnEdit" runat="server" />
+<FCK:FCKeditor ID="FCKeditor1" runat="server" />
+<asp:TextBox ID="TxtMessageBody" runat="server" />
+<asp:Button ID="BttnSMSTemplate" runat="server" />
+<asp:Button ID="BttnMailTemplate" runat="server" />
+<asp:Button ID="BttnUpdate" runat="server" />
+<asp:Button ID="BttnSaveAs" runat="server" />
+<asp:Button ID="BttnSave" runat="server" />
+<asp:Button ID="BttnRemove" runat="server" />
+<asp:HiddenField ID="HdnAutoId" runat="server" />
+<asp:HiddenField ID="HdnRowIndex" runat="server" />
+<asp:TextBox ID="TxtTemplateName" runat="server" />
+<asp:TextBox ID="TxtTemplateDesc" runat="server" />
+<asp:DropDownList ID="CboEventType" runat="server" />
+<asp:DropDownList ID="CboViewFor" runat="server" />
+<asp:Repeater ID="rptTemplateList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<select id="cboDataField" runat="server"></select>
+<input type="button" id="BttnInsertField" runat="server" />
+</form></body></html>

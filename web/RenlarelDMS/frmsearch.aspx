@@ -1,0 +1,188 @@
+<%@ Page Language="C#" Inherits="CompuDMS_frmsearch" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="DmsScriptManager" runat="server" />
+<asp:GridView ID="Grd_DocDetail" runat="server" />
+<asp:HiddenField ID="HdnRowNumber" runat="server" />
+<asp:HiddenField ID="HdnFileExt" runat="server" />
+<asp:TextBox ID="TxtPerYr1" runat="server" />
+<asp:DropDownList ID="DDLSecuLvl1" runat="server" />
+<iframe id="iframeViewDoc" runat="server"></iframe>
+<asp:FileUpload ID="FlUploadAttach" runat="server" />
+<asp:DropDownList ID="txtdoctyp1" runat="server" />
+<asp:DropDownList ID="ddlDepType" runat="server" />
+<a id="lnkcheckout" runat="server"></a>
+<asp:TextBox ID="TxtValidity1" runat="server" />
+<asp:TextBox ID="TxtClintID1" runat="server" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
+<a id="lnkcheckin" runat="server"></a>
+<div id="divpreview" runat="server"></div>
+<asp:TextBox ID="TxtTitle1" runat="server" />
+<asp:GridView ID="GrdAttach" runat="server" />
+<asp:LinkButton ID="lnkSave" runat="server" />
+<asp:TextBox ID="TxtSource1" runat="server" />
+<asp:TextBox ID="TxtClintNm1" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server" />
+<asp:Panel ID="PanAttach" runat="server" />
+<asp:HiddenField ID="HdnRandomId" runat="server" />
+<asp:HiddenField ID="HdnInsertUpdate" runat="server" />
+<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<asp:TextBox ID="TxtSub1" runat="server" />
+<asp:Panel ID="Pnlgrid" runat="server" />
+<asp:HiddenField ID="HdnRowNumberAt" runat="server" />
+<asp:DropDownList ID="DDLFinYear" runat="server" />
+<asp:CheckBox ID="ChkAccessAll" runat="server" />
+<asp:TextBox ID="TxtPhyLoc1" runat="server" />
+<asp:TextBox ID="TxtPerToDt" runat="server" />
+<asp:TextBox ID="TxtPerFromDt" runat="server" />
+<asp:TextBox ID="TxtOwner1" runat="server" />
+<asp:TextBox ID="TxtOthLoc1" runat="server" />
+<asp:TextBox ID="TxtNote1" runat="server" />
+<asp:TextBox ID="TxtHint1" runat="server" />
+<asp:TextBox ID="TxtFileDt1" runat="server" />
+<asp:TextBox ID="TxtEvent1" runat="server" />
+<asp:TextBox ID="TxtDueDt1" runat="server" />
+<asp:TextBox ID="TxtDocNo1" runat="server" />
+<asp:TextBox ID="TxtCust13" runat="server" />
+<asp:TextBox ID="TxtCust12" runat="server" />
+<asp:TextBox ID="TxtCust11" runat="server" />
+<asp:TextBox ID="TxtCreator1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server" />
+<asp:DropDownList ID="DDLSoft" runat="server" />
+<asp:DropDownList ID="ddlTemplate" runat="server" />
+<asp:TextBox ID="TxtSMSDate" runat="server" />
+<asp:TextBox ID="TxtRemark1" runat="server" />
+<asp:TextBox ID="TxtFileNo1" runat="server" />
+<asp:TextBox ID="TxtCaptureTo" runat="server" />
+<asp:TextBox ID="TxtCaptureOn" runat="server" />
+<asp:LinkButton ID="LnkShowAttach" runat="server" />
+<asp:CheckBox ID="ChkAccess" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<dms:DMSTime ID="TxtSMSTime" runat="server" />
+<asp:TextBox ID="TxtDOcDt1" runat="server" />
+<asp:TextBox ID="TxtCaptureBy" runat="server" />
+<asp:HiddenField ID="HdnShowDoc" runat="server" />
+<asp:CheckBox ID="ChkPerDoc" runat="server" />
+<div id="info15c" runat="server"></div>
+<div id="info15" runat="server"></div>
+<div id="info125" runat="server"></div>
+<asp:LinkButton ID="LnkDelAttach" runat="server" />
+<asp:HiddenField ID="HdnRtfData" runat="server" />
+<asp:HiddenField ID="HdnCheckInApply" runat="server" />
+<asp:DropDownList ID="DDLSearchList" runat="server" />
+<asp:LinkButton ID="lnkdel" runat="server" />
+<asp:LinkButton ID="lnkEmail" runat="server" />
+<asp:LinkButton ID="lnkAttachFile" runat="server" />
+<div id="infoDtTime" runat="server"></div>
+<asp:HiddenField ID="Hdnclientcode" runat="server" />
+<asp:HiddenField ID="HdnFlash" runat="server" />
+<asp:HiddenField ID="HdnFileNm" runat="server" />
+<asp:CheckBox ID="ChkInAllClient" runat="server" />
+<table><tr><td id="thcol5" runat="server"></td></tr></table>
+<asp:LinkButton ID="lnkprint" runat="server" />
+<div id="info19" runat="server"></div>
+<div id="info18" runat="server"></div>
+<div id="info17" runat="server"></div>
+<div id="info16" runat="server"></div>
+<div id="info124" runat="server"></div>
+<div id="info123" runat="server"></div>
+<div id="info122" runat="server"></div>
+<div id="info121" runat="server"></div>
+<div id="info120" runat="server"></div>
+<div id="info12" runat="server"></div>
+<div id="info119" runat="server"></div>
+<div id="info117" runat="server"></div>
+<div id="info116" runat="server"></div>
+<div id="info111" runat="server"></div>
+<asp:Image ID="img3_1" runat="server" />
+<asp:LinkButton ID="LnkOpen" runat="server" />
+<asp:Label ID="Lblres" runat="server" />
+<asp:Label ID="LblSource1" runat="server" />
+<asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
+<asp:HiddenField ID="HdnAttachCount" runat="server" />
+<asp:CheckBox ID="ChkWithAttach" runat="server" />
+<table><tr><td id="thcol4" runat="server"></td></tr></table>
+<asp:LinkButton ID="lnkedit" runat="server" />
+<asp:LinkButton ID="lnkassign" runat="server" />
+<div id="info13" runat="server"></div>
+<div id="info115" runat="server"></div>
+<div id="info114" runat="server"></div>
+<div id="info113" runat="server"></div>
+<div id="info112" runat="server"></div>
+<div id="info11" runat="server"></div>
+<div id="divatpanel" runat="server"></div>
+<div id="aClo5" runat="server"></div>
+<div id="aClo4" runat="server"></div>
+<div id="aClo3" runat="server"></div>
+<div id="aClo2" runat="server"></div>
+<asp:TextBox ID="txtfind" runat="server" />
+<table><tr><td id="thcol3" runat="server"></td></tr></table>
+<asp:LinkButton ID="lnksplit" runat="server" />
+<div id="listSendTo" runat="server"></div>
+<div id="info14" runat="server"></div>
+<div id="info118" runat="server"></div>
+<div id="divdeptype" runat="server"></div>
+<asp:Label ID="LblTo" runat="server" />
+<asp:Label ID="LblTitle1" runat="server" />
+<asp:Label ID="LblPhyLoc1" runat="server" />
+<asp:HiddenField ID="HdnSoftDocId" runat="server" />
+<asp:HiddenField ID="HdnScrollLeft" runat="server" />
+<asp:HiddenField ID="HdnScrollAmount" runat="server" />
+<asp:HiddenField ID="HdnAttachStr" runat="server" />
+<div id="DivSearchInAllClient" runat="server"></div>
+<asp:CheckBox ID="ChkSelAll" runat="server" />
+<a id="A4GrdPreView" runat="server"></a>
+<table><tr><td id="thcol2" runat="server"></td></tr></table>
+<table><tr><td id="tdflupload" runat="server"></td></tr></table>
+<asp:LinkButton ID="lnkprint1" runat="server" />
+<asp:LinkButton ID="lnkCloseWindow1" runat="server" />
+<asp:LinkButton ID="lnkCloseWindow" runat="server" />
+<asp:Label ID="lblrecentsearch" runat="server" />
+<asp:HiddenField ID="hddnSortType" runat="server" />
+<asp:HiddenField ID="hddnSortName" runat="server" />
+<div id="flashupload" runat="server"></div>
+<div id="dvHide" runat="server"></div>
+<asp:Button ID="btnrec" runat="server" />
+<asp:Button ID="btncancel" runat="server" />
+<asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
+<div id="SaveAttach" runat="server"></div>
+<asp:LinkButton ID="LnkOpenFile" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<asp:Label ID="LblValidity1" runat="server" />
+<asp:Label ID="LblSub1" runat="server" />
+<asp:Label ID="LblStatus1" runat="server" />
+<asp:Label ID="LblSecuLvl1" runat="server" />
+<asp:Label ID="LblRemark1" runat="server" />
+<asp:Label ID="LblPerYr1" runat="server" />
+<asp:Label ID="LblPerDoc1" runat="server" />
+<asp:Label ID="LblOwner1" runat="server" />
+<asp:Label ID="LblOthLoc1" runat="server" />
+<asp:Label ID="LblNote1" runat="server" />
+<asp:Label ID="LblHint1" runat="server" />
+<asp:Label ID="LblFileSize" runat="server" />
+<asp:Label ID="LblFileDt1" runat="server" />
+<asp:Label ID="LblEvent1" runat="server" />
+<asp:Label ID="LblDueDt1" runat="server" />
+<asp:Label ID="LblDocType1" runat="server" />
+<asp:Label ID="LblDocNo1" runat="server" />
+<asp:Label ID="LblDocDt1" runat="server" />
+<asp:Label ID="LblDepType" runat="server" />
+<asp:Label ID="LblCust13" runat="server" />
+<asp:Label ID="LblCust12" runat="server" />
+<asp:Label ID="LblCust11" runat="server" />
+<asp:Label ID="LblCreator1" runat="server" />
+<asp:Label ID="LblClintNm1" runat="server" />
+<asp:Label ID="LblClintId1" runat="server" />
+<asp:HiddenField ID="HdnupType" runat="server" />
+<asp:HiddenField ID="HdnUrl" runat="server" />
+<asp:HiddenField ID="HdnIsattach" runat="server" />
+<div id="DivTemplate" runat="server"></div>
+<div id="DivHide1" runat="server"></div>
+<div id="DivCaptureBy" runat="server"></div>
+<div id="DivAttach" runat="server"></div>
+<asp:Button ID="Btnccode" runat="server" />
+<asp:Button ID="BtnSearch" runat="server" />
+<asp:Button ID="BtnLoadDoc" runat="server" />
+<a id="A1" runat="server"></a>
+</form></body></html>
