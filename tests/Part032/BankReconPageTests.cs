@@ -18,12 +18,12 @@ namespace Tests.Part032
 
         public BankReconPageTests(SqlServerFixture sql) { this.sql = sql; }
 
-        class StandInHost : WebHostFixture
+        internal class StandInHost : WebHostFixture
         {
             public StandInHost(string root) : base(root) { }
         }
 
-        static byte[] Multipart(string boundary, params string[] files)
+        internal static byte[] Multipart(string boundary, params string[] files)
         {
             var body = new MemoryStream();
             for (int i = 0; i < files.Length; i += 2)
@@ -40,10 +40,9 @@ namespace Tests.Part032
             return body.ToArray();
         }
 
-        [Fact]
-        public void ProcessReconcilesTheUploadedFilesThenHistoryAndUnmatchUseTheStoredRows()
+        /// <summary>A copy of the web root with its settings pointed at the stand-in.</summary>
+        internal static string WebRoot(SqlServerFixture sql)
         {
-            // The web root with its settings pointed at the stand-in.
             string root = Path.Combine(Path.GetTempPath(), "bankreconweb-" + Guid.NewGuid().ToString("N"));
             foreach (string dir in Directory.GetDirectories(Path.Combine(WebHostFixture.RepoRoot, "web"), "*", SearchOption.AllDirectories))
                 Directory.CreateDirectory(dir.Replace(Path.Combine(WebHostFixture.RepoRoot, "web"), root));
@@ -52,6 +51,13 @@ namespace Tests.Part032
             string config = Path.Combine(root, "web.config");
             File.WriteAllText(config, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(config),
                 "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + sql.Server + "\""));
+            return root;
+        }
+
+        [Fact]
+        public void ProcessReconcilesTheUploadedFilesThenHistoryAndUnmatchUseTheStoredRows()
+        {
+            string root = WebRoot(sql);
 
             string bank = StatementFiles.Excel(".xlsx",
                 new object[] { "Date", "Narration", "Chq./Ref.No.", "Value Dt", "Withdrawal Amt.", "Deposit Amt.", "Closing Balance" },

@@ -131,7 +131,8 @@ CREATE TABLE pmnam (
     cin varchar(30) NULL, gln varchar(30) NULL, Other_Cat varchar(100) NULL, Sections_25_licno varchar(30) NULL,
     Is_HavingShareCap bit NULL, Is_NotHavingShareCap bit NULL, reg_of_co varchar(10) NULL, Category varchar(10) NULL,
     sub_cat varchar(10) NULL, Company_Type int NULL, IsLLP bit NULL, LLPId varchar(30) NULL, OnePersonCompany bit NULL, mrt varchar(10) NULL,
-    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL
+    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL,
+    changedt varchar(20) NULL
 )
 GO
 -- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.

@@ -1,1 +1,1 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form26ASRecon_form26Ajax" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form26ASRecon_form26Ajax" Culture="en-GB" %>

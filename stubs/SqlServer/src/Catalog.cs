@@ -26,6 +26,7 @@ namespace SqlServerStandIn
             Current = this;
             foreach (var t in typeof(Catalog).Assembly.GetTypes())
                 if (t.IsSubclassOf(typeof(SqliteFunction))) SqliteFunction.RegisterFunction(t);
+            if (PathOf("tempdb") != null) Drop("tempdb"); // made anew at each start, as SQL Server does
             foreach (var d in SystemDbs) if (PathOf(d) == null) Create(d);
         }
 

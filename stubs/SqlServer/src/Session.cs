@@ -97,11 +97,11 @@ namespace SqlServerStandIn
             v.Value = Conv.To(v.Type, value);
         }
 
-        /// <summary>The schema name under which database db is reached from this connection (null: the current one).</summary>
+        /// <summary>The schema name under which database db is reached from this connection (null: the current one).
+        /// tempdb is the shared file of that name (its tables are seen by every connection); #temp tables are each connection's own.</summary>
         public string Alias(string db)
         {
             if (string.Equals(db, Database, StringComparison.OrdinalIgnoreCase)) return null;
-            if (string.Equals(db, "tempdb", StringComparison.OrdinalIgnoreCase)) return "temp";
             if (attached.TryGetValue(db, out string a)) return a;
             string path = cat.PathOf(db) ?? throw new SqlError(208, "Invalid object name '" + db + "'. The database does not exist.");
             a = db.ToLowerInvariant();
@@ -169,7 +169,7 @@ namespace SqlServerStandIn
         {
             var parts = nameValue is string name ? Lexer.Lex(name).Where(x => x.IsName).ToList() : null;
             if (parts == null || parts.Count == 0) return null;
-            string schema = parts.Count >= 3 ? Alias(parts[0].S) : null;
+            string schema = parts.Last().K == T.Temp ? "temp" : parts.Count >= 3 ? Alias(parts[0].S) : null;
             try
             {
                 using (var c = new SqliteCommand("SELECT seq FROM " + (schema == null ? "main" : "\"" + schema + "\"") + ".sqlite_sequence WHERE name = @n COLLATE NOCASE", conn))
@@ -364,14 +364,14 @@ namespace SqlServerStandIn
                     using (var r = cmd.ExecuteReader(KeyInfo ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default))
                     {
                         if (r.FieldCount == 0) { affected = Math.Max(0, r.RecordsAffected); return null; }
-                        return Read(r, KeyInfo);
+                        return Read(r, KeyInfo, conn);
                     }
                 }
             }
             catch (SqliteException e) { throw Map(e); }
         }
 
-        static ResultSet Read(SqliteDataReader r, bool keyInfo = false)
+        static ResultSet Read(SqliteDataReader r, bool keyInfo = false, SqliteConnection conn = null)
         {
             var rs = new ResultSet();
             int n = r.VisibleFieldCount;
@@ -392,6 +392,7 @@ namespace SqlServerStandIn
                 rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,@]|^\d") ? name.Trim('"') : "");
                 try { decl[i] = r.GetDataTypeName(i); } catch { }
             }
+            var big = conn != null && decl.Contains("INTEGER") ? BigIdentities(r, conn) : null;
             while (r.Read())
             {
                 var row = new object[n];
@@ -406,7 +407,7 @@ namespace SqlServerStandIn
             {
                 var vals = rs.Rows.Select(x => x[i]).Where(x => !(x is DBNull) && x != null).ToList();
                 var t = ColType.FromName(decl[i]);
-                if (t != null && decl[i] == "INTEGER") t.Identity = true;
+                if (t != null && decl[i] == "INTEGER") { t.Identity = true; if (big != null && big[i]) t = new ColType(Kind.Int, 8) { Identity = true }; }
                 if (t == null || decl[i].Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && vals.Any(x => !(x is long || x is int)) || decl[i].Equals("TEXT", StringComparison.OrdinalIgnoreCase) || decl[i].Equals("REAL", StringComparison.OrdinalIgnoreCase))
                     t = Infer(vals);
                 if (t.Kind == Kind.Int && t.Size == 4 && vals.Any(x => Conv.ToLong(x) > int.MaxValue || Conv.ToLong(x) < int.MinValue)) t = new ColType(Kind.Int, 8);
@@ -414,6 +415,28 @@ namespace SqlServerStandIn
                 foreach (var row in rs.Rows) row[i] = Conv.To(t, row[i]);
             }
             return rs;
+        }
+
+        /// <summary>Which columns of a result are a bigint IDENTITY of their table (declared INTEGER for SQLite, marked in the table's text).</summary>
+        static bool[] BigIdentities(SqliteDataReader r, SqliteConnection conn)
+        {
+            var res = new bool[r.VisibleFieldCount];
+            try
+            {
+                var rows = r.GetSchemaTable().Rows;
+                for (int i = 0; i < res.Length && i < rows.Count; i++)
+                {
+                    if (!(rows[i]["BaseTableName"] is string table) || table == "" || !(rows[i]["BaseColumnName"] is string col)) continue;
+                    string schema = rows[i]["BaseCatalogName"] as string;
+                    using (var c = new SqliteCommand("SELECT sql FROM \"" + (string.IsNullOrEmpty(schema) ? "main" : schema.Replace("\"", "")) + "\".sqlite_master WHERE name = @n", conn))
+                    {
+                        c.Parameters.AddWithValue("@n", table);
+                        res[i] = c.ExecuteScalar() is string sql && Regex.IsMatch(sql, @"(^|[\s,(""\[])" + Regex.Escape(col) + @"[""\]]?\s+INTEGER PRIMARY KEY AUTOINCREMENT /\*bigint\*/", RegexOptions.IgnoreCase);
+                    }
+                }
+            }
+            catch (SqliteException) { }
+            return res;
         }
 
         static ColType Infer(List<object> vals)

@@ -192,6 +192,8 @@ namespace SqlServerStandIn
             return t;
         }
 
+        const string BigIdentity = "/*bigint*/";
+
         readonly List<(string col, string expr)> fixCols = new List<(string, string)>();
 
         /// <summary>After CREATE TABLE: triggers that store datetime values as ISO text and decimals rounded to their scale.</summary>
@@ -238,7 +240,11 @@ namespace SqlServerStandIn
                     k = 2;
                     if (k < d.Count && d[k].IsOp("(")) k = Lexer.Close(d, k) + 1;
                     outd.Add(d[0]);
-                    if (d.Any(x => x.Is("IDENTITY"))) outd.AddRange(new[] { new Tok(T.Word, "INTEGER"), new Tok(T.Word, "PRIMARY"), new Tok(T.Word, "KEY"), new Tok(T.Word, "AUTOINCREMENT") });
+                    if (d.Any(x => x.Is("IDENTITY")))
+                    {
+                        outd.AddRange(new[] { new Tok(T.Word, "INTEGER"), new Tok(T.Word, "PRIMARY"), new Tok(T.Word, "KEY"), new Tok(T.Word, "AUTOINCREMENT") });
+                        if (d[1].Is("BIGINT")) outd.Add(new Tok(T.Word, BigIdentity)); // SQLite's key is INTEGER: the comment keeps the declared type
+                    }
                     else
                     {
                         outd.AddRange(d.GetRange(1, k - 1));

@@ -233,12 +233,12 @@ namespace SqlServerStandIn
                 else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
+                else if (last.K == T.Temp) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && (parts[1] == null || parts[1].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)))
                 {
                     string alias = s.Alias(parts[0].S);
                     rep = alias == null ? new List<Tok> { last } : new List<Tok> { new Tok(T.Ident, alias), new Tok(T.Op, "."), last };
                 }
-                else if (parts.Count == 1 && last.K == T.Temp) rep = new List<Tok> { last };
                 if (rep == null) { i = j - 1; continue; }
                 t.RemoveRange(i, j - i); t.InsertRange(i, rep); i += rep.Count - 1;
             }
