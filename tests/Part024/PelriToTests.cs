@@ -77,6 +77,49 @@ namespace Tests.Part024
             Directory.Delete(dir, true);
         }
 
+        [Fact]
+        public void CopyDatabaseRebuildsTheDatabaseFromItsCouKeepingItsRowsAndTheOldFiles()
+        {
+            // The source: a year database of software 5 as an older version left it (no Remark column, no version tables).
+            Exec("master", "CREATE DATABASE Books2405");
+            Exec("Books2405", "CREATE TABLE Bill (Id int IDENTITY(1,1) PRIMARY KEY, Code varchar(10) NOT NULL, Amount decimal(18,2))");
+            Exec("Books2405", "CREATE TABLE Party (Code varchar(10) PRIMARY KEY, Name varchar(50))");
+            Exec("Books2405", "INSERT INTO Party VALUES ('C1', 'First client'); INSERT INTO Party VALUES ('C2', 'Second client')");
+            Exec("Books2405", "INSERT INTO Bill (Code, Amount) VALUES ('C1', 100); INSERT INTO Bill (Code, Amount) VALUES ('C2', 250.5); DELETE FROM Bill WHERE Amount = 100; INSERT INTO Bill (Code, Amount) VALUES ('C1', 75)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm, COUOption) VALUES (5, 2024, 'Books2405', 0)");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+            // Its update script (COU) as the current version has it: Bill refers to Party and has a Remark.
+            Directory.CreateDirectory(Path.Combine(dir, "cou_files"));
+            using (var zip = new ZipOutputStream(File.Create(Path.Combine(dir, "cou_files", "soft05.cou"))))
+            {
+                zip.Password = "COU_ZIP_PASSWORD_PLACEHOLDER";
+                foreach (var entry in new[] { new[] { "DBVER", "12" }, new[] { "01_tables.sql",
+                    "CREATE TABLE tblObjectVersions (OBJECT_NAME varchar(100), Object_Type varchar(2), Object_TDVersion int)\nGO\n" +
+                    "CREATE TABLE Bill (Id int IDENTITY(1,1) PRIMARY KEY, Code varchar(10) NOT NULL REFERENCES Party(Code), Amount decimal(18,2), Remark varchar(50) NOT NULL DEFAULT 'none')\nGO\n" +
+                    "CREATE TABLE Party (Code varchar(10) PRIMARY KEY, Name varchar(50))" } })
+                {
+                    zip.PutNextEntry(new ZipEntry(entry[0]));
+                    byte[] b = System.Text.Encoding.UTF8.GetBytes(entry[1]);
+                    zip.Write(b, 0, b.Length);
+                }
+            }
+
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(CopyDatabase), out string output, "Books2405");
+            Assert.True(rc == 0, output);
+            Assert.True(output.Contains("msg: Process Complete !"), output);
+            // Party, which Bill refers to, is copied first; the version tables are not copied.
+            Assert.Contains("tables: Party=2 Bill=2\n", output.Replace("\r", ""));
+
+            Assert.Equal(12, Convert.ToInt32(Scalar("Books2405", "SELECT MAX(version) FROM tblversion")));
+            Assert.Equal("none", Scalar("Books2405", "SELECT Remark FROM Bill WHERE Id = 3"));
+            Assert.Equal(250.5m, Convert.ToDecimal(Scalar("Books2405", "SELECT Amount FROM Bill WHERE Id = 2")));
+            Assert.Null(Scalar("master", "SELECT DB_ID('Books2405_New')") as long?);
+            // The database as it was is kept, detached, in a folder of the day.
+            string kept = Path.Combine(dir, "Database", "CopyDB", DateTime.Now.ToString("dd_MM_yy"));
+            Assert.True(File.Exists(Path.Combine(kept, "Books2405.mdf")) && File.Exists(Path.Combine(kept, "Books2405_log.ldf")), output);
+            Directory.Delete(dir, true);
+        }
+
         // ---- run in the install folder by ProgramHost ----
 
         /// <summary>Closes file dialogs with OK (their file name as set by the form) and types `password` into a prompt.</summary>
@@ -106,6 +149,23 @@ namespace Tests.Part024
             Application.DoEvents();
             Console.WriteLine("tools on: " + ProgramHost.Field<Button>(form, "BttnTblBackup").Enabled);
             ProgramHost.Call(form, "BttnTblRestore_Click", form, EventArgs.Empty);
+            return 0;
+        }
+
+        /// <summary>args: database. The Copy Database window: picks the database, starts and waits for the copy to end.</summary>
+        public static int CopyDatabase(string[] args)
+        {
+            AnswerDialogs(null);
+            var form = new PelriTo.FrmCopyDatabase();
+            form.Show();
+            Application.DoEvents();
+            var cbo = ProgramHost.Field<ComboBox>(form, "CboSourceDB");
+            cbo.SelectedIndex = ((string[])cbo.DataSource).ToList().IndexOf(args[0]);
+            var start = ProgramHost.Field<Button>(form, "btnStart");
+            ProgramHost.Call(form, "btnStart_Click", form, EventArgs.Empty);
+            for (int i = 0; i < 600 && !start.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            Console.WriteLine(ProgramHost.Field<TextBox>(form, "txtStatus").Text);
+            Console.WriteLine("tables:" + string.Concat(ProgramHost.Field<DataGridView>(form, "Grd").Rows.Cast<DataGridViewRow>().Select(r => " " + r.Cells[0].Value + "=" + r.Cells[1].Value)));
             return 0;
         }
 

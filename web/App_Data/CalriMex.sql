@@ -33,11 +33,13 @@ CREATE TABLE tblMast_Setup (
     NewVersionStr varchar(50) NULL
 )
 GO
--- The database of each software and year ("SoftId,Year"); the common database itself is not listed.
+-- The database of each software and year ("SoftId,Year"); the common database itself is not listed. COUOption: the variant
+-- of the software's update script (COU) the database is built with (0: soft<SoftId>.cou, n: soft<SoftId>_n.cou).
 CREATE TABLE tblAppDatabases (
     SoftId int NOT NULL,
     [Year] int NOT NULL,
-    DataBaseNm varchar(100) NOT NULL
+    DataBaseNm varchar(100) NOT NULL,
+    COUOption int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE tblUsers (
@@ -136,7 +138,7 @@ CREATE TABLE pmnam (
 )
 GO
 -- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.
-CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
+CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm, COUOption FROM tblAppDatabases
 GO
 -- The name of each software (SoftwareId as in tblAppDatabases).
 CREATE TABLE tblSoftwareMaster (

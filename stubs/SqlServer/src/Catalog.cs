@@ -66,7 +66,7 @@ namespace SqlServerStandIn
         {
             string p = PathOf(db);
             if (p == null) throw new SqlError(3701, "Cannot drop the database '" + db + "', because it does not exist or you do not have permission.");
-            foreach (var f in new[] { p, p + "-wal", p + "-shm" }) if (File.Exists(f)) File.Delete(f);
+            foreach (var f in new[] { p, p + "-wal", p + "-shm", LogFile(Path.GetFileNameWithoutExtension(p)) }) if (File.Exists(f)) File.Delete(f);
         }
 
         /// <summary>Applies web/App_Data/&lt;db&gt;.sql: tables, views and indexes made when missing, procedures replaced,

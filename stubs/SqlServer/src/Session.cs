@@ -26,6 +26,7 @@ namespace SqlServerStandIn
         readonly Catalog cat;
         SqliteConnection conn;
         readonly Dictionary<string, string> attached = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, string> attachedPath = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         readonly List<object> output = new List<object>();
         Frame frame = new Frame();
         static readonly Dictionary<string, Proc> procCache = new Dictionary<string, Proc>();
@@ -78,6 +79,13 @@ namespace SqlServerStandIn
                 + "CASE WHEN y.system_type_id IN (35, 99, 167, 175, 231, 239) THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name "
                 + "FROM sysobjects o JOIN main.sqlite_master m ON m.name = o.name AND o.xtype = 'U' JOIN pragma_table_info(o.name) p "
                 + "LEFT JOIN sys_types y ON y.name = CASE WHEN p.type = 'INTEGER' THEN 'int' WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END");
+            // Foreign keys from the tables' declarations (one constraint per REFERENCES clause; its id after the tables' and procedures').
+            Exec("CREATE TEMP VIEW sys_foreign_key_columns AS SELECT 2000000 + o.object_id * 100 + f.id AS constraint_object_id, f.seq + 1 AS constraint_column_id, o.object_id AS parent_object_id, "
+                + "(SELECT cid + 1 FROM pragma_table_info(o.name) WHERE name = f.\"from\" COLLATE NOCASE) AS parent_column_id, r.object_id AS referenced_object_id, "
+                + "(SELECT cid + 1 FROM pragma_table_info(r.name) WHERE name = f.\"to\" COLLATE NOCASE OR f.\"to\" IS NULL AND pk = f.seq + 1) AS referenced_column_id "
+                + "FROM sysobjects o JOIN pragma_foreign_key_list(o.name) f LEFT JOIN sysobjects r ON r.name = f.\"table\" COLLATE NOCASE AND r.xtype = 'U' WHERE o.xtype = 'U'");
+            Exec("CREATE TEMP VIEW sys_foreign_keys AS SELECT DISTINCT constraint_object_id AS object_id, 'FK_' || (SELECT name FROM sysobjects WHERE id = parent_object_id) || '_' || (constraint_object_id % 100) AS name, "
+                + "parent_object_id, referenced_object_id, 'F' AS type, 'FOREIGN_KEY_CONSTRAINT' AS type_desc FROM sys_foreign_key_columns");
             Exec("CREATE TEMP VIEW sys_identity_columns AS SELECT object_id, name, column_id, 1 AS seed_value, 1 AS increment_value FROM sys_columns WHERE is_identity = 1");
             Exec("CREATE TEMP VIEW sys_computed_columns AS SELECT object_id, name, column_id, NULL AS definition FROM sys_columns WHERE 0");
             Exec("CREATE TEMP VIEW sys_default_constraints AS SELECT object_id AS parent_object_id, column_id AS parent_column_id, NULL AS definition, name, object_id FROM sys_columns WHERE 0");
@@ -102,11 +110,15 @@ namespace SqlServerStandIn
         public string Alias(string db)
         {
             if (string.Equals(db, Database, StringComparison.OrdinalIgnoreCase)) return null;
-            if (attached.TryGetValue(db, out string a)) return a;
+            if (attached.TryGetValue(db, out string a))
+            {
+                if (System.IO.File.Exists(attachedPath[db])) return a;
+                Forget(db); // detached, or attached again from other files since
+            }
             string path = cat.PathOf(db) ?? throw new SqlError(208, "Invalid object name '" + db + "'. The database does not exist.");
             a = db.ToLowerInvariant();
             using (var c = new SqliteCommand("ATTACH DATABASE @p AS \"" + a.Replace("\"", "") + "\"", conn)) { c.Parameters.AddWithValue("@p", path); c.ExecuteNonQuery(); }
-            attached[db] = a;
+            attached[db] = a; attachedPath[db] = path;
             return a;
         }
 
@@ -312,7 +324,8 @@ namespace SqlServerStandIn
                 bulkTable = t.GetRange(2, (open < 0 ? t.Count : open) - 2);
                 return;
             }
-            if (first == "CREATE" && second == "DATABASE") { cat.Create(t[2].S); return; }
+            if (first == "CREATE" && second == "DATABASE") { if (!AttachDatabase(t)) cat.Create(t[2].S); return; }
+            if (first == "ALTER" && second == "DATABASE") { AlterDatabase(t); return; }
             if (first == "BACKUP" || first == "RESTORE") { BackupRestore(t); return; }
             if (first == "DBCC") { Dbcc(t); return; }
             if (first == "KILL") { KillSession(t); return; }

@@ -1,7 +1,7 @@
 // Stand-in for SQL Server (not the real server): the server-level pieces the backup/restore tools (013, 026) use.
 // sp_who and KILL over the stand-in's own connections; backup devices (sp_addumpdevice, sp_dropdevice,
 // sys.backup_devices) kept in a table of master's file; <db>.sys.database_files as the files FILELISTONLY names;
-// DBCC CHECKDB as SQLite's integrity check of the database's file.
+// DBCC CHECKDB as SQLite's integrity check of the database's file. (The database files: Files.cs.)
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace SqlServerStandIn
         /// <summary>Set while the connection runs a request: sp_who shows it runnable, else sleeping.</summary>
         public volatile bool Busy;
 
-        /// <summary>sp_who, sp_addumpdevice and sp_dropdevice; false for any other name.</summary>
+        /// <summary>sp_who, sp_addumpdevice, sp_dropdevice and sp_detach_db; false for any other name.</summary>
         bool ServerProc(string name, List<Arg> args)
         {
             Func<string, int, object> arg = (n, i) => (args.FirstOrDefault(a => a.Name == n) ?? (args.Count > i && args[i].Name == null ? args[i] : null))?.Value;
@@ -47,6 +47,9 @@ namespace SqlServerStandIn
                     foreach (var s in cat.Sessions.Values.OrderBy(x => x.Spid))
                         rs.Rows.Add(new object[] { (long)s.Spid, 0L, s == this || s.Busy ? "runnable" : "sleeping", cat.User ?? "sa", "", "0", s.Database, s == this ? "SELECT" : "AWAITING COMMAND", 0L });
                     output.Add(rs);
+                    return true;
+                case "sp_detach_db":
+                    cat.Detach(Conv.ToStr(arg("@dbname", 0)), this);
                     return true;
                 case "sp_addumpdevice":
                     using (var c = Master())
@@ -86,17 +89,6 @@ namespace SqlServerStandIn
             return new List<Tok> { new Tok(T.Ident, a ?? "main"), new Tok(T.Op, "."), new Tok(T.Ident, "__backup_devices") };
         }
 
-        /// <summary>&lt;db&gt;.sys.database_files: the data and log file, named as RESTORE FILELISTONLY names them.</summary>
-        public List<Tok> DatabaseFiles(string db)
-        {
-            db = db ?? Database;
-            if (cat.PathOf(db) == null) throw new SqlError(208, "Invalid object name '" + db + ".sys.database_files'.");
-            string Lit(string v) => "'" + v.Replace("'", "''") + "'";
-            string sql = "(SELECT 1 AS file_id, 0 AS type, " + Lit(db) + " AS name, " + Lit(System.IO.Path.Combine(cat.DataDir, db + ".mdf")) + " AS physical_name UNION ALL SELECT 2, 1, "
-                + Lit(db + "_log") + ", " + Lit(System.IO.Path.Combine(cat.DataDir, db + "_log.ldf")) + ")";
-            return Lexer.Lex(sql);
-        }
-
         /// <summary>sysindexes: one row (indid 1, the table's data) per user table of this database, with its row count.</summary>
         public List<Tok> SysIndexes()
         {
@@ -120,6 +112,7 @@ namespace SqlServerStandIn
         /// <summary>DBCC CHECKDB(db [, repair option]): SQLite's integrity check of the database's file (repair options check only).</summary>
         void Dbcc(List<Tok> t)
         {
+            if (t.Count > 3 && t[1].Is("SHRINKDATABASE") && t[2].IsOp("(")) { Shrink(t[3].S); return; }
             if (t.Count < 2 || !t[1].Is("CHECKDB")) throw new SqlError(2526, "Incorrect DBCC statement. Check the documentation for the correct DBCC syntax and options.");
             string db = t.Count > 3 && t[2].IsOp("(") && !t[3].IsOp(")") ? t[3].S : Database;
             string path = cat.PathOf(db) ?? throw new SqlError(2520, "Could not find database '" + db + "'. The database either does not exist, or was dropped before a statement tried to use it.");

@@ -230,6 +230,7 @@ namespace SqlServerStandIn
                 else if (sys == "sys_backup_devices") rep = s.BackupDevices();
                 else if (sys == "sysindexes") rep = s.SysIndexes();
                 else if (sys == "sys_database_files") rep = s.DatabaseFiles(parts.Count == 3 ? parts[0].S : null);
+                else if (sys == "sys_master_files") rep = s.MasterFiles();
                 else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
@@ -262,6 +263,9 @@ namespace SqlServerStandIn
                 case "sys.default_constraints": return "sys_default_constraints";
                 case "sys.backup_devices": return "sys_backup_devices";
                 case "sys.database_files": return "sys_database_files";
+                case "sys.master_files": return "sys_master_files";
+                case "sys.foreign_keys": return "sys_foreign_keys";
+                case "sys.foreign_key_columns": return "sys_foreign_key_columns";
                 case "sysindexes": case "sys.sysindexes": return "sysindexes";
             }
             return null;
@@ -443,6 +447,14 @@ namespace SqlServerStandIn
         {
             for (int i = 0; i + 1 < t.Count; i++)
             {
+                // x [NOT] IN ('a', ...): SQLite compares with the left operand's collation.
+                if (t[i].Is("IN") && t[i + 1].IsOp("(") && i + 2 < t.Count && t[i + 2].K == T.Str && i > 0)
+                {
+                    int at = t[i - 1].Is("NOT") ? i - 1 : i;
+                    if (at > 1 && t[at - 2].Is("COLLATE")) continue;
+                    t.InsertRange(at, new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
+                    i += 2; continue;
+                }
                 if (!(t[i].IsOp("=") || t[i].IsOp("<>") || t[i].IsOp("!=")) || !(t[i + 1].K == T.Str || StringVar(t[i + 1]))) continue;
                 if (i + 2 < t.Count && t[i + 2].K == T.Op && t[i + 2].S != ")" && t[i + 2].S != "," && t[i + 2].S != ";") continue;
                 t.InsertRange(i + 2, new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
