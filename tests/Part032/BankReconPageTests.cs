@@ -55,7 +55,7 @@ namespace Tests.Part032
         }
 
         [Fact]
-        public void ProcessReconcilesTheUploadedFilesThenHistoryAndUnmatchUseTheStoredRows()
+        public void ProcessReconcilesTheUploadedFilesThenHistoryUnmatchUserMatchAndReloadsUseTheStoredRows()
         {
             string root = WebRoot(sql);
 
@@ -87,14 +87,27 @@ namespace Tests.Part032
                 browser.Headers["Content-Type"] = "text/plain";
                 browser.UploadString(host.Url("/BankRecon/default.aspx?dispatch=userUnmatch"),
                     "{ \"bankId\": " + statement["AutoId"] + ", \"acntId\": " + book["AutoId"] + " }");
+                using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
+                {
+                    con.Open();
+                    var cmd = new SqlCommand("SELECT COUNT(*) FROM tbl_altalor_BankRecon_BankStatement WHERE Codeno = 'P032' AND MatchedId IS NULL", con);
+                    Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
+                }
+
+                // The user matches the pair by hand; the screen reloads the last period and then a chosen one.
+                browser.UploadString(host.Url("/BankRecon/default.aspx?dispatch=userMatch"), "{ \"bankId\": " + statement["AutoId"] + ", \"acntId\": " + book["AutoId"] +
+                    ", \"GUId\": \"by-user-1\", \"bankDesc\": \"CHQ PAID-MICR CTS-000456\", \"acntDesc\": \"cheque\" }");
+                string selection = "\"bankId\": 20, \"acntId\": 1, \"bankacno\": \"7001\", \"acntLedger\": \"ICICI Current\"";
+                JObject reloaded = JObject.Parse(browser.UploadString(host.Url("/BankRecon/default.aspx?dispatch=loadDefaults"), "{ " + selection + " }"));
+                Assert.Equal("by-user-1", (string)reloaded["Bank"].Single()["MatchedId"]);
+                Assert.Equal("User", (string)reloaded["Account"].Single()["MatchedBy"]);
+                JObject april = JObject.Parse(browser.UploadString(host.Url("/BankRecon/default.aspx?dispatch=dateFilter"), "{ " + selection + ", \"from\": \"2019-04-01\", \"to\": \"2019-04-30\" }"));
+                Assert.Equal("by-user-1", (string)april["Bank"].Single()["MatchedId"]);
+                JObject may = JObject.Parse(browser.UploadString(host.Url("/BankRecon/default.aspx?dispatch=dateFilter"), "{ " + selection + ", \"from\": \"2019-05-01\", \"to\": \"2019-05-31\" }"));
+                Assert.Empty(may["Bank"]);
+                Assert.Empty(may["Account"]);
             }
 
-            using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
-            {
-                con.Open();
-                var cmd = new SqlCommand("SELECT COUNT(*) FROM tbl_altalor_BankRecon_BankStatement WHERE Codeno = 'P032' AND MatchedId IS NULL", con);
-                Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
-            }
         }
     }
 }
