@@ -109,5 +109,36 @@ namespace Tests.Part032
             }
 
         }
+
+        [Fact]
+        public void TheLedgerTallyPostedIsReconciledByItsIdentifier()
+        {
+            string root = WebRoot(sql);
+            string bank = StatementFiles.Excel(".xlsx",
+                new object[] { "Date", "Narration", "Chq./Ref.No.", "Value Dt", "Withdrawal Amt.", "Deposit Amt.", "Closing Balance" },
+                new object[] { "05/04/2019", "CHQ PAID-MICR CTS-000789", "000789", "05/04/19", 1200.0, null, 8800.0 });
+            // The Tally connector's export: the ledger's details, then one element per voucher.
+            string tally = StatementFiles.Text(".xml", "<ExportDtls><Company>Acme</Company><LedgerName>ICICI 7002</LedgerName><From>01/04/2019</From><To>30/04/2019</To></ExportDtls>" +
+                "<Voucher><Date>05/04/2019</Date><DrCr>Cr</DrCr><Party>Bee Traders</Party><Vchtype>Payment</Vchtype><Vchno>9</Vchno><Debit></Debit><Credit>1200</Credit>" +
+                "<SlNo>T9</SlNo><TrnTyp>Cheque</TrnTyp><InstNo>000789</InstNo><InstDt>05/04/2019</InstDt><Nrr>cheque</Nrr><Guid>t9</Guid></Voucher>");
+
+            using (var host = new StandInHost(root))
+            {
+                Directory.Delete(root, true);
+                var browser = new Browser();
+                Assert.Equal("Ok", Encoding.UTF8.GetString(browser.UploadFile(host.Url("/BankRecon/MSXmlHttpRequest.aspx?dispatch=tallyData&codeNo=P033&Identifier=ICICI7002"), tally)));
+
+                string boundary = "b" + Guid.NewGuid().ToString("N");
+                browser.Headers["Content-Type"] = "multipart/form-data; boundary=" + boundary;
+                JObject result = JObject.Parse(Encoding.UTF8.GetString(browser.UploadData(
+                    host.Url("/BankRecon/default.aspx?CodeNo=P033&dispatch=process&bankID=20&acswID=1&acnoID=x%5E7002&fileID=ICICI7002"), "POST", Multipart(boundary, "BankFile", bank))));
+
+                Assert.Equal("success", (string)result["Status"]);
+                JObject statement = (JObject)result["Bank"].Single(), book = (JObject)result["Account"].Single();
+                Assert.Equal("Bee Traders", (string)book["VchName"]);
+                Assert.False(string.IsNullOrEmpty((string)statement["MatchedId"]));
+                Assert.Equal((string)statement["MatchedId"], (string)book["MatchedId"]);
+            }
+        }
     }
 }
