@@ -34,11 +34,13 @@ CREATE TABLE tblMast_Setup (
     mailfooter varchar(1000) NULL
 )
 GO
--- The database of each software and year ("SoftId,Year"); the common database itself is not listed.
+-- The database of each software and year ("SoftId,Year"); the common database itself is not listed. COUOption: the variant
+-- of the software's update script (COU) the database is built with (0: soft<SoftId>.cou, n: soft<SoftId>_n.cou).
 CREATE TABLE tblAppDatabases (
     SoftId int NOT NULL,
     [Year] int NOT NULL,
-    DataBaseNm varchar(100) NOT NULL
+    DataBaseNm varchar(100) NOT NULL,
+    COUOption int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE tblUsers (
@@ -137,11 +139,12 @@ CREATE TABLE pmnam (
     cin varchar(30) NULL, gln varchar(30) NULL, Other_Cat varchar(100) NULL, Sections_25_licno varchar(30) NULL,
     Is_HavingShareCap bit NULL, Is_NotHavingShareCap bit NULL, reg_of_co varchar(10) NULL, Category varchar(10) NULL,
     sub_cat varchar(10) NULL, Company_Type int NULL, IsLLP bit NULL, LLPId varchar(30) NULL, OnePersonCompany bit NULL, mrt varchar(10) NULL,
-    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL
+    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL,
+    changedt varchar(20) NULL
 )
 GO
 -- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.
-CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
+CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm, COUOption FROM tblAppDatabases
 GO
 -- The name of each software (SoftwareId as in tblAppDatabases).
 CREATE TABLE tblSoftwareMaster (

@@ -26,6 +26,7 @@ namespace SqlServerStandIn
         readonly Catalog cat;
         SqliteConnection conn;
         readonly Dictionary<string, string> attached = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, string> attachedPath = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         readonly List<object> output = new List<object>();
         Frame frame = new Frame();
         static readonly Dictionary<string, Proc> procCache = new Dictionary<string, Proc>();
@@ -78,6 +79,13 @@ namespace SqlServerStandIn
                 + "CASE WHEN y.system_type_id IN (35, 99, 167, 175, 231, 239) THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name "
                 + "FROM sysobjects o JOIN main.sqlite_master m ON m.name = o.name AND o.xtype = 'U' JOIN pragma_table_info(o.name) p "
                 + "LEFT JOIN sys_types y ON y.name = CASE WHEN p.type = 'INTEGER' THEN 'int' WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END");
+            // Foreign keys from the tables' declarations (one constraint per REFERENCES clause; its id after the tables' and procedures').
+            Exec("CREATE TEMP VIEW sys_foreign_key_columns AS SELECT 2000000 + o.object_id * 100 + f.id AS constraint_object_id, f.seq + 1 AS constraint_column_id, o.object_id AS parent_object_id, "
+                + "(SELECT cid + 1 FROM pragma_table_info(o.name) WHERE name = f.\"from\" COLLATE NOCASE) AS parent_column_id, r.object_id AS referenced_object_id, "
+                + "(SELECT cid + 1 FROM pragma_table_info(r.name) WHERE name = f.\"to\" COLLATE NOCASE OR f.\"to\" IS NULL AND pk = f.seq + 1) AS referenced_column_id "
+                + "FROM sysobjects o JOIN pragma_foreign_key_list(o.name) f LEFT JOIN sysobjects r ON r.name = f.\"table\" COLLATE NOCASE AND r.xtype = 'U' WHERE o.xtype = 'U'");
+            Exec("CREATE TEMP VIEW sys_foreign_keys AS SELECT DISTINCT constraint_object_id AS object_id, 'FK_' || (SELECT name FROM sysobjects WHERE id = parent_object_id) || '_' || (constraint_object_id % 100) AS name, "
+                + "parent_object_id, referenced_object_id, 'F' AS type, 'FOREIGN_KEY_CONSTRAINT' AS type_desc FROM sys_foreign_key_columns");
             Exec("CREATE TEMP VIEW sys_identity_columns AS SELECT object_id, name, column_id, 1 AS seed_value, 1 AS increment_value FROM sys_columns WHERE is_identity = 1");
             Exec("CREATE TEMP VIEW sys_computed_columns AS SELECT object_id, name, column_id, NULL AS definition FROM sys_columns WHERE 0");
             Exec("CREATE TEMP VIEW sys_default_constraints AS SELECT object_id AS parent_object_id, column_id AS parent_column_id, NULL AS definition, name, object_id FROM sys_columns WHERE 0");
@@ -97,16 +105,20 @@ namespace SqlServerStandIn
             v.Value = Conv.To(v.Type, value);
         }
 
-        /// <summary>The schema name under which database db is reached from this connection (null: the current one).</summary>
+        /// <summary>The schema name under which database db is reached from this connection (null: the current one).
+        /// tempdb is the shared file of that name (its tables are seen by every connection); #temp tables are each connection's own.</summary>
         public string Alias(string db)
         {
             if (string.Equals(db, Database, StringComparison.OrdinalIgnoreCase)) return null;
-            if (string.Equals(db, "tempdb", StringComparison.OrdinalIgnoreCase)) return "temp";
-            if (attached.TryGetValue(db, out string a)) return a;
+            if (attached.TryGetValue(db, out string a))
+            {
+                if (System.IO.File.Exists(attachedPath[db])) return a;
+                Forget(db); // detached, or attached again from other files since
+            }
             string path = cat.PathOf(db) ?? throw new SqlError(208, "Invalid object name '" + db + "'. The database does not exist.");
             a = db.ToLowerInvariant();
             using (var c = new SqliteCommand("ATTACH DATABASE @p AS \"" + a.Replace("\"", "") + "\"", conn)) { c.Parameters.AddWithValue("@p", path); c.ExecuteNonQuery(); }
-            attached[db] = a;
+            attached[db] = a; attachedPath[db] = path;
             return a;
         }
 
@@ -169,7 +181,7 @@ namespace SqlServerStandIn
         {
             var parts = nameValue is string name ? Lexer.Lex(name).Where(x => x.IsName).ToList() : null;
             if (parts == null || parts.Count == 0) return null;
-            string schema = parts.Count >= 3 ? Alias(parts[0].S) : null;
+            string schema = parts.Last().K == T.Temp ? "temp" : parts.Count >= 3 ? Alias(parts[0].S) : null;
             try
             {
                 using (var c = new SqliteCommand("SELECT seq FROM " + (schema == null ? "main" : "\"" + schema + "\"") + ".sqlite_sequence WHERE name = @n COLLATE NOCASE", conn))
@@ -312,7 +324,8 @@ namespace SqlServerStandIn
                 bulkTable = t.GetRange(2, (open < 0 ? t.Count : open) - 2);
                 return;
             }
-            if (first == "CREATE" && second == "DATABASE") { cat.Create(t[2].S); return; }
+            if (first == "CREATE" && second == "DATABASE") { if (!AttachDatabase(t)) cat.Create(t[2].S); return; }
+            if (first == "ALTER" && second == "DATABASE") { AlterDatabase(t); return; }
             if (first == "BACKUP" || first == "RESTORE") { BackupRestore(t); return; }
             if (first == "DBCC") { Dbcc(t); return; }
             if (first == "KILL") { KillSession(t); return; }
@@ -364,14 +377,14 @@ namespace SqlServerStandIn
                     using (var r = cmd.ExecuteReader(KeyInfo ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default))
                     {
                         if (r.FieldCount == 0) { affected = Math.Max(0, r.RecordsAffected); return null; }
-                        return Read(r, KeyInfo);
+                        return Read(r, KeyInfo, conn);
                     }
                 }
             }
             catch (SqliteException e) { throw Map(e); }
         }
 
-        static ResultSet Read(SqliteDataReader r, bool keyInfo = false)
+        static ResultSet Read(SqliteDataReader r, bool keyInfo = false, SqliteConnection conn = null)
         {
             var rs = new ResultSet();
             int n = r.VisibleFieldCount;
@@ -392,6 +405,7 @@ namespace SqlServerStandIn
                 rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,@]|^\d") ? name.Trim('"') : "");
                 try { decl[i] = r.GetDataTypeName(i); } catch { }
             }
+            var big = conn != null && decl.Contains("INTEGER") ? BigIdentities(r, conn) : null;
             while (r.Read())
             {
                 var row = new object[n];
@@ -406,7 +420,7 @@ namespace SqlServerStandIn
             {
                 var vals = rs.Rows.Select(x => x[i]).Where(x => !(x is DBNull) && x != null).ToList();
                 var t = ColType.FromName(decl[i]);
-                if (t != null && decl[i] == "INTEGER") t.Identity = true;
+                if (t != null && decl[i] == "INTEGER") { t.Identity = true; if (big != null && big[i]) t = new ColType(Kind.Int, 8) { Identity = true }; }
                 if (t == null || decl[i].Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && vals.Any(x => !(x is long || x is int)) || decl[i].Equals("TEXT", StringComparison.OrdinalIgnoreCase) || decl[i].Equals("REAL", StringComparison.OrdinalIgnoreCase))
                     t = Infer(vals);
                 if (t.Kind == Kind.Int && t.Size == 4 && vals.Any(x => Conv.ToLong(x) > int.MaxValue || Conv.ToLong(x) < int.MinValue)) t = new ColType(Kind.Int, 8);
@@ -414,6 +428,28 @@ namespace SqlServerStandIn
                 foreach (var row in rs.Rows) row[i] = Conv.To(t, row[i]);
             }
             return rs;
+        }
+
+        /// <summary>Which columns of a result are a bigint IDENTITY of their table (declared INTEGER for SQLite, marked in the table's text).</summary>
+        static bool[] BigIdentities(SqliteDataReader r, SqliteConnection conn)
+        {
+            var res = new bool[r.VisibleFieldCount];
+            try
+            {
+                var rows = r.GetSchemaTable().Rows;
+                for (int i = 0; i < res.Length && i < rows.Count; i++)
+                {
+                    if (!(rows[i]["BaseTableName"] is string table) || table == "" || !(rows[i]["BaseColumnName"] is string col)) continue;
+                    string schema = rows[i]["BaseCatalogName"] as string;
+                    using (var c = new SqliteCommand("SELECT sql FROM \"" + (string.IsNullOrEmpty(schema) ? "main" : schema.Replace("\"", "")) + "\".sqlite_master WHERE name = @n", conn))
+                    {
+                        c.Parameters.AddWithValue("@n", table);
+                        res[i] = c.ExecuteScalar() is string sql && Regex.IsMatch(sql, @"(^|[\s,(""\[])" + Regex.Escape(col) + @"[""\]]?\s+INTEGER PRIMARY KEY AUTOINCREMENT /\*bigint\*/", RegexOptions.IgnoreCase);
+                    }
+                }
+            }
+            catch (SqliteException) { }
+            return res;
         }
 
         static ColType Infer(List<object> vals)
