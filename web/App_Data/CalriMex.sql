@@ -2593,36 +2593,29 @@ GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
 GO
--- The states (GST state codes) the address and auditor pages list (Function.ReturnStateList); QryTyp 3: a state's code.
+-- The states (GST state codes) the address, auditor and 034 form pages list (Function.ReturnStateList); QryTyp 3: a state's code;
+-- QryTyp 5: the countries (Function.ReturnCountryList).
 CREATE TABLE tblStateMaster (
-    StateCode int NOT NULL PRIMARY KEY,
+    StateCode varchar(2) NOT NULL PRIMARY KEY,
     StateName varchar(100) NOT NULL
 )
 GO
-INSERT INTO tblStateMaster (StateCode, StateName) VALUES (1, 'Jammu and Kashmir'), (2, 'Himachal Pradesh'), (3, 'Punjab'),
-    (4, 'Chandigarh'), (5, 'Uttarakhand'), (6, 'Haryana'), (7, 'Delhi'), (8, 'Rajasthan'), (9, 'Uttar Pradesh'), (10, 'Bihar'),
-    (11, 'Sikkim'), (12, 'Arunachal Pradesh'), (13, 'Nagaland'), (14, 'Manipur'), (15, 'Mizoram'), (16, 'Tripura'),
-    (17, 'Meghalaya'), (18, 'Assam'), (19, 'West Bengal'), (20, 'Jharkhand'), (21, 'Odisha'), (22, 'Chhattisgarh'),
-    (23, 'Madhya Pradesh'), (24, 'Gujarat'), (26, 'Dadra and Nagar Haveli and Daman and Diu'), (27, 'Maharashtra'),
-    (29, 'Karnataka'), (30, 'Goa'), (31, 'Lakshadweep'), (32, 'Kerala'), (33, 'Tamil Nadu'), (34, 'Puducherry'),
-    (35, 'Andaman and Nicobar Islands'), (36, 'Telangana'), (37, 'Andhra Pradesh'), (38, 'Ladakh')
+INSERT INTO tblStateMaster (StateCode, StateName) VALUES ('01', 'Jammu and Kashmir'), ('02', 'Himachal Pradesh'), ('03', 'Punjab'),
+    ('04', 'Chandigarh'), ('05', 'Uttarakhand'), ('06', 'Haryana'), ('07', 'Delhi'), ('08', 'Rajasthan'), ('09', 'Uttar Pradesh'), ('10', 'Bihar'),
+    ('11', 'Sikkim'), ('12', 'Arunachal Pradesh'), ('13', 'Nagaland'), ('14', 'Manipur'), ('15', 'Mizoram'), ('16', 'Tripura'),
+    ('17', 'Meghalaya'), ('18', 'Assam'), ('19', 'West Bengal'), ('20', 'Jharkhand'), ('21', 'Odisha'), ('22', 'Chhattisgarh'),
+    ('23', 'Madhya Pradesh'), ('24', 'Gujarat'), ('26', 'Dadra and Nagar Haveli and Daman and Diu'), ('27', 'Maharashtra'),
+    ('29', 'Karnataka'), ('30', 'Goa'), ('31', 'Lakshadweep'), ('32', 'Kerala'), ('33', 'Tamil Nadu'), ('34', 'Puducherry'),
+    ('35', 'Andaman and Nicobar Islands'), ('36', 'Telangana'), ('37', 'Andhra Pradesh'), ('38', 'Ladakh')
 GO
 CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL AS
 IF @QryTyp = 3
     SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
+ELSE IF @QryTyp = 5
+    SELECT '91' AS CountryCode, 'INDIA' AS CountryName
 ELSE
     SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
--- 035 (issue 21). A party's addresses (the address pages; the mail pages read their mail ids, the default address first).
-CREATE TABLE pmadd (
-    CodeNo varchar(20) NOT NULL,
-    addressid int NOT NULL DEFAULT 1,
-    AddressTyp int NULL,
-    IsDefault bit NOT NULL DEFAULT 0,
-    FlatNo varchar(50) NULL, Bunm varchar(100) NULL, Street varchar(100) NULL, Area varchar(100) NULL,
-    District varchar(100) NULL, City varchar(100) NULL, State varchar(100) NULL, PIN varchar(10) NULL,
-    Phone1 varchar(30) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL,
-    mailid1 varchar(100) NULL, mailid2 varchar(100) NULL
-)
+GO
 -- 035 (issue 21). A party's addresses under the name most pages read them by (the mail pages read their mail ids): the
 -- address pages' tbl_Mst_PartyAddress, an address in force (not replaced by a later one) being a default one.
 CREATE VIEW pmadd AS
@@ -2664,6 +2657,7 @@ END
 GO
 CREATE PROCEDURE uspGetAllSoftwares AS
 SELECT SoftwareId AS Softwareid, SoftwareName FROM tblSoftwareMaster ORDER BY SoftwareId
+GO
 -- 034 IT forms: the forms the dashboard (~/ITForms/Default.aspx) offers, per software (1 income tax, 5 service
 -- tax) and tab (FormType 0 forms, 1 formats); a form's page is its name without spaces (.aspx).
 CREATE TABLE tbl_itf_FormMaster (
@@ -2981,20 +2975,6 @@ END
 UPDATE tbl_itf_F49A_New SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = @DOB, Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, IWeName = @IWeName, VerifiedDt = @VerifiedDt, AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail, Capacity = @Capacity, VerPlace = @VerPlace, IncomeSource = @IncomeSource, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, CountryCode = @CountryCode, addridR = @addridR, addridO = @addridO, Proofdob = @Proofdob, MFName = @MFName, MMName = @MMName, MLName = @MLName, WhetherMother = @WhetherMother, AAdharEnid = @AAdharEnid, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
--- The states (014 Function.ReturnStateList: GetAllStates; QryTyp 5 the countries).
-CREATE TABLE tbl_co_State (StateCode varchar(10) NOT NULL PRIMARY KEY, StateName varchar(100) NOT NULL)
-GO
-INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('08', 'RAJASTHAN')
-INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('09', 'UTTAR PRADESH')
-INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('23', 'MADHYA PRADESH')
-INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('27', 'MAHARASHTRA')
-INSERT INTO tbl_co_State (StateCode, StateName) VALUES ('07', 'DELHI')
-GO
-CREATE PROCEDURE GetAllStates @QryTyp int = 0 AS
-IF @QryTyp = 5
-    SELECT '91' AS CountryCode, 'INDIA' AS CountryName
-ELSE
-    SELECT StateCode, StateName FROM tbl_co_State ORDER BY StateName
 -- The mobile app's requests (018 CredentialManager, Service_DataHandler). 0: a user's access key (its first device is
 -- kept; another device is refused) gives true$<token>$<name>$<level>; 1: a token gives true$<name>$<level>;
 -- 2/22: the parties (all, or found by code or name); 3: a party's documents in the DMS (FullPathNew the stored file);
