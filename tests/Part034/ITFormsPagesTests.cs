@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using Tests.Part035;
@@ -154,7 +155,7 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void PanApplicationIsSavedAndWrittenAsJsonForOnlineFiling()
+        public void PanApplicationIsSavedWrittenAsJsonAndStampedOnItsPdfTemplate()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49A_New'; DELETE FROM tbl_itf_F49A_New WHERE PartyCode = 'T034'");
             string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
@@ -179,6 +180,16 @@ namespace Tests.Part034
             Assert.Equal("08", (string)row["StateRCode"]);
             Assert.Equal("Passport", (string)row["id_proof"]);
             Assert.Equal("N", (string)row["AppointRepAss"]);
+
+            // Its preview stamps the saved form on the PDF template (~/ITForms/Formats/tax/Form49ANew.pdf).
+            string list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A", "HdnTblName", "tbl_itf_F49A_New",
+                "HdnSoft", "TAX", "hdnCheckAX", "false");
+            var pdf = new iTextSharp.text.pdf.PdfReader(System.IO.Path.Combine(app.Host.Root, "ITForms", "49a.pdf"));
+            Assert.Equal(3, pdf.NumberOfPages);
+            string stamped = string.Concat(Regex.Matches(System.Text.Encoding.ASCII.GetString(pdf.GetPageContent(1)), @"\((.*?)\)\s*Tj").Cast<Match>().Select(m => m.Groups[1].Value));
+            Assert.Contains("SUNITA", stamped.Replace(" ", ""));
+            Assert.Contains("15081985", stamped.Replace(" ", ""));
         }
 
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
