@@ -76,5 +76,33 @@ namespace Tests.Part034
             Assert.Contains("PASSPORT OFFICE JAIPUR", doc);
             Assert.Contains("Place: KOTA", doc);
         }
+
+        [Fact]
+        public void ServiceTaxRefundApplicationPrintsTheAssesseeAndEachFieldOfTheForm()
+        {
+            // The party as 014's Pridedor hands it (GetClientDetail: name at 9, PAN at 10; the address from 4 on).
+            var name = new object[12];
+            name[9] = "KAVYA EXPORTS";
+            name[10] = "AAKFK1234Q";
+            var address = new object[15];
+            address[4] = "21";
+            address[8] = "SITAPURA";
+            address[10] = "JAIPUR";
+            var form = Table("SrNo,ClientId,RefundAmount,Place", new object[] { "3", "T034", "185000", "JAIPUR" });
+            var rtf = new RTF();
+
+            new ServePrint.ClsASTR1("T034", 2016, 2, rtf).PrintRTF(Set(form), new object[] { name, address, null });
+            string doc = Close(rtf);
+
+            Assert.Contains("FORM A-STR-1", doc);
+            Assert.Contains("KAVYA EXPORTS", doc);
+            Assert.Contains("AAKFK1234Q", doc);
+            Assert.Contains("21, SITAPURA, JAIPUR", doc);
+            Assert.Contains("RefundAmount", doc);
+            Assert.Contains("185000", doc);
+            Assert.Contains("2016-2017", doc);
+            // The form's keys are not printed as fields.
+            Assert.DoesNotContain("ClientId", doc);
+        }
     }
 }

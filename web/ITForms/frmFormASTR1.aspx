@@ -1,0 +1,28 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="frmFormASTR1" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="btnAddRow" runat="server" OnClick="btnAddRow_Click" />
+<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="BttnPrintASTR1" runat="server" OnClick="BttnPrintASTR1_Click" />
+<asp:Button ID="Button1" runat="server" />
+<asp:CheckBoxList ID="chkDescription" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:GridView ID="DGGrid" runat="server" />
+<asp:Label ID="Label1" runat="server" />
+<asp:Label ID="lblAssYear" runat="server" />
+<asp:Label ID="lblCodeNo" runat="server" />
+<asp:Label ID="lblTitle" runat="server" />
+<asp:Panel ID="Panel1" runat="server" />
+<asp:Panel ID="Panel2" runat="server" />
+<asp:TextBox ID="TxtAddress1" runat="server" />
+<asp:TextBox ID="TxtAddress2" runat="server" />
+<asp:TextBox ID="TxtAddress3" runat="server" />
+<asp:TextBox ID="TxtAmount" runat="server" />
+<asp:TextBox ID="TxtAssesseeAddress" runat="server" />
+<asp:TextBox ID="TxtAssesseeName" runat="server" />
+<asp:TextBox ID="TxtCessAmount" runat="server" />
+<asp:TextBox ID="TxtCountry" runat="server" />
+<asp:TextBox ID="TxtDate" runat="server" />
+<asp:TextBox ID="TxtPlace" runat="server" />
+<asp:TextBox ID="TxtReceiptDetail" runat="server" />
+<asp:TextBox ID="TxtRegistrationNo" runat="server" />
+</form></body></html>

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="frmFormASTR2" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="btnAddRow" runat="server" OnClick="btnAddRow_Click" />
+<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:DropDownList ID="chkDescription" runat="server" />
+<asp:GridView ID="DGGrid" runat="server" />
+<asp:Label ID="lblAssYear" runat="server" />
+<asp:Label ID="lblCodeNo" runat="server" />
+<asp:Label ID="lblTitle" runat="server" />
+<asp:TextBox ID="TxtAddress1" runat="server" />
+<asp:TextBox ID="TxtAddress2" runat="server" />
+<asp:TextBox ID="TxtAddress3" runat="server" />
+<asp:TextBox ID="TxtAmount" runat="server" />
+<asp:TextBox ID="TxtAssesseeAddress" runat="server" />
+<asp:TextBox ID="TxtAssesseeName" runat="server" />
+<asp:TextBox ID="txtcdate" runat="server" />
+<asp:TextBox ID="TxtCessAmount" runat="server" />
+<asp:TextBox ID="txtcno" runat="server" />
+<asp:TextBox ID="TxtCountry" runat="server" />
+<asp:TextBox ID="TxtDate" runat="server" />
+<asp:TextBox ID="txtDutyAmt" runat="server" />
+<asp:TextBox ID="txtNotificationDate" runat="server" />
+<asp:TextBox ID="txtNotificationNo" runat="server" />
+<asp:TextBox ID="TxtPlace" runat="server" />
+<asp:TextBox ID="TxtReceiptDetail" runat="server" />
+<asp:TextBox ID="TxtRegistrationNo" runat="server" />
+</form></body></html>

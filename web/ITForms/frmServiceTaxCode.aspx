@@ -1,0 +1,37 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_frmServiceTaxCode" %>
+<html><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="btnAddress" runat="server" />
+<asp:Button ID="btnBack" runat="server" OnClick="btnBack_Click" />
+<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:CheckBox ID="chk" runat="server" />
+<asp:DropDownList ID="chkDescription" runat="server" />
+<asp:GridView ID="DGGrid" runat="server" />
+<asp:HiddenField ID="hdnButton" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:ListBox ID="Lst" runat="server" />
+<asp:TextBox ID="txtadd1" runat="server" />
+<asp:TextBox ID="txtadd2" runat="server" />
+<asp:TextBox ID="txtadd3" runat="server" />
+<asp:TextBox ID="txtCityANDDistrict" runat="server" />
+<asp:TextBox ID="txtCommissionRate" runat="server" />
+<asp:TextBox ID="txtDate" runat="server" />
+<asp:TextBox ID="txtDivision" runat="server" />
+<asp:TextBox ID="txtDoorANDFlatANDBlock" runat="server" />
+<asp:TextBox ID="txtEmailAddress" runat="server" />
+<asp:TextBox ID="txtExistingCode" runat="server" />
+<asp:TextBox ID="txtFax" runat="server" />
+<asp:TextBox ID="txtLocationCode" runat="server" />
+<asp:TextBox ID="txtMainPostOffice" runat="server" />
+<asp:TextBox ID="txtNameofBuildingANDVillage" runat="server" />
+<asp:TextBox ID="txtNameoftheApplicant" runat="server" />
+<asp:TextBox ID="txtPermanentAccountnumber" runat="server" />
+<asp:TextBox ID="txtPinCode" runat="server" />
+<asp:TextBox ID="txtPlace" runat="server" />
+<asp:TextBox ID="txtRegistrationNo" runat="server" />
+<asp:TextBox ID="txtRoadANDStreetANDLocalityANDTown" runat="server" />
+<asp:TextBox ID="txtState" runat="server" />
+<asp:TextBox ID="txtTelphone" runat="server" />
+</form></body></html>
