@@ -192,6 +192,35 @@ namespace Tests.Part034
             Assert.Contains("15081985", stamped.Replace(" ", ""));
         }
 
+        [Fact]
+        public void ServiceTaxAppealIsCreatedFromTheRegistrationSavedAndPrinted()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_FlatNo, Comm_City, Comm_Pin) " +
+                    "VALUES ('T034', 0, 'SUNITA TRAVELS', '14', 'JAIPUR', '302001')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST4 WHERE ClientId = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            Assert.Contains(">Form ST-4</option>", serve);
+
+            // The appeal opens with the assessee's registration and the statement's template filled in.
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Form of appeal to the Commissioner of Central Excise (Appeals)",
+                "ddlAssYear", "2016", "hdnCheckAX", "false");
+            Assert.Contains("SUNITA TRAVELS", form);
+            Assert.Contains("Statement of facts and grounds of appeal of SUNITA TRAVELS", WebUtility.HtmlDecode(form));
+
+            // Preview saves it, then prints it (RTF.aspx hands the print over).
+            Post(Current, form, "txtAppNo", "AP/17/2016", "txtTaxAmount", "84000", "txtDesignation", "ASSISTANT COMMISSIONER", "btnPreview", "btnPreview");
+            Assert.Equal(84000L, Convert.ToInt64(Scalar("SELECT TaxAmount FROM tbl_srv_FormST4 WHERE ClientId = 'T034' AND AssYear = 2016")));
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.Contains("FORM ST-4", rtf);
+            Assert.Contains("AP/17/2016", rtf);
+            Assert.Contains("ASSISTANT COMMISSIONER", rtf);
+            Assert.Equal("Form ST-4", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5"));
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]

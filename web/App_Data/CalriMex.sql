@@ -2642,3 +2642,55 @@ IF @QryTyp = 5
 ELSE
     SELECT StateCode, StateName FROM tbl_co_State ORDER BY StateName
 GO
+-- The service-tax software's database for the years its forms were made in.
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, 2015, 'CompuServe')
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, 2016, 'CompuServe')
+GO
+-- The service-tax forms the dashboard offers (software 5), and their templates (usp_srv_FormTemplate, FormNo 4: ST-4's statement).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-4', 'Form of appeal to the Commissioner of Central Excise (Appeals)', 0, 5, 'tbl_srv_FormST4')
+GO
+CREATE TABLE tbl_srv_FormTemplate (FormNo int NOT NULL PRIMARY KEY, FormData text NULL)
+GO
+INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (4, '<p>Statement of facts and grounds of appeal of appellant name.</p><p>Verified today</p><p>Place:</p><p>Date:</p>')
+GO
+CREATE PROCEDURE usp_srv_FormTemplate @FormNo int, @QryType varchar(20) = NULL, @FormData text = NULL AS
+IF @QryType = 'Update'
+    UPDATE tbl_srv_FormTemplate SET FormData = @FormData WHERE FormNo = @FormNo
+ELSE
+    SELECT FormData FROM tbl_srv_FormTemplate WHERE FormNo = @FormNo
+GO
+-- Form ST-4 (appeal to the Commissioner (Appeals)).
+CREATE TABLE tbl_srv_FormST4 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, ClientId varchar(20) NOT NULL, AssYear int NULL, AppealNo varchar(50) NULL,
+    AppealDate datetime NULL, AppellantName varchar(500) NULL, OfficerDesignation varchar(200) NULL, CommunicationDate datetime NULL,
+    NoticeAddress varchar(500) NULL, DisputePeriod varchar(100) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL,
+    PenaltyAmount bigint NULL, TaxableValue bigint NULL, Type varchar(200) NULL, Heard varchar(50) NULL, Statement text NULL,
+    CreationDate datetime NULL, Relief varchar(2000) NULL
+)
+GO
+-- QryType Select: the saved form; SrNo: the number of the party's latest form of the year; Update: saves it (a new one when SrNo is not there).
+CREATE PROCEDURE usp_srv_DataFormST4 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
+    @AppealNo varchar(50) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @OfficerDesignation varchar(200) = NULL,
+    @CommunicationDate datetime = NULL, @NoticeAddress varchar(500) = NULL, @DisputePeriod varchar(100) = NULL, @TaxAmount bigint = NULL,
+    @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @TaxableValue bigint = NULL, @Type varchar(200) = NULL,
+    @Heard varchar(50) = NULL, @Statement text = NULL, @CreationDate datetime = NULL, @Relief varchar(2000) = NULL AS
+IF @QryType = 'Select'
+    SELECT * FROM tbl_srv_FormST4 WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST4 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST4 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST4', 'Form ST-4', @CreationDate)
+        INSERT INTO tbl_srv_FormST4 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST4 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, OfficerDesignation = @OfficerDesignation,
+        CommunicationDate = @CommunicationDate, NoticeAddress = @NoticeAddress, DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount,
+        RefundAmount = @RefundAmount, InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, TaxableValue = @TaxableValue, Type = @Type,
+        Heard = @Heard, Statement = @Statement, Relief = @Relief
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
+GO

@@ -3,10 +3,43 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnNext" runat="server" />
+<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
+<asp:Button ID="btnPrevious" runat="server" />
+<asp:Button ID="Button1" runat="server" />
 <fck:FCKeditor ID="FCKeditor1" runat="server" />
+<asp:HiddenField ID="HdnCodeNo" runat="server" />
+<asp:HiddenField ID="HdnId" runat="server" />
+<asp:HiddenField ID="HdnQuarter" runat="server" />
+<asp:HiddenField ID="hdnSrNo" runat="server" />
+<asp:Label ID="Label1" runat="server" />
+<asp:Label ID="Label2" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="lblhead1" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
 <ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" />
 <ajax:MaskedEditExtender ID="MaskedEditExtender2" runat="server" />
 <ajax:MaskedEditExtender ID="MaskedEditExtender3" runat="server" />
+<asp:Panel ID="pnlouter" runat="server" />
+<asp:TextBox ID="txtAppealDate" runat="server" />
+<asp:TextBox ID="txtAppealNo" runat="server" />
+<asp:TextBox ID="txtAppellant" runat="server" />
+<asp:TextBox ID="txtAppNoticeAddress" runat="server" />
+<asp:TextBox ID="txtCollectorate" runat="server" />
+<asp:TextBox ID="txtCrossObjDate" runat="server" />
+<asp:TextBox ID="txtCrossObjNo" runat="server" />
+<asp:TextBox ID="txtDisputePeriod" runat="server" />
+<asp:TextBox ID="txtGofAppeal" runat="server" />
+<asp:TextBox ID="txtInterestAmount" runat="server" />
+<asp:TextBox ID="txtNoticeDate" runat="server" />
+<asp:TextBox ID="txtPenaltyAmount" runat="server" />
+<asp:TextBox ID="txtRefundAmount" runat="server" />
+<asp:TextBox ID="txtRespNoticeAdd" runat="server" />
+<asp:TextBox ID="txtRespondent" runat="server" />
+<asp:TextBox ID="txtTaxAmount" runat="server" />
+<asp:TextBox ID="txtWhetherAppealed" runat="server" />
 <ajax:TabContainer ID="Tabs" runat="server">
 <ajax:TabPanel ID="TbPnl1" runat="server" HeaderText="TbPnl1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
 <ajax:TabPanel ID="TbPnl2" runat="server" HeaderText="TbPnl2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
