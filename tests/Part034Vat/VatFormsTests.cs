@@ -27,7 +27,20 @@ namespace Tests.Part034Vat
             this.app = app;
             Run("CalriMex", "IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = 'V034') INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, CSTNO, NameRt, Desig) " +
                 "VALUES ('V034', 'RAMESH GUPTA', '01', 'SUNRISE TRADERS', '08123456789', '08123456790', 'RAMESH GUPTA', 'PROPRIETOR')");
-            browser = app.SignedIn();
+            browser = new PatientBrowser();
+            browser.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+        }
+
+        // The first page asked for in a folder of forms waits for the folder's compilation (minutes under Mono).
+        class PatientBrowser : Browser
+        {
+            protected override WebRequest GetWebRequest(Uri address)
+            {
+                var request = base.GetWebRequest(address);
+                request.Timeout = 600000;
+                return request;
+            }
         }
 
         void Run(string db, string sql)
@@ -105,7 +118,8 @@ namespace Tests.Part034Vat
         public void AnnexureGridSavesItsCellsThroughItsEndpointAndShowsThem()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_18Annex WHERE CodeNo = 'V034'");
-            Open("Form18Annex", 4);
+            // The session of form 4 (the annexure belongs to the form open).
+            Open("FormVat67", 4);
             // A new row's cell: the endpoint answers the next row's index.
             Assert.Equal("1~true~", Get("/ITForms/RVAT/ITFormsAnnexSave.aspx?ActionType=UPDATE&ColId=Reasons&cellText=SALES%20NOT%20CONSIDERED&cellValue=-1&DataType=STRING&RowId=&Annex=18&RowIndex=0&ColIndex=1"));
             Assert.Equal("2~true~", Get("/ITForms/RVAT/ITFormsAnnexSave.aspx?ActionType=UPDATE&ColId=Reasons&cellText=EXEMPT%20GOODS&cellValue=-1&DataType=STRING&RowId=&Annex=18&RowIndex=1&ColIndex=1"));
