@@ -16,7 +16,7 @@ public partial class Form7_annexARowAjex : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        SqlConnection BOEConn = new SqlConnection(@"Server=192.168.1.37;Initial Catalog=CalriMex;Integrated Security=SSPI");
+        SqlConnection BOEConn = new SqlConnection(new CalriMex.CommFunctions.dataConnSQL(0, 0).ConStrg);
         int Year = Convert.ToInt32(Session["ITAssYear"].ToString());
         ClientId = Session["ItPartyCode"].ToString();
         int value = Convert.ToInt32(Request.QueryString["ToDo"]);

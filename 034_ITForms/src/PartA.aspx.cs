@@ -214,11 +214,9 @@ public partial class ITFORMS_MPVAT_Form6_PartA : System.Web.UI.Page
         string sAppParaAddId = "1";
 
 
-        // The server and catalog are fixed in this string; only the provider factory comes from
-        // the "Connection" app setting, which must name a registered provider invariant or
-        // GetFactory throws.
+        // The MP VAT database of the session's year, from the database list.
         Microsoft.Practices.EnterpriseLibrary.Data.Database db =
-          new Microsoft.Practices.EnterpriseLibrary.Data.GenericDatabase("Server=192.168.1.37;Initial Catalog=CyleTec_MP08;Integrated Security=SSPI", DbProviderFactories.GetFactory(System.Web.Configuration.WebConfigurationManager.AppSettings["Connection"].ToString()));
+          new CalriMex.CommFunctions.dataConnSQL(63, Convert.ToInt32(Session["ITAssYear"])).entDb;
 
         DbCommand dbcmd = db.GetStoredProcCommand("usp_mpvat_Form6");
 
@@ -280,7 +278,7 @@ public partial class ITFORMS_MPVAT_Form6_PartA : System.Web.UI.Page
     private void LoadData()
     {
         Microsoft.Practices.EnterpriseLibrary.Data.Database db =
-            new Microsoft.Practices.EnterpriseLibrary.Data.GenericDatabase("Server=192.168.1.37;Initial Catalog=CyleTec_MP08;Integrated Security=SSPI", DbProviderFactories.GetFactory(System.Web.Configuration.WebConfigurationManager.AppSettings["Connection"].ToString()));
+            new CalriMex.CommFunctions.dataConnSQL(63, Convert.ToInt32(Session["ITAssYear"])).entDb;
 
         DbCommand dbcmd = db.GetStoredProcCommand("usp_mpvat_Form6");
 
