@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_FORM4" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form10APrint" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:GridView ID="GridView1" runat="server" />
 <asp:GridView ID="GridView2" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Form10a" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="BtAddRow" runat="server" OnClick="BtAddRow_Click" />
 <asp:Button ID="BtnAddMore" runat="server" OnClick="BtnAddMore_Click" />
 <asp:Button ID="BtnAddMore5" runat="server" OnClick="BtnAddMore5_Click" />

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form12bb" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><body><form id="form1" runat="server">
+<html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager2" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
 <asp:Button ID="btnExit1" runat="server" />

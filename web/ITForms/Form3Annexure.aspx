@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form3Annexure" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cog" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="btnExit" runat="server" />
 <cog:co_grid ID="gridsec80c" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />

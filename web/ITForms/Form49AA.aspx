@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form49AA" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnAddress" runat="server" OnClick="btnAddress_Click" />
 <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />

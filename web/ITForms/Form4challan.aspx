@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form4challan" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cog" %>
-<html><body><form id="form1" runat="server">
+<html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="btnExit" runat="server" />
 <cog:co_grid ID="gridsec80c" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_FrmAPartner" %>
-<html><body><form id="form1" runat="server">
+<html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnCancel" runat="server" />
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />

@@ -1,3 +1,3 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_frmgetAudInfo_ByAjax" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 </form></body></html>

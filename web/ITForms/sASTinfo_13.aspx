@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Form13" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="AddMoreAnIIShI" runat="server" OnClick="AddMoreAnIIShI_Click" />
 <asp:Button ID="AddMoreAnIIShII" runat="server" OnClick="AddMoreAnIIShII_Click" />
