@@ -77,7 +77,8 @@ namespace Tests.Part035
             page = typist.DownloadString(url);
             Assert.DoesNotContain("Software Administrator", page);
         }
-            [Fact]
+
+        [Fact]
         public void AddressAddedIsListedAndOpenedAndTheNextStartsOnAnUnusedKind()
         {
             var browser = app.SignedIn();
@@ -100,5 +101,5 @@ namespace Tests.Part035
             // a new address starts on the first kind not used yet
             Assert.Matches("<input[^>]*value=\"1\" checked=\"checked\"", browser.DownloadString(url));
         }
-}
+    }
 }

@@ -2406,6 +2406,7 @@ IF @QryTyp = 3
     SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
 ELSE
     SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
+GO
 -- 035 (issue 21). A party's addresses (the address pages; the mail pages read their mail ids, the default address first).
 CREATE TABLE pmadd (
     CodeNo varchar(20) NOT NULL,
