@@ -3,7 +3,7 @@ public partial class Master_Forms_AddCityDistrict
 {
     protected global::System.Web.UI.WebControls.Button BtnCancel;
     protected global::System.Web.UI.WebControls.Button BtnSaveAdd;
-    protected global::System.Web.UI.WebControls.DropDownList ChkRep;
+    protected global::System.Web.UI.WebControls.CheckBoxList ChkRep;
     protected global::System.Web.UI.WebControls.DropDownList DdlState;
     protected global::System.Web.UI.WebControls.HiddenField HdnAM;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl TABLE1;

@@ -101,5 +101,22 @@ namespace Tests.Part035
             // a new address starts on the first kind not used yet
             Assert.Matches("<input[^>]*value=\"1\" checked=\"checked\"", browser.DownloadString(url));
         }
+        [Fact]
+        public void CityIsAddedOnceWithItsDistrictAndStateAndFoundByName()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/AddCityDistrict.aspx");
+            string page = browser.DownloadString(url);
+            var fields = new[] { "txtCity", "Pune", "txtDist", "Pune", "DdlState", "27", "txtStreet", "", "txtArea", "", "txtPin", "411001",
+                "txtAOCode", "PNE/W/52/1", "BtnSaveAdd", "Save" };
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, fields)));
+            Assert.DoesNotContain("alert(", page);
+            Assert.Equal("Pune|Maharashtra|411001|PNE/W/52/1", Scalar("SELECT District + '|' + State + '|' + CAST(Pin AS varchar) + '|' + AOCode FROM tbl_Mst_Cities WHERE City = 'Pune'"));
+            Assert.Contains("alert('City already Exist with Same District and State')", Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, fields))));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Cities")));
+            string find = CalriMex.Function.QueryStringEncryption.EncryptQueryString("Qtype=ASDF1&City=Pune");
+            // the answer leads the page (the caller reads its fields up to the last ~)
+            Assert.StartsWith("YFound~Pune~Pune~Maharashtra~27~", browser.DownloadString(app.Host.Url("/Master/Forms/AddCityDistrict.aspx?" + find)));
+        }
     }
 }

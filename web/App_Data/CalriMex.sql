@@ -2452,3 +2452,36 @@ GO
 CREATE PROCEDURE uspGetAllSoftwares AS
 SELECT SoftwareId AS Softwareid, SoftwareName FROM tblSoftwareMaster ORDER BY SoftwareId
 GO
+-- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
+-- 2 adds one, 3 corrects one, 4 gives one by its id.
+CREATE TABLE tbl_Mst_Cities (
+    CtId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    City varchar(100) NOT NULL, District varchar(100) NULL, State varchar(100) NULL, StateId int NULL,
+    Street varchar(100) NULL, Area varchar(100) NULL, PostOffice varchar(100) NULL, Taluka varchar(100) NULL, Pin int NULL,
+    ITRange varchar(50) NULL, ITWard varchar(50) NULL, TDSRange varchar(50) NULL, TDSWard varchar(50) NULL,
+    VatCircle varchar(50) NULL, VATWard varchar(50) NULL, ServeComm varchar(50) NULL, ServeDiv varchar(50) NULL,
+    ServeRange varchar(50) NULL, AOCode varchar(50) NULL, [Range] varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_Cities @qtype int, @ctid int = 0, @city varchar(100) = NULL, @dist varchar(100) = NULL,
+    @state varchar(100) = NULL, @stid int = NULL, @Street varchar(100) = NULL, @Area varchar(100) = NULL,
+    @PostOffice varchar(100) = NULL, @Taluka varchar(100) = NULL, @Pin int = NULL, @ITRange varchar(50) = NULL,
+    @ITWard varchar(50) = NULL, @TDSRange varchar(50) = NULL, @TDSWard varchar(50) = NULL, @VatCircle varchar(50) = NULL,
+    @VATWard varchar(50) = NULL, @ServeComm varchar(50) = NULL, @ServeDiv varchar(50) = NULL, @ServeRange varchar(50) = NULL,
+    @AOCode varchar(50) = NULL, @Range varchar(50) = NULL AS
+IF @qtype = 1
+    SELECT * FROM tbl_Mst_Cities WHERE City = @city ORDER BY CtId
+ELSE IF @qtype = 2
+    INSERT INTO tbl_Mst_Cities (City, District, State, StateId, Street, Area, PostOffice, Taluka, Pin, ITRange, ITWard, TDSRange,
+        TDSWard, VatCircle, VATWard, ServeComm, ServeDiv, ServeRange, AOCode, [Range])
+    VALUES (@city, @dist, @state, @stid, @Street, @Area, @PostOffice, @Taluka, @Pin, @ITRange, @ITWard, @TDSRange,
+        @TDSWard, @VatCircle, @VATWard, @ServeComm, @ServeDiv, @ServeRange, @AOCode, @Range)
+ELSE IF @qtype = 3
+    UPDATE tbl_Mst_Cities SET City = @city, District = @dist, State = @state, StateId = @stid, Street = @Street, Area = @Area,
+        PostOffice = @PostOffice, Taluka = @Taluka, Pin = @Pin, ITRange = @ITRange, ITWard = @ITWard, TDSRange = @TDSRange,
+        TDSWard = @TDSWard, VatCircle = @VatCircle, VATWard = @VATWard, ServeComm = @ServeComm, ServeDiv = @ServeDiv,
+        ServeRange = @ServeRange, AOCode = @AOCode, [Range] = @Range
+    WHERE CtId = @ctid
+ELSE IF @qtype = 4
+    SELECT * FROM tbl_Mst_Cities WHERE CtId = @ctid
+GO

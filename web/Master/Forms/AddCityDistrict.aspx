@@ -4,9 +4,10 @@
 <head runat="server"><title>City and district</title></head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
         <asp:Button ID="BtnSaveAdd" runat="server" Text="BtnSaveAdd" OnClick="BtnSaveAdd_Click" />
-        <asp:DropDownList ID="ChkRep" runat="server" />
+        <asp:CheckBoxList ID="ChkRep" runat="server" RepeatDirection="Horizontal"><asp:ListItem Text="Repeat city" /><asp:ListItem Text="Repeat district" /><asp:ListItem Text="Repeat state" /><asp:ListItem Text="Repeat PIN" /></asp:CheckBoxList>
         <asp:DropDownList ID="DdlState" runat="server" />
         <asp:HiddenField ID="HdnAM" runat="server" />
         <span id="TABLE1" runat="server"></span>
