@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -117,6 +118,25 @@ namespace Tests.Part035
             string find = CalriMex.Function.QueryStringEncryption.EncryptQueryString("Qtype=ASDF1&City=Pune");
             // the answer leads the page (the caller reads its fields up to the last ~)
             Assert.StartsWith("YFound~Pune~Pune~Maharashtra~27~", browser.DownloadString(app.Host.Url("/Master/Forms/AddCityDistrict.aspx?" + find)));
+        }
+        [Fact]
+        public void BankBranchesAreListedByCityAndBankAndGetTheirIfsc()
+        {
+            Scalar("INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City, MICRCode) VALUES ('0510001', 'State Bank', 'Camp', 'Pune', '411002001');"
+                + "INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City) VALUES ('0510002', 'State Bank', 'Fort', 'Mumbai');"
+                + "INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City) VALUES ('0220003', 'City Bank', 'Deccan', 'Pune')");
+            var browser = app.SignedIn();
+            var list = Newtonsoft.Json.Linq.JArray.Parse(browser.DownloadString(app.Host.Url("/Master/CommonBankMaster/BankBSRList.aspx?RqType=GetData&City=Pune&BankName=State%20Bank")));
+            Assert.Single(list);
+            Assert.Equal("0510001", (string)list[0]["BSRCode"]);
+            Assert.Equal(2, Newtonsoft.Json.Linq.JArray.Parse(browser.DownloadString(app.Host.Url("/Master/CommonBankMaster/BankBSRList.aspx?RqType=GetData&City=Pune"))).Count);
+            // the bank window's list names the columns it reads by position
+            var all = Newtonsoft.Json.Linq.JArray.Parse(browser.DownloadString(app.Host.Url("/Master/Forms/FrmBankWindow.aspx?RqType=GetData")));
+            Assert.Equal(3, all.Count);
+            Assert.Equal("Camp", (string)all.First(b => (string)b["BSR Code"] == "0510001")["Branch"]);
+            string id = Convert.ToString(Scalar("SELECT BankId FROM tbl_Mst_Bank WHERE BSRCode = '0510001'"));
+            Assert.Equal("1", browser.DownloadString(app.Host.Url("/Master/Forms/FrmBankWindow.aspx?forSave=IFSC&IFSC=SBIN0000575&MICR=411002001&BANKID=" + id)));
+            Assert.Equal("SBIN0000575", Scalar("SELECT IFSCCode FROM tbl_Mst_Bank WHERE BankId = " + id));
         }
     }
 }

@@ -2485,3 +2485,25 @@ ELSE IF @qtype = 3
 ELSE IF @qtype = 4
     SELECT * FROM tbl_Mst_Cities WHERE CtId = @ctid
 GO
+-- The banks' branches (BankList, FrmBankWindow, BankBSRList): the first eight columns of uspGetAllBank are read by
+-- position (id, BSR code, bank, branch, address, city, state, MICR). QryType 1243 sets a branch's IFSC and MICR codes.
+CREATE TABLE tbl_Mst_Bank (
+    BankId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BSRCode varchar(10) NULL, BankName varchar(200) NOT NULL, Branch varchar(200) NULL, Address varchar(500) NULL,
+    City varchar(100) NULL, State varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
+)
+GO
+CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
+    @BankId int = 0 AS
+IF @qrytype = 1243
+    UPDATE tbl_Mst_Bank SET IFSCCode = @IFSCCode, MICRCode = @MicrCode WHERE BankId = @BankId
+ELSE
+    SELECT BankId, BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
+GO
+-- The branches by BSR code, for the pickers (BankBSRList): Qtype 5 all, 6 of a city, 7 of a bank, 8 of both; the last
+-- column is the one a pick hands back.
+CREATE PROCEDURE usp_Mst_BankMICRMaster @Qtype int, @City varchar(100) = NULL, @BankName varchar(200) = NULL AS
+SELECT BankName AS Bank, Branch, City, Address, MICRCode AS MICR, IFSCCode AS IFSC, BSRCode FROM tbl_Mst_Bank
+WHERE (@Qtype NOT IN (6, 8) OR City = @City) AND (@Qtype NOT IN (7, 8) OR BankName = @BankName)
+ORDER BY BankName, Branch
+GO
