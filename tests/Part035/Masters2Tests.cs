@@ -138,5 +138,22 @@ namespace Tests.Part035
             Assert.Equal("1", browser.DownloadString(app.Host.Url("/Master/Forms/FrmBankWindow.aspx?forSave=IFSC&IFSC=SBIN0000575&MICR=411002001&BANKID=" + id)));
             Assert.Equal("SBIN0000575", Scalar("SELECT IFSCCode FROM tbl_Mst_Bank WHERE BankId = " + id));
         }
+        [Fact]
+        public void AoCodesAreListedForACityAndForAListType()
+        {
+            Scalar("INSERT INTO tbl_Mst_AOCode (AreaCode, AOType, RangeCode, AONo, Description, City, LType) VALUES ('PNE', 'W', '52', '1', 'Ward 2(1)', 'Pune', 1);"
+                + "INSERT INTO tbl_Mst_AOCode (AreaCode, AOType, RangeCode, AONo, Description, City, LType) VALUES ('PNE', 'W', '55', '2', 'TDS Ward 1', 'Pune', 5);"
+                + "INSERT INTO tbl_Mst_AOCode (AreaCode, AOType, RangeCode, AONo, Description, City, LType) VALUES ('AGR', 'W', '10', '3', 'Agra Ward', 'Agra', 1)");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/AOCodeList.aspx");
+            // the first city is chosen to begin with
+            string page = browser.DownloadString(url);
+            Assert.Contains("Agra Ward", page);
+            Assert.DoesNotContain("TDS Ward 1", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "DropDownList1", "All", "DropDownList2", "5", "Button1", "Show")));
+            Assert.Contains("TDS Ward 1", page);
+            Assert.DoesNotContain("Ward 2(1)", page);
+            Assert.DoesNotContain("Agra Ward", page);
+        }
     }
 }

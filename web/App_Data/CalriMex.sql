@@ -948,7 +948,8 @@ INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (4,
 INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (5, 'Service Tax', 0, 2, 1)
 INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (6, 'VAT', 0, 0, 0)
 GO
--- A user's defaults for challans (QType 0 reads them, 7 saves them): pay mode and bank, whether amounts are split.
+-- A user's defaults for challans (QType 0 reads them, 7 saves them): pay mode and bank, whether amounts are split; with
+-- the party list's and the AO code list's (City) of tblDefaultSetup.
 CREATE TABLE tbl_Coo_DefaultSetup (
     UserId int NOT NULL PRIMARY KEY,
     vatId int NOT NULL DEFAULT 2,
@@ -968,12 +969,13 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
-        ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount
+        ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
+        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -1078,7 +1080,8 @@ CREATE TABLE tblDefaultSetup (
     UserId int NOT NULL,
     SortIdx int NULL,
     VatId int NULL,
-    hideRecordCount int NULL
+    hideRecordCount int NULL,
+    City varchar(100) NULL
 )
 GO
 -- The number of parties (the demo allows 10 without a licence).
@@ -2506,4 +2509,22 @@ CREATE PROCEDURE usp_Mst_BankMICRMaster @Qtype int, @City varchar(100) = NULL, @
 SELECT BankName AS Bank, Branch, City, Address, MICRCode AS MICR, IFSCCode AS IFSC, BSRCode FROM tbl_Mst_Bank
 WHERE (@Qtype NOT IN (6, 8) OR City = @City) AND (@Qtype NOT IN (7, 8) OR BankName = @BankName)
 ORDER BY BankName, Branch
+GO
+-- The assessing officers' codes (AOCodeList, FrmAOCode, read by position: ID, Region, Code, AO type, range, AO number,
+-- description, additional description, city, building, list type 1 national, 2 Mumbai, 3 international, 4 defence,
+-- 5 TAN). Qt 9 lists the cities; 1 filters by list type, 2 by city, 3 by both, 0 none.
+CREATE TABLE tbl_Mst_AOCode (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Region varchar(50) NULL, AreaCode varchar(5) NOT NULL, AOType varchar(5) NOT NULL, RangeCode varchar(5) NOT NULL,
+    AONo varchar(5) NOT NULL, Description varchar(200) NULL, AddDescription varchar(500) NULL, City varchar(100) NULL,
+    Building varchar(200) NULL, LType int NOT NULL DEFAULT 1
+)
+GO
+CREATE PROCEDURE usp_Mst_AOCodeList @Qt int = 0, @LType int = 0, @City varchar(100) = NULL AS
+IF @Qt = 9
+    SELECT DISTINCT City FROM tbl_Mst_AOCode WHERE City IS NOT NULL ORDER BY City
+ELSE
+    SELECT ID, Region, AreaCode, AOType, RangeCode, AONo, Description, AddDescription, City, Building, LType FROM tbl_Mst_AOCode
+    WHERE (@Qt NOT IN (1, 3) OR LType = @LType) AND (@Qt NOT IN (2, 3) OR City = @City)
+    ORDER BY City, AreaCode, AOType, RangeCode, AONo
 GO
