@@ -110,6 +110,36 @@ namespace Tests.Part035
             Assert.Contains("Backup Utility File Not Found", browser.DownloadString(app.Host.Url("/Master/BackupRestore/" + to.Substring(to.LastIndexOf('/') + 1))));
         }
 
+        // A report link of the reports page for the softwares ticked; the report (RTF) is then handed over by RTF.aspx.
+        string Report(string link, params string[] softwares)
+        {
+            var url = app.Host.Url("/Master/Reports/Reports.aspx");
+            string page = browser.DownloadString(url);
+            var pairs = new System.Collections.Generic.List<string> { "__EVENTTARGET", link, "__EVENTARGUMENT", "" };
+            string[] all = { "tax", "tds", "srv", "fbt", "bal", "vat", "roc", "cma", "chk", "gst" };
+            foreach (string s in softwares) { pairs.Add("CheckBoxList1$" + Array.IndexOf(all, s)); pairs.Add(s); }
+            page = Post(url, page, pairs.ToArray());
+            Assert.Contains("window.open('RTF.aspx')", page);
+            return browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+        }
+
+        [Fact]
+        public void ReportsListThePartiesOfTheSoftwaresTicked()
+        {
+            Query("CalriMex", "INSERT INTO pmnam (codeno, name, tax, tds) VALUES ('R001', 'Ravi Tax', 1, 0), ('R002', 'Rita Tds', 0, 1)");
+            Query("CalriMex", "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, Phone1, Mobile) VALUES ('R001', 1, 2, '2551234', '9811100001'), ('R002', 1, 2, '2559999', '9811100002')");
+            string rtf = Report("LnkPhoneDirectory", "tax");
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Ravi Tax", rtf);
+            Assert.Contains("9811100001", rtf);
+            Assert.DoesNotContain("Rita Tds", rtf);
+
+            rtf = Report("LnkActDactList", "tax", "tds");
+            Assert.Contains("Ravi Tax", rtf);
+            Assert.Contains("Rita Tds", rtf);
+            Assert.Contains("Ravi Tax\\cell Yes\\cell No\\cell", rtf);
+        }
+
         [Fact]
         public void DscExpiryListShowsTheCertificatesExpiringByTheDate()
         {

@@ -2448,3 +2448,34 @@ IF @QryTyp = 3
 ELSE
     SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
 GO
+-- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
+-- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
+-- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;
+-- 4 whether each software of @Fields (",tax,tds") is active for the party. Code is the column the reports sort by.
+CREATE PROCEDURE usp_Mst_ProcRTF @Qtype int, @Sw varchar(1000) = '', @DFrom varchar(30) = NULL, @DTo varchar(30) = NULL,
+    @Fields varchar(500) = '', @cmsassid int = 0 AS
+DECLARE @where varchar(1200), @cols varchar(2000), @f varchar(500), @c varchar(50), @i int
+SET @where = ' WHERE p.codeno NOT LIKE ''ZZXX%''' + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
+IF @Qtype = 1
+    EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.NameCont, '''') AS namecont, ISNULL(a.STD, '''') AS std,
+        ISNULL(a.Phone1, '''') AS phone, ISNULL(a.Mobile, '''') AS mobile, ISNULL(a.Fax, '''') AS fax
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
+            WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))' + @where)
+ELSE IF @Qtype = 2
+    EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.Paccno, '''') AS paccno, ISNULL(p.statu, '''') AS statu,
+        LTRIM(ISNULL(a.flatno, '''') + '' '' + ISNULL(a.bunm, '''') + '' '' + ISNULL(a.street, '''') + '' '' + ISNULL(a.area, '''') + '' '' + ISNULL(a.city, '''')) AS address,
+        ISNULL(p.entrydate, '''') AS entrydate
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)' + @where)
+ELSE IF @Qtype = 4
+BEGIN
+    SET @cols = '' SET @f = ISNULL(@Fields, '') + ','
+    WHILE LEN(@f) > 1
+    BEGIN
+        SET @i = CHARINDEX(',', @f, 2)
+        SET @c = SUBSTRING(@f, 2, @i - 2)
+        SET @cols = @cols + ', p.' + @c + ' AS [' + @c + ']'
+        SET @f = SUBSTRING(@f, @i, LEN(@f))
+    END
+    EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @cols + ' FROM pmnam p' + @where)
+END
+GO

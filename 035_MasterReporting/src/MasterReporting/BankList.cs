@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Web.UI;
-using RTFFunction;
 using System.Web;
 
 namespace MasterReporting
@@ -107,7 +106,7 @@ namespace MasterReporting
         /// </summary>
         public string Generate(string FilePath)
         {
-            dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.Master);
+            dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All);
             obj = new RTFDoc.RTF();
             if (FilePath.IndexOf(".rtf") < 0)
                 FilePath = FilePath + ".rtf";           

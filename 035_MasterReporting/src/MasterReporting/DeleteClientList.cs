@@ -1,4 +1,5 @@
 using System;
+using Microsoft.VisualBasic;
 using System.IO;
 using System.Data;
 using Microsoft.VisualBasic;

@@ -8,12 +8,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using RTFDoc;
-using co.csn;
 using System.IO;
 using CalriMex;
 using CalriMex.CommFunctions;
 using System.Data.SqlClient;
-using CO_DataLayer;
 
 namespace MasterReporting
 {

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Net.Sockets;
 using System.Security.Principal;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.IO.Compression;
 using iTextSharp.text;
 using iTextSharp.text.pdf;

@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using CalriMex;
 using CalriMex.CommFunctions;
-using CalriMex.GSTFunctions;
 using RTFDoc;
-using co_misc;
 
 namespace MasterReporting
 {
