@@ -10,7 +10,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using CalriMex.CommFunctions;
 using CalriMex;
-using Excel;
 
 public partial class Master_OfficeAssistance_IntimationSetup : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {

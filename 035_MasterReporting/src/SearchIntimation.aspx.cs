@@ -330,7 +330,7 @@ public partial class Master_OfficeAssistance_SearchIntimation : System.Web.UI.Pa
         Session["AssYear"] = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[9].Text;
 
         object[] val = new object[100];
-        val = new CalriMex.Coffice().GetClientDetail("Name", tcodeno, 0);
+        val = new CalriMex.Pridedor().GetClientDetail("Name", tcodeno, 0);
         Session["CName"] = val[9].ToString();
         Session["TStatus"] = Convert.ToInt32(val[25]);
 

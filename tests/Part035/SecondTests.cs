@@ -141,6 +141,31 @@ namespace Tests.Part035
         }
 
         [Fact]
+        public void IntimationsAreSearchedByYearAndTextAndTheirSetupIsSaved()
+        {
+            Query("CalriMex", "INSERT INTO pmnam (codeno, name) VALUES ('I001', 'Isha Intimation'), ('I002', 'Ivan Other')");
+            Query("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, PanNo, ImpDate, TaxClaimed, TaxAllowed, IntimationDate, ActionCode) VALUES " +
+                "('I001', 2024, 'CPC/24/1', 'ITR-1', 'AAAPI1111A', '2024-09-01', 1000, 800, '2024-08-20', 2), " +
+                "('I002', 2023, 'CPC/23/7', 'ITR-2', 'BBBPI2222B', '2023-09-01', 500, 500, '2023-08-20', 0)");
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=2024&Sortcol=2&DDLItrTypes=&SearchStr=Isha&pageno=1"));
+            Assert.Contains("Isha Intimation", page);
+            Assert.Contains("<td>-200</td>", page);
+            Assert.Contains("<option selected=\"selected\" value=\"2\">Rectification</option>", page);
+            Assert.DoesNotContain("Ivan Other", page);
+            // the year 2023 has only the other one; all years have both
+            Assert.DoesNotContain("Isha Intimation", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=2023&Sortcol=1&DDLItrTypes=&SearchStr=")));
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=0&Sortcol=1&DDLItrTypes=&SearchStr="));
+            Assert.True(page.IndexOf("Isha Intimation") > 0 && page.IndexOf("Isha Intimation") < page.IndexOf("Ivan Other"));
+
+            var setup = app.Host.Url("/Master/OfficeAssistance/IntimationSetup.aspx");
+            Assert.Equal("", browser.DownloadString(setup + "?ActionType=save&chk1=true&tamt=500&rdo=1&rdo2=0&chk2=false"));
+            page = browser.DownloadString(setup);
+            Assert.Matches("<input id=\"Chkpoint1\" type=\"checkbox\" name=\"Chkpoint1\" checked=\"checked\"", page);
+            Assert.Contains("value=\"500\"", page);
+            Assert.Contains("<input id=\"RdoItrvArchive_1\" type=\"radio\" name=\"RdoItrvArchive\" value=\"1\" checked=\"checked\"", page);
+        }
+
+        [Fact]
         public void DscExpiryListShowsTheCertificatesExpiringByTheDate()
         {
             Query("CompuData", "INSERT INTO tbl_tax_ProcessPfx (ClientId, PfxPAN, PfxName, pfxExpiryDt) VALUES ('D1', 'AAAPA1111A', 'Anil Soon', @d)",

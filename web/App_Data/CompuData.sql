@@ -657,3 +657,52 @@ ELSE
         AND (@GenerateFlag NOT IN (0, 1) OR (@GenerateFlag = 0 AND ISNULL(GeneratedFile, '') = '') OR (@GenerateFlag = 1 AND ISNULL(GeneratedFile, '') <> ''))
     ORDER BY pfxExpiryDt
 GO
+-- 035 (issue 21). The intimations u/s 143(1) received for the parties (the CPC's mails, one row per party, year and CPC
+-- reference; the file itself as bytes or under ~/PData/CompuTax/<year>/<code>/), what was done about them, and the
+-- setup of their archiving (one row). usp_tax_Intimation143: Select (a year) / ALLYEAR list them for the search
+-- (@SearchStr looked for in the column @SearchStrCol names: 1 code, 2 name, 3 PAN, 9 ITR; @sortcol the column sorted
+-- on, the search page's numbering; the names from the common database CalriMex), OPENFILE one intimation, GetSetUp /
+-- SaveSetUp the setup.
+CREATE TABLE tbl_tax_Intimation143 (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, AssYear int NOT NULL, CPCRefNo varchar(50) NULL, Itr varchar(100) NULL,
+    PanNo varchar(10) NULL, ImpDate datetime NULL, TaxClaimed decimal(18,0) NULL, TaxAllowed decimal(18,0) NULL,
+    IntimationDate datetime NULL, ActionCode int NULL, ActionDate datetime NULL, Remark varchar(500) NULL,
+    Demand decimal(18,0) NULL, FurtherAction int NULL, FlName varchar(200) NULL, belvanex varchar(50) NULL,
+    Int143Data varbinary(max) NULL, mid varchar(100) NULL, messid varchar(100) NULL
+)
+GO
+CREATE TABLE tbl_tax_IntimationSetup (
+    diffAmttoArchive int NULL, DiffAmount int NULL, ItrvToArchive int NULL, ItrArchive int NULL, DemandDepToArchive int NULL
+)
+GO
+CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @sortcol int = 1, @sortcol2 int = 1,
+    @sMasterD varchar(100) = 'CalriMex', @Filter varchar(100) = NULL, @pageno int = 0, @SearchStr varchar(200) = NULL,
+    @SearchStrCol int = 0, @ClientId varchar(20) = NULL, @CPCRefNo varchar(50) = NULL,
+    @chk1 int = 0, @tamt int = NULL, @rdo int = 0, @rdo2 int = 0, @chk2 int = 0 AS
+IF @QryId IN ('Select', 'ALLYEAR')
+    SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
+        ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
+        i.RowId, ISNULL(i.ActionCode, 0) AS ActionCode, i.ActionDate, i.Remark, i.Demand, ISNULL(i.FurtherAction, 0) AS FurtherAction
+    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
+    WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
+        AND (ISNULL(@Filter, '') IN ('', '0', 'All') OR i.Itr = @Filter)
+        AND (ISNULL(@SearchStr, '') = '' OR CASE @SearchStrCol WHEN 2 THEN p.name WHEN 3 THEN i.PanNo WHEN 9 THEN i.Itr ELSE i.ClientId END
+            LIKE '%' + @SearchStr + '%')
+    ORDER BY CASE @sortcol WHEN 2 THEN p.name WHEN 3 THEN i.PanNo WHEN 9 THEN i.Itr ELSE i.ClientId END,
+        CASE @sortcol WHEN 4 THEN i.ImpDate WHEN 8 THEN i.IntimationDate END,
+        CASE @sortcol WHEN 5 THEN i.TaxClaimed WHEN 6 THEN i.TaxAllowed WHEN 7 THEN ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0)
+            WHEN 16 THEN i.AssYear WHEN 20 THEN i.ActionCode END
+ELSE IF @QryId = 'OPENFILE'
+    SELECT RowId, ClientId, AssYear, CPCRefNo, Itr, FlName, belvanex, Int143Data, mid, messid FROM tbl_tax_Intimation143
+    WHERE ClientId = @ClientId AND AssYear = @Assyear AND ISNULL(CPCRefNo, '') = ISNULL(@CPCRefNo, '')
+ELSE IF @QryId = 'GetSetUp'
+    SELECT ISNULL(diffAmttoArchive, 0) AS diffAmttoArchive, DiffAmount, ISNULL(ItrvToArchive, 0) AS ItrvToArchive,
+        ISNULL(ItrArchive, 0) AS ItrArchive, ISNULL(DemandDepToArchive, 0) AS DemandDepToArchive FROM tbl_tax_IntimationSetup
+ELSE IF @QryId = 'SaveSetUp'
+BEGIN
+    DELETE FROM tbl_tax_IntimationSetup
+    INSERT INTO tbl_tax_IntimationSetup (diffAmttoArchive, DiffAmount, ItrvToArchive, ItrArchive, DemandDepToArchive)
+    VALUES (@chk1, @tamt, @rdo, @rdo2, @chk2)
+END
+GO
