@@ -2390,37 +2390,14 @@ GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
 GO
--- The states (GST state codes) the address and auditor pages list (Function.ReturnStateList); QryTyp 3: a state's code.
-CREATE TABLE tblStateMaster (
-    StateCode int NOT NULL PRIMARY KEY,
-    StateName varchar(100) NOT NULL
-)
-GO
-INSERT INTO tblStateMaster (StateCode, StateName) VALUES (1, 'Jammu and Kashmir'), (2, 'Himachal Pradesh'), (3, 'Punjab'),
-    (4, 'Chandigarh'), (5, 'Uttarakhand'), (6, 'Haryana'), (7, 'Delhi'), (8, 'Rajasthan'), (9, 'Uttar Pradesh'), (10, 'Bihar'),
-    (11, 'Sikkim'), (12, 'Arunachal Pradesh'), (13, 'Nagaland'), (14, 'Manipur'), (15, 'Mizoram'), (16, 'Tripura'),
-    (17, 'Meghalaya'), (18, 'Assam'), (19, 'West Bengal'), (20, 'Jharkhand'), (21, 'Odisha'), (22, 'Chhattisgarh'),
-    (23, 'Madhya Pradesh'), (24, 'Gujarat'), (26, 'Dadra and Nagar Haveli and Daman and Diu'), (27, 'Maharashtra'),
-    (29, 'Karnataka'), (30, 'Goa'), (31, 'Lakshadweep'), (32, 'Kerala'), (33, 'Tamil Nadu'), (34, 'Puducherry'),
-    (35, 'Andaman and Nicobar Islands'), (36, 'Telangana'), (37, 'Andhra Pradesh'), (38, 'Ladakh')
-GO
-CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL AS
-IF @QryTyp = 3
-    SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
-ELSE
-    SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
-GO
--- 035 (issue 21). A party's addresses (the address pages; the mail pages read their mail ids, the default address first).
-CREATE TABLE pmadd (
-    CodeNo varchar(20) NOT NULL,
-    addressid int NOT NULL DEFAULT 1,
-    AddressTyp int NULL,
-    IsDefault bit NOT NULL DEFAULT 0,
-    FlatNo varchar(50) NULL, Bunm varchar(100) NULL, Street varchar(100) NULL, Area varchar(100) NULL,
-    District varchar(100) NULL, City varchar(100) NULL, State varchar(100) NULL, PIN varchar(10) NULL,
-    Phone1 varchar(30) NULL, Phone2 varchar(30) NULL, Mobile varchar(30) NULL,
-    mailid1 varchar(100) NULL, mailid2 varchar(100) NULL
-)
+-- 035 (issue 21). A party's addresses under the name most pages read them by (the mail pages read their mail ids): the
+-- address pages' tbl_Mst_PartyAddress, an address in force (not replaced by a later one) being a default one.
+CREATE VIEW pmadd AS
+SELECT a.codeno AS CodeNo, a.id AS addressid, a.addresstype AS AddressTyp,
+    CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id) THEN 0 ELSE 1 END AS IsDefault,
+    a.flatno AS FlatNo, a.bunm AS Bunm, a.street AS Street, a.area AS Area, a.district AS District, a.city AS City, a.state AS State,
+    a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2
+FROM tbl_Mst_PartyAddress a
 GO
 -- The mails sent to parties (FrmMailCompose, FrmMailSent); Guid names the folder ~/Mails/<Guid> of their attachments,
 -- Error the reason a send failed.
@@ -2454,6 +2431,57 @@ END
 GO
 CREATE PROCEDURE uspGetAllSoftwares AS
 SELECT SoftwareId AS Softwareid, SoftwareName FROM tblSoftwareMaster ORDER BY SoftwareId
+GO
+-- The states (GST state codes) the address and auditor pages list (Function.ReturnStateList); QryTyp 3: a state's code.
+CREATE TABLE tblStateMaster (
+    StateCode int NOT NULL PRIMARY KEY,
+    StateName varchar(100) NOT NULL
+)
+GO
+INSERT INTO tblStateMaster (StateCode, StateName) VALUES (1, 'Jammu and Kashmir'), (2, 'Himachal Pradesh'), (3, 'Punjab'),
+    (4, 'Chandigarh'), (5, 'Uttarakhand'), (6, 'Haryana'), (7, 'Delhi'), (8, 'Rajasthan'), (9, 'Uttar Pradesh'), (10, 'Bihar'),
+    (11, 'Sikkim'), (12, 'Arunachal Pradesh'), (13, 'Nagaland'), (14, 'Manipur'), (15, 'Mizoram'), (16, 'Tripura'),
+    (17, 'Meghalaya'), (18, 'Assam'), (19, 'West Bengal'), (20, 'Jharkhand'), (21, 'Odisha'), (22, 'Chhattisgarh'),
+    (23, 'Madhya Pradesh'), (24, 'Gujarat'), (26, 'Dadra and Nagar Haveli and Daman and Diu'), (27, 'Maharashtra'),
+    (29, 'Karnataka'), (30, 'Goa'), (31, 'Lakshadweep'), (32, 'Kerala'), (33, 'Tamil Nadu'), (34, 'Puducherry'),
+    (35, 'Andaman and Nicobar Islands'), (36, 'Telangana'), (37, 'Andhra Pradesh'), (38, 'Ladakh')
+GO
+CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL AS
+IF @QryTyp = 3
+    SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
+ELSE
+    SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
+GO
+-- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
+-- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
+-- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;
+-- 4 whether each software of @Fields (",tax,tds") is active for the party. Code is the column the reports sort by.
+CREATE PROCEDURE usp_Mst_ProcRTF @Qtype int, @Sw varchar(1000) = '', @DFrom varchar(30) = NULL, @DTo varchar(30) = NULL,
+    @Fields varchar(500) = '', @cmsassid int = 0 AS
+DECLARE @where varchar(1200), @cols varchar(2000), @f varchar(500), @c varchar(50), @i int
+SET @where = ' WHERE p.codeno NOT LIKE ''ZZXX%''' + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
+IF @Qtype = 1
+    EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.NameCont, '''') AS namecont, ISNULL(a.STD, '''') AS std,
+        ISNULL(a.Phone1, '''') AS phone, ISNULL(a.Mobile, '''') AS mobile, ISNULL(a.Fax, '''') AS fax
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
+            WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))' + @where)
+ELSE IF @Qtype = 2
+    EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.Paccno, '''') AS paccno, ISNULL(p.statu, '''') AS statu,
+        LTRIM(ISNULL(a.flatno, '''') + '' '' + ISNULL(a.bunm, '''') + '' '' + ISNULL(a.street, '''') + '' '' + ISNULL(a.area, '''') + '' '' + ISNULL(a.city, '''')) AS address,
+        ISNULL(p.entrydate, '''') AS entrydate
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)' + @where)
+ELSE IF @Qtype = 4
+BEGIN
+    SET @cols = '' SET @f = ISNULL(@Fields, '') + ','
+    WHILE LEN(@f) > 1
+    BEGIN
+        SET @i = CHARINDEX(',', @f, 2)
+        SET @c = SUBSTRING(@f, 2, @i - 2)
+        SET @cols = @cols + ', p.' + @c + ' AS [' + @c + ']'
+        SET @f = SUBSTRING(@f, @i, LEN(@f))
+    END
+    EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @cols + ' FROM pmnam p' + @where)
+END
 GO
 -- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
 -- 2 adds one, 3 corrects one, 4 gives one by its id.
