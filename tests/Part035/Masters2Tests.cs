@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -77,7 +78,8 @@ namespace Tests.Part035
             page = typist.DownloadString(url);
             Assert.DoesNotContain("Software Administrator", page);
         }
-            [Fact]
+
+        [Fact]
         public void AddressAddedIsListedAndOpenedAndTheNextStartsOnAnUnusedKind()
         {
             var browser = app.SignedIn();
@@ -100,5 +102,58 @@ namespace Tests.Part035
             // a new address starts on the first kind not used yet
             Assert.Matches("<input[^>]*value=\"1\" checked=\"checked\"", browser.DownloadString(url));
         }
-}
+        [Fact]
+        public void CityIsAddedOnceWithItsDistrictAndStateAndFoundByName()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/AddCityDistrict.aspx");
+            string page = browser.DownloadString(url);
+            var fields = new[] { "txtCity", "Pune", "txtDist", "Pune", "DdlState", "27", "txtStreet", "", "txtArea", "", "txtPin", "411001",
+                "txtAOCode", "PNE/W/52/1", "BtnSaveAdd", "Save" };
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, fields)));
+            Assert.DoesNotContain("alert(", page);
+            Assert.Equal("Pune|Maharashtra|411001|PNE/W/52/1", Scalar("SELECT District + '|' + State + '|' + CAST(Pin AS varchar) + '|' + AOCode FROM tbl_Mst_Cities WHERE City = 'Pune'"));
+            Assert.Contains("alert('City already Exist with Same District and State')", Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, fields))));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Cities")));
+            string find = CalriMex.Function.QueryStringEncryption.EncryptQueryString("Qtype=ASDF1&City=Pune");
+            // the answer leads the page (the caller reads its fields up to the last ~)
+            Assert.StartsWith("YFound~Pune~Pune~Maharashtra~27~", browser.DownloadString(app.Host.Url("/Master/Forms/AddCityDistrict.aspx?" + find)));
+        }
+        [Fact]
+        public void BankBranchesAreListedByCityAndBankAndGetTheirIfsc()
+        {
+            Scalar("INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City, MICRCode) VALUES ('0510001', 'State Bank', 'Camp', 'Pune', '411002001');"
+                + "INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City) VALUES ('0510002', 'State Bank', 'Fort', 'Mumbai');"
+                + "INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City) VALUES ('0220003', 'City Bank', 'Deccan', 'Pune')");
+            var browser = app.SignedIn();
+            var list = Newtonsoft.Json.Linq.JArray.Parse(browser.DownloadString(app.Host.Url("/Master/CommonBankMaster/BankBSRList.aspx?RqType=GetData&City=Pune&BankName=State%20Bank")));
+            Assert.Single(list);
+            Assert.Equal("0510001", (string)list[0]["BSRCode"]);
+            Assert.Equal(2, Newtonsoft.Json.Linq.JArray.Parse(browser.DownloadString(app.Host.Url("/Master/CommonBankMaster/BankBSRList.aspx?RqType=GetData&City=Pune"))).Count);
+            // the bank window's list names the columns it reads by position
+            var all = Newtonsoft.Json.Linq.JArray.Parse(browser.DownloadString(app.Host.Url("/Master/Forms/FrmBankWindow.aspx?RqType=GetData")));
+            Assert.Equal(3, all.Count);
+            Assert.Equal("Camp", (string)all.First(b => (string)b["BSR Code"] == "0510001")["Branch"]);
+            string id = Convert.ToString(Scalar("SELECT BankId FROM tbl_Mst_Bank WHERE BSRCode = '0510001'"));
+            Assert.Equal("1", browser.DownloadString(app.Host.Url("/Master/Forms/FrmBankWindow.aspx?forSave=IFSC&IFSC=SBIN0000575&MICR=411002001&BANKID=" + id)));
+            Assert.Equal("SBIN0000575", Scalar("SELECT IFSCCode FROM tbl_Mst_Bank WHERE BankId = " + id));
+        }
+        [Fact]
+        public void AoCodesAreListedForACityAndForAListType()
+        {
+            Scalar("INSERT INTO tbl_Mst_AOCode (AreaCode, AOType, RangeCode, AONo, Description, City, LType) VALUES ('PNE', 'W', '52', '1', 'Ward 2(1)', 'Pune', 1);"
+                + "INSERT INTO tbl_Mst_AOCode (AreaCode, AOType, RangeCode, AONo, Description, City, LType) VALUES ('PNE', 'W', '55', '2', 'TDS Ward 1', 'Pune', 5);"
+                + "INSERT INTO tbl_Mst_AOCode (AreaCode, AOType, RangeCode, AONo, Description, City, LType) VALUES ('AGR', 'W', '10', '3', 'Agra Ward', 'Agra', 1)");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/AOCodeList.aspx");
+            // the first city is chosen to begin with
+            string page = browser.DownloadString(url);
+            Assert.Contains("Agra Ward", page);
+            Assert.DoesNotContain("TDS Ward 1", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "DropDownList1", "All", "DropDownList2", "5", "Button1", "Show")));
+            Assert.Contains("TDS Ward 1", page);
+            Assert.DoesNotContain("Ward 2(1)", page);
+            Assert.DoesNotContain("Agra Ward", page);
+        }
+    }
 }

@@ -110,6 +110,61 @@ namespace Tests.Part035
             Assert.Contains("Backup Utility File Not Found", browser.DownloadString(app.Host.Url("/Master/BackupRestore/" + to.Substring(to.LastIndexOf('/') + 1))));
         }
 
+        // A report link of the reports page for the softwares ticked; the report (RTF) is then handed over by RTF.aspx.
+        string Report(string link, params string[] softwares)
+        {
+            var url = app.Host.Url("/Master/Reports/Reports.aspx");
+            string page = browser.DownloadString(url);
+            var pairs = new System.Collections.Generic.List<string> { "__EVENTTARGET", link, "__EVENTARGUMENT", "" };
+            string[] all = { "tax", "tds", "srv", "fbt", "bal", "vat", "roc", "cma", "chk", "gst" };
+            foreach (string s in softwares) { pairs.Add("CheckBoxList1$" + Array.IndexOf(all, s)); pairs.Add(s); }
+            page = Post(url, page, pairs.ToArray());
+            Assert.Contains("window.open('RTF.aspx')", page);
+            return browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+        }
+
+        [Fact]
+        public void ReportsListThePartiesOfTheSoftwaresTicked()
+        {
+            Query("CalriMex", "INSERT INTO pmnam (codeno, name, tax, tds) VALUES ('R001', 'Ravi Tax', 1, 0), ('R002', 'Rita Tds', 0, 1)");
+            Query("CalriMex", "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, Phone1, Mobile) VALUES ('R001', 1, 2, '2551234', '9811100001'), ('R002', 1, 2, '2559999', '9811100002')");
+            string rtf = Report("LnkPhoneDirectory", "tax");
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Ravi Tax", rtf);
+            Assert.Contains("9811100001", rtf);
+            Assert.DoesNotContain("Rita Tds", rtf);
+
+            rtf = Report("LnkActDactList", "tax", "tds");
+            Assert.Contains("Ravi Tax", rtf);
+            Assert.Contains("Rita Tds", rtf);
+            Assert.Contains("Ravi Tax\\cell Yes\\cell No\\cell", rtf);
+        }
+
+        [Fact]
+        public void IntimationsAreSearchedByYearAndTextAndTheirSetupIsSaved()
+        {
+            Query("CalriMex", "INSERT INTO pmnam (codeno, name) VALUES ('I001', 'Isha Intimation'), ('I002', 'Ivan Other')");
+            Query("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, PanNo, ImpDate, TaxClaimed, TaxAllowed, IntimationDate, ActionCode) VALUES " +
+                "('I001', 2024, 'CPC/24/1', 'ITR-1', 'AAAPI1111A', '2024-09-01', 1000, 800, '2024-08-20', 2), " +
+                "('I002', 2023, 'CPC/23/7', 'ITR-2', 'BBBPI2222B', '2023-09-01', 500, 500, '2023-08-20', 0)");
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=2024&Sortcol=2&DDLItrTypes=&SearchStr=Isha&pageno=1"));
+            Assert.Contains("Isha Intimation", page);
+            Assert.Contains("<td>-200</td>", page);
+            Assert.Contains("<option selected=\"selected\" value=\"2\">Rectification</option>", page);
+            Assert.DoesNotContain("Ivan Other", page);
+            // the year 2023 has only the other one; all years have both
+            Assert.DoesNotContain("Isha Intimation", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=2023&Sortcol=1&DDLItrTypes=&SearchStr=")));
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=0&Sortcol=1&DDLItrTypes=&SearchStr="));
+            Assert.True(page.IndexOf("Isha Intimation") > 0 && page.IndexOf("Isha Intimation") < page.IndexOf("Ivan Other"));
+
+            var setup = app.Host.Url("/Master/OfficeAssistance/IntimationSetup.aspx");
+            Assert.Equal("", browser.DownloadString(setup + "?ActionType=save&chk1=true&tamt=500&rdo=1&rdo2=0&chk2=false"));
+            page = browser.DownloadString(setup);
+            Assert.Matches("<input id=\"Chkpoint1\" type=\"checkbox\" name=\"Chkpoint1\" checked=\"checked\"", page);
+            Assert.Contains("value=\"500\"", page);
+            Assert.Contains("<input id=\"RdoItrvArchive_1\" type=\"radio\" name=\"RdoItrvArchive\" value=\"1\" checked=\"checked\"", page);
+        }
+
         [Fact]
         public void DscExpiryListShowsTheCertificatesExpiringByTheDate()
         {

@@ -1132,7 +1132,8 @@ INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (4,
 INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (5, 'Service Tax', 0, 2, 1)
 INSERT INTO tbl_cr_RateSetup (SwId, Software, SRate, ECRate, HECRate) VALUES (6, 'VAT', 0, 0, 0)
 GO
--- A user's defaults for challans (QType 0 reads them, 7 saves them): pay mode and bank, whether amounts are split.
+-- A user's defaults for challans (QType 0 reads them, 7 saves them): pay mode and bank, whether amounts are split; with
+-- the party list's and the AO code list's (City) of tblDefaultSetup.
 CREATE TABLE tbl_Coo_DefaultSetup (
     UserId int NOT NULL PRIMARY KEY,
     vatId int NOT NULL DEFAULT 2,
@@ -1152,12 +1153,13 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
-        ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount
+        ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
+        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -1263,7 +1265,8 @@ CREATE TABLE tblDefaultSetup (
     UserId int NOT NULL,
     SortIdx int NULL,
     VatId int NULL,
-    hideRecordCount int NULL
+    hideRecordCount int NULL,
+    City varchar(100) NULL
 )
 GO
 -- The number of parties (the demo allows 10 without a licence).
@@ -3073,4 +3076,108 @@ BEGIN
         Heard = @Heard, Statement = @Statement, Relief = @Relief
     WHERE SrNo = @SrNo AND ClientId = @ClientId
 END
+GO
+-- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
+-- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
+-- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;
+-- 4 whether each software of @Fields (",tax,tds") is active for the party. Code is the column the reports sort by.
+CREATE PROCEDURE usp_Mst_ProcRTF @Qtype int, @Sw varchar(1000) = '', @DFrom varchar(30) = NULL, @DTo varchar(30) = NULL,
+    @Fields varchar(500) = '', @cmsassid int = 0 AS
+DECLARE @where varchar(1200), @cols varchar(2000), @f varchar(500), @c varchar(50), @i int
+SET @where = ' WHERE p.codeno NOT LIKE ''ZZXX%''' + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
+IF @Qtype = 1
+    EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.NameCont, '''') AS namecont, ISNULL(a.STD, '''') AS std,
+        ISNULL(a.Phone1, '''') AS phone, ISNULL(a.Mobile, '''') AS mobile, ISNULL(a.Fax, '''') AS fax
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
+            WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))' + @where)
+ELSE IF @Qtype = 2
+    EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.Paccno, '''') AS paccno, ISNULL(p.statu, '''') AS statu,
+        LTRIM(ISNULL(a.flatno, '''') + '' '' + ISNULL(a.bunm, '''') + '' '' + ISNULL(a.street, '''') + '' '' + ISNULL(a.area, '''') + '' '' + ISNULL(a.city, '''')) AS address,
+        ISNULL(p.entrydate, '''') AS entrydate
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)' + @where)
+ELSE IF @Qtype = 4
+BEGIN
+    SET @cols = '' SET @f = ISNULL(@Fields, '') + ','
+    WHILE LEN(@f) > 1
+    BEGIN
+        SET @i = CHARINDEX(',', @f, 2)
+        SET @c = SUBSTRING(@f, 2, @i - 2)
+        SET @cols = @cols + ', p.' + @c + ' AS [' + @c + ']'
+        SET @f = SUBSTRING(@f, @i, LEN(@f))
+    END
+    EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @cols + ' FROM pmnam p' + @where)
+END
+GO
+-- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
+-- 2 adds one, 3 corrects one, 4 gives one by its id.
+CREATE TABLE tbl_Mst_Cities (
+    CtId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    City varchar(100) NOT NULL, District varchar(100) NULL, State varchar(100) NULL, StateId int NULL,
+    Street varchar(100) NULL, Area varchar(100) NULL, PostOffice varchar(100) NULL, Taluka varchar(100) NULL, Pin int NULL,
+    ITRange varchar(50) NULL, ITWard varchar(50) NULL, TDSRange varchar(50) NULL, TDSWard varchar(50) NULL,
+    VatCircle varchar(50) NULL, VATWard varchar(50) NULL, ServeComm varchar(50) NULL, ServeDiv varchar(50) NULL,
+    ServeRange varchar(50) NULL, AOCode varchar(50) NULL, [Range] varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_Cities @qtype int, @ctid int = 0, @city varchar(100) = NULL, @dist varchar(100) = NULL,
+    @state varchar(100) = NULL, @stid int = NULL, @Street varchar(100) = NULL, @Area varchar(100) = NULL,
+    @PostOffice varchar(100) = NULL, @Taluka varchar(100) = NULL, @Pin int = NULL, @ITRange varchar(50) = NULL,
+    @ITWard varchar(50) = NULL, @TDSRange varchar(50) = NULL, @TDSWard varchar(50) = NULL, @VatCircle varchar(50) = NULL,
+    @VATWard varchar(50) = NULL, @ServeComm varchar(50) = NULL, @ServeDiv varchar(50) = NULL, @ServeRange varchar(50) = NULL,
+    @AOCode varchar(50) = NULL, @Range varchar(50) = NULL AS
+IF @qtype = 1
+    SELECT * FROM tbl_Mst_Cities WHERE City = @city ORDER BY CtId
+ELSE IF @qtype = 2
+    INSERT INTO tbl_Mst_Cities (City, District, State, StateId, Street, Area, PostOffice, Taluka, Pin, ITRange, ITWard, TDSRange,
+        TDSWard, VatCircle, VATWard, ServeComm, ServeDiv, ServeRange, AOCode, [Range])
+    VALUES (@city, @dist, @state, @stid, @Street, @Area, @PostOffice, @Taluka, @Pin, @ITRange, @ITWard, @TDSRange,
+        @TDSWard, @VatCircle, @VATWard, @ServeComm, @ServeDiv, @ServeRange, @AOCode, @Range)
+ELSE IF @qtype = 3
+    UPDATE tbl_Mst_Cities SET City = @city, District = @dist, State = @state, StateId = @stid, Street = @Street, Area = @Area,
+        PostOffice = @PostOffice, Taluka = @Taluka, Pin = @Pin, ITRange = @ITRange, ITWard = @ITWard, TDSRange = @TDSRange,
+        TDSWard = @TDSWard, VatCircle = @VatCircle, VATWard = @VATWard, ServeComm = @ServeComm, ServeDiv = @ServeDiv,
+        ServeRange = @ServeRange, AOCode = @AOCode, [Range] = @Range
+    WHERE CtId = @ctid
+ELSE IF @qtype = 4
+    SELECT * FROM tbl_Mst_Cities WHERE CtId = @ctid
+GO
+-- The banks' branches (BankList, FrmBankWindow, BankBSRList): the first eight columns of uspGetAllBank are read by
+-- position (id, BSR code, bank, branch, address, city, state, MICR). QryType 1243 sets a branch's IFSC and MICR codes.
+CREATE TABLE tbl_Mst_Bank (
+    BankId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BSRCode varchar(10) NULL, BankName varchar(200) NOT NULL, Branch varchar(200) NULL, Address varchar(500) NULL,
+    City varchar(100) NULL, State varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
+)
+GO
+CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
+    @BankId int = 0 AS
+IF @qrytype = 1243
+    UPDATE tbl_Mst_Bank SET IFSCCode = @IFSCCode, MICRCode = @MicrCode WHERE BankId = @BankId
+ELSE
+    SELECT BankId, BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
+GO
+-- The branches by BSR code, for the pickers (BankBSRList): Qtype 5 all, 6 of a city, 7 of a bank, 8 of both; the last
+-- column is the one a pick hands back.
+CREATE PROCEDURE usp_Mst_BankMICRMaster @Qtype int, @City varchar(100) = NULL, @BankName varchar(200) = NULL AS
+SELECT BankName AS Bank, Branch, City, Address, MICRCode AS MICR, IFSCCode AS IFSC, BSRCode FROM tbl_Mst_Bank
+WHERE (@Qtype NOT IN (6, 8) OR City = @City) AND (@Qtype NOT IN (7, 8) OR BankName = @BankName)
+ORDER BY BankName, Branch
+GO
+-- The assessing officers' codes (AOCodeList, FrmAOCode, read by position: ID, Region, Code, AO type, range, AO number,
+-- description, additional description, city, building, list type 1 national, 2 Mumbai, 3 international, 4 defence,
+-- 5 TAN). Qt 9 lists the cities; 1 filters by list type, 2 by city, 3 by both, 0 none.
+CREATE TABLE tbl_Mst_AOCode (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Region varchar(50) NULL, AreaCode varchar(5) NOT NULL, AOType varchar(5) NOT NULL, RangeCode varchar(5) NOT NULL,
+    AONo varchar(5) NOT NULL, Description varchar(200) NULL, AddDescription varchar(500) NULL, City varchar(100) NULL,
+    Building varchar(200) NULL, LType int NOT NULL DEFAULT 1
+)
+GO
+CREATE PROCEDURE usp_Mst_AOCodeList @Qt int = 0, @LType int = 0, @City varchar(100) = NULL AS
+IF @Qt = 9
+    SELECT DISTINCT City FROM tbl_Mst_AOCode WHERE City IS NOT NULL ORDER BY City
+ELSE
+    SELECT ID, Region, AreaCode, AOType, RangeCode, AONo, Description, AddDescription, City, Building, LType FROM tbl_Mst_AOCode
+    WHERE (@Qt NOT IN (1, 3) OR LType = @LType) AND (@Qt NOT IN (2, 3) OR City = @City)
+    ORDER BY City, AreaCode, AOType, RangeCode, AONo
 GO
