@@ -125,6 +125,18 @@ namespace SqlServerStandIn
     }
     [SqliteFunction(Name = "space", Arguments = 1, FuncType = FunctionType.Scalar)]
     class FSpace : SqliteFunction { public override object Invoke(object[] a) => new string(' ', (int)Math.Max(0, Conv.ToLong(a[0]))); }
+    [SqliteFunction(Name = "stuff", Arguments = 4, FuncType = FunctionType.Scalar)]
+    class FStuff : SqliteFunction
+    {
+        public override object Invoke(object[] a)
+        {
+            if (a[0] is DBNull || a[1] is DBNull || a[2] is DBNull) return DBNull.Value;
+            string s = Conv.ToStr(a[0]);
+            long start = Conv.ToLong(a[1]), length = Conv.ToLong(a[2]);
+            if (start < 1 || start > s.Length || length < 0) return DBNull.Value;
+            return s.Substring(0, (int)start - 1) + (a[3] is DBNull ? "" : Conv.ToStr(a[3])) + s.Substring((int)Math.Min(s.Length, start - 1 + length));
+        }
+    }
     [SqliteFunction(Name = "charindex", Arguments = -1, FuncType = FunctionType.Scalar)]
     class FCharIndex : SqliteFunction
     {

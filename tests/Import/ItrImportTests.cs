@@ -1,0 +1,92 @@
+using System;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Web;
+using System.Web.Hosting;
+using Xunit;
+
+namespace Tests.Import
+{
+    // An ITR e-filing file imported into a party's tax data (ImportTaxDataFromXml.ImportData, as 035's import page runs
+    // it inside the web application): an AY 2012 XML through XmlToDataSet and an AY 2022 JSON, into the tax year's
+    // database (SoftId 1) on the SQL Server stand-in.
+    [Collection("SqlServer")]
+    public class ItrImportTests
+    {
+        readonly SqlServerFixture sql;
+        public ItrImportTests(SqlServerFixture sql) { this.sql = sql; }
+
+        static string Here([CallerFilePath] string path = null) { return Path.GetDirectoryName(path); }
+
+        object Scalar(string db, string text)
+        {
+            using (var con = new SqlConnection(sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(text, con).ExecuteScalar();
+            }
+        }
+
+        void Exec(string db, string text)
+        {
+            using (var con = new SqlConnection(sql.ConnectionString(db)))
+            {
+                con.Open();
+                new SqlCommand(text, con).ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void Itr1XmlIsImportedIntoThePartysTaxData()
+        {
+            Exec("CalriMex", "DELETE FROM tblAppDatabases WHERE SoftId = 1 AND [Year] IN (2012, 2022)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2012, 'Tax')");
+            string dir = Path.Combine(Path.GetTempPath(), "itr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(Here(), "..", "Part041", "ITR1_AY2012.xml"), Path.Combine(dir, "itr1.xml"));
+
+            string error = ItrHost.Import(sql.Server, "C1", "ITR-1", dir, "itr1.xml", "2012");
+
+            Assert.True(error == null, error);
+            Assert.Equal(540000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTSAL FROM tblct WHERE clientid = 'C1'")));
+            Assert.Equal(552000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTMNGR FROM tblct WHERE clientid = 'C1'")));
+            Assert.Equal(115000m, Convert.ToDecimal(Scalar("Tax", "SELECT CT80 FROM tblct WHERE clientid = 'C1'")));
+            Assert.Equal("ACME LTD", Scalar("Tax", "SELECT DedName FROM TblAnnTDS WHERE ClientId = 'C1' AND HeadId = 'DUTAXS' AND TaxDedAccNo = 'MUMA12345B'"));
+            Assert.Equal(24411m, Convert.ToDecimal(Scalar("Tax", "SELECT TaxDeducted FROM TblAnnTDS WHERE ClientId = 'C1' AND HeadId = 'DUTAXS' AND TaxDedAccNo = 'MUMA12345B'")));
+            Assert.Equal(24411m, Convert.ToDecimal(Scalar("Tax", "SELECT DUTAXS FROM TblDU WHERE clientid = 'C1' AND MinorId = 0")));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("Tax", "SELECT COUNT(*) FROM tblpm WHERE clientid = 'C1'")));
+            Directory.Delete(dir, true);
+        }
+    }
+
+    /// <summary>Runs the import in an application domain of ASP.NET's (ApplicationHost) whose web.config points at the SQL Server stand-in.</summary>
+    public class ItrHost : MarshalByRefObject
+    {
+        static ItrHost host;
+
+        public static string Import(string server, string client, string form, string dir, string file, string ayear)
+        {
+            if (host == null)
+            {
+                string root = Path.Combine(Path.GetTempPath(), "itrroot-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(root);
+                File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings><add key='DBServer' value='" + server +
+                    "'/><add key='IntegratedSecurity' value='false'/><add key='UID' value='sa'/><add key='BELVANEX' value='CalriMex1'/><add key='CODBName' value='CalriMex'/><add key='DBProvider' value='System.Data.SqlClient'/></appSettings></configuration>");
+                Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
+                host = (ItrHost)ApplicationHost.CreateApplicationHost(typeof(ItrHost), "/", root);
+            }
+            return host.Run(client, form, dir, file, ayear);
+        }
+
+        public string Run(string client, string form, string dir, string file, string ayear)
+        {
+            HttpContext.Current = new HttpContext(new SimpleWorkerRequest("Default.aspx", "", new StringWriter()));
+            try { new ImportSoftwareData.ImportTaxDataFromXml(client, form, file, dir, ayear).ImportData(); return null; }
+            catch (Exception e) { return e.ToString() + "\n" + File.ReadAllText(HttpContext.Current.Server.MapPath("~/import_error.txt")); }
+        }
+
+        public override object InitializeLifetimeService() { return null; }
+    }
+}

@@ -1,0 +1,71 @@
+-- Schema of a tax year's database (SoftId 1 in tblAppDatabases): the party's tax data that 031's ITR import
+-- (ImportTaxDataFromXml) writes, loaded by the SQL Server stand-in at start. Batches are separated by GO lines.
+CREATE TABLE tblpm (clientid varchar(20), WARD varchar(50), RStatus int, SignName varchar(125), SignFname varchar(125), SignPan varchar(10),
+    IsForeignAsset int, NoOfBankAc int, form16salary int, mn2cltorun int, HdOpen int, QuareVexEntry int, ComTaxRate int, ComTaxRatePre int,
+    ComTaxRateYear varchar(4), form10iedt datetime, form10ieAckno varchar(50), rstatusR int, rstatusO int)
+GO
+CREATE TABLE TblDU (clientid varchar(20), MinorId int, DURTPRDT datetime, DU89AM decimal(18,2), DU89AM1 decimal(18,2), DU89AL decimal(18,2),
+    DU891AL decimal(18,2), DUINTA decimal(18,2), DUADV1 decimal(18,2), DUTX1 decimal(18,2), DUSELF decimal(18,2), DUINTMNA decimal(18,2), DUINTMNB decimal(18,2),
+    DUINTMNC decimal(18,2), DUINTF decimal(18,2), DUINTMN varchar(1), DUTAXI decimal(18,2), DUTAXS decimal(18,2), DUTAXT decimal(18,2), TDSF5 decimal(18,2))
+GO
+CREATE TABLE tbl_tax_PortCode (clientid varchar(20), IsGovern int)
+GO
+CREATE TABLE tblsalary (clientid varchar(20), EmployerId int, EmpStatus int, SlPension int, SlCenGovt int, EmpCode varchar(20), slbasic decimal(18,2),
+    Slincome decimal(18,2), SlOthParti1 varchar(100), SlOthAmt1 decimal(18,2), SlEtTax decimal(18,2), SlprofTax decimal(18,2))
+GO
+CREATE TABLE tblnt (clientid varchar(20), rplace varchar(100), rdate datetime)
+GO
+CREATE TABLE tblSalOther (ClientId varchar(20), EmployerId int, HeadType varchar(20), SrNo int, Parti2 varchar(10), SLForm16Other int, Parti1 varchar(200), Amount2 decimal(18,2))
+GO
+CREATE TABLE tblct (clientid varchar(20), CTSAL decimal(18,2), CTHPD decimal(18,2), CTOS decimal(18,2), CTOSNT decimal(18,2), CTMNGR decimal(18,2),
+    CTMNNT decimal(18,2), CT80Q decimal(18,2), NORMALINCBD decimal(18,2), NORMALINC decimal(18,2), SPECIALINC decimal(18,2), CTECESS decimal(18,2),
+    CT80 decimal(18,2), CT80CQ decimal(18,2), CT80CA decimal(18,2), ctptax decimal(18,2), CTNTTAX decimal(18,2), CT87A decimal(18,2), CT80GG decimal(18,2), CTCCCD801 decimal(18,2), CTCCCD802 decimal(18,2), CTCCF80 decimal(18,2), CTD80 decimal(18,2), CTDDB80 decimal(18,2), CTTTA80 decimal(18,2), CTE80 decimal(18,2), CTU80 decimal(18,2), CTCCC80 decimal(18,2), CTG80 decimal(18,2), CT80CCD1B decimal(18,2))
+GO
+CREATE TABLE TblSalaryAllow (clientid varchar(20), employerid int, SlManualTothExp1 decimal(18,2), SlManualTothExp2 decimal(18,2), SlTBenefitOthRec1 decimal(18,2))
+GO
+CREATE TABLE TblHouseProperty (clientid varchar(20), minorid int, OwnerShipShare decimal(18,2), OwnerShipMonth int, HouseCode varchar(20), HOUSETYPE int,
+    LETTABLEVALUE decimal(18,2), SELFINTEREST decimal(18,2), DeductionAmount decimal(18,2), CapitalBorrowed decimal(18,2), Higher_AB decimal(18,2))
+GO
+CREATE TABLE TblOS (clientid varchar(20), MinorId int, OSF5 varchar(100), OSAMTITRefund decimal(18,2), OSL8A3B decimal(18,2), OSL8A4B decimal(18,2),
+    OSL8A8B decimal(18,2), OSPEN decimal(18,2))
+GO
+CREATE TABLE tblGinfo (ClientID varchar(20), TrpID varchar(20), TrpName varchar(100), TrpReimbAmt decimal(18,2), FlagHasShare int, FlagIsDir int, FlagSEC139 int, FlagSEC139P1 int, SEC139A1 decimal(18,2), FlagSEC139P2 int,
+    SEC139A2 decimal(18,2), FlagSEC139P3 int, SEC139A3 decimal(18,2), FlagSEC139OthRet int, SEC139OthRetAmt1 decimal(18,2), SEC139OthRetAmt2 decimal(18,2),
+    SEC139OthRetAmt3 decimal(18,2), SEC139OthRetAmt4 decimal(18,2))
+GO
+CREATE TABLE TblDeduction (ClientId varchar(20), MinorId int, InvestmentMade int, CCC80 decimal(18,2), CCC180 decimal(18,2), CCC280 decimal(18,2), CCF80 decimal(18,2), DD80 decimal(18,2), E80 decimal(18,2), Don100T decimal(18,2), Don50T decimal(18,2), Don100RT decimal(18,2), Don50RT decimal(18,2), IA80 decimal(18,2), IB80 decimal(18,2), IC80 decimal(18,2), CCCD801B decimal(18,2), CCG80 decimal(18,2), CCC80B decimal(18,2), CCCD801 decimal(18,2), CCCD802 decimal(18,2), D80B decimal(18,2), D80BPrvnt decimal(18,2), D80PB decimal(18,2), D80PBPrvnt decimal(18,2), DCSEVERE decimal(18,2), DD80B decimal(18,2), DDB80B decimal(18,2), DED80IA decimal(18,2), DED80IC decimal(18,2), DUF5 decimal(18,2), DURENT decimal(18,2), DUU80IB3 decimal(18,2), E80B decimal(18,2), EE80 decimal(18,2), EEA80B decimal(18,2), EEB80B decimal(18,2), G80AB decimal(18,2), G80BB decimal(18,2), G80CB decimal(18,2), G80D decimal(18,2), SD80B decimal(18,2), SD80BExp decimal(18,2), SD80PB decimal(18,2), SD80PBExp decimal(18,2), SDDB80B decimal(18,2), D80 decimal(18,2), DDB80 decimal(18,2), U80 decimal(18,2), G80 decimal(18,2), TTA80 decimal(18,2), CCD1B80 decimal(18,2), GGA80 decimal(18,2), GGC80 decimal(18,2), RRB80 decimal(18,2), QQB80 decimal(18,2), IAB80 decimal(18,2), ID80 decimal(18,2), CCD80 decimal(18,2), CCD1B decimal(18,2), DED80IB decimal(18,2), DUU80IA41 decimal(18,2), DUU80IC1 decimal(18,2))
+GO
+CREATE TABLE TblDedSection (ClientId varchar(20), Section varchar(20), Particular varchar(100), Amount decimal(18,2))
+GO
+CREATE TABLE TblAnnTDS (ClientId varchar(20), MinorId int, HeadId varchar(20), DedName varchar(125), DedAddress varchar(200), DedCity varchar(50), DedStateId varchar(10), DedPin varchar(10), TANno varchar(20), UTNNo varchar(20), TaxDedAccNo varchar(20), DedYear varchar(10), BSRCODE varchar(10), CHNO varchar(10), PaymtDate datetime, IncHead varchar(20), SpousePAN varchar(10), TaxDeducted decimal(18,2), AmtCredit decimal(18,2), AmtPaid decimal(18,2), TaxPayable decimal(18,2), SpouseTax decimal(18,2), SpouseIncome decimal(18,2), SpouseTaxDed decimal(18,2))
+GO
+CREATE TABLE tbl_tax_AssetLiability (ClientId varchar(20), AmtArt decimal(18,2), AmtBank decimal(18,2), AmtBuilding decimal(18,2), AmtCash decimal(18,2), AmtJwels decimal(18,2), AmtLand decimal(18,2), AmtLiability decimal(18,2), AmtLoan decimal(18,2), AmtPolicy decimal(18,2), AmtShares decimal(18,2), AmtTotal decimal(18,2), AmtVehicles decimal(18,2))
+GO
+CREATE TABLE tbl_tax_ImmAssets (Clientid varchar(20), ResidenceNo varchar(50), ResidenceName varchar(50), Road varchar(50), Locality varchar(50), City varchar(50), StateCode varchar(10), CountryCode varchar(10), PinCode varchar(10), DescImmAsset varchar(200), Amt decimal(18,2))
+GO
+CREATE TABLE TblOSOther (clientid varchar(20), minorid int, Particular varchar(200), RetGroupId int, Amount decimal(18,2))
+GO
+CREATE TABLE TblAnnexture (ClientId varchar(20), HeadId varchar(20), [Description] varchar(150), PANDonee varchar(10), [Address] varchar(75), City varchar(50),
+    StateCode varchar(10), Pin varchar(10), Amount decimal(18,2), MinorId int, AUTOBS int, AmountCash decimal(18,2), DonClause varchar(20))
+GO
+-- Empties the party's tax data before an import (ImportTaxDataFromXml.DeleteData).
+CREATE PROCEDURE ClearPartyData @CodeNo varchar(20) AS
+DELETE FROM tblpm WHERE clientid = @CodeNo
+DELETE FROM TblDU WHERE clientid = @CodeNo
+DELETE FROM tbl_tax_PortCode WHERE clientid = @CodeNo
+DELETE FROM tblsalary WHERE clientid = @CodeNo
+DELETE FROM tblnt WHERE clientid = @CodeNo
+DELETE FROM tblSalOther WHERE ClientId = @CodeNo
+DELETE FROM tblct WHERE clientid = @CodeNo
+DELETE FROM TblSalaryAllow WHERE clientid = @CodeNo
+DELETE FROM TblHouseProperty WHERE clientid = @CodeNo
+DELETE FROM TblOS WHERE clientid = @CodeNo
+DELETE FROM TblOSOther WHERE clientid = @CodeNo
+DELETE FROM TblAnnexture WHERE ClientId = @CodeNo
+DELETE FROM tblGinfo WHERE ClientID = @CodeNo
+DELETE FROM TblDeduction WHERE ClientId = @CodeNo
+DELETE FROM TblDedSection WHERE ClientId = @CodeNo
+DELETE FROM TblAnnTDS WHERE ClientId = @CodeNo
+DELETE FROM tbl_tax_AssetLiability WHERE ClientId = @CodeNo
+DELETE FROM tbl_tax_ImmAssets WHERE Clientid = @CodeNo
+GO
