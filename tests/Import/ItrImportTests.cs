@@ -59,6 +59,34 @@ namespace Tests.Import
             Assert.Equal(1L, Convert.ToInt64(Scalar("Tax", "SELECT COUNT(*) FROM tblpm WHERE clientid = 'C1'")));
             Directory.Delete(dir, true);
         }
+        // The AY 2022 JSON of an ITR-1: its salary, gross total income, deductions and the TDS on salary.
+        [Fact]
+        public void Itr1JsonIsImportedIntoThePartysTaxData()
+        {
+            Exec("CalriMex", "DELETE FROM tblAppDatabases WHERE SoftId = 1 AND [Year] IN (2012, 2022)");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2022, 'Tax')");
+            string dir = Path.Combine(Path.GetTempPath(), "itr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "itr1.json"), @"{ ""ITR"": { ""ITR1"": {
+                ""Form_ITR1"": { ""FormName"": ""ITR-1"", ""AssessmentYear"": ""2022"" },
+                ""PersonalInfo"": { ""AssesseeName"": { ""FirstName"": ""ASHA"", ""SurNameOrOrgName"": ""VERMA"" }, ""PAN"": ""ABCPV1234K"", ""EmployerCategory"": ""OTH"",
+                    ""Address"": { ""CityOrTownOrDistrict"": ""PUNE"", ""StateCode"": ""19"", ""PinCode"": 411001 } },
+                ""FilingStatus"": { ""ReturnFileSec"": 11 },
+                ""ITR1_IncomeDeductions"": { ""Salary"": 650000, ""IncomeFromSal"": 600000, ""GrossTotIncome"": 600000,
+                    ""DeductUndChapVIA"": { ""TotalChapVIADeductions"": 150000 }, ""TotalIncome"": 450000 },
+                ""TDSonSalaries"": { ""TDSonSalary"": [ { ""EmployerOrDeductorOrCollectDetl"": { ""TAN"": ""PNEA12345B"", ""EmployerOrDeductorOrCollecterName"": ""BETA LTD"" },
+                    ""IncChrgSal"": 600000, ""TotalTDSSal"": 12000 } ] } } } }");
+
+            string error = ItrHost.Import(sql.Server, "C2", "ITR-1", dir, "itr1.json", "2022");
+
+            Assert.True(error == null, error);
+            Assert.Equal(600000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTSAL FROM tblct WHERE clientid = 'C2'")));
+            Assert.Equal(600000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTMNGR FROM tblct WHERE clientid = 'C2'")));
+            Assert.Equal(150000m, Convert.ToDecimal(Scalar("Tax", "SELECT CT80 FROM tblct WHERE clientid = 'C2'")));
+            Assert.Equal("BETA LTD", Scalar("Tax", "SELECT DedName FROM TblAnnTDS WHERE ClientId = 'C2' AND HeadId = 'DUTAXS' AND TaxDedAccNo = 'PNEA12345B'"));
+            Assert.Equal(12000m, Convert.ToDecimal(Scalar("Tax", "SELECT DUTAXS FROM TblDU WHERE clientid = 'C2' AND MinorId = 0")));
+            Directory.Delete(dir, true);
+        }
     }
 
     /// <summary>Runs the import in an application domain of ASP.NET's (ApplicationHost) whose web.config points at the SQL Server stand-in.</summary>

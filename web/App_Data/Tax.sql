@@ -24,10 +24,11 @@ GO
 CREATE TABLE TblSalaryAllow (clientid varchar(20), employerid int, SlManualTothExp1 decimal(18,2), SlManualTothExp2 decimal(18,2), SlTBenefitOthRec1 decimal(18,2))
 GO
 CREATE TABLE TblHouseProperty (clientid varchar(20), minorid int, OwnerShipShare decimal(18,2), OwnerShipMonth int, HouseCode varchar(20), HOUSETYPE int,
-    LETTABLEVALUE decimal(18,2), SELFINTEREST decimal(18,2), DeductionAmount decimal(18,2), CapitalBorrowed decimal(18,2), Higher_AB decimal(18,2))
+    LETTABLEVALUE decimal(18,2), SELFINTEREST decimal(18,2), DeductionAmount decimal(18,2), CapitalBorrowed decimal(18,2), Higher_AB decimal(18,2),
+    Balance_CD decimal(18,2), GrossAnnValue decimal(18,2), HouseTax decimal(18,2), NetAnnValue decimal(18,2), RentArrear25B decimal(18,2))
 GO
 CREATE TABLE TblOS (clientid varchar(20), MinorId int, OSF5 varchar(100), OSAMTITRefund decimal(18,2), OSL8A3B decimal(18,2), OSL8A4B decimal(18,2),
-    OSL8A8B decimal(18,2), OSPEN decimal(18,2))
+    OSL8A8B decimal(18,2), OSPEN decimal(18,2), OSPF10111 decimal(18,2), OSPF10112 decimal(18,2), OSPF10121 decimal(18,2), OSPF10122 decimal(18,2))
 GO
 CREATE TABLE tblGinfo (ClientID varchar(20), TrpID varchar(20), TrpName varchar(100), TrpReimbAmt decimal(18,2), FlagHasShare int, FlagIsDir int, FlagSEC139 int, FlagSEC139P1 int, SEC139A1 decimal(18,2), FlagSEC139P2 int,
     SEC139A2 decimal(18,2), FlagSEC139P3 int, SEC139A3 decimal(18,2), FlagSEC139OthRet int, SEC139OthRetAmt1 decimal(18,2), SEC139OthRetAmt2 decimal(18,2),
