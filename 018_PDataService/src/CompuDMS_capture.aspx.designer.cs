@@ -32,7 +32,7 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.WebControls.LinkButton LnkDelAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNumberAt;
     protected global::System.Web.UI.WebControls.LinkButton lnkApprov;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A3_1;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A3_1;
     protected global::System.Web.UI.WebControls.Image img3_1;
     protected global::System.Web.UI.WebControls.Panel Pnlgrid;
     protected global::System.Web.UI.WebControls.HiddenField HdnShowDoc;

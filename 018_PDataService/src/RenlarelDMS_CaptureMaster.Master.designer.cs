@@ -8,8 +8,8 @@ public partial class RenlarelDMS_CaptureMaster
     protected global::System.Web.UI.WebControls.Label lblWlCm;
     protected global::System.Web.UI.WebControls.Label LblSpace;
     protected global::System.Web.UI.WebControls.LinkButton lnkorganizer;
-    protected global::System.Web.UI.WebControls.LinkButton lnkUnApprove;
-    protected global::System.Web.UI.WebControls.LinkButton lnkcapture;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkUnApprove;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkcapture;
     protected global::System.Web.UI.WebControls.LinkButton lnksearch;
     protected global::System.Web.UI.WebControls.LinkButton lnkDocMaster;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl HeaderText;

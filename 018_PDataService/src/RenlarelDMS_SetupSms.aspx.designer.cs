@@ -1,23 +1,23 @@
 // The controls RenlarelDMS_SetupSms uses and no file declared (the markup in web/ holds them).
 public partial class RenlarelDMS_SetupSms
 {
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A2;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A2;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl FindinAll;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl FindinDoc;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A1;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A1;
     protected global::System.Web.UI.WebControls.LinkButton lnkUnApprove;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A4;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A7;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A3;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A5;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A6;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A4;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A7;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A3;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A5;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A6;
     protected global::System.Web.UI.WebControls.LinkButton lnkmastsetting;
     protected global::System.Web.UI.WebControls.LinkButton lnkusersetting;
     protected global::System.Web.UI.WebControls.LinkButton lnkothsetting;
     protected global::System.Web.UI.WebControls.LinkButton lnkDataUtility;
     protected global::System.Web.UI.WebControls.LinkButton lnkGenUtility;
     protected global::System.Web.UI.WebControls.LinkButton lnkStancapt;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A8;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A8;
     protected global::System.Web.UI.WebControls.LinkButton lnkHelp;
     protected global::System.Web.UI.WebControls.LinkButton lnkLogoff;
     protected global::System.Web.UI.WebControls.Label Label13;

@@ -6,18 +6,18 @@ public partial class RenlarelDMS_SetUpMaster
     protected global::System.Web.UI.WebControls.LinkButton lnkEWI;
     protected global::System.Web.UI.WebControls.LinkButton LnkEmailIncoming;
     protected global::System.Web.UI.WebControls.LinkButton lnkorganizer;
-    protected global::System.Web.UI.WebControls.LinkButton lnkSmsMailITemplate;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkSmsMailITemplate;
     protected global::System.Web.UI.HtmlControls.HtmlTableRow trsmsnote;
     protected global::System.Web.UI.WebControls.Label lblWlCm;
-    protected global::System.Web.UI.WebControls.LinkButton lnkUnApprove;
-    protected global::System.Web.UI.WebControls.LinkButton lnkITemplate;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkUnApprove;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkITemplate;
     protected global::System.Web.UI.WebControls.LinkButton lnkhome;
     protected global::System.Web.UI.WebControls.LinkButton LnkBtnLogOut;
     protected global::System.Web.UI.WebControls.LinkButton lnkMailSetup;
     protected global::System.Web.UI.WebControls.LinkButton LnkInvite;
-    protected global::System.Web.UI.WebControls.LinkButton lnkMailConfig;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkMailConfig;
     protected global::System.Web.UI.WebControls.LinkButton lnksearch;
-    protected global::System.Web.UI.WebControls.LinkButton lnkcapture;
-    protected global::System.Web.UI.WebControls.LinkButton lnkOrgSetup;
-    protected global::System.Web.UI.WebControls.LinkButton lnkRecycleBin;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkcapture;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkOrgSetup;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkRecycleBin;
 }

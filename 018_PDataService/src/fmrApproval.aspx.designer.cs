@@ -28,7 +28,7 @@ public partial class MelveVo_fmrApprovel
     protected global::System.Web.UI.WebControls.LinkButton LnkDelAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNumberAt;
     protected global::System.Web.UI.WebControls.LinkButton lnkApprov;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A3;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A3;
     protected global::System.Web.UI.WebControls.Image img3_1;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divpreview;
     protected global::System.Web.UI.WebControls.Panel Pnlgrid;

@@ -183,5 +183,5 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.WebControls.Button Btnccode;
     protected global::System.Web.UI.WebControls.Button BtnSearch;
     protected global::System.Web.UI.WebControls.Button BtnLoadDoc;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A1;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A1;
 }

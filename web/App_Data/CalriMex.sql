@@ -75,7 +75,9 @@ CREATE TABLE tblUsers (
     Token varchar(500) NULL,
     DeviceId varchar(200) NULL,
     DeviceInfo varchar(500) NULL,
-    ActivationDateTime datetime NULL
+    ActivationDateTime datetime NULL,
+    SecLevel int NULL,
+    DepartMent varchar(500) NULL
 )
 GO
 CREATE TABLE tblUserGroup (
@@ -224,8 +226,9 @@ GO
 CREATE PROCEDURE GetUser @UserName varchar(100) AS
 SELECT * FROM tblUsers WHERE username = @UserName
 GO
+-- parentuserid: the user the DMS files a user's documents under (018 Default.aspx).
 CREATE PROCEDURE GetUserById @UserId int AS
-SELECT * FROM tblUsers WHERE userid = @UserId
+SELECT *, ParentId AS parentuserid FROM tblUsers WHERE userid = @UserId
 GO
 -- The rights string of a user in a software: administrators have every feature, the others the rights of their
 -- default group and of the groups they were put in.
@@ -1015,6 +1018,9 @@ GO
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (14, 0, 'MivaTia')
 GO
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (99, 0, 'CompuData')
+GO
+-- The DMS (SoftId 12) keeps one database for all years (appSetting DmsDB_12).
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (12, 0, 'compudms')
 GO
 -- Auditors' registration logins (015 Auditor, ActionType logindetail).
 CREATE TABLE Tbl_Mst_AuditorInfo (
@@ -2001,10 +2007,14 @@ IF @QryType = 'SelectClientAddressAll'
 ELSE
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
 GO
--- QType 5: whether the database of a software for a year is there ('True'/'False').
+-- QType 5: whether the database of a software for a year is there ('True'/'False'); 4 its update package (cou_files/softNN.cou: SoftId, CouOption); otherwise its name (014 DBConnect.GetDbName).
 CREATE PROCEDURE usp_co_AppDatabase @SwId int = 0, @SwYear int = 0, @QType int = 0 AS
 IF @QType = 5
     SELECT CASE WHEN EXISTS (SELECT DataBaseNm FROM tblAppDatabases WHERE SoftId = @SwId AND [Year] = @SwYear) THEN 'True' ELSE 'False' END
+ELSE IF @QType = 4
+    SELECT SoftId, 0 AS CouOption FROM tblAppDatabases WHERE SoftId = @SwId AND [Year] = @SwYear
+ELSE
+    SELECT DataBaseNm FROM tblAppDatabases WHERE SoftId = @SwId AND [Year] = @SwYear
 GO
 -- Departmental letters (027): categories, templates (the product's defaults, IsDefault 1, and the firm's own, whose
 -- names tbl_dpt_FormMaster_user keeps), the letters made for a party and year (the file as bytes, its text for search,

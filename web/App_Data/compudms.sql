@@ -1,5 +1,12 @@
 -- Schema of the DMS database (appSetting DmsDB_12, software id 12), loaded by the SQL Server stand-in at start:
 -- the stored documents' main rows as 018's pages (frmSaveNewDoc and the others) write and read them.
+-- The version of the DMS database (014 DBConnect.IsDBUpdated compares it with the update package's; none here: 1).
+CREATE TABLE tblVersion (
+    Version int NOT NULL
+)
+GO
+INSERT INTO tblVersion (Version) VALUES (1)
+GO
 CREATE TABLE tbl_DMS_DocumentMain (
     Doc_id int NOT NULL,
     Doc_Versionid int NOT NULL DEFAULT 1,
@@ -18,6 +25,16 @@ CREATE TABLE tbl_DMS_DocumentMain (
     Doc_IsShared bit NULL,
     Doc_CaptureBynm nvarchar(100) NULL,
     Doc_Size bigint NULL,
+    Doc_Title nvarchar(300) NULL, Doc_Sub nvarchar(300) NULL, Doc_Clientid varchar(20) NULL, Doc_Clientnm nvarchar(200) NULL,
+    Doc_FinYear varchar(20) NULL, Doc_ClientAccess bit NULL, Doc_ClientAccessAll bit NULL, Doc_Status int NULL, Doc_Status1 varchar(50) NULL,
+    Doc_DepttLevel int NULL, Doc_DepttLetterId int NULL, Doc_IsAttach bit NULL, Doc_ExpiryDate datetime NULL, Doc_PerYear varchar(20) NULL,
+    Doc_DocNo varchar(50) NULL, Doc_Creator nvarchar(100) NULL, Doc_IsRecycled bit NULL, Doc_DeleteDt datetime NULL,
+    Doc_Source nvarchar(200) NULL, Doc_Remark nvarchar(1000) NULL, Doc_PhyLocation nvarchar(200) NULL, Doc_PhyFileNo varchar(50) NULL,
+    Doc_Note nvarchar(1000) NULL, Doc_Hint nvarchar(300) NULL, Doc_Event nvarchar(200) NULL, Doc_PerDtFrom datetime NULL, Doc_PerDtTo datetime NULL,
+    Doc_FillingDate datetime NULL, Doc_DueDate datetime NULL, Doc_ExpirySMSDate datetime NULL, Doc_ExpirySMSTime varchar(20) NULL,
+    Doc_ExpireSmsSent bit NULL, Doc_Owner nvarchar(100) NULL, Doc_OthLocation nvarchar(200) NULL,
+    Doc_Cust1 nvarchar(200) NULL, Doc_Cust2 nvarchar(200) NULL, Doc_Cust3 nvarchar(200) NULL,
+    Doc_SessionId varchar(50) NULL, Doc_Content ntext NULL, Doc_IsCheckOut bit NULL, Doc_CheckOutBy int NULL, Doc_ChecKOutDt datetime NULL,
     PRIMARY KEY (Doc_id, Doc_Versionid)
 )
 GO
@@ -66,4 +83,90 @@ ELSE IF @qryType = 'DeLinkDoc'
         AND DocumentId = @documentid AND AssYear = @assyear
 ELSE IF @qryType = 'DeLinkDocByRowId'
     UPDATE tbl_dms_SoftwareDocs SET IsDelink = 1, DeLinkDate = GETDATE() WHERE RowId = @RwId
+GO
+-- The DMS settings of a user (Default.aspx makes the rows on entry), its document types (levels) and departments.
+CREATE TABLE tbl_DMS_UserSetup (
+    UserId int NOT NULL,
+    Doc_AutoPreview bit NULL,
+    DefaultLink varchar(20) NULL
+)
+GO
+CREATE TABLE tbl_DMS_MainSetup (
+    UserId int NOT NULL,
+    ActiveApproval bit NULL, ActiveCheckinOut bit NULL, SmsServiceFrom int NULL,
+    DocTitleApply bit NULL, DocSubjectApply bit NULL, DocOwnerApply bit NULL, DocPhyAddApply bit NULL, DocPrepDtApply bit NULL,
+    DocValidDtApply bit NULL, DocStatusApply bit NULL, DocKeyApply bit NULL, DocNoteApply bit NULL, DocVersionApply bit NULL,
+    DocClientApply bit NULL, DocSec1Apply bit NULL, DocSec2Apply bit NULL, DocSec3Apply bit NULL, DocSec4Apply bit NULL,
+    DocSec5Apply bit NULL, DocSec6Apply bit NULL, DocCaptureApply bit NULL, DocCreatorApply bit NULL, DocRestrictFromApply bit NULL,
+    DocPersonalApply bit NULL, DocShareWithApply bit NULL, DocHolderApply bit NULL, DocOthLocationApply bit NULL,
+    CustField1Apply bit NULL, CustField1Type varchar(5) NULL, CustField1Cptn varchar(100) NULL,
+    CustField2Apply bit NULL, CustField2Type varchar(5) NULL, CustField2Cptn varchar(100) NULL,
+    CustField3Apply bit NULL, CustField3Type varchar(5) NULL, CustField3Cptn varchar(100) NULL
+)
+GO
+CREATE TABLE tbl_DMS_DocLevel1 (
+    LevelId int NOT NULL,
+    ParentId int NULL,
+    LevelDescription varchar(200) NULL,
+    UserId int NOT NULL,
+    AssId int NULL
+)
+GO
+CREATE TABLE tbl_CO_DMS_DeptType (
+    DeptId int NOT NULL,
+    ParentId int NULL,
+    DeptDescription varchar(200) NULL,
+    UserId int NULL,
+    AssId int NULL
+)
+GO
+-- Document types (levels, below -1 "Not Decided") and departments of the user that no document uses are removed.
+CREATE PROCEDURE usp_dms_DeleteUnUsedDocType @tuserid int AS
+DELETE FROM tbl_DMS_DocLevel1 WHERE UserId = @tuserid AND LevelId < -1
+    AND NOT EXISTS (SELECT * FROM tbl_DMS_DocumentMain d WHERE d.Doc_Type = tbl_DMS_DocLevel1.LevelId)
+GO
+-- The contacts of the DMS (the add-contact page saves each field as it is typed: MelveVo/Ajax/Contact.aspx), their
+-- addresses, family members and groups.
+CREATE TABLE tbl_DMS_ContactMaster (
+    ContactId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL, AssId int NULL, AddById int NULL,
+    IsUserProfile bit NULL, ShowInContact bit NOT NULL DEFAULT 1, Version int NULL,
+    Prefix varchar(20) NULL, FirstName varchar(100) NULL, MiddleName varchar(100) NULL, LastName varchar(100) NULL,
+    FullName varchar(300) NULL, NickName varchar(100) NULL, Gender varchar(10) NULL, PAN varchar(20) NULL,
+    MobileNo1 varchar(20) NULL, MobileNo2 varchar(20) NULL, Phone_O varchar(30) NULL, Phone_R varchar(30) NULL,
+    FaxNumber varchar(30) NULL, EMailId1 varchar(100) NULL, EMailId2 varchar(100) NULL, WebAddress varchar(200) NULL,
+    Notes varchar(1000) NULL, BirthDate datetime NULL, AnniversaryDate datetime NULL,
+    TickBirthday bit NULL, TickAnniversary bit NULL, SMS_Birth bit NULL, SMS_Anni bit NULL, Mail_Birth bit NULL, Mail_Anni bit NULL,
+    Msg_BirthDay varchar(500) NULL, Msg_Anniversary varchar(500) NULL,
+    EventTime_Birth varchar(20) NULL, EventTime_Anni varchar(20) NULL, AlertTime_Birth varchar(20) NULL, AlertTime_Anni varchar(20) NULL,
+    AlertDate_Birth datetime NULL, AlertDate_Anni datetime NULL
+)
+GO
+CREATE TABLE tbl_DMS_AddressMaster (
+    AddressId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ContactId int NOT NULL,
+    pAddress varchar(500) NULL, pCity varchar(100) NULL, pState varchar(100) NULL, pCountry varchar(100) NULL, pPinCode varchar(20) NULL
+)
+GO
+CREATE TABLE tbl_DMS_ContactFamilyDetail (
+    ContactId int NOT NULL,
+    FamilyMemberId int NOT NULL
+)
+GO
+CREATE TABLE tbl_DMS_GroupContacts (
+    GroupId int NOT NULL,
+    ContactId int NOT NULL,
+    UserId int NULL
+)
+GO
+CREATE TABLE tbl_dms_MailConfig (
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL, Mode int NULL, Limit int NULL, EMailAddress varchar(200) NULL, UserName varchar(200) NULL,
+    [Password] varchar(200) NULL, SMTPServer varchar(200) NULL, Port int NULL, SSLSupport bit NULL, ActivationCode varchar(50) NULL,
+    IsActive bit NULL, ActivationDateTime datetime NULL
+)
+GO
+CREATE TABLE tbl_DMS_DocList (
+    UserID int NULL, DmsGuid varchar(50) NULL, DocAddDt datetime NULL, Doc_id int NULL
+)
 GO

@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="CompuDMS_AddressMaster" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="CompuDMS_AddressMaster" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:DropDownList ID="CboState_1" runat="server" />
 <asp:DropDownList ID="CboState_2" runat="server" />
 <asp:DropDownList ID="CboState_3" runat="server" />
@@ -36,4 +36,4 @@
 <asp:Button ID="BttnPInfo" runat="server" />
 <asp:Button ID="BttnAddress" runat="server" />
 <asp:Button ID="BttnFamily" runat="server" />
-</form></body></html>
+</asp:Content>

@@ -1,7 +1,7 @@
-<%@ Page Language="C#" Inherits="CompuDMS_capture" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/CaptureMaster.master" Inherits="CompuDMS_capture" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
 <asp:TextBox ID="TxtDOcDt1" runat="server" />
 <asp:TextBox ID="TxtDueDt1" runat="server" />
@@ -215,4 +215,4 @@
 <div id="aClo3" runat="server"></div>
 <div id="aClo4" runat="server"></div>
 <div id="aClo5" runat="server"></div>
-</form></body></html>
+</asp:Content>

@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="MelveVo_Calender" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_Calender" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="ScManager" runat="server" />
 <asp:HiddenField ID="HdnDAY" runat="server" />
 <asp:HiddenField ID="HdnOldDAY" runat="server" />
@@ -30,4 +30,4 @@
 <asp:Repeater ID="rptEventList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Panel ID="PaneGrdEvent" runat="server" />
 <asp:UpdatePanel ID="UpPanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-</form></body></html>
+</asp:Content>

@@ -1,9 +1,12 @@
-<%@ Page Language="C#" Inherits="MelveVo_ContactList" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_ContactList" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:LinkButton ID="lnkEditContact" runat="server" />
 <asp:DropDownList ID="CboSortBy" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
-<asp:Repeater ID="rptContactList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
-</form></body></html>
+<%-- hand-written: the rows the list's script searches and the code colours (cell 4 the birth date) --%>
+<table id="tblContacts">
+<asp:Repeater ID="rptContactList" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td><%# Eval("Sr") %></td><td><%# Eval("FullName") %></td><td><%# Eval("MobileNo") %></td><td><%# Eval("EMailId1") %></td><td><%# Eval("BirthDate") %></td><td><%# Eval("pCity") %></td><td><%# Eval("ContactId") %></td></tr></ItemTemplate></asp:Repeater>
+</table>
+</asp:Content>

@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="MelveVo_ContactSharing" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_ContactSharing" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:Repeater ID="rptRequestList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Repeater ID="rptResponse" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Button ID="BttnSend" runat="server" />
@@ -11,4 +11,4 @@
 <asp:HiddenField ID="HdnUpdateFlag" runat="server" />
 <asp:HiddenField ID="HdnRequestId" runat="server" />
 <asp:TextBox ID="TxtRequestMessage" runat="server" />
-</form></body></html>
+</asp:Content>

@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="MelveVo_Group" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_Group" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="Scr" runat="server" />
 <table id="TblGroup" runat="server"><tr><td></td></tr></table>
 <asp:RadioButtonList ID="rdoOption" runat="server" />
@@ -14,4 +14,4 @@
 <asp:Repeater ID="rptGroupMembers" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Panel ID="PaneGrid" runat="server" />
 <asp:UpdatePanel ID="Upnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-</form></body></html>
+</asp:Content>

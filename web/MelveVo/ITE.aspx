@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="MelveVo_ITE" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="MelveVo_ITE" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Panel ID="PnlHeading" runat="server" />
 <asp:GridView ID="Grd" runat="server" />
@@ -170,4 +170,4 @@
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnOldValue" runat="server" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-</form></body></html>
+</asp:Content>

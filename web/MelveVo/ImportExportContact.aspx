@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="MelveVo_ImportExportContact" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_ImportExportContact" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="ScManager" runat="server" />
 <asp:RadioButtonList ID="RdoListType" runat="server" />
 <asp:DropDownList ID="CboSortBy" runat="server" />
@@ -25,4 +25,4 @@
 <asp:Button ID="BttnImportGroup" runat="server" />
 <asp:Button ID="BttnImport" runat="server" />
 <asp:Button ID="BttnCancel" runat="server" />
-</form></body></html>
+</asp:Content>

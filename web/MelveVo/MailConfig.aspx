@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="MelveVo_MailConfig" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="MelveVo_MailConfig" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="Scr" runat="server" />
 <span id="spnStatus" runat="server"></span>
 <asp:UpdateProgress ID="Upgr" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
@@ -29,4 +29,4 @@
 <div id="dvSMTPInfo" runat="server"></div>
 <asp:UpdatePanel ID="Upnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <div id="Contant11" runat="server"></div>
-</form></body></html>
+</asp:Content>

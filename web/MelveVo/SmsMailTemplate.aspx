@@ -1,6 +1,6 @@
-<%@ Page Language="C#" Inherits="MelveVo_SmsMailTemplate" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="MelveVo_SmsMailTemplate" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="ScrMgr" runat="server" />
 <asp:Button ID="BttnSMSTemplate" runat="server" />
 <asp:Button ID="BttnMailTemplate" runat="server" />
@@ -25,4 +25,4 @@
 <asp:Repeater ID="rptTemplateList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:UpdatePanel ID="Upnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <div id="Contant" runat="server"></div>
-</form></body></html>
+</asp:Content>

@@ -1,7 +1,7 @@
-<%@ Page Language="C#" Inherits="MelveVo_fmrApprovel" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/CaptureMaster.master" Inherits="MelveVo_fmrApprovel" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
 <asp:TextBox ID="TxtDOcDt1" runat="server" />
 <asp:TextBox ID="TxtDueDt1" runat="server" />
@@ -149,4 +149,4 @@
 <asp:HiddenField ID="HdnRandomId" runat="server" />
 <asp:LinkButton ID="lnkedit" runat="server" />
 <asp:CheckBox ID="ChkApproveall" runat="server" />
-</form></body></html>
+</asp:Content>

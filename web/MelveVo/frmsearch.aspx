@@ -1,7 +1,7 @@
-<%@ Page Language="C#" Inherits="CompuDMS_frmsearch" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/CaptureMaster.master" Inherits="CompuDMS_frmsearch" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
 <asp:GridView ID="Grd_DocDetail" runat="server" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
@@ -185,4 +185,4 @@
 <asp:Button ID="BtnSearch" runat="server" />
 <asp:Button ID="BtnLoadDoc" runat="server" />
 <a id="A1" runat="server"></a>
-</form></body></html>
+</asp:Content>

@@ -1,6 +1,6 @@
-<%@ Page Language="C#" Inherits="RenlarelDMS_AddContact" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="RenlarelDMS_AddContact" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:HiddenField ID="HdnContactId" runat="server" />
 <asp:HiddenField ID="HdnUserProfile" runat="server" />
 <asp:LinkButton ID="LnkBack" runat="server" />
@@ -50,4 +50,4 @@
 <asp:Panel ID="PaneGroupList" runat="server" />
 <asp:TextBox ID="TxtNote" runat="server" />
 <asp:Panel ID="PaneOther" runat="server" />
-</form></body></html>
+</asp:Content>

@@ -1,7 +1,7 @@
-<%@ Page Language="C#" Inherits="RenlarelDMS_DefaultSettings" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="RenlarelDMS_DefaultSettings" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <dms:DMSTime ID="TxtEventTime" runat="server" />
 <dms:DMSTime ID="TxtAlertTime" runat="server" />
 <asp:TextBox ID="TxtBeforeDays" runat="server" />
-</form></body></html>
+</asp:Content>

@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="RenlarelDMS_FamilyDetail" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="RenlarelDMS_FamilyDetail" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:LinkButton ID="LnkBack" runat="server" />
 <asp:LinkButton ID="LnkAddMore" runat="server" />
 <asp:Button ID="BttnFamily" runat="server" />
@@ -17,4 +17,4 @@
 <asp:Button ID="BttnAddNewRelation" runat="server" />
 <asp:Button ID="BttnEdit" runat="server" />
 <asp:Button ID="BttnRemoveRelation" runat="server" />
-</form></body></html>
+</asp:Content>

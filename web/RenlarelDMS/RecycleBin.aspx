@@ -1,5 +1,5 @@
-<%@ Page Language="C#" Inherits="RenlarelDMS_RecycleBin" %>
-<html><body><form id="form1" runat="server">
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="RenlarelDMS_RecycleBin" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:LinkButton ID="lnkDelete" runat="server" />
 <asp:GridView ID="Grd_DocDetail" runat="server" />
 <asp:LinkButton ID="lnkRestore" runat="server" />
@@ -11,4 +11,4 @@
 <asp:Panel ID="PaneGrid" runat="server" />
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
-</form></body></html>
+</asp:Content>

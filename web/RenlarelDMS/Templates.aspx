@@ -1,6 +1,6 @@
-<%@ Page Language="C#" Inherits="RenlarelDMS_Templates" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="RenlarelDMS_Templates" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:Button ID="BttnAdd" runat="server" />
 <asp:Button ID="BttnEdit" runat="server" />
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
@@ -20,4 +20,4 @@
 <asp:Repeater ID="rptTemplateList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <select id="cboDataField" runat="server"></select>
 <input type="button" id="BttnInsertField" runat="server" />
-</form></body></html>
+</asp:Content>

@@ -1,6 +1,6 @@
-<%@ Page Language="C#" Inherits="RenlarelDMS_setup" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="RenlarelDMS_setup" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><body><form id="form1" runat="server">
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:Label ID="Label18" runat="server" />
 <asp:TextBox ID="TxtDocType" runat="server" />
 <a id="BtnCancel" runat="server"></a>
@@ -198,4 +198,4 @@
 <asp:HiddenField ID="HdnDeptype" runat="server" />
 <asp:HiddenField ID="HdnOldValue" runat="server" />
 <div id="Contant" runat="server"></div>
-</form></body></html>
+</asp:Content>

@@ -24,7 +24,7 @@ namespace CompuDMS
         protected global::System.Web.UI.WebControls.DropDownList DDLValidity1;
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl infoDtTime;
         protected global::System.Web.UI.WebControls.HiddenField HdnUrl;
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl A2;
+        protected global::System.Web.UI.HtmlControls.HtmlAnchor A2;
         protected global::System.Web.UI.WebControls.FileUpload FlUpload;
         protected global::System.Web.UI.WebControls.LinkButton LnkShowAttach;
         protected global::System.Web.UI.WebControls.Panel PanAttach;
@@ -35,12 +35,12 @@ namespace CompuDMS
         protected global::System.Web.UI.WebControls.LinkButton LnkDelAttach;
         protected global::System.Web.UI.WebControls.HiddenField HdnRowNumberAt;
         protected global::System.Web.UI.WebControls.LinkButton lnkApprov;
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl A3_1;
+        protected global::System.Web.UI.HtmlControls.HtmlAnchor A3_1;
         protected global::System.Web.UI.WebControls.Image img3_1;
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl divpreview;
         protected global::System.Web.UI.WebControls.Panel Pnlgrid;
         protected global::System.Web.UI.WebControls.HiddenField HdnShowDoc;
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl A1;
+        protected global::System.Web.UI.HtmlControls.HtmlAnchor A1;
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl iframeViewDoc;
         protected global::System.Web.UI.WebControls.LinkButton lnkSave;
         protected global::System.Web.UI.WebControls.Label Label4;

@@ -231,8 +231,8 @@ namespace MelveVo
             if (mobile.Trim().Length == 0) return;
             int user = SessionInt("UserId");
             DateTime time = cDate(string.IsNullOrEmpty(alertTime) ? eventTime : alertTime);
-            Schedule(c, "BirthDate", "BirthDayMessage", "TickBirthday", user, mobile, time, EventType.Birthday, cInt32(contactId));
-            Schedule(c, "AnniversaryDate", "AnniversaryMessage", "TickAnniversary", user, mobile, time, EventType.Anniversary, cInt32(contactId));
+            Schedule(c, "BirthDate", "Msg_BirthDay", "TickBirthday", user, mobile, time, EventType.Birthday, cInt32(contactId));
+            Schedule(c, "AnniversaryDate", "Msg_Anniversary", "TickAnniversary", user, mobile, time, EventType.Anniversary, cInt32(contactId));
         }
 
         void Schedule(DataRow c, string dateCol, string msgCol, string tickCol, int user, string mobile, DateTime time, EventType type, int contactId)

@@ -1,0 +1,73 @@
+using System;
+using System.Net;
+using System.Text.RegularExpressions;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part018
+{
+    // The DMS contacts through the web root, as a signed-in user reaches them: the DMS entry (MelveVo/Default.aspx)
+    // fills the session, the add-contact page saves each field as it is typed (MelveVo/Ajax/Contact.aspx), the
+    // contact list (MelveVo/ContactList.aspx, in its master page) shows and deletes them.
+    public class ContactsTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        public ContactsTests(WebAppFixture app) { this.app = app; }
+
+        Browser EnterDms()
+        {
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            Get(b, "/MelveVo/Default.aspx");
+            // The administrator may capture documents: the entry sends him to the capture page.
+            Assert.EndsWith("/MelveVo/capture.aspx", b.LastResponse.Headers["Location"]);
+            return b;
+        }
+
+        string Get(Browser b, string path)
+        {
+            try { return b.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null)
+            {
+                throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e);
+            }
+        }
+
+        // A field of a contact as the add-contact page's script saves it; the answer before the page's own markup.
+        string SaveField(Browser b, int contactId, string field, string value, string type = "S")
+        {
+            string answer = Get(b, "/MelveVo/Ajax/Contact.aspx?AjaxId=1&FieldName=" + field + "&FieldValue=" + Uri.EscapeDataString(value) + "&FieldType=" + type + "&ContactId=" + contactId);
+            return answer.Substring(0, answer.IndexOf("<html>", StringComparison.Ordinal));
+        }
+
+        [Fact]
+        public void AContactSavedFieldByFieldIsListedAndDeleted()
+        {
+            Browser b = EnterDms();
+            string created = SaveField(b, 0, "FullName", "Asha Rao");
+            Assert.Matches("^Cnt_Id#[0-9]+$", created);
+            int id = int.Parse(created.Substring("Cnt_Id#".Length));
+            Assert.Equal("", SaveField(b, id, "MobileNo1", "9812345678"));
+            Assert.Equal("", SaveField(b, id, "BirthDate", "1985-06-15", "D"));
+
+            string list = Get(b, "/MelveVo/ContactList.aspx");
+            Assert.Matches("<tr id=\"[^\"]*_Tr_0\"[^>]*>\\s*<td>1</td><td>Asha Rao</td><td>9812345678</td><td></td><td>15/06/1985</td>", list);
+
+            Assert.Equal("", Get(b, "/MelveVo/ContactList.aspx?ToDelete=1&ContactId=" + id));
+            Assert.DoesNotContain("Asha Rao", Get(b, "/MelveVo/ContactList.aspx"));
+        }
+
+        [Fact]
+        public void TheUsersOwnProfileIsNotDeletedAndBadFieldsAreRefused()
+        {
+            Browser b = EnterDms();
+            int id = int.Parse(SaveField(b, 0, "FullName", "Office Profile").Substring("Cnt_Id#".Length));
+            Assert.Equal("", SaveField(b, id, "IsUserProfile", "1", "N"));
+            Assert.Equal("ErrAjx#User Profile can not be deleted !", Get(b, "/MelveVo/ContactList.aspx?ToDelete=1&ContactId=" + id));
+            Assert.Contains("Office Profile", Get(b, "/MelveVo/ContactList.aspx"));
+
+            Assert.StartsWith("ErrAjx#System.ArgumentException: Invalid field name", SaveField(b, id, "FullName='x',Notes", "y"));
+            Assert.StartsWith("ErrAjx#System.FormatException: Invalid numeric value", SaveField(b, id, "Version", "1;DROP", "N"));
+        }
+    }
+}
