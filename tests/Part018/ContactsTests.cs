@@ -57,6 +57,38 @@ namespace Tests.Part018
             Assert.DoesNotContain("Asha Rao", Get(b, "/MelveVo/ContactList.aspx"));
         }
 
+        // A page's form posted back as the browser does (its hidden fields with the given values over them).
+        string PostBack(Browser b, string path, string html, params string[] values)
+        {
+            var form = new System.Collections.Specialized.NameValueCollection();
+            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*>"))
+                form[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            for (int i = 0; i < values.Length; i += 2) form[values[i]] = values[i + 1];
+            try { return System.Text.Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), form)); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        [Fact]
+        public void AGroupMadeInItsDialogListsTheContactsPutInIt()
+        {
+            Browser b = EnterDms();
+            int id = int.Parse(SaveField(b, 0, "FullName", "Ravi Shah").Substring("Cnt_Id#".Length));
+            SaveField(b, id, "MobileNo1", "9900112233");
+
+            string dialog = Get(b, "/RenlarelDMS/GroupInfo.aspx");
+            Assert.Contains("Group Successfully Added.", PostBack(b, "/RenlarelDMS/GroupInfo.aspx", dialog,
+                "TxtGroupName", "Auditors", "TxtGroupDetail", "Statutory audit clients", "BttnAddGroup", "Add"));
+
+            Assert.Equal("", Get(b, "/RenlarelDMS/AddContact.aspx?AttachGroup=1&Attach=1&AttachContactId=" + id + "&AttachGroupId=1"));
+            string groups = Get(b, "/MelveVo/Group.aspx");
+            Assert.Contains(">Auditors</a>", groups);
+            Assert.Matches("<tr id=\"[^\"]*_Tr_0\"[^>]*>\\s*<td>1</td><td>Ravi Shah</td><td>9900112233</td>", groups);
+
+            // Taken out of the group (Attach absent), the contact is no member any more.
+            Assert.Equal("", Get(b, "/RenlarelDMS/AddContact.aspx?AttachGroup=1&AttachContactId=" + id + "&AttachGroupId=1"));
+            Assert.DoesNotContain("Ravi Shah", Get(b, "/MelveVo/Group.aspx"));
+        }
+
         [Fact]
         public void TheUsersOwnProfileIsNotDeletedAndBadFieldsAreRefused()
         {

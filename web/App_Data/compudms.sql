@@ -170,3 +170,21 @@ CREATE TABLE tbl_DMS_DocList (
     UserID int NULL, DmsGuid varchar(50) NULL, DocAddDt datetime NULL, Doc_id int NULL
 )
 GO
+-- The user's defaults for events and greetings (time of the event and of its alert, days before), and the groups:
+-- the product's own (tbl_DMS_GroupMaster) and the user's (tbl_DMS_Group, icon as base64 image).
+CREATE TABLE tbl_DMS_DefaultSettings (
+    UserId int NOT NULL, AssId int NULL, AddById int NULL,
+    EventTime varchar(20) NULL, AlertTime varchar(20) NULL, AlertBeforeDays int NULL,
+    TickBirthday bit NULL, TickAnniversary bit NULL, TickCalender bit NULL
+)
+GO
+CREATE TABLE tbl_DMS_GroupMaster (
+    GroupId int NOT NULL, GroupName varchar(100) NULL, GroupDetail varchar(500) NULL, GroupIcon text NULL
+)
+GO
+CREATE TABLE tbl_DMS_Group (
+    GroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL, AssId int NULL, AddById int NULL,
+    GroupName varchar(100) NULL, GroupDetail varchar(500) NULL, GroupIcon text NULL
+)
+GO

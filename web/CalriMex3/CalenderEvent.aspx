@@ -7,8 +7,8 @@
 <asp:HiddenField ID="HdnEventId" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <dms:DMSTime ID="TxtAlertTime" runat="server" />
-<asp:Button ID="BttnSave" runat="server" />
-<asp:Button ID="BttnUpdate" runat="server" />
+<asp:Button ID="BttnSave" OnClick="BttnSave_Click" runat="server" />
+<asp:Button ID="BttnUpdate" OnClick="BttnUpdate_Click" runat="server" />
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtAlertDate" runat="server" />
 <asp:DropDownList ID="CboSMSTemplate" runat="server" />
@@ -27,7 +27,7 @@
 <asp:TextBox ID="txtInfo" runat="server" />
 <asp:DropDownList ID="CboSortBy" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
-<asp:Button ID="BttnMail" runat="server" />
+<asp:Button ID="BttnMail" OnClick="BttnMail_Click" runat="server" />
 <asp:RadioButtonList ID="RdoListType" runat="server" />
 <asp:Repeater ID="rptGroups" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Repeater ID="rptContactList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>

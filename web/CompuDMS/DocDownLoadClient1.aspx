@@ -15,7 +15,7 @@
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:HiddenField ID="HdnPAN" runat="server" />
 <asp:HiddenField ID="HdnTrialExpire" runat="server" />
-<asp:Repeater ID="RptrDocList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="RptrDocList" OnItemDataBound="RptrDocList_ItemDataBound" OnItemCommand="RptrDocList_ItemCommand" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:FileUpload ID="FlUpload" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Src="~/MelveVo/WUCDocMaster.ascx" TagName="WUCDocMaster" TagPrefix="uc" %>
 <html><body><form id="form1" runat="server">
 <uc:WUCDocMaster ID="WUCDocMaster1" runat="server" />
-<asp:Repeater ID="RptrDocList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="RptrDocList" OnItemDataBound="RptrDocList_ItemDataBound" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Image ID="ImgSpliner" runat="server" />
 <asp:HiddenField ID="HdnYr" runat="server" />
 <asp:HiddenField ID="HdnCheckShow" runat="server" />
@@ -11,7 +11,7 @@
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:HiddenField ID="HdnStatus" runat="server" />
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnDocByUser" runat="server" />

@@ -4,7 +4,7 @@
 <uc:WUCDocMaster ID="WUCDocMaster1" runat="server" />
 <a id="loginserv" runat="server"></a>
 <a id="loginserv1" runat="server"></a>
-<asp:Repeater ID="RptrDocList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="RptrDocList" OnItemDataBound="RptrDocList_ItemDataBound" OnItemCommand="RptrDocList_ItemCommand" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Label ID="LblpwdIntimation" runat="server" />
 <asp:Image ID="ImgSpliner" runat="server" />
 <asp:HiddenField ID="HdnYr" runat="server" />
@@ -21,7 +21,7 @@
 <asp:HiddenField ID="HdnQtr" runat="server" />
 <asp:Panel ID="pnlqtr" runat="server" />
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnLinkDocPrd" runat="server" />

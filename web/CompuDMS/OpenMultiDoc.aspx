@@ -8,5 +8,5 @@
 <asp:HiddenField ID="hdnSoftID" runat="server" />
 <asp:HiddenField ID="hdnQuarter" runat="server" />
 <asp:HiddenField ID="hdnFormNo" runat="server" />
-<asp:Repeater ID="RptrDocList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="RptrDocList" OnItemDataBound="RptrDocList_ItemDataBound" OnItemCommand="RptrDocList_ItemCommand" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 </form></body></html>

@@ -11,7 +11,7 @@
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
 <asp:LinkButton ID="lnkmail" runat="server" />
-<asp:LinkButton ID="lnkbrow" runat="server" />
+<asp:LinkButton ID="lnkbrow" OnServerClick="lnkbrow_ServerClick" runat="server" />
 <div id="flashupload" runat="server"></div>
 <asp:DropDownList ID="ddldoctyp1" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
@@ -29,9 +29,9 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" />
-<asp:LinkButton ID="lnkdel" runat="server" />
+<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
-<asp:LinkButton ID="LnkDelAttach" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
 <asp:LinkButton ID="lnkApprov" runat="server" />
 <a id="A3_1" runat="server"></a>
@@ -45,20 +45,20 @@
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" runat="server" />
+<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<asp:LinkButton ID="lnkAddMore" runat="server" />
+<asp:LinkButton ID="lnkAddMore" OnServerClick="lnkAddMore_ServerClick" runat="server" />
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
-<div id="show" runat="server"></div>
+<div id="show" OnServerClick="show_ServerClick" runat="server"></div>
 <asp:FileUpload ID="FlUpload" runat="server" />
-<div id="SaveAttach" runat="server"></div>
+<div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:LinkButton ID="lnkNew" runat="server" />
-<asp:LinkButton ID="lnkNewWord" runat="server" />
-<asp:LinkButton ID="lnkNewExcel" runat="server" />
-<asp:LinkButton ID="LnkOpenFile" runat="server" />
+<asp:LinkButton ID="lnkNewWord" OnServerClick="lnkNewWord_ServerClick" runat="server" />
+<asp:LinkButton ID="lnkNewExcel" OnServerClick="lnkNewExcel_ServerClick" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
 <asp:Button ID="Btnccode" runat="server" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <div id="info15" runat="server"></div>
@@ -66,17 +66,17 @@
 <asp:Label ID="LblFileSize" runat="server" />
 <asp:DropDownList ID="DDLFinYear" runat="server" />
 <asp:DropDownList ID="DDLSoft" runat="server" />
-<asp:LinkButton ID="LnkScan" runat="server" />
-<asp:LinkButton ID="lnkUpFolder" runat="server" />
-<asp:DropDownList ID="ddlTemplate" runat="server" />
+<asp:LinkButton ID="LnkScan" OnServerClick="LnkScan_ServerClick" runat="server" />
+<asp:LinkButton ID="lnkUpFolder" OnServerClick="lnkUpFolder_ServerClick" runat="server" />
+<asp:DropDownList ID="ddlTemplate" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <div id="info23" runat="server"></div>
 <div id="info25" runat="server"></div>
 <div id="info27" runat="server"></div>
 <div id="info210" runat="server"></div>
 <div id="info14" runat="server"></div>
 <div id="divdeptype" runat="server"></div>
-<asp:LinkButton ID="lnkImportMail" runat="server" />
-<asp:GridView ID="Grd_DocDetail" runat="server" />
+<asp:LinkButton ID="lnkImportMail" OnServerClick="lnkImportMail_ServerClick" runat="server" />
+<asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
 <div id="DivTemplate" runat="server"></div>
 <asp:DropDownList ID="DDLSecuLvl1" runat="server" />
 <asp:HiddenField ID="HdnShowSetting" runat="server" />
@@ -193,7 +193,7 @@
 <asp:HiddenField ID="HdnFlash" runat="server" />
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
-<asp:Button ID="BtnLoadDoc" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
 <asp:CheckBox ID="ChkPerDoc" runat="server" />
 <asp:CheckBox ID="ChkAccessAll" runat="server" />
 <asp:TextBox ID="TxtFileNo1" runat="server" />
@@ -201,11 +201,11 @@
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:TextBox ID="TxtTitle1" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
-<asp:GridView ID="GrdAttach" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
-<asp:LinkButton ID="lnkedit" runat="server" />
+<asp:LinkButton ID="lnkedit" OnServerClick="lnkedit_ServerClick" runat="server" />
 <div id="bluemenu" runat="server"></div>
 <div id="thcol2" runat="server"></div>
 <div id="thcol3" runat="server"></div>

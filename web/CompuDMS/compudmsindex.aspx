@@ -10,7 +10,7 @@
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
-<asp:LinkButton ID="lnkbrow" runat="server" />
+<asp:LinkButton ID="lnkbrow" OnServerClick="lnkbrow_ServerClick" runat="server" />
 <div id="flashupload" runat="server"></div>
 <asp:DropDownList ID="txtdoctyp1" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
@@ -30,17 +30,17 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" />
-<asp:LinkButton ID="lnkdel" runat="server" />
+<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
-<asp:LinkButton ID="LnkDelAttach" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<asp:LinkButton ID="lnkApprov" runat="server" />
+<asp:LinkButton ID="lnkApprov" OnServerClick="lnkApprov_ServerClick" runat="server" />
 <a id="A3_1" runat="server"></a>
 <asp:Image ID="img3_1" runat="server" />
 <div id="divpreview" runat="server"></div>
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
-<a id="A1" runat="server"></a>
+<a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
 <iframe id="iframeViewDoc" runat="server"></iframe>
 <asp:LinkButton ID="lnkSave" runat="server" />
 <asp:Label ID="Label4" runat="server" />
@@ -49,19 +49,19 @@
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" runat="server" />
+<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<asp:LinkButton ID="lnkAddMore" runat="server" />
+<asp:LinkButton ID="lnkAddMore" OnServerClick="lnkAddMore_ServerClick" runat="server" />
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
-<div id="show" runat="server"></div>
-<div id="SaveAttach" runat="server"></div>
+<div id="show" OnServerClick="show_ServerClick" runat="server"></div>
+<div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:LinkButton ID="lnkNew" runat="server" />
-<asp:LinkButton ID="lnkNewWord" runat="server" />
-<asp:LinkButton ID="lnkNewExcel" runat="server" />
-<asp:LinkButton ID="LnkOpenFile" runat="server" />
+<asp:LinkButton ID="lnkNewWord" OnServerClick="lnkNewWord_ServerClick" runat="server" />
+<asp:LinkButton ID="lnkNewExcel" OnServerClick="lnkNewExcel_ServerClick" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
 <asp:LinkButton ID="lnksearch" runat="server" />
 <asp:LinkButton ID="lnkassign" runat="server" />
 <asp:Image ID="Image2" runat="server" />
@@ -77,23 +77,23 @@
 <asp:LinkButton ID="lnksplit" runat="server" />
 <asp:Label ID="LblSpace" runat="server" />
 <asp:Image ID="ImgSpace" runat="server" />
-<asp:Button ID="Btnccode" runat="server" />
+<asp:Button ID="Btnccode" OnClick="Btnccode_Click" runat="server" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
-<asp:LinkButton ID="lnkUnApprove" runat="server" />
-<asp:LinkButton ID="lnkorganizer" runat="server" />
+<asp:LinkButton ID="lnkUnApprove" OnServerClick="lnkUnApprove_ServerClick" runat="server" />
+<asp:LinkButton ID="lnkorganizer" OnServerClick="lnkorganizer_ServerClick" runat="server" />
 <asp:LinkButton ID="lnksetup" runat="server" />
-<asp:LinkButton ID="lnkEWS" runat="server" />
-<asp:LinkButton ID="LnkScan" runat="server" />
-<asp:DropDownList ID="ddlTemplate" runat="server" />
+<asp:LinkButton ID="lnkEWS" OnServerClick="lnkEWS_ServerClick" runat="server" />
+<asp:LinkButton ID="LnkScan" OnServerClick="LnkScan_ServerClick" runat="server" />
+<asp:DropDownList ID="ddlTemplate" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <div id="info14" runat="server"></div>
-<asp:LinkButton ID="lnkhome" runat="server" />
+<asp:LinkButton ID="lnkhome" OnServerClick="lnkhome_ServerClick" runat="server" />
 <div id="info23" runat="server"></div>
 <div id="info25" runat="server"></div>
 <div id="info27" runat="server"></div>
 <div id="info210" runat="server"></div>
 <asp:Label ID="lblWlCm" runat="server" />
-<asp:LinkButton ID="LnkBtnLogOut" runat="server" />
-<asp:GridView ID="Grd_DocDetail" runat="server" />
+<asp:LinkButton ID="LnkBtnLogOut" OnClick="LnkBtnLogOut_Click" runat="server" />
+<asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
 <div id="thcap" runat="server"></div>
 <asp:DropDownList ID="DDLSecuLvl1" runat="server" />
 <asp:HiddenField ID="HdnShowSetting" runat="server" />
@@ -198,7 +198,7 @@
 <asp:TextBox ID="TxtOwner1" runat="server" />
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
-<asp:Button ID="BtnLoadDoc" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
 <div id="bluemenu" runat="server"></div>
 <asp:HiddenField ID="HdnFlash" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
@@ -220,7 +220,7 @@
 <asp:TextBox ID="TxtCust12" runat="server" />
 <asp:TextBox ID="TxtCust13" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
-<asp:GridView ID="GrdAttach" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />

@@ -8,5 +8,5 @@
 <asp:RadioButtonList ID="RdoLst2" runat="server" />
 <asp:RadioButtonList ID="RdoLst3" runat="server" />
 <span id="spntotal" runat="server"></span>
-<asp:Repeater ID="rptList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptList" OnItemDataBound="rptList_ItemDataBound" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 </form></body></html>

@@ -3,7 +3,7 @@
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
-<asp:GridView ID="Grd_DocDetail" runat="server" />
+<asp:GridView ID="Grd_DocDetail" OnPageIndexChanging="Grd_DocDetail_PageIndexChanging" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
 <asp:TextBox ID="TxtPerYr1" runat="server" />
@@ -12,15 +12,15 @@
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
 <asp:DropDownList ID="txtdoctyp1" runat="server" />
 <asp:DropDownList ID="ddlDepType" runat="server" />
-<a id="lnkcheckout" runat="server"></a>
+<a id="lnkcheckout" OnServerClick="lnkcheckout_ServerClick" runat="server"></a>
 <asp:TextBox ID="TxtValidity1" runat="server" />
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
-<a id="lnkcheckin" runat="server"></a>
+<a id="lnkcheckin" OnServerClick="lnkcheckin_ServerClick" runat="server"></a>
 <div id="divpreview" runat="server"></div>
 <asp:TextBox ID="TxtTitle1" runat="server" />
-<asp:GridView ID="GrdAttach" runat="server" />
-<asp:LinkButton ID="lnkSave" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
+<asp:LinkButton ID="lnkSave" OnServerClick="lnkSave_ServerClick" runat="server" />
 <asp:TextBox ID="TxtSource1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
 <asp:DropDownList ID="DDLValidity1" runat="server" />
@@ -50,7 +50,7 @@
 <asp:TextBox ID="TxtCreator1" runat="server" />
 <asp:DropDownList ID="DDLStatus1" runat="server" />
 <asp:DropDownList ID="DDLSoft" runat="server" />
-<asp:DropDownList ID="ddlTemplate" runat="server" />
+<asp:DropDownList ID="ddlTemplate" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtRemark1" runat="server" />
 <asp:TextBox ID="TxtFileNo1" runat="server" />
@@ -67,13 +67,13 @@
 <div id="info15c" runat="server"></div>
 <div id="info15" runat="server"></div>
 <div id="info125" runat="server"></div>
-<asp:LinkButton ID="LnkDelAttach" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRtfData" runat="server" />
 <asp:HiddenField ID="HdnCheckInApply" runat="server" />
-<asp:DropDownList ID="DDLSearchList" runat="server" />
-<asp:LinkButton ID="lnkdel" runat="server" />
-<asp:LinkButton ID="lnkEmail" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" runat="server" />
+<asp:DropDownList ID="DDLSearchList" OnSelectedIndexChanged="DDLSearchList_SelectedIndexChanged" AutoPostBack="true" runat="server" />
+<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
+<asp:LinkButton ID="lnkEmail" OnClick="lnkEmail_Click" runat="server" />
+<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <asp:HiddenField ID="HdnFlash" runat="server" />
@@ -96,14 +96,14 @@
 <div id="info116" runat="server"></div>
 <div id="info111" runat="server"></div>
 <asp:Image ID="img3_1" runat="server" />
-<asp:LinkButton ID="LnkOpen" runat="server" />
+<asp:LinkButton ID="LnkOpen" OnClick="LnkOpen_Click" runat="server" />
 <asp:Label ID="Lblres" runat="server" />
 <asp:Label ID="LblSource1" runat="server" />
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:CheckBox ID="ChkWithAttach" runat="server" />
 <table><tr><td id="thcol4" runat="server"></td></tr></table>
-<asp:LinkButton ID="lnkedit" runat="server" />
+<asp:LinkButton ID="lnkedit" OnServerClick="lnkedit_ServerClick" runat="server" />
 <asp:LinkButton ID="lnkassign" runat="server" />
 <div id="info13" runat="server"></div>
 <div id="info115" runat="server"></div>
@@ -132,7 +132,7 @@
 <asp:HiddenField ID="HdnAttachStr" runat="server" />
 <div id="DivSearchInAllClient" runat="server"></div>
 <asp:CheckBox ID="ChkSelAll" runat="server" />
-<a id="A4GrdPreView" runat="server"></a>
+<a id="A4GrdPreView" OnServerClick="A4GrdPreView_ServerClick" runat="server"></a>
 <table><tr><td id="thcol2" runat="server"></td></tr></table>
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
 <asp:LinkButton ID="lnkprint1" runat="server" />
@@ -143,11 +143,11 @@
 <asp:HiddenField ID="hddnSortName" runat="server" />
 <div id="flashupload" runat="server"></div>
 <div id="dvHide" runat="server"></div>
-<asp:Button ID="btnrec" runat="server" />
-<asp:Button ID="btncancel" runat="server" />
+<asp:Button ID="btnrec" OnServerClick="btnrec_ServerClick" runat="server" />
+<asp:Button ID="btncancel" OnServerClick="btncancel_ServerClick" runat="server" />
 <asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
-<div id="SaveAttach" runat="server"></div>
-<asp:LinkButton ID="LnkOpenFile" runat="server" />
+<div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" />
 <asp:Label ID="LblValidity1" runat="server" />
 <asp:Label ID="LblSub1" runat="server" />
@@ -182,7 +182,7 @@
 <div id="DivCaptureBy" runat="server"></div>
 <div id="DivAttach" runat="server"></div>
 <asp:Button ID="Btnccode" runat="server" />
-<asp:Button ID="BtnSearch" runat="server" />
-<asp:Button ID="BtnLoadDoc" runat="server" />
-<a id="A1" runat="server"></a>
+<asp:Button ID="BtnSearch" OnServerClick="BtnSearch_ServerClick" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
+<a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
 </asp:Content>

@@ -5,11 +5,11 @@
 <table><tr id="trpopserver" runat="server"><td></td></tr></table>
 <table><tr id="trsmtpserver" runat="server"><td></td></tr></table>
 <table><tr id="trsslsupport" runat="server"><td></td></tr></table>
-<asp:Button ID="BttnAdd" runat="server" />
-<asp:Button ID="BttnUpdate" runat="server" />
-<asp:Button ID="BttnSave" runat="server" />
-<asp:Button ID="BttnEdit" runat="server" />
-<asp:Button ID="BttnRemove" runat="server" />
+<asp:Button ID="BttnAdd" OnClick="BttnAdd_Click" runat="server" />
+<asp:Button ID="BttnUpdate" OnClick="BttnUpdate_Click" runat="server" />
+<asp:Button ID="BttnSave" OnClick="BttnSave_Click" runat="server" />
+<asp:Button ID="BttnEdit" OnClick="BttnEdit_Click" runat="server" />
+<asp:Button ID="BttnRemove" OnClick="BttnRemove_Click" runat="server" />
 <asp:Repeater ID="rptEmailAccList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:TextBox ID="TxtAccName" runat="server" />
 <asp:TextBox ID="TxtBelvanex" runat="server" />
@@ -19,8 +19,8 @@
 <asp:TextBox ID="TxtOserver" runat="server" />
 <asp:LinkButton ID="lnkExit" runat="server" />
 <a id="A2" runat="server"></a>
-<div id="FindinAll" runat="server"></div>
-<div id="FindinDoc" runat="server"></div>
+<div id="FindinAll" OnServerClick="FindinAll_ServerClick" runat="server"></div>
+<div id="FindinDoc" OnServerClick="FindinDoc_ServerClick" runat="server"></div>
 <a id="A1" runat="server"></a>
 <asp:LinkButton ID="lnkUnApprove" runat="server" />
 <a id="A4" runat="server"></a>
@@ -40,8 +40,8 @@
 <a id="A8" runat="server"></a>
 <asp:Label ID="Label4" runat="server" />
 <asp:LinkButton ID="lnkorganizer" runat="server" />
-<asp:LinkButton ID="lnkEWS" runat="server" />
-<asp:LinkButton ID="lnkhome" runat="server" />
+<asp:LinkButton ID="lnkEWS" OnServerClick="lnkEWS_ServerClick" runat="server" />
+<asp:LinkButton ID="lnkhome" OnServerClick="lnkhome_ServerClick" runat="server" />
 <asp:TextBox ID="txtfind" runat="server" />
 <asp:CheckBox ID="chkssl" runat="server" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />

@@ -1,17 +1,20 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_Group" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="Scr" runat="server" />
-<table id="TblGroup" runat="server"><tr><td></td></tr></table>
+<table id="TblGroup" runat="server"></table>
 <asp:RadioButtonList ID="rdoOption" runat="server" />
 <asp:HiddenField ID="hdnGroupId" runat="server" />
 <asp:UpdateProgress ID="upgr" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
 <asp:DropDownList ID="CboSortBy" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
-<asp:LinkButton ID="Lnk" runat="server" />
+<asp:LinkButton ID="Lnk" OnClick="Lnk_Click" runat="server" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
 <asp:Panel ID="PaneGridHead" runat="server" />
-<asp:Repeater ID="rptGroupMembers" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<%-- hand-written: the members' rows the code colours (cell 4 the birth date) --%>
+<table id="tblContacts">
+<asp:Repeater ID="rptGroupMembers" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td><%# Eval("Sr") %></td><td><%# Eval("Name") %></td><td><%# Eval("Mobile") %></td><td><%# Eval("MailId") %></td><td><%# Eval("BirthDate") %></td><td><%# Eval("City") %></td><td><%# Eval("ContactId") %></td></tr></ItemTemplate></asp:Repeater>
+</table>
 <asp:Panel ID="PaneGrid" runat="server" />
 <asp:UpdatePanel ID="Upnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 </asp:Content>

@@ -2,12 +2,12 @@
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Panel ID="PnlHeading" runat="server" />
-<asp:GridView ID="Grd" runat="server" />
+<asp:GridView ID="Grd" OnRowDataBound="Grd_RowDataBound" runat="server" />
 <div id="Pnlgrid" runat="server"></div>
 <asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
-<a id="A2" runat="server"></a>
-<a id="LnkModify" runat="server"></a>
-<a id="A3" runat="server"></a>
+<a id="A2" OnServerClick="A2_ServerClick" runat="server"></a>
+<a id="LnkModify" OnServerClick="LnkModify_ServerClick" runat="server"></a>
+<a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
 <asp:Label ID="Lbltname" runat="server" />
@@ -166,7 +166,7 @@
 <asp:TextBox ID="TxtDefaultCustom3" runat="server" />
 <div id="rowss_in34" runat="server"></div>
 <asp:Panel ID="pnlmain" runat="server" />
-<asp:Button ID="BtnLoadTemp" runat="server" />
+<asp:Button ID="BtnLoadTemp" OnClick="BtnLoadTemp_Click" runat="server" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnOldValue" runat="server" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>

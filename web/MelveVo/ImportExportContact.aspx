@@ -14,15 +14,15 @@
 <asp:Button ID="BttnExport" runat="server" />
 <asp:RadioButtonList ID="rdoImportOption" runat="server" />
 <asp:FileUpload ID="FUpload" runat="server" />
-<asp:Button ID="BttnLoadContactList" runat="server" />
+<asp:Button ID="BttnLoadContactList" OnClick="BttnLoadContactList_Click" runat="server" />
 <table><tr id="trFileUpload" runat="server"><td></td></tr></table>
 <asp:Repeater ID="rptContact" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
-<table id="tblImportList" runat="server"><tr><td></td></tr></table>
+<table id="tblImportList" runat="server"></table>
 <asp:Repeater ID="rptContact_Excel" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
-<table id="tblImportList_Excel" runat="server"><tr><td></td></tr></table>
+<table id="tblImportList_Excel" runat="server"></table>
 <asp:Repeater ID="rptGroupInfo" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
-<table id="tblImportGroup" runat="server"><tr><td></td></tr></table>
-<asp:Button ID="BttnImportGroup" runat="server" />
+<table id="tblImportGroup" runat="server"></table>
+<asp:Button ID="BttnImportGroup" OnClick="BttnImportGroup_Click" runat="server" />
 <asp:Button ID="BttnImport" runat="server" />
-<asp:Button ID="BttnCancel" runat="server" />
+<asp:Button ID="BttnCancel" OnClick="BttnCancel_Click" runat="server" />
 </asp:Content>

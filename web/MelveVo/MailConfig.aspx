@@ -17,15 +17,15 @@
 <asp:TextBox ID="TxtPort" runat="server" />
 <asp:Label ID="LblSSL" runat="server" />
 <asp:CheckBox ID="ChkSSL" runat="server" />
-<asp:Button ID="BttnTestConn" runat="server" />
-<asp:Button ID="BttnVerify" runat="server" />
+<asp:Button ID="BttnTestConn" OnClick="BttnTestConn_Click" runat="server" />
+<asp:Button ID="BttnVerify" OnClick="BttnVerify_Click" runat="server" />
 <asp:Button ID="BttnChange" runat="server" />
 <asp:Button ID="BttnChangeSMTP" runat="server" />
 <asp:Button ID="BttnSave" runat="server" />
 <asp:Button ID="BttnClear" runat="server" />
 <div id="dvDownInfo" runat="server"></div>
-<asp:LinkButton ID="lnkSMTPSetup" runat="server" />
-<asp:LinkButton ID="lnkDefaultSetup" runat="server" />
+<asp:LinkButton ID="lnkSMTPSetup" OnClick="lnkSMTPSetup_Click" runat="server" />
+<asp:LinkButton ID="lnkDefaultSetup" OnClick="lnkDefaultSetup_Click" runat="server" />
 <div id="dvSMTPInfo" runat="server"></div>
 <asp:UpdatePanel ID="Upnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <div id="Contant11" runat="server"></div>

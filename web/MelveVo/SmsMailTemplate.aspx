@@ -12,13 +12,13 @@
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
 <select id="cboDataField" runat="server"></select>
 <input type="button" id="BttnInsertField" runat="server" />
-<asp:DropDownList ID="CboViewFor" runat="server" />
-<asp:Button ID="BttnAdd" runat="server" />
-<asp:Button ID="BttnSave" runat="server" />
-<asp:Button ID="BttnEdit" runat="server" />
-<asp:Button ID="BttnUpdate" runat="server" />
-<asp:Button ID="BttnSaveAs" runat="server" />
-<asp:Button ID="BttnRemove" runat="server" />
+<asp:DropDownList ID="CboViewFor" OnSelectedIndexChanged="CboViewFor_SelectedIndexChanged" AutoPostBack="true" runat="server" />
+<asp:Button ID="BttnAdd" OnClick="BttnAdd_Click" runat="server" />
+<asp:Button ID="BttnSave" OnClick="BttnSave_Click" runat="server" />
+<asp:Button ID="BttnEdit" OnClick="BttnEdit_Click" runat="server" />
+<asp:Button ID="BttnUpdate" OnClick="BttnUpdate_Click" runat="server" />
+<asp:Button ID="BttnSaveAs" OnClick="BttnSaveAs_Click" runat="server" />
+<asp:Button ID="BttnRemove" OnClick="BttnRemove_Click" runat="server" />
 <asp:Button ID="BttnCancel" runat="server" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
 <asp:HiddenField ID="HdnAutoId" runat="server" />

@@ -14,7 +14,7 @@
 <asp:RadioButtonList ID="RdoAutoPreview" runat="server" />
 <asp:DropDownList ID="DdlDefaultScreen" runat="server" />
 <asp:DropDownList ID="DdlDefaultFields" runat="server" />
-<asp:GridView ID="GridSearch" runat="server" />
+<asp:GridView ID="GridSearch" OnRowDataBound="GridSearch_RowDataBound" runat="server" />
 <asp:GridView ID="GridCapture" runat="server" />
 <asp:RadioButtonList ID="RdoAutoPreviewS" runat="server" />
 <asp:RadioButtonList ID="RdoScanSetting" runat="server" />

@@ -25,29 +25,29 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" />
-<asp:LinkButton ID="lnkdel" runat="server" />
-<asp:GridView ID="Grd_DocDetail" runat="server" />
-<asp:LinkButton ID="LnkDelAttach" runat="server" />
+<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
+<asp:GridView ID="Grd_DocDetail" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<asp:LinkButton ID="lnkApprov" runat="server" />
-<a id="A3" runat="server"></a>
+<asp:LinkButton ID="lnkApprov" OnServerClick="lnkApprov_ServerClick" runat="server" />
+<a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
 <asp:Image ID="img3_1" runat="server" />
 <div id="divpreview" runat="server"></div>
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
-<asp:LinkButton ID="LnkOpenFile" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
 <asp:LinkButton ID="lnkSave" runat="server" />
 <iframe id="iframeViewDoc" runat="server"></iframe>
 <asp:DropDownList ID="ddlDepType" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" runat="server" />
+<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<asp:LinkButton ID="lnkAddMore" runat="server" />
+<asp:LinkButton ID="lnkAddMore" OnServerClick="lnkAddMore_ServerClick" runat="server" />
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
-<div id="SaveAttach" runat="server"></div>
+<div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnFlash" runat="server" />
 <asp:LinkButton ID="lnkassign" runat="server" />
 <asp:LinkButton ID="lnksplit" runat="server" />
@@ -133,7 +133,7 @@
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
-<asp:Button ID="BtnLoadDoc" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:TextBox ID="TxtTitle1" runat="server" />
 <asp:CheckBox ID="ChkPerDoc" runat="server" />
@@ -142,11 +142,11 @@
 <asp:TextBox ID="TxtFileNo1" runat="server" />
 <asp:TextBox ID="TxtRemark1" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
-<asp:GridView ID="GrdAttach" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
-<asp:LinkButton ID="lnkedit" runat="server" />
-<asp:CheckBox ID="ChkApproveall" runat="server" />
+<asp:LinkButton ID="lnkedit" OnServerClick="lnkedit_ServerClick" runat="server" />
+<asp:CheckBox ID="ChkApproveall" OnCheckedChanged="ChkApproveall_CheckedChanged" AutoPostBack="true" runat="server" />
 </asp:Content>

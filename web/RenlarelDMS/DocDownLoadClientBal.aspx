@@ -13,7 +13,7 @@
 <asp:HiddenField ID="HdnPANAssesse" runat="server" />
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
 <asp:HiddenField ID="HdnDocByUser" runat="server" />
 <asp:HiddenField ID="HdnFromSoft" runat="server" />
 <asp:HiddenField ID="HdnSoftPath" runat="server" />

@@ -8,7 +8,7 @@
 <asp:HiddenField ID="HdnYr" runat="server" />
 <asp:HiddenField ID="HdnCodeno" runat="server" />
 <asp:DropDownList ID="ddlFormNo" runat="server" />
-<asp:Repeater ID="RptrDocList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="RptrDocList" OnItemDataBound="RptrDocList_ItemDataBound" OnItemCommand="RptrDocList_ItemCommand" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:FileUpload ID="FlUpload" runat="server" />
 <asp:HiddenField ID="HDNUpload" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />

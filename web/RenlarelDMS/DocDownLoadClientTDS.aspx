@@ -3,7 +3,7 @@
 <html><body><form id="form1" runat="server">
 <uc:WUCDocMaster ID="WUCDocMaster1" runat="server" />
 <asp:DropDownList ID="ddlFormNo" runat="server" />
-<asp:Repeater ID="RptrDocList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="RptrDocList" OnItemDataBound="RptrDocList_ItemDataBound" OnItemCommand="RptrDocList_ItemCommand" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Image ID="ImgSpliner" runat="server" />
 <asp:HiddenField ID="HdnYr" runat="server" />
 <asp:HiddenField ID="HdnFormNo" runat="server" />
@@ -17,7 +17,7 @@
 <asp:HiddenField ID="hdnTan" runat="server" />
 <asp:HiddenField ID="hdnTanBelvanex" runat="server" />
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnDocByUser" runat="server" />

@@ -61,7 +61,7 @@
 <a id="A10" runat="server"></a>
 <a id="A11" runat="server"></a>
 <asp:Label ID="lblWlCm" runat="server" />
-<asp:LinkButton ID="LnkBtnLogOut" runat="server" />
+<asp:LinkButton ID="LnkBtnLogOut" OnClick="LnkBtnLogOut_Click" runat="server" />
 <asp:GridView ID="GrdRechargeOption" runat="server" />
 <span id="spnServiceTax" runat="server"></span>
 <span id="spnEdCess" runat="server"></span>

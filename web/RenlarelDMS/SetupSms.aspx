@@ -1,22 +1,22 @@
 <%@ Page Language="C#" Inherits="RenlarelDMS_SetupSms" %>
 <html><body><form id="form1" runat="server">
-<a id="A2" runat="server"></a>
-<div id="FindinAll" runat="server"></div>
-<div id="FindinDoc" runat="server"></div>
-<a id="A1" runat="server"></a>
-<asp:LinkButton ID="lnkUnApprove" runat="server" />
+<a id="A2" OnServerClick="A2_ServerClick" runat="server"></a>
+<div id="FindinAll" OnServerClick="FindinAll_ServerClick" runat="server"></div>
+<div id="FindinDoc" OnServerClick="FindinDoc_ServerClick" runat="server"></div>
+<a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
+<asp:LinkButton ID="lnkUnApprove" OnServerClick="lnkUnApprove_ServerClick" runat="server" />
 <a id="A4" runat="server"></a>
-<a id="A7" runat="server"></a>
-<a id="A3" runat="server"></a>
+<a id="A7" OnServerClick="A7_ServerClick" runat="server"></a>
+<a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
 <a id="A5" runat="server"></a>
-<a id="A6" runat="server"></a>
+<a id="A6" OnServerClick="A6_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkmastsetting" runat="server" />
-<asp:LinkButton ID="lnkusersetting" runat="server" />
+<asp:LinkButton ID="lnkusersetting" OnServerClick="lnkusersetting_ServerClick" runat="server" />
 <asp:LinkButton ID="lnkothsetting" runat="server" />
 <asp:LinkButton ID="lnkDataUtility" runat="server" />
 <asp:LinkButton ID="lnkGenUtility" runat="server" />
 <asp:LinkButton ID="lnkStancapt" runat="server" />
-<a id="A8" runat="server"></a>
+<a id="A8" OnServerClick="A8_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkHelp" runat="server" />
 <asp:LinkButton ID="lnkLogoff" runat="server" />
 <asp:Label ID="Label13" runat="server" />

@@ -3,12 +3,12 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <a id="lnkcapture" runat="server"></a>
 <a id="lnksearch" runat="server"></a>
-<a id="lnkUnApprove" runat="server"></a>
-<a id="lnkorganizer" runat="server"></a>
+<a id="lnkUnApprove" OnServerClick="lnkUnApprove_ServerClick" runat="server"></a>
+<a id="lnkorganizer" OnServerClick="lnkorganizer_ServerClick" runat="server"></a>
 <asp:Label ID="Label4" runat="server" />
-<a id="lnkEWS" runat="server"></a>
+<a id="lnkEWS" OnServerClick="lnkEWS_ServerClick" runat="server"></a>
 <a id="lnkExit" runat="server"></a>
-<a id="lnkhome" runat="server"></a>
+<a id="lnkhome" OnServerClick="lnkhome_ServerClick" runat="server"></a>
 <asp:Label ID="LblFrom" runat="server" />
 <asp:TextBox ID="TxtFrom" runat="server" />
 <div id="info1" runat="server"></div>

@@ -4,7 +4,7 @@
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Button ID="BttnExit" runat="server" />
 <asp:CheckBox ID="chall" runat="server" />
-<asp:Repeater ID="rptList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptList" OnItemDataBound="rptList_ItemDataBound" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Panel ID="PaneGrid" runat="server" />
 <asp:Label ID="Label1" runat="server" />
 <asp:RadioButton ID="RdoLst1" runat="server" />

@@ -3,8 +3,8 @@
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:Label ID="Label18" runat="server" />
 <asp:TextBox ID="TxtDocType" runat="server" />
-<a id="BtnCancel" runat="server"></a>
-<a id="BtnOk" runat="server"></a>
+<a id="BtnCancel" OnClick="BtnCancel_Click" runat="server"></a>
+<a id="BtnOk" OnClick="BtnOk_Click" runat="server"></a>
 <div id="divDocdesc" runat="server"></div>
 <asp:Label ID="Label2" runat="server" />
 <asp:DropDownList ID="ddldoctyp1" runat="server" />
@@ -12,26 +12,26 @@
 <asp:DropDownList ID="ddldoctyp2" runat="server" />
 <a id="btnCancleMerge" runat="server"></a>
 <a id="btnOKMerge" runat="server"></a>
-<a id="BtnReset" runat="server"></a>
+<a id="BtnReset" OnClick="BtnReset_Click" runat="server"></a>
 <asp:TextBox ID="TxtTDoctype" runat="server" />
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:TreeView ID="TreeDocType" runat="server" />
 <asp:Panel ID="PaneTview" runat="server" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-<a id="BtnAddRoot" runat="server"></a>
-<a id="BtnAddChild" runat="server"></a>
-<a id="BtnModiChild" runat="server"></a>
-<a id="BtnDelChild" runat="server"></a>
+<a id="BtnAddRoot" OnClick="BtnAddRoot_Click" runat="server"></a>
+<a id="BtnAddChild" OnClick="BtnAddChild_Click" runat="server"></a>
+<a id="BtnModiChild" OnServerClick="BtnModiChild_ServerClick" runat="server"></a>
+<a id="BtnDelChild" OnClick="BtnDelChild_Click" runat="server"></a>
 <a id="btnMerge" runat="server"></a>
 <asp:DropDownList ID="TxtDefaultLevel" runat="server" />
 <asp:TextBox ID="TxtDepttype" runat="server" />
 <asp:TreeView ID="TreeDepType" runat="server" />
 <asp:Panel ID="PaneTview1" runat="server" />
 <asp:UpdatePanel ID="Upnl2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-<a id="BtnAddDptRoot" runat="server"></a>
-<a id="BtnAddDptChild" runat="server"></a>
-<a id="BtnModiDptChild" runat="server"></a>
-<a id="BtnDelDptChild" runat="server"></a>
+<a id="BtnAddDptRoot" OnClick="BtnAddDptRoot_Click" runat="server"></a>
+<a id="BtnAddDptChild" OnClick="BtnAddDptChild_Click" runat="server"></a>
+<a id="BtnModiDptChild" OnServerClick="BtnModiDptChild_ServerClick" runat="server"></a>
+<a id="BtnDelDptChild" OnClick="BtnDelDptChild_Click" runat="server"></a>
 <table><tr><td id="TDDept" runat="server"></td></tr></table>
 <asp:TextBox ID="TxtDocSecLevlCptn" runat="server" />
 <asp:TextBox ID="Txtlevel1" runat="server" />

@@ -96,9 +96,9 @@ namespace MelveVo
             return GetDataSet("SELECT * FROM tbl_DMS_DefaultSettings WHERE UserId=" + user).Tables[0].Rows[0];
         }
 
-        public string GetDefaultEventTime() { return SettingText("DefaultEventTime"); }
-        public string GetDefaultAlertTime() { return SettingText("DefaultAlertTime"); }
-        public int GetBeforeAlertDays() { return cInt32(GetDefaultSetting()["BeforeAlertDays"]); }
+        public string GetDefaultEventTime() { return SettingText("EventTime"); }
+        public string GetDefaultAlertTime() { return SettingText("AlertTime"); }
+        public int GetBeforeAlertDays() { return cInt32(GetDefaultSetting()["AlertBeforeDays"]); }
 
         string SettingText(string column)
         {
