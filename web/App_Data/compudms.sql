@@ -34,7 +34,7 @@ CREATE TABLE tbl_DMS_DocumentMain (
     Doc_FillingDate datetime NULL, Doc_DueDate datetime NULL, Doc_ExpirySMSDate datetime NULL, Doc_ExpirySMSTime varchar(20) NULL,
     Doc_ExpireSmsSent bit NULL, Doc_Owner nvarchar(100) NULL, Doc_OthLocation nvarchar(200) NULL,
     Doc_Cust1 nvarchar(200) NULL, Doc_Cust2 nvarchar(200) NULL, Doc_Cust3 nvarchar(200) NULL,
-    Doc_SessionId varchar(50) NULL, Doc_Content ntext NULL, Doc_IsCheckOut bit NULL, Doc_CheckOutBy int NULL, Doc_ChecKOutDt datetime NULL,
+    Doc_SessionId varchar(50) NULL, Doc_Name nvarchar(300) NULL, Doc_Content ntext NULL, Doc_IsCheckOut bit NULL, Doc_CheckOutBy int NULL, Doc_ChecKOutDt datetime NULL,
     PRIMARY KEY (Doc_id, Doc_Versionid)
 )
 GO
@@ -166,8 +166,15 @@ CREATE TABLE tbl_dms_MailConfig (
     IsActive bit NULL, ActivationDateTime datetime NULL
 )
 GO
+-- The documents a session uploaded (the capture page lists them), and the text of each document and attachment that
+-- the search looks in.
 CREATE TABLE tbl_DMS_DocList (
-    UserID int NULL, DmsGuid varchar(50) NULL, DocAddDt datetime NULL, Doc_id int NULL
+    UserID int NULL, DmsGuid varchar(50) NULL, DocAddDt datetime NULL, DocId int NULL
+)
+GO
+CREATE TABLE tbl_DMS_DocContent (
+    Doc_id int NOT NULL, Doc_Versionid int NULL, Doc_Content ntext NULL, Doc_UserId int NULL, Doc_AssId int NULL,
+    Doc_IsAttach bit NULL, Doc_AttachID int NULL
 )
 GO
 -- The user's defaults for events and greetings (time of the event and of its alert, days before), and the groups:

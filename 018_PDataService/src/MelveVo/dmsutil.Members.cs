@@ -65,7 +65,14 @@ namespace MelveVo
 
         // The text of a document for its full-text index (Doc_Content): PDF text, plain text and HTML as they are;
         // scanned images would need the OCR engine, which is Windows-only (tessnet2), so they give no text here.
+        // The callers store the same stream next, so it is handed back at its start.
         public string GetOcrText(Stream document, string ext)
+        {
+            try { return DocumentText(document, ext); }
+            finally { if (document.CanSeek) document.Position = 0; }
+        }
+
+        string DocumentText(Stream document, string ext)
         {
             ext = (ext ?? "").Trim().TrimStart('.').ToUpperInvariant();
             if (document.CanSeek) document.Position = 0;
@@ -80,9 +87,9 @@ namespace MelveVo
                     }
                     finally { File.Delete(tmp); }
                 case "TXT": case "CSV": case "XML": case "RTF":
-                    return new StreamReader(document).ReadToEnd();
+                    return new StreamReader(document, Encoding.UTF8, true, 4096, true).ReadToEnd();
                 case "HTM": case "HTML":
-                    return System.Text.RegularExpressions.Regex.Replace(new StreamReader(document).ReadToEnd(), "<[^>]*>", " ");
+                    return System.Text.RegularExpressions.Regex.Replace(new StreamReader(document, Encoding.UTF8, true, 4096, true).ReadToEnd(), "<[^>]*>", " ");
                 default:
                     return "";
             }

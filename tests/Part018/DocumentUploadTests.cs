@@ -1,0 +1,115 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using MelveVo;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part018
+{
+    // The web application as start-web.sh runs it, with a key file for the stored documents (appSetting CerPath).
+    public class DmsAppFixture : IDisposable
+    {
+        public readonly SqlServerFixture Sql = new SqlServerFixture();
+        public readonly string Source = Path.Combine(Path.GetTempPath(), "dmsapp-" + Guid.NewGuid().ToString("N"));
+        public readonly string KeyFile;
+        public readonly WebHostFixture Host;
+
+        public DmsAppFixture()
+        {
+            Process("cp", "-r \"" + Path.Combine(WebHostFixture.RepoRoot, "web") + "\" \"" + Source + "\"");
+            KeyFile = Path.Combine(Source, "App_Data", "dms.key");
+            File.WriteAllText(KeyFile, "office key of the stored documents");
+            string config = Path.Combine(Source, "web.config");
+            string text = Regex.Replace(File.ReadAllText(config), "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + Sql.Server + "\"");
+            File.WriteAllText(config, text.Replace("<add key=\"CerPath\" value=\"\" />", "<add key=\"CerPath\" value=\"" + KeyFile + "\" />"));
+            Host = new WebAppFixture.Root(Source);
+        }
+
+        static void Process(string exe, string args) { System.Diagnostics.Process.Start(exe, args).WaitForExit(); }
+
+        public Browser SignedIn()
+        {
+            var browser = new Browser();
+            browser.DownloadString(Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", browser.DownloadString(Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+            return browser;
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
+            Sql.Dispose();
+            try { Directory.Delete(Source, true); } catch (IOException) { }
+        }
+    }
+
+    // A document uploaded into the DMS through the capture page's uploader (MelveVo/UploadNewFiles.aspx): its rows in
+    // the DMS database, its text for the search, and the file stored encrypted with the office's key.
+    public class DocumentUploadTests : IClassFixture<DmsAppFixture>
+    {
+        readonly DmsAppFixture app;
+        public DocumentUploadTests(DmsAppFixture app) { this.app = app; }
+
+        object Scalar(string text)
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms"))) { c.Open(); return new SqlCommand(text, c).ExecuteScalar(); }
+        }
+
+        Browser EnterDms()
+        {
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            return b;
+        }
+
+        string Upload(Browser b, string name, string content)
+        {
+            string file = Path.Combine(Path.GetTempPath(), name);
+            File.WriteAllText(file, content);
+            try { return Encoding.UTF8.GetString(b.UploadFile(app.Host.Url("/MelveVo/UploadNewFiles.aspx?FlashSave=main"), file)); }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
+        public void AnUploadedDocumentIsIndexedApprovedAndStoredEncrypted()
+        {
+            Browser b = EnterDms();
+            Upload(b, "Lease deed 2024.txt", "Lease of shop 12 to Ravi Shah");
+
+            int id = Convert.ToInt32(Scalar("SELECT MAX(Doc_id) FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Lease deed 2024'"));
+            Assert.True(id > 0, File.Exists(Path.Combine(app.Host.Root, "MelveVo", "UploadError.Log")) ? File.ReadAllText(Path.Combine(app.Host.Root, "MelveVo", "UploadError.Log")) : "no row");
+            Assert.Equal(".txt", Scalar("SELECT Doc_Ext FROM tbl_DMS_DocumentMain WHERE Doc_id = " + id));
+            Assert.Equal(29L, Convert.ToInt64(Scalar("SELECT Doc_Size FROM tbl_DMS_DocumentMain WHERE Doc_id = " + id)));
+            Assert.True(dmsutil.cBool(Scalar("SELECT Doc_IsApprove FROM tbl_DMS_DocumentMain WHERE Doc_id = " + id)));
+            Assert.Equal("Lease of shop 12 to Ravi Shah", Scalar("SELECT Doc_Content FROM tbl_DMS_DocContent WHERE Doc_id = " + id));
+
+            string stored = Path.Combine(app.Host.Root, "MelveVo", "uploadedFiles", "Dmsdoc" + id + ".txt");
+            Assert.DoesNotContain("Ravi", File.ReadAllText(stored));
+            string back = Encoding.UTF8.GetString(new dmsutil().DecryptFile(stored, File.ReadAllText(app.KeyFile), "admin".PadRight(8, 'a')).ToArray());
+            Assert.Equal("Lease of shop 12 to Ravi Shah", back);
+        }
+
+        [Fact]
+        public void WithApprovalOnAnUploadWaitsForApprovalAndAScriptIsNotStored()
+        {
+            Browser b = EnterDms();
+            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1; IF NOT EXISTS (SELECT * FROM tbl_DMS_MainSetup) INSERT INTO tbl_DMS_MainSetup (UserId, ActiveApproval) VALUES (1, 1)");
+            try
+            {
+                Upload(b, "Notice.txt", "Notice under section 143(1)");
+                object approved = Scalar("SELECT Doc_IsApprove FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Notice'");
+                Assert.False(dmsutil.cBool(approved));
+
+                int before = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_DMS_DocumentMain"));
+                Upload(b, "run.aspx", "<%@ Page %>");
+                Assert.Equal(before, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_DMS_DocumentMain")));
+            }
+            finally { Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 0"); }
+        }
+    }
+}
