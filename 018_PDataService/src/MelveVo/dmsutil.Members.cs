@@ -65,7 +65,14 @@ namespace MelveVo
 
         // The text of a document for its full-text index (Doc_Content): PDF text, plain text and HTML as they are;
         // scanned images would need the OCR engine, which is Windows-only (tessnet2), so they give no text here.
+        // The callers store the same stream next, so it is handed back at its start.
         public string GetOcrText(Stream document, string ext)
+        {
+            try { return DocumentText(document, ext); }
+            finally { if (document.CanSeek) document.Position = 0; }
+        }
+
+        string DocumentText(Stream document, string ext)
         {
             ext = (ext ?? "").Trim().TrimStart('.').ToUpperInvariant();
             if (document.CanSeek) document.Position = 0;
@@ -80,9 +87,9 @@ namespace MelveVo
                     }
                     finally { File.Delete(tmp); }
                 case "TXT": case "CSV": case "XML": case "RTF":
-                    return new StreamReader(document).ReadToEnd();
+                    return new StreamReader(document, Encoding.UTF8, true, 4096, true).ReadToEnd();
                 case "HTM": case "HTML":
-                    return System.Text.RegularExpressions.Regex.Replace(new StreamReader(document).ReadToEnd(), "<[^>]*>", " ");
+                    return System.Text.RegularExpressions.Regex.Replace(new StreamReader(document, Encoding.UTF8, true, 4096, true).ReadToEnd(), "<[^>]*>", " ");
                 default:
                     return "";
             }
@@ -96,9 +103,9 @@ namespace MelveVo
             return GetDataSet("SELECT * FROM tbl_DMS_DefaultSettings WHERE UserId=" + user).Tables[0].Rows[0];
         }
 
-        public string GetDefaultEventTime() { return SettingText("DefaultEventTime"); }
-        public string GetDefaultAlertTime() { return SettingText("DefaultAlertTime"); }
-        public int GetBeforeAlertDays() { return cInt32(GetDefaultSetting()["BeforeAlertDays"]); }
+        public string GetDefaultEventTime() { return SettingText("EventTime"); }
+        public string GetDefaultAlertTime() { return SettingText("AlertTime"); }
+        public int GetBeforeAlertDays() { return cInt32(GetDefaultSetting()["AlertBeforeDays"]); }
 
         string SettingText(string column)
         {
@@ -231,8 +238,8 @@ namespace MelveVo
             if (mobile.Trim().Length == 0) return;
             int user = SessionInt("UserId");
             DateTime time = cDate(string.IsNullOrEmpty(alertTime) ? eventTime : alertTime);
-            Schedule(c, "BirthDate", "BirthDayMessage", "TickBirthday", user, mobile, time, EventType.Birthday, cInt32(contactId));
-            Schedule(c, "AnniversaryDate", "AnniversaryMessage", "TickAnniversary", user, mobile, time, EventType.Anniversary, cInt32(contactId));
+            Schedule(c, "BirthDate", "Msg_BirthDay", "TickBirthday", user, mobile, time, EventType.Birthday, cInt32(contactId));
+            Schedule(c, "AnniversaryDate", "Msg_Anniversary", "TickAnniversary", user, mobile, time, EventType.Anniversary, cInt32(contactId));
         }
 
         void Schedule(DataRow c, string dateCol, string msgCol, string tickCol, int user, string mobile, DateTime time, EventType type, int contactId)
