@@ -46,7 +46,7 @@ namespace Tests.Part032
         }
 
         [Fact]
-        public void BooksFromAnExcelLedgerAndForm26AsAreImportedMappedAndReconciled()
+        public void BooksFromAnExcelLedgerAndForm26AsAreImportedMappedReconciledAndRemapped()
         {
             using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
             {
@@ -93,14 +93,27 @@ namespace Tests.Part032
                 // The 10,000 on 31-Mar-2020 matches; the 1,000 of Form 26AS and the books' 900 stay differences.
                 Assert.Equal(2, (int)xyz["diffcount"]);
                 Assert.Equal(1900m, (decimal)xyz["difftotal"]);
-            }
 
-            using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
-            {
-                con.Open();
-                Assert.Equal(3L, Convert.ToInt64(new SqlCommand("SELECT COUNT(*) FROM tbl_indus_F26AsRecon_TdsTcsData WHERE Codeno = 'F26P'", con).ExecuteScalar()));
-                Assert.Equal("XYZ LIMITED", new SqlCommand("SELECT form26AsName FROM tbl_indus_F26AsRecon_masterList WHERE Codeno = 'F26P' AND accountsName = 'Xyz Limited'", con).ExecuteScalar());
-                Assert.Equal(new DateTime(2020, 3, 31), new SqlCommand("SELECT Date FROM tbl_indus_F26AsRecon_AccountsData WHERE Codeno = 'F26P' AND MatchID IS NOT NULL", con).ExecuteScalar());
+                using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
+                {
+                    con.Open();
+                    Assert.Equal(3L, Convert.ToInt64(new SqlCommand("SELECT COUNT(*) FROM tbl_indus_F26AsRecon_TdsTcsData WHERE Codeno = 'F26P'", con).ExecuteScalar()));
+                    Assert.Equal("XYZ LIMITED", new SqlCommand("SELECT form26AsName FROM tbl_indus_F26AsRecon_masterList WHERE Codeno = 'F26P' AND accountsName = 'Xyz Limited'", con).ExecuteScalar());
+                    Assert.Equal(new DateTime(2020, 3, 31), new SqlCommand("SELECT Date FROM tbl_indus_F26AsRecon_AccountsData WHERE Codeno = 'F26P' AND MatchID IS NOT NULL", con).ExecuteScalar());
+                }
+
+                // The user maps the deductor to another party of the books: its matches are undone on both sides.
+                JObject remapped = JObject.Parse(Post(browser, host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=MAPPING"),
+                    "[ { \"f26ASname\": \"XYZ LIMITED\", \"f26AStan\": \"MUMX12345A\", \"fAcntname\": \"Xyz Ltd (old)\" } ]"));
+                Assert.Equal("success", (string)remapped["status"]);
+                JObject mapping = JObject.Parse(browser.DownloadString(host.Url("/Form26ASRecon/form26Ajax.aspx?dispatch=MAPPING")));
+                Assert.Equal("Xyz Ltd (old)", (string)mapping["data"]["tableList"].Single()["accountsName"]);
+                using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
+                {
+                    con.Open();
+                    Assert.Equal(0L, Convert.ToInt64(new SqlCommand("SELECT COUNT(*) FROM tbl_indus_F26AsRecon_TdsTcsData WHERE Codeno = 'F26P' AND MatchID IS NOT NULL", con).ExecuteScalar()));
+                    Assert.Equal(0L, Convert.ToInt64(new SqlCommand("SELECT COUNT(*) FROM tbl_indus_F26AsRecon_AccountsData WHERE Codeno = 'F26P' AND MatchID IS NOT NULL", con).ExecuteScalar()));
+                }
             }
         }
     }
