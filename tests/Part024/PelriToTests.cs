@@ -120,6 +120,29 @@ namespace Tests.Part024
             Directory.Delete(dir, true);
         }
 
+        [Fact]
+        public void DatabaseCopierCopiesTheTablesIntoAnotherDatabaseAfterBackingItUp()
+        {
+            Exec("master", "CREATE DATABASE Copy24From; CREATE DATABASE Copy24To");
+            Exec("Copy24From", "CREATE TABLE Party (Id int IDENTITY(1,1) PRIMARY KEY, Code varchar(10), Name varchar(50))");
+            Exec("Copy24From", "INSERT INTO Party (Code, Name) VALUES ('C1', 'First'); INSERT INTO Party (Code, Name) VALUES ('C2', 'Second'); DELETE FROM Party WHERE Code = 'C1'");
+            // The destination: the same table, with a row the flush empties, and the version tables the copy clears.
+            Exec("Copy24To", "CREATE TABLE Party (Id int IDENTITY(1,1) PRIMARY KEY, Code varchar(10), Name varchar(50), Remark varchar(20) NOT NULL DEFAULT 'none')");
+            Exec("Copy24To", "INSERT INTO Party (Code, Name) VALUES ('OLD', 'Old row')");
+            Exec("Copy24To", "CREATE TABLE tblVersion (version int); INSERT INTO tblVersion VALUES (3); CREATE TABLE tblObjectVersions (OBJECT_NAME varchar(100))");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(CopyTables), out string output, "Copy24From", "Copy24To");
+            Assert.True(rc == 0, output);
+            Assert.True(output.Contains("msg: Copy Completed With No Error & No Warning !"), output);
+            Assert.Equal("Second|none", Scalar("Copy24To", "SELECT Name + '|' + Remark FROM Party WHERE Id = 2"));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("Copy24To", "SELECT COUNT(*) FROM Party")));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("Copy24To", "SELECT COUNT(*) FROM tblVersion")));
+            // The destination as it was, backed up first.
+            Assert.True(File.Exists(Path.Combine(dir, "Backup", "CoUtilBackup", "Copy24To.bak")), output);
+            Directory.Delete(dir, true);
+        }
+
         // ---- run in the install folder by ProgramHost ----
 
         /// <summary>Closes file dialogs with OK (their file name as set by the form) and types `password` into a prompt.</summary>
@@ -166,6 +189,23 @@ namespace Tests.Part024
             for (int i = 0; i < 600 && !start.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
             Console.WriteLine(ProgramHost.Field<TextBox>(form, "txtStatus").Text);
             Console.WriteLine("tables:" + string.Concat(ProgramHost.Field<DataGridView>(form, "Grd").Rows.Cast<DataGridViewRow>().Select(r => " " + r.Cells[0].Value + "=" + r.Cells[1].Value)));
+            return 0;
+        }
+
+        /// <summary>args: source, destination. The Database Copier (FrmMain's Copy Database): both picked, the destination flushed first.</summary>
+        public static int CopyTables(string[] args)
+        {
+            AnswerDialogs(null);
+            var form = new PelriTo.FrmDatabaseCopier();
+            form.Show();
+            Application.DoEvents();
+            var from = ProgramHost.Field<ComboBox>(form, "CboSourceDB");
+            from.SelectedIndex = ((string[])from.DataSource).ToList().IndexOf(args[0]);
+            var to = ProgramHost.Field<ComboBox>(form, "CboDestinationDB");
+            to.SelectedIndex = ((string[])to.DataSource).ToList().IndexOf(args[1]);
+            ProgramHost.Field<CheckBox>(form, "ChkFlush").Checked = true;
+            Application.DoEvents();
+            ProgramHost.Call(form, "BttnStartCopy_Click", form, EventArgs.Empty);
             return 0;
         }
 
