@@ -121,6 +121,25 @@ namespace Tests.Part024
         }
 
         [Fact]
+        public void CopyDatabaseWithoutTheDatabasesCouStopsBeforeTouchingIt()
+        {
+            Exec("master", "CREATE DATABASE Books2406");
+            Exec("Books2406", "CREATE TABLE Party (Code varchar(10))");
+            Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm, COUOption) VALUES (6, 2024, 'Books2406', 2)");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+            Directory.CreateDirectory(Path.Combine(dir, "cou_files"));
+
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(CopyDatabase), out string output, "Books2406");
+            Assert.True(rc == 0, output);
+            // The COU of option 2 of software 6.
+            Assert.True(output.Contains("ERR#COU File \"soft06_2.cou\" missing !"), output);
+            Assert.Contains("msg: Process Complete With Error(s).", output);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("Books2406", "SELECT COUNT(*) FROM Party")));
+            Assert.Null(Scalar("master", "SELECT DB_ID('Books2406_New')") as long?);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
         public void DatabaseCopierCopiesTheTablesIntoAnotherDatabaseAfterBackingItUp()
         {
             Exec("master", "CREATE DATABASE Copy24From; CREATE DATABASE Copy24To");
