@@ -1,6 +1,7 @@
 using System.Data;
 using System.IO;
 using Excel;
+using NPOI.SS.UserModel;
 
 namespace ImportExportLibrary
 {
@@ -62,6 +63,25 @@ namespace ImportExportLibrary
                 dt.Rows.Add(dr);
             }
             return dt;
+        }
+
+        /// <summary>
+        /// Writes the table's rows into the named sheet of the workbook at the path (a template such as the GSTR-1 one),
+        /// from row startRow and column startCol (both from 0), one column of the table a column, the cells as text,
+        /// and saves the workbook in place. A sheet the workbook lacks is added.
+        /// </summary>
+        public void FillTableInExcel(string path, DataTable dt, string sheetName, int startRow, int startCol)
+        {
+            IWorkbook book;
+            using (FileStream fs = File.OpenRead(path)) book = WorkbookFactory.Create(fs);
+            ISheet sheet = book.GetSheet(sheetName) ?? book.CreateSheet(sheetName);
+            for (int r = 0; r < dt.Rows.Count; r++)
+            {
+                IRow row = sheet.GetRow(startRow + r) ?? sheet.CreateRow(startRow + r);
+                for (int c = 0; c < dt.Columns.Count; c++)
+                    (row.GetCell(startCol + c) ?? row.CreateCell(startCol + c)).SetCellValue(dt.Rows[r][c].ToString());
+            }
+            using (FileStream fs = File.Create(path)) book.Write(fs, false);
         }
     }
 }

@@ -131,7 +131,8 @@ CREATE TABLE pmnam (
     cin varchar(30) NULL, gln varchar(30) NULL, Other_Cat varchar(100) NULL, Sections_25_licno varchar(30) NULL,
     Is_HavingShareCap bit NULL, Is_NotHavingShareCap bit NULL, reg_of_co varchar(10) NULL, Category varchar(10) NULL,
     sub_cat varchar(10) NULL, Company_Type int NULL, IsLLP bit NULL, LLPId varchar(30) NULL, OnePersonCompany bit NULL, mrt varchar(10) NULL,
-    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL
+    scn bit NULL, frm bit NULL, pay bit NULL, gst bit NULL, sft bit NULL, cma bit NULL, aso bit NULL, AllSoftware bit NULL, userid int NULL,
+    changedt varchar(20) NULL
 )
 GO
 -- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.
@@ -413,7 +414,8 @@ CREATE TABLE tbl_bill_Master (
     Ass_Year varchar(500) NULL,
     NoofCopies_Print varchar(500) NULL,
     CostCenterID varchar(500) NULL,
-    Bill_No_Type varchar(500) NULL
+    Bill_No_Type varchar(500) NULL,
+    Guid varchar(100) NULL
 )
 GO
 CREATE TABLE tbl_bill_Tran (
@@ -456,7 +458,8 @@ CREATE TABLE tbl_bill_receipt (
     NoofCopiesPrint int NULL,
     CostCenterID varchar(500) NULL,
     Ass_Year varchar(500) NULL,
-    Receipt_No_Type varchar(500) NULL
+    Receipt_No_Type varchar(500) NULL,
+    Guid varchar(100) NULL
 )
 GO
 CREATE TABLE tbl_bill_Adjustment (
@@ -511,6 +514,8 @@ ELSE IF @QryType = 'SelectLast2Bill'
     SELECT TOP 2 bill_id, bill_no, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 ELSE IF @QryType = 'SelectBillFromCode'
     SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
+ELSE IF @QryType = 'UpdateGuid'
+    UPDATE tbl_bill_Master SET Guid = @ColumnValue WHERE bill_id = @Bill_Id
 ELSE IF @QryType = 'DeleteBill'
 BEGIN
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
@@ -543,6 +548,8 @@ BEGIN
 END
 ELSE IF @QryType = 'GetReceiptById'
     SELECT * FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+ELSE IF @QryType = 'UpdateGuid'
+    UPDATE tbl_bill_receipt SET Guid = @ColumnValue WHERE receipt_id = @Receipt_id
 ELSE IF @QryType = 'GetReceiptById2range'
     SELECT * FROM tbl_bill_receipt WHERE CHARINDEX('Id="' + CAST(receipt_id AS varchar(20)) + '"', @ColumnValue) > 0
 ELSE IF @QryType = 'PendingBills'
@@ -609,6 +616,9 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
+-- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
+-- (statestr, of its first address) and the Tally id (guid) given at an earlier export.
 -- The GST register of receipts of all companies (gsttaxreceipt, 003 clsPrint.Print_GstTaxreceiptAllComp): each receipt with
 -- its company, the bills it settled and, as sTax_rate, the SGST, CGST and IGST its amounts carry ("sgst~cgst~igst", each
 -- bill's tax in the share of the bill that the receipt paid).
@@ -638,6 +648,40 @@ BEGIN
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY r.Receipt_Date, r.receipt_id
     DROP TABLE #bills
+END
+ELSE IF @ReportType = 'billlistxml'
+BEGIN
+    SELECT b.bill_id, b.Bill_No AS bill_no, b.Bill_Date AS bill_date, ISNULL(b.Guid, '') AS guid, ISNULL(p.name, '') AS name, ISNULL(b.place_ofsupply, '') AS place_ofsupply,
+        ISNULL(b.GstinNo, '') AS gstin, ISNULL((SELECT TOP 1 a.state FROM tbl_Mst_PartyAddress a WHERE a.codeno = b.CodeNo ORDER BY a.id), '') AS statestr,
+        b.IGST_Amount, b.CGST_Amount, b.SGST_Amount, b.IGST_Rate, b.CGST_Rate, b.SGST_Rate, b.Total_Amount, b.Grand_Total
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
+    WHERE b.Company_Id = @Company_Id AND b.Bill_Date >= CAST(@Datefrom AS datetime) AND b.Bill_Date <= CAST(@Dateto AS datetime)
+    ORDER BY b.Bill_Date, b.bill_id
+    SELECT t.bill_id, t.Particular AS particular, t.Amount AS amount, t.servicecode, t.Ass_Year
+    FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
+    WHERE b.Company_Id = @Company_Id AND b.Bill_Date >= CAST(@Datefrom AS datetime) AND b.Bill_Date <= CAST(@Dateto AS datetime)
+    ORDER BY t.bill_id, t.BillTran_Id
+    SELECT d.dc_Id AS DC_id, d.dc_No AS DC_no, d.dc_date AS DC_date, d.notetype, ISNULL(b.Bill_No, '') AS Bill_no, b.Bill_Date AS Bill_date, ISNULL(d.Guid, '') AS guid,
+        ISNULL(p.name, '') AS name, ISNULL(d.place_ofsupply, '') AS place_ofsupply, ISNULL(d.GstinNo, '') AS gstin,
+        ISNULL((SELECT TOP 1 a.state FROM tbl_Mst_PartyAddress a WHERE a.codeno = d.CodeNo ORDER BY a.id), '') AS statestr,
+        d.IGST_Amount, d.CGST_Amount, d.SGST_Amount, d.IGST_Rate, d.CGST_Rate, d.SGST_Rate, d.Total_Amount, d.Grand_Total,
+        ISNULL(r.Particular, '') AS reasonNote, ISNULL(d.reason_other, '') AS reason_other
+    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id LEFT JOIN pmnam p ON p.codeno = d.CodeNo
+        LEFT JOIN tbl_bill_DCreason r ON r.r_id = d.reason_id
+    WHERE d.Company_Id = @Company_Id AND d.dc_date >= CAST(@Datefrom AS datetime) AND d.dc_date <= CAST(@Dateto AS datetime)
+    ORDER BY d.dc_date, d.dc_Id
+    SELECT t.dc_Id AS DC_id, t.Particular AS particular, t.Amount AS amount, t.servicecode, t.Ass_Year
+    FROM tbl_bill_DCTran t JOIN tbl_bill_DCMaster d ON d.dc_Id = t.dc_Id
+    WHERE d.Company_Id = @Company_Id AND d.dc_date >= CAST(@Datefrom AS datetime) AND d.dc_date <= CAST(@Dateto AS datetime)
+    ORDER BY t.dc_Id, t.BillTran_Id
+    SELECT r.receipt_id AS Receipt_id, r.Receipt_No AS Receipt_no, r.Receipt_Date AS Receipt_date, ISNULL(r.Guid, '') AS guid, ISNULL(p.name, '') AS name,
+        ISNULL(p.GSTIN, '') AS gstin, ISNULL((SELECT TOP 1 a.state FROM tbl_Mst_PartyAddress a WHERE a.codeno = r.CodeNo ORDER BY a.id), '') AS statestr,
+        ISNULL(r.Cheque_No, '') AS Cheque_No, r.Cheque_Date, ISNULL(r.Cash_Amount, 0) AS Cash_Amount, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount,
+        ISNULL(r.Discount_Amount, 0) AS discount_Amount, ISNULL(r.TDS_Amount, 0) AS tds_Amount, r.Grand_Total AS grand_total,
+        ISNULL(r.BankName, '') AS ssBank, ISNULL(r.BankBranchName, '') AS bankBranch
+    FROM tbl_bill_receipt r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
+    ORDER BY r.Receipt_Date, r.receipt_id
 END
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
@@ -700,9 +744,12 @@ CREATE TABLE tbl_bill_DCTran (
 )
 GO
 CREATE TABLE tbl_bill_DCreason (
-    reason_id int NOT NULL PRIMARY KEY,
-    reason varchar(200) NULL
+    r_id int NOT NULL PRIMARY KEY,
+    Particular varchar(200) NULL
 )
+GO
+-- The reasons of a note as GSTR-1 names them (Bill_excelFile writes "0" + r_id + "-" + Particular).
+INSERT INTO tbl_bill_DCreason (r_id, Particular) VALUES (1, 'Sales Return'), (2, 'Post Sale Discount'), (3, 'Deficiency in services'), (4, 'Correction in Invoice'), (5, 'Change in POS'), (6, 'Finalization of Provisional assessment'), (7, 'Others')
 GO
 -- A company's cost centres (002 BillCompany.SaveCostCenterTran; their names on the prints, UspBillgetCostcentername). A new
 -- one (@CostCenterID 0) takes the company's next id.
@@ -745,6 +792,8 @@ ELSE IF @QryType = 'UpdateBill'
     UPDATE tbl_bill_DCMaster SET Bill_Id = @Bill_id, notetype = @notetype, Is_sez = @Is_sez, apply_UTGST = @apply_UTGST, place_ofsupply = @place_ofsupply, GstinNo = @GstinNo, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, CGST_Amount = @CGST_Amount, SGST_Amount = @SGST_Amount, IGST_Amount = @IGST_Amount, Name_Id = @Name_Id, reason_id = @reason_id, reason_other = @reason_other, forum = @forum, caseref = @caseref, dc_date = @dc_date, Total_Amount = @Total_Amount, Stax_Rate = @Stax_Rate, Stax_Amount = @Stax_Amount, EdCess_Rate = @EdCess_Rate, EdCess_Amount = @EdCess_Amount, SWCess_Rate = @SWCess_Rate, SWCess_Amount = @SWCess_Amount, KKCess_Rate = @KKCess_Rate, KKCess_Amount = @KKCess_Amount, HEdCess_Rate = @HEdCess_Rate, HEdCess_Amount = @HEdCess_Amount, Grand_Total = @Grand_Total, NoofCopies_Print = @NoofCopies_Print, CostCenterID = CAST(ISNULL(NULLIF(@CostCenterID, ''), '0') AS int) WHERE dc_Id = @DC_Id
 ELSE IF @QryType = 'GetBillById'
     SELECT * FROM tbl_bill_DCMaster WHERE dc_Id = @DC_Id
+ELSE IF @QryType = 'UpdateGuid'
+    UPDATE tbl_bill_DCMaster SET Guid = @ColumnValue WHERE dc_Id = @DC_Id
 ELSE IF @QryType = 'GetBillByIdRange'
     SELECT d.*, b.Bill_No, b.Bill_Date FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id
     WHERE CHARINDEX('Id="' + CAST(d.dc_Id AS varchar(20)) + '"', @ColumnValue) > 0
@@ -2375,7 +2424,7 @@ GO
 CREATE PROCEDURE usp_mst_SetDefaultAddress @Qtype int, @codeno varchar(20) AS
 IF @Qtype = 1
     SELECT TOP 1 a.id AS AddressId, a.addresstype AS Addresstyp,
-        LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '') + ' ' + ISNULL(a.area, '') + ' ' + ISNULL(a.city, '')) AS FullAddress
+        LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '') + ' ' + ISNULL(a.area, '') + ' ' + ISNULL(a.city, '')) AS FullAddress, ISNULL(a.state, '') AS state
     FROM tbl_Mst_PartyAddress a WHERE a.codeno = @codeno ORDER BY a.id
 GO
 INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (1, 'Refund')

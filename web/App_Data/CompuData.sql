@@ -555,3 +555,13 @@ BEGIN
     EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @recId
 END
 GO
+
+-- GST state codes (the first two characters of a GSTIN), read by the billing GSTR-1 workbook (017 Bill_excelFile) to name a
+-- party's state from its GSTIN.
+CREATE TABLE tbl_gst_tmp_statemaster (
+    StateName varchar(100) NOT NULL,
+    StateCodeNum varchar(2) NOT NULL
+)
+GO
+INSERT INTO tbl_gst_tmp_statemaster (StateName, StateCodeNum) VALUES ('JAMMU AND KASHMIR', '01'), ('HIMACHAL PRADESH', '02'), ('PUNJAB', '03'), ('CHANDIGARH', '04'), ('UTTARAKHAND', '05'), ('HARYANA', '06'), ('DELHI', '07'), ('RAJASTHAN', '08'), ('UTTAR PRADESH', '09'), ('BIHAR', '10'), ('SIKKIM', '11'), ('ARUNACHAL PRADESH', '12'), ('NAGALAND', '13'), ('MANIPUR', '14'), ('MIZORAM', '15'), ('TRIPURA', '16'), ('MEGHALAYA', '17'), ('ASSAM', '18'), ('WEST BENGAL', '19'), ('JHARKHAND', '20'), ('ODISHA', '21'), ('CHHATTISGARH', '22'), ('MADHYA PRADESH', '23'), ('GUJARAT', '24'), ('DAMAN AND DIU', '25'), ('DADRA AND NAGAR HAVELI', '26'), ('MAHARASHTRA', '27'), ('KARNATAKA', '29'), ('GOA', '30'), ('LAKSHADWEEP', '31'), ('KERALA', '32'), ('TAMIL NADU', '33'), ('PUDUCHERRY', '34'), ('ANDAMAN AND NICOBAR', '35'), ('TELANGANA', '36'), ('ANDHRA PRADESH', '37'), ('LADAKH', '38')
+GO

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmDateRange" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_frmDateRange" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
@@ -7,15 +7,15 @@
 <asp:TextBox ID="TxtDateFrom" runat="server" />
 <asp:Label ID="Label2" runat="server" />
 <asp:TextBox ID="txtDateTo" runat="server" />
-<asp:RadioButtonList ID="RadioSelect" runat="server" />
+<asp:RadioButtonList ID="RadioSelect" runat="server"><asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="1">Sales</asp:ListItem><asp:ListItem Value="2">Receipts</asp:ListItem><asp:ListItem Value="3">Credit notes</asp:ListItem><asp:ListItem Value="4">Debit notes</asp:ListItem></asp:RadioButtonList>
 <asp:Panel ID="Panel3" runat="server" />
 <asp:HiddenField ID="QryStr" runat="server" />
 <asp:HiddenField ID="HdnStrRTF" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:Label ID="Label4" runat="server" />
 <asp:DropDownList ID="cmbcer" runat="server" />
-<asp:Button ID="btnok" runat="server" />
-<asp:Button ID="btncancel" runat="server" />
+<asp:Button ID="btnok" runat="server" Text="OK" OnClick="btnok_Click" />
+<asp:Button ID="btncancel" runat="server" Text="Cancel" OnClick="btncancel_Click" />
 <asp:Panel ID="Panel1" runat="server" />
 <asp:UpdatePanel ID="up" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 </form></body></html>
