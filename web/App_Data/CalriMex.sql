@@ -1096,7 +1096,8 @@ ELSE IF @QryType = 6
     UPDATE tbl_cr_ChallanRegister SET DispatchDate = @DispatchDate WHERE Chid = @Chid
 GO
 -- The register as the pages read it: SrNo first (the pages renumber it), the party's name, the bank and the type of
--- payment joined. @userid -1 asks only for the columns.
+-- payment joined, and SwName ('Compu' and the software's name, as the register's software choice reads it). @userid -1
+-- asks only for the columns.
 -- @QryType 5: the GST challans of a party paid between two dates, a head's amount with its interest, fee, penalty
 -- and others (the challan report).
 CREATE PROCEDURE uspGetChallanRegister @userid int, @IsOnline int = 0, @cmsassid int = 0, @SoftNo int = NULL,
@@ -1128,7 +1129,8 @@ SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.D
     c.isDispatch, c.DispatchDate, c.isClear, c.ClearingDate, c.isSaved, c.isDeleted, c.PeriodType, c.BankName AS crBankName,
     c.BankBranch AS crBankBranch,
     ISNULL(b.bankid, 0) AS bankid, ISNULL(b.bank, c.BankName) AS bank, ISNULL(b.bankBranch, c.BankBranch) AS bankBranch,
-    b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, t.FullPay AS PrnDisc, a.TaxDesc AS ApplicableDesc
+    b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, t.FullPay AS PrnDisc, a.TaxDesc AS ApplicableDesc,
+    'Compu' + CASE c.SoftNo WHEN 1 THEN 'Tax' WHEN 2 THEN 'TDS' WHEN 4 THEN 'FBT' WHEN 5 THEN 'Serve' WHEN 6 THEN 'VAT' WHEN 16 THEN 'Gst' ELSE CAST(c.SoftNo AS varchar(10)) END AS SwName
 FROM tbl_cr_ChallanRegister c
     LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
     LEFT JOIN tbl_cr_Bank b ON b.bankid = c.ChBankId

@@ -6,8 +6,8 @@
 <form id="form1" runat="server">
 <cc:co_grid ID="Grd" runat="server" />
 <asp:Label ID="LblSwName" runat="server" />
-<asp:RadioButtonList ID="RblType" runat="server" OnSelectedIndexChanged="RblType_SelectedIndexChanged" />
-<asp:RadioButtonList ID="RbtnSoftware" runat="server" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged" />
+<asp:RadioButtonList ID="RblType" runat="server" OnSelectedIndexChanged="RblType_SelectedIndexChanged"><asp:ListItem Value="0">All pending</asp:ListItem><asp:ListItem Value="1">Dispatched from the date</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RbtnSoftware" runat="server" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged"><asp:ListItem Value="220">All</asp:ListItem><asp:ListItem Value="1">Tax</asp:ListItem><asp:ListItem Value="289">24Q</asp:ListItem><asp:ListItem Value="288">26Q</asp:ListItem><asp:ListItem Value="287">26QB</asp:ListItem><asp:ListItem Value="286">26QC</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="txtDispDate" runat="server" OnTextChanged="txtDispDate_TextChanged" />
 </form>
 </body>

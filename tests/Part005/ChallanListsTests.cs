@@ -1,0 +1,60 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part005
+{
+    // The dispatch and clearing lists of the challan register through the web host, signed in: each lists the challans
+    // of the software chosen on it (the pages' software choices, web/ChallanRegister/DispatchEntry_New.aspx and
+    // ClearingEntry.aspx, as their scripts ask for them: RqType=GetData), or of all softwares.
+    public class ChallanListsTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public ChallanListsTests(WebAppFixture app) { this.app = app; }
+
+        static string Get(Browser browser, Uri url)
+        {
+            try { return browser.DownloadString(url); }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(url + ": " + new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        [Fact]
+        public void TheDispatchAndClearingListsHoldTheChallansOfTheSoftwareChosen()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('S101', 'Sethi Income Tax'); INSERT INTO pmnam (codeno, name) VALUES ('S102', 'Sodhi Deductions'); " +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Total, ChallanDate) VALUES (1, '280', 'S101', 2025, 5000, '2024-06-15'); " +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Total, ChallanDate) VALUES (2, '281', 'S102', 2025, 7000, '2024-06-16'); " +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Total, ChallanDate, isDispatch, DispatchDate) VALUES (1, '280', 'S101', 2025, 3000, '2024-06-10', 1, '2024-06-12'); " +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, Total, ChallanDate, isDispatch, DispatchDate) VALUES (2, '281', 'S102', 2025, 9000, '2024-06-11', 1, '2024-06-12')", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            Get(browser, app.Host.Url("/ChallanRegister/Default.aspx?FromMaster=1&swid=1"));
+
+            string dispatchTax = Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?RqType=GetData&RbtnSoftware=1&RblType=0&txtDispDate="));
+            Assert.Contains("Sethi Income Tax", dispatchTax);
+            Assert.DoesNotContain("Sodhi Deductions", dispatchTax);
+            Assert.Equal("1", browser.ResponseHeaders["SoftNo"]);
+            string dispatchAll = Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?RqType=GetData&RbtnSoftware=220&RblType=0&txtDispDate="));
+            Assert.Contains("Sethi Income Tax", dispatchAll);
+            Assert.Contains("Sodhi Deductions", dispatchAll);
+
+            // The clearing list holds the dispatched challans only.
+            string clearTax = Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx?RqType=GetData&RbtnSoftware=1&RblType=0&txtClearDate="));
+            Assert.Contains("3000", clearTax);
+            Assert.DoesNotContain("5000", clearTax);
+            Assert.DoesNotContain("9000", clearTax);
+            string clearAll = Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx?RqType=GetData&RbtnSoftware=-1&RblType=0&txtClearDate="));
+            Assert.Contains("3000", clearAll);
+            Assert.Contains("9000", clearAll);
+            Assert.DoesNotContain("7000", clearAll);
+        }
+    }
+}
