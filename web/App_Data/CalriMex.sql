@@ -876,10 +876,23 @@ GO
 CREATE PROCEDURE uspGetBank @QryType int = 0, @Bank varchar(100) = NULL, @BankId int = 0 AS
 IF @QryType = 3
     SELECT bankid, bankBranch AS BankData, bankmicr, bsr_code FROM tbl_cr_Bank WHERE bank = @Bank ORDER BY bankBranch
-ELSE IF @BankId > 0
+ELSE IF @QryType = 7
+    SELECT DISTINCT bank AS Bank, bank AS BankData FROM tbl_cr_Bank ORDER BY bank
+IF @BankId > 0
     SELECT bankid, bank, bankBranch, bankmicr, bsr_code FROM tbl_cr_Bank WHERE bankid = @BankId
 ELSE
     SELECT DISTINCT bank FROM tbl_cr_Bank ORDER BY bank
+GO
+-- The banks of a GST challan (005 ChallanEntryGST, uspGetBankGST): @QryType 2 those taking it over the counter, 3 those
+-- taking it by e-payment; bankval is the bank's code on the GST portal.
+CREATE TABLE tbl_cr_BankGST (
+    bankval varchar(20) NOT NULL,
+    bankname varchar(100) NOT NULL,
+    epay bit NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE uspGetBankGST @QryType int = 2 AS
+SELECT bankname, bankval FROM tbl_cr_BankGST WHERE epay = CASE WHEN @QryType = 3 THEN 1 ELSE 0 END ORDER BY bankname
 GO
 -- The choices of a challan form: tax types ("tendered under", AppId), services, and types of payment (PayId); applyfor
 -- lists the forms each applies to.
