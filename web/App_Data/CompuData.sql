@@ -565,3 +565,11 @@ CREATE TABLE tbl_gst_tmp_statemaster (
 GO
 INSERT INTO tbl_gst_tmp_statemaster (StateName, StateCodeNum) VALUES ('JAMMU AND KASHMIR', '01'), ('HIMACHAL PRADESH', '02'), ('PUNJAB', '03'), ('CHANDIGARH', '04'), ('UTTARAKHAND', '05'), ('HARYANA', '06'), ('DELHI', '07'), ('RAJASTHAN', '08'), ('UTTAR PRADESH', '09'), ('BIHAR', '10'), ('SIKKIM', '11'), ('ARUNACHAL PRADESH', '12'), ('NAGALAND', '13'), ('MANIPUR', '14'), ('MIZORAM', '15'), ('TRIPURA', '16'), ('MEGHALAYA', '17'), ('ASSAM', '18'), ('WEST BENGAL', '19'), ('JHARKHAND', '20'), ('ODISHA', '21'), ('CHHATTISGARH', '22'), ('MADHYA PRADESH', '23'), ('GUJARAT', '24'), ('DAMAN AND DIU', '25'), ('DADRA AND NAGAR HAVELI', '26'), ('MAHARASHTRA', '27'), ('KARNATAKA', '29'), ('GOA', '30'), ('LAKSHADWEEP', '31'), ('KERALA', '32'), ('TAMIL NADU', '33'), ('PUDUCHERRY', '34'), ('ANDAMAN AND NICOBAR', '35'), ('TELANGANA', '36'), ('ANDHRA PRADESH', '37'), ('LADAKH', '38')
 GO
+
+-- The party's income-tax portal login for e-payment of the 26QB challan (005 Form26QB_webdriver GetITD_epay/SaveITD_epay).
+CREATE TABLE tbl_cr_Master (
+    codeno varchar(20) NOT NULL PRIMARY KEY,
+    ITDSignBELVANEX varchar(200) NULL,
+    ITDUserid varchar(100) NULL
+)
+GO
