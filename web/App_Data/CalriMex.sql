@@ -915,9 +915,29 @@ CREATE TABLE tbl_cr_PayType (
     applyfor varchar(100) NOT NULL
 )
 GO
+-- The services a party is registered for in a year (the service-tax software's record of them), as the service-tax
+-- challan's service list reads them (usp_srv_GetClientActiveServies: one row, the ids joined by commas; none: every service).
+CREATE TABLE tbl_srv_ClientService (
+    codeno varchar(20) NOT NULL,
+    AYear int NOT NULL,
+    CategoryId int NOT NULL
+)
+GO
+CREATE PROCEDURE usp_srv_GetClientActiveServies @codeno varchar(20), @AYear int = 0, @isNewScreen bit = 0 AS
+DECLARE @list varchar(4000), @id int
+SET @list = ''
+SET @id = 0
+WHILE 1 = 1
+BEGIN
+    SELECT TOP 1 @id = CategoryId FROM tbl_srv_ClientService WHERE codeno = @codeno AND AYear = @AYear AND CategoryId > @id ORDER BY CategoryId
+    IF @@ROWCOUNT = 0 BREAK
+    SET @list = CASE WHEN @list = '' THEN CAST(@id AS varchar(10)) ELSE @list + ',' + CAST(@id AS varchar(10)) END
+END
+SELECT @list AS Services
+GO
 CREATE PROCEDURE uspGetTaxServicePaymentList @QryType int = 0, @AssYear int = 0 AS
 SELECT AppId, TaxDesc, applyfor FROM tbl_cr_TaxApplicable ORDER BY AppId
-SELECT ServiceNo, ServiceName FROM tbl_cr_Services ORDER BY ServiceNo
+SELECT ServiceNo, ServiceName, ServiceNo AS CategoryId, ServiceName AS CategoryName, ServiceName AS EfileServiceName FROM tbl_cr_Services ORDER BY ServiceNo
 SELECT PayId, PayDisc, ShortName, FullPay, applyfor FROM tbl_cr_PayType ORDER BY PayId
 GO
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (1, '(0020) Income-tax on companies (Corporation tax)', '280,282')
