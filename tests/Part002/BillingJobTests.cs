@@ -150,8 +150,9 @@ namespace Tests.Part002
         }
     }
 
-    // The party ledger (Bill_frmDateRange / DirectCall, clsBillPrintLedgerNew.Print_Ledger): the balance brought forward from
-    // before the period, then the bill with its line and taxes, the credit note and the receipt, and the balance due.
+    // The party ledger (Bill_frmDateRange / DirectCall, clsBillPrintLedgerNew.Print_Ledger; the report page's
+    // clsPrint.Print_LedgerPartyComp): the balance brought forward from before the period, then the bill with its line and
+    // taxes, the credit note and the receipt, and the balance due.
     [Collection("SqlServer")]
     public class PartyLedgerTests
     {
@@ -178,6 +179,11 @@ namespace Tests.Part002
             Assert.Contains("Receipt No R-1", rtf);
             Assert.DoesNotContain("PL/9", rtf);             // the bill before the period stands only in the opening balance
             Assert.Contains("544.00 Dr", rtf);              // 500 brought forward + 1180 - 236 - 900
+            // The company's party ledger of the report page (Bill_AjaxReport, clsPrint.Print_LedgerPartyComp) on the same entries.
+            Assert.Contains("Bill No PL/1", r[2]);
+            Assert.Contains("Receipt No R-1", r[2]);
+            Assert.Contains("Credit Note No CN/1", r[2]);
+            Assert.Contains("544", r[2]);
         }
     }
 
@@ -286,7 +292,8 @@ namespace Tests.Part002
                     Receipt_No = "R-1", Cash_Amount = 900, Total_Amount = 900, Grand_Total = 900 };
                 rec.SaveReceipt();
                 string rtf = new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", "");
-                return new[] { "ok", rtf };
+                string comp = new Bill_Printing.clsPrint().Print_LedgerPartyComp(Path.Combine(Path.GetTempPath(), "ledgercomp.rtf"), party, 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0");
+                return new[] { "ok", rtf, comp };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
