@@ -1,1 +1,1 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="B_save" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ WebHandler Language="C#" Class="B_save" %>

@@ -1,1 +1,1 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form38RowAjax" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ WebHandler Language="C#" Class="Form38RowAjax" %>
