@@ -73,12 +73,15 @@ namespace Tests.Part034Vat
             return Call(() => Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url(path), form)));
         }
 
-        static string Call(Func<string> request)
+        static string Call(Func<string> request, bool again = true)
         {
             try { return request(); }
             catch (WebException e) when (e.Response != null)
             {
-                throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e);
+                string page = new StreamReader(e.Response.GetResponseStream()).ReadToEnd();
+                // A folder's first compilation under Mono can outlast the request's time; it goes on, and the page is asked again.
+                if (again && page.Contains("The request timed out")) return Call(request, false);
+                throw new Exception(page, e);
             }
         }
 

@@ -77,3 +77,38 @@ BEGIN
     EXEC sp_executesql @sql, N'@v varchar(4000), @c varchar(20), @s int, @r int', @Value, @CodeNo, @SrNo, @RowIndex
 END
 GO
+-- The lists of Form VAT-01's enclosures and details (grids of co_grid, by grid name and master row), saved row by row
+-- through ~/ITForms/SaveGrid_RVAT.aspx (the procedure named in the grid's parameters).
+CREATE TABLE tbl_rvt_01_Encloser (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId int NULL,
+    SrNo int NULL,
+    AssYear int NULL,
+    GridRowIndex int NULL,
+    GridName varchar(50) NULL,
+    MasterId int NULL,
+    Encloser varchar(500) NULL
+)
+GO
+-- @QryType 12: a grid's rows (its id, then the text); 2: adds a row, 3: changes row @Id (both answer the row's id);
+-- 4: deletes row @Id.
+CREATE PROCEDURE usp_Rvat_01_Encloser @QryType int, @ClientId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @UserId int = NULL,
+    @SrNo int = NULL, @AssYear int = NULL, @GridRowIndex int = NULL, @GridName varchar(50) = NULL, @MasterId int = NULL,
+    @Encloser varchar(500) = NULL, @Id int = NULL AS
+IF @QryType = 12
+    SELECT Id, Encloser FROM tbl_rvt_01_Encloser WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId ORDER BY GridRowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_01_Encloser (ClientId, UserId, SrNo, AssYear, GridRowIndex, GridName, MasterId, Encloser)
+    VALUES (@PartyCode, @UserId, @SrNo, @AssYear, @GridRowIndex, @GridName, @MasterId, @Encloser)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+BEGIN
+    UPDATE tbl_rvt_01_Encloser SET Encloser = @Encloser, GridRowIndex = @GridRowIndex WHERE Id = @Id
+    SELECT @Id
+END
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_01_Encloser WHERE Id = @Id
+GO
