@@ -155,5 +155,18 @@ namespace Tests.Part035
             Assert.DoesNotContain("Ward 2(1)", page);
             Assert.DoesNotContain("Agra Ward", page);
         }
+        [Fact]
+        public void OfficeAddressAllowedIsListedUpToTen()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/CalriMex/UserManagement/AllowedIPInput.aspx");
+            string page = browser.DownloadString(url);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "txtIPAddress", "203.0.113.7", "BtnAddIP", "Add")));
+            Assert.Contains("203.0.113.7", page);
+            for (int i = 2; i <= 10; i++) Scalar("INSERT INTO tblUserIPPermission (AssId, IPAddress) SELECT AssId, '203.0.113." + (i + 10) + "' FROM tblUserIPPermission WHERE IPAddress = '203.0.113.7'");
+            page = browser.DownloadString(url);
+            Assert.Contains("Only 10 IP Addresses allowed to Enter", page);
+            Assert.Matches("<input[^>]*name=\"BtnAddIP\"[^>]*disabled", page);
+        }
     }
 }
