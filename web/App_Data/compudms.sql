@@ -145,7 +145,8 @@ GO
 CREATE TABLE tbl_DMS_AddressMaster (
     AddressId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ContactId int NOT NULL,
-    pAddress varchar(500) NULL, pCity varchar(100) NULL, pState varchar(100) NULL, pCountry varchar(100) NULL, pPinCode varchar(20) NULL
+    pAddress varchar(500) NULL, pFlat varchar(100) NULL, pBuildingNo varchar(100) NULL, pBuildingName varchar(100) NULL,
+    pStreet varchar(100) NULL, pArea varchar(100) NULL, pCity varchar(100) NULL, pState varchar(100) NULL, pCountry varchar(100) NULL, pPinCode varchar(20) NULL
 )
 GO
 CREATE TABLE tbl_DMS_ContactFamilyDetail (
@@ -193,5 +194,17 @@ CREATE TABLE tbl_DMS_Group (
     GroupId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     UserId int NULL, AssId int NULL, AddById int NULL,
     GroupName varchar(100) NULL, GroupDetail varchar(500) NULL, GroupIcon text NULL
+)
+GO
+-- SMS (TemplateType 1) and mail (2) templates of an event kind (EventId 1 meeting ... 3 birthday, 4 anniversary ... 7
+-- festival): the product's and the office's.
+CREATE TABLE tbl_DMS_SmsEmailTemplateMaster (
+    AutoId int NOT NULL, TemplateName varchar(100) NULL, TemplateDesc varchar(500) NULL, EventId int NULL,
+    MessageBody ntext NULL, TemplateType int NULL
+)
+GO
+CREATE TABLE tbl_DMS_SmsEmailTemplate (
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY, TemplateName varchar(100) NULL, TemplateDesc varchar(500) NULL,
+    EventId int NULL, MessageBody ntext NULL, TemplateType int NULL, UserId int NULL, AssId int NULL
 )
 GO

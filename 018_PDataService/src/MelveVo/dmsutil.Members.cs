@@ -141,11 +141,18 @@ namespace MelveVo
             if (t.Rows.Count > 0 && string.IsNullOrEmpty(editor.Value)) editor.Value = t.Rows[0]["MessageBody"].ToString();
         }
 
+        // The product's templates and the office's, as the template page lists them (the user's own for the DMS, the
+        // office's for the templates edition).
         DataTable Templates(int templateType, EventType eventType)
         {
-            string q = "SELECT AutoId, TemplateName, MessageBody FROM tbl_DMS_SmsEmailTemplate WHERE TemplateType=" + templateType + " AND UserId=" + SessionInt("UserId");
-            if (eventType != EventType.All) q += " AND EventId=" + (int)eventType;
-            return GetDataSet(q + " ORDER BY TemplateName").Tables[0];
+            string ev = eventType == EventType.All ? "" : " AND EventId=" + (int)eventType;
+            string own = "SELECT AutoId, TemplateName, MessageBody FROM tbl_DMS_SmsEmailTemplate WHERE TemplateType=" + templateType + ev;
+            var s = Session;
+            string type = s == null || s["STYPE"] == null ? "" : s["STYPE"].ToString().Trim().ToLower();
+            if (type == "dms") own += " AND UserId=" + SessionInt("UserId");
+            else if (type == "tmpl") own += " AND AssId=" + SessionInt("AssId");
+            return GetDataSet("SELECT AutoId, TemplateName, MessageBody FROM tbl_DMS_SmsEmailTemplateMaster WHERE TemplateType=" + templateType + ev
+                + " UNION ALL " + own).Tables[0];
         }
 
         static void BindTemplates(DropDownList combo, DataTable t)

@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part018
+{
+    // The SMS and mail templates (MelveVo/SmsMailTemplate.aspx, in the setup master page): a template saved for an event
+    // kind is listed, and the list shows one kind at a time.
+    public class SmsTemplateTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        public SmsTemplateTests(WebAppFixture app) { this.app = app; }
+
+        string PostBack(Browser b, string path, string html, params string[] values)
+        {
+            var form = new System.Collections.Specialized.NameValueCollection();
+            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*>"))
+                form[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            foreach (Match m in Regex.Matches(html, "<select[^>]*name=\"([^\"]*)\"")) form[m.Groups[1].Value] = "0";
+            for (int i = 0; i < values.Length; i += 2) form[values[i].StartsWith("__") ? values[i] : Field(html, values[i])] = values[i + 1];
+            try { return System.Text.Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), form)); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        // The posted name of a control inside the master page's content.
+        static string Field(string html, string id)
+        {
+            return Regex.Match(html, "name=\"([^\"]*\\$" + id + ")\"").Groups[1].Value;
+        }
+
+        static string Rows(string html)
+        {
+            return string.Join("|", Regex.Matches(html, "<tr id=\"[^\"]*_Tr_\\d+\"[^>]*>\\s*<td>([^<]*)</td><td>([^<]*)</td>")
+                .Cast<Match>().Select(m => m.Groups[1].Value + "/" + m.Groups[2].Value));
+        }
+
+        [Fact]
+        public void ATemplateSavedForAnEventIsListedUnderItsKind()
+        {
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            const string page = "/MelveVo/SmsMailTemplate.aspx?TemplateType=1";
+            string html = b.DownloadString(app.Host.Url(page));
+            html = PostBack(b, page, html, "TxtTemplateName", "Birthday wish", "TxtTemplateDesc", "For clients", "CboEventType", "3",
+                "TxtMessageBody", "Many happy returns of the day", "BttnSave", "Save");
+            // After a save the page offers Add again; Add opens the boxes and shows Save.
+            html = PostBack(b, page, html, "BttnAdd", "Add");
+            html = PostBack(b, page, html, "TxtTemplateName", "Diwali", "TxtTemplateDesc", "Festival", "CboEventType", "7",
+                "TxtMessageBody", "Happy Diwali", "BttnSave", "Save");
+            Assert.Equal("Birthday wish/Birthday|Diwali/Festival", Rows(html));
+
+            html = PostBack(b, page, html, "CboViewFor", "7", "__EVENTTARGET", Field(html, "CboViewFor"));
+            Assert.Equal("Diwali/Festival", Rows(html));
+        }
+    }
+}
