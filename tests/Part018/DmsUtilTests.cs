@@ -56,6 +56,41 @@ namespace Tests.Part018
             }
             finally { AppDomain.Unload(domain); Directory.Delete(dir, true); }
         }
+        public class QueueRunner : MarshalByRefObject
+        {
+            // A document's expiry reminder queued, a second one queued and marked as taken by the gateway, then the
+            // document's reminders taken back (as the capture page does when the validity changes).
+            public string[] QueueAndTakeBack()
+            {
+                var util = new dmsutil();
+                util.UpdateDataExpress("DELETE FROM tbl_dm_SMSQueue");
+                string first = util.QueueSMS(1, "9812345678", "Your PAN card expires on 01/05/2025", new DateTime(2025, 4, 25, 9, 0, 0), true, "ExpiredDocs", 42L);
+                string sent = util.QueueSMS(1, "9812345678", new string('x', 161), new DateTime(2025, 4, 20, 9, 0, 0), false, "ExpiredDocs", 42L);
+                util.UpdateDataExpress("UPDATE tbl_dm_SMSQueue SET ResponseId = 7 WHERE SMSQueueId = " + sent);
+                string units = Convert.ToString(util.GetDataScalerExpress("SELECT SMSUnits FROM tbl_dm_SMSQueue WHERE SMSQueueId = " + sent));
+                string removed = util.UnqueueSMS(1, "ExpiredDocs", 42L);
+                string left = Convert.ToString(util.GetDataScalerExpress("SELECT COUNT(*) FROM tbl_dm_SMSQueue WHERE MessageId = 42"));
+                return new[] { first == sent ? "same" : "distinct", units, removed, left };
+            }
+        }
+
+        [Fact]
+        public void QueuedRemindersAreTakenBackUnlessTheGatewayHasThem()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dms-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string config = Path.Combine(dir, "dms.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" />"
+                + "<add key=\"BELVANEX\" value=\"x\" /><add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"DmsDB_12\" value=\"compudms\" /></appSettings></configuration>");
+            var domain = AppDomain.CreateDomain("dmsq", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                var runner = (QueueRunner)domain.CreateInstanceAndUnwrap(typeof(QueueRunner).Assembly.FullName, typeof(QueueRunner).FullName);
+                Assert.Equal(new[] { "distinct", "2", "1", "1" }, runner.QueueAndTakeBack());
+            }
+            finally { AppDomain.Unload(domain); Directory.Delete(dir, true); }
+        }
+
         // The query string GotoDocMan hands on and Default1 reads back (Application["passPhrase"]).
         [Fact]
         public void QueryStringEncryptedWithThePassPhraseReadsBack()

@@ -208,3 +208,12 @@ CREATE TABLE tbl_DMS_SmsEmailTemplate (
     EventId int NULL, MessageBody ntext NULL, TemplateType int NULL, UserId int NULL, AssId int NULL
 )
 GO
+-- The SMS waiting to be sent (expiry reminders of documents, calendar alerts, greetings): ResponseId is the gateway's
+-- id once it took the message.
+CREATE TABLE tbl_dm_SMSQueue (
+    SMSQueueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL, ToMobile varchar(20) NULL, Message nvarchar(1000) NULL, DeliveryTime datetime NULL, SMSUnits int NULL,
+    AllowDND bit NULL, DM_TimeStamp varchar(50) NULL, SchId int NULL, MessageType varchar(50) NULL, MessageId bigint NULL,
+    ResponseId int NULL
+)
+GO
