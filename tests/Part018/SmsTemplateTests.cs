@@ -56,5 +56,22 @@ namespace Tests.Part018
             html = PostBack(b, page, html, "CboViewFor", "7", "__EVENTTARGET", Field(html, "CboViewFor"));
             Assert.Equal("Diwali/Festival", Rows(html));
         }
+
+        // A recharge is credited only on the payment gateway's encrypted answer: the status page reached without it
+        // reports an unknown status and adds no SMS pack.
+        [Fact]
+        public void AnSmsRechargeWithoutThePaymentGatewaysAnswerIsNotCredited()
+        {
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            string html = b.DownloadString(app.Host.Url("/CompuDMS/SMSRechargeStatus.aspx"));
+            Assert.Contains("Unknown Status. Process Terminated !", html);
+            using (var c = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                Assert.Equal(0, Convert.ToInt32(new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM tbl_DMS_SMSPack", c).ExecuteScalar()));
+            }
+        }
     }
 }

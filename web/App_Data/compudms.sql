@@ -217,3 +217,11 @@ CREATE TABLE tbl_dm_SMSQueue (
     ResponseId int NULL
 )
 GO
+-- The SMS packs bought (SMSRechargeStatus adds one when the payment gateway's answer says paid).
+CREATE TABLE tbl_DMS_SMSPack (
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL, PackDate datetime NULL, PackMessage int NULL, RatePerMsg decimal(18,2) NULL, PackPrice decimal(18,2) NULL,
+    ServiceTax decimal(18,2) NULL, EdCess decimal(18,2) NULL, HEdCess decimal(18,2) NULL, TotalAmount decimal(18,2) NULL,
+    TransId varchar(50) NULL
+)
+GO
