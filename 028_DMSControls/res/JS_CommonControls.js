@@ -32,3 +32,7 @@ function IsValidPan(id) {
     if (v == "" || /^[A-Z]{5}[0-9]{4}[A-Z]$/.test(v)) return true;
     alert("Invalid PAN"); return false;
 }
+function NumericText(e, id) {
+    var k = e.which || e.keyCode, ch = String.fromCharCode(k);
+    return k < 32 || /[0-9]/.test(ch) || (ch == "." && $dc(id).value.indexOf(".") == -1);
+}

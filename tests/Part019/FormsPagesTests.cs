@@ -127,5 +127,23 @@ namespace Tests.Part019
             // The file is kept under the party's year and entry.
             Assert.True(File.Exists(Path.Combine(app.Host.Root, "RenlarelForms", "XML", "2024", "F001", "30", "3", "61.xml")));
         }
+
+        [Fact]
+        public void SavedForm15CAOpensWithItsFieldsInTheirControls()
+        {
+            Run("DELETE FROM frm_Form15CA WHERE EntryID = 9");
+            Run("INSERT INTO frm_Form15CA (EntryID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemitanceAmout, A_RemitancePrpsdDate, BA_RemitterITWC) " +
+                "VALUES (9, 'F001', '2024', 'PA', 'ACME EXPORTS', '2500', '01/04/2024', 'WARD 1(2)')");
+
+            string html = Get("/MireBex/Forms/Form15CA.aspx?EntryID=9");
+
+            Assert.Contains("value=\"ACME EXPORTS\"", html);
+            // The amount and date boxes of the controls library take their saved values too.
+            Assert.Contains("value=\"2500\"", html);
+            Assert.Contains("value=\"01/04/2024\"", html);
+            Assert.Contains("NumericText(event", html);
+            // A ward saved with the entry is kept.
+            Assert.Contains("value=\"WARD 1(2)\"", html);
+        }
     }
 }
