@@ -68,7 +68,7 @@ namespace Tests.Part020
 
     /// <summary>020's jobs through the host: set up an account, receive mail and read it with its attachment, and
     /// compose and send a mail with an attachment.</summary>
-    public class MailManagerTests : IClassFixture<MailWebFixture>
+    public partial class MailManagerTests : IClassFixture<MailWebFixture>
     {
         readonly MailWebFixture web;
         static readonly byte[] Pdf = Encoding.ASCII.GetBytes("%PDF-1.4 page test\n%%EOF\n");

@@ -1420,7 +1420,9 @@ CREATE TABLE tbl_mail_EmailAccounts (
     outEmailProvider int NULL,
     outEmailApp bit NOT NULL DEFAULT 0,
     isVirtual bit NULL,
-    LastSyncTime datetime NULL
+    LastSyncTime datetime NULL,
+    -- a virtual account: another address of this account (its mail comes in and goes out through it)
+    VirtualOf int NULL
 )
 GO
 -- Users allowed to use an account (the setup's user list).
@@ -1602,6 +1604,25 @@ BEGIN
         DELETE FROM tbl_mail_EmailAccounts WHERE emailAutoId = @emailAutoId
     END
 END
+ELSE IF @QType = 1201
+BEGIN
+    -- a virtual account of account @emailAutoId (the same address again: its display name changed), with the account's servers
+    IF EXISTS (SELECT 1 FROM tbl_mail_EmailAccounts WHERE VirtualOf = @emailAutoId AND EmailID = @EmailID)
+        UPDATE tbl_mail_EmailAccounts SET DisplayName = @DisplayName WHERE VirtualOf = @emailAutoId AND EmailID = @EmailID
+    ELSE
+        INSERT INTO tbl_mail_EmailAccounts (EmailID, EmailUserId, DisplayName, emailBelvanex, emailProvider, inMailServer, inPort,
+            inSslSupport, outMailServer, outPort, outSslSupport, IncomingUse, OutgoingUse, outEmailUserId, outEmailBelvanex,
+            outEmailProvider, outEmailApp, isVirtual, VirtualOf)
+        SELECT @EmailID, EmailUserId, @DisplayName, emailBelvanex, emailProvider, inMailServer, inPort, inSslSupport, outMailServer,
+            outPort, outSslSupport, 0, OutgoingUse, outEmailUserId, outEmailBelvanex, outEmailProvider, outEmailApp, 1, emailAutoId
+        FROM tbl_mail_EmailAccounts WHERE emailAutoId = @emailAutoId
+END
+ELSE IF @QType = 3001
+BEGIN
+    -- the virtual accounts of account @emailAutoId, and the account
+    SELECT emailAutoId, EmailID AS EmailId, DisplayName FROM tbl_mail_EmailAccounts WHERE VirtualOf = @emailAutoId ORDER BY EmailID
+    SELECT EmailID AS EmailId, DisplayName FROM tbl_mail_EmailAccounts WHERE emailAutoId = @emailAutoId
+END
 GO
 CREATE PROCEDURE usp_mail_EmailList @Qtype int, @emailuniqueid int = 0, @emailid varchar(200) = NULL, @emailFrom varchar(500) = NULL,
     @emailFromName varchar(500) = NULL, @emailTo text = NULL, @emailText text = NULL, @emailHtmlFile varchar(500) = NULL,
@@ -1686,14 +1707,72 @@ CREATE PROCEDURE usp_mail_GetEmailList @QType int, @emailUniqueIds varchar(max) 
 SET NOCOUNT ON
 IF @QType = 1
 BEGIN
-    -- a page of the mailbox: an account's (@ObjType 1) folder, newest first; with @markStatus 99 the search text is
-    -- looked for in the sender, subject and text; then the count of mails and pages
-    CREATE TABLE #l (rn int IDENTITY(1,1), emailuniqueid int)
-    INSERT INTO #l (emailuniqueid) SELECT emailuniqueid FROM tbl_mail_EmailList
+    -- a page of the mailbox: an account's (@ObjType 1) or a user's (3: the mails given or shared to the user) folder,
+    -- newest first; with @markStatus 99 the search text is looked for in the sender, subject and text, with 98 the mails
+    -- are filtered; then the count of mails and pages
+    CREATE TABLE #c (emailuniqueid int, part int)
+    INSERT INTO #c (emailuniqueid, part) SELECT emailuniqueid, 1 FROM tbl_mail_EmailList
     WHERE (@ObjType <> 1 OR emailAutoId = @ObjId) AND (@FolderId = 0 OR FolderId = @FolderId)
+        AND (@ObjType <> 3 OR UserId = @ObjId OR emailuniqueid IN (SELECT emailuniqueid FROM tbl_mail_EmailShare WHERE UserId = @ObjId))
         AND (@markStatus <> 99 OR ISNULL(@searchText, '') = '' OR emailFrom LIKE '%' + @searchText + '%'
             OR emailFromName LIKE '%' + @searchText + '%' OR emailSubject LIKE '%' + @searchText + '%' OR emailText LIKE '%' + @searchText + '%')
+    IF @markStatus = 98
+    BEGIN
+        -- the filter's conditions (of the saved filter @FilterId, or the rows posted in @xmlStr): each takes away the mails
+        -- that fail it. A joined filter (FType 2) tests its two filters apart (parts 1 and 2) and keeps the mails that
+        -- pass both, or either when its JoinCritaria is OR.
+        DECLARE @ftype int, @f1 int, @f2 int, @join varchar(10), @n int, @max int, @part int, @item int, @sub int, @val varchar(500)
+        DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @v1 varchar(max), @v2 varchar(max), @v3 varchar(max)
+        CREATE TABLE #f (n int IDENTITY(1,1), part int, ItemId int, SubItemId int, FilterValue varchar(500))
+        SELECT @ftype = FType, @f1 = FilterOneId, @f2 = FilterTwoId, @join = JoinCritaria FROM tbl_mail_fr_FilterMaster WHERE FilterId = @FilterId
+        IF @ftype = 2
+        BEGIN
+            INSERT INTO #c (emailuniqueid, part) SELECT emailuniqueid, 2 FROM #c
+            INSERT INTO #f (part, ItemId, SubItemId, FilterValue) SELECT 1, ItemId, SubItemId, FilterValue FROM tbl_mail_fr_FilterRows WHERE FilterId = @f1
+            INSERT INTO #f (part, ItemId, SubItemId, FilterValue) SELECT 2, ItemId, SubItemId, FilterValue FROM tbl_mail_fr_FilterRows WHERE FilterId = @f2
+        END
+        ELSE IF @FilterId > 0
+            INSERT INTO #f (part, ItemId, SubItemId, FilterValue) SELECT 1, ItemId, SubItemId, FilterValue FROM tbl_mail_fr_FilterRows WHERE FilterId = @FilterId
+        ELSE
+        BEGIN
+            SET @rest = ISNULL(@xmlStr, '')
+            SET @p = CHARINDEX('<r>', @rest)
+            WHILE @p > 0
+            BEGIN
+                SET @e = CHARINDEX('</r>', @rest, @p)
+                SET @row = SUBSTRING(@rest, @p + 3, @e - @p - 3)
+                SET @rest = SUBSTRING(@rest, @e + 4, LEN(@rest))
+                EXEC usp_mail_XmlValue @row, 'ItemId', @v1 OUTPUT
+                EXEC usp_mail_XmlValue @row, 'SubItemId', @v2 OUTPUT
+                EXEC usp_mail_XmlValue @row, 'FilterValue', @v3 OUTPUT
+                INSERT INTO #f (part, ItemId, SubItemId, FilterValue) VALUES (1, CAST(@v1 AS int), CAST(@v2 AS int), ISNULL(@v3, ''))
+                SET @p = CHARINDEX('<r>', @rest)
+            END
+        END
+        SELECT @max = COUNT(*) FROM #f
+        SET @n = 1
+        WHILE @n <= @max
+        BEGIN
+            SELECT @part = part, @item = ItemId, @sub = SubItemId, @val = FilterValue FROM #f WHERE n = @n
+            -- items: 1 sender, 2 receivers, 3 subject, 4 text; conditions: 1 contains, 2 does not contain, 3 is, 4 begins with
+            DELETE FROM #c WHERE part = @part AND emailuniqueid IN (SELECT x.emailuniqueid FROM (SELECT emailuniqueid,
+                ISNULL(CASE @item WHEN 1 THEN ISNULL(emailFrom, '') + ' ' + ISNULL(emailFromName, '') WHEN 2 THEN CAST(emailTo AS varchar(max))
+                    WHEN 3 THEN emailSubject ELSE CAST(emailText AS varchar(max)) END, '') AS v FROM tbl_mail_EmailList) x
+                WHERE NOT ((@sub = 1 AND x.v LIKE '%' + @val + '%') OR (@sub = 2 AND x.v NOT LIKE '%' + @val + '%')
+                    OR (@sub = 3 AND x.v = @val) OR (@sub = 4 AND x.v LIKE @val + '%')))
+            SET @n = @n + 1
+        END
+        IF @ftype = 2 AND UPPER(ISNULL(@join, '')) <> 'OR'
+        BEGIN
+            DELETE FROM #c WHERE part = 1 AND emailuniqueid NOT IN (SELECT emailuniqueid FROM #c WHERE part = 2)
+            DELETE FROM #c WHERE part = 2
+        END
+        DROP TABLE #f
+    END
+    CREATE TABLE #l (rn int IDENTITY(1,1), emailuniqueid int)
+    INSERT INTO #l (emailuniqueid) SELECT emailuniqueid FROM tbl_mail_EmailList WHERE emailuniqueid IN (SELECT emailuniqueid FROM #c)
     ORDER BY emailDate DESC, emailuniqueid DESC
+    DROP TABLE #c
     SELECT e.emailuniqueid, e.emailAutoId, e.emailid, e.emailFrom, e.emailFromName, e.emailTo, e.emailSubject, e.emailDate, e.isRead,
         e.emailStarFlag, e.FolderId, e.mailType, (SELECT COUNT(*) FROM tbl_mail_Attachments t WHERE t.emailuniqueid = e.emailuniqueid) AS attCount
     FROM #l l INNER JOIN tbl_mail_EmailList e ON e.emailuniqueid = l.emailuniqueid
@@ -1765,6 +1844,27 @@ CREATE TABLE tbl_mail_GroupMember (
     AddressID int NOT NULL
 )
 GO
+-- Mail templates (usp_mail_Address 7-10, 14) and their attachments (files under MailManager/MailEmls/EmlTemplate/<TempID>).
+CREATE TABLE tbl_mail_Template (
+    TempID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TmplTitle varchar(500) NULL,
+    TmplBody text NULL,
+    UserIDs varchar(500) NULL,
+    ParentUsrID int NOT NULL DEFAULT 0,
+    CreatedDate datetime NULL
+)
+GO
+CREATE TABLE tbl_mail_TemplateAttachments (
+    fileId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TempID int NOT NULL,
+    attFullFileName varchar(500) NULL,
+    attLocalStoragePath varchar(500) NULL,
+    attGuId varchar(50) NULL,
+    attFileType varchar(50) NULL,
+    attFileSizeStr varchar(50) NULL,
+    attFileSizeBT varchar(50) NULL
+)
+GO
 CREATE PROCEDURE usp_mail_Address @QryTyp int, @AddressID int = 0, @Name varchar(200) = NULL, @DisplayName varchar(200) = NULL,
     @ContactPerson varchar(200) = NULL, @Gender varchar(10) = NULL, @DOB varchar(20) = NULL, @Aniversary varchar(20) = NULL,
     @MobileNo varchar(50) = NULL, @PhoneNo varchar(50) = NULL, @FaxNo varchar(50) = NULL, @COffClientCode varchar(50) = NULL,
@@ -1774,9 +1874,12 @@ CREATE PROCEDURE usp_mail_Address @QryTyp int, @AddressID int = 0, @Name varchar
     @Distict varchar(100) = NULL, @StateCode varchar(10) = NULL, @StateName varchar(100) = NULL, @PinCode varchar(10) = NULL,
     @AddRemark varchar(500) = NULL, @AdId int = 0, @GroupID int = 0, @GroupIDs varchar(max) = NULL, @GroupName varchar(200) = NULL,
     @UserID int = 0, @UserLevel int = 0, @NoOfRecDis int = 0, @NoOfRow2Disp int = 0, @FilterRec varchar(200) = NULL,
-    @FilterBy varchar(50) = NULL AS
+    @FilterBy varchar(50) = NULL, @TmplTitle varchar(500) = NULL, @TmplBody text = NULL, @TempID varchar(20) = NULL,
+    @TemplUniqueid int = 0, @ATchXML text = NULL AS
 SET NOCOUNT ON
 DECLARE @list varchar(max), @c int
+DECLARE @rest varchar(max), @row varchar(max), @p int, @e int
+DECLARE @guid varchar(50), @fname varchar(500), @fpath varchar(500), @ftype varchar(50), @sizeStr varchar(50), @size varchar(50)
 IF @QryTyp IN (1, 16)
     -- the groups
     SELECT GroupID, GroupName, DisplayName FROM tbl_mail_GroupMaster ORDER BY GroupName
@@ -1887,6 +1990,59 @@ ELSE IF @QryTyp = 19
     -- how many other groups have the name, and the display name: "n~m"
     SELECT CAST((SELECT COUNT(*) FROM tbl_mail_GroupMaster WHERE GroupName = @GroupName AND GroupID <> @GroupID) AS varchar(10)) + '~'
         + CAST((SELECT COUNT(*) FROM tbl_mail_GroupMaster WHERE DisplayName = @DisplayName AND GroupID <> @GroupID) AS varchar(10))
+ELSE IF @QryTyp = 7
+BEGIN
+    -- a mail template, new (@TempID empty; answers its id) or changed; @UserIDs: '' everyone, -1 no one else, else the users
+    IF ISNULL(@TempID, '') = ''
+    BEGIN
+        INSERT INTO tbl_mail_Template (TmplTitle, TmplBody, UserIDs, ParentUsrID, CreatedDate) VALUES (@TmplTitle, @TmplBody, @UserIDs, @ParentUsrID, GETDATE())
+        SELECT SCOPE_IDENTITY()
+    END
+    ELSE
+    BEGIN
+        UPDATE tbl_mail_Template SET TmplTitle = @TmplTitle, TmplBody = @TmplBody, UserIDs = @UserIDs WHERE TempID = CAST(@TempID AS int)
+        SELECT @TempID
+    END
+END
+ELSE IF @QryTyp = 8
+    -- the templates the user may use
+    SELECT TempID, TmplTitle, ParentUsrID, CreatedDate FROM tbl_mail_Template
+    WHERE ParentUsrID = @UserID OR ISNULL(UserIDs, '') = '' OR ',' + UserIDs + ',' LIKE '%,' + CAST(@UserID AS varchar(20)) + ',%'
+    ORDER BY TmplTitle
+ELSE IF @QryTyp = 9
+BEGIN
+    -- a template and its attachments
+    SELECT TempID, TmplTitle, TmplBody, UserIDs, ParentUsrID FROM tbl_mail_Template WHERE TempID = CAST(@TempID AS int)
+    SELECT fileId, TempID, attFullFileName, attLocalStoragePath, attGuId, attFileType, attFileSizeStr, attFileSizeBT
+    FROM tbl_mail_TemplateAttachments WHERE TempID = CAST(@TempID AS int)
+END
+ELSE IF @QryTyp = 10
+BEGIN
+    -- the template's attachments, from the compose page's attachment rows as DataSet XML (<TblAttchment> rows)
+    DELETE FROM tbl_mail_TemplateAttachments WHERE TempID = @TemplUniqueid
+    SET @rest = ISNULL(@ATchXML, '')
+    SET @p = CHARINDEX('<TblAttchment>', @rest)
+    WHILE @p > 0
+    BEGIN
+        SET @e = CHARINDEX('</TblAttchment>', @rest, @p)
+        SET @row = SUBSTRING(@rest, @p + 14, @e - @p - 14)
+        SET @rest = SUBSTRING(@rest, @e + 15, LEN(@rest))
+        EXEC usp_mail_XmlValue @row, 'attguid', @guid OUTPUT
+        EXEC usp_mail_XmlValue @row, 'filename', @fname OUTPUT
+        EXEC usp_mail_XmlValue @row, 'filepath', @fpath OUTPUT
+        EXEC usp_mail_XmlValue @row, 'attfiletype', @ftype OUTPUT
+        EXEC usp_mail_XmlValue @row, 'attFileSizeStr', @sizeStr OUTPUT
+        EXEC usp_mail_XmlValue @row, 'attFileSizeBT', @size OUTPUT
+        INSERT INTO tbl_mail_TemplateAttachments (TempID, attFullFileName, attLocalStoragePath, attGuId, attFileType, attFileSizeStr, attFileSizeBT)
+        VALUES (@TemplUniqueid, @fname, @fpath, @guid, @ftype, @sizeStr, @size)
+        SET @p = CHARINDEX('<TblAttchment>', @rest)
+    END
+END
+ELSE IF @QryTyp = 14
+BEGIN
+    DELETE FROM tbl_mail_TemplateAttachments WHERE TempID = CAST(@TempID AS int)
+    DELETE FROM tbl_mail_Template WHERE TempID = CAST(@TempID AS int)
+END
 GO
 -- What a user may pick (pObjType 1: the accounts given to the user and those given to no one; 3: the users); for the
 -- compose page (2) also the user's signature and default account.
@@ -1922,7 +2078,10 @@ CREATE TABLE tbl_mail_UserSettings (
 GO
 CREATE PROCEDURE usp_mail_UserSettings @QType int, @ObjId int = 0, @ObjType int = 0, @SignText text = NULL, @UserId int = 0 AS
 SET NOCOUNT ON
-IF @QType = 2
+IF @QType = 1
+    -- the users to pick from
+    SELECT userid AS UserId, ISNULL(FirstName, username) AS Name, username AS UserName FROM tblUsers WHERE IsActive = 1
+ELSE IF @QType = 2
 BEGIN
     -- whose signature it is, and the signature
     IF @ObjType = 1
@@ -1984,6 +2143,173 @@ ELSE IF @QType = 4
         AND NOT EXISTS (SELECT 1 FROM tbl_mail_EmailLabels x WHERE x.emailuniqueid = e.emailuniqueid AND x.LabelId = @labelid)
 ELSE IF @QType = 5
     DELETE FROM tbl_mail_EmailLabels WHERE LabelId = @labelid AND @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+ELSE IF @QType = 3 AND @objtype = 3
+BEGIN
+    -- deleted from a user's mailbox: no longer given or shared to the user
+    UPDATE tbl_mail_EmailList SET UserId = 0 WHERE UserId = @objid AND @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+    DELETE FROM tbl_mail_EmailShare WHERE UserId = @objid AND @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+END
+ELSE IF @QType = 3
+BEGIN
+    -- deleted from an account: the messages with their attachments, labels, remarks and shares
+    DELETE FROM tbl_mail_Attachments WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+    DELETE FROM tbl_mail_EmailLabels WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+    DELETE FROM tbl_mail_EmailRemarks WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+    DELETE FROM tbl_mail_EmailShare WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+    DELETE FROM tbl_mail_EmailList WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+END
+GO
+-- Mails given (usp_mail_EmailShare 101: the mail's UserId) or shared (102) to users, with the giver's remark.
+CREATE TABLE tbl_mail_EmailShare (
+    emailuniqueid int NOT NULL,
+    UserId int NOT NULL,
+    SharedBy int NULL,
+    ShareDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_mail_EmailShare @QType int, @emailuniqueids varchar(max), @userid int = 0, @userTo int = 0,
+    @userToList varchar(max) = NULL, @Remark varchar(max) = NULL AS
+SET NOCOUNT ON
+DECLARE @ids varchar(max), @list varchar(max), @c int, @to int
+SET @ids = ',' + REPLACE(@emailuniqueids, ' ', '') + ','
+IF @QType = 101
+    UPDATE tbl_mail_EmailList SET UserId = @userTo WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+ELSE IF @QType = 102
+BEGIN
+    -- @userToList: the users, comma separated
+    SET @list = ISNULL(@userToList, '') + ','
+    SET @c = CHARINDEX(',', @list)
+    WHILE @c > 0
+    BEGIN
+        IF LEN(LTRIM(SUBSTRING(@list, 1, @c - 1))) > 0
+        BEGIN
+            SET @to = CAST(SUBSTRING(@list, 1, @c - 1) AS int)
+            INSERT INTO tbl_mail_EmailShare (emailuniqueid, UserId, SharedBy, ShareDate)
+            SELECT e.emailuniqueid, @to, @userid, GETDATE() FROM tbl_mail_EmailList e
+            WHERE @ids LIKE '%,' + CAST(e.emailuniqueid AS varchar(20)) + ',%'
+                AND NOT EXISTS (SELECT 1 FROM tbl_mail_EmailShare s WHERE s.emailuniqueid = e.emailuniqueid AND s.UserId = @to)
+        END
+        SET @list = SUBSTRING(@list, @c + 1, LEN(@list))
+        SET @c = CHARINDEX(',', @list)
+    END
+END
+IF @QType IN (101, 102) AND ISNULL(@Remark, '') <> ''
+    INSERT INTO tbl_mail_EmailRemarks (emailuniqueid, UserId, Remark, RemarkDate)
+    SELECT emailuniqueid, @userid, @Remark, GETDATE() FROM tbl_mail_EmailList WHERE @ids LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+GO
+-- The users' own folders of an account's (pobjType 1) or a user's (3) mailbox, numbered from 101 (below are the fixed ones).
+CREATE TABLE tbl_mail_UserEmailFolder (
+    FolderId int NOT NULL PRIMARY KEY,
+    FolderName varchar(200) NOT NULL,
+    pobjId int NOT NULL,
+    pobjType int NOT NULL
+)
+GO
+CREATE PROCEDURE usp_mail_UserEmailFolder @QType int, @FolderId int = 0, @FolderName varchar(200) = NULL, @pobjId int = 0,
+    @pobjType int = 0, @emailIds varchar(max) = NULL, @activitystatus int = 0 AS
+SET NOCOUNT ON
+IF @QType = 101
+    INSERT INTO tbl_mail_UserEmailFolder (FolderId, FolderName, pobjId, pobjType)
+    SELECT ISNULL(MAX(FolderId), 100) + 1, @FolderName, @pobjId, @pobjType FROM tbl_mail_UserEmailFolder
+ELSE IF @QType = 102
+    -- the listed mails (received, @activitystatus 1, or written, 2) into the folder
+    UPDATE tbl_mail_EmailList SET FolderId = @FolderId
+    WHERE ',' + REPLACE(@emailIds, ' ', '') + ',' LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+ELSE IF @QType = 201
+BEGIN
+    -- the folder's mails go back to the inbox (received) or to sent (written)
+    UPDATE tbl_mail_EmailList SET FolderId = CASE WHEN mailType = 2 THEN 2 ELSE 1 END WHERE FolderId = @FolderId
+    DELETE FROM tbl_mail_UserEmailFolder WHERE FolderId = @FolderId
+END
+GO
+-- The mail edition in use (MailerVer 2 with the Mailer edition's marker file, else 1), kept by MM.UpdateMailerVer.
+CREATE TABLE tbl_mail_master (
+    MailerVer int NOT NULL
+)
+GO
+CREATE PROCEDURE usp_mail_master @MailerVer int AS
+SET NOCOUNT ON
+DELETE FROM tbl_mail_master
+INSERT INTO tbl_mail_master (MailerVer) VALUES (@MailerVer)
+GO
+-- Filters of the mailbox (FilterAjax.aspx, FilterScreen.aspx): a filter (FType 1) is rows of conditions, each an item of
+-- the mail (ItemId), a condition (SubItemId) and a value, that a mail must all pass; a joined filter (FType 2) joins two
+-- filters with AND or OR (JoinCritaria). The rows come as DataSet XML (<ds><tbl><ItemId>..</ItemId><SubItemId>..
+-- </SubItemId><FilterValue>..</FilterValue></tbl>..</ds>). usp_mail_GetEmailList applies them (@markStatus 98).
+CREATE TABLE tbl_mail_fr_FilterMaster (
+    FilterId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    FilterName varchar(200) NULL,
+    FType int NOT NULL DEFAULT 1,
+    FilterOneId int NULL,
+    FilterTwoId int NULL,
+    JoinCritaria varchar(10) NULL
+)
+GO
+CREATE TABLE tbl_mail_fr_FilterRows (
+    FilterId int NOT NULL,
+    ItemId int NOT NULL,
+    SubItemId int NOT NULL,
+    FilterValue varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_mail_fr_FilterMaster @QType int, @FilterId int = 0, @UserId int = 0, @FilterName varchar(200) = NULL,
+    @FType int = 1, @FilterXml text = NULL, @FilterOneId int = NULL, @FilterTwoId int = NULL, @JoinCritaria varchar(10) = NULL AS
+SET NOCOUNT ON
+DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @v1 varchar(max), @v2 varchar(max), @v3 varchar(max)
+IF @QType = 0
+    -- the filter with its rows
+    SELECT m.FilterId, m.FilterName, m.FType, m.FilterOneId, m.FilterTwoId, m.JoinCritaria, r.ItemId, r.SubItemId, r.FilterValue
+    FROM tbl_mail_fr_FilterMaster m LEFT JOIN tbl_mail_fr_FilterRows r ON r.FilterId = m.FilterId WHERE m.FilterId = @FilterId
+ELSE IF @QType = 1
+BEGIN
+    -- a filter, new (@FilterId 0) or changed; answers its id
+    IF @FilterId = 0
+    BEGIN
+        INSERT INTO tbl_mail_fr_FilterMaster (UserId, FilterName, FType, FilterOneId, FilterTwoId, JoinCritaria)
+        VALUES (@UserId, @FilterName, @FType, @FilterOneId, @FilterTwoId, @JoinCritaria)
+        SET @FilterId = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE tbl_mail_fr_FilterMaster SET FilterName = @FilterName, FType = @FType, FilterOneId = @FilterOneId,
+            FilterTwoId = @FilterTwoId, JoinCritaria = @JoinCritaria
+        WHERE FilterId = @FilterId
+    DELETE FROM tbl_mail_fr_FilterRows WHERE FilterId = @FilterId
+    SET @rest = ISNULL(@FilterXml, '')
+    SET @p = CHARINDEX('<tbl>', @rest)
+    WHILE @p > 0
+    BEGIN
+        SET @e = CHARINDEX('</tbl>', @rest, @p)
+        SET @row = SUBSTRING(@rest, @p + 5, @e - @p - 5)
+        SET @rest = SUBSTRING(@rest, @e + 6, LEN(@rest))
+        EXEC usp_mail_XmlValue @row, 'ItemId', @v1 OUTPUT
+        EXEC usp_mail_XmlValue @row, 'SubItemId', @v2 OUTPUT
+        EXEC usp_mail_XmlValue @row, 'FilterValue', @v3 OUTPUT
+        INSERT INTO tbl_mail_fr_FilterRows (FilterId, ItemId, SubItemId, FilterValue) VALUES (@FilterId, CAST(@v1 AS int), CAST(@v2 AS int), ISNULL(@v3, ''))
+        SET @p = CHARINDEX('<tbl>', @rest)
+    END
+    SELECT @FilterId
+END
+ELSE IF @QType = 3
+BEGIN
+    DELETE FROM tbl_mail_fr_FilterRows WHERE FilterId = @FilterId
+    DELETE FROM tbl_mail_fr_FilterMaster WHERE FilterId = @FilterId
+END
+GO
+CREATE PROCEDURE usp_mail_fr_FilterTemplate @QType int, @UserId int = 0 AS
+SET NOCOUNT ON
+IF @QType = 0
+BEGIN
+    -- what a condition tests (the item, with the control its value is entered in), the conditions, the controls, the
+    -- choices of a select control (none: every value is typed), and the user's filters
+    SELECT 1 AS ItemId, 'From' AS ItemName, 1 AS ControlId UNION ALL SELECT 2, 'To', 1 UNION ALL SELECT 3, 'Subject', 1
+        UNION ALL SELECT 4, 'Text', 1
+    SELECT 1 AS SubItemId, 'contains' AS SubItemName UNION ALL SELECT 2, 'does not contain' UNION ALL SELECT 3, 'is'
+        UNION ALL SELECT 4, 'begins with'
+    SELECT 1 AS ControlId, 'text' AS ControlType
+    SELECT 0 AS ControlId, '' AS Value, '' AS Text WHERE 1 = 0
+END
+SELECT FilterId, FilterName, FType FROM tbl_mail_fr_FilterMaster WHERE UserId = @UserId ORDER BY FilterName
 GO
 -- Client letters (008): letter categories, templates (the product's defaults, FormType 1, and the firm's own, FormType 0)
 -- by category and software, the letters made from them for a party and year, and each user's selected clients and

@@ -3,6 +3,7 @@
 <head runat="server"><title></title></head>
 <body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="hdnTemplID" runat="server" />
 <asp:HiddenField ID="hdnContent" runat="server" />
 <asp:TextBox ID="txtSubject" runat="server" />

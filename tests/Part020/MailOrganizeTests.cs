@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Specialized;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part020
+{
+    /// <summary>020's jobs on the mailbox through the host: filters, templates, folders, deleting and sharing mails.</summary>
+    public partial class MailManagerTests
+    {
+        static int nextAccount = 7000;
+
+        /// <summary>A mail of a mailbox (account <paramref name="account"/>) in the inbox, as the engine files it.</summary>
+        int Mail(int account, string from, string subject)
+        {
+            return Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailAutoId, emailid, emailFrom, emailSubject, emailText) "
+                + "VALUES (@a, 'box@mail.test', @f, @s, 'text'); SELECT SCOPE_IDENTITY()", "@a", account, "@f", from, "@s", subject).Rows[0][0]);
+        }
+
+        string MailList(int objId, int objType, int folder, string extra = "")
+        {
+            return web.Get("/GetDataByAjax.aspx?ReqType=GETMAILLIST&ObjId=" + objId + "&ObjType=" + objType + "&FolderId=" + folder + "&pageSize=20&pageNumber=1" + extra);
+        }
+
+        string Ajax2(string query) { return web.Get("/GetDataByAjax.aspx?" + query); }
+
+        [Fact]
+        public void SavedFilterKeepsOnlyTheMailsThatPassIt()
+        {
+            int box = ++nextAccount;
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Mail(box, "tax@office.test", "Invoice April " + tag);
+            Mail(box, "tax@office.test", "Lunch " + tag);
+            Mail(box, "friend@home.test", "Invoice copy " + tag);
+
+            // From contains "office" and Subject begins with "Invoice".
+            web.Browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string saved = web.Browser.UploadString(web.App.Host.Url("/MailManager/Filter/FilterAjax.aspx?RqType=SaveFilter1&FilterId=0&FName=Invoices" + tag),
+                "[{\"ItemId\":1,\"SubItemId\":1,\"FilterValue\":\"office\"},{\"ItemId\":3,\"SubItemId\":4,\"FilterValue\":\"Invoice\"}]");
+            int id = Convert.ToInt32(Lead(saved));
+            Assert.Contains("{\"FilterId\":" + id + ",\"FilterName\":\"Invoices" + tag + "\"", web.Get("/MailManager/Filter/FilterScreen.aspx"));
+
+            string list = Encoding.UTF8.GetString(web.Browser.UploadValues(web.App.Host.Url("/GetDataByAjax.aspx?ReqType=GETMAILLIST&ObjId=" + box
+                + "&ObjType=1&FolderId=1&pageSize=20&pageNumber=1&mailStatus=99&srchText=filterid%3D"), new NameValueCollection { { "srchTextJS", id.ToString() } }));
+            Assert.Contains("Invoice April " + tag, list);
+            Assert.DoesNotContain("Lunch " + tag, list);
+            Assert.DoesNotContain("Invoice copy " + tag, list);
+            Assert.Contains("totalMails=1", list);
+        }
+
+        [Fact]
+        public void SavedTemplateIsListedAndUsedUntilDeleted()
+        {
+            string title = "Reminder " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string path = "/MailManager/CreateTemplate.aspx?RqType=OPEN";
+            string page = web.PostBack(path, web.Get(path), new NameValueCollection
+            {
+                { "txtSubject", title }, { "hdnContent", "Your return is due this week." }, { "hdnTemplID", "" }, { "hdnUserList", "" },
+                { "rdAll", "rdAll" }, { "btnCreate", "Save" },
+            });
+            Assert.Contains("alert('Save Successfully')", page);
+
+            Match m = Regex.Match(Ajax("ReqType=GETTEMPLATELIST"), "\"TempID\":(\\d+),\"TmplTitle\":\"" + title + "\"");
+            Assert.True(m.Success);
+            Assert.Contains("Your return is due this week.", Ajax("ReqType=USETEMPDETAIL&TEMPID=" + m.Groups[1].Value + "&pgId=" + Guid.NewGuid().ToString("N")));
+
+            Assert.Equal("OK", Ajax("ReqType=DELTEMP&TempID=" + m.Groups[1].Value));
+            Assert.DoesNotContain(title, Ajax("ReqType=GETTEMPLATELIST"));
+        }
+
+        [Fact]
+        public void MailMovedIntoAFolderGoesBackToTheInboxWhenTheFolderIsDeleted()
+        {
+            int box = ++nextAccount;
+            string name = "Folder" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int mail = Mail(box, "a@mail.test", "To file " + name);
+            Assert.Equal("OK", Ajax2("ReqType=ADDFOLDER&AccId=" + box + "&AccType=1&FolderName=" + name));
+            int folder = Convert.ToInt32(web.Query("SELECT FolderId FROM tbl_mail_UserEmailFolder WHERE FolderName = @n", "@n", name).Rows[0][0]);
+            Assert.True(folder > 100);
+
+            Assert.Equal("OK", Ajax2("ReqType=MOVETOFOLDER&eList1=" + mail + "&eList2=&FolderId=" + folder + "&objtype=1&objid=" + box));
+            Assert.Contains("To file " + name, MailList(box, 1, folder));
+            Assert.DoesNotContain("To file " + name, MailList(box, 1, 1));
+
+            Assert.Equal("OK", Ajax2("ReqType=REMOVEFOLDER&folderId=" + folder));
+            Assert.Equal(0, web.Query("SELECT * FROM tbl_mail_UserEmailFolder WHERE FolderId = @f", "@f", folder).Rows.Count);
+            Assert.Contains("To file " + name, MailList(box, 1, 1));
+        }
+
+        [Fact]
+        public void DeletedMailLeavesTheMailbox()
+        {
+            int box = ++nextAccount;
+            int mail = Mail(box, "a@mail.test", "Old news");
+            int kept = Mail(box, "a@mail.test", "Still news");
+            Assert.Equal("OK", Ajax2("ReqType=DELETEEMAILS&emailUniqueIds=" + mail + "&objid=" + box + "&objtype=1"));
+            string list = MailList(box, 1, 1);
+            Assert.DoesNotContain("Old news", list);
+            Assert.Contains("\"emailuniqueid\":" + kept + ",", list);
+            Assert.Equal(0, web.Query("SELECT * FROM tbl_mail_EmailList WHERE emailuniqueid = @m", "@m", mail).Rows.Count);
+        }
+
+        [Fact]
+        public void SharedMailShowsInTheOtherUsersMailboxUntilTheyDeleteIt()
+        {
+            int box = ++nextAccount;
+            int mail = Mail(box, "a@mail.test", "Please look " + box);
+            int user = Convert.ToInt32(web.Query("INSERT INTO tblUsers (username, UserLevel, IsActive) VALUES (@u, 2, 1); SELECT SCOPE_IDENTITY()", "@u", "colleague" + box).Rows[0][0]);
+            Assert.DoesNotContain("Please look " + box, MailList(user, 3, 1));
+
+            Assert.Equal("OK", Ajax2("ReqType=SHAREEMAILS&emailUniqueIds=" + mail + "&UserId=" + user + "&Remark=check+the+figures"));
+            Assert.Contains("Please look " + box, MailList(user, 3, 1));
+            Assert.Equal("check the figures", web.Query("SELECT Remark FROM tbl_mail_EmailRemarks WHERE emailuniqueid = @m", "@m", mail).Rows[0][0]);
+
+            // Deleting it from the user's mailbox ends the share; the account keeps the mail.
+            Assert.Equal("OK", Ajax2("ReqType=DELETEEMAILS&emailUniqueIds=" + mail + "&objid=" + user + "&objtype=3"));
+            Assert.DoesNotContain("Please look " + box, MailList(user, 3, 1));
+            Assert.Contains("Please look " + box, MailList(box, 1, 1));
+        }
+    }
+}
