@@ -104,15 +104,18 @@ namespace Tests.Part020
         [Fact]
         public void MailMovedIntoAFolderGoesBackToTheInboxWhenTheFolderIsDeleted()
         {
-            int box = ++nextAccount;
             string name = "Folder" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int box = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailAccounts (EmailID) VALUES (@e); SELECT SCOPE_IDENTITY()", "@e", name + "@mail.test").Rows[0][0]);
             int mail = Mail(box, "a@mail.test", "To file " + name);
             Assert.Equal("OK", MailAjax("ReqType=ADDFOLDER&AccId=" + box + "&AccType=1&FolderName=" + name));
             int folder = Convert.ToInt32(web.Query("SELECT FolderId FROM tbl_mail_UserEmailFolder WHERE FolderName = @n", "@n", name).Rows[0][0]);
             Assert.True(folder > 100);
+            // The mailbox page lists it under the account.
+            Assert.Contains("{\"pObjId\":" + box + ",\"pObjType\":1,\"FolderId\":" + folder + ",\"FolderName\":\"" + name + "\"", MailAjax("ReqType=GETACCOUNTS"));
 
             Assert.Equal("OK", MailAjax("ReqType=MOVETOFOLDER&eList1=" + mail + "&eList2=&FolderId=" + folder + "&objtype=1&objid=" + box));
             Assert.Contains("To file " + name, MailList(box, 1, folder));
+            Assert.Contains("\"pObjId\":" + box + ",\"pObjType\":1,\"FolderId\":" + folder + ",\"totalMails\":1,\"unreadMails\":1}", MailAjax("ReqType=GETACCOUNTSUMMERY"));
             Assert.DoesNotContain("To file " + name, MailList(box, 1, 1));
 
             Assert.Equal("OK", MailAjax("ReqType=REMOVEFOLDER&folderId=" + folder));

@@ -2222,6 +2222,36 @@ BEGIN
     DELETE FROM tbl_mail_UserEmailFolder WHERE FolderId = @FolderId
 END
 GO
+-- The mailbox page's lists (GetDataByAjax GETACCOUNTS, 1): the user's settings, the mailboxes the user may open (the
+-- accounts, as usp_mail_ViewAccounts_Permitted gives them, and the user's own, 3), the folders of each (the fixed ones
+-- and the users' own) and the labels; and the count of mails and unread mails in each mailbox's folder (GETACCOUNTSUMMERY, 2).
+CREATE PROCEDURE usp_mail_ViewAccounts @QType int, @UserId int = 0 AS
+SET NOCOUNT ON
+CREATE TABLE #box (pObjId int, pObjType int, oName varchar(200), objName varchar(200))
+INSERT INTO #box (pObjId, pObjType, oName, objName)
+SELECT a.emailAutoId, 1, a.DisplayName, a.EmailID FROM tbl_mail_EmailAccounts a
+WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId)
+    OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
+INSERT INTO #box (pObjId, pObjType, oName, objName) SELECT userid, 3, ISNULL(FirstName, username), username FROM tblUsers WHERE userid = @UserId
+IF @QType = 1
+BEGIN
+    SELECT userid AS UserId, username AS UserName, CASE WHEN UserLevel = 1 THEN 1 ELSE 0 END AS isadminuser FROM tblUsers WHERE userid = @UserId
+    SELECT pObjId, pObjType, oName, objName FROM #box ORDER BY pObjType, oName
+    SELECT b.pObjId, b.pObjType, f.FolderId, f.FolderName, 0 AS isUserFolder FROM #box b,
+        (SELECT 1 AS FolderId, 'Inbox' AS FolderName UNION ALL SELECT 2, 'Sent' UNION ALL SELECT 4, 'Outbox' UNION ALL SELECT 6, 'Drafts') f
+    UNION ALL
+    SELECT u.pobjId, u.pobjType, u.FolderId, u.FolderName, 1 FROM tbl_mail_UserEmailFolder u
+    INNER JOIN #box b ON b.pObjId = u.pobjId AND b.pObjType = u.pobjType
+    SELECT LabelId, UserId, LabelText, LabelColor, LabelTag, BackColor FROM tbl_mail_UserLabels WHERE UserId = 0 OR UserId = @UserId
+    ORDER BY LabelText
+END
+ELSE IF @QType = 2
+    SELECT b.pObjId, b.pObjType, e.FolderId, COUNT(*) AS totalMails, SUM(CASE WHEN e.isRead = 0 THEN 1 ELSE 0 END) AS unreadMails
+    FROM #box b INNER JOIN tbl_mail_EmailList e ON (b.pObjType = 1 AND e.emailAutoId = b.pObjId)
+        OR (b.pObjType = 3 AND (e.UserId = b.pObjId OR e.emailuniqueid IN (SELECT s.emailuniqueid FROM tbl_mail_EmailShare s WHERE s.UserId = b.pObjId)))
+    GROUP BY b.pObjId, b.pObjType, e.FolderId
+DROP TABLE #box
+GO
 -- The mail edition in use (MailerVer 2 with the Mailer edition's marker file, else 1), kept by MM.UpdateMailerVer.
 CREATE TABLE tbl_mail_master (
     MailerVer int NOT NULL
