@@ -234,6 +234,9 @@ namespace Tests.Part020
             // Addresses already on the mail are left out.
             Assert.Equal("", Lead(Ajax("ReqType=GROUPEMAILID&GroupID=" + gid + "&EmailIDs=" + name + "@mail.test")));
             Assert.Contains(group, Ajax("ReqType=GROUPLIST"));
+            // The address list to pick from (the mailbox page sets the user's level first).
+            web.Get("/MailManager/MailBox.aspx");
+            Assert.Contains("<td>" + name + "@mail.test</td>", web.Get("/MailManager/ContactEmailIDList.aspx"));
 
             Assert.Equal("OK", Ajax("ReqType=DELCONT&AddressID=" + id));
             Assert.Equal("", Lead(Ajax("ReqType=GROUPEMAILID&GroupID=" + gid + "&EmailIDs=")));

@@ -1545,6 +1545,18 @@ IF @QType = 2
 ELSE IF @QType = 3
     -- the accounts, for the setup lists
     SELECT emailAutoId, EmailID, EmailUserId, DisplayName, IncomingUse, OutgoingUse, isVirtual FROM tbl_mail_EmailAccounts
+ELSE IF @QType = 4
+    -- the users, for the user setup list
+    SELECT userid AS UserId, ISNULL(FirstName, username) AS Name, username AS UserName, UserLevel FROM tblUsers WHERE IsActive = 1
+ELSE IF @QType = 31
+BEGIN
+    -- a user's setup: the accounts (isSelected: given to the user), the other users, and the user
+    SELECT a.emailAutoId, a.EmailID, a.DisplayName,
+        CASE WHEN EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId) THEN 1 ELSE 0 END AS isSelected
+    FROM tbl_mail_EmailAccounts a ORDER BY a.EmailID
+    SELECT userid AS UserId, ISNULL(FirstName, username) AS Name, UserLevel FROM tblUsers WHERE IsActive = 1 AND userid <> @UserId
+    SELECT ISNULL(FirstName, username) AS Name, username AS UserName, email AS Email, UserLevel FROM tblUsers WHERE userid = @UserId
+END
 ELSE IF @QType = 5
     -- the accounts that receive mail, for the service
     SELECT emailAutoId, EmailUserId, EmailID, DownloadInterval FROM tbl_mail_EmailAccounts WHERE IncomingUse = 1
@@ -1958,6 +1970,12 @@ BEGIN
     SELECT COUNT(*) AS TotalContact FROM #book
     DROP TABLE #book
 END
+ELSE IF @QryTyp = 12
+    -- the contacts' e-mail addresses (those the user may see; every one for the administrator, @UserID 0)
+    SELECT e.EmailID, ISNULL(e.DispalyEmailNm, a.DisplayName) AS DisplayEmailNm FROM tbl_mail_AddressEmail e
+    INNER JOIN tbl_mail_Address a ON a.AddressID = e.AddressID
+    WHERE @UserID = 0 OR a.ShareType = 2 OR a.ParentUsrID = @UserID OR ',' + ISNULL(a.UserIDs, '') + ',' LIKE '%,' + CAST(@UserID AS varchar(20)) + ',%'
+    ORDER BY e.EmailID
 ELSE IF @QryTyp = 13
 BEGIN
     DELETE FROM tbl_mail_GroupMember WHERE AddressID = @AddressID
