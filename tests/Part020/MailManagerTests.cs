@@ -68,7 +68,7 @@ namespace Tests.Part020
 
     /// <summary>020's jobs through the host: set up an account, receive mail and read it with its attachment, and
     /// compose and send a mail with an attachment.</summary>
-    public class MailManagerTests : IClassFixture<MailWebFixture>
+    public partial class MailManagerTests : IClassFixture<MailWebFixture>
     {
         readonly MailWebFixture web;
         static readonly byte[] Pdf = Encoding.ASCII.GetBytes("%PDF-1.4 page test\n%%EOF\n");
@@ -234,6 +234,9 @@ namespace Tests.Part020
             // Addresses already on the mail are left out.
             Assert.Equal("", Lead(Ajax("ReqType=GROUPEMAILID&GroupID=" + gid + "&EmailIDs=" + name + "@mail.test")));
             Assert.Contains(group, Ajax("ReqType=GROUPLIST"));
+            // The address list to pick from (the mailbox page sets the user's level first).
+            web.Get("/MailManager/MailBox.aspx");
+            Assert.Contains("<td>" + name + "@mail.test</td>", web.Get("/MailManager/ContactEmailIDList.aspx"));
 
             Assert.Equal("OK", Ajax("ReqType=DELCONT&AddressID=" + id));
             Assert.Equal("", Lead(Ajax("ReqType=GROUPEMAILID&GroupID=" + gid + "&EmailIDs=")));
