@@ -884,7 +884,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
 
 
         object[] arrName = new object[100];
-        Coffice co = new Coffice();
+        CalriMex.Pridedor co = new CalriMex.Pridedor();
         arrName = co.GetClientDetail("Name", codeno, 0);
         Session["CName"] = arrName[9].ToString();
         Session["TStatus"] = Convert.ToInt32(arrName[25]);
@@ -1007,6 +1007,6 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
             }
         }
     
-    private Coffice Co = new Coffice();
+    private CalriMex.Pridedor Co = new CalriMex.Pridedor();
    
 }

@@ -1,6 +1,4 @@
 using System;
-using CommonControls;
-using TaxSoftware;
 using System.Data.Common;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -16,7 +14,6 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.XPath;
-using CO_Controls.SearchControl;
 public partial class Master_Reports_frmnamematchPAN : System.Web.UI.Page
 {
     string prn;

@@ -60,6 +60,12 @@ namespace CalriMex
             return reply == "" ? "SMS gateway not reachable" : reply;
         }
 
+        /// <summary>Sends one text to the comma-separated numbers (the instant SMS page) and returns the gateway's reply.</summary>
+        public string SendInstantSMS(string sUserId, string sPassword, bool bCmsUser, string sMobileNoList, string sMessage)
+        {
+            return SendSMS(sUserId, sPassword, bCmsUser, sMobileNoList, sMessage, 0, "");
+        }
+
         /// <summary>
         /// Sends each row of the first table (columns mob, msg and, if present, dt for a scheduled time);
         /// "insufficient credit" as soon as the gateway says so, else the last reply.

@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Web;
-using CO_RTFTbl;
 using CalriMex;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;

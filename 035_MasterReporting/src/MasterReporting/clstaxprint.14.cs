@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using RTFPDF;
 using System.Data.SqlClient;
-using ImportExportLibrary.NativeExcel;
 using NativeExcel;
 using RTFDoc;
 using System.Web;

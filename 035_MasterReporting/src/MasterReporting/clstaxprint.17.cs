@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using MasterReporting;
 using TDSReporting2;
-using CommonAPI;
 using System.Windows.Forms;
 
 

@@ -6,9 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
-using RTFPDF;
-using RTFFunction;
-using CalriMex.Common.Session;
 
 namespace MasterReporting
 {

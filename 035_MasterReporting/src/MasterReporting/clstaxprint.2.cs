@@ -11,7 +11,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using RTFDoc;
-using CommonLib.Function;
 
 namespace MasterReporting
 {

@@ -18,7 +18,6 @@ using CalriMex.Function;
 using System.Web.Services;
 using System.Web.Script;
 using System.Web.Script.Serialization;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MasterReporting
 {
