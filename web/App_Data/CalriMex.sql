@@ -2326,13 +2326,14 @@ GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
 IF @Type = 'Name'
 BEGIN
-    -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24.
+    -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24 (005 ChallanEntry1: 25 of
+    -- Pridedor.GetClientDetail's array, which starts at 1); by name, srvSTCNo (ChallanEntry1's service tax code).
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
-            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix
+            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -3242,10 +3243,25 @@ CREATE TABLE tbl_Mst_Bank (
     City varchar(100) NULL, State varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
 )
 GO
+-- A party's own bank accounts (pmbnk; the current row of an account has no changedt): QryType 26 lists a party's
+-- accounts (open in the year @Yr, 0: any year), 226 the one of @BankId (014 ClsBankFunction.GetClientCodeBanks).
+CREATE TABLE pmbnk (
+    BankId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, bank varchar(200) NULL, bankad varchar(500) NULL,
+    bankcity varchar(100) NULL, bankno varchar(50) NULL, banktype varchar(20) NULL, bankmicr varchar(10) NULL,
+    IFSCCode varchar(15) NULL, bsr_code varchar(10) NULL, ecs varchar(1) NULL, country varchar(50) NULL,
+    card varchar(100) NULL, cardis varchar(100) NULL, cardno varchar(50) NULL, OpenYear int NULL, CloseYear int NULL,
+    changedt datetime NULL
+)
+GO
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
-    @BankId int = 0 AS
+    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0 AS
 IF @qrytype = 1243
     UPDATE tbl_Mst_Bank SET IFSCCode = @IFSCCode, MICRCode = @MicrCode WHERE BankId = @BankId
+ELSE IF @qrytype IN (26, 226)
+    SELECT BankId, CodeNo, bank, bankad, bankcity, bankno, banktype, bankmicr, IFSCCode AS ifsccode, bsr_code, ecs, country
+    FROM pmbnk WHERE CodeNo = @codeno AND changedt IS NULL AND (@qrytype = 26 OR BankId = @BankId)
+    AND (@Yr = 0 OR ((OpenYear IS NULL OR OpenYear <= @Yr) AND (CloseYear IS NULL OR CloseYear = 0 OR CloseYear >= @Yr)))
+    ORDER BY BankId
 ELSE
     SELECT BankId, BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
 GO
