@@ -1293,12 +1293,23 @@ GO
 -- The DMS (SoftId 12) keeps one database for all years (appSetting DmsDB_12).
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (12, 0, 'compudms')
 GO
--- Auditors' registration logins (015 Auditor, ActionType logindetail).
+-- Auditors (the auditor pages, the forms' auditor lists) with their registration logins (015 Auditor, ActionType logindetail).
 CREATE TABLE Tbl_Mst_AuditorInfo (
     AuditorID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     RegUserId varchar(100) NULL,
-    RegPassword varchar(100) NULL
+    RegPassword varchar(100) NULL,
+    Name varchar(200) NULL, SigningName varchar(100) NULL, SigningMiddleName varchar(100) NULL, SigningLastName varchar(100) NULL,
+    MembershipNo varchar(50) NULL
 )
+GO
+-- Qtype 0 (or none) the auditors, 1 one auditor, 4 an auditor removed.
+CREATE PROCEDURE usp_Mst_AuditorInfo @Qtype int = 0, @AuditorId int = NULL AS
+IF @Qtype = 1
+    SELECT *, AuditorID AS AuditorId FROM Tbl_Mst_AuditorInfo WHERE AuditorID = @AuditorId
+ELSE IF @Qtype = 4
+    DELETE FROM Tbl_Mst_AuditorInfo WHERE AuditorID = @AuditorId
+ELSE
+    SELECT *, AuditorID AS AuditorId FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
 -- Marks a party as a client of a module (009 NavigationBar); @FieldNm names the module's column of pmnam.
 CREATE PROCEDURE usp_Mst_UpdatePartySoftware @CodeNo varchar(20), @FieldNm varchar(10) AS
