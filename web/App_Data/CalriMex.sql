@@ -1305,11 +1305,11 @@ GO
 -- Qtype 0 (or none) the auditors, 1 one auditor, 4 an auditor removed.
 CREATE PROCEDURE usp_Mst_AuditorInfo @Qtype int = 0, @AuditorId int = NULL AS
 IF @Qtype = 1
-    SELECT *, AuditorID AS AuditorId FROM Tbl_Mst_AuditorInfo WHERE AuditorID = @AuditorId
+    SELECT * FROM Tbl_Mst_AuditorInfo WHERE AuditorID = @AuditorId
 ELSE IF @Qtype = 4
     DELETE FROM Tbl_Mst_AuditorInfo WHERE AuditorID = @AuditorId
 ELSE
-    SELECT *, AuditorID AS AuditorId FROM Tbl_Mst_AuditorInfo ORDER BY Name
+    SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
 -- Marks a party as a client of a module (009 NavigationBar); @FieldNm names the module's column of pmnam.
 CREATE PROCEDURE usp_Mst_UpdatePartySoftware @CodeNo varchar(20), @FieldNm varchar(10) AS
