@@ -221,6 +221,53 @@ namespace Tests.Part034
             Assert.Equal("Form ST-4", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5"));
         }
 
+        // Creates a form of the income-tax software from the dashboard, saves it with the values given, and answers
+        // its number; then checks that it opens again with the first value and that its preview prints it.
+        int CreateSaveEditPreview(string soft, string desc, string formName, string table, string column, params string[] values)
+        {
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "Btn" + soft, "Btn" + soft, "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", desc, "hdnCheckAX", "false");
+            string list = Post(Current, form, values.Concat(new[] { "btnSaveData", "Save" }).ToArray());
+            int srNo = Convert.ToInt32(Scalar("SELECT MAX(SrNo) FROM " + table + " WHERE PartyCode = 'T034'"));
+            Assert.Equal(values[1], Convert.ToString(Scalar("SELECT " + column + " FROM " + table + " WHERE SrNo = " + srNo)));
+            Assert.Contains(">" + formName + "</td>", list);
+
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", formName, "HdnTblName", table, "hdnCheckAX", "false");
+            Assert.Contains("value=\"" + values[1] + "\"", edit);
+
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            string rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", formName, "HdnTblName", table,
+                "HdnSoft", soft.ToUpper(), "hdnCheckAX", "false");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains(values[1], rtf);
+            return srNo;
+        }
+
+        [Fact]
+        public void DeclarationsAndCertificatesAreCreatedSavedOpenedAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form12BB WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form4 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form27BA WHERE PartyCode = 'T034'");
+            CreateSaveEditPreview("Tds", "Statement showing particulars of claims by an employee for deduction of tax", "Form 12BB", "tbl_itf_Form12bb", "landlord_name",
+                "txtnamelandlord", "RAMESH AGARWAL", "txtrentpaid", "96000", "txt80ccamt", "25000", "txtverifyName", "SUNITA VERMA");
+            Assert.Equal("Section 80CCC", Scalar("SELECT ded_name FROM tbl_itf_Form12BB_Deduction WHERE PartyCode = 'T034' AND ntype = 2"));
+            CreateSaveEditPreview("Tax", "Intimation of payment", "Form 4 (The Direct Tax Dispute Resolution Scheme Rules, 2016)", "tbl_itf_Form4", "DesignatedAuthority",
+                "txtDesignatedAuthority", "PRINCIPAL COMMISSIONER JAIPUR", "txtcertno", "VSV/2021/77", "txtverifyname", "SUNITA VERMA");
+            CreateSaveEditPreview("Tax", "Certificate of an accountant under the first proviso to sub-section (6A) of section 206C", "Form 27BA", "tbl_itf_Form27BA", "sumof",
+                "txtsumof", "4750000", "txtnamlic", "MAHESH KUMAR SHARMA", "txtsellarname", "SUNITA STEELS", "txtverifyname", "CA R K GUPTA");
+        }
+
+        [Fact]
+        public void Form60IsSavedWithItsAnnexureOfDocumentsAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60Annesure WHERE PartyCode = 'T034'");
+            int srNo = CreateSaveEditPreview("Tax", "Declaration by a person who does not have a permanent account number", "Form 60", "tbl_itf_form60", "ack_no",
+                "txtack_no", "ACK778812", "txtamt", "650000", "rdoyesno2", "1", "txt23_1_1", "01", "txt23_1_2", "AADH-5521", "txt23_1_3", "UIDAI",
+                "txt24_1_1", "04", "txt24_1_2", "DL-1420", "txt24_1_3", "RTO JAIPUR");
+            // The annexure's rows (the page's XML) stand one a document, item 23 or 24.
+            Assert.Equal("AADH-5521", Scalar("SELECT doc_id FROM tbl_itf_Form60Annesure WHERE SrNo = " + srNo + " AND tblid = 1"));
+            Assert.Equal("RTO JAIPUR", Scalar("SELECT authority_name FROM tbl_itf_Form60Annesure WHERE SrNo = " + srNo + " AND tblid = 2"));
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]

@@ -1263,6 +1263,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
     ISNULL(d.flatno + ' ', '') + ISNULL(d.buildingno + ' ', '') + ISNULL(d.street + ' ', '') + ISNULL(d.area + ' ', '')
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
+    ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
     p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
@@ -2332,7 +2333,7 @@ BEGIN
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
-            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix
+            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, d.tanno AS tan
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -2755,7 +2756,7 @@ CREATE PROCEDURE uspGetAllSoftwares AS
 SELECT SoftwareId AS Softwareid, SoftwareName FROM tblSoftwareMaster ORDER BY SoftwareId
 GO
 -- 034 IT forms: the forms the dashboard (~/ITForms/Default.aspx) offers, per software (1 income tax, 5 service
--- tax) and tab (FormType 0 forms, 1 formats); a form's page is its name without spaces (.aspx).
+-- tax, 2 TDS: the employee's Form 12BB) and tab (FormType 0 forms, 1 formats); a form's page is its name without spaces (.aspx).
 CREATE TABLE tbl_itf_FormMaster (
     FormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FormName varchar(200) NOT NULL, FormDesc varchar(500) NULL, FormType int NOT NULL DEFAULT 0,
@@ -2764,7 +2765,7 @@ CREATE TABLE tbl_itf_FormMaster (
 GO
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 2', 'Form of appeal to the Designated Authority', 0, 1, 'tbl_itf_Form2')
 GO
-INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 12BB', 'Statement showing particulars of claims by an employee for deduction of tax', 0, 1, 'tbl_itf_Form12bb')
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 12BB', 'Statement showing particulars of claims by an employee for deduction of tax', 0, 2, 'tbl_itf_Form12bb')
 GO
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 29B', 'Report under section 115JB of the Income-tax Act, 1961 for computing the book profits of the company', 0, 1, 'tbl_itf_Form29B')
 GO
@@ -2786,10 +2787,12 @@ SELECT SrNo, FormName, TableName, CreationDate, FiledDate, AssYear, SoftId FROM 
 WHERE PartyCode = @partyCode AND (@SoftId = 0 OR SoftId = @SoftId) AND (@AssYear IS NULL OR AssYear = @AssYear)
 ORDER BY SrNo
 GO
--- A saved form's row (the form's own table, named by the caller).
-CREATE PROCEDURE usp_itf_GetFormData @TableName varchar(100), @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL AS
+-- A saved form's row (the form's own table, named by the caller), or its annexure rows (@wherecondi: the caller's
+-- further condition, e.g. " and ntype=1").
+CREATE PROCEDURE usp_itf_GetFormData @TableName varchar(100), @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @wherecondi varchar(200) = '' AS
 DECLARE @sql nvarchar(4000)
-SET @sql = N'SELECT * FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
+SET @sql = N'SELECT * FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode ' + ISNULL(@wherecondi, '')
 EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
 GO
 -- QryType 0 sets the filing date, 1 the creation date, 2 deletes the form (its row and its place in the list).
@@ -3169,6 +3172,261 @@ BEGIN
         Heard = @Heard, Statement = @Statement, Relief = @Relief
     WHERE SrNo = @SrNo AND ClientId = @ClientId
 END
+GO
+-- The other income-tax forms the dashboard offers. Their annexure rows come from the pages as XML (<E><I a="..." .../></E>,
+-- the attributes in the order the page writes them); the procedures read each <I>'s values in that order.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 4 (The Direct Tax Dispute Resolution Scheme Rules, 2016)', 'Intimation of payment', 0, 1, 'tbl_itf_Form4')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 27BA', 'Certificate of an accountant under the first proviso to sub-section (6A) of section 206C', 0, 1, 'tbl_itf_Form27BA')
+GO
+-- Form 12BB (claims by an employee for deduction of tax) and its deductions (ntype 1 house rent etc., 2 s.80CCC, 3 s.80CCD, 4 chapter VI-A).
+CREATE TABLE tbl_itf_Form12BB (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, partyName varchar(200) NULL,
+    FinYear decimal(18,2) NULL, Rentpaid decimal(18,2) NULL, Rentpaid_Evidence varchar(500) NULL, landlord_name varchar(200) NULL,
+    landlord_address varchar(500) NULL, landlord_pan varchar(10) NULL, ltc decimal(18,2) NULL, ltc_Evidence varchar(500) NULL,
+    Interest_lender decimal(18,2) NULL, Interest_lender_ev varchar(500) NULL, lender_name varchar(200) NULL, lender_Address varchar(500) NULL,
+    lender_pan_type varchar(2) NULL, lender_pan varchar(10) NULL, lender_other varchar(200) NULL, verifyName varchar(200) NULL,
+    verifyFatName varchar(200) NULL, verifyplace varchar(100) NULL, verifyDesignation varchar(100) NULL, verifyFullname varchar(200) NULL,
+    verifyDate datetime NULL, CreationDate datetime NULL, FiledDate datetime NULL
+)
+GO
+CREATE TABLE tbl_itf_Form12BB_Deduction (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, ntype int NOT NULL, ded_name varchar(200) NULL, amt decimal(18,2) NULL, Evidence varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form12BB @SrNo int, @UserId varchar(20), @AssYear int, @partyName varchar(200) = NULL, @PartyCode varchar(20),
+    @FinYear decimal(18,2) = NULL, @Rentpaid decimal(18,2) = NULL, @Rentpaid_Evidence varchar(500) = NULL, @landlord_name varchar(200) = NULL,
+    @landlord_address varchar(500) = NULL, @landlord_pan varchar(10) = NULL, @ltc decimal(18,2) = NULL, @ltc_Evidence varchar(500) = NULL,
+    @Interest_lender decimal(18,2) = NULL, @Interest_lender_ev varchar(500) = NULL, @lender_name varchar(200) = NULL, @lender_Address varchar(500) = NULL,
+    @lender_pan_type varchar(2) = NULL, @lender_pan varchar(10) = NULL, @lender_other varchar(200) = NULL, @verifyName varchar(200) = NULL,
+    @verifyFatName varchar(200) = NULL, @verifyplace varchar(100) = NULL, @verifyDesignation varchar(100) = NULL, @verifyFullname varchar(200) = NULL,
+    @verifyDate varchar(30) = NULL, @CreationDate datetime = NULL, @GetData1 varchar(max) = NULL AS
+DECLARE @p int, @q int, @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form12BB WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_Form12bb', 'Form 12BB', @CreationDate)
+    INSERT INTO tbl_itf_Form12BB (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form12BB SET partyName = @partyName, FinYear = @FinYear, Rentpaid = @Rentpaid, Rentpaid_Evidence = @Rentpaid_Evidence,
+    landlord_name = @landlord_name, landlord_address = @landlord_address, landlord_pan = @landlord_pan, ltc = @ltc, ltc_Evidence = @ltc_Evidence,
+    Interest_lender = @Interest_lender, Interest_lender_ev = @Interest_lender_ev, lender_name = @lender_name, lender_Address = @lender_Address,
+    lender_pan_type = @lender_pan_type, lender_pan = @lender_pan, lender_other = @lender_other, verifyName = @verifyName, verifyFatName = @verifyFatName,
+    verifyplace = @verifyplace, verifyDesignation = @verifyDesignation, verifyFullname = @verifyFullname, verifyDate = CONVERT(datetime, NULLIF(@verifyDate, ''))
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form12BB_Deduction WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @p = CHARINDEX('<I ', ISNULL(@GetData1, ''))
+WHILE @p > 0
+BEGIN
+    SET @p = CHARINDEX('"', @GetData1, @p)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v1 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v2 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v3 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v4 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    INSERT INTO tbl_itf_Form12BB_Deduction (SrNo, PartyCode, ntype, ded_name, amt, Evidence) VALUES (@SrNo, @PartyCode, @v1, @v2, @v3, @v4)
+    SET @p = CHARINDEX('<I ', @GetData1, @q)
+END
+GO
+-- Form 4 (intimation of payment) and its deposits.
+CREATE TABLE tbl_itf_Form4 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, DesignatedAuthority varchar(200) NULL,
+    certno varchar(50) NULL, certDate datetime NULL, verifyDesig varchar(100) NULL, verifyplace varchar(100) NULL, verifyDate datetime NULL,
+    verifyaddress varchar(500) NULL, CreationDate datetime NULL, FiledDate datetime NULL, verifyName varchar(200) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form4_deposit (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, BSRCode varchar(20) NULL, ChallanSerial varchar(20) NULL, datedeposit varchar(20) NULL, amount decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form4 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20), @DesignatedAuthority varchar(200) = NULL,
+    @certno varchar(50) = NULL, @certDate datetime = NULL, @verifyDesig varchar(100) = NULL, @verifyplace varchar(100) = NULL, @verifyDate datetime = NULL,
+    @verifyaddress varchar(500) = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL, @verifyName varchar(200) = NULL, @GetData1 varchar(max) = NULL AS
+DECLARE @p int, @q int, @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form4 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form4', 'Form 4 (The Direct Tax Dispute Resolution Scheme Rules, 2016)', @CreationDate)
+    INSERT INTO tbl_itf_Form4 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form4 SET AssYear = @AssYear, DesignatedAuthority = @DesignatedAuthority, certno = @certno, certDate = @certDate, verifyDesig = @verifyDesig,
+    verifyplace = @verifyplace, verifyDate = @verifyDate, verifyaddress = @verifyaddress, verifyName = @verifyName
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form4_deposit WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @p = CHARINDEX('<I ', ISNULL(@GetData1, ''))
+WHILE @p > 0
+BEGIN
+    SET @p = CHARINDEX('"', @GetData1, @p)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v1 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v2 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v3 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v4 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    INSERT INTO tbl_itf_Form4_deposit (SrNo, PartyCode, BSRCode, ChallanSerial, datedeposit, amount) VALUES (@SrNo, @PartyCode, @v1, @v2, @v3, NULLIF(@v4, ''))
+    SET @p = CHARINDEX('<I ', @GetData1, @q)
+END
+GO
+-- Form 27BA (accountant's certificate, s.206C(6A)), its deposits (GetData1) and its annexure rows (GetData2: ntype 2-4, fld1-fld8).
+CREATE TABLE tbl_itf_Form27BA (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, sname varchar(200) NULL,
+    Acname varchar(200) NULL, panno varchar(10) NULL, tanno varchar(10) NULL, address varchar(500) NULL, name_of_buyer varchar(200) NULL,
+    sumof varchar(100) NULL, paidbyme varchar(10) NULL, iwe varchar(10) NULL, address_buyer varchar(500) NULL, panno_buyer varchar(10) NULL,
+    sPeriod varchar(100) NULL, verifyDesig varchar(100) NULL, verifyplace varchar(100) NULL, verifyDate datetime NULL, verifyaddress varchar(500) NULL,
+    verifymemno varchar(50) NULL, CreationDate datetime NULL, FiledDate datetime NULL, verifyName varchar(200) NULL, IsGovernmentded varchar(1) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form27ba_deposit (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, BSRCode varchar(20) NULL, ChallanSerial varchar(20) NULL, datedeposit varchar(20) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form27ba_annex (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, ntype int NOT NULL, fld1 varchar(200) NULL, fld2 varchar(200) NULL, fld3 varchar(200) NULL,
+    fld4 varchar(200) NULL, fld5 varchar(200) NULL, fld6 varchar(200) NULL, fld7 varchar(200) NULL, fld8 varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form27BA @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20), @sname varchar(200) = NULL,
+    @Acname varchar(200) = NULL, @panno varchar(10) = NULL, @tanno varchar(10) = NULL, @address varchar(500) = NULL, @name_of_buyer varchar(200) = NULL,
+    @sumof varchar(100) = NULL, @paidbyme varchar(10) = NULL, @iwe varchar(10) = NULL, @address_buyer varchar(500) = NULL, @panno_buyer varchar(10) = NULL,
+    @sPeriod varchar(100) = NULL, @verifyDesig varchar(100) = NULL, @verifyplace varchar(100) = NULL, @verifyDate datetime = NULL,
+    @verifyaddress varchar(500) = NULL, @verifymemno varchar(50) = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL,
+    @verifyName varchar(200) = NULL, @IsGovernmentded varchar(1) = NULL, @GetData1 varchar(max) = NULL, @GetData2 varchar(max) = NULL AS
+DECLARE @p int, @q int, @i int, @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500), @v5 varchar(500), @v6 varchar(500),
+    @v7 varchar(500), @v8 varchar(500), @v9 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form27BA WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form27BA', 'Form 27BA', @CreationDate)
+    INSERT INTO tbl_itf_Form27BA (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form27BA SET sname = @sname, Acname = @Acname, panno = @panno, tanno = @tanno, address = @address, name_of_buyer = @name_of_buyer,
+    sumof = @sumof, paidbyme = @paidbyme, iwe = @iwe, address_buyer = @address_buyer, panno_buyer = @panno_buyer, sPeriod = @sPeriod,
+    verifyDesig = @verifyDesig, verifyplace = @verifyplace, verifyDate = @verifyDate, verifyaddress = @verifyaddress, verifymemno = @verifymemno,
+    verifyName = @verifyName, IsGovernmentded = @IsGovernmentded
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form27ba_deposit WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form27ba_annex WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @p = CHARINDEX('<I ', ISNULL(@GetData1, ''))
+WHILE @p > 0
+BEGIN
+    SET @p = CHARINDEX('"', @GetData1, @p)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v1 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v2 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v3 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    INSERT INTO tbl_itf_Form27ba_deposit (SrNo, PartyCode, BSRCode, ChallanSerial, datedeposit) VALUES (@SrNo, @PartyCode, @v1, @v2, @v3)
+    SET @p = CHARINDEX('<I ', @GetData1, @q)
+END
+SET @p = CHARINDEX('<I ', ISNULL(@GetData2, ''))
+WHILE @p > 0
+BEGIN
+    SET @p = CHARINDEX('"', @GetData2, @p)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v1 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v2 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v3 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v4 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v5 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v6 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v7 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v8 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData2, @q + 1)
+    SET @q = CHARINDEX('"', @GetData2, @p + 1)
+    SET @v9 = SUBSTRING(@GetData2, @p + 1, @q - @p - 1)
+    INSERT INTO tbl_itf_Form27ba_annex (SrNo, PartyCode, ntype, fld1, fld2, fld3, fld4, fld5, fld6, fld7, fld8)
+    VALUES (@SrNo, @PartyCode, @v1, @v2, @v3, @v4, @v5, @v6, @v7, @v8, @v9)
+    SET @p = CHARINDEX('<I ', @GetData2, @q)
+END
+GO
+-- Form 60 (declaration of a person without a PAN) and its annexure of documents (tblid 1: item 23 from GetData1, 2: item 24 from GetData2).
+-- Answers the form's SrNo.
+CREATE TABLE tbl_itf_Form60 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, dob datetime NULL,
+    amt_tran decimal(18,2) NULL, date_tran datetime NULL, Joint_noofperson decimal(18,0) NULL, mode_tran int NULL, Aadhaar_No varchar(20) NULL,
+    date_of_application datetime NULL, ack_no varchar(50) NULL, Agri_income decimal(18,2) NULL, nonAgri_income decimal(18,2) NULL,
+    verifyName varchar(200) NULL, verifyplace varchar(100) NULL, verifyDate datetime NULL, CreationDate datetime NULL, FiledDate datetime NULL
+)
+GO
+CREATE TABLE tbl_itf_Form60Annesure (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, tblid int NOT NULL, doc_code varchar(20) NULL, doc_id varchar(50) NULL,
+    authority_name varchar(200) NULL, authority_address varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form60 @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @dob varchar(30) = NULL, @amt_tran decimal(18,2) = NULL,
+    @date_tran varchar(30) = NULL, @Joint_noofperson decimal(18,0) = NULL, @mode_tran int = NULL, @Aadhaar_No varchar(20) = NULL,
+    @date_of_application varchar(30) = NULL, @ack_no varchar(50) = NULL, @Agri_income decimal(18,2) = NULL, @nonAgri_income decimal(18,2) = NULL,
+    @verifyName varchar(200) = NULL, @verifyplace varchar(100) = NULL, @verifyDate varchar(30) = NULL, @AssYear int = NULL, @CreationDate datetime = NULL,
+    @GetData1 varchar(max) = NULL, @GetData2 varchar(max) = NULL AS
+DECLARE @p int, @q int, @t int, @x varchar(max), @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form60 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_form60', 'Form 60', @CreationDate)
+    INSERT INTO tbl_itf_Form60 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form60 SET dob = CONVERT(datetime, NULLIF(@dob, '')), amt_tran = @amt_tran, date_tran = CONVERT(datetime, NULLIF(@date_tran, '')), Joint_noofperson = @Joint_noofperson, mode_tran = @mode_tran,
+    Aadhaar_No = @Aadhaar_No, date_of_application = CONVERT(datetime, NULLIF(@date_of_application, '')), ack_no = @ack_no, Agri_income = @Agri_income, nonAgri_income = @nonAgri_income,
+    verifyName = @verifyName, verifyplace = @verifyplace, verifyDate = CONVERT(datetime, NULLIF(@verifyDate, ''))
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form60Annesure WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @t = 1
+WHILE @t <= 2
+BEGIN
+    SET @x = ISNULL(CASE WHEN @t = 1 THEN @GetData1 ELSE @GetData2 END, '')
+    SET @p = CHARINDEX('<I ', @x)
+    WHILE @p > 0
+    BEGIN
+        SET @p = CHARINDEX('"', @x, @p)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v1 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v2 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v3 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v4 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        INSERT INTO tbl_itf_Form60Annesure (SrNo, PartyCode, tblid, doc_code, doc_id, authority_name, authority_address) VALUES (@SrNo, @PartyCode, @t, @v1, @v2, @v3, @v4)
+        SET @p = CHARINDEX('<I ', @x, @q)
+    END
+    SET @t = @t + 1
+END
+SELECT @SrNo AS srno
 GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
