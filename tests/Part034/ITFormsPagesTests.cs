@@ -268,6 +268,34 @@ namespace Tests.Part034
             Assert.Equal("RTO JAIPUR", Scalar("SELECT authority_name FROM tbl_itf_Form60Annesure WHERE SrNo = " + srNo + " AND tblid = 2"));
         }
 
+        [Fact]
+        public void ServiceTaxTribunalAppealIsSavedOpenedAgainAndPrinted()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_FlatNo, Comm_City, Comm_Pin) " +
+                    "VALUES ('T034', 0, 'SUNITA TRAVELS', '14', 'JAIPUR', '302001')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST5 WHERE ClientId = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of appeal to the Appellate Tribunal", "ddlAssYear", "2016", "hdnCheckAX", "false");
+            Assert.Contains("SUNITA TRAVELS", form);
+
+            // Preview saves it, then prints it.
+            Post(Current, form, "txtAppNo", "ST/55/2016", "txtPeriod", "APRIL 2014 TO MARCH 2015", "txtTaxAmount", "91000", "btnPreview", "btnPreview");
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.Contains("FORM ST", rtf);
+            Assert.Contains("APRIL 2014 TO MARCH 2015", rtf);
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormST5 WHERE ClientId = 'T034' AND AssYear = 2016 AND TaxAmount = 91000"));
+            Assert.Equal("Form ST-5", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
+
+            // Edit: the saved appeal opens with its values.
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form ST-5",
+                "HdnTblName", "tbl_srv_FormST5", "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"ST/55/2016\"", edit);
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]

@@ -3173,6 +3173,96 @@ BEGIN
     WHERE SrNo = @SrNo AND ClientId = @ClientId
 END
 GO
+-- Forms ST-5, ST-6 and ST-7 (appeal, cross-objections, appeal under s.86(2)/(2A) to the Appellate Tribunal), as ST-4: QryType Select,
+-- SrNo, Update. Select also answers the columns the print (ServePrint, 034's ClsPrint_ST5/6/7_New) reads that the pages don't
+-- enter (the registration's codes and the newer items): empty.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-5', 'Memorandum of appeal to the Appellate Tribunal', 0, 5, 'tbl_srv_FormST5')
+GO
+INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (5, '<p>Statement of facts and grounds of appeal of appellant name.</p><p>Verified today</p><p>Place:</p><p>Date:</p>')
+GO
+CREATE TABLE tbl_srv_FormST5 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, ClientId varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL,
+    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, AuthorityDesignation varchar(500) NULL, OrderNo varchar(500) NULL, OrderDate datetime NULL, CommunicationDate datetime NULL, Commissionerate varchar(500) NULL, AdjAuthorityDesignation varchar(500) NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, WhetherDeposited varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Heard varchar(500) NULL, Statement text NULL, Relief varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_srv_DataFormST5 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
+    @CreationDate datetime = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @AuthorityDesignation varchar(500) = NULL, @OrderNo varchar(500) = NULL, @OrderDate datetime = NULL, @CommunicationDate datetime = NULL, @Commissionerate varchar(500) = NULL, @AdjAuthorityDesignation varchar(500) = NULL, @AppNoticeAddress varchar(500) = NULL, @RespNoticeAddress varchar(500) = NULL, @WhetherAppealed varchar(500) = NULL, @WhetherDeposited varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Heard varchar(500) = NULL, @Statement text = NULL, @Relief varchar(500) = NULL AS
+IF @QryType = 'Select'
+    SELECT f.*, '' AS AssesseeCode, '' AS PremisesCode, '' AS PAN, '' AS EMail, '' AS PhoneNo, '' AS FaxNo, '' AS ItPartyCode, '' AS P11, '' AS P14Int, '' AS P14Penalty, '' AS P14ii, '' AS P15, '' AS P16, '' AS P17p1, '' AS P17p2, '' AS P18, '' AS P19, '' AS P20, '' AS P21, '' AS P22, '' AS SNO6NewDes
+    FROM tbl_srv_FormST5 f WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST5 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST5 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST5', 'Form ST-5', @CreationDate)
+        INSERT INTO tbl_srv_FormST5 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST5 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, RespondentName = @RespondentName, AuthorityDesignation = @AuthorityDesignation, OrderNo = @OrderNo, OrderDate = @OrderDate, CommunicationDate = @CommunicationDate, Commissionerate = @Commissionerate, AdjAuthorityDesignation = @AdjAuthorityDesignation, AppNoticeAddress = @AppNoticeAddress, RespNoticeAddress = @RespNoticeAddress, WhetherAppealed = @WhetherAppealed, WhetherDeposited = @WhetherDeposited, DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount, InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Heard = @Heard, Statement = @Statement, Relief = @Relief
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-6', 'Memorandum of cross-objections to the Appellate Tribunal', 0, 5, 'tbl_srv_FormST6')
+GO
+INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (6, '<p>Statement of facts and grounds of appeal of appellant name.</p><p>Verified today</p><p>Place:</p><p>Date:</p>')
+GO
+CREATE TABLE tbl_srv_FormST6 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, ClientId varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL,
+    CrossObjectionNo varchar(500) NULL, CrossObjectionDate datetime NULL, AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, Collectorate varchar(500) NULL, NoticeDate datetime NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Statement text NULL, Relief varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_srv_DataFormST6 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
+    @CreationDate datetime = NULL, @CrossObjectionNo varchar(500) = NULL, @CrossObjectionDate datetime = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @Collectorate varchar(500) = NULL, @NoticeDate datetime = NULL, @AppNoticeAddress varchar(500) = NULL, @RespNoticeAddress varchar(500) = NULL, @WhetherAppealed varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Statement text = NULL, @Relief varchar(500) = NULL AS
+IF @QryType = 'Select'
+    SELECT f.*, '' AS AssesseeCode, '' AS PremisesCode, '' AS PAN, '' AS EMail, '' AS PhoneNo, '' AS FaxNo, '' AS ItPartyCode, '' AS OrderDate, '' AS OrderNo, '' AS P10Bii, '' AS P111, '' AS P112, '' AS P113, '' AS P114, '' AS P11B, '' AS P12p1, '' AS P12p2, '' AS P13, '' AS P14, '' AS P8, '' AS ServInterest, '' AS ServPenalty, '' AS ServTax
+    FROM tbl_srv_FormST6 f WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST6 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST6 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST6', 'Form ST-6', @CreationDate)
+        INSERT INTO tbl_srv_FormST6 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST6 SET CrossObjectionNo = @CrossObjectionNo, CrossObjectionDate = @CrossObjectionDate, AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, RespondentName = @RespondentName, Collectorate = @Collectorate, NoticeDate = @NoticeDate, AppNoticeAddress = @AppNoticeAddress, RespNoticeAddress = @RespNoticeAddress, WhetherAppealed = @WhetherAppealed, DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount, InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Statement = @Statement, Relief = @Relief
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST_7', 'Form of appeal to the Appellate Tribunal under sub-section (2) or (2A) of section 86', 0, 5, 'tbl_srv_FormST7')
+GO
+INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (7, '<p>Statement of facts and grounds of appeal of appellant name.</p><p>Verified today</p><p>Place:</p><p>Date:</p>')
+GO
+CREATE TABLE tbl_srv_FormST7 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, ClientId varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL,
+    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, ApplicantDesignation varchar(500) NULL, RespondentAddress varchar(500) NULL, OfficerDesignation varchar(500) NULL, Collectorate varchar(500) NULL, CommunicationDate datetime NULL, OrderDate datetime NULL, WhetherAppealed varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Statement text NULL, Relief varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_srv_DataFormST7 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
+    @CreationDate datetime = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @ApplicantDesignation varchar(500) = NULL, @RespondentAddress varchar(500) = NULL, @OfficerDesignation varchar(500) = NULL, @Collectorate varchar(500) = NULL, @CommunicationDate datetime = NULL, @OrderDate datetime = NULL, @WhetherAppealed varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Statement text = NULL, @Relief varchar(500) = NULL AS
+IF @QryType = 'Select'
+    SELECT f.*, '' AS AssesseeCode, '' AS PremisesCode, '' AS PAN, '' AS EMail, '' AS PhoneNo, '' AS FaxNo, '' AS ItPartyCode, '' AS Heard, '' AS OrderNo, '' AS P10, '' AS P13, '' AS P14p1, '' AS P14p2, '' AS P15, '' AS P16, '' AS P17, '' AS P3
+    FROM tbl_srv_FormST7 f WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST7 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST7 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST7', 'Form ST_7', @CreationDate)
+        INSERT INTO tbl_srv_FormST7 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST7 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, RespondentName = @RespondentName, ApplicantDesignation = @ApplicantDesignation, RespondentAddress = @RespondentAddress, OfficerDesignation = @OfficerDesignation, Collectorate = @Collectorate, CommunicationDate = @CommunicationDate, OrderDate = @OrderDate, WhetherAppealed = @WhetherAppealed, DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount, InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Statement = @Statement, Relief = @Relief
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
+GO
 -- The other income-tax forms the dashboard offers. Their annexure rows come from the pages as XML (<E><I a="..." .../></E>,
 -- the attributes in the order the page writes them); the procedures read each <I>'s values in that order.
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 4 (The Direct Tax Dispute Resolution Scheme Rules, 2016)', 'Intimation of payment', 0, 1, 'tbl_itf_Form4')
