@@ -12,7 +12,17 @@
 <asp:DropDownList ID="DdlPeriod" runat="server" />
 <asp:DropDownList ID="DdlServices" runat="server" />
 <div id="DivServerResponse" runat="server"></div>
-<asp:GridView ID="GvEdit" runat="server" OnRowDataBound="GvEdit_RowDataBound" OnSelectedIndexChanging="GvEdit_SelectedIndexChanging" OnRowDeleting="GvEdit_RowDeleting" />
+<asp:GridView ID="GvEdit" runat="server" AutoGenerateColumns="False" OnRowDataBound="GvEdit_RowDataBound" OnSelectedIndexChanging="GvEdit_SelectedIndexChanging" OnRowDeleting="GvEdit_RowDeleting" >
+<Columns>
+<asp:BoundField DataField="SrNo" HeaderText="Sr." />
+<asp:BoundField DataField="ChallanDate" HeaderText="Date" DataFormatString="{0:dd-MMM-yyyy}" />
+<asp:BoundField DataField="Total" HeaderText="Amount" />
+<asp:BoundField DataField="FormNo" HeaderText="Form" />
+<asp:CommandField ShowSelectButton="True" SelectText="Edit" />
+<asp:ButtonField ButtonType="Button" CommandName="Delete" Text="Delete" />
+<asp:TemplateField><ItemTemplate> <asp:HiddenField ID="HdnGridChid" runat="server" Value='<%# Eval("Chid") %>' /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:HiddenField ID="HdnBankId" runat="server" />
 <asp:HiddenField ID="HdnChid" runat="server" />
 <asp:HiddenField ID="HdnCurrentAssYear" runat="server" />
