@@ -234,17 +234,38 @@ namespace Tests.Part034Vat
         [Fact]
         public void SuretyLookupPostsTheSitesTokenAndGivesTheLastDealerListed()
         {
-            string site = ConfigurationManager.AppSettings["RajTaxSite"];
+            string site = Regex.Match(File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), "key=\"RajTaxSite\" value=\"([^\"]*)\"").Groups[1].Value;
             using (var rajtax = new TaxSite(site, (path, body) => path.EndsWith("suretySearch.do") ? SuretyPage : LoginPage))
             {
-                Assert.Equal("08987654321", Cls_VAT_01_online.SureTin_Info("08555555555"));
+                Assert.Equal("08987654321", SureTin("08555555555"));
                 Assert.Equal("GET /vatweb ", rajtax.Requests[0]);
                 Assert.Equal("POST /vatweb/suretySearch.do org.apache.struts.taglib.html.TOKEN=7f3a9c&rcno=08555555555", rajtax.Requests[1]);
             }
             using (var rajtax = new TaxSite(site, (path, body) => path.EndsWith("suretySearch.do") ? "<html><body>Sorry. The TIN number does not exist.</body></html>" : LoginPage))
-                Assert.Equal("NA", Cls_VAT_01_online.SureTin_Info("08000000000"));
+                Assert.Equal("NA", SureTin("08000000000"));
             // No TIN: the site is not asked.
-            Assert.Equal("NA", Cls_VAT_01_online.SureTin_Info(""));
+            Assert.Equal("NA", SureTin(""));
+        }
+
+        // The lookup reads its setting: it runs in an app domain of its own with this run's config file, clear of the
+        // tests that start ASP.NET's configuration in this one.
+        static string SureTin(string tin)
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            AppDomain domain = AppDomain.CreateDomain("surety", null, setup);
+            try
+            {
+                domain.SetData("tin", tin);
+                domain.DoCallBack(SureTinCall);
+                return (string)domain.GetData("result");
+            }
+            finally { AppDomain.Unload(domain); }
+        }
+
+        static void SureTinCall()
+        {
+            AppDomain d = AppDomain.CurrentDomain;
+            d.SetData("result", Cls_VAT_01_online.SureTin_Info((string)d.GetData("tin")));
         }
 
         [Fact]
