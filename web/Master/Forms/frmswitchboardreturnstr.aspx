@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Master_Forms_frmswitchboardreturnstr" %>
