@@ -23,6 +23,11 @@ namespace Tests.Part017
         [Fact]
         public void TheSwitchboardsModuleCallSetsTheBillingRightsAndOpensBilling()
         {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('Patel & Associates', 'PA/', 'R/', '2024')", con).ExecuteNonQuery();
+            }
             var browser = app.SignedIn();
             Get(browser, "/Bill/Default.aspx");
             Assert.DoesNotContain("/Bill/", browser.LastResponse.ResponseUri.AbsolutePath);
@@ -32,8 +37,16 @@ namespace Tests.Part017
             Assert.True(parts[0] == "1", reply + app.Host.Log);
             Assert.EndsWith("Bill/Default.aspx", parts[1]);
 
-            Get(browser, "/Bill/Default.aspx");
+            string page = Get(browser, "/Bill/Default.aspx");
             Assert.Equal("/Bill/Default.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("Patel & Associates", page);
+            // Its first visit puts the default bill and receipt formats in.
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("Default Format,Default Format2,Default Format~1", Convert.ToString(new System.Data.SqlClient.SqlCommand(
+                    "SELECT (SELECT DocName FROM tbl_bill_Format WHERE DocId = 1) + ',' + (SELECT DocName FROM tbl_bill_Format WHERE DocId = 2) + ',' + (SELECT DocName + '~' + CAST(formtype AS varchar(2)) FROM tbl_bill_Format WHERE formtype = 1)", con).ExecuteScalar()));
+            }
         }
     }
 }

@@ -508,6 +508,29 @@ ELSE IF @QryType = 'CompIdByName'
 ELSE IF @QryType = 'DeleteCompany'
     UPDATE tbl_bill_CompanyMaster SET IsDeleted = 1 WHERE company_id = @Company_Id
 GO
+-- The bill, receipt and note templates (formtype 0 bills, 1 receipts): billing's first page counts them and puts the
+-- default formats (~/Bill/formats/bill.rtf, bill2.rtf, Receipt.rtf) in when there are none (002 clsComman).
+CREATE TABLE tbl_bill_Format (
+    DocId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DocName varchar(200) NOT NULL, bDocFile varbinary(max) NULL,
+    formtype int NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE uspBillFormat @QryType varchar(30), @formtype int = 0, @DocName varchar(200) = NULL, @bDocFile varbinary(max) = NULL,
+    @DocId int = 0, @defflag int = 0 AS
+IF @QryType = 'COUNTFORMAT'
+    SELECT COUNT(*) AS cnt FROM tbl_bill_Format WHERE formtype = @formtype
+ELSE IF @QryType = 'INSERTMASTER'
+    INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype) VALUES (@DocName, @bDocFile, @formtype)
+ELSE IF @QryType = 'SELECTBYNAME'
+    SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocName = @DocName AND formtype = @formtype
+ELSE IF @QryType = 'SELECTBYID'
+    SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocId = @DocId
+GO
+-- BILLCOUNT: all bills and those dated from April 2016 (billing's first page reports both once).
+CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0 AS
+IF @qry_type = 'BILLCOUNT'
+    SELECT COUNT(*) AS Total, SUM(CASE WHEN Bill_Date >= '2016-04-01' THEN 1 ELSE 0 END) AS After2016 FROM tbl_bill_Master
+GO
 CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
 DECLARE @n int
 IF @QryType = 'GetNewBillNo'

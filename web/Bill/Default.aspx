@@ -5,6 +5,10 @@
 <asp:Button ID="BtnModify" runat="server" OnClick="BtnModify_Click" />
 <asp:Button ID="BtnOk" runat="server" OnClick="BtnOk_Click" />
 <asp:Button ID="Btnsetpwdfordeleteparty" runat="server" />
-<asp:GridView ID="GridView1" runat="server" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" AutoPostBack="true" />
+<asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" OnRowDataBound="GridView1_RowDataBound" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" >
+<Columns>
+<asp:TemplateField HeaderText="Company"><ItemTemplate> <asp:HiddenField ID="HdnCompanyId" runat="server" Value='<%# Eval("company_id") %>' /><%# Eval("Name") %></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:HiddenField ID="Hddnselect" runat="server" />
 </form></body></html>
