@@ -62,5 +62,21 @@ namespace Tests.Part005
             Assert.Contains("Sen Brothers", page);
             Assert.Matches("<input[^>]*value=\"AAAFS1234KST001\"[^>]*name=\"hdnAssesse_Code\"", page);
         }
+    
+        [Fact]
+        public void TheRajasthanVatChallanCarriesThePartysAdvanceAndDemand()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('V505', 'Verma Steels')");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CyleTec_RVAT")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_rvt_PermanentInfo (ClientId, AssYear, FormType, VAT_advance, VAT_Demand) VALUES ('V505', 2013, 'Transfer', 1500, 700)", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            string page = Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=RJVAT1&CodeNo=V505");
+            Assert.Contains("Verma Steels", page);
+            Assert.Matches("name=\"hdnVATADV\"[^>]*value=\"1500(\\.00)?\"", page);
+            Assert.Matches("name=\"hdnVATDemand\"[^>]*value=\"700(\\.00)?\"", page);
+        }
     }
 }

@@ -933,6 +933,18 @@ GO
 CREATE PROCEDURE uspGetBankGST @QryType int = 2 AS
 SELECT bankname, bankval FROM tbl_cr_BankGST WHERE epay = CASE WHEN @QryType = 3 THEN 1 ELSE 0 END ORDER BY bankname
 GO
+-- A Rajasthan VAT firm whose books are closed: the advances and demands carried to the master (005's VAT challan reads
+-- them, QryType 5, instead of the VAT database's permanent info).
+CREATE TABLE tbl_rvt_FirmClose (
+    CLIENTID varchar(20) NOT NULL, isTransfer bit NOT NULL DEFAULT 1,
+    VAT_advance decimal(18,2) NULL, VAT_Demand decimal(18,2) NULL, CST_advance decimal(18,2) NULL, CST_Demand decimal(18,2) NULL,
+    ETax_advance decimal(18,2) NULL, ETax_Demand decimal(18,2) NULL, LTH_advance decimal(18,2) NULL, LTH_Demand decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_FirmCLose_Detail @QryType int, @CLIENTID varchar(20), @isTransfer bit = 1 AS
+IF @QryType = 5
+    SELECT * FROM tbl_rvt_FirmClose WHERE CLIENTID = @CLIENTID AND isTransfer = @isTransfer
+GO
 -- The choices of a challan form: tax types ("tendered under", AppId), services, and types of payment (PayId); applyfor
 -- lists the forms each applies to.
 CREATE TABLE tbl_cr_TaxApplicable (
@@ -991,6 +1003,9 @@ INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (4, '(200) TDS/TCS payable by taxpayer', '200', 'TDS/TCS Payable by Taxpayer', '281')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (5, '(500) Other receipts', '500', 'Other Receipts', '280,282')
+-- The Rajasthan VAT challan's two kinds (005: the first sets the party's advances, the second its demands).
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (6, 'Advance', 'ADV', 'Advance', 'RJVAT1')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (7, 'Demand', 'DMD', 'Demand', 'RJVAT1')
 GO
 -- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it). Amounts are whole
 -- rupees (the forms print them as integers).

@@ -77,3 +77,15 @@ BEGIN
     EXEC sp_executesql @sql, N'@v varchar(4000), @c varchar(20), @s int, @r int', @Value, @CodeNo, @SrNo, @RowIndex
 END
 GO
+-- A party's permanent info by form type (005's VAT challan: 'Transfer'/'A' with the opening advances and demands; the
+-- forms: 'P', 'R' with its bank): QryType 1 reads it.
+CREATE TABLE tbl_rvt_PermanentInfo (
+    ClientId varchar(20) NOT NULL, AssYear int NOT NULL DEFAULT 0, FormType varchar(20) NOT NULL, BankId int NULL,
+    VAT_advance decimal(18,2) NULL, VAT_Demand decimal(18,2) NULL, CST_advance decimal(18,2) NULL, CST_Demand decimal(18,2) NULL,
+    ETax_advance decimal(18,2) NULL, ETax_Demand decimal(18,2) NULL, LTH_advance decimal(18,2) NULL, LTH_Demand decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_PermanentInfo @QryType int, @ClientId varchar(20), @FormType varchar(20) = NULL, @AssYear int = 0 AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_PermanentInfo WHERE ClientId = @ClientId AND FormType = @FormType AND (@AssYear = 0 OR AssYear = @AssYear)
+GO
