@@ -508,6 +508,29 @@ ELSE IF @QryType = 'CompIdByName'
 ELSE IF @QryType = 'DeleteCompany'
     UPDATE tbl_bill_CompanyMaster SET IsDeleted = 1 WHERE company_id = @Company_Id
 GO
+-- The bill, receipt and note templates (formtype 0 bills, 1 receipts): billing's first page counts them and puts the
+-- default formats (~/Bill/formats/bill.rtf, bill2.rtf, Receipt.rtf) in when there are none (002 clsComman).
+CREATE TABLE tbl_bill_Format (
+    DocId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DocName varchar(200) NOT NULL, bDocFile varbinary(max) NULL,
+    formtype int NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE uspBillFormat @QryType varchar(30), @formtype int = 0, @DocName varchar(200) = NULL, @bDocFile varbinary(max) = NULL,
+    @DocId int = 0, @defflag int = 0 AS
+IF @QryType = 'COUNTFORMAT'
+    SELECT COUNT(*) AS cnt FROM tbl_bill_Format WHERE formtype = @formtype
+ELSE IF @QryType = 'INSERTMASTER'
+    INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype) VALUES (@DocName, @bDocFile, @formtype)
+ELSE IF @QryType = 'SELECTBYNAME'
+    SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocName = @DocName AND formtype = @formtype
+ELSE IF @QryType = 'SELECTBYID'
+    SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocId = @DocId
+GO
+-- BILLCOUNT: all bills and those dated from April 2016 (billing's first page reports both once).
+CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0 AS
+IF @qry_type = 'BILLCOUNT'
+    SELECT COUNT(*) AS Total, SUM(CASE WHEN Bill_Date >= '2016-04-01' THEN 1 ELSE 0 END) AS After2016 FROM tbl_bill_Master
+GO
 CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
 DECLARE @n int
 IF @QryType = 'GetNewBillNo'
@@ -910,6 +933,18 @@ GO
 CREATE PROCEDURE uspGetBankGST @QryType int = 2 AS
 SELECT bankname, bankval FROM tbl_cr_BankGST WHERE epay = CASE WHEN @QryType = 3 THEN 1 ELSE 0 END ORDER BY bankname
 GO
+-- A Rajasthan VAT firm whose books are closed: the advances and demands carried to the master (005's VAT challan reads
+-- them, QryType 5, instead of the VAT database's permanent info).
+CREATE TABLE tbl_rvt_FirmClose (
+    CLIENTID varchar(20) NOT NULL, isTransfer bit NOT NULL DEFAULT 1,
+    VAT_advance decimal(18,2) NULL, VAT_Demand decimal(18,2) NULL, CST_advance decimal(18,2) NULL, CST_Demand decimal(18,2) NULL,
+    ETax_advance decimal(18,2) NULL, ETax_Demand decimal(18,2) NULL, LTH_advance decimal(18,2) NULL, LTH_Demand decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_FirmCLose_Detail @QryType int, @CLIENTID varchar(20), @isTransfer bit = 1 AS
+IF @QryType = 5
+    SELECT * FROM tbl_rvt_FirmClose WHERE CLIENTID = @CLIENTID AND isTransfer = @isTransfer
+GO
 -- The choices of a challan form: tax types ("tendered under", AppId), services, and types of payment (PayId); applyfor
 -- lists the forms each applies to.
 CREATE TABLE tbl_cr_TaxApplicable (
@@ -968,6 +1003,9 @@ INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (4, '(200) TDS/TCS payable by taxpayer', '200', 'TDS/TCS Payable by Taxpayer', '281')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (5, '(500) Other receipts', '500', 'Other Receipts', '280,282')
+-- The Rajasthan VAT challan's two kinds (005: the first sets the party's advances, the second its demands).
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (6, 'Advance', 'ADV', 'Advance', 'RJVAT1')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (7, 'Demand', 'DMD', 'Demand', 'RJVAT1')
 GO
 -- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it). Amounts are whole
 -- rupees (the forms print them as integers).

@@ -1,0 +1,52 @@
+using System;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part017
+{
+    // The way into billing from the switchboard: its module call (~/Master/Forms/frmswitchboardreturnstr.aspx) sets the
+    // user's rights in the billing software (Session["SwRights"]) and answers billing's first page, which lets the user in
+    // only then.
+    public class BillStartTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BillStartTests(WebAppFixture app) { this.app = app; }
+
+        string Get(System.Net.WebClient browser, string path)
+        {
+            try { return browser.DownloadString(app.Host.Url(path)); }
+            catch (System.Net.WebException e) when (e.Response != null)
+            { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
+        }
+
+        [Fact]
+        public void TheSwitchboardsModuleCallSetsTheBillingRightsAndOpensBilling()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('Patel & Associates', 'PA/', 'R/', '2024')", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            Get(browser, "/Bill/Default.aspx");
+            Assert.DoesNotContain("/Bill/", browser.LastResponse.ResponseUri.AbsolutePath);
+
+            string reply = Get(browser, "/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill");
+            string[] parts = reply.Split('#');
+            Assert.True(parts[0] == "1", reply + app.Host.Log);
+            Assert.EndsWith("Bill/Default.aspx", parts[1]);
+
+            string page = Get(browser, "/Bill/Default.aspx");
+            Assert.Equal("/Bill/Default.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("Patel & Associates", page);
+            // Its first visit puts the default bill and receipt formats in.
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("Default Format,Default Format2,Default Format~1", Convert.ToString(new System.Data.SqlClient.SqlCommand(
+                    "SELECT (SELECT DocName FROM tbl_bill_Format WHERE DocId = 1) + ',' + (SELECT DocName FROM tbl_bill_Format WHERE DocId = 2) + ',' + (SELECT DocName + '~' + CAST(formtype AS varchar(2)) FROM tbl_bill_Format WHERE formtype = 1)", con).ExecuteScalar()));
+            }
+        }
+    }
+}
