@@ -1256,7 +1256,8 @@ CREATE TABLE tbl_cr_Deductor (
     phone varchar(30) NULL, mobile varchar(30) NULL, email varchar(100) NULL, gstin varchar(15) NULL
 )
 GO
--- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address.
+-- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address. The party's
+-- assessing ward (034's Form 1 (Equalisation levy) prints it) is held nowhere here: empty.
 CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddType int = 0 AS
 SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
@@ -1264,7 +1265,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range]
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -3517,6 +3518,82 @@ BEGIN
     SET @t = @t + 1
 END
 SELECT @SrNo AS srno
+GO
+-- Form 1 (Equalisation levy: the statement of specified services) and its annexure of payments (GetData1).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 1 (Equalisation levy)', 'Statement of specified services under section 167 of the Finance Act, 2016', 0, 1, 'tbl_itf_Form1_1')
+GO
+CREATE TABLE tbl_itf_Form1_1 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, total_amt decimal(18,2) NULL,
+    levy decimal(18,2) NULL, totallevy decimal(18,2) NULL, totallevypaid decimal(18,2) NULL, totallevyrefund decimal(18,2) NULL,
+    Interestpayble decimal(18,2) NULL, Interestpaid decimal(18,2) NULL, verifyName varchar(200) NULL, verifyFName varchar(200) NULL,
+    verifypan varchar(10) NULL, verifydesig varchar(100) NULL, verifyplace varchar(100) NULL, verifyDate datetime NULL, CreationDate datetime NULL,
+    FiledDate datetime NULL
+)
+GO
+CREATE TABLE tbl_itf_Form1_1_annexure (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, sname varchar(200) NULL, address varchar(500) NULL, panno varchar(10) NULL,
+    amount decimal(18,2) NULL, datedpayment varchar(20) NULL, levy decimal(18,2) NULL, interest decimal(18,2) NULL, penalty decimal(18,2) NULL,
+    bsr varchar(20) NULL, challanno varchar(20) NULL, datedeposit varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form1_1 @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @total_amt decimal(18,2) = NULL, @levy decimal(18,2) = NULL,
+    @totallevy decimal(18,2) = NULL, @totallevypaid decimal(18,2) = NULL, @totallevyrefund decimal(18,2) = NULL, @Interestpayble decimal(18,2) = NULL,
+    @Interestpaid decimal(18,2) = NULL, @verifyName varchar(200) = NULL, @verifyFName varchar(200) = NULL, @verifypan varchar(10) = NULL,
+    @verifydesig varchar(100) = NULL, @verifyplace varchar(100) = NULL, @verifyDate varchar(30) = NULL, @AssYear int = NULL, @CreationDate datetime = NULL,
+    @GetData1 varchar(max) = NULL AS
+DECLARE @p int, @q int, @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500), @v5 varchar(500), @v6 varchar(500), @v7 varchar(500), @v8 varchar(500), @v9 varchar(500), @v10 varchar(500), @v11 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form1_1 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form1_1', 'Form 1 (Equalisation levy)', @CreationDate)
+    INSERT INTO tbl_itf_Form1_1 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form1_1 SET total_amt = @total_amt, levy = @levy, totallevy = @totallevy, totallevypaid = @totallevypaid, totallevyrefund = @totallevyrefund,
+    Interestpayble = @Interestpayble, Interestpaid = @Interestpaid, verifyName = @verifyName, verifyFName = @verifyFName, verifypan = @verifypan,
+    verifydesig = @verifydesig, verifyplace = @verifyplace, verifyDate = CONVERT(datetime, NULLIF(@verifyDate, ''))
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form1_1_annexure WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @p = CHARINDEX('<I ', ISNULL(@GetData1, ''))
+WHILE @p > 0
+BEGIN
+    SET @p = CHARINDEX('"', @GetData1, @p)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v1 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v2 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v3 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v4 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v5 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v6 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v7 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v8 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v9 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v10 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v11 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    INSERT INTO tbl_itf_Form1_1_annexure (SrNo, PartyCode, sname, address, panno, amount, datedpayment, levy, interest, penalty, bsr, challanno, datedeposit)
+    VALUES (@SrNo, @PartyCode, @v1, @v2, @v3, @v4, @v5, @v6, @v7, @v8, @v9, @v10, @v11)
+    SET @p = CHARINDEX('<I ', @GetData1, @q)
+END
 GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
