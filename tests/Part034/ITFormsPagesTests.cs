@@ -246,7 +246,7 @@ namespace Tests.Part034
         [Fact]
         public void DeclarationsAndCertificatesAreCreatedSavedOpenedAndPrinted()
         {
-            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form12BB WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form4 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form27BA WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form1_1 WHERE PartyCode = 'T034'");
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form12BB WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form4 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form27BA WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form1_1 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BMaster WHERE PartyCode = 'T034'");
             CreateSaveEditPreview("Tds", "Statement showing particulars of claims by an employee for deduction of tax", "Form 12BB", "tbl_itf_Form12bb", "landlord_name",
                 "txtnamelandlord", "RAMESH AGARWAL", "txtrentpaid", "96000", "txt80ccamt", "25000", "txtverifyName", "SUNITA VERMA");
             Assert.Equal("Section 80CCC", Scalar("SELECT ded_name FROM tbl_itf_Form12BB_Deduction WHERE PartyCode = 'T034' AND ntype = 2"));
@@ -256,6 +256,8 @@ namespace Tests.Part034
                 "txtsumof", "4750000", "txtnamlic", "MAHESH KUMAR SHARMA", "txtsellarname", "SUNITA STEELS", "txtverifyname", "CA R K GUPTA");
             CreateSaveEditPreview("Tax", "Statement of specified services under section 167 of the Finance Act, 2016", "Form 1 (Equalisation levy)", "tbl_itf_Form1_1", "verifyName",
                 "txtverifyName", "RAJESH VERMA", "txttotal_amt", "1200000", "txtlevy", "72000", "txtverifyplace", "JAIPUR");
+            CreateSaveEditPreview("Tds", "Form of application for allotment of tax deduction and collection account number", "Form 49B", "tbl_itf_F49BMaster", "SigningAuthority",
+                "TxtSign", "SUNITA VERMA", "TxtDes", "PROPRIETOR", "TxtTown", "JAIPUR", "TxtPin", "302001");
         }
 
         [Fact]

@@ -3595,6 +3595,26 @@ BEGIN
     SET @p = CHARINDEX('<I ', @GetData1, @q)
 END
 GO
+-- Form 49B (application for a tax deduction and collection account number: a TDS-software form, printed in its boxes).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49B', 'Form of application for allotment of tax deduction and collection account number', 0, 2, 'tbl_itf_F49BMaster')
+GO
+CREATE TABLE tbl_itf_F49BMaster (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    StatusID varchar(200) NULL, Fld1 varchar(200) NULL, Fld2 varchar(200) NULL, Fld3 varchar(200) NULL, Fld4 varchar(200) NULL, Fld5 varchar(200) NULL, Fld6 varchar(200) NULL, Fld7 varchar(200) NULL, Fld8 varchar(200) NULL, FlatNo varchar(200) NULL, Premises varchar(200) NULL, Road varchar(200) NULL, Area varchar(200) NULL, Town varchar(200) NULL, State varchar(200) NULL, Pin varchar(200) NULL, Nationality varchar(200) NULL, TaxDate datetime NULL, TAN varchar(200) NULL, PAN varchar(200) NULL, STD varchar(200) NULL, TEL varchar(200) NULL, SigningAuthority varchar(200) NULL, Designation varchar(200) NULL, AssOffCode varchar(200) NULL, AREACODE varchar(200) NULL, AOTYPE varchar(200) NULL, RANGECODE varchar(200) NULL, AONO varchar(200) NULL, TCN varchar(200) NULL, Ward varchar(200) NULL, Emailid1 varchar(200) NULL, Emailid2 varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49BMaster @UserId varchar(20), @SrNo int, @AssYear int, @PartyCode varchar(20), @CreationDate datetime = NULL,
+    @StatusID varchar(200) = NULL, @Fld1 varchar(200) = NULL, @Fld2 varchar(200) = NULL, @Fld3 varchar(200) = NULL, @Fld4 varchar(200) = NULL, @Fld5 varchar(200) = NULL, @Fld6 varchar(200) = NULL, @Fld7 varchar(200) = NULL, @Fld8 varchar(200) = NULL, @FlatNo varchar(200) = NULL, @Premises varchar(200) = NULL, @Road varchar(200) = NULL, @Area varchar(200) = NULL, @Town varchar(200) = NULL, @State varchar(200) = NULL, @Pin varchar(200) = NULL, @Nationality varchar(200) = NULL, @TaxDate varchar(30) = NULL, @TAN varchar(200) = NULL, @PAN varchar(200) = NULL, @STD varchar(200) = NULL, @TEL varchar(200) = NULL, @SigningAuthority varchar(200) = NULL, @Designation varchar(200) = NULL, @AssOffCode varchar(200) = NULL, @AREACODE varchar(200) = NULL, @AOTYPE varchar(200) = NULL, @RANGECODE varchar(200) = NULL, @AONO varchar(200) = NULL, @TCN varchar(200) = NULL, @Ward varchar(200) = NULL, @Emailid1 varchar(200) = NULL, @Emailid2 varchar(200) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49BMaster WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_F49BMaster', 'Form 49B', @CreationDate)
+    INSERT INTO tbl_itf_F49BMaster (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_F49BMaster SET StatusID = @StatusID, Fld1 = @Fld1, Fld2 = @Fld2, Fld3 = @Fld3, Fld4 = @Fld4, Fld5 = @Fld5, Fld6 = @Fld6, Fld7 = @Fld7, Fld8 = @Fld8, FlatNo = @FlatNo, Premises = @Premises, Road = @Road, Area = @Area, Town = @Town, State = @State, Pin = @Pin, Nationality = @Nationality, TaxDate = CONVERT(datetime, NULLIF(@TaxDate, '')), TAN = @TAN, PAN = @PAN, STD = @STD, TEL = @TEL, SigningAuthority = @SigningAuthority, Designation = @Designation, AssOffCode = @AssOffCode, AREACODE = @AREACODE, AOTYPE = @AOTYPE, RANGECODE = @RANGECODE, AONO = @AONO, TCN = @TCN, Ward = @Ward, Emailid1 = @Emailid1, Emailid2 = @Emailid2
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
 -- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;
