@@ -300,6 +300,27 @@ namespace Tests.Part034
             Assert.Contains("value=\"ST/55/2016\"", edit);
         }
 
+        [Fact]
+        public void Form49AAIsSavedOpenedAgainAndStampedOnItsPdfTemplate()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49AA'; DELETE FROM tbl_itf_F49AA WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Application for allotment of Permanent Account Number [Individuals not being a citizen of India]", "hdnCheckAX", "false");
+            string list = Post(Current, form, "txtFName", "SUNITA", "txtLName", "VERMA", "txtTownR", "SINGAPORE", "btnExit", "btnExit");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_F49AA WHERE PartyCode = 'T034'"));
+            Assert.Equal("SINGAPORE", Scalar("SELECT TownR FROM tbl_itf_F49AA WHERE SrNo = " + srNo));
+
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49AA", "HdnTblName", "tbl_itf_F49AA", "hdnCheckAX", "false");
+            Assert.Contains("value=\"SINGAPORE\"", edit);
+
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49AA", "HdnTblName", "tbl_itf_F49AA",
+                "HdnSoft", "TAX", "hdnCheckAX", "false");
+            var pdf = new iTextSharp.text.pdf.PdfReader(System.IO.Path.Combine(app.Host.Root, "ITForms", "49aa.pdf"));
+            string stamped = string.Concat(Regex.Matches(System.Text.Encoding.ASCII.GetString(pdf.GetPageContent(1)), @"\((.*?)\)\s*Tj").Cast<Match>().Select(m => m.Groups[1].Value));
+            Assert.Contains("SUNITA", stamped.Replace(" ", ""));
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]
