@@ -246,7 +246,7 @@ namespace Tests.Part034
         [Fact]
         public void DeclarationsAndCertificatesAreCreatedSavedOpenedAndPrinted()
         {
-            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form12BB WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form4 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form27BA WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form1_1 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BMaster WHERE PartyCode = 'T034'");
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form12BB WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form4 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form27BA WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form1_1 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BMaster WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form35 WHERE PartyCode = 'T034'");
             CreateSaveEditPreview("Tds", "Statement showing particulars of claims by an employee for deduction of tax", "Form 12BB", "tbl_itf_Form12bb", "landlord_name",
                 "txtnamelandlord", "RAMESH AGARWAL", "txtrentpaid", "96000", "txt80ccamt", "25000", "txtverifyName", "SUNITA VERMA");
             Assert.Equal("Section 80CCC", Scalar("SELECT ded_name FROM tbl_itf_Form12BB_Deduction WHERE PartyCode = 'T034' AND ntype = 2"));
@@ -258,6 +258,10 @@ namespace Tests.Part034
                 "txtverifyName", "RAJESH VERMA", "txttotal_amt", "1200000", "txtlevy", "72000", "txtverifyplace", "JAIPUR");
             CreateSaveEditPreview("Tds", "Form of application for allotment of tax deduction and collection account number", "Form 49B", "tbl_itf_F49BMaster", "SigningAuthority",
                 "TxtSign", "SUNITA VERMA", "TxtDes", "PROPRIETOR", "TxtTown", "JAIPUR", "TxtPin", "302001");
+            int appeal = CreateSaveEditPreview("Tax", "Appeal to the Commissioner of Income-tax (Appeals)", "Form 35", "tbl_itf_Form35", "section",
+                "txtSection", "143(3) read with 144B", "txtName", "SUNITA VERMA", "txt9bsr1", "0510308", "txt9slno1", "00417", "txt9amt1", "25000",
+                "rdoyesno1", "1", "rdoyesno2", "1", "rdoyesno3", "1", "rdoyesno4", "1");
+            Assert.Equal("00417", Scalar("SELECT Sl_No FROM tbl_itf_Form35Annesure WHERE SrNo = " + appeal + " AND tblid = 1"));
         }
 
         [Fact]

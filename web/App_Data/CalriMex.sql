@@ -3635,6 +3635,58 @@ END
 UPDATE tbl_itf_F49AA SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = CONVERT(datetime, NULLIF(@DOB, '')), Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, IWeName = @IWeName, VerifiedDt = CONVERT(datetime, NULLIF(@VerifiedDt, '')), AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail, Capacity = @Capacity, VerPlace = @VerPlace, IncomeSource = @IncomeSource, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, CountryCode = @CountryCode, MStatus = @MStatus, CitizenStatus = @CitizenStatus, CitizenCountry = @CitizenCountry, OccupatioDesc = @OccupatioDesc, NonIndStatus = @NonIndStatus, GrossIncome = @GrossIncome, NetWorth = @NetWorth, IsStockExchg = @IsStockExchg, StockExchg = @StockExchg, IsControl = @IsControl, IsFI = @IsFI, IsFII = @IsFII, IsFIII = @IsFIII, IsGI = @IsGI, IsGII = @IsGII, TIN = @TIN, addridR = @addridR, addridO = @addridO, MFName = @MFName, MMName = @MMName, MLName = @MLName, WhetherMother = @WhetherMother, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
+-- Form 35 (appeal to the Commissioner of Income-tax (Appeals)) and its payments (tblid 1: item 9 from GetData1, 2: item 10 from
+-- GetData2, 3: item 16 from GetData3). The dates stand as the page writes them.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 35', 'Appeal to the Commissioner of Income-tax (Appeals)', 0, 1, 'tbl_itf_Form35')
+GO
+CREATE TABLE tbl_itf_Form35 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    txtDesCommissioner varchar(1000) NULL, partyName varchar(1000) NULL, PartyACNo varchar(1000) NULL, partyAss varchar(1000) NULL, Appeal varchar(1000) NULL, AppealDate varchar(1000) NULL, AssessmentDate varchar(1000) NULL, serviceDate varchar(1000) NULL, section varchar(1000) NULL, partyReturn varchar(1000) NULL, partyNoReturn varchar(1000) NULL, ReliefClaimed varchar(1000) NULL, AppealA varchar(1000) NULL, AppealB varchar(1000) NULL, AppealC varchar(1000) NULL, AppealD varchar(1000) NULL, AppellantAddress varchar(1000) NULL, WordData text NULL, PartyAYear varchar(1000) NULL, oldnew varchar(1000) NULL, FinYear varchar(1000) NULL, TAN varchar(1000) NULL, Authority varchar(1000) NULL, yesno1 varchar(1000) NULL, Commissioner varchar(1000) NULL, AppealNodate varchar(1000) NULL, Assyear_finyear varchar(1000) NULL, Authority2 varchar(1000) NULL, sectionSubsection varchar(1000) NULL, DateofsuchOrder varchar(1000) NULL, sectionSubsection2 varchar(1000) NULL, AmountofIncome varchar(1000) NULL, TotalAddition varchar(1000) NULL, totaldisallowance varchar(1000) NULL, AmountofAdditionDisallowance varchar(1000) NULL, AmountofDisputedDemand varchar(1000) NULL, Amountofpenalty varchar(1000) NULL, Amountofpenaltydisputed varchar(1000) NULL, yesno2 varchar(1000) NULL, Ackno varchar(1000) NULL, Dateoffiling varchar(1000) NULL, Totaltaxpaid varchar(1000) NULL, yesno3 varchar(1000) NULL, yesno4 varchar(1000) NULL, Yesnolistevidence varchar(1000) NULL, listevidence text NULL, groundsforcondonation text NULL, GroundsofAppeal text NULL, listofdocumentaryevidence text NULL, issentemail varchar(1000) NULL, phoneno varchar(1000) NULL, email varchar(1000) NULL, Partyaddress varchar(1000) NULL, PartyFYear varchar(1000) NULL, verifyName varchar(1000) NULL, verifyplace varchar(1000) NULL, verifyDate varchar(1000) NULL, Dateoffiling2 varchar(1000) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form35Annesure (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, tblid int NOT NULL, BSR_Code varchar(20) NULL, Date_of_payment varchar(20) NULL, Sl_No varchar(20) NULL, amount decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form35 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20), @CreationDate datetime = NULL, @FiledDate datetime = NULL,
+    @txtDesCommissioner varchar(1000) = NULL, @partyName varchar(1000) = NULL, @PartyACNo varchar(1000) = NULL, @partyAss varchar(1000) = NULL, @Appeal varchar(1000) = NULL, @AppealDate varchar(1000) = NULL, @AssessmentDate varchar(1000) = NULL, @serviceDate varchar(1000) = NULL, @section varchar(1000) = NULL, @partyReturn varchar(1000) = NULL, @partyNoReturn varchar(1000) = NULL, @ReliefClaimed varchar(1000) = NULL, @AppealA varchar(1000) = NULL, @AppealB varchar(1000) = NULL, @AppealC varchar(1000) = NULL, @AppealD varchar(1000) = NULL, @AppellantAddress varchar(1000) = NULL, @WordData text = NULL, @PartyAYear varchar(1000) = NULL, @oldnew varchar(1000) = NULL, @FinYear varchar(1000) = NULL, @TAN varchar(1000) = NULL, @Authority varchar(1000) = NULL, @yesno1 varchar(1000) = NULL, @Commissioner varchar(1000) = NULL, @AppealNodate varchar(1000) = NULL, @Assyear_finyear varchar(1000) = NULL, @Authority2 varchar(1000) = NULL, @sectionSubsection varchar(1000) = NULL, @DateofsuchOrder varchar(1000) = NULL, @sectionSubsection2 varchar(1000) = NULL, @AmountofIncome varchar(1000) = NULL, @TotalAddition varchar(1000) = NULL, @totaldisallowance varchar(1000) = NULL, @AmountofAdditionDisallowance varchar(1000) = NULL, @AmountofDisputedDemand varchar(1000) = NULL, @Amountofpenalty varchar(1000) = NULL, @Amountofpenaltydisputed varchar(1000) = NULL, @yesno2 varchar(1000) = NULL, @Ackno varchar(1000) = NULL, @Dateoffiling varchar(1000) = NULL, @Totaltaxpaid varchar(1000) = NULL, @yesno3 varchar(1000) = NULL, @yesno4 varchar(1000) = NULL, @Yesnolistevidence varchar(1000) = NULL, @listevidence text = NULL, @groundsforcondonation text = NULL, @GroundsofAppeal text = NULL, @listofdocumentaryevidence text = NULL, @issentemail varchar(1000) = NULL, @phoneno varchar(1000) = NULL, @email varchar(1000) = NULL, @Partyaddress varchar(1000) = NULL, @PartyFYear varchar(1000) = NULL, @verifyName varchar(1000) = NULL, @verifyplace varchar(1000) = NULL, @verifyDate varchar(1000) = NULL, @Dateoffiling2 varchar(1000) = NULL,
+    @GetData1 varchar(max) = NULL, @GetData2 varchar(max) = NULL, @GetData3 varchar(max) = NULL AS
+DECLARE @p int, @q int, @t int, @x varchar(max), @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form35 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form35', 'Form 35', @CreationDate)
+    INSERT INTO tbl_itf_Form35 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form35 SET txtDesCommissioner = @txtDesCommissioner, partyName = @partyName, PartyACNo = @PartyACNo, partyAss = @partyAss, Appeal = @Appeal, AppealDate = @AppealDate, AssessmentDate = @AssessmentDate, serviceDate = @serviceDate, section = @section, partyReturn = @partyReturn, partyNoReturn = @partyNoReturn, ReliefClaimed = @ReliefClaimed, AppealA = @AppealA, AppealB = @AppealB, AppealC = @AppealC, AppealD = @AppealD, AppellantAddress = @AppellantAddress, WordData = @WordData, PartyAYear = @PartyAYear, oldnew = @oldnew, FinYear = @FinYear, TAN = @TAN, Authority = @Authority, yesno1 = @yesno1, Commissioner = @Commissioner, AppealNodate = @AppealNodate, Assyear_finyear = @Assyear_finyear, Authority2 = @Authority2, sectionSubsection = @sectionSubsection, DateofsuchOrder = @DateofsuchOrder, sectionSubsection2 = @sectionSubsection2, AmountofIncome = @AmountofIncome, TotalAddition = @TotalAddition, totaldisallowance = @totaldisallowance, AmountofAdditionDisallowance = @AmountofAdditionDisallowance, AmountofDisputedDemand = @AmountofDisputedDemand, Amountofpenalty = @Amountofpenalty, Amountofpenaltydisputed = @Amountofpenaltydisputed, yesno2 = @yesno2, Ackno = @Ackno, Dateoffiling = @Dateoffiling, Totaltaxpaid = @Totaltaxpaid, yesno3 = @yesno3, yesno4 = @yesno4, Yesnolistevidence = @Yesnolistevidence, listevidence = @listevidence, groundsforcondonation = @groundsforcondonation, GroundsofAppeal = @GroundsofAppeal, listofdocumentaryevidence = @listofdocumentaryevidence, issentemail = @issentemail, phoneno = @phoneno, email = @email, Partyaddress = @Partyaddress, PartyFYear = @PartyFYear, verifyName = @verifyName, verifyplace = @verifyplace, verifyDate = @verifyDate, Dateoffiling2 = @Dateoffiling2
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form35Annesure WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @t = 1
+WHILE @t <= 3
+BEGIN
+    SET @x = ISNULL(CASE WHEN @t = 1 THEN @GetData1 WHEN @t = 2 THEN @GetData2 ELSE @GetData3 END, '')
+    SET @p = CHARINDEX('<I ', @x)
+    WHILE @p > 0
+    BEGIN
+        SET @p = CHARINDEX('"', @x, @p)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v1 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v2 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v3 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v4 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        INSERT INTO tbl_itf_Form35Annesure (SrNo, PartyCode, tblid, BSR_Code, Date_of_payment, Sl_No, amount) VALUES (@SrNo, @PartyCode, @t, @v1, @v2, @v3, NULLIF(@v4, ''))
+        SET @p = CHARINDEX('<I ', @x, @q)
+    END
+    SET @t = @t + 1
+END
+GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
 -- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;

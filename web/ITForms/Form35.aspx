@@ -21,10 +21,10 @@
 <asp:Label ID="LblResult" runat="server" />
 <asp:Panel ID="Panel3" runat="server" />
 <asp:RadioButtonList ID="rdosentemail" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="rdoyesno1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="rdoyesno2" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="rdoyesno3" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="rdoyesno4" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdoyesno1" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdoyesno2" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdoyesno3" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdoyesno4" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="rdoYesnolistevidence" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="txt10amt1" runat="server" />
 <asp:TextBox ID="txt10amt2" runat="server" />
