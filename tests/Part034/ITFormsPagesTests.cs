@@ -246,7 +246,7 @@ namespace Tests.Part034
         [Fact]
         public void DeclarationsAndCertificatesAreCreatedSavedOpenedAndPrinted()
         {
-            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form12BB WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form4 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form27BA WHERE PartyCode = 'T034'");
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form12BB WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form4 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form27BA WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form1_1 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BMaster WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form35 WHERE PartyCode = 'T034'");
             CreateSaveEditPreview("Tds", "Statement showing particulars of claims by an employee for deduction of tax", "Form 12BB", "tbl_itf_Form12bb", "landlord_name",
                 "txtnamelandlord", "RAMESH AGARWAL", "txtrentpaid", "96000", "txt80ccamt", "25000", "txtverifyName", "SUNITA VERMA");
             Assert.Equal("Section 80CCC", Scalar("SELECT ded_name FROM tbl_itf_Form12BB_Deduction WHERE PartyCode = 'T034' AND ntype = 2"));
@@ -254,6 +254,14 @@ namespace Tests.Part034
                 "txtDesignatedAuthority", "PRINCIPAL COMMISSIONER JAIPUR", "txtcertno", "VSV/2021/77", "txtverifyname", "SUNITA VERMA");
             CreateSaveEditPreview("Tax", "Certificate of an accountant under the first proviso to sub-section (6A) of section 206C", "Form 27BA", "tbl_itf_Form27BA", "sumof",
                 "txtsumof", "4750000", "txtnamlic", "MAHESH KUMAR SHARMA", "txtsellarname", "SUNITA STEELS", "txtverifyname", "CA R K GUPTA");
+            CreateSaveEditPreview("Tax", "Statement of specified services under section 167 of the Finance Act, 2016", "Form 1 (Equalisation levy)", "tbl_itf_Form1_1", "verifyName",
+                "txtverifyName", "RAJESH VERMA", "txttotal_amt", "1200000", "txtlevy", "72000", "txtverifyplace", "JAIPUR");
+            CreateSaveEditPreview("Tds", "Form of application for allotment of tax deduction and collection account number", "Form 49B", "tbl_itf_F49BMaster", "SigningAuthority",
+                "TxtSign", "SUNITA VERMA", "TxtDes", "PROPRIETOR", "TxtTown", "JAIPUR", "TxtPin", "302001");
+            int appeal = CreateSaveEditPreview("Tax", "Appeal to the Commissioner of Income-tax (Appeals)", "Form 35", "tbl_itf_Form35", "section",
+                "txtSection", "143(3) read with 144B", "txtName", "SUNITA VERMA", "txt9bsr1", "0510308", "txt9slno1", "00417", "txt9amt1", "25000",
+                "rdoyesno1", "1", "rdoyesno2", "1", "rdoyesno3", "1", "rdoyesno4", "1");
+            Assert.Equal("00417", Scalar("SELECT Sl_No FROM tbl_itf_Form35Annesure WHERE SrNo = " + appeal + " AND tblid = 1"));
         }
 
         [Fact]
@@ -294,6 +302,27 @@ namespace Tests.Part034
             string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form ST-5",
                 "HdnTblName", "tbl_srv_FormST5", "HdnSoft", "SERVE", "hdnCheckAX", "false");
             Assert.Contains("value=\"ST/55/2016\"", edit);
+        }
+
+        [Fact]
+        public void Form49AAIsSavedOpenedAgainAndStampedOnItsPdfTemplate()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49AA'; DELETE FROM tbl_itf_F49AA WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Application for allotment of Permanent Account Number [Individuals not being a citizen of India]", "hdnCheckAX", "false");
+            string list = Post(Current, form, "txtFName", "SUNITA", "txtLName", "VERMA", "txtTownR", "SINGAPORE", "btnExit", "btnExit");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_F49AA WHERE PartyCode = 'T034'"));
+            Assert.Equal("SINGAPORE", Scalar("SELECT TownR FROM tbl_itf_F49AA WHERE SrNo = " + srNo));
+
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49AA", "HdnTblName", "tbl_itf_F49AA", "hdnCheckAX", "false");
+            Assert.Contains("value=\"SINGAPORE\"", edit);
+
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49AA", "HdnTblName", "tbl_itf_F49AA",
+                "HdnSoft", "TAX", "hdnCheckAX", "false");
+            var pdf = new iTextSharp.text.pdf.PdfReader(System.IO.Path.Combine(app.Host.Root, "ITForms", "49aa.pdf"));
+            string stamped = string.Concat(Regex.Matches(System.Text.Encoding.ASCII.GetString(pdf.GetPageContent(1)), @"\((.*?)\)\s*Tj").Cast<Match>().Select(m => m.Groups[1].Value));
+            Assert.Contains("SUNITA", stamped.Replace(" ", ""));
         }
 
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }

@@ -1294,7 +1294,8 @@ CREATE TABLE tbl_cr_Deductor (
     phone varchar(30) NULL, mobile varchar(30) NULL, email varchar(100) NULL, gstin varchar(15) NULL
 )
 GO
--- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address.
+-- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address. The party's
+-- assessing ward (034's Form 1 (Equalisation levy) prints it) is held nowhere here: empty.
 CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddType int = 0 AS
 SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
@@ -1302,7 +1303,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range]
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -3941,6 +3942,174 @@ BEGIN
     SET @t = @t + 1
 END
 SELECT @SrNo AS srno
+GO
+-- Form 1 (Equalisation levy: the statement of specified services) and its annexure of payments (GetData1).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 1 (Equalisation levy)', 'Statement of specified services under section 167 of the Finance Act, 2016', 0, 1, 'tbl_itf_Form1_1')
+GO
+CREATE TABLE tbl_itf_Form1_1 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, total_amt decimal(18,2) NULL,
+    levy decimal(18,2) NULL, totallevy decimal(18,2) NULL, totallevypaid decimal(18,2) NULL, totallevyrefund decimal(18,2) NULL,
+    Interestpayble decimal(18,2) NULL, Interestpaid decimal(18,2) NULL, verifyName varchar(200) NULL, verifyFName varchar(200) NULL,
+    verifypan varchar(10) NULL, verifydesig varchar(100) NULL, verifyplace varchar(100) NULL, verifyDate datetime NULL, CreationDate datetime NULL,
+    FiledDate datetime NULL
+)
+GO
+CREATE TABLE tbl_itf_Form1_1_annexure (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, sname varchar(200) NULL, address varchar(500) NULL, panno varchar(10) NULL,
+    amount decimal(18,2) NULL, datedpayment varchar(20) NULL, levy decimal(18,2) NULL, interest decimal(18,2) NULL, penalty decimal(18,2) NULL,
+    bsr varchar(20) NULL, challanno varchar(20) NULL, datedeposit varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form1_1 @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @total_amt decimal(18,2) = NULL, @levy decimal(18,2) = NULL,
+    @totallevy decimal(18,2) = NULL, @totallevypaid decimal(18,2) = NULL, @totallevyrefund decimal(18,2) = NULL, @Interestpayble decimal(18,2) = NULL,
+    @Interestpaid decimal(18,2) = NULL, @verifyName varchar(200) = NULL, @verifyFName varchar(200) = NULL, @verifypan varchar(10) = NULL,
+    @verifydesig varchar(100) = NULL, @verifyplace varchar(100) = NULL, @verifyDate varchar(30) = NULL, @AssYear int = NULL, @CreationDate datetime = NULL,
+    @GetData1 varchar(max) = NULL AS
+DECLARE @p int, @q int, @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500), @v5 varchar(500), @v6 varchar(500), @v7 varchar(500), @v8 varchar(500), @v9 varchar(500), @v10 varchar(500), @v11 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form1_1 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form1_1', 'Form 1 (Equalisation levy)', @CreationDate)
+    INSERT INTO tbl_itf_Form1_1 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form1_1 SET total_amt = @total_amt, levy = @levy, totallevy = @totallevy, totallevypaid = @totallevypaid, totallevyrefund = @totallevyrefund,
+    Interestpayble = @Interestpayble, Interestpaid = @Interestpaid, verifyName = @verifyName, verifyFName = @verifyFName, verifypan = @verifypan,
+    verifydesig = @verifydesig, verifyplace = @verifyplace, verifyDate = CONVERT(datetime, NULLIF(@verifyDate, ''))
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form1_1_annexure WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @p = CHARINDEX('<I ', ISNULL(@GetData1, ''))
+WHILE @p > 0
+BEGIN
+    SET @p = CHARINDEX('"', @GetData1, @p)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v1 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v2 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v3 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v4 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v5 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v6 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v7 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v8 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v9 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v10 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    SET @p = CHARINDEX('"', @GetData1, @q + 1)
+    SET @q = CHARINDEX('"', @GetData1, @p + 1)
+    SET @v11 = SUBSTRING(@GetData1, @p + 1, @q - @p - 1)
+    INSERT INTO tbl_itf_Form1_1_annexure (SrNo, PartyCode, sname, address, panno, amount, datedpayment, levy, interest, penalty, bsr, challanno, datedeposit)
+    VALUES (@SrNo, @PartyCode, @v1, @v2, @v3, @v4, @v5, @v6, @v7, @v8, @v9, @v10, @v11)
+    SET @p = CHARINDEX('<I ', @GetData1, @q)
+END
+GO
+-- Form 49B (application for a tax deduction and collection account number: a TDS-software form, printed in its boxes).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49B', 'Form of application for allotment of tax deduction and collection account number', 0, 2, 'tbl_itf_F49BMaster')
+GO
+CREATE TABLE tbl_itf_F49BMaster (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    StatusID varchar(200) NULL, Fld1 varchar(200) NULL, Fld2 varchar(200) NULL, Fld3 varchar(200) NULL, Fld4 varchar(200) NULL, Fld5 varchar(200) NULL, Fld6 varchar(200) NULL, Fld7 varchar(200) NULL, Fld8 varchar(200) NULL, FlatNo varchar(200) NULL, Premises varchar(200) NULL, Road varchar(200) NULL, Area varchar(200) NULL, Town varchar(200) NULL, State varchar(200) NULL, Pin varchar(200) NULL, Nationality varchar(200) NULL, TaxDate datetime NULL, TAN varchar(200) NULL, PAN varchar(200) NULL, STD varchar(200) NULL, TEL varchar(200) NULL, SigningAuthority varchar(200) NULL, Designation varchar(200) NULL, AssOffCode varchar(200) NULL, AREACODE varchar(200) NULL, AOTYPE varchar(200) NULL, RANGECODE varchar(200) NULL, AONO varchar(200) NULL, TCN varchar(200) NULL, Ward varchar(200) NULL, Emailid1 varchar(200) NULL, Emailid2 varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49BMaster @UserId varchar(20), @SrNo int, @AssYear int, @PartyCode varchar(20), @CreationDate datetime = NULL,
+    @StatusID varchar(200) = NULL, @Fld1 varchar(200) = NULL, @Fld2 varchar(200) = NULL, @Fld3 varchar(200) = NULL, @Fld4 varchar(200) = NULL, @Fld5 varchar(200) = NULL, @Fld6 varchar(200) = NULL, @Fld7 varchar(200) = NULL, @Fld8 varchar(200) = NULL, @FlatNo varchar(200) = NULL, @Premises varchar(200) = NULL, @Road varchar(200) = NULL, @Area varchar(200) = NULL, @Town varchar(200) = NULL, @State varchar(200) = NULL, @Pin varchar(200) = NULL, @Nationality varchar(200) = NULL, @TaxDate varchar(30) = NULL, @TAN varchar(200) = NULL, @PAN varchar(200) = NULL, @STD varchar(200) = NULL, @TEL varchar(200) = NULL, @SigningAuthority varchar(200) = NULL, @Designation varchar(200) = NULL, @AssOffCode varchar(200) = NULL, @AREACODE varchar(200) = NULL, @AOTYPE varchar(200) = NULL, @RANGECODE varchar(200) = NULL, @AONO varchar(200) = NULL, @TCN varchar(200) = NULL, @Ward varchar(200) = NULL, @Emailid1 varchar(200) = NULL, @Emailid2 varchar(200) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49BMaster WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_F49BMaster', 'Form 49B', @CreationDate)
+    INSERT INTO tbl_itf_F49BMaster (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_F49BMaster SET StatusID = @StatusID, Fld1 = @Fld1, Fld2 = @Fld2, Fld3 = @Fld3, Fld4 = @Fld4, Fld5 = @Fld5, Fld6 = @Fld6, Fld7 = @Fld7, Fld8 = @Fld8, FlatNo = @FlatNo, Premises = @Premises, Road = @Road, Area = @Area, Town = @Town, State = @State, Pin = @Pin, Nationality = @Nationality, TaxDate = CONVERT(datetime, NULLIF(@TaxDate, '')), TAN = @TAN, PAN = @PAN, STD = @STD, TEL = @TEL, SigningAuthority = @SigningAuthority, Designation = @Designation, AssOffCode = @AssOffCode, AREACODE = @AREACODE, AOTYPE = @AOTYPE, RANGECODE = @RANGECODE, AONO = @AONO, TCN = @TCN, Ward = @Ward, Emailid1 = @Emailid1, Emailid2 = @Emailid2
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Form 49AA (application for a PAN by a person not a citizen of India): the form, stamped on its PDF template for the preview.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49AA', 'Application for allotment of Permanent Account Number [Individuals not being a citizen of India]', 0, 1, 'tbl_itf_F49AA')
+GO
+CREATE TABLE tbl_itf_F49AA (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AssName varchar(500) NULL, Title varchar(500) NULL, FName varchar(500) NULL, MName varchar(500) NULL, LName varchar(500) NULL, Other varchar(500) NULL, OTitle varchar(500) NULL, OFName varchar(500) NULL, OMName varchar(500) NULL, OLName varchar(500) NULL, FlatR varchar(500) NULL, PremisesR varchar(500) NULL, RoadR varchar(500) NULL, AreaR varchar(500) NULL, TownR varchar(500) NULL, StateR varchar(500) NULL, PinR varchar(500) NULL, NameO varchar(500) NULL, FlatO varchar(500) NULL, PremisesO varchar(500) NULL, RoadO varchar(500) NULL, AreaO varchar(500) NULL, TownO varchar(500) NULL, StateO varchar(500) NULL, PinO varchar(500) NULL, CommunicationAddress varchar(500) NULL, TelNo varchar(500) NULL, StatusID varchar(500) NULL, Sex varchar(500) NULL, DOB datetime NULL, Citizen varchar(500) NULL, RegistrationNo varchar(500) NULL, AssTitle varchar(500) NULL, AssFName varchar(500) NULL, AssMName varchar(500) NULL, AssLName varchar(500) NULL, AssFlat varchar(500) NULL, AssPremises varchar(500) NULL, AssRoad varchar(500) NULL, AssArea varchar(500) NULL, AssTown varchar(500) NULL, AssState varchar(500) NULL, AssPin varchar(500) NULL, IWeName varchar(500) NULL, VerifiedDt datetime NULL, AreaCode varchar(500) NULL, AOType varchar(500) NULL, RangeCode varchar(500) NULL, AoNo varchar(500) NULL, CardName varchar(500) NULL, FatherFname varchar(500) NULL, FatherMname varchar(500) NULL, FatherSName varchar(500) NULL, STD varchar(500) NULL, Govern varchar(500) NULL, Otherjob varchar(500) NULL, Org1 varchar(500) NULL, Org2 varchar(500) NULL, Org3 varchar(500) NULL, ProofID varchar(500) NULL, ProofADD varchar(500) NULL, Mail varchar(500) NULL, Capacity varchar(500) NULL, VerPlace varchar(500) NULL, IncomeSource varchar(500) NULL, CountryNameR varchar(500) NULL, CountryNameO varchar(500) NULL, CountryCode varchar(500) NULL, MStatus varchar(500) NULL, CitizenStatus varchar(500) NULL, CitizenCountry varchar(500) NULL, OccupatioDesc varchar(500) NULL, NonIndStatus varchar(500) NULL, GrossIncome varchar(500) NULL, NetWorth varchar(500) NULL, IsStockExchg varchar(500) NULL, StockExchg varchar(500) NULL, IsControl varchar(500) NULL, IsFI varchar(500) NULL, IsFII varchar(500) NULL, IsFIII varchar(500) NULL, IsGI varchar(500) NULL, IsGII varchar(500) NULL, TIN varchar(500) NULL, addridR varchar(500) NULL, addridO varchar(500) NULL, MFName varchar(500) NULL, MMName varchar(500) NULL, MLName varchar(500) NULL, WhetherMother varchar(500) NULL, Mothersingleparent varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49AA @CreationDate datetime = NULL, @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL,
+    @AssName varchar(500) = NULL, @Title varchar(500) = NULL, @FName varchar(500) = NULL, @MName varchar(500) = NULL, @LName varchar(500) = NULL, @Other varchar(500) = NULL, @OTitle varchar(500) = NULL, @OFName varchar(500) = NULL, @OMName varchar(500) = NULL, @OLName varchar(500) = NULL, @FlatR varchar(500) = NULL, @PremisesR varchar(500) = NULL, @RoadR varchar(500) = NULL, @AreaR varchar(500) = NULL, @TownR varchar(500) = NULL, @StateR varchar(500) = NULL, @PinR varchar(500) = NULL, @NameO varchar(500) = NULL, @FlatO varchar(500) = NULL, @PremisesO varchar(500) = NULL, @RoadO varchar(500) = NULL, @AreaO varchar(500) = NULL, @TownO varchar(500) = NULL, @StateO varchar(500) = NULL, @PinO varchar(500) = NULL, @CommunicationAddress varchar(500) = NULL, @TelNo varchar(500) = NULL, @StatusID varchar(500) = NULL, @Sex varchar(500) = NULL, @DOB varchar(30) = NULL, @Citizen varchar(500) = NULL, @RegistrationNo varchar(500) = NULL, @AssTitle varchar(500) = NULL, @AssFName varchar(500) = NULL, @AssMName varchar(500) = NULL, @AssLName varchar(500) = NULL, @AssFlat varchar(500) = NULL, @AssPremises varchar(500) = NULL, @AssRoad varchar(500) = NULL, @AssArea varchar(500) = NULL, @AssTown varchar(500) = NULL, @AssState varchar(500) = NULL, @AssPin varchar(500) = NULL, @IWeName varchar(500) = NULL, @VerifiedDt varchar(30) = NULL, @AreaCode varchar(500) = NULL, @AOType varchar(500) = NULL, @RangeCode varchar(500) = NULL, @AoNo varchar(500) = NULL, @CardName varchar(500) = NULL, @FatherFname varchar(500) = NULL, @FatherMname varchar(500) = NULL, @FatherSName varchar(500) = NULL, @STD varchar(500) = NULL, @Govern varchar(500) = NULL, @Otherjob varchar(500) = NULL, @Org1 varchar(500) = NULL, @Org2 varchar(500) = NULL, @Org3 varchar(500) = NULL, @ProofID varchar(500) = NULL, @ProofADD varchar(500) = NULL, @Mail varchar(500) = NULL, @Capacity varchar(500) = NULL, @VerPlace varchar(500) = NULL, @IncomeSource varchar(500) = NULL, @CountryNameR varchar(500) = NULL, @CountryNameO varchar(500) = NULL, @CountryCode varchar(500) = NULL, @MStatus varchar(500) = NULL, @CitizenStatus varchar(500) = NULL, @CitizenCountry varchar(500) = NULL, @OccupatioDesc varchar(500) = NULL, @NonIndStatus varchar(500) = NULL, @GrossIncome varchar(500) = NULL, @NetWorth varchar(500) = NULL, @IsStockExchg varchar(500) = NULL, @StockExchg varchar(500) = NULL, @IsControl varchar(500) = NULL, @IsFI varchar(500) = NULL, @IsFII varchar(500) = NULL, @IsFIII varchar(500) = NULL, @IsGI varchar(500) = NULL, @IsGII varchar(500) = NULL, @TIN varchar(500) = NULL, @addridR varchar(500) = NULL, @addridO varchar(500) = NULL, @MFName varchar(500) = NULL, @MMName varchar(500) = NULL, @MLName varchar(500) = NULL, @WhetherMother varchar(500) = NULL, @Mothersingleparent varchar(500) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49AA WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49AA', 'Form 49AA', @CreationDate)
+    INSERT INTO tbl_itf_F49AA (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49AA SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = CONVERT(datetime, NULLIF(@DOB, '')), Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, IWeName = @IWeName, VerifiedDt = CONVERT(datetime, NULLIF(@VerifiedDt, '')), AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail, Capacity = @Capacity, VerPlace = @VerPlace, IncomeSource = @IncomeSource, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, CountryCode = @CountryCode, MStatus = @MStatus, CitizenStatus = @CitizenStatus, CitizenCountry = @CitizenCountry, OccupatioDesc = @OccupatioDesc, NonIndStatus = @NonIndStatus, GrossIncome = @GrossIncome, NetWorth = @NetWorth, IsStockExchg = @IsStockExchg, StockExchg = @StockExchg, IsControl = @IsControl, IsFI = @IsFI, IsFII = @IsFII, IsFIII = @IsFIII, IsGI = @IsGI, IsGII = @IsGII, TIN = @TIN, addridR = @addridR, addridO = @addridO, MFName = @MFName, MMName = @MMName, MLName = @MLName, WhetherMother = @WhetherMother, Mothersingleparent = @Mothersingleparent
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Form 35 (appeal to the Commissioner of Income-tax (Appeals)) and its payments (tblid 1: item 9 from GetData1, 2: item 10 from
+-- GetData2, 3: item 16 from GetData3). The dates stand as the page writes them.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 35', 'Appeal to the Commissioner of Income-tax (Appeals)', 0, 1, 'tbl_itf_Form35')
+GO
+CREATE TABLE tbl_itf_Form35 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    txtDesCommissioner varchar(1000) NULL, partyName varchar(1000) NULL, PartyACNo varchar(1000) NULL, partyAss varchar(1000) NULL, Appeal varchar(1000) NULL, AppealDate varchar(1000) NULL, AssessmentDate varchar(1000) NULL, serviceDate varchar(1000) NULL, section varchar(1000) NULL, partyReturn varchar(1000) NULL, partyNoReturn varchar(1000) NULL, ReliefClaimed varchar(1000) NULL, AppealA varchar(1000) NULL, AppealB varchar(1000) NULL, AppealC varchar(1000) NULL, AppealD varchar(1000) NULL, AppellantAddress varchar(1000) NULL, WordData text NULL, PartyAYear varchar(1000) NULL, oldnew varchar(1000) NULL, FinYear varchar(1000) NULL, TAN varchar(1000) NULL, Authority varchar(1000) NULL, yesno1 varchar(1000) NULL, Commissioner varchar(1000) NULL, AppealNodate varchar(1000) NULL, Assyear_finyear varchar(1000) NULL, Authority2 varchar(1000) NULL, sectionSubsection varchar(1000) NULL, DateofsuchOrder varchar(1000) NULL, sectionSubsection2 varchar(1000) NULL, AmountofIncome varchar(1000) NULL, TotalAddition varchar(1000) NULL, totaldisallowance varchar(1000) NULL, AmountofAdditionDisallowance varchar(1000) NULL, AmountofDisputedDemand varchar(1000) NULL, Amountofpenalty varchar(1000) NULL, Amountofpenaltydisputed varchar(1000) NULL, yesno2 varchar(1000) NULL, Ackno varchar(1000) NULL, Dateoffiling varchar(1000) NULL, Totaltaxpaid varchar(1000) NULL, yesno3 varchar(1000) NULL, yesno4 varchar(1000) NULL, Yesnolistevidence varchar(1000) NULL, listevidence text NULL, groundsforcondonation text NULL, GroundsofAppeal text NULL, listofdocumentaryevidence text NULL, issentemail varchar(1000) NULL, phoneno varchar(1000) NULL, email varchar(1000) NULL, Partyaddress varchar(1000) NULL, PartyFYear varchar(1000) NULL, verifyName varchar(1000) NULL, verifyplace varchar(1000) NULL, verifyDate varchar(1000) NULL, Dateoffiling2 varchar(1000) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form35Annesure (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, tblid int NOT NULL, BSR_Code varchar(20) NULL, Date_of_payment varchar(20) NULL, Sl_No varchar(20) NULL, amount decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form35 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20), @CreationDate datetime = NULL, @FiledDate datetime = NULL,
+    @txtDesCommissioner varchar(1000) = NULL, @partyName varchar(1000) = NULL, @PartyACNo varchar(1000) = NULL, @partyAss varchar(1000) = NULL, @Appeal varchar(1000) = NULL, @AppealDate varchar(1000) = NULL, @AssessmentDate varchar(1000) = NULL, @serviceDate varchar(1000) = NULL, @section varchar(1000) = NULL, @partyReturn varchar(1000) = NULL, @partyNoReturn varchar(1000) = NULL, @ReliefClaimed varchar(1000) = NULL, @AppealA varchar(1000) = NULL, @AppealB varchar(1000) = NULL, @AppealC varchar(1000) = NULL, @AppealD varchar(1000) = NULL, @AppellantAddress varchar(1000) = NULL, @WordData text = NULL, @PartyAYear varchar(1000) = NULL, @oldnew varchar(1000) = NULL, @FinYear varchar(1000) = NULL, @TAN varchar(1000) = NULL, @Authority varchar(1000) = NULL, @yesno1 varchar(1000) = NULL, @Commissioner varchar(1000) = NULL, @AppealNodate varchar(1000) = NULL, @Assyear_finyear varchar(1000) = NULL, @Authority2 varchar(1000) = NULL, @sectionSubsection varchar(1000) = NULL, @DateofsuchOrder varchar(1000) = NULL, @sectionSubsection2 varchar(1000) = NULL, @AmountofIncome varchar(1000) = NULL, @TotalAddition varchar(1000) = NULL, @totaldisallowance varchar(1000) = NULL, @AmountofAdditionDisallowance varchar(1000) = NULL, @AmountofDisputedDemand varchar(1000) = NULL, @Amountofpenalty varchar(1000) = NULL, @Amountofpenaltydisputed varchar(1000) = NULL, @yesno2 varchar(1000) = NULL, @Ackno varchar(1000) = NULL, @Dateoffiling varchar(1000) = NULL, @Totaltaxpaid varchar(1000) = NULL, @yesno3 varchar(1000) = NULL, @yesno4 varchar(1000) = NULL, @Yesnolistevidence varchar(1000) = NULL, @listevidence text = NULL, @groundsforcondonation text = NULL, @GroundsofAppeal text = NULL, @listofdocumentaryevidence text = NULL, @issentemail varchar(1000) = NULL, @phoneno varchar(1000) = NULL, @email varchar(1000) = NULL, @Partyaddress varchar(1000) = NULL, @PartyFYear varchar(1000) = NULL, @verifyName varchar(1000) = NULL, @verifyplace varchar(1000) = NULL, @verifyDate varchar(1000) = NULL, @Dateoffiling2 varchar(1000) = NULL,
+    @GetData1 varchar(max) = NULL, @GetData2 varchar(max) = NULL, @GetData3 varchar(max) = NULL AS
+DECLARE @p int, @q int, @t int, @x varchar(max), @v1 varchar(500), @v2 varchar(500), @v3 varchar(500), @v4 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form35 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form35', 'Form 35', @CreationDate)
+    INSERT INTO tbl_itf_Form35 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form35 SET txtDesCommissioner = @txtDesCommissioner, partyName = @partyName, PartyACNo = @PartyACNo, partyAss = @partyAss, Appeal = @Appeal, AppealDate = @AppealDate, AssessmentDate = @AssessmentDate, serviceDate = @serviceDate, section = @section, partyReturn = @partyReturn, partyNoReturn = @partyNoReturn, ReliefClaimed = @ReliefClaimed, AppealA = @AppealA, AppealB = @AppealB, AppealC = @AppealC, AppealD = @AppealD, AppellantAddress = @AppellantAddress, WordData = @WordData, PartyAYear = @PartyAYear, oldnew = @oldnew, FinYear = @FinYear, TAN = @TAN, Authority = @Authority, yesno1 = @yesno1, Commissioner = @Commissioner, AppealNodate = @AppealNodate, Assyear_finyear = @Assyear_finyear, Authority2 = @Authority2, sectionSubsection = @sectionSubsection, DateofsuchOrder = @DateofsuchOrder, sectionSubsection2 = @sectionSubsection2, AmountofIncome = @AmountofIncome, TotalAddition = @TotalAddition, totaldisallowance = @totaldisallowance, AmountofAdditionDisallowance = @AmountofAdditionDisallowance, AmountofDisputedDemand = @AmountofDisputedDemand, Amountofpenalty = @Amountofpenalty, Amountofpenaltydisputed = @Amountofpenaltydisputed, yesno2 = @yesno2, Ackno = @Ackno, Dateoffiling = @Dateoffiling, Totaltaxpaid = @Totaltaxpaid, yesno3 = @yesno3, yesno4 = @yesno4, Yesnolistevidence = @Yesnolistevidence, listevidence = @listevidence, groundsforcondonation = @groundsforcondonation, GroundsofAppeal = @GroundsofAppeal, listofdocumentaryevidence = @listofdocumentaryevidence, issentemail = @issentemail, phoneno = @phoneno, email = @email, Partyaddress = @Partyaddress, PartyFYear = @PartyFYear, verifyName = @verifyName, verifyplace = @verifyplace, verifyDate = @verifyDate, Dateoffiling2 = @Dateoffiling2
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form35Annesure WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SET @t = 1
+WHILE @t <= 3
+BEGIN
+    SET @x = ISNULL(CASE WHEN @t = 1 THEN @GetData1 WHEN @t = 2 THEN @GetData2 ELSE @GetData3 END, '')
+    SET @p = CHARINDEX('<I ', @x)
+    WHILE @p > 0
+    BEGIN
+        SET @p = CHARINDEX('"', @x, @p)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v1 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v2 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v3 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        SET @p = CHARINDEX('"', @x, @q + 1)
+        SET @q = CHARINDEX('"', @x, @p + 1)
+        SET @v4 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+        INSERT INTO tbl_itf_Form35Annesure (SrNo, PartyCode, tblid, BSR_Code, Date_of_payment, Sl_No, amount) VALUES (@SrNo, @PartyCode, @t, @v1, @v2, @v3, NULLIF(@v4, ''))
+        SET @p = CHARINDEX('<I ', @x, @q)
+    END
+    SET @t = @t + 1
+END
 GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
