@@ -105,9 +105,11 @@ namespace Tests.Part035
             string xml = System.IO.File.ReadAllText(System.IO.Path.Combine(app.Host.Root, "Backup", m.Groups[1].Value));
             Assert.Contains("<DBName>CalriMex</DBName>", xml);
             Assert.Contains("<DBName>CompuData</DBName>", xml);
-            // the utility (013's BrariVia.exe) is started from the web root's folder; without it the page says so
+            // the utility (013's BrariVia.exe, which the build puts in the web root) is started from the web root's folder
             browser.FollowRedirects = true;
-            Assert.Contains("Backup Utility File Not Found", browser.DownloadString(app.Host.Url("/Master/BackupRestore/" + to.Substring(to.LastIndexOf('/') + 1))));
+            page = browser.DownloadString(app.Host.Url("/Master/BackupRestore/" + to.Substring(to.LastIndexOf('/') + 1)));
+            Assert.Contains("RefreshBackupLog()", page);
+            Assert.True(StartedProgram.Stop(System.IO.Path.Combine(app.Host.Root, "BrariVia.exe")), "BrariVia.exe was not started");
         }
 
         // A report link of the reports page for the softwares ticked; the report (RTF) is then handed over by RTF.aspx.

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The web application with an SMS gateway of its own (a listener on this machine, web.config's SMSGatewayUrl).
+    public class SmsAppFixture : WebAppFixture, IDisposable
+    {
+        readonly HttpListener gateway = new HttpListener();
+        public readonly List<NameValueCollection> Calls = new List<NameValueCollection>();
+
+        public SmsAppFixture()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            gateway.Prefixes.Add("http://127.0.0.1:" + port + "/sms/");
+            gateway.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+            string config = Path.Combine(Host.Root, "web.config");
+            File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), "key=\"SMSGatewayUrl\" value=\"[^\"]*\"",
+                "key=\"SMSGatewayUrl\" value=\"http://127.0.0.1:" + port + "/sms/\""));
+        }
+
+        bool accountSaved;
+
+        // Signed in, with the office's CMS account saved through its setup page (once).
+        public Browser SignedInWithAccount()
+        {
+            var browser = SignedIn();
+            if (accountSaved) return browser;
+            accountSaved = true;
+            var url = Host.Url("/Master/Forms/CMSSetup.aspx?frpg=def");
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(browser.DownloadString(url), "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            string[] pairs = { "txtUsName", "office1", "txtBelvanex", "secret", "txtEmail", "a@b.example", "txtCMobile", "9800000000",
+                "txtPhoneNo", "", "txtSupportWebAddress", "", "rblWebUpdate", "1", "ddlWeekDay", "3", "btnSave", "Save" };
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, post);
+            browser.FollowRedirects = true;
+            return browser;
+        }
+
+        void Serve()
+        {
+            try
+            {
+                while (true)
+                {
+                    var ctx = gateway.GetContext();
+                    var q = ctx.Request.QueryString;
+                    lock (Calls) Calls.Add(new NameValueCollection(q));
+                    string reply = q["user"] != "office1" || q["password"] != "secret" ? "invalid"
+                        : q["action"] == "validate" ? "success" : q["action"] == "checkcredit" ? "25" : "SMS sent";
+                    byte[] b = Encoding.UTF8.GetBytes(reply);
+                    ctx.Response.OutputStream.Write(b, 0, b.Length);
+                    ctx.Response.Close();
+                }
+            }
+            catch (HttpListenerException) { }
+            catch (ObjectDisposedException) { }
+        }
+
+        public new void Dispose()
+        {
+            gateway.Close();
+            base.Dispose();
+        }
+    }
+
+    public class FourthSmsTests : IClassFixture<SmsAppFixture>
+    {
+        readonly SmsAppFixture app;
+        readonly Browser browser;
+
+        public FourthSmsTests(SmsAppFixture app) { this.app = app; browser = app.SignedInWithAccount(); }
+
+        string Post(Uri url, string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return Encoding.UTF8.GetString(browser.UploadValues(url, post));
+        }
+
+        [Fact]
+        public void InstantSmsGoesToTheGatewayForAllTheNumbersWithTheOfficesAccount()
+        {
+            var url = app.Host.Url("/Master/SMSManager/InstantSMS.aspx");
+            string page = Post(url, browser.DownloadString(url), "TxtMobileNos", "9800000001,9800000002", "TxtSMS", "Your return is filed", "BttnSend", "Send");
+            Assert.Contains("alert('SMS sent')", page);
+            NameValueCollection sent;
+            lock (app.Calls) sent = app.Calls.Find(c => c["action"] == "sendsms");
+            Assert.Equal("9800000001,9800000002", sent["mob"]);
+            Assert.Equal("Your return is filed", sent["msg"]);
+        }
+
+        [Fact]
+        public void SmsManagementShowsTheCreditTheGatewayGives()
+        {
+            var url = app.Host.Url("/Master/SMSManager/SMSManagement.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("User ID : office1", page);
+            page = Post(url, page, "BttnGetCredit", "Get Credit");
+            Assert.Contains("<span id=\"spnCredit\">25</span>", page);
+        }
+    }
+}
+
+namespace Tests.Part035
+{
+    public static class StartedProgram
+    {
+        // Ends the program started from the given file (found by its command line) and says whether one was running.
+        public static bool Stop(string exe)
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                foreach (string dir in Directory.GetDirectories("/proc"))
+                {
+                    int pid;
+                    if (!int.TryParse(Path.GetFileName(dir), out pid)) continue;
+                    string cmd;
+                    try { cmd = File.ReadAllText(Path.Combine(dir, "cmdline")); } catch (IOException) { continue; } catch (UnauthorizedAccessException) { continue; }
+                    if (!cmd.Contains(exe)) continue;
+                    try { System.Diagnostics.Process.GetProcessById(pid).Kill(); } catch (ArgumentException) { } catch (InvalidOperationException) { }
+                    return true;
+                }
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+    }
+}
