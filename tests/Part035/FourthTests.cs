@@ -145,3 +145,39 @@ namespace Tests.Part035
         }
     }
 }
+
+namespace Tests.Part035
+{
+    public class FourthIntimationTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public FourthIntimationTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        void Exec(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            using (var cmd = new SqlCommand(sql, con))
+            {
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void IntimationPageListsTheIntimationsOfTheYearChosenWithTheirAction()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax) VALUES ('I001', 'Indra Rao', 1)");
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, PanNo, TaxClaimed, TaxAllowed, ActionCode, IntimationDate) " +
+                "VALUES ('I001', 2023, 'CPC/2324/A1/1001', 'ITR-1', 'ABCPR1234K', 5000, 4200, 2, '2023-09-14'), " +
+                "('I001', 2022, 'CPC/2223/A1/0999', 'ITR-1', 'ABCPR1234K', 100, 100, 0, '2022-08-01')");
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation4.aspx"));
+            Assert.Contains("Indra Rao", page);
+            Assert.Contains("CPC/2324/A1/1001", page);
+            Assert.DoesNotContain("CPC/2223/A1/0999", page); // another year
+            Assert.Contains("14/09/2023", page);
+            Assert.Contains("<option selected=\"selected\" value=\"2\">Rectification</option>", page);
+        }
+    }
+}
