@@ -13,12 +13,13 @@ using System.Data.Common;
 using System.IO;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
+using ListItem = System.Web.UI.WebControls.ListItem;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Security.Cryptography;
 
 public partial class Master_OfficeAssistance_Intimation1 : System.Web.UI.Page
 {
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     private CalriMex.CommFunctions.frontEndFunctions frn;
 
     protected void Page_Load(object sender, EventArgs e)
@@ -1049,7 +1050,7 @@ public partial class Master_OfficeAssistance_Intimation1 : System.Web.UI.Page
         string Codeno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[0].Text;
         Session["AssYear"] = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[9].Text;
         object[] tmpArr = new object[100];
-        CalriMex.Coffice Co = new CalriMex.Coffice();
+        CalriMex.Pridedor Co = new CalriMex.Pridedor();
         tmpArr = Co.GetClientDetail("Name", Codeno, 0);
         Session["CName"] = tmpArr[9].ToString();
         Session["TStatus"] = Convert.ToInt32(tmpArr[25]);
@@ -1070,7 +1071,7 @@ public partial class Master_OfficeAssistance_Intimation1 : System.Web.UI.Page
         string Codeno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[0].Text;
         Session["AssYear"] = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[9].Text;
         object[] tmpArr = new object[100];
-        CalriMex.Coffice Co = new CalriMex.Coffice();
+        CalriMex.Pridedor Co = new CalriMex.Pridedor();
         tmpArr = Co.GetClientDetail("Name", Codeno, 0);
         Session["CName"] = tmpArr[9].ToString();
         Session["TStatus"] = Convert.ToInt32(tmpArr[25]);

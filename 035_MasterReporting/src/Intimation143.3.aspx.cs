@@ -24,7 +24,7 @@ using ICSharpCode.SharpZipLib.Zip;
 public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
 {
     CalriMex.CommFunctions.frontEndFunctions frn;
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     int noOfNA;
 
 
@@ -3791,7 +3791,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
         string Codeno = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[0].Text;
         Session["AssYear"] = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[9].Text;
 
-        CalriMex.Coffice co = new CalriMex.Coffice();
+        CalriMex.Pridedor co = new CalriMex.Pridedor();
         object[] cliRecords = new object[100];
         cliRecords = co.GetClientDetail("Name", Codeno, 0);
         Session["CName"] = cliRecords[9].ToString();

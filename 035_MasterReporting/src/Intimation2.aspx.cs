@@ -16,12 +16,12 @@ using System.Collections.Generic;
 using Microsoft.Win32;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
+using ListItem = System.Web.UI.WebControls.ListItem;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex;
 using CalriMex.Function;
-using CalriMex.NFunctions;
 using CalriMex.CoMailer;
 using NativeExcel;
 using System.Net.Mail;
@@ -30,7 +30,7 @@ using System.Net.NetworkInformation;
 public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
 {
     CalriMex.CommFunctions.frontEndFunctions frn;
-    Coffice Co = new Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     protected void Page_Load(object sender, EventArgs e)
     {
         BtnCancel.Attributes.Add("onclick", "document.location.replace('default.aspx');return false;");
@@ -897,7 +897,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
         Session["AssYear"] = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[5].Text;
 
         object[] arr = new object[100];
-        Coffice Co = new Coffice();
+        CalriMex.Pridedor Co = new CalriMex.Pridedor();
         arr = Co.GetClientDetail("Name", CodeNo, 0);
         Session["CName"] = arr[9].ToString();
         Session["TStatus"] = Convert.ToInt32(arr[25]);
