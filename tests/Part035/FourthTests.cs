@@ -179,5 +179,17 @@ namespace Tests.Part035
             Assert.Contains("14/09/2023", page);
             Assert.Contains("<option selected=\"selected\" value=\"2\">Rectification</option>", page);
         }
+
+        [Fact]
+        public void SecondIntimationPageShowsWhatWasDoneAboutAnIntimationAgreedTo()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax) VALUES ('I002', 'Ila Shah', 1)");
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, ActionCode, ActionDate) " +
+                "VALUES ('I002', 2023, 'CPC/2324/B2/2002', 'ITR-2', 1, '2023-10-05')");
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation2.aspx"));
+            Assert.Contains("Ila Shah", page);
+            Assert.Contains("05/10/2023", page);
+            Assert.Matches("<div id=\"[^\"]*DivActionDone[^>]*display:block", page); // an intimation agreed to shows what was done
+        }
     }
 }
