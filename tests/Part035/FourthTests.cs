@@ -191,5 +191,17 @@ namespace Tests.Part035
             Assert.Contains("05/10/2023", page);
             Assert.Matches("<div id=\"[^\"]*DivActionDone[^>]*display:block", page); // an intimation agreed to shows what was done
         }
+
+        [Fact]
+        public void FirstIntimationPageOffersTheActionsOfTheIntimationsKind()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax) VALUES ('I003', 'Om Das', 1)");
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, ActionCode) " +
+                "VALUES ('I003', 2023, 'CPC/2324/C3/3003', 'Non-Receipt of ITR-V', 6)");
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation1.aspx"));
+            Assert.Contains("Om Das", page);
+            Assert.Contains("<option selected=\"selected\" value=\"6\">ITR V Resend</option>", page);
+            Assert.Contains("<option value=\"12\">EVC Done</option>", page);
+        }
     }
 }

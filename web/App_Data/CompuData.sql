@@ -658,7 +658,8 @@ ELSE
     ORDER BY pfxExpiryDt
 GO
 -- 035 (issue 21). The intimations u/s 143(1) received for the parties (the CPC's mails, one row per party, year and CPC
--- reference; the file itself as bytes or under ~/PData/CompuTax/<year>/<code>/), what was done about them, and the
+-- reference; the file itself as bytes or under ~/PData/CompuTax/<year>/<code>/; isZeroReturn 1 for a return of no
+-- income, which Intimation1 marks archived), what was done about them, and the
 -- setup of their archiving (one row). usp_tax_Intimation143: Select (a year) / ALLYEAR list them for the search
 -- (@SearchStr looked for in the column @SearchStrCol names: 1 code, 2 name, 3 PAN, 9 ITR; @sortcol the column sorted
 -- on, the search page's numbering; @ActionFilter the action taken, -1 any; the names from the common database CalriMex),
@@ -670,7 +671,7 @@ CREATE TABLE tbl_tax_Intimation143 (
     PanNo varchar(10) NULL, ImpDate datetime NULL, TaxClaimed decimal(18,0) NULL, TaxAllowed decimal(18,0) NULL,
     IntimationDate datetime NULL, ActionCode int NULL, ActionDate datetime NULL, Remark varchar(500) NULL,
     Demand decimal(18,0) NULL, FurtherAction int NULL, FlName varchar(200) NULL, belvanex varchar(50) NULL,
-    Int143Data varbinary(max) NULL, mid varchar(100) NULL, messid varchar(100) NULL
+    Int143Data varbinary(max) NULL, mid varchar(100) NULL, messid varchar(100) NULL, isZeroReturn int NULL
 )
 GO
 CREATE TABLE tbl_tax_IntimationSetup (
@@ -684,7 +685,8 @@ CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @so
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
-        i.RowId, ISNULL(i.ActionCode, 0) AS ActionCode, i.ActionDate, i.Remark, i.Demand, ISNULL(i.FurtherAction, 0) AS FurtherAction
+        i.RowId, ISNULL(i.ActionCode, 0) AS ActionCode, i.ActionDate, i.Remark, i.Demand, ISNULL(i.FurtherAction, 0) AS FurtherAction,
+        ISNULL(i.isZeroReturn, 0) AS isZeroReturn
     FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
     WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
         AND (ISNULL(@Filter, '') IN ('', '0', 'All') OR i.Itr = @Filter)
