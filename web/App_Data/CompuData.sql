@@ -662,7 +662,8 @@ GO
 -- income, which Intimation1 marks archived), what was done about them, and the
 -- setup of their archiving (one row). usp_tax_Intimation143: Select (a year) / ALLYEAR list them for the search
 -- (@SearchStr looked for in the column @SearchStrCol names: 1 code, 2 name, 3 PAN, 9 ITR; @sortcol the column sorted
--- on, the search page's numbering; @ActionFilter the action taken, -1 any; the names from the common database CalriMex),
+-- on, the search page's numbering; @ActionFilter the action taken, -1 any; @FromDt..@Todt on the date @DateCol names,
+-- 1 imported, 2 intimation; the names from the common database CalriMex),
 -- OPENFILE one intimation, GetSetUp /
 -- SaveSetUp the setup.
 CREATE TABLE tbl_tax_Intimation143 (
@@ -681,7 +682,8 @@ GO
 CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @sortcol int = 1, @sortcol2 int = 1,
     @sMasterD varchar(100) = 'CalriMex', @Filter varchar(100) = NULL, @pageno int = 0, @SearchStr varchar(200) = NULL,
     @SearchStrCol int = 0, @ClientId varchar(20) = NULL, @CPCRefNo varchar(50) = NULL,
-    @chk1 int = 0, @tamt int = NULL, @rdo int = 0, @rdo2 int = 0, @chk2 int = 0, @ActionFilter int = -1 AS
+    @chk1 int = 0, @tamt int = NULL, @rdo int = 0, @rdo2 int = 0, @chk2 int = 0, @ActionFilter int = -1,
+    @FromDt datetime = NULL, @Todt datetime = NULL, @DateCol int = 1 AS
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
@@ -691,6 +693,7 @@ IF @QryId IN ('Select', 'ALLYEAR')
     WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
         AND (ISNULL(@Filter, '') IN ('', '0', 'All') OR i.Itr = @Filter)
         AND (ISNULL(@ActionFilter, -1) < 0 OR ISNULL(i.ActionCode, 0) = @ActionFilter)
+        AND (@FromDt IS NULL OR (CASE @DateCol WHEN 2 THEN i.IntimationDate ELSE i.ImpDate END) BETWEEN @FromDt AND @Todt)
         AND (ISNULL(@SearchStr, '') = '' OR CASE @SearchStrCol WHEN 2 THEN p.name WHEN 3 THEN i.PanNo WHEN 9 THEN i.Itr ELSE i.ClientId END
             LIKE '%' + @SearchStr + '%')
     ORDER BY CASE @sortcol WHEN 2 THEN p.name WHEN 3 THEN i.PanNo WHEN 9 THEN i.Itr ELSE i.ClientId END,
