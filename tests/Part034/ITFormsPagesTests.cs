@@ -225,9 +225,14 @@ namespace Tests.Part034
         // its number; then checks that it opens again with the first value and that its preview prints it.
         int CreateSaveEditPreview(string soft, string desc, string formName, string table, string column, params string[] values)
         {
+            return CreateSaveEditPreviewBy("btnSaveData", soft, desc, formName, table, column, values);
+        }
+
+        int CreateSaveEditPreviewBy(string save, string soft, string desc, string formName, string table, string column, params string[] values)
+        {
             string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "Btn" + soft, "Btn" + soft, "hdnCheckAX", "false");
             string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", desc, "hdnCheckAX", "false");
-            string list = Post(Current, form, values.Concat(new[] { "btnSaveData", "Save" }).ToArray());
+            string list = Post(Current, form, values.Concat(new[] { save, "Save" }).ToArray());
             int srNo = Convert.ToInt32(Scalar("SELECT MAX(SrNo) FROM " + table + " WHERE PartyCode = 'T034'"));
             Assert.Equal(values[1], Convert.ToString(Scalar("SELECT " + column + " FROM " + table + " WHERE SrNo = " + srNo)));
             Assert.Contains(">" + formName + "</td>", list);
@@ -262,6 +267,21 @@ namespace Tests.Part034
                 "txtSection", "143(3) read with 144B", "txtName", "SUNITA VERMA", "txt9bsr1", "0510308", "txt9slno1", "00417", "txt9amt1", "25000",
                 "rdoyesno1", "1", "rdoyesno2", "1", "rdoyesno3", "1", "rdoyesno4", "1");
             Assert.Equal("00417", Scalar("SELECT Sl_No FROM tbl_itf_Form35Annesure WHERE SrNo = " + appeal + " AND tblid = 1"));
+        }
+
+        [Fact]
+        public void Form10AIsSavedWithItsFoundersAndTrusteesAsOneFormAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form10AMaster WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form10ADetail WHERE PartyCode = 'T034'");
+            int srNo = CreateSaveEditPreviewBy("Button1", "Tax", "Application for registration of charitable or religious trust or institution", "Form 10A", "tbl_itf_Form10AMaster", "sP51A",
+                "txtsP51A", "RELIEF OF THE POOR AND EDUCATION", "grvP3$ctl02$txtName", "RAMESH AGARWAL", "grvP3$ctl02$txtAddress", "JAIPUR",
+                "grvP5$ctl02$txtName", "SUNITA VERMA", "grvP5$ctl03$txtName", "MAHESH SHARMA");
+            // The grids' rows and the form are one form: the rows saved first made it, the form found it.
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'")));
+            Assert.Equal("MAHESH SHARMA", Scalar("SELECT Name FROM tbl_itf_Form10ADetail WHERE SrNo = " + srNo + " AND sPoint = 'grvP5' AND RowNo = 1"));
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.Contains("RAMESH AGARWAL", rtf);
+            Assert.Contains("MAHESH SHARMA", rtf);
         }
 
         [Fact]

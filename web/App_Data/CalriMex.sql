@@ -3215,7 +3215,7 @@ GO
 -- A saved form's row (the form's own table, named by the caller), or its annexure rows (@wherecondi: the caller's
 -- further condition, e.g. " and ntype=1").
 CREATE PROCEDURE usp_itf_GetFormData @TableName varchar(100), @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL,
-    @wherecondi varchar(200) = '' AS
+    @wherecondi varchar(200) = '', @FormNo varchar(20) = NULL, @AssYear int = NULL AS
 DECLARE @sql nvarchar(4000)
 SET @sql = N'SELECT * FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode ' + ISNULL(@wherecondi, '')
 EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
@@ -4111,6 +4111,68 @@ BEGIN
     END
     SET @t = @t + 1
 END
+GO
+-- Form 10A (application for registration of a charitable or religious trust) and its grids (tbl_itf_Form10ADetail:
+-- sPoint the page's grid, grvP3 the founders, grvP5 the trustees). A new form's first saved row or the form itself
+-- (SrNo 0) makes the form; its other rows and the form then find it as the party's one not yet saved (CreationDate
+-- unset), so one save gives one form.
+-- The party's signatory as the IT forms fill a new form (034 ClsITFORM.GetSignInfoByCode, on the main database).
+CREATE TABLE tblpm (clientid varchar(20) NOT NULL, SignName varchar(125) NULL, SignDesignation varchar(100) NULL)
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 10A', 'Application for registration of charitable or religious trust or institution', 0, 1, 'tbl_itf_Form10AMaster')
+GO
+CREATE TABLE tbl_itf_Form10AMaster (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    FromNo varchar(20) NULL, FormTo varchar(10) NULL, Address varchar(1000) NULL, sIName varchar(200) NULL, sIBehalfOf varchar(200) NULL, sPName varchar(200) NULL,
+    sPAddress varchar(1000) NULL, CreateDate datetime NULL, sP51A varchar(1000) NULL, sP51B varchar(1000) NULL, sP52 varchar(1000) NULL, frmDate datetime NULL,
+    designation varchar(200) NULL, desAddress varchar(1000) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form10ADetail (
+    SrNo int NOT NULL, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, sPoint varchar(50) NOT NULL, RowNo int NULL, Name varchar(200) NULL, Address varchar(1000) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form10ANewForm @SrNo int OUTPUT, @UserId varchar(20), @AssYear int, @PartyCode varchar(20) AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form10AMaster WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SET @SrNo = (SELECT MAX(SrNo) FROM tbl_itf_Form10AMaster WHERE PartyCode = @PartyCode AND CreationDate IS NULL)
+    IF @SrNo IS NULL
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName)
+        VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form10AMaster', 'Form 10A')
+        INSERT INTO tbl_itf_Form10AMaster (SrNo, UserId, AssYear, PartyCode) VALUES (@SrNo, @UserId, @AssYear, @PartyCode)
+    END
+END
+GO
+CREATE PROCEDURE usp_itf_Form10Master @userId varchar(20), @SrNo int, @FormTo varchar(10) = NULL, @Address varchar(1000) = NULL, @sIName varchar(200) = NULL,
+    @sIBehalfOf varchar(200) = NULL, @sPName varchar(200) = NULL, @sPAddress varchar(1000) = NULL, @CreateDate datetime = NULL, @sP51A varchar(1000) = NULL,
+    @sP51B varchar(1000) = NULL, @sP52 varchar(1000) = NULL, @frmDate datetime = NULL, @designation varchar(200) = NULL, @desAddress varchar(1000) = NULL,
+    @AssYear int = NULL, @CreationDate datetime = NULL, @PartyCode varchar(20), @DsXml1 varchar(max) = NULL, @DsXml2 varchar(max) = NULL AS
+EXEC usp_itf_Form10ANewForm @SrNo OUTPUT, @userId, @AssYear, @PartyCode
+UPDATE tbl_itf_Form10AMaster SET AssYear = @AssYear, FormTo = @FormTo, Address = @Address, sIName = @sIName, sIBehalfOf = @sIBehalfOf, sPName = @sPName, sPAddress = @sPAddress,
+    CreateDate = @CreateDate, sP51A = @sP51A, sP51B = @sP51B, sP52 = @sP52, frmDate = @frmDate, designation = @designation, desAddress = @desAddress,
+    CreationDate = ISNULL(CreationDate, @CreationDate)
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+UPDATE tbl_itf_PartyForms SET AssYear = @AssYear, CreationDate = ISNULL(CreationDate, @CreationDate) WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- One row of a grid; answers the form's srno.
+CREATE PROCEDURE usp_itf_Form10ADetail @userId varchar(20), @SrNo int, @PartyCode varchar(20), @Name varchar(200) = NULL, @Address varchar(1000) = NULL,
+    @sPoint varchar(50), @RowNo int = 0 AS
+DECLARE @AssYear int
+SET @AssYear = (SELECT MAX(AssYear) FROM tbl_itf_PartyForms WHERE PartyCode = @PartyCode)
+EXEC usp_itf_Form10ANewForm @SrNo OUTPUT, @userId, @AssYear, @PartyCode
+INSERT INTO tbl_itf_Form10ADetail (SrNo, UserId, PartyCode, sPoint, RowNo, Name, Address) VALUES (@SrNo, @userId, @PartyCode, @sPoint, @RowNo, @Name, @Address)
+SELECT @SrNo AS srno
+GO
+-- A grid's rows: its own point (Action none), the point of either the form or its new version (SelectAllByPoint: the
+-- preview asks for grvP3_New and prints Form 10A's grvP3 as well), or the point in another form's table (SelectByPointWithTable).
+CREATE PROCEDURE usp_itf_GetForm10ADetailData @UserId varchar(20) = NULL, @SrNo int, @PartyCode varchar(20), @sPoint varchar(50), @Action varchar(50) = NULL,
+    @tblName varchar(100) = 'tbl_itf_Form10ADetail' AS
+DECLARE @sql nvarchar(4000)
+SET @sql = N'SELECT Name, Address FROM ' + REPLACE(ISNULL(@tblName, 'tbl_itf_Form10ADetail'), ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND '
+    + CASE WHEN @Action = 'SelectAllByPoint' THEN N'(sPoint = @sPoint OR sPoint + ''_New'' = @sPoint)' ELSE N'sPoint = @sPoint' END + N' ORDER BY RowNo'
+EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20), @sPoint varchar(50)', @SrNo, @PartyCode, @sPoint
 GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or

@@ -9,8 +9,16 @@
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
 <asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
 <asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />
-<asp:GridView ID="grvP3" runat="server" OnRowDataBound="grvP3_RowDataBound" />
-<asp:GridView ID="grvP5" runat="server" OnRowDataBound="grvP5_RowDataBound" />
+<asp:GridView ID="grvP3" runat="server" AutoGenerateColumns="false" OnRowDataBound="grvP3_RowDataBound"><Columns>
+<asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtName" runat="server" Text='<%# Eval("Name") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtAddress" runat="server" Text='<%# Eval("Address") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate> <asp:Button ID="btnDel" runat="server" /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
+<asp:GridView ID="grvP5" runat="server" AutoGenerateColumns="false" OnRowDataBound="grvP5_RowDataBound"><Columns>
+<asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtName" runat="server" Text='<%# Eval("Name") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtAddress" runat="server" Text='<%# Eval("Address") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate> <asp:Button ID="btnDel" runat="server" /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:HiddenField ID="Hdn" runat="server" />
 <asp:HiddenField ID="Hdn1" runat="server" />
 <asp:HiddenField ID="HdnAdMor" runat="server" />
