@@ -285,6 +285,37 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void RefundClaimIsCreatedSavedOpenedAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form30 WHERE PartyCode = 'T034'");
+            int srNo = CreateSaveEditPreview("Tax", "Claim for refund of tax", "Form 30", "tbl_itf_Form30", "sName",
+                "txtsName", "SUNITA VERMA HUF", "txtRetAmt", "18450", "txtRetDate", "31-Jul-2024");
+            Assert.Equal(18450m, Convert.ToDecimal(Scalar("SELECT retamt FROM tbl_itf_Form30 WHERE SrNo = " + srNo)));
+        }
+
+        [Fact]
+        public void PanChangeRequestIsSavedOpenedAgainAndStampedOnItsPdfTemplate()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49AModify_New WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Request for new PAN card or changes or correction in PAN data", "hdnCheckAX", "false");
+            Assert.Contains("form49amodifynew.aspx", Current.ToLower());
+            string list = Post(Current, form, "TxtFirstName", "SUNITA", "TxtSurName", "VERMA", "TxtCity", "AJMER", "btnSaveData", "Save");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_F49AModify_New WHERE PartyCode = 'T034'"));
+            Assert.Equal("AJMER", Scalar("SELECT TownO FROM tbl_itf_F49AModify_New WHERE SrNo = " + srNo));
+
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A Modify", "HdnTblName", "tbl_itf_F49AModify_New", "hdnCheckAX", "false");
+            Assert.Contains("value=\"AJMER\"", edit);
+
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A Modify", "HdnTblName", "tbl_itf_F49AModify_New",
+                "HdnSoft", "TAX", "hdnCheckAX", "false");
+            var pdf = new iTextSharp.text.pdf.PdfReader(System.IO.Path.Combine(app.Host.Root, "ITForms", "49modify.pdf"));
+            string stamped = string.Concat(Regex.Matches(System.Text.Encoding.ASCII.GetString(pdf.GetPageContent(1)), @"\((.*?)\)\s*Tj").Cast<Match>().Select(m => m.Groups[1].Value));
+            Assert.Contains("SUNITA", stamped.Replace(" ", ""));
+        }
+
+        [Fact]
         public void Form60IsSavedWithItsAnnexureOfDocumentsAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60Annesure WHERE PartyCode = 'T034'");

@@ -1295,7 +1295,7 @@ CREATE TABLE tbl_cr_Deductor (
 )
 GO
 -- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address. The party's
--- assessing ward (034's Form 1 (Equalisation levy) prints it) is held nowhere here: empty.
+-- assessing ward (034's Form 1 (Equalisation levy) prints it) and residential status (Form 30) are held nowhere here: empty.
 CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddType int = 0 AS
 SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
@@ -1303,7 +1303,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range]
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -4173,6 +4173,49 @@ DECLARE @sql nvarchar(4000)
 SET @sql = N'SELECT Name, Address FROM ' + REPLACE(ISNULL(@tblName, 'tbl_itf_Form10ADetail'), ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND '
     + CASE WHEN @Action = 'SelectAllByPoint' THEN N'(sPoint = @sPoint OR sPoint + ''_New'' = @sPoint)' ELSE N'sPoint = @sPoint' END + N' ORDER BY RowNo'
 EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20), @sPoint varchar(50)', @SrNo, @PartyCode, @sPoint
+GO
+-- Form 30 (claim for refund of tax).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 30', 'Claim for refund of tax', 0, 1, 'tbl_itf_Form30')
+GO
+CREATE TABLE tbl_itf_Form30 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    sName varchar(200) NULL, sAdd varchar(1000) NULL, Pan varchar(10) NULL, totalincome decimal(18,2) NULL, cAssYear int NULL, Amounted decimal(18,2) NULL,
+    totTax decimal(18,2) NULL, Year1 int NULL, retamt decimal(18,2) NULL, retDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form30 @SrNo int, @UserId varchar(20), @Assyear int, @PartyCode varchar(20), @sName varchar(200) = NULL, @sAdd varchar(1000) = NULL,
+    @Pan varchar(10) = NULL, @totalincome decimal(18,2) = NULL, @cAssYear int = NULL, @Amounted decimal(18,2) = NULL, @totTax decimal(18,2) = NULL, @Year1 int = NULL,
+    @retamt decimal(18,2) = NULL, @retDate datetime = NULL, @CreationDate datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form30 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @Assyear, 1, 'tbl_itf_Form30', 'Form 30', @CreationDate)
+    INSERT INTO tbl_itf_Form30 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @Assyear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form30 SET sName = @sName, sAdd = @sAdd, Pan = @Pan, totalincome = @totalincome, cAssYear = @cAssYear, Amounted = @Amounted, totTax = @totTax,
+    Year1 = @Year1, retamt = @retamt, retDate = @retDate
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Form 49A modify (request for a new PAN card or changes in the PAN data), stamped on its PDF template for the preview.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49A Modify', 'Request for new PAN card or changes or correction in PAN data', 0, 1, 'tbl_itf_F49AModify_New')
+GO
+CREATE TABLE tbl_itf_F49AModify_New (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AreaO varchar(500) NULL, CardName varchar(500) NULL, CommunicationAddress int NULL, DOB datetime NULL, EnclosedDoc varchar(500) NULL, FatherFname varchar(500) NULL, FatherMname varchar(500) NULL, FatherSName varchar(500) NULL, FlatO varchar(500) NULL, FName varchar(500) NULL, IWeName varchar(500) NULL, LName varchar(500) NULL, Mail varchar(500) NULL, MName varchar(500) NULL, NameO varchar(500) NULL, PartyName varchar(500) NULL, PinO varchar(500) NULL, PremisesO varchar(500) NULL, RoadO varchar(500) NULL, Sex int NULL, StateO varchar(500) NULL, StatusID varchar(500) NULL, STD varchar(500) NULL, TelNo varchar(500) NULL, Title int NULL, TownO varchar(500) NULL, VerifiedDt datetime NULL, PAN varchar(500) NULL, PAN1 varchar(500) NULL, PAN2 varchar(500) NULL, PAN3 varchar(500) NULL, PAN4 varchar(500) NULL, Ch varchar(500) NULL, CountryNameO varchar(500) NULL, CountryCode varchar(500) NULL, AadharNo varchar(500) NULL, Capacity varchar(500) NULL, VerPlace varchar(500) NULL, addridR varchar(500) NULL, MotherFname varchar(500) NULL, MotherMname varchar(500) NULL, MotherSName varchar(500) NULL, print_motfat int NULL, AAdharName varchar(500) NULL, Mothersingleparent int NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49AModify_New @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @CreationDate datetime = NULL, @FiledDate datetime = NULL, @AssYear int = NULL,
+    @AreaO varchar(500) = NULL, @CardName varchar(500) = NULL, @CommunicationAddress int = NULL, @DOB datetime = NULL, @EnclosedDoc varchar(500) = NULL, @FatherFname varchar(500) = NULL, @FatherMname varchar(500) = NULL, @FatherSName varchar(500) = NULL, @FlatO varchar(500) = NULL, @FName varchar(500) = NULL, @IWeName varchar(500) = NULL, @LName varchar(500) = NULL, @Mail varchar(500) = NULL, @MName varchar(500) = NULL, @NameO varchar(500) = NULL, @PartyName varchar(500) = NULL, @PinO varchar(500) = NULL, @PremisesO varchar(500) = NULL, @RoadO varchar(500) = NULL, @Sex int = NULL, @StateO varchar(500) = NULL, @StatusID varchar(500) = NULL, @STD varchar(500) = NULL, @TelNo varchar(500) = NULL, @Title int = NULL, @TownO varchar(500) = NULL, @VerifiedDt datetime = NULL, @PAN varchar(500) = NULL, @PAN1 varchar(500) = NULL, @PAN2 varchar(500) = NULL, @PAN3 varchar(500) = NULL, @PAN4 varchar(500) = NULL, @Ch varchar(500) = NULL, @CountryNameO varchar(500) = NULL, @CountryCode varchar(500) = NULL, @AadharNo varchar(500) = NULL, @Capacity varchar(500) = NULL, @VerPlace varchar(500) = NULL, @addridR varchar(500) = NULL, @MotherFname varchar(500) = NULL, @MotherMname varchar(500) = NULL, @MotherSName varchar(500) = NULL, @print_motfat int = NULL, @AAdharName varchar(500) = NULL, @Mothersingleparent int = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49AModify_New WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49AModify_New', 'Form 49A Modify', @CreationDate)
+    INSERT INTO tbl_itf_F49AModify_New (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_F49AModify_New SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = @DOB, EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = @VerifiedDt, PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch, CountryNameO = @CountryNameO, CountryCode = @CountryCode, AadharNo = @AadharNo, Capacity = @Capacity, VerPlace = @VerPlace, addridR = @addridR, MotherFname = @MotherFname, MotherMname = @MotherMname, MotherSName = @MotherSName, print_motfat = @print_motfat, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or

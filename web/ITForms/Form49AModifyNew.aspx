@@ -7,7 +7,7 @@
 <asp:Button ID="ButtonName" runat="server" />
 <asp:Button ID="ButtonPan" runat="server" />
 <asp:Button ID="ButtonRepAddress" runat="server" />
-<asp:CheckBoxList ID="CheckBoxList1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckBoxList1" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem><asp:ListItem Value="5">5</asp:ListItem><asp:ListItem Value="6">6</asp:ListItem><asp:ListItem Value="7">7</asp:ListItem><asp:ListItem Value="8">8</asp:ListItem><asp:ListItem Value="9">9</asp:ListItem><asp:ListItem Value="10">10</asp:ListItem><asp:ListItem Value="11">11</asp:ListItem></asp:CheckBoxList>
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
@@ -23,10 +23,10 @@
 <asp:Panel ID="Panel3" runat="server" />
 <asp:Panel ID="Panel4" runat="server" />
 <asp:RadioButtonList ID="RadioButtonListRO" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadioButtonListRO_SelectedIndexChanged"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioButtonListSex" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListSex" runat="server"><asp:ListItem Value="0">Male</asp:ListItem><asp:ListItem Value="1">Female</asp:ListItem><asp:ListItem Value="2">Transgender</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="Rdoprint_motfat" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="rdosingleparent" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
-<asp:DropDownList ID="Title" runat="server" />
+<asp:DropDownList ID="Title" runat="server"><asp:ListItem>Shri</asp:ListItem><asp:ListItem>Smt</asp:ListItem><asp:ListItem>Kumari</asp:ListItem><asp:ListItem>M/s</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtAadharNo" runat="server" />
 <asp:TextBox ID="TxtArea" runat="server" />
 <asp:TextBox ID="TxtBuilding" runat="server" />
