@@ -356,6 +356,63 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void ServiceTaxRefundApplicationsAreSavedWithTheirDocumentsOpenedAgainAndPrinted()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, STC) " +
+                    "VALUES ('T034', 0, 'SUNITA TRAVELS', 'AQZPV1234KST001')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormASTR1 WHERE ClientId = 'T034'; DELETE FROM tbl_srv_FormASTR2 WHERE ClientId = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Form A-STR-1: application for refund of service tax", "ddlAssYear", "2016", "hdnCheckAX", "false");
+            Assert.Contains("value=\"AQZPV1234KST001\"", form);
+            Assert.Contains(">Tour operator<", form);
+
+            // Print saves the application with its documents and categories, then prints it.
+            Post(Current, form, "TxtCountry", "SINGAPORE", "TxtAmount", "42000", "TxtPlace", "JAIPUR", "DGGrid$ctl02$TxtDocuments", "INVOICE 17/2016",
+                "DGGrid$ctl03$TxtDocuments", "BANK REALISATION CERTIFICATE", "chkDescription$7", "8", "BttnPrintASTR1", "BttnPrintASTR1");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormASTR1 WHERE ClientId = 'T034'"));
+            Assert.Equal("8", Scalar("SELECT CategoryId FROM tbl_srv_FormASTR1 WHERE SrNo = " + srNo));
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.Contains("SINGAPORE", rtf);
+            Assert.Contains("BANK REALISATION CERTIFICATE", rtf);
+            Assert.Contains("Tour operator", rtf);
+
+            // Edit: it opens with its documents; saved again it stays one form.
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "frmFormASTR1",
+                "HdnTblName", "tbl_srv_FormASTR1", "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"INVOICE 17/2016\"", edit);
+            Post(Current, edit, "TxtCountry", "MALAYSIA", "btnExit", "btnExit");
+            Assert.Equal("MALAYSIA", Scalar("SELECT Country FROM tbl_srv_FormASTR1 WHERE ClientId = 'T034'"));
+            Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tbl_srv_FormASTRDoc WHERE ClientId = 'T034' AND SrNo = " + srNo)));
+
+            // A-STR-2 (export of goods): saved with its duty and notification, opened again.
+            string serve2 = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string form2 = Post(Current, serve2, "BtnCreate", "BtnCreate", "Lstforms", "Form A-STR-2: application for refund of service tax on services used for export of goods",
+                "ddlAssYear", "2016", "hdnCheckAX", "false");
+            Post(Current, form2, "txtNotificationNo", "41/2012-ST", "txtDutyAmt", "12500", "DGGrid$ctl02$TxtDocuments", "SHIPPING BILL 2231", "btnExit", "btnExit");
+            int srNo2 = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormASTR2 WHERE ClientId = 'T034'"));
+            string edit2 = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo2.ToString(), "HdnFormName", "frmFormASTR2",
+                "HdnTblName", "tbl_srv_FormASTR2", "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"41/2012-ST\"", edit2);
+            Assert.Contains("value=\"SHIPPING BILL 2231\"", edit2);
+        }
+
+        [Fact]
+        public void CrossObjectionsOpenFromTheDashboardAndAreSavedAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F36AMaster WHERE PartyCode = 'T034'");
+            // The dashboard opens Form 36A at ~/ITForms/Form36A.aspx.
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Form of memorandum of cross-objections to the Appellate Tribunal", "hdnCheckAX", "false");
+            Assert.EndsWith("/itforms/form36a.aspx", Current.ToLower());
+            CreateSaveEditPreview("Tax", "Form of memorandum of cross-objections to the Appellate Tribunal", "Form 36A", "tbl_itf_F36AMaster", "txtAppellant",
+                "txtAppellant", "SUNITA VERMA", "txtRespondent", "DCIT CIRCLE 2 JAIPUR", "txtbench", "JAIPUR");
+        }
+
+        [Fact]
         public void Form49AAIsSavedOpenedAgainAndStampedOnItsPdfTemplate()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49AA'; DELETE FROM tbl_itf_F49AA WHERE PartyCode = 'T034'");

@@ -4217,6 +4217,127 @@ END
 UPDATE tbl_itf_F49AModify_New SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = @DOB, EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = @VerifiedDt, PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch, CountryNameO = @CountryNameO, CountryCode = @CountryCode, AadharNo = @AadharNo, Capacity = @Capacity, VerPlace = @VerPlace, addridR = @addridR, MotherFname = @MotherFname, MotherMname = @MotherMname, MotherSName = @MotherSName, print_motfat = @print_motfat, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
+-- Form 36A (memorandum of cross-objections to the Appellate Tribunal); WordData the statement as the page's editor holds it (HTML).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 36A', 'Form of memorandum of cross-objections to the Appellate Tribunal', 0, 1, 'tbl_itf_F36AMaster')
+GO
+CREATE TABLE tbl_itf_F36AMaster (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FilingDate datetime NULL,
+    txt1 varchar(1000) NULL, txt2 varchar(1000) NULL, txt3 varchar(1000) NULL, txt4 varchar(1000) NULL, MEDate1 datetime NULL, txt6 varchar(1000) NULL,
+    txt7 varchar(1000) NULL, txt8 varchar(1000) NULL, txtAppellant varchar(500) NULL, txtRespondent varchar(500) NULL, WordData text NULL, Bench varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F36AMaster @AssYear int, @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @CreationDate datetime = NULL, @FilingDate datetime = NULL,
+    @txt1 varchar(1000) = NULL, @txt2 varchar(1000) = NULL, @txt3 varchar(1000) = NULL, @txt4 varchar(1000) = NULL, @MEDate1 datetime = NULL, @txt7 varchar(1000) = NULL,
+    @txt8 varchar(1000) = NULL, @txt6 varchar(1000) = NULL, @txtAppellant varchar(500) = NULL, @txtRespondent varchar(500) = NULL, @WordData text = NULL, @Bench varchar(200) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F36AMaster WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F36AMaster', 'Form 36A', @CreationDate)
+    INSERT INTO tbl_itf_F36AMaster (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_F36AMaster SET FilingDate = @FilingDate, txt1 = @txt1, txt2 = @txt2, txt3 = @txt3, txt4 = @txt4, MEDate1 = @MEDate1, txt6 = @txt6, txt7 = @txt7,
+    txt8 = @txt8, txtAppellant = @txtAppellant, txtRespondent = @txtRespondent, WordData = @WordData, Bench = @Bench
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Forms A-STR-1 and A-STR-2 (service tax: the assessee's application for refund and its export variant). Their documents
+-- come from the page as XML (<TblGrdCostCenter CatagoryId="0" Documents="..." />, one a document); the categories ticked
+-- as their ids joined by '~'. GetDetails: the form, its documents, the names of its categories and the registration
+-- (the service-tax database's STC, with its division and commissionerate); QryType 1 the number of the party's latest
+-- form of the year.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('frmFormASTR1', 'Form A-STR-1: application for refund of service tax', 0, 5, 'tbl_srv_FormASTR1')
+GO
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('frmFormASTR2', 'Form A-STR-2: application for refund of service tax on services used for export of goods', 0, 5, 'tbl_srv_FormASTR2')
+GO
+CREATE TABLE tbl_srv_FormASTR1 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, ClientId varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL,
+    Address1 varchar(500) NULL, Address2 varchar(500) NULL, Address3 varchar(500) NULL, Country varchar(100) NULL, Amount int NULL, CessAmount int NULL,
+    ReceiptDetail varchar(1000) NULL, ASTRDate datetime NULL, Place varchar(100) NULL, CategoryId varchar(200) NULL
+)
+GO
+CREATE TABLE tbl_srv_FormASTR2 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, ClientId varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL,
+    Address1 varchar(500) NULL, Address2 varchar(500) NULL, Address3 varchar(500) NULL, Country varchar(100) NULL, Amount int NULL, CessAmount int NULL,
+    ReceiptDetail varchar(1000) NULL, ASTRDate datetime NULL, Place varchar(100) NULL, CategoryId varchar(200) NULL,
+    DutyAmt varchar(50) NULL, cno varchar(100) NULL, NotificationNo varchar(100) NULL, c_date datetime NULL, N_date datetime NULL
+)
+GO
+CREATE TABLE tbl_srv_FormASTRDoc (TableName varchar(50) NOT NULL, SrNo int NOT NULL, ClientId varchar(20) NOT NULL, RowNo int NOT NULL, Documents varchar(1000) NULL)
+GO
+CREATE PROCEDURE usp_srv_FormASTRDocs @TableName varchar(50), @SrNo int, @ClientId varchar(20), @DocDetails varchar(max) AS
+DECLARE @p int, @q int, @n int, @x varchar(max)
+DELETE FROM tbl_srv_FormASTRDoc WHERE TableName = @TableName AND SrNo = @SrNo AND ClientId = @ClientId
+SET @x = ISNULL(@DocDetails, '')
+SET @n = 0
+SET @p = CHARINDEX('Documents="', @x)
+WHILE @p > 0
+BEGIN
+    SET @p = @p + 11
+    SET @q = CHARINDEX('"', @x, @p)
+    SET @n = @n + 1
+    INSERT INTO tbl_srv_FormASTRDoc (TableName, SrNo, ClientId, RowNo, Documents)
+    VALUES (@TableName, @SrNo, @ClientId, @n, REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@x, @p, @q - @p), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&amp;', '&'))
+    SET @p = CHARINDEX('Documents="', @x, @q)
+END
+GO
+CREATE PROCEDURE usp_srv_GetDetailsASTR1 @QryType int = 0, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormASTR1 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    SELECT * FROM tbl_srv_FormASTR1 WHERE ClientId = @ClientId AND SrNo = @SrNo
+    SELECT Documents FROM tbl_srv_FormASTRDoc WHERE TableName = 'tbl_srv_FormASTR1' AND ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowNo
+    SELECT c.CategoryName FROM CompuServe..tbl_srv_CategoryMaster c, tbl_srv_FormASTR1 f
+    WHERE f.ClientId = @ClientId AND f.SrNo = @SrNo AND '~' + f.CategoryId + '~' LIKE '%~' + CAST(c.CategoryId AS varchar(10)) + '~%' ORDER BY c.CategoryId
+    SELECT STC, division, commissionerate FROM CompuServe..tbl_srv_FormMaster WHERE CodeNo = @ClientId ORDER BY Period
+END
+GO
+CREATE PROCEDURE usp_srv_GetDetailsASTR2 @QryType int = 0, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormASTR2 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    SELECT *, DutyAmt AS 'Duty Amount' FROM tbl_srv_FormASTR2 WHERE ClientId = @ClientId AND SrNo = @SrNo
+    SELECT Documents FROM tbl_srv_FormASTRDoc WHERE TableName = 'tbl_srv_FormASTR2' AND ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowNo
+    SELECT c.CategoryName FROM CompuServe..tbl_srv_CategoryMaster c, tbl_srv_FormASTR2 f
+    WHERE f.ClientId = @ClientId AND f.SrNo = @SrNo AND '~' + f.CategoryId + '~' LIKE '%~' + CAST(c.CategoryId AS varchar(10)) + '~%' ORDER BY c.CategoryId
+    SELECT STC, division, commissionerate FROM CompuServe..tbl_srv_FormMaster WHERE CodeNo = @ClientId ORDER BY Period
+END
+GO
+CREATE PROCEDURE usp_srv_SaveDetailsASTR1 @ClientId varchar(20), @AssYear int, @SrNo int, @UserId varchar(20) = NULL, @Address1 varchar(500) = NULL,
+    @Address2 varchar(500) = NULL, @Address3 varchar(500) = NULL, @Country varchar(100) = NULL, @Amount int = NULL, @CessAmount int = NULL,
+    @ReceiptDetail varchar(1000) = NULL, @ASTRDate datetime = NULL, @Place varchar(100) = NULL, @Category varchar(200) = NULL, @DocDetails varchar(max) = NULL,
+    @CreationDate datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormASTR1 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormASTR1', 'frmFormASTR1', @CreationDate)
+    INSERT INTO tbl_srv_FormASTR1 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+END
+UPDATE tbl_srv_FormASTR1 SET Address1 = @Address1, Address2 = @Address2, Address3 = @Address3, Country = @Country, Amount = @Amount, CessAmount = @CessAmount,
+    ReceiptDetail = @ReceiptDetail, ASTRDate = @ASTRDate, Place = @Place, CategoryId = @Category
+WHERE SrNo = @SrNo AND ClientId = @ClientId
+EXEC usp_srv_FormASTRDocs 'tbl_srv_FormASTR1', @SrNo, @ClientId, @DocDetails
+GO
+CREATE PROCEDURE usp_srv_SaveDetailsASTR2 @ClientId varchar(20), @AssYear int, @SrNo int, @UserId varchar(20) = NULL, @Address1 varchar(500) = NULL,
+    @Address2 varchar(500) = NULL, @Address3 varchar(500) = NULL, @Country varchar(100) = NULL, @Amount int = NULL, @CessAmount int = NULL,
+    @ReceiptDetail varchar(1000) = NULL, @ASTRDate datetime = NULL, @Place varchar(100) = NULL, @CategoryId varchar(200) = NULL, @DocDetails varchar(max) = NULL,
+    @CreationDate datetime = NULL, @DutyAmt varchar(50) = NULL, @CNo varchar(100) = NULL, @NotificationNo varchar(100) = NULL, @C_Date datetime = NULL,
+    @N_Date datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormASTR2 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormASTR2', 'frmFormASTR2', @CreationDate)
+    INSERT INTO tbl_srv_FormASTR2 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+END
+UPDATE tbl_srv_FormASTR2 SET Address1 = @Address1, Address2 = @Address2, Address3 = @Address3, Country = @Country, Amount = @Amount, CessAmount = @CessAmount,
+    ReceiptDetail = @ReceiptDetail, ASTRDate = @ASTRDate, Place = @Place, CategoryId = @CategoryId, DutyAmt = @DutyAmt, cno = @CNo,
+    NotificationNo = @NotificationNo, c_date = @C_Date, N_date = @N_Date
+WHERE SrNo = @SrNo AND ClientId = @ClientId
+EXEC usp_srv_FormASTRDocs 'tbl_srv_FormASTR2', @SrNo, @ClientId, @DocDetails
+GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
 -- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;

@@ -5,8 +5,11 @@
 <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
 <asp:Button ID="BttnPrintASTR1" runat="server" OnClick="BttnPrintASTR1_Click" />
 <asp:Button ID="Button1" runat="server" />
-<asp:CheckBoxList ID="chkDescription" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
-<asp:GridView ID="DGGrid" runat="server" />
+<asp:CheckBoxList ID="chkDescription" runat="server" />
+<asp:GridView ID="DGGrid" runat="server" AutoGenerateColumns="false"><Columns>
+<asp:BoundField DataField="SNo" HeaderText="S.No." />
+<asp:TemplateField HeaderText="Documents"><ItemTemplate> <asp:TextBox ID="TxtDocuments" runat="server" Text='<%# Eval("Documents") %>' /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:Label ID="Label1" runat="server" />
 <asp:Label ID="lblAssYear" runat="server" />
 <asp:Label ID="lblCodeNo" runat="server" />

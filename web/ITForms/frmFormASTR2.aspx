@@ -5,7 +5,10 @@
 <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
 <asp:DropDownList ID="chkDescription" runat="server" />
-<asp:GridView ID="DGGrid" runat="server" />
+<asp:GridView ID="DGGrid" runat="server" AutoGenerateColumns="false"><Columns>
+<asp:BoundField DataField="SNo" HeaderText="S.No." />
+<asp:TemplateField HeaderText="Documents"><ItemTemplate> <asp:TextBox ID="TxtDocuments" runat="server" Text='<%# Eval("Documents") %>' /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:Label ID="lblAssYear" runat="server" />
 <asp:Label ID="lblCodeNo" runat="server" />
 <asp:Label ID="lblTitle" runat="server" />

@@ -402,7 +402,9 @@ namespace SqlServerStandIn
             for (int i = 0; i < n; i++)
             {
                 string name = r.GetName(i);
-                rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,@]|^\d") ? name.Trim('"') : "");
+                // A name of words and spaces only is an alias (SELECT x AS 'Duty Amount'), not an expression's text.
+                rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,@]|^\d")
+                    || Regex.IsMatch(name, @"^[\p{L}_]\w*( \w+)+$") && !Regex.IsMatch(name, @"^(CASE|NOT) ", RegexOptions.IgnoreCase) ? name.Trim('"') : "");
                 try { decl[i] = r.GetDataTypeName(i); } catch { }
             }
             var big = conn != null && decl.Contains("INTEGER") ? BigIdentities(r, conn) : null;
