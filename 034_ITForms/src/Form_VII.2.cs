@@ -3,37 +3,16 @@ using System.Data;
 using RTFDoc;
 
 // The print of UP VAT Form VII (application for registration) that the dashboard's preview calls
-// (Default.4.aspx.cs): no file held it. It lays out the tables the caller hands in ("Main", the
-// application; "BankDetail", its bank accounts; "Setup", the place of signing) with the class's own
-// table helpers, in the manner of Form_VIIA.
+// (Default.4.aspx.cs): no file held it. The page, heading and declaration are Form VIIA's (the same
+// application, of casual traders there); between them it lays out the tables the caller hands in ("Main",
+// the application; "BankDetail", its bank accounts; "Commodity", its goods) with the class's own table helpers.
 public partial class Form_VII
 {
     public void PrintRTF(RTF mrtf)
     {
-        string FileName = "Form7.rtf";
-        mrtf.Add(ref FileName);
-        mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
-
-        fontbold = true;
-        mrtf.FontBold(ref fontbold);
-        mrtf.Alignment("C");
-        fontsize = "14";
-        mrtf.FontSize(ref fontsize, ref fb);
-        TypeText = "FORM - VII";
-        mrtf.TypeText(ref TypeText);
-        mrtf.NewParaGraph();
-        fontbold = false;
-        mrtf.FontBold(ref fontbold);
-        fontsize = "13";
-        mrtf.FontSize(ref fontsize, ref fb);
-        TypeText = "Department of Commercial Taxes, Government of Uttar Pradesh";
-        mrtf.TypeText(ref TypeText);
-        mrtf.NewParaGraph();
-        fontsize = "9";
-        mrtf.FontSize(ref fontsize, ref fb);
-        TypeText = "Application for Registration";
-        mrtf.TypeText(ref TypeText);
-        mrtf.NewParaGraph();
+        Form_VIIA form = new Form_VIIA(ds, CodeNo, AssYear1);
+        form.PrintHeading(mrtf, "Form7.rtf", "FORM - VII", "Application for Registration");
+        mrtf.FontBold(ref f);
         mrtf.Alignment("L");
 
         // The application: one numbered line per column of its row.
@@ -62,19 +41,10 @@ public partial class Form_VII
             }
         }
 
-        string place = "";
-        if (ds.Tables.Contains("Setup") && ds.Tables["Setup"].Rows.Count > 0 && ds.Tables["Setup"].Columns.Contains("Place"))
-            place = ds.Tables["Setup"].Rows[0]["Place"].ToString();
-        mrtf.NewParaGraph();
-        TypeText = "Place: " + place;
-        mrtf.TypeText(ref TypeText);
-        mrtf.NewParaGraph();
-        TypeText = "Date: " + DateTime.Today.ToString("dd/MM/yyyy");
-        mrtf.TypeText(ref TypeText);
-        mrtf.NewParaGraph();
-        mrtf.Alignment("R");
-        TypeText = "Signature of the applicant";
-        mrtf.TypeText(ref TypeText);
-        mrtf.NewParaGraph();
+        // The goods, in the form's commodity table (name and code).
+        if (ds.Tables.Contains("Commodity") && ds.Tables["Commodity"].Columns.Count > 2)
+            tbl3(ref mrtf, ref TypeText, "Goods dealt in", "Name of Commodity", ds.Tables["Commodity"]);
+
+        form.PrintDeclaration(mrtf, new CalriMex.Function.Function().GetClientAddres(CodeNo, 7));
     }
 }

@@ -90,13 +90,18 @@ public class Form_VIIA
     /// </summary>
     public void PrintRTF(RTF mrtf)
     {
-        String FileName = "";
-        FileName = "Form23.rtf";
+        PrintHeading(mrtf, "Form23.rtf", "FORM - VIIA", "Application for Registration of casual traders");
+        PrintBody(mrtf);
+    }
+
+    /// <summary>
+    /// The page settings and the heading, which Form VII's print shares: the form's name, the department and the rule,
+    /// then the title (bold, in size 9).
+    /// </summary>
+    internal void PrintHeading(RTF mrtf, String FileName, string FormName, string Title)
+    {
         mrtf.Add(ref FileName);
 
-        string x = "";
-        string y = "";
-        string ad = "";
         // Orientation and the shrink flag are passed at their default zero values. The margins
         // come from the field initialisers, for example a left margin of ".9".
         mrtf.PageSettings(ref pageorientation, ref LeftMargin, ref RightMargin, ref TopMargin, ref BotMargin, ref FirstPage, ref col136printer, ref samefontforwhole, ref shirnk);
@@ -109,7 +114,7 @@ public class Form_VIIA
         fontsize = "14";
         // fb is never assigned, so every FontSize call receives its default value.
         mrtf.FontSize(ref fontsize, ref fb);
-        TypeText = "FORM - VIIA";
+        TypeText = FormName;
         mrtf.TypeText(ref TypeText);
         mrtf.NewParaGraph();
 
@@ -131,9 +136,16 @@ public class Form_VIIA
         mrtf.FontBold(ref fontbold);
         fontsize = "9";
         mrtf.FontSize(ref fontsize, ref fb);
-        TypeText = "Application for Registration of casual traders";
+        TypeText = Title;
         mrtf.TypeText(ref TypeText);
         mrtf.NewParaGraph();
+    }
+
+    void PrintBody(RTF mrtf)
+    {
+        string x = "";
+        string y = "";
+        string ad = "";
 
         fontbold = false;
         mrtf.FontBold(ref fontbold);
@@ -1209,6 +1221,15 @@ public class Form_VIIA
         mrtf.EndTable();
         mrtf.NewParaGraph();
         mrtf.NewParaGraph();
+        PrintDeclaration(mrtf, dtGetClientAddress);
+    }
+
+    /// <summary>
+    /// The declaration of the applicant (the party's master, address kind 7) with the date, the place of the setup and
+    /// the status, which Form VII's print shares.
+    /// </summary>
+    internal void PrintDeclaration(RTF mrtf, DataTable dtGetClientAddress)
+    {
         mrtf.NewParaGraph();
         mrtf.Alignment("C");
         mrtf.FontBold(ref t);
@@ -1279,10 +1300,10 @@ public class Form_VIIA
             // TypeText temporarily holds the status value until it is printed in the signature
             // table. No TypeText call happens in between.
             TypeText = ds.Tables[0].Rows[0]["Status"].ToString();
-            // The place comes from the first row of the third table in the DataSet, upper-cased.
+            // The place comes from the first row of the setup table in the DataSet, upper-cased.
             // If that table is empty, Place keeps its "" initial value.
-            if (ds.Tables[2].Rows.Count > 0 && ds.Tables[2].Rows[0]["ReturnPlace"].ToString() != "")
-                Place = ds.Tables[2].Rows[0]["ReturnPlace"].ToString().ToUpper();
+            if (ds.Tables["Setup"].Rows.Count > 0 && ds.Tables["Setup"].Rows[0]["ReturnPlace"].ToString() != "")
+                Place = ds.Tables["Setup"].Rows[0]["ReturnPlace"].ToString().ToUpper();
             LeftBorder = false;
             BottomBorder = false;
             RightBorder = false;

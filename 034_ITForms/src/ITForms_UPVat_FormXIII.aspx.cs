@@ -79,9 +79,7 @@ public partial class ITForms_UPVat_FormXIII : System.Web.UI.Page
     {
 
         Cls_ITServe_GenFunc objITGenFunc = new Cls_ITServe_GenFunc();
-        // The select calls usp_upvat_UndertakingSuret, while the save calls
-        // usp_upvat_UndertakingSurety.
-        DataSet ds1 = (DataSet)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "ITForms", "usp_upvat_UndertakingSuret", "@QryType~@CodeNo~@AssYear~@SRNo", DbType.String,"SELECT", DbType.String,CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo);
+        DataSet ds1 = (DataSet)objITGenFunc.ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "ITForms", "usp_upvat_UndertakingSurety", "@QryType~@CodeNo~@AssYear~@SRNo", DbType.String,"SELECT", DbType.String,CodeNo, DbType.Int32, AssYear, DbType.Int32, SrNo);
         if (ds1.Tables[0].Rows.Count > 0)
         {
             DataRow Dr = ds1.Tables[0].Rows[0];

@@ -89,11 +89,50 @@ namespace Tests.Part034Vat
 
         // Opens a Rajasthan VAT form of the party from the dashboard (its Edit), which leaves the party, year and form
         // number in the session.
-        string Open(string form, int srNo)
+        string Open(string form, int srNo, string soft = "RVAT")
         {
             string main = Get("/ITForms/Default.aspx?CodeNo=V034");
             return Post("/ITForms/Default.aspx?CodeNo=V034", main, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnAssYear", "2012",
-                "HdnFormName", form, "HdnSoft", "RVAT", "HdnFileDate", "", "hdnCheckAX", "false");
+                "HdnFormName", form, "HdnSoft", soft, "HdnFileDate", "", "hdnCheckAX", "false");
+        }
+
+        [Fact]
+        public void UpFormXIIISavesOnExitAndOpensWithTheSurety()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_UndertakingSurety WHERE CodeNo = 'V034'");
+            string page = Open("Form XIII", 0, "UPVAT");
+            Assert.Contains("/itforms/upvat/formxiii.aspx", Current.ToLower());
+            Assert.Contains("value=\"RAMESH GUPTA\"", page);
+
+            // Exit saves the undertaking (a new form takes the party's next number) and goes back to the dashboard.
+            Post(Current, page, "btnExit", "btnExit", "txtSuretyName", "MOHAN LAL", "txtPhone1", "0141-2345678", "txtTin1", "09111111111", "txtWef1", "01-Apr-2012", "txtWef2", "15-Apr-2012");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT SrNo FROM tbl_upvat_UndertakingSurety WHERE CodeNo = 'V034' AND AssYear = 2012")));
+
+            page = Open("Form XIII", 1, "UPVAT");
+            Assert.Contains("value=\"MOHAN LAL\"", page);
+            Assert.Contains("value=\"0141-2345678\"", page);
+            Assert.Contains("value=\"09111111111\"", page);
+            Assert.Contains("value=\"01-Apr-2012\"", page);
+            Assert.Contains("value=\"15-Apr-2012\"", page);
+        }
+
+        [Fact]
+        public void RvatGridRowsSaveThroughSaveGridRvat()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_01_Encloser WHERE ClientId = 'V034'");
+            Open("FormVat67", 2);
+            // Form CST-01's business grid (FormCST01_WhollyDetails): the procedure and its fields come in the grid's fixed
+            // parameters; the grid sends the other cells of the row beside the cell it saves.
+            const string grid = "/ITForms/SaveGrid_RVAT.aspx?ProcName=usp_Rvat_01_Encloser&Fields=Encloser~CommCode~Description1&DbType=STR~STR~STR&ExtraFields=GridName~MasterId&ExtraFieldType=STR~INT&ExtraFieldValue=grdCSTWholly~0";
+            string added = Get(grid + "&ActionType=UPDATE&ColId=Encloser&cellText=MANUFACTURER&CommCode=RETAILER&Description1=&RowId=&RowIndex=0&ColIndex=1");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            string id = added.Split('~')[0];
+            Assert.Equal(id + "~true~~", Get(grid + "&ActionType=UPDATE&ColId=Description1&cellText=LEASING&Encloser=MANUFACTURER&CommCode=RETAILER&RowId=" + id + "&RowIndex=0&ColIndex=3"));
+            Assert.Equal("RETAILER", Scalar("CyleTec_RVAT", "SELECT CommCode FROM tbl_rvt_01_Encloser WHERE ClientId = 'V034' AND GridName = 'grdCSTWholly' AND SrNo = 2"));
+            Assert.Equal("LEASING", Scalar("CyleTec_RVAT", "SELECT Description1 FROM tbl_rvt_01_Encloser WHERE Id = " + id));
+
+            Assert.Equal("", Get(grid + "&ActionType=DELETE&RowId=" + id));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_01_Encloser WHERE ClientId = 'V034'")));
         }
 
         [Fact]
@@ -188,6 +227,53 @@ namespace Tests.Part034Vat
             Assert.Contains("SUNRISE TRADERS", text);
             Assert.Contains("08123456789", text);
             Assert.Contains("12, Raja Park", text);
+        }
+
+        // Runs a print in an application domain with the settings of the tests' SQL Server stand-in (the print reads the
+        // party's master).
+        public class PrintDomain : MarshalByRefObject
+        {
+            public string FormVII(DataSet ds)
+            {
+                var rtf = new RTFDoc.RTF();
+                new Form_VII(ds, "V034", 2012).PrintRTF(rtf);
+                byte open = 1, appends = 0; bool readOnly = true, ask = true;
+                return rtf.closeRTFWeb(ref open, ref appends, ref readOnly, ref ask);
+            }
+
+            public override object InitializeLifetimeService() { return null; }
+        }
+
+        [Fact]
+        public void UpFormVIIPrintsItsApplicationUnderFormVIIAsHeadingAndDeclaration()
+        {
+            var ds = new DataSet();
+            var main = ds.Tables.Add("Main");
+            foreach (string c in "ToName Rcno cName Status".Split(' ')) main.Columns.Add(c);
+            main.Rows.Add("ASSISTANT COMMISSIONER, LUCKNOW", "R-118", "SUNRISE TRADERS", "PROPRIETOR");
+            var bank = ds.Tables.Add("BankDetail");
+            foreach (string c in "BankName AccountNo".Split(' ')) bank.Columns.Add(c);
+            bank.Rows.Add("STATE BANK OF INDIA", "30012345678");
+            var goods = ds.Tables.Add("Commodity");
+            foreach (string c in "Id Name Code".Split(' ')) goods.Columns.Add(c);
+            goods.Rows.Add("1", "IRON AND STEEL", "C-72");
+            ds.Tables.Add("Setup").Columns.Add("ReturnPlace");
+            ds.Tables["Setup"].Rows.Add("Lucknow");
+
+            string text = Tests.Web.SettingsDomain.Create<PrintDomain>(app.Sql.Server).FormVII(ds);
+
+            Assert.StartsWith("{\\rtf", text);
+            Assert.Contains("FORM - VII", text);
+            Assert.Contains("Application for Registration", text);
+            Assert.DoesNotContain("casual traders", text);
+            Assert.Contains("ASSISTANT COMMISSIONER, LUCKNOW", text);
+            Assert.Contains("30012345678", text);
+            Assert.Contains("IRON AND STEEL", text);
+            // The declaration: the signatory from the party's master, the place of the setup, the status of the application.
+            Assert.Contains("DECLARATION", text);
+            Assert.Contains("RAMESH GUPTA", text);
+            Assert.Contains("LUCKNOW", text);
+            Assert.Matches("Status[^A-Z]*PROPRIETOR", text);
         }
 
         // The state's site, answered from saved pages on the address of the setting RajTaxSite.

@@ -78,7 +78,8 @@ BEGIN
 END
 GO
 -- The lists of Form VAT-01's enclosures and details (grids of co_grid, by grid name and master row), saved row by row
--- through ~/ITForms/SaveGrid_RVAT.aspx (the procedure named in the grid's parameters).
+-- through ~/ITForms/SaveGrid_RVAT.aspx (the procedure named in the grid's parameters): the commodities (01.aspx), the
+-- business wholly/mainly/partly of Form CST-01 and the additional places of business (with their address ids).
 CREATE TABLE tbl_rvt_01_Encloser (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
@@ -88,25 +89,39 @@ CREATE TABLE tbl_rvt_01_Encloser (
     GridRowIndex int NULL,
     GridName varchar(50) NULL,
     MasterId int NULL,
-    Encloser varchar(500) NULL
+    Encloser varchar(500) NULL,
+    CommCode varchar(200) NULL,
+    Description1 varchar(500) NULL,
+    addressid int NULL,
+    addresstyp int NULL,
+    oldadrid int NULL
 )
 GO
--- @QryType 12: a grid's rows (its id, then the text); 2: adds a row, 3: changes row @Id (both answer the row's id);
+-- @QryType 12: a grid's rows (its id, then the text); 13: with the CST-01 columns; 16: the additional places of form
+-- @SrNo; 2: adds a row, 3: changes row @Id (both answer the row's id; a column the grid doesn't send is kept);
 -- 4: deletes row @Id.
 CREATE PROCEDURE usp_Rvat_01_Encloser @QryType int, @ClientId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @UserId int = NULL,
     @SrNo int = NULL, @AssYear int = NULL, @GridRowIndex int = NULL, @GridName varchar(50) = NULL, @MasterId int = NULL,
-    @Encloser varchar(500) = NULL, @Id int = NULL AS
+    @Encloser varchar(500) = NULL, @CommCode varchar(200) = NULL, @Description1 varchar(500) = NULL, @addressid int = NULL,
+    @addresstyp int = NULL, @oldadrid int = NULL, @Id int = NULL AS
 IF @QryType = 12
     SELECT Id, Encloser FROM tbl_rvt_01_Encloser WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId ORDER BY GridRowIndex, Id
+ELSE IF @QryType = 13
+    SELECT Id, Encloser, CommCode, Description1 FROM tbl_rvt_01_Encloser WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId ORDER BY GridRowIndex, Id
+ELSE IF @QryType = 16
+    SELECT Id, Encloser, Description1, CommCode, addressid, addresstyp, oldadrid FROM tbl_rvt_01_Encloser
+    WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId AND SrNo = @SrNo ORDER BY GridRowIndex, Id
 ELSE IF @QryType = 2
 BEGIN
-    INSERT INTO tbl_rvt_01_Encloser (ClientId, UserId, SrNo, AssYear, GridRowIndex, GridName, MasterId, Encloser)
-    VALUES (@PartyCode, @UserId, @SrNo, @AssYear, @GridRowIndex, @GridName, @MasterId, @Encloser)
+    INSERT INTO tbl_rvt_01_Encloser (ClientId, UserId, SrNo, AssYear, GridRowIndex, GridName, MasterId, Encloser, CommCode, Description1, addressid, addresstyp, oldadrid)
+    VALUES (@PartyCode, @UserId, @SrNo, @AssYear, @GridRowIndex, @GridName, @MasterId, @Encloser, @CommCode, @Description1, @addressid, @addresstyp, @oldadrid)
     SELECT SCOPE_IDENTITY()
 END
 ELSE IF @QryType = 3
 BEGIN
-    UPDATE tbl_rvt_01_Encloser SET Encloser = @Encloser, GridRowIndex = @GridRowIndex WHERE Id = @Id
+    UPDATE tbl_rvt_01_Encloser SET Encloser = @Encloser, GridRowIndex = @GridRowIndex, CommCode = ISNULL(@CommCode, CommCode),
+        Description1 = ISNULL(@Description1, Description1), addressid = ISNULL(@addressid, addressid),
+        addresstyp = ISNULL(@addresstyp, addresstyp), oldadrid = ISNULL(@oldadrid, oldadrid) WHERE Id = @Id
     SELECT @Id
 END
 ELSE IF @QryType = 4

@@ -44,3 +44,40 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_upvat_FormVIIG_AnnexA WHERE RowId = @RowId
 GO
+-- Form XIII (ITForms_UPVat_FormXIII): the surety's undertaking, one row per party, year and form number.
+CREATE TABLE tbl_upvat_UndertakingSurety (
+    CodeNo varchar(20) NOT NULL,
+    AssYear int NOT NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    UserId varchar(20) NULL,
+    cName varchar(200) NULL,
+    nPhone1 varchar(50) NULL,
+    nTIN1 varchar(20) NULL,
+    nWef1 varchar(20) NULL,
+    cDealerAdd varchar(500) NULL,
+    nPhone2 varchar(50) NULL,
+    nTIN2 varchar(20) NULL,
+    nWef2 varchar(20) NULL
+)
+GO
+-- @QryType 'SELECT': the form; 'Update': saves it (a new number, the next of the party's for the year, when @SrNo is 0).
+CREATE PROCEDURE usp_upvat_UndertakingSurety @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @cName varchar(200) = NULL, @nPhone1 varchar(50) = NULL,
+    @nTIN1 varchar(20) = NULL, @nWef1 varchar(20) = NULL, @cDealerAdd varchar(500) = NULL, @nPhone2 varchar(50) = NULL,
+    @nTIN2 varchar(20) = NULL, @nWef2 varchar(20) = NULL AS
+IF @QryType = 'SELECT'
+    SELECT * FROM tbl_upvat_UndertakingSurety WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF @QryType = 'Update'
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_UndertakingSurety WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+    IF EXISTS (SELECT * FROM tbl_upvat_UndertakingSurety WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        UPDATE tbl_upvat_UndertakingSurety SET PartyCode = @PartyCode, UserId = @UserID, cName = @cName, nPhone1 = @nPhone1,
+            nTIN1 = @nTIN1, nWef1 = @nWef1, cDealerAdd = @cDealerAdd, nPhone2 = @nPhone2, nTIN2 = @nTIN2, nWef2 = @nWef2
+        WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_upvat_UndertakingSurety (CodeNo, AssYear, SrNo, PartyCode, UserId, cName, nPhone1, nTIN1, nWef1, cDealerAdd, nPhone2, nTIN2, nWef2)
+        VALUES (@CodeNo, @AssYear, @SrNo, @PartyCode, @UserID, @cName, @nPhone1, @nTIN1, @nWef1, @cDealerAdd, @nPhone2, @nTIN2, @nWef2)
+END
+GO
