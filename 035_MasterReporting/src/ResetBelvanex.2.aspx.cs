@@ -8,6 +8,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using CalriMex;
+using CommFunctions = CalriMex.CommFunctions;
 
 public partial class CalriMex_UserManagement_ResetBelvanex : System.Web.UI.Page
 {

@@ -13,7 +13,7 @@ public partial class Master_Forms_SetPartyPassword : System.Web.UI.Page
     private string parties = "";
     protected void Page_Load(object sender, EventArgs e)
     {
-        dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.SOFT_Master);
+        dcn = new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All);
 
         if (Session["MSelectParty"] != null)
             parties = Session["MSelectParty"].ToString();

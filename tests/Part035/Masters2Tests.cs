@@ -154,7 +154,39 @@ namespace Tests.Part035
             Assert.Contains("TDS Ward 1", page);
             Assert.DoesNotContain("Ward 2(1)", page);
             Assert.DoesNotContain("Agra Ward", page);
+            // the AO code page's script reads them all as JSON
+            var json = Newtonsoft.Json.Linq.JObject.Parse(browser.DownloadString(app.Host.Url("/Master/AO_Code/AjaxPageAO.aspx")));
+            Assert.Equal("success", (string)json["status"]);
+            Assert.Equal(3, ((Newtonsoft.Json.Linq.JArray)json["data"]["aocode"]).Count);
         }
+        [Fact]
+        public void AuditorSavedIsListedOpenedAndChangedInPlace()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/AuditorsDetail.aspx");
+            string page = browser.DownloadString(url);
+            var fields = new[] { "DdlCategory", "1", "DdlFirmType", "Chartered Accountant", "RbtnAssStatus", "1", "DdlPrimMobBelong", "S",
+                "DdlSecMobBelong", "S", "DdlPrimMailBelong", "S", "DdlSecMailBelong", "S", "txtMembershipNo", "", "txtSignInfo", "Meera",
+                "txtSignInfo_LastName", "Shah", "txtAuditorPan", "ABCPS1234K", "txtPlace", "Pune", "BtnOK", "OK" };
+            Assert.Contains("Enter Membership No", Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, fields))));
+            fields[15] = "123456";
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, fields));
+            Assert.Equal("/Master/Forms/AuditorsList.aspx", browser.LastResponse.Headers["Location"]);
+            browser.FollowRedirects = true;
+            var list = Newtonsoft.Json.Linq.JArray.Parse(browser.DownloadString(app.Host.Url("/Master/Forms/AuditorsList.aspx?RqType=GetData")));
+            Assert.Single(list);
+            Assert.Equal("123456", (string)list[0]["MembershipNo"]);
+            var open = app.Host.Url("/Master/Forms/AuditorsDetail.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("AuditNo=" + (string)list[0]["AuditorID"]));
+            page = browser.DownloadString(open);
+            Assert.Matches("<input[^>]*(value=\"ABCPS1234K\"[^>]*name=\"txtAuditorPan\"|name=\"txtAuditorPan\"[^>]*value=\"ABCPS1234K\")", page);
+            fields[fields.Length - 3] = "Mumbai";
+            browser.FollowRedirects = false;
+            browser.UploadValues(open, Form(page, fields));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Tbl_Mst_AuditorInfo")));
+            Assert.Equal("Mumbai|Meera", Scalar("SELECT Place + '|' + SigningName FROM Tbl_Mst_AuditorInfo"));
+        }
+
         [Fact]
         public void OfficeAddressAllowedIsListedUpToTen()
         {

@@ -80,7 +80,11 @@ CREATE TABLE tblUsers (
     DeviceInfo varchar(500) NULL,
     ActivationDateTime datetime NULL,
     SecLevel int NULL,
-    DepartMent varchar(500) NULL
+    DepartMent varchar(500) NULL,
+    -- the user's authenticator key, and whether an OTP made from it was once accepted (ValidateOneTimePassword)
+    seckey varchar(50) NULL,
+    secstatus int NULL,
+    secdate datetime NULL
 )
 GO
 CREATE TABLE tblUserGroup (
@@ -238,6 +242,28 @@ GO
 -- parentuserid: the user the DMS files a user's documents under (018 Default.aspx).
 CREATE PROCEDURE GetUserById @UserId int AS
 SELECT *, ParentId AS parentuserid FROM tblUsers WHERE userid = @UserId
+GO
+-- A user's password-reset link (the mailed one, reset type 1): its string, and whether it may still be used.
+CREATE TABLE tblUserBelvanexReset (
+    userid int NOT NULL PRIMARY KEY,
+    pwdresetenabled bit NOT NULL DEFAULT 0,
+    pwdresetqstr varchar(50) NULL
+)
+GO
+-- Qtype 1 keeps a new reset string for the user and enables its link, 3 answers the user's reset setting.
+CREATE PROCEDURE usp_Coo_UpdateBelvanexResetSetting @Qtype int, @userid int, @pwdresetqstr varchar(50) = NULL AS
+IF @Qtype = 1
+BEGIN
+    DELETE FROM tblUserBelvanexReset WHERE userid = @userid
+    INSERT INTO tblUserBelvanexReset (userid, pwdresetenabled, pwdresetqstr) VALUES (@userid, 1, @pwdresetqstr)
+END
+ELSE IF @Qtype = 3
+    SELECT pwdresetenabled, pwdresetqstr FROM tblUserBelvanexReset WHERE userid = @userid
+GO
+-- Sets a user's password; a reset link sent before no longer works.
+CREATE PROCEDURE uspUpdatePassword @UserId int, @Password varbinary(256), @getAdminId int = 0, @skey varchar(50) = NULL AS
+UPDATE tblUsers SET password = @Password WHERE userid = @UserId
+UPDATE tblUserBelvanexReset SET pwdresetenabled = 0 WHERE userid = @UserId
 GO
 -- The rights string of a user in a software: administrators have every feature, the others the rights of their
 -- default group and of the groups they were put in.
@@ -1339,15 +1365,67 @@ CREATE TABLE Tbl_Mst_AuditorInfo (
     RegUserId varchar(100) NULL,
     RegPassword varchar(100) NULL,
     Name varchar(200) NULL, SigningName varchar(100) NULL, SigningMiddleName varchar(100) NULL, SigningLastName varchar(100) NULL,
-    MembershipNo varchar(50) NULL
+    MembershipNo varchar(50) NULL,
+    Capacity varchar(100) NULL, COPNo varchar(50) NULL, Address varchar(500) NULL, Place varchar(100) NULL, Phone varchar(50) NULL,
+    PAN varchar(10) NULL, Other1 varchar(100) NULL, Registration varchar(50) NULL, city varchar(100) NULL, state varchar(100) NULL,
+    country varchar(100) NULL, pin varchar(10) NULL, mail varchar(200) NULL, Category varchar(5) NULL, FirmType varchar(100) NULL,
+    AssId int NULL, AssStatus varchar(5) NULL, SigningDOB datetime NULL, MailAddress1 varchar(200) NULL, LandLineSTD varchar(10) NULL,
+    LandLineNumber varchar(20) NULL, FaxSTD varchar(10) NULL, FaxNumber varchar(20) NULL, AlternateMobileNumber varchar(20) NULL,
+    RoadStreet varchar(200) NULL, SignWith varchar(20) NULL, SignatureData varchar(8000) NULL, EnrollmentDate datetime NULL,
+    AuditorPan varchar(10) NULL, COPEnrollDate datetime NULL, PrimMobBelong varchar(5) NULL, SecMobBelong varchar(5) NULL,
+    PrimMailBelong varchar(5) NULL, SecMailBelong varchar(5) NULL, UDIN_Belvanex varchar(100) NULL, AadhaarNo varchar(20) NULL,
+    postOffice varchar(100) NULL, PAN_belvanex varchar(100) NULL, PriQueVal int NULL, PriQueAns varchar(200) NULL, SecQueVal int NULL,
+    SecQueAns varchar(200) NULL,
+    -- the party code an auditor was made from (AuditorsDetail?CodeNo=), and an auditor deleted
+    ImportCode varchar(20) NULL, is_deleted bit NULL
 )
 GO
--- Qtype 0 (or none) the auditors, 1 one auditor, 4 an auditor removed.
-CREATE PROCEDURE usp_Mst_AuditorInfo @Qtype int = 0, @AuditorId int = NULL AS
+-- Qtype 0 (or none) the auditors, 1 one auditor, 2 saves one (@AuditorId 0: a new one), 4 an auditor removed,
+-- 55 the auditors of an office (@AssId, 0: all) for the list, 808 the auditor made from a party code (@ImportCode).
+CREATE PROCEDURE usp_Mst_AuditorInfo @Qtype int = 0, @AuditorId int = NULL, @AssId int = 0, @ImportCode varchar(20) = NULL,
+    @Name varchar(200) = NULL, @SigningName varchar(100) = NULL, @Capacity varchar(100) = NULL, @MembershipNo varchar(50) = NULL,
+    @COPNo varchar(50) = NULL, @Address varchar(500) = NULL, @Place varchar(100) = NULL, @Phone varchar(50) = NULL, @PAN varchar(10) = NULL,
+    @Other1 varchar(100) = NULL, @Registration varchar(50) = NULL, @city varchar(100) = NULL, @state varchar(100) = NULL,
+    @country varchar(100) = NULL, @pin varchar(10) = NULL, @mail varchar(200) = NULL, @category varchar(5) = NULL,
+    @FirmType varchar(100) = NULL, @AssStatus varchar(5) = NULL, @SigningMiddleName varchar(100) = NULL,
+    @SigningLastName varchar(100) = NULL, @SigningDOB datetime = NULL, @MailAddress1 varchar(200) = NULL, @LandLineSTD varchar(10) = NULL,
+    @LandLineNumber varchar(20) = NULL, @FaxSTD varchar(10) = NULL, @FaxNumber varchar(20) = NULL, @AlternateMobileNumber varchar(20) = NULL,
+    @RoadStreet varchar(200) = NULL, @SignWith varchar(20) = NULL, @SignatureData varchar(8000) = NULL, @EnrollmentDate datetime = NULL,
+    @RegUserId varchar(100) = NULL, @RegPassword varchar(100) = NULL, @AuditorPan varchar(10) = NULL, @COPEnrollDate datetime = NULL,
+    @PrimMobBelong varchar(5) = NULL, @SecMobBelong varchar(5) = NULL, @PrimMailBelong varchar(5) = NULL, @SecMailBelong varchar(5) = NULL,
+    @UDIN_Belvanex varchar(100) = NULL, @AadhaarNo varchar(20) = NULL, @postOffice varchar(100) = NULL, @PAN_belvanex varchar(100) = NULL AS
 IF @Qtype = 1
     SELECT * FROM Tbl_Mst_AuditorInfo WHERE AuditorID = @AuditorId
+ELSE IF @Qtype = 2 AND ISNULL(@AuditorId, 0) = 0
+    INSERT INTO Tbl_Mst_AuditorInfo (Name, SigningName, Capacity, MembershipNo, COPNo, Address, Place, Phone, PAN, Other1, Registration,
+        city, state, country, pin, mail, Category, FirmType, AssId, AssStatus, SigningMiddleName, SigningLastName, SigningDOB, MailAddress1,
+        LandLineSTD, LandLineNumber, FaxSTD, FaxNumber, AlternateMobileNumber, RoadStreet, SignWith, SignatureData, EnrollmentDate,
+        RegUserId, RegPassword, AuditorPan, COPEnrollDate, PrimMobBelong, SecMobBelong, PrimMailBelong, SecMailBelong, UDIN_Belvanex,
+        AadhaarNo, postOffice, PAN_belvanex, is_deleted)
+    VALUES (@Name, @SigningName, @Capacity, @MembershipNo, @COPNo, @Address, @Place, @Phone, @PAN, @Other1, @Registration,
+        @city, @state, @country, @pin, @mail, @category, @FirmType, @AssId, @AssStatus, @SigningMiddleName, @SigningLastName, @SigningDOB,
+        @MailAddress1, @LandLineSTD, @LandLineNumber, @FaxSTD, @FaxNumber, @AlternateMobileNumber, @RoadStreet, @SignWith, @SignatureData,
+        @EnrollmentDate, @RegUserId, @RegPassword, @AuditorPan, @COPEnrollDate, @PrimMobBelong, @SecMobBelong, @PrimMailBelong,
+        @SecMailBelong, @UDIN_Belvanex, @AadhaarNo, @postOffice, @PAN_belvanex, 0)
+ELSE IF @Qtype = 2
+    UPDATE Tbl_Mst_AuditorInfo SET Name = @Name, SigningName = @SigningName, Capacity = @Capacity, MembershipNo = @MembershipNo,
+        COPNo = @COPNo, Address = @Address, Place = @Place, Phone = @Phone, PAN = @PAN, Other1 = @Other1, Registration = @Registration,
+        city = @city, state = @state, country = @country, pin = @pin, mail = @mail, Category = @category, FirmType = @FirmType,
+        AssId = @AssId, AssStatus = @AssStatus, SigningMiddleName = @SigningMiddleName, SigningLastName = @SigningLastName,
+        SigningDOB = @SigningDOB, MailAddress1 = @MailAddress1, LandLineSTD = @LandLineSTD, LandLineNumber = @LandLineNumber,
+        FaxSTD = @FaxSTD, FaxNumber = @FaxNumber, AlternateMobileNumber = @AlternateMobileNumber, RoadStreet = @RoadStreet,
+        SignWith = @SignWith, SignatureData = @SignatureData, EnrollmentDate = @EnrollmentDate, RegUserId = @RegUserId,
+        RegPassword = @RegPassword, AuditorPan = @AuditorPan, COPEnrollDate = @COPEnrollDate, PrimMobBelong = @PrimMobBelong,
+        SecMobBelong = @SecMobBelong, PrimMailBelong = @PrimMailBelong, SecMailBelong = @SecMailBelong, UDIN_Belvanex = @UDIN_Belvanex,
+        AadhaarNo = @AadhaarNo, postOffice = @postOffice, PAN_belvanex = @PAN_belvanex
+    WHERE AuditorID = @AuditorId
 ELSE IF @Qtype = 4
     DELETE FROM Tbl_Mst_AuditorInfo WHERE AuditorID = @AuditorId
+ELSE IF @Qtype = 55
+    SELECT AuditorID, Name, SigningName, MembershipNo, Place, Phone, AssId, is_deleted FROM Tbl_Mst_AuditorInfo
+    WHERE @AssId = 0 OR AssId = @AssId ORDER BY Name
+ELSE IF @Qtype = 808
+    SELECT AuditorID FROM Tbl_Mst_AuditorInfo WHERE ImportCode = @ImportCode
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
@@ -1415,8 +1493,13 @@ SELECT COUNT(*) FROM pmnam
 GO
 -- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
 -- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
-CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50), @GroupCode varchar(4000) = 'All', @UserId int = 0,
-    @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0 AS
+-- @Codes (quoted codes separated by commas, SetPartyPassword): those parties alone.
+CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50) = '', @GroupCode varchar(4000) = 'All', @UserId int = 0,
+    @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0, @Codes varchar(8000) = NULL AS
+IF @Codes IS NOT NULL
+    SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+ELSE
+BEGIN
 SELECT codeno AS CodeNo, name AS Name, fName AS FatherName, Paccno AS PAN, statu AS Status FROM pmnam
 WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'COMPUTAX' AND tax = 1) OR (UPPER(@SoftwareName) = 'COMPUTDS' AND tds = 1)
@@ -1427,6 +1510,7 @@ WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
 ORDER BY codeno
 SELECT COUNT(*) AS Total FROM pmnam
+END
 GO
 -- The codes with the same PAN (T 1) or the same name (T 2) as a party being entered.
 CREATE PROCEDURE usp_coo_checkPanName @PanNo varchar(10), @CodeNo varchar(20), @Name varchar(200) AS
@@ -3111,6 +3195,18 @@ IF @QType = 1
     INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES (@Oldcode, @Remark, GETDATE())
 ELSE
     SELECT COUNT(*) FROM pmnam WHERE codeno LIKE 'ZZXX%'
+GO
+-- The parties' passwords (SetPartyPassword; kept encrypted) and their hints; an empty password clears them.
+CREATE TABLE tbl_Mst_PartyPassword (
+    CodeNo varchar(20) NOT NULL PRIMARY KEY,
+    Belvanex varchar(500) NULL,
+    BelvanexHint varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_UpdatePartyPassword @Belvanex varchar(500), @BelvanexHint varchar(200) = '', @Parties varchar(8000) AS
+DELETE FROM tbl_Mst_PartyPassword WHERE ',' + REPLACE(@Parties, '''', '') + ',' LIKE '%,' + CodeNo + ',%'
+INSERT INTO tbl_Mst_PartyPassword (CodeNo, Belvanex, BelvanexHint)
+SELECT codeno, @Belvanex, @BelvanexHint FROM pmnam WHERE @Belvanex <> '' AND ',' + REPLACE(@Parties, '''', '') + ',' LIKE '%,' + codeno + ',%'
 GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'

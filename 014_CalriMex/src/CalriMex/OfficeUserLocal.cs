@@ -135,32 +135,36 @@ namespace CalriMex
         /// <summary>The address the last reset link went to, and why the last one could not be sent.</summary>
         public static string sMailAdd = "", sMailSendErr = "";
 
-        /// <summary>Mails the link to ResetBelvanex.aspx under sBaseUrl, the user's id encrypted, through the SMTP of
-        /// web.config; false when the user has no e-mail or the mail could not be sent.</summary>
+        /// <summary>Mails the link to ResetBelvanex.aspx under sBaseUrl (reset type 1: the user's id and a reset string kept
+        /// by usp_Coo_UpdateBelvanexResetSetting, encrypted) through the office's outgoing mail account; false when the
+        /// user has no e-mail or the mail could not be sent.</summary>
         public static bool SendPasswordResetMail(int userId, string sBaseUrl)
         {
             sMailAdd = sMailSendErr = "";
-            DataSet ds = new dataConnSQL(0, 0).FillDataset("GetUserById", "@UserId", userId);
+            dataConnSQL dcn = new dataConnSQL(0, 0);
+            DataSet ds = dcn.FillDataset("GetUserById", "@UserId", userId);
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || Convert.ToString(ds.Tables[0].Rows[0]["email"]).Trim() == "")
                 return false;
             sMailAdd = Convert.ToString(ds.Tables[0].Rows[0]["email"]).Trim();
-            string link = sBaseUrl.TrimEnd('/') + "/CalriMex/UserManagement/ResetBelvanex.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("userId=" + userId + "&resetType=2");
-            try
+            string sResetStr = Guid.NewGuid().ToString("N");
+            dcn.ExecNonQry("usp_Coo_UpdateBelvanexResetSetting", "@Qtype~@userid~@pwdresetqstr", 1, userId, sResetStr);
+            string link = sBaseUrl.TrimEnd('/') + "/CalriMex/UserManagement/ResetBelvanex.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("userId=" + userId + "&resetType=1&resetStr=" + sResetStr);
+            using (var mm = new CalriMex.CoMailer.MailManagement())
             {
-                using (var msg = new System.Net.Mail.MailMessage())
-                {
-                    msg.To.Add(Convert.ToString(ds.Tables[0].Rows[0]["email"]).Trim());
-                    msg.Subject = "Password reset";
-                    msg.Body = "Open this link to set a new password: " + link;
-                    new System.Net.Mail.SmtpClient().Send(msg);
-                }
-                return true;
-            }
-            catch (Exception ex)
-            {
-                sMailSendErr = ex.Message;
+                mm.MailSubject = "Password reset";
+                mm.MailBody = "Open this link to set a new password: " + link;
+                if (mm.SendMail(sMailAdd))
+                    return true;
+                sMailSendErr = mm.sMailSendingErr;
                 return false;
             }
+        }
+
+        /// <summary>Whether users' accounts expire (their expiry date and time are kept and checked): the TMPL
+        /// installation's (CoSettings.IsTMPLApplicable, which UserCreation reads for the same).</summary>
+        public bool IsExpireApplicalbe()
+        {
+            return CoSettings.IsTMPLApplicable;
         }
     }
 }

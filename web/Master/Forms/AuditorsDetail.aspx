@@ -5,14 +5,14 @@
 <head runat="server"><title>Auditor</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:DropDownList ID="DdlCategory" runat="server" />
-        <asp:DropDownList ID="DdlFirmType" runat="server" />
-        <asp:DropDownList ID="DdlPrimMailBelong" runat="server" />
-        <asp:DropDownList ID="DdlPrimMobBelong" runat="server" />
-        <asp:DropDownList ID="DdlSecMailBelong" runat="server" />
-        <asp:DropDownList ID="DdlSecMobBelong" runat="server" />
-        <asp:HiddenField ID="HdnAuditID" runat="server" />
-        <asp:DropDownList ID="RbtnAssStatus" runat="server" />
+        <asp:DropDownList ID="DdlCategory" runat="server"><asp:ListItem Value="1">Individual</asp:ListItem><asp:ListItem Value="2">Firm</asp:ListItem></asp:DropDownList>
+        <asp:DropDownList ID="DdlFirmType" runat="server"><asp:ListItem>Chartered Accountant</asp:ListItem><asp:ListItem>Cost Accountant</asp:ListItem><asp:ListItem>Company Secretary</asp:ListItem></asp:DropDownList>
+        <asp:DropDownList ID="DdlPrimMailBelong" runat="server"><asp:ListItem Value="S">Self</asp:ListItem><asp:ListItem Value="O">Other</asp:ListItem></asp:DropDownList>
+        <asp:DropDownList ID="DdlPrimMobBelong" runat="server"><asp:ListItem Value="S">Self</asp:ListItem><asp:ListItem Value="O">Other</asp:ListItem></asp:DropDownList>
+        <asp:DropDownList ID="DdlSecMailBelong" runat="server"><asp:ListItem Value="S">Self</asp:ListItem><asp:ListItem Value="O">Other</asp:ListItem></asp:DropDownList>
+        <asp:DropDownList ID="DdlSecMobBelong" runat="server"><asp:ListItem Value="S">Self</asp:ListItem><asp:ListItem Value="O">Other</asp:ListItem></asp:DropDownList>
+        <asp:HiddenField ID="HdnAuditID" runat="server" Value="0" />
+        <asp:DropDownList ID="RbtnAssStatus" runat="server"><asp:ListItem Value="0">Inactive</asp:ListItem><asp:ListItem Value="1">Active</asp:ListItem></asp:DropDownList>
         <asp:Button ID="btnImport" runat="server" Text="btnImport" />
         <asp:DropDownList ID="cboPriQue" runat="server" />
         <asp:DropDownList ID="cboSecQue" runat="server" />

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Users' one-time passwords and the parties' passwords (issue 20) through the host.
+    public class UserSecurityTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public UserSecurityTests(WebAppFixture app) { this.app = app; }
+
+        object Scalar(string sql, params object[] nameValues)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand(sql, con))
+            {
+                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+                con.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // Posts the page back (its hidden state fields with the given values).
+        string Post(Browser b, string path, string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), post));
+        }
+
+        [Fact]
+        public void UserWithOtpGetsInOnlyWithItsAuthenticatorsPassword()
+        {
+            // the office's (CMS) account, which the check names as the issuer
+            var admin = app.SignedIn();
+            string cms = "/Master/Forms/CMSSetup.aspx?frpg=def";
+            admin.FollowRedirects = false;
+            Post(admin, cms, admin.DownloadString(app.Host.Url(cms)), "txtUsName", "office1", "txtBelvanex", "pw1", "txtEmail", "a@b.example",
+                "txtCMobile", "9800000000", "txtPhoneNo", "", "txtSupportWebAddress", "", "rblWebUpdate", "1", "ddlWeekDay", "3", "btnSave", "Save");
+            Scalar("INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, EnableOTP) VALUES ('otpuser', @p, 'Otp', 2, 1, 1)",
+                "@p", CalriMex.OfficeUserLocal.Encrypt("pw3"));
+            var b = new Browser();
+            b.DownloadString(app.Host.Url("/Default.aspx"));
+            string answer = b.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=otpuser&PassWd=pw3&_=1"));
+            Assert.StartsWith("79~~Success~CalriMexV2/ValidateOneTimePassword.aspx?", answer);
+            string path = "/" + answer.Substring("79~~Success~".Length);
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("ValidateOneTimePassword.aspx?getqr=1", page);
+            // the QR code the authenticator app scans, and the key it carries
+            byte[] qr = b.DownloadData(app.Host.Url("/CalriMexV2/ValidateOneTimePassword.aspx?getqr=1"));
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new[] { qr[0], qr[1], qr[2], qr[3] });
+            string key = Convert.ToString(Scalar("SELECT seckey FROM tblUsers WHERE username = 'otpuser'"));
+            Assert.Equal(5, key.Length);
+
+            Assert.Contains("alert('Invalid OTP.')", Post(b, path, page, "txtPassword", "abcdef", "btnValidate", "Validate"));
+            Assert.NotEqual(1, Convert.ToInt32(Scalar("SELECT ISNULL(secstatus, 0) FROM tblUsers WHERE username = 'otpuser'")));
+            b.FollowRedirects = false;
+            string otp = new OtpNet.Totp(Encoding.UTF8.GetBytes(key)).ComputeTotp();
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "txtPassword", otp, "btnValidate", "Validate");
+            Assert.Equal(HttpStatusCode.Found, b.LastResponse.StatusCode);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT secstatus FROM tblUsers WHERE username = 'otpuser'")));
+        }
+
+        [Fact]
+        public void PartiesPickedGetTheirPasswordOnlyWhenItIsConfirmed()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name) VALUES ('P001', 'First'); INSERT INTO pmnam (codeno, name) VALUES ('P002', 'Second');"
+                + "INSERT INTO pmnam (codeno, name) VALUES ('P003', 'Third');"
+                + "INSERT INTO tbl_mst_SelectedParties (Rtype, Codeno) VALUES (1, 'P001'); INSERT INTO tbl_mst_SelectedParties (Rtype, Codeno) VALUES (1, 'P002')");
+            var b = app.SignedIn();
+            string path = "/Master/Forms/SetPartyPassword.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("Second", page);
+            Assert.DoesNotContain("Third", page);
+            Assert.Contains("name=\"BtnClear\"", page);
+            Assert.Contains("Password and Confirm Password should be same", Post(b, path, page, "RadioButtonList1", "0", "TextBox1", "s3cret", "txtConfrim", "other", "TextBox2", "pet", "BtnOK", "OK"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_PartyPassword")));
+
+            Assert.Contains("Password Updated Successfully", Post(b, path, page, "RadioButtonList1", "0", "TextBox1", "s3cret", "txtConfrim", "s3cret", "TextBox2", "pet", "BtnOK", "OK"));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_PartyPassword WHERE BelvanexHint = 'pet'")));
+            string kept = Convert.ToString(Scalar("SELECT Belvanex FROM tbl_Mst_PartyPassword WHERE CodeNo = 'P002'"));
+            Assert.NotEqual("s3cret", kept);
+            Assert.Equal("s3cret", CalriMex.Function.QueryStringEncryption.DecryptQueryString(kept));
+            // the pick is used up
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_mst_SelectedParties WHERE Rtype = 1")));
+        }
+    }
+}
