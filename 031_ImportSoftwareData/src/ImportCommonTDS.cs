@@ -644,6 +644,26 @@ namespace ImportSoftwareData
             return Status;
         }
 
+        /// <summary>
+        /// The shorter and longer forms the import pages and ImportOther_ashx call (61 to 72 values): the values up to
+        /// the company's details stand where they stand in the form below, the last five are the signatory's PAN,
+        /// service tax code, birth date, the VAT number and the software; those between have no place in it (every
+        /// call leaves them empty).
+        /// </summary>
+        public void UpdateParmanentInformation(string codeno, params string[] values)
+        {
+            string[] v = new string[66];
+            for (int i = 0; i < v.Length; i++) v[i] = "";
+            Array.Copy(values, 0, v, 0, Math.Min(values.Length - 5, 61));
+            Array.Copy(values, values.Length - 5, v, 61, 5);
+            UpdateParmanentInformation(codeno, v[0], v[1], v[2], v[3], v[4], v[5], v[6], v[7], v[8], v[9],
+                v[10], v[11], v[12], v[13], v[14], v[15], v[16], v[17], v[18], v[19], v[20], v[21], v[22],
+                v[23], v[24], v[25], v[26], v[27], v[28], v[29], v[30], v[31], v[32], v[33], v[34], v[35],
+                v[36], v[37], v[38], v[39], v[40], v[41], v[42], v[43], v[44], v[45], v[46], v[47], v[48],
+                v[49], v[50], v[51], v[52], v[53], v[54], v[55], v[56], v[57], v[58], v[59], v[60], v[61],
+                v[62], v[63], v[64], v[65]);
+        }
+
         public void UpdateParmanentInformation(string codeno, string prefix, string frname, string mdname, string ltname
             , string name, string fathus, string fprefix, string ffrname, string fmdname, string fltname, string fname
             , string hprefix, string hfrname, string hmdname, string hltname, string hname, string sex, string birth, string mrt

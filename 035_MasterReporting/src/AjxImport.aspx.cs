@@ -1223,7 +1223,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
 
         if (drr["gstn_usrcode"].ToString().Trim() != "" && drr["gstn_password"].ToString().Trim() != "")
         {
-            CommFunctions.dataConnSQL Con1 = new CommFunctions.dataConnSQL(0, 0);
+            CalriMex.CommFunctions.dataConnSQL Con1 = new CalriMex.CommFunctions.dataConnSQL(0, 0);
 
             Con1.ExecNonQry("usp_co_gst_onlineinfo", "@QType~@codeno~@Username~@Password",
                 4, ftp, drr["gstn_usrcode"].ToString().Trim(), drr["gstn_password"].ToString().Trim());
@@ -1279,7 +1279,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
             if (Status == "01")
             {
                 ftp = Clr1.SaveClientDetailsIndivdual(QType, Code, 16, "", Status.ToString().Trim(), "", "", "", drr["comp_nm"].ToString(), "", "", ""
-                 , "", "", "", "", "", "", "", "", "", "", "", "", "", drr["pan_no"].ToString(), "", drr["vat_reg_no"].ToString(), "", "", "", "",
+                 , "", "", "", "", "", "", "", "", "", "", "", "", drr["pan_no"].ToString(), "", drr["vat_reg_no"].ToString(), "", "", "", "",
                  "", "", "", "", "", "", "", "");
             }
             else if (Status == "03" || Status == "05" || Status == "10" || Status == "09" || Status == "16")
@@ -1297,7 +1297,7 @@ public partial class Master_ImportMasters_ImportOthers_AjxImport : System.Web.UI
             else
             {
                 ftp = Clr1.SaveClientDetailsIndivdual(QType, Code, 16, "", Status.ToString().Trim(), "", "", "", drr["comp_nm"].ToString(), "", "", ""
-                , "", "", "", "", "", "", "", "", "", "", "", "", "", drr["pan_no"].ToString(), "", drr["vat_reg_no"].ToString(), "", "", "", "",
+                , "", "", "", "", "", "", "", "", "", "", "", "", drr["pan_no"].ToString(), "", drr["vat_reg_no"].ToString(), "", "", "", "",
                 "", "", "", "", "", "", "", "");
             }
         }

@@ -10,7 +10,6 @@ using System.Data;
 using CalriMex.CommFunctions;
 using ImportSoftwareData;
 
-using ImportBalDataForTax;
 #endregion
 
 public partial class Master_ImportMasters_ImportOthers_AjxV2 : System.Web.UI.Page

@@ -752,7 +752,7 @@ public partial class Master_ImportMasters_ImportFromTaxXML : System.Web.UI.Page
                 }
                 if (FileFormate == "zip" || FileFormate == "rar")
                 {
-                    using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(System.IO.File.ReadAllBytes(txtPath.Text)))
+                    using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(txtPath.Text))))
                     {
                         foreach (Ionic.Zip.ZipEntry entry in zip)
                         {

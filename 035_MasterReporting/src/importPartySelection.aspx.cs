@@ -1453,7 +1453,7 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                                 retnCode = cc.SaveClientDetailsCompany(mode, maxCode, 1, status.Trim(), ResiStatus, strdob,
                                                                        strfname.Trim(), "", strcoOfficeInc, strtitle, "",
                                                                        strpan, "", "", "", "", "", strassesseeOwnerCap, strassesseeOwner, "", "",
-                                                                       "", "", "", "", 0, "", "", "", "");
+                                                                       "", "", "", "", "", 0, "", "", "", "");
                             }
 
                     cc.SaveClientAddress(mode, retnCode, 1, 2, "", straddress2, straddress1, straddress3, straddress4, "",
@@ -1758,7 +1758,7 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
                                 {
                                     retnCode = cc.SaveClientDetailsCompany(mode, maxCode, 6, status.Trim(), "", "", strfname.Trim(), "", "", strlname, "",
                                                                            strpan, strassesseeOwnerCap, vatno, strtan, "", "", retBillAdd, retPermaAddr, "", "", "", "", "", "",
-                                                                           0, "", "", "", "");
+                                                                           "", 0, "", "", "", "");
 
                                     cc.SaveClientAddress(mode, retnCode, 1, 2, "", straddress2, straddress1, straddress3, straddress4, "",
                                                straddress5, "", "", strpincode, state, bilmobile, "", "", "",

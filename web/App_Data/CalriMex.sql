@@ -2748,6 +2748,39 @@ ELSE IF @QryType IN (5, 6)
         @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
         @Is_SameReadd, CASE WHEN @QryType = 5 THEN @addressId ELSE 0 END
 GO
+-- A party's address as 014's ClientCreation.SaveClientAddress saves it (the import pages): TypeSelect counts the party's
+-- addresses of a kind, AddressOf names a kind, Insert adds the address (@Type Change: in place of the one of that kind),
+-- any other QryType corrects the address @addressId.
+CREATE PROCEDURE Modifyaddress @QryType varchar(20), @Type varchar(20) = NULL, @CodeNo varchar(20) = NULL, @addressId int = 0,
+    @cmsassid int = 0, @AddrsTitle varchar(100) = NULL, @addresstyp int = 2, @addressof varchar(50) = NULL, @flatno varchar(50) = NULL,
+    @bunm varchar(100) = NULL, @hno varchar(50) = NULL, @street varchar(100) = NULL, @area varchar(100) = NULL,
+    @postoffice varchar(100) = NULL, @city varchar(100) = NULL, @taluka varchar(100) = NULL, @district varchar(100) = NULL,
+    @pin varchar(10) = NULL, @state varchar(100) = NULL, @StateCode int = NULL, @phone1 varchar(30) = NULL, @phone2 varchar(30) = NULL,
+    @mobile varchar(30) = NULL, @mobile2 varchar(30) = NULL, @isdcode varchar(10) = NULL, @fax varchar(30) = NULL,
+    @mailid1 varchar(100) = NULL, @mailid2 varchar(100) = NULL, @webaddress varchar(100) = NULL, @STD varchar(10) = NULL,
+    @PoliceStationName varchar(100) = NULL, @PoliceStationAdd varchar(200) = NULL, @Policecity varchar(100) = NULL,
+    @Policestate varchar(100) = NULL, @Policepin varchar(10) = NULL, @country varchar(50) = NULL, @Is_SameReadd bit = 0 AS
+IF @QryType = 'TypeSelect'
+    SELECT COUNT(*) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstyp
+ELSE IF @QryType = 'AddressOf'
+    SELECT addressof FROM tbl_Mst_AddressType WHERE addresstyp = @addresstyp
+ELSE IF @QryType = 'Insert'
+    INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, bunm, hno, street, area, postoffice, city, taluka, district, PIN,
+        state, StateCode, Phone1, Phone2, Mobile, Fax, MailId1, MailId2, webaddress, STD, PoliceStationName, PoliceStationAdd,
+        Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid)
+    SELECT @CodeNo, ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), 0) + 1, @addresstyp, @flatno, @bunm, @hno,
+        @street, @area, @postoffice, @city, @taluka, @district, @pin, @state, @StateCode, @phone1, @phone2, @mobile, @fax, @mailid1,
+        @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
+        @Is_SameReadd, CASE WHEN @Type = 'Change' THEN ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
+            AND addresstype = @addresstyp), 0) ELSE 0 END
+ELSE
+    UPDATE tbl_Mst_PartyAddress SET addresstype = @addresstyp, flatno = @flatno, bunm = @bunm, hno = @hno, street = @street, area = @area,
+        postoffice = @postoffice, city = @city, taluka = @taluka, district = @district, PIN = @pin, state = @state, StateCode = @StateCode,
+        Phone1 = @phone1, Phone2 = @phone2, Mobile = @mobile, Fax = @fax, MailId1 = @mailid1, MailId2 = @mailid2, webaddress = @webaddress,
+        STD = @STD, PoliceStationName = @PoliceStationName, PoliceStationAdd = @PoliceStationAdd, Policecity = @Policecity,
+        Policestate = @Policestate, Policepin = @Policepin, country = @country, Is_SameReadd = @Is_SameReadd
+    WHERE codeno = @CodeNo AND id = @addressId
+GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
 IF @Type = 'Name'
 BEGIN

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The imports from other packages (issue 21) through the host: 035's import pages over 031's importers, the
+    // packages' MySQL databases on the MariaDB of Tests.Import.MariaDbFixture, their SQL Server databases on the stand-in.
+    [Collection("MariaDb")]
+    public class ImportTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public ImportTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        const string Others = "/Master/ImportMasters/ImportOthers/";
+
+        static void MySql(string text)
+        {
+            using (var con = new MySqlConnection("Data Source=127.0.0.1;User ID=root;password="))
+            {
+                con.Open();
+                foreach (string s in text.Split(';').Where(s => s.Trim() != "")) new MySqlCommand(s, con).ExecuteNonQuery();
+            }
+        }
+
+        void Sql(string db, string text)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("master")))
+            {
+                con.Open();
+                new SqlCommand("IF DB_ID('" + db + "') IS NULL CREATE DATABASE " + db, con).ExecuteNonQuery();
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                foreach (string s in text.Split(';').Where(s => s.Trim() != "")) new SqlCommand(s, con).ExecuteNonQuery();
+            }
+        }
+
+        string Party(string code)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand("SELECT p.name + '|' + ISNULL(p.paccno, '') + '|' + ISNULL(a.city, '') FROM pmnam p " +
+                "LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno WHERE p.codeno = @c", con))
+            {
+                cmd.Parameters.AddWithValue("@c", code);
+                con.Open();
+                return Convert.ToString(cmd.ExecuteScalar());
+            }
+        }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        // Genius GST (AjxImport, the grid's Ajax call for each party ticked): the party chosen by its Genius code becomes
+        // a party of this office with its PAN and GST address.
+        [Fact]
+        public void GeniusGstPartyIsImportedByItsCode()
+        {
+            MySql("DROP DATABASE IF EXISTS geniusgst1; CREATE DATABASE geniusgst1; USE geniusgst1;" +
+                "CREATE TABLE gst_client (client_cd int, client_nm varchar(60), pan varchar(10), status varchar(20), gstn_no varchar(15), gst_rgdt varchar(10)," +
+                " state_code varchar(2), adr_houseno varchar(20), adr_bldnm varchar(40), adr_flrno varchar(10), adr_street varchar(40), adr_area varchar(40)," +
+                " city_name varchar(40), adr_pinno varchar(6), mobile_no varchar(12), mail_email varchar(60), gstn_usrcode varchar(20), gstn_password varchar(20));" +
+                "INSERT INTO gst_client VALUES (7, 'SHREE GANESH TRADERS', 'AAAFS1234K', 'Firm', '27AAAFS1234K1Z5', '01/07/2017', '27', '4', 'Ganesh Bhavan', '', 'Tilak Road', '', 'Nashik', '422001', '9800000001', 'sg@example.in', '', '')");
+
+            string answer = browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=SagGeniusGST&folderpath=geniusgst1&sFileName=7" +
+                "&txtCode=G7&Status=5&PanNo=AAAFS1234K&Trans=false&UpdatePmNam=false"));
+
+            Assert.Equal("OK", answer);
+            Assert.Equal("DONE", browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus")));
+            Assert.Equal("SHREE GANESH TRADERS|AAAFS1234K|Nashik", Party("G7"));
+        }
+
+        // KDK Spectrum (importPartySelection, "software4"): its clients listed from its MySQL database, the one ticked
+        // imported under the code typed.
+        [Fact]
+        public void SpectrumClientsAreListedAndTheOneTickedImported()
+        {
+            MySql("DROP DATABASE IF EXISTS spectrum; CREATE DATABASE spectrum; USE spectrum;" +
+                "CREATE TABLE listclient (cCodeNo varchar(10), cStatus varchar(2), cTitle varchar(10), cName varchar(40), cMidName varchar(40), cLastName varchar(40)," +
+                " cTitle1 varchar(10), cTitle2 varchar(10), cSignPerson varchar(40), cFather varchar(40), cSex varchar(6), cMaritalStat varchar(10), dDob varchar(10)," +
+                " cResiStatus varchar(20), cOfficeName varchar(40), cHouseno varchar(20), cHousename varchar(40), cStreet varchar(40), cArea varchar(40)," +
+                " cCity varchar(40), cState varchar(40), cPin varchar(6), cHousenoR varchar(20), cHousenameR varchar(40), cStreetR varchar(40), cAreaR varchar(40)," +
+                " cCityR varchar(40), cStateR varchar(40), cPinR varchar(6), cStdCode varchar(6), cPhone varchar(12), cMobile varchar(12), cFax varchar(12)," +
+                " cEmail varchar(60), cPAN varchar(10), cRegist varchar(20), cAadharNo varchar(12), cPass varchar(20));" +
+                "INSERT INTO listclient (cCodeNo, cStatus, cTitle, cName, cMidName, cLastName, cSex, dDob, cResiStatus, cHouseno, cStreet, cCity, cState, cPin, cPAN)" +
+                " VALUES ('S1', '01', 'Mr.', 'Anil', 'K', 'Joshi', 'Male', '12/03/1975', 'Resident', '9', 'FC Road', 'Pune', 'Maharashtra', '411004', 'ABCPJ1234L');" +
+                "INSERT INTO listclient (cCodeNo, cStatus, cName, cCity, cPAN) VALUES ('S2', '01', 'Meera', 'Satara', 'ABCPM5555L')");
+
+            var url = app.Host.Url(Others + "importPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software4"));
+            string page = browser.DownloadString(url);
+            Assert.Contains("Mr. Anil K Joshi", page);
+            Assert.Contains("ABCPM5555L", page);
+
+            // Rows in the order listed (by name): Anil first; only he is ticked.
+            Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$chk", "on", "GridView1$ctl02$txtCode", "SP1",
+                "GridView1$ctl03$txtCode", "SP2", "btnOK", "OK")));
+
+            Assert.Equal("Anil|ABCPJ1234L|Pune", Party("SP1"));
+            Assert.Equal("", Party("SP2"));
+        }
+
+        // TaxPro's income-tax edition on SQL Server (AjxV2 over 031's ImportOther_ashx, software44): its assessees listed,
+        // each with the code it will get, and one imported.
+        [Fact]
+        public void TaxProAssesseesAreListedAndImportedThroughTheHandler()
+        {
+            Sql("TaxProIT", "CREATE TABLE Assessee (ClientCode varchar(10), Name_Prefix varchar(10), FirstName varchar(40), MiddleName varchar(40), LastName varchar(40)," +
+                " FatherName varchar(40), PAN varchar(10), TAN varchar(10), Sex varchar(6), DOB varchar(10), AadharNo varchar(12), OfficeName varchar(40)," +
+                " PAFlat varchar(20), PAPremises varchar(40), PARoad varchar(40), PAArea varchar(40), PATown varchar(40), PADistrict varchar(40), PaState varchar(40)," +
+                " PaPIN varchar(6), PaSTDCode varchar(6), PaPhone varchar(12), PaMobileNo varchar(12), eFileMail varchar(60), ResidentialStatus varchar(20), Status varchar(20));" +
+                "INSERT INTO Assessee VALUES ('T1', 'Mrs.', 'Kavita', '', 'Rao', 'S Rao', 'AKRPR4321M', '', 'Female', '05/11/1980', '', '', '12', 'Lotus', 'MG Road', '', 'Indore', '', 'Madhya Pradesh'," +
+                " '452001', '', '', '9811111111', 'kr@example.in', 'Resident', 'Individual')");
+
+            var load = browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=load"), "{}");
+            Assert.Contains("\"status\":\"success\"", load);
+            Assert.Contains("AKRPR4321M", load);
+            Assert.Contains("Kavita Rao", load);
+
+            browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=import"),
+                "{\"codeno\":\"TP1\",\"othrswcode\":\"T1\",\"statusid\":\"01\"}");
+
+            Assert.Equal("Kavita Rao|AKRPR4321M|Indore", Party("TP1"));
+        }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="Master_ImportMasters_ImportOthers_AjxV2" %>
