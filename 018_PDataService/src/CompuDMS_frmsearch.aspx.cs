@@ -116,7 +116,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             return;
         }
         SearchStr = SqlText(SearchStr);
-        StringBuilder strbldr = new StringBuilder("");
+        StringBuilder strbldr = new StringBuilder("(");
 
         if (Session["STYPE"].ToString() == "TMPL")
             strbldr.Append(" Doc_Type in (select LevelId from tbl_DMS_DocLevel1 where UserId=" + Session["ParentId"].ToString() + " and LevelDescription like '%" + SearchStr + "%' )");

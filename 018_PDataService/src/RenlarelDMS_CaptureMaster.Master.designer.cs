@@ -10,7 +10,7 @@ public partial class RenlarelDMS_CaptureMaster
     protected global::System.Web.UI.WebControls.LinkButton lnkorganizer;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkUnApprove;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkcapture;
-    protected global::System.Web.UI.WebControls.LinkButton lnksearch;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnksearch;
     protected global::System.Web.UI.WebControls.LinkButton lnkDocMaster;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl HeaderText;
     protected global::System.Web.UI.WebControls.LinkButton lnkSetup;

@@ -131,7 +131,7 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.WebControls.HiddenField HdnAttachStr;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivSearchInAllClient;
     protected global::System.Web.UI.WebControls.CheckBox ChkSelAll;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl A4GrdPreView;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor A4GrdPreView;
     protected global::System.Web.UI.HtmlControls.HtmlTableCell thcol2;
     protected global::System.Web.UI.HtmlControls.HtmlTableCell tdflupload;
     protected global::System.Web.UI.WebControls.LinkButton lnkprint1;

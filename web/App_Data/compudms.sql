@@ -35,6 +35,7 @@ CREATE TABLE tbl_DMS_DocumentMain (
     Doc_ExpireSmsSent bit NULL, Doc_Owner nvarchar(100) NULL, Doc_OthLocation nvarchar(200) NULL,
     Doc_Cust1 nvarchar(200) NULL, Doc_Cust2 nvarchar(200) NULL, Doc_Cust3 nvarchar(200) NULL,
     Doc_SessionId varchar(50) NULL, Doc_Name nvarchar(300) NULL, Doc_Content ntext NULL, Doc_IsCheckOut bit NULL, Doc_CheckOutBy int NULL, Doc_ChecKOutDt datetime NULL,
+    DocSoftCode varchar(20) NULL, DocSoftwareNm nvarchar(260) NULL,
     PRIMARY KEY (Doc_id, Doc_Versionid)
 )
 GO
@@ -88,7 +89,8 @@ GO
 CREATE TABLE tbl_DMS_UserSetup (
     UserId int NOT NULL,
     Doc_AutoPreview bit NULL,
-    DefaultLink varchar(20) NULL
+    DefaultLink varchar(20) NULL, DefaultTemplate int NULL, isDocFYUpdate bit NULL, Doc_AutoPreviewS bit NULL, DefaultSearch varchar(50) NULL,
+    DefaultScreen varchar(50) NULL, DefaultScaner int NULL, ShowScanUI int NULL, SearchLength int NULL
 )
 GO
 CREATE TABLE tbl_DMS_MainSetup (
@@ -101,7 +103,26 @@ CREATE TABLE tbl_DMS_MainSetup (
     DocPersonalApply bit NULL, DocShareWithApply bit NULL, DocHolderApply bit NULL, DocOthLocationApply bit NULL,
     CustField1Apply bit NULL, CustField1Type varchar(5) NULL, CustField1Cptn varchar(100) NULL,
     CustField2Apply bit NULL, CustField2Type varchar(5) NULL, CustField2Cptn varchar(100) NULL,
-    CustField3Apply bit NULL, CustField3Type varchar(5) NULL, CustField3Cptn varchar(100) NULL
+    CustField3Apply bit NULL, CustField3Type varchar(5) NULL, CustField3Cptn varchar(100) NULL,
+    DocSec1Capt varchar(100) NULL, DocSec2Capt varchar(100) NULL, DocSec3Capt varchar(100) NULL,
+    DocSec4Capt varchar(100) NULL, DocSec5Capt varchar(100) NULL, DocSec6Capt varchar(100) NULL,
+    DocSubject varchar(100) NULL, DocTitleCptn varchar(100) NULL, DocNoCptn varchar(100) NULL,
+    DocOwnerCptn varchar(100) NULL, DocClientId varchar(100) NULL, DocClientNm varchar(100) NULL,
+    DocPhyAddFileNo varchar(100) NULL, DocPhyAddLocation varchar(100) NULL, DocOthLocationCptn varchar(100) NULL,
+    DocCaptureBy varchar(100) NULL, DocCreator varchar(100) NULL, DocPrepDtCptn varchar(100) NULL,
+    DocPertainPdCaptn varchar(100) NULL, DocDueDtCptn varchar(100) NULL, DocFileDtCptn varchar(100) NULL,
+    DocValidDtCptn varchar(100) NULL, DocCaptureDtCptn varchar(100) NULL, DocModDtCptn varchar(100) NULL,
+    DocVersionCptn varchar(100) NULL, DocStatusCptn varchar(100) NULL, DocStatusRemark varchar(100) NULL,
+    DocKeyCptn varchar(100) NULL, DocSourceCptn varchar(100) NULL, DocEvent varchar(100) NULL,
+    DocPlace varchar(100) NULL, DocNote varchar(100) NULL, DefaultSearch varchar(100) NULL,
+    DefaultCapture varchar(100) NULL, DocRestrictFrom varchar(100) NULL, DocPersonal varchar(100) NULL,
+    DocShareWith varchar(100) NULL, DocSecLevlCptn varchar(100) NULL, DocHolder varchar(100) NULL,
+    DocTypeCaptn varchar(100) NULL, DocDepTypeCaptn varchar(100) NULL, ActiveDocTemplate bit NULL,
+    AutpPreview bit NULL, DocNoApply bit NULL, DocDueDtApply bit NULL, DocFileDtApply bit NULL,
+    DocPertainPdApply bit NULL, DocModDtApply bit NULL, DocSourceApply bit NULL, DocEventApply bit NULL,
+    DocPlaceApply bit NULL, DocStatusRemarkApply bit NULL, DocKeepVersionApply bit NULL, DocLevel2Apply bit NULL,
+    DocLevel3Apply bit NULL, DocAcess int NULL, DocDefaultSecLevel int NULL, DocPertainPdStyle int NULL,
+    DocKeepVersionNos int NULL
 )
 GO
 CREATE TABLE tbl_DMS_DocLevel1 (
@@ -118,6 +139,64 @@ CREATE TABLE tbl_CO_DMS_DeptType (
     DeptDescription varchar(200) NULL,
     UserId int NULL,
     AssId int NULL
+)
+GO
+-- The user's index templates (the capture page fills a document's fields from one: which fields apply and their
+-- defaults), the grid columns the user shows (SettingType 2 the search grid, 3 its print), and the user's saved searches.
+CREATE TABLE tbl_DMS_Template (
+    Temp_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, Temp_DocType varchar(200) NULL, Temp_Docalias varchar(200) NULL,
+    temp_desc varchar(500) NULL, UserId int NULL, AssId int NULL,
+    temp_CustField1Apply bit NULL, temp_CustField2Apply bit NULL, temp_CustField3Apply bit NULL,
+    temp_DocAcessApply bit NULL, temp_DocCaptureApply bit NULL, temp_DocClientApply bit NULL,
+    temp_DocCreatorApply bit NULL, temp_DocDueDtApply bit NULL, temp_DocEventApply bit NULL,
+    temp_DocFileDtApply bit NULL, temp_DocHolderApply bit NULL, temp_DocKeyApply bit NULL,
+    temp_DocModDtApply bit NULL, temp_DocNoApply bit NULL, temp_DocNoteApply bit NULL,
+    temp_DocOthLocationApply bit NULL, temp_DocOwnerApply bit NULL, temp_DocPersonalApply bit NULL,
+    temp_DocPertainPdApply bit NULL, temp_DocPhyAddApply bit NULL, temp_DocPlaceApply bit NULL,
+    temp_DocPrepDtApply bit NULL, temp_DocRestrictFromApply bit NULL, temp_DocShareWithApply bit NULL,
+    temp_DocSourceApply bit NULL, temp_DocStatusApply bit NULL, temp_DocSubjectApply bit NULL,
+    temp_DocTitleApply bit NULL, temp_DocValidDtApply bit NULL, temp_DocCapDt bit NULL,
+    temp_CustField1Default varchar(200) NULL, temp_CustField2Default varchar(200) NULL,
+    temp_CustField3Default varchar(200) NULL, temp_DocCapturerDefault varchar(200) NULL,
+    temp_DocClientDefault varchar(200) NULL, temp_DocCreatorDefault varchar(200) NULL,
+    temp_DocDefaultOwner varchar(200) NULL, temp_DocEventDefault varchar(200) NULL,
+    temp_DocHolderDefault varchar(200) NULL, temp_DocKeyDefault varchar(200) NULL,
+    temp_DocNoDefault varchar(200) NULL, temp_DocNoteDefault varchar(200) NULL,
+    temp_DocOthLocationDefault varchar(200) NULL, temp_DocPhyAddDefault varchar(200) NULL,
+    temp_DocPlaceDefault varchar(200) NULL, temp_DocSourceDefault varchar(200) NULL,
+    temp_DocSubjectDefault varchar(200) NULL, temp_DocValidDtDefault varchar(200) NULL,
+    temp_DocStatusDefault varchar(200) NULL, temp_DefaultDept int NULL, temp_DefaultLevel int NULL,
+    temp_DefaultSecLevel int NULL, temp_DocAcess int NULL, temp_DocPertainPdStyle int NULL
+)
+GO
+CREATE TABLE tbl_DMS_UserColSetting (
+    UserId int NOT NULL, SettingType int NOT NULL,
+    DocType bit NULL, DocSecLevl bit NULL, DocPrepDt bit NULL, DocPertainPd bit NULL, DocDueDt bit NULL,
+    DocValidDt bit NULL, DocOwner bit NULL, DocPhyAddFileNo bit NULL, DocPhyAddLocation bit NULL,
+    DocOthLocation bit NULL, DocClientId bit NULL, DocClientNm bit NULL, DocStatus bit NULL, DocSource bit NULL,
+    DocKey bit NULL, DocSubject bit NULL, DocTitle bit NULL, DocNo bit NULL, DocCreator bit NULL, DocFileDt bit NULL,
+    DocStatusRemark bit NULL, DocEvent bit NULL, DocPlace bit NULL, DocNote bit NULL, CaptureOn bit NULL,
+    Doc_FinYear bit NULL
+)
+GO
+CREATE TABLE tbl_DMS_RecentSearch (
+    SearchId int IDENTITY(1,1) NOT NULL PRIMARY KEY, SearchNo int NULL, SearchBy int NULL, SearchDt datetime NULL,
+    Doc_CreateDt datetime NULL, Doc_CreateDtTo datetime NULL, Doc_DepttLevel int NULL, Doc_Type int NULL, Doc_Title nvarchar(300) NULL,
+    Doc_Sub nvarchar(300) NULL, Doc_IsShared bit NULL, Doc_SecurityLevel int NULL, Doc_Clientid varchar(20) NULL, Doc_Clientnm nvarchar(200) NULL,
+    Doc_ClientAccess bit NULL, Doc_ClientAccessAll bit NULL, Doc_DocNo varchar(50) NULL, Doc_Creator nvarchar(100) NULL, Doc_Owner nvarchar(100) NULL,
+    Doc_PhyLocation nvarchar(200) NULL, Doc_PhyFileNo varchar(50) NULL, Doc_OthLocation nvarchar(200) NULL, Doc_PerYear varchar(20) NULL,
+    Doc_DueDate datetime NULL, Doc_FillingDate datetime NULL, Doc_Validity int NULL, Doc_ExpiryDate datetime NULL, Doc_Status int NULL,
+    Doc_Remark nvarchar(1000) NULL, Doc_Hint nvarchar(300) NULL, Doc_Source nvarchar(200) NULL, Doc_Event nvarchar(200) NULL,
+    Doc_Note nvarchar(1000) NULL, Doc_Cust1 nvarchar(200) NULL, Doc_Cust2 nvarchar(200) NULL, Doc_Cust3 nvarchar(200) NULL,
+    Doc_PerDtFrom datetime NULL, Doc_PerDtTo datetime NULL, Doc_CaptureBynm nvarchar(100) NULL, DocSoftCode varchar(20) NULL,
+    Doc_FinYear varchar(20) NULL, SearchInAllClient bit NULL
+)
+GO
+-- The files attached to a document (stored under Attachmnet/ by their Attach_Desc).
+CREATE TABLE tbl_DMS_DocAttachment (
+    Attach_Id int NOT NULL, Attach_PId int NOT NULL, Attach_Desc nvarchar(300) NULL, Attach_Ext varchar(20) NULL,
+    Attach_Name nvarchar(300) NULL, AttachUserId int NULL, AttachAssId int NULL, AttachContactId int NULL, AttachGroupId int NULL,
+    Isdeleted bit NOT NULL DEFAULT 0
 )
 GO
 -- Document types (levels, below -1 "Not Decided") and departments of the user that no document uses are removed.

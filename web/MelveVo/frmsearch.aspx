@@ -3,7 +3,37 @@
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
-<asp:GridView ID="Grd_DocDetail" OnPageIndexChanging="Grd_DocDetail_PageIndexChanging" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
+<asp:GridView ID="Grd_DocDetail" OnPageIndexChanging="Grd_DocDetail_PageIndexChanging" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkDelete" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnIsCheckOut" Value='<%# Eval("Doc_IsCheckOut") %>' runat="server" /><asp:HiddenField ID="HdnCheckOutBy" Value='<%# Eval("Doc_CheckOutBy") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate><asp:HyperLink ID="lnkAttach" Text="Attachments" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="Doc_Sub" />
+<asp:BoundField DataField="Doc_Title" />
+<asp:BoundField DataField="LevelDescription" />
+<asp:BoundField DataField="Doc_CreateDt" />
+<asp:BoundField DataField="Doc_SecurityLevel" />
+<asp:BoundField DataField="Doc_PrepDate" />
+<asp:BoundField DataField="Doc_PerDtFrom" />
+<asp:BoundField DataField="Doc_DueDate" />
+<asp:BoundField DataField="Doc_ExpiryDate" />
+<asp:BoundField DataField="Doc_Owner" />
+<asp:BoundField DataField="Doc_PhyFileNo" />
+<asp:BoundField DataField="Doc_PhyLocation" />
+<asp:BoundField DataField="Doc_OthLocation" />
+<asp:BoundField DataField="Doc_Clientid" />
+<asp:BoundField DataField="Doc_Clientnm" />
+<asp:BoundField DataField="Doc_Status" />
+<asp:BoundField DataField="Doc_Source" />
+<asp:BoundField DataField="Doc_Hint" />
+<asp:BoundField DataField="Doc_DocNo" />
+<asp:BoundField DataField="Doc_Creator" />
+<asp:BoundField DataField="Doc_FillingDate" />
+<asp:BoundField DataField="Doc_Remark" />
+<asp:BoundField DataField="Doc_Event" />
+<asp:TemplateField HeaderText="Place" />
+<asp:BoundField DataField="Doc_Note" />
+<asp:BoundField DataField="Doc_FinYear" />
+<asp:BoundField DataField="Doc_Size" />
+</Columns></asp:GridView>
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
 <asp:TextBox ID="TxtPerYr1" runat="server" />

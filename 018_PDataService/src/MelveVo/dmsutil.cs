@@ -200,6 +200,8 @@ namespace MelveVo
                     aes.IV = iv;
                     using (var cs = new CryptoStream(fs, aes.CreateDecryptor(), CryptoStreamMode.Read)) cs.CopyTo(ms);
                 }
+                // Every caller sends GetBuffer(): the buffer holds the document and nothing after it.
+                ms.Capacity = (int)ms.Length;
                 ms.Position = 0;
                 return ms;
             }

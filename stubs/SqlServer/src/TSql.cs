@@ -1,7 +1,7 @@
 // Stand-in for SQL Server, for running and testing here (not the real server): T-SQL to SQLite.
 // A lexer for T-SQL and the rewriting of one statement into SQLite's dialect: [names], N'..', dbo. and
 // three-part names (db..t, db.dbo.t, as ATTACHed databases), #temp tables, TOP n, + on strings, ISNULL,
-// CONVERT/CAST, LEFT/RIGHT, date parts, @@IDENTITY/SCOPE_IDENTITY(), OBJECT_ID, table hints, the system views.
+// CONVERT/CAST, LEFT/RIGHT, date parts, @@IDENTITY/SCOPE_IDENTITY(), OBJECT_ID, table hints, the system views, DELETE through a CTE.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -179,6 +179,7 @@ namespace SqlServerStandIn
                 if (t[i].K == T.Word && SqliteOnly.Contains(t[i].S) && !(i + 1 < t.Count && t[i + 1].IsOp("("))) t[i] = new Tok(T.Ident, t[i].S);
             Hints_(t);
             Names(t);
+            CteDelete(t);
             Functions(t);
             Top(t);
             Concat(t);
@@ -243,6 +244,27 @@ namespace SqlServerStandIn
                 if (rep == null) { i = j - 1; continue; }
                 t.RemoveRange(i, j - i); t.InsertRange(i, rep); i += rep.Count - 1;
             }
+        }
+
+        // WITH c AS (SELECT .. FROM t ..) DELETE FROM c WHERE ..: SQLite deletes from tables only, so the rows of t that
+        // the common table expression picks are deleted by their rowid.
+        static void CteDelete(List<Tok> t)
+        {
+            if (t.Count < 6 || !t[0].Is("WITH") || !t[2].Is("AS") || !t[3].IsOp("(") || !t[4].Is("SELECT")) return;
+            int e = Lexer.Close(t, 3);
+            if (e + 3 >= t.Count || !t[e + 1].Is("DELETE")) return;
+            int from = e + 2 + (t[e + 2].Is("FROM") ? 1 : 0);
+            if (!string.Equals(t[from].S, t[1].S, StringComparison.OrdinalIgnoreCase)) return;
+            int src = 5, d = 0;
+            for (; src < e; src++) { if (t[src].IsOp("(")) d++; else if (t[src].IsOp(")")) d--; else if (d == 0 && t[src].Is("FROM")) break; }
+            if (src + 1 >= e) return;
+            var rest = t.GetRange(from + 1, t.Count - from - 1);
+            t.RemoveRange(e + 1, t.Count - e - 1);
+            t.AddRange(new[] { new Tok(T.Word, "DELETE"), new Tok(T.Word, "FROM"), t[src + 1], new Tok(T.Word, "WHERE"), new Tok(T.Word, "rowid"), new Tok(T.Word, "IN"),
+                new Tok(T.Op, "("), new Tok(T.Word, "SELECT"), new Tok(T.Ident, "cte_rowid"), new Tok(T.Word, "FROM"), t[1] });
+            t.AddRange(rest);
+            t.Add(new Tok(T.Op, ")"));
+            t.InsertRange(5, new[] { new Tok(T.Word, "rowid"), new Tok(T.Word, "AS"), new Tok(T.Ident, "cte_rowid"), new Tok(T.Op, ",") });
         }
 
         static string SysTable(List<Tok> parts)

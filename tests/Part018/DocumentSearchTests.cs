@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part018
+{
+    // The DMS pages a stored document goes through after its upload (MelveVo/UploadNewFiles.aspx): found by the search
+    // page (MelveVo/frmsearch.aspx), opened through doc1.aspx decrypted.
+    public class DocumentSearchTests : IClassFixture<DmsAppFixture>
+    {
+        readonly DmsAppFixture app;
+        public DocumentSearchTests(DmsAppFixture app) { this.app = app; }
+
+        // The user's document types as the setup page keeps them; the entry adds "Not Decided" (-1), the type of an upload.
+        Browser EnterDms()
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                new SqlCommand("IF NOT EXISTS (SELECT * FROM tbl_DMS_DocLevel1) INSERT INTO tbl_DMS_DocLevel1 (LevelId, ParentId, LevelDescription, UserId, AssId) VALUES (1, 0, 'Deeds', 1, 1)", c).ExecuteNonQuery();
+            }
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            b.FollowRedirects = true;
+            return b;
+        }
+
+        string Get(Browser b, string path)
+        {
+            try { return b.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        void Upload(Browser b, string name, byte[] content)
+        {
+            string file = Path.Combine(Path.GetTempPath(), name);
+            File.WriteAllBytes(file, content);
+            try { b.UploadFile(app.Host.Url("/MelveVo/UploadNewFiles.aspx?FlashSave=main"), file); }
+            finally { File.Delete(file); }
+        }
+
+        // The page's form posted back, its controls named by their ids (in the master page's naming container).
+        static string PostBack(Browser b, Uri url, string page, params string[] idsAndValues)
+        {
+            var fields = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < idsAndValues.Length; i += 2)
+            {
+                Match name = Regex.Match(page, "name=\"([^\"]*\\$" + idsAndValues[i] + ")\"");
+                fields[name.Success ? name.Groups[1].Value : idsAndValues[i]] = idsAndValues[i + 1];
+            }
+            try { return Encoding.UTF8.GetString(b.UploadValues(url, fields)); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        static byte[] Pdf(string text, bool scan = false)
+        {
+            var ms = new MemoryStream();
+            var doc = new iTextSharp.text.Document();
+            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, ms);
+            doc.Open();
+            doc.Add(new iTextSharp.text.Paragraph(text));
+            // A scan (noise that doesn't compress) makes a file of some megabytes, read back in more than one piece.
+            if (scan)
+            {
+                var noise = new byte[1000 * 1000 * 3];
+                new Random(7).NextBytes(noise);
+                doc.Add(iTextSharp.text.Image.GetInstance(1000, 1000, 3, 8, noise));
+            }
+            doc.Close();
+            return ms.ToArray();
+        }
+
+        [Fact]
+        public void AnUploadedDocumentIsFoundByItsTextAndOpenedAsUploaded()
+        {
+            Browser b = EnterDms();
+            byte[] pdf = Pdf("Rent agreement of shop 4 with Kiran Mehta", true);
+            Upload(b, "Rent deed Mehta.pdf", pdf);
+
+            Uri search = app.Host.Url("/MelveVo/frmsearch.aspx?Findindoc=Kiran");
+            string page = Get(b, search.PathAndQuery);
+            Assert.Contains("Rent deed Mehta", page);
+
+            // A click on the row: its number, the load button, the preview asked for.
+            page = PostBack(b, search, page, "HdnRowNumber", "0", "HdnShowDoc", "YES", "BtnLoadDoc", "");
+            Assert.Contains("src=\"doc1.aspx\"", page);
+            Assert.Equal(pdf, b.DownloadData(app.Host.Url("/MelveVo/doc1.aspx")));
+            Assert.Equal("application/pdf", b.ResponseHeaders[HttpResponseHeader.ContentType]);
+        }
+
+        [Fact]
+        public void TheSearchInAllFieldsFindsADocumentByItsTitle()
+        {
+            Browser b = EnterDms();
+            Upload(b, "Partnership deed Bose.pdf", Pdf("Deed between the partners"));
+            Upload(b, "Gift deed Sen.pdf", Pdf("Deed of gift"));
+            string page = Get(b, "/MelveVo/frmsearch.aspx?Findin=Bose");
+            Assert.Contains("Partnership deed Bose", page);
+            Assert.DoesNotContain("Gift deed Sen", page);
+        }
+    }
+}
