@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.IO;
+using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
+using Tests.Part001;
 using Tests.Part035;
 using Xunit;
 
@@ -25,12 +29,12 @@ namespace Tests.Part019
             browser.DownloadString(app.Host.Url("/CompuForms/Forms/Default.aspx?CodeNo=F001&ayear=2024"));
         }
 
-        void Run(string sql)
+        object Run(string sql, string db = "CompuData")
         {
-            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
             {
                 con.Open();
-                new SqlCommand(sql, con).ExecuteNonQuery();
+                return new SqlCommand(sql, con).ExecuteScalar();
             }
         }
 
@@ -144,6 +148,80 @@ namespace Tests.Part019
             Assert.Contains("NumericText(event", html);
             // A ward saved with the entry is kept.
             Assert.Contains("value=\"WARD 1(2)\"", html);
+        }
+        [Fact]
+        public void Form15CBImportsThe15CAPartBAndHandsOnItsAccountant()
+        {
+            object auditor = Run("INSERT INTO Tbl_Mst_AuditorInfo (Name, SigningName, SigningLastName, MembershipNo, RegUserId, RegPassword) " +
+                "VALUES ('SHARMA AND CO', 'SURESH', 'SHARMA', '401234', 'ARCA401234', 'pw1'); SELECT @@IDENTITY", "CalriMex");
+            Run("DELETE FROM frm_Form15CA WHERE EntryID = 21");
+            Run("INSERT INTO frm_Form15CA (EntryID, PartyCode, AssYear, PartAB, BA_RemitterNm, BA_RemitteeNm, BA_RemitteeCity, BB_RemittanceAmtPybl, " +
+                "BB_RemittanceBankNm, BB_DtaaIsCert, BA_Acnt, BA_AcntNm) VALUES (21, 'F001', '2024', 'PB', 'ACME EXPORTS', 'GLOBEX GMBH', 'BERLIN', " +
+                "'12000', '9011', 'Yes', '" + auditor + "', 'S SHARMA')");
+            // Before the import no accountant is chosen for the 15CB.
+            Assert.Contains("Accountant not selected", Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=21&ajaxAddCA=Y"));
+
+            Assert.Equal("done", Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=21&ajaxImport=Y"));
+
+            string html = Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=21");
+            Assert.Contains("value=\"GLOBEX GMBH\"", html);
+            Assert.Contains("value=\"BERLIN\"", html);
+            Assert.Contains("value=\"12000\"", html);
+            // The 15CA's Yes/No is the 15CB's Y/N, its bank code (9000 on) the 15CB's list value.
+            Assert.Contains("id=\"TaxResidCert\" type=\"text\" value=\"Y\"", html);
+            Assert.Contains("selected=\"selected\" value=\"11\">Axis Bank", html);
+            // The accountant taken over is handed to the portal step with his login.
+            var ca = Newtonsoft.Json.Linq.JObject.Parse(Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=21&ajaxAddCA=Y"));
+            Assert.Equal("success", (string)ca["status"]);
+            Assert.Equal("401234", (string)ca["data"]["CAno"]);
+            Assert.Equal("SURESH SHARMA", (string)ca["data"]["CAN"]);
+            Assert.Equal("ARCA401234", (string)ca["data"]["CAuserid"]);
+        }
+
+        [Fact]
+        public void Form61PartBImportedFromTheWorkbookBecomesTheStatementsPersons()
+        {
+            Get("/CompuForms/Forms/FORM61.aspx?EntryID=4&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=SUNRISE%20BANK");
+            Run("DELETE FROM frm_Form61Items WHERE RecId = 4");
+            Run("INSERT INTO frm_Form61Items (PartyCode, AssYear, RecId, ReportSlNo, NameOfPerson) VALUES ('F001', '2024-2025', 4, '9', 'OLD ROW')");
+            var cells = new object[28];
+            for (int i = 0; i < cells.Length; i++) cells[i] = "";
+            cells[0] = "1"; cells[3] = "MOHAN LAL"; cells[8] = "06-Passport"; cells[9] = "P1234567"; cells[14] = "JAIPUR";
+            cells[16] = "Rajasthan"; cells[23] = "2024-04-01"; cells[24] = "T-77"; cells[26] = "60000";
+            byte[] book = File.ReadAllBytes(StatementFiles.Excel(".xls", new object[] { "Report Sl No" }, cells));
+
+            string path = "/CompuForms/Forms/XlImport.aspx?EntryID=4";
+            string answer = PostBack(path, Get(path), new NameValueCollection { { "BtnImport", "Import" } }, "FlUpFile", "Form61.xls", book);
+
+            // The page hands the user back to the statement's Part B.
+            Assert.Contains("ShowMessage('FORM61PartB.htm?EntryID=4')", answer);
+            string xml = Encoding.UTF8.GetString(Convert.FromBase64String(Get("/CompuForms/Forms/FORM61.aspx?EntryID=4&generateXml=Y&genFor=V")));
+            // The sheet's one row replaces the rows the statement had; its lists' texts are their codes.
+            Assert.DoesNotContain("OLD ROW", xml);
+            Assert.Contains(">MOHAN LAL<", xml);
+            Assert.Contains(">P1234567<", xml);
+            Assert.Contains(">06<", xml);
+            Assert.Contains(">RJ<", xml);
+            Assert.Contains(">2024-04-01<", xml);
+        }
+
+        // Posts a page's form back with its state fields, and a file where one is given.
+        string PostBack(string path, string page, NameValueCollection fields, string fileField, string fileName, byte[] file)
+        {
+            foreach (string hidden in new[] { "__VIEWSTATE", "__EVENTVALIDATION", "__VIEWSTATEGENERATOR" })
+            {
+                Match m = Regex.Match(page, "id=\"" + hidden + "\" value=\"([^\"]*)\"");
+                if (m.Success) fields[hidden] = WebUtility.HtmlDecode(m.Groups[1].Value);
+            }
+            string boundary = "----forms" + Guid.NewGuid().ToString("N");
+            var body = new MemoryStream();
+            Action<string> w = s => { byte[] b = Encoding.UTF8.GetBytes(s); body.Write(b, 0, b.Length); };
+            foreach (string k in fields) w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + k + "\"\r\n\r\n" + fields[k] + "\r\n");
+            w("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + fileField + "\"; filename=\"" + fileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            body.Write(file, 0, file.Length);
+            w("\r\n--" + boundary + "--\r\n");
+            browser.Headers[HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
+            return Encoding.UTF8.GetString(browser.UploadData(app.Host.Url(path), body.ToArray()));
         }
     }
 }

@@ -1339,7 +1339,8 @@ CREATE TABLE Tbl_Mst_AuditorInfo (
     RegUserId varchar(100) NULL,
     RegPassword varchar(100) NULL,
     Name varchar(200) NULL, SigningName varchar(100) NULL, SigningMiddleName varchar(100) NULL, SigningLastName varchar(100) NULL,
-    MembershipNo varchar(50) NULL
+    MembershipNo varchar(50) NULL,
+    AuditorPan varchar(10) NULL, SigningDOB varchar(20) NULL
 )
 GO
 -- Qtype 0 (or none) the auditors, 1 one auditor, 4 an auditor removed.

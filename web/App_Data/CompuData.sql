@@ -478,10 +478,16 @@ CREATE TABLE frm_Form8 (
     verMonth varchar(200) NULL
 )
 GO
-CREATE TABLE frm_Form15CB (
+-- Form 15CB of a 15CA entry (Form15CARecId: frm_Form15CA's EntryID); AuditorId: the accountant chosen (Tbl_Mst_AuditorInfo).
+CREATE TABLE tbl_Frm_Form15CB (
     PartyCode varchar(20) NOT NULL,
     AssYear varchar(10) NOT NULL,
-    RecId int NOT NULL,
+    Form15CARecId int NOT NULL,
+    AuditorId varchar(20) NULL,
+    AcknowledgementNumber varchar(500) NULL,
+    udin varchar(50) NULL,
+    Verify_Status varchar(20) NULL,
+    DtVer_On_ITD_Portal varchar(30) NULL,
     AcctntAddrs_AreaLocality varchar(500) NULL,
     AcctntAddrs_Country varchar(500) NULL,
     AcctntAddrs_FlatDoorBuilding varchar(500) NULL,
@@ -681,21 +687,68 @@ ELSE IF @QryTyp = 18
 ELSE IF @QryTyp = 24
     SELECT 0
 GO
--- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time).
+-- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time), 2 the accountant
+-- chosen (with his portal login) and the party's portal login, 3 the 15CA's Part B (remittee, remittance, accountant)
+-- copied into the 15CB (the 15CA keeps Yes/No where the 15CB has Y/N, and its bank code 9000 on).
 CREATE PROCEDURE usp_Frm_Form15CB @qryType int, @partyCode varchar(20), @assYear varchar(10), @form15CARecId int,
     @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL AS
 IF @qryType = 0
-    SELECT * FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId
+    SELECT * FROM tbl_Frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND Form15CARecId = @form15CARecId
 ELSE IF @qryType = 1
 BEGIN
-    IF NOT EXISTS (SELECT * FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId)
-        INSERT INTO frm_Form15CB (PartyCode, AssYear, RecId) VALUES (@partyCode, @assYear, @form15CARecId)
+    IF NOT EXISTS (SELECT * FROM tbl_Frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND Form15CARecId = @form15CARecId)
+        INSERT INTO tbl_Frm_Form15CB (PartyCode, AssYear, Form15CARecId) VALUES (@partyCode, @assYear, @form15CARecId)
     DECLARE @sql nvarchar(1000)
-    SET @sql = N'UPDATE frm_Form15CB SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND RecId = @r'
+    SET @sql = N'UPDATE tbl_Frm_Form15CB SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND Form15CARecId = @r'
     EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @form15CARecId
 END
+ELSE IF @qryType = 2
+BEGIN
+    SELECT a.* FROM CalriMex..Tbl_Mst_AuditorInfo a JOIN tbl_Frm_Form15CB cb ON CAST(a.AuditorID AS varchar(20)) = cb.AuditorId
+    WHERE cb.PartyCode = @partyCode AND cb.AssYear = @assYear AND cb.Form15CARecId = @form15CARecId
+    SELECT PAN AS LoginID, Belvanex AS LoginBELVANEX, Birth AS DOB FROM frm_PartyLogin WHERE PartyCode = @partyCode
+END
+ELSE IF @qryType = 3
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_Frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND Form15CARecId = @form15CARecId)
+        INSERT INTO tbl_Frm_Form15CB (PartyCode, AssYear, Form15CARecId) VALUES (@partyCode, @assYear, @form15CARecId)
+    UPDATE cb SET NameRemitter = ca.BA_RemitterNm, PAN = ca.BA_RemitterPAN, NameRemittee = ca.BA_RemitteeNm,
+        FlatDoorBuilding = ca.BA_RemitteeFlat, PremisesBuildingVillage = ca.BA_RemitteeBuild, RoadStreet = ca.BA_RemitteeRoad,
+        AreaLocality = ca.BA_RemitteeArea, TownCityDistrict = ca.BA_RemitteeCity, State = ca.BA_RemitteeState,
+        Country = ca.BA_RemitteeCountry, ZipCode = ca.BA_RemitteeZip, CountryRemMadeSecb = ca.BB_RemittanceCountryRmade,
+        CurrencySecbCode = ca.BB_RemittanceCurrency, CurrencySecbDesc = ca.BB_RemittanceCurrencyOth,
+        AmtPayForgnRem = ca.BB_RemittanceAmtPybl, AmtPayIndRem = ca.BB_RemittanceIndRs,
+        NameBankCode = CASE WHEN CAST(ca.BB_RemittanceBankNm AS int) > 9000
+            THEN CAST(CAST(ca.BB_RemittanceBankNm AS int) - 9000 AS varchar(10)) ELSE ca.BB_RemittanceBankNm END,
+        NameBankDesc = ca.BB_RemittanceBankNmOth, BranchName = ca.BB_RemittanceBranchNm, BsrCode = ca.BB_RemittanceBSR,
+        PropDateRem = ca.BB_RemittancePrpsdDate, NatureRemCategory = ca.BB_RemittanceNature, NatureRemCode = ca.BB_RemittanceNatureOth,
+        TaxPayGrossSecb = CASE ca.BB_RemittanceIsGrossUp WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_RemittanceIsGrossUp END,
+        SecRemCovered = ca.BB_ItaSection, AmtIncChrgIt = ca.BB_ItaIncome, TaxLiablIt = ca.BB_ItaTaxLibility, BasisDeterTax = ca.BB_ItaIncomeTax,
+        TaxResidCert = CASE ca.BB_DtaaIsCert WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaIsCert END,
+        RelevantDtaa = ca.BB_DtaaRevDTAA, RelevantArtDtaa = ca.BB_DtaaNature, TaxIncDtaa = ca.BB_DtaaTaxIncome,
+        TaxLiablDtaa = ca.BB_DtaaTaxLibility,
+        RemForRoyFlg = CASE ca.BB_DtaaIsRoyalties WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaIsRoyalties END,
+        ArtDtaa = ca.BB_DtaaArticle, RateTdsADtaa = ca.BB_DtaaRate,
+        RemAcctBusIncFlg = CASE ca.BB_DtaaIsBuss WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaIsBuss END,
+        IncLiabIndiaFlg = ca.BB_DtaaTaxIndia, ArrAtRateDedTax = ca.BB_DtaaTaxRate,
+        RemOnCapGainFlg = CASE ca.BB_DtaaCapGain WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaCapGain END,
+        AmtLongTrm = ca.BB_DtaaLongCapGain, AmtShortTrm = ca.BB_DtaaShortCapGain, BasisTaxIncDtaa = ca.BB_DtaaTaxableIncome,
+        OtherRemDtaa = CASE ca.BB_DtaaSubABC WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaSubABC END,
+        NatureRemDtaa = ca.BB_DtaaNatureABC,
+        TaxIndDtaaFlg = CASE ca.BB_DtaaTaxableIndia WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaTaxableIndia END,
+        RateTdsDDtaa = ca.BB_DtaaTDSRate, RelArtDetlDDtaa = ca.BB_DtaaReason, AmtPayForgnTds = ca.BB_TdsFrngCrncy,
+        AmtPayIndianTds = ca.BB_TdsIndiaRs, RateTdsSecbFlg = ca.BB_TdsRateAsPer, RateTdsSecB = ca.BB_TdsRate,
+        ActlAmtTdsForgn = ca.BB_TdsActualAmt, DednDateTds = ca.BB_TdsDeductDate, AuditorId = ca.BA_Acnt,
+        NameAcctnt = ca.BA_AcntNm, NameFirmAcctnt = ca.BA_AcntPropNm, AcctntAddrs_FlatDoorBuilding = ca.BA_AcntFlat,
+        AcctntAddrs_PremisesBuildingVillage = ca.BA_AcntBuild, AcctntAddrs_RoadStreet = ca.BA_AcntRoad,
+        AcctntAddrs_AreaLocality = ca.BA_AcntArea, AcctntAddrs_TownCityDistrict = ca.BA_AcntCity, AcctntAddrs_State = ca.BA_AcntState,
+        AcctntAddrs_Country = ca.BA_AcntCountry, AcctntAddrs_Pincode = ca.BA_AcntPin, MembershipNumber = ca.BA_AcntRegNo
+    FROM tbl_Frm_Form15CB cb JOIN frm_Form15CA ca ON ca.EntryID = cb.Form15CARecId
+    WHERE cb.PartyCode = @partyCode AND cb.AssYear = @assYear AND cb.Form15CARecId = @form15CARecId
+END
 GO
--- Form 61: 0 the statement row and its items, 1 one field of the statement saved.
+-- Form 61: 0 the statement row and its items, 1 one field of the statement saved, 8 Part B imported (XlImport): the
+-- rows of the working sheet, put in tempdb..tbltmpForm61PartB, become the statement's items in their order.
 CREATE PROCEDURE usp_Frm_Form61 @qryType int, @partyCode varchar(20), @assYear varchar(10), @recId int,
     @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL, @GrdData ntext = NULL AS
 IF @qryType = 0
@@ -710,6 +763,21 @@ BEGIN
     DECLARE @sql nvarchar(1000)
     SET @sql = N'UPDATE frm_Form61 SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND RecId = @r'
     EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @recId
+END
+ELSE IF @qryType = 8
+BEGIN
+    DELETE FROM frm_Form61Items WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId
+    INSERT INTO frm_Form61Items (PartyCode, AssYear, RecId, ReportSlNo, OriginalRptSlNo, CustomerID, NameOfPerson, DateOfBirthOrIncorp, FathersName, PANAckNum, AadhaarNum,
+        IdentificationType, IdentificationNum, PersonDetails_HouseNo, PersonDetails_BuildingName, PersonDetails_Street,
+        PersonDetails_Locality, PersonDetails_City, PersonDetails_PostCode, PersonDetails_State, PersonDetails_CountryCode,
+        PersonDetails_MobileNo, EsmtdAgricultureInc, EsmtdNonAgricultureInc, Remarks, AcknowledgementNumber, TransactionDate,
+        TransactionID, TransactionType, TransactionAmt, TransactionMode)
+    SELECT @partyCode, @assYear, @recId, ReportSlNo, OriginalRptSlNo, CustomerID, NameOfPerson, DateOfBirthOrIncorp, FathersName, PANAckNum, AadhaarNum,
+        IdentificationType, IdentificationNum, PersonDetails_HouseNo, PersonDetails_BuildingName, PersonDetails_Street,
+        PersonDetails_Locality, PersonDetails_City, PersonDetails_PostCode, PersonDetails_State, PersonDetails_CountryCode,
+        PersonDetails_MobileNo, EsmtdAgricultureInc, EsmtdNonAgricultureInc, Remarks, AcknowledgementNumber, TransactionDate,
+        TransactionID, TransactionType, TransactionAmt, TransactionMode
+    FROM tempdb..tbltmpForm61PartB ORDER BY RowIndex
 END
 GO
 
