@@ -205,6 +205,37 @@ namespace Tests.Part019
             Assert.Contains(">2024-04-01<", xml);
         }
 
+        [Fact]
+        public void AllFormsFormOpensWithItsTabsAndElementsAndAgainWithItsSavedValues()
+        {
+            Run("DELETE FROM frm_Forms WHERE FormId = 90");
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 90");
+            Run("DELETE FROM tbl_frm_AllFormatTabs WHERE FormId = 90");
+            Run("INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (90, 'FORM NO. 10AB', 'Application for registration', 0)");
+            Run("INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (90, 'Applicant', 1)");
+            Run("INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (90, 'Verification', 2)");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, DefaultValOf) " +
+                "VALUES (90, 19, 'Applicant', 1, 'PANNo', 'PAN of the applicant', 'text', 'pan', 'true', 'Paccno')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) " +
+                "VALUES (90, 2, 'Verification', 1, 'VerPlace', 'Place', 'text', 'text', 'true')");
+
+            // Opened without an entry, the form makes a new one; its elements start from the party's values.
+            string html = Get("/CompuForms/Forms/AllForms.aspx?FormNo=FORM%20NO.%2010AB&FormId=90");
+            Assert.Contains("FORM NO. 10AB", html);
+            Assert.Contains("onclick='ActiveDeactive(1)'>Applicant</a>", html);
+            Assert.Contains("onclick='ActiveDeactive(2)'>Verification</a>", html);
+            Assert.Contains("PAN of the applicant", html);
+            Assert.Contains("value=\"ABCPK1234F\" name=\"PANNo\"", html);
+            string entry = Regex.Match(html, "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
+            Assert.NotEqual("", entry);
+
+            // Opened again, the entry shows what was saved, and no party value where nothing was.
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 90, @EntryID = " + entry + ", @Id = 2, @ElementName = 'VerPlace', @ElementData = 'JAIPUR', @ElementText = 'JAIPUR'");
+            html = Get("/MireBex/Forms/AllForms.aspx?FormNo=FORM%20NO.%2010AB&FormId=90&EntryID=" + entry);
+            Assert.Contains("value=\"JAIPUR\" name=\"VerPlace\"", html);
+            Assert.DoesNotContain("value=\"ABCPK1234F\" name=\"PANNo\"", html);
+        }
+
         // Posts a page's form back with its state fields, and a file where one is given.
         string PostBack(string path, string page, NameValueCollection fields, string fileField, string fileName, byte[] file)
         {

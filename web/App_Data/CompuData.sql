@@ -289,7 +289,9 @@ CREATE TABLE frm_Entry (
     PartyCode varchar(20) NOT NULL,
     AssYear varchar(10) NOT NULL,
     FilingDate varchar(20) NULL,
-    AckNo varchar(50) NULL
+    AckNo varchar(50) NULL,
+    Remark varchar(500) NULL,
+    AsPerItdSiteChange7Jun21 varchar(5) NULL
 )
 GO
 -- Form 15CA (the first screen, MireBex/Forms/Form15CA.aspx): one row per entry, a column per field of the page
@@ -649,7 +651,8 @@ GO
 INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (36, 'FORM NO. 15CB', 'Certificate of an accountant', 1)
 GO
 -- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
--- saved, 5 filing recorded, 6 states, 7 countries, 8 forms list, 13 a Form 8 entry, 18 the party's ward, 24 nothing to
+-- saved, 5 filing recorded, 6 states, 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
+-- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 18 the party's ward, 24 nothing to
 -- prepare (the forms' tables are in this database).
 CREATE PROCEDURE usp_frm_General @QryTyp int, @PartyCode varchar(20) = '', @AssYear varchar(10) = '', @EntryID int = 0,
     @FormId varchar(10) = '0', @Value varchar(200) = '', @ID int = 0, @PAN varchar(10) = NULL, @Belvanex varchar(100) = NULL,
@@ -678,10 +681,17 @@ ELSE IF @QryTyp = 7
     SELECT CountryCode, CountryName FROM frm_Country ORDER BY CountryName
 ELSE IF @QryTyp = 8
     SELECT FormId, FormName, Description, NewScreen FROM frm_Forms WHERE ISNULL(Status, '') = '' OR Status = @FormId ORDER BY FormId
+ELSE IF @QryTyp = 9
+    SELECT * FROM frm_Party WHERE codeno = @PartyCode
 ELSE IF @QryTyp = 13
     SELECT * FROM frm_Form8 WHERE EntryID = @EntryID
 ELSE IF @QryTyp = 14
     SELECT * FROM frm_Form15CA WHERE EntryID = @EntryID
+ELSE IF @QryTyp = 15
+BEGIN
+    SELECT FormName, Description, NewScreen FROM frm_Forms WHERE FormId = @FormId
+    SELECT Remark AS remark, AsPerItdSiteChange7Jun21 FROM frm_Entry WHERE EntryID = @EntryID
+END
 ELSE IF @QryTyp = 18
     SELECT WardCircle FROM frm_Party WHERE codeno = @PartyCode
 ELSE IF @QryTyp = 24
@@ -779,6 +789,98 @@ BEGIN
         TransactionID, TransactionType, TransactionAmt, TransactionMode
     FROM tempdb..tbltmpForm61PartB ORDER BY RowIndex
 END
+GO
+
+-- The AllForms engine (MireBex/Forms/AllForms.aspx, AllFormsGridRow, the prints of cls_forms_Report and GenerateXML/JSON):
+-- a form's layout is its elements (tbl_frm_AllFormat: ID within the form, its tab, order, label, control and data
+-- type; ParentTableId -1 a grid of the tab and its cells, ParentBlockId -1 a sentence block and its inputs,
+-- ParentID a grid element's rows' elements) and its tabs (PageNo set: a form laid out in pages, AllFormsPage).
+CREATE TABLE tbl_frm_AllFormat (
+    AutoID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    ID int NOT NULL,
+    ParentID int NOT NULL DEFAULT 0,
+    FormNoTab varchar(100) NULL,
+    InputOrder int NULL,
+    ElementName varchar(200) NULL,
+    ElementLabel varchar(4000) NULL,
+    CtrlType varchar(20) NULL,
+    DataType varchar(20) NULL,
+    IsInput varchar(5) NULL,
+    mandatory varchar(5) NULL,
+    ChildMandatory varchar(5) NULL,
+    isdisabled varchar(5) NULL,
+    maxlength varchar(10) NULL,
+    ENum varchar(4000) NULL,
+    DynamicComboName varchar(50) NULL,
+    DefaultValOf varchar(100) NULL,
+    DefaultValType varchar(5) NULL,
+    event varchar(4000) NULL,
+    Import varchar(5) NULL,
+    ImportCols varchar(500) NULL,
+    Grid_NextFun varchar(200) NULL,
+    Calc varchar(1000) NULL,
+    Indent varchar(5) NULL,
+    ParentTableId varchar(10) NULL,
+    ParentBlockId varchar(10) NULL,
+    IsComplexChild varchar(5) NULL,
+    ColumnWidth varchar(500) NULL,
+    Chk_Val varchar(100) NULL,
+    discontinue varchar(5) NULL
+)
+GO
+CREATE TABLE tbl_frm_AllFormatTabs (
+    FormId int NOT NULL,
+    FormNoTab varchar(100) NOT NULL,
+    TabOrder int NULL,
+    PageNo int NULL
+)
+GO
+-- The values of an entry's elements (a grid's rows: ParentID the grid element, RowIndex the row).
+CREATE TABLE tbl_frm_AllFormatData (
+    EntryID int NOT NULL,
+    Id int NOT NULL,
+    ParentID int NOT NULL DEFAULT 0,
+    RowIndex int NOT NULL DEFAULT 0,
+    ElementName varchar(200) NULL,
+    ElementData nvarchar(4000) NULL,
+    ElementText nvarchar(4000) NULL
+)
+GO
+-- usp_frm_AllFormat by @QryType: 6 the form's elements with the entry's values and its tabs, 7 an element's value
+-- saved, 8 a grid's rows of the entry, 10 a new entry (its id), 28 the tabs laid out as pages, 42 a grid row's
+-- elements with the row's values, 43 one saved value of an element (of a grid row).
+CREATE PROCEDURE usp_frm_AllFormat @QryType int, @FormId int = 0, @PartyCode varchar(20) = '', @AssYear varchar(10) = '',
+    @EntryID int = 0, @Id int = 0, @ParentID int = 0, @RowIndex int = 0, @ElementName varchar(200) = NULL,
+    @ElementData nvarchar(4000) = NULL, @ElementText nvarchar(4000) = NULL, @PageNo int = 0 AS
+IF @QryType = 6
+BEGIN
+    SELECT a.*, ISNULL(d.ElementData, '') AS ElementData, ISNULL(d.ElementText, '') AS ElementText
+    FROM tbl_frm_AllFormat a LEFT JOIN tbl_frm_AllFormatData d ON d.EntryID = @EntryID AND d.Id = a.ID AND d.ParentID = 0 AND d.RowIndex = 0
+    WHERE a.FormId = @FormId AND a.ParentID = 0 ORDER BY a.InputOrder
+    SELECT FormNoTab, PageNo FROM tbl_frm_AllFormatTabs WHERE FormId = @FormId ORDER BY TabOrder
+END
+ELSE IF @QryType = 7
+BEGIN
+    DELETE FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND ParentID = @ParentID AND RowIndex = @RowIndex
+    INSERT INTO tbl_frm_AllFormatData (EntryID, Id, ParentID, RowIndex, ElementName, ElementData, ElementText)
+    VALUES (@EntryID, @Id, @ParentID, @RowIndex, @ElementName, @ElementData, @ElementText)
+END
+ELSE IF @QryType = 8
+    SELECT * FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND ParentID = @Id ORDER BY RowIndex, Id
+ELSE IF @QryType = 10
+BEGIN
+    INSERT INTO frm_Entry (FormId, PartyCode, AssYear) VALUES (@FormId, @PartyCode, @AssYear)
+    SELECT @@IDENTITY
+END
+ELSE IF @QryType = 28
+    SELECT COUNT(*) FROM tbl_frm_AllFormatTabs WHERE FormId = @FormId AND PageNo > 0
+ELSE IF @QryType = 42
+    SELECT a.*, ISNULL(d.ElementData, '') AS ElementData, ISNULL(d.ElementText, '') AS ElementText
+    FROM tbl_frm_AllFormat a LEFT JOIN tbl_frm_AllFormatData d ON d.EntryID = @EntryID AND d.Id = a.ID AND d.ParentID = @ParentID AND d.RowIndex = @RowIndex
+    WHERE a.FormId = @FormId AND a.ParentID = @ParentID ORDER BY a.InputOrder
+ELSE IF @QryType = 43
+    SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND RowIndex = @RowIndex
 GO
 
 -- 035 (issue 21). The SMS templates (TemplateSMS; the SMS pages pick one by event: 1 pending returns, 4 filed returns).
