@@ -1378,6 +1378,8 @@ CREATE TABLE Tbl_Mst_AuditorInfo (
     SecQueAns varchar(200) NULL,
     -- the party code an auditor was made from (AuditorsDetail?CodeNo=), and an auditor deleted
     ImportCode varchar(20) NULL, is_deleted bit NULL
+GO
+    AuditorPan varchar(10) NULL, SigningDOB varchar(20) NULL
 )
 GO
 -- Qtype 0 (or none) the auditors, 1 one auditor, 2 saves one (@AuditorId 0: a new one), 4 an auditor removed,

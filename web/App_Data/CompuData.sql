@@ -289,7 +289,9 @@ CREATE TABLE frm_Entry (
     PartyCode varchar(20) NOT NULL,
     AssYear varchar(10) NOT NULL,
     FilingDate varchar(20) NULL,
-    AckNo varchar(50) NULL
+    AckNo varchar(50) NULL,
+    Remark varchar(500) NULL,
+    AsPerItdSiteChange7Jun21 varchar(5) NULL
 )
 GO
 -- Form 15CA (the first screen, MireBex/Forms/Form15CA.aspx): one row per entry, a column per field of the page
@@ -478,10 +480,16 @@ CREATE TABLE frm_Form8 (
     verMonth varchar(200) NULL
 )
 GO
-CREATE TABLE frm_Form15CB (
+-- Form 15CB of a 15CA entry (Form15CARecId: frm_Form15CA's EntryID); AuditorId: the accountant chosen (Tbl_Mst_AuditorInfo).
+CREATE TABLE tbl_Frm_Form15CB (
     PartyCode varchar(20) NOT NULL,
     AssYear varchar(10) NOT NULL,
-    RecId int NOT NULL,
+    Form15CARecId int NOT NULL,
+    AuditorId varchar(20) NULL,
+    AcknowledgementNumber varchar(500) NULL,
+    udin varchar(50) NULL,
+    Verify_Status varchar(20) NULL,
+    DtVer_On_ITD_Portal varchar(30) NULL,
     AcctntAddrs_AreaLocality varchar(500) NULL,
     AcctntAddrs_Country varchar(500) NULL,
     AcctntAddrs_FlatDoorBuilding varchar(500) NULL,
@@ -643,7 +651,8 @@ GO
 INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (36, 'FORM NO. 15CB', 'Certificate of an accountant', 1)
 GO
 -- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
--- saved, 5 filing recorded, 6 states, 7 countries, 8 forms list, 13 a Form 8 entry, 18 the party's ward, 24 nothing to
+-- saved, 5 filing recorded, 6 states, 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
+-- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 18 the party's ward, 24 nothing to
 -- prepare (the forms' tables are in this database).
 CREATE PROCEDURE usp_frm_General @QryTyp int, @PartyCode varchar(20) = '', @AssYear varchar(10) = '', @EntryID int = 0,
     @FormId varchar(10) = '0', @Value varchar(200) = '', @ID int = 0, @PAN varchar(10) = NULL, @Belvanex varchar(100) = NULL,
@@ -672,30 +681,84 @@ ELSE IF @QryTyp = 7
     SELECT CountryCode, CountryName FROM frm_Country ORDER BY CountryName
 ELSE IF @QryTyp = 8
     SELECT FormId, FormName, Description, NewScreen FROM frm_Forms WHERE ISNULL(Status, '') = '' OR Status = @FormId ORDER BY FormId
+ELSE IF @QryTyp = 9
+    SELECT * FROM frm_Party WHERE codeno = @PartyCode
 ELSE IF @QryTyp = 13
     SELECT * FROM frm_Form8 WHERE EntryID = @EntryID
 ELSE IF @QryTyp = 14
     SELECT * FROM frm_Form15CA WHERE EntryID = @EntryID
+ELSE IF @QryTyp = 15
+BEGIN
+    SELECT FormName, Description, NewScreen FROM frm_Forms WHERE FormId = @FormId
+    SELECT Remark AS remark, AsPerItdSiteChange7Jun21 FROM frm_Entry WHERE EntryID = @EntryID
+END
 ELSE IF @QryTyp = 18
     SELECT WardCircle FROM frm_Party WHERE codeno = @PartyCode
 ELSE IF @QryTyp = 24
     SELECT 0
 GO
--- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time).
+-- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time), 2 the accountant
+-- chosen (with his portal login) and the party's portal login, 3 the 15CA's Part B (remittee, remittance, accountant)
+-- copied into the 15CB (the 15CA keeps Yes/No where the 15CB has Y/N, and its bank code 9000 on).
 CREATE PROCEDURE usp_Frm_Form15CB @qryType int, @partyCode varchar(20), @assYear varchar(10), @form15CARecId int,
     @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL AS
 IF @qryType = 0
-    SELECT * FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId
+    SELECT * FROM tbl_Frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND Form15CARecId = @form15CARecId
 ELSE IF @qryType = 1
 BEGIN
-    IF NOT EXISTS (SELECT * FROM frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @form15CARecId)
-        INSERT INTO frm_Form15CB (PartyCode, AssYear, RecId) VALUES (@partyCode, @assYear, @form15CARecId)
+    IF NOT EXISTS (SELECT * FROM tbl_Frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND Form15CARecId = @form15CARecId)
+        INSERT INTO tbl_Frm_Form15CB (PartyCode, AssYear, Form15CARecId) VALUES (@partyCode, @assYear, @form15CARecId)
     DECLARE @sql nvarchar(1000)
-    SET @sql = N'UPDATE frm_Form15CB SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND RecId = @r'
+    SET @sql = N'UPDATE tbl_Frm_Form15CB SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND Form15CARecId = @r'
     EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @form15CARecId
 END
+ELSE IF @qryType = 2
+BEGIN
+    SELECT a.* FROM CalriMex..Tbl_Mst_AuditorInfo a JOIN tbl_Frm_Form15CB cb ON CAST(a.AuditorID AS varchar(20)) = cb.AuditorId
+    WHERE cb.PartyCode = @partyCode AND cb.AssYear = @assYear AND cb.Form15CARecId = @form15CARecId
+    SELECT PAN AS LoginID, Belvanex AS LoginBELVANEX, Birth AS DOB FROM frm_PartyLogin WHERE PartyCode = @partyCode
+END
+ELSE IF @qryType = 3
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_Frm_Form15CB WHERE PartyCode = @partyCode AND AssYear = @assYear AND Form15CARecId = @form15CARecId)
+        INSERT INTO tbl_Frm_Form15CB (PartyCode, AssYear, Form15CARecId) VALUES (@partyCode, @assYear, @form15CARecId)
+    UPDATE cb SET NameRemitter = ca.BA_RemitterNm, PAN = ca.BA_RemitterPAN, NameRemittee = ca.BA_RemitteeNm,
+        FlatDoorBuilding = ca.BA_RemitteeFlat, PremisesBuildingVillage = ca.BA_RemitteeBuild, RoadStreet = ca.BA_RemitteeRoad,
+        AreaLocality = ca.BA_RemitteeArea, TownCityDistrict = ca.BA_RemitteeCity, State = ca.BA_RemitteeState,
+        Country = ca.BA_RemitteeCountry, ZipCode = ca.BA_RemitteeZip, CountryRemMadeSecb = ca.BB_RemittanceCountryRmade,
+        CurrencySecbCode = ca.BB_RemittanceCurrency, CurrencySecbDesc = ca.BB_RemittanceCurrencyOth,
+        AmtPayForgnRem = ca.BB_RemittanceAmtPybl, AmtPayIndRem = ca.BB_RemittanceIndRs,
+        NameBankCode = CASE WHEN CAST(ca.BB_RemittanceBankNm AS int) > 9000
+            THEN CAST(CAST(ca.BB_RemittanceBankNm AS int) - 9000 AS varchar(10)) ELSE ca.BB_RemittanceBankNm END,
+        NameBankDesc = ca.BB_RemittanceBankNmOth, BranchName = ca.BB_RemittanceBranchNm, BsrCode = ca.BB_RemittanceBSR,
+        PropDateRem = ca.BB_RemittancePrpsdDate, NatureRemCategory = ca.BB_RemittanceNature, NatureRemCode = ca.BB_RemittanceNatureOth,
+        TaxPayGrossSecb = CASE ca.BB_RemittanceIsGrossUp WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_RemittanceIsGrossUp END,
+        SecRemCovered = ca.BB_ItaSection, AmtIncChrgIt = ca.BB_ItaIncome, TaxLiablIt = ca.BB_ItaTaxLibility, BasisDeterTax = ca.BB_ItaIncomeTax,
+        TaxResidCert = CASE ca.BB_DtaaIsCert WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaIsCert END,
+        RelevantDtaa = ca.BB_DtaaRevDTAA, RelevantArtDtaa = ca.BB_DtaaNature, TaxIncDtaa = ca.BB_DtaaTaxIncome,
+        TaxLiablDtaa = ca.BB_DtaaTaxLibility,
+        RemForRoyFlg = CASE ca.BB_DtaaIsRoyalties WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaIsRoyalties END,
+        ArtDtaa = ca.BB_DtaaArticle, RateTdsADtaa = ca.BB_DtaaRate,
+        RemAcctBusIncFlg = CASE ca.BB_DtaaIsBuss WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaIsBuss END,
+        IncLiabIndiaFlg = ca.BB_DtaaTaxIndia, ArrAtRateDedTax = ca.BB_DtaaTaxRate,
+        RemOnCapGainFlg = CASE ca.BB_DtaaCapGain WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaCapGain END,
+        AmtLongTrm = ca.BB_DtaaLongCapGain, AmtShortTrm = ca.BB_DtaaShortCapGain, BasisTaxIncDtaa = ca.BB_DtaaTaxableIncome,
+        OtherRemDtaa = CASE ca.BB_DtaaSubABC WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaSubABC END,
+        NatureRemDtaa = ca.BB_DtaaNatureABC,
+        TaxIndDtaaFlg = CASE ca.BB_DtaaTaxableIndia WHEN 'Yes' THEN 'Y' WHEN 'No' THEN 'N' ELSE ca.BB_DtaaTaxableIndia END,
+        RateTdsDDtaa = ca.BB_DtaaTDSRate, RelArtDetlDDtaa = ca.BB_DtaaReason, AmtPayForgnTds = ca.BB_TdsFrngCrncy,
+        AmtPayIndianTds = ca.BB_TdsIndiaRs, RateTdsSecbFlg = ca.BB_TdsRateAsPer, RateTdsSecB = ca.BB_TdsRate,
+        ActlAmtTdsForgn = ca.BB_TdsActualAmt, DednDateTds = ca.BB_TdsDeductDate, AuditorId = ca.BA_Acnt,
+        NameAcctnt = ca.BA_AcntNm, NameFirmAcctnt = ca.BA_AcntPropNm, AcctntAddrs_FlatDoorBuilding = ca.BA_AcntFlat,
+        AcctntAddrs_PremisesBuildingVillage = ca.BA_AcntBuild, AcctntAddrs_RoadStreet = ca.BA_AcntRoad,
+        AcctntAddrs_AreaLocality = ca.BA_AcntArea, AcctntAddrs_TownCityDistrict = ca.BA_AcntCity, AcctntAddrs_State = ca.BA_AcntState,
+        AcctntAddrs_Country = ca.BA_AcntCountry, AcctntAddrs_Pincode = ca.BA_AcntPin, MembershipNumber = ca.BA_AcntRegNo
+    FROM tbl_Frm_Form15CB cb JOIN frm_Form15CA ca ON ca.EntryID = cb.Form15CARecId
+    WHERE cb.PartyCode = @partyCode AND cb.AssYear = @assYear AND cb.Form15CARecId = @form15CARecId
+END
 GO
--- Form 61: 0 the statement row and its items, 1 one field of the statement saved.
+-- Form 61: 0 the statement row and its items, 1 one field of the statement saved, 8 Part B imported (XlImport): the
+-- rows of the working sheet, put in tempdb..tbltmpForm61PartB, become the statement's items in their order.
 CREATE PROCEDURE usp_Frm_Form61 @qryType int, @partyCode varchar(20), @assYear varchar(10), @recId int,
     @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL, @GrdData ntext = NULL AS
 IF @qryType = 0
@@ -711,6 +774,113 @@ BEGIN
     SET @sql = N'UPDATE frm_Form61 SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE PartyCode = @p AND AssYear = @a AND RecId = @r'
     EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @a varchar(10), @r int', @fieldValue, @partyCode, @assYear, @recId
 END
+ELSE IF @qryType = 8
+BEGIN
+    DELETE FROM frm_Form61Items WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId
+    INSERT INTO frm_Form61Items (PartyCode, AssYear, RecId, ReportSlNo, OriginalRptSlNo, CustomerID, NameOfPerson, DateOfBirthOrIncorp, FathersName, PANAckNum, AadhaarNum,
+        IdentificationType, IdentificationNum, PersonDetails_HouseNo, PersonDetails_BuildingName, PersonDetails_Street,
+        PersonDetails_Locality, PersonDetails_City, PersonDetails_PostCode, PersonDetails_State, PersonDetails_CountryCode,
+        PersonDetails_MobileNo, EsmtdAgricultureInc, EsmtdNonAgricultureInc, Remarks, AcknowledgementNumber, TransactionDate,
+        TransactionID, TransactionType, TransactionAmt, TransactionMode)
+    SELECT @partyCode, @assYear, @recId, ReportSlNo, OriginalRptSlNo, CustomerID, NameOfPerson, DateOfBirthOrIncorp, FathersName, PANAckNum, AadhaarNum,
+        IdentificationType, IdentificationNum, PersonDetails_HouseNo, PersonDetails_BuildingName, PersonDetails_Street,
+        PersonDetails_Locality, PersonDetails_City, PersonDetails_PostCode, PersonDetails_State, PersonDetails_CountryCode,
+        PersonDetails_MobileNo, EsmtdAgricultureInc, EsmtdNonAgricultureInc, Remarks, AcknowledgementNumber, TransactionDate,
+        TransactionID, TransactionType, TransactionAmt, TransactionMode
+    FROM tempdb..tbltmpForm61PartB ORDER BY RowIndex
+END
+GO
+
+-- The AllForms engine (MireBex/Forms/AllForms.aspx, AllFormsGridRow, the prints of cls_forms_Report and GenerateXML/JSON):
+-- a form's layout is its elements (tbl_frm_AllFormat: ID within the form, its tab, order, label, control and data
+-- type; ParentTableId -1 a grid of the tab and its cells, ParentBlockId -1 a sentence block and its inputs,
+-- ParentID a grid element's rows' elements) and its tabs (PageNo set: a form laid out in pages, AllFormsPage).
+CREATE TABLE tbl_frm_AllFormat (
+    AutoID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormId int NOT NULL,
+    ID int NOT NULL,
+    ParentID int NOT NULL DEFAULT 0,
+    FormNoTab varchar(100) NULL,
+    InputOrder int NULL,
+    ElementName varchar(200) NULL,
+    ElementLabel varchar(4000) NULL,
+    CtrlType varchar(20) NULL,
+    DataType varchar(20) NULL,
+    IsInput varchar(5) NULL,
+    mandatory varchar(5) NULL,
+    ChildMandatory varchar(5) NULL,
+    isdisabled varchar(5) NULL,
+    maxlength varchar(10) NULL,
+    ENum varchar(4000) NULL,
+    DynamicComboName varchar(50) NULL,
+    DefaultValOf varchar(100) NULL,
+    DefaultValType varchar(5) NULL,
+    event varchar(4000) NULL,
+    Import varchar(5) NULL,
+    ImportCols varchar(500) NULL,
+    Grid_NextFun varchar(200) NULL,
+    Calc varchar(1000) NULL,
+    Indent varchar(5) NULL,
+    ParentTableId varchar(10) NULL,
+    ParentBlockId varchar(10) NULL,
+    IsComplexChild varchar(5) NULL,
+    ColumnWidth varchar(500) NULL,
+    Chk_Val varchar(100) NULL,
+    discontinue varchar(5) NULL
+)
+GO
+CREATE TABLE tbl_frm_AllFormatTabs (
+    FormId int NOT NULL,
+    FormNoTab varchar(100) NOT NULL,
+    TabOrder int NULL,
+    PageNo int NULL
+)
+GO
+-- The values of an entry's elements (a grid's rows: ParentID the grid element, RowIndex the row).
+CREATE TABLE tbl_frm_AllFormatData (
+    EntryID int NOT NULL,
+    Id int NOT NULL,
+    ParentID int NOT NULL DEFAULT 0,
+    RowIndex int NOT NULL DEFAULT 0,
+    ElementName varchar(200) NULL,
+    ElementData nvarchar(4000) NULL,
+    ElementText nvarchar(4000) NULL
+)
+GO
+-- usp_frm_AllFormat by @QryType: 6 the form's elements with the entry's values and its tabs, 7 an element's value
+-- saved, 8 a grid's rows of the entry, 10 a new entry (its id), 28 the tabs laid out as pages, 42 a grid row's
+-- elements with the row's values, 43 one saved value of an element (of a grid row).
+CREATE PROCEDURE usp_frm_AllFormat @QryType int, @FormId int = 0, @PartyCode varchar(20) = '', @AssYear varchar(10) = '',
+    @EntryID int = 0, @Id int = 0, @ParentID int = 0, @RowIndex int = 0, @ElementName varchar(200) = NULL,
+    @ElementData nvarchar(4000) = NULL, @ElementText nvarchar(4000) = NULL, @PageNo int = 0 AS
+IF @QryType = 6
+BEGIN
+    SELECT a.*, ISNULL(d.ElementData, '') AS ElementData, ISNULL(d.ElementText, '') AS ElementText
+    FROM tbl_frm_AllFormat a LEFT JOIN tbl_frm_AllFormatData d ON d.EntryID = @EntryID AND d.Id = a.ID AND d.ParentID = 0 AND d.RowIndex = 0
+    WHERE a.FormId = @FormId AND a.ParentID = 0 ORDER BY a.InputOrder
+    SELECT FormNoTab, PageNo FROM tbl_frm_AllFormatTabs WHERE FormId = @FormId ORDER BY TabOrder
+END
+ELSE IF @QryType = 7
+BEGIN
+    DELETE FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND ParentID = @ParentID AND RowIndex = @RowIndex
+    INSERT INTO tbl_frm_AllFormatData (EntryID, Id, ParentID, RowIndex, ElementName, ElementData, ElementText)
+    VALUES (@EntryID, @Id, @ParentID, @RowIndex, @ElementName, @ElementData, @ElementText)
+END
+ELSE IF @QryType = 8
+    SELECT * FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND ParentID = @Id ORDER BY RowIndex, Id
+ELSE IF @QryType = 10
+BEGIN
+    INSERT INTO frm_Entry (FormId, PartyCode, AssYear) VALUES (@FormId, @PartyCode, @AssYear)
+    SELECT @@IDENTITY
+END
+ELSE IF @QryType = 28
+    SELECT COUNT(*) FROM tbl_frm_AllFormatTabs WHERE FormId = @FormId AND PageNo > 0
+ELSE IF @QryType = 42
+    SELECT a.*, ISNULL(d.ElementData, '') AS ElementData, ISNULL(d.ElementText, '') AS ElementText
+    FROM tbl_frm_AllFormat a LEFT JOIN tbl_frm_AllFormatData d ON d.EntryID = @EntryID AND d.Id = a.ID AND d.ParentID = @ParentID AND d.RowIndex = @RowIndex
+    WHERE a.FormId = @FormId AND a.ParentID = @ParentID ORDER BY a.InputOrder
+ELSE IF @QryType = 43
+    SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND RowIndex = @RowIndex
 GO
 
 -- 035 (issue 21). The SMS templates (TemplateSMS; the SMS pages pick one by event: 1 pending returns, 4 filed returns).
