@@ -512,19 +512,44 @@ GO
 -- default formats (~/Bill/formats/bill.rtf, bill2.rtf, Receipt.rtf) in when there are none (002 clsComman).
 CREATE TABLE tbl_bill_Format (
     DocId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DocName varchar(200) NOT NULL, bDocFile varbinary(max) NULL,
-    formtype int NOT NULL DEFAULT 0
+    formtype int NOT NULL DEFAULT 0, IsDefault int NOT NULL DEFAULT 0
 )
 GO
-CREATE PROCEDURE uspBillFormat @QryType varchar(30), @formtype int = 0, @DocName varchar(200) = NULL, @bDocFile varbinary(max) = NULL,
+-- The firm's own formats (the names the pages' own SQL checks), as the format pages' FormID.
+CREATE VIEW tbl_bill_FormMaster_user AS SELECT DocId AS FormID, DocName AS FormName, formtype FROM tbl_bill_Format WHERE IsDefault = 0
+GO
+-- formtype 0 bill, 1 receipt, 2 debit/credit note. INSERTMASTER: the product's default format (IsDefault 1); INSERT: the
+-- firm's format saved from the editor (@DocId 0: a new one; else that one) answering its DocId; SELECT_1: the formats
+-- listed on the format pages (@defflag 1 the defaults, 2 the firm's) with "DocId~IsDefault"; no @QryType: the list of
+-- the company page.
+CREATE PROCEDURE uspBillFormat @QryType varchar(30) = NULL, @formtype int = 0, @DocName varchar(200) = NULL, @bDocFile varbinary(max) = NULL,
     @DocId int = 0, @defflag int = 0 AS
 IF @QryType = 'COUNTFORMAT'
     SELECT COUNT(*) AS cnt FROM tbl_bill_Format WHERE formtype = @formtype
 ELSE IF @QryType = 'INSERTMASTER'
-    INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype) VALUES (@DocName, @bDocFile, @formtype)
+    INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES (@DocName, @bDocFile, @formtype, 1)
+ELSE IF @QryType = 'INSERT'
+BEGIN
+    IF @DocId > 0
+        UPDATE tbl_bill_Format SET DocName = @DocName, bDocFile = @bDocFile WHERE DocId = @DocId AND IsDefault = 0
+    ELSE
+    BEGIN
+        INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES (@DocName, @bDocFile, @formtype, 0)
+        SET @DocId = SCOPE_IDENTITY()
+    END
+    SELECT @DocId AS DocId
+END
+ELSE IF @QryType = 'SELECT_1'
+    SELECT DocId, DocName AS FormName, CAST(DocId AS varchar(10)) + '~' + CAST(IsDefault AS varchar(1)) AS FormIdWithType
+    FROM tbl_bill_Format WHERE formtype = @formtype AND IsDefault = CASE WHEN @defflag = 1 THEN 1 ELSE 0 END ORDER BY DocName
+ELSE IF @QryType = 'DELETEBYID'
+    DELETE FROM tbl_bill_Format WHERE DocId = @DocId AND IsDefault = 0
 ELSE IF @QryType = 'SELECTBYNAME'
     SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocName = @DocName AND formtype = @formtype
-ELSE IF @QryType = 'SELECTBYID'
-    SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocId = @DocId
+ELSE IF @QryType IN ('SELECTBYID', 'SELECTBYIDTMP')
+    SELECT DocId, DocName, DocName AS FormName, bDocFile FROM tbl_bill_Format WHERE DocId = @DocId
+ELSE IF @QryType IS NULL
+    SELECT DocId AS FormId, DocName AS formName FROM tbl_bill_Format WHERE formtype = @formtype ORDER BY DocId
 GO
 -- BILLCOUNT: all bills and those dated from April 2016 (billing's first page reports both once).
 CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0 AS
