@@ -187,6 +187,41 @@ namespace Tests.Part002
         }
     }
 
+    // The reports of every company (Bill_AjaxReport's all-company choices): outstanding bills, collection and the bill list
+    // (also of one company), each with the companies' bills and receipts.
+    [Collection("SqlServer")]
+    public class AllCompanyReportTests
+    {
+        readonly SqlServerFixture sql;
+
+        public AllCompanyReportTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void EachReportTakesTheBillsAndReceiptsOfEveryCompany()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno) VALUES ('A051', 'Sethi Foods', 'AAAPS1234K')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).AllCompanies("A051");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("Kulkarni & Co", r[1]);          // outstanding: the unpaid bill of each company, not the one received
+            Assert.Contains("Bhatt Associates", r[1]);
+            Assert.Contains("KC/2", r[1]);
+            Assert.Contains("BA/1", r[1]);
+            Assert.DoesNotContain("KC/1", r[1]);
+            Assert.Contains("R-1", r[2]);                     // collection: the receipt with the bill it settled
+            Assert.Contains("KC/1", r[2]);
+            Assert.Contains("Sethi Foods", r[2]);
+            foreach (string no in new[] { "KC/1", "KC/2", "BA/1" }) Assert.Contains(no, r[3]);   // the bill list of every company
+            Assert.Contains("Tax audit", r[3]);
+            Assert.Contains("AAAPS1234K", r[3]);
+            Assert.Contains("BA/1", r[4]);                    // and of one
+            Assert.DoesNotContain("KC/1", r[4]);
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -294,6 +329,33 @@ namespace Tests.Part002
                 string rtf = new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", "");
                 string comp = new Bill_Printing.clsPrint().Print_LedgerPartyComp(Path.Combine(Path.GetTempPath(), "ledgercomp.rtf"), party, 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0");
                 return new[] { "ok", rtf, comp };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] AllCompanies(string party)
+        {
+            try
+            {
+                Session();
+                var k = new BillCompany { Name = "Kulkarni & Co", billPrefix = "KC/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                k.SaveCompany();
+                var b = new BillCompany { Name = "Bhatt Associates", billPrefix = "BA/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                b.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = k.CompanyId;
+                NewBill(k.CompanyId, party, "Audit fees", 1000, 90, 90, out int paid);
+                NewBill(k.CompanyId, party, "Return filing", 500, 0, 0, out int _);
+                NewBill(b.CompanyId, party, "Tax audit", 2000, 180, 180, out int _);
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = k.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                    Receipt_No = "R-1", Cash_Amount = 1180, Total_Amount = 1180, Grand_Total = 1180 };
+                rec.SaveReceipt();
+                new ReceiptTran { Bill_Id = paid, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
+                string tmp = Path.GetTempPath();
+                return new[] { "ok",
+                    new Bill_outstanding.clsoutstanding().Print_outStandingBillsAllCompDate(Path.Combine(tmp, "OutST.rtf"), "", 1, false, false, "", "", 0, 0, 0, "0", false, 0),
+                    new Bill_collection.clscollection().Print_CollectionAllpartyAllComp(Path.Combine(tmp, "collection.rtf"), "", 1, false, false, "", "", 0, 0, 0, 0, "0", false, false),
+                    new Bill_Printing.clsPrint().Print_BilllistAllComp(Path.Combine(tmp, "billlist.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
+                    new Bill_Printing.clsPrint().Print_BilllistComp(Path.Combine(tmp, "billlist.rtf"), 1, b.CompanyId, false, false, "", "", 0, 0, 0, "0") };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

@@ -637,14 +637,14 @@ ELSE IF @QryType = 'DeleteByReceiptId'
 GO
 -- The outstanding bills report of a company (outbillcompdate, 003 clsoutstanding.Print_outStandingBillsDate): each bill
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
--- on it as Grand_Total; bills received in full are left out.
+-- on it as Grand_Total; bills received in full are left out. outbillallcompdate (Print_outStandingBillsAllCompDate): of every company.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
-IF @ReportType = 'outbillcompdate'
-    SELECT b.bill_id, b.Company_Id, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
+IF @ReportType IN ('outbillcompdate', 'outbillallcompdate')
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS Compname, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
         CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
-    WHERE b.Company_Id = @Company_Id AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (@ReportType = 'outbillallcompdate' OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
@@ -652,10 +652,11 @@ IF @ReportType = 'outbillcompdate'
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
--- it took as TDS.
+-- it took as TDS. collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
-IF @ReportType = 'collectioncomp'
+IF @ReportType = 'collectionallcomp' SET @Company_Id = NULL
+IF @ReportType IN ('collectioncomp', 'collectionallcomp')
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
     INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE @Company_Id IS NULL OR Company_Id = @Company_Id
@@ -680,6 +681,7 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
 -- (statestr, of its first address) and the Tally id (guid) given at an earlier export.
@@ -746,6 +748,18 @@ BEGIN
     FROM tbl_bill_receipt r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
     WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
     ORDER BY r.Receipt_Date, r.receipt_id
+END
+ELSE IF @ReportType = 'billlist'
+BEGIN
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date, ISNULL(p.name, '') AS PartyName,
+        ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname, ISNULL(p.Paccno, '') AS panno,
+        b.Ass_Year AS ass_year, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, b.Bill_Date, b.bill_id
+    SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) ORDER BY t.bill_id, t.BillTran_Id
 END
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
