@@ -188,7 +188,7 @@ namespace Tests.Part002
     }
 
     // The reports of every company (Bill_AjaxReport's all-company choices): outstanding bills, collection and the bill list
-    // (also of one company), each with the companies' bills and receipts.
+    // (also of one company), and a party's outstanding bills, each with the companies' bills and receipts.
     [Collection("SqlServer")]
     public class AllCompanyReportTests
     {
@@ -219,6 +219,10 @@ namespace Tests.Part002
             Assert.Contains("AAAPS1234K", r[3]);
             Assert.Contains("BA/1", r[4]);                    // and of one
             Assert.DoesNotContain("KC/1", r[4]);
+            Assert.Contains("KC/2", r[5]);                    // the party's outstanding bills of every company, and its due in one
+            Assert.Contains("BA/1", r[5]);
+            Assert.DoesNotContain("KC/1", r[5]);
+            Assert.Equal("500", r[6]);
         }
     }
 
@@ -355,7 +359,9 @@ namespace Tests.Part002
                     new Bill_outstanding.clsoutstanding().Print_outStandingBillsAllCompDate(Path.Combine(tmp, "OutST.rtf"), "", 1, false, false, "", "", 0, 0, 0, "0", false, 0),
                     new Bill_collection.clscollection().Print_CollectionAllpartyAllComp(Path.Combine(tmp, "collection.rtf"), "", 1, false, false, "", "", 0, 0, 0, 0, "0", false, false),
                     new Bill_Printing.clsPrint().Print_BilllistAllComp(Path.Combine(tmp, "billlist.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
-                    new Bill_Printing.clsPrint().Print_BilllistComp(Path.Combine(tmp, "billlist.rtf"), 1, b.CompanyId, false, false, "", "", 0, 0, 0, "0") };
+                    new Bill_Printing.clsPrint().Print_BilllistComp(Path.Combine(tmp, "billlist.rtf"), 1, b.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingBillsPartyAllcomp(Path.Combine(tmp, "OutST.rtf"), party, 1, false, false, "", "", 0, 0, 0, "0", false),
+                    new Bill_outstanding.clsoutstanding().get_outStandingBillsParty(party, 1, k.CompanyId, "", "", 0, "0") };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
