@@ -226,6 +226,39 @@ namespace Tests.Part002
         }
     }
 
+    // The GST registers of the report page: of bills (with each bill's HSN/SAC code and its GST) and of credit notes
+    // (with the bill each corrects), of one company or of every company.
+    [Collection("SqlServer")]
+    public class GstRegisterTests
+    {
+        readonly SqlServerFixture sql;
+
+        public GstRegisterTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheRegistersListTheBillsAndNotesWithTheirGst()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('G061', 'Arora Fabrics')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).GstRegisters("G061");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("GR/1", r[1]);                    // the company's bills
+            Assert.Contains("Arora Fabrics", r[1]);
+            Assert.Contains("998222", r[1]);
+            Assert.Contains("1180.00", r[1]);
+            Assert.DoesNotContain("HS/1", r[1]);
+            Assert.Contains("GR/1", r[2]);                    // every company's
+            Assert.Contains("HS/1", r[2]);
+            Assert.Contains("CN/1", r[3]);                    // the credit note with its bill
+            Assert.Contains("GR/1", r[3]);
+            Assert.Contains("236.00", r[3]);
+            Assert.Contains("CN/1", r[4]);
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -366,6 +399,32 @@ namespace Tests.Part002
             catch (Exception e) { return new[] { e.ToString() }; }
         }
 
+        public string[] GstRegisters(string party)
+        {
+            try
+            {
+                Session();
+                var g = new BillCompany { Name = "Gupta & Rastogi", billPrefix = "GR/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                g.SaveCompany();
+                var h = new BillCompany { Name = "Hegde & Shetty", billPrefix = "HS/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                h.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = g.CompanyId;
+                NewBill(g.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill, "998222");
+                NewBill(h.CompanyId, party, "Return filing", 500, 45, 45, out int _);
+                var dc = new DClMaster { DC_Id = -1, Company_Id = g.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/1",
+                    Total_Amount = 200, CGST_Rate = 9, SGST_Rate = 9, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
+                dc.SaveBill();
+                string tmp = Path.GetTempPath();
+                var p = new Bill_Printing.clsPrint();
+                return new[] { "ok",
+                    p.Print_GSTTaxComp(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    p.Print_GSTTaxAllComp(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
+                    p.Print_GSTTaxCompDC(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    p.Print_GSTTaxAllCompDC(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
         public string[] Job(string party, string company, string prefix)
         {
             try
@@ -396,7 +455,7 @@ namespace Tests.Part002
             catch (Exception e) { return new[] { e.ToString() }; }
         }
 
-        static string NewBill(int company, string party, string particular, int amount, double cgst, double sgst, out int billId)
+        static string NewBill(int company, string party, string particular, int amount, double cgst, double sgst, out int billId, string hsn = "")
         {
             var b = new BillMaster { Bill_Id = -1, Company_Id = company, CodeNo = party, Bill_Date = "2024-06-01", Ass_Year = "2024",
                 Total_Amount = amount, CGST_Amount = cgst, SGST_Amount = sgst, Grand_Total = (int)(amount + cgst + sgst) };
@@ -404,7 +463,7 @@ namespace Tests.Part002
             b.Bill_No = new BillCompany(company, "GETDETAILS").billPrefix + b.Bill_No;   // as 017's pages number a bill
             b.SaveBill();
             billId = b.Bill_Id;
-            new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024" }.SaveBillTran();
+            new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024", servicecode = hsn }.SaveBillTran();
             return b.Bill_No;
         }
 

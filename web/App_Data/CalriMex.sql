@@ -688,6 +688,8 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
+-- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
@@ -768,6 +770,27 @@ BEGIN
     SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) ORDER BY t.bill_id, t.BillTran_Id
 END
+ELSE IF @ReportType = 'gsttax'
+BEGIN
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS codeno, ISNULL(p.name, '') AS PartyName, ISNULL(b.GstinNo, '') AS GstinNo,
+        b.Bill_No, b.Bill_Date, ISNULL(b.place_ofsupply, '') AS place_ofsupply, b.Total_Amount, b.IGST_Rate, b.IGST_Amount, b.CGST_Rate, b.CGST_Amount,
+        b.SGST_Rate, b.SGST_Amount, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, b.Bill_Date, b.bill_id
+    SELECT t.bill_id, ISNULL(t.servicecode, '') AS servicecode FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) ORDER BY t.bill_id, t.BillTran_Id
+END
+ELSE IF @ReportType = 'gsttaxDCNOTE'
+    SELECT d.dc_Id, d.Company_Id, ISNULL(c.Name, '') AS CompName, d.CodeNo AS codeno, ISNULL(p.name, '') AS PartyName, ISNULL(d.GstinNo, '') AS GstinNo,
+        d.dc_No AS DC_no, d.dc_date AS DC_Date, ISNULL(b.Bill_No, '') AS bill_no, b.Bill_Date AS bill_Date, d.Total_Amount, d.IGST_Rate, d.IGST_Amount,
+        d.CGST_Rate, d.CGST_Amount, d.SGST_Rate, d.SGST_Amount, d.Grand_Total, ISNULL(d.CostCenterID, 0) AS CostCenterID
+    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id LEFT JOIN pmnam p ON p.codeno = d.CodeNo
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = d.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
+        AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, d.dc_date, d.dc_Id
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
