@@ -98,8 +98,8 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
                             Int32.TryParse(ds.Tables[0].Rows[0]["CoSurvay"].ToString(), out CoSurvayIp);
                             writeL("D");
                         }
-                        writeL("Suvid:" + swInformation.GetSurveyId(0).ToString());
-                        if (CoSurvayIp < swInformation.GetSurveyId(0))
+                        writeL("Suvid:" + Softwares.GetSurveyId(0).ToString());
+                        if (CoSurvayIp < Softwares.GetSurveyId(0))
                         {
                             writeL("E");
                             string cnr = CalriMex.CoSettings.getCMSConnectionRequest();
@@ -122,7 +122,7 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
                 }
                 writeL("h");
                 DbCommand cmd = dataBase.GetStoredProcCommand("usp_mst_softwaresurvey");
-                DataSet dt = CalriMex.COfficeDb.ExecuteDataSet(dataBase, cmd);
+                DataSet dt = CalriMex.PrideDorDb.ExecuteDataSet(dataBase, cmd);
                 if (dt != null)
                 {
                     sSurveyStr = "A";
@@ -135,10 +135,10 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
                            dv.RowFilter = "softwareid=" + swId.ToString();
                            if (dv.Count > 0)
                            {
-                               sSurveyStr = "B1~" + dv[0]["surveyid"].ToString() + "~" + swId.ToString() + "~" + swInformation.GetSurveyId(swId).ToString();
+                               sSurveyStr = "B1~" + dv[0]["surveyid"].ToString() + "~" + swId.ToString() + "~" + Softwares.GetSurveyId(swId).ToString();
                                 if (dv[0]["surveyid"] != null)
                                 {
-                                    if (Convert.ToInt16(dv[0]["surveyid"]) < swInformation.GetSurveyId(swId))
+                                    if (Convert.ToInt16(dv[0]["surveyid"]) < Softwares.GetSurveyId(swId))
                                     {
                                         sSurveyStr = "B2";
                                         string cnr = CalriMex.CoSettings.getCMSConnectionRequest();
@@ -159,7 +159,7 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
                                     else
                           { 
                                         Convert.ToInt16(dv[0]["surveyid"]);
-                                        swInformation.GetSurveyId(swId);
+                                        Softwares.GetSurveyId(swId);
                                     }
                                 }
                             }
@@ -245,7 +245,7 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
             db.AddInParameter(cmd, "@isOnline", System.Data.DbType.Int16, isOnline);
             db.AddInParameter(cmd, "@isTmplApp", System.Data.DbType.Boolean, CalriMex.CoSettings.IsTMPLApplicable);
 
-            DataSet ds = CalriMex.COfficeDb.ExecuteDataSet(db, cmd);
+            DataSet ds = CalriMex.PrideDorDb.ExecuteDataSet(db, cmd);
             if (ds != null)
             {
                 if (ds.Tables.Count > 0)
@@ -277,11 +277,11 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
             case (int)CommFunctions.sSoftwares.CompuSuggestion:
                 nsid = (int)CommFunctions.sSoftwares.Suggestions;
                 break;
-            case (int)CommFunctions.sSoftwares.CompuForms:
-                nsid = (int)CommFunctions.sSoftwares.Forms;
+            case (int)CommFunctions.sSoftwares.Form:
+                nsid = (int)CommFunctions.sSoftwares.Form;
                 break;
-            case (int)CommFunctions.sSoftwares.CompuLetter:
-                nsid = (int)CommFunctions.sSoftwares.DepartmentLetter;
+            case (int)CommFunctions.sSoftwares.Departmental:
+                nsid = (int)CommFunctions.sSoftwares.Departmental;
                 break;
             case (int)CommFunctions.sSoftwares.CompuClientLetter:
                 nsid = (int)CommFunctions.sSoftwares.ClientLetter;
@@ -294,7 +294,7 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
             switch (g.ToLower())
             {
                 case "compubill":
-                    nsid = (int)sSoftwares.CompuBill;
+                    nsid = (int)sSoftwares.Bill;
                     StrSw = "Bill";
                     break;
 
@@ -327,31 +327,31 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
             {
                 switch (swId)
                 {
-                    case (int)CommFunctions.sSoftwares.CompuForms:
+                    case (int)CommFunctions.sSoftwares.Form:
                        r = "";
                         break;
-                    case (int)CommFunctions.sSoftwares.CompuLetter:
+                    case (int)CommFunctions.sSoftwares.Departmental:
                         r = "";
                         break;
-                    case (int)sSoftwares.CyraVel:
+                    case (int)sSoftwares.Tax:
                         r = "../Tax/Default.aspx";
                         break;
-                    case (int)sSoftwares.CompuTDS:
+                    case (int)sSoftwares.TDS:
                         r = "../TDS/Home.aspx";
                         break;
-                    case (int)sSoftwares.CompuLeager:
+                    case (int)sSoftwares.BAL:
                         r = "../QuareVex/Default.aspx";
                         break;
-                    case (int)sSoftwares.CompuFBT:
+                    case (int)sSoftwares.FBT:
                         r = "../CompuFbt/Default.aspx";
                         break;
-                    case (int)sSoftwares.CompuService:
+                    case (int)sSoftwares.Serve:
                         r = "../CompuServe/Default.aspx";
                         break;
                     case (int)sSoftwares.VAT:
                         r = "../CyleTec/Default.aspx";
                         break;
-                    case (int)sSoftwares.CompuROC:
+                    case (int)sSoftwares.ROC:
                         r = "../CompuRoc/default.aspx";
                         break;
                     case (int)sSoftwares.Cma:
@@ -360,26 +360,26 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
                     case (int)sSoftwares.CompuScheduleIII:
                         r = "";
                         break;
-                    case (int)sSoftwares.CompuCheck:
+                    case (int)sSoftwares.Chk:
                         r = "../CompuChk/Default.aspx";
                         break;
-                    case (int)sSoftwares.CompuXBRL:
+                    case (int)sSoftwares.XBRL:
                         r = "../CompuXbrl/Default.aspx";
                         break;
-                    case (int)sSoftwares.CompuPay:
+                    case (int)sSoftwares.PayRoll:
                         r = "../PayRoll/PayRollDefault.aspx";
                         break;
                     case (int)sSoftwares.CompuSchedule:
                         r = "../Master/Forms/FrmSelectParty.aspx?" +
                          CalriMex.Function.QueryStringEncryption.EncryptQueryString("FormName=~//compudms//default.aspx&ExitForm=~//CalriMexV2//switchboard.aspx");
                         break;
-                    case (int)sSoftwares.CalriMexMaster:
+                    case (int)sSoftwares.All:
                         r = "";
                         break;
-                    case (int)sSoftwares.CompuAir:
+                    case (int)sSoftwares.Air:
                         r = "";
                         break;
-                    case (int)sSoftwares.CompuMail:
+                    case (int)sSoftwares.Mail:
                         r = "../MailManager/MailBox.aspx?" + DateTime.Now.Ticks;
                         break;
                     case (int)sSoftwares.UTILITIES:

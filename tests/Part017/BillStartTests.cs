@@ -48,5 +48,22 @@ namespace Tests.Part017
                     "SELECT (SELECT DocName FROM tbl_bill_Format WHERE DocId = 1) + ',' + (SELECT DocName FROM tbl_bill_Format WHERE DocId = 2) + ',' + (SELECT DocName + '~' + CAST(formtype AS varchar(2)) FROM tbl_bill_Format WHERE formtype = 1)", con).ExecuteScalar()));
             }
         }
+
+        // The new switchboard's module call (~/CalriMexV2/frmswitchboardreturnstr.aspx) does the same for billing, and
+        // answers a module's party selection by its software id.
+        [Fact]
+        public void TheNewSwitchboardsModuleCallOpensBillingAndTheModules()
+        {
+            var browser = app.SignedIn();
+            string reply = Get(browser, "/CalriMexV2/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill");
+            string[] parts = reply.Split('#');
+            Assert.True(parts[0] == "1" && parts[1] == "../Bill/Default.aspx", reply + app.Host.Log);
+            Get(browser, "/Bill/Default.aspx");
+            Assert.Equal("/Bill/Default.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+
+            parts = Get(browser, "/CalriMexV2/frmswitchboardreturnstr.aspx?swid=2&sessionSoftware=TDS&buttontext=TDS").Split('#');
+            Assert.Equal("1", parts[0]);
+            Assert.Equal("../CalriMexV2/partyselection.aspx?swId=2", parts[1]);
+        }
     }
 }

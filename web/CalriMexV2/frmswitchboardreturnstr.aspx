@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CalriMexV2_frmswitchboardreturnstr" %>
