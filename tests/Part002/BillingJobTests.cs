@@ -187,6 +187,78 @@ namespace Tests.Part002
         }
     }
 
+    // The reports of every company (Bill_AjaxReport's all-company choices): outstanding bills, collection and the bill list
+    // (also of one company), and a party's outstanding bills, each with the companies' bills and receipts.
+    [Collection("SqlServer")]
+    public class AllCompanyReportTests
+    {
+        readonly SqlServerFixture sql;
+
+        public AllCompanyReportTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void EachReportTakesTheBillsAndReceiptsOfEveryCompany()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno) VALUES ('A051', 'Sethi Foods', 'AAAPS1234K')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).AllCompanies("A051");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("Kulkarni & Co", r[1]);          // outstanding: the unpaid bill of each company, not the one received
+            Assert.Contains("Bhatt Associates", r[1]);
+            Assert.Contains("KC/2", r[1]);
+            Assert.Contains("BA/1", r[1]);
+            Assert.DoesNotContain("KC/1", r[1]);
+            Assert.Contains("R-1", r[2]);                     // collection: the receipt with the bill it settled
+            Assert.Contains("KC/1", r[2]);
+            Assert.Contains("Sethi Foods", r[2]);
+            foreach (string no in new[] { "KC/1", "KC/2", "BA/1" }) Assert.Contains(no, r[3]);   // the bill list of every company
+            Assert.Contains("Tax audit", r[3]);
+            Assert.Contains("AAAPS1234K", r[3]);
+            Assert.Contains("BA/1", r[4]);                    // and of one
+            Assert.DoesNotContain("KC/1", r[4]);
+            Assert.Contains("KC/2", r[5]);                    // the party's outstanding bills of every company, and its due in one
+            Assert.Contains("BA/1", r[5]);
+            Assert.DoesNotContain("KC/1", r[5]);
+            Assert.Equal("500", r[6]);
+        }
+    }
+
+    // The GST registers of the report page: of bills (with each bill's HSN/SAC code and its GST) and of credit notes
+    // (with the bill each corrects), of one company or of every company.
+    [Collection("SqlServer")]
+    public class GstRegisterTests
+    {
+        readonly SqlServerFixture sql;
+
+        public GstRegisterTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheRegistersListTheBillsAndNotesWithTheirGst()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('G061', 'Arora Fabrics')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).GstRegisters("G061");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("GR/1", r[1]);                    // the company's bills
+            Assert.Contains("Arora Fabrics", r[1]);
+            Assert.Contains("998222", r[1]);
+            Assert.Contains("1180.00", r[1]);
+            Assert.DoesNotContain("HS/1", r[1]);
+            Assert.Contains("GR/1", r[2]);                    // every company's
+            Assert.Contains("HS/1", r[2]);
+            Assert.Contains("CN/1", r[3]);                    // the credit note with its bill
+            Assert.Contains("GR/1", r[3]);
+            Assert.Contains("236.00", r[3]);
+            Assert.Contains("CN/1", r[4]);
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -298,6 +370,61 @@ namespace Tests.Part002
             catch (Exception e) { return new[] { e.ToString() }; }
         }
 
+        public string[] AllCompanies(string party)
+        {
+            try
+            {
+                Session();
+                var k = new BillCompany { Name = "Kulkarni & Co", billPrefix = "KC/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                k.SaveCompany();
+                var b = new BillCompany { Name = "Bhatt Associates", billPrefix = "BA/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                b.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = k.CompanyId;
+                NewBill(k.CompanyId, party, "Audit fees", 1000, 90, 90, out int paid);
+                NewBill(k.CompanyId, party, "Return filing", 500, 0, 0, out int _);
+                NewBill(b.CompanyId, party, "Tax audit", 2000, 180, 180, out int _);
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = k.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                    Receipt_No = "R-1", Cash_Amount = 1180, Total_Amount = 1180, Grand_Total = 1180 };
+                rec.SaveReceipt();
+                new ReceiptTran { Bill_Id = paid, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
+                string tmp = Path.GetTempPath();
+                return new[] { "ok",
+                    new Bill_outstanding.clsoutstanding().Print_outStandingBillsAllCompDate(Path.Combine(tmp, "OutST.rtf"), "", 1, false, false, "", "", 0, 0, 0, "0", false, 0),
+                    new Bill_collection.clscollection().Print_CollectionAllpartyAllComp(Path.Combine(tmp, "collection.rtf"), "", 1, false, false, "", "", 0, 0, 0, 0, "0", false, false),
+                    new Bill_Printing.clsPrint().Print_BilllistAllComp(Path.Combine(tmp, "billlist.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
+                    new Bill_Printing.clsPrint().Print_BilllistComp(Path.Combine(tmp, "billlist.rtf"), 1, b.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingBillsPartyAllcomp(Path.Combine(tmp, "OutST.rtf"), party, 1, false, false, "", "", 0, 0, 0, "0", false),
+                    new Bill_outstanding.clsoutstanding().get_outStandingBillsParty(party, 1, k.CompanyId, "", "", 0, "0") };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] GstRegisters(string party)
+        {
+            try
+            {
+                Session();
+                var g = new BillCompany { Name = "Gupta & Rastogi", billPrefix = "GR/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                g.SaveCompany();
+                var h = new BillCompany { Name = "Hegde & Shetty", billPrefix = "HS/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                h.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = g.CompanyId;
+                NewBill(g.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill, "998222");
+                NewBill(h.CompanyId, party, "Return filing", 500, 45, 45, out int _);
+                var dc = new DClMaster { DC_Id = -1, Company_Id = g.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/1",
+                    Total_Amount = 200, CGST_Rate = 9, SGST_Rate = 9, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
+                dc.SaveBill();
+                string tmp = Path.GetTempPath();
+                var p = new Bill_Printing.clsPrint();
+                return new[] { "ok",
+                    p.Print_GSTTaxComp(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    p.Print_GSTTaxAllComp(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
+                    p.Print_GSTTaxCompDC(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    p.Print_GSTTaxAllCompDC(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
         public string[] Job(string party, string company, string prefix)
         {
             try
@@ -328,7 +455,7 @@ namespace Tests.Part002
             catch (Exception e) { return new[] { e.ToString() }; }
         }
 
-        static string NewBill(int company, string party, string particular, int amount, double cgst, double sgst, out int billId)
+        static string NewBill(int company, string party, string particular, int amount, double cgst, double sgst, out int billId, string hsn = "")
         {
             var b = new BillMaster { Bill_Id = -1, Company_Id = company, CodeNo = party, Bill_Date = "2024-06-01", Ass_Year = "2024",
                 Total_Amount = amount, CGST_Amount = cgst, SGST_Amount = sgst, Grand_Total = (int)(amount + cgst + sgst) };
@@ -336,7 +463,7 @@ namespace Tests.Part002
             b.Bill_No = new BillCompany(company, "GETDETAILS").billPrefix + b.Bill_No;   // as 017's pages number a bill
             b.SaveBill();
             billId = b.Bill_Id;
-            new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024" }.SaveBillTran();
+            new BillTran { Bill_Id = billId, Particular = particular, Amount = amount, Ass_Year = "2024", servicecode = hsn }.SaveBillTran();
             return b.Bill_No;
         }
 

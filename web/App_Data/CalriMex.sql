@@ -538,19 +538,44 @@ GO
 -- default formats (~/Bill/formats/bill.rtf, bill2.rtf, Receipt.rtf) in when there are none (002 clsComman).
 CREATE TABLE tbl_bill_Format (
     DocId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DocName varchar(200) NOT NULL, bDocFile varbinary(max) NULL,
-    formtype int NOT NULL DEFAULT 0
+    formtype int NOT NULL DEFAULT 0, IsDefault int NOT NULL DEFAULT 0
 )
 GO
-CREATE PROCEDURE uspBillFormat @QryType varchar(30), @formtype int = 0, @DocName varchar(200) = NULL, @bDocFile varbinary(max) = NULL,
+-- The firm's own formats (the names the pages' own SQL checks), as the format pages' FormID.
+CREATE VIEW tbl_bill_FormMaster_user AS SELECT DocId AS FormID, DocName AS FormName, formtype FROM tbl_bill_Format WHERE IsDefault = 0
+GO
+-- formtype 0 bill, 1 receipt, 2 debit/credit note. INSERTMASTER: the product's default format (IsDefault 1); INSERT: the
+-- firm's format saved from the editor (@DocId 0: a new one; else that one) answering its DocId; SELECT_1: the formats
+-- listed on the format pages (@defflag 1 the defaults, 2 the firm's) with "DocId~IsDefault"; no @QryType: the list of
+-- the company page.
+CREATE PROCEDURE uspBillFormat @QryType varchar(30) = NULL, @formtype int = 0, @DocName varchar(200) = NULL, @bDocFile varbinary(max) = NULL,
     @DocId int = 0, @defflag int = 0 AS
 IF @QryType = 'COUNTFORMAT'
     SELECT COUNT(*) AS cnt FROM tbl_bill_Format WHERE formtype = @formtype
 ELSE IF @QryType = 'INSERTMASTER'
-    INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype) VALUES (@DocName, @bDocFile, @formtype)
+    INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES (@DocName, @bDocFile, @formtype, 1)
+ELSE IF @QryType = 'INSERT'
+BEGIN
+    IF @DocId > 0
+        UPDATE tbl_bill_Format SET DocName = @DocName, bDocFile = @bDocFile WHERE DocId = @DocId AND IsDefault = 0
+    ELSE
+    BEGIN
+        INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES (@DocName, @bDocFile, @formtype, 0)
+        SET @DocId = SCOPE_IDENTITY()
+    END
+    SELECT @DocId AS DocId
+END
+ELSE IF @QryType = 'SELECT_1'
+    SELECT DocId, DocName AS FormName, CAST(DocId AS varchar(10)) + '~' + CAST(IsDefault AS varchar(1)) AS FormIdWithType
+    FROM tbl_bill_Format WHERE formtype = @formtype AND IsDefault = CASE WHEN @defflag = 1 THEN 1 ELSE 0 END ORDER BY DocName
+ELSE IF @QryType = 'DELETEBYID'
+    DELETE FROM tbl_bill_Format WHERE DocId = @DocId AND IsDefault = 0
 ELSE IF @QryType = 'SELECTBYNAME'
     SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocName = @DocName AND formtype = @formtype
-ELSE IF @QryType = 'SELECTBYID'
-    SELECT DocId, DocName, bDocFile FROM tbl_bill_Format WHERE DocId = @DocId
+ELSE IF @QryType IN ('SELECTBYID', 'SELECTBYIDTMP')
+    SELECT DocId, DocName, DocName AS FormName, bDocFile FROM tbl_bill_Format WHERE DocId = @DocId
+ELSE IF @QryType IS NULL
+    SELECT DocId AS FormId, DocName AS formName FROM tbl_bill_Format WHERE formtype = @formtype ORDER BY DocId
 GO
 -- BILLCOUNT: all bills and those dated from April 2016 (billing's first page reports both once).
 CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0 AS
@@ -638,25 +663,33 @@ ELSE IF @QryType = 'DeleteByReceiptId'
 GO
 -- The outstanding bills report of a company (outbillcompdate, 003 clsoutstanding.Print_outStandingBillsDate): each bill
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
--- on it as Grand_Total; bills received in full are left out.
+-- on it as Grand_Total; bills received in full are left out. outbillallcompdate (Print_outStandingBillsAllCompDate): of every company.
+-- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one; the bill mail and SMS):
+-- of @CodeNo, and with @printDESC 1 the bills' lines.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
-IF @ReportType = 'outbillcompdate'
-    SELECT b.bill_id, b.Company_Id, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
+IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone')
+BEGIN
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS Compname, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
         CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
-    WHERE b.Company_Id = @Company_Id AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (@ReportType = 'outbillallcompdate' OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.Bill_Date, b.bill_id
+    IF @printDESC = 1
+        SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
+        WHERE b.CodeNo = @CodeNo ORDER BY t.bill_id, t.BillTran_Id
+END
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
--- it took as TDS.
+-- it took as TDS. collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
-IF @ReportType = 'collectioncomp'
+IF @ReportType = 'collectionallcomp' SET @Company_Id = NULL
+IF @ReportType IN ('collectioncomp', 'collectionallcomp')
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
     INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE @Company_Id IS NULL OR Company_Id = @Company_Id
@@ -681,6 +714,9 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
+-- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
+-- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
 -- (statestr, of its first address) and the Tally id (guid) given at an earlier export.
@@ -748,6 +784,39 @@ BEGIN
     WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
     ORDER BY r.Receipt_Date, r.receipt_id
 END
+ELSE IF @ReportType = 'billlist'
+BEGIN
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date, ISNULL(p.name, '') AS PartyName,
+        ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname, ISNULL(p.Paccno, '') AS panno,
+        b.Ass_Year AS ass_year, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, b.Bill_Date, b.bill_id
+    SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) ORDER BY t.bill_id, t.BillTran_Id
+END
+ELSE IF @ReportType = 'gsttax'
+BEGIN
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS codeno, ISNULL(p.name, '') AS PartyName, ISNULL(b.GstinNo, '') AS GstinNo,
+        b.Bill_No, b.Bill_Date, ISNULL(b.place_ofsupply, '') AS place_ofsupply, b.Total_Amount, b.IGST_Rate, b.IGST_Amount, b.CGST_Rate, b.CGST_Amount,
+        b.SGST_Rate, b.SGST_Amount, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, b.Bill_Date, b.bill_id
+    SELECT t.bill_id, ISNULL(t.servicecode, '') AS servicecode FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) ORDER BY t.bill_id, t.BillTran_Id
+END
+ELSE IF @ReportType = 'gsttaxDCNOTE'
+    SELECT d.dc_Id, d.Company_Id, ISNULL(c.Name, '') AS CompName, d.CodeNo AS codeno, ISNULL(p.name, '') AS PartyName, ISNULL(d.GstinNo, '') AS GstinNo,
+        d.dc_No AS DC_no, d.dc_date AS DC_Date, ISNULL(b.Bill_No, '') AS bill_no, b.Bill_Date AS bill_Date, d.Total_Amount, d.IGST_Rate, d.IGST_Amount,
+        d.CGST_Rate, d.CGST_Amount, d.SGST_Rate, d.SGST_Amount, d.Grand_Total, ISNULL(d.CostCenterID, 0) AS CostCenterID
+    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id LEFT JOIN pmnam p ON p.codeno = d.CodeNo
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = d.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
+        AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, d.dc_date, d.dc_Id
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
