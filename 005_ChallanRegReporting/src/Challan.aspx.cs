@@ -22,10 +22,10 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         DdlPeriod.Items.Clear();
         DdlPeriod.Items.Add(new ListItem("", "0"));
 
-        // MpVat reads RblstPeriod, where "0" is Yearly, "1" Quarterly and "2" or more a monthly or
+        // VAT (the state VAT forms) reads RblstPeriod, where "0" is Yearly, "1" Quarterly and "2" or more a monthly or
         // shorter period. Period values 13 to 17 are used only for the yearly and quarterly
         // choices.
-        if (softType ==  sSoftwares.MpVat)
+        if (softType ==  sSoftwares.VAT)
         {
             if (RblstPeriod.SelectedValue.Equals("0"))
             {
@@ -158,16 +158,16 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         txtTaxAmount.Focus();
     }
     /// <summary>
-    /// The outer if has no braces, so the first else belongs to the inner chkRAT test. For MpVat
+    /// The outer if has no braces, so the first else belongs to the inner chkRAT test. For VAT
     /// with VatType 1 and chkRAT checked, sumtxt1 gets the case number, assessed-by and tendered-to
     /// fields as well. The last branch passes no excess amount field.
     /// </summary>
     private void attEve(TextBox tx)
     {
         if (softType == sSoftwares.RiTax || softType == sSoftwares.TDSAssesment || 
-            (softType == sSoftwares.MpVat && VatType==3) ||
-            (softType == sSoftwares.MpVat && VatType==1))
-            if (softType == sSoftwares.MpVat && VatType==1 && chkRAT.Checked)
+            (softType == sSoftwares.VAT && VatType==3) ||
+            (softType == sSoftwares.VAT && VatType==1))
+            if (softType == sSoftwares.VAT && VatType==1 && chkRAT.Checked)
                 tx.Attributes.Add("onblur", "return sumtxt1(" + txtTaxAmount.ClientID + "," + txtSurcharge.ClientID +
                     "," + txtEduCess.ClientID + "," + txtHEduCess.ClientID + "," + txtInterest.ClientID +
                     "," + txtOther.ClientID + "," + txtPenalty.ClientID + "," + txtTotal.ClientID + "," + txtExcessAmt.ClientID
@@ -177,7 +177,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             "," + txtEduCess.ClientID + "," + txtHEduCess.ClientID + "," + txtInterest.ClientID +
             "," + txtOther.ClientID + "," + txtPenalty.ClientID + "," + txtTotal.ClientID + "," + txtExcessAmt.ClientID
             + ")");
-        else if (softType == sSoftwares.MpVat && VatType == 2)
+        else if (softType == sSoftwares.VAT && VatType == 2)
             tx.Attributes.Add("onblur", "return sumtxt(" + txtTaxAmount.ClientID + "," + txtSurcharge.ClientID +
             "," + txtEduCess.ClientID + "," + txtHEduCess.ClientID + "," + txtInterest.ClientID +
             "," + txtOther.ClientID + "," + txtPenalty.ClientID + "," + txtTotal.ClientID + "," + txtExcessAmt.ClientID
@@ -212,9 +212,9 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
     {
         DdlBankName.Items.Clear(); DdlBranch.Items.Clear(); 
         
-        // The MpVat e-pay list depends on VatType. Type 2 uses a fixed code list, and type 3 loads
+        // The VAT e-pay list depends on VatType. Type 2 uses a fixed code list, and type 3 loads
         // its own list.
-        if (softType == sSoftwares.MpVat && VatType==2)
+        if (softType == sSoftwares.VAT && VatType==2)
         {
             DdlEPayBank.Items.Clear();
             DdlEPayBank.Items.Insert(0, new ListItem("--Select--", "0"));
@@ -232,7 +232,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             DdlEPayBank.Items.Insert(12, new ListItem("Dena Bank", "0014"));
             DdlEPayBank.Items.Insert(13, new ListItem("Corporation Bank", "0016"));
         }
-        else if (softType == sSoftwares.MpVat && VatType==3) fillBank_MPVAT();
+        else if (softType == sSoftwares.VAT && VatType==3) fillBank_MPVAT();
 
         DataSet ds = dc.FillDataset("uspGetBank");
         if (ds.Tables.Count > 0)
@@ -426,7 +426,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             #endregion
         }
 
-        if (softType == sSoftwares.MpVat)
+        if (softType == sSoftwares.VAT)
         {
             RblstPeriod.Items.Clear();
             RblstPeriod.Items.Add(new ListItem("Yearly", "0"));

@@ -134,7 +134,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 pnlEpay.Visible = false;
                 pnldcbank.Visible = true;
             }
-            else if (dr["ChBankId"].ToString().Equals("0") && softType != CommFunctions.sSoftwares.SalesTaxProfessionalTax)
+            else if (dr["ChBankId"].ToString().Equals("0") && softType != CommFunctions.sSoftwares.VAT)
             {
                 LblBankName.Text = dr["crBankName"].ToString();
                 LblBankBranch.Text = dr["crBankBranch"].ToString();
@@ -167,7 +167,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             // This snapshot is what the grid handler compares against to decide on auto-save.
             // Fields set after this point are not reflected in it.
             HdnLastValues.Value = GenerateText().ToUpper();
-            if (softType == CommFunctions.sSoftwares.VAT)
+            if (softType == CommFunctions.sSoftwares.TCS)
             {
                 RblstPeriod.SelectedIndex = -1;
                 cc.findcombovalue(RblstPeriod, dr["PeriodType"].ToString(), true);
@@ -183,7 +183,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 cc.findcombovalue(DdlPeriod, tempP, true);
                 txtExcessAmt.Text = dr["ExcessAmount"].ToString();
             }
-            if (softType == CommFunctions.sSoftwares.SalesTaxProfessionalTax)
+            if (softType == CommFunctions.sSoftwares.VAT)
             {
                 RblstPeriod.SelectedIndex = -1;
                 cc.findcombovalue(RblstPeriod, dr["PeriodType"].ToString(), true);
@@ -416,9 +416,9 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                     printChallan281();
                 else if (softType == CommFunctions.sSoftwares.Serve)
                     printChln283();
-                else if (softType == CommFunctions.sSoftwares.VAT)
+                else if (softType == CommFunctions.sSoftwares.TCS)
                     printChlnGAR();
-                else if (softType == CommFunctions.sSoftwares.SalesTaxProfessionalTax)
+                else if (softType == CommFunctions.sSoftwares.VAT)
                 {
                     switch (VatType)
                     {

@@ -998,14 +998,26 @@ INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (4, '(0021) N
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (5, '(0034) Securities transaction tax', '282')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (6, '(0033) Gift tax', '282')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (7, '(0032) Wealth tax', '282')
+-- The MP VAT challan's forms (005: the print picks the form by AppId, clearing passes it on by its name).
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (16, 'Form 26', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (17, 'Form 10', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (18, 'Form 27', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (19, 'C.S.T.', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (20, 'Entry Tax', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (21, 'Form 5', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (23, 'Form 39', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (27, 'Luxury Tax', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (31, 'Entertainment Tax', 'MPVAT1')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (1, '(100) Advance tax', '100', 'Advance Tax', '280,283')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (2, '(300) Self assessment tax', '300', 'Self Assessment Tax', '280,282,283')
-INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283,MPVAT1')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (4, '(200) TDS/TCS payable by taxpayer', '200', 'TDS/TCS Payable by Taxpayer', '281')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (5, '(500) Other receipts', '500', 'Other Receipts', '280,282')
 -- The Rajasthan VAT challan's two kinds (005: the first sets the party's advances, the second its demands).
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (6, 'Advance', 'ADV', 'Advance', 'RJVAT1')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (7, 'Demand', 'DMD', 'Demand', 'RJVAT1')
+-- The MP VAT challan's: tax according to the return, or (3 above) tax demanded after assessment.
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (8, 'Tax according to return', 'RET', 'Tax according to return', 'MPVAT1')
 GO
 -- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it). Amounts are whole
 -- rupees (the forms print them as integers).

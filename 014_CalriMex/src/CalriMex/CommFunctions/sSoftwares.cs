@@ -63,7 +63,7 @@ namespace CalriMex.CommFunctions
         Tax_Collection_and_Recovery_Number = 248, TDSSW = 249, TDSJavaApp = 250, TDSC283 = 251, TAN = 252, StampDuty_VAT = 253,
         Software_Server = 254, Software_DMS = 255, Software_Client = 256, Setup = 257, Service16 = 258, SavingScheme = 259,
         SOFT_TAXONE = 260, SFTWRENAME = 261, SERVICE_DEXP = 263, SEBATDSSW = 264, Revenue = 265, RVAT = 266,
-        Other = 267, OrganisationProfileBalanceSheet = 268, OfflineTax = 269, OfficeAssistance = 270, MVAT = 271, MPVAT = 272,
+        Other = 267, OrganisationProfileBalanceSheet = 268, OfflineTax = 269, OfficeAssistance = 270, MVAT = 63, MPVAT = 272,
         Lekha = 273, ITR7 = 274, ITR6 = 275, ITR5 = 276, ITR4 = 277, ITR3 = 278, ITR2 = 279, ITR1 = 280, ITNS280 = 281,
         ITNS = 282, ITNC281 = 283, ITDPro = 284, HO = 285, Form26QC = 286, Form26QB = 287, Form26Q = 288, Form24Q = 289,
         FINSOFT = 290, Excise = 291, ETDSSW = 292, DocLib = 293, DFO = 294, ComputaxPro = 295, 

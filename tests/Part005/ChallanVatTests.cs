@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Text;
+using System.Text.RegularExpressions;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part005
+{
+    // The state VAT challans of the entry page (~/ChallanRegister/ChallanEntry.aspx, FormType MPVAT1 ...) through the web
+    // host, signed in: the party's registrations come from the VAT software's own database (MP VAT: SoftId 63).
+    public class ChallanVatTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public ChallanVatTests(WebAppFixture app) { this.app = app; }
+
+        void Sql(string db, string q)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                new SqlCommand(q, con).ExecuteNonQuery();
+            }
+        }
+
+        static string Post(System.Net.WebClient browser, Uri url, string page, NameValueCollection values)
+        {
+            var form = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"(__[A-Z]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (string key in values) form[key] = values[key];
+            return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form));
+        }
+
+        static string Text(string rtf)
+        {
+            return Regex.Replace(Regex.Replace(Regex.Replace(rtf, @"\\[a-z]+-?\d* ?", ""), "[{}]", ""), @"\s+", " ");
+        }
+
+        [Fact]
+        public void AnMpVatProfessionalTaxChallanIsSavedAndPrintedAsForm10WithThePartysRegistration()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name) VALUES ('M505', 'Malwa Textiles')");
+            Sql("CyleTec_MPVAT", "INSERT INTO tbl_mpvat_Pinfo (ClientId, FormTypePTax, PTRegNo7, PTRegNo9) VALUES ('M505', 1, 'PT7-4455', 'PT9-9911')");
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=MPVAT1&CodeNo=M505");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Malwa Textiles", page);
+            // The year to pay for, and the party files Form 7 (its choice fixed by the VAT software).
+            Assert.Contains("<option value=\"17\">Yearly</option>", page);
+            Assert.Matches("<input[^>]*value=\"Form-7\"[^>]*checked=\"checked\"", page);
+
+            page = Post(browser, url, page, new NameValueCollection
+            {
+                { "DdlAssYear", "2024" }, { "RbtnPayMode", "1" }, { "txtChallanDate", "10-Jul-2024" }, { "RbtnApplicable", "17" },
+                { "RbtnTypeofPayment", "8" }, { "RblstPeriod", "0" }, { "DdlPeriod", "17" }, { "rbl10", "Form-7" }, { "txtTaxAmount", "2500" },
+                { "txtToWhomeTendered", "State Bank of India" }, { "txtCaseNo", "C-77" },
+                { "RbtnBlankChallan", "1" }, { "RbtnChallanoldnew", "1" }, { "BtnPrintPreview", "Print" },
+            });
+            Assert.Contains("RTF2.aspx", page);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var reader = new SqlCommand("SELECT SoftNo, TaxApplicable, Period, Form7or9, BankName, Total FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'M505' AND FormNo = 'MPVAT1'", con).ExecuteReader();
+                Assert.True(reader.Read(), app.Host.Log);
+                Assert.Equal(6, Convert.ToInt32(reader["SoftNo"]));
+                Assert.Equal(17, Convert.ToInt32(reader["TaxApplicable"]));
+                Assert.Equal(17, Convert.ToInt32(reader["Period"]));
+                Assert.Equal(7, Convert.ToInt32(reader["Form7or9"]));
+                Assert.Equal("C-77", reader["BankName"]);
+                Assert.Equal(2500m, Convert.ToDecimal(reader["Total"]));
+            }
+
+            // The MP form (not the GAR), with the Form 7 registration and the year paid for.
+            string rtf = Text(browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx")));
+            Assert.Contains("Form 10", rtf);
+            Assert.Contains("Malwa Textiles", rtf);
+            Assert.Contains("Registration No:PT7-4455", rtf);
+            Assert.DoesNotContain("PT9-9911", rtf);
+            Assert.Contains("Case No.C-77", rtf);
+            Assert.Contains("Apr - Mar, 2025", rtf);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+-- Schema of the MP VAT software's database (SoftId 63, named in CalriMex..tblAppDatabases for every year), loaded by the
+-- SQL Server stand-in at start: what 005's MP VAT challan (FormType MPVAT1) reads and writes there.
+-- The software's setup, one row per user and year: the registered name of the user's firm, which the challan takes as
+-- its depositor ("to whom tendered").
+CREATE TABLE tbl_mpvat_Setup (
+    UserId int NOT NULL,
+    AssYear int NOT NULL,
+    RegisteredName varchar(200) NULL
+)
+GO
+-- @qryType 'Select': the user's setup of the year. The challan page reads the fourth result set; the setup row stands
+-- in each of the four (no file shows what the other three hold).
+CREATE PROCEDURE Usp_mpvat_Setup @qryType varchar(20), @UserId int, @AssYear int = NULL AS
+IF @qryType = 'Select'
+BEGIN
+    SELECT * FROM tbl_mpvat_Setup WHERE UserId = @UserId AND AssYear = @AssYear
+    SELECT * FROM tbl_mpvat_Setup WHERE UserId = @UserId AND AssYear = @AssYear
+    SELECT * FROM tbl_mpvat_Setup WHERE UserId = @UserId AND AssYear = @AssYear
+    SELECT * FROM tbl_mpvat_Setup WHERE UserId = @UserId AND AssYear = @AssYear
+END
+GO
+-- A party's permanent information: its registrations (LTRegNo luxury tax, PTRegNo7/PTRegNo9 professional tax under
+-- Form 7 or 9, printed on the challans), the professional-tax form it files (FormTypePTax 1: Form 7, 2: Form 9, 3:
+-- either), and its CTD login (Belvanex) for e-payment.
+CREATE TABLE tbl_mpvat_Pinfo (
+    ClientId varchar(20) NOT NULL PRIMARY KEY,
+    BusStatus varchar(100) NULL,
+    NatureBusiness varchar(200) NULL,
+    MandiLicenceNo varchar(50) NULL,
+    MandiLicenceIssuAuth varchar(200) NULL,
+    CentralRegStatus varchar(100) NULL,
+    ApplicableForm smallint NULL,
+    FormType smallint NULL,
+    PaymentTerm smallint NULL,
+    InterestCalc smallint NULL,
+    FormTypePTax smallint NULL,
+    PaymentTermPTax smallint NULL,
+    FormTypeETax smallint NULL,
+    PaymentTermETax varchar(20) NULL,
+    FormTypeLTax varchar(20) NULL,
+    LTRegNo varchar(50) NULL,
+    PTRegNo7 varchar(50) NULL,
+    PTRegNo9 varchar(50) NULL,
+    CircleOffice varchar(200) NULL,
+    Belvanex varchar(100) NULL,
+    BelvanexPT7 varchar(100) NULL,
+    SigningPan varchar(20) NULL,
+    SigningFatherName varchar(200) NULL,
+    SigningDesignation varchar(100) NULL,
+    SigningName varchar(200) NULL
+)
+GO
+-- @QryType 'Select': the party's row; 'Update': saves it (031's import), added when the party has none.
+CREATE PROCEDURE usp_mpvat_Pinfo @QryType varchar(20), @ClientId varchar(20), @BusStatus varchar(100) = NULL,
+    @NatureBusiness varchar(200) = NULL, @MandiLicenceNo varchar(50) = NULL, @MandiLicenceIssuAuth varchar(200) = NULL,
+    @CentralRegStatus varchar(100) = NULL, @ApplicableForm smallint = NULL, @FormType smallint = NULL,
+    @PaymentTerm smallint = NULL, @InterestCalc smallint = NULL, @FormTypePTax smallint = NULL,
+    @PaymentTermPTax smallint = NULL, @FormTypeETax smallint = NULL, @PaymentTermETax varchar(20) = NULL,
+    @FormTypeLTax varchar(20) = NULL, @PTRegNo9 varchar(50) = NULL, @CircleOffice varchar(200) = NULL,
+    @Belvanex varchar(100) = NULL, @BelvanexPT7 varchar(100) = NULL, @SigningPan varchar(20) = NULL,
+    @SigningFatherName varchar(200) = NULL, @SigningDesignation varchar(100) = NULL, @SigningName varchar(200) = NULL AS
+IF @QryType = 'Select'
+    SELECT * FROM tbl_mpvat_Pinfo WHERE ClientId = @ClientId
+ELSE IF @QryType = 'Update'
+BEGIN
+    IF NOT EXISTS (SELECT ClientId FROM tbl_mpvat_Pinfo WHERE ClientId = @ClientId)
+        INSERT INTO tbl_mpvat_Pinfo (ClientId) VALUES (@ClientId)
+    UPDATE tbl_mpvat_Pinfo SET BusStatus = @BusStatus, NatureBusiness = @NatureBusiness, MandiLicenceNo = @MandiLicenceNo,
+        MandiLicenceIssuAuth = @MandiLicenceIssuAuth, CentralRegStatus = @CentralRegStatus, ApplicableForm = @ApplicableForm,
+        FormType = @FormType, PaymentTerm = @PaymentTerm, InterestCalc = @InterestCalc, FormTypePTax = @FormTypePTax,
+        PaymentTermPTax = @PaymentTermPTax, FormTypeETax = @FormTypeETax, PaymentTermETax = @PaymentTermETax,
+        FormTypeLTax = @FormTypeLTax, PTRegNo9 = @PTRegNo9, CircleOffice = @CircleOffice, Belvanex = @Belvanex,
+        BelvanexPT7 = @BelvanexPT7, SigningPan = @SigningPan, SigningFatherName = @SigningFatherName,
+        SigningDesignation = @SigningDesignation, SigningName = @SigningName
+    WHERE ClientId = @ClientId
+END
+GO
