@@ -82,5 +82,43 @@ namespace Tests.Part005
             Assert.Contains("Case No.C-77", rtf);
             Assert.Contains("Apr - Mar, 2025", rtf);
         }
+
+        [Fact]
+        public void AClearedMpVatChallanIsPassedOnToTheVatSoftwareWithItsQuarterAndForm()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch) VALUES ('0510308', 'State Bank of India', 'Indore Main')", con).ExecuteNonQuery();
+                // Form 10 (professional tax) for the second quarter, and for the whole year (paid on Form 9).
+                new SqlCommand("INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, TaxApplicable, Period, Total, isDispatch) VALUES (6, 'MPVAT1', 'M606', 2024, 17, 14, 1200, 1)", con).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, TaxApplicable, Period, Total, isDispatch) VALUES (6, 'MPVAT1', 'M606', 2024, 17, 17, 2500, 1)", con).ExecuteNonQuery();
+                var ids = new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'M606' ORDER BY Period", con).ExecuteReader();
+                var browser = app.SignedIn();
+                // The register is opened on the party's challans first (the year of the register).
+                browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=MPVAT1&CodeNo=M606"));
+                while (ids.Read())
+                    Assert.Equal("pass", browser.DownloadString(app.Host.Url("/ChallanRegister/ClearingEntry.aspx?chId=" + ids[0] + "&bsrNo=0510308&chNo=0" + ids[0] + "&chDate=20-Aug-2024&trnType=Clearing")));
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CyleTec_MPVAT")))
+            {
+                con.Open();
+                var reader = new SqlCommand("SELECT Quarter, Month, FormNo, LocalFormNo, Amount, BsrCode, BankName, Branch, CDate, ChType FROM tbl_mpvat_Challan WHERE ClientId = 'M606' ORDER BY Amount", con).ExecuteReader();
+                Assert.True(reader.Read(), app.Host.Log);
+                Assert.Equal(2, Convert.ToInt32(reader["Quarter"]));
+                Assert.Equal("10", reader["FormNo"]);
+                Assert.Equal("7", reader["LocalFormNo"]);
+                Assert.Equal(1200m, Convert.ToDecimal(reader["Amount"]));
+                Assert.Equal("0510308", reader["BsrCode"]);
+                Assert.Equal("State Bank of India", reader["BankName"]);
+                Assert.Equal("Indore Main", reader["Branch"]);
+                Assert.Equal(new DateTime(2024, 8, 20), Convert.ToDateTime(reader["CDate"]));
+                Assert.Equal(2, Convert.ToInt32(reader["ChType"]));
+                Assert.True(reader.Read());
+                Assert.Equal(4, Convert.ToInt32(reader["Quarter"]));
+                Assert.Equal("9", reader["LocalFormNo"]);
+                Assert.False(reader.Read());
+            }
+        }
     }
 }

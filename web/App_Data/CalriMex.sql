@@ -4207,7 +4207,7 @@ CREATE TABLE pmbnk (
 )
 GO
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
-    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0 AS
+    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL AS
 IF @qrytype = 1243
     UPDATE tbl_Mst_Bank SET IFSCCode = @IFSCCode, MICRCode = @MicrCode WHERE BankId = @BankId
 ELSE IF @qrytype IN (26, 226)
@@ -4215,6 +4215,9 @@ ELSE IF @qrytype IN (26, 226)
     FROM pmbnk WHERE CodeNo = @codeno AND changedt IS NULL AND (@qrytype = 26 OR BankId = @BankId)
     AND (@Yr = 0 OR ((OpenYear IS NULL OR OpenYear <= @Yr) AND (CloseYear IS NULL OR CloseYear = 0 OR CloseYear >= @Yr)))
     ORDER BY BankId
+-- 13: the bank and branch of a BSR code (014 ClsBankFunction.GetBankName, as 005's clearing passes a challan on).
+ELSE IF @qrytype = 13
+    SELECT BankName AS Bank, Branch AS BankBranch FROM tbl_Mst_Bank WHERE BSRCode = @BSRCode
 ELSE
     SELECT BankId, BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
 GO

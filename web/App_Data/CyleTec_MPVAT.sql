@@ -75,3 +75,39 @@ BEGIN
     WHERE ClientId = @ClientId
 END
 GO
+-- The challans paid, as the challan register passes them on when one is cleared (005's ClearingEntry): one row per
+-- register challan (CHSRNO its Chid), its quarter and month of the year, the form it pays for (FormNo 10, 26, 5, 27,
+-- CST, VII; LocalFormNo 7 or 9 for the professional tax of Form 10) and ChType 1 for CST, 2 for the others.
+CREATE TABLE tbl_mpvat_Challan (
+    ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    Quarter int NULL,
+    Month int NULL,
+    BsrCode varchar(20) NULL,
+    BankName varchar(100) NULL,
+    Branch varchar(100) NULL,
+    CDate datetime NULL,
+    ChNo varchar(20) NULL,
+    Amount decimal(18,2) NULL,
+    ChType int NULL,
+    CHSRNO int NULL,
+    FormNo varchar(10) NULL,
+    LocalFormNo varchar(10) NULL
+)
+GO
+-- A challan cleared again (the same CHSRNO) changes its row.
+CREATE PROCEDURE usp_MpVat_InsertChallanFromRegister @ClientId varchar(20), @Quarter int = NULL, @Month int = NULL,
+    @BsrCode varchar(20) = NULL, @BankName varchar(100) = NULL, @CDate datetime = NULL, @ChNo varchar(20) = NULL,
+    @Amount decimal(18,2) = NULL, @ChType int = NULL, @CHSRNO int = NULL, @Branch varchar(100) = NULL,
+    @FormNo varchar(10) = NULL, @LocalFormNo varchar(10) = NULL AS
+IF EXISTS (SELECT ChallanId FROM tbl_mpvat_Challan WHERE CHSRNO = @CHSRNO)
+    UPDATE tbl_mpvat_Challan SET ClientId = @ClientId, Quarter = @Quarter, Month = @Month, BsrCode = @BsrCode,
+        BankName = @BankName, Branch = @Branch, CDate = @CDate, ChNo = @ChNo, Amount = @Amount, ChType = @ChType,
+        FormNo = @FormNo, LocalFormNo = @LocalFormNo
+    WHERE CHSRNO = @CHSRNO
+ELSE
+    INSERT INTO tbl_mpvat_Challan (ClientId, Quarter, Month, BsrCode, BankName, Branch, CDate, ChNo, Amount, ChType, CHSRNO,
+        FormNo, LocalFormNo)
+    VALUES (@ClientId, @Quarter, @Month, @BsrCode, @BankName, @Branch, @CDate, @ChNo, @Amount, @ChType, @CHSRNO, @FormNo,
+        @LocalFormNo)
+GO
