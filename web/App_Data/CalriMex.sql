@@ -1093,14 +1093,26 @@ INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (4, '(0021) N
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (5, '(0034) Securities transaction tax', '282')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (6, '(0033) Gift tax', '282')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (7, '(0032) Wealth tax', '282')
+-- The MP VAT challan's forms (005: the print picks the form by AppId, clearing passes it on by its name).
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (16, 'Form 26', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (17, 'Form 10', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (18, 'Form 27', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (19, 'C.S.T.', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (20, 'Entry Tax', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (21, 'Form 5', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (23, 'Form 39', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (27, 'Luxury Tax', 'MPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (31, 'Entertainment Tax', 'MPVAT1')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (1, '(100) Advance tax', '100', 'Advance Tax', '280,283')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (2, '(300) Self assessment tax', '300', 'Self Assessment Tax', '280,282,283')
-INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283,MPVAT1')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (4, '(200) TDS/TCS payable by taxpayer', '200', 'TDS/TCS Payable by Taxpayer', '281')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (5, '(500) Other receipts', '500', 'Other Receipts', '280,282')
 -- The Rajasthan VAT challan's two kinds (005: the first sets the party's advances, the second its demands).
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (6, 'Advance', 'ADV', 'Advance', 'RJVAT1')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (7, 'Demand', 'DMD', 'Demand', 'RJVAT1')
+-- The MP VAT challan's: tax according to the return, or (3 above) tax demanded after assessment.
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (8, 'Tax according to return', 'RET', 'Tax according to return', 'MPVAT1')
 GO
 -- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it). Amounts are whole
 -- rupees (the forms print them as integers).
@@ -4621,7 +4633,7 @@ CREATE TABLE pmbnk (
 )
 GO
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
-    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0 AS
+    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL AS
 IF @qrytype = 1243
     UPDATE tbl_Mst_Bank SET IFSCCode = @IFSCCode, MICRCode = @MicrCode WHERE BankId = @BankId
 ELSE IF @qrytype IN (26, 226)
@@ -4629,6 +4641,9 @@ ELSE IF @qrytype IN (26, 226)
     FROM pmbnk WHERE CodeNo = @codeno AND changedt IS NULL AND (@qrytype = 26 OR BankId = @BankId)
     AND (@Yr = 0 OR ((OpenYear IS NULL OR OpenYear <= @Yr) AND (CloseYear IS NULL OR CloseYear = 0 OR CloseYear >= @Yr)))
     ORDER BY BankId
+-- 13: the bank and branch of a BSR code (014 ClsBankFunction.GetBankName, as 005's clearing passes a challan on).
+ELSE IF @qrytype = 13
+    SELECT BankName AS Bank, Branch AS BankBranch FROM tbl_Mst_Bank WHERE BSRCode = @BSRCode
 ELSE
     SELECT BankId, BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
 GO
