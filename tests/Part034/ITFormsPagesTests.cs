@@ -401,7 +401,7 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void CrossObjectionsOpenFromTheDashboardAndAreSavedAndPrinted()
+        public void TribunalAppealAndCrossObjectionsAreSavedOpenedAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F36AMaster WHERE PartyCode = 'T034'");
             // The dashboard opens Form 36A at ~/ITForms/Form36A.aspx.
@@ -410,6 +410,8 @@ namespace Tests.Part034
             Assert.EndsWith("/itforms/form36a.aspx", Current.ToLower());
             CreateSaveEditPreview("Tax", "Form of memorandum of cross-objections to the Appellate Tribunal", "Form 36A", "tbl_itf_F36AMaster", "txtAppellant",
                 "txtAppellant", "SUNITA VERMA", "txtRespondent", "DCIT CIRCLE 2 JAIPUR", "txtbench", "JAIPUR");
+            CreateSaveEditPreview("Tax", "Form of appeal to the Appellate Tribunal", "Form 36", "tbl_itf_Form36", "AppealNo",
+                "txtAppealNo", "ITA 417/JP/2024", "txtAppellent", "SUNITA VERMA", "txtVersus", "DCIT CIRCLE 2 JAIPUR", "txtp9", "12-Jun-2024");
         }
 
         [Fact]

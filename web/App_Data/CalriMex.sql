@@ -4217,6 +4217,26 @@ END
 UPDATE tbl_itf_F49AModify_New SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = @DOB, EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = @VerifiedDt, PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch, CountryNameO = @CountryNameO, CountryCode = @CountryCode, AadharNo = @AadharNo, Capacity = @Capacity, VerPlace = @VerPlace, addridR = @addridR, MotherFname = @MotherFname, MotherMname = @MotherMname, MotherSName = @MotherSName, print_motfat = @print_motfat, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
+-- Form 36 (appeal to the Appellate Tribunal); WordData the grounds of appeal as the page's editor holds them (HTML).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 36', 'Form of appeal to the Appellate Tribunal', 0, 1, 'tbl_itf_Form36')
+GO
+CREATE TABLE tbl_itf_Form36 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    Tribunal varchar(1000) NULL, AppealNo varchar(1000) NULL, AppealOf varchar(1000) NULL, Appellant varchar(1000) NULL, Versus varchar(1000) NULL, p1 varchar(1000) NULL, p2 varchar(1000) NULL, p3 varchar(1000) NULL, p3a varchar(1000) NULL, p3b varchar(1000) NULL, p4 varchar(1000) NULL, p5 varchar(1000) NULL, p6 varchar(1000) NULL, p7 varchar(1000) NULL, p8 varchar(1000) NULL, p9 datetime NULL, p10 varchar(1000) NULL, p11 varchar(1000) NULL, p12 varchar(1000) NULL, WordData text NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form36 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20),
+    @Tribunal varchar(1000) = NULL, @AppealNo varchar(1000) = NULL, @AppealOf varchar(1000) = NULL, @Appellant varchar(1000) = NULL, @Versus varchar(1000) = NULL, @p1 varchar(1000) = NULL, @p2 varchar(1000) = NULL, @p3 varchar(1000) = NULL, @p3a varchar(1000) = NULL, @p3b varchar(1000) = NULL, @p4 varchar(1000) = NULL, @p5 varchar(1000) = NULL, @p6 varchar(1000) = NULL, @p7 varchar(1000) = NULL, @p8 varchar(1000) = NULL, @p9 datetime = NULL, @p10 varchar(1000) = NULL, @p11 varchar(1000) = NULL, @p12 varchar(1000) = NULL, @CreationDate datetime = NULL, @WordData text = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form36 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form36', 'Form 36', @CreationDate)
+    INSERT INTO tbl_itf_Form36 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form36 SET Tribunal = @Tribunal, AppealNo = @AppealNo, AppealOf = @AppealOf, Appellant = @Appellant, Versus = @Versus, p1 = @p1, p2 = @p2, p3 = @p3, p3a = @p3a, p3b = @p3b, p4 = @p4, p5 = @p5, p6 = @p6, p7 = @p7, p8 = @p8, p9 = @p9, p10 = @p10, p11 = @p11, p12 = @p12, WordData = @WordData
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
 -- Form 36A (memorandum of cross-objections to the Appellate Tribunal); WordData the statement as the page's editor holds it (HTML).
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 36A', 'Form of memorandum of cross-objections to the Appellate Tribunal', 0, 1, 'tbl_itf_F36AMaster')
 GO
