@@ -401,6 +401,37 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void ServiceTaxCodeApplicationIsSavedWithItsPremisesAsOneFormAndPrinted()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, STC, division) " +
+                    "VALUES ('T034', 0, 'SUNITA TRAVELS', 'AQZPV1234KST001', 'JAIPUR-II')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_TaxCode WHERE CodeNo = 'T034'; DELETE FROM tbl_srv_TaxCodeDetail WHERE CodeNo = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Application for service tax code", "ddlAssYear", "2016", "hdnCheckAX", "false");
+            Assert.Contains("value=\"JAIPUR-II\"", form);
+
+            // Print saves the premises and the form as one form, then prints it.
+            Post(Current, form, "txtadd1", "14 MI ROAD", "txtPlace", "JAIPUR", "chkDescription", "8", "DGGrid$ctl02$txtName", "SUNITA TRAVELS AJMER",
+                "DGGrid$ctl02$txtAddressProvided", "STATION ROAD AJMER", "DGGrid$ctl02$txtServicebeing", "Tour operator", "Button2", "Button2");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5")));
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_TaxCode WHERE CodeNo = 'T034'"));
+            Assert.Equal("STATION ROAD AJMER", Scalar("SELECT Address FROM tbl_srv_TaxCodeDetail WHERE CodeNo = 'T034' AND SrNo1 = " + srNo));
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.Contains("14 MI ROAD", rtf);
+            Assert.Contains("SUNITA TRAVELS AJMER", rtf);
+            Assert.Contains("Tour operator", rtf);
+
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "frmServiceTaxCode",
+                "HdnTblName", "tbl_srv_TaxCode", "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"14 MI ROAD\"", edit);
+            Assert.Contains("value=\"STATION ROAD AJMER\"", edit);
+        }
+
+        [Fact]
         public void TribunalAppealAndCrossObjectionsAreSavedOpenedAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F36AMaster WHERE PartyCode = 'T034'");

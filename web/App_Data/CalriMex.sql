@@ -4358,6 +4358,98 @@ UPDATE tbl_srv_FormASTR2 SET Address1 = @Address1, Address2 = @Address2, Address
 WHERE SrNo = @SrNo AND ClientId = @ClientId
 EXEC usp_srv_FormASTRDocs 'tbl_srv_FormASTR2', @SrNo, @ClientId, @DocDetails
 GO
+-- The application for a service tax code (frmServiceTaxCode; the print reads it with QryType Report: the form, its premises,
+-- the names of its categories and the registration from the service-tax database) and its premises (usp_srv_TaxCodeDetail:
+-- the page's grid as XML, <TaxCodeDetail SrNo="1" Name="..." .../>, one a premises). The premises are saved first: a new
+-- form's premises make the form, which the form's own save then finds as the party's one not yet saved (CreationDate unset).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('frmServiceTaxCode', 'Application for service tax code', 0, 5, 'tbl_srv_TaxCode')
+GO
+CREATE TABLE tbl_srv_TaxCode (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, CodeNo varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL,
+    Add1 varchar(500) NULL, Add2 varchar(500) NULL, Add3 varchar(500) NULL, Block varchar(200) NULL, Village varchar(200) NULL, Town varchar(200) NULL, PostOffice varchar(200) NULL, Email varchar(200) NULL, LocationCode varchar(50) NULL, IsPayTax bit NULL, [Date] datetime NULL, Place varchar(100) NULL, City varchar(100) NULL, PAN varchar(10) NULL, RNO varchar(50) NULL, PinCode varchar(10) NULL, Fax varchar(50) NULL, State varchar(100) NULL, Tel varchar(50) NULL, Ex_Code varchar(50) NULL, Category varchar(200) NULL, div varchar(100) NULL, comm varchar(100) NULL
+)
+GO
+CREATE TABLE tbl_srv_TaxCodeDetail (
+    SrNo1 int NOT NULL, CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, Name varchar(200) NULL, Address varchar(500) NULL, ServBeing varchar(200) NULL,
+    TelePhone varchar(50) NULL, Fax varchar(50) NULL, Email varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_srv_TaxCodeNewForm @SrNo1 int OUTPUT, @CodeNo varchar(20), @AssYear int, @UserId varchar(20) AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_srv_TaxCode WHERE SrNo = @SrNo1 AND CodeNo = @CodeNo)
+BEGIN
+    SET @SrNo1 = (SELECT MAX(SrNo) FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND CreationDate IS NULL)
+    IF @SrNo1 IS NULL
+    BEGIN
+        SELECT @SrNo1 = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName)
+        VALUES (@SrNo1, @UserId, @CodeNo, @AssYear, 5, 'tbl_srv_TaxCode', 'frmServiceTaxCode')
+        INSERT INTO tbl_srv_TaxCode (SrNo, UserId, CodeNo, AssYear) VALUES (@SrNo1, @UserId, @CodeNo, @AssYear)
+    END
+END
+GO
+CREATE PROCEDURE usp_srv_TaxCode @QryType varchar(20), @CodeNo varchar(20), @AssYear int = NULL, @SrNo1 int = 0, @UserId varchar(20) = NULL,
+    @CreationDate datetime = NULL, @Add1 varchar(500) = NULL, @Add2 varchar(500) = NULL, @Add3 varchar(500) = NULL, @Block varchar(200) = NULL, @Village varchar(200) = NULL, @Town varchar(200) = NULL, @PostOffice varchar(200) = NULL, @Email varchar(200) = NULL, @LocationCode varchar(50) = NULL, @IsPayTax bit = NULL, @Date datetime = NULL, @Place varchar(100) = NULL, @City varchar(100) = NULL, @PAN varchar(10) = NULL, @RNO varchar(50) = NULL, @PinCode varchar(10) = NULL, @Fax varchar(50) = NULL, @State varchar(100) = NULL, @Tel varchar(50) = NULL, @Ex_Code varchar(50) = NULL, @Category1 varchar(200) = NULL, @Div varchar(100) = NULL, @Comm varchar(100) = NULL AS
+IF @QryType = 'Select'
+    SELECT * FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND SrNo = @SrNo1
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+ELSE IF @QryType = 'Report'
+BEGIN
+    SELECT * FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND SrNo = @SrNo1
+    SELECT SrNo, Name, Address, ServBeing, TelePhone, Fax, Email FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 ORDER BY SrNo
+    SELECT c.CategoryName FROM CompuServe..tbl_srv_CategoryMaster c, tbl_srv_TaxCode f
+    WHERE f.CodeNo = @CodeNo AND f.SrNo = @SrNo1 AND '~' + f.Category + '~' LIKE '%~' + CAST(c.CategoryId AS varchar(10)) + '~%' ORDER BY c.CategoryId
+    SELECT STC, division, commissionerate FROM CompuServe..tbl_srv_FormMaster WHERE CodeNo = @CodeNo ORDER BY Period
+END
+ELSE
+BEGIN
+    EXEC usp_srv_TaxCodeNewForm @SrNo1 OUTPUT, @CodeNo, @AssYear, @UserId
+    UPDATE tbl_srv_TaxCode SET Add1 = @Add1, Add2 = @Add2, Add3 = @Add3, Block = @Block, Village = @Village, Town = @Town, PostOffice = @PostOffice, Email = @Email, LocationCode = @LocationCode, IsPayTax = @IsPayTax, [Date] = @Date, Place = @Place, City = @City, PAN = @PAN, RNO = @RNO, PinCode = @PinCode, Fax = @Fax, State = @State, Tel = @Tel, Ex_Code = @Ex_Code, Category = @Category1, div = @Div, comm = @Comm, CreationDate = ISNULL(CreationDate, @CreationDate)
+    WHERE SrNo = @SrNo1 AND CodeNo = @CodeNo
+    UPDATE tbl_itf_PartyForms SET CreationDate = ISNULL(CreationDate, @CreationDate) WHERE SrNo = @SrNo1 AND PartyCode = @CodeNo
+END
+GO
+CREATE PROCEDURE usp_srv_TaxCodeDetail @QryType varchar(20), @CodeNo varchar(20), @AssYear int = NULL, @SrNo1 int = 0, @UserId varchar(20) = NULL,
+    @CreationDate datetime = NULL, @nGrid varchar(max) = NULL AS
+DECLARE @p int, @e int, @el varchar(max), @a int, @b int, @i int, @v varchar(500), @row int, @vals varchar(max)
+IF @QryType = 'Select'
+    SELECT SrNo, Name, Address, ServBeing, TelePhone, Fax, Email FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 ORDER BY SrNo
+ELSE
+BEGIN
+    EXEC usp_srv_TaxCodeNewForm @SrNo1 OUTPUT, @CodeNo, @AssYear, @UserId
+    DELETE FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1
+    SET @row = 0
+    SET @p = CHARINDEX('<TaxCodeDetail ', ISNULL(@nGrid, ''))
+    WHILE @p > 0
+    BEGIN
+        SET @e = CHARINDEX('/>', @nGrid, @p)
+        SET @el = SUBSTRING(@nGrid, @p, @e - @p)
+        INSERT INTO tbl_srv_TaxCodeDetail (SrNo1, CodeNo, SrNo) VALUES (@SrNo1, @CodeNo, 0)
+        SET @i = 1
+        WHILE @i <= 6
+        BEGIN
+            SET @a = CHARINDEX(CASE @i WHEN 1 THEN ' Name="' WHEN 2 THEN ' Address="' WHEN 3 THEN ' ServBeing="' WHEN 4 THEN ' TelePhone="' WHEN 5 THEN ' Fax="' ELSE ' Email="' END, @el)
+            SET @v = NULL
+            IF @a > 0
+            BEGIN
+                SET @a = CHARINDEX('"', @el, @a) + 1
+                SET @b = CHARINDEX('"', @el, @a)
+                SET @v = REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@el, @a, @b - @a), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&amp;', '&')
+            END
+            UPDATE tbl_srv_TaxCodeDetail SET Name = CASE WHEN @i = 1 THEN @v ELSE Name END, Address = CASE WHEN @i = 2 THEN @v ELSE Address END,
+                ServBeing = CASE WHEN @i = 3 THEN @v ELSE ServBeing END, TelePhone = CASE WHEN @i = 4 THEN @v ELSE TelePhone END,
+                Fax = CASE WHEN @i = 5 THEN @v ELSE Fax END, Email = CASE WHEN @i = 6 THEN @v ELSE Email END
+            WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 AND SrNo = 0
+            SET @i = @i + 1
+        END
+        SET @row = @row + 1
+        UPDATE tbl_srv_TaxCodeDetail SET SrNo = @row WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 AND SrNo = 0
+        SET @p = CHARINDEX('<TaxCodeDetail ', @nGrid, @e)
+    END
+    -- Only the premises filled in stay.
+    DELETE FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 AND ISNULL(Name, '') = '' AND ISNULL(Address, '') = ''
+END
+GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
 -- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;

@@ -6,7 +6,15 @@
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
 <asp:CheckBox ID="chk" runat="server" />
 <asp:DropDownList ID="chkDescription" runat="server" />
-<asp:GridView ID="DGGrid" runat="server" />
+<asp:GridView ID="DGGrid" runat="server" AutoGenerateColumns="false"><Columns>
+<asp:BoundField DataField="SrNo" HeaderText="S.No." />
+<asp:TemplateField HeaderText="Name"><ItemTemplate><asp:TextBox ID="txtName" runat="server" Text='<%# Eval("Name") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Address"><ItemTemplate><asp:TextBox ID="txtAddressProvided" runat="server" Text='<%# Eval("Address") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="ServBeing"><ItemTemplate><asp:TextBox ID="txtServicebeing" runat="server" Text='<%# Eval("ServBeing") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="TelePhone"><ItemTemplate><asp:TextBox ID="txtTelNos" runat="server" Text='<%# Eval("TelePhone") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Fax"><ItemTemplate><asp:TextBox ID="txtFaxNo" runat="server" Text='<%# Eval("Fax") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Email"><ItemTemplate><asp:TextBox ID="txtEmail" runat="server" Text='<%# Eval("Email") %>' /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:HiddenField ID="hdnButton" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
