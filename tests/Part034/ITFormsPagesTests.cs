@@ -432,6 +432,28 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void Form29CIsSavedOpenedAgainAndPrintedFromItsPage()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29C WHERE PartyCode = 'T034'; DELETE FROM tbl_bal_forms_Master WHERE codeno = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income", "hdnCheckAX", "false");
+            Assert.Contains("form29c.aspx", Current.ToLower());
+            string page = Current;
+            string list = Post(page, form, "TxtPoint5", "2450000", "txtNameSignatory", "CA R K GUPTA", "ddlState", "27", "Button1", "Save");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_Form29C WHERE PartyCode = 'T034'"));
+            Assert.Equal("Maharashtra", Scalar("SELECT States FROM tbl_itf_Form29C WHERE SrNo = " + srNo));
+            Assert.Equal("Form 29C", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
+            Run("INSERT INTO tbl_bal_forms_Master (codeno, Form, Formno, AssYear, BranchId, UDIN) VALUES ('T034', 'FORM29C', " + srNo + ", 2024, 0, '24077881BKCXYZ1234')");
+
+            // Edit opens it with its values; its page prints it with the UDIN the BAL software keeps.
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 29C", "HdnTblName", "tbl_itf_Form29C", "hdnCheckAX", "false");
+            Assert.Contains("value=\"CA R K GUPTA\"", edit);
+            string rtf = Post(Current, edit, "BtnPrint", "BtnPrint");
+            Assert.Contains("2450000", rtf);
+            Assert.Contains("24077881BKCXYZ1234", rtf);
+        }
+
+        [Fact]
         public void TribunalAppealAndCrossObjectionsAreSavedOpenedAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F36AMaster WHERE PartyCode = 'T034'");

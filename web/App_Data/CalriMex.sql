@@ -1295,7 +1295,8 @@ CREATE TABLE tbl_cr_Deductor (
 )
 GO
 -- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address. The party's
--- assessing ward (034's Form 1 (Equalisation levy) prints it) and residential status (Form 30) are held nowhere here: empty.
+-- assessing ward (034's Form 1 (Equalisation levy) prints it) residential status (Form 30) and nature of business (Form 29C) are held
+-- nowhere here: empty.
 CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddType int = 0 AS
 SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
@@ -1303,7 +1304,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -4216,6 +4217,79 @@ BEGIN
 END
 UPDATE tbl_itf_F49AModify_New SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = @DOB, EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = @VerifiedDt, PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch, CountryNameO = @CountryNameO, CountryCode = @CountryCode, AadharNo = @AadharNo, Capacity = @Capacity, VerPlace = @VerPlace, addridR = @addridR, MotherFname = @MotherFname, MotherMname = @MotherMname, MotherSName = @MotherSName, print_motfat = @print_motfat, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- The countries by their dialling codes (Form 29C's address of the signatory).
+CREATE TABLE tblcountry (countrycode varchar(10) NOT NULL PRIMARY KEY, countryname varchar(100) NOT NULL)
+GO
+INSERT INTO tblcountry (countrycode, countryname) VALUES ('91', 'INDIA')
+GO
+-- Form 29C (report under s.115JC, adjusted total income of a person other than a company): the form and its rows of
+-- deductions claimed (usp_itf_Form29C_Tran, by the form's number). QryType 2 the party's form of the year, 4 the number a new
+-- form will take, 5 and 6 the form; 6 of the rows gives the form and its rows (the print). Its UDIN, as the BAL software keeps
+-- it, comes from usp_bal_forms_Master.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 29C', 'Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income', 0, 1, 'tbl_itf_Form29C')
+GO
+CREATE TABLE tbl_itf_Form29C (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    dDate varchar(500) NULL, dtDate varchar(500) NULL, cafirm varchar(500) NULL, place varchar(500) NULL, asign varchar(500) NULL, desig varchar(500) NULL, p1 varchar(500) NULL, p2 varchar(500) NULL, p3 varchar(500) NULL, p4 varchar(500) NULL, p5 varchar(500) NULL, p6 varchar(500) NULL, p7 varchar(500) NULL, p8 varchar(500) NULL, p9 varchar(500) NULL, p10 varchar(500) NULL, p11 varchar(500) NULL, p12 varchar(500) NULL, p13 varchar(500) NULL, p14 varchar(500) NULL, AuditorName varchar(500) NULL, AudSignName varchar(500) NULL, AudMembershipNo varchar(500) NULL, AudStatus varchar(500) NULL, FRNNo varchar(500) NULL, CA_Addr varchar(500) NULL, Auditor_id varchar(500) NULL, NameSignatory varchar(500) NULL, AddFlat varchar(500) NULL, AddVillage varchar(500) NULL, AddPost varchar(500) NULL, AddArea varchar(500) NULL, AddDistrict varchar(500) NULL, States varchar(500) NULL, StateCode varchar(500) NULL, Country varchar(500) NULL, CountryCode varchar(500) NULL, PinCode varchar(500) NULL, FRN varchar(500) NULL, C29Place varchar(500) NULL, Reason varchar(500) NULL, SubSector varchar(500) NULL, NatureCode varchar(500) NULL, claimed35AD varchar(500) NULL, RdoP11 varchar(500) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form29C_Tran (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, UserId varchar(20) NULL, AssYear int NULL,
+    GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form29C @QryType int = NULL, @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
+    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @dDate varchar(500) = NULL, @dtDate varchar(500) = NULL, @cafirm varchar(500) = NULL, @place varchar(500) = NULL, @asign varchar(500) = NULL, @desig varchar(500) = NULL, @p1 varchar(500) = NULL, @p2 varchar(500) = NULL, @p3 varchar(500) = NULL, @p4 varchar(500) = NULL, @p5 varchar(500) = NULL, @p6 varchar(500) = NULL, @p7 varchar(500) = NULL, @p8 varchar(500) = NULL, @p9 varchar(500) = NULL, @p10 varchar(500) = NULL, @p11 varchar(500) = NULL, @p12 varchar(500) = NULL, @p13 varchar(500) = NULL, @p14 varchar(500) = NULL, @AuditorName varchar(500) = NULL, @AudSignName varchar(500) = NULL, @AudMembershipNo varchar(500) = NULL, @AudStatus varchar(500) = NULL, @FRNNo varchar(500) = NULL, @CA_Addr varchar(500) = NULL, @Auditor_id varchar(500) = NULL, @NameSignatory varchar(500) = NULL, @AddFlat varchar(500) = NULL, @AddVillage varchar(500) = NULL, @AddPost varchar(500) = NULL, @AddArea varchar(500) = NULL, @AddDistrict varchar(500) = NULL, @States varchar(500) = NULL, @StateCode varchar(500) = NULL, @Country varchar(500) = NULL, @CountryCode varchar(500) = NULL, @PinCode varchar(500) = NULL, @FRN varchar(500) = NULL, @C29Place varchar(500) = NULL, @Reason varchar(500) = NULL, @SubSector varchar(500) = NULL, @NatureCode varchar(500) = NULL, @claimed35AD varchar(500) = NULL, @RdoP11 varchar(500) = NULL AS
+IF @QryType = 2
+    SELECT SrNo AS srno FROM tbl_itf_Form29C WHERE PartyCode = @PartyCode AND AssYear = @AssYear
+ELSE IF @QryType = 4
+    SELECT ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+ELSE IF @QryType IN (5, 6)
+    SELECT * FROM tbl_itf_Form29C WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form29C WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form29C', 'Form 29C', @CreationDate)
+        INSERT INTO tbl_itf_Form29C (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_itf_Form29C SET FiledDate = @FiledDate, dDate = @dDate, dtDate = @dtDate, cafirm = @cafirm, place = @place, asign = @asign, desig = @desig, p1 = @p1, p2 = @p2, p3 = @p3, p4 = @p4, p5 = @p5, p6 = @p6, p7 = @p7, p8 = @p8, p9 = @p9, p10 = @p10, p11 = @p11, p12 = @p12, p13 = @p13, p14 = @p14, AuditorName = @AuditorName, AudSignName = @AudSignName, AudMembershipNo = @AudMembershipNo, AudStatus = @AudStatus, FRNNo = @FRNNo, CA_Addr = @CA_Addr, Auditor_id = @Auditor_id, NameSignatory = @NameSignatory, AddFlat = @AddFlat, AddVillage = @AddVillage, AddPost = @AddPost, AddArea = @AddArea, AddDistrict = @AddDistrict, States = @States, StateCode = @StateCode, Country = @Country, CountryCode = @CountryCode, PinCode = @PinCode, FRN = @FRN, C29Place = @C29Place, Reason = @Reason, SubSector = @SubSector, NatureCode = @NatureCode, claimed35AD = @claimed35AD, RdoP11 = @RdoP11
+    WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+END
+GO
+CREATE PROCEDURE usp_itf_Form29C_Tran @QryType int = NULL, @UserId varchar(20) = NULL, @AssYear int = NULL, @PartyCode varchar(20) = NULL, @SrNo int = NULL,
+    @SectionName varchar(500) = NULL, @DeductionAmount varchar(50) = NULL, @GridRowIndex int = NULL AS
+IF @QryType = 2
+BEGIN
+    DELETE FROM tbl_itf_Form29C_Tran WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND GridRowIndex = @GridRowIndex
+    INSERT INTO tbl_itf_Form29C_Tran (SrNo, PartyCode, UserId, AssYear, GridRowIndex, SectionName, DeductionAmount)
+    VALUES (@SrNo, @PartyCode, @UserId, @AssYear, @GridRowIndex, @SectionName, @DeductionAmount)
+END
+ELSE IF @QryType = 6
+BEGIN
+    SELECT * FROM tbl_itf_Form29C WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    SELECT SectionName, DeductionAmount FROM tbl_itf_Form29C_Tran WHERE SrNo = @SrNo AND PartyCode = @PartyCode ORDER BY GridRowIndex
+END
+ELSE
+    SELECT * FROM tbl_itf_Form29C_Tran WHERE SrNo = @SrNo AND PartyCode = @PartyCode ORDER BY GridRowIndex
+GO
+-- The audit forms' UDINs and verification as the BAL software keeps them (Select: a form's rows, the latest revision first;
+-- GetRevisedNo: its latest revision).
+CREATE TABLE tbl_bal_forms_Master (
+    codeno varchar(20) NOT NULL, Form varchar(50) NOT NULL, Formno int NULL, AssYear int NULL, BranchId int NULL, RevisedNo int NOT NULL DEFAULT 0,
+    UDIN varchar(50) NULL, Verify_Status varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_bal_forms_Master @QryTyp varchar(20), @codeno varchar(20), @Form varchar(50) = NULL, @Formno int = NULL, @AssYear int = NULL, @BranchId int = 0 AS
+IF @QryTyp = 'GetRevisedNo'
+    SELECT ISNULL(MAX(RevisedNo), 0) FROM tbl_bal_forms_Master WHERE codeno = @codeno AND Form = @Form AND ISNULL(BranchId, 0) = ISNULL(@BranchId, 0)
+ELSE
+    SELECT * FROM tbl_bal_forms_Master WHERE codeno = @codeno AND Form = @Form AND (@Formno IS NULL OR Formno = @Formno) AND (@AssYear IS NULL OR AssYear = @AssYear)
+        AND ISNULL(BranchId, 0) = ISNULL(@BranchId, 0)
+    ORDER BY RevisedNo DESC
 GO
 -- Form 36 (appeal to the Appellate Tribunal); WordData the grounds of appeal as the page's editor holds them (HTML).
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 36', 'Form of appeal to the Appellate Tribunal', 0, 1, 'tbl_itf_Form36')

@@ -6,10 +6,11 @@
 <asp:Button ID="btnP7detail" runat="server" OnClick="btnP7detail_Click" />
 <asp:Button ID="BtnPrint" runat="server" OnClick="BtnPrint_Click" />
 <asp:Button ID="btnReopen" runat="server" />
+<asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click1" />
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
 <asp:DropDownList ID="ddlAuditorName" runat="server" />
-<asp:DropDownList ID="ddlCountry" runat="server" />
-<asp:DropDownList ID="ddlState" runat="server" />
+<asp:DropDownList ID="ddlCountry" runat="server"><asp:ListItem Value="91">INDIA</asp:ListItem></asp:DropDownList>
+<asp:DropDownList ID="ddlState" runat="server"><asp:ListItem Value="08">Rajasthan</asp:ListItem><asp:ListItem Value="07">Delhi</asp:ListItem><asp:ListItem Value="27">Maharashtra</asp:ListItem><asp:ListItem Value="09">Uttar Pradesh</asp:ListItem><asp:ListItem Value="23">Madhya Pradesh</asp:ListItem></asp:DropDownList>
 <asp:HiddenField ID="hddnAuditorId" runat="server" />
 <asp:HiddenField ID="hddnAY" runat="server" />
 <asp:HiddenField ID="hddnBranchId" runat="server" />
