@@ -438,9 +438,8 @@ public partial class ITForms_Default : System.Web.UI.Page
                         dt.Columns.Add("FY");
                         dt.Rows.Add(Addressid, Type, Addr, City, pan, Nature, userName, ass, year);
 
-                        dst = dcn.FillDataset("usp_itf_Form29C_Tran", "@QryType~@UserId~@SrNo~@PartyCode", 6, this.HdnUserId.Value, this.HdnSrNo.Value, this.sCodeNo);
-
-                        dst.Tables.Add(dt);
+                        // The form, its rows, its UDIN and the party's details, as the form's own print reads them (Form 29B's preview likewise).
+                        dst = new ClsDataSource().getData29C(this.HdnSrNo.Value, this.HdnUserId.Value, this.sCodeNo, this.HdnAssYear.Value);
 
 
                         new ClsForm29C(dst).PrintRTF(objRTF);

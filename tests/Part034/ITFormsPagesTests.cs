@@ -451,6 +451,11 @@ namespace Tests.Part034
             string rtf = Post(Current, edit, "BtnPrint", "BtnPrint");
             Assert.Contains("2450000", rtf);
             Assert.Contains("24077881BKCXYZ1234", rtf);
+            // The dashboard's preview prints the same.
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 29C", "HdnTblName", "tbl_itf_Form29C",
+                "HdnAssYear", "2024", "HdnSoft", "TAX", "hdnCheckAX", "false");
+            Assert.Contains("24077881BKCXYZ1234", rtf);
         }
 
         [Fact]
