@@ -242,7 +242,7 @@ namespace Tests.Part034
 
             list = Get("/ITForms/Default.aspx?CodeNo=T034");
             string rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", formName, "HdnTblName", table,
-                "HdnSoft", soft.ToUpper(), "hdnCheckAX", "false");
+                "HdnAssYear", Convert.ToString(Scalar("SELECT AssYear FROM tbl_itf_PartyForms WHERE SrNo = " + srNo)), "HdnSoft", soft.ToUpper(), "hdnCheckAX", "false");
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains(values[1], rtf);
             return srNo;
@@ -429,6 +429,18 @@ namespace Tests.Part034
                 "HdnTblName", "tbl_srv_TaxCode", "HdnSoft", "SERVE", "hdnCheckAX", "false");
             Assert.Contains("value=\"14 MI ROAD\"", edit);
             Assert.Contains("value=\"STATION ROAD AJMER\"", edit);
+        }
+
+        [Fact]
+        public void Form13IsSavedWithItsGridsOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13Latest WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13Latest_Transaction WHERE PartyCode = 'T034'");
+            int srNo = CreateSaveEditPreviewBy("Button1", "Tds", "Application for a certificate for deduction of tax at a lower rate or no deduction of tax", "Form 13 Latest",
+                "tbl_itf_Form13Latest", "AssessingOfficer", "txtTo", "ITO TDS WARD 1 JAIPUR", "txtName", "SUNITA VERMA", "txtvdate", "15-May-2024",
+                "GridViewAnIShI$ctl02$txtField1", "SUNITA STEELS", "GridViewAnIShI$ctl02$txtField2", "AQZPS1234K");
+            // The grid's row is saved under the form's number, with its columns in order.
+            Assert.Equal("AQZPS1234K", Scalar("SELECT Field2 FROM tbl_itf_Form13Latest_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridViewAnIShI'"));
+            Assert.Equal("Advance tax", Scalar("SELECT Field1 FROM tbl_itf_Form13Latest_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridView1' AND RowNo = 0"));
         }
 
         [Fact]
