@@ -242,7 +242,7 @@ namespace Tests.Part034
 
             list = Get("/ITForms/Default.aspx?CodeNo=T034");
             string rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", formName, "HdnTblName", table,
-                "HdnSoft", soft.ToUpper(), "hdnCheckAX", "false");
+                "HdnAssYear", Convert.ToString(Scalar("SELECT AssYear FROM tbl_itf_PartyForms WHERE SrNo = " + srNo)), "HdnSoft", soft.ToUpper(), "hdnCheckAX", "false");
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains(values[1], rtf);
             return srNo;
@@ -401,7 +401,77 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void CrossObjectionsOpenFromTheDashboardAndAreSavedAndPrinted()
+        public void ServiceTaxCodeApplicationIsSavedWithItsPremisesAsOneFormAndPrinted()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, STC, division) " +
+                    "VALUES ('T034', 0, 'SUNITA TRAVELS', 'AQZPV1234KST001', 'JAIPUR-II')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_TaxCode WHERE CodeNo = 'T034'; DELETE FROM tbl_srv_TaxCodeDetail WHERE CodeNo = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Application for service tax code", "ddlAssYear", "2016", "hdnCheckAX", "false");
+            Assert.Contains("value=\"JAIPUR-II\"", form);
+
+            // Print saves the premises and the form as one form, then prints it.
+            Post(Current, form, "txtadd1", "14 MI ROAD", "txtPlace", "JAIPUR", "chkDescription", "8", "DGGrid$ctl02$txtName", "SUNITA TRAVELS AJMER",
+                "DGGrid$ctl02$txtAddressProvided", "STATION ROAD AJMER", "DGGrid$ctl02$txtServicebeing", "Tour operator", "Button2", "Button2");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5")));
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_TaxCode WHERE CodeNo = 'T034'"));
+            Assert.Equal("STATION ROAD AJMER", Scalar("SELECT Address FROM tbl_srv_TaxCodeDetail WHERE CodeNo = 'T034' AND SrNo1 = " + srNo));
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.Contains("14 MI ROAD", rtf);
+            Assert.Contains("SUNITA TRAVELS AJMER", rtf);
+            Assert.Contains("Tour operator", rtf);
+
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "frmServiceTaxCode",
+                "HdnTblName", "tbl_srv_TaxCode", "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"14 MI ROAD\"", edit);
+            Assert.Contains("value=\"STATION ROAD AJMER\"", edit);
+        }
+
+        [Fact]
+        public void Form13IsSavedWithItsGridsOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13Latest WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13Latest_Transaction WHERE PartyCode = 'T034'");
+            int srNo = CreateSaveEditPreviewBy("Button1", "Tds", "Application for a certificate for deduction of tax at a lower rate or no deduction of tax", "Form 13 Latest",
+                "tbl_itf_Form13Latest", "AssessingOfficer", "txtTo", "ITO TDS WARD 1 JAIPUR", "txtName", "SUNITA VERMA", "txtvdate", "15-May-2024",
+                "GridViewAnIShI$ctl02$txtField1", "SUNITA STEELS", "GridViewAnIShI$ctl02$txtField2", "AQZPS1234K");
+            // The grid's row is saved under the form's number, with its columns in order.
+            Assert.Equal("AQZPS1234K", Scalar("SELECT Field2 FROM tbl_itf_Form13Latest_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridViewAnIShI'"));
+            Assert.Equal("Advance tax", Scalar("SELECT Field1 FROM tbl_itf_Form13Latest_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridView1' AND RowNo = 0"));
+        }
+
+        [Fact]
+        public void Form29CIsSavedOpenedAgainAndPrintedFromItsPage()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29C WHERE PartyCode = 'T034'; DELETE FROM tbl_bal_forms_Master WHERE codeno = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income", "hdnCheckAX", "false");
+            Assert.Contains("form29c.aspx", Current.ToLower());
+            string page = Current;
+            string list = Post(page, form, "TxtPoint5", "2450000", "txtNameSignatory", "CA R K GUPTA", "ddlState", "27", "Button1", "Save");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_Form29C WHERE PartyCode = 'T034'"));
+            Assert.Equal("Maharashtra", Scalar("SELECT States FROM tbl_itf_Form29C WHERE SrNo = " + srNo));
+            Assert.Equal("Form 29C", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
+            Run("INSERT INTO tbl_bal_forms_Master (codeno, Form, Formno, AssYear, BranchId, UDIN) VALUES ('T034', 'FORM29C', " + srNo + ", 2024, 0, '24077881BKCXYZ1234')");
+
+            // Edit opens it with its values; its page prints it with the UDIN the BAL software keeps.
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 29C", "HdnTblName", "tbl_itf_Form29C", "hdnCheckAX", "false");
+            Assert.Contains("value=\"CA R K GUPTA\"", edit);
+            string rtf = Post(Current, edit, "BtnPrint", "BtnPrint");
+            Assert.Contains("2450000", rtf);
+            Assert.Contains("24077881BKCXYZ1234", rtf);
+            // The dashboard's preview prints the same.
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 29C", "HdnTblName", "tbl_itf_Form29C",
+                "HdnAssYear", "2024", "HdnSoft", "TAX", "hdnCheckAX", "false");
+            Assert.Contains("24077881BKCXYZ1234", rtf);
+        }
+
+        [Fact]
+        public void TribunalAppealAndCrossObjectionsAreSavedOpenedAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F36AMaster WHERE PartyCode = 'T034'");
             // The dashboard opens Form 36A at ~/ITForms/Form36A.aspx.
@@ -410,6 +480,8 @@ namespace Tests.Part034
             Assert.EndsWith("/itforms/form36a.aspx", Current.ToLower());
             CreateSaveEditPreview("Tax", "Form of memorandum of cross-objections to the Appellate Tribunal", "Form 36A", "tbl_itf_F36AMaster", "txtAppellant",
                 "txtAppellant", "SUNITA VERMA", "txtRespondent", "DCIT CIRCLE 2 JAIPUR", "txtbench", "JAIPUR");
+            CreateSaveEditPreview("Tax", "Form of appeal to the Appellate Tribunal", "Form 36", "tbl_itf_Form36", "AppealNo",
+                "txtAppealNo", "ITA 417/JP/2024", "txtAppellent", "SUNITA VERMA", "txtVersus", "DCIT CIRCLE 2 JAIPUR", "txtp9", "12-Jun-2024");
         }
 
         [Fact]

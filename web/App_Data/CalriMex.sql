@@ -1402,7 +1402,8 @@ CREATE TABLE tbl_cr_Deductor (
 )
 GO
 -- QType 11 and 12 (by address type or id) and 13 (by code) give the same row here: a party has one address. The party's
--- assessing ward (034's Form 1 (Equalisation levy) prints it) and residential status (Form 30) are held nowhere here: empty.
+-- assessing ward (034's Form 1 (Equalisation levy) prints it) residential status (Form 30) and nature of business (Form 29C) are held
+-- nowhere here: empty.
 CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddType int = 0 AS
 SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
@@ -1410,7 +1411,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, d.tanno AS Tan
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -4429,6 +4430,129 @@ END
 UPDATE tbl_itf_F49AModify_New SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = @DOB, EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = @VerifiedDt, PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch, CountryNameO = @CountryNameO, CountryCode = @CountryCode, AadharNo = @AadharNo, Capacity = @Capacity, VerPlace = @VerPlace, addridR = @addridR, MotherFname = @MotherFname, MotherMname = @MotherMname, MotherSName = @MotherSName, print_motfat = @print_motfat, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
+-- The countries by their dialling codes (Form 29C's address of the signatory).
+CREATE TABLE tblcountry (countrycode varchar(10) NOT NULL PRIMARY KEY, countryname varchar(100) NOT NULL)
+GO
+INSERT INTO tblcountry (countrycode, countryname) VALUES ('91', 'INDIA')
+GO
+-- Form 13 (application for a certificate of deduction of tax at a lower rate: a TDS-software form, its latest version Form13Latest):
+-- the form, and its grids' rows (tbl_itf_Form13Latest_Transaction: sPoint the page's grid, Field1.. its columns in order), which the
+-- page writes itself. A new form's rows take the number usp_itf_GetMax gives, the one its form's save then takes.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 13 Latest', 'Application for a certificate for deduction of tax at a lower rate or no deduction of tax', 0, 2, 'tbl_itf_Form13Latest')
+GO
+CREATE TABLE tbl_itf_Form13Latest (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AssessingOfficer varchar(1000) NULL, P1Name varchar(1000) NULL, P1Address varchar(1000) NULL, TdsRate varchar(1000) NULL, Nature varchar(1000) NULL, TcsRate varchar(1000) NULL, P2ii varchar(1000) NULL, p2iv varchar(1000) NULL, p2v varchar(1000) NULL, p2vi varchar(1000) NULL, p2vii varchar(1000) NULL, p2atax varchar(1000) NULL, p2atds varchar(1000) NULL, p2atcs varchar(1000) NULL, p2year1 varchar(1000) NULL, p2year2 varchar(1000) NULL, p2year3 varchar(1000) NULL, p2inc1 varchar(1000) NULL, p2inc2 varchar(1000) NULL, p2inc3 varchar(1000) NULL, p2ttax1 varchar(1000) NULL, p2ttax2 varchar(1000) NULL, p2ttax3 varchar(1000) NULL, verifyI varchar(1000) NULL, verifytrustee varchar(1000) NULL, veriDate datetime NULL, veriplace varchar(1000) NULL, veriAddress varchar(1000) NULL, anxsch1 varchar(1000) NULL, anxsch2 varchar(1000) NULL, ChkValue varchar(1000) NULL, ChkTds bit NULL, ChkTcs bit NULL
+)
+GO
+CREATE TABLE tbl_itf_Form13Latest_Transaction (
+    UserId varchar(20) NULL, SrNo int NOT NULL, RowNo int NULL, sPoint varchar(50) NOT NULL, PartyCode varchar(20) NOT NULL,
+    Field1 varchar(500) NULL, Field2 varchar(500) NULL, Field3 varchar(500) NULL, Field4 varchar(500) NULL, Field5 varchar(500) NULL,
+    Field6 varchar(500) NULL, Field7 varchar(500) NULL, Field8 varchar(500) NULL, Field9 varchar(500) NULL, Field10 varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_GetMax @FieldName varchar(50) = 'SrNo', @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @TableName varchar(100) = NULL AS
+SELECT ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+GO
+CREATE PROCEDURE usp_itf_Form13MasterLatest @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @AssYear int = NULL, @AssessingOfficer varchar(1000) = NULL, @P1Name varchar(1000) = NULL, @P1Address varchar(1000) = NULL, @TdsRate varchar(1000) = NULL, @Nature varchar(1000) = NULL, @TcsRate varchar(1000) = NULL, @P2ii varchar(1000) = NULL, @p2iv varchar(1000) = NULL, @p2v varchar(1000) = NULL, @p2vi varchar(1000) = NULL, @p2vii varchar(1000) = NULL, @p2atax varchar(1000) = NULL, @p2atds varchar(1000) = NULL, @p2atcs varchar(1000) = NULL, @p2year1 varchar(1000) = NULL, @p2year2 varchar(1000) = NULL, @p2year3 varchar(1000) = NULL, @p2inc1 varchar(1000) = NULL, @p2inc2 varchar(1000) = NULL, @p2inc3 varchar(1000) = NULL, @p2ttax1 varchar(1000) = NULL, @p2ttax2 varchar(1000) = NULL, @p2ttax3 varchar(1000) = NULL, @verifyI varchar(1000) = NULL, @verifytrustee varchar(1000) = NULL, @veriDate datetime = NULL, @veriplace varchar(1000) = NULL, @veriAddress varchar(1000) = NULL, @anxsch1 varchar(1000) = NULL, @anxsch2 varchar(1000) = NULL, @ChkValue varchar(1000) = NULL, @ChkTds bit = NULL, @ChkTcs bit = NULL, @CreationDate datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form13Latest WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_Form13Latest', 'Form 13 Latest', @CreationDate)
+    INSERT INTO tbl_itf_Form13Latest (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form13Latest SET AssessingOfficer = @AssessingOfficer, P1Name = @P1Name, P1Address = @P1Address, TdsRate = @TdsRate, Nature = @Nature, TcsRate = @TcsRate, P2ii = @P2ii, p2iv = @p2iv, p2v = @p2v, p2vi = @p2vi, p2vii = @p2vii, p2atax = @p2atax, p2atds = @p2atds, p2atcs = @p2atcs, p2year1 = @p2year1, p2year2 = @p2year2, p2year3 = @p2year3, p2inc1 = @p2inc1, p2inc2 = @p2inc2, p2inc3 = @p2inc3, p2ttax1 = @p2ttax1, p2ttax2 = @p2ttax2, p2ttax3 = @p2ttax3, verifyI = @verifyI, verifytrustee = @verifytrustee, veriDate = @veriDate, veriplace = @veriplace, veriAddress = @veriAddress, anxsch1 = @anxsch1, anxsch2 = @anxsch2, ChkValue = @ChkValue, ChkTds = @ChkTds, ChkTcs = @ChkTcs
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Form 29C (report under s.115JC, adjusted total income of a person other than a company): the form and its rows of
+-- deductions claimed (usp_itf_Form29C_Tran, by the form's number). QryType 2 the party's form of the year, 4 the number a new
+-- form will take, 5 and 6 the form; 6 of the rows gives the form and its rows (the print). Its UDIN, as the BAL software keeps
+-- it, comes from usp_bal_forms_Master.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 29C', 'Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income', 0, 1, 'tbl_itf_Form29C')
+GO
+CREATE TABLE tbl_itf_Form29C (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    dDate varchar(500) NULL, dtDate varchar(500) NULL, cafirm varchar(500) NULL, place varchar(500) NULL, asign varchar(500) NULL, desig varchar(500) NULL, p1 varchar(500) NULL, p2 varchar(500) NULL, p3 varchar(500) NULL, p4 varchar(500) NULL, p5 varchar(500) NULL, p6 varchar(500) NULL, p7 varchar(500) NULL, p8 varchar(500) NULL, p9 varchar(500) NULL, p10 varchar(500) NULL, p11 varchar(500) NULL, p12 varchar(500) NULL, p13 varchar(500) NULL, p14 varchar(500) NULL, AuditorName varchar(500) NULL, AudSignName varchar(500) NULL, AudMembershipNo varchar(500) NULL, AudStatus varchar(500) NULL, FRNNo varchar(500) NULL, CA_Addr varchar(500) NULL, Auditor_id varchar(500) NULL, NameSignatory varchar(500) NULL, AddFlat varchar(500) NULL, AddVillage varchar(500) NULL, AddPost varchar(500) NULL, AddArea varchar(500) NULL, AddDistrict varchar(500) NULL, States varchar(500) NULL, StateCode varchar(500) NULL, Country varchar(500) NULL, CountryCode varchar(500) NULL, PinCode varchar(500) NULL, FRN varchar(500) NULL, C29Place varchar(500) NULL, Reason varchar(500) NULL, SubSector varchar(500) NULL, NatureCode varchar(500) NULL, claimed35AD varchar(500) NULL, RdoP11 varchar(500) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form29C_Tran (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, UserId varchar(20) NULL, AssYear int NULL,
+    GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form29C @QryType int = NULL, @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
+    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @dDate varchar(500) = NULL, @dtDate varchar(500) = NULL, @cafirm varchar(500) = NULL, @place varchar(500) = NULL, @asign varchar(500) = NULL, @desig varchar(500) = NULL, @p1 varchar(500) = NULL, @p2 varchar(500) = NULL, @p3 varchar(500) = NULL, @p4 varchar(500) = NULL, @p5 varchar(500) = NULL, @p6 varchar(500) = NULL, @p7 varchar(500) = NULL, @p8 varchar(500) = NULL, @p9 varchar(500) = NULL, @p10 varchar(500) = NULL, @p11 varchar(500) = NULL, @p12 varchar(500) = NULL, @p13 varchar(500) = NULL, @p14 varchar(500) = NULL, @AuditorName varchar(500) = NULL, @AudSignName varchar(500) = NULL, @AudMembershipNo varchar(500) = NULL, @AudStatus varchar(500) = NULL, @FRNNo varchar(500) = NULL, @CA_Addr varchar(500) = NULL, @Auditor_id varchar(500) = NULL, @NameSignatory varchar(500) = NULL, @AddFlat varchar(500) = NULL, @AddVillage varchar(500) = NULL, @AddPost varchar(500) = NULL, @AddArea varchar(500) = NULL, @AddDistrict varchar(500) = NULL, @States varchar(500) = NULL, @StateCode varchar(500) = NULL, @Country varchar(500) = NULL, @CountryCode varchar(500) = NULL, @PinCode varchar(500) = NULL, @FRN varchar(500) = NULL, @C29Place varchar(500) = NULL, @Reason varchar(500) = NULL, @SubSector varchar(500) = NULL, @NatureCode varchar(500) = NULL, @claimed35AD varchar(500) = NULL, @RdoP11 varchar(500) = NULL AS
+IF @QryType = 2
+    SELECT SrNo AS srno FROM tbl_itf_Form29C WHERE PartyCode = @PartyCode AND AssYear = @AssYear
+ELSE IF @QryType = 4
+    SELECT ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+ELSE IF @QryType IN (5, 6)
+    SELECT * FROM tbl_itf_Form29C WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form29C WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form29C', 'Form 29C', @CreationDate)
+        INSERT INTO tbl_itf_Form29C (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_itf_Form29C SET FiledDate = @FiledDate, dDate = @dDate, dtDate = @dtDate, cafirm = @cafirm, place = @place, asign = @asign, desig = @desig, p1 = @p1, p2 = @p2, p3 = @p3, p4 = @p4, p5 = @p5, p6 = @p6, p7 = @p7, p8 = @p8, p9 = @p9, p10 = @p10, p11 = @p11, p12 = @p12, p13 = @p13, p14 = @p14, AuditorName = @AuditorName, AudSignName = @AudSignName, AudMembershipNo = @AudMembershipNo, AudStatus = @AudStatus, FRNNo = @FRNNo, CA_Addr = @CA_Addr, Auditor_id = @Auditor_id, NameSignatory = @NameSignatory, AddFlat = @AddFlat, AddVillage = @AddVillage, AddPost = @AddPost, AddArea = @AddArea, AddDistrict = @AddDistrict, States = @States, StateCode = @StateCode, Country = @Country, CountryCode = @CountryCode, PinCode = @PinCode, FRN = @FRN, C29Place = @C29Place, Reason = @Reason, SubSector = @SubSector, NatureCode = @NatureCode, claimed35AD = @claimed35AD, RdoP11 = @RdoP11
+    WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+END
+GO
+CREATE PROCEDURE usp_itf_Form29C_Tran @QryType int = NULL, @UserId varchar(20) = NULL, @AssYear int = NULL, @PartyCode varchar(20) = NULL, @SrNo int = NULL,
+    @SectionName varchar(500) = NULL, @DeductionAmount varchar(50) = NULL, @GridRowIndex int = NULL AS
+IF @QryType = 2
+BEGIN
+    DELETE FROM tbl_itf_Form29C_Tran WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND GridRowIndex = @GridRowIndex
+    INSERT INTO tbl_itf_Form29C_Tran (SrNo, PartyCode, UserId, AssYear, GridRowIndex, SectionName, DeductionAmount)
+    VALUES (@SrNo, @PartyCode, @UserId, @AssYear, @GridRowIndex, @SectionName, @DeductionAmount)
+END
+ELSE IF @QryType = 6
+BEGIN
+    SELECT * FROM tbl_itf_Form29C WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    SELECT SectionName, DeductionAmount FROM tbl_itf_Form29C_Tran WHERE SrNo = @SrNo AND PartyCode = @PartyCode ORDER BY GridRowIndex
+END
+ELSE
+    SELECT * FROM tbl_itf_Form29C_Tran WHERE SrNo = @SrNo AND PartyCode = @PartyCode ORDER BY GridRowIndex
+GO
+-- The audit forms' UDINs and verification as the BAL software keeps them (Select: a form's rows, the latest revision first;
+-- GetRevisedNo: its latest revision).
+CREATE TABLE tbl_bal_forms_Master (
+    codeno varchar(20) NOT NULL, Form varchar(50) NOT NULL, Formno int NULL, AssYear int NULL, BranchId int NULL, RevisedNo int NOT NULL DEFAULT 0,
+    UDIN varchar(50) NULL, Verify_Status varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_bal_forms_Master @QryTyp varchar(20), @codeno varchar(20), @Form varchar(50) = NULL, @Formno int = NULL, @AssYear int = NULL, @BranchId int = 0 AS
+IF @QryTyp = 'GetRevisedNo'
+    SELECT ISNULL(MAX(RevisedNo), 0) FROM tbl_bal_forms_Master WHERE codeno = @codeno AND Form = @Form AND ISNULL(BranchId, 0) = ISNULL(@BranchId, 0)
+ELSE
+    SELECT * FROM tbl_bal_forms_Master WHERE codeno = @codeno AND Form = @Form AND (@Formno IS NULL OR Formno = @Formno) AND (@AssYear IS NULL OR AssYear = @AssYear)
+        AND ISNULL(BranchId, 0) = ISNULL(@BranchId, 0)
+    ORDER BY RevisedNo DESC
+GO
+-- Form 36 (appeal to the Appellate Tribunal); WordData the grounds of appeal as the page's editor holds them (HTML).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 36', 'Form of appeal to the Appellate Tribunal', 0, 1, 'tbl_itf_Form36')
+GO
+CREATE TABLE tbl_itf_Form36 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    Tribunal varchar(1000) NULL, AppealNo varchar(1000) NULL, AppealOf varchar(1000) NULL, Appellant varchar(1000) NULL, Versus varchar(1000) NULL, p1 varchar(1000) NULL, p2 varchar(1000) NULL, p3 varchar(1000) NULL, p3a varchar(1000) NULL, p3b varchar(1000) NULL, p4 varchar(1000) NULL, p5 varchar(1000) NULL, p6 varchar(1000) NULL, p7 varchar(1000) NULL, p8 varchar(1000) NULL, p9 datetime NULL, p10 varchar(1000) NULL, p11 varchar(1000) NULL, p12 varchar(1000) NULL, WordData text NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form36 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20),
+    @Tribunal varchar(1000) = NULL, @AppealNo varchar(1000) = NULL, @AppealOf varchar(1000) = NULL, @Appellant varchar(1000) = NULL, @Versus varchar(1000) = NULL, @p1 varchar(1000) = NULL, @p2 varchar(1000) = NULL, @p3 varchar(1000) = NULL, @p3a varchar(1000) = NULL, @p3b varchar(1000) = NULL, @p4 varchar(1000) = NULL, @p5 varchar(1000) = NULL, @p6 varchar(1000) = NULL, @p7 varchar(1000) = NULL, @p8 varchar(1000) = NULL, @p9 datetime = NULL, @p10 varchar(1000) = NULL, @p11 varchar(1000) = NULL, @p12 varchar(1000) = NULL, @CreationDate datetime = NULL, @WordData text = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form36 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form36', 'Form 36', @CreationDate)
+    INSERT INTO tbl_itf_Form36 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form36 SET Tribunal = @Tribunal, AppealNo = @AppealNo, AppealOf = @AppealOf, Appellant = @Appellant, Versus = @Versus, p1 = @p1, p2 = @p2, p3 = @p3, p3a = @p3a, p3b = @p3b, p4 = @p4, p5 = @p5, p6 = @p6, p7 = @p7, p8 = @p8, p9 = @p9, p10 = @p10, p11 = @p11, p12 = @p12, WordData = @WordData
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
 -- Form 36A (memorandum of cross-objections to the Appellate Tribunal); WordData the statement as the page's editor holds it (HTML).
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 36A', 'Form of memorandum of cross-objections to the Appellate Tribunal', 0, 1, 'tbl_itf_F36AMaster')
 GO
@@ -4549,6 +4673,98 @@ UPDATE tbl_srv_FormASTR2 SET Address1 = @Address1, Address2 = @Address2, Address
     NotificationNo = @NotificationNo, c_date = @C_Date, N_date = @N_Date
 WHERE SrNo = @SrNo AND ClientId = @ClientId
 EXEC usp_srv_FormASTRDocs 'tbl_srv_FormASTR2', @SrNo, @ClientId, @DocDetails
+GO
+-- The application for a service tax code (frmServiceTaxCode; the print reads it with QryType Report: the form, its premises,
+-- the names of its categories and the registration from the service-tax database) and its premises (usp_srv_TaxCodeDetail:
+-- the page's grid as XML, <TaxCodeDetail SrNo="1" Name="..." .../>, one a premises). The premises are saved first: a new
+-- form's premises make the form, which the form's own save then finds as the party's one not yet saved (CreationDate unset).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('frmServiceTaxCode', 'Application for service tax code', 0, 5, 'tbl_srv_TaxCode')
+GO
+CREATE TABLE tbl_srv_TaxCode (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, CodeNo varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL,
+    Add1 varchar(500) NULL, Add2 varchar(500) NULL, Add3 varchar(500) NULL, Block varchar(200) NULL, Village varchar(200) NULL, Town varchar(200) NULL, PostOffice varchar(200) NULL, Email varchar(200) NULL, LocationCode varchar(50) NULL, IsPayTax bit NULL, [Date] datetime NULL, Place varchar(100) NULL, City varchar(100) NULL, PAN varchar(10) NULL, RNO varchar(50) NULL, PinCode varchar(10) NULL, Fax varchar(50) NULL, State varchar(100) NULL, Tel varchar(50) NULL, Ex_Code varchar(50) NULL, Category varchar(200) NULL, div varchar(100) NULL, comm varchar(100) NULL
+)
+GO
+CREATE TABLE tbl_srv_TaxCodeDetail (
+    SrNo1 int NOT NULL, CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, Name varchar(200) NULL, Address varchar(500) NULL, ServBeing varchar(200) NULL,
+    TelePhone varchar(50) NULL, Fax varchar(50) NULL, Email varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_srv_TaxCodeNewForm @SrNo1 int OUTPUT, @CodeNo varchar(20), @AssYear int, @UserId varchar(20) AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_srv_TaxCode WHERE SrNo = @SrNo1 AND CodeNo = @CodeNo)
+BEGIN
+    SET @SrNo1 = (SELECT MAX(SrNo) FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND CreationDate IS NULL)
+    IF @SrNo1 IS NULL
+    BEGIN
+        SELECT @SrNo1 = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName)
+        VALUES (@SrNo1, @UserId, @CodeNo, @AssYear, 5, 'tbl_srv_TaxCode', 'frmServiceTaxCode')
+        INSERT INTO tbl_srv_TaxCode (SrNo, UserId, CodeNo, AssYear) VALUES (@SrNo1, @UserId, @CodeNo, @AssYear)
+    END
+END
+GO
+CREATE PROCEDURE usp_srv_TaxCode @QryType varchar(20), @CodeNo varchar(20), @AssYear int = NULL, @SrNo1 int = 0, @UserId varchar(20) = NULL,
+    @CreationDate datetime = NULL, @Add1 varchar(500) = NULL, @Add2 varchar(500) = NULL, @Add3 varchar(500) = NULL, @Block varchar(200) = NULL, @Village varchar(200) = NULL, @Town varchar(200) = NULL, @PostOffice varchar(200) = NULL, @Email varchar(200) = NULL, @LocationCode varchar(50) = NULL, @IsPayTax bit = NULL, @Date datetime = NULL, @Place varchar(100) = NULL, @City varchar(100) = NULL, @PAN varchar(10) = NULL, @RNO varchar(50) = NULL, @PinCode varchar(10) = NULL, @Fax varchar(50) = NULL, @State varchar(100) = NULL, @Tel varchar(50) = NULL, @Ex_Code varchar(50) = NULL, @Category1 varchar(200) = NULL, @Div varchar(100) = NULL, @Comm varchar(100) = NULL AS
+IF @QryType = 'Select'
+    SELECT * FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND SrNo = @SrNo1
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+ELSE IF @QryType = 'Report'
+BEGIN
+    SELECT * FROM tbl_srv_TaxCode WHERE CodeNo = @CodeNo AND SrNo = @SrNo1
+    SELECT SrNo, Name, Address, ServBeing, TelePhone, Fax, Email FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 ORDER BY SrNo
+    SELECT c.CategoryName FROM CompuServe..tbl_srv_CategoryMaster c, tbl_srv_TaxCode f
+    WHERE f.CodeNo = @CodeNo AND f.SrNo = @SrNo1 AND '~' + f.Category + '~' LIKE '%~' + CAST(c.CategoryId AS varchar(10)) + '~%' ORDER BY c.CategoryId
+    SELECT STC, division, commissionerate FROM CompuServe..tbl_srv_FormMaster WHERE CodeNo = @CodeNo ORDER BY Period
+END
+ELSE
+BEGIN
+    EXEC usp_srv_TaxCodeNewForm @SrNo1 OUTPUT, @CodeNo, @AssYear, @UserId
+    UPDATE tbl_srv_TaxCode SET Add1 = @Add1, Add2 = @Add2, Add3 = @Add3, Block = @Block, Village = @Village, Town = @Town, PostOffice = @PostOffice, Email = @Email, LocationCode = @LocationCode, IsPayTax = @IsPayTax, [Date] = @Date, Place = @Place, City = @City, PAN = @PAN, RNO = @RNO, PinCode = @PinCode, Fax = @Fax, State = @State, Tel = @Tel, Ex_Code = @Ex_Code, Category = @Category1, div = @Div, comm = @Comm, CreationDate = ISNULL(CreationDate, @CreationDate)
+    WHERE SrNo = @SrNo1 AND CodeNo = @CodeNo
+    UPDATE tbl_itf_PartyForms SET CreationDate = ISNULL(CreationDate, @CreationDate) WHERE SrNo = @SrNo1 AND PartyCode = @CodeNo
+END
+GO
+CREATE PROCEDURE usp_srv_TaxCodeDetail @QryType varchar(20), @CodeNo varchar(20), @AssYear int = NULL, @SrNo1 int = 0, @UserId varchar(20) = NULL,
+    @CreationDate datetime = NULL, @nGrid varchar(max) = NULL AS
+DECLARE @p int, @e int, @el varchar(max), @a int, @b int, @i int, @v varchar(500), @row int, @vals varchar(max)
+IF @QryType = 'Select'
+    SELECT SrNo, Name, Address, ServBeing, TelePhone, Fax, Email FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 ORDER BY SrNo
+ELSE
+BEGIN
+    EXEC usp_srv_TaxCodeNewForm @SrNo1 OUTPUT, @CodeNo, @AssYear, @UserId
+    DELETE FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1
+    SET @row = 0
+    SET @p = CHARINDEX('<TaxCodeDetail ', ISNULL(@nGrid, ''))
+    WHILE @p > 0
+    BEGIN
+        SET @e = CHARINDEX('/>', @nGrid, @p)
+        SET @el = SUBSTRING(@nGrid, @p, @e - @p)
+        INSERT INTO tbl_srv_TaxCodeDetail (SrNo1, CodeNo, SrNo) VALUES (@SrNo1, @CodeNo, 0)
+        SET @i = 1
+        WHILE @i <= 6
+        BEGIN
+            SET @a = CHARINDEX(CASE @i WHEN 1 THEN ' Name="' WHEN 2 THEN ' Address="' WHEN 3 THEN ' ServBeing="' WHEN 4 THEN ' TelePhone="' WHEN 5 THEN ' Fax="' ELSE ' Email="' END, @el)
+            SET @v = NULL
+            IF @a > 0
+            BEGIN
+                SET @a = CHARINDEX('"', @el, @a) + 1
+                SET @b = CHARINDEX('"', @el, @a)
+                SET @v = REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@el, @a, @b - @a), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&amp;', '&')
+            END
+            UPDATE tbl_srv_TaxCodeDetail SET Name = CASE WHEN @i = 1 THEN @v ELSE Name END, Address = CASE WHEN @i = 2 THEN @v ELSE Address END,
+                ServBeing = CASE WHEN @i = 3 THEN @v ELSE ServBeing END, TelePhone = CASE WHEN @i = 4 THEN @v ELSE TelePhone END,
+                Fax = CASE WHEN @i = 5 THEN @v ELSE Fax END, Email = CASE WHEN @i = 6 THEN @v ELSE Email END
+            WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 AND SrNo = 0
+            SET @i = @i + 1
+        END
+        SET @row = @row + 1
+        UPDATE tbl_srv_TaxCodeDetail SET SrNo = @row WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 AND SrNo = 0
+        SET @p = CHARINDEX('<TaxCodeDetail ', @nGrid, @e)
+    END
+    -- Only the premises filled in stay.
+    DELETE FROM tbl_srv_TaxCodeDetail WHERE CodeNo = @CodeNo AND SrNo1 = @SrNo1 AND ISNULL(Name, '') = '' AND ISNULL(Address, '') = ''
+END
 GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
