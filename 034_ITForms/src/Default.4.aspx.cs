@@ -1301,7 +1301,7 @@ public partial class ITForms_Default : System.Web.UI.Page
 
                         }
 
-                        if ((sSoftwares)this.Session["SoftNo"] == sSoftwares.RVAT && VatStateId == "1")
+                        if ((sSoftwares)this.Session["SoftNo"] == sSoftwares.VAT && VatStateId == "1")
                         {
                             AssYear = Session["ITAssYear"].ToString().Substring(0, 4);
                             if (this.HdnTblName.Value.ToString() == "tbl_rvt_MastCSTA" && Convert.ToInt16(AssYear) >= 2014)

@@ -157,6 +157,28 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void RvatFormPrintsFromTheDashboardsPreview()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_67 WHERE ClientId = 'V034'; INSERT INTO tbl_rvt_67 (ClientId, SrNo, AssYear, PartyCode, opt1, OutTax, Stayed) " +
+                "VALUES ('V034', 5, '2012', 'V034', 1, 98000, 'TAX BOARD')");
+            // The user's VAT forms are Rajasthan's (state 1).
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 1 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                // The dashboard opened for the financial year (its print classes read the year from there), VAT forms picked.
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "5", "HdnFormName", "Form VAT-67", "HdnTblName", "tbl_rvt_67",
+                    "HdnSoft", "RVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                Assert.Contains("98000", rtf);
+                Assert.Contains("TAX BOARD", rtf);
+                Assert.Contains("SUNRISE TRADERS", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
+
+        [Fact]
         public void AnnexureGridSavesItsCellsThroughItsEndpointAndShowsThem()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_18Annex WHERE CodeNo = 'V034'");

@@ -3215,8 +3215,11 @@ GO
 -- A saved form's row (the form's own table, named by the caller), or its annexure rows (@wherecondi: the caller's
 -- further condition, e.g. " and ntype=1").
 CREATE PROCEDURE usp_itf_GetFormData @TableName varchar(100), @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL,
-    @wherecondi varchar(200) = '' AS
+    @wherecondi varchar(200) = '', @SoftNo int = 0, @AssYear int = 0 AS
 DECLARE @sql nvarchar(4000)
+-- A VAT form (the Rajasthan preview, @SoftNo 61): its table in that software's database of the year.
+IF @SoftNo <> 0
+    SELECT @TableName = DataBaseNm + '.dbo.' + @TableName FROM tblAppDatabases WHERE SoftId = @SoftNo AND [Year] = @AssYear
 SET @sql = N'SELECT * FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode ' + ISNULL(@wherecondi, '')
 EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
 GO
