@@ -117,6 +117,25 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void MpForm3SavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form3 WHERE ClientId = 'V034'");
+            string page = Open("form3", 0, "MPVAT");
+            Assert.Contains("/itforms/mpvat/form3.aspx", Current.ToLower());
+            Assert.Contains("value=\"RAMESH GUPTA\"", page);
+            Assert.Contains("value=\"08123456790\"", page);
+
+            Post(Current, page, "btnExit", "btnExit", "txtsociety", "SHREE RAM SAMITI", "txtemployee", "14", "txtGrossturn", "2500000", "txtothName1", "KAMAL JAIN");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CalriMex", "SELECT SrNo FROM tbl_mpvat_Form3 WHERE ClientId = 'V034'")));
+
+            page = Open("form3", 1, "MPVAT");
+            Assert.Contains("value=\"SHREE RAM SAMITI\"", page);
+            Assert.Contains("value=\"14\"", page);
+            Assert.Contains("value=\"2500000", page);
+            Assert.Contains("value=\"KAMAL JAIN\"", page);
+        }
+
+        [Fact]
         public void RvatGridRowsSaveThroughSaveGridRvat()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_01_Encloser WHERE ClientId = 'V034'");

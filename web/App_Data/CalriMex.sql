@@ -2758,7 +2758,7 @@ BEGIN
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
-            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn
+            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -4233,4 +4233,50 @@ ELSE
     SELECT ID, Region, AreaCode, AOType, RangeCode, AONo, Description, AddDescription, City, Building, LType FROM tbl_Mst_AOCode
     WHERE (@Qt NOT IN (1, 3) OR LType = @LType) AND (@Qt NOT IN (2, 3) OR City = @City)
     ORDER BY City, AreaCode, AOType, RangeCode, AONo
+GO
+-- MP VAT Form 3 (034 ITFORMS_MPVAT_form3, ~/ITForms/MPVAT/form3.aspx; its print mp_vat_form3 from the dashboard): the
+-- MP VAT forms of this kind are kept in the main database (SoftId 0), one row per party and form number.
+CREATE TABLE tbl_mpvat_Form3 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear int NULL,
+    UserId int NULL,
+    PaySrno varchar(50) NULL, AddId varchar(10) NULL, AddType varchar(10) NULL, [Date] varchar(20) NULL, Period varchar(50) NULL,
+    NumBed varchar(20) NULL, Society varchar(200) NULL, EmployeeNo varchar(20) NULL, WorkerNo varchar(20) NULL,
+    GrossTurn decimal(18,2) NULL, ThreeWh varchar(20) NULL, FourWh varchar(20) NULL, HeavyVehicle varchar(20) NULL,
+    IncomePYear varchar(50) NULL, othName1 varchar(200) NULL, othAdd1 varchar(500) NULL, othSalary1 varchar(50) NULL,
+    othName2 varchar(200) NULL, othAdd2 varchar(500) NULL, othSalary2 varchar(50) NULL, NameAddId1 varchar(10) NULL,
+    NameAddType1 varchar(10) NULL, NameAddId2 varchar(10) NULL, NameAddType2 varchar(10) NULL, NameAddId3 varchar(10) NULL,
+    NameAddType3 varchar(10) NULL, RegistraNo varchar(50) NULL
+)
+GO
+-- @qryType 1: the form; 2: saves it (a new number, the next of the party's, when @SrNo is 0) and answers its number.
+CREATE PROCEDURE usp_mpvat_Form3 @qryType int, @ClientId varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
+    @UserId int = NULL, @PaySrno varchar(50) = NULL, @AddId varchar(10) = NULL, @AddType varchar(10) = NULL, @date varchar(20) = NULL,
+    @Period varchar(50) = NULL, @NumBed varchar(20) = NULL, @Society varchar(200) = NULL, @EmployeeNo varchar(20) = NULL,
+    @WorkerNo varchar(20) = NULL, @GrossTurn decimal(18,2) = NULL, @ThreeWh varchar(20) = NULL, @FourWh varchar(20) = NULL,
+    @HeavyVehicle varchar(20) = NULL, @IncomePYear varchar(50) = NULL, @othName1 varchar(200) = NULL, @othAdd1 varchar(500) = NULL,
+    @othSalary1 varchar(50) = NULL, @othName2 varchar(200) = NULL, @othAdd2 varchar(500) = NULL, @othSalary2 varchar(50) = NULL,
+    @NameAddId1 varchar(10) = NULL, @NameAddType1 varchar(10) = NULL, @NameAddId2 varchar(10) = NULL, @NameAddType2 varchar(10) = NULL,
+    @NameAddId3 varchar(10) = NULL, @NameAddType3 varchar(10) = NULL, @RegistraNo varchar(50) = NULL AS
+IF @qryType = 1
+    SELECT * FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @qryType = 2
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId
+    IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId AND SrNo = @SrNo)
+        INSERT INTO tbl_mpvat_Form3 (ClientId, SrNo) VALUES (@ClientId, @SrNo)
+    UPDATE tbl_mpvat_Form3 SET PartyCode = @PartyCode, AssYear = @AssYear, UserId = @UserId, PaySrno = @PaySrno, AddId = @AddId,
+        AddType = @AddType, [Date] = @date, Period = @Period, NumBed = @NumBed, Society = @Society, EmployeeNo = @EmployeeNo,
+        WorkerNo = @WorkerNo, GrossTurn = @GrossTurn, ThreeWh = @ThreeWh, FourWh = @FourWh, HeavyVehicle = @HeavyVehicle,
+        IncomePYear = @IncomePYear, othName1 = @othName1, othAdd1 = @othAdd1, othSalary1 = @othSalary1, othName2 = @othName2,
+        othAdd2 = @othAdd2, othSalary2 = @othSalary2, NameAddId1 = @NameAddId1, NameAddType1 = @NameAddType1,
+        NameAddId2 = @NameAddId2, NameAddType2 = @NameAddType2, NameAddId3 = @NameAddId3, NameAddType3 = @NameAddType3,
+        RegistraNo = @RegistraNo
+    WHERE ClientId = @ClientId AND SrNo = @SrNo
+    SELECT @SrNo
+END
 GO
