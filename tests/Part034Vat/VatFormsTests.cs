@@ -117,6 +117,25 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void MpForm3SavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form3 WHERE ClientId = 'V034'");
+            string page = Open("form3", 0, "MPVAT");
+            Assert.Contains("/itforms/mpvat/form3.aspx", Current.ToLower());
+            Assert.Contains("value=\"RAMESH GUPTA\"", page);
+            Assert.Contains("value=\"08123456790\"", page);
+
+            Post(Current, page, "btnExit", "btnExit", "txtsociety", "SHREE RAM SAMITI", "txtemployee", "14", "txtGrossturn", "2500000", "txtothName1", "KAMAL JAIN");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CalriMex", "SELECT SrNo FROM tbl_mpvat_Form3 WHERE ClientId = 'V034'")));
+
+            page = Open("form3", 1, "MPVAT");
+            Assert.Contains("value=\"SHREE RAM SAMITI\"", page);
+            Assert.Contains("value=\"14\"", page);
+            Assert.Contains("value=\"2500000", page);
+            Assert.Contains("value=\"KAMAL JAIN\"", page);
+        }
+
+        [Fact]
         public void RvatGridRowsSaveThroughSaveGridRvat()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_01_Encloser WHERE ClientId = 'V034'");
@@ -154,6 +173,28 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"12-Mar-2013\"", page);
             Assert.Contains("value=\"APPEAL 7/2013\"", page);
             Assert.Matches("checked=\"checked\"[^>]*value=\"1\"|value=\"1\"[^>]*checked=\"checked\"", page);
+        }
+
+        [Fact]
+        public void RvatFormPrintsFromTheDashboardsPreview()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_67 WHERE ClientId = 'V034'; INSERT INTO tbl_rvt_67 (ClientId, SrNo, AssYear, PartyCode, opt1, OutTax, Stayed) " +
+                "VALUES ('V034', 5, '2012', 'V034', 1, 98000, 'TAX BOARD')");
+            // The user's VAT forms are Rajasthan's (state 1).
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 1 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                // The dashboard opened for the financial year (its print classes read the year from there), VAT forms picked.
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "5", "HdnFormName", "Form VAT-67", "HdnTblName", "tbl_rvt_67",
+                    "HdnSoft", "RVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                Assert.Contains("98000", rtf);
+                Assert.Contains("TAX BOARD", rtf);
+                Assert.Contains("SUNRISE TRADERS", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
         }
 
         [Fact]
