@@ -10,7 +10,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using CO_Controls;
 using System.Collections.Specialized;
-using CO_Controls.Ajax;
+using System.Web.Profile;
 
 public class Forms_PgCompany : System.Web.UI.Page
 {

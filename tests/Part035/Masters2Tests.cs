@@ -188,6 +188,15 @@ namespace Tests.Part035
         }
 
         [Fact]
+        public void CompanyFormForwardsToThePartyFormWithItsQuery()
+        {
+            var browser = app.SignedIn();
+            browser.FollowRedirects = false;
+            browser.DownloadString(app.Host.Url("/Forms/PgCompany.aspx?Status=12&SwId=1"));
+            Assert.Equal("/CalriMexV2/PartyCreation.aspx?Status=12&SwId=1", browser.LastResponse.Headers["Location"]);
+        }
+
+        [Fact]
         public void OfficeAddressAllowedIsListedUpToTen()
         {
             var browser = app.SignedIn();
