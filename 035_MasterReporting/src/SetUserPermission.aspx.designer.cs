@@ -1,7 +1,7 @@
 // The controls the page's code uses (no designer file was given); the markup at its virtual path in web/ holds them.
 public partial class CalriMex_SetUserPermission
 {
-    protected global::System.Web.UI.WebControls.DropDownList ChkSw;
+    protected global::System.Web.UI.WebControls.CheckBoxList ChkSw;
     protected global::System.Web.UI.WebControls.DropDownList DdlCopy;
     protected global::System.Web.UI.WebControls.DropDownList DdlSw;
     protected global::System.Web.UI.WebControls.GridView GvRightsData;

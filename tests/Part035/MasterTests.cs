@@ -90,11 +90,11 @@ namespace Tests.Part035
 
             int group = Convert.ToInt32(Scalar("INSERT INTO tblUserGroup (GroupName, groupLavel) VALUES ('Billing', 2); SELECT SCOPE_IDENTITY()"));
             Scalar("INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights) VALUES (" + group + ", 1, '0101')");
-            Assert.Equal("", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
+            Assert.Equal("", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1, @QryType = 2"));
             Assert.Equal("1", browser.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?QType=1&UserId=" + user + "&GroupId=" + group + "&allow=true")));
-            Assert.Equal("0101", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
+            Assert.Equal("0101", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1, @QryType = 2"));
             Assert.Equal("1", browser.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?QType=1&UserId=" + user + "&GroupId=" + group + "&allow=false")));
-            Assert.Equal("", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1"));
+            Assert.Equal("", Scalar("EXEC usp_coo_UserFeatureRights @userid = " + user + ", @Softwareid = 1, @QryType = 2"));
             var view = app.Host.Url("/CalriMex/UserManagement/ViewPermissions.aspx");
             page = browser.DownloadString(view);
             Assert.Contains("<option value=\"" + user + "\">clerk</option>", Encoding.UTF8.GetString(browser.UploadValues(view, Form(page, "ddlListType", "3", "ddlUserType", "0"))));

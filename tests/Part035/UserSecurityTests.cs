@@ -70,6 +70,33 @@ namespace Tests.Part035
         }
 
         [Fact]
+        public void UsersOwnFeatureRightsAreSetShownAndCopied()
+        {
+            var b = app.SignedIn();
+            Scalar("INSERT INTO tbl_co_sw_features (FID, FeatureName, FeatureType, SoftwareId) VALUES (101, 'Income Tax', 'Main', 0), (102, 'TDS', 'Main', 0), (201, 'Delete Client', 'Entry', 0), (301, 'Form 16', 'Main', 2)");
+            int clerk = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk2', 'Clerk', 2, 1); SELECT SCOPE_IDENTITY()"));
+            int other = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk3', 'Other', 2, 1); SELECT SCOPE_IDENTITY()"));
+            // the page's script reads the answer's first character (the page renders on after it)
+            Func<int, bool, char> set = (f, allow) => b.DownloadString(app.Host.Url("/CalriMex/SetUserPermission.aspx?QType=1&UserId=" + clerk + "&FeatureId=" + f + "&allow=" + allow))[0];
+            Assert.Equal('1', set(102, true));
+            Assert.Equal('1', set(101, true));
+            Assert.Equal('1', set(101, false));
+
+            string path = "/CalriMex/SetUserPermission.aspx?QType=2&UserId=" + clerk + "&UserName=clerk2";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Matches("<input[^>]*checked=\"checked\"[^>]*/><label[^>]*>TDS</label>", page);
+            Assert.DoesNotMatch("<input[^>]*checked=\"checked\"[^>]*/><label[^>]*>Income Tax</label>", page);
+            Assert.Contains("Delete Client", page);
+            Assert.DoesNotContain("Form 16", page);
+
+            // the other user takes the first one's rights to the office's features
+            path = "/CalriMex/SetUserPermission.aspx?QType=2&UserId=" + other + "&UserName=clerk3";
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "DdlSw", "0", "DdlCopy", clerk.ToString(), "BtnCopy", "Copy");
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_co_UserFeatureRights WHERE UserId = " + other)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT isallow FROM tbl_co_UserFeatureRights WHERE FeatureId = 102 AND UserId = " + other)));
+        }
+
+        [Fact]
         public void PartiesPickedGetTheirPasswordOnlyWhenItIsConfirmed()
         {
             Scalar("INSERT INTO pmnam (codeno, name) VALUES ('P001', 'First'); INSERT INTO pmnam (codeno, name) VALUES ('P002', 'Second');"

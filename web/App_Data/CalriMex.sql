@@ -265,13 +265,44 @@ CREATE PROCEDURE uspUpdatePassword @UserId int, @Password varbinary(256), @getAd
 UPDATE tblUsers SET password = @Password WHERE userid = @UserId
 UPDATE tblUserBelvanexReset SET pwdresetenabled = 0 WHERE userid = @UserId
 GO
--- The rights string of a user in a software: administrators have every feature, the others the rights of their
--- default group and of the groups they were put in.
-CREATE PROCEDURE usp_coo_UserFeatureRights @userid int, @Softwareid int, @QryType int = 2, @isOnline int = 0, @isTmplApp bit = 0 AS
+-- A user's own rights to the features of tbl_co_sw_features (SetUserPermission), one row per feature set.
+CREATE TABLE tbl_co_UserFeatureRights (
+    UserId int NOT NULL,
+    FeatureId int NOT NULL,
+    isallow int NOT NULL DEFAULT 0
+)
+GO
+-- QryType 2: the rights string of a user in a software: administrators have every feature, the others the rights of
+-- their default group and of the groups they were put in. 1: allows a feature to the user or not (@featureid, @isAllow);
+-- 5: the user's rights to a software's features copied from another user (@copyid), 4: to all features; other: the
+-- features of the software with the user's own right to each.
+CREATE PROCEDURE usp_coo_UserFeatureRights @userid int = 0, @Softwareid int = 0, @QryType int = 0, @isOnline int = 0, @isTmplApp bit = 0,
+    @featureid int = 0, @isAllow bit = 0, @copyid int = 0 AS
+IF @QryType = 2
 SELECT CASE WHEN u.UserLevel <= 1 THEN '11111111111111111111111111111111111111111111111111'
     ELSE ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
         OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '') END
 FROM tblUsers u WHERE u.userid = @userid
+ELSE IF @QryType = 1 AND EXISTS (SELECT * FROM tbl_co_UserFeatureRights WHERE UserId = @userid AND FeatureId = @featureid)
+    UPDATE tbl_co_UserFeatureRights SET isallow = @isAllow WHERE UserId = @userid AND FeatureId = @featureid
+ELSE IF @QryType = 1
+    INSERT INTO tbl_co_UserFeatureRights (UserId, FeatureId, isallow) VALUES (@userid, @featureid, @isAllow)
+ELSE IF @QryType IN (4, 5)
+BEGIN
+    DELETE FROM tbl_co_UserFeatureRights WHERE UserId = @userid
+        AND (@QryType = 4 OR FeatureId IN (SELECT FID FROM tbl_co_sw_features WHERE SoftwareId = @Softwareid))
+    INSERT INTO tbl_co_UserFeatureRights (UserId, FeatureId, isallow)
+    SELECT @userid, FeatureId, isallow FROM tbl_co_UserFeatureRights WHERE UserId = @copyid
+        AND (@QryType = 4 OR FeatureId IN (SELECT FID FROM tbl_co_sw_features WHERE SoftwareId = @Softwareid))
+END
+ELSE
+    SELECT f.FID AS FeatureId, f.FeatureName, f.FeatureType, ISNULL(r.isallow, 0) AS isallow FROM tbl_co_sw_features f
+    LEFT JOIN tbl_co_UserFeatureRights r ON r.FeatureId = f.FID AND r.UserId = @userid
+    WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
+GO
+-- The users (SetUserPermission's copy list).
+CREATE PROCEDURE GetUserList AS
+SELECT userid, username, FirstName, userlevel FROM tblUsers ORDER BY username
 GO
 -- QType 1 lists an office's addresses, 2 adds one, 3 removes one.
 CREATE PROCEDURE uspUserIPPermission @Qtype int, @Assid int = 0, @IPAddress varchar(50) = NULL, @incId int = 0 AS
@@ -1604,7 +1635,8 @@ GO
 CREATE TABLE tbl_co_sw_features (
     FID int NOT NULL,
     FeatureName varchar(100) NOT NULL,
-    FeatureType varchar(20) NOT NULL
+    FeatureType varchar(20) NOT NULL,
+    SoftwareId int NOT NULL DEFAULT 0
 )
 GO
 -- Mail (037 engine, 020 MailManager pages, 016 service). Folders of a message (FolderId): 1 inbox, 2 sent,

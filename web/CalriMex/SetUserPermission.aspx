@@ -5,7 +5,7 @@
 <head runat="server"><title>User permission</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:DropDownList ID="ChkSw" runat="server" />
+        <asp:CheckBoxList ID="ChkSw" runat="server" />
         <asp:DropDownList ID="DdlCopy" runat="server" />
         <asp:DropDownList ID="DdlSw" runat="server" OnSelectedIndexChanged="DdlSw_SelectedIndexChanged" AutoPostBack="true" />
         <asp:GridView ID="GvRightsData" runat="server" AutoGenerateColumns="true" />
