@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -94,6 +95,23 @@ namespace Tests.Part035
             Post(b, path, b.DownloadString(app.Host.Url(path)), "DdlSw", "0", "DdlCopy", clerk.ToString(), "BtnCopy", "Copy");
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_co_UserFeatureRights WHERE UserId = " + other)));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT isallow FROM tbl_co_UserFeatureRights WHERE FeatureId = 102 AND UserId = " + other)));
+        }
+
+        [Fact]
+        public void PartyTickedForAUserIsListedTickedUntilTakenAway()
+        {
+            var b = app.SignedIn();
+            Scalar("INSERT INTO pmnam (codeno, name) VALUES ('Q001', 'Ticked'); INSERT INTO pmnam (codeno, name) VALUES ('Q002', 'Other')");
+            int user = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk4', 'Clerk', 2, 1); SELECT SCOPE_IDENTITY()"));
+            Func<bool, string> tick = on => b.DownloadString(app.Host.Url("/CalriMex/UserManagement/SaveUserajax.aspx?userid=" + user + "&sutype=0&sctype=1&codeno=Q001&etype=" + (on ? "true" : "false")));
+            var list = app.Host.Url("/CalriMex/UserManagement/EditPartyPermission.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("idval=" + user + "&utype=0&codetype=1"));
+            Func<string, bool> ticked = code => Newtonsoft.Json.Linq.JObject.Parse(b.DownloadString(list))["data"].Any(r => (string)r["CodeNo"] == code && (bool?)r["Chk"] == true);
+
+            Assert.Equal("1", tick(true));
+            Assert.True(ticked("Q001"));
+            Assert.False(ticked("Q002"));
+            Assert.Equal("1", tick(false));
+            Assert.False(ticked("Q001"));
         }
 
         [Fact]

@@ -300,6 +300,24 @@ ELSE
     LEFT JOIN tbl_co_UserFeatureRights r ON r.FeatureId = f.FID AND r.UserId = @userid
     WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
 GO
+-- The parties (CodeType 1: a party's code) a user (UserType 0) or a group (1) may open.
+CREATE TABLE tblUserPartyPermission (
+    UserGroupId int NOT NULL,
+    UserType int NOT NULL,
+    CodeGroup varchar(20) NOT NULL,
+    CodeType int NOT NULL
+)
+GO
+-- Qtype 1 gives a party to a user or group, 2 takes it away, 4 lists those it has.
+CREATE PROCEDURE uspUserPartyPermission @Qtype int, @UserGroupId int, @UserType int = 0, @CodeGroup varchar(20) = NULL, @CodeType int = 1 AS
+IF @Qtype = 1 AND NOT EXISTS (SELECT * FROM tblUserPartyPermission WHERE UserGroupId = @UserGroupId AND UserType = @UserType
+        AND CodeGroup = @CodeGroup AND CodeType = @CodeType)
+    INSERT INTO tblUserPartyPermission (UserGroupId, UserType, CodeGroup, CodeType) VALUES (@UserGroupId, @UserType, @CodeGroup, @CodeType)
+ELSE IF @Qtype = 2
+    DELETE FROM tblUserPartyPermission WHERE UserGroupId = @UserGroupId AND UserType = @UserType AND CodeGroup = @CodeGroup AND CodeType = @CodeType
+ELSE IF @Qtype = 4
+    SELECT CodeGroup FROM tblUserPartyPermission WHERE UserGroupId = @UserGroupId AND UserType = @UserType AND CodeType = @CodeType
+GO
 -- The users (SetUserPermission's copy list).
 CREATE PROCEDURE GetUserList AS
 SELECT userid, username, FirstName, userlevel FROM tblUsers ORDER BY username

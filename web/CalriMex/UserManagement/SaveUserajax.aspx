@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="CalriMex_UserManagement_SaveUserajax" %>
