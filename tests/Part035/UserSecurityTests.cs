@@ -115,6 +115,25 @@ namespace Tests.Part035
         }
 
         [Fact]
+        public void UsersTripIsAddedChangedAndRemoved()
+        {
+            var b = app.SignedIn();
+            int user = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk5', 'Clerk', 2, 1); SELECT SCOPE_IDENTITY()"));
+            string path = "/CalriMex/UserManagement/OfficePartyPermission.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("idval=" + user);
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("Enter Start Date", Post(b, path, page, "txtTrip", "Audit at Nagpur", "txtDateSt", "", "txtDateNd", "", "btnSubmit", "Submit"));
+            page = Post(b, path, page, "txtTrip", "Audit at Nagpur", "txtDateSt", "05-Jan-2026", "txtDateNd", "09-Jan-2026", "btnSubmit", "Submit");
+            Assert.Contains("Audit at Nagpur", page);
+            // Modify fills the boxes from the row, and the save rewrites that row
+            page = Post(b, path, page, "__EVENTTARGET", "gvList$ctl02$lnkModify");
+            Assert.Matches("name=\"txtDateNd\"[^>]*value=\"09-Jan-2026\"|value=\"09-Jan-2026\"[^>]*name=\"txtDateNd\"", page);
+            page = Post(b, path, page, "txtTrip", "Audit at Pune", "txtDateSt", "05-Jan-2026", "txtDateNd", "10-Jan-2026", "btnSubmit", "Submit");
+            Assert.Equal("Audit at Pune|10-Jan-2026|1", Scalar("SELECT MAX(TripDesc) + '|' + MAX(DateNd) + '|' + CAST(COUNT(*) AS varchar) FROM tblUserOfficePermission WHERE UserId = " + user));
+            Assert.Contains("Successfully Deleted", Post(b, path, page, "__EVENTTARGET", "gvList$ctl02$lnkDelete"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblUserOfficePermission")));
+        }
+
+        [Fact]
         public void PartiesPickedGetTheirPasswordOnlyWhenItIsConfirmed()
         {
             Scalar("INSERT INTO pmnam (codeno, name) VALUES ('P001', 'First'); INSERT INTO pmnam (codeno, name) VALUES ('P002', 'Second');"

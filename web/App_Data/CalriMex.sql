@@ -318,6 +318,27 @@ ELSE IF @Qtype = 2
 ELSE IF @Qtype = 4
     SELECT CodeGroup FROM tblUserPartyPermission WHERE UserGroupId = @UserGroupId AND UserType = @UserType AND CodeType = @CodeType
 GO
+-- The trips of a user (OfficePartyPermission): what for and from when to when, as typed.
+CREATE TABLE tblUserOfficePermission (
+    entryid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NOT NULL,
+    TripDesc varchar(200) NULL,
+    DateSt varchar(20) NULL,
+    DateNd varchar(20) NULL
+)
+GO
+-- Qtype 102 lists a user's trips, 201 adds one, 202 rewrites one (@entryid), 205 removes one.
+CREATE PROCEDURE uspUserOfficePermission @Qtype int, @UserId int = 0, @TripDesc varchar(200) = NULL, @DateSt varchar(20) = NULL,
+    @DateNd varchar(20) = NULL, @entryid int = 0 AS
+IF @Qtype = 102
+    SELECT TripDesc, DateSt, DateNd, entryid FROM tblUserOfficePermission WHERE UserId = @UserId ORDER BY entryid
+ELSE IF @Qtype = 201
+    INSERT INTO tblUserOfficePermission (UserId, TripDesc, DateSt, DateNd) VALUES (@UserId, @TripDesc, @DateSt, @DateNd)
+ELSE IF @Qtype = 202
+    UPDATE tblUserOfficePermission SET TripDesc = @TripDesc, DateSt = @DateSt, DateNd = @DateNd WHERE entryid = @entryid
+ELSE IF @Qtype = 205
+    DELETE FROM tblUserOfficePermission WHERE entryid = @entryid
+GO
 -- The users (SetUserPermission's copy list).
 CREATE PROCEDURE GetUserList AS
 SELECT userid, username, FirstName, userlevel FROM tblUsers ORDER BY username
