@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -67,6 +68,69 @@ namespace Tests.Part035
             Post(b, path, b.DownloadString(app.Host.Url(path)), "txtPassword", otp, "btnValidate", "Validate");
             Assert.Equal(HttpStatusCode.Found, b.LastResponse.StatusCode);
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT secstatus FROM tblUsers WHERE username = 'otpuser'")));
+        }
+
+        [Fact]
+        public void UsersOwnFeatureRightsAreSetShownAndCopied()
+        {
+            var b = app.SignedIn();
+            Scalar("INSERT INTO tbl_co_sw_features (FID, FeatureName, FeatureType, SoftwareId) VALUES (101, 'Income Tax', 'Main', 0), (102, 'TDS', 'Main', 0), (201, 'Delete Client', 'Entry', 0), (301, 'Form 16', 'Main', 2)");
+            int clerk = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk2', 'Clerk', 2, 1); SELECT SCOPE_IDENTITY()"));
+            int other = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk3', 'Other', 2, 1); SELECT SCOPE_IDENTITY()"));
+            // the page's script reads the answer's first character (the page renders on after it)
+            Func<int, bool, char> set = (f, allow) => b.DownloadString(app.Host.Url("/CalriMex/SetUserPermission.aspx?QType=1&UserId=" + clerk + "&FeatureId=" + f + "&allow=" + allow))[0];
+            Assert.Equal('1', set(102, true));
+            Assert.Equal('1', set(101, true));
+            Assert.Equal('1', set(101, false));
+
+            string path = "/CalriMex/SetUserPermission.aspx?QType=2&UserId=" + clerk + "&UserName=clerk2";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Matches("<input[^>]*checked=\"checked\"[^>]*/><label[^>]*>TDS</label>", page);
+            Assert.DoesNotMatch("<input[^>]*checked=\"checked\"[^>]*/><label[^>]*>Income Tax</label>", page);
+            Assert.Contains("Delete Client", page);
+            Assert.DoesNotContain("Form 16", page);
+
+            // the other user takes the first one's rights to the office's features
+            path = "/CalriMex/SetUserPermission.aspx?QType=2&UserId=" + other + "&UserName=clerk3";
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "DdlSw", "0", "DdlCopy", clerk.ToString(), "BtnCopy", "Copy");
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_co_UserFeatureRights WHERE UserId = " + other)));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT isallow FROM tbl_co_UserFeatureRights WHERE FeatureId = 102 AND UserId = " + other)));
+        }
+
+        [Fact]
+        public void PartyTickedForAUserIsListedTickedUntilTakenAway()
+        {
+            var b = app.SignedIn();
+            Scalar("INSERT INTO pmnam (codeno, name) VALUES ('Q001', 'Ticked'); INSERT INTO pmnam (codeno, name) VALUES ('Q002', 'Other')");
+            int user = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk4', 'Clerk', 2, 1); SELECT SCOPE_IDENTITY()"));
+            Func<bool, string> tick = on => b.DownloadString(app.Host.Url("/CalriMex/UserManagement/SaveUserajax.aspx?userid=" + user + "&sutype=0&sctype=1&codeno=Q001&etype=" + (on ? "true" : "false")));
+            var list = app.Host.Url("/CalriMex/UserManagement/EditPartyPermission.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("idval=" + user + "&utype=0&codetype=1"));
+            Func<string, bool> ticked = code => Newtonsoft.Json.Linq.JObject.Parse(b.DownloadString(list))["data"].Any(r => (string)r["CodeNo"] == code && (bool?)r["Chk"] == true);
+
+            Assert.Equal("1", tick(true));
+            Assert.True(ticked("Q001"));
+            Assert.False(ticked("Q002"));
+            Assert.Equal("1", tick(false));
+            Assert.False(ticked("Q001"));
+        }
+
+        [Fact]
+        public void UsersTripIsAddedChangedAndRemoved()
+        {
+            var b = app.SignedIn();
+            int user = Convert.ToInt32(Scalar("INSERT INTO tblUsers (username, FirstName, UserLevel, ParentId) VALUES ('clerk5', 'Clerk', 2, 1); SELECT SCOPE_IDENTITY()"));
+            string path = "/CalriMex/UserManagement/OfficePartyPermission.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("idval=" + user);
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("Enter Start Date", Post(b, path, page, "txtTrip", "Audit at Nagpur", "txtDateSt", "", "txtDateNd", "", "btnSubmit", "Submit"));
+            page = Post(b, path, page, "txtTrip", "Audit at Nagpur", "txtDateSt", "05-Jan-2026", "txtDateNd", "09-Jan-2026", "btnSubmit", "Submit");
+            Assert.Contains("Audit at Nagpur", page);
+            // Modify fills the boxes from the row, and the save rewrites that row
+            page = Post(b, path, page, "__EVENTTARGET", "gvList$ctl02$lnkModify");
+            Assert.Matches("name=\"txtDateNd\"[^>]*value=\"09-Jan-2026\"|value=\"09-Jan-2026\"[^>]*name=\"txtDateNd\"", page);
+            page = Post(b, path, page, "txtTrip", "Audit at Pune", "txtDateSt", "05-Jan-2026", "txtDateNd", "10-Jan-2026", "btnSubmit", "Submit");
+            Assert.Equal("Audit at Pune|10-Jan-2026|1", Scalar("SELECT MAX(TripDesc) + '|' + MAX(DateNd) + '|' + CAST(COUNT(*) AS varchar) FROM tblUserOfficePermission WHERE UserId = " + user));
+            Assert.Contains("Successfully Deleted", Post(b, path, page, "__EVENTTARGET", "gvList$ctl02$lnkDelete"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblUserOfficePermission")));
         }
 
         [Fact]
