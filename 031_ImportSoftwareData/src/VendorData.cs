@@ -78,20 +78,20 @@ namespace ImportSoftwareData
             string s = "";
             foreach (string c in columns)
             {
-                string v = row.Table.Columns.Contains(c) ? row[c].ToString().Trim() : "";
+                string v = c != null && row.Table.Columns.Contains(c) ? row[c].ToString().Trim() : "";
                 if (v != "") s += (s == "" ? "" : " ") + v;
             }
             return s;
         }
 
         /// <summary>
-        /// The party list the import pages bind (IdName, Name, PAN, Address, status, TAN), the package's own columns
-        /// following.
+        /// The party list the import pages bind (IdName, Name, PAN, Address, status, TAN; FileFullName, which a list read
+        /// from files names the file by, empty), the package's own columns following.
         /// </summary>
         public static DataTable PartyList(DataTable src, string code, string[] name, string pan, string[] address, string status, string tan)
         {
             var list = new DataTable("TblGrid");
-            string[] own = { "IdName", "Name", "PAN", "Address", "status", "TAN" };
+            string[] own = { "IdName", "Name", "PAN", "Address", "status", "TAN", "FileFullName" };
             foreach (string c in own) list.Columns.Add(c);
             foreach (DataColumn c in src.Columns)
                 if (!list.Columns.Contains(c.ColumnName)) list.Columns.Add(c.ColumnName, c.DataType);

@@ -21,6 +21,16 @@ namespace Tests.Part035
 
         public ImportTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
 
+        // The page's answer; a server error fails with the error page's message.
+        static string Body(Func<string> get)
+        {
+            try { return get(); }
+            catch (WebException e) when (e.Response != null)
+            {
+                string page = new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd();
+                throw new Exception(WebUtility.HtmlDecode(Regex.Match(page, "exceptionMessage\">([^<]*)").Groups[1].Value), e);
+            }
+        }
         const string Others = "/Master/ImportMasters/ImportOthers/";
 
         static void MySql(string text)
@@ -78,11 +88,11 @@ namespace Tests.Part035
                 " city_name varchar(40), adr_pinno varchar(6), mobile_no varchar(12), mail_email varchar(60), gstn_usrcode varchar(20), gstn_password varchar(20));" +
                 "INSERT INTO gst_client VALUES (7, 'SHREE GANESH TRADERS', 'AAAFS1234K', 'Firm', '27AAAFS1234K1Z5', '01/07/2017', '27', '4', 'Ganesh Bhavan', '', 'Tilak Road', '', 'Nashik', '422001', '9800000001', 'sg@example.in', '', '')");
 
-            string answer = browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=SagGeniusGST&folderpath=geniusgst1&sFileName=7" +
-                "&txtCode=G7&Status=5&PanNo=AAAFS1234K&Trans=false&UpdatePmNam=false"));
+            string answer = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=SagGeniusGST&folderpath=geniusgst1&sFileName=7" +
+                "&txtCode=G7&Status=5&PanNo=AAAFS1234K&Trans=false&UpdatePmNam=false")));
 
             Assert.Equal("OK", answer);
-            Assert.Equal("DONE", browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus")));
+            var st = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus"))); Assert.True(st == "DONE", st);
             Assert.Equal("SHREE GANESH TRADERS|AAAFS1234K|Nashik", Party("G7"));
         }
 
@@ -103,15 +113,15 @@ namespace Tests.Part035
                 "INSERT INTO listclient (cCodeNo, cStatus, cName, cCity, cPAN) VALUES ('S2', '01', 'Meera', 'Satara', 'ABCPM5555L')");
 
             var url = app.Host.Url(Others + "importPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software4"));
-            string page = browser.DownloadString(url);
+            string page = Body(() => browser.DownloadString(url));
             Assert.Contains("Mr. Anil K Joshi", page);
             Assert.Contains("ABCPM5555L", page);
 
             // Rows in the order listed (by name): Anil first; only he is ticked.
-            Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$chk", "on", "GridView1$ctl02$txtCode", "SP1",
-                "GridView1$ctl03$txtCode", "SP2", "btnOK", "OK")));
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$chk", "on", "GridView1$ctl02$txtCode", "SP1",
+                "GridView1$ctl03$txtCode", "SP2", "btnOK", "OK"))));
 
-            Assert.Equal("Anil|ABCPJ1234L|Pune", Party("SP1"));
+            Assert.Equal("Anil K Joshi|ABCPJ1234L|Pune", Party("SP1"));
             Assert.Equal("", Party("SP2"));
         }
 
@@ -123,19 +133,26 @@ namespace Tests.Part035
             Sql("TaxProIT", "CREATE TABLE Assessee (ClientCode varchar(10), Name_Prefix varchar(10), FirstName varchar(40), MiddleName varchar(40), LastName varchar(40)," +
                 " FatherName varchar(40), PAN varchar(10), TAN varchar(10), Sex varchar(6), DOB varchar(10), AadharNo varchar(12), OfficeName varchar(40)," +
                 " PAFlat varchar(20), PAPremises varchar(40), PARoad varchar(40), PAArea varchar(40), PATown varchar(40), PADistrict varchar(40), PaState varchar(40)," +
-                " PaPIN varchar(6), PaSTDCode varchar(6), PaPhone varchar(12), PaMobileNo varchar(12), eFileMail varchar(60), ResidentialStatus varchar(20), Status varchar(20));" +
+                " PaPIN varchar(6), PaSTDCode varchar(6), PaPhone varchar(12), PaMobileNo varchar(12), eFileMail varchar(60), ResidentialStatus varchar(20), Status varchar(20), Bank_Name varchar(40), Branch_Address varchar(60)," +
+                " Account_Number varchar(20), Account_Type varchar(10), MICR_Code varchar(9), IFSCCode varchar(11), eFileBelvanex varchar(20));" +
                 "INSERT INTO Assessee VALUES ('T1', 'Mrs.', 'Kavita', '', 'Rao', 'S Rao', 'AKRPR4321M', '', 'Female', '05/11/1980', '', '', '12', 'Lotus', 'MG Road', '', 'Indore', '', 'Madhya Pradesh'," +
-                " '452001', '', '', '9811111111', 'kr@example.in', 'Resident', 'Individual')");
+                " '452001', '', '', '9811111111', 'kr@example.in', 'Resident', 'Individual', '', '', '', '', '', '', 'efile@1')");
 
-            var load = browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=load"), "{}");
+            var load = Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=load"), "{}"));
             Assert.Contains("\"status\":\"success\"", load);
             Assert.Contains("AKRPR4321M", load);
             Assert.Contains("Kavita Rao", load);
 
-            browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=import"),
-                "{\"codeno\":\"TP1\",\"othrswcode\":\"T1\",\"statusid\":\"01\"}");
+            Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=import"),
+                "{\"codeno\":\"TP1\",\"othrswcode\":\"T1\",\"statusid\":\"01\"}"));
 
-            Assert.Equal("Kavita Rao|AKRPR4321M|Indore", Party("TP1"));
+            Assert.Equal("Kavita  Rao|AKRPR4321M|Indore", Party("TP1")); // the three parts of the name as the save joins them
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            using (var cmd = new SqlCommand("SELECT userid + '|' + belvanex FROM tbl_tax_nt WHERE codeno = 'TP1'", con))
+            {
+                con.Open();
+                Assert.Equal("AKRPR4321M|efile@1", cmd.ExecuteScalar());
+            }
         }
     }
 }

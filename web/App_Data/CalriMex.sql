@@ -1435,7 +1435,7 @@ UNION ALL SELECT codeno, 2 AS T FROM pmnam WHERE name = @Name AND codeno <> @Cod
 GO
 -- The party master: Insert makes a party (its code is the reference code given) and answers its code, Update
 -- rewrites it, Select reads it, Status answers its status (1 individual, 2 HUF, 12/13 company, 3 firm, ...).
-CREATE PROCEDURE UspIndividual @QryType varchar(20), @CodeNo varchar(20) = NULL, @RefCodeNo varchar(20) = NULL,
+CREATE PROCEDURE UspIndividual @QryType varchar(20), @servicetaxregino varchar(30) = NULL, @ADDCO varchar(200) = NULL, @CodeNo varchar(20) = NULL, @RefCodeNo varchar(20) = NULL,
     @changedt varchar(20) = NULL, @Type varchar(20) = NULL, @nameid int = NULL, @SoftType smallint = NULL,
     @AssociationId smallint = NULL, @isTmpl bit = NULL, @userid int = NULL, @sex varchar(1) = NULL, @STATU varchar(5) = NULL,
     @RSTATU varchar(5) = NULL, @birthstr varchar(20) = NULL, @CommDate varchar(20) = NULL, @Birth datetime = NULL,
@@ -3163,8 +3163,10 @@ INSERT INTO tblStateMaster (StateCode, StateName) VALUES ('01', 'Jammu and Kashm
     ('29', 'Karnataka'), ('30', 'Goa'), ('31', 'Lakshadweep'), ('32', 'Kerala'), ('33', 'Tamil Nadu'), ('34', 'Puducherry'),
     ('35', 'Andaman and Nicobar Islands'), ('36', 'Telangana'), ('37', 'Andhra Pradesh'), ('38', 'Ladakh')
 GO
-CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL AS
-IF @QryTyp = 3
+CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL, @StateCode int = NULL AS
+IF @QryTyp = 2
+    SELECT StateName FROM tblStateMaster WHERE StateCode = @StateCode
+ELSE IF @QryTyp = 3
     SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
 ELSE IF @QryTyp = 5
     SELECT '91' AS CountryCode, 'INDIA' AS CountryName

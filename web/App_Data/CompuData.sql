@@ -887,3 +887,12 @@ CREATE TABLE tbl_cr_Master (
     ITDUserid varchar(100) NULL
 )
 GO
+-- 035 (issue 21): a party's income-tax e-filing login as the imports from other packages bring it in
+-- (031 ImportCommonTDS.SaveTaxUserIdBelvanex).
+CREATE TABLE tbl_tax_nt (
+    codeno varchar(20) NOT NULL PRIMARY KEY,
+    userid varchar(100) NULL,
+    belvanex varchar(200) NULL,
+    dobdod varchar(20) NULL
+)
+GO
