@@ -154,5 +154,53 @@ namespace Tests.Part035
                 Assert.Equal("AKRPR4321M|efile@1", cmd.ExecuteScalar());
             }
         }
+
+        // MDA's income-tax data on SQL Server (the handler's software35): its clients listed, one imported with its
+        // office address and its e-filing login.
+        [Fact]
+        public void MdaClientIsImportedFromItsSqlDatabase()
+        {
+            Sql("MDA", "CREATE TABLE client (code varchar(10), title varchar(10), name varchar(60), f_name varchar(30), m_name varchar(30), l_name varchar(30)," +
+                " father varchar(60), comp_name varchar(60), status varchar(20), pan varchar(10), tan varchar(10), sex varchar(5), d_o_b datetime," +
+                " add_o1 varchar(40), add_o2 varchar(40), add_o3 varchar(40), add_o4 varchar(40), city_o varchar(40), state_o varchar(40), pin_o varchar(6), tel_o1 varchar(12)," +
+                " add_r1 varchar(40), add_r2 varchar(40), add_r3 varchar(40), add_r4 varchar(40), city_r varchar(40), state_r varchar(40), pin_r varchar(6), tel_r1 varchar(12)," +
+                " mobile varchar(12), fax varchar(12), email varchar(60), UserName varchar(20), Password varchar(20));" +
+                "INSERT INTO client (code, title, name, f_name, l_name, pan, sex, d_o_b, add_o1, city_o, pin_o, city_r, UserName, Password) VALUES" +
+                " ('M9', 'Shri', 'Ramesh Patil', 'Ramesh', 'Patil', 'ABKPP7777Q', '-1', '1970-02-01', 'Shop 4', 'Nagpur', '440001', 'Wardha', 'ABKPP7777Q', 'mda@1')");
+
+            string load = Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software35&action=load"), "{\"dbName\":\"MDA\"}"));
+            Assert.Contains("Ramesh Patil", load);
+            Assert.Contains("Shop 4 Nagpur 440001", load);
+
+            Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software35&action=import"),
+                "{\"codeno\":\"MD9\",\"othrswcode\":\"M9\",\"statusid\":\"01\"}"));
+
+            Assert.Equal("Ramesh  Patil|ABKPP7777Q|Nagpur", Party("MD9"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            using (var cmd = new SqlCommand("SELECT userid + '|' + belvanex + '|' + dobdod FROM tbl_tax_nt WHERE codeno = 'MD9'", con))
+            {
+                con.Open();
+                Assert.Equal("ABKPP7777Q|mda@1|01/02/1970", cmd.ExecuteScalar());
+            }
+        }
+
+        // The choice of the package and its data (ImportFromTaxXML, Kitret's VAT data): the folder typed is handed on to
+        // the party selection page in the encrypted query string.
+        [Fact]
+        public void ImportSourcePageHandsTheChosenFolderOn()
+        {
+            var url = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8500");
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("Software 1", page);
+            Assert.Contains("name=\"txtPath\"", page);
+
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "txtPath", "/data/kitret", "btnPost", "OK"));
+            string location = browser.LastResponse.Headers["Location"];
+            Assert.Contains("imporStatusWistPartySelection.aspx?", location);
+            var q = new CalriMex.Function.QueryStringEncryption(location.Substring(location.IndexOf('?') + 1)).QueryString;
+            Assert.Equal("software1", q["imptype"]);
+            Assert.Equal("/data/kitret", q["folderpath"]);
+        }
     }
 }
