@@ -10,7 +10,6 @@ using CalriMex.Function;
 using CalriMex.CommFunctions;
 using CalriMex;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
  
 public partial class Master_Reports_ChallanList : System.Web.UI.Page

@@ -178,6 +178,7 @@ namespace SqlServerStandIn
             for (int i = 0; i < t.Count; i++)
                 if (t[i].K == T.Word && SqliteOnly.Contains(t[i].S) && !(i + 1 < t.Count && t[i + 1].IsOp("("))) t[i] = new Tok(T.Ident, t[i].S);
             Hints_(t);
+            SelectAlias(t);
             Names(t);
             Functions(t);
             Top(t);
@@ -186,6 +187,37 @@ namespace SqlServerStandIn
             foreach (var x in t) if (x.K == T.Var && !s.TableVars.Contains(x.S)) Vars.Add(x.S);
             for (int i = 0; i < t.Count; i++) if (t[i].K == T.Var && s.TableVars.Contains(t[i].S)) t[i] = new Tok(T.Ident, t[i].S);
             return Lexer.Text(t);
+        }
+
+        // SELECT name = expression, ... -> SELECT expression AS name, ... (T-SQL's other form of a column alias).
+        static void SelectAlias(List<Tok> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Is("SELECT")) continue;
+                int d = 0, end = i + 1;
+                for (; end < t.Count; end++)
+                {
+                    if (t[end].IsOp("(")) d++;
+                    else if (t[end].IsOp(")") && --d < 0) break;
+                    else if (d == 0 && (t[end].Is("FROM") || t[end].Is("INTO") || t[end].Is("WHERE") || t[end].Is("UNION") || t[end].Is("ORDER")
+                        || t[end].Is("GROUP") || t[end].IsOp(";"))) break;
+                }
+                var items = Lexer.SplitCommas(t, i + 1, end);
+                Func<List<Tok>, bool> named = x => x.Count > 2 && (x[0].K == T.Word && !Boundaries.Contains(x[0].S) || x[0].K == T.Ident) && x[1].IsOp("=");
+                if (!items.Exists(x => named(x))) continue;
+                var list = new List<Tok>();
+                foreach (var x in items)
+                {
+                    if (list.Count > 0) list.Add(new Tok(T.Op, ","));
+                    if (!named(x)) { list.AddRange(x); continue; }
+                    list.AddRange(x.GetRange(2, x.Count - 2));
+                    list.Add(new Tok(T.Word, "AS"));
+                    list.Add(new Tok(T.Ident, x[0].S));
+                }
+                t.RemoveRange(i + 1, end - i - 1);
+                t.InsertRange(i + 1, list);
+            }
         }
 
         // Table hints, index options, filegroups and (max) sizes, which SQLite has not got.

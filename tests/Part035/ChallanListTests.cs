@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Specialized;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The challan list report (~/Master/Reports/ChallanList.aspx) through the host, signed in as the administrator.
+    public class ChallanListTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public ChallanListTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        // The challans of the year chosen, paid or not deleted, come as a workbook, one row each with the party's name
+        // and PAN, the year, the challan's number, date, amount, mode and nature of payment.
+        [Fact]
+        public void ChallansOfTheYearComeAsAWorkbook()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, paccno, statu, tax, tds) VALUES ('CL1', 'Challan Party', 'ABCPC1111D', '1', 1, 0);" +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, PayType, Total, ChallanNo, ChallanDate)" +
+                    " VALUES (1, '280', 'CL1', 2022, 3, 1, 15000, '00045', '2022-06-15');" +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, PayType, Total, ChallanNo, ChallanDate)" +
+                    " VALUES (1, '280', 'CL1', 2021, 1, 2, 900, '00012', '2021-07-01');" +
+                    "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, PayType, Total, ChallanNo)" +
+                    " VALUES (1, '280', 'CL1', 2022, 1, 1, 100, '')", con).ExecuteNonQuery();
+            }
+
+            var url = app.Host.Url("/Master/Reports/ChallanList.aspx");
+            string page = browser.DownloadString(url);
+            byte[] xls = browser.UploadValues(url, Form(page, "RdoLst1", "0", "DDLyear", "2022", "DDLSoft", "0", "DDLEpay", "0", "DDL_Nature", "0", "btnpreview", "Preview"));
+
+            Assert.Contains("ChallanList.xls", browser.ResponseHeaders["Content-Disposition"]);
+            NativeExcel.IWorksheet sheet = NativeExcel.Factory.OpenWorkbook(new MemoryStream(xls)).Worksheets[1];
+            Assert.Equal("Challan No.", sheet.Cells[3, 7].Value.ToString());
+            Assert.Equal(new[] { "CL1", "Challan Party", "ABCPC1111D", "2022-2023", "00045", "15-Jun-2022", "15000", "Epayment", "Advance Tax" },
+                new[] { 2, 3, 4, 5, 7, 8, 9, 10, 11 }.Select(c => Convert.ToString(sheet.Cells[4, c].Value)));
+            Assert.True(sheet.Cells[5, 2].Value == null || sheet.Cells[5, 2].Value.ToString() == "");
+        }
+    }
+}
