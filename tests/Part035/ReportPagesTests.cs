@@ -10,13 +10,13 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // The challan list report (~/Master/Reports/ChallanList.aspx) through the host, signed in as the administrator.
-    public class ChallanListTests : IClassFixture<WebAppFixture>
+    // The report pages of ~/Master/Reports (issue 21) through the host, signed in as the administrator.
+    public class ReportPagesTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
         readonly Browser browser;
 
-        public ChallanListTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+        public ReportPagesTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
 
         static NameValueCollection Form(string page, params string[] pairs)
         {
@@ -54,6 +54,17 @@ namespace Tests.Part035
             Assert.Equal(new[] { "CL1", "Challan Party", "ABCPC1111D", "2022-2023", "00045", "15-Jun-2022", "15000", "Epayment", "Advance Tax" },
                 new[] { 2, 3, 4, 5, 7, 8, 9, 10, 11 }.Select(c => Convert.ToString(sheet.Cells[4, c].Value)));
             Assert.True(sheet.Cells[5, 2].Value == null || sheet.Cells[5, 2].Value.ToString() == "");
+        }
+
+        // The pending-return report's choices: the year chosen by default for a financial year after 2010 (the session's,
+        // which the tax module's pages, or the challan list, set), and the SMS button for a user of a level other than 3.
+        [Fact]
+        public void PendingReturnOffersItsChoicesForTheSessionsYear()
+        {
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            string page = browser.DownloadString(app.Host.Url("/Master/Reports/PendingReturn.aspx"));
+            Assert.Matches("value=\"2022\" checked=\"checked\"|checked=\"checked\" value=\"2022\"", page);
+            Assert.Contains("name=\"btnsms\"", page);
         }
     }
 }
