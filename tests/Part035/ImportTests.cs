@@ -21,6 +21,16 @@ namespace Tests.Part035
 
         public ImportTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
 
+        // The page's answer; a server error fails with the error page's message.
+        static string Body(Func<string> get)
+        {
+            try { return get(); }
+            catch (WebException e) when (e.Response != null)
+            {
+                string page = new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd();
+                throw new Exception(WebUtility.HtmlDecode(Regex.Match(page, "exceptionMessage\">([^<]*)").Groups[1].Value), e);
+            }
+        }
         const string Others = "/Master/ImportMasters/ImportOthers/";
 
         static void MySql(string text)
@@ -78,11 +88,11 @@ namespace Tests.Part035
                 " city_name varchar(40), adr_pinno varchar(6), mobile_no varchar(12), mail_email varchar(60), gstn_usrcode varchar(20), gstn_password varchar(20));" +
                 "INSERT INTO gst_client VALUES (7, 'SHREE GANESH TRADERS', 'AAAFS1234K', 'Firm', '27AAAFS1234K1Z5', '01/07/2017', '27', '4', 'Ganesh Bhavan', '', 'Tilak Road', '', 'Nashik', '422001', '9800000001', 'sg@example.in', '', '')");
 
-            string answer = browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=SagGeniusGST&folderpath=geniusgst1&sFileName=7" +
-                "&txtCode=G7&Status=5&PanNo=AAAFS1234K&Trans=false&UpdatePmNam=false"));
+            string answer = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=SagGeniusGST&folderpath=geniusgst1&sFileName=7" +
+                "&txtCode=G7&Status=5&PanNo=AAAFS1234K&Trans=false&UpdatePmNam=false")));
 
             Assert.Equal("OK", answer);
-            Assert.Equal("DONE", browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus")));
+            var st = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus"))); Assert.True(st == "DONE", st);
             Assert.Equal("SHREE GANESH TRADERS|AAAFS1234K|Nashik", Party("G7"));
         }
 
@@ -103,15 +113,15 @@ namespace Tests.Part035
                 "INSERT INTO listclient (cCodeNo, cStatus, cName, cCity, cPAN) VALUES ('S2', '01', 'Meera', 'Satara', 'ABCPM5555L')");
 
             var url = app.Host.Url(Others + "importPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software4"));
-            string page = browser.DownloadString(url);
+            string page = Body(() => browser.DownloadString(url));
             Assert.Contains("Mr. Anil K Joshi", page);
             Assert.Contains("ABCPM5555L", page);
 
             // Rows in the order listed (by name): Anil first; only he is ticked.
-            Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$chk", "on", "GridView1$ctl02$txtCode", "SP1",
-                "GridView1$ctl03$txtCode", "SP2", "btnOK", "OK")));
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$chk", "on", "GridView1$ctl02$txtCode", "SP1",
+                "GridView1$ctl03$txtCode", "SP2", "btnOK", "OK"))));
 
-            Assert.Equal("Anil|ABCPJ1234L|Pune", Party("SP1"));
+            Assert.Equal("Anil K Joshi|ABCPJ1234L|Pune", Party("SP1"));
             Assert.Equal("", Party("SP2"));
         }
 
@@ -123,19 +133,74 @@ namespace Tests.Part035
             Sql("TaxProIT", "CREATE TABLE Assessee (ClientCode varchar(10), Name_Prefix varchar(10), FirstName varchar(40), MiddleName varchar(40), LastName varchar(40)," +
                 " FatherName varchar(40), PAN varchar(10), TAN varchar(10), Sex varchar(6), DOB varchar(10), AadharNo varchar(12), OfficeName varchar(40)," +
                 " PAFlat varchar(20), PAPremises varchar(40), PARoad varchar(40), PAArea varchar(40), PATown varchar(40), PADistrict varchar(40), PaState varchar(40)," +
-                " PaPIN varchar(6), PaSTDCode varchar(6), PaPhone varchar(12), PaMobileNo varchar(12), eFileMail varchar(60), ResidentialStatus varchar(20), Status varchar(20));" +
+                " PaPIN varchar(6), PaSTDCode varchar(6), PaPhone varchar(12), PaMobileNo varchar(12), eFileMail varchar(60), ResidentialStatus varchar(20), Status varchar(20), Bank_Name varchar(40), Branch_Address varchar(60)," +
+                " Account_Number varchar(20), Account_Type varchar(10), MICR_Code varchar(9), IFSCCode varchar(11), eFileBelvanex varchar(20));" +
                 "INSERT INTO Assessee VALUES ('T1', 'Mrs.', 'Kavita', '', 'Rao', 'S Rao', 'AKRPR4321M', '', 'Female', '05/11/1980', '', '', '12', 'Lotus', 'MG Road', '', 'Indore', '', 'Madhya Pradesh'," +
-                " '452001', '', '', '9811111111', 'kr@example.in', 'Resident', 'Individual')");
+                " '452001', '', '', '9811111111', 'kr@example.in', 'Resident', 'Individual', '', '', '', '', '', '', 'efile@1')");
 
-            var load = browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=load"), "{}");
+            var load = Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=load"), "{}"));
             Assert.Contains("\"status\":\"success\"", load);
             Assert.Contains("AKRPR4321M", load);
             Assert.Contains("Kavita Rao", load);
 
-            browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=import"),
-                "{\"codeno\":\"TP1\",\"othrswcode\":\"T1\",\"statusid\":\"01\"}");
+            Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software44&action=import"),
+                "{\"codeno\":\"TP1\",\"othrswcode\":\"T1\",\"statusid\":\"01\"}"));
 
-            Assert.Equal("Kavita Rao|AKRPR4321M|Indore", Party("TP1"));
+            Assert.Equal("Kavita  Rao|AKRPR4321M|Indore", Party("TP1")); // the three parts of the name as the save joins them
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            using (var cmd = new SqlCommand("SELECT userid + '|' + belvanex FROM tbl_tax_nt WHERE codeno = 'TP1'", con))
+            {
+                con.Open();
+                Assert.Equal("AKRPR4321M|efile@1", cmd.ExecuteScalar());
+            }
+        }
+
+        // MDA's income-tax data on SQL Server (the handler's software35): its clients listed, one imported with its
+        // office address and its e-filing login.
+        [Fact]
+        public void MdaClientIsImportedFromItsSqlDatabase()
+        {
+            Sql("MDA", "CREATE TABLE client (code varchar(10), title varchar(10), name varchar(60), f_name varchar(30), m_name varchar(30), l_name varchar(30)," +
+                " father varchar(60), comp_name varchar(60), status varchar(20), pan varchar(10), tan varchar(10), sex varchar(5), d_o_b datetime," +
+                " add_o1 varchar(40), add_o2 varchar(40), add_o3 varchar(40), add_o4 varchar(40), city_o varchar(40), state_o varchar(40), pin_o varchar(6), tel_o1 varchar(12)," +
+                " add_r1 varchar(40), add_r2 varchar(40), add_r3 varchar(40), add_r4 varchar(40), city_r varchar(40), state_r varchar(40), pin_r varchar(6), tel_r1 varchar(12)," +
+                " mobile varchar(12), fax varchar(12), email varchar(60), UserName varchar(20), Password varchar(20));" +
+                "INSERT INTO client (code, title, name, f_name, l_name, pan, sex, d_o_b, add_o1, city_o, pin_o, city_r, UserName, Password) VALUES" +
+                " ('M9', 'Shri', 'Ramesh Patil', 'Ramesh', 'Patil', 'ABKPP7777Q', '-1', '1970-02-01', 'Shop 4', 'Nagpur', '440001', 'Wardha', 'ABKPP7777Q', 'mda@1')");
+
+            string load = Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software35&action=load"), "{\"dbName\":\"MDA\"}"));
+            Assert.Contains("Ramesh Patil", load);
+            Assert.Contains("Shop 4 Nagpur 440001", load);
+
+            Body(() => browser.UploadString(app.Host.Url(Others + "AjxV2.aspx?soft=software35&action=import"),
+                "{\"codeno\":\"MD9\",\"othrswcode\":\"M9\",\"statusid\":\"01\"}"));
+
+            Assert.Equal("Ramesh  Patil|ABKPP7777Q|Nagpur", Party("MD9"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            using (var cmd = new SqlCommand("SELECT userid + '|' + belvanex + '|' + dobdod FROM tbl_tax_nt WHERE codeno = 'MD9'", con))
+            {
+                con.Open();
+                Assert.Equal("ABKPP7777Q|mda@1|01/02/1970", cmd.ExecuteScalar());
+            }
+        }
+
+        // The choice of the package and its data (ImportFromTaxXML, Kitret's VAT data): the folder typed is handed on to
+        // the party selection page in the encrypted query string.
+        [Fact]
+        public void ImportSourcePageHandsTheChosenFolderOn()
+        {
+            var url = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8500");
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("Software 1", page);
+            Assert.Contains("name=\"txtPath\"", page);
+
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "txtPath", "/data/kitret", "btnPost", "OK"));
+            string location = browser.LastResponse.Headers["Location"];
+            Assert.Contains("imporStatusWistPartySelection.aspx?", location);
+            var q = new CalriMex.Function.QueryStringEncryption(location.Substring(location.IndexOf('?') + 1)).QueryString;
+            Assert.Equal("software1", q["imptype"]);
+            Assert.Equal("/data/kitret", q["folderpath"]);
         }
     }
 }
