@@ -9,7 +9,7 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.WebControls.TextBox TxtPerFromDt;
     protected global::System.Web.UI.WebControls.TextBox TxtPerToDt;
     protected global::System.Web.UI.WebControls.LinkButton lnkmail;
-    protected global::System.Web.UI.WebControls.LinkButton lnkbrow;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkbrow;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl flashupload;
     protected global::System.Web.UI.WebControls.DropDownList ddldoctyp1;
     protected global::System.Web.UI.HtmlControls.HtmlTableCell tdflupload;
@@ -27,7 +27,7 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.WebControls.Panel PanAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnAttachCount;
     protected global::System.Web.UI.WebControls.LinkButton LnkHideAttach;
-    protected global::System.Web.UI.WebControls.LinkButton lnkdel;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkdel;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNumber;
     protected global::System.Web.UI.WebControls.LinkButton LnkDelAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNumberAt;
@@ -43,9 +43,9 @@ public partial class CompuDMS_capture
     protected global::DMSControls.DMSTime TxtSMSTime;
     protected global::System.Web.UI.WebControls.Label Label3;
     protected global::System.Web.UI.WebControls.LinkButton lnkprint;
-    protected global::System.Web.UI.WebControls.LinkButton lnkAttachFile;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkAttachFile;
     protected global::System.Web.UI.WebControls.FileUpload FlUploadAttach;
-    protected global::System.Web.UI.WebControls.LinkButton lnkAddMore;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkAddMore;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divatpanel;
     protected global::System.Web.UI.WebControls.TextBox TxtClintID1;
     protected global::System.Web.UI.WebControls.TextBox TxtClintNm1;
@@ -54,8 +54,8 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl SaveAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnScanOrBrowse;
     protected global::System.Web.UI.WebControls.LinkButton lnkNew;
-    protected global::System.Web.UI.WebControls.LinkButton lnkNewWord;
-    protected global::System.Web.UI.WebControls.LinkButton lnkNewExcel;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkNewWord;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkNewExcel;
     protected global::System.Web.UI.WebControls.LinkButton LnkOpenFile;
     protected global::System.Web.UI.WebControls.Button Btnccode;
     protected global::System.Web.UI.WebControls.HiddenField Hdnclientcode;
@@ -64,8 +64,8 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.WebControls.Label LblFileSize;
     protected global::System.Web.UI.WebControls.DropDownList DDLFinYear;
     protected global::System.Web.UI.WebControls.DropDownList DDLSoft;
-    protected global::System.Web.UI.WebControls.LinkButton LnkScan;
-    protected global::System.Web.UI.WebControls.LinkButton lnkUpFolder;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor LnkScan;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkUpFolder;
     protected global::System.Web.UI.WebControls.DropDownList ddlTemplate;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl info23;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl info25;
@@ -73,7 +73,7 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl info210;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl info14;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divdeptype;
-    protected global::System.Web.UI.WebControls.LinkButton lnkImportMail;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkImportMail;
     protected global::System.Web.UI.WebControls.GridView Grd_DocDetail;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivTemplate;
     protected global::System.Web.UI.WebControls.DropDownList DDLSecuLvl1;
@@ -203,7 +203,7 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.WebControls.HiddenField HdnFileNm;
     protected global::System.Web.UI.WebControls.HiddenField HdnIsattach;
     protected global::System.Web.UI.WebControls.HiddenField HdnRandomId;
-    protected global::System.Web.UI.WebControls.LinkButton lnkedit;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkedit;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl bluemenu;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl thcol2;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl thcol3;

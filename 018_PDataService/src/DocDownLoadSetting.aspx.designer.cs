@@ -4,12 +4,12 @@ public partial class RenlarelDMS_DocDownLoadSetting
     protected global::System.Web.UI.WebControls.HiddenField HdnSoft;
     protected global::System.Web.UI.WebControls.GridView GridCategory;
     protected global::System.Web.UI.WebControls.Label lblheading;
-    protected global::System.Web.UI.WebControls.LinkButton lnkServe;
-    protected global::System.Web.UI.WebControls.LinkButton lnkTax;
-    protected global::System.Web.UI.WebControls.LinkButton lnkTds;
-    protected global::System.Web.UI.WebControls.LinkButton lnkBal;
-    protected global::System.Web.UI.WebControls.LinkButton lnkOther;
-    protected global::System.Web.UI.WebControls.LinkButton lnkGST;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkServe;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkTax;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkTds;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkBal;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkOther;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkGST;
     protected global::System.Web.UI.WebControls.Label Label3;
     protected global::co_grid.co_grid Grd;
     protected global::System.Web.UI.WebControls.Label LblSoftCount;

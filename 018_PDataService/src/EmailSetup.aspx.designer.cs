@@ -41,8 +41,8 @@ public partial class MelveVo_EmailSetup
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A8;
     protected global::System.Web.UI.WebControls.Label Label4;
     protected global::System.Web.UI.WebControls.LinkButton lnkorganizer;
-    protected global::System.Web.UI.WebControls.LinkButton lnkEWS;
-    protected global::System.Web.UI.WebControls.LinkButton lnkhome;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkEWS;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkhome;
     protected global::System.Web.UI.WebControls.TextBox txtfind;
     protected global::System.Web.UI.WebControls.CheckBox chkssl;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowIndex;

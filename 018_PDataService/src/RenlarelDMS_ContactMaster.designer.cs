@@ -3,7 +3,7 @@ public partial class RenlarelDMS_ContactMaster
 {
     protected global::System.Web.UI.WebControls.Label Label4;
     protected global::System.Web.UI.WebControls.Image ImgLogo;
-    protected global::System.Web.UI.WebControls.LinkButton lnkEWS;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkEWS;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A6;
     protected global::System.Web.UI.WebControls.Label LblCredit;
     protected global::System.Web.UI.WebControls.LinkButton lnkExit;

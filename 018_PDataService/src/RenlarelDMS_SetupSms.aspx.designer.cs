@@ -5,14 +5,14 @@ public partial class RenlarelDMS_SetupSms
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl FindinAll;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl FindinDoc;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A1;
-    protected global::System.Web.UI.WebControls.LinkButton lnkUnApprove;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkUnApprove;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A4;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A7;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A3;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A5;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A6;
     protected global::System.Web.UI.WebControls.LinkButton lnkmastsetting;
-    protected global::System.Web.UI.WebControls.LinkButton lnkusersetting;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkusersetting;
     protected global::System.Web.UI.WebControls.LinkButton lnkothsetting;
     protected global::System.Web.UI.WebControls.LinkButton lnkDataUtility;
     protected global::System.Web.UI.WebControls.LinkButton lnkGenUtility;

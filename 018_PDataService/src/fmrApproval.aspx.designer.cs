@@ -23,11 +23,11 @@ public partial class MelveVo_fmrApprovel
     protected global::System.Web.UI.WebControls.Panel PanAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnAttachCount;
     protected global::System.Web.UI.WebControls.LinkButton LnkHideAttach;
-    protected global::System.Web.UI.WebControls.LinkButton lnkdel;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkdel;
     protected global::System.Web.UI.WebControls.GridView Grd_DocDetail;
     protected global::System.Web.UI.WebControls.LinkButton LnkDelAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNumberAt;
-    protected global::System.Web.UI.WebControls.LinkButton lnkApprov;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkApprov;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A3;
     protected global::System.Web.UI.WebControls.Image img3_1;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divpreview;
@@ -39,9 +39,9 @@ public partial class MelveVo_fmrApprovel
     protected global::System.Web.UI.WebControls.DropDownList ddlDepType;
     protected global::DMSControls.DMSTime TxtSMSTime;
     protected global::System.Web.UI.WebControls.LinkButton lnkprint;
-    protected global::System.Web.UI.WebControls.LinkButton lnkAttachFile;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkAttachFile;
     protected global::System.Web.UI.WebControls.FileUpload FlUploadAttach;
-    protected global::System.Web.UI.WebControls.LinkButton lnkAddMore;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkAddMore;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divatpanel;
     protected global::System.Web.UI.WebControls.TextBox TxtClintID1;
     protected global::System.Web.UI.WebControls.TextBox TxtClintNm1;
@@ -145,6 +145,6 @@ public partial class MelveVo_fmrApprovel
     protected global::System.Web.UI.WebControls.HiddenField HdnIsattach;
     protected global::System.Web.UI.WebControls.HiddenField HdnScanOrBrowse;
     protected global::System.Web.UI.WebControls.HiddenField HdnRandomId;
-    protected global::System.Web.UI.WebControls.LinkButton lnkedit;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkedit;
     protected global::System.Web.UI.WebControls.CheckBox ChkApproveall;
 }

@@ -19,7 +19,7 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divpreview;
     protected global::System.Web.UI.WebControls.TextBox TxtTitle1;
     protected global::System.Web.UI.WebControls.GridView GrdAttach;
-    protected global::System.Web.UI.WebControls.LinkButton lnkSave;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkSave;
     protected global::System.Web.UI.WebControls.TextBox TxtSource1;
     protected global::System.Web.UI.WebControls.TextBox TxtClintNm1;
     protected global::System.Web.UI.WebControls.DropDownList DDLValidity1;
@@ -70,9 +70,9 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.WebControls.HiddenField HdnRtfData;
     protected global::System.Web.UI.WebControls.HiddenField HdnCheckInApply;
     protected global::System.Web.UI.WebControls.DropDownList DDLSearchList;
-    protected global::System.Web.UI.WebControls.LinkButton lnkdel;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkdel;
     protected global::System.Web.UI.WebControls.LinkButton lnkEmail;
-    protected global::System.Web.UI.WebControls.LinkButton lnkAttachFile;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkAttachFile;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl infoDtTime;
     protected global::System.Web.UI.WebControls.HiddenField Hdnclientcode;
     protected global::System.Web.UI.WebControls.HiddenField HdnFlash;
@@ -102,7 +102,7 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.WebControls.HiddenField HdnAttachCount;
     protected global::System.Web.UI.WebControls.CheckBox ChkWithAttach;
     protected global::System.Web.UI.HtmlControls.HtmlTableCell thcol4;
-    protected global::System.Web.UI.WebControls.LinkButton lnkedit;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkedit;
     protected global::System.Web.UI.WebControls.LinkButton lnkassign;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl info13;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl info115;
@@ -142,8 +142,8 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.WebControls.HiddenField hddnSortName;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl flashupload;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl dvHide;
-    protected global::System.Web.UI.WebControls.Button btnrec;
-    protected global::System.Web.UI.WebControls.Button btncancel;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnrec;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btncancel;
     protected global::System.Web.UI.UpdateProgress UpdateProgress1;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl SaveAttach;
     protected global::System.Web.UI.WebControls.LinkButton LnkOpenFile;
@@ -181,7 +181,7 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivCaptureBy;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl DivAttach;
     protected global::System.Web.UI.WebControls.Button Btnccode;
-    protected global::System.Web.UI.WebControls.Button BtnSearch;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton BtnSearch;
     protected global::System.Web.UI.WebControls.Button BtnLoadDoc;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor A1;
 }

@@ -53,11 +53,18 @@ namespace Tests.Part018
                 fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
             for (int i = 0; i < idsAndValues.Length; i += 2)
             {
+                // A link's click: the event target is its name as the page's postback script gives it.
+                if (idsAndValues[i] == "__EVENTTARGET") { fields["__EVENTTARGET"] = Regex.Match(page, "[\\w$]*\\$" + idsAndValues[i + 1] + "\\b").Value; continue; }
                 Match name = Regex.Match(page, "name=\"([^\"]*\\$" + idsAndValues[i] + ")\"");
                 fields[name.Success ? name.Groups[1].Value : idsAndValues[i]] = idsAndValues[i + 1];
             }
             try { return Encoding.UTF8.GetString(b.UploadValues(url, fields)); }
             catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        object Scalar(string text)
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms"))) { c.Open(); return new SqlCommand(text, c).ExecuteScalar(); }
         }
 
         static byte[] Pdf(string text, bool scan = false)
@@ -105,6 +112,41 @@ namespace Tests.Part018
             string page = Get(b, "/MelveVo/frmsearch.aspx?Findin=Bose");
             Assert.Contains("Partnership deed Bose", page);
             Assert.DoesNotContain("Gift deed Sen", page);
+        }
+
+        [Fact]
+        public void WithApprovalOnAnUploadIsApprovedOnTheApprovalPageAndThenFound()
+        {
+            Browser b = EnterDms();
+            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1; IF NOT EXISTS (SELECT * FROM tbl_DMS_MainSetup) INSERT INTO tbl_DMS_MainSetup (UserId, ActiveApproval) VALUES (1, 1)");
+            try { Upload(b, "Notice Desai.pdf", Pdf("Notice under section 148")); }
+            finally { Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 0"); }
+            Assert.DoesNotContain("Notice Desai", Get(b, "/MelveVo/frmsearch.aspx?Findin=Desai"));
+
+            Uri approval = app.Host.Url("/MelveVo/fmrApprovel.aspx");
+            string page = Get(b, approval.PathAndQuery);
+            Assert.Contains("Notice Desai", page);
+            page = PostBack(b, approval, page, "ChkApprove", "on", "__EVENTTARGET", "lnkApprov");
+            Assert.DoesNotContain("Notice Desai", page);
+            Assert.Contains("Notice Desai", Get(b, "/MelveVo/frmsearch.aspx?Findin=Desai"));
+        }
+
+        [Fact]
+        public void ADocumentDeletedFromTheSearchGoesToTheRecycleBinAndIsRestored()
+        {
+            Browser b = EnterDms();
+            Upload(b, "Will of Iyer.pdf", Pdf("Last will"));
+            Uri search = app.Host.Url("/MelveVo/frmsearch.aspx?Findin=Iyer");
+            string page = Get(b, search.PathAndQuery);
+            page = PostBack(b, search, page, "ChkDelete", "on", "__EVENTTARGET", "lnkdel");
+            Assert.DoesNotContain("Will of Iyer", Get(b, search.PathAndQuery));
+
+            Uri bin = app.Host.Url("/RenlarelDMS/RecycleBin.aspx");
+            page = Get(b, bin.PathAndQuery);
+            Assert.Contains("Will of Iyer", page);
+            page = PostBack(b, bin, page, "ChkSelect", "on", "__EVENTTARGET", "lnkRestore");
+            Assert.DoesNotContain("Will of Iyer", page);
+            Assert.Contains("Will of Iyer", Get(b, search.PathAndQuery));
         }
     }
 }

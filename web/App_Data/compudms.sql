@@ -17,7 +17,7 @@ CREATE TABLE tbl_DMS_DocumentMain (
     Doc_PrepDate datetime NULL,
     Doc_Ext varchar(20) NULL,
     Doc_flname nvarchar(260) NULL,
-    Doc_IsApprove bit NULL,
+    Doc_IsApprove bit NULL DEFAULT 0,
     Doc_Type int NULL,
     Doc_SecurityLevel int NULL,
     Doc_Validity int NULL,
@@ -122,7 +122,7 @@ CREATE TABLE tbl_DMS_MainSetup (
     DocPertainPdApply bit NULL, DocModDtApply bit NULL, DocSourceApply bit NULL, DocEventApply bit NULL,
     DocPlaceApply bit NULL, DocStatusRemarkApply bit NULL, DocKeepVersionApply bit NULL, DocLevel2Apply bit NULL,
     DocLevel3Apply bit NULL, DocAcess int NULL, DocDefaultSecLevel int NULL, DocPertainPdStyle int NULL,
-    DocKeepVersionNos int NULL
+    DocKeepVersionNos int NULL, ScanSetting bit NULL
 )
 GO
 CREATE TABLE tbl_DMS_DocLevel1 (
@@ -196,7 +196,7 @@ GO
 CREATE TABLE tbl_DMS_DocAttachment (
     Attach_Id int NOT NULL, Attach_PId int NOT NULL, Attach_Desc nvarchar(300) NULL, Attach_Ext varchar(20) NULL,
     Attach_Name nvarchar(300) NULL, AttachUserId int NULL, AttachAssId int NULL, AttachContactId int NULL, AttachGroupId int NULL,
-    Isdeleted bit NOT NULL DEFAULT 0
+    Doc_Size bigint NULL, Isdeleted bit NOT NULL DEFAULT 0, DeleteDt datetime NULL
 )
 GO
 -- Document types (levels, below -1 "Not Decided") and departments of the user that no document uses are removed.

@@ -11,9 +11,9 @@
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
 <asp:LinkButton ID="lnkmail" runat="server" />
-<asp:LinkButton ID="lnkbrow" OnServerClick="lnkbrow_ServerClick" runat="server" />
+<a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server"></a>
 <div id="flashupload" runat="server"></div>
-<asp:DropDownList ID="ddldoctyp1" runat="server" />
+<asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
 <asp:HiddenField ID="HdnupType" runat="server" />
 <asp:HiddenField ID="HdnMainStr" runat="server" />
@@ -29,7 +29,7 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" />
-<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
@@ -40,14 +40,14 @@
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
 <asp:LinkButton ID="lnkSave" runat="server" />
 <iframe id="iframeViewDoc" runat="server"></iframe>
-<asp:DropDownList ID="ddlDepType" runat="server" />
+<asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
 <asp:HiddenField ID="HdnInsertUpdate" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<asp:LinkButton ID="lnkAddMore" OnServerClick="lnkAddMore_ServerClick" runat="server" />
+<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
@@ -56,8 +56,8 @@
 <div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:LinkButton ID="lnkNew" runat="server" />
-<asp:LinkButton ID="lnkNewWord" OnServerClick="lnkNewWord_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkNewExcel" OnServerClick="lnkNewExcel_ServerClick" runat="server" />
+<a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
+<a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
 <asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
 <asp:Button ID="Btnccode" runat="server" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
@@ -66,16 +66,16 @@
 <asp:Label ID="LblFileSize" runat="server" />
 <asp:DropDownList ID="DDLFinYear" runat="server" />
 <asp:DropDownList ID="DDLSoft" runat="server" />
-<asp:LinkButton ID="LnkScan" OnServerClick="LnkScan_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkUpFolder" OnServerClick="lnkUpFolder_ServerClick" runat="server" />
-<asp:DropDownList ID="ddlTemplate" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
+<a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server"></a>
+<a id="lnkUpFolder" onserverclick="lnkUpFolder_ServerClick" runat="server"></a>
+<asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <div id="info23" runat="server"></div>
 <div id="info25" runat="server"></div>
 <div id="info27" runat="server"></div>
 <div id="info210" runat="server"></div>
 <div id="info14" runat="server"></div>
 <div id="divdeptype" runat="server"></div>
-<asp:LinkButton ID="lnkImportMail" OnServerClick="lnkImportMail_ServerClick" runat="server" />
+<a id="lnkImportMail" onserverclick="lnkImportMail_ServerClick" runat="server"></a>
 <asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
 <div id="DivTemplate" runat="server"></div>
 <asp:DropDownList ID="DDLSecuLvl1" runat="server" />
@@ -205,7 +205,7 @@
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
-<asp:LinkButton ID="lnkedit" OnServerClick="lnkedit_ServerClick" runat="server" />
+<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
 <div id="bluemenu" runat="server"></div>
 <div id="thcol2" runat="server"></div>
 <div id="thcol3" runat="server"></div>

@@ -10,9 +10,9 @@
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
-<asp:LinkButton ID="lnkbrow" OnServerClick="lnkbrow_ServerClick" runat="server" />
+<a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server"></a>
 <div id="flashupload" runat="server"></div>
-<asp:DropDownList ID="txtdoctyp1" runat="server" />
+<asp:DropDownList ID="txtdoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
 <asp:HiddenField ID="HdnupType" runat="server" />
 <asp:HiddenField ID="HdnMainStr" runat="server" />
@@ -30,11 +30,11 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" />
-<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<asp:LinkButton ID="lnkApprov" OnServerClick="lnkApprov_ServerClick" runat="server" />
+<a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server"></a>
 <a id="A3_1" runat="server"></a>
 <asp:Image ID="img3_1" runat="server" />
 <div id="divpreview" runat="server"></div>
@@ -49,9 +49,9 @@
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<asp:LinkButton ID="lnkAddMore" OnServerClick="lnkAddMore_ServerClick" runat="server" />
+<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
@@ -59,8 +59,8 @@
 <div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:LinkButton ID="lnkNew" runat="server" />
-<asp:LinkButton ID="lnkNewWord" OnServerClick="lnkNewWord_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkNewExcel" OnServerClick="lnkNewExcel_ServerClick" runat="server" />
+<a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
+<a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
 <asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
 <asp:LinkButton ID="lnksearch" runat="server" />
 <asp:LinkButton ID="lnkassign" runat="server" />
@@ -79,14 +79,14 @@
 <asp:Image ID="ImgSpace" runat="server" />
 <asp:Button ID="Btnccode" OnClick="Btnccode_Click" runat="server" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
-<asp:LinkButton ID="lnkUnApprove" OnServerClick="lnkUnApprove_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkorganizer" OnServerClick="lnkorganizer_ServerClick" runat="server" />
+<a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server"></a>
+<a id="lnkorganizer" onserverclick="lnkorganizer_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnksetup" runat="server" />
-<asp:LinkButton ID="lnkEWS" OnServerClick="lnkEWS_ServerClick" runat="server" />
-<asp:LinkButton ID="LnkScan" OnServerClick="LnkScan_ServerClick" runat="server" />
-<asp:DropDownList ID="ddlTemplate" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
+<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server"></a>
+<a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server"></a>
+<asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <div id="info14" runat="server"></div>
-<asp:LinkButton ID="lnkhome" OnServerClick="lnkhome_ServerClick" runat="server" />
+<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server"></a>
 <div id="info23" runat="server"></div>
 <div id="info25" runat="server"></div>
 <div id="info27" runat="server"></div>

@@ -40,8 +40,8 @@
 <a id="A8" runat="server"></a>
 <asp:Label ID="Label4" runat="server" />
 <asp:LinkButton ID="lnkorganizer" runat="server" />
-<asp:LinkButton ID="lnkEWS" OnServerClick="lnkEWS_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkhome" OnServerClick="lnkhome_ServerClick" runat="server" />
+<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server"></a>
+<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server"></a>
 <asp:TextBox ID="txtfind" runat="server" />
 <asp:CheckBox ID="chkssl" runat="server" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />

@@ -16,7 +16,7 @@
 <div id="infoDtTime" runat="server"></div>
 <asp:LinkButton ID="lnkbrowAttach" runat="server" />
 <div id="flashupload" runat="server"></div>
-<asp:DropDownList ID="ddldoctyp1" runat="server" />
+<asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
 <asp:HiddenField ID="HdnupType" runat="server" />
 <div id="dvHide" runat="server"></div>
@@ -25,11 +25,18 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" />
-<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
-<asp:GridView ID="Grd_DocDetail" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
+<asp:GridView ID="Grd_DocDetail" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkApprove" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="Doc_Title" />
+<asp:BoundField DataField="LevelDescription" />
+<asp:BoundField DataField="Doc_Clientnm" />
+<asp:BoundField DataField="username" />
+<asp:BoundField DataField="Doc_CreateDt" />
+</Columns></asp:GridView>
 <asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<asp:LinkButton ID="lnkApprov" OnServerClick="lnkApprov_ServerClick" runat="server" />
+<a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server"></a>
 <a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
 <asp:Image ID="img3_1" runat="server" />
 <div id="divpreview" runat="server"></div>
@@ -38,12 +45,12 @@
 <asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
 <asp:LinkButton ID="lnkSave" runat="server" />
 <iframe id="iframeViewDoc" runat="server"></iframe>
-<asp:DropDownList ID="ddlDepType" runat="server" />
+<asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<asp:LinkButton ID="lnkAddMore" OnServerClick="lnkAddMore_ServerClick" runat="server" />
+<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
@@ -53,7 +60,7 @@
 <asp:LinkButton ID="lnksplit" runat="server" />
 <asp:Button ID="Btnccode" runat="server" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
-<asp:DropDownList ID="ddlTemplate" runat="server" />
+<asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" runat="server" />
 <div id="info14" runat="server"></div>
 <div id="divdeptype" runat="server"></div>
 <div id="thcap" runat="server"></div>
@@ -147,6 +154,6 @@
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
-<asp:LinkButton ID="lnkedit" OnServerClick="lnkedit_ServerClick" runat="server" />
+<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
 <asp:CheckBox ID="ChkApproveall" OnCheckedChanged="ChkApproveall_CheckedChanged" AutoPostBack="true" runat="server" />
 </asp:Content>

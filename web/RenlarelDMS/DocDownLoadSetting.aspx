@@ -4,12 +4,12 @@
 <asp:HiddenField ID="HdnSoft" runat="server" />
 <asp:GridView ID="GridCategory" OnRowDataBound="GridCategory_RowDataBound" runat="server" />
 <asp:Label ID="lblheading" runat="server" />
-<asp:LinkButton ID="lnkServe" OnServerClick="lnkServe_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkTax" OnServerClick="lnkTax_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkTds" OnServerClick="lnkTds_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkBal" OnServerClick="lnkBal_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkOther" OnServerClick="lnkOther_ServerClick" runat="server" />
-<asp:LinkButton ID="lnkGST" OnServerClick="lnkGST_ServerClick" runat="server" />
+<a id="lnkServe" onserverclick="lnkServe_ServerClick" runat="server"></a>
+<a id="lnkTax" onserverclick="lnkTax_ServerClick" runat="server"></a>
+<a id="lnkTds" onserverclick="lnkTds_ServerClick" runat="server"></a>
+<a id="lnkBal" onserverclick="lnkBal_ServerClick" runat="server"></a>
+<a id="lnkOther" onserverclick="lnkOther_ServerClick" runat="server"></a>
+<a id="lnkGST" onserverclick="lnkGST_ServerClick" runat="server"></a>
 <asp:Label ID="Label3" runat="server" />
 <cg:co_grid ID="Grd" runat="server" />
 <asp:Label ID="LblSoftCount" runat="server" />

@@ -4,14 +4,14 @@
 <div id="FindinAll" OnServerClick="FindinAll_ServerClick" runat="server"></div>
 <div id="FindinDoc" OnServerClick="FindinDoc_ServerClick" runat="server"></div>
 <a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
-<asp:LinkButton ID="lnkUnApprove" OnServerClick="lnkUnApprove_ServerClick" runat="server" />
+<a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server"></a>
 <a id="A4" runat="server"></a>
 <a id="A7" OnServerClick="A7_ServerClick" runat="server"></a>
 <a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
 <a id="A5" runat="server"></a>
 <a id="A6" OnServerClick="A6_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkmastsetting" runat="server" />
-<asp:LinkButton ID="lnkusersetting" OnServerClick="lnkusersetting_ServerClick" runat="server" />
+<a id="lnkusersetting" onserverclick="lnkusersetting_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkothsetting" runat="server" />
 <asp:LinkButton ID="lnkDataUtility" runat="server" />
 <asp:LinkButton ID="lnkGenUtility" runat="server" />

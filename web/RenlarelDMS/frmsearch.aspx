@@ -40,8 +40,8 @@
 <asp:DropDownList ID="DDLSecuLvl1" runat="server" />
 <iframe id="iframeViewDoc" runat="server"></iframe>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<asp:DropDownList ID="txtdoctyp1" runat="server" />
-<asp:DropDownList ID="ddlDepType" runat="server" />
+<asp:DropDownList ID="txtdoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
+<asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
 <a id="lnkcheckout" OnServerClick="lnkcheckout_ServerClick" runat="server"></a>
 <asp:TextBox ID="TxtValidity1" runat="server" />
 <asp:TextBox ID="TxtClintID1" runat="server" />
@@ -50,7 +50,7 @@
 <div id="divpreview" runat="server"></div>
 <asp:TextBox ID="TxtTitle1" runat="server" />
 <asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
-<asp:LinkButton ID="lnkSave" OnServerClick="lnkSave_ServerClick" runat="server" />
+<a id="lnkSave" onserverclick="lnkSave_ServerClick" runat="server"></a>
 <asp:TextBox ID="TxtSource1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
 <asp:DropDownList ID="DDLValidity1" runat="server" />
@@ -80,7 +80,7 @@
 <asp:TextBox ID="TxtCreator1" runat="server" />
 <asp:DropDownList ID="DDLStatus1" runat="server" />
 <asp:DropDownList ID="DDLSoft" runat="server" />
-<asp:DropDownList ID="ddlTemplate" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
+<asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtRemark1" runat="server" />
 <asp:TextBox ID="TxtFileNo1" runat="server" />
@@ -100,10 +100,10 @@
 <asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRtfData" runat="server" />
 <asp:HiddenField ID="HdnCheckInApply" runat="server" />
-<asp:DropDownList ID="DDLSearchList" OnSelectedIndexChanged="DDLSearchList_SelectedIndexChanged" AutoPostBack="true" runat="server" />
-<asp:LinkButton ID="lnkdel" OnServerClick="lnkdel_ServerClick" runat="server" />
+<asp:DropDownList ID="DDLSearchList" DataTextField="SearchDt" DataValueField="SearchId" OnSelectedIndexChanged="DDLSearchList_SelectedIndexChanged" AutoPostBack="true" runat="server" />
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkEmail" OnClick="lnkEmail_Click" runat="server" />
-<asp:LinkButton ID="lnkAttachFile" OnServerClick="lnkAttachFile_ServerClick" runat="server" />
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <asp:HiddenField ID="HdnFlash" runat="server" />
@@ -133,7 +133,7 @@
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:CheckBox ID="ChkWithAttach" runat="server" />
 <table><tr><td id="thcol4" runat="server"></td></tr></table>
-<asp:LinkButton ID="lnkedit" OnServerClick="lnkedit_ServerClick" runat="server" />
+<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkassign" runat="server" />
 <div id="info13" runat="server"></div>
 <div id="info115" runat="server"></div>
@@ -173,8 +173,8 @@
 <asp:HiddenField ID="hddnSortName" runat="server" />
 <div id="flashupload" runat="server"></div>
 <div id="dvHide" runat="server"></div>
-<asp:Button ID="btnrec" OnServerClick="btnrec_ServerClick" runat="server" />
-<asp:Button ID="btncancel" OnServerClick="btncancel_ServerClick" runat="server" />
+<input type="submit" id="btnrec" onserverclick="btnrec_ServerClick" runat="server" />
+<input type="submit" id="btncancel" onserverclick="btncancel_ServerClick" runat="server" />
 <asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
 <div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
@@ -212,7 +212,7 @@
 <div id="DivCaptureBy" runat="server"></div>
 <div id="DivAttach" runat="server"></div>
 <asp:Button ID="Btnccode" runat="server" />
-<asp:Button ID="BtnSearch" OnServerClick="BtnSearch_ServerClick" runat="server" />
+<input type="submit" id="BtnSearch" onserverclick="BtnSearch_ServerClick" runat="server" />
 <asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
 <a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
 </asp:Content>

@@ -377,14 +377,14 @@ namespace SqlServerStandIn
                     using (var r = cmd.ExecuteReader(KeyInfo ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default))
                     {
                         if (r.FieldCount == 0) { affected = Math.Max(0, r.RecordsAffected); return null; }
-                        return Read(r, KeyInfo, conn);
+                        return Read(r, KeyInfo, conn, cmd.CommandText);
                     }
                 }
             }
             catch (SqliteException e) { throw Map(e); }
         }
 
-        static ResultSet Read(SqliteDataReader r, bool keyInfo = false, SqliteConnection conn = null)
+        static ResultSet Read(SqliteDataReader r, bool keyInfo = false, SqliteConnection conn = null, string sql = null)
         {
             var rs = new ResultSet();
             int n = r.VisibleFieldCount;
@@ -423,6 +423,8 @@ namespace SqlServerStandIn
                 if (t != null && decl[i] == "INTEGER") { t.Identity = true; if (big != null && big[i]) t = new ColType(Kind.Int, 8) { Identity = true }; }
                 if (t == null || decl[i].Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && vals.Any(x => !(x is long || x is int)) || decl[i].Equals("TEXT", StringComparison.OrdinalIgnoreCase) || decl[i].Equals("REAL", StringComparison.OrdinalIgnoreCase))
                     t = Infer(vals);
+                // No rows to tell by: a column that is a string constant ('Main' AS Doc_Type) is text.
+                if (vals.Count == 0 && sql != null && rs.Names[i] != "" && Regex.IsMatch(sql, @"'(?:[^']|'')*'\s+(?:AS\s+)?[""\[']?" + Regex.Escape(rs.Names[i]) + @"\b", RegexOptions.IgnoreCase)) t = new ColType(Kind.Str);
                 if (t.Kind == Kind.Int && t.Size == 4 && vals.Any(x => Conv.ToLong(x) > int.MaxValue || Conv.ToLong(x) < int.MinValue)) t = new ColType(Kind.Int, 8);
                 rs.Types.Add(t);
                 foreach (var row in rs.Rows) row[i] = Conv.To(t, row[i]);
