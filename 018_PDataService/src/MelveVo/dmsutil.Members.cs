@@ -298,6 +298,7 @@ namespace MelveVo
     }
 }
 
-// The switches of the DMS that a user's rights gate (UserPermission.GetSw) and the feature they belong to.
-public enum SetupSwitch { SearchInMultimarketing = 1, Capture = 2, ManageKeywords = 3, StandardResponse = 4, HelpMaster = 5, UserPrivilege = 6 }
+// The switches of the DMS that a user's rights gate (UserPermission.GetSw) and the feature they belong to: the numbers
+// the pages with the same links pass (RenlarelDMS_SetupSms, the capture master: search 0, capture 1, keywords 9, ...).
+public enum SetupSwitch { SearchInMultimarketing = 0, Capture = 1, ManageKeywords = 9, StandardResponse = 14, HelpMaster = 17, UserPrivilege = 23 }
 public enum Features { RenlarelDocMan = 12 }
