@@ -70,7 +70,7 @@ namespace FormsFunctions
 
         public DataTable GetListOfState()
         {
-            return General(6, "", "", 0, 0, "").Tables[0];
+            return General(25, "", "", 0, 0, "").Tables[0];
         }
 
         /// <summary>The countries: CountryCode, CountryName.</summary>
@@ -206,7 +206,7 @@ namespace FormsFunctions
         /// <summary>The sub-sectors of a sector, joined by commas.</summary>
         public string GetSubSectorIdsFromSector(string Sector, int FormId, int GridID)
         {
-            DataTable t = General(23, "", "", GridID, FormId, Sector).Tables[0];
+            DataTable t = General(26, "", "", GridID, FormId, Sector).Tables[0];
             string s = "";
             foreach (DataRow r in t.Rows)
                 s += (s == "" ? "" : ",") + r[0].ToString();

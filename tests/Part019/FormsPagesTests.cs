@@ -236,6 +236,44 @@ namespace Tests.Part019
             Assert.DoesNotContain("value=\"ABCPK1234F\" name=\"PANNo\"", html);
         }
 
+        [Fact]
+        public void Form15CAPrintsAsRtfWithItsRemittanceAndItsCertificate()
+        {
+            Run("DELETE FROM frm_Form15CA WHERE EntryID = 22");
+            Run("INSERT INTO frm_Form15CA (EntryID, PartyCode, AssYear, PartAB, BA_RemitterNm, BA_RemitteeNm, BB_RemittanceAmtPybl, BA_AcntNm) " +
+                "VALUES (22, 'F001', '2024', 'PB', 'ACME EXPORTS', 'GLOBEX GMBH', '12000', 'S SHARMA')");
+            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=22&ajaxImport=Y");
+
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=22&FormId=0&formName=15CA");
+
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("15CA", rtf);
+            Assert.Contains("GLOBEX GMBH", rtf);
+            Assert.Contains("12000", rtf);
+        }
+
+        [Fact]
+        public void AllFormsEntryPrintsAsRtfFromItsLayoutAndValues()
+        {
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 91");
+            Run("DELETE FROM tbl_frm_AllFormatTabs WHERE FormId = 91");
+            for (int t = 1; t <= 5; t++)
+                Run("INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (91, 'Part " + t + "', " + t + ")");
+            // The print reads the form's five tabs in order and its elements by their ID.
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, CtrlType, IsInput) VALUES (91, 2, 'Part 1', 1, 'Prefix', 'text', 'true')");
+            object entry = Run("EXEC usp_frm_AllFormat @QryType = 10, @FormId = 91, @PartyCode = 'F001', @AssYear = '2024-2025'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 91, @EntryID = " + entry + ", @Id = 2, @ElementData = 'ABCPK1234F'");
+
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=" + entry + "&FormId=91&formName=10AB");
+
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("FORM NO. 10AB", rtf);
+            // The value of the layout's element 2 (the applicant's PAN) is printed a character a box.
+            var cells = new System.Collections.Generic.List<string>();
+            foreach (Match m in Regex.Matches(rtf, @" ([^ \\{}]{1,20})\\cell")) cells.Add(m.Groups[1].Value);
+            Assert.Contains("PAN A B C P K 1 2 3 4 F", string.Join(" ", cells));
+        }
+
         // Posts a page's form back with its state fields, and a file where one is given.
         string PostBack(string path, string page, NameValueCollection fields, string fileField, string fileName, byte[] file)
         {

@@ -651,8 +651,8 @@ GO
 INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (36, 'FORM NO. 15CB', 'Certificate of an accountant', 1)
 GO
 -- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
--- saved, 5 filing recorded, 6 states, 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
--- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 18 the party's ward, 24 nothing to
+-- saved, 5 filing recorded, 6 a Form 15CA entry (its print), 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
+-- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 18 the party's ward, 25 states, 24 nothing to
 -- prepare (the forms' tables are in this database).
 CREATE PROCEDURE usp_frm_General @QryTyp int, @PartyCode varchar(20) = '', @AssYear varchar(10) = '', @EntryID int = 0,
     @FormId varchar(10) = '0', @Value varchar(200) = '', @ID int = 0, @PAN varchar(10) = NULL, @Belvanex varchar(100) = NULL,
@@ -676,6 +676,8 @@ END
 ELSE IF @QryTyp = 5
     UPDATE frm_Entry SET FilingDate = @FilingDate, AckNo = @AckNo WHERE EntryID = @EntryID AND PartyCode = @PartyCode
 ELSE IF @QryTyp = 6
+    SELECT * FROM frm_Form15CA WHERE EntryID = @EntryID
+ELSE IF @QryTyp = 25
     SELECT StateCode, StateName FROM frm_State ORDER BY StateName
 ELSE IF @QryTyp = 7
     SELECT CountryCode, CountryName FROM frm_Country ORDER BY CountryName
