@@ -274,6 +274,40 @@ namespace Tests.Part019
             Assert.Contains("PAN A B C P K 1 2 3 4 F", string.Join(" ", cells));
         }
 
+        [Fact]
+        public void Bulk15CAXmlHasAFileForEachEntryPicked()
+        {
+            Run("DELETE FROM tbl_Frm_Form15CANew WHERE PartyCode = 'F001'");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemitterPAN, A_RemitterStatus, A_RemiteeNm, A_RemiteeCountry, A_RemitanceAmout) " +
+                "VALUES (31, 'F001', '2024-2025', 'PA', 'ACME EXPORTS', 'ABCPK1234F', '1', 'GLOBEX GMBH', '49', '2500')");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemitterPAN, A_RemitterStatus, A_RemiteeNm, A_RemiteeCountry, A_RemitanceAmout) " +
+                "VALUES (32, 'F001', '2024-2025', 'PA', 'ACME EXPORTS', 'ABCPK1234F', '1', 'INITECH LTD', '44', '900')");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemiteeNm) VALUES (33, 'F001', '2024-2025', 'PA', 'ACME EXPORTS', 'NOT PICKED')");
+            // The library's call as an e-filing page makes it: the entries' ids, a folder for the files; the zip's path back.
+            File.WriteAllText(Path.Combine(app.Host.Root, "CompuForms", "Forms", "Bulk15CA.aspx"),
+                "<%@ Page Language=\"C#\" %><script runat=\"server\">protected void Page_Load(object s, EventArgs e) { " +
+                "string dir = Server.MapPath(\"~/tempdata\"); System.IO.Directory.CreateDirectory(dir); " +
+                "string zip = new FormsFunctions.GenerateXML(Session[\"FormsPartyCode\"].ToString(), Session[\"FormsAssYear\"].ToString()).GenerateBulk15CAXml(Request[\"ids\"], dir); " +
+                "using (var z = Ionic.Zip.ZipFile.Read(zip)) foreach (var f in z) { var m = new System.IO.MemoryStream(); f.Extract(m); Response.Write(System.Text.Encoding.UTF8.GetString(m.ToArray()) + \"\\n#FILE#\\n\"); } }</script>");
+
+            string[] files = Get("/CompuForms/Forms/Bulk15CA.aspx?ids=31~32").Split(new[] { "#FILE#" }, StringSplitOptions.RemoveEmptyEntries);
+
+            var names = new System.Collections.Generic.List<string>();
+            foreach (string f in files)
+            {
+                if (f.Trim() == "") continue;
+                var xml = new XmlDocument();
+                xml.LoadXml(f.Trim().TrimStart('\uFEFF'));
+                Assert.Equal("FORM15CA", xml.DocumentElement.LocalName);
+                var ns = new XmlNamespaceManager(xml.NameTable);
+                ns.AddNamespace("ns5", "http://incometaxindiaefiling.gov.in/FORM15CAB");
+                Assert.Equal("ACME EXPORTS", xml.SelectSingleNode("//ns5:NameRemitter", ns).InnerText);
+                names.Add(xml.SelectSingleNode("//ns5:NameRemittee", ns).InnerText);
+            }
+            names.Sort();
+            Assert.Equal(new[] { "GLOBEX GMBH", "INITECH LTD" }, names);
+        }
+
         // Posts a page's form back with its state fields, and a file where one is given.
         string PostBack(string path, string page, NameValueCollection fields, string fileField, string fileName, byte[] file)
         {

@@ -449,6 +449,79 @@ CREATE TABLE frm_Form15CA (
     BVer_Date varchar(500) NULL
 )
 GO
+-- Form 15CA as the new screen keeps it (FORM15CANew, its 15CB imported, and the bulk e-filing XML): one row per
+-- entry, a column per field of the page and of its XML (Parts A to D), IsImport15CB set once a 15CB was imported.
+CREATE TABLE tbl_Frm_Form15CANew (
+    RecID int NOT NULL PRIMARY KEY,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    PartAB varchar(10) NULL,
+    IsImport15CB varchar(5) NULL,
+    CA_Acnt varchar(500) NULL, CA_AcntCity varchar(500) NULL, CA_FrnNo varchar(500) NULL, CA_RemitteeCountryRmade varchar(500) NULL,
+    CB_RemittanceBankNmOth varchar(500) NULL, CB_RemittanceCurrencyOth varchar(500) NULL, CB_RemittanceNatureOth varchar(500) NULL,
+    AVer_Capacity varchar(500) NULL, AVer_FatherNm varchar(500) NULL, AVer_FullNm varchar(500) NULL, AVer_IWe varchar(500) NULL,
+    AVer_Place varchar(500) NULL, A_RemitanceAgrgtAmt varchar(500) NULL, A_RemitanceAmout varchar(500) NULL, A_RemitanceBankNm varchar(500) NULL,
+    A_RemitanceBranchNm varchar(500) NULL, A_RemitanceDeductDate varchar(500) NULL, A_RemitanceNature varchar(500) NULL, A_RemitancePrpsdDate varchar(500) NULL,
+    A_RemitancePurposeCodeRBI varchar(500) NULL, A_RemitanceRateTds varchar(500) NULL, A_RemitanceSubPurposeCodeRBI varchar(500) NULL, A_RemitanceTaxDeduct varchar(500) NULL,
+    A_RemiteeArea varchar(500) NULL, A_RemiteeBuild varchar(500) NULL, A_RemiteeCity varchar(500) NULL, A_RemiteeCountry varchar(500) NULL,
+    A_RemiteeCountryRmade varchar(500) NULL, A_RemiteeEmail varchar(500) NULL, A_RemiteeFlat varchar(500) NULL, A_RemiteeNm varchar(500) NULL,
+    A_RemiteePAN varchar(500) NULL, A_RemiteePhone varchar(500) NULL, A_RemiteeRoad varchar(500) NULL, A_RemiteeState varchar(500) NULL,
+    A_RemiteeZip varchar(500) NULL, A_RemitterArea varchar(500) NULL, A_RemitterBuilt varchar(500) NULL, A_RemitterCity varchar(500) NULL,
+    A_RemitterCountry varchar(500) NULL, A_RemitterEmailID varchar(500) NULL, A_RemitterFlat varchar(500) NULL, A_RemitterNm varchar(500) NULL,
+    A_RemitterPAN varchar(500) NULL, A_RemitterPhone varchar(500) NULL, A_RemitterPin varchar(500) NULL, A_RemitterResStatus varchar(500) NULL,
+    A_RemitterRoad varchar(500) NULL, A_RemitterState varchar(500) NULL, A_RemitterStatus varchar(500) NULL, A_RemitterTAN varchar(500) NULL,
+    BA_AoName varchar(500) NULL, BA_AooCertDate varchar(500) NULL, BA_AooCertNo varchar(500) NULL, BA_AooDesig varchar(500) NULL,
+    BA_AooOrder varchar(500) NULL, BA_RemitanceDeductDate varchar(500) NULL, BA_RemitancePurposeCodeRBI varchar(500) NULL, BA_RemitanceRateTds varchar(500) NULL,
+    BA_RemitanceSubPurposeCodeRBI varchar(500) NULL, BA_RemitanceTaxDeduct varchar(500) NULL, BA_RemiteeBuild varchar(500) NULL, BA_RemiteeCity varchar(500) NULL,
+    BA_RemiteeCountry varchar(500) NULL, BA_RemiteeEmail varchar(500) NULL, BA_RemiteeFlat varchar(500) NULL, BA_RemiteeNm varchar(500) NULL,
+    BA_RemiteePAN varchar(500) NULL, BA_RemiteePhone varchar(500) NULL, BA_RemiteeRoad varchar(500) NULL, BA_RemiteeState varchar(500) NULL,
+    BA_RemiteeZip varchar(500) NULL, BA_RemittanceAmtPybl varchar(500) NULL, BA_RemittanceBSR varchar(500) NULL, BA_RemittanceBankNm varchar(500) NULL,
+    BA_RemittanceBankNmOth varchar(500) NULL, BA_RemittanceBranchNm varchar(500) NULL, BA_RemittanceCountryRmade varchar(500) NULL, BA_RemittanceCountryRmadeOther varchar(500) NULL,
+    BA_RemittanceCurrency varchar(500) NULL, BA_RemittanceIndRs varchar(500) NULL, BA_RemittanceNature varchar(500) NULL, BA_RemittanceNatureOth varchar(500) NULL,
+    BA_RemittancePrpsdDate varchar(500) NULL, BA_RemitterArea varchar(500) NULL, BA_RemitterBuild varchar(500) NULL, BA_RemitterCity varchar(500) NULL,
+    BA_RemitterCountry varchar(500) NULL, BA_RemitterEmailID varchar(500) NULL, BA_RemitterFlat varchar(500) NULL, BA_RemitterNm varchar(500) NULL,
+    BA_RemitterPAN varchar(500) NULL, BA_RemitterPhone varchar(500) NULL, BA_RemitterPin varchar(500) NULL, BA_RemitterResidentialStatus varchar(500) NULL,
+    BA_RemitterRoad varchar(500) NULL, BA_RemitterState varchar(500) NULL, BA_RemitterStatus varchar(500) NULL, BA_RemitterTAN varchar(500) NULL,
+    BVer_Capacity varchar(500) NULL, BVer_FatherNm varchar(500) NULL, BVer_FullNm varchar(500) NULL, BVer_IWe varchar(500) NULL,
+    BVer_Place varchar(500) NULL, B_RemiteeArea varchar(500) NULL, CA_AcntArea varchar(500) NULL, CA_AcntBuild varchar(500) NULL,
+    CA_AcntCertDate varchar(500) NULL, CA_AcntCertNo varchar(500) NULL, CA_AcntCountry varchar(500) NULL, CA_AcntFlat varchar(500) NULL,
+    CA_AcntNm varchar(500) NULL, CA_AcntPin varchar(500) NULL, CA_AcntPropNm varchar(500) NULL, CA_AcntRegNo varchar(500) NULL,
+    CA_AcntRoad varchar(500) NULL, CA_AcntState varchar(500) NULL, CA_AoNumber varchar(500) NULL, CA_AoType varchar(500) NULL,
+    CA_AooCertDate varchar(500) NULL, CA_AooCertNo varchar(500) NULL, CA_AooDesig varchar(500) NULL, CA_AooName varchar(500) NULL,
+    CA_AooOrder varchar(500) NULL, CA_AooSection varchar(500) NULL, CA_AreaCode varchar(500) NULL, CA_PrincipalPlaceBuss varchar(500) NULL,
+    CA_RangeCode varchar(500) NULL, CA_RemitteeArea varchar(500) NULL, CA_RemitteeBuild varchar(500) NULL, CA_RemitteeCity varchar(500) NULL,
+    CA_RemitteeCountry varchar(500) NULL, CA_RemitteeEmailID varchar(500) NULL, CA_RemitteeFlat varchar(500) NULL, CA_RemitteeNm varchar(500) NULL,
+    CA_RemitteePAN varchar(500) NULL, CA_RemitteePhone varchar(500) NULL, CA_RemitteePrincPlace varchar(500) NULL, CA_RemitteeRoad varchar(500) NULL,
+    CA_RemitteeState varchar(500) NULL, CA_RemitteeStatus varchar(500) NULL, CA_RemitteeZip varchar(500) NULL, CA_RemitterArea varchar(500) NULL,
+    CA_RemitterBuild varchar(500) NULL, CA_RemitterCity varchar(500) NULL, CA_RemitterCountry varchar(500) NULL, CA_RemitterEmail varchar(500) NULL,
+    CA_RemitterFlat varchar(500) NULL, CA_RemitterNm varchar(500) NULL, CA_RemitterPAN varchar(500) NULL, CA_RemitterPhone varchar(500) NULL,
+    CA_RemitterPin varchar(500) NULL, CA_RemitterResStatus varchar(500) NULL, CA_RemitterRoad varchar(500) NULL, CA_RemitterState varchar(500) NULL,
+    CA_RemitterStatus varchar(500) NULL, CA_RemitterTAN varchar(500) NULL, CB_DtaaArticle varchar(500) NULL, CB_DtaaCapGain varchar(500) NULL,
+    CB_DtaaIsBuss varchar(500) NULL, CB_DtaaIsCert varchar(500) NULL, CB_DtaaIsRoyalties varchar(500) NULL, CB_DtaaLongCapGain varchar(500) NULL,
+    CB_DtaaNature varchar(500) NULL, CB_DtaaNatureABC varchar(500) NULL, CB_DtaaRate varchar(500) NULL, CB_DtaaReason varchar(500) NULL,
+    CB_DtaaRevDTAA varchar(500) NULL, CB_DtaaShortCapGain varchar(500) NULL, CB_DtaaSubABC varchar(500) NULL, CB_DtaaTDSRate varchar(500) NULL,
+    CB_DtaaTaxIncome varchar(500) NULL, CB_DtaaTaxIndia varchar(500) NULL, CB_DtaaTaxLibility varchar(500) NULL, CB_DtaaTaxRate varchar(500) NULL,
+    CB_DtaaTaxableIncome varchar(500) NULL, CB_DtaaTaxableIndia varchar(500) NULL, CB_ItaIncome varchar(500) NULL, CB_ItaIncomeTax varchar(500) NULL,
+    CB_ItaSection varchar(500) NULL, CB_ItaTaxLibility varchar(500) NULL, CB_RemitancePurposeCodeRBI varchar(500) NULL, CB_RemitanceSubPurposeCodeRBI varchar(500) NULL,
+    CB_RemittanceAmtPybl varchar(500) NULL, CB_RemittanceBSR varchar(500) NULL, CB_RemittanceBankNm varchar(500) NULL, CB_RemittanceBranchNm varchar(500) NULL,
+    CB_RemittanceCountryRmade varchar(500) NULL, CB_RemittanceCountryRmadeOther varchar(500) NULL, CB_RemittanceCurrency varchar(500) NULL, CB_RemittanceIndRs varchar(500) NULL,
+    CB_RemittanceNature varchar(500) NULL, CB_RemittancePrpsdDate varchar(500) NULL, CB_TaxPyblGrsUp varchar(500) NULL, CB_TdsActualAmt varchar(500) NULL,
+    CB_TdsDeductDate varchar(500) NULL, CB_TdsFrngCrncy varchar(500) NULL, CB_TdsIndiaRs varchar(500) NULL, CB_TdsRate varchar(500) NULL,
+    CB_TdsRateAsPer varchar(500) NULL, CVer_Capacity varchar(500) NULL, CVer_FatherName varchar(500) NULL, CVer_FullName varchar(500) NULL,
+    CVer_Place varchar(500) NULL, CVer_iwe varchar(500) NULL, DA_RemitanceNature varchar(500) NULL, DA_RemitancePurposeCodeRBI varchar(500) NULL,
+    DA_RemitanceSubPurposeCodeRBI varchar(500) NULL, DA_RemittanceAmtPybl varchar(500) NULL, DA_RemittanceBSR varchar(500) NULL, DA_RemittanceBankNm varchar(500) NULL,
+    DA_RemittanceBranchNm varchar(500) NULL, DA_RemittanceCountryRmade varchar(500) NULL, DA_RemittanceCurrency varchar(500) NULL, DA_RemittanceIndRs varchar(500) NULL,
+    DA_RemittancePrpsdDate varchar(500) NULL, DA_RemitteeArea varchar(500) NULL, DA_RemitteeBuild varchar(500) NULL, DA_RemitteeCity varchar(500) NULL,
+    DA_RemitteeCountry varchar(500) NULL, DA_RemitteeCountryRmade varchar(500) NULL, DA_RemitteeEmailID varchar(500) NULL, DA_RemitteeFlat varchar(500) NULL,
+    DA_RemitteeNm varchar(500) NULL, DA_RemitteePAN varchar(500) NULL, DA_RemitteePhone varchar(500) NULL, DA_RemitteeRoad varchar(500) NULL,
+    DA_RemitteeState varchar(500) NULL, DA_RemitteeZip varchar(500) NULL, DA_RemitterArea varchar(500) NULL, DA_RemitterBuild varchar(500) NULL,
+    DA_RemitterCity varchar(500) NULL, DA_RemitterCountry varchar(500) NULL, DA_RemitterEmail varchar(500) NULL, DA_RemitterFlat varchar(500) NULL,
+    DA_RemitterNm varchar(500) NULL, DA_RemitterPAN varchar(500) NULL, DA_RemitterPhone varchar(500) NULL, DA_RemitterPin varchar(500) NULL,
+    DA_RemitterResStatus varchar(500) NULL, DA_RemitterRoad varchar(500) NULL, DA_RemitterState varchar(500) NULL, DA_RemitterStatus varchar(500) NULL,
+    DA_RemitterTAN varchar(500) NULL, DVer_Capacity varchar(500) NULL, DVer_FatherName varchar(500) NULL, DVer_FullName varchar(500) NULL,
+    DVer_IWe varchar(500) NULL, DVer_Place varchar(500) NULL
+)
+GO
 CREATE TABLE frm_Form8 (
     EntryID int NOT NULL PRIMARY KEY,
     AssessmentYear varchar(200) NULL,
@@ -652,12 +725,14 @@ INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (36, 'FO
 GO
 -- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
 -- saved, 5 filing recorded, 6 a Form 15CA entry (its print), 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
--- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 18 the party's ward, 25 states, 24 nothing to
+-- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 16 a new-screen 15CA entry, 18 the party's ward,
+-- 37 the new-screen 15CA entries of a list of ids ('~' between), 25 states, 24 nothing to
 -- prepare (the forms' tables are in this database).
 CREATE PROCEDURE usp_frm_General @QryTyp int, @PartyCode varchar(20) = '', @AssYear varchar(10) = '', @EntryID int = 0,
     @FormId varchar(10) = '0', @Value varchar(200) = '', @ID int = 0, @PAN varchar(10) = NULL, @Belvanex varchar(100) = NULL,
     @Birth varchar(20) = NULL, @DscType varchar(30) = NULL, @UploadType varchar(30) = NULL, @SigningPAN varchar(10) = NULL,
-    @TanBelvanex varchar(100) = NULL, @FilingDate varchar(20) = NULL, @AckNo varchar(50) = NULL AS
+    @TanBelvanex varchar(100) = NULL, @FilingDate varchar(20) = NULL, @AckNo varchar(50) = NULL,
+    @EntryIDs varchar(4000) = '' AS
 IF @QryTyp = 1
     SELECT * FROM frm_Party WHERE codeno = @PartyCode
 ELSE IF @QryTyp = 2
@@ -689,6 +764,8 @@ ELSE IF @QryTyp = 13
     SELECT * FROM frm_Form8 WHERE EntryID = @EntryID
 ELSE IF @QryTyp = 14
     SELECT * FROM frm_Form15CA WHERE EntryID = @EntryID
+ELSE IF @QryTyp = 16
+    SELECT * FROM tbl_Frm_Form15CANew WHERE RecID = @EntryID AND PartyCode = @PartyCode
 ELSE IF @QryTyp = 15
 BEGIN
     SELECT FormName, Description, NewScreen FROM frm_Forms WHERE FormId = @FormId
@@ -696,6 +773,9 @@ BEGIN
 END
 ELSE IF @QryTyp = 18
     SELECT WardCircle FROM frm_Party WHERE codeno = @PartyCode
+ELSE IF @QryTyp = 37
+    SELECT * FROM tbl_Frm_Form15CANew WHERE PartyCode = @PartyCode AND AssYear = @AssYear
+    AND CHARINDEX('~' + CAST(RecID AS varchar(10)) + '~', '~' + @EntryIDs + '~') > 0 ORDER BY RecID
 ELSE IF @QryTyp = 24
     SELECT 0
 GO
