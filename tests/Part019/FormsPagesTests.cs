@@ -308,6 +308,21 @@ namespace Tests.Part019
             Assert.Equal(new[] { "GLOBEX GMBH", "INITECH LTD" }, names);
         }
 
+        [Fact]
+        public void Form61StatementPrintsAsRtfWithItsPersons()
+        {
+            Get("/CompuForms/Forms/FORM61.aspx?EntryID=6&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=SUNRISE%20BANK");
+            Run("DELETE FROM frm_Form61Items WHERE RecId = 6");
+            Run("INSERT INTO frm_Form61Items (PartyCode, AssYear, RecId, ReportSlNo, NameOfPerson, TransactionAmt) VALUES ('F001', '2024-2025', 6, '1', 'SITA DEVI', '75000')");
+
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=6&FormId=30&formName=61");
+
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("SUNRISE BANK", rtf);
+            Assert.Contains("SITA DEVI", rtf);
+            Assert.Contains("75000", rtf);
+        }
+
         // Posts a page's form back with its state fields, and a file where one is given.
         string PostBack(string path, string page, NameValueCollection fields, string fileField, string fileName, byte[] file)
         {
