@@ -113,10 +113,20 @@ namespace FormsFunctions
             return FirstRow(General(9, PartyCode, AssYear, EntryID, 0, ""));
         }
 
-        /// <summary>The items of an enumeration (a combo's list): Name, Value.</summary>
+        /// <summary>The items of a combo's list as the layout keeps it ("value^name" pairs joined by '~', as the grid
+        /// pages read it): Value, Name.</summary>
         public DataTable ResolveDataSource(string ENum)
         {
-            return General(10, "", "", 0, 0, ENum).Tables[0];
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Name");
+            if (!string.IsNullOrEmpty(ENum))
+                foreach (string pair in ENum.Split('~'))
+                {
+                    string[] item = pair.Split('^');
+                    dt.Rows.Add(item[0], item[1]);
+                }
+            return dt;
         }
 
         /// <summary>Makes a new, empty entry of the form for the party and year and gives its id.</summary>

@@ -218,6 +218,8 @@ namespace Tests.Part019
                 "VALUES (90, 19, 'Applicant', 1, 'PANNo', 'PAN of the applicant', 'text', 'pan', 'true', 'Paccno')");
             Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) " +
                 "VALUES (90, 2, 'Verification', 1, 'VerPlace', 'Place', 'text', 'text', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) " +
+                "VALUES (90, 3, 'Verification', 2, 'VerCapacity', 'Capacity', 'list', 'text', 'true', '1^Trustee~2^Secretary')");
 
             // Opened without an entry, the form makes a new one; its elements start from the party's values.
             string html = Get("/CompuForms/Forms/AllForms.aspx?FormNo=FORM%20NO.%2010AB&FormId=90");
@@ -231,7 +233,10 @@ namespace Tests.Part019
 
             // Opened again, the entry shows what was saved, and no party value where nothing was.
             Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 90, @EntryID = " + entry + ", @Id = 2, @ElementName = 'VerPlace', @ElementData = 'JAIPUR', @ElementText = 'JAIPUR'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 90, @EntryID = " + entry + ", @Id = 3, @ElementName = 'VerCapacity', @ElementData = '2', @ElementText = 'Secretary'");
             html = Get("/MireBex/Forms/AllForms.aspx?FormNo=FORM%20NO.%2010AB&FormId=90&EntryID=" + entry);
+            // A list element offers its layout's items with the saved one chosen.
+            Assert.Contains("<option selected=\"selected\" value=\"2\">Secretary</option>", html);
             Assert.Contains("value=\"JAIPUR\" name=\"VerPlace\"", html);
             Assert.DoesNotContain("value=\"ABCPK1234F\" name=\"PANNo\"", html);
         }
@@ -321,6 +326,24 @@ namespace Tests.Part019
             Assert.Contains("SUNRISE BANK", rtf);
             Assert.Contains("SITA DEVI", rtf);
             Assert.Contains("75000", rtf);
+        }
+
+        [Fact]
+        public void AllFormsGridRowOpensWithTheRowsValues()
+        {
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 92");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (92, 10, 'Donations', 1, 'Donors', 'Donors', 'btn', 'btngrid', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (92, 11, 10, 1, 'DonorName', 'Name of the donor', 'text', 'text', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (92, 12, 10, 2, 'Amount', 'Amount', 'text', 'decimal', 'true')");
+            object entry = Run("EXEC usp_frm_AllFormat @QryType = 10, @FormId = 92, @PartyCode = 'F001', @AssYear = '2024-2025'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 92, @EntryID = " + entry + ", @Id = 11, @ParentID = 10, @RowIndex = 2, @ElementData = 'MOHAN LAL'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 92, @EntryID = " + entry + ", @Id = 11, @ParentID = 10, @RowIndex = 3, @ElementData = 'SITA DEVI'");
+
+            string html = Get("/CompuForms/Forms/AllFormsGridRow.aspx?FormId=92&EntryID=" + entry + "&ParentID=10&ERI=2");
+
+            Assert.Contains("Name of the donor", html);
+            Assert.Contains("value=\"MOHAN LAL\" name=\"DonorName\"", html);
+            Assert.DoesNotContain("SITA DEVI", html);
         }
 
         // Posts a page's form back with its state fields, and a file where one is given.
