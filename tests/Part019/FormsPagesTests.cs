@@ -346,6 +346,31 @@ namespace Tests.Part019
             Assert.DoesNotContain("SITA DEVI", html);
         }
 
+        [Fact]
+        public void AllFormsGridOpensWithItsColumnsAndRows()
+        {
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 93");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (93, 10, 'Donations', 1, 'Donors', 'Details of donors', 'btn', 'btngrid', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (93, 11, 10, 1, 'DonorName', 'Name of the donor', 'text', 'text', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (93, 12, 10, 2, 'Amount', 'Amount', 'text', 'decimal', 'true')");
+            object entry = Run("EXEC usp_frm_AllFormat @QryType = 10, @FormId = 93, @PartyCode = 'F001', @AssYear = '2024-2025'");
+            string[][] rows = { new[] { "MOHAN LAL", "5000" }, new[] { "SITA DEVI", "7000" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 93, @EntryID = " + entry + ", @Id = 11, @ParentID = 10, @RowIndex = " + r + ", @ElementName = 'DonorName', @ElementData = '" + rows[r][0] + "'");
+                Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 93, @EntryID = " + entry + ", @Id = 12, @ParentID = 10, @RowIndex = " + r + ", @ElementName = 'Amount', @ElementData = '" + rows[r][1] + "'");
+            }
+
+            string html = Get("/CompuForms/Forms/AllFormsGrid.aspx?FormId=93&EntryID=" + entry + "&Id=10");
+
+            Assert.Contains("Details of donors", html);
+            Assert.Contains("Name of the donor", html);
+            // The rows' values in their columns, the amounts in the decimal column's format.
+            Assert.Matches("ColId=\"DonorName\"[^>]*>MOHAN LAL<", html);
+            Assert.Matches("ColId=\"DonorName\"[^>]*>SITA DEVI<", html);
+            Assert.Matches("ColId=\"Amount\"[^>]*>7000.00<", html);
+        }
+
         // Posts a page's form back with its state fields, and a file where one is given.
         string PostBack(string path, string page, NameValueCollection fields, string fileField, string fileName, byte[] file)
         {

@@ -891,7 +891,7 @@ CREATE TABLE tbl_frm_AllFormat (
     IsInput varchar(5) NULL,
     mandatory varchar(5) NULL,
     ChildMandatory varchar(5) NULL,
-    isdisabled varchar(5) NULL,
+    isdisabled varchar(5) NOT NULL DEFAULT 'false',
     maxlength varchar(10) NULL,
     ENum varchar(4000) NULL,
     DynamicComboName varchar(50) NULL,
@@ -901,6 +901,8 @@ CREATE TABLE tbl_frm_AllFormat (
     Import varchar(5) NULL,
     ImportCols varchar(500) NULL,
     Grid_NextFun varchar(200) NULL,
+    Grid_LoadFun varchar(200) NULL,
+    Grid_Tot_Cols varchar(200) NULL,
     Calc varchar(1000) NULL,
     Indent varchar(5) NULL,
     ParentTableId varchar(10) NULL,
@@ -926,11 +928,13 @@ CREATE TABLE tbl_frm_AllFormatData (
     RowIndex int NOT NULL DEFAULT 0,
     ElementName varchar(200) NULL,
     ElementData nvarchar(4000) NULL,
-    ElementText nvarchar(4000) NULL
+    ElementText nvarchar(4000) NULL,
+    IsGridPage int NULL
 )
 GO
--- usp_frm_AllFormat by @QryType: 6 the form's elements with the entry's values and its tabs, 7 an element's value
--- saved, 8 a grid's rows of the entry, 10 a new entry (its id), 28 the tabs laid out as pages, 42 a grid row's
+-- usp_frm_AllFormat by @QryType: 2 a grid element with its columns, 6 the form's elements with the entry's values and
+-- its tabs, 7 an element's value saved, 8 a grid's rows of the entry (in the columns' order), 10 a new entry (its id),
+-- 31 an element's saved value, 28 the tabs laid out as pages, 42 a grid row's
 -- elements with the row's values, 43 one saved value of an element (of a grid row).
 CREATE PROCEDURE usp_frm_AllFormat @QryType int, @FormId int = 0, @PartyCode varchar(20) = '', @AssYear varchar(10) = '',
     @EntryID int = 0, @Id int = 0, @ParentID int = 0, @RowIndex int = 0, @ElementName varchar(200) = NULL,
@@ -942,6 +946,8 @@ BEGIN
     WHERE a.FormId = @FormId AND a.ParentID = 0 ORDER BY a.InputOrder
     SELECT FormNoTab, PageNo FROM tbl_frm_AllFormatTabs WHERE FormId = @FormId ORDER BY TabOrder
 END
+ELSE IF @QryType = 2
+    SELECT * FROM tbl_frm_AllFormat WHERE FormId = @FormId AND ((ID = @Id AND ParentID = 0) OR ParentID = @Id) ORDER BY ParentID, InputOrder
 ELSE IF @QryType = 7
 BEGIN
     DELETE FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND ParentID = @ParentID AND RowIndex = @RowIndex
@@ -949,12 +955,15 @@ BEGIN
     VALUES (@EntryID, @Id, @ParentID, @RowIndex, @ElementName, @ElementData, @ElementText)
 END
 ELSE IF @QryType = 8
-    SELECT * FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND ParentID = @Id ORDER BY RowIndex, Id
+    SELECT d.* FROM tbl_frm_AllFormatData d LEFT JOIN tbl_frm_AllFormat a ON a.FormId = @FormId AND a.ID = d.Id AND a.ParentID = d.ParentID
+    WHERE d.EntryID = @EntryID AND d.ParentID = @Id ORDER BY d.RowIndex, a.InputOrder
 ELSE IF @QryType = 10
 BEGIN
     INSERT INTO frm_Entry (FormId, PartyCode, AssYear) VALUES (@FormId, @PartyCode, @AssYear)
     SELECT @@IDENTITY
 END
+ELSE IF @QryType = 31
+    SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND ParentID = 0
 ELSE IF @QryType = 28
     SELECT COUNT(*) FROM tbl_frm_AllFormatTabs WHERE FormId = @FormId AND PageNo > 0
 ELSE IF @QryType = 42
