@@ -70,7 +70,7 @@ namespace FormsFunctions
 
         public DataTable GetListOfState()
         {
-            return General(6, "", "", 0, 0, "").Tables[0];
+            return General(25, "", "", 0, 0, "").Tables[0];
         }
 
         /// <summary>The countries: CountryCode, CountryName.</summary>
@@ -113,10 +113,20 @@ namespace FormsFunctions
             return FirstRow(General(9, PartyCode, AssYear, EntryID, 0, ""));
         }
 
-        /// <summary>The items of an enumeration (a combo's list): Name, Value.</summary>
+        /// <summary>The items of a combo's list as the layout keeps it ("value^name" pairs joined by '~', as the grid
+        /// pages read it): Value, Name.</summary>
         public DataTable ResolveDataSource(string ENum)
         {
-            return General(10, "", "", 0, 0, ENum).Tables[0];
+            DataTable dt = new DataTable();
+            dt.Columns.Add("Value");
+            dt.Columns.Add("Name");
+            if (!string.IsNullOrEmpty(ENum))
+                foreach (string pair in ENum.Split('~'))
+                {
+                    string[] item = pair.Split('^');
+                    dt.Rows.Add(item[0], item[1]);
+                }
+            return dt;
         }
 
         /// <summary>Makes a new, empty entry of the form for the party and year and gives its id.</summary>
@@ -206,7 +216,7 @@ namespace FormsFunctions
         /// <summary>The sub-sectors of a sector, joined by commas.</summary>
         public string GetSubSectorIdsFromSector(string Sector, int FormId, int GridID)
         {
-            DataTable t = General(23, "", "", GridID, FormId, Sector).Tables[0];
+            DataTable t = General(26, "", "", GridID, FormId, Sector).Tables[0];
             string s = "";
             foreach (DataRow r in t.Rows)
                 s += (s == "" ? "" : ",") + r[0].ToString();

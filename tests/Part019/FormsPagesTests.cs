@@ -218,6 +218,8 @@ namespace Tests.Part019
                 "VALUES (90, 19, 'Applicant', 1, 'PANNo', 'PAN of the applicant', 'text', 'pan', 'true', 'Paccno')");
             Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) " +
                 "VALUES (90, 2, 'Verification', 1, 'VerPlace', 'Place', 'text', 'text', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) " +
+                "VALUES (90, 3, 'Verification', 2, 'VerCapacity', 'Capacity', 'list', 'text', 'true', '1^Trustee~2^Secretary')");
 
             // Opened without an entry, the form makes a new one; its elements start from the party's values.
             string html = Get("/CompuForms/Forms/AllForms.aspx?FormNo=FORM%20NO.%2010AB&FormId=90");
@@ -231,9 +233,142 @@ namespace Tests.Part019
 
             // Opened again, the entry shows what was saved, and no party value where nothing was.
             Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 90, @EntryID = " + entry + ", @Id = 2, @ElementName = 'VerPlace', @ElementData = 'JAIPUR', @ElementText = 'JAIPUR'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 90, @EntryID = " + entry + ", @Id = 3, @ElementName = 'VerCapacity', @ElementData = '2', @ElementText = 'Secretary'");
             html = Get("/MireBex/Forms/AllForms.aspx?FormNo=FORM%20NO.%2010AB&FormId=90&EntryID=" + entry);
+            // A list element offers its layout's items with the saved one chosen.
+            Assert.Contains("<option selected=\"selected\" value=\"2\">Secretary</option>", html);
             Assert.Contains("value=\"JAIPUR\" name=\"VerPlace\"", html);
             Assert.DoesNotContain("value=\"ABCPK1234F\" name=\"PANNo\"", html);
+        }
+
+        [Fact]
+        public void Form15CAPrintsAsRtfWithItsRemittanceAndItsCertificate()
+        {
+            Run("DELETE FROM frm_Form15CA WHERE EntryID = 22");
+            Run("INSERT INTO frm_Form15CA (EntryID, PartyCode, AssYear, PartAB, BA_RemitterNm, BA_RemitteeNm, BB_RemittanceAmtPybl, BA_AcntNm) " +
+                "VALUES (22, 'F001', '2024', 'PB', 'ACME EXPORTS', 'GLOBEX GMBH', '12000', 'S SHARMA')");
+            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=22&ajaxImport=Y");
+
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=22&FormId=0&formName=15CA");
+
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("15CA", rtf);
+            Assert.Contains("GLOBEX GMBH", rtf);
+            Assert.Contains("12000", rtf);
+        }
+
+        [Fact]
+        public void AllFormsEntryPrintsAsRtfFromItsLayoutAndValues()
+        {
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 91");
+            Run("DELETE FROM tbl_frm_AllFormatTabs WHERE FormId = 91");
+            for (int t = 1; t <= 5; t++)
+                Run("INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (91, 'Part " + t + "', " + t + ")");
+            // The print reads the form's five tabs in order and its elements by their ID.
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, CtrlType, IsInput) VALUES (91, 2, 'Part 1', 1, 'Prefix', 'text', 'true')");
+            object entry = Run("EXEC usp_frm_AllFormat @QryType = 10, @FormId = 91, @PartyCode = 'F001', @AssYear = '2024-2025'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 91, @EntryID = " + entry + ", @Id = 2, @ElementData = 'ABCPK1234F'");
+
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=" + entry + "&FormId=91&formName=10AB");
+
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("FORM NO. 10AB", rtf);
+            // The value of the layout's element 2 (the applicant's PAN) is printed a character a box.
+            var cells = new System.Collections.Generic.List<string>();
+            foreach (Match m in Regex.Matches(rtf, @" ([^ \\{}]{1,20})\\cell")) cells.Add(m.Groups[1].Value);
+            Assert.Contains("PAN A B C P K 1 2 3 4 F", string.Join(" ", cells));
+        }
+
+        [Fact]
+        public void Bulk15CAXmlHasAFileForEachEntryPicked()
+        {
+            Run("DELETE FROM tbl_Frm_Form15CANew WHERE PartyCode = 'F001'");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemitterPAN, A_RemitterStatus, A_RemiteeNm, A_RemiteeCountry, A_RemitanceAmout) " +
+                "VALUES (31, 'F001', '2024-2025', 'PA', 'ACME EXPORTS', 'ABCPK1234F', '1', 'GLOBEX GMBH', '49', '2500')");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemitterPAN, A_RemitterStatus, A_RemiteeNm, A_RemiteeCountry, A_RemitanceAmout) " +
+                "VALUES (32, 'F001', '2024-2025', 'PA', 'ACME EXPORTS', 'ABCPK1234F', '1', 'INITECH LTD', '44', '900')");
+            Run("INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear, PartAB, A_RemitterNm, A_RemiteeNm) VALUES (33, 'F001', '2024-2025', 'PA', 'ACME EXPORTS', 'NOT PICKED')");
+            // The library's call as an e-filing page makes it: the entries' ids, a folder for the files; the zip's path back.
+            File.WriteAllText(Path.Combine(app.Host.Root, "CompuForms", "Forms", "Bulk15CA.aspx"),
+                "<%@ Page Language=\"C#\" %><script runat=\"server\">protected void Page_Load(object s, EventArgs e) { " +
+                "string dir = Server.MapPath(\"~/tempdata\"); System.IO.Directory.CreateDirectory(dir); " +
+                "string zip = new FormsFunctions.GenerateXML(Session[\"FormsPartyCode\"].ToString(), Session[\"FormsAssYear\"].ToString()).GenerateBulk15CAXml(Request[\"ids\"], dir); " +
+                "using (var z = Ionic.Zip.ZipFile.Read(zip)) foreach (var f in z) { var m = new System.IO.MemoryStream(); f.Extract(m); Response.Write(System.Text.Encoding.UTF8.GetString(m.ToArray()) + \"\\n#FILE#\\n\"); } }</script>");
+
+            string[] files = Get("/CompuForms/Forms/Bulk15CA.aspx?ids=31~32").Split(new[] { "#FILE#" }, StringSplitOptions.RemoveEmptyEntries);
+
+            var names = new System.Collections.Generic.List<string>();
+            foreach (string f in files)
+            {
+                if (f.Trim() == "") continue;
+                var xml = new XmlDocument();
+                xml.LoadXml(f.Trim().TrimStart('\uFEFF'));
+                Assert.Equal("FORM15CA", xml.DocumentElement.LocalName);
+                var ns = new XmlNamespaceManager(xml.NameTable);
+                ns.AddNamespace("ns5", "http://incometaxindiaefiling.gov.in/FORM15CAB");
+                Assert.Equal("ACME EXPORTS", xml.SelectSingleNode("//ns5:NameRemitter", ns).InnerText);
+                names.Add(xml.SelectSingleNode("//ns5:NameRemittee", ns).InnerText);
+            }
+            names.Sort();
+            Assert.Equal(new[] { "GLOBEX GMBH", "INITECH LTD" }, names);
+        }
+
+        [Fact]
+        public void Form61StatementPrintsAsRtfWithItsPersons()
+        {
+            Get("/CompuForms/Forms/FORM61.aspx?EntryID=6&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=SUNRISE%20BANK");
+            Run("DELETE FROM frm_Form61Items WHERE RecId = 6");
+            Run("INSERT INTO frm_Form61Items (PartyCode, AssYear, RecId, ReportSlNo, NameOfPerson, TransactionAmt) VALUES ('F001', '2024-2025', 6, '1', 'SITA DEVI', '75000')");
+
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=6&FormId=30&formName=61");
+
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("SUNRISE BANK", rtf);
+            Assert.Contains("SITA DEVI", rtf);
+            Assert.Contains("75000", rtf);
+        }
+
+        [Fact]
+        public void AllFormsGridRowOpensWithTheRowsValues()
+        {
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 92");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (92, 10, 'Donations', 1, 'Donors', 'Donors', 'btn', 'btngrid', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (92, 11, 10, 1, 'DonorName', 'Name of the donor', 'text', 'text', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (92, 12, 10, 2, 'Amount', 'Amount', 'text', 'decimal', 'true')");
+            object entry = Run("EXEC usp_frm_AllFormat @QryType = 10, @FormId = 92, @PartyCode = 'F001', @AssYear = '2024-2025'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 92, @EntryID = " + entry + ", @Id = 11, @ParentID = 10, @RowIndex = 2, @ElementData = 'MOHAN LAL'");
+            Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 92, @EntryID = " + entry + ", @Id = 11, @ParentID = 10, @RowIndex = 3, @ElementData = 'SITA DEVI'");
+
+            string html = Get("/CompuForms/Forms/AllFormsGridRow.aspx?FormId=92&EntryID=" + entry + "&ParentID=10&ERI=2");
+
+            Assert.Contains("Name of the donor", html);
+            Assert.Contains("value=\"MOHAN LAL\" name=\"DonorName\"", html);
+            Assert.DoesNotContain("SITA DEVI", html);
+        }
+
+        [Fact]
+        public void AllFormsGridOpensWithItsColumnsAndRows()
+        {
+            Run("DELETE FROM tbl_frm_AllFormat WHERE FormId = 93");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (93, 10, 'Donations', 1, 'Donors', 'Details of donors', 'btn', 'btngrid', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (93, 11, 10, 1, 'DonorName', 'Name of the donor', 'text', 'text', 'true')");
+            Run("INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (93, 12, 10, 2, 'Amount', 'Amount', 'text', 'decimal', 'true')");
+            object entry = Run("EXEC usp_frm_AllFormat @QryType = 10, @FormId = 93, @PartyCode = 'F001', @AssYear = '2024-2025'");
+            string[][] rows = { new[] { "MOHAN LAL", "5000" }, new[] { "SITA DEVI", "7000" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 93, @EntryID = " + entry + ", @Id = 11, @ParentID = 10, @RowIndex = " + r + ", @ElementName = 'DonorName', @ElementData = '" + rows[r][0] + "'");
+                Run("EXEC usp_frm_AllFormat @QryType = 7, @FormId = 93, @EntryID = " + entry + ", @Id = 12, @ParentID = 10, @RowIndex = " + r + ", @ElementName = 'Amount', @ElementData = '" + rows[r][1] + "'");
+            }
+
+            string html = Get("/CompuForms/Forms/AllFormsGrid.aspx?FormId=93&EntryID=" + entry + "&Id=10");
+
+            Assert.Contains("Details of donors", html);
+            Assert.Contains("Name of the donor", html);
+            // The rows' values in their columns, the amounts in the decimal column's format.
+            Assert.Matches("ColId=\"DonorName\"[^>]*>MOHAN LAL<", html);
+            Assert.Matches("ColId=\"DonorName\"[^>]*>SITA DEVI<", html);
+            Assert.Matches("ColId=\"Amount\"[^>]*>7000.00<", html);
         }
 
         // Posts a page's form back with its state fields, and a file where one is given.
