@@ -97,6 +97,34 @@ namespace Tests.Part017
                 Assert.Equal("1", new SqlCommand("SELECT Bill_No FROM tbl_bill_Master WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
             }
         }
+        // A company whose bill format is one of the user's own (tbl_bill_Format, made on the formats page) prints its bills
+        // through that template (clsPrint.Print_BillTmp), its fields filled.
+        [Fact]
+        public void ABillOfACompanyWithItsOwnFormatPrintsThroughIt()
+        {
+            int company = Seed("Verma & Sons", "V001", "Vyas Traders");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES ('Verma format', @b, 0, 0); " +
+                    "UPDATE tbl_bill_CompanyMaster SET FormName = 'Verma format', NoofCopies_Print = 1, Stax_Applicable = 0, Stax_Rate = 0, Ed_Cess = 0, Sw_Cess = 0, " +
+                    "kk_Cess = 0, Hr_Ed_Cess = 0, Dos_Print = 0, Print_CodeOrBill = 0, Print_signedBill = 0, print_signXpos = 0, print_signYpos = 0, Print_BankDetailBill = 0, " +
+                    "Print_PartyPanBill = 0, Print_LedgerF2 = 0, Print_DiscountonRec = 0, Print_Assyearperiod = 0, Print_CostCetnerNo = 0, is_input1Apply = 0, is_input2Apply = 0, " +
+                    "Print_outstbill = 0, Print_Laterhead = 0, Print_calogo = 0, is_sez = 0, Print_Newpagesbill = 0, get_useBusinesssname = 0, Print_Billdesc_out = 0 WHERE company_id = @c", con);   // as the company page saves it
+                f.Parameters.AddWithValue("@b", Encoding.ASCII.GetBytes("{\\rtf1\\ansi Own format: bill [BILLNO] of [DATE] to [NAME], total [GTOTAL]\\par}"));
+                f.Parameters.AddWithValue("@c", company);
+                f.ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, page + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string id = Get(browser, page + Query("V001", "20-Jun-2024", 2000, 180, 2360),
+                "{\"data\":[{\"particular\":\"Tax audit\",\"servicecode\":\"998222\",\"ass_year\":\"2024\",\"amount\":\"2000\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            string rtf = Get(browser, page + "?Action=7&bill_id=" + int.Parse(id) + "&UtilInstal=1&noofcopyprint=1");
+            Assert.StartsWith("{\\rtf1\\ansi Own format: bill KT/1 of ", rtf);
+            Assert.Contains("2024 to Vyas Traders, total 2360.00", rtf);
+        }
     }
 }
 
