@@ -23,7 +23,7 @@ namespace Tests.Part002
         public static BillingRunner Runner(SqlServerFixture sql)
         {
             string root = Path.Combine(Path.GetTempPath(), "billroot-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(root);
+            Directory.CreateDirectory(Path.Combine(root, "Bill", "formats"));   // where the template prints write (as in web/)
             System.Diagnostics.Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
             File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
                 "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" />" +
@@ -259,6 +259,33 @@ namespace Tests.Part002
         }
     }
 
+    // The receipt print (clsPrint.Print_Receipt, the receipt pages' default), and the receipt and note prints through the
+    // company's own formats (Print_ReceiptTmp, Print_DebitCreditTmp), their templates saved as the format pages save them.
+    [Collection("SqlServer")]
+    public class ReceiptAndNotePrintTests
+    {
+        readonly SqlServerFixture sql;
+
+        public ReceiptAndNotePrintTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void ReceiptsAndNotesPrintInTheDefaultAndTheCompanysOwnFormat()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('R071', 'Saxena Mills')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).TemplatePrints("R071");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("R-1", r[1]);                      // the default receipt: number, party, amount
+            Assert.Contains("Saxena Mills", r[1]);
+            Assert.Contains("1180", r[1]);
+            Assert.StartsWith("{\\rtf1\\ansi Receipt R-1 from Saxena Mills", r[2]);
+            Assert.StartsWith("{\\rtf1\\ansi Note CN/1 to Saxena Mills for 200.00", r[3]);   // its lines' total
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -421,6 +448,43 @@ namespace Tests.Part002
                     p.Print_GSTTaxAllComp(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
                     p.Print_GSTTaxCompDC(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
                     p.Print_GSTTaxAllCompDC(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] TemplatePrints(string party)
+        {
+            try
+            {
+                Session();
+                var dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
+                dcn.FillDataset("uspBillFormat", "@QryType~@DocName~@DocId~@bDocFile~@formtype", "INSERT", "Saxena receipt", 0,
+                    System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi Receipt [RECNO] from [NAME]\\par}"), 1);
+                dcn.FillDataset("uspBillFormat", "@QryType~@DocName~@DocId~@bDocFile~@formtype", "INSERT", "Saxena note", 0,
+                    System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi Note [DCNO] to [NAME] for [TOTAL]\\par}"), 2);
+                var c = new BillCompany { Name = "Saxena & Co", billPrefix = "SC/", ReceiptPrefix = "R-", Accounting_Year = "2024", CreditPrefix = "CN/" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill);
+                var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                    Receipt_No = "R-1", Cash_Amount = 1180, Total_Amount = 1180, Grand_Total = 1180 };
+                rec.SaveReceipt();
+                new ReceiptTran { Bill_Id = bill, Receipt_Id = rec.Receipt_Id, R_Amount = 1180 }.SaveReceiptTran();
+                var dc = new DClMaster { DC_Id = -1, Company_Id = c.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/1",
+                    Total_Amount = 200, CGST_Rate = 9, SGST_Rate = 9, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
+                dc.SaveBill();
+                new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", Ass_Year = "2024", Amount = 200 }.SaveBillTran();
+                string tmp = Path.GetTempPath();
+                var p = new Bill_Printing.clsPrint();
+                string plain = p.Print_Receipt(Path.Combine(tmp, "Receipt.rtf"), rec.Receipt_Id, c.CompanyId, false, 1, "");
+                c = new BillCompany(c.CompanyId, "GETDETAILS");
+                c.ReceiptName = "Saxena receipt";
+                c.DebitCreditName = "Saxena note";
+                c.SaveCompany();
+                p.Print_ReceiptTmp(Path.Combine(tmp, "Receipt.rtf"), rec.Receipt_Id, c.CompanyId, false, 1, "");
+                string own = Convert.ToString(HttpContext.Current.Session["recrtf"]);
+                string note = System.Text.Encoding.UTF8.GetString(p.Print_DebitCreditTmp(Path.Combine(tmp, "DCDetail.rtf"), dc.DC_Id, c.CompanyId, false, "", 1));
+                return new[] { "ok", plain, own, note };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
