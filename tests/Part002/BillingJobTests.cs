@@ -227,7 +227,7 @@ namespace Tests.Part002
     }
 
     // The GST registers of the report page: of bills (with each bill's HSN/SAC code and its GST) and of credit notes
-    // (with the bill each corrects), of one company or of every company.
+    // (with the bill each corrects), of one company or of every company; and the list of credit notes.
     [Collection("SqlServer")]
     public class GstRegisterTests
     {
@@ -256,6 +256,8 @@ namespace Tests.Part002
             Assert.Contains("GR/1", r[3]);
             Assert.Contains("236.00", r[3]);
             Assert.Contains("CN/1", r[4]);
+            Assert.Contains("CN/1", r[5]);                    // the list of credit notes, with each one's lines
+            Assert.Contains("Excess fees", r[5]);
         }
     }
 
@@ -441,13 +443,15 @@ namespace Tests.Part002
                 var dc = new DClMaster { DC_Id = -1, Company_Id = g.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/1",
                     Total_Amount = 200, CGST_Rate = 9, SGST_Rate = 9, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
                 dc.SaveBill();
+                new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", Ass_Year = "2024", Amount = 200 }.SaveBillTran();
                 string tmp = Path.GetTempPath();
                 var p = new Bill_Printing.clsPrint();
                 return new[] { "ok",
                     p.Print_GSTTaxComp(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
                     p.Print_GSTTaxAllComp(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
                     p.Print_GSTTaxCompDC(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
-                    p.Print_GSTTaxAllCompDC(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false) };
+                    p.Print_GSTTaxAllCompDC(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
+                    p.Print_DClistComp(Path.Combine(tmp, "dclist.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0") };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

@@ -702,6 +702,7 @@ END
 GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
+-- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
@@ -803,6 +804,18 @@ ELSE IF @ReportType = 'gsttaxDCNOTE'
     WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
         AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, d.dc_date, d.dc_Id
+ELSE IF @ReportType = 'DClist'
+BEGIN
+    SELECT d.dc_Id AS DC_id, d.Company_Id, ISNULL(c.Name, '') AS CompName, d.CodeNo AS refcode, d.dc_No AS DC_No, d.dc_date AS DC_Date,
+        ISNULL(p.name, '') AS PartyName, ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname,
+        ISNULL(p.Paccno, '') AS panno, d.Ass_Year AS ass_year, d.Grand_Total, ISNULL(d.CostCenterID, 0) AS CostCenterID
+    FROM tbl_bill_DCMaster d LEFT JOIN pmnam p ON p.codeno = d.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = d.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
+        AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, d.dc_date, d.dc_Id
+    SELECT t.dc_Id AS DC_id, t.Particular AS particular FROM tbl_bill_DCTran t JOIN tbl_bill_DCMaster d ON d.dc_Id = t.dc_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) ORDER BY t.dc_Id, t.BillTran_Id
+END
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
