@@ -426,6 +426,7 @@ CREATE TABLE tbl_bill_CompanyMaster (
     Print_calogo int NULL,
     Print_Laterhead int NULL,
     Print_outstbill int NULL,
+    Print_Billdesc_out int NULL,
     Print_signedBill int NULL,
     Print_BankDetailBill int NULL,
     Print_PartyPanBill int NULL,
@@ -592,11 +593,11 @@ ELSE IF @QryType = 'GridAll'
     SELECT company_id, Name FROM tbl_bill_CompanyMaster ORDER BY Name
 ELSE IF @QryType = 'InsertCompany'
 BEGIN
-    INSERT INTO tbl_bill_CompanyMaster (Name, mailSubjectbill, is_sez, Print_Newpagesbill, get_useBusinesssname, Signing_Person, Designation, FlatNo, Building, Road, Locality, Area, City, Pin, BankUPI, CompState, Phone1, Phone2, Mobile, Fax, EMail, Bill_Choice, Receipt_Choice, Accounting_Year, Acc_Display_Year, Bill_Note1, Bill_Note2, Receipt_Note, Forum, caseref, Stax_Applicable, Stax_Rounded, DisLastCostCen, Sendmail, DisLastBankDetail, NoofCopies_Print, Pan, Stax_Registration, GstinNo, msmeno, Stax_Rate, CGST_Rate, SGST_Rate, IGST_Rate, Ed_Cess, Sw_Cess, kk_Cess, Hr_Ed_Cess, Firm_Type, ShortCompany_Name, billPrefix, ReceiptPrefix, CreditPrefix, DebitPrefix, Print_CodeOrBill, Print_calogo, Print_Laterhead, Print_outstbill, Print_signedBill, Print_BankDetailBill, Print_PartyPanBill, Print_LedgerF2, Print_DiscountonRec, Print_Assyearperiod, Print_CostCetnerNo, Dos_Print, FormName, DebitCreditName, ReceiptName, UserId) VALUES (@Name, @mailSubjectbill, @Is_sez, @Print_Newpagesbill, @get_useBusinesssname, @Signing_Person, @Designation, @FlatNo, @Building, @Road, @Locality, @Area, @City, @Pin, @BankUPI, @State, @Phone1, @Phone2, @Mobile, @Fax, @EMail, @Bill_Choice, @Receipt_Choice, @Accounting_Year, @Acc_Display_Year, @Bill_Note1, @Bill_Note2, @Receipt_Note, @Forum, @caseref, @Stax_Applicable, @Stax_Rounded, @DisLastCostCen, @Sendmail, @DisLastBankDetail, @NoofCopies_Print, @Pan, @Stax_Registration, @gstin, @msmeno, @Stax_Rate, @CGST_Rate, @SGST_Rate, @IGST_Rate, @Ed_Cess, @Sw_Cess, @kk_Cess, @Hr_Ed_Cess, @Firm_Type, @ShortCompany_Name, @billPrefix, @ReceiptPrefix, @CreditPrefix, @DebitPrefix, @Print_CodeOrBill, @Print_calogo, @Print_Laterhead, @Print_outstbill, @Print_signedBill, @Print_BankDetailBill, @Print_PartyPanBill, @Print_LedgerF2, @Print_DiscRec, @Print_Assyearperiod, @Print_CostCetnerNo, @Dos_Print, @FormName, @DebitCreditName, @ReceiptName, @UserId)
+    INSERT INTO tbl_bill_CompanyMaster (Name, mailSubjectbill, is_sez, Print_Newpagesbill, get_useBusinesssname, Signing_Person, Designation, FlatNo, Building, Road, Locality, Area, City, Pin, BankUPI, CompState, Phone1, Phone2, Mobile, Fax, EMail, Bill_Choice, Receipt_Choice, Accounting_Year, Acc_Display_Year, Bill_Note1, Bill_Note2, Receipt_Note, Forum, caseref, Stax_Applicable, Stax_Rounded, DisLastCostCen, Sendmail, DisLastBankDetail, NoofCopies_Print, Pan, Stax_Registration, GstinNo, msmeno, Stax_Rate, CGST_Rate, SGST_Rate, IGST_Rate, Ed_Cess, Sw_Cess, kk_Cess, Hr_Ed_Cess, Firm_Type, ShortCompany_Name, billPrefix, ReceiptPrefix, CreditPrefix, DebitPrefix, Print_CodeOrBill, Print_calogo, Print_Laterhead, Print_outstbill, Print_Billdesc_out, Print_signedBill, Print_BankDetailBill, Print_PartyPanBill, Print_LedgerF2, Print_DiscountonRec, Print_Assyearperiod, Print_CostCetnerNo, Dos_Print, FormName, DebitCreditName, ReceiptName, UserId, is_input1Apply, is_input2Apply, InputCaption1, InputCaption2, InputValue1, InputValue2, BankName, BankBranch, BankAcNo, BankAcName, BankIFSC, BankRTGS, BankName2, BankBranch2, BankAcNo2, BankAcName2, BankIFSC2, BankRTGS2, print_signXpos, print_signYpos, Print_showpass, narration, MailSubjectout, MessageBodyOut) VALUES (@Name, @mailSubjectbill, @Is_sez, @Print_Newpagesbill, @get_useBusinesssname, @Signing_Person, @Designation, @FlatNo, @Building, @Road, @Locality, @Area, @City, @Pin, @BankUPI, @State, @Phone1, @Phone2, @Mobile, @Fax, @EMail, @Bill_Choice, @Receipt_Choice, @Accounting_Year, @Acc_Display_Year, @Bill_Note1, @Bill_Note2, @Receipt_Note, @Forum, @caseref, @Stax_Applicable, @Stax_Rounded, @DisLastCostCen, @Sendmail, @DisLastBankDetail, @NoofCopies_Print, @Pan, @Stax_Registration, @gstin, @msmeno, @Stax_Rate, @CGST_Rate, @SGST_Rate, @IGST_Rate, @Ed_Cess, @Sw_Cess, @kk_Cess, @Hr_Ed_Cess, @Firm_Type, @ShortCompany_Name, @billPrefix, @ReceiptPrefix, @CreditPrefix, @DebitPrefix, @Print_CodeOrBill, @Print_calogo, @Print_Laterhead, @Print_outstbill, @Print_Billdesc_out, @Print_signedBill, @Print_BankDetailBill, @Print_PartyPanBill, @Print_LedgerF2, @Print_DiscRec, @Print_Assyearperiod, @Print_CostCetnerNo, @Dos_Print, @FormName, @DebitCreditName, @ReceiptName, @UserId, @is_input1Apply, @is_input2Apply, @InputCaption1, @InputCaption2, @InputValue1, @InputValue2, @BankName, @BankBranch, @BankAcNo, @BankAcName, @BankIFSC, @BankRTGS, @BankName2, @BankBranch2, @BankAcNo2, @BankAcName2, @BankIFSC2, @BankRTGS2, @print_signXpos, @print_signYpos, @Print_showpass, @narration, @MailSubjectout, @MessageBodyOut)
     SET @NewCompanyId = SCOPE_IDENTITY()
 END
 ELSE IF @QryType = 'UpdateCompany'
-    UPDATE tbl_bill_CompanyMaster SET Name = @Name, mailSubjectbill = @mailSubjectbill, is_sez = @Is_sez, Print_Newpagesbill = @Print_Newpagesbill, get_useBusinesssname = @get_useBusinesssname, Signing_Person = @Signing_Person, Designation = @Designation, FlatNo = @FlatNo, Building = @Building, Road = @Road, Locality = @Locality, Area = @Area, City = @City, Pin = @Pin, BankUPI = @BankUPI, CompState = @State, Phone1 = @Phone1, Phone2 = @Phone2, Mobile = @Mobile, Fax = @Fax, EMail = @EMail, Bill_Choice = @Bill_Choice, Receipt_Choice = @Receipt_Choice, Accounting_Year = @Accounting_Year, Acc_Display_Year = @Acc_Display_Year, Bill_Note1 = @Bill_Note1, Bill_Note2 = @Bill_Note2, Receipt_Note = @Receipt_Note, Forum = @Forum, caseref = @caseref, Stax_Applicable = @Stax_Applicable, Stax_Rounded = @Stax_Rounded, DisLastCostCen = @DisLastCostCen, Sendmail = @Sendmail, DisLastBankDetail = @DisLastBankDetail, NoofCopies_Print = @NoofCopies_Print, Pan = @Pan, Stax_Registration = @Stax_Registration, GstinNo = @gstin, msmeno = @msmeno, Stax_Rate = @Stax_Rate, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, Ed_Cess = @Ed_Cess, Sw_Cess = @Sw_Cess, kk_Cess = @kk_Cess, Hr_Ed_Cess = @Hr_Ed_Cess, Firm_Type = @Firm_Type, ShortCompany_Name = @ShortCompany_Name, billPrefix = @billPrefix, ReceiptPrefix = @ReceiptPrefix, CreditPrefix = @CreditPrefix, DebitPrefix = @DebitPrefix, Print_CodeOrBill = @Print_CodeOrBill, Print_calogo = @Print_calogo, Print_Laterhead = @Print_Laterhead, Print_outstbill = @Print_outstbill, Print_signedBill = @Print_signedBill, Print_BankDetailBill = @Print_BankDetailBill, Print_PartyPanBill = @Print_PartyPanBill, Print_LedgerF2 = @Print_LedgerF2, Print_DiscountonRec = @Print_DiscRec, Print_Assyearperiod = @Print_Assyearperiod, Print_CostCetnerNo = @Print_CostCetnerNo, Dos_Print = @Dos_Print, FormName = @FormName, DebitCreditName = @DebitCreditName, ReceiptName = @ReceiptName WHERE company_id = @Company_Id
+    UPDATE tbl_bill_CompanyMaster SET Name = @Name, mailSubjectbill = @mailSubjectbill, is_sez = @Is_sez, Print_Newpagesbill = @Print_Newpagesbill, get_useBusinesssname = @get_useBusinesssname, Signing_Person = @Signing_Person, Designation = @Designation, FlatNo = @FlatNo, Building = @Building, Road = @Road, Locality = @Locality, Area = @Area, City = @City, Pin = @Pin, BankUPI = @BankUPI, CompState = @State, Phone1 = @Phone1, Phone2 = @Phone2, Mobile = @Mobile, Fax = @Fax, EMail = @EMail, Bill_Choice = @Bill_Choice, Receipt_Choice = @Receipt_Choice, Accounting_Year = @Accounting_Year, Acc_Display_Year = @Acc_Display_Year, Bill_Note1 = @Bill_Note1, Bill_Note2 = @Bill_Note2, Receipt_Note = @Receipt_Note, Forum = @Forum, caseref = @caseref, Stax_Applicable = @Stax_Applicable, Stax_Rounded = @Stax_Rounded, DisLastCostCen = @DisLastCostCen, Sendmail = @Sendmail, DisLastBankDetail = @DisLastBankDetail, NoofCopies_Print = @NoofCopies_Print, Pan = @Pan, Stax_Registration = @Stax_Registration, GstinNo = @gstin, msmeno = @msmeno, Stax_Rate = @Stax_Rate, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, Ed_Cess = @Ed_Cess, Sw_Cess = @Sw_Cess, kk_Cess = @kk_Cess, Hr_Ed_Cess = @Hr_Ed_Cess, Firm_Type = @Firm_Type, ShortCompany_Name = @ShortCompany_Name, billPrefix = @billPrefix, ReceiptPrefix = @ReceiptPrefix, CreditPrefix = @CreditPrefix, DebitPrefix = @DebitPrefix, Print_CodeOrBill = @Print_CodeOrBill, Print_calogo = @Print_calogo, Print_Laterhead = @Print_Laterhead, Print_outstbill = @Print_outstbill, Print_Billdesc_out = @Print_Billdesc_out, Print_signedBill = @Print_signedBill, Print_BankDetailBill = @Print_BankDetailBill, Print_PartyPanBill = @Print_PartyPanBill, Print_LedgerF2 = @Print_LedgerF2, Print_DiscountonRec = @Print_DiscRec, Print_Assyearperiod = @Print_Assyearperiod, Print_CostCetnerNo = @Print_CostCetnerNo, Dos_Print = @Dos_Print, FormName = @FormName, DebitCreditName = @DebitCreditName, ReceiptName = @ReceiptName, is_input1Apply = @is_input1Apply, is_input2Apply = @is_input2Apply, InputCaption1 = @InputCaption1, InputCaption2 = @InputCaption2, InputValue1 = @InputValue1, InputValue2 = @InputValue2, BankName = @BankName, BankBranch = @BankBranch, BankAcNo = @BankAcNo, BankAcName = @BankAcName, BankIFSC = @BankIFSC, BankRTGS = @BankRTGS, BankName2 = @BankName2, BankBranch2 = @BankBranch2, BankAcNo2 = @BankAcNo2, BankAcName2 = @BankAcName2, BankIFSC2 = @BankIFSC2, BankRTGS2 = @BankRTGS2, print_signXpos = @print_signXpos, print_signYpos = @print_signYpos, Print_showpass = @Print_showpass, narration = @narration, MailSubjectout = @MailSubjectout, MessageBodyOut = @MessageBodyOut WHERE company_id = @Company_Id
 ELSE IF @QryType = 'GetCompanyById'
     SELECT * FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id
 ELSE IF @QryType = 'CompIdByName'
@@ -667,7 +668,8 @@ END
 ELSE IF @QryType = 'GetBillById'
     SELECT * FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 ELSE IF @QryType = 'GetBillByIdRange'
-    SELECT * FROM tbl_bill_Master WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0
+    SELECT b.*, ISNULL((SELECT s.StateCode FROM tblStateMaster s WHERE s.StateName = b.place_ofsupply), '') AS statecode
+    FROM tbl_bill_Master b WHERE CHARINDEX('Id="' + CAST(b.bill_id AS varchar(20)) + '"', @ColumnValue) > 0
 ELSE IF @QryType = 'CheckBillNo'
     SELECT bill_id FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Bill_No = @Bill_No AND Ass_Year = @Ass_Year
 ELSE IF @QryType = 'SelectLast2Bill'
@@ -692,6 +694,8 @@ ELSE IF @QryType = 'Gridrange'
 ELSE IF @QryType = 'DeleteByBillId'
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
 GO
+-- GetReceiptById2range (the receipt prints): each receipt once per bill it settled (R_Tds, R_Discount), with the taxes its
+-- amount carries (each bill's tax in the share of the bill the receipt paid).
 -- PendingBills: the party's bills of the company with what is still due on them (receipts other than @Receipt_id
 -- deducted), then the cost centre of its last bill.
 CREATE PROCEDURE UspBillReceipt @QryType varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Company_Id varchar(4000) = NULL, @Receipt_id varchar(4000) = NULL, @Receipt_Date datetime = NULL, @ColumnValue varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id int = NULL, @Address_Flag int = NULL, @Receipt_No varchar(4000) = NULL, @CashChBoth int = NULL, @Bank_id int = NULL, @BankName varchar(4000) = NULL, @BankBranchName varchar(4000) = NULL, @Remark varchar(4000) = NULL, @Payment_Mode int = NULL, @Cheque_No varchar(4000) = NULL, @Cheque_Date datetime = NULL, @Cheque_Amount int = NULL, @Cash_Amount int = NULL, @Adjusted_Amount int = NULL, @Total_Amount int = NULL, @Discount_Amount int = NULL, @TDS_Amount float = NULL, @Grand_Total int = NULL, @Dos_Printing bit = NULL, @NoofCopiesPrint int = NULL, @CostCenterID varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Receipt_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewReceiptId int = NULL OUTPUT, @New_Receipt_No varchar(4000) = NULL OUTPUT, @GrpNo varchar(4000) = NULL, @Archive int = NULL, @ChequeDis varchar(4000) = NULL, @recnofrom int = NULL, @recnoto int = NULL, @recnotype int = NULL, @recnomonth int = NULL, @recdatefrom varchar(4000) = NULL, @recdateto varchar(4000) = NULL AS
@@ -711,7 +715,15 @@ ELSE IF @QryType = 'GetReceiptById'
 ELSE IF @QryType = 'UpdateGuid'
     UPDATE tbl_bill_receipt SET Guid = @ColumnValue WHERE receipt_id = @Receipt_id
 ELSE IF @QryType = 'GetReceiptById2range'
-    SELECT * FROM tbl_bill_receipt WHERE CHARINDEX('Id="' + CAST(receipt_id AS varchar(20)) + '"', @ColumnValue) > 0
+    SELECT r.*, ISNULL(t.Bill_Id, 0) AS Bill_ID, ISNULL(t.R_Amount, 0) AS R_Amount, ISNULL(t.R_Tds, 0) AS R_Tds, ISNULL(t.R_Discount, 0) AS R_Discount,
+        ISNULL((SELECT SUM(a.R_Amount * CAST(ISNULL(NULLIF(CAST(b.Stax_Amount AS varchar(50)), ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment a JOIN tbl_bill_Master b ON b.bill_id = a.Bill_Id WHERE a.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0) AS Servicetaxamt,
+        ISNULL((SELECT SUM(a.R_Amount * CAST(ISNULL(NULLIF(CAST(b.SWCess_Amount AS varchar(50)), ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment a JOIN tbl_bill_Master b ON b.bill_id = a.Bill_Id WHERE a.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0) AS SWachhbharatamt,
+        ISNULL((SELECT SUM(a.R_Amount * CAST(ISNULL(NULLIF(CAST(b.KKCess_Amount AS varchar(50)), ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment a JOIN tbl_bill_Master b ON b.bill_id = a.Bill_Id WHERE a.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0) AS KrishikalyanTaxAmt,
+        ISNULL((SELECT SUM(a.R_Amount * CAST(ISNULL(NULLIF(CAST(b.SGST_Amount AS varchar(50)), ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment a JOIN tbl_bill_Master b ON b.bill_id = a.Bill_Id WHERE a.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0) AS SGSTTaxAmt,
+        ISNULL((SELECT SUM(a.R_Amount * CAST(ISNULL(NULLIF(CAST(b.CGST_Amount AS varchar(50)), ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment a JOIN tbl_bill_Master b ON b.bill_id = a.Bill_Id WHERE a.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0) AS CGSTTaxAmt,
+        ISNULL((SELECT SUM(a.R_Amount * CAST(ISNULL(NULLIF(CAST(b.IGST_Amount AS varchar(50)), ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment a JOIN tbl_bill_Master b ON b.bill_id = a.Bill_Id WHERE a.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0) AS IGSTTaxAmt
+    FROM tbl_bill_receipt r LEFT JOIN tbl_bill_Adjustment t ON t.Receipt_Id = r.receipt_id
+    WHERE CHARINDEX('Id="' + CAST(r.receipt_id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY r.receipt_id, t.Adjustment_Id
 ELSE IF @QryType = 'PendingBills'
 BEGIN
     SELECT b.bill_id AS Bill_Id, b.Bill_No, b.Bill_Date, b.Grand_Total,
@@ -786,6 +798,7 @@ END
 GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
+-- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
@@ -887,6 +900,18 @@ ELSE IF @ReportType = 'gsttaxDCNOTE'
     WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
         AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, d.dc_date, d.dc_Id
+ELSE IF @ReportType = 'DClist'
+BEGIN
+    SELECT d.dc_Id AS DC_id, d.Company_Id, ISNULL(c.Name, '') AS CompName, d.CodeNo AS refcode, d.dc_No AS DC_No, d.dc_date AS DC_Date,
+        ISNULL(p.name, '') AS PartyName, ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname,
+        ISNULL(p.Paccno, '') AS panno, d.Ass_Year AS ass_year, d.Grand_Total, ISNULL(d.CostCenterID, 0) AS CostCenterID
+    FROM tbl_bill_DCMaster d LEFT JOIN pmnam p ON p.codeno = d.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = d.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
+        AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, d.dc_date, d.dc_Id
+    SELECT t.dc_Id AS DC_id, t.Particular AS particular FROM tbl_bill_DCTran t JOIN tbl_bill_DCMaster d ON d.dc_Id = t.dc_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) ORDER BY t.dc_Id, t.BillTran_Id
+END
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
@@ -999,7 +1024,8 @@ ELSE IF @QryType = 'GetBillById'
 ELSE IF @QryType = 'UpdateGuid'
     UPDATE tbl_bill_DCMaster SET Guid = @ColumnValue WHERE dc_Id = @DC_Id
 ELSE IF @QryType = 'GetBillByIdRange'
-    SELECT d.*, b.Bill_No, b.Bill_Date FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id
+    SELECT d.*, b.Bill_No, b.Bill_Date, ISNULL((SELECT s.StateCode FROM tblStateMaster s WHERE s.StateName = d.place_ofsupply), '') AS statecode
+    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id
     WHERE CHARINDEX('Id="' + CAST(d.dc_Id AS varchar(20)) + '"', @ColumnValue) > 0
 ELSE IF @QryType = 'CheckBillNo'
     SELECT dc_Id FROM tbl_bill_DCMaster WHERE Company_Id = @Company_Id AND dc_No = @dc_No AND Ass_Year = @Ass_Year AND notetype = @notetype
