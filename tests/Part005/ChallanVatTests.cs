@@ -84,6 +84,55 @@ namespace Tests.Part005
         }
 
         [Fact]
+        public void ARajasthanVatChallanPaidAtTheBankIsPrintedAsFormVat37WithThePartysCircleAndWard()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name) VALUES ('R505', 'Rathore Marbles')");
+            Sql("CalriMex", "INSERT INTO tbl_cr_Deductor (deductorcode, businessnm, vrn) VALUES ('R505', 'Rathore Marbles Pvt Ltd', '08123456789')");
+            Sql("CyleTec_RVAT", "INSERT INTO tbl_rvt_PermanentInfo (ClientId, FormType, WardNo, Circle) VALUES ('R505', 'R', 'W-12', 'Circle-B Jaipur')");
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=RJVAT1&CodeNo=R505");
+            string page = browser.DownloadString(url);
+            // The page opens on the e-GRAS (online) challan; unticked, the challan is paid at the bank on the printed form.
+            Assert.Matches("<input id=\"chkRAT\" type=\"checkbox\" name=\"chkRAT\" checked=\"checked\"", page);
+            page = Post(browser, url, page, new NameValueCollection { { "__EVENTTARGET", "chkRAT" } });
+            page = Post(browser, url, page, new NameValueCollection
+            {
+                { "DdlAssYear", "2024" }, { "RbtnPayMode", "1" }, { "txtChallanDate", "10-Jul-2024" }, { "RbtnApplicable", "24" },
+                { "RbtnTypeofPayment", "6" }, { "txtTaxAmount", "4100" }, { "RbtnBlankChallan", "1" }, { "BtnPrintPreview", "Print" },
+            });
+            Assert.Contains("RTF2.aspx", page);
+            string rtf = Text(browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx")));
+            Assert.Contains("FORM VAT-37", rtf);
+            Assert.Contains("GOVERNMENT OF RAJASTHAN", rtf);
+            Assert.Contains("CircleCircle-B JaipurWard No:W-12", rtf);
+            Assert.Contains("To Name of assessee:Rathore Marbles Pvt Ltd", rtf);
+            Assert.Contains("RC No.(TIN):08123456789", rtf);
+            Assert.Contains("4100", rtf);
+        }
+
+        [Fact]
+        public void AnUpVatChallanIsPrintedOnTreasuryForm209()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name) VALUES ('U505', 'Upadhyay Sugars')");
+            Sql("CalriMex", "INSERT INTO tbl_Mst_Cities (City, District, State, StateId) VALUES ('Kakori', 'Lucknow', 'Uttar Pradesh', 31)");
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=UPVAT1&CodeNo=U505");
+            string page = browser.DownloadString(url);
+            page = Post(browser, url, page, new NameValueCollection
+            {
+                { "DdlAssYear", "2024" }, { "RbtnPayMode", "1" }, { "txtChallanDate", "10-Jul-2024" }, { "RbtnApplicable", "11" },
+                { "RblTin", "1" }, { "DdlServices", "Lucknow" }, { "txtTaxAmount", "3300" }, { "RbtnBlankChallan", "1" }, { "BtnPrintPreview", "Print" },
+            });
+            Assert.Contains("RTF2.aspx", page);
+            string rtf = Text(browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx")));
+            Assert.Contains("Treasury Form 209(1)-Challan for Depositing Money", rtf);
+            Assert.Contains("Upadhyay Sugars", rtf);
+            // The amount stands under the head of the tax chosen (U.P. VAT), not under the others.
+            Assert.Matches(@"U\.P\. Value added tax along with monthly returns\D{0,5}3300\.00", rtf);
+            Assert.DoesNotMatch(@"Central Sale Tax along with Monthly returns\D{0,5}3300", rtf);
+        }
+
+        [Fact]
         public void AClearedMpVatChallanIsPassedOnToTheVatSoftwareWithItsQuarterAndForm()
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))

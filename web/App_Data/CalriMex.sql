@@ -1008,6 +1008,17 @@ INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (21, 'Form 5'
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (23, 'Form 39', 'MPVAT1')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (27, 'Luxury Tax', 'MPVAT1')
 INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (31, 'Entertainment Tax', 'MPVAT1')
+-- The Rajasthan VAT challan's (its print picks Form VAT-37, CST-5, LTH-4 or the ETLA challan by them).
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (24, 'VAT', 'RJVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (25, 'CST', 'RJVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (26, 'LTH', 'RJVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (28, 'ETLA', 'RJVAT1')
+-- The UP VAT challan's (its print puts the amounts under the heads of the tax chosen).
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (10, 'Central Sales Tax', 'UPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (11, 'U.P. Value Added Tax', 'UPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (12, 'U.P. Entry Tax', 'UPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (13, 'U.P. Trade Tax', 'UPVAT1')
+INSERT INTO tbl_cr_TaxApplicable (AppId, TaxDesc, applyfor) VALUES (32, 'U.P. VAT - Tax Deduction at Source', 'UPVAT1')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (1, '(100) Advance tax', '100', 'Advance Tax', '280,283')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (2, '(300) Self assessment tax', '300', 'Self Assessment Tax', '280,282,283')
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (3, '(400) Tax on regular assessment', '400', 'Tax on Regular Assessment', '280,281,282,283,MPVAT1')
@@ -4165,6 +4176,10 @@ CREATE TABLE tbl_Mst_Cities (
     VatCircle varchar(50) NULL, VATWard varchar(50) NULL, ServeComm varchar(50) NULL, ServeDiv varchar(50) NULL,
     ServeRange varchar(50) NULL, AOCode varchar(50) NULL, [Range] varchar(50) NULL
 )
+GO
+-- The districts of a state (their cities' districts), as the UP VAT challan lists them (DisName).
+CREATE PROCEDURE usp_Mst_DistrictList @QryType int = 1, @StateId int AS
+SELECT DISTINCT District AS DisName FROM tbl_Mst_Cities WHERE StateId = @StateId AND District IS NOT NULL ORDER BY District
 GO
 CREATE PROCEDURE usp_Mst_Cities @qtype int, @ctid int = 0, @city varchar(100) = NULL, @dist varchar(100) = NULL,
     @state varchar(100) = NULL, @stid int = NULL, @Street varchar(100) = NULL, @Area varchar(100) = NULL,

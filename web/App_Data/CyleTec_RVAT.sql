@@ -117,7 +117,9 @@ GO
 CREATE TABLE tbl_rvt_PermanentInfo (
     ClientId varchar(20) NOT NULL, AssYear int NOT NULL DEFAULT 0, FormType varchar(20) NOT NULL, BankId int NULL,
     VAT_advance decimal(18,2) NULL, VAT_Demand decimal(18,2) NULL, CST_advance decimal(18,2) NULL, CST_Demand decimal(18,2) NULL,
-    ETax_advance decimal(18,2) NULL, ETax_Demand decimal(18,2) NULL, LTH_advance decimal(18,2) NULL, LTH_Demand decimal(18,2) NULL
+    ETax_advance decimal(18,2) NULL, ETax_Demand decimal(18,2) NULL, LTH_advance decimal(18,2) NULL, LTH_Demand decimal(18,2) NULL,
+    -- The registration (FormType 'R'): the ward and circle and the LTH and ETLA numbers the challans print.
+    WardNo varchar(50) NULL, Circle varchar(100) NULL, LthNo varchar(50) NULL, ETLARegNO varchar(50) NULL
 )
 GO
 CREATE PROCEDURE usp_rvt_PermanentInfo @QryType int, @ClientId varchar(20), @FormType varchar(20) = NULL, @AssYear int = 0 AS
