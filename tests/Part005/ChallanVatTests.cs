@@ -128,8 +128,8 @@ namespace Tests.Part005
             Assert.Contains("Treasury Form 209(1)-Challan for Depositing Money", rtf);
             Assert.Contains("Upadhyay Sugars", rtf);
             // The amount stands under the head of the tax chosen (U.P. VAT), not under the others.
-            Assert.Matches(@"U\.P\. Value added tax along with monthly returns\D{0,5}3300\.00", rtf);
-            Assert.DoesNotMatch(@"Central Sale Tax along with Monthly returns\D{0,5}3300", rtf);
+            Assert.Matches(@"U\.P\. Value added tax along with monthly returns.{0,5}3300\.00", rtf);
+            Assert.DoesNotMatch(@"Central Sale Tax along with Monthly returns.{0,5}3300", rtf);
         }
 
         [Fact]
