@@ -133,6 +133,19 @@ namespace Tests.Part005
         }
 
         [Fact]
+        public void TheServiceTaxPagePrintsABlankGar7Challan()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu) VALUES ('S606', 'Sethi Couriers', '05')");
+            var browser = app.SignedIn();
+            browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2016-2017&FormType=TR6&CodeNo=S606"));
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntry1.aspx?CodeNo=S606");
+            string page = browser.DownloadString(url);
+            Assert.Contains("RTF2.aspx", Post(browser, url, page, new NameValueCollection { { "RbtnBlankChallan", "0" }, { "BtnPrintPreview", "Print" } }));
+            string rtf = Text(browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx")));
+            Assert.Contains("G.A.R.-7 Service Tax Payments (Receipt & Payment Rules 26)", rtf);
+        }
+
+        [Fact]
         public void AClearedMpVatChallanIsPassedOnToTheVatSoftwareWithItsQuarterAndForm()
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
