@@ -56,5 +56,24 @@ namespace Tests.Part005
             Assert.Contains("9000", clearAll);
             Assert.DoesNotContain("7000", clearAll);
         }
+
+        // The reverse calculation window (opened from the entry page's button) splits a gross amount by the rates of the
+        // form's software: income tax has a surcharge, service tax none, and from 2016 its Swachh Bharat and Krishi
+        // Kalyan cesses.
+        [Fact]
+        public void TheReverseCalculationWindowTakesTheRatesOfTheFormsSoftware()
+        {
+            var browser = app.SignedIn();
+            Get(browser, app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=P005"));
+            string page = Get(browser, app.Host.Url("/ChallanRegister/ReverseCalculationWindow.aspx"));
+            Assert.Matches("value=\"10(\\.00)?\" name=\"txtSurC\"", page);
+            Assert.Matches("value=\"2(\\.00)?\" name=\"txtCsRate\"", page);
+
+            Get(browser, app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2016-2017&FormType=TR6&CodeNo=P005"));
+            page = Get(browser, app.Host.Url("/ChallanRegister/ReverseCalculationWindow.aspx?AssYear=2016&Period=1"));
+            Assert.Matches("value=\"0(\\.00)?\" name=\"txtSurC\"", page);
+            Assert.Matches("value=\"0.5\" name=\"txtSBCRate\"[^>]*style=\"display:inline;", page);
+            Assert.Matches("value=\"0.5\" name=\"txtKKCRate\"[^>]*style=\"display:inline;", page);
+        }
     }
 }
