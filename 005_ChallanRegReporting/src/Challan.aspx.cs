@@ -62,9 +62,9 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             DdlPeriod.Items.Add(new ListItem("Mar", "3"));
             return;
         }
-        else if (softType == sSoftwares.RiTax)
+        else if (softType == sSoftwares.Serve)
         {
-            // RiTax splits the year into halves: "1" gives Apr to Sep and "2" gives Oct to Mar.
+            // Service tax (Serve) splits the year into halves: "1" gives Apr to Sep and "2" gives Oct to Mar.
             // Any other value leaves only the blank item.
             if (RblstPeriod.SelectedValue == "1"){
                 DdlPeriod.Items.Add(new ListItem("Apr", "4"));
@@ -164,7 +164,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
     /// </summary>
     private void attEve(TextBox tx)
     {
-        if (softType == sSoftwares.RiTax || softType == sSoftwares.TDSAssesment || 
+        if (softType == sSoftwares.Serve || softType == sSoftwares.TDSAssesment || 
             (softType == sSoftwares.VAT && VatType==3) ||
             (softType == sSoftwares.VAT && VatType==1))
             if (softType == sSoftwares.VAT && VatType==1 && chkRAT.Checked)
@@ -407,8 +407,8 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             #endregion
             #region Services
             dv1 = dt1.DefaultView;
-            // Services are bound only for RiTax. Other software types get just the blank item.
-            if (softType == sSoftwares.RiTax)
+            // Services are bound only for service tax (Serve). Other software types get just the blank item.
+            if (softType == sSoftwares.Serve)
             {
                 string str = dcn.ExecSclrQry("usp_srv_GetClientActiveServies", "@codeno", new object[] { LblParty.Text });
                 // The service ids are cleaned so they can form an IN list. For example, ",5,,7,"

@@ -78,5 +78,14 @@ namespace Tests.Part005
             Assert.Matches("name=\"hdnVATADV\"[^>]*value=\"1500(\\.00)?\"", page);
             Assert.Matches("name=\"hdnVATDemand\"[^>]*value=\"700(\\.00)?\"", page);
         }
+
+        [Fact]
+        public void TheRegistersServiceTaxChallanListsTheServices()
+        {
+            Sql("INSERT INTO tbl_cr_Services (ServiceNo, ServiceName) VALUES (901, 'Courier service')");
+            var browser = app.SignedIn();
+            string page = Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2016-2017&FormType=TR6&CodeNo=S707");
+            Assert.Contains("<option value=\"901\">Courier service</option>", page);
+        }
     }
 }
