@@ -432,7 +432,7 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void Form13IsSavedWithItsGridsOpenedAgainAndPrinted()
+        public void Form13InBothVersionsIsSavedWithItsGridsOpenedAgainAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13Latest WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13Latest_Transaction WHERE PartyCode = 'T034'");
             int srNo = CreateSaveEditPreviewBy("Button1", "Tds", "Application for a certificate for deduction of tax at a lower rate or no deduction of tax", "Form 13 Latest",
@@ -441,6 +441,11 @@ namespace Tests.Part034
             // The grid's row is saved under the form's number, with its columns in order.
             Assert.Equal("AQZPS1234K", Scalar("SELECT Field2 FROM tbl_itf_Form13Latest_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridViewAnIShI'"));
             Assert.Equal("Advance tax", Scalar("SELECT Field1 FROM tbl_itf_Form13Latest_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridView1' AND RowNo = 0"));
+            // Its earlier version (Form13New), kept the same way.
+            Run("DELETE FROM tbl_itf_Form13New WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13New_Transaction WHERE PartyCode = 'T034'");
+            int srNew = CreateSaveEditPreviewBy("Button1", "Tds", "Application for a certificate for deduction of tax at a lower rate or no deduction of tax (Form 13 up to AY 2019-20)",
+                "Form 13 New", "tbl_itf_Form13New", "AssessingOfficer", "txtTo", "ITO TDS WARD 2 AJMER", "GridViewAnIShII$ctl02$txtField1", "RAMESH AGARWAL");
+            Assert.Equal("RAMESH AGARWAL", Scalar("SELECT Field1 FROM tbl_itf_Form13New_Transaction WHERE SrNo = " + srNew + " AND sPoint = 'GridViewAnIShII'"));
         }
 
         [Fact]
