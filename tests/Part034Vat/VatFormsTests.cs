@@ -136,6 +136,23 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void FormCst09SavesAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_09 WHERE ClientId = 'V034'");
+            string page = Open("09", 0);
+            Assert.Contains("/itforms/rvat/09.aspx", Current.ToLower());
+
+            Post(Current, page, "Button1", "Button1", "txtCircle", "CIRCLE B, JAIPUR", "txtGIRno", "GIR/117", "txtBearingNo", "C-4411", "txtRs", "4500");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_09 WHERE ClientId = 'V034'")));
+
+            page = Open("09", 1);
+            Assert.Contains("value=\"CIRCLE B, JAIPUR\"", page);
+            Assert.Contains("value=\"GIR/117\"", page);
+            Assert.Contains("value=\"C-4411\"", page);
+            Assert.Contains("value=\"4500", page);
+        }
+
+        [Fact]
         public void RvatGridRowsSaveThroughSaveGridRvat()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_01_Encloser WHERE ClientId = 'V034'");

@@ -2780,7 +2780,7 @@ ELSE
     SELECT p.codeno AS CodeNo, p.name AS Name, p.BusinessNm AS businessnm, p.VRN AS vrn, p.CSTNO AS cstno, p.NameRt AS namert,
         p.FNameRt AS fnamert, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign,
         a.flatno, a.bunm, a.hno, a.street, a.area, a.district, a.city, a.taluka, a.postoffice, a.PIN AS pin, a.state,
-        a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1
+        a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1, a.Mobile AS mobile, a.id AS addressid
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.addresstype = @ClntAddTyp
     WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
 GO
@@ -3142,6 +3142,7 @@ GO
 -- address pages' tbl_Mst_PartyAddress, an address in force (not replaced by a later one) being a default one.
 CREATE VIEW pmadd AS
 SELECT a.codeno AS CodeNo, a.id AS addressid, a.addresstype AS AddressTyp,
+    a.hno AS hno, a.Fax AS fax, a.postoffice AS postoffice, a.taluka AS taluka, a.STD AS STD,
     CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id) THEN 0 ELSE 1 END AS IsDefault,
     a.flatno AS FlatNo, a.bunm AS Bunm, a.street AS Street, a.area AS Area, a.district AS District, a.city AS City, a.state AS State,
     a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2

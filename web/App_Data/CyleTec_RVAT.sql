@@ -139,3 +139,44 @@ CREATE PROCEDURE usp_rvt_PermanentInfo @QryType int, @ClientId varchar(20), @For
 IF @QryType = 1
     SELECT * FROM tbl_rvt_PermanentInfo WHERE ClientId = @ClientId AND FormType = @FormType AND (@AssYear = 0 OR AssYear = @AssYear)
 GO
+-- Form CST-09 (ITForms_Rvat_09, ~/ITForms/RVAT/09.aspx): one row per party and form number; the wording choices are the
+-- indexes of the page's lists, the addresses the ids of its hidden fields (empty when the party has none).
+CREATE TABLE tbl_rvt_09 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, Addressid1 varchar(10) NULL, Circle varchar(200) NULL, OptIwe int NULL, OptIwe1 int NULL, Stylebusiness varchar(200) NULL,
+    DealerName varchar(200) NULL, vrn varchar(20) NULL, vrnWith varchar(20) NULL, GIRno varchar(50) NULL, Optmyour int NULL,
+    OptIwe2 int NULL, DealerName1 varchar(200) NULL, Optmeous int NULL, OptIwe3 int NULL, OptIwe4 int NULL, BearingNo varchar(50) NULL,
+    Rs decimal(18,2) NULL, OptIwe5 int NULL, Optmyour1 int NULL, OptIwe6 int NULL, SigningName varchar(200) NULL, Optmyour2 int NULL,
+    Optmyour3 int NULL, SignatureStatus int NULL, Received varchar(100) NULL, FormNo varchar(50) NULL, BooksTo varchar(50) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its number); otherwise (the page saves without a @QryType) saves it, a
+-- new number, the next of the party's, when @SrNo is 0.
+CREATE PROCEDURE usp_rvt_09 @QryType int = 2, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @Addressid1 varchar(10) = NULL, @Circle varchar(200) = NULL, @OptIwe int = NULL,
+    @OptIwe1 int = NULL, @Stylebusiness varchar(200) = NULL, @DealerName varchar(200) = NULL, @vrn varchar(20) = NULL,
+    @vrnWith varchar(20) = NULL, @GIRno varchar(50) = NULL, @Optmyour int = NULL, @OptIwe2 int = NULL, @DealerName1 varchar(200) = NULL,
+    @Optmeous int = NULL, @OptIwe3 int = NULL, @OptIwe4 int = NULL, @BearingNo varchar(50) = NULL, @Rs decimal(18,2) = NULL,
+    @OptIwe5 int = NULL, @Optmyour1 int = NULL, @OptIwe6 int = NULL, @SigningName varchar(200) = NULL, @Optmyour2 int = NULL,
+    @Optmyour3 int = NULL, @SignatureStatus int = NULL, @Received varchar(100) = NULL, @FormNo varchar(50) = NULL,
+    @BooksTo varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_09 WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 11
+    SELECT TOP 1 SrNo FROM tbl_rvt_09 WHERE ClientId = @ClientId ORDER BY SrNo DESC
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_09 WHERE ClientId = @ClientId
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_09 WHERE ClientId = @ClientId AND SrNo = @SrNo)
+        INSERT INTO tbl_rvt_09 (ClientId, SrNo) VALUES (@ClientId, @SrNo)
+    UPDATE tbl_rvt_09 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, Addressid1 = @Addressid1,
+        Circle = @Circle, OptIwe = @OptIwe, OptIwe1 = @OptIwe1, Stylebusiness = @Stylebusiness, DealerName = @DealerName, vrn = @vrn,
+        vrnWith = @vrnWith, GIRno = @GIRno, Optmyour = @Optmyour, OptIwe2 = @OptIwe2, DealerName1 = @DealerName1, Optmeous = @Optmeous,
+        OptIwe3 = @OptIwe3, OptIwe4 = @OptIwe4, BearingNo = @BearingNo, Rs = @Rs, OptIwe5 = @OptIwe5, Optmyour1 = @Optmyour1,
+        OptIwe6 = @OptIwe6, SigningName = @SigningName, Optmyour2 = @Optmyour2, Optmyour3 = @Optmyour3, SignatureStatus = @SignatureStatus,
+        Received = @Received, FormNo = @FormNo, BooksTo = @BooksTo
+    WHERE ClientId = @ClientId AND SrNo = @SrNo
+END
+GO

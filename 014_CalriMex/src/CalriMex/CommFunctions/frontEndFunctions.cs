@@ -67,6 +67,10 @@ namespace CalriMex.CommFunctions
         {
             jsPagePath = "../";
         }
+        // The depth of the page's folder below the root, by name (034's Rvat_09; its twin Rvat_09A, in the same
+        // folder, passes 2).
+        public enum LevelType { ExchangeSja = 2 }
+        public frontEndFunctions(LevelType Lavel) : this((int)Lavel) { }
         public frontEndFunctions(int Lavel)
         {
             for (int i = 0; i < Lavel; i++)

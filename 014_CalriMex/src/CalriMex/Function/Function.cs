@@ -15,6 +15,9 @@ namespace CalriMex.Function
     /// </summary>
     public class Function
     {
+        // The address kinds of the party's master by name (034's Rvat_09 reads the place of business, kind 2, as its twin
+        // Rvat_09A does).
+        public enum SubModule { Address = 2 }
         public static int IdSend;
         public static int NewId;
         public static bool SendPrompt;
