@@ -64,10 +64,10 @@ public partial class BrowseDirectory : System.Web.UI.Page
                         strMainPath = osp.getPath(sSoftwares.Tax);
                         break;
                     case "TDS":
-                        strMainPath = osp.getPath(sSoftwares.CompuTDS);
+                        strMainPath = osp.getPath(sSoftwares.TDS);
                         break;
                     case "FBT":
-                        strMainPath = osp.getPath(sSoftwares.CompuFBT);
+                        strMainPath = osp.getPath(sSoftwares.FBT);
                         break;
                     case "SERVE":
                         strMainPath = osp.getPath(sSoftwares.Serve);

@@ -197,6 +197,22 @@ namespace Tests.Part035
         }
 
         [Fact]
+        public void DirectoryBrowserWalksIntoAFolderAndBackUp()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/ImportMasters/BrowseDirectory.aspx?swType=" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("tax", true));
+            string page = browser.DownloadString(url);
+            Assert.Contains("Current Directory For [CompuTAX]", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "__EVENTTARGET", "DrpDwnDrivLst", "DrpDwnDrivLst", "/")));
+            Assert.Contains("<option value=\"usr\">usr</option>", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "DrpDwnDrivLst", "/", "lstDirs", "usr", "cmdBrowse", "Browse")));
+            Assert.Contains("id=\"lblCurrentDir\">/usr<", page);
+            Assert.Contains("<option value=\"lib\">lib</option>", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "DrpDwnDrivLst", "/", "cmdParent", "Parent")));
+            Assert.Contains("id=\"lblCurrentDir\">/<", page);
+        }
+
+        [Fact]
         public void OfficeAddressAllowedIsListedUpToTen()
         {
             var browser = app.SignedIn();
