@@ -68,6 +68,13 @@ namespace Tests.Part035
             Post(b, path, b.DownloadString(app.Host.Url(path)), "txtPassword", otp, "btnValidate", "Validate");
             Assert.Equal(HttpStatusCode.Found, b.LastResponse.StatusCode);
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT secstatus FROM tblUsers WHERE username = 'otpuser'")));
+
+            // the office's own one-time password (its key: the CMS account's id without its first letter), as the page's
+            // script refreshes it
+            var office = Newtonsoft.Json.Linq.JObject.Parse(Encoding.UTF8.GetString(admin.UploadValues(app.Host.Url("/Master/efiling/GenerateOneTimePassword.aspx"),
+                new NameValueCollection { { "Refresh", "1" } })));
+            var totp = new OtpNet.Totp(Encoding.UTF8.GetBytes("ffice1"));
+            Assert.Contains((string)office["Password"], new[] { totp.ComputeTotp(DateTime.UtcNow.AddSeconds(-30)), totp.ComputeTotp(DateTime.UtcNow) });
         }
 
         [Fact]
