@@ -10,7 +10,6 @@ using CalriMex.CommFunctions;
 using CalriMex;
 using ImportExportLibrary;
 using Microsoft.Practices.EnterpriseLibrary.Data; 
-using Microsoft.Practices.EnterpriseLibrary.Common; 
 
 public partial class Master_Reports_frmRemarkRep : System.Web.UI.Page
 {

@@ -8,11 +8,8 @@ using System.Web.Profile;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using CalriMex.Function;
-using CO_Utility;
 using System.Net.Mail;
 using CalriMex;
-using co.Eml;
-using SMTPMailing;
 using Excel;
 
 public partial class Master_OfficeAssistance_frmRepMailmst : System.Web.UI.Page

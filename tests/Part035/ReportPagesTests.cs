@@ -66,5 +66,30 @@ namespace Tests.Part035
             Assert.Matches("value=\"2022\" checked=\"checked\"|checked=\"checked\" value=\"2022\"", page);
             Assert.Contains("name=\"btnsms\"", page);
         }
+    
+
+        // The VAT report's preview goes to the VAT report forms of the state the user's defaults name (Uttar Pradesh when none).
+        [Fact]
+        public void VatReportGoesToTheStatesReportForms()
+        {
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var url = app.Host.Url("/Master/Reports/vatreport.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Matches("value=\"2011\" checked=\"checked\"|checked=\"checked\" value=\"2011\"", page);
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "rdoyear", "2011", "btnpreview", "Preview"));
+            Assert.EndsWith("/CyleTec/UPVAT/GenralReport/FrmUpvatReportAppForms.aspx?masterrep=1", browser.LastResponse.Headers["Location"]);
+        }
+
+        // The remark report offers the year 2011 with no Excel export; the mail report its choice of parties.
+        [Fact]
+        public void RemarkAndMailReportsOfferTheirChoices()
+        {
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            string page = browser.DownloadString(app.Host.Url("/Master/Reports/frmRemarkRep.aspx"));
+            Assert.Matches("value=\"2011\" checked=\"checked\"|checked=\"checked\" value=\"2011\"", page);
+            Assert.DoesNotContain("btnexcelexport", page);
+            Assert.Contains("id=\"RdoLst1\"", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmRepMailmst.aspx")));
+        }
     }
 }
