@@ -16,13 +16,14 @@ namespace Tests.Part018
         readonly DmsAppFixture app;
         public DocumentSearchTests(DmsAppFixture app) { this.app = app; }
 
-        // The user's document types as the setup page keeps them; the entry adds "Not Decided" (-1), the type of an upload.
+        // The user's document types and setup as the setup page keeps them; the entry adds "Not Decided" (-1), the type of an upload.
         Browser EnterDms()
         {
             using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
             {
                 c.Open();
                 new SqlCommand("IF NOT EXISTS (SELECT * FROM tbl_DMS_DocLevel1) INSERT INTO tbl_DMS_DocLevel1 (LevelId, ParentId, LevelDescription, UserId, AssId) VALUES (1, 0, 'Deeds', 1, 1)", c).ExecuteNonQuery();
+                new SqlCommand("IF NOT EXISTS (SELECT * FROM tbl_DMS_MainSetup) INSERT INTO tbl_DMS_MainSetup (UserId, ActiveApproval, DocTitleApply, DocSubjectApply, DocNoApply) VALUES (1, 0, 1, 1, 1)", c).ExecuteNonQuery();
             }
             Browser b = app.SignedIn();
             b.FollowRedirects = false;
@@ -49,8 +50,20 @@ namespace Tests.Part018
         static string PostBack(Browser b, Uri url, string page, params string[] idsAndValues)
         {
             var fields = new NameValueCollection();
-            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            // What the browser sends of the page as it is: its hidden and text fields, checked boxes, chosen options.
+            Func<string, string, string> attr = (tag, a) => { Match v = Regex.Match(tag, "\\s" + a + "=\"([^\"]*)\""); return v.Success ? WebUtility.HtmlDecode(v.Groups[1].Value) : null; };
+            foreach (Match m in Regex.Matches(page, "<input [^>]*>"))
+            {
+                string type = attr(m.Value, "type"), name = attr(m.Value, "name");
+                if (name != null && (type == "hidden" || type == "text" || (type == "checkbox" || type == "radio") && m.Value.Contains("checked")))
+                    fields[name] = attr(m.Value, "value") ?? (type == "text" || type == "hidden" ? "" : "on");
+            }
+            foreach (Match m in Regex.Matches(page, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            {
+                Match o = Regex.Match(m.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                if (!o.Success) o = Regex.Match(m.Groups[2].Value, "<option [^>]*value=\"([^\"]*)\"");
+                if (o.Success) fields[WebUtility.HtmlDecode(m.Groups[1].Value)] = WebUtility.HtmlDecode(o.Groups[1].Value);
+            }
             for (int i = 0; i < idsAndValues.Length; i += 2)
             {
                 // A link's click: the event target is its name as the page's postback script gives it.
@@ -118,7 +131,7 @@ namespace Tests.Part018
         public void WithApprovalOnAnUploadIsApprovedOnTheApprovalPageAndThenFound()
         {
             Browser b = EnterDms();
-            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1; IF NOT EXISTS (SELECT * FROM tbl_DMS_MainSetup) INSERT INTO tbl_DMS_MainSetup (UserId, ActiveApproval) VALUES (1, 1)");
+            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1");
             try { Upload(b, "Notice Desai.pdf", Pdf("Notice under section 148")); }
             finally { Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 0"); }
             Assert.DoesNotContain("Notice Desai", Get(b, "/MelveVo/frmsearch.aspx?Findin=Desai"));
@@ -147,6 +160,23 @@ namespace Tests.Part018
             page = PostBack(b, bin, page, "ChkSelect", "on", "__EVENTTARGET", "lnkRestore");
             Assert.DoesNotContain("Will of Iyer", page);
             Assert.Contains("Will of Iyer", Get(b, search.PathAndQuery));
+        }
+
+        [Fact]
+        public void AnUploadIsListedOnTheCapturePageAndItsIndexFieldsAreSavedThere()
+        {
+            Browser b = EnterDms();
+            Uri capture = app.Host.Url("/MelveVo/capture.aspx");
+            string page = Get(b, capture.PathAndQuery);
+            Upload(b, "Sale deed Rao.pdf", Pdf("Sale of flat"));
+            // The uploader's end posts the page back: the session's uploads listed, the first loaded.
+            page = PostBack(b, capture, page, "TxtPerYr1", "2024", "Btnpostback", "");
+            Assert.Contains("Sale deed Rao", page);
+
+            page = PostBack(b, capture, page, "TxtSub1", "Flat 7 sale", "TxtDocNo1", "SD-42", "TxtPerYr1", "2024", "__EVENTTARGET", "A1");
+            Assert.Equal("Flat 7 sale", Scalar("SELECT Doc_Sub FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
+            Assert.Equal("SD-42", Scalar("SELECT Doc_DocNo FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
+            Assert.Contains("Sale deed Rao", Get(b, "/MelveVo/frmsearch.aspx?Findin=SD-42"));
         }
     }
 }

@@ -22,7 +22,7 @@
 <asp:LinkButton ID="lnkbrowAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachStr" runat="server" />
 <asp:LinkButton ID="lnkCloseWindow" runat="server" />
-<asp:DropDownList ID="DDLValidity1" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="HdnUrl" runat="server" />
 <asp:LinkButton ID="LnkShowAttach" runat="server" />
@@ -64,8 +64,8 @@
 <div id="info15" runat="server"></div>
 <div id="info15c" runat="server"></div>
 <asp:Label ID="LblFileSize" runat="server" />
-<asp:DropDownList ID="DDLFinYear" runat="server" />
-<asp:DropDownList ID="DDLSoft" runat="server" />
+<asp:DropDownList ID="DDLFinYear" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="2015">2015-16</asp:ListItem><asp:ListItem Value="2016">2016-17</asp:ListItem><asp:ListItem Value="2017">2017-18</asp:ListItem><asp:ListItem Value="2018">2018-19</asp:ListItem><asp:ListItem Value="2019">2019-20</asp:ListItem><asp:ListItem Value="2020">2020-21</asp:ListItem><asp:ListItem Value="2021">2021-22</asp:ListItem><asp:ListItem Value="2022">2022-23</asp:ListItem><asp:ListItem Value="2023">2023-24</asp:ListItem><asp:ListItem Value="2024">2024-25</asp:ListItem><asp:ListItem Value="2025">2025-26</asp:ListItem><asp:ListItem Value="2026">2026-27</asp:ListItem></asp:DropDownList>
+<asp:DropDownList ID="DDLSoft" runat="server"><asp:ListItem Value="">----Select----</asp:ListItem><asp:ListItem Value="TAX">Income Tax</asp:ListItem><asp:ListItem Value="TDS">TDS</asp:ListItem><asp:ListItem Value="GST">GST</asp:ListItem></asp:DropDownList>
 <a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server"></a>
 <a id="lnkUpFolder" onserverclick="lnkUpFolder_ServerClick" runat="server"></a>
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
@@ -76,7 +76,36 @@
 <div id="info14" runat="server"></div>
 <div id="divdeptype" runat="server"></div>
 <a id="lnkImportMail" onserverclick="lnkImportMail_ServerClick" runat="server"></a>
-<asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
+<asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkDelete" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnIsCheckOut" Value='<%# Eval("Doc_IsCheckOut") %>' runat="server" /><asp:HiddenField ID="HdnCheckOutBy" Value='<%# Eval("Doc_CheckOutBy") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="Doc_Sub" />
+<asp:BoundField DataField="Doc_Title" />
+<asp:BoundField DataField="LevelDescription" />
+<asp:BoundField DataField="Doc_CreateDt" />
+<asp:BoundField DataField="Doc_SecurityLevel" />
+<asp:BoundField DataField="Doc_PrepDate" />
+<asp:BoundField DataField="Doc_PerDtFrom" />
+<asp:BoundField DataField="Doc_DueDate" />
+<asp:BoundField DataField="Doc_ExpiryDate" />
+<asp:BoundField DataField="Doc_Owner" />
+<asp:BoundField DataField="Doc_PhyFileNo" />
+<asp:BoundField DataField="Doc_PhyLocation" />
+<asp:BoundField DataField="Doc_OthLocation" />
+<asp:BoundField DataField="Doc_Clientid" />
+<asp:BoundField DataField="Doc_Clientnm" />
+<asp:BoundField DataField="Doc_Status" />
+<asp:BoundField DataField="Doc_Source" />
+<asp:BoundField DataField="Doc_Hint" />
+<asp:BoundField DataField="Doc_DocNo" />
+<asp:BoundField DataField="Doc_Creator" />
+<asp:BoundField DataField="Doc_FillingDate" />
+<asp:BoundField DataField="Doc_Remark" />
+<asp:BoundField DataField="Doc_Event" />
+<asp:TemplateField HeaderText="Place" />
+<asp:BoundField DataField="Doc_Note" />
+<asp:BoundField DataField="Doc_FinYear" />
+<asp:BoundField DataField="Doc_Size" />
+</Columns></asp:GridView>
 <div id="DivTemplate" runat="server"></div>
 <asp:DropDownList ID="DDLSecuLvl1" runat="server" />
 <asp:HiddenField ID="HdnShowSetting" runat="server" />
@@ -183,7 +212,7 @@
 <asp:TextBox ID="TxtOwner1" runat="server" />
 <asp:TextBox ID="TxtPhyLoc1" runat="server" />
 <asp:TextBox ID="TxtOthLoc1" runat="server" />
-<asp:DropDownList ID="DDLStatus1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Done</asp:ListItem><asp:ListItem Value="2">Not Started</asp:ListItem><asp:ListItem Value="3">Hold</asp:ListItem><asp:ListItem Value="4">On Track</asp:ListItem><asp:ListItem Value="5">Critical</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtHint1" runat="server" />
 <asp:TextBox ID="TxtEvent1" runat="server" />
 <asp:TextBox ID="TxtNote1" runat="server" />
@@ -194,6 +223,7 @@
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
 <asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
+<asp:Button ID="Btnpostback" OnClick="Btnpostback_Click" runat="server" />
 <asp:CheckBox ID="ChkPerDoc" runat="server" />
 <asp:CheckBox ID="ChkAccessAll" runat="server" />
 <asp:TextBox ID="TxtFileNo1" runat="server" />
@@ -201,7 +231,7 @@
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:TextBox ID="TxtTitle1" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
-<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" OnRowCommand="GvDetail_RowCommand" runat="server" />
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
@@ -215,4 +245,9 @@
 <div id="aClo3" runat="server"></div>
 <div id="aClo4" runat="server"></div>
 <div id="aClo5" runat="server"></div>
+<a id="A1" onserverclick="A1_ServerClick" runat="server"></a>
+<a id="A3" onserverclick="A3_ServerClick" runat="server"></a>
+<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
+<asp:Button ID="BtnShowDoc" OnClick="BtnShowDoc_Click" runat="server" />
+<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" />
 </asp:Content>

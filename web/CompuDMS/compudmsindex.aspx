@@ -21,7 +21,7 @@
 <asp:LinkButton ID="lnkCloseWindow" runat="server" />
 <asp:LinkButton ID="lnkCloseWindowAt" runat="server" />
 <asp:LinkButton ID="lnkExit" runat="server" />
-<asp:DropDownList ID="DDLValidity1" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="HdnUrl" runat="server" />
 <a id="A2" runat="server"></a>
@@ -199,6 +199,7 @@
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
 <asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
+<asp:Button ID="Btnpostback" OnClick="Btnpostback_Click" runat="server" />
 <div id="bluemenu" runat="server"></div>
 <asp:HiddenField ID="HdnFlash" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
@@ -211,7 +212,7 @@
 <asp:TextBox ID="TxtPhyLoc1" runat="server" />
 <asp:TextBox ID="TxtFileNo1" runat="server" />
 <asp:TextBox ID="TxtOthLoc1" runat="server" />
-<asp:DropDownList ID="DDLStatus1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Done</asp:ListItem><asp:ListItem Value="2">Not Started</asp:ListItem><asp:ListItem Value="3">Hold</asp:ListItem><asp:ListItem Value="4">On Track</asp:ListItem><asp:ListItem Value="5">Critical</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtRemark1" runat="server" />
 <asp:TextBox ID="TxtHint1" runat="server" />
 <asp:TextBox ID="TxtEvent1" runat="server" />

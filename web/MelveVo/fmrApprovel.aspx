@@ -12,7 +12,7 @@
 <asp:TextBox ID="TxtPerToDt" runat="server" />
 <asp:HiddenField ID="HdnAttachStr" runat="server" />
 <asp:Label ID="LblFileSize" runat="server" />
-<asp:DropDownList ID="DDLValidity1" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
 <asp:LinkButton ID="lnkbrowAttach" runat="server" />
 <div id="flashupload" runat="server"></div>
@@ -130,7 +130,7 @@
 <asp:TextBox ID="TxtOwner1" runat="server" />
 <asp:TextBox ID="TxtPhyLoc1" runat="server" />
 <asp:TextBox ID="TxtOthLoc1" runat="server" />
-<asp:DropDownList ID="DDLStatus1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Done</asp:ListItem><asp:ListItem Value="2">Not Started</asp:ListItem><asp:ListItem Value="3">Hold</asp:ListItem><asp:ListItem Value="4">On Track</asp:ListItem><asp:ListItem Value="5">Critical</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtHint1" runat="server" />
 <asp:TextBox ID="TxtEvent1" runat="server" />
 <asp:TextBox ID="TxtNote1" runat="server" />
@@ -144,16 +144,20 @@
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:TextBox ID="TxtTitle1" runat="server" />
 <asp:CheckBox ID="ChkPerDoc" runat="server" />
-<asp:DropDownList ID="DDLFinYear" runat="server" />
+<asp:DropDownList ID="DDLFinYear" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="2015">2015-16</asp:ListItem><asp:ListItem Value="2016">2016-17</asp:ListItem><asp:ListItem Value="2017">2017-18</asp:ListItem><asp:ListItem Value="2018">2018-19</asp:ListItem><asp:ListItem Value="2019">2019-20</asp:ListItem><asp:ListItem Value="2020">2020-21</asp:ListItem><asp:ListItem Value="2021">2021-22</asp:ListItem><asp:ListItem Value="2022">2022-23</asp:ListItem><asp:ListItem Value="2023">2023-24</asp:ListItem><asp:ListItem Value="2024">2024-25</asp:ListItem><asp:ListItem Value="2025">2025-26</asp:ListItem><asp:ListItem Value="2026">2026-27</asp:ListItem></asp:DropDownList>
 <asp:CheckBox ID="ChkAccessAll" runat="server" />
 <asp:TextBox ID="TxtFileNo1" runat="server" />
 <asp:TextBox ID="TxtRemark1" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
-<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" OnRowCommand="GvDetail_RowCommand" runat="server" />
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
 <a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
 <asp:CheckBox ID="ChkApproveall" OnCheckedChanged="ChkApproveall_CheckedChanged" AutoPostBack="true" runat="server" />
+<a id="A1" onserverclick="A1_ServerClick" runat="server"></a>
+<a id="show" onserverclick="show_ServerClick" runat="server"></a>
+<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" />
+<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
 </asp:Content>

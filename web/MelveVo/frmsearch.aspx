@@ -3,7 +3,7 @@
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
-<asp:GridView ID="Grd_DocDetail" OnPageIndexChanging="Grd_DocDetail_PageIndexChanging" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:GridView ID="Grd_DocDetail" OnPageIndexChanging="Grd_DocDetail_PageIndexChanging" OnPageIndexChanged="Grd_DocDetail_PageIndexChanged" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
 <asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkDelete" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnIsCheckOut" Value='<%# Eval("Doc_IsCheckOut") %>' runat="server" /><asp:HiddenField ID="HdnCheckOutBy" Value='<%# Eval("Doc_CheckOutBy") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
 <asp:TemplateField><ItemTemplate><asp:HyperLink ID="lnkAttach" Text="Attachments" runat="server" /></ItemTemplate></asp:TemplateField>
 <asp:BoundField DataField="Doc_Sub" />
@@ -49,11 +49,11 @@
 <a id="lnkcheckin" OnServerClick="lnkcheckin_ServerClick" runat="server"></a>
 <div id="divpreview" runat="server"></div>
 <asp:TextBox ID="TxtTitle1" runat="server" />
-<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" OnRowCommand="GvDetail_RowCommand" runat="server" />
 <a id="lnkSave" onserverclick="lnkSave_ServerClick" runat="server"></a>
 <asp:TextBox ID="TxtSource1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
-<asp:DropDownList ID="DDLValidity1" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
 <asp:HiddenField ID="HdnInsertUpdate" runat="server" />
@@ -61,7 +61,7 @@
 <asp:TextBox ID="TxtSub1" runat="server" />
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<asp:DropDownList ID="DDLFinYear" runat="server" />
+<asp:DropDownList ID="DDLFinYear" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="2015">2015-16</asp:ListItem><asp:ListItem Value="2016">2016-17</asp:ListItem><asp:ListItem Value="2017">2017-18</asp:ListItem><asp:ListItem Value="2018">2018-19</asp:ListItem><asp:ListItem Value="2019">2019-20</asp:ListItem><asp:ListItem Value="2020">2020-21</asp:ListItem><asp:ListItem Value="2021">2021-22</asp:ListItem><asp:ListItem Value="2022">2022-23</asp:ListItem><asp:ListItem Value="2023">2023-24</asp:ListItem><asp:ListItem Value="2024">2024-25</asp:ListItem><asp:ListItem Value="2025">2025-26</asp:ListItem><asp:ListItem Value="2026">2026-27</asp:ListItem></asp:DropDownList>
 <asp:CheckBox ID="ChkAccessAll" runat="server" />
 <asp:TextBox ID="TxtPhyLoc1" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
@@ -78,8 +78,8 @@
 <asp:TextBox ID="TxtCust12" runat="server" />
 <asp:TextBox ID="TxtCust11" runat="server" />
 <asp:TextBox ID="TxtCreator1" runat="server" />
-<asp:DropDownList ID="DDLStatus1" runat="server" />
-<asp:DropDownList ID="DDLSoft" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Done</asp:ListItem><asp:ListItem Value="2">Not Started</asp:ListItem><asp:ListItem Value="3">Hold</asp:ListItem><asp:ListItem Value="4">On Track</asp:ListItem><asp:ListItem Value="5">Critical</asp:ListItem></asp:DropDownList>
+<asp:DropDownList ID="DDLSoft" runat="server"><asp:ListItem Value="">----Select----</asp:ListItem><asp:ListItem Value="TAX">Income Tax</asp:ListItem><asp:ListItem Value="TDS">TDS</asp:ListItem><asp:ListItem Value="GST">GST</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtRemark1" runat="server" />
@@ -215,4 +215,13 @@
 <input type="submit" id="BtnSearch" onserverclick="BtnSearch_ServerClick" runat="server" />
 <asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
 <a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
+<a id="FindinAll" onserverclick="FindinAll_ServerClick" runat="server"></a>
+<a id="FindinDoc" onserverclick="FindinDoc_ServerClick" runat="server"></a>
+<a id="show" onserverclick="show_ServerClick" runat="server"></a>
+<a id="btnclear" onserverclick="btnclear_ServerClick" runat="server"></a>
+<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" />
+<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
+<asp:Button ID="BtnLoadAttachGrid" OnClick="BtnLoadAttachGrid_Click" runat="server" />
+<asp:Button ID="btnsort" OnClick="btnsort_Click" runat="server" />
+<a id="A4GrdPreView1" onserverclick="A4GrdPreView1_ServerClick" runat="server"></a>
 </asp:Content>

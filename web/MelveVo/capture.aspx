@@ -1,0 +1,253 @@
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/CaptureMaster.master" Inherits="CompuDMS_capture" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+<asp:ScriptManager ID="DmsScriptManager" runat="server" />
+<asp:TextBox ID="TxtDOcDt1" runat="server" />
+<asp:TextBox ID="TxtDueDt1" runat="server" />
+<asp:TextBox ID="TxtFileDt1" runat="server" />
+<asp:TextBox ID="TxtValidity1" runat="server" />
+<asp:TextBox ID="TxtSMSDate" runat="server" />
+<asp:TextBox ID="TxtPerFromDt" runat="server" />
+<asp:TextBox ID="TxtPerToDt" runat="server" />
+<asp:LinkButton ID="lnkmail" runat="server" />
+<a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server"></a>
+<div id="flashupload" runat="server"></div>
+<asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
+<table><tr><td id="tdflupload" runat="server"></td></tr></table>
+<asp:HiddenField ID="HdnupType" runat="server" />
+<asp:HiddenField ID="HdnMainStr" runat="server" />
+<div id="dvHide" runat="server"></div>
+<div id="divpreview" runat="server"></div>
+<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<asp:HiddenField ID="HdnAttachStr" runat="server" />
+<asp:LinkButton ID="lnkCloseWindow" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
+<div id="infoDtTime" runat="server"></div>
+<asp:HiddenField ID="HdnUrl" runat="server" />
+<asp:LinkButton ID="LnkShowAttach" runat="server" />
+<asp:Panel ID="PanAttach" runat="server" />
+<asp:HiddenField ID="HdnAttachCount" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
+<asp:HiddenField ID="HdnRowNumber" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
+<asp:HiddenField ID="HdnRowNumberAt" runat="server" />
+<asp:LinkButton ID="lnkApprov" runat="server" />
+<a id="A3_1" runat="server"></a>
+<asp:Image ID="img3_1" runat="server" />
+<asp:Panel ID="Pnlgrid" runat="server" />
+<asp:HiddenField ID="HdnShowDoc" runat="server" />
+<asp:LinkButton ID="lnkSave" runat="server" />
+<iframe id="iframeViewDoc" runat="server"></iframe>
+<asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
+<asp:HiddenField ID="HdnInsertUpdate" runat="server" />
+<dms:DMSTime ID="TxtSMSTime" runat="server" />
+<asp:Label ID="Label3" runat="server" />
+<asp:LinkButton ID="lnkprint" runat="server" />
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
+<asp:FileUpload ID="FlUploadAttach" runat="server" />
+<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
+<div id="divatpanel" runat="server"></div>
+<asp:TextBox ID="TxtClintID1" runat="server" />
+<asp:TextBox ID="TxtClintNm1" runat="server" />
+<div id="show" OnServerClick="show_ServerClick" runat="server"></div>
+<asp:FileUpload ID="FlUpload" runat="server" />
+<div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
+<asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
+<asp:LinkButton ID="lnkNew" runat="server" />
+<a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
+<a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
+<asp:Button ID="Btnccode" runat="server" />
+<asp:HiddenField ID="Hdnclientcode" runat="server" />
+<div id="info15" runat="server"></div>
+<div id="info15c" runat="server"></div>
+<asp:Label ID="LblFileSize" runat="server" />
+<asp:DropDownList ID="DDLFinYear" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="2015">2015-16</asp:ListItem><asp:ListItem Value="2016">2016-17</asp:ListItem><asp:ListItem Value="2017">2017-18</asp:ListItem><asp:ListItem Value="2018">2018-19</asp:ListItem><asp:ListItem Value="2019">2019-20</asp:ListItem><asp:ListItem Value="2020">2020-21</asp:ListItem><asp:ListItem Value="2021">2021-22</asp:ListItem><asp:ListItem Value="2022">2022-23</asp:ListItem><asp:ListItem Value="2023">2023-24</asp:ListItem><asp:ListItem Value="2024">2024-25</asp:ListItem><asp:ListItem Value="2025">2025-26</asp:ListItem><asp:ListItem Value="2026">2026-27</asp:ListItem></asp:DropDownList>
+<asp:DropDownList ID="DDLSoft" runat="server"><asp:ListItem Value="">----Select----</asp:ListItem><asp:ListItem Value="TAX">Income Tax</asp:ListItem><asp:ListItem Value="TDS">TDS</asp:ListItem><asp:ListItem Value="GST">GST</asp:ListItem></asp:DropDownList>
+<a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server"></a>
+<a id="lnkUpFolder" onserverclick="lnkUpFolder_ServerClick" runat="server"></a>
+<asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
+<div id="info23" runat="server"></div>
+<div id="info25" runat="server"></div>
+<div id="info27" runat="server"></div>
+<div id="info210" runat="server"></div>
+<div id="info14" runat="server"></div>
+<div id="divdeptype" runat="server"></div>
+<a id="lnkImportMail" onserverclick="lnkImportMail_ServerClick" runat="server"></a>
+<asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkDelete" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnIsCheckOut" Value='<%# Eval("Doc_IsCheckOut") %>' runat="server" /><asp:HiddenField ID="HdnCheckOutBy" Value='<%# Eval("Doc_CheckOutBy") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="Doc_Sub" />
+<asp:BoundField DataField="Doc_Title" />
+<asp:BoundField DataField="LevelDescription" />
+<asp:BoundField DataField="Doc_CreateDt" />
+<asp:BoundField DataField="Doc_SecurityLevel" />
+<asp:BoundField DataField="Doc_PrepDate" />
+<asp:BoundField DataField="Doc_PerDtFrom" />
+<asp:BoundField DataField="Doc_DueDate" />
+<asp:BoundField DataField="Doc_ExpiryDate" />
+<asp:BoundField DataField="Doc_Owner" />
+<asp:BoundField DataField="Doc_PhyFileNo" />
+<asp:BoundField DataField="Doc_PhyLocation" />
+<asp:BoundField DataField="Doc_OthLocation" />
+<asp:BoundField DataField="Doc_Clientid" />
+<asp:BoundField DataField="Doc_Clientnm" />
+<asp:BoundField DataField="Doc_Status" />
+<asp:BoundField DataField="Doc_Source" />
+<asp:BoundField DataField="Doc_Hint" />
+<asp:BoundField DataField="Doc_DocNo" />
+<asp:BoundField DataField="Doc_Creator" />
+<asp:BoundField DataField="Doc_FillingDate" />
+<asp:BoundField DataField="Doc_Remark" />
+<asp:BoundField DataField="Doc_Event" />
+<asp:TemplateField HeaderText="Place" />
+<asp:BoundField DataField="Doc_Note" />
+<asp:BoundField DataField="Doc_FinYear" />
+<asp:BoundField DataField="Doc_Size" />
+</Columns></asp:GridView>
+<div id="DivTemplate" runat="server"></div>
+<asp:DropDownList ID="DDLSecuLvl1" runat="server" />
+<asp:HiddenField ID="HdnShowSetting" runat="server" />
+<asp:Label ID="LblDocType1" runat="server" />
+<asp:Label ID="LblDepType" runat="server" />
+<div id="info21" runat="server"></div>
+<div id="info11" runat="server"></div>
+<asp:Label ID="LblTitle1" runat="server" />
+<asp:Label ID="LblTitle2" runat="server" />
+<div id="info22" runat="server"></div>
+<div id="info12" runat="server"></div>
+<asp:Label ID="LblSub1" runat="server" />
+<asp:Label ID="LblSub2" runat="server" />
+<div id="info13" runat="server"></div>
+<asp:Label ID="LblPerDoc1" runat="server" />
+<asp:Label ID="LblPerDoc2" runat="server" />
+<asp:Label ID="LblSecuLvl1" runat="server" />
+<div id="info125" runat="server"></div>
+<asp:Label ID="LblClintId1" runat="server" />
+<asp:Label ID="LblClintNm1" runat="server" />
+<asp:Label ID="LblClintId2" runat="server" />
+<asp:Label ID="LblClintNm2" runat="server" />
+<div id="info26" runat="server"></div>
+<div id="info16" runat="server"></div>
+<asp:Label ID="LblDocNo1" runat="server" />
+<asp:Label ID="LblDocNo2" runat="server" />
+<div id="info17" runat="server"></div>
+<asp:Label ID="LblCreator1" runat="server" />
+<asp:Label ID="LblCreator2" runat="server" />
+<div id="info28" runat="server"></div>
+<div id="info18" runat="server"></div>
+<asp:Label ID="LblOwner1" runat="server" />
+<asp:Label ID="LblOwner2" runat="server" />
+<div id="info29" runat="server"></div>
+<div id="info19" runat="server"></div>
+<asp:Label ID="LblPhyLoc1" runat="server" />
+<asp:Label ID="LblPhyLoc2" runat="server" />
+<div id="info111" runat="server"></div>
+<asp:Label ID="LblOthLoc1" runat="server" />
+<asp:Label ID="LblOthLoc2" runat="server" />
+<div id="info211" runat="server"></div>
+<div id="info112" runat="server"></div>
+<asp:Label ID="LblDocDt1" runat="server" />
+<asp:Label ID="LblDocDt2" runat="server" />
+<div id="info212" runat="server"></div>
+<div id="info113" runat="server"></div>
+<asp:Label ID="LblTo" runat="server" />
+<asp:Label ID="LblPerYr1" runat="server" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
+<asp:TextBox ID="TxtPerYr1" runat="server" />
+<asp:Label ID="LblPerYr2" runat="server" />
+<div id="info213" runat="server"></div>
+<div id="info114" runat="server"></div>
+<asp:Label ID="LblDueDt1" runat="server" />
+<asp:Label ID="LblDueDt2" runat="server" />
+<div id="info214" runat="server"></div>
+<div id="info115" runat="server"></div>
+<asp:Label ID="LblFileDt1" runat="server" />
+<asp:Label ID="LblFileDt2" runat="server" />
+<div id="info215" runat="server"></div>
+<div id="info116" runat="server"></div>
+<asp:Label ID="LblValidity1" runat="server" />
+<asp:Label ID="LblValidity2" runat="server" />
+<div id="info216" runat="server"></div>
+<div id="info117" runat="server"></div>
+<asp:Label ID="LblStatus1" runat="server" />
+<asp:Label ID="LblStatus2" runat="server" />
+<div id="info217" runat="server"></div>
+<div id="info118" runat="server"></div>
+<asp:Label ID="LblRemark1" runat="server" />
+<asp:Label ID="LblRemark2" runat="server" />
+<div id="info218" runat="server"></div>
+<div id="info119" runat="server"></div>
+<asp:Label ID="LblHint1" runat="server" />
+<asp:Label ID="LblHint2" runat="server" />
+<asp:Label ID="LblSource2" runat="server" />
+<asp:TextBox ID="TxtSource2" runat="server" />
+<asp:Label ID="LblSource1" runat="server" />
+<asp:TextBox ID="TxtSource1" runat="server" />
+<div id="info219" runat="server"></div>
+<div id="info120" runat="server"></div>
+<asp:Label ID="LblEvent1" runat="server" />
+<asp:Label ID="LblEvent2" runat="server" />
+<div id="info220" runat="server"></div>
+<div id="info121" runat="server"></div>
+<asp:Label ID="LblNote1" runat="server" />
+<asp:Label ID="LblNote2" runat="server" />
+<div id="info221" runat="server"></div>
+<div id="info122" runat="server"></div>
+<asp:Label ID="LblCust11" runat="server" />
+<asp:Label ID="LblCust21" runat="server" />
+<div id="info222" runat="server"></div>
+<div id="info123" runat="server"></div>
+<asp:Label ID="LblCust12" runat="server" />
+<asp:Label ID="LblCust22" runat="server" />
+<div id="info223" runat="server"></div>
+<div id="info124" runat="server"></div>
+<asp:Label ID="LblCust13" runat="server" />
+<asp:Label ID="LblCust23" runat="server" />
+<asp:TextBox ID="TxtSub1" runat="server" />
+<asp:CheckBox ID="ChkAccess" runat="server" />
+<asp:TextBox ID="TxtDocNo1" runat="server" />
+<asp:TextBox ID="TxtCreator1" runat="server" />
+<asp:TextBox ID="TxtOwner1" runat="server" />
+<asp:TextBox ID="TxtPhyLoc1" runat="server" />
+<asp:TextBox ID="TxtOthLoc1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Done</asp:ListItem><asp:ListItem Value="2">Not Started</asp:ListItem><asp:ListItem Value="3">Hold</asp:ListItem><asp:ListItem Value="4">On Track</asp:ListItem><asp:ListItem Value="5">Critical</asp:ListItem></asp:DropDownList>
+<asp:TextBox ID="TxtHint1" runat="server" />
+<asp:TextBox ID="TxtEvent1" runat="server" />
+<asp:TextBox ID="TxtNote1" runat="server" />
+<asp:TextBox ID="TxtCust11" runat="server" />
+<asp:TextBox ID="TxtCust12" runat="server" />
+<asp:TextBox ID="TxtCust13" runat="server" />
+<asp:HiddenField ID="HdnFlash" runat="server" />
+<asp:HiddenField ID="HdnScrollAmount" runat="server" />
+<asp:HiddenField ID="HdnScrollLeft" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
+<asp:Button ID="Btnpostback" OnClick="Btnpostback_Click" runat="server" />
+<asp:CheckBox ID="ChkPerDoc" runat="server" />
+<asp:CheckBox ID="ChkAccessAll" runat="server" />
+<asp:TextBox ID="TxtFileNo1" runat="server" />
+<asp:TextBox ID="TxtRemark1" runat="server" />
+<asp:HiddenField ID="hdnCheckAX" runat="server" />
+<asp:TextBox ID="TxtTitle1" runat="server" />
+<asp:HiddenField ID="HdnFileExt" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" OnRowCommand="GvDetail_RowCommand" runat="server" />
+<asp:HiddenField ID="HdnFileNm" runat="server" />
+<asp:HiddenField ID="HdnIsattach" runat="server" />
+<asp:HiddenField ID="HdnRandomId" runat="server" />
+<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
+<div id="bluemenu" runat="server"></div>
+<div id="thcol2" runat="server"></div>
+<div id="thcol3" runat="server"></div>
+<div id="thcol4" runat="server"></div>
+<div id="thcol5" runat="server"></div>
+<div id="aClo2" runat="server"></div>
+<div id="aClo3" runat="server"></div>
+<div id="aClo4" runat="server"></div>
+<div id="aClo5" runat="server"></div>
+<a id="A1" onserverclick="A1_ServerClick" runat="server"></a>
+<a id="A3" onserverclick="A3_ServerClick" runat="server"></a>
+<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
+<asp:Button ID="BtnShowDoc" OnClick="BtnShowDoc_Click" runat="server" />
+<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" />
+</asp:Content>
