@@ -184,6 +184,8 @@ namespace Tests.Part002
             Assert.Contains("Receipt No R-1", r[2]);
             Assert.Contains("Credit Note No CN/1", r[2]);
             Assert.Contains("544", r[2]);
+            Assert.Contains("Bill No PL/1", r[3]);           // and the party's ledger of every company
+            Assert.Contains("Receipt No R-1", r[3]);
         }
     }
 
@@ -381,6 +383,7 @@ namespace Tests.Part002
                 Session();
                 var c = new BillCompany { Name = "Pai & Co", billPrefix = "PL/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
                 c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
                 var old = new BillMaster { Bill_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Bill_Date = "2024-03-15", Ass_Year = "2023", Bill_No = "PL/9", Total_Amount = 500, Grand_Total = 500 };
                 old.SaveBill();
                 new BillTran { Bill_Id = old.Bill_Id, Particular = "Return filing", Amount = 500, Ass_Year = "2023" }.SaveBillTran();
@@ -394,7 +397,8 @@ namespace Tests.Part002
                 rec.SaveReceipt();
                 string rtf = new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", "");
                 string comp = new Bill_Printing.clsPrint().Print_LedgerPartyComp(Path.Combine(Path.GetTempPath(), "ledgercomp.rtf"), party, 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0");
-                return new[] { "ok", rtf, comp };
+                string all = new Bill_Printing.clsPrint().Print_LedgerPartyAllComp(Path.Combine(Path.GetTempPath(), "ledgerall.rtf"), party, 1, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0", false);
+                return new[] { "ok", rtf, comp, all };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

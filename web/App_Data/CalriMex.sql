@@ -960,9 +960,10 @@ GO
 -- The party ledger (003 clsBillPrintLedgerNew.Print_Ledger): the party's bills and debit notes (a row per line, their taxes
 -- on each), credit notes and receipts (with discount and TDS), of the company and period when given, in date order.
 -- Bill_no carries the kind of entry ("Bill No ...", "Receipt No ...", "Credit Note No ...", "Debit Note No ...").
-CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
-SELECT * FROM (
-    SELECT 1 AS kind, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
+-- Without a company: of every company, each entry with its company (CompName; @companywise 1 orders by it).
+CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @companywise int = 0 AS
+SELECT x.*, ISNULL(cm.Name, '') AS CompName FROM (
+    SELECT 1 AS kind, b.Company_Id AS CompId, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
         t.Particular, t.Ass_Year AS pass_year, t.Ass_Year AS ass_year, t.Amount AS trnAmount, 0 AS Debit, 0 AS Credit, 0 AS Discount, 0 AS TDS,
         ISNULL(b.Stax_Amount, 0) AS Stax, CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) AS SGSTamt, CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) AS CGSTamt,
         CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) AS IGSTamt, ISNULL(b.EdCess_Amount, 0) AS EdCess, ISNULL(b.HEdCess_Amount, 0) AS HEdCess,
@@ -972,7 +973,7 @@ SELECT * FROM (
     WHERE b.CodeNo = @CodeNo AND (@Company_Id IS NULL OR b.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     UNION ALL
-    SELECT 2, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
+    SELECT 2, d.Company_Id, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
         t.Particular, t.Ass_Year, t.Ass_Year, t.Amount, 0, 0, 0, 0,
         ISNULL(d.Stax_Amount, 0), CAST(ISNULL(NULLIF(d.SGST_Amount, ''), '0') AS float), CAST(ISNULL(NULLIF(d.CGST_Amount, ''), '0') AS float),
         CAST(ISNULL(NULLIF(d.IGST_Amount, ''), '0') AS float), ISNULL(d.EdCess_Amount, 0), ISNULL(d.HEdCess_Amount, 0),
@@ -982,13 +983,14 @@ SELECT * FROM (
     WHERE d.CodeNo = @CodeNo AND (@Company_Id IS NULL OR d.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
     UNION ALL
-    SELECT 3, r.receipt_id, r.CodeNo, r.Receipt_Date, 'Receipt No ' + r.Receipt_No, '',
+    SELECT 3, r.Company_Id, r.receipt_id, r.CodeNo, r.Receipt_Date, 'Receipt No ' + r.Receipt_No, '',
         ISNULL(r.Remark, ''), r.Ass_Year, r.Ass_Year, 0, 0, r.Grand_Total, ISNULL(r.Discount_Amount, 0), ISNULL(r.TDS_Amount, 0),
         0, 0, 0, 0, 0, 0, 0, 0, 0
     FROM tbl_bill_receipt r
     WHERE r.CodeNo = @CodeNo AND (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
-) x ORDER BY Bill_Date, kind, Bill_id, line
+) x LEFT JOIN tbl_bill_CompanyMaster cm ON cm.company_id = x.CompId
+ORDER BY CASE WHEN @companywise = 1 THEN cm.Name ELSE '' END, Bill_Date, kind, Bill_id, line
 GO
 -- The party's balance before @Datefrom (the ledger's opening line): diff = receipts (with discount and TDS) and credit notes
 -- less bills and debit notes; above 0 it is a credit.
