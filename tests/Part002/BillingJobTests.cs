@@ -290,6 +290,34 @@ namespace Tests.Part002
         }
     }
 
+    // The TDS due register (the report page's TDS reports): the TDS receipts took, those whose certificate came and those
+    // still pending, of one company or of every company.
+    [Collection("SqlServer")]
+    public class TdsDueTests
+    {
+        readonly SqlServerFixture sql;
+
+        public TdsDueTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheTdsTakenStandsByWhetherItsCertificateCame()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('T081', 'Chawla Agencies')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).TdsDue("T081");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("TD/1", r[1]);                    // certificate received
+            Assert.DoesNotContain("TD/2", r[1]);
+            Assert.Contains("TD/2", r[2]);                    // pending
+            Assert.DoesNotContain("TD/1", r[2]);
+            Assert.Contains("Chawla Agencies", r[2]);
+            Assert.Contains("TD/2", r[3]);                    // every company's pending
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -493,6 +521,31 @@ namespace Tests.Part002
                 string own = Convert.ToString(HttpContext.Current.Session["recrtf"]);
                 string note = System.Text.Encoding.UTF8.GetString(p.Print_DebitCreditTmp(Path.Combine(tmp, "DCDetail.rtf"), dc.DC_Id, c.CompanyId, false, "", 1));
                 return new[] { "ok", plain, own, note };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] TdsDue(string party)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Dutta & Co", billPrefix = "TD/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                for (int k = 1; k <= 2; k++)
+                {
+                    NewBill(c.CompanyId, party, "Audit fees", 1000, 0, 0, out int bill);
+                    var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-1" + k, Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                        Receipt_No = "R-" + k, Cash_Amount = 900, Total_Amount = 900, Grand_Total = 900, TDS_Amount = 100 };
+                    rec.SaveReceipt();
+                    new ReceiptTran { Bill_Id = bill, Receipt_Id = rec.Receipt_Id, R_Amount = 900, R_Tds = 100, Certificate_Rec = k == 1 ? 1 : 0 }.SaveReceiptTran();
+                }
+                string tmp = Path.Combine(Path.GetTempPath(), "tdsdue.rtf");
+                var p = new Bill_Printing.clsPrint();
+                return new[] { "ok", p.Print_TDSDUEComp(tmp, "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, "0", 1, ""),
+                    p.Print_TDSDUEComp(tmp, "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, "0", 2, ""),
+                    p.Print_TDSDUEAllComp(tmp, "", 1, false, false, "", "", 0, 0, 0, "0", 2, "", false) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

@@ -702,6 +702,8 @@ END
 GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
+-- tdsdue (Print_TDSDUEComp / AllComp, and the M variants): the TDS the receipts took, a row per bill settled, with whether its
+-- certificate came (Certificate_Rec), of the party or group when given.
 -- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
@@ -816,6 +818,16 @@ BEGIN
     SELECT t.dc_Id AS DC_id, t.Particular AS particular FROM tbl_bill_DCTran t JOIN tbl_bill_DCMaster d ON d.dc_Id = t.dc_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) ORDER BY t.dc_Id, t.BillTran_Id
 END
+ELSE IF @ReportType = 'tdsdue'
+    SELECT r.receipt_id AS Receipt_Id, r.Company_Id, ISNULL(c.Name, '') AS CompName, r.CodeNo AS codeno, r.CodeNo AS refcode, ISNULL(p.name, '') AS PartyName,
+        r.Receipt_No, r.Receipt_Date, b.Bill_No AS Bill_no, ISNULL(t.R_Amount, 0) AS Grand_Total, ISNULL(t.R_Discount, 0) AS Discount_Amount,
+        ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) AS recmat, ISNULL(t.R_Tds, 0) AS TDS_rec, ISNULL(t.Certificate_Rec, 0) AS Certificate_Rec
+    FROM tbl_bill_Adjustment t JOIN tbl_bill_receipt r ON r.receipt_id = t.Receipt_Id JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
+        LEFT JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR r.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo)
+        AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+        AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, r.Receipt_Date, r.receipt_id
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
