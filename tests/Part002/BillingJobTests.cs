@@ -190,7 +190,8 @@ namespace Tests.Part002
     }
 
     // The reports of every company (Bill_AjaxReport's all-company choices): outstanding bills, collection and the bill list
-    // (also of one company), and a party's outstanding bills, each with the companies' bills and receipts.
+    // (also of one company), a party's outstanding bills and the outstanding summary by party group, each with the companies'
+    // bills and receipts.
     [Collection("SqlServer")]
     public class AllCompanyReportTests
     {
@@ -204,7 +205,7 @@ namespace Tests.Part002
             using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno) VALUES ('A051', 'Sethi Foods', 'AAAPS1234K')", con).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno, GRPNO) VALUES ('A051', 'Sethi Foods', 'AAAPS1234K', 'G9'); INSERT INTO pmgroup (grpno, groupnam) VALUES ('G9', 'Food processors')", con).ExecuteNonQuery();
             }
             string[] r = BillingJobTests.Runner(sql).AllCompanies("A051");
             Assert.True(r[0] == "ok", r[0]);
@@ -225,6 +226,10 @@ namespace Tests.Part002
             Assert.Contains("BA/1", r[5]);
             Assert.DoesNotContain("KC/1", r[5]);
             Assert.Equal("500", r[6]);
+            Assert.Contains("Food processors", r[7]);         // the summary by the party's group
+            Assert.Contains("500", r[7]);
+            Assert.Contains("Food processors", r[8]);
+            Assert.Contains("2360", r[8]);                    // of every company: the other company's bill due too
         }
     }
 
@@ -455,7 +460,9 @@ namespace Tests.Part002
                     new Bill_Printing.clsPrint().Print_BilllistAllComp(Path.Combine(tmp, "billlist.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
                     new Bill_Printing.clsPrint().Print_BilllistComp(Path.Combine(tmp, "billlist.rtf"), 1, b.CompanyId, false, false, "", "", 0, 0, 0, "0"),
                     new Bill_outstanding.clsoutstanding().Print_outStandingBillsPartyAllcomp(Path.Combine(tmp, "OutST.rtf"), party, 1, false, false, "", "", 0, 0, 0, "0", false),
-                    new Bill_outstanding.clsoutstanding().get_outStandingBillsParty(party, 1, k.CompanyId, "", "", 0, "0") };
+                    new Bill_outstanding.clsoutstanding().get_outStandingBillsParty(party, 1, k.CompanyId, "", "", 0, "0"),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingSummaryGroupComp(Path.Combine(tmp, "OutST.rtf"), 1, k.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingSummaryGroupAllComp(Path.Combine(tmp, "OutST.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

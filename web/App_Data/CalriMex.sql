@@ -651,7 +651,8 @@ GO
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
 -- on it as Grand_Total; bills received in full are left out. outbillallcompdate (Print_outStandingBillsAllCompDate): of every company.
 -- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one; the bill mail and SMS):
--- of @CodeNo, and with @printDESC 1 the bills' lines.
+-- of @CodeNo, and with @printDESC 1 the bills' lines. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
+-- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone')
 BEGIN
@@ -668,6 +669,13 @@ BEGIN
         SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
         WHERE b.CodeNo = @CodeNo ORDER BY t.bill_id, t.BillTran_Id
 END
+ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS companyname, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo,
+        b.Bill_No, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS grand_total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (@ReportType = 'outcmpallsumm' OR b.Company_Id = @Company_Id) AND b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) > 0
+    ORDER BY c.Name, p.GRPNO, b.bill_id
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
