@@ -230,6 +230,7 @@ namespace Tests.Part002
             Assert.Contains("500", r[7]);
             Assert.Contains("Food processors", r[8]);
             Assert.Contains("2360", r[8]);                    // of every company: the other company's bill due too
+            Assert.Contains("BA/1", r[9]);                    // the outstanding bills by party group in detail
         }
     }
 
@@ -462,7 +463,8 @@ namespace Tests.Part002
                     new Bill_outstanding.clsoutstanding().Print_outStandingBillsPartyAllcomp(Path.Combine(tmp, "OutST.rtf"), party, 1, false, false, "", "", 0, 0, 0, "0", false),
                     new Bill_outstanding.clsoutstanding().get_outStandingBillsParty(party, 1, k.CompanyId, "", "", 0, "0"),
                     new Bill_outstanding.clsoutstanding().Print_outStandingSummaryGroupComp(Path.Combine(tmp, "OutST.rtf"), 1, k.CompanyId, false, false, "", "", 0, 0, 0, "0"),
-                    new Bill_outstanding.clsoutstanding().Print_outStandingSummaryGroupAllComp(Path.Combine(tmp, "OutST.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false) };
+                    new Bill_outstanding.clsoutstanding().Print_outStandingSummaryGroupAllComp(Path.Combine(tmp, "OutST.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingBillsCompgrpdetail(Path.Combine(tmp, "OutST.rtf"), 1, false, b.CompanyId, false, "", "", 0, 0, 0, "0", false, 0) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

@@ -652,22 +652,23 @@ GO
 -- on it as Grand_Total; bills received in full are left out. outbillallcompdate (Print_outStandingBillsAllCompDate): of every company.
 -- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one; the bill mail and SMS):
 -- of @CodeNo, and with @printDESC 1 the bills' lines. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
--- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company.
+-- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
+-- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
-IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone')
+IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS Compname, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
-        CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (@ReportType = 'outbillallcompdate' OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
+        CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo, ISNULL(c.Name, '') AS companyname, b.Ass_Year, '' AS billParti
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.Bill_Date, b.bill_id
     IF @printDESC = 1
         SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
-        WHERE b.CodeNo = @CodeNo ORDER BY t.bill_id, t.BillTran_Id
+        WHERE ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo ORDER BY t.bill_id, t.BillTran_Id
 END
 ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS companyname, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo,
