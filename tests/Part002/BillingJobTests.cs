@@ -184,11 +184,14 @@ namespace Tests.Part002
             Assert.Contains("Receipt No R-1", r[2]);
             Assert.Contains("Credit Note No CN/1", r[2]);
             Assert.Contains("544", r[2]);
+            Assert.Contains("Bill No PL/1", r[3]);           // and the party's ledger of every company
+            Assert.Contains("Receipt No R-1", r[3]);
         }
     }
 
     // The reports of every company (Bill_AjaxReport's all-company choices): outstanding bills, collection and the bill list
-    // (also of one company), and a party's outstanding bills, each with the companies' bills and receipts.
+    // (also of one company), a party's outstanding bills and the outstanding summary by party group, each with the companies'
+    // bills and receipts.
     [Collection("SqlServer")]
     public class AllCompanyReportTests
     {
@@ -202,7 +205,7 @@ namespace Tests.Part002
             using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno) VALUES ('A051', 'Sethi Foods', 'AAAPS1234K')", con).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno, GRPNO) VALUES ('A051', 'Sethi Foods', 'AAAPS1234K', 'G9'); INSERT INTO pmgroup (grpno, groupnam) VALUES ('G9', 'Food processors')", con).ExecuteNonQuery();
             }
             string[] r = BillingJobTests.Runner(sql).AllCompanies("A051");
             Assert.True(r[0] == "ok", r[0]);
@@ -223,6 +226,11 @@ namespace Tests.Part002
             Assert.Contains("BA/1", r[5]);
             Assert.DoesNotContain("KC/1", r[5]);
             Assert.Equal("500", r[6]);
+            Assert.Contains("Food processors", r[7]);         // the summary by the party's group
+            Assert.Contains("500", r[7]);
+            Assert.Contains("Food processors", r[8]);
+            Assert.Contains("2360", r[8]);                    // of every company: the other company's bill due too
+            Assert.Contains("BA/1", r[9]);                    // the outstanding bills by party group in detail
         }
     }
 
@@ -285,6 +293,34 @@ namespace Tests.Part002
             Assert.Contains("1180", r[1]);
             Assert.StartsWith("{\\rtf1\\ansi Receipt R-1 from Saxena Mills", r[2]);
             Assert.StartsWith("{\\rtf1\\ansi Note CN/1 to Saxena Mills for 200.00", r[3]);   // its lines' total
+        }
+    }
+
+    // The TDS due register (the report page's TDS reports): the TDS receipts took, those whose certificate came and those
+    // still pending, of one company or of every company.
+    [Collection("SqlServer")]
+    public class TdsDueTests
+    {
+        readonly SqlServerFixture sql;
+
+        public TdsDueTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheTdsTakenStandsByWhetherItsCertificateCame()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('T081', 'Chawla Agencies')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).TdsDue("T081");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("TD/1", r[1]);                    // certificate received
+            Assert.DoesNotContain("TD/2", r[1]);
+            Assert.Contains("TD/2", r[2]);                    // pending
+            Assert.DoesNotContain("TD/1", r[2]);
+            Assert.Contains("Chawla Agencies", r[2]);
+            Assert.Contains("TD/2", r[3]);                    // every company's pending
         }
     }
 
@@ -381,6 +417,7 @@ namespace Tests.Part002
                 Session();
                 var c = new BillCompany { Name = "Pai & Co", billPrefix = "PL/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
                 c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
                 var old = new BillMaster { Bill_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Bill_Date = "2024-03-15", Ass_Year = "2023", Bill_No = "PL/9", Total_Amount = 500, Grand_Total = 500 };
                 old.SaveBill();
                 new BillTran { Bill_Id = old.Bill_Id, Particular = "Return filing", Amount = 500, Ass_Year = "2023" }.SaveBillTran();
@@ -394,7 +431,8 @@ namespace Tests.Part002
                 rec.SaveReceipt();
                 string rtf = new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", "");
                 string comp = new Bill_Printing.clsPrint().Print_LedgerPartyComp(Path.Combine(Path.GetTempPath(), "ledgercomp.rtf"), party, 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0");
-                return new[] { "ok", rtf, comp };
+                string all = new Bill_Printing.clsPrint().Print_LedgerPartyAllComp(Path.Combine(Path.GetTempPath(), "ledgerall.rtf"), party, 1, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0", false);
+                return new[] { "ok", rtf, comp, all };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
@@ -423,7 +461,10 @@ namespace Tests.Part002
                     new Bill_Printing.clsPrint().Print_BilllistAllComp(Path.Combine(tmp, "billlist.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
                     new Bill_Printing.clsPrint().Print_BilllistComp(Path.Combine(tmp, "billlist.rtf"), 1, b.CompanyId, false, false, "", "", 0, 0, 0, "0"),
                     new Bill_outstanding.clsoutstanding().Print_outStandingBillsPartyAllcomp(Path.Combine(tmp, "OutST.rtf"), party, 1, false, false, "", "", 0, 0, 0, "0", false),
-                    new Bill_outstanding.clsoutstanding().get_outStandingBillsParty(party, 1, k.CompanyId, "", "", 0, "0") };
+                    new Bill_outstanding.clsoutstanding().get_outStandingBillsParty(party, 1, k.CompanyId, "", "", 0, "0"),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingSummaryGroupComp(Path.Combine(tmp, "OutST.rtf"), 1, k.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingSummaryGroupAllComp(Path.Combine(tmp, "OutST.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
+                    new Bill_outstanding.clsoutstanding().Print_outStandingBillsCompgrpdetail(Path.Combine(tmp, "OutST.rtf"), 1, false, b.CompanyId, false, "", "", 0, 0, 0, "0", false, 0) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
@@ -489,6 +530,31 @@ namespace Tests.Part002
                 string own = Convert.ToString(HttpContext.Current.Session["recrtf"]);
                 string note = System.Text.Encoding.UTF8.GetString(p.Print_DebitCreditTmp(Path.Combine(tmp, "DCDetail.rtf"), dc.DC_Id, c.CompanyId, false, "", 1));
                 return new[] { "ok", plain, own, note };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] TdsDue(string party)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Dutta & Co", billPrefix = "TD/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                for (int k = 1; k <= 2; k++)
+                {
+                    NewBill(c.CompanyId, party, "Audit fees", 1000, 0, 0, out int bill);
+                    var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-1" + k, Ass_Year = "2024", Cheque_Date = "2024-06-10",
+                        Receipt_No = "R-" + k, Cash_Amount = 900, Total_Amount = 900, Grand_Total = 900, TDS_Amount = 100 };
+                    rec.SaveReceipt();
+                    new ReceiptTran { Bill_Id = bill, Receipt_Id = rec.Receipt_Id, R_Amount = 900, R_Tds = 100, Certificate_Rec = k == 1 ? 1 : 0 }.SaveReceiptTran();
+                }
+                string tmp = Path.Combine(Path.GetTempPath(), "tdsdue.rtf");
+                var p = new Bill_Printing.clsPrint();
+                return new[] { "ok", p.Print_TDSDUEComp(tmp, "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, "0", 1, ""),
+                    p.Print_TDSDUEComp(tmp, "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, "0", 2, ""),
+                    p.Print_TDSDUEAllComp(tmp, "", 1, false, false, "", "", 0, 0, 0, "0", 2, "", false) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

@@ -747,23 +747,32 @@ GO
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
 -- on it as Grand_Total; bills received in full are left out. outbillallcompdate (Print_outStandingBillsAllCompDate): of every company.
 -- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one; the bill mail and SMS):
--- of @CodeNo, and with @printDESC 1 the bills' lines.
+-- of @CodeNo, and with @printDESC 1 the bills' lines. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
+-- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
+-- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
-IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone')
+IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS Compname, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
-        CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (@ReportType = 'outbillallcompdate' OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo)
+        CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo, ISNULL(c.Name, '') AS companyname, b.Ass_Year, '' AS billParti
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.Bill_Date, b.bill_id
     IF @printDESC = 1
         SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
-        WHERE b.CodeNo = @CodeNo ORDER BY t.bill_id, t.BillTran_Id
+        WHERE ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo ORDER BY t.bill_id, t.BillTran_Id
 END
+ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS companyname, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo,
+        b.Bill_No, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS grand_total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (@ReportType = 'outcmpallsumm' OR b.Company_Id = @Company_Id) AND b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) > 0
+    ORDER BY c.Name, p.GRPNO, b.bill_id
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
@@ -798,6 +807,8 @@ END
 GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
+-- tdsdue (Print_TDSDUEComp / AllComp, and the M variants): the TDS the receipts took, a row per bill settled, with whether its
+-- certificate came (Certificate_Rec), of the party or group when given.
 -- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
@@ -912,6 +923,16 @@ BEGIN
     SELECT t.dc_Id AS DC_id, t.Particular AS particular FROM tbl_bill_DCTran t JOIN tbl_bill_DCMaster d ON d.dc_Id = t.dc_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) ORDER BY t.dc_Id, t.BillTran_Id
 END
+ELSE IF @ReportType = 'tdsdue'
+    SELECT r.receipt_id AS Receipt_Id, r.Company_Id, ISNULL(c.Name, '') AS CompName, r.CodeNo AS codeno, r.CodeNo AS refcode, ISNULL(p.name, '') AS PartyName,
+        r.Receipt_No, r.Receipt_Date, b.Bill_No AS Bill_no, ISNULL(t.R_Amount, 0) AS Grand_Total, ISNULL(t.R_Discount, 0) AS Discount_Amount,
+        ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) AS recmat, ISNULL(t.R_Tds, 0) AS TDS_rec, ISNULL(t.Certificate_Rec, 0) AS Certificate_Rec
+    FROM tbl_bill_Adjustment t JOIN tbl_bill_receipt r ON r.receipt_id = t.Receipt_Id JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
+        LEFT JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR r.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo)
+        AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+        AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, r.Receipt_Date, r.receipt_id
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
@@ -1056,9 +1077,10 @@ GO
 -- The party ledger (003 clsBillPrintLedgerNew.Print_Ledger): the party's bills and debit notes (a row per line, their taxes
 -- on each), credit notes and receipts (with discount and TDS), of the company and period when given, in date order.
 -- Bill_no carries the kind of entry ("Bill No ...", "Receipt No ...", "Credit Note No ...", "Debit Note No ...").
-CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
-SELECT * FROM (
-    SELECT 1 AS kind, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
+-- Without a company: of every company, each entry with its company (CompName; @companywise 1 orders by it).
+CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @companywise int = 0 AS
+SELECT x.*, ISNULL(cm.Name, '') AS CompName FROM (
+    SELECT 1 AS kind, b.Company_Id AS CompId, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
         t.Particular, t.Ass_Year AS pass_year, t.Ass_Year AS ass_year, t.Amount AS trnAmount, 0 AS Debit, 0 AS Credit, 0 AS Discount, 0 AS TDS,
         ISNULL(b.Stax_Amount, 0) AS Stax, CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) AS SGSTamt, CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) AS CGSTamt,
         CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) AS IGSTamt, ISNULL(b.EdCess_Amount, 0) AS EdCess, ISNULL(b.HEdCess_Amount, 0) AS HEdCess,
@@ -1068,7 +1090,7 @@ SELECT * FROM (
     WHERE b.CodeNo = @CodeNo AND (@Company_Id IS NULL OR b.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     UNION ALL
-    SELECT 2, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
+    SELECT 2, d.Company_Id, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
         t.Particular, t.Ass_Year, t.Ass_Year, t.Amount, 0, 0, 0, 0,
         ISNULL(d.Stax_Amount, 0), CAST(ISNULL(NULLIF(d.SGST_Amount, ''), '0') AS float), CAST(ISNULL(NULLIF(d.CGST_Amount, ''), '0') AS float),
         CAST(ISNULL(NULLIF(d.IGST_Amount, ''), '0') AS float), ISNULL(d.EdCess_Amount, 0), ISNULL(d.HEdCess_Amount, 0),
@@ -1078,13 +1100,14 @@ SELECT * FROM (
     WHERE d.CodeNo = @CodeNo AND (@Company_Id IS NULL OR d.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
     UNION ALL
-    SELECT 3, r.receipt_id, r.CodeNo, r.Receipt_Date, 'Receipt No ' + r.Receipt_No, '',
+    SELECT 3, r.Company_Id, r.receipt_id, r.CodeNo, r.Receipt_Date, 'Receipt No ' + r.Receipt_No, '',
         ISNULL(r.Remark, ''), r.Ass_Year, r.Ass_Year, 0, 0, r.Grand_Total, ISNULL(r.Discount_Amount, 0), ISNULL(r.TDS_Amount, 0),
         0, 0, 0, 0, 0, 0, 0, 0, 0
     FROM tbl_bill_receipt r
     WHERE r.CodeNo = @CodeNo AND (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
-) x ORDER BY Bill_Date, kind, Bill_id, line
+) x LEFT JOIN tbl_bill_CompanyMaster cm ON cm.company_id = x.CompId
+ORDER BY CASE WHEN @companywise = 1 THEN cm.Name ELSE '' END, Bill_Date, kind, Bill_id, line
 GO
 -- The party's balance before @Datefrom (the ledger's opening line): diff = receipts (with discount and TDS) and credit notes
 -- less bills and debit notes; above 0 it is a credit.
