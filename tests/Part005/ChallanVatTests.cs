@@ -146,6 +146,37 @@ namespace Tests.Part005
         }
 
         [Fact]
+        public void AFilledGar7ChallanIsSavedWithItsTypeOfPaymentAndPrintedWithItsAmounts()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, srvSTCNo) VALUES ('S616', 'Sood Caterers', '05', 'AAAFS6161KST001')");
+            Sql("CalriMex", "INSERT INTO tbl_cr_Services (ServiceNo, ServiceName, Code1, Code2, Code) VALUES (916, 'Outdoor catering', '00440404', '00440405', '00440406')");
+            var browser = app.SignedIn();
+            browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2016-2017&FormType=TR6&CodeNo=S616"));
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntry1.aspx?CodeNo=S616");
+            string page = browser.DownloadString(url);
+            page = Post(browser, url, page, new NameValueCollection
+            {
+                { "DdlServices", "916" }, { "RbtnPayMode", "1" }, { "txtChallanDate", "05-Jul-2016" }, { "txtTaxAmount", "7300" }, { "txtEduCess", "146" },
+                { "txtTotal", "7446" }, { "RbtnBlankChallan", "1" }, { "BtnPrintPreview", "Print" },
+            });
+            Assert.Contains("RTF2.aspx", page);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var reader = new SqlCommand("SELECT c.FormNo, c.Total, t.PayDisc FROM tbl_cr_ChallanRegister c JOIN tbl_cr_PayType t ON t.PayId = c.PayType WHERE c.DeductorCode = 'S616'", con).ExecuteReader();
+                Assert.True(reader.Read());
+                Assert.Equal("TR-6 / GAR 7", reader["FormNo"]);
+                Assert.Equal(7446m, Convert.ToDecimal(reader["Total"]));
+                Assert.Equal("Tax for the period", reader["PayDisc"]);
+            }
+            string rtf = Text(browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx")));
+            Assert.Contains("G.A.R.-7", rtf);
+            Assert.Contains("00440404", rtf);
+            Assert.Contains("7300", rtf);
+            Assert.Contains("7446", rtf);
+        }
+
+        [Fact]
         public void AClearedMpVatChallanIsPassedOnToTheVatSoftwareWithItsQuarterAndForm()
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))

@@ -953,9 +953,13 @@ CREATE TABLE tbl_cr_TaxApplicable (
     applyfor varchar(100) NOT NULL
 )
 GO
+-- A service's accounting codes (GAR-7 heads): Code1 the tax, Code2 interest and other receipts, Code the penalty.
 CREATE TABLE tbl_cr_Services (
     ServiceNo int NOT NULL PRIMARY KEY,
-    ServiceName varchar(200) NOT NULL
+    ServiceName varchar(200) NOT NULL,
+    Code1 varchar(8) NULL,
+    Code2 varchar(8) NULL,
+    Code varchar(8) NULL
 )
 GO
 CREATE TABLE tbl_cr_PayType (
@@ -1029,6 +1033,10 @@ INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (7, 'Demand', 'DMD', 'Demand', 'RJVAT1')
 -- The MP VAT challan's: tax according to the return, or (3 above) tax demanded after assessment.
 INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (8, 'Tax according to return', 'RET', 'Tax according to return', 'MPVAT1')
+-- The service-tax challan's (the GAR-7 page's list holds them, the second chosen at start; the page and the pending list
+-- match them by its form, TR-6 / GAR 7).
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (9, 'Advance payment', 'ADV', 'Advance payment of service tax', 'TR-6 / GAR 7')
+INSERT INTO tbl_cr_PayType (PayId, PayDisc, ShortName, FullPay, applyfor) VALUES (10, 'Tax for the period', 'PRD', 'Service tax for the period', 'TR-6 / GAR 7')
 GO
 -- The challan register: one row a challan (uspInsertChallanRegister adds or, with @Chid, changes it). Amounts are whole
 -- rupees (the forms print them as integers).
@@ -1240,12 +1248,16 @@ SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.D
     c.BankBranch AS crBankBranch,
     ISNULL(b.bankid, 0) AS bankid, ISNULL(b.bank, c.BankName) AS bank, ISNULL(b.bankBranch, c.BankBranch) AS bankBranch,
     b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, t.FullPay AS PrnDisc, a.TaxDesc AS ApplicableDesc,
+    c.SBCess, c.SBCessInt, c.SBCessLateFess, c.SBCessPenalty, c.OtherSB, c.ExcessSB, c.KKCess, c.KKCessInt, c.KKCessLateFess,
+    c.KKCessPenalty, c.OtherKK, c.ExcessKK, c.EduCessInt, c.EduCessLateFess, c.EduCessPenalty, c.EduCessOth, c.EduCessExcess,
+    c.HEduCessInt, c.HEduLateFess, c.HEduCessPenalty, c.HEduCessOth, c.HEduCessExcess, c.LateFess, s.Code1, s.Code2, s.Code,
     'Compu' + CASE c.SoftNo WHEN 1 THEN 'Tax' WHEN 2 THEN 'TDS' WHEN 4 THEN 'FBT' WHEN 5 THEN 'Serve' WHEN 6 THEN 'VAT' WHEN 16 THEN 'Gst' ELSE CAST(c.SoftNo AS varchar(10)) END AS SwName
 FROM tbl_cr_ChallanRegister c
     LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
     LEFT JOIN tbl_cr_Bank b ON b.bankid = c.ChBankId
     LEFT JOIN tbl_cr_PayType t ON t.PayId = c.PayType
     LEFT JOIN tbl_cr_TaxApplicable a ON a.AppId = c.TaxApplicable
+    LEFT JOIN tbl_cr_Services s ON s.ServiceNo = c.ServiceNo
 WHERE @userid >= 0 AND (@SoftNo IS NULL OR c.SoftNo = @SoftNo) AND (@FormNo IS NULL OR c.FormNo = @FormNo)
     AND (@DrCode IS NULL OR c.DeductorCode = @DrCode) AND (@Chid IS NULL OR c.Chid = @Chid)
 ORDER BY c.ChallanDate, c.Chid

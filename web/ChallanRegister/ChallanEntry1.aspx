@@ -48,7 +48,7 @@
 <asp:RadioButtonList ID="RblstPeriod" runat="server" OnSelectedIndexChanged="RblstPeriod_SelectedIndexChanged"><asp:ListItem Value="1">Monthly</asp:ListItem><asp:ListItem Value="2">Quarterly</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RbtnBlankChallan" runat="server"><asp:ListItem Value="0">Blank</asp:ListItem><asp:ListItem Value="1">Filled</asp:ListItem><asp:ListItem Value="2">Blank with party</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RbtnPayMode" runat="server"><asp:ListItem Value="1">Cash</asp:ListItem><asp:ListItem Value="2">Cheque</asp:ListItem><asp:ListItem Value="3">E-payment</asp:ListItem><asp:ListItem Value="4">Debit card</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="RbtnTypeofPayment" runat="server" />
+<asp:RadioButtonList ID="RbtnTypeofPayment" runat="server"><asp:ListItem Value="9">Advance payment</asp:ListItem><asp:ListItem Value="10">Tax for the period</asp:ListItem></asp:RadioButtonList>
 <table id="TblServe" runat="server"><tr><td></td></tr></table>
 <table id="TblService" runat="server"><tr><td></td></tr></table>
 <table id="TblTax" runat="server"><tr><td></td></tr></table>
