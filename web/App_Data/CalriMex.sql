@@ -1602,8 +1602,6 @@ CREATE TABLE Tbl_Mst_AuditorInfo (
     SecQueAns varchar(200) NULL,
     -- the party code an auditor was made from (AuditorsDetail?CodeNo=), and an auditor deleted
     ImportCode varchar(20) NULL, is_deleted bit NULL
-GO
-    AuditorPan varchar(10) NULL, SigningDOB varchar(20) NULL
 )
 GO
 -- Qtype 0 (or none) the auditors, 1 one auditor, 2 saves one (@AuditorId 0: a new one), 4 an auditor removed,
@@ -3574,9 +3572,7 @@ GO
 -- A saved form's row (the form's own table, named by the caller), or its annexure rows (@wherecondi: the caller's
 -- further condition, e.g. " and ntype=1").
 CREATE PROCEDURE usp_itf_GetFormData @TableName varchar(100), @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL,
-    @wherecondi varchar(200) = '', @FormNo varchar(20) = NULL, @AssYear int = NULL AS
-GO
-    @wherecondi varchar(200) = '', @SoftNo int = 0, @AssYear int = 0 AS
+    @wherecondi varchar(200) = '', @FormNo varchar(20) = NULL, @SoftNo int = 0, @AssYear int = NULL AS
 DECLARE @sql nvarchar(4000)
 -- A VAT form (the Rajasthan preview, @SoftNo 61): its table in that software's database of the year.
 IF @SoftNo <> 0
