@@ -188,12 +188,14 @@ namespace Tests.Part035
         }
 
         [Fact]
-        public void CompanyFormForwardsToThePartyFormWithItsQuery()
+        public void CompanyAndIndividualFormsForwardToThePartyFormWithTheirQuery()
         {
             var browser = app.SignedIn();
             browser.FollowRedirects = false;
             browser.DownloadString(app.Host.Url("/Forms/PgCompany.aspx?Status=12&SwId=1"));
             Assert.Equal("/CalriMexV2/PartyCreation.aspx?Status=12&SwId=1", browser.LastResponse.Headers["Location"]);
+            browser.DownloadString(app.Host.Url("/Forms/PgIndividual.aspx?Status=1"));
+            Assert.Equal("/CalriMexV2/PartyCreation.aspx?Status=1", browser.LastResponse.Headers["Location"]);
         }
 
         [Fact]

@@ -484,7 +484,7 @@ namespace CalriMex.ClientCreation
         /// <param name="sPanNo"></param>
         /// <param name="sCodeNo"></param>
         /// <returns></returns>
-        public string UpdatePANClientList(string sPanNo, string sCodeNo, object ADob, object ApplicantSurName, object ApplicantFirstName, object ApplicantInitial, object ApplicantName, object ResidentialAddress, object ACity, object AState, object APin, object ACountry, object AStd, object APhone, object AMobile, object AEmail, object CompanyName, object CAddress, object CCity, object CState, object CPin,object CCountry,object CStd, object CPhone, object CMobile, object CEmail)
+        public string UpdatePANClientList(string sPanNo, string sCodeNo, object ADob, object ApplicantSurName, object ApplicantFirstName, object ApplicantInitial, object ApplicantName, object ResidentialAddress, object ACity, object AState, object APin, object ACountry, object AStd, object APhone, object AMobile, object AEmail, object CompanyName, object CAddress = null, object CCity = null, object CState = null, object CPin = null,object CCountry = null,object CStd = null, object CPhone = null, object CMobile = null, object CEmail = null)
         {
 
             // Same normalisation and 10-character rule as the short overload.
