@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using CalriMex.Function;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using CalriMex.CoUserSettings;
 using System.Collections.Specialized;
 using System.Configuration.Provider;
 using System.Web.Management;
@@ -18,7 +17,6 @@ using System.Security.Principal;
 using System.Web.Security;
 using CalriMex.CommFunctions;
 using System.Data.SqlClient;
-using CO_Controls.Common;
 
 public partial class Forms_PgHuf : System.Web.UI.Page
 {

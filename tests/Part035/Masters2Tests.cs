@@ -188,7 +188,7 @@ namespace Tests.Part035
         }
 
         [Fact]
-        public void CompanyAndIndividualFormsForwardToThePartyFormWithTheirQuery()
+        public void CompanyIndividualAndHufFormsForwardToThePartyFormWithTheirQuery()
         {
             var browser = app.SignedIn();
             browser.FollowRedirects = false;
@@ -196,6 +196,8 @@ namespace Tests.Part035
             Assert.Equal("/CalriMexV2/PartyCreation.aspx?Status=12&SwId=1", browser.LastResponse.Headers["Location"]);
             browser.DownloadString(app.Host.Url("/Forms/PgIndividual.aspx?Status=1"));
             Assert.Equal("/CalriMexV2/PartyCreation.aspx?Status=1", browser.LastResponse.Headers["Location"]);
+            browser.DownloadString(app.Host.Url("/Forms/PgHuf.aspx?Status=2"));
+            Assert.Equal("/CalriMexV2/PartyCreation.aspx?Status=2", browser.LastResponse.Headers["Location"]);
         }
 
         [Fact]
