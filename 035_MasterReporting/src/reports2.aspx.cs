@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using CalriMex.CoReportInDotNet;
 using System.Data.SqlClient;
 
 public partial class Master_Reports_reports2 : System.Web.UI.Page

@@ -91,5 +91,35 @@ namespace Tests.Part035
             Assert.DoesNotContain("btnexcelexport", page);
             Assert.Contains("id=\"RdoLst1\"", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmRepMailmst.aspx")));
         }
+    
+
+        // The list of PANs of the modules' parties, by code, of those with a PAN only: as a report, then as a workbook.
+        [Fact]
+        public void PanListOfTheModulesParties()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, paccno, fName, tax, tds) VALUES ('PL1', 'Pan Holder', 'AAAPH1234K', 'Old Holder', 1, 0)," +
+                    " ('PL2', 'No Pan', NULL, NULL, 1, 0), ('PL3', 'Tds Only', 'AAAPT1234K', NULL, 0, 1)", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/Reports.aspx"));
+            var url = app.Host.Url("/Master/Reports/reports2.aspx?RID=1&prn=0&swstr=(1)");
+            string page = browser.DownloadString(url);
+            string result = System.Text.Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "RdoLstall", "2", "RdoLst1", "1", "btnok", "Preview")));
+            Assert.Contains("window.open('RTF.aspx')", result);
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Contains("AAAPH1234K", rtf);
+            Assert.Contains("Old Holder", rtf);
+            Assert.DoesNotContain("No Pan", rtf);
+            Assert.DoesNotContain("Tds Only", rtf);
+
+            page = browser.DownloadString(url);
+            byte[] xls = browser.UploadValues(url, Form(page, "RdoLstall", "2", "RdoLst1", "1", "btnexcelexport", "Excel"));
+            NativeExcel.IWorksheet sheet = NativeExcel.Factory.OpenWorkbook(new MemoryStream(xls)).Worksheets[1];
+            Assert.Equal("PL1", Convert.ToString(sheet.Cells[5, 2].Value));
+            Assert.Equal("AAAPH1234K", Convert.ToString(sheet.Cells[5, 6].Value));
+        }
     }
 }

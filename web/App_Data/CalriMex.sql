@@ -4266,3 +4266,23 @@ ELSE
     WHERE (@Qt NOT IN (1, 3) OR LType = @LType) AND (@Qt NOT IN (2, 3) OR City = @City)
     ORDER BY City, AreaCode, AOType, RangeCode, AONo
 GO
+-- The parties of the modules listed in @softstr (module codes as "(1,2)": 1 tax, 2 tds, 3 bal, 5 srv, 6 vat, 7 roc, 8 cma,
+-- 9 frm) for the client lists: @rtptp 8 by code, 9 by ward (code here: no ward is held), 10 by name, 11 of the group
+-- @grpno, 12 of the status @statu; @allote 2 only the parties with a PAN, 3 those without. cPhone: phone~phone~mobile.
+CREATE PROCEDURE usp_Mst_GetCodewiseclientRPT @rtptp int, @softstr varchar(500) = '', @UserId int = 1, @IsOnline tinyint = 0,
+    @IsTMPLApplicable tinyint = 0, @allote int = 1, @busflag int = 0, @cmsassid int = 0, @nOffline int = 0,
+    @grpno varchar(20) = NULL, @statu varchar(20) = NULL AS
+DECLARE @sw varchar(500)
+SET @sw = ',' + REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', '') + ','
+SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.fName, '') AS fname, p.Birth AS birth,
+    ISNULL(p.Paccno, '') AS paccno, ISNULL(p.statu, '') AS statu, ISNULL(p.GRPNO, '') AS grpno,
+    ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone
+FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+WHERE p.codeno NOT LIKE 'ZZXX%'
+    AND (@sw = ',,' OR (CHARINDEX(',1,', @sw) > 0 AND p.tax = 1) OR (CHARINDEX(',2,', @sw) > 0 AND p.tds = 1)
+        OR (CHARINDEX(',3,', @sw) > 0 AND p.bal = 1) OR (CHARINDEX(',5,', @sw) > 0 AND p.srv = 1) OR (CHARINDEX(',6,', @sw) > 0 AND p.vat = 1)
+        OR (CHARINDEX(',7,', @sw) > 0 AND p.roc = 1) OR (CHARINDEX(',8,', @sw) > 0 AND p.cma = 1) OR (CHARINDEX(',9,', @sw) > 0 AND p.frm = 1))
+    AND (@allote NOT IN (2, 3) OR (@allote = 2 AND ISNULL(p.Paccno, '') <> '') OR (@allote = 3 AND ISNULL(p.Paccno, '') = ''))
+    AND (@rtptp <> 11 OR p.GRPNO = @grpno) AND (@rtptp <> 12 OR p.statu = @statu)
+ORDER BY CASE WHEN @rtptp = 10 THEN p.name ELSE p.codeno END
+GO
