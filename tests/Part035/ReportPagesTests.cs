@@ -121,5 +121,37 @@ namespace Tests.Part035
             Assert.Equal("PL1", Convert.ToString(sheet.Cells[5, 2].Value));
             Assert.Equal("AAAPH1234K", Convert.ToString(sheet.Cells[5, 6].Value));
         }
+    
+
+        // The client-wise reports: by name for the names starting with the letters given, each party with its address,
+        // phone and modules; the PAN list hands on to its own page.
+        [Fact]
+        public void ClientWiseReportsOfTheModulesParties()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('CW1', 'Zara Client', '1', 1, 1), ('CW2', 'Zorba Tds', '1', 0, 1)," +
+                    " ('CW3', 'Yash Client', '1', 1, 0);" +
+                    "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city, Phone1, Mobile) VALUES ('CW1', 1, 2, '12 Mall Road', 'Pune', '', '9822200001')", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/Reports.aspx"));
+            var url = app.Host.Url("/Master/Reports/selectReportCr.aspx?swstr=(tax=1 )&id=1&prn=2");
+            string page = browser.DownloadString(url);
+            string result = System.Text.Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "RdoLst1", "F", "txtalpha", "Z", "btnpreview", "Preview")));
+            Assert.Contains("window.open('RTF.aspx')", result);
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Contains("Zara Client", rtf);
+            Assert.Contains("12 Mall Road Pune", rtf);
+            Assert.Contains("9822200001", rtf);
+            Assert.Contains("Tax,Tds", rtf);
+            Assert.DoesNotContain("Zorba Tds", rtf);
+            Assert.DoesNotContain("Yash Client", rtf);
+
+            page = browser.DownloadString(url);
+            result = System.Text.Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "RdoLst1", "P", "btnpreview", "Preview")));
+            Assert.Contains("value=\"reports2.aspx?rid=1&amp;prn=2&amp;swstr=(tax=1 )", result);
+        }
     }
 }

@@ -4267,22 +4267,35 @@ ELSE
     ORDER BY City, AreaCode, AOType, RangeCode, AONo
 GO
 -- The parties of the modules listed in @softstr (module codes as "(1,2)": 1 tax, 2 tds, 3 bal, 5 srv, 6 vat, 7 roc, 8 cma,
--- 9 frm) for the client lists: @rtptp 8 by code, 9 by ward (code here: no ward is held), 10 by name, 11 of the group
--- @grpno, 12 of the status @statu; @allote 2 only the parties with a PAN, 3 those without. cPhone: phone~phone~mobile.
-CREATE PROCEDURE usp_Mst_GetCodewiseclientRPT @rtptp int, @softstr varchar(500) = '', @UserId int = 1, @IsOnline tinyint = 0,
+-- 9 frm; or as the reports page's "(tax=1 or tds=1 )") for the client lists: @rtptp 0 by code, 1 by name, 2 the names
+-- starting with @alpha; 8 by code, 9 by ward (code here: no ward is held), 10 by name, 11 of the group @grpno, 12 of the
+-- status @statu; @allote 2 only the parties with a PAN, 3 those without. cPhone: phone~phone~mobile.
+CREATE PROCEDURE usp_Mst_GetCodewiseclientRPT @rtptp int = 0, @softstr varchar(500) = '', @UserId int = 1, @IsOnline tinyint = 0,
     @IsTMPLApplicable tinyint = 0, @allote int = 1, @busflag int = 0, @cmsassid int = 0, @nOffline int = 0,
-    @grpno varchar(20) = NULL, @statu varchar(20) = NULL AS
+    @grpno varchar(20) = NULL, @statu varchar(20) = NULL, @alpha varchar(100) = NULL AS
 DECLARE @sw varchar(500)
-SET @sw = ',' + REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', '') + ','
+SET @sw = ',' + REPLACE(REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', ''), 'or', ',') + ','
 SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.fName, '') AS fname, p.Birth AS birth,
     ISNULL(p.Paccno, '') AS paccno, ISNULL(p.statu, '') AS statu, ISNULL(p.GRPNO, '') AS grpno,
-    ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone
+    ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone,
+    p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst
 FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
 WHERE p.codeno NOT LIKE 'ZZXX%'
-    AND (@sw = ',,' OR (CHARINDEX(',1,', @sw) > 0 AND p.tax = 1) OR (CHARINDEX(',2,', @sw) > 0 AND p.tds = 1)
-        OR (CHARINDEX(',3,', @sw) > 0 AND p.bal = 1) OR (CHARINDEX(',5,', @sw) > 0 AND p.srv = 1) OR (CHARINDEX(',6,', @sw) > 0 AND p.vat = 1)
-        OR (CHARINDEX(',7,', @sw) > 0 AND p.roc = 1) OR (CHARINDEX(',8,', @sw) > 0 AND p.cma = 1) OR (CHARINDEX(',9,', @sw) > 0 AND p.frm = 1))
+    AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
+        OR (p.tds = 1 AND (CHARINDEX(',2,', @sw) > 0 OR CHARINDEX(',tds=1,', @sw) > 0))
+        OR (p.bal = 1 AND (CHARINDEX(',3,', @sw) > 0 OR CHARINDEX(',bal=1,', @sw) > 0))
+        OR (p.srv = 1 AND (CHARINDEX(',5,', @sw) > 0 OR CHARINDEX(',srv=1,', @sw) > 0))
+        OR (p.vat = 1 AND (CHARINDEX(',6,', @sw) > 0 OR CHARINDEX(',vat=1,', @sw) > 0))
+        OR (p.roc = 1 AND (CHARINDEX(',7,', @sw) > 0 OR CHARINDEX(',roc=1,', @sw) > 0))
+        OR (p.cma = 1 AND (CHARINDEX(',8,', @sw) > 0 OR CHARINDEX(',cma=1,', @sw) > 0))
+        OR (p.frm = 1 AND (CHARINDEX(',9,', @sw) > 0 OR CHARINDEX(',frm=1,', @sw) > 0))
+        OR (p.gst = 1 AND CHARINDEX(',gst=1,', @sw) > 0))
     AND (@allote NOT IN (2, 3) OR (@allote = 2 AND ISNULL(p.Paccno, '') <> '') OR (@allote = 3 AND ISNULL(p.Paccno, '') = ''))
+    AND (@rtptp <> 2 OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 11 OR p.GRPNO = @grpno) AND (@rtptp <> 12 OR p.statu = @statu)
-ORDER BY CASE WHEN @rtptp = 10 THEN p.name ELSE p.codeno END
+ORDER BY CASE WHEN @rtptp IN (1, 2, 10) THEN p.name ELSE p.codeno END
+GO
+-- Every party's addresses, for the client lists that match them to the parties.
+CREATE PROCEDURE getAddressRPT AS
+SELECT codeno, addresstype AS addresstyp, flatno, bunm, hno, street, area, city, PIN AS pin FROM tbl_Mst_PartyAddress
 GO
