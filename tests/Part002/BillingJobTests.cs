@@ -235,7 +235,7 @@ namespace Tests.Part002
     }
 
     // The GST registers of the report page: of bills (with each bill's HSN/SAC code and its GST) and of credit notes
-    // (with the bill each corrects), of one company or of every company; and the list of credit notes.
+    // (with the bill each corrects), of one company or of every company; the list of credit notes; the service-tax register.
     [Collection("SqlServer")]
     public class GstRegisterTests
     {
@@ -266,6 +266,9 @@ namespace Tests.Part002
             Assert.Contains("CN/1", r[4]);
             Assert.Contains("CN/1", r[5]);                    // the list of credit notes, with each one's lines
             Assert.Contains("Excess fees", r[5]);
+            Assert.Contains("GR/S1", r[6]);                   // the service-tax register: the bill before GST only
+            Assert.Contains("140", r[6]);
+            Assert.DoesNotContain("GR/1\\", r[6]);
         }
     }
 
@@ -485,6 +488,9 @@ namespace Tests.Part002
                     Total_Amount = 200, CGST_Rate = 9, SGST_Rate = 9, CGST_Amount = 18, SGST_Amount = 18, Grand_Total = 236 };
                 dc.SaveBill();
                 new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", Ass_Year = "2024", Amount = 200 }.SaveBillTran();
+                var old = new BillMaster { Bill_Id = -1, Company_Id = g.CompanyId, CodeNo = party, Bill_Date = "2016-08-01", Ass_Year = "2016", Bill_No = "GR/S1",
+                    Total_Amount = 1000, Stax_Rate = 14, Stax_Amount = 140, Grand_Total = 1140 };
+                old.SaveBill();
                 string tmp = Path.GetTempPath();
                 var p = new Bill_Printing.clsPrint();
                 return new[] { "ok",
@@ -492,7 +498,8 @@ namespace Tests.Part002
                     p.Print_GSTTaxAllComp(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
                     p.Print_GSTTaxCompDC(Path.Combine(tmp, "gst.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
                     p.Print_GSTTaxAllCompDC(Path.Combine(tmp, "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false),
-                    p.Print_DClistComp(Path.Combine(tmp, "dclist.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0") };
+                    p.Print_DClistComp(Path.Combine(tmp, "dclist.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0"),
+                    p.Print_serviceTaxComp(Path.Combine(tmp, "stax.rtf"), 1, g.CompanyId, false, false, "", "", 0, 0, 0, "0") };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }

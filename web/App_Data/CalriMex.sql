@@ -711,6 +711,7 @@ END
 GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
+-- servicetax (Print_serviceTaxComp / AllComp): the service-tax register of the bills that carry service tax (before GST).
 -- tdsdue (Print_TDSDUEComp / AllComp, and the M variants): the TDS the receipts took, a row per bill settled, with whether its
 -- certificate came (Certificate_Rec), of the party or group when given.
 -- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
@@ -837,6 +838,14 @@ ELSE IF @ReportType = 'tdsdue'
         AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, r.Receipt_Date, r.receipt_id
+ELSE IF @ReportType = 'servicetax'
+    SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, ISNULL(p.name, '') AS PartyName, b.Bill_No, b.Bill_Date,
+        ISNULL(b.Stax_Amount, 0) AS Stax_Amount, ISNULL(b.SWCess_Amount, 0) AS SWCess_Amount, ISNULL(b.KKCess_Amount, 0) AS KKCess_Amount,
+        b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND ISNULL(b.Stax_Amount, 0) > 0
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+    ORDER BY c.Name, b.Bill_Date, b.bill_id
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
