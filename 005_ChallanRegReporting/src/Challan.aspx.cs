@@ -88,9 +88,9 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             return;
         }
 
-        // TDSAssesment reads RblstQrtr, not RblstPeriod, and lists the three months of the chosen
+        // TDS reads RblstQrtr, not RblstPeriod, and lists the three months of the chosen
         // quarter.
-        if (softType == sSoftwares.TDSAssesment)
+        if (softType == sSoftwares.TDS)
         {
             if (RblstQrtr.SelectedValue == "1")
             {
@@ -164,7 +164,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
     /// </summary>
     private void attEve(TextBox tx)
     {
-        if (softType == sSoftwares.Serve || softType == sSoftwares.TDSAssesment || 
+        if (softType == sSoftwares.Serve || softType == sSoftwares.TDS || 
             (softType == sSoftwares.VAT && VatType==3) ||
             (softType == sSoftwares.VAT && VatType==1))
             if (softType == sSoftwares.VAT && VatType==1 && chkRAT.Checked)
@@ -364,7 +364,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         else if(frmno == "286") fillAssYear(iAssYear + 1, 2018);
         else fillAssYear(iAssYear, 2017);
         
-        if (softType == sSoftwares.TDSAssesment) fillSection();
+        if (softType == sSoftwares.TDS) fillSection();
         fillBank();
 
         DbCommand dbCmd = Db.GetStoredProcCommand("uspGetTaxServicePaymentList");

@@ -106,6 +106,38 @@ namespace Tests.Part005
     
 
         [Fact]
+        public void ATdsChallan281IsSavedUnderASectionOfTheTdsSoftware()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("FormType=280", "FormType=281").Replace("P005", "T281"));
+            string page = browser.DownloadString(url);
+            // The sections of the TDS database's form 26Q, valued "<code>~<id>".
+            Assert.Contains("<option value=\"194 C~2\">94C - Payments to contractors</option>", page);
+            Assert.DoesNotContain("92B - Salaries", page);
+            // The quarter the page starts on (today's) and its last month.
+            string quarter = Regex.Match(page, "value=\"(\\d)\" checked=\"checked\"[^>]*name=\"RblstQrtr\"|name=\"RblstQrtr\" value=\"(\\d)\" checked").Value;
+            quarter = Regex.Match(quarter, "value=\"(\\d)\"").Groups[1].Value;
+            MatchCollection months = Regex.Matches(Regex.Match(page, "<select name=\"DdlPeriod\".*?</select>", RegexOptions.Singleline).Value, "value=\"(\\d+)\"");
+            string month = months[months.Count - 1].Groups[1].Value;
+            page = Post(browser, url, page, new NameValueCollection
+            {
+                { "DdlAssYear", "2025" }, { "RbtnPayMode", "1" }, { "txtChallanDate", "07-Jul-2024" }, { "RbtnTypeofPayment", "4" },
+                { "DdlSection", "194 C~2" }, { "RblstQrtr", quarter }, { "DdlPeriod", month }, { "txtTaxAmount", "3200" }, { "BtnSaveAdd", "Save" },
+            });
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var reader = new SqlCommand("SELECT SoftNo, SectionId, Quarter, Period, Total FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'T281' AND FormNo = '281'", con).ExecuteReader();
+                Assert.True(reader.Read(), page);
+                Assert.Equal(2, Convert.ToInt32(reader["SoftNo"]));
+                Assert.Equal(2, Convert.ToInt32(reader["SectionId"]));
+                Assert.Equal(quarter, reader["Quarter"].ToString());
+                Assert.Equal(month, reader["Period"].ToString());
+                Assert.Equal(3200m, Convert.ToDecimal(reader["Total"]));
+            }
+        }
+
+        [Fact]
         public void ANilTotalIsRefusedAndAChallanWithoutAPayModeIsPaidInCash()
         {
             var browser = app.SignedIn();

@@ -1356,6 +1356,15 @@ INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection)
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (2, '194C', 'Payments to contractors', '94C')
 INSERT INTO tbl_cr_TdsSection (Sectionid, SectionCode, SectionDesc, EPaySection) VALUES (3, '194J', 'Fees for professional or technical services', '94J')
 GO
+-- The TDS software's database (SoftId 2, CompuTds.sql), one for every year: the challan 281's sections come from it.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2030
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (2, @y, 'CompuTds')
+    SET @y = @y + 1
+END
+GO
 -- The database of a software and year by name (014 Function.GetDatabaseConnection, when the list is not at hand).
 CREATE PROCEDURE usp_co_ReturnDatabaseName @SoftId smallint, @Year int = 0 AS
 SELECT DataBaseNm FROM tblAppDatabases WHERE SoftId = @SoftId AND [Year] = @Year
