@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -177,6 +178,39 @@ namespace Tests.Part018
             Assert.Equal("Flat 7 sale", Scalar("SELECT Doc_Sub FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
             Assert.Equal("SD-42", Scalar("SELECT Doc_DocNo FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
             Assert.Contains("Sale deed Rao", Get(b, "/MelveVo/frmsearch.aspx?Findin=SD-42"));
+        }
+
+        [Fact]
+        public void AFoundDocumentIsMailedWithItsFileAttached()
+        {
+            using (var servers = new Tests.Mail.MailServerFixture())
+            {
+                Browser b = EnterDms();
+                Uri settings = app.Host.Url("/Master/Licence/FrmUserEmailSettings.aspx?iMailType=2");
+                b.FollowRedirects = false;
+                PostBack(b, settings, Get(b, settings.PathAndQuery), "txtEmailId", "bob@mail.test", "txtDisplayName", "Office", "txtBelvanex", "bobpw",
+                    "DdlSProvider", "1", "chkSetSmtp", "on", "txtMailServer", "127.0.0.1", "txtPort", servers.SmtpPort.ToString(), "btnSave", "Save");
+                b.FollowRedirects = true;
+                byte[] pdf = Pdf("Lease of godown to Nair");
+                Upload(b, "Lease Nair.pdf", pdf);
+
+                // The found document checked, the mail link: the compose page with the document in its folder.
+                Uri search = app.Host.Url("/MelveVo/frmsearch.aspx?Findin=Nair");
+                string page = PostBack(b, search, Get(b, search.PathAndQuery), "ChkDelete", "on", "__EVENTTARGET", "lnkEmail");
+                Uri compose = b.LastResponse.ResponseUri;
+                Assert.EndsWith("/Master/Forms/FrmMailCompose.aspx", compose.AbsolutePath);
+                page = PostBack(b, compose, page, "TxtEmail1", "alice@mail.test", "ChkSend1", "on", "RdoEmailLstOpt", "2", "BtnSend", "Send");
+                Assert.Contains("Email has been send successfully.", page);
+
+                string file = servers.WaitForDrop("alice", 1).Single();
+                MimeKit.MimeMessage got = MimeKit.MimeMessage.Load(file);
+                Assert.Equal("Please Find Attachment", got.Subject);
+                MimeKit.MimePart part = got.Attachments.OfType<MimeKit.MimePart>().Single();
+                Assert.Equal("Lease Nair", part.FileName);
+                var content = new MemoryStream();
+                part.Content.DecodeTo(content);
+                Assert.Equal(pdf, content.ToArray());
+            }
         }
     }
 }

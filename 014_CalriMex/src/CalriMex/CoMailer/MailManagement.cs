@@ -181,7 +181,8 @@ namespace CalriMex.CoMailer
 
         public bool AddAttachment(string fileName, string mediaType)
         {
-            Attachment Data = new Attachment(fileName, mediaType);
+            // No media type: the attachment's default (Mono's Attachment refuses a null one).
+            Attachment Data = new Attachment(fileName, mediaType ?? System.Net.Mime.MediaTypeNames.Application.Octet);
             Data.ContentDisposition.DispositionType = System.Net.Mime.DispositionTypeNames.Attachment;
             Data.ContentDisposition.FileName = System.IO.Path.GetFileName(fileName);
             _MailMessage.Attachments.Add(Data);
