@@ -101,5 +101,27 @@ namespace Tests.Part018
             Assert.StartsWith("ErrAjx#System.ArgumentException: Invalid field name", SaveField(b, id, "FullName='x',Notes", "y"));
             Assert.StartsWith("ErrAjx#System.FormatException: Invalid numeric value", SaveField(b, id, "Version", "1;DROP", "N"));
         }
+
+        [Fact]
+        public void ACalendarEventSavedInItsDialogIsOpenedAgainWithItsFields()
+        {
+            Browser b = EnterDms();
+            string dialog = Get(b, "/CalriMex3/CalenderEvent.aspx?ded=2026@12@21");
+            Assert.Contains("value=\"21/Dec/2026\"", dialog);
+            PostBack(b, "/CalriMex3/CalenderEvent.aspx?ded=2026@12@21", dialog, "CboEvent", "1", "TxtSMSDate", "21/Dec/2026",
+                "TxtAlertDate", "", "TxtSubject", "Audit", "TxtMessage", "Books of Shah and Co", "TxtLocation", "Pune", "BttnSave", "Save");
+
+            object id;
+            using (var c = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                id = new System.Data.SqlClient.SqlCommand("SELECT AutoId FROM tbl_DMS_CalenderEvents WHERE EventSubject = 'Audit'", c).ExecuteScalar();
+            }
+            string saved = Get(b, "/CalriMex3/CalenderEvent.aspx?EventId=" + id);
+            Assert.Contains("value=\"21-Dec-2026\"", saved);
+            Assert.Contains("Books of Shah and Co", saved);
+            Assert.Contains("value=\"Pune\"", saved);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">Meeting</option>", saved);
+        }
     }
 }

@@ -1157,3 +1157,10 @@ CREATE TABLE tbl_tax_nt (
     dobdod varchar(20) NULL
 )
 GO
+-- The SMS queue of the client data (018's calendar puts an event's messages here, RequestId 'dms_<event>').
+CREATE TABLE tbl_co_SMSQueue (
+    QueueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ToMobile varchar(50) NULL, [Message] varchar(max) NULL, DeliveryTime datetime NULL, UserId int NULL,
+    RequestId varchar(50) NULL, SwId int NULL, IsProcessed bit NULL
+)
+GO

@@ -304,3 +304,19 @@ CREATE TABLE tbl_DMS_SMSPack (
     TransId varchar(50) NULL
 )
 GO
+CREATE TABLE tbl_DMS_CalenderEvents (
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL, AssId int NULL, AddById int NULL, EventId int NULL, EventDateTime datetime NULL,
+    EventMessage varchar(500) NULL, EventAddDateTime datetime NULL, AlertDateTime datetime NULL, RepeatEvent int NULL,
+    RepeatEventOn int NULL, SendSMS int NULL, SendMail int NULL, EventSubject varchar(200) NULL,
+    EventLocation varchar(200) NULL, EventMail varchar(max) NULL
+)
+GO
+CREATE TABLE tbl_DMS_CalenderEventsDetail (
+    EventId int NOT NULL, ContactName varchar(200) NULL, ContactNo varchar(50) NULL, ContactId int NULL
+)
+GO
+CREATE TABLE tbl_DMS_CalenderEventsGroup (
+    EventId int NOT NULL, GroupId int NULL
+)
+GO

@@ -13,10 +13,10 @@
 <asp:TextBox ID="TxtAlertDate" runat="server" />
 <asp:DropDownList ID="CboSMSTemplate" runat="server" />
 <asp:TextBox ID="TxtMessage" runat="server" />
-<asp:DropDownList ID="CboEvent" runat="server" />
+<asp:DropDownList ID="CboEvent" runat="server"><asp:ListItem Value="1">Meeting</asp:ListItem><asp:ListItem Value="2">Call</asp:ListItem><asp:ListItem Value="3">Birthday</asp:ListItem><asp:ListItem Value="4">Anniversary</asp:ListItem><asp:ListItem Value="5">Work to-do</asp:ListItem><asp:ListItem Value="6">Reminder</asp:ListItem><asp:ListItem Value="7">Festival</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtOthers" runat="server" />
 <asp:CheckBox ID="ChkRepeat" runat="server" />
-<asp:DropDownList ID="CboRepeat" runat="server" />
+<asp:DropDownList ID="CboRepeat" runat="server"><asp:ListItem Value="1">Daily</asp:ListItem><asp:ListItem Value="2">Weekly</asp:ListItem><asp:ListItem Value="3">Monthly</asp:ListItem><asp:ListItem Value="4">Yearly</asp:ListItem><asp:ListItem Value="5">Half Yearly</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtSubject" runat="server" />
 <asp:TextBox ID="TxtLocation" runat="server" />
 <table><tr><td id="tdCboRepeat" runat="server"></td></tr></table>
@@ -28,7 +28,7 @@
 <asp:DropDownList ID="CboSortBy" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
 <asp:Button ID="BttnMail" OnClick="BttnMail_Click" runat="server" />
-<asp:RadioButtonList ID="RdoListType" runat="server" />
+<asp:RadioButtonList ID="RdoListType" runat="server"><asp:ListItem Value="1" Selected="True">Contacts</asp:ListItem><asp:ListItem Value="2">Groups</asp:ListItem></asp:RadioButtonList>
 <asp:Repeater ID="rptGroups" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Repeater ID="rptContactList" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:HiddenField ID="HdnSelGroupIds" runat="server" />
