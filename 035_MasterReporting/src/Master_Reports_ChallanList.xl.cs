@@ -4,7 +4,10 @@ using System.Data;
 // found, writes them as a workbook and sends it to the browser.
 public partial class Master_Reports_ChallanList
 {
-    private void fillChDatainXL(DataSet ds)
+    private void fillChDatainXL(DataSet ds) { fillChDatainXL(ds, Response); }
+
+    // Shared with the report page's challan list (AjexReport, Action=16).
+    internal static void fillChDatainXL(DataSet ds, System.Web.HttpResponse Response)
     {
         string[] heads = { "Sr. No.", "Code", "Name", "PAN", "Assessment Year", "Software", "Challan No.", "Challan Date", "Amount", "Payment Mode", "Nature of Payment" };
         string[] cols = { "SrNo", "DeductorCode", "DeductorName", "paccno", "Assyear", "SwName", "ChallanNo", "ChallanDate", "total", "PaymentMode", "paytype" };

@@ -153,5 +153,27 @@ namespace Tests.Part035
             result = System.Text.Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "RdoLst1", "P", "btnpreview", "Preview")));
             Assert.Contains("value=\"reports2.aspx?rid=1&amp;prn=2&amp;swstr=(tax=1 )", result);
         }
+
+        // The pending-return preview of the report page (Action=17): the year's parties of the module chosen that have
+        // filed no return for it, as the report.
+        [Fact]
+        public void PendingReturnsOfTheYearComeAsTheReport()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, NameCont, tax, tds) VALUES ('PR1', 'Pending Party', 'Ravi Contact', 1, 0)," +
+                    " ('PR2', 'Filed Party', NULL, 1, 0), ('PR3', 'Tds Pending', NULL, 0, 1);" +
+                    "INSERT INTO tbl_Mst_ReturnFiled (codeno, SoftNo, yr) VALUES ('PR2', 1, '2022-2023'), ('PR1', 1, '2021-2022')", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/Reports.aspx"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/AjexReport.aspx?Action=17&year=2022&RdoLst1=0&swstr=(1)&prn=2"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Pending Party", rtf);
+            Assert.Contains("Ravi Contact", rtf);
+            Assert.DoesNotContain("Filed Party", rtf);
+            Assert.DoesNotContain("Tds Pending", rtf);
+        }
     }
 }

@@ -5157,6 +5157,39 @@ WHERE p.codeno NOT LIKE 'ZZXX%'
     AND (@rtptp <> 11 OR p.GRPNO = @grpno) AND (@rtptp <> 12 OR p.statu = @statu)
 ORDER BY CASE WHEN @rtptp IN (1, 2, 10) THEN p.name ELSE p.codeno END
 GO
+-- The returns filed, one row a party, module (SoftNo as in tblSoftwareMaster) and year ('2022-2023'), with the filing date
+-- and acknowledgement.
+CREATE TABLE tbl_Mst_ReturnFiled (
+    codeno varchar(20) NOT NULL, SoftNo int NOT NULL, yr varchar(10) NOT NULL, FilingDate datetime NULL, AckNo varchar(50) NULL
+)
+GO
+-- The pending-return report (clstaxprint.Print_ReturnPendingReport): the parties of the modules flagged (@tax, @tds, ...)
+-- with no return filed for the year @yr, each with its contact person and phones; by code, name (@rtptp 1), names
+-- starting with @alpha (2), or group (3, 4). Tables 1 to 6 are the contacts of the modules that replace the party's own.
+CREATE PROCEDURE usp_Mst_GetReturnPendingRPT @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
+    @rtptp int = 0, @yr varchar(10) = '', @softstr varchar(500) = '', @fromdate varchar(30) = '', @todate varchar(30) = '', @qtr int = 0,
+    @tax int = 0, @tds int = 0, @fbt int = 0, @serve int = 0, @vat int = 0, @roc int = 0, @gst int = 0, @alpha varchar(100) = NULL,
+    @nOffline int = 0 AS
+SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.NameCont, '') AS namecont, ISNULL(p.GRPNO, '') AS grpno,
+    ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cphone
+FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+WHERE p.codeno NOT LIKE 'ZZXX%' AND p.changedt IS NULL
+    AND ((@tax = 1 AND p.tax = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 1 AND f.yr = @yr))
+        OR (@tds = 1 AND p.tds = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 2 AND f.yr = @yr))
+        OR (@fbt = 1 AND p.fbt = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 4 AND f.yr = @yr))
+        OR (@serve = 1 AND p.srv = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 5 AND f.yr = @yr))
+        OR (@vat = 1 AND p.vat = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 6 AND f.yr = @yr))
+        OR (@roc = 1 AND p.roc = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 7 AND f.yr = @yr))
+        OR (@gst = 1 AND p.gst = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 16 AND f.yr = @yr)))
+    AND (@rtptp <> 2 OR p.name LIKE ISNULL(@alpha, '') + '%')
+ORDER BY CASE WHEN @rtptp IN (3, 4) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rtptp IN (1, 2) THEN p.name ELSE p.codeno END
+SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+GO
 -- Every party's addresses, for the client lists that match them to the parties.
 CREATE PROCEDURE getAddressRPT AS
 SELECT codeno, addresstype AS addresstyp, flatno, bunm, hno, street, area, city, PIN AS pin FROM tbl_Mst_PartyAddress

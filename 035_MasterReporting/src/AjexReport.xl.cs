@@ -1,0 +1,79 @@
+using System;
+using System.Data;
+
+// The actions of the report page that no file holds: each hands the request's choices on to the print of
+// clstaxprint that the report's own page calls (or, for the lists kept as workbooks, to the page's sheet helpers).
+public partial class Master_Reports_AjexReport
+{
+    private string Prm(string name, string dflt = "") { return nvc[name] ?? dflt; }
+
+    private string RtfPath() { return Server.MapPath(".\\WordReport") + "\\clt.rtf"; }
+
+    private void SendRtf(string rtf)
+    {
+        if (UtilInstal != "1") { Session["sFilename"] = "clt.rtf"; Session["sRtfVal"] = rtf; }
+        Response.Clear();
+        Response.Write(rtf);
+        Response.End();
+    }
+
+    private void ClientWiseReport()
+    {
+        SendRtf(new MasterReporting.clstaxprint().Print_ClientWisereport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", Prm("swstr"), false, Convert.ToInt16(Prm("busflag", "0"))));
+    }
+
+    private void ClientWiseReportpan()
+    {
+        SendRtf(new MasterReporting.clstaxprint().Print_PanListeport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "1")), Prm("alpha"), false, Convert.ToInt16(Prm("allote", "1")), Prm("swstr"), false, Convert.ToInt16(Prm("busflag", "0"))));
+    }
+
+    private void print_AppealForm35()
+    {
+        Session["AssYear"] = Prm("year");
+        SendRtf(new MasterReporting.clstaxprint().Print_ReturnFiledReportform35(RtfPath(), Convert.ToInt32(Prm("RdoLst1", "0")), Prm("alpha"), false));
+    }
+
+    private void print_PendingReturn()
+    {
+        Session["AssYear"] = Prm("year");
+        SendRtf(new MasterReporting.clstaxprint().Print_ReturnPendingReport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", Prm("swstr"), false, "", "", "", 0, Convert.ToInt32(Prm("year"))));
+    }
+
+    private void print_ReturnFiled()
+    {
+        Session["AssYear"] = Prm("year");
+        SendRtf(new MasterReporting.clstaxprint().Print_ReturnFiledReport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", 0, 0, Prm("swstr"), false, 0, 0, "", 0));
+    }
+
+    private void print_BankListExcel()
+    {
+        SendSheet(new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All).FillDataset("uspGetAllBank", "@QryType", 1).Tables[0], "BankList");
+    }
+
+    private void print_DirectorDetailExcel() { SendSheet(GetTrusteeData(), "DirectorDetail"); }
+
+    private void print_TrusteeExcel() { SendSheet(GetTrusteeData(), "Trustee"); }
+
+    // One sheet of the table's columns under their names, sent to the browser as a workbook.
+    private void SendSheet(DataTable dt, string name)
+    {
+        NativeExcel.IWorkbook book = NativeExcel.Factory.CreateWorkbook();
+        book.Worksheets.Add().Name = name;
+        string[] cols = new string[dt.Columns.Count], types = new string[dt.Columns.Count], widths = new string[dt.Columns.Count];
+        for (int c = 0; c < cols.Length; c++) { cols[c] = dt.Columns[c].ColumnName; types[c] = "S"; widths[c] = "20"; }
+        int row = 1;
+        set_TableHeading2(ref book, ref row, 1, string.Join("~", cols), string.Join("~", widths));
+        foreach (DataRow r in dt.Rows)
+        {
+            row++;
+            set_TableData2(ref book, ref row, 1, string.Join("~", Array.ConvertAll(r.ItemArray, Convert.ToString)), string.Join("~", types), false);
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.ms-excel";
+        Response.AddHeader("Content-Disposition", "attachment;filename=" + name + ".xls");
+        book.SaveAs(Response.OutputStream);
+        Response.End();
+    }
+
+    private void fillChDatainXL(DataSet ds) { Master_Reports_ChallanList.fillChDatainXL(ds, Response); }
+}

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="Master_Reports_AjexReport" %>
