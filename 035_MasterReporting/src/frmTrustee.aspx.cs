@@ -42,7 +42,7 @@ public partial class Master_MemberInfo_frmTrustee : System.Web.UI.Page
     }
     private DataTable GetTrusteeData()
     {
-        string ClientID = Session["TCodeNo"].ToString();
+        string ClientID = Session["CodeNo"].ToString();
         if (!string.IsNullOrEmpty(Request.QueryString["codeno"]))
         {
             ClientID = Request.QueryString["codeno"];
@@ -208,7 +208,7 @@ public partial class Master_MemberInfo_frmTrustee : System.Web.UI.Page
                             GF.RetType.Scalar,
                             "UspPartner",
                             "@ClientId~@Status~@QryType~@gridList~@AssYear",
-                            DbType.String, Session["TCodeNo"].ToString(), 0,
+                            DbType.String, Session["CodeNo"].ToString(), 0,
                             DbType.Int32, 8, 0,
                             DbType.String, "InsertTrustee", 0,
                             DbType.String, Ds.GetXml(), 0,

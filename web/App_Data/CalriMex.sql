@@ -1671,6 +1671,61 @@ ELSE IF @Qtype = 808
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
+-- The trustees (and partners) of a party (frmTrustee: @Status 8), by assessment year.
+CREATE TABLE tbl_Mst_Partner (
+    ClientId varchar(20) NOT NULL, Status int NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    TName varchar(200) NULL, TPan varchar(10) NULL, TCode varchar(20) NULL, PRAdd varchar(500) NULL, PRcity varchar(100) NULL,
+    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL
+)
+GO
+-- The value of attribute @name in @row (one element of DataSet XML written as attributes, entities decoded), NULL when absent.
+CREATE PROCEDURE usp_Mst_XmlAttr @row varchar(max), @name varchar(100), @value varchar(max) OUTPUT AS
+DECLARE @p int, @e int
+SET @value = NULL
+SET @p = CHARINDEX(' ' + @name + '="', @row)
+IF @p > 0
+BEGIN
+    SET @p = @p + LEN(@name) + 3
+    SET @e = CHARINDEX('"', @row, @p)
+    SET @value = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@row, @p, @e - @p), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&')
+END
+GO
+-- @QryType Select: the rows kept; InsertTrustee: the rows of @gridList (<TblTrustee TName=".." .../> elements) replace them,
+-- answering their count.
+CREATE PROCEDURE UspPartner @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @gridList text = NULL, @AssYear int = 0 AS
+SET NOCOUNT ON
+DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @n int
+DECLARE @name varchar(200), @pan varchar(10), @code varchar(20), @add varchar(500), @city varchar(100), @state varchar(10), @pin varchar(10), @aadhar varchar(20)
+IF @QryType = 'Select'
+    SELECT TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar FROM tbl_Mst_Partner
+    WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
+ELSE IF @QryType = 'InsertTrustee'
+BEGIN
+    DELETE FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear
+    SET @n = 0
+    SET @rest = ISNULL(@gridList, '')
+    SET @p = CHARINDEX('<TblTrustee ', @rest)
+    WHILE @p > 0
+    BEGIN
+        SET @e = CHARINDEX('/>', @rest, @p)
+        SET @row = SUBSTRING(@rest, @p + 11, @e - @p - 11)
+        SET @rest = SUBSTRING(@rest, @e + 2, LEN(@rest))
+        EXEC usp_Mst_XmlAttr @row, 'TName', @name OUTPUT
+        EXEC usp_Mst_XmlAttr @row, 'TPan', @pan OUTPUT
+        EXEC usp_Mst_XmlAttr @row, 'TCode', @code OUTPUT
+        EXEC usp_Mst_XmlAttr @row, 'PRAdd', @add OUTPUT
+        EXEC usp_Mst_XmlAttr @row, 'PRcity', @city OUTPUT
+        EXEC usp_Mst_XmlAttr @row, 'PRState', @state OUTPUT
+        EXEC usp_Mst_XmlAttr @row, 'PRpin', @pin OUTPUT
+        EXEC usp_Mst_XmlAttr @row, 'prAadhar', @aadhar OUTPUT
+        SET @n = @n + 1
+        INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar)
+        VALUES (@ClientId, @Status, @AssYear, @n, @name, @pan, @code, @add, @city, @state, @pin, @aadhar)
+        SET @p = CHARINDEX('<TblTrustee ', @rest)
+    END
+    SELECT @n
+END
+GO
 -- Marks a party as a client of a module (009 NavigationBar); @FieldNm names the module's column of pmnam.
 CREATE PROCEDURE usp_Mst_UpdatePartySoftware @CodeNo varchar(20), @FieldNm varchar(10) AS
 IF @FieldNm = 'tax' UPDATE pmnam SET tax = 1 WHERE codeno = @CodeNo
