@@ -11,7 +11,7 @@ using CalriMex;
 using CalriMex.CommFunctions;
 
 
-public partial class ITForms_FrmEditDocAx : System.Web.UI.Page
+public partial class ITForms_FrmEditDocAx : ITForms_ajaxofficeeditor
 {
     CalriMex.CommFunctions.dataConnSQL dcn;
     private string UserName = "";

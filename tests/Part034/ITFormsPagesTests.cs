@@ -485,6 +485,8 @@ namespace Tests.Part034
             Assert.EndsWith("/itforms/form36a.aspx", Current.ToLower());
             CreateSaveEditPreview("Tax", "Form of memorandum of cross-objections to the Appellate Tribunal", "Form 36A", "tbl_itf_F36AMaster", "txtAppellant",
                 "txtAppellant", "SUNITA VERMA", "txtRespondent", "DCIT CIRCLE 2 JAIPUR", "txtbench", "JAIPUR");
+            // Its print page, at the path the dashboard's preview names (<form>Print.aspx), shows the form the preview left in the session.
+            Assert.Contains("DCIT CIRCLE 2 JAIPUR", Get("/ITForms/Form36APrint.aspx"));
             CreateSaveEditPreview("Tax", "Form of appeal to the Appellate Tribunal", "Form 36", "tbl_itf_Form36", "AppealNo",
                 "txtAppealNo", "ITA 417/JP/2024", "txtAppellent", "SUNITA VERMA", "txtVersus", "DCIT CIRCLE 2 JAIPUR", "txtp9", "12-Jun-2024");
         }
@@ -511,6 +513,42 @@ namespace Tests.Part034
         }
 
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
+
+        [Fact]
+        public void FormatIsOpenedInTheOfficeEditorFilledSavedAndOpenedAgain()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Formats WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_FormMaster WHERE FormName = 'Authority T034'");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, sDocFile) VALUES ('Authority T034', 'Letter of authority', 1, 1, 'AuthorityT034.doc')");
+            string template = "{\\rtf1 I, [NAME], PAN [PAN], authorise for [AYEAR]}";
+            System.IO.File.WriteAllText(System.IO.Path.Combine(app.Host.Root, "ITForms", "Formats", "AuthorityT034.doc"), template);
+
+            // Create on the formats tab, with the ActiveX editor there, opens the editor's page on the format.
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string page = Post(Current, tax, "BtnCreate", "BtnCreate", "TabContainer1$ActiveTab", "1", "Lstformats", "Letter of authority", "IsActiveX", "true", "hdnCheckAX", "false");
+            Assert.EndsWith("/itforms/frmeditdocax.aspx", Current.ToLower());
+            Assert.Contains("value=\"Authority T034\"", page);
+
+            // The editor program asks for the template and the place-holders' values, then saves the filled copy.
+            string q = "/ITForms/ajaxOfficeEditor.aspx?ITAssYear=2024&ITUserId=1&ItPartyCode=T034&itFormatName=Authority T034&softid=1&SoftNo=Tax&EditFormId=0&EditSrNo=";
+            Assert.Equal(template, System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(Get(q + "0&dispatch=getofficeeditor_docfile1"))));
+            string values = Get(q + "0&dispatch=getofficeeditorcmdfile");
+            Assert.Contains("[NAME]<P>SUNITA VERMA<R>", values);
+            Assert.Contains("[PAN]<P>AQZPV1234K<R>", values);
+            Assert.Contains("[AYEAR]<P>2024-2025<R>", values);
+            string saved = Upload(q + "0&dispatch=savedoc", "abc.doc", "{\\rtf1 I, SUNITA VERMA, PAN AQZPV1234K}");
+            browser.Headers.Remove(HttpRequestHeader.ContentType);
+            Assert.StartsWith("sucess~", saved);
+            string srNo = saved.Split('~')[1];
+            Assert.Equal("FORMAT Authority T034", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo + " AND PartyCode = 'T034'"));
+
+            // The dashboard lists it; Edit opens the editor's page on the saved copy, which the editor then loads.
+            string list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            Assert.Contains(">FORMAT Authority T034</td>", list);
+            page = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo, "HdnFormName", "FORMAT Authority T034", "HdnTblName", "tbl_itf_Formats", "IsActiveX", "true", "hdnCheckAX", "false");
+            Assert.EndsWith("/itforms/frmeditdocax.aspx", Current.ToLower());
+            Assert.Contains("value=\"" + srNo + "\"", page);
+            Assert.Equal("{\\rtf1 I, SUNITA VERMA, PAN AQZPV1234K}", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(Get(q + srNo + "&dispatch=getofficeeditor_docfile1"))));
+        }
 
         [Fact]
         public void DashboardListsTheFormsCreatesOneSavesItAndPrintsIt()

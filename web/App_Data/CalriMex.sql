@@ -3173,7 +3173,8 @@ BEGIN
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
-            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno
+            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
+            p.Birth AS birth, p.HNAME AS HName, p.Desig, p.NameRt AS Namert, p.FNameRt AS FNamert
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -3615,7 +3616,8 @@ GO
 CREATE TABLE tbl_itf_FormMaster (
     FormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FormName varchar(200) NOT NULL, FormDesc varchar(500) NULL, FormType int NOT NULL DEFAULT 0,
-    SoftId int NOT NULL, StateId int NOT NULL DEFAULT 0, TableName varchar(100) NULL, DebugMode int NOT NULL DEFAULT 0
+    SoftId int NOT NULL, StateId int NOT NULL DEFAULT 0, TableName varchar(100) NULL, DebugMode int NOT NULL DEFAULT 0,
+    sDocFile varchar(200) NULL
 )
 GO
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 2', 'Form of appeal to the Designated Authority', 0, 1, 'tbl_itf_Form2')
@@ -3667,6 +3669,35 @@ BEGIN
     EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
     DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 END
+GO
+-- The formats (FormType 1 of tbl_itf_FormMaster: a Word template under ~/ITForms/Formats, sDocFile) a party's copy of
+-- which the office editor (FrmEditDocAx, ajaxOfficeEditor) fills and saves: listed with the party's forms as 'FORMAT <name>'.
+CREATE TABLE tbl_itf_Formats (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL DEFAULT 0,
+    FormatName varchar(200) NOT NULL, bDocFile varbinary(max) NULL, CreationDate datetime NULL, FiledDate datetime NULL
+)
+GO
+-- FType 0: a format's template; 1: the party's saved copy.
+CREATE PROCEDURE usp_itf_GetFormatData @FType int, @FormName varchar(200), @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL,
+    @Srno int = 0, @SoftId int = 0 AS
+IF @FType = 0
+    SELECT FormName, sDocFile FROM tbl_itf_FormMaster WHERE FormType = 1 AND FormName = @FormName AND (@SoftId = 0 OR SoftId = @SoftId)
+ELSE
+    SELECT SrNo, FormatName, bDocFile FROM tbl_itf_Formats WHERE SrNo = @Srno AND PartyCode = @PartyCode
+GO
+-- Saves the party's copy of a format (a new one when @SrNo is not the party's yet) and answers its number.
+CREATE PROCEDURE usp_itf_FormatEntry @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20), @FormatName varchar(200),
+    @FormatData varbinary(max) = NULL, @CreationDate datetime = NULL, @AssYear int = NULL, @SoftId int = 0, @software varchar(20) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Formats WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @SoftId, 'tbl_itf_Formats', 'FORMAT ' + @FormatName, @CreationDate)
+    INSERT INTO tbl_itf_Formats (SrNo, UserId, PartyCode, AssYear, SoftId, FormatName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @SoftId, @FormatName, @CreationDate)
+END
+UPDATE tbl_itf_Formats SET bDocFile = @FormatData WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SELECT @SrNo AS SrNo
 GO
 -- Form 2 (appeal to the Designated Authority).
 CREATE TABLE tbl_itf_Form2 (
