@@ -229,7 +229,7 @@ public partial class Master_OfficeAssistance_Application154 : System.Web.UI.Page
             txtCPCRefNo.Text = dr["CPC_RefNo"].ToString();
             txtRectRefNo.Text = dr["Rect_RefNo"].ToString();
             ChkBankDetail.Checked = (DBNull.Value.Equals(dr["Rect_IsPDF"]) ? false : Convert.ToBoolean(dr["Rect_IsPDF"]));
-            frn.findcombotext(DropDownList1, dr["CPCStatus"].ToString(), true);
+            frn.findcombovalue(DropDownList1, dr["CPCStatus"].ToString(), true);
 
             txtRespDetail.Text = dr["Resp_Detail"].ToString();
             DdlWard.SelectedIndex = -1;

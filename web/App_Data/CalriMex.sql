@@ -5245,6 +5245,63 @@ SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 GO
+-- The applications for rectification u/s 154 (74 for service tax, SwId 5) of a party, kept by
+-- ~/Master/OfficeAssistance/Application154.aspx; transfortype 2: brought from a departmental letter (TrId its document),
+-- 5: from a CPC acknowledgement. CPCStatus: 1 accepted, 2 rejected, 3 pending.
+CREATE TABLE tbl_ofs_Application154 (
+    AutoId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NULL, SwId int NULL, AssYear int NULL, WardName varchar(100) NULL,
+    Range varchar(100) NULL, WardNo varchar(50) NULL, FillingDate datetime NULL, DisposalDate datetime NULL, Remark varchar(500) NULL,
+    Bank_Corr_Date datetime NULL, Resp_Date datetime NULL, Resp_Detail varchar(500) NULL, Rect_RefNo varchar(50) NULL,
+    Rect_IsPDF bit NULL, CPC_RefNo varchar(50) NULL, CPC_Order_Date datetime NULL, CPCStatus int NULL, transfortype int NULL, TrId int NULL
+)
+GO
+-- Application154's list (@AutoId -1: the party's), one entry (@AutoId), its save (@AssYear given: new when @AutoId is 0)
+-- and its delete (@CodeNo '--1').
+CREATE PROCEDURE usp_ofs_Application154 @AutoId int = 0, @CodeNo varchar(20) = NULL, @SwId int = NULL, @AssYear int = NULL,
+    @WardName varchar(100) = NULL, @Range varchar(100) = NULL, @WardNo varchar(50) = NULL, @FillingDate datetime = NULL,
+    @DisposalDate datetime = NULL, @Remark varchar(500) = NULL, @Bank_Corr_Date datetime = NULL, @Resp_Date datetime = NULL,
+    @Resp_Detail varchar(500) = NULL, @Rect_RefNo varchar(50) = NULL, @Rect_IsPDF bit = 0, @CPC_RefNo varchar(50) = NULL,
+    @CPC_Order_Date datetime = NULL, @CPCStatus int = 0 AS
+IF @CodeNo = '--1'
+    DELETE FROM tbl_ofs_Application154 WHERE AutoId = @AutoId
+ELSE IF @AssYear IS NOT NULL AND ISNULL(@AutoId, 0) <= 0
+    INSERT INTO tbl_ofs_Application154 (CodeNo, SwId, AssYear, WardName, Range, WardNo, FillingDate, DisposalDate, Remark, Bank_Corr_Date,
+        Resp_Date, Resp_Detail, Rect_RefNo, Rect_IsPDF, CPC_RefNo, CPC_Order_Date, CPCStatus, transfortype)
+    VALUES (@CodeNo, @SwId, @AssYear, @WardName, @Range, @WardNo, @FillingDate, @DisposalDate, @Remark, @Bank_Corr_Date,
+        @Resp_Date, @Resp_Detail, @Rect_RefNo, @Rect_IsPDF, @CPC_RefNo, @CPC_Order_Date, @CPCStatus, 0)
+ELSE IF @AssYear IS NOT NULL
+    UPDATE tbl_ofs_Application154 SET AssYear = @AssYear, WardName = @WardName, Range = @Range, WardNo = @WardNo, FillingDate = @FillingDate,
+        DisposalDate = @DisposalDate, Remark = @Remark, Bank_Corr_Date = @Bank_Corr_Date, Resp_Date = @Resp_Date, Resp_Detail = @Resp_Detail,
+        Rect_RefNo = @Rect_RefNo, Rect_IsPDF = @Rect_IsPDF, CPC_RefNo = @CPC_RefNo, CPC_Order_Date = @CPC_Order_Date, CPCStatus = @CPCStatus
+    WHERE AutoId = @AutoId
+ELSE
+    SELECT AutoId, AssYear, WardName, WardNo, Range, FillingDate, Rect_IsPDF, DisposalDate, Remark, Bank_Corr_Date, Resp_Date, Resp_Detail,
+        Rect_RefNo, CPC_RefNo, CPC_Order_Date, CPCStatus, ISNULL(transfortype, 0) AS transfortype, ISNULL(TrId, 0) AS TrId
+    FROM tbl_ofs_Application154 WHERE (@AutoId = -1 AND CodeNo = @CodeNo AND ISNULL(SwId, 0) = ISNULL(@SwId, 0)) OR AutoId = @AutoId
+    ORDER BY AssYear, AutoId
+GO
+-- The applications u/s 154 report (clstaxprint.Print_ApplicationUN154_11): by code (@rid 0), name (1), of a ward (2),
+-- by group (3), of the groups in @GrpNo (4, a list), of the party @CodeNo (5); of a year (@AssYear, 0: all), a kind
+-- (@TranType, -1: all), a CPC status (@CPCStatus, 0: all) and a state (@RepFl: 0 all, 1 not disposed, 2 disposed, 3 bank
+-- detail changed, 4 bank correction sent, 5 response received).
+CREATE PROCEDURE usp_ofs_Application154Rpt @rid int = 0, @SwId int = 1, @AssYear int = 0, @TranType int = -1, @RepFl int = 0,
+    @CPCStatus int = 0, @CodeNo varchar(20) = NULL, @GrpNo varchar(1000) = NULL, @WardName varchar(100) = NULL,
+    @Range varchar(100) = NULL, @WardNo varchar(50) = NULL AS
+SELECT a.CodeNo, ISNULL(p.RefCodeNo, a.CodeNo) AS RefCodeno, ISNULL(p.name, '') AS name,
+    ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS gpname, a.AssYear, a.WardName, a.Range, a.WardNo, a.CPC_Order_Date, a.CPC_RefNo,
+    a.FillingDate, a.Rect_RefNo, a.Rect_IsPDF, a.Bank_Corr_Date, a.Resp_Date, a.Resp_Detail, a.Remark,
+    CASE a.CPCStatus WHEN 1 THEN 'Accepted' WHEN 2 THEN 'Rejected' WHEN 3 THEN 'Pending' ELSE '' END AS StatusName
+FROM tbl_ofs_Application154 a LEFT JOIN pmnam p ON p.codeno = a.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+WHERE ISNULL(a.SwId, 0) = ISNULL(@SwId, 0) AND (ISNULL(@AssYear, 0) = 0 OR a.AssYear = @AssYear)
+    AND (@TranType = -1 OR ISNULL(a.transfortype, 0) = @TranType) AND (@CPCStatus = 0 OR a.CPCStatus = @CPCStatus)
+    AND (@RepFl = 0 OR (@RepFl = 1 AND a.DisposalDate IS NULL) OR (@RepFl = 2 AND a.DisposalDate IS NOT NULL)
+        OR (@RepFl = 3 AND a.Rect_IsPDF = 1) OR (@RepFl = 4 AND a.Bank_Corr_Date IS NOT NULL) OR (@RepFl = 5 AND a.Resp_Date IS NOT NULL))
+    AND (@rid <> 5 OR a.CodeNo = @CodeNo)
+    AND (@rid <> 4 OR CHARINDEX(',' + ISNULL(p.GRPNO, '') + ',', ',' + REPLACE(REPLACE(@GrpNo, '''', ''), ' ', '') + ',') > 0)
+    AND (@rid <> 2 OR ((ISNULL(@WardName, '') = '' OR a.WardName = @WardName) AND (ISNULL(@Range, '') = '' OR a.Range = @Range)
+        AND (ISNULL(@WardNo, '') = '' OR a.WardNo = @WardNo)))
+ORDER BY CASE WHEN @rid IN (3, 4) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rid = 1 THEN p.name ELSE a.CodeNo END, a.AssYear
+GO
 -- Every party's addresses, for the client lists that match them to the parties.
 CREATE PROCEDURE getAddressRPT AS
 SELECT codeno, addresstype AS addresstyp, flatno, bunm, hno, street, area, city, PIN AS pin FROM tbl_Mst_PartyAddress

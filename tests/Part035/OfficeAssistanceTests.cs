@@ -1,0 +1,69 @@
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The office-assistance pages of issue 21 through the host, signed in as the administrator.
+    public class OfficeAssistanceTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public OfficeAssistanceTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Post(System.Uri url, NameValueCollection form) => Encoding.UTF8.GetString(browser.UploadValues(url, form));
+
+        // The applications u/s 154 report: those not yet disposed, by code, from the report page; then those of one ward
+        // from the ward page it sends the ward-wise choice to.
+        [Fact]
+        public void ApplicationsUs154ReportOfTheStateAndOfAWard()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('AP1', 'Rectify Pending'), ('AP2', 'Rectify Disposed');" +
+                    "INSERT INTO tbl_ofs_Application154 (CodeNo, SwId, AssYear, WardName, WardNo, Range, FillingDate, CPC_RefNo, Rect_IsPDF, CPCStatus, Resp_Date, Remark)" +
+                    " VALUES ('AP1', 0, 2022, 'Ward', '3(1)', 'R-2', '2023-01-10', 'CPC/77', 1, 1, '2023-02-01', 'sent twice');" +
+                    "INSERT INTO tbl_ofs_Application154 (CodeNo, SwId, AssYear, WardName, WardNo, DisposalDate)" +
+                    " VALUES ('AP2', 0, 2021, 'Circle', '2', '2022-05-05')", con).ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/Master/OfficeAssistance/frmRepapp154.aspx?codeno=AP1");
+            string page = browser.DownloadString(url);
+            string result = Post(url, Form(page, "RdoLst1", "0", "RdoLstall", "1", "RDOMODE", "0", "rdoacc", "0", "btnpreview", "Preview"));
+            Assert.Contains("window.open('../Reports/RTF.aspx')", result);
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.True(rtf.StartsWith("{\\rtf"), rtf);
+            Assert.Contains("Not disposed", rtf);
+            Assert.Contains("Rectify Pending", rtf);
+            Assert.Contains("sent twice", rtf);
+            Assert.Contains("CPC/77", rtf);
+            Assert.Contains("10/01/2023", rtf);
+            Assert.Contains("01/02/2023 Accepted", rtf);
+            Assert.DoesNotContain("Rectify Disposed", rtf);
+
+            // The ward-wise choice goes to the ward page, which prints the applications of the ward given.
+            page = browser.DownloadString(url);
+            result = Post(url, Form(page, "RdoLst1", "2", "RdoLstall", "0", "RDOMODE", "0", "rdoacc", "0", "btnpreview", "Preview"));
+            Assert.Contains("frmrepSelectWard.aspx?rid=26&amp;prn=2", result);
+            var ward = app.Host.Url("/Master/Reports/frmrepSelectWard.aspx?rid=26&prn=2&bPrintExcel=False&trantype=-1&repfl=0&cpcstatus=0&SoftId=0");
+            page = browser.DownloadString(ward);
+            Post(ward, Form(page, "txtwardname", "Circle", "txtrange", "", "txtwardno", "2", "btnok", "OK"));
+            rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Contains("Rectify Disposed", rtf);
+            Assert.DoesNotContain("Rectify Pending", rtf);
+        }
+    }
+}
