@@ -106,7 +106,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             return;
         }
 
-        if (SwNo == CalriMex.CommFunctions.sSoftwares.STAX)
+        if (SwNo == CalriMex.CommFunctions.sSoftwares.Serve)
             BtnImpSite.Style.Add(HtmlTextWriterStyle.Display, "inline");
         else
             BtnImpSite.Style.Add(HtmlTextWriterStyle.Display, "none");
@@ -120,7 +120,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         SetFinAssYear();
         if (!IsPostBack)
         {
-            if (SwNo == CalriMex.CommFunctions.sSoftwares.GST)
+            if (SwNo == CalriMex.CommFunctions.sSoftwares.Gst)
             {
                 DdlAssYear.Items.Clear();
 
@@ -170,13 +170,13 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 }
             }
 
-            if (SwNo == CalriMex.CommFunctions.sSoftwares.STAX)
+            if (SwNo == CalriMex.CommFunctions.sSoftwares.Serve)
             {
                 if (Session["Quarter"] != null)
                     RblPeriod.SelectedValue = Session["Quarter"].ToString();
             }
 
-            if (SwNo == CalriMex.CommFunctions.sSoftwares.GST)
+            if (SwNo == CalriMex.CommFunctions.sSoftwares.Gst)
             {
                 string f = FormNo;
                 RblForm.SelectedValue = f;
@@ -300,7 +300,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
 
             switch (SwNo)
             {
-                case sSoftwares.itax:
+                case sSoftwares.Tax:
                     RblPeriod.SelectedIndex = 0;
                     break;
                 case sSoftwares.TDS:
@@ -313,7 +313,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         {
             switch (SwNo)
             {
-                case sSoftwares.itax:
+                case sSoftwares.Tax:
                     RblPeriod.SelectedIndex = 0;
                     break;
                 case CalriMex.CommFunctions.sSoftwares.TDS:
@@ -372,13 +372,13 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             string AmtRefd = txtAmtRefund.Text;
             string OrdPass = txtOrderPassed.Text;
             int ReturnType = 0;
-            if (SwNo == sSoftwares.itax)
+            if (SwNo == sSoftwares.Tax)
             {
                 ReturnType = Convert.ToInt16(ddlReturnType.SelectedItem.Value);
             }
 
 
-            if(SwNo==sSoftwares.GST)
+            if(SwNo==sSoftwares.Gst)
             {
                 try
                 {
@@ -457,7 +457,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 AckNo, ValDate, ValSlpNo, UnderSection, InsertUpdate, RetId, Revised,
                 ordDt, assInc, AmtRefd, OrdPass, sYr, txtCPCDispatchDate.Text, ReturnType);
 
-            if (SwNo == CalriMex.CommFunctions.sSoftwares.itax)
+            if (SwNo == CalriMex.CommFunctions.sSoftwares.Tax)
             {
                 string rtUrl = "";
                 try
@@ -475,7 +475,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                     System.IO.File.AppendAllText(Server.MapPath("PdataRequest.txt"), "\r\n" + rtUrl + "\r\n" + gex1.Message);
                 }
             }
-            else if (SwNo == CalriMex.CommFunctions.sSoftwares.STAX)
+            else if (SwNo == CalriMex.CommFunctions.sSoftwares.Serve)
             {
                 string rtUrl = "";
                 try
@@ -516,7 +516,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         db.AddInParameter(com, "@QryTyp", System.Data.DbType.Int16, 70);
         string logdata = "";
         db.AddInParameter(com, "@logdata", System.Data.DbType.String, logdata);
-        CalriMex.COfficeDb.ExecuteNonQuery(db, com);
+        CalriMex.PrideDorDb.ExecuteNonQuery(db, com);
     }
 
     #endregion
@@ -544,12 +544,12 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
 
         switch (SwNo)
         {
-            case sSoftwares.itax:
+            case sSoftwares.Tax:
             case sSoftwares.TDS:
             case sSoftwares.FBT:
                 Session["FinancialYear"] = (Convert.ToInt16(DdlAssYear.SelectedValue.Substring(0, 4)) - Inc) + "-" + (Convert.ToInt16(DdlAssYear.SelectedValue.Substring(0, 4)) - (Inc - 1));
                 break;
-            case sSoftwares.STAX:
+            case sSoftwares.Serve:
                 Session["FinancialYear"] = (Convert.ToInt16(DdlAssYear.SelectedValue.Substring(0, 4)) - Inc) + "-" + (Convert.ToInt16(DdlAssYear.SelectedValue.Substring(0, 4)) - (Inc - 1));
                 break;
             default:
@@ -579,7 +579,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         int _forverify = 2;
         switch (SwNo)
         {
-            case sSoftwares.itax:
+            case sSoftwares.Tax:
                 e.Row.Cells[8].Style.Add(HtmlTextWriterStyle.Display, "none");
                 break;
             case sSoftwares.TDS:
@@ -609,7 +609,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 e.Row.Cells[18].Style.Add(HtmlTextWriterStyle.Display, "none"); //Verification Path
                 break;
             case sSoftwares.FBT:
-            case sSoftwares.STAX:
+            case sSoftwares.Serve:
                 e.Row.Cells[5].Style.Add(HtmlTextWriterStyle.Display, "none"); //Check rec Date
                 e.Row.Cells[6].Style.Add(HtmlTextWriterStyle.Display, "none"); //Check Receipt
                 e.Row.Cells[7].Style.Add(HtmlTextWriterStyle.Display, "none");
@@ -625,7 +625,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
             Button b = (Button)e.Row.Cells[0].Controls[0];
-            if (SwNo == sSoftwares.itax && e.Row.Cells[_forverify].Text.Replace("&nbsp;", "").ToUpper() != "EW")
+            if (SwNo == sSoftwares.Tax && e.Row.Cells[_forverify].Text.Replace("&nbsp;", "").ToUpper() != "EW")
             {
                 if (e.Row.Cells[_ckrec].Text.Replace("&nbsp;", "").Trim() == "")
                     e.Row.Cells[_ckrec].Text = e.Row.Cells[_forverify].Text;
@@ -674,7 +674,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
 
 
 
-                if (SwNo == CalriMex.CommFunctions.sSoftwares.itax && dv["ReturnType"].ToString().Equals("99") == false)
+                if (SwNo == CalriMex.CommFunctions.sSoftwares.Tax && dv["ReturnType"].ToString().Equals("99") == false)
                 {
                     string vPath = "";
                     int _rNo;
@@ -762,7 +762,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         int _form = 1;
         bool _isExecuted = true;
         sFinYear = DdlAssYear.SelectedValue;
-        if (SwNo == sSoftwares.itax || SwNo == sSoftwares.VATAIRTAX)
+        if (SwNo == sSoftwares.Tax || SwNo == sSoftwares.VATAIRTAX)
         {
             _form = (int)SwNo;
         }
@@ -786,7 +786,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
 
             try
             {
-                ret = CalriMex.COfficeDb.ExecuteNonQuery(db, com);
+                ret = CalriMex.PrideDorDb.ExecuteNonQuery(db, com);
 
             }
             catch (Exception)
@@ -919,7 +919,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         DataRowView dv = (DataRowView)e.Row.DataItem;
         switch (SwNo)
         {
-            case sSoftwares.itax:
+            case sSoftwares.Tax:
                 e.Row.Cells[8].Style.Add(HtmlTextWriterStyle.Display, "none");
                 break;
             case sSoftwares.TDS:
@@ -939,7 +939,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 e.Row.Cells[18].Style.Add(HtmlTextWriterStyle.Display, "none"); //Verification Path
                 break;
             case sSoftwares.FBT:
-            case sSoftwares.STAX:
+            case sSoftwares.Serve:
                 e.Row.Cells[5].Style.Add(HtmlTextWriterStyle.Display, "none"); //Check rec Date
                 e.Row.Cells[6].Style.Add(HtmlTextWriterStyle.Display, "none"); //Check Receipt
                 e.Row.Cells[7].Style.Add(HtmlTextWriterStyle.Display, "none");
@@ -1078,7 +1078,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         }
 
         bool canRev = false;
-        if (SwNo == sSoftwares.TDS || SwNo == sSoftwares.STAX || SwNo == sSoftwares.VAT || SwNo == sSoftwares.GST)
+        if (SwNo == sSoftwares.TDS || SwNo == sSoftwares.Serve || SwNo == sSoftwares.VAT || SwNo == sSoftwares.Gst)
         {
             filter = "FormNo='" + FormNo + "' and QuarterNo='" + Period + "'";
             dv.RowFilter = filter;
@@ -1140,7 +1140,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                             break;
                     }
                     break;
-                case sSoftwares.STAX:
+                case sSoftwares.Serve:
                     switch (RblPeriod.SelectedValue)
                     {
                         case "6":
@@ -1151,14 +1151,14 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                             break;
                     }
                     break;
-                case sSoftwares.itax:
+                case sSoftwares.Tax:
                 case sSoftwares.FBT:
                 case sSoftwares.STT:
                 case sSoftwares.VATAIRTAX:
                 case sSoftwares.TDSR2:
                     minDate = Convert.ToDateTime("01-Apr-" + iAssYear.ToString());
                     break;
-                case sSoftwares.GST:
+                case sSoftwares.Gst:
                     int Qtr = 1;
                     int month = 4;
                     int Yr = iFinYear;
@@ -1352,7 +1352,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
         trRtFileMode.Visible = false; ;
         trReturnType.Visible = false;
         txtAckNo.MaxLength = 15;
-        if (SwNo != sSoftwares.GST)
+        if (SwNo != sSoftwares.Gst)
             frn.SetDigitText(txtAckNo);
 
         Label1.Text = "u/s Order Passed";
@@ -1370,7 +1370,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 trRtFileMode.Visible = true;
                 SetedYear = sAssYear;
                 break;
-            case sSoftwares.itax:
+            case sSoftwares.Tax:
             case sSoftwares.TDSR2:
                 LblSwName.Text = "CompuTax";
                 trOrderPassed.Visible = true;
@@ -1381,7 +1381,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 trRtFileMode.Visible = true;
                 txtAckNo.MaxLength = 17;
                 SetedYear = sAssYear;
-                if (SwNo == sSoftwares.itax)
+                if (SwNo == sSoftwares.Tax)
                 {
                     trReturnType.Visible = true;
                 }
@@ -1401,7 +1401,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 trRtFileMode.Visible = true;
                 SetedYear = sAssYear;
                 break;
-            case sSoftwares.GST:
+            case sSoftwares.Gst:
                 LblAssYear.Text = "Financial Year";
                 LblSwName.Text = "CompuGst";
                 trPeriod.Visible = true;
@@ -1409,7 +1409,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 trRtFileMode.Visible = true;
                 SetedYear = sFinYear;
                 break;
-            case sSoftwares.STAX:
+            case sSoftwares.Serve:
                 LblAssYear.Text = "Financial Year";
                 trPeriod.Visible = true;
                 trRtFileMode.Visible = true;
@@ -1439,7 +1439,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             DdlUnderSection.Items.Add(new ListItem("15-Belated or Revised", "15-Belated or Revised"));
             DdlUnderSection.Items.Add(new ListItem("17", "17"));
         }
-        else if (SwNo != sSoftwares.itax && SwNo != sSoftwares.TDSR2)
+        else if (SwNo != sSoftwares.Tax && SwNo != sSoftwares.TDSR2)
         {
             DdlUnderSection.Items.Clear();
             DdlUnderSection.Items.Add("");
@@ -1475,7 +1475,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 FillPeriod(1);
                 FillReturnFilingMode(2);
                 break;
-            case CalriMex.CommFunctions.sSoftwares.STAX:
+            case CalriMex.CommFunctions.sSoftwares.Serve:
                 RblForm.Items.Add(new ListItem("----", "----"));
                 RblForm.SelectedIndex = 0;
                 FillPeriod(2);
@@ -1493,7 +1493,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 }
                 FillReturnFilingMode(2);
                 break;
-            case CalriMex.CommFunctions.sSoftwares.GST:
+            case CalriMex.CommFunctions.sSoftwares.Gst:
                 RblForm.Items.Add(new ListItem("GSTR-1", "GSTR1"));
                 RblForm.Items.Add(new ListItem("GSTR-2", "GSTR2"));
                 RblForm.Items.Add(new ListItem("GSTR-2X", "GSTR2X"));
@@ -1512,7 +1512,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
                 FillPeriod(12);
                 FillReturnFilingMode(5);
                 break;
-            case CalriMex.CommFunctions.sSoftwares.itax:
+            case CalriMex.CommFunctions.sSoftwares.Tax:
             case CalriMex.CommFunctions.sSoftwares.STT:
             case CalriMex.CommFunctions.sSoftwares.VATAIRTAX:
             case CalriMex.CommFunctions.sSoftwares.TDSR2:
@@ -1927,7 +1927,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
 
     private void FillGSTPeriod()
     {
-        if (SwNo == CalriMex.CommFunctions.sSoftwares.GST)
+        if (SwNo == CalriMex.CommFunctions.sSoftwares.Gst)
         {
             if (RblForm.SelectedItem.Value == "GSTR4" && Convert.ToInt16(DdlAssYear.SelectedItem.Value.Substring(0, 4)) <= 2018)
             {

@@ -1,0 +1,61 @@
+// The controls of ~/Master/OfficeAssistance/ReturnFilingFormNw.aspx that the page uses (its markup is in web/).
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+public partial class Master_OfficeAssistance_ReturnFilingFormNw
+{
+    protected HtmlForm form1;
+    protected Label LblMsg;
+    protected Label LblSw;
+    protected Label LblSwName;
+    protected Label LblParty;
+    protected Label LblAssYear;
+    protected Label LblRetStatus;
+    protected Label lblAckNo;
+    protected Label Label1;
+    protected HiddenField HdnSoftId;
+    protected HiddenField HdnRetId;
+    protected HiddenField HdnReturnFilingMode;
+    protected HiddenField HdnRevisedMode;
+    protected HiddenField HdnMin;
+    protected HiddenField HdnMax;
+    protected HiddenField hdnTanNo;
+    protected DropDownList DdlAssYear;
+    protected DropDownList DdlUnderSection;
+    protected DropDownList ddlReturnType;
+    protected RadioButtonList RblForm;
+    protected RadioButtonList RblPeriod;
+    protected RadioButtonList RblFilingMode;
+    protected HtmlTable TblFormV;
+    protected HtmlTableRow trFormNo;
+    protected HtmlTableRow trPeriod;
+    protected HtmlTableRow trRtFileMode;
+    protected HtmlTableRow trUnderSection;
+    protected HtmlTableRow trReturnType;
+    protected HtmlTableRow trAssOrdDate;
+    protected HtmlTableRow trAssIncome;
+    protected HtmlTableRow trAmtRefund;
+    protected HtmlTableRow trOrderPassed;
+    protected TextBox txtFilingDate;
+    protected TextBox txtAckNo;
+    protected TextBox txtVDate;
+    protected TextBox txtVSNo;
+    protected TextBox txtCPCDispatchDate;
+    protected TextBox txtAssOrdDate;
+    protected TextBox txtAssIncome;
+    protected TextBox txtAmtRefund;
+    protected TextBox txtOrderPassed;
+    protected CheckBox CheckBox1;
+    protected CheckBox CheckBox2;
+    protected GridView GvDetail;
+    protected GridView GvAllDetail;
+    protected Button BtnSave;
+    protected Button BtnCancel;
+    protected Button BtnCancelEdit;
+    protected Button BtnCancelRevise;
+    protected Button BtnDelete;
+    protected Button BtnImpSite;
+    protected Button BtnRemarkEntry;
+    protected Button btnRefund;
+    protected Button btnAutoFill;
+}
