@@ -65,5 +65,38 @@ namespace Tests.Part035
             Assert.Contains("Rectify Disposed", rtf);
             Assert.DoesNotContain("Rectify Pending", rtf);
         }
+    
+        // A party's income-tax return entered in the return-filing register (e-filed, signed) and found there again on
+        // opening the page; a second one of the same year is its first revision.
+        [Fact]
+        public void ReturnFiledIsKeptInTheRegisterAndASecondIsItsRevision()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, gstin) VALUES ('RF1', 'Return Filer', '27AAAPR1234K1Z5')", con).ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/Master/OfficeAssistance/ReturnFilingFormNw.aspx?CodeNo=RF1&SoftwareId=1&AssYear=2023");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Return Filer", page);
+            Assert.Contains("27AAAPR1234K1Z5", page);
+            Assert.Contains("Original Return", page);
+            string result = Post(url, Form(page, "DdlAssYear", "2023-2024", "RblForm", "----", "RblPeriod", "5", "RblFilingMode", "ED",
+                "ddlReturnType", "0", "DdlUnderSection", "139(1)", "txtFilingDate", "2023-07-20", "txtAckNo", "123456789012345",
+                "txtVDate", "", "txtVSNo", "", "txtCPCDispatchDate", "", "txtAssOrdDate", "", "txtAssIncome", "", "txtAmtRefund", "",
+                "txtOrderPassed", "", "BtnSave", "Save"));
+            Assert.Contains("Original Return Filed on Date:", result);
+
+            page = browser.DownloadString(url);
+            Assert.Contains("123456789012345", page);
+            Assert.Contains(">Original<", page);
+            Assert.Contains("Revised Return", page);
+            result = Post(url, Form(page, "DdlAssYear", "2023-2024", "RblForm", "----", "RblPeriod", "5", "RblFilingMode", "ED",
+                "ddlReturnType", "2", "DdlUnderSection", "139(5)", "txtFilingDate", "2023-11-02", "txtAckNo", "223456789012345",
+                "txtVDate", "", "txtVSNo", "", "txtCPCDispatchDate", "", "txtAssOrdDate", "", "txtAssIncome", "", "txtAmtRefund", "",
+                "txtOrderPassed", "", "BtnSave", "Save"));
+            Assert.Contains("Revised 1 Filed on Date:", result);
+            Assert.Contains(">Revised 1<", result);
+        }
     }
 }

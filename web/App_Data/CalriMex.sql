@@ -1562,7 +1562,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, d.tanno AS Tan
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, d.tanno AS Tan, p.gstin AS GSTIN
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -5301,6 +5301,72 @@ WHERE ISNULL(a.SwId, 0) = ISNULL(@SwId, 0) AND (ISNULL(@AssYear, 0) = 0 OR a.Ass
     AND (@rid <> 2 OR ((ISNULL(@WardName, '') = '' OR a.WardName = @WardName) AND (ISNULL(@Range, '') = '' OR a.Range = @Range)
         AND (ISNULL(@WardNo, '') = '' OR a.WardNo = @WardNo)))
 ORDER BY CASE WHEN @rid IN (3, 4) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rid = 1 THEN p.name ELSE a.CodeNo END, a.AssYear
+GO
+-- The returns filed (ReturnFilingFormNw, ClsReturnFilingEntry; the tax years' databases name it as a synonym): one row a
+-- return of a party, module (SoftwareId), year, form and period (QuarterNo; 5 yearly); ReturnNo 1 the original, 2 on the
+-- revisions; ModeOfFiling 1 paper, 2 e-filed signed, 3 e-filed not signed (verified by VerifyDate/VerifySNo), 4 e-verified;
+-- ReturnType 99 a remark entry (no return).
+CREATE TABLE tblReturnFilingMaster (
+    autoReturnId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NULL,
+    FormNo varchar(10) NULL, QuarterNo int NULL, ReturnNo int NULL, ReturnType int NULL, RetType int NULL, FilingDate datetime NULL,
+    SNo varchar(50) NULL, ModeOfFiling int NULL, VerifyDate datetime NULL, VerifySNo varchar(50) NULL, FilledUnderSection varchar(50) NULL,
+    AssOrderDate datetime NULL, AssIncome decimal(18, 2) NULL, AmtRefundRecd decimal(18, 2) NULL, OrderPassedSection varchar(50) NULL,
+    CPCDate datetime NULL, Remark varchar(500) NULL, UserId int NULL, userIp varchar(50) NULL, PDFCreated bit NULL
+)
+GO
+-- A return saved: 'Update' changes the row @autoReturnId; otherwise a new return of its period, numbered after the last
+-- ('InsertCheck', an import's, adds none when the acknowledgement is there already).
+CREATE PROCEDURE InsertFilingEntry @CodeNo varchar(20), @Quarter int = 5, @SoftwareId int, @ReturnType int = 0, @FilingDate datetime = NULL,
+    @SNo varchar(50) = NULL, @ModeOfFiling int = 1, @VerifyDate datetime = NULL, @VerifySNo varchar(50) = NULL,
+    @FilledUnderSection varchar(50) = NULL, @autoReturnId int = 0, @FormNo varchar(10) = '----', @OperationType varchar(20) = 'Insert',
+    @Yr varchar(10) = NULL, @AssOrderDate datetime = NULL, @AssIncome decimal(18, 2) = 0, @AmtRefundRecd decimal(18, 2) = 0,
+    @OrderPassedSection varchar(50) = NULL, @CPCDate datetime = NULL, @RetType int = 0, @UserId int = NULL, @userIp varchar(50) = NULL AS
+IF @OperationType = 'Update'
+    UPDATE tblReturnFilingMaster SET FilingDate = @FilingDate, SNo = @SNo, ModeOfFiling = @ModeOfFiling, VerifyDate = @VerifyDate,
+        VerifySNo = @VerifySNo, FilledUnderSection = @FilledUnderSection, AssOrderDate = @AssOrderDate, AssIncome = @AssIncome,
+        AmtRefundRecd = @AmtRefundRecd, OrderPassedSection = @OrderPassedSection, CPCDate = @CPCDate, RetType = @RetType, UserId = @UserId
+    WHERE autoReturnId = @autoReturnId
+ELSE IF NOT (@OperationType = 'InsertCheck' AND EXISTS (SELECT 1 FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo
+        AND SoftwareId = @SoftwareId AND Yr = @Yr AND SNo = @SNo))
+    INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, ReturnType, RetType, FilingDate, SNo, ModeOfFiling,
+        VerifyDate, VerifySNo, FilledUnderSection, AssOrderDate, AssIncome, AmtRefundRecd, OrderPassedSection, CPCDate, UserId, userIp)
+    SELECT @CodeNo, @SoftwareId, @Yr, @FormNo, @Quarter, ISNULL(MAX(ReturnNo), 0) + 1, @ReturnType, @RetType, @FilingDate, @SNo, @ModeOfFiling,
+        @VerifyDate, @VerifySNo, @FilledUnderSection, @AssOrderDate, @AssIncome, @AmtRefundRecd, @OrderPassedSection, @CPCDate, @UserId, @userIp
+    FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @FormNo
+        AND QuarterNo = @Quarter AND ISNULL(ReturnType, 0) <> 99
+GO
+-- The returns of a party and module, of a year (@Yr; all when none) and form (all when none), in the register's columns.
+CREATE PROCEDURE uspGetFilingDetail @CodeNo varchar(20), @SoftwareId int, @FormNo varchar(10) = NULL, @Yr varchar(10) = NULL AS
+SELECT autoReturnId, CodeNo, Yr, FormNo, QuarterNo, ReturnNo, ISNULL(ReturnType, 0) AS ReturnType, RetType, FilingDate, SNo, VerifyDate,
+    VerifySNo, FilledUnderSection, AssOrderDate, AssIncome, AmtRefundRecd, OrderPassedSection, CPCDate, Remark,
+    CASE QuarterNo WHEN 1 THEN '1st Quarter' WHEN 2 THEN '2nd Quarter' WHEN 3 THEN '3rd Quarter' WHEN 4 THEN '4th Quarter'
+        WHEN 5 THEN 'Yearly' WHEN 6 THEN 'April - September' WHEN 7 THEN 'October - March' ELSE CAST(QuarterNo AS varchar(10)) END AS Quarter,
+    CASE ModeOfFiling WHEN 2 THEN 'ED' WHEN 3 THEN 'EW' WHEN 4 THEN 'EV' ELSE 'P' END AS FilingMode,
+    CASE WHEN ISNULL(ReturnType, 0) = 99 THEN 0 ELSE 1 END AS revised, '' AS VPath
+FROM tblReturnFilingMaster
+WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND (ISNULL(@Yr, '') = '' OR Yr = @Yr)
+    AND (ISNULL(@FormNo, '') = '' OR FormNo = @FormNo)
+ORDER BY Yr, FormNo, QuarterNo, ReturnNo
+GO
+CREATE PROCEDURE RemoveFilingEntry @autoReturnId int AS
+DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @autoReturnId
+GO
+-- 'CancelReviseReturn': the last revision of the period goes; @NewReturnNo is the number left.
+CREATE PROCEDURE uspReturnFiling @QryType varchar(30), @CodeNo varchar(20) = NULL, @Quarter int = 5, @FormNo varchar(10) = NULL,
+    @Yr varchar(10) = NULL, @SoftwareId int = 0, @NewReturnNo int = 0 OUTPUT AS
+IF @QryType = 'CancelReviseReturn'
+BEGIN
+    DELETE FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @FormNo
+        AND QuarterNo = @Quarter AND ReturnNo > 1 AND ReturnNo = (SELECT MAX(ReturnNo) FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo
+        AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @FormNo AND QuarterNo = @Quarter)
+    SELECT @NewReturnNo = ISNULL(MAX(ReturnNo), 0) FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId
+        AND Yr = @Yr AND FormNo = @FormNo AND QuarterNo = @Quarter
+END
+GO
+-- A remark entry (ReturnType 99) removed from the register (@Qtype 6; @swid its row).
+CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0 AS
+IF @Qtype = 6
+    DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @swid AND ReturnType = 99
 GO
 -- Every party's addresses, for the client lists that match them to the parties.
 CREATE PROCEDURE getAddressRPT AS
