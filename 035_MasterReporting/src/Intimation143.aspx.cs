@@ -20,7 +20,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 
 public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     CalriMex.CommFunctions.frontEndFunctions frn;
 
     protected System.Web.UI.ScriptManager ScriptManager1;
@@ -939,7 +939,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
         Session["AssYear"] = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[5].Text;
 
         object[] o = new object[100];
-        o = (new Coffice()).GetClientDetail("Name", CodeNo, 0);
+        o = (new Pridedor()).GetClientDetail("Name", CodeNo, 0);
         Session["CName"] = o[9].ToString();
         Session["TStatus"] = Convert.ToInt32(o[25]);
 
@@ -957,7 +957,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
         Session["AssYear"] = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[5].Text;
         int Rowid = Convert.ToInt32(GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[7].Text);
         object[] o = new object[100];
-        o = (new Coffice()).GetClientDetail("Name", codeNo, 0);
+        o = (new Pridedor()).GetClientDetail("Name", codeNo, 0);
         Session["CName"] = o[9].ToString();
         Session["TStatus"] = Convert.ToInt32(o[25]);
 

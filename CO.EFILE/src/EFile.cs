@@ -42,5 +42,22 @@ namespace CO.EFILE
             using (var reader = new StreamReader(LastWebResponse.GetResponseStream()))
                 return reader.ReadToEnd();
         }
+
+        /// <summary>
+        /// Stand-in: the log-in to the income tax e-filing portal (an outside server that can't be had here; its address is
+        /// the setting IncomeTaxPortal: this machine). It refuses, with the reason in result.
+        /// </summary>
+        public bool Login(string userId, string password, string dob, string captcha, string lastHtml, CookieContainer cookies,
+            HttpWebResponse lastResponse, ref string result)
+        {
+            result = "The e-filing portal (" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + ") can't be reached from here.";
+            return false;
+        }
+
+        /// <summary>Stand-in: the portal's status of the returns filed for a year; with no portal it finds none.</summary>
+        public void ReturnFilledStatusLink_Click(string assYear, ref string result)
+        {
+            result = "";
+        }
     }
 }

@@ -98,5 +98,32 @@ namespace Tests.Part035
             Assert.Contains("Revised 1 Filed on Date:", result);
             Assert.Contains(">Revised 1<", result);
         }
+    
+        // The third intimation page lists the intimations of the year with the action taken on each, and those of one
+        // action when it is chosen.
+        [Fact]
+        public void ThirdIntimationPageListsTheIntimationsOfTheActionChosen()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, tax) VALUES ('IN1', 'Intimated Agreed', 1), ('IN2', 'Intimated Appealed', 1)", con).ExecuteNonQuery();
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, ActionCode, IntimationDate) VALUES " +
+                    "('IN1', 2023, 'CPC/2324/I/1', 'ITR-1', 1, '2023-09-01'), ('IN2', 2023, 'CPC/2324/I/2', 'ITR-2', 3, '2023-09-02')", con).ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/Master/OfficeAssistance/Intimation3.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Intimated Agreed", page);
+            Assert.Contains("Intimated Appealed", page);
+            Assert.Contains("02/09/2023", page);
+            page = Post(url, Form(page, "__EVENTTARGET", "DdlAssYear", "DdlAssYear", "0", "DDLItrTypes", "0", "Rdoopt", "Code", "Rdoopt2", "Code",
+                "DDLAction", "3", "Rdooption", "1"));
+            Assert.Contains("Intimated Appealed", page);
+            Assert.DoesNotContain("Intimated Agreed", page);
+        }
     }
 }
