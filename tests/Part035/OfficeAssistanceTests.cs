@@ -34,7 +34,8 @@ namespace Tests.Part035
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('AP1', 'Rectify Pending'), ('AP2', 'Rectify Disposed');" +
+                new SqlCommand("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('AP1', 'Rectify Pending', 'G54'), ('AP2', 'Rectify Disposed', NULL);" +
+                    "INSERT INTO pmgroup (grpno, groupnam) VALUES ('G54', 'Rectifiers Group');" +
                     "INSERT INTO tbl_ofs_Application154 (CodeNo, SwId, AssYear, WardName, WardNo, Range, FillingDate, CPC_RefNo, Rect_IsPDF, CPCStatus, Resp_Date, Remark)" +
                     " VALUES ('AP1', 0, 2022, 'Ward', '3(1)', 'R-2', '2023-01-10', 'CPC/77', 1, 1, '2023-02-01', 'sent twice');" +
                     "INSERT INTO tbl_ofs_Application154 (CodeNo, SwId, AssYear, WardName, WardNo, DisposalDate)" +
@@ -64,6 +65,12 @@ namespace Tests.Part035
             rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
             Assert.Contains("Rectify Disposed", rtf);
             Assert.DoesNotContain("Rectify Pending", rtf);
+
+            // By group: each group's row, then its applications numbered within it (the parties of no group first).
+            page = browser.DownloadString(url);
+            Post(url, Form(page, "RdoLst1", "3", "RdoLstall", "0", "RDOMODE", "0", "rdoacc", "0", "btnpreview", "Preview"));
+            rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Matches("Rectifiers Group[\\s\\S]*2\\.1\\.[\\s\\S]*Rectify Pending", rtf);
         }
     
         // A party's income-tax return entered in the return-filing register (e-filed, signed) and found there again on
