@@ -74,7 +74,7 @@ namespace Tests.Part035
         }
     
         // A party's income-tax return entered in the return-filing register (e-filed, signed) and found there again on
-        // opening the page; a second one of the same year is its first revision.
+        // opening the page; a second one of the same year is its first revision, which can be cancelled.
         [Fact]
         public void ReturnFiledIsKeptInTheRegisterAndASecondIsItsRevision()
         {
@@ -104,6 +104,14 @@ namespace Tests.Part035
                 "txtOrderPassed", "", "BtnSave", "Save"));
             Assert.Contains("Revised 1 Filed on Date:", result);
             Assert.Contains(">Revised 1<", result);
+
+            // The last revision cancelled: the original is the period's return again.
+            browser.FollowRedirects = false;
+            Post(url, Form(result, "DdlAssYear", "2023-2024", "RblForm", "----", "RblPeriod", "5", "BtnCancelRevise", "Cancel Last Revised"));
+            browser.FollowRedirects = true;
+            page = browser.DownloadString(url);
+            Assert.Contains("123456789012345", page);
+            Assert.DoesNotContain("223456789012345", page);
         }
     
         // The third intimation page lists the intimations of the year with the action taken on each, and those of one
