@@ -1562,7 +1562,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS Ta
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, d.tanno AS Tan
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, d.tanno AS Tan, p.gstin AS GSTIN
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -5275,6 +5275,129 @@ SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+GO
+-- The applications for rectification u/s 154 (74 for service tax, SwId 5) of a party, kept by
+-- ~/Master/OfficeAssistance/Application154.aspx; transfortype 2: brought from a departmental letter (TrId its document),
+-- 5: from a CPC acknowledgement. CPCStatus: 1 accepted, 2 rejected, 3 pending.
+CREATE TABLE tbl_ofs_Application154 (
+    AutoId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NULL, SwId int NULL, AssYear int NULL, WardName varchar(100) NULL,
+    Range varchar(100) NULL, WardNo varchar(50) NULL, FillingDate datetime NULL, DisposalDate datetime NULL, Remark varchar(500) NULL,
+    Bank_Corr_Date datetime NULL, Resp_Date datetime NULL, Resp_Detail varchar(500) NULL, Rect_RefNo varchar(50) NULL,
+    Rect_IsPDF bit NULL, CPC_RefNo varchar(50) NULL, CPC_Order_Date datetime NULL, CPCStatus int NULL, transfortype int NULL, TrId int NULL
+)
+GO
+-- Application154's list (@AutoId -1: the party's), one entry (@AutoId), its save (@AssYear given: new when @AutoId is 0)
+-- and its delete (@CodeNo '--1').
+CREATE PROCEDURE usp_ofs_Application154 @AutoId int = 0, @CodeNo varchar(20) = NULL, @SwId int = NULL, @AssYear int = NULL,
+    @WardName varchar(100) = NULL, @Range varchar(100) = NULL, @WardNo varchar(50) = NULL, @FillingDate datetime = NULL,
+    @DisposalDate datetime = NULL, @Remark varchar(500) = NULL, @Bank_Corr_Date datetime = NULL, @Resp_Date datetime = NULL,
+    @Resp_Detail varchar(500) = NULL, @Rect_RefNo varchar(50) = NULL, @Rect_IsPDF bit = 0, @CPC_RefNo varchar(50) = NULL,
+    @CPC_Order_Date datetime = NULL, @CPCStatus int = 0 AS
+IF @CodeNo = '--1'
+    DELETE FROM tbl_ofs_Application154 WHERE AutoId = @AutoId
+ELSE IF @AssYear IS NOT NULL AND ISNULL(@AutoId, 0) <= 0
+    INSERT INTO tbl_ofs_Application154 (CodeNo, SwId, AssYear, WardName, Range, WardNo, FillingDate, DisposalDate, Remark, Bank_Corr_Date,
+        Resp_Date, Resp_Detail, Rect_RefNo, Rect_IsPDF, CPC_RefNo, CPC_Order_Date, CPCStatus, transfortype)
+    VALUES (@CodeNo, @SwId, @AssYear, @WardName, @Range, @WardNo, @FillingDate, @DisposalDate, @Remark, @Bank_Corr_Date,
+        @Resp_Date, @Resp_Detail, @Rect_RefNo, @Rect_IsPDF, @CPC_RefNo, @CPC_Order_Date, @CPCStatus, 0)
+ELSE IF @AssYear IS NOT NULL
+    UPDATE tbl_ofs_Application154 SET AssYear = @AssYear, WardName = @WardName, Range = @Range, WardNo = @WardNo, FillingDate = @FillingDate,
+        DisposalDate = @DisposalDate, Remark = @Remark, Bank_Corr_Date = @Bank_Corr_Date, Resp_Date = @Resp_Date, Resp_Detail = @Resp_Detail,
+        Rect_RefNo = @Rect_RefNo, Rect_IsPDF = @Rect_IsPDF, CPC_RefNo = @CPC_RefNo, CPC_Order_Date = @CPC_Order_Date, CPCStatus = @CPCStatus
+    WHERE AutoId = @AutoId
+ELSE
+    SELECT AutoId, AssYear, WardName, WardNo, Range, FillingDate, Rect_IsPDF, DisposalDate, Remark, Bank_Corr_Date, Resp_Date, Resp_Detail,
+        Rect_RefNo, CPC_RefNo, CPC_Order_Date, CPCStatus, ISNULL(transfortype, 0) AS transfortype, ISNULL(TrId, 0) AS TrId
+    FROM tbl_ofs_Application154 WHERE (@AutoId = -1 AND CodeNo = @CodeNo AND ISNULL(SwId, 0) = ISNULL(@SwId, 0)) OR AutoId = @AutoId
+    ORDER BY AssYear, AutoId
+GO
+-- The applications u/s 154 report (clstaxprint.Print_ApplicationUN154_11): by code (@rid 0), name (1), of a ward (2),
+-- by group (3), of the groups in @GrpNo (4, a list), of the party @CodeNo (5); of a year (@AssYear, 0: all), a kind
+-- (@TranType, -1: all), a CPC status (@CPCStatus, 0: all) and a state (@RepFl: 0 all, 1 not disposed, 2 disposed, 3 bank
+-- detail changed, 4 bank correction sent, 5 response received).
+CREATE PROCEDURE usp_ofs_Application154Rpt @rid int = 0, @SwId int = 1, @AssYear int = 0, @TranType int = -1, @RepFl int = 0,
+    @CPCStatus int = 0, @CodeNo varchar(20) = NULL, @GrpNo varchar(1000) = NULL, @WardName varchar(100) = NULL,
+    @Range varchar(100) = NULL, @WardNo varchar(50) = NULL AS
+SELECT a.CodeNo, ISNULL(p.RefCodeNo, a.CodeNo) AS RefCodeno, ISNULL(p.name, '') AS name,
+    ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS gpname, a.AssYear, a.WardName, a.Range, a.WardNo, a.CPC_Order_Date, a.CPC_RefNo,
+    a.FillingDate, a.Rect_RefNo, a.Rect_IsPDF, a.Bank_Corr_Date, a.Resp_Date, a.Resp_Detail, a.Remark,
+    CASE a.CPCStatus WHEN 1 THEN 'Accepted' WHEN 2 THEN 'Rejected' WHEN 3 THEN 'Pending' ELSE '' END AS StatusName
+FROM tbl_ofs_Application154 a LEFT JOIN pmnam p ON p.codeno = a.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+WHERE ISNULL(a.SwId, 0) = ISNULL(@SwId, 0) AND (ISNULL(@AssYear, 0) = 0 OR a.AssYear = @AssYear)
+    AND (@TranType = -1 OR ISNULL(a.transfortype, 0) = @TranType) AND (@CPCStatus = 0 OR a.CPCStatus = @CPCStatus)
+    AND (@RepFl = 0 OR (@RepFl = 1 AND a.DisposalDate IS NULL) OR (@RepFl = 2 AND a.DisposalDate IS NOT NULL)
+        OR (@RepFl = 3 AND a.Rect_IsPDF = 1) OR (@RepFl = 4 AND a.Bank_Corr_Date IS NOT NULL) OR (@RepFl = 5 AND a.Resp_Date IS NOT NULL))
+    AND (@rid <> 5 OR a.CodeNo = @CodeNo)
+    AND (@rid <> 4 OR CHARINDEX(',' + ISNULL(p.GRPNO, '') + ',', ',' + REPLACE(REPLACE(@GrpNo, '''', ''), ' ', '') + ',') > 0)
+    AND (@rid <> 2 OR ((ISNULL(@WardName, '') = '' OR a.WardName = @WardName) AND (ISNULL(@Range, '') = '' OR a.Range = @Range)
+        AND (ISNULL(@WardNo, '') = '' OR a.WardNo = @WardNo)))
+ORDER BY CASE WHEN @rid IN (3, 4) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rid = 1 THEN p.name ELSE a.CodeNo END, a.AssYear
+GO
+-- The returns filed (ReturnFilingFormNw, ClsReturnFilingEntry; the tax years' databases name it as a synonym): one row a
+-- return of a party, module (SoftwareId), year, form and period (QuarterNo; 5 yearly); ReturnNo 1 the original, 2 on the
+-- revisions; ModeOfFiling 1 paper, 2 e-filed signed, 3 e-filed not signed (verified by VerifyDate/VerifySNo), 4 e-verified;
+-- ReturnType 99 a remark entry (no return).
+CREATE TABLE tblReturnFilingMaster (
+    autoReturnId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NULL,
+    FormNo varchar(10) NULL, QuarterNo int NULL, ReturnNo int NULL, ReturnType int NULL, RetType int NULL, FilingDate datetime NULL,
+    SNo varchar(50) NULL, ModeOfFiling int NULL, VerifyDate datetime NULL, VerifySNo varchar(50) NULL, FilledUnderSection varchar(50) NULL,
+    AssOrderDate datetime NULL, AssIncome decimal(18, 2) NULL, AmtRefundRecd decimal(18, 2) NULL, OrderPassedSection varchar(50) NULL,
+    CPCDate datetime NULL, Remark varchar(500) NULL, UserId int NULL, userIp varchar(50) NULL, PDFCreated bit NULL
+)
+GO
+-- A return saved: 'Update' changes the row @autoReturnId; otherwise a new return of its period, numbered after the last
+-- ('InsertCheck', an import's, adds none when the acknowledgement is there already).
+CREATE PROCEDURE InsertFilingEntry @CodeNo varchar(20), @Quarter int = 5, @SoftwareId int, @ReturnType int = 0, @FilingDate datetime = NULL,
+    @SNo varchar(50) = NULL, @ModeOfFiling int = 1, @VerifyDate datetime = NULL, @VerifySNo varchar(50) = NULL,
+    @FilledUnderSection varchar(50) = NULL, @autoReturnId int = 0, @FormNo varchar(10) = '----', @OperationType varchar(20) = 'Insert',
+    @Yr varchar(10) = NULL, @AssOrderDate datetime = NULL, @AssIncome decimal(18, 2) = 0, @AmtRefundRecd decimal(18, 2) = 0,
+    @OrderPassedSection varchar(50) = NULL, @CPCDate datetime = NULL, @RetType int = 0, @UserId int = NULL, @userIp varchar(50) = NULL AS
+IF @OperationType = 'Update'
+    UPDATE tblReturnFilingMaster SET FilingDate = @FilingDate, SNo = @SNo, ModeOfFiling = @ModeOfFiling, VerifyDate = @VerifyDate,
+        VerifySNo = @VerifySNo, FilledUnderSection = @FilledUnderSection, AssOrderDate = @AssOrderDate, AssIncome = @AssIncome,
+        AmtRefundRecd = @AmtRefundRecd, OrderPassedSection = @OrderPassedSection, CPCDate = @CPCDate, RetType = @RetType, UserId = @UserId
+    WHERE autoReturnId = @autoReturnId
+ELSE IF NOT (@OperationType = 'InsertCheck' AND EXISTS (SELECT 1 FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo
+        AND SoftwareId = @SoftwareId AND Yr = @Yr AND SNo = @SNo))
+    INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, ReturnType, RetType, FilingDate, SNo, ModeOfFiling,
+        VerifyDate, VerifySNo, FilledUnderSection, AssOrderDate, AssIncome, AmtRefundRecd, OrderPassedSection, CPCDate, UserId, userIp)
+    SELECT @CodeNo, @SoftwareId, @Yr, @FormNo, @Quarter, ISNULL(MAX(ReturnNo), 0) + 1, @ReturnType, @RetType, @FilingDate, @SNo, @ModeOfFiling,
+        @VerifyDate, @VerifySNo, @FilledUnderSection, @AssOrderDate, @AssIncome, @AmtRefundRecd, @OrderPassedSection, @CPCDate, @UserId, @userIp
+    FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @FormNo
+        AND QuarterNo = @Quarter AND ISNULL(ReturnType, 0) <> 99
+GO
+-- The returns of a party and module, of a year (@Yr; all when none) and form (all when none), in the register's columns.
+CREATE PROCEDURE uspGetFilingDetail @CodeNo varchar(20), @SoftwareId int, @FormNo varchar(10) = NULL, @Yr varchar(10) = NULL AS
+SELECT autoReturnId, CodeNo, Yr, FormNo, QuarterNo, ReturnNo, ISNULL(ReturnType, 0) AS ReturnType, RetType, FilingDate, SNo, VerifyDate,
+    VerifySNo, FilledUnderSection, AssOrderDate, AssIncome, AmtRefundRecd, OrderPassedSection, CPCDate, Remark,
+    CASE QuarterNo WHEN 1 THEN '1st Quarter' WHEN 2 THEN '2nd Quarter' WHEN 3 THEN '3rd Quarter' WHEN 4 THEN '4th Quarter'
+        WHEN 5 THEN 'Yearly' WHEN 6 THEN 'April - September' WHEN 7 THEN 'October - March' ELSE CAST(QuarterNo AS varchar(10)) END AS Quarter,
+    CASE ModeOfFiling WHEN 2 THEN 'ED' WHEN 3 THEN 'EW' WHEN 4 THEN 'EV' ELSE 'P' END AS FilingMode,
+    CASE WHEN ISNULL(ReturnType, 0) = 99 THEN 0 ELSE 1 END AS revised, '' AS VPath
+FROM tblReturnFilingMaster
+WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND (ISNULL(@Yr, '') = '' OR Yr = @Yr)
+    AND (ISNULL(@FormNo, '') = '' OR FormNo = @FormNo)
+ORDER BY Yr, FormNo, QuarterNo, ReturnNo
+GO
+CREATE PROCEDURE RemoveFilingEntry @autoReturnId int AS
+DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @autoReturnId
+GO
+-- 'CancelReviseReturn': the last revision of the period goes; @NewReturnNo is the number left.
+CREATE PROCEDURE uspReturnFiling @QryType varchar(30), @CodeNo varchar(20) = NULL, @Quarter int = 5, @FormNo varchar(10) = NULL,
+    @Yr varchar(10) = NULL, @SoftwareId int = 0, @NewReturnNo int = 0 OUTPUT AS
+IF @QryType = 'CancelReviseReturn'
+BEGIN
+    DELETE FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @FormNo
+        AND QuarterNo = @Quarter AND ReturnNo > 1 AND ReturnNo = (SELECT MAX(ReturnNo) FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo
+        AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @FormNo AND QuarterNo = @Quarter)
+    SELECT @NewReturnNo = ISNULL(MAX(ReturnNo), 0) FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId
+        AND Yr = @Yr AND FormNo = @FormNo AND QuarterNo = @Quarter
+END
+GO
+-- A remark entry (ReturnType 99) removed from the register (@Qtype 6; @swid its row).
+CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0 AS
+IF @Qtype = 6
+    DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @swid AND ReturnType = 99
 GO
 -- Every party's addresses, for the client lists that match them to the parties.
 CREATE PROCEDURE getAddressRPT AS
