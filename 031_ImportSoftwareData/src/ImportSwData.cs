@@ -64,10 +64,11 @@ namespace ImportSoftwareData
         #region MySql Setup
 
         #region Get Mysql database list
-        public DataTable GetMySqlDbList(string UserId, string Password)
+        public static DataTable GetMySqlDbList(string UserId, string Password)
         {
             // This connects to the local MySQL server's "mysql" schema, and only to list the
-            // databases visible to the given login.
+            // databases visible to the given login. Static: it needs none of the class's OLE DB
+            // connections (which Mono cannot make, their finalizers ending the process).
             MySqlConnection myconnection = new MySqlConnection("Database=mysql;Data Source=localhost;password=" + Password + ";User ID=" + UserId);
             myconnection.Open();
             MySqlCommand myCommand = new MySqlCommand("Show Databases", myconnection);

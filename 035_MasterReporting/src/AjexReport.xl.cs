@@ -1,8 +1,9 @@
 using System;
 using System.Data;
 
-// The actions of the report page that no file holds: each hands the request's choices on to the print of
-// clstaxprint that the report's own page calls (or, for the lists kept as workbooks, to the page's sheet helpers).
+// The actions of the report page that no file holds: each hands the request's choices, under the names the page's own
+// actions 14 and 16 read (year, RdoLst1, alpha, prn, swstr), on to the print of clstaxprint that the report's own page
+// calls (or, for the lists kept as workbooks, to the page's sheet helpers).
 public partial class Master_Reports_AjexReport
 {
     private string Prm(string name, string dflt = "") { return nvc[name] ?? dflt; }
@@ -19,12 +20,12 @@ public partial class Master_Reports_AjexReport
 
     private void ClientWiseReport()
     {
-        SendRtf(new MasterReporting.clstaxprint().Print_ClientWisereport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", Prm("swstr"), false, Convert.ToInt16(Prm("busflag", "0"))));
+        SendRtf(new MasterReporting.clstaxprint().Print_ClientWisereport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", Prm("swstr"), false, 0));
     }
 
     private void ClientWiseReportpan()
     {
-        SendRtf(new MasterReporting.clstaxprint().Print_PanListeport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "1")), Prm("alpha"), false, Convert.ToInt16(Prm("allote", "1")), Prm("swstr"), false, Convert.ToInt16(Prm("busflag", "0"))));
+        SendRtf(new MasterReporting.clstaxprint().Print_PanListeport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "1")), Prm("alpha"), false, 1, Prm("swstr"), false, 0));
     }
 
     private void print_AppealForm35()
@@ -50,7 +51,17 @@ public partial class Master_Reports_AjexReport
         SendSheet(new CalriMex.CommFunctions.dataConnSQL(CalriMex.CommFunctions.sSoftwares.All).FillDataset("uspGetAllBank", "@QryType", 1).Tables[0], "BankList");
     }
 
-    private void print_DirectorDetailExcel() { SendSheet(GetTrusteeData(), "DirectorDetail"); }
+    // The directors of the party in the session (UspPartner's rows for its status, as the partners' page loads them), their
+    // designations named.
+    private void print_DirectorDetailExcel()
+    {
+        DataTable dt = ((DataSet)new CalriMex.Function.GF(0).ExecuteSP(CalriMex.Function.GF.RetType.ds, "UspPartner", "@ClientId~@Status~@QryType~@AssYear",
+            DbType.String, Request.QueryString["codeno"] ?? Session["TCodeNo"].ToString(), 0, DbType.Int32, Convert.ToInt32(Session["TStatus"]), 0,
+            DbType.String, "Select", 0, DbType.Int32, Convert.ToInt32(Session["AssYear"]), 0)).Tables[0];
+        foreach (DataRow r in dt.Rows)
+            if (getDesignation(r["Designation"].ToString()) != "") r["Designation"] = getDesignation(r["Designation"].ToString());
+        SendSheet(dt, "DirectorDetail");
+    }
 
     private void print_TrusteeExcel() { SendSheet(GetTrusteeData(), "Trustee"); }
 

@@ -646,8 +646,7 @@ public partial class Master_ImportMasters_ImportFromTaxXML : System.Web.UI.Page
     }
     private void FillMySqlDB(string UserName, string Password)
     {
-        ImportSoftwareData.ImportSwData ImpSWData = new ImportSoftwareData.ImportSwData();
-        DataTable dt = ImpSWData.GetMySqlDbList(UserName, Password);
+        DataTable dt = ImportSoftwareData.ImportSwData.GetMySqlDbList(UserName, Password);
         ddlMySqlDB.DataTextField = "Database";
         ddlMySqlDB.DataValueField = "Database";
         ddlMySqlDB.DataSource = dt;

@@ -184,6 +184,17 @@ namespace Tests.Part035
             }
         }
 
+        // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
+        // (031's ImportSwData lists them without making the OLE DB connections Mono lacks).
+        [Fact]
+        public void MySqlChoiceListsTheServersDatabases()
+        {
+            MySql("CREATE DATABASE IF NOT EXISTS geniuslist1");
+            string page = Body(() => browser.DownloadString(app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8592")));
+            Assert.Contains("Software 50", page);
+            Assert.Contains(">geniuslist1</option>", page);
+        }
+
         // The choice of the package and its data (ImportFromTaxXML, Kitret's VAT data): the folder typed is handed on to
         // the party selection page in the encrypted query string.
         [Fact]

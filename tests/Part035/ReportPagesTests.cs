@@ -175,5 +175,26 @@ namespace Tests.Part035
             Assert.DoesNotContain("Filed Party", rtf);
             Assert.DoesNotContain("Tds Pending", rtf);
         }
+
+        // The appeals in Form 35 filed for the year (Action=15): the forms of the year with an acknowledgement, by code.
+        [Fact]
+        public void AppealsFiledInTheYearComeAsTheReport()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES ('AF1', 'Appeal Filed', '01'), ('AF2', 'Appeal Drafted', '01'), ('AF3', 'Old Appeal', '01');" +
+                    "INSERT INTO tbl_itf_Form35 (SrNo, PartyCode, AssYear, Ackno, Dateoffiling) VALUES (9101, 'AF1', 2022, 'ACK35991', '2022-09-10')," +
+                    " (9102, 'AF2', 2022, NULL, NULL), (9103, 'AF3', 2021, 'ACK35000', '2021-08-01')", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/Reports.aspx"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/AjexReport.aspx?Action=15&year=2022&RdoLst1=0"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Appeal Filed", rtf);
+            Assert.Contains("ACK35991", rtf);
+            Assert.DoesNotContain("Appeal Drafted", rtf);
+            Assert.DoesNotContain("Old Appeal", rtf);
+        }
     }
 }

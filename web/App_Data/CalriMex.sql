@@ -1671,11 +1671,13 @@ ELSE IF @Qtype = 808
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
--- The trustees (and partners) of a party (frmTrustee: @Status 8), by assessment year.
+-- The trustees (and partners) of a party (frmTrustee: @Status 8), by assessment year; a company's directors (@Status 12
+-- to 14) also have a designation, dates of joining and retiring, DIN and country.
 CREATE TABLE tbl_Mst_Partner (
     ClientId varchar(20) NOT NULL, Status int NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
     TName varchar(200) NULL, TPan varchar(10) NULL, TCode varchar(20) NULL, PRAdd varchar(500) NULL, PRcity varchar(100) NULL,
-    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL
+    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL,
+    Designation varchar(10) NULL, JoinDate datetime NULL, RetireDate datetime NULL, PRLlpId varchar(20) NULL, Country varchar(100) NULL, CountryCode varchar(10) NULL
 )
 GO
 -- The value of attribute @name in @row (one element of DataSet XML written as attributes, entities decoded), NULL when absent.
@@ -1690,13 +1692,18 @@ BEGIN
     SET @value = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@row, @p, @e - @p), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&')
 END
 GO
--- @QryType Select: the rows kept; InsertTrustee: the rows of @gridList (<TblTrustee TName=".." .../> elements) replace them,
+-- @QryType Select: the rows kept (a company's directors in the columns of the partners' page's director grid);
+-- InsertTrustee: the rows of @gridList (<TblTrustee TName=".." .../> elements) replace them,
 -- answering their count.
 CREATE PROCEDURE UspPartner @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @gridList text = NULL, @AssYear int = 0 AS
 SET NOCOUNT ON
 DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @n int
 DECLARE @name varchar(200), @pan varchar(10), @code varchar(20), @add varchar(500), @city varchar(100), @state varchar(10), @pin varchar(10), @aadhar varchar(20)
-IF @QryType = 'Select'
+IF @QryType = 'Select' AND @Status IN (12, 13, 14)
+    SELECT SrNo, Designation, TName AS Name, TCode AS Code, TPan AS Pan, PRAdd AS Address, PRcity AS City, PRState AS StateCode,
+        PRpin AS PinCode, JoinDate, RetireDate, PRLlpId, prAadhar, Country, CountryCode FROM tbl_Mst_Partner
+    WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
+ELSE IF @QryType = 'Select'
     SELECT TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar FROM tbl_Mst_Partner
     WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
 ELSE IF @QryType = 'InsertTrustee'
@@ -5244,6 +5251,34 @@ SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
+GO
+-- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
+-- one row a return (clstaxprint.Print_ReturnFiledReport); by code, name (@rtptp 1), filing date (2), names starting with
+-- @alpha (3, 8), filed between @fromdate and @todate (6).
+CREATE PROCEDURE usp_Mst_GetReturnFiledRPT @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
+    @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
+    @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @fromdate varchar(30) = NULL, @todate varchar(30) = NULL,
+    @bid int = 0, @nOffline int = 0 AS
+SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, NULL AS modeoffiling, ISNULL(p.statu, '') AS Statu,
+    f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.AckNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
+    NULL AS cpcdate, '' AS formno, '' AS username, '' AS userip
+FROM tbl_Mst_ReturnFiled f INNER JOIN pmnam p ON p.codeno = f.codeno LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftNo
+WHERE f.yr = @yr AND CHARINDEX(',' + CAST(f.SoftNo AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
+    AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
+    AND (@rtptp <> 6 OR f.FilingDate BETWEEN @fromdate AND @todate)
+ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
+GO
+-- The appeals in Form 35 filed for the year @yr ('2022-2023'): the forms of 034's Form 35 page with an acknowledgement,
+-- their filing date and acknowledgement (clstaxprint.Print_ReturnFiledReportform35, which sorts them); names starting with
+-- @alpha (@rtptp 3), filed between @fromdate and @todate (6).
+CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_35 @UserId int = 1, @rtptp int = 0, @yr varchar(10) = '', @alpha varchar(100) = NULL,
+    @fromdate varchar(30) = NULL, @todate varchar(30) = NULL AS
+SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.statu, '') AS Statu, f.Dateoffiling AS FilingDate,
+    f.Ackno AS FilingTranNo
+FROM tbl_itf_Form35 f INNER JOIN pmnam p ON p.codeno = f.PartyCode
+WHERE f.AssYear = CAST(LEFT(@yr, 4) AS int) AND ISNULL(f.Ackno, '') <> ''
+    AND (@rtptp <> 3 OR p.name LIKE ISNULL(@alpha, '') + '%')
+    AND (@rtptp <> 6 OR f.Dateoffiling BETWEEN @fromdate AND @todate)
 GO
 -- Every party's addresses, for the client lists that match them to the parties.
 CREATE PROCEDURE getAddressRPT AS
