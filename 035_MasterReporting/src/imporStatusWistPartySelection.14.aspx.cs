@@ -595,7 +595,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                     ReturnCodeNo = CC.SaveClientDetailsHUF(strAction, CodeNo, 6, Status.ToString().Trim(), Stat1,
                                         "", Name,
                                         "", Name, "",
-                                        "", PAN, TAN, Ctaxrgno, Ctaxrgno, "", Name3,
+                                        "", PAN, TAN, Ctaxrgno, Ctaxrgno, "", "", Name3,
                                         "", Desig, "");
                                 }
                                 else
@@ -606,7 +606,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                                         "", Name,
                                         "", Name, "",
                                        "", PAN, TAN, Ctaxrgno, Ctaxrgno,
-                                       "", Name3, "", Desig, "", "", "", "", "", "", 0, "", "", "", "");
+                                       "", "", Name3, "", Desig, "", "", "", "", "", "", 0, "", "", "", "");
                                     }
                         }
                         else

@@ -13,7 +13,6 @@ using System.Net;
 using System.Diagnostics;
 using System.Threading;
 
-using Ng.Services;
 
 using Newtonsoft.Json;
 using System.Data.OleDb;
@@ -21,7 +20,6 @@ using System.Data.SqlTypes;
 using System.Net.Security;
 using Ionic.Zip;
 using Microsoft.Win32;
-using CA1.BizCas_client;
 
 
 
@@ -579,7 +577,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                         wc.DownloadFile("http://vendor.example/download/CmptComputax.zip", serverVaribleImport);
                         wc.Dispose();
 
-                        var zip = Ionic.Zip.ZipFile.Read(File.ReadAllBytes(serverVaribleImport));
+                        var zip = Ionic.Zip.ZipFile.Read(new MemoryStream(File.ReadAllBytes(serverVaribleImport)));
                         try
                         {
                             foreach (var e in zip)

@@ -13,7 +13,6 @@ using CalriMex.ClientCreation;
 using CalriMex.CommFunctions;
 using ImportSoftwareData;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CommonControls;
 using CalriMex.Function;
 
 

@@ -8,12 +8,8 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using ImportSoftwareData;
-using TDS;
 using CalriMex.Function;
-using OfficeOpenXml;
 using System.IO;
-using AutomationCommonClass;
-using ImportBalanceData;
 using Microsoft.Win32;
 public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelection : System.Web.UI.Page
 {

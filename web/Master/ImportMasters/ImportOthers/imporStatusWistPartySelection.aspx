@@ -1,0 +1,48 @@
+<%@ Page Language="C#" Inherits="Master_ImportMasters_ImportOthers_imporStatusWistPartySelection" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Import Parties</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Panel ID="Panel1" runat="server">
+        Import <asp:Label ID="lblImportType" runat="server" />
+        <asp:Label ID="lblTotalNoOfRec" runat="server" />
+        <asp:Label ID="Label1" runat="server" />
+        <asp:RadioButtonList ID="rdBtnTanPan" runat="server" RepeatDirection="Horizontal" AutoPostBack="true" OnSelectedIndexChanged="rdBtnTanPan_SelectedIndexChanged">
+            <asp:ListItem Value="1" Selected="True">Match by PAN</asp:ListItem><asp:ListItem Value="2">Match by TAN</asp:ListItem>
+        </asp:RadioButtonList>
+        <asp:CheckBox ID="ChkUpdatePmNam" runat="server" Text="Update existing parties" AutoPostBack="true" OnCheckedChanged="ChkUpdatePmNam_CheckedChanged" />
+        <asp:CheckBox ID="ChkUpdateNameInBussNm" runat="server" Text="Keep the name as business name" />
+        <asp:CheckBox ID="ChkTrans" runat="server" Text="Import transactions" />
+        <asp:CheckBox ID="ChkDataAlreadyImported" runat="server" Text="Data already imported" />
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" OnRowDataBound="GridView1_RowDataBound">
+            <Columns>
+                <asp:TemplateField><ItemTemplate> <asp:CheckBox ID="CheckBox1" runat="server" Checked="true" /> <asp:Label ID="lbnFl" runat="server" Text='<%# Eval("IdName") %>' /> </ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Code"><ItemTemplate> <asp:TextBox ID="TextBox1" runat="server" /> <asp:TextBox ID="txtCodeDbExist" runat="server" style="display:none" /> <asp:TextBox ID="txt_Code1" runat="server" style="display:none" /> </ItemTemplate></asp:TemplateField>
+                <asp:BoundField DataField="Name" HeaderText="Name" />
+                <asp:BoundField DataField="PAN" HeaderText="PAN" />
+                <asp:BoundField DataField="Address" HeaderText="Address" />
+                <asp:TemplateField HeaderText="Status"><ItemTemplate> <asp:DropDownList ID="DrpDwnStatusLst" runat="server">
+                    <asp:ListItem Value=""></asp:ListItem><asp:ListItem Value="01">[01] Individual</asp:ListItem><asp:ListItem Value="03">[03] H.U.F.</asp:ListItem>
+                    <asp:ListItem Value="05">[05] Firm</asp:ListItem><asp:ListItem Value="07">[07] AOP</asp:ListItem><asp:ListItem Value="08">[08] AOP Trust</asp:ListItem>
+                    <asp:ListItem Value="09">[09] Body Of Individual</asp:ListItem><asp:ListItem Value="10">[10] Artificial Jurdicial Person</asp:ListItem>
+                    <asp:ListItem Value="11">[11] Co-Operative Society</asp:ListItem><asp:ListItem Value="12">[12] Company Public Interested</asp:ListItem>
+                    <asp:ListItem Value="13">[13] Company Public Not Interested</asp:ListItem><asp:ListItem Value="14">[14] Company Private</asp:ListItem>
+                    <asp:ListItem Value="16">[16] Local Authority</asp:ListItem></asp:DropDownList>
+                    <asp:HiddenField ID="HdnPCode" runat="server" Value='<%# Eval("IdName") %>' /> <asp:HiddenField ID="HdnCode4Pan" runat="server" />
+                    <asp:HiddenField ID="hdnStatusOrCompanyType" runat="server" /> <asp:HiddenField ID="hdnSubStatus" runat="server" />
+                    <asp:HiddenField ID="hdnXmlForm" runat="server" /> <asp:HiddenField ID="hdnFilingDate" runat="server" /> </ItemTemplate></asp:TemplateField>
+                <asp:BoundField DataField="TAN" HeaderText="TAN" />
+                <asp:TemplateField HeaderText="Year"><ItemTemplate></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Password"><ItemTemplate> <asp:TextBox ID="txtPassword" runat="server" /> </ItemTemplate></asp:TemplateField>
+            </Columns>
+        </asp:GridView>
+        <asp:HiddenField ID="hdnfolderpath" runat="server" />
+        <asp:HiddenField ID="hdnIsItrTag" runat="server" />
+        <asp:HiddenField ID="hdnExitFrom" runat="server" />
+        <asp:Button ID="btnOK" runat="server" Text="OK" OnClick="btnOK_Click" />
+        <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
+        </asp:Panel>
+    </form>
+</body>
+</html>
