@@ -184,6 +184,36 @@ namespace Tests.Part035
             }
         }
 
+        // Genius TDS (imporStatusWistPartySelection, "software26"): the deductors of its MySQL database listed, the one
+        // ticked imported under the code typed, of the status chosen, with its address.
+        [Fact]
+        public void GeniusTdsDeductorsAreListedAndTheOneTickedImported()
+        {
+            MySql("DROP DATABASE IF EXISTS geniustds1; CREATE DATABASE geniustds1; USE geniustds1;" +
+                "CREATE TABLE deductor (code varchar(10), name varchar(60), name1 varchar(60), fname varchar(60), PanNo varchar(10), tanno varchar(10)," +
+                " Flat varchar(20), Building varchar(40), Street varchar(40), Area varchar(40), City varchar(40), State varchar(40), Pin varchar(6)," +
+                " Flat1 varchar(20), Building1 varchar(40), Street1 varchar(40), Area1 varchar(40), City1 varchar(40), State1 varchar(40), Pin1 varchar(6)," +
+                " STDCode varchar(6), Phone_nos varchar(12), mobile varchar(12), fax_nos varchar(12), Email varchar(60), Designation varchar(30)," +
+                " tds_Circle varchar(30), DedType varchar(10), PAOCode varchar(10), DDOCode varchar(10), MinisNM varchar(40), MinisOthNM varchar(40)," +
+                " PAORegNo varchar(10), DDORegNo varchar(10));" +
+                "CREATE TABLE deductee (code varchar(10), FormNo varchar(5), DedName varchar(60), DedFName varchar(60), DedPan varchar(10));" +
+                "INSERT INTO deductor (code, name, PanNo, tanno, Flat1, Street1, City1, State1, Pin1, Email) VALUES" +
+                " ('D1', 'ROHIT TRADING CO', 'AAAFR2222K', 'BPLR12345E', '7', 'Station Road', 'Bhopal', 'Madhya Pradesh', '462001', 'rt@example.in')," +
+                " ('D2', 'SUMAN STORES', 'AAAFS3333K', 'BPLS12345E', '', '', 'Indore', '', '', '')");
+
+            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software26&folderpath=geniustds1"));
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("ROHIT TRADING CO", page);
+            Assert.Contains("AAAFS3333K", page);
+
+            // Rows in the order listed (by name): Rohit first; only he is ticked.
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$CheckBox1", "on", "GridView1$ctl02$TextBox1", "GT1",
+                "GridView1$ctl02$DrpDwnStatusLst", "05", "GridView1$ctl03$TextBox1", "GT2", "GridView1$ctl03$DrpDwnStatusLst", "05", "btnOK", "OK"))));
+
+            Assert.Equal("ROHIT TRADING CO|AAAFR2222K|Bhopal", Party("GT1"));
+            Assert.Equal("", Party("GT2"));
+        }
+
         // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
         // (031's ImportSwData lists them without making the OLE DB connections Mono lacks).
         [Fact]

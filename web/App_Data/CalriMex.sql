@@ -5225,6 +5225,13 @@ CREATE TABLE tbl_Mst_ReturnFiled (
     codeno varchar(20) NOT NULL, SoftNo int NOT NULL, yr varchar(10) NOT NULL, FilingDate datetime NULL, AckNo varchar(50) NULL
 )
 GO
+-- The returns filed by the parties (the tax module's filing register: one row a return of a software and year, '2022-2023'),
+-- which the import pages match by PAN (imporStatusWistPartySelection's filing dates).
+CREATE TABLE tblReturnFilingMaster (
+    CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NOT NULL, SNo int NULL, ReturnNo int NULL, FilingDate datetime NULL,
+    Revised bit NULL, EVCType varchar(10) NULL, PDFCreated bit NULL
+)
+GO
 -- The pending-return report (clstaxprint.Print_ReturnPendingReport): the parties of the modules flagged (@tax, @tds, ...)
 -- with no return filed for the year @yr, each with its contact person and phones; by code, name (@rtptp 1), names
 -- starting with @alpha (2), or group (3, 4). Tables 1 to 6 are the contacts of the modules that replace the party's own.

@@ -16,3 +16,36 @@ INSERT INTO tbl_tds_Section (SectionId, SectionCode, SectionName, FormNo) VALUES
 INSERT INTO tbl_tds_Section (SectionId, SectionCode, SectionName, FormNo) VALUES (2, '194 C', '94C - Payments to contractors', '26Q')
 INSERT INTO tbl_tds_Section (SectionId, SectionCode, SectionName, FormNo) VALUES (3, '194 J', '94J - Fees for professional or technical services', '26Q')
 GO
+-- A deductor's further details (031 ImportCommonTDS.ImportAdditionalInfo, the imports from other TDS packages): its
+-- responsible person, address, deductor type and government codes; @QryTyp 3 keeps them (replacing the deductor's row).
+CREATE TABLE tbl_tds_DeductorAddtionalInfo (
+    DeductorCode varchar(20) NOT NULL, TcsNo varchar(20) NULL, AoCode varchar(20) NULL, Ward varchar(50) NULL, RetFillPlc varchar(50) NULL,
+    DeductorTyp varchar(5) NULL, Govt int NULL, DeductorAddChange int NULL, RespPrsnNm varchar(100) NULL, RespPrsnFather varchar(100) NULL,
+    FlatNo varchar(50) NULL, BuildNo varchar(50) NULL, Road varchar(50) NULL, Locality varchar(50) NULL, Place varchar(50) NULL, City varchar(50) NULL,
+    StateCode int NULL, PinCode int NULL, Email varchar(100) NULL, StdCode varchar(10) NULL, Phone varchar(20) NULL, Mobile varchar(20) NULL,
+    Desig varchar(50) NULL, CIT_Address varchar(200) NULL, Cit_City varchar(50) NULL, Cit_Pin varchar(10) NULL, ResState varchar(10) NULL,
+    ResPin varchar(10) NULL, MinistryCode varchar(10) NULL, MinistryOthr varchar(100) NULL, PAOCode varchar(20) NULL, DDOCode varchar(20) NULL,
+    PAORegNo varchar(20) NULL, DDORegNo varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_tds_DeductorAddiInfo @QryTyp int, @DeductorCode varchar(20), @TcsNo varchar(20) = NULL, @AoCode varchar(20) = NULL,
+    @Ward varchar(50) = NULL, @RetFillPlc varchar(50) = NULL, @DeductorTyp varchar(5) = NULL, @Govt int = 0, @DeductorAddChange int = 0,
+    @RespPrsnNm varchar(100) = NULL, @RespPrsnFather varchar(100) = NULL, @FlatNo varchar(50) = NULL, @Road varchar(50) = NULL,
+    @Locality varchar(50) = NULL, @Place varchar(50) = NULL, @BuildNo varchar(50) = NULL, @City varchar(50) = NULL, @StateCode int = NULL,
+    @PinCode int = NULL, @Email varchar(100) = NULL, @StdCode varchar(10) = NULL, @Phone varchar(20) = NULL, @Desig varchar(50) = NULL,
+    @CIT_Address varchar(200) = NULL, @Cit_City varchar(50) = NULL, @Cit_Pin varchar(10) = NULL, @ResState varchar(10) = NULL,
+    @ResPin varchar(10) = NULL, @MinistryCode varchar(10) = NULL, @MinistryOthr varchar(100) = NULL, @PAOCode varchar(20) = NULL,
+    @DDOCode varchar(20) = NULL, @PAORegNo varchar(20) = NULL, @DDORegNo varchar(20) = NULL, @Mobile varchar(20) = NULL AS
+IF @QryTyp = 3
+BEGIN
+    DELETE FROM tbl_tds_DeductorAddtionalInfo WHERE DeductorCode = @DeductorCode
+    INSERT INTO tbl_tds_DeductorAddtionalInfo (DeductorCode, TcsNo, AoCode, Ward, RetFillPlc, DeductorTyp, Govt, DeductorAddChange, RespPrsnNm,
+        RespPrsnFather, FlatNo, BuildNo, Road, Locality, Place, City, StateCode, PinCode, Email, StdCode, Phone, Mobile, Desig, CIT_Address, Cit_City,
+        Cit_Pin, ResState, ResPin, MinistryCode, MinistryOthr, PAOCode, DDOCode, PAORegNo, DDORegNo)
+    VALUES (@DeductorCode, @TcsNo, @AoCode, @Ward, @RetFillPlc, @DeductorTyp, @Govt, @DeductorAddChange, @RespPrsnNm, @RespPrsnFather, @FlatNo,
+        @BuildNo, @Road, @Locality, @Place, @City, @StateCode, @PinCode, @Email, @StdCode, @Phone, @Mobile, @Desig, @CIT_Address, @Cit_City,
+        @Cit_Pin, @ResState, @ResPin, @MinistryCode, @MinistryOthr, @PAOCode, @DDOCode, @PAORegNo, @DDORegNo)
+END
+ELSE
+    SELECT * FROM tbl_tds_DeductorAddtionalInfo WHERE DeductorCode = @DeductorCode
+GO
