@@ -1671,11 +1671,13 @@ ELSE IF @Qtype = 808
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
--- The trustees (and partners) of a party (frmTrustee: @Status 8), by assessment year.
+-- The trustees (and partners) of a party (frmTrustee: @Status 8), by assessment year; a company's directors (@Status 12
+-- to 14) also have a designation, dates of joining and retiring, DIN and country.
 CREATE TABLE tbl_Mst_Partner (
     ClientId varchar(20) NOT NULL, Status int NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
     TName varchar(200) NULL, TPan varchar(10) NULL, TCode varchar(20) NULL, PRAdd varchar(500) NULL, PRcity varchar(100) NULL,
-    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL
+    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL,
+    Designation varchar(10) NULL, JoinDate datetime NULL, RetireDate datetime NULL, PRLlpId varchar(20) NULL, Country varchar(100) NULL, CountryCode varchar(10) NULL
 )
 GO
 -- The value of attribute @name in @row (one element of DataSet XML written as attributes, entities decoded), NULL when absent.
@@ -1690,13 +1692,18 @@ BEGIN
     SET @value = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@row, @p, @e - @p), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&')
 END
 GO
--- @QryType Select: the rows kept; InsertTrustee: the rows of @gridList (<TblTrustee TName=".." .../> elements) replace them,
+-- @QryType Select: the rows kept (a company's directors in the columns of the partners' page's director grid);
+-- InsertTrustee: the rows of @gridList (<TblTrustee TName=".." .../> elements) replace them,
 -- answering their count.
 CREATE PROCEDURE UspPartner @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @gridList text = NULL, @AssYear int = 0 AS
 SET NOCOUNT ON
 DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @n int
 DECLARE @name varchar(200), @pan varchar(10), @code varchar(20), @add varchar(500), @city varchar(100), @state varchar(10), @pin varchar(10), @aadhar varchar(20)
-IF @QryType = 'Select'
+IF @QryType = 'Select' AND @Status IN (12, 13, 14)
+    SELECT SrNo, Designation, TName AS Name, TCode AS Code, TPan AS Pan, PRAdd AS Address, PRcity AS City, PRState AS StateCode,
+        PRpin AS PinCode, JoinDate, RetireDate, PRLlpId, prAadhar, Country, CountryCode FROM tbl_Mst_Partner
+    WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
+ELSE IF @QryType = 'Select'
     SELECT TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar FROM tbl_Mst_Partner
     WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
 ELSE IF @QryType = 'InsertTrustee'
@@ -5243,12 +5250,6 @@ WHERE p.codeno NOT LIKE 'ZZXX%'
     AND (@rtptp <> 11 OR p.GRPNO = @grpno) AND (@rtptp <> 12 OR p.statu = @statu)
 ORDER BY CASE WHEN @rtptp IN (1, 2, 10) THEN p.name ELSE p.codeno END
 GO
--- The returns filed, one row a party, module (SoftNo as in tblSoftwareMaster) and year ('2022-2023'), with the filing date
--- and acknowledgement.
-CREATE TABLE tbl_Mst_ReturnFiled (
-    codeno varchar(20) NOT NULL, SoftNo int NOT NULL, yr varchar(10) NOT NULL, FilingDate datetime NULL, AckNo varchar(50) NULL
-)
-GO
 -- The pending-return report (clstaxprint.Print_ReturnPendingReport): the parties of the modules flagged (@tax, @tds, ...)
 -- with no return filed for the year @yr, each with its contact person and phones; by code, name (@rtptp 1), names
 -- starting with @alpha (2), or group (3, 4). Tables 1 to 6 are the contacts of the modules that replace the party's own.
@@ -5260,13 +5261,13 @@ SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.Na
     ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cphone
 FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
 WHERE p.codeno NOT LIKE 'ZZXX%' AND p.changedt IS NULL
-    AND ((@tax = 1 AND p.tax = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 1 AND f.yr = @yr))
-        OR (@tds = 1 AND p.tds = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 2 AND f.yr = @yr))
-        OR (@fbt = 1 AND p.fbt = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 4 AND f.yr = @yr))
-        OR (@serve = 1 AND p.srv = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 5 AND f.yr = @yr))
-        OR (@vat = 1 AND p.vat = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 6 AND f.yr = @yr))
-        OR (@roc = 1 AND p.roc = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 7 AND f.yr = @yr))
-        OR (@gst = 1 AND p.gst = 1 AND NOT EXISTS (SELECT 1 FROM tbl_Mst_ReturnFiled f WHERE f.codeno = p.codeno AND f.SoftNo = 16 AND f.yr = @yr)))
+    AND ((@tax = 1 AND p.tax = 1 AND NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster f WHERE f.CodeNo = p.codeno AND f.SoftwareId = 1 AND f.Yr = @yr))
+        OR (@tds = 1 AND p.tds = 1 AND NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster f WHERE f.CodeNo = p.codeno AND f.SoftwareId = 2 AND f.Yr = @yr))
+        OR (@fbt = 1 AND p.fbt = 1 AND NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster f WHERE f.CodeNo = p.codeno AND f.SoftwareId = 4 AND f.Yr = @yr))
+        OR (@serve = 1 AND p.srv = 1 AND NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster f WHERE f.CodeNo = p.codeno AND f.SoftwareId = 5 AND f.Yr = @yr))
+        OR (@vat = 1 AND p.vat = 1 AND NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster f WHERE f.CodeNo = p.codeno AND f.SoftwareId = 6 AND f.Yr = @yr))
+        OR (@roc = 1 AND p.roc = 1 AND NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster f WHERE f.CodeNo = p.codeno AND f.SoftwareId = 7 AND f.Yr = @yr))
+        OR (@gst = 1 AND p.gst = 1 AND NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster f WHERE f.CodeNo = p.codeno AND f.SoftwareId = 16 AND f.Yr = @yr)))
     AND (@rtptp <> 2 OR p.name LIKE ISNULL(@alpha, '') + '%')
 ORDER BY CASE WHEN @rtptp IN (3, 4) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rtptp IN (1, 2) THEN p.name ELSE p.codeno END
 SELECT codeno, NameCont AS Name, '' AS Mobile FROM pmnam WHERE 1 = 0
@@ -5342,7 +5343,8 @@ CREATE TABLE tblReturnFilingMaster (
     FormNo varchar(10) NULL, QuarterNo int NULL, ReturnNo int NULL, ReturnType int NULL, RetType int NULL, FilingDate datetime NULL,
     SNo varchar(50) NULL, ModeOfFiling int NULL, VerifyDate datetime NULL, VerifySNo varchar(50) NULL, FilledUnderSection varchar(50) NULL,
     AssOrderDate datetime NULL, AssIncome decimal(18, 2) NULL, AmtRefundRecd decimal(18, 2) NULL, OrderPassedSection varchar(50) NULL,
-    CPCDate datetime NULL, Remark varchar(500) NULL, UserId int NULL, userIp varchar(50) NULL, PDFCreated bit NULL
+    CPCDate datetime NULL, Remark varchar(500) NULL, UserId int NULL, userIp varchar(50) NULL, PDFCreated bit NULL, Revised bit NULL,
+    EVCType varchar(10) NULL
 )
 GO
 -- A return saved: 'Update' changes the row @autoReturnId; otherwise a new return of its period, numbered after the last
@@ -5398,6 +5400,34 @@ GO
 CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0 AS
 IF @Qtype = 6
     DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @swid AND ReturnType = 99
+GO
+-- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
+-- one row a return (clstaxprint.Print_ReturnFiledReport); by code, name (@rtptp 1), filing date (2), names starting with
+-- @alpha (3, 8), filed between @fromdate and @todate (6).
+CREATE PROCEDURE usp_Mst_GetReturnFiledRPT @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
+    @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
+    @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @fromdate varchar(30) = NULL, @todate varchar(30) = NULL,
+    @bid int = 0, @nOffline int = 0 AS
+SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, NULL AS modeoffiling, ISNULL(p.statu, '') AS Statu,
+    f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.SNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
+    NULL AS cpcdate, '' AS formno, '' AS username, '' AS userip
+FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
+WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
+    AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
+    AND (@rtptp <> 6 OR f.FilingDate BETWEEN @fromdate AND @todate)
+ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
+GO
+-- The appeals in Form 35 filed for the year @yr ('2022-2023'): the forms of 034's Form 35 page with an acknowledgement,
+-- their filing date and acknowledgement (clstaxprint.Print_ReturnFiledReportform35, which sorts them); names starting with
+-- @alpha (@rtptp 3), filed between @fromdate and @todate (6).
+CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_35 @UserId int = 1, @rtptp int = 0, @yr varchar(10) = '', @alpha varchar(100) = NULL,
+    @fromdate varchar(30) = NULL, @todate varchar(30) = NULL AS
+SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.statu, '') AS Statu, f.Dateoffiling AS FilingDate,
+    f.Ackno AS FilingTranNo
+FROM tbl_itf_Form35 f INNER JOIN pmnam p ON p.codeno = f.PartyCode
+WHERE f.AssYear = CAST(LEFT(@yr, 4) AS int) AND ISNULL(f.Ackno, '') <> ''
+    AND (@rtptp <> 3 OR p.name LIKE ISNULL(@alpha, '') + '%')
+    AND (@rtptp <> 6 OR f.Dateoffiling BETWEEN @fromdate AND @todate)
 GO
 -- Every party's addresses, for the client lists that match them to the parties.
 CREATE PROCEDURE getAddressRPT AS
