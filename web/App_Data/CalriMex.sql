@@ -5408,9 +5408,9 @@ CREATE PROCEDURE usp_Mst_GetReturnFiledRPT @UserId int = 1, @IsOnline tinyint = 
     @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
     @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @fromdate varchar(30) = NULL, @todate varchar(30) = NULL,
     @bid int = 0, @nOffline int = 0 AS
-SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, NULL AS modeoffiling, ISNULL(p.statu, '') AS Statu,
+SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFiling AS modeoffiling, ISNULL(p.statu, '') AS Statu,
     f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.SNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
-    NULL AS cpcdate, '' AS formno, '' AS username, '' AS userip
+    f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip
 FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
 WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
     AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
