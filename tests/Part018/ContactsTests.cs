@@ -123,5 +123,22 @@ namespace Tests.Part018
             Assert.Contains("value=\"Pune\"", saved);
             Assert.Contains("<option selected=\"selected\" value=\"1\">Meeting</option>", saved);
         }
+
+        [Fact]
+        public void TheMonthViewListsTheEventsSavedInTheMonth()
+        {
+            Browser b = EnterDms();
+            string dialog = Get(b, "/CalriMex3/CalenderEvent.aspx?ded=2027@3@9");
+            PostBack(b, "/CalriMex3/CalenderEvent.aspx?ded=2027@3@9", dialog, "CboEvent", "6", "TxtSMSDate", "09/Mar/2027",
+                "TxtAlertDate", "", "TxtSubject", "GST return", "TxtMessage", "File for February", "TxtLocation", "Office", "BttnSave", "Save");
+
+            // The month chosen in the view's list (the day and year as the page holds them).
+            string view = Get(b, "/MelveVo/Calender.aspx");
+            string month = PostBack(b, "/MelveVo/Calender.aspx", view, "__EVENTTARGET", "ctl00$ContentPlaceHolder1$CboMonth",
+                "ctl00$ContentPlaceHolder1$CboMonth", "3", "ctl00$ContentPlaceHolder1$CboYear", "2027",
+                "ctl00$ContentPlaceHolder1$rdoDWM", "M", "ctl00$ContentPlaceHolder1$ChkAll", "on");
+            Assert.Matches("<td>1</td><td>Reminder</td><td>09-Mar-2027<br />", month);
+            Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("GST return File for February Office")), month);
+        }
     }
 }

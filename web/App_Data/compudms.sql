@@ -218,7 +218,7 @@ CREATE TABLE tbl_DMS_ContactMaster (
     TickBirthday bit NULL, TickAnniversary bit NULL, SMS_Birth bit NULL, SMS_Anni bit NULL, Mail_Birth bit NULL, Mail_Anni bit NULL,
     Msg_BirthDay varchar(500) NULL, Msg_Anniversary varchar(500) NULL,
     EventTime_Birth varchar(20) NULL, EventTime_Anni varchar(20) NULL, AlertTime_Birth varchar(20) NULL, AlertTime_Anni varchar(20) NULL,
-    AlertDate_Birth datetime NULL, AlertDate_Anni datetime NULL
+    AlertDate_Birth datetime NULL, AlertDate_Anni datetime NULL, Mail_BirthDay varchar(max) NULL, Mail_Anniversary varchar(max) NULL
 )
 GO
 CREATE TABLE tbl_DMS_AddressMaster (

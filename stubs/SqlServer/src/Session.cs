@@ -427,6 +427,8 @@ namespace SqlServerStandIn
                     t = Infer(vals);
                 // No rows to tell by: a column that is a string constant ('Main' AS Doc_Type) is text.
                 if (vals.Count == 0 && sql != null && rs.Names[i] != "" && Regex.IsMatch(sql, @"'(?:[^']|'')*'\s+(?:AS\s+)?[""\[']?" + Regex.Escape(rs.Names[i]) + @"\b", RegexOptions.IgnoreCase)) t = new ColType(Kind.Str);
+                // Nor an expression's type, which SQLite doesn't tell: a conversion's, or text made by joining or by a CASE of texts.
+                else if (vals.Count == 0 && sql != null && rs.Names[i] != "" && ColType.FromName(decl[i]) == null) t = AliasType(sql, rs.Names[i]) ?? t;
                 if (t.Kind == Kind.Int && t.Size == 4 && vals.Any(x => Conv.ToLong(x) > int.MaxValue || Conv.ToLong(x) < int.MinValue)) t = new ColType(Kind.Int, 8);
                 rs.Types.Add(t);
                 foreach (var row in rs.Rows) row[i] = Conv.To(t, row[i]);
@@ -454,6 +456,24 @@ namespace SqlServerStandIn
             }
             catch (SqliteException) { }
             return res;
+        }
+
+        static ColType AliasType(string sql, string name)
+        {
+            Match m = Regex.Match(sql, @"\s+AS\s+[""\[']?" + Regex.Escape(name) + @"\b", RegexOptions.IgnoreCase);
+            if (!m.Success) return null;
+            int i = m.Index - 1;
+            for (int depth = 0; i >= 0; i--)
+            {
+                char c = sql[i];
+                if (c == '\'') { i = sql.LastIndexOf('\'', Math.Max(0, i - 1)); if (i < 0) break; }
+                else if (c == ')') depth++;
+                else if (c == '(' && depth-- == 0 || c == ',' && depth == 0) break;
+            }
+            string e = Regex.Replace(sql.Substring(i + 1, m.Index - i - 1).Trim(), @"^SELECT\s+(DISTINCT\s+)?", "", RegexOptions.IgnoreCase);
+            Match cv = Regex.Match(e, @"^tsql_convert\s*\(\s*'(\w+)", RegexOptions.IgnoreCase);
+            if (cv.Success) return ColType.FromName(cv.Groups[1].Value);
+            return Regex.IsMatch(e, @"\|\||'\s*END$", RegexOptions.IgnoreCase) ? new ColType(Kind.Str) : null;
         }
 
         static ColType Infer(List<object> vals)
