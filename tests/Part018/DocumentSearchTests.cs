@@ -67,8 +67,8 @@ namespace Tests.Part018
             }
             for (int i = 0; i < idsAndValues.Length; i += 2)
             {
-                // A link's click: the event target is its name as the page's postback script gives it.
-                if (idsAndValues[i] == "__EVENTTARGET") { fields["__EVENTTARGET"] = Regex.Match(page, "[\\w$]*\\$" + idsAndValues[i + 1] + "\\b").Value; continue; }
+                // A link's click: the event target is its name as the page's postback script gives it (its id outside a master page).
+                if (idsAndValues[i] == "__EVENTTARGET") { Match t = Regex.Match(page, "[\\w$]*\\$" + idsAndValues[i + 1] + "\\b"); fields["__EVENTTARGET"] = t.Success ? t.Value : idsAndValues[i + 1]; continue; }
                 Match name = Regex.Match(page, "name=\"([^\"]*\\$" + idsAndValues[i] + ")\"");
                 fields[name.Success ? name.Groups[1].Value : idsAndValues[i]] = idsAndValues[i + 1];
             }
@@ -178,6 +178,21 @@ namespace Tests.Part018
             Assert.Equal("Flat 7 sale", Scalar("SELECT Doc_Sub FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
             Assert.Equal("SD-42", Scalar("SELECT Doc_DocNo FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
             Assert.Contains("Sale deed Rao", Get(b, "/MelveVo/frmsearch.aspx?Findin=SD-42"));
+        }
+
+        [Fact]
+        public void AnUploadIsListedOnTheIndexPageAndItsIndexFieldsAreSavedThere()
+        {
+            Browser b = EnterDms();
+            Uri index = app.Host.Url("/CompuDMS/compudmsindex.aspx");
+            string page = Get(b, index.PathAndQuery);
+            Upload(b, "Will Iyer.pdf", Pdf("Last will"));
+            page = PostBack(b, index, page, "TxtPerYr1", "2025", "Btnpostback", "");
+            Assert.Contains("Will Iyer", page);
+
+            page = PostBack(b, index, page, "TxtSub1", "Will of S Iyer", "TxtDocNo1", "W-9", "TxtPerYr1", "2025", "__EVENTTARGET", "A1");
+            Assert.Equal("Will of S Iyer", Scalar("SELECT Doc_Sub FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Will Iyer'"));
+            Assert.Equal("W-9", Scalar("SELECT Doc_DocNo FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Will Iyer'"));
         }
 
         [Fact]

@@ -93,7 +93,10 @@
 <div id="info210" runat="server"></div>
 <asp:Label ID="lblWlCm" runat="server" />
 <asp:LinkButton ID="LnkBtnLogOut" OnClick="LnkBtnLogOut_Click" runat="server" />
-<asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" runat="server" />
+<asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField><ItemTemplate><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="Doc_Title" /><asp:BoundField DataField="Doc_Sub" /><asp:BoundField DataField="LevelDescription" /><asp:BoundField DataField="Doc_Size" /><asp:BoundField DataField="username" /><asp:BoundField DataField="Doc_CreateDt" />
+</Columns></asp:GridView>
 <div id="thcap" runat="server"></div>
 <asp:DropDownList ID="DDLSecuLvl1" runat="server" />
 <asp:HiddenField ID="HdnShowSetting" runat="server" />
@@ -221,7 +224,10 @@
 <asp:TextBox ID="TxtCust12" runat="server" />
 <asp:TextBox ID="TxtCust13" runat="server" />
 <asp:HiddenField ID="HdnFileExt" runat="server" />
-<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" runat="server" />
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField><ItemTemplate><asp:HiddenField ID="HdnAttachID" Value='<%# Eval("Attach_Id") %>' runat="server" /><asp:HiddenField ID="HdnAttachPID" Value='<%# Eval("Attach_PId") %>' runat="server" /><asp:HiddenField ID="HdnAttachExt" Value='<%# Eval("Attach_Ext") %>' runat="server" /><asp:TextBox ID="TxtAttName" Text='<%# Eval("Attach_Name") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="Doc_Size" />
+</Columns></asp:GridView>
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
