@@ -196,6 +196,28 @@ namespace Tests.Part018
         }
 
         [Fact]
+        public void ADocumentTheTaxModuleHandedInIsDownloadedForItsClient()
+        {
+            Browser b = EnterDms();
+            byte[] pdf = Pdf("Computation of total income");
+            string dir = Path.Combine(app.Host.Root, "PData", "CompuTax", "2024", "C0042");
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "Computation_C0042.pdf"), pdf);
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                var cmd = new SqlCommand("usp_dms_softwaredocs", c) { CommandType = System.Data.CommandType.StoredProcedure };
+                foreach (var p in new[] { ("@qryType", (object)"InsertDocDetail"), ("@codeno", "C0042"), ("@documentid", 1), ("@assyear", 2024), ("@SoftwareId", "TAX"), ("@FileNm", "Computation_C0042.pdf") })
+                    cmd.Parameters.AddWithValue(p.Item1, p.Item2);
+                cmd.ExecuteNonQuery();
+            }
+
+            // The page names the file and keeps it for its binary answer.
+            Assert.StartsWith("Computation_C0042.pdf", Get(b, "/CompuDMS/DocDownLoadClient1.aspx?DownloadDoc=1&codeno=C0042&AssYear=2024"));
+            Assert.Equal(pdf, b.DownloadData(app.Host.Url("/CompuDMS/DocDownLoadClient1.aspx?dispatch=ajax&action=ws_binary")));
+        }
+
+        [Fact]
         public void AFoundDocumentIsMailedWithItsFileAttached()
         {
             using (var servers = new Tests.Mail.MailServerFixture())
