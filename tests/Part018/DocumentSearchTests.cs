@@ -199,6 +199,8 @@ namespace Tests.Part018
         public void ADocumentTheTaxModuleHandedInIsDownloadedForItsClient()
         {
             Browser b = EnterDms();
+            // The office's client (the page's document master reads him), his computation as the tax module hands it in.
+            using (var c = new SqlConnection(app.Sql.ConnectionString("CalriMex"))) { c.Open(); new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES ('C0042', 'Meera Iyer', 'ABCPI1234K', 1, '1980-02-11')", c).ExecuteNonQuery(); }
             byte[] pdf = Pdf("Computation of total income");
             string dir = Path.Combine(app.Host.Root, "PData", "CompuTax", "2024", "C0042");
             Directory.CreateDirectory(dir);
@@ -211,7 +213,6 @@ namespace Tests.Part018
                     cmd.Parameters.AddWithValue(p.Item1, p.Item2);
                 cmd.ExecuteNonQuery();
             }
-
             // The page names the file and keeps it for its binary answer.
             Assert.StartsWith("Computation_C0042.pdf", Get(b, "/CompuDMS/DocDownLoadClient1.aspx?DownloadDoc=1&codeno=C0042&AssYear=2024"));
             Assert.Equal(pdf, b.DownloadData(app.Host.Url("/CompuDMS/DocDownLoadClient1.aspx?dispatch=ajax&action=ws_binary")));
