@@ -67,8 +67,8 @@ namespace Tests.Part018
             }
             for (int i = 0; i < idsAndValues.Length; i += 2)
             {
-                // A link's click: the event target is its name as the page's postback script gives it.
-                if (idsAndValues[i] == "__EVENTTARGET") { fields["__EVENTTARGET"] = Regex.Match(page, "[\\w$]*\\$" + idsAndValues[i + 1] + "\\b").Value; continue; }
+                // A link's click: the event target is its name as the page's postback script gives it (its id outside a master page).
+                if (idsAndValues[i] == "__EVENTTARGET") { Match t = Regex.Match(page, "[\\w$]*\\$" + idsAndValues[i + 1] + "\\b"); fields["__EVENTTARGET"] = t.Success ? t.Value : idsAndValues[i + 1]; continue; }
                 Match name = Regex.Match(page, "name=\"([^\"]*\\$" + idsAndValues[i] + ")\"");
                 fields[name.Success ? name.Groups[1].Value : idsAndValues[i]] = idsAndValues[i + 1];
             }
@@ -178,6 +178,44 @@ namespace Tests.Part018
             Assert.Equal("Flat 7 sale", Scalar("SELECT Doc_Sub FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
             Assert.Equal("SD-42", Scalar("SELECT Doc_DocNo FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Sale deed Rao'"));
             Assert.Contains("Sale deed Rao", Get(b, "/MelveVo/frmsearch.aspx?Findin=SD-42"));
+        }
+
+        [Fact]
+        public void AnUploadIsListedOnTheIndexPageAndItsIndexFieldsAreSavedThere()
+        {
+            Browser b = EnterDms();
+            Uri index = app.Host.Url("/CompuDMS/compudmsindex.aspx");
+            string page = Get(b, index.PathAndQuery);
+            Upload(b, "Will Iyer.pdf", Pdf("Last will"));
+            page = PostBack(b, index, page, "TxtPerYr1", "2025", "Btnpostback", "");
+            Assert.Contains("Will Iyer", page);
+
+            page = PostBack(b, index, page, "TxtSub1", "Will of S Iyer", "TxtDocNo1", "W-9", "TxtPerYr1", "2025", "__EVENTTARGET", "A1");
+            Assert.Equal("Will of S Iyer", Scalar("SELECT Doc_Sub FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Will Iyer'"));
+            Assert.Equal("W-9", Scalar("SELECT Doc_DocNo FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Will Iyer'"));
+        }
+
+        [Fact]
+        public void ADocumentTheTaxModuleHandedInIsDownloadedForItsClient()
+        {
+            Browser b = EnterDms();
+            // The office's client (the page's document master reads him), his computation as the tax module hands it in.
+            using (var c = new SqlConnection(app.Sql.ConnectionString("CalriMex"))) { c.Open(); new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES ('C0042', 'Meera Iyer', 'ABCPI1234K', 1, '1980-02-11')", c).ExecuteNonQuery(); }
+            byte[] pdf = Pdf("Computation of total income");
+            string dir = Path.Combine(app.Host.Root, "PData", "CompuTax", "2024", "C0042");
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "Computation_C0042.pdf"), pdf);
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                var cmd = new SqlCommand("usp_dms_softwaredocs", c) { CommandType = System.Data.CommandType.StoredProcedure };
+                foreach (var p in new[] { ("@qryType", (object)"InsertDocDetail"), ("@codeno", "C0042"), ("@documentid", 1), ("@assyear", 2024), ("@SoftwareId", "TAX"), ("@FileNm", "Computation_C0042.pdf") })
+                    cmd.Parameters.AddWithValue(p.Item1, p.Item2);
+                cmd.ExecuteNonQuery();
+            }
+            // The page names the file and keeps it for its binary answer.
+            Assert.StartsWith("Computation_C0042.pdf", Get(b, "/CompuDMS/DocDownLoadClient1.aspx?DownloadDoc=1&codeno=C0042&AssYear=2024"));
+            Assert.Equal(pdf, b.DownloadData(app.Host.Url("/CompuDMS/DocDownLoadClient1.aspx?dispatch=ajax&action=ws_binary")));
         }
 
         [Fact]
