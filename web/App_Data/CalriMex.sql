@@ -602,6 +602,8 @@ ELSE IF @QryType = 'GetCompanyById'
     SELECT * FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id
 ELSE IF @QryType = 'CompIdByName'
     SELECT company_id FROM tbl_bill_CompanyMaster WHERE Name = @Name AND IsDeleted = 0
+ELSE IF @QryType = 'CostCenter'
+    SELECT CostCenter, CostCenterID AS CostCenterId FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id ORDER BY CostCenterID
 ELSE IF @QryType = 'DeleteCompany'
     UPDATE tbl_bill_CompanyMaster SET IsDeleted = 1 WHERE company_id = @Company_Id
 GO
@@ -648,10 +650,31 @@ ELSE IF @QryType IN ('SELECTBYID', 'SELECTBYIDTMP')
 ELSE IF @QryType IS NULL
     SELECT DocId AS FormId, DocName AS formName FROM tbl_bill_Format WHERE formtype = @formtype ORDER BY DocId
 GO
+-- The report page's choices kept per company (Bill_frmReport: getdata on opening, insert when saved).
+CREATE TABLE tbl_bill_ReportSetting (
+    Company_id int NOT NULL, nPrinter int NULL, sPrintScreen int NULL, nAllCompany int NULL, nSort int NULL, nSortAsc int NULL,
+    print_cashCheque int NULL, nActDeact varchar(50) NULL, nRec int NULL
+)
+GO
 -- BILLCOUNT: all bills and those dated from April 2016 (billing's first page reports both once).
-CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0 AS
+CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0, @nPrinter int = NULL, @sPrintScreen int = NULL, @nAllCompany int = NULL,
+    @nSort int = NULL, @nSortAsc int = NULL, @nPrintcashandchk int = NULL, @nActDeact varchar(50) = NULL, @nRec int = NULL AS
 IF @qry_type = 'BILLCOUNT'
     SELECT COUNT(*) AS Total, SUM(CASE WHEN Bill_Date >= '2016-04-01' THEN 1 ELSE 0 END) AS After2016 FROM tbl_bill_Master
+ELSE IF @qry_type = 'getdata'
+    SELECT * FROM tbl_bill_ReportSetting WHERE Company_id = @Company_id
+ELSE IF @qry_type = 'insert'
+BEGIN
+    DELETE FROM tbl_bill_ReportSetting WHERE Company_id = @Company_id
+    INSERT INTO tbl_bill_ReportSetting (Company_id, nPrinter, sPrintScreen, nAllCompany, nSort, nSortAsc, print_cashCheque, nActDeact, nRec)
+    VALUES (@Company_id, @nPrinter, @sPrintScreen, @nAllCompany, @nSort, @nSortAsc, @nPrintcashandchk, @nActDeact, @nRec)
+END
+GO
+-- The bills deleted (UspBillMaster DeleteBill), for the report page's log (UspBillOther_Rep logreportBILL).
+CREATE TABLE tbl_bill_DeletedLog (
+    Log_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, LogType varchar(10) NOT NULL, Company_Id int NULL, CodeNo varchar(20) NULL,
+    No varchar(50) NULL, Date datetime NULL, Grand_Total float NULL
+)
 GO
 CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
 DECLARE @n int
@@ -678,8 +701,12 @@ ELSE IF @QryType = 'SelectBillFromCode'
     SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
 ELSE IF @QryType = 'UpdateGuid'
     UPDATE tbl_bill_Master SET Guid = @ColumnValue WHERE bill_id = @Bill_Id
+ELSE IF @QryType = 'IsDeletableBill'
+    SELECT COUNT(*) FROM tbl_bill_Adjustment WHERE Bill_Id = @Bill_Id
 ELSE IF @QryType = 'DeleteBill'
 BEGIN
+    INSERT INTO tbl_bill_DeletedLog (LogType, Company_Id, CodeNo, No, Date, Grand_Total)
+        SELECT 'BILL', Company_Id, CodeNo, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE bill_id = @Bill_Id
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
     DELETE FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 END
@@ -812,6 +839,8 @@ GO
 -- certificate came (Certificate_Rec), of the party or group when given.
 -- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
+-- billlistAssyear (Print_BillAssComp / AllComp, the report page's bills of an assessment year): the same, dated within the year's
+-- @Datefrom..@Dateto. logreportBILL (Print_LogReportComp / AllComp): the deleted bills of tbl_bill_DeletedLog.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
 -- (statestr, of its first address) and the Tally id (guid) given at an earlier export.
@@ -879,7 +908,11 @@ BEGIN
     WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
     ORDER BY r.Receipt_Date, r.receipt_id
 END
-ELSE IF @ReportType = 'billlist'
+ELSE IF @ReportType = 'logreportBILL'
+    SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
+    FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
+    WHERE l.LogType = 'BILL' AND (ISNULL(@Company_Id, 0) = 0 OR l.Company_Id = @Company_Id) ORDER BY l.Log_Id
+ELSE IF @ReportType IN ('billlist', 'billlistAssyear')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date, ISNULL(p.name, '') AS PartyName,
         ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname, ISNULL(p.Paccno, '') AS panno,
@@ -1737,15 +1770,23 @@ ELSE IF @FieldNm = 'fbt' UPDATE pmnam SET fbt = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'srv' UPDATE pmnam SET srv = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'chk' UPDATE pmnam SET chk = 1 WHERE codeno = @CodeNo
 GO
--- The party groups (UspGroupMaster FillDropDown: the group list of the party form).
+-- The party groups (UspGroupMaster FillDropDown: the group list of the party form; GetGroupIdOnCode: the id of the group
+-- whose reference code the user gives, as the billing group reports look it up; UspGroupDetail: its code 1, reference code 2, name 3).
 CREATE TABLE pmgroup (
+    GroupId int IDENTITY(1,1) NOT NULL,
     grpno varchar(20) NOT NULL,
-    groupnam varchar(100) NOT NULL
+    groupnam varchar(100) NOT NULL,
+    RefGrpNo varchar(20) NULL
 )
 GO
-CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0 AS
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
+ELSE IF @QryType = 'GetGroupIdOnCode'
+    SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
+GO
+CREATE PROCEDURE UspGroupDetail @QryType int, @GrpId int AS
+SELECT CASE @QryType WHEN 1 THEN grpno WHEN 2 THEN RefGrpNo ELSE groupnam END FROM pmgroup WHERE GroupId = @GrpId
 GO
 -- The registrars of companies and the company categories the party form offers.
 CREATE TABLE tblRegistrar (

@@ -3,17 +3,18 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnAllparty" runat="server" />
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="BtnPGroup" runat="server" OnClick="BtnPGroup_Click" />
 <asp:Button ID="Button3" runat="server" />
 <asp:Button ID="Button4" runat="server" />
-<asp:DropDownList ID="CheckcaseAc" runat="server" />
-<asp:DropDownList ID="CheckcaseCol" runat="server" />
-<asp:DropDownList ID="CheckcaseOUT" runat="server" />
-<asp:DropDownList ID="CheckcaseOther" runat="server" />
+<asp:CheckBoxList ID="CheckcaseAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckcaseCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckcaseOUT" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckcaseOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
 <asp:CheckBox ID="Chkemail" runat="server" />
-<asp:DropDownList ID="DDLstCostCenterAccount" runat="server" />
-<asp:DropDownList ID="DDLstCostCenterColl" runat="server" />
-<asp:DropDownList ID="DDLstCostCenterOUT" runat="server" />
-<asp:DropDownList ID="DDLstCostCenterOther" runat="server" />
+<asp:DropDownList ID="DDLstCostCenterAccount" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
+<asp:DropDownList ID="DDLstCostCenterColl" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
+<asp:DropDownList ID="DDLstCostCenterOUT" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
+<asp:DropDownList ID="DDLstCostCenterOther" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
 <asp:HiddenField ID="HdnRID" runat="server" />
 <asp:Label ID="HlnkUpdate" runat="server" />
 <asp:Label ID="LblCostCenter1" runat="server" />
@@ -22,27 +23,27 @@
 <asp:Label ID="LblCostCenter4" runat="server" />
 <asp:Label ID="LblHead" runat="server" />
 <asp:HiddenField ID="QryStr" runat="server" />
-<asp:DropDownList ID="RadioButtonCMPAc" runat="server" />
-<asp:DropDownList ID="RadioButtonCMPOther" runat="server" />
-<asp:DropDownList ID="RadioButtonCMPcol" runat="server" />
-<asp:DropDownList ID="RadioButtonCMPout" runat="server" />
-<asp:DropDownList ID="RadioColRec" runat="server" />
-<asp:DropDownList ID="RadioPAc" runat="server" />
-<asp:DropDownList ID="RadioPCol" runat="server" />
-<asp:DropDownList ID="RadioPOther" runat="server" />
-<asp:DropDownList ID="RadioPOut" runat="server" />
-<asp:DropDownList ID="RadioPrinterAcc" runat="server" />
-<asp:DropDownList ID="RadioPrinterCol" runat="server" />
-<asp:DropDownList ID="RadioPrinterOther" runat="server" />
-<asp:DropDownList ID="RadioPrinterOut" runat="server" />
-<asp:DropDownList ID="RadioSortAc" runat="server" />
-<asp:DropDownList ID="RadioSortAscAc" runat="server" />
-<asp:DropDownList ID="RadioSortAscCol" runat="server" />
-<asp:DropDownList ID="RadioSortAscOther" runat="server" />
-<asp:DropDownList ID="RadioSortAscOut" runat="server" />
-<asp:DropDownList ID="RadioSortCol" runat="server" />
-<asp:DropDownList ID="RadioSortOther" runat="server" />
-<asp:DropDownList ID="RadioSortOut" runat="server" />
+<asp:RadioButtonList ID="RadioButtonCMPAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonCMPOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonCMPcol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonCMPout" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioColRec" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterAcc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /><asp:ListItem Value="4" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /><asp:ListItem Value="4" /></asp:RadioButtonList>
 <asp:HiddenField ID="SHOWDATE" runat="server" />
 <ajax:TabContainer ID="Tabcnt1" runat="server"></ajax:TabContainer>
 <asp:Label ID="Timer1" runat="server" />

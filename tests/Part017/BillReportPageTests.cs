@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part017
+{
+    // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the
+    // outstanding bills of a party group (the group picked by its reference code, printed by AjaxReport), the log of
+    // deleted bills and the bills of an assessment year (shown by ~/Master/RTF.aspx, where the page leaves its report).
+    public class BillReportPageTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BillReportPageTests(WebAppFixture app) { this.app = app; }
+
+        void Exec(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        int Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return Convert.ToInt32(new SqlCommand(sql, con).ExecuteScalar());
+            }
+        }
+
+        int Bill(int company, string party, string no, string date, int total)
+        {
+            return Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", '" + party +
+                "', '" + no + "', '" + date + "', '2024', " + total + ", " + total + "); SELECT SCOPE_IDENTITY()");
+        }
+
+        // The company, its parties (the first in group G7, reference code ST1) and the report page opened for it.
+        string Open(Browser browser, string company, string prefix, out int id)
+        {
+            id = Scalar("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('" + company + "', '" + prefix + "', 'R/', '2024-2025'); SELECT SCOPE_IDENTITY()");
+            browser.DownloadString(app.Host.Url("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill"));
+            browser.DownloadString(app.Host.Url("/Bill/AjaxBill.aspx?Action=1&Cid=" + id));
+            return Get(browser, "/Bill/frmReport.aspx");
+        }
+
+        string Get(Browser browser, string path)
+        {
+            try { return browser.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(path + ": " + new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
+        }
+
+        string Post(Browser browser, string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            try { return Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Bill/frmReport.aspx"), post)); }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
+        }
+
+        [Fact]
+        public void TheOutstandingBillsOfAGroupAreThoseOfItsParties()
+        {
+            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('S701', 'Sood Steels', 'G7'); INSERT INTO pmnam (codeno, name) VALUES ('S702', 'Sinha Paints'); " +
+                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G7', 'Steel traders', 'ST1')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Saran & Co", "SC/", out int company);
+            Bill(company, "S701", "SC/1", "2024-06-01", 1180);
+            Bill(company, "S702", "SC/2", "2024-06-02", 500);
+            browser.FollowRedirects = false;
+            Post(browser, page, "RadioButtonCMPout", "1", "BtnPGroup", "Group");   // this company; the group is then picked
+            Assert.Contains("FrmSelectGroup.aspx", browser.LastResponse.Headers["Location"]);
+            browser.FollowRedirects = true;
+            string rtf = Get(browser, "/Bill/AjaxReport.aspx?Action=12&GrpCode=ST1");
+            Assert.Contains("Steel traders", rtf);
+            Assert.Contains("SC/1", rtf);
+            Assert.Contains("Sood Steels", rtf);
+            Assert.DoesNotContain("SC/2", rtf);
+        }
+
+        [Fact]
+        public void ADeletedBillStandsInTheLog()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('L801', 'Lal Brothers')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Luthra & Co", "LC/", out int company);
+            int bill = Bill(company, "L801", "LC/7", "2024-07-01", 2360);
+            Bill(company, "L801", "LC/8", "2024-07-02", 500);
+            Assert.Equal("1", Get(browser, "/Bill/AjaxBill.aspx?Action=22&HddnField=" + bill));
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tbl_bill_Master WHERE bill_id = " + bill));
+            Post(browser, page, "RadioButtonCMPOther", "1", "Button2", "Log");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("LC/7", rtf);
+            Assert.Contains("Lal Brothers", rtf);
+            Assert.Contains("2360", rtf);
+            Assert.DoesNotContain("LC/8", rtf);
+        }
+
+        [Fact]
+        public void TheBillsOfAnAssessmentYearAreThoseDatedInIt()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('Y901', 'Yadav Foods')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Yagnik & Co", "YC/", out int company);
+            Bill(company, "Y901", "YC/1", "2024-08-01", 1180);
+            Bill(company, "Y901", "YC/0", "2023-08-01", 700);
+            Post(browser, page, "RadioButtonCMPOther", "1", "__EVENTTARGET", "cmbAssyear1", "cmbAssyear1", "2024-2025");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("YC/1", rtf);
+            Assert.Contains("Yadav Foods", rtf);
+            Assert.DoesNotContain("YC/0", rtf);
+        }
+    }
+}
