@@ -58,13 +58,15 @@ namespace Tests.Part017
             { throw new Exception(path + ": " + new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
         }
 
-        string Post(Browser browser, string page, params string[] pairs)
+        string Post(Browser browser, string page, params string[] pairs) { return PostTo(browser, "/Bill/frmReport.aspx", page, pairs); }
+
+        string PostTo(Browser browser, string path, string page, params string[] pairs)
         {
             var post = new NameValueCollection();
             foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
             for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
-            try { return Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Bill/frmReport.aspx"), post)); }
+            try { return Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url(path), post)); }
             catch (WebException e) when (e.Response != null)
             { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
         }
@@ -87,6 +89,35 @@ namespace Tests.Part017
             Assert.Contains("SC/1", rtf);
             Assert.Contains("Sood Steels", rtf);
             Assert.DoesNotContain("SC/2", rtf);
+        }
+
+        // The returns filed in the year chosen on billing's first screen for which no bill of that module was made (frmBillPending,
+        // opened from the report page): listed, then printed.
+        [Fact]
+        public void AReturnFiledWithoutItsBillIsPending()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('P601', 'Pandey Traders'); INSERT INTO pmnam (codeno, name) VALUES ('P602', 'Puri Exports'); " +
+                "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, ReturnNo, SNo, FormNo, FilingDate) VALUES ('P601', 1, '2024-2025', 1, 'ACK601', 'ITR-3', '2024-07-30'); " +
+                "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, ReturnNo, SNo, FormNo, FilingDate) VALUES ('P602', 1, '2024-2025', 1, 'ACK602', 'ITR-4', '2024-07-31')");
+            var browser = app.SignedIn();
+            Open(browser, "Pathak & Co", "PC/", out int company);
+            Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total, swTax) VALUES (" + company + ", 'P602', 'PC/1', '2024-08-01', '2024', 500, 500, 1)");
+            string first = Get(browser, "/Bill/FrmFirstScreen.aspx?Company_Id=" + company);
+            browser.FollowRedirects = false;
+            PostTo(browser, "/Bill/FrmFirstScreen.aspx", first, "cmbAssyear1", "2024-2025", "BtnReport", "Reports");
+            browser.FollowRedirects = true;
+            string page = Get(browser, "/Bill/frmReport.aspx");
+            page = Post(browser, page, "RadioButtonCMPOther", "1", "btnReturnfiledBill", "Pending");
+            Assert.Equal("/Bill/frmBillPending.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            page = PostTo(browser, "/Bill/frmBillPending.aspx?cmpid=" + company, page, "chktax", "on", "btnok", "OK");
+            Assert.Contains("Total Records: 1", page);
+            Assert.Contains("Pandey Traders", page);
+            Assert.DoesNotContain("Puri Exports", page);        // billed for its return
+            PostTo(browser, "/Bill/frmBillPending.aspx?cmpid=" + company, page, "chktax", "on", "btnPreview", "Preview");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("Pandey Traders", rtf);
+            Assert.Contains("ACK601", rtf);
+            Assert.DoesNotContain("Puri Exports", rtf);
         }
 
         [Fact]

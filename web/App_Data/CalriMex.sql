@@ -650,6 +650,18 @@ ELSE IF @QryType IN ('SELECTBYID', 'SELECTBYIDTMP')
 ELSE IF @QryType IS NULL
     SELECT DocId AS FormId, DocName AS formName FROM tbl_bill_Format WHERE formtype = @formtype ORDER BY DocId
 GO
+-- The year last chosen on billing's first screen (UspBillgetsetfinyear: insert keeps it, select gives it back).
+CREATE TABLE tbl_bill_FinYear (finyear varchar(20) NOT NULL)
+GO
+CREATE PROCEDURE UspBillgetsetfinyear @qrytype varchar(20), @finyear varchar(20) = NULL AS
+IF @qrytype = 'insert'
+BEGIN
+    DELETE FROM tbl_bill_FinYear
+    INSERT INTO tbl_bill_FinYear (finyear) VALUES (@finyear)
+END
+ELSE IF @qrytype = 'select'
+    SELECT finyear FROM tbl_bill_FinYear
+GO
 -- The report page's choices kept per company (Bill_frmReport: getdata on opening, insert when saved).
 CREATE TABLE tbl_bill_ReportSetting (
     Company_id int NOT NULL, nPrinter int NULL, sPrintScreen int NULL, nAllCompany int NULL, nSort int NULL, nSortAsc int NULL,
@@ -841,12 +853,21 @@ GO
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistAssyear (Print_BillAssComp / AllComp, the report page's bills of an assessment year): the same, dated within the year's
 -- @Datefrom..@Dateto. logreportBILL (Print_LogReportComp / AllComp): the deleted bills of tbl_bill_DeletedLog.
+-- Returnfiledbillnotprepared (017 frmBillPending, Print_ReturnfiledbillnotpreparedAllcomp): the returns of @assyear filed (of the
+-- modules flagged @swTax ...) for which the party has no bill of the billing year (LEFT(@assyear, 4)) flagged for that module,
+-- of the company or, without one, of any; ...GST (frmBillPendingGST): the GST returns (16) likewise.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
 -- (statestr, of its first address) and the Tally id (guid) given at an earlier export.
 -- The GST register of receipts of all companies (gsttaxreceipt, 003 clsPrint.Print_GstTaxreceiptAllComp): each receipt with
 -- its company, the bills it settled and, as sTax_rate, the SGST, CGST and IGST its amounts carry ("sgst~cgst~igst", each
 -- bill's tax in the share of the bill that the receipt paid).
+-- The returns filed (the tax modules' register: SoftwareId as in tblSoftwareMaster, Yr the assessment year "2024-2025").
+CREATE TABLE tblReturnFilingMaster (
+    AutoReturnId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NOT NULL,
+    ReturnNo int NULL, SNo varchar(50) NULL, FormNo varchar(50) NULL, FilingDate datetime NULL, Remark varchar(200) NULL, Revised int NULL
+)
+GO
 CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'gsttaxreceipt'
@@ -908,6 +929,19 @@ BEGIN
     WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
     ORDER BY r.Receipt_Date, r.receipt_id
 END
+ELSE IF @ReportType IN ('Returnfiledbillnotprepared', 'ReturnfiledbillnotpreparedGST')
+    SELECT r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Yr, r.FilingDate, ISNULL(r.Remark, '') AS Remark,
+        ISNULL(s.SoftwareName, '') AS Software, ISNULL(r.FormNo, '') AS FormNo, ISNULL(r.SNo, '') AS SNo
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = r.SoftwareId
+    WHERE r.Yr = @assyear AND r.FilingDate IS NOT NULL
+        AND 1 = CASE WHEN @ReportType = 'ReturnfiledbillnotpreparedGST' THEN CASE WHEN r.SoftwareId = 16 THEN 1 ELSE 0 END
+            ELSE CASE r.SoftwareId WHEN 1 THEN @swTax WHEN 2 THEN @swTds WHEN 3 THEN @swBal WHEN 5 THEN @swServe WHEN 6 THEN @swVat WHEN 7 THEN @swRoc
+                WHEN 8 THEN @swCMA WHEN 10 THEN @swXBRL WHEN 12 THEN @swDMS WHEN 16 THEN @swGST ELSE 0 END END
+        AND (ISNULL(@Datefrom, '') = '' OR r.FilingDate >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.FilingDate <= CAST(@Dateto AS datetime))
+        AND NOT EXISTS (SELECT b.bill_id FROM tbl_bill_Master b WHERE b.CodeNo = r.CodeNo AND (ISNULL(@Company_Id, -1) = -1 OR b.Company_Id = @Company_Id)
+            AND b.Ass_Year = LEFT(@assyear, 4) AND 1 = CASE r.SoftwareId WHEN 1 THEN b.swTax WHEN 2 THEN b.swTds WHEN 3 THEN b.swBal WHEN 5 THEN b.swServe
+                WHEN 6 THEN b.swVat WHEN 7 THEN b.swRoc WHEN 8 THEN b.swCMA WHEN 10 THEN b.swXBRL WHEN 12 THEN b.swDMS WHEN 16 THEN b.swGST ELSE 0 END)
+    ORDER BY r.FilingDate, r.CodeNo
 ELSE IF @ReportType = 'logreportBILL'
     SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
     FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id

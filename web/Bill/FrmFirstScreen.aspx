@@ -25,7 +25,7 @@
 <asp:Button ID="btnnextyear" runat="server" />
 <asp:Button ID="BtnDeleteBills" runat="server" />
 <asp:Label ID="Label4" runat="server" />
-<asp:DropDownList ID="cmbAssyear1" runat="server" />
+<asp:DropDownList ID="cmbAssyear1" runat="server"><asp:ListItem>2025-2026</asp:ListItem><asp:ListItem>2024-2025</asp:ListItem><asp:ListItem>2023-2024</asp:ListItem><asp:ListItem>2022-2023</asp:ListItem><asp:ListItem>2021-2022</asp:ListItem><asp:ListItem>2020-2021</asp:ListItem><asp:ListItem>2019-2020</asp:ListItem><asp:ListItem>2018-2019</asp:ListItem><asp:ListItem>2017-2018</asp:ListItem></asp:DropDownList>
 <asp:Button ID="btnYearreport" runat="server" OnClick="btnYearreport_Click" />
 <asp:Button ID="BtnCreditNote" runat="server" />
 <asp:Button ID="BtnDebitNote" runat="server" />

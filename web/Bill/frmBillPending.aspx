@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmBillPending" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+<asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" AutoGenerateColumns="false"><Columns><asp:BoundField DataField="CodeNo" HeaderText="Code" /><asp:BoundField DataField="refcode" HeaderText="Ref. Code" /><asp:BoundField DataField="PartyName" HeaderText="Party Name" /><asp:BoundField DataField="Yr" HeaderText="Year" /><asp:BoundField DataField="FilingDate" HeaderText="Filing Date" /></Columns></asp:GridView>
 <asp:HiddenField ID="Hddnselect" runat="server" />
 <asp:Label ID="Label4" runat="server" />
 <asp:HiddenField ID="QryStr" runat="server" />
@@ -19,5 +19,9 @@
 <asp:Label ID="rdse" runat="server" />
 <asp:Label ID="search" runat="server" />
 <asp:TextBox ID="txtDateTo" runat="server" />
-<asp:Button ID="btnexcel" runat="server" />
+<asp:Button ID="btnok" runat="server" OnClick="btnok_Click" />
+<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
+<asp:Button ID="btnexcel" runat="server" OnClick="btnPreview_Click" />
+<asp:Button ID="btnopen" runat="server" OnClick="btnopen_Click" />
+<asp:Button ID="btncancel" runat="server" OnClick="btncancel_Click" />
 </form></body></html>
