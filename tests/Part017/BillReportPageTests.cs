@@ -120,6 +120,48 @@ namespace Tests.Part017
             Assert.DoesNotContain("Puri Exports", rtf);
         }
 
+        // The service-tax register of receipts (the report page's choice, answered by AjaxReport): each receipt with the
+        // service tax and cesses its amount carries.
+        [Fact]
+        public void AReceiptStandsWithTheServiceTaxItCarries()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('T501', 'Tiwari Textiles')");
+            var browser = app.SignedIn();
+            Open(browser, "Tandon & Tandon", "TT/", out int company);
+            int bill = Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Stax_Rate, Stax_Amount, SWCess_Amount, KKCess_Amount, Grand_Total) " +
+                "VALUES (" + company + ", 'T501', 'TT/9', '2016-08-01', '2016', 1000, 14, 140, 5, 5, 1150); SELECT SCOPE_IDENTITY()");
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
+                "VALUES (" + company + ", 'T501', 'R/4', '2016-09-01', 1150, 1150, 1150, '2016'); SELECT SCOPE_IDENTITY()");
+            Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + bill + ", " + receipt + ", 1150)");
+            string rtf = Get(browser, "/Bill/AjaxReport.aspx?Action=8&RID=28&reptype=0&bDoss=0&bScreen=0&nOrder=0&ascDsc=0&costcenter=0&sCase=0&bCompwise=0&cExcelflag=0&mailflag=0&txtemail=");
+            Assert.Contains("R/4\\cell \\ql TT/9", rtf);
+            Assert.Contains("Tiwari Textiles", rtf);
+            Assert.Contains("1000\\cell \\qr 140\\cell \\qr 5\\cell \\qr 5\\cell", rtf);   // without its taxes, then the tax and cesses
+            Assert.Contains("150.00\\cell \\qr 1150.00", rtf);
+        }
+
+        // The service-tax return's annexure (AjaxReport, after the period is chosen on the date range page): month by month the
+        // bills raised and what was received.
+        [Fact]
+        public void TheAnnexureGivesEachMonthsBillsAndReceipts()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('A401', 'Ahuja Metals')");
+            var browser = app.SignedIn();
+            int company = Scalar("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('Anand & Co', 'AC/', 'R/', '2016-2017'); SELECT SCOPE_IDENTITY()");
+            int bill = Bill(company, "A401", "AC/3", "2016-08-01", 1150);
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
+                "VALUES (" + company + ", 'A401', 'R/1', '2016-09-01', 1150, 1150, 1150, '2016'); SELECT SCOPE_IDENTITY()");
+            Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + bill + ", " + receipt + ", 1150)");
+            browser.DownloadString(app.Host.Url("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill"));
+            Get(browser, "/Bill/AjaxBill.aspx?Action=1&Cid=" + company);
+            Get(browser, "/Bill/FrmFirstScreen.aspx?Company_Id=" + company);
+            string range = Get(browser, "/Bill/frmDateRange.aspx?RID=46");
+            PostTo(browser, "/Bill/frmDateRange.aspx?RID=46", range, "TxtDateFrom", "01/04/2016", "txtDateTo", "31/03/2017", "RadioSelect", "0", "btnok", "OK");
+            string rtf = Get(browser, "/Bill/AjaxReport.aspx?Action=10&bDoss=0&bScreen=0&nOrder=0&ascDsc=0&costcenter=0&sCase=0&bCompwise=0&cExcelflag=0&mailflag=0&txtemail=");
+            Assert.Contains("August/2016\\cell \\ql 1\\cell \\ql 1\\cell \\qr 1150\\cell \\qr 0\\cell", rtf);   // one party, one bill, nothing received yet
+            Assert.Matches(@"September/2016(\\cell \\q[lr] \\b0 ){4}\\cell \\qr 1150\\cell \\qr 1150\\cell", rtf);   // received on the earlier month's bill
+        }
+
         [Fact]
         public void ADeletedBillStandsInTheLog()
         {

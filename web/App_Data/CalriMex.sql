@@ -781,6 +781,13 @@ ELSE IF @QryType = 'Grid'
     SELECT * FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
 ELSE IF @QryType = 'DeleteByReceiptId'
     DELETE FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
+-- amtbill (003 get_RecAmt): what the company's receipts dated within @Datefrom..@Dateto paid on the bill, or with @prevflag
+-- on its bills dated within @prevDatefrom..@prevDateto.
+ELSE IF @QryType = 'amtbill'
+    SELECT SUM(t.R_Amount) AS amt FROM tbl_bill_Adjustment t JOIN tbl_bill_receipt r ON r.receipt_id = t.Receipt_Id JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
+    WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
+        AND ((ISNULL(@prevflag, 0) = 0 AND t.Bill_Id = @Bill_Id)
+            OR (@prevflag = 1 AND b.Bill_Date >= CAST(@prevDatefrom AS datetime) AND b.Bill_Date <= CAST(@prevDateto AS datetime)))
 GO
 -- The outstanding bills report of a company (outbillcompdate, 003 clsoutstanding.Print_outStandingBillsDate): each bill
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
@@ -844,6 +851,12 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- The returns filed (the tax modules' register: SoftwareId as in tblSoftwareMaster, Yr the assessment year "2024-2025").
+CREATE TABLE tblReturnFilingMaster (
+    AutoReturnId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NOT NULL,
+    ReturnNo int NULL, SNo varchar(50) NULL, FormNo varchar(50) NULL, FilingDate datetime NULL, Remark varchar(200) NULL, Revised int NULL
+)
+GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
 -- servicetax (Print_serviceTaxComp / AllComp): the service-tax register of the bills that carry service tax (before GST).
@@ -861,19 +874,15 @@ GO
 -- (statestr, of its first address) and the Tally id (guid) given at an earlier export.
 -- The GST register of receipts of all companies (gsttaxreceipt, 003 clsPrint.Print_GstTaxreceiptAllComp): each receipt with
 -- its company, the bills it settled and, as sTax_rate, the SGST, CGST and IGST its amounts carry ("sgst~cgst~igst", each
--- bill's tax in the share of the bill that the receipt paid).
--- The returns filed (the tax modules' register: SoftwareId as in tblSoftwareMaster, Yr the assessment year "2024-2025").
-CREATE TABLE tblReturnFilingMaster (
-    AutoReturnId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NOT NULL,
-    ReturnNo int NULL, SNo varchar(50) NULL, FormNo varchar(50) NULL, FilingDate datetime NULL, Remark varchar(200) NULL, Revised int NULL
-)
-GO
+-- bill's tax in the share of the bill that the receipt paid); of the company when @Company_Id is given. servicetaxreceipt (the
+-- service-tax register of receipts, Print_serviceTaxreceiptComp / AllComp): likewise, sTax_rate "stax~edcess~hedcess~sbc~kkc".
+-- serviceann (Print_serviceTaxAnn, the service-tax return's annexure): the company's bills dated within the month asked.
 CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
-IF @ReportType = 'gsttaxreceipt'
+IF @ReportType IN ('gsttaxreceipt', 'servicetaxreceipt')
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
-    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt
+    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE ISNULL(@Company_Id, 0) = 0 OR Company_Id = @Company_Id
     SET @id = 0
     WHILE 1 = 1
     BEGIN
@@ -884,10 +893,16 @@ BEGIN
         UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
     END
     SELECT r.receipt_id AS Receipt_Id, r.Company_Id, c.Name AS CompName, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.Receipt_No, r.Receipt_Date,
-        x.bill_no, r.Grand_Total,
+        x.bill_no, r.Grand_Total, CASE WHEN @ReportType = 'servicetaxreceipt' THEN
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.Stax_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.EdCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.HEdCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.SWCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.KKCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20))
+        ELSE
         CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
         CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
-        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) AS sTax_rate
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) END AS sTax_rate
     FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
         LEFT JOIN pmnam p ON p.codeno = r.CodeNo
     WHERE (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
@@ -942,6 +957,9 @@ ELSE IF @ReportType IN ('Returnfiledbillnotprepared', 'Returnfiledbillnotprepare
             AND b.Ass_Year = LEFT(@assyear, 4) AND 1 = CASE r.SoftwareId WHEN 1 THEN b.swTax WHEN 2 THEN b.swTds WHEN 3 THEN b.swBal WHEN 5 THEN b.swServe
                 WHEN 6 THEN b.swVat WHEN 7 THEN b.swRoc WHEN 8 THEN b.swCMA WHEN 10 THEN b.swXBRL WHEN 12 THEN b.swDMS WHEN 16 THEN b.swGST ELSE 0 END)
     ORDER BY r.FilingDate, r.CodeNo
+ELSE IF @ReportType = 'serviceann'
+    SELECT bill_id, CodeNo, Grand_Total FROM tbl_bill_Master
+    WHERE Company_Id = @Company_Id AND Bill_Date >= CAST(@Datefrom AS datetime) AND Bill_Date <= CAST(@Dateto AS datetime) ORDER BY CodeNo, bill_id
 ELSE IF @ReportType = 'logreportBILL'
     SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
     FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
