@@ -181,6 +181,25 @@ namespace Tests.Part017
         }
 
         [Fact]
+        public void ADeletedReceiptStandsInTheLog()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('L802', 'Lamba Oils')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Lodha & Co", "LD/", out int company);
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
+                "VALUES (" + company + ", 'L802', 'R/77', '2024-09-01', 640, 640, 640, '2024'); SELECT SCOPE_IDENTITY()");
+            Get(browser, "/Bill/FrmFirstScreen.aspx?Company_Id=" + company);
+            string form = Get(browser, "/Bill/FrmReceipt.aspx");     // which hands browsers other than IE on to FrmReceipt_new
+            PostTo(browser, "/Bill/FrmReceipt_new.aspx", form, "HddnField", receipt.ToString(), "BtnDelete", "Delete");
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tbl_bill_receipt WHERE receipt_id = " + receipt));
+            Post(browser, page, "RadioButtonCMPOther", "1", "Button3", "Receipt log");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("R/77", rtf);
+            Assert.Contains("Lamba Oils", rtf);
+            Assert.Contains("640", rtf);
+        }
+
+        [Fact]
         public void TheBillsOfAnAssessmentYearAreThoseDatedInIt()
         {
             Exec("INSERT INTO pmnam (codeno, name) VALUES ('Y901', 'Yadav Foods')");

@@ -682,7 +682,8 @@ BEGIN
     VALUES (@Company_id, @nPrinter, @sPrintScreen, @nAllCompany, @nSort, @nSortAsc, @nPrintcashandchk, @nActDeact, @nRec)
 END
 GO
--- The bills deleted (UspBillMaster DeleteBill), for the report page's log (UspBillOther_Rep logreportBILL).
+-- The bills and receipts deleted (UspBillMaster DeleteBill, UspBillReceipt DeleteReceipt), for the report page's logs
+-- (UspBillOther_Rep logreportBILL, logreportRECEIPT).
 CREATE TABLE tbl_bill_DeletedLog (
     Log_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, LogType varchar(10) NOT NULL, Company_Id int NULL, CodeNo varchar(20) NULL,
     No varchar(50) NULL, Date datetime NULL, Grand_Total float NULL
@@ -751,6 +752,12 @@ BEGIN
 END
 ELSE IF @QryType = 'GetReceiptById'
     SELECT * FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+ELSE IF @QryType = 'DeleteReceipt'
+BEGIN
+    INSERT INTO tbl_bill_DeletedLog (LogType, Company_Id, CodeNo, No, Date, Grand_Total)
+        SELECT 'RECEIPT', Company_Id, CodeNo, Receipt_No, Receipt_Date, Grand_Total FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+    DELETE FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+END
 ELSE IF @QryType = 'UpdateGuid'
     UPDATE tbl_bill_receipt SET Guid = @ColumnValue WHERE receipt_id = @Receipt_id
 ELSE IF @QryType = 'GetReceiptById2range'
@@ -865,7 +872,8 @@ GO
 -- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistAssyear (Print_BillAssComp / AllComp, the report page's bills of an assessment year): the same, dated within the year's
--- @Datefrom..@Dateto. logreportBILL (Print_LogReportComp / AllComp): the deleted bills of tbl_bill_DeletedLog.
+-- @Datefrom..@Dateto. logreportBILL (Print_LogReportComp / AllComp), logreportRECEIPT (Print_LogReportCompReceipt / AllCompReceipt): the deleted bills,
+-- receipts of tbl_bill_DeletedLog.
 -- Returnfiledbillnotprepared (017 frmBillPending, Print_ReturnfiledbillnotpreparedAllcomp): the returns of @assyear filed (of the
 -- modules flagged @swTax ...) for which the party has no bill of the billing year (LEFT(@assyear, 4)) flagged for that module,
 -- of the company or, without one, of any; ...GST (frmBillPendingGST): the GST returns (16) likewise.
@@ -960,10 +968,10 @@ ELSE IF @ReportType IN ('Returnfiledbillnotprepared', 'Returnfiledbillnotprepare
 ELSE IF @ReportType = 'serviceann'
     SELECT bill_id, CodeNo, Grand_Total FROM tbl_bill_Master
     WHERE Company_Id = @Company_Id AND Bill_Date >= CAST(@Datefrom AS datetime) AND Bill_Date <= CAST(@Dateto AS datetime) ORDER BY CodeNo, bill_id
-ELSE IF @ReportType = 'logreportBILL'
+ELSE IF @ReportType IN ('logreportBILL', 'logreportRECEIPT')
     SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
     FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
-    WHERE l.LogType = 'BILL' AND (ISNULL(@Company_Id, 0) = 0 OR l.Company_Id = @Company_Id) ORDER BY l.Log_Id
+    WHERE l.LogType = SUBSTRING(@ReportType, 10, 10) AND (ISNULL(@Company_Id, 0) = 0 OR l.Company_Id = @Company_Id) ORDER BY l.Log_Id
 ELSE IF @ReportType IN ('billlist', 'billlistAssyear')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date, ISNULL(p.name, '') AS PartyName,

@@ -6,7 +6,7 @@
 <asp:Button ID="BtnPGroup" runat="server" OnClick="BtnPGroup_Click" />
 <asp:Button ID="btnReturnfiledBill" runat="server" OnClick="btnReturnfiledBill_Click" />
 <asp:Button ID="btnReturnfiledBillGst" runat="server" OnClick="btnReturnfiledBillGst_Click" />
-<asp:Button ID="Button3" runat="server" />
+<asp:Button ID="Button3" runat="server" OnClick="Button2_Click" />
 <asp:Button ID="Button4" runat="server" />
 <asp:CheckBoxList ID="CheckcaseAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
 <asp:CheckBoxList ID="CheckcaseCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
