@@ -602,6 +602,8 @@ ELSE IF @QryType = 'GetCompanyById'
     SELECT * FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id
 ELSE IF @QryType = 'CompIdByName'
     SELECT company_id FROM tbl_bill_CompanyMaster WHERE Name = @Name AND IsDeleted = 0
+ELSE IF @QryType = 'CostCenter'
+    SELECT CostCenter, CostCenterID AS CostCenterId FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id ORDER BY CostCenterID
 ELSE IF @QryType = 'DeleteCompany'
     UPDATE tbl_bill_CompanyMaster SET IsDeleted = 1 WHERE company_id = @Company_Id
 GO
@@ -648,10 +650,44 @@ ELSE IF @QryType IN ('SELECTBYID', 'SELECTBYIDTMP')
 ELSE IF @QryType IS NULL
     SELECT DocId AS FormId, DocName AS formName FROM tbl_bill_Format WHERE formtype = @formtype ORDER BY DocId
 GO
+-- The year last chosen on billing's first screen (UspBillgetsetfinyear: insert keeps it, select gives it back).
+CREATE TABLE tbl_bill_FinYear (finyear varchar(20) NOT NULL)
+GO
+CREATE PROCEDURE UspBillgetsetfinyear @qrytype varchar(20), @finyear varchar(20) = NULL AS
+IF @qrytype = 'insert'
+BEGIN
+    DELETE FROM tbl_bill_FinYear
+    INSERT INTO tbl_bill_FinYear (finyear) VALUES (@finyear)
+END
+ELSE IF @qrytype = 'select'
+    SELECT finyear FROM tbl_bill_FinYear
+GO
+-- The report page's choices kept per company (Bill_frmReport: getdata on opening, insert when saved).
+CREATE TABLE tbl_bill_ReportSetting (
+    Company_id int NOT NULL, nPrinter int NULL, sPrintScreen int NULL, nAllCompany int NULL, nSort int NULL, nSortAsc int NULL,
+    print_cashCheque int NULL, nActDeact varchar(50) NULL, nRec int NULL
+)
+GO
 -- BILLCOUNT: all bills and those dated from April 2016 (billing's first page reports both once).
-CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0 AS
+CREATE PROCEDURE uspBillGetreportset @qry_type varchar(30), @Company_id int = 0, @nPrinter int = NULL, @sPrintScreen int = NULL, @nAllCompany int = NULL,
+    @nSort int = NULL, @nSortAsc int = NULL, @nPrintcashandchk int = NULL, @nActDeact varchar(50) = NULL, @nRec int = NULL AS
 IF @qry_type = 'BILLCOUNT'
     SELECT COUNT(*) AS Total, SUM(CASE WHEN Bill_Date >= '2016-04-01' THEN 1 ELSE 0 END) AS After2016 FROM tbl_bill_Master
+ELSE IF @qry_type = 'getdata'
+    SELECT * FROM tbl_bill_ReportSetting WHERE Company_id = @Company_id
+ELSE IF @qry_type = 'insert'
+BEGIN
+    DELETE FROM tbl_bill_ReportSetting WHERE Company_id = @Company_id
+    INSERT INTO tbl_bill_ReportSetting (Company_id, nPrinter, sPrintScreen, nAllCompany, nSort, nSortAsc, print_cashCheque, nActDeact, nRec)
+    VALUES (@Company_id, @nPrinter, @sPrintScreen, @nAllCompany, @nSort, @nSortAsc, @nPrintcashandchk, @nActDeact, @nRec)
+END
+GO
+-- The bills and receipts deleted (UspBillMaster DeleteBill, UspBillReceipt DeleteReceipt), for the report page's logs
+-- (UspBillOther_Rep logreportBILL, logreportRECEIPT).
+CREATE TABLE tbl_bill_DeletedLog (
+    Log_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, LogType varchar(10) NOT NULL, Company_Id int NULL, CodeNo varchar(20) NULL,
+    No varchar(50) NULL, Date datetime NULL, Grand_Total float NULL
+)
 GO
 CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
 DECLARE @n int
@@ -678,8 +714,12 @@ ELSE IF @QryType = 'SelectBillFromCode'
     SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
 ELSE IF @QryType = 'UpdateGuid'
     UPDATE tbl_bill_Master SET Guid = @ColumnValue WHERE bill_id = @Bill_Id
+ELSE IF @QryType = 'IsDeletableBill'
+    SELECT COUNT(*) FROM tbl_bill_Adjustment WHERE Bill_Id = @Bill_Id
 ELSE IF @QryType = 'DeleteBill'
 BEGIN
+    INSERT INTO tbl_bill_DeletedLog (LogType, Company_Id, CodeNo, No, Date, Grand_Total)
+        SELECT 'BILL', Company_Id, CodeNo, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE bill_id = @Bill_Id
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
     DELETE FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 END
@@ -712,6 +752,12 @@ BEGIN
 END
 ELSE IF @QryType = 'GetReceiptById'
     SELECT * FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+ELSE IF @QryType = 'DeleteReceipt'
+BEGIN
+    INSERT INTO tbl_bill_DeletedLog (LogType, Company_Id, CodeNo, No, Date, Grand_Total)
+        SELECT 'RECEIPT', Company_Id, CodeNo, Receipt_No, Receipt_Date, Grand_Total FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+    DELETE FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+END
 ELSE IF @QryType = 'UpdateGuid'
     UPDATE tbl_bill_receipt SET Guid = @ColumnValue WHERE receipt_id = @Receipt_id
 ELSE IF @QryType = 'GetReceiptById2range'
@@ -742,6 +788,13 @@ ELSE IF @QryType = 'Grid'
     SELECT * FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
 ELSE IF @QryType = 'DeleteByReceiptId'
     DELETE FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
+-- amtbill (003 get_RecAmt): what the company's receipts dated within @Datefrom..@Dateto paid on the bill, or with @prevflag
+-- on its bills dated within @prevDatefrom..@prevDateto.
+ELSE IF @QryType = 'amtbill'
+    SELECT SUM(t.R_Amount) AS amt FROM tbl_bill_Adjustment t JOIN tbl_bill_receipt r ON r.receipt_id = t.Receipt_Id JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
+    WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
+        AND ((ISNULL(@prevflag, 0) = 0 AND t.Bill_Id = @Bill_Id)
+            OR (@prevflag = 1 AND b.Bill_Date >= CAST(@prevDatefrom AS datetime) AND b.Bill_Date <= CAST(@prevDateto AS datetime)))
 GO
 -- The outstanding bills report of a company (outbillcompdate, 003 clsoutstanding.Print_outStandingBillsDate): each bill
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
@@ -805,6 +858,12 @@ BEGIN
     DROP TABLE #bills
 END
 GO
+-- The returns filed (the tax modules' register: SoftwareId as in tblSoftwareMaster, Yr the assessment year "2024-2025").
+CREATE TABLE tblReturnFilingMaster (
+    AutoReturnId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NOT NULL,
+    ReturnNo int NULL, SNo varchar(50) NULL, FormNo varchar(50) NULL, FilingDate datetime NULL, Remark varchar(200) NULL, Revised int NULL
+)
+GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
 -- servicetax (Print_serviceTaxComp / AllComp): the service-tax register of the bills that carry service tax (before GST).
@@ -812,18 +871,26 @@ GO
 -- certificate came (Certificate_Rec), of the party or group when given.
 -- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
+-- billlistAssyear (Print_BillAssComp / AllComp, the report page's bills of an assessment year): the same, dated within the year's
+-- @Datefrom..@Dateto. logreportBILL (Print_LogReportComp / AllComp), logreportRECEIPT (Print_LogReportCompReceipt / AllCompReceipt): the deleted bills,
+-- receipts of tbl_bill_DeletedLog.
+-- Returnfiledbillnotprepared (017 frmBillPending, Print_ReturnfiledbillnotpreparedAllcomp): the returns of @assyear filed (of the
+-- modules flagged @swTax ...) for which the party has no bill of the billing year (LEFT(@assyear, 4)) flagged for that module,
+-- of the company or, without one, of any; ...GST (frmBillPendingGST): the GST returns (16) likewise.
 -- billlistxml (002 clsComman.Bill_billlistxml, the Tally XML of 017 Bill_frmDateRange): the company's bills, their lines, its
 -- debit/credit notes, their lines and its receipts dated within @Datefrom..@Dateto, each with the party's name, state
 -- (statestr, of its first address) and the Tally id (guid) given at an earlier export.
 -- The GST register of receipts of all companies (gsttaxreceipt, 003 clsPrint.Print_GstTaxreceiptAllComp): each receipt with
 -- its company, the bills it settled and, as sTax_rate, the SGST, CGST and IGST its amounts carry ("sgst~cgst~igst", each
--- bill's tax in the share of the bill that the receipt paid).
+-- bill's tax in the share of the bill that the receipt paid); of the company when @Company_Id is given. servicetaxreceipt (the
+-- service-tax register of receipts, Print_serviceTaxreceiptComp / AllComp): likewise, sTax_rate "stax~edcess~hedcess~sbc~kkc".
+-- serviceann (Print_serviceTaxAnn, the service-tax return's annexure): the company's bills dated within the month asked.
 CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
-IF @ReportType = 'gsttaxreceipt'
+IF @ReportType IN ('gsttaxreceipt', 'servicetaxreceipt')
 BEGIN
     CREATE TABLE #bills (Receipt_Id int, bill_no varchar(4000))
-    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt
+    INSERT INTO #bills (Receipt_Id, bill_no) SELECT receipt_id, '' FROM tbl_bill_receipt WHERE ISNULL(@Company_Id, 0) = 0 OR Company_Id = @Company_Id
     SET @id = 0
     WHILE 1 = 1
     BEGIN
@@ -834,10 +901,16 @@ BEGIN
         UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
     END
     SELECT r.receipt_id AS Receipt_Id, r.Company_Id, c.Name AS CompName, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.Receipt_No, r.Receipt_Date,
-        x.bill_no, r.Grand_Total,
+        x.bill_no, r.Grand_Total, CASE WHEN @ReportType = 'servicetaxreceipt' THEN
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.Stax_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.EdCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.HEdCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.SWCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * ISNULL(b.KKCess_Amount, 0) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20))
+        ELSE
         CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
         CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
-        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) AS sTax_rate
+        CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) END AS sTax_rate
     FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
         LEFT JOIN pmnam p ON p.codeno = r.CodeNo
     WHERE (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
@@ -879,7 +952,27 @@ BEGIN
     WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
     ORDER BY r.Receipt_Date, r.receipt_id
 END
-ELSE IF @ReportType = 'billlist'
+ELSE IF @ReportType IN ('Returnfiledbillnotprepared', 'ReturnfiledbillnotpreparedGST')
+    SELECT r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Yr, r.FilingDate, ISNULL(r.Remark, '') AS Remark,
+        ISNULL(s.SoftwareName, '') AS Software, ISNULL(r.FormNo, '') AS FormNo, ISNULL(r.SNo, '') AS SNo
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = r.SoftwareId
+    WHERE r.Yr = @assyear AND r.FilingDate IS NOT NULL
+        AND 1 = CASE WHEN @ReportType = 'ReturnfiledbillnotpreparedGST' THEN CASE WHEN r.SoftwareId = 16 THEN 1 ELSE 0 END
+            ELSE CASE r.SoftwareId WHEN 1 THEN @swTax WHEN 2 THEN @swTds WHEN 3 THEN @swBal WHEN 5 THEN @swServe WHEN 6 THEN @swVat WHEN 7 THEN @swRoc
+                WHEN 8 THEN @swCMA WHEN 10 THEN @swXBRL WHEN 12 THEN @swDMS WHEN 16 THEN @swGST ELSE 0 END END
+        AND (ISNULL(@Datefrom, '') = '' OR r.FilingDate >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.FilingDate <= CAST(@Dateto AS datetime))
+        AND NOT EXISTS (SELECT b.bill_id FROM tbl_bill_Master b WHERE b.CodeNo = r.CodeNo AND (ISNULL(@Company_Id, -1) = -1 OR b.Company_Id = @Company_Id)
+            AND b.Ass_Year = LEFT(@assyear, 4) AND 1 = CASE r.SoftwareId WHEN 1 THEN b.swTax WHEN 2 THEN b.swTds WHEN 3 THEN b.swBal WHEN 5 THEN b.swServe
+                WHEN 6 THEN b.swVat WHEN 7 THEN b.swRoc WHEN 8 THEN b.swCMA WHEN 10 THEN b.swXBRL WHEN 12 THEN b.swDMS WHEN 16 THEN b.swGST ELSE 0 END)
+    ORDER BY r.FilingDate, r.CodeNo
+ELSE IF @ReportType = 'serviceann'
+    SELECT bill_id, CodeNo, Grand_Total FROM tbl_bill_Master
+    WHERE Company_Id = @Company_Id AND Bill_Date >= CAST(@Datefrom AS datetime) AND Bill_Date <= CAST(@Dateto AS datetime) ORDER BY CodeNo, bill_id
+ELSE IF @ReportType IN ('logreportBILL', 'logreportRECEIPT')
+    SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
+    FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
+    WHERE l.LogType = SUBSTRING(@ReportType, 10, 10) AND (ISNULL(@Company_Id, 0) = 0 OR l.Company_Id = @Company_Id) ORDER BY l.Log_Id
+ELSE IF @ReportType IN ('billlist', 'billlistAssyear')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date, ISNULL(p.name, '') AS PartyName,
         ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname, ISNULL(p.Paccno, '') AS panno,
@@ -1744,15 +1837,23 @@ ELSE IF @FieldNm = 'fbt' UPDATE pmnam SET fbt = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'srv' UPDATE pmnam SET srv = 1 WHERE codeno = @CodeNo
 ELSE IF @FieldNm = 'chk' UPDATE pmnam SET chk = 1 WHERE codeno = @CodeNo
 GO
--- The party groups (UspGroupMaster FillDropDown: the group list of the party form).
+-- The party groups (UspGroupMaster FillDropDown: the group list of the party form; GetGroupIdOnCode: the id of the group
+-- whose reference code the user gives, as the billing group reports look it up; UspGroupDetail: its code 1, reference code 2, name 3).
 CREATE TABLE pmgroup (
+    GroupId int IDENTITY(1,1) NOT NULL,
     grpno varchar(20) NOT NULL,
-    groupnam varchar(100) NOT NULL
+    groupnam varchar(100) NOT NULL,
+    RefGrpNo varchar(20) NULL
 )
 GO
-CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0 AS
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
+ELSE IF @QryType = 'GetGroupIdOnCode'
+    SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
+GO
+CREATE PROCEDURE UspGroupDetail @QryType int, @GrpId int AS
+SELECT CASE @QryType WHEN 1 THEN grpno WHEN 2 THEN RefGrpNo ELSE groupnam END FROM pmgroup WHERE GroupId = @GrpId
 GO
 -- The registrars of companies and the company categories the party form offers.
 CREATE TABLE tblRegistrar (

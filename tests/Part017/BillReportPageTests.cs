@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part017
+{
+    // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the
+    // outstanding bills of a party group (the group picked by its reference code, printed by AjaxReport), the log of
+    // deleted bills and the bills of an assessment year (shown by ~/Master/RTF.aspx, where the page leaves its report).
+    public class BillReportPageTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BillReportPageTests(WebAppFixture app) { this.app = app; }
+
+        void Exec(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        int Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return Convert.ToInt32(new SqlCommand(sql, con).ExecuteScalar());
+            }
+        }
+
+        int Bill(int company, string party, string no, string date, int total)
+        {
+            return Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", '" + party +
+                "', '" + no + "', '" + date + "', '2024', " + total + ", " + total + "); SELECT SCOPE_IDENTITY()");
+        }
+
+        // The company, its parties (the first in group G7, reference code ST1) and the report page opened for it.
+        string Open(Browser browser, string company, string prefix, out int id)
+        {
+            id = Scalar("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('" + company + "', '" + prefix + "', 'R/', '2024-2025'); SELECT SCOPE_IDENTITY()");
+            browser.DownloadString(app.Host.Url("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill"));
+            browser.DownloadString(app.Host.Url("/Bill/AjaxBill.aspx?Action=1&Cid=" + id));
+            return Get(browser, "/Bill/frmReport.aspx");
+        }
+
+        string Get(Browser browser, string path)
+        {
+            try { return browser.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(path + ": " + new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
+        }
+
+        string Post(Browser browser, string page, params string[] pairs) { return PostTo(browser, "/Bill/frmReport.aspx", page, pairs); }
+
+        string PostTo(Browser browser, string path, string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            try { return Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url(path), post)); }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
+        }
+
+        [Fact]
+        public void TheOutstandingBillsOfAGroupAreThoseOfItsParties()
+        {
+            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('S701', 'Sood Steels', 'G7'); INSERT INTO pmnam (codeno, name) VALUES ('S702', 'Sinha Paints'); " +
+                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G7', 'Steel traders', 'ST1')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Saran & Co", "SC/", out int company);
+            Bill(company, "S701", "SC/1", "2024-06-01", 1180);
+            Bill(company, "S702", "SC/2", "2024-06-02", 500);
+            browser.FollowRedirects = false;
+            Post(browser, page, "RadioButtonCMPout", "1", "BtnPGroup", "Group");   // this company; the group is then picked
+            Assert.Contains("FrmSelectGroup.aspx", browser.LastResponse.Headers["Location"]);
+            browser.FollowRedirects = true;
+            string rtf = Get(browser, "/Bill/AjaxReport.aspx?Action=12&GrpCode=ST1");
+            Assert.Contains("Steel traders", rtf);
+            Assert.Contains("SC/1", rtf);
+            Assert.Contains("Sood Steels", rtf);
+            Assert.DoesNotContain("SC/2", rtf);
+        }
+
+        // The returns filed in the year chosen on billing's first screen for which no bill of that module was made (frmBillPending,
+        // opened from the report page): listed, then printed.
+        [Fact]
+        public void AReturnFiledWithoutItsBillIsPending()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('P601', 'Pandey Traders'); INSERT INTO pmnam (codeno, name) VALUES ('P602', 'Puri Exports'); " +
+                "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, ReturnNo, SNo, FormNo, FilingDate) VALUES ('P601', 1, '2024-2025', 1, 'ACK601', 'ITR-3', '2024-07-30'); " +
+                "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, ReturnNo, SNo, FormNo, FilingDate) VALUES ('P602', 1, '2024-2025', 1, 'ACK602', 'ITR-4', '2024-07-31')");
+            var browser = app.SignedIn();
+            Open(browser, "Pathak & Co", "PC/", out int company);
+            Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total, swTax) VALUES (" + company + ", 'P602', 'PC/1', '2024-08-01', '2024', 500, 500, 1)");
+            string first = Get(browser, "/Bill/FrmFirstScreen.aspx?Company_Id=" + company);
+            browser.FollowRedirects = false;
+            PostTo(browser, "/Bill/FrmFirstScreen.aspx", first, "cmbAssyear1", "2024-2025", "BtnReport", "Reports");
+            browser.FollowRedirects = true;
+            string page = Get(browser, "/Bill/frmReport.aspx");
+            page = Post(browser, page, "RadioButtonCMPOther", "1", "btnReturnfiledBill", "Pending");
+            Assert.Equal("/Bill/frmBillPending.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            page = PostTo(browser, "/Bill/frmBillPending.aspx?cmpid=" + company, page, "chktax", "on", "btnok", "OK");
+            Assert.Contains("Total Records: 1", page);
+            Assert.Contains("Pandey Traders", page);
+            Assert.DoesNotContain("Puri Exports", page);        // billed for its return
+            PostTo(browser, "/Bill/frmBillPending.aspx?cmpid=" + company, page, "chktax", "on", "btnPreview", "Preview");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("Pandey Traders", rtf);
+            Assert.Contains("ACK601", rtf);
+            Assert.DoesNotContain("Puri Exports", rtf);
+        }
+
+        // The service-tax register of receipts (the report page's choice, answered by AjaxReport): each receipt with the
+        // service tax and cesses its amount carries.
+        [Fact]
+        public void AReceiptStandsWithTheServiceTaxItCarries()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('T501', 'Tiwari Textiles')");
+            var browser = app.SignedIn();
+            Open(browser, "Tandon & Tandon", "TT/", out int company);
+            int bill = Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Stax_Rate, Stax_Amount, SWCess_Amount, KKCess_Amount, Grand_Total) " +
+                "VALUES (" + company + ", 'T501', 'TT/9', '2016-08-01', '2016', 1000, 14, 140, 5, 5, 1150); SELECT SCOPE_IDENTITY()");
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
+                "VALUES (" + company + ", 'T501', 'R/4', '2016-09-01', 1150, 1150, 1150, '2016'); SELECT SCOPE_IDENTITY()");
+            Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + bill + ", " + receipt + ", 1150)");
+            string rtf = Get(browser, "/Bill/AjaxReport.aspx?Action=8&RID=28&reptype=0&bDoss=0&bScreen=0&nOrder=0&ascDsc=0&costcenter=0&sCase=0&bCompwise=0&cExcelflag=0&mailflag=0&txtemail=");
+            Assert.Contains("R/4\\cell \\ql TT/9", rtf);
+            Assert.Contains("Tiwari Textiles", rtf);
+            Assert.Contains("1000\\cell \\qr 140\\cell \\qr 5\\cell \\qr 5\\cell", rtf);   // without its taxes, then the tax and cesses
+            Assert.Contains("150.00\\cell \\qr 1150.00", rtf);
+        }
+
+        // The service-tax return's annexure (AjaxReport, after the period is chosen on the date range page): month by month the
+        // bills raised and what was received.
+        [Fact]
+        public void TheAnnexureGivesEachMonthsBillsAndReceipts()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('A401', 'Ahuja Metals')");
+            var browser = app.SignedIn();
+            int company = Scalar("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('Anand & Co', 'AC/', 'R/', '2016-2017'); SELECT SCOPE_IDENTITY()");
+            int bill = Bill(company, "A401", "AC/3", "2016-08-01", 1150);
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
+                "VALUES (" + company + ", 'A401', 'R/1', '2016-09-01', 1150, 1150, 1150, '2016'); SELECT SCOPE_IDENTITY()");
+            Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + bill + ", " + receipt + ", 1150)");
+            browser.DownloadString(app.Host.Url("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill"));
+            Get(browser, "/Bill/AjaxBill.aspx?Action=1&Cid=" + company);
+            Get(browser, "/Bill/FrmFirstScreen.aspx?Company_Id=" + company);
+            string range = Get(browser, "/Bill/frmDateRange.aspx?RID=46");
+            PostTo(browser, "/Bill/frmDateRange.aspx?RID=46", range, "TxtDateFrom", "01/04/2016", "txtDateTo", "31/03/2017", "RadioSelect", "0", "btnok", "OK");
+            string rtf = Get(browser, "/Bill/AjaxReport.aspx?Action=10&bDoss=0&bScreen=0&nOrder=0&ascDsc=0&costcenter=0&sCase=0&bCompwise=0&cExcelflag=0&mailflag=0&txtemail=");
+            Assert.Contains("August/2016\\cell \\ql 1\\cell \\ql 1\\cell \\qr 1150\\cell \\qr 0\\cell", rtf);   // one party, one bill, nothing received yet
+            Assert.Matches(@"September/2016(\\cell \\q[lr] \\b0 ){4}\\cell \\qr 1150\\cell \\qr 1150\\cell", rtf);   // received on the earlier month's bill
+        }
+
+        [Fact]
+        public void ADeletedBillStandsInTheLog()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('L801', 'Lal Brothers')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Luthra & Co", "LC/", out int company);
+            int bill = Bill(company, "L801", "LC/7", "2024-07-01", 2360);
+            Bill(company, "L801", "LC/8", "2024-07-02", 500);
+            Assert.Equal("1", Get(browser, "/Bill/AjaxBill.aspx?Action=22&HddnField=" + bill));
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tbl_bill_Master WHERE bill_id = " + bill));
+            Post(browser, page, "RadioButtonCMPOther", "1", "Button2", "Log");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("LC/7", rtf);
+            Assert.Contains("Lal Brothers", rtf);
+            Assert.Contains("2360", rtf);
+            Assert.DoesNotContain("LC/8", rtf);
+        }
+
+        [Fact]
+        public void ADeletedReceiptStandsInTheLog()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('L802', 'Lamba Oils')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Lodha & Co", "LD/", out int company);
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
+                "VALUES (" + company + ", 'L802', 'R/77', '2024-09-01', 640, 640, 640, '2024'); SELECT SCOPE_IDENTITY()");
+            Get(browser, "/Bill/FrmFirstScreen.aspx?Company_Id=" + company);
+            string form = Get(browser, "/Bill/FrmReceipt.aspx");     // which hands browsers other than IE on to FrmReceipt_new
+            PostTo(browser, "/Bill/FrmReceipt_new.aspx", form, "HddnField", receipt.ToString(), "BtnDelete", "Delete");
+            Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tbl_bill_receipt WHERE receipt_id = " + receipt));
+            Post(browser, page, "RadioButtonCMPOther", "1", "Button3", "Receipt log");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("R/77", rtf);
+            Assert.Contains("Lamba Oils", rtf);
+            Assert.Contains("640", rtf);
+        }
+
+        [Fact]
+        public void TheBillsOfAnAssessmentYearAreThoseDatedInIt()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('Y901', 'Yadav Foods')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Yagnik & Co", "YC/", out int company);
+            Bill(company, "Y901", "YC/1", "2024-08-01", 1180);
+            Bill(company, "Y901", "YC/0", "2023-08-01", 700);
+            Post(browser, page, "RadioButtonCMPOther", "1", "__EVENTTARGET", "cmbAssyear1", "cmbAssyear1", "2024-2025");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("YC/1", rtf);
+            Assert.Contains("Yadav Foods", rtf);
+            Assert.DoesNotContain("YC/0", rtf);
+        }
+    }
+}
