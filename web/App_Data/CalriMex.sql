@@ -858,12 +858,6 @@ BEGIN
     DROP TABLE #bills
 END
 GO
--- The returns filed (the tax modules' register: SoftwareId as in tblSoftwareMaster, Yr the assessment year "2024-2025").
-CREATE TABLE tblReturnFilingMaster (
-    AutoReturnId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SoftwareId int NOT NULL, Yr varchar(10) NOT NULL,
-    ReturnNo int NULL, SNo varchar(50) NULL, FormNo varchar(50) NULL, FilingDate datetime NULL, Remark varchar(200) NULL, Revised int NULL
-)
-GO
 -- gsttax (clsPrint.Print_GSTTaxComp, of every company without one: Print_GSTTaxAllComp): the GST register of bills, then the
 -- bills' HSN/SAC codes; gsttaxDCNOTE (Print_GSTTaxCompDC / AllCompDC): that of the notes of @notetype (0 credit, 1 debit).
 -- servicetax (Print_serviceTaxComp / AllComp): the service-tax register of the bills that carry service tax (before GST).
