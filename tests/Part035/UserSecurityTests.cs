@@ -102,6 +102,17 @@ namespace Tests.Part035
             Post(b, path, b.DownloadString(app.Host.Url(path)), "DdlSw", "0", "DdlCopy", clerk.ToString(), "BtnCopy", "Copy");
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_co_UserFeatureRights WHERE UserId = " + other)));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT isallow FROM tbl_co_UserFeatureRights WHERE FeatureId = 102 AND UserId = " + other)));
+
+            // at login, the user's own rights stand in its groups' office rights string at the features' places (101, 102,
+            // 201); the group's rights stand where the user has none
+            int group = Convert.ToInt32(Scalar("INSERT INTO tblUserGroup (GroupName, groupLavel) VALUES ('Office', 2); SELECT SCOPE_IDENTITY()"));
+            Scalar("INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights) VALUES (" + group + ", 0, '1001'); INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (" + clerk + ", " + group + ")");
+            Scalar("UPDATE tblUsers SET password = @p, IsActive = 1 WHERE userid = @u", "@p", CalriMex.OfficeUserLocal.Encrypt("pw3"), "@u", clerk);
+            var login = new Browser();
+            login.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", login.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk2&PassWd=pw3&_=1")));
+            var rights = Newtonsoft.Json.Linq.JObject.Parse(login.DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=1")));
+            Assert.Equal("0101", (string)rights["CORights"]);
         }
 
         [Fact]

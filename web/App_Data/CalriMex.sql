@@ -273,16 +273,29 @@ CREATE TABLE tbl_co_UserFeatureRights (
 )
 GO
 -- QryType 2: the rights string of a user in a software: administrators have every feature, the others the rights of
--- their default group and of the groups they were put in. 1: allows a feature to the user or not (@featureid, @isAllow);
+-- their default group and of the groups they were put in, where each feature of the software (in FID order: its place
+-- in the string) takes the user's own right when one is set (a place past the groups' string is allowed, as the readers
+-- of the string take it). 1: allows a feature to the user or not (@featureid, @isAllow);
 -- 5: the user's rights to a software's features copied from another user (@copyid), 4: to all features; other: the
 -- features of the software with the user's own right to each.
 CREATE PROCEDURE usp_coo_UserFeatureRights @userid int = 0, @Softwareid int = 0, @QryType int = 0, @isOnline int = 0, @isTmplApp bit = 0,
     @featureid int = 0, @isAllow bit = 0, @copyid int = 0 AS
 IF @QryType = 2
-SELECT CASE WHEN u.UserLevel <= 1 THEN '11111111111111111111111111111111111111111111111111'
-    ELSE ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
-        OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '') END
-FROM tblUsers u WHERE u.userid = @userid
+BEGIN
+    DECLARE @level int, @group varchar(200), @own varchar(500)
+    SELECT @level = u.UserLevel, @group = ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
+        OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '')
+    FROM tblUsers u WHERE u.userid = @userid
+    SET @own = ''
+    SELECT @own = @own + CASE WHEN r.isallow IS NULL THEN SUBSTRING(@group + REPLICATE('1', 200),
+            (SELECT COUNT(*) FROM tbl_co_sw_features f2 WHERE f2.SoftwareId = @Softwareid AND f2.FID < f.FID) + 1, 1)
+        WHEN r.isallow = 1 THEN '1' ELSE '0' END
+    FROM tbl_co_sw_features f LEFT JOIN tbl_co_UserFeatureRights r ON r.FeatureId = f.FID AND r.UserId = @userid
+    WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
+    IF @level IS NOT NULL
+        SELECT CASE WHEN @level <= 1 THEN '11111111111111111111111111111111111111111111111111'
+            ELSE @own + SUBSTRING(@group, LEN(@own) + 1, 200) END
+END
 ELSE IF @QryType = 1 AND EXISTS (SELECT * FROM tbl_co_UserFeatureRights WHERE UserId = @userid AND FeatureId = @featureid)
     UPDATE tbl_co_UserFeatureRights SET isallow = @isAllow WHERE UserId = @userid AND FeatureId = @featureid
 ELSE IF @QryType = 1
