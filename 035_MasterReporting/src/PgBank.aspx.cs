@@ -486,7 +486,7 @@ public partial class Forms_PgBank : System.Web.UI.Page
         Grd.Height = Unit.Pixel(100);
         Grd.DataBind();
 
-        Grd.setCellsAttribute(co_grid.co_grid.ColumnType.Text, 0, 1, 10, 1, co_grid.co_grid.ValidationType.NONE);
+        Grd.setCellsAttribute(ColumnType.Text, 0, 1, 10, 1, co_grid.co_grid.ValidationType.NONE);
     }
     #endregion
 

@@ -1855,6 +1855,9 @@ CREATE PROCEDURE UspIndividual @QryType varchar(20), @servicetaxregino varchar(3
     @reg_of_co varchar(10) = NULL, @Category varchar(10) = NULL, @sub_Cat varchar(10) = NULL, @mrt varchar(10) = NULL AS
 IF @QryType = 'Status'
     SELECT statu FROM pmnam WHERE codeno = @CodeNo
+-- the party's code when there is such a party (014 Function.GetClientId, the bank and address pages)
+ELSE IF @QryType = 'GetClientId'
+    SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
@@ -5105,10 +5108,54 @@ GO
 CREATE TABLE pmbnk (
     BankId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, bank varchar(200) NULL, bankad varchar(500) NULL,
     bankcity varchar(100) NULL, bankno varchar(50) NULL, banktype varchar(20) NULL, bankmicr varchar(10) NULL,
-    IFSCCode varchar(15) NULL, bsr_code varchar(10) NULL, ecs varchar(1) NULL, country varchar(50) NULL,
+    IFSCCode varchar(15) NULL, bsr_code varchar(10) NULL, ecs bit NOT NULL DEFAULT 0, country varchar(50) NULL,
     card varchar(100) NULL, cardis varchar(100) NULL, cardno varchar(50) NULL, OpenYear int NULL, CloseYear int NULL,
-    changedt datetime NULL
+    changedt datetime NULL, Digital int NULL, HolderType varchar(10) NULL, isvalid int NOT NULL DEFAULT 0, cmsassid int NULL
 )
+GO
+-- A party's bank accounts kept by the bank page (~/Master/Forms/FrmBank.aspx), 014's ClientCreation and
+-- Function.GetClientBank, and the imports: QryType Select with @Type Grid lists the party's current accounts, Show the
+-- one of @bankid, City the cities of the banks' branches; Insert adds an account (@Type Change: it takes the place of
+-- @bankid, whose row stays with the date of the change), Update corrects @bankid in place, DeleteQry deletes it.
+-- isvalid: the IFSC code was found among the branches (uspbank_ifsclist).
+CREATE PROCEDURE UspBank @QryType varchar(20), @Type varchar(20) = NULL, @bankid varchar(20) = NULL, @CodeNo varchar(20) = NULL,
+    @bank varchar(200) = NULL, @bankad varchar(500) = NULL, @bankcity varchar(100) = NULL, @bankno varchar(50) = NULL,
+    @Digital int = 0, @banktype varchar(20) = NULL, @bankmicr varchar(10) = NULL, @bsr_code varchar(10) = NULL,
+    @IFSCCode varchar(15) = NULL, @ecs bit = 0, @card varchar(100) = NULL, @cardis varchar(100) = NULL, @cardno varchar(50) = NULL,
+    @changedt varchar(20) = NULL, @IsValid int = 0, @OpenYear int = NULL, @CloseYear int = NULL, @country varchar(50) = 'INDIA',
+    @HolderType varchar(10) = NULL, @JointHolders varchar(4000) = NULL, @cmsassid int = 0, @isDeleted bit = 0, @primary bit = 0 AS
+IF @QryType = 'Select' AND @Type = 'Grid'
+    SELECT BankId AS bankid, IFSCCode, bank, bankno, banktype, isvalid, closeyear FROM pmbnk
+    WHERE CodeNo = @CodeNo AND changedt IS NULL ORDER BY BankId
+ELSE IF @QryType = 'Select' AND @Type = 'City'
+    SELECT DISTINCT City FROM tbl_Mst_Bank WHERE City IS NOT NULL ORDER BY City
+ELSE IF @QryType = 'Select'
+    SELECT BankId AS bankid, bank, bankad, bankcity, bankno, Digital, banktype, bankmicr, bsr_code, IFSCCode, ecs, card, cardis,
+        cardno, OpenYear, CloseYear, country, HolderType, isvalid FROM pmbnk WHERE CodeNo = @CodeNo AND BankId = @bankid
+ELSE IF @QryType = 'Insert'
+BEGIN
+    IF @Type = 'Change'
+        UPDATE pmbnk SET changedt = GETDATE() WHERE CodeNo = @CodeNo AND BankId = @bankid
+    INSERT INTO pmbnk (CodeNo, bank, bankad, bankcity, bankno, Digital, banktype, bankmicr, bsr_code, IFSCCode, ecs, card, cardis,
+        cardno, OpenYear, CloseYear, country, HolderType, isvalid, cmsassid)
+    VALUES (@CodeNo, @bank, @bankad, @bankcity, @bankno, @Digital, @banktype, @bankmicr, @bsr_code, @IFSCCode, @ecs, @card, @cardis,
+        @cardno, @OpenYear, @CloseYear, @country, @HolderType, @IsValid, @cmsassid)
+END
+ELSE IF @QryType = 'Update'
+    UPDATE pmbnk SET bank = @bank, bankad = @bankad, bankcity = @bankcity, bankno = @bankno, Digital = @Digital, banktype = @banktype,
+        bankmicr = @bankmicr, bsr_code = @bsr_code, IFSCCode = @IFSCCode, ecs = @ecs, card = @card, cardis = @cardis, cardno = @cardno,
+        OpenYear = @OpenYear, CloseYear = @CloseYear, country = @country, HolderType = @HolderType, isvalid = @IsValid
+    WHERE CodeNo = @CodeNo AND BankId = @bankid
+ELSE IF @QryType = 'DeleteQry'
+    DELETE FROM pmbnk WHERE CodeNo = @CodeNo AND BankId = @bankid
+GO
+-- QType 102: the branch of an IFSC code (the bank page takes a code found as valid).
+CREATE PROCEDURE uspbank_ifsclist @CodeNo varchar(15) = NULL, @QType int = 0 AS
+SELECT BankName, Branch, City, IFSCCode FROM tbl_Mst_Bank WHERE IFSCCode = @CodeNo
+GO
+-- The bank and branch of an IFSC code, as the bank page's script asks for them (?IFSC=).
+CREATE PROCEDURE usp_pmbank_bankNIfscList @IFSCCode varchar(15) AS
+SELECT BankName AS bank, Branch, Address, City, MICRCode, BSRCode FROM tbl_Mst_Bank WHERE IFSCCode = @IFSCCode
 GO
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
     @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL AS

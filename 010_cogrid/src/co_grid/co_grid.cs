@@ -21,7 +21,9 @@ namespace co_grid
             Email,
             TAN,
             CIN,
-            PIN
+            PIN,
+            // no check on the cells (035's bank page)
+            NONE
         }
 
         #region "Properties"

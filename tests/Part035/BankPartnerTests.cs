@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using NPOI.XSSF.UserModel;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // A party's bank accounts (the bank page and its Excel import) and partners (issue 20).
+    public class BankPartnerTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BankPartnerTests(WebAppFixture app) { this.app = app; }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // The form posted as multipart/form-data with one file.
+        static string PostFile(Browser b, Uri url, NameValueCollection form, string field, string fileName, byte[] file)
+        {
+            string boundary = "b" + Guid.NewGuid().ToString("N");
+            var body = new MemoryStream();
+            Action<string> write = s => { byte[] x = Encoding.UTF8.GetBytes(s); body.Write(x, 0, x.Length); };
+            foreach (string k in form)
+                write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + k + "\"\r\n\r\n" + form[k] + "\r\n");
+            write("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field + "\"; filename=\"" + fileName
+                + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+            body.Write(file, 0, file.Length);
+            write("\r\n--" + boundary + "--\r\n");
+            b.Headers["Content-Type"] = "multipart/form-data; boundary=" + boundary;
+            return Encoding.UTF8.GetString(b.UploadData(url, "POST", body.ToArray()));
+        }
+
+        [Fact]
+        public void BankAccountsAreAddedAndImportedFromAWorkbook()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('BK01', 'Bank Holder', '1')");
+            Scalar("INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City, IFSCCode) VALUES ('0001234', 'State Bank', 'MI Road', 'Jaipur', 'SBIN0000123')");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/FrmBank.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("CodeNo=BK01&GoToPage=~/Master/Forms/FrmSelect_Party.aspx"));
+            string page = browser.DownloadString(url);
+            Assert.Contains("Bank Holder", page);
+
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "PelriTo", "Add New")));
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "TxtBankName", "State Bank", "TxtBankAddress", "MI Road",
+                "DDLstCity$tDt", "Jaipur", "TxtAccountNo", "30012345678", "RdbtnLstAccountType", "Saving", "RdBtnLstECS", "1",
+                "txtIFSCCode", "sbin0000123", "ddlOpenYear", "2015", "ddlCloseYear", "0", "ddlDigital", "1", "ddlCountry", "INDIA", "BtnSave", "Save")));
+            Assert.Equal("State Bank|30012345678|Saving|SBIN0000123|1|1|2015", Scalar("SELECT bank + '|' + bankno + '|' + banktype + '|' + IFSCCode + '|' + CAST(isvalid AS varchar) + '|' + CAST(ecs AS varchar) + '|' + CAST(OpenYear AS varchar) FROM pmbnk WHERE CodeNo = 'BK01'"));
+            Assert.Contains("30012345678", page);
+
+            var book = new XSSFWorkbook();
+            var sheet = book.CreateSheet("Banks");
+            string[][] rows = {
+                new[] { "Bank", "Address", "City", "Account No", "Type", "MICR", "BSR", "IFSC", "ECS" },
+                new[] { "Canara Bank", "MG Road", "Pune", "1100220033", "Current", "411015002", "", "CNRB0000101", "N" },
+                new[] { "", "no bank: skipped", "", "", "", "", "", "", "" },
+                new[] { "HDFC Bank", "FC Road", "Pune", "5010099", "Savings", "", "", "", "Y" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            var ms = new MemoryStream();
+            book.Write(ms);
+            page = PostFile(browser, url, Form(page, "btnImport", "Import"), "FileUpload1", "banks.xlsx", ms.ToArray());
+            Assert.Contains("2 account(s) imported.", page);
+            Assert.Equal(3, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmbnk WHERE CodeNo = 'BK01'")));
+            Assert.Equal("Saving|1", Scalar("SELECT banktype + '|' + CAST(ecs AS varchar) FROM pmbnk WHERE bankno = '5010099'"));
+            Assert.Contains("1100220033", page);
+        }
+    }
+}
