@@ -40,8 +40,9 @@ public partial class Master_MemberInfo_frmPartners : System.Web.UI.Page, System.
     protected void Page_Load(object sender, EventArgs e)
     {
         // Every later step in this handler still expects the session keys "AssYear", "TStatus" and
-        // "TCodeNo" to be set.
-        Server.Transfer("frmPartners.htm");
+        // "TCodeNo" to be set. The page's client page (frmPartners.htm) takes over where it is installed.
+        if (System.IO.File.Exists(Server.MapPath("frmPartners.htm")))
+            Server.Transfer("frmPartners.htm");
 
         AssYear = System.Convert.ToInt32(Session["AssYear"]);
         Status = System.Convert.ToInt32(Session["TStatus"]);

@@ -601,7 +601,9 @@ public partial class Forms_PgHuf : System.Web.UI.Page
         }
         else
         {
-            Response.Redirect("~/Master/MemberInfo/frmPartners.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("ReturnFrm=~/Master/Forms/FrmHuf.aspx"));
+            Session["TCodeNo"] = TxtCodeNo.Text;
+            Session["TStatus"] = Session["Status"];
+            Response.Redirect("~/Master/MemberInfo/frmPartners.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("ExitForm=~/Master/Forms/FrmHuf.aspx"));
         }
        
     }

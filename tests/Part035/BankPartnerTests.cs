@@ -88,5 +88,42 @@ namespace Tests.Part035
             Assert.Equal("Saving|1", Scalar("SELECT banktype + '|' + CAST(ecs AS varchar) FROM pmbnk WHERE bankno = '5010099'"));
             Assert.Contains("1100220033", page);
         }
+
+        [Fact]
+        public void PartnersOfAFirmOpenedInTheTaxModuleAreSavedListedAndDeleted()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('PF01', 'Gupta and Sons', '05', 1)");
+            var browser = app.SignedIn();
+            browser.DownloadString(app.Host.Url("/ITForms/Default.aspx?CodeNo=PF01&FinYear=2024-2025"));
+            var picker = app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+            browser.FollowRedirects = false;
+            browser.UploadValues(picker, Form(browser.DownloadString(picker), "ULC$HSV", "PF01", "RbtnSwList", "1", "BtnOk", "OK"));
+            browser.FollowRedirects = true;
+            // the firm's Form 29C opens its general information in the tax module (the party and its status in the session)
+            var forms = app.Host.Url("/ITForms/Default.aspx?CodeNo=PF01");
+            string tax = Encoding.UTF8.GetString(browser.UploadValues(forms, Form(browser.DownloadString(forms), "BtnTax", "BtnTax", "hdnCheckAX", "false")));
+            string form = Encoding.UTF8.GetString(browser.UploadValues(browser.LastResponse.ResponseUri, Form(tax, "BtnCreate", "BtnCreate",
+                "Lstforms", "Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income", "hdnCheckAX", "false")));
+            browser.FollowRedirects = false;
+            browser.UploadValues(browser.LastResponse.ResponseUri, Form(form, "HdnAssYear", "2024", "BtnNBuss", "BtnNBuss"));
+            Assert.Contains("frmGInfo.aspx", browser.LastResponse.Headers["Location"]);
+
+            var url = app.Host.Url("/Master/MemberInfo/frmPartners.aspx?ExitForm=~/Master/Forms/FrmSelect_Party.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Partner's Detail", page);
+            browser.UploadValues(url, Form(page, "grdPartners$ctl02$TxtName", "Ravi Gupta", "grdPartners$ctl02$TxtPan", "ABCPG1234K",
+                "grdPartners$ctl02$TxtNum", "3", "grdPartners$ctl02$TxtDen", "5", "grdPartners$ctl02$DdlStatus", "a",
+                "grdPartners$ctl03$TxtName", "Mohan Gupta", "grdPartners$ctl03$TxtNum", "2", "grdPartners$ctl03$TxtDen", "5",
+                "RdoShareIn", "2", "btnExit", "Exit"));
+            Assert.Contains("FrmSelect_Party.aspx", browser.LastResponse.Headers["Location"]);
+            Assert.Equal("Ravi Gupta|ABCPG1234K|3|5|a|2", Scalar("SELECT TName + '|' + TPan + '|' + PRrt + '|' + PRrt1 + '|' + prstatus + '|' + CAST(PrShare AS varchar) FROM tbl_Mst_Partner WHERE ClientId = 'PF01' AND Status = 5 AND AssYear = 2024 AND SrNo = 1"));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Partner WHERE ClientId = 'PF01'")));
+
+            page = browser.DownloadString(url);
+            Assert.Contains("value=\"Mohan Gupta\"", page);
+            Assert.Matches("<input[^>]*value=\"2\"[^>]*checked=\"checked\"|checked=\"checked\"[^>]*value=\"2\"", page);
+            browser.UploadValues(url, Form(page, "BttnDeleteAll", "Delete All"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Partner WHERE ClientId = 'PF01'")));
+        }
     }
 }

@@ -1684,11 +1684,15 @@ ELSE IF @Qtype = 808
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
--- The trustees (and partners) of a party (frmTrustee: @Status 8), by assessment year.
+-- The trustees (frmTrustee: @Status 8), partners and members (frmPartners: the party's status) and directors (12-14) of a
+-- party, by assessment year (dates day first); PrShare: how the partners' shares are given (frmPartners' choice, from 1).
 CREATE TABLE tbl_Mst_Partner (
     ClientId varchar(20) NOT NULL, Status int NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
     TName varchar(200) NULL, TPan varchar(10) NULL, TCode varchar(20) NULL, PRAdd varchar(500) NULL, PRcity varchar(100) NULL,
-    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL
+    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL, Designation varchar(10) NULL,
+    PRrt varchar(20) NULL, PRrt1 varchar(20) NULL, PRRTLS varchar(20) NULL, PRRT1LS varchar(20) NULL, prstatus varchar(2) NULL,
+    PRLlpId varchar(30) NULL, JoinDate varchar(10) NULL, RetireDate varchar(10) NULL, Country varchar(50) NULL, CountryCode varchar(10) NULL,
+    PrShare int NULL
 )
 GO
 -- The value of attribute @name in @row (one element of DataSet XML written as attributes, entities decoded), NULL when absent.
@@ -1703,38 +1707,86 @@ BEGIN
     SET @value = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@row, @p, @e - @p), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&')
 END
 GO
--- @QryType Select: the rows kept; InsertTrustee: the rows of @gridList (<TblTrustee TName=".." .../> elements) replace them,
--- answering their count.
-CREATE PROCEDURE UspPartner @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @gridList text = NULL, @AssYear int = 0 AS
+-- @QryType Select: the rows kept (trustees; partners and members, then how their shares are given; directors, by the
+-- columns frmPartners' grids read); InsertTrustee, InsertPartner, InsertDirector: the rows of @gridList (<TblTrustee
+-- TName=".." .../>, <TblPartner Name=".." .../>, <TblDirector .../> elements; dates month first) replace them, answering
+-- their count; DeleteAll deletes them.
+CREATE PROCEDURE UspPartner @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @gridList text = NULL, @AssYear int = 0,
+    @PrShare int = 1 AS
 SET NOCOUNT ON
-DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @n int
+DECLARE @rest varchar(max), @row varchar(max), @tag varchar(20), @p int, @e int, @n int
 DECLARE @name varchar(200), @pan varchar(10), @code varchar(20), @add varchar(500), @city varchar(100), @state varchar(10), @pin varchar(10), @aadhar varchar(20)
-IF @QryType = 'Select'
+DECLARE @desig varchar(10), @rt varchar(20), @rt1 varchar(20), @rtls varchar(20), @rt1ls varchar(20), @prstatus varchar(2), @llpid varchar(30),
+    @join varchar(20), @retire varchar(20), @country varchar(50), @countrycode varchar(10)
+IF @QryType = 'Select' AND @Status = 8
     SELECT TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar FROM tbl_Mst_Partner
     WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
-ELSE IF @QryType = 'InsertTrustee'
+ELSE IF @QryType = 'Select' AND @Status IN (12, 13, 14)
+    SELECT SrNo, Designation, TName AS Name, TCode AS Code, TPan AS Pan, PRAdd AS Address, PRcity AS City, PRState AS StateCode,
+        PRpin AS PinCode, JoinDate, RetireDate, PRLlpId AS Prllpid, prAadhar, Country, CountryCode
+    FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
+ELSE IF @QryType = 'Select'
+BEGIN
+    SELECT SrNo, TName AS Name, TPan AS Pan, PRrt, PRrt1, TCode AS Code, PRAdd AS Address, PRcity AS City, PRState AS StateCode,
+        PRpin AS PinCode, JoinDate, RetireDate, PRRTLS, PRRT1LS, prstatus, PRLlpId AS Prllpid, prAadhar, Country, CountryCode
+    FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
+    SELECT ISNULL(MAX(PrShare), 1) AS Share, 0 AS ChkVal FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear
+END
+ELSE IF @QryType = 'DeleteAll'
+    DELETE FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear
+ELSE IF @QryType IN ('InsertTrustee', 'InsertPartner', 'InsertDirector')
 BEGIN
     DELETE FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear
     SET @n = 0
+    SET @tag = '<Tbl' + SUBSTRING(@QryType, 7, 20) + ' '
     SET @rest = ISNULL(@gridList, '')
-    SET @p = CHARINDEX('<TblTrustee ', @rest)
+    SET @p = CHARINDEX(@tag, @rest)
     WHILE @p > 0
     BEGIN
         SET @e = CHARINDEX('/>', @rest, @p)
-        SET @row = SUBSTRING(@rest, @p + 11, @e - @p - 11)
+        SET @row = SUBSTRING(@rest, @p + LEN(@QryType) - 2, @e - @p - LEN(@QryType) + 2)
         SET @rest = SUBSTRING(@rest, @e + 2, LEN(@rest))
-        EXEC usp_Mst_XmlAttr @row, 'TName', @name OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'TPan', @pan OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'TCode', @code OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRAdd', @add OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRcity', @city OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRState', @state OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRpin', @pin OUTPUT
+        IF @QryType = 'InsertTrustee'
+        BEGIN
+            EXEC usp_Mst_XmlAttr @row, 'TName', @name OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'TPan', @pan OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'TCode', @code OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRAdd', @add OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRcity', @city OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRState', @state OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRpin', @pin OUTPUT
+        END
+        ELSE
+        BEGIN
+            EXEC usp_Mst_XmlAttr @row, 'Name', @name OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Pan', @pan OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Code', @code OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Address', @add OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'City', @city OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'StateCode', @state OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PinCode', @pin OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Designation', @desig OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRrt', @rt OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRrt1', @rt1 OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRRTLS', @rtls OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRRT1LS', @rt1ls OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'prstatus', @prstatus OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRLlpId', @llpid OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'JoinDate', @join OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'RetireDate', @retire OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Country', @country OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'CountryCode', @countrycode OUTPUT
+        END
         EXEC usp_Mst_XmlAttr @row, 'prAadhar', @aadhar OUTPUT
+        SET @join = CONVERT(varchar(10), CONVERT(datetime, @join, 101), 103)
+        SET @retire = CONVERT(varchar(10), CONVERT(datetime, @retire, 101), 103)
         SET @n = @n + 1
-        INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar)
-        VALUES (@ClientId, @Status, @AssYear, @n, @name, @pan, @code, @add, @city, @state, @pin, @aadhar)
-        SET @p = CHARINDEX('<TblTrustee ', @rest)
+        INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar,
+            Designation, PRrt, PRrt1, PRRTLS, PRRT1LS, prstatus, PRLlpId, JoinDate, RetireDate, Country, CountryCode, PrShare)
+        VALUES (@ClientId, @Status, @AssYear, @n, @name, @pan, @code, @add, @city, @state, @pin, @aadhar,
+            @desig, @rt, @rt1, @rtls, @rt1ls, @prstatus, @llpid, @join, @retire,
+            @country, @countrycode, @PrShare)
+        SET @p = CHARINDEX(@tag, @rest)
     END
     SELECT @n
 END
@@ -3189,7 +3241,8 @@ BEGIN
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
-            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno
+            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
+            p.LLPId, p.cin AS CIN
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo

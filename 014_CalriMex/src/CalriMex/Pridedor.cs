@@ -36,6 +36,7 @@ namespace CalriMex
         /// This returns the first client detail row for the given type and code. With Id 0, the
         /// latest address id is looked up first.
         /// </summary>
+        public DataRow GetClientDetailDro(string Type, string ClientCode) { return GetClientDetailDro(Type, ClientCode, 0); }
         public DataRow GetClientDetailDro(string Type, string ClientCode, int Id)
         {
             DbCommand cmd = Db.GetStoredProcCommand("UspClientDetail");

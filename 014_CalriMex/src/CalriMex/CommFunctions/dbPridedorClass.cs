@@ -35,6 +35,11 @@ namespace CalriMex.CommFunctions
         public enum uFilter { Master = 0 }
         public enum Sconn { System = 0 }
         public dataConnSQL(uFilter filter, Sconn conn) : this((int)filter, (int)conn) { }
+        // The databases of the products as 035's partners page names them: the tax masters (partners, directors: tblpr,
+        // which the tax years' databases reach by synonym) are in the common database; the schedule-trust archive is a
+        // tax year's database; ROC's is its own.
+        public enum ProductType { TAX = 0, SCHOTRUSTARCH = 1, COROC = 7, COROC_SAVE = 7 }
+        public dataConnSQL(ProductType product) : this((int)product, 0) { }
 
         public dataConnSQL()
         {

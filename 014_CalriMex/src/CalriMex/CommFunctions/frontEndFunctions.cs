@@ -71,6 +71,7 @@ namespace CalriMex.CommFunctions
         // folder, passes 2).
         public enum LevelType { ExchangeSja = 2 }
         public frontEndFunctions(LevelType Lavel) : this((int)Lavel) { }
+        public frontEndFunctions(dataConnSQL.ProductType product) : this() { }
         public frontEndFunctions(int Lavel)
         {
             for (int i = 0; i < Lavel; i++)
