@@ -174,5 +174,35 @@ namespace Tests.Part035
             // the pick is used up
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_mst_SelectedParties WHERE Rtype = 1")));
         }
+
+        [Fact]
+        public void PartiesWithAShortEfilingPasswordAreListedAndTheTickedOnesPassedOnForReset()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, Paccno, tax) VALUES ('FB01', 'Asha Rao', 'AAAPR1234A', 1), ('FB02', 'Bala Iyer', 'AAAPI1234B', 1), ('FB03', 'Chandra', '', 0)");
+            Scalar("INSERT INTO Tbl_Co_Tax_SetUp (UserId, belvanex, passwordType) VALUES (-1, 'Reset@2025', 'Manual')");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_tax_nt (codeno, userid, belvanex) VALUES ('FB01', 'AAAPR1234A', 'abc12'), ('FB02', 'AAAPI1234B', 'LongPass#2024')", con).ExecuteNonQuery();
+            }
+            var b = app.SignedIn();
+            string path = "/Master/OfficeAssistance/Forgot_Belvanex.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("Asha Rao", page);
+            Assert.Contains("Bala Iyer", page);
+            Assert.DoesNotContain("Chandra", page);
+            Assert.Contains("value=\"Reset@2025\"", page);
+
+            // the passwords the portal no longer takes (under 8 characters)
+            page = Post(b, path, page, "__EVENTTARGET", "rblAll", "rblAll", "2", "ddlAssYear", "2012", "RadioButtonList1", "Name", "txtNewPass", "Reset@2025");
+            Assert.Contains("Asha Rao", page);
+            Assert.DoesNotContain("Bala Iyer", page);
+            page = Post(b, path, page, "rblAll", "2", "ddlAssYear", "2012", "RadioButtonList1", "Name", "txtNewPass", "Reset@2025",
+                "GridView1$ctl02$chk", "on", "BtnForgotBelvanex", "Forgot Password");
+            Assert.Contains("winOpen('');", page);
+            page = b.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex_Status.aspx"));
+            Assert.Contains("FB01", page);
+            Assert.DoesNotContain("FB02", page);
+        }
     }
 }

@@ -1791,6 +1791,21 @@ BEGIN
     SELECT @n
 END
 GO
+-- The tax software's setup; UserId -1 the office's: the e-filing password a forgotten one is reset to (belvanex) or
+-- how it is made (passwordType 'Formula'), the master's option and registered name (014 Automailgst).
+CREATE TABLE Tbl_Co_Tax_SetUp (
+    UserId int NOT NULL, belvanex varchar(200) NULL, passwordType varchar(20) NULL, opt_Mst_indi int NULL, RegisteredName varchar(200) NULL
+)
+GO
+-- The parties of the tax software with their e-filing login (CompuData's tbl_tax_nt; belvanex1 the password, masked for
+-- @QType 1: a user who may not set passwords by hand) for the forgotten-password page (Forgot_Belvanex); @Year: the
+-- assessment year chosen (the login is the same in every year).
+CREATE PROCEDURE usp_co_tax_GetClientDetail @QType int = 0, @Year int = 0 AS
+SELECT p.codeno AS CodeNo, ISNULL(p.Paccno, '') AS PAN, p.name AS Name, ISNULL(n.userid, '') AS userid,
+    CASE WHEN @QType = 1 THEN REPLICATE('*', LEN(ISNULL(n.belvanex, ''))) ELSE ISNULL(n.belvanex, '') END AS belvanex1
+FROM pmnam p LEFT JOIN CompuData..tbl_tax_nt n ON n.codeno = p.codeno
+WHERE p.tax = 1 AND p.codeno NOT LIKE 'ZZXX%' ORDER BY p.name
+GO
 -- Marks a party as a client of a module (009 NavigationBar); @FieldNm names the module's column of pmnam.
 CREATE PROCEDURE usp_Mst_UpdatePartySoftware @CodeNo varchar(20), @FieldNm varchar(10) AS
 IF @FieldNm = 'tax' UPDATE pmnam SET tax = 1 WHERE codeno = @CodeNo

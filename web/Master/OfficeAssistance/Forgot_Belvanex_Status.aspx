@@ -4,7 +4,8 @@
 <head runat="server"><title>Password status</title></head>
 <body>
     <form id="form1" runat="server">
-
+        <asp:GridView ID="GridView1" runat="server" />
+        <asp:Button ID="BtnImport" runat="server" Text="Reset" />
     </form>
 </body>
 </html>
