@@ -102,6 +102,17 @@ namespace Tests.Part035
             Post(b, path, b.DownloadString(app.Host.Url(path)), "DdlSw", "0", "DdlCopy", clerk.ToString(), "BtnCopy", "Copy");
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_co_UserFeatureRights WHERE UserId = " + other)));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT isallow FROM tbl_co_UserFeatureRights WHERE FeatureId = 102 AND UserId = " + other)));
+
+            // at login, the user's own rights stand in its groups' office rights string at the features' places (101, 102,
+            // 201); the group's rights stand where the user has none
+            int group = Convert.ToInt32(Scalar("INSERT INTO tblUserGroup (GroupName, groupLavel) VALUES ('Office', 2); SELECT SCOPE_IDENTITY()"));
+            Scalar("INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights) VALUES (" + group + ", 0, '1001'); INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (" + clerk + ", " + group + ")");
+            Scalar("UPDATE tblUsers SET password = @p, IsActive = 1 WHERE userid = @u", "@p", CalriMex.OfficeUserLocal.Encrypt("pw3"), "@u", clerk);
+            var login = new Browser();
+            login.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", login.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk2&PassWd=pw3&_=1")));
+            var rights = Newtonsoft.Json.Linq.JObject.Parse(login.DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=1")));
+            Assert.Equal("0101", (string)rights["CORights"]);
         }
 
         [Fact]
@@ -162,6 +173,36 @@ namespace Tests.Part035
             Assert.Equal("s3cret", CalriMex.Function.QueryStringEncryption.DecryptQueryString(kept));
             // the pick is used up
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_mst_SelectedParties WHERE Rtype = 1")));
+        }
+
+        [Fact]
+        public void PartiesWithAShortEfilingPasswordAreListedAndTheTickedOnesPassedOnForReset()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, Paccno, tax) VALUES ('FB01', 'Asha Rao', 'AAAPR1234A', 1), ('FB02', 'Bala Iyer', 'AAAPI1234B', 1), ('FB03', 'Chandra', '', 0)");
+            Scalar("INSERT INTO Tbl_Co_Tax_SetUp (UserId, belvanex, passwordType) VALUES (-1, 'Reset@2025', 'Manual')");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_tax_nt (codeno, userid, belvanex) VALUES ('FB01', 'AAAPR1234A', 'abc12'), ('FB02', 'AAAPI1234B', 'LongPass#2024')", con).ExecuteNonQuery();
+            }
+            var b = app.SignedIn();
+            string path = "/Master/OfficeAssistance/Forgot_Belvanex.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("Asha Rao", page);
+            Assert.Contains("Bala Iyer", page);
+            Assert.DoesNotContain("Chandra", page);
+            Assert.Contains("value=\"Reset@2025\"", page);
+
+            // the passwords the portal no longer takes (under 8 characters)
+            page = Post(b, path, page, "__EVENTTARGET", "rblAll", "rblAll", "2", "ddlAssYear", "2012", "RadioButtonList1", "Name", "txtNewPass", "Reset@2025");
+            Assert.Contains("Asha Rao", page);
+            Assert.DoesNotContain("Bala Iyer", page);
+            page = Post(b, path, page, "rblAll", "2", "ddlAssYear", "2012", "RadioButtonList1", "Name", "txtNewPass", "Reset@2025",
+                "GridView1$ctl02$chk", "on", "BtnForgotBelvanex", "Forgot Password");
+            Assert.Contains("winOpen('');", page);
+            page = b.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex_Status.aspx"));
+            Assert.Contains("FB01", page);
+            Assert.DoesNotContain("FB02", page);
         }
     }
 }

@@ -273,16 +273,29 @@ CREATE TABLE tbl_co_UserFeatureRights (
 )
 GO
 -- QryType 2: the rights string of a user in a software: administrators have every feature, the others the rights of
--- their default group and of the groups they were put in. 1: allows a feature to the user or not (@featureid, @isAllow);
+-- their default group and of the groups they were put in, where each feature of the software (in FID order: its place
+-- in the string) takes the user's own right when one is set (a place past the groups' string is allowed, as the readers
+-- of the string take it). 1: allows a feature to the user or not (@featureid, @isAllow);
 -- 5: the user's rights to a software's features copied from another user (@copyid), 4: to all features; other: the
 -- features of the software with the user's own right to each.
 CREATE PROCEDURE usp_coo_UserFeatureRights @userid int = 0, @Softwareid int = 0, @QryType int = 0, @isOnline int = 0, @isTmplApp bit = 0,
     @featureid int = 0, @isAllow bit = 0, @copyid int = 0 AS
 IF @QryType = 2
-SELECT CASE WHEN u.UserLevel <= 1 THEN '11111111111111111111111111111111111111111111111111'
-    ELSE ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
-        OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '') END
-FROM tblUsers u WHERE u.userid = @userid
+BEGIN
+    DECLARE @level int, @group varchar(200), @own varchar(500)
+    SELECT @level = u.UserLevel, @group = ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
+        OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '')
+    FROM tblUsers u WHERE u.userid = @userid
+    SET @own = ''
+    SELECT @own = @own + CASE WHEN r.isallow IS NULL THEN SUBSTRING(@group + REPLICATE('1', 200),
+            (SELECT COUNT(*) FROM tbl_co_sw_features f2 WHERE f2.SoftwareId = @Softwareid AND f2.FID < f.FID) + 1, 1)
+        WHEN r.isallow = 1 THEN '1' ELSE '0' END
+    FROM tbl_co_sw_features f LEFT JOIN tbl_co_UserFeatureRights r ON r.FeatureId = f.FID AND r.UserId = @userid
+    WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
+    IF @level IS NOT NULL
+        SELECT CASE WHEN @level <= 1 THEN '11111111111111111111111111111111111111111111111111'
+            ELSE @own + SUBSTRING(@group, LEN(@own) + 1, 200) END
+END
 ELSE IF @QryType = 1 AND EXISTS (SELECT * FROM tbl_co_UserFeatureRights WHERE UserId = @userid AND FeatureId = @featureid)
     UPDATE tbl_co_UserFeatureRights SET isallow = @isAllow WHERE UserId = @userid AND FeatureId = @featureid
 ELSE IF @QryType = 1
@@ -1758,13 +1771,15 @@ ELSE IF @Qtype = 808
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
--- The trustees (and partners) of a party (frmTrustee: @Status 8), by assessment year; a company's directors (@Status 12
--- to 14) also have a designation, dates of joining and retiring, DIN and country.
+-- The trustees (frmTrustee: @Status 8), partners and members (frmPartners: the party's status) and directors (12-14) of a
+-- party, by assessment year (dates day first); PrShare: how the partners' shares are given (frmPartners' choice, from 1).
 CREATE TABLE tbl_Mst_Partner (
     ClientId varchar(20) NOT NULL, Status int NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
     TName varchar(200) NULL, TPan varchar(10) NULL, TCode varchar(20) NULL, PRAdd varchar(500) NULL, PRcity varchar(100) NULL,
-    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL,
-    Designation varchar(10) NULL, JoinDate datetime NULL, RetireDate datetime NULL, PRLlpId varchar(20) NULL, Country varchar(100) NULL, CountryCode varchar(10) NULL
+    PRState varchar(10) NULL, PRpin varchar(10) NULL, prAadhar varchar(20) NULL, Designation varchar(10) NULL,
+    PRrt varchar(20) NULL, PRrt1 varchar(20) NULL, PRRTLS varchar(20) NULL, PRRT1LS varchar(20) NULL, prstatus varchar(2) NULL,
+    PRLlpId varchar(30) NULL, JoinDate varchar(10) NULL, RetireDate varchar(10) NULL, Country varchar(50) NULL, CountryCode varchar(10) NULL,
+    PrShare int NULL
 )
 GO
 -- The value of attribute @name in @row (one element of DataSet XML written as attributes, entities decoded), NULL when absent.
@@ -1779,46 +1794,104 @@ BEGIN
     SET @value = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@row, @p, @e - @p), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&')
 END
 GO
--- @QryType Select: the rows kept (a company's directors in the columns of the partners' page's director grid);
--- InsertTrustee: the rows of @gridList (<TblTrustee TName=".." .../> elements) replace them,
--- answering their count.
-CREATE PROCEDURE UspPartner @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @gridList text = NULL, @AssYear int = 0 AS
+-- @QryType Select: the rows kept (trustees; partners and members, then how their shares are given; directors, by the
+-- columns frmPartners' grids read); InsertTrustee, InsertPartner, InsertDirector: the rows of @gridList (<TblTrustee
+-- TName=".." .../>, <TblPartner Name=".." .../>, <TblDirector .../> elements; dates month first) replace them, answering
+-- their count; DeleteAll deletes them.
+CREATE PROCEDURE UspPartner @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @gridList text = NULL, @AssYear int = 0,
+    @PrShare int = 1 AS
 SET NOCOUNT ON
-DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @n int
+DECLARE @rest varchar(max), @row varchar(max), @tag varchar(20), @p int, @e int, @n int
 DECLARE @name varchar(200), @pan varchar(10), @code varchar(20), @add varchar(500), @city varchar(100), @state varchar(10), @pin varchar(10), @aadhar varchar(20)
-IF @QryType = 'Select' AND @Status IN (12, 13, 14)
-    SELECT SrNo, Designation, TName AS Name, TCode AS Code, TPan AS Pan, PRAdd AS Address, PRcity AS City, PRState AS StateCode,
-        PRpin AS PinCode, JoinDate, RetireDate, PRLlpId, prAadhar, Country, CountryCode FROM tbl_Mst_Partner
-    WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
-ELSE IF @QryType = 'Select'
+DECLARE @desig varchar(10), @rt varchar(20), @rt1 varchar(20), @rtls varchar(20), @rt1ls varchar(20), @prstatus varchar(2), @llpid varchar(30),
+    @join varchar(20), @retire varchar(20), @country varchar(50), @countrycode varchar(10)
+IF @QryType = 'Select' AND @Status = 8
     SELECT TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar FROM tbl_Mst_Partner
     WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
-ELSE IF @QryType = 'InsertTrustee'
+ELSE IF @QryType = 'Select' AND @Status IN (12, 13, 14)
+    SELECT SrNo, Designation, TName AS Name, TCode AS Code, TPan AS Pan, PRAdd AS Address, PRcity AS City, PRState AS StateCode,
+        PRpin AS PinCode, JoinDate, RetireDate, PRLlpId AS Prllpid, prAadhar, Country, CountryCode
+    FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
+ELSE IF @QryType = 'Select'
+BEGIN
+    SELECT SrNo, TName AS Name, TPan AS Pan, PRrt, PRrt1, TCode AS Code, PRAdd AS Address, PRcity AS City, PRState AS StateCode,
+        PRpin AS PinCode, JoinDate, RetireDate, PRRTLS, PRRT1LS, prstatus, PRLlpId AS Prllpid, prAadhar, Country, CountryCode
+    FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear ORDER BY SrNo
+    SELECT ISNULL(MAX(PrShare), 1) AS Share, 0 AS ChkVal FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear
+END
+ELSE IF @QryType = 'DeleteAll'
+    DELETE FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear
+ELSE IF @QryType IN ('InsertTrustee', 'InsertPartner', 'InsertDirector')
 BEGIN
     DELETE FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @AssYear
     SET @n = 0
+    SET @tag = '<Tbl' + SUBSTRING(@QryType, 7, 20) + ' '
     SET @rest = ISNULL(@gridList, '')
-    SET @p = CHARINDEX('<TblTrustee ', @rest)
+    SET @p = CHARINDEX(@tag, @rest)
     WHILE @p > 0
     BEGIN
         SET @e = CHARINDEX('/>', @rest, @p)
-        SET @row = SUBSTRING(@rest, @p + 11, @e - @p - 11)
+        SET @row = SUBSTRING(@rest, @p + LEN(@QryType) - 2, @e - @p - LEN(@QryType) + 2)
         SET @rest = SUBSTRING(@rest, @e + 2, LEN(@rest))
-        EXEC usp_Mst_XmlAttr @row, 'TName', @name OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'TPan', @pan OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'TCode', @code OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRAdd', @add OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRcity', @city OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRState', @state OUTPUT
-        EXEC usp_Mst_XmlAttr @row, 'PRpin', @pin OUTPUT
+        IF @QryType = 'InsertTrustee'
+        BEGIN
+            EXEC usp_Mst_XmlAttr @row, 'TName', @name OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'TPan', @pan OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'TCode', @code OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRAdd', @add OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRcity', @city OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRState', @state OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRpin', @pin OUTPUT
+        END
+        ELSE
+        BEGIN
+            EXEC usp_Mst_XmlAttr @row, 'Name', @name OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Pan', @pan OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Code', @code OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Address', @add OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'City', @city OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'StateCode', @state OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PinCode', @pin OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Designation', @desig OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRrt', @rt OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRrt1', @rt1 OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRRTLS', @rtls OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRRT1LS', @rt1ls OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'prstatus', @prstatus OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'PRLlpId', @llpid OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'JoinDate', @join OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'RetireDate', @retire OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'Country', @country OUTPUT
+            EXEC usp_Mst_XmlAttr @row, 'CountryCode', @countrycode OUTPUT
+        END
         EXEC usp_Mst_XmlAttr @row, 'prAadhar', @aadhar OUTPUT
+        SET @join = CONVERT(varchar(10), CONVERT(datetime, @join, 101), 103)
+        SET @retire = CONVERT(varchar(10), CONVERT(datetime, @retire, 101), 103)
         SET @n = @n + 1
-        INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar)
-        VALUES (@ClientId, @Status, @AssYear, @n, @name, @pan, @code, @add, @city, @state, @pin, @aadhar)
-        SET @p = CHARINDEX('<TblTrustee ', @rest)
+        INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar,
+            Designation, PRrt, PRrt1, PRRTLS, PRRT1LS, prstatus, PRLlpId, JoinDate, RetireDate, Country, CountryCode, PrShare)
+        VALUES (@ClientId, @Status, @AssYear, @n, @name, @pan, @code, @add, @city, @state, @pin, @aadhar,
+            @desig, @rt, @rt1, @rtls, @rt1ls, @prstatus, @llpid, @join, @retire,
+            @country, @countrycode, @PrShare)
+        SET @p = CHARINDEX(@tag, @rest)
     END
     SELECT @n
 END
+GO
+-- The tax software's setup; UserId -1 the office's: the e-filing password a forgotten one is reset to (belvanex) or
+-- how it is made (passwordType 'Formula'), the master's option and registered name (014 Automailgst).
+CREATE TABLE Tbl_Co_Tax_SetUp (
+    UserId int NOT NULL, belvanex varchar(200) NULL, passwordType varchar(20) NULL, opt_Mst_indi int NULL, RegisteredName varchar(200) NULL
+)
+GO
+-- The parties of the tax software with their e-filing login (CompuData's tbl_tax_nt; belvanex1 the password, masked for
+-- @QType 1: a user who may not set passwords by hand) for the forgotten-password page (Forgot_Belvanex); @Year: the
+-- assessment year chosen (the login is the same in every year).
+CREATE PROCEDURE usp_co_tax_GetClientDetail @QType int = 0, @Year int = 0 AS
+SELECT p.codeno AS CodeNo, ISNULL(p.Paccno, '') AS PAN, p.name AS Name, ISNULL(n.userid, '') AS userid,
+    CASE WHEN @QType = 1 THEN REPLICATE('*', LEN(ISNULL(n.belvanex, ''))) ELSE ISNULL(n.belvanex, '') END AS belvanex1
+FROM pmnam p LEFT JOIN CompuData..tbl_tax_nt n ON n.codeno = p.codeno
+WHERE p.tax = 1 AND p.codeno NOT LIKE 'ZZXX%' ORDER BY p.name
 GO
 -- Marks a party as a client of a module (009 NavigationBar); @FieldNm names the module's column of pmnam.
 CREATE PROCEDURE usp_Mst_UpdatePartySoftware @CodeNo varchar(20), @FieldNm varchar(10) AS
@@ -1944,6 +2017,9 @@ CREATE PROCEDURE UspIndividual @QryType varchar(20), @servicetaxregino varchar(3
     @reg_of_co varchar(10) = NULL, @Category varchar(10) = NULL, @sub_Cat varchar(10) = NULL, @mrt varchar(10) = NULL AS
 IF @QryType = 'Status'
     SELECT statu FROM pmnam WHERE codeno = @CodeNo
+-- the party's code when there is such a party (014 Function.GetClientId, the bank and address pages)
+ELSE IF @QryType = 'GetClientId'
+    SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
@@ -3277,7 +3353,7 @@ BEGIN
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
             ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
-            p.Birth AS birth, p.HNAME AS HName, p.Desig, p.NameRt AS Namert, p.FNameRt AS FNamert, p.signPanNo, p.SignDob AS signDOB
+            p.Birth AS birth, p.HNAME AS HName, p.Desig, p.NameRt AS Namert, p.FNameRt AS FNamert, p.signPanNo, p.SignDob AS signDOB, p.LLPId, p.cin AS CIN
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -5226,10 +5302,54 @@ GO
 CREATE TABLE pmbnk (
     BankId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, bank varchar(200) NULL, bankad varchar(500) NULL,
     bankcity varchar(100) NULL, bankno varchar(50) NULL, banktype varchar(20) NULL, bankmicr varchar(10) NULL,
-    IFSCCode varchar(15) NULL, bsr_code varchar(10) NULL, ecs varchar(1) NULL, country varchar(50) NULL,
+    IFSCCode varchar(15) NULL, bsr_code varchar(10) NULL, ecs bit NOT NULL DEFAULT 0, country varchar(50) NULL,
     card varchar(100) NULL, cardis varchar(100) NULL, cardno varchar(50) NULL, OpenYear int NULL, CloseYear int NULL,
-    changedt datetime NULL
+    changedt datetime NULL, Digital int NULL, HolderType varchar(10) NULL, isvalid int NOT NULL DEFAULT 0, cmsassid int NULL
 )
+GO
+-- A party's bank accounts kept by the bank page (~/Master/Forms/FrmBank.aspx), 014's ClientCreation and
+-- Function.GetClientBank, and the imports: QryType Select with @Type Grid lists the party's current accounts, Show the
+-- one of @bankid, City the cities of the banks' branches; Insert adds an account (@Type Change: it takes the place of
+-- @bankid, whose row stays with the date of the change), Update corrects @bankid in place, DeleteQry deletes it.
+-- isvalid: the IFSC code was found among the branches (uspbank_ifsclist).
+CREATE PROCEDURE UspBank @QryType varchar(20), @Type varchar(20) = NULL, @bankid varchar(20) = NULL, @CodeNo varchar(20) = NULL,
+    @bank varchar(200) = NULL, @bankad varchar(500) = NULL, @bankcity varchar(100) = NULL, @bankno varchar(50) = NULL,
+    @Digital int = 0, @banktype varchar(20) = NULL, @bankmicr varchar(10) = NULL, @bsr_code varchar(10) = NULL,
+    @IFSCCode varchar(15) = NULL, @ecs bit = 0, @card varchar(100) = NULL, @cardis varchar(100) = NULL, @cardno varchar(50) = NULL,
+    @changedt varchar(20) = NULL, @IsValid int = 0, @OpenYear int = NULL, @CloseYear int = NULL, @country varchar(50) = 'INDIA',
+    @HolderType varchar(10) = NULL, @JointHolders varchar(4000) = NULL, @cmsassid int = 0, @isDeleted bit = 0, @primary bit = 0 AS
+IF @QryType = 'Select' AND @Type = 'Grid'
+    SELECT BankId AS bankid, IFSCCode, bank, bankno, banktype, isvalid, closeyear FROM pmbnk
+    WHERE CodeNo = @CodeNo AND changedt IS NULL ORDER BY BankId
+ELSE IF @QryType = 'Select' AND @Type = 'City'
+    SELECT DISTINCT City FROM tbl_Mst_Bank WHERE City IS NOT NULL ORDER BY City
+ELSE IF @QryType = 'Select'
+    SELECT BankId AS bankid, bank, bankad, bankcity, bankno, Digital, banktype, bankmicr, bsr_code, IFSCCode, ecs, card, cardis,
+        cardno, OpenYear, CloseYear, country, HolderType, isvalid FROM pmbnk WHERE CodeNo = @CodeNo AND BankId = @bankid
+ELSE IF @QryType = 'Insert'
+BEGIN
+    IF @Type = 'Change'
+        UPDATE pmbnk SET changedt = GETDATE() WHERE CodeNo = @CodeNo AND BankId = @bankid
+    INSERT INTO pmbnk (CodeNo, bank, bankad, bankcity, bankno, Digital, banktype, bankmicr, bsr_code, IFSCCode, ecs, card, cardis,
+        cardno, OpenYear, CloseYear, country, HolderType, isvalid, cmsassid)
+    VALUES (@CodeNo, @bank, @bankad, @bankcity, @bankno, @Digital, @banktype, @bankmicr, @bsr_code, @IFSCCode, @ecs, @card, @cardis,
+        @cardno, @OpenYear, @CloseYear, @country, @HolderType, @IsValid, @cmsassid)
+END
+ELSE IF @QryType = 'Update'
+    UPDATE pmbnk SET bank = @bank, bankad = @bankad, bankcity = @bankcity, bankno = @bankno, Digital = @Digital, banktype = @banktype,
+        bankmicr = @bankmicr, bsr_code = @bsr_code, IFSCCode = @IFSCCode, ecs = @ecs, card = @card, cardis = @cardis, cardno = @cardno,
+        OpenYear = @OpenYear, CloseYear = @CloseYear, country = @country, HolderType = @HolderType, isvalid = @IsValid
+    WHERE CodeNo = @CodeNo AND BankId = @bankid
+ELSE IF @QryType = 'DeleteQry'
+    DELETE FROM pmbnk WHERE CodeNo = @CodeNo AND BankId = @bankid
+GO
+-- QType 102: the branch of an IFSC code (the bank page takes a code found as valid).
+CREATE PROCEDURE uspbank_ifsclist @CodeNo varchar(15) = NULL, @QType int = 0 AS
+SELECT BankName, Branch, City, IFSCCode FROM tbl_Mst_Bank WHERE IFSCCode = @CodeNo
+GO
+-- The bank and branch of an IFSC code, as the bank page's script asks for them (?IFSC=).
+CREATE PROCEDURE usp_pmbank_bankNIfscList @IFSCCode varchar(15) AS
+SELECT BankName AS bank, Branch, Address, City, MICRCode, BSRCode FROM tbl_Mst_Bank WHERE IFSCCode = @IFSCCode
 GO
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
     @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL AS
