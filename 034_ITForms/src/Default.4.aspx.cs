@@ -1254,7 +1254,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                             ds1 = (DataSet)(new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08", "usp_upvat_FormVIIG_Annexure_B", "@CodeNo~@AssYear~@QryType~@SrNo", DbType.String, this.sCodeNo, DbType.String, this.AssYear, DbType.String, "Select", DbType.String, Id));
                             ds1.Tables[0].TableName = "AnnexB";
                             ds.Merge(ds1);
-                            ds1 = (DataSet)(new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08", "Usp_Upvat_Setup", "@QryType~@UserId", DbType.String, "Select1", DbType.Int32, 242));
+                            ds1 = (DataSet)(new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.UpVat, Cls_ITServe_GenFunc.RetType.DtSet, "CyleTec_UP08", "Usp_Upvat_Setup", "@QryType~@UserId", DbType.String, "Select1", DbType.String, this.HdnUserId.Value));
                             ds1.Tables[0].TableName = "Setup";
                             ds.Merge(ds1);
                             new FormViiG(ds, this.sCodeNo).printRTF(objRTF);

@@ -3182,6 +3182,12 @@ ELSE
 BEGIN
     IF @QryType = 'SelectWithId'
         SELECT TOP 1 * FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND (@id IS NULL OR id = @id) ORDER BY id
+    -- All the party's addresses as the address grids show them (014 Function.GetClientMultiAdd: the VAT forms' places).
+    ELSE IF @QryType = 'SelectForGrid'
+        SELECT a.id AS Id, a.addresstype AS AddressTyp, t.addressof AS [Address Of], '' AS AddrsTitle, a.flatno AS [Flat No.],
+            a.bunm AS [Building No.], a.hno AS [House No.], a.area AS Area, a.street AS Street, a.city AS City, a.PIN AS Pin,
+            a.state AS State, a.Phone1 AS Telephone, a.Fax AS fax, a.MailId1 AS email
+        FROM tbl_Mst_PartyAddress a LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = a.addresstype WHERE a.codeno = @CodeNo ORDER BY a.id
     ELSE
         SELECT TOP 1 id FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstype ORDER BY id DESC
 END
@@ -5136,6 +5142,37 @@ ELSE
     SELECT ID, Region, AreaCode, AOType, RangeCode, AONo, Description, AddDescription, City, Building, LType FROM tbl_Mst_AOCode
     WHERE (@Qt NOT IN (1, 3) OR LType = @LType) AND (@Qt NOT IN (2, 3) OR City = @City)
     ORDER BY City, AreaCode, AOType, RangeCode, AONo
+GO
+-- MP VAT Form 1 (034 ITFORMS_MPVAT_FormVAT_01, ~/ITForms/MPVAT/Form01.aspx; its print Cls_MPvat_Form1 from the dashboard),
+-- kept in the main database as Form 3: one row per party and form number; the addresses are ids of the party's master.
+CREATE TABLE tbl_mpvat_Form1 (
+    ClientId varchar(20) NOT NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear int NULL,
+    UserId int NULL,
+    NameApp varchar(200) NULL, AddId int NULL, AddType smallint NULL, Status int NULL, EmpCls smallint NULL,
+    VKAdhiniyam varchar(200) NULL, NameAddId int NULL, NameAddType smallint NULL, CreationDate datetime NULL
+)
+GO
+-- @qryType 1: the form; 2: saves it (a new number, the next of the party's, when @SrNo is 0) and answers its number.
+CREATE PROCEDURE usp_MPVAT_Form1 @qryType int, @ClientId varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
+    @UserId int = NULL, @NameApp varchar(200) = NULL, @AddId int = NULL, @AddType smallint = NULL, @Status int = NULL,
+    @EmpCls smallint = NULL, @VKAdhiniyam varchar(200) = NULL, @NameAddId int = NULL, @NameAddType smallint = NULL AS
+IF @qryType = 1
+    SELECT * FROM tbl_mpvat_Form1 WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @qryType = 2
+BEGIN
+    IF ISNULL(@SrNo, 0) = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_mpvat_Form1 WHERE ClientId = @ClientId
+    IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form1 WHERE ClientId = @ClientId AND SrNo = @SrNo)
+        INSERT INTO tbl_mpvat_Form1 (ClientId, SrNo, CreationDate) VALUES (@ClientId, @SrNo, GETDATE())
+    UPDATE tbl_mpvat_Form1 SET PartyCode = @PartyCode, AssYear = @AssYear, UserId = @UserId, NameApp = @NameApp, AddId = @AddId,
+        AddType = @AddType, Status = @Status, EmpCls = @EmpCls, VKAdhiniyam = @VKAdhiniyam, NameAddId = @NameAddId,
+        NameAddType = @NameAddType
+    WHERE ClientId = @ClientId AND SrNo = @SrNo
+    SELECT @SrNo
+END
 GO
 -- MP VAT Form 3 (034 ITFORMS_MPVAT_form3, ~/ITForms/MPVAT/form3.aspx; its print mp_vat_form3 from the dashboard): the
 -- MP VAT forms of this kind are kept in the main database (SoftId 0), one row per party and form number.

@@ -1,17 +1,200 @@
 -- Schema of the UP VAT forms' database (SoftId 62, named in CalriMex..tblAppDatabases for every year), loaded by the
 -- SQL Server stand-in at start: the forms' rows and grids as the 034 UP VAT pages call them.
--- Form VII-G: the form's rows (one number per party and year).
+-- Form VII-G (UPVAT_Form7G, the dashboard's preview): the form's rows (one number per party and year); the three
+-- addresses (cDeptName, cAppName, cDepartplace) are kept as "address kind~address id" of the party's master.
 CREATE TABLE tbl_upvat_FormVIIG (
     CodeNo varchar(20) NOT NULL,
     AssYear int NOT NULL,
     SrNo int NOT NULL,
-    UserId varchar(20) NULL
+    UserId varchar(20) NULL,
+    PartyCode varchar(20) NULL,
+    ToName varchar(200) NULL, Rcno varchar(50) NULL, cDeptName varchar(50) NULL, cName varchar(200) NULL,
+    cAppName varchar(50) NULL, cName1 varchar(200) NULL, cDesig varchar(100) NULL, cDdoName varchar(200) NULL,
+    cPIN varchar(20) NULL, cDepartplace varchar(50) NULL, cPIN2 varchar(20) NULL, cPhone varchar(50) NULL,
+    nStatusCode varchar(20) NULL, cEmail varchar(100) NULL, cFax varchar(50) NULL, dCommDate datetime NULL,
+    nTurnSalePur bigint NULL, cNatureBuss varchar(200) NULL, cAnnex varchar(200) NULL,
+    nCommCode1 varchar(100) NULL, nCommCode2 varchar(100) NULL, nCommCode3 varchar(100) NULL, nCommCode4 varchar(100) NULL,
+    nCommCode5 varchar(100) NULL, nCommCode6 varchar(100) NULL, nCommCode7 varchar(100) NULL, nCommCode8 varchar(100) NULL,
+    nCommCode9 varchar(100) NULL, nCommCode10 varchar(100) NULL,
+    cHeadACDetail1 varchar(200) NULL, cHeadACDetail2 varchar(200) NULL, cHeadACDetail3 varchar(200) NULL,
+    cHeadACDetail4 varchar(200) NULL, cHeadACDetail5 varchar(200) NULL, cHeadACDetail6 varchar(200) NULL,
+    cHeadACDetail7 varchar(200) NULL, cHeadACDetail8 varchar(200) NULL, cHeadACDetail9 varchar(200) NULL,
+    cHeadACDetail10 varchar(200) NULL, dPurDate datetime NULL, dSaleDate datetime NULL,
+    nLateFeeAmt decimal(18,2) NULL, nLateFeeChallan bigint NULL, dLateFeeDate datetime NULL, cLateFeeBank varchar(200) NULL,
+    nRegFeeAmt decimal(18,2) NULL, nRegFeeChallan bigint NULL, dRegFeeDate datetime NULL, cRegFeeBank varchar(200) NULL
 )
 GO
--- @QryType 'SELECT11': the party's latest Form VII-G of the year (its number).
-CREATE PROCEDURE usp_upvat_FormVIIG @QryType varchar(20), @CodeNo varchar(20), @AssYear int = NULL AS
+-- @QryType 'SELECT11': the party's latest Form VII-G of the year (its number); 'SELECT': the form; 'Update': saves it
+-- (a new number, the next of the party's for the year, when @SrNo is 0) and answers its number.
+CREATE PROCEDURE usp_upvat_FormVIIG @QryType varchar(20), @CodeNo varchar(20), @AssYear int = NULL, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @ToName varchar(200) = NULL, @Rcno varchar(50) = NULL,
+    @cDeptName varchar(50) = NULL, @cName varchar(200) = NULL, @cAppName varchar(50) = NULL, @cName1 varchar(200) = NULL,
+    @cDesig varchar(100) = NULL, @cDdoName varchar(200) = NULL, @cPIN varchar(20) = NULL, @cDepartplace varchar(50) = NULL,
+    @cPIN2 varchar(20) = NULL, @cPhone varchar(50) = NULL, @nStatusCode varchar(20) = NULL, @cEmail varchar(100) = NULL,
+    @cFax varchar(50) = NULL, @dCommDate datetime = NULL, @nTurnSalePur bigint = NULL, @cNatureBuss varchar(200) = NULL,
+    @nCommCode1 varchar(100) = NULL, @nCommCode2 varchar(100) = NULL, @nCommCode3 varchar(100) = NULL,
+    @nCommCode4 varchar(100) = NULL, @nCommCode5 varchar(100) = NULL, @nCommCode6 varchar(100) = NULL,
+    @nCommCode7 varchar(100) = NULL, @nCommCode8 varchar(100) = NULL, @nCommCode9 varchar(100) = NULL,
+    @nCommCode10 varchar(100) = NULL, @cHeadACDetail1 varchar(200) = NULL, @cHeadACDetail2 varchar(200) = NULL,
+    @cHeadACDetail3 varchar(200) = NULL, @cHeadACDetail4 varchar(200) = NULL, @cHeadACDetail5 varchar(200) = NULL,
+    @cHeadACDetail6 varchar(200) = NULL, @cHeadACDetail7 varchar(200) = NULL, @cHeadACDetail8 varchar(200) = NULL,
+    @cHeadACDetail9 varchar(200) = NULL, @cHeadACDetail10 varchar(200) = NULL, @dPurDate datetime = NULL,
+    @dSaleDate datetime = NULL, @nLateFeeAmt decimal(18,2) = NULL, @nLateFeeChallan bigint = NULL,
+    @dLateFeeDate datetime = NULL, @cLateFeeBank varchar(200) = NULL, @nRegFeeAmt decimal(18,2) = NULL,
+    @nRegFeeChallan bigint = NULL, @dRegFeeDate datetime = NULL, @cRegFeeBank varchar(200) = NULL AS
 IF @QryType = 'SELECT11'
     SELECT TOP 1 SrNo FROM tbl_upvat_FormVIIG WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo DESC
+ELSE IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_FormVIIG WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF ISNULL(@SrNo, 0) = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_FormVIIG WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_FormVIIG WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_FormVIIG (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_FormVIIG SET PartyCode = @PartyCode, UserId = @UserID, ToName = @ToName, Rcno = @Rcno,
+        cDeptName = @cDeptName, cName = @cName, cAppName = @cAppName, cName1 = @cName1, cDesig = @cDesig,
+        cDdoName = @cDdoName, cPIN = @cPIN, cDepartplace = @cDepartplace, cPIN2 = @cPIN2, cPhone = @cPhone,
+        nStatusCode = @nStatusCode, cEmail = @cEmail, cFax = @cFax, dCommDate = @dCommDate, nTurnSalePur = @nTurnSalePur,
+        cNatureBuss = @cNatureBuss, nCommCode1 = @nCommCode1, nCommCode2 = @nCommCode2, nCommCode3 = @nCommCode3,
+        nCommCode4 = @nCommCode4, nCommCode5 = @nCommCode5, nCommCode6 = @nCommCode6, nCommCode7 = @nCommCode7,
+        nCommCode8 = @nCommCode8, nCommCode9 = @nCommCode9, nCommCode10 = @nCommCode10,
+        cHeadACDetail1 = @cHeadACDetail1, cHeadACDetail2 = @cHeadACDetail2, cHeadACDetail3 = @cHeadACDetail3,
+        cHeadACDetail4 = @cHeadACDetail4, cHeadACDetail5 = @cHeadACDetail5, cHeadACDetail6 = @cHeadACDetail6,
+        cHeadACDetail7 = @cHeadACDetail7, cHeadACDetail8 = @cHeadACDetail8, cHeadACDetail9 = @cHeadACDetail9,
+        cHeadACDetail10 = @cHeadACDetail10, dPurDate = @dPurDate, dSaleDate = @dSaleDate, nLateFeeAmt = @nLateFeeAmt,
+        nLateFeeChallan = @nLateFeeChallan, dLateFeeDate = @dLateFeeDate, cLateFeeBank = @cLateFeeBank,
+        nRegFeeAmt = @nRegFeeAmt, nRegFeeChallan = @nRegFeeChallan, dRegFeeDate = @dRegFeeDate, cRegFeeBank = @cRegFeeBank
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+    SELECT @SrNo AS SrNo
+END
+GO
+-- Form VII-A (UPVAT_Form7A, the dashboard's preview Form_VIIA), the application of a casual trader: one row per party, year
+-- and form number; the addresses are "address kind~address id" of the party's master.
+CREATE TABLE tbl_upvat_AppRegistration_7A (
+    CodeNo varchar(20) NOT NULL,
+    AssYear int NOT NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    UserId varchar(20) NULL,
+    RegiTo varchar(200) NULL, ReceiptNo bigint NULL, cName varchar(200) NULL, cFname varchar(200) NULL,
+    cAddress1 varchar(50) NULL, cAddress2 varchar(50) NULL, cStsCode varchar(20) NULL, cPpAddress varchar(50) NULL,
+    nPhone varchar(50) NULL, nMobile bigint NULL, cEmail varchar(100) NULL, nFax varchar(50) NULL,
+    cAddOff varchar(50) NULL, Regi_No bigint NULL, cConstBuss varchar(50) NULL, dCommDate datetime NULL,
+    Appli_RegiNo varchar(50) NULL, Period_From datetime NULL, Period_To datetime NULL, nCommCode1 varchar(100) NULL,
+    nCommCode2 varchar(100) NULL, nCommCode3 varchar(100) NULL, nCommCode4 varchar(100) NULL,
+    nCommCode5 varchar(100) NULL, nCommCode6 varchar(100) NULL, nCommCode7 varchar(100) NULL,
+    nCommCode8 varchar(100) NULL, nCommCode9 varchar(100) NULL, nCommCode10 varchar(100) NULL,
+    cDescAcc1 varchar(200) NULL, cDescAcc2 varchar(200) NULL, cDescAcc3 varchar(200) NULL,
+    cDescAcc4 varchar(200) NULL, cDescAcc5 varchar(200) NULL, cDescAcc6 varchar(200) NULL,
+    cDescAcc7 varchar(200) NULL, cDescAcc8 varchar(200) NULL, cDescAcc9 varchar(200) NULL,
+    cDescAcc10 varchar(200) NULL, nRegFeeAmt decimal(18,2) NULL, nRegFeeChallan bigint NULL,
+    dRegFeeDate datetime NULL, cRegFeeBank varchar(200) NULL, Place varchar(100) NULL, Status varchar(100) NULL
+)
+GO
+-- @QryType 'SELECT': the form; 'Update': saves it (a new number, the next of the party's for the year, when @SrNo is 0)
+-- and answers its number.
+CREATE PROCEDURE usp_upvat_AppRegistration_7A @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL,
+    @RegiTo varchar(200) = NULL, @ReceiptNo bigint = NULL, @cName varchar(200) = NULL, @cFname varchar(200) = NULL,
+    @cAddress1 varchar(50) = NULL, @cAddress2 varchar(50) = NULL, @cStsCode varchar(20) = NULL,
+    @cPpAddress varchar(50) = NULL, @nPhone varchar(50) = NULL, @nMobile bigint = NULL, @cEmail varchar(100) = NULL,
+    @nFax varchar(50) = NULL, @cAddOff varchar(50) = NULL, @Regi_No bigint = NULL, @cConstBuss varchar(50) = NULL,
+    @dCommDate datetime = NULL, @Appli_RegiNo varchar(50) = NULL, @Period_From datetime = NULL,
+    @Period_To datetime = NULL, @nCommCode1 varchar(100) = NULL, @nCommCode2 varchar(100) = NULL,
+    @nCommCode3 varchar(100) = NULL, @nCommCode4 varchar(100) = NULL, @nCommCode5 varchar(100) = NULL,
+    @nCommCode6 varchar(100) = NULL, @nCommCode7 varchar(100) = NULL, @nCommCode8 varchar(100) = NULL,
+    @nCommCode9 varchar(100) = NULL, @nCommCode10 varchar(100) = NULL, @cDescAcc1 varchar(200) = NULL,
+    @cDescAcc2 varchar(200) = NULL, @cDescAcc3 varchar(200) = NULL, @cDescAcc4 varchar(200) = NULL,
+    @cDescAcc5 varchar(200) = NULL, @cDescAcc6 varchar(200) = NULL, @cDescAcc7 varchar(200) = NULL,
+    @cDescAcc8 varchar(200) = NULL, @cDescAcc9 varchar(200) = NULL, @cDescAcc10 varchar(200) = NULL,
+    @nRegFeeAmt decimal(18,2) = NULL, @nRegFeeChallan bigint = NULL, @dRegFeeDate datetime = NULL,
+    @cRegFeeBank varchar(200) = NULL, @Place varchar(100) = NULL, @Status varchar(100) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF ISNULL(@SrNo, 0) = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_AppRegistration_7A (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_AppRegistration_7A SET PartyCode = @PartyCode, UserId = @UserID,
+        RegiTo = @RegiTo, ReceiptNo = @ReceiptNo, cName = @cName, cFname = @cFname, cAddress1 = @cAddress1,
+        cAddress2 = @cAddress2, cStsCode = @cStsCode, cPpAddress = @cPpAddress, nPhone = @nPhone, nMobile = @nMobile,
+        cEmail = @cEmail, nFax = @nFax, cAddOff = @cAddOff, Regi_No = @Regi_No, cConstBuss = @cConstBuss,
+        dCommDate = @dCommDate, Appli_RegiNo = @Appli_RegiNo, Period_From = @Period_From, Period_To = @Period_To,
+        nCommCode1 = @nCommCode1, nCommCode2 = @nCommCode2, nCommCode3 = @nCommCode3, nCommCode4 = @nCommCode4,
+        nCommCode5 = @nCommCode5, nCommCode6 = @nCommCode6, nCommCode7 = @nCommCode7, nCommCode8 = @nCommCode8,
+        nCommCode9 = @nCommCode9, nCommCode10 = @nCommCode10, cDescAcc1 = @cDescAcc1, cDescAcc2 = @cDescAcc2,
+        cDescAcc3 = @cDescAcc3, cDescAcc4 = @cDescAcc4, cDescAcc5 = @cDescAcc5, cDescAcc6 = @cDescAcc6,
+        cDescAcc7 = @cDescAcc7, cDescAcc8 = @cDescAcc8, cDescAcc9 = @cDescAcc9, cDescAcc10 = @cDescAcc10,
+        nRegFeeAmt = @nRegFeeAmt, nRegFeeChallan = @nRegFeeChallan, dRegFeeDate = @dRegFeeDate,
+        cRegFeeBank = @cRegFeeBank, Place = @Place, Status = @Status
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+    SELECT @SrNo AS SrNo
+END
+GO
+-- Annexure B of Form VII-G (frmWebForm14EntryAnnexureA): the documents enclosed (check boxes, the other acts as
+-- "value#value").
+CREATE TABLE tbl_upvat_FormVIIG_AnnexB (
+    CodeNo varchar(20) NOT NULL,
+    AssYear int NOT NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    UserId varchar(20) NULL,
+    ApplicantProof int NULL,
+    OfficeAdd int NULL,
+    OtherAct varchar(200) NULL,
+    AnnexureA int NULL,
+    AnnexureB int NULL,
+    ChallanLateFee int NULL
+)
+GO
+-- @QryType 'Select': the form's annexure; 'Update': saves it.
+CREATE PROCEDURE usp_upvat_FormVIIG_Annexure_B @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL, @ApplicantProof int = 0, @OfficeAdd int = 0,
+    @OtherAct varchar(200) = NULL, @AnnexureA int = 0, @AnnexureB int = 0, @ChallanLateFee int = 0 AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_FormVIIG_AnnexB WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_FormVIIG_AnnexB WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_FormVIIG_AnnexB (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_FormVIIG_AnnexB SET PartyCode = @PartyCode, UserId = @UserId, ApplicantProof = @ApplicantProof,
+        OfficeAdd = @OfficeAdd, OtherAct = @OtherAct, AnnexureA = @AnnexureA, AnnexureB = @AnnexureB, ChallanLateFee = @ChallanLateFee
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+END
+GO
+-- The bank accounts of a registration form (Forms VII, VII-A, VII-G; the grid saves them cell by cell through
+-- usp_upvat_OthForm_Annex, grid 2).
+CREATE TABLE tbl_upvat_BankDetail (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CodeNo varchar(20) NOT NULL,
+    AssYear int NULL,
+    SrNo int NULL,
+    RowIndex int NULL,
+    BankName varchar(200) NULL,
+    BankAddress varchar(500) NULL,
+    AccountType varchar(50) NULL,
+    AccountNo varchar(50) NULL
+)
+GO
+-- @QryType 'Select': the accounts of the form (@SrNo; without it, of the party's year).
+CREATE PROCEDURE usp_upvat_BankDetail @QryType varchar(20), @CodeNo varchar(20), @AssYear int = NULL, @SrNo int = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_BankDetail WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo)
+    ORDER BY RowIndex, RowId
+GO
+-- The UP VAT software's setup, one row per user: the place its forms are signed at.
+CREATE TABLE tbl_upvat_Setup (
+    UserId int NOT NULL PRIMARY KEY,
+    ReturnPlace varchar(100) NULL
+)
+GO
+-- @QryType 'Select1': the user's setup.
+CREATE PROCEDURE Usp_Upvat_Setup @QryType varchar(20), @UserId int AS
+IF @QryType = 'Select1'
+    SELECT * FROM tbl_upvat_Setup WHERE UserId = @UserId
 GO
 -- Annexure A of Form VII-G: the persons of the business (a co_grid that shows from the eighth column on).
 CREATE TABLE tbl_upvat_FormVIIG_AnnexA (

@@ -402,9 +402,10 @@ namespace SqlServerStandIn
             for (int i = 0; i < n; i++)
             {
                 string name = r.GetName(i);
-                // A name of words and spaces only is an alias (SELECT x AS 'Duty Amount'), not an expression's text.
+                // A name of words and spaces only (an abbreviation's point after the last) is an alias (SELECT x AS 'Duty Amount',
+                // AS [Flat No.]), not an expression's text.
                 rs.Names.Add(Regex.IsMatch(name, @"^[\p{L}_#$][\w#@$]*$|^""") || !Regex.IsMatch(name, @"[( '""+*/\-,@]|^\d")
-                    || Regex.IsMatch(name, @"^[\p{L}_]\w*( \w+)+$") && !Regex.IsMatch(name, @"^(CASE|NOT) ", RegexOptions.IgnoreCase) ? name.Trim('"') : "");
+                    || Regex.IsMatch(name, @"^[\p{L}_]\w*( \w+)+\.?$") && !Regex.IsMatch(name, @"^(CASE|NOT) ", RegexOptions.IgnoreCase) ? name.Trim('"') : "");
                 try { decl[i] = r.GetDataTypeName(i); } catch { }
             }
             var big = conn != null && decl.Contains("INTEGER") ? BigIdentities(r, conn) : null;

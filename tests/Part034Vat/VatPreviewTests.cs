@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part034Vat
+{
+    // The dashboard's previews of the UP and MP VAT forms (034, issue 19): a saved form printed as RTF from the
+    // dashboard of the user's VAT state (his defaults), from the state's database or the main one as the dashboard reads it.
+    public class VatPreviewTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly WebClient browser = new Browser();
+
+        public VatPreviewTests(WebAppFixture app)
+        {
+            this.app = app;
+            Run("CalriMex", "IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = 'V034') INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, CSTNO, NameRt, Desig) " +
+                "VALUES ('V034', 'RAMESH GUPTA', '01', 'SUNRISE TRADERS', '08123456789', '08123456790', 'RAMESH GUPTA', 'PROPRIETOR')");
+            browser.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+        }
+
+        void Run(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        object Scalar(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        string Call(Func<string> request)
+        {
+            try { return request(); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        string Post(string html, params string[] values)
+        {
+            var form = new NameValueCollection();
+            foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*>"))
+                form[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            for (int i = 0; i < values.Length; i += 2) form[values[i]] = values[i + 1];
+            return Call(() => Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/ITForms/Default.aspx?CodeNo=V034"), form)));
+        }
+
+        // The dashboard of the user's VAT state (1 Rajasthan, 2 UP, 3 MP), opened for the financial year 2012-13 with the
+        // VAT forms picked, previews a saved form.
+        string Preview(int state, string table, string form, int srNo, string soft)
+        {
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, " + state + " FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                string vat = Post(Call(() => browser.DownloadString(app.Host.Url("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"))), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                return Post(vat, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", form, "HdnTblName", table,
+                    "HdnSoft", soft, "HdnAssYear", "2012", "hdnCheckAX", "false");
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
+
+        [Fact]
+        public void UpFormVIIGPrintsFromTheDashboardWithItsAnnexuresAndTheUsersPlace()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVIIG_AnnexA WHERE CodeNo = 'V034'; " +
+                "DELETE FROM tbl_upvat_FormVIIG_AnnexB WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_Setup; " +
+                "INSERT INTO tbl_upvat_FormVIIG (CodeNo, AssYear, SrNo, ToName, Rcno, cDdoName, nCommCode1, dCommDate) VALUES ('V034', 2012, 6, 'ASSISTANT COMMISSIONER, LUCKNOW', 'R-77', 'TREASURY OFFICER', 'IRON RODS', '2012-05-01'); " +
+                "INSERT INTO tbl_upvat_FormVIIG_AnnexA (CodeNo, AssYear, SrNo, RowIndex, PName, Address, Status) VALUES ('V034', 2012, 6, 1, 'SITA GUPTA', 'KANPUR ROAD', 'PARTNER'); " +
+                "INSERT INTO tbl_upvat_FormVIIG_AnnexB (CodeNo, AssYear, SrNo, ApplicantProof, OtherAct) VALUES ('V034', 2012, 6, 1, '1#3')");
+            // The place the forms are signed at is the user's, in his UP VAT setup (not another user's).
+            Run("CyleTec_UPVAT", "INSERT INTO tbl_upvat_Setup (UserId, ReturnPlace) VALUES (242, 'AGRA')");
+            Run("CyleTec_UPVAT", "INSERT INTO tbl_upvat_Setup (UserId, ReturnPlace) VALUES (" + Scalar("CalriMex", "SELECT userid FROM tblUsers WHERE username = 'admin'") + ", 'Lucknow')");
+
+            string rtf = Preview(2, "tbl_upvat_FormVIIG", "Form VII-G", 6, "UPVAT");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("FORM-VIIG", rtf);
+            Assert.Contains("ASSISTANT COMMISSIONER, LUCKNOW", rtf);
+            Assert.Contains("TREASURY OFFICER", rtf);
+            Assert.Contains("IRON RODS", rtf);
+            Assert.Contains("01/05/2012", rtf);
+            Assert.Contains("SITA GUPTA", rtf);
+            Assert.Contains("LUCKNOW", rtf.Replace("ASSISTANT COMMISSIONER, LUCKNOW", ""));
+            Assert.DoesNotContain("AGRA", rtf);
+        }
+
+        [Fact]
+        public void MpForm1PrintsFromTheDashboardOutOfTheMainDatabase()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'; " +
+                "INSERT INTO tbl_mpvat_Form1 (ClientId, SrNo, PartyCode, AssYear, NameApp, Status, EmpCls, VKAdhiniyam, CreationDate) " +
+                "VALUES ('V034', 2, 'V034', 2012, 'RAMESH GUPTA', 1, 1, 'VK/2012/4411', '2012-06-15')");
+            string rtf = Preview(3, "tbl_mpvat_Form1", "Form 1", 2, "MPVAT");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("RAMESH GUPTA", rtf);
+            Assert.Contains("VK/2012/4411", rtf);
+            Assert.Contains("15/06/2012", rtf);
+
+            // Form C.S.T.-A: its row is read from the MP VAT database of the year, its grids' rows beside it.
+            Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_MastCSTADetail WHERE ClientId = 'V034'; " +
+                "DELETE FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = 'V034'; " +
+                "INSERT INTO tbl_mpvat_MastCSTA (ClientId, SrNo, PartyCode, AssYear, DealerName, [To], class_goods, [date]) VALUES ('V034', 4, 'V034', 2012, 'SUNRISE TRADERS', 'COMMERCIAL TAX OFFICER, INDORE', 'IRON AND STEEL', '2012-07-20'); " +
+                "INSERT INTO tbl_mpvat_MastCSTADetail (ClientId, SrNo, RowIndex, RegistrationNo) VALUES ('V034', 4, 0, 'CST/IND/5521'); " +
+                "INSERT INTO tbl_mpvat_MastCSTA_Signatory (ClientId, SrNo, RowIndex, Name_Authorize, FName, Age) VALUES ('V034', 4, 0, 'KAMAL JAIN', 'SURESH JAIN', '44')");
+            rtf = Preview(3, "tbl_mpvat_MastCSTA", "Form CST-A", 4, "MPVAT");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("COMMERCIAL TAX OFFICER, INDORE", rtf);
+            Assert.Contains("IRON AND STEEL", rtf);
+            Assert.Contains("KAMAL JAIN", rtf);
+        }
+    }
+}
