@@ -75,7 +75,7 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
-        public void UpFormVIIGPrintsFromTheDashboardWithItsAnnexuresAndTheUsersPlace()
+        public void UpFormsVIIGAndVIIAPrintFromTheDashboardWithTheUsersPlace()
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVIIG_AnnexA WHERE CodeNo = 'V034'; " +
                 "DELETE FROM tbl_upvat_FormVIIG_AnnexB WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_Setup; " +
@@ -96,6 +96,18 @@ namespace Tests.Part034Vat
             Assert.Contains("SITA GUPTA", rtf);
             Assert.Contains("LUCKNOW", rtf.Replace("ASSISTANT COMMISSIONER, LUCKNOW", ""));
             Assert.DoesNotContain("AGRA", rtf);
+
+            // Form VII-A, a casual trader's application, with the same setup.
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034'; " +
+                "INSERT INTO tbl_upvat_AppRegistration_7A (CodeNo, AssYear, SrNo, RegiTo, ReceiptNo, Appli_RegiNo, Period_From, Period_To, nCommCode1, nCommCode2) " +
+                "VALUES ('V034', 2012, 7, 'DEPUTY COMMISSIONER, MEERUT', 4417, 'AR-2012-9', '2012-10-01', '2012-12-31', 'SUGAR', 'JAGGERY')");
+            rtf = Preview(2, "tbl_upvat_AppRegistration_7A", "Form VII-A", 7, "UPVAT");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("DEPUTY COMMISSIONER, MEERUT", rtf);
+            Assert.Contains("4417", rtf);
+            Assert.Contains("31/12/2012", rtf);
+            Assert.Contains("JAGGERY", rtf);
+            Assert.Contains("LUCKNOW", rtf);
         }
 
         [Fact]
