@@ -136,6 +136,19 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void MpForm1SavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'");
+            string page = Open("MP_Vat_Form1", 0, "MPVAT");
+            Assert.Contains("/itforms/mpvat/mp_vat_form1.aspx", Current.ToLower());
+
+            Post(Current, page, "btn_Exit", "btn_Exit", "txt_VKA", "VK/2012/7788");
+            Assert.Equal("VK/2012/7788", Scalar("CalriMex", "SELECT VKAdhiniyam FROM tbl_mpvat_Form1 WHERE ClientId = 'V034' AND SrNo = 1"));
+
+            Assert.Contains("value=\"VK/2012/7788\"", Open("MP_Vat_Form1", 1, "MPVAT"));
+        }
+
+        [Fact]
         public void FormCst09SavesAndOpensWithTheSavedValues()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_09 WHERE ClientId = 'V034'");

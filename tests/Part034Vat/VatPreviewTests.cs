@@ -75,7 +75,7 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
-        public void UpFormsVIIGAndVIIAPrintFromTheDashboardWithTheUsersPlace()
+        public void UpFormsPrintFromTheDashboard()
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVIIG_AnnexA WHERE CodeNo = 'V034'; " +
                 "DELETE FROM tbl_upvat_FormVIIG_AnnexB WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_Setup; " +
@@ -108,6 +108,15 @@ namespace Tests.Part034Vat
             Assert.Contains("31/12/2012", rtf);
             Assert.Contains("JAGGERY", rtf);
             Assert.Contains("LUCKNOW", rtf);
+
+            // Form C.S.T.-A, with its grids' rows.
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_MastCSTA WHERE ClientId = 'V034'; DELETE FROM tbl_upvat_MastCSTA_Signatory WHERE ClientId = 'V034'; " +
+                "INSERT INTO tbl_upvat_MastCSTA (ClientId, SrNo, AssYear, [To], class_goods) VALUES ('V034', 8, 2012, 'ASSESSING AUTHORITY, KANPUR', 'CEMENT'); " +
+                "INSERT INTO tbl_upvat_MastCSTA_Signatory (ClientId, SrNo, RowIndex, Name_Authorize, FName) VALUES ('V034', 8, 0, 'MOHAN LAL', 'HARI LAL')");
+            rtf = Preview(2, "tbl_upvat_MastCSTA", "Form CST-A", 8, "UPVAT");
+            Assert.Contains("ASSESSING AUTHORITY, KANPUR", rtf);
+            Assert.Contains("CEMENT", rtf);
+            Assert.Contains("MOHAN LAL", rtf);
         }
 
         [Fact]

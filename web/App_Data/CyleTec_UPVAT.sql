@@ -264,3 +264,107 @@ BEGIN
         VALUES (@CodeNo, @AssYear, @SrNo, @PartyCode, @UserID, @cName, @nPhone1, @nTIN1, @nWef1, @cDealerAdd, @nPhone2, @nTIN2, @nWef2)
 END
 GO
+-- Form C.S.T.-A (034 ITForms_upvat_CSTA, FormCST-A.2; the dashboard's preview prints it with ITForms_UPVAT.Form_CSTA): one row
+-- per party and form number (EntryId the master id its grids keep).
+CREATE TABLE tbl_upvat_MastCSTA (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear int NULL,
+    Addressid varchar(10) NULL, DealerName varchar(200) NULL, [To] varchar(200) NULL, I varchar(200) NULL, sonof varchar(200) NULL,
+    state varchar(100) NULL, Mangername varchar(200) NULL, relationship_person varchar(200) NULL, PrincipalPlaceName varchar(200) NULL,
+    wholly varchar(200) NULL, Mainly varchar(200) NULL, partly1 varchar(200) NULL, partly2 varchar(200) NULL, partly3 varchar(200) NULL,
+    Particulars_license varchar(500) NULL, Memberof varchar(200) NULL, account_Language varchar(100) NULL,
+    Business_firststarted datetime NULL, firstSale datetime NULL, Optaccountmakeup varchar(20) NULL, TxtAccountMakeup varchar(200) NULL,
+    Resale varchar(200) NULL, manufacture varchar(200) NULL, mining varchar(200) NULL, generation varchar(200) NULL,
+    packing_good varchar(200) NULL, class_goods varchar(200) NULL, applicantname varchar(200) NULL, status_dealer varchar(100) NULL,
+    [date] datetime NULL, CST_Type varchar(50) NULL, memberofE varchar(50) NULL, LinkResale bit NULL, LinkManu bit NULL,
+    LinkMining bit NULL, LinkDist bit NULL, LinkPack bit NULL, BussType int NULL, FatherHusband int NULL, locationId varchar(20) NULL,
+    OfficeId varchar(20) NULL, cAddress1 varchar(50) NULL, txtChallanNo varchar(50) NULL, txtChallanAmnt decimal(18,2) NULL,
+    dtChallan datetime NULL
+)
+GO
+-- @QryType 0 (none given): saves the form (a new number, the next of the party's, when @SRNO is 0); 1: the form @SrNo;
+-- 2: the form @SrNo of the year; 11: the user's form last saved; 111: the form of master id @EntryId.
+CREATE PROCEDURE usp_upvat_MastCSTA @QryType int = 0, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @EntryId int = NULL, @PartyCode varchar(20) = NULL, @AssYear int = NULL, @Addressid varchar(10) = NULL,
+    @DealerName varchar(200) = NULL, @To varchar(200) = NULL, @I varchar(200) = NULL, @sonof varchar(200) = NULL,
+    @state varchar(100) = NULL, @Mangername varchar(200) = NULL, @relationship_person varchar(200) = NULL,
+    @PrincipalPlaceName varchar(200) = NULL, @wholly varchar(200) = NULL, @Mainly varchar(200) = NULL, @partly1 varchar(200) = NULL,
+    @partly2 varchar(200) = NULL, @partly3 varchar(200) = NULL, @Particulars_license varchar(500) = NULL, @Memberof varchar(200) = NULL,
+    @account_Language varchar(100) = NULL, @Business_firststarted datetime = NULL, @firstSale datetime = NULL,
+    @Optaccountmakeup varchar(20) = NULL, @TxtAccountMakeup varchar(200) = NULL, @Resale varchar(200) = NULL,
+    @manufacture varchar(200) = NULL, @mining varchar(200) = NULL, @generation varchar(200) = NULL, @packing_good varchar(200) = NULL,
+    @class_goods varchar(200) = NULL, @applicantname varchar(200) = NULL, @status_dealer varchar(100) = NULL, @date datetime = NULL,
+    @CST_Type varchar(50) = NULL, @memberofE varchar(50) = NULL, @LinkResale bit = NULL, @LinkManu bit = NULL, @LinkMining bit = NULL,
+    @LinkDist bit = NULL, @LinkPack bit = NULL, @BussType int = NULL, @FatherHusband int = NULL, @locationId varchar(20) = NULL,
+    @OfficeId varchar(20) = NULL, @cAddress1 varchar(50) = NULL, @txtChallanNo varchar(50) = NULL, @txtChallanAmnt decimal(18,2) = NULL,
+    @dtChallan datetime = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 2
+    SELECT * FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID AND AssYear = @AssYear AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 * FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID AND UserId = @UserId ORDER BY EntryId DESC
+ELSE IF @QryType = 111
+    SELECT * FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID AND EntryId = @EntryId
+ELSE
+BEGIN
+    IF ISNULL(@SRNO, 0) = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_upvat_MastCSTA (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_upvat_MastCSTA SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, Addressid = @Addressid,
+        DealerName = @DealerName, [To] = @To, I = @I, sonof = @sonof, state = @state, Mangername = @Mangername,
+        relationship_person = @relationship_person, PrincipalPlaceName = @PrincipalPlaceName, wholly = @wholly, Mainly = @Mainly,
+        partly1 = @partly1, partly2 = @partly2, partly3 = @partly3, Particulars_license = @Particulars_license, Memberof = @Memberof,
+        account_Language = @account_Language, Business_firststarted = @Business_firststarted, firstSale = @firstSale,
+        Optaccountmakeup = @Optaccountmakeup, TxtAccountMakeup = @TxtAccountMakeup, Resale = @Resale, manufacture = @manufacture,
+        mining = @mining, generation = @generation, packing_good = @packing_good, class_goods = @class_goods,
+        applicantname = @applicantname, status_dealer = @status_dealer, [date] = @date, CST_Type = @CST_Type, memberofE = @memberofE,
+        LinkResale = @LinkResale, LinkManu = @LinkManu, LinkMining = @LinkMining, LinkDist = @LinkDist, LinkPack = @LinkPack,
+        BussType = @BussType, FatherHusband = @FatherHusband, locationId = @locationId, OfficeId = @OfficeId, cAddress1 = @cAddress1,
+        txtChallanNo = @txtChallanNo, txtChallanAmnt = @txtChallanAmnt, dtChallan = @dtChallan
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form C.S.T.-A's places of business in other states (grid CSTA_BusinessPlace): their registration numbers.
+CREATE TABLE tbl_upvat_MastCSTADetail (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    MasterId int NULL,
+    GridName varchar(50) NULL,
+    RowIndex int NULL,
+    RegistrationNo varchar(100) NULL
+)
+GO
+-- @QryType 11: the rows of the form @SrNO.
+CREATE PROCEDURE usp_upvat_MastCSTADetail @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL AS
+IF @QryType = 11
+    SELECT * FROM tbl_upvat_MastCSTADetail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
+GO
+-- Form C.S.T.-A's persons authorised to sign (grid CSTA_Signatory).
+CREATE TABLE tbl_upvat_MastCSTA_Signatory (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    MasterId int NULL,
+    GridName varchar(50) NULL,
+    RowIndex int NULL,
+    Name_Authorize varchar(200) NULL,
+    FName varchar(200) NULL,
+    Age varchar(10) NULL,
+    Extent_Interest varchar(100) NULL,
+    Permanent_Add varchar(500) NULL
+)
+GO
+-- @QryType 11: the rows of the form @SrNO.
+CREATE PROCEDURE usp_upvat_MastCSTA_Signatory @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL AS
+IF @QryType = 11
+    SELECT * FROM tbl_upvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
+GO

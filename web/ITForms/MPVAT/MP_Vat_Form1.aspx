@@ -16,4 +16,5 @@
 <asp:TextBox ID="txt_VKA" runat="server" />
 <asp:Button ID="btn_Add" runat="server" OnClick="btn_Add_Click" />
 <asp:Button ID="btn_namAdd" runat="server" OnClick="btn_namAdd_Click" />
+<asp:Button ID="btn_Exit" runat="server" OnClick="btn_Exit_Click1" />
 </form></body></html>
