@@ -136,6 +136,22 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void UpFormVIIGSavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034'");
+            string page = Open("UPVAT_Form7G", 0, "UPVAT");
+            Assert.Contains("/itforms/upvat/upvat_form7g.aspx", Current.ToLower());
+
+            Post(Current, page, "btnExit", "btnExit", "txtTo", "ASSISTANT COMMISSIONER, AGRA", "txtDrawOfficer", "TREASURY OFFICER", "txtDateBusiness", "01-May-2012", "txtComm_Goods1", "IRON RODS");
+            Assert.Equal("TREASURY OFFICER", Scalar("CyleTec_UPVAT", "SELECT cDdoName FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
+
+            page = Open("UPVAT_Form7G", 1, "UPVAT");
+            Assert.Contains("value=\"ASSISTANT COMMISSIONER, AGRA\"", page);
+            Assert.Contains("value=\"01-May-2012\"", page);
+            Assert.Contains("value=\"IRON RODS\"", page);
+        }
+
+        [Fact]
         public void MpForm1SavesOnExitAndOpensWithTheSavedValues()
         {
             Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'");
