@@ -152,6 +152,23 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void UpFormVIIASavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034'");
+            string page = Open("UPVAT_Form7A", 0, "UPVAT");
+            Assert.Contains("/itforms/upvat/upvat_form7a.aspx", Current.ToLower());
+
+            Post(Current, page, "btnExit", "btnExit", "txtTo", "DEPUTY COMMISSIONER, MEERUT", "txtRcNo", "4417", "txtApplicable", "AR-2012-9", "txt_cod_gods_1", "SUGAR", "ddlStatus", "Partner");
+            Assert.Equal("AR-2012-9", Scalar("CyleTec_UPVAT", "SELECT Appli_RegiNo FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
+
+            page = Open("UPVAT_Form7A", 1, "UPVAT");
+            Assert.Contains("value=\"DEPUTY COMMISSIONER, MEERUT\"", page);
+            Assert.Contains("value=\"4417\"", page);
+            Assert.Contains("value=\"SUGAR\"", page);
+            Assert.Contains("selected=\"selected\" value=\"Partner\"", page);
+        }
+
+        [Fact]
         public void MpForm1SavesOnExitAndOpensWithTheSavedValues()
         {
             Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'");

@@ -17,7 +17,7 @@
 <asp:DropDownList ID="ddlAddress1" runat="server" />
 <asp:DropDownList ID="ddlAddress2" runat="server" />
 <asp:DropDownList ID="ddlAddress3" runat="server" />
-<asp:DropDownList ID="ddlStatus" runat="server" />
+<asp:DropDownList ID="ddlStatus" runat="server"><asp:ListItem>Proprietor</asp:ListItem><asp:ListItem>Partner</asp:ListItem><asp:ListItem>Principal</asp:ListItem><asp:ListItem>Officer</asp:ListItem><asp:ListItem>Agent</asp:ListItem><asp:ListItem>Manager</asp:ListItem><asp:ListItem>Director</asp:ListItem><asp:ListItem>Secretary</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddl_StatusCode1" runat="server" />
 <asp:RadioButtonList ID="rdoLstConBuss" runat="server" />
 <asp:TextBox ID="txtApplicable" runat="server" />
