@@ -136,6 +136,52 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void UpFormVIIGSavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034'");
+            string page = Open("UPVAT_Form7G", 0, "UPVAT");
+            Assert.Contains("/itforms/upvat/upvat_form7g.aspx", Current.ToLower());
+
+            Post(Current, page, "btnExit", "btnExit", "txtTo", "ASSISTANT COMMISSIONER, AGRA", "txtDrawOfficer", "TREASURY OFFICER", "txtDateBusiness", "01-May-2012", "txtComm_Goods1", "IRON RODS");
+            Assert.Equal("TREASURY OFFICER", Scalar("CyleTec_UPVAT", "SELECT cDdoName FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
+
+            page = Open("UPVAT_Form7G", 1, "UPVAT");
+            Assert.Contains("value=\"ASSISTANT COMMISSIONER, AGRA\"", page);
+            Assert.Contains("value=\"01-May-2012\"", page);
+            Assert.Contains("value=\"IRON RODS\"", page);
+        }
+
+        [Fact]
+        public void UpFormVIIASavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034'");
+            string page = Open("UPVAT_Form7A", 0, "UPVAT");
+            Assert.Contains("/itforms/upvat/upvat_form7a.aspx", Current.ToLower());
+
+            Post(Current, page, "btnExit", "btnExit", "txtTo", "DEPUTY COMMISSIONER, MEERUT", "txtRcNo", "4417", "txtApplicable", "AR-2012-9", "txt_cod_gods_1", "SUGAR", "ddlStatus", "Partner");
+            Assert.Equal("AR-2012-9", Scalar("CyleTec_UPVAT", "SELECT Appli_RegiNo FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
+
+            page = Open("UPVAT_Form7A", 1, "UPVAT");
+            Assert.Contains("value=\"DEPUTY COMMISSIONER, MEERUT\"", page);
+            Assert.Contains("value=\"4417\"", page);
+            Assert.Contains("value=\"SUGAR\"", page);
+            Assert.Contains("selected=\"selected\" value=\"Partner\"", page);
+        }
+
+        [Fact]
+        public void MpForm1SavesOnExitAndOpensWithTheSavedValues()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'");
+            string page = Open("MP_Vat_Form1", 0, "MPVAT");
+            Assert.Contains("/itforms/mpvat/mp_vat_form1.aspx", Current.ToLower());
+
+            Post(Current, page, "btn_Exit", "btn_Exit", "txt_VKA", "VK/2012/7788");
+            Assert.Equal("VK/2012/7788", Scalar("CalriMex", "SELECT VKAdhiniyam FROM tbl_mpvat_Form1 WHERE ClientId = 'V034' AND SrNo = 1"));
+
+            Assert.Contains("value=\"VK/2012/7788\"", Open("MP_Vat_Form1", 1, "MPVAT"));
+        }
+
+        [Fact]
         public void FormCst09SavesAndOpensWithTheSavedValues()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_09 WHERE ClientId = 'V034'");
