@@ -213,5 +213,21 @@ namespace Tests.Part017
             Assert.Contains("Yadav Foods", rtf);
             Assert.DoesNotContain("YC/0", rtf);
         }
+
+        // Its "not billed" list (cmbAssyear2): the parties with no bill of the company dated in the year chosen.
+        [Fact]
+        public void ThePartiesNotBilledInAnAssessmentYearAreThoseWithoutItsBill()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('N901', 'Nanda Agencies'), ('N902', 'Naik Stores'), ('N903', 'Nair Mills')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Nigam & Co", "NG/", out int company);
+            Bill(company, "N901", "NG/1", "2024-08-01", 1180);
+            Bill(company, "N902", "NG/0", "2023-08-01", 700);
+            Post(browser, page, "RadioButtonCMPOther", "1", "__EVENTTARGET", "cmbAssyear2", "cmbAssyear2", "2024-2025");
+            string rtf = Get(browser, "/Master/RTF.aspx");
+            Assert.Contains("Naik Stores", rtf);      // billed only the year before
+            Assert.Contains("Nair Mills", rtf);
+            Assert.DoesNotContain("Nanda Agencies", rtf);
+        }
     }
 }

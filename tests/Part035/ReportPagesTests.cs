@@ -196,5 +196,28 @@ namespace Tests.Part035
             Assert.DoesNotContain("Appeal Drafted", rtf);
             Assert.DoesNotContain("Old Appeal", rtf);
         }
+
+        // The returns filed for one module (Action=18, swstr without a comma): the year's returns of that module in the
+        // register, through the one-module report's period procedure (no period chosen: the whole year).
+        [Fact]
+        public void ReturnsFiledForOneModuleComeAsTheReport()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES ('RF1', 'Return Filed', '01'), ('RF2', 'Tds Filed', '01'), ('RF3', 'Last Year Filed', '01');" +
+                    "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, QuarterNo, FilingDate, SNo, ModeOfFiling) VALUES" +
+                    " ('RF1', 1, '2022-2023', 5, '2022-07-20', 'ACK18991', 1), ('RF2', 2, '2022-2023', 1, '2022-07-21', 'ACK18992', 1)," +
+                    " ('RF3', 1, '2021-2022', 5, '2021-07-20', 'ACK18993', 1)", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/Reports.aspx"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/AjexReport.aspx?Action=18&year=2022&RdoLst1=0&swstr=(1)&prn=2"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Return Filed", rtf);
+            Assert.Contains("ACK18991", rtf);
+            Assert.DoesNotContain("Tds Filed", rtf);
+            Assert.DoesNotContain("Last Year Filed", rtf);
+        }
     }
 }

@@ -879,7 +879,8 @@ GO
 -- DClist (Print_DClistComp / AllComp): the notes of @notetype, then their lines.
 -- billlist (003 clsPrint.Print_BilllistComp, of every company without one: Print_BilllistAllComp): the bills, then their lines.
 -- billlistAssyear (Print_BillAssComp / AllComp, the report page's bills of an assessment year): the same, dated within the year's
--- @Datefrom..@Dateto. logreportBILL (Print_LogReportComp / AllComp), logreportRECEIPT (Print_LogReportCompReceipt / AllCompReceipt): the deleted bills,
+-- @Datefrom..@Dateto; with @assnotflag 1 (Print_BillAssCompNot / AllCompNot) instead the parties with no bill of the company
+-- (of each company without one) dated within them. logreportBILL (Print_LogReportComp / AllComp), logreportRECEIPT (Print_LogReportCompReceipt / AllCompReceipt): the deleted bills,
 -- receipts of tbl_bill_DeletedLog.
 -- Returnfiledbillnotprepared (017 frmBillPending, Print_ReturnfiledbillnotpreparedAllcomp): the returns of @assyear filed (of the
 -- modules flagged @swTax ...) for which the party has no bill of the billing year (LEFT(@assyear, 4)) flagged for that module,
@@ -892,7 +893,7 @@ GO
 -- bill's tax in the share of the bill that the receipt paid); of the company when @Company_Id is given. servicetaxreceipt (the
 -- service-tax register of receipts, Print_serviceTaxreceiptComp / AllComp): likewise, sTax_rate "stax~edcess~hedcess~sbc~kkc".
 -- serviceann (Print_serviceTaxAnn, the service-tax return's annexure): the company's bills dated within the month asked.
-CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL AS
+CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @assnotflag int = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType IN ('gsttaxreceipt', 'servicetaxreceipt')
 BEGIN
@@ -979,6 +980,15 @@ ELSE IF @ReportType IN ('logreportBILL', 'logreportRECEIPT')
     SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
     FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
     WHERE l.LogType = SUBSTRING(@ReportType, 10, 10) AND (ISNULL(@Company_Id, 0) = 0 OR l.Company_Id = @Company_Id) ORDER BY l.Log_Id
+ELSE IF @ReportType = 'billlistAssyear' AND ISNULL(@assnotflag, 0) = 1
+    SELECT NULL AS bill_id, c.company_id AS Company_Id, ISNULL(c.Name, '') AS CompName, p.codeno AS refcode, '' AS Bill_No, NULL AS Bill_Date,
+        ISNULL(p.name, '') AS PartyName, ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname,
+        ISNULL(p.Paccno, '') AS panno, @assyear AS ass_year, 0 AS Grand_Total, 0 AS CostCenterID
+    FROM pmnam p CROSS JOIN tbl_bill_CompanyMaster c
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR c.company_id = @Company_Id)
+        AND NOT EXISTS (SELECT 1 FROM tbl_bill_Master b WHERE b.CodeNo = p.codeno AND b.Company_Id = c.company_id
+            AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime)))
+    ORDER BY c.Name, p.name
 ELSE IF @ReportType IN ('billlist', 'billlistAssyear')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date, ISNULL(p.name, '') AS PartyName,
@@ -5669,6 +5679,20 @@ WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ','
     AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 6 OR f.FilingDate BETWEEN @fromdate AND @todate)
 ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
+GO
+-- The same register for one module's report with a period chosen (clstaxprint.Print_ReturnFiledReportOneSoft): @period the
+-- return's period (QuarterNo: quarter or month), '' for the whole year; the choices of usp_Mst_GetReturnFiledRPT otherwise.
+CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_period @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
+    @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
+    @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @nOffline int = 0, @period varchar(30) = '' AS
+SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFiling AS modeoffiling, ISNULL(p.statu, '') AS Statu,
+    f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.SNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
+    f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip
+FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
+WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
+    AND (ISNULL(@period, '') = '' OR CAST(f.QuarterNo AS varchar(10)) = @period)
+    AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
+ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp = 2 THEN f.FilingDate END, p.codeno
 GO
 -- The appeals in Form 35 filed for the year @yr ('2022-2023'): the forms of 034's Form 35 page with an acknowledgement,
 -- their filing date and acknowledgement (clstaxprint.Print_ReturnFiledReportform35, which sorts them); names starting with
