@@ -63,7 +63,8 @@ public partial class ModifyAddress : System.Web.UI.Page
             GotoPage = GotoPage + "?CodeNo=" + CodeNo;
         }
 
-        Response.Redirect("~/calrimexv2/partyaddress.htm?CodeNo=" + CodeNo + "&GoToPage=" + GotoPage);
+        if (System.IO.File.Exists(Server.MapPath("~/calrimexv2/partyaddress.htm")))
+            Response.Redirect("~/calrimexv2/partyaddress.htm?CodeNo=" + CodeNo + "&GoToPage=" + GotoPage);
 
 
     }
@@ -103,7 +104,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         DbCommand cmd = db.GetStoredProcCommand("Modifyaddress");
         db.AddInParameter(cmd, "@QryType", DbType.String, "SelectIsMulti");
         db.AddInParameter(cmd, "@CodeNo", DbType.String, Convert.ToString(CodeNo));
-        DataSet ds = COfficeDb.ExecuteDataSet(db, cmd);
+        DataSet ds = PrideDorDb.ExecuteDataSet(db, cmd);
         DataTable dt1 = ds.Tables[0];     // datatable for selecting multi address 
         DataTable dt2 = ds.Tables[1];      // data table for selecting multi address false
 
@@ -131,7 +132,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         DbCommand cmd = db.GetStoredProcCommand("Modifyaddress");
         db.AddInParameter(cmd, "@QryType", DbType.String, "Select");
         db.AddInParameter(cmd, "@CodeNo", DbType.String, CodeNo);
-        DataSet dsdir = COfficeDb.ExecuteDataSet(db, cmd);
+        DataSet dsdir = PrideDorDb.ExecuteDataSet(db, cmd);
         grdAddress.SelectedIndex = -1;
         DataView dv = dsdir.Tables[0].DefaultView;
         if (dsdir.Tables.Count > 0)
@@ -238,7 +239,7 @@ public partial class ModifyAddress : System.Web.UI.Page
 
         db.AddInParameter(cmd, "@Is_SameReadd", DbType.Boolean, RdbYes.Checked);
 
-        int res = COfficeDb.ExecuteNonQuery(db, cmd);
+        int res = PrideDorDb.ExecuteNonQuery(db, cmd);
         if (res > 0)
         {
             Filladdress();
@@ -285,7 +286,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         db.AddInParameter(cmd, "@QryType", DbType.String, "TableSelect");
         db.AddInParameter(cmd, "@CodeNo", DbType.String, Convert.ToString(CodeNo));
         db.AddInParameter(cmd, "@addressid", DbType.Int32, Convert.ToInt32(Session["addressId"]));
-        DataSet dsdir = COfficeDb.ExecuteDataSet(db, cmd);
+        DataSet dsdir = PrideDorDb.ExecuteDataSet(db, cmd);
 
         if (dsdir.Tables.Count > 0)
         {
@@ -447,7 +448,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         DbCommand cmd = db.GetStoredProcCommand("UspIndividual");
         db.AddInParameter(cmd, "@QryType", DbType.String, "GetClientId");
         db.AddInParameter(cmd, "@Codeno", DbType.String, Convert.ToString(CodeNo));
-        DataSet ds = COfficeDb.ExecuteDataSet(db, cmd);
+        DataSet ds = PrideDorDb.ExecuteDataSet(db, cmd);
 
 
         if (ds.Tables.Count > 0)

@@ -3250,13 +3250,15 @@ CREATE TABLE tbl_Mst_PartyAddress (
     MailId1 varchar(100) NULL, MailId2 varchar(100) NULL, postoffice varchar(100) NULL, taluka varchar(100) NULL,
     StateCode int NULL, webaddress varchar(100) NULL, STD varchar(10) NULL, PoliceStationName varchar(100) NULL,
     PoliceStationAdd varchar(200) NULL, Policecity varchar(100) NULL, Policestate varchar(100) NULL, Policepin varchar(10) NULL,
-    country varchar(50) NULL, Is_SameReadd bit NOT NULL DEFAULT 0, oldadrid int NOT NULL DEFAULT 0
+    country varchar(50) NULL, Is_SameReadd bit NOT NULL DEFAULT 0, oldadrid int NOT NULL DEFAULT 0,
+    AddrsTitle varchar(100) NULL, isdefault bit NOT NULL DEFAULT 0
 )
 GO
 -- The kinds of address (addresstyp as tbl_Mst_PartyAddress.addresstype).
 CREATE TABLE tbl_Mst_AddressType (
     addresstyp int NOT NULL PRIMARY KEY,
-    addressof varchar(50) NOT NULL
+    addressof varchar(50) NOT NULL,
+    ismulti bit NOT NULL DEFAULT 0
 )
 GO
 INSERT INTO tbl_Mst_AddressType (addresstyp, addressof) VALUES (1, 'Residence')
@@ -3324,21 +3326,38 @@ IF @QryType = 'TypeSelect'
     SELECT COUNT(*) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstyp
 ELSE IF @QryType = 'AddressOf'
     SELECT addressof FROM tbl_Mst_AddressType WHERE addresstyp = @addresstyp
-ELSE IF @QryType = 'Insert'
+-- ModifyAddress: the party's addresses (isdeleted: replaced by a later one), the kinds used and all kinds, one address
+ELSE IF @QryType = 'Select'
+    SELECT a.id AS addressid, a.addresstype AS addresstyp, t.addressof AS AddressOf, a.flatno, a.bunm, a.street, a.area,
+        a.postoffice, a.city, a.PIN AS pin, a.isdefault, CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyAddress n
+            WHERE n.codeno = a.codeno AND n.oldadrid = a.id) THEN 1 ELSE 0 END AS isdeleted
+    FROM tbl_Mst_PartyAddress a LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = a.addresstype WHERE a.codeno = @CodeNo ORDER BY a.id
+ELSE IF @QryType = 'SelectIsMulti'
+BEGIN
+    SELECT DISTINCT a.addresstype AS addresstyp FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo
+        AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id)
+    SELECT addresstyp, addressof, ismulti FROM tbl_Mst_AddressType
+END
+ELSE IF @QryType = 'TableSelect'
+    SELECT a.addresstype AS addresstyp, a.* FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo AND a.id = @addressId
+ELSE IF @QryType = 'deleteadd'
+    DELETE FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND id = @addressId
+-- InsertDelete: a new address (of another kind) in place of @addressId
+ELSE IF @QryType IN ('Insert', 'InsertDelete')
     INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, bunm, hno, street, area, postoffice, city, taluka, district, PIN,
         state, StateCode, Phone1, Phone2, Mobile, Fax, MailId1, MailId2, webaddress, STD, PoliceStationName, PoliceStationAdd,
-        Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid)
+        Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid, AddrsTitle)
     SELECT @CodeNo, ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), 0) + 1, @addresstyp, @flatno, @bunm, @hno,
         @street, @area, @postoffice, @city, @taluka, @district, @pin, @state, @StateCode, @phone1, @phone2, @mobile, @fax, @mailid1,
         @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
-        @Is_SameReadd, CASE WHEN @Type = 'Change' THEN ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
-            AND addresstype = @addresstyp), 0) ELSE 0 END
+        @Is_SameReadd, CASE WHEN @QryType = 'InsertDelete' THEN @addressId WHEN @Type = 'Change' THEN ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
+            AND addresstype = @addresstyp), 0) ELSE 0 END, @AddrsTitle
 ELSE
     UPDATE tbl_Mst_PartyAddress SET addresstype = @addresstyp, flatno = @flatno, bunm = @bunm, hno = @hno, street = @street, area = @area,
         postoffice = @postoffice, city = @city, taluka = @taluka, district = @district, PIN = @pin, state = @state, StateCode = @StateCode,
         Phone1 = @phone1, Phone2 = @phone2, Mobile = @mobile, Fax = @fax, MailId1 = @mailid1, MailId2 = @mailid2, webaddress = @webaddress,
         STD = @STD, PoliceStationName = @PoliceStationName, PoliceStationAdd = @PoliceStationAdd, Policecity = @Policecity,
-        Policestate = @Policestate, Policepin = @Policepin, country = @country, Is_SameReadd = @Is_SameReadd
+        Policestate = @Policestate, Policepin = @Policepin, country = @country, Is_SameReadd = @Is_SameReadd, AddrsTitle = ISNULL(@AddrsTitle, AddrsTitle)
     WHERE codeno = @CodeNo AND id = @addressId
 GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
@@ -3588,12 +3607,14 @@ ELSE IF @QryType = 1
 ELSE IF @QryType = 2
     DELETE FROM tbl_dpt_note WHERE PartyCode = @PartyCode AND content_Data = @content_Data
 GO
--- The party's default address (Pridedor.GetClientDetailAddressDro).
-CREATE PROCEDURE usp_mst_SetDefaultAddress @Qtype int, @codeno varchar(20) AS
-IF @Qtype = 1
+-- The party's default address (Pridedor.GetClientDetailAddressDro: Qtype 1); without @Qtype, @AddId becomes it (ModifyAddress).
+CREATE PROCEDURE usp_mst_SetDefaultAddress @Qtype int = 0, @codeno varchar(20), @AddId int = NULL, @addtype int = NULL AS
+IF @Qtype = 0
+    UPDATE tbl_Mst_PartyAddress SET isdefault = CASE WHEN id = @AddId THEN 1 ELSE 0 END WHERE codeno = @codeno
+ELSE IF @Qtype = 1
     SELECT TOP 1 a.id AS AddressId, a.addresstype AS Addresstyp,
         LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '') + ' ' + ISNULL(a.area, '') + ' ' + ISNULL(a.city, '')) AS FullAddress, ISNULL(a.state, '') AS state
-    FROM tbl_Mst_PartyAddress a WHERE a.codeno = @codeno ORDER BY a.id
+    FROM tbl_Mst_PartyAddress a WHERE a.codeno = @codeno ORDER BY a.isdefault DESC, a.id
 GO
 INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (1, 'Refund')
 GO
