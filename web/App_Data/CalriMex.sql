@@ -3305,7 +3305,7 @@ ELSE IF @QryType IN (5, 6)
     INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, bunm, hno, street, area, postoffice, city, taluka, district, PIN,
         state, StateCode, Phone1, Phone2, Mobile, Fax, MailId1, MailId2, webaddress, STD, PoliceStationName, PoliceStationAdd,
         Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid)
-    SELECT @CodeNo, ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), 0) + 1, @addresstyp, @flatno, @bunm, @hno,
+    SELECT @CodeNo, (SELECT ISNULL(MAX(id), 0) + 1 FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), @addresstyp, @flatno, @bunm, @hno,
         @street, @area, @postoffice, @city, @taluka, @district, @pin, @state, @StateCode, @phone1, @phone2, @mobile, @fax, @mailid1,
         @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
         @Is_SameReadd, CASE WHEN @QryType = 5 THEN @addressId ELSE 0 END
@@ -3347,7 +3347,7 @@ ELSE IF @QryType IN ('Insert', 'InsertDelete')
     INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, bunm, hno, street, area, postoffice, city, taluka, district, PIN,
         state, StateCode, Phone1, Phone2, Mobile, Fax, MailId1, MailId2, webaddress, STD, PoliceStationName, PoliceStationAdd,
         Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid, AddrsTitle)
-    SELECT @CodeNo, ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), 0) + 1, @addresstyp, @flatno, @bunm, @hno,
+    SELECT @CodeNo, (SELECT ISNULL(MAX(id), 0) + 1 FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), @addresstyp, @flatno, @bunm, @hno,
         @street, @area, @postoffice, @city, @taluka, @district, @pin, @state, @StateCode, @phone1, @phone2, @mobile, @fax, @mailid1,
         @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
         @Is_SameReadd, CASE WHEN @QryType = 'InsertDelete' THEN @addressId WHEN @Type = 'Change' THEN ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
