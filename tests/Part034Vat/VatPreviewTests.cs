@@ -143,5 +143,28 @@ namespace Tests.Part034Vat
             Assert.Contains("IRON AND STEEL", rtf);
             Assert.Contains("KAMAL JAIN", rtf);
         }
+
+        [Fact]
+        public void MpForm6PrintsWithItsPartsFromTheMainDatabase()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form6 WHERE CodeNo = 'V034'; DELETE FROM tbl_mpvat_Form06Trading WHERE ClientId = 'V034'; " +
+                "DELETE FROM tbl_mpvat_form6_PartG WHERE PartyCode = 'V034'; DELETE FROM tbl_mpvat_Form06Addr WHERE PartyCode = 'V034'; " +
+                "DELETE FROM tbl_MPVAT_IntOtherBuss WHERE ClientId = 'V034'; DELETE FROM tbl_MPVAT_Reg_Licence WHERE ClientId = 'V034'; " +
+                "DELETE FROM tbl_Mst_Partner WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_form6_PartB WHERE PartyCode = 'V034'; " +
+                "INSERT INTO tbl_mpvat_Form6 (CodeNo, AssYear, SrNo, AddrId1, AddrId2, AddrId3, AddrId4, Desg, circle, cNaturebuss, CreationDate) " +
+                "VALUES ('V034', 2012, 5, '1', '1', '1', '1', 'COMMERCIAL TAX OFFICER', 'BHOPAL-2', 'WHOLESALE OF PULSES', '2012-08-14'); " +
+                "INSERT INTO tbl_mpvat_Form06Trading (ClientId, AssYear, SrNo, RowIndex, cmdty, cmdtyCode, RevPer) VALUES ('V034', 2012, 5, 1, 'TUR DAL', '0713', '60'); " +
+                "INSERT INTO tbl_mpvat_form6_PartG (PartyCode, AssYear, SrNo, RowID, BankName, ACType, ACNO) VALUES ('V034', 2012, 5, 1, 'BANK OF INDORE', 'CURRENT', 'CA-778812'); " +
+                "INSERT INTO tbl_mpvat_Form06Addr (PartyCode, AssYear, SrNo, RowID, Address, isWithIn, isOutSide, isPartD) VALUES ('V034', 2012, 5, 1, 'GODOWN, HAMIDIA ROAD', 1, 0, 1); " +
+                "INSERT INTO tbl_MPVAT_IntOtherBuss (ClientId, AssYear, SrNo, RowIndex, cName, cAddress, RegNo, RegDate) VALUES ('V034', 2012, 5, 1, 'SHOP AT ITARSI', 'MAIN MARKET', 'REG-31', '2010-03-05'); " +
+                "INSERT INTO tbl_MPVAT_Reg_Licence (ClientId, AssYear, SrNo, Row_Index, RegDetail, [Date]) VALUES ('V034', 2012, 5, 2, 'MANDI-4471', '2011-04-01'); " +
+                "INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, PRrt) VALUES ('V034', 2, 2012, 1, 'ANIL MEHTA', 'ABCPM1234K', '50'); " +
+                "INSERT INTO tbl_mpvat_form6_PartB (PartyCode, AssYear, SrNo, RowNo, Age, LocalAddr, PrAddr, DLNO) VALUES ('V034', 2012, 5, 1, '41', 'TT NAGAR', 'ARERA COLONY', 'MP04-2003-1187')");
+            string rtf = Preview(3, "tbl_mpvat_Form6", "Form 6", 5, "MPVAT");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            foreach (string s in new[] { "BHOPAL-2", "WHOLESALE OF PULSES", "14/08/2012", "TUR DAL", "CA-778812", "GODOWN, HAMIDIA ROAD",
+                "SHOP AT ITARSI", "REG-31 / 05/03/2010", "MANDI-4471", "01/04/2011", "ANIL MEHTA", "TT NAGAR", "MP04-2003-1187" })
+                Assert.Contains(s, rtf);
+        }
     }
 }

@@ -5474,6 +5474,102 @@ BEGIN
     SELECT @SrNo
 END
 GO
+-- MP VAT Form 6, the application for registration (034 ITFORMS_MPVAT_Form6 and its parts; its print Cls_MPVAT_6 from the
+-- dashboard, which reads it and its grids from the main database): one row per party, year and form number; the
+-- addresses are ids of the party's master.
+CREATE TABLE tbl_mpvat_Form6 (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    AddrId1 varchar(10) NULL, AddrId2 varchar(10) NULL, AddrId3 varchar(10) NULL, AddrId4 varchar(10) NULL,
+    Desg varchar(100) NULL, circle varchar(100) NULL, Age varchar(10) NULL, PassportNo varchar(50) NULL, DLNO varchar(50) NULL,
+    VoterIdNo varchar(50) NULL, CreationDate datetime NULL, ocpyStatus1 varchar(50) NULL, ocpyStatus2 varchar(50) NULL,
+    regdate1 datetime NULL, regdate2 datetime NULL, RegNo1 varchar(50) NULL, RegNo2 varchar(50) NULL,
+    RegOffName1 varchar(200) NULL, RegOffName2 varchar(200) NULL, cStatus varchar(50) NULL, cNaturebuss varchar(200) NULL,
+    dDateBusiness datetime NULL, dFirstSale datetime NULL, nTotalSale decimal(18, 2) NULL, dSaleLimit datetime NULL,
+    dSaleCommDt datetime NULL, cTrading varchar(200) NULL, cManufacturing varchar(200) NULL, cMining varchar(200) NULL,
+    cWork varchar(200) NULL, cPacking varchar(200) NULL, cPlant varchar(200) NULL, cGoodSale varchar(200) NULL,
+    ACLang varchar(50) NULL, P19YN varchar(10) NULL, P20Status varchar(50) NULL, P21YN varchar(10) NULL, P22YN varchar(10) NULL,
+    nCapital decimal(18, 2) NULL, nSource varchar(200) NULL, cChallanNo varchar(50) NULL, dChallanDt datetime NULL,
+    cAuthName varchar(200) NULL, cAuthStatus varchar(100) NULL, cSigName1 varchar(200) NULL, cSigFatherName1 varchar(200) NULL,
+    cSigName2 varchar(200) NULL, cSigFatherName2 varchar(200) NULL, MS1 varchar(200) NULL, MS2 varchar(200) NULL,
+    TIN1 varchar(50) NULL, TIN2 varchar(50) NULL
+)
+GO
+-- @qryType 'SELECT': the form.
+CREATE PROCEDURE usp_mpvat_Form6 @qryType varchar(10), @CodeNo varchar(20), @AssYear int, @Srno int AS
+SELECT * FROM tbl_mpvat_Form6 WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @Srno
+GO
+-- Form 6 part I: the properties and other businesses of the proprietors.
+CREATE TABLE tbl_MPVAT_IntOtherBuss (
+    ClientId varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL,
+    cName varchar(200) NULL, cAddress varchar(500) NULL, RegNo varchar(50) NULL, RegDate datetime NULL, RegAddr varchar(500) NULL,
+    cTIN varchar(200) NULL
+)
+GO
+-- @qryType 1: the form's rows.
+CREATE PROCEDURE usp_MPVAT_IntOtherBuss @qryType int, @ClientId varchar(20), @AssYear int, @SrNo int AS
+SELECT cName, cAddress, RegNo, RegDate, RegAddr, cTIN FROM tbl_MPVAT_IntOtherBuss
+WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
+GO
+-- Form 6 part H: registrations and licences under other acts; Row_Index 0-3 are the form's four acts, more from 4.
+CREATE TABLE tbl_MPVAT_Reg_Licence (
+    Row_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    Row_Index int NOT NULL, Name_Act varchar(200) NULL, RegDetail varchar(200) NULL, [Date] datetime NULL
+)
+GO
+-- @qryType 1: the form's rows, Row_Id first (the print puts its own row id in place of the first column).
+CREATE PROCEDURE usp_MPVAT_Reg_Licence @qryType int, @ClientId varchar(20), @AssYear int, @SrNo int AS
+SELECT Row_Id, Name_Act, RegDetail, [Date], Row_Index FROM tbl_MPVAT_Reg_Licence
+WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY Row_Index
+GO
+-- Form 6 part G: the bank accounts.
+CREATE TABLE tbl_mpvat_form6_PartG (
+    PartyCode varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowID int NOT NULL,
+    BankName varchar(200) NULL, Address varchar(500) NULL, ACType varchar(50) NULL, ACNO varchar(50) NULL, IsImport varchar(10) NULL
+)
+GO
+-- @qryType 0: the grid's rows, then the rows as the print reads them.
+CREATE PROCEDURE usp_mpvat_form6_PartG @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int AS
+SELECT BankName, Address, ACType, ACNO FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+SELECT * FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+GO
+-- Form 6 parts D-F: the places of business (D: within or outside the state).
+CREATE TABLE tbl_mpvat_Form06Addr (
+    PartyCode varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowID int NOT NULL, Address varchar(500) NULL,
+    isWithIn bit NULL, isOutSide bit NULL, isPartD bit NULL, isPartE bit NULL, isPartF bit NULL
+)
+GO
+-- @qryType 0: the form's rows.
+CREATE PROCEDURE usp_mpvat_Form06Addr @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int AS
+SELECT * FROM tbl_mpvat_Form06Addr WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+GO
+-- Form 6 part B: a row per proprietor (RowNo: his number among the party's partners), with what the master lacks.
+CREATE TABLE tbl_mpvat_form6_PartB (
+    PartyCode varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowNo int NOT NULL, Name varchar(200) NULL,
+    Age varchar(10) NULL, LocalAddr varchar(500) NULL, PrAddr varchar(500) NULL, PassportNo varchar(50) NULL,
+    DLNO varchar(50) NULL, VoterIdNo varchar(50) NULL, NameWithAdd_Sign varchar(500) NULL
+)
+GO
+-- @qryType 11: the saved rows.
+CREATE PROCEDURE usp_mpvat_form6_PartB @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int AS
+SELECT * FROM tbl_mpvat_form6_PartB WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowNo
+GO
+-- Form 6 part E (a): the commodities traded in.
+CREATE TABLE tbl_mpvat_Form06Trading (
+    ClientId varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL,
+    cmdty varchar(200) NULL, cmdtyCode varchar(50) NULL, indusCode varchar(50) NULL, RevPer varchar(20) NULL
+)
+GO
+-- @qryType 1: the form's commodities; 4: the party's partners of the year (tbl_Mst_Partner) with their part B row.
+CREATE PROCEDURE usp_mpvat_Form06Trading @qryType int, @ClientId varchar(20), @AssYear int, @Srno int AS
+IF @qryType = 1
+    SELECT cmdty, cmdtyCode, indusCode, RevPer FROM tbl_mpvat_Form06Trading
+    WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowIndex
+ELSE IF @qryType = 4
+    SELECT p.TName AS PRnm, p.Designation AS PRdesign, b.Age, p.PRAdd AS pradd, p.PRAdd AS peradd, p.PRrt, p.TPan AS PRPAN,
+        b.PassportNo, b.DLNO, b.VoterIdNo, b.NameWithAdd_Sign
+    FROM tbl_Mst_Partner p LEFT JOIN tbl_mpvat_form6_PartB b ON b.PartyCode = p.ClientId AND b.AssYear = p.AssYear AND b.SrNo = @Srno AND b.RowNo = p.SrNo
+    WHERE p.ClientId = @ClientId AND p.AssYear = @AssYear ORDER BY p.SrNo
+GO
 -- The parties of the modules listed in @softstr (module codes as "(1,2)": 1 tax, 2 tds, 3 bal, 5 srv, 6 vat, 7 roc, 8 cma,
 -- 9 frm; or as the reports page's "(tax=1 or tds=1 )") for the client lists: @rtptp 0 by code, 1 by name, 2 the names
 -- starting with @alpha; 8 by code, 9 by ward (code here: no ward is held), 10 by name, 11 of the group @grpno, 12 of the
