@@ -368,3 +368,98 @@ CREATE PROCEDURE usp_upvat_MastCSTA_Signatory @QryType int, @CLIENTID varchar(20
 IF @QryType = 11
     SELECT * FROM tbl_upvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
+-- UP VAT Form VII, the application for registration (034 UPVAT_Form7 and its grids; its print Form_VII from the page's and
+-- the dashboard's preview): one row per party, year and form number (Status: the signatory's). The grids' tables below hold their keys and what
+-- their callers name so far.
+CREATE TABLE tbl_upvat_AppRegistration (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RegiTo varchar(200) NULL,
+    dCommDate datetime NULL, dPurDate datetime NULL, dSaleDate datetime NULL, dLateFeeDate datetime NULL, dRegFeeDate datetime NULL,
+    IstEnqDate datetime NULL, IIndEnqDate datetime NULL, BlankOption int NULL, BlankDateOption int NULL, Status varchar(50) NULL
+)
+GO
+-- The goods of the application: the name and its code.
+CREATE TABLE tbl_upvat_AppRegistration_Commodity (
+    CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL, cCommodity varchar(200) NULL, cCommCode varchar(50) NULL
+)
+GO
+-- @QryType 'SELECT': the form; 'SelectReportCommo', 'select_commodity': its goods (the print's second and third columns).
+CREATE PROCEDURE usp_upvat_AppRegistration @QryType varchar(30), @CodeNo varchar(20), @AssYear int = NULL, @SrNo int = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) IN ('SELECTREPORTCOMMO', 'SELECT_COMMODITY')
+    SELECT RowIndex, cCommodity, cCommCode FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = @CodeNo AND SrNo = @SrNo ORDER BY RowIndex
+GO
+-- Form VII's places of business.
+CREATE TABLE tbl_upvat_PrinciplePlaceBuss (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL)
+GO
+CREATE PROCEDURE usp_upvat_PrinciplePlaceBuss @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
+SELECT * FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
+GO
+-- Form VII's immovable properties.
+CREATE TABLE tbl_upvat_immovableProperties (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, RowIndex int NOT NULL)
+GO
+CREATE PROCEDURE usp_upvat_immovableProperties @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
+SELECT * FROM tbl_upvat_immovableProperties WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
+GO
+-- Form VII's proprietors and their nationality.
+CREATE TABLE tbl_upvat_NationalityProprietor (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, RowIndex int NOT NULL)
+GO
+CREATE PROCEDURE usp_upvat_NationalityProprietor @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
+SELECT * FROM tbl_upvat_NationalityProprietor WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
+GO
+-- Form VII's dues outstanding under each act.
+CREATE TABLE tbl_UPVAT_form07_outstanding_Detail (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, AssYear int NOT NULL, SRNO int NOT NULL,
+    RowIndex int NOT NULL, Name varchar(200) NULL, UPTTAct decimal(18, 2) NULL, CSTAct decimal(18, 2) NULL, ETAct decimal(18, 2) NULL,
+    UPOrdinance decimal(18, 2) NULL, Total decimal(18, 2) NULL
+)
+GO
+-- @QryType 1: the form's rows.
+CREATE PROCEDURE usp_UPVAT_form07_outstanding_Detail @QryType int, @ClientId varchar(20), @AssYear int, @SrNo int AS
+SELECT * FROM tbl_UPVAT_form07_outstanding_Detail WHERE ClientId = @ClientId AND AssYear = @AssYear AND SRNO = @SrNo ORDER BY RowIndex
+GO
+-- Form VII's annexures A (the persons), B, C1-C9 (Part: 1-9) and E.
+CREATE TABLE tbl_upvat_Form7_Annexure_A (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowID int NOT NULL)
+GO
+CREATE PROCEDURE usp_upvat_Form7_Annexure_A @QryType int, @CodeNo varchar(20), @AssYear int, @SrNo int, @Status int = NULL AS
+SELECT * FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowID
+GO
+CREATE TABLE tbl_upvat_Form7_Annexure_B (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowID int NOT NULL)
+GO
+CREATE PROCEDURE usp_upvat_Form7_Annexure_B @QryType int, @CodeNo varchar(20), @AssYear int, @SrNo int, @iStatus int = NULL AS
+SELECT * FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowID
+GO
+CREATE TABLE tbl_upvat_FormVII_Annexure_C (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, Part int NOT NULL, RowIndex int NOT NULL)
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C1 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 1 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C2 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 2 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C3 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 3 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C4 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 4 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C5 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 5 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C6 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 6 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C7 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 7 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C8 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 8 ORDER BY RowIndex
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C9 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 9 ORDER BY RowIndex
+GO
+CREATE TABLE tbl_upvat_FormVII_Annexure_E (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL)
+GO
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_E @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int AS
+SELECT * FROM tbl_upvat_FormVII_Annexure_E WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+GO
