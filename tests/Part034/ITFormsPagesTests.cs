@@ -512,6 +512,23 @@ namespace Tests.Part034
             Assert.Contains("SUNITA", stamped.Replace(" ", ""));
         }
 
+        [Fact]
+        public void Form49AAnnexureAIsSavedAsItsOwnFormAndOpenedAgain()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49A_New_annexA'; DELETE FROM tbl_itf_F49A_New_annexA WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Form 49A Annexure A: Name and address of representative assessee", "hdnCheckAX", "false");
+            Assert.Contains("form49anewannexurea.aspx", Current.ToLower());
+            string list = Post(Current, form, "txtName", "RAJESH VERMA", "txtTownR", "KOTA", "txtsigdate", "05-Mar-2024", "btnExit", "btnExit");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_F49A_New_annexA WHERE PartyCode = 'T034'"));
+            Assert.Equal("KOTA", Scalar("SELECT TownR FROM tbl_itf_F49A_New_annexA WHERE SrNo = " + srNo));
+            Assert.Contains(">Form 49A Annexure A</td>", list);
+
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A Annexure A", "HdnTblName", "tbl_itf_F49A_New_annexA", "hdnCheckAX", "false");
+            Assert.Contains("value=\"RAJESH VERMA\"", edit);
+            Assert.Contains("value=\"05-Mar-2024\"", edit);
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]

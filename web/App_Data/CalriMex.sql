@@ -4148,6 +4148,99 @@ END
 UPDATE tbl_itf_F49A_New SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = @DOB, Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, IWeName = @IWeName, VerifiedDt = @VerifiedDt, AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail, Capacity = @Capacity, VerPlace = @VerPlace, IncomeSource = @IncomeSource, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, CountryCode = @CountryCode, addridR = @addridR, addridO = @addridO, Proofdob = @Proofdob, MFName = @MFName, MMName = @MMName, MLName = @MLName, WhetherMother = @WhetherMother, AAdharEnid = @AAdharEnid, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
+-- Form 49A's annexures (A: the representative assessee's details, B: the authorised signatory's, C: the
+-- non-resident's bank account), each its own form in the dashboard's list, saved by its page (FORM49ANewAnnexureA/B/C)
+-- and printed from the columns its print class (clsForm49ANewAnnesA/B/C) reads.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49A Annexure A', 'Form 49A Annexure A: Name and address of representative assessee', 0, 1, 'tbl_itf_F49A_New_annexA')
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49A Annexure B', 'Form 49A Annexure B: Certificate of authorised signatory', 0, 1, 'tbl_itf_F49A_New_annexB')
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49A Annexure C', 'Form 49A Annexure C: Bank account of the applicant', 0, 1, 'tbl_itf_F49A_New_annexC')
+GO
+CREATE TABLE tbl_itf_F49A_New_annexA (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    Title varchar(50) NULL, Name varchar(500) NULL, FatherName varchar(500) NULL,
+    FlatR varchar(500) NULL, PremisesR varchar(500) NULL, RoadR varchar(500) NULL, AreaR varchar(500) NULL, TownR varchar(500) NULL, StateR varchar(500) NULL, PinR varchar(20) NULL,
+    FlatO varchar(500) NULL, PremisesO varchar(500) NULL, RoadO varchar(500) NULL, AreaO varchar(500) NULL, TownO varchar(500) NULL, StateO varchar(500) NULL, PinO varchar(20) NULL,
+    DOB datetime NULL, PrevName varchar(500) NULL, Sig_Off_Address varchar(500) NULL, Sig_name varchar(500) NULL, Sig_desig varchar(500) NULL, Sig_dept varchar(500) NULL,
+    Sig_idno varchar(100) NULL, Sig_telno varchar(100) NULL, Sig_mobile varchar(100) NULL, sig_date datetime NULL, Sig_place varchar(500) NULL,
+    CountryNameR varchar(500) NULL, CountryNameO varchar(500) NULL, addridR varchar(20) NULL, addridO varchar(20) NULL
+)
+GO
+CREATE TABLE tbl_itf_F49A_New_annexB (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    Title varchar(50) NULL, Name varchar(500) NULL, FatherName varchar(500) NULL,
+    FlatR varchar(500) NULL, PremisesR varchar(500) NULL, RoadR varchar(500) NULL, AreaR varchar(500) NULL, TownR varchar(500) NULL, StateR varchar(500) NULL, PinR varchar(20) NULL,
+    FlatO varchar(500) NULL, PremisesO varchar(500) NULL, RoadO varchar(500) NULL, AreaO varchar(500) NULL, TownO varchar(500) NULL, StateO varchar(500) NULL, PinO varchar(20) NULL,
+    regno varchar(100) NULL, Panofcompany varchar(20) NULL, Sig_Off_Address varchar(500) NULL, Sig_name varchar(500) NULL, Sig_desig varchar(500) NULL,
+    Sig_telno varchar(100) NULL, Sig_mobile varchar(100) NULL, sig_date datetime NULL, Sig_place varchar(500) NULL,
+    CountryNameR varchar(500) NULL, CountryNameO varchar(500) NULL, addridR varchar(20) NULL, addridO varchar(20) NULL, empperiod varchar(100) NULL, Sig_pan varchar(20) NULL
+)
+GO
+-- Annexure C's page saves no address; its print class reads the address columns all the same (left empty).
+CREATE TABLE tbl_itf_F49A_New_annexC (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    Title varchar(50) NULL, Name varchar(500) NULL, FatherName varchar(500) NULL, accno varchar(100) NULL,
+    FlatR varchar(500) NULL, PremisesR varchar(500) NULL, RoadR varchar(500) NULL, AreaR varchar(500) NULL, TownR varchar(500) NULL, StateR varchar(500) NULL, PinR varchar(20) NULL,
+    FlatO varchar(500) NULL, PremisesO varchar(500) NULL, RoadO varchar(500) NULL, AreaO varchar(500) NULL, TownO varchar(500) NULL, StateO varchar(500) NULL, PinO varchar(20) NULL,
+    Sig_Off_Address varchar(500) NULL, Sig_name varchar(500) NULL, Sig_desig varchar(500) NULL, Sig_telno varchar(100) NULL, Sig_mobile varchar(100) NULL,
+    sig_date datetime NULL, Sig_place varchar(500) NULL, Sig_pan varchar(20) NULL
+)
+GO
+-- Each annexure's save: a new one (its SrNo not yet saved for the party) takes the next number in the party's list.
+CREATE PROCEDURE usp_itf_F49A_New_annexA @CreationDate datetime = NULL, @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL,
+    @Title varchar(50) = NULL, @Name varchar(500) = NULL, @FatherName varchar(500) = NULL, @FlatR varchar(500) = NULL, @PremisesR varchar(500) = NULL, @RoadR varchar(500) = NULL,
+    @AreaR varchar(500) = NULL, @TownR varchar(500) = NULL, @StateR varchar(500) = NULL, @PinR varchar(20) = NULL, @FlatO varchar(500) = NULL, @PremisesO varchar(500) = NULL,
+    @RoadO varchar(500) = NULL, @AreaO varchar(500) = NULL, @TownO varchar(500) = NULL, @StateO varchar(500) = NULL, @PinO varchar(20) = NULL, @DOB varchar(30) = NULL,
+    @PrevName varchar(500) = NULL, @Sig_Off_Address varchar(500) = NULL, @Sig_name varchar(500) = NULL, @Sig_desig varchar(500) = NULL, @Sig_dept varchar(500) = NULL,
+    @Sig_idno varchar(100) = NULL, @Sig_telno varchar(100) = NULL, @Sig_mobile varchar(100) = NULL, @sig_date varchar(30) = NULL, @Sig_place varchar(500) = NULL,
+    @CountryNameR varchar(500) = NULL, @CountryNameO varchar(500) = NULL, @addridR varchar(20) = NULL, @addridO varchar(20) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49A_New_annexA WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49A_New_annexA', 'Form 49A Annexure A', @CreationDate)
+    INSERT INTO tbl_itf_F49A_New_annexA (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49A_New_annexA SET Title = @Title, Name = @Name, FatherName = @FatherName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR,
+    FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, DOB = CONVERT(datetime, NULLIF(@DOB, '')), PrevName = @PrevName,
+    Sig_Off_Address = @Sig_Off_Address, Sig_name = @Sig_name, Sig_desig = @Sig_desig, Sig_dept = @Sig_dept, Sig_idno = @Sig_idno, Sig_telno = @Sig_telno, Sig_mobile = @Sig_mobile,
+    sig_date = CONVERT(datetime, NULLIF(@sig_date, '')), Sig_place = @Sig_place, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, addridR = @addridR, addridO = @addridO
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+CREATE PROCEDURE usp_itf_F49A_New_annexB @CreationDate datetime = NULL, @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL,
+    @Title varchar(50) = NULL, @Name varchar(500) = NULL, @FatherName varchar(500) = NULL, @FlatR varchar(500) = NULL, @PremisesR varchar(500) = NULL, @RoadR varchar(500) = NULL,
+    @AreaR varchar(500) = NULL, @TownR varchar(500) = NULL, @StateR varchar(500) = NULL, @PinR varchar(20) = NULL, @FlatO varchar(500) = NULL, @PremisesO varchar(500) = NULL,
+    @RoadO varchar(500) = NULL, @AreaO varchar(500) = NULL, @TownO varchar(500) = NULL, @StateO varchar(500) = NULL, @PinO varchar(20) = NULL, @regno varchar(100) = NULL,
+    @Panofcompany varchar(20) = NULL, @Sig_Off_Address varchar(500) = NULL, @Sig_name varchar(500) = NULL, @Sig_desig varchar(500) = NULL, @Sig_telno varchar(100) = NULL,
+    @Sig_mobile varchar(100) = NULL, @sig_date varchar(30) = NULL, @Sig_place varchar(500) = NULL, @CountryNameR varchar(500) = NULL, @CountryNameO varchar(500) = NULL,
+    @addridR varchar(20) = NULL, @addridO varchar(20) = NULL, @empperiod varchar(100) = NULL, @Sig_pan varchar(20) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49A_New_annexB WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49A_New_annexB', 'Form 49A Annexure B', @CreationDate)
+    INSERT INTO tbl_itf_F49A_New_annexB (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49A_New_annexB SET Title = @Title, Name = @Name, FatherName = @FatherName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR,
+    FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, regno = @regno, Panofcompany = @Panofcompany,
+    Sig_Off_Address = @Sig_Off_Address, Sig_name = @Sig_name, Sig_desig = @Sig_desig, Sig_telno = @Sig_telno, Sig_mobile = @Sig_mobile, sig_date = CONVERT(datetime, NULLIF(@sig_date, '')),
+    Sig_place = @Sig_place, CountryNameR = @CountryNameR, CountryNameO = @CountryNameO, addridR = @addridR, addridO = @addridO, empperiod = @empperiod, Sig_pan = @Sig_pan
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+CREATE PROCEDURE usp_itf_F49A_New_annexC @CreationDate datetime = NULL, @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL,
+    @Title varchar(50) = NULL, @Name varchar(500) = NULL, @FatherName varchar(500) = NULL, @accno varchar(100) = NULL, @Sig_Off_Address varchar(500) = NULL,
+    @Sig_name varchar(500) = NULL, @Sig_desig varchar(500) = NULL, @Sig_telno varchar(100) = NULL, @Sig_mobile varchar(100) = NULL, @sig_date varchar(30) = NULL,
+    @Sig_place varchar(500) = NULL, @Sig_pan varchar(20) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49A_New_annexC WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49A_New_annexC', 'Form 49A Annexure C', @CreationDate)
+    INSERT INTO tbl_itf_F49A_New_annexC (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49A_New_annexC SET Title = @Title, Name = @Name, FatherName = @FatherName, accno = @accno, Sig_Off_Address = @Sig_Off_Address, Sig_name = @Sig_name,
+    Sig_desig = @Sig_desig, Sig_telno = @Sig_telno, Sig_mobile = @Sig_mobile, sig_date = CONVERT(datetime, NULLIF(@sig_date, '')), Sig_place = @Sig_place, Sig_pan = @Sig_pan
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
 -- The mobile app's requests (018 CredentialManager, Service_DataHandler). 0: a user's access key (its first device is
 -- kept; another device is refused) gives true$<token>$<name>$<level>; 1: a token gives true$<name>$<level>;
 -- 2/22: the parties (all, or found by code or name); 3: a party's documents in the DMS (FullPathNew the stored file);

@@ -154,7 +154,7 @@ namespace ITF_CGST.ITForms {
             {
                 if (dst.Tables[0].Rows.Count > 0)
                 {
-                    string rtf = dst.Tables[0].Rows[0]["DocFile"].ToString();
+                    string rtf = System.IO.File.ReadAllText(Server.MapPath("~/ITForms/Formats/" + dst.Tables[0].Rows[0]["sDocFile"]));
                     string formatdata = co_rtfhtm.co_rtf2htm.convert(rtf);
                     FCKeditor1.Value = formatdata;
                 }
