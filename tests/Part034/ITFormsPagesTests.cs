@@ -568,6 +568,18 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void FormatWithoutTheOfficeEditorOpensItsTemplateInTheTextEditor()
+        {
+            Run("DELETE FROM tbl_itf_FormMaster WHERE FormName = 'Consent T034'");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, sDocFile) VALUES ('Consent T034', 'Letter of consent', 1, 1, 'ConsentT034.doc')");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(app.Host.Root, "ITForms", "Formats", "ConsentT034.doc"), "{\\rtf1 I, [NAME], give my consent}");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string page = Post(Current, tax, "BtnCreate", "BtnCreate", "TabContainer1$ActiveTab", "1", "Lstformats", "Letter of consent", "IsActiveX", "false", "hdnCheckAX", "false");
+            Assert.EndsWith("/itforms/formatentry.aspx", Current.ToLower());
+            Assert.Contains("give my consent", WebUtility.HtmlDecode(page));
+        }
+
+        [Fact]
         public void DashboardListsTheFormsCreatesOneSavesItAndPrintsIt()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form2 WHERE PartyCode = 'T034'");

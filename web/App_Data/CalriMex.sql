@@ -3873,6 +3873,8 @@ GO
 -- Saves the party's copy of a format (a new one when @SrNo is not the party's yet) and answers its number.
 CREATE PROCEDURE usp_itf_FormatEntry @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20), @FormatName varchar(200),
     @FormatData varbinary(max) = NULL, @CreationDate datetime = NULL, @AssYear int = NULL, @SoftId int = 0, @software varchar(20) = NULL AS
+-- Only the format's own row is counted (FormatEntry takes one row affected as saved).
+SET NOCOUNT ON
 IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Formats WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
 BEGIN
     SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
@@ -3881,6 +3883,7 @@ BEGIN
     INSERT INTO tbl_itf_Formats (SrNo, UserId, PartyCode, AssYear, SoftId, FormatName, CreationDate)
     VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @SoftId, @FormatName, @CreationDate)
 END
+SET NOCOUNT OFF
 UPDATE tbl_itf_Formats SET bDocFile = @FormatData WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 SELECT @SrNo AS SrNo
 GO

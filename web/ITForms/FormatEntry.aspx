@@ -1,5 +1,7 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITF_CGST.ITForms.FormatEntry" %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Inherits="ITF_CGST.ITForms.FormatEntry" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<fck:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnFormatName" runat="server" />
