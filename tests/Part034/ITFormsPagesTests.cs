@@ -45,16 +45,18 @@ namespace Tests.Part034
         string Get(string path) { return Call(() => browser.DownloadString(app.Host.Url(path))); }
 
         // A page's form posted back as the browser would: its hidden fields with the given values set over them.
-        string Post(string path, string html, params string[] values)
+        string Post(string path, string html, params string[] values) { return System.Text.Encoding.UTF8.GetString(PostData(path, html, values)); }
+
+        byte[] PostData(string path, string html, params string[] values)
         {
             var form = new NameValueCollection();
             foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*>"))
                 form[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
             for (int i = 0; i < values.Length; i += 2) form[values[i]] = values[i + 1];
-            return Call(() => System.Text.Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url(path), form)));
+            return Call(() => browser.UploadValues(app.Host.Url(path), form));
         }
 
-        static string Call(Func<string> request)
+        static T Call<T>(Func<T> request)
         {
             try { return request(); }
             catch (WebException e) when (e.Response != null)
@@ -513,7 +515,7 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void Form49AAnnexureAIsSavedAsItsOwnFormAndOpenedAgain()
+        public void Form49AAnnexureAIsSavedAsItsOwnFormOpenedAgainAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49A_New_annexA'; DELETE FROM tbl_itf_F49A_New_annexA WHERE PartyCode = 'T034'");
             string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
@@ -527,6 +529,15 @@ namespace Tests.Part034
             string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A Annexure A", "HdnTblName", "tbl_itf_F49A_New_annexA", "hdnCheckAX", "false");
             Assert.Contains("value=\"RAJESH VERMA\"", edit);
             Assert.Contains("value=\"05-Mar-2024\"", edit);
+
+            // Preview prints it (RTF, turned into PDF).
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            byte[] pdf = PostData(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A Annexure A", "HdnTblName", "tbl_itf_F49A_New_annexA",
+                "HdnSoft", "TAX", "hdnCheckAX", "false");
+            string content = System.Text.Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(pdf).GetPageContent(1));
+            string printed = string.Concat(Regex.Matches(content, @"\((.*?)\)\s*Tj").Cast<Match>().Select(m => m.Groups[1].Value)).Replace(" ", "");
+            Assert.Contains("RAJESHVERMA", printed);
+            Assert.Contains("KOTA", printed);
         }
 
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
