@@ -45,16 +45,18 @@ namespace Tests.Part034
         string Get(string path) { return Call(() => browser.DownloadString(app.Host.Url(path))); }
 
         // A page's form posted back as the browser would: its hidden fields with the given values set over them.
-        string Post(string path, string html, params string[] values)
+        string Post(string path, string html, params string[] values) { return System.Text.Encoding.UTF8.GetString(PostData(path, html, values)); }
+
+        byte[] PostData(string path, string html, params string[] values)
         {
             var form = new NameValueCollection();
             foreach (Match m in Regex.Matches(html, "<input[^>]*type=\"hidden\"[^>]*>"))
                 form[Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
             for (int i = 0; i < values.Length; i += 2) form[values[i]] = values[i + 1];
-            return Call(() => System.Text.Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url(path), form)));
+            return Call(() => browser.UploadValues(app.Host.Url(path), form));
         }
 
-        static string Call(Func<string> request)
+        static T Call<T>(Func<T> request)
         {
             try { return request(); }
             catch (WebException e) when (e.Response != null)
@@ -512,6 +514,32 @@ namespace Tests.Part034
             Assert.Contains("SUNITA", stamped.Replace(" ", ""));
         }
 
+        [Fact]
+        public void Form49AAnnexureAIsSavedAsItsOwnFormOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49A_New_annexA'; DELETE FROM tbl_itf_F49A_New_annexA WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Form 49A Annexure A: Name and address of representative assessee", "hdnCheckAX", "false");
+            Assert.Contains("form49anewannexurea.aspx", Current.ToLower());
+            string list = Post(Current, form, "txtName", "RAJESH VERMA", "txtTownR", "KOTA", "txtsigdate", "05-Mar-2024", "btnExit", "btnExit");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_F49A_New_annexA WHERE PartyCode = 'T034'"));
+            Assert.Equal("KOTA", Scalar("SELECT TownR FROM tbl_itf_F49A_New_annexA WHERE SrNo = " + srNo));
+            Assert.Contains(">Form 49A Annexure A</td>", list);
+
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A Annexure A", "HdnTblName", "tbl_itf_F49A_New_annexA", "hdnCheckAX", "false");
+            Assert.Contains("value=\"RAJESH VERMA\"", edit);
+            Assert.Contains("value=\"05-Mar-2024\"", edit);
+
+            // Preview prints it (RTF, turned into PDF).
+            list = Get("/ITForms/Default.aspx?CodeNo=T034");
+            byte[] pdf = PostData(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 49A Annexure A", "HdnTblName", "tbl_itf_F49A_New_annexA",
+                "HdnSoft", "TAX", "hdnCheckAX", "false");
+            string content = System.Text.Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(pdf).GetPageContent(1));
+            string printed = string.Concat(Regex.Matches(content, @"\((.*?)\)\s*Tj").Cast<Match>().Select(m => m.Groups[1].Value)).Replace(" ", "");
+            Assert.Contains("RAJESHVERMA", printed);
+            Assert.Contains("KOTA", printed);
+        }
+
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]
@@ -548,6 +576,18 @@ namespace Tests.Part034
             Assert.EndsWith("/itforms/frmeditdocax.aspx", Current.ToLower());
             Assert.Contains("value=\"" + srNo + "\"", page);
             Assert.Equal("{\\rtf1 I, SUNITA VERMA, PAN AQZPV1234K}", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(Get(q + srNo + "&dispatch=getofficeeditor_docfile1"))));
+        }
+
+        [Fact]
+        public void FormatWithoutTheOfficeEditorOpensItsTemplateInTheTextEditor()
+        {
+            Run("DELETE FROM tbl_itf_FormMaster WHERE FormName = 'Consent T034'");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, sDocFile) VALUES ('Consent T034', 'Letter of consent', 1, 1, 'ConsentT034.doc')");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(app.Host.Root, "ITForms", "Formats", "ConsentT034.doc"), "{\\rtf1 I, [NAME], give my consent}");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string page = Post(Current, tax, "BtnCreate", "BtnCreate", "TabContainer1$ActiveTab", "1", "Lstformats", "Letter of consent", "IsActiveX", "false", "hdnCheckAX", "false");
+            Assert.EndsWith("/itforms/formatentry.aspx", Current.ToLower());
+            Assert.Contains("give my consent", WebUtility.HtmlDecode(page));
         }
 
         [Fact]
