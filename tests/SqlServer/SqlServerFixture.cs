@@ -41,6 +41,7 @@ namespace Tests
         public void Dispose()
         {
             try { if (!process.HasExited) process.Kill(); process.WaitForExit(5000); } catch (InvalidOperationException) { }
+            System.Data.SqlClient.SqlConnection.ClearAllPools(); // a later stand-in may get this port: no stale pooled connection to it
             try { Directory.Delete(DataDir, true); } catch (IOException) { }
         }
     }
