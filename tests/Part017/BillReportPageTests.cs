@@ -11,7 +11,7 @@ namespace Tests.Part017
 {
     // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the
     // outstanding bills of a party group (the group picked by its reference code, printed by AjaxReport), the log of
-    // deleted bills and the bills of an assessment year (shown by ~/Master/RTF.aspx, where the page leaves its report).
+    // deleted bills and the bills of an assessment year (shown by the page's preview, ~/Bill/RTF.aspx).
     public class BillReportPageTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -114,7 +114,7 @@ namespace Tests.Part017
             Assert.Contains("Pandey Traders", page);
             Assert.DoesNotContain("Puri Exports", page);        // billed for its return
             PostTo(browser, "/Bill/frmBillPending.aspx?cmpid=" + company, page, "chktax", "on", "btnPreview", "Preview");
-            string rtf = Get(browser, "/Master/RTF.aspx");
+            string rtf = Get(browser, "/Bill/RTF.aspx");
             Assert.Contains("Pandey Traders", rtf);
             Assert.Contains("ACK601", rtf);
             Assert.DoesNotContain("Puri Exports", rtf);
@@ -173,7 +173,7 @@ namespace Tests.Part017
             Assert.Equal("1", Get(browser, "/Bill/AjaxBill.aspx?Action=22&HddnField=" + bill));
             Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tbl_bill_Master WHERE bill_id = " + bill));
             Post(browser, page, "RadioButtonCMPOther", "1", "Button2", "Log");
-            string rtf = Get(browser, "/Master/RTF.aspx");
+            string rtf = Get(browser, "/Bill/RTF.aspx");
             Assert.Contains("LC/7", rtf);
             Assert.Contains("Lal Brothers", rtf);
             Assert.Contains("2360", rtf);
@@ -193,7 +193,7 @@ namespace Tests.Part017
             PostTo(browser, "/Bill/FrmReceipt_new.aspx", form, "HddnField", receipt.ToString(), "BtnDelete", "Delete");
             Assert.Equal(0, Scalar("SELECT COUNT(*) FROM tbl_bill_receipt WHERE receipt_id = " + receipt));
             Post(browser, page, "RadioButtonCMPOther", "1", "Button3", "Receipt log");
-            string rtf = Get(browser, "/Master/RTF.aspx");
+            string rtf = Get(browser, "/Bill/RTF.aspx");
             Assert.Contains("R/77", rtf);
             Assert.Contains("Lamba Oils", rtf);
             Assert.Contains("640", rtf);
@@ -208,7 +208,7 @@ namespace Tests.Part017
             Bill(company, "Y901", "YC/1", "2024-08-01", 1180);
             Bill(company, "Y901", "YC/0", "2023-08-01", 700);
             Post(browser, page, "RadioButtonCMPOther", "1", "__EVENTTARGET", "cmbAssyear1", "cmbAssyear1", "2024-2025");
-            string rtf = Get(browser, "/Master/RTF.aspx");
+            string rtf = Get(browser, "/Bill/RTF.aspx");
             Assert.Contains("YC/1", rtf);
             Assert.Contains("Yadav Foods", rtf);
             Assert.DoesNotContain("YC/0", rtf);
@@ -224,7 +224,7 @@ namespace Tests.Part017
             Bill(company, "N901", "NG/1", "2024-08-01", 1180);
             Bill(company, "N902", "NG/0", "2023-08-01", 700);
             Post(browser, page, "RadioButtonCMPOther", "1", "__EVENTTARGET", "cmbAssyear2", "cmbAssyear2", "2024-2025");
-            string rtf = Get(browser, "/Master/RTF.aspx");
+            string rtf = Get(browser, "/Bill/RTF.aspx");
             Assert.Contains("Naik Stores", rtf);      // billed only the year before
             Assert.Contains("Nair Mills", rtf);
             Assert.DoesNotContain("Nanda Agencies", rtf);
