@@ -579,15 +579,23 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void FormatWithoutTheOfficeEditorOpensItsTemplateInTheTextEditor()
+        public void FormatWithoutTheOfficeEditorOpensItsTemplateInTheTextEditorSavesItsCopyAndOpensItAgain()
         {
-            Run("DELETE FROM tbl_itf_FormMaster WHERE FormName = 'Consent T034'");
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Formats WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_FormMaster WHERE FormName = 'Consent T034'");
             Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, sDocFile) VALUES ('Consent T034', 'Letter of consent', 1, 1, 'ConsentT034.doc')");
             System.IO.File.WriteAllText(System.IO.Path.Combine(app.Host.Root, "ITForms", "Formats", "ConsentT034.doc"), "{\\rtf1 I, [NAME], give my consent}");
             string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
             string page = Post(Current, tax, "BtnCreate", "BtnCreate", "TabContainer1$ActiveTab", "1", "Lstformats", "Letter of consent", "IsActiveX", "false", "hdnCheckAX", "false");
             Assert.EndsWith("/itforms/formatentry.aspx", Current.ToLower());
             Assert.Contains("give my consent", WebUtility.HtmlDecode(page));
+
+            // Exit saves the edited text as the party's copy and goes back to the dashboard, which lists it; Edit opens the copy.
+            string list = Post(Current, page, "FCKeditor1", "<p>I, SUNITA VERMA, give my consent</p>", "BtnExit", "BtnExit");
+            Assert.Contains(">FORMAT Consent T034</td>", list);
+            string srNo = Scalar("SELECT SrNo FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND FormName = 'FORMAT Consent T034'").ToString();
+            page = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo, "HdnFormName", "FORMAT Consent T034", "HdnTblName", "tbl_itf_Formats", "IsActiveX", "false", "hdnCheckAX", "false");
+            Assert.EndsWith("/itforms/formatentry.aspx", Current.ToLower());
+            Assert.Contains("I, SUNITA VERMA, give my consent", WebUtility.HtmlDecode(page));
         }
 
         [Fact]

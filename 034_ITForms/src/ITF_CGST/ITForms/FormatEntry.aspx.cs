@@ -139,7 +139,7 @@ namespace ITF_CGST.ITForms {
             {
                 if (dst.Tables[0].Rows.Count > 0)
                 {
-                    string rtf = dst.Tables[0].Rows[0]["FormatData"].ToString();
+                    string rtf = System.Text.Encoding.UTF8.GetString((byte[])dst.Tables[0].Rows[0]["bDocFile"]);
                     string formatdata = co_rtfhtm.co_rtf2htm.convert(rtf);
                     FCKeditor1.Value = formatdata;
                 }
@@ -167,7 +167,7 @@ namespace ITF_CGST.ITForms {
             int rowsaffected = dcn.ExecNonQry("usp_itf_FormatEntry",
                      "SrNo~UserId~PartyCode~FormatName~FormatData~CreationDate~AssYear~@SoftId~@software",
                      new object[] {HdnSrNo.Value,HdnUserId.Value, HdnPartyCode.Value, HdnFormatName.Value,
-                         formatdata,System.DateTime.Now.Date,HdnAssYear.Value,HdnSoftId.Value,HdnSoft.Value });
+                         System.Text.Encoding.UTF8.GetBytes(formatdata),System.DateTime.Now.Date,HdnAssYear.Value,HdnSoftId.Value,HdnSoft.Value });
             if (rowsaffected != 1)
             {
                 Response.Write("err");
