@@ -1083,7 +1083,8 @@ GO
 -- on, the search page's numbering; @ActionFilter the action taken, -1 any; @FromDt..@Todt on the date @DateCol names,
 -- 1 imported, 2 intimation; the names from the common database CalriMex),
 -- OPENFILE one intimation, GetSetUp /
--- SaveSetUp the setup.
+-- SaveSetUp the setup. OPENFROMTAX / OPENFROMDOCMaster: the files of a party's year (FlName, under its folder) that the
+-- DMS download page links, the intimations u/s 143(1) (Itr the return's form, ITR-n) and the CPC's other letters.
 CREATE TABLE tbl_tax_Intimation143 (
     RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL, AssYear int NOT NULL, CPCRefNo varchar(50) NULL, Itr varchar(100) NULL,
@@ -1121,6 +1122,11 @@ IF @QryId IN ('Select', 'ALLYEAR')
 ELSE IF @QryId = 'OPENFILE'
     SELECT RowId, ClientId, AssYear, CPCRefNo, Itr, FlName, belvanex, Int143Data, mid, messid FROM tbl_tax_Intimation143
     WHERE ClientId = @ClientId AND AssYear = @Assyear AND ISNULL(CPCRefNo, '') = ISNULL(@CPCRefNo, '')
+ELSE IF @QryId IN ('OPENFROMTAX', 'OPENFROMDOCMaster')
+    SELECT RowId, ClientId, AssYear, CPCRefNo, Itr, FlName FROM tbl_tax_Intimation143
+    WHERE ClientId = @ClientId AND AssYear = @Assyear AND ISNULL(FlName, '') <> '' AND ISNULL(Itr, '') <> 'NotPicked'
+        AND (CASE WHEN ISNULL(Itr, '') LIKE 'ITR%' THEN 'OPENFROMTAX' ELSE 'OPENFROMDOCMaster' END) = @QryId
+    ORDER BY RowId
 ELSE IF @QryId = 'GetSetUp'
     SELECT ISNULL(diffAmttoArchive, 0) AS diffAmttoArchive, DiffAmount, ISNULL(ItrvToArchive, 0) AS ItrvToArchive,
         ISNULL(ItrArchive, 0) AS ItrArchive, ISNULL(DemandDepToArchive, 0) AS DemandDepToArchive FROM tbl_tax_IntimationSetup

@@ -59,12 +59,30 @@ CREATE TABLE tbl_dms_SoftwareDocs (
     UploadStatus varchar(20) NULL
 )
 GO
+-- The kinds of document each software's download page lists: its own (DocId up to 100, the page's rows) and those the
+-- user adds (DocId from 101); ShowHide, set on the download settings page, shows or hides each.
+CREATE TABLE tbl_dms_SoftCategory (
+    SoftwareId varchar(20) NOT NULL,
+    DocId int NOT NULL,
+    CategoryName nvarchar(200) NULL,
+    ShowHide bit NOT NULL DEFAULT 1,
+    PRIMARY KEY (SoftwareId, DocId)
+)
+GO
+INSERT INTO tbl_dms_SoftCategory (SoftwareId, DocId, CategoryName) VALUES ('TAX', 1, 'Computation'), ('TAX', 2, 'ITR-V'),
+    ('TAX', 3, 'Filed XML File'), ('TAX', 4, 'CPC Receipt'), ('TAX', 5, 'Form 26AS'), ('TAX', 6, 'Intimation u/s 143(1)'),
+    ('TAX', 7, 'Intimation (Others)'), ('TAX', 8, 'F9 BalanceSheet'), ('TAX', 9, 'E-Proceeding (Closure Order)'), ('TAX', 10, 'TIS'),
+    ('TAX', 11, 'AIS'), ('TAX', 12, 'Filed ITR'),
+    ('SERV', 1, 'ST-3 Display'), ('SERV', 2, 'Filed ST-3 Form'), ('SERV', 3, 'Ack. Receipt'), ('SERV', 4, 'ST-3 Xml'), ('SERV', 5, 'Challan Detail')
+GO
 -- InsertDocDetail records (or renews) a party's document of a software and year; SelectDoc/SelectAlldoc list the linked
--- ones; DeLinkDoc(ByRowId) unlinks one.
+-- ones; DeLinkDoc(ByRowId) unlinks one. SelCategory gives a software's kinds of document: its own, then the user's;
+-- SaveCategory shows or hides one (@ShowHide Y/N); SaveUserCategory sets a field (@FieldName, CategoryName or ShowHide)
+-- of a user's kind, @RwId 0 adding one, and answers its DocId; DeleteUserCategory removes one; GetUserCatNm names one.
 CREATE PROCEDURE usp_dms_softwaredocs @qryType varchar(50), @codeno varchar(20) = NULL, @SubType varchar(50) = NULL,
     @documentid int = NULL, @assyear int = NULL, @SoftwareId varchar(20) = NULL, @FileNm nvarchar(260) = NULL,
     @FilePath nvarchar(500) = NULL, @EntryDate varchar(30) = NULL, @docbyUser varchar(1) = 'Y', @Period varchar(20) = NULL,
-    @RwId int = NULL AS
+    @RwId int = NULL, @ShowHide varchar(1) = NULL, @FieldName varchar(50) = NULL, @FieldValue nvarchar(200) = NULL AS
 IF @qryType = 'InsertDocDetail'
 BEGIN
     DELETE FROM tbl_dms_SoftwareDocs WHERE CodeNo = @codeno AND SoftwareId = @SoftwareId AND DocumentId = @documentid
@@ -84,6 +102,34 @@ ELSE IF @qryType = 'DeLinkDoc'
         AND DocumentId = @documentid AND AssYear = @assyear
 ELSE IF @qryType = 'DeLinkDocByRowId'
     UPDATE tbl_dms_SoftwareDocs SET IsDelink = 1, DeLinkDate = GETDATE() WHERE RowId = @RwId
+ELSE IF @qryType = 'SelCategory'
+BEGIN
+    SELECT DocId, CategoryName, ShowHide FROM tbl_dms_SoftCategory WHERE SoftwareId = @SoftwareId AND DocId <= 100 ORDER BY DocId
+    SELECT DocId, CategoryName, ShowHide FROM tbl_dms_SoftCategory WHERE SoftwareId = @SoftwareId AND DocId > 100 ORDER BY DocId
+END
+ELSE IF @qryType = 'SaveCategory'
+    UPDATE tbl_dms_SoftCategory SET ShowHide = CASE WHEN @ShowHide = 'Y' THEN 1 ELSE 0 END
+    WHERE SoftwareId = @SoftwareId AND DocId = @documentid
+ELSE IF @qryType = 'SaveUserCategory'
+BEGIN
+    IF ISNULL(@RwId, 0) = 0
+    BEGIN
+        SELECT @RwId = ISNULL(MAX(DocId), 100) + 1 FROM tbl_dms_SoftCategory WHERE SoftwareId = @SoftwareId AND DocId > 100
+        INSERT INTO tbl_dms_SoftCategory (SoftwareId, DocId, CategoryName, ShowHide) VALUES (@SoftwareId, @RwId, '', 1)
+    END
+    UPDATE tbl_dms_SoftCategory SET
+        CategoryName = CASE WHEN @FieldName = 'CategoryName' THEN @FieldValue ELSE CategoryName END,
+        ShowHide = CASE WHEN @FieldName = 'ShowHide' THEN CASE WHEN @FieldValue = 'Y' THEN 1 ELSE 0 END ELSE ShowHide END
+    WHERE SoftwareId = @SoftwareId AND DocId = @RwId
+    SELECT @RwId AS DocId
+END
+ELSE IF @qryType = 'DeleteUserCategory'
+BEGIN
+    DELETE FROM tbl_dms_SoftCategory WHERE SoftwareId = @SoftwareId AND DocId = @RwId AND DocId > 100
+    SELECT 'OK'
+END
+ELSE IF @qryType = 'GetUserCatNm'
+    SELECT CategoryName FROM tbl_dms_SoftCategory WHERE SoftwareId = @SoftwareId AND DocId = @documentid
 GO
 -- The DMS settings of a user (Default.aspx makes the rows on entry), its document types (levels) and departments.
 CREATE TABLE tbl_DMS_UserSetup (

@@ -1,8 +1,13 @@
 <%@ Page Language="C#" Inherits="RenlarelDMS_DocDownLoadSetting" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cg" %>
-<html><body><form id="form1" runat="server">
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="HdnSoft" runat="server" />
-<asp:GridView ID="GridCategory" OnRowDataBound="GridCategory_RowDataBound" runat="server" />
+<asp:GridView ID="GridCategory" OnRowDataBound="GridCategory_RowDataBound" AutoGenerateColumns="false" DataKeyNames="DocId" runat="server">
+<Columns>
+<asp:BoundField DataField="CategoryName" HeaderText="Document" />
+<asp:TemplateField HeaderText="Show"><ItemTemplate><asp:CheckBox ID="CheckBox1" Checked='<%# Eval("ShowHide") %>' docid='<%# Eval("DocId") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:Label ID="lblheading" runat="server" />
 <a id="lnkServe" onserverclick="lnkServe_ServerClick" runat="server"></a>
 <a id="lnkTax" onserverclick="lnkTax_ServerClick" runat="server"></a>

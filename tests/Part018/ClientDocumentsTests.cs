@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part018
+{
+    // A client's documents listed by year on the page the other modules open for him (CompuDMS/DocDownLoadClient1.aspx),
+    // and the download settings page (RenlarelDMS/DocDownLoadSetting.aspx) that shows, hides and adds kinds of document.
+    public class ClientDocumentsTests : IClassFixture<DmsAppFixture>
+    {
+        readonly DmsAppFixture app;
+        public ClientDocumentsTests(DmsAppFixture app) { this.app = app; }
+
+        string Get(Browser b, string path)
+        {
+            try { return b.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        void Exec(string db, string text, params object[] values)
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                c.Open();
+                var cmd = new SqlCommand(text, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        // A client of the office with his documents folder of a year.
+        string Client(string code, string year)
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES (@p0, 'Client ' + @p0, 'ABCPR1234K', 1, '1975-06-01')", code);
+            string dir = Path.Combine(app.Host.Root, "PData", "CompuTax", year, code);
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        // The year cells' availability (DocAvbl of each year's box, the page's year first) of the row of a kind of document.
+        static string[] Row(string page, string name)
+        {
+            string row = Regex.Split(page, "<tr").FirstOrDefault(r => r.Contains(">" + name + "<"));
+            return row == null ? null : Regex.Matches(row, "DocAvbl=\"(\\d)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
+        [Fact]
+        public void TheClientsDocumentsAreListedByYearWithTheIntimationsTheTaxModuleImported()
+        {
+            Browser b = app.SignedIn();
+            string dir = Client("C0051", "2024");
+            File.WriteAllText(Path.Combine(dir, "ITRV_C0051.pdf"), "%PDF-1.4");
+            Exec("compudms", "EXEC usp_dms_softwaredocs @qryType = 'InsertDocDetail', @codeno = 'C0051', @documentid = 2, @assyear = 2024, @SoftwareId = 'TAX', @FileNm = 'ITRV_C0051.pdf'");
+            // The intimation u/s 143(1) of the year before, as the intimations page imported it into the party's folder.
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, Itr, FlName) VALUES ('C0051', 2023, 'ITR-1', 'C0051_2023_Intimation.pdf')");
+
+            string page = Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0051&Yr=2024");
+            Assert.Equal(new[] { "1", "0", "0", "0", "0", "0" }, Row(page, "ITR-V"));
+            // The computation the tax module makes on demand stands in every year.
+            Assert.Equal(new[] { "1", "1", "1", "1", "1", "1" }, Row(page, "Computation*"));
+            Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Intimation u/s 143(1)"));
+            Assert.Equal(new[] { "0", "0", "0", "0", "0", "0" }, Row(page, "Intimation (Others)"));
+            // The intimation is linked to the client's documents of its year, where the download finds it.
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                Assert.Equal("C0051_2023_Intimation.pdf", new SqlCommand("SELECT FileNm FROM tbl_dms_SoftwareDocs WHERE CodeNo = 'C0051' AND DocumentId = 6 AND AssYear = 2023", c).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void TheDownloadSettingsHideAKindOfDocumentAndAddTheUsersOwn()
+        {
+            Browser b = app.SignedIn();
+            Client("C0052", "2024");
+            Assert.Contains("Form 26AS", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?Soft=TAX"));
+            Assert.Equal("OK", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?SaveCheckBox=1&checked=false&Soft=TAX&docid=5"));
+            string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=TAX&RowId=&ColIndex=1&colId=CategoryName&cellText=Rent+receipts&DataType=string");
+            Assert.Equal("101", id);
+            try
+            {
+                string page = Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0052&Yr=2024");
+                Assert.Null(Row(page, "Form 26AS"));
+                Assert.Equal(new[] { "0", "0", "0", "0", "0", "0" }, Row(page, "Rent receipts"));
+                Assert.NotNull(Row(page, "AIS"));
+            }
+            finally { Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?SaveCheckBox=1&checked=true&Soft=TAX&docid=5"); }
+            Assert.Equal("OK", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=TAX&RowId=" + id + "&ColIndex=1"));
+            Assert.Null(Row(Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0052&Yr=2024"), "Rent receipts"));
+        }
+    }
+}
