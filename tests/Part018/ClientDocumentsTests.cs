@@ -93,5 +93,51 @@ namespace Tests.Part018
             Assert.Equal("OK", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=TAX&RowId=" + id + "&ColIndex=1"));
             Assert.Null(Row(Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0052&Yr=2024"), "Rent receipts"));
         }
+
+        void Link(string code, string soft, int doc, int year, string file, string subType = null, int? period = null)
+        {
+            Exec("compudms", "EXEC usp_dms_softwaredocs @qryType = 'InsertDocDetail', @codeno = @p0, @SoftwareId = @p1, @documentid = @p2, @assyear = @p3, @FileNm = @p4, @SubType = @p5, @Period = @p6",
+                code, soft, doc, year, file, (object)subType ?? DBNull.Value, (object)period ?? DBNull.Value);
+        }
+
+        [Fact]
+        public void TheOtherYearsPageListsTheKindsTheUserAddedInTheSettings()
+        {
+            Browser b = app.SignedIn();
+            Client("C0053", "2023");
+            string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=OTHR&RowId=&ColIndex=1&colId=CategoryName&cellText=Property+papers&DataType=string");
+            Link("C0053", "OTHR", int.Parse(id), 2022, "C0053_2022_Property papers.pdf");
+            string page = Get(b, "/CompuDMS/DocDownLoadClientOthYr.aspx?CodeNo=C0053&Yr=2023");
+            Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Property papers"));
+            // A kind the user turns off in the settings is left out.
+            Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=OTHR&RowId=" + id + "&ColIndex=2&colId=ShowHide&checkBox=false&DataType=boolean");
+            Assert.Null(Row(Get(b, "/CompuDMS/DocDownLoadClientOthYr.aspx?CodeNo=C0053&Yr=2023"), "Property papers"));
+        }
+
+        [Fact]
+        public void TheServiceTaxPageListsTheReturnsByHalfYearWithThePartysPortalLogin()
+        {
+            Browser b = app.SignedIn();
+            Client("C0054", "2016");
+            Exec("CompuData", "INSERT INTO tbl_srv_MiscInfo (CodeNo, userid, belvanex) VALUES ('C0054', 'STLOGIN54', 'pw')");
+            Link("C0054", "SERV", 2, 2015, "ST3_C0054.pdf", null, 2);
+            string page = Get(b, "/CompuDMS/DocDownLoadClientServe.aspx?CodeNo=C0054&Yr=2016");
+            Assert.Equal(new[] { "0", "0", "0", "1", "0", "0", "0", "0", "0", "0", "0", "0" }, Row(page, "Filed ST-3 Form"));
+            Assert.Contains("value=\"STLOGIN54\"", page);
+        }
+
+        [Fact]
+        public void TheTdsPageListsTheStatementsFilesByQuarterOfTheFormChosen()
+        {
+            Browser b = app.SignedIn();
+            Client("C0055", "2023");
+            Directory.CreateDirectory(Path.Combine(app.Host.Root, "PData", "RenlarelTDS"));
+            Link("C0055", "TDS", 3, 2023, "FVU_C0055_26Q_Q2_.fvu", "26Q", 2);
+            Link("C0055", "TDS", 3, 2023, "FVU_C0055_24Q_Q3_.fvu", "24Q", 3);
+            string[] row = Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023"), "FVU File");
+            Assert.Equal("0100", string.Concat(row.Take(4)));
+            Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
+            Assert.Equal("0010", string.Concat(Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023&FormNo=2"), "FVU File").Take(4)));
+        }
     }
 }

@@ -1170,3 +1170,10 @@ CREATE TABLE tbl_co_SMSQueue (
     RequestId varchar(50) NULL, SwId int NULL, IsProcessed bit NULL
 )
 GO
+-- 018: a party's login to the service-tax portal (the DMS service-tax download page hands it to its login link).
+CREATE TABLE tbl_srv_MiscInfo (
+    CodeNo varchar(20) NOT NULL PRIMARY KEY,
+    userid varchar(100) NULL,
+    belvanex varchar(100) NULL
+)
+GO

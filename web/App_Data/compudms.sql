@@ -73,7 +73,13 @@ INSERT INTO tbl_dms_SoftCategory (SoftwareId, DocId, CategoryName) VALUES ('TAX'
     ('TAX', 3, 'Filed XML File'), ('TAX', 4, 'CPC Receipt'), ('TAX', 5, 'Form 26AS'), ('TAX', 6, 'Intimation u/s 143(1)'),
     ('TAX', 7, 'Intimation (Others)'), ('TAX', 8, 'F9 BalanceSheet'), ('TAX', 9, 'E-Proceeding (Closure Order)'), ('TAX', 10, 'TIS'),
     ('TAX', 11, 'AIS'), ('TAX', 12, 'Filed ITR'),
-    ('SERV', 1, 'ST-3 Display'), ('SERV', 2, 'Filed ST-3 Form'), ('SERV', 3, 'Ack. Receipt'), ('SERV', 4, 'ST-3 Xml'), ('SERV', 5, 'Challan Detail')
+    ('SERV', 1, 'ST-3 Display'), ('SERV', 2, 'Filed ST-3 Form'), ('SERV', 3, 'Ack. Receipt'), ('SERV', 4, 'ST-3 Xml'), ('SERV', 5, 'Challan Detail'),
+    ('BAL', 1, 'Financial Statement'), ('BAL', 2, 'Form 3CD'), ('BAL', 3, 'Audit Report'), ('BAL', 4, 'Other Forms'),
+    ('BAL', 5, 'Other Acknowledgment'), ('BAL', 6, 'Other Attachment'), ('BAL', 7, 'Form 3CD (JSON)'),
+    ('TDS', 1, 'Statement'), ('TDS', 2, 'Form 27A'), ('TDS', 3, 'FVU File'), ('TDS', 4, 'Text File'), ('TDS', 5, 'Provisional Receipt'),
+    ('TDS', 6, 'Consolidated File'), ('TDS', 7, 'Form 16/16A'), ('TDS', 8, 'Interest'), ('TDS', 9, 'Intimation'), ('TDS', 10, 'PAN List'),
+    ('TDS', 11, 'Validation Report'), ('TDS', 12, 'Default (Justification)'),
+    ('GST', 1, 'Statement'), ('GST', 2, 'Acknowledgment'), ('GST', 3, 'Filed Return'), ('GST', 4, 'GSTR-2B (Excel)')
 GO
 -- InsertDocDetail records (or renews) a party's document of a software and year; SelectDoc/SelectAlldoc list the linked
 -- ones; DeLinkDoc(ByRowId) unlinks one. SelCategory gives a software's kinds of document: its own, then the user's;
