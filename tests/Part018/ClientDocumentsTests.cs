@@ -139,5 +139,31 @@ namespace Tests.Part018
             Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
             Assert.Equal("0010", string.Concat(Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023&FormNo=2"), "FVU File").Take(4)));
         }
+
+        [Fact]
+        public void AFileLinkedToAKindOfTheUsersIsNamedByItAndListedInItsYear()
+        {
+            Browser b = app.SignedIn();
+            string dir = Client("C0056", "2024");
+            string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=TAX&RowId=&ColIndex=1&colId=CategoryName&cellText=Loan+papers&DataType=string");
+            Uri url = app.Host.Url("/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0056&Yr=2024");
+            string page = Get(b, url.PathAndQuery);
+            try
+            {
+                // The page's form posted back with the file chosen for the kind and year, through the link's postback.
+                var fields = new System.Collections.Specialized.NameValueCollection { { "__EVENTTARGET", "LinkButton1" }, { "HdnLinkDocYr", "2023" }, { "HdnLinkDocId", id } };
+                foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                    if (fields[m.Groups[1].Value] == null) fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+                string boundary = "----dms" + Guid.NewGuid().ToString("N");
+                var body = new System.Text.StringBuilder();
+                foreach (string k in fields) body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + k + "\"\r\n\r\n" + fields[k] + "\r\n");
+                body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"FlUpload\"; filename=\"loan.pdf\"\r\nContent-Type: application/pdf\r\n\r\n%PDF-1.4 loan\r\n--" + boundary + "--\r\n");
+                b.Headers[HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
+                page = System.Text.Encoding.UTF8.GetString(b.UploadData(url, System.Text.Encoding.UTF8.GetBytes(body.ToString())));
+                Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Loan papers"));
+                Assert.Equal("%PDF-1.4 loan", File.ReadAllText(Path.Combine(app.Host.Root, "PData", "CompuTax", "2023", "C0056", "C0056_2023_Loan papers.pdf")));
+            }
+            finally { Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=TAX&RowId=" + id + "&ColIndex=1"); }
+        }
     }
 }
