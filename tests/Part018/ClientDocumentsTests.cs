@@ -59,7 +59,9 @@ namespace Tests.Part018
             // The intimation u/s 143(1) of the year before, as the intimations page imported it into the party's folder.
             Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, Itr, FlName) VALUES ('C0051', 2023, 'ITR-1', 'C0051_2023_Intimation.pdf')");
 
-            string page = Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0051&Yr=2024");
+            // The tax module opens the DMS entry for its client and year, which sends it on to his documents.
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=TAX&DocMaster=Y&CodeNo=C0051&Year=2024");
+            Assert.EndsWith("/DocDownLoadClient1.aspx", b.LastResponse.ResponseUri.AbsolutePath);
             Assert.Equal(new[] { "1", "0", "0", "0", "0", "0" }, Row(page, "ITR-V"));
             // The computation the tax module makes on demand stands in every year.
             Assert.Equal(new[] { "1", "1", "1", "1", "1", "1" }, Row(page, "Computation*"));
@@ -121,7 +123,8 @@ namespace Tests.Part018
             Client("C0054", "2016");
             Exec("CompuData", "INSERT INTO tbl_srv_MiscInfo (CodeNo, userid, belvanex) VALUES ('C0054', 'STLOGIN54', 'pw')");
             Link("C0054", "SERV", 2, 2015, "ST3_C0054.pdf", null, 2);
-            string page = Get(b, "/CompuDMS/DocDownLoadClientServe.aspx?CodeNo=C0054&Yr=2016");
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=SERV&DocMaster=Y&CodeNo=C0054&Year=2016");
+            Assert.EndsWith("/DocDownLoadClientServe.aspx", b.LastResponse.ResponseUri.AbsolutePath);
             Assert.Equal(new[] { "0", "0", "0", "1", "0", "0", "0", "0", "0", "0", "0", "0" }, Row(page, "Filed ST-3 Form"));
             Assert.Contains("value=\"STLOGIN54\"", page);
         }
@@ -134,7 +137,7 @@ namespace Tests.Part018
             Directory.CreateDirectory(Path.Combine(app.Host.Root, "PData", "RenlarelTDS"));
             Link("C0055", "TDS", 3, 2023, "FVU_C0055_26Q_Q2_.fvu", "26Q", 2);
             Link("C0055", "TDS", 3, 2023, "FVU_C0055_24Q_Q3_.fvu", "24Q", 3);
-            string[] row = Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023"), "FVU File");
+            string[] row = Row(Get(b, "/MelveVo/Default.aspx?comefrom=TDS&DocMaster=Y&CodeNo=C0055&Year=2023"), "FVU File");
             Assert.Equal("0100", string.Concat(row.Take(4)));
             Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
             Assert.Equal("0010", string.Concat(Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023&FormNo=2"), "FVU File").Take(4)));
