@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part018
+{
+    // A client's documents listed by year on the page the other modules open for him (CompuDMS/DocDownLoadClient1.aspx),
+    // and the download settings page (RenlarelDMS/DocDownLoadSetting.aspx) that shows, hides and adds kinds of document.
+    public class ClientDocumentsTests : IClassFixture<DmsAppFixture>
+    {
+        readonly DmsAppFixture app;
+        public ClientDocumentsTests(DmsAppFixture app) { this.app = app; }
+
+        string Get(Browser b, string path)
+        {
+            try { return b.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
+        void Exec(string db, string text, params object[] values)
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                c.Open();
+                var cmd = new SqlCommand(text, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        // A client of the office with his documents folder of a year.
+        string Client(string code, string year)
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES (@p0, 'Client ' + @p0, 'ABCPR1234K', 1, '1975-06-01')", code);
+            string dir = Path.Combine(app.Host.Root, "PData", "CompuTax", year, code);
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        // The year cells' availability (DocAvbl of each year's box, the page's year first) of the row of a kind of document.
+        static string[] Row(string page, string name)
+        {
+            string row = Regex.Split(page, "<tr").FirstOrDefault(r => r.Contains(">" + name + "<"));
+            return row == null ? null : Regex.Matches(row, "DocAvbl=\"(\\d)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
+        [Fact]
+        public void TheClientsDocumentsAreListedByYearWithTheIntimationsTheTaxModuleImported()
+        {
+            Browser b = app.SignedIn();
+            string dir = Client("C0051", "2024");
+            File.WriteAllText(Path.Combine(dir, "ITRV_C0051.pdf"), "%PDF-1.4");
+            Exec("compudms", "EXEC usp_dms_softwaredocs @qryType = 'InsertDocDetail', @codeno = 'C0051', @documentid = 2, @assyear = 2024, @SoftwareId = 'TAX', @FileNm = 'ITRV_C0051.pdf'");
+            // The intimation u/s 143(1) of the year before, as the intimations page imported it into the party's folder.
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, Itr, FlName) VALUES ('C0051', 2023, 'ITR-1', 'C0051_2023_Intimation.pdf')");
+
+            // The tax module opens the DMS entry for its client and year, which sends it on to his documents.
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=TAX&DocMaster=Y&CodeNo=C0051&Year=2024");
+            Assert.EndsWith("/DocDownLoadClient1.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Equal(new[] { "1", "0", "0", "0", "0", "0" }, Row(page, "ITR-V"));
+            // The computation the tax module makes on demand stands in every year.
+            Assert.Equal(new[] { "1", "1", "1", "1", "1", "1" }, Row(page, "Computation*"));
+            Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Intimation u/s 143(1)"));
+            Assert.Equal(new[] { "0", "0", "0", "0", "0", "0" }, Row(page, "Intimation (Others)"));
+            // The intimation is linked to the client's documents of its year, where the download finds it.
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                Assert.Equal("C0051_2023_Intimation.pdf", new SqlCommand("SELECT FileNm FROM tbl_dms_SoftwareDocs WHERE CodeNo = 'C0051' AND DocumentId = 6 AND AssYear = 2023", c).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void TheDownloadSettingsHideAKindOfDocumentAndAddTheUsersOwn()
+        {
+            Browser b = app.SignedIn();
+            Client("C0052", "2024");
+            Assert.Contains("Form 26AS", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?Soft=TAX"));
+            Assert.Equal("OK", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?SaveCheckBox=1&checked=false&Soft=TAX&docid=5"));
+            string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=TAX&RowId=&ColIndex=1&colId=CategoryName&cellText=Rent+receipts&DataType=string");
+            Assert.Equal("101", id);
+            try
+            {
+                string page = Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0052&Yr=2024");
+                Assert.Null(Row(page, "Form 26AS"));
+                Assert.Equal(new[] { "0", "0", "0", "0", "0", "0" }, Row(page, "Rent receipts"));
+                Assert.NotNull(Row(page, "AIS"));
+            }
+            finally { Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?SaveCheckBox=1&checked=true&Soft=TAX&docid=5"); }
+            Assert.Equal("OK", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=TAX&RowId=" + id + "&ColIndex=1"));
+            Assert.Null(Row(Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0052&Yr=2024"), "Rent receipts"));
+        }
+
+        void Link(string code, string soft, int doc, int year, string file, string subType = null, int? period = null)
+        {
+            Exec("compudms", "EXEC usp_dms_softwaredocs @qryType = 'InsertDocDetail', @codeno = @p0, @SoftwareId = @p1, @documentid = @p2, @assyear = @p3, @FileNm = @p4, @SubType = @p5, @Period = @p6",
+                code, soft, doc, year, file, (object)subType ?? DBNull.Value, (object)period ?? DBNull.Value);
+        }
+
+        [Fact]
+        public void TheOtherYearsPageListsTheKindsTheUserAddedInTheSettings()
+        {
+            Browser b = app.SignedIn();
+            Client("C0053", "2023");
+            string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=OTHR&RowId=&ColIndex=1&colId=CategoryName&cellText=Property+papers&DataType=string");
+            Link("C0053", "OTHR", int.Parse(id), 2022, "C0053_2022_Property papers.pdf");
+            string page = Get(b, "/CompuDMS/DocDownLoadClientOthYr.aspx?CodeNo=C0053&Yr=2023");
+            Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Property papers"));
+            // A kind the user turns off in the settings is left out.
+            Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=OTHR&RowId=" + id + "&ColIndex=2&colId=ShowHide&checkBox=false&DataType=boolean");
+            Assert.Null(Row(Get(b, "/CompuDMS/DocDownLoadClientOthYr.aspx?CodeNo=C0053&Yr=2023"), "Property papers"));
+        }
+
+        [Fact]
+        public void TheServiceTaxPageListsTheReturnsByHalfYearWithThePartysPortalLogin()
+        {
+            Browser b = app.SignedIn();
+            Client("C0054", "2016");
+            Exec("CompuData", "INSERT INTO tbl_srv_MiscInfo (CodeNo, userid, belvanex) VALUES ('C0054', 'STLOGIN54', 'pw')");
+            Link("C0054", "SERV", 2, 2015, "ST3_C0054.pdf", null, 2);
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=SERV&DocMaster=Y&CodeNo=C0054&Year=2016");
+            Assert.EndsWith("/DocDownLoadClientServe.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Equal(new[] { "0", "0", "0", "1", "0", "0", "0", "0", "0", "0", "0", "0" }, Row(page, "Filed ST-3 Form"));
+            Assert.Contains("value=\"STLOGIN54\"", page);
+        }
+
+        [Fact]
+        public void TheTdsPageListsTheStatementsFilesByQuarterOfTheFormChosen()
+        {
+            Browser b = app.SignedIn();
+            Client("C0055", "2023");
+            Directory.CreateDirectory(Path.Combine(app.Host.Root, "PData", "RenlarelTDS"));
+            Link("C0055", "TDS", 3, 2023, "FVU_C0055_26Q_Q2_.fvu", "26Q", 2);
+            Link("C0055", "TDS", 3, 2023, "FVU_C0055_24Q_Q3_.fvu", "24Q", 3);
+            string[] row = Row(Get(b, "/MelveVo/Default.aspx?comefrom=TDS&DocMaster=Y&CodeNo=C0055&Year=2023"), "FVU File");
+            Assert.Equal("0100", string.Concat(row.Take(4)));
+            Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
+            Assert.Equal("0010", string.Concat(Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023&FormNo=2"), "FVU File").Take(4)));
+        }
+
+        [Fact]
+        public void AFileLinkedToAKindOfTheUsersIsNamedByItAndListedInItsYear()
+        {
+            Browser b = app.SignedIn();
+            string dir = Client("C0056", "2024");
+            string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=TAX&RowId=&ColIndex=1&colId=CategoryName&cellText=Loan+papers&DataType=string");
+            Uri url = app.Host.Url("/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0056&Yr=2024");
+            string page = Get(b, url.PathAndQuery);
+            try
+            {
+                // The page's form posted back with the file chosen for the kind and year, through the link's postback.
+                var fields = new System.Collections.Specialized.NameValueCollection { { "__EVENTTARGET", "LinkButton1" }, { "HdnLinkDocYr", "2023" }, { "HdnLinkDocId", id } };
+                foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                    if (fields[m.Groups[1].Value] == null) fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+                string boundary = "----dms" + Guid.NewGuid().ToString("N");
+                var body = new System.Text.StringBuilder();
+                foreach (string k in fields) body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + k + "\"\r\n\r\n" + fields[k] + "\r\n");
+                body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"FlUpload\"; filename=\"loan.pdf\"\r\nContent-Type: application/pdf\r\n\r\n%PDF-1.4 loan\r\n--" + boundary + "--\r\n");
+                b.Headers[HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
+                page = System.Text.Encoding.UTF8.GetString(b.UploadData(url, System.Text.Encoding.UTF8.GetBytes(body.ToString())));
+                Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Loan papers"));
+                Assert.Equal("%PDF-1.4 loan", File.ReadAllText(Path.Combine(app.Host.Root, "PData", "CompuTax", "2023", "C0056", "C0056_2023_Loan papers.pdf")));
+            }
+            finally { Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=TAX&RowId=" + id + "&ColIndex=1"); }
+        }
+    }
+}
