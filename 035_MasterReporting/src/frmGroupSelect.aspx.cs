@@ -1,6 +1,4 @@
 using System;
-using CommonControls;
-using CO_Controls.SearchControl;
 using System.Data;
 using System.Data.Common;
 using CO_Controls;
@@ -14,7 +12,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using TaxSoftware;
 using CalriMex;
 using System.Xml.Xsl;
 using System.Xml.Schema;

@@ -72,6 +72,63 @@ namespace Tests.Part035
             rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
             Assert.Matches("Rectifiers Group[\\s\\S]*2\\.1\\.[\\s\\S]*Rectify Pending", rtf);
         }
+
+
+        // The group choice of the 154 report opens the group picker, which lists the groups; the group chosen there narrows
+        // the report to its parties. (The picker's GF wants the session's Software and FinancialYear: nothing on the way
+        // from the login sets them, so the DSC page (Software) and the challan list (FinancialYear) are passed first.)
+        [Fact]
+        public void GroupChosenOnTheGroupPickerNarrowsThe154Report()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GS1', 'Picked Group Party', 'GP1'), ('GS2', 'Other Group Party', 'GP2');" +
+                    "INSERT INTO pmgroup (grpno, groupnam) VALUES ('GP1', 'Picked Group'), ('GP2', 'Other Group');" +
+                    "INSERT INTO tbl_ofs_Application154 (CodeNo, SwId, AssYear, WardName, WardNo) VALUES ('GS1', 0, 2022, 'Ward', '1'), ('GS2', 0, 2022, 'Ward', '2')", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/dsc/DSCManagement.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var url = app.Host.Url("/Master/OfficeAssistance/frmRepapp154.aspx?codeno=GS1");
+            string page = browser.DownloadString(url);
+            string result = Post(url, Form(page, "RdoLst1", "4", "RdoLstall", "0", "RDOMODE", "0", "rdoacc", "0", "btnpreview", "Preview"));
+            Assert.Contains("frmGroupSelect.aspx?rid=26&amp;prn=2", result);
+
+            var picker = app.Host.Url("/Master/Reports/frmGroupSelect.aspx?rid=26&prn=2&bPrintExcel=False&trantype=-1&repfl=0&cpcstatus=0&SoftId=0");
+            page = browser.DownloadString(picker);
+            Assert.Contains("Picked Group", page);
+            Assert.Contains("Other Group", page);
+            result = Post(picker, Form(page, "Ulc$HSV", "GP1", "Ulc$BtOK", "OK"));
+            Assert.Contains("window.open('RTF.aspx')", result);
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Contains("Picked Group Party", rtf);
+            Assert.DoesNotContain("Other Group Party", rtf);
+        }
+
+        // An application u/s 154 added on the entry page is listed there. The page reads the session's OfsFinancialYear,
+        // which only the office-assistance home (Default.4, not built) sets for the year chosen; of the pages built, the
+        // password list of the e-filing portal (Forgot_Belvanex) sets its default year (2012), which is passed first.
+        [Fact]
+        public void ApplicationUs154AddedOnTheEntryPageIsListed()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('AE1', 'Entry Party')", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex.aspx"));
+            var url = app.Host.Url("/Master/OfficeAssistance/Application154.aspx?CodeNo=AE1&RefCodeNo=AE1");
+            string page = browser.DownloadString(url);
+            Assert.Contains("value=\"2012\"", page);
+            page = Post(url, Form(page, "DdlassYear", "2011", "DdlWard", "Circle", "txtWardName", "Circle", "txtRange", "R-4", "txtWardNo", "7",
+                "txtOrderRecDate", "", "txtCPCRefNo", "CPC/154/9", "txtFillingDate", "2012-03-05", "txtRectRefNo", "", "txtBankDate", "",
+                "txtRespDate", "", "txtRespDetail", "", "DropDownList1", "0", "txtDisposalDate", "", "txtRemarks", "first rectification",
+                "DdlassYear2", "0", "BtnEntrySave", "Save"));
+            page = browser.DownloadString(url);
+            Assert.Contains("first rectification", page);
+            Assert.Contains("05/03/2012", page);
+            Assert.Contains("R-4", page);
+        }
     
         // A party's income-tax return entered in the return-filing register (e-filed, signed) and found there again on
         // opening the page; a second one of the same year is its first revision, which can be cancelled.

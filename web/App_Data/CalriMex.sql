@@ -3402,10 +3402,14 @@ BEGIN
 END
 GO
 -- A party's row with its address of the kind asked for (@ClntAddTyp; the VAT forms (034) ask for 7, the dealer, and
--- read its business name, registration numbers and signatory, and for 2, the place of business).
-CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2 AS
+-- read its business name, registration numbers and signatory, and for 2, the place of business). 'SelectGroup': the party
+-- groups for the group pickers (frmGroupSelect hands on the first column, the group's code; FrmSelectGroup the second).
+CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2,
+    @UserId varchar(20) = NULL AS
 IF @QryType = 'SelectClientAddressAll'
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
+ELSE IF @QryType = 'SelectGroup'
+    SELECT grpno AS [Group Code], ISNULL(RefGrpNo, '') AS [Ref. Code], groupnam AS [Group Name] FROM pmgroup ORDER BY groupnam
 ELSE
     SELECT p.codeno AS CodeNo, p.name AS Name, p.BusinessNm AS businessnm, p.VRN AS vrn, p.CSTNO AS cstno, p.NameRt AS namert,
         p.FNameRt AS fnamert, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign, ISNULL(p.BPrefix, '') AS bprefix,

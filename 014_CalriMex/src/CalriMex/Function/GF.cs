@@ -1121,6 +1121,9 @@ namespace CalriMex.Function
             }
         }
 
+        // The database of a software and year, as Function opens it (the group picker frmGroupSelect asks GF for it).
+        public Database GetDatabaseConnection(int SoftId, int Year) { return new Function().GetDatabaseConnection(SoftId, Year); }
+
         public DataSet ExeDsQuery(ref Database DataDb, ref DbCommand CmdTax)
         {
             
