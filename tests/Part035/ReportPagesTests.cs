@@ -121,7 +121,32 @@ namespace Tests.Part035
             Assert.Equal("PL1", Convert.ToString(sheet.Cells[5, 2].Value));
             Assert.Equal("AAAPH1234K", Convert.ToString(sheet.Cells[5, 6].Value));
         }
-    
+
+
+        // The PAN list's group choice goes to the group picker; the group picked there is the list's, under its name.
+        [Fact]
+        public void PanListOfTheGroupPicked()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, paccno, tax, GRPNO) VALUES ('PG1', 'Pan Group Member', 'AAAPG1234K', 1, 'PGA')," +
+                    " ('PG2', 'Pan Other Member', 'AAAPG5678K', 1, 'PGB'); INSERT INTO pmgroup (grpno, groupnam) VALUES ('PGA', 'Pan Group A')", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/dsc/DSCManagement.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var url = app.Host.Url("/Master/Reports/reports2.aspx?RID=1&prn=0&swstr=(1)");
+            string page = browser.DownloadString(url);
+            string result = System.Text.Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "RdoLstall", "1", "RdoLst1", "4", "btnok", "Preview")));
+            Assert.Contains("frmGroupSelect.aspx?rid=1p", result);
+            var picker = app.Host.Url("/Master/Reports/frmGroupSelect.aspx?rid=1p&prn=0&allote=0&swstr=(1)&bPrintexcel=False&rpttype=4&busflag=0");
+            page = browser.DownloadString(picker);
+            browser.UploadValues(picker, Form(page, "Ulc$HSV", "PGA", "Ulc$BtOK", "OK"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Contains("Pan Group A", rtf);
+            Assert.Contains("AAAPG1234K", rtf);
+            Assert.DoesNotContain("Pan Other Member", rtf);
+        }    
 
         // The client-wise reports: by name for the names starting with the letters given, each party with its address,
         // phone and modules; the PAN list hands on to its own page.
@@ -218,6 +243,33 @@ namespace Tests.Part035
             Assert.Contains("ACK18991", rtf);
             Assert.DoesNotContain("Tds Filed", rtf);
             Assert.DoesNotContain("Last Year Filed", rtf);
+        }
+
+        // The returns filed of the group chosen on the group picker, of one period (qtr, the register's QuarterNo): a return of
+        // another period, of another group, and a remark entry of the register (ReturnType 99) are not among them.
+        [Fact]
+        public void ReturnsFiledOfTheGroupAndPeriodChosenLeaveOutRemarkEntries()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu, GRPNO) VALUES ('RG1', 'Group A Filer', '01', 'RGA'), ('RG2', 'Group B Filer', '01', 'RGB');" +
+                    "INSERT INTO pmgroup (grpno, groupnam) VALUES ('RGA', 'Returns Group A'), ('RGB', 'Returns Group B');" +
+                    "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, QuarterNo, ReturnType, FilingDate, SNo, ModeOfFiling) VALUES" +
+                    " ('RG1', 1, '2011-2012', 2, 0, '2011-10-15', 'ACKQ2', 1), ('RG1', 1, '2011-2012', 1, 0, '2011-07-15', 'ACKQ1', 1)," +
+                    " ('RG1', 1, '2011-2012', 2, 99, '2011-10-20', 'REMARK99', 1), ('RG2', 1, '2011-2012', 2, 0, '2011-10-16', 'ACKOTHER', 1)", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/dsc/DSCManagement.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var picker = app.Host.Url("/Master/Reports/frmGroupSelect.aspx?rid=7&prn=2&swstr=(1)&mmflag=0&entrytype=0&modeRet=0&qtr=2&bPrintExcel=False");
+            string page = browser.DownloadString(picker);
+            browser.UploadValues(picker, Form(page, "Ulc$HSV", "RGA", "Ulc$BtOK", "OK"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Contains("Group A Filer", rtf);
+            Assert.Contains("ACKQ2", rtf);
+            Assert.DoesNotContain("ACKQ1", rtf);
+            Assert.DoesNotContain("REMARK99", rtf);
+            Assert.DoesNotContain("Group B Filer", rtf);
         }
     }
 }

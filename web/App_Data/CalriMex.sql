@@ -1929,6 +1929,10 @@ IF @QryType = 'FillDropDown'
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
 GO
+-- The name of the group @grpno, for the title of the group's client and PAN lists (clstaxprint, from frmGroupSelect).
+CREATE PROCEDURE usp_Mst_GetGrouName @grpno varchar(20) AS
+SELECT grpno AS GRPNO, groupnam AS GROUPNAM FROM pmgroup WHERE grpno = @grpno
+GO
 CREATE PROCEDURE UspGroupDetail @QryType int, @GrpId int AS
 SELECT CASE @QryType WHEN 1 THEN grpno WHEN 2 THEN RefGrpNo ELSE groupnam END FROM pmgroup WHERE GroupId = @GrpId
 GO
@@ -5883,22 +5887,33 @@ IF @Qtype = 6
 GO
 -- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
 -- one row a return (clstaxprint.Print_ReturnFiledReport); by code, name (@rtptp 1), filing date (2), names starting with
--- @alpha (3, 8), filed between @fromdate and @todate (6).
+-- @alpha (3, 8), filed between @fromdate and @todate (6), by group (4; 5 the group @grpno, frmGroupSelect's choice: gpname
+-- is the group's code~name). @qtr is the period: the register's QuarterNo as ReturnFilingFormNw saves it (1-4 the quarters,
+-- 5 yearly, 6 and 7 the halves, 8-19 the months April to March; AjexReport's return_qtrfld makes it from the month or quarter
+-- chosen), 0 the whole year. The register's remark entries (ReturnType 99: client not there this year, return not due, ...)
+-- are no returns.
 CREATE PROCEDURE usp_Mst_GetReturnFiledRPT @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
     @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
     @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @fromdate varchar(30) = NULL, @todate varchar(30) = NULL,
-    @bid int = 0, @nOffline int = 0 AS
+    @bid int = 0, @nOffline int = 0, @grpno varchar(20) = NULL AS
 SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFiling AS modeoffiling, ISNULL(p.statu, '') AS Statu,
     f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.SNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
-    f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip
+    f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip,
+    ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS gpname
 FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
+    LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
 WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
+    AND ISNULL(f.ReturnType, 0) <> 99 AND (ISNULL(@qtr, 0) = 0 OR f.QuarterNo = @qtr)
     AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 6 OR f.FilingDate BETWEEN @fromdate AND @todate)
-ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
+    AND (@rtptp <> 5 OR p.GRPNO = @grpno)
+ORDER BY CASE WHEN @rtptp IN (4, 5) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END,
+    CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
 GO
--- The same register for one module's report with a period chosen (clstaxprint.Print_ReturnFiledReportOneSoft): @period the
--- return's period (QuarterNo: quarter or month), '' for the whole year; the choices of usp_Mst_GetReturnFiledRPT otherwise.
+-- The same register for one module's report (clstaxprint.Print_ReturnFiledReportOneSoft, which calls it whenever a period
+-- name is given or none, "0" and "1" aside): @period is the period's name that the print also puts under its title (the
+-- report page's month or quarter name, e.g. 'April', 'Ist Quarter'), not a filter; the period is @qtr, the register's
+-- QuarterNo, as for usp_Mst_GetReturnFiledRPT, whose other choices it takes too.
 CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_period @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
     @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
     @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @nOffline int = 0, @period varchar(30) = '' AS
@@ -5907,7 +5922,7 @@ SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFil
     f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip
 FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
 WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
-    AND (ISNULL(@period, '') = '' OR CAST(f.QuarterNo AS varchar(10)) = @period)
+    AND ISNULL(f.ReturnType, 0) <> 99 AND (ISNULL(@qtr, 0) = 0 OR f.QuarterNo = @qtr)
     AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
 ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp = 2 THEN f.FilingDate END, p.codeno
 GO
