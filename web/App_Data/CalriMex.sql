@@ -5910,8 +5910,8 @@ WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ','
 ORDER BY CASE WHEN @rtptp IN (4, 5) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END,
     CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
 GO
--- The same register for one module's report (clstaxprint.Print_ReturnFiledReportOneSoft, which calls it whenever a period
--- name is given or none, "0" and "1" aside): @period is the period's name that the print also puts under its title (the
+-- The same register for one module's report (clstaxprint.Print_ReturnFiledReportOneSoft calls it for the kinds other than 5
+-- and 6, unless its period name is "0" or "1"): @period is the period's name that the print also puts under its title (the
 -- report page's month or quarter name, e.g. 'April', 'Ist Quarter'), not a filter; the period is @qtr, the register's
 -- QuarterNo, as for usp_Mst_GetReturnFiledRPT, whose other choices it takes too.
 CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_period @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
