@@ -179,6 +179,34 @@ namespace Tests.Part035
             Assert.Contains("value=\"reports2.aspx?rid=1&amp;prn=2&amp;swstr=(tax=1 )", result);
         }
 
+        // The client list of a particular group: the report page's choice goes to the group picker, whose group is printed
+        // under its name with its parties and their addresses.
+        [Fact]
+        public void ClientListOfTheGroupPicked()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu, tax, GRPNO) VALUES ('CG1', 'Grouped Client', '1', 1, 'CGA'), ('CG2', 'Ungrouped Client', '1', 1, NULL);" +
+                    "INSERT INTO pmgroup (grpno, groupnam) VALUES ('CGA', 'Client Group A');" +
+                    "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('CG1', 1, 2, '7 Lake View', 'Nagpur')", con).ExecuteNonQuery();
+            }
+            browser.DownloadString(app.Host.Url("/Master/dsc/DSCManagement.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var url = app.Host.Url("/Master/Reports/selectReportCr.aspx?swstr=(tax=1 )&id=1&prn=2");
+            string page = browser.DownloadString(url);
+            string result = System.Text.Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "RdoLst1", "O", "btnpreview", "Preview")));
+            Assert.Contains("frmGroupSelect.aspx?rid=1&amp;prn=2", result);
+            var picker = app.Host.Url("/Master/Reports/frmGroupSelect.aspx?rid=1&prn=2&allote=0&swstr=(tax=1 )&bPrintExcel=False");
+            page = browser.DownloadString(picker);
+            browser.UploadValues(picker, Form(page, "Ulc$HSV", "CGA", "Ulc$BtOK", "OK"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/Reports/RTF.aspx"));
+            Assert.Contains("Client Group A", rtf);
+            Assert.Contains("Grouped Client", rtf);
+            Assert.Contains("7 Lake View Nagpur", rtf);
+            Assert.DoesNotContain("Ungrouped Client", rtf);
+        }
+
         // The pending-return preview of the report page (Action=17): the year's parties of the module chosen that have
         // filed no return for it, as the report.
         [Fact]

@@ -5938,7 +5938,34 @@ WHERE f.AssYear = CAST(LEFT(@yr, 4) AS int) AND ISNULL(f.Ackno, '') <> ''
     AND (@rtptp <> 3 OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 6 OR f.Dateoffiling BETWEEN @fromdate AND @todate)
 GO
--- Every party's addresses, for the client lists that match them to the parties.
-CREATE PROCEDURE getAddressRPT AS
+-- Every party's addresses, for the client lists that match them to the parties (@CodeNo: one party's, as the group-wise
+-- client list asks for each of its rows).
+CREATE PROCEDURE getAddressRPT @CodeNo varchar(20) = NULL AS
 SELECT codeno, addresstype AS addresstyp, flatno, bunm, hno, street, area, city, PIN AS pin FROM tbl_Mst_PartyAddress
+WHERE @CodeNo IS NULL OR codeno = @CodeNo
+GO
+-- The parties of the modules in @softstr by group (clstaxprint.Print_GroupsWithdetailsofAllFiles; @rtptp 4 every group,
+-- 6 the group @grpno, frmGroupSelect's choice), a group's rows together (those of no group first, gpname ''): gpname is
+-- read by position, code~name~address~contact person~phone~other phone (a group holds no address or phones here).
+CREATE PROCEDURE usp_Mst_GetGroupwiseclientRPT @rtptp int = 4, @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0,
+    @cmsassid int = 0, @busflag int = 0, @nOffline int = 0, @softstr varchar(500) = '', @grpno varchar(20) = NULL AS
+DECLARE @sw varchar(500)
+SET @sw = ',' + REPLACE(REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', ''), 'or', ',') + ','
+SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.statu, '') AS statu,
+    CASE WHEN ISNULL(p.GRPNO, '') = '' THEN '' ELSE p.GRPNO + '~' + ISNULL(g.groupnam, '') + '~~~~' END AS gpname, '' AS Address,
+    ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone
+FROM pmnam p LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+    LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+WHERE p.codeno NOT LIKE 'ZZXX%'
+    AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
+        OR (p.tds = 1 AND (CHARINDEX(',2,', @sw) > 0 OR CHARINDEX(',tds=1,', @sw) > 0))
+        OR (p.bal = 1 AND (CHARINDEX(',3,', @sw) > 0 OR CHARINDEX(',bal=1,', @sw) > 0))
+        OR (p.srv = 1 AND (CHARINDEX(',5,', @sw) > 0 OR CHARINDEX(',srv=1,', @sw) > 0))
+        OR (p.vat = 1 AND (CHARINDEX(',6,', @sw) > 0 OR CHARINDEX(',vat=1,', @sw) > 0))
+        OR (p.roc = 1 AND (CHARINDEX(',7,', @sw) > 0 OR CHARINDEX(',roc=1,', @sw) > 0))
+        OR (p.cma = 1 AND (CHARINDEX(',8,', @sw) > 0 OR CHARINDEX(',cma=1,', @sw) > 0))
+        OR (p.frm = 1 AND (CHARINDEX(',9,', @sw) > 0 OR CHARINDEX(',frm=1,', @sw) > 0))
+        OR (p.gst = 1 AND CHARINDEX(',gst=1,', @sw) > 0))
+    AND (@rtptp <> 6 OR p.GRPNO = @grpno)
+ORDER BY ISNULL(p.GRPNO, ''), p.codeno
 GO
