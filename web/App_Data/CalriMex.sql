@@ -1929,6 +1929,10 @@ IF @QryType = 'FillDropDown'
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
 GO
+-- The name of the group @grpno, for the title of the group's client and PAN lists (clstaxprint, from frmGroupSelect).
+CREATE PROCEDURE usp_Mst_GetGrouName @grpno varchar(20) AS
+SELECT grpno AS GRPNO, groupnam AS GROUPNAM FROM pmgroup WHERE grpno = @grpno
+GO
 CREATE PROCEDURE UspGroupDetail @QryType int, @GrpId int AS
 SELECT CASE @QryType WHEN 1 THEN grpno WHEN 2 THEN RefGrpNo ELSE groupnam END FROM pmgroup WHERE GroupId = @GrpId
 GO
@@ -3402,10 +3406,14 @@ BEGIN
 END
 GO
 -- A party's row with its address of the kind asked for (@ClntAddTyp; the VAT forms (034) ask for 7, the dealer, and
--- read its business name, registration numbers and signatory, and for 2, the place of business).
-CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2 AS
+-- read its business name, registration numbers and signatory, and for 2, the place of business). 'SelectGroup': the party
+-- groups for the group pickers (frmGroupSelect hands on the first column, the group's code; FrmSelectGroup the second).
+CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2,
+    @UserId varchar(20) = NULL AS
 IF @QryType = 'SelectClientAddressAll'
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
+ELSE IF @QryType = 'SelectGroup'
+    SELECT grpno AS [Group Code], ISNULL(RefGrpNo, '') AS [Ref. Code], groupnam AS [Group Name] FROM pmgroup ORDER BY groupnam
 ELSE
     SELECT p.codeno AS CodeNo, p.name AS Name, p.BusinessNm AS businessnm, p.VRN AS vrn, p.CSTNO AS cstno, p.NameRt AS namert,
         p.FNameRt AS fnamert, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign, ISNULL(p.BPrefix, '') AS bprefix,
@@ -5879,22 +5887,33 @@ IF @Qtype = 6
 GO
 -- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
 -- one row a return (clstaxprint.Print_ReturnFiledReport); by code, name (@rtptp 1), filing date (2), names starting with
--- @alpha (3, 8), filed between @fromdate and @todate (6).
+-- @alpha (3, 8), filed between @fromdate and @todate (6), by group (4; 5 the group @grpno, frmGroupSelect's choice: gpname
+-- is the group's code~name). @qtr is the period: the register's QuarterNo as ReturnFilingFormNw saves it (1-4 the quarters,
+-- 5 yearly, 6 and 7 the halves, 8-19 the months April to March; AjexReport's return_qtrfld makes it from the month or quarter
+-- chosen), 0 the whole year. The register's remark entries (ReturnType 99: client not there this year, return not due, ...)
+-- are no returns.
 CREATE PROCEDURE usp_Mst_GetReturnFiledRPT @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
     @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
     @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @fromdate varchar(30) = NULL, @todate varchar(30) = NULL,
-    @bid int = 0, @nOffline int = 0 AS
+    @bid int = 0, @nOffline int = 0, @grpno varchar(20) = NULL AS
 SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFiling AS modeoffiling, ISNULL(p.statu, '') AS Statu,
     f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.SNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
-    f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip
+    f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip,
+    ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS gpname
 FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
+    LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
 WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
+    AND ISNULL(f.ReturnType, 0) <> 99 AND (ISNULL(@qtr, 0) = 0 OR f.QuarterNo = @qtr)
     AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 6 OR f.FilingDate BETWEEN @fromdate AND @todate)
-ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
+    AND (@rtptp <> 5 OR p.GRPNO = @grpno)
+ORDER BY CASE WHEN @rtptp IN (4, 5) THEN ISNULL(p.GRPNO, '') ELSE '' END, CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END,
+    CASE WHEN @rtptp IN (2, 6) THEN f.FilingDate END, p.codeno
 GO
--- The same register for one module's report with a period chosen (clstaxprint.Print_ReturnFiledReportOneSoft): @period the
--- return's period (QuarterNo: quarter or month), '' for the whole year; the choices of usp_Mst_GetReturnFiledRPT otherwise.
+-- The same register for one module's report (clstaxprint.Print_ReturnFiledReportOneSoft calls it for the kinds other than 5
+-- and 6, unless its period name is "0" or "1"): @period is the period's name that the print also puts under its title (the
+-- report page's month or quarter name, e.g. 'April', 'Ist Quarter'), not a filter; the period is @qtr, the register's
+-- QuarterNo, as for usp_Mst_GetReturnFiledRPT, whose other choices it takes too.
 CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_period @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0, @cmsassid int = 0,
     @rtptp int = 0, @yr varchar(10) = '', @mflag varchar(5) = '0', @softstr varchar(500) = '', @EntryType int = 0, @modeRet int = 0,
     @qtr int = 0, @tds int = 0, @serve int = 0, @alpha varchar(100) = NULL, @nOffline int = 0, @period varchar(30) = '' AS
@@ -5903,7 +5922,7 @@ SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFil
     f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip
 FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
 WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
-    AND (ISNULL(@period, '') = '' OR CAST(f.QuarterNo AS varchar(10)) = @period)
+    AND ISNULL(f.ReturnType, 0) <> 99 AND (ISNULL(@qtr, 0) = 0 OR f.QuarterNo = @qtr)
     AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
 ORDER BY CASE WHEN @rtptp IN (1, 3, 8) THEN p.name ELSE '' END, CASE WHEN @rtptp = 2 THEN f.FilingDate END, p.codeno
 GO
@@ -5919,7 +5938,34 @@ WHERE f.AssYear = CAST(LEFT(@yr, 4) AS int) AND ISNULL(f.Ackno, '') <> ''
     AND (@rtptp <> 3 OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 6 OR f.Dateoffiling BETWEEN @fromdate AND @todate)
 GO
--- Every party's addresses, for the client lists that match them to the parties.
-CREATE PROCEDURE getAddressRPT AS
+-- Every party's addresses, for the client lists that match them to the parties (@CodeNo: one party's, as the group-wise
+-- client list asks for each of its rows).
+CREATE PROCEDURE getAddressRPT @CodeNo varchar(20) = NULL AS
 SELECT codeno, addresstype AS addresstyp, flatno, bunm, hno, street, area, city, PIN AS pin FROM tbl_Mst_PartyAddress
+WHERE @CodeNo IS NULL OR codeno = @CodeNo
+GO
+-- The parties of the modules in @softstr by group (clstaxprint.Print_GroupsWithdetailsofAllFiles; @rtptp 4 every group,
+-- 6 the group @grpno, frmGroupSelect's choice), a group's rows together (those of no group first, gpname ''): gpname is
+-- read by position, code~name~address~contact person~phone~other phone (a group holds no address or phones here).
+CREATE PROCEDURE usp_Mst_GetGroupwiseclientRPT @rtptp int = 4, @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0,
+    @cmsassid int = 0, @busflag int = 0, @nOffline int = 0, @softstr varchar(500) = '', @grpno varchar(20) = NULL AS
+DECLARE @sw varchar(500)
+SET @sw = ',' + REPLACE(REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', ''), 'or', ',') + ','
+SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.statu, '') AS statu,
+    CASE WHEN ISNULL(p.GRPNO, '') = '' THEN '' ELSE p.GRPNO + '~' + ISNULL(g.groupnam, '') + '~~~~' END AS gpname, '' AS Address,
+    ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone
+FROM pmnam p LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+    LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+WHERE p.codeno NOT LIKE 'ZZXX%'
+    AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
+        OR (p.tds = 1 AND (CHARINDEX(',2,', @sw) > 0 OR CHARINDEX(',tds=1,', @sw) > 0))
+        OR (p.bal = 1 AND (CHARINDEX(',3,', @sw) > 0 OR CHARINDEX(',bal=1,', @sw) > 0))
+        OR (p.srv = 1 AND (CHARINDEX(',5,', @sw) > 0 OR CHARINDEX(',srv=1,', @sw) > 0))
+        OR (p.vat = 1 AND (CHARINDEX(',6,', @sw) > 0 OR CHARINDEX(',vat=1,', @sw) > 0))
+        OR (p.roc = 1 AND (CHARINDEX(',7,', @sw) > 0 OR CHARINDEX(',roc=1,', @sw) > 0))
+        OR (p.cma = 1 AND (CHARINDEX(',8,', @sw) > 0 OR CHARINDEX(',cma=1,', @sw) > 0))
+        OR (p.frm = 1 AND (CHARINDEX(',9,', @sw) > 0 OR CHARINDEX(',frm=1,', @sw) > 0))
+        OR (p.gst = 1 AND CHARINDEX(',gst=1,', @sw) > 0))
+    AND (@rtptp <> 6 OR p.GRPNO = @grpno)
+ORDER BY ISNULL(p.GRPNO, ''), p.codeno
 GO
