@@ -214,9 +214,9 @@ public partial class ITFORMS_MPVAT_Form6_PartA : System.Web.UI.Page
         string sAppParaAddId = "1";
 
 
-        // The MP VAT database of the session's year, from the database list.
+        // The main database, where the form page, its other parts and the dashboard keep Form 6.
         Microsoft.Practices.EnterpriseLibrary.Data.Database db =
-          new CalriMex.CommFunctions.dataConnSQL(63, Convert.ToInt32(Session["ITAssYear"])).entDb;
+          new CalriMex.CommFunctions.dataConnSQL(0, Convert.ToInt32(Session["ITAssYear"])).entDb;
 
         DbCommand dbcmd = db.GetStoredProcCommand("usp_mpvat_Form6");
 
@@ -224,6 +224,8 @@ public partial class ITFORMS_MPVAT_Form6_PartA : System.Web.UI.Page
         // Throws if the session has no ClientId, for example after a timeout, so the save fails
         // rather than writing under an empty client.
         db.AddInParameter(dbcmd, "@ClientId", DbType.String, Session["ClientId"].ToString());
+        db.AddInParameter(dbcmd, "@SrNo", DbType.Int32, Session["EditSrNo"]);
+        db.AddInParameter(dbcmd, "@AssYear", DbType.Int32, Session["ITAssYear"]);
         db.AddInParameter(dbcmd, "@cStatus", DbType.String, sStatus);
         db.AddInParameter(dbcmd, "@cAppName", DbType.String, sAppName);
         db.AddInParameter(dbcmd, "@cAppFatherName", DbType.String, sAppFname);
@@ -278,12 +280,13 @@ public partial class ITFORMS_MPVAT_Form6_PartA : System.Web.UI.Page
     private void LoadData()
     {
         Microsoft.Practices.EnterpriseLibrary.Data.Database db =
-            new CalriMex.CommFunctions.dataConnSQL(63, Convert.ToInt32(Session["ITAssYear"])).entDb;
+            new CalriMex.CommFunctions.dataConnSQL(0, Convert.ToInt32(Session["ITAssYear"])).entDb;
 
         DbCommand dbcmd = db.GetStoredProcCommand("usp_mpvat_Form6");
 
         db.AddInParameter(dbcmd, "@qryType", DbType.Int32, 1);
         db.AddInParameter(dbcmd, "@ClientId", DbType.String, Session["ClientId"].ToString());
+        db.AddInParameter(dbcmd, "@SrNo", DbType.Int32, Session["EditSrNo"]);
 
         DataSet ds = db.ExecuteDataSet(dbcmd);
 

@@ -295,6 +295,71 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void MpForm6PartsSaveAndTheDashboardPreviewsTheForm()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form6 WHERE CodeNo = 'V034'; DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'V034' AND TableName = 'tbl_mpvat_Form6'; " +
+                "DELETE FROM tbl_mpvat_Form06Trading WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_form6_PartG WHERE PartyCode = 'V034'; " +
+                "DELETE FROM tbl_mpvat_Form06Addr WHERE PartyCode = 'V034'; DELETE FROM tbl_MPVAT_IntOtherBuss WHERE ClientId = 'V034'; " +
+                "DELETE FROM tbl_MPVAT_Reg_Licence WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_form6_PartB WHERE PartyCode = 'V034'; " +
+                "DELETE FROM tbl_Mst_Partner WHERE ClientId = 'V034'; " +
+                "INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, PRAdd, PRrt) VALUES ('V034', 2, 2012, 1, 'ANIL MEHTA', 'ABCPM1234K', 'ARERA COLONY', '50')");
+            string page = Open("Form 6", 0, "MPVAT");
+            Assert.Contains("/itforms/mpvat/form6.aspx", Current.ToLower());
+
+            // The form page saves the form (a new one takes the dashboard list's next number, as MP VAT's) and opens part A,
+            // which shows it from the same (main) database.
+            page = Post(Current, page, "btnPartA", "btnPartA", "TxtCircle", "BHOPAL-2", "txtManufacturing", "DAL MILLING", "txtCapital", "500000");
+            Assert.Contains("/itforms/mpvat/form6_parta.aspx", Current.ToLower());
+            Assert.Contains("value=\"DAL MILLING\"", page);
+            Assert.Contains("value=\"500000\"", page);
+            string srNo = Convert.ToString(Scalar("CalriMex", "SELECT SrNo FROM tbl_itf_PartyForms WHERE PartyCode = 'V034' AND SoftId = 63 AND TableName = 'tbl_mpvat_Form6'"));
+            Assert.Equal(srNo, Convert.ToString(Scalar("CalriMex", "SELECT SrNo FROM tbl_mpvat_Form6 WHERE CodeNo = 'V034' AND AssYear = 2012")));
+
+            // Part A saves its fields on that form on Exit.
+            browser.FollowRedirects = false;
+            try { Post(Current, page, "btnExit", "btnExit", "txtAuthName", "KAMAL JAIN", "txtManufacturing", "DAL MILLING", "txtCapital", "500000", "txtDateBusiness", "2012-04-01"); }
+            finally { browser.FollowRedirects = true; }
+            Assert.Equal("KAMAL JAIN", Scalar("CalriMex", "SELECT cAuthName FROM tbl_mpvat_Form6 WHERE CodeNo = 'V034' AND SrNo = " + srNo));
+
+            // The parts' grids save their rows through their endpoints (a new row, RowId empty, takes the next number).
+            Assert.Equal("1", Get("/ITForms/MPVAT/MPVAT_6_Ajax.aspx?Count=3&ActionType=UPDATE&ColId=cmdty&CellText=TUR%20DAL&cmdtyCode=0713&indusCode=&RevPer=60&RowId=&RowIndex=0"));
+            Assert.Equal("2", Get("/ITForms/MPVAT/MPVAT_6_Ajax.aspx?Count=3&ActionType=UPDATE&ColId=cmdty&CellText=MOONG&cmdtyCode=&indusCode=&RevPer=40&RowId=&RowIndex=1"));
+            Assert.Equal("1", Get("/ITForms/MPVAT/MPVAT_6_Ajax.aspx?Count=3&ActionType=UPDATE&ColId=cmdty&CellText=TUR%20DAL%20(ARHAR)&cmdtyCode=0713&indusCode=&RevPer=60&RowId=1&RowIndex=0"));
+            Get("/ITForms/MPVAT/MPVAT_6_Ajax.aspx?Count=3&ActionType=DELETE&RowId=2&RowIndex=1");
+            Get("/ITForms/MPVAT/MPVAT_6_Ajax.aspx?Count=2&ActionType=UPDATE&ColId=cName&CellText=SHOP%20AT%20ITARSI&cAddress=MAIN%20MARKET&cTIN=&RegNo=REG-31&RegDate=2010-03-05&RegAddr=&RowId=&RowIndex=0");
+            Get("/ITForms/MPVAT/MPVAT_6_Ajax.aspx?Count=1&ActionType=UPDATE&ColId=RegDetail&CellText=MANDI-4471&Name_Act=Krishi%20Upaj%20Mandi&Date=2011-04-01&RowId=&RowIndex=2");
+            Get("/ITForms/MPVAT/MPVAT_Form06PartGSaveGrid.aspx?ActionType=UPDATE&ColId=ACNO&CellText=CA-778812&BankName=BANK%20OF%20INDORE&Address=&ACType=CURRENT&isImport=&RowId=");
+            Get("/ITForms/MPVAT/MPVAT_SaveGrid.aspx?ActionType=UPDATE&ColId=Address&CellText=GODOWN,%20HAMIDIA%20ROAD&isWithIn=true&isOutSide=false&isPartD=true&isPartE=false&isPartF=false&RowId=");
+            Get("/ITForms/MPVAT/MPVAT_Form06PartBSaveGrid.aspx?ActionType=UPDATE&ColId=DLNO&CellText=MP04-2003-1187&Name=ANIL%20MEHTA&Age=41&LocalAddr=TT%20NAGAR&PrAddr=ARERA%20COLONY&PassportNo=&VoterIdNo=&NameWithAdd_Sign=&RowId=1");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CalriMex", "SELECT COUNT(*) FROM tbl_mpvat_Form06Trading WHERE ClientId = 'V034' AND SrNo = " + srNo)));
+
+            // The parts' pages show what was saved.
+            Assert.Contains("TUR DAL (ARHAR)", Get("/ITForms/MPVAT/Form6_Trading.aspx"));
+            Assert.Contains("CA-778812", Get("/ITForms/MPVAT/Form6_PartF_G.aspx"));
+            Assert.Contains("GODOWN, HAMIDIA ROAD", Get("/ITForms/MPVAT/Form6_PartD_E.aspx"));
+            Assert.Contains("MP04-2003-1187", Get("/ITForms/MPVAT/Form6_PartB.aspx"));
+            string partHI = Get("/ITForms/MPVAT/Form6_PartH_I.aspx");
+            Assert.Contains("MANDI-4471", partHI);
+            Assert.Contains("SHOP AT ITARSI", partHI);
+
+            // The dashboard of MP (the user's VAT state 3) lists the form and previews it with its parts.
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 3 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", srNo, "HdnFormName", "Form 6", "HdnTblName", "tbl_mpvat_Form6",
+                    "HdnSoft", "MPVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                foreach (string s in new[] { "BHOPAL-2", "DAL MILLING", "KAMAL JAIN", "500000", "TUR DAL (ARHAR)", "CA-778812",
+                    "GODOWN, HAMIDIA ROAD", "SHOP AT ITARSI", "MANDI-4471", "ANIL MEHTA", "TT NAGAR", "MP04-2003-1187" })
+                    Assert.Contains(s, rtf);
+                Assert.DoesNotContain("MOONG", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
+
+        [Fact]
         public void FormVat58PrintsFromItsDataSet()
         {
             var ds = new DataSet();

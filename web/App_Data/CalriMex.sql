@@ -5605,7 +5605,8 @@ GO
 -- dashboard, which reads it and its grids from the main database): one row per party, year and form number; the
 -- addresses are ids of the party's master.
 CREATE TABLE tbl_mpvat_Form6 (
-    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    CodeNo varchar(20) NOT NULL, AssYear int NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL,
+    cAppName varchar(200) NULL, cAppFatherName varchar(200) NULL,
     AddrId1 varchar(10) NULL, AddrId2 varchar(10) NULL, AddrId3 varchar(10) NULL, AddrId4 varchar(10) NULL,
     Desg varchar(100) NULL, circle varchar(100) NULL, Age varchar(10) NULL, PassportNo varchar(50) NULL, DLNO varchar(50) NULL,
     VoterIdNo varchar(50) NULL, CreationDate datetime NULL, ocpyStatus1 varchar(50) NULL, ocpyStatus2 varchar(50) NULL,
@@ -5621,21 +5622,91 @@ CREATE TABLE tbl_mpvat_Form6 (
     TIN1 varchar(50) NULL, TIN2 varchar(50) NULL
 )
 GO
--- @qryType 'SELECT': the form.
-CREATE PROCEDURE usp_mpvat_Form6 @qryType varchar(10), @CodeNo varchar(20), @AssYear int, @Srno int AS
-SELECT * FROM tbl_mpvat_Form6 WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @Srno
+-- @qryType 'SELECT' (the form page, its preview, the dashboard) or 1 (part A, by @ClientId): the form (with no @Srno, the
+-- party's forms of the year). 'UPDATE' (the form page) saves the whole form and answers its number, 2 (part A) the
+-- applicant, business and signatories (part A sends its address kinds as 1: the form page chooses the addresses). A form not
+-- there yet (@Srno 0) takes the next number of the dashboard's list, where it is entered as MP VAT's (63) 'Form 6'.
+CREATE PROCEDURE usp_mpvat_Form6 @qryType varchar(10), @CodeNo varchar(20) = NULL, @AssYear int = NULL, @Srno int = NULL,
+    @ClientId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @cStatus varchar(50) = NULL,
+    @cAppName varchar(200) = NULL, @cAppFatherName varchar(200) = NULL, @cNaturebuss varchar(200) = NULL,
+    @dDateBusiness datetime = NULL, @dFirstSale datetime = NULL, @nTotalSale decimal(18, 2) = NULL, @dSaleLimit datetime = NULL,
+    @dSaleCommDt datetime = NULL, @cTrading varchar(200) = NULL, @cManufacturing varchar(200) = NULL, @cMining varchar(200) = NULL,
+    @cWork varchar(200) = NULL, @cGoodSale varchar(200) = NULL, @cPacking varchar(200) = NULL, @cPlant varchar(200) = NULL,
+    @nCapital decimal(18, 2) = NULL, @nSource varchar(200) = NULL, @cChallanNo varchar(50) = NULL, @dChallanDt datetime = NULL,
+    @cAuthName varchar(200) = NULL, @cAuthStatus varchar(100) = NULL, @cSigName1 varchar(200) = NULL,
+    @cSigFatherName1 varchar(200) = NULL, @cSigName2 varchar(200) = NULL, @cSigFatherName2 varchar(200) = NULL,
+    @AddrId1 varchar(10) = NULL, @AddrId2 varchar(10) = NULL, @AddrId3 varchar(10) = NULL, @AddrId4 varchar(10) = NULL,
+    @MS1 varchar(200) = NULL, @MS2 varchar(200) = NULL, @TIN1 varchar(50) = NULL, @TIN2 varchar(50) = NULL,
+    @ocpyStatus1 varchar(50) = NULL, @ocpyStatus2 varchar(50) = NULL, @P19YN varchar(10) = NULL, @P20Status varchar(50) = NULL,
+    @P21YN varchar(10) = NULL, @P22YN varchar(10) = NULL, @RegNo1 varchar(50) = NULL, @RegNo2 varchar(50) = NULL,
+    @RegOffName1 varchar(200) = NULL, @RegOffName2 varchar(200) = NULL, @RegDate1 datetime = NULL, @RegDate2 datetime = NULL,
+    @ACLang varchar(50) = NULL, @Desg varchar(100) = NULL, @Circle varchar(100) = NULL, @Age varchar(10) = NULL,
+    @PassportNo varchar(50) = NULL, @DLNO varchar(50) = NULL, @VoterIdNo varchar(50) = NULL,
+    @cFirmAddType varchar(10) = NULL, @cFirmAddId varchar(10) = NULL, @cPPBAddType varchar(10) = NULL, @cPPBAddId varchar(10) = NULL,
+    @cAppLocalAddType varchar(10) = NULL, @cAppLocalAddId varchar(10) = NULL, @cAppParaAddType varchar(10) = NULL,
+    @cAppParaAddId varchar(10) = NULL AS
+SET @CodeNo = ISNULL(@CodeNo, @ClientId)
+IF @qryType IN ('SELECT', '1')
+    SELECT * FROM tbl_mpvat_Form6 WHERE CodeNo = @CodeNo AND (@AssYear IS NULL OR AssYear = @AssYear) AND (@Srno IS NULL OR SrNo = @Srno)
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form6 WHERE CodeNo = @CodeNo AND SrNo = ISNULL(@Srno, 0))
+    BEGIN
+        SELECT @Srno = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@Srno, @UserID, @CodeNo, @AssYear, 63, 'tbl_mpvat_Form6', 'Form 6', GETDATE())
+        INSERT INTO tbl_mpvat_Form6 (CodeNo, PartyCode, AssYear, SrNo, UserId, CreationDate) VALUES (@CodeNo, @CodeNo, @AssYear, @Srno, @UserID, GETDATE())
+    END
+    UPDATE tbl_mpvat_Form6 SET cStatus = @cStatus, cAppName = @cAppName, cAppFatherName = @cAppFatherName, cNaturebuss = @cNaturebuss,
+        dDateBusiness = @dDateBusiness, dFirstSale = @dFirstSale, nTotalSale = @nTotalSale, dSaleLimit = @dSaleLimit,
+        dSaleCommDt = @dSaleCommDt, cTrading = @cTrading, cManufacturing = @cManufacturing, cMining = @cMining, cWork = @cWork,
+        cGoodSale = @cGoodSale, cPacking = @cPacking, cPlant = @cPlant, nCapital = @nCapital, nSource = @nSource,
+        cChallanNo = @cChallanNo, dChallanDt = @dChallanDt, cAuthName = @cAuthName, cAuthStatus = @cAuthStatus,
+        cSigName1 = @cSigName1, cSigFatherName1 = @cSigFatherName1, cSigName2 = @cSigName2, cSigFatherName2 = @cSigFatherName2,
+        MS1 = @MS1, MS2 = @MS2, TIN1 = @TIN1, TIN2 = @TIN2
+    WHERE CodeNo = @CodeNo AND SrNo = @Srno
+    IF @qryType = 'UPDATE'
+    BEGIN
+        UPDATE tbl_mpvat_Form6 SET AddrId1 = @AddrId1, AddrId2 = @AddrId2, AddrId3 = @AddrId3, AddrId4 = @AddrId4,
+            ocpyStatus1 = @ocpyStatus1, ocpyStatus2 = @ocpyStatus2, P19YN = @P19YN, P20Status = @P20Status, P21YN = @P21YN,
+            P22YN = @P22YN, RegNo1 = @RegNo1, RegNo2 = @RegNo2, RegOffName1 = @RegOffName1, RegOffName2 = @RegOffName2,
+            regdate1 = @RegDate1, regdate2 = @RegDate2, ACLang = @ACLang, Desg = @Desg, circle = @Circle, Age = @Age,
+            PassportNo = @PassportNo, DLNO = @DLNO, VoterIdNo = @VoterIdNo
+        WHERE CodeNo = @CodeNo AND SrNo = @Srno
+        SELECT @Srno
+    END
+END
 GO
--- Form 6 part I: the properties and other businesses of the proprietors.
+-- Form 6 part I: the properties and other businesses of the proprietors (RowIndex: the row's number in the form).
 CREATE TABLE tbl_MPVAT_IntOtherBuss (
     ClientId varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL,
     cName varchar(200) NULL, cAddress varchar(500) NULL, RegNo varchar(50) NULL, RegDate datetime NULL, RegAddr varchar(500) NULL,
     cTIN varchar(200) NULL
 )
 GO
--- @qryType 1: the form's rows.
-CREATE PROCEDURE usp_MPVAT_IntOtherBuss @qryType int, @ClientId varchar(20), @AssYear int, @SrNo int AS
-SELECT cName, cAddress, RegNo, RegDate, RegAddr, cTIN FROM tbl_MPVAT_IntOtherBuss
-WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
+-- @qryType 1: the form's rows, their number first (the grid's row id); 2 saves a grid row (a new one, @RowID empty, takes the
+-- next number) and answers its number; 3 deletes one.
+CREATE PROCEDURE usp_MPVAT_IntOtherBuss @qryType int, @ClientId varchar(20), @AssYear int, @SrNo int, @RowID varchar(20) = NULL,
+    @Row_Index int = NULL, @cName varchar(200) = NULL, @cAddress varchar(500) = NULL, @cTIN varchar(200) = NULL,
+    @RegNo varchar(50) = NULL, @RegAddr varchar(500) = NULL, @RegDate datetime = NULL AS
+DECLARE @Row int
+SET @Row = CONVERT(int, NULLIF(@RowID, ''))
+IF @qryType = 1
+    SELECT RowIndex, cName, cAddress, RegNo, RegDate, RegAddr, cTIN FROM tbl_MPVAT_IntOtherBuss
+    WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
+ELSE IF @qryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_MPVAT_IntOtherBuss WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo AND RowIndex = @Row)
+    BEGIN
+        SELECT @Row = ISNULL(MAX(RowIndex), 0) + 1 FROM tbl_MPVAT_IntOtherBuss WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo
+        INSERT INTO tbl_MPVAT_IntOtherBuss (ClientId, AssYear, SrNo, RowIndex) VALUES (@ClientId, @AssYear, @SrNo, @Row)
+    END
+    UPDATE tbl_MPVAT_IntOtherBuss SET cName = @cName, cAddress = @cAddress, RegNo = @RegNo, RegDate = @RegDate, RegAddr = @RegAddr, cTIN = @cTIN
+    WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo AND RowIndex = @Row
+    SELECT @Row
+END
+ELSE IF @qryType = 3
+    DELETE FROM tbl_MPVAT_IntOtherBuss WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo AND RowIndex = @Row
 GO
 -- Form 6 part H: registrations and licences under other acts; Row_Index 0-3 are the form's four acts, more from 4.
 CREATE TABLE tbl_MPVAT_Reg_Licence (
@@ -5643,10 +5714,28 @@ CREATE TABLE tbl_MPVAT_Reg_Licence (
     Row_Index int NOT NULL, Name_Act varchar(200) NULL, RegDetail varchar(200) NULL, [Date] datetime NULL
 )
 GO
--- @qryType 1: the form's rows, Row_Id first (the print puts its own row id in place of the first column).
-CREATE PROCEDURE usp_MPVAT_Reg_Licence @qryType int, @ClientId varchar(20), @AssYear int, @SrNo int AS
-SELECT Row_Id, Name_Act, RegDetail, [Date], Row_Index FROM tbl_MPVAT_Reg_Licence
-WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY Row_Index
+-- @qryType 1: the form's rows, Row_Id and Row_Index first (the part's page and the print put their own row id in place of the
+-- first column, its grid starts at the third); 2 saves a grid row (a new one, @RowID empty, at the grid's row @Row_Index) and
+-- answers its Row_Id; 3 deletes one.
+CREATE PROCEDURE usp_MPVAT_Reg_Licence @qryType int, @ClientId varchar(20), @AssYear int, @SrNo int, @RowID varchar(20) = NULL,
+    @Row_Index int = NULL, @Name_Act varchar(200) = NULL, @RegDetail varchar(200) = NULL, @Date datetime = NULL AS
+DECLARE @Row int
+SET @Row = CONVERT(int, NULLIF(@RowID, ''))
+IF @qryType = 1
+    SELECT Row_Id, Row_Index, Name_Act, RegDetail, [Date] FROM tbl_MPVAT_Reg_Licence
+    WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY Row_Index
+ELSE IF @qryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_MPVAT_Reg_Licence WHERE Row_Id = @Row AND ClientId = @ClientId)
+    BEGIN
+        INSERT INTO tbl_MPVAT_Reg_Licence (ClientId, AssYear, SrNo, Row_Index) VALUES (@ClientId, @AssYear, @SrNo, @Row_Index)
+        SET @Row = SCOPE_IDENTITY()
+    END
+    UPDATE tbl_MPVAT_Reg_Licence SET Name_Act = @Name_Act, RegDetail = @RegDetail, [Date] = @Date WHERE Row_Id = @Row
+    SELECT @Row
+END
+ELSE IF @qryType = 3
+    DELETE FROM tbl_MPVAT_Reg_Licence WHERE Row_Id = @Row AND ClientId = @ClientId
 GO
 -- Form 6 part G: the bank accounts.
 CREATE TABLE tbl_mpvat_form6_PartG (
@@ -5654,10 +5743,30 @@ CREATE TABLE tbl_mpvat_form6_PartG (
     BankName varchar(200) NULL, Address varchar(500) NULL, ACType varchar(50) NULL, ACNO varchar(50) NULL, IsImport varchar(10) NULL
 )
 GO
--- @qryType 0: the grid's rows, then the rows as the print reads them.
-CREATE PROCEDURE usp_mpvat_form6_PartG @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int AS
-SELECT BankName, Address, ACType, ACNO FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
-SELECT * FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+-- @qryType 0: the grid's rows (RowID, the grid's row id, first), then the rows as the print reads them; 2 saves a grid row (a
+-- new one, @RowID empty, takes the next number); 3 deletes one.
+CREATE PROCEDURE usp_mpvat_form6_PartG @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int, @RowID varchar(20) = NULL,
+    @BankName varchar(200) = NULL, @Address varchar(500) = NULL, @ACType varchar(50) = NULL, @ACNO varchar(50) = NULL,
+    @IsImport varchar(10) = NULL AS
+DECLARE @Row int
+SET @Row = CONVERT(int, NULLIF(@RowID, ''))
+IF @qryType = 0
+BEGIN
+    SELECT RowID, BankName, Address, ACType, ACNO, IsImport FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+    SELECT * FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+END
+ELSE IF @qryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row)
+    BEGIN
+        SELECT @Row = ISNULL(MAX(RowID), 0) + 1 FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno
+        INSERT INTO tbl_mpvat_form6_PartG (PartyCode, AssYear, SrNo, RowID) VALUES (@PartyCode, @AssYear, @Srno, @Row)
+    END
+    UPDATE tbl_mpvat_form6_PartG SET BankName = @BankName, Address = @Address, ACType = @ACType, ACNO = @ACNO, IsImport = @IsImport
+    WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
+END
+ELSE IF @qryType = 3
+    DELETE FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
 GO
 -- Form 6 parts D-F: the places of business (D: within or outside the state).
 CREATE TABLE tbl_mpvat_Form06Addr (
@@ -5665,9 +5774,29 @@ CREATE TABLE tbl_mpvat_Form06Addr (
     isWithIn bit NULL, isOutSide bit NULL, isPartD bit NULL, isPartE bit NULL, isPartF bit NULL
 )
 GO
--- @qryType 0: the form's rows.
-CREATE PROCEDURE usp_mpvat_Form06Addr @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int AS
-SELECT * FROM tbl_mpvat_Form06Addr WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+-- @qryType 0: the form's rows (RowID, the grid's row id, first; the grid's last column, a number, the form's); 2 saves a grid
+-- row (a new one, @RowID empty, takes the next number); 3 deletes one.
+CREATE PROCEDURE usp_mpvat_Form06Addr @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int, @RowID varchar(20) = NULL,
+    @Address varchar(500) = NULL, @isWithIn bit = NULL, @isOutSide bit = NULL, @isPartD bit = NULL, @isPartE bit = NULL,
+    @isPartF bit = NULL AS
+DECLARE @Row int
+SET @Row = CONVERT(int, NULLIF(@RowID, ''))
+IF @qryType = 0
+    SELECT RowID, Address, isWithIn, isOutSide, isPartD, isPartE, isPartF, SrNo FROM tbl_mpvat_Form06Addr
+    WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowID
+ELSE IF @qryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form06Addr WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row)
+    BEGIN
+        SELECT @Row = ISNULL(MAX(RowID), 0) + 1 FROM tbl_mpvat_Form06Addr WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno
+        INSERT INTO tbl_mpvat_Form06Addr (PartyCode, AssYear, SrNo, RowID) VALUES (@PartyCode, @AssYear, @Srno, @Row)
+    END
+    UPDATE tbl_mpvat_Form06Addr SET Address = @Address, isWithIn = @isWithIn, isOutSide = @isOutSide, isPartD = @isPartD,
+        isPartE = @isPartE, isPartF = @isPartF
+    WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
+END
+ELSE IF @qryType = 3
+    DELETE FROM tbl_mpvat_Form06Addr WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
 GO
 -- Form 6 part B: a row per proprietor (RowNo: his number among the party's partners), with what the master lacks.
 CREATE TABLE tbl_mpvat_form6_PartB (
@@ -5676,9 +5805,39 @@ CREATE TABLE tbl_mpvat_form6_PartB (
     DLNO varchar(50) NULL, VoterIdNo varchar(50) NULL, NameWithAdd_Sign varchar(500) NULL
 )
 GO
--- @qryType 11: the saved rows.
-CREATE PROCEDURE usp_mpvat_form6_PartB @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int AS
-SELECT * FROM tbl_mpvat_form6_PartB WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowNo
+-- @qryType 11: the saved rows as the grid shows them (RowNo, its row id, first), then the party's partners of the year
+-- (tbl_Mst_Partner) with their address (PrAdd permanent, PrAdd1 local: the master holds one). 0: the partners, the saved
+-- rows, and the grid's rows: a row per partner, his saved row or his name. 2 saves a partner's row (@RowNo), 3 deletes one
+-- (@RowID).
+CREATE PROCEDURE usp_mpvat_form6_PartB @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int, @RowNo int = NULL,
+    @RowID varchar(20) = NULL, @Name varchar(200) = NULL, @Age varchar(10) = NULL, @LocalAddr varchar(500) = NULL,
+    @PrAddr varchar(500) = NULL, @PassportNo varchar(50) = NULL, @DLNO varchar(50) = NULL, @VoterIdNo varchar(50) = NULL,
+    @NameWithAdd_Sign varchar(500) = NULL AS
+IF @qryType IN (0, 11)
+BEGIN
+    IF @qryType = 0
+        SELECT SrNo AS RowNo, TName AS Name FROM tbl_Mst_Partner WHERE ClientId = @PartyCode AND AssYear = @AssYear ORDER BY SrNo
+    SELECT RowNo, Name, PrAddr, LocalAddr, Age, PassportNo, DLNO, VoterIdNo, NameWithAdd_Sign FROM tbl_mpvat_form6_PartB
+    WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowNo
+    IF @qryType = 11
+        SELECT SrNo AS RowNo, TName AS Name, PRAdd AS PrAdd, PRAdd AS PrAdd1 FROM tbl_Mst_Partner
+        WHERE ClientId = @PartyCode AND AssYear = @AssYear ORDER BY SrNo
+    ELSE
+        SELECT p.SrNo AS RowNo, ISNULL(b.Name, p.TName) AS Name, b.PrAddr, b.LocalAddr, b.Age, b.PassportNo, b.DLNO, b.VoterIdNo,
+            b.NameWithAdd_Sign
+        FROM tbl_Mst_Partner p LEFT JOIN tbl_mpvat_form6_PartB b ON b.PartyCode = p.ClientId AND b.AssYear = p.AssYear AND b.SrNo = @Srno AND b.RowNo = p.SrNo
+        WHERE p.ClientId = @PartyCode AND p.AssYear = @AssYear ORDER BY p.SrNo
+END
+ELSE IF @qryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_mpvat_form6_PartB WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowNo = @RowNo)
+        INSERT INTO tbl_mpvat_form6_PartB (PartyCode, AssYear, SrNo, RowNo) VALUES (@PartyCode, @AssYear, @Srno, @RowNo)
+    UPDATE tbl_mpvat_form6_PartB SET Name = @Name, Age = @Age, LocalAddr = @LocalAddr, PrAddr = @PrAddr, PassportNo = @PassportNo,
+        DLNO = @DLNO, VoterIdNo = @VoterIdNo, NameWithAdd_Sign = @NameWithAdd_Sign
+    WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowNo = @RowNo
+END
+ELSE IF @qryType = 3
+    DELETE FROM tbl_mpvat_form6_PartB WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowNo = CONVERT(int, NULLIF(@RowID, ''))
 GO
 -- Form 6 part E (a): the commodities traded in.
 CREATE TABLE tbl_mpvat_Form06Trading (
@@ -5686,11 +5845,30 @@ CREATE TABLE tbl_mpvat_Form06Trading (
     cmdty varchar(200) NULL, cmdtyCode varchar(50) NULL, indusCode varchar(50) NULL, RevPer varchar(20) NULL
 )
 GO
--- @qryType 1: the form's commodities; 4: the party's partners of the year (tbl_Mst_Partner) with their part B row.
-CREATE PROCEDURE usp_mpvat_Form06Trading @qryType int, @ClientId varchar(20), @AssYear int, @Srno int AS
+-- @qryType 1: the form's commodities, their number first (the grid's row id); 2 saves a grid row (a new one, @RowID empty,
+-- takes the next number) and answers its number; 3 deletes one; 4: the party's partners of the year (tbl_Mst_Partner) with
+-- their part B row.
+CREATE PROCEDURE usp_mpvat_Form06Trading @qryType int, @ClientId varchar(20), @AssYear int, @Srno int, @RowID varchar(20) = NULL,
+    @Row_Index int = NULL, @cmdty varchar(200) = NULL, @cmdtyCode varchar(50) = NULL, @indusCode varchar(50) = NULL,
+    @RevPer varchar(20) = NULL AS
+DECLARE @Row int
+SET @Row = CONVERT(int, NULLIF(@RowID, ''))
 IF @qryType = 1
-    SELECT cmdty, cmdtyCode, indusCode, RevPer FROM tbl_mpvat_Form06Trading
+    SELECT RowIndex, cmdty, cmdtyCode, indusCode, RevPer FROM tbl_mpvat_Form06Trading
     WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @Srno ORDER BY RowIndex
+ELSE IF @qryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form06Trading WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @Srno AND RowIndex = @Row)
+    BEGIN
+        SELECT @Row = ISNULL(MAX(RowIndex), 0) + 1 FROM tbl_mpvat_Form06Trading WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @Srno
+        INSERT INTO tbl_mpvat_Form06Trading (ClientId, AssYear, SrNo, RowIndex) VALUES (@ClientId, @AssYear, @Srno, @Row)
+    END
+    UPDATE tbl_mpvat_Form06Trading SET cmdty = @cmdty, cmdtyCode = @cmdtyCode, indusCode = @indusCode, RevPer = @RevPer
+    WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @Srno AND RowIndex = @Row
+    SELECT @Row
+END
+ELSE IF @qryType = 3
+    DELETE FROM tbl_mpvat_Form06Trading WHERE ClientId = @ClientId AND AssYear = @AssYear AND SrNo = @Srno AND RowIndex = @Row
 ELSE IF @qryType = 4
     SELECT p.TName AS PRnm, p.Designation AS PRdesign, b.Age, p.PRAdd AS pradd, p.PRAdd AS peradd, p.PRrt, p.TPan AS PRPAN,
         b.PassportNo, b.DLNO, b.VoterIdNo, b.NameWithAdd_Sign
