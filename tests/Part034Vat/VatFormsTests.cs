@@ -360,6 +360,25 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void MpForm6PartBListsEveryPartnerWithHisSavedRowOrTheMastersAddress()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_form6_PartB WHERE PartyCode = 'V034'; DELETE FROM tbl_Mst_Partner WHERE ClientId = 'V034'");
+            Open("Form 6", 7, "MPVAT");
+            // With no partners there is nothing to list: the part goes back to the form.
+            Get("/ITForms/MPVAT/Form6_PartB.aspx");
+            Assert.Contains("/itforms/mpvat/form06.aspx", Current.ToLower());
+
+            // Fewer saved rows than partners: every partner is listed, the saved row as saved, the others with the master's address.
+            Run("CalriMex", "INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, PRAdd) VALUES ('V034', 2, 2012, 1, 'ANIL MEHTA', 'ARERA COLONY'); " +
+                "INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, PRAdd) VALUES ('V034', 2, 2012, 2, 'SUNIL MEHTA', 'NEW MARKET'); " +
+                "INSERT INTO tbl_mpvat_form6_PartB (PartyCode, AssYear, SrNo, RowNo, Name, LocalAddr, PrAddr) VALUES ('V034', 2012, 7, 1, 'ANIL MEHTA', 'TT NAGAR', 'SHAHPURA')");
+            string grid = Get("/ITForms/MPVAT/Form6_PartB.aspx");
+            foreach (string s in new[] { "ANIL MEHTA", "TT NAGAR", "SHAHPURA", "SUNIL MEHTA", "NEW MARKET" })
+                Assert.Contains(s, grid);
+            Assert.DoesNotContain("ARERA COLONY", grid);
+        }
+
+        [Fact]
         public void FormVat58PrintsFromItsDataSet()
         {
             var ds = new DataSet();
