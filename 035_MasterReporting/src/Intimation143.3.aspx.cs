@@ -1663,7 +1663,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
 
     private void ProcessDoublezip(string Flnm, string zpname)
     {
-        using (var zip = Ionic.Zip.ZipFile.Read(System.IO.File.ReadAllBytes(Server.MapPath("~\\Intimation\\" + Flnm))))
+        using (var zip = Ionic.Zip.ZipFile.Read(new MemoryStream(System.IO.File.ReadAllBytes(Server.MapPath("~\\Intimation\\" + Flnm)))))
         {
             foreach (Ionic.Zip.ZipEntry Entry in zip)
             {

@@ -90,3 +90,17 @@ namespace CalriMex.Mine
         public int Size { get { return (int)Stream.Length; } }
     }
 }
+
+namespace CalriMex.Mine
+{
+    /// <summary>An address list read from a header's text (035's intimation page reads the copy list).</summary>
+    public class SharpMimeAddress
+    {
+        private readonly InternetAddressList addresses;
+
+        public SharpMimeAddress(string address)
+        {
+            InternetAddressList.TryParse(address ?? "", out addresses);
+        }
+    }
+}

@@ -1083,7 +1083,11 @@ GO
 -- on, the search page's numbering; @ActionFilter the action taken, -1 any; @FromDt..@Todt on the date @DateCol names,
 -- 1 imported, 2 intimation; the names from the common database CalriMex),
 -- OPENFILE one intimation, GetSetUp /
--- SaveSetUp the setup.
+-- SaveSetUp the setup. The CPC's mails read by Intimation143.aspx: GETCLIENT / GETCLIENTEML the parties of a PAN,
+-- GETFILESTATUS the acknowledgement of a return filed for the party and year ('2015-2016', the register's tax returns),
+-- insert the mail kept for a party, year and CPC reference (one row each: a second replaces it). The page's once-only
+-- updates of old intimations (tbl_tax_IntimationUpdateStatus, one row; a new database has none to do: done, the ITR-4S
+-- update 'B'): GetUPStatus reads them, UPMoveStatus / UPOldStatus* mark one done, GetAllFiles the year's kept files.
 CREATE TABLE tbl_tax_Intimation143 (
     RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL, AssYear int NOT NULL, CPCRefNo varchar(50) NULL, Itr varchar(100) NULL,
@@ -1097,11 +1101,20 @@ CREATE TABLE tbl_tax_IntimationSetup (
     diffAmttoArchive int NULL, DiffAmount int NULL, ItrvToArchive int NULL, ItrArchive int NULL, DemandDepToArchive int NULL
 )
 GO
+CREATE TABLE tbl_tax_IntimationUpdateStatus (
+    MoveIntimation varchar(1) NULL, OldIntimationUpdate varchar(1) NULL, ITR4S12Update varchar(1) NULL, ITR411Update varchar(1) NULL,
+    G2Update varchar(1) NULL, G5Update varchar(1) NULL, P1Update varchar(1) NULL, A113Update varchar(1) NULL,
+    A4413Update varchar(1) NULL, A213Update varchar(1) NULL
+)
+GO
+INSERT INTO tbl_tax_IntimationUpdateStatus VALUES ('Y', 'Y', 'B', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y', 'Y')
+GO
 CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @sortcol int = 1, @sortcol2 int = 1,
     @sMasterD varchar(100) = 'CalriMex', @Filter varchar(100) = NULL, @pageno int = 0, @SearchStr varchar(200) = NULL,
     @SearchStrCol int = 0, @ClientId varchar(20) = NULL, @CPCRefNo varchar(50) = NULL,
     @chk1 int = 0, @tamt int = NULL, @rdo int = 0, @rdo2 int = 0, @chk2 int = 0, @ActionFilter int = -1,
-    @FromDt datetime = NULL, @Todt datetime = NULL, @DateCol int = 1 AS
+    @FromDt datetime = NULL, @Todt datetime = NULL, @DateCol int = 1, @Isnew smallint = 0, @PAN varchar(10) = NULL,
+    @AYEAR varchar(20) = NULL, @IntData varbinary(max) = NULL, @Itr varchar(100) = NULL AS
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
@@ -1130,6 +1143,41 @@ BEGIN
     INSERT INTO tbl_tax_IntimationSetup (diffAmttoArchive, DiffAmount, ItrvToArchive, ItrArchive, DemandDepToArchive)
     VALUES (@chk1, @tamt, @rdo, @rdo2, @chk2)
 END
+ELSE IF @QryId IN ('GETCLIENT', 'GETCLIENTEML')
+    SELECT codeno, Paccno AS paccno, Birth AS birth FROM CalriMex..pmnam WHERE Paccno = @PAN ORDER BY codeno
+ELSE IF @QryId = 'GETFILESTATUS'
+    SELECT SNo FROM CalriMex..tblReturnFilingMaster WHERE CodeNo = @ClientId AND Yr = @AYEAR AND SoftwareId = 1
+ELSE IF @QryId = 'insert'
+BEGIN
+    DELETE FROM tbl_tax_Intimation143 WHERE ClientId = @ClientId AND AssYear = @Assyear AND ISNULL(CPCRefNo, '') = ISNULL(@CPCRefNo, '')
+    INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, Int143Data, ImpDate, PanNo)
+    SELECT @ClientId, @Assyear, @CPCRefNo, @Itr, @IntData, getdate(), (SELECT Paccno FROM CalriMex..pmnam WHERE codeno = @ClientId)
+END
+ELSE IF @QryId = 'GetUPStatus'
+    SELECT MoveIntimation, OldIntimationUpdate, ITR4S12Update, ITR411Update, G2Update, G5Update, P1Update, A113Update,
+        A4413Update, A213Update FROM tbl_tax_IntimationUpdateStatus
+ELSE IF @QryId = 'GetAllFiles'
+    SELECT ClientId AS ClientID, AssYear, FlName, Int143Data FROM tbl_tax_Intimation143 WHERE AssYear = @Assyear AND Int143Data IS NOT NULL
+ELSE IF @QryId = 'UPMoveStatus'
+    UPDATE tbl_tax_IntimationUpdateStatus SET MoveIntimation = 'Y'
+ELSE IF @QryId = 'UPOldStatus'
+    UPDATE tbl_tax_IntimationUpdateStatus SET OldIntimationUpdate = 'Y'
+ELSE IF @QryId = 'UPOldStatus4S'
+    UPDATE tbl_tax_IntimationUpdateStatus SET ITR4S12Update = 'B'
+ELSE IF @QryId = 'UPOldStatusP4'
+    UPDATE tbl_tax_IntimationUpdateStatus SET ITR411Update = 'Y'
+ELSE IF @QryId = 'UPOldStatusG2'
+    UPDATE tbl_tax_IntimationUpdateStatus SET G2Update = 'Y'
+ELSE IF @QryId = 'UPOldStatusG5'
+    UPDATE tbl_tax_IntimationUpdateStatus SET G5Update = 'Y'
+ELSE IF @QryId = 'UPOldStatusP1'
+    UPDATE tbl_tax_IntimationUpdateStatus SET P1Update = 'Y'
+ELSE IF @QryId = 'UPOldStatusA113'
+    UPDATE tbl_tax_IntimationUpdateStatus SET A113Update = 'Y'
+ELSE IF @QryId = 'UPOldStatusA213'
+    UPDATE tbl_tax_IntimationUpdateStatus SET A213Update = 'Y'
+ELSE IF @QryId = 'UPOldStatusA4413'
+    UPDATE tbl_tax_IntimationUpdateStatus SET A4413Update = 'Y'
 GO
 -- GST state codes (the first two characters of a GSTIN), read by the billing GSTR-1 workbook (017 Bill_excelFile) to name a
 -- party's state from its GSTIN.

@@ -1,0 +1,58 @@
+using System.Data.SqlClient;
+using System.IO;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The intimation page (~/Master/OfficeAssistance/Intimation143.aspx) reads the CPC's mails left in ~/Intimation on its
+    // refresh and lists what it kept.
+    public class IntimationMailTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public IntimationMailTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        void Exec(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            using (var cmd = new SqlCommand(sql, con))
+            {
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        string Refresh(string file, string subject)
+        {
+            string folder = Path.Combine(app.Host.Root, "Intimation");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, file), "From: CPC <intimations@cpc.example>\r\nTo: office@example.com\r\nSubject: " + subject +
+                "\r\nMIME-Version: 1.0\r\nContent-Type: text/html; charset=us-ascii\r\n\r\n<p>Our records show no return of income filed for the year.</p>\r\n");
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?RefreshFiles=1"));
+            return browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1"));
+        }
+
+        [Fact]
+        public void ComplianceMailIsKeptForThePartyOfItsPanAndListed()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('M143', 'Mira Mailed', 1, 'ABCPM1430K')");
+            string page = Refresh("compliance1.eml", "Compliance - Income Tax Return for Assessment Year 2015-16 - PAN: ABCPM1430K");
+            Assert.Contains("Mira Mailed", page);
+            Assert.Contains("<td>Compliance-eFiling of ITR</td><td>2015</td><td>COMPLIANCEM1432015</td>", page);
+            Assert.True(File.Exists(Path.Combine(app.Host.Root, "PData", "CompuTax", "2015", "M143", "compliance1.eml")));
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=2015&Sortcol=2&DDLItrTypes=&SearchStr=Mira&pageno=1"));
+            Assert.Contains("Mira Mailed", page);
+        }
+
+        [Fact]
+        public void ComplianceMailGoesToThePartyOfThePanWhoseReturnIsNotFiled()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('N001', 'Nita Filed', 1, 'ABCPN1430K'), ('N002', 'Nita Huf', 1, 'ABCPN1430K')");
+            Exec("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, SNo) VALUES ('N001', 1, '2016-2017', '123456789012345')");
+            string page = Refresh("compliance2.eml", "Compliance - Income Tax Return for Assessment Year 2016-17 - PAN: ABCPN1430K");
+            Assert.Contains("COMPLIANCEN0022016", page);
+            Assert.DoesNotContain("COMPLIANCEN0012016", page);
+        }
+    }
+}
