@@ -23,12 +23,12 @@ namespace Tests.Part035
             }
         }
 
-        string Refresh(string file, string subject)
+        string Refresh(string file, string subject, string body = "<p>Our records show no return of income filed for the year.</p>")
         {
             string folder = Path.Combine(app.Host.Root, "Intimation");
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, file), "From: CPC <intimations@cpc.example>\r\nTo: office@example.com\r\nSubject: " + subject +
-                "\r\nMIME-Version: 1.0\r\nContent-Type: text/html; charset=us-ascii\r\n\r\n<p>Our records show no return of income filed for the year.</p>\r\n");
+                "\r\nMIME-Version: 1.0\r\nContent-Type: text/html; charset=us-ascii\r\n\r\n" + body + "\r\n");
             browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?RefreshFiles=1"));
             return browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1"));
         }
@@ -53,6 +53,17 @@ namespace Tests.Part035
             string page = Refresh("compliance2.eml", "Compliance - Income Tax Return for Assessment Year 2016-17 - PAN: ABCPN1430K");
             Assert.Contains("COMPLIANCEN0022016", page);
             Assert.DoesNotContain("COMPLIANCEN0012016", page);
+        }
+
+        [Fact]
+        public void RefundMailIsKeptForTheReturnOfItsAcknowledgement()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('R143', 'Ravi Refund', 1, 'ABCPR1430K')");
+            Exec("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, SNo) VALUES ('R143', 1, '2017-2018', '987654321098765')");
+            string page = Refresh("refund1.eml", "Claim of Refund in your Income Tax Return for AY 2017-18",
+                "<p>Your return (Acknowledgement No. 987654321098765) claims a refund.</p>");
+            Assert.Contains("<td>Claim of Refund in your ITR</td><td>2017</td><td>987654321098765</td>", page);
+            Assert.True(File.Exists(Path.Combine(app.Host.Root, "PData", "CompuTax", "2017", "R143", "refund1.eml")));
         }
     }
 }

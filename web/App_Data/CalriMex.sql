@@ -5860,6 +5860,10 @@ GO
 CREATE PROCEDURE RemoveFilingEntry @autoReturnId int AS
 DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @autoReturnId
 GO
+-- The party and year of a return by its acknowledgement number (035's intimation page reads the CPC's mails that name it).
+CREATE PROCEDURE usp_ofs_GetClientInfoByAckno @Acknono varchar(50) AS
+SELECT CodeNo, Yr FROM tblReturnFilingMaster WHERE SNo = @Acknono
+GO
 -- 'CancelReviseReturn': the last revision of the period goes; @NewReturnNo is the number left.
 CREATE PROCEDURE uspReturnFiling @QryType varchar(30), @CodeNo varchar(20) = NULL, @Quarter int = 5, @FormNo varchar(10) = NULL,
     @Yr varchar(10) = NULL, @SoftwareId int = 0, @NewReturnNo int = 0 OUTPUT AS
