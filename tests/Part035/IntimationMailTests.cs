@@ -1,5 +1,8 @@
+using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.IO;
+using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests.Part035
@@ -64,6 +67,31 @@ namespace Tests.Part035
                 "<p>Your return (Acknowledgement No. 987654321098765) claims a refund.</p>");
             Assert.Contains("<td>Claim of Refund in your ITR</td><td>2017</td><td>987654321098765</td>", page);
             Assert.True(File.Exists(Path.Combine(app.Host.Root, "PData", "CompuTax", "2017", "R143", "refund1.eml")));
+        }
+
+        // The computation button leaves the page's search by session; the computation's return (FromTax=1) finds it again.
+        [Fact]
+        public void ComputationKeepsThePagesSearchForItsReturn()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('C143', 'Chetan Comp', 1, 'ABCPC1430K'), ('D143', 'Dev Other', 1, 'ABCPD1430K')");
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr) VALUES ('C143', 2019, 'CPC/1920/A1/5', 'ITR-1'), ('D143', 2019, 'CPC/1920/A1/6', 'ITR-1')");
+            var url = app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(browser.DownloadString(url), "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            post["TxtSearch"] = "C143";
+            post["RdoDate"] = "2";
+            post["HdnSelectedRow"] = "0";
+            post["BtnComputation"] = "Computation";
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, post);
+            browser.FollowRedirects = true;
+            Assert.Contains("/Tax/TaxHomeV2.aspx", browser.LastResponse.Headers["Location"]);
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?FromTax=1"));
+            Assert.Contains("value=\"C143\"", page);
+            Assert.Contains("value=\"2\" checked=\"checked\"", page);
+            Assert.Contains("Chetan Comp", page);
+            Assert.DoesNotContain("Dev Other", page);
         }
     }
 }

@@ -1179,6 +1179,30 @@ ELSE IF @QryId = 'UPOldStatusA213'
 ELSE IF @QryId = 'UPOldStatusA4413'
     UPDATE tbl_tax_IntimationUpdateStatus SET A4413Update = 'Y'
 GO
+-- 035 (issue 21). Where the intimation page (Intimation143.aspx) was left when it opened the tax computation, by session
+-- (usp_IntimationLastPageStatus Save; Select gives it back when the computation returns with FromTax=1).
+CREATE TABLE tbl_tax_IntimationLastPageStatus (
+    Sessionid varchar(100) NOT NULL, AssYear int NULL, SearchStr varchar(200) NULL, FirstSort int NULL, SecSort int NULL,
+    DateFilterCriteria int NULL, DateFrom varchar(30) NULL, DateTo varchar(30) NULL, ItrType varchar(100) NULL, Action int NULL,
+    PageIndex int NULL, ScrollAmt varchar(20) NULL, ScrollLeft varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_IntimationLastPageStatus @QryType varchar(10), @Sessionid varchar(100), @AssYear int = 0,
+    @SearchStr varchar(200) = NULL, @FirstSort int = 0, @SecSort int = 0, @DateFilterCriteria int = 1, @DateFrom varchar(30) = NULL,
+    @DateTo varchar(30) = NULL, @ItrType varchar(100) = NULL, @Action int = -1, @PageIndex int = 0, @ScrollAmt varchar(20) = NULL,
+    @ScrollLeft varchar(20) = NULL AS
+IF @QryType = 'Save'
+BEGIN
+    DELETE FROM tbl_tax_IntimationLastPageStatus WHERE Sessionid = @Sessionid
+    INSERT INTO tbl_tax_IntimationLastPageStatus (Sessionid, AssYear, SearchStr, FirstSort, SecSort, DateFilterCriteria, DateFrom,
+        DateTo, ItrType, Action, PageIndex, ScrollAmt, ScrollLeft)
+    VALUES (@Sessionid, @AssYear, @SearchStr, @FirstSort, @SecSort, @DateFilterCriteria, ISNULL(@DateFrom, ''), ISNULL(@DateTo, ''),
+        @ItrType, @Action, @PageIndex, @ScrollAmt, @ScrollLeft)
+END
+ELSE
+    SELECT AssYear, SearchStr, FirstSort, SecSort, DateFilterCriteria, DateFrom, DateTo, ItrType, Action, PageIndex, ScrollAmt, ScrollLeft
+    FROM tbl_tax_IntimationLastPageStatus WHERE Sessionid = @Sessionid
+GO
 -- GST state codes (the first two characters of a GSTIN), read by the billing GSTR-1 workbook (017 Bill_excelFile) to name a
 -- party's state from its GSTIN.
 CREATE TABLE tbl_gst_tmp_statemaster (
