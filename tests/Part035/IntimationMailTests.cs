@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net;
+using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -26,6 +28,16 @@ namespace Tests.Part035
             }
         }
 
+        // The page's own post-back fields (view state, event validation) with the given values.
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
         string Refresh(string file, string subject, string body = "<p>Our records show no return of income filed for the year.</p>")
         {
             string folder = Path.Combine(app.Host.Root, "Intimation");
@@ -46,6 +58,13 @@ namespace Tests.Part035
             Assert.True(File.Exists(Path.Combine(app.Host.Root, "PData", "CompuTax", "2015", "M143", "compliance1.eml")));
             page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=2015&Sortcol=2&DDLItrTypes=&SearchStr=Mira&pageno=1"));
             Assert.Contains("Mira Mailed", page);
+            // its row opens the mail kept
+            var url = app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+            page = browser.DownloadString(url);
+            string row = Regex.Match(page, "SelectRowClick\\((\\d+),this,[^>]*>\\s*<td>M143</td>").Groups[1].Value;
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "__EVENTTARGET", "GvDetail", "__EVENTARGUMENT", "Select$" + row)));
+            string kept = Regex.Match(page, "objCOUtil.OpenFile\\('([^']*)'").Groups[1].Value;
+            Assert.Contains("Our records show no return of income filed", Encoding.ASCII.GetString(Convert.FromBase64String(kept)));
         }
 
         [Fact]
@@ -76,15 +95,8 @@ namespace Tests.Part035
             Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('C143', 'Chetan Comp', 1, 'ABCPC1430K'), ('D143', 'Dev Other', 1, 'ABCPD1430K')");
             Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr) VALUES ('C143', 2019, 'CPC/1920/A1/5', 'ITR-1'), ('D143', 2019, 'CPC/1920/A1/6', 'ITR-1')");
             var url = app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
-            var post = new NameValueCollection();
-            foreach (Match m in Regex.Matches(browser.DownloadString(url), "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
-            post["TxtSearch"] = "C143";
-            post["RdoDate"] = "2";
-            post["HdnSelectedRow"] = "0";
-            post["BtnComputation"] = "Computation";
             browser.FollowRedirects = false;
-            browser.UploadValues(url, post);
+            browser.UploadValues(url, Form(browser.DownloadString(url), "TxtSearch", "C143", "RdoDate", "2", "HdnSelectedRow", "0", "BtnComputation", "Computation"));
             browser.FollowRedirects = true;
             Assert.Contains("/Tax/TaxHomeV2.aspx", browser.LastResponse.Headers["Location"]);
             string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?FromTax=1"));
