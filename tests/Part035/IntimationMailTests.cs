@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The intimation page (~/Master/OfficeAssistance/Intimation143.aspx) reads the CPC's mails left in ~/Intimation on its
+    // refresh and lists what it kept.
+    public class IntimationMailTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public IntimationMailTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        void Exec(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            using (var cmd = new SqlCommand(sql, con))
+            {
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        // The page's own post-back fields (view state, event validation) with the given values.
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Refresh(string file, string subject, string body = "<p>Our records show no return of income filed for the year.</p>")
+        {
+            string folder = Path.Combine(app.Host.Root, "Intimation");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, file), "From: CPC <intimations@cpc.example>\r\nTo: office@example.com\r\nSubject: " + subject +
+                "\r\nMIME-Version: 1.0\r\nContent-Type: text/html; charset=us-ascii\r\n\r\n" + body + "\r\n");
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?RefreshFiles=1"));
+            return browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1"));
+        }
+
+        [Fact]
+        public void ComplianceMailIsKeptForThePartyOfItsPanAndListed()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('M143', 'Mira Mailed', 1, 'ABCPM1430K')");
+            string page = Refresh("compliance1.eml", "Compliance - Income Tax Return for Assessment Year 2015-16 - PAN: ABCPM1430K");
+            Assert.Contains("Mira Mailed", page);
+            Assert.Contains("<td>Compliance-eFiling of ITR</td><td>2015</td><td>COMPLIANCEM1432015</td>", page);
+            Assert.True(File.Exists(Path.Combine(app.Host.Root, "PData", "CompuTax", "2015", "M143", "compliance1.eml")));
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/SearchIntimation.aspx?AssYear=2015&Sortcol=2&DDLItrTypes=&SearchStr=Mira&pageno=1"));
+            Assert.Contains("Mira Mailed", page);
+            // its row opens the mail kept
+            var url = app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+            page = browser.DownloadString(url);
+            string row = Regex.Match(page, "SelectRowClick\\((\\d+),this,[^>]*>\\s*<td>M143</td>").Groups[1].Value;
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "__EVENTTARGET", "GvDetail", "__EVENTARGUMENT", "Select$" + row)));
+            string kept = Regex.Match(page, "objCOUtil.OpenFile\\('([^']*)'").Groups[1].Value;
+            Assert.Contains("Our records show no return of income filed", Encoding.ASCII.GetString(Convert.FromBase64String(kept)));
+        }
+
+        [Fact]
+        public void ComplianceMailGoesToThePartyOfThePanWhoseReturnIsNotFiled()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('N001', 'Nita Filed', 1, 'ABCPN1430K'), ('N002', 'Nita Huf', 1, 'ABCPN1430K')");
+            Exec("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, SNo) VALUES ('N001', 1, '2016-2017', '123456789012345')");
+            string page = Refresh("compliance2.eml", "Compliance - Income Tax Return for Assessment Year 2016-17 - PAN: ABCPN1430K");
+            Assert.Contains("COMPLIANCEN0022016", page);
+            Assert.DoesNotContain("COMPLIANCEN0012016", page);
+        }
+
+        [Fact]
+        public void RefundMailIsKeptForTheReturnOfItsAcknowledgement()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('R143', 'Ravi Refund', 1, 'ABCPR1430K')");
+            Exec("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, SNo) VALUES ('R143', 1, '2017-2018', '987654321098765')");
+            string page = Refresh("refund1.eml", "Claim of Refund in your Income Tax Return for AY 2017-18",
+                "<p>Your return (Acknowledgement No. 987654321098765) claims a refund.</p>");
+            Assert.Contains("<td>Claim of Refund in your ITR</td><td>2017</td><td>987654321098765</td>", page);
+            Assert.True(File.Exists(Path.Combine(app.Host.Root, "PData", "CompuTax", "2017", "R143", "refund1.eml")));
+        }
+
+        // The computation button leaves the page's search by session; the computation's return (FromTax=1) finds it again.
+        [Fact]
+        public void ComputationKeepsThePagesSearchForItsReturn()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('C143', 'Chetan Comp', 1, 'ABCPC1430K'), ('D143', 'Dev Other', 1, 'ABCPD1430K')");
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr) VALUES ('C143', 2019, 'CPC/1920/A1/5', 'ITR-1'), ('D143', 2019, 'CPC/1920/A1/6', 'ITR-1')");
+            var url = app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(browser.DownloadString(url), "TxtSearch", "C143", "RdoDate", "2", "HdnSelectedRow", "0", "BtnComputation", "Computation"));
+            browser.FollowRedirects = true;
+            Assert.Contains("/Tax/TaxHomeV2.aspx", browser.LastResponse.Headers["Location"]);
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation143.aspx?FromTax=1"));
+            Assert.Contains("value=\"C143\"", page);
+            Assert.Contains("value=\"2\" checked=\"checked\"", page);
+            Assert.Contains("Chetan Comp", page);
+            Assert.DoesNotContain("Dev Other", page);
+        }
+    }
+}
