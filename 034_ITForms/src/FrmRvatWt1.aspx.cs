@@ -22,7 +22,7 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
     string AssYear = "", sCodeNo = "", sUserId = "198", PartyCode = "";
     string str = "";
     frontEndFunctions frn = new frontEndFunctions();
-    dataConnSQL dcn = new dataConnSQL(0, 0);
+    dataConnSQL dcn;
     int masterid, masterSrNo;
     DataSet dst;
     int SrNo;
@@ -42,6 +42,8 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
         // Only the first four characters of ITAssYear are kept, so the stored value must be at
         // least four characters long.
         AssYear = Session["ITAssYear"].ToString().Substring(0, 4);
+        // The form's rows are in the Rajasthan VAT database of the year, where its grids and its preview read them.
+        dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
         PartyCode = Session["ItPartyCode"].ToString();
         // A missing EditSrNo converts to zero. Zero falls back to ExitSrno, and if both are
         // missing the form opens empty as a new entry.
