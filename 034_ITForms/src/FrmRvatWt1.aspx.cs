@@ -161,7 +161,7 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt1 : System.Web.UI.Page
     {
         SaveData();
         Session.Remove("ExitSrno");
-        Response.Redirect("Default.aspx?softNo=6");
+        Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
     /// <summary>
     /// Each grid button saves first so the grid page finds Session["Masterid"] already set.

@@ -17,7 +17,7 @@ namespace Tests.Part034Vat
     // The VAT forms of 034 (Rajasthan, issue 19): an entry page loaded and saved through the dashboard's session, an
     // annexure grid saved cell by cell through its save endpoint, a form printed from its DataSet, and the dealer
     // lookups on the state's site, answered here by a saved page (setting RajTaxSite).
-    public class VatFormsTests : IClassFixture<WebAppFixture>
+    public partial class VatFormsTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
         readonly Browser browser;

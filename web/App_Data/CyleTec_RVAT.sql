@@ -184,12 +184,13 @@ END
 GO
 -- Form VAT WT-01, the works contractor's application for exemption fee (CyleTec_RVAT_WorkContract_FrmRvatWt1,
 -- ~/ITForms/RVAT/FrmRvatWt1.aspx, and ITForms_Rvat_Wt01, Wt01.aspx): one row per party and form number; the wording
--- choices are the indexes of the pages' lists, the addresses the ids of the party's addresses (pmadd).
+-- choices are the indexes of the pages' lists, the addresses the ids of the party's addresses (pmadd); VarWef is kept as
+-- the pages give it (FrmRvatWt1 as typed, Wt01.aspx as a date).
 CREATE TABLE tbl_rvt_W1 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
     Addressid varchar(10) NULL, AddressId2 varchar(10) NULL, DealerName varchar(200) NULL, vrn varchar(20) NULL,
-    ApplicantName varchar(200) NULL, Status1 varchar(100) NULL, Status2 varchar(100) NULL, VarWef datetime NULL,
+    ApplicantName varchar(200) NULL, Status1 varchar(100) NULL, Status2 varchar(100) NULL, VarWef varchar(50) NULL,
     PeriodForExemp varchar(100) NULL, NatureOfWorkContract varchar(500) NULL, NotiFiNo varchar(100) NULL, NotiFyDate datetime NULL,
     ExemptAmt decimal(18,2) NULL, ChallanNo varchar(50) NULL, BankName varchar(200) NULL, Treasury varchar(200) NULL,
     OptI_We int NULL, Circle varchar(200) NULL, OptI_We1 int NULL, OptI_We2 int NULL, OptI_We3 int NULL, OptI_We4 int NULL,
@@ -201,7 +202,7 @@ GO
 CREATE PROCEDURE usp_rvt_W1 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @AssYear varchar(10) = NULL,
     @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressId2 varchar(10) = NULL, @DealerName varchar(200) = NULL,
     @vrn varchar(20) = NULL, @ApplicantName varchar(200) = NULL, @Status1 varchar(100) = NULL, @Status2 varchar(100) = NULL,
-    @VarWef datetime = NULL, @PeriodForExemp varchar(100) = NULL, @NatureOfWorkContract varchar(500) = NULL, @NotiFiNo varchar(100) = NULL,
+    @VarWef varchar(50) = NULL, @PeriodForExemp varchar(100) = NULL, @NatureOfWorkContract varchar(500) = NULL, @NotiFiNo varchar(100) = NULL,
     @NotiFyDate datetime = NULL, @ExemptAmt decimal(18,2) = NULL, @ChallanNo varchar(50) = NULL, @BankName varchar(200) = NULL,
     @Treasury varchar(200) = NULL, @OptI_We int = NULL, @Circle varchar(200) = NULL, @OptI_We1 int = NULL, @OptI_We2 int = NULL,
     @OptI_We3 int = NULL, @OptI_We4 int = NULL, @DateOfChallan datetime = NULL AS
