@@ -12,11 +12,11 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_IWe" runat="server" OnSelectedIndexChanged="RdoOpt_IWe_SelectedIndexChanged" AutoPostBack="true" />
-<asp:RadioButtonList ID="RdoOpt_IWe1" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_IWe2" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_IWe3" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_IWe4" runat="server" />
+<asp:RadioButtonList ID="RdoOpt_IWe" runat="server" OnSelectedIndexChanged="RdoOpt_IWe_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_IWe1" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_IWe2" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_IWe3" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_IWe4" runat="server"><asp:ListItem Value="0">my</asp:ListItem><asp:ListItem Value="1">our</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxtBankName" runat="server" />
 <asp:TextBox ID="TxtChallanNo" runat="server" />
 <asp:TextBox ID="TxtDTVarDate" runat="server" />
