@@ -9,7 +9,7 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt2 : System.Web.UI.Page
   private string PartyCode = "";
 
   frontEndFunctions frn = new frontEndFunctions();
-  dataConnSQL dcn = new dataConnSQL(0, 0);
+  dataConnSQL dcn;
   int SrNo = 1;
   private System.Data.DataSet dst;
 
@@ -21,6 +21,8 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt2 : System.Web.UI.Page
         sCodeNo = Session["ClientId"].ToString();        
         Session["useId"] = sUserId;
         AssYear = Session["ITAssYear"].ToString().Substring(0, 4);
+        // The form's rows are in the Rajasthan VAT database of the year, where its grids and its preview read them.
+        dcn = new dataConnSQL(61, Convert.ToInt32(AssYear));
 
         this.PartyCode = Session["ItPartyCode"].ToString();
         SrNo = Convert.ToInt32(Session["EditSrNo"]);
@@ -118,7 +120,7 @@ public partial class CyleTec_RVAT_WorkContract_FrmRvatWt2 : System.Web.UI.Page
     {
         SaveData();
 
-        Response.Redirect("Default.aspx?softNo=6");
+        Response.Redirect("~/ITForms/Default.aspx?softNo=6");
 
     }
 }

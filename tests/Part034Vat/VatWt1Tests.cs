@@ -28,21 +28,49 @@ namespace Tests.Part034Vat
 
             Run("CyleTec_RVAT", "INSERT INTO tbl_rvt_formWt1_Grid1 (ClientId, SrNo, MasterId, GridName, RowIndex, Name_Awarder, Tot_value) " +
                 "VALUES ('V034', 1, 1, 'Wt1_grid1', 0, 'PWD JAIPUR', 880000)");
+            string rtf = RvatPreview("FrmRvatWt1", "tbl_rvt_W1", 1);
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("WARD 3, AJMER", rtf);
+            Assert.Contains("ROAD BUILDING", rtf);
+            Assert.Contains("7500", rtf);
+            Assert.Contains("PWD JAIPUR", rtf);
+            Assert.Contains("880000", rtf);
+        }
+
+        // The Rajasthan dashboard (the user's VAT state 1, financial year 2012-13, VAT forms picked) previews a saved form.
+        string RvatPreview(string form, string table, int srNo)
+        {
             Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
                 "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 1 FROM tblUsers WHERE username = 'admin'");
             try
             {
                 string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
-                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "1", "HdnFormName", "FrmRvatWt1", "HdnTblName", "tbl_rvt_W1",
+                return Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", form, "HdnTblName", table,
                     "HdnSoft", "RVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
-                Assert.StartsWith("{\\rtf", rtf.TrimStart());
-                Assert.Contains("WARD 3, AJMER", rtf);
-                Assert.Contains("ROAD BUILDING", rtf);
-                Assert.Contains("7500", rtf);
-                Assert.Contains("PWD JAIPUR", rtf);
-                Assert.Contains("880000", rtf);
             }
             finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
+
+        // Form VAT WT-02 (FrmRvatWt2): saved on Exit, opened again, printed with its enclosures.
+        [Fact]
+        public void FormWt2SavesOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_W2 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_formWt2_Grid2 WHERE ClientId = 'V034'");
+            string page = Open("FrmRvatWt2", 0);
+            Assert.Contains("/itforms/rvat/frmrvatwt2.aspx", Current.ToLower());
+
+            Post(Current, page, "Button1", "Button1", "txtCircle", "WARD 5, KOTA", "TxtNotifiNo", "F.12(15)FD/2012", "RdoOpt_IWe", "0");
+            Assert.Contains("/itforms/default.aspx", Current.ToLower());
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_W2 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
+
+            page = Open("FrmRvatWt2", 1);
+            Assert.Contains("value=\"WARD 5, KOTA\"", page);
+            Assert.Contains("value=\"F.12(15)FD/2012\"", page);
+
+            Run("CyleTec_RVAT", "INSERT INTO tbl_rvt_formWt2_Grid2 (ClientId, SrNo, MasterId, GridName, RowIndex, Particulars) VALUES ('V034', 1, 1, 'Wt2_grid2', 0, 'TREASURY CHALLAN COPY')");
+            string rtf = RvatPreview("FrmRvatWt2", "tbl_rvt_W2", 1);
+            Assert.Contains("WARD 5, KOTA", rtf);
+            Assert.Contains("TREASURY CHALLAN COPY", rtf);
         }
     }
 }

@@ -275,3 +275,103 @@ IF @QryType = 1
 ELSE IF @QryType = 11
     SELECT * FROM tbl_rvt_formWt1_Grid2 WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
 GO
+-- Form VAT WT-02 (CyleTec_RVAT_WorkContract_FrmRvatWt2, ~/ITForms/RVAT/FrmRvatWt2.aspx, and ITForms_Rvat_Wt02, Wt02.aspx):
+-- as WT-01, with whether it was filed (Filed, read by FrmRvatWt2).
+CREATE TABLE tbl_rvt_W2 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AddressId2 varchar(10) NULL, DealerName varchar(200) NULL, vrn varchar(20) NULL,
+    ApplicantName varchar(200) NULL, Status1 varchar(100) NULL, Status2 varchar(100) NULL, VarWef varchar(50) NULL,
+    PeriodForExemp varchar(100) NULL, NatureOfWorkContract varchar(500) NULL, NotiFiNo varchar(100) NULL, NotiFyDate datetime NULL,
+    ExemptAmt decimal(18,2) NULL, ChallanNo varchar(50) NULL, BankName varchar(200) NULL, Treasury varchar(200) NULL,
+    OptI_We int NULL, Circle varchar(200) NULL, OptI_We1 int NULL, OptI_We2 int NULL, OptI_We3 int NULL, OptI_We4 int NULL,
+    DateOfChallan datetime NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise saves it (as usp_rvt_W1).
+CREATE PROCEDURE usp_rvt_W2 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressId2 varchar(10) = NULL, @DealerName varchar(200) = NULL,
+    @vrn varchar(20) = NULL, @ApplicantName varchar(200) = NULL, @Status1 varchar(100) = NULL, @Status2 varchar(100) = NULL,
+    @VarWef varchar(50) = NULL, @PeriodForExemp varchar(100) = NULL, @NatureOfWorkContract varchar(500) = NULL, @NotiFiNo varchar(100) = NULL,
+    @NotiFyDate datetime = NULL, @ExemptAmt decimal(18,2) = NULL, @ChallanNo varchar(50) = NULL, @BankName varchar(200) = NULL,
+    @Treasury varchar(200) = NULL, @OptI_We int = NULL, @Circle varchar(200) = NULL, @OptI_We1 int = NULL, @OptI_We2 int = NULL,
+    @OptI_We3 int = NULL, @OptI_We4 int = NULL, @DateOfChallan datetime = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_W2 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_W2 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_W2 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_W2 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        INSERT INTO tbl_rvt_W2 (ClientId, SrNo) VALUES (@CLIENTID, @SrNo)
+    UPDATE tbl_rvt_W2 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, AddressId2 = @AddressId2,
+        DealerName = @DealerName, vrn = @vrn, ApplicantName = @ApplicantName, Status1 = @Status1, Status2 = @Status2, VarWef = @VarWef,
+        PeriodForExemp = @PeriodForExemp, NatureOfWorkContract = @NatureOfWorkContract, NotiFiNo = @NotiFiNo, NotiFyDate = @NotiFyDate,
+        ExemptAmt = @ExemptAmt, ChallanNo = @ChallanNo, BankName = @BankName, Treasury = @Treasury, OptI_We = @OptI_We, Circle = @Circle,
+        OptI_We1 = @OptI_We1, OptI_We2 = @OptI_We2, OptI_We3 = @OptI_We3, OptI_We4 = @OptI_We4, DateOfChallan = @DateOfChallan
+    WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- WT-02's works contracts (grid Wt2_grid1, saved through ~/ITForms/RVAT/FormVATWt2_save.aspx): as WT-01's.
+CREATE TABLE tbl_rvt_formWt2_Grid1 (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Name_Awarder varchar(200) NULL, Add_Awarder varchar(500) NULL, Desc_Contractor varchar(500) NULL, Date_Contract datetime NULL,
+    Period_Contract varchar(100) NULL, Tot_value decimal(18,2) NULL, Place_Execution varchar(200) NULL, Rate varchar(500) NULL,
+    Exemption_fee decimal(18,2) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNo (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_formWt2_Grid1 @QryType int, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Name_Awarder varchar(200) = NULL,
+    @Add_Awarder varchar(500) = NULL, @Desc_Contractor varchar(500) = NULL, @Date_Contract datetime = NULL,
+    @Period_Contract varchar(100) = NULL, @Tot_value decimal(18,2) = NULL, @Place_Execution varchar(200) = NULL, @Rate varchar(500) = NULL,
+    @Exemption_fee decimal(18,2) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_formWt2_Grid1 WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_formWt2_Grid1 WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_formWt2_Grid1 (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Awarder, Add_Awarder, Desc_Contractor,
+        Date_Contract, Period_Contract, Tot_value, Place_Execution, Rate, Exemption_fee)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @Name_Awarder, @Add_Awarder, @Desc_Contractor,
+        @Date_Contract, @Period_Contract, @Tot_value, @Place_Execution, @Rate, @Exemption_fee)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_formWt2_Grid1 SET RowIndex = @RowIndex, Name_Awarder = @Name_Awarder, Add_Awarder = @Add_Awarder,
+        Desc_Contractor = @Desc_Contractor, Date_Contract = @Date_Contract, Period_Contract = @Period_Contract, Tot_value = @Tot_value,
+        Place_Execution = @Place_Execution, Rate = @Rate, Exemption_fee = @Exemption_fee WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_formWt2_Grid1 WHERE Id = @RowId AND ClientId = @ClientId
+GO
+-- WT-02's enclosures (grid Wt2_grid2, saved through ~/ITForms/RVAT/FormVATWt2_grid2_save.aspx).
+CREATE TABLE tbl_rvt_formWt2_Grid2 (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Particulars varchar(500) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNo (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_formWt2_Grid2 @QryType int, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Particulars varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_formWt2_Grid2 WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_formWt2_Grid2 WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_formWt2_Grid2 (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Particulars)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @Particulars)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_formWt2_Grid2 SET RowIndex = @RowIndex, Particulars = @Particulars WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_formWt2_Grid2 WHERE Id = @RowId AND ClientId = @ClientId
+GO
