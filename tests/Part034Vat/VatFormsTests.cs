@@ -169,6 +169,76 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void UpFormVIISavesOnExitWithItsGoodsAndPersonsAndPrintsThem()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'V034'; " +
+                "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'V034'");
+            string page = Open("UPVAT_Form7", 0, "UPVAT");
+            Assert.Contains("/itforms/upvat/upvat_form7.aspx", Current.ToLower());
+
+            Post(Current, page, "btnExit", "btnExit", "txtTo", "REGISTERING AUTHORITY, VARANASI", "txtRcNo", "R-2290", "txt_dat_cum_bus", "02-Apr-2012",
+                "ddl_StatusCode2", "Partner", "txtName", "GOPAL DAS");
+            Assert.Equal("R-2290", Scalar("CyleTec_UPVAT", "SELECT Rcno FROM tbl_upvat_AppRegistration WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
+
+            page = Open("UPVAT_Form7", 1, "UPVAT");
+            Assert.Contains("value=\"REGISTERING AUTHORITY, VARANASI\"", page);
+            Assert.Contains("value=\"02-Apr-2012\"", page);
+            Assert.Contains("value=\"GOPAL DAS\"", page);
+            Assert.Contains("selected=\"selected\" value=\"Partner\"", page);
+
+            // The goods' grid saves a row at a time.
+            Get("/ITForms/UPVAT/Form7_annexARowAjex.aspx?ToDo=4&RowId=1&comm=5701&commName=CARPETS&isExporter=true&Other=WEAVING");
+            Assert.Equal("CARPETS", Scalar("CyleTec_UPVAT", "SELECT commodityName FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'V034' AND SrNo = 1 AND rowid = 1"));
+
+            // Annexure A: a person added through its grid's endpoint, one cell of the row changed through the cell endpoint.
+            string added = Get("/ITForms/UPVAT/A_save.aspx?ActionType=UPDATE&RowId=&RowIndex=0&ColIndex=1&ColId=Pname&CellText=SITA%20DEVI&fname=RAM%20DAS" +
+                "&PresentAdd=LANKA&PermanantAdd=SARNATH&Age=40&Nature=PARTNER&FatherHusband=Husband");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Assert.Equal("1~true~~", Get("/ITForms/UPVAT/AnnexAsave.aspx?ActionType=UPDATE&RowId=" + added.Split('~')[0] + "&RowIndex=0&ColId=Age&CellText=41"));
+            string annexure = Get("/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
+            Assert.Contains("SITA DEVI", annexure);
+            Assert.Contains("41", annexure);
+
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 2 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "1", "HdnFormName", "Form VII", "HdnTblName", "tbl_upvat_AppRegistration",
+                    "HdnSoft", "UPVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.Contains("REGISTERING AUTHORITY, VARANASI", rtf);
+                Assert.Contains("R-2290", rtf);
+                Assert.Contains("CARPETS", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
+
+        [Fact]
+        public void CstaSignatoryGridSavesItsRowsThroughItsEndpoint()
+        {
+            Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'V034'");
+            // MP Form C.S.T.-A: its signatories' button saves the form and opens their grid, which starts with the party's signatory.
+            string page = Open("Form_CST-A", 0, "MPVAT");
+            Assert.Contains("/itforms/mpvat/form_cst-a.aspx", Current.ToLower());
+            Assert.Contains("RAMESH GUPTA", Post(Current, page, "Button3", "Button3", "txtTo", "COMMERCIAL TAX OFFICER, INDORE"));
+            Assert.Contains("/itforms/mpvat/formvatcsta_signatory.aspx", Current.ToLower());
+
+            const string grid = "/ITForms/MPVAT/FormVATCSTA_Signatory_save.aspx?ActionType=UPDATE&RowIndex=1&ColIndex=1&ColId=Name_Authorize&CellText=KAMAL%20JAIN" +
+                "&Age=44&Extent_Interest=PARTNER&Permanent_Add=INDORE";
+            string added = Get(grid + "&RowId=&FName=SURESH");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            string id = added.Split('~')[0];
+            Get(grid + "&RowId=" + id + "&FName=SURESH%20JAIN");
+            Assert.Equal("SURESH JAIN", Scalar("CyleTec_MPVAT", "SELECT FName FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = 'V034' AND SrNo = 1 AND RowId = " + id));
+            string rows = Get("/ITForms/MPVAT/FormVATCSTA_Signatory.aspx");
+            Assert.Contains("RAMESH GUPTA", rows);
+            Assert.Contains("SURESH JAIN", rows);
+
+            Get("/ITForms/MPVAT/FormVATCSTA_Signatory_save.aspx?ActionType=DELETE&RowIndex=1&RowId=" + id);
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_MPVAT", "SELECT COUNT(*) FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = 'V034'")));
+        }
+
+        [Fact]
         public void MpForm1SavesOnExitAndOpensWithTheSavedValues()
         {
             Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'");

@@ -122,7 +122,7 @@ namespace Tests.Part034Vat
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'V034'; " +
                 "DELETE FROM tbl_upvat_BankDetail WHERE CodeNo = 'V034'; " +
                 "INSERT INTO tbl_upvat_AppRegistration (CodeNo, AssYear, SrNo, RegiTo, dCommDate) VALUES ('V034', 2012, 9, 'REGISTERING AUTHORITY, VARANASI', '2012-04-02'); " +
-                "INSERT INTO tbl_upvat_AppRegistration_Commodity (CodeNo, SrNo, RowIndex, cCommodity, cCommCode) VALUES ('V034', 9, 1, 'CARPETS', '5701'); " +
+                "INSERT INTO tbl_upvat_AppRegistration_Commodity (CodeNo, SrNo, rowid, commodityName, commcode) VALUES ('V034', 9, 1, 'CARPETS', '5701'); " +
                 "INSERT INTO tbl_upvat_BankDetail (CodeNo, AssYear, SrNo, RowIndex, BankName) VALUES ('V034', 2012, 9, 1, 'GANGA GRAMIN BANK')");
             rtf = Preview(2, "tbl_upvat_AppRegistration", "Form VII", 9, "UPVAT");
             Assert.Contains("FORM - VII", rtf);

@@ -3408,7 +3408,7 @@ IF @QryType = 'SelectClientAddressAll'
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
 ELSE
     SELECT p.codeno AS CodeNo, p.name AS Name, p.BusinessNm AS businessnm, p.VRN AS vrn, p.CSTNO AS cstno, p.NameRt AS namert,
-        p.FNameRt AS fnamert, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign, ISNULL(p.BPrefix, '') AS bprefix,
+        p.FNameRt AS fnamert, p.fName AS fname, p.HNAME AS hname, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign, ISNULL(p.BPrefix, '') AS bprefix,
         a.flatno, a.bunm, a.hno, a.street, a.area, a.district, a.city, a.taluka, a.postoffice, a.PIN AS pin, a.state,
         a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1, a.Mobile AS mobile, a.id AS addressid
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.addresstype = @ClntAddTyp

@@ -177,9 +177,23 @@ CREATE TABLE tbl_mpvat_MastCSTADetail (
     RegistrationNo varchar(100) NULL
 )
 GO
--- @QryType 11: the rows of the form @SrNO.
-CREATE PROCEDURE usp_mpvat_MastCSTADetail @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL AS
-IF @QryType = 11
+-- @QryType 1: the grid's rows of the form's master id; 2: adds a row (answers its id); 3: changes a row; 4: deletes a row;
+-- 11: the rows of the form @SrNO.
+CREATE PROCEDURE usp_mpvat_MastCSTADetail @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL, @UserId varchar(20) = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @RegistrationNo varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_mpvat_MastCSTADetail WHERE ClientId = @CLIENTID AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_mpvat_MastCSTADetail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, RegistrationNo)
+    VALUES (@CLIENTID, @UserId, @SrNO, @MasterId, @GridName, @RowIndex, @RegistrationNo)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_mpvat_MastCSTADetail SET RowIndex = @RowIndex, RegistrationNo = @RegistrationNo WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_mpvat_MastCSTADetail WHERE RowId = @RowId
+ELSE IF @QryType = 11
     SELECT * FROM tbl_mpvat_MastCSTADetail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
 -- Form C.S.T.-A's persons authorised to sign (grid CSTA_Signatory).
@@ -198,8 +212,25 @@ CREATE TABLE tbl_mpvat_MastCSTA_Signatory (
     Permanent_Add varchar(500) NULL
 )
 GO
--- @QryType 11: the rows of the form @SrNO.
-CREATE PROCEDURE usp_mpvat_MastCSTA_Signatory @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL AS
-IF @QryType = 11
+-- @QryType 1: the grid's rows of the form's master id (its columns from the eighth on in the grid's order); 2: adds a row
+-- (answers its id); 3: changes a row; 4: deletes a row; 11: the rows of the form @SrNO.
+CREATE PROCEDURE usp_mpvat_MastCSTA_Signatory @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL, @UserId varchar(20) = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @Name_Authorize varchar(200) = NULL,
+    @FName varchar(200) = NULL, @Age varchar(10) = NULL, @Extent_Interest varchar(100) = NULL, @Permanent_Add varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT RowId, ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Permanent_Add, Age, Extent_Interest
+    FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_mpvat_MastCSTA_Signatory (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Age, Extent_Interest, Permanent_Add)
+    VALUES (@CLIENTID, @UserId, @SrNO, @MasterId, @GridName, @RowIndex, @Name_Authorize, @FName, @Age, @Extent_Interest, @Permanent_Add)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_mpvat_MastCSTA_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
+        Extent_Interest = @Extent_Interest, Permanent_Add = @Permanent_Add WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_mpvat_MastCSTA_Signatory WHERE RowId = @RowId
+ELSE IF @QryType = 11
     SELECT * FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO

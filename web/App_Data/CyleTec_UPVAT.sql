@@ -342,9 +342,23 @@ CREATE TABLE tbl_upvat_MastCSTADetail (
     RegistrationNo varchar(100) NULL
 )
 GO
--- @QryType 11: the rows of the form @SrNO.
-CREATE PROCEDURE usp_upvat_MastCSTADetail @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL AS
-IF @QryType = 11
+-- @QryType 1: the grid's rows of the form's master id; 2: adds a row (answers its id); 3: changes a row; 4: deletes a row;
+-- 11: the rows of the form @SrNO.
+CREATE PROCEDURE usp_upvat_MastCSTADetail @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL, @UserId varchar(20) = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @RegistrationNo varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_upvat_MastCSTADetail WHERE ClientId = @CLIENTID AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_upvat_MastCSTADetail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, RegistrationNo)
+    VALUES (@CLIENTID, @UserId, @SrNO, @MasterId, @GridName, @RowIndex, @RegistrationNo)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_upvat_MastCSTADetail SET RowIndex = @RowIndex, RegistrationNo = @RegistrationNo WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_upvat_MastCSTADetail WHERE RowId = @RowId
+ELSE IF @QryType = 11
     SELECT * FROM tbl_upvat_MastCSTADetail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
 -- Form C.S.T.-A's persons authorised to sign (grid CSTA_Signatory).
@@ -363,31 +377,159 @@ CREATE TABLE tbl_upvat_MastCSTA_Signatory (
     Permanent_Add varchar(500) NULL
 )
 GO
--- @QryType 11: the rows of the form @SrNO.
-CREATE PROCEDURE usp_upvat_MastCSTA_Signatory @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL AS
-IF @QryType = 11
+-- @QryType 1: the grid's rows of the form's master id (its columns from the eighth on in the grid's order); 2: adds a row
+-- (answers its id); 3: changes a row; 4: deletes a row; 11: the rows of the form @SrNO.
+CREATE PROCEDURE usp_upvat_MastCSTA_Signatory @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL, @UserId varchar(20) = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @Name_Authorize varchar(200) = NULL,
+    @FName varchar(200) = NULL, @Age varchar(10) = NULL, @Extent_Interest varchar(100) = NULL, @Permanent_Add varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT RowId, ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Permanent_Add, Age, Extent_Interest
+    FROM tbl_upvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_upvat_MastCSTA_Signatory (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Age, Extent_Interest, Permanent_Add)
+    VALUES (@CLIENTID, @UserId, @SrNO, @MasterId, @GridName, @RowIndex, @Name_Authorize, @FName, @Age, @Extent_Interest, @Permanent_Add)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_upvat_MastCSTA_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
+        Extent_Interest = @Extent_Interest, Permanent_Add = @Permanent_Add WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_upvat_MastCSTA_Signatory WHERE RowId = @RowId
+ELSE IF @QryType = 11
     SELECT * FROM tbl_upvat_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
 GO
 -- UP VAT Form VII, the application for registration (034 UPVAT_Form7 and its grids; its print Form_VII from the page's and
--- the dashboard's preview): one row per party, year and form number (Status: the signatory's). The grids' tables below hold their keys and what
--- their callers name so far.
+-- the dashboard's preview): one row per party, year and form number (Status: the signatory's; ChkParter: annexure A
+-- closed). The grids' tables below hold their keys and what their callers name so far.
 CREATE TABLE tbl_upvat_AppRegistration (
     CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RegiTo varchar(200) NULL,
     dCommDate datetime NULL, dPurDate datetime NULL, dSaleDate datetime NULL, dLateFeeDate datetime NULL, dRegFeeDate datetime NULL,
-    IstEnqDate datetime NULL, IIndEnqDate datetime NULL, BlankOption int NULL, BlankDateOption int NULL, Status varchar(50) NULL
+    IstEnqDate datetime NULL, IIndEnqDate datetime NULL, BlankOption int NULL, BlankDateOption int NULL, Status varchar(50) NULL,
+    PartyCode varchar(20) NULL, UserID varchar(20) NULL, ToName varchar(200) NULL, Rcno varchar(50) NULL, cName varchar(200) NULL,
+    cFname varchar(200) NULL, cAddress1 varchar(50) NULL, cAddress2 varchar(50) NULL, cStsCode varchar(20) NULL, cPpAddress varchar(50) NULL,
+    nPhone varchar(50) NULL, nMobile bigint NULL, cEmail varchar(100) NULL, nFax varchar(50) NULL, cAddOff varchar(50) NULL,
+    cConstBuss varchar(20) NULL, cRegType varchar(20) NULL, cNatureBuss varchar(200) NULL, nCommCode1 varchar(50) NULL,
+    nCommCode2 varchar(50) NULL, nCommCode3 varchar(50) NULL, nCommCode4 varchar(50) NULL, nCommCode5 varchar(50) NULL,
+    nCommCode6 varchar(50) NULL, nCommCode7 varchar(50) NULL, nCommCode8 varchar(50) NULL, nCommCode9 varchar(50) NULL,
+    nCommCode10 varchar(50) NULL, cAccMain varchar(20) NULL, cDescAcc1 varchar(200) NULL, cDescAcc2 varchar(200) NULL,
+    cDescAcc3 varchar(200) NULL, cDescAcc4 varchar(200) NULL, cDescAcc5 varchar(200) NULL, cDescAcc6 varchar(200) NULL,
+    cDescAcc7 varchar(200) NULL, cDescAcc8 varchar(200) NULL, cDescAcc9 varchar(200) NULL, cDescAcc10 varchar(200) NULL,
+    nTurnover decimal(18, 2) NULL, nLateFeeAmt decimal(18, 2) NULL, nLateFeeChallan varchar(50) NULL, cLateFeeBank varchar(200) NULL,
+    nRegFeeAmt decimal(18, 2) NULL, nRegFeeChallan varchar(50) NULL, cRegFeeBank varchar(200) NULL, cAct varchar(200) NULL,
+    cOtherAct varchar(200) NULL, cJobDone varchar(20) NULL, cJobOut varchar(20) NULL, Name varchar(200) NULL, Firm varchar(200) NULL,
+    FirmAdd varchar(500) NULL, TIN varchar(20) NULL, P21AiPur decimal(18, 2) NULL, P21AiSale decimal(18, 2) NULL,
+    P21AiiPur decimal(18, 2) NULL, P21AiiSale decimal(18, 2) NULL, IntroducerType int NULL, EBankId int NULL, EBankName varchar(200) NULL,
+    FatherHusband int NULL, locationId varchar(20) NULL, OfficeId varchar(20) NULL, ChkParter bit NULL
 )
 GO
--- The goods of the application: the name and its code.
+-- The goods of the application (grid grd1 of the page, a row saved at a time through Form7_annexARowAjex): the code,
+-- the name and the kinds of dealing.
 CREATE TABLE tbl_upvat_AppRegistration_Commodity (
-    CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL, cCommodity varchar(200) NULL, cCommCode varchar(50) NULL
+    CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, rowid int NOT NULL, commcode varchar(50) NULL, commodityName varchar(200) NULL,
+    isImporter bit NULL, isExporter bit NULL, isWS bit NULL, isRetailer bit NULL, isPC bit NULL, isSC bit NULL, isPofAPro bit NULL,
+    isProcessor bit NULL, isManu bit NULL, isWC bit NULL, isDistElecEnergy bit NULL, isLessor bit NULL, Other varchar(200) NULL
 )
 GO
--- @QryType 'SELECT': the form; 'SelectReportCommo', 'select_commodity': its goods (the print's second and third columns).
-CREATE PROCEDURE usp_upvat_AppRegistration @QryType varchar(30), @CodeNo varchar(20), @AssYear int = NULL, @SrNo int = NULL AS
+-- The lists of the page: the banks of e-payment, the department's locations and their offices.
+CREATE TABLE tbl_upvat_EBank (BankId int NOT NULL PRIMARY KEY, BankName varchar(200) NULL)
+GO
+CREATE TABLE tbl_upvat_Location (locationId int NOT NULL PRIMARY KEY, locationName varchar(200) NULL)
+GO
+CREATE TABLE tbl_upvat_Office (OfficeId int NOT NULL PRIMARY KEY, locationId int NULL, OfficeName varchar(200) NULL)
+GO
+-- @QryType 'SELECT': the form; 'SELECT11': the party's form of the year last numbered; 'Update': saves the form (a new
+-- number, the next of the party's year, when @SrNo is 0) and answers its number; 'select_commodity': its goods as the
+-- page's grid shows them; 'SelectReportCommo': as the print reads them (number, name, code); 'update_commodity': saves the
+-- goods' row @Rcno; 'SelectChkParter'/'UpdateChkParter': annexure A's flag; 'GetEBank', 'GetLocation', 'GetOffice': the lists.
+CREATE PROCEDURE usp_upvat_AppRegistration @QryType varchar(30), @CodeNo varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @ToName varchar(200) = NULL, @Rcno varchar(50) = NULL,
+    @cName varchar(200) = NULL, @cFname varchar(200) = NULL, @cAddress1 varchar(50) = NULL, @cAddress2 varchar(50) = NULL,
+    @cStsCode varchar(20) = NULL, @cPpAddress varchar(50) = NULL, @nPhone varchar(50) = NULL, @nMobile bigint = NULL,
+    @cEmail varchar(100) = NULL, @nFax varchar(50) = NULL, @cAddOff varchar(50) = NULL, @cConstBuss varchar(20) = NULL,
+    @cRegType varchar(20) = NULL, @dCommDate datetime = NULL, @cNatureBuss varchar(200) = NULL, @nCommCode1 varchar(50) = NULL,
+    @nCommCode2 varchar(50) = NULL, @nCommCode3 varchar(50) = NULL, @nCommCode4 varchar(50) = NULL, @nCommCode5 varchar(50) = NULL,
+    @nCommCode6 varchar(50) = NULL, @nCommCode7 varchar(50) = NULL, @nCommCode8 varchar(50) = NULL, @nCommCode9 varchar(50) = NULL,
+    @nCommCode10 varchar(50) = NULL, @cAccMain varchar(20) = NULL, @cDescAcc1 varchar(200) = NULL, @cDescAcc2 varchar(200) = NULL,
+    @cDescAcc3 varchar(200) = NULL, @cDescAcc4 varchar(200) = NULL, @cDescAcc5 varchar(200) = NULL, @cDescAcc6 varchar(200) = NULL,
+    @cDescAcc7 varchar(200) = NULL, @cDescAcc8 varchar(200) = NULL, @cDescAcc9 varchar(200) = NULL, @cDescAcc10 varchar(200) = NULL,
+    @nTurnover decimal(18, 2) = NULL, @dPurDate datetime = NULL, @dSaleDate datetime = NULL, @nLateFeeAmt decimal(18, 2) = NULL,
+    @nLateFeeChallan varchar(50) = NULL, @dLateFeeDate datetime = NULL, @cLateFeeBank varchar(200) = NULL,
+    @nRegFeeAmt decimal(18, 2) = NULL, @nRegFeeChallan varchar(50) = NULL, @dRegFeeDate datetime = NULL,
+    @cRegFeeBank varchar(200) = NULL, @cAct varchar(200) = NULL, @cOtherAct varchar(200) = NULL, @cJobDone varchar(20) = NULL,
+    @cJobOut varchar(20) = NULL, @Name varchar(200) = NULL, @Status varchar(50) = NULL, @Firm varchar(200) = NULL,
+    @FirmAdd varchar(500) = NULL, @TIN varchar(20) = NULL, @BlankOption int = NULL, @BlankDateOption int = NULL,
+    @P21AiPur decimal(18, 2) = NULL, @P21AiSale decimal(18, 2) = NULL, @P21AiiPur decimal(18, 2) = NULL,
+    @P21AiiSale decimal(18, 2) = NULL, @IntroducerType int = NULL, @IstEnqDate datetime = NULL, @IIndEnqDate datetime = NULL,
+    @EBankId int = NULL, @EBankName varchar(200) = NULL, @FatherHusband int = NULL, @locationId varchar(20) = NULL,
+    @OfficeId varchar(20) = NULL, @ChkParter bit = NULL, @nCommCode1Name varchar(200) = NULL, @isImporter bit = NULL,
+    @isExporter bit = NULL, @isWS bit = NULL, @isRetailer bit = NULL, @isPC bit = NULL, @isSC bit = NULL, @isPofAPro bit = NULL,
+    @isProcessor bit = NULL, @isManu bit = NULL, @isWC bit = NULL, @isDistElecEnergy bit = NULL, @isLessor bit = NULL,
+    @Other varchar(200) = NULL AS
 IF UPPER(@QryType) = 'SELECT'
     SELECT * FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
-ELSE IF UPPER(@QryType) IN ('SELECTREPORTCOMMO', 'SELECT_COMMODITY')
-    SELECT RowIndex, cCommodity, cCommCode FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = @CodeNo AND SrNo = @SrNo ORDER BY RowIndex
+ELSE IF UPPER(@QryType) = 'SELECT11'
+    SELECT TOP 1 * FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo DESC
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF ISNULL(@SrNo, 0) = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_AppRegistration (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_AppRegistration SET PartyCode = @PartyCode, UserID = @UserID, ToName = @ToName, Rcno = @Rcno, cName = @cName,
+        cFname = @cFname, cAddress1 = @cAddress1, cAddress2 = @cAddress2, cStsCode = @cStsCode, cPpAddress = @cPpAddress,
+        nPhone = @nPhone, nMobile = @nMobile, cEmail = @cEmail, nFax = @nFax, cAddOff = @cAddOff, cConstBuss = @cConstBuss,
+        cRegType = @cRegType, dCommDate = @dCommDate, cNatureBuss = @cNatureBuss, nCommCode1 = @nCommCode1, nCommCode2 = @nCommCode2,
+        nCommCode3 = @nCommCode3, nCommCode4 = @nCommCode4, nCommCode5 = @nCommCode5, nCommCode6 = @nCommCode6,
+        nCommCode7 = @nCommCode7, nCommCode8 = @nCommCode8, nCommCode9 = @nCommCode9, nCommCode10 = @nCommCode10,
+        cAccMain = @cAccMain, cDescAcc1 = @cDescAcc1, cDescAcc2 = @cDescAcc2, cDescAcc3 = @cDescAcc3, cDescAcc4 = @cDescAcc4,
+        cDescAcc5 = @cDescAcc5, cDescAcc6 = @cDescAcc6, cDescAcc7 = @cDescAcc7, cDescAcc8 = @cDescAcc8, cDescAcc9 = @cDescAcc9,
+        cDescAcc10 = @cDescAcc10, nTurnover = @nTurnover, dPurDate = @dPurDate, dSaleDate = @dSaleDate, nLateFeeAmt = @nLateFeeAmt,
+        nLateFeeChallan = @nLateFeeChallan, dLateFeeDate = @dLateFeeDate, cLateFeeBank = @cLateFeeBank, nRegFeeAmt = @nRegFeeAmt,
+        nRegFeeChallan = @nRegFeeChallan, dRegFeeDate = @dRegFeeDate, cRegFeeBank = @cRegFeeBank, cAct = @cAct,
+        cOtherAct = @cOtherAct, cJobDone = @cJobDone, cJobOut = @cJobOut, Name = @Name, Status = @Status, Firm = @Firm,
+        FirmAdd = @FirmAdd, TIN = @TIN, BlankOption = @BlankOption, BlankDateOption = @BlankDateOption, P21AiPur = @P21AiPur,
+        P21AiSale = @P21AiSale, P21AiiPur = @P21AiiPur, P21AiiSale = @P21AiiSale, IntroducerType = @IntroducerType,
+        IstEnqDate = @IstEnqDate, IIndEnqDate = @IIndEnqDate, EBankId = @EBankId, EBankName = @EBankName,
+        FatherHusband = @FatherHusband, locationId = @locationId, OfficeId = @OfficeId
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+    SELECT @SrNo AS SrNo
+END
+ELSE IF UPPER(@QryType) = 'SELECT_COMMODITY'
+    SELECT rowid, commcode, commodityName, isImporter, isExporter, isWS, isRetailer, isPC, isSC, isPofAPro, isProcessor, isManu,
+        isWC, isDistElecEnergy, isLessor, Other FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = @CodeNo AND SrNo = @SrNo ORDER BY rowid
+ELSE IF UPPER(@QryType) = 'SELECTREPORTCOMMO'
+    SELECT rowid, commodityName, commcode FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = @CodeNo AND SrNo = @SrNo ORDER BY rowid
+ELSE IF UPPER(@QryType) = 'UPDATE_COMMODITY'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = @CodeNo AND SrNo = @SrNo AND rowid = @Rcno)
+        INSERT INTO tbl_upvat_AppRegistration_Commodity (CodeNo, SrNo, rowid) VALUES (@CodeNo, @SrNo, @Rcno)
+    UPDATE tbl_upvat_AppRegistration_Commodity SET commcode = @nCommCode1, commodityName = @nCommCode1Name, isImporter = @isImporter,
+        isExporter = @isExporter, isWS = @isWS, isRetailer = @isRetailer, isPC = @isPC, isSC = @isSC, isPofAPro = @isPofAPro,
+        isProcessor = @isProcessor, isManu = @isManu, isWC = @isWC, isDistElecEnergy = @isDistElecEnergy, isLessor = @isLessor,
+        Other = @Other
+    WHERE CodeNo = @CodeNo AND SrNo = @SrNo AND rowid = @Rcno
+END
+ELSE IF UPPER(@QryType) = 'SELECTCHKPARTER'
+    SELECT ChkParter FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'UPDATECHKPARTER'
+    UPDATE tbl_upvat_AppRegistration SET ChkParter = @ChkParter WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'GETEBANK'
+    SELECT BankId, BankName FROM tbl_upvat_EBank ORDER BY BankName
+ELSE IF UPPER(@QryType) = 'GETLOCATION'
+    SELECT locationId, locationName FROM tbl_upvat_Location ORDER BY locationName
+ELSE IF UPPER(@QryType) = 'GETOFFICE'
+    SELECT OfficeId, OfficeName FROM tbl_upvat_Office WHERE locationId = @locationId ORDER BY OfficeName
+GO
+-- The goods of UP VAT's schedule (the lists of Form VII's goods: Cls_ITServe_GenFunc.FillUpCmdList, Form7_annexARowAjex).
+CREATE TABLE tbl_upvat_Commodity (ItemCode varchar(50) NOT NULL PRIMARY KEY, ItemName varchar(500) NULL, GroupCode varchar(20) NULL)
+GO
+-- @QryType 11: the goods (of the group @GroupCode, all when it is empty); 2: the goods of code @Commodity_Code.
+CREATE PROCEDURE usp_upvat_Commodity @QryType int, @GroupCode varchar(20) = NULL, @Commodity_Code varchar(50) = NULL AS
+IF @QryType = 11
+    SELECT ItemCode, ItemName FROM tbl_upvat_Commodity WHERE ISNULL(@GroupCode, '') = '' OR GroupCode = @GroupCode ORDER BY ItemName
+ELSE IF @QryType = 2
+    SELECT ItemCode, ItemName FROM tbl_upvat_Commodity WHERE ItemCode = @Commodity_Code
 GO
 -- Form VII's places of business.
 CREATE TABLE tbl_upvat_PrinciplePlaceBuss (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL)
@@ -419,17 +561,114 @@ CREATE PROCEDURE usp_UPVAT_form07_outstanding_Detail @QryType int, @ClientId var
 SELECT * FROM tbl_UPVAT_form07_outstanding_Detail WHERE ClientId = @ClientId AND AssYear = @AssYear AND SRNO = @SrNo ORDER BY RowIndex
 GO
 -- Form VII's annexures A (the persons), B, C1-C9 (Part: 1-9) and E.
-CREATE TABLE tbl_upvat_Form7_Annexure_A (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowID int NOT NULL)
+-- Annexure A (grid gridA of UPVAT_Form7_AnxA, from its eighth column on: the person, father or husband, his name, the
+-- addresses, age, interest, photo and thumb impression).
+CREATE TABLE tbl_upvat_Form7_Annexure_A (
+    RowID int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    RowIndex int NULL, UserID varchar(20) NULL, PartyCode varchar(20) NULL, Pname varchar(200) NULL, FatherHusband varchar(20) NULL,
+    fname varchar(200) NULL, PresentAdd varchar(500) NULL, PermanantAdd varchar(500) NULL, Age varchar(10) NULL,
+    Nature varchar(200) NULL, Dealer_Photo varchar(500) NULL, Dealer_Thumb varchar(500) NULL
+)
 GO
-CREATE PROCEDURE usp_upvat_Form7_Annexure_A @QryType int, @CodeNo varchar(20), @AssYear int, @SrNo int, @Status int = NULL AS
-SELECT * FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowID
+-- @QryType 1: the rows of a form; 2: adds a row (A_save: its cells, answers its id; AnnexAsave: the one cell @ColName,
+-- @Value); 3: changes a row (the same two ways); 4: deletes a row; 8: a row's photo or thumb impression (UploadPhotos).
+CREATE PROCEDURE usp_upvat_Form7_Annexure_A @QryType int, @CodeNo varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
+    @Status int = NULL, @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @RowID int = NULL, @RowIndex int = NULL,
+    @ColName varchar(50) = NULL, @Value varchar(500) = NULL, @Pname varchar(200) = NULL, @fname varchar(200) = NULL,
+    @PresentAdd varchar(500) = NULL, @PermanantAdd varchar(500) = NULL, @Age varchar(10) = NULL, @Nature varchar(200) = NULL,
+    @FatherHusband varchar(20) = NULL, @Dealer_Photo varchar(500) = NULL, @Dealer_Thumb varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT RowID, CodeNo, AssYear, SrNo, RowIndex, UserID, PartyCode, Pname, FatherHusband, fname, PresentAdd, PermanantAdd, Age,
+        Nature, Dealer_Photo, Dealer_Thumb
+    FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex, RowID
+ELSE IF @QryType = 2 AND @ColName IS NULL
+BEGIN
+    INSERT INTO tbl_upvat_Form7_Annexure_A (CodeNo, AssYear, SrNo, RowIndex, Pname, fname, PresentAdd, PermanantAdd, Age, Nature, FatherHusband)
+    VALUES (@CodeNo, @AssYear, @SrNo, @RowIndex, @Pname, @fname, @PresentAdd, @PermanantAdd, @Age, @Nature, @FatherHusband)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 2
+    INSERT INTO tbl_upvat_Form7_Annexure_A (CodeNo, AssYear, SrNo, UserID, PartyCode, Pname, FatherHusband, fname, PresentAdd,
+        PermanantAdd, Age, Nature)
+    VALUES (@CodeNo, @AssYear, @SrNo, @UserID, @PartyCode, CASE WHEN @ColName = 'Pname' THEN @Value END,
+        CASE WHEN @ColName = 'FatherHusband' THEN @Value END, CASE WHEN @ColName = 'fname' THEN @Value END,
+        CASE WHEN @ColName = 'PresentAdd' THEN @Value END, CASE WHEN @ColName = 'PermanantAdd' THEN @Value END,
+        CASE WHEN @ColName = 'Age' THEN @Value END, CASE WHEN @ColName = 'Nature' THEN @Value END)
+ELSE IF @QryType = 3 AND @ColName IS NULL
+    UPDATE tbl_upvat_Form7_Annexure_A SET RowIndex = @RowIndex, Pname = @Pname, fname = @fname, PresentAdd = @PresentAdd,
+        PermanantAdd = @PermanantAdd, Age = @Age, Nature = @Nature, FatherHusband = @FatherHusband WHERE RowID = @RowID
+ELSE IF @QryType = 3
+    UPDATE tbl_upvat_Form7_Annexure_A SET
+        Pname = CASE WHEN @ColName = 'Pname' THEN @Value ELSE Pname END,
+        FatherHusband = CASE WHEN @ColName = 'FatherHusband' THEN @Value ELSE FatherHusband END,
+        fname = CASE WHEN @ColName = 'fname' THEN @Value ELSE fname END,
+        PresentAdd = CASE WHEN @ColName = 'PresentAdd' THEN @Value ELSE PresentAdd END,
+        PermanantAdd = CASE WHEN @ColName = 'PermanantAdd' THEN @Value ELSE PermanantAdd END,
+        Age = CASE WHEN @ColName = 'Age' THEN @Value ELSE Age END,
+        Nature = CASE WHEN @ColName = 'Nature' THEN @Value ELSE Nature END
+    WHERE RowID = @RowID
+ELSE IF @QryType = 4
+    DELETE FROM tbl_upvat_Form7_Annexure_A WHERE RowID = @RowID
+ELSE IF @QryType = 8
+    UPDATE tbl_upvat_Form7_Annexure_A SET Dealer_Photo = ISNULL(@Dealer_Photo, Dealer_Photo), Dealer_Thumb = ISNULL(@Dealer_Thumb, Dealer_Thumb)
+    WHERE RowID = @RowID
 GO
 CREATE TABLE tbl_upvat_Form7_Annexure_B (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowID int NOT NULL)
 GO
 CREATE PROCEDURE usp_upvat_Form7_Annexure_B @QryType int, @CodeNo varchar(20), @AssYear int, @SrNo int, @iStatus int = NULL AS
 SELECT * FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowID
 GO
-CREATE TABLE tbl_upvat_FormVII_Annexure_C (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, Part int NOT NULL, RowIndex int NOT NULL)
+-- Annexure C, parts 1-9 (the grids of UPVAT_Form7_AnxC12/34/56/7/9, saved through ~/ITForms/UPVAT/SaveGrid.aspx with the
+-- part's table name tbl_upvat_FormVII_Annexure_C<n> as @TableName): a commodity code and its name (part 9: the goods, trade
+-- mark, I.S.I. mark and registration).
+CREATE TABLE tbl_upvat_FormVII_Annexure_C (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    Part int NOT NULL, RowIndex int NOT NULL, UserId int NULL, Code varchar(50) NULL, Name varchar(500) NULL,
+    Trade varchar(100) NULL, ISIMark varchar(100) NULL, Certificate varchar(100) NULL
+)
+GO
+-- @QryType 1 (none given): the part's rows as its grid shows them (the second column under the name the grid saves it by);
+-- 2: adds a row (answers its id); 3: changes the row @Id; 4: deletes it.
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_C1ToC8 @TableName varchar(50), @QryType int = 1, @CodeNo varchar(20) = NULL,
+    @PartyCode varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL, @UserId int = NULL, @GridRowIndex int = NULL, @Id int = NULL,
+    @Code varchar(50) = NULL, @GoodsName varchar(500) = NULL, @MaterialName varchar(500) = NULL, @Products varchar(500) = NULL,
+    @capitalGoods varchar(500) = NULL, @PackingMaterial varchar(500) = NULL, @Lubricants varchar(500) = NULL, @Stores varchar(500) = NULL,
+    @Manufactured varchar(500) = NULL, @Trade varchar(100) = NULL, @ISIMark varchar(100) = NULL, @Certificate varchar(100) = NULL AS
+DECLARE @Part int
+SET @Part = CAST(SUBSTRING(@TableName, LEN(@TableName), 1) AS int)
+IF @QryType = 1 AND @Part = 1
+    SELECT RowId, Code, Name AS GoodsName FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 1 ORDER BY RowIndex, RowId
+ELSE IF @QryType = 1 AND @Part = 2
+    SELECT RowId, Code, Name AS MaterialName FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 2 ORDER BY RowIndex, RowId
+ELSE IF @QryType = 1 AND @Part = 3
+    SELECT RowId, Code, Name AS Products FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 3 ORDER BY RowIndex, RowId
+ELSE IF @QryType = 1 AND @Part = 4
+    SELECT RowId, Code, Name AS capitalGoods FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 4 ORDER BY RowIndex, RowId
+ELSE IF @QryType = 1 AND @Part = 5
+    SELECT RowId, Code, Name AS PackingMaterial FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 5 ORDER BY RowIndex, RowId
+ELSE IF @QryType = 1 AND @Part = 6
+    SELECT RowId, Code, Name AS Lubricants FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 6 ORDER BY RowIndex, RowId
+ELSE IF @QryType = 1 AND @Part = 7
+    SELECT RowId, Code, Name AS Stores FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 7 ORDER BY RowIndex, RowId
+ELSE IF @QryType = 1
+    SELECT RowId, Code, Name AS Manufactured, Trade, ISIMark, Certificate FROM tbl_upvat_FormVII_Annexure_C
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = @Part ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_upvat_FormVII_Annexure_C (CodeNo, AssYear, SrNo, Part, RowIndex, UserId, Code, Name, Trade, ISIMark, Certificate)
+    VALUES (@PartyCode, @AssYear, @SrNo, @Part, @GridRowIndex, @UserId, @Code,
+        COALESCE(@GoodsName, @MaterialName, @Products, @capitalGoods, @PackingMaterial, @Lubricants, @Stores, @Manufactured), @Trade, @ISIMark, @Certificate)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+BEGIN
+    UPDATE tbl_upvat_FormVII_Annexure_C SET Code = @Code,
+        Name = COALESCE(@GoodsName, @MaterialName, @Products, @capitalGoods, @PackingMaterial, @Lubricants, @Stores, @Manufactured),
+        Trade = @Trade, ISIMark = @ISIMark, Certificate = @Certificate WHERE RowId = @Id
+    SELECT @Id
+END
+ELSE IF @QryType = 4
+    DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE RowId = @Id
 GO
 CREATE PROCEDURE usp_upvat_FormVII_Annexure_C1 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
 SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 1 ORDER BY RowIndex

@@ -38,7 +38,7 @@
 <asp:DropDownList ID="ddlAddress3" runat="server" />
 <select id="ddlBank" runat="server"></select>
 <asp:DropDownList ID="ddl_StatusCode1" runat="server" />
-<asp:DropDownList ID="ddl_StatusCode2" runat="server" />
+<asp:DropDownList ID="ddl_StatusCode2" runat="server"><asp:ListItem>Proprietor</asp:ListItem><asp:ListItem>Partner</asp:ListItem><asp:ListItem>Principal</asp:ListItem><asp:ListItem>Officer</asp:ListItem><asp:ListItem>Agent</asp:ListItem><asp:ListItem>Manager</asp:ListItem><asp:ListItem>Director</asp:ListItem><asp:ListItem>Secretary</asp:ListItem></asp:DropDownList>
 <cc1:co_grid ID="grd1" runat="server" />
 <asp:HiddenField ID="hdnFname" runat="server" />
 <asp:Label ID="lbl_head4" runat="server" />
