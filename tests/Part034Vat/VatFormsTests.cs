@@ -172,7 +172,7 @@ namespace Tests.Part034Vat
         public void UpFormVIISavesOnExitWithItsGoodsAndPersonsAndPrintsThem()
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'V034'; " +
-                "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'V034'");
+                "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = 'V034'");
             string page = Open("UPVAT_Form7", 0, "UPVAT");
             Assert.Contains("/itforms/upvat/upvat_form7.aspx", Current.ToLower());
 
@@ -198,6 +198,10 @@ namespace Tests.Part034Vat
             string annexure = Get("/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
             Assert.Contains("SITA DEVI", annexure);
             Assert.Contains("41", annexure);
+            // Annexure C, part 1, through the grids' endpoint (the part's table name in the grid's parameters).
+            Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/UPVAT/SaveGrid.aspx?ProcName=usp_upvat_FormVII_Annexure_C1ToC8&Fields=Code~GoodsName&DbType=STR~STR" +
+                "&ExtraFields=TableName&ExtraFieldType=STR&ExtraFieldValue=tbl_upvat_FormVII_Annexure_C1&ActionType=UPDATE&RowId=&RowIndex=0&ColId=GoodsName&cellText=DURRIES&Code=5702"));
+            Assert.Contains("DURRIES", Get("/ITForms/UPVAT/UPVAT_Form7_AnxC12.aspx"));
 
             Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
                 "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 2 FROM tblUsers WHERE username = 'admin'");

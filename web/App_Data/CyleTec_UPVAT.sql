@@ -556,9 +556,23 @@ CREATE TABLE tbl_UPVAT_form07_outstanding_Detail (
     UPOrdinance decimal(18, 2) NULL, Total decimal(18, 2) NULL
 )
 GO
--- @QryType 1: the form's rows.
-CREATE PROCEDURE usp_UPVAT_form07_outstanding_Detail @QryType int, @ClientId varchar(20), @AssYear int, @SrNo int AS
-SELECT * FROM tbl_UPVAT_form07_outstanding_Detail WHERE ClientId = @ClientId AND AssYear = @AssYear AND SRNO = @SrNo ORDER BY RowIndex
+-- @QryType 1: the form's rows; 2: adds a row (answers its id; UPVAT_Form7_Outstanding_Save); 3: changes a row; 4: deletes it.
+CREATE PROCEDURE usp_UPVAT_form07_outstanding_Detail @QryType int, @ClientId varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
+    @RowIndex int = NULL, @RowId int = NULL, @Name varchar(200) = NULL, @UPTTAct decimal(18, 2) = NULL, @CSTAct decimal(18, 2) = NULL,
+    @ETAct decimal(18, 2) = NULL, @UPOrdinance decimal(18, 2) = NULL, @Total decimal(18, 2) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_UPVAT_form07_outstanding_Detail WHERE ClientId = @ClientId AND AssYear = @AssYear AND SRNO = @SrNo ORDER BY RowIndex
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_UPVAT_form07_outstanding_Detail (ClientId, AssYear, SRNO, RowIndex, Name, UPTTAct, CSTAct, ETAct, UPOrdinance, Total)
+    VALUES (@ClientId, @AssYear, @SrNo, @RowIndex, @Name, @UPTTAct, @CSTAct, @ETAct, @UPOrdinance, @Total)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_UPVAT_form07_outstanding_Detail SET RowIndex = @RowIndex, Name = @Name, UPTTAct = @UPTTAct, CSTAct = @CSTAct,
+        ETAct = @ETAct, UPOrdinance = @UPOrdinance, Total = @Total WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_UPVAT_form07_outstanding_Detail WHERE RowId = @RowId
 GO
 -- Form VII's annexures A (the persons), B, C1-C9 (Part: 1-9) and E.
 -- Annexure A (grid gridA of UPVAT_Form7_AnxA, from its eighth column on: the person, father or husband, his name, the
@@ -613,10 +627,37 @@ ELSE IF @QryType = 8
     UPDATE tbl_upvat_Form7_Annexure_A SET Dealer_Photo = ISNULL(@Dealer_Photo, Dealer_Photo), Dealer_Thumb = ISNULL(@Dealer_Thumb, Dealer_Thumb)
     WHERE RowID = @RowID
 GO
-CREATE TABLE tbl_upvat_Form7_Annexure_B (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowID int NOT NULL)
+-- Annexure B (the persons authorised, saved a row at a time through B_save.ashx: name, father's or husband's name,
+-- addresses, whether a dealer, status; photo and signature through UploadPhotos).
+CREATE TABLE tbl_upvat_Form7_Annexure_B (
+    RowID int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    RowIndex int NULL, Pname varchar(200) NULL, FatherHusband varchar(20) NULL, fname varchar(200) NULL, PresentAdd varchar(500) NULL,
+    PermanantAdd varchar(500) NULL, RDealer varchar(100) NULL, Status varchar(100) NULL, Dealer_Photo varchar(500) NULL,
+    Dealer_Sign varchar(500) NULL
+)
 GO
-CREATE PROCEDURE usp_upvat_Form7_Annexure_B @QryType int, @CodeNo varchar(20), @AssYear int, @SrNo int, @iStatus int = NULL AS
-SELECT * FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowID
+-- @QryType 1: the rows of a form; 2: adds a row (answers its id); 3: changes a row; 4: deletes a row; 8: a row's photo or signature.
+CREATE PROCEDURE usp_upvat_Form7_Annexure_B @QryType int, @CodeNo varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
+    @iStatus int = NULL, @PartyCode varchar(20) = NULL, @RowID int = NULL, @RowIndex int = NULL, @Pname varchar(200) = NULL,
+    @fname varchar(200) = NULL, @PresentAdd varchar(500) = NULL, @PermanantAdd varchar(500) = NULL, @RDealer varchar(100) = NULL,
+    @Status varchar(100) = NULL, @FatherHusband varchar(20) = NULL, @Dealer_Photo varchar(500) = NULL, @Dealer_Sign varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT RowID, CodeNo, AssYear, SrNo, RowIndex, Pname, FatherHusband, fname, PresentAdd, PermanantAdd, RDealer, Status, Dealer_Photo, Dealer_Sign
+    FROM tbl_upvat_Form7_Annexure_B WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex, RowID
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_upvat_Form7_Annexure_B (CodeNo, AssYear, SrNo, RowIndex, Pname, fname, PresentAdd, PermanantAdd, RDealer, Status, FatherHusband)
+    VALUES (@CodeNo, @AssYear, @SrNo, @RowIndex, @Pname, @fname, @PresentAdd, @PermanantAdd, @RDealer, @Status, @FatherHusband)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_upvat_Form7_Annexure_B SET RowIndex = @RowIndex, Pname = @Pname, fname = @fname, PresentAdd = @PresentAdd,
+        PermanantAdd = @PermanantAdd, RDealer = @RDealer, Status = @Status, FatherHusband = @FatherHusband WHERE RowID = @RowID
+ELSE IF @QryType = 4
+    DELETE FROM tbl_upvat_Form7_Annexure_B WHERE RowID = @RowID
+ELSE IF @QryType = 8
+    UPDATE tbl_upvat_Form7_Annexure_B SET Dealer_Photo = ISNULL(@Dealer_Photo, Dealer_Photo), Dealer_Sign = ISNULL(@Dealer_Sign, Dealer_Sign)
+    WHERE RowID = @RowID
 GO
 -- Annexure C, parts 1-9 (the grids of UPVAT_Form7_AnxC12/34/56/7/9, saved through ~/ITForms/UPVAT/SaveGrid.aspx with the
 -- part's table name tbl_upvat_FormVII_Annexure_C<n> as @TableName): a commodity code and its name (part 9: the goods, trade
@@ -697,8 +738,33 @@ GO
 CREATE PROCEDURE usp_upvat_FormVII_Annexure_C9 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
 SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 9 ORDER BY RowIndex
 GO
-CREATE TABLE tbl_upvat_FormVII_Annexure_E (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL)
+-- Annexure E (UPVAT_Form07_AnxE): the documents enclosed, each list as its checked values joined by '#'; the annexures
+-- enclosed as the page hands them ('True'/'False').
+CREATE TABLE tbl_upvat_FormVII_Annexure_E (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL,
+    Proof_Identity varchar(200) NULL, Add_Residence varchar(200) NULL, Add_Business varchar(200) NULL, Constitution varchar(200) NULL,
+    Registration varchar(200) NULL, Annex_A varchar(5) NULL, Annex_B varchar(5) NULL, Annex_C varchar(5) NULL, Annex_D varchar(5) NULL,
+    Copy_Challan varchar(5) NULL, PRes varchar(200) NULL, ResAddrType int NULL, BusAddrType int NULL, BranchAddrType int NULL,
+    DocumentSubmit varchar(500) NULL
+)
 GO
-CREATE PROCEDURE usp_upvat_FormVII_Annexure_E @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int AS
-SELECT * FROM tbl_upvat_FormVII_Annexure_E WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+-- @QryType 'SELECT': the annexure of the form; 'UPDATE': saves it.
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_E @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int,
+    @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL, @Proof_Identity varchar(200) = NULL, @Add_Residence varchar(200) = NULL,
+    @Add_Business varchar(200) = NULL, @Constitution varchar(200) = NULL, @Registration varchar(200) = NULL, @Annex_A varchar(5) = NULL,
+    @Annex_B varchar(5) = NULL, @Annex_C varchar(5) = NULL, @Annex_D varchar(5) = NULL, @Copy_Challan varchar(5) = NULL,
+    @PRes varchar(200) = NULL, @ResAddrType int = NULL, @BusAddrType int = NULL, @BranchAddrType int = NULL,
+    @DocumentSubmit varchar(500) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_FormVII_Annexure_E WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_FormVII_Annexure_E WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_FormVII_Annexure_E (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_FormVII_Annexure_E SET PartyCode = @PartyCode, UserId = @UserId, Proof_Identity = @Proof_Identity,
+        Add_Residence = @Add_Residence, Add_Business = @Add_Business, Constitution = @Constitution, Registration = @Registration,
+        Annex_A = @Annex_A, Annex_B = @Annex_B, Annex_C = @Annex_C, Annex_D = @Annex_D, Copy_Challan = @Copy_Challan, PRes = @PRes,
+        ResAddrType = @ResAddrType, BusAddrType = @BusAddrType, BranchAddrType = @BranchAddrType, DocumentSubmit = @DocumentSubmit
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+END
 GO
