@@ -243,6 +243,23 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
+        public void RvatCstaSavesAndItsSignatoriesGridStartsWithThePartysSignatory()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastCSTA WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = 'V034'");
+            // Rajasthan's C.S.T.-A is opened from VAT-01 (not the dashboard) with the party's session.
+            Open("FormVat67", 0);
+            string page = Get("/ITForms/RVAT/FormCST-A.aspx");
+            Assert.Contains("RAMESH GUPTA", Post(Current, page, "Button3", "Button3", "TxtTo", "ASSESSING AUTHORITY, JAIPUR"));
+            Assert.Contains("/itforms/rvat/formvatcsta_signatory.aspx", Current.ToLower());
+            Assert.Equal("ASSESSING AUTHORITY, JAIPUR", Scalar("CyleTec_RVAT", "SELECT [To] FROM tbl_rvt_MastCSTA WHERE ClientId = 'V034' AND SrNo = 1"));
+
+            string added = Get("/ITForms/RVAT/FormVATCSTA_Signatory_save.aspx?ActionType=UPDATE&RowId=&RowIndex=1&ColIndex=1&ColId=Name_Authorize&CellText=MOHAN%20LAL" +
+                "&FName=HARI%20LAL&Age=51&Extent_Interest=PARTNER&Presant_Add=JAIPUR&Permanent_Add=AJMER");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Assert.Equal("JAIPUR", Scalar("CyleTec_RVAT", "SELECT Presant_Add FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = 'V034' AND SrNo = 1 AND RowId = " + added.Split('~')[0]));
+        }
+
+        [Fact]
         public void MpForm1SavesOnExitAndOpensWithTheSavedValues()
         {
             Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'");

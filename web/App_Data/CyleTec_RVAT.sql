@@ -182,3 +182,135 @@ BEGIN
     WHERE ClientId = @ClientId AND SrNo = @SrNo
 END
 GO
+-- Form C.S.T.-A of Rajasthan (034 ITForms_Rvat_CSTA, made from VAT-01; its grids CSTA_BusinessPlace, CSTA_Signatory): one
+-- row per party and form number (EntryId the master id its grids keep; Is_Sign: the signatories' grid closed).
+CREATE TABLE tbl_rvt_MastCSTA (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear int NULL,
+    Addressid varchar(10) NULL, DealerName varchar(200) NULL, [To] varchar(200) NULL, I varchar(200) NULL, sonof varchar(200) NULL,
+    state varchar(100) NULL, Mangername varchar(200) NULL, relationship_person varchar(200) NULL, PrincipalPlaceName varchar(200) NULL,
+    wholly varchar(200) NULL, Mainly varchar(200) NULL, partly1 varchar(200) NULL, partly2 varchar(200) NULL, partly3 varchar(200) NULL,
+    Particulars_license varchar(500) NULL, Memberof varchar(200) NULL, account_Language varchar(100) NULL,
+    Business_firststarted datetime NULL, firstSale datetime NULL, Optaccountmakeup varchar(20) NULL, TxtAccountMakeup varchar(200) NULL,
+    Resale varchar(200) NULL, manufacture varchar(200) NULL, mining varchar(200) NULL, generation varchar(200) NULL,
+    packing_good varchar(200) NULL, class_goods varchar(200) NULL, applicantname varchar(200) NULL, status_dealer varchar(100) NULL,
+    [date] datetime NULL, RegisType varchar(50) NULL, Is_Sign varchar(5) NULL
+)
+GO
+-- @QryType 0 (none given): saves the form (a new number, the next of the party's, when @SRNO is 0) and answers its master
+-- id; 1: the form @SrNO; 11: the user's form last saved; 111: the number of the form of master id @EntryId.
+CREATE PROCEDURE usp_rvt_MastCSTA @QryType int = 0, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @EntryId int = NULL, @PartyCode varchar(20) = NULL, @AssYear int = NULL, @Addressid varchar(10) = NULL,
+    @DealerName varchar(200) = NULL, @To varchar(200) = NULL, @I varchar(200) = NULL, @sonof varchar(200) = NULL,
+    @state varchar(100) = NULL, @Mangername varchar(200) = NULL, @relationship_person varchar(200) = NULL,
+    @PrincipalPlaceName varchar(200) = NULL, @wholly varchar(200) = NULL, @Mainly varchar(200) = NULL, @partly1 varchar(200) = NULL,
+    @partly2 varchar(200) = NULL, @partly3 varchar(200) = NULL, @Particulars_license varchar(500) = NULL, @Memberof varchar(200) = NULL,
+    @account_Language varchar(100) = NULL, @Business_firststarted datetime = NULL, @firstSale datetime = NULL,
+    @Optaccountmakeup varchar(20) = NULL, @TxtAccountMakeup varchar(200) = NULL, @Resale varchar(200) = NULL,
+    @manufacture varchar(200) = NULL, @mining varchar(200) = NULL, @generation varchar(200) = NULL, @packing_good varchar(200) = NULL,
+    @class_goods varchar(200) = NULL, @applicantname varchar(200) = NULL, @status_dealer varchar(100) = NULL, @date datetime = NULL,
+    @RegisType varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 * FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID AND UserId = @UserId ORDER BY EntryId DESC
+ELSE IF @QryType = 111
+    SELECT SrNo, EntryId FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID AND EntryId = @EntryId
+ELSE
+BEGIN
+    IF ISNULL(@SRNO, 0) = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_MastCSTA (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_MastCSTA SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, Addressid = @Addressid,
+        DealerName = @DealerName, [To] = @To, I = @I, sonof = @sonof, state = @state, Mangername = @Mangername,
+        relationship_person = @relationship_person, PrincipalPlaceName = @PrincipalPlaceName, wholly = @wholly, Mainly = @Mainly,
+        partly1 = @partly1, partly2 = @partly2, partly3 = @partly3, Particulars_license = @Particulars_license, Memberof = @Memberof,
+        account_Language = @account_Language, Business_firststarted = @Business_firststarted, firstSale = @firstSale,
+        Optaccountmakeup = @Optaccountmakeup, TxtAccountMakeup = @TxtAccountMakeup, Resale = @Resale, manufacture = @manufacture,
+        mining = @mining, generation = @generation, packing_good = @packing_good, class_goods = @class_goods,
+        applicantname = @applicantname, status_dealer = @status_dealer, [date] = @date, RegisType = @RegisType
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    SELECT EntryId FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form C.S.T.-A's places of business in other states (grid CSTA_BusinessPlace): their registration numbers.
+CREATE TABLE tbl_rvt_MastCSTADetail (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    MasterId int NULL,
+    GridName varchar(50) NULL,
+    RowIndex int NULL,
+    RegistrationNo varchar(100) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's master id; 2: adds a row (answers its id); 3: changes a row; 4: deletes a row;
+-- 11: the rows of the form @SrNO.
+CREATE PROCEDURE usp_rvt_MastCSTADetail @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL, @UserId varchar(20) = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @RegistrationNo varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastCSTADetail WHERE ClientId = @CLIENTID AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_MastCSTADetail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, RegistrationNo)
+    VALUES (@CLIENTID, @UserId, @SrNO, @MasterId, @GridName, @RowIndex, @RegistrationNo)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_MastCSTADetail SET RowIndex = @RowIndex, RegistrationNo = @RegistrationNo WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_MastCSTADetail WHERE RowId = @RowId
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_MastCSTADetail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
+GO
+-- Form C.S.T.-A's persons authorised to sign (grid CSTA_Signatory).
+CREATE TABLE tbl_rvt_MastCSTA_Signatory (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    MasterId int NULL,
+    GridName varchar(50) NULL,
+    RowIndex int NULL,
+    Name_Authorize varchar(200) NULL,
+    FName varchar(200) NULL,
+    Presant_Add varchar(500) NULL,
+    Permanent_Add varchar(500) NULL,
+    Age varchar(10) NULL,
+    Extent_Interest varchar(100) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's master id (its columns from the eighth on in the grid's order); 2: adds a row
+-- (answers its id); 3: changes a row; 4: deletes a row; 5: the form's signatories closed or not (Is_Sign); 11: the rows of
+-- the form @SrNO.
+CREATE PROCEDURE usp_rvt_MastCSTA_Signatory @QryType int, @CLIENTID varchar(20) = NULL, @SrNO int = NULL, @UserId varchar(20) = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @Name_Authorize varchar(200) = NULL,
+    @FName varchar(200) = NULL, @Age varchar(10) = NULL, @Extent_Interest varchar(100) = NULL, @Presant_Add varchar(500) = NULL,
+    @Permanent_Add varchar(500) = NULL, @Is_Sign varchar(5) = NULL AS
+IF @QryType = 1
+    SELECT RowId, ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Presant_Add, Permanent_Add, Age, Extent_Interest
+    FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_MastCSTA_Signatory (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Age,
+        Extent_Interest, Presant_Add, Permanent_Add)
+    VALUES (@CLIENTID, @UserId, @SrNO, @MasterId, @GridName, @RowIndex, @Name_Authorize, @FName, @Age, @Extent_Interest,
+        @Presant_Add, @Permanent_Add)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_MastCSTA_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
+        Extent_Interest = @Extent_Interest, Presant_Add = @Presant_Add, Permanent_Add = @Permanent_Add WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_MastCSTA_Signatory WHERE RowId = @RowId
+ELSE IF @QryType = 5
+    UPDATE tbl_rvt_MastCSTA SET Is_Sign = @Is_Sign WHERE ClientId = @CLIENTID AND SrNo = @SrNO
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
+GO
