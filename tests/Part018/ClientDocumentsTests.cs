@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests.Part018
 {
     // A client's documents listed by year on the page the other modules open for him (CompuDMS/DocDownLoadClient1.aspx),
-    // and the download settings page (RenlarelDMS/DocDownLoadSetting.aspx) that shows, hides and adds kinds of document.
+    // the balance-sheet and GST twins, and the download settings page (RenlarelDMS/DocDownLoadSetting.aspx) that shows, hides and adds kinds of document.
     public class ClientDocumentsTests : IClassFixture<DmsAppFixture>
     {
         readonly DmsAppFixture app;
@@ -141,6 +141,37 @@ namespace Tests.Part018
             Assert.Equal("0100", string.Concat(row.Take(4)));
             Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
             Assert.Equal("0010", string.Concat(Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023&FormNo=2"), "FVU File").Take(4)));
+        }
+
+        [Fact]
+        public void TheBalanceSheetPageListsTheBranchsDocumentsWithItsParticulars()
+        {
+            Browser b = app.SignedIn();
+            Client("C0057", "2017");
+            Exec("QuareVex", "INSERT INTO tbl_bal_pinfo (codeno, BranchId, BussinessName, Belvanex, dob) VALUES ('C0057', 0, NULL, NULL, NULL), ('C0057', 1, 'Jaipur branch', 'BRPW57', '01/06/1975')");
+            Link("C0057", "BAL", 4, 2016, "Other_Forms_C0057_1_Linked.pdf");
+            // The page also reads the tax software's database of the year after, here registered for 2018 alone.
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=BAL&DocMaster=Y&CodeNo=C0057&Year=2017&branchid=1");
+            Assert.EndsWith("/DocDownLoadClientBal.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">Jaipur branch</option>", page);
+            Assert.Contains("value=\"BRPW57\"", page);
+            Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Other Forms"));
+        }
+
+        [Fact]
+        public void TheGstPageListsTheReturnsByQuarterOfTheClientsRegistration()
+        {
+            Browser b = app.SignedIn();
+            Client("C0058", "2023");
+            Exec("CompuGst", "INSERT INTO tbl_gst_ginfo (codeno, RegOpt, isOptQtr) VALUES ('C0058', 'TCS', 0)");
+            Link("C0058", "GST", 3, 2023, "RET_C0058_GSTR8_Q2_.pdf", "GSTR8", 2);
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=GST&DocMaster=Y&CodeNo=C0058&Year=2023");
+            Assert.EndsWith("/DocDownLoadClientGST.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            // A tax collector files GSTR-8 alone.
+            Assert.Matches("<select name=\"ddlFormNo\" id=\"ddlFormNo\">\\s*<option selected=\"selected\" value=\"8\">Tax Collector</option>\\s*</select>", page);
+            string[] row = Row(page, "Filed Return");
+            Assert.Equal("0100", string.Concat(row.Take(4)));
+            Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
         }
 
         [Fact]

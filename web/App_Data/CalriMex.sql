@@ -1711,6 +1711,17 @@ GO
 -- The DMS (SoftId 12) keeps one database for all years (appSetting DmsDB_12).
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (12, 0, 'compudms')
 GO
+-- The balance-sheet (SoftId 3, QuareVex.sql) and GST (16, CompuGst.sql) softwares' databases, one for every year: the
+-- DMS download pages read the client's particulars and registration there.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2030
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (3, @y, 'QuareVex')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (16, @y, 'CompuGst')
+    SET @y = @y + 1
+END
+GO
 -- Auditors (the auditor pages, the forms' auditor lists) with their registration logins (015 Auditor, ActionType logindetail).
 CREATE TABLE Tbl_Mst_AuditorInfo (
     AuditorID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
