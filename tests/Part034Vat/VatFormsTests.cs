@@ -399,16 +399,17 @@ namespace Tests.Part034Vat
 
             // The form page saves the form (a new one takes the dashboard list's next number, as MP VAT's) and opens part A,
             // which shows it from the same (main) database.
-            page = Post(Current, page, "btnPartA", "btnPartA", "TxtCircle", "BHOPAL-2", "txtManufacturing", "DAL MILLING", "txtCapital", "500000");
+            page = Post(Current, page, "btnPartA", "btnPartA", "TxtCircle", "BHOPAL-2", "txtManufacturing", "DAL MILLING", "txtCapital", "500000", "txtSource", "250000");
             Assert.Contains("/itforms/mpvat/form6_parta.aspx", Current.ToLower());
             Assert.Contains("value=\"DAL MILLING\"", page);
             Assert.Contains("value=\"500000\"", page);
+            Assert.Contains("value=\"250000\"", page); // the source of investment, text on the form page, an amount to part A
             string srNo = Convert.ToString(Scalar("CalriMex", "SELECT SrNo FROM tbl_itf_PartyForms WHERE PartyCode = 'V034' AND SoftId = 63 AND TableName = 'tbl_mpvat_Form6'"));
             Assert.Equal(srNo, Convert.ToString(Scalar("CalriMex", "SELECT SrNo FROM tbl_mpvat_Form6 WHERE CodeNo = 'V034' AND AssYear = 2012")));
 
             // Part A saves its fields on that form on Exit.
             browser.FollowRedirects = false;
-            try { Post(Current, page, "btnExit", "btnExit", "txtAuthName", "KAMAL JAIN", "txtManufacturing", "DAL MILLING", "txtCapital", "500000", "txtDateBusiness", "2012-04-01"); }
+            try { Post(Current, page, "btnExit", "btnExit", "txtAuthName", "KAMAL JAIN", "txtManufacturing", "DAL MILLING", "txtCapital", "500000", "txtSource", "250000", "txtDateBusiness", "2012-04-01"); }
             finally { browser.FollowRedirects = true; }
             Assert.Equal("KAMAL JAIN", Scalar("CalriMex", "SELECT cAuthName FROM tbl_mpvat_Form6 WHERE CodeNo = 'V034' AND SrNo = " + srNo));
 
@@ -443,7 +444,7 @@ namespace Tests.Part034Vat
                     "HdnSoft", "MPVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
                 Assert.StartsWith("{\\rtf", rtf.TrimStart());
                 foreach (string s in new[] { "BHOPAL-2", "DAL MILLING", "KAMAL JAIN", "500000", "TUR DAL (ARHAR)", "CA-778812",
-                    "GODOWN, HAMIDIA ROAD", "SHOP AT ITARSI", "MANDI-4471", "ANIL MEHTA", "TT NAGAR", "MP04-2003-1187" })
+                    "GODOWN, HAMIDIA ROAD", "SHOP AT ITARSI", "MANDI-4471", "ANIL MEHTA", "TT NAGAR", "MP04-2003-1187", "250000" })
                     Assert.Contains(s, rtf);
                 Assert.DoesNotContain("MOONG", rtf);
             }

@@ -5624,7 +5624,7 @@ CREATE TABLE tbl_mpvat_Form6 (
     dSaleCommDt datetime NULL, cTrading varchar(200) NULL, cManufacturing varchar(200) NULL, cMining varchar(200) NULL,
     cWork varchar(200) NULL, cPacking varchar(200) NULL, cPlant varchar(200) NULL, cGoodSale varchar(200) NULL,
     ACLang varchar(50) NULL, P19YN varchar(10) NULL, P20Status varchar(50) NULL, P21YN varchar(10) NULL, P22YN varchar(10) NULL,
-    nCapital decimal(18, 2) NULL, nSource varchar(200) NULL, cChallanNo varchar(50) NULL, dChallanDt datetime NULL,
+    nCapital decimal(18, 2) NULL, nSource decimal(18, 2) NULL, cChallanNo varchar(50) NULL, dChallanDt datetime NULL,
     cAuthName varchar(200) NULL, cAuthStatus varchar(100) NULL, cSigName1 varchar(200) NULL, cSigFatherName1 varchar(200) NULL,
     cSigName2 varchar(200) NULL, cSigFatherName2 varchar(200) NULL, MS1 varchar(200) NULL, MS2 varchar(200) NULL,
     TIN1 varchar(50) NULL, TIN2 varchar(50) NULL
@@ -5634,6 +5634,7 @@ GO
 -- party's forms of the year). 'UPDATE' (the form page) saves the whole form and answers its number, 2 (part A) the
 -- applicant, business and signatories (part A sends its address kinds as 1: the form page chooses the addresses). A form not
 -- there yet (@Srno 0) takes the next number of the dashboard's list, where it is entered as MP VAT's (63) 'Form 6'.
+-- The source of investment (nSource) is an amount, as part A reads it; the form page sends its box's text, empty when blank.
 CREATE PROCEDURE usp_mpvat_Form6 @qryType varchar(10), @CodeNo varchar(20) = NULL, @AssYear int = NULL, @Srno int = NULL,
     @ClientId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @cStatus varchar(50) = NULL,
     @cAppName varchar(200) = NULL, @cAppFatherName varchar(200) = NULL, @cNaturebuss varchar(200) = NULL,
@@ -5668,7 +5669,7 @@ BEGIN
     UPDATE tbl_mpvat_Form6 SET cStatus = @cStatus, cAppName = @cAppName, cAppFatherName = @cAppFatherName, cNaturebuss = @cNaturebuss,
         dDateBusiness = @dDateBusiness, dFirstSale = @dFirstSale, nTotalSale = @nTotalSale, dSaleLimit = @dSaleLimit,
         dSaleCommDt = @dSaleCommDt, cTrading = @cTrading, cManufacturing = @cManufacturing, cMining = @cMining, cWork = @cWork,
-        cGoodSale = @cGoodSale, cPacking = @cPacking, cPlant = @cPlant, nCapital = @nCapital, nSource = @nSource,
+        cGoodSale = @cGoodSale, cPacking = @cPacking, cPlant = @cPlant, nCapital = @nCapital, nSource = CONVERT(decimal(18, 2), NULLIF(@nSource, '')),
         cChallanNo = @cChallanNo, dChallanDt = @dChallanDt, cAuthName = @cAuthName, cAuthStatus = @cAuthStatus,
         cSigName1 = @cSigName1, cSigFatherName1 = @cSigFatherName1, cSigName2 = @cSigName2, cSigFatherName2 = @cSigFatherName2,
         MS1 = @MS1, MS2 = @MS2, TIN1 = @TIN1, TIN2 = @TIN2
