@@ -172,7 +172,8 @@ namespace Tests.Part034Vat
         public void UpFormVIISavesOnExitWithItsGoodsAndPersonsAndPrintsThem()
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'V034'; " +
-                "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = 'V034'");
+                "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = 'V034'; " +
+                "DELETE FROM tbl_upvat_immovableProperties WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C8 WHERE CodeNo = 'V034'");
             string page = Open("UPVAT_Form7", 0, "UPVAT");
             Assert.Contains("/itforms/upvat/upvat_form7.aspx", Current.ToLower());
 
@@ -202,6 +203,20 @@ namespace Tests.Part034Vat
             Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/UPVAT/SaveGrid.aspx?ProcName=usp_upvat_FormVII_Annexure_C1ToC8&Fields=Code~GoodsName&DbType=STR~STR" +
                 "&ExtraFields=TableName&ExtraFieldType=STR&ExtraFieldValue=tbl_upvat_FormVII_Annexure_C1&ActionType=UPDATE&RowId=&RowIndex=0&ColId=GoodsName&cellText=DURRIES&Code=5702"));
             Assert.Contains("DURRIES", Get("/ITForms/UPVAT/UPVAT_Form7_AnxC12.aspx"));
+            // The property grid saves a cell at a time (formVIWeltador, usp_upvat_OthForm_Annex with the grid's table and the
+            // cell's column): a new row answers its id, the next cell goes to that row; a key column is no cell to write.
+            const string property = "/ITForms/UPVAT/formVIWeltador.aspx?Count=3&ActionType=UPDATE&DataType=STRING&cellValue=-1&ColIndex=2&RowIndex=0";
+            string row = Get(property + "&RowId=&ColId=Name&CellText=GOPAL%20DAS");
+            Assert.Matches("^[0-9]+~true~$", row);
+            Get(property + "&RowId=" + row.Split('~')[0] + "&ColId=PropertyLocation&CellText=LANKA%2C%20VARANASI");
+            Get(property + "&RowId=" + row.Split('~')[0] + "&ColId=CodeNo&CellText=X034");
+            string properties = Get("/ITForms/UPVAT/UPVAT_Form7_Property.aspx");
+            Assert.Contains("GOPAL DAS", properties);
+            Assert.Contains("LANKA, VARANASI", properties);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_immovableProperties WHERE CodeNo = 'X034'")));
+            // Annexure C8 keeps a row per source, by its index (UPVAT_Form7_AnnexSave).
+            Assert.Equal("2~true~", Get("/ITForms/UPVAT/UPVAT_Form7_AnnexSave.aspx?Annex=C8&ActionType=UPDATE&DataType=STRING&RowId=&RowIndex=1&ColIndex=2&ColId=Capacity&CellText=250%20KVA"));
+            Assert.Contains("250 KVA", Get("/ITForms/UPVAT/UPVAT_Form7_AnxC7.aspx"));
 
             Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
                 "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 2 FROM tblUsers WHERE username = 'admin'");

@@ -173,10 +173,13 @@ CREATE TABLE tbl_upvat_BankDetail (
     AssYear int NULL,
     SrNo int NULL,
     RowIndex int NULL,
+    PartyCode varchar(20) NULL,
+    UserId varchar(20) NULL,
     BankName varchar(200) NULL,
-    BankAddress varchar(500) NULL,
-    AccountType varchar(50) NULL,
-    AccountNo varchar(50) NULL
+    BranchAdd varchar(500) NULL,
+    Ac_Nature varchar(50) NULL,
+    AcNo varchar(50) NULL,
+    Ac_No int NULL
 )
 GO
 -- @QryType 'Select': the accounts of the form (@SrNo; without it, of the party's year).
@@ -420,7 +423,7 @@ CREATE TABLE tbl_upvat_AppRegistration (
     cOtherAct varchar(200) NULL, cJobDone varchar(20) NULL, cJobOut varchar(20) NULL, Name varchar(200) NULL, Firm varchar(200) NULL,
     FirmAdd varchar(500) NULL, TIN varchar(20) NULL, P21AiPur decimal(18, 2) NULL, P21AiSale decimal(18, 2) NULL,
     P21AiiPur decimal(18, 2) NULL, P21AiiSale decimal(18, 2) NULL, IntroducerType int NULL, EBankId int NULL, EBankName varchar(200) NULL,
-    FatherHusband int NULL, locationId varchar(20) NULL, OfficeId varchar(20) NULL, ChkParter bit NULL
+    FatherHusband int NULL, locationId varchar(20) NULL, OfficeId varchar(20) NULL, ChkParter bit NULL, Link_P26_FromPinfo bit NULL
 )
 GO
 -- The goods of the application (grid grd1 of the page, a row saved at a time through Form7_annexARowAjex): the code,
@@ -531,14 +534,18 @@ IF @QryType = 11
 ELSE IF @QryType = 2
     SELECT ItemCode, ItemName FROM tbl_upvat_Commodity WHERE ItemCode = @Commodity_Code
 GO
--- Form VII's places of business.
-CREATE TABLE tbl_upvat_PrinciplePlaceBuss (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, RowIndex int NOT NULL)
+-- Form VII's places of business (UPVAT_Form7_PPB's grid: a row by its index; the place's kind from the page's list).
+CREATE TABLE tbl_upvat_PrinciplePlaceBuss (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL,
+    SrNo int NOT NULL, RowIndex int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, Address varchar(500) NULL,
+    City varchar(100) NULL, Phone varchar(50) NULL, StartDate varchar(20) NULL, PlaceType varchar(50) NULL, Remarks varchar(200) NULL)
 GO
 CREATE PROCEDURE usp_upvat_PrinciplePlaceBuss @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
 SELECT * FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
 GO
--- Form VII's immovable properties.
-CREATE TABLE tbl_upvat_immovableProperties (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, RowIndex int NOT NULL)
+-- Form VII's immovable properties (UPVAT_Form7_Property's grid: a row by its id).
+CREATE TABLE tbl_upvat_immovableProperties (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL,
+    SrNo int NULL, RowIndex int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, Name varchar(200) NULL,
+    PropertyDetail varchar(500) NULL, PropertyLocation varchar(500) NULL, NatureInterest varchar(200) NULL, PropertyValue decimal(18, 2) NULL)
 GO
 CREATE PROCEDURE usp_upvat_immovableProperties @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
 SELECT * FROM tbl_upvat_immovableProperties WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
@@ -732,8 +739,14 @@ GO
 CREATE PROCEDURE usp_upvat_FormVII_Annexure_C7 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
 SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 7 ORDER BY RowIndex
 GO
+-- Annexure C, part 8: the power, a row for each source (0 U.P.P.C.L., 1 self generation, 2 both: the rows of
+-- UPVAT_Form7_AnxC7's second grid, saved a cell at a time through UPVAT_Form7_AnnexSave.aspx, Annex=C8).
+CREATE TABLE tbl_upvat_FormVII_Annexure_C8 (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL,
+    SrNo int NOT NULL, RowIndex int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, Capacity varchar(100) NULL,
+    FeedStock varchar(200) NULL)
+GO
 CREATE PROCEDURE usp_upvat_FormVII_Annexure_C8 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
-SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 8 ORDER BY RowIndex
+SELECT * FROM tbl_upvat_FormVII_Annexure_C8 WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
 GO
 CREATE PROCEDURE usp_upvat_FormVII_Annexure_C9 @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int AS
 SELECT * FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND Part = 9 ORDER BY RowIndex
@@ -768,3 +781,93 @@ BEGIN
     WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
 END
 GO
+GO
+-- The cells of Form VII's grids (Pages_formVIWeltador, at ~/ITForms/UPVAT/formVIWeltador.aspx: Count 1 the places of
+-- business, 2 the bank accounts, 3 the immovable properties; UPVAT_Form7_AnnexSave: annexure C8). The pages hand in the
+-- table and the column to write: the table must be one of these grids' and the column one of its own (sys.columns),
+-- the keys aside; the value goes to sp_executesql as a parameter. @QType 0: the grid's rows; 1: the cell of a new row
+-- (the bank and property grids always add one and answer its RowId, the others keep a row per index); 4: the cell of
+-- the row @RowId (else of @RowIndex); 3: deletes the row @RowId (else the party's rows at @RowIndex, as the pages
+-- send it); 5: the property page's link to the party's properties saved on the form; 6: read back.
+CREATE PROCEDURE usp_upvat_OthForm_Annex @QType int, @TableName varchar(100) = NULL, @CodeNo varchar(20) = NULL,
+    @PartyCode varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL, @UserID varchar(20) = NULL, @ColId varchar(100) = NULL,
+    @DType varchar(20) = NULL, @Value varchar(4000) = NULL, @RowIndex int = NULL, @RowId int = NULL, @CSType int = NULL,
+    @Ac_No int = NULL, @Link_P26_FromPinfo bit = NULL, @Status int = NULL AS
+BEGIN
+    DECLARE @Tbl varchar(100), @Col varchar(100), @Sql nvarchar(2000)
+    IF @QType = 5
+    BEGIN
+        UPDATE tbl_upvat_AppRegistration SET Link_P26_FromPinfo = @Link_P26_FromPinfo WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+        RETURN
+    END
+    IF @QType = 6
+    BEGIN
+        SELECT Link_P26_FromPinfo FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+        RETURN
+    END
+    SELECT @Tbl = name FROM sys.tables WHERE name = @TableName
+        AND name IN ('tbl_upvat_PrinciplePlaceBuss', 'tbl_upvat_BankDetail', 'tbl_upvat_immovableProperties', 'tbl_upvat_FormVII_Annexure_C8')
+    IF @Tbl IS NULL
+    BEGIN
+        RAISERROR('Unknown grid table.', 16, 1)
+        RETURN
+    END
+    IF @QType = 0
+    BEGIN
+        IF @Tbl = 'tbl_upvat_PrinciplePlaceBuss'
+            SELECT Address, City, Phone, StartDate, PlaceType, Remarks FROM tbl_upvat_PrinciplePlaceBuss
+            WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
+        ELSE IF @Tbl = 'tbl_upvat_BankDetail'
+            SELECT RowId, BankName, BranchAdd, Ac_Nature, AcNo FROM tbl_upvat_BankDetail
+            WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND (@Ac_No IS NULL OR Ac_No = @Ac_No) ORDER BY RowIndex, RowId
+        ELSE IF @Tbl = 'tbl_upvat_immovableProperties'
+            SELECT RowId, Name, PropertyDetail, PropertyLocation, NatureInterest, PropertyValue FROM tbl_upvat_immovableProperties
+            WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex, RowId
+        ELSE
+            SELECT SrNo, RowIndex, Capacity, FeedStock FROM tbl_upvat_FormVII_Annexure_C8
+            WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
+        RETURN
+    END
+    IF @QType = 3
+    BEGIN
+        IF @RowId IS NOT NULL
+            SET @Sql = 'DELETE FROM [' + @Tbl + '] WHERE CodeNo = @CodeNo AND RowId = @RowId'
+        ELSE
+            SET @Sql = 'DELETE FROM [' + @Tbl + '] WHERE CodeNo = @CodeNo AND RowIndex = @RowIndex'
+        EXEC sp_executesql @Sql, N'@CodeNo varchar(20), @RowId int, @RowIndex int', @CodeNo = @CodeNo, @RowId = @RowId, @RowIndex = @RowIndex
+        RETURN
+    END
+    SELECT @Col = name FROM sys.columns WHERE object_id = OBJECT_ID(@Tbl) AND name = @ColId
+        AND name NOT IN ('RowId', 'CodeNo', 'AssYear', 'SrNo', 'RowIndex', 'PartyCode', 'UserId')
+    IF @Col IS NULL
+    BEGIN
+        RAISERROR('Unknown column %s.', 16, 1, @ColId)
+        RETURN
+    END
+    IF @DType = 'NUMBER' AND @Value = 'NULL'
+        SET @Value = NULL
+    IF @QType = 1
+    BEGIN
+        IF @Tbl NOT IN ('tbl_upvat_BankDetail', 'tbl_upvat_immovableProperties')
+        BEGIN
+            SET @Sql = 'SELECT @RowId = RowId FROM [' + @Tbl + '] WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND RowIndex = @RowIndex'
+            EXEC sp_executesql @Sql, N'@CodeNo varchar(20), @AssYear int, @SrNo int, @RowIndex int, @RowId int OUTPUT',
+                @CodeNo = @CodeNo, @AssYear = @AssYear, @SrNo = @SrNo, @RowIndex = @RowIndex, @RowId = @RowId OUTPUT
+        END
+        IF @RowId IS NULL
+        BEGIN
+            SET @Sql = 'INSERT INTO [' + @Tbl + '] (CodeNo, PartyCode, AssYear, SrNo, RowIndex, UserId) VALUES (@CodeNo, @PartyCode, @AssYear, @SrNo, @RowIndex, @UserID) '
+                + 'SET @RowId = SCOPE_IDENTITY()'
+            EXEC sp_executesql @Sql, N'@CodeNo varchar(20), @PartyCode varchar(20), @AssYear int, @SrNo int, @RowIndex int, @UserID varchar(20), @RowId int OUTPUT',
+                @CodeNo = @CodeNo, @PartyCode = @PartyCode, @AssYear = @AssYear, @SrNo = @SrNo, @RowIndex = @RowIndex, @UserID = @UserID, @RowId = @RowId OUTPUT
+        END
+    END
+    IF @RowId IS NOT NULL
+        SET @Sql = 'UPDATE [' + @Tbl + '] SET [' + @Col + '] = @Value WHERE RowId = @RowId'
+    ELSE
+        SET @Sql = 'UPDATE [' + @Tbl + '] SET [' + @Col + '] = @Value WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND RowIndex = @RowIndex'
+    EXEC sp_executesql @Sql, N'@Value varchar(4000), @RowId int, @CodeNo varchar(20), @AssYear int, @SrNo int, @RowIndex int',
+        @Value = @Value, @RowId = @RowId, @CodeNo = @CodeNo, @AssYear = @AssYear, @SrNo = @SrNo, @RowIndex = @RowIndex
+    IF @QType = 1
+        SELECT @RowId
+END

@@ -270,7 +270,7 @@ namespace SqlServerStandIn
                     for (int i = 0; i < proc.Params.Count; i++)
                     {
                         var p = proc.Params[i];
-                        int a = args.FindIndex(x => x.Name != null && x.Name.TrimEnd() == p.Name); // names compare as SQL Server compares strings: trailing blanks aside
+                        int a = args.FindIndex(x => x.Name != null && string.Equals(x.Name.TrimEnd(), p.Name, StringComparison.OrdinalIgnoreCase)); // names compare as SQL Server compares strings: case and trailing blanks aside
                         if (a < 0 && i < args.Count && args[i].Name == null) a = i;
                         var v = new Var { Type = p.Type };
                         frame.Vars[p.Name] = v;
@@ -285,7 +285,7 @@ namespace SqlServerStandIn
                     finally { foreach (var tt in TempTables().Except(temps)) Exec("DROP TABLE temp.\"" + tt.Replace("\"", "\"\"") + "\""); }
                     for (int i = 0; i < proc.Params.Count; i++)
                     {
-                        int a = args.FindIndex(x => x.Name == proc.Params[i].Name);
+                        int a = args.FindIndex(x => x.Name != null && string.Equals(x.Name.TrimEnd(), proc.Params[i].Name, StringComparison.OrdinalIgnoreCase));
                         if (a < 0 && i < args.Count && args[i].Name == null) a = i;
                         if (a >= 0 && args[a].Output) args[a].Value = frame.Vars[proc.Params[i].Name].Value;
                     }
