@@ -199,6 +199,10 @@ namespace Tests.Part034Vat
             string annexure = Get("/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
             Assert.Contains("SITA DEVI", annexure);
             Assert.Contains("41", annexure);
+            // With no person picked, a person's row is cleared by the statement the Ajax page hands its procedure.
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVII_Annexure_A WHERE CodeNo = 'V034'; INSERT INTO tbl_upvat_FormVII_Annexure_A (CodeNo, AssYear, SrNo, Name, Age) VALUES ('V034', 2012, 3, 'HARI RAM', '52')");
+            Get("/ITForms/UPVAT/Form7_annexARowAjex.aspx?ToDo=3&patId=&RowId=3");
+            Assert.Equal("", Scalar("CyleTec_UPVAT", "SELECT Name FROM tbl_upvat_FormVII_Annexure_A WHERE CodeNo = 'V034' AND SrNo = 3"));
             // Annexure C, part 1, through the grids' endpoint (the part's table name in the grid's parameters).
             Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/UPVAT/SaveGrid.aspx?ProcName=usp_upvat_FormVII_Annexure_C1ToC8&Fields=Code~GoodsName&DbType=STR~STR" +
                 "&ExtraFields=TableName&ExtraFieldType=STR&ExtraFieldValue=tbl_upvat_FormVII_Annexure_C1&ActionType=UPDATE&RowId=&RowIndex=0&ColId=GoodsName&cellText=DURRIES&Code=5702"));

@@ -591,6 +591,18 @@ CREATE TABLE tbl_upvat_Form7_Annexure_A (
     Nature varchar(200) NULL, Dealer_Photo varchar(500) NULL, Dealer_Thumb varchar(500) NULL
 )
 GO
+-- The persons' rows as Form7_annexARowAjex (ToDo=3, no person picked) clears one: the row's number in SrNo.
+CREATE TABLE tbl_upvat_FormVII_Annexure_A (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, Name varchar(200) NULL, Age varchar(10) NULL,
+    FatherName varchar(200) NULL, PresentAdd varchar(500) NULL, PermanentAdd varchar(500) NULL, Nature varchar(200) NULL
+)
+GO
+-- @QType 'ExeQry': runs the statement the page hands in (@Query, built by the page with the party and row it names).
+CREATE PROCEDURE usp_upvat_FormVII_Annexure_A @CodeNo varchar(20) = NULL, @AssYear int = NULL, @QType varchar(20), @SrNo int = NULL,
+    @Query nvarchar(4000) = NULL AS
+IF @QType = 'ExeQry'
+    EXEC (@Query)
+GO
 -- @QryType 1: the rows of a form; 2: adds a row (A_save: its cells, answers its id; AnnexAsave: the one cell @ColName,
 -- @Value); 3: changes a row (the same two ways); 4: deletes a row; 8: a row's photo or thumb impression (UploadPhotos).
 CREATE PROCEDURE usp_upvat_Form7_Annexure_A @QryType int, @CodeNo varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
