@@ -395,7 +395,8 @@ CREATE TABLE tbl_rvt_MastCSTA (
 )
 GO
 -- @QryType 0 (none given): saves the form (a new number, the next of the party's, when @SRNO is 0) and answers its master
--- id; 1: the form @SrNO; 11: the user's form last saved; 111: the number of the form of master id @EntryId.
+-- id; 1: the form @SrNO; 12: the same, as the dashboard's preview reads it (CSTADetails); 11: the user's form last saved;
+-- 111: the number of the form of master id @EntryId.
 CREATE PROCEDURE usp_rvt_MastCSTA @QryType int = 0, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
     @EntryId int = NULL, @PartyCode varchar(20) = NULL, @AssYear int = NULL, @Addressid varchar(10) = NULL,
     @DealerName varchar(200) = NULL, @To varchar(200) = NULL, @I varchar(200) = NULL, @sonof varchar(200) = NULL,
@@ -407,7 +408,7 @@ CREATE PROCEDURE usp_rvt_MastCSTA @QryType int = 0, @CLIENTID varchar(20), @User
     @manufacture varchar(200) = NULL, @mining varchar(200) = NULL, @generation varchar(200) = NULL, @packing_good varchar(200) = NULL,
     @class_goods varchar(200) = NULL, @applicantname varchar(200) = NULL, @status_dealer varchar(100) = NULL, @date datetime = NULL,
     @RegisType varchar(50) = NULL AS
-IF @QryType = 1
+IF @QryType IN (1, 12)
     SELECT * FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO
 ELSE IF @QryType = 11
     SELECT TOP 1 * FROM tbl_rvt_MastCSTA WHERE ClientId = @CLIENTID AND UserId = @UserId ORDER BY EntryId DESC
