@@ -26,8 +26,13 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"12-Mar-2013\"", page);
             Assert.Matches("id=\"RdoOpt_IWe4_1\"[^>]*checked=\"checked\"|checked=\"checked\"[^>]*id=\"RdoOpt_IWe4_1\"", page);
 
-            Run("CyleTec_RVAT", "INSERT INTO tbl_rvt_formWt1_Grid1 (ClientId, SrNo, MasterId, GridName, RowIndex, Name_Awarder, Tot_value) " +
-                "VALUES ('V034', 1, 1, 'Wt1_grid1', 0, 'PWD JAIPUR', 880000)");
+            // The works contracts' grid saves a row through its endpoint (the cell saved, the row's other cells beside it).
+            const string grid = "/ITForms/RVAT/FormVATWt1_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Name_Awarder&Add_Awarder=&Desc_Contractor=" +
+                "&Date_Contract=&Period_Contract=&Tot_value=880000&Place_Execution=&Rate=&Exemption_fee=";
+            string added = Get(grid + "&RowId=&CellText=PWD%20AJMER");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Get(grid + "&RowId=" + added.Split('~')[0] + "&CellText=PWD%20JAIPUR");
+            Assert.Equal("PWD JAIPUR", Scalar("CyleTec_RVAT", "SELECT Name_Awarder FROM tbl_rvt_formWt1_Grid1 WHERE ClientId = 'V034' AND SrNo = 1"));
             string rtf = RvatPreview("FrmRvatWt1", "tbl_rvt_W1", 1);
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("WARD 3, AJMER", rtf);
