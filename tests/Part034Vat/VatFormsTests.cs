@@ -218,6 +218,8 @@ namespace Tests.Part034Vat
             Assert.Contains("GOPAL DAS", properties);
             Assert.Contains("LANKA, VARANASI", properties);
             Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_immovableProperties WHERE CodeNo = 'X034'")));
+            Get("/ITForms/UPVAT/formVIWeltador.aspx?Count=3&ActionType=DELETE&RowIndex=0&RowId=" + row.Split('~')[0]);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_immovableProperties WHERE CodeNo = 'V034'")));
             // Annexure C8 keeps a row per source, by its index (UPVAT_Form7_AnnexSave).
             Assert.Equal("2~true~", Get("/ITForms/UPVAT/UPVAT_Form7_AnnexSave.aspx?Annex=C8&ActionType=UPDATE&DataType=STRING&RowId=&RowIndex=1&ColIndex=2&ColId=Capacity&CellText=250%20KVA"));
             Assert.Contains("250 KVA", Get("/ITForms/UPVAT/UPVAT_Form7_AnxC7.aspx"));
