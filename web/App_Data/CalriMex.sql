@@ -3378,10 +3378,10 @@ CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeN
 IF @Type = 'Name'
 BEGIN
     -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24 (005 ChallanEntry1: 25 of
-    -- Pridedor.GetClientDetail's array, which starts at 1); by name, srvSTCNo (ChallanEntry1's service tax code), birth,
+    -- Pridedor.GetClientDetail's array, which starts at 1; its 4 the name's id, 035's intimation pages); by name, srvSTCNo (ChallanEntry1's service tax code), birth,
     -- signPanNo, signDOB (018's WUCDocMaster).
     IF @QryType = 'SelectWithId'
-        SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
+        SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, 1 AS NameId, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,

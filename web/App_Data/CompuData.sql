@@ -1082,7 +1082,8 @@ GO
 -- (@SearchStr looked for in the column @SearchStrCol names: 1 code, 2 name, 3 PAN, 9 ITR; @sortcol the column sorted
 -- on, the search page's numbering; @ActionFilter the action taken, -1 any; @FromDt..@Todt on the date @DateCol names,
 -- 1 imported, 2 intimation; the names from the common database CalriMex),
--- OPENFILE one intimation, GetSetUp /
+-- (and under the names the intimations' report, clstaxprint.Print_Intimation143Rep, reads: paccno, ProcessDt the import,
+-- CheckDate the intimation, ActionToBeTaken, ActionTakenOn), OPENFILE one intimation, GetSetUp /
 -- SaveSetUp the setup. OPENFROMTAX / OPENFROMDOCMaster: the files of a party's year (FlName, under its folder) that the
 -- DMS download page links, the intimations u/s 143(1) (Itr the return's form, ITR-n) and the CPC's other letters.
 -- The CPC's mails read by Intimation143.aspx: GETCLIENT / GETCLIENTEML the parties of a PAN,
@@ -1121,7 +1122,9 @@ IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
         i.RowId, ISNULL(i.ActionCode, 0) AS ActionCode, i.ActionDate, i.Remark, i.Demand, ISNULL(i.FurtherAction, 0) AS FurtherAction,
-        ISNULL(i.isZeroReturn, 0) AS isZeroReturn
+        ISNULL(i.isZeroReturn, 0) AS isZeroReturn, i.PanNo AS paccno, i.ImpDate AS ProcessDt, i.TaxClaimed AS TaxClaim,
+        i.TaxAllowed AS TaxAllow, i.IntimationDate AS CheckDate, CAST(CASE WHEN ISNULL(i.ActionCode, 0) = 0 THEN 0 ELSE 1 END AS bit) AS ActionToBeTaken,
+        i.ActionDate AS ActionTakenOn
     FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
     WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
         AND (ISNULL(@Filter, '') IN ('', '0', 'All') OR i.Itr = @Filter)

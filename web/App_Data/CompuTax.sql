@@ -12,3 +12,12 @@ CREATE PROCEDURE uspGInfoNew @QryType varchar(30), @ClientId varchar(20) = NULL,
 IF @QryType = 'Load_codeWise'
     SELECT sector, subsector, code FROM tbl_tax_BusinessCode WHERE code = @Sector
 GO
+-- The return of a party's year (@AYEAR '2018-2019') in the return-filing register of the common database, the latest
+-- first (035's intimation pages: rectification, a return filed before and not revised; 018's documents). @rettype 1: its
+-- filing date and whether it is revised; the register keeps no name or address of the return (@rettype 4: none, the
+-- callers take the party's first).
+CREATE PROCEDURE GetRetFillingDate @ClientId varchar(20), @userid int = -1, @rettype int = 1, @AYEAR varchar(20), @SoftwareId int = 1 AS
+SELECT FilingDate, SNo, ISNULL(Revised, 0) AS Revised FROM CalriMex..tblReturnFilingMaster
+WHERE @rettype = 1 AND CodeNo = @ClientId AND Yr = @AYEAR AND SoftwareId = @SoftwareId AND FilingDate IS NOT NULL
+ORDER BY autoReturnId DESC
+GO
