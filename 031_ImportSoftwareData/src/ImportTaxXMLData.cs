@@ -120,7 +120,7 @@ namespace ImportSoftwareData
                     sr.Close();
                     sr.Dispose();
                     string sFileName = "";
-                    string[] sSplitNames = sfilenames[i].Split('\\');
+                    string[] sSplitNames = sfilenames[i].Split('\\', '/');
                     // Drops the last four characters, which assumes the ".xml" extension. For
                     // example "C:\r\ab.xml" gives "ab".
                     sFileName = sSplitNames[sSplitNames.Length - 1].Substring(0, sSplitNames[sSplitNames.Length - 1].Length - 4);

@@ -214,6 +214,26 @@ namespace Tests.Part035
             Assert.Equal("", Party("GT2"));
         }
 
+        // ITR XMLs (imporStatusWistPartySelection, "xml"): the returns of the folder chosen listed by file and assessee, the one
+        // ticked imported (AjxImport) as a party under the code typed, with its address (its year's tax database there).
+        [Fact]
+        public void ItrXmlOfTheFolderIsListedAndImportedAsAParty()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "itrxml" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.Copy(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part041", "ITR1_AY2012.xml"), System.IO.Path.Combine(dir, "ravi.xml"));
+            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=xml&folderpath=" + dir + "&IsItrTag=false"));
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("ABCPS1234K", page);
+            string name = Regex.Match(page, "lbnFl_0\">([^<]*)<").Groups[1].Value;
+            Assert.Equal("ravi", name);
+            Sql("CalriMex", "IF NOT EXISTS (SELECT 1 FROM tblAppDatabases WHERE SoftId = 1 AND [Year] = 2012) INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2012, 'Tax')");
+            Assert.Equal("OK", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=xml&folderpath=" + Uri.EscapeDataString(dir) +
+                "&IsItrTag=false&Trans=false&UpdatePmNam=false&rdBtnTanPan=2&chk=true&txtCode=RX1&txt_Code1=&Code4Pan=&Status=01&sFileName=" + Uri.EscapeDataString(name)))));
+            var st = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus"))); Assert.True(st == "DONE", st);
+            Assert.Equal("RAVI KUMAR SHARMA|ABCPS1234K|MUMBAI", Party("RX1"));
+        }
+
         // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
         // (031's ImportSwData lists them without making the OLE DB connections Mono lacks).
         [Fact]

@@ -3265,7 +3265,7 @@ CREATE TABLE tbl_Mst_PartyAddress (
     StateCode int NULL, webaddress varchar(100) NULL, STD varchar(10) NULL, PoliceStationName varchar(100) NULL,
     PoliceStationAdd varchar(200) NULL, Policecity varchar(100) NULL, Policestate varchar(100) NULL, Policepin varchar(10) NULL,
     country varchar(50) NULL, Is_SameReadd bit NOT NULL DEFAULT 0, oldadrid int NOT NULL DEFAULT 0,
-    AddrsTitle varchar(100) NULL, isdefault bit NOT NULL DEFAULT 0
+    AddrsTitle varchar(100) NULL, isdefault bit NOT NULL DEFAULT 0, isdeleted int NULL
 )
 GO
 -- The kinds of address (addresstyp as tbl_Mst_PartyAddress.addresstype).
@@ -3799,7 +3799,7 @@ SELECT a.codeno AS CodeNo, a.id AS addressid, a.addresstype AS AddressTyp,
     a.hno AS hno, a.Fax AS fax, a.postoffice AS postoffice, a.taluka AS taluka, a.STD AS STD,
     CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id) THEN 0 ELSE 1 END AS IsDefault,
     a.flatno AS FlatNo, a.bunm AS Bunm, a.street AS Street, a.area AS Area, a.district AS District, a.city AS City, a.state AS State,
-    a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2
+    a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2, a.isdeleted
 FROM tbl_Mst_PartyAddress a
 GO
 -- The mails sent to parties (FrmMailCompose, FrmMailSent); Guid names the folder ~/Mails/<Guid> of their attachments,
@@ -5445,7 +5445,8 @@ CREATE TABLE pmbnk (
     bankcity varchar(100) NULL, bankno varchar(50) NULL, banktype varchar(20) NULL, bankmicr varchar(10) NULL,
     IFSCCode varchar(15) NULL, bsr_code varchar(10) NULL, ecs bit NOT NULL DEFAULT 0, country varchar(50) NULL,
     card varchar(100) NULL, cardis varchar(100) NULL, cardno varchar(50) NULL, OpenYear int NULL, CloseYear int NULL,
-    changedt datetime NULL, Digital int NULL, HolderType varchar(10) NULL, isvalid int NOT NULL DEFAULT 0, cmsassid int NULL
+    changedt datetime NULL, Digital int NULL, HolderType varchar(10) NULL, isvalid int NOT NULL DEFAULT 0, cmsassid int NULL,
+    IsDeleted int NULL
 )
 GO
 -- A party's bank accounts kept by the bank page (~/Master/Forms/FrmBank.aspx), 014's ClientCreation and
