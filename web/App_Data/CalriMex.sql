@@ -3276,7 +3276,7 @@ CREATE TABLE tbl_Mst_PartyAddress (
     StateCode int NULL, webaddress varchar(100) NULL, STD varchar(10) NULL, PoliceStationName varchar(100) NULL,
     PoliceStationAdd varchar(200) NULL, Policecity varchar(100) NULL, Policestate varchar(100) NULL, Policepin varchar(10) NULL,
     country varchar(50) NULL, Is_SameReadd bit NOT NULL DEFAULT 0, oldadrid int NOT NULL DEFAULT 0,
-    AddrsTitle varchar(100) NULL, isdefault bit NOT NULL DEFAULT 0
+    AddrsTitle varchar(100) NULL, isdefault bit NOT NULL DEFAULT 0, isdeleted int NULL
 )
 GO
 -- The kinds of address (addresstyp as tbl_Mst_PartyAddress.addresstype).
@@ -3389,10 +3389,10 @@ CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeN
 IF @Type = 'Name'
 BEGIN
     -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24 (005 ChallanEntry1: 25 of
-    -- Pridedor.GetClientDetail's array, which starts at 1); by name, srvSTCNo (ChallanEntry1's service tax code), birth,
+    -- Pridedor.GetClientDetail's array, which starts at 1; its 4 the name's id, 035's intimation pages); by name, srvSTCNo (ChallanEntry1's service tax code), birth,
     -- signPanNo, signDOB (018's WUCDocMaster).
     IF @QryType = 'SelectWithId'
-        SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, '' AS Col4, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
+        SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, 1 AS NameId, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
@@ -3810,7 +3810,7 @@ SELECT a.codeno AS CodeNo, a.id AS addressid, a.addresstype AS AddressTyp,
     a.hno AS hno, a.Fax AS fax, a.postoffice AS postoffice, a.taluka AS taluka, a.STD AS STD,
     CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id) THEN 0 ELSE 1 END AS IsDefault,
     a.flatno AS FlatNo, a.bunm AS Bunm, a.street AS Street, a.area AS Area, a.district AS District, a.city AS City, a.state AS State,
-    a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2
+    a.PIN AS PIN, a.Phone1 AS Phone1, a.Phone2 AS Phone2, a.Mobile AS Mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2, a.isdeleted
 FROM tbl_Mst_PartyAddress a
 GO
 -- The mails sent to parties (FrmMailCompose, FrmMailSent); Guid names the folder ~/Mails/<Guid> of their attachments,
@@ -5456,7 +5456,8 @@ CREATE TABLE pmbnk (
     bankcity varchar(100) NULL, bankno varchar(50) NULL, banktype varchar(20) NULL, bankmicr varchar(10) NULL,
     IFSCCode varchar(15) NULL, bsr_code varchar(10) NULL, ecs bit NOT NULL DEFAULT 0, country varchar(50) NULL,
     card varchar(100) NULL, cardis varchar(100) NULL, cardno varchar(50) NULL, OpenYear int NULL, CloseYear int NULL,
-    changedt datetime NULL, Digital int NULL, HolderType varchar(10) NULL, isvalid int NOT NULL DEFAULT 0, cmsassid int NULL
+    changedt datetime NULL, Digital int NULL, HolderType varchar(10) NULL, isvalid int NOT NULL DEFAULT 0, cmsassid int NULL,
+    IsDeleted int NULL
 )
 GO
 -- A party's bank accounts kept by the bank page (~/Master/Forms/FrmBank.aspx), 014's ClientCreation and
