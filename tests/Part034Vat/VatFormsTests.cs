@@ -278,6 +278,24 @@ namespace Tests.Part034Vat
                 "&FName=HARI%20LAL&Age=51&Extent_Interest=PARTNER&Presant_Add=JAIPUR&Permanent_Add=AJMER");
             Assert.Matches("^[0-9]+~true~~$", added);
             Assert.Equal("JAIPUR", Scalar("CyleTec_RVAT", "SELECT Presant_Add FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = 'V034' AND SrNo = 1 AND RowId = " + added.Split('~')[0]));
+
+            // The dashboard of the user's Rajasthan forms previews it: item 11 lists the signatories of the party's VAT-01 of
+            // the same number.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_01_Signatory WHERE ClientId = 'V034'; INSERT INTO tbl_rvt_01_Signatory (ClientId, SrNo, EditSrNo, " +
+                "PersonName, FHName, Age, ExtentInterest, Status) VALUES ('V034', 1, 1, 'MOHAN LAL', 'HARI LAL', '51', '60', 'PARTNER')");
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 1 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "1", "HdnFormName", "Form CST-A", "HdnTblName", "tbl_rvt_MastCSTA",
+                    "HdnSoft", "RVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                Assert.Contains("ASSESSING AUTHORITY, JAIPUR", rtf);
+                Assert.Contains("MOHAN LAL", rtf);
+                Assert.Contains("60%", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
         }
 
         [Fact]

@@ -98,7 +98,7 @@ CREATE TABLE tbl_rvt_01_Encloser (
 )
 GO
 -- @QryType 12: a grid's rows (its id, then the text); 13: with the CST-01 columns; 16: the additional places of form
--- @SrNo; 2: adds a row, 3: changes row @Id (both answer the row's id; a column the grid doesn't send is kept);
+-- @SrNo; 11, 15: the enclosures, the additional places (name, registration, address) of form @SrNo as the preview reads them; 2: adds a row, 3: changes row @Id (both answer the row's id; a column the grid doesn't send is kept);
 -- 4: deletes row @Id.
 CREATE PROCEDURE usp_Rvat_01_Encloser @QryType int, @ClientId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @UserId int = NULL,
     @SrNo int = NULL, @AssYear int = NULL, @GridRowIndex int = NULL, @GridName varchar(50) = NULL, @MasterId int = NULL,
@@ -108,6 +108,11 @@ IF @QryType = 12
     SELECT Id, Encloser FROM tbl_rvt_01_Encloser WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId ORDER BY GridRowIndex, Id
 ELSE IF @QryType = 13
     SELECT Id, Encloser, CommCode, Description1 FROM tbl_rvt_01_Encloser WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId ORDER BY GridRowIndex, Id
+ELSE IF @QryType = 11
+    SELECT Id, Encloser FROM tbl_rvt_01_Encloser WHERE ClientId = @ClientId AND GridName = 'Grid01_Encloser' AND SrNo = @SrNo ORDER BY GridRowIndex, Id
+ELSE IF @QryType = 15
+    SELECT Encloser, Description1, CommCode FROM tbl_rvt_01_Encloser WHERE ClientId = @ClientId AND GridName = 'Grid01_Additional' AND SrNo = @SrNo
+    ORDER BY GridRowIndex, Id
 ELSE IF @QryType = 16
     SELECT Id, Encloser, Description1, CommCode, addressid, addresstyp, oldadrid FROM tbl_rvt_01_Encloser
     WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId AND SrNo = @SrNo ORDER BY GridRowIndex, Id
@@ -507,4 +512,99 @@ ELSE IF @QryType = 5
     UPDATE tbl_rvt_MastCSTA SET Is_Sign = @Is_Sign WHERE ClientId = @CLIENTID AND SrNo = @SrNO
 ELSE IF @QryType = 11
     SELECT * FROM tbl_rvt_MastCSTA_Signatory WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, RowId
+GO
+-- Form VAT-01's other grids as the preview of VAT-01 and C.S.T.-A reads them (ITForms_RVAT_Preview): rows of form @SRNO
+-- by grid id (GridView1, GridView2, GrvBankAcInfo, GrvVerif).
+CREATE TABLE tbl_rvt_01_Grid (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    GridId varchar(50) NULL,
+    RowIndex int NULL
+)
+GO
+-- @QryType 11: the rows of grid @GridId of form @SRNO.
+CREATE PROCEDURE usp_rvt_01_Grid @QryType int, @CLIENTID varchar(20), @SRNO int = NULL, @GridId varchar(50) = NULL AS
+IF @QryType = 11
+    SELECT * FROM tbl_rvt_01_Grid WHERE ClientId = @CLIENTID AND SrNo = @SRNO AND GridId = @GridId ORDER BY RowIndex, Id
+GO
+-- Form VAT-01's securities (grid Grid01_Security, Form1_Security_save), by the form's master id.
+CREATE TABLE tbl_rvt_01_Security (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    MasterId int NULL,
+    GridName varchar(50) NULL,
+    RowIndex int NULL,
+    Amount money NULL,
+    Chno varchar(50) NULL,
+    Maturitydt datetime NULL,
+    SecurityDt datetime NULL,
+    BankName varchar(200) NULL,
+    SecType varchar(50) NULL,
+    TaxType varchar(50) NULL
+)
+GO
+-- @QryType 11: the securities of master id @MasterId.
+CREATE PROCEDURE usp_Rvat_01_Security @QryType int, @CLIENTID varchar(20), @MasterId int = NULL AS
+IF @QryType = 11
+    SELECT * FROM tbl_rvt_01_Security WHERE ClientId = @CLIENTID AND MasterId = @MasterId ORDER BY RowIndex, Id
+GO
+-- Form VAT-01's signatories (CyleTec_RVAT_FormVAT01_Detail): SrNo the signatory's number within form EditSrNo; addressid
+-- the permanent address, addressid1 the present one (the party's address ids).
+CREATE TABLE tbl_rvt_01_Signatory (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NULL,
+    SrNo int NULL,
+    EditSrNo int NULL,
+    addressid int NULL,
+    PersonName varchar(200) NULL,
+    FatherHusband int NULL,
+    FHName varchar(200) NULL,
+    Age varchar(10) NULL,
+    Status varchar(100) NULL,
+    ExtentInterest varchar(20) NULL,
+    Pan varchar(20) NULL,
+    PId varchar(100) NULL,
+    PersonDetail varchar(500) NULL,
+    witName varchar(200) NULL,
+    witAddress varchar(500) NULL,
+    Phone varchar(50) NULL,
+    Email varchar(100) NULL,
+    Dob datetime NULL,
+    addressid1 int NULL,
+    copyaddr varchar(5) NULL
+)
+GO
+-- @QryType 5: the signatories of form @EditSrNo, then their contacts.
+CREATE PROCEDURE usp_Rvat_01_Signatory @QryType int, @ClientId varchar(20), @EditSrNo int = NULL AS
+IF @QryType = 5
+BEGIN
+    SELECT * FROM tbl_rvt_01_Signatory WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY SrNo, Id
+    SELECT SrNo, PersonName, Phone, Email FROM tbl_rvt_01_Signatory WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY SrNo, Id
+END
+GO
+-- Form VAT-01 (its master row is not in this schema yet): @QryType 3, the verification of form @SrNo, by its signatories.
+CREATE PROCEDURE usp_rvt_01 @QryType int, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = NULL AS
+IF @QryType = 3
+    SELECT PersonName AS Name, Status FROM tbl_rvt_01_Signatory WHERE ClientId = @ClientId AND EditSrNo = @SrNo ORDER BY SrNo, Id
+GO
+-- Form VAT-02's business managers (CyleTec_RVAT_RegistrationForms_FormVAT02): one row per party, form and manager.
+CREATE TABLE tbl_rvt_MastRvat02 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    Mngr_No int NULL,
+    Busi_Manager_Name varchar(200) NULL,
+    addressid int NULL
+)
+GO
+-- @QryType 12: the managers of form @SrNO, as the preview reads them (Vat02).
+CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO int = NULL AS
+IF @QryType = 12
+    SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
 GO
