@@ -89,10 +89,7 @@ namespace CalriMex.Mine
         /// <summary>The decoded size in bytes.</summary>
         public int Size { get { return (int)Stream.Length; } }
     }
-}
 
-namespace CalriMex.Mine
-{
     /// <summary>An address list read from a header's text (035's intimation page reads the copy list).</summary>
     public class SharpMimeAddress
     {

@@ -67,6 +67,8 @@ namespace Tests.Part018
             Assert.Equal(new[] { "1", "1", "1", "1", "1", "1" }, Row(page, "Computation*"));
             Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Intimation u/s 143(1)"));
             Assert.Equal(new[] { "0", "0", "0", "0", "0", "0" }, Row(page, "Intimation (Others)"));
+            // The intimation's password: the PAN in small letters and the date of birth.
+            Assert.Contains(">abcpr1234k01061975<", page);
             // The intimation is linked to the client's documents of its year, where the download finds it.
             using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
             {

@@ -33,7 +33,7 @@ namespace Tests.Part034Vat
         }
 
         // The first page asked for in a folder of forms waits for the folder's compilation (minutes under Mono).
-        class PatientBrowser : Browser
+        internal class PatientBrowser : Browser
         {
             protected override WebRequest GetWebRequest(Uri address)
             {

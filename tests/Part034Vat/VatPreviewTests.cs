@@ -15,7 +15,7 @@ namespace Tests.Part034Vat
     public class VatPreviewTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
-        readonly WebClient browser = new Browser();
+        readonly WebClient browser = new VatFormsTests.PatientBrowser();
 
         public VatPreviewTests(WebAppFixture app)
         {

@@ -3389,14 +3389,15 @@ CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeN
 IF @Type = 'Name'
 BEGIN
     -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24 (005 ChallanEntry1: 25 of
-    -- Pridedor.GetClientDetail's array, which starts at 1; its 4 the name's id, 035's intimation pages); by name, srvSTCNo (ChallanEntry1's service tax code), birth,
+    -- Pridedor.GetClientDetail's array, which starts at 1; its 4 the name's id, 035's intimation pages; its 28 the PAN, the
+    -- intimations' passwords of 018 and 035); by name, srvSTCNo (ChallanEntry1's service tax code), birth,
     -- signPanNo, signDOB (018's WUCDocMaster).
     IF @QryType = 'SelectWithId'
         SELECT p.codeno AS CodeNo, 1 AS id, '' AS Col3, 1 AS NameId, ISNULL(i.Prefix, '') AS Prefix, '' AS FirstName, '' AS MiddleName,
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
-            ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
+            ISNULL(i.paccno, p.Paccno) AS PanNo, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
             p.Birth AS birth, p.HNAME AS HName, p.Desig, p.NameRt AS Namert, p.FNameRt AS FNamert, p.signPanNo, p.SignDob AS signDOB, p.LLPId, p.cin AS CIN
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
