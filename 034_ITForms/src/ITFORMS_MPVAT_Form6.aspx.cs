@@ -158,27 +158,23 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
         SrNo = (int)this.ViewState["SrNo"];
 
         RTFDoc.RTF ObjRtf = new RTFDoc.RTF();
-        DataSet dt = new DataSet();
-        // This query passes no @SrNo.
-        dt = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.Master, Cls_ITServe_GenFunc.RetType.DtSet, "ITForms", "usp_MPVAT_Form6",
-            "@QryType~@CodeNo~@AssYear",
-            System.Data.DbType.String, "SELECT",
-            System.Data.DbType.String, CodeNo,
-            System.Data.DbType.Int32, Convert.ToInt32(AssYear)
-            );
+        // The form and its parts' grids, gathered and named as the dashboard's preview hands them to the print.
+        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
+        DataSet dt = dcn.FillDataset("usp_mpvat_Form6", "@qryType~@CodeNo~@AssYear~@Srno", "SELECT", CodeNo, AssYear, SrNo);
         // Each result table is renamed first. Merge matches tables by name, and both sets would
-        // otherwise arrive with the same default name and be combined into one table. The print
-        // class receives "Main" and "IntOtherBuss" as separate tables.
+        // otherwise arrive with the same default name and be combined into one table.
         dt.Tables[0].TableName = "Main";
-
-        ds1 = (DataSet)new Cls_ITServe_GenFunc().ExecuteSP(Cls_ITServe_GenFunc.SoftType.Master, Cls_ITServe_GenFunc.RetType.DtSet, "ITForms", "usp_MPVAT_IntOtherBuss",
-            "@QryType~@CodeNo~@AssYear",
-            System.Data.DbType.String, "SELECT",
-            System.Data.DbType.String, CodeNo,
-            System.Data.DbType.Int32, Convert.ToInt32(AssYear)
-            );
-        ds1.Tables[0].TableName = "IntOtherBuss";
-        dt.Merge(ds1);
+        string[] grids = { "usp_MPVAT_IntOtherBuss~@ClientId~1~0~IntOtherBuss", "usp_MPVAT_Reg_Licence~@ClientId~1~0~Reg_Licence",
+            "usp_mpvat_form6_PartG~@PartyCode~0~1~tbl_mpvat_form6_PartG", "usp_mpvat_Form06Addr~@PartyCode~0~0~tbl_mpvat_Form06Addr",
+            "usp_mpvat_form6_PartB~@PartyCode~11~0~tbl_mpvat_form6_PartB", "usp_mpvat_Form06Trading~@ClientId~1~0~tbl_mpvat_Form06Trading",
+            "usp_mpvat_Form06Trading~@ClientId~4~0~TblPR" };
+        foreach (string grid in grids)
+        {
+            string[] g = grid.Split('~');
+            ds1 = dcn.FillDataset(g[0], "@qryType~" + g[1] + "~@AssYear~@Srno", Convert.ToInt32(g[2]), CodeNo, AssYear, SrNo);
+            ds1.Tables[Convert.ToInt32(g[3])].TableName = g[4];
+            dt.Merge(ds1);
+        }
         new ITForms.Cls_MPVAT_6(dt).PrintRTF(ObjRtf);
         CloseRTF(ref ObjRtf);
     }

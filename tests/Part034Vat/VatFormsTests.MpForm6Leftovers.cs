@@ -1,0 +1,36 @@
+using System;
+using Xunit;
+
+namespace Tests.Part034Vat
+{
+    // MP Form 6's own preview, its bank and places grids' answers and part A's way back; UP Form VII's annexure A filled
+    // from a person of the party's masters (TblPR).
+    public partial class VatFormsTests
+    {
+        void SavedMpForm6()
+        {
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form6 WHERE CodeNo = 'V034'; DELETE FROM tbl_mpvat_Form06Trading WHERE ClientId = 'V034'; " +
+                "DELETE FROM tbl_mpvat_form6_PartB WHERE PartyCode = 'V034'; DELETE FROM tbl_Mst_Partner WHERE ClientId = 'V034'; " +
+                "INSERT INTO tbl_mpvat_Form6 (CodeNo, PartyCode, AssYear, SrNo, cManufacturing, circle, AddrId1, AddrId2, AddrId3, AddrId4) " +
+                "VALUES ('V034', 'V034', 2012, 9, 'OIL EXPELLING', 'INDORE-4', '1', '1', '1', '1'); " +
+                "INSERT INTO tbl_mpvat_Form06Trading (ClientId, AssYear, SrNo, RowIndex, cmdty, RevPer) VALUES ('V034', 2012, 9, 1, 'SOYA OIL', '100'); " +
+                "INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, PRAdd) VALUES ('V034', 2, 2012, 1, 'VIJAY RATHORE', 'PALASIA')");
+        }
+
+        [Fact]
+        public void MpForm6OwnPreviewPrintsTheFormWithItsParts()
+        {
+            SavedMpForm6();
+            string page = Open("Form 6", 9, "MPVAT");
+            browser.FollowRedirects = false;
+            try { Post(Current, page, "btnPreview", "btnPreview"); }
+            finally { browser.FollowRedirects = true; }
+            // The print is left in the session for the RTF page (~/Pages/RTF.aspx); ~/ITForms/RTF.aspx hands out the same.
+            Assert.EndsWith("/Pages/RTF.aspx", browser.LastResponse.Headers["Location"]);
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            foreach (string s in new[] { "INDORE-4", "OIL EXPELLING", "SOYA OIL", "VIJAY RATHORE", "PALASIA" })
+                Assert.Contains(s, rtf);
+        }
+    }
+}
