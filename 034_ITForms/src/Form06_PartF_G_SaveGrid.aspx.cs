@@ -94,7 +94,7 @@ public partial class ITFORMS_MPVAT_SaveGrid : System.Web.UI.Page
             db.AddInParameter(cmd, "@isPartF", DbType.Boolean, isPartF);
             db.AddInParameter(cmd, "@AssYear", DbType.Int32, AssYear);
 
-            recUpdatedInserted = Convert.ToInt32(db.ExecuteNonQuery(cmd));
+            recUpdatedInserted = Convert.ToInt32(db.ExecuteScalar(cmd));
 
         }
         if (sActionType == "DELETE")
@@ -109,6 +109,6 @@ public partial class ITFORMS_MPVAT_SaveGrid : System.Web.UI.Page
 
         }
 
-        Response.Write("");
+        Response.Write(sActionType == "UPDATE" ? recUpdatedInserted + "~true~~" : "");
     }
 }

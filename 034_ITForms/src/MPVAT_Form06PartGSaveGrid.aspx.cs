@@ -114,7 +114,7 @@ public partial class ITFORMS_MPVAT_MPVAT_Form06PartGSaveGrid : System.Web.UI.Pag
            
             //2. Capture the output in any of your local variable.
 
-            recUpdatedInserted = Convert.ToInt32(db.ExecuteNonQuery(dbcmd));
+            recUpdatedInserted = Convert.ToInt32(db.ExecuteScalar(dbcmd));
 
         }
 
@@ -134,8 +134,8 @@ public partial class ITFORMS_MPVAT_MPVAT_Form06PartGSaveGrid : System.Web.UI.Pag
             recDeleted = Convert.ToInt32(db.ExecuteNonQuery(dbcmd));
 
         }
-        // Writes an empty body; the caller gets no row counts back.
-        Response.Write("");
+        // A saved row answers its id (a new row's number), which the grid keeps for the row's next save.
+        Response.Write(actionType == "UPDATE" ? recUpdatedInserted + "~true~~" : "");
 
     }
     #endregion //Page_Load

@@ -32,5 +32,19 @@ namespace Tests.Part034Vat
             foreach (string s in new[] { "INDORE-4", "OIL EXPELLING", "SOYA OIL", "VIJAY RATHORE", "PALASIA" })
                 Assert.Contains(s, rtf);
         }
+
+        [Fact]
+        public void MpForm6BankAndPlacesGridsAnswerTheSavedRowsId()
+        {
+            SavedMpForm6();
+            Run("CalriMex", "DELETE FROM tbl_mpvat_form6_PartG WHERE PartyCode = 'V034'; DELETE FROM tbl_mpvat_Form06Addr WHERE PartyCode = 'V034'");
+            Open("Form 6", 9, "MPVAT");
+            const string bank = "/ITForms/MPVAT/MPVAT_Form06PartGSaveGrid.aspx?ActionType=UPDATE&ColId=ACNO&BankName=UCO%20BANK&Address=&ACType=SAVING&isImport=";
+            // A new row answers its number; saved again under it, it stays one row.
+            Assert.Equal("1~true~~", Get(bank + "&CellText=SB-101&RowId="));
+            Assert.Equal("1~true~~", Get(bank + "&CellText=SB-102&RowId=1"));
+            Assert.Equal("SB-102", Scalar("CalriMex", "SELECT ACNO FROM tbl_mpvat_form6_PartG WHERE PartyCode = 'V034' AND SrNo = 9"));
+            Assert.Equal("1~true~~", Get("/ITForms/MPVAT/MPVAT_SaveGrid.aspx?ActionType=UPDATE&ColId=Address&CellText=MHOW%20NAKA&isWithIn=true&isOutSide=false&isPartD=true&isPartE=false&isPartF=false&RowId="));
+        }
     }
 }

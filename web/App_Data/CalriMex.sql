@@ -5765,7 +5765,7 @@ CREATE TABLE tbl_mpvat_form6_PartG (
 )
 GO
 -- @qryType 0: the grid's rows (RowID, the grid's row id, first), then the rows as the print reads them; 2 saves a grid row (a
--- new one, @RowID empty, takes the next number); 3 deletes one.
+-- new one, @RowID empty, takes the next number) and answers its number; 3 deletes one.
 CREATE PROCEDURE usp_mpvat_form6_PartG @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int, @RowID varchar(20) = NULL,
     @BankName varchar(200) = NULL, @Address varchar(500) = NULL, @ACType varchar(50) = NULL, @ACNO varchar(50) = NULL,
     @IsImport varchar(10) = NULL AS
@@ -5785,6 +5785,7 @@ BEGIN
     END
     UPDATE tbl_mpvat_form6_PartG SET BankName = @BankName, Address = @Address, ACType = @ACType, ACNO = @ACNO, IsImport = @IsImport
     WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
+    SELECT @Row
 END
 ELSE IF @qryType = 3
     DELETE FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
@@ -5796,7 +5797,7 @@ CREATE TABLE tbl_mpvat_Form06Addr (
 )
 GO
 -- @qryType 0: the form's rows (RowID, the grid's row id, first; the grid's last column, a number, the form's); 2 saves a grid
--- row (a new one, @RowID empty, takes the next number); 3 deletes one.
+-- row (a new one, @RowID empty, takes the next number) and answers its number; 3 deletes one.
 CREATE PROCEDURE usp_mpvat_Form06Addr @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int, @RowID varchar(20) = NULL,
     @Address varchar(500) = NULL, @isWithIn bit = NULL, @isOutSide bit = NULL, @isPartD bit = NULL, @isPartE bit = NULL,
     @isPartF bit = NULL AS
@@ -5815,6 +5816,7 @@ BEGIN
     UPDATE tbl_mpvat_Form06Addr SET Address = @Address, isWithIn = @isWithIn, isOutSide = @isOutSide, isPartD = @isPartD,
         isPartE = @isPartE, isPartF = @isPartF
     WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
+    SELECT @Row
 END
 ELSE IF @qryType = 3
     DELETE FROM tbl_mpvat_Form06Addr WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
