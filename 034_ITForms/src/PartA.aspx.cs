@@ -55,7 +55,7 @@ public partial class ITFORMS_MPVAT_Form6_PartA : System.Web.UI.Page
     protected void btnExit_Click(object sender, EventArgs e)
     {
         SaveData();
-        Response.Redirect("~/MPVAT_Form6/Form6_Main.aspx");
+        Response.Redirect("Form06.aspx");
     }
 
     #endregion

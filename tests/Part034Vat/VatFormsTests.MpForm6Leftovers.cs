@@ -46,5 +46,15 @@ namespace Tests.Part034Vat
             Assert.Equal("SB-102", Scalar("CalriMex", "SELECT ACNO FROM tbl_mpvat_form6_PartG WHERE PartyCode = 'V034' AND SrNo = 9"));
             Assert.Equal("1~true~~", Get("/ITForms/MPVAT/MPVAT_SaveGrid.aspx?ActionType=UPDATE&ColId=Address&CellText=MHOW%20NAKA&isWithIn=true&isOutSide=false&isPartD=true&isPartE=false&isPartF=false&RowId="));
         }
+
+        [Fact]
+        public void MpForm6PartAExitsToTheFormPage()
+        {
+            SavedMpForm6();
+            Open("Form 6", 9, "MPVAT");
+            string partA = Get("/ITForms/MPVAT/Form6_PartA.aspx");
+            Post(Current, partA, "btnExit", "btnExit", "txtAuthName", "KAMAL JAIN", "txtManufacturing", "OIL EXPELLING", "txtCapital", "500000", "txtSource", "250000", "txtDateBusiness", "2012-04-01");
+            Assert.Contains("/itforms/mpvat/form06.aspx", Current.ToLower());
+        }
     }
 }
