@@ -56,5 +56,14 @@ namespace Tests.Part034Vat
             Post(Current, partA, "btnExit", "btnExit", "txtAuthName", "KAMAL JAIN", "txtManufacturing", "OIL EXPELLING", "txtCapital", "500000", "txtSource", "250000", "txtDateBusiness", "2012-04-01");
             Assert.Contains("/itforms/mpvat/form06.aspx", Current.ToLower());
         }
+
+        [Fact]
+        public void UpFormVIIAnnexureAGivesAPickedPersonsAddress()
+        {
+            Run("CalriMex", "DELETE FROM TblPR WHERE ClientId = 'V034'; " +
+                "INSERT INTO TblPR (ClientId, PRid, PRnm, PRAdd, PRcity, PRState, PRpin, AssYear) VALUES ('V034', 2, 'SITA DEVI', 'LANKA', 'VARANASI', 9, '221005', 2012)");
+            Open("UPVAT_Form7", 0, "UPVAT");
+            Assert.Equal("LANKA,VARANASI,9,221005", Get("/ITForms/UPVAT/Form7_annexARowAjex.aspx?ToDo=3&patId=2&RowId=1"));
+        }
     }
 }

@@ -1792,6 +1792,16 @@ ELSE IF @Qtype = 808
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
+-- The tax masters' partners (members, directors) of a party by assessment year, numbered PRid from 1, as the tax imports
+-- write them (025 ImportPR, 031) and UP Form VII reads them (its proprietors, a person's address by PRid): PRState a state's
+-- code, PRrt the share, PRrt1 1 where it is a profit share, prstatus the person's status.
+CREATE TABLE TblPR (
+    ClientId varchar(20) NOT NULL, PRid int NOT NULL, PRnm varchar(200) NULL, PRPAN varchar(10) NULL, PRrt decimal(18, 2) NULL,
+    PRrt1 int NULL, PRco varchar(200) NULL, PRAdd varchar(200) NULL, PRcity varchar(100) NULL, PRState int NULL,
+    PRpin varchar(10) NULL, PRdesign varchar(100) NULL, AssYear int NOT NULL, prstatus varchar(10) NULL, PRLlpId varchar(30) NULL,
+    prAadhar varchar(20) NULL, CountryCode varchar(10) NULL
+)
+GO
 -- The trustees (frmTrustee: @Status 8), partners and members (frmPartners: the party's status) and directors (12-14) of a
 -- party, by assessment year (dates day first); PrShare: how the partners' shares are given (frmPartners' choice, from 1).
 CREATE TABLE tbl_Mst_Partner (
