@@ -1792,6 +1792,16 @@ ELSE IF @Qtype = 808
 ELSE
     SELECT * FROM Tbl_Mst_AuditorInfo ORDER BY Name
 GO
+-- The tax masters' partners (members, directors) of a party by assessment year, numbered PRid from 1, as the tax imports
+-- write them (025 ImportPR, 031) and UP Form VII reads them (its proprietors, a person's address by PRid): PRState a state's
+-- code, PRrt the share, PRrt1 1 where it is a profit share, prstatus the person's status.
+CREATE TABLE TblPR (
+    ClientId varchar(20) NOT NULL, PRid int NOT NULL, PRnm varchar(200) NULL, PRPAN varchar(10) NULL, PRrt decimal(18, 2) NULL,
+    PRrt1 int NULL, PRco varchar(200) NULL, PRAdd varchar(200) NULL, PRcity varchar(100) NULL, PRState int NULL,
+    PRpin varchar(10) NULL, PRdesign varchar(100) NULL, AssYear int NOT NULL, prstatus varchar(10) NULL, PRLlpId varchar(30) NULL,
+    prAadhar varchar(20) NULL, CountryCode varchar(10) NULL
+)
+GO
 -- The trustees (frmTrustee: @Status 8), partners and members (frmPartners: the party's status) and directors (12-14) of a
 -- party, by assessment year (dates day first); PrShare: how the partners' shares are given (frmPartners' choice, from 1).
 CREATE TABLE tbl_Mst_Partner (
@@ -5766,7 +5776,7 @@ CREATE TABLE tbl_mpvat_form6_PartG (
 )
 GO
 -- @qryType 0: the grid's rows (RowID, the grid's row id, first), then the rows as the print reads them; 2 saves a grid row (a
--- new one, @RowID empty, takes the next number); 3 deletes one.
+-- new one, @RowID empty, takes the next number) and answers its number; 3 deletes one.
 CREATE PROCEDURE usp_mpvat_form6_PartG @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int, @RowID varchar(20) = NULL,
     @BankName varchar(200) = NULL, @Address varchar(500) = NULL, @ACType varchar(50) = NULL, @ACNO varchar(50) = NULL,
     @IsImport varchar(10) = NULL AS
@@ -5786,6 +5796,7 @@ BEGIN
     END
     UPDATE tbl_mpvat_form6_PartG SET BankName = @BankName, Address = @Address, ACType = @ACType, ACNO = @ACNO, IsImport = @IsImport
     WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
+    SELECT @Row
 END
 ELSE IF @qryType = 3
     DELETE FROM tbl_mpvat_form6_PartG WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
@@ -5797,7 +5808,7 @@ CREATE TABLE tbl_mpvat_Form06Addr (
 )
 GO
 -- @qryType 0: the form's rows (RowID, the grid's row id, first; the grid's last column, a number, the form's); 2 saves a grid
--- row (a new one, @RowID empty, takes the next number); 3 deletes one.
+-- row (a new one, @RowID empty, takes the next number) and answers its number; 3 deletes one.
 CREATE PROCEDURE usp_mpvat_Form06Addr @qryType int, @PartyCode varchar(20), @AssYear int, @Srno int, @RowID varchar(20) = NULL,
     @Address varchar(500) = NULL, @isWithIn bit = NULL, @isOutSide bit = NULL, @isPartD bit = NULL, @isPartE bit = NULL,
     @isPartF bit = NULL AS
@@ -5816,6 +5827,7 @@ BEGIN
     UPDATE tbl_mpvat_Form06Addr SET Address = @Address, isWithIn = @isWithIn, isOutSide = @isOutSide, isPartD = @isPartD,
         isPartE = @isPartE, isPartF = @isPartF
     WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
+    SELECT @Row
 END
 ELSE IF @qryType = 3
     DELETE FROM tbl_mpvat_Form06Addr WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND SrNo = @Srno AND RowID = @Row
