@@ -28,7 +28,7 @@ public partial class Other_Form25Ajax : System.Web.UI.Page
     {
         try
         {
-            SrNo = Convert.ToInt32(Session["SrNo"].ToString());
+            SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
             UserID = Session["ITUserId"].ToString();
             CodeNo = Session["ItPartyCode"].ToString();
             AssYear = Convert.ToInt32(Session["ITAssYear"].ToString());

@@ -27,8 +27,7 @@ public partial class Other_Form31Ajax : System.Web.UI.Page
     {
         try
         {
-            // This page takes SrNo from Session["SrNo"], whereas the form pages use "EditSrNo".
-            SrNo = Convert.ToInt32(Session["SrNo"].ToString());
+            SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
             UserID = Session["ITUserId"].ToString();
             CodeNo = Session["ItPartyCode"].ToString();
             AssYear = Convert.ToInt32(Session["ITAssYear"].ToString());

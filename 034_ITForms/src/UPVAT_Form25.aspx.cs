@@ -41,8 +41,8 @@ public partial class New_Form_UPVAT_Form25 : System.Web.UI.Page
         appFunc.SetPageTitles("Form-XXV", LblCode, LblHeading, LblAssYear);
         CodeNo = Session["ItPartyCode"].ToString();
         AssYear = Convert.ToInt32(Session["ITAssYear"].ToString());
-        Period = Convert.ToInt32(Session["Period"].ToString());
-        SrNo = Convert.ToInt32(Session["SrNo"].ToString());
+        Period = Convert.ToInt32(Session["Period"]);
+        SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
         PartyCode = "dfs2323";
         UserId = Session["ITUserId"].ToString();
 

@@ -21,8 +21,8 @@ public partial class New_Form_UPVAT_Form25_AnnexureA : System.Web.UI.Page
 
         CodeNo = Session["ItPartyCode"].ToString();
         AssYear = Convert.ToInt32(Session["ITAssYear"].ToString());
-        Period = Convert.ToInt32(Session["Period"].ToString());
-        SrNo = Convert.ToInt32(Session["SrNo"].ToString());
+        Period = Convert.ToInt32(Session["Period"]);
+        SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
 
         if (!IsPostBack)
         {

@@ -24,8 +24,8 @@ public partial class New_Form_UPVAT_Form31 : System.Web.UI.Page
 
         CodeNo = Session["ItPartyCode"].ToString();
         AssYear = Convert.ToInt32(Session["ITAssYear"].ToString());
-        Period = Convert.ToInt32(Session["Period"].ToString());
-        SrNo = Convert.ToInt32(Session["SrNo"].ToString());
+        Period = Convert.ToInt32(Session["Period"]);
+        SrNo = Convert.ToInt32(Session["EditSrNo"].ToString());
         PartyCode = "dfs2323";
         UserId = Session["ITUserId"].ToString();
 
@@ -111,6 +111,7 @@ public partial class New_Form_UPVAT_Form31 : System.Web.UI.Page
     }
     protected void btn_exit_Click(object sender, EventArgs e)
     {
+        SaveData();
         Response.Redirect("~/Default.aspx");
     }
     protected void btn_preview_Click(object sender, EventArgs e)

@@ -6164,3 +6164,183 @@ WHERE p.codeno NOT LIKE 'ZZXX%'
     AND (@rtptp <> 6 OR p.GRPNO = @grpno)
 ORDER BY ISNULL(p.GRPNO, ''), p.codeno
 GO
+-- UP VAT Form XXV (034 New_Form_UPVAT_Form25; the pages open the main database): one form per party and year; its grids
+-- (the monthly amounts, annexures A and B) save a cell at a time through Other_Form25Ajax (@FieldName, @FieldValue;
+-- 'Null' for an empty cell), a row by its RowId, a new row when the grid has none yet.
+CREATE TABLE tbl_upvat_Form25 (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL,
+    QuaEnd datetime NULL, NameAdd varchar(500) NULL, Phone varchar(50) NULL, TinTdn varchar(20) NULL, wef varchar(20) NULL, Status varchar(50) NULL
+)
+GO
+-- 'SELECT': the form of the party's year; 'Update': saves it.
+CREATE PROCEDURE usp_upvat_Form25 @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @QuaEnd datetime = NULL, @NameAdd varchar(500) = NULL, @Phone varchar(50) = NULL, @TinTdn varchar(20) = NULL,
+    @wef varchar(20) = NULL, @Status varchar(50) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_Form25 WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25 WHERE CodeNo = @CodeNo AND AssYear = @AssYear)
+        INSERT INTO tbl_upvat_Form25 (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, 1)
+    UPDATE tbl_upvat_Form25 SET PartyCode = @PartyCode, UserId = @UserID, QuaEnd = @QuaEnd, NameAdd = @NameAdd, Phone = @Phone,
+        TinTdn = @TinTdn, wef = @wef, Status = @Status WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+END
+GO
+CREATE TABLE tbl_upvat_Form25_MonthAmt (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
+    [Month] varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL
+)
+GO
+-- 'SELECT': the monthly amounts paid and the tax deducted; 'Update': one cell.
+CREATE PROCEDURE usp_upvat_Form25_monthAmt @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
+    @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT RowId, [Month], AmtPaid, TaxDeducted FROM tbl_upvat_Form25_MonthAmt WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
+ELSE IF @FieldName NOT IN ('Month', 'AmtPaid', 'TaxDeducted')
+    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25_MonthAmt WHERE RowId = @RowID AND CodeNo = @CodeNo)
+    BEGIN
+        INSERT INTO tbl_upvat_Form25_MonthAmt (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
+        SET @RowID = SCOPE_IDENTITY()
+    END
+    SET @FieldValue = NULLIF(@FieldValue, 'Null')
+    UPDATE tbl_upvat_Form25_MonthAmt SET [Month] = CASE WHEN @FieldName = 'Month' THEN @FieldValue ELSE [Month] END,
+        AmtPaid = CASE WHEN @FieldName = 'AmtPaid' THEN @FieldValue ELSE AmtPaid END,
+        TaxDeducted = CASE WHEN @FieldName = 'TaxDeducted' THEN @FieldValue ELSE TaxDeducted END WHERE RowId = @RowID
+END
+GO
+CREATE TABLE tbl_upvat_Form25_AnnexA (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
+    ContractorName varchar(200) NULL, ContractorTin varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL
+)
+GO
+-- 'SELECT': annexure A, the contractors paid and the tax deducted from each; 'Update': one cell.
+CREATE PROCEDURE usp_upvat_Form25_Annexure_A @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
+    @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT RowId, ContractorName, ContractorTin, AmtPaid, TaxDeducted FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
+ELSE IF @FieldName NOT IN ('ContractorName', 'ContractorTin', 'AmtPaid', 'TaxDeducted')
+    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25_AnnexA WHERE RowId = @RowID AND CodeNo = @CodeNo)
+    BEGIN
+        INSERT INTO tbl_upvat_Form25_AnnexA (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
+        SET @RowID = SCOPE_IDENTITY()
+    END
+    SET @FieldValue = NULLIF(@FieldValue, 'Null')
+    UPDATE tbl_upvat_Form25_AnnexA SET ContractorName = CASE WHEN @FieldName = 'ContractorName' THEN @FieldValue ELSE ContractorName END,
+        ContractorTin = CASE WHEN @FieldName = 'ContractorTin' THEN @FieldValue ELSE ContractorTin END,
+        AmtPaid = CASE WHEN @FieldName = 'AmtPaid' THEN @FieldValue ELSE AmtPaid END,
+        TaxDeducted = CASE WHEN @FieldName = 'TaxDeducted' THEN @FieldValue ELSE TaxDeducted END WHERE RowId = @RowID
+END
+GO
+CREATE TABLE tbl_upvat_Form25_AnnexB (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
+    ChallanNo varchar(50) NULL, ChallanDate varchar(20) NULL, Treasury varchar(200) NULL, Amount decimal(18,2) NULL
+)
+GO
+-- 'SELECT': annexure B, the tax deposited (challan, date, treasury, amount); 'Update': one cell.
+CREATE PROCEDURE usp_upvat_Form25_Annexure_B @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
+    @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT RowId, ChallanNo, ChallanDate, Treasury, Amount FROM tbl_upvat_Form25_AnnexB WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
+ELSE IF @FieldName NOT IN ('ChallanNo', 'ChallanDate', 'Treasury', 'Amount')
+    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25_AnnexB WHERE RowId = @RowID AND CodeNo = @CodeNo)
+    BEGIN
+        INSERT INTO tbl_upvat_Form25_AnnexB (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
+        SET @RowID = SCOPE_IDENTITY()
+    END
+    SET @FieldValue = NULLIF(@FieldValue, 'Null')
+    UPDATE tbl_upvat_Form25_AnnexB SET ChallanNo = CASE WHEN @FieldName = 'ChallanNo' THEN @FieldValue ELSE ChallanNo END,
+        ChallanDate = CASE WHEN @FieldName = 'ChallanDate' THEN @FieldValue ELSE ChallanDate END,
+        Treasury = CASE WHEN @FieldName = 'Treasury' THEN @FieldValue ELSE Treasury END,
+        Amount = CASE WHEN @FieldName = 'Amount' THEN @FieldValue ELSE Amount END WHERE RowId = @RowID
+END
+GO
+-- UP VAT Form XXXI (034 New_Form_UPVAT_Form31, the main database): one form per party and year; its deposit and payment
+-- grids save a cell at a time through Other_Form31Ajax, as Form XXV's.
+CREATE TABLE tbl_upvat_Form31 (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL,
+    nBookNo varchar(50) NULL, SlNo varchar(50) NULL, TinTdn varchar(20) NULL, wef1 varchar(20) NULL, IssueDt datetime NULL,
+    ConNameAdd varchar(500) NULL, Tin_Tdn2 varchar(20) NULL, wef2 varchar(20) NULL, EndMonth datetime NULL, NameAdd_Cont varchar(500) NULL,
+    TinTdn3 varchar(20) NULL, wef3 varchar(20) NULL, AmtDepo decimal(18,2) NULL, status varchar(50) NULL
+)
+GO
+-- 'SELECT': the form of the party's year; 'Update': saves it.
+CREATE PROCEDURE usp_upvat_Form31 @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @nBookNo varchar(50) = NULL, @SlNo varchar(50) = NULL, @TinTdn varchar(20) = NULL, @wef1 varchar(20) = NULL,
+    @IssueDt datetime = NULL, @ConNameAdd varchar(500) = NULL, @Tin_Tdn2 varchar(20) = NULL, @wef2 varchar(20) = NULL, @EndMonth datetime = NULL,
+    @NameAdd_Cont varchar(500) = NULL, @TinTdn3 varchar(20) = NULL, @wef3 varchar(20) = NULL, @AmtDepo decimal(18,2) = NULL, @status varchar(50) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_Form31 WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form31 WHERE CodeNo = @CodeNo AND AssYear = @AssYear)
+        INSERT INTO tbl_upvat_Form31 (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, 1)
+    UPDATE tbl_upvat_Form31 SET PartyCode = @PartyCode, UserId = @UserID, nBookNo = @nBookNo, SlNo = @SlNo, TinTdn = @TinTdn, wef1 = @wef1,
+        IssueDt = @IssueDt, ConNameAdd = @ConNameAdd, Tin_Tdn2 = @Tin_Tdn2, wef2 = @wef2, EndMonth = @EndMonth, NameAdd_Cont = @NameAdd_Cont,
+        TinTdn3 = @TinTdn3, wef3 = @wef3, AmtDepo = @AmtDepo, status = @status WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+END
+GO
+CREATE TABLE tbl_upvat_Form31_Deposit (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
+    ChallanNo varchar(50) NULL, ChallanDate varchar(20) NULL, Treasury varchar(200) NULL, Amount decimal(18,2) NULL
+)
+GO
+-- 'Select': the tax deposited (challan, date, treasury, amount); 'Update': one cell.
+CREATE PROCEDURE usp_upvat_form31_Deposit @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
+    @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT RowId, ChallanNo, ChallanDate, Treasury, Amount FROM tbl_upvat_Form31_Deposit WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
+ELSE IF @FieldName NOT IN ('ChallanNo', 'ChallanDate', 'Treasury', 'Amount')
+    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form31_Deposit WHERE RowId = @RowID AND CodeNo = @CodeNo)
+    BEGIN
+        INSERT INTO tbl_upvat_Form31_Deposit (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
+        SET @RowID = SCOPE_IDENTITY()
+    END
+    SET @FieldValue = NULLIF(@FieldValue, 'Null')
+    UPDATE tbl_upvat_Form31_Deposit SET ChallanNo = CASE WHEN @FieldName = 'ChallanNo' THEN @FieldValue ELSE ChallanNo END,
+        ChallanDate = CASE WHEN @FieldName = 'ChallanDate' THEN @FieldValue ELSE ChallanDate END,
+        Treasury = CASE WHEN @FieldName = 'Treasury' THEN @FieldValue ELSE Treasury END,
+        Amount = CASE WHEN @FieldName = 'Amount' THEN @FieldValue ELSE Amount END WHERE RowId = @RowID
+END
+GO
+CREATE TABLE tbl_upvat_Form31_Payment (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
+    PayDate varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL
+)
+GO
+-- 'Select': the payments made to the contractor and the tax deducted from each; 'Update': one cell.
+CREATE PROCEDURE usp_upvat_Form31_payment @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
+    @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT RowId, PayDate, AmtPaid, TaxDeducted FROM tbl_upvat_Form31_Payment WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
+ELSE IF @FieldName NOT IN ('PayDate', 'AmtPaid', 'TaxDeducted')
+    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form31_Payment WHERE RowId = @RowID AND CodeNo = @CodeNo)
+    BEGIN
+        INSERT INTO tbl_upvat_Form31_Payment (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
+        SET @RowID = SCOPE_IDENTITY()
+    END
+    SET @FieldValue = NULLIF(@FieldValue, 'Null')
+    UPDATE tbl_upvat_Form31_Payment SET PayDate = CASE WHEN @FieldName = 'PayDate' THEN @FieldValue ELSE PayDate END,
+        AmtPaid = CASE WHEN @FieldName = 'AmtPaid' THEN @FieldValue ELSE AmtPaid END,
+        TaxDeducted = CASE WHEN @FieldName = 'TaxDeducted' THEN @FieldValue ELSE TaxDeducted END WHERE RowId = @RowID
+END
+GO

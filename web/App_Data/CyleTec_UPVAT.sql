@@ -883,3 +883,110 @@ BEGIN
     IF @QType = 1
         SELECT @RowId
 END
+GO
+-- Form XXXVIII (034 Form38; the transit pass): one row per party, year and form number; its sellers' grid saves a row at a
+-- time through Form38Save.
+CREATE TABLE tbl_upvat_Form38 (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL,
+    SLno varchar(50) NULL, DateIssue datetime NULL, TIN_Dealer varchar(20) NULL, WEF varchar(20) NULL, Name_Dealer varchar(200) NULL,
+    Address_Dealer varchar(500) NULL, Name_Transporter varchar(200) NULL, Address_Transporter varchar(500) NULL, Service_No varchar(50) NULL,
+    Truck_No varchar(50) NULL, Name_Driver varchar(200) NULL, Address_Driver varchar(500) NULL, D_License_No varchar(50) NULL
+)
+GO
+-- 'SELECT': the form; 'SELECT1': the party's forms of the year; 'Update': saves it (a new number, the next of the party's
+-- year, when @SrNo is 0).
+CREATE PROCEDURE usp_upvat_Form38 @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @UserID varchar(20) = NULL, @SLno varchar(50) = NULL, @DateIssue datetime = NULL, @TIN_Dealer varchar(20) = NULL, @WEF varchar(20) = NULL,
+    @Name_Dealer varchar(200) = NULL, @Address_Dealer varchar(500) = NULL, @Name_Transporter varchar(200) = NULL,
+    @Address_Transporter varchar(500) = NULL, @Service_No varchar(50) = NULL, @Truck_No varchar(50) = NULL, @Name_Driver varchar(200) = NULL,
+    @Address_Driver varchar(500) = NULL, @D_License_No varchar(50) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_Form38 WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'SELECT1'
+    SELECT * FROM tbl_upvat_Form38 WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_Form38 WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form38 WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_Form38 (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_Form38 SET PartyCode = @PartyCode, UserId = @UserID, SLno = @SLno, DateIssue = @DateIssue, TIN_Dealer = @TIN_Dealer,
+        WEF = @WEF, Name_Dealer = @Name_Dealer, Address_Dealer = @Address_Dealer, Name_Transporter = @Name_Transporter,
+        Address_Transporter = @Address_Transporter, Service_No = @Service_No, Truck_No = @Truck_No, Name_Driver = @Name_Driver,
+        Address_Driver = @Address_Driver, D_License_No = @D_License_No WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+END
+GO
+CREATE TABLE tbl_upvat_Form38_Seller (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NULL, SrNo int NULL, PartyCode varchar(20) NULL,
+    UserID varchar(20) NULL, Name_Seller varchar(200) NULL, Address_Seller varchar(500) NULL, City varchar(100) NULL, State varchar(100) NULL,
+    PinNo varchar(10) NULL, TIN_No varchar(20) NULL, Bill_No varchar(50) NULL, Bill_Date varchar(20) NULL, Des_goods varchar(500) NULL,
+    Quantity varchar(50) NULL, Weight_Measure varchar(50) NULL, Value_Rs varchar(50) NULL
+)
+GO
+-- 'Update': saves a seller's row (a new row when @RowID names none; answers its id); 'Delete': deletes it; with @Query
+-- ('ExeQry', or Form38RowAjax's 'Update' clearing a row) runs the statement the page builds.
+CREATE PROCEDURE usp_upvat_Form38_Seller @QryType varchar(20), @CodeNo varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @RowID varchar(20) = NULL, @Query nvarchar(4000) = NULL,
+    @Name_Seller varchar(200) = NULL, @Address_Seller varchar(500) = NULL, @City varchar(100) = NULL, @State varchar(100) = NULL,
+    @PinNo varchar(10) = NULL, @TIN_No varchar(20) = NULL, @Bill_No varchar(50) = NULL, @Bill_Date varchar(20) = NULL,
+    @Des_goods varchar(500) = NULL, @Quantity varchar(50) = NULL, @Weight_Measure varchar(50) = NULL, @Value_Rs varchar(50) = NULL AS
+IF @Query IS NOT NULL
+    EXEC (@Query)
+ELSE IF UPPER(@QryType) = 'DELETE'
+    DELETE FROM tbl_upvat_Form38_Seller WHERE CodeNo = @CodeNo AND RowId = @RowID
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form38_Seller WHERE CodeNo = @CodeNo AND RowId = @RowID)
+    BEGIN
+        INSERT INTO tbl_upvat_Form38_Seller (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+        SET @RowID = SCOPE_IDENTITY()
+    END
+    UPDATE tbl_upvat_Form38_Seller SET PartyCode = @PartyCode, UserID = @UserID, Name_Seller = @Name_Seller, Address_Seller = @Address_Seller,
+        City = @City, State = @State, PinNo = @PinNo, TIN_No = @TIN_No, Bill_No = @Bill_No, Bill_Date = @Bill_Date, Des_goods = @Des_goods,
+        Quantity = @Quantity, Weight_Measure = @Weight_Measure, Value_Rs = @Value_Rs WHERE RowId = @RowID
+    SELECT @RowID
+END
+GO
+-- Form XLI (034 Form_41, Form-41-detail-2-save.aspx): its two grids, the goods sold and the tax deposited, as the page and
+-- its preview read them (no page of the first commit writes them).
+CREATE TABLE tbl_upvat_Form41 (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL,
+    PurchaserName varchar(200) NULL, PurchaserTin varchar(20) NULL, BillNo varchar(50) NULL, BillDate varchar(20) NULL, Goods varchar(500) NULL, Value decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_upvat_Form41 @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT RowId, PurchaserName, PurchaserTin, BillNo, BillDate, Goods, Value FROM tbl_upvat_Form41
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowId
+GO
+CREATE TABLE tbl_upvat_Form41_Grid2 (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL,
+    ChallanNo varchar(50) NULL, ChallanDate varchar(20) NULL, Treasury varchar(200) NULL, Amount decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_upvat_Form41_grid2 @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT RowId, ChallanNo, ChallanDate, Treasury, Amount FROM tbl_upvat_Form41_Grid2
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowId
+GO
+-- The C.S.T.-A commodity annexure (034 ITForms_UPVAT_CSTCommodityAnnex): its goods are rows of tbl_upvat_BankDetail with
+-- Ac_No 2 (code, name, use in BankName, BranchAdd, Ac_Nature), listed by usp_upvat_OthForm_Annex and saved through
+-- SaveGrid.aspx: @QryType 2 adds a row (answers its id), 3 changes the row @Id, 4 deletes it. The import of the party's goods
+-- (@QType 'ImportCommodity', from the UP VAT returns software, whose tables no file names) is not here.
+CREATE PROCEDURE usp_upvat_FormCST_BankAndCommodity @QryType int, @PartyCode varchar(20) = NULL, @UserId int = NULL, @SrNo int = NULL,
+    @AssYear int = NULL, @GridRowIndex int = NULL, @Id int = NULL, @Ac_No int = NULL, @Commodity_Code varchar(50) = NULL,
+    @Commodity_Name varchar(200) = NULL, @Remarks varchar(50) = NULL AS
+IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_upvat_BankDetail (CodeNo, PartyCode, AssYear, SrNo, RowIndex, UserId, BankName, BranchAdd, Ac_Nature, Ac_No)
+    VALUES (@PartyCode, @PartyCode, @AssYear, @SrNo, @GridRowIndex, @UserId, @Commodity_Code, @Commodity_Name, @Remarks, @Ac_No)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+BEGIN
+    UPDATE tbl_upvat_BankDetail SET BankName = @Commodity_Code, BranchAdd = @Commodity_Name, Ac_Nature = @Remarks WHERE RowId = @Id AND CodeNo = @PartyCode
+    SELECT @Id
+END
+ELSE IF @QryType = 4
+    DELETE FROM tbl_upvat_BankDetail WHERE RowId = @Id AND Ac_No = @Ac_No
+GO
