@@ -8,6 +8,6 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<cc1:co_grid ID="co_Grid1_Ann_B" runat="server" />
+<cc1:co_grid ID="co_Grid1_Ann_B" runat="server" pagePath="../ITForms/UPVAT/Other_Form25Ajax.aspx" />
 <asp:Button ID="btn_exit" runat="server" OnClick="btn_exit_Click" />
 </form></body></html>

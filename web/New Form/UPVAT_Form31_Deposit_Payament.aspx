@@ -5,10 +5,10 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<cc1:co_grid ID="Grid_PymntDtl" runat="server" />
+<cc1:co_grid ID="Grid_PymntDtl" runat="server" pagePath="../ITForms/UPVAT/Other_Form31Ajax.aspx" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<cc1:co_grid ID="co_Grid_Dtl_Depo" runat="server" />
+<cc1:co_grid ID="co_Grid_Dtl_Depo" runat="server" pagePath="../ITForms/UPVAT/Other_Form31Ajax.aspx" />
 <asp:Button ID="btn_exit" runat="server" OnClick="btn_exit_Click" />
 </form></body></html>
