@@ -156,11 +156,11 @@ public partial class CyleTec_RVAT_FormVat26 : System.Web.UI.Page
 
 
         string lastId;
-        lastId = dcn.ExecSclrQry("usp_rvt_26", "@ClientId~@SrNo~@AssYear~@PartyCode~@rbl1~@PeriodFrom~@PeriodTo~@rbl3~@chk1~@rbl5~@chk2~@chk3~@rbl6~@chk4~@rbl8~@rbl9~@rbl11~@rbl14~@place~@name~@membershipNo",
+        lastId = dcn.ExecSclrQry("usp_rvt_26", "@ClientId~@SrNo~@AssYear~@PartyCode~@rbl1~@PeriodFrom~@PeriodTo~@rbl3~@chk1~@rbl5~@chk2~@chk3~@rbl6~@chk4~@rbl8~@rbl9~@rbl11~@rbl14~@place~@name~@membershipNo~@date",
                                                         new object[] { sCodeNo,SrNo, AssYear, sCodeNo, rbl1.SelectedItem.Value,
                                                                       varDateFrom, varDateTo, rbl3.SelectedItem.Value,chk1.Checked,
                                                                         rbl5.SelectedItem.Value,chk2.Checked,chk3.Checked,rbl6.SelectedItem.Value,
-                                                                       chk4.Checked,rbl8.SelectedItem.Value,rbl9.SelectedItem.Value,rbl11.SelectedItem.Value,rbl14.SelectedItem.Value,txtPlace.Text,txtName.Text,txtMemNo.Text});
+                                                                       chk4.Checked,rbl8.SelectedItem.Value,rbl9.SelectedItem.Value,rbl11.SelectedItem.Value,rbl14.SelectedItem.Value,txtPlace.Text,txtName.Text,txtMemNo.Text, varDate});
         if (lastId != "")
             Esrno = Convert.ToInt32(dcn.FillDataset("usp_rvt_26", "@QryType~@EntryId", new object[] { 2, lastId }).Tables[0].Rows[0]["SrNo"]);
 

@@ -608,3 +608,742 @@ CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO i
 IF @QryType = 12
     SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
 GO
+-- Form VAT-13 (FormVat13, its preview Cls_RVAT_13): one row per party and form number; @QryType 'Select' (or none) the form,
+-- 'Insert' saves it (a new number, the next of the party's, when @SrNo is 0); the taxable turnover is gross less deductions.
+CREATE TABLE tbl_rvt_13 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    PeriodFrom varchar(500) NULL, PeriodTo varchar(500) NULL, PPBId varchar(500) NULL, APBId varchar(500) NULL,
+    GrossTurnover decimal(18,2) NULL, TotalDeduction decimal(18,2) NULL, PurchaseTax decimal(18,2) NULL,
+    ReverseTax decimal(18,2) NULL, Place varchar(500) NULL, veriDt varchar(500) NULL, veriName varchar(500) NULL,
+    veriStatus varchar(500) NULL, TaxTurn decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_13 @QryType varchar(10) = 'Select', @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL,
+    @SrNo int = 0, @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL,
+    @PeriodFrom varchar(500) = NULL, @PeriodTo varchar(500) = NULL, @PPBId varchar(500) = NULL,
+    @APBId varchar(500) = NULL, @GrossTurnover decimal(18,2) = NULL,
+    @TotalDeduction decimal(18,2) = NULL, @PurchaseTax decimal(18,2) = NULL,
+    @ReverseTax decimal(18,2) = NULL, @Place varchar(500) = NULL, @veriDt varchar(500) = NULL,
+    @veriName varchar(500) = NULL, @veriStatus varchar(500) = NULL AS
+IF @QryType = 'Select'
+    SELECT * FROM tbl_rvt_13 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_13 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_13 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_13 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, PeriodFrom = @PeriodFrom,
+            PeriodTo = @PeriodTo, PPBId = @PPBId, APBId = @APBId, GrossTurnover = @GrossTurnover,
+            TotalDeduction = @TotalDeduction, PurchaseTax = @PurchaseTax, ReverseTax = @ReverseTax,
+            Place = @Place, veriDt = @veriDt, veriName = @veriName, veriStatus = @veriStatus
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_13 (ClientId, SrNo, UserId, AssYear, PartyCode, PeriodFrom, PeriodTo, PPBId, APBId,
+            GrossTurnover, TotalDeduction, PurchaseTax, ReverseTax, Place, veriDt, veriName,
+            veriStatus)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @PeriodFrom, @PeriodTo, @PPBId, @APBId,
+            @GrossTurnover, @TotalDeduction, @PurchaseTax, @ReverseTax, @Place, @veriDt, @veriName,
+            @veriStatus)
+    UPDATE tbl_rvt_13 SET TaxTurn = ISNULL(GrossTurnover, 0) - ISNULL(TotalDeduction, 0) WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    SELECT SrNo FROM tbl_rvt_13 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-16 (ApplicationVAT16; the dashboard's preview prints it with ITForms.Form16): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_16 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    ChallanDepositDate varchar(500) NULL, Place1 varchar(500) NULL, Date1 varchar(500) NULL, Name1 varchar(500) NULL,
+    Status1 varchar(500) NULL, Place2 varchar(500) NULL, Date2 varchar(500) NULL, Name2 varchar(500) NULL,
+    Status2 varchar(500) NULL, To16 varchar(500) NULL, DeclarationNAme varchar(500) NULL, NOofBooks varchar(500) NULL,
+    ChallanDepositAmount decimal(18,2) NULL, Dec_IWe varchar(500) NULL, Dec_MyOur varchar(500) NULL,
+    Dec2_IWe varchar(500) NULL, a_IWe varchar(500) NULL, a_MeUs varchar(500) NULL, b_IWe varchar(500) NULL,
+    b_MeUs varchar(500) NULL, c_IWe varchar(500) NULL, c_MyOur varchar(500) NULL, d_IWe varchar(500) NULL,
+    e_Iwe varchar(500) NULL, Shri_IWe varchar(500) NULL, ShriName varchar(500) NULL, Shri_MyOur1 varchar(500) NULL,
+    Shri_MyOur2 varchar(500) NULL, DealerName varchar(500) NULL, TIN varchar(500) NULL, Filed varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_16 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(20) = NULL,
+    @ChallanDepositDate varchar(500) = NULL, @Place1 varchar(500) = NULL, @Date1 varchar(500) = NULL,
+    @Name1 varchar(500) = NULL, @Status1 varchar(500) = NULL, @Place2 varchar(500) = NULL,
+    @Date2 varchar(500) = NULL, @Name2 varchar(500) = NULL, @Status2 varchar(500) = NULL,
+    @To16 varchar(500) = NULL, @DeclarationNAme varchar(500) = NULL, @NOofBooks varchar(500) = NULL,
+    @ChallanDepositAmount decimal(18,2) = NULL, @Dec_IWe varchar(500) = NULL,
+    @Dec_MyOur varchar(500) = NULL, @Dec2_IWe varchar(500) = NULL, @a_IWe varchar(500) = NULL,
+    @a_MeUs varchar(500) = NULL, @b_IWe varchar(500) = NULL, @b_MeUs varchar(500) = NULL,
+    @c_IWe varchar(500) = NULL, @c_MyOur varchar(500) = NULL, @d_IWe varchar(500) = NULL,
+    @e_Iwe varchar(500) = NULL, @Shri_IWe varchar(500) = NULL, @ShriName varchar(500) = NULL,
+    @Shri_MyOur1 varchar(500) = NULL, @Shri_MyOur2 varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_16 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_16 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_16 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_16 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+            ChallanDepositDate = @ChallanDepositDate, Place1 = @Place1, Date1 = @Date1,
+            Name1 = @Name1, Status1 = @Status1, Place2 = @Place2, Date2 = @Date2, Name2 = @Name2,
+            Status2 = @Status2, To16 = @To16, DeclarationNAme = @DeclarationNAme,
+            NOofBooks = @NOofBooks, ChallanDepositAmount = @ChallanDepositAmount, Dec_IWe = @Dec_IWe,
+            Dec_MyOur = @Dec_MyOur, Dec2_IWe = @Dec2_IWe, a_IWe = @a_IWe, a_MeUs = @a_MeUs,
+            b_IWe = @b_IWe, b_MeUs = @b_MeUs, c_IWe = @c_IWe, c_MyOur = @c_MyOur, d_IWe = @d_IWe,
+            e_Iwe = @e_Iwe, Shri_IWe = @Shri_IWe, ShriName = @ShriName, Shri_MyOur1 = @Shri_MyOur1,
+            Shri_MyOur2 = @Shri_MyOur2
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_16 (ClientId, SrNo, UserId, AssYear, PartyCode, Addressid, ChallanDepositDate, Place1, Date1,
+            Name1, Status1, Place2, Date2, Name2, Status2, To16, DeclarationNAme, NOofBooks,
+            ChallanDepositAmount, Dec_IWe, Dec_MyOur, Dec2_IWe, a_IWe, a_MeUs, b_IWe, b_MeUs, c_IWe,
+            c_MyOur, d_IWe, e_Iwe, Shri_IWe, ShriName, Shri_MyOur1, Shri_MyOur2)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Addressid, @ChallanDepositDate, @Place1,
+            @Date1, @Name1, @Status1, @Place2, @Date2, @Name2, @Status2, @To16, @DeclarationNAme,
+            @NOofBooks, @ChallanDepositAmount, @Dec_IWe, @Dec_MyOur, @Dec2_IWe, @a_IWe, @a_MeUs,
+            @b_IWe, @b_MeUs, @c_IWe, @c_MyOur, @d_IWe, @e_Iwe, @Shri_IWe, @ShriName, @Shri_MyOur1,
+            @Shri_MyOur2)
+    SELECT SrNo FROM tbl_rvt_16 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-16A (ApplicationVAT16A; the dashboard's preview prints it with ITForms.Form16A): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_16A (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    ChallanDepositDate varchar(500) NULL, DtReturn varchar(500) NULL, Place1 varchar(500) NULL,
+    Date1 varchar(500) NULL, Name1 varchar(500) NULL, Status1 varchar(500) NULL, Place2 varchar(500) NULL,
+    Date2 varchar(500) NULL, Name2 varchar(500) NULL, Status2 varchar(500) NULL, To16 varchar(500) NULL,
+    DeclarationNAme varchar(500) NULL, NOofBooks varchar(500) NULL, ChallanDepositAmount decimal(18,2) NULL,
+    Dec_IWe varchar(500) NULL, Dec_MyOur varchar(500) NULL, Dec2_IWe varchar(500) NULL, a_IWe varchar(500) NULL,
+    a_MeUs varchar(500) NULL, b_IWe varchar(500) NULL, b_MeUs varchar(500) NULL, c_IWe varchar(500) NULL,
+    c_MyOur varchar(500) NULL, d_IWe varchar(500) NULL, e_Iwe varchar(500) NULL, Shri_IWe varchar(500) NULL,
+    ShriName varchar(500) NULL, Shri_MyOur1 varchar(500) NULL, Shri_MyOur2 varchar(500) NULL,
+    DealerName varchar(500) NULL, TIN varchar(500) NULL, Filed varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_16A @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(20) = NULL,
+    @ChallanDepositDate varchar(500) = NULL, @DtReturn varchar(500) = NULL, @Place1 varchar(500) = NULL,
+    @Date1 varchar(500) = NULL, @Name1 varchar(500) = NULL, @Status1 varchar(500) = NULL,
+    @Place2 varchar(500) = NULL, @Date2 varchar(500) = NULL, @Name2 varchar(500) = NULL,
+    @Status2 varchar(500) = NULL, @To16 varchar(500) = NULL, @DeclarationNAme varchar(500) = NULL,
+    @NOofBooks varchar(500) = NULL, @ChallanDepositAmount decimal(18,2) = NULL,
+    @Dec_IWe varchar(500) = NULL, @Dec_MyOur varchar(500) = NULL, @Dec2_IWe varchar(500) = NULL,
+    @a_IWe varchar(500) = NULL, @a_MeUs varchar(500) = NULL, @b_IWe varchar(500) = NULL,
+    @b_MeUs varchar(500) = NULL, @c_IWe varchar(500) = NULL, @c_MyOur varchar(500) = NULL,
+    @d_IWe varchar(500) = NULL, @e_Iwe varchar(500) = NULL, @Shri_IWe varchar(500) = NULL,
+    @ShriName varchar(500) = NULL, @Shri_MyOur1 varchar(500) = NULL, @Shri_MyOur2 varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_16A WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_16A WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_16A WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_16A SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+            ChallanDepositDate = @ChallanDepositDate, DtReturn = @DtReturn, Place1 = @Place1,
+            Date1 = @Date1, Name1 = @Name1, Status1 = @Status1, Place2 = @Place2, Date2 = @Date2,
+            Name2 = @Name2, Status2 = @Status2, To16 = @To16, DeclarationNAme = @DeclarationNAme,
+            NOofBooks = @NOofBooks, ChallanDepositAmount = @ChallanDepositAmount, Dec_IWe = @Dec_IWe,
+            Dec_MyOur = @Dec_MyOur, Dec2_IWe = @Dec2_IWe, a_IWe = @a_IWe, a_MeUs = @a_MeUs,
+            b_IWe = @b_IWe, b_MeUs = @b_MeUs, c_IWe = @c_IWe, c_MyOur = @c_MyOur, d_IWe = @d_IWe,
+            e_Iwe = @e_Iwe, Shri_IWe = @Shri_IWe, ShriName = @ShriName, Shri_MyOur1 = @Shri_MyOur1,
+            Shri_MyOur2 = @Shri_MyOur2
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_16A (ClientId, SrNo, UserId, AssYear, PartyCode, Addressid, ChallanDepositDate, DtReturn,
+            Place1, Date1, Name1, Status1, Place2, Date2, Name2, Status2, To16, DeclarationNAme,
+            NOofBooks, ChallanDepositAmount, Dec_IWe, Dec_MyOur, Dec2_IWe, a_IWe, a_MeUs, b_IWe,
+            b_MeUs, c_IWe, c_MyOur, d_IWe, e_Iwe, Shri_IWe, ShriName, Shri_MyOur1, Shri_MyOur2)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Addressid, @ChallanDepositDate,
+            @DtReturn, @Place1, @Date1, @Name1, @Status1, @Place2, @Date2, @Name2, @Status2, @To16,
+            @DeclarationNAme, @NOofBooks, @ChallanDepositAmount, @Dec_IWe, @Dec_MyOur, @Dec2_IWe,
+            @a_IWe, @a_MeUs, @b_IWe, @b_MeUs, @c_IWe, @c_MyOur, @d_IWe, @e_Iwe, @Shri_IWe, @ShriName,
+            @Shri_MyOur1, @Shri_MyOur2)
+    SELECT SrNo FROM tbl_rvt_16A WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-19 (CyleTec_RVAT_ApplicationForms_ApplicationVAT19; the dashboard's preview prints it with ITForms.Form19): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_19 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    ToName varchar(500) NULL, Sections varchar(500) NULL, PeriodOrder varchar(500) NULL,
+    DemandCreated varchar(500) NULL, Demanddeposited varchar(500) NULL, BalanceDemand varchar(500) NULL,
+    PeriodNoOfInst varchar(500) NULL, AFullNameFirst varchar(500) NULL, ARvat20Place varchar(500) NULL,
+    ARvat20Date varchar(500) NULL, AStatus varchar(500) NULL, VarFullNameFirst varchar(500) NULL,
+    VarRvat20Place varchar(500) NULL, VarRvat20Date varchar(500) NULL, VarStatus varchar(500) NULL,
+    Annexure varchar(500) NULL, Filed varchar(500) NULL, NameChange varchar(500) NULL,
+    AddressChange varchar(500) NULL, Grounds varchar(500) NULL, PClient_1 varchar(500) NULL,
+    PClient_2 varchar(500) NULL, PNameChange1 varchar(500) NULL, PNameChange2 varchar(500) NULL,
+    PNameId_1 varchar(500) NULL, PNameId_2 varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_19 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @ToName varchar(500) = NULL,
+    @AddressId varchar(20) = NULL, @Sections varchar(500) = NULL, @PeriodOrder varchar(500) = NULL,
+    @DemandCreated varchar(500) = NULL, @Demanddeposited varchar(500) = NULL,
+    @BalanceDemand varchar(500) = NULL, @PeriodNoOfInst varchar(500) = NULL,
+    @AFullNameFirst varchar(500) = NULL, @ARvat20Place varchar(500) = NULL,
+    @ARvat20Date varchar(500) = NULL, @AStatus varchar(500) = NULL,
+    @VarFullNameFirst varchar(500) = NULL, @VarRvat20Place varchar(500) = NULL,
+    @VarRvat20Date varchar(500) = NULL, @VarStatus varchar(500) = NULL, @Annexure varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_19 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_19 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_19 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_19 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, ToName = @ToName,
+            AddressId = @AddressId, Sections = @Sections, PeriodOrder = @PeriodOrder,
+            DemandCreated = @DemandCreated, Demanddeposited = @Demanddeposited,
+            BalanceDemand = @BalanceDemand, PeriodNoOfInst = @PeriodNoOfInst,
+            AFullNameFirst = @AFullNameFirst, ARvat20Place = @ARvat20Place,
+            ARvat20Date = @ARvat20Date, AStatus = @AStatus, VarFullNameFirst = @VarFullNameFirst,
+            VarRvat20Place = @VarRvat20Place, VarRvat20Date = @VarRvat20Date, VarStatus = @VarStatus,
+            Annexure = @Annexure
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_19 (ClientId, SrNo, UserId, AssYear, PartyCode, ToName, AddressId, Sections, PeriodOrder,
+            DemandCreated, Demanddeposited, BalanceDemand, PeriodNoOfInst, AFullNameFirst,
+            ARvat20Place, ARvat20Date, AStatus, VarFullNameFirst, VarRvat20Place, VarRvat20Date,
+            VarStatus, Annexure)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @ToName, @AddressId, @Sections,
+            @PeriodOrder, @DemandCreated, @Demanddeposited, @BalanceDemand, @PeriodNoOfInst,
+            @AFullNameFirst, @ARvat20Place, @ARvat20Date, @AStatus, @VarFullNameFirst,
+            @VarRvat20Place, @VarRvat20Date, @VarStatus, @Annexure)
+    SELECT SrNo FROM tbl_rvt_19 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-19's annexure (the grounds; Form19Annex's grid, saved cell by cell through ITFormsAnnexSave, read by usp_rvt_AnnexSave):
+-- the nine key columns of the annexures, then the grid's one column.
+CREATE TABLE tbl_rvt_19Annex (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL, UserID varchar(20) NULL, RowIndex int NOT NULL, CSType int NULL, EntryDate datetime NULL,
+    Grounds varchar(1000) NULL
+)
+GO
+-- Form VAT-20 (FormVat20; the dashboard's preview prints it with ITForms.Cls_RVAT_20): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_20 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    Amount varchar(500) NULL, Reason_Refund varchar(500) NULL, PeriodFrom varchar(500) NULL,
+    PeriodTo varchar(500) NULL, Date_of_order varchar(500) NULL, ChkOrder varchar(500) NULL,
+    NameAuthority varchar(500) NULL, Date_of_order2 varchar(500) NULL, Date1 varchar(500) NULL,
+    Place1 varchar(500) NULL, Name1 varchar(500) NULL, Status1 varchar(500) NULL, Date2 varchar(500) NULL,
+    Place2 varchar(500) NULL, Name2 varchar(500) NULL, Status2 varchar(500) NULL, BankIFSCNo varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_20 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(20) = NULL,
+    @Amount varchar(500) = NULL, @Reason_Refund varchar(500) = NULL, @PeriodFrom varchar(500) = NULL,
+    @PeriodTo varchar(500) = NULL, @Date_of_order varchar(500) = NULL, @ChkOrder varchar(500) = NULL,
+    @NameAuthority varchar(500) = NULL, @Date_of_order2 varchar(500) = NULL, @Date1 varchar(500) = NULL,
+    @Place1 varchar(500) = NULL, @Name1 varchar(500) = NULL, @Status1 varchar(500) = NULL,
+    @Date2 varchar(500) = NULL, @Place2 varchar(500) = NULL, @Name2 varchar(500) = NULL,
+    @Status2 varchar(500) = NULL, @BankIFSCNo varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_20 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_20 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_20 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_20 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+            Amount = @Amount, Reason_Refund = @Reason_Refund, PeriodFrom = @PeriodFrom,
+            PeriodTo = @PeriodTo, Date_of_order = @Date_of_order, ChkOrder = @ChkOrder,
+            NameAuthority = @NameAuthority, Date_of_order2 = @Date_of_order2, Date1 = @Date1,
+            Place1 = @Place1, Name1 = @Name1, Status1 = @Status1, Date2 = @Date2, Place2 = @Place2,
+            Name2 = @Name2, Status2 = @Status2, BankIFSCNo = @BankIFSCNo
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_20 (ClientId, SrNo, UserId, AssYear, PartyCode, Addressid, Amount, Reason_Refund, PeriodFrom,
+            PeriodTo, Date_of_order, ChkOrder, NameAuthority, Date_of_order2, Date1, Place1, Name1,
+            Status1, Date2, Place2, Name2, Status2, BankIFSCNo)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Addressid, @Amount, @Reason_Refund,
+            @PeriodFrom, @PeriodTo, @Date_of_order, @ChkOrder, @NameAuthority, @Date_of_order2,
+            @Date1, @Place1, @Name1, @Status1, @Date2, @Place2, @Name2, @Status2, @BankIFSCNo)
+    SELECT SrNo FROM tbl_rvt_20 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-22 (FormVat22; the dashboard's preview prints it with ITForms.Cls_RVAT_22): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_22 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    Name_To varchar(500) NULL, Amount varchar(500) NULL, Reason_Refund varchar(500) NULL,
+    PeriodFrom varchar(500) NULL, PeriodTo varchar(500) NULL, Date_of_order varchar(500) NULL,
+    ChkOrder varchar(500) NULL, NameAuthority varchar(500) NULL, Date_of_order2 varchar(500) NULL,
+    Date1 varchar(500) NULL, Place1 varchar(500) NULL, Name1 varchar(500) NULL, Status1 varchar(500) NULL,
+    Date2 varchar(500) NULL, Place2 varchar(500) NULL, Name2 varchar(500) NULL, Status2 varchar(500) NULL,
+    BankIFSCNo varchar(500) NULL, P5AI varchar(500) NULL, P5AII varchar(500) NULL, P5AIII varchar(500) NULL,
+    P5BI varchar(500) NULL, P5BII varchar(500) NULL, P5BIII varchar(500) NULL, P5BIV varchar(500) NULL,
+    P5BV varchar(500) NULL, P5BVI varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_22 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(20) = NULL,
+    @Name_To varchar(500) = NULL, @Amount varchar(500) = NULL, @Reason_Refund varchar(500) = NULL,
+    @PeriodFrom varchar(500) = NULL, @PeriodTo varchar(500) = NULL, @Date_of_order varchar(500) = NULL,
+    @ChkOrder varchar(500) = NULL, @NameAuthority varchar(500) = NULL,
+    @Date_of_order2 varchar(500) = NULL, @Date1 varchar(500) = NULL, @Place1 varchar(500) = NULL,
+    @Name1 varchar(500) = NULL, @Status1 varchar(500) = NULL, @Date2 varchar(500) = NULL,
+    @Place2 varchar(500) = NULL, @Name2 varchar(500) = NULL, @Status2 varchar(500) = NULL,
+    @BankIFSCNo varchar(500) = NULL, @P5AI varchar(500) = NULL, @P5AII varchar(500) = NULL,
+    @P5AIII varchar(500) = NULL, @P5BI varchar(500) = NULL, @P5BII varchar(500) = NULL,
+    @P5BIII varchar(500) = NULL, @P5BIV varchar(500) = NULL, @P5BV varchar(500) = NULL,
+    @P5BVI varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_22 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_22 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_22 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_22 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+            Name_To = @Name_To, Amount = @Amount, Reason_Refund = @Reason_Refund,
+            PeriodFrom = @PeriodFrom, PeriodTo = @PeriodTo, Date_of_order = @Date_of_order,
+            ChkOrder = @ChkOrder, NameAuthority = @NameAuthority, Date_of_order2 = @Date_of_order2,
+            Date1 = @Date1, Place1 = @Place1, Name1 = @Name1, Status1 = @Status1, Date2 = @Date2,
+            Place2 = @Place2, Name2 = @Name2, Status2 = @Status2, BankIFSCNo = @BankIFSCNo,
+            P5AI = @P5AI, P5AII = @P5AII, P5AIII = @P5AIII, P5BI = @P5BI, P5BII = @P5BII,
+            P5BIII = @P5BIII, P5BIV = @P5BIV, P5BV = @P5BV, P5BVI = @P5BVI
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_22 (ClientId, SrNo, UserId, AssYear, PartyCode, Addressid, Name_To, Amount, Reason_Refund,
+            PeriodFrom, PeriodTo, Date_of_order, ChkOrder, NameAuthority, Date_of_order2, Date1,
+            Place1, Name1, Status1, Date2, Place2, Name2, Status2, BankIFSCNo, P5AI, P5AII, P5AIII,
+            P5BI, P5BII, P5BIII, P5BIV, P5BV, P5BVI)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Addressid, @Name_To, @Amount,
+            @Reason_Refund, @PeriodFrom, @PeriodTo, @Date_of_order, @ChkOrder, @NameAuthority,
+            @Date_of_order2, @Date1, @Place1, @Name1, @Status1, @Date2, @Place2, @Name2, @Status2,
+            @BankIFSCNo, @P5AI, @P5AII, @P5AIII, @P5BI, @P5BII, @P5BIII, @P5BIV, @P5BV, @P5BVI)
+    SELECT SrNo FROM tbl_rvt_22 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-26 (FormVat26; the dashboard's preview prints it with ITForms.Cls_RVAT_26, the table's name the preview's): one row per
+-- party and form number. @QryType 1: the form; 2: the form number of entry @EntryId; none (0): saves it (a new number, the
+-- next of the party's, when @SrNo is 0) and answers its EntryId.
+CREATE TABLE tbl_rvt_26New (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    rbl1 varchar(500) NULL, PeriodFrom varchar(500) NULL, PeriodTo varchar(500) NULL, rbl3 varchar(500) NULL,
+    chk1 bit NULL, rbl5 varchar(500) NULL, chk2 bit NULL, chk3 bit NULL, rbl6 varchar(500) NULL, chk4 bit NULL,
+    rbl8 varchar(500) NULL, rbl9 varchar(500) NULL, rbl11 varchar(500) NULL, rbl14 varchar(500) NULL,
+    place varchar(500) NULL, name varchar(500) NULL, membershipNo varchar(500) NULL, date varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_26 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @rbl1 varchar(500) = NULL,
+    @PeriodFrom varchar(500) = NULL, @PeriodTo varchar(500) = NULL, @rbl3 varchar(500) = NULL,
+    @chk1 bit = NULL, @rbl5 varchar(500) = NULL, @chk2 bit = NULL, @chk3 bit = NULL,
+    @rbl6 varchar(500) = NULL, @chk4 bit = NULL, @rbl8 varchar(500) = NULL, @rbl9 varchar(500) = NULL,
+    @rbl11 varchar(500) = NULL, @rbl14 varchar(500) = NULL, @place varchar(500) = NULL,
+    @name varchar(500) = NULL, @membershipNo varchar(500) = NULL, @date varchar(500) = NULL,
+    @EntryId int = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_26New WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 2
+    SELECT SrNo FROM tbl_rvt_26New WHERE EntryId = @EntryId
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_26New WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_26New WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_26New SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, rbl1 = @rbl1,
+            PeriodFrom = @PeriodFrom, PeriodTo = @PeriodTo, rbl3 = @rbl3, chk1 = @chk1, rbl5 = @rbl5,
+            chk2 = @chk2, chk3 = @chk3, rbl6 = @rbl6, chk4 = @chk4, rbl8 = @rbl8, rbl9 = @rbl9,
+            rbl11 = @rbl11, rbl14 = @rbl14, place = @place, name = @name,
+            membershipNo = @membershipNo, date = @date
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_26New (ClientId, SrNo, UserId, AssYear, PartyCode, rbl1, PeriodFrom, PeriodTo, rbl3, chk1, rbl5,
+            chk2, chk3, rbl6, chk4, rbl8, rbl9, rbl11, rbl14, place, name, membershipNo, date)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @rbl1, @PeriodFrom, @PeriodTo, @rbl3,
+            @chk1, @rbl5, @chk2, @chk3, @rbl6, @chk4, @rbl8, @rbl9, @rbl11, @rbl14, @place, @name,
+            @membershipNo, @date)
+    SELECT EntryId FROM tbl_rvt_26New WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-26's goods exported (FormVAT26_Detail's grid, saved a row at a time through FormVAT26_Detail_save): the key
+-- columns, then the grid's own (it shows from the seventh column on).
+CREATE TABLE tbl_rvt_26_Detail (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, MasterSrNo int NULL,
+    MasterId int NULL, RowIndex int NULL, Period varchar(200) NULL, GoodsExported varchar(500) NULL, ValueAsPerInvoice decimal(18,2) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 5: those of form @MasterSrNo (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_rvt_26_Detail @QryType int, @ClientId varchar(20) = NULL, @MasterSrNo int = NULL, @MasterId int = NULL,
+    @RowId int = NULL, @Period varchar(200) = NULL, @GoodsExported varchar(500) = NULL, @ValueAsPerInvoice decimal(18,2) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_26_Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowId
+ELSE IF @QryType = 5
+    SELECT * FROM tbl_rvt_26_Detail WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_26_Detail (ClientId, MasterSrNo, MasterId, Period, GoodsExported, ValueAsPerInvoice)
+    VALUES (@ClientId, @MasterSrNo, @MasterId, @Period, @GoodsExported, @ValueAsPerInvoice)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_26_Detail SET Period = @Period, GoodsExported = @GoodsExported, ValueAsPerInvoice = @ValueAsPerInvoice
+        WHERE RowId = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_26_Detail WHERE RowId = @RowId
+GO
+-- Form VAT-27 (FrmRvat27; the dashboard's preview prints it with ITForms.Cls_RVAT_27): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_27 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    OrderDated varchar(500) NULL, PassedBy varchar(500) NULL, To_1 varchar(500) NULL,
+    Dealer_person_Name varchar(500) NULL, ServiceDate varchar(500) NULL, SectionOnWhichOrderPassed varchar(500) NULL,
+    DisputePeriod_From varchar(500) NULL, DisputePeriod_To varchar(500) NULL, Row_6_a_1 varchar(500) NULL,
+    Row_6_a_2 varchar(500) NULL, Row_6_a_3 varchar(500) NULL, Row_6_b_1 varchar(500) NULL,
+    Row_6_b_2 varchar(500) NULL, Row_6_c_1 varchar(500) NULL, Row_6_c_2 varchar(500) NULL,
+    Row_6_d_1 varchar(500) NULL, Row_6_d_2 varchar(500) NULL, Row_6_d_3 varchar(500) NULL,
+    AnyOth_RelifClaimed varchar(500) NULL, AppealGrounds varchar(500) NULL, AppealGrounds_Annexure varchar(500) NULL,
+    Date1 varchar(500) NULL, Name1 varchar(500) NULL, Place1 varchar(500) NULL, Status1 varchar(500) NULL,
+    Date2 varchar(500) NULL, Name2 varchar(500) NULL, Place2 varchar(500) NULL, Status2 varchar(500) NULL,
+    Opt_IWe varchar(500) NULL, YesNo_8 varchar(500) NULL, YesNo_9 varchar(500) NULL, Opt_myour varchar(500) NULL,
+    Amount varchar(500) NULL, DepositDate varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_27 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(20) = NULL,
+    @OrderDated varchar(500) = NULL, @PassedBy varchar(500) = NULL, @To_1 varchar(500) = NULL,
+    @Dealer_person_Name varchar(500) = NULL, @ServiceDate varchar(500) = NULL,
+    @SectionOnWhichOrderPassed varchar(500) = NULL, @DisputePeriod_From varchar(500) = NULL,
+    @DisputePeriod_To varchar(500) = NULL, @Row_6_a_1 varchar(500) = NULL,
+    @Row_6_a_2 varchar(500) = NULL, @Row_6_a_3 varchar(500) = NULL, @Row_6_b_1 varchar(500) = NULL,
+    @Row_6_b_2 varchar(500) = NULL, @Row_6_c_1 varchar(500) = NULL, @Row_6_c_2 varchar(500) = NULL,
+    @Row_6_d_1 varchar(500) = NULL, @Row_6_d_2 varchar(500) = NULL, @Row_6_d_3 varchar(500) = NULL,
+    @AnyOth_RelifClaimed varchar(500) = NULL, @AppealGrounds varchar(500) = NULL,
+    @AppealGrounds_Annexure varchar(500) = NULL, @Date1 varchar(500) = NULL, @Name1 varchar(500) = NULL,
+    @Place1 varchar(500) = NULL, @Status1 varchar(500) = NULL, @Date2 varchar(500) = NULL,
+    @Name2 varchar(500) = NULL, @Place2 varchar(500) = NULL, @Status2 varchar(500) = NULL,
+    @Opt_IWe varchar(500) = NULL, @YesNo_8 varchar(500) = NULL, @YesNo_9 varchar(500) = NULL,
+    @Opt_myour varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_27 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_27 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_27 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_27 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+            OrderDated = @OrderDated, PassedBy = @PassedBy, To_1 = @To_1,
+            Dealer_person_Name = @Dealer_person_Name, ServiceDate = @ServiceDate,
+            SectionOnWhichOrderPassed = @SectionOnWhichOrderPassed,
+            DisputePeriod_From = @DisputePeriod_From, DisputePeriod_To = @DisputePeriod_To,
+            Row_6_a_1 = @Row_6_a_1, Row_6_a_2 = @Row_6_a_2, Row_6_a_3 = @Row_6_a_3,
+            Row_6_b_1 = @Row_6_b_1, Row_6_b_2 = @Row_6_b_2, Row_6_c_1 = @Row_6_c_1,
+            Row_6_c_2 = @Row_6_c_2, Row_6_d_1 = @Row_6_d_1, Row_6_d_2 = @Row_6_d_2,
+            Row_6_d_3 = @Row_6_d_3, AnyOth_RelifClaimed = @AnyOth_RelifClaimed,
+            AppealGrounds = @AppealGrounds, AppealGrounds_Annexure = @AppealGrounds_Annexure,
+            Date1 = @Date1, Name1 = @Name1, Place1 = @Place1, Status1 = @Status1, Date2 = @Date2,
+            Name2 = @Name2, Place2 = @Place2, Status2 = @Status2, Opt_IWe = @Opt_IWe,
+            YesNo_8 = @YesNo_8, YesNo_9 = @YesNo_9, Opt_myour = @Opt_myour
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_27 (ClientId, SrNo, UserId, AssYear, PartyCode, Addressid, OrderDated, PassedBy, To_1,
+            Dealer_person_Name, ServiceDate, SectionOnWhichOrderPassed, DisputePeriod_From,
+            DisputePeriod_To, Row_6_a_1, Row_6_a_2, Row_6_a_3, Row_6_b_1, Row_6_b_2, Row_6_c_1,
+            Row_6_c_2, Row_6_d_1, Row_6_d_2, Row_6_d_3, AnyOth_RelifClaimed, AppealGrounds,
+            AppealGrounds_Annexure, Date1, Name1, Place1, Status1, Date2, Name2, Place2, Status2,
+            Opt_IWe, YesNo_8, YesNo_9, Opt_myour)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Addressid, @OrderDated, @PassedBy,
+            @To_1, @Dealer_person_Name, @ServiceDate, @SectionOnWhichOrderPassed, @DisputePeriod_From,
+            @DisputePeriod_To, @Row_6_a_1, @Row_6_a_2, @Row_6_a_3, @Row_6_b_1, @Row_6_b_2, @Row_6_c_1,
+            @Row_6_c_2, @Row_6_d_1, @Row_6_d_2, @Row_6_d_3, @AnyOth_RelifClaimed, @AppealGrounds,
+            @AppealGrounds_Annexure, @Date1, @Name1, @Place1, @Status1, @Date2, @Name2, @Place2,
+            @Status2, @Opt_IWe, @YesNo_8, @YesNo_9, @Opt_myour)
+    SELECT SrNo FROM tbl_rvt_27 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-28 (ApplicationVAT28; the dashboard's preview prints it with ITForms.Form28): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_28 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    DismissalDate varchar(500) NULL, ServiceDate varchar(500) NULL, Place1 varchar(500) NULL, Date1 varchar(500) NULL,
+    Name1 varchar(500) NULL, Status1 varchar(500) NULL, Place2 varchar(500) NULL, Date2 varchar(500) NULL,
+    Name2 varchar(500) NULL, Status2 varchar(500) NULL, DealerName varchar(500) NULL, To_1 varchar(500) NULL,
+    TIN varchar(500) NULL, AppealedDate varchar(500) NULL, MentionDelay varchar(500) NULL, Reason varchar(500) NULL,
+    Name1ID varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_28 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @DismissalDate varchar(500) = NULL,
+    @ServiceDate varchar(500) = NULL, @Place1 varchar(500) = NULL, @Date1 varchar(500) = NULL,
+    @Name1 varchar(500) = NULL, @Status1 varchar(500) = NULL, @Place2 varchar(500) = NULL,
+    @Date2 varchar(500) = NULL, @Name2 varchar(500) = NULL, @Status2 varchar(500) = NULL,
+    @DealerName varchar(500) = NULL, @To_1 varchar(500) = NULL, @TIN varchar(500) = NULL,
+    @AppealedDate varchar(500) = NULL, @MentionDelay varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_28 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_28 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_28 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_28 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode,
+            DismissalDate = @DismissalDate, ServiceDate = @ServiceDate, Place1 = @Place1,
+            Date1 = @Date1, Name1 = @Name1, Status1 = @Status1, Place2 = @Place2, Date2 = @Date2,
+            Name2 = @Name2, Status2 = @Status2, DealerName = @DealerName, To_1 = @To_1, TIN = @TIN,
+            AppealedDate = @AppealedDate, MentionDelay = @MentionDelay
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_28 (ClientId, SrNo, UserId, AssYear, PartyCode, DismissalDate, ServiceDate, Place1, Date1,
+            Name1, Status1, Place2, Date2, Name2, Status2, DealerName, To_1, TIN, AppealedDate,
+            MentionDelay)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @DismissalDate, @ServiceDate, @Place1,
+            @Date1, @Name1, @Status1, @Place2, @Date2, @Name2, @Status2, @DealerName, @To_1, @TIN,
+            @AppealedDate, @MentionDelay)
+    SELECT SrNo FROM tbl_rvt_28 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-28's annexure (the reasons; Form28Annex's grid, saved cell by cell through ITFormsAnnexSave, read by usp_rvt_AnnexSave):
+-- the nine key columns of the annexures, then the grid's one column.
+CREATE TABLE tbl_rvt_28Annex (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL, UserID varchar(20) NULL, RowIndex int NOT NULL, CSType int NULL, EntryDate datetime NULL,
+    Reasons varchar(1000) NULL
+)
+GO
+-- Form VAT-29 (frmRvatVAT29; the dashboard's preview prints it with ITForms.Cls_RVAT_29): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_29 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    Addressid1 varchar(500) NULL, DealerName varchar(500) NULL, AppealNo varchar(500) NULL,
+    OrderDated varchar(500) NULL, PassedBy varchar(500) NULL, Appelants varchar(500) NULL,
+    Respondents varchar(500) NULL, RespondentName varchar(500) NULL, ServiceDate varchar(500) NULL,
+    SectionOnWhichOrderPassed varchar(500) NULL, DisputePeriod_From varchar(500) NULL,
+    DisputePeriod_To varchar(500) NULL, Row_8_a_1 varchar(500) NULL, Row_8_a_2 varchar(500) NULL,
+    Row_8_a_3 varchar(500) NULL, Row_8_b_1 varchar(500) NULL, Row_8_b_2 varchar(500) NULL,
+    Row_8_c_1 varchar(500) NULL, Row_8_c_2 varchar(500) NULL, Row_8_d_1 varchar(500) NULL,
+    Row_8_d_2 varchar(500) NULL, Row_8_d_3 varchar(500) NULL, AnyOth_RelifClaimed varchar(500) NULL,
+    OptPanalityInterest1 varchar(500) NULL, OptPanalityInterest2 varchar(500) NULL, AppealGrounds varchar(500) NULL,
+    AppealGroundsCaption varchar(500) NULL, AppealGrounds_Annexure varchar(500) NULL, Date1 varchar(500) NULL,
+    Name1 varchar(500) NULL, Place1 varchar(500) NULL, Status1 varchar(500) NULL, Date2 varchar(500) NULL,
+    Name2 varchar(500) NULL, Place2 varchar(500) NULL, Status2 varchar(500) NULL, Opt_IWe varchar(500) NULL,
+    IWeName varchar(500) NULL, DateOfFiling varchar(500) NULL, bunm varchar(500) NULL, taluka varchar(500) NULL,
+    area varchar(500) NULL, pin varchar(500) NULL, city varchar(500) NULL, phone varchar(500) NULL,
+    state varchar(500) NULL, fax varchar(500) NULL, mailid varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_29 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid1 varchar(500) = NULL,
+    @DealerName varchar(500) = NULL, @AppealNo varchar(500) = NULL, @OrderDated varchar(500) = NULL,
+    @PassedBy varchar(500) = NULL, @Appelants varchar(500) = NULL, @Respondents varchar(500) = NULL,
+    @RespondentName varchar(500) = NULL, @ServiceDate varchar(500) = NULL,
+    @SectionOnWhichOrderPassed varchar(500) = NULL, @DisputePeriod_From varchar(500) = NULL,
+    @DisputePeriod_To varchar(500) = NULL, @Row_8_a_1 varchar(500) = NULL,
+    @Row_8_a_2 varchar(500) = NULL, @Row_8_a_3 varchar(500) = NULL, @Row_8_b_1 varchar(500) = NULL,
+    @Row_8_b_2 varchar(500) = NULL, @Row_8_c_1 varchar(500) = NULL, @Row_8_c_2 varchar(500) = NULL,
+    @Row_8_d_1 varchar(500) = NULL, @Row_8_d_2 varchar(500) = NULL, @Row_8_d_3 varchar(500) = NULL,
+    @AnyOth_RelifClaimed varchar(500) = NULL, @OptPanalityInterest1 varchar(500) = NULL,
+    @OptPanalityInterest2 varchar(500) = NULL, @AppealGrounds varchar(500) = NULL,
+    @AppealGroundsCaption varchar(500) = NULL, @AppealGrounds_Annexure varchar(500) = NULL,
+    @Date1 varchar(500) = NULL, @Name1 varchar(500) = NULL, @Place1 varchar(500) = NULL,
+    @Status1 varchar(500) = NULL, @Date2 varchar(500) = NULL, @Name2 varchar(500) = NULL,
+    @Place2 varchar(500) = NULL, @Status2 varchar(500) = NULL, @Opt_IWe varchar(500) = NULL,
+    @IWeName varchar(500) = NULL, @DateOfFiling varchar(500) = NULL, @bunm varchar(500) = NULL,
+    @taluka varchar(500) = NULL, @area varchar(500) = NULL, @pin varchar(500) = NULL,
+    @city varchar(500) = NULL, @phone varchar(500) = NULL, @state varchar(500) = NULL,
+    @fax varchar(500) = NULL, @mailid varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_29 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_29 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_29 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_29 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid1 = @Addressid1,
+            DealerName = @DealerName, AppealNo = @AppealNo, OrderDated = @OrderDated,
+            PassedBy = @PassedBy, Appelants = @Appelants, Respondents = @Respondents,
+            RespondentName = @RespondentName, ServiceDate = @ServiceDate,
+            SectionOnWhichOrderPassed = @SectionOnWhichOrderPassed,
+            DisputePeriod_From = @DisputePeriod_From, DisputePeriod_To = @DisputePeriod_To,
+            Row_8_a_1 = @Row_8_a_1, Row_8_a_2 = @Row_8_a_2, Row_8_a_3 = @Row_8_a_3,
+            Row_8_b_1 = @Row_8_b_1, Row_8_b_2 = @Row_8_b_2, Row_8_c_1 = @Row_8_c_1,
+            Row_8_c_2 = @Row_8_c_2, Row_8_d_1 = @Row_8_d_1, Row_8_d_2 = @Row_8_d_2,
+            Row_8_d_3 = @Row_8_d_3, AnyOth_RelifClaimed = @AnyOth_RelifClaimed,
+            OptPanalityInterest1 = @OptPanalityInterest1,
+            OptPanalityInterest2 = @OptPanalityInterest2, AppealGrounds = @AppealGrounds,
+            AppealGroundsCaption = @AppealGroundsCaption,
+            AppealGrounds_Annexure = @AppealGrounds_Annexure, Date1 = @Date1, Name1 = @Name1,
+            Place1 = @Place1, Status1 = @Status1, Date2 = @Date2, Name2 = @Name2, Place2 = @Place2,
+            Status2 = @Status2, Opt_IWe = @Opt_IWe, IWeName = @IWeName, DateOfFiling = @DateOfFiling,
+            bunm = @bunm, taluka = @taluka, area = @area, pin = @pin, city = @city, phone = @phone,
+            state = @state, fax = @fax, mailid = @mailid
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_29 (ClientId, SrNo, UserId, AssYear, PartyCode, Addressid1, DealerName, AppealNo, OrderDated,
+            PassedBy, Appelants, Respondents, RespondentName, ServiceDate, SectionOnWhichOrderPassed,
+            DisputePeriod_From, DisputePeriod_To, Row_8_a_1, Row_8_a_2, Row_8_a_3, Row_8_b_1,
+            Row_8_b_2, Row_8_c_1, Row_8_c_2, Row_8_d_1, Row_8_d_2, Row_8_d_3, AnyOth_RelifClaimed,
+            OptPanalityInterest1, OptPanalityInterest2, AppealGrounds, AppealGroundsCaption,
+            AppealGrounds_Annexure, Date1, Name1, Place1, Status1, Date2, Name2, Place2, Status2,
+            Opt_IWe, IWeName, DateOfFiling, bunm, taluka, area, pin, city, phone, state, fax, mailid)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Addressid1, @DealerName, @AppealNo,
+            @OrderDated, @PassedBy, @Appelants, @Respondents, @RespondentName, @ServiceDate,
+            @SectionOnWhichOrderPassed, @DisputePeriod_From, @DisputePeriod_To, @Row_8_a_1,
+            @Row_8_a_2, @Row_8_a_3, @Row_8_b_1, @Row_8_b_2, @Row_8_c_1, @Row_8_c_2, @Row_8_d_1,
+            @Row_8_d_2, @Row_8_d_3, @AnyOth_RelifClaimed, @OptPanalityInterest1,
+            @OptPanalityInterest2, @AppealGrounds, @AppealGroundsCaption, @AppealGrounds_Annexure,
+            @Date1, @Name1, @Place1, @Status1, @Date2, @Name2, @Place2, @Status2, @Opt_IWe, @IWeName,
+            @DateOfFiling, @bunm, @taluka, @area, @pin, @city, @phone, @state, @fax, @mailid)
+    SELECT SrNo FROM tbl_rvt_29 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-31 (CyleTec_RVAT_ApplicationForms_ApplicationVAT31; the dashboard's preview prints it with ITForms.Form31): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_31 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    Petitioner varchar(500) NULL, Respondents varchar(500) NULL, Shri varchar(500) NULL, BenchName varchar(500) NULL,
+    AppelNo1 varchar(500) NULL, Of1 varchar(500) NULL, Year_20 varchar(500) NULL, Appllents1 varchar(500) NULL,
+    Respondents1 varchar(500) NULL, DecidedBy1 varchar(500) NULL, BoardName1 varchar(500) NULL,
+    PetitionerOn2 varchar(500) NULL, Dated13 varchar(500) NULL, Dated23 varchar(500) NULL, Dated33 varchar(500) NULL,
+    a4 varchar(500) NULL, b4 varchar(500) NULL, c4 varchar(500) NULL, d4 varchar(500) NULL,
+    HumbleName varchar(500) NULL, HumbleStatus varchar(500) NULL, VarPlace varchar(500) NULL,
+    VarDate varchar(500) NULL, VarName varchar(500) NULL, VarStatus varchar(500) NULL, OptStatus varchar(500) NULL,
+    P1_I varchar(500) NULL, P1_OptSonDtr varchar(500) NULL, P1_SonDtrOf varchar(500) NULL, P1_Age varchar(500) NULL,
+    P1_Year varchar(500) NULL, P1_OptWard varchar(500) NULL, P1_Annex varchar(500) NULL, P1_ToAnnex varchar(500) NULL,
+    P1_OptZerox varchar(500) NULL, P1_Place varchar(500) NULL, P1_Name varchar(500) NULL, P1_Date varchar(500) NULL,
+    P1_OptStatusA1 varchar(500) NULL, P1_Status varchar(500) NULL, P1_VOn varchar(500) NULL,
+    P1_VDay varchar(500) NULL, P1_VMonth varchar(500) NULL, P1_VPlace varchar(500) NULL, P1_VName varchar(500) NULL,
+    P1_VDate varchar(500) NULL, P1_OptStatusA2 varchar(500) NULL, P1_VStatus varchar(500) NULL,
+    P2_I varchar(500) NULL, P2_SO varchar(500) NULL, P2_Aged varchar(500) NULL, P2_ChkAppl varchar(500) NULL,
+    P2_Place varchar(500) NULL, P2_Name varchar(500) NULL, P2_Date varchar(500) NULL,
+    P2_OptStatusB1 varchar(500) NULL, P2_Status varchar(500) NULL, P2_VOn varchar(500) NULL,
+    P2_VDay varchar(500) NULL, P2_VMonth varchar(500) NULL, P2_VPlace varchar(500) NULL, P2_VName varchar(500) NULL,
+    P2_VDate varchar(500) NULL, P2_OptStatusB2 varchar(500) NULL, P2_VStatus varchar(500) NULL,
+    Filed varchar(500) NULL, HumbleNameChange varchar(500) NULL, HumbleNameID varchar(500) NULL,
+    OptStatus2 varchar(500) NULL, VarNameChange varchar(500) NULL, VarNameID varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_31 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Petitioner varchar(500) = NULL,
+    @Respondents varchar(500) = NULL, @Shri varchar(500) = NULL, @BenchName varchar(500) = NULL,
+    @AppelNo1 varchar(500) = NULL, @Of1 varchar(500) = NULL, @Year_20 varchar(500) = NULL,
+    @Appllents1 varchar(500) = NULL, @Respondents1 varchar(500) = NULL, @DecidedBy1 varchar(500) = NULL,
+    @BoardName1 varchar(500) = NULL, @PetitionerOn2 varchar(500) = NULL, @Dated13 varchar(500) = NULL,
+    @Dated23 varchar(500) = NULL, @Dated33 varchar(500) = NULL, @a4 varchar(500) = NULL,
+    @b4 varchar(500) = NULL, @c4 varchar(500) = NULL, @d4 varchar(500) = NULL,
+    @HumbleName varchar(500) = NULL, @HumbleStatus varchar(500) = NULL, @VarPlace varchar(500) = NULL,
+    @VarDate varchar(500) = NULL, @VarName varchar(500) = NULL, @VarStatus varchar(500) = NULL,
+    @OptStatus varchar(500) = NULL, @P1_I varchar(500) = NULL, @P1_OptSonDtr varchar(500) = NULL,
+    @P1_SonDtrOf varchar(500) = NULL, @P1_Age varchar(500) = NULL, @P1_Year varchar(500) = NULL,
+    @P1_OptWard varchar(500) = NULL, @P1_Annex varchar(500) = NULL, @P1_ToAnnex varchar(500) = NULL,
+    @P1_OptZerox varchar(500) = NULL, @P1_Place varchar(500) = NULL, @P1_Name varchar(500) = NULL,
+    @P1_Date varchar(500) = NULL, @P1_OptStatusA1 varchar(500) = NULL, @P1_Status varchar(500) = NULL,
+    @P1_VOn varchar(500) = NULL, @P1_VDay varchar(500) = NULL, @P1_VMonth varchar(500) = NULL,
+    @P1_VPlace varchar(500) = NULL, @P1_VName varchar(500) = NULL, @P1_VDate varchar(500) = NULL,
+    @P1_OptStatusA2 varchar(500) = NULL, @P1_VStatus varchar(500) = NULL, @P2_I varchar(500) = NULL,
+    @P2_SO varchar(500) = NULL, @P2_Aged varchar(500) = NULL, @P2_ChkAppl varchar(500) = NULL,
+    @P2_Place varchar(500) = NULL, @P2_Name varchar(500) = NULL, @P2_Date varchar(500) = NULL,
+    @P2_OptStatusB1 varchar(500) = NULL, @P2_Status varchar(500) = NULL, @P2_VOn varchar(500) = NULL,
+    @P2_VDay varchar(500) = NULL, @P2_VMonth varchar(500) = NULL, @P2_VPlace varchar(500) = NULL,
+    @P2_VName varchar(500) = NULL, @P2_VDate varchar(500) = NULL, @P2_OptStatusB2 varchar(500) = NULL,
+    @P2_VStatus varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_31 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_31 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_31 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_31 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Petitioner = @Petitioner,
+            Respondents = @Respondents, Shri = @Shri, BenchName = @BenchName, AppelNo1 = @AppelNo1,
+            Of1 = @Of1, Year_20 = @Year_20, Appllents1 = @Appllents1, Respondents1 = @Respondents1,
+            DecidedBy1 = @DecidedBy1, BoardName1 = @BoardName1, PetitionerOn2 = @PetitionerOn2,
+            Dated13 = @Dated13, Dated23 = @Dated23, Dated33 = @Dated33, a4 = @a4, b4 = @b4, c4 = @c4,
+            d4 = @d4, HumbleName = @HumbleName, HumbleStatus = @HumbleStatus, VarPlace = @VarPlace,
+            VarDate = @VarDate, VarName = @VarName, VarStatus = @VarStatus, OptStatus = @OptStatus,
+            P1_I = @P1_I, P1_OptSonDtr = @P1_OptSonDtr, P1_SonDtrOf = @P1_SonDtrOf, P1_Age = @P1_Age,
+            P1_Year = @P1_Year, P1_OptWard = @P1_OptWard, P1_Annex = @P1_Annex,
+            P1_ToAnnex = @P1_ToAnnex, P1_OptZerox = @P1_OptZerox, P1_Place = @P1_Place,
+            P1_Name = @P1_Name, P1_Date = @P1_Date, P1_OptStatusA1 = @P1_OptStatusA1,
+            P1_Status = @P1_Status, P1_VOn = @P1_VOn, P1_VDay = @P1_VDay, P1_VMonth = @P1_VMonth,
+            P1_VPlace = @P1_VPlace, P1_VName = @P1_VName, P1_VDate = @P1_VDate,
+            P1_OptStatusA2 = @P1_OptStatusA2, P1_VStatus = @P1_VStatus, P2_I = @P2_I, P2_SO = @P2_SO,
+            P2_Aged = @P2_Aged, P2_ChkAppl = @P2_ChkAppl, P2_Place = @P2_Place, P2_Name = @P2_Name,
+            P2_Date = @P2_Date, P2_OptStatusB1 = @P2_OptStatusB1, P2_Status = @P2_Status,
+            P2_VOn = @P2_VOn, P2_VDay = @P2_VDay, P2_VMonth = @P2_VMonth, P2_VPlace = @P2_VPlace,
+            P2_VName = @P2_VName, P2_VDate = @P2_VDate, P2_OptStatusB2 = @P2_OptStatusB2,
+            P2_VStatus = @P2_VStatus
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_31 (ClientId, SrNo, UserId, AssYear, PartyCode, Petitioner, Respondents, Shri, BenchName,
+            AppelNo1, Of1, Year_20, Appllents1, Respondents1, DecidedBy1, BoardName1, PetitionerOn2,
+            Dated13, Dated23, Dated33, a4, b4, c4, d4, HumbleName, HumbleStatus, VarPlace, VarDate,
+            VarName, VarStatus, OptStatus, P1_I, P1_OptSonDtr, P1_SonDtrOf, P1_Age, P1_Year,
+            P1_OptWard, P1_Annex, P1_ToAnnex, P1_OptZerox, P1_Place, P1_Name, P1_Date, P1_OptStatusA1,
+            P1_Status, P1_VOn, P1_VDay, P1_VMonth, P1_VPlace, P1_VName, P1_VDate, P1_OptStatusA2,
+            P1_VStatus, P2_I, P2_SO, P2_Aged, P2_ChkAppl, P2_Place, P2_Name, P2_Date, P2_OptStatusB1,
+            P2_Status, P2_VOn, P2_VDay, P2_VMonth, P2_VPlace, P2_VName, P2_VDate, P2_OptStatusB2,
+            P2_VStatus)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Petitioner, @Respondents, @Shri,
+            @BenchName, @AppelNo1, @Of1, @Year_20, @Appllents1, @Respondents1, @DecidedBy1,
+            @BoardName1, @PetitionerOn2, @Dated13, @Dated23, @Dated33, @a4, @b4, @c4, @d4,
+            @HumbleName, @HumbleStatus, @VarPlace, @VarDate, @VarName, @VarStatus, @OptStatus, @P1_I,
+            @P1_OptSonDtr, @P1_SonDtrOf, @P1_Age, @P1_Year, @P1_OptWard, @P1_Annex, @P1_ToAnnex,
+            @P1_OptZerox, @P1_Place, @P1_Name, @P1_Date, @P1_OptStatusA1, @P1_Status, @P1_VOn,
+            @P1_VDay, @P1_VMonth, @P1_VPlace, @P1_VName, @P1_VDate, @P1_OptStatusA2, @P1_VStatus,
+            @P2_I, @P2_SO, @P2_Aged, @P2_ChkAppl, @P2_Place, @P2_Name, @P2_Date, @P2_OptStatusB1,
+            @P2_Status, @P2_VOn, @P2_VDay, @P2_VMonth, @P2_VPlace, @P2_VName, @P2_VDate,
+            @P2_OptStatusB2, @P2_VStatus)
+    SELECT SrNo FROM tbl_rvt_31 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-32 (Application_VAT32; the dashboard's preview prints it with ITForms.Form32): one row per party and form number.
+-- @QryType 1: the form; none (0): saves it (a new number, the next of the party's, when @SrNo is 0) and answers its SrNo.
+CREATE TABLE tbl_rvt_32 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
+    DismissalDate varchar(500) NULL, ServiceDate varchar(500) NULL, Place1 varchar(500) NULL, Date1 varchar(500) NULL,
+    Name1 varchar(500) NULL, Status1 varchar(500) NULL, Place2 varchar(500) NULL, Date2 varchar(500) NULL,
+    Name2 varchar(500) NULL, Status2 varchar(500) NULL, DealerName varchar(500) NULL, Reason varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_32 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @DismissalDate varchar(500) = NULL,
+    @ServiceDate varchar(500) = NULL, @Place1 varchar(500) = NULL, @Date1 varchar(500) = NULL,
+    @Name1 varchar(500) = NULL, @Status1 varchar(500) = NULL, @Place2 varchar(500) = NULL,
+    @Date2 varchar(500) = NULL, @Name2 varchar(500) = NULL, @Status2 varchar(500) = NULL,
+    @DealerName varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_32 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_32 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_32 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_32 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode,
+            DismissalDate = @DismissalDate, ServiceDate = @ServiceDate, Place1 = @Place1,
+            Date1 = @Date1, Name1 = @Name1, Status1 = @Status1, Place2 = @Place2, Date2 = @Date2,
+            Name2 = @Name2, Status2 = @Status2, DealerName = @DealerName
+            WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_32 (ClientId, SrNo, UserId, AssYear, PartyCode, DismissalDate, ServiceDate, Place1, Date1,
+            Name1, Status1, Place2, Date2, Name2, Status2, DealerName)
+        VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @DismissalDate, @ServiceDate, @Place1,
+            @Date1, @Name1, @Status1, @Place2, @Date2, @Name2, @Status2, @DealerName)
+    SELECT SrNo FROM tbl_rvt_32 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-32's annexure (the reasons; Form32Annex's grid, saved cell by cell through ITFormsAnnexSave, read by usp_rvt_AnnexSave):
+-- the nine key columns of the annexures, then the grid's one column.
+CREATE TABLE tbl_rvt_32Annex (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL, UserID varchar(20) NULL, RowIndex int NOT NULL, CSType int NULL, EntryDate datetime NULL,
+    Reasons varchar(1000) NULL
+)
+GO

@@ -10,20 +10,20 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_Dec2_IWe" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_Dec_Iwe" runat="server" OnSelectedIndexChanged="RdoOpt_Dec_Iwe_SelectedIndexChanged" AutoPostBack="true" />
-<asp:RadioButtonList ID="RdoOpt_Dec_MyOur" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_Shri_IWe" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_Shri_MyOur1" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_Shri_MyOur2" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_a_IWe" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_a_MeUs" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_b_IWe" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_b_MeUs" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_c_IWe" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_c_MyOur" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_d_IWe" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_e_IWe" runat="server" />
+<asp:RadioButtonList ID="RdoOpt_Dec2_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_Dec_Iwe" runat="server" OnSelectedIndexChanged="RdoOpt_Dec_Iwe_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_Dec_MyOur" runat="server"><asp:ListItem Value="0">My</asp:ListItem><asp:ListItem Value="1">Our</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_Shri_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_Shri_MyOur1" runat="server"><asp:ListItem Value="0">My</asp:ListItem><asp:ListItem Value="1">Our</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_Shri_MyOur2" runat="server"><asp:ListItem Value="0">My</asp:ListItem><asp:ListItem Value="1">Our</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_a_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_a_MeUs" runat="server"><asp:ListItem Value="0">Me</asp:ListItem><asp:ListItem Value="1">Us</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_b_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_b_MeUs" runat="server"><asp:ListItem Value="0">Me</asp:ListItem><asp:ListItem Value="1">Us</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_c_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_c_MyOur" runat="server"><asp:ListItem Value="0">My</asp:ListItem><asp:ListItem Value="1">Our</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_d_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOpt_e_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TXTVerifyPlace" runat="server" />
 <asp:TextBox ID="TXTVerifyStatus" runat="server" />
 <asp:TextBox ID="TxtDTChallan_DepositDate" runat="server" />

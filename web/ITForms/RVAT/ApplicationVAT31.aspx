@@ -10,14 +10,14 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="RdoOptSonDoughter" runat="server" />
-<asp:RadioButtonList ID="RdoOptStatus" runat="server" />
-<asp:RadioButtonList ID="RdoOptWard" runat="server" />
-<asp:RadioButtonList ID="RdoOptZerox" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusA1" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusA2" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusB1" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusB2" runat="server" />
+<asp:RadioButtonList ID="RdoOptSonDoughter" runat="server"><asp:ListItem Value="0">Son</asp:ListItem><asp:ListItem Value="1">Daughter</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptStatus" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptWard" runat="server"><asp:ListItem Value="0">Ward</asp:ListItem><asp:ListItem Value="1">Circle</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptZerox" runat="server"><asp:ListItem Value="0">Original</asp:ListItem><asp:ListItem Value="1">Photocopy</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusA1" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusA2" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusB1" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusB2" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxPage1_2Annexure" runat="server" />
 <asp:TextBox ID="TxPage1_2To" runat="server" />
 <asp:TextBox ID="TxPage1_Age" runat="server" />

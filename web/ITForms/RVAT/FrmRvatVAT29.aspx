@@ -10,9 +10,9 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="RdoOpt_IWe" runat="server" />
-<asp:RadioButtonList ID="RdoPenalty1" runat="server" />
-<asp:RadioButtonList ID="RdoPenalty2" runat="server" />
+<asp:RadioButtonList ID="RdoOpt_IWe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoPenalty1" runat="server"><asp:ListItem Value="0">Penalty</asp:ListItem><asp:ListItem Value="1">Interest</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoPenalty2" runat="server"><asp:ListItem Value="0">Penalty</asp:ListItem><asp:ListItem Value="1">Interest</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxtA1" runat="server" />
 <asp:TextBox ID="TxtA2" runat="server" />
 <asp:TextBox ID="TxtA3" runat="server" />
