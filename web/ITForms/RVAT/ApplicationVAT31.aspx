@@ -5,8 +5,8 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:CheckBoxList ID="CheckAplication" runat="server" />
-<asp:CheckBoxList ID="ChkBENCH" runat="server" />
+<asp:CheckBoxList ID="CheckAplication" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="ChkBENCH" runat="server"><asp:ListItem Value="1">Jodhpur</asp:ListItem><asp:ListItem Value="2">Jaipur</asp:ListItem></asp:CheckBoxList>
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />

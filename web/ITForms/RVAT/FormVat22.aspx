@@ -5,7 +5,7 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:CheckBoxList ID="ChkVal" runat="server" />
+<asp:CheckBoxList ID="ChkVal" runat="server"><asp:ListItem Value="1">Officer</asp:ListItem><asp:ListItem Value="2">Authority</asp:ListItem><asp:ListItem Value="3">Court</asp:ListItem></asp:CheckBoxList>
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:Button ID="ImpAdd" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
