@@ -168,7 +168,7 @@ namespace Tests.Part034Vat
             SaveAndOpenAgain("ApplicationVAT32", "tbl_rvt_32", "Button2", "Txt_DealerName", "SUNRISE TRADERS JODHPUR", "TxtDTDismissalDate", "11-Oct-2012",
                 "TxtDeclarationPlace", "JODHPUR");
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_32Annex WHERE CodeNo = 'V034'");
-            Assert.Equal("1~true~", Get("/ITForms/RVAT/ITFormsAnnexSave.aspx?ActionType=UPDATE&ColId=Reasons&cellText=NOTICE%20NOT%20SERVED&cellValue=-1&DataType=STRING&RowId=&Annex=32&RowIndex=0&ColIndex=1"));
+            Assert.Equal("1~true~", Get("/ITForms/RVAT/ITFormsAnnexSave.aspx?ActionType=UPDATE&ColId=Reason&cellText=NOTICE%20NOT%20SERVED&cellValue=-1&DataType=STRING&RowId=&Annex=32&RowIndex=0&ColIndex=1"));
             string rtf = PreviewRvat("tbl_rvt_32");
             Assert.Contains("SUNRISE TRADERS JODHPUR", rtf);
             Assert.Contains("NOTICE NOT SERVED", rtf);

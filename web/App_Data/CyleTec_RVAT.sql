@@ -1010,7 +1010,7 @@ CREATE TABLE tbl_rvt_27 (
     Date1 varchar(500) NULL, Name1 varchar(500) NULL, Place1 varchar(500) NULL, Status1 varchar(500) NULL,
     Date2 varchar(500) NULL, Name2 varchar(500) NULL, Place2 varchar(500) NULL, Status2 varchar(500) NULL,
     Opt_IWe varchar(500) NULL, YesNo_8 varchar(500) NULL, YesNo_9 varchar(500) NULL, Opt_myour varchar(500) NULL,
-    Amount varchar(500) NULL, DepositDate varchar(500) NULL
+    Amount varchar(500) NULL, DepositDate varchar(500) NULL, cin varchar(500) NULL
 )
 GO
 CREATE PROCEDURE usp_rvt_27 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
@@ -1073,8 +1073,7 @@ CREATE TABLE tbl_rvt_28 (
     DismissalDate varchar(500) NULL, ServiceDate varchar(500) NULL, Place1 varchar(500) NULL, Date1 varchar(500) NULL,
     Name1 varchar(500) NULL, Status1 varchar(500) NULL, Place2 varchar(500) NULL, Date2 varchar(500) NULL,
     Name2 varchar(500) NULL, Status2 varchar(500) NULL, DealerName varchar(500) NULL, To_1 varchar(500) NULL,
-    TIN varchar(500) NULL, AppealedDate varchar(500) NULL, MentionDelay varchar(500) NULL, Reason varchar(500) NULL,
-    Name1ID varchar(500) NULL
+    TIN varchar(500) NULL, AppealedDate varchar(500) NULL, MentionDelay varchar(500) NULL, Name1ID varchar(500) NULL
 )
 GO
 CREATE PROCEDURE usp_rvt_28 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
@@ -1112,7 +1111,7 @@ GO
 CREATE TABLE tbl_rvt_28Annex (
     RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL,
     AssYear varchar(10) NULL, UserID varchar(20) NULL, RowIndex int NOT NULL, CSType int NULL, EntryDate datetime NULL,
-    Reasons varchar(1000) NULL
+    Reason varchar(1000) NULL
 )
 GO
 -- Form VAT-29 (frmRvatVAT29; the dashboard's preview prints it with ITForms.Cls_RVAT_29): one row per party and form number.
@@ -1310,7 +1309,7 @@ CREATE TABLE tbl_rvt_32 (
     AssYear varchar(10) NULL, PartyCode varchar(20) NULL, AddressId int NULL,
     DismissalDate varchar(500) NULL, ServiceDate varchar(500) NULL, Place1 varchar(500) NULL, Date1 varchar(500) NULL,
     Name1 varchar(500) NULL, Status1 varchar(500) NULL, Place2 varchar(500) NULL, Date2 varchar(500) NULL,
-    Name2 varchar(500) NULL, Status2 varchar(500) NULL, DealerName varchar(500) NULL, Reason varchar(500) NULL
+    Name2 varchar(500) NULL, Status2 varchar(500) NULL, DealerName varchar(500) NULL
 )
 GO
 CREATE PROCEDURE usp_rvt_32 @QryType int = 0, @CLIENTID varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = 0,
@@ -1344,6 +1343,6 @@ GO
 CREATE TABLE tbl_rvt_32Annex (
     RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL,
     AssYear varchar(10) NULL, UserID varchar(20) NULL, RowIndex int NOT NULL, CSType int NULL, EntryDate datetime NULL,
-    Reasons varchar(1000) NULL
+    Reason varchar(1000) NULL
 )
 GO
