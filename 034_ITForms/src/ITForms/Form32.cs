@@ -223,7 +223,7 @@ namespace ITForms
                   ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin,
                   ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder,
                   ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
-                rtfFunc.PrintInTable(ref mrtf, new object[] { "\\L", "1. Name of Dealer/ Person", "" });
+                rtfFunc.PrintInTable(ref mrtf, new object[] { "\\L", "1. Name of Dealer/ Person", "\\B", DealerName });
                 mrtf.EndTable();
                 rtfFunc.DefineArray(ref LeftLineRemove, new object[] { 1,2 });
                 rtfFunc.DefineArray(ref RightLineRemove, new object[] { 1 ,2});
