@@ -51,7 +51,8 @@ namespace Tests.Part034Vat
             Assert.Contains("380000", rtf);
             Assert.Contains("JAIPUR", rtf);
         }
-            [Fact]
+
+        [Fact]
         public void FormVat16SavesOpensAndPrints()
         {
             SaveRvatApplicationAndOpenAgain("ApplicationVAT16", "tbl_rvt_16", "Button2", "Txt_To", "ASSISTANT COMMISSIONER WARD 3", "Txt_NoofBooks", "4",
@@ -100,7 +101,8 @@ namespace Tests.Part034Vat
             Assert.Contains("64000", rtf);
             Assert.Contains("EXPORT SALES", rtf);
         }
-            [Fact]
+
+        [Fact]
         public void FormVat26SavesItsExportsGridOpensAndPrints()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_26New WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_26_Detail WHERE ClientId = 'V034'");
