@@ -5,19 +5,19 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:CheckBoxList ID="CheckAplication" runat="server" />
-<asp:CheckBoxList ID="ChkBENCH" runat="server" />
+<asp:CheckBoxList ID="CheckAplication" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="ChkBENCH" runat="server"><asp:ListItem Value="1">Jodhpur</asp:ListItem><asp:ListItem Value="2">Jaipur</asp:ListItem></asp:CheckBoxList>
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="RdoOptSonDoughter" runat="server" />
-<asp:RadioButtonList ID="RdoOptStatus" runat="server" />
-<asp:RadioButtonList ID="RdoOptWard" runat="server" />
-<asp:RadioButtonList ID="RdoOptZerox" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusA1" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusA2" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusB1" runat="server" />
-<asp:RadioButtonList ID="RdoOptstatusB2" runat="server" />
+<asp:RadioButtonList ID="RdoOptSonDoughter" runat="server"><asp:ListItem Value="0">Son</asp:ListItem><asp:ListItem Value="1">Daughter</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptStatus" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptWard" runat="server"><asp:ListItem Value="0">Ward</asp:ListItem><asp:ListItem Value="1">Circle</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptZerox" runat="server"><asp:ListItem Value="0">Original</asp:ListItem><asp:ListItem Value="1">Photocopy</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusA1" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusA2" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusB1" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOptstatusB2" runat="server"><asp:ListItem Value="0">Proprietor</asp:ListItem><asp:ListItem Value="1">Partner</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxPage1_2Annexure" runat="server" />
 <asp:TextBox ID="TxPage1_2To" runat="server" />
 <asp:TextBox ID="TxPage1_Age" runat="server" />
