@@ -883,3 +883,205 @@ BEGIN
     IF @QType = 1
         SELECT @RowId
 END
+GO
+-- Form XIV (New_Form_UPVAT_Form14 at ~/ITForms/UPVAT/UPVAT_Form14.aspx, opened from the dashboard; its Preview prints
+-- Cls_UPVat_14): one row per party, year and form number.
+CREATE TABLE tbl_upvat_FormXVI (
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL, PartyCode varchar(20) NULL,
+    cTradeName varchar(200) NULL, cAppName varchar(200) NULL, cAppFHname varchar(200) NULL, nStatusCode varchar(20) NULL,
+    cPresentAdd varchar(500) NULL, cFixAdd varchar(500) NULL, cHOadd varchar(500) NULL, nPhone varchar(50) NULL,
+    nMobile varchar(50) NULL, cEmail varchar(100) NULL, nFax varchar(50) NULL, cConstBuss varchar(5) NULL,
+    cSTRegNo varchar(50) NULL, cSTDeg varchar(200) NULL, cRoadActReg varchar(50) NULL, cRoadActDeg varchar(200) NULL,
+    cAnyOther varchar(500) NULL, nLateFeeAmt decimal(18,2) NULL, nLateFeeChallan bigint NULL, dLateFeeDate datetime NULL,
+    cLateFeeBank varchar(200) NULL, nRegFeeAmt decimal(18,2) NULL, nRegFeeChallan bigint NULL, dRegFeeDate datetime NULL,
+    cRegFeeBank varchar(200) NULL)
+GO
+-- @QryType 'SELECT': the form; 'Update': saves it (a new form, @SrNo 0, takes the party's next number of the year) and
+-- answers its number.
+CREATE PROCEDURE usp_upvat_FormXVI @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @cTradeName varchar(200) = NULL, @cAppName varchar(200) = NULL,
+    @cAppFHname varchar(200) = NULL, @nStatusCode varchar(20) = NULL, @cPresentAdd varchar(500) = NULL,
+    @cFixAdd varchar(500) = NULL, @cHOadd varchar(500) = NULL, @nPhone varchar(50) = NULL, @nMobile varchar(50) = NULL,
+    @cEmail varchar(100) = NULL, @nFax varchar(50) = NULL, @cConstBuss varchar(5) = NULL, @cSTRegNo varchar(50) = NULL,
+    @cSTDeg varchar(200) = NULL, @cRoadActReg varchar(50) = NULL, @cRoadActDeg varchar(200) = NULL,
+    @cAnyOther varchar(500) = NULL, @nLateFeeAmt decimal(18,2) = NULL, @nLateFeeChallan bigint = NULL,
+    @dLateFeeDate datetime = NULL, @cLateFeeBank varchar(200) = NULL, @nRegFeeAmt decimal(18,2) = NULL,
+    @nRegFeeChallan bigint = NULL, @dRegFeeDate datetime = NULL, @cRegFeeBank varchar(200) = NULL AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_FormXVI WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF ISNULL(@SrNo, 0) = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_FormXVI WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_FormXVI WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_FormXVI (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_FormXVI SET UserId = @UserID, PartyCode = @PartyCode, cTradeName = @cTradeName, cAppName = @cAppName,
+        cAppFHname = @cAppFHname, nStatusCode = @nStatusCode, cPresentAdd = @cPresentAdd, cFixAdd = @cFixAdd, cHOadd = @cHOadd,
+        nPhone = @nPhone, nMobile = @nMobile, cEmail = @cEmail, nFax = @nFax, cConstBuss = @cConstBuss, cSTRegNo = @cSTRegNo,
+        cSTDeg = @cSTDeg, cRoadActReg = @cRoadActReg, cRoadActDeg = @cRoadActDeg, cAnyOther = @cAnyOther,
+        nLateFeeAmt = @nLateFeeAmt, nLateFeeChallan = @nLateFeeChallan, dLateFeeDate = @dLateFeeDate, cLateFeeBank = @cLateFeeBank,
+        nRegFeeAmt = @nRegFeeAmt, nRegFeeChallan = @nRegFeeChallan, dRegFeeDate = @dRegFeeDate, cRegFeeBank = @cRegFeeBank
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+    SELECT @SrNo AS SrNo
+END
+GO
+-- Form XIV's annexures A (persons interested in the business) and B (persons related to the dealer): their grids save a
+-- cell at a time through ~/ITForms/UPVAT/Form14Save.aspx (Count 1 A, 2 B). @QryType 1: the rows (the row's id first);
+-- 2: the cell @FieldName of the row @RowID (a new row when it has none) and answers the row's id; 3: deletes the row.
+CREATE TABLE tbl_upvat_Form14_Annexure_A (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL,
+    AssYear int NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, Name varchar(200) NULL,
+    Age varchar(10) NULL, FatherName varchar(200) NULL, PresentAdd varchar(500) NULL, PermanentAdd varchar(500) NULL,
+    InterestNature varchar(200) NULL)
+GO
+CREATE PROCEDURE usp_upvat_Form14_Annexure_A @QryType int, @CodeNo varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(50) = NULL,
+    @FieldValue varchar(500) = NULL, @FldType varchar(20) = NULL AS
+BEGIN
+    DECLARE @Id int
+    SET @Id = CASE WHEN ISNULL(@RowID, '') = '' THEN NULL ELSE CAST(@RowID AS int) END
+    IF @QryType = 1
+        SELECT RowId, Name, Age, FatherName, PresentAdd, PermanentAdd, InterestNature FROM tbl_upvat_Form14_Annexure_A
+        WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowId
+    ELSE IF @QryType = 3
+        DELETE FROM tbl_upvat_Form14_Annexure_A WHERE CodeNo = @CodeNo AND RowId = @Id
+    ELSE IF @QryType = 2
+    BEGIN
+        IF @Id IS NULL
+        BEGIN
+            INSERT INTO tbl_upvat_Form14_Annexure_A (CodeNo, AssYear, SrNo, PartyCode, UserId) VALUES (@CodeNo, @AssYear, @SrNo, @PartyCode, @UserID)
+            SET @Id = SCOPE_IDENTITY()
+        END
+        UPDATE tbl_upvat_Form14_Annexure_A SET
+            Name = CASE WHEN @FieldName = 'Name' THEN @FieldValue ELSE Name END,
+            Age = CASE WHEN @FieldName = 'Age' THEN @FieldValue ELSE Age END,
+            FatherName = CASE WHEN @FieldName = 'FatherName' THEN @FieldValue ELSE FatherName END,
+            PresentAdd = CASE WHEN @FieldName = 'PresentAdd' THEN @FieldValue ELSE PresentAdd END,
+            PermanentAdd = CASE WHEN @FieldName = 'PermanentAdd' THEN @FieldValue ELSE PermanentAdd END,
+            InterestNature = CASE WHEN @FieldName = 'InterestNature' THEN @FieldValue ELSE InterestNature END
+        WHERE RowId = @Id
+        SELECT @Id
+    END
+END
+GO
+CREATE TABLE tbl_upvat_Form14_Annexure_B (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL,
+    AssYear int NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, Name varchar(200) NULL,
+    CurrentAdd varchar(500) NULL, permanentAdd varchar(500) NULL, RelationDlr varchar(200) NULL, Status varchar(200) NULL)
+GO
+CREATE PROCEDURE usp_upvat_Form14_Annexure_B @QryType int, @CodeNo varchar(20) = NULL, @AssYear int = NULL, @SrNo int = NULL,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(50) = NULL,
+    @FieldValue varchar(500) = NULL, @FldType varchar(20) = NULL AS
+BEGIN
+    DECLARE @Id int
+    SET @Id = CASE WHEN ISNULL(@RowID, '') = '' THEN NULL ELSE CAST(@RowID AS int) END
+    IF @QryType = 1
+        SELECT RowId, Name, CurrentAdd, permanentAdd, RelationDlr, Status FROM tbl_upvat_Form14_Annexure_B
+        WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowId
+    ELSE IF @QryType = 3
+        DELETE FROM tbl_upvat_Form14_Annexure_B WHERE CodeNo = @CodeNo AND RowId = @Id
+    ELSE IF @QryType = 2
+    BEGIN
+        IF @Id IS NULL
+        BEGIN
+            INSERT INTO tbl_upvat_Form14_Annexure_B (CodeNo, AssYear, SrNo, PartyCode, UserId) VALUES (@CodeNo, @AssYear, @SrNo, @PartyCode, @UserID)
+            SET @Id = SCOPE_IDENTITY()
+        END
+        UPDATE tbl_upvat_Form14_Annexure_B SET
+            Name = CASE WHEN @FieldName = 'Name' THEN @FieldValue ELSE Name END,
+            CurrentAdd = CASE WHEN @FieldName = 'CurrentAdd' THEN @FieldValue ELSE CurrentAdd END,
+            permanentAdd = CASE WHEN @FieldName = 'permanentAdd' THEN @FieldValue ELSE permanentAdd END,
+            RelationDlr = CASE WHEN @FieldName = 'RelationDlr' THEN @FieldValue ELSE RelationDlr END,
+            Status = CASE WHEN @FieldName = 'Status' THEN @FieldValue ELSE Status END
+        WHERE RowId = @Id
+        SELECT @Id
+    END
+END
+GO
+-- Form XIV's annexure C (New_Form_UPVAT_Form14_AnnexC): the documents enclosed, each list's ticked items as the page
+-- joins them, and whether annexures A and B go with it. 'SELECT' the row, 'Update' saves it.
+CREATE TABLE tbl_upvat_Form14_Annexure_C (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    PartyCode varchar(20) NULL, UserId varchar(20) NULL, IdProof varchar(200) NULL, AddProof varchar(200) NULL,
+    BusinessAddProof varchar(200) NULL, ConstitutionDoc varchar(200) NULL, RegAct varchar(200) NULL,
+    TransportProop varchar(200) NULL, Annex_A int NOT NULL DEFAULT 0, Annex_B int NOT NULL DEFAULT 0)
+GO
+CREATE PROCEDURE usp_upvat_Form14_Annexure_C @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = 0,
+    @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL, @IdProof varchar(200) = NULL, @AddProof varchar(200) = NULL,
+    @BusinessAddProof varchar(200) = NULL, @ConstitutionDoc varchar(200) = NULL, @RegAct varchar(200) = NULL,
+    @TransportProop varchar(200) = NULL, @Annex_A int = 0, @Annex_B int = 0 AS
+IF UPPER(@QryType) = 'SELECT'
+    SELECT * FROM tbl_upvat_Form14_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+ELSE IF UPPER(@QryType) = 'UPDATE'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form14_Annexure_C WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+        INSERT INTO tbl_upvat_Form14_Annexure_C (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    UPDATE tbl_upvat_Form14_Annexure_C SET PartyCode = @PartyCode, UserId = @UserId, IdProof = @IdProof, AddProof = @AddProof,
+        BusinessAddProof = @BusinessAddProof, ConstitutionDoc = @ConstitutionDoc, RegAct = @RegAct,
+        TransportProop = @TransportProop, Annex_A = @Annex_A, Annex_B = @Annex_B
+    WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
+END
+GO
+-- Form XIV's points 14 (branches and godowns) and 15 (vehicles): their grids save a cell at a time through
+-- ~/ITForms/UPVAT/FormXVIAjax.aspx (Count 1, 2), the row by the number in the grid's row id (its SrNo column; 'Null'
+-- an empty cell). 'Select': the rows of the form.
+CREATE TABLE tbl_upvat_BranchGodown (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    RowID varchar(20) NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, cFullAddress varchar(500) NULL,
+    cNameOwner varchar(200) NULL, nRent varchar(50) NULL, dRentDate varchar(20) NULL)
+GO
+CREATE PROCEDURE usp_upvat_BranchGodown @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = NULL,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(50) = NULL,
+    @FieldValue varchar(500) = NULL, @FldType varchar(20) = NULL AS
+BEGIN
+    IF UPPER(@FieldName) = 'SRNO' SET @RowID = @FieldValue
+    IF @FieldValue = 'Null' SET @FieldValue = NULL
+    IF UPPER(@QryType) = 'SELECT'
+        SELECT RowID AS SrNo, cFullAddress, cNameOwner, nRent, dRentDate FROM tbl_upvat_BranchGodown
+        WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowID
+    ELSE IF UPPER(@QryType) = 'UPDATE' AND ISNULL(@RowID, '') <> ''
+    BEGIN
+        IF NOT EXISTS (SELECT * FROM tbl_upvat_BranchGodown WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND RowID = @RowID)
+            INSERT INTO tbl_upvat_BranchGodown (CodeNo, AssYear, SrNo, RowID, PartyCode, UserId) VALUES (@CodeNo, @AssYear, @SrNo, @RowID, @PartyCode, @UserID)
+        UPDATE tbl_upvat_BranchGodown SET
+            cFullAddress = CASE WHEN @FieldName = 'cFullAddress' THEN @FieldValue ELSE cFullAddress END,
+            cNameOwner = CASE WHEN @FieldName = 'cNameOwner' THEN @FieldValue ELSE cNameOwner END,
+            nRent = CASE WHEN @FieldName = 'nRent' THEN @FieldValue ELSE nRent END,
+            dRentDate = CASE WHEN @FieldName = 'dRentDate' THEN @FieldValue ELSE dRentDate END
+        WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND RowID = @RowID
+    END
+END
+GO
+CREATE TABLE tbl_upvat_VechicleDetail (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
+    RowID varchar(20) NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, cVechicle varchar(100) NULL,
+    nEngineNo varchar(50) NULL, nChasisNo varchar(50) NULL, cOwnerName varchar(200) NULL, cAddress varchar(500) NULL,
+    cDesignation varchar(100) NULL)
+GO
+CREATE PROCEDURE usp_upvat_VechicleDetail @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @SrNo int = NULL,
+    @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(50) = NULL,
+    @FieldValue varchar(500) = NULL, @FldType varchar(20) = NULL AS
+BEGIN
+    IF UPPER(@FieldName) = 'SRNO' SET @RowID = @FieldValue
+    IF @FieldValue = 'Null' SET @FieldValue = NULL
+    IF UPPER(@QryType) = 'SELECT'
+        SELECT RowID AS SrNo, cVechicle, nEngineNo, nChasisNo, cOwnerName, cAddress, cDesignation FROM tbl_upvat_VechicleDetail
+        WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowID
+    ELSE IF UPPER(@QryType) = 'UPDATE' AND ISNULL(@RowID, '') <> ''
+    BEGIN
+        IF NOT EXISTS (SELECT * FROM tbl_upvat_VechicleDetail WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND RowID = @RowID)
+            INSERT INTO tbl_upvat_VechicleDetail (CodeNo, AssYear, SrNo, RowID, PartyCode, UserId) VALUES (@CodeNo, @AssYear, @SrNo, @RowID, @PartyCode, @UserID)
+        UPDATE tbl_upvat_VechicleDetail SET
+            cVechicle = CASE WHEN @FieldName = 'cVechicle' THEN @FieldValue ELSE cVechicle END,
+            nEngineNo = CASE WHEN @FieldName = 'nEngineNo' THEN @FieldValue ELSE nEngineNo END,
+            nChasisNo = CASE WHEN @FieldName = 'nChasisNo' THEN @FieldValue ELSE nChasisNo END,
+            cOwnerName = CASE WHEN @FieldName = 'cOwnerName' THEN @FieldValue ELSE cOwnerName END,
+            cAddress = CASE WHEN @FieldName = 'cAddress' THEN @FieldValue ELSE cAddress END,
+            cDesignation = CASE WHEN @FieldName = 'cDesignation' THEN @FieldValue ELSE cDesignation END
+        WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo AND RowID = @RowID
+    END
+END
+GO
+-- The dues outstanding under each act, as Form XIV's print reads them (the table formVIWeltador's grid 5 names).
+CREATE TABLE tbl_upvat_ActOutstandingDue (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL,
+    AssYear int NOT NULL, SrNo int NULL, RowIndex int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL,
+    Name varchar(200) NULL, UPTTAct varchar(50) NULL, UPOrdinance varchar(50) NULL, CSTAct varchar(50) NULL,
+    ETAct varchar(50) NULL, Total varchar(50) NULL)
+GO
+CREATE PROCEDURE usp_upvat_ActOutstandingDue @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
+SELECT * FROM tbl_upvat_ActOutstandingDue WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex

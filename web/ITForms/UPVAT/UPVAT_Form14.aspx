@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="New_Form_UPVAT_Form14" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms.New_Form_UPVAT_Form14" EnableEventValidation="false" ValidateRequest="false" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
@@ -9,7 +9,7 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:DropDownList ID="ddl_StatusCode" runat="server" />
-<asp:RadioButtonList ID="rdo_ConsBuss" runat="server" />
+<asp:RadioButtonList ID="rdo_ConsBuss" runat="server"><asp:ListItem Value="1">Proprietorship</asp:ListItem><asp:ListItem Value="2">Partnership</asp:ListItem><asp:ListItem Value="3">HUF</asp:ListItem><asp:ListItem Value="4">Company</asp:ListItem><asp:ListItem Value="5">Society</asp:ListItem><asp:ListItem Value="6">State or central Govt. Corporation</asp:ListItem><asp:ListItem Value="7">Club</asp:ListItem><asp:ListItem Value="8">Association</asp:ListItem><asp:ListItem Value="9">Any other</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="txt_AnyOther" runat="server" />
 <asp:TextBox ID="txt_AppName" runat="server" />
 <asp:TextBox ID="txt_Email" runat="server" />
