@@ -7,7 +7,7 @@ namespace Tests.Part034Vat
     // and points' grids saved through their endpoints; its Preview printing Cls_UPVat_14 with them.
     public partial class VatFormsTests
     {
-        const string Form14Tables = "tbl_upvat_FormXVI tbl_upvat_Form14_Annexure_A tbl_upvat_BranchGodown tbl_upvat_Form14_Annexure_C";
+        const string Form14Tables = "tbl_upvat_FormXVI tbl_upvat_Form14_Annexure_A tbl_upvat_BranchGodown tbl_upvat_Form14_Annexure_C tbl_upvat_immovableProperties";
 
         void ClearForm14()
         {
@@ -35,7 +35,8 @@ namespace Tests.Part034Vat
         public void UpFormXIVAnnexuresSaveThroughTheirEndpointsAndItsPreviewPrintsThem()
         {
             ClearForm14();
-            Run("CyleTec_UPVAT", "INSERT INTO tbl_upvat_FormXVI (CodeNo, AssYear, SrNo, cAnyOther) VALUES ('V034', 2012, 1, 'MANDI SAMITI LICENCE')");
+            Run("CyleTec_UPVAT", "INSERT INTO tbl_upvat_FormXVI (CodeNo, AssYear, SrNo, cAnyOther) VALUES ('V034', 2012, 1, 'MANDI SAMITI LICENCE'); " +
+                "INSERT INTO tbl_upvat_immovableProperties (CodeNo, AssYear, SrNo, RowIndex, PropertyDetail) VALUES ('V034', 2012, 1, 0, 'SHOP NO. 4')");
             string page = Open("UPVAT_Form14", 1, "UPVAT");
 
             // Annexure A's grid through Form14Save (a new row answers its id; the next cell goes to that row).
@@ -61,6 +62,7 @@ namespace Tests.Part034Vat
             Assert.Contains("MANDI SAMITI LICENCE", rtf);
             Assert.Contains("SHYAM LAL", rtf);
             Assert.Contains("GODOWN, NAKA HINDOLA", rtf);
+            Assert.Contains("SHOP NO. 4", rtf);
         }
     }
 }

@@ -542,13 +542,13 @@ GO
 CREATE PROCEDURE usp_upvat_PrinciplePlaceBuss @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
 SELECT * FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
 GO
--- Form VII's immovable properties (UPVAT_Form7_Property's grid: a row by its id).
+-- Form VII's immovable properties (UPVAT_Form7_Property's grid: a row by its id); Form XIV's print reads them as PropertyDet/Loc, NatureExtInt.
 CREATE TABLE tbl_upvat_immovableProperties (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL,
     SrNo int NULL, RowIndex int NOT NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL, Name varchar(200) NULL,
     PropertyDetail varchar(500) NULL, PropertyLocation varchar(500) NULL, NatureInterest varchar(200) NULL, PropertyValue decimal(18, 2) NULL)
 GO
 CREATE PROCEDURE usp_upvat_immovableProperties @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
-SELECT * FROM tbl_upvat_immovableProperties WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
+SELECT *, PropertyDetail AS PropertyDet, PropertyLocation AS PropertyLoc, NatureInterest AS NatureExtInt FROM tbl_upvat_immovableProperties WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
 GO
 -- Form VII's proprietors and their nationality.
 CREATE TABLE tbl_upvat_NationalityProprietor (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, RowIndex int NOT NULL)

@@ -8,7 +8,7 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<cc1:co_grid ID="co_Grid_Trnsp" runat="server" />
-<cc1:co_grid ID="co_Grid_involPro" runat="server" />
+<cc1:co_grid ID="co_Grid_Trnsp" runat="server" pagePath="FormXVIAjax.aspx" />
+<cc1:co_grid ID="co_Grid_involPro" runat="server" pagePath="formVIWeltador.aspx" />
 <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
 </form></body></html>
