@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="New_Form_UPVAT_Form14_TransInnovProp" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="New_Form_UPVAT_Form14_Point16" EnableEventValidation="false" ValidateRequest="false" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
@@ -8,7 +8,6 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<cc1:co_grid ID="co_Grid_Trnsp" runat="server" />
-<cc1:co_grid ID="co_Grid_involPro" runat="server" />
+<cc1:co_grid ID="co_Grid_involPro" runat="server" pagePath="formVIWeltador.aspx" />
 <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
 </form></body></html>
