@@ -271,7 +271,7 @@ public partial class CyleTec_RVAT_ApplicationForms_ApplicationVAT57 : System.Web
              AddressId=Convert.ToInt32(HdnAddId.Value);
         // Parameter names are split on '~' and matched to the values in order, so adding or
         // removing a field means changing both lists in the same position.
-        dcn.FillDataset("usp_rvt_57", "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode ~@Addressid~@AddressChanged~@DATEOFORDER~@SECTION~@AUTHORITY~@GROUNDFORRECTIFICATION~@DECLAREPLACE~@DECLARENAME~@DECLAREDATE~@DECLARESTATUS~@VERIFYName~@VERIFYPlace~@VERIFYDate~@VERIFYStatus~@TO57~@AY", sCodeNo, sUserId, SrNo, AssYear, sCodeNo, AddressId, 0, dDTDateofOrder, TxtSection.Text, iAut, TxtGroundforRectification.Text, TxtDeclarationPlace.Text, TxtDeclarationName.Text, dDTDeclarationDate, TxtDeclarationStatus.Text, TxtVerifyName.Text, TXTVerifyPlace.Text, dDTVerifyDate, TXTVerifyStatus.Text, TxtTO.Text, TxtAY.Text);
+        dcn.FillDataset("usp_rvt_57", "@CLIENTID~@UserId~@SRNO~@AssYear~@PartyCode~@Addressid~@AddressChanged~@DATEOFORDER~@SECTION~@AUTHORITY~@GROUNDFORRECTIFICATION~@DECLAREPLACE~@DECLARENAME~@DECLAREDATE~@DECLARESTATUS~@VERIFYName~@VERIFYPlace~@VERIFYDate~@VERIFYStatus~@TO57~@AY", sCodeNo, sUserId, SrNo, AssYear, sCodeNo, AddressId, 0, dDTDateofOrder, TxtSection.Text, iAut, TxtGroundforRectification.Text, TxtDeclarationPlace.Text, TxtDeclarationName.Text, dDTDeclarationDate, TxtDeclarationStatus.Text, TxtVerifyName.Text, TXTVerifyPlace.Text, dDTVerifyDate, TXTVerifyStatus.Text, TxtTO.Text, TxtAY.Text);
 
         object oerr = dcn.LastError;
     }

@@ -608,3 +608,762 @@ CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO i
 IF @QryType = 12
     SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
 GO
+-- Form VAT-30, memorandum of appeal (CyleTec_RVAT_OtherForms_FrmRvat30, ~/ITForms/RVAT/FrmRvat30.aspx): a row per party
+-- and form number; its "any other relief" lines are the grid Grid30_Detail (tbl_rvt_30Detail).
+CREATE TABLE tbl_rvt_30 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    AddressId varchar(10) NULL, DealerName varchar(200) NULL, Appellants varchar(200) NULL, Appellant_s varchar(500) NULL,
+    Respondent_s varchar(500) NULL, ReciptDate datetime NULL, DisputeRelease_From datetime NULL, DisputeRelease_To datetime NULL,
+    G_4_a_1 decimal(18,2) NULL, G_4_a_2 decimal(18,2) NULL, G_4_b_1 decimal(18,2) NULL, G_4_b_2 decimal(18,2) NULL,
+    G_4_c_1 decimal(18,2) NULL, G_4_c_2 decimal(18,2) NULL, G_4_c_3 varchar(500) NULL, G_4_D_All_Desc varchar(500) NULL,
+    G_4_D_All_Value varchar(50) NULL, Summary_CrossObjectio_Annexure varchar(4000) NULL, Date1 datetime NULL, Name1 varchar(200) NULL,
+    Place1 varchar(100) NULL, Status1 varchar(100) NULL, Date2 datetime NULL, Name2 varchar(200) NULL, Place2 varchar(100) NULL,
+    Status2 varchar(100) NULL, [of] varchar(200) NULL, Value_20 varchar(50) NULL, Summary_CrossObjectio varchar(4000) NULL,
+    I_CrossObjector varchar(4000) NULL, II_Appellant varchar(4000) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the page saves without a @QryType)
+-- saves it, a new number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_30 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @AddressId varchar(10) = NULL, @DealerName varchar(200) = NULL, @Appellants varchar(200) = NULL,
+    @Appellant_s varchar(500) = NULL, @Respondent_s varchar(500) = NULL, @ReciptDate datetime = NULL, @DisputeRelease_From datetime = NULL,
+    @DisputeRelease_To datetime = NULL, @G_4_a_1 decimal(18,2) = NULL, @G_4_a_2 decimal(18,2) = NULL, @G_4_b_1 decimal(18,2) = NULL,
+    @G_4_b_2 decimal(18,2) = NULL, @G_4_c_1 decimal(18,2) = NULL, @G_4_c_2 decimal(18,2) = NULL, @G_4_c_3 varchar(500) = NULL,
+    @Summary_CrossObjectio_Annexure varchar(4000) = NULL, @Date1 datetime = NULL, @Name1 varchar(200) = NULL, @Place1 varchar(100) = NULL,
+    @Status1 varchar(100) = NULL, @Date2 datetime = NULL, @Name2 varchar(200) = NULL, @Place2 varchar(100) = NULL, @Status2 varchar(100) = NULL,
+    @of varchar(200) = NULL, @Value_20 varchar(50) = NULL, @Summary_CrossObjectio varchar(4000) = NULL, @I_CrossObjector varchar(4000) = NULL,
+    @II_Appellant varchar(4000) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_30 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_30 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_30 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_30 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_30 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_30 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, AddressId = @AddressId, DealerName = @DealerName,
+        Appellants = @Appellants, Appellant_s = @Appellant_s, Respondent_s = @Respondent_s, ReciptDate = @ReciptDate,
+        DisputeRelease_From = @DisputeRelease_From, DisputeRelease_To = @DisputeRelease_To, G_4_a_1 = @G_4_a_1, G_4_a_2 = @G_4_a_2,
+        G_4_b_1 = @G_4_b_1, G_4_b_2 = @G_4_b_2, G_4_c_1 = @G_4_c_1, G_4_c_2 = @G_4_c_2, G_4_c_3 = @G_4_c_3,
+        Summary_CrossObjectio_Annexure = @Summary_CrossObjectio_Annexure, Date1 = @Date1, Name1 = @Name1, Place1 = @Place1, Status1 = @Status1,
+        Date2 = @Date2, Name2 = @Name2, Place2 = @Place2, Status2 = @Status2, [of] = @of, Value_20 = @Value_20,
+        Summary_CrossObjectio = @Summary_CrossObjectio, I_CrossObjector = @I_CrossObjector, II_Appellant = @II_Appellant
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-30's relief lines (grid Grid30_Detail, saved row by row through ~/ITForms/RVAT/FormVAT30_save.aspx): eight key
+-- columns, then the grid's own (it shows from the ninth column on).
+CREATE TABLE tbl_rvt_30Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    EntryDate datetime NULL, Particular varchar(500) NULL, Amount decimal(18,2) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNo (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_form30_Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Particular varchar(500) = NULL,
+    @Amount decimal(18,2) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_30Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_30Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_30Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, EntryDate, Particular, Amount)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, GETDATE(), @Particular, @Amount)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_30Detail SET RowIndex = @RowIndex, Particular = @Particular, Amount = @Amount WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_30Detail WHERE Id = @RowId
+GO
+-- Form VAT-34, the register of goods (CyleTec_RVAT_Register_FrmRvat34, ~/ITForms/RVAT/FrmRvat34.aspx): a row per party and
+-- form number; its entries are the grid Grid34_Detail (tbl_rvt_34Detail).
+CREATE TABLE tbl_rvt_34 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    QuantityWeightIn varchar(100) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the page saves without a @QryType)
+-- saves it, a new number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_34 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @QuantityWeightIn varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_34 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_34 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_34 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_34 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_34 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_34 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, QuantityWeightIn = @QuantityWeightIn
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-34's entries (grid Grid34_Detail, saved row by row through ~/ITForms/RVAT/FormVAT34_save.aspx): seven key
+-- columns, then the grid's own (it shows from the eighth column on).
+CREATE TABLE tbl_rvt_34Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    [Date] datetime NULL, Ope_Bal decimal(18,2) NULL, Goods_Receive decimal(18,2) NULL, sales decimal(18,2) NULL,
+    Sales_Return decimal(18,2) NULL, Closing_Bal decimal(18,2) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNo (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_form34_Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Date datetime = NULL,
+    @Ope_Bal decimal(18,2) = NULL, @Goods_Receive decimal(18,2) = NULL, @sales decimal(18,2) = NULL, @Sales_Return decimal(18,2) = NULL,
+    @Closing_Bal decimal(18,2) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_34Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_34Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_34Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, [Date], Ope_Bal, Goods_Receive, sales, Sales_Return, Closing_Bal)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @Date, @Ope_Bal, @Goods_Receive, @sales, @Sales_Return, @Closing_Bal)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_34Detail SET RowIndex = @RowIndex, [Date] = @Date, Ope_Bal = @Ope_Bal, Goods_Receive = @Goods_Receive, sales = @sales,
+        Sales_Return = @Sales_Return, Closing_Bal = @Closing_Bal WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_34Detail WHERE Id = @RowId
+GO
+-- Form VAT-35, the delivery note of goods sent through an agent (CyleTec_RVAT_Register_FrmRvat35, ~/ITForms/RVAT/FrmRvat35.aspx):
+-- a row per party and form number; its goods are the grid Grid35_Detail (tbl_rvt_35Detail).
+CREATE TABLE tbl_rvt_35 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, DealerName varchar(200) NULL, vrn varchar(20) NULL, ORIGINALDUPLICATE int NULL, AGENTNAME varchar(200) NULL,
+    AGENTREGNO varchar(50) NULL, AgentAddressText0 varchar(200) NULL, AgentAddressText1 varchar(200) NULL, AgentAddressText2 varchar(200) NULL,
+    AgentAddressText3 varchar(100) NULL, AgentAddressText4 varchar(20) NULL, AgentAddressText5 varchar(100) NULL, AgentAddressText6 varchar(50) NULL,
+    AgentAddressText7 varchar(50) NULL, AgentAddressText8 varchar(100) NULL, DATEOFDISPATCHOFGOOD datetime NULL, TRANSPORTERNAME varchar(200) NULL,
+    TransPorterAddressText0 varchar(200) NULL, TransPorterAddressText1 varchar(200) NULL, TransPorterAddressText2 varchar(200) NULL,
+    TransPorterAddressText3 varchar(100) NULL, TransPorterAddressText4 varchar(20) NULL, TransPorterAddressText5 varchar(100) NULL,
+    TransPorterAddressText6 varchar(50) NULL, TransPorterAddressText7 varchar(50) NULL, TransPorterAddressText8 varchar(100) NULL,
+    VEHICLEREGNO varchar(50) NULL, DISPATCHPLACE varchar(100) NULL, DISPATCHDATE datetime NULL, DISPATCHNAME varchar(200) NULL,
+    DISPATCHSTATUS varchar(100) NULL, VERIFYPLACE varchar(100) NULL, VERIFYDATE datetime NULL, VERIFYNAME varchar(200) NULL,
+    VERIFYSTATUS varchar(100) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the page saves without a @QryType)
+-- saves it, a new number, the next of the party's, when @SrNo is 0.
+CREATE PROCEDURE usp_rvt_35 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @DealerName varchar(200) = NULL, @vrn varchar(20) = NULL,
+    @ORIGINALDUPLICATE int = NULL, @AGENTNAME varchar(200) = NULL, @AGENTREGNO varchar(50) = NULL, @AgentAddressText0 varchar(200) = NULL,
+    @AgentAddressText1 varchar(200) = NULL, @AgentAddressText2 varchar(200) = NULL, @AgentAddressText3 varchar(100) = NULL,
+    @AgentAddressText4 varchar(20) = NULL, @AgentAddressText5 varchar(100) = NULL, @AgentAddressText6 varchar(50) = NULL,
+    @AgentAddressText7 varchar(50) = NULL, @AgentAddressText8 varchar(100) = NULL, @DATEOFDISPATCHOFGOOD datetime = NULL,
+    @TRANSPORTERNAME varchar(200) = NULL, @TransPorterAddressText0 varchar(200) = NULL, @TransPorterAddressText1 varchar(200) = NULL,
+    @TransPorterAddressText2 varchar(200) = NULL, @TransPorterAddressText3 varchar(100) = NULL, @TransPorterAddressText4 varchar(20) = NULL,
+    @TransPorterAddressText5 varchar(100) = NULL, @TransPorterAddressText6 varchar(50) = NULL, @TransPorterAddressText7 varchar(50) = NULL,
+    @TransPorterAddressText8 varchar(100) = NULL, @VEHICLEREGNO varchar(50) = NULL, @DISPATCHPLACE varchar(100) = NULL,
+    @DISPATCHDATE datetime = NULL, @DISPATCHNAME varchar(200) = NULL, @DISPATCHSTATUS varchar(100) = NULL, @VERIFYPLACE varchar(100) = NULL,
+    @VERIFYDATE datetime = NULL, @VERIFYNAME varchar(200) = NULL, @VERIFYSTATUS varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_35 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_35 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_35 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_35 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        INSERT INTO tbl_rvt_35 (ClientId, SrNo) VALUES (@CLIENTID, @SrNo)
+    UPDATE tbl_rvt_35 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, DealerName = @DealerName,
+        vrn = @vrn, ORIGINALDUPLICATE = @ORIGINALDUPLICATE, AGENTNAME = @AGENTNAME, AGENTREGNO = @AGENTREGNO,
+        AgentAddressText0 = @AgentAddressText0, AgentAddressText1 = @AgentAddressText1, AgentAddressText2 = @AgentAddressText2,
+        AgentAddressText3 = @AgentAddressText3, AgentAddressText4 = @AgentAddressText4, AgentAddressText5 = @AgentAddressText5,
+        AgentAddressText6 = @AgentAddressText6, AgentAddressText7 = @AgentAddressText7, AgentAddressText8 = @AgentAddressText8,
+        DATEOFDISPATCHOFGOOD = @DATEOFDISPATCHOFGOOD, TRANSPORTERNAME = @TRANSPORTERNAME, TransPorterAddressText0 = @TransPorterAddressText0,
+        TransPorterAddressText1 = @TransPorterAddressText1, TransPorterAddressText2 = @TransPorterAddressText2,
+        TransPorterAddressText3 = @TransPorterAddressText3, TransPorterAddressText4 = @TransPorterAddressText4,
+        TransPorterAddressText5 = @TransPorterAddressText5, TransPorterAddressText6 = @TransPorterAddressText6,
+        TransPorterAddressText7 = @TransPorterAddressText7, TransPorterAddressText8 = @TransPorterAddressText8, VEHICLEREGNO = @VEHICLEREGNO,
+        DISPATCHPLACE = @DISPATCHPLACE, DISPATCHDATE = @DISPATCHDATE, DISPATCHNAME = @DISPATCHNAME, DISPATCHSTATUS = @DISPATCHSTATUS,
+        VERIFYPLACE = @VERIFYPLACE, VERIFYDATE = @VERIFYDATE, VERIFYNAME = @VERIFYNAME, VERIFYSTATUS = @VERIFYSTATUS
+    WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+END
+GO
+-- Form VAT-35's goods (grid Grid35_Detail, saved row by row through ~/ITForms/RVAT/FormVAT35_save.aspx): seven key columns,
+-- then the grid's own (it shows from the eighth column on).
+CREATE TABLE tbl_rvt_35Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    ChNo varchar(50) NULL, ChDate datetime NULL, Name_Commo varchar(200) NULL, Quenty_Weight varchar(50) NULL, Value_goods varchar(50) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNo (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_form35_Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @ChNo varchar(50) = NULL,
+    @ChDate datetime = NULL, @Name_Commo varchar(200) = NULL, @Quenty_Weight varchar(50) = NULL, @Value_goods varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_35Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_35Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_35Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, ChNo, ChDate, Name_Commo, Quenty_Weight, Value_goods)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @ChNo, @ChDate, @Name_Commo, @Quenty_Weight, @Value_goods)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_35Detail SET ChNo = @ChNo, ChDate = @ChDate, Name_Commo = @Name_Commo, Quenty_Weight = @Quenty_Weight,
+        Value_goods = @Value_goods WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_35Detail WHERE Id = @RowId
+GO
+-- Form VAT-36, the bill of a commission agent (FrmRvat36, ~/ITForms/RVAT/FrmRvat36.aspx): a row per party and form number;
+-- its goods are the grid Grid36_Detail (tbl_rvt_36Detail), its other charges the grid Grid36_other (tbl_rvt_36Other).
+CREATE TABLE tbl_rvt_36 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    addressid varchar(10) NULL, Copy int NULL, NAME varchar(200) NULL, REGNO varchar(20) NULL, Building varchar(200) NULL, Area varchar(200) NULL,
+    Locality varchar(200) NULL, City varchar(100) NULL, Pin varchar(20) NULL, State varchar(100) NULL, Tel varchar(50) NULL, Fax varchar(50) NULL,
+    Email varchar(100) NULL, Place1 varchar(100) NULL, Date1 datetime NULL, Name1 varchar(200) NULL, Status1 varchar(100) NULL,
+    Place2 varchar(100) NULL, Date2 datetime NULL, Name2 varchar(200) NULL, Status2 varchar(100) NULL, Freight decimal(18,2) NULL,
+    Gaushala decimal(18,2) NULL, ShiftingCharge decimal(18,2) NULL, weighingCharge decimal(18,2) NULL, DeliveryCharge decimal(18,2) NULL,
+    LabourCharge decimal(18,2) NULL, Cartage decimal(18,2) NULL, OtherCharge decimal(18,2) NULL, Commision decimal(18,2) NULL,
+    Enclosures varchar(500) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the page saves without a @QryType)
+-- saves it, a new number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_36 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @addressid varchar(10) = NULL, @Copy int = NULL, @NAME varchar(200) = NULL, @REGNO varchar(20) = NULL,
+    @Building varchar(200) = NULL, @Area varchar(200) = NULL, @Locality varchar(200) = NULL, @City varchar(100) = NULL, @Pin varchar(20) = NULL,
+    @State varchar(100) = NULL, @Tel varchar(50) = NULL, @Fax varchar(50) = NULL, @Email varchar(100) = NULL, @Place1 varchar(100) = NULL,
+    @Date1 datetime = NULL, @Name1 varchar(200) = NULL, @Status1 varchar(100) = NULL, @Place2 varchar(100) = NULL, @Date2 datetime = NULL,
+    @Name2 varchar(200) = NULL, @Status2 varchar(100) = NULL, @Freight decimal(18,2) = NULL, @Gaushala decimal(18,2) = NULL,
+    @ShiftingCharge decimal(18,2) = NULL, @weighingCharge decimal(18,2) = NULL, @DeliveryCharge decimal(18,2) = NULL,
+    @LabourCharge decimal(18,2) = NULL, @Cartage decimal(18,2) = NULL, @OtherCharge decimal(18,2) = NULL, @Commision decimal(18,2) = NULL,
+    @Enclosures varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_36 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_36 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_36 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_36 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_36 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_36 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, addressid = @addressid, Copy = @Copy, NAME = @NAME,
+        REGNO = @REGNO, Building = @Building, Area = @Area, Locality = @Locality, City = @City, Pin = @Pin, State = @State, Tel = @Tel,
+        Fax = @Fax, Email = @Email, Place1 = @Place1, Date1 = @Date1, Name1 = @Name1, Status1 = @Status1, Place2 = @Place2, Date2 = @Date2,
+        Name2 = @Name2, Status2 = @Status2, Freight = @Freight, Gaushala = @Gaushala, ShiftingCharge = @ShiftingCharge,
+        weighingCharge = @weighingCharge, DeliveryCharge = @DeliveryCharge, LabourCharge = @LabourCharge, Cartage = @Cartage,
+        OtherCharge = @OtherCharge, Commision = @Commision, Enclosures = @Enclosures
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-36's goods (grid Grid36_Detail, saved row by row through ~/ITForms/RVAT/FormVAT36_save.aspx): eight key columns,
+-- then the grid's own (it shows from the ninth column on).
+CREATE TABLE tbl_rvt_36Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    EntryDate datetime NULL, VatNo varchar(50) NULL, VatDate datetime NULL, Name_Goods varchar(200) NULL, GoodsReceived_No varchar(50) NULL,
+    GoodsReceived_Date datetime NULL, Bags_No varchar(50) NULL, Weight decimal(18,3) NULL, Rate decimal(18,2) NULL, Amount decimal(18,2) NULL,
+    Expences decimal(18,2) NULL, Vat varchar(50) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNO (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_form36_Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @VatNo varchar(50) = NULL,
+    @VatDate datetime = NULL, @Name_Goods varchar(200) = NULL, @GoodsReceived_No varchar(50) = NULL, @GoodsReceived_Date datetime = NULL,
+    @Bags_No varchar(50) = NULL, @Weight decimal(18,3) = NULL, @Rate decimal(18,2) = NULL, @Amount decimal(18,2) = NULL,
+    @Expences decimal(18,2) = NULL, @Vat varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_36Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_36Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_36Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, EntryDate, VatNo, VatDate, Name_Goods,
+        GoodsReceived_No, GoodsReceived_Date, Bags_No, Weight, Rate, Amount, Expences, Vat)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, GETDATE(), @VatNo, @VatDate, @Name_Goods,
+        @GoodsReceived_No, @GoodsReceived_Date, @Bags_No, @Weight, @Rate, @Amount, @Expences, @Vat)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_36Detail SET RowIndex = @RowIndex, VatNo = @VatNo, VatDate = @VatDate, Name_Goods = @Name_Goods,
+        GoodsReceived_No = @GoodsReceived_No, GoodsReceived_Date = @GoodsReceived_Date, Bags_No = @Bags_No, Weight = @Weight, Rate = @Rate,
+        Amount = @Amount, Expences = @Expences, Vat = @Vat WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_36Detail WHERE Id = @RowId
+GO
+-- Form VAT-36's other charges (grid Grid36_other, saved row by row through ~/ITForms/RVAT/FormVAT36_other_save.aspx): eight
+-- key columns, then the grid's own.
+CREATE TABLE tbl_rvt_36Other (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    EntryDate datetime NULL, Othercharges varchar(200) NULL, Amount decimal(18,2) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 2: adds a row (answers its id); 3: changes row @RowId;
+-- 4: deletes it; 5: the total of the other charges of form @SrNO (the form's "other charges").
+CREATE PROCEDURE usp_Rvat_form36_other @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Othercharges varchar(200) = NULL,
+    @Amount decimal(18,2) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_36Other WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 5
+    SELECT SUM(Amount) AS Amount FROM tbl_rvt_36Other WHERE ClientId = @ClientId AND SrNo = @SrNo HAVING COUNT(*) > 0
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_36Other (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, EntryDate, Othercharges, Amount)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, GETDATE(), @Othercharges, @Amount)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_36Other SET RowIndex = @RowIndex, Othercharges = @Othercharges, Amount = @Amount WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_36Other WHERE Id = @RowId
+GO
+-- Form VAT-43 (FrmVat43, ~/ITForms/RVAT/FrmVat43.aspx): a row per party and form number; its goods are the grid Grid43_Detail
+-- (tbl_rvt_MastRvat43Detail).
+CREATE TABLE tbl_rvt_MastRvat43 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    addressid varchar(10) NULL, addressid1 varchar(10) NULL, DealerName varchar(200) NULL, vrn varchar(20) NULL, To43 varchar(200) NULL,
+    BussinessDate datetime NULL, FromDate datetime NULL, ToDate datetime NULL, Name1 varchar(200) NULL, Status1 varchar(100) NULL,
+    Date1 datetime NULL, Place1 varchar(100) NULL, Name2 varchar(200) NULL, Status2 varchar(100) NULL, Date2 datetime NULL, Place2 varchar(100) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the page saves without a @QryType)
+-- saves it, a new number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_MastRvat43 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @addressid varchar(10) = NULL, @addressid1 varchar(10) = NULL,
+    @DealerName varchar(200) = NULL, @vrn varchar(20) = NULL, @To43 varchar(200) = NULL, @BussinessDate datetime = NULL,
+    @FromDate datetime = NULL, @ToDate datetime = NULL, @Name1 varchar(200) = NULL, @Status1 varchar(100) = NULL, @Date1 datetime = NULL,
+    @Place1 varchar(100) = NULL, @Name2 varchar(200) = NULL, @Status2 varchar(100) = NULL, @Date2 datetime = NULL, @Place2 varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat43 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_MastRvat43 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastRvat43 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_MastRvat43 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_MastRvat43 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_MastRvat43 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, addressid = @addressid,
+        addressid1 = @addressid1, DealerName = @DealerName, vrn = @vrn, To43 = @To43, BussinessDate = @BussinessDate, FromDate = @FromDate,
+        ToDate = @ToDate, Name1 = @Name1, Status1 = @Status1, Date1 = @Date1, Place1 = @Place1, Name2 = @Name2, Status2 = @Status2,
+        Date2 = @Date2, Place2 = @Place2
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-43's goods (grid Grid43_Detail, saved row by row through ~/ITForms/RVAT/FormVAT43_save.aspx): seven key columns,
+-- then the grid's own (it shows from the eighth column on).
+CREATE TABLE tbl_rvt_MastRvat43Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Description_Goods varchar(500) NULL, Quantity varchar(50) NULL, Value varchar(50) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SRNO (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_form43_Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SRNO int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Description_Goods varchar(500) = NULL,
+    @Quantity varchar(50) = NULL, @Value varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat43Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_MastRvat43Detail WHERE ClientId = @ClientId AND SrNo = @SRNO ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_MastRvat43Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Description_Goods, Quantity, Value)
+    VALUES (@ClientId, @UserId, @SRNO, @MasterId, @GridName, @RowIndex, @Description_Goods, @Quantity, @Value)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_MastRvat43Detail SET Description_Goods = @Description_Goods, Quantity = @Quantity, Value = @Value
+    WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_MastRvat43Detail WHERE Id = @RowId
+GO
+-- Form VAT-02's persons of a business manager's row (grid Grid02_Detail, saved row by row through
+-- ~/ITForms/RVAT/Form02_save.aspx): seven key columns, then the grid's own.
+CREATE TABLE tbl_rvt_MastRvat02Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Name varchar(200) NULL, Status varchar(100) NULL, Interest varchar(100) NULL
+)
+GO
+-- @QryType 1: the grid's rows of the manager's entry (@MasterId); 11: those of the entries of manager number @SrNo (the
+-- preview prints each manager's row with its persons); 2: adds a row (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_form02_Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Name varchar(200) = NULL,
+    @Status varchar(100) = NULL, @Interest varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat02Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_MastRvat02Detail WHERE ClientId = @ClientId
+        AND MasterId IN (SELECT EntryId FROM tbl_rvt_MastRvat02 WHERE ClientId = @ClientId AND Mngr_No = @SrNo) ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_MastRvat02Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name, Status, Interest)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @Name, @Status, @Interest)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_MastRvat02Detail SET RowIndex = @RowIndex, Name = @Name, Status = @Status, Interest = @Interest
+    WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_MastRvat02Detail WHERE Id = @RowId
+GO
+-- Form VAT-53, application for enrolment as a tax practitioner (ApplicationVAT53, ~/ITForms/RVAT/ApplicationVAT53.aspx): a row
+-- per party and form number (EntryId first: the page and the preview read the master id as the row's first column); the
+-- qualifications of its grid are in tbl_rvt_53Detail, written by the page's own SQL.
+CREATE TABLE tbl_rvt_53 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    AddressId varchar(10) NULL, Applicant_Name varchar(200) NULL, Father_Name varchar(200) NULL, Age varchar(10) NULL,
+    BldgNo_Area varchar(300) NULL, Town_City varchar(100) NULL, District varchar(100) NULL, PinCode varchar(20) NULL, EMail varchar(100) NULL,
+    Phone varchar(50) NULL, Fax varchar(50) NULL, Is_IncomeTax bit NULL, Is_SalesTax bit NULL, Is_Retired bit NULL, Fhflag bit NULL,
+    VarRvatPlace varchar(100) NULL, VarRvatDate datetime NULL, VarRvatName varchar(200) NULL, Filed bit NULL
+)
+GO
+CREATE TABLE tbl_rvt_53Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MasterId int NULL, ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, ExamPassed varchar(200) NULL,
+    University varchar(200) NULL, nYear varchar(20) NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0.
+CREATE PROCEDURE usp_rvt_53 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Applicant_Name varchar(200) = NULL, @Father_Name varchar(200) = NULL, @Age varchar(10) = NULL,
+    @BldgNo_Area varchar(300) = NULL, @Town_City varchar(100) = NULL, @District varchar(100) = NULL, @PinCode varchar(20) = NULL,
+    @EMail varchar(100) = NULL, @Phone varchar(50) = NULL, @Fax varchar(50) = NULL, @Is_IncomeTax bit = NULL, @Is_SalesTax bit = NULL,
+    @Is_Retired bit = NULL, @Fhflag bit = NULL, @VarRvatPlace varchar(100) = NULL, @VarRvatDate datetime = NULL,
+    @VarRvatName varchar(200) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_53 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_53 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_53 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_53 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_53 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Applicant_Name = @Applicant_Name,
+        Father_Name = @Father_Name, Age = @Age, BldgNo_Area = @BldgNo_Area, Town_City = @Town_City, District = @District,
+        PinCode = @PinCode, EMail = @EMail, Phone = @Phone, Fax = @Fax, Is_IncomeTax = @Is_IncomeTax, Is_SalesTax = @Is_SalesTax,
+        Is_Retired = @Is_Retired, Fhflag = @Fhflag, VarRvatPlace = @VarRvatPlace, VarRvatDate = @VarRvatDate, VarRvatName = @VarRvatName
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-56, application for stay of recovery (ApplicationVAT56, ~/ITForms/RVAT/ApplicationVAT56.aspx): a row per party and
+-- form number (the print also reads the petition kinds is_*, and the name and address changes, which no page writes).
+CREATE TABLE tbl_rvt_56 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AddressChange int NULL, NameChange int NULL, PClient_1 varchar(200) NULL, PClient_2 varchar(200) NULL,
+    PNameChange1 varchar(200) NULL, PNameChange2 varchar(200) NULL, PNameId_1 varchar(20) NULL, is_apeal varchar(10) NULL,
+    is_complaint varchar(10) NULL, is_revision varchar(10) NULL, is_writ varchar(10) NULL, ToName varchar(200) NULL,
+    DateOfOrder datetime NULL, Period_order varchar(100) NULL, Sections varchar(100) NULL, Authority_concerned varchar(200) NULL,
+    Ground_for varchar(4000) NULL, DateOffiling datetime NULL, ChkVal varchar(100) NULL, Point9 int NULL, Point10 int NULL,
+    Point11_a1 decimal(18,2) NULL, Point11_a2 decimal(18,2) NULL, Point11_a3 decimal(18,2) NULL, Point11_b1 decimal(18,2) NULL,
+    Point11_b2 decimal(18,2) NULL, Point11_b3 decimal(18,2) NULL, Point12 int NULL, AFullNameFirst varchar(200) NULL,
+    ARvatPlace varchar(100) NULL, ARvatDate datetime NULL, AStatus varchar(100) NULL, VarFullNameFirst varchar(200) NULL,
+    VarRvatPlace varchar(100) NULL, VarRvatDate datetime NULL, VarStatus varchar(100) NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0.
+CREATE PROCEDURE usp_rvt_56 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressChanged int = NULL, @ToName varchar(200) = NULL,
+    @DateOfOrder datetime = NULL, @Period_order varchar(100) = NULL, @Sections varchar(100) = NULL, @Authority_concerned varchar(200) = NULL,
+    @Ground_for varchar(4000) = NULL, @DateOffiling datetime = NULL, @ChkVal varchar(100) = NULL, @Point9 int = NULL, @Point10 int = NULL,
+    @Point11_a1 decimal(18,2) = NULL, @Point11_a2 decimal(18,2) = NULL, @Point11_a3 decimal(18,2) = NULL, @Point11_b1 decimal(18,2) = NULL,
+    @Point11_b2 decimal(18,2) = NULL, @Point11_b3 decimal(18,2) = NULL, @Point12 int = NULL, @AFullNameFirst varchar(200) = NULL,
+    @ARvatPlace varchar(100) = NULL, @ARvatDate datetime = NULL, @AStatus varchar(100) = NULL, @VarFullNameFirst varchar(200) = NULL,
+    @VarRvatPlace varchar(100) = NULL, @VarRvatDate datetime = NULL, @VarStatus varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_56 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_56 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_56 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_56 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_56 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, AddressChange = @AddressChanged,
+        ToName = @ToName, DateOfOrder = @DateOfOrder, Period_order = @Period_order, Sections = @Sections,
+        Authority_concerned = @Authority_concerned, Ground_for = @Ground_for, DateOffiling = @DateOffiling, ChkVal = @ChkVal, Point9 = @Point9,
+        Point10 = @Point10, Point11_a1 = @Point11_a1, Point11_a2 = @Point11_a2, Point11_a3 = @Point11_a3, Point11_b1 = @Point11_b1,
+        Point11_b2 = @Point11_b2, Point11_b3 = @Point11_b3, Point12 = @Point12, AFullNameFirst = @AFullNameFirst, ARvatPlace = @ARvatPlace,
+        ARvatDate = @ARvatDate, AStatus = @AStatus, VarFullNameFirst = @VarFullNameFirst, VarRvatPlace = @VarRvatPlace,
+        VarRvatDate = @VarRvatDate, VarStatus = @VarStatus
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-57, application for rectification of a mistake (ApplicationVAT57, ~/ITForms/RVAT/ApplicationVAT57.aspx): a row per
+-- party and form number (the print also reads whether the declaring and verifying persons' names changed, which no page writes).
+CREATE TABLE tbl_rvt_57 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AddressChanged int NULL, DATEOFORDER datetime NULL, SECTION varchar(100) NULL,
+    AUTHORITY int NULL, GROUNDFORRECTIFICATION varchar(4000) NULL, DECLAREPLACE varchar(100) NULL,
+    DECLARENAME varchar(200) NULL, DECLAREDATE datetime NULL, DECLARESTATUS varchar(100) NULL, VERIFYName varchar(200) NULL,
+    VERIFYPlace varchar(100) NULL, VERIFYDate datetime NULL, VERIFYStatus varchar(100) NULL, TO57 varchar(200) NULL,
+    AY varchar(20) NULL, DECLARENAMECHANGED int NULL, DECLARENAMECLIENTID varchar(20) NULL, DECLARENAMEID varchar(20) NULL,
+    VERIFYNAMECHANGED int NULL, VERIFYNAMECLIENTID varchar(20) NULL, VERIFYNAMEID varchar(20) NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0.
+CREATE PROCEDURE usp_rvt_57 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressChanged int = NULL,
+    @DATEOFORDER datetime = NULL, @SECTION varchar(100) = NULL, @AUTHORITY int = NULL,
+    @GROUNDFORRECTIFICATION varchar(4000) = NULL, @DECLAREPLACE varchar(100) = NULL, @DECLARENAME varchar(200) = NULL,
+    @DECLAREDATE datetime = NULL, @DECLARESTATUS varchar(100) = NULL, @VERIFYName varchar(200) = NULL,
+    @VERIFYPlace varchar(100) = NULL, @VERIFYDate datetime = NULL, @VERIFYStatus varchar(100) = NULL,
+    @TO57 varchar(200) = NULL, @AY varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_57 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_57 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_57 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_57 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_57 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        AddressChanged = @AddressChanged, DATEOFORDER = @DATEOFORDER, SECTION = @SECTION, AUTHORITY = @AUTHORITY,
+        GROUNDFORRECTIFICATION = @GROUNDFORRECTIFICATION, DECLAREPLACE = @DECLAREPLACE, DECLARENAME = @DECLARENAME,
+        DECLAREDATE = @DECLAREDATE, DECLARESTATUS = @DECLARESTATUS, VERIFYName = @VERIFYName, VERIFYPlace = @VERIFYPlace,
+        VERIFYDate = @VERIFYDate, VERIFYStatus = @VERIFYStatus, TO57 = @TO57, AY = @AY
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-58, application for rectification of a tax board's order (ApplicationVAT58, ~/ITForms/RVAT/ApplicationVAT58.aspx): as
+-- Form VAT-57, with the dates of service and filing.
+CREATE TABLE tbl_rvt_58 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AddressChanged int NULL, DATEOFORDER datetime NULL, DATEOFSERVICE datetime NULL,
+    SECTION varchar(100) NULL, AUTHORITY int NULL, DATEOFFILLING datetime NULL, GROUNDFORRECTIFICATION varchar(4000) NULL,
+    DECLAREPLACE varchar(100) NULL, DECLARENAME varchar(200) NULL, DECLAREDATE datetime NULL, DECLARESTATUS varchar(100) NULL,
+    VERIFYName varchar(200) NULL, VERIFYPlace varchar(100) NULL, VERIFYDate datetime NULL, VERIFYStatus varchar(100) NULL,
+    TO58 varchar(200) NULL, DECLARENAMECHANGED int NULL, DECLARENAMECLIENTID varchar(20) NULL, DECLARENAMEID varchar(20) NULL,
+    VERIFYNAMECHANGED int NULL, VERIFYNAMECLIENTID varchar(20) NULL, VERIFYNAMEID varchar(20) NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0.
+CREATE PROCEDURE usp_rvt_58 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressChanged int = NULL,
+    @DATEOFORDER datetime = NULL, @DATEOFSERVICE datetime = NULL, @SECTION varchar(100) = NULL, @AUTHORITY int = NULL,
+    @DATEOFFILLING datetime = NULL, @GROUNDFORRECTIFICATION varchar(4000) = NULL, @DECLAREPLACE varchar(100) = NULL,
+    @DECLARENAME varchar(200) = NULL, @DECLAREDATE datetime = NULL, @DECLARESTATUS varchar(100) = NULL,
+    @VERIFYName varchar(200) = NULL, @VERIFYPlace varchar(100) = NULL, @VERIFYDate datetime = NULL,
+    @VERIFYStatus varchar(100) = NULL, @TO58 varchar(200) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_58 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_58 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_58 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_58 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_58 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        AddressChanged = @AddressChanged, DATEOFORDER = @DATEOFORDER, DATEOFSERVICE = @DATEOFSERVICE, SECTION = @SECTION,
+        AUTHORITY = @AUTHORITY, DATEOFFILLING = @DATEOFFILLING, GROUNDFORRECTIFICATION = @GROUNDFORRECTIFICATION,
+        DECLAREPLACE = @DECLAREPLACE, DECLARENAME = @DECLARENAME, DECLAREDATE = @DECLAREDATE, DECLARESTATUS = @DECLARESTATUS,
+        VERIFYName = @VERIFYName, VERIFYPlace = @VERIFYPlace, VERIFYDate = @VERIFYDate, VERIFYStatus = @VERIFYStatus,
+        TO58 = @TO58
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-59, application for determination of disputed questions (ApplicationVAT59, ~/ITForms/RVAT/ApplicationVAT59.aspx): a row
+-- per party and form number.
+CREATE TABLE tbl_rvt_59 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AddressChanged int NULL, CourtProcedings3NO int NULL, CourtProcedings3 varchar(4000) NULL,
+    AnyProceding4NO int NULL, AnyProceding4 varchar(4000) NULL, OrderPassed5NO int NULL, OrderPassed5 varchar(4000) NULL,
+    WhetherQuestions varchar(100) NULL, TransactionQuestion7NO int NULL, TransactionPlace7NO int NULL,
+    TransactionFrom datetime NULL, TransactionTO datetime NULL, DisputedQuestions8 varchar(4000) NULL,
+    Determination9NO int NULL, Determination varchar(4000) NULL, DeclarationPlace varchar(100) NULL,
+    DeclarationName varchar(200) NULL, DeclarationDate datetime NULL, DeclarationStatus varchar(100) NULL,
+    VerifyDate datetime NULL, VerifyNames varchar(200) NULL, VerifyPlace varchar(100) NULL, VerifyStatu varchar(100) NULL,
+    Filed bit NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0, and answers the row saved.
+CREATE PROCEDURE usp_rvt_59 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressChanged int = NULL,
+    @CourtProcedings3NO int = NULL, @CourtProcedings3 varchar(4000) = NULL, @AnyProceding4NO int = NULL,
+    @AnyProceding4 varchar(4000) = NULL, @OrderPassed5NO int = NULL, @OrderPassed5 varchar(4000) = NULL,
+    @WhetherQuestions varchar(100) = NULL, @TransactionQuestion7NO int = NULL, @TransactionPlace7NO int = NULL,
+    @TransactionFrom datetime = NULL, @TransactionTO datetime = NULL, @DisputedQuestions8 varchar(4000) = NULL,
+    @Determination9NO int = NULL, @Determination varchar(4000) = NULL, @DeclarationPlace varchar(100) = NULL,
+    @DeclarationName varchar(200) = NULL, @DeclarationDate datetime = NULL, @DeclarationStatus varchar(100) = NULL,
+    @VerifyDate datetime = NULL, @VerifyNames varchar(200) = NULL, @VerifyPlace varchar(100) = NULL,
+    @VerifyStatu varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_59 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_59 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_59 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_59 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_59 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        AddressChanged = @AddressChanged, CourtProcedings3NO = @CourtProcedings3NO, CourtProcedings3 = @CourtProcedings3,
+        AnyProceding4NO = @AnyProceding4NO, AnyProceding4 = @AnyProceding4, OrderPassed5NO = @OrderPassed5NO,
+        OrderPassed5 = @OrderPassed5, WhetherQuestions = @WhetherQuestions, TransactionQuestion7NO = @TransactionQuestion7NO,
+        TransactionPlace7NO = @TransactionPlace7NO, TransactionFrom = @TransactionFrom, TransactionTO = @TransactionTO,
+        DisputedQuestions8 = @DisputedQuestions8, Determination9NO = @Determination9NO, Determination = @Determination,
+        DeclarationPlace = @DeclarationPlace, DeclarationName = @DeclarationName, DeclarationDate = @DeclarationDate,
+        DeclarationStatus = @DeclarationStatus, VerifyDate = @VerifyDate, VerifyNames = @VerifyNames,
+        VerifyPlace = @VerifyPlace, VerifyStatu = @VerifyStatu
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    SELECT SrNo, Addressid FROM tbl_rvt_59 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-60, reply to a notice of penalty or prosecution (CyleTec_RVAT_ApplicationForms_ApplicationVAT60,
+-- ~/ITForms/RVAT/ApplicationVAT60.aspx): a row per party and form number (the print also reads whether the dealer's person's
+-- name changed, which no page writes).
+CREATE TABLE tbl_rvt_60 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AddressChanged int NULL, TO60 varchar(200) NULL, US int NULL, NATURE varchar(4000) NULL,
+    Penalty61 varchar(100) NULL, prosecution67 varchar(100) NULL, SurveyDate datetime NULL, DetectionDate datetime NULL,
+    LastNoticeDate datetime NULL, RegNoifAny varchar(50) NULL, Issue int NULL, DesignationofIssuing varchar(200) NULL,
+    DeclarationPlace varchar(100) NULL, DeclarationDate datetime NULL, DealerPerson int NULL,
+    DealerPersonName varchar(200) NULL, DealerPersonNameChanged int NULL, DealerPersonNameClientID varchar(20) NULL,
+    DealerPersonNameID varchar(20) NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0.
+CREATE PROCEDURE usp_rvt_60 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressChanged int = NULL,
+    @TO60 varchar(200) = NULL, @US int = NULL, @NATURE varchar(4000) = NULL, @Penalty61 varchar(100) = NULL,
+    @prosecution67 varchar(100) = NULL, @SurveyDate datetime = NULL, @DetectionDate datetime = NULL,
+    @LastNoticeDate datetime = NULL, @RegNoifAny varchar(50) = NULL, @Issue int = NULL,
+    @DesignationofIssuing varchar(200) = NULL, @DeclarationPlace varchar(100) = NULL, @DeclarationDate datetime = NULL,
+    @DealerPerson int = NULL, @DealerPersonName varchar(200) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_60 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_60 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_60 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_60 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_60 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        AddressChanged = @AddressChanged, TO60 = @TO60, US = @US, NATURE = @NATURE, Penalty61 = @Penalty61,
+        prosecution67 = @prosecution67, SurveyDate = @SurveyDate, DetectionDate = @DetectionDate,
+        LastNoticeDate = @LastNoticeDate, RegNoifAny = @RegNoifAny, Issue = @Issue,
+        DesignationofIssuing = @DesignationofIssuing, DeclarationPlace = @DeclarationPlace, DeclarationDate = @DeclarationDate,
+        DealerPerson = @DealerPerson, DealerPersonName = @DealerPersonName
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-64, the security bond (FormVAT64, ~/ITForms/RVAT/FormVAT64.aspx, also opened from another form with ?FormName=..&SrNo=..&SrNo1=<its
+-- bond's entry>): a row per party and form number.
+CREATE TABLE tbl_rvt_64 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, DealerName1 varchar(200) NULL, DealerName varchar(200) NULL, OptIWe int NULL,
+    F_Name varchar(200) NULL, Age varchar(10) NULL, TxtAmt1 decimal(18,2) NULL, Opt_2 int NULL, Opt_By int NULL,
+    Opt_2_II int NULL, Opt_Security int NULL, Opt_andOr int NULL, Opt_UnderThe int NULL, Opt_goods int NULL, varDay int NULL,
+    VatMonth varchar(20) NULL, VarYear varchar(10) NULL, varpresence1 varchar(200) NULL, varpresence2 varchar(200) NULL,
+    varStatus varchar(200) NULL, varWe_7 varchar(200) NULL, VarAnd_7 varchar(200) NULL, Var7 varchar(200) NULL,
+    VarAmt7 decimal(18,2) NULL, VarSuretiesName1 varchar(200) NULL, varSuretiesAddress1 varchar(500) NULL,
+    txtSuretiesName2 varchar(200) NULL, varSuretiesAddress2 varchar(500) NULL, VarImmovable1 varchar(500) NULL,
+    VarImmovable2 varchar(500) NULL, VarWitness1 varchar(200) NULL, VarWitness2 varchar(200) NULL, Var2_IV varchar(200) NULL,
+    OrderDesignation varchar(200) NULL, VarAmt2_III decimal(18,2) NULL, VarAmt2_II decimal(18,2) NULL
+)
+GO
+-- @QryType 1: the form; 111: the number of the form of entry @EntryId; 112: the sureties named in the party's Form VAT-01 number
+-- @SRNO (the form the bond is given for); otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0, and answers its entry.
+CREATE PROCEDURE usp_rvt_64 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @EntryId int = NULL, @Addressid varchar(10) = NULL,
+    @DealerName1 varchar(200) = NULL, @DealerName varchar(200) = NULL, @OptIWe int = NULL, @F_Name varchar(200) = NULL,
+    @Age varchar(10) = NULL, @TxtAmt1 decimal(18,2) = NULL, @Opt_2 int = NULL, @Opt_By int = NULL, @Opt_2_II int = NULL,
+    @Opt_Security int = NULL, @Opt_andOr int = NULL, @Opt_UnderThe int = NULL, @Opt_goods int = NULL, @varDay int = NULL,
+    @VatMonth varchar(20) = NULL, @VarYear varchar(10) = NULL, @varpresence1 varchar(200) = NULL,
+    @varpresence2 varchar(200) = NULL, @varStatus varchar(200) = NULL, @varWe_7 varchar(200) = NULL,
+    @VarAnd_7 varchar(200) = NULL, @Var7 varchar(200) = NULL, @VarAmt7 decimal(18,2) = NULL,
+    @VarSuretiesName1 varchar(200) = NULL, @varSuretiesAddress1 varchar(500) = NULL, @txtSuretiesName2 varchar(200) = NULL,
+    @varSuretiesAddress2 varchar(500) = NULL, @VarImmovable1 varchar(500) = NULL, @VarImmovable2 varchar(500) = NULL,
+    @VarWitness1 varchar(200) = NULL, @VarWitness2 varchar(200) = NULL, @Var2_IV varchar(200) = NULL,
+    @OrderDesignation varchar(200) = NULL, @VarAmt2_III decimal(18,2) = NULL, @VarAmt2_II decimal(18,2) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_64 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 111
+    SELECT SrNo FROM tbl_rvt_64 WHERE ClientId = @CLIENTID AND EntryId = @EntryId
+ELSE IF @QryType = 112
+    SELECT SecBondName1, SecBondName2 FROM tbl_rvt_01 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_64 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_64 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_64 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_64 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        DealerName1 = @DealerName1, DealerName = @DealerName, OptIWe = @OptIWe, F_Name = @F_Name, Age = @Age,
+        TxtAmt1 = @TxtAmt1, Opt_2 = @Opt_2, Opt_By = @Opt_By, Opt_2_II = @Opt_2_II, Opt_Security = @Opt_Security,
+        Opt_andOr = @Opt_andOr, Opt_UnderThe = @Opt_UnderThe, Opt_goods = @Opt_goods, varDay = @varDay, VatMonth = @VatMonth,
+        VarYear = @VarYear, varpresence1 = @varpresence1, varpresence2 = @varpresence2, varStatus = @varStatus,
+        varWe_7 = @varWe_7, VarAnd_7 = @VarAnd_7, Var7 = @Var7, VarAmt7 = @VarAmt7, VarSuretiesName1 = @VarSuretiesName1,
+        varSuretiesAddress1 = @varSuretiesAddress1, txtSuretiesName2 = @txtSuretiesName2,
+        varSuretiesAddress2 = @varSuretiesAddress2, VarImmovable1 = @VarImmovable1, VarImmovable2 = @VarImmovable2,
+        VarWitness1 = @VarWitness1, VarWitness2 = @VarWitness2, Var2_IV = @Var2_IV, OrderDesignation = @OrderDesignation,
+        VarAmt2_III = @VarAmt2_III, VarAmt2_II = @VarAmt2_II
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    SELECT EntryId FROM tbl_rvt_64 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form VAT-66, application for information about a dealer (ApplicationVAT66, ~/ITForms/RVAT/ApplicationVAT66.aspx): a row per party
+-- and form number, with the address of the dealer asked about (DealerAddressID; the print also reads his name and number,
+-- which no page writes).
+CREATE TABLE tbl_rvt_66 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AddressChanged int NULL, DealerAddressID varchar(10) NULL,
+    ReturnInformation varchar(4000) NULL, MattersInformation varchar(4000) NULL, RequireInformation varchar(4000) NULL,
+    DeclarationStatus varchar(100) NULL, DeclarationName varchar(200) NULL, RegistractionInformation varchar(4000) NULL,
+    RelatingDealerName varchar(200) NULL, RelatingDealerRegNo varchar(50) NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0.
+CREATE PROCEDURE usp_rvt_66 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AddressChanged int = NULL,
+    @DealerAddressID varchar(10) = NULL, @ReturnInformation varchar(4000) = NULL, @MattersInformation varchar(4000) = NULL,
+    @RequireInformation varchar(4000) = NULL, @DeclarationStatus varchar(100) = NULL, @DeclarationName varchar(200) = NULL,
+    @RegistractionInformation varchar(4000) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_66 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_66 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_66 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_66 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_66 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        AddressChanged = @AddressChanged, DealerAddressID = @DealerAddressID, ReturnInformation = @ReturnInformation,
+        MattersInformation = @MattersInformation, RequireInformation = @RequireInformation,
+        DeclarationStatus = @DeclarationStatus, DeclarationName = @DeclarationName,
+        RegistractionInformation = @RegistractionInformation
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO

@@ -30,7 +30,11 @@
 <asp:TextBox ID="TxtVarRvatDate" runat="server" />
 <asp:TextBox ID="TxtVarRvatName" runat="server" />
 <asp:TextBox ID="TxtVarRvatPlace" runat="server" />
-<asp:GridView ID="grvP3" runat="server" />
+<asp:GridView ID="grvP3" runat="server" AutoGenerateColumns="false" OnRowDataBound="grvP3_RowDataBound"><Columns>
+<asp:TemplateField HeaderText="Examination passed"><ItemTemplate> <asp:TextBox ID="TxtExam" runat="server" Text='<%# Eval("ExamPassed") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="University/Board"><ItemTemplate> <asp:TextBox ID="TxtUniversity" runat="server" Text='<%# Eval("University") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Year"><ItemTemplate> <asp:TextBox ID="TxtYear" runat="server" Text='<%# Eval("nYear") %>' /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
 <asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
 <asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />

@@ -10,7 +10,7 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="RdoOptOriginalDuplicate" runat="server" />
+<asp:RadioButtonList ID="RdoOptOriginalDuplicate" runat="server"><asp:ListItem Value="0">Original</asp:ListItem><asp:ListItem Value="1">Duplicate</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TXTVerifyPlace" runat="server" />
 <asp:TextBox ID="TXTVerifyStatus" runat="server" />
 <asp:TextBox ID="TxtAgentRegNo" runat="server" />
