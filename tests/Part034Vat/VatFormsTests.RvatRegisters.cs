@@ -93,14 +93,16 @@ namespace Tests.Part034Vat
             Assert.Contains("64000", rtf);
         }
 
-        // Form VAT-36, the commission agent's bill (FrmRvat36), with its goods (Grid36_Detail) and other charges (Grid36_other).
+        // Form VAT-36, the commission agent's bill (FrmRvat36): saved on its way to its goods' page, its goods (Grid36_Detail) and
+        // other charges (Grid36_other) saved there, opened again, printed.
         [Fact]
         public void FormVat36SavesOpensAndPrints()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_36Other WHERE ClientId = 'V034'");
             string page = Open("FrmRvat36", 0);
             Assert.Contains("/itforms/rvat/frmrvat36.aspx", Current.ToLower());
-            Post(Current, page, "Button1", "Button1", "txtDealer", "SUNRISE TRADERS", "TxtFrieght", "1200", "TxtCommision", "300", "txtPlace1", "KOTA");
+            Post(Current, page, "Button2", "Button2", "txtDealer", "SUNRISE TRADERS", "TxtFrieght", "1200", "TxtCommision", "300", "txtPlace1", "KOTA");
+            Assert.Contains("/itforms/rvat/formvat36_detail.aspx", Current.ToLower());
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_36 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
 
             Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVAT36_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Name_Goods&VatNo=INV-5&VatDate=&GoodsReceived_No=&GoodsReceived_Date=" +

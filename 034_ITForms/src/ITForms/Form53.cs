@@ -61,7 +61,7 @@ namespace ITForms
         bool BottomBorder = false;
         bool LeftBorder = false;
         bool RightBorder = false;
-        short MergeRowNo = 1;
+        short MergeRowNo = 0;
         short CellLeftMargin = 0;
         short CellRightMargin = 0;
         short CellTopMargin = 0;
