@@ -309,5 +309,21 @@ namespace Tests.Part034Vat
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("PURCHASES OF 2011-12", rtf);
         }
+
+        // Form VAT-02's persons (grid Grid02_Detail of a manager's row) are added, changed and deleted through Form02_save.
+        [Fact]
+        public void FormVat02PersonsSaveThroughTheirEndpoint()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat02Detail WHERE ClientId = 'V034'");
+            Open("FrmRvat34", 0);
+            const string grid = "/ITForms/RVAT/Form02_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Name&Status=PARTNER&Interest=40";
+            string added = Get(grid + "&RowId=&CellText=ANIL%20MEHTA");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            string id = added.Split('~')[0];
+            Get(grid + "&RowId=" + id + "&CellText=ANIL%20KUMAR%20MEHTA");
+            Assert.Equal("ANIL KUMAR MEHTA", Scalar("CyleTec_RVAT", "SELECT Name FROM tbl_rvt_MastRvat02Detail WHERE ClientId = 'V034' AND Status = 'PARTNER'"));
+            Get("/ITForms/RVAT/Form02_save.aspx?ActionType=DELETE&RowIndex=0&ColId=Name&CellText=&RowId=" + id);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_MastRvat02Detail WHERE ClientId = 'V034'")));
+        }
     }
 }
