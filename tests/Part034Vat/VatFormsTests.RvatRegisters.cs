@@ -121,7 +121,8 @@ namespace Tests.Part034Vat
             Assert.Contains("62000", rtf);
         }
 
-        // Form VAT-43 (FrmVat43): saved on its way to the goods' page (Grid43_Detail), a row saved there, opened again, printed.
+        // Form VAT-43 (FrmVat43): saved on its way to the goods' page (Grid43_Detail), a row saved there, back to the form, opened
+        // again from the dashboard, printed.
         [Fact]
         public void FormVat43SavesOpensAndPrints()
         {
@@ -135,7 +136,11 @@ namespace Tests.Part034Vat
 
             Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVAT43_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Description_Goods&Quantity=12" +
                 "&Value=36000&RowId=&CellText=SEWING%20MACHINES"));
-            Assert.Contains("SEWING MACHINES", Get("/ITForms/RVAT/FormVAT43_Detail.aspx"));
+            string detail = Get("/ITForms/RVAT/FormVAT43_Detail.aspx");
+            Assert.Contains("SEWING MACHINES", detail);
+            // The goods' page goes back to the form, which opens with its values.
+            Assert.Contains("value=\"31-Mar-2013\"", Post(Current, detail, "Button2", "Button2"));
+            Assert.Contains("/itforms/rvat/formvat43.aspx", Current.ToLower());
 
             page = Open("FrmVat43", 1);
             Assert.Contains("value=\"COMMERCIAL TAX OFFICER, WARD 2\"", page);

@@ -1,0 +1,14 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="CyleTec_RVAT_Register_FrmRvat34" EnableEventValidation="false" ValidateRequest="false" %>
+<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
+<%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
+<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Label ID="LblAssYear" runat="server" />
+<asp:Label ID="LblCode" runat="server" />
+<asp:Label ID="LblHeading" runat="server" />
+<asp:TextBox ID="TxtQtyWTIn" runat="server" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="btn_grid" runat="server" OnClick="btn_grid_Click" />
+</form></body></html>
