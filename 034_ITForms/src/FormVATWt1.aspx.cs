@@ -250,7 +250,7 @@ public partial class ITForms_Rvat_Wt01 : System.Web.UI.Page
         Double.TryParse(txtExemFeeAmt.Text, out Ll_ExemptAmt);
 
         // Empty date boxes go to the procedure as null; anything else is re-read with
-        // Convert.ToDateTime under the current culture and sent as dd-MMM-yyyy, and text it can't
+        // Convert.ToDateTime under the current culture (the notification date, filled day first, under en-GB) and sent as dd-MMM-yyyy, and text it can't
         // parse throws before anything is saved.
         strVarLetterDate = TxtVarDate.Text;
         if (strVarLetterDate.Length == 0)
@@ -261,7 +261,7 @@ public partial class ITForms_Rvat_Wt01 : System.Web.UI.Page
         if (DTNotiFyDate.Length == 0)
             DTNotiFyDate = null;
         else
-            DTNotiFyDate = Convert.ToDateTime(DTNotiFyDate).ToString("dd-MMM-yyyy");
+            DTNotiFyDate = Convert.ToDateTime(DTNotiFyDate, new System.Globalization.CultureInfo("en-GB")).ToString("dd-MMM-yyyy");
         StrWefDt = txtWef.Text;
         if (StrWefDt.Length == 0)
             StrWefDt = null;

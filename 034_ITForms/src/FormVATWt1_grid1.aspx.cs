@@ -80,10 +80,10 @@ public partial class FormVATWt1_grid1 : System.Web.UI.Page
         // if the procedure returns no rows.
         DataSet DsSrno = dcn.FillDataset("usp_rvt_W1", "@QryType~@ClientId~@UserId", 11, sCodeNo, sUserId);
         srno = Convert.ToInt32(DsSrno.Tables[0].Rows[0]["SRNO"]);
-        // FormWt1.aspx reads ExitSrno from session after the redirect, so it must be set before
+        // Wt01.aspx reads ExitSrno from session after the redirect, so it must be set before
         // Response.Redirect ends this request.
         Session["ExitSrno"] = srno;
-        Response.Redirect("FormWt1.aspx?Tab=2");
+        Response.Redirect("Wt01.aspx?Tab=2");
     }
 
     private DataSet LoadList(DataSet ds)

@@ -69,6 +69,6 @@ public partial class FormVATWt1_grid2 : System.Web.UI.Page
         Maxsrno = Convert.ToInt32(ds.Tables[0].Rows[0]["SRNO"]);       
         //==========take SrNo of master table ,to be used as SrNo of sub table===============
         Session["ExitSrno"] = Maxsrno;
-        Response.Redirect("FormWt1.aspx?Tab=3");
+        Response.Redirect("Wt01.aspx?Tab=3");
     }
 }

@@ -277,7 +277,7 @@ public partial class ITForms_Rvat_Wt02 : System.Web.UI.Page
         // throws before anything is saved.
         if (VarDate.Length == 0) VarDate = null; else VarDate = Convert.ToDateTime(VarDate).ToString("dd-MMM-yyyy");
         NotifyDt = TxtDTVarDate.Text;
-        if (NotifyDt.Length == 0) NotifyDt = null; else NotifyDt = Convert.ToDateTime(NotifyDt).ToString("dd-MMM-yyyy");
+        if (NotifyDt.Length == 0) NotifyDt = null; else NotifyDt = Convert.ToDateTime(NotifyDt, new System.Globalization.CultureInfo("en-GB")).ToString("dd-MMM-yyyy");
 
         WefDt = txtWef.Text;
         if (WefDt.Length == 0) WefDt = null; else WefDt = Convert.ToDateTime(WefDt).ToString("dd/MMM/yyyy");

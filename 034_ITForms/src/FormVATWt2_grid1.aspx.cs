@@ -73,7 +73,7 @@ public partial class FormVATWt2_grid1 : System.Web.UI.Page
         Maxsrno = Convert.ToInt32(ds.Tables[0].Rows[0]["SRNO"]);       
         //==========take SrNo of master table ,to be used as SrNo of sub table===============
         Session["ExitSrno"] = Maxsrno;
-        Response.Redirect("FormWt2.aspx?Tab=2");
+        Response.Redirect("Wt02.aspx?Tab=2");
     }
     private DataSet LoadList(DataSet ds)
     {

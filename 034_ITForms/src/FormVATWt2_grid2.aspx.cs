@@ -81,6 +81,6 @@ public partial class FormVATWt2_grid2 : System.Web.UI.Page, System.Web.SessionSt
                     new object[] { 11, sCodeNo, sUserId });
         srno = Convert.ToInt32 (srn.Tables[0].Rows[0]["SRNO"]);
         Session["ExitSrno"] = srno;
-        Response.Redirect("FormWt2.aspx?Tab=3");
+        Response.Redirect("Wt02.aspx?Tab=3");
     }
 }

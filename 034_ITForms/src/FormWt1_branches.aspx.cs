@@ -40,7 +40,7 @@ public partial class ITForms_wt1_Branches : System.Web.UI.Page
         // redirect.
         SrNo = Convert.ToInt32(dst.Tables[0].Rows[0]["SRNO"]);
         Session["ExitSrno"] = SrNo;
-        Response.Redirect("FormWt1.aspx?Tab=1");
+        Response.Redirect("Wt01.aspx?Tab=1");
     }
 
     private void Setgrid()

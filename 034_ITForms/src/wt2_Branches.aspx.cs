@@ -43,7 +43,7 @@ public partial class ITForms_wt2_Branches : System.Web.UI.Page
         exitSrno = Convert.ToInt32(ds.Tables[0].Rows[0]["SRNO"]);
         Session["ExitSrno"] = exitSrno;
 
-        Response.Redirect("FormWt2.aspx?Tab=1");
+        Response.Redirect("Wt02.aspx?Tab=1");
     }
 
     private void Setgrid()

@@ -608,3 +608,140 @@ CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO i
 IF @QryType = 12
     SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
 GO
+-- Form CST-03, the register of declaration forms (FormVATcst03, ~/ITForms/RVAT/FormVATCST_03.aspx, and its sibling
+-- FormVATcst_03, FormVATcst_03.aspx): the form's entry, made when a new form opens; its rows are the grid's below.
+CREATE TABLE tbl_rvt_CST03 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    AddressId varchar(10) NULL
+)
+GO
+-- @QryType 11: the party's entries (the latest last); otherwise (the pages save without a @QryType) saves the form, a new
+-- number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_CST03 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL AS
+IF @QryType = 11
+    SELECT EntryId, SrNo FROM tbl_rvt_CST03 WHERE ClientId = @CLIENTID ORDER BY EntryId
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_CST03 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_CST03 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_CST03 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_CST03 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- CST-03's register rows (grid grid_cst03, saved a row at a time through ~/ITForms/RVAT/FormVATCST_03_save.aspx): seven key
+-- columns, then the grid's own (it shows from the eighth column on).
+CREATE TABLE tbl_rvt_CST03Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Date_receipt datetime NULL, Authority varchar(200) NULL, BookNo varchar(50) NULL, SerialNo varchar(50) NULL, Date_Issue datetime NULL,
+    BookNo1 varchar(50) NULL, SerialNo1 varchar(50) NULL, Name_Seller varchar(200) NULL, Add_Seller varchar(500) NULL,
+    No_Order varchar(50) NULL, Date_Order datetime NULL, Description_Goods varchar(500) NULL, Value_Goods varchar(50) NULL,
+    ChallanNo varchar(50) NULL, No_railway_receipt varchar(50) NULL, Date_railway_receipt datetime NULL, Surrendered varchar(200) NULL,
+    Remarks varchar(500) NULL
+)
+GO
+-- @QryType 1: the rows of the form's entry (@MasterId); 6: those of form @SrNo (the page and the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_CST03Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Date_receipt datetime = NULL,
+    @Authority varchar(200) = NULL, @BookNo varchar(50) = NULL, @SerialNo varchar(50) = NULL, @Date_Issue datetime = NULL,
+    @BookNo1 varchar(50) = NULL, @SerialNo1 varchar(50) = NULL, @Name_Seller varchar(200) = NULL, @Add_Seller varchar(500) = NULL,
+    @No_Order varchar(50) = NULL, @Date_Order datetime = NULL, @Description_Goods varchar(500) = NULL, @Value_Goods varchar(50) = NULL,
+    @ChallanNo varchar(50) = NULL, @No_railway_receipt varchar(50) = NULL, @Date_railway_receipt datetime = NULL,
+    @Surrendered varchar(200) = NULL, @Remarks varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_CST03Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 6
+    SELECT * FROM tbl_rvt_CST03Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_CST03Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Date_receipt, Authority, BookNo, SerialNo,
+        Date_Issue, BookNo1, SerialNo1, Name_Seller, Add_Seller, No_Order, Date_Order, Description_Goods, Value_Goods, ChallanNo,
+        No_railway_receipt, Date_railway_receipt, Surrendered, Remarks)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @Date_receipt, @Authority, @BookNo, @SerialNo,
+        @Date_Issue, @BookNo1, @SerialNo1, @Name_Seller, @Add_Seller, @No_Order, @Date_Order, @Description_Goods, @Value_Goods, @ChallanNo,
+        @No_railway_receipt, @Date_railway_receipt, @Surrendered, @Remarks)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_CST03Detail SET RowIndex = @RowIndex, Date_receipt = @Date_receipt, Authority = @Authority, BookNo = @BookNo,
+        SerialNo = @SerialNo, Date_Issue = @Date_Issue, BookNo1 = @BookNo1, SerialNo1 = @SerialNo1, Name_Seller = @Name_Seller,
+        Add_Seller = @Add_Seller, No_Order = @No_Order, Date_Order = @Date_Order, Description_Goods = @Description_Goods,
+        Value_Goods = @Value_Goods, ChallanNo = @ChallanNo, No_railway_receipt = @No_railway_receipt,
+        Date_railway_receipt = @Date_railway_receipt, Surrendered = @Surrendered, Remarks = @Remarks
+    WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_CST03Detail WHERE Id = @RowId
+GO
+-- Form CST-9A (ITForms_Rvat_09A, ~/ITForms/RVAT/09A.aspx): one row per party and form number, as CST-09's.
+CREATE TABLE tbl_rvt_CST9A (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, Addressid1 varchar(10) NULL, Circle varchar(200) NULL, OptIwe int NULL, OptIwe1 int NULL, Stylebusiness varchar(200) NULL,
+    DealerName varchar(200) NULL, vrn varchar(20) NULL, vrnWith varchar(20) NULL, GIRno varchar(50) NULL, Optmyour int NULL,
+    OptIwe2 int NULL, DealerName1 varchar(200) NULL, Optmeous int NULL, OptIwe3 int NULL, OptIwe4 int NULL, BearingNo varchar(50) NULL,
+    Rs decimal(18,2) NULL, OptIwe5 int NULL, Optmyour1 int NULL, Optmyour3 int NULL, SignatureStatus int NULL, SigningName varchar(200) NULL,
+    Received varchar(100) NULL, FormNo varchar(50) NULL, BooksTo varchar(50) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its number); otherwise (the page saves without a @QryType) saves it, a
+-- new number, the next of the party's, when @SrNo is 0.
+CREATE PROCEDURE usp_rvt_CST9A @QryType int = 2, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @Addressid1 varchar(10) = NULL, @Circle varchar(200) = NULL, @OptIwe int = NULL,
+    @OptIwe1 int = NULL, @Stylebusiness varchar(200) = NULL, @DealerName varchar(200) = NULL, @vrn varchar(20) = NULL,
+    @vrnWith varchar(20) = NULL, @GIRno varchar(50) = NULL, @Optmyour int = NULL, @OptIwe2 int = NULL, @DealerName1 varchar(200) = NULL,
+    @Optmeous int = NULL, @OptIwe3 int = NULL, @OptIwe4 int = NULL, @BearingNo varchar(50) = NULL, @Rs decimal(18,2) = NULL,
+    @OptIwe5 int = NULL, @Optmyour1 int = NULL, @Optmyour3 int = NULL, @SignatureStatus int = NULL, @Received varchar(100) = NULL,
+    @FormNo varchar(50) = NULL, @BooksTo varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_CST9A WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 11
+    SELECT TOP 1 SrNo FROM tbl_rvt_CST9A WHERE ClientId = @ClientId ORDER BY SrNo DESC
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_CST9A WHERE ClientId = @ClientId
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_CST9A WHERE ClientId = @ClientId AND SrNo = @SrNo)
+        INSERT INTO tbl_rvt_CST9A (ClientId, SrNo) VALUES (@ClientId, @SrNo)
+    UPDATE tbl_rvt_CST9A SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, Addressid1 = @Addressid1,
+        Circle = @Circle, OptIwe = @OptIwe, OptIwe1 = @OptIwe1, Stylebusiness = @Stylebusiness, DealerName = @DealerName, vrn = @vrn,
+        vrnWith = @vrnWith, GIRno = @GIRno, Optmyour = @Optmyour, OptIwe2 = @OptIwe2, DealerName1 = @DealerName1, Optmeous = @Optmeous,
+        OptIwe3 = @OptIwe3, OptIwe4 = @OptIwe4, BearingNo = @BearingNo, Rs = @Rs, OptIwe5 = @OptIwe5, Optmyour1 = @Optmyour1,
+        Optmyour3 = @Optmyour3, SignatureStatus = @SignatureStatus, Received = @Received, FormNo = @FormNo, BooksTo = @BooksTo
+    WHERE ClientId = @ClientId AND SrNo = @SrNo
+END
+GO
+-- Form CST-14, the appeal (ITForm_CST14, ~/ITForms/RVAT/ITForm_CST14.aspx, and ITForm_CST_14, 14.aspx): one row per party
+-- and form number; the address the id of the party's (pmadd).
+CREATE TABLE tbl_rvt_CST14 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AppelNo varchar(50) NULL, AppealOf datetime NULL, Name_Appealant varchar(200) NULL, Athority varchar(200) NULL,
+    Date_Order datetime NULL, Date_Service datetime NULL, Amount_Security decimal(18,2) NULL, Date_Amount datetime NULL,
+    Ground varchar(2000) NULL, Veri_Name varchar(200) NULL, Date1 datetime NULL, Name1 varchar(200) NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the pages save without a @QryType) saves it, a new number, the next of the party's,
+-- when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_CST14 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AppelNo varchar(50) = NULL, @AppealOf datetime = NULL,
+    @Name_Appealant varchar(200) = NULL, @Athority varchar(200) = NULL, @Date_Order datetime = NULL, @Date_Service datetime = NULL,
+    @Amount_Security decimal(18,2) = NULL, @Date_Amount datetime = NULL, @Ground varchar(2000) = NULL, @Veri_Name varchar(200) = NULL,
+    @Date1 datetime = NULL, @Name1 varchar(200) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_CST14 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_CST14 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_CST14 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_CST14 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_CST14 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, AppelNo = @AppelNo,
+        AppealOf = @AppealOf, Name_Appealant = @Name_Appealant, Athority = @Athority, Date_Order = @Date_Order, Date_Service = @Date_Service,
+        Amount_Security = @Amount_Security, Date_Amount = @Date_Amount, Ground = @Ground, Veri_Name = @Veri_Name, Date1 = @Date1, Name1 = @Name1
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO

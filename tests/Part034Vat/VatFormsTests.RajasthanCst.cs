@@ -1,0 +1,91 @@
+using System;
+using Xunit;
+
+namespace Tests.Part034Vat
+{
+    // Rajasthan Forms CST-03, CST-14, CST-9A, ETLA, LTH and WT-01 (online): opened from the dashboard, saved, opened again
+    // with their values, printed by the dashboard's preview.
+    public partial class VatFormsTests
+    {
+        // Form CST-03: a new form makes its entry on opening; its register grid saves a row through its endpoint; the form
+        // opened again shows the row, and the preview prints it.
+        [Fact]
+        public void FormCst03GridSavesOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_CST03 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_CST03Detail WHERE ClientId = 'V034'");
+            Open("FormVATCST_03", 0);
+            Assert.Contains("/itforms/rvat/formvatcst_03.aspx", Current.ToLower());
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_CST03 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
+
+            const string row = "/ITForms/RVAT/FormVATCST_03_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=2&ColId=Authority&Date_receipt=&BookNo=B-7" +
+                "&SerialNo=41&Date_Issue=&BookNo1=&SerialNo1=&Name_Seller=MEHTA%20STEELS&Add_Seller=&No_Order=&Date_Order=&Description_Goods=" +
+                "&Value_Goods=64000&ChallanNo=&No_railway_receipt=&Date_railway_receipt=&Surrendered=&Remarks=";
+            string added = Get(row + "&RowId=&CellText=CTO%20JAIPUR");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Get(row + "&RowId=" + added.Split('~')[0] + "&CellText=CTO%20AJMER");
+
+            string page = Open("FormVATCST_03", 1);
+            Assert.Contains("CTO AJMER", page);
+            Assert.Contains("MEHTA STEELS", page);
+
+            string rtf = RvatPreview("FormVATCST_03", "tbl_rvt_CST03", 1);
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("CTO AJMER", rtf);
+            Assert.Contains("64000", rtf);
+        }
+
+        [Fact]
+        public void FormCst14SavesOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_CST14 WHERE ClientId = 'V034'");
+            string page = Open("ITForm_CST14", 0);
+            Assert.Contains("/itforms/rvat/itform_cst14.aspx", Current.ToLower());
+            Assert.Contains("value=\"SUNRISE TRADERS\"", page);
+
+            Post(Current, page, "Button2", "Button2", "txtAppealNo", "APL-77/2013", "TxtAuthority", "DEPUTY COMMISSIONER (APPEALS)",
+                "Txtdtorder", "12-Mar-2013", "txtamountSecurity", "15000", "txtground", "TURNOVER WRONGLY ASSESSED");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_CST14 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
+
+            page = Open("ITForm_CST14", 1);
+            Assert.Contains("value=\"APL-77/2013\"", page);
+            Assert.Contains("value=\"DEPUTY COMMISSIONER (APPEALS)\"", page);
+            Assert.Contains("value=\"12-Mar-2013\"", page);
+            Assert.Contains("value=\"15000\"", page);
+
+            string rtf = RvatPreview("ITForm_CST14", "tbl_rvt_CST14", 1);
+            Assert.Contains("APL-77/2013", rtf);
+            Assert.Contains("TURNOVER WRONGLY ASSESSED", rtf);
+        }
+
+        [Fact]
+        public void FormCst9ASavesOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_CST9A WHERE ClientId = 'V034'");
+            string page = Open("09A", 0);
+            Assert.Contains("/itforms/rvat/09a.aspx", Current.ToLower());
+
+            Post(Current, page, "Button1", "Button1", "txtCircle", "CIRCLE D, UDAIPUR", "txtGIRno", "GIR/902", "txtBearingNo", "C-5120", "txtRs", "6200");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_CST9A WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
+
+            page = Open("09A", 1);
+            Assert.Contains("value=\"CIRCLE D, UDAIPUR\"", page);
+            Assert.Contains("value=\"GIR/902\"", page);
+            Assert.Contains("value=\"C-5120\"", page);
+
+            string rtf = RvatPreview("09A", "tbl_rvt_CST9A", 1);
+            Assert.Contains("CIRCLE D, UDAIPUR", rtf);
+            Assert.Contains("C-5120", rtf);
+        }
+
+        // WT-01 (Wt01.aspx) fills the notification date of 2012 day first ("26/03/2012") and saves it whatever the server's culture.
+        [Fact]
+        public void FormWt01SavesTheNotificationDateItFillsIn()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_W1 WHERE ClientId = 'V034'");
+            string page = Open("Wt01", 0);
+            Assert.Contains("value=\"26/03/2012\"", page);
+            Post(Current, page, "Button1", "Button1", "txtCircle", "WARD 1, BIKANER");
+            Assert.Equal(new DateTime(2012, 3, 26), Convert.ToDateTime(Scalar("CyleTec_RVAT", "SELECT NotiFyDate FROM tbl_rvt_W1 WHERE ClientId = 'V034'")));
+        }
+    }
+}
