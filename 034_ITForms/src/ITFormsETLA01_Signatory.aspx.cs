@@ -39,7 +39,7 @@ public partial class ITFormsETLA01_Signatory : System.Web.UI.Page
         Esrno = Convert.ToInt32(dst.Tables[0].Rows[0]["SRNO"]);
         Session["ExitSrno"] = Esrno;
 
-        Response.Redirect("FormETLA01.aspx?Tab=3");
+        Response.Redirect("ETLA01.aspx?Tab=3");
     }
 
     private void Setgrid()

@@ -69,7 +69,7 @@ public partial class ITForms_TaxPaidDetail : System.Web.UI.Page
         dcn = new dataConnSQL(61,Convert.ToInt32(AssYear));
         dst = dcn.FillDataset("usp_rvt_ETLA05", "@QryType~@ClientId~@UserId", 11, sCodeNo, sUserId);
         Session["ExitSrNo"] = dst.Tables[0].Rows[0]["SrNo"].ToString();
-        Response.Redirect("FormETLA05.aspx?Amount=1");
+        Response.Redirect("Form_ETLA_5.aspx?Amount=1");
     }
 
     private DataSet list(DataSet ds)

@@ -87,5 +87,55 @@ namespace Tests.Part034Vat
             Post(Current, page, "Button1", "Button1", "txtCircle", "WARD 1, BIKANER");
             Assert.Equal(new DateTime(2012, 3, 26), Convert.ToDateTime(Scalar("CyleTec_RVAT", "SELECT NotiFyDate FROM tbl_rvt_W1 WHERE ClientId = 'V034'")));
         }
+
+        // Form ETLA-05: saved on its way to the tax paid grid (ETLA05TaxPaidDetail.aspx), whose rows save by their place through
+        // their endpoint; the grid's exit opens the form again with the tax paid and the balance, and the preview prints it.
+        [Fact]
+        public void FormEtla05SavesItsTaxPaidOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_ETLA05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_ETLA05Detail WHERE ClientId = 'V034'");
+            string page = Open("Form_ETLA_5", 0);
+            Assert.Contains("/itforms/rvat/form_etla_5.aspx", Current.ToLower());
+
+            string grid = Post(Current, page, "BtnTaxPaid", "BtnTaxPaid", "TxtTaxPayable", "12000", "TxtPlace", "BHILWARA");
+            string detail = Current;
+            Assert.Contains("/itforms/rvat/etla05taxpaiddetail.aspx", detail.ToLower());
+            Assert.Equal("1~true~~", Get("/ITForms/RVAT/ETLA05TaxPaidDetailSave.aspx?ActionType=UPDATE&RowId=&RowIndex=0&ColIndex=3&ColId=Amount&CellText=4000&TaxPaid=CHALLAN&No=77&Date="));
+            Assert.StartsWith("12000~4000~8000", Get("/ITForms/RVAT/ETLA05TaxPaidDetailSave.aspx?Func_Id=1"));
+
+            page = Post(detail, grid, "BtnExit", "BtnExit");
+            Assert.Contains("/itforms/rvat/form_etla_5.aspx", Current.ToLower());
+            Assert.Contains("value=\"BHILWARA\"", page);
+            Assert.Contains("value=\"12000\"", page);
+            Assert.Contains("value=\"8000", page);
+
+            string rtf = RvatPreview("Form_ETLA_5", "tbl_rvt_ETLA05", 1);
+            Assert.Contains("BHILWARA", rtf);
+            Assert.Contains("CHALLAN", rtf);
+        }
+
+        // Form ETLA-01: saved on its way to its persons' grid, which starts with the party's signatory and saves a row through
+        // its endpoint; opened again with its values and printed with the persons.
+        [Fact]
+        public void FormEtla01SavesWithItsPersonsOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastETLA01 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_MastETLA01_Signatory WHERE ClientId = 'V034'");
+            string page = Open("ETLA01", 0);
+            Assert.Contains("/itforms/rvat/etla01.aspx", Current.ToLower());
+
+            page = Post(Current, page, "Button5", "Button5", "TxtRegistrationChallanno", "CH-31", "TxtPlace", "JODHPUR", "TxtRegistrationAmount", "2500");
+            Assert.Contains("/itforms/rvat/formvatetla01_signatory.aspx", Current.ToLower());
+            Assert.Contains("RAMESH GUPTA", page);
+            Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVATETLA01_Signatory_save.aspx?ActionType=UPDATE&RowId=&RowIndex=1&ColIndex=1" +
+                "&ColId=Name_Authorize&CellText=SUNIL%20GUPTA&FName=RAMESH%20GUPTA&Age=30&Extent_Interest=PARTNER&Permanent_Add=JAIPUR&WitName=&WitAddress="));
+
+            page = Open("ETLA01", 1);
+            Assert.Contains("value=\"CH-31\"", page);
+            Assert.Contains("value=\"JODHPUR\"", page);
+
+            string rtf = RvatPreview("ETLA01", "tbl_rvt_MastETLA01", 1);
+            Assert.Contains("CH-31", rtf);
+            Assert.Contains("SUNIL GUPTA", rtf);
+        }
     }
 }

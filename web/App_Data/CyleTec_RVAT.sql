@@ -745,3 +745,163 @@ BEGIN
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
 END
 GO
+-- Form ETLA-05, the return of entry tax (ITForms_Form_ETLA_5, ~/ITForms/RVAT/Form_ETLA_5.aspx): one row per party and form
+-- number (the page keeps the party's code in ClientId); Amount the balance, TAXFORYear the tax payable, BALANCEDUE the due.
+CREATE TABLE tbl_rvt_ETLA05 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, AssYear varchar(10) NULL,
+    Addressid varchar(10) NULL, Amount decimal(18,2) NULL, ReturnFrom datetime NULL, ReturnTo datetime NULL, RegCertNo varchar(50) NULL,
+    DealerName varchar(200) NULL, BUSINESSSTYLE varchar(100) NULL, STATUS varchar(50) NULL, TAXFORYear decimal(18,2) NULL,
+    BALANCEDUE decimal(18,2) NULL, DeclareName varchar(200) NULL, DeclareFrom datetime NULL, DeclareTo datetime NULL, Place varchar(100) NULL,
+    [Date] datetime NULL, SignatoryName varchar(200) NULL, ETLA03Import bit NOT NULL DEFAULT 0
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its number); otherwise (the page saves without a @QryType) saves it, a
+-- new number, the next of the party's, when @SRNO is 0, and answers its number.
+CREATE PROCEDURE usp_rvt_ETLA05 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @Addressid varchar(10) = NULL, @Amount decimal(18,2) = NULL,
+    @ReturnFrom datetime = NULL, @ReturnTo datetime = NULL, @RegCertNo varchar(50) = NULL, @DealerName varchar(200) = NULL,
+    @BUSINESSSTYLE varchar(100) = NULL, @STATUS varchar(50) = NULL, @TAXFORYear decimal(18,2) = NULL, @BALANCEDUE decimal(18,2) = NULL,
+    @DeclareName varchar(200) = NULL, @DeclareFrom datetime = NULL, @DeclareTo datetime = NULL, @Place varchar(100) = NULL,
+    @Date datetime = NULL, @SignatoryName varchar(200) = NULL, @ETLA03Import bit = 0 AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 SrNo FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID ORDER BY SrNo DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_ETLA05 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_ETLA05 SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, Addressid = @Addressid, Amount = @Amount,
+        ReturnFrom = @ReturnFrom, ReturnTo = @ReturnTo, RegCertNo = @RegCertNo, DealerName = @DealerName, BUSINESSSTYLE = @BUSINESSSTYLE,
+        STATUS = @STATUS, TAXFORYear = @TAXFORYear, BALANCEDUE = @BALANCEDUE, DeclareName = @DeclareName, DeclareFrom = @DeclareFrom,
+        DeclareTo = @DeclareTo, Place = @Place, [Date] = @Date, SignatoryName = @SignatoryName, ETLA03Import = @ETLA03Import
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    SELECT @SRNO AS SrNo
+END
+GO
+-- ETLA-05's tax paid (grid GridEtla of ~/ITForms/RVAT/TaxPaidDetail.aspx, saved a row at a time by its place in the grid
+-- through ETLA05TaxPaidDetailSave.aspx): six key columns, then the grid's own.
+CREATE TABLE tbl_rvt_ETLA05Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, AssYear varchar(10) NULL, RowIndex int NOT NULL,
+    TaxPaid varchar(50) NULL, [No] varchar(50) NULL, Amount decimal(18,2) NULL, [Date] datetime NULL
+)
+GO
+-- @QryType 1: the rows of form @SrNo, then whether its tax comes from ETLA-03; 11: the form's tax payable (AmountPay), the
+-- tax paid (Amount) and the balance (BalAmount); 2: adds the row at @RowIndex; 3: changes it; 4: deletes it.
+CREATE PROCEDURE usp_rvt_ETLA05Detail @QryType int, @ClientId varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @AssYear varchar(10) = NULL, @Taxpaid varchar(50) = NULL, @No varchar(50) = NULL, @Amount decimal(18,2) = NULL, @Date datetime = NULL,
+    @RowIndex int = NULL AS
+IF @QryType = 1
+BEGIN
+    SELECT * FROM tbl_rvt_ETLA05Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex
+    SELECT ISNULL((SELECT ETLA03Import FROM tbl_rvt_ETLA05 WHERE ClientId = @ClientId AND SrNo = @SrNo), 0) AS ETLA03Import
+END
+ELSE IF @QryType = 11
+    SELECT p.AmountPay, p.Amount, p.AmountPay - p.Amount AS BalAmount FROM (
+        SELECT ISNULL((SELECT TAXFORYear FROM tbl_rvt_ETLA05 WHERE ClientId = @ClientId AND SrNo = @SrNo), 0) AS AmountPay,
+            ISNULL((SELECT SUM(Amount) FROM tbl_rvt_ETLA05Detail WHERE ClientId = @ClientId AND SrNo = @SrNo), 0) AS Amount) p
+ELSE IF @QryType = 2
+    INSERT INTO tbl_rvt_ETLA05Detail (ClientId, SrNo, PartyCode, AssYear, RowIndex, TaxPaid, [No], Amount, [Date])
+    VALUES (@ClientId, @SrNo, @PartyCode, @AssYear, @RowIndex, @Taxpaid, @No, @Amount, @Date)
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_ETLA05Detail SET TaxPaid = @Taxpaid, [No] = @No, Amount = @Amount, [Date] = @Date
+    WHERE ClientId = @ClientId AND SrNo = @SrNo AND RowIndex = @RowIndex
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_ETLA05Detail WHERE ClientId = @ClientId AND SrNo = @SrNo AND RowIndex = @RowIndex
+GO
+-- Form ETLA-01, the application for entry-tax registration (ITForms_Rvat_ETLA01, ~/ITForms/RVAT/ETLA01.aspx, and
+-- CyleTec_RVAT_RegistrationForms_FrmRvatETLA01, FrmRvatETLA01.aspx): one row per party and form number; the addresses the ids
+-- of the party's (pmadd); ChkPrecedingYearAmount the page's two boxes as "True~False".
+CREATE TABLE tbl_rvt_MastETLA01 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, Addressid1 varchar(10) NULL, Addressid2 varchar(10) NULL, Addressid3 varchar(10) NULL, Addressid4 varchar(10) NULL,
+    manager varchar(200) NULL, person varchar(200) NULL, [To] varchar(200) NULL, I varchar(200) NULL, sonof varchar(200) NULL,
+    Applicant varchar(200) NULL, TradeName varchar(200) NULL, applicantaddress varchar(500) NULL, managername varchar(200) NULL,
+    manageraddress varchar(500) NULL, personsign varchar(200) NULL, personstatus varchar(100) NULL, personaddress varchar(500) NULL,
+    principalplacename varchar(200) NULL, commencementdate datetime NULL, language varchar(100) NULL, applicanttype varchar(100) NULL,
+    applicantdescription varchar(500) NULL, businesstype varchar(200) NULL, Precedingyearamount varchar(50) NULL,
+    ChkPrecedingYearAmount varchar(20) NULL, uptoyearamount varchar(50) NULL, Registrationamount decimal(18,2) NULL,
+    registrationreceiptno varchar(50) NULL, registrationchallanno varchar(50) NULL, registrationdate datetime NULL,
+    certificateamount decimal(18,2) NULL, certificatereceiptno varchar(50) NULL, certificatechallanno varchar(50) NULL,
+    certficatedate datetime NULL, decli varchar(200) NULL, place varchar(100) NULL, name varchar(200) NULL, address varchar(500) NULL,
+    status varchar(100) NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the pages save without a @QryType)
+-- saves it, a new number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_MastETLA01 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @Addressid1 varchar(10) = NULL,
+    @Addressid2 varchar(10) = NULL, @Addressid3 varchar(10) = NULL, @Addressid4 varchar(10) = NULL, @manager varchar(200) = NULL,
+    @person varchar(200) = NULL, @To varchar(200) = NULL, @I varchar(200) = NULL, @sonof varchar(200) = NULL, @Applicant varchar(200) = NULL,
+    @TradeName varchar(200) = NULL, @applicantaddress varchar(500) = NULL, @managername varchar(200) = NULL,
+    @manageraddress varchar(500) = NULL, @personsign varchar(200) = NULL, @personstatus varchar(100) = NULL,
+    @personaddress varchar(500) = NULL, @principalplacename varchar(200) = NULL, @commencementdate datetime = NULL,
+    @language varchar(100) = NULL, @applicanttype varchar(100) = NULL, @applicantdescription varchar(500) = NULL,
+    @businesstype varchar(200) = NULL, @Precedingyearamount varchar(50) = NULL, @ChkPrecedingYearAmount varchar(20) = NULL,
+    @uptoyearamount varchar(50) = NULL, @Registrationamount decimal(18,2) = NULL, @registrationreceiptno varchar(50) = NULL,
+    @registrationchallanno varchar(50) = NULL, @registrationdate datetime = NULL, @certificateamount decimal(18,2) = NULL,
+    @certificatereceiptno varchar(50) = NULL, @certificatechallanno varchar(50) = NULL, @certficatedate datetime = NULL,
+    @decli varchar(200) = NULL, @place varchar(100) = NULL, @name varchar(200) = NULL, @address varchar(500) = NULL,
+    @status varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_MastETLA01 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_MastETLA01 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        Addressid1 = @Addressid1, Addressid2 = @Addressid2, Addressid3 = @Addressid3, Addressid4 = @Addressid4, manager = @manager,
+        person = @person, [To] = @To, I = @I, sonof = @sonof, Applicant = @Applicant, TradeName = @TradeName,
+        applicantaddress = @applicantaddress, managername = @managername, manageraddress = @manageraddress, personsign = @personsign,
+        personstatus = @personstatus, personaddress = @personaddress, principalplacename = @principalplacename,
+        commencementdate = @commencementdate, language = @language, applicanttype = @applicanttype,
+        applicantdescription = @applicantdescription, businesstype = @businesstype, Precedingyearamount = @Precedingyearamount,
+        ChkPrecedingYearAmount = @ChkPrecedingYearAmount, uptoyearamount = @uptoyearamount, Registrationamount = @Registrationamount,
+        registrationreceiptno = @registrationreceiptno, registrationchallanno = @registrationchallanno, registrationdate = @registrationdate,
+        certificateamount = @certificateamount, certificatereceiptno = @certificatereceiptno, certificatechallanno = @certificatechallanno,
+        certficatedate = @certficatedate, decli = @decli, place = @place, name = @name, address = @address, status = @status
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- ETLA-01's persons having interest in the business (grid ETLA01_Signatory of ~/ITForms/RVAT/FormVATETLA01_Signatory.aspx,
+-- saved a row at a time through FormVATETLA01_Signatory_save.aspx): seven key columns, then the grid's own.
+CREATE TABLE tbl_rvt_MastETLA01_Signatory (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Name_Authorize varchar(200) NULL, FName varchar(200) NULL, Permanent_Add varchar(500) NULL, Age varchar(10) NULL,
+    Extent_Interest varchar(100) NULL, WitName varchar(200) NULL, WitAddress varchar(500) NULL
+)
+GO
+-- @QryType 1: the rows of the form's entry (@MasterId); 11: those of form @SrNO (the preview); 2: adds a row (answers its
+-- id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_rvt_MastETLA01_Signatory @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @RowIndex int = NULL, @RowId int = NULL, @Name_Authorize varchar(200) = NULL, @FName varchar(200) = NULL,
+    @Age varchar(10) = NULL, @Extent_Interest varchar(100) = NULL, @Permanent_Add varchar(500) = NULL, @WitName varchar(200) = NULL,
+    @WitAddress varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastETLA01_Signatory WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_MastETLA01_Signatory WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_MastETLA01_Signatory (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Permanent_Add,
+        Age, Extent_Interest, WitName, WitAddress)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, 'ETLA01_Signatory', @RowIndex, @Name_Authorize, @FName, @Permanent_Add, @Age,
+        @Extent_Interest, @WitName, @WitAddress)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_MastETLA01_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
+        Extent_Interest = @Extent_Interest, Permanent_Add = @Permanent_Add, WitName = @WitName, WitAddress = @WitAddress WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_MastETLA01_Signatory WHERE RowId = @RowId
+GO
