@@ -137,5 +137,23 @@ namespace Tests.Part034Vat
             Assert.Contains("CH-31", rtf);
             Assert.Contains("SUNIL GUPTA", rtf);
         }
+
+        [Fact]
+        public void FormWt1OnlineSavesAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_wt1_online WHERE ClientId = 'V034'");
+            string page = Open("FormWT1online", 0);
+            Assert.Contains("/itforms/rvat/formwt1online.aspx", Current.ToLower());
+
+            Post(Current, page, "Button2", "Button2", "t1", "PWD BIKANER", "t4", "18 MONTHS", "t5", "950000", "TxtChallanNo", "CH-1207");
+            Assert.Contains("/itforms/default.aspx", Current.ToLower());
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_wt1_online WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
+
+            page = Open("FormWT1online", 1);
+            Assert.Contains("value=\"PWD BIKANER\"", page);
+            Assert.Contains("value=\"18 MONTHS\"", page);
+            Assert.Contains("value=\"950000\"", page);
+            Assert.Contains("value=\"CH-1207\"", page);
+        }
     }
 }

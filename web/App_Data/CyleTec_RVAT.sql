@@ -905,3 +905,48 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_MastETLA01_Signatory WHERE RowId = @RowId
 GO
+-- Form VAT WT-01 (online), the works contractor's application for exemption fee from 01-Oct-2013 (ITForms_Rvat_FormWT1online,
+-- ~/ITForms/RVAT/FormWT1online.aspx): one row per party and form number; the proofs the names of the files sent with it.
+CREATE TABLE tbl_rvt_wt1_online (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    AddressId varchar(10) NULL, DealerName varchar(200) NULL, Status varchar(100) NULL, periodFrom datetime NULL, periodTo datetime NULL,
+    WOdt datetime NULL, NameAW varchar(200) NULL, AddAW varchar(500) NULL, descCont varchar(20) NULL, dtAW datetime NULL,
+    Period_Contract varchar(100) NULL, Tot_value decimal(18,2) NULL, Place_Execution varchar(200) NULL, Rate varchar(50) NULL,
+    Exemption_fee decimal(18,2) NULL, LateFee decimal(18,2) NULL, ChallanNo varchar(50) NULL, dtChallan datetime NULL,
+    BankName varchar(200) NULL, Treasury varchar(200) NULL, isSubmitP int NOT NULL DEFAULT 0, Proof1 varchar(200) NULL,
+    Proof2 varchar(200) NULL, Proof3 varchar(200) NULL, Proof4 varchar(200) NULL, IsManualProof bit NOT NULL DEFAULT 0,
+    workO varchar(200) NULL, payMode varchar(50) NULL, WOC varchar(200) NULL, optwc varchar(20) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the page saves without a @QryType)
+-- saves it, a new number, the next of the party's, when @Srno is 0.
+CREATE PROCEDURE usp_rvt_wt1_online @QryType int = 2, @ClientId varchar(20), @UserId varchar(20) = NULL, @Srno int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @AddressId varchar(10) = NULL, @DealerName varchar(200) = NULL,
+    @Status varchar(100) = NULL, @periodFrom datetime = NULL, @periodTo datetime = NULL, @WOdt datetime = NULL, @NameAW varchar(200) = NULL,
+    @AddAW varchar(500) = NULL, @descCont varchar(20) = NULL, @dtAW datetime = NULL, @Period_Contract varchar(100) = NULL,
+    @Tot_value decimal(18,2) = NULL, @Place_Execution varchar(200) = NULL, @Rate varchar(50) = NULL, @Exemption_fee decimal(18,2) = NULL,
+    @LateFee decimal(18,2) = NULL, @ChallanNo varchar(50) = NULL, @dtChallan datetime = NULL, @BankName varchar(200) = NULL,
+    @Treasury varchar(200) = NULL, @isSubmitP int = 0, @Proof1 varchar(200) = NULL, @Proof2 varchar(200) = NULL,
+    @Proof3 varchar(200) = NULL, @Proof4 varchar(200) = NULL, @IsManualProof bit = 0, @workO varchar(200) = NULL,
+    @payMode varchar(50) = NULL, @WOC varchar(200) = NULL, @optwc varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId AND SrNo = @Srno
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @Srno = 0
+        SELECT @Srno = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId AND SrNo = @Srno)
+        INSERT INTO tbl_rvt_wt1_online (ClientId, SrNo) VALUES (@ClientId, @Srno)
+    UPDATE tbl_rvt_wt1_online SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, AddressId = @AddressId,
+        DealerName = @DealerName, Status = @Status, periodFrom = @periodFrom, periodTo = @periodTo, WOdt = @WOdt, NameAW = @NameAW,
+        AddAW = @AddAW, descCont = @descCont, dtAW = @dtAW, Period_Contract = @Period_Contract, Tot_value = @Tot_value,
+        Place_Execution = @Place_Execution, Rate = @Rate, Exemption_fee = @Exemption_fee, LateFee = @LateFee, ChallanNo = @ChallanNo,
+        dtChallan = @dtChallan, BankName = @BankName, Treasury = @Treasury, isSubmitP = ISNULL(@isSubmitP, 0), Proof1 = @Proof1,
+        Proof2 = @Proof2, Proof3 = @Proof3, Proof4 = @Proof4, IsManualProof = ISNULL(@IsManualProof, 0), workO = @workO,
+        payMode = @payMode, WOC = @WOC, optwc = @optwc
+    WHERE ClientId = @ClientId AND SrNo = @Srno
+END
+GO
