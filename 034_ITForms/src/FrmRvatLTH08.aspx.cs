@@ -626,6 +626,6 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatLTH01 : System.Web.UI
     {
         // The data is saved before the redirect; Response.Redirect ends the request.
         SaveData();
-        Response.Redirect("Default.aspx?softNo=6");
+        Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }
 }

@@ -155,5 +155,24 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"950000\"", page);
             Assert.Contains("value=\"CH-1207\"", page);
         }
+
+        // Form LTH-01 keeps its rows in the main database.
+        [Fact]
+        public void FormLth01SavesAndOpensWithTheSavedValues()
+        {
+            Run("CalriMex", "DELETE FROM tbl_rvt_MastLTH01 WHERE CLIENTID = 'V034'");
+            string page = Open("FrmRvatLTH01", 0);
+            Assert.Contains("/itforms/rvat/frmrvatlth01.aspx", Current.ToLower());
+
+            Post(Current, page, "Button1", "Button1", "TxtTo", "LUXURY TAX OFFICER, JAIPUR", "TxtFirmName", "SUNRISE HOTEL", "TxtDtIssueDate", "05-Apr-2012", "TxtRCNO", "LT-118");
+            Assert.Contains("/itforms/default.aspx", Current.ToLower());
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CalriMex", "SELECT SrNo FROM tbl_rvt_MastLTH01 WHERE CLIENTID = 'V034' AND PartyCode = 'V034'")));
+
+            page = Open("FrmRvatLTH01", 1);
+            Assert.Contains("value=\"LUXURY TAX OFFICER, JAIPUR\"", page);
+            Assert.Contains("value=\"SUNRISE HOTEL\"", page);
+            Assert.Contains("value=\"05-Apr-2012\"", page);
+            Assert.Contains("value=\"LT-118\"", page);
+        }
     }
 }

@@ -6164,3 +6164,69 @@ WHERE p.codeno NOT LIKE 'ZZXX%'
     AND (@rtptp <> 6 OR p.GRPNO = @grpno)
 ORDER BY ISNULL(p.GRPNO, ''), p.codeno
 GO
+-- Rajasthan Form LTH-01, the luxury tax registration (CyleTec_RVAT_RegistrationForms_FrmRvatLTH01, ~/ITForms/RVAT/FrmRvatLTH01.aspx,
+-- on the main database): one row per party and form number (its entry first: the page reads it as the grids' master); the
+-- choices are the indexes of the page's lists, -1 when none is picked.
+CREATE TABLE tbl_rvt_MastLTH01 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CLIENTID varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, AssYear varchar(10) NULL,
+    TxtTo varchar(200) NULL, AuthSign varchar(200) NULL, BussNameAndStatus varchar(200) NULL, BussName varchar(200) NULL,
+    FirmName varchar(200) NULL, LuxuryTaxOfficer varchar(200) NULL, IWeName varchar(200) NULL, DtIssueDate datetime NULL,
+    DtBussDate datetime NULL, DtBussFrom datetime NULL, DtBussTo datetime NULL, DtCBussFrom datetime NULL, DtCBussTo datetime NULL,
+    DtCEffect datetime NULL, Name5D varchar(200) NULL, Dt5DEffect datetime NULL, Dt6Start datetime NULL, Dt6End datetime NULL,
+    Iwe7 varchar(200) NULL, Place1 varchar(100) NULL, DtDated1 datetime NULL, Status1 varchar(100) NULL, Place2 varchar(100) NULL,
+    DtDated2 datetime NULL, Status2 varchar(100) NULL, Place3 varchar(100) NULL, DtDated3 datetime NULL, Status3 varchar(100) NULL,
+    DtDated4 datetime NULL, TxtAt varchar(100) NULL, MS varchar(200) NULL, LthForm varchar(50) NULL, TxtSrNo varchar(50) NULL,
+    DateNo varchar(50) NULL, DtOnWhichCalled datetime NULL, PlaceOnWhichCalled varchar(100) NULL, Officer varchar(200) NULL,
+    OptOnlyPrinc int NOT NULL DEFAULT -1, OptMeThe int NOT NULL DEFAULT -1, OptFirmType int NOT NULL DEFAULT -1,
+    Opt3IWe int NOT NULL DEFAULT -1, Opt3AmAre int NOT NULL DEFAULT -1, OptFinAc int NOT NULL DEFAULT -1, OptPlace int NOT NULL DEFAULT -1,
+    Opt7IWe int NOT NULL DEFAULT -1, Point5II varchar(500) NULL, OptPrtEntire int NOT NULL DEFAULT -1, Point10 varchar(500) NULL,
+    Point11 varchar(500) NULL, Dt5bFrom datetime NULL, RCNO varchar(50) NULL, Filed bit NULL
+)
+GO
+-- LTH-01's grids (GrdPoint2, GrdPoint7, GrdPoint10, by GRIDNAMENO): the rows the page writes, their cells Data1-Data5.
+CREATE TABLE tbl_rvt_MastLTH01Detail (
+    MasterId int NOT NULL, CLIENTID varchar(20) NULL, UserId varchar(20) NULL, SRNO int NULL, ID int NULL, GRIDNAMENO varchar(50) NULL,
+    Data1 varchar(200) NULL, Data2 varchar(200) NULL, Data3 varchar(200) NULL, Data4 varchar(200) NULL, Data5 varchar(200) NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the page saves without a @QryType) saves it, a new number, the next of the party's, when
+-- @SRNO is 0.
+CREATE PROCEDURE usp_rvt_MastLTH01 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @TxtTo varchar(200) = NULL, @AuthSign varchar(200) = NULL,
+    @BussNameAndStatus varchar(200) = NULL, @BussName varchar(200) = NULL, @FirmName varchar(200) = NULL,
+    @LuxuryTaxOfficer varchar(200) = NULL, @IWeName varchar(200) = NULL, @DtIssueDate datetime = NULL, @DtBussDate datetime = NULL,
+    @DtBussFrom datetime = NULL, @DtBussTo datetime = NULL, @DtCBussFrom datetime = NULL, @DtCBussTo datetime = NULL,
+    @DtCEffect datetime = NULL, @Name5D varchar(200) = NULL, @Dt5DEffect datetime = NULL, @Dt6Start datetime = NULL,
+    @Dt6End datetime = NULL, @Iwe7 varchar(200) = NULL, @Place1 varchar(100) = NULL, @DtDated1 datetime = NULL,
+    @Status1 varchar(100) = NULL, @Place2 varchar(100) = NULL, @DtDated2 datetime = NULL, @Status2 varchar(100) = NULL,
+    @Place3 varchar(100) = NULL, @DtDated3 datetime = NULL, @Status3 varchar(100) = NULL, @DtDated4 datetime = NULL,
+    @TxtAt varchar(100) = NULL, @MS varchar(200) = NULL, @LthForm varchar(50) = NULL, @TxtSrNo varchar(50) = NULL,
+    @DateNo varchar(50) = NULL, @DtOnWhichCalled datetime = NULL, @PlaceOnWhichCalled varchar(100) = NULL, @Officer varchar(200) = NULL,
+    @OptOnlyPrinc varchar(10) = NULL, @OptMeThe varchar(10) = NULL, @OptFirmType varchar(10) = NULL, @Opt3IWe varchar(10) = NULL,
+    @Opt3AmAre varchar(10) = NULL, @OptFinAc varchar(10) = NULL, @OptPlace varchar(10) = NULL, @Opt7IWe varchar(10) = NULL,
+    @Point5II varchar(500) = NULL, @OptPrtEntire varchar(10) = NULL, @Point10 varchar(500) = NULL, @Point11 varchar(500) = NULL,
+    @Dt5bFrom datetime = NULL, @RCNO varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastLTH01 WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastLTH01 WHERE CLIENTID = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_MastLTH01 WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_MastLTH01 (CLIENTID, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_MastLTH01 SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, TxtTo = @TxtTo, AuthSign = @AuthSign,
+        BussNameAndStatus = @BussNameAndStatus, BussName = @BussName, FirmName = @FirmName, LuxuryTaxOfficer = @LuxuryTaxOfficer,
+        IWeName = @IWeName, DtIssueDate = @DtIssueDate, DtBussDate = @DtBussDate, DtBussFrom = @DtBussFrom, DtBussTo = @DtBussTo,
+        DtCBussFrom = @DtCBussFrom, DtCBussTo = @DtCBussTo, DtCEffect = @DtCEffect, Name5D = @Name5D, Dt5DEffect = @Dt5DEffect,
+        Dt6Start = @Dt6Start, Dt6End = @Dt6End, Iwe7 = @Iwe7, Place1 = @Place1, DtDated1 = @DtDated1, Status1 = @Status1, Place2 = @Place2,
+        DtDated2 = @DtDated2, Status2 = @Status2, Place3 = @Place3, DtDated3 = @DtDated3, Status3 = @Status3, DtDated4 = @DtDated4,
+        TxtAt = @TxtAt, MS = @MS, LthForm = @LthForm, TxtSrNo = @TxtSrNo, DateNo = @DateNo, DtOnWhichCalled = @DtOnWhichCalled,
+        PlaceOnWhichCalled = @PlaceOnWhichCalled, Officer = @Officer, OptOnlyPrinc = ISNULL(NULLIF(@OptOnlyPrinc, ''), -1),
+        OptMeThe = ISNULL(NULLIF(@OptMeThe, ''), -1), OptFirmType = ISNULL(NULLIF(@OptFirmType, ''), -1),
+        Opt3IWe = ISNULL(NULLIF(@Opt3IWe, ''), -1), Opt3AmAre = ISNULL(NULLIF(@Opt3AmAre, ''), -1), OptFinAc = ISNULL(NULLIF(@OptFinAc, ''), -1),
+        OptPlace = ISNULL(NULLIF(@OptPlace, ''), -1), Opt7IWe = ISNULL(NULLIF(@Opt7IWe, ''), -1), Point5II = @Point5II,
+        OptPrtEntire = ISNULL(NULLIF(@OptPrtEntire, ''), -1), Point10 = @Point10, Point11 = @Point11, Dt5bFrom = @Dt5bFrom, RCNO = @RCNO
+    WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
+END
+GO
