@@ -21,7 +21,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
     string sUserId = "198";
     String PartyCode = "";
     CalriMex.CommFunctions.frontEndFunctions frn = new CalriMex.CommFunctions.frontEndFunctions();
-    CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);    
+    CalriMex.CommFunctions.dataConnSQL dcn;    
     int SrNo = 1;
     DataSet dst; 
     #region "Page Load"
@@ -35,6 +35,8 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
         // value needs at least four characters for Substring(0, 4).
         sCodeNo = ((String)Session["ClientId"].ToString());
         AssYear = ((String)Session["ITAssYear"].ToString()).Substring(0, 4);
+        // The form's rows are in the Rajasthan VAT database of the year, where ETLA01.aspx and the preview read them.
+        dcn = new CalriMex.CommFunctions.dataConnSQL(61, Convert.ToInt32(AssYear));
         PartyCode = ((String)Session["ItPartyCode"].ToString());
         //***************************************
         SrNo = Convert.ToInt32(Session["EditSrNo"]);
@@ -686,7 +688,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
     {
         SaveData();
         // Leaves only after SaveData returns, so the saves run before the redirect.
-        Response.Redirect("Default.aspx?softNo=6");
+        Response.Redirect("~/ITForms/Default.aspx?softNo=6");
     }        
     #endregion
 }

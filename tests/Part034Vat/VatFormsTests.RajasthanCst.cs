@@ -174,5 +174,22 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"05-Apr-2012\"", page);
             Assert.Contains("value=\"LT-118\"", page);
         }
+
+        // FrmRvatETLA01, the other ETLA-01 page: saves on Exit where ETLA01.aspx and the preview read the form.
+        [Fact]
+        public void FrmRvatEtla01SavesAndOpensWithTheSavedValues()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastETLA01 WHERE ClientId = 'V034'");
+            string page = Open("FrmRvatETLA01", 0);
+            Assert.Contains("/itforms/rvat/frmrvatetla01.aspx", Current.ToLower());
+
+            Post(Current, page, "Button1", "Button1", "TxtTo", "ASSISTANT COMMISSIONER, KOTA", "TxtTradeName", "SUNRISE TRADERS", "TxtRegistrationChallanno", "CH-88");
+            Assert.Contains("/itforms/default.aspx", Current.ToLower());
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_MastETLA01 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
+
+            page = Open("FrmRvatETLA01", 1);
+            Assert.Contains("value=\"ASSISTANT COMMISSIONER, KOTA\"", page);
+            Assert.Contains("value=\"CH-88\"", page);
+        }
     }
 }

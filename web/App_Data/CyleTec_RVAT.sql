@@ -872,6 +872,12 @@ BEGIN
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
 END
 GO
+-- FrmRvatETLA01's grids (GrdPoint2, GrdPoint7, GrdPoint10, by GridName): the rows the page writes, their cells Data1-Data5.
+CREATE TABLE tbl_rvt_MastETLA01Detail (
+    MasterId int NOT NULL, CLIENTID varchar(20) NULL, UserId varchar(20) NULL, SRNO int NULL, Row_no int NULL, GridName varchar(50) NULL,
+    Data1 varchar(200) NULL, Data2 varchar(200) NULL, Data3 varchar(200) NULL, Data4 varchar(200) NULL, Data5 varchar(200) NULL
+)
+GO
 -- ETLA-01's persons having interest in the business (grid ETLA01_Signatory of ~/ITForms/RVAT/FormVATETLA01_Signatory.aspx,
 -- saved a row at a time through FormVATETLA01_Signatory_save.aspx): seven key columns, then the grid's own.
 CREATE TABLE tbl_rvt_MastETLA01_Signatory (
