@@ -77,15 +77,23 @@ namespace Tests.Part034Vat
             Assert.Contains("C-5120", rtf);
         }
 
-        // WT-01 (Wt01.aspx) fills the notification date of 2012 day first ("26/03/2012") and saves it whatever the server's culture.
+        // WT-01 (Wt01.aspx) fills the notification date of 2012 day first ("26/03/2012") and saves it whatever the server's culture;
+        // its grid page goes back to it, on the grid's tab.
         [Fact]
-        public void FormWt01SavesTheNotificationDateItFillsIn()
+        public void FormWt01SavesTheNotificationDateItFillsInAndItsGridGoesBackToIt()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_W1 WHERE ClientId = 'V034'");
             string page = Open("Wt01", 0);
             Assert.Contains("value=\"26/03/2012\"", page);
             Post(Current, page, "Button1", "Button1", "txtCircle", "WARD 1, BIKANER");
             Assert.Equal(new DateTime(2012, 3, 26), Convert.ToDateTime(Scalar("CyleTec_RVAT", "SELECT NotiFyDate FROM tbl_rvt_W1 WHERE ClientId = 'V034'")));
+
+            page = Open("Wt01", 1);
+            string grid = Post(Current, page, "Button4", "Button4", "txtCircle", "WARD 1, BIKANER");
+            Assert.Contains("/itforms/rvat/formvatwt1_grid1.aspx", Current.ToLower());
+            page = Post(Current, grid, "Button2", "Button2");
+            Assert.EndsWith("/itforms/rvat/wt01.aspx?tab=2", Current.ToLower());
+            Assert.Contains("value=\"WARD 1, BIKANER\"", page);
         }
 
         // Form ETLA-05: saved on its way to the tax paid grid (ETLA05TaxPaidDetail.aspx), whose rows save by their place through
