@@ -2103,5 +2103,351 @@ BEGIN
         DeclarationStatus = @DeclarationStatus, DeclarationName = @DeclarationName,
         RegistractionInformation = @RegistractionInformation
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+-- Form CST-03, the register of declaration forms (FormVATcst03, ~/ITForms/RVAT/FormVATCST_03.aspx, and its sibling
+-- FormVATcst_03, FormVATcst_03.aspx): the form's entry, made when a new form opens; its rows are the grid's below.
+CREATE TABLE tbl_rvt_CST03 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    AddressId varchar(10) NULL
+)
+GO
+-- @QryType 11: the party's entries (the latest last); otherwise (the pages save without a @QryType) saves the form, a new
+-- number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_CST03 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL AS
+IF @QryType = 11
+    SELECT EntryId, SrNo FROM tbl_rvt_CST03 WHERE ClientId = @CLIENTID ORDER BY EntryId
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_CST03 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_CST03 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_CST03 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_CST03 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- CST-03's register rows (grid grid_cst03, saved a row at a time through ~/ITForms/RVAT/FormVATCST_03_save.aspx): seven key
+-- columns, then the grid's own (it shows from the eighth column on).
+CREATE TABLE tbl_rvt_CST03Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Date_receipt datetime NULL, Authority varchar(200) NULL, BookNo varchar(50) NULL, SerialNo varchar(50) NULL, Date_Issue datetime NULL,
+    BookNo1 varchar(50) NULL, SerialNo1 varchar(50) NULL, Name_Seller varchar(200) NULL, Add_Seller varchar(500) NULL,
+    No_Order varchar(50) NULL, Date_Order datetime NULL, Description_Goods varchar(500) NULL, Value_Goods varchar(50) NULL,
+    ChallanNo varchar(50) NULL, No_railway_receipt varchar(50) NULL, Date_railway_receipt datetime NULL, Surrendered varchar(200) NULL,
+    Remarks varchar(500) NULL
+)
+GO
+-- @QryType 1: the rows of the form's entry (@MasterId); 6: those of form @SrNo (the page and the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_Rvat_CST03Detail @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Date_receipt datetime = NULL,
+    @Authority varchar(200) = NULL, @BookNo varchar(50) = NULL, @SerialNo varchar(50) = NULL, @Date_Issue datetime = NULL,
+    @BookNo1 varchar(50) = NULL, @SerialNo1 varchar(50) = NULL, @Name_Seller varchar(200) = NULL, @Add_Seller varchar(500) = NULL,
+    @No_Order varchar(50) = NULL, @Date_Order datetime = NULL, @Description_Goods varchar(500) = NULL, @Value_Goods varchar(50) = NULL,
+    @ChallanNo varchar(50) = NULL, @No_railway_receipt varchar(50) = NULL, @Date_railway_receipt datetime = NULL,
+    @Surrendered varchar(200) = NULL, @Remarks varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_CST03Detail WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 6
+    SELECT * FROM tbl_rvt_CST03Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_CST03Detail (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Date_receipt, Authority, BookNo, SerialNo,
+        Date_Issue, BookNo1, SerialNo1, Name_Seller, Add_Seller, No_Order, Date_Order, Description_Goods, Value_Goods, ChallanNo,
+        No_railway_receipt, Date_railway_receipt, Surrendered, Remarks)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @Date_receipt, @Authority, @BookNo, @SerialNo,
+        @Date_Issue, @BookNo1, @SerialNo1, @Name_Seller, @Add_Seller, @No_Order, @Date_Order, @Description_Goods, @Value_Goods, @ChallanNo,
+        @No_railway_receipt, @Date_railway_receipt, @Surrendered, @Remarks)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_CST03Detail SET RowIndex = @RowIndex, Date_receipt = @Date_receipt, Authority = @Authority, BookNo = @BookNo,
+        SerialNo = @SerialNo, Date_Issue = @Date_Issue, BookNo1 = @BookNo1, SerialNo1 = @SerialNo1, Name_Seller = @Name_Seller,
+        Add_Seller = @Add_Seller, No_Order = @No_Order, Date_Order = @Date_Order, Description_Goods = @Description_Goods,
+        Value_Goods = @Value_Goods, ChallanNo = @ChallanNo, No_railway_receipt = @No_railway_receipt,
+        Date_railway_receipt = @Date_railway_receipt, Surrendered = @Surrendered, Remarks = @Remarks
+    WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_CST03Detail WHERE Id = @RowId
+GO
+-- Form CST-9A (ITForms_Rvat_09A, ~/ITForms/RVAT/09A.aspx): one row per party and form number, as CST-09's.
+CREATE TABLE tbl_rvt_CST9A (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, Addressid1 varchar(10) NULL, Circle varchar(200) NULL, OptIwe int NULL, OptIwe1 int NULL, Stylebusiness varchar(200) NULL,
+    DealerName varchar(200) NULL, vrn varchar(20) NULL, vrnWith varchar(20) NULL, GIRno varchar(50) NULL, Optmyour int NULL,
+    OptIwe2 int NULL, DealerName1 varchar(200) NULL, Optmeous int NULL, OptIwe3 int NULL, OptIwe4 int NULL, BearingNo varchar(50) NULL,
+    Rs decimal(18,2) NULL, OptIwe5 int NULL, Optmyour1 int NULL, Optmyour3 int NULL, SignatureStatus int NULL, SigningName varchar(200) NULL,
+    Received varchar(100) NULL, FormNo varchar(50) NULL, BooksTo varchar(50) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its number); otherwise (the page saves without a @QryType) saves it, a
+-- new number, the next of the party's, when @SrNo is 0.
+CREATE PROCEDURE usp_rvt_CST9A @QryType int = 2, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @Addressid1 varchar(10) = NULL, @Circle varchar(200) = NULL, @OptIwe int = NULL,
+    @OptIwe1 int = NULL, @Stylebusiness varchar(200) = NULL, @DealerName varchar(200) = NULL, @vrn varchar(20) = NULL,
+    @vrnWith varchar(20) = NULL, @GIRno varchar(50) = NULL, @Optmyour int = NULL, @OptIwe2 int = NULL, @DealerName1 varchar(200) = NULL,
+    @Optmeous int = NULL, @OptIwe3 int = NULL, @OptIwe4 int = NULL, @BearingNo varchar(50) = NULL, @Rs decimal(18,2) = NULL,
+    @OptIwe5 int = NULL, @Optmyour1 int = NULL, @Optmyour3 int = NULL, @SignatureStatus int = NULL, @Received varchar(100) = NULL,
+    @FormNo varchar(50) = NULL, @BooksTo varchar(50) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_CST9A WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 11
+    SELECT TOP 1 SrNo FROM tbl_rvt_CST9A WHERE ClientId = @ClientId ORDER BY SrNo DESC
+ELSE
+BEGIN
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_CST9A WHERE ClientId = @ClientId
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_CST9A WHERE ClientId = @ClientId AND SrNo = @SrNo)
+        INSERT INTO tbl_rvt_CST9A (ClientId, SrNo) VALUES (@ClientId, @SrNo)
+    UPDATE tbl_rvt_CST9A SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, Addressid1 = @Addressid1,
+        Circle = @Circle, OptIwe = @OptIwe, OptIwe1 = @OptIwe1, Stylebusiness = @Stylebusiness, DealerName = @DealerName, vrn = @vrn,
+        vrnWith = @vrnWith, GIRno = @GIRno, Optmyour = @Optmyour, OptIwe2 = @OptIwe2, DealerName1 = @DealerName1, Optmeous = @Optmeous,
+        OptIwe3 = @OptIwe3, OptIwe4 = @OptIwe4, BearingNo = @BearingNo, Rs = @Rs, OptIwe5 = @OptIwe5, Optmyour1 = @Optmyour1,
+        Optmyour3 = @Optmyour3, SignatureStatus = @SignatureStatus, Received = @Received, FormNo = @FormNo, BooksTo = @BooksTo
+    WHERE ClientId = @ClientId AND SrNo = @SrNo
+END
+GO
+-- Form CST-14, the appeal (ITForm_CST14, ~/ITForms/RVAT/ITForm_CST14.aspx, and ITForm_CST_14, 14.aspx): one row per party
+-- and form number; the address the id of the party's (pmadd).
+CREATE TABLE tbl_rvt_CST14 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, AppelNo varchar(50) NULL, AppealOf datetime NULL, Name_Appealant varchar(200) NULL, Athority varchar(200) NULL,
+    Date_Order datetime NULL, Date_Service datetime NULL, Amount_Security decimal(18,2) NULL, Date_Amount datetime NULL,
+    Ground varchar(2000) NULL, Veri_Name varchar(200) NULL, Date1 datetime NULL, Name1 varchar(200) NULL
+)
+GO
+-- @QryType 1: the form; otherwise (the pages save without a @QryType) saves it, a new number, the next of the party's,
+-- when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_CST14 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0, @AssYear varchar(10) = NULL,
+    @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @AppelNo varchar(50) = NULL, @AppealOf datetime = NULL,
+    @Name_Appealant varchar(200) = NULL, @Athority varchar(200) = NULL, @Date_Order datetime = NULL, @Date_Service datetime = NULL,
+    @Amount_Security decimal(18,2) = NULL, @Date_Amount datetime = NULL, @Ground varchar(2000) = NULL, @Veri_Name varchar(200) = NULL,
+    @Date1 datetime = NULL, @Name1 varchar(200) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_CST14 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_CST14 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_CST14 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_CST14 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_CST14 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, AppelNo = @AppelNo,
+        AppealOf = @AppealOf, Name_Appealant = @Name_Appealant, Athority = @Athority, Date_Order = @Date_Order, Date_Service = @Date_Service,
+        Amount_Security = @Amount_Security, Date_Amount = @Date_Amount, Ground = @Ground, Veri_Name = @Veri_Name, Date1 = @Date1, Name1 = @Name1
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- Form ETLA-05, the return of entry tax (ITForms_Form_ETLA_5, ~/ITForms/RVAT/Form_ETLA_5.aspx): one row per party and form
+-- number (the page keeps the party's code in ClientId); Amount the balance, TAXFORYear the tax payable, BALANCEDUE the due.
+CREATE TABLE tbl_rvt_ETLA05 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, AssYear varchar(10) NULL,
+    Addressid varchar(10) NULL, Amount decimal(18,2) NULL, ReturnFrom datetime NULL, ReturnTo datetime NULL, RegCertNo varchar(50) NULL,
+    DealerName varchar(200) NULL, BUSINESSSTYLE varchar(100) NULL, STATUS varchar(50) NULL, TAXFORYear decimal(18,2) NULL,
+    BALANCEDUE decimal(18,2) NULL, DeclareName varchar(200) NULL, DeclareFrom datetime NULL, DeclareTo datetime NULL, Place varchar(100) NULL,
+    [Date] datetime NULL, SignatoryName varchar(200) NULL, ETLA03Import bit NOT NULL DEFAULT 0
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its number); otherwise (the page saves without a @QryType) saves it, a
+-- new number, the next of the party's, when @SRNO is 0, and answers its number.
+CREATE PROCEDURE usp_rvt_ETLA05 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @Addressid varchar(10) = NULL, @Amount decimal(18,2) = NULL,
+    @ReturnFrom datetime = NULL, @ReturnTo datetime = NULL, @RegCertNo varchar(50) = NULL, @DealerName varchar(200) = NULL,
+    @BUSINESSSTYLE varchar(100) = NULL, @STATUS varchar(50) = NULL, @TAXFORYear decimal(18,2) = NULL, @BALANCEDUE decimal(18,2) = NULL,
+    @DeclareName varchar(200) = NULL, @DeclareFrom datetime = NULL, @DeclareTo datetime = NULL, @Place varchar(100) = NULL,
+    @Date datetime = NULL, @SignatoryName varchar(200) = NULL, @ETLA03Import bit = 0 AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 SrNo FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID ORDER BY SrNo DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_ETLA05 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_ETLA05 SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, Addressid = @Addressid, Amount = @Amount,
+        ReturnFrom = @ReturnFrom, ReturnTo = @ReturnTo, RegCertNo = @RegCertNo, DealerName = @DealerName, BUSINESSSTYLE = @BUSINESSSTYLE,
+        STATUS = @STATUS, TAXFORYear = @TAXFORYear, BALANCEDUE = @BALANCEDUE, DeclareName = @DeclareName, DeclareFrom = @DeclareFrom,
+        DeclareTo = @DeclareTo, Place = @Place, [Date] = @Date, SignatoryName = @SignatoryName, ETLA03Import = @ETLA03Import
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    SELECT @SRNO AS SrNo
+END
+GO
+-- ETLA-05's tax paid (grid GridEtla of ~/ITForms/RVAT/TaxPaidDetail.aspx, saved a row at a time by its place in the grid
+-- through ETLA05TaxPaidDetailSave.aspx): six key columns, then the grid's own.
+CREATE TABLE tbl_rvt_ETLA05Detail (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, SrNo int NOT NULL, PartyCode varchar(20) NULL, AssYear varchar(10) NULL, RowIndex int NOT NULL,
+    TaxPaid varchar(50) NULL, [No] varchar(50) NULL, Amount decimal(18,2) NULL, [Date] datetime NULL
+)
+GO
+-- @QryType 1: the rows of form @SrNo, then whether its tax comes from ETLA-03; 11: the form's tax payable (AmountPay), the
+-- tax paid (Amount) and the balance (BalAmount); 2: adds the row at @RowIndex; 3: changes it; 4: deletes it.
+CREATE PROCEDURE usp_rvt_ETLA05Detail @QryType int, @ClientId varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @AssYear varchar(10) = NULL, @Taxpaid varchar(50) = NULL, @No varchar(50) = NULL, @Amount decimal(18,2) = NULL, @Date datetime = NULL,
+    @RowIndex int = NULL AS
+IF @QryType = 1
+BEGIN
+    SELECT * FROM tbl_rvt_ETLA05Detail WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex
+    SELECT ISNULL((SELECT ETLA03Import FROM tbl_rvt_ETLA05 WHERE ClientId = @ClientId AND SrNo = @SrNo), 0) AS ETLA03Import
+END
+ELSE IF @QryType = 11
+    SELECT p.AmountPay, p.Amount, p.AmountPay - p.Amount AS BalAmount FROM (
+        SELECT ISNULL((SELECT TAXFORYear FROM tbl_rvt_ETLA05 WHERE ClientId = @ClientId AND SrNo = @SrNo), 0) AS AmountPay,
+            ISNULL((SELECT SUM(Amount) FROM tbl_rvt_ETLA05Detail WHERE ClientId = @ClientId AND SrNo = @SrNo), 0) AS Amount) p
+ELSE IF @QryType = 2
+    INSERT INTO tbl_rvt_ETLA05Detail (ClientId, SrNo, PartyCode, AssYear, RowIndex, TaxPaid, [No], Amount, [Date])
+    VALUES (@ClientId, @SrNo, @PartyCode, @AssYear, @RowIndex, @Taxpaid, @No, @Amount, @Date)
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_ETLA05Detail SET TaxPaid = @Taxpaid, [No] = @No, Amount = @Amount, [Date] = @Date
+    WHERE ClientId = @ClientId AND SrNo = @SrNo AND RowIndex = @RowIndex
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_ETLA05Detail WHERE ClientId = @ClientId AND SrNo = @SrNo AND RowIndex = @RowIndex
+GO
+-- Form ETLA-01, the application for entry-tax registration (ITForms_Rvat_ETLA01, ~/ITForms/RVAT/ETLA01.aspx, and
+-- CyleTec_RVAT_RegistrationForms_FrmRvatETLA01, FrmRvatETLA01.aspx): one row per party and form number; the addresses the ids
+-- of the party's (pmadd); ChkPrecedingYearAmount the page's two boxes as "True~False".
+CREATE TABLE tbl_rvt_MastETLA01 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    Addressid varchar(10) NULL, Addressid1 varchar(10) NULL, Addressid2 varchar(10) NULL, Addressid3 varchar(10) NULL, Addressid4 varchar(10) NULL,
+    manager varchar(200) NULL, person varchar(200) NULL, [To] varchar(200) NULL, I varchar(200) NULL, sonof varchar(200) NULL,
+    Applicant varchar(200) NULL, TradeName varchar(200) NULL, applicantaddress varchar(500) NULL, managername varchar(200) NULL,
+    manageraddress varchar(500) NULL, personsign varchar(200) NULL, personstatus varchar(100) NULL, personaddress varchar(500) NULL,
+    principalplacename varchar(200) NULL, commencementdate datetime NULL, language varchar(100) NULL, applicanttype varchar(100) NULL,
+    applicantdescription varchar(500) NULL, businesstype varchar(200) NULL, Precedingyearamount varchar(50) NULL,
+    ChkPrecedingYearAmount varchar(20) NULL, uptoyearamount varchar(50) NULL, Registrationamount decimal(18,2) NULL,
+    registrationreceiptno varchar(50) NULL, registrationchallanno varchar(50) NULL, registrationdate datetime NULL,
+    certificateamount decimal(18,2) NULL, certificatereceiptno varchar(50) NULL, certificatechallanno varchar(50) NULL,
+    certficatedate datetime NULL, decli varchar(200) NULL, place varchar(100) NULL, name varchar(200) NULL, address varchar(500) NULL,
+    status varchar(100) NULL, Filed bit NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the pages save without a @QryType)
+-- saves it, a new number, the next of the party's, when @SRNO is 0.
+CREATE PROCEDURE usp_rvt_MastETLA01 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @Addressid varchar(10) = NULL, @Addressid1 varchar(10) = NULL,
+    @Addressid2 varchar(10) = NULL, @Addressid3 varchar(10) = NULL, @Addressid4 varchar(10) = NULL, @manager varchar(200) = NULL,
+    @person varchar(200) = NULL, @To varchar(200) = NULL, @I varchar(200) = NULL, @sonof varchar(200) = NULL, @Applicant varchar(200) = NULL,
+    @TradeName varchar(200) = NULL, @applicantaddress varchar(500) = NULL, @managername varchar(200) = NULL,
+    @manageraddress varchar(500) = NULL, @personsign varchar(200) = NULL, @personstatus varchar(100) = NULL,
+    @personaddress varchar(500) = NULL, @principalplacename varchar(200) = NULL, @commencementdate datetime = NULL,
+    @language varchar(100) = NULL, @applicanttype varchar(100) = NULL, @applicantdescription varchar(500) = NULL,
+    @businesstype varchar(200) = NULL, @Precedingyearamount varchar(50) = NULL, @ChkPrecedingYearAmount varchar(20) = NULL,
+    @uptoyearamount varchar(50) = NULL, @Registrationamount decimal(18,2) = NULL, @registrationreceiptno varchar(50) = NULL,
+    @registrationchallanno varchar(50) = NULL, @registrationdate datetime = NULL, @certificateamount decimal(18,2) = NULL,
+    @certificatereceiptno varchar(50) = NULL, @certificatechallanno varchar(50) = NULL, @certficatedate datetime = NULL,
+    @decli varchar(200) = NULL, @place varchar(100) = NULL, @name varchar(200) = NULL, @address varchar(500) = NULL,
+    @status varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_MastETLA01 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        INSERT INTO tbl_rvt_MastETLA01 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    UPDATE tbl_rvt_MastETLA01 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
+        Addressid1 = @Addressid1, Addressid2 = @Addressid2, Addressid3 = @Addressid3, Addressid4 = @Addressid4, manager = @manager,
+        person = @person, [To] = @To, I = @I, sonof = @sonof, Applicant = @Applicant, TradeName = @TradeName,
+        applicantaddress = @applicantaddress, managername = @managername, manageraddress = @manageraddress, personsign = @personsign,
+        personstatus = @personstatus, personaddress = @personaddress, principalplacename = @principalplacename,
+        commencementdate = @commencementdate, language = @language, applicanttype = @applicanttype,
+        applicantdescription = @applicantdescription, businesstype = @businesstype, Precedingyearamount = @Precedingyearamount,
+        ChkPrecedingYearAmount = @ChkPrecedingYearAmount, uptoyearamount = @uptoyearamount, Registrationamount = @Registrationamount,
+        registrationreceiptno = @registrationreceiptno, registrationchallanno = @registrationchallanno, registrationdate = @registrationdate,
+        certificateamount = @certificateamount, certificatereceiptno = @certificatereceiptno, certificatechallanno = @certificatechallanno,
+        certficatedate = @certficatedate, decli = @decli, place = @place, name = @name, address = @address, status = @status
+    WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+END
+GO
+-- FrmRvatETLA01's grids (GrdPoint2, GrdPoint7, GrdPoint10, by GridName): the rows the page writes, their cells Data1-Data5.
+CREATE TABLE tbl_rvt_MastETLA01Detail (
+    MasterId int NOT NULL, CLIENTID varchar(20) NULL, UserId varchar(20) NULL, SRNO int NULL, Row_no int NULL, GridName varchar(50) NULL,
+    Data1 varchar(200) NULL, Data2 varchar(200) NULL, Data3 varchar(200) NULL, Data4 varchar(200) NULL, Data5 varchar(200) NULL
+)
+GO
+-- ETLA-01's persons having interest in the business (grid ETLA01_Signatory of ~/ITForms/RVAT/FormVATETLA01_Signatory.aspx,
+-- saved a row at a time through FormVATETLA01_Signatory_save.aspx): seven key columns, then the grid's own.
+CREATE TABLE tbl_rvt_MastETLA01_Signatory (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
+    Name_Authorize varchar(200) NULL, FName varchar(200) NULL, Permanent_Add varchar(500) NULL, Age varchar(10) NULL,
+    Extent_Interest varchar(100) NULL, WitName varchar(200) NULL, WitAddress varchar(500) NULL
+)
+GO
+-- @QryType 1: the rows of the form's entry (@MasterId); 11: those of form @SrNO (the preview); 2: adds a row (answers its
+-- id); 3: changes row @RowId; 4: deletes it.
+CREATE PROCEDURE usp_rvt_MastETLA01_Signatory @QryType int, @ClientId varchar(20) = NULL, @UserId varchar(20) = NULL, @SrNo int = NULL,
+    @MasterId int = NULL, @RowIndex int = NULL, @RowId int = NULL, @Name_Authorize varchar(200) = NULL, @FName varchar(200) = NULL,
+    @Age varchar(10) = NULL, @Extent_Interest varchar(100) = NULL, @Permanent_Add varchar(500) = NULL, @WitName varchar(200) = NULL,
+    @WitAddress varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastETLA01_Signatory WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, RowId
+ELSE IF @QryType = 11
+    SELECT * FROM tbl_rvt_MastETLA01_Signatory WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_MastETLA01_Signatory (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Name_Authorize, FName, Permanent_Add,
+        Age, Extent_Interest, WitName, WitAddress)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, 'ETLA01_Signatory', @RowIndex, @Name_Authorize, @FName, @Permanent_Add, @Age,
+        @Extent_Interest, @WitName, @WitAddress)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_MastETLA01_Signatory SET RowIndex = @RowIndex, Name_Authorize = @Name_Authorize, FName = @FName, Age = @Age,
+        Extent_Interest = @Extent_Interest, Permanent_Add = @Permanent_Add, WitName = @WitName, WitAddress = @WitAddress WHERE RowId = @RowId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_MastETLA01_Signatory WHERE RowId = @RowId
+GO
+-- Form VAT WT-01 (online), the works contractor's application for exemption fee from 01-Oct-2013 (ITForms_Rvat_FormWT1online,
+-- ~/ITForms/RVAT/FormWT1online.aspx): one row per party and form number; the proofs the names of the files sent with it.
+CREATE TABLE tbl_rvt_wt1_online (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NOT NULL, AssYear varchar(10) NULL, PartyCode varchar(20) NULL,
+    AddressId varchar(10) NULL, DealerName varchar(200) NULL, Status varchar(100) NULL, periodFrom datetime NULL, periodTo datetime NULL,
+    WOdt datetime NULL, NameAW varchar(200) NULL, AddAW varchar(500) NULL, descCont varchar(20) NULL, dtAW datetime NULL,
+    Period_Contract varchar(100) NULL, Tot_value decimal(18,2) NULL, Place_Execution varchar(200) NULL, Rate varchar(50) NULL,
+    Exemption_fee decimal(18,2) NULL, LateFee decimal(18,2) NULL, ChallanNo varchar(50) NULL, dtChallan datetime NULL,
+    BankName varchar(200) NULL, Treasury varchar(200) NULL, isSubmitP int NOT NULL DEFAULT 0, Proof1 varchar(200) NULL,
+    Proof2 varchar(200) NULL, Proof3 varchar(200) NULL, Proof4 varchar(200) NULL, IsManualProof bit NOT NULL DEFAULT 0,
+    workO varchar(200) NULL, payMode varchar(50) NULL, WOC varchar(200) NULL, optwc varchar(20) NULL
+)
+GO
+-- @QryType 1: the form; 11: the party's latest form (its entry and number); otherwise (the page saves without a @QryType)
+-- saves it, a new number, the next of the party's, when @Srno is 0.
+CREATE PROCEDURE usp_rvt_wt1_online @QryType int = 2, @ClientId varchar(20), @UserId varchar(20) = NULL, @Srno int = 0,
+    @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @AddressId varchar(10) = NULL, @DealerName varchar(200) = NULL,
+    @Status varchar(100) = NULL, @periodFrom datetime = NULL, @periodTo datetime = NULL, @WOdt datetime = NULL, @NameAW varchar(200) = NULL,
+    @AddAW varchar(500) = NULL, @descCont varchar(20) = NULL, @dtAW datetime = NULL, @Period_Contract varchar(100) = NULL,
+    @Tot_value decimal(18,2) = NULL, @Place_Execution varchar(200) = NULL, @Rate varchar(50) = NULL, @Exemption_fee decimal(18,2) = NULL,
+    @LateFee decimal(18,2) = NULL, @ChallanNo varchar(50) = NULL, @dtChallan datetime = NULL, @BankName varchar(200) = NULL,
+    @Treasury varchar(200) = NULL, @isSubmitP int = 0, @Proof1 varchar(200) = NULL, @Proof2 varchar(200) = NULL,
+    @Proof3 varchar(200) = NULL, @Proof4 varchar(200) = NULL, @IsManualProof bit = 0, @workO varchar(200) = NULL,
+    @payMode varchar(50) = NULL, @WOC varchar(200) = NULL, @optwc varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId AND SrNo = @Srno
+ELSE IF @QryType = 11
+    SELECT TOP 1 EntryId, SrNo FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId ORDER BY EntryId DESC
+ELSE
+BEGIN
+    IF @Srno = 0
+        SELECT @Srno = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_wt1_online WHERE ClientId = @ClientId AND SrNo = @Srno)
+        INSERT INTO tbl_rvt_wt1_online (ClientId, SrNo) VALUES (@ClientId, @Srno)
+    UPDATE tbl_rvt_wt1_online SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, AddressId = @AddressId,
+        DealerName = @DealerName, Status = @Status, periodFrom = @periodFrom, periodTo = @periodTo, WOdt = @WOdt, NameAW = @NameAW,
+        AddAW = @AddAW, descCont = @descCont, dtAW = @dtAW, Period_Contract = @Period_Contract, Tot_value = @Tot_value,
+        Place_Execution = @Place_Execution, Rate = @Rate, Exemption_fee = @Exemption_fee, LateFee = @LateFee, ChallanNo = @ChallanNo,
+        dtChallan = @dtChallan, BankName = @BankName, Treasury = @Treasury, isSubmitP = ISNULL(@isSubmitP, 0), Proof1 = @Proof1,
+        Proof2 = @Proof2, Proof3 = @Proof3, Proof4 = @Proof4, IsManualProof = ISNULL(@IsManualProof, 0), workO = @workO,
+        payMode = @payMode, WOC = @WOC, optwc = @optwc
+    WHERE ClientId = @ClientId AND SrNo = @Srno
 END
 GO
