@@ -6355,6 +6355,7 @@ BEGIN
     UPDATE tbl_upvat_Form31_Payment SET PayDate = CASE WHEN @FieldName = 'PayDate' THEN @FieldValue ELSE PayDate END,
         AmtPaid = CASE WHEN @FieldName = 'AmtPaid' THEN @FieldValue ELSE AmtPaid END,
         TaxDeducted = CASE WHEN @FieldName = 'TaxDeducted' THEN @FieldValue ELSE TaxDeducted END WHERE RowId = @RowID
+GO
 -- Rajasthan Form LTH-01, the luxury tax registration (CyleTec_RVAT_RegistrationForms_FrmRvatLTH01, ~/ITForms/RVAT/FrmRvatLTH01.aspx,
 -- on the main database): one row per party and form number (its entry first: the page reads it as the grids' master); the
 -- choices are the indexes of the page's lists, -1 when none is picked.

@@ -2103,6 +2103,7 @@ BEGIN
         DeclarationStatus = @DeclarationStatus, DeclarationName = @DeclarationName,
         RegistractionInformation = @RegistractionInformation
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+GO
 -- Form CST-03, the register of declaration forms (FormVATcst03, ~/ITForms/RVAT/FormVATCST_03.aspx, and its sibling
 -- FormVATcst_03, FormVATcst_03.aspx): the form's entry, made when a new form opens; its rows are the grid's below.
 CREATE TABLE tbl_rvt_CST03 (
