@@ -608,3 +608,112 @@ CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO i
 IF @QryType = 12
     SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
 GO
+-- Form VAT-05, the amendment of the registration (CyleTec_RVAT_RegistrationForms_FormVAT05, ~/ITForms/RVAT/FormVAT05.aspx):
+-- one row per party and form number; the ticked items are kept as '~1~4~' (the page's CheckBoxSave).
+CREATE TABLE tbl_rvt_05 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    Amendment varchar(200) NULL,
+    Amendment1 varchar(100) NULL,
+    AddressId int NULL,
+    VariDate1 datetime NULL,
+    VariName1 varchar(200) NULL,
+    VariPlace1 varchar(200) NULL,
+    VariStatus1 varchar(100) NULL,
+    VariDate2 datetime NULL,
+    VariName2 varchar(200) NULL,
+    VariPlace2 varchar(200) NULL,
+    VariStatus2 varchar(100) NULL,
+    LinkVAT02 varchar(20) NULL,
+    city varchar(100) NULL,
+    ward varchar(100) NULL,
+    mode varchar(20) NULL,
+    dtChangeDealer datetime NULL,
+    newNameDealer varchar(200) NULL,
+    dtAddPPB datetime NULL,
+    description varchar(500) NULL,
+    dtBusiness datetime NULL,
+    nature_Business varchar(100) NULL,
+    other_Business varchar(200) NULL,
+    dtGoodsDealt datetime NULL
+)
+GO
+-- @QryType 2 (the page's save, which names no type): saves form @SrNo (a new one, the party's next number, when 0) and
+-- answers its number (the page's address id comes as text, '' when none); 1: the form; 5: its EntryId; 6: the party's address @addressid (pmadd); 7: all the party's
+-- addresses (the preview's Address).
+CREATE PROCEDURE usp_rvt_05 @QryType int = 2, @CLIENTID varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @AssYear varchar(10) = NULL, @Amendment varchar(200) = NULL, @addressid varchar(20) = NULL, @VariDate1 datetime = NULL,
+    @VariName1 varchar(200) = NULL, @VariPlace1 varchar(200) = NULL, @VariStatus1 varchar(100) = NULL, @VariDate2 datetime = NULL,
+    @VariName2 varchar(200) = NULL, @VariPlace2 varchar(200) = NULL, @VariStatus2 varchar(100) = NULL, @Amendment1 varchar(100) = NULL,
+    @LinkVAT02 varchar(20) = NULL, @city varchar(100) = NULL, @ward varchar(100) = NULL, @mode varchar(20) = NULL AS
+IF @QryType = 2
+BEGIN
+    SET NOCOUNT ON
+    SET @addressid = NULLIF(@addressid, '')
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_05 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_05 SET PartyCode = @PartyCode, AssYear = @AssYear, Amendment = @Amendment, AddressId = @addressid,
+            VariDate1 = @VariDate1, VariName1 = @VariName1, VariPlace1 = @VariPlace1, VariStatus1 = @VariStatus1,
+            VariDate2 = @VariDate2, VariName2 = @VariName2, VariPlace2 = @VariPlace2, VariStatus2 = @VariStatus2,
+            Amendment1 = @Amendment1, LinkVAT02 = @LinkVAT02, city = @city, ward = @ward, mode = @mode
+        WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_05 (ClientId, SrNo, PartyCode, AssYear, Amendment, AddressId, VariDate1, VariName1, VariPlace1, VariStatus1,
+            VariDate2, VariName2, VariPlace2, VariStatus2, Amendment1, LinkVAT02, city, ward, mode)
+        VALUES (@CLIENTID, @SrNo, @PartyCode, @AssYear, @Amendment, @addressid, @VariDate1, @VariName1, @VariPlace1, @VariStatus1,
+            @VariDate2, @VariName2, @VariPlace2, @VariStatus2, @Amendment1, @LinkVAT02, @city, @ward, @mode)
+    SELECT @SrNo
+END
+ELSE IF @QryType = 1
+    SELECT * FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 5
+    SELECT EntryId FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 6
+    SELECT * FROM CalriMex..pmadd WHERE CodeNo = @CLIENTID AND Addressid = @addressid
+ELSE IF @QryType = 7
+    SELECT * FROM CalriMex..pmadd WHERE CodeNo = @CLIENTID
+GO
+-- Form VAT-05's sureties (grids 1, the sureties, and 2, the new ones) and goods (3/4 the goods intended, 5/6 those
+-- deleted), rows of the form @MasterSrNo. @QryType 1: the grid's rows; 3 (sureties) / 5 (goods): all the form's rows.
+CREATE TABLE tbl_rvt_05_Surety (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    GridNo int NOT NULL,
+    SrNo int NOT NULL,
+    Name varchar(200) NULL,
+    RCno varchar(50) NULL,
+    withdraw bit NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Surety @QryType int, @ClientId varchar(20), @AssYear int = NULL, @Gridno int = NULL, @MasterSrNo int = 0,
+    @SrNo int = NULL, @FieldType varchar(5) = NULL, @QString varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT SrNo, Name, RCno, withdraw FROM tbl_rvt_05_Surety WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
+ELSE IF @QryType = 3
+    SELECT GridNo, SrNo, Name, RCno, withdraw FROM tbl_rvt_05_Surety WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
+GO
+CREATE TABLE tbl_rvt_05_Intend (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    GridNo int NOT NULL,
+    SrNo int NOT NULL,
+    Goods varchar(200) NULL,
+    Code varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Intend @QryType int, @ClientId varchar(20), @AssYear int = NULL, @Gridno int = NULL, @MasterSrNo int = 0,
+    @SrNo int = NULL, @FieldType varchar(5) = NULL, @QString varchar(500) = NULL, @GridNo1 int = NULL AS
+IF @QryType = 1
+    SELECT SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
+ELSE IF @QryType = 5
+    SELECT GridNo, SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
+GO

@@ -12,8 +12,8 @@
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
 <asp:Button ID="Button4" runat="server" />
 <asp:Button ID="Button5" runat="server" />
-<asp:CheckBoxList ID="ChkLstAmandMent" runat="server" />
-<asp:CheckBoxList ID="ChkNatureOfBusiness" runat="server" />
+<asp:CheckBoxList ID="ChkLstAmandMent" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem><asp:ListItem Value="5">5</asp:ListItem><asp:ListItem Value="6">6</asp:ListItem><asp:ListItem Value="7">7</asp:ListItem><asp:ListItem Value="8">8</asp:ListItem><asp:ListItem Value="9">9</asp:ListItem><asp:ListItem Value="10">10</asp:ListItem><asp:ListItem Value="11">11</asp:ListItem><asp:ListItem Value="12">12</asp:ListItem><asp:ListItem Value="13">13</asp:ListItem><asp:ListItem Value="16">16</asp:ListItem><asp:ListItem Value="17">17</asp:ListItem><asp:ListItem Value="18">18</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="ChkNatureOfBusiness" runat="server"><asp:ListItem Value="1">Manufacture</asp:ListItem><asp:ListItem Value="2">Retailer</asp:ListItem><asp:ListItem Value="3">Leasing</asp:ListItem><asp:ListItem Value="4">Wholesale</asp:ListItem><asp:ListItem Value="5">Works Contract</asp:ListItem><asp:ListItem Value="6">Export</asp:ListItem><asp:ListItem Value="7">Others</asp:ListItem></asp:CheckBoxList>
 <cc1:co_grid ID="Grd_Surety1" runat="server" />
 <cc1:co_grid ID="Grd_Surety2" runat="server" />
 <cc1:co_grid ID="GridView1" runat="server" />
@@ -45,9 +45,9 @@
 <table><tr><td id="TD8" runat="server"></td></tr></table>
 <table><tr><td id="TD9" runat="server"></td></tr></table>
 <asp:Button ID="btnImportAddress" runat="server" />
-<asp:CheckBoxList ID="chkIncoming" runat="server" />
+<asp:CheckBoxList ID="chkIncoming" runat="server"><asp:ListItem Value="14">14</asp:ListItem><asp:ListItem Value="15">15</asp:ListItem></asp:CheckBoxList>
 <asp:DropDownList ID="ddlcity" runat="server" />
-<asp:DropDownList ID="ddlmode" runat="server" OnSelectedIndexChanged="ddlmode_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="ddlmode" runat="server" OnSelectedIndexChanged="ddlmode_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value=""></asp:ListItem><asp:ListItem Value="online">Online</asp:ListItem><asp:ListItem Value="offline">Offline</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddlward" runat="server" />
 <asp:Label ID="lblmsg" runat="server" />
 <asp:ListBox ID="lst2" runat="server" />
