@@ -26,5 +26,29 @@ namespace Tests.Part034Vat
             Assert.Contains("selected=\"selected\" value=\"offline\"", page);
             Assert.Matches("id=\"ChkLstAmandMent_15\"[^>]*checked=\"checked\"|checked=\"checked\"[^>]*id=\"ChkLstAmandMent_15\"", page);
         }
+
+        [Fact]
+        public void FormVat05PrintsFromTheDashboardsPreview()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Surety WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Bnk WHERE ClientId = 'V034'; " +
+                "INSERT INTO tbl_rvt_05 (ClientId, SrNo, AssYear, PartyCode, Amendment, VariName1, VariPlace1, VariDate1) VALUES ('V034', 5, '2012', 'V034', '~2~', 'RAMESH GUPTA', 'BIKANER', '2012-06-05'); " +
+                "INSERT INTO tbl_rvt_05_Surety (ClientId, MasterSrNo, GridNo, SrNo, Name, RCno) VALUES ('V034', 5, 1, 1, 'HARI PRASAD', 'RC-4471'); " +
+                "INSERT INTO tbl_rvt_05_Bnk (ClientId, MasterSrNo, SrNo, Description, NameBnk, AddBnk, AccontNo) VALUES ('V034', 5, 1, 'Add', 'BANK OF BARODA', 'MI ROAD', '99887766')");
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 1 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "5", "HdnFormName", "Form VAT-05", "HdnTblName", "tbl_rvt_05",
+                    "HdnSoft", "RVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                Assert.Contains("Form VAT-05", rtf);
+                Assert.Contains("BIKANER", rtf);
+                Assert.Contains("HARI PRASAD", rtf);
+                Assert.Contains("BANK OF BARODA", rtf);
+                Assert.Contains("08123456789", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
     }
 }

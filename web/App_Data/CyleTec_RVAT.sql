@@ -603,9 +603,9 @@ CREATE TABLE tbl_rvt_MastRvat02 (
     addressid int NULL
 )
 GO
--- @QryType 12: the managers of form @SrNO, as the preview reads them (Vat02).
+-- @QryType 12: the managers of form @SrNO, as the preview reads them (Vat02; 16 for Form VAT-05's preview).
 CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO int = NULL AS
-IF @QryType = 12
+IF @QryType = 12 OR @QryType = 16
     SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
 GO
 -- Form VAT-05, the amendment of the registration (CyleTec_RVAT_RegistrationForms_FormVAT05, ~/ITForms/RVAT/FormVAT05.aspx):
@@ -716,4 +716,188 @@ IF @QryType = 1
     SELECT SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
 ELSE IF @QryType = 5
     SELECT GridNo, SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
+GO
+-- Form VAT-05's places of business (the additional ones, CloserPlace 0, and those closed, 1) of form MasterSrNo, as the
+-- preview reads them: @QryType 0 the additional places, 3 (usp_rvt_05_CloserPlace) the places of @CloserPlace.
+CREATE TABLE tbl_rvt_05_Place (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    CloserPlace bit NOT NULL DEFAULT 0,
+    RowIndex int NULL,
+    dtChange datetime NULL,
+    Factory int NOT NULL DEFAULT 0,
+    Godown int NOT NULL DEFAULT 0,
+    Branch int NOT NULL DEFAULT 0,
+    Other int NOT NULL DEFAULT 0,
+    flatno varchar(100) NULL,
+    bname varchar(200) NULL,
+    bno varchar(100) NULL,
+    area varchar(200) NULL,
+    street varchar(200) NULL,
+    taluka varchar(100) NULL,
+    district varchar(100) NULL,
+    state varchar(100) NULL,
+    pin numeric(8,0) NULL,
+    mail varchar(200) NULL,
+    phone varchar(50) NULL,
+    fax varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_AdditionalPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0 AS
+IF @QryType = 0
+    SELECT * FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND CloserPlace = 0 ORDER BY RowIndex, EntryId
+GO
+CREATE PROCEDURE usp_rvt_05_CloserPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @srNo int = 0, @CloserPlace bit = 1 AS
+IF @QryType = 3
+    SELECT * FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @srNo AND CloserPlace = @CloserPlace ORDER BY RowIndex, EntryId
+GO
+-- Form VAT-05's businesses amalgamated (Type 6) or taken over (7) by form EditSrNo; @QryType 6: all of the form's.
+CREATE TABLE tbl_rvt_05_Amalgamation (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NULL,
+    EditSrNo int NOT NULL,
+    SrNo int NULL,
+    Type int NULL,
+    addressid int NOT NULL DEFAULT 0,
+    Btype varchar(50) NULL,
+    date datetime NULL,
+    bName varchar(200) NULL,
+    nBusiness varchar(100) NULL,
+    nature_other varchar(200) NULL,
+    TIN varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Amalgamation @QryType int, @ClientId varchar(20), @MasterId int = NULL, @SrNo int = NULL, @EditSrNo int = 0,
+    @Type int = NULL AS
+IF @QryType = 6
+    SELECT * FROM tbl_rvt_05_Amalgamation WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY Type, SrNo
+GO
+-- Form VAT-05's bank accounts added or closed (Description 'Add'/'Close') of form MasterSrNo; @QryType 3: the form's.
+CREATE TABLE tbl_rvt_05_Bnk (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    SrNo int NULL,
+    Description varchar(20) NULL,
+    NameBnk varchar(200) NULL,
+    AddBnk varchar(500) NULL,
+    AccontNo varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Bnk @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0 AS
+IF @QryType = 3
+    SELECT * FROM tbl_rvt_05_Bnk WHERE ClientId = @ClientId AND MasterSrNo = @SrNo ORDER BY Description, SrNo
+GO
+-- Form VAT-05's persons (FormId 10 the partners coming in, 14 the incoming of item 14) of form EditSrNo; @QryType 6: the form's.
+CREATE TABLE tbl_rvt_05_Partner (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NULL,
+    EditSrNo int NOT NULL,
+    SrNo int NOT NULL,
+    FormId int NULL,
+    PersonName varchar(200) NULL,
+    FHName varchar(200) NULL,
+    Age varchar(10) NULL,
+    status varchar(100) NULL,
+    ExtentInterest varchar(100) NULL,
+    Phone varchar(50) NULL,
+    Pan varchar(20) NULL,
+    PersonDetail varchar(500) NULL,
+    witName varchar(200) NULL,
+    witAddress varchar(500) NULL,
+    addressid int NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Partner @QryType int, @ClientId varchar(20), @MasterId int = NULL, @SrNo int = NULL, @EditSrNo int = 0,
+    @FormId int = NULL AS
+IF @QryType = 6
+    SELECT * FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY FormId, SrNo
+GO
+-- The other businesses of a partner (MasterSrNo, his row) of the form MasterId (its EntryId); @QryType 5: the form's.
+CREATE TABLE tbl_rvt_05_OtherBusiness (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NOT NULL,
+    MasterSrNo int NULL,
+    FormId int NULL,
+    RowIndex int NULL,
+    Name_Business varchar(200) NULL,
+    Address varchar(500) NULL,
+    TIN varchar(20) NULL,
+    CSTNo varchar(20) NULL,
+    Interest varchar(100) NULL,
+    Extent varchar(100) NULL,
+    Area varchar(200) NULL,
+    City varchar(100) NULL,
+    Dist varchar(100) NULL,
+    Mobile varchar(50) NULL,
+    States varchar(100) NULL,
+    email varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_OtherBusiness @QryType int, @ClientId varchar(20) = NULL, @MasterId int = 0 AS
+IF @QryType = 5
+    SELECT * FROM tbl_rvt_05_OtherBusiness WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY MasterSrNo, RowIndex
+GO
+-- Form VAT-05's persons going out (Outgoing 1) of form MasterSrNo; @QryType 3: those of @Outgoing.
+CREATE TABLE tbl_rvt_05_Outgoing (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    Outgoing bit NOT NULL DEFAULT 1,
+    RowIndex int NULL,
+    Name varchar(200) NULL,
+    FName varchar(200) NULL,
+    Age varchar(10) NULL,
+    status varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Outgoing @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0, @Outgoing bit = 1 AS
+IF @QryType = 3
+    SELECT * FROM tbl_rvt_05_Outgoing WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND Outgoing = @Outgoing ORDER BY RowIndex, EntryId
+GO
+-- Form VAT-05's CST lists (grids grdCSTCom5, grdCSTWholly of RVAT_FormCST05_WhollyDetails, by the form's EntryId), saved
+-- row by row through ~/ITForms/SaveGrid_RVAT.aspx: @QryType 13 a grid's rows; 2 adds a row, 3 changes row @Id (both
+-- answer its id), 4 deletes it.
+CREATE TABLE tbl_rvt_05_Encloser (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId int NULL,
+    SrNo int NULL,
+    AssYear int NULL,
+    GridRowIndex int NULL,
+    GridName varchar(50) NULL,
+    MasterId int NULL,
+    Encloser varchar(500) NULL,
+    CommCode varchar(200) NULL,
+    Description1 varchar(500) NULL,
+    date1 datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Rvat_05_Encloser @QryType int, @ClientId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @UserId int = NULL,
+    @SrNo int = NULL, @AssYear int = NULL, @GridRowIndex int = NULL, @GridName varchar(50) = NULL, @MasterId int = NULL,
+    @Encloser varchar(500) = NULL, @CommCode varchar(200) = NULL, @Description1 varchar(500) = NULL, @date1 datetime = NULL, @Id int = NULL AS
+IF @QryType = 13
+    SELECT Id, Encloser, CommCode, Description1, date1 FROM tbl_rvt_05_Encloser WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId
+    ORDER BY GridRowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_05_Encloser (ClientId, UserId, SrNo, AssYear, GridRowIndex, GridName, MasterId, Encloser, CommCode, Description1, date1)
+    VALUES (@PartyCode, @UserId, @SrNo, @AssYear, @GridRowIndex, @GridName, @MasterId, @Encloser, @CommCode, @Description1, @date1)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+BEGIN
+    UPDATE tbl_rvt_05_Encloser SET Encloser = @Encloser, GridRowIndex = @GridRowIndex, CommCode = ISNULL(@CommCode, CommCode),
+        Description1 = ISNULL(@Description1, Description1), date1 = ISNULL(@date1, date1) WHERE Id = @Id
+    SELECT @Id
+END
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_05_Encloser WHERE Id = @Id
 GO
