@@ -50,5 +50,34 @@ namespace Tests.Part034Vat
             }
             finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
         }
+
+        [Fact]
+        public void FormVat04SavesOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat04 WHERE ClientId = 'V034'");
+            string page = Open("FormVAT04", 0);
+            Assert.Contains("/itforms/rvat/formvat04.aspx", Current.ToLower());
+            Post(Current, page, "Button1", "Button1", "Rdooptduplicate", "1", "TxtDTdatecertificate", "10-Apr-2008", "txtplace", "UDAIPUR", "veri_place", "CHITTORGARH");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_MastRvat04 WHERE ClientId = 'V034'")));
+
+            page = Open("FormVAT04", 1);
+            Assert.Contains("value=\"UDAIPUR\"", page);
+            Assert.Contains("value=\"CHITTORGARH\"", page);
+            Assert.Contains("value=\"10-Apr-2008\"", page);
+            Assert.Matches("checked=\"checked\"[^>]*value=\"1\"|value=\"1\"[^>]*checked=\"checked\"", page);
+
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 1 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "1", "HdnFormName", "Form VAT-04", "HdnTblName", "tbl_rvt_MastRvat04",
+                    "HdnSoft", "RVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                Assert.Contains("UDAIPUR", rtf);
+                Assert.Contains("10-Apr-2008", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
     }
 }

@@ -901,3 +901,54 @@ END
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_05_Encloser WHERE Id = @Id
 GO
+-- Form VAT-04, the application for a duplicate certificate of registration (CyleTec_RVAT_RegistrationForms_FormVAT04):
+-- one row per party and form number; reason_duplicate 0 misplaced, 1 lost, 2 destroyed.
+CREATE TABLE tbl_rvt_MastRvat04 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    AddressId int NULL,
+    date_certificate datetime NULL,
+    date_registered datetime NULL,
+    reason_duplicate int NOT NULL DEFAULT 0,
+    place varchar(200) NULL,
+    date1 datetime NULL,
+    name varchar(200) NULL,
+    status varchar(100) NULL,
+    veri_name varchar(200) NULL,
+    veri_place varchar(200) NULL,
+    veri_date datetime NULL,
+    veri_status varchar(100) NULL,
+    Filed bit NULL
+)
+GO
+-- @QryType 2 (the page's save, which names no type): saves form @SRNO (a new one, the party's next number, when 0; the
+-- address id comes as text); 1: the form.
+CREATE PROCEDURE Usp_rvt_MastRvat04 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @Addressid varchar(20) = NULL, @date_certificate datetime = NULL,
+    @date_registered datetime = NULL, @reason_duplicate int = 0, @place varchar(200) = NULL, @date1 datetime = NULL,
+    @name varchar(200) = NULL, @status varchar(100) = NULL, @veri_name varchar(200) = NULL, @veri_place varchar(200) = NULL,
+    @veri_date datetime = NULL, @veri_status varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat04 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 2
+BEGIN
+    SET @Addressid = NULLIF(@Addressid, '')
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastRvat04 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_MastRvat04 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        UPDATE tbl_rvt_MastRvat04 SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, AddressId = @Addressid,
+            date_certificate = @date_certificate, date_registered = @date_registered, reason_duplicate = @reason_duplicate,
+            place = @place, date1 = @date1, name = @name, status = @status, veri_name = @veri_name, veri_place = @veri_place,
+            veri_date = @veri_date, veri_status = @veri_status
+        WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    ELSE
+        INSERT INTO tbl_rvt_MastRvat04 (ClientId, UserId, SrNo, PartyCode, AssYear, AddressId, date_certificate, date_registered,
+            reason_duplicate, place, date1, name, status, veri_name, veri_place, veri_date, veri_status)
+        VALUES (@CLIENTID, @UserId, @SRNO, @PartyCode, @AssYear, @Addressid, @date_certificate, @date_registered,
+            @reason_duplicate, @place, @date1, @name, @status, @veri_name, @veri_place, @veri_date, @veri_status)
+END
+GO

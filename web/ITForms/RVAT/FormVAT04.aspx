@@ -10,7 +10,7 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="Rdooptduplicate" runat="server" />
+<asp:RadioButtonList ID="Rdooptduplicate" runat="server"><asp:ListItem Value="0">Misplaced</asp:ListItem><asp:ListItem Value="1">Lost</asp:ListItem><asp:ListItem Value="2">Destroyed</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxtDTdatecertificate" runat="server" />
 <asp:TextBox ID="TxtDTdateregistered" runat="server" />
 <asp:TextBox ID="txtArea" runat="server" />
