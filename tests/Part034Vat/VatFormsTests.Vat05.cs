@@ -79,5 +79,24 @@ namespace Tests.Part034Vat
             }
             finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
         }
+
+        [Fact]
+        public void FormVat06PrintsFromTheDashboardsPreview()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat06 WHERE ClientId = 'V034'; INSERT INTO tbl_rvt_MastRvat06 (ClientId, SrNo, AssYear, PartyCode, place, name_applicant, veri_place) " +
+                "VALUES ('V034', 3, '2012', 'V034', 'SIKAR', 'RAMESH GUPTA', 'CHURU')");
+            Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
+                "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 1 FROM tblUsers WHERE username = 'admin'");
+            try
+            {
+                string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034&FinYear=2012-2013"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+                string rtf = Post(Current, vat, "BtnPreview", "BtnPreview", "HdnSrNo", "3", "HdnFormName", "Form VAT-06", "HdnTblName", "tbl_rvt_MastRvat06",
+                    "HdnSoft", "RVAT", "HdnAssYear", "2012", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                Assert.Contains("SIKAR", rtf);
+                Assert.Contains("CHURU", rtf);
+            }
+            finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
+        }
     }
 }

@@ -952,3 +952,41 @@ BEGIN
             @reason_duplicate, @place, @date1, @name, @status, @veri_name, @veri_place, @veri_date, @veri_status)
 END
 GO
+-- Form VAT-06 (its entry page, FormVAT06.aspx, is in no file): one row per party and form number, as the preview prints it.
+CREATE TABLE tbl_rvt_MastRvat06 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    AddressId int NULL,
+    Date1 datetime NULL,
+    place varchar(200) NULL,
+    name_applicant varchar(200) NULL,
+    status varchar(100) NULL,
+    veri_nameapplicant varchar(200) NULL,
+    veri_place varchar(200) NULL,
+    veri_date datetime NULL,
+    veri_status varchar(100) NULL
+)
+GO
+-- @QryType 11: the party's forms (Form01_Add goes on with the last).
+CREATE PROCEDURE usp_rvt_MastRvat06 @QryType int, @ClientId varchar(20), @UserId varchar(20) = NULL AS
+IF @QryType = 11
+    SELECT SrNo AS SRNO FROM tbl_rvt_MastRvat06 WHERE ClientId = @ClientId ORDER BY SrNo
+GO
+-- Form VAT-06's addresses (Form01_Add's grid: the type of address and the address) of form SrNo; @QryType 1: the form's.
+CREATE TABLE tbl_rvt_MastRvat06Detail (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    SrNo int NOT NULL,
+    RowIndex int NULL,
+    AddressOf varchar(100) NULL,
+    Address varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_MastRvat06Detail @QryType int, @CLIENTID varchar(20), @SrNO int = 0 AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat06Detail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, EntryId
+GO
