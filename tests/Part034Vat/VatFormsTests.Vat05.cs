@@ -98,5 +98,27 @@ namespace Tests.Part034Vat
             }
             finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
         }
+
+        [Fact]
+        public void FormVat05CstDetailsSaveWithTheirGridThroughSaveGridRvat()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Encloser WHERE ClientId = 'V034'");
+            // The form opened (and saved as number 1) leaves its number and master id in the session.
+            Open("FormVAT05", 0);
+            string masterId = Scalar("CyleTec_RVAT", "SELECT EntryId FROM tbl_rvt_05 WHERE ClientId = 'V034' AND SrNo = 1").ToString();
+            string page = Get("/ITForms/RVAT/FormCST05_WhollyDetails.aspx");
+            Post("/ITForms/RVAT/FormCST05_WhollyDetails.aspx", page, "Button2", "Button2", "txtregistrationlicense", "RJ/CST/4410", "txtmemberof", "FORTI",
+                "ddllang", "Hindi", "txtfirstsale", "01-Jul-2012", "Rdooptaccountsale", "Yes");
+            string grid = "/ITForms/SaveGrid_RVAT.aspx?ProcName=usp_Rvat_05_Encloser&Fields=Encloser~CommCode~Description1~date1&DbType=STR~STR~STR~DATE" +
+                "&ExtraFields=GridName~MasterId&ExtraFieldType=STR~INT&ExtraFieldValue=grdCSTWholly~" + masterId;
+            Assert.Matches("^[0-9]+~true~~$", Get(grid + "&ActionType=UPDATE&ColId=Encloser&cellText=WHOLESALER&CommCode=&Description1=&date1=&RowId=&RowIndex=0&ColIndex=1"));
+
+            page = Get("/ITForms/RVAT/FormCST05_WhollyDetails.aspx");
+            Assert.Contains("value=\"RJ/CST/4410\"", page);
+            Assert.Contains("value=\"FORTI\"", page);
+            Assert.Contains("value=\"01-Jul-2012\"", page);
+            Assert.Contains("selected=\"selected\" value=\"Hindi\"", page);
+            Assert.Contains("WHOLESALER", page);
+        }
     }
 }

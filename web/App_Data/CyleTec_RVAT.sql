@@ -639,17 +639,25 @@ CREATE TABLE tbl_rvt_05 (
     dtBusiness datetime NULL,
     nature_Business varchar(100) NULL,
     other_Business varchar(200) NULL,
-    dtGoodsDealt datetime NULL
+    dtGoodsDealt datetime NULL,
+    cst_reg_licence varchar(200) NULL,
+    cst_Chamber varchar(200) NULL,
+    cst_lang varchar(50) NULL,
+    cst_inter_state datetime NULL,
+    cst_ac_sale varchar(20) NULL
 )
 GO
 -- @QryType 2 (the page's save, which names no type): saves form @SrNo (a new one, the party's next number, when 0) and
 -- answers its number (the page's address id comes as text, '' when none); 1: the form; 5: its EntryId; 6: the party's address @addressid (pmadd); 7: all the party's
--- addresses (the preview's Address).
+-- addresses (the preview's Address); 8: saves the form's C.S.T. details (RVAT_FormCST05_WhollyDetails; its date as text,
+-- '' when none), 9: reads them.
 CREATE PROCEDURE usp_rvt_05 @QryType int = 2, @CLIENTID varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL,
     @AssYear varchar(10) = NULL, @Amendment varchar(200) = NULL, @addressid varchar(20) = NULL, @VariDate1 datetime = NULL,
     @VariName1 varchar(200) = NULL, @VariPlace1 varchar(200) = NULL, @VariStatus1 varchar(100) = NULL, @VariDate2 datetime = NULL,
     @VariName2 varchar(200) = NULL, @VariPlace2 varchar(200) = NULL, @VariStatus2 varchar(100) = NULL, @Amendment1 varchar(100) = NULL,
-    @LinkVAT02 varchar(20) = NULL, @city varchar(100) = NULL, @ward varchar(100) = NULL, @mode varchar(20) = NULL AS
+    @LinkVAT02 varchar(20) = NULL, @city varchar(100) = NULL, @ward varchar(100) = NULL, @mode varchar(20) = NULL,
+    @cst_reg_licence varchar(200) = NULL, @cst_Chamber varchar(200) = NULL, @cst_lang varchar(50) = NULL,
+    @cst_inter_state varchar(20) = NULL, @cst_ac_sale varchar(20) = NULL AS
 IF @QryType = 2
 BEGIN
     SET NOCOUNT ON
@@ -677,6 +685,11 @@ ELSE IF @QryType = 6
     SELECT * FROM CalriMex..pmadd WHERE CodeNo = @CLIENTID AND Addressid = @addressid
 ELSE IF @QryType = 7
     SELECT * FROM CalriMex..pmadd WHERE CodeNo = @CLIENTID
+ELSE IF @QryType = 8
+    UPDATE tbl_rvt_05 SET cst_reg_licence = @cst_reg_licence, cst_Chamber = @cst_Chamber, cst_lang = @cst_lang,
+        cst_inter_state = NULLIF(@cst_inter_state, ''), cst_ac_sale = @cst_ac_sale WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 9
+    SELECT cst_reg_licence, cst_Chamber, cst_lang, cst_inter_state, cst_ac_sale FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 GO
 -- Form VAT-05's sureties (grids 1, the sureties, and 2, the new ones) and goods (3/4 the goods intended, 5/6 those
 -- deleted), rows of the form @MasterSrNo. @QryType 1: the grid's rows; 3 (sureties) / 5 (goods): all the form's rows.
