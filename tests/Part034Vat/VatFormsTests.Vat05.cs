@@ -120,5 +120,22 @@ namespace Tests.Part034Vat
             Assert.Contains("selected=\"selected\" value=\"Hindi\"", page);
             Assert.Contains("WHOLESALER", page);
         }
+
+        [Fact]
+        public void FormVat05SecuritiesSaveThroughTheirEndpointAndShow()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Security WHERE ClientId = 'V034'");
+            Open("FormVAT05", 0);
+            const string save = "/ITForms/RVAT/FormVAT05_Security_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=2&ColId=Amount&CellText=25000&Chno=CH-118" +
+                "&SecurityDt=02-May-2012&Maturitydt=&BankName=PUNJAB%20NATIONAL%20BANK&SecType=NSC&TaxType=VAT";
+            string added = Get(save + "&RowId=");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Get(save.Replace("CH-118", "CH-119") + "&RowId=" + added.Split('~')[0]);
+            Assert.Equal("CH-119", Scalar("CyleTec_RVAT", "SELECT Chno FROM tbl_rvt_05_Security WHERE ClientId = 'V034'"));
+
+            string page = Get("/ITForms/RVAT/FormVAT05_Security.aspx");
+            Assert.Contains("PUNJAB NATIONAL BANK", page);
+            Assert.Contains("CH-119", page);
+        }
     }
 }

@@ -650,7 +650,7 @@ GO
 -- @QryType 2 (the page's save, which names no type): saves form @SrNo (a new one, the party's next number, when 0) and
 -- answers its number (the page's address id comes as text, '' when none); 1: the form; 5: its EntryId; 6: the party's address @addressid (pmadd); 7: all the party's
 -- addresses (the preview's Address); 8: saves the form's C.S.T. details (RVAT_FormCST05_WhollyDetails; its date as text,
--- '' when none), 9: reads them.
+-- '' when none), 9: reads them; 10: the party's forms (the security pages take the last).
 CREATE PROCEDURE usp_rvt_05 @QryType int = 2, @CLIENTID varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL,
     @AssYear varchar(10) = NULL, @Amendment varchar(200) = NULL, @addressid varchar(20) = NULL, @VariDate1 datetime = NULL,
     @VariName1 varchar(200) = NULL, @VariPlace1 varchar(200) = NULL, @VariStatus1 varchar(100) = NULL, @VariDate2 datetime = NULL,
@@ -690,6 +690,8 @@ ELSE IF @QryType = 8
         cst_inter_state = NULLIF(@cst_inter_state, ''), cst_ac_sale = @cst_ac_sale WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 ELSE IF @QryType = 9
     SELECT cst_reg_licence, cst_Chamber, cst_lang, cst_inter_state, cst_ac_sale FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 10
+    SELECT SrNo AS SRNO FROM tbl_rvt_05 WHERE ClientId = @CLIENTID ORDER BY SrNo
 GO
 -- Form VAT-05's sureties (grids 1, the sureties, and 2, the new ones) and goods (3/4 the goods intended, 5/6 those
 -- deleted), rows of the form @MasterSrNo. @QryType 1: the grid's rows; 3 (sureties) / 5 (goods): all the form's rows.
@@ -1002,4 +1004,42 @@ GO
 CREATE PROCEDURE usp_rvt_MastRvat06Detail @QryType int, @CLIENTID varchar(20), @SrNO int = 0 AS
 IF @QryType = 1
     SELECT * FROM tbl_rvt_MastRvat06Detail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, EntryId
+GO
+-- Form VAT-05's securities (Security.aspx's grid Grid05_Security, saved row by row through FormVAT05_Security_save.aspx):
+-- @QryType 1 the grid's rows of the form's master id (its id, then the cells); 2 adds a row (answers its id), 3 changes
+-- row @RowId, 4 deletes it.
+CREATE TABLE tbl_rvt_05_Security (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    SrNo int NULL,
+    MasterId int NULL,
+    GridName varchar(50) NULL,
+    RowIndex int NULL,
+    Amount decimal(18,2) NULL,
+    Chno varchar(50) NULL,
+    SecurityDt datetime NULL,
+    Maturitydt datetime NULL,
+    BankName varchar(200) NULL,
+    SecType varchar(50) NULL,
+    TaxType varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_Rvat_05_Security @QryType int, @ClientId varchar(20) = NULL, @SrNo int = NULL, @MasterId int = NULL,
+    @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @Amount decimal(18,2) = NULL, @Chno varchar(50) = NULL,
+    @Maturitydt datetime = NULL, @SecurityDt datetime = NULL, @BankName varchar(200) = NULL, @SecType varchar(50) = NULL,
+    @TaxType varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT Id, Amount, Chno, SecurityDt, Maturitydt, BankName, SecType, TaxType FROM tbl_rvt_05_Security
+    WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_05_Security (ClientId, SrNo, MasterId, GridName, RowIndex, Amount, Chno, SecurityDt, Maturitydt, BankName, SecType, TaxType)
+    VALUES (@ClientId, @SrNo, @MasterId, @GridName, @RowIndex, @Amount, @Chno, @SecurityDt, @Maturitydt, @BankName, @SecType, @TaxType)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_05_Security SET RowIndex = @RowIndex, Amount = @Amount, Chno = @Chno, SecurityDt = @SecurityDt, Maturitydt = @Maturitydt,
+        BankName = @BankName, SecType = @SecType, TaxType = @TaxType WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_05_Security WHERE Id = @RowId AND ClientId = @ClientId
 GO
