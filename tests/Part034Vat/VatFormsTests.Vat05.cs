@@ -137,5 +137,20 @@ namespace Tests.Part034Vat
             Assert.Contains("PUNJAB NATIONAL BANK", page);
             Assert.Contains("CH-119", page);
         }
+
+        [Fact]
+        public void FormVat05OutgoingPersonsSaveThroughTheirEndpointAndShow()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Outgoing WHERE ClientId = 'V034'");
+            Open("FormVAT05", 0);
+            const string save = "/ITForms/RVAT/FormVAT05_OutgoingSave.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=2&ColId=Name&CellText=SURESH%20MEHTA" +
+                "&Outgoing=true&Father=true&Husband=false&FName=GIRDHARI%20LAL&Age=52&status=Partner";
+            string added = Get(save + "&RowId=");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Get(save.Replace("Age=52", "Age=53") + "&RowId=" + added.Split('~')[0]);
+            Assert.Equal("53", Scalar("CyleTec_RVAT", "SELECT Age FROM tbl_rvt_05_Outgoing WHERE ClientId = 'V034'").ToString());
+            string grid = Get("/ITForms/RVAT/FormVAT05_Outgoing.aspx");
+            Assert.Contains("SURESH MEHTA", grid);
+        }
     }
 }

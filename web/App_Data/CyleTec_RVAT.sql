@@ -859,22 +859,49 @@ CREATE PROCEDURE usp_rvt_05_OtherBusiness @QryType int, @ClientId varchar(20) = 
 IF @QryType = 5
     SELECT * FROM tbl_rvt_05_OtherBusiness WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY MasterSrNo, RowIndex
 GO
--- Form VAT-05's persons going out (Outgoing 1) of form MasterSrNo; @QryType 3: those of @Outgoing.
+-- Form VAT-05's persons going out (Outgoing 1) or not of form MasterSrNo (its master id MasterId), the grid of
+-- FormVAT05_Outgoing.aspx saved row by row through FormVAT05_OutgoingSave.aspx: @QryType 0 the grid's rows (five key
+-- columns, its row id first, then the grid's seven); 1 adds a row (answers its id; @RowNo '') or changes row @RowNo; 2 deletes it; 3 those of @Outgoing (the preview).
 CREATE TABLE tbl_rvt_05_Outgoing (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
     AssYear int NULL,
+    MasterId int NULL,
     MasterSrNo int NOT NULL,
     Outgoing bit NOT NULL DEFAULT 1,
     RowIndex int NULL,
     Name varchar(200) NULL,
+    Father bit NULL,
+    Husband bit NULL,
     FName varchar(200) NULL,
     Age varchar(10) NULL,
     status varchar(100) NULL
 )
 GO
-CREATE PROCEDURE usp_rvt_05_Outgoing @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0, @Outgoing bit = 1 AS
-IF @QryType = 3
+CREATE PROCEDURE usp_rvt_05_Outgoing @QryType int, @ClientId varchar(20) = NULL, @AssYear int = NULL, @SrNo int = 0, @MasterId int = NULL,
+    @RowNo varchar(20) = NULL, @Outgoing bit = 1, @Name varchar(200) = NULL, @Father bit = NULL, @Husband bit = NULL,
+    @FName varchar(200) = NULL, @Age int = NULL, @status varchar(100) = NULL AS
+IF @QryType = 0
+    SELECT EntryId AS RowNo, ClientId, MasterId, MasterSrNo, AssYear, Outgoing, Name, Father, Husband, FName, Age, status FROM tbl_rvt_05_Outgoing
+    WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY EntryId
+ELSE IF @QryType = 1
+BEGIN
+    IF ISNULL(@RowNo, '') = ''
+    BEGIN
+        INSERT INTO tbl_rvt_05_Outgoing (ClientId, AssYear, MasterId, MasterSrNo, Outgoing, Name, Father, Husband, FName, Age, status)
+        VALUES (@ClientId, @AssYear, @MasterId, @SrNo, ISNULL(@Outgoing, 0), @Name, @Father, @Husband, @FName, @Age, @status)
+        SELECT SCOPE_IDENTITY()
+    END
+    ELSE
+    BEGIN
+        UPDATE tbl_rvt_05_Outgoing SET Outgoing = ISNULL(@Outgoing, 0), Name = @Name, Father = @Father, Husband = @Husband, FName = @FName,
+            Age = @Age, status = @status WHERE EntryId = @RowNo
+        SELECT @RowNo
+    END
+END
+ELSE IF @QryType = 2
+    DELETE FROM tbl_rvt_05_Outgoing WHERE EntryId = @RowNo
+ELSE IF @QryType = 3
     SELECT * FROM tbl_rvt_05_Outgoing WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND Outgoing = @Outgoing ORDER BY RowIndex, EntryId
 GO
 -- Form VAT-05's CST lists (grids grdCSTCom5, grdCSTWholly of RVAT_FormCST05_WhollyDetails, by the form's EntryId), saved
