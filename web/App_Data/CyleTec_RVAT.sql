@@ -603,9 +603,9 @@ CREATE TABLE tbl_rvt_MastRvat02 (
     addressid int NULL
 )
 GO
--- @QryType 12: the managers of form @SrNO, as the preview reads them (Vat02).
+-- @QryType 12: the managers of form @SrNO, as the preview reads them (Vat02; 16 for Form VAT-05's preview).
 CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO int = NULL AS
-IF @QryType = 12
+IF @QryType = 12 OR @QryType = 16
     SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
 GO
 -- Form VAT-13 (FormVat13, its preview Cls_RVAT_13): one row per party and form number; @QryType 'Select' (or none) the form,
@@ -2451,4 +2451,465 @@ BEGIN
         payMode = @payMode, WOC = @WOC, optwc = @optwc
     WHERE ClientId = @ClientId AND SrNo = @Srno
 END
+-- Form VAT-05, the amendment of the registration (CyleTec_RVAT_RegistrationForms_FormVAT05, ~/ITForms/RVAT/FormVAT05.aspx):
+-- one row per party and form number; the ticked items are kept as '~1~4~' (the page's CheckBoxSave).
+CREATE TABLE tbl_rvt_05 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    Amendment varchar(200) NULL,
+    Amendment1 varchar(100) NULL,
+    AddressId int NULL,
+    VariDate1 datetime NULL,
+    VariName1 varchar(200) NULL,
+    VariPlace1 varchar(200) NULL,
+    VariStatus1 varchar(100) NULL,
+    VariDate2 datetime NULL,
+    VariName2 varchar(200) NULL,
+    VariPlace2 varchar(200) NULL,
+    VariStatus2 varchar(100) NULL,
+    LinkVAT02 varchar(20) NULL,
+    city varchar(100) NULL,
+    ward varchar(100) NULL,
+    mode varchar(20) NULL,
+    dtChangeDealer datetime NULL,
+    newNameDealer varchar(200) NULL,
+    dtAddPPB datetime NULL,
+    description varchar(500) NULL,
+    dtBusiness datetime NULL,
+    nature_Business varchar(100) NULL,
+    other_Business varchar(200) NULL,
+    dtGoodsDealt datetime NULL,
+    cst_reg_licence varchar(200) NULL,
+    cst_Chamber varchar(200) NULL,
+    cst_lang varchar(50) NULL,
+    cst_inter_state datetime NULL,
+    cst_ac_sale varchar(20) NULL
+)
+GO
+-- @QryType 2 (the page's save, which names no type): saves form @SrNo (a new one, the party's next number, when 0) and
+-- answers its number (the page's address id comes as text, '' when none); 1: the form; 5: its EntryId; 6: the party's address @addressid (pmadd); 7: all the party's
+-- addresses (the preview's Address); 8: saves the form's C.S.T. details (RVAT_FormCST05_WhollyDetails; its date as text,
+-- '' when none), 9: reads them; 10: the party's forms (the security pages take the last).
+CREATE PROCEDURE usp_rvt_05 @QryType int = 2, @CLIENTID varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL,
+    @AssYear varchar(10) = NULL, @Amendment varchar(200) = NULL, @addressid varchar(20) = NULL, @VariDate1 datetime = NULL,
+    @VariName1 varchar(200) = NULL, @VariPlace1 varchar(200) = NULL, @VariStatus1 varchar(100) = NULL, @VariDate2 datetime = NULL,
+    @VariName2 varchar(200) = NULL, @VariPlace2 varchar(200) = NULL, @VariStatus2 varchar(100) = NULL, @Amendment1 varchar(100) = NULL,
+    @LinkVAT02 varchar(20) = NULL, @city varchar(100) = NULL, @ward varchar(100) = NULL, @mode varchar(20) = NULL,
+    @cst_reg_licence varchar(200) = NULL, @cst_Chamber varchar(200) = NULL, @cst_lang varchar(50) = NULL,
+    @cst_inter_state varchar(20) = NULL, @cst_ac_sale varchar(20) = NULL AS
+IF @QryType = 2
+BEGIN
+    SET NOCOUNT ON
+    SET @addressid = NULLIF(@addressid, '')
+    IF @SrNo = 0
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_05 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
+        UPDATE tbl_rvt_05 SET PartyCode = @PartyCode, AssYear = @AssYear, Amendment = @Amendment, AddressId = @addressid,
+            VariDate1 = @VariDate1, VariName1 = @VariName1, VariPlace1 = @VariPlace1, VariStatus1 = @VariStatus1,
+            VariDate2 = @VariDate2, VariName2 = @VariName2, VariPlace2 = @VariPlace2, VariStatus2 = @VariStatus2,
+            Amendment1 = @Amendment1, LinkVAT02 = @LinkVAT02, city = @city, ward = @ward, mode = @mode
+        WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    ELSE
+        INSERT INTO tbl_rvt_05 (ClientId, SrNo, PartyCode, AssYear, Amendment, AddressId, VariDate1, VariName1, VariPlace1, VariStatus1,
+            VariDate2, VariName2, VariPlace2, VariStatus2, Amendment1, LinkVAT02, city, ward, mode)
+        VALUES (@CLIENTID, @SrNo, @PartyCode, @AssYear, @Amendment, @addressid, @VariDate1, @VariName1, @VariPlace1, @VariStatus1,
+            @VariDate2, @VariName2, @VariPlace2, @VariStatus2, @Amendment1, @LinkVAT02, @city, @ward, @mode)
+    SELECT @SrNo
+END
+ELSE IF @QryType = 1
+    SELECT * FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 5
+    SELECT EntryId FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 6
+    SELECT * FROM CalriMex..pmadd WHERE CodeNo = @CLIENTID AND Addressid = @addressid
+ELSE IF @QryType = 7
+    SELECT * FROM CalriMex..pmadd WHERE CodeNo = @CLIENTID
+ELSE IF @QryType = 8
+    UPDATE tbl_rvt_05 SET cst_reg_licence = @cst_reg_licence, cst_Chamber = @cst_Chamber, cst_lang = @cst_lang,
+        cst_inter_state = NULLIF(@cst_inter_state, ''), cst_ac_sale = @cst_ac_sale WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 9
+    SELECT cst_reg_licence, cst_Chamber, cst_lang, cst_inter_state, cst_ac_sale FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 10
+    SELECT SrNo AS SRNO FROM tbl_rvt_05 WHERE ClientId = @CLIENTID ORDER BY SrNo
+GO
+-- Form VAT-05's sureties (grids 1, the sureties, and 2, the new ones) and goods (3/4 the goods intended, 5/6 those
+-- deleted), rows of the form @MasterSrNo. @QryType 1: the grid's rows; 3 (sureties) / 5 (goods): all the form's rows.
+CREATE TABLE tbl_rvt_05_Surety (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    GridNo int NOT NULL,
+    SrNo int NOT NULL,
+    Name varchar(200) NULL,
+    RCno varchar(50) NULL,
+    withdraw bit NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Surety @QryType int, @ClientId varchar(20), @AssYear int = NULL, @Gridno int = NULL, @MasterSrNo int = 0,
+    @SrNo int = NULL, @FieldType varchar(5) = NULL, @QString varchar(500) = NULL AS
+IF @QryType = 1
+    SELECT SrNo, Name, RCno, withdraw FROM tbl_rvt_05_Surety WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
+ELSE IF @QryType = 3
+    SELECT GridNo, SrNo, Name, RCno, withdraw FROM tbl_rvt_05_Surety WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
+GO
+CREATE TABLE tbl_rvt_05_Intend (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    GridNo int NOT NULL,
+    SrNo int NOT NULL,
+    Goods varchar(200) NULL,
+    Code varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Intend @QryType int, @ClientId varchar(20), @AssYear int = NULL, @Gridno int = NULL, @MasterSrNo int = 0,
+    @SrNo int = NULL, @FieldType varchar(5) = NULL, @QString varchar(500) = NULL, @GridNo1 int = NULL AS
+IF @QryType = 1
+    SELECT SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
+ELSE IF @QryType = 5
+    SELECT GridNo, SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
+GO
+-- Form VAT-05's places of business (the additional ones, CloserPlace 0, and those closed, 1) of form MasterSrNo, as the
+-- preview reads them: @QryType 0 the additional places, 3 (usp_rvt_05_CloserPlace) the places of @CloserPlace.
+CREATE TABLE tbl_rvt_05_Place (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    CloserPlace bit NOT NULL DEFAULT 0,
+    RowIndex int NULL,
+    dtChange datetime NULL,
+    Factory int NOT NULL DEFAULT 0,
+    Godown int NOT NULL DEFAULT 0,
+    Branch int NOT NULL DEFAULT 0,
+    Other int NOT NULL DEFAULT 0,
+    flatno varchar(100) NULL,
+    bname varchar(200) NULL,
+    bno varchar(100) NULL,
+    area varchar(200) NULL,
+    street varchar(200) NULL,
+    taluka varchar(100) NULL,
+    district varchar(100) NULL,
+    state varchar(100) NULL,
+    pin numeric(8,0) NULL,
+    mail varchar(200) NULL,
+    phone varchar(50) NULL,
+    fax varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_AdditionalPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0 AS
+IF @QryType = 0
+    SELECT * FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND CloserPlace = 0 ORDER BY RowIndex, EntryId
+GO
+CREATE PROCEDURE usp_rvt_05_CloserPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @srNo int = 0, @CloserPlace bit = 1 AS
+IF @QryType = 3
+    SELECT * FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @srNo AND CloserPlace = @CloserPlace ORDER BY RowIndex, EntryId
+GO
+-- Form VAT-05's businesses amalgamated (Type 6) or taken over (7) by form EditSrNo; @QryType 6: all of the form's.
+CREATE TABLE tbl_rvt_05_Amalgamation (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NULL,
+    EditSrNo int NOT NULL,
+    SrNo int NULL,
+    Type int NULL,
+    addressid int NOT NULL DEFAULT 0,
+    Btype varchar(50) NULL,
+    date datetime NULL,
+    bName varchar(200) NULL,
+    nBusiness varchar(100) NULL,
+    nature_other varchar(200) NULL,
+    TIN varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Amalgamation @QryType int, @ClientId varchar(20), @MasterId int = NULL, @SrNo int = NULL, @EditSrNo int = 0,
+    @Type int = NULL AS
+IF @QryType = 6
+    SELECT * FROM tbl_rvt_05_Amalgamation WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY Type, SrNo
+GO
+-- Form VAT-05's bank accounts added or closed (Description 'Add'/'Close') of form MasterSrNo; @QryType 3: the form's.
+CREATE TABLE tbl_rvt_05_Bnk (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterSrNo int NOT NULL,
+    SrNo int NULL,
+    Description varchar(20) NULL,
+    NameBnk varchar(200) NULL,
+    AddBnk varchar(500) NULL,
+    AccontNo varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Bnk @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0 AS
+IF @QryType = 3
+    SELECT * FROM tbl_rvt_05_Bnk WHERE ClientId = @ClientId AND MasterSrNo = @SrNo ORDER BY Description, SrNo
+GO
+-- Form VAT-05's persons (FormId 10 the partners coming in, 14 the incoming of item 14) of form EditSrNo; @QryType 6: the form's.
+CREATE TABLE tbl_rvt_05_Partner (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NULL,
+    EditSrNo int NOT NULL,
+    SrNo int NOT NULL,
+    FormId int NULL,
+    PersonName varchar(200) NULL,
+    FHName varchar(200) NULL,
+    Age varchar(10) NULL,
+    status varchar(100) NULL,
+    ExtentInterest varchar(100) NULL,
+    Phone varchar(50) NULL,
+    Pan varchar(20) NULL,
+    PersonDetail varchar(500) NULL,
+    witName varchar(200) NULL,
+    witAddress varchar(500) NULL,
+    addressid int NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Partner @QryType int, @ClientId varchar(20), @MasterId int = NULL, @SrNo int = NULL, @EditSrNo int = 0,
+    @FormId int = NULL AS
+IF @QryType = 6
+    SELECT * FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY FormId, SrNo
+GO
+-- The other businesses of a partner (MasterSrNo, his row) of the form MasterId (its EntryId); @QryType 5: the form's.
+CREATE TABLE tbl_rvt_05_OtherBusiness (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NOT NULL,
+    MasterSrNo int NULL,
+    FormId int NULL,
+    RowIndex int NULL,
+    Name_Business varchar(200) NULL,
+    Address varchar(500) NULL,
+    TIN varchar(20) NULL,
+    CSTNo varchar(20) NULL,
+    Interest varchar(100) NULL,
+    Extent varchar(100) NULL,
+    Area varchar(200) NULL,
+    City varchar(100) NULL,
+    Dist varchar(100) NULL,
+    Mobile varchar(50) NULL,
+    States varchar(100) NULL,
+    email varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_OtherBusiness @QryType int, @ClientId varchar(20) = NULL, @MasterId int = 0 AS
+IF @QryType = 5
+    SELECT * FROM tbl_rvt_05_OtherBusiness WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY MasterSrNo, RowIndex
+GO
+-- Form VAT-05's persons going out (Outgoing 1) or not of form MasterSrNo (its master id MasterId), the grid of
+-- FormVAT05_Outgoing.aspx saved row by row through FormVAT05_OutgoingSave.aspx: @QryType 0 the grid's rows (five key
+-- columns, its row id first, then the grid's seven); 1 adds a row (answers its id; @RowNo '') or changes row @RowNo; 2 deletes it; 3 those of @Outgoing (the preview).
+CREATE TABLE tbl_rvt_05_Outgoing (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    AssYear int NULL,
+    MasterId int NULL,
+    MasterSrNo int NOT NULL,
+    Outgoing bit NOT NULL DEFAULT 1,
+    RowIndex int NULL,
+    Name varchar(200) NULL,
+    Father bit NULL,
+    Husband bit NULL,
+    FName varchar(200) NULL,
+    Age varchar(10) NULL,
+    status varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_05_Outgoing @QryType int, @ClientId varchar(20) = NULL, @AssYear int = NULL, @SrNo int = 0, @MasterId int = NULL,
+    @RowNo varchar(20) = NULL, @Outgoing bit = 1, @Name varchar(200) = NULL, @Father bit = NULL, @Husband bit = NULL,
+    @FName varchar(200) = NULL, @Age int = NULL, @status varchar(100) = NULL AS
+IF @QryType = 0
+    SELECT EntryId AS RowNo, ClientId, MasterId, MasterSrNo, AssYear, Outgoing, Name, Father, Husband, FName, Age, status FROM tbl_rvt_05_Outgoing
+    WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY EntryId
+ELSE IF @QryType = 1
+BEGIN
+    IF ISNULL(@RowNo, '') = ''
+    BEGIN
+        INSERT INTO tbl_rvt_05_Outgoing (ClientId, AssYear, MasterId, MasterSrNo, Outgoing, Name, Father, Husband, FName, Age, status)
+        VALUES (@ClientId, @AssYear, @MasterId, @SrNo, ISNULL(@Outgoing, 0), @Name, @Father, @Husband, @FName, @Age, @status)
+        SELECT SCOPE_IDENTITY()
+    END
+    ELSE
+    BEGIN
+        UPDATE tbl_rvt_05_Outgoing SET Outgoing = ISNULL(@Outgoing, 0), Name = @Name, Father = @Father, Husband = @Husband, FName = @FName,
+            Age = @Age, status = @status WHERE EntryId = @RowNo
+        SELECT @RowNo
+    END
+END
+ELSE IF @QryType = 2
+    DELETE FROM tbl_rvt_05_Outgoing WHERE EntryId = @RowNo
+ELSE IF @QryType = 3
+    SELECT * FROM tbl_rvt_05_Outgoing WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND Outgoing = @Outgoing ORDER BY RowIndex, EntryId
+GO
+-- Form VAT-05's CST lists (grids grdCSTCom5, grdCSTWholly of RVAT_FormCST05_WhollyDetails, by the form's EntryId), saved
+-- row by row through ~/ITForms/SaveGrid_RVAT.aspx: @QryType 13 a grid's rows; 2 adds a row, 3 changes row @Id (both
+-- answer its id), 4 deletes it.
+CREATE TABLE tbl_rvt_05_Encloser (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId int NULL,
+    SrNo int NULL,
+    AssYear int NULL,
+    GridRowIndex int NULL,
+    GridName varchar(50) NULL,
+    MasterId int NULL,
+    Encloser varchar(500) NULL,
+    CommCode varchar(200) NULL,
+    Description1 varchar(500) NULL,
+    date1 datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Rvat_05_Encloser @QryType int, @ClientId varchar(20) = NULL, @PartyCode varchar(20) = NULL, @UserId int = NULL,
+    @SrNo int = NULL, @AssYear int = NULL, @GridRowIndex int = NULL, @GridName varchar(50) = NULL, @MasterId int = NULL,
+    @Encloser varchar(500) = NULL, @CommCode varchar(200) = NULL, @Description1 varchar(500) = NULL, @date1 datetime = NULL, @Id int = NULL AS
+IF @QryType = 13
+    SELECT Id, Encloser, CommCode, Description1, date1 FROM tbl_rvt_05_Encloser WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId
+    ORDER BY GridRowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_05_Encloser (ClientId, UserId, SrNo, AssYear, GridRowIndex, GridName, MasterId, Encloser, CommCode, Description1, date1)
+    VALUES (@PartyCode, @UserId, @SrNo, @AssYear, @GridRowIndex, @GridName, @MasterId, @Encloser, @CommCode, @Description1, @date1)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+BEGIN
+    UPDATE tbl_rvt_05_Encloser SET Encloser = @Encloser, GridRowIndex = @GridRowIndex, CommCode = ISNULL(@CommCode, CommCode),
+        Description1 = ISNULL(@Description1, Description1), date1 = ISNULL(@date1, date1) WHERE Id = @Id
+    SELECT @Id
+END
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_05_Encloser WHERE Id = @Id
+GO
+-- Form VAT-04, the application for a duplicate certificate of registration (CyleTec_RVAT_RegistrationForms_FormVAT04):
+-- one row per party and form number; reason_duplicate 0 misplaced, 1 lost, 2 destroyed.
+CREATE TABLE tbl_rvt_MastRvat04 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    AddressId int NULL,
+    date_certificate datetime NULL,
+    date_registered datetime NULL,
+    reason_duplicate int NOT NULL DEFAULT 0,
+    place varchar(200) NULL,
+    date1 datetime NULL,
+    name varchar(200) NULL,
+    status varchar(100) NULL,
+    veri_name varchar(200) NULL,
+    veri_place varchar(200) NULL,
+    veri_date datetime NULL,
+    veri_status varchar(100) NULL,
+    Filed bit NULL
+)
+GO
+-- @QryType 2 (the page's save, which names no type): saves form @SRNO (a new one, the party's next number, when 0; the
+-- address id comes as text); 1: the form.
+CREATE PROCEDURE Usp_rvt_MastRvat04 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
+    @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @Addressid varchar(20) = NULL, @date_certificate datetime = NULL,
+    @date_registered datetime = NULL, @reason_duplicate int = 0, @place varchar(200) = NULL, @date1 datetime = NULL,
+    @name varchar(200) = NULL, @status varchar(100) = NULL, @veri_name varchar(200) = NULL, @veri_place varchar(200) = NULL,
+    @veri_date datetime = NULL, @veri_status varchar(100) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat04 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+ELSE IF @QryType = 2
+BEGIN
+    SET @Addressid = NULLIF(@Addressid, '')
+    IF @SRNO = 0
+        SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastRvat04 WHERE ClientId = @CLIENTID
+    IF EXISTS (SELECT * FROM tbl_rvt_MastRvat04 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+        UPDATE tbl_rvt_MastRvat04 SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, AddressId = @Addressid,
+            date_certificate = @date_certificate, date_registered = @date_registered, reason_duplicate = @reason_duplicate,
+            place = @place, date1 = @date1, name = @name, status = @status, veri_name = @veri_name, veri_place = @veri_place,
+            veri_date = @veri_date, veri_status = @veri_status
+        WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    ELSE
+        INSERT INTO tbl_rvt_MastRvat04 (ClientId, UserId, SrNo, PartyCode, AssYear, AddressId, date_certificate, date_registered,
+            reason_duplicate, place, date1, name, status, veri_name, veri_place, veri_date, veri_status)
+        VALUES (@CLIENTID, @UserId, @SRNO, @PartyCode, @AssYear, @Addressid, @date_certificate, @date_registered,
+            @reason_duplicate, @place, @date1, @name, @status, @veri_name, @veri_place, @veri_date, @veri_status)
+END
+GO
+-- Form VAT-06 (its entry page, FormVAT06.aspx, is in no file): one row per party and form number, as the preview prints it.
+CREATE TABLE tbl_rvt_MastRvat06 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NOT NULL,
+    PartyCode varchar(20) NULL,
+    AssYear varchar(10) NULL,
+    AddressId int NULL,
+    Date1 datetime NULL,
+    place varchar(200) NULL,
+    name_applicant varchar(200) NULL,
+    status varchar(100) NULL,
+    veri_nameapplicant varchar(200) NULL,
+    veri_place varchar(200) NULL,
+    veri_date datetime NULL,
+    veri_status varchar(100) NULL
+)
+GO
+-- @QryType 11: the party's forms (Form01_Add goes on with the last).
+CREATE PROCEDURE usp_rvt_MastRvat06 @QryType int, @ClientId varchar(20), @UserId varchar(20) = NULL AS
+IF @QryType = 11
+    SELECT SrNo AS SRNO FROM tbl_rvt_MastRvat06 WHERE ClientId = @ClientId ORDER BY SrNo
+GO
+-- Form VAT-06's addresses (Form01_Add's grid: the type of address and the address) of form SrNo; @QryType 1: the form's.
+CREATE TABLE tbl_rvt_MastRvat06Detail (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    SrNo int NOT NULL,
+    RowIndex int NULL,
+    AddressOf varchar(100) NULL,
+    Address varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_rvt_MastRvat06Detail @QryType int, @CLIENTID varchar(20), @SrNO int = 0 AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat06Detail WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY RowIndex, EntryId
+GO
+-- Form VAT-05's securities (Security.aspx's grid Grid05_Security, saved row by row through FormVAT05_Security_save.aspx):
+-- @QryType 1 the grid's rows of the form's master id (its id, then the cells); 2 adds a row (answers its id), 3 changes
+-- row @RowId, 4 deletes it.
+CREATE TABLE tbl_rvt_05_Security (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    SrNo int NULL,
+    MasterId int NULL,
+    GridName varchar(50) NULL,
+    RowIndex int NULL,
+    Amount decimal(18,2) NULL,
+    Chno varchar(50) NULL,
+    SecurityDt datetime NULL,
+    Maturitydt datetime NULL,
+    BankName varchar(200) NULL,
+    SecType varchar(50) NULL,
+    TaxType varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_Rvat_05_Security @QryType int, @ClientId varchar(20) = NULL, @SrNo int = NULL, @MasterId int = NULL,
+    @GridName varchar(50) = NULL, @RowIndex int = NULL, @RowId int = NULL, @Amount decimal(18,2) = NULL, @Chno varchar(50) = NULL,
+    @Maturitydt datetime = NULL, @SecurityDt datetime = NULL, @BankName varchar(200) = NULL, @SecType varchar(50) = NULL,
+    @TaxType varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT Id, Amount, Chno, SecurityDt, Maturitydt, BankName, SecType, TaxType FROM tbl_rvt_05_Security
+    WHERE ClientId = @ClientId AND GridName = @GridName AND MasterId = @MasterId ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_05_Security (ClientId, SrNo, MasterId, GridName, RowIndex, Amount, Chno, SecurityDt, Maturitydt, BankName, SecType, TaxType)
+    VALUES (@ClientId, @SrNo, @MasterId, @GridName, @RowIndex, @Amount, @Chno, @SecurityDt, @Maturitydt, @BankName, @SecType, @TaxType)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_05_Security SET RowIndex = @RowIndex, Amount = @Amount, Chno = @Chno, SecurityDt = @SecurityDt, Maturitydt = @Maturitydt,
+        BankName = @BankName, SecType = @SecType, TaxType = @TaxType WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_05_Security WHERE Id = @RowId AND ClientId = @ClientId
 GO
