@@ -2451,6 +2451,7 @@ BEGIN
         payMode = @payMode, WOC = @WOC, optwc = @optwc
     WHERE ClientId = @ClientId AND SrNo = @Srno
 END
+GO
 -- Form VAT-05, the amendment of the registration (CyleTec_RVAT_RegistrationForms_FormVAT05, ~/ITForms/RVAT/FormVAT05.aspx):
 -- one row per party and form number; the ticked items are kept as '~1~4~' (the page's CheckBoxSave).
 CREATE TABLE tbl_rvt_05 (
