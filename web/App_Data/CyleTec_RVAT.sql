@@ -587,7 +587,98 @@ BEGIN
     SELECT SrNo, PersonName, Phone, Email FROM tbl_rvt_01_Signatory WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY SrNo, Id
 END
 GO
--- Form VAT-01 (its master row is not in this schema yet): @QryType 3, the verification of form @SrNo, by its signatories.
+-- Form VAT-01, the application for registration: the party's form @SrNo as the dashboard's preview reads it
+-- (usp_itf_GetFormData) and its print (Cls_RVAT_01_New) prints it; usp_rvt_64 112 reads its two sureties.
+CREATE TABLE tbl_rvt_01 (
+    EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    UserId varchar(20) NULL,
+    SrNo int NULL,
+    AssYear int NULL,
+    PartyCode varchar(20) NULL,
+    AddressId int NULL,
+    DealerName varchar(200) NULL,
+    PanNo varchar(20) NULL,
+    ToAdd varchar(500) NULL,
+    DtComencOfBusi datetime NULL,
+    DtLiableToBRegis datetime NULL,
+    RegisType varchar(10) NULL,
+    DealerType varchar(200) NULL,
+    rdo61 int NULL, rdo62 int NULL, rdo63 int NULL, rdo64 int NULL, rdo65 int NULL, rdo66 int NULL,
+    Pt7Others varchar(500) NULL,
+    TurnovExpec varchar(50) NULL,
+    NatureOfBusi varchar(50) NULL,
+    Pt9Others varchar(500) NULL,
+    ConstiOfBusi varchar(10) NULL,
+    SecBondName1 varchar(200) NULL,
+    SecBondTIN1 varchar(20) NULL,
+    SecBondName2 varchar(200) NULL,
+    SecBondTIN2 varchar(20) NULL,
+    RsInFig14 varchar(50) NULL,
+    SecMode14 varchar(100) NULL,
+    Date16 datetime NULL,
+    Place16 varchar(100) NULL,
+    Name16 varchar(200) NULL,
+    status16 varchar(100) NULL,
+    VIWe varchar(20) NULL,
+    VMeUs varchar(20) NULL,
+    VDate datetime NULL,
+    VPlace varchar(100) NULL,
+    VStatus varchar(100) NULL,
+    Resident_status tinyint NULL
+)
+GO
+-- Form VAT-01's other businesses (Form01_other_save) and closed businesses (Form01_close_save) of its persons: rows of
+-- master id @MasterId by the person's number @MasterSrNo.
+CREATE TABLE tbl_rvt_01_OtherBusiness (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NULL,
+    MasterSrNo int NULL,
+    RowIndex int NULL,
+    Name_Business varchar(200) NULL,
+    Address varchar(500) NULL,
+    TIN varchar(20) NULL,
+    CSTNo varchar(20) NULL,
+    Interest varchar(100) NULL,
+    Extent varchar(100) NULL,
+    Area varchar(100) NULL,
+    City varchar(100) NULL,
+    Dist varchar(100) NULL,
+    States varchar(100) NULL,
+    Mobile varchar(50) NULL
+)
+GO
+CREATE TABLE tbl_rvt_01_CloseBusiness (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ClientId varchar(20) NOT NULL,
+    MasterId int NULL,
+    MasterSrNo int NULL,
+    RowIndex int NULL,
+    Name_Business varchar(200) NULL,
+    Address varchar(500) NULL,
+    RCno varchar(50) NULL,
+    Date_Closer datetime NULL,
+    Interest varchar(100) NULL,
+    Extent varchar(100) NULL,
+    Area varchar(100) NULL,
+    City varchar(100) NULL,
+    Dist varchar(100) NULL,
+    States varchar(100) NULL,
+    Mobile varchar(50) NULL
+)
+GO
+-- @QryType 1: the other businesses of person @MasterSrNo of master id @MasterId.
+CREATE PROCEDURE usp_Rvat_01_OtherBusiness @QryType int, @ClientId varchar(20) = NULL, @MasterId int = NULL, @MasterSrNo int = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_01_OtherBusiness WHERE ClientId = @ClientId AND MasterId = @MasterId AND MasterSrNo = @MasterSrNo ORDER BY RowIndex, RowId
+GO
+-- @QryType 1: the closed businesses of person @MasterSrNo of master id @MasterId.
+CREATE PROCEDURE usp_Rvat_01_closeBusiness @QryType int, @ClientId varchar(20) = NULL, @MasterId int = NULL, @MasterSrNo int = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_01_CloseBusiness WHERE ClientId = @ClientId AND MasterId = @MasterId AND MasterSrNo = @MasterSrNo ORDER BY RowIndex, RowId
+GO
+-- Form VAT-01: @QryType 3, the verification of form @SrNo, by its signatories.
 CREATE PROCEDURE usp_rvt_01 @QryType int, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = NULL AS
 IF @QryType = 3
     SELECT PersonName AS Name, Status FROM tbl_rvt_01_Signatory WHERE ClientId = @ClientId AND EditSrNo = @SrNo ORDER BY SrNo, Id
