@@ -19,7 +19,7 @@ namespace Tests.Part034Vat
                 "SELECT 'V034', EntryId, 1, 'MOON TEXTILES', '08777777777' FROM tbl_rvt_01 WHERE ClientId = 'V034'");
             string rtf = PreviewRvatApplication("tbl_rvt_01");
             Assert.Contains("ABCPG1234K", rtf);
-            Assert.Contains("Partnership", rtf);
+            Assert.Contains("PARTNERSHIP", rtf);
             Assert.Contains("GANESH STORES", rtf);
             Assert.Contains("MOHAN LAL", rtf);
             Assert.Contains("MOON TEXTILES", rtf);
