@@ -2576,8 +2576,11 @@ IF @QryType = 1
 ELSE IF @QryType = 5
     SELECT GridNo, SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
 GO
--- Form VAT-05's places of business (the additional ones, CloserPlace 0, and those closed, 1) of form MasterSrNo, as the
--- preview reads them: @QryType 0 the additional places, 3 (usp_rvt_05_CloserPlace) the places of @CloserPlace.
+-- Form VAT-05's places of business (the additional ones, CloserPlace 0, and those closed, 1) of form MasterSrNo, the grids of
+-- FormVAT05_AdditionalPlace.aspx and FormVAT05_CloserPlace.aspx saved row by row through FormVAT05_AdditionPlaceSave.aspx and
+-- FormVAT05_CloserPlaceSave.aspx: @QryType 0 the grid's rows (five key columns, the row id first, then the grid's; the
+-- additional places' also the preview's), 1 adds a row (answers its id; @RowNo '') or changes row @RowNo, 2 deletes it;
+-- 3 (usp_rvt_05_CloserPlace) the places of @CloserPlace (the preview).
 CREATE TABLE tbl_rvt_05_Place (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
@@ -2604,12 +2607,64 @@ CREATE TABLE tbl_rvt_05_Place (
     fax varchar(50) NULL
 )
 GO
-CREATE PROCEDURE usp_rvt_05_AdditionalPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0 AS
+CREATE PROCEDURE usp_rvt_05_AdditionalPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @SrNo int = 0,
+    @RowNo varchar(20) = NULL, @flatno varchar(100) = NULL, @bname varchar(200) = NULL, @bno varchar(100) = NULL, @area varchar(200) = NULL,
+    @street varchar(200) = NULL, @taluka varchar(100) = NULL, @district varchar(100) = NULL, @state varchar(100) = NULL, @pin numeric(8,0) = NULL,
+    @mail varchar(200) = NULL, @phone varchar(50) = NULL, @fax varchar(50) = NULL, @dtChange datetime = NULL, @Factory bit = NULL, @Godown bit = NULL,
+    @Branch bit = NULL, @Other bit = NULL AS
 IF @QryType = 0
-    SELECT * FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND CloserPlace = 0 ORDER BY RowIndex, EntryId
+    SELECT EntryId AS RowNo, ClientId, AssYear, MasterSrNo, RowIndex, dtChange, flatno, bname, bno, area, street, taluka, district, state, pin, mail, phone, fax, Factory, Godown, Branch, Other
+    FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @SrNo AND CloserPlace = 0 ORDER BY RowIndex, EntryId
+ELSE IF @QryType = 1
+BEGIN
+    IF ISNULL(@RowNo, '') = ''
+    BEGIN
+        INSERT INTO tbl_rvt_05_Place (ClientId, AssYear, MasterSrNo, CloserPlace, dtChange, flatno, bname, bno, area, street, taluka, district, state, pin, mail, phone, fax, Factory, Godown, Branch, Other)
+        VALUES (@ClientId, @AssYear, @SrNo, 0, @dtChange, @flatno, @bname, @bno, @area, @street, @taluka, @district, @state, @pin, @mail, @phone, @fax,
+            ISNULL(@Factory, 0), ISNULL(@Godown, 0), ISNULL(@Branch, 0), ISNULL(@Other, 0))
+        SELECT SCOPE_IDENTITY()
+    END
+    ELSE
+    BEGIN
+        UPDATE tbl_rvt_05_Place SET dtChange = @dtChange, flatno = @flatno, bname = @bname, bno = @bno, area = @area,
+            street = @street, taluka = @taluka, district = @district, state = @state, pin = @pin, mail = @mail, phone = @phone, fax = @fax,
+            Factory = ISNULL(@Factory, 0), Godown = ISNULL(@Godown, 0), Branch = ISNULL(@Branch, 0), Other = ISNULL(@Other, 0)
+        WHERE EntryId = @RowNo AND ClientId = @ClientId
+        SELECT @RowNo
+    END
+END
+ELSE IF @QryType = 2
+    DELETE FROM tbl_rvt_05_Place WHERE EntryId = @RowNo AND ClientId = @ClientId
 GO
-CREATE PROCEDURE usp_rvt_05_CloserPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @srNo int = 0, @CloserPlace bit = 1 AS
-IF @QryType = 3
+CREATE PROCEDURE usp_rvt_05_CloserPlace @QryType int, @ClientId varchar(20), @AssYear int = NULL, @srNo int = 0, @CloserPlace bit = 1,
+    @RowNo varchar(20) = NULL, @flatno varchar(100) = NULL, @bname varchar(200) = NULL, @bno varchar(100) = NULL, @area varchar(200) = NULL,
+    @street varchar(200) = NULL, @taluka varchar(100) = NULL, @district varchar(100) = NULL, @state varchar(100) = NULL, @pin numeric(8,0) = NULL,
+    @mail varchar(200) = NULL, @phone varchar(50) = NULL, @fax varchar(50) = NULL, @dtChange datetime = NULL, @Factory bit = NULL, @Godown bit = NULL,
+    @Branch bit = NULL, @Other bit = NULL AS
+IF @QryType = 0
+    SELECT EntryId AS RowNo, ClientId, AssYear, MasterSrNo, RowIndex, CloserPlace, dtChange, flatno, bname, bno, area, street, taluka, district, state, pin, mail, phone, fax, Factory, Godown, Branch, Other
+    FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @srNo ORDER BY RowIndex, EntryId
+ELSE IF @QryType = 1
+BEGIN
+    IF ISNULL(@RowNo, '') = ''
+    BEGIN
+        INSERT INTO tbl_rvt_05_Place (ClientId, AssYear, MasterSrNo, CloserPlace, dtChange, flatno, bname, bno, area, street, taluka, district, state, pin, mail, phone, fax, Factory, Godown, Branch, Other)
+        VALUES (@ClientId, @AssYear, @srNo, ISNULL(@CloserPlace, 0), @dtChange, @flatno, @bname, @bno, @area, @street, @taluka, @district, @state, @pin, @mail, @phone, @fax,
+            ISNULL(@Factory, 0), ISNULL(@Godown, 0), ISNULL(@Branch, 0), ISNULL(@Other, 0))
+        SELECT SCOPE_IDENTITY()
+    END
+    ELSE
+    BEGIN
+        UPDATE tbl_rvt_05_Place SET CloserPlace = ISNULL(@CloserPlace, 0), dtChange = @dtChange, flatno = @flatno, bname = @bname, bno = @bno, area = @area,
+            street = @street, taluka = @taluka, district = @district, state = @state, pin = @pin, mail = @mail, phone = @phone, fax = @fax,
+            Factory = ISNULL(@Factory, 0), Godown = ISNULL(@Godown, 0), Branch = ISNULL(@Branch, 0), Other = ISNULL(@Other, 0)
+        WHERE EntryId = @RowNo AND ClientId = @ClientId
+        SELECT @RowNo
+    END
+END
+ELSE IF @QryType = 2
+    DELETE FROM tbl_rvt_05_Place WHERE EntryId = @RowNo AND ClientId = @ClientId
+ELSE IF @QryType = 3
     SELECT * FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @srNo AND CloserPlace = @CloserPlace ORDER BY RowIndex, EntryId
 GO
 -- Form VAT-05's businesses amalgamated (Type 6) or taken over (7) by form EditSrNo; @QryType 6: all of the form's.
@@ -2651,7 +2706,8 @@ CREATE PROCEDURE usp_rvt_05_Bnk @QryType int, @ClientId varchar(20), @AssYear in
 IF @QryType = 3
     SELECT * FROM tbl_rvt_05_Bnk WHERE ClientId = @ClientId AND MasterSrNo = @SrNo ORDER BY Description, SrNo
 GO
--- Form VAT-05's persons (FormId 10 the partners coming in, 14 the incoming of item 14) of form EditSrNo; @QryType 6: the form's.
+-- Form VAT-05's persons (FormId 10 the partners coming in, 14 the incoming of item 14) of form EditSrNo; @QryType 6: the form's;
+-- 11 the numbers of those of form MasterId and @FormId (FormVAT05_other_save.aspx's partner when none is chosen).
 CREATE TABLE tbl_rvt_05_Partner (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
@@ -2676,8 +2732,12 @@ CREATE PROCEDURE usp_rvt_05_Partner @QryType int, @ClientId varchar(20), @Master
     @FormId int = NULL AS
 IF @QryType = 6
     SELECT * FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY FormId, SrNo
+ELSE IF @QryType = 11
+    SELECT SrNo FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND MasterId = @MasterId AND FormId = @FormId ORDER BY SrNo
 GO
--- The other businesses of a partner (MasterSrNo, his row) of the form MasterId (its EntryId); @QryType 5: the form's.
+-- The other businesses of a partner (MasterSrNo, his row) of the form MasterId (its EntryId), the grid of FormVAT05_otherBusiness.aspx
+-- saved row by row through FormVAT05_other_save.aspx: @QryType 1 the partner's rows (six key columns, the row id first, then the
+-- grid's twelve), 2 adds a row (answers its id), 3 changes row @RowId, 4 deletes it; 5 the form's (the preview).
 CREATE TABLE tbl_rvt_05_OtherBusiness (
     RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
@@ -2699,8 +2759,29 @@ CREATE TABLE tbl_rvt_05_OtherBusiness (
     email varchar(200) NULL
 )
 GO
-CREATE PROCEDURE usp_rvt_05_OtherBusiness @QryType int, @ClientId varchar(20) = NULL, @MasterId int = 0 AS
-IF @QryType = 5
+CREATE PROCEDURE usp_rvt_05_OtherBusiness @QryType int, @ClientId varchar(20) = NULL, @MasterId int = 0, @MasterSrNo int = NULL, @FormId int = NULL,
+    @RowIndex int = NULL, @RowId int = NULL, @Name_Business varchar(200) = NULL, @Address varchar(500) = NULL, @TIN varchar(20) = NULL,
+    @CSTNo varchar(20) = NULL, @Interest varchar(100) = NULL, @Extent varchar(100) = NULL, @Area varchar(200) = NULL, @City varchar(100) = NULL,
+    @Dist varchar(100) = NULL, @Mobile varchar(50) = NULL, @States varchar(100) = NULL, @email varchar(200) = NULL AS
+IF @QryType = 1
+    SELECT RowId, ClientId, MasterId, MasterSrNo, FormId, RowIndex, Name_Business, Address, Area, City, Dist, Mobile, States, TIN, CSTNo, Interest,
+        Extent, email FROM tbl_rvt_05_OtherBusiness
+    WHERE ClientId = @ClientId AND MasterId = @MasterId AND FormId = @FormId AND MasterSrNo = @MasterSrNo ORDER BY RowIndex, RowId
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_05_OtherBusiness (ClientId, MasterId, MasterSrNo, FormId, RowIndex, Name_Business, Address, TIN, CSTNo, Interest, Extent,
+        Area, City, Dist, Mobile, States, email)
+    VALUES (@ClientId, @MasterId, @MasterSrNo, @FormId, @RowIndex, @Name_Business, @Address, @TIN, @CSTNo, @Interest, @Extent, @Area, @City,
+        @Dist, @Mobile, @States, @email)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_05_OtherBusiness SET RowIndex = @RowIndex, Name_Business = @Name_Business, Address = @Address, TIN = @TIN, CSTNo = @CSTNo,
+        Interest = @Interest, Extent = @Extent, Area = @Area, City = @City, Dist = @Dist, Mobile = @Mobile, States = @States, email = @email
+    WHERE RowId = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_05_OtherBusiness WHERE RowId = @RowId
+ELSE IF @QryType = 5
     SELECT * FROM tbl_rvt_05_OtherBusiness WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY MasterSrNo, RowIndex
 GO
 -- Form VAT-05's persons going out (Outgoing 1) or not of form MasterSrNo (its master id MasterId), the grid of

@@ -1,0 +1,37 @@
+using System;
+using Xunit;
+
+namespace Tests.Part034Vat
+{
+    // Rajasthan Form VAT-05's grid pages: the places of business and the partners' other businesses, saved row by row.
+    public partial class VatFormsTests
+    {
+        [Fact]
+        public void FormVat05PlacesAndOtherBusinessesSaveThroughTheirEndpointsAndShow()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Place WHERE ClientId = 'V034'; " +
+                "DELETE FROM tbl_rvt_05_OtherBusiness WHERE ClientId = 'V034'");
+            Open("FormVAT05", 0);
+            const string place = "?ActionType=UPDATE&RowIndex=0&ColIndex=7&ColId=bname&CellText=SHANTI%20BHAWAN&flatno=12&bno=&area=&street=MI%20ROAD" +
+                "&taluka=&district=JAIPUR&state=RAJASTHAN&pin=302001&mail=&phone=&fax=&dtChange=01-Jun-2012&Factory=true&Godown=false&Branch=false&Other=false";
+            string added = Get("/ITForms/RVAT/FormVAT05_AdditionPlaceSave.aspx" + place + "&RowId=");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Get("/ITForms/RVAT/FormVAT05_AdditionPlaceSave.aspx" + place.Replace("MI%20ROAD", "STATION%20ROAD") + "&RowId=" + added.Split('~')[0]);
+            Assert.Contains("STATION ROAD", Get("/ITForms/RVAT/FormVAT05_AdditionalPlace.aspx"));
+
+            Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVAT05_CloserPlaceSave.aspx" + place.Replace("MI%20ROAD", "TONK%20ROAD") + "&CloserPlace=true&RowId="));
+            Assert.Equal(true, Scalar("CyleTec_RVAT", "SELECT CloserPlace FROM tbl_rvt_05_Place WHERE ClientId = 'V034' AND street = 'TONK ROAD'"));
+            Assert.Contains("TONK ROAD", Get("/ITForms/RVAT/FormVAT05_CloserPlace.aspx"));
+
+            Get("/ITForms/RVAT/FormVAT05_otherBusiness.aspx?OtherSrNo=1&FormId=10");
+            const string other = "/ITForms/RVAT/FormVAT05_other_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Name_Business&CellText=GUPTA%20AGENCIES" +
+                "&Address=&Area=&City=AJMER&Dist=&Mobile=&States=RAJASTHAN&TIN=08999888777&CSTNo=&Interest=&Extent=&email=";
+            added = Get(other + "&RowId=");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Get(other.Replace("AJMER", "BEAWAR") + "&RowId=" + added.Split('~')[0]);
+            string grid = Get("/ITForms/RVAT/FormVAT05_otherBusiness.aspx?OtherSrNo=1&FormId=10");
+            Assert.Contains("GUPTA AGENCIES", grid);
+            Assert.Contains("BEAWAR", grid);
+        }
+    }
+}
