@@ -3,11 +3,12 @@ using Xunit;
 
 namespace Tests.Part034Vat
 {
-    // Rajasthan Form VAT-05's grid pages: the places of business and the partners' other businesses, saved row by row.
+    // Rajasthan Form VAT-05's grid pages: the places of business and the partners' other businesses, saved row by row, and the
+    // businesses amalgamated.
     public partial class VatFormsTests
     {
         [Fact]
-        public void FormVat05PlacesAndOtherBusinessesSaveThroughTheirEndpointsAndShow()
+        public void FormVat05PlacesOtherBusinessesAndAmalgamationSaveAndShow()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Place WHERE ClientId = 'V034'; " +
                 "DELETE FROM tbl_rvt_05_OtherBusiness WHERE ClientId = 'V034'");
@@ -32,6 +33,17 @@ namespace Tests.Part034Vat
             string grid = Get("/ITForms/RVAT/FormVAT05_otherBusiness.aspx?OtherSrNo=1&FormId=10");
             Assert.Contains("GUPTA AGENCIES", grid);
             Assert.Contains("BEAWAR", grid);
+
+            // The businesses acquired or amalgamated (id 6): its entry saves on exit and opens again.
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05_Amalgamation WHERE ClientId = 'V034'");
+            const string amalgamation = "/ITForms/RVAT/FormVAT05_Amalgamation.aspx?id=6&SrNo=1";
+            Post(amalgamation, Get(amalgamation), "btnExit", "btnExit", "ddlSrNo", "1", "rblTypeBusiness", "1", "txtdtchange", "05-Jun-2012",
+                "txtName", "KRISHNA TRADERS", "ChkNatureOfBusiness$3", "4", "txtTIN", "08777666555");
+            string page = Get(amalgamation);
+            Assert.Contains("value=\"KRISHNA TRADERS\"", page);
+            Assert.Contains("value=\"05/Jun/2012\"", page);
+            Assert.Matches("checked=\"checked\"[^>]*value=\"1\"|value=\"1\"[^>]*checked=\"checked\"", page);
+            Assert.Matches("id=\"ChkNatureOfBusiness_3\"[^>]*checked=\"checked\"|checked=\"checked\"[^>]*id=\"ChkNatureOfBusiness_3\"", page);
         }
     }
 }

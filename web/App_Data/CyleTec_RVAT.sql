@@ -2667,7 +2667,9 @@ ELSE IF @QryType = 2
 ELSE IF @QryType = 3
     SELECT * FROM tbl_rvt_05_Place WHERE ClientId = @ClientId AND MasterSrNo = @srNo AND CloserPlace = @CloserPlace ORDER BY RowIndex, EntryId
 GO
--- Form VAT-05's businesses amalgamated (Type 6) or taken over (7) by form EditSrNo; @QryType 6: all of the form's.
+-- Form VAT-05's businesses acquired or amalgamated (Type 6) or sold or disposed of (7; Btype the kind) by form EditSrNo (its master
+-- id MasterId), entry SrNo of FormVAT05_Amalgamation.aspx?id=Type: @QryType 1 the entry, 2 adds it, 3 changes it, 5 the form's
+-- entry numbers of @Type, 22 those by MasterId; 6 all of the form's (the preview). @addressid comes as the page's hidden field's text.
 CREATE TABLE tbl_rvt_05_Amalgamation (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
@@ -2685,8 +2687,22 @@ CREATE TABLE tbl_rvt_05_Amalgamation (
 )
 GO
 CREATE PROCEDURE usp_rvt_05_Amalgamation @QryType int, @ClientId varchar(20), @MasterId int = NULL, @SrNo int = NULL, @EditSrNo int = 0,
-    @Type int = NULL AS
-IF @QryType = 6
+    @Type int = NULL, @addressid varchar(20) = NULL, @Btype varchar(50) = NULL, @date datetime = NULL, @bName varchar(200) = NULL, @nBusiness varchar(100) = NULL,
+    @nature_other varchar(200) = NULL, @TIN varchar(20) = NULL AS
+IF @QryType = 1
+    SELECT * FROM tbl_rvt_05_Amalgamation WHERE ClientId = @ClientId AND MasterId = @MasterId AND SrNo = @SrNo AND Type = @Type
+ELSE IF @QryType = 2
+    INSERT INTO tbl_rvt_05_Amalgamation (ClientId, MasterId, EditSrNo, SrNo, Type, addressid, Btype, date, bName, nBusiness, nature_other, TIN)
+    VALUES (@ClientId, @MasterId, @EditSrNo, @SrNo, @Type, ISNULL(CONVERT(int, NULLIF(@addressid, '')), 0), @Btype, @date, @bName, @nBusiness, @nature_other, @TIN)
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_05_Amalgamation SET MasterId = @MasterId, addressid = ISNULL(CONVERT(int, NULLIF(@addressid, '')), 0), Btype = @Btype, date = @date, bName = @bName,
+        nBusiness = @nBusiness, nature_other = @nature_other, TIN = @TIN
+    WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo AND SrNo = @SrNo AND Type = @Type
+ELSE IF @QryType = 5
+    SELECT SrNo FROM tbl_rvt_05_Amalgamation WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo AND Type = @Type ORDER BY SrNo
+ELSE IF @QryType = 22
+    SELECT SrNo FROM tbl_rvt_05_Amalgamation WHERE ClientId = @ClientId AND MasterId = @MasterId AND Type = @Type ORDER BY SrNo
+ELSE IF @QryType = 6
     SELECT * FROM tbl_rvt_05_Amalgamation WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY Type, SrNo
 GO
 -- Form VAT-05's bank accounts added or closed (Description 'Add'/'Close') of form MasterSrNo; @QryType 3: the form's.
