@@ -600,13 +600,59 @@ CREATE TABLE tbl_rvt_MastRvat02 (
     SrNo int NULL,
     Mngr_No int NULL,
     Busi_Manager_Name varchar(200) NULL,
-    addressid int NULL
+    addressid varchar(10) NULL,
+    AssYear varchar(10) NULL, PartyCode varchar(20) NULL, addressid1 varchar(10) NULL, DealerName varchar(200) NULL,
+    VAT_Regi_No varchar(50) NULL, PAN varchar(20) NULL, Date_authorised datetime NULL, decl_filedregis int NULL,
+    decl_iwe int NULL, decl_meus int NULL, Place varchar(200) NULL, Date1 datetime NULL, Name varchar(200) NULL,
+    Status varchar(100) NULL, regdate datetime NULL
 )
 GO
--- @QryType 12: the managers of form @SrNO, as the preview reads them (Vat02; 16 for Form VAT-05's preview).
-CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int, @CLIENTID varchar(20), @SrNO int = NULL AS
+-- @QryType 0 (the page's save, no type given): saves manager @Mngr_No of form @SrNO (a new form, the party's next number,
+-- when @SrNO is 0) and answers its EntryId; 111: the form number of entry @EntryId; 1: manager @Mngr_No of form @SrNO;
+-- 13: the form's manager numbers; 14: deletes manager @Mngr_No (the later ones move up); 15: deletes all the form's
+-- managers; 12: the managers of form @SrNO, as the preview reads them (Vat02; 16 for Form VAT-05's preview).
+CREATE PROCEDURE usp_rvt_MastRvat02 @QryType int = 0, @CLIENTID varchar(20), @SrNO int = NULL, @EntryId int = NULL,
+    @UserId varchar(20) = NULL, @AssYear varchar(10) = NULL, @PartyCode varchar(20) = NULL, @addressid varchar(10) = NULL,
+    @addressid1 varchar(10) = NULL, @DealerName varchar(200) = NULL, @VAT_Regi_No varchar(50) = NULL, @PAN varchar(20) = NULL,
+    @Busi_Manager_Name varchar(200) = NULL, @Date_authorised datetime = NULL, @decl_filedregis int = NULL,
+    @decl_iwe int = NULL, @decl_meus int = NULL, @Place varchar(200) = NULL, @Date1 datetime = NULL, @Name varchar(200) = NULL,
+    @Status varchar(100) = NULL, @Mngr_No int = NULL, @regdate varchar(30) = NULL AS
 IF @QryType = 12 OR @QryType = 16
     SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No, EntryId
+ELSE IF @QryType = 0
+BEGIN
+    IF ISNULL(@SrNO, 0) = 0
+        SELECT @SrNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID
+    SET @Mngr_No = ISNULL(NULLIF(@Mngr_No, 0), 1)
+    IF EXISTS (SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO AND Mngr_No = @Mngr_No)
+        UPDATE tbl_rvt_MastRvat02 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, addressid = @addressid,
+            addressid1 = @addressid1, DealerName = @DealerName, VAT_Regi_No = @VAT_Regi_No, PAN = @PAN,
+            Busi_Manager_Name = @Busi_Manager_Name, Date_authorised = @Date_authorised, decl_filedregis = @decl_filedregis,
+            decl_iwe = @decl_iwe, decl_meus = @decl_meus, Place = @Place, Date1 = @Date1, Name = @Name, Status = @Status,
+            regdate = CONVERT(datetime, NULLIF(@regdate, ''), 103)
+        WHERE ClientId = @CLIENTID AND SrNo = @SrNO AND Mngr_No = @Mngr_No
+    ELSE
+        INSERT INTO tbl_rvt_MastRvat02 (ClientId, UserId, SrNo, Mngr_No, Busi_Manager_Name, addressid, AssYear, PartyCode,
+            addressid1, DealerName, VAT_Regi_No, PAN, Date_authorised, decl_filedregis, decl_iwe, decl_meus, Place, Date1, Name,
+            Status, regdate)
+        VALUES (@CLIENTID, @UserId, @SrNO, @Mngr_No, @Busi_Manager_Name, @addressid, @AssYear, @PartyCode, @addressid1,
+            @DealerName, @VAT_Regi_No, @PAN, @Date_authorised, @decl_filedregis, @decl_iwe, @decl_meus, @Place, @Date1, @Name,
+            @Status, CONVERT(datetime, NULLIF(@regdate, ''), 103))
+    SELECT EntryId FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO AND Mngr_No = @Mngr_No
+END
+ELSE IF @QryType = 111
+    SELECT SrNo FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND EntryId = @EntryId
+ELSE IF @QryType = 1
+    SELECT * FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO AND Mngr_No = @Mngr_No
+ELSE IF @QryType = 13
+    SELECT Mngr_No FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO ORDER BY Mngr_No
+ELSE IF @QryType = 14
+BEGIN
+    DELETE FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO AND Mngr_No = @Mngr_No
+    UPDATE tbl_rvt_MastRvat02 SET Mngr_No = Mngr_No - 1 WHERE ClientId = @CLIENTID AND SrNo = @SrNO AND Mngr_No > @Mngr_No
+END
+ELSE IF @QryType = 15
+    DELETE FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO
 GO
 -- Form VAT-13 (FormVat13, its preview Cls_RVAT_13): one row per party and form number; @QryType 'Select' (or none) the form,
 -- 'Insert' saves it (a new number, the next of the party's, when @SrNo is 0); the taxable turnover is gross less deductions.
