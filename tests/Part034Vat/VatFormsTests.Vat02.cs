@@ -43,5 +43,23 @@ namespace Tests.Part034Vat
             }
             finally { Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin')"); }
         }
+
+        // WT-02's grid pages (reached from Wt02.aspx, which saves on the way) go back to it on their own tab.
+        [Fact]
+        public void FormWt02GridsGoBackToIt()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_W2 WHERE ClientId = 'V034'");
+            string page = Open("Wt02", 0);
+            string grid = Post(Current, page, "Button4", "Button4", "txtCircle", "WARD 2, AJMER");
+            Assert.Contains("/itforms/rvat/formvatwt2_grid1.aspx", Current.ToLower());
+            page = Post(Current, grid, "Button2", "Button2");
+            Assert.EndsWith("/itforms/rvat/wt02.aspx?tab=2", Current.ToLower());
+            Assert.Contains("value=\"WARD 2, AJMER\"", page);
+
+            grid = Post(Current, page, "Button2", "Button2");
+            Assert.Contains("/itforms/rvat/formvatwt2_grid2.aspx", Current.ToLower());
+            Post(Current, grid, "Button2", "Button2");
+            Assert.EndsWith("/itforms/rvat/wt02.aspx?tab=3", Current.ToLower());
+        }
     }
 }
