@@ -12,8 +12,8 @@ namespace Tests.Part034Vat
         public void FormVat30SavesOpensAndPrints()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_30 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_30Detail WHERE ClientId = 'V034'");
-            string page = Open("FrmRvat30", 0);
-            Assert.Contains("/itforms/rvat/frmrvat30.aspx", Current.ToLower());
+            string page = Open("FormVAT30", 0);
+            Assert.Contains("/itforms/rvat/formvat30.aspx", Current.ToLower());
             Assert.Contains("value=\"SUNRISE TRADERS\"", page);
 
             Post(Current, page, "Button2", "Button2", "txtDealer", "SUNRISE TRADERS", "Txt_Appellants", "SUNRISE TRADERS, JAIPUR", "Txt_Respondents", "ASSESSING AUTHORITY",
@@ -21,7 +21,7 @@ namespace Tests.Part034Vat
             Assert.Contains("/itforms/default.aspx", Current.ToLower());
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_30 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
 
-            page = Open("FrmRvat30", 1);
+            page = Open("FormVAT30", 1);
             Assert.Contains("value=\"SUNRISE TRADERS, JAIPUR\"", page);
             Assert.Contains("value=\"ASSESSING AUTHORITY\"", page);
             Assert.Contains("value=\"45000\"", page);
@@ -33,7 +33,7 @@ namespace Tests.Part034Vat
             Get(grid + "&RowId=" + added.Split('~')[0] + "&CellText=STAY%20OF%20RECOVERY");
             Assert.Equal("STAY OF RECOVERY", Scalar("CyleTec_RVAT", "SELECT Particular FROM tbl_rvt_30Detail WHERE ClientId = 'V034' AND SrNo = 1"));
 
-            string rtf = RvatPreview("FrmRvat30", "tbl_rvt_30", 1);
+            string rtf = RvatPreview("FormVAT30", "tbl_rvt_30", 1);
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("ASSESSING AUTHORITY", rtf);
             Assert.Contains("45000", rtf);
@@ -45,18 +45,18 @@ namespace Tests.Part034Vat
         public void FormVat34SavesOpensAndPrints()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_34 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_34Detail WHERE ClientId = 'V034'");
-            string page = Open("FrmRvat34", 0);
-            Assert.Contains("/itforms/rvat/frmrvat34.aspx", Current.ToLower());
+            string page = Open("FormVAT34", 0);
+            Assert.Contains("/itforms/rvat/formvat34.aspx", Current.ToLower());
             Post(Current, page, "Button1", "Button1", "TxtQtyWTIn", "QUINTALS");
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_34 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
 
-            page = Open("FrmRvat34", 1);
+            page = Open("FormVAT34", 1);
             Assert.Contains("value=\"QUINTALS\"", page);
 
             string added = Get("/ITForms/RVAT/FormVAT34_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Date&Ope_Bal=120&Goods_Receive=30&sales=45" +
                 "&Sales_Return=5&Closing_Bal=110&RowId=&CellText=01-Apr-2012");
             Assert.Matches("^[0-9]+~true~~$", added);
-            string rtf = RvatPreview("FrmRvat34", "tbl_rvt_34", 1);
+            string rtf = RvatPreview("FormVAT34", "tbl_rvt_34", 1);
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("QUINTALS", rtf);
             Assert.Contains("01-Apr-2012", rtf);
@@ -68,15 +68,15 @@ namespace Tests.Part034Vat
         public void FormVat35SavesOpensAndPrints()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_35 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_35Detail WHERE ClientId = 'V034'");
-            string page = Open("FrmRvat35", 0);
-            Assert.Contains("/itforms/rvat/frmrvat35.aspx", Current.ToLower());
+            string page = Open("FormVAT35", 0);
+            Assert.Contains("/itforms/rvat/formvat35.aspx", Current.ToLower());
             Assert.Contains("value=\"08123456789\"", page);
 
             Post(Current, page, "Button2", "Button2", "txtDealer", "SUNRISE TRADERS", "txtAgentnm", "SHYAM AGENCIES", "TxtTransporterName", "RAJ ROADWAYS",
                 "TxtVehicleRegNo", "RJ14 GA 1234", "TxtDTdispatchGood", "10-Feb-2013", "RdoOptOriginalDuplicate", "1");
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_35 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
 
-            page = Open("FrmRvat35", 1);
+            page = Open("FormVAT35", 1);
             Assert.Contains("value=\"SHYAM AGENCIES\"", page);
             Assert.Contains("value=\"RJ14 GA 1234\"", page);
             Assert.Contains("value=\"10-Feb-2013\"", page);
@@ -85,7 +85,7 @@ namespace Tests.Part034Vat
             string added = Get("/ITForms/RVAT/FormVAT35_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Name_Commo&ChNo=CH-17&ChDate=&Quenty_Weight=20" +
                 "&Value_goods=64000&RowId=&CellText=MUSTARD%20SEED");
             Assert.Matches("^[0-9]+~true~~$", added);
-            string rtf = RvatPreview("FrmRvat35", "tbl_rvt_35", 1);
+            string rtf = RvatPreview("FormVAT35", "tbl_rvt_35", 1);
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("SHYAM AGENCIES", rtf);
             Assert.Contains("RAJ ROADWAYS", rtf);
@@ -99,8 +99,8 @@ namespace Tests.Part034Vat
         public void FormVat36SavesOpensAndPrints()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_36Other WHERE ClientId = 'V034'");
-            string page = Open("FrmRvat36", 0);
-            Assert.Contains("/itforms/rvat/frmrvat36.aspx", Current.ToLower());
+            string page = Open("FormVAT36", 0);
+            Assert.Contains("/itforms/rvat/formvat36.aspx", Current.ToLower());
             Post(Current, page, "Button2", "Button2", "txtDealer", "SUNRISE TRADERS", "TxtFrieght", "1200", "TxtCommision", "300", "txtPlace1", "KOTA");
             Assert.Contains("/itforms/rvat/formvat36_detail.aspx", Current.ToLower());
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_36 WHERE ClientId = 'V034' AND PartyCode = 'V034'")));
@@ -109,12 +109,12 @@ namespace Tests.Part034Vat
                 "&Bags_No=40&Expences=&Weight=2000&Rate=31&Amount=62000&Vat=2480&RowId=&CellText=CORIANDER"));
             Assert.Matches("^[0-9]+~true~~$", Get("/ITForms/RVAT/FormVAT36_other_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Othercharges&Amount=250&RowId=&CellText=STORAGE"));
 
-            page = Open("FrmRvat36", 1);
+            page = Open("FormVAT36", 1);
             Assert.Contains("value=\"1200\"", page);
             Assert.Contains("value=\"KOTA\"", page);
             Assert.Contains("value=\"250\"", page);
 
-            string rtf = RvatPreview("FrmRvat36", "tbl_rvt_36", 1);
+            string rtf = RvatPreview("FormVAT36", "tbl_rvt_36", 1);
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("1200", rtf);
             Assert.Contains("CORIANDER", rtf);
@@ -127,8 +127,8 @@ namespace Tests.Part034Vat
         public void FormVat43SavesOpensAndPrints()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat43 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_MastRvat43Detail WHERE ClientId = 'V034'");
-            string page = Open("FrmVat43", 0);
-            Assert.Contains("/itforms/rvat/frmvat43.aspx", Current.ToLower());
+            string page = Open("FormVAT43", 0);
+            Assert.Contains("/itforms/rvat/formvat43.aspx", Current.ToLower());
             Post(Current, page, "Button3", "Button3", "txtDealer", "SUNRISE TRADERS", "TxtTo", "COMMERCIAL TAX OFFICER, WARD 2", "TxtDTFrom", "01-Apr-2012",
                 "TxtDTTo", "31-Mar-2013");
             Assert.Contains("/itforms/rvat/formvat43_detail.aspx", Current.ToLower());
@@ -142,11 +142,11 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"31-Mar-2013\"", Post(Current, detail, "Button2", "Button2"));
             Assert.Contains("/itforms/rvat/formvat43.aspx", Current.ToLower());
 
-            page = Open("FrmVat43", 1);
+            page = Open("FormVAT43", 1);
             Assert.Contains("value=\"COMMERCIAL TAX OFFICER, WARD 2\"", page);
             Assert.Contains("value=\"31-Mar-2013\"", page);
 
-            string rtf = RvatPreview("FrmVat43", "tbl_rvt_MastRvat43", 1);
+            string rtf = RvatPreview("FormVAT43", "tbl_rvt_MastRvat43", 1);
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("COMMERCIAL TAX OFFICER, WARD 2", rtf);
             Assert.Contains("SEWING MACHINES", rtf);
@@ -320,7 +320,7 @@ namespace Tests.Part034Vat
         public void FormVat02PersonsSaveThroughTheirEndpoint()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat02Detail WHERE ClientId = 'V034'");
-            Open("FrmRvat34", 0);
+            Open("FormVAT34", 0);
             const string grid = "/ITForms/RVAT/Form02_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=0&ColId=Name&Status=PARTNER&Interest=40";
             string added = Get(grid + "&RowId=&CellText=ANIL%20MEHTA");
             Assert.Matches("^[0-9]+~true~~$", added);

@@ -63,6 +63,13 @@ namespace Tests.Part034Vat
             Assert.Contains("SHYAM LAL", rtf);
             Assert.Contains("GODOWN, NAKA HINDOLA", rtf);
             Assert.Contains("SHOP NO. 4", rtf);
+
+            // Point 13 opens the persons' page beside the form (the proprietor, the party being one), which goes back to the form.
+            page = Post("/ITForms/UPVAT/UPVAT_Form14.aspx", Get("/ITForms/UPVAT/UPVAT_Form14.aspx"), "btn_Point13", "btn_Point13");
+            Assert.Contains("/itforms/upvat/upvat_form7_proprietor.aspx", Current.ToLower());
+            Assert.Contains("RAMESH GUPTA", page);
+            Post(Current, page, "btnExit", "btnExit");
+            Assert.Contains("/itforms/upvat/upvat_form14.aspx", Current.ToLower());
         }
     }
 }

@@ -3,8 +3,8 @@ using Xunit;
 
 namespace Tests.Part034Vat
 {
-    // Rajasthan Form VAT-05's grid pages: the places of business and the partners' other businesses, saved row by row, and the
-    // businesses amalgamated.
+    // Rajasthan Form VAT-05's grid pages: the places of business and the partners' other businesses, saved row by row, the
+    // businesses amalgamated, and the partners coming in.
     public partial class VatFormsTests
     {
         [Fact]
@@ -44,6 +44,32 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"05/Jun/2012\"", page);
             Assert.Matches("checked=\"checked\"[^>]*value=\"1\"|value=\"1\"[^>]*checked=\"checked\"", page);
             Assert.Matches("id=\"ChkNatureOfBusiness_3\"[^>]*checked=\"checked\"|checked=\"checked\"[^>]*id=\"ChkNatureOfBusiness_3\"", page);
+        }
+
+        // A partner coming in (FormId 10) on FormVAT05_Partner.aspx: saved, saved again (the same row changes), opened again and
+        // printed with the form.
+        [Fact]
+        public void FormVat05PartnerSavesOpensAndPrints()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_05_Partner WHERE ClientId = 'V034'");
+            Open("FormVAT05", 0);
+            const string partner = "/ITForms/RVAT/FormVAT05_Partner.aspx?EditSrNo=1&FormId=10";
+            string page = Get(partner);
+            Post(partner, page, "btnSave", "btnSave", "ddlSrNo", "1", "txtName", "SURESH JAIN", "RblFHName", "Father", "txtFHName", "MOTI LAL",
+                "txtAge", "41", "txtStatus", "Partner", "txtInterest", "40", "txtchngDate", "01-Jul-2012", "RdoYN", "No");
+            Post(partner, page, "btnSave", "btnSave", "ddlSrNo", "1", "txtName", "SURESH KUMAR JAIN", "RblFHName", "Father", "txtFHName", "MOTI LAL",
+                "txtAge", "41", "txtStatus", "Partner", "txtInterest", "40", "txtchngDate", "01-Jul-2012", "RdoYN", "No");
+            Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_05_Partner WHERE ClientId = 'V034'")));
+
+            page = Get(partner);
+            Assert.Contains("value=\"SURESH KUMAR JAIN\"", page);
+            Assert.Contains("value=\"MOTI LAL\"", page);
+            Assert.Contains("value=\"01-Jul-2012\"", page);
+            Assert.Contains("selected=\"selected\" value=\"Partner\"", page);
+
+            string rtf = RvatPreview("FormVAT05", "tbl_rvt_05", 1);
+            Assert.Contains("SURESH KUMAR JAIN", rtf);
+            Assert.Contains("MOTI LAL", rtf);
         }
     }
 }

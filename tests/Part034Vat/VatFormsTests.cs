@@ -414,14 +414,19 @@ namespace Tests.Part034Vat
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVIIG_AnnexA WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034'; " +
                 "INSERT INTO tbl_upvat_FormVIIG (CodeNo, AssYear, SrNo) VALUES ('V034', 2012, 3)");
-            Open("FormVat67", 3);
-            // The grid starts with the party's signatory.
-            Assert.Contains("RAMESH GUPTA", Get("/New%20Form/UPVAT_Form7G_AnnexA.aspx"));
+            string page = Open("UPVAT_Form7G", 3, "UPVAT");
+            // The form's button opens the annexure beside it; its grid starts with the party's signatory.
+            page = Post(Current, page, "btnAnnexA", "btnAnnexA");
+            Assert.Contains("/itforms/upvat/upvat_form7g_annexa.aspx", Current.ToLower());
+            Assert.Contains("RAMESH GUPTA", page);
 
-            string answer = Get("/New%20Form/UPVAT_Form7G_AnnexASave.aspx?ActionType=UPDATE&RowId=&ColId=PName&CellText=SITA%20GUPTA&Address=JAIPUR&Status=PARTNER&RowIndex=1&ColIndex=1");
+            string answer = Get("/ITForms/UPVAT/UPVAT_Form7G_AnnexASave.aspx?ActionType=UPDATE&RowId=&ColId=PName&CellText=SITA%20GUPTA&Address=JAIPUR&Status=PARTNER&RowIndex=1&ColIndex=1");
             Assert.Matches("^[0-9]+~true~~", answer);
             Assert.Equal("JAIPUR", Scalar("CyleTec_UPVAT", "SELECT Address FROM tbl_upvat_FormVIIG_AnnexA WHERE CodeNo = 'V034' AND SrNo = 3 AND PName = 'SITA GUPTA'"));
-            Assert.Contains("SITA GUPTA", Get("/New%20Form/UPVAT_Form7G_AnnexA.aspx"));
+            page = Get("/ITForms/UPVAT/UPVAT_Form7G_AnnexA.aspx");
+            Assert.Contains("SITA GUPTA", page);
+            Post(Current, page, "btnExit", "btnExit");
+            Assert.Contains("/itforms/upvat/upvat_form7g.aspx?tab=2", Current.ToLower());
         }
 
         [Fact]

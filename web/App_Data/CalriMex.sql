@@ -3395,8 +3395,11 @@ ELSE
         Policestate = @Policestate, Policepin = @Policepin, country = @country, Is_SameReadd = @Is_SameReadd, AddrsTitle = ISNULL(@AddrsTitle, AddrsTitle)
     WHERE codeno = @CodeNo AND id = @addressId
 GO
-CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20), @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
-IF @Type = 'Name'
+CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20) = NULL, @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
+-- No type ('Select'): the party's own row (034's UP Form VII proprietor page: name, status, nationality, PAN).
+IF @Type IS NULL
+    SELECT codeno AS CodeNo, name, statu, Nationality, Paccno AS paccno FROM pmnam WHERE codeno = @CodeNo
+ELSE IF @Type = 'Name'
 BEGIN
     -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24 (005 ChallanEntry1: 25 of
     -- Pridedor.GetClientDetail's array, which starts at 1; its 4 the name's id, 035's intimation pages; its 28 the PAN, the
@@ -3421,7 +3424,7 @@ BEGIN
     ELSE IF @QryType = 'SelectForGrid'
         SELECT a.id AS Id, a.addresstype AS AddressTyp, t.addressof AS [Address Of], '' AS AddrsTitle, a.flatno AS [Flat No.],
             a.bunm AS [Building No.], a.hno AS [House No.], a.area AS Area, a.street AS Street, a.city AS City, a.PIN AS Pin,
-            a.state AS State, a.Phone1 AS Telephone, a.Fax AS fax, a.MailId1 AS email
+            a.state AS State, a.Phone1 AS Telephone, a.Fax AS fax, a.MailId1 AS email, a.district AS District
         FROM tbl_Mst_PartyAddress a LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = a.addresstype WHERE a.codeno = @CodeNo ORDER BY a.id
     ELSE
         SELECT TOP 1 id FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstype ORDER BY id DESC

@@ -1,5 +1,9 @@
 -- Schema of the Rajasthan VAT forms' database (SoftId 61, named in CalriMex..tblAppDatabases for every year), loaded
 -- by the SQL Server stand-in at start: the forms' rows and grids as the 034 VAT pages call them.
+-- The Rajasthan forms' setup of a user: the place his returns are filed at, which the forms' entry pages put in their place
+-- box (ReturnPlace; the setup page that writes it is in no file).
+CREATE TABLE tbl_rvt_Setup (UserId varchar(20) NOT NULL PRIMARY KEY, ReturnPlace varchar(100) NULL)
+GO
 -- Form VAT-67 (CyleTec_RVAT_FormVat67): one row per party and form number.
 CREATE TABLE tbl_rvt_67 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1483,7 +1487,7 @@ CREATE TABLE tbl_rvt_32Annex (
     Reason varchar(1000) NULL
 )
 GO
--- Form VAT-30, memorandum of appeal (CyleTec_RVAT_OtherForms_FrmRvat30, ~/ITForms/RVAT/FrmRvat30.aspx): a row per party
+-- Form VAT-30, memorandum of appeal (CyleTec_RVAT_OtherForms_FrmRvat30, ~/ITForms/RVAT/FormVAT30.aspx): a row per party
 -- and form number; its "any other relief" lines are the grid Grid30_Detail (tbl_rvt_30Detail).
 CREATE TABLE tbl_rvt_30 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1557,7 +1561,7 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_30Detail WHERE Id = @RowId
 GO
--- Form VAT-34, the register of goods (CyleTec_RVAT_Register_FrmRvat34, ~/ITForms/RVAT/FrmRvat34.aspx): a row per party and
+-- Form VAT-34, the register of goods (CyleTec_RVAT_Register_FrmRvat34, ~/ITForms/RVAT/FormVAT34.aspx): a row per party and
 -- form number; its entries are the grid Grid34_Detail (tbl_rvt_34Detail).
 CREATE TABLE tbl_rvt_34 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1614,7 +1618,7 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_34Detail WHERE Id = @RowId
 GO
--- Form VAT-35, the delivery note of goods sent through an agent (CyleTec_RVAT_Register_FrmRvat35, ~/ITForms/RVAT/FrmRvat35.aspx):
+-- Form VAT-35, the delivery note of goods sent through an agent (CyleTec_RVAT_Register_FrmRvat35, ~/ITForms/RVAT/FormVAT35.aspx):
 -- a row per party and form number; its goods are the grid Grid35_Detail (tbl_rvt_35Detail).
 CREATE TABLE tbl_rvt_35 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1699,7 +1703,7 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_35Detail WHERE Id = @RowId
 GO
--- Form VAT-36, the bill of a commission agent (FrmRvat36, ~/ITForms/RVAT/FrmRvat36.aspx): a row per party and form number;
+-- Form VAT-36, the bill of a commission agent (FrmRvat36, ~/ITForms/RVAT/FormVAT36.aspx): a row per party and form number;
 -- its goods are the grid Grid36_Detail (tbl_rvt_36Detail), its other charges the grid Grid36_other (tbl_rvt_36Other).
 CREATE TABLE tbl_rvt_36 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -1807,7 +1811,7 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_36Other WHERE Id = @RowId
 GO
--- Form VAT-43 (FrmVat43, ~/ITForms/RVAT/FrmVat43.aspx): a row per party and form number; its goods are the grid Grid43_Detail
+-- Form VAT-43 (FrmVat43, ~/ITForms/RVAT/FormVAT43.aspx): a row per party and form number; its goods are the grid Grid43_Detail
 -- (tbl_rvt_MastRvat43Detail).
 CREATE TABLE tbl_rvt_MastRvat43 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -2859,8 +2863,10 @@ CREATE PROCEDURE usp_rvt_05_Bnk @QryType int, @ClientId varchar(20), @AssYear in
 IF @QryType = 3
     SELECT * FROM tbl_rvt_05_Bnk WHERE ClientId = @ClientId AND MasterSrNo = @SrNo ORDER BY Description, SrNo
 GO
--- Form VAT-05's persons (FormId 10 the partners coming in, 14 the incoming of item 14) of form EditSrNo; @QryType 6: the form's;
--- 11 the numbers of those of form MasterId and @FormId (FormVAT05_other_save.aspx's partner when none is chosen).
+-- Form VAT-05's persons (FormId 10 the partners coming in, 14 the incoming of item 14) of form EditSrNo, entered one by one on
+-- FormVAT05_Partner.aspx; @QryType 6: the form's; 11 and 22 the numbers of those of form MasterId and @FormId (11 for
+-- FormVAT05_other_save.aspx's partner when none is chosen); 5 those of form EditSrNo and @FormId; 1 the person SrNo; 2 adds him,
+-- 3 changes him; 4 deletes him, the later ones moving up a number (the page then picks the last number left).
 CREATE TABLE tbl_rvt_05_Partner (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
@@ -2878,15 +2884,44 @@ CREATE TABLE tbl_rvt_05_Partner (
     PersonDetail varchar(500) NULL,
     witName varchar(200) NULL,
     witAddress varchar(500) NULL,
-    addressid int NOT NULL DEFAULT 0
+    addressid int NOT NULL DEFAULT 0,
+    addressid1 int NULL,
+    copyaddr varchar(10) NULL,
+    FatherHusband int NULL,
+    StatusLst int NULL,
+    chngdate datetime NULL
 )
 GO
 CREATE PROCEDURE usp_rvt_05_Partner @QryType int, @ClientId varchar(20), @MasterId int = NULL, @SrNo int = NULL, @EditSrNo int = 0,
-    @FormId int = NULL AS
+    @FormId int = NULL, @addressid varchar(20) = NULL, @addressid1 varchar(20) = NULL, @copyaddr varchar(10) = NULL,
+    @PersonName varchar(200) = NULL, @FatherHusband int = NULL, @FHName varchar(200) = NULL, @Age varchar(10) = NULL,
+    @Status varchar(100) = NULL, @ExtentInterest varchar(100) = NULL, @Phone varchar(50) = NULL, @Pan varchar(20) = NULL,
+    @PersonDetail varchar(500) = NULL, @witName varchar(200) = NULL, @witAddress varchar(500) = NULL, @StatusLst int = NULL,
+    @chngdate varchar(30) = NULL AS
 IF @QryType = 6
     SELECT * FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo ORDER BY FormId, SrNo
-ELSE IF @QryType = 11
+ELSE IF @QryType = 11 OR @QryType = 22
     SELECT SrNo FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND MasterId = @MasterId AND FormId = @FormId ORDER BY SrNo
+ELSE IF @QryType = 5
+    SELECT SrNo FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo AND FormId = @FormId ORDER BY SrNo
+ELSE IF @QryType = 1
+    SELECT * FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND MasterId = @MasterId AND SrNo = @SrNo AND FormId = @FormId
+ELSE IF @QryType = 2
+    INSERT INTO tbl_rvt_05_Partner (ClientId, MasterId, EditSrNo, SrNo, FormId, addressid, addressid1, copyaddr, PersonName, FatherHusband,
+        FHName, Age, status, ExtentInterest, Phone, Pan, PersonDetail, witName, witAddress, StatusLst, chngdate)
+    VALUES (@ClientId, @MasterId, @EditSrNo, @SrNo, @FormId, ISNULL(NULLIF(@addressid, ''), 0), NULLIF(@addressid1, ''), @copyaddr, @PersonName,
+        @FatherHusband, @FHName, @Age, @Status, @ExtentInterest, @Phone, @Pan, @PersonDetail, @witName, @witAddress, @StatusLst, NULLIF(@chngdate, ''))
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_05_Partner SET MasterId = @MasterId, addressid = ISNULL(NULLIF(@addressid, ''), 0), addressid1 = NULLIF(@addressid1, ''),
+        copyaddr = @copyaddr, PersonName = @PersonName, FatherHusband = @FatherHusband, FHName = @FHName, Age = @Age, status = @Status,
+        ExtentInterest = @ExtentInterest, Phone = @Phone, Pan = @Pan, PersonDetail = @PersonDetail, witName = @witName,
+        witAddress = @witAddress, StatusLst = @StatusLst, chngdate = NULLIF(@chngdate, '')
+    WHERE ClientId = @ClientId AND EditSrNo = @EditSrNo AND SrNo = @SrNo AND FormId = @FormId
+ELSE IF @QryType = 4
+BEGIN
+    DELETE FROM tbl_rvt_05_Partner WHERE ClientId = @ClientId AND MasterId = @MasterId AND SrNo = @SrNo AND FormId = @FormId
+    UPDATE tbl_rvt_05_Partner SET SrNo = SrNo - 1 WHERE ClientId = @ClientId AND MasterId = @MasterId AND SrNo > @SrNo AND FormId = @FormId
+END
 GO
 -- The other businesses of a partner (MasterSrNo, his row) of the form MasterId (its EntryId), the grid of FormVAT05_otherBusiness.aspx
 -- saved row by row through FormVAT05_other_save.aspx: @QryType 1 the partner's rows (six key columns, the row id first, then the

@@ -12,13 +12,13 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:RadioButtonList ID="RblFHName" runat="server" />
-<asp:RadioButtonList ID="RdoYN" runat="server" OnSelectedIndexChanged="RdoYN_SelectedIndexChanged" AutoPostBack="true" />
+<asp:RadioButtonList ID="RblFHName" runat="server"><asp:ListItem>Father</asp:ListItem><asp:ListItem>Husband</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoYN" runat="server" OnSelectedIndexChanged="RdoYN_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem>Yes</asp:ListItem><asp:ListItem>No</asp:ListItem></asp:RadioButtonList>
 <table><tr><td id="TDpartner" runat="server"></td></tr></table>
 <asp:Button ID="btnAdd" runat="server" OnClick="btnAdd_Click" />
 <asp:Button ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
 <asp:Button ID="btnNew" runat="server" OnClick="btnNew_Click" />
-<asp:DropDownList ID="ddlSrNo" runat="server" OnSelectedIndexChanged="ddlSrNo_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="ddlSrNo" runat="server" OnSelectedIndexChanged="ddlSrNo_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem>1</asp:ListItem></asp:DropDownList>
 <asp:Panel ID="pnlAddress" runat="server" />
 <asp:Panel ID="pnlHidewtns" runat="server" />
 <asp:Panel ID="pnlprsntaddr" runat="server" />
@@ -46,7 +46,7 @@
 <asp:TextBox ID="txtPin1" runat="server" />
 <asp:TextBox ID="txtState" runat="server" />
 <asp:TextBox ID="txtState1" runat="server" />
-<asp:DropDownList ID="txtStatus" runat="server" />
+<asp:DropDownList ID="txtStatus" runat="server"><asp:ListItem>select</asp:ListItem><asp:ListItem>Authorised Signatory</asp:ListItem><asp:ListItem>Business Manager</asp:ListItem><asp:ListItem>Director</asp:ListItem><asp:ListItem>Karta</asp:ListItem><asp:ListItem>Managing Director</asp:ListItem><asp:ListItem>Partner</asp:ListItem><asp:ListItem>Proprietor</asp:ListItem><asp:ListItem>Trustee</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="txtTel1" runat="server" />
 <asp:TextBox ID="txtWitAddress" runat="server" />
 <asp:TextBox ID="txtWitName" runat="server" />
