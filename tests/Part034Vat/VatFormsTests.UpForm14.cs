@@ -7,7 +7,7 @@ namespace Tests.Part034Vat
     // and points' grids saved through their endpoints; its Preview printing Cls_UPVat_14 with them.
     public partial class VatFormsTests
     {
-        const string Form14Tables = "tbl_upvat_FormXVI tbl_upvat_Form14_Annexure_A tbl_upvat_BranchGodown tbl_upvat_Form14_Annexure_C tbl_upvat_immovableProperties";
+        const string Form14Tables = "tbl_upvat_FormXVI tbl_upvat_Form14_Annexure_A tbl_upvat_BranchGodown tbl_upvat_Form14_Annexure_C tbl_upvat_immovableProperties tbl_upvat_NationalityProprietor";
 
         void ClearForm14()
         {
@@ -57,19 +57,26 @@ namespace Tests.Part034Vat
             Post("/ITForms/UPVAT/UPVAT_Form14_AnnexC.aspx", annexC, "Button1", "Button1", "ChkAnnexA", "on");
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_UPVAT", "SELECT Annex_A FROM tbl_upvat_Form14_Annexure_C WHERE CodeNo = 'V034' AND SrNo = 1")));
 
+            // Point 13 opens the persons' page beside the form (the proprietor, the party being one, then those added there, a
+            // cell at a time through formVIWeltador), which goes back to the form.
+            page = Post("/ITForms/UPVAT/UPVAT_Form14.aspx", Get("/ITForms/UPVAT/UPVAT_Form14.aspx"), "btn_Point13", "btn_Point13");
+            Assert.Contains("/itforms/upvat/upvat_form7_proprietor.aspx", Current.ToLower());
+            Assert.Contains("RAMESH GUPTA", page);
+            const string person = "/ITForms/UPVAT/formVIWeltador.aspx?Count=4&ActionType=UPDATE&DataType=STRING&cellValue=-1&ColIndex=1&RowIndex=1&RowId=";
+            Get(person + "&ColId=name&CellText=JOHN%20MATHEW");
+            Get(person + "&ColId=Nationality&CellText=BRITISH");
+            page = Get("/ITForms/UPVAT/UPVAT_Form7_Proprietor.aspx?FromPage=FormXIV");
+            Assert.Contains("JOHN MATHEW", page);
+            Post(Current, page, "btnExit", "btnExit");
+            Assert.Contains("/itforms/upvat/upvat_form14.aspx", Current.ToLower());
+
             string rtf = Post(Current, Get("/ITForms/UPVAT/UPVAT_Form14.aspx"), "btnPreview", "btnPreview");
             Assert.Contains("FORM - XIV", rtf);
             Assert.Contains("MANDI SAMITI LICENCE", rtf);
             Assert.Contains("SHYAM LAL", rtf);
             Assert.Contains("GODOWN, NAKA HINDOLA", rtf);
             Assert.Contains("SHOP NO. 4", rtf);
-
-            // Point 13 opens the persons' page beside the form (the proprietor, the party being one), which goes back to the form.
-            page = Post("/ITForms/UPVAT/UPVAT_Form14.aspx", Get("/ITForms/UPVAT/UPVAT_Form14.aspx"), "btn_Point13", "btn_Point13");
-            Assert.Contains("/itforms/upvat/upvat_form7_proprietor.aspx", Current.ToLower());
-            Assert.Contains("RAMESH GUPTA", page);
-            Post(Current, page, "btnExit", "btnExit");
-            Assert.Contains("/itforms/upvat/upvat_form14.aspx", Current.ToLower());
+            Assert.Contains("BRITISH", rtf);
         }
     }
 }

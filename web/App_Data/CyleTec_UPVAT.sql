@@ -550,11 +550,19 @@ GO
 CREATE PROCEDURE usp_upvat_immovableProperties @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
 SELECT *, PropertyDetail AS PropertyDet, PropertyLocation AS PropertyLoc, NatureInterest AS NatureExtInt FROM tbl_upvat_immovableProperties WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
 GO
--- Form VII's proprietors and their nationality.
-CREATE TABLE tbl_upvat_NationalityProprietor (CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, RowIndex int NOT NULL)
+-- Form VII's (and Form XIV's point 13) proprietors and their nationality: the persons added on UPVAT_Form7_Proprietor.aspx
+-- below the party's own, saved a cell at a time through formVIWeltador (Count 4). The page takes the first five columns
+-- in its grid's order; Form XIV's print reads NameAdd, Status, Nationality and PAN.
+CREATE TABLE tbl_upvat_NationalityProprietor (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, PartyCode varchar(20) NULL, AssYear int NOT NULL,
+    SrNo int NULL, RowIndex int NOT NULL, UserId varchar(20) NULL, name varchar(200) NULL, Addr varchar(500) NULL, statu varchar(100) NULL,
+    Nationality varchar(100) NULL, paccno varchar(20) NULL
+)
 GO
 CREATE PROCEDURE usp_upvat_NationalityProprietor @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
-SELECT * FROM tbl_upvat_NationalityProprietor WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
+SELECT name, Addr, statu, Nationality, paccno, ISNULL(name, '') + CASE WHEN ISNULL(Addr, '') = '' THEN '' ELSE ', ' + Addr END AS NameAdd,
+    statu AS Status, paccno AS PAN, RowIndex
+FROM tbl_upvat_NationalityProprietor WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
 GO
 -- Form VII's dues outstanding under each act.
 CREATE TABLE tbl_UPVAT_form07_outstanding_Detail (
@@ -795,7 +803,7 @@ END
 GO
 GO
 -- The cells of Form VII's grids (Pages_formVIWeltador, at ~/ITForms/UPVAT/formVIWeltador.aspx: Count 1 the places of
--- business, 2 the bank accounts, 3 the immovable properties; UPVAT_Form7_AnnexSave: annexure C8). The pages hand in the
+-- business, 2 the bank accounts, 3 the immovable properties, 4 the proprietors' nationality; UPVAT_Form7_AnnexSave: annexure C8). The pages hand in the
 -- table and the column to write: the table must be one of these grids' and the column one of its own (sys.columns),
 -- the keys aside; the value goes to sp_executesql as a parameter. @QType 0: the grid's rows; 1: the cell of a new row
 -- (the bank and property grids always add one and answer its RowId, the others keep a row per index); 4: the cell of
@@ -818,7 +826,8 @@ BEGIN
         RETURN
     END
     SELECT @Tbl = name FROM sys.tables WHERE name = @TableName
-        AND name IN ('tbl_upvat_PrinciplePlaceBuss', 'tbl_upvat_BankDetail', 'tbl_upvat_immovableProperties', 'tbl_upvat_FormVII_Annexure_C8')
+        AND name IN ('tbl_upvat_PrinciplePlaceBuss', 'tbl_upvat_BankDetail', 'tbl_upvat_immovableProperties', 'tbl_upvat_FormVII_Annexure_C8',
+            'tbl_upvat_NationalityProprietor')
     IF @Tbl IS NULL
     BEGIN
         RAISERROR('Unknown grid table.', 16, 1)
