@@ -78,11 +78,11 @@ namespace Tests.Part034Vat
         }
 
         // WT-01 (Wt01.aspx) fills the notification date of 2012 day first ("26/03/2012") and saves it whatever the server's culture;
-        // its grid page goes back to it, on the grid's tab.
+        // its grid pages go back to it, on the grid's tab.
         [Fact]
         public void FormWt01SavesTheNotificationDateItFillsInAndItsGridGoesBackToIt()
         {
-            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_W1 WHERE ClientId = 'V034'");
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_W1 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_formWt1_Grid2 WHERE ClientId = 'V034'");
             string page = Open("Wt01", 0);
             Assert.Contains("value=\"26/03/2012\"", page);
             Post(Current, page, "Button1", "Button1", "txtCircle", "WARD 1, BIKANER");
@@ -94,6 +94,21 @@ namespace Tests.Part034Vat
             page = Post(Current, grid, "Button2", "Button2");
             Assert.EndsWith("/itforms/rvat/wt01.aspx?tab=2", Current.ToLower());
             Assert.Contains("value=\"WARD 1, BIKANER\"", page);
+
+            // The enclosures' grid saves its rows through its endpoint (FormVATWt1_grid2_save.aspx) and the preview prints them;
+            // the branches' page opens beside the form.
+            grid = Post(Current, page, "Button2", "Button2", "txtCircle", "WARD 1, BIKANER");
+            Assert.Contains("/itforms/rvat/formvatwt1_grid2.aspx", Current.ToLower());
+            const string enclosure = "/ITForms/RVAT/FormVATWt1_grid2_save.aspx?ActionType=UPDATE&RowIndex=0&ColIndex=1&ColId=Particulars";
+            string added = Get(enclosure + "&RowId=&CellText=CHALLAN%20COPY");
+            Assert.Matches("^[0-9]+~true~~$", added);
+            Get(enclosure + "&RowId=" + added.Split('~')[0] + "&CellText=TREASURY%20CHALLAN%20COPY");
+            Assert.Contains("TREASURY CHALLAN COPY", Get("/ITForms/RVAT/FormVATWt1_grid2.aspx"));
+            page = Post("/ITForms/RVAT/FormVATWt1_grid2.aspx", grid, "Button2", "Button2");
+            Assert.EndsWith("/itforms/rvat/wt01.aspx?tab=3", Current.ToLower());
+            Assert.Contains("TREASURY CHALLAN COPY", RvatPreview("Wt01", "tbl_rvt_W1", 1));
+            Post("/ITForms/RVAT/Wt01.aspx?Tab=3", page, "btnBranch", "btnBranch", "txtCircle", "WARD 1, BIKANER");
+            Assert.Contains("/itforms/rvat/formvatwt1_branches.aspx", Current.ToLower());
         }
 
         // Form ETLA-05: saved on its way to the tax paid grid (ETLA05TaxPaidDetail.aspx), whose rows save by their place through

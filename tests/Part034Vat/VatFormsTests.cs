@@ -166,6 +166,10 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"4417\"", page);
             Assert.Contains("value=\"SUGAR\"", page);
             Assert.Contains("selected=\"selected\" value=\"Partner\"", page);
+
+            // Its bank accounts' page opens beside it.
+            Post(Current, page, "btn_Bank", "btn_Bank");
+            Assert.Contains("/itforms/upvat/upvat_form7a_bankdetail.aspx", Current.ToLower());
         }
 
         [Fact]

@@ -269,20 +269,31 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_formWt1_Grid1 WHERE Id = @RowId AND ClientId = @ClientId
 GO
--- WT-01's enclosures (grid Wt1_grid2): the key columns, then its one column.
+-- WT-01's enclosures (grid Wt1_grid2, saved through ~/ITForms/RVAT/FormVATWt1_grid2_save.aspx): the key columns, then its one column.
 CREATE TABLE tbl_rvt_formWt1_Grid2 (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL, UserId varchar(20) NULL, SrNo int NULL, MasterId int NULL, GridName varchar(50) NULL, RowIndex int NULL,
     Particulars varchar(500) NULL
 )
 GO
--- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNo (the preview).
+-- @QryType 1: the grid's rows of the form's entry (@MasterId); 11: those of form @SrNo (the preview); 2: adds a row
+-- (answers its id); 3: changes row @RowId; 4: deletes it.
 CREATE PROCEDURE usp_Rvat_formWt1_Grid2 @QryType int, @ClientId varchar(20), @UserId varchar(20) = NULL, @SrNo int = NULL,
-    @MasterId int = NULL, @GridName varchar(50) = NULL AS
+    @MasterId int = NULL, @GridName varchar(50) = NULL, @RowId int = NULL, @RowIndex int = NULL, @Particulars varchar(500) = NULL AS
 IF @QryType = 1
     SELECT * FROM tbl_rvt_formWt1_Grid2 WHERE ClientId = @ClientId AND MasterId = @MasterId ORDER BY RowIndex, Id
 ELSE IF @QryType = 11
     SELECT * FROM tbl_rvt_formWt1_Grid2 WHERE ClientId = @ClientId AND SrNo = @SrNo ORDER BY RowIndex, Id
+ELSE IF @QryType = 2
+BEGIN
+    INSERT INTO tbl_rvt_formWt1_Grid2 (ClientId, UserId, SrNo, MasterId, GridName, RowIndex, Particulars)
+    VALUES (@ClientId, @UserId, @SrNo, @MasterId, @GridName, @RowIndex, @Particulars)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QryType = 3
+    UPDATE tbl_rvt_formWt1_Grid2 SET RowIndex = @RowIndex, Particulars = @Particulars WHERE Id = @RowId AND ClientId = @ClientId
+ELSE IF @QryType = 4
+    DELETE FROM tbl_rvt_formWt1_Grid2 WHERE Id = @RowId AND ClientId = @ClientId
 GO
 -- Form VAT WT-02 (CyleTec_RVAT_WorkContract_FrmRvatWt2, ~/ITForms/RVAT/FrmRvatWt2.aspx, and ITForms_Rvat_Wt02, Wt02.aspx):
 -- as WT-01, with whether it was filed (Filed, read by FrmRvatWt2).
