@@ -1,8 +1,8 @@
 -- Schema of the Rajasthan VAT forms' database (SoftId 61, named in CalriMex..tblAppDatabases for every year), loaded
 -- by the SQL Server stand-in at start: the forms' rows and grids as the 034 VAT pages call them.
 -- The Rajasthan forms' setup of a user: the place his returns are filed at, which the forms' entry pages put in their place
--- box (ReturnPlace; the setup page that writes it is in no file).
-CREATE TABLE tbl_rvt_Setup (UserId varchar(20) NOT NULL PRIMARY KEY, ReturnPlace varchar(100) NULL)
+-- box (ReturnPlace), and the tax rounding the old VAT software's import carries over (TaxAmtFormat, ImportRVatSetup).
+CREATE TABLE tbl_rvt_Setup (UserId varchar(20) NULL, ReturnPlace varchar(100) NULL, TaxAmtFormat int NULL)
 GO
 -- Form VAT-67 (CyleTec_RVAT_FormVat67): one row per party and form number.
 CREATE TABLE tbl_rvt_67 (
