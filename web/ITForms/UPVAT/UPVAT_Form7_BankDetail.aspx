@@ -10,7 +10,7 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<cc1:co_grid ID="gridBank" runat="server" pagePath="formVIWeltador.aspx" />
+<cc1:co_grid ID="gridBank" runat="server" pagePath="formVIWeltador.aspx" StartFromColumn="2" />
 <asp:Button ID="ImpBank" runat="server" OnClick="ImpBank_Click" />
 <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
 </form></body></html>
