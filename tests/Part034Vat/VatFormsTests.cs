@@ -177,7 +177,8 @@ namespace Tests.Part034Vat
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'V034'; " +
                 "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = 'V034'; " +
-                "DELETE FROM tbl_upvat_immovableProperties WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C8 WHERE CodeNo = 'V034'");
+                "DELETE FROM tbl_upvat_immovableProperties WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C8 WHERE CodeNo = 'V034'; " +
+                "DELETE FROM tbl_upvat_BankDetail WHERE CodeNo = 'V034'");
             string page = Open("UPVAT_Form7", 0, "UPVAT");
             Assert.Contains("/itforms/upvat/upvat_form7.aspx", Current.ToLower());
 
@@ -227,6 +228,9 @@ namespace Tests.Part034Vat
             // Annexure C8 keeps a row per source, by its index (UPVAT_Form7_AnnexSave).
             Assert.Equal("2~true~", Get("/ITForms/UPVAT/UPVAT_Form7_AnnexSave.aspx?Annex=C8&ActionType=UPDATE&DataType=STRING&RowId=&RowIndex=1&ColIndex=2&ColId=Capacity&CellText=250%20KVA"));
             Assert.Contains("250 KVA", Get("/ITForms/UPVAT/UPVAT_Form7_AnxC7.aspx"));
+            // A bank saved through the bank grid's endpoint (Count 2) shows on the bank page in the bank's column, which has the banks' list.
+            Assert.Matches("^[0-9]+~true~$", Get("/ITForms/UPVAT/formVIWeltador.aspx?Count=2&ActionType=UPDATE&DataType=STRING&cellValue=-1&ColIndex=1&RowIndex=0&RowId=&ColId=BankName&CellText=STATE%20BANK"));
+            Assert.Matches("ColId=\"BankName\" callon=\"onblur\"[^>]*>STATE BANK<", Get("/ITForms/UPVAT/UPVAT_Form7_BankDetail.aspx"));
 
             Run("CalriMex", "DELETE FROM tbl_Coo_DefaultSetup WHERE UserId IN (SELECT userid FROM tblUsers WHERE username = 'admin'); " +
                 "INSERT INTO tbl_Coo_DefaultSetup (UserId, vatId) SELECT userid, 2 FROM tblUsers WHERE username = 'admin'");
