@@ -12,6 +12,8 @@ using CalriMex.CommFunctions;
 public partial class ITForms_FormWt2_grid2_save : System.Web.UI.Page
 {
     dataConnSQL dcn = new dataConnSQL(0, 0);
+    // The form whose enclosures these are: WT-02 here, WT-01 in ITForms_FormWt1_grid2_save.
+    protected string Wt = "2";
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
@@ -48,16 +50,16 @@ public partial class ITForms_FormWt2_grid2_save : System.Web.UI.Page
                 {
                     Particulars = Convert.ToString(nc["Particulars"]).Trim();
                     int SrNo = Convert.ToInt32(Session["EditSrNo"]);
-                    string gridname = "Wt2_grid2";
+                    string gridname = "Wt" + Wt + "_grid2";
                     dcn = new dataConnSQL(61, Convert.ToInt16(assYear));
-                    DataSet ds = dcn.FillDataset("usp_rvt_W2", "@QryType~@ClientId~@UserId", new object[] { 11, ClientId, UserId });
+                    DataSet ds = dcn.FillDataset("usp_rvt_W" + Wt, "@QryType~@ClientId~@UserId", new object[] { 11, ClientId, UserId });
                     if (SrNo == 0)
                         SrNo = Convert.ToInt32(ds.Tables[0].Rows[0]["SrNo"]);
 
 
                     if (RecordId == "")
                     {
-                        rowcount = Convert.ToString(dcn.ExecSclrQry("usp_Rvat_formWt2_Grid2",
+                        rowcount = Convert.ToString(dcn.ExecSclrQry("usp_Rvat_formWt" + Wt + "_Grid2",
                             "@QryType~@ClientId~@UserId~@SrNo~@MasterId~@GridName~@RowIndex~@Particulars",
                             new object[] { 2, ClientId, UserId, SrNo, MasterId, gridname, RowIndex, Particulars }));
 
@@ -71,7 +73,7 @@ public partial class ITForms_FormWt2_grid2_save : System.Web.UI.Page
                         }
                         break;
                     }
-                    dcn.ExecNonQry("usp_Rvat_formWt2_Grid2",
+                    dcn.ExecNonQry("usp_Rvat_formWt" + Wt + "_Grid2",
                         "@QryType~@ClientId~@UserId~@SrNo~@MasterId~@GridName~@RowId~@RowIndex~@Particulars",
                        new object[] { 3, ClientId, UserId, SrNo, MasterId, gridname, RecordId, RowIndex, Particulars });
                 }
@@ -83,7 +85,7 @@ public partial class ITForms_FormWt2_grid2_save : System.Web.UI.Page
             case "DELETE":
                 {
                     dcn = new dataConnSQL(61, Convert.ToInt16(assYear));
-                    rowcount = Convert.ToString(dcn.ExecNonQry("usp_Rvat_formWt2_Grid2",
+                    rowcount = Convert.ToString(dcn.ExecNonQry("usp_Rvat_formWt" + Wt + "_Grid2",
                         "@QryType~@ClientId~@MasterId~@RowId~@RowIndex",
                         new object[] { 4, ClientId, MasterId, RecordId, RowIndex }));
                    

@@ -540,7 +540,7 @@ CREATE TABLE tbl_upvat_PrinciplePlaceBuss (RowId int IDENTITY(1,1) NOT NULL PRIM
     City varchar(100) NULL, Phone varchar(50) NULL, StartDate varchar(20) NULL, PlaceType varchar(50) NULL, Remarks varchar(200) NULL)
 GO
 CREATE PROCEDURE usp_upvat_PrinciplePlaceBuss @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
-SELECT * FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
+SELECT * FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
 GO
 -- Form VII's immovable properties (UPVAT_Form7_Property's grid: a row by its id); Form XIV's print reads them as PropertyDet/Loc, NatureExtInt.
 CREATE TABLE tbl_upvat_immovableProperties (RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL,

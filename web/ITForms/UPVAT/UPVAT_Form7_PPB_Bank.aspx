@@ -5,8 +5,8 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<cc1:co_grid ID="Grid" runat="server" pagePath="formVIWeltador.aspx" HideColumns="1~2~3~4~5~6~7" />
-<cc1:co_grid ID="Grid_Bank_acc" runat="server" pagePath="formVIWeltador.aspx" HideColumns="1~2~3~4~5~6~7~12" />
+<cc1:co_grid ID="Grid" runat="server" />
+<cc1:co_grid ID="Grid_Bank_acc" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
