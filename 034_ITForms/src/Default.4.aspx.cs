@@ -965,22 +965,7 @@ public partial class ITForms_Default : System.Web.UI.Page
                         }
                         else if (this.HdnTblName.Value == "tbl_mpvat_Form6")
                         {
-                            ds = dcn.FillDataset("usp_mpvat_Form6", "@qryType~@CodeNo~@AssYear~@Srno", "SELECT", sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value);
-                            ds.Tables[0].TableName = "Main";
-                            DataSet ds1 = dcn.FillDataset("usp_MPVAT_IntOtherBuss", "@qryType~@ClientId~@AssYear~@Srno", 1, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value); ds1.Tables[0].TableName = "IntOtherBuss";
-                            DataSet ds2 = dcn.FillDataset("usp_MPVAT_Reg_Licence", "@qryType~@ClientId~@AssYear~@Srno", 1, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value); ds2.Tables[0].TableName = "Reg_Licence";
-                            DataSet ds3 = dcn.FillDataset("usp_mpvat_form6_PartG", "@qryType~@PartyCode~@AssYear~@Srno", 0, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value); ds3.Tables[1].TableName = "tbl_mpvat_form6_PartG";
-                            DataSet ds4 = dcn.FillDataset("usp_mpvat_Form06Addr", "@qryType~@PartyCode~@AssYear~@Srno", 0, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value); ds4.Tables[0].TableName = "tbl_mpvat_Form06Addr";
-                            DataSet ds5 = dcn.FillDataset("usp_mpvat_form6_PartB", "@qryType~@PartyCode~@AssYear~@Srno", 11, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value); ds5.Tables[0].TableName = "tbl_mpvat_form6_PartB";
-                            DataSet ds6 = dcn.FillDataset("usp_mpvat_Form06Trading", "@qryType~@ClientId~@AssYear~@Srno", 1, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value); ds6.Tables[0].TableName = "tbl_mpvat_Form06Trading";
-                            DataSet ds7 = dcn.FillDataset("usp_mpvat_Form06Trading", "@qryType~@ClientId~@AssYear~@Srno", 4, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value); ds7.Tables[0].TableName = "TblPR";
-                            ds.Merge(ds1);
-                            ds.Merge(ds2);
-                            ds.Merge(ds3);
-                            ds.Merge(ds4);
-                            ds.Merge(ds5);
-                            ds.Merge(ds6);
-                            ds.Merge(ds7);
+                            ds = ITFORMS_MPVAT_Form6.PrintData(dcn, sCodeNo, AssYear.Substring(0, 4), this.HdnSrNo.Value);
                             new ITForms.Cls_MPVAT_6(ds).PrintRTF(objRTF);
                             if (!mail)
                             {

@@ -158,9 +158,15 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
         SrNo = (int)this.ViewState["SrNo"];
 
         RTFDoc.RTF ObjRtf = new RTFDoc.RTF();
-        // The form and its parts' grids, gathered and named as the dashboard's preview hands them to the print.
-        CalriMex.CommFunctions.dataConnSQL dcn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
-        DataSet dt = dcn.FillDataset("usp_mpvat_Form6", "@qryType~@CodeNo~@AssYear~@Srno", "SELECT", CodeNo, AssYear, SrNo);
+        DataSet dt = PrintData(new CalriMex.CommFunctions.dataConnSQL(0, 0), CodeNo, AssYear, SrNo);
+        new ITForms.Cls_MPVAT_6(dt).PrintRTF(ObjRtf);
+        CloseRTF(ref ObjRtf);
+    }
+
+    /// <summary>The form and its parts' grids, gathered and named as the print reads them (this page's preview and the dashboard's).</summary>
+    public static DataSet PrintData(CalriMex.CommFunctions.dataConnSQL dcn, object codeNo, object assYear, object srNo)
+    {
+        DataSet dt = dcn.FillDataset("usp_mpvat_Form6", "@qryType~@CodeNo~@AssYear~@Srno", "SELECT", codeNo, assYear, srNo);
         // Each result table is renamed first. Merge matches tables by name, and both sets would
         // otherwise arrive with the same default name and be combined into one table.
         dt.Tables[0].TableName = "Main";
@@ -171,12 +177,11 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
         foreach (string grid in grids)
         {
             string[] g = grid.Split('~');
-            ds1 = dcn.FillDataset(g[0], "@qryType~" + g[1] + "~@AssYear~@Srno", Convert.ToInt32(g[2]), CodeNo, AssYear, SrNo);
+            DataSet ds1 = dcn.FillDataset(g[0], "@qryType~" + g[1] + "~@AssYear~@Srno", Convert.ToInt32(g[2]), codeNo, assYear, srNo);
             ds1.Tables[Convert.ToInt32(g[3])].TableName = g[4];
             dt.Merge(ds1);
         }
-        new ITForms.Cls_MPVAT_6(dt).PrintRTF(ObjRtf);
-        CloseRTF(ref ObjRtf);
+        return dt;
     }
 
     protected void btnExit_Click(object sender, EventArgs e)
