@@ -71,8 +71,8 @@ namespace Tests.Part016
             m.Attachments.Add(new Attachment(new MemoryStream(Encoding.ASCII.GetBytes("a,b\n1,2\n")), "data.csv", "text/csv"));
             using (var smtp = new SmtpClient("127.0.0.1", env.Servers.SmtpPort)) smtp.Send(m);
             env.Servers.WaitForDrop("alice", 1);
-            // Accounts that other test classes left point at their stopped servers, whose ports another listener may
-            // hold since (60 s each): the run is to read this class's two.
+            // The run reads every account. Those that other test classes left point at their stopped servers, whose
+            // ports a listener that never answers may have taken since (a 60 s wait each): only this class's two read.
             env.Query("UPDATE tbl_mail_EmailAccounts SET IncomingUse = 0 WHERE emailAutoId NOT IN (@a, @b)", "@a", env.Alice, "@b", env.Bob);
 
             string dir = Run("direct");
