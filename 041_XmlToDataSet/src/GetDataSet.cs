@@ -24,12 +24,12 @@ namespace XmlToDataSet
                 MappingMapToExcel_file_1 ob = new MappingMapToExcel_file_1();
                 ds = ob.Run(sm);
             }
-#if ITR_2_TO_6_GENERATED // their mapping code is incomplete (README, 041), so they answer as an unknown form
             else if (itr == "ITR-4S")
             {
                 MappingMapToExcel_file_4S ob = new MappingMapToExcel_file_4S();
                 ds = ob.Run(sm);
             }
+#if ITR_2_TO_6_GENERATED // ITR-2, -3, -4, -5 and -6's mapping code is incomplete (README, 041), so they answer as an unknown form
             else if (itr == "ITR-2")
             {
                 MappingMapToExcel_file_2 ob = new MappingMapToExcel_file_2();

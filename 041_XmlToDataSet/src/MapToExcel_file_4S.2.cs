@@ -1007,7 +1007,7 @@ private class seq227_join : System.Collections.IEnumerable
 					// One row element per TDSonSalary, in document order. The first three of these
 					// rows follow the three header elements yielded in states 1 to 3, so the
 					// header always precedes the data rows.
-					current = Core.CreateElement(closure.var3_create_qname, new seq233_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); // rule 1
+					current = Core.CreateElement(closure.var3_create_qname, new seq233_seq_(closure.var4_create_qname, closure.var6_create_attribute_qname, closure.var5_create_attribute_qname, (Dalnezo.Mapforce.IMFNode)var11_filter_elements_qname.Current, closure.var7_create_attribute_qname, closure.var8_create_attribute_qname, closure.var9_create_attribute_qname)); // rule 1
 					pos++; // new position
 					return true;
 				}

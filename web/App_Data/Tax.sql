@@ -70,3 +70,16 @@ DELETE FROM TblAnnTDS WHERE ClientId = @CodeNo
 DELETE FROM tbl_tax_AssetLiability WHERE ClientId = @CodeNo
 DELETE FROM tbl_tax_ImmAssets WHERE Clientid = @CodeNo
 GO
+GO
+-- The presumptive business of an ITR-4S (its ScheduleBP: 44AD receipts and income, the amounts of a business that keeps
+-- no books), as 031's ImportBusiness4S writes it.
+CREATE TABLE tbl_tax_balpl44ad (codeno varchar(20), PLAmt52a decimal(18,2), PLAmt52abank decimal(18,2), PLAmt52d decimal(18,2),
+    PLAmt52a1 decimal(18,2), PLAmt52d1 decimal(18,2), BSAmt15 decimal(18,2), BSAmt19 decimal(18,2), BSAmt20 decimal(18,2), BSAmt22 decimal(18,2))
+GO
+-- The business income ImportData4S writes beside the other heads.
+ALTER TABLE tblct ADD CTBP decimal(18,2)
+GO
+ALTER TABLE tblct ADD CTBPNT decimal(18,2)
+GO
+ALTER TABLE tblct ADD CTFXCL decimal(18,2)
+GO

@@ -1,0 +1,69 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part041
+{
+    // An ITR-4S return of AY 2012 imported the way 035's import page imports an ITR XML (the folder's returns listed by
+    // imporStatusWistPartySelection, the one ticked imported by AjxImport): the party from the file, its tax data from
+    // XmlToDataSet's ITR-4S mapping into the year's tax database.
+    public class Itr4sImportTests : IClassFixture<Tests.Part035.WebAppFixture>
+    {
+        readonly Tests.Part035.WebAppFixture app;
+        readonly Browser browser;
+
+        public Itr4sImportTests(Tests.Part035.WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static string Here([CallerFilePath] string path = null) { return Path.GetDirectoryName(path); }
+
+        static string Body(Func<string> get)
+        {
+            try { return get(); }
+            catch (WebException e) when (e.Response != null)
+            {
+                string page = new StreamReader(e.Response.GetResponseStream()).ReadToEnd();
+                throw new Exception(WebUtility.HtmlDecode(Regex.Match(page, "exceptionMessage\">([^<]*)").Groups[1].Value), e);
+            }
+        }
+
+        object Scalar(string db, string text)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(text, con).ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void Itr4sXmlIsImportedAsAPartyWithItsTaxData()
+        {
+            const string Others = "/Master/ImportMasters/ImportOthers/";
+            string dir = Path.Combine(Path.GetTempPath(), "itr4s" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(Here(), "ITR4S_AY2012.xml"), Path.Combine(dir, "sunil.xml"));
+            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=xml&folderpath=" + dir + "&IsItrTag=false"));
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("ABHPP4321Q", page);
+            Assert.Equal("sunil", Regex.Match(page, "lbnFl_0\">([^<]*)<").Groups[1].Value);
+            Scalar("CalriMex", "IF NOT EXISTS (SELECT 1 FROM tblAppDatabases WHERE SoftId = 1 AND [Year] = 2012) INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2012, 'Tax')");
+
+            Assert.Equal("OK", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=xml&folderpath=" + Uri.EscapeDataString(dir) +
+                "&IsItrTag=false&Trans=false&UpdatePmNam=false&rdBtnTanPan=2&chk=true&txtCode=S4S&txt_Code1=&Code4Pan=&Status=01&sFileName=sunil"))));
+            var st = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus"))); Assert.True(st == "DONE", st);
+
+            Assert.Equal("SUNIL DATTA PATIL|ABHPP4321Q|NASHIK", Scalar("CalriMex", "SELECT p.name + '|' + p.paccno + '|' + a.city FROM pmnam p " +
+                "JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno WHERE p.codeno = 'S4S'"));
+            // The sheets of the mapping: CT's business income and salary, ScheduleBP's 44AD turnover, Ginfo's place of verification.
+            Assert.Equal(240000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTBP FROM tblct WHERE clientid = 'S4S'")));
+            Assert.Equal(3000000m, Convert.ToDecimal(Scalar("Tax", "SELECT PLAmt52a FROM tbl_tax_balpl44ad WHERE codeno = 'S4S'")));
+            Assert.Equal(300000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTSAL FROM tblct WHERE clientid = 'S4S'")));
+            Assert.Equal("NASHIK", Scalar("Tax", "SELECT rplace FROM tblnt WHERE clientid = 'S4S'"));
+            Directory.Delete(dir, true);
+        }
+    }
+}
