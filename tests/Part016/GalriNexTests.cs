@@ -1,89 +1,107 @@
 using System;
+using System.Collections.Specialized;
 using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Mail;
 using System.Text;
+using System.Text.RegularExpressions;
+using MimeKit;
 using Tests.Mail;
-using Tests.Part037;
+using Tests.Part020;
 using Xunit;
 
 namespace Tests.Part016
 {
-    /// <summary>016's start: "GalriNex.exe direct" processes the new mail of every account, run as the program
-    /// from a copy of its folder with its settings pointing at the SQL Server stand-in.</summary>
-    [Collection("SqlServer")]
-    public class GalriNexTests : IClassFixture<MailEnv>
+    /// <summary>016's start: GalriNex.exe run from the web root, where the build puts it (its settings pointed at the web
+    /// application's SQL Server stand-in), as README runs it. The mail it receives shows on the mail pages with its body
+    /// and attachment; the mail queued on the compose page goes out with its body.</summary>
+    public class GalriNexTests : IClassFixture<MailWebFixture>
     {
-        readonly MailEnv env;
+        readonly MailWebFixture web;
 
-        public GalriNexTests(SqlServerFixture sql, MailEnv env)
+        public GalriNexTests(MailWebFixture web) { this.web = web; }
+
+        /// <summary>An account as the account page stores it (usp_mail_SetupAccounts 12, its password FQSEncrypt-ed).</summary>
+        int Account(string user)
         {
-            this.env = env;
-            env.Setup(sql);
+            using (var c = new SqlConnection(web.App.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand("usp_mail_SetupAccounts", c) { CommandType = CommandType.StoredProcedure })
+            {
+                object[] p = { "@QType", 12, "@emailAutoId", 0, "@EmailID", user + "@" + MailServerFixture.Domain,
+                    "@EmailUserId", user + "@" + MailServerFixture.Domain, "@DisplayName", user,
+                    "@emailBelvanex", new CalriMex.CommFunctions.frontEndFunctions().FQSEncrypt(user + "pw"),
+                    "@emailProvider", 5, "@inMailServer", "127.0.0.1", "@inPort", web.Servers.Pop3Port, "@inSslSupport", false,
+                    "@outMailServer", "127.0.0.1", "@outPort", web.Servers.SmtpPort, "@outSslSupport", false, "@IncomingUse", true,
+                    "@OutgoingUse", true, "@outEmailProvider", 5 };
+                for (int i = 0; i < p.Length; i += 2) cmd.Parameters.AddWithValue((string)p[i], p[i + 1]);
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            return Convert.ToInt32(web.Query("SELECT emailAutoId FROM tbl_mail_EmailAccounts WHERE EmailID = @e", "@e", user + "@" + MailServerFixture.Domain).Rows[0][0]);
         }
 
-        /// <summary>Runs GalriNex.exe from a copy of its build folder (settings pointed at the stand-in); answers the folder.</summary>
-        string Run(string args)
+        void Run(string args)
         {
-            string dir = Path.Combine(env.Root, "GalriNex");
-            Directory.CreateDirectory(dir);
-            foreach (string f in Directory.GetFiles(Path.Combine(MailServerFixture.RepoRoot, "016_GalriNex", "bin", "Debug")))
-                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)), true);
-            string cfg = Path.Combine(dir, "GalriNex.exe.config");
-            File.WriteAllText(cfg, File.ReadAllText(cfg).Replace("127.0.0.1,14330", env.DbServer).Replace("CalriMex1", "standin"));
-            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "GalriNex.exe") + "\" " + args) { UseShellExecute = false, WorkingDirectory = dir };
+            string root = web.App.Host.Root;
+            string cfg = Path.Combine(root, "GalriNex.exe.config");
+            File.WriteAllText(cfg, File.ReadAllText(cfg).Replace("127.0.0.1,14330", web.App.Sql.Server));
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(root, "GalriNex.exe") + "\" " + args) { UseShellExecute = false, WorkingDirectory = root };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (Process p = Process.Start(psi))
             {
                 Assert.True(p.WaitForExit(120000));
                 Assert.Equal(0, p.ExitCode);
             }
-            return dir;
         }
 
         [Fact]
-        public void WorkerRunSendsTheAccountsOutbox()
+        public void MailReceivedByTheServiceShowsOnTheWebWithItsBodyAndAttachment()
         {
-            string subject = "Worker " + Guid.NewGuid().ToString("N");
-            string html = "MailManager/MailEmls/OutBox/bob@mail.test/" + Guid.NewGuid().ToString("N") + ".htm";
-            Directory.CreateDirectory(Path.Combine(env.Root, "GalriNex", Path.GetDirectoryName(html)));
-            File.WriteAllText(Path.Combine(env.Root, "GalriNex", html), "<p>Queued for the next run.</p>");
-            int id = Convert.ToInt32(env.Exec("usp_mail_EmailList", "@Qtype", 101, "@emailid", "bob@mail.test", "@emailFrom", "bob@mail.test",
-                "@emailTo", "alice@mail.test", "@emailHtmlFile", html, "@emailSubject", subject, "@emailAttachmentXml", "<d />",
-                "@mailType", 2, "@isInstant", 0, "@FolderId", 4).Rows[0][0]);
-            // Filed under this class's bob (other test classes' accounts of the same address share the database).
-            env.Query("UPDATE tbl_mail_EmailList SET emailAutoId = @a WHERE emailuniqueid = @id", "@a", env.Bob, "@id", id);
-
-            Run("processemail " + env.Bob + " 15");
-
-            Assert.Equal(2, Convert.ToInt32(env.Query("SELECT FolderId FROM tbl_mail_EmailList WHERE emailuniqueid = @id", "@id", id).Rows[0][0]));
-            string file = env.Servers.WaitForDrop("alice", 1).Single();
-            Assert.Contains(subject, File.ReadAllText(file));
-            File.Delete(file);
-        }
-
-        [Fact]
-        public void DirectRunReceivesAnAccountsNewMail()
-        {
+            Account("alice");
             string subject = "Service " + Guid.NewGuid().ToString("N");
             var m = new MailMessage("bob@mail.test", "alice@mail.test", subject, "Returns filed.");
-            m.Attachments.Add(new Attachment(new MemoryStream(Encoding.ASCII.GetBytes("a,b\n1,2\n")), "data.csv", "text/csv"));
-            using (var smtp = new SmtpClient("127.0.0.1", env.Servers.SmtpPort)) smtp.Send(m);
-            env.Servers.WaitForDrop("alice", 1);
-            // The run reads every account. Those that other test classes left point at their stopped servers, whose
-            // ports a listener that never answers may have taken since (a 60 s wait each): only this class's two read.
-            env.Query("UPDATE tbl_mail_EmailAccounts SET IncomingUse = 0 WHERE emailAutoId NOT IN (@a, @b)", "@a", env.Alice, "@b", env.Bob);
+            m.Attachments.Add(new System.Net.Mail.Attachment(new MemoryStream(Encoding.ASCII.GetBytes("a,b\n1,2\n")), "data.csv", "text/csv"));
+            using (var smtp = new SmtpClient("127.0.0.1", web.Servers.SmtpPort)) smtp.Send(m);
+            web.Servers.WaitForDrop("alice", 1);
 
-            string dir = Run("direct");
+            Run("direct");
 
-            DataTable mail = env.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject);
-            Assert.Equal(1, mail.Rows.Count);
-            Assert.Equal("alice@mail.test", mail.Rows[0]["emailid"]);
-            Assert.True(File.Exists(Path.Combine(dir, mail.Rows[0]["emailHtmlFile"].ToString().Replace('\\', '/'))));
-            Assert.Equal("data.csv", env.Query("SELECT attFullFileName FROM tbl_mail_Attachments WHERE emailuniqueid = @id", "@id", mail.Rows[0]["emailuniqueid"]).Rows[0][0]);
-            Assert.Empty(env.Servers.Drop("alice"));
-            Assert.Contains("Inbox Process Completed" + env.Alice, File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "MailManager/logs"), "serviceemaillog*")[0]));
+            int id = Convert.ToInt32(web.Query("SELECT emailuniqueid FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows[0][0]);
+            string viewer = web.Get("/MailManager/frmMailViewer.aspx?mailAutoId=" + id);
+            Assert.Contains("Returns filed.", web.Get("/MailManager/" + Regex.Match(viewer, "<iframe[^>]*src=\"([^\"]*)\"").Groups[1].Value));
+            Match link = Regex.Match(viewer, "href=\"(DownloadFiles.aspx[^\"]*)\">data.csv</a>");
+            Assert.True(link.Success, viewer);
+            Assert.Equal("a,b\n1,2\n", web.Get("/MailManager/" + WebUtility.HtmlDecode(link.Groups[1].Value)));
+        }
+
+        [Fact]
+        public void MailQueuedOnTheComposePageIsSentByTheServiceWithItsBody()
+        {
+            int bob = Account("bob");
+            string subject = "Queued " + Guid.NewGuid().ToString("N");
+            var form = new NameValueCollection
+            {
+                { "emailHtml", WebUtility.HtmlEncode("<p>Queued for the next run.</p>") }, { "emailFrom", "bob@mail.test" },
+                { "emailTo", "alice@mail.test" }, { "emailSubject", subject }, { "emailStatus", "0" }, { "isInstant", "0" },
+                { "CC", "" }, { "BCC", "" }, { "codeno", "" }, { "swid", "" }, { "ReplyTo", "bob@mail.test" },
+                { "EmailUniqueId", "0" }, { "UpdateEmail", "0" },
+            };
+            Assert.Equal("OK", Encoding.UTF8.GetString(web.Browser.UploadValues(web.App.Host.Url("/MailManager/frmSendMail.aspx?actType=SENDMAIL&pgId=" + Guid.NewGuid().ToString("N")), form)));
+            string folder = "SELECT FolderId FROM tbl_mail_EmailList WHERE emailSubject = @s";
+            Assert.Equal(4, Convert.ToInt32(web.Query(folder, "@s", subject).Rows[0][0]));
+
+            Run("processemail " + bob + " 15");
+
+            Assert.Equal(2, Convert.ToInt32(web.Query(folder, "@s", subject).Rows[0][0]));
+            string file = web.Servers.WaitForDrop("alice", 1).Single();
+            MimeMessage got = MimeMessage.Load(file);
+            File.Delete(file);
+            Assert.Equal(subject, got.Subject);
+            Assert.Contains("Queued for the next run.", got.HtmlBody);
         }
     }
 }
