@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the web application: the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:14330, then the IIS
-# stand-in (stubs/WebHost) serving web/ on 127.0.0.1, and prints its address. Usage: ./start-web.sh [port]
+# stand-in (stubs/WebHost) serving web/ on 127.0.0.1 (with an X display: Xvfb when there is none), and prints its
+# address. Usage: ./start-web.sh [port]
 set -eu
 cd "$(dirname "$0")"
 port=${1:-8080}
@@ -16,4 +17,10 @@ if [ -f "$sql" ]; then
 else
   echo "The SQL Server stand-in ($sql) is not built: the web application starts without a database."
 fi
-mono "$host" --port "$port" --root web
+# Programs the web application starts as windows (035 BackupDB's BrariVia.exe) need an X display: with none, the host
+# runs under xvfb-run, whose display the programs it starts inherit.
+if [ -n "${DISPLAY:-}" ]; then
+  mono "$host" --port "$port" --root web
+else
+  xvfb-run -a mono "$host" --port "$port" --root web
+fi
