@@ -158,7 +158,7 @@ public partial class ChallanRegister_DispatchEntry_New : System.Web.UI.Page
         Grd.CanInsertRow = false;
         Grd.showContextMenu = false;
         Grd.SendCompleteRow = true;
-        Grd.pagePath = "DispatchEntry.aspx";
+        Grd.pagePath = "DispatchEntry_New.aspx";
 
         Grd.DataSource = dv;
         Grd.DataBind();

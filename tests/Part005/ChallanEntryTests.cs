@@ -33,7 +33,8 @@ namespace Tests.Part005
             foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"(__[A-Z]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
             foreach (string key in values) form[key] = values[key];
-            return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form));
+            try { return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form)); }
+            catch (System.Net.WebException e) when (e.Response != null) { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
         }
 
         static NameValueCollection Challan(string tax, string payMode)
@@ -45,6 +46,27 @@ namespace Tests.Part005
                 { "txtTaxAmount", tax }, { "txtSurcharge", "1000" }, { "txtEduCess", "200" }, { "txtHEduCess", "100" },
                 { "BtnSaveAdd", "Save" },
             };
+        }
+
+        // The register's start page: the software's button shows its forms, and a form's button sends the user to the party
+        // picker with the entry page, which then opens on the form chosen (no form in its address).
+        [Fact]
+        public void TheRegistersStartPageOpensTheEntryOfTheFormChosen()
+        {
+            var browser = app.SignedIn();
+            Uri start = app.Host.Url("/ChallanRegister/Default.aspx");
+            string page = browser.DownloadString(start);
+            Assert.DoesNotContain("ITNS 281", page);
+            page = Post(browser, start, page, new NameValueCollection { { "BtnTds", "" } });
+            Assert.Contains("ITNS 281", page);
+            browser.FollowRedirects = false;
+            Post(browser, start, page, new NameValueCollection { { "DdlAssYear", "2010" }, { "Button4", "ITNS 281" } });
+            Assert.Equal("/Master/Forms/FrmSelectParty.aspx?Formname=~/ChallanRegister/ChallanEntry.aspx&ExitForm=~/ChallanRegister/Default.aspx",
+                browser.LastResponse.Headers["Location"]);
+            browser.FollowRedirects = true;
+            page = browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?CodeNo=P005"));
+            Assert.Contains("id=\"LblFormNo\">281<", page);
+            Assert.Contains("CompuTDS", page);
         }
 
         [Fact]

@@ -42,6 +42,8 @@ namespace Tests.Part005
             Assert.Contains("Sethi Income Tax", dispatchTax);
             Assert.DoesNotContain("Sodhi Deductions", dispatchTax);
             Assert.Equal("1", browser.ResponseHeaders["SoftNo"]);
+            // The page's grid saves each row through the page itself.
+            Assert.Contains("'DispatchEntry_New.aspx'", Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx")));
             string dispatchAll = Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?RqType=GetData&RbtnSoftware=220&RblType=0&txtDispDate="));
             Assert.Contains("Sethi Income Tax", dispatchAll);
             Assert.Contains("Sodhi Deductions", dispatchAll);

@@ -16,25 +16,17 @@
 <asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
 <asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
 <asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
-<asp:Button ID="Button1" runat="server" />
 <asp:Button ID="Button12" runat="server" />
-<asp:Button ID="Button2" runat="server" />
-<asp:Button ID="Button3" runat="server" />
-<asp:Button ID="Button4" runat="server" />
-<asp:Button ID="Button5" runat="server" />
-<asp:Button ID="Button6" runat="server" />
-<asp:Button ID="Button7" runat="server" />
-<asp:Button ID="Button9" runat="server" />
 <asp:Image ID="ChPhoto" runat="server" />
 <asp:DropDownList ID="DdlAssYear" runat="server" />
 <asp:Label ID="LblSoft" runat="server" />
 <asp:Label ID="LblYear" runat="server" />
-<table id="TblFbt" runat="server"><tr><td></td></tr></table>
-<table id="TblGst" runat="server"><tr><td></td></tr></table>
-<table id="TblSer" runat="server"><tr><td></td></tr></table>
-<table id="TblTDS" runat="server"><tr><td></td></tr></table>
-<table id="TblTax" runat="server"><tr><td></td></tr></table>
-<table id="TblVat" runat="server"><tr><td></td></tr></table>
+<table id="TblFbt" runat="server"><tr><td><asp:Button ID="Button5" runat="server" Text="ITNS 283" CommandName="283" OnClick="SelectForm" /></td></tr></table>
+<table id="TblGst" runat="server"><tr><td><asp:Button ID="Button9" runat="server" Text="GST PMT-6" CommandName="PMT6" OnClick="SelectForm" /></td></tr></table>
+<table id="TblSer" runat="server"><tr><td><asp:Button ID="Button6" runat="server" Text="TR-6 / GAR 7" CommandName="TR6" OnClick="SelectForm" /></td></tr></table>
+<table id="TblTDS" runat="server"><tr><td><asp:Button ID="Button4" runat="server" Text="ITNS 281" CommandName="281" OnClick="SelectForm" /></td></tr></table>
+<table id="TblTax" runat="server"><tr><td><asp:Button ID="Button1" runat="server" Text="ITNS 280" CommandName="280" OnClick="SelectForm" /></td><td><asp:Button ID="Button2" runat="server" Text="ITNS 282" CommandName="282" OnClick="SelectForm" /></td><td><asp:Button ID="Button3" runat="server" Text="Form 26QB" CommandName="26Q" OnClick="SelectForm" /></td></tr></table>
+<table id="TblVat" runat="server"><tr><td><asp:Button ID="Button7" runat="server" Text="VAT challan" CommandName="RJVAT1" OnClick="SelectForm" /></td></tr></table>
 <asp:Button ID="btnGST" runat="server" OnClick="BtnGst_Click" />
 </form>
 </body>
