@@ -157,6 +157,9 @@ namespace Tests.Part005
                 Assert.Equal(month, reader["Period"].ToString());
                 Assert.Equal(3200m, Convert.ToDecimal(reader["Total"]));
             }
+            // Picked again from the page's list, it opens under its section (the TDS database's general queries, 36).
+            page = Post(browser, url, page, new NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Select$0" } });
+            Assert.Contains("<option selected=\"selected\" value=\"194 C~2\">", page);
         }
 
         [Fact]

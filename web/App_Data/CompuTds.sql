@@ -49,3 +49,11 @@ END
 ELSE
     SELECT * FROM tbl_tds_DeductorAddtionalInfo WHERE DeductorCode = @DeductorCode
 GO
+GO
+-- The TDS software's general queries; 005's challan entry asks QryTyp 36 for the section of a saved challan 281 (its id
+-- in the register), valued as the page's section list values it ("<code>~<id>").
+CREATE PROCEDURE usp_tds_GeneralQueries @QryTyp int, @SectionId int = NULL AS
+IF @QryTyp = 36
+    SELECT SectionCode + '~' + CAST(SectionId AS varchar(10)) AS sectionId, SectionCode AS sectionCode, SectionName
+    FROM tbl_tds_Section WHERE SectionId = @SectionId
+GO
