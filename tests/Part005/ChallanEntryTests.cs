@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Tests.Part035;
@@ -310,6 +311,46 @@ namespace Tests.Part005
                 Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P321'", con).ExecuteScalar()));
             }
             Assert.DoesNotContain("Select$0", browser.DownloadString(url));
+        }
+
+        // The register's deletion, clearing and date pages, each a grid of its challans: one not yet dispatched is deleted
+        // on the deletion page; one dispatched is listed for clearing and, once cleared, with its dates for editing.
+        [Fact]
+        public void TheDeletionClearingAndDatePagesListTheirChallans()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P606"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P606', 'Gupta Stores')", con).ExecuteNonQuery();
+                // Tax on regular assessment: not passed on to the tax software's year database on clearing.
+                var values = Challan("2500", "1");
+                values["RbtnTypeofPayment"] = "3";
+                string page = Post(browser, url, ChallanListsTests.Get(browser, url), values);
+                values["txtTaxAmount"] = "7700";
+                Post(browser, url, page, values);
+                var ids = new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P606' ORDER BY AmountOfTax", con).ExecuteReader();
+                ids.Read(); string first = ids[0].ToString(); ids.Read(); string second = ids[0].ToString(); ids.Close();
+                Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + second + "&CheckBox=true&DispatchDate=20-Jun-2024")));
+
+                Uri deletion = app.Host.Url("/ChallanRegister/ChallanDeletion.aspx");
+                page = ChallanListsTests.Get(browser, deletion);
+                var listed = Regex.Matches(page, "name=\"([^\"]*)ChkDelete\"[^>]*/>\\s*<input type=\"hidden\"[^>]*HdnChid\"[^>]*value=\"(\\d+)\"").Cast<Match>().ToList();
+                Assert.DoesNotContain(second, listed.Select(m => m.Groups[2].Value));
+                string box = listed.Single(m => m.Groups[2].Value == first).Groups[1].Value + "ChkDelete";
+                Post(browser, deletion, page, new NameValueCollection { { box, "on" }, { "BtnDelete", "" } });
+                Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE Chid = " + first, con).ExecuteScalar()));
+
+                page = ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx"));
+                Assert.Contains("Gupta Stores", page);
+                Assert.Contains("20-Jun-2024", page);
+                Assert.Equal("pass", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx?chId=" + second + "&bsrNo=0510308&chNo=00077&chDate=24-Jun-2024&trnType=Clearing")));
+                page = ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ChallanDateEdit.aspx?CodeNo=P606"));
+                Assert.Contains("value=\"24-Jun-2024\"", page);
+                Assert.Equal(new[] { second }, Regex.Matches(page, "HdnChid\"[^>]*value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
+                Assert.Contains("Search Challan of :Gupta Stores", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/PendingChallan.aspx?CodeNo=P606")));
+            }
         }
     }
 }

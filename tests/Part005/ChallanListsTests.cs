@@ -16,7 +16,7 @@ namespace Tests.Part005
 
         public ChallanListsTests(WebAppFixture app) { this.app = app; }
 
-        static string Get(Browser browser, Uri url)
+        internal static string Get(Browser browser, Uri url)
         {
             try { return browser.DownloadString(url); }
             catch (WebException e) when (e.Response != null)

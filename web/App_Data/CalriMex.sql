@@ -1578,7 +1578,7 @@ SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.D
     c.ChequeNo, c.ChequeDate, c.ChallanDate, c.ChallanNo, c.BSRCode, c.SectionId, c.TaxFromCompanies, c.Quarter, c.Period,
     c.ServiceNo, c.OtherPayment, c.Form7or9, c.EPayBank, c.dpBankName, c.dpBankBranch, c.cashbankname, c.DebitBankName,
     c.isDispatch, c.DispatchDate, c.isClear, c.ClearingDate, c.isSaved, c.isDeleted, c.PeriodType, c.BankName AS crBankName,
-    c.BankBranch AS crBankBranch,
+    c.BankBranch AS crBankBranch, c.TransType AS TransforType,
     ISNULL(b.bankid, 0) AS bankid, ISNULL(b.bank, c.BankName) AS bank, ISNULL(b.bankBranch, c.BankBranch) AS bankBranch,
     b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, t.FullPay AS PrnDisc, a.TaxDesc AS ApplicableDesc,
     c.SBCess, c.SBCessInt, c.SBCessLateFess, c.SBCessPenalty, c.OtherSB, c.ExcessSB, c.KKCess, c.KKCessInt, c.KKCessLateFess,

@@ -5,14 +5,27 @@
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Label ID="LblSwName" runat="server" />
-<asp:RadioButtonList ID="RbtnSoftware" runat="server" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged" />
+<asp:RadioButtonList ID="RbtnSoftware" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged"><asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="1">Tax</asp:ListItem><asp:ListItem Value="2">TDS</asp:ListItem><asp:ListItem Value="4">FBT</asp:ListItem><asp:ListItem Value="5">Service tax</asp:ListItem><asp:ListItem Value="6">VAT</asp:ListItem><asp:ListItem Value="16">GST</asp:ListItem></asp:RadioButtonList>
 <asp:DropDownList ID="DdlAssYear" runat="server" OnSelectedIndexChanged="DdlAssYear_SelectedIndexChanged" />
 <asp:UpdatePanel ID="UpdatePanel11" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <asp:Label ID="LblDeductorName" runat="server" />
 <asp:HiddenField ID="HdnAllDr" runat="server" />
 <asp:Button ID="BtnAllParties" runat="server" />
 <asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-<asp:GridView ID="GrvDispatch" runat="server" OnRowDataBound="GrvDispatch_RowDataBound" />
+<asp:GridView ID="GrvDispatch" runat="server" AutoGenerateColumns="False" OnRowDataBound="GrvDispatch_RowDataBound"><Columns>
+<asp:BoundField DataField="DeductorCode" HeaderText="Code" />
+<asp:BoundField DataField="DeductorName" HeaderText="Name" />
+<asp:BoundField DataField="Total" HeaderText="Amount" />
+<asp:TemplateField HeaderText="Dispatched on"><ItemTemplate>
+<asp:TextBox ID="TxtDispatchDate" runat="server" Text='<%# Eval("DispatchDate", "{0:dd-MMM-yyyy}") %>' />
+<asp:HiddenField ID="HdnDispatchDate" runat="server" Value='<%# Eval("DispatchDate", "{0:dd-MMM-yyyy}") %>' />
+<asp:HiddenField ID="HdnChid" runat="server" Value='<%# Eval("Chid") %>' />
+</ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Cleared on"><ItemTemplate>
+<asp:TextBox ID="TxtClearingDate" runat="server" Text='<%# Eval("ClearingDate", "{0:dd-MMM-yyyy}") %>' />
+<asp:HiddenField ID="HdnClearingDate" runat="server" Value='<%# Eval("ClearingDate", "{0:dd-MMM-yyyy}") %>' />
+</ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:UpdatePanel ID="UpdatePanel2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <asp:Panel ID="Panel1" runat="server" />
 <asp:Button ID="BtnExit" runat="server" />

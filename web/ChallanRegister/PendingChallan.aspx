@@ -5,7 +5,7 @@
 <form id="form1" runat="server">
 <asp:Label ID="LblHead" runat="server" />
 <asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
-<asp:RadioButtonList ID="RbtnSoftware" runat="server" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged"><asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="295">Income tax (280, 282)</asp:ListItem><asp:ListItem Value="320">TDS/TCS (281)</asp:ListItem><asp:ListItem Value="319">Service tax (TR-6 / GAR 7)</asp:ListItem><asp:ListItem Value="2">283</asp:ListItem><asp:ListItem Value="6">VAT (299)</asp:ListItem><asp:ListItem Value="316">PMT</asp:ListItem><asp:ListItem Value="99">None</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RbtnSoftware" runat="server" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged"><asp:ListItem Value="0" Selected="True">All</asp:ListItem><asp:ListItem Value="295">Income tax (280, 282)</asp:ListItem><asp:ListItem Value="320">TDS/TCS (281)</asp:ListItem><asp:ListItem Value="319">Service tax (TR-6 / GAR 7)</asp:ListItem><asp:ListItem Value="2">283</asp:ListItem><asp:ListItem Value="6">VAT (299)</asp:ListItem><asp:ListItem Value="316">PMT</asp:ListItem><asp:ListItem Value="99">None</asp:ListItem></asp:RadioButtonList>
 <asp:DropDownList ID="DDlSearchYear" runat="server" />
 <asp:DropDownList ID="DDlSearchTypeofChallan" runat="server" />
 <asp:RadioButtonList ID="RblCTStatus" runat="server"><asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="1">Pending</asp:ListItem><asp:ListItem Value="2">Dispatched</asp:ListItem><asp:ListItem Value="3">Cleared</asp:ListItem></asp:RadioButtonList>
