@@ -70,3 +70,18 @@ DELETE FROM TblAnnTDS WHERE ClientId = @CodeNo
 DELETE FROM tbl_tax_AssetLiability WHERE ClientId = @CodeNo
 DELETE FROM tbl_tax_ImmAssets WHERE Clientid = @CodeNo
 GO
+GO
+-- 005's challan register passes a cleared challan 280 (advance or self-assessment tax) on to the year's taxes paid
+-- (ClearingEntry: uspInsertChallanFromRegister, its row keyed by the register's challan id CHSRNO; ChallanDateEdit:
+-- uspUpdateChallanDateFromRegister moves its date).
+ALTER TABLE TblAnnTDS ADD CHSRNO int NULL
+GO
+CREATE PROCEDURE uspInsertChallanFromRegister @ClientId varchar(20), @MinorId int = 0, @HeadId varchar(20), @AmtPaid decimal(18,2),
+    @PaymtDate datetime = NULL, @BSRCODE varchar(10) = NULL, @CHNO varchar(10) = NULL, @CHSRNO int, @AmountOfTax decimal(18,2) = 0,
+    @Surcharge decimal(18,2) = 0, @EduCess decimal(18,2) = 0, @HEduCess decimal(18,2) = 0, @AssYear varchar(10) = NULL, @Interest decimal(18,2) = 0 AS
+INSERT INTO TblAnnTDS (ClientId, MinorId, HeadId, AmtPaid, PaymtDate, BSRCODE, CHNO, CHSRNO)
+VALUES (@ClientId, @MinorId, @HeadId, @AmtPaid, @PaymtDate, @BSRCODE, @CHNO, @CHSRNO)
+GO
+CREATE PROCEDURE uspUpdateChallanDateFromRegister @ChsrNo int, @PaymtDate datetime AS
+UPDATE TblAnnTDS SET PaymtDate = @PaymtDate WHERE CHSRNO = @ChsrNo
+GO
