@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Tests.Part035;
@@ -33,7 +34,8 @@ namespace Tests.Part005
             foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"(__[A-Z]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
             foreach (string key in values) form[key] = values[key];
-            return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form));
+            try { return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form)); }
+            catch (System.Net.WebException e) when (e.Response != null) { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
         }
 
         static NameValueCollection Challan(string tax, string payMode)
@@ -45,6 +47,27 @@ namespace Tests.Part005
                 { "txtTaxAmount", tax }, { "txtSurcharge", "1000" }, { "txtEduCess", "200" }, { "txtHEduCess", "100" },
                 { "BtnSaveAdd", "Save" },
             };
+        }
+
+        // The register's start page: the software's button shows its forms, and a form's button sends the user to the party
+        // picker with the entry page, which then opens on the form chosen (no form in its address).
+        [Fact]
+        public void TheRegistersStartPageOpensTheEntryOfTheFormChosen()
+        {
+            var browser = app.SignedIn();
+            Uri start = app.Host.Url("/ChallanRegister/Default.aspx");
+            string page = browser.DownloadString(start);
+            Assert.DoesNotContain("ITNS 281", page);
+            page = Post(browser, start, page, new NameValueCollection { { "BtnTds", "" } });
+            Assert.Contains("ITNS 281", page);
+            browser.FollowRedirects = false;
+            Post(browser, start, page, new NameValueCollection { { "DdlAssYear", "2010" }, { "Button4", "ITNS 281" } });
+            Assert.Equal("/Master/Forms/FrmSelectParty.aspx?Formname=~/ChallanRegister/ChallanEntry.aspx&ExitForm=~/ChallanRegister/Default.aspx",
+                browser.LastResponse.Headers["Location"]);
+            browser.FollowRedirects = true;
+            page = browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?CodeNo=P005"));
+            Assert.Contains("id=\"LblFormNo\">281<", page);
+            Assert.Contains("CompuTDS", page);
         }
 
         [Fact]
@@ -135,6 +158,9 @@ namespace Tests.Part005
                 Assert.Equal(month, reader["Period"].ToString());
                 Assert.Equal(3200m, Convert.ToDecimal(reader["Total"]));
             }
+            // Picked again from the page's list, it opens under its section (the TDS database's general queries, 36).
+            page = Post(browser, url, page, new NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Select$0" } });
+            Assert.Contains("<option selected=\"selected\" value=\"194 C~2\">", page);
         }
 
         [Fact]
@@ -285,6 +311,46 @@ namespace Tests.Part005
                 Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P321'", con).ExecuteScalar()));
             }
             Assert.DoesNotContain("Select$0", browser.DownloadString(url));
+        }
+
+        // The register's deletion, clearing and date pages, each a grid of its challans: one not yet dispatched is deleted
+        // on the deletion page; one dispatched is listed for clearing and, once cleared, with its dates for editing.
+        [Fact]
+        public void TheDeletionClearingAndDatePagesListTheirChallans()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry.Replace("P005", "P606"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P606', 'Gupta Stores')", con).ExecuteNonQuery();
+                // Tax on regular assessment: not passed on to the tax software's year database on clearing.
+                var values = Challan("2500", "1");
+                values["RbtnTypeofPayment"] = "3";
+                string page = Post(browser, url, ChallanListsTests.Get(browser, url), values);
+                values["txtTaxAmount"] = "7700";
+                Post(browser, url, page, values);
+                var ids = new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'P606' ORDER BY AmountOfTax", con).ExecuteReader();
+                ids.Read(); string first = ids[0].ToString(); ids.Read(); string second = ids[0].ToString(); ids.Close();
+                Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + second + "&CheckBox=true&DispatchDate=20-Jun-2024")));
+
+                Uri deletion = app.Host.Url("/ChallanRegister/ChallanDeletion.aspx");
+                page = ChallanListsTests.Get(browser, deletion);
+                var listed = Regex.Matches(page, "name=\"([^\"]*)ChkDelete\"[^>]*/>\\s*<input type=\"hidden\"[^>]*HdnChid\"[^>]*value=\"(\\d+)\"").Cast<Match>().ToList();
+                Assert.DoesNotContain(second, listed.Select(m => m.Groups[2].Value));
+                string box = listed.Single(m => m.Groups[2].Value == first).Groups[1].Value + "ChkDelete";
+                Post(browser, deletion, page, new NameValueCollection { { box, "on" }, { "BtnDelete", "" } });
+                Assert.True(Convert.ToBoolean(new SqlCommand("SELECT isDeleted FROM tbl_cr_ChallanRegister WHERE Chid = " + first, con).ExecuteScalar()));
+
+                page = ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx"));
+                Assert.Contains("Gupta Stores", page);
+                Assert.Contains("20-Jun-2024", page);
+                Assert.Equal("pass", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx?chId=" + second + "&bsrNo=0510308&chNo=00077&chDate=24-Jun-2024&trnType=Clearing")));
+                page = ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ChallanDateEdit.aspx?CodeNo=P606"));
+                Assert.Contains("value=\"24-Jun-2024\"", page);
+                Assert.Equal(new[] { second }, Regex.Matches(page, "HdnChid\"[^>]*value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
+                Assert.Contains("Search Challan of :Gupta Stores", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/PendingChallan.aspx?CodeNo=P606")));
+            }
         }
     }
 }
