@@ -19,5 +19,7 @@ public enum ColumnType
     // The names 034's grids give the body (not frozen) cells: the same as UnFreeze
     Text = UnFreeze, TXT = UnFreeze, T = UnFreeze, TextBox = UnFreeze, TextBoxColumn = UnFreeze, aTextBoxColumn = UnFreeze,
     TextType = UnFreeze, MultiLine = UnFreeze, P = UnFreeze, DateType = UnFreeze, _Date = UnFreeze, NumericType = UnFreeze,
-    Column = UnFreeze, DropDown = UnFreeze, Label = UnFreeze, READ_ONLY = UnFreeze, SL_NO = UnFreeze
+    Column = UnFreeze, DropDown = UnFreeze, Label = UnFreeze, READ_ONLY = UnFreeze, SL_NO = UnFreeze,
+    // The combo and label cells of 035's EVC grid (frmPmEvcOnITR): not frozen
+    CBO = UnFreeze, LBL = UnFreeze
 }

@@ -11,10 +11,10 @@ using CalriMex.CommFunctions;
 
 public partial class Master_Forms_CheckPanTanValidation : System.Web.UI.Page
 {
-    CommFunctions.frontEndFunctions frn;
+    frontEndFunctions frn;
     protected void Page_Load(object sender, EventArgs e)
     {
-        frn = new CommFunctions.frontEndFunctions();
+        frn = new frontEndFunctions();
         if (Request.QueryString.Count > 0)
         {
             System.Collections.Specialized.NameValueCollection QueryStr = Request.QueryString;

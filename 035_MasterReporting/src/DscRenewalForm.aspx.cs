@@ -25,7 +25,7 @@ public partial class Master_dsc_DscRenewalForm : System.Web.UI.Page
     }
     void FillCodeData(string sCodeNO)
     {
-        CalriMex.Coffice p = new CalriMex.Coffice();
+        CalriMex.Pridedor p = new CalriMex.Pridedor();
         DataRow drPr = p.GetClientDetailDro("Name", sCodeNO, 0);
         if (drPr != null)
         {

@@ -1112,7 +1112,7 @@ public partial class Master_PMPages_FrmPM_TDS : System.Web.UI.Page
         dbTds.ExecuteNonQuery(dbcom);
     }
 
-    public string SetSelectedValueControl(CO_Controls.AutoTextBox TxtBox, CO_Controls.AutoCompleteList LstBox)
+    public string SetSelectedValueControl(ZalvoTor.AutoTextBox TxtBox, ZalvoTor.AutoCompleteList LstBox)
     {
         string str1 = "";
         if (TxtBox.SelectedValue == "-1" && TxtBox.Text.Trim() != "")

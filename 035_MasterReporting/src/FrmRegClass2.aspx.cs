@@ -42,12 +42,12 @@ public partial class Master_dsc_frmRegClass2 : System.Web.UI.Page
     void FillCodeData(string sCodeNO)
     {
         string addid;
-        CalriMex.Coffice p;
+        CalriMex.Pridedor p;
         DataRow drPr,drAddId;
         if (Request.QueryString["AddId"] != null)
         {
             addid=Request.QueryString["AddId"];
-            p = new CalriMex.Coffice();
+            p = new CalriMex.Pridedor();
             drPr = p.GetClientDetailDro("Name", sCodeNO, 0);
             drAddId = p.GetClientDetailAddressDro("Address", sCodeNO, Convert.ToInt32(addid), 0);
             
@@ -61,7 +61,7 @@ public partial class Master_dsc_frmRegClass2 : System.Web.UI.Page
                 String onSelectPage = "~/master/dsc/frmregclass2.aspx";
                 Response.Redirect("../Forms/SelectAddress.aspx?By=1&To=" + onSelectPage + "&CodeNo=" + sCodeNO);
             }
-            CalriMex.Coffice p1 = new CalriMex.Coffice();
+            CalriMex.Pridedor p1 = new CalriMex.Pridedor();
             drPr = p1.GetClientDetailDro("Name", sCodeNO, 0);
             drAddId = p1.GetClientDetailAddressDro(sCodeNO);
         }

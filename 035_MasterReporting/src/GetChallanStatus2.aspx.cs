@@ -44,7 +44,7 @@ public partial class GetChallanStatus2 : System.Web.UI.Page
                 System.IO.Directory.CreateDirectory(DntWebTemp);
             }
             string Filename = DntWebTemp + arr[2].ToString().Trim() + "_" + FormNo + "_Q" + Qtr + "_" + FinancialYear + ".zip";
-            ZipFile zipVR = Ionic.Zip.ZipFile.Read(_RefNo);
+            ZipFile zipVR = Ionic.Zip.ZipFile.Read(new MemoryStream(_RefNo));
             zipVR.Password = RRNo;
             for (short iZipEntry = 0; iZipEntry < zipVR.Entries.Count; iZipEntry++)
             {

@@ -461,7 +461,7 @@ public partial class Master_OfficeAssistance_GetEriStatus : System.Web.UI.Page
         {
             Session["TaxUserId"] = Session["UserId"];
         }
-        Session["ConDBSal"] = new CalriMex.Function.Function().GetDatabaseString((int)FrontBase.Sy_Software.Taxation, (int)Shylastyear);
+        Session["ConDBSal"] = new CalriMex.Function.Function().GetDatabaseString((int)CalriMex.CommFunctions.sSoftwares.Tax, (int)Shylastyear);
         Session["LicUpTo"] = CalriMex.UserPermission.getInstalledSwYear(1) + 1;
 
     }

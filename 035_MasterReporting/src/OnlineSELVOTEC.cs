@@ -11,7 +11,6 @@ using RTFDoc;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using CalriMex.Function;
 using CalriMex;
-using CalriMex.UserManagement;
 using ImportExportLibrary;
 
 /// <summary>

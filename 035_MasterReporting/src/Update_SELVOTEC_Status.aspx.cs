@@ -11,7 +11,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.Configuration;
 using CalriMex.CommFunctions;
 using CalriMex.Function;
-using CalriMex.WEBGLOBAL;
 using System.Data.SqlClient;
 using System.Net;
 using System.IO;

@@ -68,7 +68,7 @@ public partial class Master_dsc_frmRegClass3 : System.Web.UI.Page
         if (q["AddId"] != null)
         {
             string AddId = q["AddId"];
-            CalriMex.Coffice clsCoffice = new CalriMex.Coffice();
+            CalriMex.Pridedor clsCoffice = new CalriMex.Pridedor();
             drList = clsCoffice.GetClientDetailDro("Name", sCodeNO, 0);
             drListAdd = clsCoffice.GetClientDetailAddressDro("Address", sCodeNO, Convert.ToInt32(AddId), 0);
         }
@@ -93,7 +93,7 @@ public partial class Master_dsc_frmRegClass3 : System.Web.UI.Page
                 Response.Redirect("../Forms/SelectAddress.aspx?By=1&To="+strParams+"&CodeNo="+sCodeNO  );
 
             }
-            CalriMex.Coffice clsCoffice1 = new CalriMex.Coffice();
+            CalriMex.Pridedor clsCoffice1 = new CalriMex.Pridedor();
             drList = clsCoffice1.GetClientDetailDro("Name", sCodeNO, 0);
             drListAdd = clsCoffice1.GetClientDetailAddressDro(sCodeNO);
         }

@@ -1,6 +1,4 @@
 using CalriMex.CommFunctions;
-using CalriMex.Controls;
-using CalriMex.Definition;
 using CalriMex.Function;
 using System;
 using System.Collections.Generic;

@@ -85,7 +85,7 @@ public partial class Master_Forms_getPanTanStatus : System.Web.UI.Page
             else
             {
                 x = _epay.EpaymentBankTds(true, "281", "State Bank of India", "", "", "", "", "", "Jaipur", "", "302003",
-                    "RAJASTHAN", AYear, "0021", "400", "pspl", "94I - Rent", sValue, ref sStatusMessage, this.Page);
+                    "RAJASTHAN", AYear, "0021", "400", "pspl", "94I - Rent", sValue, out sStatusMessage, this.Page);
             }
             if (!x)
             {
@@ -342,7 +342,7 @@ public partial class Master_Forms_getPanTanStatus : System.Web.UI.Page
             if (iType==1)
                  x = _epay.EpaymentBankSelf(false, "280", "State Bank of India", "", "", "", "", "", "Jaipur", "", "302003", "RAJASTHAN", AYear,strCompCode, "400", "pspl", sValue, ref sStatusMessage, this.Page);
             else
-                x = _epay.EpaymentBankTds(false, "281", "State Bank of India", "", "", "", "", "", "Jaipur", "", "302003", "RAJASTHAN", AYear, "0021", "400", "pspl", "94I - Rent", sValue, ref sStatusMessage, this.Page);
+                x = _epay.EpaymentBankTds(false, "281", "State Bank of India", "", "", "", "", "", "Jaipur", "", "302003", "RAJASTHAN", AYear, "0021", "400", "pspl", "94I - Rent", sValue, out sStatusMessage, this.Page);
 
             Session["cookies_reg_epay"] = _epay.ccCookies_reg;
             Session["bank_info"] = _epay.bank_info;

@@ -16,11 +16,24 @@ namespace CO.EFILE
         /// <summary>The response of the last GetResponse.</summary>
         public HttpWebResponse LastWebResponse;
 
+        /// <summary>The text of the last page the portal answered, and its address.</summary>
+        public string strPageOutput = "";
+        public string LastUrl = "";
+
+        /// <summary>The cookies of the portal's registration pages, and the captcha image they show.</summary>
+        public CookieContainer ccCookies_reg = new CookieContainer();
+        public Stream CaptchaStream;
+
+        static string PortalNotReachable
+        {
+            get { return "The e-filing portal (" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + ") can't be reached from here."; }
+        }
+
         /// <summary>
         /// Sends a request (with data as its body when given) and returns the text of the reply.
         /// </summary>
         public string GetResponse(string url, string method, bool keepAlive, string referer, CookieContainer cookies,
-            string accept, string userAgent, string contentType, string data = null)
+            string accept, string userAgent, string contentType = null, string data = null)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = method;
@@ -52,6 +65,52 @@ namespace CO.EFILE
         {
             result = "The e-filing portal (" + System.Configuration.ConfigurationManager.AppSettings["IncomeTaxPortal"] + ") can't be reached from here.";
             return false;
+        }
+
+        /// <summary>Stand-in: the log-in of PickCPCDate (user id, password, hint question and answer, date of birth); refuses.</summary>
+        public bool Login(string userId, string password, short hintQuestion, string hintAnswer, string dob)
+        {
+            strPageOutput = PortalNotReachable;
+            return false;
+        }
+
+        /// <summary>
+        /// Stand-in: the portal's forgot-password step (a PAN and its secret question or date of birth), which shows a
+        /// captcha. The portal can't be reached: it refuses with the reason in result, and no captcha is read.
+        /// </summary>
+        public bool Forgot_Password(bool verify, string pan, string option, string dob, string p4, string p5, string p6,
+            string p7, string p8, string p9, string p10, string p11, ref string result)
+        {
+            result = PortalNotReachable;
+            return false;
+        }
+
+        /// <summary>Stand-in: the last return filed for a year, as the portal lists it; with no portal it finds none.</summary>
+        public bool MyLastReturn(string assYear, string returnType, string ackNo, ref string verificationDate, ref string ackNoOut,
+            ref Stream returnForm, ref string verificationModeSNo, ref string refNo)
+        {
+            return false;
+        }
+
+        /// <summary>Reads the portal's error page, if the last page is one, into errMsg (the portal's own message).</summary>
+        public void Error_Logout(string pageOutput, ref string errMsg)
+        {
+            if (pageOutput != null && pageOutput.IndexOf("error", System.StringComparison.OrdinalIgnoreCase) >= 0 && errMsg == "")
+                errMsg = pageOutput;
+        }
+
+        /// <summary>Ends the session with the portal: forgets its cookies and its last page.</summary>
+        public void Logout()
+        {
+            Clean();
+        }
+
+        public void Clean()
+        {
+            ccCookies_reg = new CookieContainer();
+            strPageOutput = "";
+            LastUrl = "";
+            LastWebResponse = null;
         }
 
         /// <summary>Stand-in: the portal's status of the returns filed for a year; with no portal it finds none.</summary>

@@ -19,6 +19,8 @@ namespace CO.EFILE
         public string temp_code = "";
         public string last_url = "";
         public string VerificationCode = "";
+        /// <summary>Which of the site's pages a verification answers (getPanTanStatus: "1" the PAN/TAN name check).</summary>
+        public string Page_Type = "";
         public CookieContainer ccCookies_reg = new CookieContainer();
         /// <summary>The captcha image of the site, read when a payment answers "Verify Captcha".</summary>
         public Stream CaptchaStream;
@@ -51,6 +53,15 @@ namespace CO.EFILE
             return false;
         }
 
+        /// <summary>Income tax payment through a bank (form 280), for the payer himself.</summary>
+        public bool EpaymentBankSelf(bool verify, string formNo, string bank, string email, string address1, string address2,
+            string address3, string address4, string address5, string phone, string pin, string state, string year,
+            string pan, string amount, string payer, string value, ref string reason, Page page)
+        {
+            reason = SiteNotReachable;
+            return false;
+        }
+
         /// <summary>TDS payment through a bank (form 281).</summary>
         public bool EpaymentBankTds(bool verify, string formNo, string bank, string email, string address1, string address2,
             string address3, string address4, string address5, string phone, string pin, string state, string year,
@@ -61,3 +72,4 @@ namespace CO.EFILE
         }
     }
 }
+

@@ -14,6 +14,12 @@ namespace CalriMex.CoMailer
             _sValue = "";
         }
 
+        /// <summary>A line break alone.</summary>
+        public void AppendLine()
+        {
+            _sValue += "<br />";
+        }
+
         public void AppendLine(string sValue, params MailFormat[] mf)
         {
             Append(sValue, mf);

@@ -1,0 +1,7 @@
+// The controls of the page, declared as the built pages of 035 do (its markup is in web/).
+
+public partial class Master_OfficeAssistance_frm26as
+{
+    protected global::System.Web.UI.WebControls.Label LblPCode;
+    protected global::System.Web.UI.WebControls.Button btnview;
+}
