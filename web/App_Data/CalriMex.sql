@@ -6425,3 +6425,33 @@ BEGIN
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
 END
 GO
+GO
+-- 035 G5: the mail accounts the DSC certificates arrive by (dscmailentry saves one, emailsetup lists and deletes them).
+-- QType 0 the accounts; 1 one account (@accid); 101 adds, 102 changes an account; 106 deletes one.
+CREATE TABLE tbl_co_dsc_EmailAccounts (
+    accid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    emailid varchar(200) NULL,
+    belvanex varchar(500) NULL,
+    mailprovider varchar(10) NULL,
+    mailserver varchar(200) NULL,
+    port varchar(10) NULL,
+    sslsupport bit NULL,
+    mailtype int NULL
+)
+GO
+CREATE PROCEDURE usp_co_dsc_emailaccounts @Qtype int = 0, @accid int = NULL, @emailid varchar(200) = NULL,
+    @EmailBelvanex varchar(500) = NULL, @mailprovider varchar(10) = NULL, @mailserver varchar(200) = NULL,
+    @port varchar(10) = NULL, @sslsupport bit = NULL, @mailtype int = NULL AS
+IF @Qtype = 0
+    SELECT accid, emailid, mailprovider, mailserver, port, sslsupport FROM tbl_co_dsc_EmailAccounts ORDER BY emailid
+ELSE IF @Qtype = 1
+    SELECT accid, emailid, belvanex, mailprovider, mailserver, port, sslsupport FROM tbl_co_dsc_EmailAccounts WHERE accid = @accid
+ELSE IF @Qtype = 101
+    INSERT INTO tbl_co_dsc_EmailAccounts (emailid, belvanex, mailprovider, mailserver, port, sslsupport, mailtype)
+    VALUES (@emailid, @EmailBelvanex, @mailprovider, @mailserver, @port, @sslsupport, @mailtype)
+ELSE IF @Qtype = 102
+    UPDATE tbl_co_dsc_EmailAccounts SET emailid = @emailid, belvanex = @EmailBelvanex, mailprovider = @mailprovider,
+        mailserver = @mailserver, port = @port, sslsupport = @sslsupport, mailtype = @mailtype WHERE accid = @accid
+ELSE IF @Qtype = 106
+    DELETE FROM tbl_co_dsc_EmailAccounts WHERE accid = @accid
+GO

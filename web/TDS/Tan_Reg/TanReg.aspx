@@ -1,0 +1,34 @@
+<%@ Page Language="C#" Inherits="TDS_Tan_Reg_TanReg" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>TanReg</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:DropDownList ID="ddlQuestion" runat="server" />
+        <asp:Label ID="lblCode" runat="server" />
+        <asp:Label ID="lblName" runat="server" />
+        <asp:Label ID="lblTan" runat="server" />
+        <asp:TextBox ID="txtEmail" runat="server" />
+        <asp:Label ID="lblResult" runat="server" />
+        <asp:HiddenField ID="HiddenField1" runat="server" />
+        <asp:Button ID="BtnLink" runat="server" OnClick="BtnLink_Click" />
+        <asp:Button ID="BtnTan_Reg" runat="server" OnClick="BtnTan_Reg_Click" />
+        <asp:Button ID="BtnReReg" runat="server" OnClick="BtnReReg_Click" />
+        <asp:Button ID="btnRequest" runat="server" OnClick="btnRequest_Click" />
+        <asp:Button ID="btnSave" runat="server" />
+        <asp:TextBox ID="txtUserId" runat="server" />
+        <asp:TextBox ID="txtPass_new" runat="server" />
+        <asp:Button ID="btnShow" runat="server" />
+        <asp:HiddenField ID="hdnPass" runat="server" />
+        <asp:TextBox ID="txtAnswer" runat="server" />
+        <asp:TextBox ID="txtTanRegNo" runat="server" />
+        <asp:Button ID="btnResetPass" runat="server" OnClick="btnResetPass_Click" />
+        <asp:Button ID="btnForgotPass" runat="server" OnClick="btnForgotPass_Click" />
+        <asp:Button ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+        <asp:Button ID="btnModify" runat="server" OnClick="btnModify_Click" />
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
+        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" Text="Button2" />
+        <asp:Button ID="LinkButton1" runat="server" OnClick="LinkButton1_Click" Text="LinkButton1" />
+    </form>
+</body>
+</html>
