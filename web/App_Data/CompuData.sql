@@ -1253,3 +1253,45 @@ CREATE TABLE tbl_srv_MiscInfo (
     belvanex varchar(100) NULL
 )
 GO
+GO
+-- 035 G5: the DSC Class 2 applications (frmRegClass2 saves one, PrintDSCRenewalForm fills the form from it). QType 101 adds
+-- an application and answers its regid; 1 reads one (@regid); 103 records the file generated for it.
+CREATE TABLE tbl_co_dsc_reg_class2 (
+    regid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    validity varchar(10) NULL, surname varchar(100) NULL, firstname varchar(100) NULL, initial varchar(50) NULL,
+    add1 varchar(300) NULL, add2 varchar(300) NULL, city varchar(100) NULL, pin varchar(10) NULL, state varchar(100) NULL,
+    country varchar(100) NULL, contactstd varchar(10) NULL, phone varchar(50) NULL, mobile varchar(50) NULL, dob varchar(20) NULL,
+    email varchar(200) NULL, identitydetailnumber varchar(100) NULL, identitydetailtype varchar(50) NULL,
+    identityproof varchar(50) NULL, addressproof varchar(50) NULL, nationality varchar(50) NULL, passportno varchar(50) NULL,
+    visadetails varchar(200) NULL, Date varchar(20) NULL, place varchar(100) NULL, proposername varchar(200) NULL,
+    chequeno varchar(20) NULL, chqdate varchar(20) NULL, chqamount varchar(20) NULL, chqbank varchar(200) NULL,
+    chqfavour varchar(200) NULL, CodeNo varchar(20) NULL, PanNo varchar(10) NULL, dscSignType varchar(10) NULL,
+    GeneratedFile varchar(300) NULL
+)
+GO
+CREATE PROCEDURE usp_co_dsc_reg_class2 @QType int, @regid int = NULL, @validity varchar(10) = NULL, @surname varchar(100) = NULL,
+    @firstname varchar(100) = NULL, @initial varchar(50) = NULL, @add1 varchar(300) = NULL, @add2 varchar(300) = NULL,
+    @city varchar(100) = NULL, @pin varchar(10) = NULL, @state varchar(100) = NULL, @country varchar(100) = NULL,
+    @contactstd varchar(10) = NULL, @phone varchar(50) = NULL, @mobile varchar(50) = NULL, @dob varchar(20) = NULL,
+    @email varchar(200) = NULL, @identitydetailnumber varchar(100) = NULL, @identitydetailtype varchar(50) = NULL,
+    @identityproof varchar(50) = NULL, @addressproof varchar(50) = NULL, @nationality varchar(50) = NULL,
+    @passportno varchar(50) = NULL, @visadetails varchar(200) = NULL, @date varchar(20) = NULL, @place varchar(100) = NULL,
+    @proposername varchar(200) = NULL, @chequeno varchar(20) = NULL, @chqdate varchar(20) = NULL, @chqamount varchar(20) = NULL,
+    @chqbank varchar(200) = NULL, @chqfavour varchar(200) = NULL, @codeno varchar(20) = NULL, @panno varchar(10) = NULL,
+    @dscSignType varchar(10) = NULL, @GeneratedFile varchar(300) = NULL AS
+IF @QType = 101
+BEGIN
+    INSERT INTO tbl_co_dsc_reg_class2 (validity, surname, firstname, initial, add1, add2, city, pin, state, country, contactstd,
+        phone, mobile, dob, email, identitydetailnumber, identitydetailtype, identityproof, addressproof, nationality, passportno,
+        visadetails, Date, place, proposername, chequeno, chqdate, chqamount, chqbank, chqfavour, CodeNo, PanNo, dscSignType)
+    VALUES (@validity, @surname, @firstname, @initial, @add1, @add2, @city, @pin, @state, @country, @contactstd, @phone, @mobile,
+        @dob, @email, @identitydetailnumber, @identitydetailtype, @identityproof, @addressproof, @nationality, @passportno,
+        @visadetails, @date, @place, @proposername, @chequeno, @chqdate, @chqamount, @chqbank, @chqfavour, @codeno, @panno,
+        @dscSignType)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QType = 1
+    SELECT * FROM tbl_co_dsc_reg_class2 WHERE regid = @regid
+ELSE IF @QType = 103
+    UPDATE tbl_co_dsc_reg_class2 SET GeneratedFile = @GeneratedFile WHERE regid = @regid
+GO

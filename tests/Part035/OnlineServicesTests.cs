@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Specialized;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 38 (G5): the online-service, DSC and mail pages through the host, signed in as the administrator.
+    public class OnlineServicesTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public OnlineServicesTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Post(Uri url, string page, params string[] pairs) => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, pairs)));
+
+        // A mail account the certificates arrive by: saved from its entry page, listed by the DSC mail setup, and read back
+        // into the entry page when opened from the list.
+        [Fact]
+        public void DscMailAccountIsSavedListedAndOpened()
+        {
+            var entry = app.Host.Url("/Master/dsc/dscmailentry.aspx");
+            string page = browser.DownloadString(entry);
+            string saved = Post(entry, page, "txtEmailId", "dsc.inbox@office.example", "txtBelvanex", "secret", "DdlSProvider", "5",
+                "txtMailServer", "mail.office.example", "txtPort", "995", "ChkSSL", "on", "btnSave", "Save");
+            Assert.Contains("Successfully Updated", saved);
+
+            string list = browser.DownloadString(app.Host.Url("/Master/dsc/emailsetup.aspx?GoTo=~/Master/dsc/DSCManagement.aspx"));
+            var link = Regex.Match(list, "href=\"dscmailentry.aspx\\?iMailId=(\\d+)\">dsc.inbox@office.example</a>");
+            Assert.True(link.Success, list);
+
+            page = browser.DownloadString(app.Host.Url("/Master/dsc/dscmailentry.aspx?iMailId=" + link.Groups[1].Value));
+            Assert.Contains("value=\"mail.office.example\"", page);
+            Assert.Contains("value=\"995\"", page);
+            Assert.Contains("<option selected=\"selected\" value=\"5\">", page);
+        }
+
+        // A Class 2 application is saved from its form, which then opens the filled form's print page for its number.
+        [Fact]
+        public void DscClass2ApplicationIsSavedAndItsPrintOpened()
+        {
+            var url = app.Host.Url("/Master/dsc/frmRegClass2.aspx");
+            string page = browser.DownloadString(url);
+            string result = Post(url, page, "txtSurName", "Sharma", "txtFirstName", "Ravi", "txtPanNo", "ABCPS1234K",
+                "txtCity", "Jaipur", "txtDate", "01/12/2026", "btnSave", "btnSave");
+            var open = Regex.Match(result, "PrintDSCRenewalForm.aspx\\?regid=(\\d+)&formType=2&fileMode=2");
+            Assert.True(open.Success, result);
+            string second = Post(url, browser.DownloadString(url), "txtSurName", "Verma", "btnSave", "btnSave");
+            Assert.Contains("PrintDSCRenewalForm.aspx?regid=" + (int.Parse(open.Groups[1].Value) + 1) + "&", second);
+        }
+
+        // The portals are outside servers: the e-filing portal's forgot-password step (EVC) answers with the reason it
+        // can't be reached, not a captcha.
+        [Fact]
+        public void EfilingPortalStepRefusesWithTheReason()
+        {
+            string answer = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex_doAjax.aspx?pan=ABCPS1234K&dob=01/01/1980"));
+            Assert.StartsWith("b~The e-filing portal (", answer);
+            Assert.Contains("can't be reached from here.", answer);
+        }
+    }
+}
