@@ -61,6 +61,19 @@ namespace Tests.Part035
             Assert.Contains("PrintDSCRenewalForm.aspx?regid=" + (int.Parse(open.Groups[1].Value) + 1) + "&", second);
         }
 
+        // A Class 3 application (an organisation's) is saved from its form: the page says its number and opens its print.
+        [Fact]
+        public void DscClass3ApplicationIsSavedWithItsNumber()
+        {
+            var url = app.Host.Url("/Master/dsc/frmRegClass3.aspx");
+            string page = browser.DownloadString(url);
+            string result = Post(url, page, "txtSurName", "Mehta", "txtFirstName", "Asha", "txtComName", "Mehta Traders",
+                "ddlDocType1", "2", "ddlDocType2", "1", "chkDocType3", "on", "btnSave", "Save");
+            var saved = Regex.Match(result, "Data successfully saved:(\\d+)<");
+            Assert.True(saved.Success, result);
+            Assert.Contains("PrintDSCRenewalForm.aspx?regid=" + saved.Groups[1].Value + "&formType=3&fileMode=2", result);
+        }
+
         // The portals are outside servers: the e-filing portal's forgot-password step (EVC) answers with the reason it
         // can't be reached, not a captcha.
         [Fact]

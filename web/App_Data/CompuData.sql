@@ -1295,3 +1295,52 @@ ELSE IF @QType = 1
 ELSE IF @QType = 103
     UPDATE tbl_co_dsc_reg_class2 SET GeneratedFile = @GeneratedFile WHERE regid = @regid
 GO
+GO
+-- 035 G5: the DSC Class 3 applications (frmRegClass3 saves one, PrintDSCRenewalForm fills the form from it). QType 101 adds
+-- an application and answers its regid; 1 reads one (@regid); 103 records the file generated for it.
+CREATE TABLE tbl_co_dsc_reg_class3 (
+    regid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    validity varchar(10) NULL, surname varchar(100) NULL, firstname varchar(100) NULL, initial varchar(50) NULL,
+    offadd1 varchar(300) NULL, offadd2 varchar(300) NULL, city varchar(100) NULL, pin varchar(10) NULL, state varchar(100) NULL,
+    contactstd varchar(10) NULL, department varchar(200) NULL, phone varchar(50) NULL, fax varchar(50) NULL, mobile varchar(50) NULL,
+    dob varchar(20) NULL, email varchar(200) NULL, identitydetailnumber varchar(100) NULL, identitydetailtype varchar(50) NULL,
+    Date varchar(20) NULL, place varchar(100) NULL, proposername varchar(200) NULL, chequeno varchar(20) NULL,
+    chqdate varchar(20) NULL, chqamount varchar(20) NULL, chqbank varchar(200) NULL, CodeNo varchar(20) NULL, PanNo varchar(10) NULL,
+    comname varchar(200) NULL, comadd varchar(300) NULL, comcity varchar(100) NULL, comstate varchar(100) NULL, compin varchar(10) NULL,
+    comstd varchar(10) NULL, comphone varchar(50) NULL, comfax varchar(50) NULL, comwebsite varchar(200) NULL, compan varchar(10) NULL,
+    combank varchar(200) NULL, combankacno varchar(50) NULL, doctype1 varchar(50) NULL, doctype2 varchar(50) NULL, doctype3 bit NULL,
+    doctype4 bit NULL, doctype5 bit NULL, asName varchar(200) NULL, asDesig varchar(200) NULL, asOrgName varchar(200) NULL,
+    dscSignType varchar(10) NULL, GeneratedFile varchar(300) NULL
+)
+GO
+CREATE PROCEDURE usp_co_dsc_reg_class3 @QType int, @regid int = NULL, @validity varchar(10) = NULL, @surname varchar(100) = NULL,
+    @firstname varchar(100) = NULL, @initial varchar(50) = NULL, @offadd1 varchar(300) = NULL, @offadd2 varchar(300) = NULL,
+    @city varchar(100) = NULL, @pin varchar(10) = NULL, @state varchar(100) = NULL, @contactstd varchar(10) = NULL,
+    @department varchar(200) = NULL, @phone varchar(50) = NULL, @fax varchar(50) = NULL, @mobile varchar(50) = NULL,
+    @dob varchar(20) = NULL, @email varchar(200) = NULL, @identitydetailnumber varchar(100) = NULL,
+    @identitydetailtype varchar(50) = NULL, @date varchar(20) = NULL, @place varchar(100) = NULL, @proposername varchar(200) = NULL,
+    @chequeno varchar(20) = NULL, @chqdate varchar(20) = NULL, @chqamount varchar(20) = NULL, @chqbank varchar(200) = NULL,
+    @CodeNo varchar(20) = NULL, @PanNo varchar(10) = NULL, @comname varchar(200) = NULL, @comadd varchar(300) = NULL,
+    @comcity varchar(100) = NULL, @comstate varchar(100) = NULL, @compin varchar(10) = NULL, @comstd varchar(10) = NULL,
+    @comphone varchar(50) = NULL, @comfax varchar(50) = NULL, @comwebsite varchar(200) = NULL, @compan varchar(10) = NULL,
+    @combank varchar(200) = NULL, @combankacno varchar(50) = NULL, @doctype1 varchar(50) = NULL, @doctype2 varchar(50) = NULL,
+    @doctype3 bit = NULL, @doctype4 bit = NULL, @asName varchar(200) = NULL, @asDesig varchar(200) = NULL,
+    @asOrgName varchar(200) = NULL, @dscSignType varchar(10) = NULL, @doctype5 bit = NULL, @GeneratedFile varchar(300) = NULL AS
+IF @QType = 101
+BEGIN
+    INSERT INTO tbl_co_dsc_reg_class3 (validity, surname, firstname, initial, offadd1, offadd2, city, pin, state, contactstd,
+        department, phone, fax, mobile, dob, email, identitydetailnumber, identitydetailtype, Date, place, proposername, chequeno,
+        chqdate, chqamount, chqbank, CodeNo, PanNo, comname, comadd, comcity, comstate, compin, comstd, comphone, comfax, comwebsite,
+        compan, combank, combankacno, doctype1, doctype2, doctype3, doctype4, asName, asDesig, asOrgName, dscSignType, doctype5)
+    VALUES (@validity, @surname, @firstname, @initial, @offadd1, @offadd2, @city, @pin, @state, @contactstd, @department, @phone,
+        @fax, @mobile, @dob, @email, @identitydetailnumber, @identitydetailtype, @date, @place, @proposername, @chequeno, @chqdate,
+        @chqamount, @chqbank, @CodeNo, @PanNo, @comname, @comadd, @comcity, @comstate, @compin, @comstd, @comphone, @comfax,
+        @comwebsite, @compan, @combank, @combankacno, @doctype1, @doctype2, @doctype3, @doctype4, @asName, @asDesig, @asOrgName,
+        @dscSignType, @doctype5)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QType = 1
+    SELECT * FROM tbl_co_dsc_reg_class3 WHERE regid = @regid
+ELSE IF @QType = 103
+    UPDATE tbl_co_dsc_reg_class3 SET GeneratedFile = @GeneratedFile WHERE regid = @regid
+GO

@@ -25,7 +25,7 @@
         <asp:TextBox ID="txtComAdd" runat="server" />
         <asp:TextBox ID="txtComCity" runat="server" />
         <asp:TextBox ID="txtComState" runat="server" />
-        <asp:RadioButtonList ID="rblValidity" runat="server" />
+        <asp:RadioButtonList ID="rblValidity" runat="server"><asp:ListItem Value="1" Selected="True">1 year</asp:ListItem><asp:ListItem Value="2">2 years</asp:ListItem></asp:RadioButtonList>
         <asp:TextBox ID="txtSurName" runat="server" />
         <asp:TextBox ID="txtFirstName" runat="server" />
         <asp:TextBox ID="txtInitial" runat="server" />
@@ -36,7 +36,7 @@
         <asp:TextBox ID="txtDepartment" runat="server" />
         <asp:TextBox ID="txtEmail" runat="server" />
         <asp:TextBox ID="txtIdNo" runat="server" />
-        <asp:RadioButtonList ID="rblIdType" runat="server" />
+        <asp:RadioButtonList ID="rblIdType" runat="server"><asp:ListItem Value="PAN" Selected="True">PAN card</asp:ListItem><asp:ListItem Value="PASSPORT">Passport</asp:ListItem><asp:ListItem Value="DL">Driving licence</asp:ListItem><asp:ListItem Value="VOTER">Voter ID</asp:ListItem></asp:RadioButtonList>
         <asp:TextBox ID="txtPlace" runat="server" />
         <asp:TextBox ID="txtPropserName" runat="server" />
         <asp:TextBox ID="txtChqBank" runat="server" />
@@ -45,18 +45,18 @@
         <asp:TextBox ID="txtComWebsite" runat="server" />
         <asp:TextBox ID="txtComBank" runat="server" />
         <asp:TextBox ID="txtComBankAcNo" runat="server" />
-        <asp:DropDownList ID="ddlDocType1" runat="server" />
-        <asp:DropDownList ID="ddlDocType2" runat="server" />
+        <asp:DropDownList ID="ddlDocType1" runat="server"><asp:ListItem Value="1">Authorisation letter</asp:ListItem><asp:ListItem Value="2">Board resolution</asp:ListItem><asp:ListItem Value="3">Power of attorney</asp:ListItem></asp:DropDownList>
+        <asp:DropDownList ID="ddlDocType2" runat="server"><asp:ListItem Value="1">Authorisation letter</asp:ListItem><asp:ListItem Value="2">Board resolution</asp:ListItem><asp:ListItem Value="3">Power of attorney</asp:ListItem></asp:DropDownList>
         <asp:CheckBox ID="chkDocType3" runat="server" />
         <asp:CheckBox ID="chkDocType4" runat="server" />
         <asp:TextBox ID="txtAsName" runat="server" />
         <asp:TextBox ID="txtAsDesignation" runat="server" />
         <asp:TextBox ID="txtAsOrgName" runat="server" />
-        <asp:RadioButtonList ID="rbldscSignType" runat="server" />
+        <asp:RadioButtonList ID="rbldscSignType" runat="server"><asp:ListItem Value="S" Selected="True">Signing</asp:ListItem><asp:ListItem Value="E">Encryption</asp:ListItem><asp:ListItem Value="B">Both</asp:ListItem></asp:RadioButtonList>
         <asp:CheckBox ID="chkDocType5" runat="server" />
         <asp:Label ID="Label1" runat="server" />
         <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
-        <asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" Text="btnSave" />
+        <asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" Text="Save" />
     </form>
 </body>
 </html>
