@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Data.SqlClient;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -72,6 +73,29 @@ namespace Tests.Part035
             var saved = Regex.Match(result, "Data successfully saved:(\\d+)<");
             Assert.True(saved.Success, result);
             Assert.Contains("PrintDSCRenewalForm.aspx?regid=" + saved.Groups[1].Value + "&formType=3&fileMode=2", result);
+        }
+
+        // The mail log lists the mails sent with their errors: a mail composed to a party's wrong address is found by its
+        // subject among those with an error, not among those without.
+        [Fact]
+        public void MailLogListsAMailWithItsError()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('ML01', 'Party ML01');" +
+                    "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, MailId1) VALUES ('ML01', 1, 2, '')", con).ExecuteNonQuery();
+            }
+            var compose = app.Host.Url("/Master/Forms/FrmMailCompose.aspx?CodeNo=ML01&GuId=gml01");
+            Post(compose, browser.DownloadString(compose), "TxtEmail1", "not-an-address", "ChkSend1", "on", "RdoEmailLstOpt", "2",
+                "TxtSub", "Log check 38", "TxtMessageBody", "Documents pending.", "BtnSend", "Send");
+
+            string log = "/Master/Forms/FrmMailManagement.aspx?GetMore=1&SortName=SendDate&SortType=DESC&FromDate=&ToDate=" +
+                "&SearchOn=Subject&SerachWhat=Log%20check%2038&Attachments=0&MailBunchFrom=-1&WithError=";
+            string withError = browser.DownloadString(app.Host.Url(log + "1"));
+            Assert.Contains("\"Subject\":\"Log check 38\"", withError);
+            Assert.Contains("Invalid Email1 address.", withError);
+            Assert.DoesNotContain("Log check 38", browser.DownloadString(app.Host.Url(log + "2")));
         }
 
         // The portals are outside servers: the e-filing portal's forgot-password step (EVC) answers with the reason it

@@ -182,6 +182,22 @@ namespace SqlServerStandIn
             return (long)d.Millisecond;
         }
     }
+    // DATENAME: the month's and the weekday's names (035's mail log); the other parts as DATEPART gives them, as text
+    [SqliteFunction(Name = "datename", Arguments = 2, FuncType = FunctionType.Scalar)]
+    class FDateName : SqliteFunction
+    {
+        public override object Invoke(object[] a)
+        {
+            if (a[1] is DBNull) return a[1];
+            var d = Conv.ToDateTime(a[1]);
+            switch (DateFn.Part(a[0]))
+            {
+                case "mm": return d.ToString("MMMM", System.Globalization.CultureInfo.InvariantCulture);
+                case "dw": return d.DayOfWeek.ToString();
+            }
+            return Conv.ToStr(new FDatePart().Invoke(a));
+        }
+    }
     [SqliteFunction(Name = "dateadd", Arguments = 3, FuncType = FunctionType.Scalar)]
     class FDateAdd : SqliteFunction
     {
