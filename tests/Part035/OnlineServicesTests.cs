@@ -98,6 +98,30 @@ namespace Tests.Part035
             Assert.DoesNotContain("Log check 38", browser.DownloadString(app.Host.Url(log + "2")));
         }
 
+        // The certificates kept from the mails (their reader, ReadIEmail.exe, is Windows only: the rows are put in as it
+        // keeps them): listed by expiry or by name, and a certificate's file handed back as it was kept.
+        [Fact]
+        public void ProcessedPfxListSortsAndHandsBackTheFile()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("INSERT INTO tbl_tax_ProcessPfx (ClientId, PfxFileNm, PfxPAN, PfxName, pfxExpiryDt, PfxData)" +
+                    " VALUES ('P1', 'zeta.pfx', 'ZZZPZ1111Z', 'Zeta Later', '2030-01-01', @d1), ('P2', 'alpha.pfx', 'AAAPA2222A', 'Alpha Soon', '2031-01-01', @d2)", con);
+                cmd.Parameters.AddWithValue("@d1", new byte[] { 1, 2, 3 });
+                cmd.Parameters.AddWithValue("@d2", new byte[] { 9, 8 });
+                cmd.ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/Master/dsc/PFXUploader/ProcessedPFXList.aspx");
+            string page = browser.DownloadString(url);
+            Assert.True(page.IndexOf("Zeta Later") > 0 && page.IndexOf("Zeta Later") < page.IndexOf("Alpha Soon"), page);
+            string byName = Post(url, page, "Rdoopt", "PfxName", "__EVENTTARGET", "Rdoopt$1");
+            Assert.True(byName.IndexOf("Alpha Soon") > 0 && byName.IndexOf("Alpha Soon") < byName.IndexOf("Zeta Later"), byName);
+
+            string href = WebUtility.HtmlDecode(Regex.Match(page, "href=\"(ProcessedPFXList.aspx\\?RqType=OpenFile&amp;RowId=\\d+)\">zeta.pfx").Groups[1].Value);
+            Assert.Equal(new byte[] { 1, 2, 3 }, browser.DownloadData(app.Host.Url("/Master/dsc/PFXUploader/" + href)));
+        }
+
         // The portals are outside servers: the e-filing portal's forgot-password step (EVC) answers with the reason it
         // can't be reached, not a captcha.
         [Fact]

@@ -18,7 +18,7 @@
         <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
         <asp:CheckBox ID="CheckBox1" runat="server" />
         <asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
-        <asp:Repeater ID="RptData" runat="server" OnItemDataBound="RptData_ItemDataBound" />
+        <asp:Repeater ID="RptData" runat="server" />
         <asp:DropDownList ID="ddlFormNo" runat="server" />
         <asp:DropDownList ID="ddlQtr" runat="server" />
         <asp:RadioButton ID="rbnYes" runat="server" />
