@@ -92,11 +92,12 @@ namespace CO.EFILE
             return false;
         }
 
-        /// <summary>Reads the portal's error page, if the last page is one, into errMsg (the portal's own message).</summary>
+        /// <summary>
+        /// Stand-in: reads the portal's error page, if the last page is one, into errMsg. The portal is not rebuilt, so no
+        /// page of it is read and errMsg stays as it is.
+        /// </summary>
         public void Error_Logout(string pageOutput, ref string errMsg)
         {
-            if (pageOutput != null && pageOutput.IndexOf("error", System.StringComparison.OrdinalIgnoreCase) >= 0 && errMsg == "")
-                errMsg = pageOutput;
         }
 
         /// <summary>Ends the session with the portal: forgets its cookies and its last page.</summary>
