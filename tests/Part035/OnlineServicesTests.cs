@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 38 (G5): the online-service, DSC and mail pages through the host, signed in as the administrator.
+    public class OnlineServicesTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public OnlineServicesTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Post(Uri url, string page, params string[] pairs) => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, pairs)));
+
+        // A mail account the certificates arrive by: saved from its entry page, listed by the DSC mail setup, and read back
+        // into the entry page when opened from the list.
+        [Fact]
+        public void DscMailAccountIsSavedListedAndOpened()
+        {
+            var entry = app.Host.Url("/Master/dsc/dscmailentry.aspx");
+            string page = browser.DownloadString(entry);
+            string saved = Post(entry, page, "txtEmailId", "dsc.inbox@office.example", "txtBelvanex", "secret", "DdlSProvider", "5",
+                "txtMailServer", "mail.office.example", "txtPort", "995", "ChkSSL", "on", "btnSave", "Save");
+            Assert.Contains("Successfully Updated", saved);
+
+            string list = browser.DownloadString(app.Host.Url("/Master/dsc/emailsetup.aspx?GoTo=~/Master/dsc/DSCManagement.aspx"));
+            var link = Regex.Match(list, "href=\"dscmailentry.aspx\\?iMailId=(\\d+)\">dsc.inbox@office.example</a>");
+            Assert.True(link.Success, list);
+
+            page = browser.DownloadString(app.Host.Url("/Master/dsc/dscmailentry.aspx?iMailId=" + link.Groups[1].Value));
+            Assert.Contains("value=\"mail.office.example\"", page);
+            Assert.Contains("value=\"995\"", page);
+            Assert.Contains("<option selected=\"selected\" value=\"5\">", page);
+        }
+
+        // A Class 2 application is saved from its form, which then opens the filled form's print page for its number.
+        [Fact]
+        public void DscClass2ApplicationIsSavedAndItsPrintOpened()
+        {
+            var url = app.Host.Url("/Master/dsc/frmRegClass2.aspx");
+            string page = browser.DownloadString(url);
+            string result = Post(url, page, "txtSurName", "Sharma", "txtFirstName", "Ravi", "txtPanNo", "ABCPS1234K",
+                "txtCity", "Jaipur", "txtDate", "01/12/2026", "btnSave", "btnSave");
+            var open = Regex.Match(result, "PrintDSCRenewalForm.aspx\\?regid=(\\d+)&formType=2&fileMode=2");
+            Assert.True(open.Success, result);
+            string second = Post(url, browser.DownloadString(url), "txtSurName", "Verma", "btnSave", "btnSave");
+            Assert.Contains("PrintDSCRenewalForm.aspx?regid=" + (int.Parse(open.Groups[1].Value) + 1) + "&", second);
+        }
+
+        // A Class 3 application (an organisation's) is saved from its form: the page says its number and opens its print.
+        [Fact]
+        public void DscClass3ApplicationIsSavedWithItsNumber()
+        {
+            var url = app.Host.Url("/Master/dsc/frmRegClass3.aspx");
+            string page = browser.DownloadString(url);
+            string result = Post(url, page, "txtSurName", "Mehta", "txtFirstName", "Asha", "txtComName", "Mehta Traders",
+                "ddlDocType1", "2", "ddlDocType2", "1", "chkDocType3", "on", "btnSave", "Save");
+            var saved = Regex.Match(result, "Data successfully saved:(\\d+)<");
+            Assert.True(saved.Success, result);
+            Assert.Contains("PrintDSCRenewalForm.aspx?regid=" + saved.Groups[1].Value + "&formType=3&fileMode=2", result);
+        }
+
+        // The mail log lists the mails sent with their errors: a mail composed to a party's wrong address is found by its
+        // subject among those with an error, not among those without.
+        [Fact]
+        public void MailLogListsAMailWithItsError()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('ML01', 'Party ML01');" +
+                    "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, MailId1) VALUES ('ML01', 1, 2, '')", con).ExecuteNonQuery();
+            }
+            var compose = app.Host.Url("/Master/Forms/FrmMailCompose.aspx?CodeNo=ML01&GuId=gml01");
+            Post(compose, browser.DownloadString(compose), "TxtEmail1", "not-an-address", "ChkSend1", "on", "RdoEmailLstOpt", "2",
+                "TxtSub", "Log check 38", "TxtMessageBody", "Documents pending.", "BtnSend", "Send");
+
+            string log = "/Master/Forms/FrmMailManagement.aspx?GetMore=1&SortName=SendDate&SortType=DESC&FromDate=&ToDate=" +
+                "&SearchOn=Subject&SerachWhat=Log%20check%2038&Attachments=0&MailBunchFrom=-1&WithError=";
+            string withError = browser.DownloadString(app.Host.Url(log + "1"));
+            Assert.Contains("\"Subject\":\"Log check 38\"", withError);
+            Assert.Contains("Invalid Email1 address.", withError);
+            Assert.DoesNotContain("Log check 38", browser.DownloadString(app.Host.Url(log + "2")));
+        }
+
+        // The certificates kept from the mails (their reader, ReadIEmail.exe, is Windows only: the rows are put in as it
+        // keeps them): listed by expiry or by name, and a certificate's file handed back as it was kept.
+        [Fact]
+        public void ProcessedPfxListSortsAndHandsBackTheFile()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("INSERT INTO tbl_tax_ProcessPfx (ClientId, PfxFileNm, PfxPAN, PfxName, pfxExpiryDt, PfxData)" +
+                    " VALUES ('P1', 'zeta.pfx', 'ZZZPZ1111Z', 'Zeta Later', '2030-01-01', @d1), ('P2', 'alpha.pfx', 'AAAPA2222A', 'Alpha Soon', '2031-01-01', @d2)", con);
+                cmd.Parameters.AddWithValue("@d1", new byte[] { 1, 2, 3 });
+                cmd.Parameters.AddWithValue("@d2", new byte[] { 9, 8 });
+                cmd.ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/Master/dsc/PFXUploader/ProcessedPFXList.aspx");
+            string page = browser.DownloadString(url);
+            Assert.True(page.IndexOf("Zeta Later") > 0 && page.IndexOf("Zeta Later") < page.IndexOf("Alpha Soon"), page);
+            string byName = Post(url, page, "Rdoopt", "PfxName", "__EVENTTARGET", "Rdoopt$1");
+            Assert.True(byName.IndexOf("Alpha Soon") > 0 && byName.IndexOf("Alpha Soon") < byName.IndexOf("Zeta Later"), byName);
+
+            string href = WebUtility.HtmlDecode(Regex.Match(page, "href=\"(ProcessedPFXList.aspx\\?RqType=OpenFile&amp;RowId=\\d+)\">zeta.pfx").Groups[1].Value);
+            Assert.Equal(new byte[] { 1, 2, 3 }, browser.DownloadData(app.Host.Url("/Master/dsc/PFXUploader/" + href)));
+        }
+
+        // The portals are outside servers: the e-filing portal's forgot-password step (EVC) answers with the reason it
+        // can't be reached, not a captcha.
+        [Fact]
+        public void EfilingPortalStepRefusesWithTheReason()
+        {
+            string answer = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex_doAjax.aspx?pan=ABCPS1234K&dob=01/01/1980"));
+            Assert.StartsWith("b~The e-filing portal (", answer);
+            Assert.Contains("can't be reached from here.", answer);
+        }
+    }
+}
