@@ -100,13 +100,13 @@ public partial class Master_Forms_BankIFSCVerification : System.Web.UI.Page
 
         Grd.DataBind();
 
-        Grd.setReadOnlyCells(ColumnType.Unfreeze, 0, 0, 700, 1, "lightgray");
-        Grd.setReadOnlyCells(ColumnType.Unfreeze, 0, 2, 700, 4, "lightgray");
+        Grd.setReadOnlyCells(ColumnType.UnFreeze, 0, 0, 700, 1, "lightgray");
+        Grd.setReadOnlyCells(ColumnType.UnFreeze, 0, 2, 700, 4, "lightgray");
 
-        Grd.setColumnAttribute(ColumnType.Unfreeze, 1, "onblur", "gd()");
-        Grd.setColumnAttribute(ColumnType.Unfreeze, 1, "onkeydown", "kd()");
-        Grd.setColumnAttribute(ColumnType.Unfreeze, 6, "onclick", "bd()");
-        Grd.setColumnAttribute(ColumnType.Unfreeze, 1, "onfocus", "kd()");
+        Grd.setColumnAttribute(ColumnType.UnFreeze, 1, "onblur", "gd()");
+        Grd.setColumnAttribute(ColumnType.UnFreeze, 1, "onkeydown", "kd()");
+        Grd.setColumnAttribute(ColumnType.UnFreeze, 6, "onclick", "bd()");
+        Grd.setColumnAttribute(ColumnType.UnFreeze, 1, "onfocus", "kd()");
 
         if (ds.Tables.Count > 1 && ds.Tables[1].Rows.Count > 0)
         {

@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using CalriMex;
 using CalriMex.Function;
 using CalriMex.CommFunctions;
-using CalriMex.CoExceptionLog;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 

@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using CalriMex.CommFunctions;
 using System.Collections.Specialized;
+using Master_deploy;
 
 public partial class Master_OfficeAssistance_FrmServAjax : System.Web.UI.Page
 {

@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using CalriMex.CommFunctions;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using CO_Controls.SearchControl;
 using System.Data.SqlClient;
 
 public partial class ImportBankNew : System.Web.UI.Page

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using CalriMex.CommFunctions;
-using CalriMex.CommonFunctions;
 using
     CalriMex;
 using CalriMex.Function;

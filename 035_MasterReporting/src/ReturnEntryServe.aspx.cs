@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Data;
 using CalriMex.CommFunctions;
 using System.Collections.Specialized;
+using Master_deploy;
 
 public partial class Master_OfficeAssistance_ReturnEntryServe : System.Web.UI.Page
 {

@@ -12,7 +12,6 @@ using System.Web.SessionState;
 using System.Text.RegularExpressions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
-using CalriMex.ModulViewBill;
 using CalriMex.Function;
 
 public partial class Master_MemberInfo_SaveExcelData : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

@@ -59,7 +59,7 @@ public partial class Master_MemberInfo_frmGetDetail : System.Web.UI.Page
             }
             else if (Request.QueryString["ActionType"] == "GetClientDetailDro")
             {
-                DataRow Row1 = new CalriMex.Coffice().GetClientDetailDro("Name", ClintId, 0);
+                DataRow Row1 = new CalriMex.Pridedor().GetClientDetailDro("Name", ClintId, 0);
                 string _LLPId = Row1["LLPId"].ToString();
                 if (string.IsNullOrEmpty(_LLPId.Trim())) {
                     _LLPId = "";

@@ -8,7 +8,6 @@ using System.IO;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using CalriMex.Function;
-using CalriMex.CompuAudit;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using CalriMex.CommFunctions;

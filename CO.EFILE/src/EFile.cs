@@ -16,11 +16,15 @@ namespace CO.EFILE
         /// <summary>The response of the last GetResponse.</summary>
         public HttpWebResponse LastWebResponse;
 
+        /// <summary>The text of the last page read, and its address.</summary>
+        public string strPageOutput = "";
+        public string LastUrl = "";
+
         /// <summary>
         /// Sends a request (with data as its body when given) and returns the text of the reply.
         /// </summary>
         public string GetResponse(string url, string method, bool keepAlive, string referer, CookieContainer cookies,
-            string accept, string userAgent, string contentType, string data = null)
+            string accept, string userAgent, string contentType = null, string data = null)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = method;
@@ -40,7 +44,23 @@ namespace CO.EFILE
             }
             LastWebResponse = (HttpWebResponse)request.GetResponse();
             using (var reader = new StreamReader(LastWebResponse.GetResponseStream()))
-                return reader.ReadToEnd();
+                strPageOutput = reader.ReadToEnd();
+            LastUrl = url;
+            return strPageOutput;
+        }
+
+        /// <summary>Sets error when a page read is the portal's error or logged-out page (its session ended).</summary>
+        public void Error_Logout(string page, ref string error)
+        {
+            if (page != null && (page.Contains("Session Expired") || page.Contains("ErrorPage.html")))
+                error = "The e-filing portal ended the session";
+        }
+
+        /// <summary>Stand-in: the portal's log-out; with no portal there is no session to end, only this client's pages.</summary>
+        public void Logout()
+        {
+            strPageOutput = "";
+            LastUrl = "";
         }
 
         /// <summary>

@@ -17,6 +17,13 @@ namespace CalriMex
 {
     public static class DBConnect
     {
+        /// <summary>The databases by kind, as the bulk ITR import names them: the common one, and the tax computation's year.</summary>
+        public enum DBTypes { NonCompute = 0, CompanyMaster = 1 }
+
+        public static Boolean IsDBAvailable(DBTypes type, int Year)
+        {
+            return IsDBAvailable((int)type, Year);
+        }
 
         private static String sServerName = "";
         private static String sUserName = "";

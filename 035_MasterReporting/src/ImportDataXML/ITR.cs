@@ -1,8 +1,6 @@
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using CommFunctions;
-using ExcelFunctions;
 
 namespace ImportDataXML
 {

@@ -40,6 +40,7 @@ namespace CalriMex.CommFunctions
         // tax year's database; ROC's is its own.
         public enum ProductType { TAX = 0, SCHOTRUSTARCH = 1, COROC = 7, COROC_SAVE = 7 }
         public dataConnSQL(ProductType product) : this((int)product, 0) { }
+        public dataConnSQL(DBConnect.DBTypes type, int yr) : this((int)type, yr) { }
 
         public dataConnSQL()
         {
@@ -1140,7 +1141,7 @@ namespace CalriMex.CommFunctions
         #endregion
 
         #region FillDataset
-        public DataSet FillDataset(string commandText, System.Data.CommandType commandType, SqlParameter[] parameters)
+        public DataSet FillDataset(string commandText, System.Data.CommandType commandType, params SqlParameter[] parameters)
         {
 
             using (SqlConnection connection = new SqlConnection(ConStrg))

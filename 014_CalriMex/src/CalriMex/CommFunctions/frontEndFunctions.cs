@@ -71,6 +71,9 @@ namespace CalriMex.CommFunctions
         // folder, passes 2).
         public enum LevelType { ExchangeSja = 2 }
         public frontEndFunctions(LevelType Lavel) : this((int)Lavel) { }
+        // The city import's depth (~/Master/CommonBankMaster/ImportCityNew.aspx).
+        public enum TypeSalFis { Center = 2 }
+        public frontEndFunctions(TypeSalFis Lavel) : this((int)Lavel) { }
         public frontEndFunctions(dataConnSQL.ProductType product) : this() { }
         public frontEndFunctions(int Lavel)
         {

@@ -669,6 +669,12 @@ namespace CalriMex.Function
         }
 
 
+        /// <summary>The common database's connection string.</summary>
+        public string GetDatabaseString()
+        {
+            return GetDatabaseString(0, 0);
+        }
+
         public string GetDatabaseString(int SoftId, int Year)
         {
             // Inside a web request, the name is resolved through dataConnSQL. The stored-procedure

@@ -1,0 +1,8 @@
+// The controls the page's code uses (no designer file was given); the markup at its virtual path in web/ holds them.
+public partial class Master_ImportMasters_FrmSrvUserDefServices
+{
+    protected global::System.Web.UI.WebControls.GridView GridView1;
+    protected global::System.Web.UI.WebControls.HiddenField HdnRowNo;
+    protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+    protected global::System.Web.UI.WebControls.Button BtnExit;
+}
