@@ -1,0 +1,17 @@
+<%@ Page Language="C#" Inherits="Master_ImportMasters_SoftwareImport" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>SoftwareImport</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
+        <asp:LinkButton ID="LinkButton2" runat="server" Text="LinkButton2" />
+        <asp:Panel ID="pgDv1" runat="server" />
+        <asp:Panel ID="pgDv2" runat="server" />
+        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
+        <asp:TextBox ID="txtPassword" runat="server" />
+        <asp:TextBox ID="txtUserName" runat="server" />
+        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,11 @@
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_ErrorPage" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>ErrorPage</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:GridView ID="GridView1" runat="server" />
+        <asp:Button ID="BtnImport" runat="server" Text="BtnImport" />
+    </form>
+</body>
+</html>
