@@ -5510,9 +5510,25 @@ ELSE IF @QryType = 'Update'
 ELSE IF @QryType = 'DeleteQry'
     DELETE FROM pmbnk WHERE CodeNo = @CodeNo AND BankId = @bankid
 GO
--- QType 102: the branch of an IFSC code (the bank page takes a code found as valid).
-CREATE PROCEDURE uspbank_ifsclist @CodeNo varchar(15) = NULL, @QType int = 0 AS
-SELECT BankName, Branch, City, IFSCCode FROM tbl_Mst_Bank WHERE IFSCCode = @CodeNo
+-- QType 102: the branch of an IFSC code (the bank page takes a code found as valid). The IFSC check
+-- (~/Master/Forms/BankIFSCVerification.aspx, its grid read by position: the account's id, then the columns shown): QType 0 lists the parties'
+-- current accounts (of the party @CodeNo when given), 1 those whose IFSC code is among no branch, each with the branch of
+-- its code; the second table counts them. QType 101: the banks' names for the grid's bank list.
+CREATE PROCEDURE uspbank_ifsclist @CodeNo varchar(15) = NULL, @QType int = 0, @cmsassid int = 0 AS
+IF @QType = 102
+    SELECT BankName, Branch, City, IFSCCode FROM tbl_Mst_Bank WHERE IFSCCode = @CodeNo
+ELSE IF @QType = 101
+    SELECT DISTINCT BankName AS Bank FROM tbl_Mst_Bank ORDER BY BankName
+ELSE
+BEGIN
+    SELECT p.BankId, p.CodeNo, ISNULL(p.IFSCCode, '') AS IFSCCode, p.bank AS Bank, m.Branch, ISNULL(m.City, p.bankcity) AS City,
+        p.bankno AS AccountNo, '...' AS Bt
+    FROM pmbnk p LEFT JOIN tbl_Mst_Bank m ON m.IFSCCode = p.IFSCCode
+    WHERE p.changedt IS NULL AND (ISNULL(@CodeNo, '') = '' OR p.CodeNo = @CodeNo) AND (@QType = 0 OR m.BankId IS NULL)
+    ORDER BY p.CodeNo, p.BankId
+    SELECT COUNT(*) FROM pmbnk p LEFT JOIN tbl_Mst_Bank m ON m.IFSCCode = p.IFSCCode
+    WHERE p.changedt IS NULL AND (ISNULL(@CodeNo, '') = '' OR p.CodeNo = @CodeNo) AND (@QType = 0 OR m.BankId IS NULL)
+END
 GO
 -- The bank and branch of an IFSC code, as the bank page's script asks for them (?IFSC=).
 CREATE PROCEDURE usp_pmbank_bankNIfscList @IFSCCode varchar(15) AS

@@ -1,0 +1,48 @@
+using System;
+using System.Data.SqlClient;
+using System.Text;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // The imports and data exchange pages (issue 34, G1 of the files not built yet) through the host.
+    public class ImportsG1Tests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public ImportsG1Tests(WebAppFixture app) { this.app = app; }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        static string B64(string s) { return "B64" + Convert.ToBase64String(Encoding.ASCII.GetBytes(s)); }
+
+        // The IFSC check: the parties' accounts listed, the check listing those whose code is among no branch, and a code
+        // corrected in the grid (its Ajax save) taking the account off the check's list. The account is the bank page's
+        // (FrmBank, tested in BankPartnerTests).
+        [Fact]
+        public void IfscCheckListsAccountsWithAnUnknownCodeAndSavesTheCorrectedCode()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('IF01', 'Ifsc Holder', '1')");
+            Scalar("INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City, IFSCCode) VALUES ('0002345', 'Canara Bank', 'MG Road', 'Pune', 'CNRB0000101')");
+            Scalar("INSERT INTO pmbnk (CodeNo, bank, bankno, IFSCCode) VALUES ('IF01', 'Canara Bank', '1100220033', 'CNRB0000999')");
+            string id = Convert.ToString(Scalar("SELECT BankId FROM pmbnk WHERE CodeNo = 'IF01'"));
+            var browser = app.SignedIn();
+            string page = browser.DownloadString(app.Host.Url("/Master/Forms/BankIFSCVerification.aspx"));
+            Assert.Contains("CNRB0000999", page);
+            Assert.Contains("1100220033", browser.DownloadString(app.Host.Url("/Master/Forms/BankIFSCVerification.aspx?isone=yes")));
+
+            string answer = browser.DownloadString(app.Host.Url("/Master/Forms/BankIFSCVerification.aspx?QType=SAVEDT&RowId=" + id +
+                "&CodeNo=" + B64("IF01") + "&bank=" + B64("Canara Bank") + "&CellText=" + B64("cnrb0000101")));
+            Assert.Equal(id, answer.Trim());
+            Assert.Equal("CNRB0000101", Scalar("SELECT IFSCCode FROM pmbnk WHERE CodeNo = 'IF01'"));
+            Assert.DoesNotContain("1100220033", browser.DownloadString(app.Host.Url("/Master/Forms/BankIFSCVerification.aspx?isone=yes")));
+        }
+    }
+}
