@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests.Part035
@@ -19,6 +22,15 @@ namespace Tests.Part035
                 con.Open();
                 return new SqlCommand(sql, con).ExecuteScalar();
             }
+        }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
         }
 
         static string B64(string s) { return "B64" + Convert.ToBase64String(Encoding.ASCII.GetBytes(s)); }
@@ -43,6 +55,23 @@ namespace Tests.Part035
             Assert.Equal(id, answer.Trim());
             Assert.Equal("CNRB0000101", Scalar("SELECT IFSCCode FROM pmbnk WHERE CodeNo = 'IF01'"));
             Assert.DoesNotContain("1100220033", browser.DownloadString(app.Host.Url("/Master/Forms/BankIFSCVerification.aspx?isone=yes")));
+        }
+
+        // The table repairs: a party's code with spaces around it is trimmed in the party, its reference and its bank
+        // accounts; the accounts' deletion marks are cleared.
+        [Fact]
+        public void TableRepairTrimsCodesAndClearsDeletionMarks()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, RefCodeNo) VALUES (' RP01 ', 'Repair Party', '1', ' RP00')");
+            Scalar("INSERT INTO pmbnk (CodeNo, bank, bankno, IsDeleted) VALUES (' RP01 ', 'Canara Bank', '77001', 1)");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/RepairDB.aspx");
+            string page = browser.DownloadString(url);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "Button1", "Button1")));
+            Assert.Equal("RP01|RP00", Scalar("SELECT codeno + '|' + RefCodeNo FROM pmnam WHERE name = 'Repair Party'"));
+            Assert.Equal("RP01", Scalar("SELECT CodeNo FROM pmbnk WHERE bankno = '77001'"));
+            Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "Button4", "Button4")));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmbnk WHERE IsDeleted IS NOT NULL")));
         }
     }
 }

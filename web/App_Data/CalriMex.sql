@@ -6441,3 +6441,16 @@ BEGIN
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
 END
 GO
+GO
+-- 035 G1 (imports and data exchange). The parties' codes as the old editions knew them (swid: the old package; the
+-- imports write them, the balance-only import and the repairs read them), the log of codes added and deleted, and the
+-- old address table: the table repairs (~/Master/Forms/RepairDB.aspx) trim their codes.
+CREATE TABLE tbl_Mst_OldCodes (codeno varchar(20) NOT NULL, oldcode varchar(20) NOT NULL, swid int NOT NULL)
+GO
+CREATE TABLE pmcid (codeno varchar(20) NOT NULL, adddate datetime NULL, deletedate datetime NULL, deleteremark varchar(200) NULL)
+GO
+CREATE TABLE pmadd (
+    addressid int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, addresstyp int NULL, IsDefault int NULL,
+    mobile varchar(20) NULL, changedt varchar(20) NULL
+)
+GO
