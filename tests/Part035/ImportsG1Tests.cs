@@ -73,5 +73,28 @@ namespace Tests.Part035
             Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "Button4", "Button4")));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmbnk WHERE IsDeleted IS NOT NULL")));
         }
+
+        // The cities imported from the product's master list (its rows are the vendor's, which no page makes): the one
+        // picked is added to the office's cities once, and the page goes back to the address list.
+        [Fact]
+        public void CityPickedFromTheMasterListIsImportedOnce()
+        {
+            Scalar("INSERT INTO tbl_Mst_CityMaster (City, District, State, Pin) VALUES ('Kota', 'Kota', 'Rajasthan', 324001)");
+            Scalar("INSERT INTO tbl_Mst_CityMaster (City, District, State, Pin) VALUES ('Ajmer', 'Ajmer', 'Rajasthan', 305001)");
+            string id = Convert.ToString(Scalar("SELECT CtId FROM tbl_Mst_CityMaster WHERE City = 'Kota'"));
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/CommonBankMaster/ImportCityNew.aspx");
+            for (int i = 0; i < 2; i++)
+            {
+                string page = browser.DownloadString(url);
+                Assert.Contains("Ajmer", page);
+                browser.FollowRedirects = false;
+                browser.UploadValues(url, Form(page, "ULC$HSV", id, "ULC$BtOK", "OK"));
+                Assert.EndsWith("/Master/Forms/AddressList.aspx", browser.LastResponse.Headers["Location"]);
+                browser.FollowRedirects = true;
+            }
+            Assert.Equal("1|324001", Scalar("SELECT CAST(COUNT(*) AS varchar) + '|' + CAST(MAX(Pin) AS varchar) FROM tbl_Mst_Cities WHERE City = 'Kota'"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Cities WHERE City = 'Ajmer'")));
+        }
     }
 }

@@ -1645,13 +1645,14 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
         ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
-        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City
+        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City,
+        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -1991,7 +1992,8 @@ CREATE TABLE tblDefaultSetup (
     SortIdx int NULL,
     VatId int NULL,
     hideRecordCount int NULL,
-    City varchar(100) NULL
+    City varchar(100) NULL,
+    State varchar(100) NULL
 )
 GO
 -- The number of parties (the demo allows 10 without a licence).
@@ -6453,4 +6455,35 @@ CREATE TABLE pmadd (
     addressid int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, addresstyp int NULL, IsDefault int NULL,
     mobile varchar(20) NULL, changedt varchar(20) NULL
 )
+GO
+-- The master list of cities that comes with the product (empty here), and its import (~/Master/CommonBankMaster/
+-- ImportCityNew.aspx, CityPlus4.aspx.cs): Qtype 1 lists its states and cities, 2 its cities under the page's condition
+-- @Qst (" where ctid>0 and City='..'"), the id first; 0 copies the cities of @CtId (ids, comma-separated) into the
+-- office's cities (tbl_Mst_Cities), those of the same city, district and state already there left out.
+CREATE TABLE tbl_Mst_CityMaster (
+    CtId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    City varchar(100) NOT NULL, District varchar(100) NULL, State varchar(100) NULL, StateId int NULL, Pin int NULL,
+    Taluka varchar(100) NULL, PostOffice varchar(100) NULL, ITWard varchar(50) NULL, TDSWard varchar(50) NULL, AOCode varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_ImportCityFromMaster @Qtype int, @Qst varchar(1000) = '', @CtId varchar(4000) = '' AS
+IF @Qtype = 1
+BEGIN
+    SELECT DISTINCT State FROM tbl_Mst_CityMaster WHERE State IS NOT NULL ORDER BY State
+    SELECT DISTINCT City FROM tbl_Mst_CityMaster ORDER BY City
+END
+ELSE IF @Qtype = 2
+BEGIN
+    DECLARE @sql nvarchar(2000)
+    SET @sql = N'SELECT CtId, City, District, State, Pin, Taluka, PostOffice, ITWard, TDSWard, AOCode FROM tbl_Mst_CityMaster '
+        + ISNULL(@Qst, '') + N' ORDER BY City'
+    EXEC sp_executesql @sql
+END
+ELSE IF @Qtype = 0
+    INSERT INTO tbl_Mst_Cities (City, District, State, StateId, Pin, Taluka, PostOffice, ITWard, TDSWard, AOCode)
+    SELECT m.City, m.District, m.State, m.StateId, m.Pin, m.Taluka, m.PostOffice, m.ITWard, m.TDSWard, m.AOCode
+    FROM tbl_Mst_CityMaster m
+    WHERE ',' + @CtId + ',' LIKE '%,' + CAST(m.CtId AS varchar(10)) + ',%'
+    AND NOT EXISTS (SELECT 1 FROM tbl_Mst_Cities c WHERE c.City = m.City AND ISNULL(c.District, '') = ISNULL(m.District, '')
+        AND ISNULL(c.State, '') = ISNULL(m.State, ''))
 GO
