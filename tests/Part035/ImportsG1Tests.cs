@@ -96,5 +96,21 @@ namespace Tests.Part035
             Assert.Equal("1|324001", Scalar("SELECT CAST(COUNT(*) AS varchar) + '|' + CAST(MAX(Pin) AS varchar) FROM tbl_Mst_Cities WHERE City = 'Kota'"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Cities WHERE City = 'Ajmer'")));
         }
+
+        // The ribbon's code box check (012's RibbonCtrl names ~/Master/Forms/FrmBlank.aspx): True for a party's code or a
+        // group's, False for a code of neither. The party is the party page's (PartyCreation, tested in MasterTests).
+        [Fact]
+        public void CodeCheckAnswersTrueOnlyForAPartyOrGroupThatExists()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('CB01', 'Code Box Party', '1')");
+            Scalar("INSERT INTO pmgroup (grpno, groupnam) VALUES ('G01', 'Code Box Group')");
+            var browser = app.SignedIn();
+            Func<string, string, string> check = (code, type) =>
+                browser.DownloadString(app.Host.Url("/Master/Forms/FrmBlank.aspx?RStr=" + code + "&Type=" + type + "&UserId=1"));
+            Assert.StartsWith("True", check("CB01", "Client"));
+            Assert.StartsWith("False", check("CB02", "Client"));
+            Assert.StartsWith("True", check("G01", "Group"));
+            Assert.StartsWith("False", check("CB01", "Group"));
+        }
     }
 }

@@ -1945,9 +1945,13 @@ CREATE TABLE pmgroup (
     RefGrpNo varchar(20) NULL
 )
 GO
-CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL AS
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
+    @GRPNO varchar(20) = NULL AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
+-- the group of a code typed (FrmBlank.aspx, Type=Group)
+ELSE IF @QryType = 'Select'
+    SELECT * FROM pmgroup WHERE grpno = @GRPNO
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
 GO
@@ -2057,6 +2061,9 @@ IF @QryType = 'Status'
 -- the party's code when there is such a party (014 Function.GetClientId, the bank and address pages)
 ELSE IF @QryType = 'GetClientId'
     SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo
+-- the party of a code typed in the ribbon's code box (~/Master/Forms/FrmBlank.aspx answers True when there is one)
+ELSE IF @QryType = 'CheckCode'
+    SELECT codeno FROM pmnam WHERE codeno = @CodeNo AND ISNULL(changedt, '') = ''
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
