@@ -112,5 +112,24 @@ namespace Tests.Part035
             Assert.StartsWith("True", check("G01", "Group"));
             Assert.StartsWith("False", check("CB01", "Group"));
         }
+
+        // A party exported for another installation (the ribbon's export): a zip, locked with the export's password,
+        // named after the software and year, whose Export.xml names the software, the year and the party's code.
+        [Fact]
+        public void PartyIsExportedAsALockedZipNamingItsCode()
+        {
+            var browser = app.SignedIn();
+            byte[] zip = browser.DownloadData(app.Host.Url("/Master/Forms/ExportParty.aspx?RqType=ExportFile&CodeNO=EX01&Year=2024&SwId=1&SwName=CompuTax"));
+            Assert.Contains("Export_Tax24.zip", browser.ResponseHeaders["Content-Disposition"]);
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(new System.IO.MemoryStream(zip)))
+            {
+                var entry = z.GetEntry("Export.xml");
+                Assert.True(entry.IsCrypted);
+                z.Password = "pwdexpfl";
+                string xml = new System.IO.StreamReader(z.GetInputStream(entry)).ReadToEnd();
+                Assert.Contains("<SoftwareName>CompuTax</SoftwareName><AssYear>2024</AssYear>", xml);
+                Assert.Contains("<Code>EX01</Code>", xml);
+            }
+        }
     }
 }

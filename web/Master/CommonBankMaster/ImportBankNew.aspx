@@ -7,7 +7,16 @@
     <form id="form1" runat="server">
         <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
         <asp:Button ID="Button4" runat="server" Text="Button4" />
-        <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" OnRowDataBound="GridView1_RowDataBound">
+            <Columns>
+                <asp:TemplateField><ItemTemplate> <asp:CheckBox ID="CheckBox1" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="BSR code"><ItemTemplate><asp:Label ID="lblbCode" runat="server" Text='<%# Eval("BSRCode") %>' /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Bank"><ItemTemplate><asp:Label ID="lblbbank" runat="server" Text='<%# Eval("bbank") %>' /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Branch"><ItemTemplate><asp:Label ID="Label13" runat="server" Text='<%# Eval("Branch") %>' /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Address"><ItemTemplate><asp:Label ID="Label11" runat="server" Text='<%# Eval("Address") %>' /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="City"><ItemTemplate><asp:Label ID="Label12" runat="server" Text='<%# Eval("city") %>' /></ItemTemplate></asp:TemplateField>
+            </Columns>
+        </asp:GridView>
         <asp:Panel ID="Panel1" runat="server" />
         <asp:TextBox ID="TextBox1" runat="server" />
         <asp:HiddenField ID="txtSelectedDeductee" runat="server" />
