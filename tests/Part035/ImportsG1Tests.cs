@@ -131,5 +131,30 @@ namespace Tests.Part035
                 Assert.Contains("<Code>EX01</Code>", xml);
             }
         }
+
+        // The bank import: the branches of the bank typed, from the banks' branch list (the vendor's, which no page makes),
+        // and the one ticked added to the bank master, once.
+        [Fact]
+        public void BranchTickedInTheBankListIsAddedToTheBankMasterOnce()
+        {
+            Scalar("INSERT INTO tbl_Mst_BankMICRMaster (BSRCode, bbank, Branch, Address, city) VALUES ('0240001', 'Punjab Bank', 'Civil Lines', 'Mall Road', 'Agra')");
+            Scalar("INSERT INTO tbl_Mst_BankMICRMaster (BSRCode, bbank, Branch, Address, city) VALUES ('0240002', 'Punjab Bank', 'Sadar', 'Station Road', 'Meerut')");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/CommonBankMaster/ImportBankNew.aspx");
+            for (int i = 0; i < 2; i++)
+            {
+                string page = browser.DownloadString(url);
+                Assert.Contains("Punjab Bank", page);
+                page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "ATBBank", "Punjab Bank", "Button5", "Button5")));
+                Assert.Contains("Sadar", page);
+                int row = Regex.Matches(page.Substring(0, page.IndexOf("Sadar")), @"name=""GridView1\$ctl(\d+)\$CheckBox1""").Count;
+                browser.FollowRedirects = false;
+                browser.UploadValues(url, Form(page, "ATBBank", "Punjab Bank", "GridView1$ctl" + (row + 1).ToString("00") + "$CheckBox1", "on", "BtnOk", "BtnOk"));
+                Assert.EndsWith("BankList.aspx", browser.LastResponse.Headers["Location"]);
+                browser.FollowRedirects = true;
+            }
+            Assert.Equal("1|Station Road|Meerut", Scalar("SELECT CAST(COUNT(*) AS varchar) + '|' + MAX(Address) + '|' + MAX(City) FROM tbl_Mst_Bank WHERE BSRCode = '0240002'"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Bank WHERE BSRCode = '0240001'")));
+        }
     }
 }

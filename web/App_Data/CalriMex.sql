@@ -3817,7 +3817,10 @@ INSERT INTO tblStateMaster (StateCode, StateName) VALUES ('01', 'Jammu and Kashm
     ('35', 'Andaman and Nicobar Islands'), ('36', 'Telangana'), ('37', 'Andhra Pradesh'), ('38', 'Ladakh')
 GO
 CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL, @StateCode int = NULL AS
-IF @QryTyp = 2
+-- 1: the cities (014 Function.ReturnCityList, the bank import's city list)
+IF @QryTyp = 1
+    SELECT DISTINCT City AS city FROM tbl_Mst_Cities ORDER BY City
+ELSE IF @QryTyp = 2
     SELECT StateName FROM tblStateMaster WHERE StateCode = @StateCode
 ELSE IF @QryTyp = 3
     SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
@@ -5543,9 +5546,26 @@ GO
 CREATE PROCEDURE usp_pmbank_bankNIfscList @IFSCCode varchar(15) AS
 SELECT BankName AS bank, Branch, Address, City, MICRCode, BSRCode FROM tbl_Mst_Bank WHERE IFSCCode = @IFSCCode
 GO
+-- The bank import (~/Master/CommonBankMaster/ImportBankNew.aspx) over the banks' branch list (tbl_Mst_BankMICRMaster):
+-- 19 its banks; 20 the branches of @BankName in @City, 21 of the city, 22 of the bank (23-25 the same, the text typed
+-- @TxtVal matched on the city rather than the bank), by @orderBy; 8 adds a branch picked to the bank master once.
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
-    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL AS
-IF @qrytype = 1243
+    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL, @TxtVal varchar(200) = '',
+    @BankName varchar(200) = '', @City varchar(100) = '', @orderBy varchar(20) = 'bbank', @Branch varchar(200) = NULL,
+    @Address varchar(500) = NULL AS
+IF @qrytype = 19
+    SELECT DISTINCT bbank AS Bank FROM tbl_Mst_BankMICRMaster ORDER BY bbank
+ELSE IF @qrytype BETWEEN 20 AND 25
+    SELECT BSRCode, bbank, Branch, Address, city, MICRCode, IFSCCode FROM tbl_Mst_BankMICRMaster
+    WHERE (@qrytype NOT IN (20, 22, 23, 25) OR bbank = @BankName) AND (@qrytype NOT IN (20, 21, 23, 24) OR city = @City)
+    AND (CASE WHEN @qrytype > 22 THEN city ELSE bbank END) LIKE ISNULL(@TxtVal, '') + '%'
+    ORDER BY CASE WHEN @orderBy = 'city' THEN city ELSE bbank END, Branch
+ELSE IF @qrytype = 8
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM tbl_Mst_Bank WHERE BSRCode = @BSRCode AND BankName = @BankName AND Branch = @Branch)
+        INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, Address, City) VALUES (@BSRCode, @BankName, @Branch, @Address, @City)
+END
+ELSE IF @qrytype = 1243
     UPDATE tbl_Mst_Bank SET IFSCCode = @IFSCCode, MICRCode = @MicrCode WHERE BankId = @BankId
 ELSE IF @qrytype IN (26, 226)
     SELECT BankId, CodeNo, bank, bankad, bankcity, bankno, banktype, bankmicr, IFSCCode AS ifsccode, bsr_code, ecs, country
@@ -6493,4 +6513,11 @@ ELSE IF @Qtype = 0
     WHERE ',' + @CtId + ',' LIKE '%,' + CAST(m.CtId AS varchar(10)) + ',%'
     AND NOT EXISTS (SELECT 1 FROM tbl_Mst_Cities c WHERE c.City = m.City AND ISNULL(c.District, '') = ISNULL(m.District, '')
         AND ISNULL(c.State, '') = ISNULL(m.State, ''))
+GO
+-- The banks' branch list the vendor serves (the MICR master that FileProgress downloads; empty here), which the bank
+-- import picks from.
+CREATE TABLE tbl_Mst_BankMICRMaster (
+    BSRCode varchar(10) NULL, bbank varchar(200) NOT NULL, Branch varchar(200) NULL, Address varchar(500) NULL,
+    city varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
+)
 GO
