@@ -156,5 +156,26 @@ namespace Tests.Part035
             Assert.Equal("1|Station Road|Meerut", Scalar("SELECT CAST(COUNT(*) AS varchar) + '|' + MAX(Address) + '|' + MAX(City) FROM tbl_Mst_Bank WHERE BSRCode = '0240002'"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Bank WHERE BSRCode = '0240001'")));
         }
+
+        // A party's field refreshed from another of its records, first step: its addresses listed to pick from, the one
+        // picked handed on to the software's page. The address is the address page's (ModifyAddress, tested in
+        // ModifyAddressTests).
+        [Fact]
+        public void AddressPickedAmongAPartysAddressesIsHandedOn()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('SD01', 'Select Data Party', '1')");
+            Scalar("INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('SD01', 7, 2, '21', 'Indore')");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Forms/FrmSelectData.aspx?Type=Address&CodeNo=SD01");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Indore", page);
+            Assert.Contains("Select Address", page);
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "HiddenField1", "7", "BtnOk", "BtnOk"));
+            string to = browser.LastResponse.Headers["Location"];
+            Assert.Contains("FrmSoftware.aspx?", to);
+            var q = new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString;
+            Assert.Equal("Address|SD01|7", q["Type"] + "|" + q["Clientid"] + "|" + q["Id"]);
+        }
     }
 }

@@ -6,7 +6,7 @@
     <form id="form1" runat="server">
         <asp:Literal ID="LtrCodeNo" runat="server" />
         <asp:Label ID="LblHead" runat="server" />
-        <asp:GridView ID="Grid" runat="server" />
+        <asp:GridView ID="Grid" runat="server" OnRowDataBound="Grid_RowDataBound" />
         <asp:HiddenField ID="HiddenField1" runat="server" />
         <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
         <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" OnClick="BtnCancel_Click" />
