@@ -53,7 +53,16 @@ namespace CO.EFILE
             }
             LastWebResponse = (HttpWebResponse)request.GetResponse();
             using (var reader = new StreamReader(LastWebResponse.GetResponseStream()))
-                return reader.ReadToEnd();
+                strPageOutput = reader.ReadToEnd();
+            LastUrl = url;
+            return strPageOutput;
+        }
+
+        /// <summary>Sets error when a page read is the portal's error or logged-out page (its session ended).</summary>
+        public void Error_Logout(string page, ref string error)
+        {
+            if (page != null && (page.Contains("Session Expired") || page.Contains("ErrorPage.html")))
+                error = "The e-filing portal ended the session";
         }
 
         /// <summary>
@@ -90,14 +99,6 @@ namespace CO.EFILE
             ref Stream returnForm, ref string verificationModeSNo, ref string refNo)
         {
             return false;
-        }
-
-        /// <summary>
-        /// Stand-in: reads the portal's error page, if the last page is one, into errMsg. The portal is not rebuilt, so no
-        /// page of it is read and errMsg stays as it is.
-        /// </summary>
-        public void Error_Logout(string pageOutput, ref string errMsg)
-        {
         }
 
         /// <summary>Ends the session with the portal: forgets its cookies and its last page.</summary>

@@ -1645,13 +1645,14 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
         ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
-        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City
+        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City,
+        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -1944,9 +1945,13 @@ CREATE TABLE pmgroup (
     RefGrpNo varchar(20) NULL
 )
 GO
-CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL AS
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
+    @GRPNO varchar(20) = NULL AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
+-- the group of a code typed (FrmBlank.aspx, Type=Group)
+ELSE IF @QryType = 'Select'
+    SELECT * FROM pmgroup WHERE grpno = @GRPNO
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
 GO
@@ -1991,7 +1996,8 @@ CREATE TABLE tblDefaultSetup (
     SortIdx int NULL,
     VatId int NULL,
     hideRecordCount int NULL,
-    City varchar(100) NULL
+    City varchar(100) NULL,
+    State varchar(100) NULL
 )
 GO
 -- The number of parties (the demo allows 10 without a licence).
@@ -2055,6 +2061,9 @@ IF @QryType = 'Status'
 -- the party's code when there is such a party (014 Function.GetClientId, the bank and address pages)
 ELSE IF @QryType = 'GetClientId'
     SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo
+-- the party of a code typed in the ribbon's code box (~/Master/Forms/FrmBlank.aspx answers True when there is one)
+ELSE IF @QryType = 'CheckCode'
+    SELECT codeno FROM pmnam WHERE codeno = @CodeNo AND ISNULL(changedt, '') = ''
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
@@ -3808,7 +3817,10 @@ INSERT INTO tblStateMaster (StateCode, StateName) VALUES ('01', 'Jammu and Kashm
     ('35', 'Andaman and Nicobar Islands'), ('36', 'Telangana'), ('37', 'Andhra Pradesh'), ('38', 'Ladakh')
 GO
 CREATE PROCEDURE GetAllStates @QryTyp int = 0, @StateName varchar(100) = NULL, @StateCode int = NULL AS
-IF @QryTyp = 2
+-- 1: the cities (014 Function.ReturnCityList, the bank import's city list)
+IF @QryTyp = 1
+    SELECT DISTINCT City AS city FROM tbl_Mst_Cities ORDER BY City
+ELSE IF @QryTyp = 2
     SELECT StateName FROM tblStateMaster WHERE StateCode = @StateCode
 ELSE IF @QryTyp = 3
     SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
@@ -5510,17 +5522,50 @@ ELSE IF @QryType = 'Update'
 ELSE IF @QryType = 'DeleteQry'
     DELETE FROM pmbnk WHERE CodeNo = @CodeNo AND BankId = @bankid
 GO
--- QType 102: the branch of an IFSC code (the bank page takes a code found as valid).
-CREATE PROCEDURE uspbank_ifsclist @CodeNo varchar(15) = NULL, @QType int = 0 AS
-SELECT BankName, Branch, City, IFSCCode FROM tbl_Mst_Bank WHERE IFSCCode = @CodeNo
+-- QType 102: the branch of an IFSC code (the bank page takes a code found as valid). The IFSC check
+-- (~/Master/Forms/BankIFSCVerification.aspx, its grid read by position: the account's id, then the columns shown): QType 0 lists the parties'
+-- current accounts (of the party @CodeNo when given), 1 those whose IFSC code is among no branch, each with the branch of
+-- its code; the second table counts them. QType 101: the banks' names for the grid's bank list.
+CREATE PROCEDURE uspbank_ifsclist @CodeNo varchar(15) = NULL, @QType int = 0, @cmsassid int = 0 AS
+IF @QType = 102
+    SELECT BankName, Branch, City, IFSCCode FROM tbl_Mst_Bank WHERE IFSCCode = @CodeNo
+ELSE IF @QType = 101
+    SELECT DISTINCT BankName AS Bank FROM tbl_Mst_Bank ORDER BY BankName
+ELSE
+BEGIN
+    SELECT p.BankId, p.CodeNo, ISNULL(p.IFSCCode, '') AS IFSCCode, p.bank AS Bank, m.Branch, ISNULL(m.City, p.bankcity) AS City,
+        p.bankno AS AccountNo, '...' AS Bt
+    FROM pmbnk p LEFT JOIN tbl_Mst_Bank m ON m.IFSCCode = p.IFSCCode
+    WHERE p.changedt IS NULL AND (ISNULL(@CodeNo, '') = '' OR p.CodeNo = @CodeNo) AND (@QType = 0 OR m.BankId IS NULL)
+    ORDER BY p.CodeNo, p.BankId
+    SELECT COUNT(*) FROM pmbnk p LEFT JOIN tbl_Mst_Bank m ON m.IFSCCode = p.IFSCCode
+    WHERE p.changedt IS NULL AND (ISNULL(@CodeNo, '') = '' OR p.CodeNo = @CodeNo) AND (@QType = 0 OR m.BankId IS NULL)
+END
 GO
 -- The bank and branch of an IFSC code, as the bank page's script asks for them (?IFSC=).
 CREATE PROCEDURE usp_pmbank_bankNIfscList @IFSCCode varchar(15) AS
 SELECT BankName AS bank, Branch, Address, City, MICRCode, BSRCode FROM tbl_Mst_Bank WHERE IFSCCode = @IFSCCode
 GO
+-- The bank import (~/Master/CommonBankMaster/ImportBankNew.aspx) over the banks' branch list (tbl_Mst_BankMICRMaster):
+-- 19 its banks; 20 the branches of @BankName in @City, 21 of the city, 22 of the bank (23-25 the same, the text typed
+-- @TxtVal matched on the city rather than the bank), by @orderBy; 8 adds a branch picked to the bank master once.
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
-    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL AS
-IF @qrytype = 1243
+    @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL, @TxtVal varchar(200) = '',
+    @BankName varchar(200) = '', @City varchar(100) = '', @orderBy varchar(20) = 'bbank', @Branch varchar(200) = NULL,
+    @Address varchar(500) = NULL AS
+IF @qrytype = 19
+    SELECT DISTINCT bbank AS Bank FROM tbl_Mst_BankMICRMaster ORDER BY bbank
+ELSE IF @qrytype BETWEEN 20 AND 25
+    SELECT BSRCode, bbank, Branch, Address, city, MICRCode, IFSCCode FROM tbl_Mst_BankMICRMaster
+    WHERE (@qrytype NOT IN (20, 22, 23, 25) OR bbank = @BankName) AND (@qrytype NOT IN (20, 21, 23, 24) OR city = @City)
+    AND (CASE WHEN @qrytype > 22 THEN city ELSE bbank END) LIKE ISNULL(@TxtVal, '') + '%'
+    ORDER BY CASE WHEN @orderBy = 'city' THEN city ELSE bbank END, Branch
+ELSE IF @qrytype = 8
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM tbl_Mst_Bank WHERE BSRCode = @BSRCode AND BankName = @BankName AND Branch = @Branch)
+        INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, Address, City) VALUES (@BSRCode, @BankName, @Branch, @Address, @City)
+END
+ELSE IF @qrytype = 1243
     UPDATE tbl_Mst_Bank SET IFSCCode = @IFSCCode, MICRCode = @MicrCode WHERE BankId = @BankId
 ELSE IF @qrytype IN (26, 226)
     SELECT BankId, CodeNo, bank, bankad, bankcity, bankno, banktype, bankmicr, IFSCCode AS ifsccode, bsr_code, ecs, country
@@ -6454,4 +6499,53 @@ ELSE IF @Qtype = 102
         mailserver = @mailserver, port = @port, sslsupport = @sslsupport, mailtype = @mailtype WHERE accid = @accid
 ELSE IF @Qtype = 106
     DELETE FROM tbl_co_dsc_EmailAccounts WHERE accid = @accid
+-- 035 G1 (imports and data exchange). The parties' codes as the old editions knew them (swid: the old package; the
+-- imports write them, the balance-only import and the repairs read them), the log of codes added and deleted, and the
+-- old address table: the table repairs (~/Master/Forms/RepairDB.aspx) trim their codes.
+CREATE TABLE tbl_Mst_OldCodes (codeno varchar(20) NOT NULL, oldcode varchar(20) NOT NULL, swid int NOT NULL)
+GO
+CREATE TABLE pmcid (codeno varchar(20) NOT NULL, adddate datetime NULL, deletedate datetime NULL, deleteremark varchar(200) NULL)
+GO
+CREATE TABLE pmadd (
+    addressid int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, addresstyp int NULL, IsDefault int NULL,
+    mobile varchar(20) NULL, changedt varchar(20) NULL
+)
+GO
+-- The master list of cities that comes with the product (empty here), and its import (~/Master/CommonBankMaster/
+-- ImportCityNew.aspx, CityPlus4.aspx.cs): Qtype 1 lists its states and cities, 2 its cities under the page's condition
+-- @Qst (" where ctid>0 and City='..'"), the id first; 0 copies the cities of @CtId (ids, comma-separated) into the
+-- office's cities (tbl_Mst_Cities), those of the same city, district and state already there left out.
+CREATE TABLE tbl_Mst_CityMaster (
+    CtId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    City varchar(100) NOT NULL, District varchar(100) NULL, State varchar(100) NULL, StateId int NULL, Pin int NULL,
+    Taluka varchar(100) NULL, PostOffice varchar(100) NULL, ITWard varchar(50) NULL, TDSWard varchar(50) NULL, AOCode varchar(50) NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_ImportCityFromMaster @Qtype int, @Qst varchar(1000) = '', @CtId varchar(4000) = '' AS
+IF @Qtype = 1
+BEGIN
+    SELECT DISTINCT State FROM tbl_Mst_CityMaster WHERE State IS NOT NULL ORDER BY State
+    SELECT DISTINCT City FROM tbl_Mst_CityMaster ORDER BY City
+END
+ELSE IF @Qtype = 2
+BEGIN
+    DECLARE @sql nvarchar(2000)
+    SET @sql = N'SELECT CtId, City, District, State, Pin, Taluka, PostOffice, ITWard, TDSWard, AOCode FROM tbl_Mst_CityMaster '
+        + ISNULL(@Qst, '') + N' ORDER BY City'
+    EXEC sp_executesql @sql
+END
+ELSE IF @Qtype = 0
+    INSERT INTO tbl_Mst_Cities (City, District, State, StateId, Pin, Taluka, PostOffice, ITWard, TDSWard, AOCode)
+    SELECT m.City, m.District, m.State, m.StateId, m.Pin, m.Taluka, m.PostOffice, m.ITWard, m.TDSWard, m.AOCode
+    FROM tbl_Mst_CityMaster m
+    WHERE ',' + @CtId + ',' LIKE '%,' + CAST(m.CtId AS varchar(10)) + ',%'
+    AND NOT EXISTS (SELECT 1 FROM tbl_Mst_Cities c WHERE c.City = m.City AND ISNULL(c.District, '') = ISNULL(m.District, '')
+        AND ISNULL(c.State, '') = ISNULL(m.State, ''))
+GO
+-- The banks' branch list the vendor serves (the MICR master that FileProgress downloads; empty here), which the bank
+-- import picks from.
+CREATE TABLE tbl_Mst_BankMICRMaster (
+    BSRCode varchar(10) NULL, bbank varchar(200) NOT NULL, Branch varchar(200) NULL, Address varchar(500) NULL,
+    city varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
+)
 GO
