@@ -6499,17 +6499,13 @@ ELSE IF @Qtype = 102
         mailserver = @mailserver, port = @port, sslsupport = @sslsupport, mailtype = @mailtype WHERE accid = @accid
 ELSE IF @Qtype = 106
     DELETE FROM tbl_co_dsc_EmailAccounts WHERE accid = @accid
+GO
 -- 035 G1 (imports and data exchange). The parties' codes as the old editions knew them (swid: the old package; the
--- imports write them, the balance-only import and the repairs read them), the log of codes added and deleted, and the
--- old address table: the table repairs (~/Master/Forms/RepairDB.aspx) trim their codes.
+-- imports write them, the balance-only import and the repairs read them) and the log of codes added and deleted: the
+-- table repairs (~/Master/Forms/RepairDB.aspx) trim their codes.
 CREATE TABLE tbl_Mst_OldCodes (codeno varchar(20) NOT NULL, oldcode varchar(20) NOT NULL, swid int NOT NULL)
 GO
 CREATE TABLE pmcid (codeno varchar(20) NOT NULL, adddate datetime NULL, deletedate datetime NULL, deleteremark varchar(200) NULL)
-GO
-CREATE TABLE pmadd (
-    addressid int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, addresstyp int NULL, IsDefault int NULL,
-    mobile varchar(20) NULL, changedt varchar(20) NULL
-)
 GO
 -- The master list of cities that comes with the product (empty here), and its import (~/Master/CommonBankMaster/
 -- ImportCityNew.aspx, CityPlus4.aspx.cs): Qtype 1 lists its states and cities, 2 its cities under the page's condition
