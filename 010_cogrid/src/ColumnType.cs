@@ -19,5 +19,5 @@ public enum ColumnType
     // The names 034's grids give the body (not frozen) cells: the same as UnFreeze
     Text = UnFreeze, TXT = UnFreeze, T = UnFreeze, TextBox = UnFreeze, TextBoxColumn = UnFreeze, aTextBoxColumn = UnFreeze,
     TextType = UnFreeze, MultiLine = UnFreeze, P = UnFreeze, DateType = UnFreeze, _Date = UnFreeze, NumericType = UnFreeze,
-    Column = UnFreeze, DropDown = UnFreeze, Label = UnFreeze, READ_ONLY = UnFreeze, SL_NO = UnFreeze
+    Column = UnFreeze, DropDown = UnFreeze, Combo = UnFreeze, Label = UnFreeze, READ_ONLY = UnFreeze, SL_NO = UnFreeze
 }

@@ -1,3 +1,4 @@
+using CalriMex;
 using System;
 using System.Data;
 using System.Web;

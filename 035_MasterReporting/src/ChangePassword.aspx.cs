@@ -1,3 +1,4 @@
+using CalriMex;
 using System;
 using System.Web;
 using System.Web.Security;

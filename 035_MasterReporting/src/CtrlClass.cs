@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Data;
 using System.Security.Cryptography;
 using System.Web;
-using Coffice.AppFabric;
 using System.Net.Mail;
 
 public class CtrlClass

@@ -274,7 +274,7 @@ public class Master_BackupRestore_Default : System.Web.UI.Page
         if (SWID == 11)
         {
             // TDS
-            YrCode = cmnDataFun.GetBackupYear(DBBackupRestore.SoftwareforBackup.TDS).ToString();
+            YrCode = cmnDataFun.GetBackupYear(DBBackupRestore.SoftwareforBackup.Tds).ToString();
             YrCode = (Convert.ToInt16(YrCode) - 1).ToString();
         }
         else
@@ -314,7 +314,7 @@ public class Master_BackupRestore_Default : System.Web.UI.Page
                 wxs(xw, "SoftwareName", cmnDataFun.GetSoftWareNameById(SWID));
                 if (SWID == 11)
                 {
-                    wxs(xw, "AssYear", cmnDataFun.GetBackupYear(DBBackupRestore.SoftwareforBackup.TDS).ToString());
+                    wxs(xw, "AssYear", cmnDataFun.GetBackupYear(DBBackupRestore.SoftwareforBackup.Tds).ToString());
                 }
                 else
                 {

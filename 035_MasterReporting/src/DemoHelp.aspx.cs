@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CalriMex;
 using CalriMex.Licence;
-using CalriMex.Online;
 using CalriMex.CommFunctions;
 
 public class Master_Licence_DemoHelp :  System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

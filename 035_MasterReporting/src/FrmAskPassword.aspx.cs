@@ -1,3 +1,4 @@
+using COfficeDb = CalriMex.PrideDorDb;
 using System;
 using System.Data;
 using System.Web;
@@ -79,7 +80,7 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
         #region To update Software
         if (Soft != HdnSwName)
         {
-            dataConnSQL dcn = new dataConnSQL(CalriMex.CommFunctions.sSoftwares.MAster);
+            dataConnSQL dcn = new dataConnSQL(CalriMex.CommFunctions.sSoftwares.All);
             dcn.ExecNonQry("usp_Mst_UpdatePartySoftware", "@CodeNo~@FieldNm", hSCode, strProdname);
         }
         #endregion
@@ -318,7 +319,7 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
             string SendMsg="";
             if (RType == "1")
             {
-                dcn = new dataConnSQL(sSoftwares.MAster, 0);
+                dcn = new dataConnSQL(sSoftwares.All, 0);
                 cm = new CodeMonitor();
                 if (!cm.AccessibleCode(CodeNo, false))
                 {
@@ -374,7 +375,7 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
     private void FillValues()
     {
 
-        dcn = new dataConnSQL(sSoftwares.MAster);
+        dcn = new dataConnSQL(sSoftwares.All);
         DataSet ds = dcn.FillDataset("usp_Mst_GetPartyPassword", "@CodeNo", CodeNo);
         if (ds != null)
         {
@@ -395,7 +396,7 @@ public partial class Master_Forms_FrmAskPassword : System.Web.UI.Page
     #region btnOK_Click
     protected void BtnOK_Click(object sender, EventArgs e)
     {
-        dcn = new dataConnSQL(sSoftwares.MAster);
+        dcn = new dataConnSQL(sSoftwares.All);
         DataSet ds = dcn.FillDataset("usp_Mst_GetPartyPassword", "@CodeNo", CodeNo);
         if (ds != null)
         {

@@ -52,7 +52,7 @@ public partial class Forms_FrmGroup : System.Web.UI.Page
         }
 
         Exit.Attributes.Add("onclick", "window.close();return false");
-        new CommFunctions.frontEndFunctions().SetTextBoxGridSearching(TextBox1, Grid, 1);
+        new CalriMex.CommFunctions.frontEndFunctions().SetTextBoxGridSearching(TextBox1, Grid, 1);
         TextBox1.Text = "";
     }
 

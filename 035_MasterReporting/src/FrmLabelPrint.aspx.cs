@@ -2,8 +2,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CalriMex.CommFunctions;
-using CalriMex.UI;
-using CalriMex.System;
 using CalriMex.Function;
 using System.Data;
 using System.Data.OleDb;

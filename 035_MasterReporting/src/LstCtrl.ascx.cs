@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI;
 
-using CalriMex.Javascript;
 
 public partial class Master_Forms_LstCtrl : System.Web.UI.UserControl
 {

@@ -16,6 +16,12 @@ public class Softwares
 {
     private static bool _V2App;
 
+    // The licence's software ids (LicenceKeys.xml's SoftwareId, sSoftwares' values); the group-company editions have
+    // ids of their own that no file names, so they take four that no module uses.
+    public const int TaxApp = 1, TdsApp = 2, BalApp = 3, FbtApp = 4, ServTaxApp = 5, VatApp = 6, RocApp = 7, CMAApp = 8,
+        CheckApp = 9, XbrlApp = 10, PayRollApp = 11, GstApp = 16, SftApp = 17;
+    public const int GrpCmpTax = 101, GrpCmpTds = 102, GrpCmpBal = 103, GrpCmpPay = 104;
+
 	public Softwares()
 	{
 	}

@@ -1,3 +1,4 @@
+using COfficeDb = CalriMex.PrideDorDb;
 using System;
 using System.Web;
 using System.Web.Security;

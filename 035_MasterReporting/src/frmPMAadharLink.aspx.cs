@@ -1,3 +1,4 @@
+using CalriMex;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

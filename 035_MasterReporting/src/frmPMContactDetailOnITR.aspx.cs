@@ -97,8 +97,8 @@ public partial class Master_OfficeAssistance_frmPMContactDetailOnITR : System.We
 
         Grd.DataBind();
 
-        Grd.setReadOnlyCells(co_grid.co_grid.ColumnType.Combo, 0, 1, ds.Tables[0].Rows.Count, 1, "lightgray");
-        Grd.setReadOnlyCells(co_grid.co_grid.ColumnType.Text, 0, 0, ds.Tables[0].Rows.Count, 3, "lightgray");
-        Grd.setCellsAttribute(co_grid.co_grid.ColumnType.Combo, 0, 0, ds.Tables[0].Rows.Count, 1, co_grid.co_grid.ValidationType.Char_A_to_Z_Space);
+        Grd.setReadOnlyCells(ColumnType.Combo, 0, 1, ds.Tables[0].Rows.Count, 1, "lightgray");
+        Grd.setReadOnlyCells(ColumnType.Text, 0, 0, ds.Tables[0].Rows.Count, 3, "lightgray");
+        Grd.setCellsAttribute(ColumnType.Combo, 0, 0, ds.Tables[0].Rows.Count, 1, co_grid.co_grid.ValidationType.Char_A_to_Z_Space);
     }
 }

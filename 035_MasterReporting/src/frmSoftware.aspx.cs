@@ -7,7 +7,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using CalriMex.CommFunctions;
-using CalriMex.CommonFunctions;
 
 public partial class Forms_FrmSoftware : System.Web.UI.Page
 {

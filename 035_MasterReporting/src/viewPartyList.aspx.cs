@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using CalriMex.CommFunctions;
-using CO_Controls.SearchControl;
+using ZalvoTor.SearchControl;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using CalriMex;

@@ -23,7 +23,9 @@ namespace co_grid
             CIN,
             PIN,
             // no check on the cells (035's bank page)
-            NONE
+            NONE,
+            // letters and spaces (035's contact grid): the grid has no script of its own for it, so no check is set
+            Char_A_to_Z_Space
         }
 
         #region "Properties"

@@ -63,6 +63,18 @@ namespace CalriMex
             }
         }
 
+        /// <summary>The office's own client (a company's installation of the group-company edition), 0 when none:
+        /// appSettings CompanyClientIdentity and CompanyClientId (035's group picker sends them to UspGroupMaster).</summary>
+        public static int CompanyClientIdentity
+        {
+            get { int i; int.TryParse(Setting("CompanyClientIdentity"), out i); return i; }
+        }
+
+        public static int CompanyClientId
+        {
+            get { int i; int.TryParse(Setting("CompanyClientId"), out i); return i; }
+        }
+
         /// <summary>Form 16 (employee) installation: appSettings Form16Applicable.</summary>
         public static bool IsForm16Applicable
         {

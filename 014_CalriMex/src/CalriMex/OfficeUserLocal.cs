@@ -47,6 +47,9 @@ namespace CalriMex
 
         /// <summary>The user Validate or SetUserRights found: tblusers' userid and UserLevel, the office rights
         /// (usp_coo_UserFeatureRights, software 0) and, for a Form 16 client, the party's code.</summary>
+        /// <summary>tblusers' UserLevel by name: 2 office staff, 3 a client (an employee's login among them).</summary>
+        public enum UserLevel { User = 2, Employee = 3 }
+
         public int UserId;
         public int UserType;
         public string OfficeRights = "";

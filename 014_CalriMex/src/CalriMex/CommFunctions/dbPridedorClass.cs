@@ -21,6 +21,7 @@ namespace CalriMex.CommFunctions
         }
 
     }
+    public enum SQLDatabase { COMFUNC = 0 }
     public class dataConnSQL
     {
         /// <summary>
@@ -40,6 +41,10 @@ namespace CalriMex.CommFunctions
         // tax year's database; ROC's is its own.
         public enum ProductType { TAX = 0, SCHOTRUSTARCH = 1, COROC = 7, COROC_SAVE = 7 }
         public dataConnSQL(ProductType product) : this((int)product, 0) { }
+        // The main database under the names 035's reminder and TMPL login pages give it.
+        public enum sConnectionDB { COreg = 0 }
+        public dataConnSQL(sConnectionDB db) : this((int)db, 0) { }
+        public dataConnSQL(SQLDatabase db) : this((int)db, 0) { }
 
         public dataConnSQL()
         {

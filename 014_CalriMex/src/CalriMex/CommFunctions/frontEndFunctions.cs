@@ -72,6 +72,9 @@ namespace CalriMex.CommFunctions
         public enum LevelType { ExchangeSja = 2 }
         public frontEndFunctions(LevelType Lavel) : this((int)Lavel) { }
         public frontEndFunctions(dataConnSQL.ProductType product) : this() { }
+        // The database a page names (035's TMPL login: the common one); the page's depth stays the default.
+        public enum DataBases { COMPUDATA = 0 }
+        public frontEndFunctions(DataBases db) : this() { }
         public frontEndFunctions(int Lavel)
         {
             for (int i = 0; i < Lavel; i++)

@@ -1,0 +1,27 @@
+<%@ Page Language="C#" Inherits="CalriMex_UserManagement_UserGroupManagement" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>CalriMex_UserManagement_UserGroupManagement</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Button ID="BtnActiveClientUser" runat="server" Text="BtnActiveClientUser" />
+        <asp:Button ID="btnAllowedIP" runat="server" Text="btnAllowedIP" />
+        <asp:Button ID="btnChangeBELVANEX" runat="server" Text="btnChangeBELVANEX" OnClick="btnChangeBELVANEX_Click" />
+        <asp:Button ID="btnCreateGroup" runat="server" Text="btnCreateGroup" OnClick="btnCreateGroup_Click" />
+        <asp:Button ID="btnCreateUser" runat="server" Text="btnCreateUser" />
+        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" />
+        <asp:Button ID="BtnLoginSystem" runat="server" Text="BtnLoginSystem" OnClick="BtnLoginSystem_Click" />
+        <asp:Button ID="btnSetup" runat="server" Text="btnSetup" />
+        <asp:Button ID="btnViewPermission" runat="server" Text="btnViewPermission" />
+        <asp:CheckBox ID="ChkDeactiv" runat="server" Text="ChkDeactiv" />
+        <asp:CheckBox ID="ChkRequested" runat="server" Text="ChkRequested" />
+        <asp:DropDownList ID="ddlUserType" runat="server" />
+        <asp:GridView ID="grvGroups" runat="server" OnRowDataBound="grvGroups_RowDataBound" />
+        <asp:GridView ID="grvUsers" runat="server" OnRowDataBound="grvUsers_RowDataBound" />
+        <iframe id="iFrameMain" runat="server"></iframe>
+        <asp:Label ID="LblLogin" runat="server" />
+        <asp:Label ID="lblStatus" runat="server" />
+        <table><tr id="trrq" runat="server"><td></td></tr></table>
+    </form>
+</body>
+</html>

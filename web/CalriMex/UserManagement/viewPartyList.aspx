@@ -1,0 +1,13 @@
+<%@ Page Language="C#" Inherits="CalriMex_UserManagement_viewPartyList" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor.SearchControl" TagPrefix="zs" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>CalriMex_UserManagement_viewPartyList</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Button ID="btnExit" runat="server" Text="btnExit" />
+        <asp:Label ID="Label1" runat="server" />
+        <zs:UserListControl ID="ULC" runat="server" />
+    </form>
+</body>
+</html>

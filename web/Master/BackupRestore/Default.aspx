@@ -1,0 +1,18 @@
+<%@ Page Language="C#" Inherits="Master_BackupRestore_Default" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Master_BackupRestore_Default</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:DropDownList ID="cboYear" runat="server" OnSelectedIndexChanged="cboYear_SelectedIndexChanged" AutoPostBack="true" />
+        <asp:Label ID="LblHead" runat="server" />
+        <asp:GridView ID="GridView1" runat="server" />
+        <asp:Panel ID="Panel1" runat="server" />
+        <asp:CheckBox ID="ChkCMSEntry" runat="server" Text="ChkCMSEntry" />
+        <asp:Label ID="LblCms" runat="server" />
+        <asp:TextBox ID="TxtDescription" runat="server" />
+        <asp:Button ID="BttnExport" runat="server" Text="BttnExport" OnClick="BttnExport_Click" />
+        <asp:Button ID="BttnExit" runat="server" Text="BttnExit" OnClick="BttnExit_Click" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,10 @@
+<%@ Page Language="C#" Inherits="Master_Forms_FrmSwitchBoardVatSelect" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Master_Forms_FrmSwitchBoardVatSelect</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:RadioButtonList ID="RadioButtonList1" runat="server" />
+    </form>
+</body>
+</html>

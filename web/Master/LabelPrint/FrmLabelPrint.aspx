@@ -1,0 +1,29 @@
+<%@ Page Language="C#" Inherits="Master_LabelPrint_FrmLabelPrint" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Master_LabelPrint_FrmLabelPrint</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Label ID="Label1" runat="server" />
+        <asp:Button ID="Button3" runat="server" Text="Button3" />
+        <asp:HiddenField ID="hdnCheckAX" runat="server" />
+        <asp:HiddenField ID="HdnValue" runat="server" />
+        <asp:HiddenField ID="hdnExcelData" runat="server" />
+        <asp:RadioButtonList ID="RblClient" runat="server" />
+        <asp:Panel ID="Panel2" runat="server" />
+        <asp:RadioButtonList ID="RblSort" runat="server" />
+        <asp:Panel ID="Panel1" runat="server" />
+        <asp:RadioButtonList ID="RadioButtonList1" runat="server" />
+        <asp:RadioButtonList ID="RadioButtonList2" runat="server" />
+        <asp:Panel ID="Panel4" runat="server" />
+        <asp:Button ID="BtnSelectClient" runat="server" Text="BtnSelectClient" OnClick="BtnSelectClient_Click" />
+        <asp:HiddenField ID="hdnInput" runat="server" />
+        <asp:Button ID="BtnNewSelection" runat="server" Text="BtnNewSelection" OnClick="BtnNewSelection_Click" />
+        <asp:Button ID="BtnAutoSelect" runat="server" Text="BtnAutoSelect" />
+        <table id="TABLE1" runat="server"><tr><td></td></tr></table>
+        <asp:Button ID="BtnExcel" runat="server" Text="BtnExcel" />
+        <asp:Button ID="BtnPrintLabel" runat="server" Text="BtnPrintLabel" OnClick="BtnPrintLabel_Click" />
+        <asp:Button ID="BtnClientList" runat="server" Text="BtnClientList" />
+    </form>
+</body>
+</html>
