@@ -1941,14 +1941,36 @@ CREATE TABLE pmgroup (
     GroupId int IDENTITY(1,1) NOT NULL,
     grpno varchar(20) NOT NULL,
     groupnam varchar(100) NOT NULL,
-    RefGrpNo varchar(20) NULL
+    RefGrpNo varchar(20) NULL,
+    PhoneNo varchar(50) NULL,
+    Address varchar(500) NULL,
+    Email varchar(100) NULL,
+    ContactPerson varchar(100) NULL,
+    ContactPhone varchar(50) NULL,
+    AssId int NULL
 )
 GO
-CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL AS
+-- The party groups (035's FrmGroup makes and changes them; FillGrid is its list and GroupCodeSelect's, which reads its
+-- first four columns by position).
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
+    @Id varchar(20) = NULL, @GRPNO varchar(20) = NULL, @GROUPNAM varchar(100) = NULL, @PhoneNo varchar(50) = NULL,
+    @Address varchar(500) = NULL, @Email varchar(100) = NULL, @cperson varchar(100) = NULL, @cphone varchar(50) = NULL,
+    @Assid int = 0, @ClientIdentity int = 0, @ClientId int = 0 AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
+ELSE IF @QryType = 'FillGrid'
+    SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref. Code] FROM pmgroup
+ELSE IF @QryType = 'Select'
+    SELECT GroupId AS id, grpno AS GRPNO, RefGrpNo AS RefGRPNO, groupnam AS GROUPNAM, PhoneNo, Address, Email, ContactPerson, ContactPhone
+    FROM pmgroup WHERE grpno = @GRPNO
+ELSE IF @QryType = 'Insert'
+    INSERT INTO pmgroup (grpno, RefGrpNo, groupnam, PhoneNo, Address, Email, ContactPerson, ContactPhone, AssId)
+    VALUES (@GRPNO, @RefGRPNo, @GROUPNAM, @PhoneNo, @Address, @Email, @cperson, @cphone, @Assid)
+ELSE IF @QryType = 'Update'
+    UPDATE pmgroup SET groupnam = @GROUPNAM, PhoneNo = @PhoneNo, Address = @Address, Email = @Email, ContactPerson = @cperson,
+        ContactPhone = @cphone WHERE GroupId = @Id
 GO
 -- The name of the group @grpno, for the title of the group's client and PAN lists (clstaxprint, from frmGroupSelect).
 CREATE PROCEDURE usp_Mst_GetGrouName @grpno varchar(20) AS
@@ -2085,9 +2107,15 @@ BEGIN
 END
 GO
 -- Whether a login name is taken (1/0), then the users that have it.
-CREATE PROCEDURE uspIsUserExists @UserName varchar(100) AS
-SELECT CASE WHEN EXISTS (SELECT * FROM tblUsers WHERE username = @UserName) THEN 1 ELSE 0 END
-SELECT userid, userlevel, sysdefined, assid, subassid FROM tblUsers WHERE username = @UserName
+-- @Qtype 1 (035's CreateNewGroup): whether a user group has the name.
+CREATE PROCEDURE uspIsUserExists @UserName varchar(100), @Qtype int = 0 AS
+IF @Qtype = 1
+    SELECT CASE WHEN EXISTS (SELECT * FROM tblUserGroup WHERE GroupName = @UserName) THEN 1 ELSE 0 END
+ELSE
+BEGIN
+    SELECT CASE WHEN EXISTS (SELECT * FROM tblUsers WHERE username = @UserName) THEN 1 ELSE 0 END
+    SELECT userid, userlevel, sysdefined, assid, subassid FROM tblUsers WHERE username = @UserName
+END
 GO
 -- A user's groups: QType 3 puts the user in a group, 4 takes it out, 6 lists the groups with the user's membership.
 CREATE PROCEDURE uspUserInGroup @QType int, @userid int = 0, @GroupId int = 0, @logid int = 0 AS
@@ -6424,4 +6452,40 @@ BEGIN
         OptPrtEntire = ISNULL(NULLIF(@OptPrtEntire, ''), -1), Point10 = @Point10, Point11 = @Point11, Dt5bFrom = @Dt5bFrom, RCNO = @RCNO
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
 END
+GO
+GO
+-- 035 G3: a party's contact persons (Master/Forms/ContactDetails.aspx makes, changes and deletes them; QType 9 lists the
+-- office's for ContactListSelection, its first column moved last by the page).
+CREATE TABLE tblPmContact (
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CodeNo varchar(20) NOT NULL,
+    Name varchar(100) NULL,
+    Designation varchar(100) NULL,
+    OPhone varchar(50) NULL,
+    RPhone varchar(50) NULL,
+    Mobile varchar(50) NULL,
+    Email varchar(100) NULL,
+    Address varchar(500) NULL,
+    DOB datetime NULL,
+    cmsassid int NULL
+)
+GO
+CREATE PROCEDURE uspPmContact @QType int = 0, @CodeNo varchar(20) = NULL, @Name varchar(100) = NULL, @Designation varchar(100) = NULL,
+    @OPhone varchar(50) = NULL, @RPhone varchar(50) = NULL, @Mobile varchar(50) = NULL, @Email varchar(100) = NULL,
+    @Address varchar(500) = NULL, @DOB datetime = NULL, @AutoId int = 0, @cmsassid int = 0 AS
+IF @QType = 1
+    INSERT INTO tblPmContact (CodeNo, Name, Designation, OPhone, RPhone, Mobile, Email, Address, DOB, cmsassid)
+    VALUES (@CodeNo, @Name, @Designation, @OPhone, @RPhone, @Mobile, @Email, @Address, @DOB, @cmsassid)
+ELSE IF @QType = 2
+    UPDATE tblPmContact SET Name = @Name, Designation = @Designation, OPhone = @OPhone, RPhone = @RPhone, Mobile = @Mobile,
+        Email = @Email, Address = @Address, DOB = @DOB WHERE AutoId = @AutoId
+ELSE IF @QType = 6
+    SELECT AutoId, CodeNo, Name, Designation, OPhone, RPhone, Mobile, Email, Address, DOB FROM tblPmContact WHERE AutoId = @AutoId
+ELSE IF @QType = 7
+    DELETE FROM tblPmContact WHERE AutoId = @AutoId
+ELSE IF @QType = 9
+    SELECT AutoId, CodeNo, Name, Designation, OPhone, RPhone, Mobile, Email, Address, DOB FROM tblPmContact
+    WHERE ISNULL(cmsassid, 0) = @cmsassid ORDER BY Name
+ELSE
+    SELECT Name, Designation, AutoId, Mobile, Email FROM tblPmContact WHERE CodeNo = @CodeNo ORDER BY Name
 GO

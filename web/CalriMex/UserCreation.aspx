@@ -39,6 +39,15 @@
         <asp:TextBox ID="txtName" runat="server" />
         <asp:TextBox ID="txtUpdateBelvanex" runat="server" />
         <asp:TextBox ID="txtUserId" runat="server" />
+        <asp:Button ID="BtnSave" runat="server" Text="BtnSave" OnClick="BtnSave_Click" />
+        <asp:Button ID="BtnUpdateCancel" runat="server" Text="BtnUpdateCancel" OnClick="BtnUpdateCancel_Click" />
+        <asp:Button ID="BtnUpdate" runat="server" Text="BtnUpdate" OnClick="BtnUpdate_Click" />
+        <asp:Button ID="BtnUpdateBelvanex" runat="server" Text="BtnUpdateBelvanex" OnClick="BtnUpdateBelvanex_Click" />
+        <asp:Button ID="BtnResetCancel" runat="server" Text="BtnResetCancel" OnClick="BtnResetCancel_Click" />
+        <asp:Button ID="BtnSaveCancel" runat="server" Text="BtnSaveCancel" OnClick="BtnSaveCancel_Click" />
+        <asp:Button ID="LinkButton5" runat="server" Text="LinkButton5" OnClick="LinkButton5_Click" />
+        <asp:Button ID="BtnCopyCancel" runat="server" Text="BtnCopyCancel" OnClick="BtnCopyCancel_Click" />
+        <asp:Button ID="BtnCopy" runat="server" Text="BtnCopy" OnClick="BtnCopy_Click" />
     </form>
 </body>
 </html>

@@ -13,6 +13,8 @@
         <asp:Label ID="LblHead" runat="server" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" OnSelectedIndexChanged="RadioButtonList1_SelectedIndexChanged" AutoPostBack="true" />
         <asp:TextBox ID="TextBox1" runat="server" />
+        <asp:Button ID="ButtonCancel" runat="server" Text="ButtonCancel" OnClick="ButtonCancel_Click" />
+        <asp:Button ID="ButtonOK" runat="server" Text="ButtonOK" OnClick="ButtonOK_Click" />
     </form>
 </body>
 </html>

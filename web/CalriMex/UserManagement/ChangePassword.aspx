@@ -9,6 +9,7 @@
         <asp:TextBox ID="txtCBelvanex" runat="server" />
         <asp:TextBox ID="txtNBelvanex" runat="server" />
         <asp:TextBox ID="txtOBelvanex" runat="server" />
+        <asp:Button ID="btnSave" runat="server" Text="btnSave" OnClick="btnSave_Click" />
     </form>
 </body>
 </html>

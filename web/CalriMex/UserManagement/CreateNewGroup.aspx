@@ -6,6 +6,7 @@
     <form id="form1" runat="server">
         <asp:RadioButtonList ID="rblGroupType" runat="server" />
         <asp:TextBox ID="txtGroupName" runat="server" />
+        <asp:Button ID="btnSave" runat="server" Text="btnSave" OnClick="btnSave_Click" />
     </form>
 </body>
 </html>

@@ -18,6 +18,7 @@
         <asp:Label ID="lblStatus" runat="server" />
         <asp:Panel ID="Panel1" runat="server" />
         <asp:Panel ID="PnlDms" runat="server" />
+        <asp:Button ID="btnDelete" runat="server" Text="btnDelete" OnClick="btnDelete_Click" />
     </form>
 </body>
 </html>

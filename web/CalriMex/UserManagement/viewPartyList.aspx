@@ -8,6 +8,7 @@
         <asp:Button ID="btnExit" runat="server" Text="btnExit" />
         <asp:Label ID="Label1" runat="server" />
         <zs:UserListControl ID="ULC" runat="server" />
+        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
     </form>
 </body>
 </html>

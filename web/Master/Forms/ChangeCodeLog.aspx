@@ -7,6 +7,8 @@
         <asp:Button ID="BttnExit" runat="server" Text="BttnExit" />
         <asp:GridView ID="Grd" runat="server" OnRowDataBound="Grd_RowDataBound" />
         <asp:Label ID="LblFromTo" runat="server" />
+        <asp:Button ID="BttnAsc" runat="server" Text="BttnAsc" OnClick="BttnAsc_Click" />
+        <asp:Button ID="BttnDesc" runat="server" Text="BttnDesc" OnClick="BttnDesc_Click" />
     </form>
 </body>
 </html>

@@ -17,6 +17,9 @@
         <asp:TextBox ID="txtName" runat="server" />
         <asp:TextBox ID="txtOPhone" runat="server" />
         <asp:TextBox ID="txtRPhone" runat="server" />
+        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnClear" runat="server" Text="BtnClear" OnClick="BtnClear_Click" />
+        <asp:Button ID="BtnSave" runat="server" Text="BtnSave" OnClick="BtnSave_Click" />
     </form>
 </body>
 </html>

@@ -14,6 +14,9 @@
         <asp:HiddenField ID="HdnSelectClientId" runat="server" />
         <asp:Label ID="Label1" runat="server" />
         <asp:Label ID="Label2" runat="server" />
+        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
+        <asp:Button ID="Button4" runat="server" Text="Button4" OnClick="Button4_Click" />
+        <asp:LinkButton ID="lnkAddModify" runat="server" Text="lnkAddModify" OnClick="lnkAddModify_Click" />
     </form>
 </body>
 </html>

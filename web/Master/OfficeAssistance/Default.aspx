@@ -68,6 +68,8 @@
         <asp:Button ID="Button10" runat="server" Text="Button10" OnClick="Button10_Click" />
         <asp:Panel ID="PanelTx2" runat="server" />
         <asp:UpdatePanel ID="UpdatePanel2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
+        <asp:Button ID="Button17" runat="server" Text="Button17" OnClick="Button17_Click" />
+        <asp:Button ID="bttnfvu" runat="server" Text="bttnfvu" OnClick="bttnfvu_Click" />
     </form>
 </body>
 </html>

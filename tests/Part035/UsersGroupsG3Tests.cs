@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 36 (035 G3): users' passwords, user groups, party groups and a party's contacts, through their pages.
+    public class UsersGroupsG3Tests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public UsersGroupsG3Tests(WebAppFixture app) { this.app = app; }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand(sql, con))
+            {
+                con.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        // Posts the page back: its hidden state fields, then the given fields.
+        string Post(Browser b, string path, string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), post));
+        }
+
+        static string Value(string page, string id)
+        {
+            var m = Regex.Match(page, "id=\"" + id + "\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*id=\"" + id + "\"");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value + m.Groups[2].Value) : "";
+        }
+
+        [Fact]
+        public void UserChangesItsPasswordOnlyWithTheOldOne()
+        {
+            var b = app.SignedIn();
+            string path = "/CalriMex/UserManagement/ChangePassword.aspx?LogUserId=1&userid=1";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("alert('Invalid Old Password')", Post(b, path, page, "txtOBelvanex", "wrong", "txtNBelvanex", "new1", "txtCBelvanex", "new1", "btnSave", "Save"));
+            Assert.Contains("alert('New Password and Confirm Password should be same')",
+                Post(b, path, page, "txtOBelvanex", "admin", "txtNBelvanex", "new1", "txtCBelvanex", "new2", "btnSave", "Save"));
+            Assert.Contains("alert('Successfully Changed')", Post(b, path, page, "txtOBelvanex", "admin", "txtNBelvanex", "new1", "txtCBelvanex", "new1", "btnSave", "Save"));
+
+            var other = new Browser();
+            other.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.False(other.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=2")).StartsWith("79~~"));
+            Assert.StartsWith("79~~Success~", other.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=new1&_=3")));
+            // back as it was, through the same page
+            page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("alert('Successfully Changed')", Post(b, path, page, "txtOBelvanex", "new1", "txtNBelvanex", "admin", "txtCBelvanex", "admin", "btnSave", "Save"));
+        }
+
+        [Fact]
+        public void UserGroupIsMadeOnceByName()
+        {
+            var b = app.SignedIn();
+            string path = "/CalriMex/UserManagement/CreateNewGroup.aspx?Loguserid=1";
+            string page = b.DownloadString(app.Host.Url(path));
+            string answer = Post(b, path, page, "txtGroupName", "Auditors", "rblGroupType", "2", "btnSave", "Save");
+            var m = Regex.Match(answer, @"alert\('Successfully Created'\);refreshMainsetPage\('EditGroup.aspx\?GroupId=(\d+)&Loguserid=1'\)");
+            Assert.True(m.Success, answer);
+            Assert.Equal("Auditors", Scalar("SELECT GroupName FROM tblUserGroup WHERE GroupId = " + m.Groups[1].Value));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT groupLavel FROM tblUserGroup WHERE GroupId = " + m.Groups[1].Value)));
+
+            answer = Post(b, path, b.DownloadString(app.Host.Url(path)), "txtGroupName", "Auditors", "rblGroupType", "2", "btnSave", "Save");
+            Assert.Contains("alert('Group Already Exist')", answer);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblUserGroup WHERE GroupName = 'Auditors'")));
+        }
+
+        [Fact]
+        public void PartyGroupIsMadeThenPickedFromTheListAndChanged()
+        {
+            var b = app.SignedIn();
+            string path = "/Forms/FrmGroup.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            page = Post(b, path, page, "TxtGroupRefCodeNo", "G01", "TxtGroupName", "Sharma family", "TxtPhoneNo", "2222", "TxtAddress", "Main road",
+                "TxtEmail", "s@f.example", "txtCPerson", "R Sharma", "txtCPhone", "9811111111", "BtnSave", "Save");
+            Assert.Contains("Sharma family", page);
+            Assert.Equal("", Value(page, "TxtGroupName"));
+
+            // the row's click selects it: its fields come back, the button turns to Update
+            page = Post(b, path, page, "__EVENTTARGET", "Grid", "__EVENTARGUMENT", "Select$0");
+            Assert.Equal("G01", Value(page, "TxtGroupCodeNo"));
+            Assert.Equal("R Sharma", Value(page, "txtCPerson"));
+            Assert.Equal("Update", Value(page, "BtnSave"));
+            page = Post(b, path, page, "TxtGroupName", "Sharma group", "__EVENTTARGET", "", "__EVENTARGUMENT", "", "BtnSave", "Update");
+            Assert.Contains("Sharma group", page);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmgroup WHERE grpno = 'G01' AND groupnam = 'Sharma group' AND ContactPerson = 'R Sharma'")));
+
+            // the group picker of the reports lists it
+            Assert.Contains("Sharma group", b.DownloadString(app.Host.Url("/Master/GroupCodeSelect.aspx")));
+        }
+
+        [Fact]
+        public void PartysContactIsSavedChangedAndDeleted()
+        {
+            var b = app.SignedIn();
+            string path = "/Master/Forms/ContactDetails.aspx?CodeNo=C0001";
+            string page = b.DownloadString(app.Host.Url(path));
+            page = Post(b, path, page, "txtName", "Anil Kumar", "txtMobile", "9822222222", "txtEmail", "anil@c.example", "txtAddress", "Ring road", "BtnSave", "Save");
+            Assert.Contains("Anil Kumar", page);
+            string id = Convert.ToString(Scalar("SELECT AutoId FROM tblPmContact WHERE CodeNo = 'C0001'"));
+
+            page = Post(b, path, page, "__EVENTTARGET", "GvList", "__EVENTARGUMENT", "Select$0");
+            Assert.Equal(id, Value(page, "HdnAutoId"));
+            Assert.Equal("9822222222", Value(page, "txtMobile"));
+            page = Post(b, path, page, "txtName", "Anil K", "__EVENTTARGET", "", "__EVENTARGUMENT", "", "BtnSave", "Save");
+            Assert.Contains("Anil K<", page);
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblPmContact WHERE CodeNo = 'C0001'")));
+
+            page = Post(b, path, page, "__EVENTTARGET", "GvList", "__EVENTARGUMENT", "Select$0");
+            Assert.Contains("alert('Record successfully Deleted')", Post(b, path, page, "__EVENTTARGET", "", "__EVENTARGUMENT", "", "Button1", "Button1"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblPmContact")));
+        }
+    }
+}
