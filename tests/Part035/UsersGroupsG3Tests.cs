@@ -98,8 +98,8 @@ namespace Tests.Part035
             Assert.Contains("Sharma group", page);
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmgroup WHERE grpno = 'G01' AND groupnam = 'Sharma group' AND ContactPerson = 'R Sharma'")));
 
-            // the group picker of the reports lists it
-            Assert.Contains("Sharma group", b.DownloadString(app.Host.Url("/Master/GroupCodeSelect.aspx")));
+            // the group picker that the reports open lists it
+            Assert.Contains("Sharma group", b.DownloadString(app.Host.Url("/Master/Forms/FrmSelectGroup.aspx?GoToPage=~/Bill/frmReport.aspx&ExitForm=~/Bill/frmReport.aspx")));
         }
 
         [Fact]

@@ -1961,7 +1961,7 @@ IF @QryType = 'FillDropDown'
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
 ELSE IF @QryType = 'FillGrid'
-    SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref. Code] FROM pmgroup
+    SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code] FROM pmgroup
 ELSE IF @QryType = 'Select'
     SELECT GroupId AS id, grpno AS GRPNO, RefGrpNo AS RefGRPNO, groupnam AS GROUPNAM, PhoneNo, Address, Email, ContactPerson, ContactPhone
     FROM pmgroup WHERE grpno = @GRPNO
@@ -6487,5 +6487,5 @@ ELSE IF @QType = 9
     SELECT AutoId, CodeNo, Name, Designation, OPhone, RPhone, Mobile, Email, Address, DOB FROM tblPmContact
     WHERE ISNULL(cmsassid, 0) = @cmsassid ORDER BY Name
 ELSE
-    SELECT Name, Designation, AutoId, Mobile, Email FROM tblPmContact WHERE CodeNo = @CodeNo ORDER BY Name
+    SELECT Name, AutoId, Designation, Mobile, Email FROM tblPmContact WHERE CodeNo = @CodeNo ORDER BY Name
 GO

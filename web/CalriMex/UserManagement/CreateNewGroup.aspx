@@ -4,6 +4,7 @@
 <head runat="server"><title>CalriMex_UserManagement_CreateNewGroup</title></head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:RadioButtonList ID="rblGroupType" runat="server" />
         <asp:TextBox ID="txtGroupName" runat="server" />
         <asp:Button ID="btnSave" runat="server" Text="btnSave" OnClick="btnSave_Click" />

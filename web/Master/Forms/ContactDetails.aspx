@@ -6,8 +6,10 @@
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
-        <asp:GridView ID="GvList" runat="server" OnRowDataBound="GvList_RowDataBound" OnSelectedIndexChanging="GvList_SelectedIndexChanging" />
-        <asp:HiddenField ID="HdnAutoId" runat="server" />
+        <asp:GridView ID="GvList" runat="server" OnRowDataBound="GvList_RowDataBound" OnSelectedIndexChanging="GvList_SelectedIndexChanging">
+            <Columns><asp:CommandField ShowSelectButton="true" /></Columns>
+        </asp:GridView>
+        <asp:HiddenField ID="HdnAutoId" runat="server" Value="0" />
         <asp:Label ID="LblCodeNo" runat="server" />
         <asp:TextBox ID="txtAddress" runat="server" />
         <lc:ListControl ID="TxtDesignation" runat="server" />
