@@ -123,5 +123,30 @@ namespace Tests.Part035
             Assert.Contains("alert('Record successfully Deleted')", Post(b, path, page, "__EVENTTARGET", "", "__EVENTARGUMENT", "", "Button1", "Button1"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tblPmContact")));
         }
+
+        [Fact]
+        public void ReminderIsSavedListedOnItsDayAndDeleted()
+        {
+            var b = app.SignedIn();
+            string day = DateTime.Now.Day.ToString(), month = DateTime.Now.Month.ToString();
+            var form = new NameValueCollection { { "atid", "0" }, { "txtReminder", "File the revised return" }, { "ddlPeriodType", "1" },
+                { "ddlDayStart", day }, { "ddlDayEnd", day }, { "ddlMonthStart", month }, { "ddlMonthEnd", month }, { "txtDateStart", "" },
+                { "txtDateEnd", "" }, { "swid", "1" }, { "entryref", "ITR" }, { "erefno", "7" }, { "codeno", "1001" } };
+            Assert.Equal("OK", Encoding.UTF8.GetString(b.UploadValues(app.Host.Url("/CalriMexV2/clientajax.aspx?RqType=SAVEREMINDER"), form)));
+            // a reminder of another day is not listed today
+            form["txtReminder"] = "Not today"; form["ddlDayStart"] = form["ddlDayEnd"] = (DateTime.Now.Day % 28 + 1).ToString();
+            Assert.Equal("OK", Encoding.UTF8.GetString(b.UploadValues(app.Host.Url("/CalriMexV2/clientajax.aspx?RqType=SAVEREMINDER"), form)));
+
+            string list = b.DownloadString(app.Host.Url("/CalriMexV2/Reminder.aspx?swid=1"));
+            Assert.Contains("File the revised return", list);
+            Assert.DoesNotContain("Not today", list);
+            Assert.DoesNotContain("File the revised return", b.DownloadString(app.Host.Url("/CalriMexV2/Reminder.aspx?swid=2")));
+
+            var entry = Newtonsoft.Json.Linq.JArray.Parse(b.DownloadString(app.Host.Url("/CalriMexV2/clientajax.aspx?RqType=GETREMINDERDATA&swid=1&EntryRef=ITR&ERefNo=7&CodeNo=1001")));
+            Assert.Equal(2, entry.Count);
+            string atid = (string)entry[0]["atid"];
+            Assert.Equal("OK", b.DownloadString(app.Host.Url("/CalriMexV2/clientajax.aspx?RqType=DELETEREMINDER&atid=" + atid)));
+            Assert.DoesNotContain("File the revised return", b.DownloadString(app.Host.Url("/CalriMexV2/Reminder.aspx?swid=1")));
+        }
     }
 }

@@ -1253,3 +1253,46 @@ CREATE TABLE tbl_srv_MiscInfo (
     belvanex varchar(100) NULL
 )
 GO
+GO
+-- 035 G3: the reminders of a software's entry (035's clientajax saves, reads and deletes them; CalriMexV2/Reminder.aspx
+-- lists those due on a day and month: the day between RDFrom and RDTo, the month between RMFrom and RMTo, 0 for every one).
+-- insertupdatecopy saves as insertupdate: no column shows where the year copied to (@copyyear) is kept.
+CREATE TABLE tbl_mst_reminders (
+    atid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RText varchar(1000) NULL,
+    RType varchar(20) NULL,
+    RDFrom int NULL,
+    RDTo int NULL,
+    RMFrom int NULL,
+    RMTo int NULL,
+    RDtFrom varchar(20) NULL,
+    RDtTo varchar(20) NULL,
+    SWId int NULL,
+    EntryRef varchar(50) NULL,
+    ERefNo varchar(50) NULL,
+    CodeNo varchar(20) NULL,
+    userid int NULL
+)
+GO
+CREATE PROCEDURE usp_mst_reminders @Qtype varchar(30), @atid int = 0, @RText varchar(1000) = NULL, @RType varchar(20) = NULL,
+    @RDFrom int = 0, @RDTo int = 0, @RMFrom int = 0, @RMTo int = 0, @RDtFrom varchar(20) = NULL, @RDtTo varchar(20) = NULL,
+    @SWId int = 0, @EntryRef varchar(50) = NULL, @ERefNo varchar(50) = NULL, @CodeNO varchar(20) = NULL, @copyyear int = 0,
+    @userid int = 0 AS
+IF (@Qtype = 'insertupdate' OR @Qtype = 'insertupdatecopy') AND @atid = 0
+    INSERT INTO tbl_mst_reminders (RText, RType, RDFrom, RDTo, RMFrom, RMTo, RDtFrom, RDtTo, SWId, EntryRef, ERefNo, CodeNo, userid)
+    VALUES (@RText, @RType, @RDFrom, @RDTo, @RMFrom, @RMTo, @RDtFrom, @RDtTo, @SWId, @EntryRef, @ERefNo, @CodeNO, @userid)
+ELSE IF @Qtype = 'insertupdate' OR @Qtype = 'insertupdatecopy'
+    UPDATE tbl_mst_reminders SET RText = @RText, RType = @RType, RDFrom = @RDFrom, RDTo = @RDTo, RMFrom = @RMFrom, RMTo = @RMTo,
+        RDtFrom = @RDtFrom, RDtTo = @RDtTo WHERE atid = @atid
+ELSE IF @Qtype = 'deletereminder'
+    DELETE FROM tbl_mst_reminders WHERE atid = @atid
+ELSE IF @Qtype = 'getreminderdata' AND @atid > 0
+    SELECT * FROM tbl_mst_reminders WHERE atid = @atid
+ELSE IF @Qtype = 'getreminderdata'
+    SELECT * FROM tbl_mst_reminders WHERE SWId = @SWId AND ISNULL(EntryRef, '') = ISNULL(@EntryRef, '')
+        AND ISNULL(ERefNo, '') = ISNULL(@ERefNo, '') AND ISNULL(CodeNo, '') = ISNULL(@CodeNO, '')
+ELSE IF @Qtype = 'selectfiltered'
+    SELECT atid, RText, CodeNo AS codeno, SWId AS swid, EntryRef, ERefNo, RDtFrom, RDtTo FROM tbl_mst_reminders
+    WHERE (ISNULL(RDFrom, 0) = 0 OR @RDFrom BETWEEN RDFrom AND CASE WHEN ISNULL(RDTo, 0) = 0 THEN RDFrom ELSE RDTo END)
+        AND (ISNULL(RMFrom, 0) = 0 OR @RMFrom BETWEEN RMFrom AND CASE WHEN ISNULL(RMTo, 0) = 0 THEN RMFrom ELSE RMTo END)
+GO

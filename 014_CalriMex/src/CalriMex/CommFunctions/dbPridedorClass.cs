@@ -41,9 +41,10 @@ namespace CalriMex.CommFunctions
         // tax year's database; ROC's is its own.
         public enum ProductType { TAX = 0, SCHOTRUSTARCH = 1, COROC = 7, COROC_SAVE = 7 }
         public dataConnSQL(ProductType product) : this((int)product, 0) { }
-        // The main database under the names 035's reminder and TMPL login pages give it.
-        public enum sConnectionDB { COreg = 0 }
+        // The database of the reminders (clientajax's; its list page, CalriMexV2_Reminder, opens 99, CompuData).
+        public enum sConnectionDB { COreg = 99 }
         public dataConnSQL(sConnectionDB db) : this((int)db, 0) { }
+        // The main database under the name 035's TMPL login gives it.
         public dataConnSQL(SQLDatabase db) : this((int)db, 0) { }
 
         public dataConnSQL()
