@@ -148,5 +148,25 @@ namespace Tests.Part035
             Assert.Equal("OK", b.DownloadString(app.Host.Url("/CalriMexV2/clientajax.aspx?RqType=DELETEREMINDER&atid=" + atid)));
             Assert.DoesNotContain("File the revised return", b.DownloadString(app.Host.Url("/CalriMexV2/Reminder.aspx?swid=1")));
         }
+
+        [Fact]
+        public void CodeChangesAreLoggedWithTheirFailures()
+        {
+            // the parties (made by the party page, tested with it)
+            Scalar("INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('L001', 'L001', 'Log Traders', '3'); INSERT INTO pmnam (codeno, name, statu) VALUES ('L003', 'Other', '3')");
+            var b = app.SignedIn();
+            Assert.Equal("S~Done", b.DownloadString(app.Host.Url("/Master/Forms/ChangeCodeEx.aspx?Action=Change&oldCode=L001&newCode=L002")));
+            Assert.StartsWith("F~", b.DownloadString(app.Host.Url("/Master/Forms/ChangeCodeEx.aspx?Action=Change&oldCode=L002&newCode=L003")));
+
+            string path = "/Master/Forms/ChangeCodeLog.aspx?LastPageQryString=";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Matches("L001</td><td>L002</td><td>[^<]*</td><td>Done</td>", page);
+            Assert.Matches("L002</td><td>L003</td><td>[^<]*</td><td>Failed</td>", page);
+            Assert.True(page.IndexOf(">L001<") < page.IndexOf(">L003<"));
+            page = Post(b, path, page, "BttnDesc", "Newest first");
+            Assert.True(page.IndexOf(">L003<") < page.IndexOf(">L001<"));
+            // only a failure has its reason's link
+            Assert.Equal(1, Regex.Matches(page, ">Reason</a>").Count);
+        }
     }
 }

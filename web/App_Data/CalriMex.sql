@@ -3706,8 +3706,9 @@ CREATE TABLE tbl_co_ChangeCodeLog (
     ErrorReason varchar(4000) NULL
 )
 GO
+-- QryType 3 (035's ChangeCodeLog): the user's code changes, oldest first (@OrderBy 1: newest first).
 CREATE PROCEDURE Usp_Co_LogChangeCode @QryType int, @UserId int = 0, @OldCode varchar(20) = NULL, @NewCode varchar(20) = NULL,
-    @IsDone int = NULL, @ID int = 0, @ErrorReason varchar(4000) = NULL AS
+    @IsDone int = NULL, @ID int = 0, @ErrorReason varchar(4000) = NULL, @OrderBy int = 0 AS
 IF @QryType = 1
 BEGIN
     INSERT INTO tbl_co_ChangeCodeLog (UserId, OldCode, NewCode, ChangeDate) VALUES (@UserId, @OldCode, @NewCode, GETDATE())
@@ -3715,6 +3716,10 @@ BEGIN
 END
 ELSE IF @QryType = 2
     UPDATE tbl_co_ChangeCodeLog SET IsDone = @IsDone, ErrorReason = @ErrorReason WHERE ID = @ID
+ELSE IF @QryType = 3
+    SELECT ID, OldCode, NewCode, ChangeDate AS ChangeDateTime,
+        CASE WHEN IsDone = 1 THEN 'Done' WHEN IsDone = 0 THEN 'Failed' ELSE '' END AS Status, ISNULL(ErrorReason, '') AS ErrorReason
+    FROM tbl_co_ChangeCodeLog WHERE UserId = @UserId ORDER BY CASE WHEN @OrderBy = 1 THEN -ID ELSE ID END
 GO
 -- Gives a party a new code (its master row and its addresses; a code in use by another party is refused). MergeCode
 -- deletes the old code's master row first (Usp_Mst_DeleteClient, software 0): its data then joins the new code.
