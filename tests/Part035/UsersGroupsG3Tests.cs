@@ -168,5 +168,19 @@ namespace Tests.Part035
             // only a failure has its reason's link
             Assert.Equal(1, Regex.Matches(page, ">Reason</a>").Count);
         }
+
+        [Fact]
+        public void UserInfoShowsTheUsersMadeUnderTheAdministrator()
+        {
+            var admin = app.SignedIn();
+            string path = "/CalriMex/UserManagement/UserCreation.aspx";
+            Assert.Contains("Successfully Created", Post(admin, path, admin.DownloadString(app.Host.Url(path)), "txtUserName", "clerk", "txtUserDisplayName", "Clerk One",
+                "txtPassword", "pw5", "txtConfirm", "pw5", "txtEmail", "", "rblUserLavel", "2", "btnSave", "Save"));
+            string page = admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/InfoUser.aspx?Loguserid=1"));
+            Assert.Contains("[admin]", page);
+            Assert.Matches("Clerk One</font><font color='#8b4513'> \\[Office Staff\\]</font><font color='#ff4500'> \\[clerk\\]", WebUtility.HtmlDecode(page));
+            // the user is a child of the administrator's node
+            Assert.True(WebUtility.HtmlDecode(page).IndexOf("[admin]") < WebUtility.HtmlDecode(page).IndexOf("[clerk]"));
+        }
     }
 }

@@ -353,8 +353,9 @@ ELSE IF @Qtype = 205
     DELETE FROM tblUserOfficePermission WHERE entryid = @entryid
 GO
 -- The users (SetUserPermission's copy list).
-CREATE PROCEDURE GetUserList AS
-SELECT userid, username, FirstName, userlevel FROM tblUsers ORDER BY username
+-- 035's InfoUser builds its tree of the users from parentid (it passes the user and a qtype, which pick nothing here).
+CREATE PROCEDURE GetUserList @userid int = 0, @qtype int = 0 AS
+SELECT userid, username, FirstName, userlevel, parentid FROM tblUsers ORDER BY username
 GO
 -- QType 1 lists an office's addresses, 2 adds one, 3 removes one.
 CREATE PROCEDURE uspUserIPPermission @Qtype int, @Assid int = 0, @IPAddress varchar(50) = NULL, @incId int = 0 AS
