@@ -170,7 +170,7 @@ namespace Tests.Part035
         }
 
         [Fact]
-        public void UserInfoShowsTheUsersMadeUnderTheAdministrator()
+        public void UserMadeShowsInTheUsersTreeAndTheManagementScreen()
         {
             var admin = app.SignedIn();
             string path = "/CalriMex/UserManagement/UserCreation.aspx";
@@ -181,6 +181,14 @@ namespace Tests.Part035
             Assert.Matches("Clerk One</font><font color='#8b4513'> \\[Office Staff\\]</font><font color='#ff4500'> \\[clerk\\]", WebUtility.HtmlDecode(page));
             // the user is a child of the administrator's node
             Assert.True(WebUtility.HtmlDecode(page).IndexOf("[admin]") < WebUtility.HtmlDecode(page).IndexOf("[clerk]"));
+
+            // the user-management screen lists the user and the office's groups
+            path = "/CalriMex/UserManagement/CreateNewGroup.aspx?Loguserid=1";
+            Post(admin, path, admin.DownloadString(app.Host.Url(path)), "txtGroupName", "Typists", "rblGroupType", "2", "btnSave", "Save");
+            page = admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/UserGroupManagement.aspx?Loguserid=1"));
+            Assert.Contains(">clerk<", page);
+            Assert.Contains(">Typists<", page);
+            Assert.Contains("InfoUser.aspx?Loguserid=1", page);
         }
     }
 }

@@ -2118,7 +2118,8 @@ BEGIN
     SELECT userid, userlevel, sysdefined, assid, subassid FROM tblUsers WHERE username = @UserName
 END
 GO
--- A user's groups: QType 3 puts the user in a group, 4 takes it out, 6 lists the groups with the user's membership.
+-- A user's groups: QType 3 puts the user in a group, 4 takes it out, 6 lists the groups with the user's membership
+-- (isChecked, as 035's UserGroupManagement names it, greys the user's own groups).
 CREATE PROCEDURE uspUserInGroup @QType int, @userid int = 0, @GroupId int = 0, @logid int = 0 AS
 IF @QType = 3
 BEGIN
@@ -2131,7 +2132,8 @@ ELSE IF @QType = 4
     DELETE FROM tblUserInGroup WHERE UserId = @userid AND GroupId = @GroupId
 ELSE IF @QType = 6
     SELECT g.GroupId, g.GroupName, g.groupLavel AS Grouplavel,
-        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS Allowed
+        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS Allowed,
+        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS isChecked
     FROM tblUserGroup g WHERE ISNULL(g.isDeactive, 0) = 0
 GO
 -- The users a user looks after: itself and the users it made.
