@@ -190,5 +190,16 @@ namespace Tests.Part035
             Assert.Contains(">Typists<", page);
             Assert.Contains("InfoUser.aspx?Loguserid=1", page);
         }
+
+        [Fact]
+        public void PartyIsDeletedThroughTheAjaxPageUnderANewCode()
+        {
+            // the party (made by the party page, tested with it)
+            Scalar("INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('D001', 'D001', 'Gone Traders', '3')");
+            var b = app.SignedIn();
+            Assert.Equal("01~Success", b.DownloadString(app.Host.Url("/Master/Forms/deletepartyajax.aspx?scodeno=D001&remark=closed")));
+            Assert.Equal("ZZXX00001", Scalar("SELECT codeno FROM pmnam WHERE name = 'Gone Traders'"));
+            Assert.Equal("closed", Scalar("SELECT Remark FROM tbl_mst_DeletedParty WHERE Oldcode = 'D001'"));
+        }
     }
 }
