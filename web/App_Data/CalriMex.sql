@@ -6497,3 +6497,8 @@ ELSE IF @QType = 9
 ELSE
     SELECT Name, AutoId, Designation, Mobile, Email FROM tblPmContact WHERE CodeNo = @CodeNo ORDER BY Name
 GO
+GO
+-- 035 G3: the party of a code typed (035's IsClientExist answers its name, or *!* when there is none).
+CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsOnline int = 0 AS
+SELECT name AS PartyName FROM pmnam WHERE codeno = @CodeNo
+GO
