@@ -353,8 +353,9 @@ ELSE IF @Qtype = 205
     DELETE FROM tblUserOfficePermission WHERE entryid = @entryid
 GO
 -- The users (SetUserPermission's copy list).
-CREATE PROCEDURE GetUserList AS
-SELECT userid, username, FirstName, userlevel FROM tblUsers ORDER BY username
+-- 035's InfoUser builds its tree of the users from parentid (it passes the user and a qtype, which pick nothing here).
+CREATE PROCEDURE GetUserList @userid int = 0, @qtype int = 0 AS
+SELECT userid, username, FirstName, userlevel, parentid FROM tblUsers ORDER BY username
 GO
 -- QType 1 lists an office's addresses, 2 adds one, 3 removes one.
 CREATE PROCEDURE uspUserIPPermission @Qtype int, @Assid int = 0, @IPAddress varchar(50) = NULL, @incId int = 0 AS
@@ -1942,11 +1943,23 @@ CREATE TABLE pmgroup (
     GroupId int IDENTITY(1,1) NOT NULL,
     grpno varchar(20) NOT NULL,
     groupnam varchar(100) NOT NULL,
-    RefGrpNo varchar(20) NULL
+    RefGrpNo varchar(20) NULL,
+    PhoneNo varchar(50) NULL,
+    Address varchar(500) NULL,
+    Email varchar(100) NULL,
+    ContactPerson varchar(100) NULL,
+    ContactPhone varchar(50) NULL,
+    AssId int NULL
 )
 GO
 CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
     @GRPNO varchar(20) = NULL AS
+-- The party groups (035's FrmGroup makes and changes them; FillGrid is its list and GroupCodeSelect's, which reads its
+-- first four columns by position).
+CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
+    @Id varchar(20) = NULL, @GRPNO varchar(20) = NULL, @GROUPNAM varchar(100) = NULL, @PhoneNo varchar(50) = NULL,
+    @Address varchar(500) = NULL, @Email varchar(100) = NULL, @cperson varchar(100) = NULL, @cphone varchar(50) = NULL,
+    @Assid int = 0, @ClientIdentity int = 0, @ClientId int = 0 AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
 -- the group of a code typed (FrmBlank.aspx, Type=Group)
@@ -1954,6 +1967,17 @@ ELSE IF @QryType = 'Select'
     SELECT * FROM pmgroup WHERE grpno = @GRPNO
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
+ELSE IF @QryType = 'FillGrid'
+    SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code] FROM pmgroup
+ELSE IF @QryType = 'Select'
+    SELECT GroupId AS id, grpno AS GRPNO, RefGrpNo AS RefGRPNO, groupnam AS GROUPNAM, PhoneNo, Address, Email, ContactPerson, ContactPhone
+    FROM pmgroup WHERE grpno = @GRPNO
+ELSE IF @QryType = 'Insert'
+    INSERT INTO pmgroup (grpno, RefGrpNo, groupnam, PhoneNo, Address, Email, ContactPerson, ContactPhone, AssId)
+    VALUES (@GRPNO, @RefGRPNo, @GROUPNAM, @PhoneNo, @Address, @Email, @cperson, @cphone, @Assid)
+ELSE IF @QryType = 'Update'
+    UPDATE pmgroup SET groupnam = @GROUPNAM, PhoneNo = @PhoneNo, Address = @Address, Email = @Email, ContactPerson = @cperson,
+        ContactPhone = @cphone WHERE GroupId = @Id
 GO
 -- The name of the group @grpno, for the title of the group's client and PAN lists (clstaxprint, from frmGroupSelect).
 CREATE PROCEDURE usp_Mst_GetGrouName @grpno varchar(20) AS
@@ -2094,11 +2118,18 @@ BEGIN
 END
 GO
 -- Whether a login name is taken (1/0), then the users that have it.
-CREATE PROCEDURE uspIsUserExists @UserName varchar(100) AS
-SELECT CASE WHEN EXISTS (SELECT * FROM tblUsers WHERE username = @UserName) THEN 1 ELSE 0 END
-SELECT userid, userlevel, sysdefined, assid, subassid FROM tblUsers WHERE username = @UserName
+-- @Qtype 1 (035's CreateNewGroup): whether a user group has the name.
+CREATE PROCEDURE uspIsUserExists @UserName varchar(100), @Qtype int = 0 AS
+IF @Qtype = 1
+    SELECT CASE WHEN EXISTS (SELECT * FROM tblUserGroup WHERE GroupName = @UserName) THEN 1 ELSE 0 END
+ELSE
+BEGIN
+    SELECT CASE WHEN EXISTS (SELECT * FROM tblUsers WHERE username = @UserName) THEN 1 ELSE 0 END
+    SELECT userid, userlevel, sysdefined, assid, subassid FROM tblUsers WHERE username = @UserName
+END
 GO
--- A user's groups: QType 3 puts the user in a group, 4 takes it out, 6 lists the groups with the user's membership.
+-- A user's groups: QType 3 puts the user in a group, 4 takes it out, 6 lists the groups with the user's membership
+-- (isChecked, as 035's UserGroupManagement names it, greys the user's own groups).
 CREATE PROCEDURE uspUserInGroup @QType int, @userid int = 0, @GroupId int = 0, @logid int = 0 AS
 IF @QType = 3
 BEGIN
@@ -2111,7 +2142,8 @@ ELSE IF @QType = 4
     DELETE FROM tblUserInGroup WHERE UserId = @userid AND GroupId = @GroupId
 ELSE IF @QType = 6
     SELECT g.GroupId, g.GroupName, g.groupLavel AS Grouplavel,
-        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS Allowed
+        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS Allowed,
+        CASE WHEN EXISTS (SELECT * FROM tblUserInGroup i WHERE i.UserId = @userid AND i.GroupId = g.GroupId) THEN 1 ELSE 0 END AS isChecked
     FROM tblUserGroup g WHERE ISNULL(g.isDeactive, 0) = 0
 GO
 -- The users a user looks after: itself and the users it made.
@@ -3687,8 +3719,9 @@ CREATE TABLE tbl_co_ChangeCodeLog (
     ErrorReason varchar(4000) NULL
 )
 GO
+-- QryType 3 (035's ChangeCodeLog): the user's code changes, oldest first (@OrderBy 1: newest first).
 CREATE PROCEDURE Usp_Co_LogChangeCode @QryType int, @UserId int = 0, @OldCode varchar(20) = NULL, @NewCode varchar(20) = NULL,
-    @IsDone int = NULL, @ID int = 0, @ErrorReason varchar(4000) = NULL AS
+    @IsDone int = NULL, @ID int = 0, @ErrorReason varchar(4000) = NULL, @OrderBy int = 0 AS
 IF @QryType = 1
 BEGIN
     INSERT INTO tbl_co_ChangeCodeLog (UserId, OldCode, NewCode, ChangeDate) VALUES (@UserId, @OldCode, @NewCode, GETDATE())
@@ -3696,6 +3729,10 @@ BEGIN
 END
 ELSE IF @QryType = 2
     UPDATE tbl_co_ChangeCodeLog SET IsDone = @IsDone, ErrorReason = @ErrorReason WHERE ID = @ID
+ELSE IF @QryType = 3
+    SELECT ID, OldCode, NewCode, ChangeDate AS ChangeDateTime,
+        CASE WHEN IsDone = 1 THEN 'Done' WHEN IsDone = 0 THEN 'Failed' ELSE '' END AS Status, ISNULL(ErrorReason, '') AS ErrorReason
+    FROM tbl_co_ChangeCodeLog WHERE UserId = @UserId ORDER BY CASE WHEN @OrderBy = 1 THEN -ID ELSE ID END
 GO
 -- Gives a party a new code (its master row and its addresses; a code in use by another party is refused). MergeCode
 -- deletes the old code's master row first (Usp_Mst_DeleteClient, software 0): its data then joins the new code.
@@ -6544,4 +6581,43 @@ CREATE TABLE tbl_Mst_BankMICRMaster (
     BSRCode varchar(10) NULL, bbank varchar(200) NOT NULL, Branch varchar(200) NULL, Address varchar(500) NULL,
     city varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
 )
+-- 035 G3: a party's contact persons (Master/Forms/ContactDetails.aspx makes, changes and deletes them; QType 9 lists the
+-- office's for ContactListSelection, its first column moved last by the page).
+CREATE TABLE tblPmContact (
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CodeNo varchar(20) NOT NULL,
+    Name varchar(100) NULL,
+    Designation varchar(100) NULL,
+    OPhone varchar(50) NULL,
+    RPhone varchar(50) NULL,
+    Mobile varchar(50) NULL,
+    Email varchar(100) NULL,
+    Address varchar(500) NULL,
+    DOB datetime NULL,
+    cmsassid int NULL
+)
+GO
+CREATE PROCEDURE uspPmContact @QType int = 0, @CodeNo varchar(20) = NULL, @Name varchar(100) = NULL, @Designation varchar(100) = NULL,
+    @OPhone varchar(50) = NULL, @RPhone varchar(50) = NULL, @Mobile varchar(50) = NULL, @Email varchar(100) = NULL,
+    @Address varchar(500) = NULL, @DOB datetime = NULL, @AutoId int = 0, @cmsassid int = 0 AS
+IF @QType = 1
+    INSERT INTO tblPmContact (CodeNo, Name, Designation, OPhone, RPhone, Mobile, Email, Address, DOB, cmsassid)
+    VALUES (@CodeNo, @Name, @Designation, @OPhone, @RPhone, @Mobile, @Email, @Address, @DOB, @cmsassid)
+ELSE IF @QType = 2
+    UPDATE tblPmContact SET Name = @Name, Designation = @Designation, OPhone = @OPhone, RPhone = @RPhone, Mobile = @Mobile,
+        Email = @Email, Address = @Address, DOB = @DOB WHERE AutoId = @AutoId
+ELSE IF @QType = 6
+    SELECT AutoId, CodeNo, Name, Designation, OPhone, RPhone, Mobile, Email, Address, DOB FROM tblPmContact WHERE AutoId = @AutoId
+ELSE IF @QType = 7
+    DELETE FROM tblPmContact WHERE AutoId = @AutoId
+ELSE IF @QType = 9
+    SELECT AutoId, CodeNo, Name, Designation, OPhone, RPhone, Mobile, Email, Address, DOB FROM tblPmContact
+    WHERE ISNULL(cmsassid, 0) = @cmsassid ORDER BY Name
+ELSE
+    SELECT Name, AutoId, Designation, Mobile, Email FROM tblPmContact WHERE CodeNo = @CodeNo ORDER BY Name
+GO
+GO
+-- 035 G3: the party of a code typed (035's IsClientExist answers its name, or *!* when there is none).
+CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsOnline int = 0 AS
+SELECT name AS PartyName FROM pmnam WHERE codeno = @CodeNo
 GO

@@ -21,6 +21,7 @@ namespace CalriMex.CommFunctions
         }
 
     }
+    public enum SQLDatabase { COMFUNC = 0 }
     public class dataConnSQL
     {
         /// <summary>
@@ -41,6 +42,11 @@ namespace CalriMex.CommFunctions
         public enum ProductType { TAX = 0, SCHOTRUSTARCH = 1, COROC = 7, COROC_SAVE = 7 }
         public dataConnSQL(ProductType product) : this((int)product, 0) { }
         public dataConnSQL(DBConnect.DBTypes type, int yr) : this((int)type, yr) { }
+        // The database of the reminders (clientajax's; its list page, CalriMexV2_Reminder, opens 99, CompuData).
+        public enum sConnectionDB { COreg = 99 }
+        public dataConnSQL(sConnectionDB db) : this((int)db, 0) { }
+        // The main database under the name 035's TMPL login gives it.
+        public dataConnSQL(SQLDatabase db) : this((int)db, 0) { }
 
         public dataConnSQL()
         {

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="CIS.Web.CalriMexV2_Ajax_Ribbon" %>
