@@ -1,4 +1,3 @@
-using CommonControl;
 using System;
 using System.Data;
 using System.Web;

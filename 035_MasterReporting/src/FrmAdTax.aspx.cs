@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using RTFDoc;
 using CalriMex;
-using AdvanceTaxCalculator;
 using CalriMex.CommFunctions;
 
 #region "Partial class"
@@ -31,7 +30,7 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
     dataConnSQL dcn;
     frontEndFunctions frn;
 
-    Coffice Co = new Coffice();
+    Pridedor Co = new Pridedor();
     object[] obj = new object[100];
 
     #endregion
@@ -213,23 +212,23 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
 
         switch (softid)
         {
-            case (int)Software.TAX:
+            case (int)sSoftwares.Tax:
                     lblsoft.Text = "CompuTax";
 
                     break;
-            case (int)Software.TDS:
+            case (int)sSoftwares.TDS:
                     lblsoft.Text = "CompuTDS";
 
                     break;
-            case (int)Software.SERVICE:
+            case (int)sSoftwares.Serve:
                     lblsoft.Text = "CompuServe";
 
                     break;
-            case (int)Software.FBT:
+            case (int)sSoftwares.FBT:
                     lblsoft.Text = "CompuFBT";
 
                     break;
-            case (int)Software.VAT:
+            case (int)sSoftwares.VAT:
                     lblsoft.Text = "CyleTec";
 
                     break;
@@ -314,7 +313,7 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
 
         Session["currYear"] = Session["AssYear"].ToString();
         Session["ChallanYear"] = Session["AssYear"].ToString() + "-" + (Convert.ToInt64(Session["AssYear"].ToString()) + 1).ToString();
-        Session["SoftNo"] = (CommFunctions.sSoftwares)System.Convert.ToInt64(1);
+        Session["SoftNo"] = (CalriMex.CommFunctions.sSoftwares)System.Convert.ToInt64(1);
         BtnChallan.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() +
                                             "&comefrom=TAX&Qtr=1&gotopage=~/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=" + sCodeNo.ToString() + "&RefCodeNo=" + sCodeNo.ToString() + "');return false;";
         BtnChallan1.Attributes["onclick"] = "document.location.replace('../../ChallanRegister/ChallanEntry.aspx?CodeNo=" + sCodeNo.ToString() +
@@ -511,7 +510,7 @@ public partial class Master_OfficeAssistance_FrmAdTax : System.Web.UI.Page
     {
         RTF rtf = new RTF();
         rtf = getdisplayrtf();
-        CoMailer.MailUtil Mail = new CoMailer.MailUtil(sCodeNo);
+        CalriMex.CoMailer.MailUtil Mail = new CalriMex.CoMailer.MailUtil(sCodeNo);
         Mail.MailFrom = "General";
         Mail.Subject = obj[9].ToString() + " Your Advance Tax Estimation for Assessment Year " + LblAY2.Text;
         Mail.Header = "Dear Sir/Madam";

@@ -105,7 +105,7 @@ public partial class Master_OfficeAssistance_FrmAdTaxEntry : System.Web.UI.Page
     {
         Session["currYear"] = Session["AssYear"].ToString();
         Session["ChallanYear"] = Session["AssYear"].ToString() + "-" + (Convert.ToInt64(Session["AssYear"].ToString()) + 1);
-        Session["SoftNo"] = sSoftwares.CompuTAX;
+        Session["SoftNo"] = sSoftwares.Tax;
 
         string sExitFormAdvanceTax = "";
 

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.IO;
-using CommonControl;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 

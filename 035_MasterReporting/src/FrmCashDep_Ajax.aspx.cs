@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Converters;
 using CalriMex.CommFunctions;
-using CalriMex.Services;
 using System.Data.SqlClient;
 using System.IO;
 
@@ -186,7 +185,7 @@ public partial class Master_OfficeAssistance_FrmCashDep_Ajax : System.Web.UI.Pag
         dt2.TableName = "cashtrNotice";
 
         dcn_tax = new dataConnSQL(1, intAsaYear);
-        DataRow dtClientM = new Coffice().GetClientDetailDro("Name", _ClientId, 0);
+        DataRow dtClientM = new CalriMex.Pridedor().GetClientDetailDro("Name", _ClientId, 0);
         string PIN = "";
         string DOB = "";
         if (dtClientM != null)

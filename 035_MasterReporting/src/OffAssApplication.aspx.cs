@@ -7,17 +7,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using CalriMex.CommFunctions;
 using CalriMex.Function;
-using CalriMex.CoUserSettings;
 using System.Data.SqlClient;
 using AjaxControlToolkit;
-using CalriMex.CoGridViewControl;
-using CalriMex.DbOperations;
-using CalriMex.DbOperations.Lookups;
-using CalriMex.CoSettings;
-using CalriMex.CommonAccount.Lookups;
-using CalriMex.FrontControls;
-using CalriMex.HelpAssistance;
-using CalriMex.ExportImport;
 using ICSharpCode.SharpZipLib;
 using Ionic.Zip;
 public partial class Master_Forms_OffAssApplication : System.Web.UI.Page

@@ -3,10 +3,8 @@ using System.Data;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CalriMex.System;
 using CalriMex.CommFunctions;
 using CalriMex.Function;
-using CalriMex.UI;
 using System.Text;
 using System.Text.RegularExpressions;
 

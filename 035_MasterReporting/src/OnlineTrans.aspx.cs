@@ -6,8 +6,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using CommonFunctions;
-using CalriMex.CommClasses;
 using System.Data.SqlClient;
 
 public partial class Master_OfficeAssistance_OnlineTrans : System.Web.UI.Page

@@ -49,7 +49,7 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
     frontEndFunctions frn = null;
     bool forXmlOnly;
     DataView dv;
-    sSoftwares si = sSoftwares.IncomeTaxCompuTax;
+    sSoftwares si = sSoftwares.Tax;
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
@@ -303,7 +303,7 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
         }
         if (si != sSoftwares.TPTax)
         {
-            si = sSoftwares.IncomeTaxCompuTax;
+            si = sSoftwares.Tax;
         }
         else
         {
@@ -520,7 +520,7 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
             }
         }
         btnProcessTax.Visible = false;
-        if (si == sSoftwares.IncomeTaxCompuTax)
+        if (si == sSoftwares.Tax)
         {
             btnProcessTax.Visible = true;
             BtnProcess.Visible = false;
@@ -612,7 +612,7 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
         GvDateFill.EmptyDataText = "Record Not Available";
         GvDateFill.EmptyDataRowStyle.CssClass = "P1";
         dv.Sort = "CodeNo,FilingDate";
-        if (si == sSoftwares.IncomeTaxCompuTax)
+        if (si == sSoftwares.Tax)
         {
             if (hdnRetId.Value != "")
             {

@@ -240,8 +240,8 @@ public partial class Master_OfficeAssistance_ReturnRemarkForm : System.Web.UI.Pa
                 RadioButtonList2.SelectedIndex = 0;
                 FillPeriod(2);
                 break;
-            case sSoftwares.IT:
-            case sSoftwares.GST:
+            case sSoftwares.Tax:
+            case sSoftwares.Gst:
             case sSoftwares.Other:
                 trform.Visible = false;
                 trperiod.Visible = false;

@@ -9,8 +9,6 @@ using System.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using CalriMex;
-using ExcelLibrary.SpreadSheet;
-using coco;
 using CalriMex.CommFunctions;
 
 public partial class Master_UDIN_Ajax_report : System.Web.UI.Page

@@ -51,14 +51,14 @@ public partial class Master_OfficeAssistance_VFormEntry : System.Web.UI.Page
             return;
         }
 
-        si = sSoftwares.SalesTax;
+        si = sSoftwares.VAT;
 
         if (Session["SoftNo"] != null)
             si = (sSoftwares)Session["SoftNo"];
         if (si != sSoftwares.EncomTax)
-            si = sSoftwares.SalesTax;
+            si = sSoftwares.VAT;
 
-        if (si == sSoftwares.SalesTax)
+        if (si == sSoftwares.VAT)
         {
             lblheader.Text = "V-Form No. and  Date Bulk Entry";
             Panel4.Visible = false;
@@ -77,7 +77,7 @@ public partial class Master_OfficeAssistance_VFormEntry : System.Web.UI.Page
         {
             DropDownList1.Items.Clear();
             txtCPCDate.Text = System.DateTime.Now.ToString("dd-MMM-yyyy");
-            int Nxtyr = SwYear.GetYear((int)sSoftwares.SalesTax);
+            int Nxtyr = SwYear.GetYear((int)sSoftwares.VAT);
             Nxtyr = Nxtyr + 1;
 
             for (int i = 2007; i < (Nxtyr + 1); i++)
@@ -113,7 +113,7 @@ public partial class Master_OfficeAssistance_VFormEntry : System.Web.UI.Page
 
         string strfilt = "autoreturnid>0  ";
 
-        if (si == sSoftwares.SalesTax)
+        if (si == sSoftwares.VAT)
             strfilt = "autoreturnid>0 and ( VerifyDate is null or VerifySNo='') ";
 
         if (!DropDownList1.SelectedItem.Text.Equals("All"))
@@ -194,7 +194,7 @@ public partial class Master_OfficeAssistance_VFormEntry : System.Web.UI.Page
     {
         FillGrid();
         string sHeading = "";
-        if (si == sSoftwares.SalesTax)
+        if (si == sSoftwares.VAT)
         {
             sHeading = "V-Form No. and  Date Report";
         }

@@ -4,7 +4,6 @@ using System.Web.UI;
 using CalriMex.CommFunctions;
 using RTFDoc;
 using NativeExcel;
-using CommonControls;
 using System.Collections.Specialized;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

@@ -4,7 +4,7 @@ using System.IO;
 using System.Web;
 using CalriMex.CommFunctions;
 
-public class cls_CashTran_SaveExcelData
+public partial class cls_CashTran_SaveExcelData
 {
   public string sOrgFlPath, FlNm, FilePath, RedirectPath;
   private string ExcelUpload, sFormType, CodeId, FormNo, id;

@@ -19,7 +19,7 @@ public class csPrintAdvanceTax
     string codeNo = "";
 
     RTFFunctions RTFFunc = new RTFFunctions();
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     object[] obj = new object[100];
     string Add;
     private string LeftMargin = "0.6";

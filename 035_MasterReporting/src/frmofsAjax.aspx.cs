@@ -94,7 +94,7 @@ public partial class Master_OfficeAssistance_frmofsAjax : System.Web.UI.Page
 
     string Toption = "";
     string TSEX = "M", TSTATUS = "01";
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     Object[] obj = new Object[100];
 
 }

@@ -19,7 +19,7 @@ public partial class Master_OfficeAssistance_FrmOfsgroup : System.Web.UI.Page
     string TSEX = "M";
     string TSTATUS = "01";
 
-    CalriMex.Coffice Co = new CalriMex.Coffice();
+    CalriMex.Pridedor Co = new CalriMex.Pridedor();
     object[] obj = new object[100];
     CalriMex.CommFunctions.dataConnSQL dcn;
     CalriMex.CommFunctions.frontEndFunctions frn;

@@ -54,6 +54,31 @@ namespace CO.EFILE
             return false;
         }
 
+        /// <summary>
+        /// Stand-in: the older log-in with the hint question and its answer (035's PickCPCDate); it refuses as the
+        /// other log-in does.
+        /// </summary>
+        public bool Login(string userId, string password, short hintQuestion, string hintAnswer, string dob)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Stand-in: the portal's last return of a year (its verification date and ITR-V); with no portal there is none.
+        /// </summary>
+        public bool MyLastReturn(string assYear, string form, string ackNo, ref string verificationDate, ref string ackNoFound,
+            ref Stream returnForm, ref string verificationModeSno, ref string refNo)
+        {
+            return false;
+        }
+
+        /// <summary>Forgets the last response (035's PickCPCDate calls it when a party's pick is done).</summary>
+        public void Clean()
+        {
+            if (LastWebResponse != null) LastWebResponse.Close();
+            LastWebResponse = null;
+        }
+
         /// <summary>Stand-in: the portal's status of the returns filed for a year; with no portal it finds none.</summary>
         public void ReturnFilledStatusLink_Click(string assYear, ref string result)
         {

@@ -30,6 +30,11 @@ namespace CalriMex.CoMailer
         // Block formats the billing mails combine with | (017): bits above the styles and sizes.
         Heading4 = 256,
         Left = 512,
-        ParaEnd = 1024
+        ParaEnd = 1024,
+
+        // The GST mails (035's GSTFunction, SendMailgstMaster) open their text with an empty line in these formats: they
+        // add no markup of their own (the line's break is AppendLine's).
+        SingleBreak = 2048,
+        Body = 4096
     }
 }
