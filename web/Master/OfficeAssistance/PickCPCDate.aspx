@@ -1,0 +1,31 @@
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_PickCPCDate" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>PickCPCDate</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:CheckBox ID="ChkDown" runat="server" />
+        <asp:TextBox ID="txtDateFrom" runat="server" />
+        <asp:TextBox ID="txtDate" runat="server" />
+        <asp:Button ID="BtnProcess" runat="server" />
+        <asp:GridView ID="GvDateFill" runat="server" />
+        <asp:Image ID="Image1" runat="server" />
+        <asp:Button ID="btnStopProcess" runat="server" />
+        <asp:Button ID="Button2" runat="server" />
+        <asp:DropDownList ID="ddlAssYear" runat="server" />
+        <asp:Label ID="lblDateUPto" runat="server" />
+        <asp:Label ID="lblHead" runat="server" />
+        <asp:TextBox ID="txtCodeNo" runat="server" />
+        <asp:Button ID="Button3" runat="server" />
+        <asp:Button ID="btnProcessTax" runat="server" OnClick="btnProcessTax_Click" />
+        <input type="hidden" id="hdnRetId" runat="server" />
+        <asp:Panel ID="Panel1" runat="server" />
+        <asp:Button ID="Grp" runat="server" />
+        <input type="hidden" id="HdnGroupCode" runat="server" />
+        <asp:Panel ID="pnlShow" runat="server" />
+        <asp:RadioButtonList ID="rdCh" runat="server" />
+        <asp:Label ID="lblCh" runat="server" />
+        <asp:CheckBox ID="chkVal" runat="server" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,23 @@
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_xlImport" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>xlImport</title></head>
+<body>
+    <form id="form1" runat="server">
+        <div id="dvError" runat="server"></div>
+        <div id="dvErrorGrd" runat="server"></div>
+        <div id="dvErrorGrdClose" runat="server"></div>
+        <asp:Button ID="btnDel" runat="server" OnClick="btnDel_Click" />
+        <asp:Button ID="btnEdit" runat="server" OnClick="btnEdit_Click" />
+        <asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" />
+        <asp:Label ID="LblCode" runat="server" />
+        <asp:Button ID="BtnImport" runat="server" OnClick="BtnImport_Click" />
+        <asp:FileUpload ID="FlUpFile" runat="server" />
+        <asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnOpenExcelFile" runat="server" OnClick="BtnOpenExcelFile_Click" />
+        <asp:GridView ID="grdvError" runat="server" />
+        <input type="hidden" id="hdnCheckAX" runat="server" />
+        <input type="hidden" id="hdnExcelData" runat="server" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="Master_UDIN_Ajax_report" %>
