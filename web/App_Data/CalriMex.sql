@@ -6425,3 +6425,48 @@ BEGIN
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
 END
 GO
+GO
+-- Issue 37 (035 G4, office assistance). The TRPs (tax return preparers) of the office's association (TrpsDetail): 1 lists
+-- them, 2 adds one (none when the id is there: the page says so), 3 renames one, 4 deletes one.
+CREATE TABLE tbl_mst_TRP (trpid varchar(50) NOT NULL, trpname varchar(200) NULL, AssId int NULL)
+GO
+CREATE PROCEDURE usp_mst_TRP @Qtype int = 1, @trpid varchar(50) = NULL, @trpname varchar(200) = NULL, @AssId int = 0 AS
+IF @Qtype = 2
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM tbl_mst_TRP WHERE trpid = @trpid AND ISNULL(AssId, 0) = ISNULL(@AssId, 0))
+        INSERT INTO tbl_mst_TRP (trpid, trpname, AssId) VALUES (@trpid, @trpname, @AssId)
+END
+ELSE IF @Qtype = 3
+    UPDATE tbl_mst_TRP SET trpname = @trpname WHERE trpid = @trpid AND ISNULL(AssId, 0) = ISNULL(@AssId, 0)
+ELSE IF @Qtype = 4
+    DELETE FROM tbl_mst_TRP WHERE trpid = @trpid AND ISNULL(AssId, 0) = ISNULL(@AssId, 0)
+ELSE
+    SELECT trpid, trpname FROM tbl_mst_TRP WHERE ISNULL(AssId, 0) = ISNULL(@AssId, 0) ORDER BY trpid
+GO
+-- The refunds of a party's returns (RetrunFiling_Refund): 0 lists a party's refunds (of one refund year, or all with ''),
+-- 101 adds one, 102 changes one, 201 deletes one. EntryBy 'Manual' for those entered on the page.
+CREATE TABLE tblReturnRefund (
+    AutoId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NULL, SwId int NULL, RefundAssYear varchar(10) NULL, ModePay varchar(20) NULL,
+    RefundAmount decimal(18, 2) NULL, Interest decimal(18, 2) NULL, RefundDate datetime NULL, Remark varchar(500) NULL,
+    EntryAssYear varchar(10) NULL, EntryBy varchar(20) NULL, EntryDate datetime NULL, AmountAdjust decimal(18, 2) NULL
+)
+GO
+CREATE PROCEDURE uspReturnRefund @QType int = 0, @AutoId int = 0, @CodeNo varchar(20) = NULL, @SwId int = NULL,
+    @RefundAssYear varchar(10) = NULL, @ModePay varchar(20) = NULL, @RefundAmount decimal(18, 2) = 0, @Interest decimal(18, 2) = 0,
+    @RefundDate datetime = NULL, @Remark varchar(500) = NULL, @EntryAssYear varchar(10) = NULL, @EntryBy varchar(20) = NULL,
+    @EntryDate datetime = NULL, @AmountAdjust decimal(18, 2) = 0 AS
+IF @QType = 101
+    INSERT INTO tblReturnRefund (CodeNo, SwId, RefundAssYear, ModePay, RefundAmount, Interest, RefundDate, Remark, EntryAssYear, EntryBy,
+        EntryDate, AmountAdjust)
+    VALUES (@CodeNo, @SwId, @RefundAssYear, @ModePay, @RefundAmount, @Interest, @RefundDate, @Remark, @EntryAssYear, @EntryBy, @EntryDate,
+        @AmountAdjust)
+ELSE IF @QType = 102
+    UPDATE tblReturnRefund SET RefundAssYear = @RefundAssYear, ModePay = @ModePay, RefundAmount = @RefundAmount, Interest = @Interest,
+        RefundDate = @RefundDate, Remark = @Remark, AmountAdjust = @AmountAdjust WHERE AutoId = @AutoId
+ELSE IF @QType = 201
+    DELETE FROM tblReturnRefund WHERE AutoId = @AutoId
+ELSE
+    SELECT AutoId, RefundAssYear, ModePay, RefundAmount, Interest, RefundDate, AmountAdjust, Remark, EntryAssYear, EntryBy
+    FROM tblReturnRefund WHERE CodeNo = @CodeNo AND (ISNULL(@RefundAssYear, '') = '' OR RefundAssYear = @RefundAssYear)
+    ORDER BY RefundAssYear, AutoId
+GO

@@ -1,0 +1,69 @@
+using System.Collections.Specialized;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 37 (G4): the office assistance's pages of the returns (TRPs, refunds) through the host, signed in as the
+    // administrator.
+    public class OfficeReturnsTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public OfficeReturnsTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Post(System.Uri url, NameValueCollection form) => Encoding.UTF8.GetString(browser.UploadValues(url, form));
+
+        // A TRP added on the TRP page is listed; a second with the same id is refused, and the first keeps its name.
+        [Fact]
+        public void TrpAddedIsListedAndItsIdTakenOnce()
+        {
+            var url = app.Host.Url("/Master/Forms/TrpsDetail.aspx");
+            string page = browser.DownloadString(url);
+            string result = Post(url, Form(page, "txtTRPID", "TRP0042", "TxtTRPName", "Preparer One", "BtnAdd", "Add"));
+            Assert.Contains("TRP0042", result);
+            Assert.Contains("Preparer One", result);
+            Assert.DoesNotContain("already exist", result);
+
+            result = Post(url, Form(result, "txtTRPID", "TRP0042", "TxtTRPName", "Preparer Two", "BtnAdd", "Add"));
+            Assert.Contains("TRP with this TRP Id already exist", result);
+            Assert.DoesNotContain("Preparer Two", result);
+
+            result = Post(url, Form(result, "txtTRPID", "", "TxtTRPName", "Nobody", "BtnAdd", "Add"));
+            Assert.Contains("Enter TRP ID", result);
+        }
+
+        // A refund entered on a return's refund page is listed among the party's manual entries, and deleted from there.
+        [Fact]
+        public void RefundEnteredIsListedAndDeleted()
+        {
+            var url = app.Host.Url("/Master/OfficeAssistance/RetrunFiling_Refund.aspx?CodeNo=RR1&SoftwareId=1&sYear=2023");
+            string page = browser.DownloadString(url);
+            string result = Post(url, Form(page, "ddlAssYear", "", "ddlRefundYear", "2023", "ddlPayMode", "ECS", "txtRefundAmount", "15250",
+                "txtInterest", "610", "txtRefundDate", "2024-03-15", "txtAmountAdjust", "", "txtRemark", "refund via ECS", "btnSave", "Save"));
+            Assert.Contains("refund via ECS", result);
+            Assert.Contains("15250", result);
+            Assert.Contains("Manual", result);
+
+            page = browser.DownloadString(url);
+            Assert.Contains("refund via ECS", page);
+            var button = Regex.Match(page, "name=\"(gvManual[^\"]*Button1)\"").Groups[1].Value;
+            Assert.NotEqual("", button);
+            result = Post(url, Form(page, "ddlAssYear", "", button, "Delete"));
+            Assert.DoesNotContain("refund via ECS", result);
+            Assert.DoesNotContain("refund via ECS", browser.DownloadString(url));
+        }
+    }
+}
