@@ -65,5 +65,30 @@ namespace Tests.Part035
             Assert.DoesNotContain("refund via ECS", result);
             Assert.DoesNotContain("refund via ECS", browser.DownloadString(url));
         }
+
+        // An appeal entered on the appeals page with a hearing is listed there; opened again it brings its hearing back.
+        [Fact]
+        public void AppealEnteredWithItsHearingIsListedAndOpened()
+        {
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var url = app.Host.Url("/Master/OfficeAssistance/AppealPending.aspx?CodeNo=AQ1&RefCodeNo=AQ1");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Party Code:AQ1", page);
+            string year = Regex.Match(page, "<option selected=\"selected\" value=\"(\\d{4})\"").Groups[1].Value;
+            Assert.NotEqual("", year);
+            string result = Post(url, Form(page, "DdlassYear", year, "DdlPendingBefore", "T (Tribunal)", "txtPending", "T (Tribunal)",
+                "txtFillingDate", "", "txtOrderDate", "", "txtEffectDate", "", "txtHearingDate", "2024-01-09", "txtRemarks", "first hearing", "BtnOk", "OK"));
+            Assert.Contains("first hearing", result);
+            result = Post(url, Form(result, "DdlassYear", year, "DdlPendingBefore", "T (Tribunal)", "txtPending", "T (Tribunal)",
+                "txtFillingDate", "2023-10-02", "txtOrderDate", "2023-09-01", "txtEffectDate", "", "txtHearingDate", "", "txtRemarks", "",
+                "BtnEntrySave", "Save"));
+            Assert.Contains("T (Tribunal)", result);
+            Assert.Contains("02/10/2023", result);
+
+            result = Post(url, Form(browser.DownloadString(url), "HdnAutoId", "1", "BtnModify", "Modify"));
+            Assert.Contains("first hearing", result);
+            Assert.Contains("09/01/2024", result);
+            Assert.Contains("value=\"02/10/2023\"", result);
+        }
     }
 }

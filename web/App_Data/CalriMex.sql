@@ -6470,3 +6470,49 @@ ELSE
     FROM tblReturnRefund WHERE CodeNo = @CodeNo AND (ISNULL(@RefundAssYear, '') = '' OR RefundAssYear = @RefundAssYear)
     ORDER BY RefundAssYear, AutoId
 GO
+-- The appeals pending of a party (AppealPending) and their hearings: 0 lists a party's appeals, 1 adds one and 2 changes
+-- one (each answers the appeal's id), 3 adds a hearing, 4 gives an appeal and its hearings, 5 empties an appeal's
+-- hearings (before they are saved again), 6 deletes an appeal.
+CREATE TABLE tbl_ofs_AppealPending (
+    EntryId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NULL, AssYear int NULL, PendingBefore varchar(100) NULL,
+    FillingDate datetime NULL, OrderDate datetime NULL, EffectDate datetime NULL
+)
+GO
+CREATE TABLE tbl_ofs_AppealHearing (EntryId int NOT NULL, HearingDate datetime NULL, Remarks varchar(500) NULL)
+GO
+CREATE PROCEDURE usp_ofs_AppealPending @QryType int = 0, @EntryId int = 0, @CodeNo varchar(20) = NULL, @AssYear int = NULL,
+    @PendingBefore varchar(100) = NULL, @FillingDate datetime = NULL, @OrderDate datetime = NULL, @EffectDate datetime = NULL,
+    @HearingDate datetime = NULL, @Remarks varchar(500) = NULL AS
+IF @QryType = 1
+BEGIN
+    INSERT INTO tbl_ofs_AppealPending (CodeNo, AssYear, PendingBefore, FillingDate, OrderDate, EffectDate)
+    VALUES (@CodeNo, @AssYear, @PendingBefore, @FillingDate, @OrderDate, @EffectDate)
+    SELECT @@IDENTITY AS EntryId
+END
+ELSE IF @QryType = 2
+BEGIN
+    UPDATE tbl_ofs_AppealPending SET AssYear = @AssYear, PendingBefore = @PendingBefore, FillingDate = @FillingDate,
+        OrderDate = @OrderDate, EffectDate = @EffectDate WHERE EntryId = @EntryId
+    SELECT @EntryId AS EntryId
+END
+ELSE IF @QryType = 3
+    INSERT INTO tbl_ofs_AppealHearing (EntryId, HearingDate, Remarks) VALUES (@EntryId, @HearingDate, @Remarks)
+ELSE IF @QryType = 4
+BEGIN
+    SELECT EntryId, AssYear, PendingBefore, CONVERT(varchar(10), FillingDate, 103) AS FillingDate,
+        CONVERT(varchar(10), OrderDate, 103) AS OrderDate, CONVERT(varchar(10), EffectDate, 103) AS EffectDate
+    FROM tbl_ofs_AppealPending WHERE EntryId = @EntryId
+    SELECT CONVERT(varchar(10), HearingDate, 103) AS HearingDate, Remarks FROM tbl_ofs_AppealHearing WHERE EntryId = @EntryId
+END
+ELSE IF @QryType = 5
+    DELETE FROM tbl_ofs_AppealHearing WHERE EntryId = @EntryId
+ELSE IF @QryType = 6
+BEGIN
+    DELETE FROM tbl_ofs_AppealHearing WHERE EntryId = @EntryId
+    DELETE FROM tbl_ofs_AppealPending WHERE EntryId = @EntryId
+END
+ELSE
+    SELECT EntryId, AssYear, PendingBefore, CONVERT(varchar(10), FillingDate, 103) AS FillingDate,
+        CONVERT(varchar(10), OrderDate, 103) AS OrderDate, CONVERT(varchar(10), EffectDate, 103) AS EffectDate
+    FROM tbl_ofs_AppealPending WHERE CodeNo = @CodeNo ORDER BY AssYear, EntryId
+GO

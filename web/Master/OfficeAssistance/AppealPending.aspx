@@ -1,25 +1,28 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_AppealPending" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>AppealPending</title></head>
+<head runat="server"><title>Appeals pending</title></head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="LblPCode" runat="server" />
-        <asp:Panel ID="PnlEntry" runat="server" />
-        <asp:DropDownList ID="DdlassYear" runat="server" />
-        <asp:DropDownList ID="DdlPendingBefore" runat="server" />
-        <asp:TextBox ID="txtPending" runat="server" />
-        <asp:Button ID="BtnAdd" runat="server" />
-        <asp:Button ID="BtnModify" runat="server" OnClick="BtnModify_Click" />
         <input type="hidden" id="HdnAutoId" runat="server" />
-        <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-        <asp:GridView ID="GVHearing" runat="server" OnRowDeleting="GVHearing_RowDeleting" />
-        <asp:TextBox ID="txtHearingDate" runat="server" />
-        <asp:TextBox ID="txtRemarks" runat="server" />
-        <asp:TextBox ID="txtFillingDate" runat="server" />
-        <asp:TextBox ID="txtEffectDate" runat="server" />
-        <asp:TextBox ID="txtOrderDate" runat="server" />
         <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+        <asp:Button ID="BtnAdd" runat="server" Text="Add" />
+        <asp:Button ID="BtnModify" runat="server" Text="Modify" OnClick="BtnModify_Click" />
+        <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
+        <asp:Panel ID="PnlEntry" runat="server" style="display:none;position:absolute">
+            Ass. Year <asp:DropDownList ID="DdlassYear" runat="server" />
+            Pending before <asp:DropDownList ID="DdlPendingBefore" runat="server" /><asp:TextBox ID="txtPending" runat="server" />
+            Filing date <asp:TextBox ID="txtFillingDate" runat="server" />
+            Order date <asp:TextBox ID="txtOrderDate" runat="server" /> Effect date <asp:TextBox ID="txtEffectDate" runat="server" />
+            Hearing <asp:TextBox ID="txtHearingDate" runat="server" /> Remarks <asp:TextBox ID="txtRemarks" runat="server" />
+            <asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
+            <asp:GridView ID="GVHearing" runat="server" OnRowDeleting="GVHearing_RowDeleting">
+                <Columns><asp:CommandField ShowDeleteButton="True" /></Columns>
+            </asp:GridView>
+            <asp:Button ID="BtnEntrySave" runat="server" Text="Save" OnClick="BtnEntrySave_Click" />
+            <asp:Button ID="BtnEntryCancel" runat="server" Text="Cancel" OnClick="BtnEntryCancel_Click" />
+        </asp:Panel>
     </form>
 </body>
 </html>
