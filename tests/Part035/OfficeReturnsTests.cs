@@ -90,5 +90,38 @@ namespace Tests.Part035
             Assert.Contains("09/01/2024", result);
             Assert.Contains("value=\"02/10/2023\"", result);
         }
+
+        // A return entered in the register is listed on the bulk return status of its year; a status kept for it is listed
+        // with it, and the list is given as a workbook.
+        [Fact]
+        public void ReturnStatusKeptForAReturnOfTheRegister()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('RS1', 'Status Seeker')", con).ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/Master/OfficeAssistance/ReturnFilingFormNw.aspx?CodeNo=RS1&SoftwareId=1&AssYear=2023");
+            string page = browser.DownloadString(url);
+            Post(url, Form(page, "DdlAssYear", "2023-2024", "RblForm", "----", "RblPeriod", "5", "RblFilingMode", "ED",
+                "ddlReturnType", "0", "DdlUnderSection", "139(1)", "txtFilingDate", "2023-07-20", "txtAckNo", "555456789012345",
+                "txtVDate", "", "txtVSNo", "", "txtCPCDispatchDate", "", "txtAssOrdDate", "", "txtAssIncome", "", "txtAmtRefund", "",
+                "txtOrderPassed", "", "BtnSave", "Save"));
+
+            string json = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmRetstatue.aspx?ActionType=load&forYear=2023-2024"));
+            Assert.Contains("\"status\":\"success\"", json);
+            Assert.Contains("Status Seeker", json);
+            Assert.Contains("555456789012345", json);
+
+            string saved = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmRetstatue.aspx?ActionType=savestatus&forYear=2023-2024" +
+                "&codeno=RS1&Status=Processed%20with%20refund&dt=2024-02-01&SNo=555456789012345"));
+            Assert.Contains("success", saved);
+            json = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmRetstatue.aspx?ActionType=load&forYear=2023-2024"));
+            Assert.Contains("Processed with refund", json);
+            Assert.Contains("01/02/2024", json);
+
+            browser.DownloadData(app.Host.Url("/Master/OfficeAssistance/frmRetstatue.aspx?ActionType=BulkReturnStatus&printexcel=1&forYear=2023-2024"));
+            Assert.Contains("ReturnStatus.xls", browser.ResponseHeaders["Content-Disposition"]);
+        }
     }
 }

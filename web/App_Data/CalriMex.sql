@@ -6516,3 +6516,25 @@ ELSE
         CONVERT(varchar(10), OrderDate, 103) AS OrderDate, CONVERT(varchar(10), EffectDate, 103) AS EffectDate
     FROM tbl_ofs_AppealPending WHERE CodeNo = @CodeNo ORDER BY AssYear, EntryId
 GO
+-- The income-tax returns' status of a year (frmRetstatue, the bulk return status): 'select' lists the year's returns in
+-- the register (tblReturnFilingMaster, SoftwareId 1, remark entries left out) with the status kept for each
+-- acknowledgement; 'update' keeps a return's status and its date.
+CREATE TABLE tbl_tax_ReturnStatus (codeno varchar(20) NOT NULL, Yr varchar(10) NULL, SNo varchar(50) NULL, returnstatus varchar(500) NULL,
+    returnstatusdt datetime NULL)
+GO
+CREATE PROCEDURE Usp_Pmreturnstatus @QType varchar(20) = 'select', @Year varchar(10) = NULL, @codeno varchar(20) = NULL,
+    @returnstatus varchar(500) = NULL, @returnstatusdt datetime = NULL, @SNo varchar(50) = NULL AS
+IF @QType = 'update'
+BEGIN
+    DELETE FROM tbl_tax_ReturnStatus WHERE codeno = @codeno AND Yr = @Year AND ISNULL(SNo, '') = ISNULL(@SNo, '')
+    INSERT INTO tbl_tax_ReturnStatus (codeno, Yr, SNo, returnstatus, returnstatusdt) VALUES (@codeno, @Year, @SNo, @returnstatus, @returnstatusdt)
+END
+ELSE
+    SELECT ISNULL(g.groupnam, '') AS GROUPNAM, r.CodeNo AS codeno, p.name, ISNULL(p.Paccno, '') AS paccno, '' AS DOB,
+        CONVERT(varchar(10), r.FilingDate, 103) AS FilingDate, r.SNo, ISNULL(s.returnstatus, '') AS returnstatus,
+        CONVERT(varchar(10), s.returnstatusdt, 103) AS rtdt
+    FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+        LEFT JOIN tbl_tax_ReturnStatus s ON s.codeno = r.CodeNo AND s.Yr = r.Yr AND ISNULL(s.SNo, '') = ISNULL(r.SNo, '')
+    WHERE r.SoftwareId = 1 AND r.Yr = @Year AND ISNULL(r.ReturnType, 0) <> 99
+    ORDER BY r.CodeNo, r.FilingDate
+GO
