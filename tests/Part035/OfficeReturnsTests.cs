@@ -123,5 +123,24 @@ namespace Tests.Part035
             browser.DownloadData(app.Host.Url("/Master/OfficeAssistance/frmRetstatue.aspx?ActionType=BulkReturnStatus&printexcel=1&forYear=2023-2024"));
             Assert.Contains("ReturnStatus.xls", browser.ResponseHeaders["Content-Disposition"]);
         }
+
+        // An intimation's action taken, set through the status endpoint, shows on the intimations page with its remark.
+        [Fact]
+        public void IntimationStatusUpdatedShowsOnTheIntimationsPage()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, ActionCode, IntimationDate) " +
+                    "VALUES ('IU1', 2023, 'CPC/2324/U1/7007', 'ITR-2', 0, '2023-10-03')", con).ExecuteNonQuery();
+            }
+            Assert.Contains("CPC/2324/U1/7007", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation4.aspx"))); // RowId 1
+            string reply = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/UpdateIntStatus.aspx?Ayear=2023&RowId=1&actTaken=2" +
+                "&Adate=2024-01-05&remark=rectification%20filed"));
+            Assert.StartsWith("YES~1~", reply);
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation4.aspx"));
+            Assert.Contains("<option selected=\"selected\" value=\"2\">Rectification</option>", page);
+            Assert.Contains("rectification filed", page);
+        }
     }
 }

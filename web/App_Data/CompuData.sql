@@ -1117,7 +1117,8 @@ CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @so
     @SearchStrCol int = 0, @ClientId varchar(20) = NULL, @CPCRefNo varchar(50) = NULL,
     @chk1 int = 0, @tamt int = NULL, @rdo int = 0, @rdo2 int = 0, @chk2 int = 0, @ActionFilter int = -1,
     @FromDt datetime = NULL, @Todt datetime = NULL, @DateCol int = 1, @Isnew smallint = 0, @PAN varchar(10) = NULL,
-    @AYEAR varchar(20) = NULL, @IntData varbinary(max) = NULL, @Itr varchar(100) = NULL AS
+    @AYEAR varchar(20) = NULL, @IntData varbinary(max) = NULL, @Itr varchar(100) = NULL,
+    @Rowid int = 0, @ActTaken int = NULL, @ActCode int = NULL, @ActionDt datetime = NULL, @Remark varchar(500) = NULL AS
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
@@ -1168,6 +1169,11 @@ ELSE IF @QryId = 'GetUPStatus'
         A4413Update, A213Update FROM tbl_tax_IntimationUpdateStatus
 ELSE IF @QryId = 'GetAllFiles'
     SELECT ClientId AS ClientID, AssYear, FlName, Int143Data FROM tbl_tax_Intimation143 WHERE AssYear = @Assyear AND Int143Data IS NOT NULL
+-- An intimation's action taken, its date and remark (UpdateIntStatus; UPPAGE1 the action and remark alone).
+ELSE IF @QryId = 'UPINTSTATUS'
+    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActTaken, ActionDate = @ActionDt, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
+ELSE IF @QryId = 'UPPAGE1'
+    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
 ELSE IF @QryId = 'UPMoveStatus'
     UPDATE tbl_tax_IntimationUpdateStatus SET MoveIntimation = 'Y'
 ELSE IF @QryId = 'UPOldStatus'
