@@ -142,5 +142,44 @@ namespace Tests.Part035
             Assert.Contains("<option selected=\"selected\" value=\"2\">Rectification</option>", page);
             Assert.Contains("rectification filed", page);
         }
+
+        // A return entered in the register is listed among the ITR-V dispatch dates of its year; the CPC's date set for it
+        // is shown (the ITR-V ticked as received) and cleared again.
+        [Fact]
+        public void CpcDateSetForAReturnOfTheRegister()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('CP1', 'Dispatch Waiter')", con).ExecuteNonQuery();
+            }
+            // The year list ends at the tax module's year after the current one: the return is of the latest year listed.
+            var url = app.Host.Url("/Master/OfficeAssistance/CPCDispatch.aspx");
+            string year = Regex.Match(browser.DownloadString(url), "<option[^>]*value=\"(\\d{4}-\\d{4})\"").Groups[1].Value;
+            Assert.NotEqual("", year);
+            var register = app.Host.Url("/Master/OfficeAssistance/ReturnFilingFormNw.aspx?CodeNo=CP1&SoftwareId=1&AssYear=" + year.Substring(0, 4));
+            Post(register, Form(browser.DownloadString(register), "DdlAssYear", year, "RblForm", "----", "RblPeriod", "5", "RblFilingMode", "ED",
+                "ddlReturnType", "0", "DdlUnderSection", "139(1)", "txtFilingDate", "2022-07-25", "txtAckNo", "777456789012345",
+                "txtVDate", "", "txtVSNo", "", "txtCPCDispatchDate", "", "txtAssOrdDate", "", "txtAssIncome", "", "txtAmtRefund", "",
+                "txtOrderPassed", "", "BtnSave", "Save"));
+
+            string page = Post(url, Form(browser.DownloadString(url), "DropDownList1", year, "DropDownList2", "0", "txtCPCDate", "01-Jan-2020",
+                "txtRDateFrom", "", "txtRDateTo", "", "BtnShow", "Show"));
+            Assert.Contains("Dispatch Waiter", page);
+            string id = Regex.Match(page, "<td>(\\d+)</td><td>CP1</td>").Groups[1].Value;
+            Assert.NotEqual("", id);
+            Assert.DoesNotContain("checked=\"checked\"", page);
+
+            Assert.StartsWith("YES2~1~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/CPCDispatch.aspx?AId=" + id + "&CPDate=2022-09-14")));
+            page = Post(url, Form(browser.DownloadString(url), "DropDownList1", year, "DropDownList2", "0", "txtCPCDate", "01-Jan-2020",
+                "txtRDateFrom", "", "txtRDateTo", "", "BtnShow", "Show"));
+            Assert.Contains("14-Sep-2022", page);
+            Assert.Contains("checked=\"checked\"", page);
+
+            Assert.StartsWith("YES1~1~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/CPCDispatch.aspx?AId=" + id + "&CPDate=")));
+            page = Post(url, Form(browser.DownloadString(url), "DropDownList1", year, "DropDownList2", "0", "txtCPCDate", "01-Jan-2020",
+                "txtRDateFrom", "", "txtRDateTo", "", "BtnShow", "Show"));
+            Assert.DoesNotContain("14-Sep-2022", page);
+        }
     }
 }
