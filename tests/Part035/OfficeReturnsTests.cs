@@ -181,5 +181,24 @@ namespace Tests.Part035
                 "txtRDateFrom", "", "txtRDateTo", "", "BtnShow", "Show"));
             Assert.DoesNotContain("14-Sep-2022", page);
         }
+
+        // The cache the Chrome helper (006/007) reports its work through: a session's entry made, set as the helper goes
+        // (start, then done with its data), read by the page's checks, and removed.
+        [Fact]
+        public void HelperCacheReportsTheHelpersWork()
+        {
+            string svc = "/Master/OfficeAssistance/ChormePostServices.aspx?ActionType=";
+            string sid = browser.DownloadString(app.Host.Url(svc + "Createcache")).Trim();
+            Assert.NotEqual("", sid);
+            Assert.Contains("notfound", browser.DownloadString(app.Host.Url(svc + "Checkcache&Id=" + sid)));
+            Assert.Equal("Success", browser.DownloadString(app.Host.Url(svc + "setcache&Id=" + sid + "&val=start")));
+            Assert.Contains("\"status\" :\"start\"", browser.DownloadString(app.Host.Url(svc + "Checkcache&Id=" + sid)));
+            browser.DownloadString(app.Host.Url(svc + "setcache&Id=" + sid + "&val=" + System.Uri.EscapeDataString("done {\"ack\":\"123\"}")));
+            Assert.Contains("\"status\" :\"done\", \"data\" : {\"ack\":\"123\"}", browser.DownloadString(app.Host.Url(svc + "Checkcache&Id=" + sid)));
+            browser.DownloadString(app.Host.Url(svc + "setcache&Id=" + sid + "&val=" + System.Uri.EscapeDataString("error portal\nrefused")));
+            Assert.Contains("\"status\" :\"error\", \"msg\" : \"portal refused\"", browser.DownloadString(app.Host.Url(svc + "Checkcache&Id=" + sid)));
+            Assert.Equal("Success", browser.DownloadString(app.Host.Url(svc + "getcache&Id=" + sid)));
+            Assert.Contains("notfound", browser.DownloadString(app.Host.Url(svc + "Checkcache&Id=" + sid)));
+        }
     }
 }
