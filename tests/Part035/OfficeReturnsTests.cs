@@ -200,5 +200,29 @@ namespace Tests.Part035
             Assert.Equal("Success", browser.DownloadString(app.Host.Url(svc + "getcache&Id=" + sid)));
             Assert.Contains("notfound", browser.DownloadString(app.Host.Url(svc + "Checkcache&Id=" + sid)));
         }
+
+        // A remark entry made on the remark page (return not due) stands in the party's register as a remark, once a year.
+        [Fact]
+        public void RemarkEntryStandsInTheRegisterOnce()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('RM1', 'Remark Party')", con).ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/Master/OfficeAssistance/ReturnRemarkForm.aspx?CodeNo=RM1&SoftwareId=1&sYear=2023-2024");
+            string page = browser.DownloadString(url);
+            string result = Post(url, Form(page, "txtCodeNo", "RM1", "txtDate", "10-Aug-2023", "CmbAssYear", "2023-2024", "CmbReason", "2",
+                "txtReason", "", "BtnOK", "OK"));
+            Assert.Contains("Data Successfully Save", result);
+            result = Post(url, Form(browser.DownloadString(url), "txtCodeNo", "RM1", "txtDate", "11-Aug-2023", "CmbAssYear", "2023-2024",
+                "CmbReason", "1", "txtReason", "", "BtnOK", "OK"));
+            Assert.Contains("Entry already exist", result);
+
+            string register = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/ReturnFilingFormNw.aspx?CodeNo=RM1&SoftwareId=1&AssYear=2023"));
+            Assert.Contains("(Remark)", register);
+            Assert.Contains("Return not due", register);
+            Assert.DoesNotContain("Client not exist in this year", register);
+        }
     }
 }

@@ -6092,9 +6092,22 @@ BEGIN
 END
 GO
 -- A remark entry (ReturnType 99) removed from the register (@Qtype 6; @swid its row).
-CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0 AS
+-- A remark entry made (@Qtype 3, ReturnRemarkForm: the reason's code @remark in SNo, where the register's page reads it;
+-- its text @Remarktxt, on @entrydate),
+-- once for a party, module, year, form and period.
+CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0, @codeno varchar(20) = NULL, @remark varchar(10) = NULL,
+    @year varchar(10) = NULL, @entrydate datetime = NULL, @userid int = NULL, @Qtr int = 0, @Remarktxt varchar(500) = NULL,
+    @FormNo varchar(10) = '----', @fileus varchar(50) = NULL AS
 IF @Qtype = 6
     DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @swid AND ReturnType = 99
+ELSE IF @Qtype = 3
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster WHERE CodeNo = @codeno AND SoftwareId = @swid AND Yr = @year
+        AND ISNULL(FormNo, '----') = ISNULL(@FormNo, '----') AND ISNULL(QuarterNo, 0) = ISNULL(@Qtr, 0) AND ReturnType = 99)
+        INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, ReturnType, SNo, FilingDate, Remark,
+            FilledUnderSection, UserId)
+        VALUES (@codeno, @swid, @year, @FormNo, @Qtr, 1, 99, @remark, @entrydate, @Remarktxt, @fileus, @userid)
+END
 GO
 -- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
 -- one row a return (clstaxprint.Print_ReturnFiledReport); by code, name (@rtptp 1), filing date (2), names starting with
