@@ -201,7 +201,8 @@ namespace Tests.Part035
             Assert.Contains("notfound", browser.DownloadString(app.Host.Url(svc + "Checkcache&Id=" + sid)));
         }
 
-        // A remark entry made on the remark page (return not due) stands in the party's register as a remark, once a year.
+        // A remark entry made on the remark page (return not due) stands in the party's register as a remark, once a year, and in
+        // the remark entries' log report of its year.
         [Fact]
         public void RemarkEntryStandsInTheRegisterOnce()
         {
@@ -223,6 +224,12 @@ namespace Tests.Part035
             Assert.Contains("(Remark)", register);
             Assert.Contains("Return not due", register);
             Assert.DoesNotContain("Client not exist in this year", register);
+
+            string rtf = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/ajaxPrintRemark.aspx?year=2023-2024&swid=1"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Remark Party", rtf);
+            Assert.Contains("Return not due", rtf);
+            Assert.StartsWith("E01", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/ajaxPrintRemark.aspx?year=2022-2023&swid=1")));
         }
     }
 }

@@ -6097,7 +6097,7 @@ GO
 -- once for a party, module, year, form and period.
 CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0, @codeno varchar(20) = NULL, @remark varchar(10) = NULL,
     @year varchar(10) = NULL, @entrydate datetime = NULL, @userid int = NULL, @Qtr int = 0, @Remarktxt varchar(500) = NULL,
-    @FormNo varchar(10) = '----', @fileus varchar(50) = NULL AS
+    @FormNo varchar(10) = '----', @fileus varchar(50) = NULL, @Year varchar(10) = NULL AS
 IF @Qtype = 6
     DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @swid AND ReturnType = 99
 ELSE IF @Qtype = 3
@@ -6108,6 +6108,12 @@ BEGIN
             FilledUnderSection, UserId)
         VALUES (@codeno, @swid, @year, @FormNo, @Qtr, 1, 99, @remark, @entrydate, @Remarktxt, @fileus, @userid)
 END
+-- The remark entries of a module and year (@Qtype 7, ajaxPrintRemark's log report), the reason as the register's page names it.
+ELSE IF @Qtype = 7
+    SELECT r.CodeNo AS Codeno, ISNULL(p.name, '') AS name, r.FormNo AS formno, r.QuarterNo AS quarter, r.Yr,
+        CASE r.SNo WHEN '1' THEN 'Client not exist in this year' WHEN '2' THEN 'Return not due' ELSE r.Remark END AS remarktext
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    WHERE r.ReturnType = 99 AND r.SoftwareId = @swid AND r.Yr = @Year
 GO
 -- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
 -- one row a return (clstaxprint.Print_ReturnFiledReport); by code, name (@rtptp 1), filing date (2), names starting with
