@@ -231,5 +231,21 @@ namespace Tests.Part035
             Assert.Contains("Return not due", rtf);
             Assert.StartsWith("E01", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/ajaxPrintRemark.aspx?year=2022-2023&swid=1")));
         }
+
+        // The refund status list the page posts (its rows as JSON) is given as a workbook.
+        [Fact]
+        public void RefundStatusGivenAsWorkbook()
+        {
+            string rows = "{\"data\":[{\"codeno\":\"RS9\",\"name\":\"Refund Awaiter\",\"paccno\":\"ABCPR9999K\",\"refund\":\"4200\"," +
+                "\"RefundStatusRemark\":\"Refund paid\"}]}";
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            byte[] book = browser.UploadData(app.Host.Url("/Master/OfficeAssistance/ajaxPrintRefundStatus.aspx?Action=1"), Encoding.UTF8.GetBytes(rows));
+            Assert.Contains("RefundStatus.xls", browser.ResponseHeaders["Content-Disposition"]);
+            var sheet = NPOI.SS.UserModel.WorkbookFactory.Create(new System.IO.MemoryStream(book)).GetSheetAt(0);
+            Assert.Equal("Refund status", sheet.GetRow(0).GetCell(5).StringCellValue);
+            Assert.Equal("Refund Awaiter", sheet.GetRow(1).GetCell(2).StringCellValue);
+            Assert.Equal(4200, sheet.GetRow(1).GetCell(4).NumericCellValue);
+            Assert.Equal("Refund paid", sheet.GetRow(1).GetCell(5).StringCellValue);
+        }
     }
 }
