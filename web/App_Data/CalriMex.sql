@@ -6557,14 +6557,18 @@ ELSE
     WHERE r.SoftwareId = 1 AND r.Yr = @Year AND ISNULL(r.ReturnType, 0) <> 99
     ORDER BY r.CodeNo, r.FilingDate
 GO
--- The ITR-V dispatch dates (CPCDispatch, VFormEntry): the returns of the register of a module (@SwId) with their party and
--- the date the CPC received the ITR-V; @Qt 1 sets (or, with none, clears) a return's CPCDate.
-CREATE PROCEDURE usp_Mst_GetReturnFilingCPC @Qt int = 0, @SwId int = 1, @CPCDate datetime = NULL, @autoReturnId int = 0 AS
+-- The ITR-V dispatch dates (CPCDispatch, VFormEntry): the returns of the register of a module (@SwId) with their party,
+-- the date the CPC received the ITR-V and the verification (V-form) date and number; @Qt 1 sets (or, with none, clears) a
+-- return's CPCDate, @Qt 2 its verification date and number.
+CREATE PROCEDURE usp_Mst_GetReturnFilingCPC @Qt int = 0, @SwId int = 1, @CPCDate datetime = NULL, @autoReturnId int = 0,
+    @Vdate datetime = NULL, @VNo varchar(50) = NULL AS
 IF @Qt = 1
     UPDATE tblReturnFilingMaster SET CPCDate = @CPCDate WHERE autoReturnId = @autoReturnId
+ELSE IF @Qt = 2
+    UPDATE tblReturnFilingMaster SET VerifyDate = @Vdate, VerifySNo = @VNo WHERE autoReturnId = @autoReturnId
 ELSE
     SELECT r.autoReturnId AS autoreturnid, r.CodeNo, ISNULL(p.name, '') AS name, r.Yr AS yr, r.FilingDate AS filingdate, r.SNo,
-        r.ModeOfFiling, r.CPCDate
+        r.ModeOfFiling, r.CPCDate, r.VerifyDate, ISNULL(r.VerifySNo, '') AS VerifySNo, r.FormNo
     FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
     WHERE r.SoftwareId = @SwId AND ISNULL(r.ReturnType, 0) <> 99
 GO

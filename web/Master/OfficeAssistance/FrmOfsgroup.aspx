@@ -9,6 +9,7 @@
         <asp:Label ID="LblPCode" runat="server" />
         <asp:Label ID="lblsoft" runat="server" />
         <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" />
+        <asp:Button ID="CmdCancel" runat="server" Text="CmdCancel" OnClick="CmdCancel_Click" />
     </form>
 </body>
 </html>

@@ -5,8 +5,8 @@
 <head runat="server"><title>MasterData</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
+        <asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
         <asp:GridView ID="GridView1" runat="server" />
         <asp:Panel ID="Panel1" runat="server" />
         <asp:Button ID="BtnAdd" runat="server" />

@@ -18,6 +18,7 @@
         <asp:TextBox ID="txtCodeNo" runat="server" />
         <asp:Button ID="Button3" runat="server" />
         <asp:Button ID="btnProcessTax" runat="server" OnClick="btnProcessTax_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Show" OnClick="Button1_Click" />
         <input type="hidden" id="hdnRetId" runat="server" />
         <asp:Panel ID="Panel1" runat="server" />
         <asp:Button ID="Grp" runat="server" />

@@ -18,6 +18,7 @@
         <asp:GridView ID="grdvError" runat="server" />
         <input type="hidden" id="hdnCheckAX" runat="server" />
         <input type="hidden" id="hdnExcelData" runat="server" />
+        <asp:Button ID="BtnInst" runat="server" Text="BtnInst" OnClick="BtnInst_Click" />
     </form>
 </body>
 </html>
