@@ -1952,8 +1952,6 @@ CREATE TABLE pmgroup (
     AssId int NULL
 )
 GO
-CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
-    @GRPNO varchar(20) = NULL AS
 -- The party groups (035's FrmGroup makes and changes them; FillGrid is its list and GroupCodeSelect's, which reads its
 -- first four columns by position).
 CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
@@ -1962,13 +1960,11 @@ CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplap
     @Assid int = 0, @ClientIdentity int = 0, @ClientId int = 0 AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
--- the group of a code typed (FrmBlank.aspx, Type=Group)
-ELSE IF @QryType = 'Select'
-    SELECT * FROM pmgroup WHERE grpno = @GRPNO
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
 ELSE IF @QryType = 'FillGrid'
     SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code] FROM pmgroup
+-- the group of a code typed (FrmBlank.aspx, Type=Group) and the group opened on FrmGroup
 ELSE IF @QryType = 'Select'
     SELECT GroupId AS id, grpno AS GRPNO, RefGrpNo AS RefGRPNO, groupnam AS GROUPNAM, PhoneNo, Address, Email, ContactPerson, ContactPhone
     FROM pmgroup WHERE grpno = @GRPNO
@@ -6174,9 +6170,28 @@ BEGIN
 END
 GO
 -- A remark entry (ReturnType 99) removed from the register (@Qtype 6; @swid its row).
-CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0 AS
+-- A remark entry made (@Qtype 3, ReturnRemarkForm: the reason's code @remark in SNo, where the register's page reads it;
+-- its text @Remarktxt, on @entrydate),
+-- once for a party, module, year, form and period.
+CREATE PROCEDURE uspReturnFilingRemark @Qtype int, @swid int = 0, @codeno varchar(20) = NULL, @remark varchar(10) = NULL,
+    @year varchar(10) = NULL, @entrydate datetime = NULL, @userid int = NULL, @Qtr int = 0, @Remarktxt varchar(500) = NULL,
+    @FormNo varchar(10) = '----', @fileus varchar(50) = NULL, @Year varchar(10) = NULL AS
 IF @Qtype = 6
     DELETE FROM tblReturnFilingMaster WHERE autoReturnId = @swid AND ReturnType = 99
+ELSE IF @Qtype = 3
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM tblReturnFilingMaster WHERE CodeNo = @codeno AND SoftwareId = @swid AND Yr = @year
+        AND ISNULL(FormNo, '----') = ISNULL(@FormNo, '----') AND ISNULL(QuarterNo, 0) = ISNULL(@Qtr, 0) AND ReturnType = 99)
+        INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, ReturnType, SNo, FilingDate, Remark,
+            FilledUnderSection, UserId)
+        VALUES (@codeno, @swid, @year, @FormNo, @Qtr, 1, 99, @remark, @entrydate, @Remarktxt, @fileus, @userid)
+END
+-- The remark entries of a module and year (@Qtype 7, ajaxPrintRemark's log report), the reason as the register's page names it.
+ELSE IF @Qtype = 7
+    SELECT r.CodeNo AS Codeno, ISNULL(p.name, '') AS name, r.FormNo AS formno, r.QuarterNo AS quarter, r.Yr,
+        CASE r.SNo WHEN '1' THEN 'Client not exist in this year' WHEN '2' THEN 'Return not due' ELSE r.Remark END AS remarktext
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    WHERE r.ReturnType = 99 AND r.SoftwareId = @swid AND r.Yr = @Year
 GO
 -- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
 -- one row a return (clstaxprint.Print_ReturnFiledReport); by code, name (@rtptp 1), filing date (2), names starting with
@@ -6620,4 +6635,131 @@ GO
 -- 035 G3: the party of a code typed (035's IsClientExist answers its name, or *!* when there is none).
 CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsOnline int = 0 AS
 SELECT name AS PartyName FROM pmnam WHERE codeno = @CodeNo
+GO
+-- Issue 37 (035 G4, office assistance). The TRPs (tax return preparers) of the office's association (TrpsDetail): 1 lists
+-- them, 2 adds one (none when the id is there: the page says so), 3 renames one, 4 deletes one.
+CREATE TABLE tbl_mst_TRP (trpid varchar(50) NOT NULL, trpname varchar(200) NULL, AssId int NULL)
+GO
+CREATE PROCEDURE usp_mst_TRP @Qtype int = 1, @trpid varchar(50) = NULL, @trpname varchar(200) = NULL, @AssId int = 0 AS
+IF @Qtype = 2
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM tbl_mst_TRP WHERE trpid = @trpid AND ISNULL(AssId, 0) = ISNULL(@AssId, 0))
+        INSERT INTO tbl_mst_TRP (trpid, trpname, AssId) VALUES (@trpid, @trpname, @AssId)
+END
+ELSE IF @Qtype = 3
+    UPDATE tbl_mst_TRP SET trpname = @trpname WHERE trpid = @trpid AND ISNULL(AssId, 0) = ISNULL(@AssId, 0)
+ELSE IF @Qtype = 4
+    DELETE FROM tbl_mst_TRP WHERE trpid = @trpid AND ISNULL(AssId, 0) = ISNULL(@AssId, 0)
+ELSE
+    SELECT trpid, trpname FROM tbl_mst_TRP WHERE ISNULL(AssId, 0) = ISNULL(@AssId, 0) ORDER BY trpid
+GO
+-- The refunds of a party's returns (RetrunFiling_Refund): 0 lists a party's refunds (of one refund year, or all with ''),
+-- 101 adds one, 102 changes one, 201 deletes one. EntryBy 'Manual' for those entered on the page.
+CREATE TABLE tblReturnRefund (
+    AutoId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NULL, SwId int NULL, RefundAssYear varchar(10) NULL, ModePay varchar(20) NULL,
+    RefundAmount decimal(18, 2) NULL, Interest decimal(18, 2) NULL, RefundDate datetime NULL, Remark varchar(500) NULL,
+    EntryAssYear varchar(10) NULL, EntryBy varchar(20) NULL, EntryDate datetime NULL, AmountAdjust decimal(18, 2) NULL
+)
+GO
+CREATE PROCEDURE uspReturnRefund @QType int = 0, @AutoId int = 0, @CodeNo varchar(20) = NULL, @SwId int = NULL,
+    @RefundAssYear varchar(10) = NULL, @ModePay varchar(20) = NULL, @RefundAmount decimal(18, 2) = 0, @Interest decimal(18, 2) = 0,
+    @RefundDate datetime = NULL, @Remark varchar(500) = NULL, @EntryAssYear varchar(10) = NULL, @EntryBy varchar(20) = NULL,
+    @EntryDate datetime = NULL, @AmountAdjust decimal(18, 2) = 0 AS
+IF @QType = 101
+    INSERT INTO tblReturnRefund (CodeNo, SwId, RefundAssYear, ModePay, RefundAmount, Interest, RefundDate, Remark, EntryAssYear, EntryBy,
+        EntryDate, AmountAdjust)
+    VALUES (@CodeNo, @SwId, @RefundAssYear, @ModePay, @RefundAmount, @Interest, @RefundDate, @Remark, @EntryAssYear, @EntryBy, @EntryDate,
+        @AmountAdjust)
+ELSE IF @QType = 102
+    UPDATE tblReturnRefund SET RefundAssYear = @RefundAssYear, ModePay = @ModePay, RefundAmount = @RefundAmount, Interest = @Interest,
+        RefundDate = @RefundDate, Remark = @Remark, AmountAdjust = @AmountAdjust WHERE AutoId = @AutoId
+ELSE IF @QType = 201
+    DELETE FROM tblReturnRefund WHERE AutoId = @AutoId
+ELSE
+    SELECT AutoId, RefundAssYear, ModePay, RefundAmount, Interest, RefundDate, AmountAdjust, Remark, EntryAssYear, EntryBy
+    FROM tblReturnRefund WHERE CodeNo = @CodeNo AND (ISNULL(@RefundAssYear, '') = '' OR RefundAssYear = @RefundAssYear)
+    ORDER BY RefundAssYear, AutoId
+GO
+-- The appeals pending of a party (AppealPending) and their hearings: 0 lists a party's appeals, 1 adds one and 2 changes
+-- one (each answers the appeal's id), 3 adds a hearing, 4 gives an appeal and its hearings, 5 empties an appeal's
+-- hearings (before they are saved again), 6 deletes an appeal.
+CREATE TABLE tbl_ofs_AppealPending (
+    EntryId int IDENTITY(1,1) NOT NULL, CodeNo varchar(20) NULL, AssYear int NULL, PendingBefore varchar(100) NULL,
+    FillingDate datetime NULL, OrderDate datetime NULL, EffectDate datetime NULL
+)
+GO
+CREATE TABLE tbl_ofs_AppealHearing (EntryId int NOT NULL, HearingDate datetime NULL, Remarks varchar(500) NULL)
+GO
+CREATE PROCEDURE usp_ofs_AppealPending @QryType int = 0, @EntryId int = 0, @CodeNo varchar(20) = NULL, @AssYear int = NULL,
+    @PendingBefore varchar(100) = NULL, @FillingDate datetime = NULL, @OrderDate datetime = NULL, @EffectDate datetime = NULL,
+    @HearingDate datetime = NULL, @Remarks varchar(500) = NULL AS
+IF @QryType = 1
+BEGIN
+    INSERT INTO tbl_ofs_AppealPending (CodeNo, AssYear, PendingBefore, FillingDate, OrderDate, EffectDate)
+    VALUES (@CodeNo, @AssYear, @PendingBefore, @FillingDate, @OrderDate, @EffectDate)
+    SELECT @@IDENTITY AS EntryId
+END
+ELSE IF @QryType = 2
+BEGIN
+    UPDATE tbl_ofs_AppealPending SET AssYear = @AssYear, PendingBefore = @PendingBefore, FillingDate = @FillingDate,
+        OrderDate = @OrderDate, EffectDate = @EffectDate WHERE EntryId = @EntryId
+    SELECT @EntryId AS EntryId
+END
+ELSE IF @QryType = 3
+    INSERT INTO tbl_ofs_AppealHearing (EntryId, HearingDate, Remarks) VALUES (@EntryId, @HearingDate, @Remarks)
+ELSE IF @QryType = 4
+BEGIN
+    SELECT EntryId, AssYear, PendingBefore, CONVERT(varchar(10), FillingDate, 103) AS FillingDate,
+        CONVERT(varchar(10), OrderDate, 103) AS OrderDate, CONVERT(varchar(10), EffectDate, 103) AS EffectDate
+    FROM tbl_ofs_AppealPending WHERE EntryId = @EntryId
+    SELECT CONVERT(varchar(10), HearingDate, 103) AS HearingDate, Remarks FROM tbl_ofs_AppealHearing WHERE EntryId = @EntryId
+END
+ELSE IF @QryType = 5
+    DELETE FROM tbl_ofs_AppealHearing WHERE EntryId = @EntryId
+ELSE IF @QryType = 6
+BEGIN
+    DELETE FROM tbl_ofs_AppealHearing WHERE EntryId = @EntryId
+    DELETE FROM tbl_ofs_AppealPending WHERE EntryId = @EntryId
+END
+ELSE
+    SELECT EntryId, AssYear, PendingBefore, CONVERT(varchar(10), FillingDate, 103) AS FillingDate,
+        CONVERT(varchar(10), OrderDate, 103) AS OrderDate, CONVERT(varchar(10), EffectDate, 103) AS EffectDate
+    FROM tbl_ofs_AppealPending WHERE CodeNo = @CodeNo ORDER BY AssYear, EntryId
+GO
+-- The income-tax returns' status of a year (frmRetstatue, the bulk return status): 'select' lists the year's returns in
+-- the register (tblReturnFilingMaster, SoftwareId 1, remark entries left out) with the status kept for each
+-- acknowledgement; 'update' keeps a return's status and its date.
+CREATE TABLE tbl_tax_ReturnStatus (codeno varchar(20) NOT NULL, Yr varchar(10) NULL, SNo varchar(50) NULL, returnstatus varchar(500) NULL,
+    returnstatusdt datetime NULL)
+GO
+CREATE PROCEDURE Usp_Pmreturnstatus @QType varchar(20) = 'select', @Year varchar(10) = NULL, @codeno varchar(20) = NULL,
+    @returnstatus varchar(500) = NULL, @returnstatusdt datetime = NULL, @SNo varchar(50) = NULL AS
+IF @QType = 'update'
+BEGIN
+    DELETE FROM tbl_tax_ReturnStatus WHERE codeno = @codeno AND Yr = @Year AND ISNULL(SNo, '') = ISNULL(@SNo, '')
+    INSERT INTO tbl_tax_ReturnStatus (codeno, Yr, SNo, returnstatus, returnstatusdt) VALUES (@codeno, @Year, @SNo, @returnstatus, @returnstatusdt)
+END
+ELSE
+    SELECT ISNULL(g.groupnam, '') AS GROUPNAM, r.CodeNo AS codeno, p.name, ISNULL(p.Paccno, '') AS paccno, '' AS DOB,
+        CONVERT(varchar(10), r.FilingDate, 103) AS FilingDate, r.SNo, ISNULL(s.returnstatus, '') AS returnstatus,
+        CONVERT(varchar(10), s.returnstatusdt, 103) AS rtdt
+    FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+        LEFT JOIN tbl_tax_ReturnStatus s ON s.codeno = r.CodeNo AND s.Yr = r.Yr AND ISNULL(s.SNo, '') = ISNULL(r.SNo, '')
+    WHERE r.SoftwareId = 1 AND r.Yr = @Year AND ISNULL(r.ReturnType, 0) <> 99
+    ORDER BY r.CodeNo, r.FilingDate
+GO
+-- The ITR-V dispatch dates (CPCDispatch, VFormEntry): the returns of the register of a module (@SwId) with their party,
+-- the date the CPC received the ITR-V and the verification (V-form) date and number; @Qt 1 sets (or, with none, clears) a
+-- return's CPCDate, @Qt 2 its verification date and number.
+CREATE PROCEDURE usp_Mst_GetReturnFilingCPC @Qt int = 0, @SwId int = 1, @CPCDate datetime = NULL, @autoReturnId int = 0,
+    @Vdate datetime = NULL, @VNo varchar(50) = NULL AS
+IF @Qt = 1
+    UPDATE tblReturnFilingMaster SET CPCDate = @CPCDate WHERE autoReturnId = @autoReturnId
+ELSE IF @Qt = 2
+    UPDATE tblReturnFilingMaster SET VerifyDate = @Vdate, VerifySNo = @VNo WHERE autoReturnId = @autoReturnId
+ELSE
+    SELECT r.autoReturnId AS autoreturnid, r.CodeNo, ISNULL(p.name, '') AS name, r.Yr AS yr, r.FilingDate AS filingdate, r.SNo,
+        r.ModeOfFiling, r.CPCDate, r.VerifyDate, ISNULL(r.VerifySNo, '') AS VerifySNo, r.FormNo
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    WHERE r.SoftwareId = @SwId AND ISNULL(r.ReturnType, 0) <> 99
 GO
