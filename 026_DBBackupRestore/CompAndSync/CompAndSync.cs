@@ -14,6 +14,9 @@ namespace CalriMex.CompAndSync
     /// </summary>
     public static class CompAndSync
     {
+        /// <summary>How the last UpdateDatabase ended (035's ajaxUpdateDB reads it): 1 updated, -1 failed.</summary>
+        public static int iStatus;
+
         /// <summary>
         /// Creates the database (its files in DatabasePath) when it does not exist, runs the COU's
         /// scripts on it and records the version in tblversion. Returns a message that contains
@@ -21,6 +24,7 @@ namespace CalriMex.CompAndSync
         /// </summary>
         public static string UpdateDatabase(string COUFilePath, string DBServer, string DbName, bool IntegratedSecurity, string UserName, string Password, string DatabasePath)
         {
+            iStatus = -1;
             try
             {
                 if (!File.Exists(COUFilePath))
@@ -72,12 +76,42 @@ namespace CalriMex.CompAndSync
                     cmd.Parameters.AddWithValue("@version", version);
                     cmd.ExecuteNonQuery();
                 }
+                iStatus = 1;
                 return "Database " + DbName + " updated to version " + version;
             }
             catch (Exception ex)
             {
                 return "Error: " + ex.Message;
             }
+        }
+
+        /// <summary>
+        /// The objects' versions (tblobjectversions) of each database whose connection string is given, one XML
+        /// file each (the DataSet's XML, named after the database) in a zip (035's object-version pages: the list
+        /// downloads it, the viewer reads such an XML back).
+        /// </summary>
+        public static Stream Create_Xml_for_Obj_Version(string[] ConnectionStrings)
+        {
+            MemoryStream ms = new MemoryStream();
+            ZipOutputStream zip = new ZipOutputStream(ms);
+            zip.IsStreamOwner = false;
+            foreach (string conn in ConnectionStrings)
+            {
+                System.Data.DataSet ds = new System.Data.DataSet("ObjectVersions");
+                string db;
+                using (SqlConnection con = new SqlConnection(conn))
+                {
+                    db = con.Database;
+                    new SqlDataAdapter("select [object_name], [object_version], [object_tdversion], [object_type] from tblobjectversions order by object_type", con).Fill(ds, "tblobjectversions");
+                }
+                zip.PutNextEntry(new ZipEntry(db + ".xml"));
+                ds.WriteXml(zip, System.Data.XmlWriteMode.WriteSchema);
+                zip.CloseEntry();
+            }
+            zip.Finish();
+            zip.Close();
+            ms.Position = 0;
+            return ms;
         }
     }
 }

@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 using System.Collections.Specialized;
 using System.Data;
 using CalriMex;
-using CO.Licence;
 
 public partial class CalriMexV2_BatchUpdateSelection : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState {
     private NameValueCollection Qs;

@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Caching;
 
-using CalriMex.UserPermission;
+using CalriMex;
 using CalriMex.CommFunctions;
 
 

@@ -481,7 +481,7 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
 				finally
 				{
 					if(zip != null)
-						zip.Dispose();
+						((IDisposable)zip).Dispose();
 				}
 
 			
@@ -518,7 +518,7 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
             String sYear = dr["SoftwareYear"].ToString();
             switch (sSf)
             {
-                case sSoftwares.Payroll:
+                case sSoftwares.PayRoll:
                     switch (dr["Edition"].ToString())
                     {
                         case "1":
@@ -535,7 +535,7 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
                             break;
                     }
                     break;
-                case sSoftwares.Accounts:
+                case sSoftwares.BAL:
                     switch (dr["Edition"].ToString())
                     {
                         case "1":
@@ -547,7 +547,7 @@ public class CalriMexV2_SwInfo : System.Web.UI.Page, IRequiresSessionState
                     }
                     break;
             }
-            if (sSf == sSoftwares.Payroll)
+            if (sSf == sSoftwares.PayRoll)
             {
                 int iPayExt = 0;
                 if (dr["ExtraInfo"].ToString() != "")

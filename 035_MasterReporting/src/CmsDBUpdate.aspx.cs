@@ -16,7 +16,6 @@ using System.Runtime.Serialization.Json;
 using System.Web.Services;
 using System.Web.Script.Serialization;
 using CalriMex.CommFunctions;
-using CalriMex.Accounting.Utils;
 
 public partial class Master_Licence_CmsDBUpdate : System.Web.UI.Page
 {

@@ -216,14 +216,14 @@ public class Master_BackupRestore_DefaultBackupRestore : System.Web.UI.Page
         try
         {
             DBBackupRestore.BackupDatabase dbBack = null;
-            DBBackupRestoreR2.BackupDatabase dbBackR2 = null;
+            DBBackupRestore.BackupDatabase dbBackR2 = null;
             if (SqlServerVersion == 9)
             {
                 dbBack = new DBBackupRestore.BackupDatabase(Server1, UserId, Password, IntegratedSecurity, BackupPath, sFileName);
             }
             else if (SqlServerVersion == 10)
             {
-                dbBackR2 = new DBBackupRestoreR2.BackupDatabase(Server1, UserId, Password, IntegratedSecurity, BackupPath, sFileName);
+                dbBackR2 = new DBBackupRestore.BackupDatabase(Server1, UserId, Password, IntegratedSecurity, BackupPath, sFileName);
             }
             for (int i = 0; i < Tbl.Rows.Count; i++)
             {

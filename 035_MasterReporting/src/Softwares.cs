@@ -14,6 +14,11 @@ using System.Data.SqlClient;
 
 public class Softwares
 {
+    /// <summary>The softwares' ids in the licence (UserPermission.getInstalledSwYearWin's SoftwareId); a group
+    /// company edition is its software's id + 100.</summary>
+    public const int TaxApp = 1, TdsApp = 2, BalApp = 3, FbtApp = 4, ServTaxApp = 5, VatApp = 6, RocApp = 7, CheckApp = 9,
+        XbrlApp = 10, PayRollApp = 11, GstApp = 16, GrpCmpTax = 101, GrpCmpPay = 111;
+
     private static bool _V2App;
 
 	public Softwares()

@@ -217,8 +217,8 @@ public partial class CalriMexV2_setup_dmscloudsetup : System.Web.UI.Page
                 }
             }
 
-            int _ver = UserPermission.getInstalledSwYear((int)CalriMex.CommFunctions.sSoftwares.Calrimex);
-            int _latestver = UserPermission.UpdatedYear(CalriMex.CommFunctions.sSoftwares.Calrimex);
+            int _ver = UserPermission.getInstalledSwYear((int)CalriMex.CommFunctions.sSoftwares.All);
+            int _latestver = UserPermission.UpdatedYear(CalriMex.CommFunctions.sSoftwares.All);
             if (_ver <= 0)
             {
                 hdnSwVer.Value = "0";

@@ -75,7 +75,7 @@ public partial class Master_AutoSync_doc_sync_setup : System.Web.UI.Page
         try
         {
             dcn.ExecNonQryText("DELETE FROM tbl_co_DocSyncSetup");
-            var connString = new Function().GetDatabaseString(0);
+            var connString = new Function().GetDatabaseString(0, 0);
             var oBulkCopy = new SqlBulkCopy(connString);
             oBulkCopy.ColumnMappings.Add("SoftId", "SoftId");
             oBulkCopy.ColumnMappings.Add("DefaultYear", "DefaultYear");

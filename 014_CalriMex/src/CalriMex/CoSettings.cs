@@ -75,6 +75,18 @@ namespace CalriMex
             get { return Flag("InvoiceApplicable"); }
         }
 
+        /// <summary>The backup plan's settings the batch update reads (035 BatchUpdateSelection): appSettings
+        /// BackupSettingIndex, and BackupSettingVATApp, the CMA editions (1, 2, 3) the plan covers.</summary>
+        public static string BackupSettingIndex
+        {
+            get { return Setting("BackupSettingIndex"); }
+        }
+
+        public static string BackupSettingVATApp
+        {
+            get { return Setting("BackupSettingVATApp"); }
+        }
+
         // The OTP switches as OTPSetup saves them in tblMast_setup.EnableOTP: one character per switch, "5" is on.
         public static bool EnableOTPOnAdmin { get { return OTP(0); } }
         public static bool EnableOTPOnOfficeStaff { get { return OTP(1); } }

@@ -45,6 +45,82 @@ namespace CalriMex
             get { return File.Exists(sAutoBackupErrFile); }
         }
 
+        /// <summary>The list of old automatic backups the automatic backup left to delete, one path a line
+        /// (AutoBackupDeleteShow lists them and deletes those chosen).</summary>
+        public static string sAutoBackupDeleteFile
+        {
+            get { return HttpContext.Current.Server.MapPath("~/Database/AutoBackup/AutoBackupDelete.txt"); }
+        }
+
+        /// <summary>The folder of the database updates' error files: one a database (ajaxUpdateDB writes them,
+        /// webUpdateDb lists them).</summary>
+        static string sErrDir
+        {
+            get { return HttpContext.Current.Server.MapPath("~/Database/UpdateError"); }
+        }
+
+        /// <summary>The error file of a software's database update: soft&lt;id&gt;~&lt;database&gt;.err.</summary>
+        public static string sErrFileName(int swId, string sDbName)
+        {
+            return Path.Combine(sErrDir, "soft" + swId.ToString("00") + "~" + sDbName + ".err");
+        }
+
+        /// <summary>Marks a database update as begun: its error file is made (empty) and stays unless the update
+        /// ends without an error (DeleteErrorFile).</summary>
+        public static void WriteErrFile(string sFileName)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(sFileName));
+            if (!File.Exists(sFileName))
+                File.WriteAllText(sFileName, "");
+        }
+
+        public static void DeleteErrorFile(int swId, string sDbName)
+        {
+            File.Delete(sErrFileName(swId, sDbName));
+        }
+
+        /// <summary>The error files of the updates that failed.</summary>
+        public static string[] getErrorList()
+        {
+            return Directory.Exists(sErrDir) ? Directory.GetFiles(sErrDir, "*.err") : new string[0];
+        }
+
+        public static bool isDBUpdateErrorOccured
+        {
+            get { return getErrorList().Length > 0; }
+        }
+
+        /// <summary>The failed updates: software id, database and error.</summary>
+        public static DataTable getErrorListDB()
+        {
+            DataTable dt = new DataTable("ErrorList");
+            dt.Columns.Add("SoftwareId", typeof(int));
+            dt.Columns.Add("DatabaseName");
+            dt.Columns.Add("Error");
+            foreach (string f in getErrorList())
+            {
+                string[] s = Path.GetFileNameWithoutExtension(f).Substring(4).Split(new char[] { '~' }, 2);
+                dt.Rows.Add(Convert.ToInt32(s[0]), s.Length > 1 ? s[1] : "", File.ReadAllText(f));
+            }
+            return dt;
+        }
+
+        /// <summary>The text of all the error files, each after its database's name.</summary>
+        public static string ReadErrFile()
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (DataRow dr in getErrorListDB().Rows)
+                sb.AppendLine("[" + dr["DatabaseName"] + "]").AppendLine(dr["Error"].ToString());
+            return sb.ToString();
+        }
+
+        /// <summary>Clears the errors once the update page has listed them.</summary>
+        public static void WriteErrBlank()
+        {
+            foreach (string f in getErrorList())
+                File.Delete(f);
+        }
+
         /// <summary>The user Validate or SetUserRights found: tblusers' userid and UserLevel, the office rights
         /// (usp_coo_UserFeatureRights, software 0) and, for a Form 16 client, the party's code.</summary>
         public int UserId;

@@ -3,9 +3,7 @@ using System.Web;
 using System.Windows.Forms;
 using System.Data;
 using RTFDoc;
-using XMLtoPDF;
 using System.Web.UI.WebControls;
-using ComplicatedReports;
 
 namespace MasterReporting
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Web;
 using RTFDoc;
-using XMLtoPDF;
 using System.Web.UI.WebControls;
-using ComplicatedReports;
 
 namespace MasterReporting
 {

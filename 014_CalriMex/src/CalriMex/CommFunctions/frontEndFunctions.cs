@@ -615,6 +615,13 @@ namespace CalriMex.CommFunctions
             return SetForCMSWindow(cButton,4);
         }
 
+        /// <summary>The vendor's pages for buying and updating (SetForCMSWindow's types): the cloud backup plan
+        /// (buycloud), the offline software update (oflswupd), the purchase page.</summary>
+        public static class BuyUpdatePages
+        {
+            public const int BackUpPlan = 15, SoftwareUpdatePostSetup = 13, BuyLicenses = 12;
+        }
+
         public string SetForCMSWindow(Control cButton,int iType)
         {
             return SetForCMSWindow(cButton, iType, "");

@@ -1,0 +1,8 @@
+// The controls the page's code uses (no designer file was given); the markup at its virtual path in web/ holds them.
+public partial class Master_Forms_CacheList
+{
+    protected global::System.Web.UI.WebControls.Button Button1;
+    protected global::System.Web.UI.WebControls.GridView GridView1;
+    protected global::System.Web.UI.WebControls.GridView GridView2;
+    protected global::System.Web.UI.WebControls.TextBox TextBox1;
+}

@@ -1,0 +1,5 @@
+// The controls the page's code uses (no designer file was given); the markup at its virtual path in web/ holds them.
+public partial class Master_Stru_frmShowDialouge
+{
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl IFrm;
+}
