@@ -1,0 +1,21 @@
+<%@ Page Language="C#" Inherits="CalriMexV2_setup_dmscloudsetup" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>dmscloudsetup</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Button ID="btnDontAsk" runat="server" Text="btnDontAsk" />
+        <asp:Button ID="btnSkip" runat="server" Text="btnSkip" />
+        <asp:HiddenField ID="hdnOldDomain" runat="server" />
+        <asp:HiddenField ID="hdnSwVer" runat="server" />
+        <asp:HiddenField ID="hdnVal" runat="server" />
+        <asp:HiddenField ID="hdnValidateStatus" runat="server" />
+        <asp:Label ID="lblRemark" runat="server" />
+        <asp:Literal ID="ltrEmail" runat="server" />
+        <asp:Repeater ID="rptData" runat="server" OnItemDataBound="rptData_ItemDataBound" />
+        <asp:Repeater ID="rptPartyList" runat="server" />
+        <asp:Repeater ID="rptPartyListLicenced" runat="server" />
+        <asp:TextBox ID="txtDomain" runat="server" />
+    </form>
+</body>
+</html>

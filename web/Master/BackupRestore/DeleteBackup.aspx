@@ -1,0 +1,26 @@
+<%@ Page Language="C#" Inherits="Master_BackupRestore_DeleteBackup" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>DeleteBackup</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:GridView ID="GrdAdditionalBackup" runat="server" />
+        <asp:GridView ID="GrdAutoBackup" runat="server" />
+        <asp:GridView ID="GrdBackup" runat="server" />
+        <asp:HiddenField ID="HdnUserId" runat="server" />
+        <asp:Label ID="LblBackup1" runat="server" />
+        <asp:Label ID="LblBackup2" runat="server" />
+        <asp:Label ID="LblBackup3" runat="server" />
+        <asp:Label ID="LblCollapseExpend_AdditionalBackup" runat="server" />
+        <asp:Label ID="LblCollapseExpend_AutoBackup" runat="server" />
+        <asp:Label ID="LblCollapseExpend_Backup" runat="server" />
+        <asp:Label ID="LblCount1" runat="server" />
+        <asp:Label ID="LblCount2" runat="server" />
+        <asp:Label ID="LblCount3" runat="server" />
+        <table><tr id="TrAdditionalBackup" runat="server"><td></td></tr></table>
+        <table><tr id="TrAutoBackup" runat="server"><td></td></tr></table>
+        <table><tr id="TrBackup" runat="server"><td></td></tr></table>
+        <asp:Button ID="BttnDelete" runat="server" Text="BttnDelete" OnClick="BttnDelete_Click" />
+    </form>
+</body>
+</html>

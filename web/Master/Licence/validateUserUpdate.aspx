@@ -1,0 +1,11 @@
+<%@ Page Language="C#" Inherits="Master_Licence_validateUserUpdate" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>validateUserUpdate</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
+    </form>
+</body>
+</html>

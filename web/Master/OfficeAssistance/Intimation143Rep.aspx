@@ -1,0 +1,15 @@
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_ntimation143Rep" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Intimation143Rep</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:RadioButtonList ID="RdoLst1" runat="server" />
+        <asp:Button ID="btnexcelexport" runat="server" Text="btnexcelexport" />
+        <asp:Button ID="btnpreview" runat="server" Text="btnpreview" OnClick="btnpreview_Click" />
+        <asp:Panel ID="pnlalpha" runat="server" />
+        <asp:RadioButtonList ID="rdoyear" runat="server" />
+        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,13 @@
+<%@ Page Language="C#" Inherits="Master_Reports_frmActiveDactiveRep" %>
+<%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor.SearchControl" TagPrefix="zs" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>frmActiveDactiveRep</title></head>
+<body>
+    <form id="form1" runat="server">
+        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
+        <asp:Button ID="Btnpreview" runat="server" Text="Btnpreview" OnClick="Btnpreview_Click" />
+        <zs:UserListControl ID="Ulc" runat="server" />
+    </form>
+</body>
+</html>

@@ -1,0 +1,9 @@
+<%@ Page Language="C#" Inherits="Decryption" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Decryption</title></head>
+<body>
+    <form id="form1" runat="server">
+    </form>
+</body>
+</html>
