@@ -6425,3 +6425,36 @@ BEGIN
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
 END
 GO
+GO
+-- 035 G2: the year each user works in, a software each (035's SwYearSetting sets it, 014's SwYear.GetDBYear reads it).
+CREATE TABLE tbl_Mst_Sw_Year (
+    SoftwareId int NOT NULL,
+    UserId int NOT NULL,
+    [Year] int NOT NULL
+)
+GO
+-- @Qtype 1: the softwares with a year's database and the user's year of each (the administrator's where the user has
+-- none, else the latest database's); 2: the user's year of a software set; 22: set for every user; 3: the user's row of a
+-- software, else the administrator's (user 1).
+CREATE PROCEDURE Usp_Mst_Sw_Year @UserId int, @SoftwareId int = 0, @Year int = 0, @Qtype int = 1 AS
+IF @Qtype = 1
+    SELECT d.SoftId AS SoftwareId, MAX(ISNULL(s.SoftwareName, d.DataBaseNm)) AS SoftwareName,
+        ISNULL(MAX(u.[Year]), ISNULL(MAX(a.[Year]), MAX(d.[Year]))) AS [Year]
+    FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+        LEFT JOIN tbl_Mst_Sw_Year u ON u.SoftwareId = d.SoftId AND u.UserId = @UserId
+        LEFT JOIN tbl_Mst_Sw_Year a ON a.SoftwareId = d.SoftId AND a.UserId = 1
+    WHERE d.[Year] > 0
+    GROUP BY d.SoftId ORDER BY d.SoftId
+ELSE IF @Qtype = 3
+    SELECT TOP 1 [Year], UserId FROM tbl_Mst_Sw_Year WHERE SoftwareId = @SoftwareId AND UserId IN (@UserId, 1)
+    ORDER BY CASE WHEN UserId = @UserId THEN 0 ELSE 1 END
+ELSE
+BEGIN
+    IF @Qtype = 22
+        UPDATE tbl_Mst_Sw_Year SET [Year] = @Year WHERE SoftwareId = @SoftwareId
+    IF EXISTS (SELECT * FROM tbl_Mst_Sw_Year WHERE SoftwareId = @SoftwareId AND UserId = @UserId)
+        UPDATE tbl_Mst_Sw_Year SET [Year] = @Year WHERE SoftwareId = @SoftwareId AND UserId = @UserId
+    ELSE
+        INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (@SoftwareId, @UserId, @Year)
+END
+GO

@@ -1,0 +1,58 @@
+using System.Collections.Specialized;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 35, G2: the database upkeep pages of the master area through the host (the years' settings, the database
+    // update and its errors).
+    public class UpkeepTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public UpkeepTests(WebAppFixture app) { this.app = app; }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" (?:id=\"[^\"]*\" )?name=\"([^\"]*)\" (?:id=\"[^\"]*\" )?value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        // The year a software's row lists is the user's once saved: the page lists each software with a year's database,
+        // the year chosen in its row is kept, and the page shows it chosen when opened again.
+        [Fact]
+        public void YearChosenForASoftwareIsKeptForTheUser()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx");
+            string page = browser.DownloadString(url);
+            Match row = Regex.Match(page, "name=\"(GridView1\\$ctl\\d+\\$)hdnSoftwareId\" value=\"2\"");
+            Assert.True(row.Success, page);
+            string ddl = row.Groups[1].Value + "DropDownList1";
+            Assert.Contains("<option value=\"2016\">2016-2017</option>", page);
+
+            browser.UploadValues(url, Form(page, ddl, "2016", "Button1", "Save"));
+            string again = browser.DownloadString(url);
+            Assert.Matches("<select name=\"" + Regex.Escape(ddl) + "\"[^>]*>(?:(?!</select>).)*<option selected=\"selected\" value=\"2016\">", again.Replace("\n", " "));
+        }
+
+        // A database update whose update file is not there fails: the update page's Ajax call answers the database's
+        // error, the error is kept, and the update page lists the database once, then starts clean.
+        [Fact]
+        public void FailedDatabaseUpdateIsListedOnceOnTheUpdatePage()
+        {
+            var browser = new Browser();
+            string answer = browser.DownloadString(app.Host.Url("/CalriMex/ajaxUpdateDB.aspx?swid=2&dbname=CompuTds2099"));
+            Assert.StartsWith("0~[CompuTds2099]COU file", answer);
+            Assert.Contains("missing", answer);
+
+            string page = browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx"));
+            Assert.Contains("<td>CompuTds2099</td>", page);
+            Assert.DoesNotContain("CompuTds2099", browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx")));
+        }
+    }
+}
