@@ -165,9 +165,9 @@ IF @QryType = 'FillSwList_W'
         CAST(d.SoftId AS varchar(10)) + '~' + d.DataBaseNm + '~' + CAST(d.[Year] AS varchar(10)) AS Value
     FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
     ORDER BY d.SoftId, d.[Year]
--- one row per software (035's backup page, whose tree lists each software's years)
+-- one row per software (035's backup page, whose tree lists each software's years; the party's year-data deletion)
 ELSE IF @QryType = 'FillSWList'
-    SELECT d.SoftId, MAX(ISNULL(s.SoftwareName, d.DataBaseNm)) AS SoftwareName
+    SELECT d.SoftId AS SoftwareId, MAX(ISNULL(s.SoftwareName, d.DataBaseNm)) AS SoftwareName
     FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
     GROUP BY d.SoftId ORDER BY d.SoftId
 GO

@@ -18,7 +18,7 @@
                 <asp:GridView ID="Grd" runat="server" AutoGenerateColumns="false">
                     <Columns>
                         <asp:TemplateField HeaderText="Software"><ItemTemplate>
-                            <asp:HiddenField ID="HdnSwId" runat="server" Value='<%# Eval("SoftId") %>' />
+                            <asp:HiddenField ID="HdnSwId" runat="server" Value='<%# Eval("SoftwareId") %>' />
                             <asp:Label ID="LblSw" runat="server" Text='<%# Eval("SoftwareName") %>' />
                             <asp:TreeView ID="TView" runat="server" ShowCheckBoxes="All">
                                 <Nodes><asp:TreeNode Text="All" SelectAction="None" /></Nodes>

@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="BttnOk" runat="server" Text="BttnOk" OnClick="BttnOk_Click" />
-        <asp:DropDownList ID="CboSoftware" runat="server" OnSelectedIndexChanged="CboSoftware_SelectedIndexChanged" AutoPostBack="true" />
+        <asp:DropDownList ID="CboSoftware" runat="server" DataTextField="SoftwareName" DataValueField="SoftwareId" OnSelectedIndexChanged="CboSoftware_SelectedIndexChanged" AutoPostBack="true" />
         <asp:DropDownList ID="CboYear" runat="server" />
         <asp:Label ID="LblPartyName" runat="server" />
         <asp:TextBox ID="TxtCode" runat="server" />
