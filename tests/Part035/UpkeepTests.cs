@@ -48,13 +48,13 @@ namespace Tests.Part035
         public void FailedDatabaseUpdateIsListedOnceOnTheUpdatePage()
         {
             var browser = new Browser();
-            string answer = browser.DownloadString(app.Host.Url("/CalriMex/ajaxUpdateDB.aspx?swid=2&dbname=CompuTds2099"));
-            Assert.StartsWith("0~[CompuTds2099]COU file", answer);
+            string answer = browser.DownloadString(app.Host.Url("/CalriMex/ajaxUpdateDB.aspx?swid=3&dbname=QuareVex2099"));
+            Assert.StartsWith("0~[QuareVex2099]COU file", answer);
             Assert.Contains("missing", answer);
 
             string page = browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx"));
-            Assert.Contains("<td>CompuTds2099</td>", page);
-            Assert.DoesNotContain("CompuTds2099", browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx")));
+            Assert.Contains("<td>QuareVex2099</td>", page);
+            Assert.DoesNotContain("QuareVex2099", browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx")));
         }
 
         // A party taken out of a software: the page lists the softwares with a year's database, the years of the one
@@ -83,6 +83,42 @@ namespace Tests.Part035
                 var r = new SqlCommand("SELECT tax, tds FROM pmnam WHERE codeno = 'DL1'", con).ExecuteReader();
                 Assert.True(r.Read());
                 Assert.Equal(new[] { 1, 0 }, new[] { Convert.ToInt32(r[0]), Convert.ToInt32(r[1]) });
+            }
+        }
+
+        // A database brought up to its software's update file (the vendor's COU: a zip of the version and the scripts), and
+        // the objects' versions it records listed for the software's year and downloaded as XML.
+        [Fact]
+        public void UpdateFileIsRunAndTheObjectsVersionsAreListed()
+        {
+            string cou = System.IO.Path.Combine(app.Host.Root, "cou_files", "soft02.cou");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(cou));
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(cou)))
+            {
+                zip.Password = "COU_ZIP_PASSWORD_PLACEHOLDER";
+                foreach (var entry in new[] { new[] { "DBVER", "7" }, new[] { "01.sql", "CREATE TABLE tblobjectversions (object_name varchar(100), object_version int, object_tdversion int, object_type varchar(10))\nGO\nINSERT INTO tblobjectversions VALUES ('usp_G2Sample', 7, 3, 'P')\n" } })
+                {
+                    zip.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry(entry[0]));
+                    byte[] b = System.Text.Encoding.UTF8.GetBytes(entry[1]);
+                    zip.Write(b, 0, b.Length);
+                }
+            }
+            var browser = app.SignedIn();
+            Assert.StartsWith("0~[CompuTds]Database CompuTds updated to version 7", browser.DownloadString(app.Host.Url("/CalriMex/ajaxUpdateDB.aspx?swid=2&dbname=CompuTds")));
+
+            var url = app.Host.Url("/Master/Forms/frmTableObjectVersionList.aspx");
+            string page = browser.DownloadString(url);
+            Assert.DoesNotContain("usp_G2Sample", page);
+            page = Encoding(browser.UploadValues(url, Form(page, "__EVENTTARGET", "ddlSoftware", "ddlSoftware", "2~2020")));
+            Assert.Contains("<td>usp_G2Sample</td><td>7</td><td>3</td>", page);
+
+            byte[] zipped = browser.UploadValues(url, Form(page, "ddlSoftware", "2~2020", "Button2", "Download"));
+            using (var zin = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(new System.IO.MemoryStream(zipped)))
+            {
+                Assert.Equal("CompuTds.xml", zin.GetNextEntry().Name);
+                var ds = new System.Data.DataSet();
+                ds.ReadXml(zin);
+                Assert.Equal("usp_G2Sample", ds.Tables[0].Rows[0]["object_name"]);
             }
         }
 

@@ -6458,3 +6458,22 @@ BEGIN
         INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (@SoftwareId, @UserId, @Year)
 END
 GO
+-- The databases of every software and year (035's backup page backs each up: SwId, DBName, DbYear, COUOption and Desc,
+-- "id~database~year" as BrariVia's backups are described; 014's DBConnect.GetDBList lists them by DbNameYear, its value
+-- DbNameYearT "id~year", for the objects' version list).
+CREATE PROCEDURE usp_Coo_AvailableDatabase AS
+SELECT d.SoftId AS SwId, d.DataBaseNm AS DBName, d.[Year] AS DbYear, ISNULL(d.COUOption, 0) AS COUOption,
+    CAST(d.SoftId AS varchar(10)) + '~' + d.DataBaseNm + '~' + CAST(d.[Year] AS varchar(10)) AS [Desc],
+    ISNULL(s.SoftwareName, d.DataBaseNm) + ' ' + CAST(d.[Year] AS varchar(10)) AS DbNameYear,
+    CAST(d.SoftId AS varchar(10)) + '~' + CAST(d.[Year] AS varchar(10)) AS DbNameYearT
+FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+ORDER BY d.SoftId, d.[Year]
+GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (
+    object_name varchar(100) NULL,
+    object_version int NULL,
+    object_tdversion int NULL,
+    object_type varchar(10) NULL
+)
+GO

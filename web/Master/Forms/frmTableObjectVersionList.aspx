@@ -7,7 +7,7 @@
         <asp:GridView ID="GridView1" runat="server" />
         <asp:Label ID="Label1" runat="server" />
         <asp:DropDownList ID="ddlSoftware" runat="server" OnSelectedIndexChanged="ddlSoftware_SelectedIndexChanged" AutoPostBack="true" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Download" OnClick="Button2_Click" />
     </form>
 </body>
 </html>
