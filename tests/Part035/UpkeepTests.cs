@@ -24,13 +24,16 @@ namespace Tests.Part035
             return post;
         }
 
-        // The year a software's row lists is the user's once saved: the page lists each software with a year's database,
-        // the year chosen in its row is kept, and the page shows it chosen when opened again.
+        // The year a software's row lists is the user's once saved: the page (from the utility menu) lists each software
+        // with a year's database, the year chosen in its row is kept, the page goes back to the menu, and shows the year
+        // chosen when opened again.
         [Fact]
         public void YearChosenForASoftwareIsKeptForTheUser()
         {
             var browser = app.SignedIn();
-            var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx");
+            string menu = browser.DownloadString(app.Host.Url("/Master/Forms/utilityForm.aspx?FromMaster=true"));
+            Assert.Contains("<a href=\"SwYearSetting.aspx?FromPage=~/Master/Forms/utilityForm.aspx\">", menu);
+            var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx?FromPage=~/Master/Forms/utilityForm.aspx");
             string page = browser.DownloadString(url);
             Match row = Regex.Match(page, "name=\"(GridView1\\$ctl\\d+\\$)hdnSoftwareId\" value=\"2\"");
             Assert.True(row.Success, page);
@@ -38,6 +41,7 @@ namespace Tests.Part035
             Assert.Contains("<option value=\"2016\">2016-2017</option>", page);
 
             browser.UploadValues(url, Form(page, ddl, "2016", "Button1", "Save"));
+            Assert.EndsWith("/Master/Forms/utilityForm.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
             string again = browser.DownloadString(url);
             Assert.Matches("<select name=\"" + Regex.Escape(ddl) + "\"[^>]*>(?:(?!</select>).)*<option selected=\"selected\" value=\"2016\">", again.Replace("\n", " "));
         }
