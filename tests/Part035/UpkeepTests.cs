@@ -126,6 +126,25 @@ namespace Tests.Part035
             }
         }
 
+        // The DMS sync's setup: the page hands its script the years' databases and the setup saved (as JSON in its hidden
+        // field); the script's save (the choices in the same field) keeps a year and a count for each of the four softwares.
+        [Fact]
+        public void DocumentSyncSetupIsSavedAndHandedBack()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/AutoSync/doc_sync_setup.aspx");
+            string page = browser.DownloadString(url);
+            string json = WebUtility.HtmlDecode(Regex.Match(page, "name=\"__RECORDSET\" value=\"([^\"]*)\"").Groups[1].Value);
+            Assert.Contains("\"databases\":[{\"SoftId\":1,", json);
+            Assert.Contains("\"setup\":[]", json);
+
+            page = Encoding(browser.UploadValues(url, Form(page, "__RECORDSET", "action=save&comboTaxYears=2022&comboTaxNo=3&comboTdsYears=2021&comboTdsNo=2&comboBalYears=2020&comboBalNo=1&comboServeYears=2019&comboSrvNo=4")));
+            Assert.Contains("Data Savd Successfully.", page);
+            json = WebUtility.HtmlDecode(Regex.Match(browser.DownloadString(url), "name=\"__RECORDSET\" value=\"([^\"]*)\"").Groups[1].Value);
+            Assert.Contains("\"setup\":[{\"SoftId\":1,\"DefaultYear\":2022,\"No_of_years\":3},{\"SoftId\":2,\"DefaultYear\":2021,\"No_of_years\":2},"
+                + "{\"SoftId\":3,\"DefaultYear\":2020,\"No_of_years\":1},{\"SoftId\":5,\"DefaultYear\":2019,\"No_of_years\":4}]", json);
+        }
+
         static string Encoding(byte[] b) { return System.Text.Encoding.UTF8.GetString(b); }
     }
 }

@@ -6477,3 +6477,19 @@ CREATE TABLE tblobjectversions (
     object_type varchar(10) NULL
 )
 GO
+-- The DMS sync's setup (035's doc_sync_setup): for the tax, TDS, balance sheet and service tax softwares, the year
+-- the sync starts from and how many years it takes.
+CREATE TABLE tbl_co_DocSyncSetup (
+    SoftId int NOT NULL,
+    DefaultYear int NULL,
+    No_of_years int NULL
+)
+GO
+-- @exec_type 1: the years' databases of those softwares, and the setup saved.
+CREATE PROCEDURE usp_co_DocSyncSetup @exec_type int, @Parties varchar(8000) = NULL AS
+IF @exec_type = 1
+BEGIN
+    SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases WHERE SoftId IN (1, 2, 3, 5) AND [Year] > 0 ORDER BY SoftId, [Year]
+    SELECT SoftId, DefaultYear, No_of_years FROM tbl_co_DocSyncSetup ORDER BY SoftId
+END
+GO

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Inherits="Decryption" %>
+<%@ Page Language="C#" Inherits="Master_deploy.Decryption" %>
 <!DOCTYPE html>
 <html>
 <head runat="server"><title>Decryption</title></head>

@@ -12,7 +12,7 @@
         <asp:HiddenField ID="hdnValidateStatus" runat="server" />
         <asp:Label ID="lblRemark" runat="server" />
         <asp:Literal ID="ltrEmail" runat="server" />
-        <asp:Repeater ID="rptData" runat="server" OnItemDataBound="rptData_ItemDataBound" />
+        <asp:Repeater ID="rptData" runat="server" />
         <asp:Repeater ID="rptPartyList" runat="server" />
         <asp:Repeater ID="rptPartyListLicenced" runat="server" />
         <asp:TextBox ID="txtDomain" runat="server" />
