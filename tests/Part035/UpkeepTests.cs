@@ -145,6 +145,27 @@ namespace Tests.Part035
                 + "{\"SoftId\":3,\"DefaultYear\":2020,\"No_of_years\":1},{\"SoftId\":5,\"DefaultYear\":2019,\"No_of_years\":4}]", json);
         }
 
+        // The backup of every database (the page the backup service calls) is zipped under ~/Backup; the backups' page lists
+        // it once it is two years old, and deletes it once ticked.
+        [Fact]
+        public void BackupIsMadeListedAndDeleted()
+        {
+            var browser = app.SignedIn();
+            Assert.StartsWith("01~Backup Completed", browser.DownloadString(app.Host.Url("/Master/BackupRestore/DefaultBackupRestore.aspx?UserId=1&CallPageForBackup=1")));
+            string zip = System.IO.Path.Combine(app.Host.Root, "Backup", "Backup_" + DateTime.Now.ToString("dd_MM_yyyy") + ".zip");
+            Assert.True(System.IO.File.Exists(zip));
+            // the page offers only the backups due for deletion: those saved two years ago or more
+            System.IO.File.SetLastWriteTime(zip, DateTime.Now.AddMonths(-30));
+
+            var url = app.Host.Url("/Master/BackupRestore/DeleteBackup.aspx?UserId=1");
+            string page = browser.DownloadString(url);
+            Match row = Regex.Match(page, "name=\"(GrdBackup\\$ctl\\d+\\$)HdnFilePath\" value=\"[^\"]*Backup_[^\"]*\\.zip\"");
+            Assert.True(row.Success, page);
+            Assert.Contains("( 1 File Found )", page);
+            browser.UploadValues(url, Form(page, row.Groups[1].Value + "ChkDelete", "on", "BttnDelete", "BttnDelete"));
+            Assert.False(System.IO.File.Exists(zip));
+        }
+
         static string Encoding(byte[] b) { return System.Text.Encoding.UTF8.GetString(b); }
     }
 }

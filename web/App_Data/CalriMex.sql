@@ -1631,7 +1631,8 @@ CREATE TABLE tbl_Coo_DefaultSetup (
     vatId int NOT NULL DEFAULT 2,
     PayMode int NULL,
     PayBank varchar(100) NULL,
-    BifurcateChallanAmount int NULL
+    BifurcateChallanAmount int NULL,
+    BackupPath varchar(500) NULL
 )
 GO
 CREATE PROCEDURE usp_Coo_DefaultSetup @QType int = 0, @UserId int, @BifurcateChallanAmount int = NULL, @PayMode int = NULL,
@@ -1645,13 +1646,13 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, c.BackupPath
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
         ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
-        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City
+        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City, NULL AS BackupPath
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (

@@ -4,9 +4,42 @@
 <head runat="server"><title>DeleteBackup</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:GridView ID="GrdAdditionalBackup" runat="server" />
-        <asp:GridView ID="GrdAutoBackup" runat="server" />
-        <asp:GridView ID="GrdBackup" runat="server" />
+        <asp:GridView ID="GrdAdditionalBackup" runat="server" AutoGenerateColumns="false">
+            <Columns>
+                <asp:TemplateField HeaderText="Delete">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="ChkDelete" runat="server" Checked='<%# Eval("Delete") %>' />
+                        <asp:HiddenField ID="HdnFilePath" runat="server" Value='<%# Eval("FilePath") %>' />
+                    </ItemTemplate>
+                </asp:TemplateField>
+                <asp:BoundField DataField="FileName" HeaderText="File" />
+                <asp:BoundField DataField="CreatedOn" HeaderText="Saved on" />
+            </Columns>
+        </asp:GridView>
+        <asp:GridView ID="GrdAutoBackup" runat="server" AutoGenerateColumns="false">
+            <Columns>
+                <asp:TemplateField HeaderText="Delete">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="ChkDelete" runat="server" Checked='<%# Eval("Delete") %>' />
+                        <asp:HiddenField ID="HdnFilePath" runat="server" Value='<%# Eval("FilePath") %>' />
+                    </ItemTemplate>
+                </asp:TemplateField>
+                <asp:BoundField DataField="FileName" HeaderText="File" />
+                <asp:BoundField DataField="CreatedOn" HeaderText="Saved on" />
+            </Columns>
+        </asp:GridView>
+        <asp:GridView ID="GrdBackup" runat="server" AutoGenerateColumns="false">
+            <Columns>
+                <asp:TemplateField HeaderText="Delete">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="ChkDelete" runat="server" Checked='<%# Eval("Delete") %>' />
+                        <asp:HiddenField ID="HdnFilePath" runat="server" Value='<%# Eval("FilePath") %>' />
+                    </ItemTemplate>
+                </asp:TemplateField>
+                <asp:BoundField DataField="FileName" HeaderText="File" />
+                <asp:BoundField DataField="CreatedOn" HeaderText="Saved on" />
+            </Columns>
+        </asp:GridView>
         <asp:HiddenField ID="HdnUserId" runat="server" />
         <asp:Label ID="LblBackup1" runat="server" />
         <asp:Label ID="LblBackup2" runat="server" />
