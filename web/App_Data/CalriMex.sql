@@ -165,9 +165,9 @@ IF @QryType = 'FillSwList_W'
         CAST(d.SoftId AS varchar(10)) + '~' + d.DataBaseNm + '~' + CAST(d.[Year] AS varchar(10)) AS Value
     FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
     ORDER BY d.SoftId, d.[Year]
--- one row per software (035's backup page, whose tree lists each software's years)
+-- one row per software (035's backup page, whose tree lists each software's years; the party's year-data deletion)
 ELSE IF @QryType = 'FillSWList'
-    SELECT d.SoftId, MAX(ISNULL(s.SoftwareName, d.DataBaseNm)) AS SoftwareName
+    SELECT d.SoftId AS SoftwareId, MAX(ISNULL(s.SoftwareName, d.DataBaseNm)) AS SoftwareName
     FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
     GROUP BY d.SoftId ORDER BY d.SoftId
 GO
@@ -1632,7 +1632,8 @@ CREATE TABLE tbl_Coo_DefaultSetup (
     vatId int NOT NULL DEFAULT 2,
     PayMode int NULL,
     PayBank varchar(100) NULL,
-    BifurcateChallanAmount int NULL
+    BifurcateChallanAmount int NULL,
+    BackupPath varchar(500) NULL
 )
 GO
 CREATE PROCEDURE usp_Coo_DefaultSetup @QType int = 0, @UserId int, @BifurcateChallanAmount int = NULL, @PayMode int = NULL,
@@ -1647,6 +1648,7 @@ END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
         ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, c.BackupPath
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
@@ -1654,6 +1656,7 @@ ELSE
         ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
         (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City,
         (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State
+        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City, NULL AS BackupPath
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -6762,4 +6765,71 @@ ELSE
         r.ModeOfFiling, r.CPCDate, r.VerifyDate, ISNULL(r.VerifySNo, '') AS VerifySNo, r.FormNo
     FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
     WHERE r.SoftwareId = @SwId AND ISNULL(r.ReturnType, 0) <> 99
+GO
+-- 035 G2: the year each user works in, a software each (035's SwYearSetting sets it, 014's SwYear.GetDBYear reads it).
+CREATE TABLE tbl_Mst_Sw_Year (
+    SoftwareId int NOT NULL,
+    UserId int NOT NULL,
+    [Year] int NOT NULL
+)
+GO
+-- @Qtype 1: the softwares with a year's database and the user's year of each (the administrator's where the user has
+-- none, else the latest database's); 2: the user's year of a software set; 22: set for every user; 3: the user's row of a
+-- software, else the administrator's (user 1).
+CREATE PROCEDURE Usp_Mst_Sw_Year @UserId int, @SoftwareId int = 0, @Year int = 0, @Qtype int = 1 AS
+IF @Qtype = 1
+    SELECT d.SoftId AS SoftwareId, MAX(ISNULL(s.SoftwareName, d.DataBaseNm)) AS SoftwareName,
+        ISNULL(MAX(u.[Year]), ISNULL(MAX(a.[Year]), MAX(d.[Year]))) AS [Year]
+    FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+        LEFT JOIN tbl_Mst_Sw_Year u ON u.SoftwareId = d.SoftId AND u.UserId = @UserId
+        LEFT JOIN tbl_Mst_Sw_Year a ON a.SoftwareId = d.SoftId AND a.UserId = 1
+    WHERE d.[Year] > 0
+    GROUP BY d.SoftId ORDER BY d.SoftId
+ELSE IF @Qtype = 3
+    SELECT TOP 1 [Year], UserId FROM tbl_Mst_Sw_Year WHERE SoftwareId = @SoftwareId AND UserId IN (@UserId, 1)
+    ORDER BY CASE WHEN UserId = @UserId THEN 0 ELSE 1 END
+ELSE
+BEGIN
+    IF @Qtype = 22
+        UPDATE tbl_Mst_Sw_Year SET [Year] = @Year WHERE SoftwareId = @SoftwareId
+    IF EXISTS (SELECT * FROM tbl_Mst_Sw_Year WHERE SoftwareId = @SoftwareId AND UserId = @UserId)
+        UPDATE tbl_Mst_Sw_Year SET [Year] = @Year WHERE SoftwareId = @SoftwareId AND UserId = @UserId
+    ELSE
+        INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (@SoftwareId, @UserId, @Year)
+END
+GO
+-- The databases of every software and year (035's backup page backs each up: SwId, DBName, DbYear, COUOption and Desc,
+-- "id~database~year" as BrariVia's backups are described; 014's DBConnect.GetDBList lists them by DbNameYear, its value
+-- DbNameYearT "id~year", for the objects' version list).
+CREATE PROCEDURE usp_Coo_AvailableDatabase AS
+SELECT d.SoftId AS SwId, d.DataBaseNm AS DBName, d.[Year] AS DbYear, ISNULL(d.COUOption, 0) AS COUOption,
+    CAST(d.SoftId AS varchar(10)) + '~' + d.DataBaseNm + '~' + CAST(d.[Year] AS varchar(10)) AS [Desc],
+    ISNULL(s.SoftwareName, d.DataBaseNm) + ' ' + CAST(d.[Year] AS varchar(10)) AS DbNameYear,
+    CAST(d.SoftId AS varchar(10)) + '~' + CAST(d.[Year] AS varchar(10)) AS DbNameYearT
+FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+ORDER BY d.SoftId, d.[Year]
+GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (
+    object_name varchar(100) NULL,
+    object_version int NULL,
+    object_tdversion int NULL,
+    object_type varchar(10) NULL
+)
+GO
+-- The DMS sync's setup (035's doc_sync_setup): for the tax, TDS, balance sheet and service tax softwares, the year
+-- the sync starts from and how many years it takes.
+CREATE TABLE tbl_co_DocSyncSetup (
+    SoftId int NOT NULL,
+    DefaultYear int NULL,
+    No_of_years int NULL
+)
+GO
+-- @exec_type 1: the years' databases of those softwares, and the setup saved.
+CREATE PROCEDURE usp_co_DocSyncSetup @exec_type int, @Parties varchar(8000) = NULL AS
+IF @exec_type = 1
+BEGIN
+    SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases WHERE SoftId IN (1, 2, 3, 5) AND [Year] > 0 ORDER BY SoftId, [Year]
+    SELECT SoftId, DefaultYear, No_of_years FROM tbl_co_DocSyncSetup ORDER BY SoftId
+END
 GO

@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 35, G2: the database upkeep pages of the master area through the host (the years' settings, the database
+    // update and its errors).
+    public class UpkeepTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public UpkeepTests(WebAppFixture app) { this.app = app; }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" (?:id=\"[^\"]*\" )?name=\"([^\"]*)\" (?:id=\"[^\"]*\" )?value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        // The year a software's row lists is the user's once saved: the page (from the utility menu) lists each software
+        // with a year's database, the year chosen in its row is kept, the page goes back to the menu, and shows the year
+        // chosen when opened again.
+        [Fact]
+        public void YearChosenForASoftwareIsKeptForTheUser()
+        {
+            var browser = app.SignedIn();
+            string menu = browser.DownloadString(app.Host.Url("/Master/Forms/utilityForm.aspx?FromMaster=true"));
+            Assert.Contains("<a href=\"SwYearSetting.aspx?FromPage=~/Master/Forms/utilityForm.aspx\">", menu);
+            var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx?FromPage=~/Master/Forms/utilityForm.aspx");
+            string page = browser.DownloadString(url);
+            Match row = Regex.Match(page, "name=\"(GridView1\\$ctl\\d+\\$)hdnSoftwareId\" value=\"2\"");
+            Assert.True(row.Success, page);
+            string ddl = row.Groups[1].Value + "DropDownList1";
+            Assert.Contains("<option value=\"2016\">2016-2017</option>", page);
+
+            browser.UploadValues(url, Form(page, ddl, "2016", "Button1", "Save"));
+            Assert.EndsWith("/Master/Forms/utilityForm.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            string again = browser.DownloadString(url);
+            Assert.Matches("<select name=\"" + Regex.Escape(ddl) + "\"[^>]*>(?:(?!</select>).)*<option selected=\"selected\" value=\"2016\">", again.Replace("\n", " "));
+        }
+
+        // A database update whose update file is not there fails: the update page's Ajax call answers the database's
+        // error, the error is kept, and the update page lists the database once, then starts clean.
+        [Fact]
+        public void FailedDatabaseUpdateIsListedOnceOnTheUpdatePage()
+        {
+            var browser = new Browser();
+            string answer = browser.DownloadString(app.Host.Url("/CalriMex/ajaxUpdateDB.aspx?swid=3&dbname=QuareVex2099"));
+            Assert.StartsWith("0~[QuareVex2099]COU file", answer);
+            Assert.Contains("missing", answer);
+
+            string page = browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx"));
+            Assert.Contains("<td>QuareVex2099</td>", page);
+            Assert.DoesNotContain("QuareVex2099", browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx")));
+        }
+
+        // A party taken out of a software: the page lists the softwares with a year's database, the years of the one
+        // chosen, and on OK the party's flag of that software is cleared while its other softwares stay.
+        [Fact]
+        public void PartyIsTakenOutOfTheSoftwareChosen()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, paccno, statu, tax, tds) VALUES ('DL1', 'Delete Party', 'ABCPD1111D', '1', 1, 1)", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/FrmDeleteCode.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("<option value=\"2\">", page);
+            page = Encoding(browser.UploadValues(url, Form(page, "__EVENTTARGET", "CboSoftware", "CboSoftware", "2")));
+            Match year = Regex.Match(page, "<select name=\"CboYear\"[^>]*>\\s*<option (?:selected=\"selected\" )?value=\"(\\d+)\"");
+            Assert.True(year.Success, page);
+
+            page = Encoding(browser.UploadValues(url, Form(page, "CboSoftware", "2", "CboYear", year.Groups[1].Value, "TxtCode", "DL1", "BttnOk", "BttnOk")));
+            Assert.Contains("Code Deleted Sucessfully.", page);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var r = new SqlCommand("SELECT tax, tds FROM pmnam WHERE codeno = 'DL1'", con).ExecuteReader();
+                Assert.True(r.Read());
+                Assert.Equal(new[] { 1, 0 }, new[] { Convert.ToInt32(r[0]), Convert.ToInt32(r[1]) });
+            }
+        }
+
+        // A database brought up to its software's update file (the vendor's COU: a zip of the version and the scripts), and
+        // the objects' versions it records listed for the software's year and downloaded as XML.
+        [Fact]
+        public void UpdateFileIsRunAndTheObjectsVersionsAreListed()
+        {
+            string cou = System.IO.Path.Combine(app.Host.Root, "cou_files", "soft02.cou");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(cou));
+            using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(cou)))
+            {
+                zip.Password = "COU_ZIP_PASSWORD_PLACEHOLDER";
+                foreach (var entry in new[] { new[] { "DBVER", "7" }, new[] { "01.sql", "CREATE TABLE tblobjectversions (object_name varchar(100), object_version int, object_tdversion int, object_type varchar(10))\nGO\nINSERT INTO tblobjectversions VALUES ('usp_G2Sample', 7, 3, 'P')\n" } })
+                {
+                    zip.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry(entry[0]));
+                    byte[] b = System.Text.Encoding.UTF8.GetBytes(entry[1]);
+                    zip.Write(b, 0, b.Length);
+                }
+            }
+            var browser = app.SignedIn();
+            Assert.StartsWith("0~[CompuTds]Database CompuTds updated to version 7", browser.DownloadString(app.Host.Url("/CalriMex/ajaxUpdateDB.aspx?swid=2&dbname=CompuTds")));
+
+            var url = app.Host.Url("/Master/Forms/frmTableObjectVersionList.aspx");
+            string page = browser.DownloadString(url);
+            Assert.DoesNotContain("usp_G2Sample", page);
+            page = Encoding(browser.UploadValues(url, Form(page, "__EVENTTARGET", "ddlSoftware", "ddlSoftware", "2~2020")));
+            Assert.Contains("<td>usp_G2Sample</td><td>7</td><td>3</td>", page);
+
+            byte[] zipped = browser.UploadValues(url, Form(page, "ddlSoftware", "2~2020", "Button2", "Download"));
+            using (var zin = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(new System.IO.MemoryStream(zipped)))
+            {
+                Assert.Equal("CompuTds.xml", zin.GetNextEntry().Name);
+                var ds = new System.Data.DataSet();
+                ds.ReadXml(zin);
+                Assert.Equal("usp_G2Sample", ds.Tables[0].Rows[0]["object_name"]);
+            }
+        }
+
+        // The DMS sync's setup: the page hands its script the years' databases and the setup saved (as JSON in its hidden
+        // field); the script's save (the choices in the same field) keeps a year and a count for each of the four softwares.
+        [Fact]
+        public void DocumentSyncSetupIsSavedAndHandedBack()
+        {
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/AutoSync/doc_sync_setup.aspx");
+            string page = browser.DownloadString(url);
+            string json = WebUtility.HtmlDecode(Regex.Match(page, "name=\"__RECORDSET\" value=\"([^\"]*)\"").Groups[1].Value);
+            Assert.Contains("\"databases\":[{\"SoftId\":1,", json);
+            Assert.Contains("\"setup\":[]", json);
+
+            page = Encoding(browser.UploadValues(url, Form(page, "__RECORDSET", "action=save&comboTaxYears=2022&comboTaxNo=3&comboTdsYears=2021&comboTdsNo=2&comboBalYears=2020&comboBalNo=1&comboServeYears=2019&comboSrvNo=4")));
+            Assert.Contains("Data Savd Successfully.", page);
+            json = WebUtility.HtmlDecode(Regex.Match(browser.DownloadString(url), "name=\"__RECORDSET\" value=\"([^\"]*)\"").Groups[1].Value);
+            Assert.Contains("\"setup\":[{\"SoftId\":1,\"DefaultYear\":2022,\"No_of_years\":3},{\"SoftId\":2,\"DefaultYear\":2021,\"No_of_years\":2},"
+                + "{\"SoftId\":3,\"DefaultYear\":2020,\"No_of_years\":1},{\"SoftId\":5,\"DefaultYear\":2019,\"No_of_years\":4}]", json);
+        }
+
+        // The backup of every database (the page the backup service calls) is zipped under ~/Backup; the backups' page lists
+        // it once it is two years old, and deletes it once ticked.
+        [Fact]
+        public void BackupIsMadeListedAndDeleted()
+        {
+            var browser = app.SignedIn();
+            Assert.StartsWith("01~Backup Completed", browser.DownloadString(app.Host.Url("/Master/BackupRestore/DefaultBackupRestore.aspx?UserId=1&CallPageForBackup=1")));
+            string zip = System.IO.Path.Combine(app.Host.Root, "Backup", "Backup_" + DateTime.Now.ToString("dd_MM_yyyy") + ".zip");
+            Assert.True(System.IO.File.Exists(zip));
+            // the page offers only the backups due for deletion: those saved two years ago or more
+            System.IO.File.SetLastWriteTime(zip, DateTime.Now.AddMonths(-30));
+
+            var url = app.Host.Url("/Master/BackupRestore/DeleteBackup.aspx?UserId=1");
+            string page = browser.DownloadString(url);
+            Match row = Regex.Match(page, "name=\"(GrdBackup\\$ctl\\d+\\$)HdnFilePath\" value=\"[^\"]*Backup_[^\"]*\\.zip\"");
+            Assert.True(row.Success, page);
+            Assert.Contains("( 1 File Found )", page);
+            browser.UploadValues(url, Form(page, row.Groups[1].Value + "ChkDelete", "on", "BttnDelete", "BttnDelete"));
+            Assert.False(System.IO.File.Exists(zip));
+        }
+
+        static string Encoding(byte[] b) { return System.Text.Encoding.UTF8.GetString(b); }
+    }
+}
