@@ -14,18 +14,14 @@ using System.Data.SqlClient;
 
 public class Softwares
 {
-    /// <summary>The softwares' ids in the licence (UserPermission.getInstalledSwYearWin's SoftwareId); a group
-    /// company edition is its software's id + 100.</summary>
-    public const int TaxApp = 1, TdsApp = 2, BalApp = 3, FbtApp = 4, ServTaxApp = 5, VatApp = 6, RocApp = 7, CheckApp = 9,
-        XbrlApp = 10, PayRollApp = 11, GstApp = 16, GrpCmpTax = 101, GrpCmpPay = 111;
-
     private static bool _V2App;
 
-    // The licence's software ids (LicenceKeys.xml's SoftwareId, sSoftwares' values); the group-company editions have
-    // ids of their own that no file names, so they take four that no module uses.
+    // The licence's software ids (LicenceKeys.xml's SoftwareId, UserPermission.getInstalledSwYearWin's SoftwareId,
+    // sSoftwares' values); the group-company editions have ids of their own that no file names, so they take their
+    // software's id + 100, which no module uses.
     public const int TaxApp = 1, TdsApp = 2, BalApp = 3, FbtApp = 4, ServTaxApp = 5, VatApp = 6, RocApp = 7, CMAApp = 8,
         CheckApp = 9, XbrlApp = 10, PayRollApp = 11, GstApp = 16, SftApp = 17;
-    public const int GrpCmpTax = 101, GrpCmpTds = 102, GrpCmpBal = 103, GrpCmpPay = 104;
+    public const int GrpCmpTax = 101, GrpCmpTds = 102, GrpCmpBal = 103, GrpCmpPay = 111;
 
 	public Softwares()
 	{
