@@ -23,11 +23,6 @@ namespace Tests.Part017
         [Fact]
         public void TheSwitchboardsModuleCallSetsTheBillingRightsAndOpensBilling()
         {
-            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
-            {
-                con.Open();
-                new System.Data.SqlClient.SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('Patel & Associates', 'PA/', 'R/', '2024')", con).ExecuteNonQuery();
-            }
             var browser = app.SignedIn();
             Get(browser, "/Bill/Default.aspx");
             Assert.DoesNotContain("/Bill/", browser.LastResponse.ResponseUri.AbsolutePath);
@@ -37,9 +32,8 @@ namespace Tests.Part017
             Assert.True(parts[0] == "1", reply + app.Host.Log);
             Assert.EndsWith("Bill/Default.aspx", parts[1]);
 
-            string page = Get(browser, "/Bill/Default.aspx");
+            Get(browser, "/Bill/Default.aspx");
             Assert.Equal("/Bill/Default.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
-            Assert.Contains("Patel & Associates", page);
             // Its first visit puts the default bill and receipt formats in.
             using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
@@ -47,6 +41,25 @@ namespace Tests.Part017
                 Assert.Equal("Default Format,Default Format2,Default Format~1", Convert.ToString(new System.Data.SqlClient.SqlCommand(
                     "SELECT (SELECT DocName FROM tbl_bill_Format WHERE DocId = 1) + ',' + (SELECT DocName FROM tbl_bill_Format WHERE DocId = 2) + ',' + (SELECT DocName + '~' + CAST(formtype AS varchar(2)) FROM tbl_bill_Format WHERE formtype = 1)", con).ExecuteScalar()));
             }
+        }
+
+        // A company is made on its page (the first page's Add), with a cost centre in its grid, is listed on the first
+        // page, and opens again with what was saved (the first page's Modify).
+        [Fact]
+        public void ACompanyIsMadeOnItsPageAndOpensAgain()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Patel & Associates", "PA/", "2024-2025",
+                "TxtPan", "AAAFP1234K", "RdbLstBill_Choice", "Yearly", "GridCostCenter$ctl02$TxtCostCenter", "Head office");
+            var first = app.Host.Url("/Bill/Default.aspx");
+            string page = BillSteps.Post(browser, first, Get(browser, "/Bill/Default.aspx"), "Hddnselect", company.ToString(), "BtnModify", "Modify");
+            Assert.Equal("/Bill/FrmCompany.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("value=\"Patel &amp; Associates\"", page);
+            Assert.Contains("value=\"PA/\"", page);
+            Assert.Contains("value=\"AAAFP1234K\"", page);
+            Assert.Contains("value=\"Head office\"", page);
+            Assert.Matches("<option selected=\"selected\" value=\"2024-2025\">", page);
+            Assert.Matches("checked=\"checked\" value=\"Yearly\"|value=\"Yearly\" checked=\"checked\"", page);
         }
 
         // The new switchboard's module call (~/CalriMexV2/frmswitchboardreturnstr.aspx) does the same for billing, and

@@ -746,6 +746,8 @@ ELSE IF @QryType = 'Gridrange'
     SELECT * FROM tbl_bill_Tran WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY bill_id, BillTran_Id
 ELSE IF @QryType = 'DeleteByBillId'
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
+ELSE IF @QryType = 'Particular'
+    SELECT Particular, Ass_Year FROM tbl_bill_StandardNarration WHERE UserId = @UserId ORDER BY Particular_Id
 GO
 -- GetReceiptById2range (the receipt prints): each receipt once per bill it settled (R_Tds, R_Discount), with the taxes its
 -- amount carries (each bill's tax in the share of the bill the receipt paid).
@@ -1052,6 +1054,8 @@ ELSE IF @ReportType = 'servicetax'
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND ISNULL(b.Stax_Amount, 0) > 0
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, b.Bill_Date, b.bill_id
+ELSE IF @ReportType = 'getServicecode'
+    SELECT fldname, fld_id FROM tbl_bill_ServiceCode ORDER BY fld_id
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
@@ -1136,7 +1140,7 @@ ELSE IF @QryType = 'Update'
 ELSE IF @QryType = 'Delete'
     DELETE FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
 ELSE IF @QryType = 'Grid'
-    SELECT CostCenterID, CostCenter, Company_Id FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id ORDER BY CostCenterID
+    SELECT (SELECT COUNT(*) FROM tbl_bill_CompanyTran p WHERE p.Company_Id = t.Company_Id AND p.CostCenterID <= t.CostCenterID) AS SNo, CostCenter, CAST(CostCenterID AS varchar(10)) AS CostCenterID FROM tbl_bill_CompanyTran t WHERE Company_Id = @Company_Id ORDER BY t.CostCenterID
 ELSE IF @QryType = 'AlreadyExists'
     SELECT CostCenterID FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id AND CostCenterID = @CostCenterID
 ELSE IF @QryType = 'DeleteByCompanyId'
@@ -6424,4 +6428,119 @@ BEGIN
         OptPrtEntire = ISNULL(NULLIF(@OptPrtEntire, ''), -1), Point10 = @Point10, Point11 = @Point11, Dt5bFrom = @Dt5bFrom, RCNO = @RCNO
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
 END
+GO
+GO
+-- Billing (002, 017): the user's standard narrations (the particulars the bill page offers, ~/Bill/frmbillstandardnarration.aspx
+-- saves them: 'DeleteByUserId' then 'Insert' per row; 'Grid' numbers them from 1).
+CREATE TABLE tbl_bill_StandardNarration (
+    Particular_Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserId int NULL,
+    Particular varchar(1000) NULL,
+    servicecode varchar(50) NULL,
+    Ass_Year varchar(20) NULL,
+    is_regwork int NULL
+)
+GO
+CREATE PROCEDURE UspBillStandardNarration @QryType varchar(4000) = NULL, @Particular_Id int = NULL, @Particular varchar(4000) = NULL, @servicecode varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @UserId varchar(4000) = NULL, @is_regwork varchar(4000) = NULL, @SoftType varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tbl_bill_StandardNarration (UserId, Particular, servicecode, Ass_Year, is_regwork) VALUES (@UserId, @Particular, @servicecode, @Ass_Year, @is_regwork)
+ELSE IF @QryType = 'Update'
+    UPDATE tbl_bill_StandardNarration SET Particular = @Particular, servicecode = @servicecode, Ass_Year = @Ass_Year, is_regwork = @is_regwork WHERE Particular_Id = @Particular_Id
+ELSE IF @QryType = 'Grid'
+    SELECT (SELECT COUNT(*) FROM tbl_bill_StandardNarration p WHERE p.UserId = n.UserId AND p.Particular_Id <= n.Particular_Id) AS SNo, Particular, servicecode, Ass_Year, is_regwork FROM tbl_bill_StandardNarration n WHERE UserId = @UserId ORDER BY n.Particular_Id
+ELSE IF @QryType = 'DeleteByUserId'
+    DELETE FROM tbl_bill_StandardNarration WHERE UserId = @UserId
+GO
+-- The service codes (SAC) the bill and narration pages offer (UspBillOther_Rep 'getServicecode'), those 002's note form lists.
+CREATE TABLE tbl_bill_ServiceCode (fld_id varchar(20) NOT NULL PRIMARY KEY, fldname varchar(200) NULL)
+GO
+INSERT INTO tbl_bill_ServiceCode (fld_id, fldname) VALUES ('998221', '998221-Financial auditing services'), ('998222', '998222-Accounting and bookkeeping services'), ('998223', '998223-Payroll services'), ('998224', '998224-Other similar services n.e.c'), ('998231', '998231-Corporate tax consulting and preparation services'), ('998232', '998232-Individual tax preparation and planning services'), ('998240', '998240-Insolvency and receivership services')
+GO
+-- The captions offered for a company's two input fields on the bill page (002 InputFieldCaptionlist, ~/Bill/InputFieldCaptionlist.aspx,
+-- opened from the company page): @id 0 the first field's list, 1 the second's; 'Grid' numbers them from 1.
+CREATE TABLE tbl_bill_Inputfld (
+    input_id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    id int NOT NULL,
+    fldname varchar(500) NULL
+)
+GO
+CREATE PROCEDURE UspBillInputfld @QryType varchar(4000) = NULL, @input_id int = NULL, @id int = NULL, @fldname varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+    INSERT INTO tbl_bill_Inputfld (id, fldname) VALUES (ISNULL(@id, 0), @fldname)
+ELSE IF @QryType = 'Update'
+    UPDATE tbl_bill_Inputfld SET fldname = @fldname WHERE input_id = @input_id
+ELSE IF @QryType = 'select'
+    SELECT fldname, input_id FROM tbl_bill_Inputfld WHERE id = ISNULL(@id, 0) ORDER BY input_id
+ELSE IF @QryType = 'Grid'
+    SELECT (SELECT COUNT(*) FROM tbl_bill_Inputfld p WHERE p.id = f.id AND p.input_id <= f.input_id) AS SNo, fldname, CAST(input_id AS varchar(10)) AS input_id FROM tbl_bill_Inputfld f WHERE id = ISNULL(@id, 0) ORDER BY f.input_id
+ELSE IF @QryType = 'delete'
+    DELETE FROM tbl_bill_Inputfld WHERE input_id = @input_id
+ELSE IF @QryType = 'deleteall'
+    DELETE FROM tbl_bill_Inputfld WHERE id = ISNULL(@id, 0)
+GO
+-- A party's state in billing for an assessment year (002 BillActDeactParty; the bill page's Deactivate choice, AjaxBill):
+-- ActDeact 1 a free case, 2 fee with the firm, 3 another case. 'SelectParty' (~/Bill/FrmPartyActivateDeAct.aspx) lists the
+-- parties with their state, then the number of parties in each of the three.
+CREATE TABLE tbl_bill_PartyActDeact (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    CodeNo varchar(500) NOT NULL,
+    Ass_Year varchar(20) NULL,
+    ActDeact int NULL,
+    pDelete int NULL,
+    UserId int NULL,
+    SoftType varchar(50) NULL
+)
+GO
+CREATE PROCEDURE UspBillPsrtyActDeact @QryType varchar(4000) = NULL, @ActDeact int = NULL, @pDelete int = NULL, @CodeNo varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Ass_Year2 varchar(4000) = NULL, @UserId int = NULL, @SoftType varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+BEGIN
+    DELETE FROM tbl_bill_PartyActDeact WHERE CodeNo = @CodeNo AND Ass_Year = @Ass_Year
+    INSERT INTO tbl_bill_PartyActDeact (CodeNo, Ass_Year, ActDeact, pDelete, UserId, SoftType) VALUES (@CodeNo, @Ass_Year, @ActDeact, @pDelete, @UserId, @SoftType)
+END
+ELSE IF @QryType = 'TransferTonext'
+    INSERT INTO tbl_bill_PartyActDeact (CodeNo, Ass_Year, ActDeact, pDelete, UserId, SoftType)
+    SELECT a.CodeNo, @Ass_Year2, a.ActDeact, a.pDelete, a.UserId, a.SoftType FROM tbl_bill_PartyActDeact a
+    WHERE a.Ass_Year = @Ass_Year AND NOT EXISTS (SELECT 1 FROM tbl_bill_PartyActDeact n WHERE n.CodeNo = a.CodeNo AND n.Ass_Year = @Ass_Year2)
+ELSE IF @QryType = 'SelectPartyActDeact'
+    SELECT CodeNo, Ass_Year, ActDeact, pDelete FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND CodeNo = @CodeNo
+ELSE IF @QryType = 'Grid'
+    SELECT a.CodeNo, p.name AS Name, a.ActDeact FROM tbl_bill_PartyActDeact a LEFT JOIN pmnam p ON p.codeno = a.CodeNo WHERE a.Ass_Year = @Ass_Year ORDER BY p.name
+ELSE IF @QryType = 'Delete'
+    DELETE FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND CodeNo = @CodeNo
+ELSE IF @QryType = 'SelectParty'
+BEGIN
+    SELECT p.codeno AS CodeNo, p.name AS Name, ISNULL(a.ActDeact, 0) AS ActDeact FROM pmnam p LEFT JOIN tbl_bill_PartyActDeact a ON a.CodeNo = p.codeno AND a.Ass_Year = @Ass_Year ORDER BY p.name
+    SELECT COUNT(*) FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND ActDeact = 1
+    SELECT COUNT(*) FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND ActDeact = 2
+    SELECT COUNT(*) FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND ActDeact = 3
+END
+GO
+-- A party's opening balance with a company (002 OpeningBalance, ~/Bill/FrmOpeningBalance.aspx): one per party and company.
+-- 'Selectdt'/'Selectdt2' the balance dated before @DateS (with its date and particulars), 'SelectdtEQ' on or before it;
+-- 'ReceivedOpBal' what receipts settled against it (their adjustments with no bill, Bill_Id 0).
+CREATE TABLE tbl_bill_OpBal (
+    CodeNo varchar(500) NOT NULL,
+    Company_id int NOT NULL,
+    Dt datetime NULL,
+    Par varchar(1000) NULL,
+    Amt bigint NULL
+)
+GO
+CREATE PROCEDURE UspBillOpBal @QryType varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Company_id int = NULL, @Dt datetime = NULL, @Par varchar(4000) = NULL, @Amt bigint = NULL, @DateS varchar(4000) = NULL, @ArchiveData varchar(4000) = NULL AS
+IF @QryType = 'Insert'
+BEGIN
+    DELETE FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id
+    INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Par, Amt) VALUES (@CodeNo, @Company_id, @Dt, @Par, @Amt)
+END
+ELSE IF @QryType = 'Select'
+    SELECT CodeNo, Dt, Par, Amt FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id
+ELSE IF @QryType IN ('Selectdt', 'Selectdt2')
+    SELECT Amt AS amt, Dt, Par FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND (Dt IS NULL OR Dt < CAST(@DateS AS datetime))
+ELSE IF @QryType = 'SelectdtEQ'
+    SELECT Amt AS amt, Dt, Par FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND (Dt IS NULL OR Dt <= CAST(@DateS AS datetime))
+ELSE IF @QryType = 'ReceivedOpBal'
+    SELECT ISNULL(SUM(a.R_Amount), 0) AS R_Amount FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.Receipt_id = a.Receipt_Id
+    WHERE a.Bill_Id = 0 AND r.CodeNo = @CodeNo AND r.Company_Id = @Company_id
+ELSE IF @QryType = 'Delete'
+    DELETE FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id
 GO

@@ -13,20 +13,30 @@
 <asp:CheckBox ID="ChkSTax_Rounded" runat="server" />
 <asp:CheckBox ID="ChkkeepLastBankDetail" runat="server" />
 <asp:CheckBox ID="ChkkeepLastCostCentre" runat="server" />
-<asp:DropDownList ID="DDLstNoofCopies_Print" runat="server" />
+<asp:DropDownList ID="DDLstNoofCopies_Print" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DDlDRCRformat" runat="server" />
 <asp:DropDownList ID="DDlReceiptformat" runat="server" />
 <asp:DropDownList ID="DDlbillformat" runat="server" />
 <asp:DropDownList ID="DrpDwnState" runat="server" />
-<asp:GridView ID="GridCostCenter" runat="server" />
+<asp:GridView ID="GridCostCenter" runat="server" AutoGenerateColumns="False" OnRowDataBound="Grid_RowDataBound">
+<Columns>
+<asp:BoundField DataField="SNo" HeaderText="S.No." />
+<asp:TemplateField HeaderText="Cost Centre"><ItemTemplate>
+<asp:TextBox ID="TxtCostCenter" runat="server" Text='<%# Eval("CostCenter") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate>
+<asp:HiddenField ID="HdnFldCostID" runat="server" Value='<%# Eval("CostCenterID") %>' />
+<asp:HiddenField ID="HdnFldRowNo" runat="server" Value='<%# Eval("SNo") %>' />
+<asp:HiddenField ID="HdnFldDelete" runat="server" /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:HiddenField ID="HdnCompany_Id" runat="server" />
 <asp:HiddenField ID="HdnNewRowInfo" runat="server" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:Label ID="LblHead" runat="server" />
-<asp:RadioButtonList ID="RdbLstBill_Choice" runat="server" />
-<asp:RadioButtonList ID="RdbLstReceipt_Choice" runat="server" />
-<asp:DropDownList ID="TxtAcc_Display_Year" runat="server" />
-<asp:DropDownList ID="TxtAccounting_Year" runat="server" />
+<asp:RadioButtonList ID="RdbLstBill_Choice" runat="server"><asp:ListItem Selected="True">Monthly</asp:ListItem><asp:ListItem>Yearly</asp:ListItem><asp:ListItem>Manually</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdbLstReceipt_Choice" runat="server"><asp:ListItem Selected="True">Monthly</asp:ListItem><asp:ListItem>Yearly</asp:ListItem><asp:ListItem>Manually</asp:ListItem></asp:RadioButtonList>
+<asp:DropDownList ID="TxtAcc_Display_Year" runat="server" DataTextField="Year" />
+<asp:DropDownList ID="TxtAccounting_Year" runat="server" DataTextField="Ass_Year" />
 <asp:TextBox ID="TxtArea" runat="server" />
 <asp:TextBox ID="TxtBankAcName" runat="server" />
 <asp:TextBox ID="TxtBankAcName2" runat="server" />
