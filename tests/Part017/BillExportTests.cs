@@ -29,17 +29,15 @@ namespace Tests.Part017
             }
         }
 
-        int Company(string name, string party, string partyName)
+        int Company(Browser browser, string name, string party, string partyName)
         {
+            int company = BillSteps.MakeCompany(app, browser, name, "TX/", "2024-2025");
             Exec("INSERT INTO pmnam (codeno, name) VALUES ('" + party + "', '" + partyName + "')");
             Exec("INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, city, state) VALUES ('" + party + "', 1, 2, 'Pune', 'Maharashtra')");
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                var cmd = new SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'TX/', 'R/', '2024-2025'); SELECT SCOPE_IDENTITY()", con);
-                cmd.Parameters.AddWithValue("@n", name);
-                int company = Convert.ToInt32(cmd.ExecuteScalar());
-                cmd = new SqlCommand("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, GstinNo, place_ofsupply, Total_Amount, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, Grand_Total) " +
+                var cmd = new SqlCommand("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, GstinNo, place_ofsupply, Total_Amount, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, Grand_Total) " +
                     "VALUES (@c, @p, 'TX/1', '2024-06-15', '2024', '27AABCS1429B1ZB', 'Maharashtra', 2000, '9', '9', '0', '180', '180', '0', 2360); SELECT SCOPE_IDENTITY()", con);
                 cmd.Parameters.AddWithValue("@c", company);
                 cmd.Parameters.AddWithValue("@p", party);
@@ -84,8 +82,8 @@ namespace Tests.Part017
         [Fact]
         public void TheTallyXmlHoldsTheBillsReceiptsAndNotesOfThePeriod()
         {
-            int company = Company("Tandon & Co", "T201", "Thakur Papers");
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Company(browser, "Tandon & Co", "T201", "Thakur Papers");
             string page = Period(browser, company, "51");
             Match m = Regex.Match(page, "file has been created at path ([^']*)'");
             Assert.True(m.Success, page + app.Host.Log);
@@ -110,8 +108,8 @@ namespace Tests.Part017
         [Fact]
         public void TheGstr1WorkbookListsTheBillLinesAndTheNotes()
         {
-            int company = Company("Gupta Sharma & Co", "G301", "Garg Logistics");
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Company(browser, "Gupta Sharma & Co", "G301", "Garg Logistics");
             Period(browser, company, "110");
             byte[] xls = Convert.FromBase64String(Get(browser, app.Host.Url("/Bill/excelFile.aspx?salsheet=110").ToString()));
             DataSet book = new ImportExportLibrary.ExcelLib().FillExcelInDs(new MemoryStream(xls));

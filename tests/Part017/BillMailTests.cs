@@ -28,7 +28,8 @@ namespace Tests.Part017
             web.Browser.FollowRedirects = true;
 
             web.Query("INSERT INTO pmnam (codeno, name) VALUES ('B017', 'Bansal Exports')");
-            int company = Convert.ToInt32(web.Query("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('Joshi & Co', 'JC/', 'R/', '2024'); SELECT SCOPE_IDENTITY()").Rows[0][0]);
+            web.Get("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill");
+            int company = BillSteps.MakeCompany(web.App, web.Browser, "Joshi & Co", "JC/", "2024-2025");
             web.Get("/Bill/AjaxBill.aspx?Action=1&Cid=" + company);
             web.Browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
             string billId = web.Browser.UploadString(web.App.Host.Url("/Bill/AjaxBill.aspx?Action=18&HddnField=-1&HdnCodeNo=B017&TxtBillNo=&Isreim=0" +

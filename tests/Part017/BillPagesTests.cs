@@ -16,7 +16,8 @@ namespace Tests.Part017
 
         public BillPagesTests(WebAppFixture app) { this.app = app; }
 
-        int Seed(string company, string party = "K001", string partyName = "Kapoor Textiles")
+        // The party (made with SQL: PartyCreation has its own test) and the company, made on its page.
+        int Seed(Browser browser, string company, string party = "K001", string partyName = "Kapoor Textiles", params string[] fields)
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
@@ -25,10 +26,8 @@ namespace Tests.Part017
                 p.Parameters.AddWithValue("@c", party);
                 p.Parameters.AddWithValue("@n", partyName);
                 p.ExecuteNonQuery();
-                var cmd = new SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'KT/', 'R/', '2024'); SELECT SCOPE_IDENTITY()", con);
-                cmd.Parameters.AddWithValue("@n", company);
-                return Convert.ToInt32(cmd.ExecuteScalar());
             }
+            return BillSteps.MakeCompany(app, browser, company, "KT/", "2024-2025", fields);
         }
 
         // The bill form's fields as AjaxBill reads them (Action 18: a new bill, GST in the first two tax boxes).
@@ -51,8 +50,8 @@ namespace Tests.Part017
         [Fact]
         public void ABillIsSavedWithItsNumberAndPrintedAsRtfAndPdf()
         {
-            int company = Seed("Mehta & Co");
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Mehta & Co");
             string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
             Assert.Equal("Generate Bill (Mehta & Co)", Get(browser, page + "?Action=1&Cid=" + company));
 
@@ -85,8 +84,8 @@ namespace Tests.Part017
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()
         {
-            int company = Seed("Desai Associates", "D001");
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Desai Associates", "D001");
             string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
             Get(browser, page + "?Action=1&Cid=" + company);
             browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
@@ -102,20 +101,16 @@ namespace Tests.Part017
         [Fact]
         public void ABillOfACompanyWithItsOwnFormatPrintsThroughIt()
         {
-            int company = Seed("Verma & Sons", "V001", "Vyas Traders");
+            int format;
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES ('Verma format', @b, 0, 0); " +
-                    "UPDATE tbl_bill_CompanyMaster SET FormName = 'Verma format', NoofCopies_Print = 1, Stax_Applicable = 0, Stax_Rate = 0, Ed_Cess = 0, Sw_Cess = 0, " +
-                    "kk_Cess = 0, Hr_Ed_Cess = 0, Dos_Print = 0, Print_CodeOrBill = 0, Print_signedBill = 0, print_signXpos = 0, print_signYpos = 0, Print_BankDetailBill = 0, " +
-                    "Print_PartyPanBill = 0, Print_LedgerF2 = 0, Print_DiscountonRec = 0, Print_Assyearperiod = 0, Print_CostCetnerNo = 0, is_input1Apply = 0, is_input2Apply = 0, " +
-                    "Print_outstbill = 0, Print_Laterhead = 0, Print_calogo = 0, is_sez = 0, Print_Newpagesbill = 0, get_useBusinesssname = 0, Print_Billdesc_out = 0 WHERE company_id = @c", con);   // as the company page saves it
+                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES ('Verma format', @b, 0, 0); SELECT SCOPE_IDENTITY()", con);
                 f.Parameters.AddWithValue("@b", Encoding.ASCII.GetBytes("{\\rtf1\\ansi Own format: bill [BILLNO] of [DATE] to [NAME], total [GTOTAL]\\par}"));
-                f.Parameters.AddWithValue("@c", company);
-                f.ExecuteNonQuery();
+                format = Convert.ToInt32(f.ExecuteScalar());
             }
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Verma & Sons", "V001", "Vyas Traders", "DDlbillformat", format.ToString());   // the company page's bill format list
             string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
             Get(browser, page + "?Action=1&Cid=" + company);
             browser.Headers[HttpRequestHeader.ContentType] = "text/plain";

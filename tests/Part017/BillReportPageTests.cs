@@ -45,8 +45,8 @@ namespace Tests.Part017
         // The company, its parties (the first in group G7, reference code ST1) and the report page opened for it.
         string Open(Browser browser, string company, string prefix, out int id)
         {
-            id = Scalar("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('" + company + "', '" + prefix + "', 'R/', '2024-2025'); SELECT SCOPE_IDENTITY()");
             browser.DownloadString(app.Host.Url("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill"));
+            id = BillSteps.MakeCompany(app, browser, company, prefix, "2024-2025");
             browser.DownloadString(app.Host.Url("/Bill/AjaxBill.aspx?Action=1&Cid=" + id));
             return Get(browser, "/Bill/frmReport.aspx");
         }
@@ -147,7 +147,8 @@ namespace Tests.Part017
         {
             Exec("INSERT INTO pmnam (codeno, name) VALUES ('A401', 'Ahuja Metals')");
             var browser = app.SignedIn();
-            int company = Scalar("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES ('Anand & Co', 'AC/', 'R/', '2016-2017'); SELECT SCOPE_IDENTITY()");
+            browser.DownloadString(app.Host.Url("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill"));
+            int company = BillSteps.MakeCompany(app, browser, "Anand & Co", "AC/", "2016-2017");
             int bill = Bill(company, "A401", "AC/3", "2016-08-01", 1150);
             int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
                 "VALUES (" + company + ", 'A401', 'R/1', '2016-09-01', 1150, 1150, 1150, '2016'); SELECT SCOPE_IDENTITY()");
