@@ -849,7 +849,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
 
         for (int i = 0; i < Grid.Rows.Count; i++)
         {
-            objbt = new Billing.BillTran();
+            objbt = new Billing.BillTran(Convert.ToInt32(HddnField.Value));
             var chkstaxAsobject = Grid.Rows[i].Cells[5].Controls[1];
             var chkregAsobject = Grid.Rows[i].Cells[6].Controls[1];
             bstax = ((CheckBox)chkstaxAsobject).Checked;

@@ -27,7 +27,7 @@ namespace Tests.Part017
                 p.Parameters.AddWithValue("@n", partyName);
                 p.ExecuteNonQuery();
             }
-            return BillSteps.MakeCompany(app, browser, company, "KT/", "2024-2025", fields);
+            return BillSteps.MakeCompany(app, browser, company, company == "Kulkarni & Co" ? "KC/" : "KT/", "2024-2025", fields);
         }
 
         // The bill form's fields as AjaxBill reads them (Action 18: a new bill, GST in the first two tax boxes).
@@ -79,6 +79,39 @@ namespace Tests.Part017
             Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
         }
     
+
+        // The bill page (~/Bill/FrmBill.aspx), as a user works on it: the company chosen on the first screen, the party's code
+        // filled in, a line in the grid, saved with the page's preview (which saves first) and printed through the endpoint its
+        // print script opens (AjaxBill Action 7 with the saved bill's id).
+        [Fact]
+        public void ABillIsMadeOnTheBillPageAndPrinted()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Kulkarni & Co", "K101", "Khanna Steels");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnBill", "Bill");
+            var url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/Bill/FrmBill.aspx", url.AbsolutePath);
+            Assert.Contains("Generate Bill (Kulkarni & Co)", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "K101", "TxtBillDate", "15-Jun-2024", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Khanna Steels", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "K101", "TxtBillDate", "15-Jun-2024",
+                "Grid$ctl02$TxtParticular", "Audit fees", "Grid$ctl02$txtservicecode", "998222", "Grid$ctl02$DDLstAssYear", "2024-2025",
+                "Grid$ctl02$TxtAmount", "1000", "Grid$ctl02$chkservicetax", "on", "TxtTotal", "1000", "TxtSTaxRate", "9", "TxtSTaxAmt", "90",
+                "TxtSWcessRate", "9", "TxtSWcessAmt", "90", "TxtGrandTotal", "1180", "HdnSave", "true", "HdnClear", "1", "BtnPreview", "Preview");
+            Assert.Contains("print_bill(1)", page);
+            string id = System.Text.RegularExpressions.Regex.Match(page, "name=\"HdnBillId4print\" value=\"(\\d+)\"").Groups[1].Value;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("KC/1|K101|1180", new SqlCommand("SELECT Bill_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
+                Assert.Equal("Audit fees|998222|2024-2025", new SqlCommand("SELECT Particular + '|' + servicecode + '|' + Ass_Year FROM tbl_bill_Tran WHERE bill_id = " + id, con).ExecuteScalar());
+            }
+            string rtf = BillSteps.Get(browser, app.Host.Url("/Bill/AjaxBill.aspx?Action=7&bill_id=" + id + "&UtilInstal=1&noofcopyprint=1"));
+            Assert.Contains("KC/1", rtf);
+            Assert.Contains("Khanna Steels", rtf);
+            Assert.Contains("Audit fees", rtf);
+        }
 
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]

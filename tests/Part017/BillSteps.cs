@@ -55,5 +55,14 @@ namespace Tests.Part017
             Assert.True(row.Success, page);
             return int.Parse(row.Groups[1].Value);
         }
+
+        // The company chosen on billing's first page (its row, then OK): its first screen opens.
+        public static string OpenCompany(WebAppFixture app, Browser browser, int company)
+        {
+            var first = app.Host.Url("/Bill/Default.aspx");
+            string page = Post(browser, first, Get(browser, first), "Hddnselect", company.ToString(), "BtnOk", "OK");
+            Assert.Equal("/Bill/FrmFirstScreen.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            return page;
+        }
     }
 }

@@ -741,11 +741,16 @@ CREATE PROCEDURE UspBillTran @QryType varchar(4000) = NULL, @ColumnValue varchar
 IF @QryType = 'Insert'
     INSERT INTO tbl_bill_Tran (bill_id, Particular, servicecode, Ass_Year, Amount, isregwork, is_stax) VALUES (@Bill_Id, @Particular, @servicecode, @Ass_Year, @Amount, @isregwork, @is_stax)
 ELSE IF @QryType = 'Grid'
-    SELECT * FROM tbl_bill_Tran WHERE bill_id = @Bill_Id ORDER BY BillTran_Id
+    SELECT (SELECT COUNT(*) FROM tbl_bill_Tran p WHERE p.bill_id = t.bill_id AND p.BillTran_Id <= t.BillTran_Id) AS SNo, Particular, servicecode, Ass_Year, BillTran_Id AS BillTran_id, Amount, is_stax, CAST(isregwork AS varchar(10)) AS is_regwork
+    FROM tbl_bill_Tran t WHERE bill_id = @Bill_Id ORDER BY t.BillTran_Id
 ELSE IF @QryType = 'Gridrange'
     SELECT * FROM tbl_bill_Tran WHERE CHARINDEX('Id="' + CAST(bill_id AS varchar(20)) + '"', @ColumnValue) > 0 ORDER BY bill_id, BillTran_Id
 ELSE IF @QryType = 'DeleteByBillId'
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
+ELSE IF @QryType = 'Update'
+    UPDATE tbl_bill_Tran SET Particular = @Particular, servicecode = @servicecode, Ass_Year = @Ass_Year, Amount = @Amount, isregwork = @isregwork, is_stax = @is_stax WHERE BillTran_Id = @BillTran_Id
+ELSE IF @QryType = 'DeleteByBillTranId'
+    DELETE FROM tbl_bill_Tran WHERE BillTran_Id = @BillTran_Id
 ELSE IF @QryType = 'Particular'
     SELECT Particular, Ass_Year FROM tbl_bill_StandardNarration WHERE UserId = @UserId ORDER BY Particular_Id
 GO
@@ -6543,4 +6548,15 @@ ELSE IF @QryType = 'ReceivedOpBal'
     WHERE a.Bill_Id = 0 AND r.CodeNo = @CodeNo AND r.Company_Id = @Company_id
 ELSE IF @QryType = 'Delete'
     DELETE FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id
+GO
+-- A party's code as the user types it and as it is kept (014 Function.GetClientCode, the bill and receipt pages' code box):
+-- @QryTyp 1 the code shown for a kept code (its reference code, the code itself when it has none), 2 the kept code of what
+-- was typed (a reference code or a code), 3 the party's addresses of a type (GetClientMultiAdd).
+CREATE PROCEDURE uspGetClientDetails @QryTyp int = NULL, @Code varchar(4000) = NULL, @UserId int = NULL, @IsOnline int = NULL, @addresstyp int = NULL AS
+IF @QryTyp = 1
+    SELECT ISNULL(NULLIF(RefCodeNo, ''), codeno) AS RefCodeNo FROM pmnam WHERE codeno = @Code
+ELSE IF @QryTyp = 2
+    SELECT codeno FROM pmnam WHERE RefCodeNo = @Code OR codeno = @Code ORDER BY CASE WHEN RefCodeNo = @Code THEN 0 ELSE 1 END
+ELSE IF @QryTyp = 3
+    SELECT * FROM tbl_Mst_PartyAddress WHERE codeno = @Code AND addresstype = @addresstyp
 GO

@@ -1,6 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CompuBill_FrmBill" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zt" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+// The print the page's preview asks for (print_bill, from the code-behind): the saved bill through its endpoint.
+function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&bill_id=' + document.getElementById('HdnBillId4print').value + '&noofcopyprint=' + copies); }
+</script></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Literal ID="LblHead" runat="server" />
 <asp:HiddenField ID="HdnResponse" runat="server" />
 <asp:HiddenField ID="IsActiveX" runat="server" />
@@ -57,7 +62,7 @@
 <asp:TextBox ID="TxtAddress" runat="server" />
 <asp:DropDownList ID="DrpDwnState" runat="server" />
 <asp:TextBox ID="txtgstin" runat="server" />
-<asp:RadioButtonList ID="rdoDeactivate" runat="server" />
+<asp:RadioButtonList ID="rdoDeactivate" runat="server"><asp:ListItem Value="0" Selected="True">Active</asp:ListItem><asp:ListItem Value="1">Free case</asp:ListItem><asp:ListItem Value="2">Fee with firm</asp:ListItem><asp:ListItem Value="3">Other case</asp:ListItem></asp:RadioButtonList>
 <asp:Panel ID="Pnldactive" runat="server" />
 <asp:Label ID="lblsez" runat="server" />
 <asp:CheckBox ID="Chksez" runat="server" />
@@ -85,12 +90,29 @@
 <asp:Panel ID="Panel1" runat="server" />
 <asp:Button ID="btnimportitem" runat="server" />
 <asp:LinkButton ID="LinkButton1" runat="server" />
-<asp:GridView ID="Grid" runat="server" OnRowDataBound="Grid_RowDataBound" />
+<asp:GridView ID="Grid" runat="server" AutoGenerateColumns="False" OnRowDataBound="Grid_RowDataBound">
+<Columns>
+<asp:BoundField DataField="SNo" HeaderText="S.No." />
+<asp:TemplateField HeaderText="Particulars"><ItemTemplate>
+<asp:TextBox ID="TxtParticular" runat="server" Text='<%# Eval("Particular") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Service code"><ItemTemplate>
+<asp:TextBox ID="txtservicecode" runat="server" Text='<%# Eval("servicecode") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Year"><ItemTemplate>
+<asp:DropDownList ID="DDLstAssYear" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Amount"><ItemTemplate>
+<asp:TextBox ID="TxtAmount" runat="server" Text='<%# Eval("Amount") %>' />
+<asp:HiddenField ID="HdnBillid" runat="server" Value='<%# Eval("BillTran_id") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Tax"><ItemTemplate>
+<asp:CheckBox ID="chkservicetax" runat="server" Checked='<%# Convert.ToString(Eval("is_stax")) == "1" %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Regular work"><ItemTemplate>
+<asp:CheckBox ID="chkregwork" runat="server" Checked='<%# Convert.ToString(Eval("is_regwork")) == "1" %>' /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:Panel ID="PnlParticulars" runat="server" />
 <asp:Button ID="BtnPAdd" runat="server" OnClick="BtnPAdd_Click" />
 <asp:Button ID="BtnPDelete" runat="server" OnClick="BtnPDelete_Click" />
 <asp:Label ID="LbCopies" runat="server" />
-<asp:DropDownList ID="DDLstNoofCopies" runat="server" />
+<asp:DropDownList ID="DDLstNoofCopies" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtPrevReturnIncome" runat="server" />
 <asp:CheckBox ID="ChkBoxSTax" runat="server" />
 <asp:Label ID="LblTotal" runat="server" />
