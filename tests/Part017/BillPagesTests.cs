@@ -113,6 +113,39 @@ namespace Tests.Part017
             Assert.Contains("Audit fees", rtf);
         }
 
+        // A receipt against a bill, on the receipt page the first screen opens (~/Bill/FrmReceipt.aspx, which hands browsers
+        // other than IE to FrmReceipt_new): the party's code lists its bills due, the page's script hands the amounts of the
+        // grid's rows to the page (RqType SAVE_GRID_DATA), and Save keeps the receipt with the bill it settles.
+        [Fact]
+        public void AReceiptIsMadeAgainstABillOnTheReceiptPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Rao & Co", "R501", "Rathi Foods");
+            string ajax = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, ajax + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            int bill = int.Parse(Get(browser, ajax + Query("R501", "15-Jun-2024", 1000, 90, 1180),
+                "{\"data\":[{\"particular\":\"Audit fees\",\"servicecode\":\"998222\",\"ass_year\":\"2024\",\"amount\":\"1000\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}"));
+            browser.Headers.Remove(HttpRequestHeader.ContentType);
+
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnReceipt", "Receipt");
+            var url = new Uri(browser.LastResponse.ResponseUri, System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(page, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value));
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "R501", "TxtReceiptDate", "01-Jul-2024", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Rathi Foods", page);
+            Assert.Contains("KT/1", page);
+            Get(browser, app.Host.Url("/Bill/FrmReceipt_new.aspx?RqType=SAVE_GRID_DATA").ToString(),
+                "{\"data\":[{\"SNo\":\"1\",\"R_Amount\":\"1180\",\"R_Discount\":\"\",\"R_Tds\":\"\",\"Certificate_Rec\":\"false\",\"r_id\":\"0\"}]}");
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "R501", "TxtReceiptDate", "01-Jul-2024", "RdoCash", "RdoCash", "TxtCash_Amount", "1180",
+                "TxtTotal_Amount", "1180", "TxtGrand_Total", "1180", "HdnClear", "1", "BtnSave", "Save");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("R/1|R501|1180", new SqlCommand("SELECT Receipt_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_receipt WHERE Company_Id = " + company, con).ExecuteScalar());
+                Assert.Equal(1180, Convert.ToInt32(new SqlCommand("SELECT R_Amount FROM tbl_bill_Adjustment WHERE Bill_Id = " + bill, con).ExecuteScalar()));
+            }
+        }
+
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()

@@ -19,10 +19,19 @@
 <asp:Button ID="Btnprint" runat="server" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" />
-<asp:DropDownList ID="DDLstNoofCopies" runat="server" />
+<asp:DropDownList ID="DDLstNoofCopies" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DrpDwnBSR" runat="server" OnSelectedIndexChanged="DrpDwnBSR_SelectedIndexChanged" AutoPostBack="true" />
 <asp:DropDownList ID="DrpDwnBranchNm" runat="server" />
-<asp:GridView ID="GridOutstandingBill" runat="server" />
+<asp:GridView ID="GridOutstandingBill" runat="server" AutoGenerateColumns="False">
+<Columns>
+<asp:BoundField DataField="Bill_No" HeaderText="Bill No." />
+<asp:BoundField DataField="Bill_Date" HeaderText="Date" DataFormatString="{0:dd/MM/yyyy}" />
+<asp:BoundField DataField="Grand_Total" HeaderText="Amount" />
+<asp:TemplateField HeaderText="Due"><ItemTemplate>
+<asp:Label ID="LblBalance" runat="server" Text='<%# Eval("Balance") %>' />
+<asp:HiddenField ID="HdnBillId" runat="server" Value='<%# Eval("Bill_Id") %>' /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:HiddenField ID="HddnField" runat="server" />
 <asp:HiddenField ID="HdnClear" runat="server" />
 <asp:HiddenField ID="HdnCodeNo" runat="server" />
