@@ -146,6 +146,27 @@ namespace Tests.Part017
             }
         }
 
+        // A party set aside for the year (a free case) when its bill is saved is counted on the party activation page, which
+        // the first screen opens for the year chosen there.
+        [Fact]
+        public void APartySetAsideWithItsBillIsCountedOnTheActivationPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Sethi & Co", "S601", "Saini Dairy");
+            BillSteps.OpenCompany(app, browser, company);   // its year in the session, as the bill page finds it
+            string ajax = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, ajax + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            Get(browser, ajax + Query("S601", "15-Jun-2024", 500, 45, 590).Replace("rdoDeactivate=0", "rdoDeactivate=1"),
+                "{\"data\":[{\"particular\":\"Return filing\",\"servicecode\":\"998232\",\"ass_year\":\"2024\",\"amount\":\"500\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            browser.Headers.Remove(HttpRequestHeader.ContentType);
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "cmbAssyear1", "2024-2025", "BtnPartyActiveDeactive", "Activate");
+            Assert.Equal("/Bill/FrmPartyActivateDeAct.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("Saini Dairy", page);
+            Assert.Contains("<span id=\"lblf1\">1</span>", page);
+        }
+
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()
