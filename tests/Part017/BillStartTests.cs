@@ -62,6 +62,26 @@ namespace Tests.Part017
             Assert.Matches("checked=\"checked\" value=\"Yearly\"|value=\"Yearly\" checked=\"checked\"", page);
         }
 
+        // The captions offered for the company's first input field: the company page's button opens their list
+        // (~/Bill/InputFieldCaptionlist.aspx), whose save returns to the company and keeps them for the bill page.
+        [Fact]
+        public void TheCaptionsOfACompanysInputFieldAreKeptOnTheirPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Iyer & Co", "IC/", "2024-2025");
+            var first = app.Host.Url("/Bill/Default.aspx");
+            string page = BillSteps.Post(browser, first, Get(browser, "/Bill/Default.aspx"), "Hddnselect", company.ToString(), "BtnModify", "Modify");
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "chkinput1", "on", "txtinputcaption1", "Forum", "btninput1", "List");
+            Assert.Equal("/Bill/InputFieldCaptionlist.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "Grid$ctl02$TxtParticular", "Income Tax Appellate Tribunal",
+                "Grid$ctl03$TxtParticular", "High Court", "BtnExit", "Save");
+            Assert.Equal("/Bill/FrmCompany.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("value=\"Forum\"", page);
+            page = Get(browser, "/Bill/InputFieldCaptionlist.aspx?Company_Id=" + company + "&id=0");
+            Assert.Contains("value=\"Income Tax Appellate Tribunal\"", page);
+            Assert.Contains("value=\"High Court\"", page);
+        }
+
         // The new switchboard's module call (~/CalriMexV2/frmswitchboardreturnstr.aspx) does the same for billing, and
         // answers a module's party selection by its software id.
         [Fact]
