@@ -167,6 +167,28 @@ namespace Tests.Part017
             Assert.Contains("<span id=\"lblf1\">1</span>", page);
         }
 
+        // A party's opening balance with the company, on the page the first screen opens (~/Bill/FrmOpeningBalance.aspx):
+        // saved, and shown again when the party's code is filled in.
+        [Fact]
+        public void APartysOpeningBalanceIsKeptOnItsPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Oberoi & Co", "O701", "Ojha Crafts");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnOpeningBalance", "Opening balance");
+            var url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/Bill/FrmOpeningBalance.aspx", url.AbsolutePath);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O701", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Ojha Crafts", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O701", "TxtDt", "01/04/2024", "TxtPar", "Fees of earlier years", "TxtAmt", "2500", "BtnExit", "Save");
+            Assert.Equal("/Bill/FrmFirstScreen.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            page = BillSteps.Get(browser, url);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O701", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("value=\"2500\"", page);
+            Assert.Contains("value=\"01/04/2024\"", page);
+            Assert.Contains("value=\"Fees of earlier years\"", page);
+        }
+
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()
