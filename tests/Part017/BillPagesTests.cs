@@ -189,6 +189,24 @@ namespace Tests.Part017
             Assert.Contains("value=\"Fees of earlier years\"", page);
         }
 
+        // The user's standard narrations, kept on their page (billing's first page opens ~/Bill/StandardNarration.aspx), are
+        // the particulars the bill page offers.
+        [Fact]
+        public void StandardNarrationsAreOfferedOnTheBillPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            var first = app.Host.Url("/Bill/Default.aspx");
+            string page = BillSteps.Post(browser, first, BillSteps.Get(browser, first), "BtnStandardNarration", "Standard narrations");
+            Assert.Equal("/Bill/StandardNarration.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "Grid$ctl02$TxtParticular", "Tax audit fees",
+                "Grid$ctl02$Txtservicecode", "998222-Accounting and bookkeeping services", "Grid$ctl02$DDLstAssYear", "2024-2025", "BtnExit", "Save");
+            Assert.Equal("/Bill/Default.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            int company = Seed(browser, "Naik & Co", "N801", "Nagpal Agencies");
+            page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnBill", "Bill");
+            Assert.Contains("<option value=\"2024-2025\">Tax audit fees</option>", page);
+        }
+
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CompuBill_Default" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
+<asp:Button ID="BtnStandardNarration" runat="server" Text="Standard narrations" OnClick="BtnStandardNarration_Click" />
 <asp:Button ID="BtnBELVANEX" runat="server" />
 <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnModify" runat="server" OnClick="BtnModify_Click" />

@@ -172,7 +172,7 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:Button ID="BtnPrint" runat="server" />
 <asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
 <zt:AutoCompleteList ID="LstScode" runat="server" />
-<zt:AutoCompleteList ID="Lst" runat="server" />
+<zt:AutoCompleteList ID="Lst" runat="server" DataTextField="Particular" DataValueField="Ass_Year" />
 <zt:AutoCompleteList ID="Lst2" runat="server" />
 <zt:AutoCompleteList ID="Lst3" runat="server" />
 </form></body></html>
