@@ -16,7 +16,8 @@ namespace Tests.Part017
 
         public BillPagesTests(WebAppFixture app) { this.app = app; }
 
-        int Seed(string company, string party = "K001", string partyName = "Kapoor Textiles")
+        // The party (made with SQL: PartyCreation has its own test) and the company, made on its page.
+        int Seed(Browser browser, string company, string party = "K001", string partyName = "Kapoor Textiles", params string[] fields)
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
@@ -25,10 +26,8 @@ namespace Tests.Part017
                 p.Parameters.AddWithValue("@c", party);
                 p.Parameters.AddWithValue("@n", partyName);
                 p.ExecuteNonQuery();
-                var cmd = new SqlCommand("INSERT INTO tbl_bill_CompanyMaster (Name, billPrefix, ReceiptPrefix, Accounting_Year) VALUES (@n, 'KT/', 'R/', '2024'); SELECT SCOPE_IDENTITY()", con);
-                cmd.Parameters.AddWithValue("@n", company);
-                return Convert.ToInt32(cmd.ExecuteScalar());
             }
+            return BillSteps.MakeCompany(app, browser, company, company == "Kulkarni & Co" ? "KC/" : "KT/", "2024-2025", fields);
         }
 
         // The bill form's fields as AjaxBill reads them (Action 18: a new bill, GST in the first two tax boxes).
@@ -51,8 +50,8 @@ namespace Tests.Part017
         [Fact]
         public void ABillIsSavedWithItsNumberAndPrintedAsRtfAndPdf()
         {
-            int company = Seed("Mehta & Co");
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Mehta & Co");
             string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
             Assert.Equal("Generate Bill (Mehta & Co)", Get(browser, page + "?Action=1&Cid=" + company));
 
@@ -81,12 +80,139 @@ namespace Tests.Part017
         }
     
 
+        // The bill page (~/Bill/FrmBill.aspx), as a user works on it: the company chosen on the first screen, the party's code
+        // filled in, a line in the grid, saved with the page's preview (which saves first) and printed through the endpoint its
+        // print script opens (AjaxBill Action 7 with the saved bill's id).
+        [Fact]
+        public void ABillIsMadeOnTheBillPageAndPrinted()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Kulkarni & Co", "K101", "Khanna Steels");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnBill", "Bill");
+            var url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/Bill/FrmBill.aspx", url.AbsolutePath);
+            Assert.Contains("Generate Bill (Kulkarni & Co)", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "K101", "TxtBillDate", "15-Jun-2024", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Khanna Steels", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "K101", "TxtBillDate", "15-Jun-2024",
+                "Grid$ctl02$TxtParticular", "Audit fees", "Grid$ctl02$txtservicecode", "998222", "Grid$ctl02$DDLstAssYear", "2024-2025",
+                "Grid$ctl02$TxtAmount", "1000", "Grid$ctl02$chkservicetax", "on", "TxtTotal", "1000", "TxtSTaxRate", "9", "TxtSTaxAmt", "90",
+                "TxtSWcessRate", "9", "TxtSWcessAmt", "90", "TxtGrandTotal", "1180", "HdnSave", "true", "HdnClear", "1", "BtnPreview", "Preview");
+            Assert.Contains("print_bill(1)", page);
+            string id = System.Text.RegularExpressions.Regex.Match(page, "name=\"HdnBillId4print\" value=\"(\\d+)\"").Groups[1].Value;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("KC/1|K101|1180", new SqlCommand("SELECT Bill_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
+                Assert.Equal("Audit fees|998222|2024-2025", new SqlCommand("SELECT Particular + '|' + servicecode + '|' + Ass_Year FROM tbl_bill_Tran WHERE bill_id = " + id, con).ExecuteScalar());
+            }
+            string rtf = BillSteps.Get(browser, app.Host.Url("/Bill/AjaxBill.aspx?Action=7&bill_id=" + id + "&UtilInstal=1&noofcopyprint=1"));
+            Assert.Contains("KC/1", rtf);
+            Assert.Contains("Khanna Steels", rtf);
+            Assert.Contains("Audit fees", rtf);
+        }
+
+        // A receipt against a bill, on the receipt page the first screen opens (~/Bill/FrmReceipt.aspx, which hands browsers
+        // other than IE to FrmReceipt_new): the party's code lists its bills due, the page's script hands the amounts of the
+        // grid's rows to the page (RqType SAVE_GRID_DATA), and Save keeps the receipt with the bill it settles.
+        [Fact]
+        public void AReceiptIsMadeAgainstABillOnTheReceiptPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Rao & Co", "R501", "Rathi Foods");
+            string ajax = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, ajax + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            int bill = int.Parse(Get(browser, ajax + Query("R501", "15-Jun-2024", 1000, 90, 1180),
+                "{\"data\":[{\"particular\":\"Audit fees\",\"servicecode\":\"998222\",\"ass_year\":\"2024\",\"amount\":\"1000\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}"));
+            browser.Headers.Remove(HttpRequestHeader.ContentType);
+
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnReceipt", "Receipt");
+            var url = new Uri(browser.LastResponse.ResponseUri, System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(page, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value));
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "R501", "TxtReceiptDate", "01-Jul-2024", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Rathi Foods", page);
+            Assert.Contains("KT/1", page);
+            Get(browser, app.Host.Url("/Bill/FrmReceipt_new.aspx?RqType=SAVE_GRID_DATA").ToString(),
+                "{\"data\":[{\"SNo\":\"1\",\"R_Amount\":\"1180\",\"R_Discount\":\"\",\"R_Tds\":\"\",\"Certificate_Rec\":\"false\",\"r_id\":\"0\"}]}");
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "R501", "TxtReceiptDate", "01-Jul-2024", "RdoCash", "RdoCash", "TxtCash_Amount", "1180",
+                "TxtTotal_Amount", "1180", "TxtGrand_Total", "1180", "HdnClear", "1", "BtnSave", "Save");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("R/1|R501|1180", new SqlCommand("SELECT Receipt_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_receipt WHERE Company_Id = " + company, con).ExecuteScalar());
+                Assert.Equal(1180, Convert.ToInt32(new SqlCommand("SELECT R_Amount FROM tbl_bill_Adjustment WHERE Bill_Id = " + bill, con).ExecuteScalar()));
+            }
+        }
+
+        // A party set aside for the year (a free case) when its bill is saved is counted on the party activation page, which
+        // the first screen opens for the year chosen there.
+        [Fact]
+        public void APartySetAsideWithItsBillIsCountedOnTheActivationPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Sethi & Co", "S601", "Saini Dairy");
+            BillSteps.OpenCompany(app, browser, company);   // its year in the session, as the bill page finds it
+            string ajax = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, ajax + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            Get(browser, ajax + Query("S601", "15-Jun-2024", 500, 45, 590).Replace("rdoDeactivate=0", "rdoDeactivate=1"),
+                "{\"data\":[{\"particular\":\"Return filing\",\"servicecode\":\"998232\",\"ass_year\":\"2024\",\"amount\":\"500\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            browser.Headers.Remove(HttpRequestHeader.ContentType);
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "cmbAssyear1", "2024-2025", "BtnPartyActiveDeactive", "Activate");
+            Assert.Equal("/Bill/FrmPartyActivateDeAct.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("Saini Dairy", page);
+            Assert.Contains("<span id=\"lblf1\">1</span>", page);
+        }
+
+        // A party's opening balance with the company, on the page the first screen opens (~/Bill/FrmOpeningBalance.aspx):
+        // saved, and shown again when the party's code is filled in.
+        [Fact]
+        public void APartysOpeningBalanceIsKeptOnItsPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Oberoi & Co", "O701", "Ojha Crafts");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnOpeningBalance", "Opening balance");
+            var url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/Bill/FrmOpeningBalance.aspx", url.AbsolutePath);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O701", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Ojha Crafts", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O701", "TxtDt", "01/04/2024", "TxtPar", "Fees of earlier years", "TxtAmt", "2500", "BtnExit", "Save");
+            Assert.Equal("/Bill/FrmFirstScreen.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            page = BillSteps.Get(browser, url);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O701", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("value=\"2500\"", page);
+            Assert.Contains("value=\"01/04/2024\"", page);
+            Assert.Contains("value=\"Fees of earlier years\"", page);
+        }
+
+        // The user's standard narrations, kept on their page (billing's first page opens ~/Bill/StandardNarration.aspx), are
+        // the particulars the bill page offers.
+        [Fact]
+        public void StandardNarrationsAreOfferedOnTheBillPage()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            var first = app.Host.Url("/Bill/Default.aspx");
+            string page = BillSteps.Post(browser, first, BillSteps.Get(browser, first), "BtnStandardNarration", "Standard narrations");
+            Assert.Equal("/Bill/StandardNarration.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "Grid$ctl02$TxtParticular", "Tax audit fees",
+                "Grid$ctl02$Txtservicecode", "998222-Accounting and bookkeeping services", "Grid$ctl02$DDLstAssYear", "2024-2025", "BtnExit", "Save");
+            Assert.Equal("/Bill/Default.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            int company = Seed(browser, "Naik & Co", "N801", "Nagpal Agencies");
+            page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnBill", "Bill");
+            Assert.Contains("<option value=\"2024-2025\">Tax audit fees</option>", page);
+        }
+
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()
         {
-            int company = Seed("Desai Associates", "D001");
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Desai Associates", "D001");
             string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
             Get(browser, page + "?Action=1&Cid=" + company);
             browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
@@ -102,20 +228,16 @@ namespace Tests.Part017
         [Fact]
         public void ABillOfACompanyWithItsOwnFormatPrintsThroughIt()
         {
-            int company = Seed("Verma & Sons", "V001", "Vyas Traders");
+            int format;
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES ('Verma format', @b, 0, 0); " +
-                    "UPDATE tbl_bill_CompanyMaster SET FormName = 'Verma format', NoofCopies_Print = 1, Stax_Applicable = 0, Stax_Rate = 0, Ed_Cess = 0, Sw_Cess = 0, " +
-                    "kk_Cess = 0, Hr_Ed_Cess = 0, Dos_Print = 0, Print_CodeOrBill = 0, Print_signedBill = 0, print_signXpos = 0, print_signYpos = 0, Print_BankDetailBill = 0, " +
-                    "Print_PartyPanBill = 0, Print_LedgerF2 = 0, Print_DiscountonRec = 0, Print_Assyearperiod = 0, Print_CostCetnerNo = 0, is_input1Apply = 0, is_input2Apply = 0, " +
-                    "Print_outstbill = 0, Print_Laterhead = 0, Print_calogo = 0, is_sez = 0, Print_Newpagesbill = 0, get_useBusinesssname = 0, Print_Billdesc_out = 0 WHERE company_id = @c", con);   // as the company page saves it
+                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES ('Verma format', @b, 0, 0); SELECT SCOPE_IDENTITY()", con);
                 f.Parameters.AddWithValue("@b", Encoding.ASCII.GetBytes("{\\rtf1\\ansi Own format: bill [BILLNO] of [DATE] to [NAME], total [GTOTAL]\\par}"));
-                f.Parameters.AddWithValue("@c", company);
-                f.ExecuteNonQuery();
+                format = Convert.ToInt32(f.ExecuteScalar());
             }
-            var browser = app.SignedIn();
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Verma & Sons", "V001", "Vyas Traders", "DDlbillformat", format.ToString());   // the company page's bill format list
             string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
             Get(browser, page + "?Action=1&Cid=" + company);
             browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
