@@ -1656,16 +1656,14 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, c.BackupPath
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State, c.BackupPath
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
         ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
         (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City,
-        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State
-        (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City, NULL AS BackupPath
+        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State, NULL AS BackupPath
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -6608,6 +6606,7 @@ CREATE TABLE tbl_Mst_BankMICRMaster (
     BSRCode varchar(10) NULL, bbank varchar(200) NOT NULL, Branch varchar(200) NULL, Address varchar(500) NULL,
     city varchar(100) NULL, MICRCode varchar(10) NULL, IFSCCode varchar(15) NULL
 )
+GO
 -- 035 G3: a party's contact persons (Master/Forms/ContactDetails.aspx makes, changes and deletes them; QType 9 lists the
 -- office's for ContactListSelection, its first column moved last by the page).
 CREATE TABLE tblPmContact (

@@ -82,6 +82,7 @@ GO
 ALTER TABLE tblct ADD CTBPNT decimal(18,2)
 GO
 ALTER TABLE tblct ADD CTFXCL decimal(18,2)
+GO
 -- 005's challan register passes a cleared challan 280 (advance or self-assessment tax) on to the year's taxes paid
 -- (ClearingEntry: uspInsertChallanFromRegister, its row keyed by the register's challan id CHSRNO; ChallanDateEdit:
 -- uspUpdateChallanDateFromRegister moves its date).
