@@ -104,7 +104,7 @@ namespace Tests.Part035
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT isallow FROM tbl_co_UserFeatureRights WHERE FeatureId = 102 AND UserId = " + other)));
 
             // at login, the user's own rights stand in its groups' office rights string at the features' places (101, 102,
-            // 201); the group's rights stand where the user has none
+            // 201: after the 22 office rights the schema lists); the group's rights stand where the user has none
             int group = Convert.ToInt32(Scalar("INSERT INTO tblUserGroup (GroupName, groupLavel) VALUES ('Office', 2); SELECT SCOPE_IDENTITY()"));
             Scalar("INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights) VALUES (" + group + ", 0, '1001'); INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (" + clerk + ", " + group + ")");
             Scalar("UPDATE tblUsers SET password = @p, IsActive = 1 WHERE userid = @u", "@p", CalriMex.OfficeUserLocal.Encrypt("pw3"), "@u", clerk);
@@ -112,7 +112,7 @@ namespace Tests.Part035
             login.DownloadString(app.Host.Url("/Default.aspx"));
             Assert.StartsWith("79~~Success~", login.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=clerk2&PassWd=pw3&_=1")));
             var rights = Newtonsoft.Json.Linq.JObject.Parse(login.DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=1")));
-            Assert.Equal("0101", (string)rights["CORights"]);
+            Assert.Equal("1001" + new string('1', 18) + "011", (string)rights["CORights"]);
         }
 
         [Fact]

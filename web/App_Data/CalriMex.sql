@@ -2015,6 +2015,12 @@ WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'COMPUROC' AND roc = 1) OR (UPPER(@SoftwareName) = 'COMPUCMA' AND cma = 1)
     OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1))
     AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
+    -- an administrator, or a user shown all parties, sees every party; another user those given to the user or to a
+    -- group the user is in (tblUserPartyPermission: CodeType 1 a party's code, 2 a party group)
+    AND (ISNULL(@UserId, 0) = 0 OR EXISTS (SELECT * FROM tblUsers u WHERE u.userid = @UserId AND (u.UserLevel <= 1 OR u.ShowAllParties = 1))
+        OR EXISTS (SELECT * FROM tblUserPartyPermission p WHERE ((p.UserType = 0 AND p.UserGroupId = @UserId)
+            OR (p.UserType = 1 AND p.UserGroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = @UserId)))
+            AND ((p.CodeType = 1 AND p.CodeGroup = pmnam.codeno) OR (p.CodeType = 2 AND p.CodeGroup = pmnam.GRPNO))))
 ORDER BY codeno
 SELECT COUNT(*) AS Total FROM pmnam
 END
@@ -2057,8 +2063,14 @@ ELSE IF @QryType = 'GetClientId'
     SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
+-- one party a code (pmnam's key): a plain Insert under an empty or used code is refused; a Change keeps the party's
+-- row as it was, stamped with the change date, and makes the current one
+ELSE IF @QryType = 'Insert' AND (ISNULL(@CodeNo, '') = '' OR (ISNULL(@Type, '') <> 'Change' AND EXISTS (SELECT * FROM pmnam WHERE codeno = @CodeNo)))
+    RAISERROR('Party code %s is empty or already used.', 16, 1, @CodeNo)
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
 BEGIN
+    IF @Type = 'Change'
+        UPDATE pmnam SET changedt = @changedt WHERE codeno = @CodeNo AND changedt IS NULL
     IF @QryType = 'Insert'
         INSERT INTO pmnam (codeno, associationid) VALUES (@CodeNo, @AssociationId)
     UPDATE pmnam SET RefCodeNo = @RefCodeNo, userid = @userid, sex = @sex, statu = @STATU, rstatu = @RSTATU,
@@ -2080,7 +2092,7 @@ BEGIN
         Is_NotHavingShareCap = CASE WHEN @Is_NotHavingShareCap = 'True' THEN 1 ELSE 0 END, PrevName = @PrevName,
         IsLLP = @IsLLP, LLPId = @LLPID, OnePersonCompany = @OnePersonCompany, Company_Type = @Company_Type,
         reg_of_co = @reg_of_co, Category = @Category, sub_cat = @sub_Cat, mrt = @mrt
-    WHERE codeno = @CodeNo
+    WHERE codeno = @CodeNo AND changedt IS NULL
     SELECT @CodeNo
 END
 GO
@@ -6424,4 +6436,55 @@ BEGIN
         OptPrtEntire = ISNULL(NULLIF(@OptPrtEntire, ''), -1), Point10 = @Point10, Point11 = @Point11, Dt5bFrom = @Dt5bFrom, RCNO = @RCNO
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
 END
+GO
+-- The party master's key: one current party a code (its changed copies carry the change date).
+CREATE UNIQUE INDEX IX_pmnam_codeno ON pmnam (codeno) WHERE changedt IS NULL
+GO
+-- EditUserGroup's user: when the account was made, and the restrictions the page shows.
+ALTER TABLE tblUsers ADD dtRegistration datetime NULL, RistrictLocal bit NULL, ShowAllParties bit NULL
+GO
+-- The features SetUserPermission sets, in their places of a software's rights string (FID order): the office's
+-- (software 0) rights the pages check by place (UserPermission.Get, CalriMex.FormID), and the ribbon's items
+-- (UserPermission.SwFeature) of the software that checks them (GetSw: 12, documents).
+INSERT INTO tbl_co_sw_features (FID, FeatureName, FeatureType, SoftwareId) VALUES
+    (1, 'Right 0', 'Entry', 0), (2, 'Right 1', 'Entry', 0), (3, 'Right 2', 'Entry', 0), (4, 'Right 3', 'Entry', 0),
+    (5, 'Right 4', 'Entry', 0), (6, 'Right 5', 'Entry', 0), (7, 'Right 6', 'Entry', 0), (8, 'Right 7', 'Entry', 0),
+    (9, 'Right 8', 'Entry', 0), (10, 'Right 9', 'Entry', 0), (11, 'Right 10', 'Entry', 0), (12, 'Party Creation', 'Entry', 0),
+    (13, 'Party Modification', 'Entry', 0), (14, 'Right 13', 'Entry', 0), (15, 'Right 14', 'Entry', 0), (16, 'Right 15', 'Entry', 0),
+    (17, 'Right 16', 'Entry', 0), (18, 'Right 17', 'Entry', 0), (19, 'Right 18', 'Entry', 0), (20, 'Right 19', 'Entry', 0),
+    (21, 'Party Password Hint', 'Entry', 0), (22, 'SetPartyPasswordClear', 'Entry', 0),
+    (101, 'swSearch', 'Data', 12), (102, 'swCapture', 'Data', 12), (103, 'swPrint', 'Data', 12), (104, 'swHelp', 'Data', 12),
+    (105, 'swLogoff', 'Data', 12), (106, 'swEmail', 'Data', 12), (107, 'swMasterSetup', 'Data', 12), (108, 'swEmployee', 'Data', 12),
+    (109, 'swUser', 'Data', 12), (110, 'swDataUtility', 'Data', 12), (111, 'swGenUtility', 'Data', 12), (112, 'swStampandCaptcha', 'Data', 12)
+GO
+-- EditUserGroup's Save: the account's expiry, limits and restrictions (a field left blank clears its value).
+CREATE PROCEDURE uspUserModifyTmpl @userid int, @expdate datetime = NULL, @CarporateId varchar(50) = NULL, @allowedentity int = NULL,
+    @entitytype int = NULL, @partiesallowed int = NULL, @userallowed int = NULL, @ipristrict bit = 0, @EnableOTP bit = 0 AS
+UPDATE tblUsers SET ExpiryDateTime = @expdate, CarporateId = @CarporateId, AllowedEntity = @allowedentity, EntityType = @entitytype,
+    PartiesAllowed = @partiesallowed, UserAllowed = @userallowed, IPRistrict = @ipristrict, EnableOTP = @EnableOTP
+WHERE userid = @userid
+GO
+-- EditUserGroup's Delete: the account, its groups, its parties and its own rights.
+CREATE PROCEDURE uspDeleteUser @UserId int, @IsTmpl int = 0 AS
+DELETE FROM tblUserInGroup WHERE UserId = @UserId
+DELETE FROM tblUserPartyPermission WHERE UserGroupId = @UserId AND UserType = 0
+DELETE FROM tbl_co_UserFeatureRights WHERE UserId = @UserId
+DELETE FROM tblUsers WHERE userid = @UserId
+GO
+-- The date the licence's backup right takes effect from (UserPermission's licence string, place 22); none until set.
+ALTER TABLE tblMast_Setup ADD BackupEffectDate datetime NULL
+GO
+-- The start path's module call (frmswitchboardreturnstr): the general survey the office last answered (tblMast_Setup),
+-- and the survey each software's users last answered.
+ALTER TABLE tblMast_Setup ADD CoSurvay int NULL
+GO
+CREATE TABLE tbl_mst_softwaresurvey (
+    softwareid int NOT NULL,
+    surveyid int NOT NULL DEFAULT 0
+)
+GO
+ALTER TABLE tblSoftwareMaster ADD surveyid int NOT NULL DEFAULT 0
+GO
+CREATE PROCEDURE usp_Mst_SoftwareSurvey AS
+SELECT softwareid, surveyid FROM tbl_mst_softwaresurvey ORDER BY softwareid
 GO
