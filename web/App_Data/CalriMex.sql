@@ -6488,3 +6488,76 @@ GO
 CREATE PROCEDURE usp_Mst_SoftwareSurvey AS
 SELECT softwareid, surveyid FROM tbl_mst_softwaresurvey ORDER BY softwareid
 GO
+-- The start path's logs: the user's sign-ins (usp_co_LoginLog 1, CoUserSettings), the switchboard's sessions
+-- (usp_Mst_UserLoginLog 3 closes one at its exit) and the parties opened in a software (usp_Co_PartyAccessLog 101 a
+-- party, 111 a feature; 11 and no type list them by software).
+CREATE TABLE tbl_co_LoginLog (
+    LogId int IDENTITY(1,1) NOT NULL PRIMARY KEY, userid int NULL, byip varchar(50) NULL, etype varchar(50) NULL,
+    eremark varchar(500) NULL, wurl varchar(1000) NULL, logdate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_co_LoginLog @Qtype int = 1, @userid int = 0, @byip varchar(50) = NULL, @etype varchar(50) = NULL,
+    @eremark varchar(500) = NULL, @wurl varchar(1000) = NULL AS
+IF @Qtype = 1
+    INSERT INTO tbl_co_LoginLog (userid, byip, etype, eremark, wurl, logdate) VALUES (@userid, @byip, @etype, @eremark, @wurl, GETDATE())
+ELSE
+    SELECT * FROM tbl_co_LoginLog WHERE userid = @userid ORDER BY LogId DESC
+GO
+CREATE TABLE tbl_mst_UserLoginLog (
+    LogId int IDENTITY(1,1) NOT NULL PRIMARY KEY, UserId int NULL, lidt datetime NULL, lodt datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_UserLoginLog @QType int, @LogId int = 0, @UserId int = 0, @lodt datetime = NULL AS
+IF @QType = 1
+BEGIN
+    INSERT INTO tbl_mst_UserLoginLog (UserId, lidt) VALUES (@UserId, GETDATE())
+    SELECT SCOPE_IDENTITY() AS LogId
+END
+ELSE IF @QType = 3
+    UPDATE tbl_mst_UserLoginLog SET lodt = @lodt WHERE LogId = @LogId
+GO
+CREATE TABLE tbl_co_PartyAccessLog (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NULL, SwId int NULL, ftid int NULL, AccessDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Co_PartyAccessLog @QType int = 0, @CodeNo varchar(20) = NULL, @SwId int = 0, @ftid int = 0 AS
+IF @QType IN (101, 111)
+    INSERT INTO tbl_co_PartyAccessLog (CodeNo, SwId, ftid, AccessDate) VALUES (@CodeNo, @SwId, @ftid, GETDATE())
+ELSE
+    SELECT SwId, ftid, COUNT(DISTINCT CodeNo) AS Parties, COUNT(*) AS Accesses FROM tbl_co_PartyAccessLog GROUP BY SwId, ftid
+GO
+-- The office's own information by name (CMSSettings.Mast_Info: QType 1 lists it; 101 sets one name's value).
+CREATE TABLE tbl_mst_Info (
+    infoname varchar(100) NOT NULL PRIMARY KEY, infoval varchar(1000) NULL
+)
+GO
+CREATE PROCEDURE uspMast_Info @QType int = 1, @infoName varchar(1000) = NULL, @infoval varchar(4000) = NULL AS
+IF @QType = 101 AND EXISTS (SELECT * FROM tbl_mst_Info WHERE infoname = @infoName)
+    UPDATE tbl_mst_Info SET infoval = @infoval WHERE infoname = @infoName
+ELSE IF @QType = 101
+    INSERT INTO tbl_mst_Info (infoname, infoval) VALUES (@infoName, @infoval)
+ELSE IF @QType = 1
+    SELECT infoname, infoval FROM tbl_mst_Info
+GO
+-- The year a user works in, per software (SwYear.GetYear: QType 3 reads it; none: the software's first year), and a
+-- software's id by its name.
+CREATE TABLE tbl_mst_SwYear (
+    SoftwareId int NOT NULL, UserId int NOT NULL, [Year] int NOT NULL
+)
+GO
+-- SwYearSetting: no type lists the softwares with the user's year, 2 sets it, 22 sets it for every user.
+CREATE PROCEDURE Usp_Mst_Sw_Year @SoftwareId int = 0, @UserId int = 0, @Qtype int = 0, @Year int = NULL AS
+IF @Qtype = 3
+    SELECT [Year], UserId FROM tbl_mst_SwYear WHERE SoftwareId = @SoftwareId AND UserId = @UserId
+ELSE IF @Qtype IN (2, 22)
+BEGIN
+    DELETE FROM tbl_mst_SwYear WHERE SoftwareId = @SoftwareId AND (UserId = @UserId OR @Qtype = 22)
+    INSERT INTO tbl_mst_SwYear (SoftwareId, UserId, [Year]) SELECT @SoftwareId, userid, @Year FROM tblUsers WHERE userid = @UserId OR @Qtype = 22
+END
+ELSE
+    SELECT s.SoftwareId, s.SoftwareName, y.[Year] FROM tblSoftwareMaster s
+    LEFT JOIN tbl_mst_SwYear y ON y.SoftwareId = s.SoftwareId AND y.UserId = @UserId ORDER BY s.SoftwareId
+GO
+CREATE PROCEDURE Usp_Mst_SoftwareMaster @SwName varchar(100) AS
+SELECT SoftwareId AS SoftwareID, SoftwareName FROM tblSoftwareMaster WHERE SoftwareName = @SwName
+GO
