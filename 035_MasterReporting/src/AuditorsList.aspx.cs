@@ -90,7 +90,9 @@ public partial class Master_Forms_AuditorsList : System.Web.UI.Page, IRequiresSe
         BtnDelete.Attributes.Add("onclick", "if(" + ULC.HdnSelectClientId +
                 ".value==''){ alert('Select Entry');return false;} else{return confirm('Are you sure you want to delete this entry');}");
 
-        Server.Transfer("AuditorsList.htm");
+        // The page's client page (AuditorsList.htm) takes over where it is installed; elsewhere the page lists them itself.
+        if (System.IO.File.Exists(Server.MapPath("AuditorsList.htm")))
+            Server.Transfer("AuditorsList.htm");
 
         if (!IsPostBack)
         {

@@ -160,14 +160,11 @@ public partial class Master_Forms_NewFolder1_SelectMultipleParty : System.Web.UI
             if (Request.QueryString["FormName"].Contains("ReturnRemarkForm.aspx"))
                 isReturnRemark = true;
 
-        if (!isReturnRemark)
-        {
-            Server.Transfer("SelectMultipleParty.htm");
-        }
-        else
-        {
-            Server.Transfer("SelectMultiplePartyReturnRemark.htm");
-        }
+        // The page's client pages (SelectMultipleParty.htm, SelectMultiplePartyReturnRemark.htm) take over where they are
+        // installed; elsewhere the page's own form stands.
+        string clientPage = isReturnRemark ? "SelectMultiplePartyReturnRemark.htm" : "SelectMultipleParty.htm";
+        if (System.IO.File.Exists(Server.MapPath(clientPage)))
+            Server.Transfer(clientPage);
 
         if (!string.IsNullOrEmpty(Request.QueryString["ExitForm"]))
         {

@@ -37,6 +37,13 @@ namespace Tests.Part035
 
         static string Body(WebException e) { return new StreamReader(e.Response.GetResponseStream()).ReadToEnd(); }
 
+        // The page, or the error page's text as the failure.
+        static string Call(Func<string> request)
+        {
+            try { return request(); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(Body(e), e); }
+        }
+
         // The administrator's CMS setup, saved on its page as a user does after the first sign-in.
         Browser CmsSetUp()
         {
@@ -134,6 +141,23 @@ namespace Tests.Part035
             Assert.Contains("Given Two", page);
             Assert.DoesNotContain("Not Given", page);
             Assert.Contains("Not Given", admin.DownloadString(app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=x.aspx")));
+        }
+
+        [Fact]
+        public void MultiplePartyPickerListsAndTheSavedAuditorIsListed()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('M001', 'Many One', '1', 1)");
+            var browser = app.SignedIn();
+            Assert.Contains("id=\"btnOk\"", Call(() => browser.DownloadString(app.Host.Url("/Master/Forms/SelectMultipleParty.aspx?FormName=ActiveDactiveParty.aspx"))));
+            Assert.Contains("Many One", Call(() => browser.DownloadString(app.Host.Url("/Master/Forms/SelectMultipleParty.aspx?QType=GETLIST"))));
+
+            var url = app.Host.Url("/Master/Forms/AuditorsDetail.aspx");
+            string page = browser.DownloadString(url);
+            page = Call(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "DdlCategory", "1", "DdlFirmType", "Chartered Accountant", "RbtnAssStatus", "1",
+                "DdlPrimMobBelong", "S", "DdlSecMobBelong", "S", "DdlPrimMailBelong", "S", "DdlSecMailBelong", "S", "txtMembershipNo", "654321",
+                "txtSignInfo", "Meera", "txtSignInfo_LastName", "Shah", "txtAuditorPan", "ABCPS1234K", "txtPlace", "Pune", "BtnOK", "OK"))));
+            Assert.EndsWith("/Master/Forms/AuditorsList.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("654321", page);
         }
     }
 }
