@@ -36,7 +36,7 @@ namespace Tests.Part035
         }
 
         // The form posted as multipart/form-data with one file.
-        static string PostFile(Browser b, Uri url, NameValueCollection form, string field, string fileName, byte[] file)
+        internal static string PostFile(Browser b, Uri url, NameValueCollection form, string field, string fileName, byte[] file)
         {
             string boundary = "b" + Guid.NewGuid().ToString("N");
             var body = new MemoryStream();

@@ -219,19 +219,27 @@ namespace Tests.Part035
         [Fact]
         public void ItrXmlOfTheFolderIsListedAndImportedAsAParty()
         {
-            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "itrxml" + Guid.NewGuid().ToString("N").Substring(0, 6));
-            System.IO.Directory.CreateDirectory(dir);
-            System.IO.File.Copy(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part041", "ITR1_AY2012.xml"), System.IO.Path.Combine(dir, "ravi.xml"));
-            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=xml&folderpath=" + dir + "&IsItrTag=false"));
-            string page = Body(() => browser.DownloadString(url));
+            // the import page shows its upload box once the tax years' databases it imports into are registered
+            var start = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=2513");
+            string page = Body(() => browser.DownloadString(start));
+            Assert.Contains("name=\"FlUpldr\"", page);
+            byte[] xml = System.IO.File.ReadAllBytes(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part041", "ITR1_AY2012.xml"));
+            page = Body(() => BankPartnerTests.PostFile(browser, start, Form(page, "btnPost", "OK"), "FlUpldr", "ravi.xml", xml));
+            string to = browser.LastResponse.ResponseUri.PathAndQuery;
+            Assert.Contains("/imporStatusWistPartySelection.aspx?", to);
+            string dir = new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString["folderpath"];
             Assert.Contains("ABCPS1234K", page);
             string name = Regex.Match(page, "lbnFl_0\">([^<]*)<").Groups[1].Value;
             Assert.Equal("ravi", name);
-            Sql("CalriMex", "IF NOT EXISTS (SELECT 1 FROM tblAppDatabases WHERE SoftId = 1 AND [Year] = 2012) INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2012, 'Tax')");
             Assert.Equal("OK", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=xml&folderpath=" + Uri.EscapeDataString(dir) +
                 "&IsItrTag=false&Trans=false&UpdatePmNam=false&rdBtnTanPan=2&chk=true&txtCode=RX1&txt_Code1=&Code4Pan=&Status=01&sFileName=" + Uri.EscapeDataString(name)))));
             var st = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus"))); Assert.True(st == "DONE", st);
             Assert.Equal("RAVI KUMAR SHARMA|ABCPS1234K|MUMBAI", Party("RX1"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
+            {
+                con.Open();
+                Assert.Equal(540000m, Convert.ToDecimal(new SqlCommand("SELECT CTSAL FROM tblct WHERE clientid = 'RX1'", con).ExecuteScalar()));
+            }
         }
 
         // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered

@@ -4130,9 +4130,6 @@ ELSE
     WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND (@isFor IS NULL OR t.isFor = @isFor)
     ORDER BY t.isFor, t.GridRowIndex
 GO
--- The income-tax software's database for 2018 (the sectors and sub-sectors of business, uspGInfoNew).
-INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2018, 'CompuTax')
-GO
 -- Form 49A (application for a PAN, the new form): the form, saved by its entry page (Form49ANew), whose online filing
 -- writes it as JSON (~/tempdata/ITForm/<party>/Pan49A_new_<SrNo>.txt).
 CREATE TABLE tbl_itf_F49A_New (
@@ -6562,4 +6559,14 @@ ELSE
 GO
 CREATE PROCEDURE Usp_Mst_SoftwareMaster @SwName varchar(100) AS
 SELECT SoftwareId AS SoftwareID, SoftwareName FROM tblSoftwareMaster WHERE SoftwareName = @SwName
+GO
+-- The income-tax software's database (SoftId 1, Tax.sql), one schema for every year: the ITR import writes the party's
+-- tax data there (it wants 2007-2015 registered before it shows its upload box), the tax pages and forms read it.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2030
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, @y, 'Tax')
+    SET @y = @y + 1
+END
 GO
