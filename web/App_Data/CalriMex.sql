@@ -1634,9 +1634,16 @@ CREATE TABLE tbl_Coo_DefaultSetup (
     BifurcateChallanAmount int NULL
 )
 GO
+-- QType 3 sets the VAT state the user works in (@VatId: 1 Rajasthan, 2 UP, 3 MP; FrmSwitchBoardVatSelect).
 CREATE PROCEDURE usp_Coo_DefaultSetup @QType int = 0, @UserId int, @BifurcateChallanAmount int = NULL, @PayMode int = NULL,
-    @PayBank varchar(100) = NULL AS
-IF @QType = 7
+    @PayBank varchar(100) = NULL, @VatId int = NULL AS
+IF @QType = 3
+BEGIN
+    IF NOT EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
+        INSERT INTO tbl_Coo_DefaultSetup (UserId) VALUES (@UserId)
+    UPDATE tbl_Coo_DefaultSetup SET vatId = @VatId WHERE UserId = @UserId
+END
+ELSE IF @QType = 7
 BEGIN
     IF NOT EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
         INSERT INTO tbl_Coo_DefaultSetup (UserId) VALUES (@UserId)
@@ -3895,8 +3902,10 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName)
 GO
 -- Every form a party has, whatever its table: the dashboard's list of created forms.
 CREATE TABLE tbl_itf_PartyForms (
-    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL,
-    TableName varchar(100) NOT NULL, FormName varchar(200) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL
+    SrNo int NOT NULL, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL,
+    TableName varchar(100) NOT NULL, FormName varchar(200) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    -- the VAT forms (SoftId 61-63) number a party's forms of their own table: the number is the party's within its software
+    PRIMARY KEY (SrNo, PartyCode, SoftId)
 )
 GO
 CREATE PROCEDURE usp_itf_GetItFormAndFormat @newflag int = 0, @debugMode int = 0 AS
@@ -5634,7 +5643,13 @@ BEGIN
     IF @SrNo = 0
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId
     IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId AND SrNo = @SrNo)
+    BEGIN
         INSERT INTO tbl_mpvat_Form3 (ClientId, SrNo) VALUES (@ClientId, @SrNo)
+        -- the party's forms the dashboard lists (MP VAT: software 63)
+        IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @ClientId AND SoftId = 63)
+            INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserId, @ClientId, @AssYear, 63, 'tbl_mpvat_Form3', 'Form 3', GETDATE())
+    END
     UPDATE tbl_mpvat_Form3 SET PartyCode = @PartyCode, AssYear = @AssYear, UserId = @UserId, PaySrno = @PaySrno, AddId = @AddId,
         AddType = @AddType, [Date] = @date, Period = @Period, NumBed = @NumBed, Society = @Society, EmployeeNo = @EmployeeNo,
         WorkerNo = @WorkerNo, GrossTurn = @GrossTurn, ThreeWh = @ThreeWh, FourWh = @FourWh, HeavyVehicle = @HeavyVehicle,
@@ -6569,4 +6584,10 @@ BEGIN
     INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, @y, 'Tax')
     SET @y = @y + 1
 END
+GO
+-- The VAT forms the dashboard offers (SoftId 6; StateId the user's VAT state: 1 Rajasthan, 2 UP, 3 MP).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, TableName) VALUES
+    ('Form VAT 67', 'Application for stay of recovery of tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_67'),
+    ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
+    ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
 GO

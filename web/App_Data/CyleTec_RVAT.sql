@@ -35,8 +35,14 @@ BEGIN
         UPDATE tbl_rvt_67 SET AssYear = @AssYear, PartyCode = @PartyCode, opt1 = @opt1, OutTax = @OutTax, Stayed = @Stayed,
             dt1 = @dt1, dt2 = @dt2, dt3 = @dt3, dt4 = @dt4 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
     ELSE
+    BEGIN
         INSERT INTO tbl_rvt_67 (ClientId, SrNo, AssYear, PartyCode, opt1, OutTax, Stayed, dt1, dt2, dt3, dt4)
         VALUES (@CLIENTID, @SrNo, @AssYear, @PartyCode, @opt1, @OutTax, @Stayed, @dt1, @dt2, @dt3, @dt4)
+        -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61)
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_67', 'Form VAT 67', GETDATE())
+    END
 END
 GO
 -- The annexures of Forms VAT-18, 19, 28 and 32 (grids of co_grid, saved cell by cell through ITFormsAnnexSave):

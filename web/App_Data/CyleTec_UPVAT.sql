@@ -263,8 +263,14 @@ BEGIN
             nTIN1 = @nTIN1, nWef1 = @nWef1, cDealerAdd = @cDealerAdd, nPhone2 = @nPhone2, nTIN2 = @nTIN2, nWef2 = @nWef2
         WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo
     ELSE
+    BEGIN
         INSERT INTO tbl_upvat_UndertakingSurety (CodeNo, AssYear, SrNo, PartyCode, UserId, cName, nPhone1, nTIN1, nWef1, cDealerAdd, nPhone2, nTIN2, nWef2)
         VALUES (@CodeNo, @AssYear, @SrNo, @PartyCode, @UserID, @cName, @nPhone1, @nTIN1, @nWef1, @cDealerAdd, @nPhone2, @nTIN2, @nWef2)
+        -- the party's forms the dashboard lists (UP VAT: software 62)
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62)
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_UndertakingSurety', 'Form XIII', GETDATE())
+    END
 END
 GO
 -- Form C.S.T.-A (034 ITForms_upvat_CSTA, FormCST-A.2; the dashboard's preview prints it with ITForms_UPVAT.Form_CSTA): one row
