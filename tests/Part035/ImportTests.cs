@@ -271,5 +271,39 @@ namespace Tests.Part035
             Assert.Equal("software1", q["imptype"]);
             Assert.Equal("/data/kitret", q["folderpath"]);
         }
+
+        // The Excel import (ImportFromTaxXML, importType 8585): its format downloaded, two parties typed into it from its
+        // third row, the workbook uploaded, listed and imported under the codes typed.
+        [Fact]
+        public void PartiesAreImportedFromAWorkbookMadeFromTheDownloadedFormat()
+        {
+            var start = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8585");
+            string page = Body(() => browser.DownloadString(start));
+            byte[] format = browser.UploadValues(start, Form(page, "BtnDownLoadXLS", "Download format"));
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook(new System.IO.MemoryStream(format));
+            var sheet = book.GetSheetAt(0);
+            Assert.Equal("Pan", sheet.GetRow(1).GetCell(13).StringCellValue);
+            string[][] parties = { new[] { "XL1", "", "", "MEENA", "R", "JOSHI", "", "", "", "", "F", "", "Resident", "ABCPJ1234K" },
+                new[] { "XL2", "", "", "KARAN", "S", "MEHTA", "", "", "", "", "M", "", "Resident", "ABCPM1234K" } };
+            for (int r = 0; r < parties.Length; r++)
+            {
+                var row = sheet.CreateRow(2 + r);
+                for (int c = 0; c < parties[r].Length; c++) row.CreateCell(c).SetCellValue(parties[r][c]);
+                row.CreateCell(39).SetCellValue("PUNE");
+            }
+            var ms = new System.IO.MemoryStream();
+            book.Write(ms);
+
+            page = Body(() => BankPartnerTests.PostFile(browser, start, Form(page, "BtnImportXLS", "Import"), "flUploadXLS", "parties.xls", ms.ToArray()));
+            Assert.Contains("/imporStatusWistPartySelection.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("MEENA R JOSHI", page);
+            Assert.Contains("KARAN S MEHTA", page);
+            var list = browser.LastResponse.ResponseUri;
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(list, Form(page, "GridView1$ctl02$CheckBox1", "on", "GridView1$ctl02$TextBox1", "XL1",
+                "GridView1$ctl02$DrpDwnStatusLst", "01", "GridView1$ctl03$CheckBox1", "on", "GridView1$ctl03$TextBox1", "XL2",
+                "GridView1$ctl03$DrpDwnStatusLst", "01", "btnOK", "OK"))));
+            Assert.Equal("MEENA R JOSHI|ABCPJ1234K|PUNE", Party("XL1"));
+            Assert.Equal("KARAN S MEHTA|ABCPM1234K|PUNE", Party("XL2"));
+        }
     }
 }
