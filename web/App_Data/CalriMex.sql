@@ -31,7 +31,10 @@ CREATE TABLE tblMast_Setup (
     EnableOTP varchar(20) NULL,
     RunNewVersion bit NULL,
     NewVersionStr varchar(50) NULL,
-    mailfooter varchar(1000) NULL
+    mailfooter varchar(1000) NULL,
+    -- the date the licence's backup right takes effect from (UserPermission's licence string, place 22), and the
+    -- general survey the office last answered (the module call, frmswitchboardreturnstr)
+    BackupEffectDate datetime NULL, CoSurvay int NULL
 )
 GO
 -- The database of each software and year ("SoftId,Year"); the common database itself is not listed. COUOption: the variant
@@ -84,7 +87,9 @@ CREATE TABLE tblUsers (
     -- the user's authenticator key, and whether an OTP made from it was once accepted (ValidateOneTimePassword)
     seckey varchar(50) NULL,
     secstatus int NULL,
-    secdate datetime NULL
+    secdate datetime NULL,
+    -- EditUserGroup's user: when the account was made, and the restrictions the page shows
+    dtRegistration datetime NULL, RistrictLocal bit NULL, ShowAllParties bit NULL
 )
 GO
 CREATE TABLE tblUserGroup (
@@ -155,7 +160,8 @@ GO
 -- The name of each software (SoftwareId as in tblAppDatabases).
 CREATE TABLE tblSoftwareMaster (
     SoftwareId int NOT NULL,
-    SoftwareName varchar(100) NOT NULL
+    SoftwareName varchar(100) NOT NULL,
+    surveyid int NOT NULL DEFAULT 0
 )
 GO
 -- The databases that can be backed up (BrariVia): one row per software and year, Value = "SoftId~DataBaseNm~Year".
@@ -6454,9 +6460,6 @@ GO
 -- The party master's key: one current party a code (its changed copies carry the change date).
 CREATE UNIQUE INDEX IX_pmnam_codeno ON pmnam (codeno) WHERE changedt IS NULL
 GO
--- EditUserGroup's user: when the account was made, and the restrictions the page shows.
-ALTER TABLE tblUsers ADD dtRegistration datetime NULL, RistrictLocal bit NULL, ShowAllParties bit NULL
-GO
 -- The features SetUserPermission sets, in their places of a software's rights string (FID order): the office's
 -- (software 0) rights the pages check by place (UserPermission.Get, CalriMex.FormID), and the ribbon's items
 -- (UserPermission.SwFeature) of the software that checks them (GetSw: 12, documents).
@@ -6485,19 +6488,12 @@ DELETE FROM tblUserPartyPermission WHERE UserGroupId = @UserId AND UserType = 0
 DELETE FROM tbl_co_UserFeatureRights WHERE UserId = @UserId
 DELETE FROM tblUsers WHERE userid = @UserId
 GO
--- The date the licence's backup right takes effect from (UserPermission's licence string, place 22); none until set.
-ALTER TABLE tblMast_Setup ADD BackupEffectDate datetime NULL
-GO
--- The start path's module call (frmswitchboardreturnstr): the general survey the office last answered (tblMast_Setup),
--- and the survey each software's users last answered.
-ALTER TABLE tblMast_Setup ADD CoSurvay int NULL
-GO
+-- The start path's module call (frmswitchboardreturnstr): the survey each software's users last answered (the office's
+-- general one: tblMast_Setup.CoSurvay).
 CREATE TABLE tbl_mst_softwaresurvey (
     softwareid int NOT NULL,
     surveyid int NOT NULL DEFAULT 0
 )
-GO
-ALTER TABLE tblSoftwareMaster ADD surveyid int NOT NULL DEFAULT 0
 GO
 CREATE PROCEDURE usp_Mst_SoftwareSurvey AS
 SELECT softwareid, surveyid FROM tbl_mst_softwaresurvey ORDER BY softwareid

@@ -6,20 +6,24 @@ CREATE TABLE tblpm (clientid varchar(20), WARD varchar(50), RStatus int, SignNam
 GO
 CREATE TABLE TblDU (clientid varchar(20), MinorId int, DURTPRDT datetime, DU89AM decimal(18,2), DU89AM1 decimal(18,2), DU89AL decimal(18,2),
     DU891AL decimal(18,2), DUINTA decimal(18,2), DUADV1 decimal(18,2), DUTX1 decimal(18,2), DUSELF decimal(18,2), DUINTMNA decimal(18,2), DUINTMNB decimal(18,2),
-    DUINTMNC decimal(18,2), DUINTF decimal(18,2), DUINTMN varchar(1), DUTAXI decimal(18,2), DUTAXS decimal(18,2), DUTAXT decimal(18,2), TDSF5 decimal(18,2))
+    DUINTMNC decimal(18,2), DUINTF decimal(18,2), DUINTMN varchar(1), DUTAXI decimal(18,2), DUTAXS decimal(18,2), DUTAXT decimal(18,2), TDSF5 decimal(18,2),
+    -- the taxes paid that Form 30 reads
+    DUTAXNT decimal(18,2), DUADV2 decimal(18,2), DUADV3 decimal(18,2), DUINTB decimal(18,2), DUINTC decimal(18,2))
 GO
 CREATE TABLE tbl_tax_PortCode (clientid varchar(20), IsGovern int)
 GO
 CREATE TABLE tblsalary (clientid varchar(20), EmployerId int, EmpStatus int, SlPension int, SlCenGovt int, EmpCode varchar(20), slbasic decimal(18,2),
     Slincome decimal(18,2), SlOthParti1 varchar(100), SlOthAmt1 decimal(18,2), SlEtTax decimal(18,2), SlprofTax decimal(18,2))
 GO
-CREATE TABLE tblnt (clientid varchar(20), rplace varchar(100), rdate datetime)
+CREATE TABLE tblnt (clientid varchar(20), rplace varchar(100), rdate datetime, belvanex varchar(100), NTSLTX decimal(18,2))
 GO
 CREATE TABLE tblSalOther (ClientId varchar(20), EmployerId int, HeadType varchar(20), SrNo int, Parti2 varchar(10), SLForm16Other int, Parti1 varchar(200), Amount2 decimal(18,2))
 GO
 CREATE TABLE tblct (clientid varchar(20), CTSAL decimal(18,2), CTHPD decimal(18,2), CTOS decimal(18,2), CTOSNT decimal(18,2), CTMNGR decimal(18,2),
     CTMNNT decimal(18,2), CT80Q decimal(18,2), NORMALINCBD decimal(18,2), NORMALINC decimal(18,2), SPECIALINC decimal(18,2), CTECESS decimal(18,2),
-    CT80 decimal(18,2), CT80CQ decimal(18,2), CT80CA decimal(18,2), ctptax decimal(18,2), CTNTTAX decimal(18,2), CT87A decimal(18,2), CT80GG decimal(18,2), CTCCCD801 decimal(18,2), CTCCCD802 decimal(18,2), CTCCF80 decimal(18,2), CTD80 decimal(18,2), CTDDB80 decimal(18,2), CTTTA80 decimal(18,2), CTE80 decimal(18,2), CTU80 decimal(18,2), CTCCC80 decimal(18,2), CTG80 decimal(18,2), CT80CCD1B decimal(18,2))
+    CT80 decimal(18,2), CT80CQ decimal(18,2), CT80CA decimal(18,2), ctptax decimal(18,2), CTNTTAX decimal(18,2), CT87A decimal(18,2), CT80GG decimal(18,2), CTCCCD801 decimal(18,2), CTCCCD802 decimal(18,2), CTCCF80 decimal(18,2), CTD80 decimal(18,2), CTDDB80 decimal(18,2), CTTTA80 decimal(18,2), CTE80 decimal(18,2), CTU80 decimal(18,2), CTCCC80 decimal(18,2), CTG80 decimal(18,2), CT80CCD1B decimal(18,2),
+    -- the tax computed that Form 30 (the refund claim) reads
+    CTLGTAX decimal(18,2), CTLTTAX decimal(18,2), CTSURC decimal(18,2), CT88A decimal(18,2), CT88BA decimal(18,2), CT88CA decimal(18,2), CT88DA decimal(18,2))
 GO
 CREATE TABLE TblSalaryAllow (clientid varchar(20), employerid int, SlManualTothExp1 decimal(18,2), SlManualTothExp2 decimal(18,2), SlTBenefitOthRec1 decimal(18,2))
 GO
@@ -92,4 +96,8 @@ CREATE PROCEDURE GetRetFillingDate @ClientId varchar(20), @userid int = -1, @ret
 SELECT FilingDate, SNo, ISNULL(Revised, 0) AS Revised FROM CalriMex..tblReturnFilingMaster
 WHERE @rettype = 1 AND CodeNo = @ClientId AND Yr = @AYEAR AND SoftwareId = @SoftwareId AND FilingDate IS NOT NULL
 ORDER BY autoReturnId DESC
+GO
+-- The party master of the common database as the tax pages name it (Forgot_Belvanex's count of the year's parties, with
+-- the e-filing passwords of tblnt).
+CREATE SYNONYM syn_co_pmnam FOR CalriMex.dbo.pmnam
 GO

@@ -32,6 +32,17 @@ namespace SqlServerStandIn
         static readonly Dictionary<string, Proc> procCache = new Dictionary<string, Proc>();
 
         public string Database;
+        /// <summary>The synonyms of each database (CREATE SYNONYM s FOR db.dbo.t): "database|name" to the target's database
+        /// (null: the same one) and table, put in place of the name where a statement names it.</summary>
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string[]> synonyms =
+            new System.Collections.Concurrent.ConcurrentDictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
+
+        public List<Tok> Synonym(string name)
+        {
+            if (Database == null || !synonyms.TryGetValue(Database + "|" + name, out string[] target)) return null;
+            string alias = target[0] == null ? null : Alias(target[0]);
+            return alias == null ? new List<Tok> { new Tok(T.Ident, target[1]) } : new List<Tok> { new Tok(T.Ident, alias), new Tok(T.Op, "."), new Tok(T.Ident, target[1]) };
+        }
         /// <summary>0: a client's session; 1: applying the schema to an existing database (only what is missing); 2: to a new one.</summary>
         public int SchemaLoad;
         public bool NoCount, FmtOnly, KeyInfo;
@@ -325,6 +336,13 @@ namespace SqlServerStandIn
                 return;
             }
             if (first == "CREATE" && second == "DATABASE") { if (!AttachDatabase(t)) cat.Create(t[2].S); return; }
+            if (first == "CREATE" && second == "SYNONYM")
+            {
+                var target = t.Skip(t.FindIndex(x => x.Is("FOR")) + 1).Where(x => x.IsName).ToList();
+                string db = target.Count > 1 && !target[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? target[0].S : null;
+                synonyms[Database + "|" + t[2].S] = new[] { db, target[target.Count - 1].S };
+                return;
+            }
             if (first == "ALTER" && second == "DATABASE") { AlterDatabase(t); return; }
             if (first == "BACKUP" || first == "RESTORE") { BackupRestore(t); return; }
             if (first == "DBCC") { Dbcc(t); return; }

@@ -268,6 +268,7 @@ namespace SqlServerStandIn
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
                 else if (last.K == T.Temp) rep = new List<Tok> { last };
+                else if (parts.Count == 1 && last.K != T.Var) rep = s.Synonym(last.S);
                 else if (parts.Count == 3 && parts[0] != null && (parts[1] == null || parts[1].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)))
                 {
                     string alias = s.Alias(parts[0].S);
