@@ -219,19 +219,27 @@ namespace Tests.Part035
         [Fact]
         public void ItrXmlOfTheFolderIsListedAndImportedAsAParty()
         {
-            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "itrxml" + Guid.NewGuid().ToString("N").Substring(0, 6));
-            System.IO.Directory.CreateDirectory(dir);
-            System.IO.File.Copy(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part041", "ITR1_AY2012.xml"), System.IO.Path.Combine(dir, "ravi.xml"));
-            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=xml&folderpath=" + dir + "&IsItrTag=false"));
-            string page = Body(() => browser.DownloadString(url));
+            // the import page shows its upload box once the tax years' databases it imports into are registered
+            var start = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=2513");
+            string page = Body(() => browser.DownloadString(start));
+            Assert.Contains("name=\"FlUpldr\"", page);
+            byte[] xml = System.IO.File.ReadAllBytes(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part041", "ITR1_AY2012.xml"));
+            page = Body(() => BankPartnerTests.PostFile(browser, start, Form(page, "btnPost", "OK"), "FlUpldr", "ravi.xml", xml));
+            string to = browser.LastResponse.ResponseUri.PathAndQuery;
+            Assert.Contains("/imporStatusWistPartySelection.aspx?", to);
+            string dir = new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString["folderpath"];
             Assert.Contains("ABCPS1234K", page);
             string name = Regex.Match(page, "lbnFl_0\">([^<]*)<").Groups[1].Value;
             Assert.Equal("ravi", name);
-            Sql("CalriMex", "IF NOT EXISTS (SELECT 1 FROM tblAppDatabases WHERE SoftId = 1 AND [Year] = 2012) INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2012, 'Tax')");
             Assert.Equal("OK", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=xml&folderpath=" + Uri.EscapeDataString(dir) +
                 "&IsItrTag=false&Trans=false&UpdatePmNam=false&rdBtnTanPan=2&chk=true&txtCode=RX1&txt_Code1=&Code4Pan=&Status=01&sFileName=" + Uri.EscapeDataString(name)))));
             var st = Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus"))); Assert.True(st == "DONE", st);
             Assert.Equal("RAVI KUMAR SHARMA|ABCPS1234K|MUMBAI", Party("RX1"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
+            {
+                con.Open();
+                Assert.Equal(540000m, Convert.ToDecimal(new SqlCommand("SELECT CTSAL FROM tblct WHERE clientid = 'RX1'", con).ExecuteScalar()));
+            }
         }
 
         // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
@@ -262,6 +270,40 @@ namespace Tests.Part035
             var q = new CalriMex.Function.QueryStringEncryption(location.Substring(location.IndexOf('?') + 1)).QueryString;
             Assert.Equal("software1", q["imptype"]);
             Assert.Equal("/data/kitret", q["folderpath"]);
+        }
+
+        // The Excel import (ImportFromTaxXML, importType 8585): its format downloaded, two parties typed into it from its
+        // third row, the workbook uploaded, listed and imported under the codes typed.
+        [Fact]
+        public void PartiesAreImportedFromAWorkbookMadeFromTheDownloadedFormat()
+        {
+            var start = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8585");
+            string page = Body(() => browser.DownloadString(start));
+            byte[] format = browser.UploadValues(start, Form(page, "BtnDownLoadXLS", "Download format"));
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook(new System.IO.MemoryStream(format));
+            var sheet = book.GetSheetAt(0);
+            Assert.Equal("Pan", sheet.GetRow(1).GetCell(13).StringCellValue);
+            string[][] parties = { new[] { "XL1", "", "", "MEENA", "R", "JOSHI", "", "", "", "", "F", "", "Resident", "ABCPJ1234K" },
+                new[] { "XL2", "", "", "KARAN", "S", "MEHTA", "", "", "", "", "M", "", "Resident", "ABCPM1234K" } };
+            for (int r = 0; r < parties.Length; r++)
+            {
+                var row = sheet.CreateRow(2 + r);
+                for (int c = 0; c < parties[r].Length; c++) row.CreateCell(c).SetCellValue(parties[r][c]);
+                row.CreateCell(39).SetCellValue("PUNE");
+            }
+            var ms = new System.IO.MemoryStream();
+            book.Write(ms);
+
+            page = Body(() => BankPartnerTests.PostFile(browser, start, Form(page, "BtnImportXLS", "Import"), "flUploadXLS", "parties.xls", ms.ToArray()));
+            Assert.Contains("/imporStatusWistPartySelection.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("MEENA R JOSHI", page);
+            Assert.Contains("KARAN S MEHTA", page);
+            var list = browser.LastResponse.ResponseUri;
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(list, Form(page, "GridView1$ctl02$CheckBox1", "on", "GridView1$ctl02$TextBox1", "XL1",
+                "GridView1$ctl02$DrpDwnStatusLst", "01", "GridView1$ctl03$CheckBox1", "on", "GridView1$ctl03$TextBox1", "XL2",
+                "GridView1$ctl03$DrpDwnStatusLst", "01", "btnOK", "OK"))));
+            Assert.Equal("MEENA R JOSHI|ABCPJ1234K|PUNE", Party("XL1"));
+            Assert.Equal("KARAN S MEHTA|ABCPM1234K|PUNE", Party("XL2"));
         }
     }
 }

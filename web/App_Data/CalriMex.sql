@@ -31,7 +31,10 @@ CREATE TABLE tblMast_Setup (
     EnableOTP varchar(20) NULL,
     RunNewVersion bit NULL,
     NewVersionStr varchar(50) NULL,
-    mailfooter varchar(1000) NULL
+    mailfooter varchar(1000) NULL,
+    -- the date the licence's backup right takes effect from (UserPermission's licence string, place 22), and the
+    -- general survey the office last answered (the module call, frmswitchboardreturnstr)
+    BackupEffectDate datetime NULL, CoSurvay int NULL
 )
 GO
 -- The database of each software and year ("SoftId,Year"); the common database itself is not listed. COUOption: the variant
@@ -84,7 +87,9 @@ CREATE TABLE tblUsers (
     -- the user's authenticator key, and whether an OTP made from it was once accepted (ValidateOneTimePassword)
     seckey varchar(50) NULL,
     secstatus int NULL,
-    secdate datetime NULL
+    secdate datetime NULL,
+    -- EditUserGroup's user: when the account was made, and the restrictions the page shows
+    dtRegistration datetime NULL, RistrictLocal bit NULL, ShowAllParties bit NULL
 )
 GO
 CREATE TABLE tblUserGroup (
@@ -155,7 +160,8 @@ GO
 -- The name of each software (SoftwareId as in tblAppDatabases).
 CREATE TABLE tblSoftwareMaster (
     SoftwareId int NOT NULL,
-    SoftwareName varchar(100) NOT NULL
+    SoftwareName varchar(100) NOT NULL,
+    surveyid int NOT NULL DEFAULT 0
 )
 GO
 -- The databases that can be backed up (BrariVia): one row per software and year, Value = "SoftId~DataBaseNm~Year".
@@ -1645,9 +1651,16 @@ CREATE TABLE tbl_Coo_DefaultSetup (
     BackupPath varchar(500) NULL
 )
 GO
+-- QType 3 sets the VAT state the user works in (@VatId: 1 Rajasthan, 2 UP, 3 MP; FrmSwitchBoardVatSelect).
 CREATE PROCEDURE usp_Coo_DefaultSetup @QType int = 0, @UserId int, @BifurcateChallanAmount int = NULL, @PayMode int = NULL,
-    @PayBank varchar(100) = NULL AS
-IF @QType = 7
+    @PayBank varchar(100) = NULL, @VatId int = NULL AS
+IF @QType = 3
+BEGIN
+    IF NOT EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
+        INSERT INTO tbl_Coo_DefaultSetup (UserId) VALUES (@UserId)
+    UPDATE tbl_Coo_DefaultSetup SET vatId = @VatId WHERE UserId = @UserId
+END
+ELSE IF @QType = 7
 BEGIN
     IF NOT EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
         INSERT INTO tbl_Coo_DefaultSetup (UserId) VALUES (@UserId)
@@ -2037,8 +2050,10 @@ GO
 -- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
 -- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
 -- @Codes (quoted codes separated by commas, SetPartyPassword): those parties alone.
+-- (@NameType, @forcolumns, @year, @remarkflag: SelectMultipleParty's, @Apk: AjaxV2's; the list is the same for them)
 CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50) = '', @GroupCode varchar(4000) = 'All', @UserId int = 0,
-    @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0, @Codes varchar(8000) = NULL AS
+    @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0, @Codes varchar(8000) = NULL, @NameType int = -1,
+    @forcolumns varchar(1000) = NULL, @year varchar(20) = NULL, @remarkflag varchar(5) = NULL, @Apk int = 0 AS
 IF @Codes IS NOT NULL
     SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
 ELSE
@@ -2051,6 +2066,12 @@ WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'COMPUROC' AND roc = 1) OR (UPPER(@SoftwareName) = 'COMPUCMA' AND cma = 1)
     OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1))
     AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
+    -- an administrator, or a user shown all parties, sees every party; another user those given to the user or to a
+    -- group the user is in (tblUserPartyPermission: CodeType 1 a party's code, 2 a party group)
+    AND (ISNULL(@UserId, 0) = 0 OR EXISTS (SELECT * FROM tblUsers u WHERE u.userid = @UserId AND (u.UserLevel <= 1 OR u.ShowAllParties = 1))
+        OR EXISTS (SELECT * FROM tblUserPartyPermission p WHERE ((p.UserType = 0 AND p.UserGroupId = @UserId)
+            OR (p.UserType = 1 AND p.UserGroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = @UserId)))
+            AND ((p.CodeType = 1 AND p.CodeGroup = pmnam.codeno) OR (p.CodeType = 2 AND p.CodeGroup = pmnam.GRPNO))))
 ORDER BY codeno
 SELECT COUNT(*) AS Total FROM pmnam
 END
@@ -2096,8 +2117,14 @@ ELSE IF @QryType = 'CheckCode'
     SELECT codeno FROM pmnam WHERE codeno = @CodeNo AND ISNULL(changedt, '') = ''
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
+-- one party a code (pmnam's key): a plain Insert under an empty or used code is refused; a Change keeps the party's
+-- row as it was, stamped with the change date, and makes the current one
+ELSE IF @QryType = 'Insert' AND (ISNULL(@CodeNo, '') = '' OR (ISNULL(@Type, '') <> 'Change' AND EXISTS (SELECT * FROM pmnam WHERE codeno = @CodeNo)))
+    RAISERROR('Party code %s is empty or already used.', 16, 1, @CodeNo)
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
 BEGIN
+    IF @Type = 'Change'
+        UPDATE pmnam SET changedt = @changedt WHERE codeno = @CodeNo AND changedt IS NULL
     IF @QryType = 'Insert'
         INSERT INTO pmnam (codeno, associationid) VALUES (@CodeNo, @AssociationId)
     UPDATE pmnam SET RefCodeNo = @RefCodeNo, userid = @userid, sex = @sex, statu = @STATU, rstatu = @RSTATU,
@@ -2119,7 +2146,7 @@ BEGIN
         Is_NotHavingShareCap = CASE WHEN @Is_NotHavingShareCap = 'True' THEN 1 ELSE 0 END, PrevName = @PrevName,
         IsLLP = @IsLLP, LLPId = @LLPID, OnePersonCompany = @OnePersonCompany, Company_Type = @Company_Type,
         reg_of_co = @reg_of_co, Category = @Category, sub_cat = @sub_Cat, mrt = @mrt
-    WHERE codeno = @CodeNo
+    WHERE codeno = @CodeNo AND changedt IS NULL
     SELECT @CodeNo
 END
 GO
@@ -3936,8 +3963,10 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName)
 GO
 -- Every form a party has, whatever its table: the dashboard's list of created forms.
 CREATE TABLE tbl_itf_PartyForms (
-    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL,
-    TableName varchar(100) NOT NULL, FormName varchar(200) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL
+    SrNo int NOT NULL, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL,
+    TableName varchar(100) NOT NULL, FormName varchar(200) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    -- the VAT forms (SoftId 61-63) number a party's forms of their own table: the number is the party's within its software
+    PRIMARY KEY (SrNo, PartyCode, SoftId)
 )
 GO
 CREATE PROCEDURE usp_itf_GetItFormAndFormat @newflag int = 0, @debugMode int = 0 AS
@@ -4170,9 +4199,6 @@ ELSE
     SELECT t.* FROM tbl_itf_Form29B_Tran t JOIN tbl_itf_Form29B f ON f.PartyCode = t.PartyCode AND f.AssYear = t.AssYear
     WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND (@isFor IS NULL OR t.isFor = @isFor)
     ORDER BY t.isFor, t.GridRowIndex
-GO
--- The income-tax software's database for 2018 (the sectors and sub-sectors of business, uspGInfoNew).
-INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2018, 'CompuTax')
 GO
 -- Form 49A (application for a PAN, the new form): the form, saved by its entry page (Form49ANew), whose online filing
 -- writes it as JSON (~/tempdata/ITForm/<party>/Pan49A_new_<SrNo>.txt).
@@ -5711,7 +5737,13 @@ BEGIN
     IF @SrNo = 0
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId
     IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId AND SrNo = @SrNo)
+    BEGIN
         INSERT INTO tbl_mpvat_Form3 (ClientId, SrNo) VALUES (@ClientId, @SrNo)
+        -- the party's forms the dashboard lists (MP VAT: software 63)
+        IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @ClientId AND SoftId = 63)
+            INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserId, @ClientId, @AssYear, 63, 'tbl_mpvat_Form3', 'Form 3', GETDATE())
+    END
     UPDATE tbl_mpvat_Form3 SET PartyCode = @PartyCode, AssYear = @AssYear, UserId = @UserId, PaySrno = @PaySrno, AddId = @AddId,
         AddType = @AddType, [Date] = @date, Period = @Period, NumBed = @NumBed, Society = @Society, EmployeeNo = @EmployeeNo,
         WorkerNo = @WorkerNo, GrossTurn = @GrossTurn, ThreeWh = @ThreeWh, FourWh = @FourWh, HeavyVehicle = @HeavyVehicle,
@@ -6965,4 +6997,133 @@ ELSE IF @QryTyp = 2
     SELECT codeno FROM pmnam WHERE RefCodeNo = @Code OR codeno = @Code ORDER BY CASE WHEN RefCodeNo = @Code THEN 0 ELSE 1 END
 ELSE IF @QryTyp = 3
     SELECT * FROM tbl_Mst_PartyAddress WHERE codeno = @Code AND addresstype = @addresstyp
+-- The party master's key: one current party a code (its changed copies carry the change date).
+CREATE UNIQUE INDEX IX_pmnam_codeno ON pmnam (codeno) WHERE changedt IS NULL
+GO
+-- The features SetUserPermission sets, in their places of a software's rights string (FID order): the office's
+-- (software 0) rights the pages check by place (UserPermission.Get, CalriMex.FormID), and the ribbon's items
+-- (UserPermission.SwFeature) of the software that checks them (GetSw: 12, documents).
+INSERT INTO tbl_co_sw_features (FID, FeatureName, FeatureType, SoftwareId) VALUES
+    (1, 'Right 0', 'Entry', 0), (2, 'Right 1', 'Entry', 0), (3, 'Right 2', 'Entry', 0), (4, 'Right 3', 'Entry', 0),
+    (5, 'Right 4', 'Entry', 0), (6, 'Right 5', 'Entry', 0), (7, 'Right 6', 'Entry', 0), (8, 'Right 7', 'Entry', 0),
+    (9, 'Right 8', 'Entry', 0), (10, 'Right 9', 'Entry', 0), (11, 'Right 10', 'Entry', 0), (12, 'Party Creation', 'Entry', 0),
+    (13, 'Party Modification', 'Entry', 0), (14, 'Right 13', 'Entry', 0), (15, 'Right 14', 'Entry', 0), (16, 'Right 15', 'Entry', 0),
+    (17, 'Right 16', 'Entry', 0), (18, 'Right 17', 'Entry', 0), (19, 'Right 18', 'Entry', 0), (20, 'Right 19', 'Entry', 0),
+    (21, 'Party Password Hint', 'Entry', 0), (22, 'SetPartyPasswordClear', 'Entry', 0),
+    (101, 'swSearch', 'Data', 12), (102, 'swCapture', 'Data', 12), (103, 'swPrint', 'Data', 12), (104, 'swHelp', 'Data', 12),
+    (105, 'swLogoff', 'Data', 12), (106, 'swEmail', 'Data', 12), (107, 'swMasterSetup', 'Data', 12), (108, 'swEmployee', 'Data', 12),
+    (109, 'swUser', 'Data', 12), (110, 'swDataUtility', 'Data', 12), (111, 'swGenUtility', 'Data', 12), (112, 'swStampandCaptcha', 'Data', 12)
+GO
+-- EditUserGroup's Save: the account's expiry, limits and restrictions (a field left blank clears its value).
+CREATE PROCEDURE uspUserModifyTmpl @userid int, @expdate datetime = NULL, @CarporateId varchar(50) = NULL, @allowedentity int = NULL,
+    @entitytype int = NULL, @partiesallowed int = NULL, @userallowed int = NULL, @ipristrict bit = 0, @EnableOTP bit = 0 AS
+UPDATE tblUsers SET ExpiryDateTime = @expdate, CarporateId = @CarporateId, AllowedEntity = @allowedentity, EntityType = @entitytype,
+    PartiesAllowed = @partiesallowed, UserAllowed = @userallowed, IPRistrict = @ipristrict, EnableOTP = @EnableOTP
+WHERE userid = @userid
+GO
+-- EditUserGroup's Delete: the account, its groups, its parties and its own rights.
+CREATE PROCEDURE uspDeleteUser @UserId int, @IsTmpl int = 0 AS
+DELETE FROM tblUserInGroup WHERE UserId = @UserId
+DELETE FROM tblUserPartyPermission WHERE UserGroupId = @UserId AND UserType = 0
+DELETE FROM tbl_co_UserFeatureRights WHERE UserId = @UserId
+DELETE FROM tblUsers WHERE userid = @UserId
+GO
+-- The start path's module call (frmswitchboardreturnstr): the survey each software's users last answered (the office's
+-- general one: tblMast_Setup.CoSurvay).
+CREATE TABLE tbl_mst_softwaresurvey (
+    softwareid int NOT NULL,
+    surveyid int NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE usp_Mst_SoftwareSurvey AS
+SELECT softwareid, surveyid FROM tbl_mst_softwaresurvey ORDER BY softwareid
+GO
+-- The start path's logs: the user's sign-ins (usp_co_LoginLog 1, CoUserSettings), the switchboard's sessions
+-- (usp_Mst_UserLoginLog 3 closes one at its exit) and the parties opened in a software (usp_Co_PartyAccessLog 101 a
+-- party, 111 a feature; 11 and no type list them by software).
+CREATE TABLE tbl_co_LoginLog (
+    LogId int IDENTITY(1,1) NOT NULL PRIMARY KEY, userid int NULL, byip varchar(50) NULL, etype varchar(50) NULL,
+    eremark varchar(500) NULL, wurl varchar(1000) NULL, logdate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_co_LoginLog @Qtype int = 1, @userid int = 0, @byip varchar(50) = NULL, @etype varchar(50) = NULL,
+    @eremark varchar(500) = NULL, @wurl varchar(1000) = NULL AS
+IF @Qtype = 1
+    INSERT INTO tbl_co_LoginLog (userid, byip, etype, eremark, wurl, logdate) VALUES (@userid, @byip, @etype, @eremark, @wurl, GETDATE())
+ELSE
+    SELECT * FROM tbl_co_LoginLog WHERE userid = @userid ORDER BY LogId DESC
+GO
+CREATE TABLE tbl_mst_UserLoginLog (
+    LogId int IDENTITY(1,1) NOT NULL PRIMARY KEY, UserId int NULL, lidt datetime NULL, lodt datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_UserLoginLog @QType int, @LogId int = 0, @UserId int = 0, @lodt datetime = NULL AS
+IF @QType = 1
+BEGIN
+    INSERT INTO tbl_mst_UserLoginLog (UserId, lidt) VALUES (@UserId, GETDATE())
+    SELECT SCOPE_IDENTITY() AS LogId
+END
+ELSE IF @QType = 3
+    UPDATE tbl_mst_UserLoginLog SET lodt = @lodt WHERE LogId = @LogId
+GO
+CREATE TABLE tbl_co_PartyAccessLog (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NULL, SwId int NULL, ftid int NULL, AccessDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_Co_PartyAccessLog @QType int = 0, @CodeNo varchar(20) = NULL, @SwId int = 0, @ftid int = 0 AS
+IF @QType IN (101, 111)
+    INSERT INTO tbl_co_PartyAccessLog (CodeNo, SwId, ftid, AccessDate) VALUES (@CodeNo, @SwId, @ftid, GETDATE())
+ELSE
+    SELECT SwId, ftid, COUNT(DISTINCT CodeNo) AS Parties, COUNT(*) AS Accesses FROM tbl_co_PartyAccessLog GROUP BY SwId, ftid
+GO
+-- The office's own information by name (CMSSettings.Mast_Info: QType 1 lists it; 101 sets one name's value).
+CREATE TABLE tbl_mst_Info (
+    infoname varchar(100) NOT NULL PRIMARY KEY, infoval varchar(1000) NULL
+)
+GO
+CREATE PROCEDURE uspMast_Info @QType int = 1, @infoName varchar(1000) = NULL, @infoval varchar(4000) = NULL AS
+IF @QType = 101 AND EXISTS (SELECT * FROM tbl_mst_Info WHERE infoname = @infoName)
+    UPDATE tbl_mst_Info SET infoval = @infoval WHERE infoname = @infoName
+ELSE IF @QType = 101
+    INSERT INTO tbl_mst_Info (infoname, infoval) VALUES (@infoName, @infoval)
+ELSE IF @QType = 1
+    SELECT infoname, infoval FROM tbl_mst_Info
+GO
+-- The year a user works in, per software (SwYear.GetYear: QType 3 reads it; none: the software's first year), and a
+-- software's id by its name.
+CREATE TABLE tbl_mst_SwYear (
+    SoftwareId int NOT NULL, UserId int NOT NULL, [Year] int NOT NULL
+)
+GO
+-- SwYearSetting: no type lists the softwares with the user's year, 2 sets it, 22 sets it for every user.
+CREATE PROCEDURE Usp_Mst_Sw_Year @SoftwareId int = 0, @UserId int = 0, @Qtype int = 0, @Year int = NULL AS
+IF @Qtype = 3
+    SELECT [Year], UserId FROM tbl_mst_SwYear WHERE SoftwareId = @SoftwareId AND UserId = @UserId
+ELSE IF @Qtype IN (2, 22)
+BEGIN
+    DELETE FROM tbl_mst_SwYear WHERE SoftwareId = @SoftwareId AND (UserId = @UserId OR @Qtype = 22)
+    INSERT INTO tbl_mst_SwYear (SoftwareId, UserId, [Year]) SELECT @SoftwareId, userid, @Year FROM tblUsers WHERE userid = @UserId OR @Qtype = 22
+END
+ELSE
+    SELECT s.SoftwareId, s.SoftwareName, y.[Year] FROM tblSoftwareMaster s
+    LEFT JOIN tbl_mst_SwYear y ON y.SoftwareId = s.SoftwareId AND y.UserId = @UserId ORDER BY s.SoftwareId
+GO
+CREATE PROCEDURE Usp_Mst_SoftwareMaster @SwName varchar(100) AS
+SELECT SoftwareId AS SoftwareID, SoftwareName FROM tblSoftwareMaster WHERE SoftwareName = @SwName
+GO
+-- The income-tax software's database (SoftId 1, Tax.sql), one schema for every year: the ITR import writes the party's
+-- tax data there (it wants 2007-2015 registered before it shows its upload box), the tax pages and forms read it.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2030
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, @y, 'Tax')
+    SET @y = @y + 1
+END
+GO
+-- The VAT forms the dashboard offers (SoftId 6; StateId the user's VAT state: 1 Rajasthan, 2 UP, 3 MP).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, TableName) VALUES
+    ('Form VAT 67', 'Application for stay of recovery of tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_67'),
+    ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
+    ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
 GO
