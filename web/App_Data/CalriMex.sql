@@ -6997,6 +6997,7 @@ ELSE IF @QryTyp = 2
     SELECT codeno FROM pmnam WHERE RefCodeNo = @Code OR codeno = @Code ORDER BY CASE WHEN RefCodeNo = @Code THEN 0 ELSE 1 END
 ELSE IF @QryTyp = 3
     SELECT * FROM tbl_Mst_PartyAddress WHERE codeno = @Code AND addresstype = @addresstyp
+GO
 -- The party master's key: one current party a code (its changed copies carry the change date).
 CREATE UNIQUE INDEX IX_pmnam_codeno ON pmnam (codeno) WHERE changedt IS NULL
 GO
@@ -7089,25 +7090,7 @@ ELSE IF @QType = 101
 ELSE IF @QType = 1
     SELECT infoname, infoval FROM tbl_mst_Info
 GO
--- The year a user works in, per software (SwYear.GetYear: QType 3 reads it; none: the software's first year), and a
--- software's id by its name.
-CREATE TABLE tbl_mst_SwYear (
-    SoftwareId int NOT NULL, UserId int NOT NULL, [Year] int NOT NULL
-)
-GO
--- SwYearSetting: no type lists the softwares with the user's year, 2 sets it, 22 sets it for every user.
-CREATE PROCEDURE Usp_Mst_Sw_Year @SoftwareId int = 0, @UserId int = 0, @Qtype int = 0, @Year int = NULL AS
-IF @Qtype = 3
-    SELECT [Year], UserId FROM tbl_mst_SwYear WHERE SoftwareId = @SoftwareId AND UserId = @UserId
-ELSE IF @Qtype IN (2, 22)
-BEGIN
-    DELETE FROM tbl_mst_SwYear WHERE SoftwareId = @SoftwareId AND (UserId = @UserId OR @Qtype = 22)
-    INSERT INTO tbl_mst_SwYear (SoftwareId, UserId, [Year]) SELECT @SoftwareId, userid, @Year FROM tblUsers WHERE userid = @UserId OR @Qtype = 22
-END
-ELSE
-    SELECT s.SoftwareId, s.SoftwareName, y.[Year] FROM tblSoftwareMaster s
-    LEFT JOIN tbl_mst_SwYear y ON y.SoftwareId = s.SoftwareId AND y.UserId = @UserId ORDER BY s.SoftwareId
-GO
+-- A software's id by its name.
 CREATE PROCEDURE Usp_Mst_SoftwareMaster @SwName varchar(100) AS
 SELECT SoftwareId AS SoftwareID, SoftwareName FROM tblSoftwareMaster WHERE SoftwareName = @SwName
 GO

@@ -100,6 +100,7 @@ VALUES (@ClientId, @MinorId, @HeadId, @AmtPaid, @PaymtDate, @BSRCODE, @CHNO, @CH
 GO
 CREATE PROCEDURE uspUpdateChallanDateFromRegister @ChsrNo int, @PaymtDate datetime AS
 UPDATE TblAnnTDS SET PaymtDate = @PaymtDate WHERE CHSRNO = @ChsrNo
+GO
 -- What 034's Form 29B import reads of the income-tax database: the sectors and sub-sectors of business by code
 -- (uspGInfoNew 'Load_codeWise').
 CREATE TABLE tbl_tax_BusinessCode (
