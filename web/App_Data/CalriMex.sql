@@ -2112,9 +2112,10 @@ IF @QryType = 'Status'
 -- the party's code when there is such a party (014 Function.GetClientId, the bank and address pages)
 ELSE IF @QryType = 'GetClientId'
     SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo
--- the party of a code typed in the ribbon's code box (~/Master/Forms/FrmBlank.aspx answers True when there is one)
+-- the party of a code typed in the ribbon's code box (~/Master/Forms/FrmBlank.aspx answers True when there is one); its status
+-- for the new switchboard's party opening (AjaxV2 Action=4)
 ELSE IF @QryType = 'CheckCode'
-    SELECT codeno FROM pmnam WHERE codeno = @CodeNo AND ISNULL(changedt, '') = ''
+    SELECT codeno, statu FROM pmnam WHERE codeno = @CodeNo AND ISNULL(changedt, '') = ''
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
 -- one party a code (pmnam's key): a plain Insert under an empty or used code is refused; a Change keeps the party's
@@ -3965,8 +3966,8 @@ GO
 CREATE TABLE tbl_itf_PartyForms (
     SrNo int NOT NULL, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL, SoftId int NOT NULL,
     TableName varchar(100) NOT NULL, FormName varchar(200) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
-    -- the VAT forms (SoftId 61-63) number a party's forms of their own table: the number is the party's within its software
-    PRIMARY KEY (SrNo, PartyCode, SoftId)
+    -- the VAT forms (SoftId 61-63) number a party's forms of their own table: the number is the party's within its form
+    PRIMARY KEY (SrNo, PartyCode, SoftId, TableName)
 )
 GO
 CREATE PROCEDURE usp_itf_GetItFormAndFormat @newflag int = 0, @debugMode int = 0 AS
@@ -3992,15 +3993,15 @@ GO
 CREATE PROCEDURE usp_itf_DateTran @QryType int, @UserId varchar(20) = NULL, @TableName varchar(100) = NULL, @SrNo int = 0,
     @PartyCode varchar(20) = NULL, @AssYear int = NULL, @SoftId int = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL AS
 IF @QryType = 0
-    UPDATE tbl_itf_PartyForms SET FiledDate = @FiledDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    UPDATE tbl_itf_PartyForms SET FiledDate = @FiledDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(@TableName, TableName)
 ELSE IF @QryType = 1
-    UPDATE tbl_itf_PartyForms SET CreationDate = @CreationDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    UPDATE tbl_itf_PartyForms SET CreationDate = @CreationDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(@TableName, TableName)
 ELSE IF @QryType = 2
 BEGIN
     DECLARE @sql nvarchar(4000)
     SET @sql = N'DELETE FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
     EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
-    DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(@TableName, TableName)
 END
 GO
 -- The formats (FormType 1 of tbl_itf_FormMaster: a Word template under ~/ITForms/Formats, sDocFile) a party's copy of
@@ -5740,7 +5741,7 @@ BEGIN
     BEGIN
         INSERT INTO tbl_mpvat_Form3 (ClientId, SrNo) VALUES (@ClientId, @SrNo)
         -- the party's forms the dashboard lists (MP VAT: software 63)
-        IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @ClientId AND SoftId = 63)
+        IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @ClientId AND SoftId = 63 AND TableName = 'tbl_mpvat_Form3')
             INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
             VALUES (@SrNo, @UserId, @ClientId, @AssYear, 63, 'tbl_mpvat_Form3', 'Form 3', GETDATE())
     END
@@ -7108,5 +7109,26 @@ GO
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, TableName) VALUES
     ('Form VAT 67', 'Application for stay of recovery of tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_67'),
     ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
-    ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
+    ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3'),
+    ('Form 38', 'Form 38 (UP VAT)', 0, 6, 2, 'tbl_upvat_Form38'),
+    ('Form 6', 'Form 6 (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form6'),
+    ('Form VAT 13', 'Form VAT-13 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_13'),
+    ('Application VAT 16', 'Form VAT-16 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_16'),
+    ('Application VAT 16A', 'Form VAT-16A (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_16A'),
+    ('Application VAT 19', 'Form VAT-19 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_19'),
+    ('Form VAT 20', 'Form VAT-20 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_20'),
+    ('Form VAT 22', 'Form VAT-22 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_22'),
+    ('Application VAT 28', 'Form VAT-28 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_28'),
+    ('Application VAT 31', 'Form VAT-31 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_31'),
+    ('Application VAT 32', 'Form VAT-32 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_32')
 GO
+-- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
+-- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).
+CREATE PROCEDURE usp_co_sw_Switchboard_Detail @QryType int, @Soft_Id int = 0, @UserId int = 0, @CodeNo varchar(20) = NULL AS
+IF @QryType = 2
+BEGIN
+    SELECT CAST(0 AS bit) AS WarnContact
+    SELECT Belvanex, BelvanexHint FROM tbl_Mst_PartyPassword WHERE CodeNo = @CodeNo
+END
+GO
+

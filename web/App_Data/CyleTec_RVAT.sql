@@ -39,7 +39,7 @@ BEGIN
         INSERT INTO tbl_rvt_67 (ClientId, SrNo, AssYear, PartyCode, opt1, OutTax, Stayed, dt1, dt2, dt3, dt4)
         VALUES (@CLIENTID, @SrNo, @AssYear, @PartyCode, @opt1, @OutTax, @Stayed, @dt1, @dt2, @dt3, @dt4)
         -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
-        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61)
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_67')
             INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
             VALUES (@SrNo, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_67', 'Form VAT 67', GETDATE())
     END
@@ -804,6 +804,10 @@ BEGIN
             @GrossTurnover, @TotalDeduction, @PurchaseTax, @ReverseTax, @Place, @veriDt, @veriName,
             @veriStatus)
     UPDATE tbl_rvt_13 SET TaxTurn = ISNULL(GrossTurnover, 0) - ISNULL(TotalDeduction, 0) WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_13')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_13', 'Form VAT 13', GETDATE())
     SELECT SrNo FROM tbl_rvt_13 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -861,6 +865,10 @@ BEGIN
             @NOofBooks, @ChallanDepositAmount, @Dec_IWe, @Dec_MyOur, @Dec2_IWe, @a_IWe, @a_MeUs,
             @b_IWe, @b_MeUs, @c_IWe, @c_MyOur, @d_IWe, @e_Iwe, @Shri_IWe, @ShriName, @Shri_MyOur1,
             @Shri_MyOur2)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_16')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_16', 'Application VAT 16', GETDATE())
     SELECT SrNo FROM tbl_rvt_16 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -919,6 +927,10 @@ BEGIN
             @DeclarationNAme, @NOofBooks, @ChallanDepositAmount, @Dec_IWe, @Dec_MyOur, @Dec2_IWe,
             @a_IWe, @a_MeUs, @b_IWe, @b_MeUs, @c_IWe, @c_MyOur, @d_IWe, @e_Iwe, @Shri_IWe, @ShriName,
             @Shri_MyOur1, @Shri_MyOur2)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_16A')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_16A', 'Application VAT 16A', GETDATE())
     SELECT SrNo FROM tbl_rvt_16A WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -972,6 +984,10 @@ BEGIN
             @PeriodOrder, @DemandCreated, @Demanddeposited, @BalanceDemand, @PeriodNoOfInst,
             @AFullNameFirst, @ARvat20Place, @ARvat20Date, @AStatus, @VarFullNameFirst,
             @VarRvat20Place, @VarRvat20Date, @VarStatus, @Annexure)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_19')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_19', 'Application VAT 19', GETDATE())
     SELECT SrNo FROM tbl_rvt_19 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -1024,6 +1040,10 @@ BEGIN
         VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @Addressid, @Amount, @Reason_Refund,
             @PeriodFrom, @PeriodTo, @Date_of_order, @ChkOrder, @NameAuthority, @Date_of_order2,
             @Date1, @Place1, @Name1, @Status1, @Date2, @Place2, @Name2, @Status2, @BankIFSCNo)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_20')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_20', 'Form VAT 20', GETDATE())
     SELECT SrNo FROM tbl_rvt_20 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -1079,6 +1099,10 @@ BEGIN
             @Reason_Refund, @PeriodFrom, @PeriodTo, @Date_of_order, @ChkOrder, @NameAuthority,
             @Date_of_order2, @Date1, @Place1, @Name1, @Status1, @Date2, @Place2, @Name2, @Status2,
             @BankIFSCNo, @P5AI, @P5AII, @P5AIII, @P5BI, @P5BII, @P5BIII, @P5BIV, @P5BV, @P5BVI)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_22')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_22', 'Form VAT 22', GETDATE())
     SELECT SrNo FROM tbl_rvt_22 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -1261,6 +1285,10 @@ BEGIN
         VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @DismissalDate, @ServiceDate, @Place1,
             @Date1, @Name1, @Status1, @Place2, @Date2, @Name2, @Status2, @DealerName, @To_1, @TIN,
             @AppealedDate, @MentionDelay)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_28')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_28', 'Application VAT 28', GETDATE())
     SELECT SrNo FROM tbl_rvt_28 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -1457,6 +1485,10 @@ BEGIN
             @P2_I, @P2_SO, @P2_Aged, @P2_ChkAppl, @P2_Place, @P2_Name, @P2_Date, @P2_OptStatusB1,
             @P2_Status, @P2_VOn, @P2_VDay, @P2_VMonth, @P2_VPlace, @P2_VName, @P2_VDate,
             @P2_OptStatusB2, @P2_VStatus)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_31')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_31', 'Application VAT 31', GETDATE())
     SELECT SrNo FROM tbl_rvt_31 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -1493,6 +1525,10 @@ BEGIN
             Name1, Status1, Place2, Date2, Name2, Status2, DealerName)
         VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @DismissalDate, @ServiceDate, @Place1,
             @Date1, @Name1, @Status1, @Place2, @Date2, @Name2, @Status2, @DealerName)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_32')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_32', 'Application VAT 32', GETDATE())
     SELECT SrNo FROM tbl_rvt_32 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO

@@ -267,7 +267,7 @@ BEGIN
         INSERT INTO tbl_upvat_UndertakingSurety (CodeNo, AssYear, SrNo, PartyCode, UserId, cName, nPhone1, nTIN1, nWef1, cDealerAdd, nPhone2, nTIN2, nWef2)
         VALUES (@CodeNo, @AssYear, @SrNo, @PartyCode, @UserID, @cName, @nPhone1, @nTIN1, @nWef1, @cDealerAdd, @nPhone2, @nTIN2, @nWef2)
         -- the party's forms the dashboard lists (UP VAT: software 62)
-        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62)
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_UndertakingSurety')
             INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
             VALUES (@SrNo, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_UndertakingSurety', 'Form XIII', GETDATE())
     END
@@ -925,6 +925,10 @@ BEGIN
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_Form38 WHERE CodeNo = @CodeNo AND AssYear = @AssYear
     IF NOT EXISTS (SELECT * FROM tbl_upvat_Form38 WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
         INSERT INTO tbl_upvat_Form38 (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+    -- the party's forms the dashboard lists (UP VAT: software 62)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_Form38')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_Form38', 'Form 38', GETDATE())
     UPDATE tbl_upvat_Form38 SET PartyCode = @PartyCode, UserId = @UserID, SLno = @SLno, DateIssue = @DateIssue, TIN_Dealer = @TIN_Dealer,
         WEF = @WEF, Name_Dealer = @Name_Dealer, Address_Dealer = @Address_Dealer, Name_Transporter = @Name_Transporter,
         Address_Transporter = @Address_Transporter, Service_No = @Service_No, Truck_No = @Truck_No, Name_Driver = @Name_Driver,

@@ -128,3 +128,21 @@ GO
 -- the e-filing passwords of tblnt).
 CREATE SYNONYM syn_co_pmnam FOR CalriMex.dbo.pmnam
 GO
+-- issue 44: the common database's objects a software's database names as its own (DBConnect.UpdateSynonym and the
+-- pages that list them): a synonym for each object of @ObjXML (<objects><object name='x'/>...) this database lacks.
+CREATE PROCEDURE usp_co_CheckSynonyms @CO_DB varchar(128), @ObjXML varchar(max) AS
+DECLARE @pos int, @end int, @name varchar(128), @sql varchar(1000)
+SET @pos = CHARINDEX('name=''', @ObjXML)
+WHILE @pos > 0
+BEGIN
+    SET @end = CHARINDEX('''', @ObjXML, @pos + 6)
+    SET @name = SUBSTRING(@ObjXML, @pos + 6, @end - @pos - 6)
+    IF OBJECT_ID(@name) IS NULL
+    BEGIN
+        SET @sql = 'CREATE SYNONYM ' + @name + ' FOR ' + @CO_DB + '.dbo.' + @name
+        EXEC (@sql)
+    END
+    SET @pos = CHARINDEX('name=''', @ObjXML, @end)
+END
+GO
+
