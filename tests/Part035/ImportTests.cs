@@ -214,6 +214,42 @@ namespace Tests.Part035
             Assert.Equal("", Party("GT2"));
         }
 
+        // Genius TDS's deductees (issue 45): the deductor ticked comes with its 26Q deductee and its 24Q employee, in the
+        // TDS software's database (ImportCommonTDS: usp_tds_ImportExistData, usp_tds_CreateEmployee_24 under its id).
+        [Fact]
+        public void GeniusTdsDeductorComesWithItsDeducteesAndEmployees()
+        {
+            MySql("DROP DATABASE IF EXISTS geniustds2; CREATE DATABASE geniustds2; USE geniustds2;" +
+                "CREATE TABLE deductor (code varchar(10), name varchar(60), name1 varchar(60), fname varchar(60), PanNo varchar(10), tanno varchar(10)," +
+                " Flat varchar(20), Building varchar(40), Street varchar(40), Area varchar(40), City varchar(40), State varchar(40), Pin varchar(6)," +
+                " Flat1 varchar(20), Building1 varchar(40), Street1 varchar(40), Area1 varchar(40), City1 varchar(40), State1 varchar(40), Pin1 varchar(6)," +
+                " STDCode varchar(6), Phone_nos varchar(12), mobile varchar(12), fax_nos varchar(12), Email varchar(60), Designation varchar(30)," +
+                " tds_Circle varchar(30), DedType varchar(10), PAOCode varchar(10), DDOCode varchar(10), MinisNM varchar(40), MinisOthNM varchar(40)," +
+                " PAORegNo varchar(10), DDORegNo varchar(10));" +
+                "CREATE TABLE deductee (code varchar(10), FormNo varchar(5), DedName varchar(60), DedFName varchar(60), DedPan varchar(10), DedFlat varchar(20)," +
+                " DedBuilding varchar(40), DedStreet varchar(40), DedArea varchar(40), DedCity varchar(40), DedState varchar(40), DedPin varchar(6)," +
+                " ResAdd varchar(100), PinCode varchar(6), Sex varchar(6), Designation varchar(30), Ward varchar(20), Email varchar(60), DOB varchar(20));" +
+                "INSERT INTO deductor (code, name, PanNo, tanno, City1, Pin1) VALUES ('D3', 'KAMAL BUILDERS', 'AAAFK4444K', 'BPLK12345E', 'Bhopal', '462001');" +
+                "INSERT INTO deductee (code, FormNo, DedName, DedPan, DedFlat, DedStreet, DedCity, DedPin) VALUES ('D3', '26Q', 'SURESH CONTRACTORS', 'AAAFS5555K', '9', 'Lake Road', 'Bhopal', '462003');" +
+                "INSERT INTO deductee (code, FormNo, DedName, DedFName, DedPan, ResAdd, PinCode, Sex, Designation) VALUES ('D3', '24Q', 'ANIL VERMA', 'R K VERMA', 'ABCPV6666L', '12 Arera Colony Bhopal', '462016', 'MALE', 'MANAGER')");
+
+            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software26&folderpath=geniustds2"));
+            string page = Body(() => browser.DownloadString(url));
+            Body(() => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$CheckBox1", "on", "GridView1$ctl02$TextBox1", "GT3",
+                "GridView1$ctl02$DrpDwnStatusLst", "05", "btnOK", "OK"))));
+
+            Assert.Equal("KAMAL BUILDERS|AAAFK4444K|Bhopal", Party("GT3"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuTds")))
+            {
+                con.Open();
+                Assert.Equal("26Q|9 Lake Road Bhopal|462003|AAAFS5555K", new SqlCommand("SELECT FormNo + '|' + Address + '|' + CAST(Pin AS varchar(10)) + '|' + PanNo " +
+                    "FROM tbl_tds_DeducteeMaster WHERE DeductorCode = 'GT3' AND FirstNm = 'SURESH CONTRACTORS'", con).ExecuteScalar());
+                Assert.Equal("R K VERMA|M|MANAGER|ABCPV6666L|462016", new SqlCommand("SELECT ffrname + '|' + Sex + '|' + desig + '|' + paccno + '|' + pin " +
+                    "FROM tbl_tds_pmnam WHERE DeductorCode = 'GT3' AND frname = 'ANIL VERMA' AND DeductorID = " +
+                    "(SELECT DeductorId FROM CalriMex..tbl_tds_DeductorCodeID WHERE DeductorCode = 'GT3')", con).ExecuteScalar());
+            }
+        }
+
         // ITR XMLs (imporStatusWistPartySelection, "xml"): the returns of the folder chosen listed by file and assessee, the one
         // ticked imported (AjxImport) as a party under the code typed, with its address (its year's tax database there).
         [Fact]

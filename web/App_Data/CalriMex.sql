@@ -7132,3 +7132,9 @@ BEGIN
 END
 GO
 
+-- issue 45: a TDS deductor's id by its code (the TDS software's employees name their deductor by it; usp_tds_GetUpdateDeductorCodeId).
+CREATE TABLE tbl_tds_DeductorCodeID (
+    DeductorId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DeductorCode varchar(20) NOT NULL UNIQUE
+)
+GO
+

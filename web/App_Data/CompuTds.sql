@@ -57,3 +57,63 @@ IF @QryTyp = 36
     SELECT SectionCode + '~' + CAST(SectionId AS varchar(10)) AS sectionId, SectionCode AS sectionCode, SectionName
     FROM tbl_tds_Section WHERE SectionId = @SectionId
 GO
+-- issue 45: the deductees and employees a deductor's data brings from another package (031 ImportCommonTDS, through
+-- 035's imporStatusWistPartySelection): a deductee of a form (26Q, 27Q, 27EQ) once by name and PAN, an employee (24Q)
+-- under the deductor's id (the common database's tbl_tds_DeductorCodeID, made at its first employee).
+CREATE TABLE tbl_tds_DeducteeMaster (
+    DeducteeId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DeductorCode varchar(20) NOT NULL, FormNo varchar(5) NOT NULL,
+    FirstNm varchar(200) NULL, Address varchar(500) NULL, Pin int NULL, StateCode int NULL, PanNo varchar(10) NULL, Status int NULL
+)
+GO
+CREATE PROCEDURE usp_tds_ImportExistData @QryTyp int, @DeductorCode varchar(20), @FormNo varchar(5) = NULL, @FirstNm varchar(200) = NULL,
+    @Address varchar(500) = NULL, @Pin int = 0, @StateCode int = 0, @PanNo varchar(10) = NULL, @Status int = 0 AS
+IF @QryTyp = 2 AND NOT EXISTS (SELECT * FROM tbl_tds_DeducteeMaster WHERE DeductorCode = @DeductorCode AND FormNo = @FormNo
+        AND FirstNm = @FirstNm AND ISNULL(PanNo, '') = ISNULL(@PanNo, ''))
+    INSERT INTO tbl_tds_DeducteeMaster (DeductorCode, FormNo, FirstNm, Address, Pin, StateCode, PanNo, Status)
+    VALUES (@DeductorCode, @FormNo, @FirstNm, @Address, @Pin, @StateCode, @PanNo, @Status)
+GO
+CREATE PROCEDURE usp_tds_GetUpdateDeductorCodeId @DeductorCode varchar(20) AS
+IF NOT EXISTS (SELECT * FROM CalriMex..tbl_tds_DeductorCodeID WHERE DeductorCode = @DeductorCode)
+    INSERT INTO CalriMex..tbl_tds_DeductorCodeID (DeductorCode) VALUES (@DeductorCode)
+SELECT DeductorId FROM CalriMex..tbl_tds_DeductorCodeID WHERE DeductorCode = @DeductorCode
+GO
+CREATE TABLE tbl_tds_pmnam (
+    EmployeeId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DeductorCode varchar(20) NOT NULL, DeductorID int NULL,
+    frname varchar(100) NULL, mdname varchar(100) NULL, ltname varchar(100) NULL, Sex varchar(1) NULL,
+    ffrname varchar(100) NULL, fmdname varchar(100) NULL, fltname varchar(100) NULL, EmpRefNo varchar(50) NULL,
+    businessnm varchar(200) NULL, desig varchar(100) NULL, paccno varchar(10) NULL, Ward varchar(50) NULL, Range varchar(50) NULL,
+    Wardno varchar(50) NULL, IsTDS varchar(5) NULL, bunm varchar(100) NULL, hno varchar(100) NULL, street varchar(100) NULL,
+    area varchar(100) NULL, city varchar(100) NULL, state varchar(100) NULL, pin varchar(10) NULL, email varchar(100) NULL,
+    birth varchar(30) NULL, EmpCategory varchar(1) NULL, dtEmployment varchar(30) NULL, FinYrFrom varchar(30) NULL, FinYrTo varchar(30) NULL,
+    BankNm varchar(100) NULL, BankAdd varchar(200) NULL, BankAcNo varchar(50) NULL, BankMicr varchar(20) NULL, BankAcType varchar(20) NULL,
+    BankEcs varchar(5) NULL, ereturnExclude varchar(5) NULL, excelimport varchar(5) NULL, IsDirector varchar(5) NULL
+)
+GO
+-- QryTyp 1: a new employee (its id in @EmployeeId); 3: the employee's PAN of a quarter (one PAN kept here).
+CREATE PROCEDURE usp_tds_CreateEmployee_24 @QryTyp int, @DeductorCode varchar(20) = NULL, @DeductorID int = NULL, @frname varchar(100) = NULL,
+    @mdname varchar(100) = NULL, @ltname varchar(100) = NULL, @Sex varchar(1) = NULL, @ffrname varchar(100) = NULL, @fmdname varchar(100) = NULL,
+    @fltname varchar(100) = NULL, @EmpRefNo varchar(50) = NULL, @businessnm varchar(200) = NULL, @desig varchar(100) = NULL,
+    @paccno varchar(10) = NULL, @Ward varchar(50) = NULL, @Range varchar(50) = NULL, @Wardno varchar(50) = NULL, @IsTDS varchar(5) = NULL,
+    @bunm varchar(100) = NULL, @hno varchar(100) = NULL, @street varchar(100) = NULL, @area varchar(100) = NULL, @city varchar(100) = NULL,
+    @state varchar(100) = NULL, @pin varchar(10) = NULL, @email varchar(100) = NULL, @birth varchar(30) = NULL, @EmpCategory varchar(1) = NULL,
+    @dtEmployment varchar(30) = NULL, @FinYrTo varchar(30) = NULL, @FinYrFrom varchar(30) = NULL, @BankNm varchar(100) = NULL,
+    @BankAdd varchar(200) = NULL, @BankAcNo varchar(50) = NULL, @BankMicr varchar(20) = NULL, @BankAcType varchar(20) = NULL,
+    @BankEcs varchar(5) = NULL, @ereturnExclude varchar(5) = NULL, @excelimport varchar(5) = NULL, @IsDirector varchar(5) = NULL,
+    @ClientId int = 0, @Quarter int = 0, @EmployeeId int = 0 OUTPUT AS
+IF @QryTyp = 1
+BEGIN
+    INSERT INTO tbl_tds_pmnam (DeductorCode, DeductorID, frname, mdname, ltname, Sex, ffrname, fmdname, fltname, EmpRefNo, businessnm, desig,
+        paccno, Ward, Range, Wardno, IsTDS, bunm, hno, street, area, city, state, pin, email, birth, EmpCategory, dtEmployment, FinYrFrom,
+        FinYrTo, BankNm, BankAdd, BankAcNo, BankMicr, BankAcType, BankEcs, ereturnExclude, excelimport, IsDirector)
+    VALUES (@DeductorCode, @DeductorID, @frname, @mdname, @ltname, @Sex, @ffrname, @fmdname, @fltname, @EmpRefNo, @businessnm, @desig,
+        @paccno, @Ward, @Range, @Wardno, @IsTDS, @bunm, @hno, @street, @area, @city, @state, @pin, @email, @birth, @EmpCategory, @dtEmployment,
+        @FinYrFrom, @FinYrTo, @BankNm, @BankAdd, @BankAcNo, @BankMicr, @BankAcType, @BankEcs, @ereturnExclude, @excelimport, @IsDirector)
+    SET @EmployeeId = SCOPE_IDENTITY()
+END
+ELSE IF @QryTyp = 3
+BEGIN
+    UPDATE tbl_tds_pmnam SET paccno = @paccno WHERE EmployeeId = @ClientId
+    SET @EmployeeId = @ClientId
+END
+GO
+
