@@ -3993,15 +3993,15 @@ GO
 CREATE PROCEDURE usp_itf_DateTran @QryType int, @UserId varchar(20) = NULL, @TableName varchar(100) = NULL, @SrNo int = 0,
     @PartyCode varchar(20) = NULL, @AssYear int = NULL, @SoftId int = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL AS
 IF @QryType = 0
-    UPDATE tbl_itf_PartyForms SET FiledDate = @FiledDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(@TableName, TableName)
+    UPDATE tbl_itf_PartyForms SET FiledDate = @FiledDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(NULLIF(@TableName, ''), TableName)
 ELSE IF @QryType = 1
-    UPDATE tbl_itf_PartyForms SET CreationDate = @CreationDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(@TableName, TableName)
+    UPDATE tbl_itf_PartyForms SET CreationDate = @CreationDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(NULLIF(@TableName, ''), TableName)
 ELSE IF @QryType = 2
 BEGIN
     DECLARE @sql nvarchar(4000)
     SET @sql = N'DELETE FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
     EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
-    DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(@TableName, TableName)
+    DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(NULLIF(@TableName, ''), TableName)
 END
 GO
 -- The formats (FormType 1 of tbl_itf_FormMaster: a Word template under ~/ITForms/Formats, sDocFile) a party's copy of
