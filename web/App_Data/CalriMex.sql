@@ -7120,7 +7120,19 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('Form VAT 22', 'Form VAT-22 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_22'),
     ('Application VAT 28', 'Form VAT-28 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_28'),
     ('Application VAT 31', 'Form VAT-31 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_31'),
-    ('Application VAT 32', 'Form VAT-32 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_32')
+    ('Application VAT 32', 'Form VAT-32 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_32'),
+    ('Form VAT 30', 'Form VAT-30, memorandum of appeal (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_30'),
+    ('Form VAT 34', 'Form VAT-34, register of goods (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_34'),
+    ('Form VAT 35', 'Form VAT-35, delivery note of goods sent through an agent (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_35'),
+    ('Form VAT 36', 'Form VAT-36, bill of a commission agent (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_36'),
+    ('Application VAT 53', 'Form VAT-53, enrolment as a tax practitioner (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_53'),
+    ('Application VAT 56', 'Form VAT-56, stay of recovery (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_56'),
+    ('Application VAT 57', 'Form VAT-57, rectification of a mistake (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_57'),
+    ('Application VAT 58', 'Form VAT-58, rectification of an order of the tax board (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_58'),
+    ('Application VAT 59', 'Form VAT-59, determination of disputed questions (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_59'),
+    ('Application VAT 60', 'Form VAT-60, reply to a notice of penalty or prosecution (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_60'),
+    ('Form VAT 64', 'Form VAT-64, security bond (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_64'),
+    ('Application VAT 66', 'Form VAT-66, information about a dealer (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_66')
 GO
 -- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
 -- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).

@@ -1576,6 +1576,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_30 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_30 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_30 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_30')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_30', 'Form VAT 30', GETDATE())
     UPDATE tbl_rvt_30 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, AddressId = @AddressId, DealerName = @DealerName,
         Appellants = @Appellants, Appellant_s = @Appellant_s, Respondent_s = @Respondent_s, ReciptDate = @ReciptDate,
         DisputeRelease_From = @DisputeRelease_From, DisputeRelease_To = @DisputeRelease_To, G_4_a_1 = @G_4_a_1, G_4_a_2 = @G_4_a_2,
@@ -1636,6 +1640,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_34 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_34 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_34 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_34')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_34', 'Form VAT 34', GETDATE())
     UPDATE tbl_rvt_34 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, QuantityWeightIn = @QuantityWeightIn
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
 END
@@ -1712,6 +1720,10 @@ BEGIN
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_35 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_35 WHERE ClientId = @CLIENTID AND SrNo = @SrNo)
         INSERT INTO tbl_rvt_35 (ClientId, SrNo) VALUES (@CLIENTID, @SrNo)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_35')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_35', 'Form VAT 35', GETDATE())
     UPDATE tbl_rvt_35 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, DealerName = @DealerName,
         vrn = @vrn, ORIGINALDUPLICATE = @ORIGINALDUPLICATE, AGENTNAME = @AGENTNAME, AGENTREGNO = @AGENTREGNO,
         AgentAddressText0 = @AgentAddressText0, AgentAddressText1 = @AgentAddressText1, AgentAddressText2 = @AgentAddressText2,
@@ -1791,6 +1803,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_36 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_36 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_36 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_36')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_36', 'Form VAT 36', GETDATE())
     UPDATE tbl_rvt_36 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, addressid = @addressid, Copy = @Copy, NAME = @NAME,
         REGNO = @REGNO, Building = @Building, Area = @Area, Locality = @Locality, City = @City, Pin = @Pin, State = @State, Tel = @Tel,
         Fax = @Fax, Email = @Email, Place1 = @Place1, Date1 = @Date1, Name1 = @Name1, Status1 = @Status1, Place2 = @Place2, Date2 = @Date2,
@@ -1991,6 +2007,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_53 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_53 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_53 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_53')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_53', 'Application VAT 53', GETDATE())
     UPDATE tbl_rvt_53 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Applicant_Name = @Applicant_Name,
         Father_Name = @Father_Name, Age = @Age, BldgNo_Area = @BldgNo_Area, Town_City = @Town_City, District = @District,
         PinCode = @PinCode, EMail = @EMail, Phone = @Phone, Fax = @Fax, Is_IncomeTax = @Is_IncomeTax, Is_SalesTax = @Is_SalesTax,
@@ -2032,6 +2052,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_56 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_56 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_56 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_56')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_56', 'Application VAT 56', GETDATE())
     UPDATE tbl_rvt_56 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid, AddressChange = @AddressChanged,
         ToName = @ToName, DateOfOrder = @DateOfOrder, Period_order = @Period_order, Sections = @Sections,
         Authority_concerned = @Authority_concerned, Ground_for = @Ground_for, DateOffiling = @DateOffiling, ChkVal = @ChkVal, Point9 = @Point9,
@@ -2072,6 +2096,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_57 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_57 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_57 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_57')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_57', 'Application VAT 57', GETDATE())
     UPDATE tbl_rvt_57 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
         AddressChanged = @AddressChanged, DATEOFORDER = @DATEOFORDER, SECTION = @SECTION, AUTHORITY = @AUTHORITY,
         GROUNDFORRECTIFICATION = @GROUNDFORRECTIFICATION, DECLAREPLACE = @DECLAREPLACE, DECLARENAME = @DECLARENAME,
@@ -2110,6 +2138,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_58 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_58 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_58 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_58')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_58', 'Application VAT 58', GETDATE())
     UPDATE tbl_rvt_58 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
         AddressChanged = @AddressChanged, DATEOFORDER = @DATEOFORDER, DATEOFSERVICE = @DATEOFSERVICE, SECTION = @SECTION,
         AUTHORITY = @AUTHORITY, DATEOFFILLING = @DATEOFFILLING, GROUNDFORRECTIFICATION = @GROUNDFORRECTIFICATION,
@@ -2154,6 +2186,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_59 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_59 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_59 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_59')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_59', 'Application VAT 59', GETDATE())
     UPDATE tbl_rvt_59 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
         AddressChanged = @AddressChanged, CourtProcedings3NO = @CourtProcedings3NO, CourtProcedings3 = @CourtProcedings3,
         AnyProceding4NO = @AnyProceding4NO, AnyProceding4 = @AnyProceding4, OrderPassed5NO = @OrderPassed5NO,
@@ -2198,6 +2234,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_60 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_60 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_60 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_60')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_60', 'Application VAT 60', GETDATE())
     UPDATE tbl_rvt_60 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
         AddressChanged = @AddressChanged, TO60 = @TO60, US = @US, NATURE = @NATURE, Penalty61 = @Penalty61,
         prosecution67 = @prosecution67, SurveyDate = @SurveyDate, DetectionDate = @DetectionDate,
@@ -2250,6 +2290,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_64 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_64 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_64 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_64')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_64', 'Form VAT 64', GETDATE())
     UPDATE tbl_rvt_64 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
         DealerName1 = @DealerName1, DealerName = @DealerName, OptIWe = @OptIWe, F_Name = @F_Name, Age = @Age,
         TxtAmt1 = @TxtAmt1, Opt_2 = @Opt_2, Opt_By = @Opt_By, Opt_2_II = @Opt_2_II, Opt_Security = @Opt_Security,
@@ -2291,6 +2335,10 @@ BEGIN
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_rvt_66 WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_rvt_66 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_66 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_66')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_66', 'Application VAT 66', GETDATE())
     UPDATE tbl_rvt_66 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode, Addressid = @Addressid,
         AddressChanged = @AddressChanged, DealerAddressID = @DealerAddressID, ReturnInformation = @ReturnInformation,
         MattersInformation = @MattersInformation, RequireInformation = @RequireInformation,
