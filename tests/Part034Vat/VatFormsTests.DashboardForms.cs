@@ -6,9 +6,9 @@ namespace Tests.Part034Vat
     public partial class VatFormsTests
     {
         // Two forms of a state, each its table's number 1 for the party (issue 44): both created from the dashboard's
-        // VAT list, both listed, and each opened again from the list with its own values.
+        // VAT list, both listed, each opened again from the list with its own values, and one deleted from it.
         [Fact]
-        public void TwoVatFormsOfTheSameNumberAreListedAndReopenedEachFromTheDashboard()
+        public void TwoVatFormsOfTheSameNumberAreListedReopenedAndDeletedEachFromTheDashboard()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_13 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_20 WHERE ClientId = 'V034'");
             Run("CalriMex", "DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'V034'; EXEC usp_Coo_DefaultSetup @QType = 3, @UserId = 1, @VatId = 1");
@@ -34,6 +34,14 @@ namespace Tests.Part034Vat
                 Assert.Contains(f[2], Current.ToLower());
                 Assert.Contains("value=\"" + f[6] + "\"", again);
             }
+            // Deleting the first from the list leaves the other of the same number, and its row in its own table.
+            string listed = Get("/ITForms/Default.aspx?CodeNo=V034");
+            listed = Post(Current, listed, "BtnDelete", "BtnDelete", "HdnSrNo", "1", "HdnTblName", "tbl_rvt_13", "HdnFormName", "Form VAT 13",
+                "HdnSoft", "RVAT", "HdnFileDate", "", "hdnCheckAX", "false");
+            Assert.DoesNotContain(">Form VAT 13</td>", listed);
+            Assert.Contains(">Form VAT 20</td>", listed);
+            Assert.Equal(0, Convert.ToInt32(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_13 WHERE ClientId = 'V034'")));
+            Assert.Equal(1, Convert.ToInt32(Scalar("CyleTec_RVAT", "SELECT COUNT(*) FROM tbl_rvt_20 WHERE ClientId = 'V034'")));
         }
     }
 }

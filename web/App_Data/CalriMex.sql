@@ -3998,8 +3998,14 @@ ELSE IF @QryType = 1
     UPDATE tbl_itf_PartyForms SET CreationDate = @CreationDate WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(NULLIF(@TableName, ''), TableName)
 ELSE IF @QryType = 2
 BEGIN
-    DECLARE @sql nvarchar(4000)
-    SET @sql = N'DELETE FROM ' + REPLACE(@TableName, ']', '') + N' WHERE SrNo = @SrNo AND PartyCode = @PartyCode'
+    DECLARE @sql nvarchar(4000), @tbl varchar(200)
+    SET @tbl = REPLACE(@TableName, ']', '')
+    -- a Rajasthan or UP VAT form: its table in that software's database of the year (MP's stand here)
+    IF @SoftId IN (61, 62)
+        SELECT @tbl = DataBaseNm + '.dbo.' + @tbl FROM tblAppDatabases WHERE SoftId = @SoftId AND [Year] = @AssYear
+    -- the VAT forms name their party ClientId (Rajasthan, MP Form 3) or CodeNo (UP, MP Form 6)
+    SET @sql = N'DELETE FROM ' + @tbl + N' WHERE SrNo = @SrNo AND ' + CASE WHEN @SoftId = 61 OR @TableName = 'tbl_mpvat_Form3' THEN N'ClientId'
+        WHEN @SoftId IN (62, 63) THEN N'CodeNo' ELSE N'PartyCode' END + N' = @PartyCode'
     EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
     DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(NULLIF(@TableName, ''), TableName)
 END
