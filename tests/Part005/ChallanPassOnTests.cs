@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -27,7 +28,6 @@ namespace Tests.Part005
 
         string Clear(Browser browser, string chid, string chNo)
         {
-            Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + chid + "&CheckBox=true&DispatchDate=20-Jun-2024")));
             return ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ClearingEntry.aspx?chId=" + chid + "&bsrNo=0510308&chNo=" + chNo + "&chDate=24-Jun-2024&trnType=Clearing"));
         }
 
@@ -49,6 +49,7 @@ namespace Tests.Part005
                 });
                 chid = Convert.ToString(new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'A280'", con).ExecuteScalar());
             }
+            Assert.Equal("OK", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/DispatchEntry_New.aspx?ChId=" + chid + "&CheckBox=true&DispatchDate=20-Jun-2024")));
             Assert.Equal("pass", Clear(browser, chid, "00091"));
             using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
             {
@@ -61,6 +62,91 @@ namespace Tests.Part005
                 Assert.Equal("0510308", reader["BSRCODE"]);
                 Assert.Equal("00091", reader["CHNO"]);
                 Assert.False(reader.Read());
+            }
+        }
+
+        static SqlDataReader Row(SqlConnection con, string query)
+        {
+            var reader = new SqlCommand(query, con).ExecuteReader();
+            Assert.True(reader.Read(), query);
+            return reader;
+        }
+
+        // The other softwares' challans, dispatched: each goes to its software's database once cleared, with its bank, date
+        // and number, and the period its software keeps it under.
+        [Fact]
+        public void EachSoftwaresClearedChallanIsPassedOnToItsDatabase()
+        {
+            var browser = app.SignedIn();
+            var chids = new Dictionary<string, string>();
+            // The register is opened first (the clearing page takes its year).
+            browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=D281"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch) VALUES ('0510308', 'State Bank of India', 'Jaipur Main')", con).ExecuteNonQuery();
+                foreach (string row in new[] {
+                    "2, '281', 'D281', 2025, 4, NULL, 2, NULL, NULL, NULL, 3200, 40, 3240",
+                    "1, '282', 'W282', 2025, 1, NULL, NULL, NULL, NULL, NULL, 5000, 0, 5000",
+                    "5, 'TR-6 / GAR 7', 'S005', 2016, 1, NULL, NULL, 5, 2, 3, 7000, 70, 7070",
+                    "6, 'UPVAT1', 'U062', 2024, NULL, 10, NULL, 5, NULL, NULL, 1500, 0, 1500",
+                    "6, 'RJVAT1', 'R061', 2024, NULL, 24, NULL, 14, 3, NULL, 2200, 0, 2200" })
+                {
+                    new SqlCommand("INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PayType, TaxApplicable, SectionId, Period, PeriodType, " +
+                        "ServiceNo, AmountOfTax, Interest, Total, Quarter, BankBranch, PaymentMode, isDispatch, DispatchDate) VALUES (" + row + ", 2, 'Lucknow', 1, 1, '2024-06-20')", con).ExecuteNonQuery();
+                    string code = row.Split('\'')[3];
+                    chids[code] = Convert.ToString(new SqlCommand("SELECT Chid FROM tbl_cr_ChallanRegister WHERE DeductorCode = '" + code + "'", con).ExecuteScalar());
+                    Assert.Equal("pass", Clear(browser, chids[code], "0" + chids[code]));
+                }
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuTds")))
+            {
+                con.Open();
+                var r = Row(con, "SELECT * FROM tbl_tds_ChallanEntry WHERE DeductorCode = 'D281' AND ChSrNo = " + chids["D281"]);
+                Assert.Equal(2, Convert.ToInt32(r["SectionId"]));
+                Assert.Equal(2, Convert.ToInt32(r["Quarter"]));
+                Assert.Equal(3200m, Convert.ToDecimal(r["TDSAmount"]));
+                Assert.Equal(40m, Convert.ToDecimal(r["IntAmount"]));
+                Assert.Equal(new DateTime(2024, 6, 24), Convert.ToDateTime(r["ChallanDate"]));
+                Assert.Equal("0510308", r["BSRNo"]);
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
+            {
+                con.Open();
+                var r = Row(con, "SELECT * FROM tbl_wtx_PrepaidTax WHERE ClientID = 'W282' AND ChSrNo = " + chids["W282"]);
+                Assert.Equal(5000, Convert.ToInt64(r["Amount"]));
+                Assert.Equal("State Bank of IndiaJaipur Main", r["BankNameBranch"]);
+                Assert.Equal("0" + chids["W282"], r["ChNo"]);
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                var r = Row(con, "SELECT * FROM tbl_srv_Challan WHERE ClientId = 'S005' AND ChSrNo = " + chids["S005"]);
+                Assert.Equal(3, Convert.ToInt32(r["ServiceId"]));
+                Assert.Equal(5, Convert.ToInt32(r["Period"]));
+                Assert.Equal(7070m, Convert.ToDecimal(r["Total"]));
+                Assert.Equal(new DateTime(2024, 6, 24), Convert.ToDateTime(r["ClearingDate"]));
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CyleTec_UPVAT")))
+            {
+                con.Open();
+                var r = Row(con, "SELECT * FROM tbl_upvat_Challan WHERE ClientId = 'U062' AND CHSRNO = " + chids["U062"]);
+                Assert.Equal(1, Convert.ToInt32(r["Quarter"]));
+                Assert.Equal(2, Convert.ToInt32(r["Month"]));
+                Assert.Equal(1, Convert.ToInt32(r["ChType"]));
+                Assert.Equal("Lucknow", r["District"]);
+                Assert.Equal(1500m, Convert.ToDecimal(r["Amount"]));
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CyleTec_RVAT")))
+            {
+                con.Open();
+                var r = Row(con, "SELECT * FROM tbl_rvt_Challan WHERE ClientId = 'R061' AND ChSrNo = " + chids["R061"]);
+                Assert.Equal(2, Convert.ToInt32(r["QuarterType"]));
+                Assert.Equal(3, Convert.ToInt32(r["MonthId"]));
+                Assert.Equal(1, Convert.ToInt32(r["IntervalNo"]));
+                Assert.Equal(2, Convert.ToInt32(r["ChallanType"]));
+                Assert.Equal("State Bank of India", r["BankName"]);
+                Assert.Equal(new DateTime(2024, 6, 24), Convert.ToDateTime(r["DepositDate"]));
             }
         }
     }

@@ -26,3 +26,33 @@ GO
 CREATE PROCEDURE usp_srv_CategoryMaster @QryType int = 0, @CodeNo varchar(20) = NULL, @AssYear int = NULL AS
 SELECT CategoryId, CategoryName FROM tbl_srv_CategoryMaster ORDER BY CategoryId
 GO
+
+-- issue 42: the service-tax challans (TR-6 / GAR-7) that 005's register passes on once cleared (ClearingEntry) or saved
+-- cleared on the entry page (ChallanEntry1): usp_srv_InsertUpdateChallanRegister, keyed by the register's challan id ChSrNo.
+CREATE TABLE tbl_srv_Challan (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NULL, TransactionCash int NULL,
+    Tax decimal(18,2) NULL, Surcharge decimal(18,2) NULL, EdCessAmount decimal(18,2) NULL, HigherEdCessAmount decimal(18,2) NULL,
+    Interest decimal(18,2) NULL, Penalty decimal(18,2) NULL, Other decimal(18,2) NULL, Total decimal(18,2) NULL, DraweeBankId varchar(20) NULL,
+    ChequeNo varchar(20) NULL, ChequeDate datetime NULL, Challanno varchar(20) NULL, ClearingDate datetime NULL, BSRCode varchar(20) NULL,
+    DispatchDate datetime NULL, ChSrNo int NULL, PeriodNo int NULL, ServiceId int NULL, ExcessAmount decimal(18,2) NULL, Period int NULL,
+    ChallanType int NULL, SBCess decimal(18,2) NULL, SBCessInt decimal(18,2) NULL, SBCessPenalty decimal(18,2) NULL, ExcessSB decimal(18,2) NULL,
+    OtherSB decimal(18,2) NULL, LateFee decimal(18,2) NULL, KKCess decimal(18,2) NULL, KKCessInt decimal(18,2) NULL,
+    KKCessPenalty decimal(18,2) NULL, ExcessKK decimal(18,2) NULL, OtherKK decimal(18,2) NULL)
+GO
+CREATE PROCEDURE usp_srv_InsertUpdateChallanRegister @ClientId varchar(20), @TransactionCash int = NULL, @Tax decimal(18,2) = 0,
+    @Surcharge decimal(18,2) = 0, @EdCessAmount decimal(18,2) = 0, @HigherEdCessAmount decimal(18,2) = 0, @Interest decimal(18,2) = 0,
+    @Penalty decimal(18,2) = 0, @Other decimal(18,2) = 0, @Total decimal(18,2) = 0, @DraweeBankId varchar(20) = NULL, @ChequeNo varchar(20) = NULL,
+    @ChequeDate datetime = NULL, @Challanno varchar(20) = NULL, @ClearingDate datetime = NULL, @BSRCode varchar(20) = NULL,
+    @DispatchDate datetime = NULL, @ChSrNo int, @PeriodNo int = NULL, @ServiceId int = NULL, @ExcessAmount decimal(18,2) = 0,
+    @Period int = NULL, @ChallanType int = NULL, @SBCess decimal(18,2) = 0, @SBCessInt decimal(18,2) = 0, @SBCessPenalty decimal(18,2) = 0,
+    @ExcessSB decimal(18,2) = 0, @OtherSB decimal(18,2) = 0, @LateFee decimal(18,2) = 0, @KKCess decimal(18,2) = 0,
+    @KKCessInt decimal(18,2) = 0, @KKCessPenalty decimal(18,2) = 0, @ExcessKK decimal(18,2) = 0, @OtherKK decimal(18,2) = 0 AS
+DELETE FROM tbl_srv_Challan WHERE ChSrNo = @ChSrNo
+INSERT INTO tbl_srv_Challan (ClientId, TransactionCash, Tax, Surcharge, EdCessAmount, HigherEdCessAmount, Interest, Penalty, Other, Total,
+    DraweeBankId, ChequeNo, ChequeDate, Challanno, ClearingDate, BSRCode, DispatchDate, ChSrNo, PeriodNo, ServiceId, ExcessAmount, Period,
+    ChallanType, SBCess, SBCessInt, SBCessPenalty, ExcessSB, OtherSB, LateFee, KKCess, KKCessInt, KKCessPenalty, ExcessKK, OtherKK)
+VALUES (@ClientId, @TransactionCash, @Tax, @Surcharge, @EdCessAmount, @HigherEdCessAmount, @Interest, @Penalty, @Other, @Total,
+    @DraweeBankId, @ChequeNo, @ChequeDate, @Challanno, @ClearingDate, @BSRCode, @DispatchDate, @ChSrNo, @PeriodNo, @ServiceId, @ExcessAmount,
+    @Period, @ChallanType, @SBCess, @SBCessInt, @SBCessPenalty, @ExcessSB, @OtherSB, @LateFee, @KKCess, @KKCessInt, @KKCessPenalty,
+    @ExcessKK, @OtherKK)
+GO
+

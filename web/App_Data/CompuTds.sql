@@ -57,3 +57,27 @@ IF @QryTyp = 36
     SELECT SectionCode + '~' + CAST(SectionId AS varchar(10)) AS sectionId, SectionCode AS sectionCode, SectionName
     FROM tbl_tds_Section WHERE SectionId = @SectionId
 GO
+
+-- issue 42: the challans 281 that 005's register passes on once cleared (ClearingEntry: UpdateInsertChallanFromRegister,
+-- keyed by the register's challan id ChSrNo; a challan cleared again changes its row).
+CREATE TABLE tbl_tds_ChallanEntry (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DeductorCode varchar(20) NULL, Quarter int NULL,
+    ChallanNo varchar(20) NULL, ChallanDate datetime NULL, TDSAmount decimal(18,2) NULL, ScAmount decimal(18,2) NULL,
+    CsAmount decimal(18,2) NULL, HCsAmount decimal(18,2) NULL, IntAmount decimal(18,2) NULL, OtherAmount decimal(18,2) NULL,
+    FeesAmount decimal(18,2) NULL, SectionId int NULL, BSRNo varchar(20) NULL, ChSrNo int NULL, ChequeNo varchar(20) NULL, AssYr varchar(10) NULL)
+GO
+CREATE PROCEDURE UpdateInsertChallanFromRegister @DeductorCode varchar(20), @Quarter int = NULL, @ChallanNo varchar(20) = NULL,
+    @ChallanDate datetime = NULL, @TDSAmount decimal(18,2) = 0, @ScAmount decimal(18,2) = 0, @CsAmount decimal(18,2) = 0,
+    @HCsamount decimal(18,2) = 0, @IntAmount decimal(18,2) = 0, @OtherAmount decimal(18,2) = 0, @SectionId int = NULL,
+    @BSRNo varchar(20) = NULL, @ChSrNo int, @ChequeNo varchar(20) = NULL, @AssYr varchar(10) = NULL, @FeesAmount decimal(18,2) = 0 AS
+IF EXISTS (SELECT ChallanId FROM tbl_tds_ChallanEntry WHERE ChSrNo = @ChSrNo)
+    UPDATE tbl_tds_ChallanEntry SET DeductorCode = @DeductorCode, Quarter = @Quarter, ChallanNo = @ChallanNo, ChallanDate = @ChallanDate,
+        TDSAmount = @TDSAmount, ScAmount = @ScAmount, CsAmount = @CsAmount, HCsAmount = @HCsamount, IntAmount = @IntAmount,
+        OtherAmount = @OtherAmount, FeesAmount = @FeesAmount, SectionId = @SectionId, BSRNo = @BSRNo, ChequeNo = @ChequeNo, AssYr = @AssYr
+    WHERE ChSrNo = @ChSrNo
+ELSE
+    INSERT INTO tbl_tds_ChallanEntry (DeductorCode, Quarter, ChallanNo, ChallanDate, TDSAmount, ScAmount, CsAmount, HCsAmount, IntAmount,
+        OtherAmount, FeesAmount, SectionId, BSRNo, ChSrNo, ChequeNo, AssYr)
+    VALUES (@DeductorCode, @Quarter, @ChallanNo, @ChallanDate, @TDSAmount, @ScAmount, @CsAmount, @HCsamount, @IntAmount, @OtherAmount,
+        @FeesAmount, @SectionId, @BSRNo, @ChSrNo, @ChequeNo, @AssYr)
+GO
+

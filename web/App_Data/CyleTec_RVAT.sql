@@ -3200,3 +3200,23 @@ ELSE IF @QryType = 3
 ELSE IF @QryType = 4
     DELETE FROM tbl_rvt_05_Security WHERE Id = @RowId AND ClientId = @ClientId
 GO
+
+-- issue 42: the Rajasthan VAT challans that 005's register passes on once cleared (ClearingEntry: usp_rvt_InsertChallanFromRegister,
+-- keyed by the register's challan id ChSrNo; a challan cleared again changes its row).
+CREATE TABLE tbl_rvt_Challan (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NULL, IntervalNo int NULL,
+    MonthId int NULL, QuarterType int NULL, DepositDate datetime NULL, ChallanNo varchar(20) NULL, BankName varchar(200) NULL,
+    BsrCode varchar(20) NULL, Amount decimal(18,2) NULL, ChallanType int NULL, ChSrNo int NULL)
+GO
+CREATE PROCEDURE usp_rvt_InsertChallanFromRegister @ClientId varchar(20), @IntervalNo int = 0, @MonthId int = 0, @QuarterType int = 0,
+    @DepositDate datetime = NULL, @ChallanNo varchar(20) = NULL, @BankName varchar(200) = NULL, @BsrCode varchar(20) = NULL,
+    @Amount decimal(18,2) = NULL, @ChallanType int = NULL, @ChSrNo int = NULL AS
+IF EXISTS (SELECT ChallanId FROM tbl_rvt_Challan WHERE ChSrNo = @ChSrNo)
+    UPDATE tbl_rvt_Challan SET ClientId = @ClientId, IntervalNo = @IntervalNo, MonthId = @MonthId, QuarterType = @QuarterType,
+        DepositDate = @DepositDate, ChallanNo = @ChallanNo, BankName = @BankName, BsrCode = @BsrCode, Amount = @Amount,
+        ChallanType = @ChallanType
+    WHERE ChSrNo = @ChSrNo
+ELSE
+    INSERT INTO tbl_rvt_Challan (ClientId, IntervalNo, MonthId, QuarterType, DepositDate, ChallanNo, BankName, BsrCode, Amount, ChallanType, ChSrNo)
+    VALUES (@ClientId, @IntervalNo, @MonthId, @QuarterType, @DepositDate, @ChallanNo, @BankName, @BsrCode, @Amount, @ChallanType, @ChSrNo)
+GO
+

@@ -1206,3 +1206,23 @@ CREATE TABLE tbl_upvat_ActOutstandingDue (RowId int IDENTITY(1,1) NOT NULL PRIMA
 GO
 CREATE PROCEDURE usp_upvat_ActOutstandingDue @CodeNo varchar(20), @AssYear int, @QryType varchar(20), @SrNo int = NULL AS
 SELECT * FROM tbl_upvat_ActOutstandingDue WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND (@SrNo IS NULL OR SrNo = @SrNo) ORDER BY RowIndex
+GO
+
+-- issue 42: the UP VAT challans that 005's register passes on once cleared (ClearingEntry: usp_UpVat_InsertChallanFromRegister,
+-- keyed by the register's challan id CHSRNO; a challan cleared again changes its row).
+CREATE TABLE tbl_upvat_Challan (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NULL, Quarter int NULL,
+    Month int NULL, BsrCode varchar(20) NULL, BankName varchar(200) NULL, CDate datetime NULL, ChNo varchar(20) NULL,
+    Amount decimal(18,2) NULL, ChType int NULL, CHSRNO int NULL, District varchar(100) NULL)
+GO
+CREATE PROCEDURE usp_UpVat_InsertChallanFromRegister @ClientId varchar(20), @Quarter int = NULL, @Month int = NULL,
+    @BsrCode varchar(20) = NULL, @BankName varchar(200) = NULL, @CDate datetime = NULL, @ChNo varchar(20) = NULL,
+    @Amount decimal(18,2) = NULL, @ChType int = NULL, @CHSRNO int = NULL, @District varchar(100) = NULL AS
+IF EXISTS (SELECT ChallanId FROM tbl_upvat_Challan WHERE CHSRNO = @CHSRNO)
+    UPDATE tbl_upvat_Challan SET ClientId = @ClientId, Quarter = @Quarter, Month = @Month, BsrCode = @BsrCode, BankName = @BankName,
+        CDate = @CDate, ChNo = @ChNo, Amount = @Amount, ChType = @ChType, District = @District
+    WHERE CHSRNO = @CHSRNO
+ELSE
+    INSERT INTO tbl_upvat_Challan (ClientId, Quarter, Month, BsrCode, BankName, CDate, ChNo, Amount, ChType, CHSRNO, District)
+    VALUES (@ClientId, @Quarter, @Month, @BsrCode, @BankName, @CDate, @ChNo, @Amount, @ChType, @CHSRNO, @District)
+GO
+

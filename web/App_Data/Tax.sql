@@ -128,3 +128,26 @@ GO
 -- the e-filing passwords of tblnt).
 CREATE SYNONYM syn_co_pmnam FOR CalriMex.dbo.pmnam
 GO
+
+-- issue 42: the wealth tax paid (challan 282) that 005's register passes on once cleared, and its entry page on a
+-- challan's save (Usp_wtx_InsertUpdatePrepaidTaxData, keyed by the register's challan id ChSrNo; its row's id in @OutPPTID).
+CREATE TABLE tbl_wtx_PrepaidTax (PPTID int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientID varchar(20) NULL, ChallanDate datetime NULL,
+    Bsr varchar(20) NULL, BankNameBranch varchar(200) NULL, ChNo varchar(20) NULL, Amount bigint NULL, ChSrNo int NULL, FromChallan tinyint NULL)
+GO
+CREATE PROCEDURE Usp_wtx_InsertUpdatePrepaidTaxData @PPTID int = 0, @ClientID varchar(20), @ChallanDate datetime = NULL,
+    @Bsr varchar(20) = NULL, @BankNameBranch varchar(200) = NULL, @ChNo varchar(20) = NULL, @Amount bigint = 0, @ChSrNo int = NULL,
+    @OutPPTID int = NULL OUTPUT, @FromChallan tinyint = 0 AS
+IF @PPTID = 0 AND @ChSrNo IS NOT NULL
+    SELECT @PPTID = PPTID FROM tbl_wtx_PrepaidTax WHERE ChSrNo = @ChSrNo
+IF @PPTID > 0
+    UPDATE tbl_wtx_PrepaidTax SET ClientID = @ClientID, ChallanDate = @ChallanDate, Bsr = @Bsr, BankNameBranch = @BankNameBranch,
+        ChNo = @ChNo, Amount = @Amount, FromChallan = @FromChallan WHERE PPTID = @PPTID
+ELSE
+BEGIN
+    INSERT INTO tbl_wtx_PrepaidTax (ClientID, ChallanDate, Bsr, BankNameBranch, ChNo, Amount, ChSrNo, FromChallan)
+    VALUES (@ClientID, @ChallanDate, @Bsr, @BankNameBranch, @ChNo, @Amount, @ChSrNo, @FromChallan)
+    SET @PPTID = @@IDENTITY
+END
+SET @OutPPTID = @PPTID
+GO
+
