@@ -139,7 +139,6 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
             else
             {
                 Session["GstCodeNo"] = Session["clientid"];
-                Session["FormType"] = "PMT-6";
 
                 if (Session["FormType"] != null && Session["FormType"] != "PMT-6")
                     if (Session["FormType"].ToString() == "4")
@@ -152,6 +151,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
                         RblstPeriod.SelectedIndex = 3;
                         Session["GST_PeriodType"] = "Month";
                     }
+                Session["FormType"] = "PMT-6";
             }
         }
 

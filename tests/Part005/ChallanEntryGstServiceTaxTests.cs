@@ -52,6 +52,42 @@ namespace Tests.Part005
             Assert.Equal("Canara Bank", Selected(page, "DdlRemtBankName"));
         }
 
+        // A PMT-6 filled on the GST page is saved to the register (through the head office's database) with its form,
+        // month and heads, listed on the page, and opens again for editing with them.
+        [Fact]
+        public void AGstChallanIsSavedToTheRegisterAndOpensAgain()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('G606', 'Ganga Traders')");
+            var browser = app.SignedIn();
+            Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=G606");
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G606");
+            string page = ChallanEntryTests.Post(browser, url, Get(browser, "/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G606"), new System.Collections.Specialized.NameValueCollection
+            {
+                { "DdlAssYear", "2024" }, { "RbtnPayMode", "3" }, { "txtChallanDate", "18-Jun-2024" }, { "RbtnTypeofPayment", "2" },
+                { "RblstPeriod", "4" }, { "DdlPeriod", "9" }, { "DDLformNo", "3B" }, { "TxtCPIN", "24060600012345" },
+                { "txtTaxAmount", "1800" }, { "txtEduCess", "900" }, { "txtHEduCess", "900" }, { "txtTotal", "3600" }, { "BtnSaveAdd", "Save" },
+            });
+            Assert.Contains(">3600<", page);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var r = new SqlCommand("SELECT SoftNo, FormNo, AssessmentYear, Period, PeriodType, Col1, CPIN, Total FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'G606'", con).ExecuteReader();
+                Assert.True(r.Read(), page);
+                Assert.Equal(16, Convert.ToInt32(r["SoftNo"]));
+                Assert.Equal("PMT-6", r["FormNo"]);
+                Assert.Equal(2024, Convert.ToInt32(r["AssessmentYear"]));
+                Assert.Equal(9, Convert.ToInt32(r["Period"]));
+                Assert.Equal(4, Convert.ToInt32(r["PeriodType"]));
+                Assert.Equal("3B", r["Col1"]);
+                Assert.Equal("24060600012345", r["CPIN"]);
+                Assert.Equal(3600m, Convert.ToDecimal(r["Total"]));
+            }
+            page = ChallanEntryTests.Post(browser, url, page, new System.Collections.Specialized.NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Select$0" } });
+            Assert.Equal("May", Selected(page, "DdlPeriod"));
+            Assert.Equal("GSTR-3B", Selected(page, "DDLformNo"));
+            Assert.Matches("value=\"1800(\\.00)?\"[^>]*name=\"txtTaxAmount\"|name=\"txtTaxAmount\"[^>]*value=\"1800(\\.00)?\"", page);
+        }
+
         [Fact]
         public void TheServiceTaxChallanCarriesThePartysServiceTaxCode()
         {

@@ -28,7 +28,7 @@ namespace Tests.Part005
         const string Entry = "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=P005";
 
         // The form's hidden state fields with the given values, posted as the browser posts the form.
-        static string Post(Browser browser, Uri url, string page, NameValueCollection values)
+        internal static string Post(Browser browser, Uri url, string page, NameValueCollection values)
         {
             var form = new NameValueCollection();
             foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"(__[A-Z]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))

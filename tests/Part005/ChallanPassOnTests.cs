@@ -2,8 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Text;
-using System.Text.RegularExpressions;
 using Tests.Part035;
 using Xunit;
 
@@ -16,15 +14,6 @@ namespace Tests.Part005
         readonly WebAppFixture app;
 
         public ChallanPassOnTests(WebAppFixture app) { this.app = app; }
-
-        static string Post(Browser browser, Uri url, string page, NameValueCollection values)
-        {
-            var form = new NameValueCollection();
-            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"(__[A-Z]+)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                form[m.Groups[1].Value] = System.Net.WebUtility.HtmlDecode(m.Groups[2].Value);
-            foreach (string key in values) form[key] = values[key];
-            return Encoding.UTF8.GetString(browser.UploadValues(url, "POST", form));
-        }
 
         string Clear(Browser browser, string chid, string chNo)
         {
@@ -42,7 +31,7 @@ namespace Tests.Part005
             {
                 con.Open();
                 new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('A280', 'Arora Textiles')", con).ExecuteNonQuery();
-                Post(browser, url, browser.DownloadString(url), new NameValueCollection
+                ChallanEntryTests.Post(browser, url, browser.DownloadString(url), new NameValueCollection
                 {
                     { "DdlAssYear", "2025" }, { "RbtnPayMode", "2" }, { "txtChallanDate", "15-Jun-2024" }, { "RbtnTypeofPayment", "1" },
                     { "RbtnApplicable", "1" }, { "RdoAdvance", "1" }, { "txtTaxAmount", "8000" }, { "txtEduCess", "320" }, { "BtnSaveAdd", "Save" },

@@ -1600,6 +1600,7 @@ SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.D
     c.SBCess, c.SBCessInt, c.SBCessLateFess, c.SBCessPenalty, c.OtherSB, c.ExcessSB, c.KKCess, c.KKCessInt, c.KKCessLateFess,
     c.KKCessPenalty, c.OtherKK, c.ExcessKK, c.EduCessInt, c.EduCessLateFess, c.EduCessPenalty, c.EduCessOth, c.EduCessExcess,
     c.HEduCessInt, c.HEduLateFess, c.HEduCessPenalty, c.HEduCessOth, c.HEduCessExcess, c.LateFess, s.Code1, s.Code2, s.Code,
+    c.CPIN, c.BRN, c.ChallanExpireDate, c.BenfName, c.BenfAcno, c.BenfBankIFSC, c.BenfBankValue, c.RemtBankValue, c.EpayBankVal, c.GSTCashBankVal,
     'Compu' + CASE c.SoftNo WHEN 1 THEN 'Tax' WHEN 2 THEN 'TDS' WHEN 4 THEN 'FBT' WHEN 5 THEN 'Serve' WHEN 6 THEN 'VAT' WHEN 16 THEN 'Gst' ELSE CAST(c.SoftNo AS varchar(10)) END AS SwName
 FROM tbl_cr_ChallanRegister c
     LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
@@ -7110,3 +7111,8 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
     ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
 GO
+
+-- issue 42: the GST challan (PMT-6) entry saves its challans to the register through the head office's database (HO, 285).
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (285, 0, 'CalriMex')
+GO
+

@@ -4,12 +4,12 @@
 <body>
 <form id="form1" runat="server">
 <asp:Button ID="BtnBank" runat="server" OnClick="BtnBank_Click" />
-<asp:DropDownList ID="DDLformNo" runat="server" />
+<asp:DropDownList ID="DDLformNo" runat="server"><asp:ListItem Value=""></asp:ListItem><asp:ListItem Value="3B">GSTR-3B</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DdlAssYear" runat="server" />
 <asp:DropDownList ID="DdlBankName" runat="server" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
 <asp:DropDownList ID="DdlBenfBankName" runat="server" />
 <asp:DropDownList ID="DdlEPayBank" runat="server" />
-<asp:DropDownList ID="DdlPeriod" runat="server" />
+<asp:DropDownList ID="DdlPeriod" runat="server"><asp:ListItem Value="8">April</asp:ListItem><asp:ListItem Value="9">May</asp:ListItem><asp:ListItem Value="10">June</asp:ListItem><asp:ListItem Value="11">July</asp:ListItem><asp:ListItem Value="12">August</asp:ListItem><asp:ListItem Value="13">September</asp:ListItem><asp:ListItem Value="14">October</asp:ListItem><asp:ListItem Value="15">November</asp:ListItem><asp:ListItem Value="16">December</asp:ListItem><asp:ListItem Value="17">January</asp:ListItem><asp:ListItem Value="18">February</asp:ListItem><asp:ListItem Value="19">March</asp:ListItem><asp:ListItem Value="21">April-June</asp:ListItem><asp:ListItem Value="22">July-September</asp:ListItem><asp:ListItem Value="23">October-December</asp:ListItem><asp:ListItem Value="24">January-March</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DdlRemtBankName" runat="server" />
 <asp:GridView ID="GvEdit" runat="server" AutoGenerateColumns="False" OnSelectedIndexChanging="GvEdit_SelectedIndexChanging" OnRowDeleting="GvEdit_RowDeleting" >
 <Columns>
@@ -44,9 +44,9 @@
 <asp:Label ID="Lblpymt_type" runat="server" />
 <asp:Label ID="Lblpymt_type3B" runat="server" />
 <asp:Panel ID="PnlQtrchtype" runat="server" />
-<asp:RadioButtonList ID="RblstPeriod" runat="server" />
+<asp:RadioButtonList ID="RblstPeriod" runat="server"><asp:ListItem Value="1">Yearly</asp:ListItem><asp:ListItem Value="2">Half-yearly</asp:ListItem><asp:ListItem Value="3">Quarterly</asp:ListItem><asp:ListItem Value="4">Monthly</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RbtnPayMode" runat="server"><asp:ListItem Value="1">Cash</asp:ListItem><asp:ListItem Value="2">Cheque</asp:ListItem><asp:ListItem Value="3">E-payment</asp:ListItem><asp:ListItem Value="4">Debit card</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="RbtnTypeofPayment" runat="server" />
+<asp:RadioButtonList ID="RbtnTypeofPayment" runat="server"><asp:ListItem Value="1">Normal</asp:ListItem><asp:ListItem Value="2">GST</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RdoQtrchtype" runat="server"><asp:ListItem Value="1">Monthly</asp:ListItem><asp:ListItem Value="2">Quarterly</asp:ListItem></asp:RadioButtonList>
 <table id="TblTax" runat="server"><tr><td></td></tr></table>
 <table id="TblTaxTds" runat="server"><tr><td></td></tr></table>
