@@ -140,6 +140,7 @@ public class ChallanRegister_ChallanDateEdit : System.Web.UI.Page
                     DataRow dr = dc.FillChallanRegister(UserId, Convert.ToInt32(Chid));
                     if (dr != null)
                     {
+                        AssYear = dr["AssessmentYear"].ToString();
                         if (dr["FormNo"].ToString() == "280")
                             if (dr["PayType"].ToString() == "1" || dr["PayType"].ToString() == "2")
                             {

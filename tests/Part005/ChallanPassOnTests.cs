@@ -51,6 +51,10 @@ namespace Tests.Part005
                 Assert.Equal("0510308", reader["BSRCODE"]);
                 Assert.Equal("00091", reader["CHNO"]);
                 Assert.False(reader.Read());
+                reader.Close();
+                // Its clearing date edited on the date page moves the date of the taxes paid too.
+                Assert.StartsWith("A#", ChallanListsTests.Get(browser, app.Host.Url("/ChallanRegister/ChallanDateEdit.aspx?Chid=" + chid + "&Chdt=26-Jun-2024&trn=Clearing&trnOn=Clearing")));
+                Assert.Equal(new DateTime(2024, 6, 26), Convert.ToDateTime(new SqlCommand("SELECT PaymtDate FROM TblAnnTDS WHERE CHSRNO = " + chid, con).ExecuteScalar()));
             }
         }
 
