@@ -99,6 +99,24 @@ namespace Tests.Part005
             Assert.Matches("<input[^>]*value=\"AAAFS1234KST001\"[^>]*name=\"hdnAssesse_Code\"", page);
         }
     
+        // The GAR-7's e-payment takes the accounting codes of the service chosen and of each head filled: at most six.
+        [Fact]
+        public void TheServiceTaxEPaymentTakesAtMostSixAccountingCodes()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('S808', 'Sood Couriers')");
+            Sql("INSERT INTO tbl_cr_Services (ServiceNo, ServiceName, Code1, Code2, Code) VALUES (902, 'Courier service', '00440067', '00440068', '00440069')");
+            var browser = app.SignedIn();
+            Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2016-2017&FormType=TR6&CodeNo=S808");
+            string page = Get(browser, "/ChallanRegister/ChallanEntry1.aspx?CodeNo=S808");
+            Assert.Contains("<option value=\"902\">Courier service</option>", page);
+            page = ChallanEntryTests.Post(browser, app.Host.Url("/ChallanRegister/ChallanEntry1.aspx?CodeNo=S808"), page, new System.Collections.Specialized.NameValueCollection
+            {
+                { "DdlServices", "902" }, { "txtTaxAmount", "1000" }, { "txtEduCess", "20" }, { "txtHEduCess", "10" }, { "txtInterest", "3" },
+                { "txtPenalty", "5" }, { "TxtSBCess", "5" }, { "TxtKKCess", "5" }, { "btnEPay", "E-Pay" },
+            });
+            Assert.Contains("Only Six MinorHead Codes are allowed.", page);
+        }
+
         [Fact]
         public void TheRajasthanVatChallanCarriesThePartysAdvanceAndDemand()
         {

@@ -7116,3 +7116,10 @@ GO
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (285, 0, 'CalriMex')
 GO
 
+-- issue 42: the service-tax categories as the challans read them in the common database (005's GAR-7 e-payment, QryType 3:
+-- a category's accounting codes, Code1 the tax, Code2 interest and other receipts, Code the penalty; 0: every category).
+CREATE PROCEDURE usp_srv_CategoryMasterUserDef @QryType int = 0, @CategoryId int = NULL, @MergeId int = NULL AS
+SELECT ServiceNo AS CategoryId, ServiceName AS CategoryName, Code1, Code2, Code FROM tbl_cr_Services
+WHERE @QryType <> 3 OR ServiceNo = @CategoryId ORDER BY ServiceNo
+GO
+
