@@ -83,7 +83,8 @@ namespace Tests.Part005
                     "1, '282', 'W282', 2025, 1, NULL, NULL, NULL, NULL, NULL, 5000, 0, 5000",
                     "5, 'TR-6 / GAR 7', 'S005', 2016, 1, NULL, NULL, 5, 2, 3, 7000, 70, 7070",
                     "6, 'UPVAT1', 'U062', 2024, NULL, 10, NULL, 5, NULL, NULL, 1500, 0, 1500",
-                    "6, 'RJVAT1', 'R061', 2024, NULL, 24, NULL, 14, 3, NULL, 2200, 0, 2200" })
+                    "6, 'RJVAT1', 'R061', 2024, NULL, 24, NULL, 14, 3, NULL, 2200, 0, 2200",
+                    "4, '283', 'F283', 2008, 1, NULL, NULL, NULL, NULL, NULL, 9000, 90, 9090" })
                 {
                     new SqlCommand("INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PayType, TaxApplicable, SectionId, Period, PeriodType, " +
                         "ServiceNo, AmountOfTax, Interest, Total, Quarter, BankBranch, PaymentMode, isDispatch, DispatchDate) VALUES (" + row + ", 2, 'Lucknow', 1, 1, '2024-06-20')", con).ExecuteNonQuery();
@@ -110,6 +111,15 @@ namespace Tests.Part005
                 Assert.Equal(5000, Convert.ToInt64(r["Amount"]));
                 Assert.Equal("State Bank of IndiaJaipur Main", r["BankNameBranch"]);
                 Assert.Equal("0" + chids["W282"], r["ChNo"]);
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuFbt")))
+            {
+                con.Open();
+                var r = Row(con, "SELECT * FROM tbl_fbt_Challan WHERE ClientId = 'F283' AND ChSrNo = " + chids["F283"]);
+                Assert.Equal(2008, Convert.ToInt32(r["AssYear"]));
+                Assert.Equal(9090m, Convert.ToDecimal(r["Total"]));
+                Assert.Equal("0" + chids["F283"], r["Challanno"]);
+                Assert.Equal("0510308", r["BSRCode"]);
             }
             using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
             {

@@ -7123,3 +7123,13 @@ SELECT ServiceNo AS CategoryId, ServiceName AS CategoryName, Code1, Code2, Code 
 WHERE @QryType <> 3 OR ServiceNo = @CategoryId ORDER BY ServiceNo
 GO
 
+-- issue 42: the fringe benefit tax software's database (SoftId 4, CompuFbt.sql) for the years FBT was paid.
+DECLARE @y int
+SET @y = 2006
+WHILE @y <= 2010
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (4, @y, 'CompuFbt')
+    SET @y = @y + 1
+END
+GO
+

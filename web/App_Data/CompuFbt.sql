@@ -1,0 +1,21 @@
+-- The fringe benefit tax software's database (SoftId 4, named in CalriMex..tblAppDatabases for its years): the challans
+-- 283 that 005's register passes on once cleared (ClearingEntry: usp_Fbt_InsertUpdateChallanRegister, keyed by the
+-- register's challan id ChSrNo; a challan cleared again changes its row).
+CREATE TABLE tbl_fbt_Challan (ChallanId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NULL, AssYear int NULL,
+    TransactionCash varchar(10) NULL, PaymentType varchar(10) NULL, Tax decimal(18,2) NULL, Surcharge decimal(18,2) NULL,
+    EdCessAmount decimal(18,2) NULL, HigherEdCessAmount decimal(18,2) NULL, Interest decimal(18,2) NULL, Penalty decimal(18,2) NULL,
+    Other decimal(18,2) NULL, Total decimal(18,2) NULL, DraweeBankId varchar(20) NULL, ChequeNo varchar(20) NULL, ChequeDate datetime NULL,
+    Challanno varchar(20) NULL, ClearingDate datetime NULL, BSRCode varchar(20) NULL, DispatchDate datetime NULL, ChSrNo int NULL)
+GO
+CREATE PROCEDURE usp_Fbt_InsertUpdateChallanRegister @ClientId varchar(20), @AssYear int = NULL, @TransactionCash varchar(10) = NULL,
+    @PaymentType varchar(10) = NULL, @Tax decimal(18,2) = 0, @Surcharge decimal(18,2) = 0, @EdCessAmount decimal(18,2) = 0,
+    @HigherEdCessAmount decimal(18,2) = 0, @Interest decimal(18,2) = 0, @Penalty decimal(18,2) = 0, @Other decimal(18,2) = 0,
+    @Total decimal(18,2) = 0, @DraweeBankId varchar(20) = NULL, @ChequeNo varchar(20) = NULL, @ChequeDate datetime = NULL,
+    @Challanno varchar(20) = NULL, @ClearingDate datetime = NULL, @BSRCode varchar(20) = NULL, @DispatchDate datetime = NULL,
+    @ChSrNo int AS
+DELETE FROM tbl_fbt_Challan WHERE ChSrNo = @ChSrNo
+INSERT INTO tbl_fbt_Challan (ClientId, AssYear, TransactionCash, PaymentType, Tax, Surcharge, EdCessAmount, HigherEdCessAmount, Interest,
+    Penalty, Other, Total, DraweeBankId, ChequeNo, ChequeDate, Challanno, ClearingDate, BSRCode, DispatchDate, ChSrNo)
+VALUES (@ClientId, @AssYear, @TransactionCash, @PaymentType, @Tax, @Surcharge, @EdCessAmount, @HigherEdCessAmount, @Interest,
+    @Penalty, @Other, @Total, @DraweeBankId, @ChequeNo, @ChequeDate, @Challanno, @ClearingDate, @BSRCode, @DispatchDate, @ChSrNo)
+GO
