@@ -52,6 +52,42 @@ namespace Tests.Part005
             Assert.Equal("Canara Bank", Selected(page, "DdlRemtBankName"));
         }
 
+        // A PMT-6 filled on the GST page is saved to the register (through the head office's database) with its form,
+        // month and heads, listed on the page, and opens again for editing with them.
+        [Fact]
+        public void AGstChallanIsSavedToTheRegisterAndOpensAgain()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('G606', 'Ganga Traders')");
+            var browser = app.SignedIn();
+            Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=G606");
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G606");
+            string page = ChallanEntryTests.Post(browser, url, Get(browser, "/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G606"), new System.Collections.Specialized.NameValueCollection
+            {
+                { "DdlAssYear", "2024" }, { "RbtnPayMode", "3" }, { "txtChallanDate", "18-Jun-2024" }, { "RbtnTypeofPayment", "2" },
+                { "RblstPeriod", "4" }, { "DdlPeriod", "9" }, { "DDLformNo", "3B" }, { "TxtCPIN", "24060600012345" },
+                { "txtTaxAmount", "1800" }, { "txtEduCess", "900" }, { "txtHEduCess", "900" }, { "txtTotal", "3600" }, { "BtnSaveAdd", "Save" },
+            });
+            Assert.Contains(">3600<", page);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var r = new SqlCommand("SELECT SoftNo, FormNo, AssessmentYear, Period, PeriodType, Col1, CPIN, Total FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'G606'", con).ExecuteReader();
+                Assert.True(r.Read(), page);
+                Assert.Equal(16, Convert.ToInt32(r["SoftNo"]));
+                Assert.Equal("PMT-6", r["FormNo"]);
+                Assert.Equal(2024, Convert.ToInt32(r["AssessmentYear"]));
+                Assert.Equal(9, Convert.ToInt32(r["Period"]));
+                Assert.Equal(4, Convert.ToInt32(r["PeriodType"]));
+                Assert.Equal("3B", r["Col1"]);
+                Assert.Equal("24060600012345", r["CPIN"]);
+                Assert.Equal(3600m, Convert.ToDecimal(r["Total"]));
+            }
+            page = ChallanEntryTests.Post(browser, url, page, new System.Collections.Specialized.NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Select$0" } });
+            Assert.Equal("May", Selected(page, "DdlPeriod"));
+            Assert.Equal("GSTR-3B", Selected(page, "DDLformNo"));
+            Assert.Matches("value=\"1800(\\.00)?\"[^>]*name=\"txtTaxAmount\"|name=\"txtTaxAmount\"[^>]*value=\"1800(\\.00)?\"", page);
+        }
+
         [Fact]
         public void TheServiceTaxChallanCarriesThePartysServiceTaxCode()
         {
@@ -63,6 +99,24 @@ namespace Tests.Part005
             Assert.Matches("<input[^>]*value=\"AAAFS1234KST001\"[^>]*name=\"hdnAssesse_Code\"", page);
         }
     
+        // The GAR-7's e-payment takes the accounting codes of the service chosen and of each head filled: at most six.
+        [Fact]
+        public void TheServiceTaxEPaymentTakesAtMostSixAccountingCodes()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('S808', 'Sood Couriers')");
+            Sql("INSERT INTO tbl_cr_Services (ServiceNo, ServiceName, Code1, Code2, Code) VALUES (902, 'Courier service', '00440067', '00440068', '00440069')");
+            var browser = app.SignedIn();
+            Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2016-2017&FormType=TR6&CodeNo=S808");
+            string page = Get(browser, "/ChallanRegister/ChallanEntry1.aspx?CodeNo=S808");
+            Assert.Contains("<option value=\"902\">Courier service</option>", page);
+            page = ChallanEntryTests.Post(browser, app.Host.Url("/ChallanRegister/ChallanEntry1.aspx?CodeNo=S808"), page, new System.Collections.Specialized.NameValueCollection
+            {
+                { "DdlServices", "902" }, { "txtTaxAmount", "1000" }, { "txtEduCess", "20" }, { "txtHEduCess", "10" }, { "txtInterest", "3" },
+                { "txtPenalty", "5" }, { "TxtSBCess", "5" }, { "TxtKKCess", "5" }, { "btnEPay", "E-Pay" },
+            });
+            Assert.Contains("Only Six MinorHead Codes are allowed.", page);
+        }
+
         [Fact]
         public void TheRajasthanVatChallanCarriesThePartysAdvanceAndDemand()
         {

@@ -1600,6 +1600,7 @@ SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.D
     c.SBCess, c.SBCessInt, c.SBCessLateFess, c.SBCessPenalty, c.OtherSB, c.ExcessSB, c.KKCess, c.KKCessInt, c.KKCessLateFess,
     c.KKCessPenalty, c.OtherKK, c.ExcessKK, c.EduCessInt, c.EduCessLateFess, c.EduCessPenalty, c.EduCessOth, c.EduCessExcess,
     c.HEduCessInt, c.HEduLateFess, c.HEduCessPenalty, c.HEduCessOth, c.HEduCessExcess, c.LateFess, s.Code1, s.Code2, s.Code,
+    c.CPIN, c.BRN, c.ChallanExpireDate, c.BenfName, c.BenfAcno, c.BenfBankIFSC, c.BenfBankValue, c.RemtBankValue, c.EpayBankVal, c.GSTCashBankVal,
     'Compu' + CASE c.SoftNo WHEN 1 THEN 'Tax' WHEN 2 THEN 'TDS' WHEN 4 THEN 'FBT' WHEN 5 THEN 'Serve' WHEN 6 THEN 'VAT' WHEN 16 THEN 'Gst' ELSE CAST(c.SoftNo AS varchar(10)) END AS SwName
 FROM tbl_cr_ChallanRegister c
     LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
@@ -7154,5 +7155,27 @@ GO
 CREATE TABLE tbl_tds_DeductorCodeID (
     DeductorId int IDENTITY(1,1) NOT NULL PRIMARY KEY, DeductorCode varchar(20) NOT NULL UNIQUE
 )
+GO
+
+
+-- issue 42: the GST challan (PMT-6) entry saves its challans to the register through the head office's database (HO, 285).
+INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (285, 0, 'CalriMex')
+GO
+
+-- issue 42: the service-tax categories as the challans read them in the common database (005's GAR-7 e-payment, QryType 3:
+-- a category's accounting codes, Code1 the tax, Code2 interest and other receipts, Code the penalty; 0: every category).
+CREATE PROCEDURE usp_srv_CategoryMasterUserDef @QryType int = 0, @CategoryId int = NULL, @MergeId int = NULL AS
+SELECT ServiceNo AS CategoryId, ServiceName AS CategoryName, Code1, Code2, Code FROM tbl_cr_Services
+WHERE @QryType <> 3 OR ServiceNo = @CategoryId ORDER BY ServiceNo
+GO
+
+-- issue 42: the fringe benefit tax software's database (SoftId 4, CompuFbt.sql) for the years FBT was paid.
+DECLARE @y int
+SET @y = 2006
+WHILE @y <= 2010
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (4, @y, 'CompuFbt')
+    SET @y = @y + 1
+END
 GO
 
