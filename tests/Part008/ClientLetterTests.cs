@@ -131,6 +131,20 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void LetterWrittenInThePagesEditorIsPrinted()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('P1', 'Asha Rao')");
+            var b = new Browser();
+            string main = CreateLetter(b, "Refund due", "<p>Dear «Name», your refund of 500 is due.</p>");
+            int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName = 'Refund due'"));
+            string reply = Press(b, main, "BtnPrint", "HdnDocId", docId.ToString(), "HdnFormId", "1");
+            Assert.Contains("window.open('FrmCLReportAX.aspx?DocName=Refund due'", reply);
+            string letter = Call(() => b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=Refund%20due")));
+            Assert.StartsWith("{\\rtf", letter);
+            Assert.Contains("Asha Rao, your refund of", letter);
+        }
+
+        [Fact]
         public void LetterIsMergedWithEachClientsDetails()
         {
             Exec("INSERT INTO pmnam (codeno, name) VALUES ('P1', 'Asha Rao'); INSERT INTO pmnam (codeno, name) VALUES ('P2', 'Vikram Shah')");

@@ -86,6 +86,20 @@ namespace Tests.Part027
         }
 
         [Fact]
+        public void NewLetterOpensInTheEditorPageWithTheTemplateAndTheClientsDetails()
+        {
+            var b = new Browser();
+            string main = Call(() => b.DownloadString(host.Url(Main)));
+            var v = new NameValueCollection { { "IsActiveX", "true" }, { "BtnCreate", "BtnCreate" }, { "LstRefund", "1~1" } };
+            string page = Call(() => host.PostBack(b, Main, main, v));
+            var obj = System.Text.RegularExpressions.Regex.Match(page, "NAME=\"b64code\" VALUE=\"([^\"]*)\"><PARAM NAME=\"replacement\" VALUE=\"([^\"]*)\"");
+            Assert.True(obj.Success, page);
+            Assert.StartsWith("{\\rtf1\\ansi", Encoding.ASCII.GetString(Convert.FromBase64String(obj.Groups[1].Value)));
+            Assert.Contains("To the Assessing Officer", Encoding.ASCII.GetString(Convert.FromBase64String(obj.Groups[1].Value)));
+            Assert.Contains("Asha Rao<R>[FNAME]", Encoding.Default.GetString(Convert.FromBase64String(obj.Groups[2].Value)));
+        }
+
+        [Fact]
         public void DefaultTemplateStaysAndAUsedTemplateIsNotDeleted()
         {
             var b = new Browser();

@@ -34,7 +34,9 @@ CREATE TABLE tblMast_Setup (
     mailfooter varchar(1000) NULL,
     -- the date the licence's backup right takes effect from (UserPermission's licence string, place 22), and the
     -- general survey the office last answered (the module call, frmswitchboardreturnstr)
-    BackupEffectDate datetime NULL, CoSurvay int NULL
+    BackupEffectDate datetime NULL, CoSurvay int NULL,
+    -- the DMS's cloud sync as set on dmscloudsetup (1: ask again, 3: off) and the cloud's last answer
+    DmsSyncSetup int NULL, Cloudresponse varchar(1000) NULL
 )
 GO
 -- The database of each software and year ("SoftId,Year"); the common database itself is not listed. COUOption: the variant
@@ -3737,8 +3739,9 @@ INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (1, 'Refund')
 GO
 INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (5, 'General')
 GO
-INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, DocFile)
-VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer,\par Refund of \''abName\''bb\par}')
+INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, DocFile, bDocFile)
+VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer,\par Refund of \''abName\''bb\par}',
+    0x7B5C727466315C616E73695C64656666307B5C666F6E7474626C7B5C66302054696D6573204E657720526F6D616E3B7D7D5C7061726420546F2074686520417373657373696E67204F6666696365722C5C70617220526566756E64206F66205C2761624E616D655C2762625C7061727D)
 GO
 -- Changes of party codes (ChangeCode/ChangeCodeEx, DeleteParty): QryType 1 records a change and answers its ID,
 -- 2 records how it ended.
@@ -7110,3 +7113,8 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
     ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
 GO
+-- issue 43: whether a party code exists (DMS capture, search, approval, CheckClientExist; 035 IsClientExist): its code and name
+CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsOnline int = 0 AS
+SELECT codeno AS CodeNo, name AS PartyName FROM pmnam WHERE codeno = LTRIM(RTRIM(@CodeNo))
+GO
+

@@ -372,3 +372,21 @@ CREATE TABLE tbl_DMS_CalenderEventsGroup (
     EventId int NOT NULL, GroupId int NULL
 )
 GO
+-- issue 43: the document types and departments a user's DMS setup starts from (the setup page copies them for the user)
+CREATE TABLE tbl_DMS_DefaultDocLevel (
+    LevelId int NOT NULL,
+    ParentId int NULL,
+    LevelDescription varchar(200) NULL
+)
+GO
+INSERT INTO tbl_DMS_DefaultDocLevel (LevelId, ParentId, LevelDescription) VALUES (1, 0, 'Income Tax'), (2, 0, 'Identity and Address Proofs'), (3, 0, 'Bank Statements'), (4, 0, 'Deeds and Agreements'), (5, 0, 'Others')
+GO
+CREATE TABLE tbl_CO_DMS_DefaultDeptType (
+    DeptId int NOT NULL,
+    ParentId int NULL,
+    DeptDescription varchar(200) NULL
+)
+GO
+INSERT INTO tbl_CO_DMS_DefaultDeptType (DeptId, ParentId, DeptDescription) VALUES (1, 0, 'Accounts'), (2, 0, 'Taxation'), (3, 0, 'Audit')
+GO
+

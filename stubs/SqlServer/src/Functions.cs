@@ -241,6 +241,7 @@ namespace SqlServerStandIn
             if (v is DBNull) return v;
             var t = ColType.FromName(type);
             if (t == null) return v;
+            if (t.Kind == Kind.Str && v is byte[] bv) v = (t.Ansi ? Conv.Ansi : Encoding.Unicode).GetString(bv);
             if (t.Kind == Kind.Str)
             {
                 long style = a.Length > 2 && !(a[2] is DBNull) ? Conv.ToLong(a[2]) : -1;
@@ -255,7 +256,14 @@ namespace SqlServerStandIn
         }
     }
 
-    /// <summary>Stored dates in the one form (ISO text) that sorts and compares; other values stay as they are.</summary>
+    /// <summary>The bytes of varchar text: one a character.</summary>
+    [SqliteFunction(Name = "tsql_ansi", Arguments = 1, FuncType = FunctionType.Scalar)]
+    class FAnsi : SqliteFunction
+    {
+        public override object Invoke(object[] a) => a[0] is string v ? Conv.Ansi.GetBytes(v) : a[0];
+    }
+
+        /// <summary>Stored dates in the one form (ISO text) that sorts and compares; other values stay as they are.</summary>
     [SqliteFunction(Name = "tsql_dt", Arguments = 1, FuncType = FunctionType.Scalar)]
     class FDt : SqliteFunction
     {

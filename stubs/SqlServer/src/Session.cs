@@ -109,6 +109,7 @@ namespace SqlServerStandIn
         public List<object> TakeOutput() { var o = output.ToList(); output.Clear(); return o; }
 
         public object Get(string name) => frame.Vars.TryGetValue(name, out Var v) ? v.Value : null;
+        public ColType TypeOf(string name) => frame.Vars.TryGetValue(name, out Var v) ? v.Type : null;
 
         public void Set(string name, object value)
         {

@@ -416,6 +416,7 @@ namespace SqlServerStandIn
                             string type = string.Concat(t.GetRange(i + 2, comma - i - 2).Select(k => k.S));
                             t.RemoveRange(i, comma - i);
                             t.InsertRange(i, new[] { new Tok(T.Word, "tsql_convert"), new Tok(T.Op, "("), new Tok(T.Str, type) });
+                            AnsiBytes(t, i, type);
                             break;
                         }
                     case "cast":
@@ -428,10 +429,20 @@ namespace SqlServerStandIn
                             t.RemoveRange(asAt, close - asAt);
                             t.RemoveRange(i, 2);
                             t.InsertRange(i, new[] { new Tok(T.Word, "tsql_convert"), new Tok(T.Op, "("), new Tok(T.Str, type), new Tok(T.Op, ",") });
+                            AnsiBytes(t, i, type);
                             break;
                         }
                 }
             }
+        }
+
+        // A varchar variable made binary gives one byte a character, as SQL Server does: tsql_convert('varbinary', tsql_ansi(@v)).
+        void AnsiBytes(List<Tok> t, int i, string type)
+        {
+            if (i + 5 >= t.Count || t[i + 4].K != T.Var || !(t[i + 5].IsOp(")") || t[i + 5].IsOp(",")) || ColType.FromName(type)?.Kind != Kind.Bin
+                || s.TypeOf(t[i + 4].S)?.Ansi != true) return;
+            t.Insert(i + 5, new Tok(T.Op, ")"));
+            t.InsertRange(i + 4, new[] { new Tok(T.Word, "tsql_ansi"), new Tok(T.Op, "(") });
         }
 
         object Value(List<Tok> arg)

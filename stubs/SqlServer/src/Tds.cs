@@ -24,6 +24,8 @@ namespace SqlServerStandIn
     public class ColType
     {
         public Kind Kind; public byte Size = 4, Prec = 38, Scale; public bool Identity;
+        /// <summary>char, varchar, text: one byte a character (nchar, nvarchar, ntext: two).</summary>
+        public bool Ansi;
         public ColType(Kind k, byte size = 4, byte prec = 38, byte scale = 0) { Kind = k; Size = size; Prec = prec; Scale = scale; }
 
         /// <summary>Maps a T-SQL (or SQLite) type name such as "decimal(18,2)" to a wire type; null when unknown.</summary>
@@ -49,7 +51,7 @@ namespace SqlServerStandIn
                 case "money": case "smallmoney": return new ColType(Kind.Dec, 17, 19, 4);
                 case "float": case "real": case "double": return new ColType(Kind.Float, 8);
                 case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext": case "sysname": case "xml":
-                    return new ColType(Kind.Str);
+                    return new ColType(Kind.Str) { Ansi = name == "char" || name == "varchar" || name == "text" };
                 case "datetime": case "smalldatetime": case "date": case "datetime2": return new ColType(Kind.DateTime, 8);
                 case "binary": case "varbinary": case "image": case "timestamp": case "rowversion": case "blob": return new ColType(Kind.Bin);
                 case "uniqueidentifier": return new ColType(Kind.Guid, 16);
