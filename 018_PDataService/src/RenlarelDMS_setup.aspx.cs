@@ -353,7 +353,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
     private void UpdateData()
     {
         
-        CmdText = "update tbl_DMS_MainSetup set  DocLevel2Apply= 1, DocLevel3Apply= 1, SmsServiceFrom=2,  where UserId=" + tuserid;
+        CmdText = "update tbl_DMS_MainSetup set  DocLevel2Apply= 1, DocLevel3Apply= 1, SmsServiceFrom=2 where UserId=" + tuserid;
         if (Session["SoftLevel"].ToString() == "Express")
             obj.UpdateDataExpress(CmdText);
         else

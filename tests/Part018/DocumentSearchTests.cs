@@ -17,16 +17,10 @@ namespace Tests.Part018
         readonly DmsAppFixture app;
         public DocumentSearchTests(DmsAppFixture app) { this.app = app; }
 
-        // The user's document types and setup as the setup page keeps them; the entry adds "Not Decided" (-1), the type of an upload.
+        // The DMS set up on its setup page with a document type; the entry adds "Not Decided" (-1), the type of an upload.
         Browser EnterDms()
         {
-            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
-            {
-                c.Open();
-                new SqlCommand("IF NOT EXISTS (SELECT * FROM tbl_DMS_DocLevel1) INSERT INTO tbl_DMS_DocLevel1 (LevelId, ParentId, LevelDescription, UserId, AssId) VALUES (1, 0, 'Deeds', 1, 1)", c).ExecuteNonQuery();
-                new SqlCommand("IF NOT EXISTS (SELECT * FROM tbl_DMS_MainSetup) INSERT INTO tbl_DMS_MainSetup (UserId, ActiveApproval, DocTitleApply, DocSubjectApply, DocNoApply) VALUES (1, 0, 1, 1, 1)", c).ExecuteNonQuery();
-            }
-            Browser b = app.SignedIn();
+            Browser b = DmsSetupTests.SetUp(app, "Deeds");
             b.FollowRedirects = false;
             b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
             b.FollowRedirects = true;
@@ -48,7 +42,7 @@ namespace Tests.Part018
         }
 
         // The page's form posted back, its controls named by their ids (in the master page's naming container).
-        static string PostBack(Browser b, Uri url, string page, params string[] idsAndValues)
+        internal static string PostBack(Browser b, Uri url, string page, params string[] idsAndValues)
         {
             var fields = new NameValueCollection();
             // What the browser sends of the page as it is: its hidden and text fields, checked boxes, chosen options.

@@ -61,7 +61,7 @@ namespace Tests.Part018
 
         Browser EnterDms()
         {
-            Browser b = app.SignedIn();
+            Browser b = DmsSetupTests.SetUp(app, "Deeds");
             b.FollowRedirects = false;
             b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
             return b;
@@ -98,7 +98,7 @@ namespace Tests.Part018
         public void WithApprovalOnAnUploadWaitsForApprovalAndAScriptIsNotStored()
         {
             Browser b = EnterDms();
-            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1; IF NOT EXISTS (SELECT * FROM tbl_DMS_MainSetup) INSERT INTO tbl_DMS_MainSetup (UserId, ActiveApproval) VALUES (1, 1)");
+            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1");
             try
             {
                 Upload(b, "Notice.txt", "Notice under section 143(1)");

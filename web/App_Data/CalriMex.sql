@@ -7118,3 +7118,9 @@ CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsO
 SELECT codeno AS CodeNo, name AS PartyName FROM pmnam WHERE codeno = LTRIM(RTRIM(@CodeNo))
 GO
 
+-- issue 43: the DMS departments, kept in the DMS database, as the setup page reads them through the common one
+CREATE SYNONYM tbl_CO_DMS_DeptType FOR compudms.dbo.tbl_CO_DMS_DeptType
+GO
+CREATE SYNONYM tbl_CO_DMS_DefaultDeptType FOR compudms.dbo.tbl_CO_DMS_DefaultDeptType
+GO
+

@@ -174,7 +174,10 @@ CREATE TABLE tbl_DMS_MainSetup (
     DocPertainPdApply bit NULL, DocModDtApply bit NULL, DocSourceApply bit NULL, DocEventApply bit NULL,
     DocPlaceApply bit NULL, DocStatusRemarkApply bit NULL, DocKeepVersionApply bit NULL, DocLevel2Apply bit NULL,
     DocLevel3Apply bit NULL, DocAcess int NULL, DocDefaultSecLevel int NULL, DocPertainPdStyle int NULL,
-    DocKeepVersionNos int NULL, ScanSetting bit NULL
+    DocKeepVersionNos int NULL, ScanSetting bit NULL,
+    -- what the setup page shows and keeps besides (issue 43)
+    DocCapDt bit NULL, DocVersionNew bit NULL, DocDefaultLevel varchar(20) NULL, DocExpiryType int NULL, DocOnExpiry int NULL,
+    DocAfterCapture int NULL, DefaultScreen varchar(50) NULL
 )
 GO
 CREATE TABLE tbl_DMS_DocLevel1 (

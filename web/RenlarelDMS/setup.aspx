@@ -3,8 +3,8 @@
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:Label ID="Label18" runat="server" />
 <asp:TextBox ID="TxtDocType" runat="server" />
-<a id="BtnCancel" OnClick="BtnCancel_Click" runat="server"></a>
-<a id="BtnOk" OnClick="BtnOk_Click" runat="server"></a>
+<a id="BtnCancel" OnServerClick="BtnCancel_Click" runat="server"></a>
+<a id="BtnOk" OnServerClick="BtnOk_Click" runat="server"></a>
 <div id="divDocdesc" runat="server"></div>
 <asp:Label ID="Label2" runat="server" />
 <asp:DropDownList ID="ddldoctyp1" runat="server" />
@@ -12,26 +12,26 @@
 <asp:DropDownList ID="ddldoctyp2" runat="server" />
 <a id="btnCancleMerge" runat="server"></a>
 <a id="btnOKMerge" runat="server"></a>
-<a id="BtnReset" OnClick="BtnReset_Click" runat="server"></a>
+<a id="BtnReset" OnServerClick="BtnReset_Click" runat="server"></a>
 <asp:TextBox ID="TxtTDoctype" runat="server" />
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:TreeView ID="TreeDocType" runat="server" />
 <asp:Panel ID="PaneTview" runat="server" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-<a id="BtnAddRoot" OnClick="BtnAddRoot_Click" runat="server"></a>
-<a id="BtnAddChild" OnClick="BtnAddChild_Click" runat="server"></a>
+<a id="BtnAddRoot" OnServerClick="BtnAddRoot_Click" runat="server"></a>
+<a id="BtnAddChild" OnServerClick="BtnAddChild_Click" runat="server"></a>
 <a id="BtnModiChild" OnServerClick="BtnModiChild_ServerClick" runat="server"></a>
-<a id="BtnDelChild" OnClick="BtnDelChild_Click" runat="server"></a>
+<a id="BtnDelChild" OnServerClick="BtnDelChild_Click" runat="server"></a>
 <a id="btnMerge" runat="server"></a>
 <asp:DropDownList ID="TxtDefaultLevel" runat="server" />
 <asp:TextBox ID="TxtDepttype" runat="server" />
 <asp:TreeView ID="TreeDepType" runat="server" />
 <asp:Panel ID="PaneTview1" runat="server" />
 <asp:UpdatePanel ID="Upnl2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-<a id="BtnAddDptRoot" OnClick="BtnAddDptRoot_Click" runat="server"></a>
-<a id="BtnAddDptChild" OnClick="BtnAddDptChild_Click" runat="server"></a>
+<a id="BtnAddDptRoot" OnServerClick="BtnAddDptRoot_Click" runat="server"></a>
+<a id="BtnAddDptChild" OnServerClick="BtnAddDptChild_Click" runat="server"></a>
 <a id="BtnModiDptChild" OnServerClick="BtnModiDptChild_ServerClick" runat="server"></a>
-<a id="BtnDelDptChild" OnClick="BtnDelDptChild_Click" runat="server"></a>
+<a id="BtnDelDptChild" OnServerClick="BtnDelDptChild_Click" runat="server"></a>
 <table><tr><td id="TDDept" runat="server"></td></tr></table>
 <asp:TextBox ID="TxtDocSecLevlCptn" runat="server" />
 <asp:TextBox ID="Txtlevel1" runat="server" />
@@ -78,7 +78,7 @@
 <asp:TextBox ID="TxtDocClientId" runat="server" />
 <asp:TextBox ID="TxtDocClientNm" runat="server" />
 <div id="divcond2" runat="server"></div>
-<asp:RadioButtonList ID="RdoDocAcess" runat="server" />
+<asp:RadioButtonList ID="RdoDocAcess" runat="server"><asp:ListItem Value="1">Shared</asp:ListItem><asp:ListItem Value="0">Personal</asp:ListItem></asp:RadioButtonList>
 <div id="divcond7" runat="server"></div>
 <asp:Label ID="Lblpt26" runat="server" />
 <asp:CheckBox ID="ChkDocPhyAdd" runat="server" />
@@ -110,7 +110,7 @@
 <asp:Label ID="Lblpt32" runat="server" />
 <asp:CheckBox ID="ChkPertainYear" runat="server" />
 <asp:TextBox ID="TxtDcPerYear" runat="server" />
-<asp:RadioButtonList ID="RdYrStyle" runat="server" />
+<asp:RadioButtonList ID="RdYrStyle" runat="server"><asp:ListItem Value="1">Financial Year</asp:ListItem><asp:ListItem Value="2">Assessment Year</asp:ListItem><asp:ListItem Value="3">Calendar Year</asp:ListItem><asp:ListItem Value="4">Month and Year</asp:ListItem></asp:RadioButtonList>
 <asp:Label ID="Lblpt33" runat="server" />
 <asp:CheckBox ID="ChkDueDt" runat="server" />
 <asp:TextBox ID="TxtDueDt" runat="server" />
@@ -120,8 +120,8 @@
 <asp:Label ID="Lblpt35" runat="server" />
 <asp:CheckBox ID="ChkDocValidity" runat="server" />
 <asp:TextBox ID="TxtDocValidity" runat="server" />
-<asp:RadioButtonList ID="RdoExpiryDt" runat="server" />
-<asp:RadioButtonList ID="RdoOnExpiry" runat="server" />
+<asp:RadioButtonList ID="RdoExpiryDt" runat="server"><asp:ListItem Value="1">Fixed date</asp:ListItem><asp:ListItem Value="2">Period from capture</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoOnExpiry" runat="server"><asp:ListItem Value="1">Alert</asp:ListItem><asp:ListItem Value="2">Move to recycle bin</asp:ListItem><asp:ListItem Value="3">Delete</asp:ListItem></asp:RadioButtonList>
 <div id="divcond8" runat="server"></div>
 <asp:Label ID="Lblpt36" runat="server" />
 <asp:CheckBox ID="ChkDocCptDt" runat="server" />
@@ -139,7 +139,7 @@
 <asp:TextBox ID="TxtNumUpDown" runat="server" />
 <div id="divcond5" runat="server"></div>
 <asp:Label ID="Lblpt39" runat="server" />
-<asp:RadioButtonList ID="RdoAfterCptr" runat="server" />
+<asp:RadioButtonList ID="RdoAfterCptr" runat="server"><asp:ListItem Value="1">Capture next</asp:ListItem><asp:ListItem Value="2">Show the document</asp:ListItem><asp:ListItem Value="3">Go to search</asp:ListItem></asp:RadioButtonList>
 <asp:Label ID="Lblpt41" runat="server" />
 <asp:CheckBox ID="ChkDocStatus" runat="server" />
 <asp:TextBox ID="TxtDocStatus" runat="server" />
@@ -191,7 +191,7 @@
 <asp:Label ID="Lblpt415" runat="server" />
 <asp:CheckBox ID="ChkTemplate" runat="server" />
 <asp:Label ID="Lblpt413" runat="server" />
-<asp:RadioButtonList ID="RdoSMS" runat="server" />
+<asp:RadioButtonList ID="RdoSMS" runat="server"><asp:ListItem Value="1">Own account</asp:ListItem><asp:ListItem Value="2">Office account</asp:ListItem></asp:RadioButtonList>
 <asp:Label ID="Lblpt414" runat="server" />
 <asp:CheckBox ID="ChkScanSetting" runat="server" />
 <asp:HiddenField ID="HdnDoctype" runat="server" />
