@@ -43,7 +43,7 @@ namespace Tests.Part018
         }
 
         // The year cells' availability (DocAvbl of each year's box, the page's year first) of the row of a kind of document.
-        static string[] Row(string page, string name)
+        internal static string[] Row(string page, string name)
         {
             string row = Regex.Split(page, "<tr").FirstOrDefault(r => r.Contains(">" + name + "<"));
             return row == null ? null : Regex.Matches(row, "DocAvbl=\"(\\d)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();

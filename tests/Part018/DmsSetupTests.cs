@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using Xunit;
@@ -54,6 +55,40 @@ namespace Tests.Part018
             Assert.EndsWith("/MelveVo/capture.aspx", b.LastResponse.ResponseUri.AbsolutePath);
             Assert.Contains(">Deeds</option>", page);
             Assert.Contains(">Bank Statements</option>", page);
+        }
+
+        [Fact]
+        public void APartyHandedInByAnotherModuleIsNamedOnTheCaptureAndSearchPages()
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            { c.Open(); new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('C0061', 'Nisha Kapoor')", c).ExecuteNonQuery(); }
+            Browser b = SetUp(app, "Deeds");
+            string page = Get(b, "/MelveVo/Default.aspx?Codeno=c0061");
+            Assert.EndsWith("/MelveVo/capture.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("value=\"Nisha Kapoor\"", page);
+            page = Get(b, "/MelveVo/Default.aspx?comefrom=TAX&SearchPage=Y&CodeNo=C0061");
+            Assert.EndsWith("/MelveVo/frmsearch.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("value=\"Nisha Kapoor\"", page);
+            Assert.StartsWith("Nisha Kapoor<", Get(b, "/RenlarelDMS/CheckClientExist.aspx?CodeNo=C0061&UserId=1"));
+            Assert.StartsWith("*!*<", Get(b, "/RenlarelDMS/CheckClientExist.aspx?CodeNo=C0099&UserId=1"));
+        }
+
+        [Fact]
+        public void ADocumentUploadedForAPartyHandedInIsListedAmongHisDocumentsOfTheYear()
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            { c.Open(); new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES ('C0062', 'Rohan Das', 'ABCPD1234K', 1, '1979-03-02')", c).ExecuteNonQuery(); }
+            Browser b = SetUp(app, "Deeds");
+            string page = Get(b, "/MelveVo/Default.aspx?comefrom=TAX&DocMaster=Y&CodeNo=C0062&Year=2024");
+            Assert.EndsWith("/MelveVo/DocDownLoadClient1.aspx", b.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Equal("0", ClientDocumentsTests.Row(page, "ITR-V")[0]);
+
+            // the page's uploader, for the ITR-V (document 2) of the year
+            string file = Path.Combine(Path.GetTempPath(), "ITRV.pdf");
+            File.WriteAllText(file, "%PDF-1.4");
+            try { b.UploadFile(app.Host.Url("/MelveVo/UploadNewFilesDocMaster.aspx?DocidSwid=TAXDDD2DDD2024"), file); }
+            finally { File.Delete(file); }
+            Assert.Equal("1", ClientDocumentsTests.Row(Get(b, "/MelveVo/DocDownLoadClient1.aspx"), "ITR-V")[0]);
         }
     }
 }
