@@ -1392,3 +1392,76 @@ ELSE IF @Qtype = 'selectfiltered'
     WHERE (ISNULL(RDFrom, 0) = 0 OR @RDFrom BETWEEN RDFrom AND CASE WHEN ISNULL(RDTo, 0) = 0 THEN RDFrom ELSE RDTo END)
         AND (ISNULL(RMFrom, 0) = 0 OR @RMFrom BETWEEN RMFrom AND CASE WHEN ISNULL(RMTo, 0) = 0 THEN RMFrom ELSE RMTo END)
 GO
+
+-- issue 43: the DMS's "documents online" mail list (AjaxSendmaildms, frmRepMaildms; 028 SendMailDms mails it) and the
+-- log of the mails sent (usp_Mst_getEmail), beside the SMS queue
+CREATE TABLE tbl_dms_SetMail (
+    CodeNo varchar(50) NOT NULL, sname varchar(200) NULL, panno varchar(50) NULL, Email varchar(200) NULL,
+    EmailSend varchar(200) NULL, dob varchar(50) NULL, Phone varchar(50) NULL
+)
+GO
+-- qtype 0: the parties to mail; 1: a party put on the list (again); 2: a party taken off (unticked, or mailed);
+-- 3: the list emptied; 5: the parties AjaxSendmaildms copied into tempdb..tbltmpDMS put on it.
+CREATE PROCEDURE usp_dms_SetMail @qtype int = 0, @CodeNo varchar(50) = NULL, @sname varchar(200) = NULL, @panno varchar(50) = NULL,
+    @Email varchar(200) = NULL, @EmailSend varchar(200) = NULL, @dob varchar(50) = NULL, @Phone varchar(50) = NULL,
+    @MaxStr varchar(max) = NULL AS
+IF @qtype = 0
+    SELECT CodeNo, sname, panno, Email, ISNULL(EmailSend, Email) AS EmailSend, dob, Phone FROM tbl_dms_SetMail ORDER BY CodeNo
+ELSE IF @qtype = 1
+BEGIN
+    DELETE FROM tbl_dms_SetMail WHERE CodeNo = @CodeNo
+    INSERT INTO tbl_dms_SetMail (CodeNo, sname, panno, Email, EmailSend, dob, Phone)
+    VALUES (@CodeNo, @sname, @panno, @Email, ISNULL(@EmailSend, @Email), @dob, @Phone)
+END
+ELSE IF @qtype = 2
+    DELETE FROM tbl_dms_SetMail WHERE CodeNo = @CodeNo
+ELSE IF @qtype = 3
+    DELETE FROM tbl_dms_SetMail
+ELSE IF @qtype = 5
+BEGIN
+    DELETE FROM tbl_dms_SetMail WHERE CodeNo IN (SELECT CodeNo FROM tempdb..tbltmpDMS)
+    INSERT INTO tbl_dms_SetMail (CodeNo, sname, panno, Email, EmailSend, dob, Phone)
+    SELECT CodeNo, sname, panno, Email, EmailSend, dob, Phone FROM tempdb..tbltmpDMS
+END
+GO
+CREATE TABLE tbl_co_EmailLog (
+    MailId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ToMAIL varchar(200) NULL, subject varchar(500) NULL, DeliveryTime datetime NULL,
+    SwId int NULL, UserId int NULL, CodeNo varchar(50) NULL, mType varchar(50) NULL, AttachFile int NULL
+)
+GO
+-- qtype 1: a mail sent, logged; 2: the mails sent by day (@fromdate to @todate when given); 3: the parties mailed, with
+-- their name, contact and address; 4: the mails copied into tempdb..tbltmpMAIL logged; none: the mails sent from @dtfrom
+-- to @dtto. @softid: the software that sent them.
+CREATE PROCEDURE usp_Mst_GetEmail @qtype int = 0, @sMasterD varchar(100) = 'CalriMex', @softid int = 0, @ToMAIL varchar(200) = NULL,
+    @subject varchar(500) = NULL, @DeliveryTime datetime = NULL, @UserId int = 0, @CodeNo varchar(50) = NULL, @mType varchar(50) = NULL,
+    @fromdate datetime = NULL, @todate datetime = NULL, @dtfrom datetime = NULL, @dtto datetime = NULL, @cmsassid int = 0,
+    @isTmpl bit = 0 AS
+IF @qtype = 1
+    INSERT INTO tbl_co_EmailLog (ToMAIL, subject, DeliveryTime, SwId, UserId, CodeNo, mType)
+    VALUES (@ToMAIL, @subject, ISNULL(@DeliveryTime, GETDATE()), @softid, @UserId, @CodeNo, @mType)
+ELSE IF @qtype = 2
+    SELECT CONVERT(varchar(11), DeliveryTime, 106) AS Requestdate, COUNT(*) AS TotalMail FROM tbl_co_EmailLog
+    WHERE SwId = @softid AND (@fromdate IS NULL OR DeliveryTime >= @fromdate) AND (@todate IS NULL OR DeliveryTime < DATEADD(dd, 1, @todate))
+    GROUP BY CONVERT(varchar(11), DeliveryTime, 106) ORDER BY MIN(DeliveryTime)
+ELSE IF @qtype = 3
+    SELECT l.CodeNo AS codeno, ISNULL(p.name, '') AS name, ISNULL(p.NameCont, '') AS namecont, l.ToMAIL AS eMail, l.DeliveryTime
+    FROM tbl_co_EmailLog l LEFT JOIN CalriMex..pmnam p ON p.codeno = l.CodeNo
+    WHERE l.SwId = @softid AND (@fromdate IS NULL OR l.DeliveryTime >= @fromdate) AND (@todate IS NULL OR l.DeliveryTime < DATEADD(dd, 1, @todate))
+    ORDER BY l.CodeNo
+ELSE IF @qtype = 4
+    INSERT INTO tbl_co_EmailLog (ToMAIL, subject, DeliveryTime, SwId, UserId, CodeNo, mType, AttachFile)
+    SELECT ToMAIL, subject, DeliveryTime, SwId, UserId, CodeNo, mType, AttachFile FROM tempdb..tbltmpMAIL
+ELSE
+    SELECT CodeNo, ToMAIL, DeliveryTime, subject FROM tbl_co_EmailLog
+    WHERE SwId = @softid AND (@dtfrom IS NULL OR DeliveryTime >= @dtfrom) AND (@dtto IS NULL OR DeliveryTime < DATEADD(dd, 1, @dtto))
+    ORDER BY DeliveryTime
+GO
+-- The SMS of the queue from @dtfrom to @dtto (@softid 0: of every software), for the SMS reports.
+CREATE PROCEDURE usp_Mst_GetSMSQueue @sMasterD varchar(100) = 'CalriMex', @dtfrom datetime = NULL, @dtto datetime = NULL, @softid int = 0,
+    @instsms int = 0, @cmsassid int = 0, @isTmpl bit = 0 AS
+SELECT ToMobile AS Tomobile, [Message], DeliveryTime, UserId, RequestId FROM tbl_co_SMSQueue
+WHERE (ISNULL(@softid, 0) = 0 OR SwId = @softid) AND (@dtfrom IS NULL OR DeliveryTime >= @dtfrom)
+    AND (@dtto IS NULL OR DeliveryTime < DATEADD(dd, 1, @dtto))
+ORDER BY DeliveryTime
+GO
+
