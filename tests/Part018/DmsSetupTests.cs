@@ -55,6 +55,13 @@ namespace Tests.Part018
             Assert.EndsWith("/MelveVo/capture.aspx", b.LastResponse.ResponseUri.AbsolutePath);
             Assert.Contains(">Deeds</option>", page);
             Assert.Contains(">Bank Statements</option>", page);
+
+            // the setup page's merge of two types: "Deeds" into "Deeds and Agreements"
+            string deeds = System.Text.RegularExpressions.Regex.Match(page, "<option value=\"(\\d+)\">Deeds</option>").Groups[1].Value;
+            Assert.Equal("OK", Get(b, "/MelveVo/Ajax/DMS/Misc.aspx?AjaxId=MergeDocType&DocType1=" + deeds + "&DocType2=4"));
+            page = Get(b, "/MelveVo/capture.aspx");
+            Assert.DoesNotContain(">Deeds</option>", page);
+            Assert.Contains(">Deeds and Agreements</option>", page);
         }
 
         [Fact]

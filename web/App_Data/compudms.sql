@@ -255,7 +255,7 @@ CREATE TABLE tbl_DMS_DocAttachment (
 )
 GO
 -- Document types (levels, below -1 "Not Decided") and departments of the user that no document uses are removed.
-CREATE PROCEDURE usp_dms_DeleteUnUsedDocType @tuserid int AS
+CREATE PROCEDURE usp_dms_DeleteUnUsedDocType @tuserid int, @Reset varchar(1) = NULL AS
 DELETE FROM tbl_DMS_DocLevel1 WHERE UserId = @tuserid AND LevelId < -1
     AND NOT EXISTS (SELECT * FROM tbl_DMS_DocumentMain d WHERE d.Doc_Type = tbl_DMS_DocLevel1.LevelId)
 GO
@@ -391,5 +391,19 @@ CREATE TABLE tbl_CO_DMS_DefaultDeptType (
 )
 GO
 INSERT INTO tbl_CO_DMS_DefaultDeptType (DeptId, ParentId, DeptDescription) VALUES (1, 0, 'Accounts'), (2, 0, 'Taxation'), (3, 0, 'Audit')
+GO
+-- Two of a user's document types made one (the setup page's merge, through MelveVo/Ajax/DMS/Misc.aspx): the
+-- documents of @docType1 take @docType2, and @docType1 goes with its sub-types moved under @docType2
+CREATE PROCEDURE usp_dms_MergeDocType @docType1 int, @docType2 int, @userid int AS
+BEGIN
+    UPDATE tbl_DMS_DocumentMain SET Doc_Type = @docType2 WHERE Doc_Type = @docType1
+    UPDATE tbl_DMS_DocLevel1 SET ParentId = @docType2 WHERE ParentId = @docType1 AND UserId = @userid
+    DELETE FROM tbl_DMS_DocLevel1 WHERE LevelId = @docType1 AND UserId = @userid AND @docType1 <> @docType2
+END
+GO
+-- The documents of a client in the document master ('select'), which DMSCommFunction.checkTrialVersion counts.
+CREATE PROCEDURE usp_dms_Client @qrytype varchar(20) = 'select', @clientid varchar(50) = NULL AS
+IF @qrytype = 'select'
+    SELECT CodeNo, DocumentId, AssYear, SoftwareId, FileNm FROM tbl_dms_SoftwareDocs WHERE CodeNo = @clientid
 GO
 
