@@ -26,3 +26,21 @@ GO
 CREATE PROCEDURE usp_srv_CategoryMaster @QryType int = 0, @CodeNo varchar(20) = NULL, @AssYear int = NULL AS
 SELECT CategoryId, CategoryName FROM tbl_srv_CategoryMaster ORDER BY CategoryId
 GO
+
+-- issue 43: a party's login to the service-tax e-return portal by period (018's LoginServe saves it, QType 1; 035's
+-- FrmServAjax reads it, QType 2)
+CREATE TABLE tbl_srv_EReturnInfo (
+    ClientId varchar(20) NOT NULL, Period int NOT NULL, userid varchar(100) NULL, belvanex varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_srv_EReturnInfo @QType int, @ClientId varchar(20), @Period int = 1, @userid varchar(100) = NULL,
+    @belvanex varchar(100) = NULL AS
+IF @QType = 1
+BEGIN
+    DELETE FROM tbl_srv_EReturnInfo WHERE ClientId = @ClientId AND Period = @Period
+    INSERT INTO tbl_srv_EReturnInfo (ClientId, Period, userid, belvanex) VALUES (@ClientId, @Period, @userid, @belvanex)
+END
+ELSE IF @QType = 2
+    SELECT userid, belvanex FROM tbl_srv_EReturnInfo WHERE ClientId = @ClientId AND Period = @Period
+GO
+
