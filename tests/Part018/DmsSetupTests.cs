@@ -7,8 +7,7 @@ using Xunit;
 namespace Tests.Part018
 {
     // The DMS on a fresh install: the capture page sends the user to the setup page (MelveVo/setup.aspx), which gives
-    // him the default document types and keeps his setup; a party handed in by another module is named on the capture
-    // and search pages.
+    // him the default document types and keeps his setup.
     public class DmsSetupTests : IClassFixture<DmsAppFixture>
     {
         readonly DmsAppFixture app;
@@ -64,12 +63,26 @@ namespace Tests.Part018
             Assert.Contains(">Deeds and Agreements</option>", page);
         }
 
+    }
+
+    // A party handed in by another module (the DMS set up first), on a DMS of its own.
+    public class DmsPartyTests : IClassFixture<DmsAppFixture>
+    {
+        readonly DmsAppFixture app;
+        public DmsPartyTests(DmsAppFixture app) { this.app = app; }
+
+        string Get(Browser b, string path)
+        {
+            try { return b.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null) { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e); }
+        }
+
         [Fact]
         public void APartyHandedInByAnotherModuleIsNamedOnTheCaptureAndSearchPages()
         {
             using (var c = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             { c.Open(); new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('C0061', 'Nisha Kapoor')", c).ExecuteNonQuery(); }
-            Browser b = SetUp(app, "Deeds");
+            Browser b = DmsSetupTests.SetUp(app, "Deeds");
             string page = Get(b, "/MelveVo/Default.aspx?Codeno=c0061");
             Assert.EndsWith("/MelveVo/capture.aspx", b.LastResponse.ResponseUri.AbsolutePath);
             Assert.Contains("value=\"Nisha Kapoor\"", page);
@@ -85,7 +98,7 @@ namespace Tests.Part018
         {
             using (var c = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             { c.Open(); new SqlCommand("INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES ('C0062', 'Rohan Das', 'ABCPD1234K', 1, '1979-03-02')", c).ExecuteNonQuery(); }
-            Browser b = SetUp(app, "Deeds");
+            Browser b = DmsSetupTests.SetUp(app, "Deeds");
             string page = Get(b, "/MelveVo/Default.aspx?comefrom=TAX&DocMaster=Y&CodeNo=C0062&Year=2024");
             Assert.EndsWith("/MelveVo/DocDownLoadClient1.aspx", b.LastResponse.ResponseUri.AbsolutePath);
             Assert.Equal("0", ClientDocumentsTests.Row(page, "ITR-V")[0]);
