@@ -22,9 +22,19 @@ namespace Tests.Part019
         public FormsPagesTests(WebAppFixture app)
         {
             this.app = app;
-            Run("IF NOT EXISTS (SELECT * FROM frm_Party WHERE codeno = 'F001') INSERT INTO frm_Party (codeno, name, namert, Statu, Paccno, Tan, city, pin) " +
-                "VALUES ('F001', 'RAVI KUMAR', 'RAVI KUMAR', '01', 'ABCPK1234F', '', 'JAIPUR', '302001')");
             browser = app.SignedIn();
+            // The party is made on the office's party page; the forms' database sees it through frm_Party.
+            if (Convert.ToInt32(Run("SELECT COUNT(*) FROM pmnam WHERE codeno = 'F001'", "CalriMex")) == 0)
+            {
+                var url = app.Host.Url("/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1");
+                var form = new NameValueCollection();
+                foreach (Match m in Regex.Matches(browser.DownloadString(url), "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                    form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+                string[] fields = { "TxtRefCodeNo", "F001", "TxtFirstName", "RAVI", "TxtLastName", "KUMAR", "TxtPan", "ABCPK1234F",
+                    "chkSwList$1", "1", "hdnStatus", "1", "btnSaveDt", "Save" };
+                for (int i = 0; i < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+                browser.UploadValues(url, form);
+            }
             // The forms' first page takes the party and year into the session.
             browser.DownloadString(app.Host.Url("/CompuForms/Forms/Default.aspx?CodeNo=F001&ayear=2024"));
         }
@@ -38,7 +48,14 @@ namespace Tests.Part019
             }
         }
 
-        string Get(string path) { return browser.DownloadString(app.Host.Url(path)); }
+        string Get(string path)
+        {
+            try { return browser.DownloadString(app.Host.Url(path)); }
+            catch (WebException e) when (e.Response != null)
+            {
+                throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd(), e);
+            }
+        }
 
         [Fact]
         public void FirstPageListsTheFormsForTheParty()
@@ -49,6 +66,24 @@ namespace Tests.Part019
             Assert.Contains("ABCPK1234F", html);
             // The forms opening on the new screens are handed to the script.
             Assert.Contains("30~36", html);
+        }
+
+        [Fact]
+        public void FirstPageCreatesAnEntryOfAFormAndOpensItAgain()
+        {
+            Run("DELETE FROM frm_Entry WHERE PartyCode = 'F001' AND FormId = 8");
+            string html = Get("/CompuForms/Forms/Default.aspx?CodeNo=F001&ayear=2024");
+            Assert.Contains("href=\"Default.aspx?taxformid=8\"", html);
+
+            // Create opens the form on a new entry of the party's year; the entry is then opened again, not made anew.
+            html = Get("/CompuForms/Forms/Default.aspx?taxformid=8");
+            Assert.Contains("/AllForms.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            Assert.Contains("RAVI KUMAR(F001)", html);
+            string entry = Regex.Match(html, "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal(entry, Convert.ToString(Run("SELECT EntryID FROM frm_Entry WHERE PartyCode = 'F001' AND AssYear = '2024-2025' AND FormId = 8")));
+            html = Get("/CompuForms/Forms/Default.aspx?taxformid=8");
+            Assert.Equal(entry, Regex.Match(html, "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value);
+            Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM frm_Entry WHERE PartyCode = 'F001' AND FormId = 8")));
         }
 
         [Fact]

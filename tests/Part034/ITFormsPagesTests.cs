@@ -195,7 +195,7 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void ServiceTaxAppealIsCreatedFromTheRegistrationSavedAndPrinted()
+        public void ServiceTaxAppealIsCreatedFromTheRegistrationSavedWithItsStatementAndPrinted()
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
             {
@@ -206,16 +206,22 @@ namespace Tests.Part034
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST4 WHERE ClientId = 'T034'");
             string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
             Assert.Contains(">Form ST-4</option>", serve);
+            // The year the dashboard offers first (its service-tax database is registered for every year it lists).
+            string year = Regex.Match(serve, "name=\"ddlAssYear\".*?selected=\"selected\" value=\"(\\d+)\"", RegexOptions.Singleline).Groups[1].Value;
+            Assert.NotEqual("", year);
 
             // The appeal opens with the assessee's registration and the statement's template filled in.
             string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Form of appeal to the Commissioner of Central Excise (Appeals)",
-                "ddlAssYear", "2016", "hdnCheckAX", "false");
+                "ddlAssYear", year, "hdnCheckAX", "false");
             Assert.Contains("SUNITA TRAVELS", form);
-            Assert.Contains("Statement of facts and grounds of appeal of SUNITA TRAVELS", WebUtility.HtmlDecode(form));
+            string statement = WebUtility.HtmlDecode(Regex.Match(form, "<textarea[^>]*name=\"FCKeditor1\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline).Groups[1].Value);
+            Assert.Contains("Statement of facts and grounds of appeal of SUNITA TRAVELS", statement);
 
-            // Preview saves it, then prints it (RTF.aspx hands the print over).
-            Post(Current, form, "txtAppNo", "AP/17/2016", "txtTaxAmount", "84000", "txtDesignation", "ASSISTANT COMMISSIONER", "btnPreview", "btnPreview");
-            Assert.Equal(84000L, Convert.ToInt64(Scalar("SELECT TaxAmount FROM tbl_srv_FormST4 WHERE ClientId = 'T034' AND AssYear = 2016")));
+            // Preview saves it with the editor's HTML posted back as the browser posts it, then prints it.
+            Post(Current, form, "txtAppNo", "AP/17/2016", "txtTaxAmount", "84000", "txtDesignation", "ASSISTANT COMMISSIONER",
+                "FCKeditor1", statement + "<p><b>Ground 1:</b> the demand is time-barred</p>", "btnPreview", "btnPreview");
+            Assert.Equal(84000L, Convert.ToInt64(Scalar("SELECT TaxAmount FROM tbl_srv_FormST4 WHERE ClientId = 'T034' AND AssYear = " + year)));
+            Assert.Contains("<b>Ground 1:</b>", Convert.ToString(Scalar("SELECT Statement FROM tbl_srv_FormST4 WHERE ClientId = 'T034'")));
             string rtf = Get("/ITForms/RTF.aspx");
             Assert.Contains("FORM ST-4", rtf);
             Assert.Contains("AP/17/2016", rtf);

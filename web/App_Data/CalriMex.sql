@@ -4436,9 +4436,14 @@ ELSE IF @qryType = 3
 ELSE IF @qryType = 4
     SELECT DISTINCT SoftwareId FROM compudms..tbl_dms_SoftwareDocs ORDER BY SoftwareId
 GO
--- The service-tax software's database for the years its forms were made in.
-INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, 2015, 'CompuServe')
-INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, 2016, 'CompuServe')
+-- The service-tax software's database (SoftId 5, CompuServe.sql), one for every year the forms' dashboard offers.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2030
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, @y, 'CompuServe')
+    SET @y = @y + 1
+END
 GO
 -- The service-tax forms the dashboard offers (software 5), and their templates (usp_srv_FormTemplate, FormNo 4: ST-4's statement).
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-4', 'Form of appeal to the Commissioner of Central Excise (Appeals)', 0, 5, 'tbl_srv_FormST4')
@@ -7110,3 +7115,120 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
     ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
 GO
+
+-- issue 41: the office's parties as the statutory forms read them (019/029; the forms database's synonym frm_Party,
+-- made by CompuData's usp_frm_General 24): the party with its PAN and its first address in force.
+CREATE VIEW vw_frm_Party AS
+SELECT p.codeno, p.name, ISNULL(p.NameRt, p.name) AS namert, p.statu AS Statu, ISNULL(p.Paccno, i.paccno) AS Paccno,
+    p.signPanNo, p.Tan, p.Birth, a.flatno, a.bunm, a.hno, a.street, a.area, a.postoffice, a.city, a.taluka, a.district,
+    a.state, a.PIN AS pin, (SELECT MAX(c.ITWard) FROM tbl_Mst_Cities c WHERE c.City = a.city) AS WardCircle
+FROM pmnam p
+LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno
+LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(b.id) FROM tbl_Mst_PartyAddress b
+    WHERE b.codeno = p.codeno AND ISNULL(b.isdeleted, 0) = 0)
+GO
+-- Form 1 (income-tax appeal settlement / disputes, Form1.aspx): the form's row, saved by its page (SrNo 0 makes it
+-- and its place in the party's list) and read back through usp_itf_GetFormData.
+CREATE TABLE tbl_itf_Form1 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL,
+    DesignatedAuthority varchar(500) NULL,
+    NameofIncomeRange varchar(500) NULL,
+    Appealreferencenumber varchar(500) NULL,
+    assyearappealPend decimal(18,2) NULL,
+    secappealPend varchar(500) NULL,
+    dateappealPend varchar(500) NULL,
+    Asstotalappealrelates decimal(18,2) NULL,
+    tax decimal(18,2) NULL,
+    interest decimal(18,2) NULL,
+    Total decimal(18,2) NULL,
+    DisputedIncome decimal(18,2) NULL,
+    taxDisputed decimal(18,2) NULL,
+    intDisputedtax decimal(18,2) NULL,
+    totalDisputedtax decimal(18,2) NULL,
+    demand decimal(18,2) NULL,
+    amtp decimal(18,2) NULL,
+    penalty decimal(18,2) NULL,
+    totalP decimal(18,2) NULL,
+    asstotal decimal(18,2) NULL,
+    taxinterest decimal(18,2) NULL,
+    taxinterestout decimal(18,2) NULL,
+    Minimumpenalty decimal(18,2) NULL,
+    Penaltylevied decimal(18,2) NULL,
+    Amountpaid decimal(18,2) NULL,
+    amtabove decimal(18,2) NULL,
+    add25 decimal(18,2) NULL,
+    leaaamt decimal(18,2) NULL,
+    Totalpayble decimal(18,2) NULL,
+    Assessedtotalincome decimal(18,2) NULL,
+    dateAssorder varchar(500) NULL,
+    assyearspecifiedtax decimal(18,2) NULL,
+    taxspecifiedtax decimal(18,2) NULL,
+    interestspecifiedtax decimal(18,2) NULL,
+    Totalspecifiedtax decimal(18,2) NULL,
+    AmtPaidspecifiedtax decimal(18,2) NULL,
+    Demandspecifiedtax decimal(18,2) NULL,
+    amtpayablespecifiedtax decimal(18,2) NULL,
+    Authority varchar(500) NULL,
+    appeal varchar(500) NULL,
+    Arbitration varchar(500) NULL,
+    dateoffiling varchar(500) NULL,
+    yesno1 bit NULL,
+    dateofwithdrawal varchar(500) NULL,
+    verifyName varchar(500) NULL,
+    verifyFName varchar(500) NULL,
+    verifyDesig varchar(500) NULL,
+    verifyplace varchar(500) NULL,
+    verifyDate datetime NULL,
+    CreationDate datetime NULL,
+    FiledDate datetime NULL,
+    addridR varchar(500) NULL,
+    addridO varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form1 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20),
+    @DesignatedAuthority varchar(500) = NULL, @NameofIncomeRange varchar(500) = NULL,
+    @Appealreferencenumber varchar(500) = NULL, @assyearappealPend decimal(18,2) = NULL,
+    @secappealPend varchar(500) = NULL, @dateappealPend varchar(500) = NULL,
+    @Asstotalappealrelates decimal(18,2) = NULL, @tax decimal(18,2) = NULL, @interest decimal(18,2) = NULL,
+    @Total decimal(18,2) = NULL, @DisputedIncome decimal(18,2) = NULL, @taxDisputed decimal(18,2) = NULL,
+    @intDisputedtax decimal(18,2) = NULL, @totalDisputedtax decimal(18,2) = NULL, @demand decimal(18,2) = NULL,
+    @amtp decimal(18,2) = NULL, @penalty decimal(18,2) = NULL, @totalP decimal(18,2) = NULL,
+    @asstotal decimal(18,2) = NULL, @taxinterest decimal(18,2) = NULL, @taxinterestout decimal(18,2) = NULL,
+    @Minimumpenalty decimal(18,2) = NULL, @Penaltylevied decimal(18,2) = NULL, @Amountpaid decimal(18,2) = NULL,
+    @amtabove decimal(18,2) = NULL, @add25 decimal(18,2) = NULL, @leaaamt decimal(18,2) = NULL,
+    @Totalpayble decimal(18,2) = NULL, @Assessedtotalincome decimal(18,2) = NULL, @dateAssorder varchar(500) = NULL,
+    @assyearspecifiedtax decimal(18,2) = NULL, @taxspecifiedtax decimal(18,2) = NULL,
+    @interestspecifiedtax decimal(18,2) = NULL, @Totalspecifiedtax decimal(18,2) = NULL,
+    @AmtPaidspecifiedtax decimal(18,2) = NULL, @Demandspecifiedtax decimal(18,2) = NULL,
+    @amtpayablespecifiedtax decimal(18,2) = NULL, @Authority varchar(500) = NULL, @appeal varchar(500) = NULL,
+    @Arbitration varchar(500) = NULL, @dateoffiling varchar(500) = NULL, @yesno1 bit = NULL,
+    @dateofwithdrawal varchar(500) = NULL, @verifyName varchar(500) = NULL, @verifyFName varchar(500) = NULL,
+    @verifyDesig varchar(500) = NULL, @verifyplace varchar(500) = NULL, @verifyDate datetime = NULL,
+    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @addridR varchar(500) = NULL,
+    @addridO varchar(500) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form1 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form1', 'Form 1', @CreationDate)
+    INSERT INTO tbl_itf_Form1 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form1 SET DesignatedAuthority = @DesignatedAuthority, NameofIncomeRange = @NameofIncomeRange,
+    Appealreferencenumber = @Appealreferencenumber, assyearappealPend = @assyearappealPend,
+    secappealPend = @secappealPend, dateappealPend = @dateappealPend, Asstotalappealrelates = @Asstotalappealrelates,
+    tax = @tax, interest = @interest, Total = @Total, DisputedIncome = @DisputedIncome, taxDisputed = @taxDisputed,
+    intDisputedtax = @intDisputedtax, totalDisputedtax = @totalDisputedtax, demand = @demand, amtp = @amtp,
+    penalty = @penalty, totalP = @totalP, asstotal = @asstotal, taxinterest = @taxinterest,
+    taxinterestout = @taxinterestout, Minimumpenalty = @Minimumpenalty, Penaltylevied = @Penaltylevied,
+    Amountpaid = @Amountpaid, amtabove = @amtabove, add25 = @add25, leaaamt = @leaaamt, Totalpayble = @Totalpayble,
+    Assessedtotalincome = @Assessedtotalincome, dateAssorder = @dateAssorder,
+    assyearspecifiedtax = @assyearspecifiedtax, taxspecifiedtax = @taxspecifiedtax,
+    interestspecifiedtax = @interestspecifiedtax, Totalspecifiedtax = @Totalspecifiedtax,
+    AmtPaidspecifiedtax = @AmtPaidspecifiedtax, Demandspecifiedtax = @Demandspecifiedtax,
+    amtpayablespecifiedtax = @amtpayablespecifiedtax, Authority = @Authority, appeal = @appeal,
+    Arbitration = @Arbitration, dateoffiling = @dateoffiling, yesno1 = @yesno1, dateofwithdrawal = @dateofwithdrawal,
+    verifyName = @verifyName, verifyFName = @verifyFName, verifyDesig = @verifyDesig, verifyplace = @verifyplace,
+    verifyDate = @verifyDate, FiledDate = @FiledDate, addridR = @addridR, addridO = @addridO
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+

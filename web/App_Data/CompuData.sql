@@ -246,21 +246,8 @@ IF @Qrytyp = 'insert'
 GO
 
 -- Statutory forms (019 pages, 029 FormsFunctions; the forms database, software 99).
--- The parties as the forms read them (FormsGeneral.GetPartyDetail*): master row with its address columns.
-CREATE TABLE frm_Party (
-    codeno varchar(20) NOT NULL PRIMARY KEY,
-    name varchar(200) NULL,
-    namert varchar(200) NULL,
-    Statu varchar(5) NULL,
-    Paccno varchar(10) NULL,
-    signPanNo varchar(10) NULL,
-    Tan varchar(10) NULL,
-    Birth datetime NULL,
-    flatno varchar(100) NULL, bunm varchar(100) NULL, hno varchar(100) NULL, street varchar(100) NULL, area varchar(100) NULL,
-    postoffice varchar(100) NULL, city varchar(100) NULL, taluka varchar(100) NULL, district varchar(100) NULL,
-    state varchar(50) NULL, pin varchar(10) NULL, WardCircle varchar(100) NULL
-)
-GO
+-- The parties as the forms read them (FormsGeneral.GetPartyDetail*): frm_Party, the synonym usp_frm_General 24 makes
+-- (FormsGeneral.CreateSysnonm, at the first page) for the main database's view CalriMex..vw_frm_Party.
 -- The party's portal login of the year (Default: SaveLoginDetails / GetPartyLoginInfo).
 CREATE TABLE frm_PartyLogin (
     PartyCode varchar(20) NOT NULL,
@@ -726,8 +713,9 @@ GO
 -- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
 -- saved, 5 filing recorded, 6 a Form 15CA entry (its print), 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
 -- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 16 a new-screen 15CA entry, 18 the party's ward,
--- 37 the new-screen 15CA entries of a list of ids ('~' between), 25 states, 24 nothing to
--- prepare (the forms' tables are in this database).
+-- 37 the new-screen 15CA entries of a list of ids ('~' between), 25 states, 36 a form's name and the party's last entry
+-- of it in the year (the first page's Create: DirectFormOpen), 24 the synonym frm_Party made for the
+-- office's parties (the main database's view vw_frm_Party).
 CREATE PROCEDURE usp_frm_General @QryTyp int, @PartyCode varchar(20) = '', @AssYear varchar(10) = '', @EntryID int = 0,
     @FormId varchar(10) = '0', @Value varchar(200) = '', @ID int = 0, @PAN varchar(10) = NULL, @Belvanex varchar(100) = NULL,
     @Birth varchar(20) = NULL, @DscType varchar(30) = NULL, @UploadType varchar(30) = NULL, @SigningPAN varchar(10) = NULL,
@@ -776,8 +764,17 @@ ELSE IF @QryTyp = 18
 ELSE IF @QryTyp = 37
     SELECT * FROM tbl_Frm_Form15CANew WHERE PartyCode = @PartyCode AND AssYear = @AssYear
     AND CHARINDEX('~' + CAST(RecID AS varchar(10)) + '~', '~' + @EntryIDs + '~') > 0 ORDER BY RecID
+ELSE IF @QryTyp = 36
+BEGIN
+    SELECT FormName FROM frm_Forms WHERE FormId = @FormId
+    SELECT TOP 1 EntryID AS RecID FROM frm_Entry WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND FormId = @FormId
+    ORDER BY EntryID DESC
+END
 ELSE IF @QryTyp = 24
-    SELECT 0
+BEGIN
+    IF OBJECT_ID('frm_Party') IS NULL
+        CREATE SYNONYM frm_Party FOR CalriMex.dbo.vw_frm_Party
+END
 GO
 -- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time), 2 the accountant
 -- chosen (with his portal login) and the party's portal login, 3 the 15CA's Part B (remittee, remittance, accountant)

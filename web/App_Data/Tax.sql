@@ -128,3 +128,9 @@ GO
 -- the e-filing passwords of tblnt).
 CREATE SYNONYM syn_co_pmnam FOR CalriMex.dbo.pmnam
 GO
+-- issue 41: the party's income-tax data of the year that a new statutory form starts from (019 AllForms, Form 8:
+-- each column fills the form's element of that name): its relief rows under s.89 (TblDU, the party's own).
+CREATE PROCEDURE usp_tax_forms_10E @QryType int = 1, @ClientID varchar(20), @AYear int = NULL AS
+SELECT * FROM TblDU WHERE clientid = @ClientID AND ISNULL(MinorId, 0) = 0
+GO
+

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form36A" %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Inherits="ITForms_Form36A" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">

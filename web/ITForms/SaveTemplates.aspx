@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_SaveTemplates" %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Inherits="ITForms_SaveTemplates" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />

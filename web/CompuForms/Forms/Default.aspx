@@ -5,7 +5,13 @@
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:HiddenField ID="HdnTanBelvanex" runat="server" />
 <asp:HiddenField ID="Hiddensignname" runat="server" />
-<asp:GridView ID="Lstforms" runat="server" />
+<asp:GridView ID="Lstforms" runat="server" AutoGenerateColumns="false">
+<Columns>
+<asp:BoundField DataField="FormName" HeaderText="Form" />
+<asp:BoundField DataField="Description" HeaderText="Description" />
+<asp:HyperLinkField Text="Create" DataNavigateUrlFields="FormId" DataNavigateUrlFormatString="Default.aspx?taxformid={0}" />
+</Columns>
+</asp:GridView>
 <asp:HiddenField ID="hdnEFilingUserId" runat="server" />
 <asp:HiddenField ID="hdnNewScreenForms" runat="server" />
 <asp:HiddenField ID="hdnPanOfDSC" runat="server" />
