@@ -8,8 +8,8 @@ public partial class ITForms_Form1
     protected global::System.Web.UI.WebControls.HiddenField HdnPartyCode;
     protected global::System.Web.UI.WebControls.HiddenField HdnSrNo;
     protected global::System.Web.UI.WebControls.HiddenField HdnUserId;
-    protected global::System.Web.UI.WebControls.TextBox ImpAdd;
-    protected global::System.Web.UI.WebControls.TextBox ImpAddO;
+    protected global::System.Web.UI.WebControls.Button ImpAdd;
+    protected global::System.Web.UI.WebControls.Button ImpAddO;
     protected global::System.Web.UI.WebControls.Label LblResult;
     protected global::System.Web.UI.WebControls.RadioButtonList rdoResident;
     protected global::System.Web.UI.WebControls.RadioButtonList rdostate;

@@ -207,14 +207,13 @@ namespace Tests.Part034
             string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
             Assert.Contains(">Form ST-4</option>", serve);
             // The year the dashboard offers first (its service-tax database is registered for every year it lists).
-            string year = Regex.Match(serve, "name=\"ddlAssYear\".*?selected=\"selected\" value=\"(\\d+)\"", RegexOptions.Singleline).Groups[1].Value;
-            Assert.NotEqual("", year);
+            string year = DefaultYear(serve);
 
             // The appeal opens with the assessee's registration and the statement's template filled in.
             string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Form of appeal to the Commissioner of Central Excise (Appeals)",
                 "ddlAssYear", year, "hdnCheckAX", "false");
             Assert.Contains("SUNITA TRAVELS", form);
-            string statement = WebUtility.HtmlDecode(Regex.Match(form, "<textarea[^>]*name=\"FCKeditor1\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline).Groups[1].Value);
+            string statement = Editor(form);
             Assert.Contains("Statement of facts and grounds of appeal of SUNITA TRAVELS", statement);
 
             // Preview saves it with the editor's HTML posted back as the browser posts it, then prints it.
@@ -227,6 +226,47 @@ namespace Tests.Part034
             Assert.Contains("AP/17/2016", rtf);
             Assert.Contains("ASSISTANT COMMISSIONER", rtf);
             Assert.Equal("Form ST-4", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5"));
+        }
+
+        static string DefaultYear(string dashboard)
+        {
+            string year = Regex.Match(dashboard, "name=\"ddlAssYear\".*?selected=\"selected\" value=\"(\\d+)\"", RegexOptions.Singleline).Groups[1].Value;
+            Assert.NotEqual("", year);
+            return year;
+        }
+
+        // The HTML of the page's editor (FCKeditor1), as the browser posts it back.
+        static string Editor(string page)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(page, "<textarea[^>]*name=\"FCKeditor1\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline).Groups[1].Value);
+        }
+
+        [Fact]
+        public void ServiceTaxAppealInItsLaterVersionIsSavedAndOpenedAgain()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_FlatNo, Comm_City, Comm_Pin) " +
+                    "VALUES ('T034', 1, 'SUNITA TRAVELS', '14', 'JAIPUR', '302001')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST5 WHERE ClientId = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string year = DefaultYear(serve);
+            // Reached by its address once the dashboard has begun a new appeal of the year.
+            Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of appeal to the Appellate Tribunal", "ddlAssYear", year, "hdnCheckAX", "false");
+            string form = Get("/ITForms/FormSt-5New.aspx");
+            Assert.Contains("value=\"SUNITA TRAVELS\"", form);
+
+            Post(Current, form, "txtAppNo", "ST/88/2024", "TxtP15", "NO STAY SOUGHT", "FCKeditor1", Editor(form) + "<p><i>Ground 2</i></p>", "btnExit", "btnExit");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormST5 WHERE ClientId = 'T034' AND AssYear = " + year));
+            Assert.Equal("Form ST-5 New", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
+            Assert.Contains("<i>Ground 2</i>", Convert.ToString(Scalar("SELECT Statement FROM tbl_srv_FormST5 WHERE SrNo = " + srNo)));
+
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form ST-5 New",
+                "HdnTblName", "tbl_srv_FormST5", "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"ST/88/2024\"", edit);
+            Assert.Contains("value=\"NO STAY SOUGHT\"", edit);
         }
 
         // Creates a form of the income-tax software from the dashboard, saves it with the values given, and answers
@@ -324,6 +364,15 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void DisputeResolutionForm1IsSavedOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form1 WHERE PartyCode = 'T034'");
+            CreateSaveEditPreview("Tax", "Declaration under the Direct Tax Dispute Resolution Scheme, 2016", "Form 1 (Dispute Resolution Scheme, 2016)",
+                "tbl_itf_Form1", "DesignatedAuthority", "txtDesignatedAuthority", "PCIT-1 JAIPUR", "txttax", "120000", "txtinterest", "8000");
+            Assert.Equal(120000m, Convert.ToDecimal(Scalar("SELECT tax FROM tbl_itf_Form1 WHERE PartyCode = 'T034'")));
+        }
+
+        [Fact]
         public void Form60IsSavedWithItsAnnexureOfDocumentsAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60Annesure WHERE PartyCode = 'T034'");
@@ -346,7 +395,8 @@ namespace Tests.Part034
             }
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST5 WHERE ClientId = 'T034'");
             string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
-            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of appeal to the Appellate Tribunal", "ddlAssYear", "2016", "hdnCheckAX", "false");
+            string year = DefaultYear(serve);
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of appeal to the Appellate Tribunal", "ddlAssYear", year, "hdnCheckAX", "false");
             Assert.Contains("SUNITA TRAVELS", form);
 
             // Preview saves it, then prints it.
@@ -354,7 +404,7 @@ namespace Tests.Part034
             string rtf = Get("/ITForms/RTF.aspx");
             Assert.Contains("FORM ST", rtf);
             Assert.Contains("APRIL 2014 TO MARCH 2015", rtf);
-            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormST5 WHERE ClientId = 'T034' AND AssYear = 2016 AND TaxAmount = 91000"));
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormST5 WHERE ClientId = 'T034' AND AssYear = " + year + " AND TaxAmount = 91000"));
             Assert.Equal("Form ST-5", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
 
             // Edit: the saved appeal opens with its values.

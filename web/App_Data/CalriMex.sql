@@ -4503,13 +4503,15 @@ INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (5, '<p>Statement of 
 GO
 CREATE TABLE tbl_srv_FormST5 (
     ClientId varchar(20) NOT NULL, AssYear int NULL, SrNo int NOT NULL PRIMARY KEY,
-    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, AuthorityDesignation varchar(500) NULL, OrderNo varchar(500) NULL, OrderDate datetime NULL, CommunicationDate datetime NULL, Commissionerate varchar(500) NULL, AdjAuthorityDesignation varchar(500) NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, WhetherDeposited varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Heard varchar(500) NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL
+    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, AuthorityDesignation varchar(500) NULL, OrderNo varchar(500) NULL, OrderDate datetime NULL, CommunicationDate datetime NULL, Commissionerate varchar(500) NULL, AdjAuthorityDesignation varchar(500) NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, WhetherDeposited varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Heard varchar(500) NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL,
+    -- the points of the form's later version (FormSt-5New, usp_srv_DataFormST5_New)
+    SNO6NewDes varchar(500) NULL, AssesseeCode varchar(500) NULL, PremisesCode varchar(500) NULL, PAN varchar(500) NULL, EMail varchar(500) NULL, PhoneNo varchar(500) NULL, FaxNo varchar(500) NULL, P11 varchar(500) NULL, P14Penalty decimal(18,2) NULL, P14Int decimal(18,2) NULL, P14ii varchar(500) NULL, P15 varchar(500) NULL, P16 varchar(500) NULL, P17p1 varchar(500) NULL, P17p2 varchar(500) NULL, P18 varchar(500) NULL, P19 varchar(500) NULL, P20 varchar(500) NULL, P21 varchar(500) NULL, P22 varchar(500) NULL, LinkServ bit NULL
 )
 GO
 CREATE PROCEDURE usp_srv_DataFormST5 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
     @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @AuthorityDesignation varchar(500) = NULL, @OrderNo varchar(500) = NULL, @OrderDate datetime = NULL, @CommunicationDate datetime = NULL, @Commissionerate varchar(500) = NULL, @AdjAuthorityDesignation varchar(500) = NULL, @AppNoticeAddress varchar(500) = NULL, @RespNoticeAddress varchar(500) = NULL, @WhetherAppealed varchar(500) = NULL, @WhetherDeposited varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Heard varchar(500) = NULL, @Statement text = NULL, @CreationDate datetime = NULL, @Relief varchar(500) = NULL AS
 IF @QryType = 'Select'
-    SELECT f.*, '' AS AssesseeCode, '' AS PremisesCode, '' AS PAN, '' AS EMail, '' AS PhoneNo, '' AS FaxNo, '' AS ItPartyCode, '' AS P11, '' AS P14Int, '' AS P14Penalty, '' AS P14ii, '' AS P15, '' AS P16, '' AS P17p1, '' AS P17p2, '' AS P18, '' AS P19, '' AS P20, '' AS P21, '' AS P22, '' AS SNO6NewDes
+    SELECT f.*, '' AS ItPartyCode
     FROM tbl_srv_FormST5 f WHERE ClientId = @ClientId AND SrNo = @SrNo
 ELSE IF @QryType = 'SrNo'
     SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST5 WHERE ClientId = @ClientId AND AssYear = @AssYear
@@ -7127,8 +7129,12 @@ LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno
 LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(b.id) FROM tbl_Mst_PartyAddress b
     WHERE b.codeno = p.codeno AND ISNULL(b.isdeleted, 0) = 0)
 GO
--- Form 1 (income-tax appeal settlement / disputes, Form1.aspx): the form's row, saved by its page (SrNo 0 makes it
--- and its place in the party's list) and read back through usp_itf_GetFormData.
+-- Form 1 of the Direct Tax Dispute Resolution Scheme, 2016 (Form1.aspx, where the dashboard's name leads: Default's
+-- get_formname): the form's row, saved by its page (SrNo 0 makes it and its place in the party's list), read back
+-- through usp_itf_GetFormData.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 1 (Dispute Resolution Scheme, 2016)',
+    'Declaration under the Direct Tax Dispute Resolution Scheme, 2016', 0, 1, 'tbl_itf_Form1')
+GO
 CREATE TABLE tbl_itf_Form1 (
     SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL,
     DesignatedAuthority varchar(500) NULL,
@@ -7210,7 +7216,7 @@ IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form1 WHERE SrNo = @SrNo AND PartyCode =
 BEGIN
     SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
     INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
-    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form1', 'Form 1', @CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form1', 'Form 1 (Dispute Resolution Scheme, 2016)', @CreationDate)
     INSERT INTO tbl_itf_Form1 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
 END
 UPDATE tbl_itf_Form1 SET DesignatedAuthority = @DesignatedAuthority, NameofIncomeRange = @NameofIncomeRange,
@@ -7230,5 +7236,50 @@ UPDATE tbl_itf_Form1 SET DesignatedAuthority = @DesignatedAuthority, NameofIncom
     verifyName = @verifyName, verifyFName = @verifyFName, verifyDesig = @verifyDesig, verifyplace = @verifyplace,
     verifyDate = @verifyDate, FiledDate = @FiledDate, addridR = @addridR, addridO = @addridO
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Form ST-5 in its later version (FormSt-5New.aspx): the appeal of Form ST-5 with the later points, in the same table;
+-- its own name in the party's list leads the dashboard's Edit to its page.
+CREATE PROCEDURE usp_srv_DataFormST5_New @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0,
+    @ClientId varchar(20) = NULL, @AssYear int = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL,
+    @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL,
+    @AuthorityDesignation varchar(500) = NULL, @OrderNo varchar(500) = NULL, @OrderDate datetime = NULL,
+    @CommunicationDate datetime = NULL, @Commissionerate varchar(500) = NULL,
+    @AdjAuthorityDesignation varchar(500) = NULL, @AppNoticeAddress varchar(500) = NULL,
+    @RespNoticeAddress varchar(500) = NULL, @WhetherAppealed varchar(500) = NULL,
+    @WhetherDeposited varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL,
+    @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL,
+    @Heard varchar(500) = NULL, @Statement text = NULL, @CreationDate datetime = NULL, @Relief varchar(500) = NULL,
+    @SNO6NewDes varchar(500) = NULL, @AssesseeCode varchar(500) = NULL, @PremisesCode varchar(500) = NULL,
+    @PAN varchar(500) = NULL, @EMail varchar(500) = NULL, @PhoneNo varchar(500) = NULL, @FaxNo varchar(500) = NULL,
+    @P11 varchar(500) = NULL, @P14Penalty decimal(18,2) = NULL, @P14Int decimal(18,2) = NULL,
+    @P14ii varchar(500) = NULL, @P15 varchar(500) = NULL, @P16 varchar(500) = NULL, @P17p1 varchar(500) = NULL,
+    @P17p2 varchar(500) = NULL, @P18 varchar(500) = NULL, @P19 varchar(500) = NULL, @P20 varchar(500) = NULL,
+    @P21 varchar(500) = NULL, @P22 varchar(500) = NULL, @LinkServ bit = NULL AS
+IF @QryType = 'Select'
+    SELECT f.*, '' AS ItPartyCode FROM tbl_srv_FormST5 f WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST5 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST5 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST5', 'Form ST-5 New', @CreationDate)
+        INSERT INTO tbl_srv_FormST5 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST5 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName,
+        RespondentName = @RespondentName, AuthorityDesignation = @AuthorityDesignation, OrderNo = @OrderNo,
+        OrderDate = @OrderDate, CommunicationDate = @CommunicationDate, Commissionerate = @Commissionerate,
+        AdjAuthorityDesignation = @AdjAuthorityDesignation, AppNoticeAddress = @AppNoticeAddress,
+        RespNoticeAddress = @RespNoticeAddress, WhetherAppealed = @WhetherAppealed, WhetherDeposited = @WhetherDeposited,
+        DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount,
+        InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Heard = @Heard, Statement = @Statement,
+        Relief = @Relief, SNO6NewDes = @SNO6NewDes, AssesseeCode = @AssesseeCode, PremisesCode = @PremisesCode,
+        PAN = @PAN, EMail = @EMail, PhoneNo = @PhoneNo, FaxNo = @FaxNo, P11 = @P11, P14Penalty = @P14Penalty,
+        P14Int = @P14Int, P14ii = @P14ii, P15 = @P15, P16 = @P16, P17p1 = @P17p1, P17p2 = @P17p2, P18 = @P18, P19 = @P19,
+        P20 = @P20, P21 = @P21, P22 = @P22, LinkServ = @LinkServ
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
 GO
 
