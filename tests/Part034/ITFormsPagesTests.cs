@@ -507,6 +507,25 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void Form13InItsEarliestVersionIsSavedWithItsGridAndOpenedAgain()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13_Transaction WHERE PartyCode = 'T034'");
+            string tds = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTds", "BtnTds", "hdnCheckAX", "false");
+            // Reached by its address once the dashboard has begun a new form of the year.
+            Post(Current, tds, "BtnCreate", "BtnCreate", "Lstforms", "Application for a certificate for deduction of tax at a lower rate or no deduction of tax", "hdnCheckAX", "false");
+            string form = Get("/ITForms/sASTinfo_13.aspx");
+            Post(Current, form, "txtTo", "ITO TDS WARD 3 JAIPUR", "GridViewAnIShII$ctl02$txtField1", "MOHAN TRADERS", "Button1", "Save");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_Form13 WHERE PartyCode = 'T034'"));
+            Assert.Equal("ITO TDS WARD 3 JAIPUR", Scalar("SELECT AssessingOfficer FROM tbl_itf_Form13 WHERE SrNo = " + srNo));
+            Assert.Equal("MOHAN TRADERS", Scalar("SELECT Field1 FROM tbl_itf_Form13_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridViewAnIShII'"));
+
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "sASTinfo_13",
+                "HdnTblName", "tbl_itf_Form13", "hdnCheckAX", "false");
+            Assert.Contains("value=\"ITO TDS WARD 3 JAIPUR\"", edit);
+            Assert.Contains("value=\"MOHAN TRADERS\"", edit);
+        }
+
+        [Fact]
         public void Form29CIsSavedOpenedAgainAndPrintedFromItsPage()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29C WHERE PartyCode = 'T034'; DELETE FROM tbl_bal_forms_Master WHERE codeno = 'T034'");

@@ -7282,4 +7282,28 @@ BEGIN
     WHERE SrNo = @SrNo AND ClientId = @ClientId
 END
 GO
+-- Form 13 in its earliest version (sASTinfo_13.aspx, reached by its address): the same form and grid rows as Form 13 New,
+-- in their own tables; its name in the party's list leads the dashboard's Edit back to its page.
+CREATE TABLE tbl_itf_Form13 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AssessingOfficer varchar(1000) NULL, P1Name varchar(1000) NULL, P1Address varchar(1000) NULL, TdsRate varchar(1000) NULL, Nature varchar(1000) NULL, TcsRate varchar(1000) NULL, P2ii varchar(1000) NULL, p2iv varchar(1000) NULL, p2v varchar(1000) NULL, p2vi varchar(1000) NULL, p2vii varchar(1000) NULL, p2atax varchar(1000) NULL, p2atds varchar(1000) NULL, p2atcs varchar(1000) NULL, p2year1 varchar(1000) NULL, p2year2 varchar(1000) NULL, p2year3 varchar(1000) NULL, p2inc1 varchar(1000) NULL, p2inc2 varchar(1000) NULL, p2inc3 varchar(1000) NULL, p2ttax1 varchar(1000) NULL, p2ttax2 varchar(1000) NULL, p2ttax3 varchar(1000) NULL, verifyI varchar(1000) NULL, verifytrustee varchar(1000) NULL, veriDate datetime NULL, veriplace varchar(1000) NULL, veriAddress varchar(1000) NULL, anxsch1 varchar(1000) NULL, anxsch2 varchar(1000) NULL, ChkValue varchar(1000) NULL, ChkTds bit NULL, ChkTcs bit NULL
+)
+GO
+CREATE TABLE tbl_itf_Form13_Transaction (
+    UserId varchar(20) NULL, SrNo int NOT NULL, RowNo int NULL, sPoint varchar(50) NOT NULL, PartyCode varchar(20) NOT NULL,
+    Field1 varchar(500) NULL, Field2 varchar(500) NULL, Field3 varchar(500) NULL, Field4 varchar(500) NULL, Field5 varchar(500) NULL,
+    Field6 varchar(500) NULL, Field7 varchar(500) NULL, Field8 varchar(500) NULL, Field9 varchar(500) NULL, Field10 varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form13Master @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @AssYear int = NULL, @AssessingOfficer varchar(1000) = NULL, @P1Name varchar(1000) = NULL, @P1Address varchar(1000) = NULL, @TdsRate varchar(1000) = NULL, @Nature varchar(1000) = NULL, @TcsRate varchar(1000) = NULL, @P2ii varchar(1000) = NULL, @p2iv varchar(1000) = NULL, @p2v varchar(1000) = NULL, @p2vi varchar(1000) = NULL, @p2vii varchar(1000) = NULL, @p2atax varchar(1000) = NULL, @p2atds varchar(1000) = NULL, @p2atcs varchar(1000) = NULL, @p2year1 varchar(1000) = NULL, @p2year2 varchar(1000) = NULL, @p2year3 varchar(1000) = NULL, @p2inc1 varchar(1000) = NULL, @p2inc2 varchar(1000) = NULL, @p2inc3 varchar(1000) = NULL, @p2ttax1 varchar(1000) = NULL, @p2ttax2 varchar(1000) = NULL, @p2ttax3 varchar(1000) = NULL, @verifyI varchar(1000) = NULL, @verifytrustee varchar(1000) = NULL, @veriDate datetime = NULL, @veriplace varchar(1000) = NULL, @veriAddress varchar(1000) = NULL, @anxsch1 varchar(1000) = NULL, @anxsch2 varchar(1000) = NULL, @ChkValue varchar(1000) = NULL, @ChkTds bit = NULL, @ChkTcs bit = NULL, @CreationDate datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form13 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_Form13', 'sASTinfo_13', @CreationDate)
+    INSERT INTO tbl_itf_Form13 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form13 SET AssessingOfficer = @AssessingOfficer, P1Name = @P1Name, P1Address = @P1Address, TdsRate = @TdsRate, Nature = @Nature, TcsRate = @TcsRate, P2ii = @P2ii, p2iv = @p2iv, p2v = @p2v, p2vi = @p2vi, p2vii = @p2vii, p2atax = @p2atax, p2atds = @p2atds, p2atcs = @p2atcs, p2year1 = @p2year1, p2year2 = @p2year2, p2year3 = @p2year3, p2inc1 = @p2inc1, p2inc2 = @p2inc2, p2inc3 = @p2inc3, p2ttax1 = @p2ttax1, p2ttax2 = @p2ttax2, p2ttax3 = @p2ttax3, verifyI = @verifyI, verifytrustee = @verifytrustee, veriDate = @veriDate, veriplace = @veriplace, veriAddress = @veriAddress, anxsch1 = @anxsch1, anxsch2 = @anxsch2, ChkValue = @ChkValue, ChkTds = @ChkTds, ChkTcs = @ChkTcs
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
 

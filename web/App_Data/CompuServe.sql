@@ -26,3 +26,12 @@ GO
 CREATE PROCEDURE usp_srv_CategoryMaster @QryType int = 0, @CodeNo varchar(20) = NULL, @AssYear int = NULL AS
 SELECT CategoryId, CategoryName FROM tbl_srv_CategoryMaster ORDER BY CategoryId
 GO
+
+-- issue 41: the assessee's jurisdiction and signatory as the service-tax software keeps them (034 Form 49B reads them
+-- from the service-tax database of the year, which is registered for every year).
+CREATE TABLE tblpm (
+    clientid varchar(20) NOT NULL, WARD varchar(50) NULL, RANGE varchar(50) NULL, WDNO varchar(20) NULL, AOCODE varchar(50) NULL,
+    SignName varchar(125) NULL, SignDesignation varchar(100) NULL
+)
+GO
+
