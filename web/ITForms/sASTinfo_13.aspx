@@ -51,7 +51,7 @@
 <asp:Button ID="ButtonDelRowAnIShX" runat="server" OnClick="ButtonDelRowAnIShX_Click" />
 <asp:Button ID="ButtonDelRowAnIShXI" runat="server" OnClick="ButtonDelRowAnIShXI_Click" />
 <asp:Button ID="ButtonDelRowAnIShXII" runat="server" OnClick="ButtonDelRowAnIShXII_Click" />
-<asp:CheckBoxList ID="ChkListPay" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="ChkListPay" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem><asp:ListItem Value="5">5</asp:ListItem><asp:ListItem Value="6">6</asp:ListItem><asp:ListItem Value="7">7</asp:ListItem><asp:ListItem Value="8">8</asp:ListItem><asp:ListItem Value="9">9</asp:ListItem><asp:ListItem Value="10">10</asp:ListItem><asp:ListItem Value="11">11</asp:ListItem><asp:ListItem Value="12">12</asp:ListItem></asp:CheckBoxList>
 <asp:CheckBox ID="ChkTcs" runat="server" />
 <asp:CheckBox ID="ChkTDs" runat="server" />
 <asp:Panel ID="GridHolder" runat="server" />
