@@ -618,6 +618,21 @@ namespace Tests.Part034
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
 
         [Fact]
+        public void FormatTemplateIsSavedFromItsEditorAndOpenedAgain()
+        {
+            Run("DELETE FROM tbl_itf_FormMaster WHERE FormName IN ('Undertaking T034T', 'Consent T034T')");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Undertaking T034T', 'Undertaking', 1, 1)");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Consent T034T', 'Letter of consent', 1, 1)");
+            // Picking a format (the list posts back) opens its template in the editor.
+            string page = Get("/ITForms/SaveTemplates.aspx");
+            page = Post(Current, page, "DropDownList1", "Consent T034T", "__EVENTTARGET", "DropDownList1");
+            string saved = Post(Current, page, "DropDownList1", "Consent T034T", "FCKeditor1", "<p>I, <b>[NAME]</b>, give my consent</p>", "Button1", "Save");
+            Assert.Contains("Successfully Saved", saved);
+            page = Post(Current, Get("/ITForms/SaveTemplates.aspx"), "DropDownList1", "Consent T034T", "__EVENTTARGET", "DropDownList1");
+            Assert.Equal("<p>I, <b>[NAME]</b>, give my consent</p>", Editor(page));
+        }
+
+        [Fact]
         public void FormatIsOpenedInTheOfficeEditorFilledSavedAndOpenedAgain()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Formats WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_FormMaster WHERE FormName = 'Authority T034'");

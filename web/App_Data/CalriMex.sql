@@ -3948,7 +3948,7 @@ CREATE TABLE tbl_itf_FormMaster (
     FormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FormName varchar(200) NOT NULL, FormDesc varchar(500) NULL, FormType int NOT NULL DEFAULT 0,
     SoftId int NOT NULL, StateId int NOT NULL DEFAULT 0, TableName varchar(100) NULL, DebugMode int NOT NULL DEFAULT 0,
-    sDocFile varchar(200) NULL
+    sDocFile varchar(200) NULL, FormTemplat text NULL
 )
 GO
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 2', 'Form of appeal to the Designated Authority', 0, 1, 'tbl_itf_Form2')
@@ -7305,5 +7305,12 @@ BEGIN
 END
 UPDATE tbl_itf_Form13 SET AssessingOfficer = @AssessingOfficer, P1Name = @P1Name, P1Address = @P1Address, TdsRate = @TdsRate, Nature = @Nature, TcsRate = @TcsRate, P2ii = @P2ii, p2iv = @p2iv, p2v = @p2v, p2vi = @p2vi, p2vii = @p2vii, p2atax = @p2atax, p2atds = @p2atds, p2atcs = @p2atcs, p2year1 = @p2year1, p2year2 = @p2year2, p2year3 = @p2year3, p2inc1 = @p2inc1, p2inc2 = @p2inc2, p2inc3 = @p2inc3, p2ttax1 = @p2ttax1, p2ttax2 = @p2ttax2, p2ttax3 = @p2ttax3, verifyI = @verifyI, verifytrustee = @verifytrustee, veriDate = @veriDate, veriplace = @veriplace, veriAddress = @veriAddress, anxsch1 = @anxsch1, anxsch2 = @anxsch2, ChkValue = @ChkValue, ChkTds = @ChkTds, ChkTcs = @ChkTcs
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- A format's HTML template (FormType 1 of tbl_itf_FormMaster; SaveTemplates.aspx edits it in its editor): the page reads
+-- it under the name tblITFormAndFormat and saves it through usp_itf_UpdateFormatTemplate (one row: saved).
+CREATE VIEW tblITFormAndFormat AS SELECT FormId, FormName, FormDesc, FormType, SoftId, StateId, sDocFile, FormTemplat FROM tbl_itf_FormMaster
+GO
+CREATE PROCEDURE usp_itf_UpdateFormatTemplate @FormName varchar(200), @FormTemplat text = NULL AS
+UPDATE tbl_itf_FormMaster SET FormTemplat = @FormTemplat WHERE FormName = @FormName AND FormType = 1
 GO
 
