@@ -373,6 +373,14 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void TanChangeRequestIsSavedOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BModify WHERE PartyCode = 'T034'");
+            CreateSaveEditPreview("Tds", "Request for a new TAN or a change in TAN data", "Form 49B Modify", "tbl_itf_F49BModify", "SigningAuthority",
+                "TxtSign", "SUNITA VERMA", "TxtTan", "JPRS12345A", "TxtTown", "JAIPUR", "TxtPin", "302001");
+        }
+
+        [Fact]
         public void Form60IsSavedWithItsAnnexureOfDocumentsAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60Annesure WHERE PartyCode = 'T034'");

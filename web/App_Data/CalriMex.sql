@@ -7313,4 +7313,48 @@ GO
 CREATE PROCEDURE usp_itf_UpdateFormatTemplate @FormName varchar(200), @FormTemplat text = NULL AS
 UPDATE tbl_itf_FormMaster SET FormTemplat = @FormTemplat WHERE FormName = @FormName AND FormType = 1
 GO
+-- Form 49B's request for a new TAN or a change in TAN data (Form49BModify.aspx): the form (its name leads the
+-- dashboard to its page), saved by the page and printed from the dashboard (ClsF49BModifyInBox).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49B Modify',
+    'Request for a new TAN or a change in TAN data', 0, 2, 'tbl_itf_F49BModify')
+GO
+CREATE TABLE tbl_itf_F49BModify (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    StatusID varchar(200) NULL, Fld1 varchar(200) NULL, Fld2 varchar(200) NULL, Fld3 varchar(200) NULL,
+    Fld4 varchar(200) NULL, Fld5 varchar(200) NULL, Fld6 varchar(200) NULL, Fld7 varchar(200) NULL,
+    Fld8 varchar(200) NULL, FlatNo varchar(200) NULL, Premises varchar(200) NULL, Road varchar(200) NULL,
+    Area varchar(200) NULL, Town varchar(200) NULL, State varchar(200) NULL, Pin varchar(200) NULL,
+    Nationality varchar(200) NULL, TaxDate datetime NULL, TAN varchar(200) NULL, PAN varchar(200) NULL,
+    STD varchar(200) NULL, TEL varchar(200) NULL, SigningAuthority varchar(200) NULL, Designation varchar(200) NULL,
+    Ward varchar(200) NULL, TAN1 varchar(200) NULL, TAN2 varchar(200) NULL, TAN3 varchar(200) NULL,
+    TAN4 varchar(200) NULL, ChangeList varchar(200) NULL, Place varchar(200) NULL, Emailid1 varchar(200) NULL,
+    Emailid2 varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49BModify @UserId varchar(20), @SrNo int, @AssYear int, @PartyCode varchar(20),
+    @StatusID varchar(200) = NULL, @Fld1 varchar(200) = NULL, @Fld2 varchar(200) = NULL, @Fld3 varchar(200) = NULL,
+    @Fld4 varchar(200) = NULL, @Fld5 varchar(200) = NULL, @Fld6 varchar(200) = NULL, @Fld7 varchar(200) = NULL,
+    @Fld8 varchar(200) = NULL, @FlatNo varchar(200) = NULL, @Premises varchar(200) = NULL, @Road varchar(200) = NULL,
+    @Area varchar(200) = NULL, @Town varchar(200) = NULL, @State varchar(200) = NULL, @Pin varchar(200) = NULL,
+    @Nationality varchar(200) = NULL, @TaxDate datetime = NULL, @TAN varchar(200) = NULL, @PAN varchar(200) = NULL,
+    @STD varchar(200) = NULL, @TEL varchar(200) = NULL, @SigningAuthority varchar(200) = NULL,
+    @Designation varchar(200) = NULL, @Ward varchar(200) = NULL, @TAN1 varchar(200) = NULL,
+    @TAN2 varchar(200) = NULL, @TAN3 varchar(200) = NULL, @TAN4 varchar(200) = NULL, @ChangeList varchar(200) = NULL,
+    @Place varchar(200) = NULL, @Emailid1 varchar(200) = NULL, @Emailid2 varchar(200) = NULL,
+    @CreationDate datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49BModify WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_F49BModify', 'Form 49B Modify', @CreationDate)
+    INSERT INTO tbl_itf_F49BModify (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_F49BModify SET StatusID = @StatusID, Fld1 = @Fld1, Fld2 = @Fld2, Fld3 = @Fld3, Fld4 = @Fld4,
+    Fld5 = @Fld5, Fld6 = @Fld6, Fld7 = @Fld7, Fld8 = @Fld8, FlatNo = @FlatNo, Premises = @Premises, Road = @Road,
+    Area = @Area, Town = @Town, State = @State, Pin = @Pin, Nationality = @Nationality, TaxDate = @TaxDate,
+    TAN = @TAN, PAN = @PAN, STD = @STD, TEL = @TEL, SigningAuthority = @SigningAuthority, Designation = @Designation,
+    Ward = @Ward, TAN1 = @TAN1, TAN2 = @TAN2, TAN3 = @TAN3, TAN4 = @TAN4, ChangeList = @ChangeList, Place = @Place,
+    Emailid1 = @Emailid1, Emailid2 = @Emailid2
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
 
