@@ -629,8 +629,8 @@ namespace Tests.Part034
         public void FormatTemplateIsSavedFromItsEditorAndOpenedAgain()
         {
             Run("DELETE FROM tbl_itf_FormMaster WHERE FormName IN ('Undertaking T034T', 'Consent T034T')");
-            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Undertaking T034T', 'Undertaking', 1, 1)");
-            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Consent T034T', 'Letter of consent', 1, 1)");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Undertaking T034T', 'Undertaking (its template)', 1, 1)");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Consent T034T', 'Letter of consent (its template)', 1, 1)");
             // Picking a format (the list posts back) opens its template in the editor.
             string page = Get("/ITForms/SaveTemplates.aspx");
             page = Post(Current, page, "DropDownList1", "Consent T034T", "__EVENTTARGET", "DropDownList1");
