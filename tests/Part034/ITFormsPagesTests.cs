@@ -195,7 +195,7 @@ namespace Tests.Part034
         }
 
         [Fact]
-        public void ServiceTaxAppealIsCreatedFromTheRegistrationSavedAndPrinted()
+        public void ServiceTaxAppealIsCreatedFromTheRegistrationSavedWithItsStatementAndPrinted()
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
             {
@@ -206,21 +206,67 @@ namespace Tests.Part034
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST4 WHERE ClientId = 'T034'");
             string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
             Assert.Contains(">Form ST-4</option>", serve);
+            // The year the dashboard offers first (its service-tax database is registered for every year it lists).
+            string year = DefaultYear(serve);
 
             // The appeal opens with the assessee's registration and the statement's template filled in.
             string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Form of appeal to the Commissioner of Central Excise (Appeals)",
-                "ddlAssYear", "2016", "hdnCheckAX", "false");
+                "ddlAssYear", year, "hdnCheckAX", "false");
             Assert.Contains("SUNITA TRAVELS", form);
-            Assert.Contains("Statement of facts and grounds of appeal of SUNITA TRAVELS", WebUtility.HtmlDecode(form));
+            string statement = Editor(form);
+            Assert.Contains("Statement of facts and grounds of appeal of SUNITA TRAVELS", statement);
 
-            // Preview saves it, then prints it (RTF.aspx hands the print over).
-            Post(Current, form, "txtAppNo", "AP/17/2016", "txtTaxAmount", "84000", "txtDesignation", "ASSISTANT COMMISSIONER", "btnPreview", "btnPreview");
-            Assert.Equal(84000L, Convert.ToInt64(Scalar("SELECT TaxAmount FROM tbl_srv_FormST4 WHERE ClientId = 'T034' AND AssYear = 2016")));
+            // Preview saves it with the editor's HTML posted back as the browser posts it, then prints it.
+            Post(Current, form, "txtAppNo", "AP/17/2016", "txtTaxAmount", "84000", "txtDesignation", "ASSISTANT COMMISSIONER",
+                "FCKeditor1", statement + "<p><b>Ground 1:</b> the demand is time-barred</p>", "btnPreview", "btnPreview");
+            Assert.Equal(84000L, Convert.ToInt64(Scalar("SELECT TaxAmount FROM tbl_srv_FormST4 WHERE ClientId = 'T034' AND AssYear = " + year)));
+            Assert.Contains("<b>Ground 1:</b>", Convert.ToString(Scalar("SELECT Statement FROM tbl_srv_FormST4 WHERE ClientId = 'T034'")));
             string rtf = Get("/ITForms/RTF.aspx");
             Assert.Contains("FORM ST-4", rtf);
             Assert.Contains("AP/17/2016", rtf);
             Assert.Contains("ASSISTANT COMMISSIONER", rtf);
             Assert.Equal("Form ST-4", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5"));
+        }
+
+        static string DefaultYear(string dashboard)
+        {
+            string year = Regex.Match(dashboard, "name=\"ddlAssYear\".*?selected=\"selected\" value=\"(\\d+)\"", RegexOptions.Singleline).Groups[1].Value;
+            Assert.NotEqual("", year);
+            return year;
+        }
+
+        // The HTML of the page's editor (FCKeditor1), as the browser posts it back.
+        static string Editor(string page)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(page, "<textarea[^>]*name=\"FCKeditor1\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline).Groups[1].Value);
+        }
+
+        [Fact]
+        public void ServiceTaxAppealInItsLaterVersionIsSavedAndOpenedAgain()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_FlatNo, Comm_City, Comm_Pin) " +
+                    "VALUES ('T034', 1, 'SUNITA TRAVELS', '14', 'JAIPUR', '302001')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST5 WHERE ClientId = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string year = DefaultYear(serve);
+            // Reached by its address once the dashboard has begun a new appeal of the year.
+            Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of appeal to the Appellate Tribunal", "ddlAssYear", year, "hdnCheckAX", "false");
+            string form = Get("/ITForms/FormSt-5New.aspx");
+            Assert.Contains("value=\"SUNITA TRAVELS\"", form);
+
+            Post(Current, form, "txtAppNo", "ST/88/2024", "TxtP15", "NO STAY SOUGHT", "FCKeditor1", Editor(form) + "<p><i>Ground 2</i></p>", "btnExit", "btnExit");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormST5 WHERE ClientId = 'T034' AND AssYear = " + year));
+            Assert.Equal("Form ST-5 New", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
+            Assert.Contains("<i>Ground 2</i>", Convert.ToString(Scalar("SELECT Statement FROM tbl_srv_FormST5 WHERE SrNo = " + srNo)));
+
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form ST-5 New",
+                "HdnTblName", "tbl_srv_FormST5", "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"ST/88/2024\"", edit);
+            Assert.Contains("value=\"NO STAY SOUGHT\"", edit);
         }
 
         // Creates a form of the income-tax software from the dashboard, saves it with the values given, and answers
@@ -318,6 +364,23 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void DisputeResolutionForm1IsSavedOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form1 WHERE PartyCode = 'T034'");
+            CreateSaveEditPreview("Tax", "Declaration under the Direct Tax Dispute Resolution Scheme, 2016", "Form 1 (Dispute Resolution Scheme, 2016)",
+                "tbl_itf_Form1", "DesignatedAuthority", "txtDesignatedAuthority", "PCIT-1 JAIPUR", "txttax", "120000", "txtinterest", "8000");
+            Assert.Equal(120000m, Convert.ToDecimal(Scalar("SELECT tax FROM tbl_itf_Form1 WHERE PartyCode = 'T034'")));
+        }
+
+        [Fact]
+        public void TanChangeRequestIsSavedOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BModify WHERE PartyCode = 'T034'");
+            CreateSaveEditPreview("Tds", "Request for a new TAN or a change in TAN data", "Form 49B Modify", "tbl_itf_F49BModify", "SigningAuthority",
+                "TxtSign", "SUNITA VERMA", "TxtTan", "JPRS12345A", "TxtTown", "JAIPUR", "TxtPin", "302001");
+        }
+
+        [Fact]
         public void Form60IsSavedWithItsAnnexureOfDocumentsAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form60Annesure WHERE PartyCode = 'T034'");
@@ -340,7 +403,8 @@ namespace Tests.Part034
             }
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM tbl_srv_FormST5 WHERE ClientId = 'T034'");
             string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
-            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of appeal to the Appellate Tribunal", "ddlAssYear", "2016", "hdnCheckAX", "false");
+            string year = DefaultYear(serve);
+            string form = Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", "Memorandum of appeal to the Appellate Tribunal", "ddlAssYear", year, "hdnCheckAX", "false");
             Assert.Contains("SUNITA TRAVELS", form);
 
             // Preview saves it, then prints it.
@@ -348,7 +412,7 @@ namespace Tests.Part034
             string rtf = Get("/ITForms/RTF.aspx");
             Assert.Contains("FORM ST", rtf);
             Assert.Contains("APRIL 2014 TO MARCH 2015", rtf);
-            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormST5 WHERE ClientId = 'T034' AND AssYear = 2016 AND TaxAmount = 91000"));
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_srv_FormST5 WHERE ClientId = 'T034' AND AssYear = " + year + " AND TaxAmount = 91000"));
             Assert.Equal("Form ST-5", Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
 
             // Edit: the saved appeal opens with its values.
@@ -451,6 +515,25 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void Form13InItsEarliestVersionIsSavedWithItsGridAndOpenedAgain()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13 WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form13_Transaction WHERE PartyCode = 'T034'");
+            string tds = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTds", "BtnTds", "hdnCheckAX", "false");
+            // Reached by its address once the dashboard has begun a new form of the year.
+            Post(Current, tds, "BtnCreate", "BtnCreate", "Lstforms", "Application for a certificate for deduction of tax at a lower rate or no deduction of tax", "hdnCheckAX", "false");
+            string form = Get("/ITForms/sASTinfo_13.aspx");
+            Post(Current, form, "txtTo", "ITO TDS WARD 3 JAIPUR", "GridViewAnIShII$ctl02$txtField1", "MOHAN TRADERS", "Button1", "Save");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_Form13 WHERE PartyCode = 'T034'"));
+            Assert.Equal("ITO TDS WARD 3 JAIPUR", Scalar("SELECT AssessingOfficer FROM tbl_itf_Form13 WHERE SrNo = " + srNo));
+            Assert.Equal("MOHAN TRADERS", Scalar("SELECT Field1 FROM tbl_itf_Form13_Transaction WHERE SrNo = " + srNo + " AND sPoint = 'GridViewAnIShII'"));
+
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "sASTinfo_13",
+                "HdnTblName", "tbl_itf_Form13", "hdnCheckAX", "false");
+            Assert.Contains("value=\"ITO TDS WARD 3 JAIPUR\"", edit);
+            Assert.Contains("value=\"MOHAN TRADERS\"", edit);
+        }
+
+        [Fact]
         public void Form29CIsSavedOpenedAgainAndPrintedFromItsPage()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29C WHERE PartyCode = 'T034'; DELETE FROM tbl_bal_forms_Master WHERE codeno = 'T034'");
@@ -541,6 +624,21 @@ namespace Tests.Part034
         }
 
         string Current { get { return browser.LastResponse.ResponseUri.PathAndQuery; } }
+
+        [Fact]
+        public void FormatTemplateIsSavedFromItsEditorAndOpenedAgain()
+        {
+            Run("DELETE FROM tbl_itf_FormMaster WHERE FormName IN ('Undertaking T034T', 'Consent T034T')");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Undertaking T034T', 'Undertaking (its template)', 1, 1)");
+            Run("INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId) VALUES ('Consent T034T', 'Letter of consent (its template)', 1, 1)");
+            // Picking a format (the list posts back) opens its template in the editor.
+            string page = Get("/ITForms/SaveTemplates.aspx");
+            page = Post(Current, page, "DropDownList1", "Consent T034T", "__EVENTTARGET", "DropDownList1");
+            string saved = Post(Current, page, "DropDownList1", "Consent T034T", "FCKeditor1", "<p>I, <b>[NAME]</b>, give my consent</p>", "Button1", "Save");
+            Assert.Contains("Successfully Saved", saved);
+            page = Post(Current, Get("/ITForms/SaveTemplates.aspx"), "DropDownList1", "Consent T034T", "__EVENTTARGET", "DropDownList1");
+            Assert.Equal("<p>I, <b>[NAME]</b>, give my consent</p>", Editor(page));
+        }
 
         [Fact]
         public void FormatIsOpenedInTheOfficeEditorFilledSavedAndOpenedAgain()

@@ -3953,7 +3953,7 @@ CREATE TABLE tbl_itf_FormMaster (
     FormId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     FormName varchar(200) NOT NULL, FormDesc varchar(500) NULL, FormType int NOT NULL DEFAULT 0,
     SoftId int NOT NULL, StateId int NOT NULL DEFAULT 0, TableName varchar(100) NULL, DebugMode int NOT NULL DEFAULT 0,
-    sDocFile varchar(200) NULL
+    sDocFile varchar(200) NULL, FormTemplat text NULL
 )
 GO
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 2', 'Form of appeal to the Designated Authority', 0, 1, 'tbl_itf_Form2')
@@ -4447,9 +4447,14 @@ ELSE IF @qryType = 3
 ELSE IF @qryType = 4
     SELECT DISTINCT SoftwareId FROM compudms..tbl_dms_SoftwareDocs ORDER BY SoftwareId
 GO
--- The service-tax software's database for the years its forms were made in.
-INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, 2015, 'CompuServe')
-INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, 2016, 'CompuServe')
+-- The service-tax software's database (SoftId 5, CompuServe.sql), one for every year the forms' dashboard offers.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2030
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (5, @y, 'CompuServe')
+    SET @y = @y + 1
+END
 GO
 -- The service-tax forms the dashboard offers (software 5), and their templates (usp_srv_FormTemplate, FormNo 4: ST-4's statement).
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-4', 'Form of appeal to the Commissioner of Central Excise (Appeals)', 0, 5, 'tbl_srv_FormST4')
@@ -4509,13 +4514,15 @@ INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (5, '<p>Statement of 
 GO
 CREATE TABLE tbl_srv_FormST5 (
     ClientId varchar(20) NOT NULL, AssYear int NULL, SrNo int NOT NULL PRIMARY KEY,
-    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, AuthorityDesignation varchar(500) NULL, OrderNo varchar(500) NULL, OrderDate datetime NULL, CommunicationDate datetime NULL, Commissionerate varchar(500) NULL, AdjAuthorityDesignation varchar(500) NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, WhetherDeposited varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Heard varchar(500) NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL
+    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, AuthorityDesignation varchar(500) NULL, OrderNo varchar(500) NULL, OrderDate datetime NULL, CommunicationDate datetime NULL, Commissionerate varchar(500) NULL, AdjAuthorityDesignation varchar(500) NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, WhetherDeposited varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Heard varchar(500) NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL,
+    -- the points of the form's later version (FormSt-5New, usp_srv_DataFormST5_New)
+    SNO6NewDes varchar(500) NULL, AssesseeCode varchar(500) NULL, PremisesCode varchar(500) NULL, PAN varchar(500) NULL, EMail varchar(500) NULL, PhoneNo varchar(500) NULL, FaxNo varchar(500) NULL, P11 varchar(500) NULL, P14Penalty decimal(18,2) NULL, P14Int decimal(18,2) NULL, P14ii varchar(500) NULL, P15 varchar(500) NULL, P16 varchar(500) NULL, P17p1 varchar(500) NULL, P17p2 varchar(500) NULL, P18 varchar(500) NULL, P19 varchar(500) NULL, P20 varchar(500) NULL, P21 varchar(500) NULL, P22 varchar(500) NULL, LinkServ bit NULL
 )
 GO
 CREATE PROCEDURE usp_srv_DataFormST5 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
     @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @AuthorityDesignation varchar(500) = NULL, @OrderNo varchar(500) = NULL, @OrderDate datetime = NULL, @CommunicationDate datetime = NULL, @Commissionerate varchar(500) = NULL, @AdjAuthorityDesignation varchar(500) = NULL, @AppNoticeAddress varchar(500) = NULL, @RespNoticeAddress varchar(500) = NULL, @WhetherAppealed varchar(500) = NULL, @WhetherDeposited varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Heard varchar(500) = NULL, @Statement text = NULL, @CreationDate datetime = NULL, @Relief varchar(500) = NULL AS
 IF @QryType = 'Select'
-    SELECT f.*, '' AS AssesseeCode, '' AS PremisesCode, '' AS PAN, '' AS EMail, '' AS PhoneNo, '' AS FaxNo, '' AS ItPartyCode, '' AS P11, '' AS P14Int, '' AS P14Penalty, '' AS P14ii, '' AS P15, '' AS P16, '' AS P17p1, '' AS P17p2, '' AS P18, '' AS P19, '' AS P20, '' AS P21, '' AS P22, '' AS SNO6NewDes
+    SELECT f.*, '' AS ItPartyCode
     FROM tbl_srv_FormST5 f WHERE ClientId = @ClientId AND SrNo = @SrNo
 ELSE IF @QryType = 'SrNo'
     SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST5 WHERE ClientId = @ClientId AND AssYear = @AssYear
@@ -7191,5 +7198,246 @@ GO
 CREATE SYNONYM tbl_CO_DMS_DeptType FOR compudms.dbo.tbl_CO_DMS_DeptType
 GO
 CREATE SYNONYM tbl_CO_DMS_DefaultDeptType FOR compudms.dbo.tbl_CO_DMS_DefaultDeptType
+GO
+
+
+-- issue 41: the office's parties as the statutory forms read them (019/029; the forms database's synonym frm_Party,
+-- made by CompuData's usp_frm_General 24): the party with its PAN and its first address in force.
+CREATE VIEW vw_frm_Party AS
+SELECT p.codeno, p.name, ISNULL(p.NameRt, p.name) AS namert, p.statu AS Statu, ISNULL(p.Paccno, i.paccno) AS Paccno,
+    p.signPanNo, p.Tan, p.Birth, a.flatno, a.bunm, a.hno, a.street, a.area, a.postoffice, a.city, a.taluka, a.district,
+    a.state, a.PIN AS pin, (SELECT MAX(c.ITWard) FROM tbl_Mst_Cities c WHERE c.City = a.city) AS WardCircle
+FROM pmnam p
+LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno
+LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(b.id) FROM tbl_Mst_PartyAddress b
+    WHERE b.codeno = p.codeno AND ISNULL(b.isdeleted, 0) = 0)
+GO
+-- Form 1 of the Direct Tax Dispute Resolution Scheme, 2016 (Form1.aspx, where the dashboard's name leads: Default's
+-- get_formname): the form's row, saved by its page (SrNo 0 makes it and its place in the party's list), read back
+-- through usp_itf_GetFormData.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 1 (Dispute Resolution Scheme, 2016)',
+    'Declaration under the Direct Tax Dispute Resolution Scheme, 2016', 0, 1, 'tbl_itf_Form1')
+GO
+CREATE TABLE tbl_itf_Form1 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, PartyCode varchar(20) NOT NULL, AssYear int NULL,
+    DesignatedAuthority varchar(500) NULL,
+    NameofIncomeRange varchar(500) NULL,
+    Appealreferencenumber varchar(500) NULL,
+    assyearappealPend decimal(18,2) NULL,
+    secappealPend varchar(500) NULL,
+    dateappealPend varchar(500) NULL,
+    Asstotalappealrelates decimal(18,2) NULL,
+    tax decimal(18,2) NULL,
+    interest decimal(18,2) NULL,
+    Total decimal(18,2) NULL,
+    DisputedIncome decimal(18,2) NULL,
+    taxDisputed decimal(18,2) NULL,
+    intDisputedtax decimal(18,2) NULL,
+    totalDisputedtax decimal(18,2) NULL,
+    demand decimal(18,2) NULL,
+    amtp decimal(18,2) NULL,
+    penalty decimal(18,2) NULL,
+    totalP decimal(18,2) NULL,
+    asstotal decimal(18,2) NULL,
+    taxinterest decimal(18,2) NULL,
+    taxinterestout decimal(18,2) NULL,
+    Minimumpenalty decimal(18,2) NULL,
+    Penaltylevied decimal(18,2) NULL,
+    Amountpaid decimal(18,2) NULL,
+    amtabove decimal(18,2) NULL,
+    add25 decimal(18,2) NULL,
+    leaaamt decimal(18,2) NULL,
+    Totalpayble decimal(18,2) NULL,
+    Assessedtotalincome decimal(18,2) NULL,
+    dateAssorder varchar(500) NULL,
+    assyearspecifiedtax decimal(18,2) NULL,
+    taxspecifiedtax decimal(18,2) NULL,
+    interestspecifiedtax decimal(18,2) NULL,
+    Totalspecifiedtax decimal(18,2) NULL,
+    AmtPaidspecifiedtax decimal(18,2) NULL,
+    Demandspecifiedtax decimal(18,2) NULL,
+    amtpayablespecifiedtax decimal(18,2) NULL,
+    Authority varchar(500) NULL,
+    appeal varchar(500) NULL,
+    Arbitration varchar(500) NULL,
+    dateoffiling varchar(500) NULL,
+    yesno1 bit NULL,
+    dateofwithdrawal varchar(500) NULL,
+    verifyName varchar(500) NULL,
+    verifyFName varchar(500) NULL,
+    verifyDesig varchar(500) NULL,
+    verifyplace varchar(500) NULL,
+    verifyDate datetime NULL,
+    CreationDate datetime NULL,
+    FiledDate datetime NULL,
+    addridR varchar(500) NULL,
+    addridO varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form1 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20),
+    @DesignatedAuthority varchar(500) = NULL, @NameofIncomeRange varchar(500) = NULL,
+    @Appealreferencenumber varchar(500) = NULL, @assyearappealPend decimal(18,2) = NULL,
+    @secappealPend varchar(500) = NULL, @dateappealPend varchar(500) = NULL,
+    @Asstotalappealrelates decimal(18,2) = NULL, @tax decimal(18,2) = NULL, @interest decimal(18,2) = NULL,
+    @Total decimal(18,2) = NULL, @DisputedIncome decimal(18,2) = NULL, @taxDisputed decimal(18,2) = NULL,
+    @intDisputedtax decimal(18,2) = NULL, @totalDisputedtax decimal(18,2) = NULL, @demand decimal(18,2) = NULL,
+    @amtp decimal(18,2) = NULL, @penalty decimal(18,2) = NULL, @totalP decimal(18,2) = NULL,
+    @asstotal decimal(18,2) = NULL, @taxinterest decimal(18,2) = NULL, @taxinterestout decimal(18,2) = NULL,
+    @Minimumpenalty decimal(18,2) = NULL, @Penaltylevied decimal(18,2) = NULL, @Amountpaid decimal(18,2) = NULL,
+    @amtabove decimal(18,2) = NULL, @add25 decimal(18,2) = NULL, @leaaamt decimal(18,2) = NULL,
+    @Totalpayble decimal(18,2) = NULL, @Assessedtotalincome decimal(18,2) = NULL, @dateAssorder varchar(500) = NULL,
+    @assyearspecifiedtax decimal(18,2) = NULL, @taxspecifiedtax decimal(18,2) = NULL,
+    @interestspecifiedtax decimal(18,2) = NULL, @Totalspecifiedtax decimal(18,2) = NULL,
+    @AmtPaidspecifiedtax decimal(18,2) = NULL, @Demandspecifiedtax decimal(18,2) = NULL,
+    @amtpayablespecifiedtax decimal(18,2) = NULL, @Authority varchar(500) = NULL, @appeal varchar(500) = NULL,
+    @Arbitration varchar(500) = NULL, @dateoffiling varchar(500) = NULL, @yesno1 bit = NULL,
+    @dateofwithdrawal varchar(500) = NULL, @verifyName varchar(500) = NULL, @verifyFName varchar(500) = NULL,
+    @verifyDesig varchar(500) = NULL, @verifyplace varchar(500) = NULL, @verifyDate datetime = NULL,
+    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @addridR varchar(500) = NULL,
+    @addridO varchar(500) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form1 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form1', 'Form 1 (Dispute Resolution Scheme, 2016)', @CreationDate)
+    INSERT INTO tbl_itf_Form1 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form1 SET DesignatedAuthority = @DesignatedAuthority, NameofIncomeRange = @NameofIncomeRange,
+    Appealreferencenumber = @Appealreferencenumber, assyearappealPend = @assyearappealPend,
+    secappealPend = @secappealPend, dateappealPend = @dateappealPend, Asstotalappealrelates = @Asstotalappealrelates,
+    tax = @tax, interest = @interest, Total = @Total, DisputedIncome = @DisputedIncome, taxDisputed = @taxDisputed,
+    intDisputedtax = @intDisputedtax, totalDisputedtax = @totalDisputedtax, demand = @demand, amtp = @amtp,
+    penalty = @penalty, totalP = @totalP, asstotal = @asstotal, taxinterest = @taxinterest,
+    taxinterestout = @taxinterestout, Minimumpenalty = @Minimumpenalty, Penaltylevied = @Penaltylevied,
+    Amountpaid = @Amountpaid, amtabove = @amtabove, add25 = @add25, leaaamt = @leaaamt, Totalpayble = @Totalpayble,
+    Assessedtotalincome = @Assessedtotalincome, dateAssorder = @dateAssorder,
+    assyearspecifiedtax = @assyearspecifiedtax, taxspecifiedtax = @taxspecifiedtax,
+    interestspecifiedtax = @interestspecifiedtax, Totalspecifiedtax = @Totalspecifiedtax,
+    AmtPaidspecifiedtax = @AmtPaidspecifiedtax, Demandspecifiedtax = @Demandspecifiedtax,
+    amtpayablespecifiedtax = @amtpayablespecifiedtax, Authority = @Authority, appeal = @appeal,
+    Arbitration = @Arbitration, dateoffiling = @dateoffiling, yesno1 = @yesno1, dateofwithdrawal = @dateofwithdrawal,
+    verifyName = @verifyName, verifyFName = @verifyFName, verifyDesig = @verifyDesig, verifyplace = @verifyplace,
+    verifyDate = @verifyDate, FiledDate = @FiledDate, addridR = @addridR, addridO = @addridO
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- Form ST-5 in its later version (FormSt-5New.aspx): the appeal of Form ST-5 with the later points, in the same table;
+-- its own name in the party's list leads the dashboard's Edit to its page.
+CREATE PROCEDURE usp_srv_DataFormST5_New @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0,
+    @ClientId varchar(20) = NULL, @AssYear int = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL,
+    @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL,
+    @AuthorityDesignation varchar(500) = NULL, @OrderNo varchar(500) = NULL, @OrderDate datetime = NULL,
+    @CommunicationDate datetime = NULL, @Commissionerate varchar(500) = NULL,
+    @AdjAuthorityDesignation varchar(500) = NULL, @AppNoticeAddress varchar(500) = NULL,
+    @RespNoticeAddress varchar(500) = NULL, @WhetherAppealed varchar(500) = NULL,
+    @WhetherDeposited varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL,
+    @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL,
+    @Heard varchar(500) = NULL, @Statement text = NULL, @CreationDate datetime = NULL, @Relief varchar(500) = NULL,
+    @SNO6NewDes varchar(500) = NULL, @AssesseeCode varchar(500) = NULL, @PremisesCode varchar(500) = NULL,
+    @PAN varchar(500) = NULL, @EMail varchar(500) = NULL, @PhoneNo varchar(500) = NULL, @FaxNo varchar(500) = NULL,
+    @P11 varchar(500) = NULL, @P14Penalty decimal(18,2) = NULL, @P14Int decimal(18,2) = NULL,
+    @P14ii varchar(500) = NULL, @P15 varchar(500) = NULL, @P16 varchar(500) = NULL, @P17p1 varchar(500) = NULL,
+    @P17p2 varchar(500) = NULL, @P18 varchar(500) = NULL, @P19 varchar(500) = NULL, @P20 varchar(500) = NULL,
+    @P21 varchar(500) = NULL, @P22 varchar(500) = NULL, @LinkServ bit = NULL AS
+IF @QryType = 'Select'
+    SELECT f.*, '' AS ItPartyCode FROM tbl_srv_FormST5 f WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST5 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST5 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST5', 'Form ST-5 New', @CreationDate)
+        INSERT INTO tbl_srv_FormST5 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST5 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName,
+        RespondentName = @RespondentName, AuthorityDesignation = @AuthorityDesignation, OrderNo = @OrderNo,
+        OrderDate = @OrderDate, CommunicationDate = @CommunicationDate, Commissionerate = @Commissionerate,
+        AdjAuthorityDesignation = @AdjAuthorityDesignation, AppNoticeAddress = @AppNoticeAddress,
+        RespNoticeAddress = @RespNoticeAddress, WhetherAppealed = @WhetherAppealed, WhetherDeposited = @WhetherDeposited,
+        DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount,
+        InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Heard = @Heard, Statement = @Statement,
+        Relief = @Relief, SNO6NewDes = @SNO6NewDes, AssesseeCode = @AssesseeCode, PremisesCode = @PremisesCode,
+        PAN = @PAN, EMail = @EMail, PhoneNo = @PhoneNo, FaxNo = @FaxNo, P11 = @P11, P14Penalty = @P14Penalty,
+        P14Int = @P14Int, P14ii = @P14ii, P15 = @P15, P16 = @P16, P17p1 = @P17p1, P17p2 = @P17p2, P18 = @P18, P19 = @P19,
+        P20 = @P20, P21 = @P21, P22 = @P22, LinkServ = @LinkServ
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
+GO
+-- Form 13 in its earliest version (sASTinfo_13.aspx, reached by its address): the same form and grid rows as Form 13 New,
+-- in their own tables; its name in the party's list leads the dashboard's Edit back to its page.
+CREATE TABLE tbl_itf_Form13 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AssessingOfficer varchar(1000) NULL, P1Name varchar(1000) NULL, P1Address varchar(1000) NULL, TdsRate varchar(1000) NULL, Nature varchar(1000) NULL, TcsRate varchar(1000) NULL, P2ii varchar(1000) NULL, p2iv varchar(1000) NULL, p2v varchar(1000) NULL, p2vi varchar(1000) NULL, p2vii varchar(1000) NULL, p2atax varchar(1000) NULL, p2atds varchar(1000) NULL, p2atcs varchar(1000) NULL, p2year1 varchar(1000) NULL, p2year2 varchar(1000) NULL, p2year3 varchar(1000) NULL, p2inc1 varchar(1000) NULL, p2inc2 varchar(1000) NULL, p2inc3 varchar(1000) NULL, p2ttax1 varchar(1000) NULL, p2ttax2 varchar(1000) NULL, p2ttax3 varchar(1000) NULL, verifyI varchar(1000) NULL, verifytrustee varchar(1000) NULL, veriDate datetime NULL, veriplace varchar(1000) NULL, veriAddress varchar(1000) NULL, anxsch1 varchar(1000) NULL, anxsch2 varchar(1000) NULL, ChkValue varchar(1000) NULL, ChkTds bit NULL, ChkTcs bit NULL
+)
+GO
+CREATE TABLE tbl_itf_Form13_Transaction (
+    UserId varchar(20) NULL, SrNo int NOT NULL, RowNo int NULL, sPoint varchar(50) NOT NULL, PartyCode varchar(20) NOT NULL,
+    Field1 varchar(500) NULL, Field2 varchar(500) NULL, Field3 varchar(500) NULL, Field4 varchar(500) NULL, Field5 varchar(500) NULL,
+    Field6 varchar(500) NULL, Field7 varchar(500) NULL, Field8 varchar(500) NULL, Field9 varchar(500) NULL, Field10 varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form13Master @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @AssYear int = NULL, @AssessingOfficer varchar(1000) = NULL, @P1Name varchar(1000) = NULL, @P1Address varchar(1000) = NULL, @TdsRate varchar(1000) = NULL, @Nature varchar(1000) = NULL, @TcsRate varchar(1000) = NULL, @P2ii varchar(1000) = NULL, @p2iv varchar(1000) = NULL, @p2v varchar(1000) = NULL, @p2vi varchar(1000) = NULL, @p2vii varchar(1000) = NULL, @p2atax varchar(1000) = NULL, @p2atds varchar(1000) = NULL, @p2atcs varchar(1000) = NULL, @p2year1 varchar(1000) = NULL, @p2year2 varchar(1000) = NULL, @p2year3 varchar(1000) = NULL, @p2inc1 varchar(1000) = NULL, @p2inc2 varchar(1000) = NULL, @p2inc3 varchar(1000) = NULL, @p2ttax1 varchar(1000) = NULL, @p2ttax2 varchar(1000) = NULL, @p2ttax3 varchar(1000) = NULL, @verifyI varchar(1000) = NULL, @verifytrustee varchar(1000) = NULL, @veriDate datetime = NULL, @veriplace varchar(1000) = NULL, @veriAddress varchar(1000) = NULL, @anxsch1 varchar(1000) = NULL, @anxsch2 varchar(1000) = NULL, @ChkValue varchar(1000) = NULL, @ChkTds bit = NULL, @ChkTcs bit = NULL, @CreationDate datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form13 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_Form13', 'sASTinfo_13', @CreationDate)
+    INSERT INTO tbl_itf_Form13 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form13 SET AssessingOfficer = @AssessingOfficer, P1Name = @P1Name, P1Address = @P1Address, TdsRate = @TdsRate, Nature = @Nature, TcsRate = @TcsRate, P2ii = @P2ii, p2iv = @p2iv, p2v = @p2v, p2vi = @p2vi, p2vii = @p2vii, p2atax = @p2atax, p2atds = @p2atds, p2atcs = @p2atcs, p2year1 = @p2year1, p2year2 = @p2year2, p2year3 = @p2year3, p2inc1 = @p2inc1, p2inc2 = @p2inc2, p2inc3 = @p2inc3, p2ttax1 = @p2ttax1, p2ttax2 = @p2ttax2, p2ttax3 = @p2ttax3, verifyI = @verifyI, verifytrustee = @verifytrustee, veriDate = @veriDate, veriplace = @veriplace, veriAddress = @veriAddress, anxsch1 = @anxsch1, anxsch2 = @anxsch2, ChkValue = @ChkValue, ChkTds = @ChkTds, ChkTcs = @ChkTcs
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- A format's HTML template (FormType 1 of tbl_itf_FormMaster; SaveTemplates.aspx edits it in its editor): the page reads
+-- it under the name tblITFormAndFormat and saves it through usp_itf_UpdateFormatTemplate (one row: saved).
+CREATE VIEW tblITFormAndFormat AS SELECT FormId, FormName, FormDesc, FormType, SoftId, StateId, sDocFile, FormTemplat FROM tbl_itf_FormMaster
+GO
+CREATE PROCEDURE usp_itf_UpdateFormatTemplate @FormName varchar(200), @FormTemplat text = NULL AS
+UPDATE tbl_itf_FormMaster SET FormTemplat = @FormTemplat WHERE FormName = @FormName AND FormType = 1
+GO
+-- Form 49B's request for a new TAN or a change in TAN data (Form49BModify.aspx): the form (its name leads the
+-- dashboard to its page), saved by the page and printed from the dashboard (ClsF49BModifyInBox).
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 49B Modify',
+    'Request for a new TAN or a change in TAN data', 0, 2, 'tbl_itf_F49BModify')
+GO
+CREATE TABLE tbl_itf_F49BModify (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    StatusID varchar(200) NULL, Fld1 varchar(200) NULL, Fld2 varchar(200) NULL, Fld3 varchar(200) NULL,
+    Fld4 varchar(200) NULL, Fld5 varchar(200) NULL, Fld6 varchar(200) NULL, Fld7 varchar(200) NULL,
+    Fld8 varchar(200) NULL, FlatNo varchar(200) NULL, Premises varchar(200) NULL, Road varchar(200) NULL,
+    Area varchar(200) NULL, Town varchar(200) NULL, State varchar(200) NULL, Pin varchar(200) NULL,
+    Nationality varchar(200) NULL, TaxDate datetime NULL, TAN varchar(200) NULL, PAN varchar(200) NULL,
+    STD varchar(200) NULL, TEL varchar(200) NULL, SigningAuthority varchar(200) NULL, Designation varchar(200) NULL,
+    Ward varchar(200) NULL, TAN1 varchar(200) NULL, TAN2 varchar(200) NULL, TAN3 varchar(200) NULL,
+    TAN4 varchar(200) NULL, ChangeList varchar(200) NULL, Place varchar(200) NULL, Emailid1 varchar(200) NULL,
+    Emailid2 varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49BModify @UserId varchar(20), @SrNo int, @AssYear int, @PartyCode varchar(20),
+    @StatusID varchar(200) = NULL, @Fld1 varchar(200) = NULL, @Fld2 varchar(200) = NULL, @Fld3 varchar(200) = NULL,
+    @Fld4 varchar(200) = NULL, @Fld5 varchar(200) = NULL, @Fld6 varchar(200) = NULL, @Fld7 varchar(200) = NULL,
+    @Fld8 varchar(200) = NULL, @FlatNo varchar(200) = NULL, @Premises varchar(200) = NULL, @Road varchar(200) = NULL,
+    @Area varchar(200) = NULL, @Town varchar(200) = NULL, @State varchar(200) = NULL, @Pin varchar(200) = NULL,
+    @Nationality varchar(200) = NULL, @TaxDate datetime = NULL, @TAN varchar(200) = NULL, @PAN varchar(200) = NULL,
+    @STD varchar(200) = NULL, @TEL varchar(200) = NULL, @SigningAuthority varchar(200) = NULL,
+    @Designation varchar(200) = NULL, @Ward varchar(200) = NULL, @TAN1 varchar(200) = NULL,
+    @TAN2 varchar(200) = NULL, @TAN3 varchar(200) = NULL, @TAN4 varchar(200) = NULL, @ChangeList varchar(200) = NULL,
+    @Place varchar(200) = NULL, @Emailid1 varchar(200) = NULL, @Emailid2 varchar(200) = NULL,
+    @CreationDate datetime = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49BModify WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 2, 'tbl_itf_F49BModify', 'Form 49B Modify', @CreationDate)
+    INSERT INTO tbl_itf_F49BModify (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_F49BModify SET StatusID = @StatusID, Fld1 = @Fld1, Fld2 = @Fld2, Fld3 = @Fld3, Fld4 = @Fld4,
+    Fld5 = @Fld5, Fld6 = @Fld6, Fld7 = @Fld7, Fld8 = @Fld8, FlatNo = @FlatNo, Premises = @Premises, Road = @Road,
+    Area = @Area, Town = @Town, State = @State, Pin = @Pin, Nationality = @Nationality, TaxDate = @TaxDate,
+    TAN = @TAN, PAN = @PAN, STD = @STD, TEL = @TEL, SigningAuthority = @SigningAuthority, Designation = @Designation,
+    Ward = @Ward, TAN1 = @TAN1, TAN2 = @TAN2, TAN3 = @TAN3, TAN4 = @TAN4, ChangeList = @ChangeList, Place = @Place,
+    Emailid1 = @Emailid1, Emailid2 = @Emailid2
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
 

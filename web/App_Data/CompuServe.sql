@@ -74,3 +74,12 @@ ELSE IF @QType = 2
     SELECT userid, belvanex FROM tbl_srv_EReturnInfo WHERE ClientId = @ClientId AND Period = @Period
 GO
 
+
+-- issue 41: the assessee's jurisdiction and signatory as the service-tax software keeps them (034 Form 49B reads them
+-- from the service-tax database of the year, which is registered for every year).
+CREATE TABLE tblpm (
+    clientid varchar(20) NOT NULL, WARD varchar(50) NULL, RANGE varchar(50) NULL, WDNO varchar(20) NULL, AOCODE varchar(50) NULL,
+    SignName varchar(125) NULL, SignDesignation varchar(100) NULL
+)
+GO
+
