@@ -128,3 +128,162 @@ GO
 -- the e-filing passwords of tblnt).
 CREATE SYNONYM syn_co_pmnam FOR CalriMex.dbo.pmnam
 GO
+-- issue 37: advance tax (035's FrmAdTax, FrmAdTaxEntry(Ajax), frmofsAjax, frmofsgroup). Each year's database holds its
+-- own rows (here one database serves every year). The challans of the advance tax: usp_OFS_Adtx those of the year's
+-- database (@isCY 1: a copy of those entered for the year after it, whose database is there), usp_OFS_An those of the
+-- year after it; @QryType 0 adds a challan, 1 lists the party's, 2 deletes them (the page writes them all again).
+CREATE TABLE tbl_ofs_Adtx (
+    AutoId int IDENTITY(1,1) PRIMARY KEY, ClientId varchar(20) NOT NULL, SoftId int NULL, isCY bit NOT NULL DEFAULT 0,
+    stype varchar(20) NULL, bsr_code varchar(20) NULL, chdate datetime NULL, chamount decimal(18,2) NULL, EduCess decimal(18,2) NULL,
+    HEduCess decimal(18,2) NULL, Surcharge decimal(18,2) NULL
+)
+GO
+CREATE TABLE tbl_ofs_An (
+    AutoId int IDENTITY(1,1) PRIMARY KEY, ClientId varchar(20) NOT NULL, SoftId int NULL,
+    stype varchar(20) NULL, bsr_code varchar(20) NULL, chdate datetime NULL, chamount decimal(18,2) NULL, EduCess decimal(18,2) NULL,
+    HEduCess decimal(18,2) NULL, Surcharge decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_OFS_Adtx @QryType int, @ClientId varchar(20), @codeno varchar(20) = NULL, @stype varchar(20) = NULL,
+    @bsr_code varchar(20) = NULL, @chdate datetime = NULL, @chamount decimal(18,2) = 0, @EduCess decimal(18,2) = 0,
+    @HEduCess decimal(18,2) = 0, @Surcharge decimal(18,2) = 0, @SoftId int = 1, @isCY bit = 0 AS
+IF @QryType = 0
+    INSERT INTO tbl_ofs_Adtx (ClientId, SoftId, isCY, stype, bsr_code, chdate, chamount, EduCess, HEduCess, Surcharge)
+    VALUES (@ClientId, @SoftId, @isCY, @stype, @bsr_code, @chdate, @chamount, @EduCess, @HEduCess, @Surcharge)
+ELSE IF @QryType = 1
+    SELECT bsr_code, chdate, stype, chamount, Surcharge, EduCess, HEduCess,
+        ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) AS TotalAmount
+    FROM tbl_ofs_Adtx WHERE ClientId = @ClientId AND isCY = @isCY ORDER BY chdate, AutoId
+ELSE IF @QryType = 2
+    DELETE FROM tbl_ofs_Adtx WHERE ClientId = @ClientId AND isCY = @isCY
+GO
+CREATE PROCEDURE usp_OFS_An @QryType int, @ClientId varchar(20), @codeno varchar(20) = NULL, @stype varchar(20) = NULL,
+    @bsr_code varchar(20) = NULL, @chdate datetime = NULL, @chamount decimal(18,2) = 0, @EduCess decimal(18,2) = 0,
+    @HEduCess decimal(18,2) = 0, @Surcharge decimal(18,2) = 0, @SoftId int = 1, @FY int = NULL AS
+IF @QryType = 0
+    INSERT INTO tbl_ofs_An (ClientId, SoftId, stype, bsr_code, chdate, chamount, EduCess, HEduCess, Surcharge)
+    VALUES (@ClientId, @SoftId, @stype, @bsr_code, @chdate, @chamount, @EduCess, @HEduCess, @Surcharge)
+ELSE IF @QryType = 1
+    SELECT bsr_code, chdate, stype, chamount, Surcharge, EduCess, HEduCess,
+        ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) AS TotalAmount
+    FROM tbl_ofs_An WHERE ClientId = @ClientId ORDER BY chdate, AutoId
+ELSE IF @QryType = 2
+    DELETE FROM tbl_ofs_An WHERE ClientId = @ClientId
+GO
+
+-- The advance tax estimated for a party's year (@AYear: the first year of the office's financial year, OfsFinancialYear):
+-- @QryType 0 (frmofsAjax, as the incomes are typed) computes the tax of the incomes given, keeps it and gives it back;
+-- 1 names the party's status (the page's caption); 2 gives the estimate kept, with the challans of the year after
+-- (usp_OFS_An) deposited by each instalment's date. The rates are those of the financial year 2024-25 for every year:
+-- the slabs of the scheme chosen (@SchemeType 1: the new one), the companies' rate chosen (@isfiftycr 0: 30%, 1: 25%,
+-- 2: 22%, 3: 15%), 15% on short-term gains with STT (@ST_New) and 10% on long-term ones (@LT_New) over 1,00,000, the
+-- rebate u/s 87A, the surcharge of the income's level and 4% cess. Salary less the standard deduction of 50,000;
+-- agricultural income (@AGI) is kept, not added for the rate. No instalment is due on a liability under 10,000, nor for a
+-- senior citizen with no business income.
+CREATE TABLE tbl_ofs_AdtxEstimate (
+    CodeNo varchar(20) NOT NULL, AYear int NOT NULL, SoftId int NULL,
+    AD1 decimal(18,0) NULL, AD2 decimal(18,0) NULL, AD3 decimal(18,0) NULL, AD4 decimal(18,0) NULL, AD5 decimal(18,0) NULL,
+    AD6 decimal(18,0) NULL, AD7 decimal(18,0) NULL, AD8 decimal(18,0) NULL, AD9 decimal(18,0) NULL, AD10 decimal(18,0) NULL,
+    AD11 decimal(18,0) NULL, AD12 decimal(18,0) NULL, AD13 decimal(18,0) NULL, AD14 decimal(18,0) NULL, AD15 decimal(18,0) NULL,
+    AD16 decimal(18,0) NULL, AD17 decimal(18,0) NULL, AD18 decimal(18,0) NULL, AGI decimal(18,0) NULL, Newded decimal(18,0) NULL,
+    ST_New decimal(18,0) NULL, LT_New decimal(18,0) NULL, isfiftycr int NULL, SchemeType int NULL,
+    Tad16 decimal(18,0) NULL, Tad17 decimal(18,0) NULL, Tad18 decimal(18,0) NULL, Tad19 decimal(18,0) NULL,
+    PRIMARY KEY (CodeNo, AYear)
+)
+GO
+CREATE PROCEDURE usp_Ofs_AdtxEstimate @QryType int = 0, @AYear int, @TSTATU varchar(5) = '01', @TSEX varchar(5) = 'M',
+    @TBIRTH varchar(20) = NULL, @CodeNo varchar(20) = NULL, @AD1 float = 0, @AD2 float = 0, @AD3 float = 0, @AD4 float = 0,
+    @AD5 float = 0, @AD6 float = 0, @AD7 float = 0, @AD8 float = 0, @AD9 float = 0, @AD10 float = 0, @AD11 float = 0,
+    @AD12 float = 0, @AD13 float = 0, @AD14 float = 0, @AD15 float = 0, @AD16 float = 0, @AD17 float = 0, @AD18 float = 0,
+    @SoftId int = 1, @isCY bit = 0, @AGI float = 0, @isfiftycr int = 0, @SchemeType int = 0, @Newded float = 0,
+    @ST_New float = 0, @LT_New float = 0 AS
+DECLARE @age int, @normal float, @tax float, @rebate float, @sur float, @cess float, @gross float, @total float, @net float
+SET @age = 0
+IF ISNULL(@TBIRTH, '') <> '' SET @age = @AYear + 1 - CAST(RIGHT(@TBIRTH, 4) AS int)
+IF @QryType = 1
+BEGIN
+    SELECT CASE @TSTATU WHEN '03' THEN 'H.U.F.' WHEN '05' THEN 'Firm' WHEN '07' THEN 'AOP' WHEN '08' THEN 'AOP Trust'
+        WHEN '09' THEN 'Body Of Individual' WHEN '10' THEN 'Artificial Jurdicial Person' WHEN '11' THEN 'Co-Operative Society'
+        WHEN '12' THEN 'Company Public Interested' WHEN '13' THEN 'Company Public Not Interested' WHEN '14' THEN 'Company Private'
+        WHEN '16' THEN 'Local Authority'
+        ELSE 'Individual' + CASE WHEN @age >= 80 THEN ' (Very Senior Citizen)' WHEN @age >= 60 THEN ' (Senior Citizen)'
+            WHEN @TSEX = 'F' THEN ' (Female)' ELSE ' (Male)' END END AS Status
+    RETURN
+END
+IF @QryType = 0
+BEGIN
+    SET @gross = CASE WHEN @AD1 > 50000 THEN @AD1 - 50000 ELSE 0 END + @AD2 + @AD3 + @AD4 + @AD5 + @AD6 + @AD7 + @ST_New + @LT_New
+    IF @SchemeType = 1 AND @TSTATU IN ('01', '03', '07', '08', '09') SET @AD9 = 0
+    SET @total = @gross - @AD9 - @Newded
+    IF @total < 0 SET @total = 0
+    SET @normal = @total - @ST_New - @LT_New
+    IF @normal < 0 SET @normal = 0
+    IF @TSTATU IN ('12', '13', '14')
+        SET @tax = @normal * CASE @isfiftycr WHEN 1 THEN 0.25 WHEN 2 THEN 0.22 WHEN 3 THEN 0.15 ELSE 0.30 END
+    ELSE IF @TSTATU IN ('05', '10', '11', '16')
+        SET @tax = @normal * 0.30
+    ELSE IF @SchemeType = 1
+        SET @tax = CASE WHEN @normal > 1500000 THEN 140000 + (@normal - 1500000) * 0.30
+            WHEN @normal > 1200000 THEN 80000 + (@normal - 1200000) * 0.20 WHEN @normal > 1000000 THEN 50000 + (@normal - 1000000) * 0.15
+            WHEN @normal > 700000 THEN 20000 + (@normal - 700000) * 0.10 WHEN @normal > 300000 THEN (@normal - 300000) * 0.05 ELSE 0 END
+    ELSE
+    BEGIN
+        DECLARE @free float
+        SET @free = CASE WHEN @TSTATU = '01' AND @age >= 80 THEN 500000 WHEN @TSTATU = '01' AND @age >= 60 THEN 300000 ELSE 250000 END
+        SET @tax = CASE WHEN @normal > 1000000 THEN 112500 + (@normal - 1000000) * 0.30 + (250000 - @free) * 0.05
+            WHEN @normal > 500000 THEN 12500 + (@normal - 500000) * 0.20 + (250000 - @free) * 0.05
+            WHEN @normal > @free THEN (@normal - @free) * 0.05 ELSE 0 END
+        IF @tax < 0 SET @tax = 0
+    END
+    SET @tax = @tax + @ST_New * 0.15 + CASE WHEN @LT_New > 100000 THEN (@LT_New - 100000) * 0.10 ELSE 0 END
+    SET @rebate = 0
+    IF @TSTATU = '01' AND @SchemeType = 1 AND @total <= 700000 SET @rebate = CASE WHEN @tax > 25000 THEN 25000 ELSE @tax END
+    IF @TSTATU = '01' AND @SchemeType <> 1 AND @total <= 500000 SET @rebate = CASE WHEN @tax > 12500 THEN 12500 ELSE @tax END
+    SET @sur = (@tax - @rebate) * CASE
+        WHEN @TSTATU IN ('12', '13', '14') AND @isfiftycr IN (2, 3) THEN 0.10
+        WHEN @TSTATU IN ('12', '13', '14') THEN CASE WHEN @total > 100000000 THEN 0.12 WHEN @total > 10000000 THEN 0.07 ELSE 0 END
+        WHEN @TSTATU IN ('05', '16') THEN CASE WHEN @total > 10000000 THEN 0.12 ELSE 0 END
+        WHEN @total > 20000000 THEN 0.25 WHEN @total > 10000000 THEN 0.15 WHEN @total > 5000000 THEN 0.10 ELSE 0 END
+    SET @cess = (@tax - @rebate + @sur) * 0.04
+    SET @net = ROUND(@tax - @rebate + @sur + @cess, 0) - @AD15
+    IF @net < 0 SET @net = 0
+    DELETE FROM tbl_ofs_AdtxEstimate WHERE CodeNo = @CodeNo AND AYear = @AYear
+    INSERT INTO tbl_ofs_AdtxEstimate (CodeNo, AYear, SoftId, AD1, AD2, AD3, AD4, AD5, AD6, AD7, AD8, AD9, AD10, AD11, AD12, AD13,
+        AD14, AD15, AD16, AD17, AD18, AGI, Newded, ST_New, LT_New, isfiftycr, SchemeType, Tad16, Tad17, Tad18, Tad19)
+    VALUES (@CodeNo, @AYear, @SoftId, @AD1, @AD2, @AD3, @AD4, @AD5, @AD6, @AD7, ROUND(@gross, 0), @AD9, ROUND(@total, 0),
+        ROUND(@tax, 0), 0, ROUND(@rebate, 0), ROUND(@tax - @rebate + @sur + @cess, 0), @AD15, ROUND(@sur, 0), ROUND(@cess, 0), @net,
+        @AGI, @Newded, @ST_New, @LT_New, @isfiftycr, @SchemeType,
+        CASE WHEN @net < 10000 OR (@TSTATU = '01' AND @age >= 60 AND @AD3 = 0 AND @AD4 = 0) THEN 0 ELSE ROUND(@net * 0.15, 0) END,
+        CASE WHEN @net < 10000 OR (@TSTATU = '01' AND @age >= 60 AND @AD3 = 0 AND @AD4 = 0) THEN 0 ELSE ROUND(@net * 0.45, 0) END,
+        CASE WHEN @net < 10000 OR (@TSTATU = '01' AND @age >= 60 AND @AD3 = 0 AND @AD4 = 0) THEN 0 ELSE ROUND(@net * 0.75, 0) END,
+        CASE WHEN @net < 10000 OR (@TSTATU = '01' AND @age >= 60 AND @AD3 = 0 AND @AD4 = 0) THEN 0 ELSE @net END)
+END
+DECLARE @d1 datetime, @d2 datetime, @d3 datetime, @d4 datetime
+SET @d1 = CAST(CAST(@AYear AS varchar(4)) + '-06-15' AS datetime)
+SET @d2 = CAST(CAST(@AYear AS varchar(4)) + '-09-15' AS datetime)
+SET @d3 = CAST(CAST(@AYear AS varchar(4)) + '-12-15' AS datetime)
+SET @d4 = CAST(CAST(@AYear + 1 AS varchar(4)) + '-03-15' AS datetime)
+SELECT e.AD1, e.AD2, e.AD3, e.AD4, e.AD5, e.AD6, e.AD7, e.AD8, e.AD9, e.AD10, e.AD11, e.AD12, e.AD13, e.AD14, e.AD15, e.AD16, e.AD17,
+    e.AD18, e.AGI, e.Newded, e.ST_New, e.LT_New, e.isfiftycr, e.SchemeType, e.Tad16, e.Tad17, e.Tad18, e.Tad19,
+    d.SUM1, d.SUM2, d.SUM3, d.SUM4, e.Tad16 - d.SUM1 AS BL1, e.Tad17 - d.SUM2 AS BL2, e.Tad18 - d.SUM3 AS BL3, e.Tad19 - d.SUM4 AS BL4
+FROM tbl_ofs_AdtxEstimate e CROSS JOIN (SELECT
+    ISNULL(SUM(CASE WHEN chdate <= @d1 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM1,
+    ISNULL(SUM(CASE WHEN chdate <= @d2 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM2,
+    ISNULL(SUM(CASE WHEN chdate <= @d3 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM3,
+    ISNULL(SUM(CASE WHEN chdate <= @d4 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM4
+    FROM tbl_ofs_An WHERE ClientId = @CodeNo) d
+WHERE e.CodeNo = @CodeNo AND e.AYear = @AYear
+GO
+
+-- The year's own computation of a party's tax beside its estimate (FrmAdTax, frmofsgroup): by position the incomes, gross
+-- and total income, tax, rebate, tax with surcharge and cess (tblct), TDS, the return's date (tblnt) and AGI; no row when
+-- the party's tax is not computed in the year's database.
+CREATE PROCEDURE usp_ofs_CYTax @ClientID varchar(20) AS
+SELECT ISNULL(c.CTSAL, 0) AS Salary, ISNULL(c.CTHPD, 0) AS HouseProperty, 0 AS Business, 0 AS Speculation, 0 AS STCG, 0 AS LTCG,
+    ISNULL(c.CTOS, 0) AS OtherSources, ISNULL(c.CTSAL, 0) + ISNULL(c.CTHPD, 0) + ISNULL(c.CTOS, 0) AS Gross, ISNULL(c.CT80, 0) AS Deductions,
+    ISNULL(c.NORMALINC, 0) AS TotalIncome, ISNULL(c.CTNTTAX, 0) AS TaxDue, ISNULL(c.CT87A, 0) AS Rebate,
+    ISNULL(c.CTNTTAX, 0) - ISNULL(c.CT87A, 0) + ISNULL(c.CTSURC, 0) + ISNULL(c.CTECESS, 0) AS TaxWithCess, 0 AS TDS, 0 AS NetTax,
+    (SELECT MAX(n.rdate) FROM tblnt n WHERE n.clientid = c.clientid) AS FilingDate, 0 AS AGI
+FROM tblct c WHERE c.clientid = @ClientID
+GO
+

@@ -1,0 +1,70 @@
+using System.Collections.Specialized;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 37 (G4): the office assistance's advance tax (estimate, challans) and the other jobs whose procedures it left,
+    // through the host, signed in as the administrator.
+    public class OfficeAdvanceTaxTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public OfficeAdvanceTaxTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        void Sql(string db, string sql)
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        static string Value(string page, string id)
+        {
+            var m = Regex.Match(page, "id=\"" + id + "\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*id=\"" + id + "\"");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value + m.Groups[2].Value) : "";
+        }
+
+        // The incomes typed on the estimate give the tax of the new scheme less TDS, in four instalments; a challan entered
+        // on the challan entry (its page's JSON) counts as deposited by the first instalment's date.
+        [Fact]
+        public void AdvanceTaxEstimatedAndItsChallanDeposited()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, sex, Birth, Paccno) VALUES ('AT1', 'Advance Payer', '01', 'M', '1980-05-01', 'ABCPA1234K')");
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx")); // the session's year
+            // the office assistance's year: the e-filing password list sets its default one (the dashboard, Default.4, fails on its first load)
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex.aspx"));
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=AT1"));
+            Assert.Contains("Individual (Male)", page);
+            string fy = Regex.Match(page, "id=\"LblAY1\">(\\d{4})").Groups[1].Value;
+            Assert.NotEqual("", fy);
+
+            string json = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmofsAjax.aspx?CodeNo=AT1&AD1=1200000&AD2=0&AD3=0&AD4=0&AD5=0" +
+                "&AD6=0&AD7=0&AD8=0&AD9=150000&AD10=0&AD11=0&AD12=0&AD14=0&AD15=20000&Newded=0&AD18=0&AGI=0&chk=0&SchemeType=1&ST_New=0&LT_New=0"));
+            Assert.StartsWith("{\"status\":\"success\"", json);
+            // 11,50,000 after the standard deduction (no other deduction in the new scheme): 50,000 + 15% of 1,50,000, 4% cess
+            Assert.Contains("\"AD10\":1150000", json);
+            Assert.Contains("\"AD14\":75400", json);
+            Assert.Contains("\"AD18\":55400", json);
+            Assert.Contains("\"Tad16\":8310", json);
+
+            var challans = "{\"record\":[{\"bsr_code\":\"0510308\",\"chdate\":\"" + fy + "-06-10\",\"stype\":\"00012\",\"chamount\":\"9000\"," +
+                "\"EduCess\":\"\",\"HEduCess\":\"\",\"Surcharge\":\"\"}]}";
+            string entry = "/Master/OfficeAssistance/FrmAdTaxEntryAjax.aspx?CodeNo=AT1&softid=1&AssYear=" + fy + "&siAssYear=" + (int.Parse(fy) + 1);
+            browser.UploadData(app.Host.Url(entry + "&Action=SaveGrid"), Encoding.UTF8.GetBytes(challans));
+            Assert.Contains("\"bsr_code\":\"0510308\"", browser.DownloadString(app.Host.Url(entry + "&Action=FillGrid")));
+
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=AT1"));
+            Assert.Equal("55400", Value(page, "TxtAD18"));
+            Assert.Equal("8310", Value(page, "TxtTad16"));
+            Assert.Equal("9000", Value(page, "TxtTOTSUM1"));
+            Assert.Equal("-690", Value(page, "TxtBL1"));
+            Assert.Contains("0510308", page);
+        }
+    }
+}
