@@ -1669,14 +1669,14 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State, c.BackupPath
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State, c.BackupPath, 0 AS WarnContact
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
         ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
         (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City,
-        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State, NULL AS BackupPath
+        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State, NULL AS BackupPath, 0 AS WarnContact
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -7110,3 +7110,11 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
     ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
 GO
+
+-- issue 36: a party's password asked before a module opens it (FrmAskPassword): the password kept for it (encrypted, with
+-- its hint; SetPartyPassword), then the party's name.
+CREATE PROCEDURE usp_Mst_GetPartyPassword @CodeNo varchar(20) AS
+SELECT Belvanex, BelvanexHint FROM tbl_Mst_PartyPassword WHERE CodeNo = @CodeNo
+SELECT name AS Name FROM pmnam WHERE codeno = @CodeNo
+GO
+
