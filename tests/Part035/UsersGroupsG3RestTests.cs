@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, ...
+    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, ...
     public class UsersGroupsG3RestTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -51,6 +51,29 @@ namespace Tests.Part035
             Assert.Contains("pet", page);
             Assert.Contains("results('Not')", Post(b, path, page, "TextBox1", "guess", "BtnOK", "OK"));
             Assert.Contains("results('Yes')", Post(b, path, page, "TextBox1", "s3cret", "BtnOK", "OK"));
+        }
+
+        // A feature barred to a group made on its page (CreateNewGroup, tested with it) shows barred in the group's rights, the
+        // others still allowed; allowed again, it shows so.
+        [Fact]
+        public void GroupsFeatureRightIsBarredAndAllowed()
+        {
+            var b = app.SignedIn();
+            string path = "/CalriMex/UserManagement/CreateNewGroup.aspx?Loguserid=1";
+            string answer = Post(b, path, b.DownloadString(app.Host.Url(path)), "txtGroupName", "Cashiers", "rblGroupType", "2", "btnSave", "Save");
+            string id = Regex.Match(answer, @"EditGroup.aspx\?GroupId=(\d+)").Groups[1].Value;
+            Assert.NotEqual("", id);
+            string edit = "/CalriMex/UserManagement/EditGroup.aspx?GroupId=" + id + "&Loguserid=1";
+            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
+
+            Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=false")));
+            string page = b.DownloadString(app.Host.Url(edit));
+            Assert.Contains("Cashiers (Office Staff)", page);
+            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>0</td>", page);
+            Assert.Contains("<td>13</td><td>Party Modification</td><td>Entry</td><td>1</td>", page);
+
+            Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=true")));
+            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
         }
     }
 }

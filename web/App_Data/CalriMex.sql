@@ -219,12 +219,21 @@ CREATE PROCEDURE IsOnLine AS
 SELECT Soft_Catgry, Log_sys, ClientUserCreation FROM tblMast_Setup
 GO
 -- QType 2 makes a group and answers its id.
+-- QType 1: a group by its id (EditGroup); 8: a group deleted with its members' places and rights.
 CREATE PROCEDURE usp_Coo_User_GetGroups @QType int, @GroupName varchar(100) = NULL, @isDeactive bit = 0,
-    @GroupOwner int = 0, @groupLavel int = 0 AS
+    @GroupOwner int = 0, @groupLavel int = 0, @GroupId int = 0 AS
 IF @QType = 2
 BEGIN
     INSERT INTO tblUserGroup (GroupName, isDeactive, GroupOwner, groupLavel) VALUES (@GroupName, @isDeactive, @GroupOwner, @groupLavel)
     SELECT SCOPE_IDENTITY()
+END
+ELSE IF @QType = 1
+    SELECT GroupId, groupLavel AS GroupLavel, GroupName FROM tblUserGroup WHERE GroupId = @GroupId
+ELSE IF @QType = 8
+BEGIN
+    DELETE FROM tblUserInGroup WHERE GroupId = @GroupId
+    DELETE FROM tblUserGroupPermission WHERE GroupId = @GroupId
+    DELETE FROM tblUserGroup WHERE GroupId = @GroupId
 END
 GO
 -- Makes a user in its default group and answers the user's id.
@@ -7116,5 +7125,33 @@ GO
 CREATE PROCEDURE usp_Mst_GetPartyPassword @CodeNo varchar(20) AS
 SELECT Belvanex, BelvanexHint FROM tbl_Mst_PartyPassword WHERE CodeNo = @CodeNo
 SELECT name AS Name FROM pmnam WHERE codeno = @CodeNo
+GO
+
+-- issue 36: a group's feature rights (EditGroup): its rights string of a software (tblUserGroupPermission, a character a
+-- feature in FID order; a place past the string allows, as usp_coo_UserFeatureRights reads it). @QryType 1 allows a feature
+-- to the group or not (@featureid; the DMS's security level and departments, -991 and -992, are not kept); other: the
+-- features of the software with the group's right to each, every feature applicable to every level.
+CREATE PROCEDURE usp_coo_GroupFeatureRights @QryType int = 0, @GroupId int = 0, @featureid int = 0, @isAllow bit = 0,
+    @SecLevel varchar(20) = NULL, @Depts varchar(500) = NULL, @Softwareid int = 0, @userid int = 0, @isOnline int = 0,
+    @isTmplApp bit = 0 AS
+DECLARE @sw int, @pos int
+IF @QryType = 1 AND @featureid > 0
+BEGIN
+    SELECT @sw = SoftwareId FROM tbl_co_sw_features WHERE FID = @featureid
+    SELECT @pos = COUNT(*) FROM tbl_co_sw_features WHERE SoftwareId = @sw AND FID <= @featureid
+    IF NOT EXISTS (SELECT * FROM tblUserGroupPermission WHERE GroupId = @GroupId AND SoftwareId = @sw)
+        INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights)
+        VALUES (@GroupId, @sw, STUFF(REPLICATE('1', @pos), @pos, 1, CASE WHEN @isAllow = 1 THEN '1' ELSE '0' END))
+    ELSE
+        UPDATE tblUserGroupPermission SET Rights = STUFF(ISNULL(Rights, '') + REPLICATE('1', CASE WHEN LEN(ISNULL(Rights, '')) < @pos
+            THEN @pos - LEN(ISNULL(Rights, '')) ELSE 0 END), @pos, 1, CASE WHEN @isAllow = 1 THEN '1' ELSE '0' END)
+        WHERE GroupId = @GroupId AND SoftwareId = @sw
+END
+ELSE IF @QryType = 0
+    SELECT f.FID AS FeatureId, f.FeatureName, f.FeatureType,
+        CAST(SUBSTRING(ISNULL((SELECT Rights FROM tblUserGroupPermission WHERE GroupId = @GroupId AND SoftwareId = @Softwareid), '')
+            + REPLICATE('1', 200), (SELECT COUNT(*) FROM tbl_co_sw_features f2 WHERE f2.SoftwareId = @Softwareid AND f2.FID <= f.FID), 1) AS int) AS isallow,
+        1 AS AdminApp1, 1 AS OfficeApp1, 1 AS ClientApp1
+    FROM tbl_co_sw_features f WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
 GO
 
