@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, ...
+    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, the place of a party's files, a client's login by PAN
     public class UsersGroupsG3RestTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -74,6 +74,51 @@ namespace Tests.Part035
 
             Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=true")));
             Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
+        }
+
+        // The place of a party's physical file, typed in the filing grid's cell of a software's year (the grid's update call),
+        // shows in that row when the party's files are listed again.
+        [Fact]
+        public void PartysFileLocationIsKeptForASoftwaresYear()
+        {
+            var b = app.SignedIn();
+            b.DownloadString(app.Host.Url("/Master/Forms/FilingViewer.aspx?QType=3&CodeNo=FV1&SwId=1&dbyear=2023&CellText=Rack%204"));
+            string page = b.DownloadString(app.Host.Url("/Master/Forms/FilingViewer.aspx?CodeNo=FV1&swid=1"));
+            Assert.Matches("ColId=\"dbyear\"[^>]*>2023</td><td[^>]*ColId=\"FilingDesc\"[^>]*>Rack 4</td>", page);
+            Assert.Matches("ColId=\"dbyear\"[^>]*>2022</td><td[^>]*ColId=\"FilingDesc\"[^>]*>&nbsp;</td>", page);
+            Assert.DoesNotContain("Rack 4", b.DownloadString(app.Host.Url("/Master/Forms/FilingViewer.aspx?CodeNo=FV2&swid=1")));
+        }
+
+        // A client asks for its login by its PAN: refused when the birth date is not the party's; made, inactive until the
+        // office activates it, with the party of the PAN allowed to it, when it is; refused the second time.
+        [Fact]
+        public void ClientsLoginIsMadeByPanAndBirthDate()
+        {
+            Sql("INSERT INTO pmnam (codeno, name, Paccno, Birth) VALUES ('CU1', 'Client Usha', 'ABCPU4321K', '1985-03-09')");
+            var b = app.SignedIn();
+            string path = "/Master/Forms/ContactDetails.aspx?CodeNo=CU1"; // the party's contact (tested with its page)
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "txtName", "Usha", "txtMobile", "9833333333", "txtEmail", "usha@c.example", "txtAddress", "", "BtnSave", "Save");
+
+            var client = new Browser();
+            path = "/CalriMex/ClientUserCreation.aspx";
+            string page = client.DownloadString(app.Host.Url(path));
+            Assert.Contains("Record Not Available for this PAN No.", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "10/03/1985",
+                "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
+            Assert.Contains("Not Activated", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "09/03/1985",
+                "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var r = new SqlCommand("SELECT u.FirstName, u.IsActive, u.UserLevel, p.CodeGroup FROM tblUsers u JOIN tblUserPartyPermission p ON p.UserGroupId = u.userid " +
+                    "WHERE u.username = 'ABCPU4321K'", con).ExecuteReader();
+                Assert.True(r.Read());
+                Assert.Equal("Client Usha", r[0]);
+                Assert.Equal(0, System.Convert.ToInt32(r[1]));
+                Assert.Equal(3, System.Convert.ToInt32(r[2]));
+                Assert.Equal("CU1", r[3]);
+            }
+            Assert.Contains("User Already Exist", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "09/03/1985",
+                "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
         }
     }
 }

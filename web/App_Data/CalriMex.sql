@@ -74,6 +74,7 @@ CREATE TABLE tblUsers (
     company varchar(100) NULL,
     CodeNo varchar(20) NULL,
     email varchar(100) NULL,
+    mobile varchar(30) NULL,
     lastreqdate datetime NULL,
     lastrequrl varchar(500) NULL,
     lastip varchar(50) NULL,
@@ -236,20 +237,22 @@ BEGIN
     DELETE FROM tblUserGroup WHERE GroupId = @GroupId
 END
 GO
--- Makes a user in its default group and answers the user's id.
+-- Makes a user in its default group and answers the user's id (as userid). A client's login asked for by PAN
+-- (ClientUserCreation) comes with its mobile, inactive (@IsActive 0) until the office activates it.
 CREATE PROCEDURE AddUser @username varchar(100), @password varbinary(256), @FirstName varchar(100), @UserLevel int,
     @ParentId int, @DefaultGroupId int = NULL, @AssId int = 0, @SubAssId int = 0, @SysDefined int = 2,
     @BelvanexS varchar(100) = NULL, @email varchar(100) = NULL, @istmplapp bit = 0, @iVerType int = 0,
-    @ExpiryDateTime datetime = NULL, @CarporateId varchar(50) = NULL AS
+    @ExpiryDateTime datetime = NULL, @CarporateId varchar(50) = NULL, @mobile varchar(30) = NULL, @IsActive bit = 1,
+    @SetDefaultGroup int = 0, @IsUserRequested int = 0 AS
 DECLARE @id int
 INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, DefaultGroupId, AssId, SubAssId, SysDefined, IsActive,
-    email, ExpiryDateTime, CarporateId)
-VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, 1,
-    @email, @ExpiryDateTime, @CarporateId)
+    email, ExpiryDateTime, CarporateId, mobile)
+VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, @IsActive,
+    @email, @ExpiryDateTime, @CarporateId, @mobile)
 SET @id = SCOPE_IDENTITY()
 IF @DefaultGroupId IS NOT NULL
     INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (@id, @DefaultGroupId)
-SELECT @id
+SELECT @id AS userid
 GO
 CREATE PROCEDURE GetUser @UserName varchar(100) AS
 SELECT * FROM tblUsers WHERE username = @UserName
@@ -7153,5 +7156,33 @@ ELSE IF @QryType = 0
             + REPLICATE('1', 200), (SELECT COUNT(*) FROM tbl_co_sw_features f2 WHERE f2.SoftwareId = @Softwareid AND f2.FID <= f.FID), 1) AS int) AS isallow,
         1 AS AdminApp1, 1 AS OfficeApp1, 1 AS ClientApp1
     FROM tbl_co_sw_features f WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
+GO
+
+-- issue 36: where a party's physical file of each software and year is kept (FilingViewer: its grid lists the softwares' year
+-- databases, @Qtype 1; a cell changed is saved, 3).
+CREATE TABLE tbl_Mst_PartyFilingDetail (
+    CodeNo varchar(20) NOT NULL, SwId int NOT NULL, SwYr int NOT NULL, FilingDesc varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_PartyFilingDetail @Qtype int, @CodeNo varchar(20), @SwId int = 0, @SwYr int = 0, @FilingDesc varchar(500) = NULL AS
+IF @Qtype = 3
+BEGIN
+    DELETE FROM tbl_Mst_PartyFilingDetail WHERE CodeNo = @CodeNo AND SwId = @SwId AND SwYr = @SwYr
+    INSERT INTO tbl_Mst_PartyFilingDetail (CodeNo, SwId, SwYr, FilingDesc) VALUES (@CodeNo, @SwId, @SwYr, @FilingDesc)
+END
+ELSE
+    SELECT d.SoftId AS SwId, ISNULL(s.SoftwareName, '') AS Software, d.[Year] AS dbyear, ISNULL(f.FilingDesc, '') AS FilingDesc
+    FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+    LEFT JOIN tbl_Mst_PartyFilingDetail f ON f.CodeNo = @CodeNo AND f.SwId = d.SoftId AND f.SwYr = d.[Year]
+    WHERE d.[Year] > 0 ORDER BY d.SoftId, d.[Year] DESC
+GO
+
+-- issue 36: a client's login asked for by its PAN (ClientUserCreation): the parties of the PAN with their birth date as the page
+-- takes it (dd/mm/yyyy), the party's contact persons and its addresses' mobiles and mails (either confirms the client).
+CREATE PROCEDURE usp_Coo_GetUserByPanNo @PanNo varchar(20) AS
+SELECT codeno, name, 1 AS nameid, CONVERT(varchar(10), Birth, 103) AS birth FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> ''
+SELECT c.Mobile AS mobile, c.Email AS email FROM tblPmContact c JOIN pmnam p ON p.codeno = c.CodeNo WHERE p.Paccno = @PanNo AND @PanNo <> ''
+SELECT a.Mobile AS mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2 FROM tbl_Mst_PartyAddress a JOIN pmnam p ON p.codeno = a.codeno
+WHERE p.Paccno = @PanNo AND @PanNo <> ''
 GO
 
