@@ -66,5 +66,37 @@ namespace Tests.Part035
             Assert.Equal("-690", Value(page, "TxtBL1"));
             Assert.Contains("0510308", page);
         }
+
+        // A deposit against a demand typed in the demand's deposit grid (its cells saved one by one, the first making the row)
+        // is listed with its date and amount; deleted, it is gone.
+        [Fact]
+        public void DemandDepositIsTypedListedAndDeleted()
+        {
+            string grid = "/Master/OfficeAssistance/DemandDepositDetail.aspx?ClintId=DD1&AssYear=2023&DRowid=4";
+            string id = browser.DownloadString(app.Host.Url(grid + "&ActionType=UPDATE&RowId=&ColIndex=2&colId=DepositDate&DataType=date&cellText=2024-01-15"));
+            Assert.Matches("^\\d+$", id);
+            Assert.Equal(id, browser.DownloadString(app.Host.Url(grid + "&ActionType=UPDATE&RowId=" + id + "&ColIndex=3&colId=Amount&DataType=number&cellText=12500")));
+            string page = browser.DownloadString(app.Host.Url(grid));
+            Assert.Matches("ColId=\"DepositDate\"[^>]*>15-Jan-2024</td><td[^>]*ColId=\"Amount\"[^>]*>12500</td>", page);
+            Assert.DoesNotContain("12500", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/DemandDepositDetail.aspx?ClintId=DD1&AssYear=2023&DRowid=5")));
+
+            browser.DownloadString(app.Host.Url(grid + "&ActionType=DELETE&RowId=" + id + "&ColIndex=2"));
+            Assert.DoesNotContain("15-Jan-2024", browser.DownloadString(app.Host.Url(grid)));
+        }
+
+        // The refund status list its page posts (its rows as JSON) printed: an RTF with the year and each row.
+        [Fact]
+        public void RefundStatusPrinted()
+        {
+            string rows = "{\"data\":[{\"codeno\":\"RS8\",\"name\":\"Refund Printer\",\"paccno\":\"ABCPR8888K\",\"refund\":\"3100\"," +
+                "\"RefundStatusRemark\":\"Refund paid\"}]}";
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string rtf = Encoding.UTF8.GetString(browser.UploadData(app.Host.Url("/Master/OfficeAssistance/ajaxPrintRefundStatus.aspx?Action=2&yr=2023-2024"),
+                Encoding.UTF8.GetBytes(rows)));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Refund Status for the year : 2023-2024", rtf);
+            Assert.Contains("Refund Printer", rtf);
+            Assert.Contains("Refund paid", rtf);
+        }
     }
 }

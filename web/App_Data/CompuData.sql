@@ -1392,3 +1392,34 @@ ELSE IF @Qtype = 'selectfiltered'
     WHERE (ISNULL(RDFrom, 0) = 0 OR @RDFrom BETWEEN RDFrom AND CASE WHEN ISNULL(RDTo, 0) = 0 THEN RDFrom ELSE RDTo END)
         AND (ISNULL(RMFrom, 0) = 0 OR @RMFrom BETWEEN RMFrom AND CASE WHEN ISNULL(RMTo, 0) = 0 THEN RMFrom ELSE RMTo END)
 GO
+
+-- issue 37: the deposits made against a party's outstanding demand of a year (DemandDepositDetail's grid: @MainRowid the
+-- demand's row): listed ('Select': the row's id, then its date and amount), a cell saved ('UPDATE', @FieldName the grid's
+-- column; a new row (@RowId 0) is made first; answers the row's id), a row added ('INSERT') and deleted.
+CREATE TABLE tbl_tax_DemandDeposit (
+    RowId int IDENTITY(1,1) PRIMARY KEY, ClientId varchar(20) NOT NULL, AssYear int NULL, MainRowid int NULL,
+    DepositDate datetime NULL, Amount decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_tax_DemandDeposit @QryType varchar(10), @Assyear int = 0, @ClientId varchar(20) = NULL, @MainRowid int = 0,
+    @RowId int = 0, @FieldName varchar(50) = NULL, @FieldValue varchar(100) = NULL, @FieldDataType varchar(1) = NULL, @InsCmd int = 0 AS
+IF @QryType = 'Select'
+    SELECT RowId, DepositDate, Amount FROM tbl_tax_DemandDeposit
+    WHERE ClientId = @ClientId AND AssYear = @Assyear AND MainRowid = @MainRowid ORDER BY RowId
+ELSE IF @QryType = 'DELETE'
+    DELETE FROM tbl_tax_DemandDeposit WHERE RowId = @RowId
+ELSE IF @QryType IN ('INSERT', 'UPDATE')
+BEGIN
+    IF @QryType = 'INSERT' OR NOT EXISTS (SELECT * FROM tbl_tax_DemandDeposit WHERE RowId = @RowId)
+    BEGIN
+        INSERT INTO tbl_tax_DemandDeposit (ClientId, AssYear, MainRowid) VALUES (@ClientId, @Assyear, @MainRowid)
+        SET @RowId = SCOPE_IDENTITY()
+    END
+    IF @FieldName = 'DepositDate'
+        UPDATE tbl_tax_DemandDeposit SET DepositDate = CASE WHEN @FieldValue = '' THEN NULL ELSE CAST(@FieldValue AS datetime) END WHERE RowId = @RowId
+    ELSE IF @FieldName = 'Amount'
+        UPDATE tbl_tax_DemandDeposit SET Amount = CAST(@FieldValue AS decimal(18,2)) WHERE RowId = @RowId
+    SELECT @RowId
+END
+GO
+
