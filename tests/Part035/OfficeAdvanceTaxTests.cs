@@ -24,6 +24,15 @@ namespace Tests.Part035
             }
         }
 
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
         static string Value(string page, string id)
         {
             var m = Regex.Match(page, "id=\"" + id + "\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*id=\"" + id + "\"");
@@ -97,6 +106,25 @@ namespace Tests.Part035
             Assert.Contains("Refund Status for the year : 2023-2024", rtf);
             Assert.Contains("Refund Printer", rtf);
             Assert.Contains("Refund paid", rtf);
+        }
+
+        // A return entered in the register (its page, tested with it) is listed among those whose ITR-V date is picked from the
+        // portal, marked as lacking the party's e-filing login.
+        [Fact]
+        public void ReturnOfTheRegisterListedForItsItrvDatePick()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, Paccno) VALUES ('PK1', 'Pick Waiter', 'ABCPK1111K')");
+            var register = app.Host.Url("/Master/OfficeAssistance/ReturnFilingFormNw.aspx?CodeNo=PK1&SoftwareId=1&AssYear=2023");
+            browser.UploadValues(register, Form(browser.DownloadString(register), "DdlAssYear", "2023-2024", "RblForm", "----", "RblPeriod", "5",
+                "RblFilingMode", "ED", "ddlReturnType", "0", "DdlUnderSection", "139(1)", "txtFilingDate", "2023-07-20", "txtAckNo", "888456789012345",
+                "BtnSave", "Save"));
+
+            var url = app.Host.Url("/Master/OfficeAssistance/PickCPCDate.aspx");
+            string page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(browser.DownloadString(url), "txtDate", "", "txtDateFrom", "",
+                "txtCodeNo", "", "Button1", "Show")));
+            Assert.Contains("Pick Waiter", page);
+            Assert.Contains("888456789012345", page);
+            Assert.Contains("Insufficient Login Detail", page);
         }
     }
 }

@@ -7186,3 +7186,14 @@ SELECT a.Mobile AS mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2 FROM tbl_M
 WHERE p.Paccno = @PanNo AND @PanNo <> ''
 GO
 
+-- issue 37: the register's returns whose ITR-V date is picked from the e-filing portal (PickCPCDate, ChormePostServices'
+-- RUPDCR): each filed return with its party, acknowledgement, CPC date and the party's e-filing login (CompuData's
+-- tbl_tax_nt); the remark entries (ReturnType 99) are left out.
+CREATE PROCEDURE usp_Mst_VFormDateEntryByPickUp @QType int = 0, @cmsassid int = 0 AS
+SELECT r.autoReturnId AS RetId, r.CodeNo, p.name AS Name, ISNULL(p.Paccno, '') AS Pan, ISNULL(p.VRN, '') AS TIN, p.name AS BusinessNm,
+    r.SoftwareId, r.Yr, r.FormNo, r.FilingDate, r.CPCDate, ISNULL(r.SNo, '') AS AckNo, p.GRPNO AS GrpNo, r.VerifyDate, r.VerifySNo,
+    n.userid AS UserId, n.belvanex, n.dobdod AS dobpwd, ISNULL(r.Remark, '') AS Remark
+FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN CompuData..tbl_tax_nt n ON n.codeno = r.CodeNo
+WHERE ISNULL(r.ReturnType, 0) <> 99 AND r.FilingDate IS NOT NULL
+GO
+
