@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part035
 {
-    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, the place of a party's files, a client's login by PAN
+    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, the place of a party's files, a client's login by PAN, the parties' contact details for the portal
     public class UsersGroupsG3RestTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -119,6 +119,25 @@ namespace Tests.Part035
             }
             Assert.Contains("User Already Exist", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "09/03/1985",
                 "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
+        }
+
+        // The parties picked (the multiple-party picker) are listed with their details for the portal's contact update; a
+        // mobile typed in the grid's cell is kept for the party.
+        [Fact]
+        public void PickedPartysContactOnItrIsListedAndTyped()
+        {
+            Sql("INSERT INTO pmnam (codeno, name, statu, Paccno, Birth) VALUES ('CD1', 'Contact Party', '01', 'ABCPC2222K', '1979-11-02');"
+                + "INSERT INTO pmnam (codeno, name, statu, Paccno) VALUES ('CD2', 'Unpicked Party', '01', 'ABCPC3333K')");
+            var b = app.SignedIn();
+            Assert.Equal("'CD1'", Encoding.UTF8.GetString(b.UploadValues(app.Host.Url("/Master/Forms/SelectMultipleParty.aspx?QType=OK"),
+                new NameValueCollection { { "x", ",'CD1'" } })));
+            string path = "/Master/OfficeAssistance/frmPMContactDetailOnITR.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("ABCPC2222K", page);
+            Assert.DoesNotContain("Unpicked Party", page);
+            string row = Regex.Match(page, "RowId=\"(\\d+)\" ColId=\"PMobileNo\"").Groups[1].Value;
+            Assert.Equal(row + "~true~", b.DownloadString(app.Host.Url(path + "?ForSave=YES&RowId=" + row + "&ColId=PMobileNo&CellText=9844444444")));
+            Assert.Matches("ColId=\"PMobileNo\"[^>]*>9844444444<", b.DownloadString(app.Host.Url(path)));
         }
     }
 }

@@ -7197,3 +7197,27 @@ FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN Compu
 WHERE ISNULL(r.ReturnType, 0) <> 99 AND r.FilingDate IS NOT NULL
 GO
 
+-- issue 36: the contact details the parties gave on their returns, as the e-filing portal's contact update takes them
+-- (frmPMContactDetailOnITR's grid, its cells saved by the page itself): @QType 2 makes a row for each party of @CodeList
+-- (codes separated by commas, the parties picked) that has none, from its master (name, status, PAN, birth date), its
+-- e-filing password (CompuData's tbl_tax_nt) and its latest address's mobile and mail, then lists them.
+CREATE TABLE pmContactDetailOnItr (
+    RecordId int IDENTITY(1,1) PRIMARY KEY, CodeNo varchar(20) NOT NULL, PartyName varchar(200) NULL, Status varchar(5) NULL,
+    DOBOther varchar(20) NULL, PANNo varchar(10) NULL, Response varchar(500) NULL, DOB datetime NULL, Belvanex varchar(200) NULL,
+    PMobileNo varchar(30) NULL, PEmailId varchar(100) NULL, SMobileNo varchar(30) NULL, SEmailId varchar(100) NULL,
+    SBelongTo varchar(5) NULL, MobilePIN varchar(10) NULL, EmailPIN varchar(10) NULL, IsVerified int NULL, pDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_PmContactDetailOnItr @QType int = 2, @CodeList varchar(8000) = '' AS
+INSERT INTO pmContactDetailOnItr (CodeNo, PartyName, Status, PANNo, DOB, Belvanex, PMobileNo, PEmailId, pDate)
+SELECT p.codeno, p.name, p.statu, p.Paccno, p.Birth, (SELECT n.belvanex FROM CompuData..tbl_tax_nt n WHERE n.codeno = p.codeno),
+    (SELECT a.Mobile FROM tbl_Mst_PartyAddress a WHERE a.codeno = p.codeno AND a.id = (SELECT MAX(b.id) FROM tbl_Mst_PartyAddress b WHERE b.codeno = p.codeno)),
+    (SELECT a.MailId1 FROM tbl_Mst_PartyAddress a WHERE a.codeno = p.codeno AND a.id = (SELECT MAX(b.id) FROM tbl_Mst_PartyAddress b WHERE b.codeno = p.codeno)),
+    GETDATE()
+FROM pmnam p WHERE ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + p.codeno + ',%' AND p.changedt IS NULL
+    AND NOT EXISTS (SELECT * FROM pmContactDetailOnItr c WHERE c.CodeNo = p.codeno)
+SELECT RecordId, CodeNo, PartyName, Status, ISNULL(DOBOther, '') AS DOBOther, PANNo, ISNULL(Response, '') AS Response, DOB,
+    ISNULL(Belvanex, '') AS belvanex, PMobileNo, PEmailId, SMobileNo, SEmailId, SBelongTo, MobilePIN, EmailPIN, ISNULL(IsVerified, 0) AS IsVerified
+FROM pmContactDetailOnItr WHERE ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + CodeNo + ',%' ORDER BY CodeNo
+GO
+
