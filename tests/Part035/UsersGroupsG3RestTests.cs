@@ -90,7 +90,8 @@ namespace Tests.Part035
         }
 
         // A client asks for its login by its PAN: refused when the birth date is not the party's; made, inactive until the
-        // office activates it, with the party of the PAN allowed to it, when it is; refused the second time.
+        // office activates it, with the party of the PAN allowed to it (its permission list shows it), when it is; refused the
+        // second time.
         [Fact]
         public void ClientsLoginIsMadeByPanAndBirthDate()
         {
@@ -106,17 +107,21 @@ namespace Tests.Part035
                 "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
             Assert.Contains("Not Activated", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "09/03/1985",
                 "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
+            string userid;
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                var r = new SqlCommand("SELECT u.FirstName, u.IsActive, u.UserLevel, p.CodeGroup FROM tblUsers u JOIN tblUserPartyPermission p ON p.UserGroupId = u.userid " +
+                var r = new SqlCommand("SELECT u.FirstName, u.IsActive, u.UserLevel, p.CodeGroup, u.userid FROM tblUsers u JOIN tblUserPartyPermission p ON p.UserGroupId = u.userid " +
                     "WHERE u.username = 'ABCPU4321K'", con).ExecuteReader();
                 Assert.True(r.Read());
                 Assert.Equal("Client Usha", r[0]);
                 Assert.Equal(0, System.Convert.ToInt32(r[1]));
                 Assert.Equal(3, System.Convert.ToInt32(r[2]));
                 Assert.Equal("CU1", r[3]);
+                userid = r[4].ToString();
             }
+            // the user's permissions listed: the party of its PAN
+            Assert.Matches("<td>CU1</td><td>Client Usha</td>", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/ViewPermissionList.aspx?ListType=0&ListId=" + userid)));
             Assert.Contains("User Already Exist", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "09/03/1985",
                 "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
         }

@@ -7221,3 +7221,12 @@ SELECT RecordId, CodeNo, PartyName, Status, ISNULL(DOBOther, '') AS DOBOther, PA
 FROM pmContactDetailOnItr WHERE ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + CodeNo + ',%' ORDER BY CodeNo
 GO
 
+-- issue 36: what a user (@listType 0) or a group (1) may open (ViewPermissionList): its parties (CodeType 1) with their names,
+-- then its party groups (CodeType 2).
+CREATE PROCEDURE usp_co_getpermissionlist @listType int = 0, @listId int = 0 AS
+SELECT p.CodeGroup AS [Code No], ISNULL(n.name, '') AS [Name] FROM tblUserPartyPermission p LEFT JOIN pmnam n ON n.codeno = p.CodeGroup
+WHERE p.UserGroupId = @listId AND p.UserType = @listType AND p.CodeType = 1
+SELECT p.CodeGroup AS [Group Code], ISNULL(g.groupnam, '') AS [Group Name] FROM tblUserPartyPermission p LEFT JOIN pmgroup g ON g.grpno = p.CodeGroup
+WHERE p.UserGroupId = @listId AND p.UserType = @listType AND p.CodeType = 2
+GO
+
