@@ -7,7 +7,12 @@
         <asp:Button ID="ButtonDeSelect" runat="server" Text="ButtonDeSelect" />
         <asp:Button ID="ButtonSelect" runat="server" Text="ButtonSelect" />
         <asp:CheckBox ID="CheckBox1" runat="server" Text="CheckBox1" />
-        <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+        <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" AutoGenerateColumns="false">
+            <Columns>
+                <asp:TemplateField><ItemTemplate> <asp:CheckBox ID="ChkSel" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:BoundField DataField="CodeNo" /><asp:BoundField DataField="Name" /><asp:BoundField DataField="Pan" />
+            </Columns>
+        </asp:GridView>
         <asp:Label ID="LabelCode" runat="server" />
         <asp:Label ID="LabelLast" runat="server" />
         <asp:Label ID="LabelName" runat="server" />
