@@ -76,6 +76,7 @@ CREATE TABLE tblUsers (
     company varchar(100) NULL,
     CodeNo varchar(20) NULL,
     email varchar(100) NULL,
+    mobile varchar(30) NULL,
     lastreqdate datetime NULL,
     lastrequrl varchar(500) NULL,
     lastip varchar(50) NULL,
@@ -221,28 +222,39 @@ CREATE PROCEDURE IsOnLine AS
 SELECT Soft_Catgry, Log_sys, ClientUserCreation FROM tblMast_Setup
 GO
 -- QType 2 makes a group and answers its id.
+-- QType 1: a group by its id (EditGroup); 8: a group deleted with its members' places and rights.
 CREATE PROCEDURE usp_Coo_User_GetGroups @QType int, @GroupName varchar(100) = NULL, @isDeactive bit = 0,
-    @GroupOwner int = 0, @groupLavel int = 0 AS
+    @GroupOwner int = 0, @groupLavel int = 0, @GroupId int = 0 AS
 IF @QType = 2
 BEGIN
     INSERT INTO tblUserGroup (GroupName, isDeactive, GroupOwner, groupLavel) VALUES (@GroupName, @isDeactive, @GroupOwner, @groupLavel)
     SELECT SCOPE_IDENTITY()
 END
+ELSE IF @QType = 1
+    SELECT GroupId, groupLavel AS GroupLavel, GroupName FROM tblUserGroup WHERE GroupId = @GroupId
+ELSE IF @QType = 8
+BEGIN
+    DELETE FROM tblUserInGroup WHERE GroupId = @GroupId
+    DELETE FROM tblUserGroupPermission WHERE GroupId = @GroupId
+    DELETE FROM tblUserGroup WHERE GroupId = @GroupId
+END
 GO
--- Makes a user in its default group and answers the user's id.
+-- Makes a user in its default group and answers the user's id (as userid). A client's login asked for by PAN
+-- (ClientUserCreation) comes with its mobile, inactive (@IsActive 0) until the office activates it.
 CREATE PROCEDURE AddUser @username varchar(100), @password varbinary(256), @FirstName varchar(100), @UserLevel int,
     @ParentId int, @DefaultGroupId int = NULL, @AssId int = 0, @SubAssId int = 0, @SysDefined int = 2,
     @BelvanexS varchar(100) = NULL, @email varchar(100) = NULL, @istmplapp bit = 0, @iVerType int = 0,
-    @ExpiryDateTime datetime = NULL, @CarporateId varchar(50) = NULL AS
+    @ExpiryDateTime datetime = NULL, @CarporateId varchar(50) = NULL, @mobile varchar(30) = NULL, @IsActive bit = 1,
+    @SetDefaultGroup int = 0, @IsUserRequested int = 0 AS
 DECLARE @id int
 INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, DefaultGroupId, AssId, SubAssId, SysDefined, IsActive,
-    email, ExpiryDateTime, CarporateId)
-VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, 1,
-    @email, @ExpiryDateTime, @CarporateId)
+    email, ExpiryDateTime, CarporateId, mobile)
+VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId, @AssId, @SubAssId, @SysDefined, @IsActive,
+    @email, @ExpiryDateTime, @CarporateId, @mobile)
 SET @id = SCOPE_IDENTITY()
 IF @DefaultGroupId IS NOT NULL
     INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (@id, @DefaultGroupId)
-SELECT @id
+SELECT @id AS userid
 GO
 CREATE PROCEDURE GetUser @UserName varchar(100) AS
 SELECT * FROM tblUsers WHERE username = @UserName
@@ -1672,14 +1684,14 @@ BEGIN
 END
 ELSE IF EXISTS (SELECT UserId FROM tbl_Coo_DefaultSetup WHERE UserId = @UserId)
     SELECT c.UserId, c.vatId, c.PayMode, c.PayBank, c.BifurcateChallanAmount, ISNULL(t.SortIdx, 0) AS SortIdx,
-        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State, c.BackupPath
+        ISNULL(t.hideRecordCount, 0) AS hideRecordCount, t.City, t.State, c.BackupPath, 0 AS WarnContact
     FROM tbl_Coo_DefaultSetup c LEFT JOIN tblDefaultSetup t ON t.UserId = c.UserId WHERE c.UserId = @UserId
 ELSE
     SELECT @UserId AS UserId, ISNULL((SELECT VatId FROM tblDefaultSetup WHERE UserId = @UserId), 2) AS vatId, NULL AS PayMode,
         NULL AS PayBank, NULL AS BifurcateChallanAmount, ISNULL((SELECT SortIdx FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS SortIdx,
         ISNULL((SELECT hideRecordCount FROM tblDefaultSetup WHERE UserId = @UserId), 0) AS hideRecordCount,
         (SELECT City FROM tblDefaultSetup WHERE UserId = @UserId) AS City,
-        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State, NULL AS BackupPath
+        (SELECT State FROM tblDefaultSetup WHERE UserId = @UserId) AS State, NULL AS BackupPath, 0 AS WarnContact
 GO
 -- A party (deductor) as the challan pages and forms read it.
 CREATE TABLE tbl_cr_Deductor (
@@ -7439,5 +7451,113 @@ UPDATE tbl_itf_F49BModify SET StatusID = @StatusID, Fld1 = @Fld1, Fld2 = @Fld2, 
     Ward = @Ward, TAN1 = @TAN1, TAN2 = @TAN2, TAN3 = @TAN3, TAN4 = @TAN4, ChangeList = @ChangeList, Place = @Place,
     Emailid1 = @Emailid1, Emailid2 = @Emailid2
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+
+
+-- issue 36: a party's password asked before a module opens it (FrmAskPassword): the password kept for it (encrypted, with
+-- its hint; SetPartyPassword), then the party's name.
+CREATE PROCEDURE usp_Mst_GetPartyPassword @CodeNo varchar(20) AS
+SELECT Belvanex, BelvanexHint FROM tbl_Mst_PartyPassword WHERE CodeNo = @CodeNo
+SELECT name AS Name FROM pmnam WHERE codeno = @CodeNo
+GO
+
+-- issue 36: a group's feature rights (EditGroup): its rights string of a software (tblUserGroupPermission, a character a
+-- feature in FID order; a place past the string allows, as usp_coo_UserFeatureRights reads it). @QryType 1 allows a feature
+-- to the group or not (@featureid; the DMS's security level and departments, -991 and -992, are not kept); other: the
+-- features of the software with the group's right to each, every feature applicable to every level.
+CREATE PROCEDURE usp_coo_GroupFeatureRights @QryType int = 0, @GroupId int = 0, @featureid int = 0, @isAllow bit = 0,
+    @SecLevel varchar(20) = NULL, @Depts varchar(500) = NULL, @Softwareid int = 0, @userid int = 0, @isOnline int = 0,
+    @isTmplApp bit = 0 AS
+DECLARE @sw int, @pos int
+IF @QryType = 1 AND @featureid > 0
+BEGIN
+    SELECT @sw = SoftwareId FROM tbl_co_sw_features WHERE FID = @featureid
+    SELECT @pos = COUNT(*) FROM tbl_co_sw_features WHERE SoftwareId = @sw AND FID <= @featureid
+    IF NOT EXISTS (SELECT * FROM tblUserGroupPermission WHERE GroupId = @GroupId AND SoftwareId = @sw)
+        INSERT INTO tblUserGroupPermission (GroupId, SoftwareId, Rights)
+        VALUES (@GroupId, @sw, STUFF(REPLICATE('1', @pos), @pos, 1, CASE WHEN @isAllow = 1 THEN '1' ELSE '0' END))
+    ELSE
+        UPDATE tblUserGroupPermission SET Rights = STUFF(ISNULL(Rights, '') + REPLICATE('1', CASE WHEN LEN(ISNULL(Rights, '')) < @pos
+            THEN @pos - LEN(ISNULL(Rights, '')) ELSE 0 END), @pos, 1, CASE WHEN @isAllow = 1 THEN '1' ELSE '0' END)
+        WHERE GroupId = @GroupId AND SoftwareId = @sw
+END
+ELSE IF @QryType = 0
+    SELECT f.FID AS FeatureId, f.FeatureName, f.FeatureType,
+        CAST(SUBSTRING(ISNULL((SELECT Rights FROM tblUserGroupPermission WHERE GroupId = @GroupId AND SoftwareId = @Softwareid), '')
+            + REPLICATE('1', 200), (SELECT COUNT(*) FROM tbl_co_sw_features f2 WHERE f2.SoftwareId = @Softwareid AND f2.FID <= f.FID), 1) AS int) AS isallow,
+        1 AS AdminApp1, 1 AS OfficeApp1, 1 AS ClientApp1
+    FROM tbl_co_sw_features f WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
+GO
+
+-- issue 36: where a party's physical file of each software and year is kept (FilingViewer: its grid lists the softwares' year
+-- databases, @Qtype 1; a cell changed is saved, 3).
+CREATE TABLE tbl_Mst_PartyFilingDetail (
+    CodeNo varchar(20) NOT NULL, SwId int NOT NULL, SwYr int NOT NULL, FilingDesc varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_PartyFilingDetail @Qtype int, @CodeNo varchar(20), @SwId int = 0, @SwYr int = 0, @FilingDesc varchar(500) = NULL AS
+IF @Qtype = 3
+BEGIN
+    DELETE FROM tbl_Mst_PartyFilingDetail WHERE CodeNo = @CodeNo AND SwId = @SwId AND SwYr = @SwYr
+    INSERT INTO tbl_Mst_PartyFilingDetail (CodeNo, SwId, SwYr, FilingDesc) VALUES (@CodeNo, @SwId, @SwYr, @FilingDesc)
+END
+ELSE
+    SELECT d.SoftId AS SwId, ISNULL(s.SoftwareName, '') AS Software, d.[Year] AS dbyear, ISNULL(f.FilingDesc, '') AS FilingDesc
+    FROM tblAppDatabases d LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = d.SoftId
+    LEFT JOIN tbl_Mst_PartyFilingDetail f ON f.CodeNo = @CodeNo AND f.SwId = d.SoftId AND f.SwYr = d.[Year]
+    WHERE d.[Year] > 0 ORDER BY d.SoftId, d.[Year] DESC
+GO
+
+-- issue 36: a client's login asked for by its PAN (ClientUserCreation): the parties of the PAN with their birth date as the page
+-- takes it (dd/mm/yyyy), the party's contact persons and its addresses' mobiles and mails (either confirms the client).
+CREATE PROCEDURE usp_Coo_GetUserByPanNo @PanNo varchar(20) AS
+SELECT codeno, name, 1 AS nameid, CONVERT(varchar(10), Birth, 103) AS birth FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> ''
+SELECT c.Mobile AS mobile, c.Email AS email FROM tblPmContact c JOIN pmnam p ON p.codeno = c.CodeNo WHERE p.Paccno = @PanNo AND @PanNo <> ''
+SELECT a.Mobile AS mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2 FROM tbl_Mst_PartyAddress a JOIN pmnam p ON p.codeno = a.codeno
+WHERE p.Paccno = @PanNo AND @PanNo <> ''
+GO
+
+-- issue 37: the register's returns whose ITR-V date is picked from the e-filing portal (PickCPCDate, ChormePostServices'
+-- RUPDCR): each filed return with its party, acknowledgement, CPC date and the party's e-filing login (CompuData's
+-- tbl_tax_nt); the remark entries (ReturnType 99) are left out.
+CREATE PROCEDURE usp_Mst_VFormDateEntryByPickUp @QType int = 0, @cmsassid int = 0 AS
+SELECT r.autoReturnId AS RetId, r.CodeNo, p.name AS Name, ISNULL(p.Paccno, '') AS Pan, ISNULL(p.VRN, '') AS TIN, p.name AS BusinessNm,
+    r.SoftwareId, r.Yr, r.FormNo, r.FilingDate, r.CPCDate, ISNULL(r.SNo, '') AS AckNo, p.GRPNO AS GrpNo, r.VerifyDate, r.VerifySNo,
+    n.userid AS UserId, n.belvanex, n.dobdod AS dobpwd, ISNULL(r.Remark, '') AS Remark
+FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN CompuData..tbl_tax_nt n ON n.codeno = r.CodeNo
+WHERE ISNULL(r.ReturnType, 0) <> 99 AND r.FilingDate IS NOT NULL
+GO
+
+-- issue 36: the contact details the parties gave on their returns, as the e-filing portal's contact update takes them
+-- (frmPMContactDetailOnITR's grid, its cells saved by the page itself): @QType 2 makes a row for each party of @CodeList
+-- (codes separated by commas, the parties picked) that has none, from its master (name, status, PAN, birth date), its
+-- e-filing password (CompuData's tbl_tax_nt) and its latest address's mobile and mail, then lists them.
+CREATE TABLE pmContactDetailOnItr (
+    RecordId int IDENTITY(1,1) PRIMARY KEY, CodeNo varchar(20) NOT NULL, PartyName varchar(200) NULL, Status varchar(5) NULL,
+    DOBOther varchar(20) NULL, PANNo varchar(10) NULL, Response varchar(500) NULL, DOB datetime NULL, Belvanex varchar(200) NULL,
+    PMobileNo varchar(30) NULL, PEmailId varchar(100) NULL, SMobileNo varchar(30) NULL, SEmailId varchar(100) NULL,
+    SBelongTo varchar(5) NULL, MobilePIN varchar(10) NULL, EmailPIN varchar(10) NULL, IsVerified int NULL, pDate datetime NULL
+)
+GO
+CREATE PROCEDURE usp_PmContactDetailOnItr @QType int = 2, @CodeList varchar(8000) = '' AS
+INSERT INTO pmContactDetailOnItr (CodeNo, PartyName, Status, PANNo, DOB, Belvanex, PMobileNo, PEmailId, pDate)
+SELECT p.codeno, p.name, p.statu, p.Paccno, p.Birth, (SELECT n.belvanex FROM CompuData..tbl_tax_nt n WHERE n.codeno = p.codeno),
+    (SELECT a.Mobile FROM tbl_Mst_PartyAddress a WHERE a.codeno = p.codeno AND a.id = (SELECT MAX(b.id) FROM tbl_Mst_PartyAddress b WHERE b.codeno = p.codeno)),
+    (SELECT a.MailId1 FROM tbl_Mst_PartyAddress a WHERE a.codeno = p.codeno AND a.id = (SELECT MAX(b.id) FROM tbl_Mst_PartyAddress b WHERE b.codeno = p.codeno)),
+    GETDATE()
+FROM pmnam p WHERE ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + p.codeno + ',%' AND p.changedt IS NULL
+    AND NOT EXISTS (SELECT * FROM pmContactDetailOnItr c WHERE c.CodeNo = p.codeno)
+SELECT RecordId, CodeNo, PartyName, Status, ISNULL(DOBOther, '') AS DOBOther, PANNo, ISNULL(Response, '') AS Response, DOB,
+    ISNULL(Belvanex, '') AS belvanex, PMobileNo, PEmailId, SMobileNo, SEmailId, SBelongTo, MobilePIN, EmailPIN, ISNULL(IsVerified, 0) AS IsVerified
+FROM pmContactDetailOnItr WHERE ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + CodeNo + ',%' ORDER BY CodeNo
+GO
+
+-- issue 36: what a user (@listType 0) or a group (1) may open (ViewPermissionList): its parties (CodeType 1) with their names,
+-- then its party groups (CodeType 2).
+CREATE PROCEDURE usp_co_getpermissionlist @listType int = 0, @listId int = 0 AS
+SELECT p.CodeGroup AS [Code No], ISNULL(n.name, '') AS [Name] FROM tblUserPartyPermission p LEFT JOIN pmnam n ON n.codeno = p.CodeGroup
+WHERE p.UserGroupId = @listId AND p.UserType = @listType AND p.CodeType = 1
+SELECT p.CodeGroup AS [Group Code], ISNULL(g.groupnam, '') AS [Group Name] FROM tblUserPartyPermission p LEFT JOIN pmgroup g ON g.grpno = p.CodeGroup
+WHERE p.UserGroupId = @listId AND p.UserType = @listType AND p.CodeType = 2
 GO
 

@@ -1,0 +1,130 @@
+using System.Collections.Specialized;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 37 (G4): the office assistance's advance tax (estimate, challans) and the other jobs whose procedures it left,
+    // through the host, signed in as the administrator.
+    public class OfficeAdvanceTaxTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public OfficeAdvanceTaxTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        void Sql(string db, string sql)
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        static string Value(string page, string id)
+        {
+            var m = Regex.Match(page, "id=\"" + id + "\"[^>]*value=\"([^\"]*)\"|value=\"([^\"]*)\"[^>]*id=\"" + id + "\"");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value + m.Groups[2].Value) : "";
+        }
+
+        // The incomes typed on the estimate give the tax of the new scheme less TDS, in four instalments; a challan entered
+        // on the challan entry (its page's JSON) counts as deposited by the first instalment's date.
+        [Fact]
+        public void AdvanceTaxEstimatedAndItsChallanDeposited()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, sex, Birth, Paccno) VALUES ('AT1', 'Advance Payer', '01', 'M', '1980-05-01', 'ABCPA1234K')");
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx")); // the session's year
+            // the office assistance's year: the e-filing password list sets its default one (the dashboard, Default.4, fails on its first load)
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex.aspx"));
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=AT1"));
+            Assert.Contains("Individual (Male)", page);
+            string fy = Regex.Match(page, "id=\"LblAY1\">(\\d{4})").Groups[1].Value;
+            Assert.NotEqual("", fy);
+
+            string json = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmofsAjax.aspx?CodeNo=AT1&AD1=1200000&AD2=0&AD3=0&AD4=0&AD5=0" +
+                "&AD6=0&AD7=0&AD8=0&AD9=150000&AD10=0&AD11=0&AD12=0&AD14=0&AD15=20000&Newded=0&AD18=0&AGI=0&chk=0&SchemeType=1&ST_New=0&LT_New=0"));
+            Assert.StartsWith("{\"status\":\"success\"", json);
+            // 11,50,000 after the standard deduction (no other deduction in the new scheme): 50,000 + 15% of 1,50,000, 4% cess
+            Assert.Contains("\"AD10\":1150000", json);
+            Assert.Contains("\"AD14\":75400", json);
+            Assert.Contains("\"AD18\":55400", json);
+            Assert.Contains("\"Tad16\":8310", json);
+
+            var challans = "{\"record\":[{\"bsr_code\":\"0510308\",\"chdate\":\"" + fy + "-06-10\",\"stype\":\"00012\",\"chamount\":\"9000\"," +
+                "\"EduCess\":\"\",\"HEduCess\":\"\",\"Surcharge\":\"\"}]}";
+            string entry = "/Master/OfficeAssistance/FrmAdTaxEntryAjax.aspx?CodeNo=AT1&softid=1&AssYear=" + fy + "&siAssYear=" + (int.Parse(fy) + 1);
+            browser.UploadData(app.Host.Url(entry + "&Action=SaveGrid"), Encoding.UTF8.GetBytes(challans));
+            Assert.Contains("\"bsr_code\":\"0510308\"", browser.DownloadString(app.Host.Url(entry + "&Action=FillGrid")));
+
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=AT1"));
+            Assert.Equal("55400", Value(page, "TxtAD18"));
+            Assert.Equal("8310", Value(page, "TxtTad16"));
+            Assert.Equal("9000", Value(page, "TxtTOTSUM1"));
+            Assert.Equal("-690", Value(page, "TxtBL1"));
+            Assert.Contains("0510308", page);
+        }
+
+        // A deposit against a demand typed in the demand's deposit grid (its cells saved one by one, the first making the row)
+        // is listed with its date and amount; deleted, it is gone.
+        [Fact]
+        public void DemandDepositIsTypedListedAndDeleted()
+        {
+            string grid = "/Master/OfficeAssistance/DemandDepositDetail.aspx?ClintId=DD1&AssYear=2023&DRowid=4";
+            string id = browser.DownloadString(app.Host.Url(grid + "&ActionType=UPDATE&RowId=&ColIndex=2&colId=DepositDate&DataType=date&cellText=2024-01-15"));
+            Assert.Matches("^\\d+$", id);
+            Assert.Equal(id, browser.DownloadString(app.Host.Url(grid + "&ActionType=UPDATE&RowId=" + id + "&ColIndex=3&colId=Amount&DataType=number&cellText=12500")));
+            string page = browser.DownloadString(app.Host.Url(grid));
+            Assert.Matches("ColId=\"DepositDate\"[^>]*>15-Jan-2024</td><td[^>]*ColId=\"Amount\"[^>]*>12500</td>", page);
+            Assert.DoesNotContain("12500", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/DemandDepositDetail.aspx?ClintId=DD1&AssYear=2023&DRowid=5")));
+
+            browser.DownloadString(app.Host.Url(grid + "&ActionType=DELETE&RowId=" + id + "&ColIndex=2"));
+            Assert.DoesNotContain("15-Jan-2024", browser.DownloadString(app.Host.Url(grid)));
+        }
+
+        // The refund status list its page posts (its rows as JSON) printed: an RTF with the year and each row.
+        [Fact]
+        public void RefundStatusPrinted()
+        {
+            string rows = "{\"data\":[{\"codeno\":\"RS8\",\"name\":\"Refund Printer\",\"paccno\":\"ABCPR8888K\",\"refund\":\"3100\"," +
+                "\"RefundStatusRemark\":\"Refund paid\"}]}";
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string rtf = Encoding.UTF8.GetString(browser.UploadData(app.Host.Url("/Master/OfficeAssistance/ajaxPrintRefundStatus.aspx?Action=2&yr=2023-2024"),
+                Encoding.UTF8.GetBytes(rows)));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Refund Status for the year : 2023-2024", rtf);
+            Assert.Contains("Refund Printer", rtf);
+            Assert.Contains("Refund paid", rtf);
+        }
+
+        // A return entered in the register (its page, tested with it) is listed among those whose ITR-V date is picked from the
+        // portal, marked as lacking the party's e-filing login.
+        [Fact]
+        public void ReturnOfTheRegisterListedForItsItrvDatePick()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, Paccno) VALUES ('PK1', 'Pick Waiter', 'ABCPK1111K')");
+            var register = app.Host.Url("/Master/OfficeAssistance/ReturnFilingFormNw.aspx?CodeNo=PK1&SoftwareId=1&AssYear=2023");
+            browser.UploadValues(register, Form(browser.DownloadString(register), "DdlAssYear", "2023-2024", "RblForm", "----", "RblPeriod", "5",
+                "RblFilingMode", "ED", "ddlReturnType", "0", "DdlUnderSection", "139(1)", "txtFilingDate", "2023-07-20", "txtAckNo", "888456789012345",
+                "BtnSave", "Save"));
+
+            var url = app.Host.Url("/Master/OfficeAssistance/PickCPCDate.aspx");
+            string page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(browser.DownloadString(url), "txtDate", "", "txtDateFrom", "",
+                "txtCodeNo", "", "Button1", "Show")));
+            Assert.Contains("Pick Waiter", page);
+            Assert.Contains("888456789012345", page);
+            Assert.Contains("Insufficient Login Detail", page);
+        }
+    }
+}

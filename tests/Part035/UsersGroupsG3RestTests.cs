@@ -1,0 +1,148 @@
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 36 (035 G3), the jobs whose procedures came last: a party's password asked before it is opened, a group's feature rights, the place of a party's files, a client's login by PAN, the parties' contact details for the portal
+    public class UsersGroupsG3RestTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public UsersGroupsG3RestTests(WebAppFixture app) { this.app = app; }
+
+        void Sql(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand(sql, con)) { con.Open(); cmd.ExecuteNonQuery(); }
+        }
+
+        string Post(Browser b, string path, string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), post));
+        }
+
+        // A party given a password (SetPartyPassword, tested with it) is asked for it before it opens: the picker's check
+        // answers Yes for it and Not for a party with none; the password page shows its hint and lets the right one through.
+        [Fact]
+        public void PartysPasswordIsAskedBeforeItOpens()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('PW1', 'Locked Party'); INSERT INTO pmnam (codeno, name) VALUES ('PW2', 'Open Party');"
+                + "INSERT INTO tbl_mst_SelectedParties (Rtype, Codeno) VALUES (1, 'PW1')");
+            var b = app.SignedIn();
+            string path = "/Master/Forms/SetPartyPassword.aspx";
+            Assert.Contains("Password Updated Successfully", Post(b, path, b.DownloadString(app.Host.Url(path)), "RadioButtonList1", "0",
+                "TextBox1", "s3cret", "txtConfrim", "s3cret", "TextBox2", "pet", "BtnOK", "OK"));
+
+            b.DownloadString(app.Host.Url("/Master/Forms/FrmDeleteCode.aspx")); // a module that opens parties
+            Assert.EndsWith("Yes", b.DownloadString(app.Host.Url("/Master/Forms/FrmAskPassword.aspx?Rtype=1&CodeNo=PW1")));
+            Assert.EndsWith("Not", b.DownloadString(app.Host.Url("/Master/Forms/FrmAskPassword.aspx?Rtype=1&CodeNo=PW2")));
+
+            path = "/Master/Forms/FrmAskPassword.aspx?CodeNo=PW1";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("Locked Party", page);
+            Assert.Contains("pet", page);
+            Assert.Contains("results('Not')", Post(b, path, page, "TextBox1", "guess", "BtnOK", "OK"));
+            Assert.Contains("results('Yes')", Post(b, path, page, "TextBox1", "s3cret", "BtnOK", "OK"));
+        }
+
+        // A feature barred to a group made on its page (CreateNewGroup, tested with it) shows barred in the group's rights, the
+        // others still allowed; allowed again, it shows so.
+        [Fact]
+        public void GroupsFeatureRightIsBarredAndAllowed()
+        {
+            var b = app.SignedIn();
+            string path = "/CalriMex/UserManagement/CreateNewGroup.aspx?Loguserid=1";
+            string answer = Post(b, path, b.DownloadString(app.Host.Url(path)), "txtGroupName", "Cashiers", "rblGroupType", "2", "btnSave", "Save");
+            string id = Regex.Match(answer, @"EditGroup.aspx\?GroupId=(\d+)").Groups[1].Value;
+            Assert.NotEqual("", id);
+            string edit = "/CalriMex/UserManagement/EditGroup.aspx?GroupId=" + id + "&Loguserid=1";
+            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
+
+            Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=false")));
+            string page = b.DownloadString(app.Host.Url(edit));
+            Assert.Contains("Cashiers (Office Staff)", page);
+            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>0</td>", page);
+            Assert.Contains("<td>13</td><td>Party Modification</td><td>Entry</td><td>1</td>", page);
+
+            Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=true")));
+            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
+        }
+
+        // The place of a party's physical file, typed in the filing grid's cell of a software's year (the grid's update call),
+        // shows in that row when the party's files are listed again.
+        [Fact]
+        public void PartysFileLocationIsKeptForASoftwaresYear()
+        {
+            var b = app.SignedIn();
+            b.DownloadString(app.Host.Url("/Master/Forms/FilingViewer.aspx?QType=3&CodeNo=FV1&SwId=1&dbyear=2023&CellText=Rack%204"));
+            string page = b.DownloadString(app.Host.Url("/Master/Forms/FilingViewer.aspx?CodeNo=FV1&swid=1"));
+            Assert.Matches("ColId=\"dbyear\"[^>]*>2023</td><td[^>]*ColId=\"FilingDesc\"[^>]*>Rack 4</td>", page);
+            Assert.Matches("ColId=\"dbyear\"[^>]*>2022</td><td[^>]*ColId=\"FilingDesc\"[^>]*>&nbsp;</td>", page);
+            Assert.DoesNotContain("Rack 4", b.DownloadString(app.Host.Url("/Master/Forms/FilingViewer.aspx?CodeNo=FV2&swid=1")));
+        }
+
+        // A client asks for its login by its PAN: refused when the birth date is not the party's; made, inactive until the
+        // office activates it, with the party of the PAN allowed to it (its permission list shows it), when it is; refused the
+        // second time.
+        [Fact]
+        public void ClientsLoginIsMadeByPanAndBirthDate()
+        {
+            Sql("INSERT INTO pmnam (codeno, name, Paccno, Birth) VALUES ('CU1', 'Client Usha', 'ABCPU4321K', '1985-03-09')");
+            var b = app.SignedIn();
+            string path = "/Master/Forms/ContactDetails.aspx?CodeNo=CU1"; // the party's contact (tested with its page)
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "txtName", "Usha", "txtMobile", "9833333333", "txtEmail", "usha@c.example", "txtAddress", "", "BtnSave", "Save");
+
+            var client = new Browser();
+            path = "/CalriMex/ClientUserCreation.aspx";
+            string page = client.DownloadString(app.Host.Url(path));
+            Assert.Contains("Record Not Available for this PAN No.", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "10/03/1985",
+                "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
+            Assert.Contains("Not Activated", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "09/03/1985",
+                "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
+            string userid;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var r = new SqlCommand("SELECT u.FirstName, u.IsActive, u.UserLevel, p.CodeGroup, u.userid FROM tblUsers u JOIN tblUserPartyPermission p ON p.UserGroupId = u.userid " +
+                    "WHERE u.username = 'ABCPU4321K'", con).ExecuteReader();
+                Assert.True(r.Read());
+                Assert.Equal("Client Usha", r[0]);
+                Assert.Equal(0, System.Convert.ToInt32(r[1]));
+                Assert.Equal(3, System.Convert.ToInt32(r[2]));
+                Assert.Equal("CU1", r[3]);
+                userid = r[4].ToString();
+            }
+            // the user's permissions listed: the party of its PAN
+            Assert.Matches("<td>CU1</td><td>Client Usha</td>", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/ViewPermissionList.aspx?ListType=0&ListId=" + userid)));
+            Assert.Contains("User Already Exist", Post(client, path, page, "txtPAN", "ABCPU4321K", "txtDOB", "09/03/1985",
+                "txtMobile", "9833333333", "txtEmail", "", "txtBelvanex", "pw7", "btnCreateUser", "Create"));
+        }
+
+        // The parties picked (the multiple-party picker) are listed with their details for the portal's contact update; a
+        // mobile typed in the grid's cell is kept for the party.
+        [Fact]
+        public void PickedPartysContactOnItrIsListedAndTyped()
+        {
+            Sql("INSERT INTO pmnam (codeno, name, statu, Paccno, Birth) VALUES ('CD1', 'Contact Party', '01', 'ABCPC2222K', '1979-11-02');"
+                + "INSERT INTO pmnam (codeno, name, statu, Paccno) VALUES ('CD2', 'Unpicked Party', '01', 'ABCPC3333K')");
+            var b = app.SignedIn();
+            Assert.Equal("'CD1'", Encoding.UTF8.GetString(b.UploadValues(app.Host.Url("/Master/Forms/SelectMultipleParty.aspx?QType=OK"),
+                new NameValueCollection { { "x", ",'CD1'" } })));
+            string path = "/Master/OfficeAssistance/frmPMContactDetailOnITR.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("ABCPC2222K", page);
+            Assert.DoesNotContain("Unpicked Party", page);
+            string row = Regex.Match(page, "RowId=\"(\\d+)\" ColId=\"PMobileNo\"").Groups[1].Value;
+            Assert.Equal(row + "~true~", b.DownloadString(app.Host.Url(path + "?ForSave=YES&RowId=" + row + "&ColId=PMobileNo&CellText=9844444444")));
+            Assert.Matches("ColId=\"PMobileNo\"[^>]*>9844444444<", b.DownloadString(app.Host.Url(path)));
+        }
+    }
+}
