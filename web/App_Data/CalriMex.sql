@@ -3485,7 +3485,11 @@ BEGIN
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
             ISNULL(i.paccno, p.Paccno) AS PanNo, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
-            p.Birth AS birth, p.HNAME AS HName, p.Desig, p.NameRt AS Namert, p.FNameRt AS FNamert, p.signPanNo, p.SignDob AS signDOB, p.LLPId, p.cin AS CIN
+            p.Birth AS birth, p.HNAME AS HName, p.Desig, p.NameRt AS Namert, p.FNameRt AS FNamert, p.signPanNo, p.SignDob AS signDOB, p.LLPId, p.cin AS CIN,
+            -- the rest of the party's row, which the deductor master (035 FrmPM_TDS) hands back when it saves the party
+            p.PassportNo AS passportno, p.HPrefix AS hprefix, p.HFRNAME AS hfrname, p.HMDNAME AS hmdname, p.HLTNAME AS hltname, p.NameCont AS namecont,
+            '' AS addco, p.Nature AS nature, p.Stvalu AS stvalu, p.DIN, p.Voter_id, p.Nationality, p.Occupation, p.Qualification, p.OtherInfo, p.gln,
+            p.Other_Cat, p.Sections_25_licno, p.Is_HavingShareCap, p.Is_NotHavingShareCap, p.Company_Type, p.reg_of_co, p.Category, p.sub_cat
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
@@ -3493,7 +3497,7 @@ END
 ELSE
 BEGIN
     IF @QryType = 'SelectWithId'
-        SELECT TOP 1 * FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND (@id IS NULL OR id = @id) ORDER BY id
+        SELECT TOP 1 *, id AS addressid FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND (@id IS NULL OR id = @id) ORDER BY id
     -- All the party's addresses as the address grids show them (014 Function.GetClientMultiAdd: the VAT forms' places).
     ELSE IF @QryType = 'SelectForGrid'
         SELECT a.id AS Id, a.addresstype AS AddressTyp, t.addressof AS [Address Of], '' AS AddrsTitle, a.flatno AS [Flat No.],
@@ -3508,8 +3512,14 @@ GO
 -- read its business name, registration numbers and signatory, and for 2, the place of business). 'SelectGroup': the party
 -- groups for the group pickers (frmGroupSelect hands on the first column, the group's code; FrmSelectGroup the second).
 CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2,
-    @UserId varchar(20) = NULL AS
-IF @QryType = 'SelectClientAddressAll'
+    @UserId varchar(20) = NULL, @FileId varchar(20) = NULL, @SoftwareId varchar(10) = NULL AS
+-- 'Insert' (035 GetSoftwareDetail.SaveUserData*: a party made by a user): the user may open the party he made.
+IF @QryType = 'Insert'
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tblUserPartyPermission WHERE UserGroupId = @UserId AND UserType = 0 AND CodeGroup = @FileId AND CodeType = 1)
+        INSERT INTO tblUserPartyPermission (UserGroupId, UserType, CodeGroup, CodeType) VALUES (@UserId, 0, @FileId, 1)
+END
+ELSE IF @QryType = 'SelectClientAddressAll'
     SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
 ELSE IF @QryType = 'SelectGroup'
     SELECT grpno AS [Group Code], ISNULL(RefGrpNo, '') AS [Ref. Code], groupnam AS [Group Name] FROM pmgroup ORDER BY groupnam

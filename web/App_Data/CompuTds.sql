@@ -25,7 +25,11 @@ CREATE TABLE tbl_tds_DeductorAddtionalInfo (
     StateCode int NULL, PinCode int NULL, Email varchar(100) NULL, StdCode varchar(10) NULL, Phone varchar(20) NULL, Mobile varchar(20) NULL,
     Desig varchar(50) NULL, CIT_Address varchar(200) NULL, Cit_City varchar(50) NULL, Cit_Pin varchar(10) NULL, ResState varchar(10) NULL,
     ResPin varchar(10) NULL, MinistryCode varchar(10) NULL, MinistryOthr varchar(100) NULL, PAOCode varchar(20) NULL, DDOCode varchar(20) NULL,
-    PAORegNo varchar(20) NULL, DDORegNo varchar(20) NULL
+    PAORegNo varchar(20) NULL, DDORegNo varchar(20) NULL, Email1 varchar(100) NULL, Phone1 varchar(20) NULL, IsSignEmp int NULL,
+    IsCopy varchar(5) NULL, BranchId int NULL, RespPrsnAddChange bit NULL, F24G_MinistryCode varchar(10) NULL,
+    F24G_SubMinistryCode varchar(10) NULL, F24G_OtherMinistryCode varchar(100) NULL, ShwBusnNm bit NULL, Form24_Up_AmtPAid bit NULL,
+    AinIdNo varchar(20) NULL, AINRegNo varchar(20) NULL, SignPAN varchar(10) NULL, SignDOB varchar(10) NULL,
+    DeductorNmId int IDENTITY(1,1) NOT NULL PRIMARY KEY
 )
 GO
 CREATE PROCEDURE usp_tds_DeductorAddiInfo @QryTyp int, @DeductorCode varchar(20), @TcsNo varchar(20) = NULL, @AoCode varchar(20) = NULL,
@@ -35,19 +39,45 @@ CREATE PROCEDURE usp_tds_DeductorAddiInfo @QryTyp int, @DeductorCode varchar(20)
     @PinCode int = NULL, @Email varchar(100) = NULL, @StdCode varchar(10) = NULL, @Phone varchar(20) = NULL, @Desig varchar(50) = NULL,
     @CIT_Address varchar(200) = NULL, @Cit_City varchar(50) = NULL, @Cit_Pin varchar(10) = NULL, @ResState varchar(10) = NULL,
     @ResPin varchar(10) = NULL, @MinistryCode varchar(10) = NULL, @MinistryOthr varchar(100) = NULL, @PAOCode varchar(20) = NULL,
-    @DDOCode varchar(20) = NULL, @PAORegNo varchar(20) = NULL, @DDORegNo varchar(20) = NULL, @Mobile varchar(20) = NULL AS
+    @DDOCode varchar(20) = NULL, @PAORegNo varchar(20) = NULL, @DDORegNo varchar(20) = NULL, @Mobile varchar(20) = NULL,
+    @Email1 varchar(100) = NULL, @Phone1 varchar(20) = NULL, @IsSignEmp int = -1, @IsCopy varchar(5) = NULL, @BranchId int = -1,
+    @RespPrsnAddChange int = 0, @F24GMinistryCode varchar(10) = NULL, @F24GSubMinistryCode varchar(10) = NULL,
+    @F24GOtherMinistry varchar(100) = NULL, @ShwBusnNm bit = NULL, @Form24_Up_AmtPAid bit = NULL, @AinIdNo varchar(20) = NULL,
+    @AINRegNo varchar(20) = NULL, @SignPAN varchar(10) = NULL, @SignDOB varchar(10) = NULL, @DeductorNmId int = NULL AS
 IF @QryTyp = 3
 BEGIN
     DELETE FROM tbl_tds_DeductorAddtionalInfo WHERE DeductorCode = @DeductorCode
     INSERT INTO tbl_tds_DeductorAddtionalInfo (DeductorCode, TcsNo, AoCode, Ward, RetFillPlc, DeductorTyp, Govt, DeductorAddChange, RespPrsnNm,
         RespPrsnFather, FlatNo, BuildNo, Road, Locality, Place, City, StateCode, PinCode, Email, StdCode, Phone, Mobile, Desig, CIT_Address, Cit_City,
-        Cit_Pin, ResState, ResPin, MinistryCode, MinistryOthr, PAOCode, DDOCode, PAORegNo, DDORegNo)
+        Cit_Pin, ResState, ResPin, MinistryCode, MinistryOthr, PAOCode, DDOCode, PAORegNo, DDORegNo, Email1, Phone1, IsSignEmp, IsCopy, BranchId,
+        RespPrsnAddChange, F24G_MinistryCode, F24G_SubMinistryCode, F24G_OtherMinistryCode, ShwBusnNm, Form24_Up_AmtPAid, AinIdNo, AINRegNo,
+        SignPAN, SignDOB)
     VALUES (@DeductorCode, @TcsNo, @AoCode, @Ward, @RetFillPlc, @DeductorTyp, @Govt, @DeductorAddChange, @RespPrsnNm, @RespPrsnFather, @FlatNo,
         @BuildNo, @Road, @Locality, @Place, @City, @StateCode, @PinCode, @Email, @StdCode, @Phone, @Mobile, @Desig, @CIT_Address, @Cit_City,
-        @Cit_Pin, @ResState, @ResPin, @MinistryCode, @MinistryOthr, @PAOCode, @DDOCode, @PAORegNo, @DDORegNo)
+        @Cit_Pin, @ResState, @ResPin, @MinistryCode, @MinistryOthr, @PAOCode, @DDOCode, @PAORegNo, @DDORegNo, @Email1, @Phone1, @IsSignEmp, @IsCopy,
+        @BranchId, @RespPrsnAddChange, @F24GMinistryCode, @F24GSubMinistryCode, @F24GOtherMinistry, @ShwBusnNm, @Form24_Up_AmtPAid, @AinIdNo,
+        @AINRegNo, @SignPAN, @SignDOB)
+END
+-- FrmPM_TDS (the deductor master): 6 changes the row 5 gave (its DeductorNmId), 10 the CIT (TDS) cities, addresses and pins of a state.
+ELSE IF @QryTyp = 6
+    UPDATE tbl_tds_DeductorAddtionalInfo SET TcsNo = @TcsNo, AoCode = @AoCode, Ward = @Ward, RetFillPlc = @RetFillPlc, DeductorTyp = @DeductorTyp,
+        Govt = @Govt, DeductorAddChange = @DeductorAddChange, RespPrsnNm = @RespPrsnNm, RespPrsnFather = @RespPrsnFather, FlatNo = @FlatNo,
+        BuildNo = @BuildNo, Road = @Road, Locality = @Locality, Place = @Place, City = @City, StateCode = @StateCode, PinCode = @PinCode,
+        Email = @Email, StdCode = @StdCode, Phone = @Phone, Mobile = @Mobile, Desig = @Desig, CIT_Address = @CIT_Address, Cit_City = @Cit_City,
+        Cit_Pin = @Cit_Pin, MinistryCode = @MinistryCode, MinistryOthr = @MinistryOthr, PAOCode = @PAOCode, DDOCode = @DDOCode,
+        PAORegNo = @PAORegNo, DDORegNo = @DDORegNo, Email1 = @Email1, Phone1 = @Phone1, IsSignEmp = @IsSignEmp, IsCopy = @IsCopy,
+        BranchId = @BranchId, RespPrsnAddChange = @RespPrsnAddChange, F24G_MinistryCode = @F24GMinistryCode,
+        F24G_SubMinistryCode = @F24GSubMinistryCode, F24G_OtherMinistryCode = @F24GOtherMinistry, ShwBusnNm = @ShwBusnNm,
+        Form24_Up_AmtPAid = @Form24_Up_AmtPAid, AinIdNo = @AinIdNo, AINRegNo = @AINRegNo, SignPAN = @SignPAN, SignDOB = @SignDOB
+    WHERE DeductorNmId = @DeductorNmId
+ELSE IF @QryTyp = 10
+BEGIN
+    SELECT DISTINCT City FROM tbl_tds_CITMaster WHERE StateCode = @StateCode ORDER BY City
+    SELECT DISTINCT Address FROM tbl_tds_CITMaster WHERE StateCode = @StateCode ORDER BY Address
+    SELECT DISTINCT Pin FROM tbl_tds_CITMaster WHERE StateCode = @StateCode ORDER BY Pin
 END
 ELSE
-    SELECT * FROM tbl_tds_DeductorAddtionalInfo WHERE DeductorCode = @DeductorCode
+    SELECT *, Mobile AS MobileNo FROM tbl_tds_DeductorAddtionalInfo WHERE DeductorCode = @DeductorCode
 GO
 GO
 -- The TDS software's general queries; 005's challan entry asks QryTyp 36 for the section of a saved challan 281 (its id
@@ -56,4 +86,38 @@ CREATE PROCEDURE usp_tds_GeneralQueries @QryTyp int, @SectionId int = NULL AS
 IF @QryTyp = 36
     SELECT SectionCode + '~' + CAST(SectionId AS varchar(10)) AS sectionId, SectionCode AS sectionCode, SectionName
     FROM tbl_tds_Section WHERE SectionId = @SectionId
+-- The deductor master's lists (tbl_tds_DedTyp_MinstryCd): 38 the deductor types, 39 the ministries, 205/206 Form 24G's.
+ELSE IF @QryTyp = 38
+    SELECT Code AS DedCode, Particular FROM tbl_tds_DedTyp_MinstryCd WHERE Typ = 'D' ORDER BY Particular
+ELSE IF @QryTyp IN (39, 205, 206)
+    SELECT Code AS MisntCode, Particular FROM tbl_tds_DedTyp_MinstryCd
+    WHERE Typ = CASE @QryTyp WHEN 39 THEN 'M' WHEN 205 THEN 'F' ELSE 'S' END ORDER BY Particular
 GO
+
+-- issue 38: the deductor master (~/Master/PMPages/FrmPM_TDS.aspx): the deductor types and ministries (Typ D, M; F and S Form
+-- 24G's ministries and sub-ministries, empty here), the CIT (TDS) addresses by state (empty here), the signature image.
+CREATE TABLE tbl_tds_DedTyp_MinstryCd (Typ char(1) NOT NULL, Code varchar(10) NOT NULL, Particular varchar(200) NOT NULL)
+GO
+INSERT INTO tbl_tds_DedTyp_MinstryCd (Typ, Code, Particular) VALUES ('D', 'A', 'Central Government'), ('D', 'S', 'State Government'),
+    ('D', 'D', 'Statutory body (Central Govt.)'), ('D', 'E', 'Statutory body (State Govt.)'), ('D', 'G', 'Autonomous body (Central Govt.)'),
+    ('D', 'H', 'Autonomous body (State Govt.)'), ('D', 'L', 'Local Authority (Central Govt.)'), ('D', 'N', 'Local Authority (State Govt.)'),
+    ('D', 'K', 'Company'), ('D', 'M', 'Branch / Division of Company'), ('D', 'P', 'Association of Person (AOP)'),
+    ('D', 'T', 'Association of Person (Trust)'), ('D', 'J', 'Artificial Juridical Person'), ('D', 'B', 'Body of Individuals'),
+    ('D', 'Q', 'Individual/HUF'), ('D', 'F', 'Firm')
+GO
+CREATE TABLE tbl_tds_CITMaster (StateCode int NOT NULL, City varchar(100) NOT NULL, Address varchar(300) NULL, Pin varchar(10) NULL)
+GO
+CREATE TABLE tbl_tds_DeductorSign (DeductorCode varchar(20) NOT NULL PRIMARY KEY, ImgSign varbinary(max) NULL)
+GO
+CREATE PROCEDURE usp_Tds_GenQueries @QryTyp int, @DeductorCode varchar(20) = NULL, @ImgSign varbinary(max) = NULL AS
+IF @QryTyp = 76
+    SELECT ImgSign FROM tbl_tds_DeductorSign WHERE DeductorCode = @DeductorCode
+ELSE IF @QryTyp = 77
+BEGIN
+    DELETE FROM tbl_tds_DeductorSign WHERE DeductorCode = @DeductorCode
+    INSERT INTO tbl_tds_DeductorSign (DeductorCode, ImgSign) VALUES (@DeductorCode, @ImgSign)
+END
+ELSE IF @QryTyp = 78
+    DELETE FROM tbl_tds_DeductorSign WHERE DeductorCode = @DeductorCode
+GO
+

@@ -28,7 +28,7 @@
         <asp:TextBox ID="txtBranch" runat="server" />
         <asp:HiddenField ID="hdnPin" runat="server" />
         <asp:Button ID="btnSearch" runat="server" OnClick="btnSearch_Click" />
-        <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+        <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" Text="Save" />
         <asp:CheckBox ID="chkCopy" runat="server" />
         <zv:AutoTextBox ID="txtState" runat="server" />
         <asp:Button ID="BtnCIT" runat="server" OnClick="BtnCIT_Click" />
@@ -38,16 +38,16 @@
         <asp:TextBox ID="txtAOCode" runat="server" />
         <zv:AutoTextBox ID="txtDedType" runat="server" />
         <asp:TextBox ID="txtCIT_TDS_City" runat="server" />
-        <zv:AutoCompleteList ID="LstCIT_City" runat="server" />
+        <zv:AutoCompleteList ID="LstCIT_City" runat="server" DataTextField="City" DataValueField="City" />
         <zv:AutoTextBox ID="txtCIT_TDS_Addrs" runat="server" />
-        <zv:AutoCompleteList ID="LstCITAdd" runat="server" />
+        <zv:AutoCompleteList ID="LstCITAdd" runat="server" DataTextField="Address" DataValueField="Address" />
         <zv:AutoTextBox ID="txtCIT_TDS_Pin" runat="server" />
-        <zv:AutoCompleteList ID="LstCIT_Pin" runat="server" />
-        <zv:AutoCompleteList ID="lst" runat="server" />
-        <zv:AutoCompleteList ID="LstDedType" runat="server" />
-        <zv:AutoCompleteList ID="LstMinistryName" runat="server" />
-        <zv:AutoCompleteList ID="LstF24GMinistry" runat="server" />
-        <zv:AutoCompleteList ID="LstF24GSubMinistry" runat="server" />
+        <zv:AutoCompleteList ID="LstCIT_Pin" runat="server" DataTextField="Pin" DataValueField="Pin" />
+        <zv:AutoCompleteList ID="lst" runat="server" DataTextField="StateName" DataValueField="StateCode" />
+        <zv:AutoCompleteList ID="LstDedType" runat="server" DataTextField="Particular" DataValueField="DedCode" />
+        <zv:AutoCompleteList ID="LstMinistryName" runat="server" DataTextField="Particular" DataValueField="MisntCode" />
+        <zv:AutoCompleteList ID="LstF24GMinistry" runat="server" DataTextField="Particular" DataValueField="MisntCode" />
+        <zv:AutoCompleteList ID="LstF24GSubMinistry" runat="server" DataTextField="Particular" DataValueField="MisntCode" />
         <asp:HiddenField ID="hdnid" runat="server" />
         <asp:TextBox ID="txtSignPAN" runat="server" />
         <asp:TextBox ID="txtSignDOB" runat="server" />
@@ -96,7 +96,7 @@
         <asp:TextBox ID="txtSignPhone1" runat="server" />
         <asp:TextBox ID="txtSignDes" runat="server" />
         <asp:CheckBox ID="CheckBox1" runat="server" />
-        <asp:RadioButtonList ID="RdBtnIsEmp" runat="server" />
+        <asp:RadioButtonList ID="RdBtnIsEmp" runat="server"><asp:ListItem Value="1">Yes</asp:ListItem><asp:ListItem Value="0">No</asp:ListItem></asp:RadioButtonList>
         <asp:TextBox ID="txtF24GOthrMinistry" runat="server" />
         <asp:TextBox ID="txtMinistryOthr" runat="server" />
         <asp:TextBox ID="txtPAOCode" runat="server" />

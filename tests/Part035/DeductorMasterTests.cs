@@ -1,0 +1,58 @@
+using System.Collections.Specialized;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 38: the TDS deductor master (~/Master/PMPages/FrmPM_TDS.aspx, as the TDS software opens it: swid=2 and the year)
+    // and the office's own records behind the online-service pages, through the host, signed in as the administrator.
+    public class DeductorMasterTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public DeductorMasterTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            // what a browser posts: the hidden and text fields with their values (those disabled left out)
+            foreach (Match m in Regex.Matches(page, "<input ([^>]*)>"))
+            {
+                string tag = m.Groups[1].Value, name = Regex.Match(tag, "name=\"([^\"]*)\"").Groups[1].Value;
+                if (Regex.IsMatch(tag, "type=\"(hidden|text)\"") && name != "" && !tag.Contains("disabled="))
+                    post[name] = WebUtility.HtmlDecode(Regex.Match(tag, "value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Post(System.Uri url, string page, params string[] pairs) => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, pairs)));
+
+        // A company deductor made from the master with its type and responsible person, read back when opened by its code,
+        // and its responsible person changed.
+        [Fact]
+        public void DeductorIsMadeReadBackAndChanged()
+        {
+            var url = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?swid=2&YearId=2020&CodeNo=&Status=12&ToPage=~/Master/Forms/utilityForm.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains(">Company</option>", page);
+            Post(url, page, "txtCode", "TD01", "txtName", "Deductor Traders Ltd", "txtTan", "JPRD12345E", "txtPAN", "AAACD1234K",
+                "txtDedType", "Company", "txtSignName", "Ravi Kumar", "txtSignCity", "Jaipur", "txtSignPin", "302001", "btnExit", "Save");
+            Assert.EndsWith("/Master/Forms/utilityForm.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+
+            var open = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?swid=2&YearId=2020&CodeNo=TD01&Status=12&ToPage=~/Master/Forms/utilityForm.aspx");
+            page = browser.DownloadString(open);
+            Assert.Contains("value=\"Ravi Kumar\"", page);
+            Assert.Contains("value=\"Company\"", page);
+            Assert.Contains("value=\"Deductor Traders Ltd\"", page);
+
+            Post(open, page, "txtSignName", "Asha Mehta", "btnExit", "Save");
+            page = browser.DownloadString(open);
+            Assert.Contains("value=\"Asha Mehta\"", page);
+            Assert.Contains("value=\"302001\"", page);
+        }
+    }
+}
