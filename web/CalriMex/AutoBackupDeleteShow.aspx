@@ -4,7 +4,12 @@
 <head runat="server"><title>AutoBackupDeleteShow</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:GridView ID="GridView1" runat="server" />
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false">
+            <Columns>
+                <asp:BoundField DataField="FilePath" HeaderText="File" />
+                <asp:TemplateField HeaderText="Delete"><ItemTemplate><asp:CheckBox ID="chkDelete" runat="server" /></ItemTemplate></asp:TemplateField>
+            </Columns>
+        </asp:GridView>
         <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
         <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
     </form>
