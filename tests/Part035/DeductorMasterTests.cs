@@ -54,5 +54,31 @@ namespace Tests.Part035
             Assert.Contains("value=\"Asha Mehta\"", page);
             Assert.Contains("value=\"302001\"", page);
         }
+
+        // A deductor's TRACES registration kept by the office: the page shows the deductor's TAN, and the registration number,
+        // user id, password, question and answer entered after Modify are saved and shown again (the password masked).
+        [Fact]
+        public void TracesRegistrationIsKeptForTheDeductor()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('TR1', 'Traces Deductor');" +
+                    "INSERT INTO tbl_cr_Deductor (deductorcode, tanno) VALUES ('TR1', 'JPRT12345A')", con).ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/TDS/Tan_Reg/TanReg.aspx?CodeNo=TR1");
+            string page = browser.DownloadString(url);
+            Assert.Contains("JPRT12345A", page);
+            page = Post(url, page, "btnModify", "Modify");
+            Post(url, page, "txtTanRegNo", "998877665544", "txtUserId", "TRUSER1", "txtPass_new", "Secret123", "txtEmail", "REF42",
+                "ddlQuestion", "1", "txtAnswer", "Akbar", "btnSave", "Save");
+
+            page = browser.DownloadString(url);
+            Assert.Contains("value=\"998877665544\"", page);
+            Assert.Contains("value=\"TRUSER1\"", page);
+            Assert.Contains("value=\"***********\"", page);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">", page);
+            Assert.Contains("value=\"REF42\"", page);
+        }
     }
 }

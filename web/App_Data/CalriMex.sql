@@ -7120,3 +7120,12 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
     ('Form 3', 'Application for registration (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form3')
 GO
+
+-- issue 38: the TRACES registration page (~/TDS/Tan_Reg/TanReg.aspx, Update_UserId): QType 5 the latest year of the TDS
+-- software's databases, whose database keeps the deductor's registration (usp_TDS_UpdateChallanStatus).
+CREATE PROCEDURE usp_Tds_UpdateStatus @QType int, @CodeNo varchar(20) = NULL, @Tan_Pass varchar(100) = NULL,
+    @Tan_New_Pass varchar(100) = NULL, @Tan_Question varchar(10) = NULL, @Tan_Answer varchar(200) = NULL AS
+IF @QType = 5
+    SELECT MAX([Year]) AS [Year] FROM tblAppDatabases WHERE SoftId = 2
+GO
+

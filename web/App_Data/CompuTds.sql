@@ -121,3 +121,35 @@ ELSE IF @QryTyp = 78
     DELETE FROM tbl_tds_DeductorSign WHERE DeductorCode = @DeductorCode
 GO
 
+-- issue 38: a deductor's TRACES registration as the office keeps it (~/TDS/Tan_Reg/TanReg.aspx): QType 10 reads it (by
+-- position: the registration number, user id, old and new password, e-mail, question, answer; Tan_RefNo by name), 12 keeps
+-- what the page was given, 15 the TDS software's TRACES defaults (its setup, not in this schema: none).
+CREATE TABLE tbl_tds_TanRegInfo (
+    DeductorCode varchar(20) NOT NULL PRIMARY KEY, Tan_Reg_No varchar(50) NULL, Tan_UserId varchar(50) NULL, Tan_Password varchar(100) NULL,
+    Tan_Password_New varchar(100) NULL, Tan_Email varchar(100) NULL, Tan_Question varchar(10) NULL, Tan_Answer varchar(200) NULL,
+    Tan_RefNo varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_TDS_UpdateChallanStatus @QType int, @DeductorCode varchar(20) = NULL, @Tan_Reg_No varchar(50) = NULL,
+    @Tan_UserId varchar(50) = NULL, @Tan_Password_New varchar(100) = NULL, @Tan_RefNo varchar(100) = NULL, @Tan_Question varchar(10) = NULL,
+    @Tan_Answer varchar(200) = NULL, @Tan_Email varchar(100) = NULL, @userid varchar(20) = NULL AS
+IF @QType = 10
+    SELECT Tan_Reg_No, Tan_UserId, Tan_Password, Tan_Password_New, Tan_Email, Tan_Question, Tan_Answer, Tan_RefNo
+    FROM tbl_tds_TanRegInfo WHERE DeductorCode = @DeductorCode
+ELSE IF @QType = 12
+BEGIN
+    IF EXISTS (SELECT * FROM tbl_tds_TanRegInfo WHERE DeductorCode = @DeductorCode)
+        UPDATE tbl_tds_TanRegInfo SET Tan_Reg_No = @Tan_Reg_No, Tan_UserId = @Tan_UserId,
+            Tan_Password_New = @Tan_Password_New, Tan_RefNo = @Tan_RefNo, Tan_Question = @Tan_Question, Tan_Answer = @Tan_Answer
+        WHERE DeductorCode = @DeductorCode
+    ELSE
+        INSERT INTO tbl_tds_TanRegInfo (DeductorCode, Tan_Reg_No, Tan_UserId, Tan_Password_New, Tan_RefNo, Tan_Question, Tan_Answer)
+        VALUES (@DeductorCode, @Tan_Reg_No, @Tan_UserId, @Tan_Password_New, @Tan_RefNo, @Tan_Question, @Tan_Answer)
+END
+ELSE IF @QType = 15
+BEGIN
+    SELECT CAST(NULL AS varchar(5)) AS Tan_uid_flag, CAST(NULL AS varchar(100)) AS Tan_Password WHERE 1 = 0
+    SELECT CAST(NULL AS varchar(20)) AS DeductorCode WHERE 1 = 0
+END
+GO
+

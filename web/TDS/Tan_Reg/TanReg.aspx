@@ -15,7 +15,7 @@
         <asp:Button ID="BtnTan_Reg" runat="server" OnClick="BtnTan_Reg_Click" />
         <asp:Button ID="BtnReReg" runat="server" OnClick="BtnReReg_Click" />
         <asp:Button ID="btnRequest" runat="server" OnClick="btnRequest_Click" />
-        <asp:Button ID="btnSave" runat="server" />
+        <asp:Button ID="btnSave" runat="server" OnClick="Button2_Click" Text="Save" />
         <asp:TextBox ID="txtUserId" runat="server" />
         <asp:TextBox ID="txtPass_new" runat="server" />
         <asp:Button ID="btnShow" runat="server" />
