@@ -79,6 +79,11 @@ namespace Tests.Part035
             Assert.Contains("value=\"***********\"", page);
             Assert.Contains("<option selected=\"selected\" value=\"1\">", page);
             Assert.Contains("value=\"REF42\"", page);
+
+            // the user id page (its TRACES step refuses) finds the deductor but no TRACES defaults in the TDS setup
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Update_UserId.aspx"));
+            Assert.Contains("Traces Deductor", page);
+            Assert.Contains("Please Fill  'TAN Registration Default Information'  in TDS-Setup", page);
         }
     }
 }

@@ -123,7 +123,8 @@ GO
 
 -- issue 38: a deductor's TRACES registration as the office keeps it (~/TDS/Tan_Reg/TanReg.aspx): QType 10 reads it (by
 -- position: the registration number, user id, old and new password, e-mail, question, answer; Tan_RefNo by name), 12 keeps
--- what the page was given, 15 the TDS software's TRACES defaults (its setup, not in this schema: none).
+-- what the page was given, 15 the TDS software's TRACES defaults (its setup, not in this schema: none) and the deductor's
+-- registration (Update_UserId).
 CREATE TABLE tbl_tds_TanRegInfo (
     DeductorCode varchar(20) NOT NULL PRIMARY KEY, Tan_Reg_No varchar(50) NULL, Tan_UserId varchar(50) NULL, Tan_Password varchar(100) NULL,
     Tan_Password_New varchar(100) NULL, Tan_Email varchar(100) NULL, Tan_Question varchar(10) NULL, Tan_Answer varchar(200) NULL,
@@ -148,8 +149,9 @@ BEGIN
 END
 ELSE IF @QType = 15
 BEGIN
-    SELECT CAST(NULL AS varchar(5)) AS Tan_uid_flag, CAST(NULL AS varchar(100)) AS Tan_Password WHERE 1 = 0
-    SELECT CAST(NULL AS varchar(20)) AS DeductorCode WHERE 1 = 0
+    SELECT CAST(NULL AS varchar(5)) AS Tan_uid_flag, CAST(NULL AS varchar(100)) AS Tan_Password, CAST(NULL AS varchar(10)) AS Tan_Question,
+        CAST(NULL AS varchar(200)) AS Tan_Answer WHERE 1 = 0
+    SELECT Tan_Reg_No, Tan_UserId, Tan_Password_New AS Tan_Password FROM tbl_tds_TanRegInfo WHERE DeductorCode = @DeductorCode
 END
 GO
 
