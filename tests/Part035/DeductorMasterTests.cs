@@ -1,0 +1,89 @@
+using System.Collections.Specialized;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 38: the TDS deductor master (~/Master/PMPages/FrmPM_TDS.aspx, as the TDS software opens it: swid=2 and the year)
+    // and the office's own records behind the online-service pages, through the host, signed in as the administrator.
+    public class DeductorMasterTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+        readonly Browser browser;
+
+        public DeductorMasterTests(WebAppFixture app) { this.app = app; browser = app.SignedIn(); }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            // what a browser posts: the hidden and text fields with their values (those disabled left out)
+            foreach (Match m in Regex.Matches(page, "<input ([^>]*)>"))
+            {
+                string tag = m.Groups[1].Value, name = Regex.Match(tag, "name=\"([^\"]*)\"").Groups[1].Value;
+                if (Regex.IsMatch(tag, "type=\"(hidden|text)\"") && name != "" && !tag.Contains("disabled="))
+                    post[name] = WebUtility.HtmlDecode(Regex.Match(tag, "value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        string Post(System.Uri url, string page, params string[] pairs) => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, pairs)));
+
+        // A company deductor made from the master with its type and responsible person, read back when opened by its code,
+        // and its responsible person changed.
+        [Fact]
+        public void DeductorIsMadeReadBackAndChanged()
+        {
+            var url = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?swid=2&YearId=2020&CodeNo=&Status=12&ToPage=~/Master/Forms/utilityForm.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains(">Company</option>", page);
+            Post(url, page, "txtCode", "TD01", "txtName", "Deductor Traders Ltd", "txtTan", "JPRD12345E", "txtPAN", "AAACD1234K",
+                "txtDedType", "Company", "txtSignName", "Ravi Kumar", "txtSignCity", "Jaipur", "txtSignPin", "302001", "btnExit", "Save");
+            Assert.EndsWith("/Master/Forms/utilityForm.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+
+            var open = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?swid=2&YearId=2020&CodeNo=TD01&Status=12&ToPage=~/Master/Forms/utilityForm.aspx");
+            page = browser.DownloadString(open);
+            Assert.Contains("value=\"Ravi Kumar\"", page);
+            Assert.Contains("value=\"Company\"", page);
+            Assert.Contains("value=\"Deductor Traders Ltd\"", page);
+
+            Post(open, page, "txtSignName", "Asha Mehta", "btnExit", "Save");
+            page = browser.DownloadString(open);
+            Assert.Contains("value=\"Asha Mehta\"", page);
+            Assert.Contains("value=\"302001\"", page);
+        }
+
+        // A deductor's TRACES registration kept by the office: the page shows the deductor's TAN, and the registration number,
+        // user id, password, question and answer entered after Modify are saved and shown again (the password masked).
+        [Fact]
+        public void TracesRegistrationIsKeptForTheDeductor()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('TR1', 'Traces Deductor');" +
+                    "INSERT INTO tbl_cr_Deductor (deductorcode, tanno) VALUES ('TR1', 'JPRT12345A')", con).ExecuteNonQuery();
+            }
+            var url = app.Host.Url("/TDS/Tan_Reg/TanReg.aspx?CodeNo=TR1");
+            string page = browser.DownloadString(url);
+            Assert.Contains("JPRT12345A", page);
+            page = Post(url, page, "btnModify", "Modify");
+            Post(url, page, "txtTanRegNo", "998877665544", "txtUserId", "TRUSER1", "txtPass_new", "Secret123", "txtEmail", "REF42",
+                "ddlQuestion", "1", "txtAnswer", "Akbar", "btnSave", "Save");
+
+            page = browser.DownloadString(url);
+            Assert.Contains("value=\"998877665544\"", page);
+            Assert.Contains("value=\"TRUSER1\"", page);
+            Assert.Contains("value=\"***********\"", page);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">", page);
+            Assert.Contains("value=\"REF42\"", page);
+
+            // the user id page (its TRACES step refuses) finds the deductor but no TRACES defaults in the TDS setup
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Update_UserId.aspx"));
+            Assert.Contains("Traces Deductor", page);
+            Assert.Contains("Please Fill  'TAN Registration Default Information'  in TDS-Setup", page);
+        }
+    }
+}
