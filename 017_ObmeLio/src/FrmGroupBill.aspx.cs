@@ -277,7 +277,7 @@ public partial class Bill_FrmGroupBill : System.Web.UI.Page
                         Billidm = Billidm + '~' + Convert.ToString(Bill_Id);
                     objBillTran.Bill_Id = Convert.ToInt32(Bill_Id);
                     objBillTran.DeleteByBillId();
-                    objBillTran = new Billing.BillTran();
+                    objBillTran = new Billing.BillTran(Bill_Id);
                     objBillTran.Particular = strParticular;
                     objBillTran.Ass_Year = DDLstAssYear.SelectedValue;
                     objBillTran.Amount = fltAmount;

@@ -385,7 +385,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
                     objBilltran.Bill_Id = Convert.ToInt32(BillId);
 
                     objBilltran.DeleteByBillId();
-                    objBilltran = new Billing.BillTran();
+                    objBilltran = new Billing.BillTran(BillId);
                     objBilltran.Particular = Particular;
                     objBilltran.servicecode = servicecode.Split('-')[0].ToString();
                     objBilltran.Ass_Year = DDLstAssYear.SelectedItem.Text;

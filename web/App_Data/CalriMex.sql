@@ -743,6 +743,33 @@ BEGIN
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
     DELETE FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 END
+-- The group bill pages (frmGroupBillv2, AjaxGroupBill): each party of group @GrpNo with its last bill of the group in the
+-- company's year (@Ass_Year; its line of year @AYear), a new row in the company's state where it has none; then the states.
+ELSE IF @QryType = 'SelectBillFromGroupCode'
+BEGIN
+    SELECT (SELECT COUNT(*) FROM pmnam q WHERE q.GRPNO = @GrpNo AND q.codeno <= p.codeno) AS SNo, p.codeno AS CodeNo, p.name AS PartyName,
+        ISNULL(b.GstinNo, '') AS GstinNo, ISNULL(b.place_ofsupply, (SELECT c.CompState FROM tbl_bill_CompanyMaster c WHERE c.Company_Id = @Company_Id)) AS place_ofsupply,
+        ISNULL(b.Bill_No, '') AS Bill_No, ISNULL(t.Particular, '') AS Particular, ISNULL(t.servicecode, '') AS servicecode, t.Amount AS Amount,
+        CASE WHEN CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) + CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) > 0 THEN 1 ELSE 0 END AS Stax_RateApply,
+        b.CGST_Amount, b.SGST_Amount, b.IGST_Amount, b.Grand_Total, '' AS Return_Date, '' AS Return_Income, '' AS Return_PIncome, 0 AS PrintBill,
+        ISNULL(b.bill_id, 0) AS Bill_id, b.Bill_Date, ISNULL(NULLIF(b.CostCenterID, ''), '0') AS CostCenterID,
+        ISNULL((SELECT TOP 1 a.mailid1 FROM pmadd a WHERE a.CodeNo = p.codeno AND a.IsDefault = 1), '') AS EmailId
+    FROM pmnam p
+    LEFT JOIN tbl_bill_Master b ON b.bill_id = (SELECT MAX(m.bill_id) FROM tbl_bill_Master m WHERE m.CodeNo = p.codeno AND m.Company_Id = @Company_Id AND m.GrpNo = @GrpNo
+        AND m.Ass_Year = @Ass_Year AND EXISTS (SELECT * FROM tbl_bill_Tran x WHERE x.bill_id = m.bill_id AND x.Ass_Year = @AYear))
+    LEFT JOIN tbl_bill_Tran t ON t.BillTran_Id = (SELECT MIN(x.BillTran_Id) FROM tbl_bill_Tran x WHERE x.bill_id = b.bill_id)
+    WHERE p.GRPNO = @GrpNo ORDER BY p.codeno
+    SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
+END
+-- The party's income in its income-tax return of the year and of the year before, and the return's filing date, from the
+-- register of returns (tblReturnFilingMaster, SoftwareId 1); @db (the year's database) is not read.
+ELSE IF @QryType = 'SelectReturnIncome'
+BEGIN
+    SELECT TOP 1 AssIncome AS Return_Income FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = 1 AND Yr = @Ass_Year ORDER BY autoReturnId DESC
+    SELECT TOP 1 AssIncome AS PYReturn_Income FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = 1
+        AND Yr = CAST(CAST(LEFT(@Ass_Year, 4) AS int) - 1 AS varchar(4)) + '-' + LEFT(@Ass_Year, 4) ORDER BY autoReturnId DESC
+    SELECT TOP 1 CONVERT(varchar(10), FilingDate, 103) AS Return_Date FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = 1 AND Yr = @Ass_Year ORDER BY autoReturnId DESC
+END
 GO
 CREATE PROCEDURE UspBillTran @QryType varchar(4000) = NULL, @ColumnValue varchar(4000) = NULL, @Bill_Id int = NULL, @Particular varchar(4000) = NULL, @servicecode varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Amount float = NULL, @isregwork float = NULL, @is_stax float = NULL, @BillTran_Id int = NULL, @UserId varchar(4000) = NULL, @SoftType varchar(4000) = NULL AS
 IF @QryType = 'Insert'
@@ -807,6 +834,13 @@ BEGIN
     ORDER BY b.Bill_Date, b.bill_id
     SELECT TOP 1 CostCenterID FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 END
+-- The receipt search (FrmReceiptSearch): the party's receipts with the company, of the year @Ass_Year or 'AllYear'; with
+-- @ChequeDis those paid by cheque (the cheque dishonour page's).
+ELSE IF @QryType = 'SelectReceiptFromCode'
+    SELECT r.receipt_id, r.Receipt_No AS Receipt_NO, CONVERT(varchar(10), r.Receipt_Date, 103) AS Receipt_Date, r.Receipt_Date AS Receipt_date2,
+        r.Grand_Total, r.Cheque_No
+    FROM tbl_bill_receipt r WHERE r.CodeNo = @CodeNo AND r.Company_Id = @Company_Id AND (@Ass_Year = 'AllYear' OR r.Ass_Year = @Ass_Year)
+        AND (@ChequeDis IS NULL OR ISNULL(r.Cheque_Amount, 0) > 0)
 GO
 CREATE PROCEDURE UspBillReceiptTRan @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Bill_Id int = NULL, @prevDatefrom varchar(4000) = NULL, @prevDateto varchar(4000) = NULL, @prevflag int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @Receipt_Id int = NULL, @R_Amount int = NULL, @R_Discount int = NULL, @R_Tds int = NULL, @Adjustment_Amt int = NULL, @Certificate_Rec int = NULL, @disCheque_No varchar(4000) = NULL, @disAmt int = NULL, @disCheque_Date datetime = NULL AS
 IF @QryType = 'Insert'
@@ -1985,6 +2019,8 @@ IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
+ELSE IF @QryType = 'GetGroupId'
+    SELECT GroupId FROM pmgroup WHERE grpno = @GRPNO
 ELSE IF @QryType = 'FillGrid'
     SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code] FROM pmgroup
 -- the group of a code typed (FrmBlank.aspx, Type=Group) and the group opened on FrmGroup

@@ -1,0 +1,89 @@
+using System;
+using System.Data.SqlClient;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part017
+{
+    // Billing's pages that list a party's or a group's work, through the web host as a browser drives them: the group bill
+    // page and the receipt search.
+    public class BillListPagesTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BillListPagesTests(WebAppFixture app) { this.app = app; }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // The group bill page (~/Bill/FrmGroupBillv2.aspx, from the first screen's group bill button for a year from 2017 on):
+        // the group's parties listed by the group's reference code, a bill made for each from its row (GST within the state,
+        // IGST outside it) and printed by the page's preview (~/Bill/RTF.aspx). The group and its parties are made with SQL (the
+        // group and party pages have their own tests).
+        [Fact]
+        public void AGroupsPartiesAreBilledFromTheGroupBillPage()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GB01', 'Gupta Mills', 'G9'); INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GB02', 'Gill Fabrics', 'G9'); " +
+                "INSERT INTO pmnam (codeno, name) VALUES ('GB03', 'Goel Stores'); INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G9', 'Gupta family', 'GF1')");
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Ghosh & Co", "GC/", "2024-2025", "DrpDwnState", "27",
+                "TxtSGST_Rate", "9", "TxtCGST_Rate", "9", "TxtIGST_Rate", "18");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnGroupBill", "Group bill");
+            var url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/bill/frmgroupbillv2.aspx", url.AbsolutePath.ToLowerInvariant());
+            page = BillSteps.Post(browser, url, page, "TxtGrpNo", "GF1", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Gupta Mills", page);
+            Assert.Contains("Gill Fabrics", page);
+            Assert.DoesNotContain("Goel Stores", page);
+
+            page = BillSteps.Post(browser, url, page, "TxtGrpNo", "GF1", "TxtBillDate", "15-Jun-2024", "DDLstAssYear", "2024", "HdnSave", "true",
+                "GrdGrpBill$ctl02$ddlplaceofsupply", "Maharashtra", "GrdGrpBill$ctl02$TxtParticular", "Audit fees", "GrdGrpBill$ctl02$TxtAmount", "1000",
+                "GrdGrpBill$ctl02$ChkSTax", "on", "GrdGrpBill$ctl02$ChkPrint", "on",
+                "GrdGrpBill$ctl03$ddlplaceofsupply", "Gujarat", "GrdGrpBill$ctl03$TxtParticular", "Return filing", "GrdGrpBill$ctl03$TxtAmount", "500",
+                "GrdGrpBill$ctl03$ChkSTax", "on", "GrdGrpBill$ctl03$ChkPrint", "on", "BtnPreview", "Preview");
+            Assert.Contains("window.open('RTF.aspx')", page);
+            Assert.Equal("GC/1|GB01|1180|G9", Scalar("SELECT Bill_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) + '|' + GrpNo FROM tbl_bill_Master WHERE Company_Id = " + company + " AND CodeNo = 'GB01'"));
+            Assert.Equal("GC/2|GB02|590|G9", Scalar("SELECT Bill_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) + '|' + GrpNo FROM tbl_bill_Master WHERE Company_Id = " + company + " AND CodeNo = 'GB02'"));
+            Assert.Contains("GC/2", page);    // the rows listed again with their bills
+
+            string rtf = BillSteps.Get(browser, app.Host.Url("/Bill/RTF.aspx"));
+            Assert.Contains("GC/1", rtf);
+            Assert.Contains("Gupta Mills", rtf);
+            Assert.Contains("Return filing", rtf);
+            Assert.Contains("Gill Fabrics", rtf);
+        }
+
+        // The receipt search (~/Bill/FrmReceiptSearch.aspx, the receipt page's search): the party's receipts with the company,
+        // each row opening its receipt. The receipts are made with SQL (the receipt page has its own test).
+        [Fact]
+        public void APartysReceiptsAreListedByTheReceiptSearch()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name) VALUES ('RS01', 'Reddy Motors'); INSERT INTO pmnam (codeno, name) VALUES ('RS02', 'Rana Books')");
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Roy & Co", "RC/", "2024-2025");
+            int receipt = Convert.ToInt32(Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Grand_Total, Cheque_No, Cheque_Amount, Ass_Year) " +
+                "VALUES (" + company + ", 'RS01', 'R/1', '2024-07-01', 1180, '654321', 1180, '2024-2025'); " +
+                "INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Grand_Total, Ass_Year) VALUES (" + company + ", 'RS02', 'R/2', '2024-07-02', 700, '2024-2025'); " +
+                "SELECT MIN(receipt_id) FROM tbl_bill_receipt WHERE Company_Id = " + company));
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnReceipt", "Receipt");
+            var url = new Uri(browser.LastResponse.ResponseUri, System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(page, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value));
+            page = BillSteps.Post(browser, url, page, "HdnSave", "false", "BtnSearch", "Search");
+            url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/bill/frmreceiptsearch.aspx", url.AbsolutePath.ToLowerInvariant());
+            Assert.Contains("Receipt Search (Roy & Co)", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "RS01", "Year", "RdbAllYear", "rdosort", "Receipt no.", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("654321", page);
+            Assert.Contains("1180", page);
+            Assert.DoesNotContain("R/2", page);
+            Assert.Contains("FrmReceipt.aspx?RefCodeNo=RS01&amp;CodeNo=RS01&amp;Receiptid=" + receipt, page);
+        }
+    }
+}
