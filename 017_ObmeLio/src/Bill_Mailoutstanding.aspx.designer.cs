@@ -2,7 +2,7 @@
 public partial class Bill_Mailoutstanding
 {
     protected global::System.Web.UI.WebControls.DropDownList ddlmsg;
-    protected global::System.Web.UI.WebControls.GridView ddltemplete;
+    protected global::System.Web.UI.WebControls.DropDownList ddltemplete;
     protected global::System.Web.UI.WebControls.TextBox txtmsg;
     protected global::System.Web.UI.WebControls.TextBox txtsubject;
 }

@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests.Part017
 {
     // Billing's pages that list a party's or a group's work, through the web host as a browser drives them: the group bill
-    // page and the receipt search.
+    // page, the receipt search and the mail list of outstanding bills.
     public class BillListPagesTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -84,6 +84,33 @@ namespace Tests.Part017
             Assert.Contains("1180", page);
             Assert.DoesNotContain("R/2", page);
             Assert.Contains("FrmReceipt.aspx?RefCodeNo=RS01&amp;CodeNo=RS01&amp;Receiptid=" + receipt, page);
+        }
+
+        // The mail list of outstanding bills: the report page's mail button (this company) opens frmoutrepmail, whose Bills
+        // opens the mail page (Mailoutstanding, its templates listed); the list its script loads (Ajex_SendMail Func_id 1)
+        // holds each bill still due with its party's mail. Parties and bills are made with SQL (their pages have their tests).
+        [Fact]
+        public void TheOutstandingBillsAreListedForMailWithTheirPartysMail()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name) VALUES ('ML01', 'Mehra Foods'); INSERT INTO tbl_Mst_PartyAddress (codeno, MailId1) VALUES ('ML01', 'accounts@mehra.test')");
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Mishra & Co", "MC/", "2024-2025");
+            int other = BillSteps.MakeCompany(app, browser, "Malik & Co", "MK/", "2024-2025");
+            Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'ML01', 'MC/1', '2024-06-01', '2024-2025', 1000, 1180); " +
+                "INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + other + ", 'ML01', 'MK/1', '2024-06-01', '2024-2025', 500, 500)");
+            BillSteps.OpenCompany(app, browser, company);
+            var report = app.Host.Url("/Bill/frmReport.aspx");
+            string page = BillSteps.Post(browser, report, BillSteps.Get(browser, report), "RadioButtonCMPout", "1", "btnsendmailout", "Mail");
+            Assert.Equal("/bill/frmoutrepmail.aspx", browser.LastResponse.ResponseUri.AbsolutePath.ToLowerInvariant());
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnBills", "Bills");
+            Assert.Equal("/Bill/Mailoutstanding.aspx?RID=1&singlemail=0", browser.LastResponse.ResponseUri.PathAndQuery);
+            string list = BillSteps.Get(browser, app.Host.Url("/Bill/Ajex_SendMail.aspx?Func_id=1&RID=1&singlemail=0"));
+            Assert.StartsWith("{ \"status\":\"success\"", list);
+            Assert.Contains("\"Name\":\"Mehra Foods\"", list);
+            Assert.Contains("\"bill_no\":\"MC/1\"", list);
+            Assert.Contains("\"email\":\"accounts@mehra.test\"", list);
+            Assert.Contains("\"FeesDue\":\"1180\"", list);
+            Assert.DoesNotContain("MK/1", list);
         }
     }
 }

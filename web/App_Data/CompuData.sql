@@ -1392,3 +1392,20 @@ ELSE IF @Qtype = 'selectfiltered'
     WHERE (ISNULL(RDFrom, 0) = 0 OR @RDFrom BETWEEN RDFrom AND CASE WHEN ISNULL(RDTo, 0) = 0 THEN RDFrom ELSE RDTo END)
         AND (ISNULL(RMFrom, 0) = 0 OR @RMFrom BETWEEN RMFrom AND CASE WHEN ISNULL(RMTo, 0) = 0 THEN RMFrom ELSE RMTo END)
 GO
+-- issue 40: the mail templates of the outstanding-bill mails (Bill_Mailoutstanding lists them, selectnameid; the mail endpoint
+-- Ajex_SendMail keeps a new one, insert); @outstandingflag 1 for the mails of many bills, 2 for one bill's.
+CREATE TABLE tblEmailTemplate (
+    TemplateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TemplateName varchar(100) NULL, TemplateDesc varchar(500) NULL, EventId int NULL, MessageBody varchar(4000) NULL,
+    softid int NULL, outstandingflag int NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_getEmailTemplatedata @qrytype varchar(20), @TemplateName varchar(100) = NULL, @TemplateDesc varchar(500) = NULL,
+    @EventId int = NULL, @MessageBody varchar(4000) = NULL, @softid int = NULL, @nType int = NULL, @outstandingflag int = NULL AS
+IF @qrytype = 'selectnameid'
+    SELECT TemplateId, TemplateName FROM tblEmailTemplate WHERE softid = @softid AND outstandingflag = @outstandingflag ORDER BY TemplateName
+ELSE IF @qrytype = 'insert'
+    INSERT INTO tblEmailTemplate (TemplateName, TemplateDesc, EventId, MessageBody, softid, outstandingflag)
+    VALUES (@TemplateName, @TemplateDesc, @EventId, @MessageBody, @softid, @outstandingflag)
+GO
+

@@ -91,5 +91,7 @@
 <asp:DropDownList ID="cmbmonth" runat="server" OnSelectedIndexChanged="cmbmonth_SelectedIndexChanged" AutoPostBack="true" />
 <asp:HiddenField ID="mFlag" runat="server" />
 <asp:TextBox ID="txtemail" runat="server" />
-<asp:Button ID="btnsendmailoutAC" runat="server" />
+<asp:Button ID="btnsendmailoutAC" runat="server" OnClick="btnsendmailout_Click" />
+<asp:Button ID="btnsendmailout" runat="server" Text="Mail" OnClick="btnsendmailout_Click" />
+<asp:Button ID="btnsms" runat="server" Text="SMS" OnClick="btnsms_Click" />
 </form></body></html>
