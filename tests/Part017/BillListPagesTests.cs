@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests.Part017
 {
     // Billing's pages that list a party's or a group's work, through the web host as a browser drives them: the group bill
-    // page, the receipt search and the mail list of outstanding bills.
+    // page, the receipt search and the mail and SMS lists of outstanding bills.
     public class BillListPagesTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -111,6 +111,27 @@ namespace Tests.Part017
             Assert.Contains("\"email\":\"accounts@mehra.test\"", list);
             Assert.Contains("\"FeesDue\":\"1180\"", list);
             Assert.DoesNotContain("MK/1", list);
+        }
+
+        // The SMS list of outstanding bills: the report page's SMS button (this company) opens frmoutrepsms, whose Bills lists
+        // each bill due (frmRepbillSMS2) with its party's mobile, ticked where there is one.
+        [Fact]
+        public void TheOutstandingBillsAreListedForSmsWithTheirPartysMobile()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name) VALUES ('SM01', 'Shetty Hotels'); INSERT INTO tbl_Mst_PartyAddress (codeno, Mobile) VALUES ('SM01', '9820012345')");
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Sahni & Co", "SH/", "2024-2025");
+            Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'SM01', 'SH/1', '2024-06-01', '2024-2025', 1000, 1180)");
+            BillSteps.OpenCompany(app, browser, company);
+            var report = app.Host.Url("/Bill/frmReport.aspx");
+            string page = BillSteps.Post(browser, report, BillSteps.Get(browser, report), "RadioButtonCMPout", "1", "btnsms", "SMS");
+            Assert.Equal("/bill/frmoutrepsms.aspx", browser.LastResponse.ResponseUri.AbsolutePath.ToLowerInvariant());
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "btnBills", "Bills");
+            Assert.Equal("/Bill/frmRepbillSMS2.aspx?RID=1", browser.LastResponse.ResponseUri.PathAndQuery);
+            Assert.Contains("<td>Shetty Hotels</td>", page);
+            Assert.Contains("<td>1180</td>", page);
+            Assert.Contains("value=\"9820012345\"", page);
+            Assert.Contains("checked=\"checked\"", page);
         }
     }
 }

@@ -866,12 +866,14 @@ GO
 -- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 -- The SMS and mail lists (no @ReportType, @Issmslist 1 SMS, 2 mail; Print_outStandingBillsSMS): the outstanding bills of the
--- company (0: of every company) due @duefrom..@dueto days (0: no bound), with the party's contact, mail and phones.
+-- company (0: of every company) due @duefrom..@dueto days (0: no bound), with the party's contact, mail and phones (sel:
+-- the SMS list ticks those with a mobile).
 IF @ReportType IS NULL AND @Issmslist > 0
 BEGIN
     SELECT b.Company_Id AS company_id, b.bill_id, b.Bill_No AS bill_no, b.Bill_Date AS bill_date, b.CodeNo AS codeno, ISNULL(p.name, '') AS name,
         ISNULL(p.NameCont, '') AS namecont, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS FeesDue,
-        ISNULL(a.MailId1, '') AS cMail, '~' AS cntmail, '~' AS cntmob, ISNULL(a.Mobile, '') AS cPhone
+        ISNULL(a.MailId1, '') AS cMail, '~' AS cntmail, '~' AS cntmob, ISNULL(a.Mobile, '') AS cPhone,
+        CASE WHEN ISNULL(a.Mobile, '') = '' THEN 0 ELSE 1 END AS sel
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
         LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = b.CodeNo AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = b.CodeNo)
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmRepbillSMS2" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_frmRepbillSMS2" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="sc" runat="server" />
 <asp:Label ID="LblClientCode" runat="server" />
@@ -7,13 +7,17 @@
 <asp:Label ID="Label2" runat="server" />
 <asp:Label ID="lblTotalCreditRemainder" runat="server" />
 <asp:CheckBox ID="chall" runat="server" />
-<asp:Repeater ID="rptList" runat="server" OnItemDataBound="rptList_ItemDataBound"><ItemTemplate></ItemTemplate></asp:Repeater>
+<table id="tblList"><asp:Repeater ID="rptList" runat="server" OnItemDataBound="rptList_ItemDataBound"><ItemTemplate>
+<tr id="Tr" runat="server"><td><%# Eval("sno") %></td><td><%# Eval("codeno") %></td><td><%# Eval("name") %></td><td><%# Eval("namecont") %></td>
+<td><%# Eval("FeesDue") %></td><td><asp:TextBox ID="TxtMobileNo" runat="server" Text='<%# Eval("cPhone") %>' /></td>
+<td><asp:CheckBox ID="Chk" runat="server" Checked='<%# Eval("sel") %>' /></td></tr>
+</ItemTemplate></asp:Repeater></table>
 <asp:Panel ID="PaneGrid" runat="server" />
 <asp:TextBox ID="lblmsgcount" runat="server" />
 <asp:DropDownList ID="ddlRtemplete" runat="server" />
-<asp:RadioButtonList ID="RdoLst1" runat="server" />
+<asp:RadioButtonList ID="RdoLst1" runat="server"><asp:ListItem Selected="True">All</asp:ListItem><asp:ListItem>Selected</asp:ListItem><asp:ListItem>Not selected</asp:ListItem></asp:RadioButtonList>
 <span id="spntotal" runat="server"></span>
-<asp:DropDownList ID="ddltemplete" runat="server" OnSelectedIndexChanged="ddltemplete_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="ddltemplete" runat="server" DataTextField="TemplateName" DataValueField="TemplateId" OnSelectedIndexChanged="ddltemplete_SelectedIndexChanged" AutoPostBack="true" />
 <textarea id="txtmsg" runat="server"></textarea>
 <asp:Label ID="Label3" runat="server" />
 <span id="spntotsel" runat="server"></span>
