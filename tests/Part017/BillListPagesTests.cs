@@ -111,6 +111,15 @@ namespace Tests.Part017
             Assert.Contains("\"email\":\"accounts@mehra.test\"", list);
             Assert.Contains("\"FeesDue\":\"1180\"", list);
             Assert.DoesNotContain("MK/1", list);
+
+            // The bills of a period (frmoutrepmail's dates: Mailoutstanding's RID 3).
+            Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'ML01', 'MC/2', '2024-09-01', '2024-2025', 300, 300)");
+            var outrep = app.Host.Url("/Bill/frmoutrepmail.aspx");
+            BillSteps.Post(browser, outrep, BillSteps.Get(browser, outrep), "TxtDateFrom", "01/08/2024", "TxtDateTo", "30/09/2024", "BtnBills", "Bills");
+            Assert.Equal("/Bill/Mailoutstanding.aspx?RID=3&singlemail=0", browser.LastResponse.ResponseUri.PathAndQuery);
+            list = BillSteps.Get(browser, app.Host.Url("/Bill/Ajex_SendMail.aspx?Func_id=1&RID=3&singlemail=0"));
+            Assert.Contains("\"bill_no\":\"MC/2\"", list);
+            Assert.DoesNotContain("MC/1", list);
         }
 
         // The SMS list of outstanding bills: the report page's SMS button (this company) opens frmoutrepsms, whose Bills lists
@@ -118,7 +127,7 @@ namespace Tests.Part017
         [Fact]
         public void TheOutstandingBillsAreListedForSmsWithTheirPartysMobile()
         {
-            Scalar("INSERT INTO pmnam (codeno, name) VALUES ('SM01', 'Shetty Hotels'); INSERT INTO tbl_Mst_PartyAddress (codeno, Mobile) VALUES ('SM01', '9820012345')");
+            Scalar("INSERT INTO pmnam (codeno, name, NameCont) VALUES ('SM01', 'Shetty Hotels', 'Mr Shetty'); INSERT INTO tbl_Mst_PartyAddress (codeno, Mobile) VALUES ('SM01', '9820012345')");
             var browser = BillSteps.IntoBilling(app);
             int company = BillSteps.MakeCompany(app, browser, "Sahni & Co", "SH/", "2024-2025");
             Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'SM01', 'SH/1', '2024-06-01', '2024-2025', 1000, 1180)");
@@ -132,6 +141,9 @@ namespace Tests.Part017
             Assert.Contains("<td>1180</td>", page);
             Assert.Contains("value=\"9820012345\"", page);
             Assert.Contains("checked=\"checked\"", page);
+            // A message's fields filled for a party of the list (frmSMSmsgconvBill, which the list's script calls per party).
+            Assert.Equal("Dear Shetty Hotels (Mr Shetty), 1180 is due", BillSteps.Get(browser, app.Host.Url("/Bill/frmSMSmsgconvBill.aspx?codeno=SM01&sname=Shetty+Hotels&RID=1&msg=" +
+                Uri.EscapeDataString("Dear #partyName# (#cntper#), #fees Due# is due"))));
         }
     }
 }

@@ -865,10 +865,10 @@ GO
 -- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
 -- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
--- The SMS and mail lists (no @ReportType, @Issmslist 1 SMS, 2 mail; Print_outStandingBillsSMS): the outstanding bills of the
--- company (0: of every company) due @duefrom..@dueto days (0: no bound), with the party's contact, mail and phones (sel:
--- the SMS list ticks those with a mobile).
-IF @ReportType IS NULL AND @Issmslist > 0
+-- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
+-- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
+-- @duefrom..@dueto days (0: no bound), with the party's contact, mail and phones (sel: the SMS list ticks those with a mobile).
+IF @Issmslist > 0 AND (@ReportType IS NULL OR @ReportType IN ('outbillpartyone', 'outbillallcompdate', 'outbillcmpdategrp'))
 BEGIN
     SELECT b.Company_Id AS company_id, b.bill_id, b.Bill_No AS bill_no, b.Bill_Date AS bill_date, b.CodeNo AS codeno, ISNULL(p.name, '') AS name,
         ISNULL(p.NameCont, '') AS namecont, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS FeesDue,
@@ -876,7 +876,8 @@ BEGIN
         CASE WHEN ISNULL(a.Mobile, '') = '' THEN 0 ELSE 1 END AS sel
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
         LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = b.CodeNo AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = b.CodeNo)
-    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
         AND (ISNULL(@duefrom, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) >= @duefrom) AND (ISNULL(@dueto, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) <= @dueto)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.CodeNo, b.Bill_Date, b.bill_id
@@ -6090,15 +6091,15 @@ GO
 -- status @statu; @allote 2 only the parties with a PAN, 3 those without. cPhone: phone~phone~mobile.
 CREATE PROCEDURE usp_Mst_GetCodewiseclientRPT @rtptp int = 0, @softstr varchar(500) = '', @UserId int = 1, @IsOnline tinyint = 0,
     @IsTMPLApplicable tinyint = 0, @allote int = 1, @busflag int = 0, @cmsassid int = 0, @nOffline int = 0,
-    @grpno varchar(20) = NULL, @statu varchar(20) = NULL, @alpha varchar(100) = NULL AS
+    @grpno varchar(20) = NULL, @statu varchar(20) = NULL, @alpha varchar(100) = NULL, @Issmslist int = 0, @codeno varchar(20) = NULL AS
 DECLARE @sw varchar(500)
 SET @sw = ',' + REPLACE(REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', ''), 'or', ',') + ','
 SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.fName, '') AS fname, p.Birth AS birth,
     ISNULL(p.Paccno, '') AS paccno, ISNULL(p.statu, '') AS statu, ISNULL(p.GRPNO, '') AS grpno,
     ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone,
-    p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst
+    p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst, ISNULL(p.NameCont, '') + '~' + ISNULL(a.Mobile, '') AS cntmob
 FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
-WHERE p.codeno NOT LIKE 'ZZXX%'
+WHERE p.codeno NOT LIKE 'ZZXX%' AND (@codeno IS NULL OR p.codeno = @codeno)
     AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
         OR (p.tds = 1 AND (CHARINDEX(',2,', @sw) > 0 OR CHARINDEX(',tds=1,', @sw) > 0))
         OR (p.bal = 1 AND (CHARINDEX(',3,', @sw) > 0 OR CHARINDEX(',bal=1,', @sw) > 0))
@@ -6107,7 +6108,7 @@ WHERE p.codeno NOT LIKE 'ZZXX%'
         OR (p.roc = 1 AND (CHARINDEX(',7,', @sw) > 0 OR CHARINDEX(',roc=1,', @sw) > 0))
         OR (p.cma = 1 AND (CHARINDEX(',8,', @sw) > 0 OR CHARINDEX(',cma=1,', @sw) > 0))
         OR (p.frm = 1 AND (CHARINDEX(',9,', @sw) > 0 OR CHARINDEX(',frm=1,', @sw) > 0))
-        OR (p.gst = 1 AND CHARINDEX(',gst=1,', @sw) > 0))
+        OR (p.gst = 1 AND CHARINDEX(',gst=1,', @sw) > 0) OR CHARINDEX(',tax>=0,', @sw) > 0)
     AND (@allote NOT IN (2, 3) OR (@allote = 2 AND ISNULL(p.Paccno, '') <> '') OR (@allote = 3 AND ISNULL(p.Paccno, '') = ''))
     AND (@rtptp <> 2 OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 11 OR p.GRPNO = @grpno) AND (@rtptp <> 12 OR p.statu = @statu)
