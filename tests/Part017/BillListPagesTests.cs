@@ -60,6 +60,26 @@ namespace Tests.Part017
             Assert.Contains("Gill Fabrics", rtf);
         }
 
+        // The group bill page of the years before 2017 (~/Bill/FrmGroupBill.aspx, service tax): a bill made for a party of
+        // the group from its row.
+        [Fact]
+        public void AGroupsPartyIsBilledOnTheGroupBillPageBefore2017()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GO01', 'Grover Tiles', 'G8'); INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G8', 'Grover family', 'GR1')");
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Gandhi & Co", "GD/", "2016-2017");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnGroupBill", "Group bill");
+            var url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/Bill/FrmGroupBill.aspx", url.AbsolutePath);
+            page = BillSteps.Post(browser, url, page, "TxtGrpNo", "GR1", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Grover Tiles", page);
+            page = BillSteps.Post(browser, url, page, "TxtGrpNo", "GR1", "TxtBillDate", "15-Jun-2016", "DDLstAssYear", "2016", "HdnSave", "true",
+                "GrdGrpBill$ctl02$TxtParticular", "Audit fees", "GrdGrpBill$ctl02$TxtAmount", "800", "GrdGrpBill$ctl02$ChkPrint", "on", "BtnPreview", "Preview");
+            Assert.Equal("1|GO01|800|G8", Scalar("SELECT Bill_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) + '|' + GrpNo FROM tbl_bill_Master WHERE Company_Id = " + company));
+            Assert.Equal("Audit fees", Scalar("SELECT t.Particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id WHERE b.Company_Id = " + company));
+        }
+
         // The receipt search (~/Bill/FrmReceiptSearch.aspx, the receipt page's search): the party's receipts with the company,
         // each row opening its receipt. The receipts are made with SQL (the receipt page has its own test).
         [Fact]

@@ -751,7 +751,7 @@ BEGIN
         ISNULL(b.GstinNo, '') AS GstinNo, ISNULL(b.place_ofsupply, (SELECT c.CompState FROM tbl_bill_CompanyMaster c WHERE c.Company_Id = @Company_Id)) AS place_ofsupply,
         ISNULL(b.Bill_No, '') AS Bill_No, ISNULL(t.Particular, '') AS Particular, ISNULL(t.servicecode, '') AS servicecode, t.Amount AS Amount,
         CASE WHEN CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) + CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) > 0 THEN 1 ELSE 0 END AS Stax_RateApply,
-        b.CGST_Amount, b.SGST_Amount, b.IGST_Amount, b.Grand_Total, '' AS Return_Date, '' AS Return_Income, '' AS Return_PIncome, 0 AS PrintBill,
+        b.CGST_Amount, b.SGST_Amount, b.IGST_Amount, b.Stax_Amount, b.SWCess_Amount, b.KKCess_Amount, b.Grand_Total, '' AS Return_Date, '' AS Return_Income, '' AS Return_PIncome, 0 AS PrintBill,
         ISNULL(b.bill_id, 0) AS Bill_id, b.Bill_Date, ISNULL(NULLIF(b.CostCenterID, ''), '0') AS CostCenterID,
         ISNULL((SELECT TOP 1 a.mailid1 FROM pmadd a WHERE a.CodeNo = p.codeno AND a.IsDefault = 1), '') AS EmailId
     FROM pmnam p

@@ -7,8 +7,41 @@
 <asp:Button ID="Btnprint" runat="server" />
 <asp:DropDownList ID="DDLstAssYear" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" />
-<asp:DropDownList ID="DDLstNoofCopies" runat="server" />
-<asp:GridView ID="GrdGrpBill" runat="server" OnRowDataBound="GrdGrpBill_RowDataBound" />
+<asp:DropDownList ID="DDLstNoofCopies" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
+<asp:GridView ID="GrdGrpBill" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdGrpBill_RowDataBound"><Columns>
+<asp:TemplateField HeaderText="No."><ItemTemplate>
+<asp:Label ID="LblSNo" runat="server" Text='<%# Eval("SNo") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Code"><ItemTemplate>
+<asp:Label ID="LtrCodeNo" runat="server" Text='<%# Eval("CodeNo") %>' />
+<asp:HiddenField ID="HdnCodeNo" runat="server" Value='<%# Eval("CodeNo") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Party"><ItemTemplate>
+<asp:Label ID="LblPartyName" runat="server" Text='<%# Eval("PartyName") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Bill no."><ItemTemplate>
+<asp:TextBox ID="TxtBillNo" runat="server" Enabled="false" Text='<%# Eval("Bill_No") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Particulars"><ItemTemplate>
+<asp:TextBox ID="TxtParticular" runat="server" Text='<%# Eval("Particular") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Amount"><ItemTemplate>
+<asp:TextBox ID="TxtAmount" runat="server" Text='<%# Eval("Amount") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Service tax"><ItemTemplate>
+<asp:CheckBox ID="ChkSTax" runat="server" Checked='<%# Convert.ToDouble(Eval("Stax_Amount") is DBNull ? 0 : Eval("Stax_Amount")) > 0 %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Tax"><ItemTemplate>
+<asp:TextBox ID="TxtTaxAmt" runat="server" Text='<%# Eval("Stax_Amount") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="SB cess"><ItemTemplate>
+<asp:TextBox ID="TxtSWAmt" runat="server" Text='<%# Eval("SWCess_Amount") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="KK cess"><ItemTemplate>
+<asp:TextBox ID="TxtKKAmt" runat="server" Text='<%# Eval("KKCess_Amount") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Total"><ItemTemplate>
+<asp:TextBox ID="TxtGrand_Total" runat="server" Text='<%# Eval("Grand_Total") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Return date"><ItemTemplate>
+<asp:Label ID="LtrRetDate" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Income"><ItemTemplate>
+<asp:Label ID="LtrRetIncome" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Previous income"><ItemTemplate>
+<asp:Label ID="LtrRetPIncome" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Print"><ItemTemplate>
+<asp:CheckBox ID="ChkPrint" runat="server" />
+<asp:HiddenField ID="HdnBillId" runat="server" Value='<%# Eval("Bill_id") %>' /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:HiddenField ID="HdnEdcessRate" runat="server" />
 <asp:HiddenField ID="HdnFromFillData" runat="server" />
 <asp:HiddenField ID="HdnHECsRate" runat="server" />
