@@ -131,6 +131,11 @@ namespace Tests.Part017
             Assert.Contains("\"email\":\"accounts@mehra.test\"", list);
             Assert.Contains("\"FeesDue\":\"1180\"", list);
             Assert.DoesNotContain("MK/1", list);
+            // A template kept from the mail page (its script posts it to Ajex_SendMail) is offered the next time.
+            browser.UploadValues(app.Host.Url("/Bill/Ajex_SendMail.aspx?singlemail=0"), new System.Collections.Specialized.NameValueCollection {
+                { "savenewtemplate", "1" }, { "flnm", "Fees reminder" }, { "SMSSUBJECT", "Fees due" }, { "SMSText", "Please pay*~*Thanks" } });
+            Assert.Contains(">Fees reminder</option>", BillSteps.Get(browser, app.Host.Url("/Bill/Mailoutstanding.aspx?RID=1&singlemail=0")));
+            Assert.Equal("Fees due", Scalar("SELECT MailSubjectout FROM tbl_bill_CompanyMaster WHERE company_id = " + company));
 
             // The bills of a period (frmoutrepmail's dates: Mailoutstanding's RID 3).
             Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'ML01', 'MC/2', '2024-09-01', '2024-2025', 300, 300)");

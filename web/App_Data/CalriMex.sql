@@ -626,6 +626,12 @@ ELSE IF @QryType = 'CostCenter'
     SELECT CostCenter, CostCenterID AS CostCenterId FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id ORDER BY CostCenterID
 ELSE IF @QryType = 'DeleteCompany'
     UPDATE tbl_bill_CompanyMaster SET IsDeleted = 1 WHERE company_id = @Company_Id
+-- The outstanding-bill mail's subject and text kept with the company (the mail page's new template, Ajex_SendMail): of the
+-- mail of many bills, or with @singlemail 1 of one bill's.
+ELSE IF @QryType = 'updatemailsubject' AND ISNULL(@singlemail, '0') = '1'
+    UPDATE tbl_bill_CompanyMaster SET MailSubjectout2 = @MailSubjectout, MessageBodyOut2 = @MessageBodyOut WHERE company_id = @Company_Id
+ELSE IF @QryType = 'updatemailsubject'
+    UPDATE tbl_bill_CompanyMaster SET MailSubjectout = @MailSubjectout, MessageBodyOut = @MessageBodyOut WHERE company_id = @Company_Id
 GO
 -- The bill, receipt and note templates (formtype 0 bills, 1 receipts): billing's first page counts them and puts the
 -- default formats (~/Bill/formats/bill.rtf, bill2.rtf, Receipt.rtf) in when there are none (002 clsComman).
