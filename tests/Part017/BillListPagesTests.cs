@@ -42,6 +42,9 @@ namespace Tests.Part017
             Assert.Contains("Gupta Mills", page);
             Assert.Contains("Gill Fabrics", page);
             Assert.DoesNotContain("Goel Stores", page);
+            string json = BillSteps.Get(browser, app.Host.Url("/Bill/AjaxGroupBill.aspx?Action=1&TxtGrpNo=GF1&AssYear=2024-2025"));   // the group's rows as JSON
+            Assert.StartsWith("{ \"status\":\"success\"", json);
+            Assert.Contains("\"PartyName\":\"Gill Fabrics\"", json);
 
             page = BillSteps.Post(browser, url, page, "TxtGrpNo", "GF1", "TxtBillDate", "15-Jun-2024", "DDLstAssYear", "2024", "HdnSave", "true",
                 "GrdGrpBill$ctl02$ddlplaceofsupply", "Maharashtra", "GrdGrpBill$ctl02$TxtParticular", "Audit fees", "GrdGrpBill$ctl02$TxtAmount", "1000",
