@@ -640,6 +640,12 @@ ELSE IF @QryType = 'CostCenter'
     SELECT CostCenter, CostCenterID AS CostCenterId FROM tbl_bill_CompanyTran WHERE Company_Id = @Company_Id ORDER BY CostCenterID
 ELSE IF @QryType = 'DeleteCompany'
     UPDATE tbl_bill_CompanyMaster SET IsDeleted = 1 WHERE company_id = @Company_Id
+-- The outstanding-bill mail's subject and text kept with the company (the mail page's new template, Ajex_SendMail): of the
+-- mail of many bills, or with @singlemail 1 of one bill's.
+ELSE IF @QryType = 'updatemailsubject' AND ISNULL(@singlemail, '0') = '1'
+    UPDATE tbl_bill_CompanyMaster SET MailSubjectout2 = @MailSubjectout, MessageBodyOut2 = @MessageBodyOut WHERE company_id = @Company_Id
+ELSE IF @QryType = 'updatemailsubject'
+    UPDATE tbl_bill_CompanyMaster SET MailSubjectout = @MailSubjectout, MessageBodyOut = @MessageBodyOut WHERE company_id = @Company_Id
 GO
 -- The bill, receipt and note templates (formtype 0 bills, 1 receipts): billing's first page counts them and puts the
 -- default formats (~/Bill/formats/bill.rtf, bill2.rtf, Receipt.rtf) in when there are none (002 clsComman).
@@ -757,6 +763,33 @@ BEGIN
     DELETE FROM tbl_bill_Tran WHERE bill_id = @Bill_Id
     DELETE FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 END
+-- The group bill pages (frmGroupBillv2, AjaxGroupBill): each party of group @GrpNo with its last bill of the group in the
+-- company's year (@Ass_Year; its line of year @AYear), a new row in the company's state where it has none; then the states.
+ELSE IF @QryType = 'SelectBillFromGroupCode'
+BEGIN
+    SELECT (SELECT COUNT(*) FROM pmnam q WHERE q.GRPNO = @GrpNo AND q.codeno <= p.codeno) AS SNo, p.codeno AS CodeNo, p.name AS PartyName,
+        ISNULL(b.GstinNo, '') AS GstinNo, ISNULL(b.place_ofsupply, (SELECT c.CompState FROM tbl_bill_CompanyMaster c WHERE c.Company_Id = @Company_Id)) AS place_ofsupply,
+        ISNULL(b.Bill_No, '') AS Bill_No, ISNULL(t.Particular, '') AS Particular, ISNULL(t.servicecode, '') AS servicecode, t.Amount AS Amount,
+        CASE WHEN CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) + CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) > 0 THEN 1 ELSE 0 END AS Stax_RateApply,
+        b.CGST_Amount, b.SGST_Amount, b.IGST_Amount, b.Stax_Amount, b.SWCess_Amount, b.KKCess_Amount, b.Grand_Total, '' AS Return_Date, '' AS Return_Income, '' AS Return_PIncome, 0 AS PrintBill,
+        ISNULL(b.bill_id, 0) AS Bill_id, b.Bill_Date, ISNULL(NULLIF(b.CostCenterID, ''), '0') AS CostCenterID,
+        ISNULL((SELECT TOP 1 a.mailid1 FROM pmadd a WHERE a.CodeNo = p.codeno AND a.IsDefault = 1), '') AS EmailId
+    FROM pmnam p
+    LEFT JOIN tbl_bill_Master b ON b.bill_id = (SELECT MAX(m.bill_id) FROM tbl_bill_Master m WHERE m.CodeNo = p.codeno AND m.Company_Id = @Company_Id AND m.GrpNo = @GrpNo
+        AND m.Ass_Year = @Ass_Year AND EXISTS (SELECT * FROM tbl_bill_Tran x WHERE x.bill_id = m.bill_id AND x.Ass_Year = @AYear))
+    LEFT JOIN tbl_bill_Tran t ON t.BillTran_Id = (SELECT MIN(x.BillTran_Id) FROM tbl_bill_Tran x WHERE x.bill_id = b.bill_id)
+    WHERE p.GRPNO = @GrpNo ORDER BY p.codeno
+    SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
+END
+-- The party's income in its income-tax return of the year and of the year before, and the return's filing date, from the
+-- register of returns (tblReturnFilingMaster, SoftwareId 1); @db (the year's database) is not read.
+ELSE IF @QryType = 'SelectReturnIncome'
+BEGIN
+    SELECT TOP 1 AssIncome AS Return_Income FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = 1 AND Yr = @Ass_Year ORDER BY autoReturnId DESC
+    SELECT TOP 1 AssIncome AS PYReturn_Income FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = 1
+        AND Yr = CAST(CAST(LEFT(@Ass_Year, 4) AS int) - 1 AS varchar(4)) + '-' + LEFT(@Ass_Year, 4) ORDER BY autoReturnId DESC
+    SELECT TOP 1 CONVERT(varchar(10), FilingDate, 103) AS Return_Date FROM tblReturnFilingMaster WHERE CodeNo = @CodeNo AND SoftwareId = 1 AND Yr = @Ass_Year ORDER BY autoReturnId DESC
+END
 GO
 CREATE PROCEDURE UspBillTran @QryType varchar(4000) = NULL, @ColumnValue varchar(4000) = NULL, @Bill_Id int = NULL, @Particular varchar(4000) = NULL, @servicecode varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Amount float = NULL, @isregwork float = NULL, @is_stax float = NULL, @BillTran_Id int = NULL, @UserId varchar(4000) = NULL, @SoftType varchar(4000) = NULL AS
 IF @QryType = 'Insert'
@@ -821,6 +854,13 @@ BEGIN
     ORDER BY b.Bill_Date, b.bill_id
     SELECT TOP 1 CostCenterID FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 END
+-- The receipt search (FrmReceiptSearch): the party's receipts with the company, of the year @Ass_Year or 'AllYear'; with
+-- @ChequeDis those paid by cheque (the cheque dishonour page's).
+ELSE IF @QryType = 'SelectReceiptFromCode'
+    SELECT r.receipt_id, r.Receipt_No AS Receipt_NO, CONVERT(varchar(10), r.Receipt_Date, 103) AS Receipt_Date, r.Receipt_Date AS Receipt_date2,
+        r.Grand_Total, r.Cheque_No
+    FROM tbl_bill_receipt r WHERE r.CodeNo = @CodeNo AND r.Company_Id = @Company_Id AND (@Ass_Year = 'AllYear' OR r.Ass_Year = @Ass_Year)
+        AND (@ChequeDis IS NULL OR ISNULL(r.Cheque_Amount, 0) > 0)
 GO
 CREATE PROCEDURE UspBillReceiptTRan @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Bill_Id int = NULL, @prevDatefrom varchar(4000) = NULL, @prevDateto varchar(4000) = NULL, @prevflag int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @Receipt_Id int = NULL, @R_Amount int = NULL, @R_Discount int = NULL, @R_Tds int = NULL, @Adjustment_Amt int = NULL, @Certificate_Rec int = NULL, @disCheque_No varchar(4000) = NULL, @disAmt int = NULL, @disCheque_Date datetime = NULL AS
 IF @QryType = 'Insert'
@@ -845,7 +885,24 @@ GO
 -- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
 -- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
-IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
+-- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
+-- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
+-- @duefrom..@dueto days (0: no bound), with the party's contact, mail and phones (sel: the SMS list ticks those with a mobile).
+IF @Issmslist > 0 AND (@ReportType IS NULL OR @ReportType IN ('outbillpartyone', 'outbillallcompdate', 'outbillcmpdategrp'))
+BEGIN
+    SELECT b.Company_Id AS company_id, b.bill_id, b.Bill_No AS bill_no, b.Bill_Date AS bill_date, b.CodeNo AS codeno, ISNULL(p.name, '') AS name,
+        ISNULL(p.NameCont, '') AS namecont, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS FeesDue,
+        ISNULL(a.MailId1, '') AS cMail, '~' AS cntmail, '~' AS cntmob, ISNULL(a.Mobile, '') AS cPhone,
+        CASE WHEN ISNULL(a.Mobile, '') = '' THEN 0 ELSE 1 END AS sel
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
+        LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = b.CodeNo AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = b.CodeNo)
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+        AND (ISNULL(@duefrom, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) >= @duefrom) AND (ISNULL(@dueto, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) <= @dueto)
+        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
+    ORDER BY b.CodeNo, b.Bill_Date, b.bill_id
+END
+ELSE IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS Compname, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
@@ -2000,6 +2057,8 @@ IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
 ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
+ELSE IF @QryType = 'GetGroupId'
+    SELECT GroupId FROM pmgroup WHERE grpno = @GRPNO
 ELSE IF @QryType = 'FillGrid'
     SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code] FROM pmgroup
 -- the group of a code typed (FrmBlank.aspx, Type=Group) and the group opened on FrmGroup
@@ -6078,15 +6137,15 @@ GO
 -- status @statu; @allote 2 only the parties with a PAN, 3 those without. cPhone: phone~phone~mobile.
 CREATE PROCEDURE usp_Mst_GetCodewiseclientRPT @rtptp int = 0, @softstr varchar(500) = '', @UserId int = 1, @IsOnline tinyint = 0,
     @IsTMPLApplicable tinyint = 0, @allote int = 1, @busflag int = 0, @cmsassid int = 0, @nOffline int = 0,
-    @grpno varchar(20) = NULL, @statu varchar(20) = NULL, @alpha varchar(100) = NULL AS
+    @grpno varchar(20) = NULL, @statu varchar(20) = NULL, @alpha varchar(100) = NULL, @Issmslist int = 0, @codeno varchar(20) = NULL AS
 DECLARE @sw varchar(500)
 SET @sw = ',' + REPLACE(REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', ''), 'or', ',') + ','
 SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.fName, '') AS fname, p.Birth AS birth,
     ISNULL(p.Paccno, '') AS paccno, ISNULL(p.statu, '') AS statu, ISNULL(p.GRPNO, '') AS grpno,
     ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone,
-    p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst
+    p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst, ISNULL(p.NameCont, '') + '~' + ISNULL(a.Mobile, '') AS cntmob
 FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
-WHERE p.codeno NOT LIKE 'ZZXX%'
+WHERE p.codeno NOT LIKE 'ZZXX%' AND (@codeno IS NULL OR p.codeno = @codeno)
     AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
         OR (p.tds = 1 AND (CHARINDEX(',2,', @sw) > 0 OR CHARINDEX(',tds=1,', @sw) > 0))
         OR (p.bal = 1 AND (CHARINDEX(',3,', @sw) > 0 OR CHARINDEX(',bal=1,', @sw) > 0))
@@ -6095,7 +6154,7 @@ WHERE p.codeno NOT LIKE 'ZZXX%'
         OR (p.roc = 1 AND (CHARINDEX(',7,', @sw) > 0 OR CHARINDEX(',roc=1,', @sw) > 0))
         OR (p.cma = 1 AND (CHARINDEX(',8,', @sw) > 0 OR CHARINDEX(',cma=1,', @sw) > 0))
         OR (p.frm = 1 AND (CHARINDEX(',9,', @sw) > 0 OR CHARINDEX(',frm=1,', @sw) > 0))
-        OR (p.gst = 1 AND CHARINDEX(',gst=1,', @sw) > 0))
+        OR (p.gst = 1 AND CHARINDEX(',gst=1,', @sw) > 0) OR CHARINDEX(',tax>=0,', @sw) > 0)
     AND (@allote NOT IN (2, 3) OR (@allote = 2 AND ISNULL(p.Paccno, '') <> '') OR (@allote = 3 AND ISNULL(p.Paccno, '') = ''))
     AND (@rtptp <> 2 OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 11 OR p.GRPNO = @grpno) AND (@rtptp <> 12 OR p.statu = @statu)
