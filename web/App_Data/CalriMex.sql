@@ -6774,10 +6774,6 @@ ELSE
     SELECT Name, AutoId, Designation, Mobile, Email FROM tblPmContact WHERE CodeNo = @CodeNo ORDER BY Name
 GO
 GO
--- 035 G3: the party of a code typed (035's IsClientExist answers its name, or *!* when there is none).
-CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsOnline int = 0 AS
-SELECT name AS PartyName FROM pmnam WHERE codeno = @CodeNo
-GO
 -- Issue 37 (035 G4, office assistance). The TRPs (tax return preparers) of the office's association (TrpsDetail): 1 lists
 -- them, 2 adds one (none when the id is there: the page says so), 3 renames one, 4 deletes one.
 CREATE TABLE tbl_mst_TRP (trpid varchar(50) NOT NULL, trpname varchar(200) NULL, AssId int NULL)
