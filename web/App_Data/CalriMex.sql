@@ -2048,7 +2048,7 @@ CREATE TABLE pmgroup (
 )
 GO
 -- The party groups (035's FrmGroup makes and changes them; FillGrid is its list and GroupCodeSelect's, which reads its
--- first four columns by position).
+-- first four columns by position, and ManageGroup's, whose group list takes the id as [Group No]).
 CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
     @Id varchar(20) = NULL, @GRPNO varchar(20) = NULL, @GROUPNAM varchar(100) = NULL, @PhoneNo varchar(50) = NULL,
     @Address varchar(500) = NULL, @Email varchar(100) = NULL, @cperson varchar(100) = NULL, @cphone varchar(50) = NULL,
@@ -2060,7 +2060,7 @@ ELSE IF @QryType = 'GetGroupIdOnCode'
 ELSE IF @QryType = 'GetGroupId'
     SELECT GroupId FROM pmgroup WHERE grpno = @GRPNO
 ELSE IF @QryType = 'FillGrid'
-    SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code] FROM pmgroup
+    SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code], GroupId AS [Group No] FROM pmgroup
 -- the group of a code typed (FrmBlank.aspx, Type=Group) and the group opened on FrmGroup
 ELSE IF @QryType = 'Select'
     SELECT GroupId AS id, grpno AS GRPNO, RefGrpNo AS RefGRPNO, groupnam AS GROUPNAM, PhoneNo, Address, Email, ContactPerson, ContactPhone
@@ -6698,7 +6698,8 @@ GO
 -- table repairs (~/Master/Forms/RepairDB.aspx) trim their codes.
 CREATE TABLE tbl_Mst_OldCodes (codeno varchar(20) NOT NULL, oldcode varchar(20) NOT NULL, swid int NOT NULL)
 GO
-CREATE TABLE pmcid (codeno varchar(20) NOT NULL, adddate datetime NULL, deletedate datetime NULL, deleteremark varchar(200) NULL)
+CREATE TABLE pmcid (codeno varchar(20) NOT NULL, adddate datetime NULL, deletedate datetime NULL, deleteremark varchar(200) NULL,
+    AadharLinkResponse varchar(max) NULL)
 GO
 -- The master list of cities that comes with the product (empty here), and its import (~/Master/CommonBankMaster/
 -- ImportCityNew.aspx, CityPlus4.aspx.cs): Qtype 1 lists its states and cities, 2 its cities under the page's condition
@@ -7633,5 +7634,34 @@ CREATE PROCEDURE usp_Tds_UpdateStatus @QType int, @CodeNo varchar(20) = NULL, @T
     @Tan_New_Pass varchar(100) = NULL, @Tan_Question varchar(10) = NULL, @Tan_Answer varchar(200) = NULL AS
 IF @QType = 5
     SELECT MAX([Year]) AS [Year] FROM tblAppDatabases WHERE SoftId = 2
+GO
+
+-- issue 36: the parties' Aadhaar link (frmPMAadharLink, ajaxPrintAadhar): a party is linked (AadharLinkStatus 1) once its
+-- Aadhaar number is kept in its master; @QType 1 (and 11) lists the parties linked (@AadharLinkStatus 1) or not (0), only those
+-- of the tax software when @Tax is 1, of the user's association (@cmsassid, 0: any), with the portal's answer the page keeps
+-- in pmcid; 2 lists their bank accounts (or those of the parties of @CodeList, codes separated by commas) for pre-validation.
+CREATE PROCEDURE Usp_PmAadhar @QType int = 1, @AadharLinkStatus int = 0, @Tax int = 0, @cmsassid int = 0, @CodeList varchar(8000) = '' AS
+IF @QType = 2
+    SELECT p.codeno, p.name, p.Paccno AS pan, b.bank, b.bankno, b.banktype, b.IFSCCode AS WELTADORCcode
+    FROM pmnam p JOIN pmbnk b ON b.CodeNo = p.codeno AND b.changedt IS NULL AND ISNULL(b.IsDeleted, 0) = 0
+    WHERE p.changedt IS NULL AND (ISNULL(@CodeList, '') <> '' AND ',' + REPLACE(@CodeList, ' ', '') + ',' LIKE '%,' + p.codeno + ',%'
+        OR ISNULL(@CodeList, '') = '' AND (CASE WHEN ISNULL(p.AadharNo, '') = '' THEN 0 ELSE 1 END) = @AadharLinkStatus
+        AND (ISNULL(@Tax, 0) = 0 OR p.tax = 1))
+    ORDER BY p.codeno
+ELSE
+    SELECT p.codeno AS Codeno, p.name, ISNULL(g.groupnam, '') AS groupnam, ISNULL(p.Paccno, '') AS PaccNo, ISNULL(p.AadharNo, '') AS AadharNo,
+        ISNULL(p.AadharName, '') AS AadharName, ISNULL((SELECT MAX(c.AadharLinkResponse) FROM pmcid c WHERE c.codeno = p.codeno), '') AS AadharLinkResponse,
+        CASE WHEN ISNULL(p.AadharNo, '') = '' THEN 0 ELSE 1 END AS AadharLinkStatus
+    FROM pmnam p LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+    WHERE p.changedt IS NULL AND (CASE WHEN ISNULL(p.AadharNo, '') = '' THEN 0 ELSE 1 END) = @AadharLinkStatus
+        AND (ISNULL(@Tax, 0) = 0 OR p.tax = 1) AND (ISNULL(@cmsassid, 0) = 0 OR ISNULL(p.associationid, 0) IN (0, @cmsassid))
+    ORDER BY p.codeno
+GO
+
+-- issue 36: the parties picked on ManageGroup (@Codes, codes separated by commas, quoted or not) put in the group whose id is
+-- @GroupNo (0: in no group).
+CREATE PROCEDURE usp_Mst_MultiGroupCodeSave @GroupNo int = 0, @Codes varchar(8000) = '' AS
+UPDATE pmnam SET GRPNO = (SELECT g.grpno FROM pmgroup g WHERE g.GroupId = @GroupNo)
+WHERE ',' + REPLACE(REPLACE(@Codes, '''', ''), ' ', '') + ',' LIKE '%,' + codeno + ',%'
 GO
 

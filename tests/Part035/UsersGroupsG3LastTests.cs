@@ -1,0 +1,76 @@
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 36 (035 G3), the last of its procedures: a party's Aadhaar link, the parties of a group, the pickers' lists
+    public class UsersGroupsG3LastTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public UsersGroupsG3LastTests(WebAppFixture app) { this.app = app; }
+
+        void Sql(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand(sql, con)) { con.Open(); cmd.ExecuteNonQuery(); }
+        }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand(sql, con)) { con.Open(); return cmd.ExecuteScalar(); }
+        }
+
+        string Post(Browser b, string path, string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), post));
+        }
+
+        // A party's Aadhaar number typed in the link grid's cell is kept: the party moves from the list of the parties not
+        // linked to the list of those linked, with its number and its name as on the Aadhaar.
+        [Fact]
+        public void PartysAadhaarLinkIsKeptAndListed()
+        {
+            Sql("INSERT INTO pmnam (codeno, name, Paccno, tax) VALUES ('AL1', 'Aadhaar Party', 'ABCPA1234K', 1)");
+            var b = app.SignedIn();
+            string path = "/Master/OfficeAssistance/frmPMAadharLink.aspx?RqType=";
+            Assert.Contains("\"Codeno\":\"AL1\"", b.DownloadString(app.Host.Url(path + "GETDATA&rqon=N&chk=true")));
+            Assert.DoesNotContain("AL1", b.DownloadString(app.Host.Url(path + "GETDATA&rqon=Y&chk=true")));
+
+            Assert.Equal("7", b.DownloadString(app.Host.Url(path + "SAVE&ColId=AadharNo&CellText=123456789012&CodeNo=AL1&RowId=7")));
+            b.DownloadString(app.Host.Url(path + "SAVE&ColId=AadharName&CellText=A%20Party&CodeNo=AL1&RowId=7"));
+            string linked = b.DownloadString(app.Host.Url(path + "GETDATA&rqon=Y&chk=true"));
+            Assert.Contains("\"Codeno\":\"AL1\"", linked);
+            Assert.Contains("\"AadharNo\":\"123456789012\",\"AadharName\":\"A Party\"", linked);
+            Assert.DoesNotContain("AL1", b.DownloadString(app.Host.Url(path + "GETDATA&rqon=N&chk=true")));
+        }
+
+        // The parties picked on ManageGroup are put in the group chosen from its list (a group made on FrmGroup).
+        [Fact]
+        public void PickedPartiesArePutInAGroup()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('MG1', 'First'); INSERT INTO pmnam (codeno, name) VALUES ('MG2', 'Second');"
+                + "INSERT INTO pmnam (codeno, name) VALUES ('MG3', 'Third')");
+            var b = app.SignedIn();
+            string path = "/Forms/FrmGroup.aspx";
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "TxtGroupRefCodeNo", "MG01", "TxtGroupName", "Mehta family", "BtnSave", "Save");
+
+            path = "/Master/Forms/ManageGroup.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            string id = Regex.Match(page, "<option[^>]*value=\"(\\d+)\">MG01</option>").Groups[1].Value;
+            Assert.NotEqual("", id);
+            Post(b, path, page, "DropDownList1", id, "HdnSelectClientId", "MG1,MG2", "Button1", "Button1");
+            Assert.Equal("MG01", Scalar("SELECT GRPNO FROM pmnam WHERE codeno = 'MG2'"));
+            Assert.Equal(2, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MG01'")));
+        }
+    }
+}
