@@ -72,5 +72,26 @@ namespace Tests.Part035
             Assert.Equal("MG01", Scalar("SELECT GRPNO FROM pmnam WHERE codeno = 'MG2'"));
             Assert.Equal(2, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MG01'")));
         }
+
+        // A new selection named on the client letters' page opens the picker; the parties ticked there are kept in it and
+        // come back ticked when it is opened again.
+        [Fact]
+        public void PartiesArePickedIntoASelection()
+        {
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('SC1', 'Not Picked'); INSERT INTO pmnam (codeno, name) VALUES ('SC2', 'Picked')");
+            var b = app.SignedIn();
+            string path = "/ClientLetters/DefaultCL.aspx";
+            string page = Post(b, path, b.DownloadString(app.Host.Url(path)), "hdnInput", "Picked clients", "RdoClient", "1", "BtnNewSelection", "New");
+            string id = Regex.Match(page, @"SelectionId=(\d+)").Groups[1].Value;
+            Assert.NotEqual("", id);
+            Assert.Matches("name=\"[^\"]+ChkSel\"[^>]*>\\s*</td><td>SC1</td>", page);
+
+            path = "/Master/OfficeAssistance/FrmClientSelect.aspx?SelectionId=" + id + "&gotopage=~/ClientLetters/DefaultCL.aspx";
+            string box = Regex.Match(page, "name=\"([^\"]+ChkSel)\"[^>]*>\\s*</td><td>SC2</td>").Groups[1].Value;
+            Post(b, path, page, box, "on", "ButtonOK", "ButtonOK");
+            page = b.DownloadString(app.Host.Url(path));
+            Assert.Matches("checked=\"checked\"[^>]*>\\s*</td><td>SC2</td>", page);
+            Assert.DoesNotMatch("checked=\"checked\"[^>]*>\\s*</td><td>SC1</td>", page);
+        }
     }
 }

@@ -3395,7 +3395,9 @@ INSERT INTO tbl_CL_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, D
 VALUES (1, 1, 1, 'Refund reminder', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard Dear \''abName\''bb,\par Your refund for \''abAssYear\''bb is due.\par}')
 GO
 -- Saved selections of parties (CapType 1) and groups (CapType 2) under a caption. QType 1: the captions of a software;
--- 5: the selection named by a caption; 6: the party or group codes of a selection (comma separated).
+-- 5: the selection named by a caption, made empty when there is none (the client letters' new selection); 6: the party or
+-- group codes of a selection (comma separated). FrmClientSelect: 2 the codes of the selection, then the parties (code,
+-- name, PAN) or the groups (id, code, name) to pick from; 3 empties the selection, 4 adds @CodeNo to it.
 CREATE TABLE tbl_Mst_SelectedPartyCaption (
     AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     SwId int NOT NULL,
@@ -3404,11 +3406,36 @@ CREATE TABLE tbl_Mst_SelectedPartyCaption (
     PartyCodes text NULL
 )
 GO
-CREATE PROCEDURE usp_Mst_SelectedPartyCaption @QType int, @SwId int = 0, @Caption varchar(100) = NULL, @CapType int = 0, @CaptionId int = 0 AS
+CREATE PROCEDURE usp_Mst_SelectedPartyCaption @QType int, @SwId int = 0, @Caption varchar(100) = NULL, @CapType int = 0, @CaptionId int = 0,
+    @CodeNo varchar(20) = NULL, @isTmpl bit = 0, @AssociationId int = 0, @IsOnline bit = 0, @UserId int = 0 AS
 IF @QType = 1
     SELECT AutoId, CaptionParty, CapType FROM tbl_Mst_SelectedPartyCaption WHERE SwId = @SwId ORDER BY CaptionParty
+ELSE IF @QType = 2
+BEGIN
+    DECLARE @codes varchar(8000), @type int
+    SELECT @codes = ',' + ISNULL(CAST(PartyCodes AS varchar(8000)), '') + ',', @type = CapType FROM tbl_Mst_SelectedPartyCaption WHERE AutoId = @CaptionId
+    IF ISNULL(@type, 1) = 2
+    BEGIN
+        SELECT CAST(GroupId AS varchar(20)) AS CodeNo FROM pmgroup WHERE @codes LIKE '%,' + CAST(GroupId AS varchar(20)) + ',%'
+        SELECT GroupId AS [Group No], grpno AS [Group Code], groupnam AS [Group Name] FROM pmgroup ORDER BY GroupId
+    END
+    ELSE
+    BEGIN
+        SELECT codeno AS CodeNo FROM pmnam WHERE changedt IS NULL AND @codes LIKE '%,' + codeno + ',%'
+        SELECT codeno AS CodeNo, name AS Name, ISNULL(Paccno, '') AS Pan FROM pmnam WHERE changedt IS NULL ORDER BY codeno
+    END
+END
+ELSE IF @QType = 3
+    UPDATE tbl_Mst_SelectedPartyCaption SET PartyCodes = '' WHERE AutoId = @CaptionId
+ELSE IF @QType = 4
+    UPDATE tbl_Mst_SelectedPartyCaption SET PartyCodes = CASE WHEN ISNULL(CAST(PartyCodes AS varchar(8000)), '') = '' THEN @CodeNo
+        ELSE CAST(PartyCodes AS varchar(8000)) + ',' + @CodeNo END WHERE AutoId = @CaptionId
 ELSE IF @QType = 5
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_Mst_SelectedPartyCaption WHERE CaptionParty = @Caption AND CapType = @CapType)
+        INSERT INTO tbl_Mst_SelectedPartyCaption (SwId, CaptionParty, CapType, PartyCodes) VALUES (@SwId, @Caption, @CapType, '')
     SELECT AutoId FROM tbl_Mst_SelectedPartyCaption WHERE CaptionParty = @Caption AND CapType = @CapType
+END
 ELSE IF @QType = 6
     SELECT PartyCodes FROM tbl_Mst_SelectedPartyCaption WHERE AutoId = @CaptionId
 GO
