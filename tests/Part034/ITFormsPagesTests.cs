@@ -269,6 +269,48 @@ namespace Tests.Part034
             Assert.Contains("value=\"NO STAY SOUGHT\"", edit);
         }
 
+        [Fact]
+        public void ServiceTaxCrossObjectionsInTheirLaterVersionAreSavedAndOpenedAgain()
+        {
+            SaveAndEditLaterServiceTaxForm("Memorandum of cross-objections to the Appellate Tribunal", "FormSt-6New.aspx", "Form ST-6 New", "tbl_srv_FormST6",
+                "txtCrossObjNo", "CO/12/2024", "TxtP8", "APPEAL ST/88/2024");
+            Assert.Equal("APPEAL ST/88/2024", Scalar("SELECT P8 FROM tbl_srv_FormST6 WHERE ClientId = 'T034'"));
+        }
+
+        [Fact]
+        public void ServiceTaxAppealUnderSection86InItsLaterVersionIsSavedAndOpenedAgain()
+        {
+            SaveAndEditLaterServiceTaxForm("Form of appeal to the Appellate Tribunal under sub-section (2) or (2A) of section 86", "FormSt-7New.aspx", "Form ST-7 New",
+                "tbl_srv_FormST7", "txtAppealNo", "ST/91/2024", "TxtP15", "NO STAY SOUGHT");
+            Assert.Equal("NO STAY SOUGHT", Scalar("SELECT P15 FROM tbl_srv_FormST7 WHERE ClientId = 'T034'"));
+        }
+
+        // Begins a service-tax form from the dashboard, opens its later version by its address, saves it (editor included)
+        // and opens it again from the party's list.
+        void SaveAndEditLaterServiceTaxForm(string desc, string page, string formName, string table, params string[] values)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'T034'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_FlatNo, Comm_City, Comm_Pin) " +
+                    "VALUES ('T034', 1, 'SUNITA TRAVELS', '14', 'JAIPUR', '302001')", con).ExecuteNonQuery();
+            }
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND SoftId = 5; DELETE FROM " + table + " WHERE ClientId = 'T034'");
+            string serve = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnSer", "BtnSer", "hdnCheckAX", "false");
+            string year = DefaultYear(serve);
+            Post(Current, serve, "BtnCreate", "BtnCreate", "Lstforms", desc, "ddlAssYear", year, "hdnCheckAX", "false");
+            string form = Get("/ITForms/" + page);
+            Post(Current, form, values.Concat(new[] { "FCKeditor1", Editor(form) + "<p><i>Ground 2</i></p>", "btnExit", "btnExit" }).ToArray());
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM " + table + " WHERE ClientId = 'T034' AND AssYear = " + year));
+            Assert.Equal(formName, Scalar("SELECT FormName FROM tbl_itf_PartyForms WHERE SrNo = " + srNo));
+            Assert.Contains("<i>Ground 2</i>", Convert.ToString(Scalar("SELECT Statement FROM " + table + " WHERE SrNo = " + srNo)));
+
+            string edit = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", formName,
+                "HdnTblName", table, "HdnSoft", "SERVE", "hdnCheckAX", "false");
+            Assert.Contains("value=\"" + values[1] + "\"", edit);
+            Assert.Contains("value=\"" + values[3] + "\"", edit);
+        }
+
         // Creates a form of the income-tax software from the dashboard, saves it with the values given, and answers
         // its number; then checks that it opens again with the first value and that its preview prints it.
         int CreateSaveEditPreview(string soft, string desc, string formName, string table, string column, params string[] values)
@@ -370,6 +412,15 @@ namespace Tests.Part034
             CreateSaveEditPreview("Tax", "Declaration under the Direct Tax Dispute Resolution Scheme, 2016", "Form 1 (Dispute Resolution Scheme, 2016)",
                 "tbl_itf_Form1", "DesignatedAuthority", "txtDesignatedAuthority", "PCIT-1 JAIPUR", "txttax", "120000", "txtinterest", "8000");
             Assert.Equal(120000m, Convert.ToDecimal(Scalar("SELECT tax FROM tbl_itf_Form1 WHERE PartyCode = 'T034'")));
+        }
+
+        [Fact]
+        public void IncomeDeclarationForm3IsSavedOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form3 WHERE PartyCode = 'T034'");
+            CreateSaveEditPreview("Tax", "Intimation of payment under the Income Declaration Scheme, 2016", "Form 3 (Income Declaration Scheme, 2016)",
+                "tbl_itf_Form3", "Principal", "TxtPrincipal", "PCIT-2 JAIPUR", "txtfno", "IDS/118/2016", "ddlCC", "Commissioner");
+            Assert.Equal("2", Scalar("SELECT Principal_com FROM tbl_itf_Form3 WHERE PartyCode = 'T034'"));
         }
 
         [Fact]

@@ -4626,13 +4626,15 @@ INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (6, '<p>Statement of 
 GO
 CREATE TABLE tbl_srv_FormST6 (
     ClientId varchar(20) NOT NULL, AssYear int NULL, SrNo int NOT NULL PRIMARY KEY,
-    CrossObjectionNo varchar(500) NULL, CrossObjectionDate datetime NULL, AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, Collectorate varchar(500) NULL, NoticeDate datetime NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL
+    CrossObjectionNo varchar(500) NULL, CrossObjectionDate datetime NULL, AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, Collectorate varchar(500) NULL, NoticeDate datetime NULL, AppNoticeAddress varchar(500) NULL, RespNoticeAddress varchar(500) NULL, WhetherAppealed varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL,
+    -- the points of the form's later version (FormSt-6New, usp_srv_DataFormST6_New)
+    AssesseeCode varchar(500) NULL, PremisesCode varchar(500) NULL, PAN varchar(500) NULL, EMail varchar(500) NULL, PhoneNo varchar(500) NULL, FaxNo varchar(500) NULL, P8 varchar(500) NULL, P10Bii varchar(500) NULL, P12p1 varchar(500) NULL, P12p2 varchar(500) NULL, P13 varchar(500) NULL, P14 varchar(500) NULL, P111 decimal(18,2) NULL, P112 decimal(18,2) NULL, P113 decimal(18,2) NULL, P114 decimal(18,2) NULL, P11B varchar(500) NULL, OrderNo varchar(500) NULL, OrderDate datetime NULL, ServTax decimal(18,2) NULL, ServPenalty decimal(18,2) NULL, ServInterest decimal(18,2) NULL, LinkServ bit NULL
 )
 GO
 CREATE PROCEDURE usp_srv_DataFormST6 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
     @CrossObjectionNo varchar(500) = NULL, @CrossObjectionDate datetime = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @Collectorate varchar(500) = NULL, @NoticeDate datetime = NULL, @AppNoticeAddress varchar(500) = NULL, @RespNoticeAddress varchar(500) = NULL, @WhetherAppealed varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Statement text = NULL, @CreationDate datetime = NULL, @Relief varchar(500) = NULL AS
 IF @QryType = 'Select'
-    SELECT f.*, '' AS AssesseeCode, '' AS PremisesCode, '' AS PAN, '' AS EMail, '' AS PhoneNo, '' AS FaxNo, '' AS ItPartyCode, '' AS OrderDate, '' AS OrderNo, '' AS P10Bii, '' AS P111, '' AS P112, '' AS P113, '' AS P114, '' AS P11B, '' AS P12p1, '' AS P12p2, '' AS P13, '' AS P14, '' AS P8, '' AS ServInterest, '' AS ServPenalty, '' AS ServTax
+    SELECT f.*, '' AS ItPartyCode
     FROM tbl_srv_FormST6 f WHERE ClientId = @ClientId AND SrNo = @SrNo
 ELSE IF @QryType = 'SrNo'
     SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST6 WHERE ClientId = @ClientId AND AssYear = @AssYear
@@ -4655,13 +4657,15 @@ INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (7, '<p>Statement of 
 GO
 CREATE TABLE tbl_srv_FormST7 (
     ClientId varchar(20) NOT NULL, AssYear int NULL, SrNo int NOT NULL PRIMARY KEY,
-    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, ApplicantDesignation varchar(500) NULL, RespondentAddress varchar(500) NULL, OfficerDesignation varchar(500) NULL, Collectorate varchar(500) NULL, CommunicationDate datetime NULL, OrderDate datetime NULL, WhetherAppealed varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL
+    AppealNo varchar(500) NULL, AppealDate datetime NULL, AppellantName varchar(500) NULL, RespondentName varchar(500) NULL, ApplicantDesignation varchar(500) NULL, RespondentAddress varchar(500) NULL, OfficerDesignation varchar(500) NULL, Collectorate varchar(500) NULL, CommunicationDate datetime NULL, OrderDate datetime NULL, WhetherAppealed varchar(500) NULL, DisputePeriod varchar(500) NULL, TaxAmount bigint NULL, RefundAmount bigint NULL, InterestAmount bigint NULL, PenaltyAmount bigint NULL, Statement text NULL, CreationDate datetime NULL, Relief varchar(500) NULL, UserId varchar(20) NULL,
+    -- the points of the form's later version (FormSt-7New, usp_srv_DataFormST7_New)
+    AssesseeCode varchar(500) NULL, PremisesCode varchar(500) NULL, PAN varchar(500) NULL, EMail varchar(500) NULL, PhoneNo varchar(500) NULL, FaxNo varchar(500) NULL, Heard varchar(500) NULL, OrderNo varchar(500) NULL, P3 varchar(500) NULL, P10 varchar(500) NULL, P13 varchar(500) NULL, P14p1 varchar(500) NULL, P14p2 varchar(500) NULL, P15 varchar(500) NULL, P16 varchar(500) NULL, P17 varchar(500) NULL, LinkServ bit NULL
 )
 GO
 CREATE PROCEDURE usp_srv_DataFormST7 @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0, @ClientId varchar(20) = NULL, @AssYear int = NULL,
     @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL, @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @ApplicantDesignation varchar(500) = NULL, @RespondentAddress varchar(500) = NULL, @OfficerDesignation varchar(500) = NULL, @Collectorate varchar(500) = NULL, @CommunicationDate datetime = NULL, @OrderDate datetime = NULL, @WhetherAppealed varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Statement text = NULL, @CreationDate datetime = NULL, @Relief varchar(500) = NULL AS
 IF @QryType = 'Select'
-    SELECT f.*, '' AS AssesseeCode, '' AS PremisesCode, '' AS PAN, '' AS EMail, '' AS PhoneNo, '' AS FaxNo, '' AS ItPartyCode, '' AS Heard, '' AS OrderNo, '' AS P10, '' AS P13, '' AS P14p1, '' AS P14p2, '' AS P15, '' AS P16, '' AS P17, '' AS P3
+    SELECT f.*, '' AS ItPartyCode
     FROM tbl_srv_FormST7 f WHERE ClientId = @ClientId AND SrNo = @SrNo
 ELSE IF @QryType = 'SrNo'
     SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST7 WHERE ClientId = @ClientId AND AssYear = @AssYear
@@ -7633,5 +7637,162 @@ CREATE PROCEDURE usp_Tds_UpdateStatus @QType int, @CodeNo varchar(20) = NULL, @T
     @Tan_New_Pass varchar(100) = NULL, @Tan_Question varchar(10) = NULL, @Tan_Answer varchar(200) = NULL AS
 IF @QType = 5
     SELECT MAX([Year]) AS [Year] FROM tblAppDatabases WHERE SoftId = 2
+GO
+
+-- issue 41: Form 3 of the Income Declaration Scheme, 2016 (Form3.aspx, where the dashboard's name leads: Default's
+-- get_formname): the form's row and its annexures (tbl_itf_Form3_Annex: ntype 1-3 the payments, from GetData1;
+-- tbl_itf_Form3_Detailsofclaim: ntype 4 the tax deducted claimed, from GetData2), read back through usp_itf_GetFormData.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form 3 (Income Declaration Scheme, 2016)',
+    'Intimation of payment under the Income Declaration Scheme, 2016', 0, 1, 'tbl_itf_Form3')
+GO
+CREATE TABLE tbl_itf_Form3 (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL,
+    Principal varchar(500) NULL, dated datetime NULL, fno varchar(500) NULL, verifydeclName varchar(500) NULL,
+    verifyName varchar(500) NULL, verifyFName varchar(500) NULL, verifyDesig varchar(500) NULL, verifyplace varchar(500) NULL,
+    verifyDate datetime NULL, CreationDate datetime NULL, FiledDate datetime NULL, declAddress varchar(1000) NULL,
+    declPan varchar(20) NULL, Principal_com varchar(5) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form3_Annex (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, ntype int NOT NULL, BSRCode varchar(20) NULL, depdate varchar(20) NULL,
+    sno varchar(20) NULL, amount decimal(18,2) NULL
+)
+GO
+CREATE TABLE tbl_itf_Form3_Detailsofclaim (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, ntype int NOT NULL, TAN_PAN varchar(20) NULL, NAME_DED varchar(500) NULL,
+    CERT_NO varchar(100) NULL, FYEAR varchar(20) NULL, amount decimal(18,2) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form3 @SrNo int, @UserId varchar(20), @AssYear int, @PartyCode varchar(20), @Principal varchar(500) = NULL,
+    @dated datetime = NULL, @fno varchar(500) = NULL, @verifydeclName varchar(500) = NULL, @verifyName varchar(500) = NULL,
+    @verifyFName varchar(500) = NULL, @verifyDesig varchar(500) = NULL, @verifyplace varchar(500) = NULL,
+    @verifyDate datetime = NULL, @CreationDate datetime = NULL, @FiledDate datetime = NULL, @declAddress varchar(1000) = NULL,
+    @declPan varchar(20) = NULL, @Principal_com varchar(5) = NULL, @GetData1 varchar(max) = NULL, @GetData2 varchar(max) = NULL AS
+DECLARE @p int, @q int, @t int, @n int, @x varchar(max), @v1 varchar(500), @v2 varchar(500), @v3 varchar(500),
+    @v4 varchar(500), @v5 varchar(500), @v6 varchar(500)
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_Form3 WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_Form3', 'Form 3 (Income Declaration Scheme, 2016)', @CreationDate)
+    INSERT INTO tbl_itf_Form3 (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_Form3 SET Principal = @Principal, dated = @dated, fno = @fno, verifydeclName = @verifydeclName,
+    verifyName = @verifyName, verifyFName = @verifyFName, verifyDesig = @verifyDesig, verifyplace = @verifyplace,
+    verifyDate = @verifyDate, FiledDate = @FiledDate, declAddress = @declAddress, declPan = @declPan, Principal_com = @Principal_com
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form3_Annex WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+DELETE FROM tbl_itf_Form3_Detailsofclaim WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+-- each row's attributes in the page's order: ntype, BSRCode, depdate, sno, amt (payments) or ntype, TAN_PAN, NAME_DED,
+-- CERT_NO, FYEAR, amt (claims; GetData1 repeats them, GetData2 holds them)
+SET @t = 1
+WHILE @t <= 2
+BEGIN
+    SET @x = ISNULL(CASE WHEN @t = 1 THEN @GetData1 ELSE @GetData2 END, '')
+    SET @p = CHARINDEX('<I ', @x)
+    WHILE @p > 0
+    BEGIN
+        SET @n = 1
+        SET @q = @p
+        WHILE @n <= 6
+        BEGIN
+            SET @p = CHARINDEX('"', @x, @q + 1)
+            SET @q = CHARINDEX('"', @x, @p + 1)
+            IF @n = 1 SET @v1 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+            IF @n = 2 SET @v2 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+            IF @n = 3 SET @v3 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+            IF @n = 4 SET @v4 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+            IF @n = 5 SET @v5 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+            IF @n = 6 SET @v6 = SUBSTRING(@x, @p + 1, @q - @p - 1)
+            SET @n = CASE WHEN @n = 5 AND @v1 <> '4' THEN 7 ELSE @n + 1 END
+        END
+        IF @t = 1 AND @v1 <> '4'
+            INSERT INTO tbl_itf_Form3_Annex (SrNo, PartyCode, ntype, BSRCode, depdate, sno, amount) VALUES (@SrNo, @PartyCode, @v1, @v2, @v3, @v4, NULLIF(@v5, ''))
+        IF @t = 2
+            INSERT INTO tbl_itf_Form3_Detailsofclaim (SrNo, PartyCode, ntype, TAN_PAN, NAME_DED, CERT_NO, FYEAR, amount) VALUES (@SrNo, @PartyCode, 4, @v2, @v3, @v4, @v5, NULLIF(@v6, ''))
+        SET @p = CHARINDEX('<I ', @x, @q)
+    END
+    SET @t = @t + 1
+END
+GO
+
+-- issue 41: Forms ST-6 and ST-7 in their later versions (FormSt-6New.aspx, FormSt-7New.aspx): saved in the forms' tables
+-- with their later points; their own names in the party's list lead the dashboard's Edit to their pages.
+CREATE PROCEDURE usp_srv_DataFormST6_New @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0,
+    @ClientId varchar(20) = NULL, @AssYear int = NULL, @CrossObjectionNo varchar(500) = NULL,
+    @CrossObjectionDate datetime = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL,
+    @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @Collectorate varchar(500) = NULL,
+    @NoticeDate datetime = NULL, @AppNoticeAddress varchar(500) = NULL, @RespNoticeAddress varchar(500) = NULL,
+    @WhetherAppealed varchar(500) = NULL, @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL,
+    @RefundAmount bigint = NULL, @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Statement text = NULL,
+    @CreationDate datetime = NULL, @Relief varchar(500) = NULL, @AssesseeCode varchar(500) = NULL,
+    @PremisesCode varchar(500) = NULL, @PAN varchar(500) = NULL, @EMail varchar(500) = NULL, @PhoneNo varchar(500) = NULL,
+    @FaxNo varchar(500) = NULL, @P8 varchar(500) = NULL, @P10Bii varchar(500) = NULL, @P12p1 varchar(500) = NULL,
+    @P12p2 varchar(500) = NULL, @P13 varchar(500) = NULL, @P14 varchar(500) = NULL, @P111 decimal(18,2) = NULL,
+    @P112 decimal(18,2) = NULL, @P113 decimal(18,2) = NULL, @P114 decimal(18,2) = NULL, @P11B varchar(500) = NULL,
+    @OrderNo varchar(500) = NULL, @OrderDate datetime = NULL, @ServTax decimal(18,2) = NULL,
+    @ServPenalty decimal(18,2) = NULL, @ServInterest decimal(18,2) = NULL, @LinkServ bit = NULL AS
+IF @QryType = 'Select'
+    SELECT f.*, '' AS ItPartyCode FROM tbl_srv_FormST6 f WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST6 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST6 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST6', 'Form ST-6 New', @CreationDate)
+        INSERT INTO tbl_srv_FormST6 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST6 SET CrossObjectionNo = @CrossObjectionNo, CrossObjectionDate = @CrossObjectionDate,
+        AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, RespondentName = @RespondentName,
+        Collectorate = @Collectorate, NoticeDate = @NoticeDate, AppNoticeAddress = @AppNoticeAddress,
+        RespNoticeAddress = @RespNoticeAddress, WhetherAppealed = @WhetherAppealed, DisputePeriod = @DisputePeriod,
+        TaxAmount = @TaxAmount, RefundAmount = @RefundAmount, InterestAmount = @InterestAmount,
+        PenaltyAmount = @PenaltyAmount, Statement = @Statement, Relief = @Relief, AssesseeCode = @AssesseeCode,
+        PremisesCode = @PremisesCode, PAN = @PAN, EMail = @EMail, PhoneNo = @PhoneNo, FaxNo = @FaxNo, P8 = @P8,
+        P10Bii = @P10Bii, P12p1 = @P12p1, P12p2 = @P12p2, P13 = @P13, P14 = @P14, P111 = @P111, P112 = @P112,
+        P113 = @P113, P114 = @P114, P11B = @P11B, OrderNo = @OrderNo, OrderDate = @OrderDate, ServTax = @ServTax,
+        ServPenalty = @ServPenalty, ServInterest = @ServInterest, LinkServ = @LinkServ
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
+GO
+CREATE PROCEDURE usp_srv_DataFormST7_New @QryType varchar(20), @UserId varchar(20) = NULL, @SrNo int = 0,
+    @ClientId varchar(20) = NULL, @AssYear int = NULL, @AppealNo varchar(500) = NULL, @AppealDate datetime = NULL,
+    @AppellantName varchar(500) = NULL, @RespondentName varchar(500) = NULL, @ApplicantDesignation varchar(500) = NULL,
+    @RespondentAddress varchar(500) = NULL, @OfficerDesignation varchar(500) = NULL, @Collectorate varchar(500) = NULL,
+    @CommunicationDate datetime = NULL, @OrderDate datetime = NULL, @WhetherAppealed varchar(500) = NULL,
+    @DisputePeriod varchar(500) = NULL, @TaxAmount bigint = NULL, @RefundAmount bigint = NULL,
+    @InterestAmount bigint = NULL, @PenaltyAmount bigint = NULL, @Statement text = NULL, @CreationDate datetime = NULL,
+    @Relief varchar(500) = NULL, @AssesseeCode varchar(500) = NULL, @PremisesCode varchar(500) = NULL,
+    @PAN varchar(500) = NULL, @EMail varchar(500) = NULL, @PhoneNo varchar(500) = NULL, @FaxNo varchar(500) = NULL,
+    @Heard varchar(500) = NULL, @OrderNo varchar(500) = NULL, @P3 varchar(500) = NULL, @P10 varchar(500) = NULL,
+    @P13 varchar(500) = NULL, @P14p1 varchar(500) = NULL, @P14p2 varchar(500) = NULL, @P15 varchar(500) = NULL,
+    @P16 varchar(500) = NULL, @P17 varchar(500) = NULL, @LinkServ bit = NULL AS
+IF @QryType = 'Select'
+    SELECT f.*, '' AS ItPartyCode FROM tbl_srv_FormST7 f WHERE ClientId = @ClientId AND SrNo = @SrNo
+ELSE IF @QryType = 'SrNo'
+    SELECT ISNULL(MAX(SrNo), 0) FROM tbl_srv_FormST7 WHERE ClientId = @ClientId AND AssYear = @AssYear
+ELSE
+BEGIN
+    IF NOT EXISTS (SELECT SrNo FROM tbl_srv_FormST7 WHERE SrNo = @SrNo AND ClientId = @ClientId)
+    BEGIN
+        SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST7', 'Form ST-7 New', @CreationDate)
+        INSERT INTO tbl_srv_FormST7 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
+    END
+    UPDATE tbl_srv_FormST7 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName,
+        RespondentName = @RespondentName, ApplicantDesignation = @ApplicantDesignation,
+        RespondentAddress = @RespondentAddress, OfficerDesignation = @OfficerDesignation, Collectorate = @Collectorate,
+        CommunicationDate = @CommunicationDate, OrderDate = @OrderDate, WhetherAppealed = @WhetherAppealed,
+        DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount,
+        InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Statement = @Statement, Relief = @Relief,
+        AssesseeCode = @AssesseeCode, PremisesCode = @PremisesCode, PAN = @PAN, EMail = @EMail, PhoneNo = @PhoneNo,
+        FaxNo = @FaxNo, Heard = @Heard, OrderNo = @OrderNo, P3 = @P3, P10 = @P10, P13 = @P13, P14p1 = @P14p1,
+        P14p2 = @P14p2, P15 = @P15, P16 = @P16, P17 = @P17, LinkServ = @LinkServ
+    WHERE SrNo = @SrNo AND ClientId = @ClientId
+END
 GO
 

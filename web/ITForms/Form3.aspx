@@ -2,7 +2,7 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:DropDownList ID="ddlCC" runat="server" />
+<asp:DropDownList ID="ddlCC" runat="server"><asp:ListItem>Principal Commissioner</asp:ListItem><asp:ListItem>Commissioner</asp:ListItem></asp:DropDownList>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />
