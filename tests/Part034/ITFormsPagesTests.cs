@@ -424,6 +424,35 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void FirmRegistrationFormAIsSavedWithItsPartnersAndBranchesOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_FormA WHERE PartyCode = 'T034'; " +
+                "DELETE FROM tbl_itf_FormAPartner WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_FormABranch WHERE PartyCode = 'T034'");
+            string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+            string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Statement for the registration of a firm under the Indian Partnership Act, 1932", "hdnCheckAX", "false");
+            Assert.Contains("forma.aspx", Current.ToLower());
+            // Partners and branches save the form first, then take rows of its number.
+            string partners = Post(Current, form, "TxtStation", "AJMER", "ButtonPartner", "");
+            partners = Post(Current, partners, "TxtFirstName", "RAMESH", "TxtLastName", "AGARWAL", "TxtAge", "44", "TxtCity", "AJMER", "Button1", "");
+            Assert.Contains(">RAMESH<", partners);
+            string back = Post(Current, partners, "Button4", "");
+            string branches = Post(Current, back, "ButtonBranch", "");
+            branches = Post(Current, branches, "TxtBranch", "KISHANGARH BRANCH", "TxtCity", "KISHANGARH", "Button1", "");
+            Assert.Contains(">KISHANGARH BRANCH<", branches);
+            back = Post(Current, branches, "Button4", "");
+            string list = Post(Current, back, "btnSaveData", "Save");
+            int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_FormA WHERE PartyCode = 'T034'"));
+            Assert.Equal("AGARWAL", Scalar("SELECT LastName FROM tbl_itf_FormAPartner WHERE SrNo = " + srNo));
+            Assert.Contains(">Form A</td>", list);
+
+            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form A", "HdnTblName", "tbl_itf_FormA", "hdnCheckAX", "false");
+            Assert.Contains("value=\"AJMER\"", edit);
+            string rtf = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form A",
+                "HdnTblName", "tbl_itf_FormA", "HdnSoft", "TAX", "hdnCheckAX", "false");
+            Assert.Contains("RAMESH", rtf);
+        }
+
+        [Fact]
         public void TanChangeRequestIsSavedOpenedAgainAndPrinted()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49BModify WHERE PartyCode = 'T034'");

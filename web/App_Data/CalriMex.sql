@@ -7796,3 +7796,85 @@ BEGIN
 END
 GO
 
+-- issue 41: Form A (statement for the registration of a firm; FormA.aspx) with its branches (formABranch.aspx) and
+-- partners (FormAPartner.aspx), each a grid of rows of the form's number: a new form's first open writes the party's
+-- branch addresses under the number usp_itf_GetMax gives, which its first save then takes (and answers as srno for the
+-- branch and partner pages); BranchId / PartnerId 0 adds a row, another updates that row.
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form A',
+    'Statement for the registration of a firm under the Indian Partnership Act, 1932', 0, 1, 'tbl_itf_FormA')
+GO
+CREATE TABLE tbl_itf_FormA (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL,
+    CreationDate datetime NULL, FiledDate datetime NULL, FirmName varchar(500) NULL, Filling varchar(500) NULL,
+    FirmNameA varchar(500) NULL, BussPalace varchar(1000) NULL, Principal varchar(1000) NULL, OtherPalace varchar(1000) NULL,
+    PartnerShipDate datetime NULL, Durationfirm int NULL, Station varchar(500) NULL, IWeName varchar(500) NULL,
+    DateofFormA datetime NULL, BenifitPartner int NULL, printFathername bit NULL
+)
+GO
+CREATE TABLE tbl_itf_FormABranch (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, UserId varchar(20) NULL, BranchId int NOT NULL, Branch varchar(500) NULL,
+    Flat varchar(200) NULL, Building varchar(200) NULL, Road varchar(200) NULL, Area varchar(200) NULL, City varchar(200) NULL,
+    Dateofcomm datetime NULL, State varchar(100) NULL, Pin varchar(20) NULL, ACNo varchar(100) NULL, BussNature varchar(500) NULL
+)
+GO
+CREATE TABLE tbl_itf_FormAPartner (
+    SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, UserId varchar(20) NULL, PartnerId int NOT NULL, Title int NULL,
+    FirstName varchar(200) NULL, MiddleName varchar(200) NULL, LastName varchar(200) NULL, Age varchar(20) NULL,
+    FatherName varchar(500) NULL, Flat varchar(200) NULL, Building varchar(200) NULL, Road varchar(200) NULL, Area varchar(200) NULL,
+    City varchar(200) NULL, State varchar(100) NULL, Pin varchar(20) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_FormA @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @CreationDate datetime = NULL,
+    @FiledDate datetime = NULL, @FirmName varchar(500) = NULL, @Filling varchar(500) = NULL, @FirmNameA varchar(500) = NULL,
+    @BussPalace varchar(1000) = NULL, @Principal varchar(1000) = NULL, @OtherPalace varchar(1000) = NULL,
+    @PartnerShipDate datetime = NULL, @Durationfirm int = NULL, @Station varchar(500) = NULL, @IWeName varchar(500) = NULL,
+    @DateofFormA datetime = NULL, @BenifitPartner int = NULL, @AssYear int = NULL, @printFathername bit = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_FormA WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_FormA', 'Form A', @CreationDate)
+    INSERT INTO tbl_itf_FormA (SrNo, UserId, AssYear, PartyCode, CreationDate) VALUES (@SrNo, @UserId, @AssYear, @PartyCode, @CreationDate)
+END
+UPDATE tbl_itf_FormA SET FirmName = @FirmName, Filling = @Filling, FirmNameA = @FirmNameA, BussPalace = @BussPalace,
+    Principal = @Principal, OtherPalace = @OtherPalace, PartnerShipDate = @PartnerShipDate, Durationfirm = @Durationfirm,
+    Station = @Station, IWeName = @IWeName, DateofFormA = @DateofFormA, BenifitPartner = @BenifitPartner,
+    printFathername = @printFathername, FiledDate = @FiledDate
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+SELECT @SrNo AS srno
+GO
+CREATE PROCEDURE usp_itf_FormABranch @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @BranchId int = 0,
+    @Branch varchar(500) = NULL, @Flat varchar(200) = NULL, @Building varchar(200) = NULL, @Road varchar(200) = NULL,
+    @Area varchar(200) = NULL, @City varchar(200) = NULL, @Dateofcomm datetime = NULL, @State varchar(100) = NULL,
+    @Pin varchar(20) = NULL, @ACNo varchar(100) = NULL, @BussNature varchar(500) = NULL AS
+IF NOT EXISTS (SELECT BranchId FROM tbl_itf_FormABranch WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND BranchId = @BranchId)
+BEGIN
+    SELECT @BranchId = ISNULL(MAX(BranchId), 0) + 1 FROM tbl_itf_FormABranch WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    INSERT INTO tbl_itf_FormABranch (SrNo, PartyCode, UserId, BranchId) VALUES (@SrNo, @PartyCode, @UserId, @BranchId)
+END
+UPDATE tbl_itf_FormABranch SET Branch = @Branch, Flat = @Flat, Building = @Building, Road = @Road, Area = @Area, City = @City,
+    Dateofcomm = @Dateofcomm, State = @State, Pin = @Pin, ACNo = @ACNo, BussNature = @BussNature
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND BranchId = @BranchId
+GO
+CREATE PROCEDURE usp_itf_DeleteFormABranch @UserId varchar(20) = NULL, @SrNo int, @PartyCode varchar(20), @BranchId int AS
+DELETE FROM tbl_itf_FormABranch WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND BranchId = @BranchId
+GO
+CREATE PROCEDURE usp_itf_FormAPartner @UserId varchar(20), @SrNo int, @PartyCode varchar(20), @PartnerId int = 0,
+    @Flat varchar(200) = NULL, @Building varchar(200) = NULL, @Road varchar(200) = NULL, @Area varchar(200) = NULL,
+    @City varchar(200) = NULL, @State varchar(100) = NULL, @Pin varchar(20) = NULL, @Title int = NULL,
+    @FirstName varchar(200) = NULL, @MiddleName varchar(200) = NULL, @LastName varchar(200) = NULL, @Age varchar(20) = NULL,
+    @FatherName varchar(500) = NULL AS
+IF NOT EXISTS (SELECT PartnerId FROM tbl_itf_FormAPartner WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND PartnerId = @PartnerId)
+BEGIN
+    SELECT @PartnerId = ISNULL(MAX(PartnerId), 0) + 1 FROM tbl_itf_FormAPartner WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    INSERT INTO tbl_itf_FormAPartner (SrNo, PartyCode, UserId, PartnerId) VALUES (@SrNo, @PartyCode, @UserId, @PartnerId)
+END
+UPDATE tbl_itf_FormAPartner SET Flat = @Flat, Building = @Building, Road = @Road, Area = @Area, City = @City, State = @State,
+    Pin = @Pin, Title = @Title, FirstName = @FirstName, MiddleName = @MiddleName, LastName = @LastName, Age = @Age,
+    FatherName = @FatherName
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND PartnerId = @PartnerId
+GO
+CREATE PROCEDURE usp_itf_DeleteTblFormAPartner @UserId varchar(20) = NULL, @SrNo int, @PartyCode varchar(20), @PartnerId int AS
+DELETE FROM tbl_itf_FormAPartner WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND PartnerId = @PartnerId
+GO
+
