@@ -52,4 +52,30 @@ namespace Tests.Part018
             }
         }
     }
+
+    // The DMS's SMS report (CompuDMS/AjaxSendmaildms.aspx, Action 3): the messages a calendar event queued for its
+    // numbers, of the dates asked, as an RTF table.
+    public class DmsSmsReportTests : IClassFixture<DmsAppFixture>
+    {
+        readonly DmsAppFixture app;
+        public DmsSmsReportTests(DmsAppFixture app) { this.app = app; }
+
+        [Fact]
+        public void TheSmsReportListsTheMessagesQueuedInTheDates()
+        {
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            b.FollowRedirects = true;
+            Uri dialog = app.Host.Url("/CalriMex3/CalenderEvent.aspx?ded=2027@5@10");
+            DocumentSearchTests.PostBack(b, dialog, b.DownloadString(dialog), "CboEvent", "1", "TxtSMSDate", "10/May/2027", "TxtAlertDate", "10/May/2027",
+                "TxtSubject", "Audit", "TxtMessage", "Books ready", "TxtLocation", "Pune", "TxtOthers", "9800000001", "BttnSave", "Save");
+
+            string report = b.DownloadString(app.Host.Url("/CompuDMS/AjaxSendmaildms.aspx?Action=3&datefrom=2027-05-01&dateto=2027-05-31"));
+            Assert.StartsWith("{\\rtf", report);
+            Assert.Contains("9800000001", report);
+            Assert.Contains("Audit Books ready Pune", report);
+            Assert.Contains("E01", b.DownloadString(app.Host.Url("/CompuDMS/AjaxSendmaildms.aspx?Action=3&datefrom=2027-06-01&dateto=2027-06-30")));
+        }
+    }
 }

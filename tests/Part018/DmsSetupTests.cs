@@ -111,4 +111,22 @@ namespace Tests.Part018
             Assert.Equal("1", ClientDocumentsTests.Row(Get(b, "/MelveVo/DocDownLoadClient1.aspx"), "ITR-V")[0]);
         }
     }
+
+    // The setup page's Reset: the document types no document uses go (usp_dms_DeleteUnUsedDocType @Reset 'Y') and the
+    // default ones come back.
+    public class DmsResetTests : IClassFixture<DmsAppFixture>
+    {
+        readonly DmsAppFixture app;
+        public DmsResetTests(DmsAppFixture app) { this.app = app; }
+
+        [Fact]
+        public void ResetTakesTheUnusedDocumentTypesBackToTheDefaultOnes()
+        {
+            Browser b = DmsSetupTests.SetUp(app, "Deeds");
+            Uri setup = app.Host.Url("/MelveVo/setup.aspx");
+            string page = DocumentSearchTests.PostBack(b, setup, b.DownloadString(setup), "__EVENTTARGET", "BtnReset");
+            Assert.DoesNotContain(">Deeds<", page);
+            Assert.Contains(">Income Tax<", page);
+        }
+    }
 }

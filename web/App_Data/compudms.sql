@@ -254,9 +254,10 @@ CREATE TABLE tbl_DMS_DocAttachment (
     Doc_Size bigint NULL, Isdeleted bit NOT NULL DEFAULT 0, DeleteDt datetime NULL
 )
 GO
--- Document types (levels, below -1 "Not Decided") and departments of the user that no document uses are removed.
+-- Document types (levels, below -1 "Not Decided"; all of them on the setup page's Reset, @Reset 'Y') of the user that no
+-- document uses are removed.
 CREATE PROCEDURE usp_dms_DeleteUnUsedDocType @tuserid int, @Reset varchar(1) = NULL AS
-DELETE FROM tbl_DMS_DocLevel1 WHERE UserId = @tuserid AND LevelId < -1
+DELETE FROM tbl_DMS_DocLevel1 WHERE UserId = @tuserid AND (LevelId < -1 OR @Reset = 'Y')
     AND NOT EXISTS (SELECT * FROM tbl_DMS_DocumentMain d WHERE d.Doc_Type = tbl_DMS_DocLevel1.LevelId)
 GO
 -- The contacts of the DMS (the add-contact page saves each field as it is typed: MelveVo/Ajax/Contact.aspx), their
