@@ -144,6 +144,21 @@ namespace Tests.Part008
             Assert.Contains("Asha Rao, your refund of", letter);
         }
 
+        // The party's incomes by head, from the tax year's computation (the ITR import's tblct), merged into the letter.
+        [Fact]
+        public void LetterIsPrintedWithThePartysIncomesByHead()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('P3', 'Meera Iyer')");
+            using (var c = new SqlConnection(sql.ConnectionString("Tax")))
+            { c.Open(); new SqlCommand("DELETE FROM tblct WHERE clientid = 'P3'; INSERT INTO tblct (clientid, CTSAL, CTHPD, CTOS, CTMNGR) VALUES ('P3', 540000, 0, 12500, 552500)", c).ExecuteNonQuery(); }
+            var b = new Browser();
+            string main = CreateLetter(b, "Incomes", "<p>Dear «Name», salary «Income From Salary», other «Income From Other Source».</p>");
+            int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName = 'Incomes'"));
+            Press(b, main, "BtnPrint", "HdnDocId", docId.ToString(), "HdnFormId", "1");
+            string letter = Call(() => b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=Incomes")));
+            Assert.Matches("salary 540000(\\.00)?, other 12500(\\.00)?\\.", letter);
+        }
+
         [Fact]
         public void LetterIsMergedWithEachClientsDetails()
         {

@@ -334,3 +334,14 @@ SELECT ISNULL(c.CTSAL, 0) AS Salary, ISNULL(c.CTHPD, 0) AS HouseProperty, 0 AS B
 FROM tblct c WHERE c.clientid = @ClientID
 GO
 
+
+-- issue 43: a party's incomes by head from the year's computation, and the tax at special rates (ctsgtx10) that the
+-- client letters add to the tax due (008 clsClientLetters, FrmCLReportViewer); no capital gains are kept in tblct.
+ALTER TABLE tblct ADD ctsgtx10 decimal(18,2)
+GO
+CREATE PROCEDURE UspGetHeadInc @ClientID varchar(20) AS
+SELECT ISNULL(CTSAL, 0) AS salary, ISNULL(CTHPD, 0) AS house, ISNULL(CTBP, 0) AS business, ISNULL(CTOS, 0) AS other,
+    0 AS shortTerm, 0 AS longTerm
+FROM tblct WHERE clientid = @ClientID
+GO
+
