@@ -7635,3 +7635,97 @@ IF @QType = 5
     SELECT MAX([Year]) AS [Year] FROM tblAppDatabases WHERE SoftId = 2
 GO
 
+
+-- issue 45: a party's data taken out and put back table by table (026's BackupData and RestoreDataBase, from 035's
+-- ExportParty and frmImport; 024's MigrationWindow): the tables of each database (DbId 0 this one, else the SoftId of
+-- tblAppDatabases) with the column that holds the party's code.
+CREATE TABLE tbl_co_SoftTableDetails (
+    Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [DbId] int NOT NULL,
+    sTableName varchar(100) NOT NULL,
+    sKeyField varchar(100) NOT NULL
+)
+GO
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (0, 'pmnam', 'codeno')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (0, 'pmbnk', 'CodeNo')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (0, 'tbl_Mst_PartyAddress', 'codeno')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tblpm', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tblGinfo', 'ClientID')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tblsalary', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblSalaryAllow', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tblSalOther', 'ClientId')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblHouseProperty', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblOS', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblOSOther', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblDU', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblDeduction', 'ClientId')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblDedSection', 'ClientId')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblAnnTDS', 'ClientId')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'TblAnnexture', 'ClientId')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tbl_tax_PortCode', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tbl_tax_AssetLiability', 'ClientId')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tbl_tax_ImmAssets', 'Clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tbl_tax_balpl44ad', 'codeno')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tblnt', 'clientid')
+INSERT INTO tbl_co_SoftTableDetails ([DbId], sTableName, sKeyField) VALUES (1, 'tblct', 'clientid')
+GO
+-- The database of a DbId and year, as a prefix (db..) for the tables of tbl_co_SoftTableDetails; '' for this one.
+CREATE PROCEDURE usp_co_SoftTablePrefix @SwFor int, @AssYear int, @Prefix varchar(120) OUTPUT AS
+SET @Prefix = ''
+IF @SwFor <> 0
+    SELECT @Prefix = DataBaseNm + '..' FROM tblAppDatabases WHERE SoftId = @SwFor AND ([Year] = @AssYear OR [Year] = 0)
+GO
+-- Export (BackupData): the list of tables (sTableName, sKeyField), then each table's rows of the party, in that order;
+-- the tables named in @excludeTables (~ between) are left out. Migration (@Migration 1, 024): the list alone (Id, Table,
+-- Key, Query), whose tables the migration copies whole.
+CREATE PROCEDURE uspGetDataBackupfromTable @KeyData varchar(50) = NULL, @SwFor int = 0, @AssYear int = 0,
+    @SwName varchar(100) = NULL, @ImpExpSwId int = NULL, @excludeTables varchar(4000) = NULL, @Migration varchar(1) = NULL,
+    @extra_param1 varchar(200) = NULL, @CMSAssId varchar(20) = NULL AS
+SET NOCOUNT ON
+IF @Migration = '1'
+BEGIN
+    SELECT (SELECT COUNT(*) FROM tbl_co_SoftTableDetails b WHERE b.[DbId] = s.[DbId] AND b.Id <= s.Id) AS Id,
+        s.sTableName AS [Table], s.sKeyField AS [Key], '' AS Query
+    FROM tbl_co_SoftTableDetails s WHERE s.[DbId] = @SwFor ORDER BY s.Id
+    RETURN
+END
+DECLARE @Prefix varchar(120), @Id int, @Table varchar(100), @Key varchar(100), @sql nvarchar(4000)
+EXEC usp_co_SoftTablePrefix @SwFor, @AssYear, @Prefix OUTPUT
+SET @excludeTables = '~' + ISNULL(@excludeTables, '') + '~'
+SELECT sTableName, sKeyField FROM tbl_co_SoftTableDetails
+WHERE [DbId] = @SwFor AND @excludeTables NOT LIKE '%~' + sTableName + '~%' ORDER BY Id
+SET @Id = 0
+WHILE 1 = 1
+BEGIN
+    SET @Table = NULL
+    SELECT TOP 1 @Id = Id, @Table = sTableName, @Key = sKeyField FROM tbl_co_SoftTableDetails
+    WHERE [DbId] = @SwFor AND Id > @Id AND @excludeTables NOT LIKE '%~' + sTableName + '~%' ORDER BY Id
+    IF @Table IS NULL BREAK
+    SET @sql = N'SELECT * FROM ' + @Prefix + @Table + N' WHERE ' + @Key + N' = @KeyData'
+    EXEC sp_executesql @sql, N'@KeyData varchar(50)', @KeyData
+END
+GO
+-- Restore (RestoreDataBase): the party's rows taken out of every table of the DbId before its exported rows go in.
+CREATE PROCEDURE uspDeleteDatafromTable @KeyData varchar(50), @SwFor int = 0, @AssYear int = 0,
+    @SwName varchar(100) = NULL, @ImpExpSwId int = NULL AS
+SET NOCOUNT ON
+DECLARE @Prefix varchar(120), @Id int, @Table varchar(100), @Key varchar(100), @sql nvarchar(4000)
+EXEC usp_co_SoftTablePrefix @SwFor, @AssYear, @Prefix OUTPUT
+SET @Id = 0
+WHILE 1 = 1
+BEGIN
+    SET @Table = NULL
+    SELECT TOP 1 @Id = Id, @Table = sTableName, @Key = sKeyField FROM tbl_co_SoftTableDetails WHERE [DbId] = @SwFor AND Id > @Id ORDER BY Id
+    IF @Table IS NULL BREAK
+    SET @sql = N'DELETE FROM ' + @Prefix + @Table + N' WHERE ' + @Key + N' = @KeyData'
+    EXEC sp_executesql @sql, N'@KeyData varchar(50)', @KeyData
+END
+GO
+-- Before an export or migration (@QryType 2) and after a restore: the tables here key a party's rows by its code, with
+-- no ids of their own to renumber, so there is nothing to bring in line.
+CREATE PROCEDURE Usp_Co_IEUpdateId @QryType int = 1, @SoftwareId int = 0, @Code varchar(50) = NULL, @Year int = 0,
+    @Migration varchar(1) = NULL AS
+SET NOCOUNT ON
+RETURN 0
+GO
+

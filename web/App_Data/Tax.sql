@@ -334,3 +334,16 @@ SELECT ISNULL(c.CTSAL, 0) AS Salary, ISNULL(c.CTHPD, 0) AS HouseProperty, 0 AS B
 FROM tblct c WHERE c.clientid = @ClientID
 GO
 
+
+-- issue 45: a party's balance sheet groups and accounts, exported with its tax data (026 BackupData: usp_bal_BalExport,
+-- tbl_bal_Import_Group and _Account) and carried back after a restore (RestoreDataBase: usp_bal_balImport); this
+-- database keeps no balance sheet of its own (those are the balance sheet software's tables), so neither has rows to move.
+CREATE PROCEDURE usp_bal_BalExport @Client_Id varchar(20), @SoftId int = 1 AS
+SET NOCOUNT ON
+RETURN 0
+GO
+CREATE PROCEDURE usp_bal_balImport @Client_Id varchar(20), @SoftId int = 1 AS
+SET NOCOUNT ON
+RETURN 0
+GO
+
