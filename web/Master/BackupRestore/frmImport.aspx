@@ -8,7 +8,7 @@
         <asp:Button ID="BttnLoadList" runat="server" Text="BttnLoadList" OnClick="BttnLoadList_Click" />
         <asp:CheckBox ID="ChkAll" runat="server" />
         <asp:FileUpload ID="FluRestore" runat="server" />
-        <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+        <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound"><Columns><asp:TemplateField><ItemTemplate> <asp:CheckBox ID="ChkParty" runat="server" /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
         <asp:Label ID="Label1" runat="server" />
         <asp:Label ID="LblHead" runat="server" />
         <asp:DropDownList ID="cboYear" runat="server" OnSelectedIndexChanged="cboYear_SelectedIndexChanged" AutoPostBack="true" />

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Specialized;
+using System.Data.SqlClient;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // A party's data exported (ExportParty, 026's BackupData) and put back through the import page (frmImport, 026's
+    // RestoreDataBase): the tables of tbl_co_SoftTableDetails, taken out and restored by the party's code.
+    public class PartyImportTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public PartyImportTests(WebAppFixture app) { this.app = app; }
+
+        object Scalar(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        static NameValueCollection Form(string page, params string[] pairs)
+        {
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
+            return post;
+        }
+
+        // The party and its tax computation are the party page's and the ITR import's (tested in their classes); the
+        // software's name is the vendor's list (tblSoftwareMaster), which no page fills. The export holds the party's rows
+        // of both databases, and the import page lists the party from the file uploaded.
+        [Fact]
+        public void ExportedPartyDataIsListedOnTheImportPage()
+        {
+            Scalar("CalriMex", "INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')");
+            Scalar("CalriMex", "INSERT INTO pmnam (codeno, name, statu) VALUES ('RS01', 'Restored Party', '1')");
+            Scalar("Tax", "INSERT INTO tblct (clientid, CTSAL) VALUES ('RS01', 512000)");
+            var browser = app.SignedIn();
+            byte[] zip = browser.DownloadData(app.Host.Url("/Master/Forms/ExportParty.aspx?RqType=ExportFile&CodeNO=RS01&Year=2018&SwId=1&SwName=CompuTax"));
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(new System.IO.MemoryStream(zip)) { Password = "pwdexpfl" })
+            {
+                Assert.Contains("<name>Restored Party</name>", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("RS01_Master.xml"))).ReadToEnd());
+                Assert.Contains("<CTSAL>512000", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("RS01_Backup.xml"))).ReadToEnd());
+            }
+
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var url = app.Host.Url("/Master/BackupRestore/frmImport.aspx?SwId=1&ExitForm=x");
+            string page = browser.DownloadString(url);
+            page = BankPartnerTests.PostFile(browser, url, Form(page, "__EVENTTARGET", "BttnLoadList"), "FluRestore", "Export_Tax18.zip", zip);
+            Assert.Contains("name=\"GridView1$ctl02$ChkParty\"", page);
+            Assert.Matches(">\\s*RS01\\s*<", page);
+        }
+    }
+}
