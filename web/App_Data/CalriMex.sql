@@ -7636,7 +7636,7 @@ IF @QType = 5
 GO
 
 
--- issue 45: a party's data taken out and put back table by table (026's BackupData and RestoreDataBase, from 035's
+-- issue 45: a party's data taken out table by table (026's BackupData and RestoreDataBase, from 035's
 -- ExportParty and frmImport; 024's MigrationWindow): the tables of each database (DbId 0 this one, else the SoftId of
 -- tblAppDatabases) with the column that holds the party's code.
 CREATE TABLE tbl_co_SoftTableDetails (
@@ -7702,22 +7702,6 @@ BEGIN
     WHERE [DbId] = @SwFor AND Id > @Id AND @excludeTables NOT LIKE '%~' + sTableName + '~%' ORDER BY Id
     IF @Table IS NULL BREAK
     SET @sql = N'SELECT * FROM ' + @Prefix + @Table + N' WHERE ' + @Key + N' = @KeyData'
-    EXEC sp_executesql @sql, N'@KeyData varchar(50)', @KeyData
-END
-GO
--- Restore (RestoreDataBase): the party's rows taken out of every table of the DbId before its exported rows go in.
-CREATE PROCEDURE uspDeleteDatafromTable @KeyData varchar(50), @SwFor int = 0, @AssYear int = 0,
-    @SwName varchar(100) = NULL, @ImpExpSwId int = NULL AS
-SET NOCOUNT ON
-DECLARE @Prefix varchar(120), @Id int, @Table varchar(100), @Key varchar(100), @sql nvarchar(4000)
-EXEC usp_co_SoftTablePrefix @SwFor, @AssYear, @Prefix OUTPUT
-SET @Id = 0
-WHILE 1 = 1
-BEGIN
-    SET @Table = NULL
-    SELECT TOP 1 @Id = Id, @Table = sTableName, @Key = sKeyField FROM tbl_co_SoftTableDetails WHERE [DbId] = @SwFor AND Id > @Id ORDER BY Id
-    IF @Table IS NULL BREAK
-    SET @sql = N'DELETE FROM ' + @Prefix + @Table + N' WHERE ' + @Key + N' = @KeyData'
     EXEC sp_executesql @sql, N'@KeyData varchar(50)', @KeyData
 END
 GO
