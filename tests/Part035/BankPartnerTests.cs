@@ -89,25 +89,32 @@ namespace Tests.Part035
             Assert.Contains("1100220033", page);
         }
 
-        [Fact]
-        public void PartnersOfAFirmOpenedInTheTaxModuleAreSavedListedAndDeleted()
+        // A firm picked and opened in the tax module (its Form 29C's general information): the party, its status and the
+        // year in the session, as the partners page reads them. The browser is left not following redirects.
+        Browser OpenFirmInTaxModule(string code)
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('PF01', 'Gupta and Sons', '05', 1)");
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('" + code + "', 'Gupta and Sons', '05', 1)");
             var browser = app.SignedIn();
-            browser.DownloadString(app.Host.Url("/ITForms/Default.aspx?CodeNo=PF01&FinYear=2024-2025"));
+            browser.DownloadString(app.Host.Url("/ITForms/Default.aspx?CodeNo=" + code + "&FinYear=2024-2025"));
             var picker = app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
             browser.FollowRedirects = false;
-            browser.UploadValues(picker, Form(browser.DownloadString(picker), "ULC$HSV", "PF01", "RbtnSwList", "1", "BtnOk", "OK"));
+            browser.UploadValues(picker, Form(browser.DownloadString(picker), "ULC$HSV", code, "RbtnSwList", "1", "BtnOk", "OK"));
             browser.FollowRedirects = true;
             // the firm's Form 29C opens its general information in the tax module (the party and its status in the session)
-            var forms = app.Host.Url("/ITForms/Default.aspx?CodeNo=PF01");
+            var forms = app.Host.Url("/ITForms/Default.aspx?CodeNo=" + code);
             string tax = Encoding.UTF8.GetString(browser.UploadValues(forms, Form(browser.DownloadString(forms), "BtnTax", "BtnTax", "hdnCheckAX", "false")));
             string form = Encoding.UTF8.GetString(browser.UploadValues(browser.LastResponse.ResponseUri, Form(tax, "BtnCreate", "BtnCreate",
                 "Lstforms", "Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income", "hdnCheckAX", "false")));
             browser.FollowRedirects = false;
             browser.UploadValues(browser.LastResponse.ResponseUri, Form(form, "HdnAssYear", "2024", "BtnNBuss", "BtnNBuss"));
             Assert.Contains("frmGInfo.aspx", browser.LastResponse.Headers["Location"]);
+            return browser;
+        }
 
+        [Fact]
+        public void PartnersOfAFirmOpenedInTheTaxModuleAreSavedListedAndDeleted()
+        {
+            var browser = OpenFirmInTaxModule("PF01");
             var url = app.Host.Url("/Master/MemberInfo/frmPartners.aspx?ExitForm=~/Master/Forms/FrmSelect_Party.aspx");
             string page = browser.DownloadString(url);
             Assert.Contains("Partner's Detail", page);
@@ -124,6 +131,51 @@ namespace Tests.Part035
             Assert.Matches("<input[^>]*value=\"2\"[^>]*checked=\"checked\"|checked=\"checked\"[^>]*value=\"2\"", page);
             browser.UploadValues(url, Form(page, "BttnDeleteAll", "Delete All"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Partner WHERE ClientId = 'PF01'")));
+        }
+
+        // The partners imported from a workbook (XlImportExport, opened by the partners page's Pick): its second sheet's
+        // rows under the title and header replace the firm's partners of the year; a sheet with a PAN that is not one is
+        // refused with its line and changes nothing.
+        [Fact]
+        public void PartnersOfAFirmAreImportedFromAWorkbookThroughThePartnersPage()
+        {
+            var browser = OpenFirmInTaxModule("PF02");
+            var partners = app.Host.Url("/Master/MemberInfo/frmPartners.aspx?ExitForm=~/Master/Forms/FrmSelect_Party.aspx");
+            browser.UploadValues(partners, Form(browser.DownloadString(partners), "grdPartners$ctl02$TxtName", "Old Partner", "btnPick", "Pick"));
+            Assert.Contains("/Master/MemberInfo/XlImportExport.aspx?", browser.LastResponse.Headers["Location"]);
+            browser.FollowRedirects = true;
+            var url = app.Host.Url("/Master/MemberInfo/XlImportExport.aspx?ExitForm=x");
+            Func<string, byte[]> book = pan =>
+            {
+                var wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+                wb.CreateSheet("Help");
+                var sheet = wb.CreateSheet("Partners");
+                string[][] rows = {
+                    new[] { "Partners of the firm" },
+                    new[] { "Name", "Address", "City", "State", "Country", "Pin", "Profit %", "Loss %", "PAN", "Joined", "Retired", "Status", "LLP Id", "Aadhaar" },
+                    new[] { "Ravi Gupta", "12 MI Road", "Jaipur", "Rajasthan", "India", "302001", "60%", "50", pan, "", "", "Individual", "", "" },
+                    new[] { "Gupta HUF", "", "Jaipur", "", "", "", "40", "50", "", "", "", "HUF", "", "" } };
+                for (int r = 0; r < rows.Length; r++)
+                {
+                    var row = sheet.CreateRow(r);
+                    for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+                }
+                var ms = new MemoryStream();
+                wb.Write(ms);
+                return ms.ToArray();
+            };
+            string page = browser.DownloadString(url);
+            page = PostFile(browser, url, Form(page, "__EVENTTARGET", "BtnImport"), "FlUpFile", "partners.xls", book("ABCPG12345"));
+            Assert.Contains("PAN No. is not in correct format at line no. 2", page);
+            Assert.Equal("Old Partner", Scalar("SELECT MAX(TName) FROM tbl_Mst_Partner WHERE ClientId = 'PF02'"));
+
+            page = PostFile(browser, url, Form(page, "__EVENTTARGET", "BtnImport"), "FlUpFile", "partners.xls", book("abcpg1234k"));
+            Assert.Contains("ShowMessage('FrmPartners.aspx?ExitForm=x')", page);
+            Assert.Equal("Ravi Gupta|ABCPG1234K|60|50|8|302001|a|India|1", Scalar("SELECT TName + '|' + TPan + '|' + PRrt + '|' + PRRTLS + '|' + PRState + '|' + PRpin + '|' + prstatus + '|' + Country + '|' + CAST(PrShare AS varchar) " +
+                "FROM tbl_Mst_Partner WHERE ClientId = 'PF02' AND Status = 5 AND AssYear = 2024 AND SrNo = 1"));
+            Assert.Equal("Gupta HUF|b", Scalar("SELECT TName + '|' + prstatus FROM tbl_Mst_Partner WHERE ClientId = 'PF02' AND SrNo = 2"));
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Partner WHERE ClientId = 'PF02'")));
+            Assert.Contains("value=\"Gupta HUF\"", browser.DownloadString(partners));
         }
     }
 }

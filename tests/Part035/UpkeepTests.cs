@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Data.SqlClient;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -145,6 +146,30 @@ namespace Tests.Part035
                 + "{\"SoftId\":3,\"DefaultYear\":2020,\"No_of_years\":1},{\"SoftId\":5,\"DefaultYear\":2019,\"No_of_years\":4}]", json);
         }
 
+        // The DMS cloud setup: a consultant id is checked on the page against the reserved names and its length; the setup
+        // asks the vendor's cloud (outside: refused, nothing kept); "don't ask" turns the sync off (3), as the DMS pages read it.
+        [Fact]
+        public void DmsCloudSetupIsRefusedByTheCloudAndDontAskTurnsTheSyncOff()
+        {
+            var browser = app.SignedIn();
+            Func<string, string> call = q => browser.DownloadString(app.Host.Url("/CalriMexV2/setup/dmscloudsetup.aspx?" + q));
+            Func<object> setup = () =>
+            {
+                using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+                {
+                    con.Open();
+                    return new SqlCommand("SELECT ISNULL(cmsDomain, '') + '|' + ISNULL(CAST(DmsSyncSetup AS varchar), '') FROM tblMast_Setup", con).ExecuteScalar();
+                }
+            };
+            Assert.StartsWith("R04~", call("RqType=ValidateDomain&domain=register&auto=yes"));
+            Assert.StartsWith("04~", call("RqType=ValidateDomain&domain=sharma&auto=yes"));
+            Assert.StartsWith("R01~Success", call("RqType=ValidateDomain&domain=sharmaassoc&auto=yes"));
+            Assert.StartsWith("03~", call("RqType=SetupDomain&domain=sharmaassoc"));
+            Assert.Equal("|", setup());
+            Assert.StartsWith("R01~OK", call("RqType=dontAsk"));
+            Assert.Equal("|3", setup());
+        }
+
         // The backup of every database (the page the backup service calls) is zipped under ~/Backup; the backups' page lists
         // it once it is two years old, and deletes it once ticked.
         [Fact]
@@ -154,6 +179,9 @@ namespace Tests.Part035
             Assert.StartsWith("01~Backup Completed", browser.DownloadString(app.Host.Url("/Master/BackupRestore/DefaultBackupRestore.aspx?UserId=1&CallPageForBackup=1")));
             string zip = System.IO.Path.Combine(app.Host.Root, "Backup", "Backup_" + DateTime.Now.ToString("dd_MM_yyyy") + ".zip");
             Assert.True(System.IO.File.Exists(zip));
+            // each database backed up (026's BackupDatabase, the server being SQL Server 2008 R2's version) into the zip
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+                Assert.Contains(z.Cast<ICSharpCode.SharpZipLib.Zip.ZipEntry>(), e => e.Name.EndsWith("CalriMex.bak"));
             // the page offers only the backups due for deletion: those saved two years ago or more
             System.IO.File.SetLastWriteTime(zip, DateTime.Now.AddMonths(-30));
 

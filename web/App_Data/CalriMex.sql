@@ -183,12 +183,24 @@ GO
 CREATE PROCEDURE usp_co_db_CalriMexV2 @QType int = 2 AS
 SELECT SoftId, [Year], DataBaseNm FROM tblAppDatabases
 GO
--- The settings row; QType 5 saves the CMS account (CMSSetup), the other QTypes set one of its values.
+-- The settings row; QType 5 saves the CMS account (CMSSetup), the other QTypes set one of its values. The DMS cloud
+-- setup (dmscloudsetup): 7 the consultant id (domain) the cloud allotted, 20 the cloud's package taken as the sync's setup
+-- type with its answer, 21 the cloud's answer alone (a mail sent, an error: the setup is asked again), 22 "don't ask":
+-- the sync is off (3), so the DMS pages no longer offer the setup.
 CREATE PROCEDURE uspMast_Setup @QType int = 0, @webupdateday int = NULL, @cmsDealerID varchar(50) = NULL,
     @RunNewVersion bit = NULL, @NewVersionStr varchar(50) = NULL, @ServerDate datetime = NULL,
     @cmsUs varchar(100) = NULL, @cmsPw varchar(100) = NULL, @cmsPath varchar(200) = NULL, @cmsMail varchar(100) = NULL,
-    @cmsCPhone varchar(50) = NULL, @cmsMobile varchar(50) = NULL AS
-IF @QType = 5
+    @cmsCPhone varchar(50) = NULL, @cmsMobile varchar(50) = NULL, @cmsDomain varchar(100) = NULL, @CloudSetupType int = NULL,
+    @CloudResponse varchar(1000) = NULL AS
+IF @QType = 7
+    UPDATE tblMast_Setup SET cmsDomain = @cmsDomain
+ELSE IF @QType = 20
+    UPDATE tblMast_Setup SET DmsSyncSetup = @CloudSetupType, Cloudresponse = @CloudResponse, cmsDomain = @cmsDomain
+ELSE IF @QType = 21
+    UPDATE tblMast_Setup SET Cloudresponse = @CloudResponse, cmsDomain = @cmsDomain
+ELSE IF @QType = 22
+    UPDATE tblMast_Setup SET DmsSyncSetup = 3
+ELSE IF @QType = 5
     UPDATE tblMast_Setup SET cmsUserId = @cmsUs, cmsBelvanex = @cmsPw, cmsWebPath = @cmsPath, cmsEmail = @cmsMail,
         cmscPhone = @cmsCPhone, webupdateday = @webupdateday, cmsMobile = @cmsMobile
 ELSE IF @QType = 8
@@ -8013,3 +8025,56 @@ SET NOCOUNT ON
 RETURN 0
 GO
 
+-- issue 34: the partners, members (the party's status; 3 an HUF's members, no shares), directors (12-14, 16) and trustees
+-- (8) of a party imported from a workbook (XlImportExport, SaveExcelData), as UspPartner's Insert* keep them: the rows
+-- of @gridList (<TblPartner Name=".." Percent=".." .../>, <TblDirector Designation=".." .../>; dates day first, month by
+-- name) replace the party's of the year, the share given as a percentage (PrShare 1); trustees come through
+-- tempdb..tbltmpTrust, which the page fills by bulk copy. The inserts' counts tell the page that rows came in.
+CREATE PROCEDURE uspInsertPartnerFromXl @ClientId varchar(20), @Status int = 0, @QryType varchar(20), @Ayear int = 0,
+    @gridList text = NULL AS
+DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @n int
+DECLARE @name varchar(200), @pan varchar(10), @add varchar(500), @city varchar(100), @state varchar(10), @pin varchar(10),
+    @aadhar varchar(20), @desig varchar(10), @rt varchar(20), @rtls varchar(20), @prstatus varchar(2), @llpid varchar(30),
+    @join varchar(20), @retire varchar(20), @country varchar(50), @countrycode varchar(10)
+DELETE FROM tbl_Mst_Partner WHERE ClientId = @ClientId AND Status = @Status AND AssYear = @Ayear
+IF @QryType = 'InsertTrustee'
+BEGIN
+    INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, TCode, PRAdd, PRcity, PRState, PRpin, prAadhar, PrShare)
+    SELECT @ClientId, @Status, @Ayear, PRid, PRNM, UPPER(PRPAN), prco, PRAdd, PRcity, PRState, PRpin, prAadhar, 1
+    FROM tempdb.dbo.tbltmpTrust ORDER BY PRid
+    RETURN
+END
+SET @n = 0
+SET @rest = ISNULL(@gridList, '')
+SET @p = CHARINDEX('<Tbl', @rest)
+WHILE @p > 0
+BEGIN
+    SET @e = CHARINDEX('/>', @rest, @p)
+    SET @row = SUBSTRING(@rest, @p, @e - @p)
+    SET @rest = SUBSTRING(@rest, @e + 2, LEN(@rest))
+    EXEC usp_Mst_XmlAttr @row, 'Name', @name OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'Pan', @pan OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'Address', @add OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'City', @city OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'StateCode', @state OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'PinCode', @pin OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'prAadhar', @aadhar OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'Designation', @desig OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'Percent', @rt OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'PRRTLS', @rtls OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'prstatus', @prstatus OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'PRLlpId', @llpid OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'JoinDate', @join OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'RetireDate', @retire OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'country', @country OUTPUT
+    EXEC usp_Mst_XmlAttr @row, 'countrycode', @countrycode OUTPUT
+    SET @join = CASE WHEN ISNULL(@join, '') = '' THEN NULL ELSE CONVERT(varchar(10), CONVERT(datetime, @join), 103) END
+    SET @retire = CASE WHEN ISNULL(@retire, '') = '' THEN NULL ELSE CONVERT(varchar(10), CONVERT(datetime, @retire), 103) END
+    SET @n = @n + 1
+    INSERT INTO tbl_Mst_Partner (ClientId, Status, AssYear, SrNo, TName, TPan, PRAdd, PRcity, PRState, PRpin, prAadhar,
+        Designation, PRrt, PRRTLS, prstatus, PRLlpId, JoinDate, RetireDate, Country, CountryCode, PrShare)
+    VALUES (@ClientId, @Status, @Ayear, @n, @name, UPPER(@pan), @add, @city, @state, @pin, @aadhar,
+        @desig, @rt, @rtls, @prstatus, @llpid, @join, @retire, @country, @countrycode, 1)
+    SET @p = CHARINDEX('<Tbl', @rest)
+END
+GO

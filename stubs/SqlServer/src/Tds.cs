@@ -176,8 +176,9 @@ namespace SqlServerStandIn
         // ---- login ----
         void PreLogin()
         {
-            // Options: VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS; then their data.
-            byte[][] data = { new byte[] { 12, 0, 0x07, 0xD0, 0, 0 }, new byte[] { 2 }, new byte[] { 0 }, new byte[0], new byte[] { 0 } };
+            // Options: VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS; then their data. The version is SQL
+            // Server 2008 R2's (10.50.1600), the last the application's code knows (its backup takes 9 or 10).
+            byte[][] data = { new byte[] { 10, 50, 0x06, 0x40, 0, 0 }, new byte[] { 2 }, new byte[] { 0 }, new byte[0], new byte[] { 0 } };
             int off = data.Length * 5 + 1;
             for (int i = 0; i < data.Length; i++)
             {
@@ -218,7 +219,7 @@ namespace SqlServerStandIn
             bw.Write((byte)1); bw.Write(new byte[] { 0x74, 0, 0, 4 });
             string prog = "Microsoft SQL Server";
             bw.Write((byte)prog.Length); bw.Write(Encoding.Unicode.GetBytes(prog));
-            bw.Write(new byte[] { 12, 0, 0x07, 0xD0 });
+            bw.Write(new byte[] { 10, 50, 0x06, 0x40 });
             w.Write((byte)0xAD); w.Write((ushort)body.Length); w.Write(body.ToArray());
             EnvChange(1, session.Database, "master");
             w.Write((byte)0xE3); w.Write((ushort)8); w.Write((byte)7); w.Write((byte)5); w.Write(Collation); w.Write((byte)0);
