@@ -144,19 +144,30 @@ namespace Tests.Part008
             Assert.Contains("Asha Rao, your refund of", letter);
         }
 
-        // The party's incomes by head, from the tax year's computation (the ITR import's tblct), merged into the letter.
+        // The party's incomes by head, from its return imported by the ITR import's pages (tested in
+        // Tests.Part035.ImportTests: the party and its computation, tblct), merged into the letter.
         [Fact]
         public void LetterIsPrintedWithThePartysIncomesByHead()
         {
-            Exec("INSERT INTO pmnam (codeno, name) VALUES ('P3', 'Meera Iyer')");
-            using (var c = new SqlConnection(sql.ConnectionString("Tax")))
-            { c.Open(); new SqlCommand("DELETE FROM tblct WHERE clientid = 'P3'; INSERT INTO tblct (clientid, CTSAL, CTHPD, CTOS, CTMNGR) VALUES ('P3', 540000, 0, 12500, 552500)", c).ExecuteNonQuery(); }
             var b = new Browser();
+            const string Others = "/Master/ImportMasters/ImportOthers/";
+            var start = host.Url(Others + "ImportFromTaxXML.aspx?importType=2513");
+            string page = Call(() => b.DownloadString(start));
+            var form = new NameValueCollection { { "btnPost", "OK" } };
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            byte[] xml = System.IO.File.ReadAllBytes(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part041", "ITR1_AY2012.xml"));
+            Call(() => Tests.Part035.BankPartnerTests.PostFile(b, start, form, "FlUpldr", "p3.xml", xml));
+            string to = b.LastResponse.ResponseUri.PathAndQuery;
+            string dir = new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString["folderpath"];
+            Assert.Equal("OK", Call(() => b.DownloadString(host.Url(Others + "AjxImport.aspx?SoftID=xml&folderpath=" + Uri.EscapeDataString(dir) +
+                "&IsItrTag=false&Trans=false&UpdatePmNam=false&rdBtnTanPan=2&chk=true&txtCode=P3&txt_Code1=&Code4Pan=&Status=01&sFileName=p3"))));
+            Assert.Equal("DONE", Call(() => b.DownloadString(host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus"))));
             string main = CreateLetter(b, "Incomes", "<p>Dear «Name», salary «Income From Salary», other «Income From Other Source».</p>");
             int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName = 'Incomes'"));
             Press(b, main, "BtnPrint", "HdnDocId", docId.ToString(), "HdnFormId", "1");
             string letter = Call(() => b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=Incomes")));
-            Assert.Matches("salary 540000(\\.00)?, other 12500(\\.00)?\\.", letter);
+            Assert.Matches("salary 540000(\\.00)?, other 12000(\\.00)?\\.", letter);
         }
 
         [Fact]
