@@ -169,6 +169,21 @@ namespace Tests.Part017
             Assert.Contains("<td>1180</td>", page);
             Assert.Contains("value=\"9820012345\"", page);
             Assert.Contains("checked=\"checked\"", page);
+            // The list's report button opens the SMS report's dates (frmSelectDateRangeSMSbill_report, dd/MM/yyyy), whose OK leaves
+            // the messages sent in them (usp_Mst_GetSMSQueue, billing's SwId 1, as the SMS server keeps them) for the preview it opens.
+            Assert.Contains("display_report('frmSelectDateRangeSMSbill_report.aspx','rid=1')", System.Net.WebUtility.HtmlDecode(page));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_co_SMSQueue (ToMobile, [Message], DeliveryTime, UserId, SwId) VALUES ('9820012345', 'Fees of 1180 due', '2024-06-05', 1, 1), " +
+                    "('9820012345', 'Fees of 700 due', '2024-08-05', 1, 1)", con).ExecuteNonQuery();
+            }
+            var dates = app.Host.Url("/Bill/frmSelectDateRangeSMSbill_report.aspx?rid=1");
+            page = BillSteps.Post(browser, dates, BillSteps.Get(browser, dates), "txtdatefrom", "01/06/2024", "txtdateto", "30/06/2024", "btnok", "OK");
+            Assert.Contains("window.open('../WordReport/RTF.aspx')", page);
+            string rtf = BillSteps.Get(browser, app.Host.Url("/WordReport/RTF.aspx"));
+            Assert.Contains("Fees of 1180 due", rtf);
+            Assert.DoesNotContain("Fees of 700 due", rtf);
             // A message's fields filled for a party of the list (frmSMSmsgconvBill, which the list's script calls per party).
             Assert.Equal("Dear Shetty Hotels (Mr Shetty), 1180 is due", BillSteps.Get(browser, app.Host.Url("/Bill/frmSMSmsgconvBill.aspx?codeno=SM01&sname=Shetty+Hotels&RID=1&msg=" +
                 Uri.EscapeDataString("Dear #partyName# (#cntper#), #fees Due# is due"))));

@@ -91,6 +91,32 @@ namespace Tests.Part017
             Assert.DoesNotContain("SC/2", rtf);
         }
 
+        // The outstanding list from the report page: its all-party button's script (OutAllParty) hands the outstanding
+        // tab's choices to AjaxReport (Action 1), then opens the preview (RTF.aspx). The test sends what the script reads
+        // from the page as it stands.
+        [Fact]
+        public void TheOutstandingListComesFromTheReportPage()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('O301', 'Oberoi Tiles')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Ojha & Co", "OC/", out int company);
+            Bill(company, "O301", "OC/1", "2024-06-01", 1180);
+            Assert.Matches("(?i)id=\"BtnAllparty\"[^>]*onclick=\"return OutAllParty\\(3\\);\"|onclick=\"return OutAllParty\\(3\\);\"[^>]*id=\"BtnAllparty\"", page);
+            Assert.Contains("function OutAllParty(rid)", page);
+            Func<string, int> on = id => Regex.IsMatch(page, "<input id=\"" + id + "\"[^>]*checked") ? 1 : 0;
+            Func<string, int, int> pick = (id, n) => { for (int i = 0; i < n; i++) if (on(id + "_" + i) == 1) return i + 1; return 0; };
+            string sCase = "0";
+            for (int i = 0; i < 4; i++) if (on("CheckcaseOUT_" + i) == 1) sCase += "~" + (i + 1);
+            string cost = Regex.Match(page, "id=\"DDLstCostCenterOUT\"[\\s\\S]*?<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+            Get(browser, "/Bill/AjaxReport.aspx?Action=1&RID=" + (on("RadioButtonCMPout_0") == 1 ? 3 : 4) + "&bDoss=" + on("RadioPrinterOut_0") +
+                "&bScreen=" + on("RadioPOut_1") + "&nOrder=" + pick("RadioSortOut", 5) + "&ascDsc=" + pick("RadioSortAscOut", 2) + "&costcenter=" + cost +
+                "&sCase=" + sCase + "&bCompwise=" + on("chkcompanyWiseOut") + "&continfo=" + on("chkcontinfo") + "&cExcelflag=" + on("chkExcel"));
+            string rtf = Get(browser, "/Bill/RTF.aspx");
+            Assert.Contains("OC/1", rtf);
+            Assert.Contains("Oberoi Tiles", rtf);
+            Assert.Contains("1180", rtf);
+        }
+
         // The returns filed in the year chosen on billing's first screen for which no bill of that module was made (frmBillPending,
         // opened from the report page): listed, then printed.
         [Fact]

@@ -1,5 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_frmRepbillSMS2" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+// btnreport's display_report(page, query): the SMS report's date range page, with the list's RID.
+function display_report(page, query) { window.open(page + '?' + query); return false; }
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="sc" runat="server" />
 <asp:Label ID="LblClientCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />

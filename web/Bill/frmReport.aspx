@@ -1,6 +1,25 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmReport" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+// BtnAllparty's OutAllParty(3): the outstanding tab's choices, read as the page's own handlers read them (BtnPGroup_Click,
+// the same order in ReportST), handed to AjaxReport.aspx's Action 1 under the names it reads; RID 3 is every company's,
+// the next this company's. Its report is left in the session for the preview, RTF.aspx.
+function chk(id) { var e = document.getElementById(id); return e != null && e.checked ? 1 : 0; }
+function pick(id, n) { for (var i = 0; i < n; i++) if (chk(id + '_' + i)) return i + 1; return 0; }
+function OutAllParty(rid) {
+    var sCase = '0';
+    for (var i = 0; i < 4; i++) if (chk('CheckcaseOUT_' + i)) sCase += '~' + (i + 1);
+    var q = 'Action=1&RID=' + (chk('RadioButtonCMPout_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterOut_0') + '&bScreen=' + chk('RadioPOut_1') +
+        '&nOrder=' + pick('RadioSortOut', 5) + '&ascDsc=' + pick('RadioSortAscOut', 2) + '&costcenter=' + document.getElementById('DDLstCostCenterOUT').value +
+        '&sCase=' + sCase + '&bCompwise=' + chk('chkcompanyWiseOut') + '&continfo=' + chk('chkcontinfo') + '&cExcelflag=' + chk('chkExcel');
+    var x = new XMLHttpRequest();
+    x.open('GET', 'AjaxReport.aspx?' + q, false);
+    x.send();
+    window.open('RTF.aspx');
+    return false;
+}
+</script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnAllparty" runat="server" />
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
 <asp:Button ID="BtnPGroup" runat="server" OnClick="BtnPGroup_Click" />
