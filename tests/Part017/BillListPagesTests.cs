@@ -148,6 +148,15 @@ namespace Tests.Part017
             list = BillSteps.Get(browser, app.Host.Url("/Bill/Ajex_SendMail.aspx?Func_id=1&RID=3&singlemail=0"));
             Assert.Contains("\"bill_no\":\"MC/2\"", list);
             Assert.DoesNotContain("MC/1", list);
+            // Every party's bills of a period on the mail list of frmoutrepmail's All parties (the period chosen on frmDateRange,
+            // then frmRepbillmail's list).
+            page = BillSteps.Post(browser, outrep, BillSteps.Get(browser, outrep), "btnAllParty", "All parties");
+            Assert.Equal("/Bill/frmDateRange.aspx?RID=3&mailflag=1", browser.LastResponse.ResponseUri.PathAndQuery);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "TxtDateFrom", "01/08/2024", "txtDateTo", "30/09/2024", "btnok", "OK");
+            Assert.Equal("/Bill/frmRepbillmail.aspx?RID=3", browser.LastResponse.ResponseUri.PathAndQuery);
+            Assert.Contains("MC/2", page);
+            Assert.Contains("accounts@mehra.test", page);
+            Assert.DoesNotContain("MC/1", page);
         }
 
         // The SMS list of outstanding bills: the report page's SMS button (this company) opens frmoutrepsms, whose Bills lists

@@ -18,5 +18,6 @@
 <asp:HiddenField ID="HdnStrRTF" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:Panel ID="Panel1" runat="server" />
+<asp:Button ID="btnAllParty" runat="server" Text="All parties" OnClick="btnAllParty_Click" />
 <asp:Button ID="btncancel" runat="server" OnClick="btncancel_Click" />
 </form></body></html>
