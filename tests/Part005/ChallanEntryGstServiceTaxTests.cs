@@ -88,6 +88,31 @@ namespace Tests.Part005
             Assert.Matches("value=\"1800(\\.00)?\"[^>]*name=\"txtTaxAmount\"|name=\"txtTaxAmount\"[^>]*value=\"1800(\\.00)?\"", page);
         }
 
+        // The GST challan's amounts from the GST software (ChallanEntryGSTAjax GETGST_SWDATA, the month's PMT-6 period): the
+        // GSTR-3B's tax on outward and reverse-charge supplies less its credit and the cash already paid, a head's excess
+        // credit set off against the others.
+        [Fact]
+        public void TheGstChallanTakesTheMonthsNetTaxFromTheGstSoftware()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuGst")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_gst_3BSummary (codeno, Period, tag, iamt, camt, samt, csamt) VALUES ('G707', 5, 'taxl_os', 5000, 2000, 2000, 0)", con).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO tbl_gst_3BSummary (codeno, Period, tag, iamt, camt, samt, csamt) VALUES ('G707', 5, 'tloi', 0, 500, 500, 0)", con).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO tbl_gst_3BSummary (codeno, Period, tag, iamt, camt, samt, csamt) VALUES ('G707', 5, 'tiitc', 6000, 1000, 1000, 0)", con).ExecuteNonQuery();
+                new SqlCommand("INSERT INTO tbl_gst_3BOffset_Tx_Pmt (codeno, period, trans_typ, tx_pmt_type, ipd, cpd, spd, cspd) VALUES ('G707', 5, 30002, 'pd_cash', 0, 200, 0, 0)", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            var answer = Newtonsoft.Json.Linq.JObject.Parse(Get(browser, "/ChallanRegister/ChallanEntryGSTAjax.aspx?action=GETGST_SWDATA&codeno=G707&year=2024&Period=9"));
+            Assert.Equal("success", (string)answer["status"]);
+            var net = answer["data"]["CData"][0];
+            // IGST: 5000 - 6000 leaves 1000 of credit, taken off CGST (2500 - 1000 credit - 200 paid = 1300, less 1000: 300)
+            Assert.Equal("0.00", (string)net["IGST"]);
+            Assert.Equal("300.00", (string)net["CGST"]);
+            Assert.Equal("1500.00", (string)net["SGST"]);
+            Assert.Equal("1800.00", (string)net["Total"]);
+        }
+
         [Fact]
         public void TheServiceTaxChallanCarriesThePartysServiceTaxCode()
         {

@@ -128,6 +128,22 @@ namespace Tests.Part005
         }
     
 
+        // The self-assessment tax of a 280 comes from the tax software's database of the year (getSwAmount.aspx, as the entry
+        // page asks for it): tax, the heads' total with the interest and fee, the interest, the fee.
+        [Fact]
+        public void ASelfAssessmentChallanTakesThePartysTaxDueFromTheTaxSoftware()
+        {
+            var browser = app.SignedIn();
+            browser.DownloadString(app.Host.Url(Entry.Replace("P005", "P400")));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO TblDU (clientid, MinorId, DUTAXNT, DUINTA, DUINTB, DUINTC, DUINTF) VALUES ('P400', 0, 12000, 300, 200, 100, 1000)", con).ExecuteNonQuery();
+            }
+            string amounts = browser.DownloadString(app.Host.Url("/ChallanRegister/getSwAmount.aspx?CodeNo=P400&FormNo=280&Year=2025&TypeofPayment=2&Qtr=1&Period=0"));
+            Assert.Equal("12000~0~0~0~13600~600~1000~99", amounts);
+        }
+
         [Fact]
         public void ATdsChallan281IsSavedUnderASectionOfTheTdsSoftware()
         {

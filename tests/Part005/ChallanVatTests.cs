@@ -149,14 +149,15 @@ namespace Tests.Part005
         public void AFilledGar7ChallanIsSavedWithItsTypeOfPaymentAndPrintedWithItsAmounts()
         {
             Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, srvSTCNo) VALUES ('S616', 'Sood Caterers', '05', 'AAAFS6161KST001')");
-            Sql("CalriMex", "INSERT INTO tbl_cr_Services (ServiceNo, ServiceName, Code1, Code2, Code) VALUES (916, 'Outdoor catering', '00440404', '00440405', '00440406')");
             var browser = app.SignedIn();
             browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?ChallanYear=2016-2017&FormType=TR6&CodeNo=S616"));
             Uri url = app.Host.Url("/ChallanRegister/ChallanEntry1.aspx?CodeNo=S616");
             string page = browser.DownloadString(url);
+            // the service-tax software's categories are the services listed
+            Assert.Contains("<option value=\"6\">Goods transport agency</option>", page);
             page = Post(browser, url, page, new NameValueCollection
             {
-                { "DdlServices", "916" }, { "RbtnPayMode", "1" }, { "txtChallanDate", "05-Jul-2016" }, { "txtTaxAmount", "7300" }, { "txtEduCess", "146" },
+                { "DdlServices", "6" }, { "RbtnPayMode", "1" }, { "txtChallanDate", "05-Jul-2016" }, { "txtTaxAmount", "7300" }, { "txtEduCess", "146" },
                 { "txtTotal", "7446" }, { "RbtnBlankChallan", "1" }, { "BtnPrintPreview", "Print" },
             });
             Assert.Contains("RTF2.aspx", page);
@@ -171,7 +172,7 @@ namespace Tests.Part005
             }
             string rtf = Text(browser.DownloadString(app.Host.Url("/ChallanRegister/RTF2.aspx")));
             Assert.Contains("G.A.R.-7", rtf);
-            Assert.Contains("00440404", rtf);
+            Assert.Contains("00441089", rtf);
             Assert.Contains("7300", rtf);
             Assert.Contains("7446", rtf);
         }

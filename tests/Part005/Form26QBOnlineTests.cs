@@ -32,6 +32,8 @@ namespace Tests.Part005
             Assert.Equal("{ \"status\":\"success\"}", Get(browser, "ActionType=SaveITD_epay&codeno=Q601&ITDUserid=ABCPQ1234R&ITDSignBELVANEX=s3cret"));
             Get(browser, "ActionType=SaveITD_epay&codeno=Q601&ITDUserid=ABCPQ1234R&ITDSignBELVANEX=n3w");   // saved again: replaced
             Assert.Equal("{ \"status\":\"success\", \"data\":{\"ITDSignBELVANEX\": \"n3w\"}}", Get(browser, "ActionType=GetITD_epay&codeno=Q601"));
+            // its TDS portal login (usp_cr_Form26QB 11): none kept yet
+            Assert.Equal("~~abc", Get(browser, "ActionType=LoginDetail&codeno=Q601&assYear=2025"));
 
             var steps = JObject.Parse(Get(browser, "ActionType=DemandPay26QB&assYear=2025-26&AckNo=AB1234567&SellerPanNo=SELLR1234K&PanNo=BUYER1234L"));
             Assert.Equal("success", (string)steps["status"]);

@@ -1411,6 +1411,10 @@ END
 SELECT @list AS Services
 GO
 CREATE PROCEDURE uspGetTaxServicePaymentList @QryType int = 0, @AssYear int = 0 AS
+-- the service-tax software's categories (usp_srv_CategoryMasterUserDef's, in its database) not yet among the services
+INSERT INTO tbl_cr_Services (ServiceNo, ServiceName, Code1, Code2, Code)
+SELECT CategoryId, CategoryName, Code1, Code2, Code FROM CompuServe..tbl_srv_CategoryMaster
+WHERE MergeId IS NULL AND CategoryId NOT IN (SELECT ServiceNo FROM tbl_cr_Services)
 SELECT AppId, TaxDesc, applyfor FROM tbl_cr_TaxApplicable ORDER BY AppId
 SELECT ServiceNo, ServiceName, ServiceNo AS CategoryId, ServiceName AS CategoryName, ServiceName AS EfileServiceName FROM tbl_cr_Services ORDER BY ServiceNo
 SELECT PayId, PayDisc, ShortName, FullPay, applyfor FROM tbl_cr_PayType ORDER BY PayId
@@ -8013,3 +8017,41 @@ SET NOCOUNT ON
 RETURN 0
 GO
 
+
+-- issue 42: a party's login to the GST portal (031's import keeps it, SaveGstUserIdBelvanex; 005's GST challan reads it
+-- here and through the GST database's usp_gst_OnlineActivity).
+CREATE TABLE tbl_co_gst_onlineinfo (codeno varchar(20) NOT NULL PRIMARY KEY, Username varchar(100) NULL, Password varchar(100) NULL)
+GO
+
+-- issue 42: a 26QB purchaser's login to the TDS portal for its Form 16B (005 ConsoOnlineActivities, Frm26QB_OnlineAjax,
+-- Form26QB_webdriver's LoginDetail): usp_cr_Form26QB QryType 11 reads it (with @UserStatus: the TAN's registration
+-- status kept first), 111 keeps it; 12 gives the party's particulars and its default address for the portal's form.
+CREATE TABLE tbl_cr_Form26QBLogin (DeductorCode varchar(20) NOT NULL PRIMARY KEY, UserId varchar(100) NULL,
+    UserBelvanex varchar(200) NULL, UserStatus varchar(50) NULL, isPermanent bit NULL)
+GO
+CREATE PROCEDURE usp_cr_Form26QB @QryType int, @DeductorCode varchar(20), @AssessmentYear int = NULL, @isPermanent bit = NULL,
+    @UserId varchar(100) = NULL, @UserBelvanex varchar(200) = NULL, @UserStatus varchar(50) = NULL, @isJustification bit = NULL,
+    @UAck varchar(50) = NULL, @RequestDate varchar(30) = NULL, @RequestNo varchar(50) = NULL, @Status varchar(100) = NULL AS
+IF @QryType = 11
+BEGIN
+    IF @UserStatus IS NOT NULL
+    BEGIN
+        IF NOT EXISTS (SELECT DeductorCode FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode)
+            INSERT INTO tbl_cr_Form26QBLogin (DeductorCode) VALUES (@DeductorCode)
+        UPDATE tbl_cr_Form26QBLogin SET UserStatus = @UserStatus WHERE DeductorCode = @DeductorCode
+    END
+    SELECT UserId, UserBelvanex, UserStatus FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode
+END
+ELSE IF @QryType = 111
+BEGIN
+    IF NOT EXISTS (SELECT DeductorCode FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode)
+        INSERT INTO tbl_cr_Form26QBLogin (DeductorCode) VALUES (@DeductorCode)
+    UPDATE tbl_cr_Form26QBLogin SET UserId = @UserId, UserBelvanex = @UserBelvanex, isPermanent = @isPermanent WHERE DeductorCode = @DeductorCode
+END
+ELSE IF @QryType = 12
+    SELECT p.Birth AS birth, p.FRNAME AS frname, p.MDNAME AS mdname, p.LTNAME AS ltname, p.statu, p.paccno, @AssessmentYear AS AssessmentYear,
+        a.flatno, a.bunm, a.street, a.area, a.city, a.StateCode AS statecode, a.PIN AS pin, a.STD, a.Phone1 AS Phone, a.Mobile AS mobile,
+        a.Phone2 AS mobile1, a.MailId1 AS Email
+    FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno
+    WHERE p.codeno = @DeductorCode ORDER BY a.isdefault DESC, a.id
+GO

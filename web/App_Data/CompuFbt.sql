@@ -19,3 +19,14 @@ INSERT INTO tbl_fbt_Challan (ClientId, AssYear, TransactionCash, PaymentType, Ta
 VALUES (@ClientId, @AssYear, @TransactionCash, @PaymentType, @Tax, @Surcharge, @EdCessAmount, @HigherEdCessAmount, @Interest,
     @Penalty, @Other, @Total, @DraweeBankId, @ChequeNo, @ChequeDate, @Challanno, @ClearingDate, @BSRCode, @DispatchDate, @ChSrNo)
 GO
+
+-- issue 42: challan 283's amounts (005 getSwAmount.aspx, @Forchallan 1): the fringe benefit tax of the party's year and
+-- its interest, as the FBT return computes them (tbl_fbt_TaxComputed: the return's computation, which no part here
+-- writes), less the tax of the challans of the year already passed on (tbl_fbt_Challan).
+CREATE TABLE tbl_fbt_TaxComputed (ClientId varchar(20) NOT NULL, AssYear int NOT NULL, TaxPayable decimal(18,2) NULL, Interest decimal(18,2) NULL)
+GO
+CREATE PROCEDURE usp_fbt_GetTaxDetails @ClientId varchar(20), @Assyear int, @Forchallan int = 0 AS
+SELECT ISNULL(t.TaxPayable, 0) - ISNULL((SELECT SUM(ISNULL(c.Tax, 0) + ISNULL(c.Surcharge, 0) + ISNULL(c.EdCessAmount, 0) + ISNULL(c.HigherEdCessAmount, 0))
+        FROM tbl_fbt_Challan c WHERE c.ClientId = @ClientId AND c.AssYear = @Assyear), 0) AS TaxPayable, ISNULL(t.Interest, 0) AS Interest
+FROM tbl_fbt_TaxComputed t WHERE t.ClientId = @ClientId AND t.AssYear = @Assyear
+GO

@@ -9,3 +9,28 @@ CREATE PROCEDURE usp_gst_ginfo @QryType varchar(20), @codeno varchar(20), @AssYe
 IF @QryType = 'GETALLDATA'
     SELECT * FROM tbl_gst_ginfo WHERE codeno = @codeno
 GO
+
+-- issue 42: what 005's GST challan (ChallanEntryGSTAjax) reads of the software's GSTR-3B. The return's summary of a
+-- month (Period 1-12, the calendar month; this database is the year's): the tax on outward supplies (tag 'taxl_os'),
+-- on inward supplies liable to reverse charge ('tloi') and the input tax credit ('tiitc'), by IGST, CGST, SGST and cess.
+CREATE TABLE tbl_gst_3BSummary (codeno varchar(20) NOT NULL, Period int NOT NULL, tag varchar(20) NOT NULL,
+    iamt decimal(18,2) NULL, camt decimal(18,2) NULL, samt decimal(18,2) NULL, csamt decimal(18,2) NULL)
+GO
+-- The return's payment of tax (its offset): each liability (trans_typ 30002 other than reverse charge, 30003 reverse
+-- charge) paid by credit or in cash (tx_pmt_type 'pd_cash'), by IGST, CGST, SGST and cess.
+CREATE TABLE tbl_gst_3BOffset_Tx_Pmt (codeno varchar(20) NOT NULL, period int NOT NULL, trans_typ int NULL, tx_pmt_type varchar(20) NULL,
+    ipd decimal(18,2) NULL, cpd decimal(18,2) NULL, spd decimal(18,2) NULL, cspd decimal(18,2) NULL)
+GO
+-- The month's account (GETGST_SWDATA): the liabilities, the other rows (reverse charge, credit), and what is already
+-- paid in cash (igst, cgst, sgst, cess), which the page takes off the tax payable.
+CREATE PROCEDURE usp_gst_AccountSummary @Period int, @codeno varchar(20), @year int = NULL AS
+SELECT tag, iamt, camt, samt, csamt FROM tbl_gst_3BSummary WHERE codeno = @codeno AND Period = @Period AND tag LIKE 'taxl%'
+SELECT tag, iamt, camt, samt, csamt FROM tbl_gst_3BSummary WHERE codeno = @codeno AND Period = @Period AND tag NOT LIKE 'taxl%'
+SELECT ISNULL(SUM(ipd), 0) AS igst, ISNULL(SUM(cpd), 0) AS cgst, ISNULL(SUM(spd), 0) AS sgst, ISNULL(SUM(cspd), 0) AS cess
+FROM tbl_gst_3BOffset_Tx_Pmt WHERE codeno = @codeno AND period = @Period AND tx_pmt_type = 'pd_cash'
+GO
+-- The party's GST portal login (@action 'get_gstnCredential'), as the common database keeps it.
+CREATE PROCEDURE usp_gst_OnlineActivity @codeno varchar(20), @action varchar(50) AS
+IF @action = 'get_gstnCredential'
+    SELECT Username, Password FROM CalriMex..tbl_co_gst_onlineinfo WHERE codeno = @codeno
+GO

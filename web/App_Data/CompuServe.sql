@@ -12,7 +12,10 @@ CREATE PROCEDURE usp_srv_FormMaster @QryType varchar(20) = 'Select', @CodeNo var
 SELECT * FROM tbl_srv_FormMaster WHERE CodeNo = @CodeNo AND (Period = @Period OR @Period = 0) ORDER BY Period
 GO
 -- The categories of taxable service the forms tick (A-STR-1/2, the service tax code): QryType 1 (a party and year) and 0 list them all.
-CREATE TABLE tbl_srv_CategoryMaster (CategoryId int NOT NULL PRIMARY KEY, CategoryName varchar(200) NOT NULL)
+-- Their accounting codes (GAR-7 heads: Code1 the tax, Code2 interest and other receipts, Code the penalty) are those of
+-- all taxable services from July 2012; MergeId the category a user merged it into (usp_srv_CategoryMasterUserDef).
+CREATE TABLE tbl_srv_CategoryMaster (CategoryId int NOT NULL PRIMARY KEY, CategoryName varchar(200) NOT NULL,
+    Code1 varchar(8) NULL DEFAULT '00441089', Code2 varchar(8) NULL DEFAULT '00441090', Code varchar(8) NULL DEFAULT '00441093', MergeId int NULL)
 GO
 INSERT INTO tbl_srv_CategoryMaster (CategoryId, CategoryName) VALUES (1, 'Advertising agency')
 INSERT INTO tbl_srv_CategoryMaster (CategoryId, CategoryName) VALUES (2, 'Air travel agent')
@@ -83,3 +86,14 @@ CREATE TABLE tblpm (
 )
 GO
 
+
+-- issue 42: the software's service categories as the challans and 035's user-defined services read them: QryType 0 every
+-- category not merged into another, 3 the category @CategoryId with its accounting codes; with @MergeId (035 FrmServAjax)
+-- @CategoryId is merged into that category (0: the merge taken back).
+CREATE PROCEDURE usp_srv_CategoryMasterUserDef @QryType int = 0, @CategoryId int = NULL, @MergeId int = NULL AS
+IF @MergeId IS NOT NULL
+    UPDATE tbl_srv_CategoryMaster SET MergeId = NULLIF(@MergeId, 0) WHERE CategoryId = @CategoryId
+ELSE
+    SELECT CategoryId, CategoryName, Code1, Code2, Code FROM tbl_srv_CategoryMaster
+    WHERE (@QryType = 3 AND CategoryId = @CategoryId) OR (@QryType <> 3 AND MergeId IS NULL) ORDER BY CategoryId
+GO

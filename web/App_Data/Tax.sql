@@ -358,3 +358,31 @@ SET NOCOUNT ON
 RETURN 0
 GO
 
+
+-- issue 42: the amounts 005's challan entry takes from this database (getSwAmount.aspx). Challan 280's self-assessment
+-- tax (usp_ch_GetSelfAssAmount): the party's tax still due (TblDU's DUTAXNT), its interest u/s 234A-C (DUINTA-C) and the
+-- fee (DUINTF) the page adds from 2014 on; the page adds the return's additional tax (tbl_tax_itru's TaxNtAddl, its total
+-- TotalTaxNt, as 031's ITR import keeps the return's row by code).
+CREATE TABLE tbl_tax_itru (codeno varchar(20) NOT NULL, TaxNtAddl decimal(18,2) NULL, TotalTaxNt decimal(18,2) NULL,
+    isupdatedret int NULL, itrtype int NULL, itrfiled varchar(20) NULL, ackno varchar(50) NULL, filingdt datetime NULL,
+    salincome decimal(18,2) NULL, hpincome decimal(18,2) NULL, bpincome decimal(18,2) NULL, cgincome decimal(18,2) NULL,
+    osincome decimal(18,2) NULL, gtincome decimal(18,2) NULL, t1 decimal(18,2) NULL, t2 decimal(18,2) NULL, t3 decimal(18,2) NULL,
+    t4 decimal(18,2) NULL, t5 decimal(18,2) NULL, t6 decimal(18,2) NULL, t7 decimal(18,2) NULL, t8 decimal(18,2) NULL)
+GO
+CREATE PROCEDURE usp_ch_GetSelfAssAmount @ClientId varchar(20) AS
+SELECT ISNULL(DUTAXNT, 0) AS dutaxnt, ISNULL(DUINTA, 0) + ISNULL(DUINTB, 0) + ISNULL(DUINTC, 0) AS interestAmt, ISNULL(DUINTF, 0) AS duother
+FROM TblDU WHERE clientid = @ClientId AND ISNULL(MinorId, 0) = 0
+GO
+-- Challan 282's wealth tax (Usp_wtx_WealthTaxPayable): 1% of the party's net wealth (its assets less its liabilities, as
+-- tbl_tax_AssetLiability holds them) over what is exempt (@exempt, as the page passes it), less the wealth tax already
+-- paid (tbl_wtx_PrepaidTax), never below nothing; no interest is kept here.
+CREATE PROCEDURE Usp_wtx_WealthTaxPayable @ClientId varchar(20), @exempt decimal(18,2) = 0, @AssYear int = NULL AS
+DECLARE @wealth decimal(18,2)
+DECLARE @paid decimal(18,2)
+SELECT @wealth = ISNULL(SUM(ISNULL(AmtTotal, 0) - ISNULL(AmtLiability, 0)), 0) FROM tbl_tax_AssetLiability WHERE ClientId = @ClientId
+SELECT @paid = ISNULL(SUM(Amount), 0) FROM tbl_wtx_PrepaidTax WHERE ClientID = @ClientId
+SET @wealth = ROUND((@wealth - @exempt) / 100, 0) - @paid
+IF @wealth < 0
+    SET @wealth = 0
+SELECT @wealth AS taxpayable, 0 AS interestAmt
+GO
