@@ -113,6 +113,18 @@ namespace Tests.Part005
             Assert.Equal("1800.00", (string)net["Total"]);
         }
 
+        // A GSTR-3B month paid late bears interest at the setup's rate from the day after its due date to the filing date.
+        [Fact]
+        public void TheGstChallansInterestRunsFromTheDueDateToTheFilingDate()
+        {
+            var browser = app.SignedIn();
+            var answer = Newtonsoft.Json.Linq.JObject.Parse(Get(browser, "/ChallanRegister/ChallanEntryGSTAjax.aspx?action=getintrate_new&codeno=G808&year=2024&period=5" +
+                "&Aggr_TurnoverPY=0&taxval=0&igst=36500&cgst=0&sgst=0&cess=0&duedate=20-Jun-2024&filedate=30-Jun-2024&statecd=08&Qtr1Opt=M&Qtr2Opt=M&Qtr3Opt=M&Qtr4Opt=M"));
+            Assert.Equal("success", (string)answer["status"]);
+            Assert.Equal(180m, Math.Round((decimal)answer["igst_int"], 2));
+            Assert.Contains("for 10 days after due date", (string)answer["intdetails"]);
+        }
+
         [Fact]
         public void TheServiceTaxChallanCarriesThePartysServiceTaxCode()
         {

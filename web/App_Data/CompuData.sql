@@ -1528,3 +1528,36 @@ ELSE IF @qrytype = 'insert'
     VALUES (@TemplateName, @TemplateDesc, @EventId, @MessageBody, @softid, @outstandingflag)
 GO
 
+
+-- issue 42: the GST interest setup (005 ChallanEntryGSTAjax getintrate_new: the page reads the CMP-08 quarters here,
+-- formtype 2; the GST database's usp_gst_G3BIntrst_Reports the GSTR-3B months): by financial year (finyear, its first
+-- year), month (1-12) or quarter (1-4), the states it holds for (statecd, their codes), turnover over 5 crore (1) and
+-- the quarterly scheme (qrmp 0; NULL: either), the periods of interest after the due date (from/to, to NULL: open) and
+-- their rates a year. Shipped: 18% from the day after the due date (GSTR-3B the 20th of the month after, CMP-08 the
+-- 18th of the month after the quarter), for every state.
+CREATE TABLE tbl_co_gst_datesetupNew (finyear int NOT NULL, [month] int NULL, [quarter] int NULL, formtype int NOT NULL DEFAULT 1,
+    statecd varchar(200) NOT NULL, turnover int NULL, qrmp int NULL, fromdate3b datetime NULL, todate3b datetime NULL,
+    irate3b decimal(5,2) NULL, fromdatecmp08 datetime NULL, todatecmp08 datetime NULL, iratecmp08 decimal(5,2) NULL)
+GO
+DECLARE @y int, @m int, @states varchar(200)
+SET @states = '01,02,03,04,05,06,07,08,09,10,11,12,13,14,15,16,17,18,19,20,21,22,23,24,25,26,27,29,30,31,32,33,34,35,36,37,38'
+SET @y = 2017
+WHILE @y <= 2026
+BEGIN
+    SET @m = 0
+    WHILE @m < 12
+    BEGIN
+        INSERT INTO tbl_co_gst_datesetupNew (finyear, [month], formtype, statecd, fromdate3b, irate3b)
+        VALUES (@y, (@m + 3) % 12 + 1, 1, @states, DATEADD(mm, @m + 1, CAST(@y AS varchar(4)) + '-04-21'), 18)
+        SET @m = @m + 1
+    END
+    SET @m = 1
+    WHILE @m <= 4
+    BEGIN
+        INSERT INTO tbl_co_gst_datesetupNew (finyear, [quarter], formtype, statecd, fromdatecmp08, iratecmp08)
+        VALUES (@y, @m, 2, @states, DATEADD(mm, 3 * @m, CAST(@y AS varchar(4)) + '-04-19'), 18)
+        SET @m = @m + 1
+    END
+    SET @y = @y + 1
+END
+GO

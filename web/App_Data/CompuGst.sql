@@ -34,3 +34,15 @@ CREATE PROCEDURE usp_gst_OnlineActivity @codeno varchar(20), @action varchar(50)
 IF @action = 'get_gstnCredential'
     SELECT Username, Password FROM CalriMex..tbl_co_gst_onlineinfo WHERE codeno = @codeno
 GO
+-- The interest of a GSTR-3B month paid late (getintrate_new, @action 'getintrstduedatedtl'): the common setup's periods
+-- of interest of the month (CompuData's tbl_co_gst_datesetupNew) begun by the filing date @fldt, each with its days.
+CREATE PROCEDURE usp_gst_G3BIntrst_Reports @action varchar(50), @codeno varchar(20) = NULL, @dudt datetime = NULL, @fldt datetime = NULL,
+    @Period int = NULL, @year int = NULL, @stcodelike varchar(50) = '%', @qrmp int = NULL, @trnover int = NULL AS
+IF @action = 'getintrstduedatedtl'
+    SELECT *, CASE WHEN fromdate3b IS NULL THEN DATEDIFF(dd, @dudt, todate3b) WHEN todate3b IS NULL THEN DATEDIFF(dd, fromdate3b, @fldt) + 1
+            WHEN todate3b <= @fldt THEN DATEDIFF(dd, fromdate3b, todate3b) + (CASE WHEN irate3b = 0 THEN 0 ELSE 1 END)
+            ELSE DATEDIFF(dd, fromdate3b, @fldt) + 1 END AS days_int
+    FROM CompuData..tbl_co_gst_datesetupNew
+    WHERE formtype = 1 AND finyear = @year AND [month] = @Period AND statecd LIKE @stcodelike
+        AND (turnover IS NULL OR turnover = @trnover) AND (qrmp IS NULL OR qrmp = @qrmp) AND ISNULL(fromdate3b, @dudt) <= @fldt
+GO
