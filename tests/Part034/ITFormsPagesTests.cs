@@ -267,6 +267,13 @@ namespace Tests.Part034
                 "HdnTblName", "tbl_srv_FormST5", "HdnSoft", "SERVE", "hdnCheckAX", "false");
             Assert.Contains("value=\"ST/88/2024\"", edit);
             Assert.Contains("value=\"NO STAY SOUGHT\"", edit);
+
+            // Its preview prints what was saved.
+            Post(Current, edit, "FCKeditor1", Editor(edit), "btnPreview", "btnPreview");
+            string rtf = Get("/ITForms/RTF.aspx");
+            Assert.Contains("ST/88/2024", rtf);
+            Assert.Contains("NO STAY SOUGHT", rtf);
+            Assert.Contains("Ground 2", rtf);
         }
 
         [Fact]
@@ -617,9 +624,23 @@ namespace Tests.Part034
         public void Form29CIsSavedOpenedAgainAndPrintedFromItsPage()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_Form29C WHERE PartyCode = 'T034'; DELETE FROM tbl_bal_forms_Master WHERE codeno = 'T034'");
+            // The year's computation and nature of business, as the ITR import writes them in the income-tax database.
+            using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tblct WHERE clientid = 'T034'; DELETE FROM TblGinfoDetail WHERE ClientId = 'T034'; DELETE FROM TblDeduction WHERE ClientId = 'T034';" +
+                    "INSERT INTO tblct (clientid, NORMALINC, CTNTTAX, CTSURC) VALUES ('T034', 2450000, 545000, 54500);" +
+                    "INSERT INTO TblDeduction (ClientId, MinorId, IA80) VALUES ('T034', 0, 150000);" +
+                    "INSERT INTO TblGinfoDetail (ClientId, GType, RowID, Parti1, Parti2, Parti3) VALUES ('T034', 'BNATU', 1, 'MANUFACTURING INDUSTRY', 'Iron and steel', '01019')", con).ExecuteNonQuery();
+            }
             string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
             string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income", "hdnCheckAX", "false");
             Assert.Contains("form29c.aspx", Current.ToLower());
+            // A new form starts from the computation: total income, Chapter VI-A's deductions, the tax, the nature of business.
+            Assert.Contains("value=\"2450000.00\" name=\"TxtPoint5\"", form);
+            Assert.Contains("value=\"150000\" name=\"TxtPoint7\"", form);
+            Assert.Contains("value=\"599500\" name=\"TxtPoint10\"", form);
+            Assert.Contains("value=\"Iron and steel\" name=\"TxtSubSector\"", form);
             string page = Current;
             string list = Post(page, form, "TxtPoint5", "2450000", "txtNameSignatory", "CA R K GUPTA", "ddlState", "27", "Button1", "Save");
             int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_Form29C WHERE PartyCode = 'T034'"));
@@ -633,6 +654,7 @@ namespace Tests.Part034
             string rtf = Post(Current, edit, "BtnPrint", "BtnPrint");
             Assert.Contains("2450000", rtf);
             Assert.Contains("24077881BKCXYZ1234", rtf);
+            Assert.Contains("80IA", rtf);
             // The dashboard's preview prints the same.
             list = Get("/ITForms/Default.aspx?CodeNo=T034");
             rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 29C", "HdnTblName", "tbl_itf_Form29C",

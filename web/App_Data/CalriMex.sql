@@ -5310,7 +5310,7 @@ CREATE TABLE tbl_itf_Form29C (
 GO
 CREATE TABLE tbl_itf_Form29C_Tran (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY, SrNo int NOT NULL, PartyCode varchar(20) NOT NULL, UserId varchar(20) NULL, AssYear int NULL,
-    GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount varchar(50) NULL
+    GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount decimal(18,2) NULL
 )
 GO
 CREATE PROCEDURE usp_itf_Form29C @QryType int = NULL, @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
@@ -5335,7 +5335,7 @@ BEGIN
 END
 GO
 CREATE PROCEDURE usp_itf_Form29C_Tran @QryType int = NULL, @UserId varchar(20) = NULL, @AssYear int = NULL, @PartyCode varchar(20) = NULL, @SrNo int = NULL,
-    @SectionName varchar(500) = NULL, @DeductionAmount varchar(50) = NULL, @GridRowIndex int = NULL AS
+    @SectionName varchar(500) = NULL, @DeductionAmount decimal(18,2) = NULL, @GridRowIndex int = NULL AS
 IF @QryType = 2
 BEGIN
     DELETE FROM tbl_itf_Form29C_Tran WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND GridRowIndex = @GridRowIndex

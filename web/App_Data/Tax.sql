@@ -358,3 +358,30 @@ SET NOCOUNT ON
 RETURN 0
 GO
 
+
+
+-- issue 41: Form 29C's start from the year's computation (034 Form29C.aspx, Default.2's LLP check). The natures of
+-- business that the ITR import keeps as 'BNATU' rows (031 ImportBusNature: sector, subsector, code) are the general
+-- information's; the LLP flag is the party's, in the main database (PartyCreation's "Whether LLP").
+CREATE TABLE TblGinfoDetail (ClientId varchar(20), GType varchar(10), RowID int, Parti1 varchar(200), Parti2 varchar(200),
+    Parti3 varchar(20), Parti5 varchar(200), Parti6 varchar(10))
+GO
+CREATE PROCEDURE uspGInfo @QryType varchar(30), @ClientId varchar(20), @AssYear int = NULL AS
+IF @QryType = 'Load_NatureBusiness'
+    SELECT Parti1, Parti2, Parti3 FROM TblGinfoDetail WHERE ClientId = @ClientId AND GType = 'BNATU' ORDER BY RowID
+GO
+-- GetData: the total income, the deduction u/s 10AA, the tax with surcharge, 80G; Chapter VI-A's 80IA/IB/IC; the other
+-- sections' deductions; the rebate u/s 87A.
+CREATE PROCEDURE usp_tax_GetDataFor29C @QryType varchar(20), @ClientId varchar(20) AS
+IF @QryType = 'GetStatus'
+    SELECT ISNULL(IsLLP, 0) AS IsLLP FROM CalriMex..pmnam WHERE codeno = @ClientId
+IF @QryType = 'GetData'
+BEGIN
+    SELECT c.NORMALINC AS TInc, (SELECT SUM(s.Amount) FROM TblDedSection s WHERE s.ClientId = @ClientId AND s.Section = '10AA') AS duodtxsur,
+        ISNULL(c.CTNTTAX, 0) + ISNULL(c.CTSURC, 0) AS duamttxsur, '' AS BNature, d.G80
+    FROM tblct c LEFT JOIN TblDeduction d ON d.ClientId = c.clientid AND d.MinorId = 0 WHERE c.clientid = @ClientId
+    SELECT IA80, IB80, IC80 FROM TblDeduction WHERE ClientId = @ClientId AND MinorId = 0
+    SELECT Section, Amount FROM TblDedSection WHERE ClientId = @ClientId AND Section <> '10AA'
+    SELECT CT87A FROM tblct WHERE clientid = @ClientId
+END
+GO
