@@ -201,5 +201,39 @@ namespace Tests.Part018
             }
             finally { Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=TAX&RowId=" + id + "&ColIndex=1"); }
         }
+
+        // A kind of a software's documents of a year (RenlarelDMS/OpenMultiDocSoftWise.aspx): those handed in, opened, and
+        // the current one, made from the software's data, while the audit's form or the return is not filed.
+        [Fact]
+        public void TheBalanceSheetAndServiceTaxDocumentsOfAKindOfferTheCurrentOneUntilFiled()
+        {
+            Browser b = app.SignedIn();
+            Client("C0059", "2015");
+            // 2011: the audit not filed; the statutory audit report wants its letters or CARO report, neither made.
+            Exec("QuareVex", "INSERT INTO tbl_bal_pinfo (codeno, BranchId) VALUES ('C0059', 0)");
+            Link("C0059", "BAL", 2, 2011, "Form3CB_C0059.pdf");
+            string page = Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?Soft=BAL&codeno=C0059&AssYear=2011&DownloadDoc=2");
+            Assert.Contains(">Form3CB_C0059.pdf<", page);
+            Assert.Contains(">Current_FORM3CB.pdf<", page);
+            Assert.DoesNotContain("Current_", Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?Soft=BAL&codeno=C0059&AssYear=2011&DownloadDoc=3"));
+            // From 2012 the form is the 3CD's; none is made.
+            Assert.DoesNotContain("Current_", Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?Soft=BAL&codeno=C0059&AssYear=2016&DownloadDoc=2"));
+
+            string dir = Path.Combine(app.Host.Root, "PData", "RenlarelServe", "2015", "C0059");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "ST3_C0059.pdf"), "%PDF-1.4 st3");
+            Link("C0059", "SERV", 1, 2015, "ST3_C0059.pdf", null, 2);
+            page = Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?Soft=SERV&codeno=C0059&AssYear=2015&DownloadDoc=1&Period=2");
+            Assert.Contains(">ST3_C0059.pdf<", page);
+            Assert.Contains(">Current_ST3_Display.rtf<", page);
+            object row;
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                row = new SqlCommand("SELECT RowId FROM tbl_dms_SoftwareDocs WHERE CodeNo = 'C0059' AND SoftwareId = 'SERV'", c).ExecuteScalar();
+            }
+            Assert.Equal(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 st3")),
+                Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?OpenDoc=Y&Soft=SERV&codeno=C0059&AssYear=2015&hdnCheckAX=true&rowid=" + row));
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests.Part018
@@ -32,6 +33,18 @@ namespace Tests.Part018
             page = DocumentSearchTests.PostBack(b, setup, page, "__EVENTTARGET", "BtnAddRoot");
             Assert.Contains(">" + docType + "<", DocumentSearchTests.PostBack(b, setup, page, "TxtDocType", docType, "__EVENTTARGET", "BtnOk"));
             return b;
+        }
+
+        // The approval of uploads turned on or off on the setup page: its box's click saves it as the page's script does
+        // (SaveITE), and the page shows it saved.
+        internal static void Approval(DmsAppFixture app, Browser b, bool on)
+        {
+            Uri setup = app.Host.Url("/MelveVo/setup.aspx");
+            string page = b.DownloadString(setup);
+            Assert.Matches("ChkApproval\" type=\"checkbox\" name=\"[^\"]*\"( checked=\"checked\")? onclick=\"askforapprove\\(this\\);UpdateApprov\\(&#39;ActiveApproval&#39;,this.checked\\);\"", page);
+            Assert.Contains("\"../MelveVo/Ajax/SaveITE.aspx?\" + query", page);
+            b.DownloadString(new Uri(setup, "../MelveVo/Ajax/SaveITE.aspx?QType=Approv&Id=3&FieldName=ActiveApproval&FieldValue=" + (on ? "true" : "false")));
+            Assert.Equal(on, Regex.IsMatch(b.DownloadString(setup), "ChkApproval\" type=\"checkbox\" name=\"[^\"]*\" checked"));
         }
 
         [Fact]

@@ -126,17 +126,20 @@ namespace Tests.Part018
         public void WithApprovalOnAnUploadIsApprovedOnTheApprovalPageAndThenFound()
         {
             Browser b = EnterDms();
-            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1");
-            try { Upload(b, "Notice Desai.pdf", Pdf("Notice under section 148")); }
-            finally { Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 0"); }
-            Assert.DoesNotContain("Notice Desai", Get(b, "/MelveVo/frmsearch.aspx?Findin=Desai"));
+            DmsSetupTests.Approval(app, b, true);
+            try
+            {
+                Upload(b, "Notice Desai.pdf", Pdf("Notice under section 148"));
+                Assert.DoesNotContain("Notice Desai", Get(b, "/MelveVo/frmsearch.aspx?Findin=Desai"));
 
-            Uri approval = app.Host.Url("/MelveVo/fmrApprovel.aspx");
-            string page = Get(b, approval.PathAndQuery);
-            Assert.Contains("Notice Desai", page);
-            page = PostBack(b, approval, page, "ChkApprove", "on", "__EVENTTARGET", "lnkApprov");
-            Assert.DoesNotContain("Notice Desai", page);
-            Assert.Contains("Notice Desai", Get(b, "/MelveVo/frmsearch.aspx?Findin=Desai"));
+                Uri approval = app.Host.Url("/MelveVo/fmrApprovel.aspx");
+                string page = Get(b, approval.PathAndQuery);
+                Assert.Contains("Notice Desai", page);
+                page = PostBack(b, approval, page, "ChkApprove", "on", "__EVENTTARGET", "lnkApprov");
+                Assert.DoesNotContain("Notice Desai", page);
+                Assert.Contains("Notice Desai", Get(b, "/MelveVo/frmsearch.aspx?Findin=Desai"));
+            }
+            finally { DmsSetupTests.Approval(app, b, false); }
         }
 
         [Fact]

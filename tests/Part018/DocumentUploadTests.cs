@@ -98,7 +98,7 @@ namespace Tests.Part018
         public void WithApprovalOnAnUploadWaitsForApprovalAndAScriptIsNotStored()
         {
             Browser b = EnterDms();
-            Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 1");
+            DmsSetupTests.Approval(app, b, true);
             try
             {
                 Upload(b, "Notice.txt", "Notice under section 143(1)");
@@ -109,7 +109,7 @@ namespace Tests.Part018
                 Upload(b, "run.aspx", "<%@ Page %>");
                 Assert.Equal(before, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_DMS_DocumentMain")));
             }
-            finally { Scalar("UPDATE tbl_DMS_MainSetup SET ActiveApproval = 0"); }
+            finally { DmsSetupTests.Approval(app, b, false); }
         }
     }
 }

@@ -83,3 +83,17 @@ CREATE TABLE tblpm (
 )
 GO
 
+
+-- issue 43: the ST-3 returns filed (AYEAR '2015-2016', Period the half year, srvQuater the quarter of the 2012-13 first half's
+-- two returns, else 0), which the DMS's service-tax documents page (018 OpenMultiDocSoftWise) asks before it offers the
+-- current, not yet filed, return and challans (QryType 6: the latest).
+CREATE TABLE tbl_srv_ReturnFiling (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, ClientId varchar(20) NOT NULL, AYEAR varchar(9) NOT NULL,
+    Period int NOT NULL, srvQuater int NOT NULL DEFAULT 0, FilingDate datetime NULL, Revised bit NOT NULL DEFAULT 0
+)
+GO
+CREATE PROCEDURE usp_srv_ReturnFiling @QryType int, @ClientId varchar(20), @AYEAR varchar(9), @Period int, @srvQuater int = 0 AS
+IF @QryType = 6
+    SELECT TOP 1 FilingDate, Revised FROM tbl_srv_ReturnFiling
+    WHERE ClientId = @ClientId AND AYEAR = @AYEAR AND Period = @Period AND srvQuater = @srvQuater ORDER BY RowId DESC
+GO

@@ -56,7 +56,8 @@ CREATE TABLE tbl_dms_SoftwareDocs (
     IsDelink bit NOT NULL DEFAULT 0,
     DeLinkDate datetime NULL,
     UploadDateTime datetime NULL,
-    UploadStatus varchar(20) NULL
+    UploadStatus varchar(20) NULL,
+    DocExt varchar(20) NULL
 )
 GO
 -- The kinds of document each software's download page lists: its own (DocId up to 100, the page's rows) and those the
@@ -93,8 +94,13 @@ IF @qryType = 'InsertDocDetail'
 BEGIN
     DELETE FROM tbl_dms_SoftwareDocs WHERE CodeNo = @codeno AND SoftwareId = @SoftwareId AND DocumentId = @documentid
         AND ISNULL(AssYear, 0) = ISNULL(@assyear, 0) AND ISNULL(SubType, '') = ISNULL(@SubType, '') AND FileNm = @FileNm
-    INSERT INTO tbl_dms_SoftwareDocs (CodeNo, SubType, DocumentId, AssYear, SoftwareId, FileNm, FilePath, Period, EntryDate, DocByUser)
-    VALUES (@codeno, @SubType, @documentid, @assyear, @SoftwareId, @FileNm, @FilePath, @Period, ISNULL(@EntryDate, GETDATE()), @docbyUser)
+    -- the file's extension: from its last dot
+    DECLARE @dot int
+    SET @dot = CHARINDEX('.', @FileNm)
+    WHILE CHARINDEX('.', @FileNm, @dot + 1) > 0 SET @dot = CHARINDEX('.', @FileNm, @dot + 1)
+    INSERT INTO tbl_dms_SoftwareDocs (CodeNo, SubType, DocumentId, AssYear, SoftwareId, FileNm, FilePath, Period, EntryDate, DocByUser, DocExt)
+    VALUES (@codeno, @SubType, @documentid, @assyear, @SoftwareId, @FileNm, @FilePath, @Period, ISNULL(@EntryDate, GETDATE()), @docbyUser,
+        CASE WHEN @dot > 0 THEN SUBSTRING(@FileNm, @dot, 20) END)
 END
 ELSE IF @qryType = 'SelectDoc'
     SELECT * FROM tbl_dms_SoftwareDocs WHERE CodeNo = @codeno AND SoftwareId = @SoftwareId AND DocumentId = @documentid

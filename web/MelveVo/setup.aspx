@@ -198,4 +198,12 @@
 <asp:HiddenField ID="HdnDeptype" runat="server" />
 <asp:HiddenField ID="HdnOldValue" runat="server" />
 <div id="Contant" runat="server"></div>
+<script type="text/javascript">
+// The setup's options (UpdateField's id: 1 a number, 3 a tick, else text) and the approval are saved as they are changed.
+function SaveSetup(query) { var x = new XMLHttpRequest(); x.open("GET", "../MelveVo/Ajax/SaveITE.aspx?" + query, false); x.send(); }
+function UpdateField(id, name, value) { SaveSetup("QType=Setup&Id=" + id + "&FieldName=" + name + "&FieldValue=" + encodeURIComponent(value)); }
+// Approval turned off approves the documents that wait for it: the user is asked first, and what he declines stays ticked.
+function askforapprove(box) { if (!box.checked && !confirm("The documents waiting for approval will be approved. Continue?")) box.checked = true; }
+function UpdateApprov(name, value) { SaveSetup("QType=Approv&Id=3&FieldName=" + name + "&FieldValue=" + value); }
+</script>
 </asp:Content>
