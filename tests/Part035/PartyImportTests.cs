@@ -38,7 +38,7 @@ namespace Tests.Part035
         // software's name is the vendor's list (tblSoftwareMaster), which no page fills. The export holds the party's rows
         // of both databases, and the import page lists the party from the file uploaded.
         [Fact]
-        public void ExportedPartyDataIsListedOnTheImportPage()
+        public void ExportedPartyIsListedOnTheImportPageAndRestored()
         {
             Scalar("CalriMex", "INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')");
             Scalar("CalriMex", "INSERT INTO pmnam (codeno, name, statu) VALUES ('RS01', 'Restored Party', '1')");
@@ -57,6 +57,17 @@ namespace Tests.Part035
             page = BankPartnerTests.PostFile(browser, url, Form(page, "__EVENTTARGET", "BttnLoadList"), "FluRestore", "Export_Tax18.zip", zip);
             Assert.Contains("name=\"GridView1$ctl02$ChkParty\"", page);
             Assert.Matches(">\\s*RS01\\s*<", page);
+
+            // The party changed after its export (a tax row added, its name and salary changed, a group that this
+            // installation lacks) comes back as it was exported when its row is ticked and imported.
+            Scalar("CalriMex", "UPDATE pmnam SET name = 'Changed Party', GRPNO = 'G9', tax = 0 WHERE codeno = 'RS01'");
+            Scalar("Tax", "UPDATE tblct SET CTSAL = 1 WHERE clientid = 'RS01'");
+            Scalar("Tax", "INSERT INTO tblct (clientid, CTSAL) VALUES ('RS01', 7)");
+            browser.Headers.Remove("Content-Type");
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$ChkParty", "on", "BttnImport", "BttnImport")));
+            Assert.DoesNotContain("TxtError", page);
+            Assert.Equal("Restored Party||1", Scalar("CalriMex", "SELECT name + '|' + ISNULL(GRPNO, '') + '|' + CAST(tax AS varchar) FROM pmnam WHERE codeno = 'RS01'"));
+            Assert.Equal("1|512000", Scalar("Tax", "SELECT CAST(COUNT(*) AS varchar) + '|' + CAST(CAST(MAX(CTSAL) AS int) AS varchar) FROM tblct WHERE clientid = 'RS01'"));
         }
     }
 }

@@ -7936,7 +7936,7 @@ DELETE FROM tbl_itf_FormAPartner WHERE SrNo = @SrNo AND PartyCode = @PartyCode A
 GO
 
 
--- issue 45: a party's data taken out table by table (026's BackupData and RestoreDataBase, from 035's
+-- issue 45: a party's data taken out and put back table by table (026's BackupData and RestoreDataBase, from 035's
 -- ExportParty and frmImport; 024's MigrationWindow): the tables of each database (DbId 0 this one, else the SoftId of
 -- tblAppDatabases) with the column that holds the party's code.
 CREATE TABLE tbl_co_SoftTableDetails (
@@ -8005,11 +8005,39 @@ BEGIN
     EXEC sp_executesql @sql, N'@KeyData varchar(50)', @KeyData
 END
 GO
--- Before an export or migration (@QryType 2) and after a restore: the tables here key a party's rows by its code, with
--- no ids of their own to renumber, so there is nothing to bring in line.
+-- Restore (RestoreDataBase): the party's rows taken out of every table of the DbId before its exported rows go in.
+CREATE PROCEDURE uspDeleteDatafromTable @KeyData varchar(50), @SwFor int = 0, @AssYear int = 0,
+    @SwName varchar(100) = NULL, @ImpExpSwId int = NULL AS
+SET NOCOUNT ON
+DECLARE @Prefix varchar(120), @Id int, @Table varchar(100), @Key varchar(100), @sql nvarchar(4000)
+EXEC usp_co_SoftTablePrefix @SwFor, @AssYear, @Prefix OUTPUT
+SET @Id = 0
+WHILE 1 = 1
+BEGIN
+    SET @Table = NULL
+    SELECT TOP 1 @Id = Id, @Table = sTableName, @Key = sKeyField FROM tbl_co_SoftTableDetails WHERE [DbId] = @SwFor AND Id > @Id ORDER BY Id
+    IF @Table IS NULL BREAK
+    SET @sql = N'DELETE FROM ' + @Prefix + @Table + N' WHERE ' + @Key + N' = @KeyData'
+    EXEC sp_executesql @sql, N'@KeyData varchar(50)', @KeyData
+END
+GO
+-- After a restore (@QryType 1) the party's references are brought in line with this installation: its group
+-- (@SoftwareId 0: pmnam.GRPNO, a group of the installation it came from, not in the export) is cleared when no
+-- group here has that number, and the software restored (@SoftwareId, tblAppDatabases' SoftId) is ticked in its
+-- master so that the party shows in that software's lists. Before an export or migration (@QryType 2) nothing is
+-- registered: the tables key a party's rows by its code.
 CREATE PROCEDURE Usp_Co_IEUpdateId @QryType int = 1, @SoftwareId int = 0, @Code varchar(50) = NULL, @Year int = 0,
     @Migration varchar(1) = NULL AS
 SET NOCOUNT ON
+IF @QryType <> 1 RETURN 0
+IF @SoftwareId = 0
+    UPDATE pmnam SET GRPNO = NULL
+    WHERE codeno = @Code AND GRPNO IS NOT NULL AND NOT EXISTS (SELECT g.grpno FROM pmgroup g WHERE g.grpno = pmnam.GRPNO)
+ELSE
+    UPDATE pmnam SET tax = CASE WHEN @SoftwareId = 1 THEN 1 ELSE tax END, tds = CASE WHEN @SoftwareId = 2 THEN 1 ELSE tds END,
+        bal = CASE WHEN @SoftwareId = 3 THEN 1 ELSE bal END, fbt = CASE WHEN @SoftwareId = 4 THEN 1 ELSE fbt END,
+        srv = CASE WHEN @SoftwareId = 5 THEN 1 ELSE srv END, roc = CASE WHEN @SoftwareId = 7 THEN 1 ELSE roc END
+    WHERE codeno = @Code
 RETURN 0
 GO
 

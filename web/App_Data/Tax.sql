@@ -346,9 +346,11 @@ FROM tblct WHERE clientid = @ClientID
 GO
 
 
--- issue 45: a party's balance sheet groups and accounts, exported with its tax data (026 BackupData: usp_bal_BalExport,
--- tbl_bal_Import_Group and _Account) and carried back after a restore (RestoreDataBase: usp_bal_balImport); this
--- database keeps no balance sheet of its own (those are the balance sheet software's tables), so neither has rows to move.
+-- issue 45: a party's balance sheet groups and accounts, exported with its tax data (026 BackupData: usp_bal_BalExport's
+-- two tables become tbl_bal_Import_Group and _Account) and carried back after a restore (RestoreDataBase: usp_bal_balImport).
+-- This schema holds no balance sheet groups or accounts (tbl_bal_Group and tbl_bal_Account are written only by 025's import
+-- of the old edition's F9 data, through OLE DB, which runs on Windows alone), so the export gives no tables and the restore
+-- has none to move.
 CREATE PROCEDURE usp_bal_BalExport @Client_Id varchar(20), @SoftId int = 1 AS
 SET NOCOUNT ON
 RETURN 0

@@ -239,14 +239,16 @@ namespace SqlServerStandIn
             }
         }
 
-        // dbo.x, db..x, db.dbo.x, server.db.dbo.x, #temp, and the system tables.
+        // dbo.x, db..x, db.dbo.x, server.db.dbo.x, .dbo.x and ..x (the database left out: this one), #temp, and the system tables.
         void Names(List<Tok> t)
         {
             for (int i = 0; i < t.Count; i++)
             {
-                if (!t[i].IsName || (i > 0 && t[i - 1].IsOp("."))) continue;
-                var parts = new List<Tok> { t[i] };
-                int j = i + 1;
+                var before = new[] { "FROM", "JOIN", "TABLE", "INTO", "UPDATE" };
+                bool lead = t[i].IsOp(".") && i > 0 && before.Any(t[i - 1].Is);
+                if (!lead && (!t[i].IsName || (i > 0 && t[i - 1].IsOp(".")) || before.Any(t[i].Is))) continue;
+                var parts = new List<Tok> { lead ? null : t[i] };
+                int j = lead ? i : i + 1;
                 while (j < t.Count && t[j].IsOp("."))
                 {
                     if (j + 1 < t.Count && t[j + 1].IsName) { parts.Add(t[j + 1]); j += 2; }
@@ -262,13 +264,14 @@ namespace SqlServerStandIn
                 if (sysCol != null) rep = new List<Tok> { new Tok(T.Ident, sysCol), new Tok(T.Op, "."), last };
                 else if (sys == "sys_backup_devices") rep = s.BackupDevices();
                 else if (sys == "sysindexes") rep = s.SysIndexes();
-                else if (sys == "sys_database_files") rep = s.DatabaseFiles(parts.Count == 3 ? parts[0].S : null);
+                else if (sys == "sys_database_files") rep = s.DatabaseFiles(parts.Count == 3 ? parts[0]?.S : null);
                 else if (sys == "sys_master_files") rep = s.MasterFiles();
                 else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
                 else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
                 else if (last.K == T.Temp) rep = new List<Tok> { last };
                 else if (parts.Count == 1 && last.K != T.Var) rep = s.Synonym(last.S);
+                else if (parts.Count == 3 && parts[0] == null && (parts[1] == null || parts[1].S.Equals("dbo", StringComparison.OrdinalIgnoreCase))) rep = new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && (parts[1] == null || parts[1].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)))
                 {
                     string alias = s.Alias(parts[0].S);
