@@ -93,6 +93,59 @@ namespace Tests.Part035
             Assert.DoesNotContain("15-Jan-2024", browser.DownloadString(app.Host.Url(grid)));
         }
 
+        // The cash deposits of a party's portal page, posted by the helper (FrmSavePostFile), are listed (FrmCashDep_Ajax); the
+        // response to one typed on its page (OnlineTrans: its fields through OnlineCash_Ajax, a withdrawal in grid B3 through
+        // SaveGrid) leaves the deposit less the income disclosed and the withdrawal as cash from unexplained sources.
+        [Fact]
+        public void CashTransactionListedAndAnswered()
+        {
+            string html = "<table><tr><th>No.</th><th>Bank</th></tr><tr><td><a href=\"view.html?x=1&amp;accSeqNo=7\">View</a></td>" +
+                "<td>Cash Bank</td><td>30120</td><td>2,50,000</td></tr></table>";
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            browser.UploadData(app.Host.Url("/Master/OfficeAssistance/FrmSavePostFile.aspx?typ=TAX_CASH&codeNo=CT1&AssYear=2017"), Encoding.UTF8.GetBytes(html));
+            string list = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/FrmCashDep_Ajax.aspx?ActionType=GetCashDep&codeno=CT1&AssYear=2017"));
+            Assert.Matches("\"SNo\":7,\"AssYear\":2017,\"bankName\":\"Cash Bank\",\"AcNo\":\"30120\",\"Amount\":250000", list);
+
+            Assert.Contains("30120", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT1&AssYear=2017&srno=7")));
+            string ajax = "/Master/OfficeAssistance/OnlineCash_Ajax.aspx?actionType=Ajax&SRNO=7&FormType=&fieldName=";
+            browser.DownloadString(app.Host.Url(ajax + "cashDepositsConfirmed&fieldValue=250000"));
+            browser.DownloadString(app.Host.Url(ajax + "disclosedInc&fieldValue=100000"));
+            string save = "/Master/OfficeAssistance/SaveGrid.aspx?ProcName=usp_tax_OnlineCash_details&ExtraFields=FormType~SNO&ExtraFieldType=STR~STR" +
+                "&ExtraFieldValue=GridB3~7&ActionType=UPDATE&RowIndex=0&cellValue=-1";
+            string id = browser.DownloadString(app.Host.Url(save + "&RowId=&ColId=BankName&cellText=Cash+Bank")).Split('~')[0];
+            Assert.Matches("^\\d+$", id);
+            browser.DownloadString(app.Host.Url(save + "&RowId=" + id + "&ColId=Amt1&cellText=60000"));
+            Assert.Matches("^90000(\\.0+)?$", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineCash_Ajax.aspx?actionType=updatebalance&SRNO=7&codeno=CT1&AssYear=2017")));
+            Assert.Matches("ColId=\"Amt1\"[^>]*>60,000<", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT1&AssYear=2017&srno=7")));
+        }
+
+        // The office-assistance dashboard (Default.4) opens on the income-tax software (its button's caption names it) in the
+        // year set for that software on the year page (SwYearSetting), and keeps the year after it as the office's year.
+        [Fact]
+        public void DashboardOpensInTheTaxSoftwaresYear()
+        {
+            Sql("CalriMex", "INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')"); // the vendor's list, which no page fills
+            var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx?FromPage=~/Master/Forms/utilityForm.aspx");
+            string page = browser.DownloadString(url);
+            Match row = Regex.Match(page, "name=\"(GridView1\\$ctl\\d+\\$)hdnSoftwareId\" value=\"1\"");
+            Assert.True(row.Success, page);
+            browser.UploadValues(url, Form(page, row.Groups[1].Value + "DropDownList1", "2022", "Button1", "Save"));
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx")); // the session's year
+
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Default.aspx"));
+            Assert.Contains("<option selected=\"selected\" value=\"2022\">2022-2023</option>", page);
+            Assert.Contains("value=\"A. Y. 2023 - 2024\"", page);
+        }
+
+        // The UDIN register printed (its page's PRINTUDIN) as a workbook with the register's columns.
+        [Fact]
+        public void UdinRegisterPrinted()
+        {
+            string xls = Encoding.ASCII.GetString(browser.DownloadData(app.Host.Url("/Master/UDIN/Ajax_report.aspx?action=PRINTUDIN"))).Replace("\0", "");
+            Assert.Contains("TypeOfCert", xls);
+            Assert.Contains("PartyName", xls);
+        }
+
         // The refund status list its page posts (its rows as JSON) printed: an RTF with the year and each row.
         [Fact]
         public void RefundStatusPrinted()

@@ -8013,3 +8013,20 @@ SET NOCOUNT ON
 RETURN 0
 GO
 
+
+-- issue 37: the UDIN register (UDIN_Ajax_report's print, action=PRINTUDIN): the documents certified with their UDIN, the
+-- kind of certificate (TypeOfCert, the print's numbers 1..) and the party. QType 1: the entries whose AID is in @AIDsTR
+-- (ids separated by commas; none given: all), of @DocStatus (0: any).
+CREATE TABLE tbl_Mst_UDIN_Register (
+    AID int IDENTITY(1,1) PRIMARY KEY, UDIN varchar(20) NULL, UDINDate datetime NULL, CodeNo varchar(20) NULL,
+    TypeOfCert varchar(10) NULL, Particulars varchar(500) NULL, DocStatus int NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_UDIN_Register @QType int, @DocStatus int = 0, @AIDsTR varchar(max) = NULL AS
+IF @QType = 1
+    SELECT u.AID, u.UDIN, u.UDINDate, u.CodeNo, p.name AS PartyName, u.TypeOfCert, u.Particulars, u.DocStatus
+    FROM tbl_Mst_UDIN_Register u LEFT JOIN pmnam p ON p.codeno = u.CodeNo
+    WHERE (ISNULL(@DocStatus, 0) = 0 OR u.DocStatus = @DocStatus)
+        AND (ISNULL(@AIDsTR, '') = '' OR ',' + REPLACE(@AIDsTR, ' ', '') + ',' LIKE '%,' + CAST(u.AID AS varchar(10)) + ',%')
+    ORDER BY u.UDINDate, u.AID
+GO

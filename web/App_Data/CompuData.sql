@@ -1528,3 +1528,166 @@ ELSE IF @qrytype = 'insert'
     VALUES (@TemplateName, @TemplateDesc, @EventId, @MessageBody, @softid, @outstandingflag)
 GO
 
+
+-- issue 37: cash transactions. tbl_Tax_CashTran holds the deposits the e-filing portal lists for a party (its page's table
+-- posted to FrmSavePostFile, Usp_Tax_CashTran XML_TAX_..: C0 the transaction's number (accSeqNo), C1 bank, C2 account,
+-- C3 amount; rows whose first cell is no number are headings), listed by FrmCashDep_Ajax (select: the transactions, then the
+-- responses entered). A transaction's response (OnlineTrans, usp_tax_OnlineCash_details; OnlineCash_Ajax writes its fields)
+-- is a row of tbl_Tax_CashTran_detail (Response the transaction's number) and the rows of its grids B3-B6 (SaveGrid, xlImport).
+CREATE TABLE tbl_Tax_CashTran (
+    RowId int IDENTITY(1,1) PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NULL, SNo int NULL,
+    bankName varchar(200) NULL, AcNo varchar(50) NULL, Amount decimal(18,2) NULL
+)
+GO
+CREATE TABLE tbl_Tax_CashTran_detail (
+    RowId int IDENTITY(1,1) PRIMARY KEY, codeno varchar(20) NOT NULL, Response int NOT NULL, accFlag varchar(1) NULL,
+    cashDepositsConfirmed decimal(18,2) NULL, cashDepConfRemarks varchar(500) NULL, disclosedInc decimal(18,2) NULL,
+    disclosedIncRemarks varchar(500) NULL, exemptTax decimal(18,2) NULL, exemptTaxRemarks varchar(500) NULL,
+    cashUnderPMGKY decimal(18,2) NULL, cashUnderPmgkyRemarks varchar(500) NULL, cashFromUnexplnd decimal(18,2) NULL
+)
+GO
+CREATE TABLE tbl_Tax_CashTran_Grid (
+    Id int IDENTITY(1,1) PRIMARY KEY, codeno varchar(20) NOT NULL, SNo int NOT NULL, FormType varchar(10) NOT NULL,
+    GridRowIndex int NULL, BankName varchar(200) NULL, BSRCode varchar(20) NULL, Point1 varchar(200) NULL,
+    Point2 varchar(200) NULL, Point3 varchar(500) NULL, Point4 varchar(200) NULL, Amt1 decimal(18,2) NULL, Remarks varchar(500) NULL
+)
+GO
+-- The value of element <@name> (or, with @attr 1, of attribute @name) in @row, entities decoded; NULL when absent.
+CREATE PROCEDURE usp_tax_CashXmlValue @row varchar(max), @name varchar(100), @attr int, @value varchar(max) OUTPUT AS
+DECLARE @p int, @e int, @open varchar(110), @close varchar(110)
+SET @value = NULL
+SET @open = CASE WHEN @attr = 1 THEN ' ' + @name + '="' ELSE '<' + @name + '>' END
+SET @close = CASE WHEN @attr = 1 THEN '"' ELSE '</' + @name + '>' END
+SET @p = CHARINDEX(@open, @row)
+IF @p > 0
+BEGIN
+    SET @p = @p + LEN(@open)
+    SET @e = CHARINDEX(@close, @row, @p)
+    SET @value = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(SUBSTRING(@row, @p, @e - @p), '&lt;', '<'), '&gt;', '>'), '&quot;', '"'), '&apos;', ''''), '&amp;', '&')
+END
+GO
+CREATE PROCEDURE Usp_Tax_CashTran @QryType varchar(50), @CodeNo varchar(20) = NULL, @xmlData varchar(max) = NULL, @AssYear int = 0 AS
+DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @c0 varchar(max), @c1 varchar(max), @c2 varchar(max), @c3 varchar(max)
+IF @QryType = 'select'
+BEGIN
+    SELECT SNo, AssYear, bankName, AcNo, Amount FROM tbl_Tax_CashTran WHERE CodeNo = @CodeNo ORDER BY AssYear, SNo
+    SELECT Response AS SNo, accFlag, cashDepositsConfirmed, cashFromUnexplnd FROM tbl_Tax_CashTran_detail
+    WHERE codeno = @CodeNo ORDER BY Response
+END
+ELSE IF LEFT(@QryType, 8) = 'XML_TAX_'
+BEGIN
+    DELETE FROM tbl_Tax_CashTran WHERE CodeNo = @CodeNo AND AssYear = @AssYear
+    SET @rest = ISNULL(@xmlData, '')
+    SET @p = CHARINDEX('<t>', @rest)
+    WHILE @p > 0
+    BEGIN
+        SET @e = CHARINDEX('</t>', @rest, @p)
+        SET @row = SUBSTRING(@rest, @p + 3, @e - @p - 3)
+        SET @rest = SUBSTRING(@rest, @e + 4, LEN(@rest))
+        EXEC usp_tax_CashXmlValue @row, 'C0', 0, @c0 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'C1', 0, @c1 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'C2', 0, @c2 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'C3', 0, @c3 OUTPUT
+        SET @c3 = REPLACE(ISNULL(@c3, ''), ',', '')
+        IF ISNUMERIC(ISNULL(@c0, '')) = 1
+            INSERT INTO tbl_Tax_CashTran (CodeNo, AssYear, SNo, bankName, AcNo, Amount)
+            VALUES (@CodeNo, @AssYear, CAST(@c0 AS int), @c1, @c2, CASE WHEN ISNUMERIC(@c3) = 1 THEN CAST(@c3 AS decimal(18,2)) ELSE NULL END)
+        SET @p = CHARINDEX('<t>', @rest)
+    END
+END
+GO
+-- @QryType 1: the response to transaction @SNO (made empty the first time) and the transaction; 6: the rows of grid
+-- @FormType (GridB3 withdrawals, B4/B5 receipts from persons with/without PAN, B6 other receipts; the row's Id first);
+-- 2/3: a grid cell saved (2 makes the row), answers the row's Id; 4: a row deleted; 7: all of the response for the
+-- portal's file (the transaction, the response, the four grids); 8: the cash from unexplained sources worked out again
+-- (the deposits confirmed less the income disclosed, exempt income, cash under PMGKY and the grids' amounts, not below
+-- nil) and answered; 9: grid @FormType replaced by the rows of a workbook (@value: DataSet XML, a row an element named
+-- after the grid, B3..B6, its columns as attributes).
+CREATE PROCEDURE usp_tax_OnlineCash_details @QryType int, @CLIENTID varchar(20) = NULL, @SNO int = 0, @FormType varchar(10) = NULL,
+    @AssYear int = 0, @GridRowIndex int = NULL, @Id int = 0, @BankName varchar(200) = NULL, @BSRCode varchar(20) = NULL,
+    @Point1 varchar(200) = NULL, @Point2 varchar(200) = NULL, @Point3 varchar(500) = NULL, @Point4 varchar(200) = NULL,
+    @Amt1 varchar(30) = NULL, @Remarks varchar(500) = NULL, @value varchar(max) = NULL AS
+DECLARE @rest varchar(max), @row varchar(max), @p int, @e int, @i varchar(max)
+IF @QryType = 1
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_Tax_CashTran_detail WHERE codeno = @CLIENTID AND Response = @SNO)
+        INSERT INTO tbl_Tax_CashTran_detail (codeno, Response) VALUES (@CLIENTID, @SNO)
+    SELECT Response, accFlag, cashDepositsConfirmed, cashDepConfRemarks, disclosedInc, disclosedIncRemarks, exemptTax, exemptTaxRemarks,
+        cashUnderPMGKY, cashUnderPmgkyRemarks, cashFromUnexplnd
+    FROM tbl_Tax_CashTran_detail WHERE codeno = @CLIENTID AND Response = @SNO
+    SELECT bankName, AcNo, Amount FROM tbl_Tax_CashTran WHERE CodeNo = @CLIENTID AND SNo = @SNO ORDER BY AssYear DESC
+END
+ELSE IF @QryType = 6
+BEGIN
+    IF @FormType = 'GridB3'
+        SELECT Id, BankName, BSRCode, Point1, Amt1, Remarks FROM tbl_Tax_CashTran_Grid
+        WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = @FormType ORDER BY GridRowIndex, Id
+    ELSE IF @FormType = 'GridB4'
+        SELECT Id, Point1, Point2, Point3, Amt1, Remarks FROM tbl_Tax_CashTran_Grid
+        WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = @FormType ORDER BY GridRowIndex, Id
+    ELSE IF @FormType = 'GridB5'
+        SELECT Id, Point1, Point2, Point3, Point4, Amt1, Remarks FROM tbl_Tax_CashTran_Grid
+        WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = @FormType ORDER BY GridRowIndex, Id
+    ELSE
+        SELECT Id, Point1, Amt1, Remarks FROM tbl_Tax_CashTran_Grid
+        WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = @FormType ORDER BY GridRowIndex, Id
+END
+ELSE IF @QryType IN (2, 3)
+BEGIN
+    IF @QryType = 2
+    BEGIN
+        INSERT INTO tbl_Tax_CashTran_Grid (codeno, SNo, FormType, GridRowIndex) VALUES (@CLIENTID, @SNO, @FormType, @GridRowIndex)
+        SET @Id = SCOPE_IDENTITY()
+    END
+    UPDATE tbl_Tax_CashTran_Grid SET BankName = ISNULL(@BankName, BankName), BSRCode = ISNULL(@BSRCode, BSRCode),
+        Point1 = ISNULL(@Point1, Point1), Point2 = ISNULL(@Point2, Point2), Point3 = ISNULL(@Point3, Point3), Point4 = ISNULL(@Point4, Point4),
+        Amt1 = CASE WHEN @Amt1 IS NULL THEN Amt1 WHEN ISNUMERIC(@Amt1) = 1 THEN CAST(REPLACE(@Amt1, ',', '') AS decimal(18,2)) ELSE NULL END,
+        Remarks = ISNULL(@Remarks, Remarks)
+    WHERE Id = @Id
+    SELECT @Id
+END
+ELSE IF @QryType = 4
+    DELETE FROM tbl_Tax_CashTran_Grid WHERE Id = @Id
+ELSE IF @QryType = 7
+BEGIN
+    SELECT SNo, AssYear, bankName, AcNo, Amount FROM tbl_Tax_CashTran WHERE CodeNo = @CLIENTID AND SNo = @SNO
+    SELECT * FROM tbl_Tax_CashTran_detail WHERE codeno = @CLIENTID AND Response = @SNO
+    SELECT BankName, BSRCode, Point1, Amt1, Remarks FROM tbl_Tax_CashTran_Grid WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = 'GridB3' ORDER BY GridRowIndex, Id
+    SELECT Point1, Point2, Point3, Amt1, Remarks FROM tbl_Tax_CashTran_Grid WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = 'GridB4' ORDER BY GridRowIndex, Id
+    SELECT Point1, Point2, Point3, Point4, Amt1, Remarks FROM tbl_Tax_CashTran_Grid WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = 'GridB5' ORDER BY GridRowIndex, Id
+    SELECT Point1, Amt1, Remarks FROM tbl_Tax_CashTran_Grid WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = 'GridB6' ORDER BY GridRowIndex, Id
+END
+ELSE IF @QryType = 8
+BEGIN
+    UPDATE tbl_Tax_CashTran_detail SET cashFromUnexplnd = ISNULL(cashDepositsConfirmed, 0) - ISNULL(disclosedInc, 0) - ISNULL(exemptTax, 0)
+        - ISNULL(cashUnderPMGKY, 0) - ISNULL((SELECT SUM(g.Amt1) FROM tbl_Tax_CashTran_Grid g WHERE g.codeno = @CLIENTID AND g.SNo = @SNO), 0)
+    WHERE codeno = @CLIENTID AND Response = @SNO
+    UPDATE tbl_Tax_CashTran_detail SET cashFromUnexplnd = 0 WHERE codeno = @CLIENTID AND Response = @SNO AND cashFromUnexplnd < 0
+    SELECT cashFromUnexplnd FROM tbl_Tax_CashTran_detail WHERE codeno = @CLIENTID AND Response = @SNO
+END
+ELSE IF @QryType = 9
+BEGIN
+    DELETE FROM tbl_Tax_CashTran_Grid WHERE codeno = @CLIENTID AND SNo = @SNO AND FormType = @FormType
+    SET @rest = ISNULL(@value, '')
+    SET @p = CHARINDEX('<' + RIGHT(@FormType, 2) + ' ', @rest)
+    WHILE @p > 0
+    BEGIN
+        SET @e = CHARINDEX('/>', @rest, @p)
+        SET @row = SUBSTRING(@rest, @p, @e - @p)
+        SET @rest = SUBSTRING(@rest, @e + 2, LEN(@rest))
+        EXEC usp_tax_CashXmlValue @row, 'GridRowIndex', 1, @i OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'BankName', 1, @BankName OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'BSRCode', 1, @BSRCode OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'Point1', 1, @Point1 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'Point2', 1, @Point2 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'Point3', 1, @Point3 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'Point4', 1, @Point4 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'Amt1', 1, @Amt1 OUTPUT
+        EXEC usp_tax_CashXmlValue @row, 'Remarks', 1, @Remarks OUTPUT
+        INSERT INTO tbl_Tax_CashTran_Grid (codeno, SNo, FormType, GridRowIndex, BankName, BSRCode, Point1, Point2, Point3, Point4, Amt1, Remarks)
+        VALUES (@CLIENTID, @SNO, @FormType, CASE WHEN ISNUMERIC(@i) = 1 THEN CAST(@i AS int) ELSE NULL END, @BankName, @BSRCode, @Point1, @Point2,
+            @Point3, @Point4, CASE WHEN ISNUMERIC(REPLACE(ISNULL(@Amt1, ''), ',', '')) = 1 THEN CAST(REPLACE(@Amt1, ',', '') AS decimal(18,2)) ELSE NULL END, @Remarks)
+        SET @p = CHARINDEX('<' + RIGHT(@FormType, 2) + ' ', @rest)
+    END
+END
+GO

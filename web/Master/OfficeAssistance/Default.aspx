@@ -7,8 +7,8 @@
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:DropDownList ID="ddlYear" runat="server" />
         <asp:Button ID="Button6" runat="server" Text="Button6" OnClick="Button6_Click" />
-        <asp:Button ID="BtnTax" runat="server" Text="BtnTax" />
-        <asp:Button ID="BtnTds" runat="server" Text="BtnTds" />
+        <asp:Button ID="BtnTax" runat="server" Text="Tax" OnClick="BtnSwSelect" />
+        <asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnSwSelect" />
         <asp:Button ID="BtnFbt" runat="server" Text="BtnFbt" />
         <asp:Button ID="BtnSer" runat="server" Text="BtnSer" />
         <asp:Button ID="BtnVat" runat="server" Text="BtnVat" />
