@@ -226,7 +226,7 @@ public partial class Master_PMPages_FrmPM_TDS : System.Web.UI.Page
         {
             CalriMex.ClientCreation.ClientCreation co = new CalriMex.ClientCreation.ClientCreation();
 
-            if (Request.QueryString["CodeNo"].ToString() == "")
+            if (Request1.QueryString["CodeNo"].ToString() == "")
             {
                 QType = "Insert";
                 ClientCode = txtCode.Text.Trim();
@@ -490,13 +490,13 @@ public partial class Master_PMPages_FrmPM_TDS : System.Web.UI.Page
                 ImgSign = FlUpSign.FileBytes;
 
                 string DeductorCode = "";
-                if (Request.QueryString["CodeNo"] == null)
+                if (Request1.QueryString["CodeNo"] == null)
                 {
                     DeductorCode = Session["DeductorCode"].ToString();
                 }
                 else
                 {
-                    DeductorCode = Request.QueryString["CodeNo"].ToString();
+                    DeductorCode = Request1.QueryString["CodeNo"].ToString();
                 }
 
                 SaveSignImage(DeductorCode, Session["TDSAssYear"].ToString(), ImgSign);
@@ -827,13 +827,13 @@ public partial class Master_PMPages_FrmPM_TDS : System.Web.UI.Page
         }
 
         string strDedCode = "";
-        if (Request.QueryString["CodeNo"] == null)
+        if (Request1.QueryString["CodeNo"] == null)
         {
             strDedCode = Session["DeductorCode"].ToString();
         }
         else
         {
-            strDedCode = Request.QueryString["CodeNo"].ToString();
+            strDedCode = Request1.QueryString["CodeNo"].ToString();
         }
         if (txtPAN.Text.Trim() == "")
         {

@@ -32,7 +32,7 @@ namespace Tests.Part035
         string Post(System.Uri url, string page, params string[] pairs) => Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, pairs)));
 
         // A company deductor made from the master with its type and responsible person, read back when opened by its code,
-        // and its responsible person changed.
+        // and its responsible person changed from the party picker's link.
         [Fact]
         public void DeductorIsMadeReadBackAndChanged()
         {
@@ -49,7 +49,13 @@ namespace Tests.Part035
             Assert.Contains("value=\"Company\"", page);
             Assert.Contains("value=\"Deductor Traders Ltd\"", page);
 
-            Post(open, page, "txtSignName", "Asha Mehta", "btnExit", "Save");
+            // changed from the party picker's encrypted link (FrmSelect_Party: CodeNo and Status), which carries no plain CodeNo
+            var picked = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("CodeNo=TD01&Status=12") +
+                "&ToPage=~/Master/Forms/utilityForm.aspx");
+            page = browser.DownloadString(picked);
+            Assert.Contains("value=\"Ravi Kumar\"", page);
+            Post(picked, page, "txtSignName", "Asha Mehta", "btnExit", "Save");
+            Assert.EndsWith("/Master/Forms/utilityForm.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
             page = browser.DownloadString(open);
             Assert.Contains("value=\"Asha Mehta\"", page);
             Assert.Contains("value=\"302001\"", page);
