@@ -95,7 +95,8 @@ namespace Tests.Part035
 
         // The cash deposits of a party's portal page, posted by the helper (FrmSavePostFile), are listed (FrmCashDep_Ajax); the
         // response to one typed on its page (OnlineTrans: its fields through OnlineCash_Ajax, a withdrawal in grid B3 through
-        // SaveGrid) leaves the deposit less the income disclosed and the withdrawal as cash from unexplained sources.
+        // SaveGrid; a receipt imported from a workbook) leaves the deposit less the income disclosed, the withdrawal and the
+        // receipt as cash from unexplained sources.
         [Fact]
         public void CashTransactionListedAndAnswered()
         {
@@ -117,6 +118,15 @@ namespace Tests.Part035
             browser.DownloadString(app.Host.Url(save + "&RowId=" + id + "&ColId=Amt1&cellText=60000"));
             Assert.Matches("^90000(\\.0+)?$", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineCash_Ajax.aspx?actionType=updatebalance&SRNO=7&codeno=CT1&AssYear=2017")));
             Assert.Matches("ColId=\"Amt1\"[^>]*>60,000<", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT1&AssYear=2017&srno=7")));
+
+            // a receipt from a person with a PAN imported into grid B4 from a workbook (xlImport, its upload posting back Import)
+            var xl = app.Host.Url("/Master/OfficeAssistance/xlImport.aspx?id=B4");
+            byte[] book = System.IO.File.ReadAllBytes(Tests.Part001.StatementFiles.Excel(".xlsx", new object[] { "PAN", "Name", "Nature", "Amount", "Remarks" },
+                new object[] { "ABCPL1234K", "Lender One", "Loan received in Cash", "40000", "" }));
+            string done = BankPartnerTests.PostFile(browser, xl, Form(browser.DownloadString(xl), "__EVENTTARGET", "BtnImport"), "FlUpFile", "B4.xlsx", book);
+            Assert.Contains("Import Succesfully Completed.", done);
+            Assert.Matches("^50000(\\.0+)?$", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineCash_Ajax.aspx?actionType=updatebalance&SRNO=7&codeno=CT1&AssYear=2017")));
+            Assert.Matches("ColId=\"Point2\"[^>]*>Lender One<", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/OnlineTrans.aspx?codeno=CT1&AssYear=2017&srno=7")));
         }
 
         // The office-assistance dashboard (Default.4) opens on the income-tax software (its button's caption names it) in the
