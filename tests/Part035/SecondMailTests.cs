@@ -80,5 +80,24 @@ namespace Tests.Part035
             Assert.Equal("", web.Query("SELECT mailid1 FROM pmadd WHERE CodeNo = 'M002'").Rows[0][0]);
             Assert.DoesNotContain("Papers due", web.Get("/Master/Forms/FrmMailSent.aspx?CodeNo=M002"));
         }
+
+        // Issue 38: the birthday mail to many (AjaxSendmailmst): the parties put on its list (one taken off again) are mailed
+        // through the office's account and taken off the list once mailed.
+        [Fact]
+        public void BulkMailGoesToThePartiesOnItsList()
+        {
+            SetUpOutgoingAccount();
+            int before = web.Servers.WaitForDrop("alice", 0).Length;
+            string party = "/Master/OfficeAssistance/AjaxSendmailmst.aspx?codeno=B001&sname=Leela%20Nair&Emailid=alice@mail.test&EmailidSn=alice@mail.test";
+            web.Get(party + "&saveflag=1");
+            web.Get(party.Replace("B001", "B002").Replace("Leela", "Ravi") + "&saveflag=1");
+            web.Get(party.Replace("B001", "B002").Replace("Leela", "Ravi") + "&saveflag=0");
+            web.Get("/Master/OfficeAssistance/AjaxSendmailmst.aspx?startmail=1");
+
+            string[] drops = web.Servers.WaitForDrop("alice", before + 1);
+            Assert.Single(drops, f => File.ReadAllText(f).Contains("Happy Birthday Leela Nair"));
+            Assert.DoesNotContain(drops, f => File.ReadAllText(f).Contains("Happy Birthday Ravi Nair"));
+            Assert.Equal(0, Convert.ToInt32(web.Query("SELECT COUNT(*) FROM CompuData.dbo.tbl_mst_SetMail").Rows[0][0]));
+        }
     }
 }

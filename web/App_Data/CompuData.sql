@@ -1691,3 +1691,44 @@ BEGIN
     END
 END
 GO
+
+-- issue 38: the list of parties the office's bulk mail (035's AjaxSendmailmst, SendMailmstLocal: the birthday mails) goes to.
+-- qtype 0: the list; 1: a party put on it (again); 2: a party taken off; 3: the list emptied; 5: the parties AjaxSendmailmst
+-- copied into tempdb..tbltmpMST put on it; 6: the parties mailed (@MaxStr: <E><I codeno=".."/>..</E>) taken off.
+CREATE TABLE tbl_mst_SetMail (
+    CodeNo varchar(50) NOT NULL, sname varchar(200) NULL, Email varchar(200) NULL, EmailSend varchar(200) NULL
+)
+GO
+CREATE PROCEDURE usp_mst_setmail @qtype int = 0, @CodeNo varchar(50) = NULL, @sname varchar(200) = NULL, @Email varchar(200) = NULL,
+    @EmailSend varchar(200) = NULL, @MaxStr varchar(max) = NULL AS
+DECLARE @rest varchar(max), @p int, @e int
+IF @qtype = 0
+    SELECT CodeNo, sname, Email, ISNULL(EmailSend, Email) AS EmailSend FROM tbl_mst_SetMail ORDER BY CodeNo
+ELSE IF @qtype = 1
+BEGIN
+    DELETE FROM tbl_mst_SetMail WHERE CodeNo = @CodeNo AND Email = @Email
+    INSERT INTO tbl_mst_SetMail (CodeNo, sname, Email, EmailSend) VALUES (@CodeNo, @sname, @Email, ISNULL(NULLIF(@EmailSend, ''), @Email))
+END
+ELSE IF @qtype = 2
+    DELETE FROM tbl_mst_SetMail WHERE CodeNo = @CodeNo
+ELSE IF @qtype = 3
+    DELETE FROM tbl_mst_SetMail
+ELSE IF @qtype = 5
+BEGIN
+    DELETE FROM tbl_mst_SetMail WHERE CodeNo IN (SELECT CodeNo FROM tempdb..tbltmpMST)
+    INSERT INTO tbl_mst_SetMail (CodeNo, sname, Email, EmailSend) SELECT CodeNo, sname, Email, EmailSend FROM tempdb..tbltmpMST
+END
+ELSE IF @qtype = 6
+BEGIN
+    SET @rest = ISNULL(@MaxStr, '')
+    SET @p = CHARINDEX('codeno="', @rest)
+    WHILE @p > 0
+    BEGIN
+        SET @p = @p + 8
+        SET @e = CHARINDEX('"', @rest, @p)
+        DELETE FROM tbl_mst_SetMail WHERE CodeNo = REPLACE(REPLACE(SUBSTRING(@rest, @p, @e - @p), '&quot;', '"'), '&amp;', '&')
+        SET @rest = SUBSTRING(@rest, @e + 1, LEN(@rest))
+        SET @p = CHARINDEX('codeno="', @rest)
+    END
+END
+GO
