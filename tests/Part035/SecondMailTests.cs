@@ -81,8 +81,8 @@ namespace Tests.Part035
             Assert.DoesNotContain("Papers due", web.Get("/Master/Forms/FrmMailSent.aspx?CodeNo=M002"));
         }
 
-        // Issue 38: the birthday mail to many (AjaxSendmailmst): the parties put on its list (one taken off again) are mailed
-        // through the office's account and taken off the list once mailed.
+        // Issue 38: the birthday mail to many (AjaxSendmailmst): the parties put on its list (one taken off again) and those born
+        // on the day asked are mailed through the office's account and taken off the list once mailed.
         [Fact]
         public void BulkMailGoesToThePartiesOnItsList()
         {
@@ -92,11 +92,20 @@ namespace Tests.Part035
             web.Get(party + "&saveflag=1");
             web.Get(party.Replace("B001", "B002").Replace("Leela", "Ravi") + "&saveflag=1");
             web.Get(party.Replace("B001", "B002").Replace("Leela", "Ravi") + "&saveflag=0");
+            // the parties born on the day asked put on it (startmail=7: usp_mst_userList 2)
+            int beforeBob = web.Servers.WaitForDrop("bob", 0).Length;
+            Party("B003", "bob@mail.test");
+            Party("B004", "bob@mail.test");
+            web.Query("UPDATE pmnam SET Birth = '1980-01-05' WHERE codeno = 'B003'; UPDATE pmnam SET Birth = '1980-01-06' WHERE codeno = 'B004'");
+            web.Get("/Master/OfficeAssistance/AjaxSendmailmst.aspx?startmail=7&alpha=05-Jan-2025");
             web.Get("/Master/OfficeAssistance/AjaxSendmailmst.aspx?startmail=1");
 
             string[] drops = web.Servers.WaitForDrop("alice", before + 1);
             Assert.Single(drops, f => File.ReadAllText(f).Contains("Happy Birthday Leela Nair"));
             Assert.DoesNotContain(drops, f => File.ReadAllText(f).Contains("Happy Birthday Ravi Nair"));
+            drops = web.Servers.WaitForDrop("bob", beforeBob + 1);
+            Assert.Single(drops, f => File.ReadAllText(f).Contains("Happy Birthday Party B003"));
+            Assert.DoesNotContain(drops, f => File.ReadAllText(f).Contains("Happy Birthday Party B004"));
             Assert.Equal(0, Convert.ToInt32(web.Query("SELECT COUNT(*) FROM CompuData.dbo.tbl_mst_SetMail").Rows[0][0]));
         }
     }

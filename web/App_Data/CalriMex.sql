@@ -8030,3 +8030,14 @@ IF @QType = 1
         AND (ISNULL(@AIDsTR, '') = '' OR ',' + REPLACE(@AIDsTR, ' ', '') + ',' LIKE '%,' + CAST(u.AID AS varchar(10)) + ',%')
     ORDER BY u.UDINDate, u.AID
 GO
+
+-- issue 38: Qtype 2: the parties whose birthday (pmnam.Birth) falls on @dt's day and month, with the e-mails of their first
+-- address (Email its first, mailid1 its second), for the birthday mail (035's clstaxprint.Print_ClientlistDobreportMasterSMS,
+-- whose list AjaxSendmailmst's startmail=7 puts on the mail list). The birthday page's own kinds (1, 51, 52) are not written.
+CREATE PROCEDURE usp_mst_userList @Qtype int, @dt varchar(20) = NULL, @assid int = 0 AS
+IF @Qtype = 2
+    SELECT p.codeno, p.name, ISNULL(a.MailId1, '') AS Email, ISNULL(a.MailId2, '') AS mailid1
+    FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+    WHERE p.Birth IS NOT NULL AND DAY(p.Birth) = DAY(CAST(@dt AS datetime)) AND MONTH(p.Birth) = MONTH(CAST(@dt AS datetime))
+    ORDER BY p.codeno
+GO
