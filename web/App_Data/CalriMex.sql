@@ -8148,3 +8148,31 @@ ELSE IF @QryType = 12
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno
     WHERE p.codeno = @DeductorCode ORDER BY a.isdefault DESC, a.id
 GO
+
+-- issue 37: the UDIN register (UDIN_Ajax_report's print, action=PRINTUDIN): the documents certified with their UDIN, the
+-- kind of certificate (TypeOfCert, the print's numbers 1..) and the party. QType 1: the entries whose AID is in @AIDsTR
+-- (ids separated by commas; none given: all), of @DocStatus (0: any).
+CREATE TABLE tbl_Mst_UDIN_Register (
+    AID int IDENTITY(1,1) PRIMARY KEY, UDIN varchar(20) NULL, UDINDate datetime NULL, CodeNo varchar(20) NULL,
+    TypeOfCert varchar(10) NULL, Particulars varchar(500) NULL, DocStatus int NULL
+)
+GO
+CREATE PROCEDURE usp_Mst_UDIN_Register @QType int, @DocStatus int = 0, @AIDsTR varchar(max) = NULL AS
+IF @QType = 1
+    SELECT u.AID, u.UDIN, u.UDINDate, u.CodeNo, p.name AS PartyName, u.TypeOfCert, u.Particulars, u.DocStatus
+    FROM tbl_Mst_UDIN_Register u LEFT JOIN pmnam p ON p.codeno = u.CodeNo
+    WHERE (ISNULL(@DocStatus, 0) = 0 OR u.DocStatus = @DocStatus)
+        AND (ISNULL(@AIDsTR, '') = '' OR ',' + REPLACE(@AIDsTR, ' ', '') + ',' LIKE '%,' + CAST(u.AID AS varchar(10)) + ',%')
+    ORDER BY u.UDINDate, u.AID
+GO
+
+-- issue 38: Qtype 2: the parties whose birthday (pmnam.Birth) falls on @dt's day and month, with the e-mails of their first
+-- address (Email its first, mailid1 its second), for the birthday mail (035's clstaxprint.Print_ClientlistDobreportMasterSMS,
+-- whose list AjaxSendmailmst's startmail=7 puts on the mail list). The birthday page's own kinds (1, 51, 52) are not written.
+CREATE PROCEDURE usp_mst_userList @Qtype int, @dt varchar(20) = NULL, @assid int = 0 AS
+IF @Qtype = 2
+    SELECT p.codeno, p.name, ISNULL(a.MailId1, '') AS Email, ISNULL(a.MailId2, '') AS mailid1
+    FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+    WHERE p.Birth IS NOT NULL AND DAY(p.Birth) = DAY(CAST(@dt AS datetime)) AND MONTH(p.Birth) = MONTH(CAST(@dt AS datetime))
+    ORDER BY p.codeno
+GO
