@@ -18,14 +18,14 @@ namespace Tests.Part034Vat
         public void UpFormXIVSavesOnExitAndOpensWithTheSavedValues()
         {
             ClearForm14();
-            string page = Open("UPVAT_Form14", 0, "UPVAT");
+            string page = Create(2, "UPVAT_Form14", "Form XIV (UP VAT)");
             Assert.Contains("/itforms/upvat/upvat_form14.aspx", Current.ToLower());
             Assert.Contains("value=\"RAMESH GUPTA\"", page);
 
             Post(Current, page, "btnExit", "btnExit", "txt_ServiceTaxDeg", "SALES TAX OFFICER", "txt_RoadActReg", "771", "rdo_ConsBuss", "2", "txt_RegAmt", "500");
             Assert.Equal("SALES TAX OFFICER", Scalar("CyleTec_UPVAT", "SELECT cSTDeg FROM tbl_upvat_FormXVI WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
 
-            page = Open("UPVAT_Form14", 1, "UPVAT");
+            page = Reopen("UPVAT_Form14", "UPVAT");
             Assert.Contains("value=\"SALES TAX OFFICER\"", page);
             Assert.Contains("value=\"771\"", page);
             Assert.Matches("value=\"2\" checked=\"checked\"|checked=\"checked\" value=\"2\"", page);

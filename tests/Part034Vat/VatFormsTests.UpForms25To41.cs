@@ -11,10 +11,10 @@ namespace Tests.Part034Vat
         public void UpForm25SavesOnExitAndItsAnnexureSavesCellByCell()
         {
             Run("CalriMex", "DELETE FROM tbl_upvat_Form25 WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'V034'");
-            string page = Open("UPVAT_Form25", 0, "UPVAT");
+            string page = Create(2, "UPVAT_Form25", "Form XXV (UP VAT)");
             Assert.Contains("/itforms/upvat/upvat_form25.aspx", Current.ToLower());
             Post(Current, page, "btn_exit", "btn_exit", "Txt_Name_add", "SHYAM SONS, KANPUR", "Txt_TIN", "09222222222", "Txtqua_end", "30-Jun-2012", "TxtStatus", "CONTRACTOR");
-            page = Open("UPVAT_Form25", 1, "UPVAT");
+            page = Reopen("UPVAT_Form25", "UPVAT");
             Assert.Contains("value=\"SHYAM SONS, KANPUR\"", page);
             Assert.Contains("value=\"CONTRACTOR\"", page);
 
@@ -31,9 +31,9 @@ namespace Tests.Part034Vat
         public void UpForm31SavesOnExitAndItsDepositsSaveCellByCell()
         {
             Run("CalriMex", "DELETE FROM tbl_upvat_Form31 WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_Form31_Deposit WHERE CodeNo = 'V034'");
-            string page = Open("UPVAT_Form31", 0, "UPVAT");
+            string page = Create(2, "UPVAT_Form31", "Form XXXI (UP VAT)");
             Post(Current, page, "btn_exit", "btn_exit", "Txt_BookNo", "BK-12", "Txt_NameAdd", "VIJAY CONSTRUCTIONS, LUCKNOW", "Txt_AmtDepo", "4500");
-            page = Open("UPVAT_Form31", 1, "UPVAT");
+            page = Reopen("UPVAT_Form31", "UPVAT");
             Assert.Contains("value=\"BK-12\"", page);
             Assert.Contains("value=\"VIJAY CONSTRUCTIONS, LUCKNOW\"", page);
 

@@ -96,6 +96,23 @@ namespace Tests.Part034Vat
                 "HdnFormName", form, "HdnSoft", soft, "HdnFileDate", "", "hdnCheckAX", "false");
         }
 
+        // A form of the user's VAT state (usp_Coo_DefaultSetup QType 3, as FrmSwitchBoardVatSelect saves it) created from
+        // the dashboard's VAT list for 2012 (issue 44).
+        string Create(int state, string form, string desc)
+        {
+            Run("CalriMex", "DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'V034'; EXEC usp_Coo_DefaultSetup @QType = 3, @UserId = 1, @VatId = " + state);
+            string vat = Post("/ITForms/Default.aspx?CodeNo=V034", Get("/ITForms/Default.aspx?CodeNo=V034"), "BtnVat", "BtnVat", "hdnCheckAX", "false");
+            Assert.Contains(">" + form + "</option>", vat);
+            return Post(Current, vat, "BtnCreate", "BtnCreate", "Lstforms", desc, "ddlAssYear", "2012", "hdnCheckAX", "false");
+        }
+
+        // The form saved, listed among the party's forms on the dashboard, opened again from there.
+        string Reopen(string form, string soft)
+        {
+            Assert.Contains(">" + form + "</td>", Get("/ITForms/Default.aspx?CodeNo=V034"));
+            return Open(form, 1, soft);
+        }
+
         [Fact]
         public void UpFormXIIISavesOnExitAndOpensWithTheSurety()
         {
@@ -139,13 +156,13 @@ namespace Tests.Part034Vat
         public void UpFormVIIGSavesOnExitAndOpensWithTheSavedValues()
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034'");
-            string page = Open("UPVAT_Form7G", 0, "UPVAT");
+            string page = Create(2, "UPVAT_Form7G", "Form VII-G, application for registration of a government department (UP VAT)");
             Assert.Contains("/itforms/upvat/upvat_form7g.aspx", Current.ToLower());
 
             Post(Current, page, "btnExit", "btnExit", "txtTo", "ASSISTANT COMMISSIONER, AGRA", "txtDrawOfficer", "TREASURY OFFICER", "txtDateBusiness", "01-May-2012", "txtComm_Goods1", "IRON RODS");
             Assert.Equal("TREASURY OFFICER", Scalar("CyleTec_UPVAT", "SELECT cDdoName FROM tbl_upvat_FormVIIG WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
 
-            page = Open("UPVAT_Form7G", 1, "UPVAT");
+            page = Reopen("UPVAT_Form7G", "UPVAT");
             Assert.Contains("value=\"ASSISTANT COMMISSIONER, AGRA\"", page);
             Assert.Contains("value=\"01-May-2012\"", page);
             Assert.Contains("value=\"IRON RODS\"", page);
@@ -155,13 +172,13 @@ namespace Tests.Part034Vat
         public void UpFormVIIASavesOnExitAndOpensWithTheSavedValues()
         {
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034'");
-            string page = Open("UPVAT_Form7A", 0, "UPVAT");
+            string page = Create(2, "UPVAT_Form7A", "Form VII-A, application for registration (UP VAT)");
             Assert.Contains("/itforms/upvat/upvat_form7a.aspx", Current.ToLower());
 
             Post(Current, page, "btnExit", "btnExit", "txtTo", "DEPUTY COMMISSIONER, MEERUT", "txtRcNo", "4417", "txtApplicable", "AR-2012-9", "txt_cod_gods_1", "SUGAR", "ddlStatus", "Partner");
             Assert.Equal("AR-2012-9", Scalar("CyleTec_UPVAT", "SELECT Appli_RegiNo FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
 
-            page = Open("UPVAT_Form7A", 1, "UPVAT");
+            page = Reopen("UPVAT_Form7A", "UPVAT");
             Assert.Contains("value=\"DEPUTY COMMISSIONER, MEERUT\"", page);
             Assert.Contains("value=\"4417\"", page);
             Assert.Contains("value=\"SUGAR\"", page);
@@ -179,14 +196,14 @@ namespace Tests.Part034Vat
                 "DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C WHERE CodeNo = 'V034'; " +
                 "DELETE FROM tbl_upvat_immovableProperties WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_FormVII_Annexure_C8 WHERE CodeNo = 'V034'; " +
                 "DELETE FROM tbl_upvat_BankDetail WHERE CodeNo = 'V034'");
-            string page = Open("UPVAT_Form7", 0, "UPVAT");
+            string page = Create(2, "UPVAT_Form7", "Form VII, application for registration (UP VAT)");
             Assert.Contains("/itforms/upvat/upvat_form7.aspx", Current.ToLower());
 
             Post(Current, page, "btnExit", "btnExit", "txtTo", "REGISTERING AUTHORITY, VARANASI", "txtRcNo", "R-2290", "txt_dat_cum_bus", "02-Apr-2012",
                 "ddl_StatusCode2", "Partner", "txtName", "GOPAL DAS");
             Assert.Equal("R-2290", Scalar("CyleTec_UPVAT", "SELECT Rcno FROM tbl_upvat_AppRegistration WHERE CodeNo = 'V034' AND AssYear = 2012 AND SrNo = 1"));
 
-            page = Open("UPVAT_Form7", 1, "UPVAT");
+            page = Reopen("UPVAT_Form7", "UPVAT");
             Assert.Contains("value=\"REGISTERING AUTHORITY, VARANASI\"", page);
             Assert.Contains("value=\"02-Apr-2012\"", page);
             Assert.Contains("value=\"GOPAL DAS\"", page);
@@ -310,13 +327,13 @@ namespace Tests.Part034Vat
         public void MpForm1SavesOnExitAndOpensWithTheSavedValues()
         {
             Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'V034'");
-            string page = Open("MP_Vat_Form1", 0, "MPVAT");
+            string page = Create(3, "MP_Vat_Form1", "Form 1 (MP VAT)");
             Assert.Contains("/itforms/mpvat/mp_vat_form1.aspx", Current.ToLower());
 
             Post(Current, page, "btn_Exit", "btn_Exit", "txt_VKA", "VK/2012/7788");
             Assert.Equal("VK/2012/7788", Scalar("CalriMex", "SELECT VKAdhiniyam FROM tbl_mpvat_Form1 WHERE ClientId = 'V034' AND SrNo = 1"));
 
-            Assert.Contains("value=\"VK/2012/7788\"", Open("MP_Vat_Form1", 1, "MPVAT"));
+            Assert.Contains("value=\"VK/2012/7788\"", Reopen("MP_Vat_Form1", "MPVAT"));
         }
 
         [Fact]

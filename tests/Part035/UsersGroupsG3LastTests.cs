@@ -14,12 +14,6 @@ namespace Tests.Part035
 
         public UsersGroupsG3LastTests(WebAppFixture app) { this.app = app; }
 
-        void Sql(string sql)
-        {
-            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
-            using (var cmd = new SqlCommand(sql, con)) { con.Open(); cmd.ExecuteNonQuery(); }
-        }
-
         object Scalar(string sql)
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
@@ -35,13 +29,24 @@ namespace Tests.Part035
             return Encoding.UTF8.GetString(b.UploadValues(app.Host.Url(path), post));
         }
 
+        // A party made on the party page (PartyCreation, tested in MasterTests), with the tax software and its PAN.
+        void Party(Browser b, string code, string first, string last, string pan = "")
+        {
+            string path = "/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1";
+            b.FollowRedirects = false;
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "TxtRefCodeNo", code, "TxtFirstName", first, "TxtLastName", last,
+                "TxtFirstFName", "Ram", "TxtPan", pan, "chkSwList$1", "1", "hdnStatus", "1", "btnSaveDt", "Save");
+            b.FollowRedirects = true;
+            Assert.Equal(first + " " + last, Scalar("SELECT name FROM pmnam WHERE codeno = '" + code + "'"));
+        }
+
         // A party's Aadhaar number typed in the link grid's cell is kept: the party moves from the list of the parties not
         // linked to the list of those linked, with its number and its name as on the Aadhaar.
         [Fact]
         public void PartysAadhaarLinkIsKeptAndListed()
         {
-            Sql("INSERT INTO pmnam (codeno, name, Paccno, tax) VALUES ('AL1', 'Aadhaar Party', 'ABCPA1234K', 1)");
             var b = app.SignedIn();
+            Party(b, "AL1", "Aadhaar", "Party", "ABCPA1234K");
             string path = "/Master/OfficeAssistance/frmPMAadharLink.aspx?RqType=";
             Assert.Contains("\"Codeno\":\"AL1\"", b.DownloadString(app.Host.Url(path + "GETDATA&rqon=N&chk=true")));
             Assert.DoesNotContain("AL1", b.DownloadString(app.Host.Url(path + "GETDATA&rqon=Y&chk=true")));
@@ -58,9 +63,10 @@ namespace Tests.Part035
         [Fact]
         public void PickedPartiesArePutInAGroup()
         {
-            Sql("INSERT INTO pmnam (codeno, name) VALUES ('MG1', 'First'); INSERT INTO pmnam (codeno, name) VALUES ('MG2', 'Second');"
-                + "INSERT INTO pmnam (codeno, name) VALUES ('MG3', 'Third')");
             var b = app.SignedIn();
+            Party(b, "MG1", "First", "Party");
+            Party(b, "MG2", "Second", "Party");
+            Party(b, "MG3", "Third", "Party");
             string path = "/Forms/FrmGroup.aspx";
             Post(b, path, b.DownloadString(app.Host.Url(path)), "TxtGroupRefCodeNo", "MG01", "TxtGroupName", "Mehta family", "BtnSave", "Save");
 
@@ -71,6 +77,20 @@ namespace Tests.Part035
             Post(b, path, page, "DropDownList1", id, "HdnSelectClientId", "MG1,MG2", "Button1", "Button1");
             Assert.Equal("MG01", Scalar("SELECT GRPNO FROM pmnam WHERE codeno = 'MG2'"));
             Assert.Equal(2, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MG01'")));
+
+            // The group picked in ManageGroup's list and deleted: gone from the list (the other group stays), its parties in no group.
+            Post(b, "/Forms/FrmGroup.aspx", b.DownloadString(app.Host.Url("/Forms/FrmGroup.aspx")), "TxtGroupRefCodeNo", "MG02",
+                "TxtGroupName", "Shah family", "BtnSave", "Save");
+            page = b.DownloadString(app.Host.Url(path));
+            string row = Regex.Match(page, @"Select\$(\d+)[^>]*>MG01<").Groups[1].Value;
+            Assert.NotEqual("", row);
+            page = Post(b, path, page, "__EVENTTARGET", "Grid", "__EVENTARGUMENT", "Select$" + row);
+            Assert.Contains("value=\"MG01\"", page);
+            page = Post(b, path, page, "Button5", "Button5");
+            Assert.DoesNotContain(">MG01<", page);
+            Assert.Contains(">MG02<", page);
+            Assert.Equal(0, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmgroup WHERE grpno = 'MG01'")));
+            Assert.Equal(0, System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MG01'")));
         }
 
         // A new selection named on the client letters' page opens the picker; the parties ticked there are kept in it and
@@ -78,8 +98,9 @@ namespace Tests.Part035
         [Fact]
         public void PartiesArePickedIntoASelection()
         {
-            Sql("INSERT INTO pmnam (codeno, name) VALUES ('SC1', 'Not Picked'); INSERT INTO pmnam (codeno, name) VALUES ('SC2', 'Picked')");
             var b = app.SignedIn();
+            Party(b, "SC1", "Not", "Picked");
+            Party(b, "SC2", "Was", "Picked");
             string path = "/ClientLetters/DefaultCL.aspx";
             string page = Post(b, path, b.DownloadString(app.Host.Url(path)), "hdnInput", "Picked clients", "RdoClient", "1", "BtnNewSelection", "New");
             string id = Regex.Match(page, @"SelectionId=(\d+)").Groups[1].Value;

@@ -2047,8 +2047,8 @@ CREATE TABLE pmgroup (
     AssId int NULL
 )
 GO
--- The party groups (035's FrmGroup makes and changes them; FillGrid is its list and GroupCodeSelect's, which reads its
--- first four columns by position, and ManageGroup's, whose group list takes the id as [Group No]).
+-- The party groups (035's FrmGroup makes and changes them, ManageGroup deletes them; FillGrid is their list and GroupCodeSelect's,
+-- which reads its first four columns by position, and ManageGroup's, whose group list takes the id as [Group No]).
 CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
     @Id varchar(20) = NULL, @GRPNO varchar(20) = NULL, @GROUPNAM varchar(100) = NULL, @PhoneNo varchar(50) = NULL,
     @Address varchar(500) = NULL, @Email varchar(100) = NULL, @cperson varchar(100) = NULL, @cphone varchar(50) = NULL,
@@ -2071,6 +2071,12 @@ ELSE IF @QryType = 'Insert'
 ELSE IF @QryType = 'Update'
     UPDATE pmgroup SET groupnam = @GROUPNAM, PhoneNo = @PhoneNo, Address = @Address, Email = @Email, ContactPerson = @cperson,
         ContactPhone = @cphone WHERE GroupId = @Id
+-- a group deleted on ManageGroup (its code, the grid's first cell): its parties are left in no group
+ELSE IF @QryType = 'Delete'
+BEGIN
+    UPDATE pmnam SET GRPNO = NULL WHERE GRPNO = @GRPNO
+    DELETE FROM pmgroup WHERE grpno = @GRPNO
+END
 GO
 -- The name of the group @grpno, for the title of the group's client and PAN lists (clstaxprint, from frmGroupSelect).
 CREATE PROCEDURE usp_Mst_GetGrouName @grpno varchar(20) AS
@@ -5825,7 +5831,13 @@ BEGIN
     IF ISNULL(@SrNo, 0) = 0
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_mpvat_Form1 WHERE ClientId = @ClientId
     IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form1 WHERE ClientId = @ClientId AND SrNo = @SrNo)
+    BEGIN
         INSERT INTO tbl_mpvat_Form1 (ClientId, SrNo, CreationDate) VALUES (@ClientId, @SrNo, GETDATE())
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @ClientId AND SoftId = 63 AND TableName = 'tbl_mpvat_Form1')
+            INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserId, @ClientId, @AssYear, 63, 'tbl_mpvat_Form1', 'MP_Vat_Form1', GETDATE())
+    END
     UPDATE tbl_mpvat_Form1 SET PartyCode = @PartyCode, AssYear = @AssYear, UserId = @UserId, NameApp = @NameApp, AddId = @AddId,
         AddType = @AddType, Status = @Status, EmpCls = @EmpCls, VKAdhiniyam = @VKAdhiniyam, NameAddId = @NameAddId,
         NameAddType = @NameAddType
@@ -6466,7 +6478,13 @@ IF UPPER(@QryType) = 'SELECT'
 ELSE IF UPPER(@QryType) = 'UPDATE'
 BEGIN
     IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25 WHERE CodeNo = @CodeNo AND AssYear = @AssYear)
+    BEGIN
         INSERT INTO tbl_upvat_Form25 (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, 1)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = 1 AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_Form25')
+            INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (1, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_Form25', 'UPVAT_Form25', GETDATE())
+    END
     UPDATE tbl_upvat_Form25 SET PartyCode = @PartyCode, UserId = @UserID, QuaEnd = @QuaEnd, NameAdd = @NameAdd, Phone = @Phone,
         TinTdn = @TinTdn, wef = @wef, Status = @Status WHERE CodeNo = @CodeNo AND AssYear = @AssYear
 END
@@ -6570,7 +6588,13 @@ IF UPPER(@QryType) = 'SELECT'
 ELSE IF UPPER(@QryType) = 'UPDATE'
 BEGIN
     IF NOT EXISTS (SELECT * FROM tbl_upvat_Form31 WHERE CodeNo = @CodeNo AND AssYear = @AssYear)
+    BEGIN
         INSERT INTO tbl_upvat_Form31 (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, 1)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = 1 AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_Form31')
+            INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (1, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_Form31', 'UPVAT_Form31', GETDATE())
+    END
     UPDATE tbl_upvat_Form31 SET PartyCode = @PartyCode, UserId = @UserID, nBookNo = @nBookNo, SlNo = @SlNo, TinTdn = @TinTdn, wef1 = @wef1,
         IssueDt = @IssueDt, ConNameAdd = @ConNameAdd, Tin_Tdn2 = @Tin_Tdn2, wef2 = @wef2, EndMonth = @EndMonth, NameAdd_Cont = @NameAdd_Cont,
         TinTdn3 = @TinTdn3, wef3 = @wef3, AmtDepo = @AmtDepo, status = @status WHERE CodeNo = @CodeNo AND AssYear = @AssYear
@@ -7231,7 +7255,8 @@ BEGIN
     SET @y = @y + 1
 END
 GO
--- The VAT forms the dashboard offers (SoftId 6; StateId the user's VAT state: 1 Rajasthan, 2 UP, 3 MP).
+-- The VAT forms the dashboard offers (SoftId 6; StateId the user's VAT state: 1 Rajasthan, 2 UP, 3 MP; the dashboard opens
+-- the page <FormName without spaces>.aspx, so some names are the pages' own).
 INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, TableName) VALUES
     ('Form VAT 67', 'Application for stay of recovery of tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_67'),
     ('Form XIII', 'Undertaking of surety (UP VAT)', 0, 6, 2, 'tbl_upvat_UndertakingSurety'),
@@ -7258,7 +7283,14 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('Application VAT 59', 'Form VAT-59, determination of disputed questions (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_59'),
     ('Application VAT 60', 'Form VAT-60, reply to a notice of penalty or prosecution (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_60'),
     ('Form VAT 64', 'Form VAT-64, security bond (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_64'),
-    ('Application VAT 66', 'Form VAT-66, information about a dealer (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_66')
+    ('Application VAT 66', 'Form VAT-66, information about a dealer (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_66'),
+    ('UPVAT_Form7', 'Form VII, application for registration (UP VAT)', 0, 6, 2, 'tbl_upvat_AppRegistration'),
+    ('UPVAT_Form7A', 'Form VII-A, application for registration (UP VAT)', 0, 6, 2, 'tbl_upvat_AppRegistration_7A'),
+    ('UPVAT_Form7G', 'Form VII-G, application for registration of a government department (UP VAT)', 0, 6, 2, 'tbl_upvat_FormVIIG'),
+    ('UPVAT_Form14', 'Form XIV (UP VAT)', 0, 6, 2, 'tbl_upvat_FormXVI'),
+    ('UPVAT_Form25', 'Form XXV (UP VAT)', 0, 6, 2, 'tbl_upvat_Form25'),
+    ('UPVAT_Form31', 'Form XXXI (UP VAT)', 0, 6, 2, 'tbl_upvat_Form31'),
+    ('MP_Vat_Form1', 'Form 1 (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form1')
 GO
 -- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
 -- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).
@@ -8013,3 +8045,12 @@ SET NOCOUNT ON
 RETURN 0
 GO
 
+-- issue 36: the parties whose balance sheet is opened from their tax data (FrmSetPartySw): QType 0 lists the parties with
+-- the tax software and not the balance sheet (@DbName, the year's tax database, is not read: the master says which
+-- software a party has); 1 gives the balance sheet to the codes of @CodeList (quoted codes, comma separated).
+CREATE PROCEDURE usp_mst_TaxToBalApplicable @QType int, @CodeList varchar(max) = NULL, @DbName varchar(100) = NULL AS
+IF @QType = 1
+    UPDATE pmnam SET bal = 1 WHERE CHARINDEX(',' + codeno + ',', ',' + REPLACE(REPLACE(@CodeList, '''', ''), ' ', '') + ',') > 0
+ELSE
+    SELECT codeno AS CodeNo, name AS Name FROM pmnam WHERE tax = 1 AND ISNULL(bal, 0) = 0 ORDER BY codeno
+GO

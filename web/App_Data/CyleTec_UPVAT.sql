@@ -51,7 +51,13 @@ BEGIN
     IF ISNULL(@SrNo, 0) = 0
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_FormVIIG WHERE CodeNo = @CodeNo AND AssYear = @AssYear
     IF NOT EXISTS (SELECT * FROM tbl_upvat_FormVIIG WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+    BEGIN
         INSERT INTO tbl_upvat_FormVIIG (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_FormVIIG')
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_FormVIIG', 'UPVAT_Form7G', GETDATE())
+    END
     UPDATE tbl_upvat_FormVIIG SET PartyCode = @PartyCode, UserId = @UserID, ToName = @ToName, Rcno = @Rcno,
         cDeptName = @cDeptName, cName = @cName, cAppName = @cAppName, cName1 = @cName1, cDesig = @cDesig,
         cDdoName = @cDdoName, cPIN = @cPIN, cDepartplace = @cDepartplace, cPIN2 = @cPIN2, cPhone = @cPhone,
@@ -117,7 +123,13 @@ BEGIN
     IF ISNULL(@SrNo, 0) = 0
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = @CodeNo AND AssYear = @AssYear
     IF NOT EXISTS (SELECT * FROM tbl_upvat_AppRegistration_7A WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+    BEGIN
         INSERT INTO tbl_upvat_AppRegistration_7A (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_AppRegistration_7A')
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_AppRegistration_7A', 'UPVAT_Form7A', GETDATE())
+    END
     UPDATE tbl_upvat_AppRegistration_7A SET PartyCode = @PartyCode, UserId = @UserID,
         RegiTo = @RegiTo, ReceiptNo = @ReceiptNo, cName = @cName, cFname = @cFname, cAddress1 = @cAddress1,
         cAddress2 = @cAddress2, cStsCode = @cStsCode, cPpAddress = @cPpAddress, nPhone = @nPhone, nMobile = @nMobile,
@@ -484,7 +496,13 @@ BEGIN
     IF ISNULL(@SrNo, 0) = 0
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear
     IF NOT EXISTS (SELECT * FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+    BEGIN
         INSERT INTO tbl_upvat_AppRegistration (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_AppRegistration')
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_AppRegistration', 'UPVAT_Form7', GETDATE())
+    END
     UPDATE tbl_upvat_AppRegistration SET PartyCode = @PartyCode, UserID = @UserID, ToName = @ToName, Rcno = @Rcno, cName = @cName,
         cFname = @cFname, cAddress1 = @cAddress1, cAddress2 = @cAddress2, cStsCode = @cStsCode, cPpAddress = @cPpAddress,
         nPhone = @nPhone, nMobile = @nMobile, cEmail = @cEmail, nFax = @nFax, cAddOff = @cAddOff, cConstBuss = @cConstBuss,
@@ -1039,7 +1057,13 @@ BEGIN
     IF ISNULL(@SrNo, 0) = 0
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_FormXVI WHERE CodeNo = @CodeNo AND AssYear = @AssYear
     IF NOT EXISTS (SELECT * FROM tbl_upvat_FormXVI WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
+    BEGIN
         INSERT INTO tbl_upvat_FormXVI (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_FormXVI')
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SrNo, @UserID, @CodeNo, @AssYear, 62, 'tbl_upvat_FormXVI', 'UPVAT_Form14', GETDATE())
+    END
     UPDATE tbl_upvat_FormXVI SET UserId = @UserID, PartyCode = @PartyCode, cTradeName = @cTradeName, cAppName = @cAppName,
         cAppFHname = @cAppFHname, nStatusCode = @nStatusCode, cPresentAdd = @cPresentAdd, cFixAdd = @cFixAdd, cHOadd = @cHOadd,
         nPhone = @nPhone, nMobile = @nMobile, cEmail = @cEmail, nFax = @nFax, cConstBuss = @cConstBuss, cSTRegNo = @cSTRegNo,

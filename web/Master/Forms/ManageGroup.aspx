@@ -8,7 +8,9 @@
         <asp:Button ID="Button3" runat="server" Text="Button3" />
         <asp:Button ID="Button5" runat="server" Text="Button5" OnClick="Button5_Click" />
         <asp:DropDownList ID="DropDownList1" runat="server" />
-        <asp:GridView ID="Grid" runat="server" OnRowDataBound="Grid_RowDataBound" OnSelectedIndexChanged="Grid_SelectedIndexChanged" />
+        <asp:GridView ID="Grid" runat="server" OnRowDataBound="Grid_RowDataBound" OnSelectedIndexChanged="Grid_SelectedIndexChanged">
+            <Columns><asp:ButtonField DataTextField="Group Code" CommandName="Select" /></Columns>
+        </asp:GridView>
         <asp:HiddenField ID="hdnData" runat="server" />
         <asp:HiddenField ID="hdnGroupCode" runat="server" />
         <asp:HiddenField ID="HdnSelectClientId" runat="server" />
