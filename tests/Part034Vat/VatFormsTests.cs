@@ -268,7 +268,7 @@ namespace Tests.Part034Vat
         {
             Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'V034'");
             // MP Form C.S.T.-A: its signatories' button saves the form and opens their grid, which starts with the party's signatory.
-            string page = Open("Form_CST-A", 0, "MPVAT");
+            string page = Create(3, "Form_CST-A", "Form C.S.T.-A, application for registration under the Central Sales Tax Act (MP VAT)");
             Assert.Contains("/itforms/mpvat/form_cst-a.aspx", Current.ToLower());
             Assert.Contains("RAMESH GUPTA", Post(Current, page, "Button3", "Button3", "txtTo", "COMMERCIAL TAX OFFICER, INDORE"));
             Assert.Contains("/itforms/mpvat/formvatcsta_signatory.aspx", Current.ToLower());
@@ -286,6 +286,8 @@ namespace Tests.Part034Vat
 
             Get("/ITForms/MPVAT/FormVATCSTA_Signatory_save.aspx?ActionType=DELETE&RowIndex=1&RowId=" + id);
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_MPVAT", "SELECT COUNT(*) FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = 'V034'")));
+            // The form saved by the signatories' button is listed among the party's forms.
+            Assert.Contains(">Form_CST-A</td>", Get("/ITForms/Default.aspx?CodeNo=V034"));
         }
 
         [Fact]

@@ -7290,7 +7290,9 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('UPVAT_Form14', 'Form XIV (UP VAT)', 0, 6, 2, 'tbl_upvat_FormXVI'),
     ('UPVAT_Form25', 'Form XXV (UP VAT)', 0, 6, 2, 'tbl_upvat_Form25'),
     ('UPVAT_Form31', 'Form XXXI (UP VAT)', 0, 6, 2, 'tbl_upvat_Form31'),
-    ('MP_Vat_Form1', 'Form 1 (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form1')
+    ('MP_Vat_Form1', 'Form 1 (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form1'),
+    ('FormCST-A', 'Form C.S.T.-A, application for registration under the Central Sales Tax Act (UP VAT)', 0, 6, 2, 'tbl_upvat_MastCSTA'),
+    ('Form_CST-A', 'Form C.S.T.-A, application for registration under the Central Sales Tax Act (MP VAT)', 0, 6, 3, 'tbl_mpvat_MastCSTA')
 GO
 -- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
 -- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).

@@ -153,7 +153,13 @@ BEGIN
     IF ISNULL(@SRNO, 0) = 0
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_mpvat_MastCSTA WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_mpvat_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+    BEGIN
         INSERT INTO tbl_mpvat_MastCSTA (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 63 AND TableName = 'tbl_mpvat_MastCSTA')
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SRNO, @UserId, @CLIENTID, @AssYear, 63, 'tbl_mpvat_MastCSTA', 'Form_CST-A', GETDATE())
+    END
     UPDATE tbl_mpvat_MastCSTA SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, Addressid = @Addressid,
         DealerName = @DealerName, [To] = @To, I = @I, sonof = @sonof, state = @state, Mangername = @Mangername,
         relationship_person = @relationship_person, PrincipalPlaceName = @PrincipalPlaceName, wholly = @wholly, Mainly = @Mainly,

@@ -336,7 +336,13 @@ BEGIN
     IF ISNULL(@SRNO, 0) = 0
         SELECT @SRNO = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID
     IF NOT EXISTS (SELECT * FROM tbl_upvat_MastCSTA WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
+    BEGIN
         INSERT INTO tbl_upvat_MastCSTA (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
+        -- the party's forms the dashboard lists
+        IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 62 AND TableName = 'tbl_upvat_MastCSTA')
+            INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+            VALUES (@SRNO, @UserId, @CLIENTID, @AssYear, 62, 'tbl_upvat_MastCSTA', 'FormCST-A', GETDATE())
+    END
     UPDATE tbl_upvat_MastCSTA SET UserId = @UserId, PartyCode = @PartyCode, AssYear = @AssYear, Addressid = @Addressid,
         DealerName = @DealerName, [To] = @To, I = @I, sonof = @sonof, state = @state, Mangername = @Mangername,
         relationship_person = @relationship_person, PrincipalPlaceName = @PrincipalPlaceName, wholly = @wholly, Mainly = @Mainly,
