@@ -117,6 +117,35 @@ namespace Tests.Part017
             Assert.Contains("1180", rtf);
         }
 
+        // The collection list from the report page: its all-party button's script (ColAllParty(7)) hands the collection tab's
+        // choices to AjaxReport (Action 2), then opens the preview. The test sends what the script reads from the page.
+        [Fact]
+        public void TheCollectionListComesFromTheReportPage()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('C301', 'Chawla Glass')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Chopra & Co", "CC/", out int company);
+            int bill = Bill(company, "C301", "CC/1", "2024-06-01", 2360);
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) " +
+                "VALUES (" + company + ", 'C301', 'CR/7', '2024-07-01', 2360, 2360, 2360, '2024'); SELECT SCOPE_IDENTITY()");
+            Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + bill + ", " + receipt + ", 2360)");
+            Assert.Matches("(?i)id=\"btnallpartyCol\"[^>]*onclick=\"return ColAllParty\\(7\\);\"|onclick=\"return ColAllParty\\(7\\);\"[^>]*id=\"btnallpartyCol\"", page);
+            Assert.Contains("function ColAllParty(rid, ccw)", page);
+            Func<string, int> on = id => Regex.IsMatch(page, "<input id=\"" + id + "\"[^>]*checked") ? 1 : 0;
+            Func<string, int, int> pick = (id, n) => { for (int i = 0; i < n; i++) if (on(id + "_" + i) == 1) return i + 1; return 0; };
+            string sCase = "0";
+            for (int i = 0; i < 4; i++) if (on("CheckcaseCol_" + i) == 1) sCase += "~" + (i + 1);
+            string cost = Regex.Match(page, "id=\"DDLstCostCenterColl\"[\\s\\S]*?<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+            Get(browser, "/Bill/AjaxReport.aspx?Action=2&RID=" + (on("RadioButtonCMPcol_0") == 1 ? 7 : 8) + "&bDoss=" + on("RadioPrinterCol_0") +
+                "&bScreen=" + on("RadioPCol_1") + "&nOrder=" + pick("RadioSortCol", 4) + "&ascDsc=" + pick("RadioSortAscCol", 2) + "&costcenter=" + cost +
+                "&sCase=" + sCase + "&bCompwise=" + on("chkCompanywiseColl") + "&nRec=" + pick("RadioColRec", 3) + "&nCashflag=" + on("chkcashandcheque") +
+                "&cExcelflag=" + on("chkExcel") + "&Costcenterwise=0");
+            string rtf = Get(browser, "/Bill/RTF.aspx");
+            Assert.Contains("CR/7", rtf);
+            Assert.Contains("Chawla Glass", rtf);
+            Assert.Contains("2360", rtf);
+        }
+
         // The returns filed in the year chosen on billing's first screen for which no bill of that module was made (frmBillPending,
         // opened from the report page): listed, then printed.
         [Fact]

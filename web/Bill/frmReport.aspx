@@ -8,16 +8,38 @@
 function chk(id) { var e = document.getElementById(id); return e != null && e.checked ? 1 : 0; }
 function pick(id, n) { for (var i = 0; i < n; i++) if (chk(id + '_' + i)) return i + 1; return 0; }
 function OutAllParty(rid) {
-    var sCase = '0';
-    for (var i = 0; i < 4; i++) if (chk('CheckcaseOUT_' + i)) sCase += '~' + (i + 1);
     var q = 'Action=1&RID=' + (chk('RadioButtonCMPout_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterOut_0') + '&bScreen=' + chk('RadioPOut_1') +
         '&nOrder=' + pick('RadioSortOut', 5) + '&ascDsc=' + pick('RadioSortAscOut', 2) + '&costcenter=' + document.getElementById('DDLstCostCenterOUT').value +
-        '&sCase=' + sCase + '&bCompwise=' + chk('chkcompanyWiseOut') + '&continfo=' + chk('chkcontinfo') + '&cExcelflag=' + chk('chkExcel');
+        '&sCase=' + cases('CheckcaseOUT') + '&bCompwise=' + chk('chkcompanyWiseOut') + '&continfo=' + chk('chkcontinfo') + '&cExcelflag=' + chk('chkExcel');
+    return report(q);
+}
+function report(q) {
     var x = new XMLHttpRequest();
     x.open('GET', 'AjaxReport.aspx?' + q, false);
     x.send();
     window.open('RTF.aspx');
     return false;
+}
+function cases(id) { var s = '0'; for (var i = 0; i < 4; i++) if (chk(id + '_' + i)) s += '~' + (i + 1); return s; }
+// The collection tab: btnallpartyCol's ColAllParty(7) to Action 2 (RID 7 every company's, 8 this one's; btnAllPartycol_Click's
+// reads), btnperiodcol[Costcenter]'s ColAllParty(15, costcentre-wise) to Action 3 (15, 16; btnperiodcol_Click's reads).
+function ColAllParty(rid, ccw) {
+    return report('Action=' + (rid == 7 ? 2 : 3) + '&RID=' + (chk('RadioButtonCMPcol_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterCol_0') +
+        '&bScreen=' + chk('RadioPCol_1') + '&nOrder=' + pick('RadioSortCol', 4) + '&ascDsc=' + pick('RadioSortAscCol', 2) +
+        '&costcenter=' + document.getElementById('DDLstCostCenterColl').value + '&sCase=' + cases('CheckcaseCol') + '&bCompwise=' + chk('chkCompanywiseColl') +
+        '&nRec=' + pick('RadioColRec', 3) + '&nCashflag=' + chk('chkcashandcheque') + '&cExcelflag=' + chk('chkExcel') + '&Costcenterwise=' + (ccw ? 1 : 0));
+}
+// The ledger tab: btnAllpartyac's partyac(19) to Action 4 (RID 19 every company's, 20 this one's; btnAllpartyac_Click's reads).
+function partyac(rid) {
+    return report('Action=4&RID=' + (chk('RadioButtonCMPAc_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterAcc_0') + '&bScreen=' + chk('RadioPAc_1') +
+        '&nOrder=' + pick('RadioSortAc', 4) + '&ascDsc=' + pick('RadioSortAscAc', 2) + '&costcenter=' + document.getElementById('DDLstCostCenterAccount').value +
+        '&sCase=' + cases('CheckcaseAc') + '&bCompwise=' + chk('chkCompwiseAccount') + '&cExcelflag=' + chk('chkExcel'));
+}
+// The first load's onload(): Page_Load sets mFlag "1" with the date range page in QryStr when a party's or group's report
+// asks its period; it is opened once.
+function onload() {
+    var f = document.getElementById('mFlag');
+    if (f != null && f.value == '1') { f.value = '0'; window.open(document.getElementById('QryStr').value); }
 }
 </script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnAllparty" runat="server" />
