@@ -146,6 +146,32 @@ namespace Tests.Part017
             Assert.Contains("2360", rtf);
         }
 
+        // The bill list from the report page's other tab: its script (billListother(23)) hands the tab's choices, and the mail box
+        // and address, to AjaxReport (Action 5), then opens the preview.
+        [Fact]
+        public void TheBillListComesFromTheReportPage()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('L301', 'Lamba Motors')");
+            var browser = app.SignedIn();
+            string page = Open(browser, "Lall & Co", "LC/", out int company);
+            Bill(company, "L301", "LC/4", "2024-06-01", 4720);
+            Assert.Matches("(?i)id=\"btnbillListother\"[^>]*onclick=\"return billListother\\(23\\);\"|onclick=\"return billListother\\(23\\);\"[^>]*id=\"btnbillListother\"", page);
+            Assert.Contains("function billListother(rid)", page);
+            Func<string, int> on = id => Regex.IsMatch(page, "<input id=\"" + id + "\"[^>]*checked") ? 1 : 0;
+            Func<string, int, int> pick = (id, n) => { for (int i = 0; i < n; i++) if (on(id + "_" + i) == 1) return i + 1; return 0; };
+            string sCase = "";
+            for (int i = 0; i < 4; i++) if (on("CheckcaseOther_" + i) == 1) sCase += "~" + (i == 1 ? 3 : i == 2 ? 2 : i + 1);
+            string cost = Regex.Match(page, "id=\"DDLstCostCenterOther\"[\\s\\S]*?<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+            string mail = Regex.Match(page, "<input name=\"txtemail\" type=\"text\" value=\"([^\"]*)\"").Groups[1].Value;
+            Get(browser, "/Bill/AjaxReport.aspx?Action=5&RID=" + (on("RadioButtonCMPOther_0") == 1 ? 23 : 24) + "&bDoss=" + on("RadioPrinterOther_0") +
+                "&bScreen=" + on("RadioPOther_1") + "&nOrder=" + pick("RadioSortOther", 5) + "&ascDsc=" + pick("RadioSortAscOther", 2) + "&costcenter=" + cost +
+                "&sCase=" + sCase + "&bCompwise=" + on("chkcompwiseOther") + "&cExcelflag=" + on("chkExcel") + "&mailflag=" + on("Chkemail") +
+                "&txtemail=" + WebUtility.UrlEncode(WebUtility.HtmlDecode(mail)));
+            string rtf = Get(browser, "/Bill/RTF.aspx");
+            Assert.Contains("LC/4", rtf);
+            Assert.Contains("Lamba Motors", rtf);
+        }
+
         // The returns filed in the year chosen on billing's first screen for which no bill of that module was made (frmBillPending,
         // opened from the report page): listed, then printed.
         [Fact]

@@ -35,6 +35,19 @@ function partyac(rid) {
         '&nOrder=' + pick('RadioSortAc', 4) + '&ascDsc=' + pick('RadioSortAscAc', 2) + '&costcenter=' + document.getElementById('DDLstCostCenterAccount').value +
         '&sCase=' + cases('CheckcaseAc') + '&bCompwise=' + chk('chkCompwiseAccount') + '&cExcelflag=' + chk('chkExcel'));
 }
+// The other tab: btnbillListother's billListother(23) to Action 5, btncreditnotelist's and btndebitnotelist's creditnotelist(23, 0|1)
+// to Action 6 (RID 23 every company's, 24 this one's; btnbillListother_Click's reads, its case boxes 2 and 3 swapping codes), the
+// mail box and address as the page's own bill list reads them.
+function other(action, rid) {
+    var sCase = '';
+    for (var i = 0; i < 4; i++) if (chk('CheckcaseOther_' + i)) sCase += '~' + (i == 1 ? 3 : i == 2 ? 2 : i + 1);
+    return 'Action=' + action + '&RID=' + (chk('RadioButtonCMPOther_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterOther_0') +
+        '&bScreen=' + chk('RadioPOther_1') + '&nOrder=' + pick('RadioSortOther', 5) + '&ascDsc=' + pick('RadioSortAscOther', 2) +
+        '&costcenter=' + document.getElementById('DDLstCostCenterOther').value + '&sCase=' + sCase + '&bCompwise=' + chk('chkcompwiseOther') +
+        '&cExcelflag=' + chk('chkExcel') + '&mailflag=' + chk('Chkemail') + '&txtemail=' + encodeURIComponent(document.getElementById('txtemail').value);
+}
+function billListother(rid) { return report(other(5, rid)); }
+function creditnotelist(rid, notetype) { return report(other(6, rid) + '&notetype=' + notetype); }
 // The first load's onload(): Page_Load sets mFlag "1" with the date range page in QryStr when a party's or group's report
 // asks its period; it is opened once.
 function onload() {
