@@ -88,6 +88,28 @@ namespace Tests.Part035
             Assert.True(File.Exists(Path.Combine(app.Host.Root, "PData", "CompuTax", "2017", "R143", "refund1.eml")));
         }
 
+        // The archiving setup picks a kept intimation once its action is taken: IntimationToDelete lists it, applying the
+        // setup archives it.
+        [Fact]
+        public void IntimationWhoseActionIsTakenIsArchivedAsPerSetup()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('T143', 'Tara ToArchive', 1, 'ABCPT1430K')");
+            Refresh("compliance3.eml", "Compliance - Income Tax Return for Assessment Year 2014-15 - PAN: ABCPT1430K");
+            Assert.Equal("", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/IntimationSetup.aspx?ActionType=save&chk1=false&tamt=&rdo=0&rdo2=1&chk2=false")));
+            var toDelete = app.Host.Url("/Master/OfficeAssistance/IntimationToDelete.aspx");
+            Assert.DoesNotContain("Tara ToArchive", browser.DownloadString(toDelete));
+            string rowId;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            using (var cmd = new SqlCommand("SELECT RowId FROM tbl_tax_Intimation143 WHERE ClientId = 'T143'", con)) { con.Open(); rowId = cmd.ExecuteScalar().ToString(); }
+            Assert.StartsWith("YES~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/UpdateIntStatus.aspx?Ayear=2014&RowId=" + rowId + "&actTaken=1&Adate=&remark=Filed")));
+
+            string page = browser.DownloadString(toDelete);
+            Assert.Contains("<td>T143</td><td>Tara ToArchive</td>", page);
+            Assert.Contains("onClick=\"MarkArchive(2014)\"", page);
+            Assert.StartsWith("YES~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/UpdateIntStatus.aspx?ApplySetup=1")));
+            Assert.DoesNotContain("Tara ToArchive", browser.DownloadString(toDelete));
+        }
+
         // The computation button leaves the page's search by session; the computation's return (FromTax=1) finds it again.
         [Fact]
         public void ComputationKeepsThePagesSearchForItsReturn()

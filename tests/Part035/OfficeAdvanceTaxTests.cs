@@ -135,12 +135,13 @@ namespace Tests.Part035
         public void DashboardOpensInTheTaxSoftwaresYear()
         {
             Sql("CalriMex", "INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')"); // the vendor's list, which no page fills
-            var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx?FromPage=~/Master/Forms/utilityForm.aspx");
+            // the year saved, the page goes back to the page it was opened from (the ribbon's, which keeps the session's year)
+            var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx?FromPage=~/Master/Reports/ChallanList.aspx");
             string page = browser.DownloadString(url);
             Match row = Regex.Match(page, "name=\"(GridView1\\$ctl\\d+\\$)hdnSoftwareId\" value=\"1\"");
             Assert.True(row.Success, page);
             browser.UploadValues(url, Form(page, row.Groups[1].Value + "DropDownList1", "2022", "Button1", "Save"));
-            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx")); // the session's year
+            Assert.EndsWith("/Master/Reports/ChallanList.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
 
             page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Default.aspx"));
             Assert.Contains("<option selected=\"selected\" value=\"2022\">2022-2023</option>", page);

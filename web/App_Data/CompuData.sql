@@ -1094,7 +1094,8 @@ CREATE TABLE tbl_tax_Intimation143 (
     PanNo varchar(10) NULL, ImpDate datetime NULL, TaxClaimed decimal(18,0) NULL, TaxAllowed decimal(18,0) NULL,
     IntimationDate datetime NULL, ActionCode int NULL, ActionDate datetime NULL, Remark varchar(500) NULL,
     Demand decimal(18,0) NULL, FurtherAction int NULL, FlName varchar(200) NULL, belvanex varchar(50) NULL,
-    Int143Data varbinary(max) NULL, mid varchar(100) NULL, messid varchar(100) NULL, isZeroReturn int NULL
+    Int143Data varbinary(max) NULL, mid varchar(100) NULL, messid varchar(100) NULL, isZeroReturn int NULL,
+    Archive int NULL, NotDel int NULL
 )
 GO
 CREATE TABLE tbl_tax_IntimationSetup (
@@ -1115,7 +1116,8 @@ CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @so
     @chk1 int = 0, @tamt int = NULL, @rdo int = 0, @rdo2 int = 0, @chk2 int = 0, @ActionFilter int = -1,
     @FromDt datetime = NULL, @Todt datetime = NULL, @DateCol int = 1, @Isnew smallint = 0, @PAN varchar(10) = NULL,
     @AYEAR varchar(20) = NULL, @IntData varbinary(max) = NULL, @Itr varchar(100) = NULL,
-    @Rowid int = 0, @ActTaken int = NULL, @ActCode int = NULL, @ActionDt datetime = NULL, @Remark varchar(500) = NULL AS
+    @Rowid int = 0, @ActTaken int = NULL, @ActCode int = NULL, @ActionDt datetime = NULL, @Remark varchar(500) = NULL,
+    @Archive int = NULL AS
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
@@ -1171,6 +1173,11 @@ ELSE IF @QryId = 'UPINTSTATUS'
     UPDATE tbl_tax_Intimation143 SET ActionCode = @ActTaken, ActionDate = @ActionDt, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
 ELSE IF @QryId = 'UPPAGE1'
     UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
+-- An intimation archived (1) or brought back (0), or kept out of the setup's archiving (MarkNotDel; IntimationToDelete).
+ELSE IF @QryId = 'MarkArchive'
+    UPDATE tbl_tax_Intimation143 SET Archive = @Archive WHERE RowId = @Rowid AND AssYear = @Assyear
+ELSE IF @QryId = 'MarkNotDel'
+    UPDATE tbl_tax_Intimation143 SET NotDel = @Archive WHERE RowId = @Rowid AND AssYear = @Assyear
 ELSE IF @QryId = 'UPMoveStatus'
     UPDATE tbl_tax_IntimationUpdateStatus SET MoveIntimation = 'Y'
 ELSE IF @QryId = 'UPOldStatus'
@@ -1764,4 +1771,32 @@ BEGIN
         SET @p = CHARINDEX('codeno="', @rest)
     END
 END
+GO
+-- issue 37: the intimations the archiving setup (tbl_tax_IntimationSetup, IntimationSetup.aspx) picks, not archived
+-- (Archive) nor kept out of it (NotDel): ITR intimations whose difference is up to the amount set, the ITR-V ones,
+-- those whose action is taken (processed), those whose demand is deposited (a demand with its action date).
+-- GetFileToDel lists them (IntimationToDelete's grid, then those kept out); ApplyAsSetup archives them (UpdateIntStatus).
+CREATE PROCEDURE usp_tax_ApplyAsPerSetup @QryId varchar(20) AS
+DECLARE @chk1 int, @tamt int, @rdo int, @rdo2 int, @chk2 int
+SELECT TOP 1 @chk1 = ISNULL(diffAmttoArchive, 0), @tamt = ISNULL(DiffAmount, 0), @rdo = ISNULL(ItrvToArchive, 0),
+    @rdo2 = ISNULL(ItrArchive, 0), @chk2 = ISNULL(DemandDepToArchive, 0) FROM tbl_tax_IntimationSetup
+CREATE TABLE #todel (RowId int)
+INSERT INTO #todel (RowId) SELECT RowId FROM tbl_tax_Intimation143
+WHERE ISNULL(Archive, 0) = 0 AND ISNULL(NotDel, 0) = 0
+    AND ((@chk1 = 1 AND ISNULL(Itr, '') LIKE 'ITR%' AND ABS(ISNULL(TaxAllowed, 0) - ISNULL(TaxClaimed, 0)) <= @tamt)
+        OR (@rdo = 1 AND ISNULL(Itr, '') LIKE 'Non-Receipt of ITR-V%')
+        OR (@rdo2 = 1 AND ISNULL(ActionCode, 0) <> 0)
+        OR (@chk2 = 1 AND ISNULL(Demand, 0) > 0 AND ActionDate IS NOT NULL))
+IF @QryId = 'GetFileToDel'
+BEGIN
+    SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
+        ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo, i.RowId
+    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
+    WHERE i.RowId IN (SELECT RowId FROM #todel) ORDER BY i.AssYear, i.ClientId
+    SELECT i.ClientId, ISNULL(p.name, '') AS Name, i.Itr, i.AssYear, i.CPCRefNo, i.RowId
+    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
+    WHERE ISNULL(i.NotDel, 0) = 1 AND ISNULL(i.Archive, 0) = 0 ORDER BY i.AssYear, i.ClientId
+END
+ELSE IF @QryId = 'ApplyAsSetup'
+    UPDATE tbl_tax_Intimation143 SET Archive = 1 WHERE RowId IN (SELECT RowId FROM #todel)
 GO

@@ -16,7 +16,22 @@
         <asp:Label ID="Label6" runat="server" />
         <asp:Label ID="Label11" runat="server" />
         <asp:Panel ID="PnlHeader" runat="server" />
-        <asp:GridView ID="GvDetail" runat="server" OnRowDataBound="GvDetail_RowDataBound" OnRowCommand="GvDetail_RowCommand" />
+        <asp:GridView ID="GvDetail" runat="server" AutoGenerateColumns="false" OnRowDataBound="GvDetail_RowDataBound" OnRowCommand="GvDetail_RowCommand">
+            <Columns>
+                <asp:BoundField DataField="ClientId" HeaderText="Code" /><asp:BoundField DataField="Name" HeaderText="Name" />
+                <asp:ButtonField CommandName="Select" DataTextField="PanNo" HeaderText="PAN" />
+                <asp:BoundField DataField="ImpDate" HeaderText="Imported" /><asp:BoundField DataField="TaxClaimed" HeaderText="Claimed" />
+                <asp:BoundField DataField="TaxAllowed" HeaderText="Allowed" /><asp:BoundField DataField="Diff" HeaderText="Difference" />
+                <asp:BoundField DataField="IntimationDate" HeaderText="Intimation" /><asp:BoundField DataField="Itr" HeaderText="ITR" />
+                <asp:BoundField DataField="AssYear" HeaderText="A.Y." /><asp:BoundField DataField="CPCRefNo" HeaderText="CPC Ref." />
+                <asp:BoundField DataField="RowId" HeaderText="Id" />
+                <asp:TemplateField HeaderText="Archive">
+                    <ItemTemplate>
+                        <asp:CheckBox ID="ChkArchive" runat="server" />
+                    </ItemTemplate>
+                </asp:TemplateField>
+            </Columns>
+        </asp:GridView>
         <asp:Panel ID="pnl1" runat="server" />
         <table id="tbl2" runat="server"><tr><td></td></tr></table>
         <asp:Label ID="Label12" runat="server" />
@@ -33,7 +48,20 @@
         <asp:Panel ID="Panel1" runat="server" />
         <asp:GridView ID="GvDetail2" runat="server" />
         <asp:Panel ID="Panel2" runat="server" />
-        <!-- HtmlAnchor lnkCloseWindow -->
+        <input type="button" value="Apply as per setup" onclick="ApplySetup()" />
+        <a id="lnkCloseWindow" runat="server" href="javascript:window.close();">Close</a>
+        <script type="text/javascript">
+            function GetScrollAmt() { return true; }
+            function SelectRowClick(i, row, hdn) { hdn.value = i; }
+            function Send(q) { var x = new XMLHttpRequest(); x.open("GET", "UpdateIntStatus.aspx?" + q, false); x.send(); return x.responseText; }
+            // the box ticked archives the intimation of its row (its year and id), unticked brings it back
+            function MarkArchive(ayear) {
+                var box = window.event.srcElement, row = box;
+                while (row.tagName != "TR") row = row.parentNode;
+                Send("archive=" + (box.checked ? 1 : 0) + "&Ayear=" + ayear + "&RowId=" + row.cells[11].innerHTML);
+            }
+            function ApplySetup() { Send("ApplySetup=1"); window.location.reload(); }
+        </script>
         <asp:HiddenField ID="HdnScrollAmount" runat="server" />
         <asp:HiddenField ID="HdnScrollLeft" runat="server" />
         <asp:HiddenField ID="HdnSelectedRow" runat="server" />
