@@ -8153,8 +8153,16 @@ GO
 -- issue 42: a 26QB purchaser's login to the TDS portal for its Form 16B (005 ConsoOnlineActivities, Frm26QB_OnlineAjax,
 -- Form26QB_webdriver's LoginDetail): usp_cr_Form26QB QryType 11 reads it (with @UserStatus: the TAN's registration
 -- status kept first), 111 keeps it; 12 gives the party's particulars and its default address for the portal's form.
+-- The Form 16B requests made on the portal per 26QB acknowledgement (Form26QB_webdriver saves them, SaveReqid/SaveStatus):
+-- 7 lists the year's requests (@isJustification: the justification reports) for ConsoOnlineActivities' grids, 13 keeps a
+-- request the portal lists (filling the acknowledgement's blank one), 8 sets its status and date, 10 answers the status
+-- of the acknowledgement's last request (Frm26QB_OnlineAjax's import of the portal's list).
 CREATE TABLE tbl_cr_Form26QBLogin (DeductorCode varchar(20) NOT NULL PRIMARY KEY, UserId varchar(100) NULL,
     UserBelvanex varchar(200) NULL, UserStatus varchar(50) NULL, isPermanent bit NULL)
+GO
+CREATE TABLE tbl_cr_Form16BTraces (Id int IDENTITY(1,1) PRIMARY KEY, DeductorCode varchar(20) NOT NULL, AssessmentYear int NOT NULL,
+    isJustification bit NULL, isPermanent bit NULL, UAck varchar(50) NULL, Payee_PAN varchar(10) NULL, UserId varchar(100) NULL,
+    UserBelvanex varchar(200) NULL, UserStatus varchar(50) NULL, RequestNo varchar(50) NULL, RequestDate varchar(30) NULL, Status varchar(100) NULL)
 GO
 CREATE PROCEDURE usp_cr_Form26QB @QryType int, @DeductorCode varchar(20), @AssessmentYear int = NULL, @isPermanent bit = NULL,
     @UserId varchar(100) = NULL, @UserBelvanex varchar(200) = NULL, @UserStatus varchar(50) = NULL, @isJustification bit = NULL,
@@ -8181,6 +8189,39 @@ ELSE IF @QryType = 12
         a.Phone2 AS mobile1, a.MailId1 AS Email
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno
     WHERE p.codeno = @DeductorCode ORDER BY a.isdefault DESC, a.id
+ELSE IF @QryType = 7
+    SELECT t.Payee_PAN, t.UAck, t.RequestNo, t.RequestDate,
+        CASE WHEN t.isJustification = 1 THEN 'Justification Report' ELSE 'Form 16B' END AS FileType, t.Status,
+        CASE WHEN EXISTS (SELECT s.Id FROM tbl_cr_Form16BTraces s WHERE s.DeductorCode = t.DeductorCode AND s.AssessmentYear = t.AssessmentYear
+            AND s.UAck = t.UAck AND ISNULL(s.isJustification, 0) = ISNULL(t.isJustification, 0) AND s.Status = 'Submitted') THEN 1 ELSE 0 END AS isSubmitted
+    FROM tbl_cr_Form16BTraces t
+    WHERE t.DeductorCode = @DeductorCode AND t.AssessmentYear = @AssessmentYear AND ISNULL(t.isPermanent, 0) = 0
+        AND ISNULL(t.isJustification, 0) = ISNULL(@isJustification, 0)
+    ORDER BY t.UAck, t.Id
+ELSE IF @QryType = 13
+BEGIN
+    IF NOT EXISTS (SELECT Id FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND AssessmentYear = @AssessmentYear AND UAck = @UAck
+        AND RequestNo = @RequestNo AND ISNULL(isJustification, 0) = ISNULL(@isJustification, 0))
+    BEGIN
+        IF EXISTS (SELECT Id FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND AssessmentYear = @AssessmentYear AND UAck = @UAck
+            AND ISNULL(RequestNo, '') = '' AND ISNULL(isJustification, 0) = ISNULL(@isJustification, 0) AND ISNULL(isPermanent, 0) = 0)
+            UPDATE tbl_cr_Form16BTraces SET RequestNo = @RequestNo, RequestDate = @RequestDate, Status = @Status
+            WHERE DeductorCode = @DeductorCode AND AssessmentYear = @AssessmentYear AND UAck = @UAck AND ISNULL(RequestNo, '') = ''
+                AND ISNULL(isJustification, 0) = ISNULL(@isJustification, 0) AND ISNULL(isPermanent, 0) = 0
+        ELSE
+            INSERT INTO tbl_cr_Form16BTraces (DeductorCode, AssessmentYear, isJustification, isPermanent, UAck, RequestNo, RequestDate, Status)
+            VALUES (@DeductorCode, @AssessmentYear, ISNULL(@isJustification, 0), 0, @UAck, @RequestNo, @RequestDate, @Status)
+    END
+END
+ELSE IF @QryType = 8
+    UPDATE tbl_cr_Form16BTraces SET RequestDate = @RequestDate, Status = @Status
+    WHERE DeductorCode = @DeductorCode AND AssessmentYear = @AssessmentYear AND UAck = @UAck AND RequestNo = @RequestNo
+        AND ISNULL(isJustification, 0) = ISNULL(@isJustification, 0)
+ELSE IF @QryType = 10
+    SELECT TOP 1 Status FROM tbl_cr_Form16BTraces
+    WHERE DeductorCode = @DeductorCode AND AssessmentYear = @AssessmentYear AND UAck = @UAck AND ISNULL(RequestNo, '') <> ''
+        AND ISNULL(isJustification, 0) = ISNULL(@isJustification, 0)
+    ORDER BY Id DESC
 GO
 
 -- issue 37: the UDIN register (UDIN_Ajax_report's print, action=PRINTUDIN): the documents certified with their UDIN, the

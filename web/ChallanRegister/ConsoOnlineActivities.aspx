@@ -9,8 +9,40 @@
 <asp:Button ID="BtnLogin" runat="server" />
 <asp:Button ID="BtnTanReg" runat="server" />
 <asp:Button ID="BtnUpdtPrfl" runat="server" />
-<asp:GridView ID="GrdOnline" runat="server" OnRowDataBound="GrdOnline_RowDataBound" />
-<asp:GridView ID="GrdOnline1" runat="server" OnRowDataBound="GrdOnline1_RowDataBound" />
+<asp:GridView ID="GrdOnline" runat="server" OnRowDataBound="GrdOnline_RowDataBound" AutoGenerateColumns="false">
+<Columns>
+<asp:BoundField DataField="Payee_PAN" HeaderText="Seller's PAN" />
+<asp:BoundField DataField="UAck" HeaderText="Ack. No." />
+<asp:BoundField DataField="RequestNo" HeaderText="Request No." />
+<asp:BoundField DataField="RequestDate" HeaderText="Request Date" />
+<asp:BoundField DataField="FileType" HeaderText="File" />
+<asp:BoundField DataField="Status" HeaderText="Status" />
+<asp:TemplateField><ItemTemplate>
+<asp:CheckBox ID="chk" runat="server" Checked='<%# Convert.ToBoolean(Eval("isSubmitted")) %>' />
+<asp:Button ID="BtnRequest" runat="server" Text="Request" />
+<asp:Button ID="BtnDwnLd" runat="server" Text="Download" />
+<asp:Button ID="BtnGen16B" runat="server" Text="Form 16B" />
+<asp:Button ID="Btn16BMail" runat="server" Text="Mail" />
+</ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
+<asp:GridView ID="GrdOnline1" runat="server" OnRowDataBound="GrdOnline1_RowDataBound" AutoGenerateColumns="false">
+<Columns>
+<asp:BoundField DataField="Payee_PAN" HeaderText="Seller's PAN" />
+<asp:BoundField DataField="UAck" HeaderText="Ack. No." />
+<asp:BoundField DataField="RequestNo" HeaderText="Request No." />
+<asp:BoundField DataField="RequestDate" HeaderText="Request Date" />
+<asp:BoundField DataField="FileType" HeaderText="File" />
+<asp:BoundField DataField="Status" HeaderText="Status" />
+<asp:TemplateField><ItemTemplate>
+<asp:CheckBox ID="chk" runat="server" Checked='<%# Convert.ToBoolean(Eval("isSubmitted")) %>' />
+<asp:Button ID="BtnRequest" runat="server" Text="Request" />
+<asp:Button ID="BtnDwnLd" runat="server" Text="Download" />
+<asp:Button ID="BtnGen16B" runat="server" Text="Form 16B" />
+<asp:Button ID="Btn16BMail" runat="server" Text="Mail" />
+</ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnBELVANEX" runat="server" />
 <asp:HiddenField ID="HdnCodeNo" runat="server" />
