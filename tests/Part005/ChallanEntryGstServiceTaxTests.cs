@@ -52,22 +52,29 @@ namespace Tests.Part005
             Assert.Equal("Canara Bank", Selected(page, "DdlRemtBankName"));
         }
 
-        // A PMT-6 filled on the GST page is saved to the register (through the head office's database) with its form,
-        // month and heads, listed on the page, and opens again for editing with them.
-        [Fact]
-        public void AGstChallanIsSavedToTheRegisterAndOpensAgain()
+        // A party's PMT-6 of 3600 for May 2024 saved on the GST page: the page's answer.
+        string SaveGstChallan(Browser browser, string code, Uri url)
         {
-            Sql("INSERT INTO pmnam (codeno, name) VALUES ('G606', 'Ganga Traders')");
-            var browser = app.SignedIn();
-            Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=G606");
-            Uri url = app.Host.Url("/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G606");
-            string page = ChallanEntryTests.Post(browser, url, Get(browser, "/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G606"), new System.Collections.Specialized.NameValueCollection
+            Sql("INSERT INTO pmnam (codeno, name) VALUES ('" + code + "', 'Ganga Traders')");
+            Get(browser, "/ChallanRegister/ChallanEntry.aspx?ChallanYear=2024-2025&FormType=280&CodeNo=" + code);
+            string page = ChallanEntryTests.Post(browser, url, Get(browser, url.PathAndQuery), new System.Collections.Specialized.NameValueCollection
             {
                 { "DdlAssYear", "2024" }, { "RbtnPayMode", "3" }, { "txtChallanDate", "18-Jun-2024" }, { "RbtnTypeofPayment", "2" },
                 { "RblstPeriod", "4" }, { "DdlPeriod", "9" }, { "DDLformNo", "3B" }, { "TxtCPIN", "24060600012345" },
                 { "txtTaxAmount", "1800" }, { "txtEduCess", "900" }, { "txtHEduCess", "900" }, { "txtTotal", "3600" }, { "BtnSaveAdd", "Save" },
             });
             Assert.Contains(">3600<", page);
+            return page;
+        }
+
+        // A PMT-6 filled on the GST page is saved to the register (through the head office's database) with its form,
+        // month and heads, listed on the page, and opens again for editing with them.
+        [Fact]
+        public void AGstChallanIsSavedToTheRegisterAndOpensAgain()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G606");
+            string page = SaveGstChallan(browser, "G606", url);
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
@@ -86,6 +93,27 @@ namespace Tests.Part005
             Assert.Equal("May", Selected(page, "DdlPeriod"));
             Assert.Equal("GSTR-3B", Selected(page, "DDLformNo"));
             Assert.Matches("value=\"1800(\\.00)?\"[^>]*name=\"txtTaxAmount\"|name=\"txtTaxAmount\"[^>]*value=\"1800(\\.00)?\"", page);
+        }
+
+        // The PMT-6's print: the preview button's answer asks for printChallan1 with the challan's id and year, which the page
+        // holds; its call to ChallanEntryGSTAjax's PrintChallan leaves the challan's RTF for the preview, RTF.aspx.
+        [Fact]
+        public void AGstChallanPrintsThroughThePreviewButton()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url("/ChallanRegister/ChallanEntryGST.aspx?CodeNo=G616");
+            string page = SaveGstChallan(browser, "G616", url);
+            page = ChallanEntryTests.Post(browser, url, page, new System.Collections.Specialized.NameValueCollection { { "__EVENTTARGET", "GvEdit" }, { "__EVENTARGUMENT", "Select$0" } });
+            page = ChallanEntryTests.Post(browser, url, page, new System.Collections.Specialized.NameValueCollection { { "BtnPrintPreview", "Print" } });
+            Assert.Contains("printChallan1('HdnChid', 'DdlAssYear');", page);
+            Assert.Contains("function printChallan1(chid, year)", page);
+            string chid = Regex.Match(page, "name=\"HdnChid\"[^>]*value=\"(\\d+)\"").Groups[1].Value;
+            string year = Regex.Match(page, "<select name=\"DdlAssYear\".*?<option selected=\"selected\" value=\"(\\d+)\"", RegexOptions.Singleline).Groups[1].Value;
+            var answer = Newtonsoft.Json.Linq.JObject.Parse(Get(browser, "/ChallanRegister/ChallanEntryGSTAjax.aspx?action=PrintChallan&formtype=PMT-6&Chid=" + chid + "&year=" + year));
+            Assert.Equal("success", (string)answer["status"]);
+            string rtf = Get(browser, "/ChallanRegister/RTF.aspx");
+            Assert.Contains("{\\rtf", rtf);
+            Assert.Contains("3600", rtf);
         }
 
         // The GST challan's amounts from the GST software (ChallanEntryGSTAjax GETGST_SWDATA, the month's PMT-6 period): the

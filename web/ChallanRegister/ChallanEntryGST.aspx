@@ -1,8 +1,19 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanEntryGST" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title></title>
+<script type="text/javascript">
+// The print the page's preview asks for (printChallan1, from BtnPrintPreview_Click): the saved challan's PMT-6 through
+// ChallanEntryGSTAjax's PrintChallan, which leaves its RTF in the session for the preview, RTF.aspx.
+function printChallan1(chid, year) {
+    var x = new XMLHttpRequest();
+    x.open('GET', 'ChallanEntryGSTAjax.aspx?action=PrintChallan&formtype=PMT-6&Chid=' + document.getElementById(chid).value + '&year=' + document.getElementById(year).value, false);
+    x.send();
+    window.open('RTF.aspx');
+}
+</script></head>
 <body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnBank" runat="server" OnClick="BtnBank_Click" />
 <asp:DropDownList ID="DDLformNo" runat="server"><asp:ListItem Value=""></asp:ListItem><asp:ListItem Value="3B">GSTR-3B</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DdlAssYear" runat="server" />
