@@ -162,6 +162,30 @@ namespace Tests.Part024
             Directory.Delete(dir, true);
         }
 
+        [Fact]
+        public void DataMigrationOfATickedPartyStopsAtTheCloudsRefusalBeforeTouchingLocalData()
+        {
+            Exec("CalriMex", "INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('M024', 'M024', 'Migrating Traders', '3')");
+            string dir = ProgramHost.Install("024_PelriTo", "PelriTo.exe", sql.Server);
+            // The cloud's SQL Server: this machine, on a port where nothing listens.
+            foreach (string cfg in new[] { "PelriTo.exe.config", "driver.exe.config" })
+            {
+                var config = System.Xml.Linq.XDocument.Load(Path.Combine(dir, cfg));
+                config.Descendants("add").Single(a => (string)a.Attribute("key") == "CloudSQLConnectionString")
+                    .SetAttributeValue("value", "Data Source=127.0.0.1,1;Initial Catalog={0};User ID=sa;Password=x;Connect Timeout=5;");
+                config.Save(Path.Combine(dir, cfg));
+            }
+
+            int rc = ProgramHost.Run(dir, typeof(PelriToTests), nameof(Migrate), out string output, "M024");
+            Assert.True(rc == 0, output);
+            Assert.True(output.Contains("window: Data Migration"), output);
+            // The window's own message (the cloud's error), then it closes: the party's codes are not listed locally.
+            Assert.Matches("msg: .*(?i:connect)", output);
+            Assert.Contains("closed: True", output);
+            Assert.Null(Scalar("CalriMex", "SELECT OBJECT_ID('tbl_co_MigrationCodeList')") as long?);
+            Directory.Delete(dir, true);
+        }
+
         // ---- run in the install folder by ProgramHost ----
 
         /// <summary>Closes file dialogs with OK (their file name as set by the form) and types `password` into a prompt.</summary>
@@ -191,6 +215,27 @@ namespace Tests.Part024
             Application.DoEvents();
             Console.WriteLine("tools on: " + ProgramHost.Field<Button>(form, "BttnTblBackup").Enabled);
             ProgramHost.Call(form, "BttnTblRestore_Click", form, EventArgs.Empty);
+            return 0;
+        }
+
+        /// <summary>args: party code. FrmMain's Data Migration window (FrmImportExport for the cloud): ticks the party,
+        /// and 2023-2024 (the common databases are migrated whatever software is ticked), proceeds, and waits for the MigrationWindow it opens to close.</summary>
+        public static int Migrate(string[] args)
+        {
+            AnswerDialogs(null);
+            var form = new PelriTo.FrmImportExport(true) { isCloudExport = true };
+            form.Show();
+            for (int i = 0; i < 600 && !ProgramHost.Field<bool>(form, "client_Loaded"); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            foreach (DataGridViewRow r in ProgramHost.Field<DataGridView>(form, "GrdExport").Rows)
+                r.Cells["gCol4"].Value = r.Cells["gCol1"].Value.ToString() == args[0];
+            var years = ProgramHost.Field<CheckedListBox>(form, "chkCboYear");
+            years.SetItemChecked(years.Items.IndexOf("2023-2024"), true);
+            ProgramHost.Call(form, "BttnProceed_Click", form, EventArgs.Empty);
+            var window = Application.OpenForms.OfType<PelriTo.MigrationWindow>().Single();
+            Console.WriteLine("window: " + window.Text);
+            ProgramHost.Call(window, "OnActivated", EventArgs.Empty); // its focus, which no window manager gives here
+            for (int i = 0; i < 600 && !window.IsDisposed; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            Console.WriteLine("closed: " + window.IsDisposed);
             return 0;
         }
 

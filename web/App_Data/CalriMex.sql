@@ -2154,7 +2154,7 @@ IF @Codes IS NOT NULL
     SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
 ELSE
 BEGIN
-SELECT codeno AS CodeNo, name AS Name, fName AS FatherName, Paccno AS PAN, statu AS Status FROM pmnam
+SELECT codeno AS CodeNo, name AS Name, fName AS [Father Name], Paccno AS PAN, statu AS Status FROM pmnam
 WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'COMPUTAX' AND tax = 1) OR (UPPER(@SoftwareName) = 'COMPUTDS' AND tds = 1)
     OR (UPPER(@SoftwareName) = 'COMPUSERVE' AND srv = 1) OR (UPPER(@SoftwareName) = 'COMPUFBT' AND fbt = 1)
