@@ -77,18 +77,18 @@ namespace Tests.Part034Vat
             Assert.Contains("C-5120", rtf);
         }
 
-        // WT-01 (Wt01.aspx) fills the notification date of 2012 day first ("26/03/2012") and saves it whatever the server's culture;
-        // its grid pages go back to it, on the grid's tab.
+        // WT-01 (Wt01.aspx, created from the dashboard's VAT list, listed there once saved) fills the notification date of 2012
+        // day first ("26/03/2012") and saves it whatever the server's culture; its grid pages go back to it, on the grid's tab.
         [Fact]
         public void FormWt01SavesTheNotificationDateItFillsInAndItsGridGoesBackToIt()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_W1 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_formWt1_Grid2 WHERE ClientId = 'V034'");
-            string page = Open("Wt01", 0);
+            string page = Create(1, "Wt01", "Form WT-01 (Rajasthan VAT)");
             Assert.Contains("value=\"26/03/2012\"", page);
             Post(Current, page, "Button1", "Button1", "txtCircle", "WARD 1, BIKANER");
             Assert.Equal(new DateTime(2012, 3, 26), Convert.ToDateTime(Scalar("CyleTec_RVAT", "SELECT NotiFyDate FROM tbl_rvt_W1 WHERE ClientId = 'V034'")));
 
-            page = Open("Wt01", 1);
+            page = Reopen("Wt01", "RVAT");
             string grid = Post(Current, page, "Button4", "Button4", "txtCircle", "WARD 1, BIKANER");
             Assert.Contains("/itforms/rvat/formvatwt1_grid1.aspx", Current.ToLower());
             page = Post(Current, grid, "Button2", "Button2");

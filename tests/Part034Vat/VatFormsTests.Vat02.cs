@@ -5,13 +5,14 @@ namespace Tests.Part034Vat
 {
     public partial class VatFormsTests
     {
-        // Form VAT-02 (FormVAT02.aspx, from the dashboard) saves its business manager on Exit and opens again with his values; a
-        // person of his saved through Form02_save prints with him from the dashboard's Rajasthan preview.
+        // Form VAT-02 (FormVAT02.aspx, created from the dashboard's VAT list, listed there once saved) saves its business manager
+        // on Exit and opens again with his values; a person of his saved through Form02_save prints with him from the dashboard's
+        // Rajasthan preview.
         [Fact]
         public void FormVat02SavesOpensAndPrintsWithItsPersons()
         {
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat02 WHERE ClientId = 'V034'; DELETE FROM tbl_rvt_MastRvat02Detail WHERE ClientId = 'V034'");
-            string page = Open("FormVAT02", 0);
+            string page = Create(1, "FormVAT02", "Form VAT-02, authorisation of a business manager (Rajasthan VAT)");
             Assert.Contains("/itforms/rvat/formvat02.aspx", Current.ToLower());
             Assert.Contains("value=\"SUNRISE TRADERS\"", page);
 
@@ -20,7 +21,7 @@ namespace Tests.Part034Vat
                 "txtacceptstatus", "PROPRIETOR");
             Assert.Equal(1L, Convert.ToInt64(Scalar("CyleTec_RVAT", "SELECT SrNo FROM tbl_rvt_MastRvat02 WHERE ClientId = 'V034' AND Mngr_No = 1")));
 
-            page = Open("FormVAT02", 1);
+            page = Reopen("FormVAT02", "RVAT");
             Assert.Contains("value=\"SURESH VERMA\"", page);
             Assert.Contains("value=\"10/Apr/2012\"", page);
             Assert.Contains("value=\"JAIPUR\"", page);

@@ -7308,7 +7308,13 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('UPVAT_Form31', 'Form XXXI (UP VAT)', 0, 6, 2, 'tbl_upvat_Form31'),
     ('MP_Vat_Form1', 'Form 1 (MP VAT)', 0, 6, 3, 'tbl_mpvat_Form1'),
     ('FormCST-A', 'Form C.S.T.-A, application for registration under the Central Sales Tax Act (UP VAT)', 0, 6, 2, 'tbl_upvat_MastCSTA'),
-    ('Form_CST-A', 'Form C.S.T.-A, application for registration under the Central Sales Tax Act (MP VAT)', 0, 6, 3, 'tbl_mpvat_MastCSTA')
+    ('Form_CST-A', 'Form C.S.T.-A, application for registration under the Central Sales Tax Act (MP VAT)', 0, 6, 3, 'tbl_mpvat_MastCSTA'),
+    ('FormVAT02', 'Form VAT-02, authorisation of a business manager (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastRvat02'),
+    ('FormVAT05', 'Form VAT-05 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_05'),
+    ('FormVat26', 'Form VAT-26 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_26New'),
+    ('FormVAT43', 'Form VAT-43 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastRvat43'),
+    ('Wt01', 'Form WT-01 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_W1'),
+    ('Wt02', 'Form WT-02 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_W2')
 GO
 -- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
 -- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).

@@ -237,6 +237,10 @@ BEGIN
         ExemptAmt = @ExemptAmt, ChallanNo = @ChallanNo, BankName = @BankName, Treasury = @Treasury, OptI_We = @OptI_We, Circle = @Circle,
         OptI_We1 = @OptI_We1, OptI_We2 = @OptI_We2, OptI_We3 = @OptI_We3, OptI_We4 = @OptI_We4, DateOfChallan = @DateOfChallan
     WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_W1')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_W1', 'Wt01', GETDATE())
 END
 GO
 -- WT-01's works contracts (grid Wt1_grid1, saved row by row through ~/ITForms/RVAT/FormVATWt1_save.aspx): seven key
@@ -338,6 +342,10 @@ BEGIN
         ExemptAmt = @ExemptAmt, ChallanNo = @ChallanNo, BankName = @BankName, Treasury = @Treasury, OptI_We = @OptI_We, Circle = @Circle,
         OptI_We1 = @OptI_We1, OptI_We2 = @OptI_We2, OptI_We3 = @OptI_We3, OptI_We4 = @OptI_We4, DateOfChallan = @DateOfChallan
     WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_W2')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_W2', 'Wt02', GETDATE())
 END
 GO
 -- WT-02's works contracts (grid Wt2_grid1, saved through ~/ITForms/RVAT/FormVATWt2_save.aspx): as WT-01's.
@@ -750,6 +758,10 @@ BEGIN
         VALUES (@CLIENTID, @UserId, @SrNO, @Mngr_No, @Busi_Manager_Name, @addressid, @AssYear, @PartyCode, @addressid1,
             @DealerName, @VAT_Regi_No, @PAN, @Date_authorised, @decl_filedregis, @decl_iwe, @decl_meus, @Place, @Date1, @Name,
             @Status, CONVERT(datetime, NULLIF(@regdate, ''), 103))
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_MastRvat02')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_MastRvat02', 'FormVAT02', GETDATE())
     SELECT EntryId FROM tbl_rvt_MastRvat02 WHERE ClientId = @CLIENTID AND SrNo = @SrNO AND Mngr_No = @Mngr_No
 END
 ELSE IF @QryType = 111
@@ -1147,6 +1159,10 @@ BEGIN
         VALUES (@CLIENTID, @SrNo, @UserId, @AssYear, @PartyCode, @rbl1, @PeriodFrom, @PeriodTo, @rbl3,
             @chk1, @rbl5, @chk2, @chk3, @rbl6, @chk4, @rbl8, @rbl9, @rbl11, @rbl14, @place, @name,
             @membershipNo, @date)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_26New')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_26New', 'FormVat26', GETDATE())
     SELECT EntryId FROM tbl_rvt_26New WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 END
 GO
@@ -1912,6 +1928,10 @@ BEGIN
         ToDate = @ToDate, Name1 = @Name1, Status1 = @Status1, Date1 = @Date1, Place1 = @Place1, Name2 = @Name2, Status2 = @Status2,
         Date2 = @Date2, Place2 = @Place2
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_MastRvat43')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_MastRvat43', 'FormVAT43', GETDATE())
 END
 GO
 -- Form VAT-43's goods (grid Grid43_Detail, saved row by row through ~/ITForms/RVAT/FormVAT43_save.aspx): seven key columns,
@@ -2761,6 +2781,10 @@ BEGIN
             VariDate2, VariName2, VariPlace2, VariStatus2, Amendment1, LinkVAT02, city, ward, mode)
         VALUES (@CLIENTID, @SrNo, @PartyCode, @AssYear, @Amendment, @addressid, @VariDate1, @VariName1, @VariPlace1, @VariStatus1,
             @VariDate2, @VariName2, @VariPlace2, @VariStatus2, @Amendment1, @LinkVAT02, @city, @ward, @mode)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61; the page names no user)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_05')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_05', 'FormVAT05', GETDATE())
     SELECT @SrNo
 END
 ELSE IF @QryType = 1
