@@ -7314,7 +7314,11 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('FormVat26', 'Form VAT-26 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_26New'),
     ('FormVAT43', 'Form VAT-43 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastRvat43'),
     ('Wt01', 'Form WT-01 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_W1'),
-    ('Wt02', 'Form WT-02 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_W2')
+    ('Wt02', 'Form WT-02 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_W2'),
+    ('FormWT1online', 'Form WT-01 (online) (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_wt1_online'),
+    ('FormVATCST_03', 'Form C.S.T.-03 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_CST03'),
+    ('09A', 'Form C.S.T.-09A (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_CST9A'),
+    ('ITForm_CST14', 'Form C.S.T.-14 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_CST14')
 GO
 -- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
 -- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).

@@ -2387,6 +2387,10 @@ BEGIN
     IF NOT EXISTS (SELECT * FROM tbl_rvt_CST03 WHERE ClientId = @CLIENTID AND SrNo = @SRNO)
         INSERT INTO tbl_rvt_CST03 (ClientId, SrNo) VALUES (@CLIENTID, @SRNO)
     UPDATE tbl_rvt_CST03 SET UserId = @UserId, AssYear = @AssYear, PartyCode = @PartyCode WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_CST03')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_CST03', 'FormVATCST_03', GETDATE())
 END
 GO
 -- CST-03's register rows (grid grid_cst03, saved a row at a time through ~/ITForms/RVAT/FormVATCST_03_save.aspx): seven key
@@ -2470,6 +2474,10 @@ BEGIN
         OptIwe3 = @OptIwe3, OptIwe4 = @OptIwe4, BearingNo = @BearingNo, Rs = @Rs, OptIwe5 = @OptIwe5, Optmyour1 = @Optmyour1,
         Optmyour3 = @Optmyour3, SignatureStatus = @SignatureStatus, Received = @Received, FormNo = @FormNo, BooksTo = @BooksTo
     WHERE ClientId = @ClientId AND SrNo = @SrNo
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @ClientId AND SoftId = 61 AND TableName = 'tbl_rvt_CST9A')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_CST9A', '09A', GETDATE())
 END
 GO
 -- Form CST-14, the appeal (ITForm_CST14, ~/ITForms/RVAT/ITForm_CST14.aspx, and ITForm_CST_14, 14.aspx): one row per party
@@ -2501,6 +2509,10 @@ BEGIN
         AppealOf = @AppealOf, Name_Appealant = @Name_Appealant, Athority = @Athority, Date_Order = @Date_Order, Date_Service = @Date_Service,
         Amount_Security = @Amount_Security, Date_Amount = @Date_Amount, Ground = @Ground, Veri_Name = @Veri_Name, Date1 = @Date1, Name1 = @Name1
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_CST14')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_CST14', 'ITForm_CST14', GETDATE())
 END
 GO
 -- Form ETLA-05, the return of entry tax (ITForms_Form_ETLA_5, ~/ITForms/RVAT/Form_ETLA_5.aspx): one row per party and form
@@ -2712,6 +2724,10 @@ BEGIN
         Proof2 = @Proof2, Proof3 = @Proof3, Proof4 = @Proof4, IsManualProof = ISNULL(@IsManualProof, 0), workO = @workO,
         payMode = @payMode, WOC = @WOC, optwc = @optwc
     WHERE ClientId = @ClientId AND SrNo = @Srno
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @Srno AND PartyCode = @ClientId AND SoftId = 61 AND TableName = 'tbl_rvt_wt1_online')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@Srno, @UserId, @ClientId, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_wt1_online', 'FormWT1online', GETDATE())
 END
 GO
 -- Form VAT-05, the amendment of the registration (CyleTec_RVAT_RegistrationForms_FormVAT05, ~/ITForms/RVAT/FormVAT05.aspx):
