@@ -1,9 +1,19 @@
+extern alias PortableBC;
 using System;
+using System.IO;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
+using PortableBC::Org.BouncyCastle.Asn1.X509;
+using PortableBC::Org.BouncyCastle.Crypto;
+using PortableBC::Org.BouncyCastle.Crypto.Generators;
+using PortableBC::Org.BouncyCastle.Crypto.Operators;
+using PortableBC::Org.BouncyCastle.Pkcs;
+using PortableBC::Org.BouncyCastle.Security;
+using PortableBC::Org.BouncyCastle.X509;
 using Xunit;
 
 namespace Tests.Part035
@@ -120,6 +130,59 @@ namespace Tests.Part035
 
             string href = WebUtility.HtmlDecode(Regex.Match(page, "href=\"(ProcessedPFXList.aspx\\?RqType=OpenFile&amp;RowId=\\d+)\">zeta.pfx").Groups[1].Value);
             Assert.Equal(new byte[] { 1, 2, 3 }, browser.DownloadData(app.Host.Url("/Master/dsc/PFXUploader/" + href)));
+        }
+
+        // A banner counts down to its date: the days left are drawn on the image named and the PNG handed back, so the
+        // last day's banner differs from one ten days off.
+        [Fact]
+        public void BannerDrawsTheDaysLeftOnItsImage()
+        {
+            string banner = "/Master/Forms/SendBaner.aspx?DType=CounterImage&ImageName=~/Master/Images/cut.png&Left=0&Top=0&fontSize=8&DtTo=";
+            byte[] last = browser.DownloadData(app.Host.Url(banner + DateTime.Today.ToString("yyyy-MM-dd")));
+            byte[] ten = browser.DownloadData(app.Host.Url(banner + DateTime.Today.AddDays(9).ToString("yyyy-MM-dd")));
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, last.Take(4).ToArray());
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, ten.Take(4).ToArray());
+            Assert.NotEqual(last, ten);
+        }
+
+        // A certificate's .pfx (its key and self-signed certificate), saved with the password given.
+        static byte[] Pfx(string subject, DateTime notAfter, string password)
+        {
+            var gen = new RsaKeyPairGenerator();
+            gen.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
+            AsymmetricCipherKeyPair keys = gen.GenerateKeyPair();
+            var cg = new X509V3CertificateGenerator();
+            cg.SetSerialNumber(PortableBC::Org.BouncyCastle.Math.BigInteger.One);
+            cg.SetIssuerDN(new X509Name(subject));
+            cg.SetSubjectDN(new X509Name(subject));
+            cg.SetNotBefore(notAfter.AddYears(-2));
+            cg.SetNotAfter(notAfter);
+            cg.SetPublicKey(keys.Public);
+            var store = new Pkcs12StoreBuilder().Build();
+            store.SetKeyEntry("key", new AsymmetricKeyEntry(keys.Private),
+                new[] { new X509CertificateEntry(cg.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private))) });
+            var ms = new MemoryStream();
+            store.Save(ms, password.ToCharArray(), new SecureRandom());
+            return ms.ToArray();
+        }
+
+        // Certificates arrived by mail (where the mail reader leaves them) are read with their password: a wrong password, an
+        // expired certificate, one not of Class II and one not bought from the vendor are each refused with their reason.
+        [Fact]
+        public void ArrivedPfxIsReadAndRefusedWithItsReason()
+        {
+            string dir = Path.Combine(app.Host.Root, "Database", "PfxFiles");
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "ravi.pfx"), Pfx("C=IN,O=Personal,SERIALNUMBER=abc123,CN=Ravi Sharma", DateTime.UtcNow.AddYears(1), "pw1"));
+            File.WriteAllBytes(Path.Combine(dir, "old.pfx"), Pfx("C=IN,O=Personal,CN=Old Sharma", DateTime.UtcNow.AddDays(-1), "pw1"));
+            File.WriteAllBytes(Path.Combine(dir, "firm.pfx"), Pfx("C=IN,O=Sharma Traders,CN=Ravi Sharma", DateTime.UtcNow.AddYears(1), "pw1"));
+            Func<string, string, string> process = (file, password) => browser.DownloadString(app.Host.Url(
+                "/Master/Setup/frmPfxProcess.aspx?RqType=ProcessFile&FileName=" + file + "&PfxBelvanex=" + password));
+            Assert.Equal("2~Error:  wrong password or corrupted file.", process("ravi.pfx", "wrong"));
+            Assert.Equal("5~Expired Certificate", process("old.pfx", "pw1"));
+            Assert.Equal("4~This is not a Class II Certificate", process("firm.pfx", "pw1"));
+            Assert.Equal("6~PFX not purchased from Selvalia or its associates ", process("ravi.pfx", "pw1"));
+            Assert.True(File.Exists(Path.Combine(dir, "ravi.pfx")));
         }
 
         // The portals are outside servers: the e-filing portal's forgot-password step (EVC) answers with the reason it

@@ -40,6 +40,7 @@ namespace Tests.Part035
         public void MailComposedToAPartyIsSentToItsAddressAndListedAsSent()
         {
             SetUpOutgoingAccount();
+            int before = web.Servers.WaitForDrop("alice", 0).Length;
             Party("M001", "alice@mail.test");
             string path = "/Master/Forms/FrmMailCompose.aspx?CodeNo=M001&GuId=g1m001";
             string page = web.Get(path);
@@ -53,7 +54,7 @@ namespace Tests.Part035
                 { "TxtFooter", "Tax Office, Pune" }, { "BtnSend", "Send" } });
             Assert.Contains("Email has been send successfully.", page);
 
-            string file = web.Servers.WaitForDrop("alice", 1).Single(f => File.ReadAllText(f).Contains(subject));
+            string file = web.Servers.WaitForDrop("alice", before + 1).Single(f => File.ReadAllText(f).Contains(subject));
             MimeMessage got = MimeMessage.Load(file);
             File.Delete(file);
             Assert.Equal("bob@mail.test", got.From.Mailboxes.Single().Address);
@@ -79,6 +80,32 @@ namespace Tests.Part035
             // an invalid address is not written to the party's address
             Assert.Equal("", web.Query("SELECT mailid1 FROM pmadd WHERE CodeNo = 'M002'").Rows[0][0]);
             Assert.DoesNotContain("Papers due", web.Get("/Master/Forms/FrmMailSent.aspx?CodeNo=M002"));
+        }
+
+        // Issue 38: the compose page's Ajax send (Ajex_SendMailcompose): the fields posted as its script does, in the order
+        // the page reads them, go through the office's account to the party and are logged.
+        [Fact]
+        public void AjaxSendGoesToThePartyAndIsLogged()
+        {
+            SetUpOutgoingAccount();
+            int before = web.Servers.WaitForDrop("alice", 0).Length;
+            Party("M003", "alice@mail.test");
+            string subject = "Ajax mail " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string[] fields = { "TxtEmail1", "alice@mail.test", "TxtEmail2", "", "TxtEmail3_TxtLst", "", "TxtSub", subject,
+                "TxtHeader", "Dear Sir,", "TxtMessageBody", "Your challan is paid.", "TxtFooter", "Tax Office, Pune", "PnlBodyHtml", "",
+                "ChkUpdate1", "false", "ChkUpdate2", "false", "ChkSend1", "true", "ChkSend2", "false" };
+            string body = "CodeNo=M003";
+            for (int i = 0; i < fields.Length; i += 2) body += "&" + fields[i] + "=" + Uri.EscapeDataString(fields[i + 1]);
+            web.Browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string answer = web.Browser.UploadString(web.App.Host.Url("/Master/Forms/Ajex_SendMailcompose.aspx?CodeNo=M003&GuId=g1m003"), body);
+            Assert.Equal("Email has been send successfully.", answer);
+
+            string file = web.Servers.WaitForDrop("alice", before + 1).Single(f => File.ReadAllText(f).Contains(subject));
+            MimeMessage got = MimeMessage.Load(file);
+            File.Delete(file);
+            Assert.Equal("bob@mail.test", got.From.Mailboxes.Single().Address);
+            Assert.Contains("Your challan is paid.", got.HtmlBody);
+            Assert.Equal("", web.Query("SELECT [Error] FROM tblMail WHERE Client_id = 'M003' AND [Subject] = @s", "@s", subject).Rows[0][0].ToString());
         }
 
         // Issue 38: the birthday mail to many (AjaxSendmailmst): the parties put on its list (one taken off again) and those born
