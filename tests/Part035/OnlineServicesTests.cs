@@ -183,6 +183,13 @@ namespace Tests.Part035
             Assert.Equal("4~This is not a Class II Certificate", process("firm.pfx", "pw1"));
             Assert.Equal("6~PFX not purchased from Selvalia or its associates ", process("ravi.pfx", "pw1"));
             Assert.True(File.Exists(Path.Combine(dir, "ravi.pfx")));
+
+            // the pending files tried with the passwords of the DSC settings (saved as the upload page's script does)
+            Assert.Equal("OK", browser.DownloadString(app.Host.Url("/EFiling/FrmUploadFile.aspx?forsave=yes&p1=nope&p2=pw1&p3=&p4=&p5=")));
+            string pending = browser.DownloadString(app.Host.Url("/Master/Setup/frmPfxProcess.aspx?RqType=ProcessPending"));
+            Assert.Contains("<div>ravi.pfx Unprocessed: PFX not purchased from Selvalia or its associates </div>", pending);
+            Assert.Contains("<div>old.pfx Unprocessed: Expired Certificate</div>", pending);
+            Assert.Contains("<div>firm.pfx Unprocessed: This is not a Class II Certificate</div>", pending);
         }
 
         // The portals are outside servers: the e-filing portal's forgot-password step (EVC) answers with the reason it
