@@ -114,5 +114,21 @@ namespace Tests.Part035
             Assert.Matches("checked=\"checked\"[^>]*>\\s*</td><td>SC2</td>", page);
             Assert.DoesNotMatch("checked=\"checked\"[^>]*>\\s*</td><td>SC1</td>", page);
         }
+
+        // The labels of all parties: each party's name printed on a label (the document handed back to the page's
+        // printing control), and the parties listed on the labels' list.
+        [Fact]
+        public void PartiesLabelsArePrinted()
+        {
+            var b = app.SignedIn();
+            Party(b, "LB1", "Label", "Printed");
+            string path = "/Master/LabelPrint/FrmLabelPrint.aspx";
+            string page = Post(b, path, b.DownloadString(app.Host.Url(path)), "RblClient", "0", "RblSort", "1", "hdnCheckAX", "true",
+                "BtnPrintLabel", "BtnPrintLabel");
+            string rtf = WebUtility.HtmlDecode(Regex.Match(page, "name=\"HdnValue\" value=\"([^\"]*)\"").Groups[1].Value);
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Label Printed", rtf);
+            Assert.Contains("<td>LB1</td><td>Label Printed</td>", b.DownloadString(app.Host.Url("/Master/OfficeAssistance/ClientLabelList.aspx?Rblst=0")));
+        }
     }
 }

@@ -3635,6 +3635,7 @@ GO
 -- A party's row with its address of the kind asked for (@ClntAddTyp; the VAT forms (034) ask for 7, the dealer, and
 -- read its business name, registration numbers and signatory, and for 2, the place of business). 'SelectGroup': the party
 -- groups for the group pickers (frmGroupSelect hands on the first column, the group's code; FrmSelectGroup the second).
+-- 'SelectClientAddressAll': every party with its address, as the labels print it (035 FrmLabelPrint, ClientLabelList).
 CREATE PROCEDURE UspRSelectParty @QryType varchar(30), @ClntCodeNo varchar(4000) = NULL, @cmsassid int = 0, @ClntAddTyp int = 2,
     @UserId varchar(20) = NULL, @FileId varchar(20) = NULL, @SoftwareId varchar(10) = NULL AS
 -- 'Insert' (035 GetSoftwareDetail.SaveUserData*: a party made by a user): the user may open the party he made.
@@ -3643,17 +3644,15 @@ BEGIN
     IF NOT EXISTS (SELECT * FROM tblUserPartyPermission WHERE UserGroupId = @UserId AND UserType = 0 AND CodeGroup = @FileId AND CodeType = 1)
         INSERT INTO tblUserPartyPermission (UserGroupId, UserType, CodeGroup, CodeType) VALUES (@UserId, 0, @FileId, 1)
 END
-ELSE IF @QryType = 'SelectClientAddressAll'
-    SELECT p.codeno AS CodeNo, p.name AS Name FROM pmnam p ORDER BY p.codeno
 ELSE IF @QryType = 'SelectGroup'
     SELECT grpno AS [Group Code], ISNULL(RefGrpNo, '') AS [Ref. Code], groupnam AS [Group Name] FROM pmgroup ORDER BY groupnam
 ELSE
     SELECT p.codeno AS CodeNo, p.name AS Name, p.BusinessNm AS businessnm, p.VRN AS vrn, p.CSTNO AS cstno, p.NameRt AS namert,
         p.FNameRt AS fnamert, p.fName AS fname, p.HNAME AS hname, p.Desig AS desig, p.statu AS Statu, p.statu AS Status, p.Paccno AS paccno, '' AS ImpSign, ISNULL(p.BPrefix, '') AS bprefix,
         a.flatno, a.bunm, a.hno, a.street, a.area, a.district, a.city, a.taluka, a.postoffice, a.PIN AS pin, a.state,
-        a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1, a.Mobile AS mobile, a.id AS addressid
+        a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1, a.Mobile AS mobile, a.id AS addressid, a.Phone2 AS phone2
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.addresstype = @ClntAddTyp
-    WHERE CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
+    WHERE @QryType = 'SelectClientAddressAll' OR CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
 GO
 -- QType 5: whether the database of a software for a year is there ('True'/'False'); 4 its update package (cou_files/softNN.cou: SoftId, CouOption); otherwise its name (014 DBConnect.GetDbName).
 CREATE PROCEDURE usp_co_AppDatabase @SwId int = 0, @SwYear int = 0, @QType int = 0 AS

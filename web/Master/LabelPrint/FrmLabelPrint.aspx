@@ -9,9 +9,14 @@
         <asp:HiddenField ID="hdnCheckAX" runat="server" />
         <asp:HiddenField ID="HdnValue" runat="server" />
         <asp:HiddenField ID="hdnExcelData" runat="server" />
-        <asp:RadioButtonList ID="RblClient" runat="server" />
+        <asp:RadioButtonList ID="RblClient" runat="server">
+            <asp:ListItem Value="0" Selected="True">All parties</asp:ListItem><asp:ListItem Value="1">Selected parties</asp:ListItem>
+            <asp:ListItem Value="2">All groups</asp:ListItem><asp:ListItem Value="3">Selected groups</asp:ListItem>
+        </asp:RadioButtonList>
         <asp:Panel ID="Panel2" runat="server" />
-        <asp:RadioButtonList ID="RblSort" runat="server" />
+        <asp:RadioButtonList ID="RblSort" runat="server">
+            <asp:ListItem Value="0" Selected="True">Code</asp:ListItem><asp:ListItem Value="1">Name</asp:ListItem>
+        </asp:RadioButtonList>
         <asp:Panel ID="Panel1" runat="server" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" />
         <asp:RadioButtonList ID="RadioButtonList2" runat="server" />
@@ -21,7 +26,7 @@
         <asp:Button ID="BtnNewSelection" runat="server" Text="BtnNewSelection" OnClick="BtnNewSelection_Click" />
         <asp:Button ID="BtnAutoSelect" runat="server" Text="BtnAutoSelect" />
         <table id="TABLE1" runat="server"><tr><td></td></tr></table>
-        <asp:Button ID="BtnExcel" runat="server" Text="BtnExcel" />
+        <asp:Button ID="BtnExcel" runat="server" Text="BtnExcel" OnClick="BtnPrintLabel_Click" />
         <asp:Button ID="BtnPrintLabel" runat="server" Text="BtnPrintLabel" OnClick="BtnPrintLabel_Click" />
         <asp:Button ID="BtnClientList" runat="server" Text="BtnClientList" />
     </form>
