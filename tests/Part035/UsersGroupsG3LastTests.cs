@@ -130,5 +130,29 @@ namespace Tests.Part035
             Assert.Contains("Label Printed", rtf);
             Assert.Contains("<td>LB1</td><td>Label Printed</td>", b.DownloadString(app.Host.Url("/Master/OfficeAssistance/ClientLabelList.aspx?Rblst=0")));
         }
+
+        // The parties picked (SelectMultipleParty) backed up on the backup page, in the year the session holds (set by the
+        // bulk return status page when none is): a zip locked with the export's password, with each party's data.
+        [Fact]
+        public void PickedPartiesAreBackedUp()
+        {
+            var b = app.SignedIn();
+            Party(b, "BK1", "Backed", "Up");
+            b.UploadValues(app.Host.Url("/Master/Forms/SelectMultipleParty.aspx?QType=OK"), new NameValueCollection { { "codes", ",'BK1'" } });
+            b.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmRetstatue.aspx?ActionType=x"));
+            string path = "/Master/BackupRestore/Default.aspx?SWID=0&ExitForm=x";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("<td>BK1</td><td>Backed Up</td>", page);
+            var post = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            post["BttnExport"] = "BttnExport";
+            byte[] zip = b.UploadValues(app.Host.Url(path), post);
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(new System.IO.MemoryStream(zip)) { Password = "CHANGE_ME_EXPORT_ZIP_PASSWORD" })
+            {
+                Assert.Contains("<Code>BK1</Code>", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("Export.xml"))).ReadToEnd());
+                Assert.Contains("<name>Backed Up</name>", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("BK1_Master.xml"))).ReadToEnd());
+            }
+        }
     }
 }

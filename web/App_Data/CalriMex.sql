@@ -2145,13 +2145,13 @@ SELECT COUNT(*) FROM pmnam
 GO
 -- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
 -- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
--- @Codes (quoted codes separated by commas, SetPartyPassword): those parties alone.
+-- @Codes (quoted codes separated by commas, SetPartyPassword, 035's Default.6 backup): those parties alone.
 -- (@NameType, @forcolumns, @year, @remarkflag: SelectMultipleParty's, @Apk: AjaxV2's; the list is the same for them)
 CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50) = '', @GroupCode varchar(4000) = 'All', @UserId int = 0,
     @IsOnline bit = 0, @tmplapp bit = 0, @OutSide int = 0, @Codes varchar(8000) = NULL, @NameType int = -1,
     @forcolumns varchar(1000) = NULL, @year varchar(20) = NULL, @remarkflag varchar(5) = NULL, @Apk int = 0 AS
 IF @Codes IS NOT NULL
-    SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+    SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN, fName AS [Father Name] FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
 ELSE
 BEGIN
 SELECT codeno AS CodeNo, name AS Name, fName AS [Father Name], Paccno AS PAN, statu AS Status FROM pmnam

@@ -6,7 +6,10 @@
     <form id="form1" runat="server">
         <asp:DropDownList ID="cboYear" runat="server" OnSelectedIndexChanged="cboYear_SelectedIndexChanged" AutoPostBack="true" />
         <asp:Label ID="LblHead" runat="server" />
-        <asp:GridView ID="GridView1" runat="server" />
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false">
+            <Columns><asp:BoundField DataField="CodeNo" HeaderText="Code" /><asp:BoundField DataField="Name" HeaderText="Name" />
+            <asp:BoundField DataField="Father Name" HeaderText="Father Name" /><asp:BoundField DataField="PAN" HeaderText="PAN" /></Columns>
+        </asp:GridView>
         <asp:Panel ID="Panel1" runat="server" />
         <asp:CheckBox ID="ChkCMSEntry" runat="server" Text="ChkCMSEntry" />
         <asp:Label ID="LblCms" runat="server" />
