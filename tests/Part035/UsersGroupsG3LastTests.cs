@@ -59,6 +59,20 @@ namespace Tests.Part035
             Assert.DoesNotContain("AL1", b.DownloadString(app.Host.Url(path + "GETDATA&rqon=N&chk=true")));
         }
 
+        // The Aadhaar-link report (ajaxPrintAadhar) prints the parties linked (their link kept on frmPMAadharLink, as above).
+        [Fact]
+        public void AadhaarLinkReportPrinted()
+        {
+            var b = app.SignedIn();
+            Party(b, "AP1", "Printed", "Linker", "ABCPP1234K");
+            b.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmPMAadharLink.aspx?RqType=SAVE&ColId=AadharNo&CellText=223456789012&CodeNo=AP1&RowId=8"));
+            string rtf = b.DownloadString(app.Host.Url("/Master/OfficeAssistance/ajaxPrintAadhar.aspx?rqon=Y&chk=true"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("(Already Linked)", rtf);
+            Assert.Contains("Printed Linker", rtf);
+            Assert.Contains("223456789012", rtf);
+        }
+
         // The parties picked on ManageGroup are put in the group chosen from its list (a group made on FrmGroup).
         [Fact]
         public void PickedPartiesArePutInAGroup()
