@@ -106,7 +106,7 @@ public partial class Master_OfficeAssistance_FrmOfsgroup : System.Web.UI.Page
             HiddenField HdnCode = (HiddenField)e.Row.FindControl("HdnCode");
             String sCodeNo = ((HiddenField)e.Row.FindControl("HdnCode")).Value;
 
-            ds = dcn.FillDataset("usp_Ofs_AdtxEstimate", "@QryType~@AYear~@CodeNo~softid", 2, sAssYear, sCodeNo, softid);
+            ds = dcn.FillDataset("usp_Ofs_AdtxEstimate", "@QryType~@AYear~@CodeNo~@SoftId", 2, sAssYear, sCodeNo, softid);
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
                 ((Label)e.Row.FindControl("TxtAd8")).Text = ds.Tables[0].Rows[0]["AD8"].ToString();

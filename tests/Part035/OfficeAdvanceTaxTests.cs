@@ -76,6 +76,31 @@ namespace Tests.Part035
             Assert.Contains("0510308", page);
         }
 
+        // The estimate of a party of a group (its incomes typed, as above) is listed group-wise (frmofsgroup, the group's parties),
+        // and printed from the estimate's page (Button3: csPrintAdvanceTax's RTF, shown by RTF.aspx).
+        [Fact]
+        public void AdvanceTaxListedGroupWiseAndPrinted()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, sex, Birth, Paccno, GRPNO) VALUES ('AG1', 'Group Payer', '01', 'M', '1980-05-01', 'ABCPG1234K', 'AG01')");
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, sex, Birth, GRPNO) VALUES ('AG2', 'Group Other', '01', 'F', '1985-01-01', 'AG01')");
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex.aspx"));
+            browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmofsAjax.aspx?CodeNo=AG1&AD1=1200000&AD2=0&AD3=0&AD4=0&AD5=0" +
+                "&AD6=0&AD7=0&AD8=0&AD9=150000&AD10=0&AD11=0&AD12=0&AD14=0&AD15=20000&Newded=0&AD18=0&AGI=0&chk=0&SchemeType=1&ST_New=0&LT_New=0"));
+
+            string group = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/frmofsgroup.aspx?GrpCode=AG01"));
+            Assert.Contains("Group Other", group);
+            Assert.Matches("Group Payer</td>(.|\\s)*?>1150000</span>(.|\\s)*?>55400</span>", group);
+
+            var url = app.Host.Url("/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=AG1");
+            browser.UploadValues(url, Form(browser.DownloadString(url), "Button3", "Button3"));
+            string rtf = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/RTF.aspx"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Advance Tax Estimation for A.Y.", rtf);
+            Assert.Contains("ABCPG1234K", rtf);
+            Assert.Contains("55400", rtf);
+        }
+
         // A deposit against a demand typed in the demand's deposit grid (its cells saved one by one, the first making the row)
         // is listed with its date and amount; deleted, it is gone.
         [Fact]

@@ -2075,6 +2075,9 @@ ELSE IF @QryType = 'GetGroupIdOnCode'
     SELECT GroupId FROM pmgroup WHERE RefGrpNo = @RefGRPNo
 ELSE IF @QryType = 'GetGroupId'
     SELECT GroupId FROM pmgroup WHERE grpno = @GRPNO
+-- the parties of a group, by its code or reference code (frmofsgroup's list)
+ELSE IF @QryType = 'GetGroupClient'
+    SELECT codeno, name FROM pmnam WHERE GRPNO = @GRPNO OR GRPNO IN (SELECT grpno FROM pmgroup WHERE RefGrpNo = @GRPNO) ORDER BY codeno
 ELSE IF @QryType = 'FillGrid'
     SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code], GroupId AS [Group No] FROM pmgroup
 -- the group of a code typed (FrmBlank.aspx, Type=Group) and the group opened on FrmGroup

@@ -312,7 +312,10 @@ SET @d3 = CAST(CAST(@AYear AS varchar(4)) + '-12-15' AS datetime)
 SET @d4 = CAST(CAST(@AYear + 1 AS varchar(4)) + '-03-15' AS datetime)
 SELECT e.AD1, e.AD2, e.AD3, e.AD4, e.AD5, e.AD6, e.AD7, e.AD8, e.AD9, e.AD10, e.AD11, e.AD12, e.AD13, e.AD14, e.AD15, e.AD16, e.AD17,
     e.AD18, e.AGI, e.Newded, e.ST_New, e.LT_New, e.isfiftycr, e.SchemeType, e.Tad16, e.Tad17, e.Tad18, e.Tad19,
-    d.SUM1, d.SUM2, d.SUM3, d.SUM4, e.Tad16 - d.SUM1 AS BL1, e.Tad17 - d.SUM2 AS BL2, e.Tad18 - d.SUM3 AS BL3, e.Tad19 - d.SUM4 AS BL4
+    d.SUM1, d.SUM2, d.SUM3, d.SUM4, e.Tad16 - d.SUM1 AS BL1, e.Tad17 - d.SUM2 AS BL2, e.Tad18 - d.SUM3 AS BL3, e.Tad19 - d.SUM4 AS BL4,
+    -- the caption above the instalments (csPrintAdvanceTax), as FrmAdTax words it
+    CASE WHEN e.Tad17 <> 0 THEN 'Advance Tax' WHEN @age >= 60 AND ISNULL(e.AD3, 0) = 0
+        THEN 'No advance tax Liability for senior citizens (not having business income).' ELSE 'No Advance Tax Liability' END AS sCaption
 FROM tbl_ofs_AdtxEstimate e CROSS JOIN (SELECT
     ISNULL(SUM(CASE WHEN chdate <= @d1 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM1,
     ISNULL(SUM(CASE WHEN chdate <= @d2 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM2,

@@ -8,7 +8,20 @@
         <input type="hidden" id="HdnPartyCode" runat="server" />
         <asp:Label ID="LblPCode" runat="server" />
         <asp:Label ID="lblsoft" runat="server" />
-        <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" />
+        <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" OnRowDataBound="GridView1_RowDataBound" OnSelectedIndexChanged="GridView1_SelectedIndexChanged">
+            <Columns>
+                <asp:TemplateField HeaderText="Code"><ItemTemplate><asp:HiddenField ID="HdnCode" runat="server" Value='<%# Eval("codeno") %>' /><%# Eval("codeno") %></ItemTemplate></asp:TemplateField>
+                <asp:BoundField DataField="name" HeaderText="Name" />
+                <asp:TemplateField HeaderText="Business"><ItemTemplate><asp:Label ID="TxtAd8" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Gross Total"><ItemTemplate><asp:Label ID="TxtAd10" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Deductions"><ItemTemplate><asp:Label ID="TxtAd11" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Total Income"><ItemTemplate><asp:Label ID="TxtAd12" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Tax"><ItemTemplate><asp:Label ID="TxtAd14" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="TDS"><ItemTemplate><asp:Label ID="TxtAd15" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Advance Tax"><ItemTemplate><asp:Label ID="TxtAd18" runat="server" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField HeaderText="Filed on"><ItemTemplate><asp:Label ID="TxtDate" runat="server" /></ItemTemplate></asp:TemplateField>
+            </Columns>
+        </asp:GridView>
         <asp:Button ID="CmdCancel" runat="server" Text="CmdCancel" OnClick="CmdCancel_Click" />
     </form>
 </body>
