@@ -1055,7 +1055,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             FormNo = "----";
 
         dv.Sort = "FormNo,QuarterNo";
-        dv.RowFilter = "FormNo='" + RblForm.SelectedItem.Value + "'";
+        dv.RowFilter = "FormNo='" + FormNo + "'";
         if (CheckBox2.Checked)
             dv.RowFilter = "";
 

@@ -182,6 +182,39 @@ namespace Tests.Part035
             Assert.DoesNotContain("14-Sep-2022", page);
         }
 
+        // A VAT return of the register waits on VFormEntry for its verification (V-form) date and number; set there, it leaves the list.
+        [Fact]
+        public void VFormDateSetForAReturnOfTheRegister()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('VF1', 'Verify Waiter')", con).ExecuteNonQuery();
+                // the user's VAT state, as FrmSwitchBoardVatSelect keeps it (VatFormsTests sets it so too): its forms on the register
+                new System.Data.SqlClient.SqlCommand("EXEC usp_Coo_DefaultSetup @QType = 3, @UserId = 1, @VatId = 1", con).ExecuteNonQuery();
+            }
+            var register = app.Host.Url("/Master/OfficeAssistance/ReturnFilingFormNw.aspx?CodeNo=VF1&SoftwareId=6&AssYear=2023");
+            string reg = browser.DownloadString(register);
+            // the state's first form picked (its list posts back), then the return typed and saved
+            string form = Regex.Match(reg, "name=\"RblForm\" value=\"([^\"]*)\"").Groups[1].Value;
+            reg = Post(register, Form(reg, "__EVENTTARGET", "RblForm$0", "DdlAssYear", "2022-2023", "RblForm", form));
+            var post = Form(reg, "DdlAssYear", "2022-2023", "RblForm", form, "RblPeriod", "1", "txtFilingDate", "2023-07-20", "txtAckNo", "666456789012345", "BtnSave", "Save");
+            foreach (string choice in new[] { "RblFilingMode" })
+            {
+                Match first = Regex.Match(reg, "name=\"" + choice + "\" value=\"([^\"]*)\"");
+                if (first.Success) post[choice] = first.Groups[1].Value;
+            }
+            Post(register, post);
+
+            var url = app.Host.Url("/Master/OfficeAssistance/VFormEntry.aspx");
+            string list = browser.DownloadString(url);
+            Assert.Contains("Verify Waiter", list);
+            string id = Regex.Match(list, "\"autoreturnid\":(\\d+),\"CodeNo\":\"VF1\"").Groups[1].Value;
+            Assert.NotEqual("", id);
+            Assert.StartsWith("YES2~1~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/VFormEntry.aspx?AId=" + id + "&VDate=2023-08-01&VNo=V77")));
+            Assert.DoesNotContain("Verify Waiter", browser.DownloadString(url));
+        }
+
         // The cache the Chrome helper (006/007) reports its work through: a session's entry made, set as the helper goes
         // (start, then done with its data), read by the page's checks, and removed.
         [Fact]
