@@ -135,7 +135,7 @@ namespace Tests.Part035
 
         // The partners imported from a workbook (XlImportExport, opened by the partners page's Pick): its second sheet's
         // rows under the title and header replace the firm's partners of the year; a sheet with a PAN that is not one is
-        // refused with its line and changes nothing.
+        // refused with its line and changes nothing; the workbook imported is the one the page downloads again.
         [Fact]
         public void PartnersOfAFirmAreImportedFromAWorkbookThroughThePartnersPage()
         {
@@ -176,6 +176,12 @@ namespace Tests.Part035
             Assert.Equal("Gupta HUF|b", Scalar("SELECT TName + '|' + prstatus FROM tbl_Mst_Partner WHERE ClientId = 'PF02' AND SrNo = 2"));
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Partner WHERE ClientId = 'PF02'")));
             Assert.Contains("value=\"Gupta HUF\"", browser.DownloadString(partners));
+
+            // the firm's workbook downloaded again (the page's Open): the one its partners were imported from
+            byte[] xls = browser.UploadValues(url, Form(browser.DownloadString(url), "BtnOpenExcelFile", "BtnOpenExcelFile"));
+            var kept = new NPOI.HSSF.UserModel.HSSFWorkbook(new MemoryStream(xls)).GetSheetAt(1);
+            Assert.Equal("Ravi Gupta|abcpg1234k|Gupta HUF", kept.GetRow(2).GetCell(0).StringCellValue + "|" +
+                kept.GetRow(2).GetCell(8).StringCellValue + "|" + kept.GetRow(3).GetCell(0).StringCellValue);
         }
     }
 }

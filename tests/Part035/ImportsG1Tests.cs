@@ -177,5 +177,42 @@ namespace Tests.Part035
             var q = new CalriMex.Function.QueryStringEncryption(to.Substring(to.IndexOf('?') + 1)).QueryString;
             Assert.Equal("Address|SD01|7", q["Type"] + "|" + q["Clientid"] + "|" + q["Id"]);
         }
+
+        // A branch added to the bank master by its BSR code (Form26_BankNewAdd): the code checked as new, the branch saved
+        // with its state, listed by the bank list's data call, and its code then checked as taken.
+        [Fact]
+        public void BranchAddedByItsBsrCodeIsSavedAndListed()
+        {
+            var browser = app.SignedIn();
+            const string page0 = "/Master/CommonBankMaster/Form26_BankNewAdd.aspx";
+            Func<string> check = () => browser.DownloadString(app.Host.Url(page0 + "?axType=CheckBSR&BSRCode=0510077&Type=Add"));
+            Assert.StartsWith("NOT~", check());
+            var url = app.Host.Url(page0 + "?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("Type=Add"));
+            string page = browser.DownloadString(url);
+            Assert.Contains(">Rajasthan</option>", page);
+            browser.UploadValues(url, Form(page, "txtBsrCode", "0510077", "txtBankName$tDt", "Bank of Baroda", "txtBranchNm", "Sardarpura",
+                "txtAddress", "Main Road", "txtCity", "Jodhpur", "DrpDwnState", "Rajasthan", "txtMicrCode", "342012002",
+                "txtIFSCCode", "BARB0SARDAR", "BtnAdd", "BtnAdd"));
+            Assert.Equal("Bank of Baroda|Sardarpura|Jodhpur|Rajasthan|342012002|BARB0SARDAR", Scalar("SELECT BankName + '|' + Branch + '|' + City + '|' + " +
+                "State + '|' + MICRCode + '|' + IFSCCode FROM tbl_Mst_Bank WHERE BSRCode = '0510077'"));
+            Assert.Contains("Sardarpura", browser.DownloadString(app.Host.Url("/Master/CommonBankMaster/BankList.aspx?RqType=GetData")));
+            Assert.StartsWith("YES~", check());
+        }
+
+        // A failed import's errors listed (the import's Ajax call, AjxImport, keeps them in the session's TblError, which the
+        // error page lists once): ITR XMLs imported from a folder that is not there.
+        [Fact]
+        public void FailedImportsErrorIsListedOnTheErrorPage()
+        {
+            var browser = app.SignedIn();
+            Assert.Equal("OK", browser.DownloadString(app.Host.Url("/Master/ImportMasters/ImportOthers/AjxImport.aspx?SoftID=xml&folderpath=" +
+                Uri.EscapeDataString("/nonexistent/g1x") + "&IsItrTag=false&Trans=false&UpdatePmNam=false&rdBtnTanPan=2&chk=true&txtCode=EP1&Status=01&sFileName=ravi")));
+            var url = app.Host.Url("/Master/OfficeAssistance/ErrorPage.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Error in Importing File:", page);
+            Assert.Contains("Name:ravi", page);
+            Assert.Contains("/nonexistent/g1x", page);
+            Assert.DoesNotContain("Error in Importing File:", browser.DownloadString(url));
+        }
     }
 }

@@ -5772,11 +5772,28 @@ GO
 -- The bank import (~/Master/CommonBankMaster/ImportBankNew.aspx) over the banks' branch list (tbl_Mst_BankMICRMaster):
 -- 19 its banks; 20 the branches of @BankName in @City, 21 of the city, 22 of the bank (23-25 the same, the text typed
 -- @TxtVal matched on the city rather than the bank), by @orderBy; 8 adds a branch picked to the bank master once.
+-- A branch added by its BSR code (~/Master/CommonBankMaster/Form26_BankNewAdd.aspx): 11 the states, 2 adds it, 5 changes
+-- @BankId, 118 reads it (read by position: BSR code, bank, branch, address, city, state, MICR), 77 counts the branches of
+-- @BSRCode (78 those but @BankId), 2369 deletes @BankId.
 CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode varchar(15) = NULL, @MicrCode varchar(10) = NULL,
     @BankId int = 0, @codeno varchar(20) = NULL, @Yr int = 0, @BSRCode varchar(10) = NULL, @TxtVal varchar(200) = '',
     @BankName varchar(200) = '', @City varchar(100) = '', @orderBy varchar(20) = 'bbank', @Branch varchar(200) = NULL,
-    @Address varchar(500) = NULL AS
-IF @qrytype = 19
+    @Address varchar(500) = NULL, @State varchar(100) = NULL AS
+IF @qrytype = 11
+    SELECT StateName FROM tblStateMaster ORDER BY StateName
+ELSE IF @qrytype = 2
+    INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode)
+    VALUES (@BSRCode, @BankName, @Branch, @Address, @City, @State, @MicrCode, @IFSCCode)
+ELSE IF @qrytype = 5
+    UPDATE tbl_Mst_Bank SET BSRCode = @BSRCode, BankName = @BankName, Branch = @Branch, Address = @Address, City = @City,
+        State = @State, MICRCode = @MicrCode, IFSCCode = @IFSCCode WHERE BankId = @BankId
+ELSE IF @qrytype = 118
+    SELECT BSRCode, BankName, Branch, Address, City, State, MICRCode, BankId AS bankId, IFSCCode FROM tbl_Mst_Bank WHERE BankId = @BankId
+ELSE IF @qrytype IN (77, 78)
+    SELECT COUNT(*) FROM tbl_Mst_Bank WHERE BSRCode = @BSRCode AND (@qrytype = 77 OR BankId <> @BankId)
+ELSE IF @qrytype = 2369
+    DELETE FROM tbl_Mst_Bank WHERE BankId = @BankId
+ELSE IF @qrytype = 19
     SELECT DISTINCT bbank AS Bank FROM tbl_Mst_BankMICRMaster ORDER BY bbank
 ELSE IF @qrytype BETWEEN 20 AND 25
     SELECT BSRCode, bbank, Branch, Address, city, MICRCode, IFSCCode FROM tbl_Mst_BankMICRMaster
