@@ -118,13 +118,20 @@ namespace Tests.Part035
             Assert.Contains("<td>usp_G2Sample</td><td>7</td><td>3</td>", page);
 
             byte[] zipped = browser.UploadValues(url, Form(page, "ddlSoftware", "2~2020", "Button2", "Download"));
+            var xml = new System.IO.MemoryStream();
             using (var zin = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(new System.IO.MemoryStream(zipped)))
             {
                 Assert.Equal("CompuTds.xml", zin.GetNextEntry().Name);
+                zin.CopyTo(xml);
                 var ds = new System.Data.DataSet();
-                ds.ReadXml(zin);
+                ds.ReadXml(new System.IO.MemoryStream(xml.ToArray()));
                 Assert.Equal("usp_G2Sample", ds.Tables[0].Rows[0]["object_name"]);
             }
+
+            // the file read back on the viewer (the utility menu's "Objects' versions file")
+            var viewer = app.Host.Url("/Master/Forms/frmTableObjectVersionViewer.aspx");
+            page = BankPartnerTests.PostFile(browser, viewer, Form(browser.DownloadString(viewer), "Button1", "Show"), "FileUpload1", "CompuTds.xml", xml.ToArray());
+            Assert.Contains("<td>usp_G2Sample</td>", page);
         }
 
         // The DMS sync's setup: the page hands its script the years' databases and the setup saved (as JSON in its hidden
@@ -192,6 +199,78 @@ namespace Tests.Part035
             Assert.Contains("( 1 File Found )", page);
             browser.UploadValues(url, Form(page, row.Groups[1].Value + "ChkDelete", "on", "BttnDelete", "BttnDelete"));
             Assert.False(System.IO.File.Exists(zip));
+        }
+
+        // The DMS storage size: the files of the DMS's documents (tbl_dms_SoftwareDocs) under ~/PData, of the softwares
+        // ticked and of the years from the one chosen, counted and measured.
+        [Fact]
+        public void DmsStorageSizeCountsTheDocumentFilesOfTheSoftwaresAndYearsChosen()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES ('FS1', 'Stored Party', '1')", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            // the party's ITR-V linked on its documents page (018's), into ~/PData/CompuTax/2024/FS1
+            var docs = app.Host.Url("/CompuDMS/DocDownLoadClient1.aspx?CodeNo=FS1&Yr=2024");
+            BankPartnerTests.PostFile(browser, docs, Form(browser.DownloadString(docs), "__EVENTTARGET", "LinkButton1", "HdnLinkDocYr", "2024", "HdnLinkDocId", "2"),
+                "FlUpload", "itrv.pdf", new byte[3000]);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(app.Host.Root, "PData", "CompuTax", "2024", "FS1", "ITRV_FS1_Linked.pdf")));
+
+            var url = app.Host.Url("/QuareVex/Filesize.aspx");
+            string page = browser.DownloadString(url);
+            Func<string, string[], string> estimate = (year, ticked) =>
+            {
+                var post = Form(page, "cmbLatestYear", year, "btnEstimate", "Estimate");
+                foreach (string soft in ticked) post[Regex.Match(page, "name=\"(chksoft\\$\\d+)\"[^>]*value=\"" + soft + "\"").Groups[1].Value] = soft;
+                string answer = Encoding(browser.UploadValues(url, post));
+                return Regex.Match(answer, "id=\"lblCount\">([^<]*)<").Groups[1].Value + "|" + Regex.Match(answer, "id=\"lblSize\">([^<]*)<").Groups[1].Value;
+            };
+            var all = new[] { "TAX", "TDS", "BAL", "SERV", "OTHR" };
+            Assert.Equal("1|1 MB (0 GB)", estimate("", all));
+            Assert.Equal("0|0 MB (0 GB)", estimate("2025", all));
+            Assert.Equal("0|0 MB (0 GB)", estimate("", all.Skip(1).ToArray()));
+        }
+
+        // The codes the users hold open (CodeMonitor's cache entries, made as a party opens) listed on the cache page behind
+        // its password, and one freed there: the party opens again without "already open".
+        [Fact]
+        public void PartyCodeHeldOpenIsListedAndFreedOnTheCachePage()
+        {
+            var browser = app.SignedIn();
+            browser.DownloadString(app.Host.Url("/Master/Forms/FrmDeleteCode.aspx")); // a module that opens parties
+            Func<string> open = () => browser.DownloadString(app.Host.Url("/Master/Forms/FrmAskPassword.aspx?Rtype=1&CodeNo=CQ1"));
+            Assert.DoesNotContain("Alr", open());
+            Assert.StartsWith("Alr", open());
+
+            var url = app.Host.Url("/Master/Forms/CacheList.aspx");
+            string page = browser.DownloadString(url);
+            Assert.DoesNotContain("CalriMex-CQ1", Encoding(browser.UploadValues(url, Form(page, "TextBox1", "guess", "Button2", "Button2"))));
+            page = Encoding(browser.UploadValues(url, Form(page, "TextBox1", "YOUR_LIST_PASSWORD", "Button2", "Button2")));
+            Match row = Regex.Match(page, "Delete\\$(\\d+)[^<]*</a>\\s*</td>\\s*<td>CalriMex-CQ1</td>\\s*<td>1</td>");
+            Assert.True(row.Success, page);
+            Assert.Contains("<td>UsSwCodeKey</td><td>CalriMex-CQ1</td>", page);
+
+            page = Encoding(browser.UploadValues(url, Form(page, "__EVENTTARGET", "GridView1", "__EVENTARGUMENT", "Delete$" + row.Groups[1].Value)));
+            Assert.DoesNotMatch("<td>CalriMex-CQ1</td>\\s*<td>1</td>", page);
+            Assert.DoesNotContain("Alr", open());
+        }
+
+        // The payroll's upload parameters sealed for its upload helper (TextEncr, posted as JSON): each field is asked for
+        // in turn, the whole answered as "==" and the cipher in Base64.
+        [Fact]
+        public void PayrollUploadParametersAreCheckedAndEncrypted()
+        {
+            var browser = new Browser();
+            Func<string, string, string> post = (type, json) => browser.UploadString(app.Host.Url("/Master/tools/TextEncr.aspx?type=" + type), json);
+            Assert.Equal("error: Fill password", post("pay", "{\"uid\":\"emp1\"}"));
+            Assert.Equal("error: Fill salary Date in (dd/mm/yyyy)", post("EPFReturn", "{\"uid\":\"emp1\",\"belvanex\":\"p1\",\"year\":\"2024\",\"mon\":\"5\",\"salaryDate\":\"2024-05-31\"}"));
+            string full = "{\"uid\":\"emp1\",\"belvanex\":\"p1\",\"type\":\"ESIC\",\"file\":\"may.txt\",\"mon\":\"May\",\"year\":\"2024\"}";
+            string sealedText = post("pay", full);
+            Assert.StartsWith("==", sealedText);
+            Assert.Equal(0, Convert.FromBase64String(sealedText.Substring(2)).Length % 16);
+            Assert.NotEqual(sealedText, post("pay", full.Replace("p1", "p2")));
         }
 
         static string Encoding(byte[] b) { return System.Text.Encoding.UTF8.GetString(b); }

@@ -7,7 +7,7 @@
         <asp:FileUpload ID="FileUpload1" runat="server" />
         <asp:GridView ID="GridView1" runat="server" />
         <asp:Label ID="Label1" runat="server" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Show" OnClick="Button1_Click" />
     </form>
 </body>
 </html>
