@@ -135,5 +135,41 @@ namespace Tests.Part035
             Assert.DoesNotContain(drops, f => File.ReadAllText(f).Contains("Happy Birthday Party B004"));
             Assert.Equal(0, Convert.ToInt32(web.Query("SELECT COUNT(*) FROM CompuData.dbo.tbl_mst_SetMail").Rows[0][0]));
         }
+
+        // Issue 38: the birthday page lists the parties born on the day asked, in the seven days from it and in its month; the
+        // birthday mail's template is edited and saved on BREditTemplate, and the page's mail to a party goes out with it.
+        [Fact]
+        public void BirthdayPageListsThePartiesBornThenAndMailsWithTheSavedTemplate()
+        {
+            SetUpOutgoingAccount();
+            foreach (string code in new[] { "D001", "D002", "D003" }) Party(code, "");
+            web.Query("UPDATE pmnam SET Birth = '1975-03-10' WHERE codeno = 'D001'; UPDATE pmnam SET Birth = '1982-03-14' WHERE codeno = 'D002'; " +
+                "UPDATE pmnam SET Birth = '1990-03-25' WHERE codeno = 'D003'");
+            string path = "/Master/OfficeAssistance/BirthdayReminder.aspx?dt=10-Mar-2025";
+            string page = web.Get(path);
+            Assert.Contains("Party D001", page);
+            Assert.DoesNotContain("Party D002", page);
+            page = web.PostBack(path, page, new NameValueCollection { { "ddlDate", "10" }, { "ddlMonth", "3" }, { "ddlBdType", "7" }, { "btnShow", "Show" } });
+            Assert.Contains("Party D002", page);
+            Assert.DoesNotContain("Party D003", page);
+            page = web.PostBack(path, page, new NameValueCollection { { "ddlDate", "10" }, { "ddlMonth", "3" }, { "ddlBdType", "1" }, { "btnShow", "Show" } });
+            Assert.Contains("Party D003", page);
+            Assert.DoesNotContain("btnSendEmail", page);
+
+            string edit = "/Master/OfficeAssistance/BREditTemplate.aspx";
+            page = web.Get(edit);
+            Assert.Contains("Dear #NAME#,", page);
+            string html = "<p>Many happy returns, #NAME#, from all at the office.</p>";
+            page = web.PostBack(edit, page, new NameValueCollection { { "txtHtml", Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(html)) }, { "btnSave", "btnSave" } });
+            Assert.Contains("Successfully Saved", page);
+            Assert.Contains("Many happy returns, #NAME#", web.Get(edit));
+
+            int before = web.Servers.WaitForDrop("alice", 0).Length;
+            Assert.StartsWith("YES~", web.Get("/Master/OfficeAssistance/BirthdayReminder.aspx?RqType=sendMail&sEmail=alice@mail.test&sName=Party%20D001"));
+            string file = web.Servers.WaitForDrop("alice", before + 1).Single(f => File.ReadAllText(f).Contains("Happy Birthday Party D001"));
+            MimeMessage got = MimeMessage.Load(file);
+            File.Delete(file);
+            Assert.Contains("Many happy returns, Party D001, from all at the office.", got.HtmlBody);
+        }
     }
 }

@@ -8255,13 +8255,34 @@ GO
 
 -- issue 38: Qtype 2: the parties whose birthday (pmnam.Birth) falls on @dt's day and month, with the e-mails of their first
 -- address (Email its first, mailid1 its second), for the birthday mail (035's clstaxprint.Print_ClientlistDobreportMasterSMS,
--- whose list AjaxSendmailmst's startmail=7 puts on the mail list). The birthday page's own kinds (1, 51, 52) are not written.
+-- whose list AjaxSendmailmst's startmail=7 puts on the mail list). The birthday page's kinds (BirthdayReminder's ddlBdType):
+-- 1 the birthdays of @dt's day, 51 of its month, 52 of the seven days from it; two lists, the parties born then (their
+-- e-mails as Qtype 2) and the parties whose representative (NameRt, born SignDob) was; @assid is not read (the master
+-- keeps no party per association elsewhere either).
 CREATE PROCEDURE usp_mst_userList @Qtype int, @dt varchar(20) = NULL, @assid int = 0 AS
 IF @Qtype = 2
     SELECT p.codeno, p.name, ISNULL(a.MailId1, '') AS Email, ISNULL(a.MailId2, '') AS mailid1
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
     WHERE p.Birth IS NOT NULL AND DAY(p.Birth) = DAY(CAST(@dt AS datetime)) AND MONTH(p.Birth) = MONTH(CAST(@dt AS datetime))
     ORDER BY p.codeno
+ELSE IF @Qtype IN (1, 51, 52)
+BEGIN
+    DECLARE @d datetime, @days int
+    SET @d = CAST(@dt AS datetime)
+    SET @days = CASE WHEN @Qtype = 52 THEN 7 ELSE 1 END
+    SELECT p.codeno, p.name, CONVERT(varchar(11), p.Birth, 106) AS Birth, ISNULL(a.MailId1, '') AS Email, ISNULL(a.MailId2, '') AS mailid1
+    FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+    WHERE p.Birth IS NOT NULL AND ((@Qtype = 51 AND MONTH(p.Birth) = MONTH(@d))
+        OR (@Qtype <> 51 AND (DATEDIFF(day, @d, DATEADD(year, YEAR(@d) - YEAR(p.Birth), p.Birth)) BETWEEN 0 AND @days - 1
+            OR DATEDIFF(day, @d, DATEADD(year, YEAR(@d) + 1 - YEAR(p.Birth), p.Birth)) BETWEEN 0 AND @days - 1)))
+    ORDER BY MONTH(p.Birth), DAY(p.Birth), p.codeno
+    SELECT p.codeno, p.name, p.NameRt AS Representative, CONVERT(varchar(11), p.SignDob, 106) AS Birth
+    FROM pmnam p
+    WHERE p.SignDob IS NOT NULL AND ((@Qtype = 51 AND MONTH(p.SignDob) = MONTH(@d))
+        OR (@Qtype <> 51 AND (DATEDIFF(day, @d, DATEADD(year, YEAR(@d) - YEAR(p.SignDob), p.SignDob)) BETWEEN 0 AND @days - 1
+            OR DATEDIFF(day, @d, DATEADD(year, YEAR(@d) + 1 - YEAR(p.SignDob), p.SignDob)) BETWEEN 0 AND @days - 1)))
+    ORDER BY MONTH(p.SignDob), DAY(p.SignDob), p.codeno
+END
 GO
 -- issue 36: the parties whose balance sheet is opened from their tax data (FrmSetPartySw): QType 0 lists the parties with
 -- the tax software and not the balance sheet (@DbName, the year's tax database, is not read: the master says which
