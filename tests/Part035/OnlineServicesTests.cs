@@ -56,6 +56,54 @@ namespace Tests.Part035
             Assert.Contains("value=\"mail.office.example\"", page);
             Assert.Contains("value=\"995\"", page);
             Assert.Contains("<option selected=\"selected\" value=\"5\">", page);
+
+            // its filters (the list's link beside it): a sender added with its PFX password as the grid sends a row, the same
+            // sender refused, the password changed, the sender deleted
+            Assert.Contains("href=\"Adddscfilters.aspx?AccId=" + link.Groups[1].Value + "\"", list);
+            string filters = "/Master/dsc/Adddscfilters.aspx?QType=3&AccId=" + link.Groups[1].Value + "&ActionType=";
+            string add = filters + "UPDATE&RowId=&ColId=EmailId&CellText=ca%40issuer.example&PFXBelvanex=pw1";
+            string added = browser.DownloadString(app.Host.Url(add));
+            var id = Regex.Match(added, "^(\\d+)~true~");
+            Assert.True(id.Success, added);
+            Assert.Contains("Email already Exist", browser.DownloadString(app.Host.Url(add)));
+            browser.DownloadString(app.Host.Url(filters + "UPDATE&RowId=" + id.Groups[1].Value + "&ColId=PFXBelvanex&CellText=pw2&EmailId=ca%40issuer.example"));
+            page = browser.DownloadString(app.Host.Url("/Master/dsc/Adddscfilters.aspx?AccId=" + link.Groups[1].Value));
+            Assert.Contains("dsc.inbox@office.example", page);
+            Assert.Contains("ca@issuer.example", page);
+            Assert.Contains("pw2", page);
+            browser.DownloadString(app.Host.Url(filters + "DELETE&RowId=" + id.Groups[1].Value));
+            Assert.DoesNotContain("ca@issuer.example", browser.DownloadString(app.Host.Url("/Master/dsc/Adddscfilters.aspx?AccId=" + link.Groups[1].Value)));
+        }
+
+        // The renewal form's details (DscRenewalForm's fields, as its print link sends them) kept and printed on the renewal
+        // form's PDF template (web/Master/dsc/Format/for_renewal.pdf): the link to the filled form is answered and the form
+        // recorded as generated.
+        [Fact]
+        public void DscRenewalIsKeptAndPrintedOnItsForm()
+        {
+            string answer = browser.DownloadString(app.Host.Url("/Master/dsc/PrintDSCRenewalForm.aspx?forformsave=yes&formType=1&fileMode=1" +
+                "&Applicant_Name=Meera%20Iyer&CIN=U12345&Name_of_Organization=Iyer%20Traders&Class_of_Certificate=IIIb&Period_of_Renewal=2" +
+                "&dscSignType=Only%20Sign&Email=meera%40office.example&Telephone=9800000001&Proposer_Name=Office&Department=Accounts" +
+                "&Place=Pune&sCodeNo=R001&sPanNo=ABCDE1234F&Form_Date=15-Dec-2026"));
+            var file = Regex.Match(answer, "href='([^']*)'");
+            Assert.True(file.Success, answer);
+            byte[] pdf = browser.DownloadData(app.Host.Url(file.Groups[1].Value));
+            var reader = new iTextSharp.text.pdf.PdfReader(pdf);
+            Assert.Equal(2, reader.NumberOfPages);
+            Assert.Matches(@"\(Meera Iyer\)\s*Tj", Encoding.ASCII.GetString(reader.GetPageContent(1)));
+            Assert.Matches(@"\(Pune\)\s*Tj", Encoding.ASCII.GetString(reader.GetPageContent(2)));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT GeneratedFile, DSCType, dscSignType FROM tbl_tax_ProcessPfx WHERE PfxName = 'Meera Iyer'", con);
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.EndsWith(".pdf", r.GetString(0));
+                    Assert.Equal("IIIb", r.GetString(1));
+                    Assert.Equal("1", r.GetString(2));
+                }
+            }
         }
 
         // A Class 2 application is saved from its form, which then opens the filled form's print page for its number.

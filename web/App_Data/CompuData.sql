@@ -1800,3 +1800,46 @@ END
 ELSE IF @QryId = 'ApplyAsSetup'
     UPDATE tbl_tax_Intimation143 SET Archive = 1 WHERE RowId IN (SELECT RowId FROM #todel)
 GO
+-- issue 38: the DSC mail filters (~/Master/dsc/Adddscfilters.aspx?AccId=.., opened from the DSC mail accounts' list): the
+-- senders an account's PFX mails come from and the passwords tried on their certificates (the mail reader, ReadIEmail.exe,
+-- is Windows only and in no part). QType 2: the account (the main database's tbl_co_dsc_EmailAccounts) and its filters in
+-- the grid's order (DtlId, the row id, first); 103 adds a filter, 104 changes one (@DtlId): each answers its DtlId, -2 when
+-- the e-mail is blank, -1 when the account has it already; 105 deletes one.
+CREATE TABLE tbl_co_dsc_EmailFilters (
+    DtlId int IDENTITY(1,1) NOT NULL PRIMARY KEY, AccId int NOT NULL, EmailId varchar(200) NOT NULL, PFXBelvanex varchar(100) NULL,
+    Belvanex2 varchar(100) NULL, Belvanex3 varchar(100) NULL, Belvanex4 varchar(100) NULL, Belvanex5 varchar(100) NULL
+)
+GO
+CREATE PROCEDURE usp_co_dsc_emailaccounts @Qtype int, @AccId int = NULL, @DtlId varchar(20) = NULL, @EmailId varchar(200) = NULL,
+    @EmailBelvanex varchar(100) = NULL, @Belvanex2 varchar(100) = NULL, @Belvanex3 varchar(100) = NULL,
+    @Belvanex4 varchar(100) = NULL, @Belvanex5 varchar(100) = NULL AS
+IF @Qtype = 2
+BEGIN
+    SELECT accid AS AccId, emailid AS EmailId FROM CalriMex..tbl_co_dsc_EmailAccounts WHERE accid = @AccId
+    SELECT DtlId, EmailId, PFXBelvanex, Belvanex2, Belvanex3, Belvanex4, Belvanex5 FROM tbl_co_dsc_EmailFilters
+    WHERE AccId = @AccId ORDER BY DtlId
+END
+ELSE IF @Qtype IN (103, 104)
+BEGIN
+    IF ISNULL(LTRIM(RTRIM(@EmailId)), '') = ''
+        SELECT -2
+    ELSE IF EXISTS (SELECT * FROM tbl_co_dsc_EmailFilters WHERE AccId = @AccId AND EmailId = LTRIM(RTRIM(@EmailId))
+        AND (@Qtype = 103 OR DtlId <> CAST(@DtlId AS int)))
+        SELECT -1
+    ELSE IF @Qtype = 103
+    BEGIN
+        INSERT INTO tbl_co_dsc_EmailFilters (AccId, EmailId, PFXBelvanex, Belvanex2, Belvanex3, Belvanex4, Belvanex5)
+        VALUES (@AccId, LTRIM(RTRIM(@EmailId)), @EmailBelvanex, @Belvanex2, @Belvanex3, @Belvanex4, @Belvanex5)
+        SELECT SCOPE_IDENTITY()
+    END
+    ELSE
+    BEGIN
+        UPDATE tbl_co_dsc_EmailFilters SET EmailId = LTRIM(RTRIM(@EmailId)), PFXBelvanex = @EmailBelvanex, Belvanex2 = @Belvanex2,
+            Belvanex3 = @Belvanex3, Belvanex4 = @Belvanex4, Belvanex5 = @Belvanex5
+        WHERE DtlId = CAST(@DtlId AS int) AND AccId = @AccId
+        SELECT @DtlId
+    END
+END
+ELSE IF @Qtype = 105
+    DELETE FROM tbl_co_dsc_EmailFilters WHERE DtlId = CAST(@DtlId AS int)
+GO
