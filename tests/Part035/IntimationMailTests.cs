@@ -110,6 +110,32 @@ namespace Tests.Part035
             Assert.DoesNotContain("Tara ToArchive", browser.DownloadString(toDelete));
         }
 
+        // The other intimation pages' status updates (UpdateIntStatus pageno 2-4): the action with its date and the demand's
+        // (2), the department's response (3), the action alone (4).
+        [Fact]
+        public void IntimationStatusUpdatedFromTheOtherPages()
+        {
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr) VALUES ('U143', 2020, 'CPC/2021/A1/9', 'ITR-1')");
+            string rowId, status = "/Master/OfficeAssistance/UpdateIntStatus.aspx?Ayear=2020&RowId=";
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            using (var cmd = new SqlCommand("SELECT RowId FROM tbl_tax_Intimation143 WHERE ClientId = 'U143'", con)) { con.Open(); rowId = cmd.ExecuteScalar().ToString(); }
+            Func<string, string> row = cols =>
+            {
+                using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+                using (var cmd = new SqlCommand("SELECT " + cols + " FROM tbl_tax_Intimation143 WHERE RowId = " + rowId, con)) { con.Open(); return cmd.ExecuteScalar().ToString(); }
+            };
+            Assert.Equal("YES~1~", browser.DownloadString(app.Host.Url(status + rowId + "&pageno=2&actTaken=1&actDt=2021-02-01&chkdemand=true" +
+                "&demanddt=2021-01-15&remark=Demand%20paid")));
+            Assert.Equal("1|2021-02-01|1|2021-01-15|Demand paid", row("CAST(ActionCode AS varchar) + '|' + CONVERT(varchar(10), ActionDate, 120) + '|' + " +
+                "CAST(chkdemand AS varchar) + '|' + CONVERT(varchar(10), DemandDt, 120) + '|' + Remark"));
+            Assert.Equal("YES~1~", browser.DownloadString(app.Host.Url(status + rowId + "&pageno=3&actTaken=2&actDt=&sResponse=Rectification%20allowed" +
+                "&chkreOpen=false&responsedt=2021-03-10&remark=Rectified")));
+            Assert.Equal("2|Rectification allowed|0|2021-03-10|Rectified|", row("CAST(ActionCode AS varchar) + '|' + ResponseDeptt + '|' + " +
+                "CAST(ReOpen AS varchar) + '|' + CONVERT(varchar(10), ResponsDt, 120) + '|' + Remark + '|' + ISNULL(CONVERT(varchar(10), ActionDate, 120), '')"));
+            Assert.Equal("YES~1~", browser.DownloadString(app.Host.Url(status + rowId + "&pageno=4&actTaken=3")));
+            Assert.Equal("3", row("ActionCode"));
+        }
+
         // The computation button leaves the page's search by session; the computation's return (FromTax=1) finds it again.
         [Fact]
         public void ComputationKeepsThePagesSearchForItsReturn()

@@ -182,6 +182,22 @@ namespace Tests.Part035
             Assert.Contains("PartyName", xls);
         }
 
+        // A demand the portal helper records (015's dispatcher, BAPDU) is printed on the outstanding demand report of its year,
+        // for the tax party with an e-filing login (as the import keeps it).
+        [Fact]
+        public void OutstandingDemandPrinted()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('OD1', 'Owing Payer', 1, 'ABCPO1234K')");
+            Sql("CompuData", "INSERT INTO tbl_tax_nt (codeno, userid, belvanex) VALUES ('OD1', 'ABCPO1234K', 'od1pw')");
+            browser.UploadValues(app.Host.Url("/COfficeExt.ashx?CURSERVICE=tax&ActionType=BAPDU&codeno=OD1&forYear=2024"), new NameValueCollection {
+                { "AssYear", "2024" }, { "ReferenceNo", "2024DM0481" }, { "Amt", "$48200" }, { "Interest", "$1500" }, { "Status", "Demand confirmed" },
+                { "SectionCode", "143(1)(a)" } });
+            string rtf = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/ajaxPrintOutstanding.aspx?Action=1&forYear=2024"));
+            Assert.StartsWith("{\\rtf", rtf);
+            Assert.Contains("Outstanding Demand for year 2024-2025", rtf);
+            Assert.Matches("Owing Payer[\\s\\S]*?ABCPO1234K[\\s\\S]*?2024DM0481[\\s\\S]*?48200[\\s\\S]*?1500[\\s\\S]*?Demand confirmed", rtf);
+        }
+
         // The refund status list its page posts (its rows as JSON) printed: an RTF with the year and each row.
         [Fact]
         public void RefundStatusPrinted()

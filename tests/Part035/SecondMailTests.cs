@@ -108,6 +108,41 @@ namespace Tests.Part035
             Assert.Equal("", web.Query("SELECT [Error] FROM tblMail WHERE Client_id = 'M003' AND [Subject] = @s", "@s", subject).Rows[0][0].ToString());
         }
 
+        // Issue 37: the advance tax estimate mailed from its page (FrmAdTax's mail button): the compose page opens on the party
+        // with the estimate's subject, and the mail sent through the office's account carries the estimate's RTF.
+        [Fact]
+        public void AdvanceTaxEstimateMailedToTheParty()
+        {
+            SetUpOutgoingAccount();
+            int before = web.Servers.WaitForDrop("alice", 0).Length;
+            Party("M004", "alice@mail.test");
+            web.Query("UPDATE pmnam SET statu = '01', sex = 'F', Birth = '1982-03-04', Paccno = 'ABCPM0044K' WHERE codeno = 'M004'");
+            web.Get("/Master/Reports/ChallanList.aspx"); // the session's year
+            web.Get("/Master/OfficeAssistance/Forgot_Belvanex.aspx"); // the office assistance's year
+            web.Get("/Master/OfficeAssistance/frmofsAjax.aspx?CodeNo=M004&AD1=1200000&AD2=0&AD3=0&AD4=0&AD5=0&AD6=0&AD7=0&AD8=0&AD9=150000" +
+                "&AD10=0&AD11=0&AD12=0&AD14=0&AD15=20000&Newded=0&AD18=0&AGI=0&chk=0&SchemeType=1&ST_New=0&LT_New=0"); // the estimate typed
+            string path = "/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=M004";
+            string page = web.PostBack(path, web.Get(path), new NameValueCollection { { "Image1.x", "3" }, { "Image1.y", "3" } });
+            string compose = web.Browser.LastResponse.ResponseUri.PathAndQuery;
+            Assert.Contains("/Master/Forms/FrmMailCompose.aspx?CodeNo=M004", compose);
+            Assert.Contains("value=\"alice@mail.test\"", page);
+            string subject = WebUtility.HtmlDecode(Regex.Match(page, "value=\"([^\"]*)\" name=\"TxtSub\"").Groups[1].Value);
+            Assert.StartsWith("Party M004 Your Advance Tax Estimation for Assessment Year", subject);
+
+            page = web.PostBack(compose, page, new NameValueCollection { { "TxtEmail1", "alice@mail.test" }, { "ChkSend1", "on" }, { "TxtEmail2", "" },
+                { "RdoEmailLstOpt", "2" }, { "TxtSub", subject }, { "TxtHeader", "Dear Sir/Madam" }, { "TxtMessageBody", "Please find your estimate." },
+                { "BtnSend", "Send" } });
+            Assert.Contains("Email has been send successfully.", page);
+            string file = web.Servers.WaitForDrop("alice", before + 1).Single(f => File.ReadAllText(f).Contains("Party M004 Your Advance Tax"));
+            MimeMessage got = MimeMessage.Load(file);
+            File.Delete(file);
+            var rtf = got.Attachments.OfType<MimePart>().Single(a => a.FileName == "adtax.rtf");
+            var text = new MemoryStream();
+            rtf.Content.DecodeTo(text);
+            Assert.Contains("ABCPM0044K", System.Text.Encoding.ASCII.GetString(text.ToArray()));
+            Assert.Contains("55400", System.Text.Encoding.ASCII.GetString(text.ToArray()));
+        }
+
         // Issue 38: the birthday mail to many (AjaxSendmailmst): the parties put on its list (one taken off again) and those born
         // on the day asked are mailed through the office's account and taken off the list once mailed.
         [Fact]

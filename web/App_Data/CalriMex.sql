@@ -8272,3 +8272,11 @@ IF @QType = 1
 ELSE
     SELECT codeno AS CodeNo, name AS Name FROM pmnam WHERE tax = 1 AND ISNULL(bal, 0) = 0 ORDER BY codeno
 GO
+-- issue 37: the payers as the outstanding demand report (035 ajaxPrintOutstanding) reads them: the tax parties of pmnam,
+-- TaxID their code (the key of their e-filing login, CompuData's tbl_tax_nt); a party here is deactivated per software
+-- (its tax flag, ActiveDactiveParty), so none is deactive. groupnam: the party groups (pmgroup) under the name it reads.
+CREATE VIEW groupnam AS SELECT * FROM pmgroup
+GO
+CREATE VIEW tbl_Payer_Master AS
+SELECT codeno, name, Paccno AS paccno, GRPNO AS grpno, changedt, tax, CAST(0 AS bit) AS deactive, codeno AS TaxID FROM pmnam
+GO

@@ -234,7 +234,8 @@ CREATE TABLE tbl_tax_Demand (
     SectionCode varchar(20) NULL,
     Status varchar(100) NULL,
     Notice varchar(200) NULL,
-    LastStatusDate datetime NULL
+    LastStatusDate datetime NULL,
+    LRTranID int NULL
 )
 GO
 CREATE PROCEDURE usp_tax_Demand @Qrytyp varchar(20), @Codeno varchar(20), @AssYear int, @RefId varchar(50) = NULL,
@@ -1095,7 +1096,8 @@ CREATE TABLE tbl_tax_Intimation143 (
     IntimationDate datetime NULL, ActionCode int NULL, ActionDate datetime NULL, Remark varchar(500) NULL,
     Demand decimal(18,0) NULL, FurtherAction int NULL, FlName varchar(200) NULL, belvanex varchar(50) NULL,
     Int143Data varbinary(max) NULL, mid varchar(100) NULL, messid varchar(100) NULL, isZeroReturn int NULL,
-    Archive int NULL, NotDel int NULL
+    Archive int NULL, NotDel int NULL, chkdemand bit NULL, DemandDt datetime NULL, ResponseDeptt varchar(max) NULL,
+    ReOpen bit NULL, ResponsDt datetime NULL
 )
 GO
 CREATE TABLE tbl_tax_IntimationSetup (
@@ -1117,7 +1119,8 @@ CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @so
     @FromDt datetime = NULL, @Todt datetime = NULL, @DateCol int = 1, @Isnew smallint = 0, @PAN varchar(10) = NULL,
     @AYEAR varchar(20) = NULL, @IntData varbinary(max) = NULL, @Itr varchar(100) = NULL,
     @Rowid int = 0, @ActTaken int = NULL, @ActCode int = NULL, @ActionDt datetime = NULL, @Remark varchar(500) = NULL,
-    @Archive int = NULL AS
+    @Archive int = NULL, @chkdemand bit = NULL, @demanddt datetime = NULL, @ResponseDeptt varchar(max) = NULL,
+    @ReOpen bit = NULL, @ResponsDt datetime = NULL AS
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
@@ -1173,6 +1176,17 @@ ELSE IF @QryId = 'UPINTSTATUS'
     UPDATE tbl_tax_Intimation143 SET ActionCode = @ActTaken, ActionDate = @ActionDt, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
 ELSE IF @QryId = 'UPPAGE1'
     UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
+-- The other intimation pages' updates (UpdateIntStatus pageno 2-4): 2 with the action's date, whether the demand is
+-- marked and its date; 3 with the action's date, the department's response, re-opened and the response's date; 4 the
+-- action alone. A date left blank is cleared.
+ELSE IF @QryId = 'UPPAGE2'
+    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, ActionDate = @ActionDt, chkdemand = @chkdemand, DemandDt = @demanddt,
+        Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
+ELSE IF @QryId = 'UPPAGE3'
+    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, ActionDate = @ActionDt, ResponseDeptt = @ResponseDeptt, ReOpen = @ReOpen,
+        ResponsDt = @ResponsDt, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
+ELSE IF @QryId = 'UPPAGE4'
+    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode WHERE RowId = @Rowid AND AssYear = @Assyear
 -- An intimation archived (1) or brought back (0), or kept out of the setup's archiving (MarkNotDel; IntimationToDelete).
 ELSE IF @QryId = 'MarkArchive'
     UPDATE tbl_tax_Intimation143 SET Archive = @Archive WHERE RowId = @Rowid AND AssYear = @Assyear
@@ -1241,12 +1255,15 @@ CREATE TABLE tbl_cr_Master (
 )
 GO
 -- 035 (issue 21): a party's income-tax e-filing login as the imports from other packages bring it in
--- (031 ImportCommonTDS.SaveTaxUserIdBelvanex).
+-- (031 ImportCommonTDS.SaveTaxUserIdBelvanex). TaxID (the party's code, one login a party) and isActive are what the
+-- outstanding demand report (035 ajaxPrintOutstanding) joins its payers on.
 CREATE TABLE tbl_tax_nt (
     codeno varchar(20) NOT NULL PRIMARY KEY,
     userid varchar(100) NULL,
     belvanex varchar(200) NULL,
-    dobdod varchar(20) NULL
+    dobdod varchar(20) NULL,
+    TaxID AS (codeno),
+    isActive bit NOT NULL DEFAULT 1
 )
 GO
 -- The SMS queue of the client data (018's calendar puts an event's messages here, RequestId 'dms_<event>').
