@@ -168,5 +168,30 @@ namespace Tests.Part035
                 Assert.Contains("<name>Backed Up</name>", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("BK1_Master.xml"))).ReadToEnd());
             }
         }
+
+        // The VAT state chosen on the switchboard's page (1 Rajasthan, 2 UP, 3 MP, as the VAT modules read it) is the user's.
+        [Fact]
+        public void VatStateIsChosenForTheUser()
+        {
+            var b = app.SignedIn();
+            string path = "/Master/Forms/FrmSwitchBoardVatSelect.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("value=\"1\" /><label for=\"RadioButtonList1_0\">Rajasthan VAT</label>", page);
+            Assert.Contains("setVt()", Post(b, path, page, "RadioButtonList1", "3", "Button1", "Button1"));
+            Assert.Equal(3, System.Convert.ToInt32(Scalar("SELECT vatId FROM tbl_Coo_DefaultSetup WHERE UserId = 1")));
+        }
+
+        // The ribbon's Ajax page through the host: the tabs enabled, a tab's blocks as JSON, the error JSON without a tab.
+        [Fact]
+        public void RibbonAjaxAnswersTheTabsAndATabsDetails()
+        {
+            var b = app.SignedIn();
+            string tabs = b.DownloadString(app.Host.Url("/CalriMexV2/Ajax_Ribbon.aspx?Action=2"));
+            Assert.StartsWith("{\"Ribbon_Tab\":[1,", tabs);
+            var tab = Newtonsoft.Json.Linq.JObject.Parse(b.DownloadString(app.Host.Url("/CalriMexV2/Ajax_Ribbon.aspx?Action=1&swId=1")));
+            Assert.Equal(1, (int)tab["Id"]);
+            Assert.NotEmpty(tab["blocks"]);
+            Assert.StartsWith("{\"Error\":\"Error while Geting Software Detail From Ribbon :", b.DownloadString(app.Host.Url("/CalriMexV2/Ajax_Ribbon.aspx?Action=1")));
+        }
     }
 }

@@ -144,5 +144,39 @@ namespace Tests.Part035
             Assert.Equal(row + "~true~", b.DownloadString(app.Host.Url(path + "?ForSave=YES&RowId=" + row + "&ColId=PMobileNo&CellText=9844444444")));
             Assert.Matches("ColId=\"PMobileNo\"[^>]*>9844444444<", b.DownloadString(app.Host.Url(path)));
         }
+
+        // Client logins turned on (ClientUserApplicable), a client group is listed there and ticked: a client's login asked for by
+        // PAN then joins it, as the user's groups show.
+        [Fact]
+        public void ClientsLoginJoinsTheClientGroupTicked()
+        {
+            // the party, and a client group (CreateNewGroup makes them on an online installation; tested with it for the office's)
+            Sql("INSERT INTO pmnam (codeno, name, Paccno, Birth) VALUES ('CU7', 'Client Veer', 'ABCPV7777K', '1990-07-17');"
+                + "INSERT INTO tblUserGroup (GroupName, GroupOwner, groupLavel) VALUES ('Clients', 1, 3)");
+            var b = app.SignedIn();
+            string path = "/CalriMex/UserManagement/ClientUserApplicable.aspx";
+            string page = b.DownloadString(app.Host.Url(path));
+            Assert.Contains("<span id=\"LblCurr\">Disabled</span>", page);
+            page = Post(b, path, page, "BtnAppDapp", "Click here to Enable");
+            Assert.Contains("<span id=\"LblCurr\">Enabled</span>", page);
+            string group = Regex.Match(page, "<td>0</td><td>Clients</td><td>(\\d+)</td>").Groups[1].Value;
+            Assert.NotEqual("", group);
+            Assert.StartsWith("1~~~~", b.DownloadString(app.Host.Url(path + "?IsAp=ys&QType=1&GroupId=" + group + "&allow=1")));
+            Assert.Contains("<td>1</td><td>Clients</td>", b.DownloadString(app.Host.Url(path)));
+
+            var client = new Browser();
+            path = "/CalriMex/ClientUserCreation.aspx";
+            Assert.Contains("Not Activated", Post(client, path, client.DownloadString(app.Host.Url(path)), "txtPAN", "ABCPV7777K", "txtDOB", "17/07/1990",
+                "txtMobile", "", "txtEmail", "", "txtBelvanex", "pw8", "btnCreateUser", "Create"));
+            object user;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                user = new SqlCommand("SELECT userid FROM tblUsers WHERE username = 'ABCPV7777K'", con).ExecuteScalar();
+            }
+            // the user's groups: the one ticked, with the user in it
+            Assert.Contains("<td>Clients</td><td>3</td><td>1</td><td>1</td>",
+                b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?Loguserid=1&userId=" + user)));
+        }
     }
 }

@@ -201,5 +201,34 @@ namespace Tests.Part035
             Assert.Equal("ZZXX00001", Scalar("SELECT codeno FROM pmnam WHERE name = 'Gone Traders'"));
             Assert.Equal("closed", Scalar("SELECT Remark FROM tbl_mst_DeletedParty WHERE Oldcode = 'D001'"));
         }
+
+        // The payroll's employee login (AddUserNDetail, opened with the employee's details) is made under the user named: the
+        // employee signs in with its password and shows in that user's tree.
+        [Fact]
+        public void PayrollEmployeesLoginIsMadeAndSignsIn()
+        {
+            var admin = app.SignedIn();
+            admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/AddUserNDetail.aspx?Loguserid=1&sUserCreate=EmployeeByPay&sUserId=emp7&sUserName=Emp%20Seven&sEmail=emp7%40p.example&sBelvanex=pw9"));
+            var employee = new Browser();
+            employee.DownloadString(app.Host.Url("/Default.aspx"));
+            Assert.StartsWith("79~~Success~", employee.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=emp7&PassWd=pw9&_=1")));
+            Assert.Contains("Emp Seven</font><font color='#8b4513'> [Client]</font><font color='#ff4500'> [emp7]",
+                WebUtility.HtmlDecode(admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/InfoUser.aspx?Loguserid=1"))));
+        }
+
+        // The licence's user counts: this office installation (not the templated one) shows none on InfoUser; the limits page
+        // shows the users made against the one user allowed with no licence installed.
+        [Fact]
+        public void LicencesUserCountsAreThoseOfNoLicence()
+        {
+            var admin = app.SignedIn();
+            string page = admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/InfoUser.aspx?Loguserid=1"));
+            Assert.DoesNotContain("id=\"TABLE1\"", page);
+            Assert.Matches("<span id=\"LblUserAllowed\"></span>", page);
+            Assert.Matches("id=\"TD1\" style=\"visibility:hidden;\"", page);
+            page = admin.DownloadString(app.Host.Url("/CalriMex/UserManagement/UserLimitInfo.aspx"));
+            Assert.Contains(">" + Scalar("SELECT COUNT(*) FROM tblUsers") + " / 1<", page);
+            Assert.Contains("ImageResource.aspx?Ratio1=1&amp;Ratio2=", page);
+        }
     }
 }

@@ -100,7 +100,10 @@ CREATE TABLE tblUserGroup (
     GroupName varchar(100) NOT NULL,
     isDeactive bit NULL,
     GroupOwner int NULL,
-    groupLavel int NULL
+    groupLavel int NULL,
+    -- a client group (level 3) ticked on ClientUserApplicable: a client's login asked for by PAN is put in it
+    isdefault int NULL,
+    grid AS (GroupId)
 )
 GO
 CREATE TABLE tblUserInGroup (
@@ -252,12 +255,13 @@ BEGIN
 END
 GO
 -- Makes a user in its default group and answers the user's id (as userid). A client's login asked for by PAN
--- (ClientUserCreation) comes with its mobile, inactive (@IsActive 0) until the office activates it.
+-- (ClientUserCreation) comes with its mobile, inactive (@IsActive 0) until the office activates it, and (@SetDefaultGroup 1)
+-- joins the groups of its level ticked on ClientUserApplicable. @pin: the payroll's employee login (AddUserNDetail), kept by no table.
 CREATE PROCEDURE AddUser @username varchar(100), @password varbinary(256), @FirstName varchar(100), @UserLevel int,
     @ParentId int, @DefaultGroupId int = NULL, @AssId int = 0, @SubAssId int = 0, @SysDefined int = 2,
     @BelvanexS varchar(100) = NULL, @email varchar(100) = NULL, @istmplapp bit = 0, @iVerType int = 0,
     @ExpiryDateTime datetime = NULL, @CarporateId varchar(50) = NULL, @mobile varchar(30) = NULL, @IsActive bit = 1,
-    @SetDefaultGroup int = 0, @IsUserRequested int = 0 AS
+    @SetDefaultGroup int = 0, @IsUserRequested int = 0, @pin varchar(100) = NULL AS
 DECLARE @id int
 INSERT INTO tblUsers (username, password, FirstName, UserLevel, ParentId, DefaultGroupId, AssId, SubAssId, SysDefined, IsActive,
     email, ExpiryDateTime, CarporateId, mobile)
@@ -266,6 +270,8 @@ VALUES (@username, @password, @FirstName, @UserLevel, @ParentId, @DefaultGroupId
 SET @id = SCOPE_IDENTITY()
 IF @DefaultGroupId IS NOT NULL
     INSERT INTO tblUserInGroup (UserId, GroupId) VALUES (@id, @DefaultGroupId)
+IF @SetDefaultGroup = 1
+    INSERT INTO tblUserInGroup (UserId, GroupId) SELECT @id, GroupId FROM tblUserGroup WHERE isdefault = 1 AND groupLavel = @UserLevel
 SELECT @id AS userid
 GO
 CREATE PROCEDURE GetUser @UserName varchar(100) AS
