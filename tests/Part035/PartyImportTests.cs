@@ -34,21 +34,26 @@ namespace Tests.Part035
             return post;
         }
 
-        // The party and its tax computation are the party page's and the ITR import's (tested in their classes); the
-        // software's name is the vendor's list (tblSoftwareMaster), which no page fills. The export holds the party's rows
-        // of both databases, and the import page lists the party from the file uploaded.
+        // The party and its tax computation are the party page's and the ITR import's (tested in their classes). The export
+        // holds the party's rows of both databases, and the import page lists the party from the file uploaded.
         [Fact]
         public void ExportedPartyIsListedOnTheImportPageAndRestored()
         {
-            Scalar("CalriMex", "INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')");
             Scalar("CalriMex", "INSERT INTO pmnam (codeno, name, statu) VALUES ('RS01', 'Restored Party', '1')");
             Scalar("Tax", "INSERT INTO tblct (clientid, CTSAL) VALUES ('RS01', 512000)");
+            // Its balance sheet's ledger and line, as 025's F9 import (OLE DB, Windows alone) writes them.
+            Scalar("Tax", "INSERT INTO tbl_bal_Group (id, sub_id, Name, Parent_id, is_ledger, status, Client_id) VALUES (50000, 50000, 'Sundry Debtors', 133, 1, 0, 'RS01')");
+            Scalar("Tax", "INSERT INTO tbl_bal_Account (master_id, acc_id, ledger_grp_id, Horizontal_Order, DrAmount, Client_id) VALUES (3, 1, 50000, 0, 7500, 'RS01')");
             var browser = app.SignedIn();
             byte[] zip = browser.DownloadData(app.Host.Url("/Master/Forms/ExportParty.aspx?RqType=ExportFile&CodeNO=RS01&Year=2018&SwId=1&SwName=CompuTax"));
             using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(new System.IO.MemoryStream(zip)) { Password = "pwdexpfl" })
             {
                 Assert.Contains("<name>Restored Party</name>", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("RS01_Master.xml"))).ReadToEnd());
-                Assert.Contains("<CTSAL>512000", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("RS01_Backup.xml"))).ReadToEnd());
+                string backup = new System.IO.StreamReader(z.GetInputStream(z.GetEntry("RS01_Backup.xml"))).ReadToEnd();
+                Assert.Contains("<CTSAL>512000", backup);
+                Assert.Matches("<tbl_bal_Import_Group>\\s*<id>50000</id>\\s*<sub_id>50000</sub_id>\\s*<Name>Sundry Debtors</Name>", backup);
+                Assert.Matches("<tbl_bal_Import_Account>\\s*<master_id>3</master_id>", backup);
+                Assert.Contains("<DrAmount>7500", backup);
             }
 
             browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
@@ -63,11 +68,15 @@ namespace Tests.Part035
             Scalar("CalriMex", "UPDATE pmnam SET name = 'Changed Party', GRPNO = 'G9', tax = 0 WHERE codeno = 'RS01'");
             Scalar("Tax", "UPDATE tblct SET CTSAL = 1 WHERE clientid = 'RS01'");
             Scalar("Tax", "INSERT INTO tblct (clientid, CTSAL) VALUES ('RS01', 7)");
+            Scalar("Tax", "DELETE FROM tbl_bal_Group WHERE Client_id = 'RS01'");
+            Scalar("Tax", "UPDATE tbl_bal_Account SET DrAmount = 1 WHERE Client_id = 'RS01'");
             browser.Headers.Remove("Content-Type");
             page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$ChkParty", "on", "BttnImport", "BttnImport")));
             Assert.DoesNotContain("TxtError", page);
             Assert.Equal("Restored Party||1", Scalar("CalriMex", "SELECT name + '|' + ISNULL(GRPNO, '') + '|' + CAST(tax AS varchar) FROM pmnam WHERE codeno = 'RS01'"));
             Assert.Equal("1|512000", Scalar("Tax", "SELECT CAST(COUNT(*) AS varchar) + '|' + CAST(CAST(MAX(CTSAL) AS int) AS varchar) FROM tblct WHERE clientid = 'RS01'"));
+            Assert.Equal("Sundry Debtors|7500|0", Scalar("Tax", "SELECT g.Name + '|' + CAST(CAST(a.DrAmount AS int) AS varchar) + '|' + "
+                + "CAST((SELECT COUNT(*) FROM tbl_bal_Import_Group) AS varchar) FROM tbl_bal_Group g JOIN tbl_bal_Account a ON a.ledger_grp_id = g.id AND a.Client_id = g.Client_id WHERE g.Client_id = 'RS01'"));
         }
     }
 }

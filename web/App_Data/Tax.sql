@@ -349,18 +349,29 @@ FROM tblct WHERE clientid = @ClientID
 GO
 
 
--- issue 45: a party's balance sheet groups and accounts, exported with its tax data (026 BackupData: usp_bal_BalExport's
--- two tables become tbl_bal_Import_Group and _Account) and carried back after a restore (RestoreDataBase: usp_bal_balImport).
--- This schema holds no balance sheet groups or accounts (tbl_bal_Group and tbl_bal_Account are written only by 025's import
--- of the old edition's F9 data, through OLE DB, which runs on Windows alone), so the export gives no tables and the restore
--- has none to move.
+-- issue 45: a party's balance sheet groups and accounts (tbl_bal_Group, tbl_bal_Account, at the end of this file), exported
+-- with its tax data (026 BackupData: usp_bal_BalExport's two tables become tbl_bal_Import_Group and _Account) and carried
+-- back after a restore (RestoreDataBase: the file's rows land in those two tables, then usp_bal_balImport replaces the
+-- party's with them, under the code restored, and empties them).
 CREATE PROCEDURE usp_bal_BalExport @Client_Id varchar(20), @SoftId int = 1 AS
 SET NOCOUNT ON
-RETURN 0
+SELECT * FROM tbl_bal_Group WHERE Client_id = @Client_Id ORDER BY status, id
+SELECT * FROM tbl_bal_Account WHERE Client_id = @Client_Id ORDER BY master_id, acc_id, Horizontal_Order
 GO
 CREATE PROCEDURE usp_bal_balImport @Client_Id varchar(20), @SoftId int = 1 AS
 SET NOCOUNT ON
-RETURN 0
+DELETE FROM tbl_bal_Group WHERE Client_id = @Client_Id
+DELETE FROM tbl_bal_Account WHERE Client_id = @Client_Id
+INSERT INTO tbl_bal_Group (id, sub_id, Name, Parent_id, is_ledger, Group_Primary, Group_Type_id, Default_Order, Compu_trans_type,
+    open_Annexure, status, ref_id, Client_id)
+SELECT id, sub_id, Name, Parent_id, is_ledger, Group_Primary, Group_Type_id, Default_Order, Compu_trans_type, open_Annexure, status,
+    ref_id, @Client_Id FROM tbl_bal_Import_Group
+INSERT INTO tbl_bal_Account (master_id, acc_id, ledger_grp_id, innercol, Annexure_id, Horizontal_Order, DrAmount, DrAmount_Prv,
+    CrAmount, CrAmount_Prv, Client_id)
+SELECT master_id, acc_id, ledger_grp_id, innercol, Annexure_id, Horizontal_Order, DrAmount, DrAmount_Prv, CrAmount, CrAmount_Prv,
+    @Client_Id FROM tbl_bal_Import_Account
+DELETE FROM tbl_bal_Import_Group
+DELETE FROM tbl_bal_Import_Account
 GO
 
 
@@ -417,4 +428,26 @@ BEGIN
     SELECT Section, Amount FROM TblDedSection WHERE ClientId = @ClientId AND Section <> '10AA'
     SELECT CT87A FROM tblct WHERE clientid = @ClientId
 END
+GO
+
+
+-- issue 45 (review): the balance sheet's groups and ledgers (tbl_bal_Group: a ledger's id, its parent, its statement
+-- in Group_Type_id) and each statement's lines (tbl_bal_Account: master_id the statement, acc_id its number,
+-- ledger_grp_id the ledger), per party (Client_id), as 025's ImportF9Bal writes them; the two tables a restore fills
+-- from an exported file before usp_bal_balImport moves their rows to the party.
+CREATE TABLE tbl_bal_Group (id int NOT NULL, sub_id int NULL, Name varchar(500) NULL, Parent_id int NULL, is_ledger int NULL,
+    Group_Primary int NULL, Group_Type_id int NULL, Default_Order int NULL, Compu_trans_type int NULL, open_Annexure bit NULL,
+    status int NULL, ref_id int NULL, Client_id varchar(20) NOT NULL)
+GO
+CREATE TABLE tbl_bal_Account (master_id int NOT NULL, acc_id int NOT NULL, ledger_grp_id int NULL, innercol int NULL,
+    Annexure_id int NULL, Horizontal_Order int NULL, DrAmount decimal(18,2) NULL, DrAmount_Prv decimal(18,2) NULL,
+    CrAmount decimal(18,2) NULL, CrAmount_Prv decimal(18,2) NULL, Client_id varchar(20) NOT NULL)
+GO
+CREATE TABLE tbl_bal_Import_Group (id int NOT NULL, sub_id int NULL, Name varchar(500) NULL, Parent_id int NULL, is_ledger int NULL,
+    Group_Primary int NULL, Group_Type_id int NULL, Default_Order int NULL, Compu_trans_type int NULL, open_Annexure bit NULL,
+    status int NULL, ref_id int NULL, Client_id varchar(20) NULL)
+GO
+CREATE TABLE tbl_bal_Import_Account (master_id int NOT NULL, acc_id int NOT NULL, ledger_grp_id int NULL, innercol int NULL,
+    Annexure_id int NULL, Horizontal_Order int NULL, DrAmount decimal(18,2) NULL, DrAmount_Prv decimal(18,2) NULL,
+    CrAmount decimal(18,2) NULL, CrAmount_Prv decimal(18,2) NULL, Client_id varchar(20) NULL)
 GO
