@@ -239,14 +239,16 @@ namespace SqlServerStandIn
             }
         }
 
+        // The keywords a table's name follows (a name that starts with a dot is one only after them).
+        static readonly string[] NameLeaders = { "FROM", "JOIN", "TABLE", "INTO", "UPDATE" };
+
         // dbo.x, db..x, db.dbo.x, server.db.dbo.x, .dbo.x and ..x (the database left out: this one), #temp, and the system tables.
         void Names(List<Tok> t)
         {
             for (int i = 0; i < t.Count; i++)
             {
-                var before = new[] { "FROM", "JOIN", "TABLE", "INTO", "UPDATE" };
-                bool lead = t[i].IsOp(".") && i > 0 && before.Any(t[i - 1].Is);
-                if (!lead && (!t[i].IsName || (i > 0 && t[i - 1].IsOp(".")) || before.Any(t[i].Is))) continue;
+                bool lead = t[i].IsOp(".") && i > 0 && NameLeaders.Any(t[i - 1].Is);
+                if (!lead && (!t[i].IsName || (i > 0 && t[i - 1].IsOp(".")) || NameLeaders.Any(t[i].Is))) continue;
                 var parts = new List<Tok> { lead ? null : t[i] };
                 int j = lead ? i : i + 1;
                 while (j < t.Count && t[j].IsOp("."))
