@@ -90,6 +90,10 @@ namespace Tests.Part005
             Assert.Contains("disabled", row);   // no new request while one is submitted
             Assert.DoesNotContain("disabled", Regex.Match(grid, "<tr>((?!</tr>).)*AK1001((?!</tr>).)*</tr>", RegexOptions.Singleline).Value);
             Assert.Contains("AK1003", html.Substring(html.IndexOf("GrdOnline1\"")));
+            // the login kept on the page is the one the portal helper reads with an acknowledgement's requests (SaveReqid)
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            Assert.Contains("\"userid\": \"BUYPQ6021K\",\"tdspwd\": \"pw1\"", browser.UploadString(app.Host.Url(
+                "/ChallanRegister/Form26QB_webdriver.aspx?ActionType=SaveReqid&codeno=Q602&assYear=2025&AckNo=AK1001&panOfSeller="), "{ \"ReqId\":\"R21\" }"));
         }
 
         static NameValueCollection Form(string page, params string[] pairs)

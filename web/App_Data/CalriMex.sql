@@ -8164,14 +8164,12 @@ GO
 
 -- issue 42: a 26QB purchaser's login to the TDS portal for its Form 16B (005 ConsoOnlineActivities, Frm26QB_OnlineAjax,
 -- Form26QB_webdriver's LoginDetail): usp_cr_Form26QB QryType 11 reads it (with @UserStatus: the TAN's registration
--- status kept first), 111 keeps it; 12 gives the party's particulars and its default address for the portal's form.
+-- status kept first), 111 keeps it, on the party's row of tbl_cr_Form16BTraces marked isPermanent and on each of its
+-- requests' rows, where the webdriver reads it (SaveStatus, SaveReqid); 12 gives the party's particulars and its default address for the portal's form.
 -- The Form 16B requests made on the portal per 26QB acknowledgement (Form26QB_webdriver saves them, SaveReqid/SaveStatus):
 -- 7 lists the year's requests (@isJustification: the justification reports) for ConsoOnlineActivities' grids, 13 keeps a
 -- request the portal lists (filling the acknowledgement's blank one), 8 sets its status and date, 10 answers the status
 -- of the acknowledgement's last request (Frm26QB_OnlineAjax's import of the portal's list).
-CREATE TABLE tbl_cr_Form26QBLogin (DeductorCode varchar(20) NOT NULL PRIMARY KEY, UserId varchar(100) NULL,
-    UserBelvanex varchar(200) NULL, UserStatus varchar(50) NULL, isPermanent bit NULL)
-GO
 CREATE TABLE tbl_cr_Form16BTraces (Id int IDENTITY(1,1) PRIMARY KEY, DeductorCode varchar(20) NOT NULL, AssessmentYear int NOT NULL,
     isJustification bit NULL, isPermanent bit NULL, UAck varchar(50) NULL, Payee_PAN varchar(10) NULL, UserId varchar(100) NULL,
     UserBelvanex varchar(200) NULL, UserStatus varchar(50) NULL, RequestNo varchar(50) NULL, RequestDate varchar(30) NULL, Status varchar(100) NULL)
@@ -8183,17 +8181,17 @@ IF @QryType = 11
 BEGIN
     IF @UserStatus IS NOT NULL
     BEGIN
-        IF NOT EXISTS (SELECT DeductorCode FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode)
-            INSERT INTO tbl_cr_Form26QBLogin (DeductorCode) VALUES (@DeductorCode)
-        UPDATE tbl_cr_Form26QBLogin SET UserStatus = @UserStatus WHERE DeductorCode = @DeductorCode
+        IF NOT EXISTS (SELECT Id FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND isPermanent = 1)
+            INSERT INTO tbl_cr_Form16BTraces (DeductorCode, AssessmentYear, isPermanent) VALUES (@DeductorCode, ISNULL(@AssessmentYear, 0), 1)
+        UPDATE tbl_cr_Form16BTraces SET UserStatus = @UserStatus WHERE DeductorCode = @DeductorCode
     END
-    SELECT UserId, UserBelvanex, UserStatus FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode
+    SELECT TOP 1 UserId, UserBelvanex, UserStatus FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND isPermanent = 1
 END
 ELSE IF @QryType = 111
 BEGIN
-    IF NOT EXISTS (SELECT DeductorCode FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode)
-        INSERT INTO tbl_cr_Form26QBLogin (DeductorCode) VALUES (@DeductorCode)
-    UPDATE tbl_cr_Form26QBLogin SET UserId = @UserId, UserBelvanex = @UserBelvanex, isPermanent = @isPermanent WHERE DeductorCode = @DeductorCode
+    IF NOT EXISTS (SELECT Id FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND isPermanent = 1)
+        INSERT INTO tbl_cr_Form16BTraces (DeductorCode, AssessmentYear, isPermanent) VALUES (@DeductorCode, ISNULL(@AssessmentYear, 0), 1)
+    UPDATE tbl_cr_Form16BTraces SET UserId = @UserId, UserBelvanex = @UserBelvanex WHERE DeductorCode = @DeductorCode
 END
 ELSE IF @QryType = 12
     SELECT p.Birth AS birth, p.FRNAME AS frname, p.MDNAME AS mdname, p.LTNAME AS ltname, p.statu, p.paccno, @AssessmentYear AS AssessmentYear,
