@@ -42,7 +42,6 @@ namespace Tests.Part013
             Exec("Tax2031", "CREATE TABLE pmnam (Code varchar(10), Name varchar(50))");
             Exec("Tax2031", "INSERT INTO pmnam VALUES ('C1', 'First client')");
             Exec("CalriMex", "INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2031, 'Tax2031')");
-            Exec("CalriMex", "INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')");
             string dir = ProgramHost.Install("013_BrariVia", "BrariVia.exe", sql.Server);
             string chosen = Path.Combine(dir, "chosen");
             Directory.CreateDirectory(chosen);

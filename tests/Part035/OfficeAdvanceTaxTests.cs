@@ -159,7 +159,6 @@ namespace Tests.Part035
         [Fact]
         public void DashboardOpensInTheTaxSoftwaresYear()
         {
-            Sql("CalriMex", "INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')"); // the vendor's list, which no page fills
             // the year saved, the page goes back to the page it was opened from (the ribbon's, which keeps the session's year)
             var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx?FromPage=~/Master/Reports/ChallanList.aspx");
             string page = browser.DownloadString(url);

@@ -160,12 +160,36 @@ GO
 -- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.
 CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm, COUOption FROM tblAppDatabases
 GO
--- The name of each software (SoftwareId as in tblAppDatabases).
+-- The name of each software (SoftwareId as in tblAppDatabases), filled at install with the softwares' ids and names as the
+-- code names them (035's backup_list_cloud, getSoftwareName).
 CREATE TABLE tblSoftwareMaster (
     SoftwareId int NOT NULL,
     SoftwareName varchar(100) NOT NULL,
     surveyid int NOT NULL DEFAULT 0
 )
+GO
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (2, 'CompuTds')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (3, 'QuareVex')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (4, 'CompuFbt')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (5, 'CompuServe')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (6, 'CyleTec')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (7, 'CompuROC')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (8, 'CompuCMA')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (9, 'CompuCHK')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (10, 'CompuXBRL')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (11, 'CompuPay')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (12, 'CompuDms')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (13, 'CompuForms')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (14, 'MivaTia')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (15, 'CompuMail')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (16, 'CompuGst')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (17, 'CompuSft')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (21, 'CompuInvoice')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (61, 'CyleTec (Rajasthan)')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (62, 'CyleTec (Uttar Pradesh)')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (63, 'CyleTec (Madhya Pradesh)')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (99, 'CompuData')
 GO
 -- The databases that can be backed up (BrariVia): one row per software and year, Value = "SoftId~DataBaseNm~Year".
 CREATE PROCEDURE UspBackupRestore @QryType varchar(20) AS
