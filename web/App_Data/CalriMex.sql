@@ -163,12 +163,36 @@ GO
 -- The same list under the name the backup/restore code (013, 026) and the year databases' synonyms use.
 CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm, COUOption FROM tblAppDatabases
 GO
--- The name of each software (SoftwareId as in tblAppDatabases).
+-- The name of each software (SoftwareId as in tblAppDatabases), filled at install with the softwares' ids and names as the
+-- code names them (035's backup_list_cloud, getSoftwareName).
 CREATE TABLE tblSoftwareMaster (
     SoftwareId int NOT NULL,
     SoftwareName varchar(100) NOT NULL,
     surveyid int NOT NULL DEFAULT 0
 )
+GO
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (2, 'CompuTds')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (3, 'QuareVex')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (4, 'CompuFbt')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (5, 'CompuServe')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (6, 'CyleTec')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (7, 'CompuROC')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (8, 'CompuCMA')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (9, 'CompuCHK')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (10, 'CompuXBRL')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (11, 'CompuPay')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (12, 'CompuDms')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (13, 'CompuForms')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (14, 'MivaTia')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (15, 'CompuMail')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (16, 'CompuGst')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (17, 'CompuSft')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (21, 'CompuInvoice')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (61, 'CyleTec (Rajasthan)')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (62, 'CyleTec (Uttar Pradesh)')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (63, 'CyleTec (Madhya Pradesh)')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (99, 'CompuData')
 GO
 -- The databases that can be backed up (BrariVia): one row per software and year, Value = "SoftId~DataBaseNm~Year".
 CREATE PROCEDURE UspBackupRestore @QryType varchar(20) AS
@@ -8187,14 +8211,12 @@ GO
 
 -- issue 42: a 26QB purchaser's login to the TDS portal for its Form 16B (005 ConsoOnlineActivities, Frm26QB_OnlineAjax,
 -- Form26QB_webdriver's LoginDetail): usp_cr_Form26QB QryType 11 reads it (with @UserStatus: the TAN's registration
--- status kept first), 111 keeps it; 12 gives the party's particulars and its default address for the portal's form.
+-- status kept first), 111 keeps it, on the party's row of tbl_cr_Form16BTraces marked isPermanent and on each of its
+-- requests' rows, where the webdriver reads it (SaveStatus, SaveReqid); 12 gives the party's particulars and its default address for the portal's form.
 -- The Form 16B requests made on the portal per 26QB acknowledgement (Form26QB_webdriver saves them, SaveReqid/SaveStatus):
 -- 7 lists the year's requests (@isJustification: the justification reports) for ConsoOnlineActivities' grids, 13 keeps a
 -- request the portal lists (filling the acknowledgement's blank one), 8 sets its status and date, 10 answers the status
 -- of the acknowledgement's last request (Frm26QB_OnlineAjax's import of the portal's list).
-CREATE TABLE tbl_cr_Form26QBLogin (DeductorCode varchar(20) NOT NULL PRIMARY KEY, UserId varchar(100) NULL,
-    UserBelvanex varchar(200) NULL, UserStatus varchar(50) NULL, isPermanent bit NULL)
-GO
 CREATE TABLE tbl_cr_Form16BTraces (Id int IDENTITY(1,1) PRIMARY KEY, DeductorCode varchar(20) NOT NULL, AssessmentYear int NOT NULL,
     isJustification bit NULL, isPermanent bit NULL, UAck varchar(50) NULL, Payee_PAN varchar(10) NULL, UserId varchar(100) NULL,
     UserBelvanex varchar(200) NULL, UserStatus varchar(50) NULL, RequestNo varchar(50) NULL, RequestDate varchar(30) NULL, Status varchar(100) NULL)
@@ -8206,17 +8228,17 @@ IF @QryType = 11
 BEGIN
     IF @UserStatus IS NOT NULL
     BEGIN
-        IF NOT EXISTS (SELECT DeductorCode FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode)
-            INSERT INTO tbl_cr_Form26QBLogin (DeductorCode) VALUES (@DeductorCode)
-        UPDATE tbl_cr_Form26QBLogin SET UserStatus = @UserStatus WHERE DeductorCode = @DeductorCode
+        IF NOT EXISTS (SELECT Id FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND isPermanent = 1)
+            INSERT INTO tbl_cr_Form16BTraces (DeductorCode, AssessmentYear, isPermanent) VALUES (@DeductorCode, ISNULL(@AssessmentYear, 0), 1)
+        UPDATE tbl_cr_Form16BTraces SET UserStatus = @UserStatus WHERE DeductorCode = @DeductorCode
     END
-    SELECT UserId, UserBelvanex, UserStatus FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode
+    SELECT TOP 1 UserId, UserBelvanex, UserStatus FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND isPermanent = 1
 END
 ELSE IF @QryType = 111
 BEGIN
-    IF NOT EXISTS (SELECT DeductorCode FROM tbl_cr_Form26QBLogin WHERE DeductorCode = @DeductorCode)
-        INSERT INTO tbl_cr_Form26QBLogin (DeductorCode) VALUES (@DeductorCode)
-    UPDATE tbl_cr_Form26QBLogin SET UserId = @UserId, UserBelvanex = @UserBelvanex, isPermanent = @isPermanent WHERE DeductorCode = @DeductorCode
+    IF NOT EXISTS (SELECT Id FROM tbl_cr_Form16BTraces WHERE DeductorCode = @DeductorCode AND isPermanent = 1)
+        INSERT INTO tbl_cr_Form16BTraces (DeductorCode, AssessmentYear, isPermanent) VALUES (@DeductorCode, ISNULL(@AssessmentYear, 0), 1)
+    UPDATE tbl_cr_Form16BTraces SET UserId = @UserId, UserBelvanex = @UserBelvanex WHERE DeductorCode = @DeductorCode
 END
 ELSE IF @QryType = 12
     SELECT p.Birth AS birth, p.FRNAME AS frname, p.MDNAME AS mdname, p.LTNAME AS ltname, p.statu, p.paccno, @AssessmentYear AS AssessmentYear,
