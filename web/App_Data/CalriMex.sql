@@ -164,11 +164,12 @@ GO
 CREATE VIEW tbl_co_AppDatabases AS SELECT SoftId, [Year], DataBaseNm, COUOption FROM tblAppDatabases
 GO
 -- The name of each software (SoftwareId as in tblAppDatabases), filled at install with the softwares' ids and names as the
--- code names them (035's backup_list_cloud, getSoftwareName).
+-- code names them (035's backup_list_cloud, getSoftwareName); 024's FrmImportExport and Default.6 read it as SoftName.
 CREATE TABLE tblSoftwareMaster (
     SoftwareId int NOT NULL,
     SoftwareName varchar(100) NOT NULL,
-    surveyid int NOT NULL DEFAULT 0
+    surveyid int NOT NULL DEFAULT 0,
+    SoftName AS (SoftwareName)
 )
 GO
 INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (1, 'CompuTax')
