@@ -87,6 +87,39 @@ namespace Tests.Part019
         }
 
         [Fact]
+        public void FirstPageOpensForms61And15CBOnTheirOwnPagesOnTheEntryCreateMakes()
+        {
+            Run("DELETE FROM frm_Entry WHERE PartyCode = 'F001' AND FormId IN (30, 36)");
+            string html = Get("/CompuForms/Forms/Default.aspx?CodeNo=F001&ayear=2024");
+            // The page's script turns the Create of the new-screen forms to their own pages.
+            Assert.Contains("PageLoadDefault();", html);
+            Assert.Contains("'30': 'FORM61.aspx'", html);
+            Assert.Contains("href=\"Default.aspx?taxformid=30\"", html);
+
+            // As the script does: Create makes the entry (handed on to AllForms), the form opens on it.
+            string entry = Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=30"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal(entry, Convert.ToString(Run("SELECT EntryID FROM frm_Entry WHERE PartyCode = 'F001' AND AssYear = '2024-2025' AND FormId = 30")));
+            Get("/CompuForms/Forms/FORM61.aspx?EntryID=" + entry);
+            Get("/CompuForms/Forms/FORM61.aspx?EntryID=" + entry + "&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=MOON%20BANK");
+            // Create again opens the same entry, with what was saved; it prints.
+            Assert.Equal(entry, Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=30"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value);
+            Assert.Contains("value=\"MOON BANK\"", Get("/CompuForms/Forms/FORM61.aspx?EntryID=" + entry));
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=" + entry + "&FormId=30&formName=61");
+            Assert.StartsWith("{\\rtf", rtf.TrimStart());
+            Assert.Contains("MOON BANK", rtf);
+
+            // Form 15CB the same way; its print is its e-filing XML.
+            entry = Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=36"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
+            Assert.Equal(entry, Convert.ToString(Run("SELECT EntryID FROM frm_Entry WHERE PartyCode = 'F001' AND AssYear = '2024-2025' AND FormId = 36")));
+            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry);
+            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry + "&ajaxAction=Y&fieldName=NameRemitter&fieldValue=MOON%20EXPORTS");
+            Assert.Equal(entry, Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=36"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value);
+            Assert.Contains("value=\"MOON EXPORTS\"", Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry));
+            string xml = Encoding.ASCII.GetString(Convert.FromBase64String(Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry + "&ajaxGenXml=Y&genFor=V")));
+            Assert.Contains(">MOON EXPORTS<", xml);
+        }
+
+        [Fact]
         public void SavedForm8OpensAndPrintsAsRtf()
         {
             Run("DELETE FROM frm_Form8 WHERE EntryID = 7");

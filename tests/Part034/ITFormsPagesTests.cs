@@ -679,6 +679,48 @@ namespace Tests.Part034
         }
 
         [Fact]
+        public void EarlierForm49AAndItsModifyStartFromTheYearsWardAreSavedOpenedAgainAndPrinted()
+        {
+            Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName IN ('tbl_itf_F49AMaster', 'tbl_itf_F49AModify'); " +
+                "DELETE FROM tbl_itf_F49AMaster WHERE PartyCode = 'T034'; DELETE FROM tbl_itf_F49AModify WHERE PartyCode = 'T034'");
+            // The party's jurisdiction, as the ITR import keeps it in the income-tax database of the year.
+            using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tblpm WHERE clientid = 'T034'; INSERT INTO tblpm (clientid, WARD, RANGE, WDNO, AOCODE) " +
+                    "VALUES ('T034', 'ITO WARD 2', 'RANGE 1', '3', 'JPR-W-75-3XYZ')", con).ExecuteNonQuery();
+            }
+            string[][] forms = {
+                new[] { "Application for allotment of Permanent Account Number", "Form49A.aspx", "Form 49A", "tbl_itf_F49AMaster", "TownR", "txtTownR", "btnExit" },
+                new[] { "Request for new PAN card or changes or correction in PAN data", "Form49AModify.aspx", "Form 49A Modify", "tbl_itf_F49AModify", "TownO", "TxtCity", "btnSaveData" } };
+            foreach (var f in forms)
+            {
+                // Reached by its address once the dashboard has begun the form (whose Create opens the later page).
+                string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
+                Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", f[0], "hdnCheckAX", "false");
+                string form = Get("/ITForms/" + f[1]);
+                if (f[1] == "Form49A.aspx")
+                {
+                    Assert.Contains("value=\"ITO WARD 2 RANGE 1(3)\"", form);
+                    Assert.Contains("value=\"JPR\"", form);
+                }
+                string list = Post(Current, form, f[5], "AJMER", f[6], f[6]);
+                int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM " + f[3] + " WHERE PartyCode = 'T034'"));
+                Assert.Equal("AJMER", Scalar("SELECT " + f[4] + " FROM " + f[3] + " WHERE SrNo = " + srNo));
+                Assert.Contains(">" + f[2] + "</td>", list);
+
+                Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", f[2], "HdnTblName", f[3], "hdnCheckAX", "false");
+                Assert.Contains("value=\"AJMER\"", Get("/ITForms/" + f[1]));
+                list = Get("/ITForms/Default.aspx?CodeNo=T034");
+                string rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", f[2], "HdnTblName", f[3],
+                    "HdnAssYear", Convert.ToString(Scalar("SELECT AssYear FROM tbl_itf_PartyForms WHERE SrNo = " + srNo)), "HdnSoft", "TAX", "hdnCheckAX", "false");
+                Assert.StartsWith("{\\rtf", rtf.TrimStart());
+                // The town is printed a letter a box.
+                Assert.Contains("AJMER", Regex.Replace(rtf, @"\\[a-z]+-?\d* ?|[{}\s]", ""));
+            }
+        }
+
+        [Fact]
         public void Form49AAIsSavedOpenedAgainAndStampedOnItsPdfTemplate()
         {
             Run("DELETE FROM tbl_itf_PartyForms WHERE PartyCode = 'T034' AND TableName = 'tbl_itf_F49AA'; DELETE FROM tbl_itf_F49AA WHERE PartyCode = 'T034'");

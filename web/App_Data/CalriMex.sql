@@ -8272,3 +8272,59 @@ IF @QType = 1
 ELSE
     SELECT codeno AS CodeNo, name AS Name FROM pmnam WHERE tax = 1 AND ISNULL(bal, 0) = 0 ORDER BY codeno
 GO
+
+
+-- issue 41: Form 49A's earlier page (Form49A.aspx, reached by its address once the dashboard has begun a form; the
+-- dashboard's Create and Edit of Form 49A open Form49ANew): saved in tbl_itf_F49AMaster under the name Form 49A, opened
+-- again (usp_itf_GetFormData) and printed by the dashboard's preview (Cls_ITForm_Form49A).
+CREATE TABLE tbl_itf_F49AMaster (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AssName varchar(500) NULL, Title varchar(500) NULL, FName varchar(500) NULL, MName varchar(500) NULL, LName varchar(500) NULL, Other varchar(500) NULL, OTitle varchar(500) NULL, OFName varchar(500) NULL, OMName varchar(500) NULL, OLName varchar(500) NULL, FlatR varchar(500) NULL, PremisesR varchar(500) NULL, RoadR varchar(500) NULL, AreaR varchar(500) NULL, TownR varchar(500) NULL, StateR varchar(500) NULL, PinR varchar(500) NULL, NameO varchar(500) NULL, FlatO varchar(500) NULL, PremisesO varchar(500) NULL, RoadO varchar(500) NULL, AreaO varchar(500) NULL, TownO varchar(500) NULL, StateO varchar(500) NULL, PinO varchar(500) NULL, CommunicationAddress varchar(500) NULL, TelNo varchar(500) NULL, StatusID varchar(500) NULL, Sex varchar(500) NULL, DOB datetime NULL, Citizen varchar(500) NULL, RegistrationNo varchar(500) NULL, AssTitle varchar(500) NULL, AssFName varchar(500) NULL, AssMName varchar(500) NULL, AssLName varchar(500) NULL, AssFlat varchar(500) NULL, AssPremises varchar(500) NULL, AssRoad varchar(500) NULL, AssArea varchar(500) NULL, AssTown varchar(500) NULL, AssState varchar(500) NULL, AssPin varchar(500) NULL, Ward varchar(500) NULL, IWeName varchar(500) NULL, VerifiedDt datetime NULL, Range2 varchar(500) NULL, CIT varchar(500) NULL, AreaCode varchar(500) NULL, AOType varchar(500) NULL, RangeCode varchar(500) NULL, AoNo varchar(500) NULL, CardName varchar(500) NULL, FatherFname varchar(500) NULL, FatherMname varchar(500) NULL, FatherSName varchar(500) NULL, STD varchar(500) NULL, Govern varchar(500) NULL, Otherjob varchar(500) NULL, Org1 varchar(500) NULL, Org2 varchar(500) NULL, Org3 varchar(500) NULL, ProofID varchar(500) NULL, ProofADD varchar(500) NULL, Mail varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_F49AMaster @CreationDate datetime = NULL, @AssYear int = NULL, @SrNo int = 0, @UserId varchar(20) = NULL, @PartyCode varchar(20) = NULL,
+    @AssName varchar(500) = NULL, @Title varchar(500) = NULL, @FName varchar(500) = NULL, @MName varchar(500) = NULL, @LName varchar(500) = NULL, @Other varchar(500) = NULL, @OTitle varchar(500) = NULL, @OFName varchar(500) = NULL, @OMName varchar(500) = NULL, @OLName varchar(500) = NULL, @FlatR varchar(500) = NULL, @PremisesR varchar(500) = NULL, @RoadR varchar(500) = NULL, @AreaR varchar(500) = NULL, @TownR varchar(500) = NULL, @StateR varchar(500) = NULL, @PinR varchar(500) = NULL, @NameO varchar(500) = NULL, @FlatO varchar(500) = NULL, @PremisesO varchar(500) = NULL, @RoadO varchar(500) = NULL, @AreaO varchar(500) = NULL, @TownO varchar(500) = NULL, @StateO varchar(500) = NULL, @PinO varchar(500) = NULL, @CommunicationAddress varchar(500) = NULL, @TelNo varchar(500) = NULL, @StatusID varchar(500) = NULL, @Sex varchar(500) = NULL, @DOB varchar(30) = NULL, @Citizen varchar(500) = NULL, @RegistrationNo varchar(500) = NULL, @AssTitle varchar(500) = NULL, @AssFName varchar(500) = NULL, @AssMName varchar(500) = NULL, @AssLName varchar(500) = NULL, @AssFlat varchar(500) = NULL, @AssPremises varchar(500) = NULL, @AssRoad varchar(500) = NULL, @AssArea varchar(500) = NULL, @AssTown varchar(500) = NULL, @AssState varchar(500) = NULL, @AssPin varchar(500) = NULL, @Ward varchar(500) = NULL, @IWeName varchar(500) = NULL, @VerifiedDt varchar(30) = NULL, @Range2 varchar(500) = NULL, @CIT varchar(500) = NULL, @AreaCode varchar(500) = NULL, @AOType varchar(500) = NULL, @RangeCode varchar(500) = NULL, @AoNo varchar(500) = NULL, @CardName varchar(500) = NULL, @FatherFname varchar(500) = NULL, @FatherMname varchar(500) = NULL, @FatherSName varchar(500) = NULL, @STD varchar(500) = NULL, @Govern varchar(500) = NULL, @Otherjob varchar(500) = NULL, @Org1 varchar(500) = NULL, @Org2 varchar(500) = NULL, @Org3 varchar(500) = NULL, @ProofID varchar(500) = NULL, @ProofADD varchar(500) = NULL, @Mail varchar(500) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49AMaster WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49AMaster', 'Form 49A', @CreationDate)
+    INSERT INTO tbl_itf_F49AMaster (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49AMaster SET AssName = @AssName, Title = @Title, FName = @FName, MName = @MName, LName = @LName, Other = @Other, OTitle = @OTitle, OFName = @OFName, OMName = @OMName, OLName = @OLName, FlatR = @FlatR, PremisesR = @PremisesR, RoadR = @RoadR, AreaR = @AreaR, TownR = @TownR, StateR = @StateR, PinR = @PinR, NameO = @NameO, FlatO = @FlatO, PremisesO = @PremisesO, RoadO = @RoadO, AreaO = @AreaO, TownO = @TownO, StateO = @StateO, PinO = @PinO, CommunicationAddress = @CommunicationAddress, TelNo = @TelNo, StatusID = @StatusID, Sex = @Sex, DOB = CONVERT(datetime, NULLIF(@DOB, '')), Citizen = @Citizen, RegistrationNo = @RegistrationNo, AssTitle = @AssTitle, AssFName = @AssFName, AssMName = @AssMName, AssLName = @AssLName, AssFlat = @AssFlat, AssPremises = @AssPremises, AssRoad = @AssRoad, AssArea = @AssArea, AssTown = @AssTown, AssState = @AssState, AssPin = @AssPin, Ward = @Ward, IWeName = @IWeName, VerifiedDt = CONVERT(datetime, NULLIF(@VerifiedDt, '')), Range2 = @Range2, CIT = @CIT, AreaCode = @AreaCode, AOType = @AOType, RangeCode = @RangeCode, AoNo = @AoNo, CardName = @CardName, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, STD = @STD, Govern = @Govern, Otherjob = @Otherjob, Org1 = @Org1, Org2 = @Org2, Org3 = @Org3, ProofID = @ProofID, ProofADD = @ProofADD, Mail = @Mail
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- issue 41: Form 49A modify's earlier page (Form49AModify.aspx, reached by its address once the dashboard has begun a form;
+-- the dashboard's Create and Edit of it open Form49AModifyNew): the request for a new PAN card or changes in PAN data, saved
+-- in tbl_itf_F49AModify under the name Form 49A Modify (its title, sex and address for communication as their lists'
+-- indexes), opened again and printed by the dashboard's preview (ClsF49ModifyInBox).
+CREATE TABLE tbl_itf_F49AModify (
+    SrNo int NOT NULL PRIMARY KEY, UserId varchar(20) NULL, AssYear int NULL, PartyCode varchar(20) NOT NULL, CreationDate datetime NULL, FiledDate datetime NULL,
+    AreaO varchar(500) NULL, CardName varchar(500) NULL, CommunicationAddress int NULL, DOB datetime NULL, EnclosedDoc varchar(500) NULL, FatherFname varchar(500) NULL, FatherMname varchar(500) NULL, FatherSName varchar(500) NULL, FlatO varchar(500) NULL, FName varchar(500) NULL, IWeName varchar(500) NULL, LName varchar(500) NULL, Mail varchar(500) NULL, MName varchar(500) NULL, NameO varchar(500) NULL, PartyName varchar(500) NULL, PinO varchar(500) NULL, PremisesO varchar(500) NULL, RoadO varchar(500) NULL, Sex int NULL, StateO varchar(500) NULL, StatusID varchar(500) NULL, STD varchar(500) NULL, TelNo varchar(500) NULL, Title int NULL, TownO varchar(500) NULL, VerifiedDt datetime NULL, PAN varchar(500) NULL, PAN1 varchar(500) NULL, PAN2 varchar(500) NULL, PAN3 varchar(500) NULL, PAN4 varchar(500) NULL, Ch varchar(500) NULL
+)
+GO
+CREATE PROCEDURE usp_itf_Form49Modify @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL, @CreationDate datetime = NULL,
+    @FiledDate datetime = NULL, @AssYear int = NULL,
+    @AreaO varchar(500) = NULL, @CardName varchar(500) = NULL, @CommunicationAddress int = NULL, @DOB varchar(30) = NULL, @EnclosedDoc varchar(500) = NULL, @FatherFname varchar(500) = NULL, @FatherMname varchar(500) = NULL, @FatherSName varchar(500) = NULL, @FlatO varchar(500) = NULL, @FName varchar(500) = NULL, @IWeName varchar(500) = NULL, @LName varchar(500) = NULL, @Mail varchar(500) = NULL, @MName varchar(500) = NULL, @NameO varchar(500) = NULL, @PartyName varchar(500) = NULL, @PinO varchar(500) = NULL, @PremisesO varchar(500) = NULL, @RoadO varchar(500) = NULL, @Sex int = NULL, @StateO varchar(500) = NULL, @StatusID varchar(500) = NULL, @STD varchar(500) = NULL, @TelNo varchar(500) = NULL, @Title int = NULL, @TownO varchar(500) = NULL, @VerifiedDt varchar(30) = NULL, @PAN varchar(500) = NULL, @PAN1 varchar(500) = NULL, @PAN2 varchar(500) = NULL, @PAN3 varchar(500) = NULL, @PAN4 varchar(500) = NULL, @Ch varchar(500) = NULL AS
+IF NOT EXISTS (SELECT SrNo FROM tbl_itf_F49AModify WHERE SrNo = @SrNo AND PartyCode = @PartyCode)
+BEGIN
+    SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+    INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+    VALUES (@SrNo, @UserId, @PartyCode, @AssYear, 1, 'tbl_itf_F49AModify', 'Form 49A Modify', @CreationDate)
+    INSERT INTO tbl_itf_F49AModify (SrNo, UserId, PartyCode, AssYear, CreationDate) VALUES (@SrNo, @UserId, @PartyCode, @AssYear, @CreationDate)
+END
+UPDATE tbl_itf_F49AModify SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = CONVERT(datetime, NULLIF(@DOB, '')), EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = CONVERT(datetime, NULLIF(@VerifiedDt, '')), PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch
+WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+-- issue 41: the earlier Form 49A pages read the party's ward, range and AO code from tblpm of sSoftwares.Accounting's
+-- (Form49A) and sSoftwares.ITDPro's (Form49AModify) database of the year, where the later page (Form49ANew) reads the same
+-- row of the income-tax database of the year (Tax.sql, whose tblpm the ITR import writes): they are registered as it.
+DECLARE @y int
+SET @y = 2001
+WHILE @y <= 2030
+BEGIN
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (323, @y, 'Tax')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (284, @y, 'Tax')
+    SET @y = @y + 1
+END
+GO

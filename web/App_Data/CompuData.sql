@@ -957,7 +957,15 @@ ELSE IF @QryType = 8
 ELSE IF @QryType = 10
 BEGIN
     INSERT INTO frm_Entry (FormId, PartyCode, AssYear) VALUES (@FormId, @PartyCode, @AssYear)
-    SELECT @@IDENTITY
+    DECLARE @NewEntry int
+    SET @NewEntry = @@IDENTITY
+    -- a new entry of a form on its own page (the first page's Create of Forms 61 and 15CB) starts with the form's empty row,
+    -- which the page reads on opening
+    IF @FormId = 30
+        INSERT INTO frm_Form61 (PartyCode, AssYear, RecId) VALUES (@PartyCode, @AssYear, @NewEntry)
+    ELSE IF @FormId = 36
+        INSERT INTO tbl_Frm_Form15CB (PartyCode, AssYear, Form15CARecId) VALUES (@PartyCode, @AssYear, @NewEntry)
+    SELECT @NewEntry
 END
 ELSE IF @QryType = 31
     SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND ParentID = 0

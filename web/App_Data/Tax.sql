@@ -2,7 +2,9 @@
 -- (ImportTaxDataFromXml) writes, loaded by the SQL Server stand-in at start. Batches are separated by GO lines.
 CREATE TABLE tblpm (clientid varchar(20), WARD varchar(50), RStatus int, SignName varchar(125), SignFname varchar(125), SignPan varchar(10),
     IsForeignAsset int, NoOfBankAc int, form16salary int, mn2cltorun int, HdOpen int, QuareVexEntry int, ComTaxRate int, ComTaxRatePre int,
-    ComTaxRateYear varchar(4), form10iedt datetime, form10ieAckno varchar(50), rstatusR int, rstatusO int)
+    ComTaxRateYear varchar(4), form10iedt datetime, form10ieAckno varchar(50), rstatusR int, rstatusO int,
+    -- the jurisdiction Form 49A's pages read (ward, range and its number, AO code)
+    RANGE varchar(50), WDNO varchar(20), AOCODE varchar(50))
 GO
 CREATE TABLE TblDU (clientid varchar(20), MinorId int, DURTPRDT datetime, DU89AM decimal(18,2), DU89AM1 decimal(18,2), DU89AL decimal(18,2),
     DU891AL decimal(18,2), DUINTA decimal(18,2), DUADV1 decimal(18,2), DUTX1 decimal(18,2), DUSELF decimal(18,2), DUINTMNA decimal(18,2), DUINTMNB decimal(18,2),

@@ -6,7 +6,7 @@
 <asp:Button ID="ButtonName" runat="server" />
 <asp:Button ID="ButtonPan" runat="server" />
 <asp:Button ID="ButtonRepAddress" runat="server" />
-<asp:CheckBoxList ID="CheckBoxList1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:CheckBoxList>
+<asp:CheckBoxList ID="CheckBoxList1" runat="server"><asp:ListItem Value="1">Name</asp:ListItem><asp:ListItem Value="2">Father's Name</asp:ListItem><asp:ListItem Value="3">Date of Birth</asp:ListItem><asp:ListItem Value="4">Sex</asp:ListItem><asp:ListItem Value="5">Photo Mismatch</asp:ListItem><asp:ListItem Value="6">Signature Mismatch</asp:ListItem><asp:ListItem Value="7">Address for Communication</asp:ListItem><asp:ListItem Value="8">Other address</asp:ListItem><asp:ListItem Value="9">Tel. No</asp:ListItem><asp:ListItem Value="10">Other PAN</asp:ListItem></asp:CheckBoxList>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />

@@ -1,6 +1,30 @@
 <%@ Page Language="C#" Inherits="Forms_Default" %>
-<html><head runat="server"><title></title></head><body>
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+// The first page's script (its code-behind starts PageLoadDefault): the forms on new screens (hdnNewScreenForms) open
+// on their own pages, on the entry that Create makes or opens again (Default.aspx?taxformid=, handed on to AllForms,
+// whose Hdn_Entry_Id names it).
+var newScreenPages = { '30': 'FORM61.aspx', '36': 'FORM15CB.aspx' };
+function PageLoadDefault() {
+    var ids = document.getElementById('hdnNewScreenForms').value.split('~');
+    var links = document.getElementsByTagName('a');
+    for (var i = 0; i < links.length; i++) {
+        var m = /taxformid=(\d+)$/.exec(links[i].getAttribute('href') || '');
+        if (m && ids.indexOf(m[1]) >= 0 && newScreenPages[m[1]])
+            links[i].onclick = (function (id) { return function () { OpenNewScreen(id); return false; }; })(m[1]);
+    }
+}
+function OpenNewScreen(id) {
+    var x = new XMLHttpRequest();
+    x.open('GET', 'Default.aspx?taxformid=' + id, false);
+    x.send();
+    var m = /name="Hdn_Entry_Id"[^>]*value="(\d+)"/.exec(x.responseText);
+    if (m) location.href = newScreenPages[id] + '?EntryID=' + m[1];
+}
+</script>
+</head><body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:DropDownList ID="CmbYear" runat="server" />
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:HiddenField ID="HdnTanBelvanex" runat="server" />
