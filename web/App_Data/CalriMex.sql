@@ -1856,13 +1856,18 @@ GO
 INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (12, 0, 'compudms')
 GO
 -- The balance-sheet (SoftId 3, QuareVex.sql) and GST (16, CompuGst.sql) softwares' databases, one for every year: the
--- DMS download pages read the client's particulars and registration there.
+-- DMS download pages read the client's particulars and registration there. The earlier Form 49A pages (issue 41) read
+-- the party's ward, range and AO code from tblpm of sSoftwares.Accounting's (323, Form49A) and sSoftwares.ITDPro's (284,
+-- Form49AModify) database of the year, where the later page (Form49ANew) reads the same row of the income-tax database of
+-- the year (Tax.sql, whose tblpm the ITR import writes): they are registered as it.
 DECLARE @y int
 SET @y = 2001
 WHILE @y <= 2030
 BEGIN
     INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (3, @y, 'QuareVex')
     INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (16, @y, 'CompuGst')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (323, @y, 'Tax')
+    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (284, @y, 'Tax')
     SET @y = @y + 1
 END
 GO
@@ -8390,16 +8395,4 @@ BEGIN
 END
 UPDATE tbl_itf_F49AModify SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = CONVERT(datetime, NULLIF(@DOB, '')), EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = CONVERT(datetime, NULLIF(@VerifiedDt, '')), PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
-GO
--- issue 41: the earlier Form 49A pages read the party's ward, range and AO code from tblpm of sSoftwares.Accounting's
--- (Form49A) and sSoftwares.ITDPro's (Form49AModify) database of the year, where the later page (Form49ANew) reads the same
--- row of the income-tax database of the year (Tax.sql, whose tblpm the ITR import writes): they are registered as it.
-DECLARE @y int
-SET @y = 2001
-WHILE @y <= 2030
-BEGIN
-    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (323, @y, 'Tax')
-    INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (284, @y, 'Tax')
-    SET @y = @y + 1
-END
 GO
