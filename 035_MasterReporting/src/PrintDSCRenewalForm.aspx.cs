@@ -379,7 +379,7 @@ public class Master_dsc_PrintDSCRenewalForm : System.Web.UI.Page
 
             Response.Clear();
             Response.AddHeader("Content-Disposition", "attachment; filename=\"" + sPath1 + "\"");
-            Response.WriteFile(sPath1);
+            Response.WriteFile(sOutputFile);
             Response.Flush();
             Response.End();
         }

@@ -106,7 +106,8 @@ namespace Tests.Part035
             }
         }
 
-        // A Class 2 application is saved from its form, which then opens the filled form's print page for its number.
+        // A Class 2 application is saved from its form, which then opens the filled form's print page for its number: the
+        // print hands back the application form's PDF (web/Master/dsc/Format/new_Class2.pdf) with the applicant's details on it.
         [Fact]
         public void DscClass2ApplicationIsSavedAndItsPrintOpened()
         {
@@ -116,6 +117,10 @@ namespace Tests.Part035
                 "txtCity", "Jaipur", "txtDate", "01/12/2026", "btnSave", "btnSave");
             var open = Regex.Match(result, "PrintDSCRenewalForm.aspx\\?regid=(\\d+)&formType=2&fileMode=2");
             Assert.True(open.Success, result);
+            var reader = new iTextSharp.text.pdf.PdfReader(browser.DownloadData(app.Host.Url("/Master/dsc/" + open.Value)));
+            Assert.Equal(3, reader.NumberOfPages);
+            Assert.Matches(@"\(SHARMA\)\s*Tj", Encoding.ASCII.GetString(reader.GetPageContent(1)));
+            Assert.Matches(@"RAVI SHARMA\)\s*Tj", Encoding.ASCII.GetString(reader.GetPageContent(3)));
             string second = Post(url, browser.DownloadString(url), "txtSurName", "Verma", "btnSave", "btnSave");
             Assert.Contains("PrintDSCRenewalForm.aspx?regid=" + (int.Parse(open.Groups[1].Value) + 1) + "&", second);
         }
