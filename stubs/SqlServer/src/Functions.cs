@@ -73,7 +73,7 @@ namespace SqlServerStandIn
                 switch (t.Kind)
                 {
                     case Kind.Int: return ToLong(v);
-                    case Kind.Bit: return v is string b && (b.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) || b.Trim().Equals("false", StringComparison.OrdinalIgnoreCase)) ? b.Trim().Length == 4 : ToLong(v) != 0; // 'TRUE'/'FALSE' as SQL Server takes them
+                    case Kind.Bit: return v is string b && bool.TryParse(b.Trim(), out bool tf) ? tf : ToLong(v) != 0; // 'TRUE'/'FALSE' as SQL Server takes them
                     case Kind.Dec: return decimal.Round(ToDecimal(v), t.Scale, MidpointRounding.AwayFromZero);
                     case Kind.Float: return ToDouble(v);
                     case Kind.DateTime: return ToDateTime(v);
