@@ -64,7 +64,7 @@ namespace Tests.Part035
         [Fact]
         public void ApplicationStartRunsAndLeavesWebConfigAsItIsOnTheSecondStart()
         {
-            string config = File.ReadAllText(Path.Combine(app.Source, "web.config"));
+            string config = WebHostFixture.WithCompiledPages(File.ReadAllText(Path.Combine(app.Source, "web.config")));
             new Browser().DownloadString(app.Host.Url("/Default.aspx"));
             // COV2_Global's Application_Start (SoltaLio.Common.ApplicationStart) found the common database, loaded the
             // database list (usp_co_db_CalriMexV2) and wrote the update settings file.

@@ -23,6 +23,8 @@ namespace Tests
         {
             Root = Path.Combine(Path.GetTempPath(), "webhost-" + Guid.NewGuid().ToString("N"));
             CopyDirectory(sourceRoot, Root);
+            string config = Path.Combine(Root, "web.config");
+            if (File.Exists(config)) File.WriteAllText(config, WithCompiledPages(File.ReadAllText(config)));
             var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -34,6 +36,7 @@ namespace Tests
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true,
             };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            psi.EnvironmentVariables["CALRIMEX_PAGE_CACHE"] = PageCache.Value;
             var started = new ManualResetEvent(false);
             string address = null;
             process = new Process { StartInfo = psi };
@@ -48,6 +51,23 @@ namespace Tests
                 throw new InvalidOperationException("WebHost did not start:\n" + Log);
             }
             Address = new Uri(address);
+        }
+
+        // The pages compiled by the run's hosts, kept for the next host that compiles the same (stubs/WebHost's
+        // CompiledPages, named as the C# compiler of the root's web.config).
+        static readonly Lazy<string> PageCache = new Lazy<string>(() =>
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "pagecache-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(dir, true); } catch (IOException) { } };
+            return dir;
+        });
+
+        // The root's web.config as the host serves it: its C# compiler the provider that keeps the compiled pages.
+        public static string WithCompiledPages(string config)
+        {
+            return System.Text.RegularExpressions.Regex.Replace(config, "<compilation([^>]*?)\\s*/>",
+                "<compilation$1><compilers><compiler language=\"c#;cs;csharp\" extension=\".cs\" warningLevel=\"4\" type=\"WebHost.CompiledPages, WebHost\" /></compilers></compilation>");
         }
 
         // What the host wrote to its output and error streams.
