@@ -23,6 +23,15 @@ public partial class MireBex_Forms_Form8 : System.Web.UI.Page, System.Web.Sessio
         if (Request.QueryString["EntryID"] != null)
             EntryID  = Request.QueryString["EntryID"].ToString();
 
+        // A field saved as it changes (the page's RunLoadForm8): the entry's value of the form's element of that name.
+        if (Request.QueryString["ajaxAction"] == "Y")
+        {
+            new cls_forms_common().SetElement(8, Session["FormsAssYear"].ToString(), Session["FormsPartyCode"].ToString(), Convert.ToInt32(EntryID),
+                Request.QueryString["fieldName"], Request.QueryString["fieldValue"]);
+            Response.Write("done");
+            Response.End();
+        }
+
         FrmGen.FillStateCombos(state);
            
         if (Convert.ToInt32(EntryID) > 0)

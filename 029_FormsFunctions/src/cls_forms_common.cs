@@ -26,7 +26,8 @@ namespace FormsFunctions
             SetElement(FormId, AssYear, PartyCode, EntryID, "AssessingOfficer", new FormsGeneral().GetWardCircleTax(PartyCode, AssYear));
         }
 
-        void SetElement(int FormId, string AssYear, string PartyCode, int EntryID, string ElementName, string Value)
+        /// <summary>A value saved as the entry's element of that name (Form 8's page saves its fields through it).</summary>
+        public void SetElement(int FormId, string AssYear, string PartyCode, int EntryID, string ElementName, string Value)
         {
             dataConnSQL con = new dataConnSQL(99, 0);
             DataSet layout = con.FillDataset("usp_frm_AllFormat", "@QryType~@FormId~@PartyCode~@AssYear~@EntryID", 6, FormId, PartyCode, AssYear, EntryID);

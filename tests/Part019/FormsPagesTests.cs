@@ -65,7 +65,7 @@ namespace Tests.Part019
             Assert.Contains("FORM NO. 15CB", html);
             Assert.Contains("ABCPK1234F", html);
             // The forms opening on the new screens are handed to the script.
-            Assert.Contains("30~36", html);
+            Assert.Contains("8~30~36", html);
         }
 
         [Fact]
@@ -99,7 +99,7 @@ namespace Tests.Part019
             // As the script does: Create makes the entry (handed on to AllForms), the form opens on it.
             string entry = Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=30"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
             Assert.Equal(entry, Convert.ToString(Run("SELECT EntryID FROM frm_Entry WHERE PartyCode = 'F001' AND AssYear = '2024-2025' AND FormId = 30")));
-            Get("/CompuForms/Forms/FORM61.aspx?EntryID=" + entry);
+            Assert.Contains("SaveFieldsOnChange('FORM61.aspx'", Get("/CompuForms/Forms/FORM61.aspx?EntryID=" + entry));
             Get("/CompuForms/Forms/FORM61.aspx?EntryID=" + entry + "&ajaxAction=Y&fieldName=ReportingEntity_Name&fieldValue=MOON%20BANK");
             // Create again opens the same entry, with what was saved; it prints.
             Assert.Equal(entry, Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=30"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value);
@@ -111,7 +111,7 @@ namespace Tests.Part019
             // Form 15CB the same way; its print is its e-filing XML.
             entry = Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=36"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
             Assert.Equal(entry, Convert.ToString(Run("SELECT EntryID FROM frm_Entry WHERE PartyCode = 'F001' AND AssYear = '2024-2025' AND FormId = 36")));
-            Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry);
+            Assert.Contains("SaveFieldsOnChange('FORM15CB.aspx'", Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry));
             Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry + "&ajaxAction=Y&fieldName=NameRemitter&fieldValue=MOON%20EXPORTS");
             Assert.Equal(entry, Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=36"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value);
             Assert.Contains("value=\"MOON EXPORTS\"", Get("/CompuForms/Forms/FORM15CB.aspx?EntryID=" + entry));
@@ -120,19 +120,28 @@ namespace Tests.Part019
         }
 
         [Fact]
-        public void SavedForm8OpensAndPrintsAsRtf()
+        public void Form8IsFilledOnItsOwnPageSavedOpenedAgainAndPrinted()
         {
-            Run("DELETE FROM frm_Form8 WHERE EntryID = 7");
-            Run("INSERT INTO frm_Form8 (EntryID, NameOfAssessee, NameOfParty, AssessmentYear, pan, place) VALUES (7, 'RAVI KUMAR', 'SUNRISE TRADERS', '2024-25', 'ABCPK1234F', 'JAIPUR')");
+            Run("DELETE FROM frm_Entry WHERE PartyCode = 'F001' AND FormId = 8");
+            Assert.Contains("'8': '../../MireBex/Forms/Form8.aspx'", Get("/CompuForms/Forms/Default.aspx?CodeNo=F001&ayear=2024"));
+            // As the first page's script does: Create makes the entry, the form opens on its own page, whose script saves
+            // each field as it changes.
+            string entry = Regex.Match(Get("/CompuForms/Forms/Default.aspx?taxformid=8"), "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
+            string page = "/MireBex/Forms/Form8.aspx?EntryID=" + entry;
+            Assert.Contains("RunLoadForm8(" + entry + ",'F001')", Get(page));
+            string[] fields = { "NameOfAssessee", "RAVI KUMAR", "IsAre", "are", "NameOfParty", "SUNRISE TRADERS", "Pan", "ABCPK1234F", "city", "JAIPUR" };
+            for (int i = 0; i < fields.Length; i += 2)
+                Assert.Equal("done", Get(page + "&ajaxAction=Y&fieldName=" + fields[i] + "&fieldValue=" + Uri.EscapeDataString(fields[i + 1])));
 
-            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=7&FormId=8&formName=8");
-
+            string html = Get(page);
+            Assert.Contains("value=\"SUNRISE TRADERS\"", html);
+            Assert.Contains("<option selected=\"selected\" value=\"are\">", html);
+            string rtf = Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=" + entry + "&FormId=8&formName=8");
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("FORM NO. 8", rtf);
-            Assert.Contains("SUNRISE TRADERS", rtf);
+            Assert.Contains("law are pending in", rtf);
             Assert.Contains("ABCPK1234F", rtf);
-            // The form itself opens with the saved entry.
-            Assert.Contains("value=\"SUNRISE TRADERS\"", Get("/MireBex/Forms/Form8.aspx?EntryID=7"));
+            Assert.Contains("JAIPUR", rtf);
         }
 
         [Fact]

@@ -633,6 +633,7 @@ namespace Tests.Part034
                     "INSERT INTO TblDeduction (ClientId, MinorId, IA80) VALUES ('T034', 0, 150000);" +
                     "INSERT INTO TblGinfoDetail (ClientId, GType, RowID, Parti1, Parti2, Parti3) VALUES ('T034', 'BNATU', 1, 'MANUFACTURING INDUSTRY', 'Iron and steel', '01019')", con).ExecuteNonQuery();
             }
+            Run("DELETE FROM tbl_Mst_PartyAddress WHERE codeno = 'T034'; INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('T034', 1, 2, '4 Shivaji Nagar', 'Pune')");
             string tax = Post("/ITForms/Default.aspx", Get("/ITForms/Default.aspx?CodeNo=T034"), "BtnTax", "BtnTax", "hdnCheckAX", "false");
             string form = Post(Current, tax, "BtnCreate", "BtnCreate", "Lstforms", "Report under section 115JC of the Income-tax Act, 1961 for computing the adjusted total income", "hdnCheckAX", "false");
             Assert.Contains("form29c.aspx", Current.ToLower());
@@ -641,6 +642,8 @@ namespace Tests.Part034
             Assert.Contains("value=\"150000\" name=\"TxtPoint7\"", form);
             Assert.Contains("value=\"599500\" name=\"TxtPoint10\"", form);
             Assert.Contains("value=\"Iron and steel\" name=\"TxtSubSector\"", form);
+            // The party's city is the place of signing.
+            Assert.Contains("value=\"Pune\" name=\"TxtPlace\"", form);
             string page = Current;
             string list = Post(page, form, "TxtPoint5", "2450000", "txtNameSignatory", "CA R K GUPTA", "ddlState", "27", "Button1", "Save");
             int srNo = Convert.ToInt32(Scalar("SELECT SrNo FROM tbl_itf_Form29C WHERE PartyCode = 'T034'"));

@@ -3896,13 +3896,13 @@ ELSE IF @QryType = 1
 ELSE IF @QryType = 2
     DELETE FROM tbl_dpt_note WHERE PartyCode = @PartyCode AND content_Data = @content_Data
 GO
--- The party's default address (Pridedor.GetClientDetailAddressDro: Qtype 1); without @Qtype, @AddId becomes it (ModifyAddress).
+-- The party's default address, all its columns (Pridedor.GetClientDetailAddressDro: Qtype 1); without @Qtype, @AddId becomes it (ModifyAddress).
 CREATE PROCEDURE usp_mst_SetDefaultAddress @Qtype int = 0, @codeno varchar(20), @AddId int = NULL, @addtype int = NULL AS
 IF @Qtype = 0
     UPDATE tbl_Mst_PartyAddress SET isdefault = CASE WHEN id = @AddId THEN 1 ELSE 0 END WHERE codeno = @codeno
 ELSE IF @Qtype = 1
-    SELECT TOP 1 a.id AS AddressId, a.addresstype AS Addresstyp,
-        LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '') + ' ' + ISNULL(a.area, '') + ' ' + ISNULL(a.city, '')) AS FullAddress, ISNULL(a.state, '') AS state
+    SELECT TOP 1 a.*, a.id AS AddressId, a.addresstype AS Addresstyp,
+        LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '') + ' ' + ISNULL(a.area, '') + ' ' + ISNULL(a.city, '')) AS FullAddress
     FROM tbl_Mst_PartyAddress a WHERE a.codeno = @codeno ORDER BY a.isdefault DESC, a.id
 GO
 INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (1, 'Refund')
@@ -4625,7 +4625,7 @@ BEGIN
 END
 GO
 -- The service-tax forms the dashboard offers (software 5), and their templates (usp_srv_FormTemplate, FormNo 4: ST-4's statement).
-INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-4', 'Form of appeal to the Commissioner of Central Excise (Appeals)', 0, 5, 'tbl_srv_FormST4')
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-4', 'Form of appeal to the Commissioner of Central Excise (Appeals)', 0, 5, 'tbl_srv_FormSt4')
 GO
 CREATE TABLE tbl_srv_FormTemplate (FormNo int NOT NULL PRIMARY KEY, FormData text NULL)
 GO
@@ -4662,7 +4662,7 @@ BEGIN
     BEGIN
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
         INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
-        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST4', 'Form ST-4', @CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormSt4', 'Form ST-4', @CreationDate)
         INSERT INTO tbl_srv_FormST4 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
     END
     UPDATE tbl_srv_FormST4 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, OfficerDesignation = @OfficerDesignation,
@@ -4676,7 +4676,7 @@ GO
 -- SrNo, Update. The print (034's ClsPrint_ST5/6/7_New) reads the saved row by position from its fourth column on, in the order
 -- the page saves it; Select also answers the columns it reads by name that the pages don't enter (the registration's codes
 -- and the newer items): empty.
-INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-5', 'Memorandum of appeal to the Appellate Tribunal', 0, 5, 'tbl_srv_FormST5')
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-5', 'Memorandum of appeal to the Appellate Tribunal', 0, 5, 'tbl_srv_FormSt5')
 GO
 INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (5, '<p>Statement of facts and grounds of appeal of appellant name.</p><p>Verified today</p><p>Place:</p><p>Date:</p>')
 GO
@@ -4700,14 +4700,14 @@ BEGIN
     BEGIN
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
         INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
-        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST5', 'Form ST-5', @CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormSt5', 'Form ST-5', @CreationDate)
         INSERT INTO tbl_srv_FormST5 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
     END
     UPDATE tbl_srv_FormST5 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, RespondentName = @RespondentName, AuthorityDesignation = @AuthorityDesignation, OrderNo = @OrderNo, OrderDate = @OrderDate, CommunicationDate = @CommunicationDate, Commissionerate = @Commissionerate, AdjAuthorityDesignation = @AdjAuthorityDesignation, AppNoticeAddress = @AppNoticeAddress, RespNoticeAddress = @RespNoticeAddress, WhetherAppealed = @WhetherAppealed, WhetherDeposited = @WhetherDeposited, DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount, InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Heard = @Heard, Statement = @Statement, Relief = @Relief
     WHERE SrNo = @SrNo AND ClientId = @ClientId
 END
 GO
-INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-6', 'Memorandum of cross-objections to the Appellate Tribunal', 0, 5, 'tbl_srv_FormST6')
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST-6', 'Memorandum of cross-objections to the Appellate Tribunal', 0, 5, 'tbl_srv_FormSt6')
 GO
 INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (6, '<p>Statement of facts and grounds of appeal of appellant name.</p><p>Verified today</p><p>Place:</p><p>Date:</p>')
 GO
@@ -4731,14 +4731,14 @@ BEGIN
     BEGIN
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
         INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
-        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST6', 'Form ST-6', @CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormSt6', 'Form ST-6', @CreationDate)
         INSERT INTO tbl_srv_FormST6 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
     END
     UPDATE tbl_srv_FormST6 SET CrossObjectionNo = @CrossObjectionNo, CrossObjectionDate = @CrossObjectionDate, AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, RespondentName = @RespondentName, Collectorate = @Collectorate, NoticeDate = @NoticeDate, AppNoticeAddress = @AppNoticeAddress, RespNoticeAddress = @RespNoticeAddress, WhetherAppealed = @WhetherAppealed, DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount, InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Statement = @Statement, Relief = @Relief
     WHERE SrNo = @SrNo AND ClientId = @ClientId
 END
 GO
-INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST_7', 'Form of appeal to the Appellate Tribunal under sub-section (2) or (2A) of section 86', 0, 5, 'tbl_srv_FormST7')
+INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, TableName) VALUES ('Form ST_7', 'Form of appeal to the Appellate Tribunal under sub-section (2) or (2A) of section 86', 0, 5, 'tbl_srv_FormSt7')
 GO
 INSERT INTO tbl_srv_FormTemplate (FormNo, FormData) VALUES (7, '<p>Statement of facts and grounds of appeal of appellant name.</p><p>Verified today</p><p>Place:</p><p>Date:</p>')
 GO
@@ -4762,7 +4762,7 @@ BEGIN
     BEGIN
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
         INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
-        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormST7', 'Form ST_7', @CreationDate)
+        VALUES (@SrNo, @UserId, @ClientId, @AssYear, 5, 'tbl_srv_FormSt7', 'Form ST_7', @CreationDate)
         INSERT INTO tbl_srv_FormST7 (SrNo, UserId, ClientId, AssYear, CreationDate) VALUES (@SrNo, @UserId, @ClientId, @AssYear, @CreationDate)
     END
     UPDATE tbl_srv_FormST7 SET AppealNo = @AppealNo, AppealDate = @AppealDate, AppellantName = @AppellantName, RespondentName = @RespondentName, ApplicantDesignation = @ApplicantDesignation, RespondentAddress = @RespondentAddress, OfficerDesignation = @OfficerDesignation, Collectorate = @Collectorate, CommunicationDate = @CommunicationDate, OrderDate = @OrderDate, WhetherAppealed = @WhetherAppealed, DisputePeriod = @DisputePeriod, TaxAmount = @TaxAmount, RefundAmount = @RefundAmount, InterestAmount = @InterestAmount, PenaltyAmount = @PenaltyAmount, Statement = @Statement, Relief = @Relief

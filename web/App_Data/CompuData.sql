@@ -510,37 +510,6 @@ CREATE TABLE tbl_Frm_Form15CANew (
     DVer_IWe varchar(500) NULL, DVer_Place varchar(500) NULL
 )
 GO
-CREATE TABLE frm_Form8 (
-    EntryID int NOT NULL PRIMARY KEY,
-    AssessmentYear varchar(200) NULL,
-    AuthDesignation varchar(200) NULL,
-    Capacity varchar(200) NULL,
-    CaseType varchar(200) NULL,
-    CourtType varchar(200) NULL,
-    FatherHusbandName varchar(200) NULL,
-    IAssessee varchar(200) NULL,
-    NameOfAssessee varchar(200) NULL,
-    NameOfParty varchar(200) NULL,
-    OrigAssessmentYear varchar(200) NULL,
-    OrigCaseType varchar(200) NULL,
-    OrigIsAre varchar(200) NULL,
-    OrigNameOfParty varchar(200) NULL,
-    Relation varchar(200) NULL,
-    buildingName varchar(200) NULL,
-    city varchar(200) NULL,
-    flatNo varchar(200) NULL,
-    isAre varchar(200) NULL,
-    locality varchar(200) NULL,
-    pan varchar(200) NULL,
-    pinCode varchar(200) NULL,
-    place varchar(200) NULL,
-    state varchar(200) NULL,
-    streetName varchar(200) NULL,
-    verCapacity varchar(200) NULL,
-    verDay varchar(200) NULL,
-    verMonth varchar(200) NULL
-)
-GO
 -- Form 15CB of a 15CA entry (Form15CARecId: frm_Form15CA's EntryID); AuditorId: the accountant chosen (Tbl_Mst_AuditorInfo).
 CREATE TABLE tbl_Frm_Form15CB (
     PartyCode varchar(20) NOT NULL,
@@ -705,7 +674,7 @@ CREATE TABLE frm_Form61Items (
     TransactionType varchar(200) NULL
 )
 GO
-INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (8, 'FORM NO. 8', 'Declaration under section 158A(1)', 0)
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (8, 'FORM NO. 8', 'Declaration under section 158A(1)', 1)
 GO
 INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (30, 'FORM NO. 61', 'Statement of declarations in Form 60', 1)
 GO
@@ -929,6 +898,99 @@ CREATE TABLE tbl_frm_AllFormatData (
     ElementText nvarchar(4000) NULL,
     IsGridPage int NULL
 )
+GO
+-- Form 8 (declaration under s.158A(1)): its layout, one tab, an element for each field of its own page (MireBex/Forms/
+-- Form8.aspx, whose controls bear the elements' names); the page saves a field as it changes (the entry's value of the
+-- element, usp_frm_AllFormat 7), and frm_Form8 gives an entry's values as one row, a column per element, as the page,
+-- its print and its XML read it (usp_frm_General 13).
+INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (8, 'Form 8', 1)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 1, 'Form 8', 1, 'NameOfAssessee', 'Name of the declarant', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 2, 'Form 8', 2, 'Relation', 'son/daughter/wife', 'list', 'text', 'true', 'son^son~daughter^daughter~wife^wife')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 3, 'Form 8', 3, 'FatherHusbandName', 'of Shri', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 4, 'Form 8', 4, 'Capacity', 'being the (capacity) of', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 5, 'Form 8', 5, 'IsAre', 'question(s) of law is/are', 'list', 'text', 'true', 'is^is~are^are')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 6, 'Form 8', 6, 'CaseType', 'pending in', 'list', 'text', 'true', 'appeal^appeal~reference^reference')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 7, 'Form 8', 7, 'NameOfParty', 'No./in the case of', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 8, 'Form 8', 8, 'CourtType', 'before the', 'list', 'text', 'true', 'High Court^High Court~Supreme Court^Supreme Court')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 9, 'Form 8', 9, 'AssessmentYear', 'in respect of the assessment year', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 10, 'Form 8', 10, 'OrigIsAre', 'the said question(s) of law is/are', 'list', 'text', 'true', 'is^is~are^are')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 11, 'Form 8', 11, 'OrigCaseType', 'identical with those arising in', 'list', 'text', 'true', 'appeal^appeal~proceeding^proceeding')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 12, 'Form 8', 12, 'OrigNameOfParty', 'the case of', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 13, 'Form 8', 13, 'OrigAssessmentYear', 'in respect of the assessment year', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 14, 'Form 8', 14, 'AuthDesignation', 'which is pending before', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 15, 'Form 8', 15, 'IAssessee', 'I/we', 'list', 'text', 'true', 'I, the assessee^I, the assessee~We, the assessees^We, the assessees')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 16, 'Form 8', 16, 'Pan', 'PAN of assessee', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 17, 'Form 8', 17, 'flatNo', 'Flat/Door/Block No.', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 18, 'Form 8', 18, 'buildingName', 'Name of premises/building', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 19, 'Form 8', 19, 'streetName', 'Road/street/lane', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 20, 'Form 8', 20, 'locality', 'Area/locality', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 21, 'Form 8', 21, 'city', 'Town/city/district', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 22, 'Form 8', 22, 'state', 'State (code)', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 23, 'Form 8', 23, 'pinCode', 'PIN code', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 24, 'Form 8', 24, 'verCapacity', 'Verification: in my capacity as', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 25, 'Form 8', 25, 'verDay', 'Verified today the (day)', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 26, 'Form 8', 26, 'verMonth', 'day of (month, year)', 'text', 'text', 'true', NULL)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, ENum) VALUES (8, 27, 'Form 8', 27, 'place', 'Place', 'text', 'text', 'true', NULL)
+GO
+CREATE VIEW frm_Form8 AS
+SELECT e.EntryID,
+    MAX(CASE WHEN d.ElementName = 'NameOfAssessee' THEN d.ElementData END) AS NameOfAssessee,
+    MAX(CASE WHEN d.ElementName = 'Relation' THEN d.ElementData END) AS Relation,
+    MAX(CASE WHEN d.ElementName = 'FatherHusbandName' THEN d.ElementData END) AS FatherHusbandName,
+    MAX(CASE WHEN d.ElementName = 'Capacity' THEN d.ElementData END) AS Capacity,
+    MAX(CASE WHEN d.ElementName = 'IsAre' THEN d.ElementData END) AS IsAre,
+    MAX(CASE WHEN d.ElementName = 'CaseType' THEN d.ElementData END) AS CaseType,
+    MAX(CASE WHEN d.ElementName = 'NameOfParty' THEN d.ElementData END) AS NameOfParty,
+    MAX(CASE WHEN d.ElementName = 'CourtType' THEN d.ElementData END) AS CourtType,
+    MAX(CASE WHEN d.ElementName = 'AssessmentYear' THEN d.ElementData END) AS AssessmentYear,
+    MAX(CASE WHEN d.ElementName = 'OrigIsAre' THEN d.ElementData END) AS OrigIsAre,
+    MAX(CASE WHEN d.ElementName = 'OrigCaseType' THEN d.ElementData END) AS OrigCaseType,
+    MAX(CASE WHEN d.ElementName = 'OrigNameOfParty' THEN d.ElementData END) AS OrigNameOfParty,
+    MAX(CASE WHEN d.ElementName = 'OrigAssessmentYear' THEN d.ElementData END) AS OrigAssessmentYear,
+    MAX(CASE WHEN d.ElementName = 'AuthDesignation' THEN d.ElementData END) AS AuthDesignation,
+    MAX(CASE WHEN d.ElementName = 'IAssessee' THEN d.ElementData END) AS IAssessee,
+    MAX(CASE WHEN d.ElementName = 'Pan' THEN d.ElementData END) AS Pan,
+    MAX(CASE WHEN d.ElementName = 'flatNo' THEN d.ElementData END) AS flatNo,
+    MAX(CASE WHEN d.ElementName = 'buildingName' THEN d.ElementData END) AS buildingName,
+    MAX(CASE WHEN d.ElementName = 'streetName' THEN d.ElementData END) AS streetName,
+    MAX(CASE WHEN d.ElementName = 'locality' THEN d.ElementData END) AS locality,
+    MAX(CASE WHEN d.ElementName = 'city' THEN d.ElementData END) AS city,
+    MAX(CASE WHEN d.ElementName = 'state' THEN d.ElementData END) AS state,
+    MAX(CASE WHEN d.ElementName = 'pinCode' THEN d.ElementData END) AS pinCode,
+    MAX(CASE WHEN d.ElementName = 'verCapacity' THEN d.ElementData END) AS verCapacity,
+    MAX(CASE WHEN d.ElementName = 'verDay' THEN d.ElementData END) AS verDay,
+    MAX(CASE WHEN d.ElementName = 'verMonth' THEN d.ElementData END) AS verMonth,
+    MAX(CASE WHEN d.ElementName = 'place' THEN d.ElementData END) AS place
+FROM frm_Entry e LEFT JOIN tbl_frm_AllFormatData d ON d.EntryID = e.EntryID AND d.ParentID = 0
+WHERE e.FormId = 8
+GROUP BY e.EntryID
 GO
 -- usp_frm_AllFormat by @QryType: 2 a grid element with its columns, 6 the form's elements with the entry's values and
 -- its tabs, 7 an element's value saved, 8 a grid's rows of the entry (in the columns' order), 10 a new entry (its id),

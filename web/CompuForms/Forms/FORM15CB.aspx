@@ -1,5 +1,5 @@
 <%@ Page Language="C#" Inherits="CompuForms.Forms.FORM15CB" %>
-<html><head runat="server"><title></title></head><body>
+<html><head runat="server"><title></title><script type="text/javascript" src="SaveField.js"></script></head><body>
 <form id="form1" runat="server">
 <input type="text" id="AcctntAddrs_AreaLocality" runat="server" />
 <select id="AcctntAddrs_Country" runat="server"></select>
@@ -82,4 +82,6 @@
 <asp:Label ID="labelError" runat="server" />
 <input type="text" id="txtUDIN" runat="server" />
 <span id="verStatus" runat="server"></span>
-</form></body></html>
+</form>
+<script type="text/javascript">SaveFieldsOnChange('FORM15CB.aspx', { CA_Acnt: 'AuditorId', txtUDIN: 'udin' });</script>
+</body></html>

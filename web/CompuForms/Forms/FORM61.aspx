@@ -1,5 +1,5 @@
 <%@ Page Language="C#" Inherits="CompuForms_Forms_FORM61" %>
-<html><head runat="server"><title></title></head><body>
+<html><head runat="server"><title></title><script type="text/javascript" src="SaveField.js"></script></head><body>
 <form id="form1" runat="server">
 <input type="text" id="CorrectionReason" runat="server" />
 <input type="text" id="NoOfReports" runat="server" />
@@ -33,4 +33,6 @@
 <asp:Label ID="labelError" runat="server" />
 <input type="text" id="txt_autoPan" runat="server" />
 <input type="text" id="txt_userId" runat="server" />
-</form></body></html>
+</form>
+<script type="text/javascript">SaveFieldsOnChange('FORM61.aspx', { txt_userId: 'UserId', txt_autoPan: 'AuthPan', cbo_Quarter: 'Quarter', cbo_returnType: 'ReturnType' });</script>
+</body></html>
