@@ -49,22 +49,34 @@ namespace Tests.Part005
             };
         }
 
-        // The register's start page: the software's button shows its forms, and a form's button sends the user to the party
-        // picker with the entry page, which then opens on the form chosen (no form in its address).
+        // The register's start page, entered from the switchboard through its module call (the session's software and
+        // year): the software's button shows its forms, and a form's button sends the user to the party picker with the
+        // entry page, which then opens on the form chosen (no form in its address). GST's form is not offered before 2016.
         [Fact]
         public void TheRegistersStartPageOpensTheEntryOfTheFormChosen()
         {
             var browser = app.SignedIn();
+            string call = "frmswitchboardreturnstr.aspx?sessionSoftware=Challan&buttontext=Challan";
+            Assert.Contains(call.Replace("&", "&amp;"), browser.DownloadString(app.Host.Url("/CalriMexV2/switchboard.aspx")));
+            Assert.StartsWith("1#../ChallanRegister/Default.aspx#", browser.DownloadString(app.Host.Url("/CalriMexV2/" + call)));
             Uri start = app.Host.Url("/ChallanRegister/Default.aspx");
             string page = browser.DownloadString(start);
             Assert.DoesNotContain("ITNS 281", page);
-            page = Post(browser, start, page, new NameValueCollection { { "BtnTds", "" } });
+            page = Post(browser, start, page, new NameValueCollection { { "btnGST", "GST" } });
+            page = Post(browser, start, page, new NameValueCollection { { "DdlAssYear", "2010" }, { "Button9", "GST PMT-6" } });
+            Assert.Contains("alert(\"'This form not available in this year'\");", page);
+            page = Post(browser, start, page, new NameValueCollection { { "BtnTds", "TDS" } });
             Assert.Contains("ITNS 281", page);
             browser.FollowRedirects = false;
             Post(browser, start, page, new NameValueCollection { { "DdlAssYear", "2010" }, { "Button4", "ITNS 281" } });
             Assert.Equal("/Master/Forms/FrmSelectParty.aspx?Formname=~/ChallanRegister/ChallanEntry.aspx&ExitForm=~/ChallanRegister/Default.aspx",
                 browser.LastResponse.Headers["Location"]);
+            // The picker of the new switchboard (its client picks the party and opens hdnFrom's page with it), on the TDS parties.
+            browser.DownloadString(app.Host.Url(browser.LastResponse.Headers["Location"]));
             browser.FollowRedirects = true;
+            page = browser.DownloadString(app.Host.Url(browser.LastResponse.Headers["Location"]));
+            Assert.Contains("name=\"hdnFrom\" value=\"~/ChallanRegister/ChallanEntry.aspx\"", page);
+            Assert.Contains("name=\"hdnSoft\" value=\"2\"", page);
             page = browser.DownloadString(app.Host.Url("/ChallanRegister/ChallanEntry.aspx?CodeNo=P005"));
             Assert.Contains("id=\"LblFormNo\">281<", page);
             Assert.Contains("CompuTDS", page);

@@ -57,6 +57,13 @@ namespace Tests.Part005
             Assert.Contains("3000", clearAll);
             Assert.Contains("9000", clearAll);
             Assert.DoesNotContain("7000", clearAll);
+
+            // The register's print of the challans dispatched on a day numbers them as the register does.
+            Uri print = app.Host.Url("/ChallanRegister/PendingChallan.aspx?Register=1");
+            ChallanEntryTests.Post(browser, print, Get(browser, print), new System.Collections.Specialized.NameValueCollection { { "TxtDateFrom", "12-Jun-2024" }, { "Button1", "Print" } });
+            string rtf = System.Text.RegularExpressions.Regex.Replace(Get(browser, app.Host.Url("/ChallanRegister/RTF.aspx")), @"\\[a-z]+-?\d* ?|[{}\s]", "");
+            Assert.Contains("1S101SethiIncomeTax", rtf);
+            Assert.Contains("2S102SodhiDeductions", rtf);
         }
 
         // The reverse calculation window (opened from the entry page's button) splits a gross amount by the rates of the

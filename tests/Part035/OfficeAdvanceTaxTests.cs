@@ -74,6 +74,8 @@ namespace Tests.Part035
             Assert.Equal("9000", Value(page, "TxtTOTSUM1"));
             Assert.Equal("-690", Value(page, "TxtBL1"));
             Assert.Contains("0510308", page);
+            // the challan register's ITNS 280 advance tax takes the instalment's balance kept with the estimate (tbl_OFS_Ad)
+            Assert.StartsWith("15930~0~0~0~15930~0~0~99", browser.DownloadString(app.Host.Url("/ChallanRegister/getSwAmount.aspx?CodeNo=AT1&FormNo=280&Year=2025&TypeofPayment=1&Qtr=2&Period=0")));
         }
 
         // The estimate of a party of a group (its incomes typed, as above) is listed group-wise (frmofsgroup, the group's parties),

@@ -1680,7 +1680,7 @@ ELSE IF @QryType = 5
 ELSE IF @QryType = 6
     UPDATE tbl_cr_ChallanRegister SET DispatchDate = @DispatchDate WHERE Chid = @Chid
 GO
--- The register as the pages read it: SrNo first (the pages renumber it), the party's name, the bank and the type of
+-- The register as the pages read it: SrNo first (the row's number in the register's order; the entry pages renumber it), the party's name, the bank and the type of
 -- payment joined, and SwName ('Compu' and the software's name, as the register's software choice reads it). @userid -1
 -- asks only for the columns.
 -- @QryType 5: the GST challans of a party paid between two dates, a head's amount with its interest, fee, penalty
@@ -1706,7 +1706,7 @@ IF @QryType = 5
         AND (@DtFrom IS NULL OR c.ClearingDate >= @DtFrom) AND (@DtTo IS NULL OR c.ClearingDate <= @DtTo)
     ORDER BY c.ClearingDate, c.Chid
 ELSE
-SELECT 0 AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.DeductorCode) AS DeductorName,
+SELECT ROW_NUMBER() OVER (ORDER BY c.ChallanDate, c.Chid) AS SrNo, c.Chid, c.SoftNo, c.FormNo, c.DeductorCode, ISNULL(p.name, c.DeductorCode) AS DeductorName,
     c.AssessmentYear, c.PaymentMode, c.PayType, c.TaxApplicable, c.AmountOfTax, c.Surcharge, c.EduCess, c.HEduCess,
     c.Interest, c.Panelty, c.others, c.ExcessAmount, c.Total, c.ToWhomeTendered, c.Col1, c.Col2, c.Col3, c.ChBankId,
     c.ChequeNo, c.ChequeDate, c.ChallanDate, c.ChallanNo, c.BSRCode, c.SectionId, c.TaxFromCompanies, c.Quarter, c.Period,

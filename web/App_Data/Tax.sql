@@ -228,8 +228,9 @@ GO
 -- 2: 22%, 3: 15%), 15% on short-term gains with STT (@ST_New) and 10% on long-term ones (@LT_New) over 1,00,000, the
 -- rebate u/s 87A, the surcharge of the income's level and 4% cess. Salary less the standard deduction of 50,000;
 -- agricultural income (@AGI) is kept, not added for the rate. No instalment is due on a liability under 10,000, nor for a
--- senior citizen with no business income.
-CREATE TABLE tbl_ofs_AdtxEstimate (
+-- senior citizen with no business income. Kept in tbl_OFS_Ad, the year database's table of the advance tax that the
+-- challan register (005 getSwAmount) and the old edition's import (025 ImportAdtaxEntry) name.
+CREATE TABLE tbl_OFS_Ad (
     CodeNo varchar(20) NOT NULL, AYear int NOT NULL, SoftId int NULL,
     AD1 decimal(18,0) NULL, AD2 decimal(18,0) NULL, AD3 decimal(18,0) NULL, AD4 decimal(18,0) NULL, AD5 decimal(18,0) NULL,
     AD6 decimal(18,0) NULL, AD7 decimal(18,0) NULL, AD8 decimal(18,0) NULL, AD9 decimal(18,0) NULL, AD10 decimal(18,0) NULL,
@@ -237,6 +238,7 @@ CREATE TABLE tbl_ofs_AdtxEstimate (
     AD16 decimal(18,0) NULL, AD17 decimal(18,0) NULL, AD18 decimal(18,0) NULL, AGI decimal(18,0) NULL, Newded decimal(18,0) NULL,
     ST_New decimal(18,0) NULL, LT_New decimal(18,0) NULL, isfiftycr int NULL, SchemeType int NULL,
     Tad16 decimal(18,0) NULL, Tad17 decimal(18,0) NULL, Tad18 decimal(18,0) NULL, Tad19 decimal(18,0) NULL,
+    BL1 decimal(18,0) NULL, BL2 decimal(18,0) NULL, BL3 decimal(18,0) NULL, BL4 decimal(18,0) NULL,
     PRIMARY KEY (CodeNo, AYear)
 )
 GO
@@ -296,8 +298,8 @@ BEGIN
     SET @cess = (@tax - @rebate + @sur) * 0.04
     SET @net = ROUND(@tax - @rebate + @sur + @cess, 0) - @AD15
     IF @net < 0 SET @net = 0
-    DELETE FROM tbl_ofs_AdtxEstimate WHERE CodeNo = @CodeNo AND AYear = @AYear
-    INSERT INTO tbl_ofs_AdtxEstimate (CodeNo, AYear, SoftId, AD1, AD2, AD3, AD4, AD5, AD6, AD7, AD8, AD9, AD10, AD11, AD12, AD13,
+    DELETE FROM tbl_OFS_Ad WHERE CodeNo = @CodeNo AND AYear = @AYear
+    INSERT INTO tbl_OFS_Ad (CodeNo, AYear, SoftId, AD1, AD2, AD3, AD4, AD5, AD6, AD7, AD8, AD9, AD10, AD11, AD12, AD13,
         AD14, AD15, AD16, AD17, AD18, AGI, Newded, ST_New, LT_New, isfiftycr, SchemeType, Tad16, Tad17, Tad18, Tad19)
     VALUES (@CodeNo, @AYear, @SoftId, @AD1, @AD2, @AD3, @AD4, @AD5, @AD6, @AD7, ROUND(@gross, 0), @AD9, ROUND(@total, 0),
         ROUND(@tax, 0), 0, ROUND(@rebate, 0), ROUND(@tax - @rebate + @sur + @cess, 0), @AD15, ROUND(@sur, 0), ROUND(@cess, 0), @net,
@@ -312,18 +314,22 @@ SET @d1 = CAST(CAST(@AYear AS varchar(4)) + '-06-15' AS datetime)
 SET @d2 = CAST(CAST(@AYear AS varchar(4)) + '-09-15' AS datetime)
 SET @d3 = CAST(CAST(@AYear AS varchar(4)) + '-12-15' AS datetime)
 SET @d4 = CAST(CAST(@AYear + 1 AS varchar(4)) + '-03-15' AS datetime)
+DECLARE @s1 float, @s2 float, @s3 float, @s4 float
+SELECT
+    @s1 = ISNULL(SUM(CASE WHEN chdate <= @d1 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0),
+    @s2 = ISNULL(SUM(CASE WHEN chdate <= @d2 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0),
+    @s3 = ISNULL(SUM(CASE WHEN chdate <= @d3 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0),
+    @s4 = ISNULL(SUM(CASE WHEN chdate <= @d4 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0)
+    FROM tbl_ofs_An WHERE ClientId = @CodeNo
+-- each instalment's balance is kept with the estimate, where the challan register takes it (005 getSwAmount, ITNS 280)
+UPDATE tbl_OFS_Ad SET BL1 = Tad16 - @s1, BL2 = Tad17 - @s2, BL3 = Tad18 - @s3, BL4 = Tad19 - @s4 WHERE CodeNo = @CodeNo AND AYear = @AYear
 SELECT e.AD1, e.AD2, e.AD3, e.AD4, e.AD5, e.AD6, e.AD7, e.AD8, e.AD9, e.AD10, e.AD11, e.AD12, e.AD13, e.AD14, e.AD15, e.AD16, e.AD17,
     e.AD18, e.AGI, e.Newded, e.ST_New, e.LT_New, e.isfiftycr, e.SchemeType, e.Tad16, e.Tad17, e.Tad18, e.Tad19,
-    d.SUM1, d.SUM2, d.SUM3, d.SUM4, e.Tad16 - d.SUM1 AS BL1, e.Tad17 - d.SUM2 AS BL2, e.Tad18 - d.SUM3 AS BL3, e.Tad19 - d.SUM4 AS BL4,
+    @s1 AS SUM1, @s2 AS SUM2, @s3 AS SUM3, @s4 AS SUM4, e.BL1, e.BL2, e.BL3, e.BL4,
     -- the caption above the instalments (csPrintAdvanceTax), as FrmAdTax words it
     CASE WHEN e.Tad17 <> 0 THEN 'Advance Tax' WHEN @age >= 60 AND ISNULL(e.AD3, 0) = 0
         THEN 'No advance tax Liability for senior citizens (not having business income).' ELSE 'No Advance Tax Liability' END AS sCaption
-FROM tbl_ofs_AdtxEstimate e CROSS JOIN (SELECT
-    ISNULL(SUM(CASE WHEN chdate <= @d1 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM1,
-    ISNULL(SUM(CASE WHEN chdate <= @d2 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM2,
-    ISNULL(SUM(CASE WHEN chdate <= @d3 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM3,
-    ISNULL(SUM(CASE WHEN chdate <= @d4 THEN ISNULL(chamount, 0) + ISNULL(Surcharge, 0) + ISNULL(EduCess, 0) + ISNULL(HEduCess, 0) END), 0) AS SUM4
-    FROM tbl_ofs_An WHERE ClientId = @CodeNo) d
+FROM tbl_OFS_Ad e
 WHERE e.CodeNo = @CodeNo AND e.AYear = @AYear
 GO
 

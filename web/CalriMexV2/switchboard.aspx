@@ -29,7 +29,18 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <ul><asp:PlaceHolder ID="Modules" runat="server" /></ul>
+        <ul><asp:PlaceHolder ID="Modules" runat="server" />
+            <%-- the challan register: the module call sets the session's software and year, then opens the page it answers --%>
+            <li><a href="frmswitchboardreturnstr.aspx?sessionSoftware=Challan&amp;buttontext=Challan" onclick="return moduleCall(this.href)">Challan Register</a></li></ul>
+        <script>
+            function moduleCall(url) {
+                fetch(url).then(function (r) { return r.text(); }).then(function (t) {
+                    var a = t.split('#');
+                    if (a[0] == '1') location.href = a[1]; else alert(a[1]);
+                });
+                return false;
+            }
+        </script>
         <a href="../CalriMex/logout.aspx">Logout</a>
     </form>
 </body>

@@ -3,19 +3,20 @@
 <head runat="server"><title></title></head>
 <body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnBank" runat="server" />
 <asp:Button ID="BtnBranch" runat="server" />
 <asp:Button ID="BtnClearing" runat="server" />
 <asp:Button ID="BtnDeletion" runat="server" />
 <asp:Button ID="BtnDispatch" runat="server" />
 <asp:Button ID="BtnEditDate" runat="server" />
-<asp:Button ID="BtnFbt" runat="server" OnClick="BtnFbt_Click" />
+<asp:Button ID="BtnFbt" runat="server" Text="FBT" OnClick="BtnFbt_Click" />
 <asp:Button ID="BtnPending" runat="server" />
 <asp:Button ID="BtnSearch" runat="server" />
-<asp:Button ID="BtnSer" runat="server" OnClick="BtnSer_Click" />
-<asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
-<asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
-<asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
+<asp:Button ID="BtnSer" runat="server" Text="Service Tax" OnClick="BtnSer_Click" />
+<asp:Button ID="BtnTax" runat="server" Text="Income Tax" OnClick="BtnTax_Click" />
+<asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnTds_Click" />
+<asp:Button ID="BtnVat" runat="server" Text="VAT" OnClick="BtnVat_Click" />
 <asp:Button ID="Button12" runat="server" />
 <asp:Image ID="ChPhoto" runat="server" />
 <asp:DropDownList ID="DdlAssYear" runat="server" />
@@ -27,7 +28,7 @@
 <table id="TblTDS" runat="server"><tr><td><asp:Button ID="Button4" runat="server" Text="ITNS 281" CommandName="281" OnClick="SelectForm" /></td></tr></table>
 <table id="TblTax" runat="server"><tr><td><asp:Button ID="Button1" runat="server" Text="ITNS 280" CommandName="280" OnClick="SelectForm" /></td><td><asp:Button ID="Button2" runat="server" Text="ITNS 282" CommandName="282" OnClick="SelectForm" /></td><td><asp:Button ID="Button3" runat="server" Text="Form 26QB" CommandName="26Q" OnClick="SelectForm" /></td></tr></table>
 <table id="TblVat" runat="server"><tr><td><asp:Button ID="Button7" runat="server" Text="VAT challan" CommandName="RJVAT1" OnClick="SelectForm" /></td></tr></table>
-<asp:Button ID="btnGST" runat="server" OnClick="BtnGst_Click" />
+<asp:Button ID="btnGST" runat="server" Text="GST" OnClick="BtnGst_Click" />
 </form>
 </body>
 </html>

@@ -17,7 +17,7 @@
 <asp:Button ID="BtnSearchShow" runat="server" OnClick="BtnSearchShow_Click" />
 <table id="TblSearchCritaria" runat="server"><tr><td></td></tr></table>
 <asp:RadioButtonList ID="RadioButtonList1" runat="server" OnSelectedIndexChanged="RadioButtonList1_SelectedIndexChanged"><asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="1">Tax</asp:ListItem><asp:ListItem Value="2">TDS</asp:ListItem><asp:ListItem Value="4">FBT</asp:ListItem><asp:ListItem Value="5">Serve</asp:ListItem><asp:ListItem Value="6">VAT</asp:ListItem><asp:ListItem Value="16">Gst</asp:ListItem></asp:RadioButtonList>
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Print" OnClick="Button1_Click" />
 <asp:TextBox ID="TxtDateFrom" runat="server" />
 <asp:TextBox ID="TxtDateTo" runat="server" />
 <asp:DropDownList ID="DdlSort" runat="server" />
