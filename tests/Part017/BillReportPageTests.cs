@@ -146,6 +146,28 @@ namespace Tests.Part017
             Assert.Contains("2360", rtf);
         }
 
+        // The collection of a period by cost centre (the collection tab's btnperiodcolCostcenter, whose script ColAllParty(15, 1)
+        // sends AjaxReport Action 3 the tab's choices as the page stands: this company's, RID 16): the receipts under the name of
+        // their cost centre, one made on the company page.
+        [Fact]
+        public void TheCollectionOfAPeriodStandsUnderItsCostCentre()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('C401', 'Chadha Paper')");
+            var browser = app.SignedIn();
+            browser.DownloadString(app.Host.Url("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill"));
+            int company = BillSteps.MakeCompany(app, browser, "Chauhan & Co", "CH/", "2024-2025", "GridCostCenter$ctl02$TxtCostCenter", "Pune office");
+            browser.DownloadString(app.Host.Url("/Bill/AjaxBill.aspx?Action=1&Cid=" + company));
+            int bill = Bill(company, "C401", "CH/1", "2024-06-01", 1180);
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year, CostCenterID) " +
+                "VALUES (" + company + ", 'C401', 'CHR/3', '2024-07-01', 1180, 1180, 1180, '2024', '1'); SELECT SCOPE_IDENTITY()");
+            Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + bill + ", " + receipt + ", 1180)");
+            Get(browser, "/Bill/AjaxReport.aspx?Action=3&RID=16&bDoss=0&bScreen=0&nOrder=0&ascDsc=0&costcenter=0&sCase=0&bCompwise=0&nRec=0&nCashflag=0&cExcelflag=0&Costcenterwise=1");
+            string rtf = Get(browser, "/Bill/RTF.aspx");
+            Assert.Contains("Pune office", rtf);
+            Assert.Contains("CHR/3", rtf);
+            Assert.Contains("Chadha Paper", rtf);
+        }
+
         // The bill list from the report page's other tab: its script (billListother(23)) hands the tab's choices, and the mail box
         // and address, to AjaxReport (Action 5), then opens the preview.
         [Fact]

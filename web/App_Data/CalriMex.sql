@@ -909,7 +909,12 @@ CREATE PROCEDURE UspBillReceiptTRan @QryType varchar(4000) = NULL, @Company_Id i
 IF @QryType = 'Insert'
     INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount, R_Discount, R_Tds, Adjustment_Amt, Certificate_Rec) VALUES (@Bill_Id, @Receipt_Id, @R_Amount, @R_Discount, @R_Tds, @Adjustment_Amt, @Certificate_Rec)
 ELSE IF @QryType = 'Grid'
-    SELECT * FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
+    -- A row per bill the receipt settled, as text: ReceiptTran.GetReceiptForGrid adds blank rows after them.
+    SELECT CAST((SELECT COUNT(*) FROM tbl_bill_Adjustment p WHERE p.Receipt_Id = t.Receipt_Id AND p.Adjustment_Id <= t.Adjustment_Id) AS varchar(10)) AS SNo,
+        CAST(t.R_Amount AS varchar(20)) AS R_Amount, CAST(t.R_Discount AS varchar(20)) AS R_Discount, CAST(t.R_Tds AS varchar(20)) AS R_Tds,
+        CAST(t.Certificate_Rec AS varchar(10)) AS Certificate_Rec, CAST(t.Adjustment_Id AS varchar(10)) AS r_id, CAST(t.Bill_Id AS varchar(10)) AS Bill_Id,
+        CAST(t.Adjustment_Amt AS varchar(20)) AS Adjustment_Amt
+    FROM tbl_bill_Adjustment t WHERE t.Receipt_Id = @Receipt_Id ORDER BY t.Adjustment_Id
 ELSE IF @QryType = 'DeleteByReceiptId'
     DELETE FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
 -- amtbill (003 get_RecAmt): what the company's receipts dated within @Datefrom..@Dateto paid on the bill, or with @prevflag
@@ -970,7 +975,7 @@ ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
--- it took as TDS. collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
+-- it took as TDS, and the name of its cost centre (costcenter, which the period reports group on). collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'collectionallcomp' SET @Company_Id = NULL
@@ -989,9 +994,11 @@ BEGIN
     END
     SELECT r.receipt_id AS Receipt_Id, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Receipt_No, r.Receipt_Date, x.bill_no,
         r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen,
-        c.Name AS CompName, ISNULL(r.Cheque_No, '') AS Cheque_no, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount, ISNULL(r.Cash_Amount, 0) AS Cash_Amount
+        c.Name AS CompName, ISNULL(r.Cheque_No, '') AS Cheque_no, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount, ISNULL(r.Cash_Amount, 0) AS Cash_Amount,
+        ISNULL(cc.CostCenter, '') AS costcenter
     FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id LEFT JOIN pmnam p ON p.codeno = r.CodeNo
         LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
+        LEFT JOIN tbl_bill_CompanyTran cc ON cc.Company_Id = r.Company_Id AND cc.CostCenterID = r.CostCenterID
     WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))

@@ -1,11 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CompuBill_Default" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnStandardNarration" runat="server" Text="Standard narrations" OnClick="BtnStandardNarration_Click" />
 <asp:Button ID="BtnBELVANEX" runat="server" />
-<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-<asp:Button ID="BtnModify" runat="server" OnClick="BtnModify_Click" />
-<asp:Button ID="BtnOk" runat="server" OnClick="BtnOk_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnModify" runat="server" Text="Modify" OnClick="BtnModify_Click" />
+<asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
 <asp:Button ID="Btnsetpwdfordeleteparty" runat="server" />
 <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" OnRowDataBound="GridView1_RowDataBound" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" >
 <Columns>

@@ -1,6 +1,7 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="CompuBill_FrmBill" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="CompuBill_FrmBill" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zt" %>
 <html><head runat="server"><title></title>
+<script type="text/javascript" src="Bill.js"></script>
 <script type="text/javascript">
 // The print the page's preview asks for (print_bill, from the code-behind): the saved bill through its endpoint.
 function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&bill_id=' + document.getElementById('HdnBillId4print').value + '&noofcopyprint=' + copies); }
@@ -54,7 +55,7 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:Button ID="BtnAdRec" runat="server" />
 <asp:Label ID="LblAdAmt" runat="server" />
 <asp:Label ID="LblCostCenter" runat="server" />
-<asp:DropDownList ID="DDLstCostCenter" runat="server" />
+<asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
 <asp:TextBox ID="TxtBillDate" runat="server" />
 <asp:TextBox ID="TxtPartyName" runat="server" />
 <asp:ImageButton ID="BtnMailBill" runat="server" OnClick="BtnMailBill_Click" />
@@ -73,9 +74,9 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:Label ID="Label1" runat="server" />
 <asp:CheckBox ID="Chkgstrelated" runat="server" />
 <asp:Label ID="lblforun" runat="server" />
-<zt:AutoTextBox ID="txtforun" runat="server" />
+<zt:AutoTextBox ID="txtforun" runat="server" AutoCompleteListId="Lst2" />
 <asp:Label ID="lblcaseref" runat="server" />
-<zt:AutoTextBox ID="txtcaseref" runat="server" />
+<zt:AutoTextBox ID="txtcaseref" runat="server" AutoCompleteListId="Lst3" />
 <asp:Label ID="Label2" runat="server" />
 <asp:CheckBox ID="chktax" runat="server" />
 <asp:CheckBox ID="chktds" runat="server" />
@@ -155,11 +156,11 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:TextBox ID="TxtGrandTotal" runat="server" />
 <asp:Label ID="lblamtword" runat="server" />
 <asp:ImageButton ID="BtnMailBill2" runat="server" />
-<asp:ImageButton ID="BtnPDF" runat="server" />
+<asp:ImageButton ID="BtnPDF" runat="server" AlternateText="PDF" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
 <asp:Button ID="BtnAdd" runat="server" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
-<asp:Button ID="BtnSave" runat="server" OnClick="BtnSave_Click" />
+<asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
 <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnSearch" runat="server" OnClick="BtnSearch_Click" />
 <asp:Button ID="BtnTop" runat="server" OnClick="BtnTop_Click" />
@@ -168,11 +169,11 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:Button ID="BtnPrevious" runat="server" OnClick="BtnPrevious_Click" />
 <asp:Button ID="BtnReceipt" runat="server" OnClick="BtnReceipt_Click" />
 <asp:Button ID="BtnAccount" runat="server" OnClick="BtnAccount_Click" />
-<asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
+<asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnPrint" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
-<zt:AutoCompleteList ID="LstScode" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
+<zt:AutoCompleteList ID="LstScode" runat="server" DataTextField="fldname" DataValueField="fld_id" />
 <zt:AutoCompleteList ID="Lst" runat="server" DataTextField="Particular" DataValueField="Ass_Year" />
-<zt:AutoCompleteList ID="Lst2" runat="server" />
-<zt:AutoCompleteList ID="Lst3" runat="server" />
+<zt:AutoCompleteList ID="Lst2" runat="server" DataTextField="fldname" DataValueField="input_id" />
+<zt:AutoCompleteList ID="Lst3" runat="server" DataTextField="fldname" DataValueField="input_id" />
 </form></body></html>

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="IxriRio_FrmCompany" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<html><head runat="server"><title></title>
+<script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
+<asp:Button ID="BtnExit" runat="server" Text="Save" OnClick="BtnExit_Click" />
 <asp:Button ID="BtnPAdd" runat="server" OnClick="BtnPAdd_Click" />
 <asp:CheckBox ID="ChkLetterHead" runat="server" />
 <asp:CheckBox ID="ChkPrint_CodeOrBill" runat="server" />

@@ -8,15 +8,15 @@
 <asp:Label ID="LblBill" runat="server" />
 <asp:Label ID="Label2" runat="server" />
 <asp:Label ID="Label3" runat="server" />
-<asp:Button ID="BtnBill" runat="server" OnClick="BtnBill_Click" />
-<asp:Button ID="BtnReceipt" runat="server" OnClick="BtnReceipt_Click" />
-<asp:Button ID="BtnReport" runat="server" OnClick="BtnReport_Click" />
+<asp:Button ID="BtnBill" runat="server" Text="Bill" OnClick="BtnBill_Click" />
+<asp:Button ID="BtnReceipt" runat="server" Text="Receipt" OnClick="BtnReceipt_Click" />
+<asp:Button ID="BtnReport" runat="server" Text="Reports" OnClick="BtnReport_Click" />
 <asp:Button ID="BtnBillReim" runat="server" />
 <asp:Button ID="BtnGroupReceipt" runat="server" OnClick="BtnGroupReceipt_Click" />
 <asp:Button ID="BtnOpeningBalance" runat="server" OnClick="BtnOpeningBalance_Click" />
-<asp:Button ID="BtnGroupBill" runat="server" OnClick="BtnGroupBill_Click" />
+<asp:Button ID="BtnGroupBill" runat="server" Text="Group bill" OnClick="BtnGroupBill_Click" />
 <asp:Button ID="BtnReceiptPreview" runat="server" OnClick="BtnReceiptPreview_Click" />
-<asp:Button ID="BtnPartyActiveDeactive" runat="server" OnClick="BtnPartyActiveDeactive_Click" />
+<asp:Button ID="BtnPartyActiveDeactive" runat="server" Text="Activate parties" OnClick="BtnPartyActiveDeactive_Click" />
 <asp:Button ID="BtnBillPreview" runat="server" OnClick="BtnBillPreview_Click" />
 <asp:Button ID="BtnReceiptPreview2" runat="server" OnClick="BtnReceiptPreview2_Click" />
 <asp:Button ID="btntally" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Receipt_FrmReceiptSearch" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:DropDownList ID="DDLstAssYear" runat="server" OnSelectedIndexChanged="DDLstAssYear_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem>2025-2026</asp:ListItem><asp:ListItem>2024-2025</asp:ListItem><asp:ListItem>2023-2024</asp:ListItem><asp:ListItem>2022-2023</asp:ListItem><asp:ListItem>2021-2022</asp:ListItem><asp:ListItem>2020-2021</asp:ListItem><asp:ListItem>2019-2020</asp:ListItem><asp:ListItem>2018-2019</asp:ListItem><asp:ListItem>2017-2018</asp:ListItem></asp:DropDownList>
 <asp:GridView ID="GrdReceiptList" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdReceiptList_RowDataBound"><Columns>
 <asp:BoundField DataField="Receipt_NO" HeaderText="Receipt no." /><asp:BoundField DataField="Receipt_Date" HeaderText="Date" />

@@ -1,24 +1,24 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_FrmReceipt_new" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_FrmReceipt_new" %>
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnAdd" runat="server" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnBottom" runat="server" OnClick="BtnBottom_Click" />
 <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:ImageButton ID="BtnMailBill" runat="server" />
 <asp:Button ID="BtnMailBill2" runat="server" />
 <asp:Button ID="BtnNext" runat="server" OnClick="BtnNext_Click" />
 <asp:Button ID="BtnPDF" runat="server" />
 <asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnPrevious" runat="server" OnClick="BtnPrevious_Click" />
-<asp:Button ID="BtnSearch" runat="server" OnClick="BtnSearch_Click" />
+<asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
 <asp:Button ID="BtnSelectParty" runat="server" OnClick="BtnSelectParty_Click" />
 <asp:Button ID="BtnTop" runat="server" OnClick="BtnTop_Click" />
 <asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
 <asp:Button ID="Btnprint" runat="server" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
-<asp:DropDownList ID="DDLstCostCenter" runat="server" />
+<asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DrpDwnBSR" runat="server" OnSelectedIndexChanged="DrpDwnBSR_SelectedIndexChanged" AutoPostBack="true" />
 <asp:DropDownList ID="DrpDwnBranchNm" runat="server" />
@@ -84,5 +84,5 @@
 <asp:TextBox ID="TxtTotal_Amount" runat="server" />
 <asp:HiddenField ID="hdn_bankid" runat="server" />
 <asp:HiddenField ID="mFlag" runat="server" />
-<asp:Button ID="BtnSave" runat="server" OnClick="BtnSave_Click" />
+<asp:Button ID="BtnSave" runat="server" Text="Save" OnClientClick="return ValidReceipt_M('BtnSave', '');" OnClick="BtnSave_Click" />
 </form></body></html>

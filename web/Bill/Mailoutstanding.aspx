@@ -4,4 +4,24 @@
 <asp:DropDownList ID="ddltemplete" runat="server" DataTextField="TemplateName" DataValueField="TemplateId" />
 <asp:TextBox ID="txtmsg" runat="server" />
 <asp:TextBox ID="txtsubject" runat="server" />
+<table id="TblMail" border="1"></table>
+<script type="text/javascript">
+// The bills due that the page mails: Ajex_SendMail.aspx's list (Func_id 1) for this page's RID, singlemail, sCodeno or GrpCode,
+// a row each, with its box to tick it for the mail.
+(function () {
+    var x = new XMLHttpRequest(), t = document.getElementById('TblMail');
+    x.open('GET', 'Ajex_SendMail.aspx?Func_id=1&' + location.search.substring(1), false);
+    x.send();
+    var r = JSON.parse(x.responseText);
+    if (r.status != 'success') { t.insertRow(-1).insertCell(-1).innerText = r.data; return; }
+    r.data.clientdata.forEach(function (o, i) {
+        var k, h = i == 0 ? t.insertRow(-1) : null, row = t.insertRow(-1);
+        for (k in o) {
+            if (h) h.insertCell(-1).innerText = k;
+            if (k == 'sel') row.insertCell(-1).innerHTML = '<input type="checkbox" id="sel_' + i + '" />';
+            else row.insertCell(-1).innerText = o[k];
+        }
+    });
+})();
+</script>
 </form></body></html>

@@ -1,12 +1,13 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_FrmGroupBillv2" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_FrmGroupBillv2" %>
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:Button ID="BtnMail" runat="server" OnClick="BtnMail_Click" />
-<asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
+<asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
 <asp:Button ID="Btnprint" runat="server" />
 <asp:DropDownList ID="DDLstAssYear" runat="server" />
-<asp:DropDownList ID="DDLstCostCenter" runat="server" />
+<asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
 <asp:GridView ID="GrdGrpBill" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdGrpBill_RowDataBound"><Columns>
 <asp:TemplateField HeaderText="No."><ItemTemplate>

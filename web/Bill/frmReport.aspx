@@ -79,27 +79,27 @@ function onload() {
 <asp:Label ID="LblCostCenter4" runat="server" />
 <asp:Label ID="LblHead" runat="server" />
 <asp:HiddenField ID="QryStr" runat="server" />
-<asp:RadioButtonList ID="RadioButtonCMPAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioButtonCMPOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioButtonCMPcol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioButtonCMPout" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioColRec" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPrinterAcc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPrinterCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPrinterOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioPrinterOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortAscAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortAscCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortAscOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortAscOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortOther" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /><asp:ListItem Value="4" /></asp:RadioButtonList>
-<asp:RadioButtonList ID="RadioSortOut" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /><asp:ListItem Value="4" /></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonCMPAc" runat="server"><asp:ListItem Value="0">All companies</asp:ListItem><asp:ListItem Value="1">This company</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonCMPOther" runat="server"><asp:ListItem Value="0">All companies</asp:ListItem><asp:ListItem Value="1">This company</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonCMPcol" runat="server"><asp:ListItem Value="0">All companies</asp:ListItem><asp:ListItem Value="1">This company</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonCMPout" runat="server"><asp:ListItem Value="0">All companies</asp:ListItem><asp:ListItem Value="1">This company</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioColRec" runat="server"><asp:ListItem Value="0">Sorted as chosen</asp:ListItem><asp:ListItem Value="1">Sorted as chosen (party)</asp:ListItem><asp:ListItem Value="2">Unsorted</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPAc" runat="server"><asp:ListItem Value="0">Printer</asp:ListItem><asp:ListItem Value="1">Screen</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPCol" runat="server"><asp:ListItem Value="0">Printer</asp:ListItem><asp:ListItem Value="1">Screen</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPOther" runat="server"><asp:ListItem Value="0">Printer</asp:ListItem><asp:ListItem Value="1">Screen</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPOut" runat="server"><asp:ListItem Value="0">Printer</asp:ListItem><asp:ListItem Value="1">Screen</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterAcc" runat="server"><asp:ListItem Value="0">DOS printer</asp:ListItem><asp:ListItem Value="1">Windows printer</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterCol" runat="server"><asp:ListItem Value="0">DOS printer</asp:ListItem><asp:ListItem Value="1">Windows printer</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterOther" runat="server"><asp:ListItem Value="0">DOS printer</asp:ListItem><asp:ListItem Value="1">Windows printer</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioPrinterOut" runat="server"><asp:ListItem Value="0">DOS printer</asp:ListItem><asp:ListItem Value="1">Windows printer</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAc" runat="server"><asp:ListItem Value="0">Code</asp:ListItem><asp:ListItem Value="1">Party name</asp:ListItem><asp:ListItem Value="2">Date</asp:ListItem><asp:ListItem Value="3">Amount</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscAc" runat="server"><asp:ListItem Value="0">Ascending</asp:ListItem><asp:ListItem Value="1">Descending</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscCol" runat="server"><asp:ListItem Value="0">Ascending</asp:ListItem><asp:ListItem Value="1">Descending</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscOther" runat="server"><asp:ListItem Value="0">Ascending</asp:ListItem><asp:ListItem Value="1">Descending</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortAscOut" runat="server"><asp:ListItem Value="0">Ascending</asp:ListItem><asp:ListItem Value="1">Descending</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortCol" runat="server"><asp:ListItem Value="0">Code</asp:ListItem><asp:ListItem Value="1">Party name</asp:ListItem><asp:ListItem Value="2">Date</asp:ListItem><asp:ListItem Value="3">Amount</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortOther" runat="server"><asp:ListItem Value="0">Code</asp:ListItem><asp:ListItem Value="1">Party name</asp:ListItem><asp:ListItem Value="2">Date</asp:ListItem><asp:ListItem Value="3">Amount</asp:ListItem><asp:ListItem Value="4">Bill no.</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioSortOut" runat="server"><asp:ListItem Value="0">Code</asp:ListItem><asp:ListItem Value="1">Party name</asp:ListItem><asp:ListItem Value="2">Date</asp:ListItem><asp:ListItem Value="3">Amount</asp:ListItem><asp:ListItem Value="4">Bill no.</asp:ListItem></asp:RadioButtonList>
 <asp:HiddenField ID="SHOWDATE" runat="server" />
 <ajax:TabContainer ID="Tabcnt1" runat="server"></ajax:TabContainer>
 <asp:Label ID="Timer1" runat="server" />
