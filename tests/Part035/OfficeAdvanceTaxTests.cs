@@ -182,12 +182,14 @@ namespace Tests.Part035
         }
 
         // A demand the portal helper records (015's dispatcher, BAPDU) is printed on the outstanding demand report of its year,
-        // for the tax party with an e-filing login (as the import keeps it).
+        // for the tax party whose e-filing login the ITR import's list keeps (BulkXMLImport's update: the common database's
+        // tbl_tax_Nt, a synonym of CompuData's table).
         [Fact]
         public void OutstandingDemandPrinted()
         {
-            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, tax, Paccno) VALUES ('OD1', 'Owing Payer', 1, 'ABCPO1234K')");
-            Sql("CompuData", "INSERT INTO tbl_tax_nt (codeno, userid, belvanex) VALUES ('OD1', 'ABCPO1234K', 'od1pw')");
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, tax) VALUES ('OD1', 'Owing Payer', 1)");
+            Assert.Contains("success", Encoding.UTF8.GetString(browser.UploadData(app.Host.Url("/Master/OfficeAssistance/BulkXMLImport.aspx?action=update"),
+                Encoding.UTF8.GetBytes("[{\"code\":\"OD1\",\"pan\":\"ABCPO1234K\",\"belvanex\":\"od1pw\",\"belvanex_new\":\"\"}]"))));
             browser.UploadValues(app.Host.Url("/COfficeExt.ashx?CURSERVICE=tax&ActionType=BAPDU&codeno=OD1&forYear=2024"), new NameValueCollection {
                 { "AssYear", "2024" }, { "ReferenceNo", "2024DM0481" }, { "Amt", "$48200" }, { "Interest", "$1500" }, { "Status", "Demand confirmed" },
                 { "SectionCode", "143(1)(a)" } });
@@ -213,7 +215,7 @@ namespace Tests.Part035
         }
 
         // A return entered in the register (its page, tested with it) is listed among those whose ITR-V date is picked from the
-        // portal, marked as lacking the party's e-filing login.
+        // portal, marked as lacking the party's e-filing login; once the login is there, the pick reaches the portal's log-in.
         [Fact]
         public void ReturnOfTheRegisterListedForItsItrvDatePick()
         {
@@ -229,6 +231,13 @@ namespace Tests.Part035
             Assert.Contains("Pick Waiter", page);
             Assert.Contains("888456789012345", page);
             Assert.Contains("Insufficient Login Detail", page);
+
+            // with the party's e-filing login of the year (its password, birth date and hint), the pick goes on to the portal's
+            // log-in, which refuses (the portal is not had here)
+            Sql("Tax", "INSERT INTO tblpm (clientid) VALUES ('PK1'); INSERT INTO tblnt (clientid, belvanex, dobdod, SecretQue, Answer) " +
+                "VALUES ('PK1', 'pk1pw', '1980-05-01', 1, 'Akbar')");
+            Assert.Equal("08~~~~~Login Failed.~", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/PickCPCDate.aspx?CheckForDt=1" +
+                "&AsYr=2023-2024&CodeNo=PK1&PanNo=ABCPK1111K&AckNo=888456789012345&downmht=false")));
         }
     }
 }

@@ -1810,13 +1810,13 @@ GO
 -- assessing ward (034's Form 1 (Equalisation levy) prints it) residential status (Form 30) and nature of business (Form 29C) are held
 -- nowhere here: empty.
 CREATE PROCEDURE DeductorDetail @DeductorCode varchar(20), @QType int = 1, @AddType int = 0 AS
-SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, d.tanno AS TanNo, d.vrn, d.cstno, d.pstatus,
+SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, ISNULL(d.tanno, p.Tan) AS TanNo, d.vrn, d.cstno, d.pstatus,
     d.businessnm, d.flatno, d.buildingno, d.houseno, d.street, d.area, d.city, d.state, d.pincode, d.phone, d.mobile, d.email,
     ISNULL(d.flatno + ' ', '') + ISNULL(d.buildingno + ' ', '') + ISNULL(d.street + ' ', '') + ISNULL(d.area + ' ', '')
         + ISNULL(d.city, '') AS DrAddress, d.pstatus AS statu,
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
-    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, d.tanno AS Tan, p.gstin AS GSTIN
+    p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, ISNULL(d.tanno, p.Tan) AS Tan, p.gstin AS GSTIN
 FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
@@ -3647,7 +3647,7 @@ BEGIN
             '' AS LastName, p.name AS Name, ISNULL(i.paccno, '') AS Pan,
             d.businessnm, d.gstin AS GSTIN, p.rstatu, ISNULL(i.paccno, p.Paccno) AS paccno, p.fName AS fname, p.FRNAME, p.MDNAME, p.LTNAME,
             p.ffrname, p.fmdname, p.sex, p.Birth AS dob, p.fltname, p.AadharAvailable, p.statu, ISNULL(i.AadharNo, p.AadharNo) AS AadharNo, p.AadharName,
-            ISNULL(i.paccno, p.Paccno) AS PanNo, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, d.tanno AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
+            ISNULL(i.paccno, p.Paccno) AS PanNo, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeNo, ISNULL(p.BPrefix, '') AS bprefix, p.srvSTCNo, ISNULL(d.tanno, p.Tan) AS tan, p.VRN AS vrn, p.CSTNO AS cstno,
             p.Birth AS birth, p.HNAME AS HName, p.Desig, p.NameRt AS Namert, p.FNameRt AS FNamert, p.signPanNo, p.SignDob AS signDOB, p.LLPId, p.cin AS CIN,
             -- the rest of the party's row, which the deductor master (035 FrmPM_TDS) hands back when it saves the party
             p.PassportNo AS passportno, p.HPrefix AS hprefix, p.HFRNAME AS hfrname, p.HMDNAME AS hmdname, p.HLTNAME AS hltname, p.NameCont AS namecont,
@@ -7776,10 +7776,35 @@ GO
 
 -- issue 38: the TRACES registration page (~/TDS/Tan_Reg/TanReg.aspx, Update_UserId): QType 5 the latest year of the TDS
 -- software's databases, whose database keeps the deductor's registration (usp_TDS_UpdateChallanStatus).
+-- issue 55: 22 the years of the TDS software's databases (the challan status page's "All"); 6-15 the TAN registration
+-- report (Tan_Reg_Rpt): the TDS parties (of the user's association) whose registration number (6, 14), user id (8),
+-- password (10) or changed password (12) is kept on TanReg, the odd QTypes those without it; 14 and 15 only the parties
+-- with a TAN; @Order 2 by name, else by code.
 CREATE PROCEDURE usp_Tds_UpdateStatus @QType int, @CodeNo varchar(20) = NULL, @Tan_Pass varchar(100) = NULL,
-    @Tan_New_Pass varchar(100) = NULL, @Tan_Question varchar(10) = NULL, @Tan_Answer varchar(200) = NULL AS
+    @Tan_New_Pass varchar(100) = NULL, @Tan_Question varchar(10) = NULL, @Tan_Answer varchar(200) = NULL,
+    @Order int = 1, @AssociationId int = 0, @IsTMPLApplicable bit = 0 AS
 IF @QType = 5
     SELECT MAX([Year]) AS [Year] FROM tblAppDatabases WHERE SoftId = 2
+ELSE IF @QType = 22
+    SELECT [Year] FROM tblAppDatabases WHERE SoftId = 2 ORDER BY [Year]
+ELSE IF @QType BETWEEN 6 AND 15
+    SELECT [Code No], [Name], [Status], TAN, [TAN Reg. No.] FROM (
+        SELECT p.codeno AS [Code No], p.name AS [Name], ISNULL(p.statu, '') AS [Status], ISNULL(p.Tan, '') AS TAN,
+            ISNULL(r.Tan_Reg_No, '') AS [TAN Reg. No.],
+            CASE WHEN @QType IN (8, 9) THEN ISNULL(r.Tan_UserId, '') WHEN @QType IN (10, 11) THEN ISNULL(r.Tan_Password, '')
+                WHEN @QType IN (12, 13) THEN ISNULL(r.Tan_Password_New, '') ELSE ISNULL(r.Tan_Reg_No, '') END AS Kept
+        FROM pmnam p LEFT JOIN CompuTds..tbl_tds_TanRegInfo r ON r.DeductorCode = p.codeno
+        WHERE p.tds = 1 AND ISNULL(p.changedt, '') = '' AND (@QType < 14 OR ISNULL(p.Tan, '') <> '')
+            AND (ISNULL(@AssociationId, 0) = 0 OR ISNULL(p.associationid, 0) IN (0, @AssociationId))) x
+    WHERE (@QType % 2 = 0 AND Kept <> '') OR (@QType % 2 = 1 AND Kept = '')
+    ORDER BY CASE WHEN @Order = 2 THEN [Name] ELSE [Code No] END
+GO
+-- issue 55: the receipt number of a deductor's original (not revised) statement of a year, form and quarter in the
+-- return-filing register (GetChallanStatus2: the defaults' file from TRACES is opened with it).
+CREATE PROCEDURE getOriginalRRNo @CodeNo varchar(20), @Quarter int, @Yr varchar(10), @FormNo varchar(10), @SoftwareId int = 2 AS
+SELECT TOP 1 SNo AS SNO FROM tblReturnFilingMaster
+WHERE CodeNo = @CodeNo AND SoftwareId = @SoftwareId AND Yr = @Yr AND FormNo = @FormNo AND QuarterNo = @Quarter AND ISNULL(Revised, 0) = 0
+ORDER BY autoReturnId
 GO
 
 -- issue 36: the parties' Aadhaar link (frmPMAadharLink, ajaxPrintAadhar): a party is linked (AadharLinkStatus 1) once its
@@ -8395,4 +8420,8 @@ BEGIN
 END
 UPDATE tbl_itf_F49AModify SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = CONVERT(datetime, NULLIF(@DOB, '')), EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = CONVERT(datetime, NULLIF(@VerifiedDt, '')), PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+GO
+
+-- issue 55: the parties' e-filing logins, kept in CompuData, as the common database names them (BulkXMLImport's update)
+CREATE SYNONYM tbl_tax_Nt FOR CompuData.dbo.tbl_tax_nt
 GO

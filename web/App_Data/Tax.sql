@@ -4,7 +4,9 @@ CREATE TABLE tblpm (clientid varchar(20), WARD varchar(50), RStatus int, SignNam
     IsForeignAsset int, NoOfBankAc int, form16salary int, mn2cltorun int, HdOpen int, QuareVexEntry int, ComTaxRate int, ComTaxRatePre int,
     ComTaxRateYear varchar(4), form10iedt datetime, form10ieAckno varchar(50), rstatusR int, rstatusO int,
     -- the jurisdiction Form 49A's pages read (ward, range and its number, AO code)
-    RANGE varchar(50), WDNO varchar(20), AOCODE varchar(50))
+    RANGE varchar(50), WDNO varchar(20), AOCODE varchar(50),
+    -- an HUF's date (its formation) the e-filing portal takes in place of a birth date (PickCPCDate, Intimation3's status, 018)
+    ChkHufDOB bit, HUFDOB varchar(10))
 GO
 CREATE TABLE TblDU (clientid varchar(20), MinorId int, DURTPRDT datetime, DU89AM decimal(18,2), DU89AM1 decimal(18,2), DU89AL decimal(18,2),
     DU891AL decimal(18,2), DUINTA decimal(18,2), DUADV1 decimal(18,2), DUTX1 decimal(18,2), DUSELF decimal(18,2), DUINTMNA decimal(18,2), DUINTMNB decimal(18,2),
@@ -17,7 +19,9 @@ GO
 CREATE TABLE tblsalary (clientid varchar(20), EmployerId int, EmpStatus int, SlPension int, SlCenGovt int, EmpCode varchar(20), slbasic decimal(18,2),
     Slincome decimal(18,2), SlOthParti1 varchar(100), SlOthAmt1 decimal(18,2), SlEtTax decimal(18,2), SlprofTax decimal(18,2))
 GO
-CREATE TABLE tblnt (clientid varchar(20), rplace varchar(100), rdate datetime, belvanex varchar(100), NTSLTX decimal(18,2))
+CREATE TABLE tblnt (clientid varchar(20), rplace varchar(100), rdate datetime, belvanex varchar(100), NTSLTX decimal(18,2),
+    -- the rest of the party's e-filing login (025's import writes it; PickCPCDate, Intimation3, ImportFromItr read it)
+    userId varchar(20), email varchar(100), phone varchar(20), dobdod datetime, SecretQue int, Answer varchar(100))
 GO
 CREATE TABLE tblSalOther (ClientId varchar(20), EmployerId int, HeadType varchar(20), SrNo int, Parti2 varchar(10), SLForm16Other int, Parti1 varchar(200), Amount2 decimal(18,2))
 GO

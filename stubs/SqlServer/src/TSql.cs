@@ -269,7 +269,7 @@ namespace SqlServerStandIn
                 else if (sys == "sys_database_files") rep = s.DatabaseFiles(parts.Count == 3 ? parts[0]?.S : null);
                 else if (sys == "sys_master_files") rep = s.MasterFiles();
                 else if (sys != null) { rep = new List<Tok> { new Tok(T.Word, "temp"), new Tok(T.Op, "."), new Tok(T.Ident, sys) }; if (sys == "sysdatabases") UsesSysDatabases = true; }
-                else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { last };
+                else if (parts.Count == 2 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = s.Synonym(last.S) ?? new List<Tok> { last };
                 else if (parts.Count == 3 && parts[0] != null && parts[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase)) rep = new List<Tok> { parts[1], new Tok(T.Op, "."), last };
                 else if (last.K == T.Temp) rep = new List<Tok> { last };
                 else if (parts.Count == 1 && last.K != T.Var) rep = s.Synonym(last.S);
