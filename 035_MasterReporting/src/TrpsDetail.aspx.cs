@@ -27,10 +27,6 @@ public partial class Master_Forms_TrpsDetail : System.Web.UI.Page
         sUserSet = csU.getUserSetting(UserId);
         HdnAssId.Value = sUserSet.AssId.ToString();
         SqlTrp.ConnectionString = dcnS.entDb.CreateConnection().ConnectionString;
-        if (!IsPostBack)
-        {
-            GridView1.DataBind();
-        }
         BtnAdd.Attributes.Add("onclick", "return check('" + txtTRPID.ClientID + "','" + TxtTRPName.ClientID + "','" + GridView1.ClientID + "')");
         if (Request.QueryString["Exit"] != null)
             BtnExit.PostBackUrl = Request.QueryString["Exit"];

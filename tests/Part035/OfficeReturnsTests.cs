@@ -26,7 +26,8 @@ namespace Tests.Part035
 
         string Post(System.Uri url, NameValueCollection form) => Encoding.UTF8.GetString(browser.UploadValues(url, form));
 
-        // A TRP added on the TRP page is listed; a second with the same id is refused, and the first keeps its name.
+        // A TRP added on the TRP page is listed; a second with the same id is refused, and the first keeps its name. Two TRPs
+        // are listed on the page opened again, one renamed in the grid and the other deleted.
         [Fact]
         public void TrpAddedIsListedAndItsIdTakenOnce()
         {
@@ -43,6 +44,18 @@ namespace Tests.Part035
 
             result = Post(url, Form(result, "txtTRPID", "", "TxtTRPName", "Nobody", "BtnAdd", "Add"));
             Assert.Contains("Enter TRP ID", result);
+
+            // a second TRP: both listed when the page is opened again, the second renamed in the grid, the first deleted
+            Post(url, Form(result, "txtTRPID", "TRP0043", "TxtTRPName", "Preparer Three", "BtnAdd", "Add"));
+            page = browser.DownloadString(url);
+            Assert.Matches("Preparer One[\\s\\S]*Preparer Three", page);
+            page = Post(url, Form(page, "__EVENTTARGET", "GridView1", "__EVENTARGUMENT", "Edit$1"));
+            string box = Regex.Match(page, "name=\"(GridView1[^\"]*TextBox1)\"").Groups[1].Value;
+            page = Post(url, Form(page, box, "Preparer Renamed", "__EVENTTARGET", box.Replace("TextBox1", "ctl00"), "__EVENTARGUMENT", ""));
+            page = Post(url, Form(page, "__EVENTTARGET", "GridView1", "__EVENTARGUMENT", "Delete$0"));
+            page = browser.DownloadString(url);
+            Assert.Contains("Preparer Renamed", page);
+            Assert.DoesNotContain("Preparer One", page);
         }
 
         // A refund entered on a return's refund page is listed among the party's manual entries, and deleted from there.
