@@ -1,5 +1,6 @@
 // Stand-in: the deductor's requests on TRACES (the consolidated file, the defaults' file) and its password's reset.
-// TRACES is an outside server that can't be had here, so each request refuses with the reason, as EFile.Login does.
+// TRACES is an outside server that can't be had here, so each request refuses with the reason, as EFile.Login does; the
+// log-in the office keeps for the deductor (GetDetails) is read for real.
 using System.Data;
 using System.IO;
 
@@ -23,12 +24,19 @@ namespace CO.EFILE
         }
 
         /// <summary>
-        /// The deductor's TRACES log-in (user id, password, TAN, user name) as the TRACES session holds it. There is no
-        /// TRACES session here, so it finds none.
+        /// The deductor's TRACES log-in (user id, password, TAN, name) as the office keeps it (TanReg's registration in the
+        /// TDS database, the deductor's TAN and name from the master); null for a party the master lacks.
         /// </summary>
         public DataRow GetDetails(string codeNo)
         {
-            return null;
+            DataRow deductor = new CalriMex.CommFunctions.dataConnSQL().FillDeductorData(codeNo);
+            if (deductor == null) return null;
+            DataSet kept = new CalriMex.CommFunctions.dataConnSQL(2, System.DateTime.Now.Year).FillDataset("usp_TDS_UpdateChallanStatus",
+                "@QType~@DeductorCode", 10, codeNo);
+            DataRow reg = kept != null && kept.Tables.Count > 0 && kept.Tables[0].Rows.Count > 0 ? kept.Tables[0].Rows[0] : null;
+            var login = new DataTable();
+            login.Columns.Add("UserId"); login.Columns.Add("Password"); login.Columns.Add("TAN"); login.Columns.Add("Name");
+            return login.Rows.Add(reg == null ? "" : reg["Tan_UserId"], reg == null ? "" : reg["Tan_Password_New"], deductor["TanNo"], deductor["Name"]);
         }
 
         /// <summary>Requests the consolidated file of a statement (okCode: the request number).</summary>

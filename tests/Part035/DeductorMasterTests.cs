@@ -61,17 +61,15 @@ namespace Tests.Part035
             Assert.Contains("value=\"302001\"", page);
         }
 
-        // A deductor's TRACES registration kept by the office: the page shows the deductor's TAN, and the registration number,
-        // user id, password, question and answer entered after Modify are saved and shown again (the password masked).
+        // A deductor's TRACES registration kept by the office: the page shows the TAN of the deductor made on the master, and
+        // the registration number, user id, password, question and answer entered after Modify are saved and shown again (the
+        // password masked); the TAN registration report lists the deductor among those whose number is taken.
         [Fact]
         public void TracesRegistrationIsKeptForTheDeductor()
         {
-            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
-            {
-                con.Open();
-                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('TR1', 'Traces Deductor');" +
-                    "INSERT INTO tbl_cr_Deductor (deductorcode, tanno) VALUES ('TR1', 'JPRT12345A')", con).ExecuteNonQuery();
-            }
+            var master = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?swid=2&YearId=2020&CodeNo=&Status=12&ToPage=~/Master/Forms/utilityForm.aspx");
+            Post(master, browser.DownloadString(master), "txtCode", "TR1", "txtName", "Traces Deductor", "txtTan", "JPRT12345A",
+                "txtPAN", "AAACT1234K", "txtDedType", "Company", "btnExit", "Save");
             var url = app.Host.Url("/TDS/Tan_Reg/TanReg.aspx?CodeNo=TR1");
             string page = browser.DownloadString(url);
             Assert.Contains("JPRT12345A", page);
@@ -86,10 +84,55 @@ namespace Tests.Part035
             Assert.Contains("<option selected=\"selected\" value=\"1\">", page);
             Assert.Contains("value=\"REF42\"", page);
 
+            var report = app.Host.Url("/Master/OfficeAssistance/Tan_Reg_Rpt.aspx");
+            Assert.Contains("window.open('RTF.aspx')", Post(report, browser.DownloadString(report), "__EVENTTARGET", "LinkButton1", "CheckBox1", "on"));
+            Assert.Matches("TR1[\\s\\S]*Traces Deductor[\\s\\S]*JPRT12345A[\\s\\S]*998877665544",
+                browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/RTF.aspx")));
+
             // the user id page (its TRACES step refuses) finds the deductor but no TRACES defaults in the TDS setup
             page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Update_UserId.aspx"));
             Assert.Contains("Traces Deductor", page);
             Assert.Contains("Please Fill  'TAN Registration Default Information'  in TDS-Setup", page);
+        }
+
+        void Sql(string db, string sql)
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
+        // The consolidated file of a statement asked for on the FVU download page: the year, form and quarter are taken, and
+        // the request goes to TRACES with the deductor's log-in the office keeps (TanReg's), where it is refused.
+        [Fact]
+        public void FvuDownloadTakesItsChoicesAndAsksTraces()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, tds, Tan) VALUES ('FV1', 'Fvu Deductor', 1, 'JPRF12345C')");
+            Sql("CompuTds", "INSERT INTO tbl_tds_TanRegInfo (DeductorCode, Tan_UserId, Tan_Password_New) VALUES ('FV1', 'FVUSER', 'fvpw')");
+            var url = app.Host.Url("/Master/OfficeAssistance/fvu_Download.aspx?CodeNo=FV1");
+            string page = browser.DownloadString(url);
+            Assert.Contains("Fvu Deductor", page);
+            Assert.Contains("Please select atleast one Form Type.", Post(url, page, "txtPrn", "123456789012345", "ddlAYear", "202324", "Button5", ""));
+            Assert.Contains("The TRACES site", Post(url, page, "txtPrn", "123456789012345", "ddlAYear", "202324", "rblForm", "26Q", "rblQtr", "2",
+                "Button5", ""));
+        }
+
+        // The challan status page opens on its defaults and shows the statements of the year, form and quarter chosen (none
+        // here: the TDS package's data); a statement's defaults file asked for (GetChallanStatus2, with the receipt number of
+        // the original statement in the register) goes to TRACES, where it is refused.
+        [Fact]
+        public void ChallanStatusTakesItsChoicesAndTheDefaultsAskTraces()
+        {
+            var url = app.Host.Url("/Master/OfficeAssistance/Challan_Status_Inquiry.aspx");
+            string page = Post(url, browser.DownloadString(url), "RadioButtonList1", "2", "ddlAssYear", "2023-2024", "ddlFormNo", "26Q", "ddlQtr", "2",
+                "Button4", "Button4");
+            Assert.Contains("<option selected=\"selected\" value=\"2023-2024\">", page);
+            Assert.Contains("<option selected=\"selected\" value=\"2\">", page);
+
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, tds, Tan) VALUES ('CS1', 'Status Deductor', 1, 'JPRS12345D')");
+            Assert.Contains("The TRACES site", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/GetChallanStatus2.aspx?CodeNo=CS1&FormNo=26Q&Qtr=2&AssYear=2023-2024")));
         }
     }
 }

@@ -153,5 +153,19 @@ namespace Tests.Part035
             Assert.Contains("Chetan Comp", page);
             Assert.DoesNotContain("Dev Other", page);
         }
+
+        // The intimations' report page (Intimation143Rep) opens in the session's year (the challan list sets it) with its
+        // sort choices and years, and takes them on its preview (whose handler, in the first commit, prints nothing).
+        [Fact]
+        public void IntimationReportTakesItsChoices()
+        {
+            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
+            var url = app.Host.Url("/Master/OfficeAssistance/Intimation143Rep.aspx");
+            string page = browser.DownloadString(url);
+            Assert.Contains("value=\"2010\" checked=\"checked\"", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "RdoLst1", "2", "rdoyear", "2012", "btnpreview", "btnpreview")));
+            Assert.Contains("value=\"2\" checked=\"checked\"", page);
+            Assert.Contains("value=\"2012\" checked=\"checked\"", page);
+        }
     }
 }

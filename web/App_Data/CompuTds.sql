@@ -217,7 +217,8 @@ CREATE TABLE tbl_tds_TanRegInfo (
 GO
 CREATE PROCEDURE usp_TDS_UpdateChallanStatus @QType int, @DeductorCode varchar(20) = NULL, @Tan_Reg_No varchar(50) = NULL,
     @Tan_UserId varchar(50) = NULL, @Tan_Password_New varchar(100) = NULL, @Tan_RefNo varchar(100) = NULL, @Tan_Question varchar(10) = NULL,
-    @Tan_Answer varchar(200) = NULL, @Tan_Email varchar(100) = NULL, @userid varchar(20) = NULL AS
+    @Tan_Answer varchar(200) = NULL, @Tan_Email varchar(100) = NULL, @userid varchar(20) = NULL,
+    @FormNo varchar(10) = NULL, @Quarter varchar(5) = NULL AS
 IF @QType = 10
     SELECT Tan_Reg_No, Tan_UserId, Tan_Password, Tan_Password_New, Tan_Email, Tan_Question, Tan_Answer, Tan_RefNo
     FROM tbl_tds_TanRegInfo WHERE DeductorCode = @DeductorCode
@@ -239,3 +240,14 @@ BEGIN
 END
 GO
 
+-- issue 55: the deductors' statements of a year (@AssYear '2023-2024') with the status of their challans on the TIN site,
+-- as the challan status page filters them; the statements and their status are the TDS package's data, which no part
+-- holds: none. (usp_TDS_UpdateChallanStatus 26, the statement's last import from the TIN site, finds none either.)
+CREATE PROCEDURE usp_tds_getdata @AssYear varchar(10), @FormNo varchar(10) = NULL, @Quarter smallint = NULL,
+    @FiledFrom datetime = NULL, @FiledTo datetime = NULL AS
+SELECT CAST(NULL AS varchar(20)) AS CodeNo, CAST(NULL AS varchar(200)) AS Name, @AssYear AS AssYear, CAST(NULL AS varchar(10)) AS FormNo,
+    CAST(NULL AS int) AS Quarter, CAST(NULL AS datetime) AS FilingDate, CAST(0 AS int) AS nIsChecked, CAST(NULL AS datetime) AS chkdate,
+    CAST(0 AS int) AS NoOfUnbookedChallan, CAST(0 AS int) AS NoOfTdsentriesUnbooked, CAST(NULL AS varchar(1)) AS ActionTakenOn,
+    CAST(NULL AS varchar(10)) AS FVU_Rec_Date
+WHERE 1 = 0
+GO

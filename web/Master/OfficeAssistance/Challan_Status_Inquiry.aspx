@@ -5,7 +5,9 @@
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
-        <asp:RadioButtonList ID="RadioButtonList1" runat="server" />
+        <asp:RadioButtonList ID="RadioButtonList1" runat="server" RepeatDirection="Horizontal">
+            <asp:ListItem Value="0">Not checked</asp:ListItem><asp:ListItem Value="1">Checked</asp:ListItem><asp:ListItem Value="2">All</asp:ListItem>
+        </asp:RadioButtonList>
         <asp:CheckBox ID="chkUnBooked" runat="server" />
         <asp:TextBox ID="txtfrom" runat="server" />
         <asp:TextBox ID="txtto" runat="server" />
@@ -19,13 +21,19 @@
         <asp:CheckBox ID="CheckBox1" runat="server" />
         <asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
         <asp:Repeater ID="RptData" runat="server" />
-        <asp:DropDownList ID="ddlFormNo" runat="server" />
-        <asp:DropDownList ID="ddlQtr" runat="server" />
+        <asp:DropDownList ID="ddlFormNo" runat="server">
+            <asp:ListItem>ALL</asp:ListItem><asp:ListItem>24Q</asp:ListItem><asp:ListItem>26Q</asp:ListItem><asp:ListItem>27Q</asp:ListItem><asp:ListItem>27EQ</asp:ListItem>
+        </asp:DropDownList>
+        <asp:DropDownList ID="ddlQtr" runat="server">
+            <asp:ListItem>ALL</asp:ListItem><asp:ListItem Value="1">Q1</asp:ListItem><asp:ListItem Value="2">Q2</asp:ListItem><asp:ListItem Value="3">Q3</asp:ListItem><asp:ListItem Value="4">Q4</asp:ListItem>
+        </asp:DropDownList>
         <asp:RadioButton ID="rbnYes" runat="server" />
         <asp:RadioButton ID="rbnNo" runat="server" />
         <asp:RadioButton ID="rbnBlank" runat="server" />
         <asp:CheckBox ID="chkRecToday" runat="server" />
-        <asp:DropDownList ID="ddlAssYear" runat="server" />
+        <asp:DropDownList ID="ddlAssYear" runat="server">
+            <asp:ListItem>All</asp:ListItem><asp:ListItem>2024-2025</asp:ListItem><asp:ListItem>2023-2024</asp:ListItem><asp:ListItem>2022-2023</asp:ListItem><asp:ListItem>2021-2022</asp:ListItem>
+        </asp:DropDownList>
         <asp:HiddenField ID="hdnCodeNo" runat="server" />
         <asp:HiddenField ID="hdnAssYear" runat="server" />
         <asp:HiddenField ID="hdnFormNo" runat="server" />

@@ -9,9 +9,16 @@
         <asp:UpdateProgress ID="UpdtPrg" runat="server"><ProgressTemplate>...</ProgressTemplate></asp:UpdateProgress>
         <asp:Label ID="lblName" runat="server" />
         <asp:TextBox ID="txtPrn" runat="server" />
-        <asp:DropDownList ID="ddlAYear" runat="server" />
-        <asp:RadioButtonList ID="rblForm" runat="server" />
-        <asp:RadioButtonList ID="rblQtr" runat="server" />
+        <asp:DropDownList ID="ddlAYear" runat="server">
+            <asp:ListItem Value="0">Select</asp:ListItem><asp:ListItem Value="202425">2024-25</asp:ListItem><asp:ListItem Value="202324">2023-24</asp:ListItem>
+            <asp:ListItem Value="202223">2022-23</asp:ListItem><asp:ListItem Value="202122">2021-22</asp:ListItem>
+        </asp:DropDownList>
+        <asp:RadioButtonList ID="rblForm" runat="server" RepeatDirection="Horizontal">
+            <asp:ListItem>24Q</asp:ListItem><asp:ListItem>26Q</asp:ListItem><asp:ListItem>27Q</asp:ListItem><asp:ListItem>27EQ</asp:ListItem>
+        </asp:RadioButtonList>
+        <asp:RadioButtonList ID="rblQtr" runat="server" RepeatDirection="Horizontal">
+            <asp:ListItem Value="1">Q1</asp:ListItem><asp:ListItem Value="2">Q2</asp:ListItem><asp:ListItem Value="3">Q3</asp:ListItem><asp:ListItem Value="4">Q4</asp:ListItem>
+        </asp:RadioButtonList>
         <asp:Panel ID="pnlFVU" runat="server" />
         <asp:Label ID="Label3" runat="server" />
         <asp:TextBox ID="txtBelvanex" runat="server" />
