@@ -22,7 +22,8 @@ public partial class CalriMexV2_partyselection : System.Web.UI.Page, System.Web.
         {
             Response.Redirect("~/Default.aspx");
         }
-        RQStr = new NameValueCollection(Request.QueryString);
+        // Callers send FormName and ExitForm plain or encrypted (frmswitchboardreturnstr, ReturnFilingFormNw).
+        RQStr = new CalriMex.Function.QueryStringEncryption(Request.QueryString.ToString(), true).QueryString;
         if (!string.IsNullOrEmpty(RQStr["swId"]))
         {
             int Sw;

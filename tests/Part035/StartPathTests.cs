@@ -137,6 +137,31 @@ namespace Tests.Part035
             Assert.Contains("<a href=\"partyselection.aspx?swId=2\">TDS</a>", page);
         }
 
+        // A module from the switchboard, then a party picked on partyselection.aspx through its script's calls (the list,
+        // the party's check), lands on the module's page for the party.
+        [Fact]
+        public void PartyPickedFromTheSwitchboardsModuleOpensTheModulesPage()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES ('PS01', 'Picked One', '01')", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            string[] answer = browser.DownloadString(app.Host.Url("/CalriMexV2/frmswitchboardreturnstr.aspx?sessionSoftware=Departmental Letter&buttontext=Departmental Letter")).Split('#');
+            Assert.Equal("1", answer[0]);
+            string page = browser.DownloadString(app.Host.Url("/CalriMexV2/" + answer[1].Substring("../CalriMexV2/".Length)));
+            Assert.Contains("SetSoftware(999,1)", page);
+            string from = Regex.Match(page, "name=\"hdnFrom\" value=\"([^\"]*)\"").Groups[1].Value;
+            Assert.Equal("~/DepartmentalLetter/DefaultDL.aspx", from);
+            Assert.Contains("xsl:stylesheet", browser.DownloadString(app.Host.Url("/CalriMexV2/selectparty_xslt.xml")));
+            Assert.Contains("<c>PS01</c>", browser.DownloadString(app.Host.Url("/CalriMexV2/FrmSelectPartyXML.aspx?swid=999")));
+            var party = Newtonsoft.Json.Linq.JObject.Parse(browser.DownloadString(app.Host.Url("/CalriMexV2/AjaxV2.aspx?Action=4&swId=999&CodeNo=PS01")))["CodeSelect"];
+            Assert.Equal(1, (int)party["EX"]);
+            Assert.Equal(0, (int)party["PA"]);
+            Assert.Contains("Picked One", browser.DownloadString(app.Host.Url(from.Substring(1) + "?CodeNo=PS01&RefCodeNo=PS01")));
+        }
+
         [Fact]
         public void OtherLoginSignsInAndOpensTheSwitchboard()
         {

@@ -6,6 +6,7 @@
 <asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
 <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:Button ID="BtnMail" runat="server" />
 <asp:Button ID="BtnPreview" runat="server" OnCommand="BtnPreview_Click" />
 <asp:Button ID="BtnPrintBlank" runat="server" OnClick="BtnPrintBlank_Click" />
