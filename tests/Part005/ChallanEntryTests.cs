@@ -57,7 +57,7 @@ namespace Tests.Part005
         {
             var browser = app.SignedIn();
             string call = "frmswitchboardreturnstr.aspx?sessionSoftware=Challan&buttontext=Challan";
-            Assert.Contains(call.Replace("&", "&amp;"), browser.DownloadString(app.Host.Url("/CalriMexV2/switchboard.aspx")));
+            Assert.Contains("OpenModule('Challan')", browser.DownloadString(app.Host.Url("/CalriMexV2/switchboard.aspx")));
             Assert.StartsWith("1#../ChallanRegister/Default.aspx#", browser.DownloadString(app.Host.Url("/CalriMexV2/" + call)));
             Uri start = app.Host.Url("/ChallanRegister/Default.aspx");
             string page = browser.DownloadString(start);
