@@ -10,8 +10,9 @@ host=stubs/WebHost/bin/Debug/WebHost.exe
 [ -f "$host" ] || dotnet build CalriMex.sln -nologo -v:q
 sql=stubs/SqlServer/bin/Debug/SqlServer.exe
 if [ -f "$sql" ]; then
-  # The login and database of web.config's DBServer/UID/BELVANEX; the schema of web/App_Data; data kept in $SQLDATA.
-  mono "$sql" --port 14330 --data "${SQLDATA:-/tmp/calrimex-sql}" --schema web/App_Data --user sa --password CalriMex1 &
+  # The login and database of web.config's DBServer/UID/BELVANEX, and the office's trusted login (a connection that brings
+  # no password, as the code makes from an opened connection's string); the schema of web/App_Data; data kept in $SQLDATA.
+  mono "$sql" --port 14330 --data "${SQLDATA:-/tmp/calrimex-sql}" --schema web/App_Data --user sa --password CalriMex1 --trusted &
   sqlpid=$!
   trap 'kill $sqlpid 2>/dev/null' EXIT
 else

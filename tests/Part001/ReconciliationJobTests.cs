@@ -39,7 +39,7 @@ namespace Tests.Part001
             Directory.CreateDirectory(root);
             System.Diagnostics.Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
             File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
-                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" />" +
+                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"CalriMex1\" />" +
                 "<add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"CODBName\" value=\"CalriMex\" /></appSettings></configuration>");
             var runner = (JobRunner)ApplicationHost.CreateApplicationHost(typeof(JobRunner), "/", root);
 

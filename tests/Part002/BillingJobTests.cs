@@ -26,7 +26,7 @@ namespace Tests.Part002
             Directory.CreateDirectory(Path.Combine(root, "Bill", "formats"));   // where the template prints write (as in web/)
             System.Diagnostics.Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
             File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
-                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" />" +
+                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"CalriMex1\" />" +
                 "<add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"CODBName\" value=\"CalriMex\" /><add key=\"DBProvider\" value=\"System.Data.SqlClient\" />" +
                 "</appSettings></configuration>");
             return (BillingRunner)ApplicationHost.CreateApplicationHost(typeof(BillingRunner), "/", root);

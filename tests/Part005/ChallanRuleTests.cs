@@ -24,7 +24,7 @@ namespace Tests.Part005
             Directory.CreateDirectory(root);
             Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
             File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
-                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" />" +
+                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"CalriMex1\" />" +
                 "<add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"CODBName\" value=\"CalriMex\" />" +
                 "<add key=\"DBProvider\" value=\"System.Data.SqlClient\" /></appSettings></configuration>");
             runner = (Runner)ApplicationHost.CreateApplicationHost(typeof(Runner), "/", root);

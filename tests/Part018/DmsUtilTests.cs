@@ -41,7 +41,7 @@ namespace Tests.Part018
             Directory.CreateDirectory(dir);
             string config = Path.Combine(dir, "dms.config");
             File.WriteAllText(config, "<configuration><appSettings><add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" />"
-                + "<add key=\"BELVANEX\" value=\"x\" /><add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"DmsDB_12\" value=\"compudms\" /></appSettings></configuration>");
+                + "<add key=\"BELVANEX\" value=\"CalriMex1\" /><add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"DmsDB_12\" value=\"compudms\" /></appSettings></configuration>");
             var domain = AppDomain.CreateDomain("dms", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             try
             {
@@ -81,7 +81,7 @@ namespace Tests.Part018
             Directory.CreateDirectory(dir);
             string config = Path.Combine(dir, "dms.config");
             File.WriteAllText(config, "<configuration><appSettings><add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" />"
-                + "<add key=\"BELVANEX\" value=\"x\" /><add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"DmsDB_12\" value=\"compudms\" /></appSettings></configuration>");
+                + "<add key=\"BELVANEX\" value=\"CalriMex1\" /><add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"DmsDB_12\" value=\"compudms\" /></appSettings></configuration>");
             var domain = AppDomain.CreateDomain("dmsq", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             try
             {

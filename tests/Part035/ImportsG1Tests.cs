@@ -75,7 +75,7 @@ namespace Tests.Part035
         }
 
         // The cities imported from the product's master list (its rows are the vendor's, which no page makes): the one
-        // picked is added to the office's cities once, and the page goes back to the address list.
+        // picked is added to the office's cities once, and the page goes back to the address list, which lists it.
         [Fact]
         public void CityPickedFromTheMasterListIsImportedOnce()
         {
@@ -95,6 +95,8 @@ namespace Tests.Part035
             }
             Assert.Equal("1|324001", Scalar("SELECT CAST(COUNT(*) AS varchar) + '|' + CAST(MAX(Pin) AS varchar) FROM tbl_Mst_Cities WHERE City = 'Kota'"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Cities WHERE City = 'Ajmer'")));
+            string list = browser.DownloadString(app.Host.Url("/Master/Forms/AddressList.aspx"));
+            Assert.Matches("selectRo\\(this,&#39;HiddenField1&#39;,\\d+,&#39;" + Scalar("SELECT CtId FROM tbl_Mst_Cities WHERE City = 'Kota'") + "&#39;\\)\"[^>]*>\\s*<td>[^<]*</td><td>Kota</td>", list);
         }
 
         // The ribbon's code box check (012's RibbonCtrl names ~/Master/Forms/FrmBlank.aspx): True for a party's code or a

@@ -89,7 +89,7 @@ namespace Tests.Part037
             string cfg = Path.Combine(folder, "engine037.config");
             File.WriteAllText(cfg, "<configuration><appSettings>" +
                 "<add key=\"DBServer\" value=\"" + dbServer + "\" /><add key=\"IntegratedSecurity\" value=\"false\" />" +
-                "<add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"standin\" /><add key=\"CODBName\" value=\"CalriMex\" />" +
+                "<add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"CalriMex1\" /><add key=\"CODBName\" value=\"CalriMex\" />" +
                 "<add key=\"DBProvider\" value=\"System.Data.SqlClient\" /></appSettings></configuration>");
             var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = cfg };
             AppDomain d = AppDomain.CreateDomain("engine037-" + Guid.NewGuid().ToString("N"), null, setup);

@@ -29,14 +29,14 @@ namespace Tests
             while (root != null && !File.Exists(Path.Combine(root, "CalriMex.sln"))) root = Path.GetDirectoryName(root);
             string schema = Path.Combine(root ?? ".", "web", "App_Data");
             int self = Process.GetCurrentProcess().Id;
-            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{DataDir}\" --schema \"{schema}\" --parent {self}")
+            process = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{DataDir}\" --schema \"{schema}\" --user sa --password CalriMex1 --trusted --parent {self}")
             { UseShellExecute = false, RedirectStandardOutput = true });
             string line = process.StandardOutput.ReadLine();
             if (line == null || !line.Contains("listening")) throw new InvalidOperationException("SQL Server stand-in did not start: " + line);
         }
 
         public string ConnectionString(string database) =>
-            $"Data Source={Server};Initial Catalog={database};User ID=sa;Password=standin;";
+            $"Data Source={Server};Initial Catalog={database};User ID=sa;Password=CalriMex1;";
 
         public void Dispose()
         {

@@ -15,7 +15,7 @@ namespace Tests.Web
             Directory.CreateDirectory(root);
             Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
             File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings><add key=\"DBServer\" value=\"" + sqlServer
-                + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"x\" /><add key=\"IntegratedSecurity\" value=\"false\" />"
+                + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"CalriMex1\" /><add key=\"IntegratedSecurity\" value=\"false\" />"
                 + "<add key=\"CODBName\" value=\"CalriMex\" /><add key=\"DBProvider\" value=\"System.Data.SqlClient\" /></appSettings></configuration>");
             return (T)ApplicationHost.CreateApplicationHost(typeof(T), "/", root);
         }

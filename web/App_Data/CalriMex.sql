@@ -5690,7 +5690,7 @@ BEGIN
 END
 GO
 -- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
--- 2 adds one, 3 corrects one, 4 gives one by its id.
+-- 2 adds one, 3 corrects one, 4 gives one by its id; 0, the default, lists them all (AddressList).
 CREATE TABLE tbl_Mst_Cities (
     CtId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     City varchar(100) NOT NULL, District varchar(100) NULL, State varchar(100) NULL, StateId int NULL,
@@ -5704,7 +5704,7 @@ GO
 CREATE PROCEDURE usp_Mst_DistrictList @QryType int = 1, @StateId int AS
 SELECT DISTINCT District AS DisName FROM tbl_Mst_Cities WHERE StateId = @StateId AND District IS NOT NULL ORDER BY District
 GO
-CREATE PROCEDURE usp_Mst_Cities @qtype int, @ctid int = 0, @city varchar(100) = NULL, @dist varchar(100) = NULL,
+CREATE PROCEDURE usp_Mst_Cities @qtype int = 0, @ctid int = 0, @city varchar(100) = NULL, @dist varchar(100) = NULL,
     @state varchar(100) = NULL, @stid int = NULL, @Street varchar(100) = NULL, @Area varchar(100) = NULL,
     @PostOffice varchar(100) = NULL, @Taluka varchar(100) = NULL, @Pin int = NULL, @ITRange varchar(50) = NULL,
     @ITWard varchar(50) = NULL, @TDSRange varchar(50) = NULL, @TDSWard varchar(50) = NULL, @VatCircle varchar(50) = NULL,
@@ -5725,6 +5725,8 @@ ELSE IF @qtype = 3
     WHERE CtId = @ctid
 ELSE IF @qtype = 4
     SELECT * FROM tbl_Mst_Cities WHERE CtId = @ctid
+ELSE IF @qtype = 0
+    SELECT * FROM tbl_Mst_Cities
 GO
 -- The banks' branches (BankList, FrmBankWindow, BankBSRList): the first eight columns of uspGetAllBank are read by
 -- position (id, BSR code, bank, branch, address, city, state, MICR). QryType 1243 sets a branch's IFSC and MICR codes.

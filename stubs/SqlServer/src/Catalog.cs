@@ -18,6 +18,9 @@ namespace SqlServerStandIn
         public static Catalog Current;
         public readonly string DataDir, SchemaDir;
         public string User, Password;
+        /// <summary>--trusted: a login that brings no password is the office's trusted login, taken as SQL Server takes
+        /// Windows authentication (the code's connections made from an opened connection's string, or without credentials).</summary>
+        public bool Trusted;
 
         public Catalog(string dataDir, string schemaDir)
         {

@@ -200,7 +200,7 @@ namespace SqlServerStandIn
             var pw = new byte[pn * 2];
             for (int i = 0; i < pw.Length; i++) { int b = m[po + i] ^ 0xA5; pw[i] = (byte)(((b & 0x0F) << 4) | (b >> 4)); }
             string password = Encoding.Unicode.GetString(pw);
-            if (catalog.User != null && (!string.Equals(user, catalog.User, StringComparison.OrdinalIgnoreCase) || password != catalog.Password))
+            if (catalog.User != null && !(catalog.Trusted && password == "") && (!string.Equals(user, catalog.User, StringComparison.OrdinalIgnoreCase) || password != catalog.Password))
             {
                 Error(new SqlError(18456, "Login failed for user '" + user + "'.", 14));
                 Done(0xFD, 0x02, 0, false);

@@ -1,7 +1,19 @@
 <%@ Page Language="C#" Inherits="Master_Forms_AddressList" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Addresses</title></head>
+<head runat="server"><title>Addresses</title>
+<script type="text/javascript">
+    // The grid's rows (RowDataBound): shown under the mouse, and the one clicked chosen (its city id in the hidden field).
+    function mover(row) { row.style.backgroundColor = '#ddeeff'; }
+    function mout(row) { row.style.backgroundColor = row.className == 'chosen' ? '#bbccee' : ''; }
+    function selectRo(row, hiddenId, index, ctid) {
+        var rows = row.parentNode.rows;
+        for (var i = 0; i < rows.length; i++) { rows[i].className = ''; rows[i].style.backgroundColor = ''; }
+        row.className = 'chosen'; row.style.backgroundColor = '#bbccee';
+        document.getElementById(hiddenId).value = ctid;
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="Button3" runat="server" Text="Button3" OnClick="Button3_Click" />
