@@ -166,11 +166,11 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 #endregion
 
 
-                // The database year is taken from the first four characters of Ayear, for example
+                // The database year is taken from the first four characters of AssYear, for example
                 // "2016-17" gives 2016. If that year's database is missing, the method returns at
                 // once, so later rows are not processed. Clients saved for earlier rows stay
                 // saved.
-                if (!CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(Convert.ToString(dr["Ayear"]).Substring(0, 4))))
+                if (!CalriMex.DBConnect.IsDBAvailable(1, Convert.ToInt32(Convert.ToString(dr["AssYear"]).Substring(0, 4))))
                 {
                     ErrorOnPage2Show = "Database Not Exist, Run Servicepack to update Database";
                     return;
@@ -298,12 +298,11 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
 
                 string s_AssessmentYear = "";
 
-                // Ayear is preferred, with AssessmentYear used only when Ayear is blank or
-                // missing. The second log line reads Ayear directly and throws if that column does
-                // not exist.
-                if (dr.Table.Columns.Contains("Ayear"))
+                // AssYear (the name getMasterDataFromXML gives the year's column) is preferred, with
+                // AssessmentYear used only when AssYear is blank or missing.
+                if (dr.Table.Columns.Contains("AssYear"))
                 {
-                    s_AssessmentYear = dr["Ayear"].ToString();
+                    s_AssessmentYear = dr["AssYear"].ToString();
                 }
                 if (s_AssessmentYear.Trim() == "" && dr.Table.Columns.Contains("AssessmentYear"))
                 {
@@ -311,7 +310,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 }
 
                 ImportCommonTDS.WriteLog(MapPath("MpPath.txt"), s_AssessmentYear);
-                ImportCommonTDS.WriteLog(MapPath("MpPath.txt"), dr["Ayear"].ToString().Trim());
+                ImportCommonTDS.WriteLog(MapPath("MpPath.txt"), dr["AssYear"].ToString().Trim());
 
                 ImportTaxDataFromXml ItxCls = new ImportTaxDataFromXml(temcd, dr["FormName"].ToString().Trim(), dr["FileFullName"].ToString().Trim(), sFolderPath, s_AssessmentYear);
 

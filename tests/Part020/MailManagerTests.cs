@@ -173,6 +173,34 @@ namespace Tests.Part020
             Assert.Equal(0, web.Query("SELECT * FROM tbl_mail_EmailAccounts WHERE emailAutoId = @a", "@a", carol).Rows.Count);
         }
 
+        // An account opened again on its page and saved as the page shows it, only its interval changed: its password
+        // (the box shows a placeholder, not the stored text) stays as it was, and the account still receives.
+        [Fact]
+        public void AccountEditedOnItsPageStillReceives()
+        {
+            int dave = SetUpAccount("dave", "davepw");
+            string path = "/MailManager/Setup/frmEmailAccount.aspx?emailAutoId=" + dave;
+            string page = web.Get(path);
+            var f = new NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input ([^>]*)>"))
+            {
+                string a = m.Groups[1].Value, type = Regex.Match(a, "type=\"([^\"]*)\"").Groups[1].Value;
+                Match name = Regex.Match(a, "name=\"([^\"]*)\"");
+                if (!name.Success || a.Contains("disabled") || type == "submit" || type == "checkbox" && !a.Contains("checked")) continue;
+                f[name.Groups[1].Value] = type == "checkbox" ? "on" : WebUtility.HtmlDecode(Regex.Match(a, "value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            f["ddlDownloadInterval"] = "30";
+            f["btnOk"] = "OK";
+            Assert.Contains("refreshMain()", web.PostBack(path, page, f));
+            Assert.Equal("30", web.Query("SELECT DownloadInterval FROM tbl_mail_EmailAccounts WHERE emailAutoId = @a", "@a", dave).Rows[0][0].ToString());
+
+            string subject = "Edited " + Guid.NewGuid().ToString("N");
+            using (var smtp = new SmtpClient("127.0.0.1", web.Servers.SmtpPort)) smtp.Send("bob@mail.test", "dave@mail.test", subject, "Still here.");
+            web.Servers.WaitForDrop("dave", 1);
+            web.Get("/MailManager/ProcessEml.aspx?ptype=receive&accIds=" + dave);
+            Assert.Equal(1, web.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows.Count);
+        }
+
         [Fact]
         public void LabelPutOnAMailShowsInTheViewerUntilTakenOff()
         {

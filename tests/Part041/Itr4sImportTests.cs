@@ -65,5 +65,41 @@ namespace Tests.Part041
             Assert.Equal("NASHIK", Scalar("Tax", "SELECT rplace FROM tblnt WHERE clientid = 'S4S'"));
             Directory.Delete(dir, true);
         }
+
+        // The import page's OK: posted back, the server's import of the rows ticked (an ITR-1, its year from the list's
+        // AssYear); in a browser, its script's call of AjxImport for each row ticked (an ITR-4S), then ImportStatus.
+        [Fact]
+        public void ReturnsTickedOnTheImportPageAreImportedByItsOk()
+        {
+            const string Others = "/Master/ImportMasters/ImportOthers/";
+            string dir = Path.Combine(Path.GetTempPath(), "itrok" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(Here(), "ITR1_AY2012.xml"), Path.Combine(dir, "ravi.xml"));
+            File.Copy(Path.Combine(Here(), "ITR4S_AY2012.xml"), Path.Combine(dir, "sunil.xml"));
+            File.WriteAllText(Path.Combine(dir, "cut.xml"), File.ReadAllText(Path.Combine(dir, "ravi.xml")).Substring(0, 2000));
+            Scalar("CalriMex", "IF NOT EXISTS (SELECT 1 FROM tblAppDatabases WHERE SoftId = 1 AND [Year] = 2012) INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2012, 'Tax')");
+            var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=xml&folderpath=" + dir + "&IsItrTag=false"));
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("ABCPS1234K", page);
+            Assert.DoesNotContain("lbnFl_2", page);
+            Func<string, string> row = file => "GridView1$ctl" + (int.Parse(Regex.Match(page, "lbnFl_(\\d)\">" + file + "<").Groups[1].Value) + 2).ToString("00") + "$";
+
+            var post = new System.Collections.Specialized.NameValueCollection();
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            foreach (string f in new[] { "ravi", "sunil" }) { post[row(f) + "TextBox1"] = f; post[row(f) + "DrpDwnStatusLst"] = "01"; }
+            post[row("ravi") + "CheckBox1"] = "on";
+            post["rdBtnTanPan"] = "1";
+            post["btnOK"] = "OK";
+            Assert.Contains("Successfully Imported.", Body(() => System.Text.Encoding.UTF8.GetString(browser.UploadValues(url, post))));
+            Assert.Equal("RAVI KUMAR SHARMA", Scalar("CalriMex", "SELECT name FROM pmnam WHERE codeno = 'ravi'"));
+            Assert.Equal(540000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTSAL FROM tblct WHERE clientid = 'ravi'")));
+
+            Assert.Equal("OK", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=xml&folderpath=" + Uri.EscapeDataString(dir) +
+                "&IsItrTag=False&Trans=false&UpdatePmNam=false&rdBtnTanPan=1&chk=true&txtCode=sunil&txt_Code1=&Code4Pan=&Status=01&sFileName=sunil&PanNo=ABHPP4321Q&Tan=&itrpwd="))));
+            Assert.Equal("DONE", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus&_=1"))));
+            Assert.Equal(3000000m, Convert.ToDecimal(Scalar("Tax", "SELECT PLAmt52a FROM tbl_tax_balpl44ad WHERE codeno = 'sunil'")));
+            Directory.Delete(dir, true);
+        }
     }
 }

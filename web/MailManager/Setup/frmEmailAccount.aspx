@@ -12,11 +12,11 @@
 <asp:RegularExpressionValidator ID="RegularExpressionValidator1" runat="server" ControlToValidate="txtEmailID" ValidationExpression="\S+@\S+" />
 <asp:TextBox ID="txtEmailUserId" runat="server" />
 <asp:TextBox ID="txtDisplayName" runat="server" />
-<asp:TextBox ID="txtPassword" runat="server" />
+<asp:TextBox ID="txtPassword" runat="server" TextMode="Password" />
 <asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="txtPassword" />
 <asp:CheckBox ID="chkOutSame" runat="server" />
 <asp:TextBox ID="txtOutEmailUserId" runat="server" />
-<asp:TextBox ID="txtOutEmailPassword" runat="server" />
+<asp:TextBox ID="txtOutEmailPassword" runat="server" TextMode="Password" />
 <asp:DropDownList ID="ddlDownloadInterval" runat="server"><asp:ListItem>5</asp:ListItem><asp:ListItem>10</asp:ListItem><asp:ListItem Selected="True">15</asp:ListItem><asp:ListItem>30</asp:ListItem><asp:ListItem>60</asp:ListItem></asp:DropDownList>
 <asp:CheckBox ID="chkIncoming" runat="server" />
 <asp:CheckBox ID="chkForceDownload" runat="server" />

@@ -1,7 +1,57 @@
 <%@ Page Language="C#" Inherits="Master_ImportMasters_ImportOthers_imporStatusWistPartySelection" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Import Parties</title></head>
+<head runat="server"><title>Import Parties</title>
+<script type="text/javascript">
+    // A grid row's control by its ID (the grid gives it as GridView1_<ID>_<row>).
+    function rowField(row, id) { return row.querySelector("[id*='_" + id + "_']"); }
+    // The header's box and status list (RowDataBound): every row ticked or not, every row given the status chosen.
+    function chkUnchk(box) {
+        var g = document.getElementById('GridView1');
+        for (var i = 1; i < g.rows.length; i++) { var c = rowField(g.rows[i], 'CheckBox1'); if (c && !c.disabled) c.checked = box.checked; }
+    }
+    function SetStatus(list) {
+        var g = document.getElementById('GridView1');
+        for (var i = 1; i < g.rows.length; i++) { var s = rowField(g.rows[i], 'DrpDwnStatusLst'); if (s) s.value = list.value; }
+    }
+    // OK: each ticked row needs a status (AjxImport reads it as a number).
+    function CheckForStatus(grid) {
+        for (var i = 1; i < grid.rows.length; i++) {
+            var r = grid.rows[i];
+            if (rowField(r, 'CheckBox1').checked && rowField(r, 'DrpDwnStatusLst').value == '') {
+                alert('Select the status of ' + rowField(r, 'lbnFl').innerText); return false;
+            }
+        }
+        return true;
+    }
+    // OK: the grid's rows from row i on imported one by one through AjxImport.aspx?SoftID=<soft> (a ticked row, or, with
+    // "Import transactions", a row of a party already on file); then AjxImport's ImportStatus: DONE, or the errors kept.
+    function ImportDataByAjax(soft, grid, i) {
+        var x = new XMLHttpRequest(), e = encodeURIComponent, trans = document.getElementById('ChkTrans');
+        while (i < grid.rows.length && !rowField(grid.rows[i], 'CheckBox1').checked && !(trans && trans.checked && rowField(grid.rows[i], 'HdnCode4Pan').value != '')) i++;
+        if (i < grid.rows.length) {
+            var r = grid.rows[i], v = function (id) { var c = rowField(r, id); return e(c ? c.value : ''); };
+            var upd = document.getElementById('ChkUpdatePmNam'), tanPan = document.querySelector("input[name='rdBtnTanPan']:checked");
+            x.open('GET', 'AjxImport.aspx?SoftID=' + e(soft) + '&folderpath=' + e(document.getElementById('hdnfolderpath').value) +
+                '&IsItrTag=' + e(document.getElementById('hdnIsItrTag').value || 'false') + '&Trans=' + !!(trans && trans.checked) +
+                '&UpdatePmNam=' + !!(upd && upd.checked) + '&rdBtnTanPan=' + (tanPan ? tanPan.value : '1') +
+                '&chk=' + rowField(r, 'CheckBox1').checked + '&txtCode=' + v('TextBox1') + '&txt_Code1=' + v('txt_Code1') +
+                '&Code4Pan=' + v('HdnCode4Pan') + '&Status=' + v('DrpDwnStatusLst') + '&sFileName=' + e(rowField(r, 'lbnFl').innerText) +
+                '&PanNo=' + e(r.cells[3].innerText.trim()) + '&Tan=' + e(r.cells[6].innerText.trim()) + '&itrpwd=' + v('txtPassword'));
+            x.onload = function () { ImportDataByAjax(soft, grid, i + 1); };
+        } else {
+            x.open('GET', 'AjxImport.aspx?SoftID=ImportStatus&_=' + new Date().getTime());
+            x.onload = function () {
+                if (x.responseText != 'DONE') { alert(JSON.parse(x.responseText).map(function (t) { return t.Particular; }).join('\n')); return; }
+                alert('Successfully Imported.');
+                var home = '../../Forms/utilityform.aspx', to = new URL(document.getElementById('hdnExitFrom').value || home, location.href);
+                location.href = to.origin == location.origin ? to.href : home;
+            };
+        }
+        x.send();
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Panel ID="Panel1" runat="server">
