@@ -23,7 +23,7 @@ namespace Tests.Mail
             SmtpPort = FreePort();
             Pop3Port = FreePort();
             string script = Path.Combine(RepoRoot, "tests", "Mail", "mailservers.sh");
-            Run("bash", $"\"{script}\" start \"{Dir}\" {SmtpPort} {Pop3Port} {Domain} alice:alicepw bob:bobpw dave:davepw");
+            Run("bash", $"\"{script}\" start \"{Dir}\" {SmtpPort} {Pop3Port} {Domain} alice:alicepw bob:bobpw frank:frankpw");
             Wait(SmtpPort);
             Wait(Pop3Port);
         }

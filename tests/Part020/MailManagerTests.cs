@@ -178,8 +178,8 @@ namespace Tests.Part020
         [Fact]
         public void AccountEditedOnItsPageStillReceives()
         {
-            int dave = SetUpAccount("dave", "davepw");
-            string path = "/MailManager/Setup/frmEmailAccount.aspx?emailAutoId=" + dave;
+            int frank = SetUpAccount("frank", "frankpw");
+            string path = "/MailManager/Setup/frmEmailAccount.aspx?emailAutoId=" + frank;
             string page = web.Get(path);
             var f = new NameValueCollection();
             foreach (Match m in Regex.Matches(page, "<input ([^>]*)>"))
@@ -192,12 +192,12 @@ namespace Tests.Part020
             f["ddlDownloadInterval"] = "30";
             f["btnOk"] = "OK";
             Assert.Contains("refreshMain()", web.PostBack(path, page, f));
-            Assert.Equal("30", web.Query("SELECT DownloadInterval FROM tbl_mail_EmailAccounts WHERE emailAutoId = @a", "@a", dave).Rows[0][0].ToString());
+            Assert.Equal("30", web.Query("SELECT DownloadInterval FROM tbl_mail_EmailAccounts WHERE emailAutoId = @a", "@a", frank).Rows[0][0].ToString());
 
             string subject = "Edited " + Guid.NewGuid().ToString("N");
-            using (var smtp = new SmtpClient("127.0.0.1", web.Servers.SmtpPort)) smtp.Send("bob@mail.test", "dave@mail.test", subject, "Still here.");
-            web.Servers.WaitForDrop("dave", 1);
-            web.Get("/MailManager/ProcessEml.aspx?ptype=receive&accIds=" + dave);
+            using (var smtp = new SmtpClient("127.0.0.1", web.Servers.SmtpPort)) smtp.Send("bob@mail.test", "frank@mail.test", subject, "Still here.");
+            web.Servers.WaitForDrop("frank", 1);
+            web.Get("/MailManager/ProcessEml.aspx?ptype=receive&accIds=" + frank);
             Assert.Equal(1, web.Query("SELECT * FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows.Count);
         }
 

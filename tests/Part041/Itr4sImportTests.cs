@@ -75,7 +75,8 @@ namespace Tests.Part041
             string dir = Path.Combine(Path.GetTempPath(), "itrok" + Guid.NewGuid().ToString("N").Substring(0, 6));
             Directory.CreateDirectory(dir);
             File.Copy(Path.Combine(Here(), "ITR1_AY2012.xml"), Path.Combine(dir, "ravi.xml"));
-            File.Copy(Path.Combine(Here(), "ITR4S_AY2012.xml"), Path.Combine(dir, "sunil.xml"));
+            // Another name and PAN than the other test's party of this file, which would be on file already.
+            File.WriteAllText(Path.Combine(dir, "patil.xml"), File.ReadAllText(Path.Combine(Here(), "ITR4S_AY2012.xml")).Replace("ABHPP4321Q", "ABHPP4322Q"));
             File.WriteAllText(Path.Combine(dir, "cut.xml"), File.ReadAllText(Path.Combine(dir, "ravi.xml")).Substring(0, 2000));
             Scalar("CalriMex", "IF NOT EXISTS (SELECT 1 FROM tblAppDatabases WHERE SoftId = 1 AND [Year] = 2012) INSERT INTO tblAppDatabases (SoftId, [Year], DataBaseNm) VALUES (1, 2012, 'Tax')");
             var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=xml&folderpath=" + dir + "&IsItrTag=false"));
@@ -87,7 +88,7 @@ namespace Tests.Part041
             var post = new System.Collections.Specialized.NameValueCollection();
             foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
                 post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
-            foreach (string f in new[] { "ravi", "sunil" }) { post[row(f) + "TextBox1"] = f; post[row(f) + "DrpDwnStatusLst"] = "01"; }
+            foreach (string f in new[] { "ravi", "patil" }) { post[row(f) + "TextBox1"] = f; post[row(f) + "DrpDwnStatusLst"] = "01"; }
             post[row("ravi") + "CheckBox1"] = "on";
             post["rdBtnTanPan"] = "1";
             post["btnOK"] = "OK";
@@ -96,9 +97,9 @@ namespace Tests.Part041
             Assert.Equal(540000m, Convert.ToDecimal(Scalar("Tax", "SELECT CTSAL FROM tblct WHERE clientid = 'ravi'")));
 
             Assert.Equal("OK", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=xml&folderpath=" + Uri.EscapeDataString(dir) +
-                "&IsItrTag=False&Trans=false&UpdatePmNam=false&rdBtnTanPan=1&chk=true&txtCode=sunil&txt_Code1=&Code4Pan=&Status=01&sFileName=sunil&PanNo=ABHPP4321Q&Tan=&itrpwd="))));
+                "&IsItrTag=False&Trans=false&UpdatePmNam=false&rdBtnTanPan=1&chk=true&txtCode=patil&txt_Code1=&Code4Pan=&Status=01&sFileName=patil&PanNo=ABHPP4322Q&Tan=&itrpwd="))));
             Assert.Equal("DONE", Body(() => browser.DownloadString(app.Host.Url(Others + "AjxImport.aspx?SoftID=ImportStatus&_=1"))));
-            Assert.Equal(3000000m, Convert.ToDecimal(Scalar("Tax", "SELECT PLAmt52a FROM tbl_tax_balpl44ad WHERE codeno = 'sunil'")));
+            Assert.Equal(3000000m, Convert.ToDecimal(Scalar("Tax", "SELECT PLAmt52a FROM tbl_tax_balpl44ad WHERE codeno = 'patil'")));
             Directory.Delete(dir, true);
         }
     }
