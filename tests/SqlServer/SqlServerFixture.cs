@@ -42,14 +42,14 @@ namespace Tests
         });
 
         // The stand-in on a free loopback port over a data folder (with the schema applied at start when one is named),
-        // once it listens.
+        // with the login start-web.sh gives it, once it listens.
         static Process Start(string data, string schema, out int port)
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start(); port = ((IPEndPoint)probe.LocalEndpoint).Port; probe.Stop();
             string exe = new Uri(typeof(SqlServerStandIn.Program).Assembly.CodeBase).LocalPath;
             int self = Process.GetCurrentProcess().Id;
-            string args = $"\"{exe}\" --port {port} --data \"{data}\"" + (schema == null ? "" : $" --schema \"{schema}\"") + $" --parent {self}";
+            string args = $"\"{exe}\" --port {port} --data \"{data}\"" + (schema == null ? "" : $" --schema \"{schema}\"") + $" --user sa --password CalriMex1 --trusted --parent {self}";
             var process = Process.Start(new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true });
             string line = process.StandardOutput.ReadLine();
             if (line == null || !line.Contains("listening")) throw new InvalidOperationException("SQL Server stand-in did not start: " + line);
@@ -57,7 +57,7 @@ namespace Tests
         }
 
         public string ConnectionString(string database) =>
-            $"Data Source={Server};Initial Catalog={database};User ID=sa;Password=standin;";
+            $"Data Source={Server};Initial Catalog={database};User ID=sa;Password=CalriMex1;";
 
         public void Dispose()
         {
