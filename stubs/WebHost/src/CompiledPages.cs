@@ -1,9 +1,9 @@
-// WebHost: the compiled pages kept between hosts, for the tests (not part of IIS). ASP.NET compiles a folder's pages
-// when one of them is first asked for; each test class serves its own copy of web/ from a host of its own, so each
-// compiled the same pages again. A copy whose web.config names this provider (system.web/compilation/compilers, as
-// the tests' WebHostFixture writes it) and whose host has CALRIMEX_PAGE_CACHE set (a folder) gets a batch back from
-// that folder when the same sources (the web root's path aside), references and options were compiled before, as
-// ASP.NET keeps its compiled pages between restarts. Without the setting it compiles as C#'s own provider does.
+// WebHost: the compiled pages kept between hosts, for the tests (not part of IIS). ASP.NET compiles a page when it is
+// first asked for; each test class serves its own copy of web/ from a host of its own, so each compiled the same pages
+// again. A copy whose web.config names this provider (system.web/compilation/compilers, as the tests' WebHostFixture
+// writes it) and whose host has CALRIMEX_PAGE_CACHE set (a folder) gets a batch back from that folder when the same
+// sources (the web root's path aside), references and options were compiled before, as ASP.NET keeps its compiled
+// pages between restarts. Without the setting it compiles as C#'s own provider does.
 using System;
 using System.CodeDom.Compiler;
 using System.IO;
