@@ -37,6 +37,21 @@ namespace SqlServerStandIn
         static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string[]> synonyms =
             new System.Collections.Concurrent.ConcurrentDictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
 
+        /// <summary>The synonyms kept in each database of the data folder, as the stand-in starts.</summary>
+        public static void LoadSynonyms(Catalog cat)
+        {
+            foreach (string db in cat.Names())
+                using (var c = new SqliteConnection("Data Source=" + cat.PathOf(db) + ";Version=3"))
+                {
+                    c.Open();
+                    using (var has = new SqliteCommand("SELECT count(*) FROM sqlite_master WHERE name = '__synonyms'", c))
+                        if (Convert.ToInt64(has.ExecuteScalar()) == 0) continue;
+                    using (var cmd = new SqliteCommand("SELECT name, db, target FROM __synonyms", c))
+                    using (var r = cmd.ExecuteReader())
+                        while (r.Read()) synonyms[db + "|" + r.GetString(0)] = new[] { r.IsDBNull(1) ? null : r.GetString(1), r.GetString(2) };
+                }
+        }
+
         public List<Tok> Synonym(string name)
         {
             if (Database == null || !synonyms.TryGetValue(Database + "|" + name, out string[] target)) return null;
@@ -75,7 +90,7 @@ namespace SqlServerStandIn
             Exec("PRAGMA busy_timeout=10000");
             Exec("CREATE TEMP TABLE sysdatabases(name TEXT COLLATE NOCASE, dbid INTEGER, database_id INTEGER, filename TEXT, collation_name TEXT, state INTEGER, crdate DATETIME, create_date DATETIME)");
             Exec("CREATE TEMP VIEW sysobjects AS SELECT name, id, id AS object_id, xtype, xtype AS type FROM (SELECT name, rowid AS id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype "
-                + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name NOT IN ('__procs', '__backup_devices') UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
+                + "FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name NOT IN ('__procs', '__backup_devices', '__synonyms') UNION ALL SELECT name, rowid + 1000000, 'P' FROM main.__procs)");
             Exec("CREATE TEMP VIEW sys_object_ids AS SELECT id AS oid_, name AS name_ FROM sysobjects");
             Exec("CREATE TEMP VIEW sys_tables AS SELECT name, object_id, type FROM sysobjects WHERE xtype = 'U'");
             Exec("CREATE TEMP TABLE sys_types(name TEXT COLLATE NOCASE, system_type_id INTEGER, user_type_id INTEGER, max_length INTEGER); INSERT INTO sys_types VALUES "
@@ -342,6 +357,13 @@ namespace SqlServerStandIn
                 var target = t.Skip(t.FindIndex(x => x.Is("FOR")) + 1).Where(x => x.IsName).ToList();
                 string db = target.Count > 1 && !target[0].S.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? target[0].S : null;
                 synonyms[Database + "|" + t[2].S] = new[] { db, target[target.Count - 1].S };
+                // Kept in the database, as the server keeps a synonym: read again when the stand-in starts (LoadSynonyms).
+                using (var c = new SqliteCommand("CREATE TABLE IF NOT EXISTS main.__synonyms(name TEXT PRIMARY KEY COLLATE NOCASE, db TEXT, target TEXT); "
+                    + "INSERT OR REPLACE INTO main.__synonyms VALUES (@n, @d, @t)", conn))
+                {
+                    c.Parameters.AddWithValue("@n", t[2].S); c.Parameters.AddWithValue("@d", db); c.Parameters.AddWithValue("@t", target[target.Count - 1].S);
+                    c.ExecuteNonQuery();
+                }
                 return;
             }
             if (first == "ALTER" && second == "DATABASE") { AlterDatabase(t); return; }
