@@ -36,7 +36,7 @@ namespace Tests.Part026
             string cou = Cou("DBVER", "7",
                 "02_data.sql", "INSERT INTO tbl_party (Code) VALUES ('P1')\nGO\nINSERT INTO tbl_party (Code) VALUES ('P2')",
                 "01_tables.sql", "CREATE TABLE tbl_party (Code varchar(10))\ngo\n");
-            string msg = CalriMex.CompAndSync.CompAndSync.UpdateDatabase(cou, server.Server, "CompSyncDb", false, "sa", "standin", Path.GetTempPath());
+            string msg = CalriMex.CompAndSync.CompAndSync.UpdateDatabase(cou, server.Server, "CompSyncDb", false, "sa", "CalriMex1", Path.GetTempPath());
 
             Assert.Contains("updated", msg);
             using (SqlConnection con = new SqlConnection(server.ConnectionString("CompSyncDb")))
@@ -52,11 +52,11 @@ namespace Tests.Part026
         public void AFailingScriptIsReportedNotUpdated()
         {
             string cou = Cou("DBVER", "3", "01.sql", "INSERT INTO tbl_missing (a) VALUES (1)");
-            string msg = CalriMex.CompAndSync.CompAndSync.UpdateDatabase(cou, server.Server, "CompSyncBad", false, "sa", "standin", Path.GetTempPath());
+            string msg = CalriMex.CompAndSync.CompAndSync.UpdateDatabase(cou, server.Server, "CompSyncBad", false, "sa", "CalriMex1", Path.GetTempPath());
             Assert.DoesNotContain("updated", msg);
             Assert.Contains("tbl_missing", msg);
 
-            Assert.DoesNotContain("updated", CalriMex.CompAndSync.CompAndSync.UpdateDatabase(cou + ".none", server.Server, "CompSyncBad", false, "sa", "standin", Path.GetTempPath()));
+            Assert.DoesNotContain("updated", CalriMex.CompAndSync.CompAndSync.UpdateDatabase(cou + ".none", server.Server, "CompSyncBad", false, "sa", "CalriMex1", Path.GetTempPath()));
             File.Delete(cou);
         }
     }
