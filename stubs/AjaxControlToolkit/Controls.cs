@@ -1,7 +1,8 @@
 // Stand-in for the AJAX Control Toolkit controls the pages use (TabContainer, TabPanel, MaskedEditExtender,
-// NumericUpDownExtender), which no registry serves. They render plain HTML and no script: a tab container is a <div>
+// NumericUpDownExtender), which no registry serves. They render plain HTML: a tab container is a <div>
 // holding one <div> per tab (its header, then its content), the tabs other than the active one hidden; the active
-// tab index posts back in a hidden field. An extender renders nothing and keeps its settings.
+// tab index posts back in a hidden field. An extender keeps its settings; the masked edit one alone draws a short
+// script, which keeps its mask in the box.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -130,13 +131,27 @@ namespace AjaxControlToolkit
         protected override void Render(HtmlTextWriter writer) { }
     }
 
-    /// <summary>An input mask for a text box (e.g. "9999-99"); kept, not applied in the browser.</summary>
+    /// <summary>An input mask for a text box (e.g. "9999-99", 9 a digit): in the browser the box holds the mask, its
+    /// empty places shown as "_" (so an empty box posts "____-__"), and the digits typed fill the places in turn.</summary>
     public class MaskedEditExtender : ExtenderControlBase
     {
         public string Mask
         {
             get { return (string)ViewState["Mask"] ?? ""; }
             set { ViewState["Mask"] = value; }
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            Control box = NamingContainer.FindControl(TargetControlID);
+            if (Mask == "" || !(box is TextBox) || !box.Visible) return;
+            writer.Write("<script type=\"text/javascript\">document.addEventListener('DOMContentLoaded', function () {"
+                + " var b = document.getElementById('" + box.ClientID + "'), m = '" + Mask.Replace("'", "") + "', p = null;"
+                + " function f() { var d = b.value.replace(/[^0-9]/g, ''), s = '', j = 0, at = 0;"
+                + " if (d == p && b.value.length < m.length) d = d.slice(0, -1);"
+                + " for (var i = 0; i < m.length; i++) { if (m[i] != '9') s += m[i]; else if (j < d.length) { s += d[j++]; at = i + 1; } else s += '_'; }"
+                + " b.value = s; p = d; if (document.activeElement == b) b.setSelectionRange(at, at); }"
+                + " b.addEventListener('input', f); b.addEventListener('focus', f); f(); });</script>");
         }
     }
 

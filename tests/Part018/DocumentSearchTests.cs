@@ -178,6 +178,22 @@ namespace Tests.Part018
         }
 
         [Fact]
+        public void AnUploadWithTheYearLeftEmptyIsSavedWithoutItsPeriod()
+        {
+            Browser b = EnterDms();
+            Uri capture = app.Host.Url("/MelveVo/capture.aspx");
+            string page = Get(b, capture.PathAndQuery);
+            // The year box as its mask's script leaves it when nothing is typed: each place of the mask a "_".
+            string empty = Regex.Match(page, "m = '([^']*)'").Groups[1].Value.Replace('9', '_');
+            Assert.StartsWith("____", empty);
+            Upload(b, "Rent deed Das.pdf", Pdf("Rent of shop 3"));
+            page = PostBack(b, capture, page, "TxtPerYr1", empty, "Btnpostback", "");
+            PostBack(b, capture, page, "TxtSub1", "Shop 3 rent", "TxtPerYr1", empty, "__EVENTTARGET", "A1");
+            Assert.Equal("Shop 3 rent", Scalar("SELECT Doc_Sub FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Rent deed Das'"));
+            Assert.Equal(DBNull.Value, Scalar("SELECT Doc_PerDtFrom FROM tbl_DMS_DocumentMain WHERE Doc_Title = 'Rent deed Das'"));
+        }
+
+        [Fact]
         public void AnUploadIsListedOnTheIndexPageAndItsIndexFieldsAreSavedThere()
         {
             Browser b = EnterDms();

@@ -154,7 +154,7 @@
 <div id="info113" runat="server"></div>
 <asp:Label ID="LblTo" runat="server" />
 <asp:Label ID="LblPerYr1" runat="server" />
-<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="TxtPerYr1" Mask="9999-99" />
 <asp:TextBox ID="TxtPerYr1" runat="server" />
 <asp:Label ID="LblPerYr2" runat="server" />
 <div id="info213" runat="server"></div>

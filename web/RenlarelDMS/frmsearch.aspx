@@ -45,7 +45,7 @@
 <a id="lnkcheckout" OnServerClick="lnkcheckout_ServerClick" runat="server"></a>
 <asp:TextBox ID="TxtValidity1" runat="server" />
 <asp:TextBox ID="TxtClintID1" runat="server" />
-<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
+<ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="TxtPerYr1" Mask="9999-99" />
 <a id="lnkcheckin" OnServerClick="lnkcheckin_ServerClick" runat="server"></a>
 <div id="divpreview" runat="server"></div>
 <asp:TextBox ID="TxtTitle1" runat="server" />
