@@ -57,6 +57,23 @@ namespace Tests.Part018
             Assert.Equal("Diwali/Festival", Rows(html));
         }
 
+        [Fact]
+        public void AMailTemplateIsSavedWithItsHtmlBody()
+        {
+            Browser b = app.SignedIn();
+            b.FollowRedirects = false;
+            b.DownloadString(app.Host.Url("/MelveVo/Default.aspx"));
+            const string page = "/MelveVo/SmsMailTemplate.aspx?TemplateType=2";
+            string html = b.DownloadString(app.Host.Url(page));
+            PostBack(b, page, html, "TxtTemplateName", "New year", "TxtTemplateDesc", "Greeting", "CboEventType", "7",
+                "FCKeditor1", "<p>Happy <b>new year</b></p>", "BttnSave", "Save");
+            using (var c = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                Assert.Equal("<p>Happy <b>new year</b></p>", new System.Data.SqlClient.SqlCommand("SELECT MessageBody FROM tbl_DMS_SmsEmailTemplate WHERE TemplateName = 'New year' AND TemplateType = 2", c).ExecuteScalar());
+            }
+        }
+
         // A recharge is credited only on the payment gateway's encrypted answer: the status page reached without it
         // reports an unknown status and adds no SMS pack.
         [Fact]
