@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using Tests.Web;
 using Xunit;
 
@@ -83,6 +84,32 @@ namespace Tests.Part027
             Assert.Contains("Please release the refund", rtf);
             byte[] pdf = Convert.FromBase64String(Call(() => b.DownloadString(host.Url("/DepartmentalLetter/RtfAjax.aspx?DocId=" + docId + "&isPrint=0&isPdf=true&Categry=General"))));
             Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
+        }
+
+        // A letter clicked in the grid: the hidden fields its row's rowOnClick sets (template, id, year, software, category).
+        static NameValueCollection Chosen(string main, string name)
+        {
+            string row = Regex.Match(main, "<tr[^>]*rowOnClick[^>]*>((?:(?!</tr>).)*>[^<]*" + name + "<.*?)</tr>",
+                RegexOptions.Singleline).Groups[1].Value;
+            var cells = Regex.Matches(row, "<td>(.*?)</td>", RegexOptions.Singleline);
+            Func<int, string> text = i => Regex.Replace(cells[i].Groups[1].Value, "<[^>]*>", "").Trim();
+            return new NameValueCollection { { "IsActiveX", "" }, { "HdnFormId", text(cells.Count - 2) }, { "HdnAssYear", text(2) }, { "HdnSoftId", text(5) }, { "HdnCatId", text(cells.Count - 1) },
+                { "HdnDocId", Regex.Match(row, "type=\"hidden\"[^>]*value=\"(\\d+)\"").Groups[1].Value } };
+        }
+
+        [Fact]
+        public void LetterChosenInTheGridOpensInTheEditor()
+        {
+            var b = new Browser();
+            int docId = SaveLetter(b, "Refund reminder", "{\\rtf1\\ansi\\pard Refund still awaited.\\par}");
+            string main = Call(() => b.DownloadString(host.Url(Main)));
+            NameValueCollection chosen = Chosen(main, "Refund reminder");
+            Assert.Equal(docId.ToString(), chosen["HdnDocId"]);
+
+            chosen["BtnEdit"] = "Edit";
+            string editor = Call(() => host.PostBack(b, Main, main, chosen));
+            var obj = Regex.Match(editor, "NAME=\"b64code\" VALUE=\"([^\"]*)\"");
+            Assert.Contains("Refund still awaited", Encoding.ASCII.GetString(Convert.FromBase64String(obj.Groups[1].Value)));
         }
 
         [Fact]

@@ -3814,7 +3814,7 @@ BEGIN
     END
 END
 GO
--- QryType 1: the letter; 3: delete it; 4: the letters waiting to move to the DMS; 5: those letters, marked or not;
+-- QryType 1: the letter (dmsdocid: its DocId, as the save answers it); 3: delete it; 4: the letters waiting to move to the DMS; 5: those letters, marked or not;
 -- 6: mark them moved; 7: the file name for a new letter ("<party>_<year>_<name>_<n>.doc"); 8: set its filing date;
 -- 9: set its creation date; 10: the file name of a template; none: save the letter and answer its DocId and file name.
 CREATE PROCEDURE usp_dpt_PartyForm @QryType int = 0, @DocId int = 0, @UserId varchar(20) = NULL, @AssYear varchar(10) = NULL,
@@ -3827,7 +3827,7 @@ AS
 BEGIN
     IF @QryType = 1
         SELECT DocId, UserId, AssYear, PartyCode, CreationDate, FiledDate, FormID, CategoryID, DocName, DocFile, bDocFile, SoftId,
-            ContentFilePath, isMoveDms FROM tbl_dpt_PartyForm WHERE DocId = @DocId
+            ContentFilePath, isMoveDms, DocId AS dmsdocid, chkisNoteGet FROM tbl_dpt_PartyForm WHERE DocId = @DocId
     ELSE IF @QryType = 3
         DELETE FROM tbl_dpt_PartyForm WHERE DocId = @DocId
     ELSE IF @QryType IN (4, 5)

@@ -1,6 +1,26 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Dpt_Default" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><body><form id="form1" runat="server">
+<html><head><script type="text/javascript">
+// A letter of the grid clicked: its template, id, year, software and category (the last two columns) go to the hidden
+// fields the buttons read.
+function rowOnClick(grid, rowIndex, formId, docId, assYear, softId, row, catId) {
+    var c = row.cells;
+    formId.value = c[c.length - 2].innerText; docId.value = row.querySelector('input[type=hidden]').value; assYear.value = c[2].innerText;
+    softId.value = c[5].innerText; catId.value = c[c.length - 1].innerText;
+    for (var i = 0; i < grid.rows.length; i++) grid.rows[i].style.background = i == rowIndex + 1 ? '#ccc' : '';
+}
+// Preview, print or PDF of the letter chosen: its file from RtfAjax.aspx (base64), opened in a new window.
+function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
+    if (document.getElementById(hdnPrint).value == 'False') { alert('You Do Not Have Permission For This Operation'); return; }
+    if (document.getElementById(hdnFormId).value == '') { alert('Please Select Form From List'); return; }
+    var r = new XMLHttpRequest();
+    r.open('GET', 'RtfAjax.aspx?DocId=' + HdnDocId.value + '&isPrint=' + isPrint + '&isPdf=' + isPdf + '&Categry=' + encodeURIComponent(HdnCategry.value), false);
+    r.send();
+    var s = atob(r.responseText), b = new Uint8Array(s.length);
+    for (var i = 0; i < s.length; i++) b[i] = s.charCodeAt(i);
+    window.open(URL.createObjectURL(new Blob([b], { type: isPdf ? 'application/pdf' : 'application/rtf' })));
+}
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
@@ -25,7 +45,7 @@
 <asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
 <asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
 <asp:DropDownList ID="DdlAssYear" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlAssYear_SelectedIndexChanged" />
-<asp:GridView ID="GrvCreatedForms" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns><asp:BoundField DataField="DocName" HeaderText="Letter" /><asp:BoundField DataField="FormName" HeaderText="Template" /><asp:TemplateField HeaderText="Year"><ItemTemplate><asp:Label ID="Lblyr" runat="server" Text='<%# Eval("AssYear") %>' /><asp:HiddenField ID="hdnDId" runat="server" Value='<%# Eval("DocId") %>' /></ItemTemplate></asp:TemplateField><asp:BoundField DataField="CreationDate" HeaderText="Created" /><asp:BoundField DataField="FiledDate" HeaderText="Filed" /><asp:BoundField DataField="SoftId" HeaderText="Software" /><asp:TemplateField HeaderText="DMS"><ItemTemplate><asp:HyperLink ID="lnkopen" runat="server" Text="Open" /><asp:HyperLink ID="lnkAttach" runat="server" Text="Attachments" /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
+<asp:GridView ID="GrvCreatedForms" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns><asp:BoundField DataField="DocName" HeaderText="Letter" /><asp:BoundField DataField="FormName" HeaderText="Template" /><asp:TemplateField HeaderText="Year"><ItemTemplate><asp:Label ID="Lblyr" runat="server" Text='<%# Eval("AssYear") %>' /><asp:HiddenField ID="hdnDId" runat="server" Value='<%# Eval("DocId") %>' /></ItemTemplate></asp:TemplateField><asp:BoundField DataField="CreationDate" HeaderText="Created" /><asp:BoundField DataField="FiledDate" HeaderText="Filed" /><asp:BoundField DataField="SoftId" HeaderText="Software" /><asp:TemplateField HeaderText="DMS"><ItemTemplate><asp:HyperLink ID="lnkopen" runat="server" Text="Open" /><asp:HyperLink ID="lnkAttach" runat="server" Text="Attachments" /></ItemTemplate></asp:TemplateField><asp:BoundField DataField="FormID" HeaderText="Template no." /><asp:BoundField DataField="CategoryID" HeaderText="Category" /></Columns></asp:GridView>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnCatId" runat="server" />
 <asp:HiddenField ID="HdnCategry" runat="server" />
