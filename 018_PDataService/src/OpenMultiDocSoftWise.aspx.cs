@@ -338,7 +338,7 @@ public class RenlarelDMS_OpenMultiDocSoftWise : System.Web.UI.Page
         switch (soft)
         {
             case "TAX":
-                soft_ = "Tax";
+                soft_ = "CompuTax";
                 break;
             case "TDS":
                 soft_ = "RenlarelTDS";
@@ -347,7 +347,7 @@ public class RenlarelDMS_OpenMultiDocSoftWise : System.Web.UI.Page
                 soft_ = "QuareVex";
                 break;
             case "SERV":
-                soft_ = "RenlarelServe";
+                soft_ = "CompuServe";
                 break;
             case "CHK":
                 soft_ = "RenlarelChk";

@@ -82,7 +82,7 @@ namespace Tests.Part018
         {
             Browser b = app.SignedIn();
             Client("C0052", "2024");
-            Assert.Contains("Form 26AS", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?Soft=TAX"));
+            Assert.Contains("26AS", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?Soft=TAX"));
             Assert.Equal("OK", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?SaveCheckBox=1&checked=false&Soft=TAX&docid=5"));
             string id = Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=UPDATE&Soft=TAX&RowId=&ColIndex=1&colId=CategoryName&cellText=Rent+receipts&DataType=string");
             Assert.Equal("101", id);
@@ -96,6 +96,20 @@ namespace Tests.Part018
             finally { Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?SaveCheckBox=1&checked=true&Soft=TAX&docid=5"); }
             Assert.Equal("OK", Get(b, "/RenlarelDMS/DocDownLoadSetting.aspx?ActionType=DELETE&Soft=TAX&RowId=" + id + "&ColIndex=1"));
             Assert.Null(Row(Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0052&Yr=2024"), "Rent receipts"));
+        }
+
+        // A Form 26AS uploaded for the client on his documents' page is named by its kind, as the download looks for it.
+        [Fact]
+        public void AnUploadedForm26AsDownloads()
+        {
+            Browser b = app.SignedIn();
+            Client("C0060", "2024");
+            Get(b, "/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0060&Yr=2024");
+            string file = Path.Combine(Path.GetTempPath(), "26as.pdf");
+            File.WriteAllText(file, "%PDF-1.4 26as");
+            try { b.UploadFile(app.Host.Url("/CompuDMS/UploadNewFilesDocMaster.aspx?DocidSwid=TAXDDD5DDD2024"), file); }
+            finally { File.Delete(file); }
+            Assert.StartsWith("C0060_2024_26AS.pdf", Get(b, "/CompuDMS/DocDownLoadClient1.aspx?DownloadDoc=5&codeno=C0060&AssYear=2024&hdnCheckAX=false"));
         }
 
         void Link(string code, string soft, int doc, int year, string file, string subType = null, int? period = null)
@@ -176,6 +190,21 @@ namespace Tests.Part018
             Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
         }
 
+        // The page's form posted back with a file chosen for a kind and year (the hidden fields given), through the link's postback.
+        string UploadFor(Browser b, Uri url, string page, string content, params string[] values)
+        {
+            var fields = new System.Collections.Specialized.NameValueCollection { { "__EVENTTARGET", "LinkButton1" } };
+            for (int i = 0; i < values.Length; i += 2) fields[values[i]] = values[i + 1];
+            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
+                if (fields[m.Groups[1].Value] == null) fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+            string boundary = "----dms" + Guid.NewGuid().ToString("N");
+            var body = new System.Text.StringBuilder();
+            foreach (string k in fields) body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + k + "\"\r\n\r\n" + fields[k] + "\r\n");
+            body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"FlUpload\"; filename=\"upload.pdf\"\r\nContent-Type: application/pdf\r\n\r\n" + content + "\r\n--" + boundary + "--\r\n");
+            b.Headers[HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
+            return System.Text.Encoding.UTF8.GetString(b.UploadData(url, System.Text.Encoding.UTF8.GetBytes(body.ToString())));
+        }
+
         [Fact]
         public void AFileLinkedToAKindOfTheUsersIsNamedByItAndListedInItsYear()
         {
@@ -186,16 +215,7 @@ namespace Tests.Part018
             string page = Get(b, url.PathAndQuery);
             try
             {
-                // The page's form posted back with the file chosen for the kind and year, through the link's postback.
-                var fields = new System.Collections.Specialized.NameValueCollection { { "__EVENTTARGET", "LinkButton1" }, { "HdnLinkDocYr", "2023" }, { "HdnLinkDocId", id } };
-                foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                    if (fields[m.Groups[1].Value] == null) fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
-                string boundary = "----dms" + Guid.NewGuid().ToString("N");
-                var body = new System.Text.StringBuilder();
-                foreach (string k in fields) body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + k + "\"\r\n\r\n" + fields[k] + "\r\n");
-                body.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"FlUpload\"; filename=\"loan.pdf\"\r\nContent-Type: application/pdf\r\n\r\n%PDF-1.4 loan\r\n--" + boundary + "--\r\n");
-                b.Headers[HttpRequestHeader.ContentType] = "multipart/form-data; boundary=" + boundary;
-                page = System.Text.Encoding.UTF8.GetString(b.UploadData(url, System.Text.Encoding.UTF8.GetBytes(body.ToString())));
+                page = UploadFor(b, url, page, "%PDF-1.4 loan", "HdnLinkDocYr", "2023", "HdnLinkDocId", id);
                 Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, Row(page, "Loan papers"));
                 Assert.Equal("%PDF-1.4 loan", File.ReadAllText(Path.Combine(app.Host.Root, "PData", "CompuTax", "2023", "C0056", "C0056_2023_Loan papers.pdf")));
             }
@@ -219,12 +239,11 @@ namespace Tests.Part018
             // From 2012 the form is the 3CD's; none is made.
             Assert.DoesNotContain("Current_", Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?Soft=BAL&codeno=C0059&AssYear=2016&DownloadDoc=2"));
 
-            string dir = Path.Combine(app.Host.Root, "PData", "RenlarelServe", "2015", "C0059");
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "ST3_C0059.pdf"), "%PDF-1.4 st3");
-            Link("C0059", "SERV", 1, 2015, "ST3_C0059.pdf", null, 2);
+            // The ST-3 of the second half of 2015 uploaded on the client's service-tax documents.
+            page = Get(b, "/MelveVo/Default.aspx?comefrom=SERV&DocMaster=Y&CodeNo=C0059&Year=2015");
+            UploadFor(b, b.LastResponse.ResponseUri, page, "%PDF-1.4 st3", "HdnLinkDocYr", "2015", "HdnLinkDocId", "1", "HdnLinkDocPrd", "2");
             page = Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?Soft=SERV&codeno=C0059&AssYear=2015&DownloadDoc=1&Period=2");
-            Assert.Contains(">ST3_C0059.pdf<", page);
+            Assert.Contains(">ST3Display_C0059_P2.pdf<", page);
             Assert.Contains(">Current_ST3_Display.rtf<", page);
             object row;
             using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))

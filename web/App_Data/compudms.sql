@@ -71,7 +71,7 @@ CREATE TABLE tbl_dms_SoftCategory (
 )
 GO
 INSERT INTO tbl_dms_SoftCategory (SoftwareId, DocId, CategoryName) VALUES ('TAX', 1, 'Computation'), ('TAX', 2, 'ITR-V'),
-    ('TAX', 3, 'Filed XML File'), ('TAX', 4, 'CPC Receipt'), ('TAX', 5, 'Form 26AS'), ('TAX', 6, 'Intimation u/s 143(1)'),
+    ('TAX', 3, 'Filed XML File'), ('TAX', 4, 'CPC Receipt'), ('TAX', 5, '26AS'), ('TAX', 6, 'Intimation u/s 143(1)'),
     ('TAX', 7, 'Intimation (Others)'), ('TAX', 8, 'F9 BalanceSheet'), ('TAX', 9, 'E-Proceeding (Closure Order)'), ('TAX', 10, 'TIS'),
     ('TAX', 11, 'AIS'), ('TAX', 12, 'Filed ITR'),
     ('SERV', 1, 'ST-3 Display'), ('SERV', 2, 'Filed ST-3 Form'), ('SERV', 3, 'Ack. Receipt'), ('SERV', 4, 'ST-3 Xml'), ('SERV', 5, 'Challan Detail'),
