@@ -125,6 +125,21 @@ namespace Tests.Part018
         }
 
         [Fact]
+        public void ACalendarEventWhoseDateIsNoDateIsRefusedAtSave()
+        {
+            Browser b = EnterDms();
+            string dialog = Get(b, "/CalriMex3/CalenderEvent.aspx?ded=2027@1@5");
+            var e = Assert.Throws<Exception>(() => PostBack(b, "/CalriMex3/CalenderEvent.aspx?ded=2027@1@5", dialog, "CboEvent", "1",
+                "TxtSMSDate", "31/Abc/2027", "TxtAlertDate", "", "TxtSubject", "Bad day", "TxtMessage", "", "TxtLocation", "", "BttnSave", "Save"));
+            Assert.Contains("Conversion failed when converting date and/or time from character string.", e.Message);
+            using (var c = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                Assert.Equal(0, Convert.ToInt32(new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM tbl_DMS_CalenderEvents WHERE EventSubject = 'Bad day'", c).ExecuteScalar()));
+            }
+        }
+
+        [Fact]
         public void TheMonthViewListsTheEventsSavedInTheMonth()
         {
             Browser b = EnterDms();

@@ -32,6 +32,7 @@ namespace SqlServerStandIn
             return Convert.ToDecimal(v, Inv);
         }
         static readonly string[] DmyFormats = { "dd/MM/yyyy", "d/M/yyyy", "dd-MM-yyyy", "d-M-yyyy", "dd.MM.yyyy", "dd/MM/yyyy HH:mm:ss", "dd/MM/yyyy H:mm:ss", "dd/MM/yyyy hh:mm:ss tt", "dd-MMM-yyyy hh:mm:ss ttt" };
+        public const string NoDate = "Conversion failed when converting date and/or time from character string.";
         /// <summary>SET DATEFORMAT dmy on the session that runs on this thread: day first in 01/02/2024.</summary>
         [ThreadStatic] public static bool Dmy;
 
@@ -85,7 +86,7 @@ namespace SqlServerStandIn
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
             {
                 throw new SqlError(t.Kind == Kind.DateTime ? 241 : 245, t.Kind == Kind.DateTime
-                    ? "Conversion failed when converting date and/or time from character string."
+                    ? NoDate
                     : "Conversion failed when converting the value '" + ToStr(v) + "' to data type " + t.Kind.ToString().ToLowerInvariant() + ".");
             }
         }
@@ -271,6 +272,17 @@ namespace SqlServerStandIn
         {
             if (!(a[0] is string s) || Conv.DateText.IsMatch(s) && s.Length == 23) return a[0];
             try { return Conv.ToStr(Conv.ToDateTime(s)); } catch (FormatException) { return a[0]; }
+        }
+    }
+
+    /// <summary>1 for text (not blank) that is no date: what a datetime column refuses.</summary>
+    [SqliteFunction(Name = "tsql_nodate", Arguments = 1, FuncType = FunctionType.Scalar)]
+    class FNoDate : SqliteFunction
+    {
+        public override object Invoke(object[] a)
+        {
+            if (!(a[0] is string s) || s.Trim() == "") return 0L;
+            try { Conv.ToDateTime(s); return 0L; } catch (FormatException) { return 1L; }
         }
     }
 

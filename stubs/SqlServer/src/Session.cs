@@ -534,6 +534,7 @@ namespace SqlServerStandIn
             if (m.Contains("incomplete input") || (x = Regex.Match(m, @"unrecognized token: ""(.*?)""")).Success)
                 return new SqlError(102, "Incorrect syntax near '" + (x.Success ? x.Groups[1].Value : ")") + "'.", 15);
             if (m.Contains("FOREIGN KEY constraint failed")) return new SqlError(547, "The statement conflicted with a FOREIGN KEY constraint.");
+            if (m.Contains(Conv.NoDate)) return new SqlError(241, Conv.NoDate);
             return new SqlError(50000, m.Replace("\r", "").Replace("\n", " "));
         }
 

@@ -196,7 +196,8 @@ namespace SqlServerStandIn
 
         readonly List<(string col, string expr)> fixCols = new List<(string, string)>();
 
-        /// <summary>After CREATE TABLE: triggers that store datetime values as ISO text and decimals rounded to their scale.</summary>
+        /// <summary>After CREATE TABLE: triggers that store datetime values as ISO text and decimals rounded to their scale,
+        /// and refuse text that is no date in a datetime column (error 241, as SQL Server's conversion).</summary>
         void ValueTriggers(List<Tok> table)
         {
             var parts = table.Where(x => x.IsName && !x.Is("IF") && !x.Is("NOT") && !x.Is("EXISTS")).ToList();
@@ -206,9 +207,11 @@ namespace SqlServerStandIn
             string q(string x) => "\"" + x.Replace("\"", "\"\"") + "\"";
             string trg = (schema == null ? "" : q(schema) + ".") + q("tsql_dt_" + name.S);
             string cols = string.Join(", ", fixCols.Select(c => q(c.col) + " = " + string.Format(c.expr, q(c.col))));
+            var dates = fixCols.Where(c => c.expr.StartsWith("tsql_dt")).Select(c => "tsql_nodate(NEW." + q(c.col) + ")").ToList();
+            string refuse = dates.Count == 0 ? "" : " SELECT RAISE(ABORT, '" + Conv.NoDate + "') WHERE " + string.Join(" OR ", dates) + ";";
             foreach (string ev in new[] { "INSERT", "UPDATE" })
                 Exec("CREATE " + (schema == "temp" ? "TEMP " : "") + "TRIGGER IF NOT EXISTS " + trg.Insert(trg.Length - 1, "_" + ev.ToLowerInvariant()) + " AFTER " + ev + " ON " + q(name.S)
-                    + " BEGIN UPDATE " + q(name.S) + " SET " + cols + " WHERE rowid = NEW.rowid; END");
+                    + " BEGIN" + refuse + " UPDATE " + q(name.S) + " SET " + cols + " WHERE rowid = NEW.rowid; END");
         }
 
         /// <summary>CREATE TABLE in SQLite's terms: IDENTITY as INTEGER PRIMARY KEY AUTOINCREMENT, text columns
