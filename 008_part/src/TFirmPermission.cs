@@ -1,7 +1,7 @@
 namespace core
 {
     /// <summary>
-    /// The firm's client-letter rights: their places in the user's rights string (Session["PrideDorRights"]), which
+    /// The firm's client-letter rights: their places in the user's rights string (Session["COfficeRights"]), which
     /// CalriMex.UserPermission.Get reads (a place past the string's end is allowed).
     /// </summary>
     public enum TFirmPermission

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.Net;
@@ -18,6 +19,12 @@ namespace Tests.Part035
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             using (var cmd = new SqlCommand(sql, con)) { con.Open(); cmd.ExecuteNonQuery(); }
+        }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            using (var cmd = new SqlCommand(sql, con)) { con.Open(); return cmd.ExecuteScalar(); }
         }
 
         string Post(Browser b, string path, string page, params string[] pairs)
@@ -74,6 +81,35 @@ namespace Tests.Part035
 
             Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=true")));
             Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
+        }
+
+        // A user of a group barred Party Creation (EditGroup) makes no party on the party page; allowed again, the user's
+        // next sign-in does.
+        [Fact]
+        public void PartyCreationBarredToAGroupIsRefusedToItsUser()
+        {
+            var b = app.SignedIn();
+            string path = "/CalriMex/UserManagement/CreateNewGroup.aspx?Loguserid=1";
+            string id = Regex.Match(Post(b, path, b.DownloadString(app.Host.Url(path)), "txtGroupName", "No parties", "rblGroupType", "2", "btnSave", "Save"),
+                @"EditGroup.aspx\?GroupId=(\d+)").Groups[1].Value;
+            path = "/CalriMex/UserManagement/UserCreation.aspx";
+            Post(b, path, b.DownloadString(app.Host.Url(path)), "txtUserName", "barred", "txtUserDisplayName", "Barred", "txtPassword", "pw3",
+                "txtConfirm", "pw3", "txtEmail", "", "rblUserLavel", "2", "btnSave", "Save");
+            string user = System.Convert.ToString(Scalar("SELECT userid FROM tblUsers WHERE username = 'barred'"));
+            Assert.Equal("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?QType=1&UserId=" + user + "&GroupId=" + id + "&allow=true")));
+            Func<string, int> make = code =>
+            {
+                var u = new Browser();
+                u.DownloadString(app.Host.Url("/Default.aspx"));
+                Assert.StartsWith("79~~Success~", u.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=barred&PassWd=pw3&_=1")));
+                string party = "/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1";
+                Post(u, party, u.DownloadString(app.Host.Url(party)), "TxtRefCodeNo", code, "TxtFirstName", "Kiran", "TxtLastName", "Rao", "btnSaveDt", "Save");
+                return System.Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno = '" + code + "'"));
+            };
+            b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=false"));
+            Assert.Equal(0, make("BR1"));
+            b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=true"));
+            Assert.Equal(1, make("BR2"));
         }
 
         // The place of a party's physical file, typed in the filing grid's cell of a software's year (the grid's update call),

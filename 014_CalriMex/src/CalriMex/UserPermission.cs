@@ -19,7 +19,7 @@ namespace CalriMex
     {
         public static bool TestDll = false;
         /// <summary>Places in the DMS rights string (GetSw(.., 12)): search 0 and capture 1 as the DMS pages read them, the rest in the order the pages check them.</summary>
-        // Departmental letters' rights (027): their places in the user's rights string (Session["PrideDorRights"]), read by Get.
+        // Departmental letters' rights (027): their places in the user's rights string (Session["COfficeRights"]), read by Get.
         public enum Permission { DL_CreateTemplateUpdateExistingDocument = 4, DL_Print = 5, DL_DeleteDocAndTemplates = 6 }
         public enum SwFeature { swSearch, swCapture, swPrint, swHelp, swLogoff, swEmail, swMasterSetup, swEmployee, swUser, swDataUtility, swGenUtility, swStampandCaptcha }
 
@@ -1266,9 +1266,9 @@ namespace CalriMex
         public static bool Get(int Idx)
         {
             string UsRights = "";
-            if (System.Web.HttpContext.Current.Session["PrideDorRights"] != null)
+            if (System.Web.HttpContext.Current.Session["COfficeRights"] != null)
             {
-                UsRights = System.Web.HttpContext.Current.Session["PrideDorRights"].ToString();
+                UsRights = System.Web.HttpContext.Current.Session["COfficeRights"].ToString();
             }
             if (Idx >= UsRights.Length)
             {
