@@ -565,6 +565,12 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
         if (mdFlag == "Insert" && pageType == "" && dt3.Tables.Count > 0 && dt3.Tables[0].Rows.Count > 0)
         {
             TxtCodeNo.Text = Convert.ToString(dt3.Tables[0].Rows[0][0]);
+            // an empty or used code: no party, and the procedure's reason shown on the page
+            if (dt3.Tables[0].Columns.Contains("Refusal"))
+            {
+                ClientScript.RegisterStartupScript(GetType(), ClientID, "alert('" + HttpUtility.JavaScriptStringEncode(Convert.ToString(dt3.Tables[0].Rows[0]["Refusal"])) + "');", true);
+                return;
+            }
         }
 
         // Update the Firm name in Client DB
@@ -596,6 +602,10 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
     protected void btnSaveDt_Click(object sender, EventArgs e)
     {
         SaveData();
+        if (ClientScript.IsStartupScriptRegistered(GetType(), ClientID))
+        {
+            return;
+        }
         if (q["SwId"] != null)
         {
             sSwId = q["SwId"];

@@ -144,6 +144,13 @@ namespace Tests.Part034Vat
             Assert.Contains("VK/2012/4411", rtf);
             Assert.Contains("15/06/2012", rtf);
 
+            // Form 3, saved through its page's procedure (its page tested in VatFormsTests), dated the day it was saved.
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form3 WHERE ClientId = 'V034'; " +
+                "EXEC usp_mpvat_Form3 @qryType = 2, @ClientId = 'V034', @SrNo = 3, @PartyCode = 'V034', @AssYear = 2012, @Society = 'SHREE RAM SAMITI'");
+            rtf = Preview(3, "tbl_mpvat_Form3", "Form 3", 3, "MPVAT");
+            Assert.Contains("SHREE RAM SAMITI", rtf);
+            Assert.Contains("Date " + DateTime.Today.ToString("dd/MM/yyyy"), rtf);
+
             // Form C.S.T.-A: its row is read from the MP VAT database of the year, its grids' rows beside it.
             Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'V034'; DELETE FROM tbl_mpvat_MastCSTADetail WHERE ClientId = 'V034'; " +
                 "DELETE FROM tbl_mpvat_MastCSTA_Signatory WHERE ClientId = 'V034'; " +

@@ -61,6 +61,22 @@ namespace Tests.Part035
             Assert.Contains("value=\"302001\"", page);
         }
 
+        // A firm made on the party page (?Status=5) and opened by the TDS software (its status the one saved with it): the
+        // name typed on the deductor master is saved as the firm's row.
+        [Fact]
+        public void FirmMadeOnThePartyPageIsSavedAsADeductor()
+        {
+            var party = app.Host.Url("/CalriMexV2/PartyCreation.aspx?Status=5&SwId=2");
+            Post(party, browser.DownloadString(party), "TxtRefCodeNo", "TF05", "TxtFirstName", "Five Traders", "btnSaveDt", "Save");
+            var url = app.Host.Url("/Master/PMPages/FrmPM_TDS.aspx?swid=2&YearId=2020&CodeNo=TF05&ToPage=~/Master/Forms/utilityForm.aspx");
+            Post(url, browser.DownloadString(url), "txtName", "Five Traders and Co", "txtCity", "Jaipur", "btnExit", "Save");
+            using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("05|Five Traders and Co", new System.Data.SqlClient.SqlCommand("SELECT statu + '|' + name FROM pmnam WHERE codeno = 'TF05' AND changedt IS NULL", con).ExecuteScalar());
+            }
+        }
+
         // A deductor's TRACES registration kept by the office: the page shows the deductor's TAN, and the registration number,
         // user id, password, question and answer entered after Modify are saved and shown again (the password masked).
         [Fact]

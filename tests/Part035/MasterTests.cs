@@ -59,7 +59,7 @@ namespace Tests.Part035
             browser.UploadValues(url, Form(page, "TxtRefCodeNo", "P001", "TxtFirstName", "Asha", "TxtLastName", "Verma",
                 "TxtFirstFName", "Ram", "chkSwList$1", "1", "hdnStatus", "1", "btnSaveDt", "Save"));
             Assert.Equal("/CalriMexV2/PartySelection.aspx?SwId=1&CodeNo=P001", browser.LastResponse.Headers["Location"]);
-            Assert.Equal("1|1", Scalar("SELECT statu + '|' + CAST(tax AS varchar) FROM pmnam WHERE codeno = 'P001' AND name = 'Asha Verma'"));
+            Assert.Equal("01|1", Scalar("SELECT statu + '|' + CAST(tax AS varchar) FROM pmnam WHERE codeno = 'P001' AND name = 'Asha Verma'"));
 
             var picker = app.Host.Url("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
             browser.FollowRedirects = true;
@@ -132,6 +132,7 @@ namespace Tests.Part035
             Assert.StartsWith("F~", browser.DownloadString(app.Host.Url("/Master/Forms/ChangeCodeEx.aspx?Action=Change&oldCode=C002&newCode=C003")));
             Assert.Equal("C002", Scalar("SELECT codeno FROM pmnam WHERE name = 'Old Code Traders'"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT IsDone FROM tbl_co_ChangeCodeLog WHERE NewCode = 'C003'")));
+            Assert.StartsWith("F~", browser.DownloadString(app.Host.Url("/Master/Forms/ChangeCodeEx.aspx?Action=Change&oldCode=QQ99&newCode=C004")));
         }
 
         [Fact]

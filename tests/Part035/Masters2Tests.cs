@@ -35,10 +35,12 @@ namespace Tests.Part035
             }
         }
 
+        // The second code's Income Tax data deleted, the first's kept: the merged party stays in Income Tax and takes the TDS
+        // only the first code was in.
         [Fact]
         public void MergedCodeKeepsTheSecondPartyWithTheFirstsAddress()
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('M001', 'Twin One', '1', 1, 0); INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('M002', 'Twin Two', '1', 1, 1);"
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('M001', 'Twin One', '1', 1, 1); INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('M002', 'Twin Two', '1', 1, 0);"
                 + "INSERT INTO tbl_Mst_PartyAddress (codeno, id, flatno, city) VALUES ('M001', 1, '12', 'Pune')");
             var browser = app.SignedIn();
             var url = app.Host.Url("/Master/Forms/MergeCode.aspx");
@@ -47,10 +49,26 @@ namespace Tests.Part035
             page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "txtCodeFr", "M001", "txtCodeIn", "M002", "BtnN1", "Next")));
             Assert.Contains("Income Tax", page);
             Assert.DoesNotContain(">TDS<", page);
-            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$RadioButtonList1", "0", "BtnN2", "Merge")));
+            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$RadioButtonList1", "1", "BtnN2", "Merge")));
             Assert.Contains("Successfully Update", page);
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno = 'M001'")));
-            Assert.Equal("Twin Two|Pune", Scalar("SELECT p.name + '|' + a.city FROM pmnam p JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno WHERE p.codeno = 'M002'"));
+            Assert.Equal("Twin Two|Pune|1|1", Scalar("SELECT p.name + '|' + a.city + '|' + CAST(p.tax AS varchar) + '|' + CAST(p.tds AS varchar) FROM pmnam p JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno WHERE p.codeno = 'M002'"));
+        }
+
+        // A code merged into itself, or a code that is no party's, is refused and nothing is deleted.
+        [Fact]
+        public void MergeOfTheSameOrAnUnknownCodeIsRefused()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('M003', 'Single', '01')");
+            var browser = app.SignedIn();
+            var url = app.Host.Url("/Master/Forms/MergeCode.aspx");
+            foreach (string from in new[] { "M003", "QQ99" })
+            {
+                string page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(browser.DownloadString(url), "txtCodeFr", from, "txtCodeIn", "M003", "BtnN1", "Next")));
+                Assert.Contains("alert('Error in Merging Party ')", page);
+                Assert.DoesNotContain("Successfully Update", page);
+                Assert.Equal("Single", Scalar("SELECT name FROM pmnam WHERE codeno = 'M003'"));
+            }
         }
 
         [Fact]

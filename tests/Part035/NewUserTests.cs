@@ -62,14 +62,14 @@ namespace Tests.Part035
         {
             var browser = app.SignedIn();
             var url = app.Host.Url("/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1");
-            Func<string, string, byte[]> save = (code, first) => browser.UploadValues(url, Form(browser.DownloadString(url), "TxtRefCodeNo", code,
-                "TxtFirstName", first, "TxtLastName", "Verma", "chkSwList$1", "1", "hdnStatus", "1", "btnSaveDt", "Save"));
+            Func<string, string, string> save = (code, first) => Encoding.UTF8.GetString(browser.UploadValues(url, Form(browser.DownloadString(url), "TxtRefCodeNo", code,
+                "TxtFirstName", first, "TxtLastName", "Verma", "chkSwList$1", "1", "hdnStatus", "1", "btnSaveDt", "Save")));
             save("K001", "Asha");
-            var e = Assert.Throws<WebException>(() => save("K001", "Usha"));
-            Assert.Contains("Party code K001 is empty or already used.", Body(e));
+            // refused on the page, with the procedure's reason
+            Assert.Contains("alert('Party code K001 is empty or already used.')", save("K001", "Usha"));
             Assert.Equal("Asha Verma", Scalar("SELECT name FROM pmnam WHERE codeno = 'K001'"));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno = 'K001'")));
-            Assert.Contains("already used", Body(Assert.Throws<WebException>(() => save("", "Nobody"))));
+            Assert.Contains("alert('Party code  is empty or already used.')", save("", "Nobody"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno = ''")));
         }
 

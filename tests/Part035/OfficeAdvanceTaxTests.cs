@@ -44,7 +44,10 @@ namespace Tests.Part035
         [Fact]
         public void AdvanceTaxEstimatedAndItsChallanDeposited()
         {
-            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, sex, Birth, Paccno) VALUES ('AT1', 'Advance Payer', '01', 'M', '1980-05-01', 'ABCPA1234K')");
+            // an individual made on the party page as README's link opens it
+            var party = app.Host.Url("/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1");
+            browser.UploadValues(party, Form(browser.DownloadString(party), "TxtRefCodeNo", "AT1", "TxtFirstName", "Advance", "TxtLastName", "Payer",
+                "rdoSex", "M", "TxtDOB", "1980-05-01", "TxtPan", "ABCPA1234K", "chkSwList$1", "1", "btnSaveDt", "Save"));
             browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx")); // the session's year
             // the office assistance's year: the e-filing password list sets its default one (the dashboard, Default.4, fails on its first load)
             browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex.aspx"));

@@ -145,6 +145,32 @@ namespace Tests.Part035
             Assert.Contains("<td>LB1</td><td>Label Printed</td>", b.DownloadString(app.Host.Url("/Master/OfficeAssistance/ClientLabelList.aspx?Rblst=0")));
         }
 
+        // The labels of a selection of groups: a new selection named on the labels page opens the picker beside it, the group
+        // ticked there is printed with its own address and listed on the labels' list of all groups.
+        [Fact]
+        public void GroupsLabelsArePrintedForASelection()
+        {
+            var b = app.SignedIn();
+            Post(b, "/Forms/FrmGroup.aspx", b.DownloadString(app.Host.Url("/Forms/FrmGroup.aspx")), "TxtGroupRefCodeNo", "LG01",
+                "TxtGroupName", "Label family", "TxtAddress", "7 Mall Road", "BtnSave", "Save");
+            string group = System.Convert.ToString(Scalar("SELECT GroupId FROM pmgroup WHERE RefGrpNo = 'LG01'"));
+            string path = "/Master/LabelPrint/FrmLabelPrint.aspx";
+            string page = Post(b, path, b.DownloadString(app.Host.Url(path)), "RblClient", "3", "hdnInput", "Label groups", "BtnNewSelection", "BtnNewSelection");
+            string picker = b.LastResponse.ResponseUri.PathAndQuery;
+            Assert.StartsWith("/Master/LabelPrint/FrmClientSelect.aspx?SelectionId=", picker);
+            string box = Regex.Match(page, "name=\"([^\"]+ChkSel)\"[^>]*>\\s*</td><td>" + group + "</td>").Groups[1].Value;
+            Assert.NotEqual("", box);
+            page = Post(b, picker, page, box, "on", "ButtonOK", "ButtonOK");
+            Assert.Equal(path, b.LastResponse.ResponseUri.AbsolutePath);
+
+            page = Post(b, path, page, "RblClient", "3", "RadioButtonList2", picker.Substring(picker.IndexOf('=') + 1), "RblSort", "1",
+                "hdnCheckAX", "true", "BtnPrintLabel", "BtnPrintLabel");
+            string rtf = WebUtility.HtmlDecode(Regex.Match(page, "name=\"HdnValue\" value=\"([^\"]*)\"").Groups[1].Value);
+            Assert.Contains("Label family", rtf);
+            Assert.Contains("7 Mall Road", rtf);
+            Assert.Contains("<td>LG01</td><td>Label family</td><td>7 Mall Road</td>", b.DownloadString(app.Host.Url("/Master/OfficeAssistance/ClientLabelList.aspx?Rblst=2")));
+        }
+
         // The parties picked (SelectMultipleParty) backed up on the backup page, in the year the session holds (set by the
         // bulk return status page when none is): a zip locked with the export's password, with each party's data.
         [Fact]

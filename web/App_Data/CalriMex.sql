@@ -2104,7 +2104,7 @@ GO
 CREATE PROCEDURE UspGroupMaster @QryType varchar(20), @UserId int = 0, @istmplapp bit = 0, @isonline int = 0, @RefGRPNo varchar(20) = NULL,
     @Id varchar(20) = NULL, @GRPNO varchar(20) = NULL, @GROUPNAM varchar(100) = NULL, @PhoneNo varchar(50) = NULL,
     @Address varchar(500) = NULL, @Email varchar(100) = NULL, @cperson varchar(100) = NULL, @cphone varchar(50) = NULL,
-    @Assid int = 0, @ClientIdentity int = 0, @ClientId int = 0 AS
+    @Assid int = 0, @ClientIdentity int = 0, @ClientId int = 0, @GrpnoLst varchar(8000) = NULL AS
 IF @QryType = 'FillDropDown'
     SELECT grpno, groupnam AS GroupNam, groupnam AS GroupNam1 FROM pmgroup
 ELSE IF @QryType = 'GetGroupIdOnCode'
@@ -2114,6 +2114,12 @@ ELSE IF @QryType = 'GetGroupId'
 -- the parties of a group, by its code or reference code (frmofsgroup's list)
 ELSE IF @QryType = 'GetGroupClient'
     SELECT codeno, name FROM pmnam WHERE GRPNO = @GRPNO OR GRPNO IN (SELECT grpno FROM pmgroup WHERE RefGrpNo = @GRPNO) ORDER BY codeno
+-- the groups' own addresses as their labels print them (035 FrmLabelPrint, ClientLabelList): every group, or those of a
+-- saved selection (@GrpnoLst: their ids quoted, 'G1','G2')
+ELSE IF @QryType IN ('GetGroupAddressAll', 'GetGroupAddress')
+    SELECT ISNULL(RefGrpNo, '') AS RefGrpNo, groupnam AS GroupNam, ISNULL(Address, '') AS Address, ISNULL(PhoneNo, '') AS PhoneNo,
+        ISNULL(Email, '') AS Email FROM pmgroup
+    WHERE @QryType = 'GetGroupAddressAll' OR CHARINDEX('''' + CAST(GroupId AS varchar(20)) + '''', @GrpnoLst) > 0
 ELSE IF @QryType = 'FillGrid'
     SELECT GroupId AS Id, grpno AS [Group Code], groupnam AS [Group Name], ISNULL(RefGrpNo, '') AS [Ref Code], GroupId AS [Group No] FROM pmgroup
 -- the group of a code typed (FrmBlank.aspx, Type=Group) and the group opened on FrmGroup
@@ -2217,7 +2223,8 @@ SELECT codeno, 1 AS T FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> '' AND code
 UNION ALL SELECT codeno, 2 AS T FROM pmnam WHERE name = @Name AND codeno <> @CodeNo
 GO
 -- The party master: Insert makes a party (its code is the reference code given) and answers its code, Update
--- rewrites it, Select reads it, Status answers its status (1 individual, 2 HUF, 12/13 company, 3 firm, ...).
+-- rewrites it, Select reads it, Status answers its status, saved in two digits as its readers compare it (01 individual,
+-- 12/13 company, 05 firm, ... whether the page passes 1 or 01).
 CREATE PROCEDURE UspIndividual @QryType varchar(20), @servicetaxregino varchar(30) = NULL, @ADDCO varchar(200) = NULL, @CodeNo varchar(20) = NULL, @RefCodeNo varchar(20) = NULL,
     @changedt varchar(20) = NULL, @Type varchar(20) = NULL, @nameid int = NULL, @SoftType smallint = NULL,
     @AssociationId smallint = NULL, @isTmpl bit = NULL, @userid int = NULL, @sex varchar(1) = NULL, @STATU varchar(5) = NULL,
@@ -2253,17 +2260,17 @@ ELSE IF @QryType = 'CheckCode'
     SELECT codeno, statu FROM pmnam WHERE codeno = @CodeNo AND ISNULL(changedt, '') = ''
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
--- one party a code (pmnam's key): a plain Insert under an empty or used code is refused; a Change keeps the party's
--- row as it was, stamped with the change date, and makes the current one
+-- one party a code (pmnam's key): a plain Insert under an empty or used code is refused (no code, and why, as the page
+-- reads it); a Change keeps the party's row as it was, stamped with the change date, and makes the current one
 ELSE IF @QryType = 'Insert' AND (ISNULL(@CodeNo, '') = '' OR (ISNULL(@Type, '') <> 'Change' AND EXISTS (SELECT * FROM pmnam WHERE codeno = @CodeNo)))
-    RAISERROR('Party code %s is empty or already used.', 16, 1, @CodeNo)
+    SELECT '' AS CodeNo, 'Party code ' + ISNULL(@CodeNo, '') + ' is empty or already used.' AS Refusal
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
 BEGIN
     IF @Type = 'Change'
         UPDATE pmnam SET changedt = @changedt WHERE codeno = @CodeNo AND changedt IS NULL
     IF @QryType = 'Insert'
         INSERT INTO pmnam (codeno, associationid) VALUES (@CodeNo, @AssociationId)
-    UPDATE pmnam SET RefCodeNo = @RefCodeNo, userid = @userid, sex = @sex, statu = @STATU, rstatu = @RSTATU,
+    UPDATE pmnam SET RefCodeNo = @RefCodeNo, userid = @userid, sex = @sex, statu = RIGHT('0' + @STATU, 2), rstatu = @RSTATU,
         birthstr = @birthstr, CommDate = @CommDate, Birth = @Birth, PassportNo = @PassportNo, FRNAME = @FRNAME,
         MDNAME = @MDNAME, LTNAME = @LTNAME, GRPNO = @GRPNO, FPrefix = @FPrefix, ffrname = @ffrname, fmdname = @fmdname,
         fltname = @fltname, HPrefix = @HPrefix, HFRNAME = @HFRNAME, HMDNAME = @HMDNAME, HLTNAME = @HLTNAME,
@@ -3940,14 +3947,24 @@ ELSE IF @QryType = 3
         CASE WHEN IsDone = 1 THEN 'Done' WHEN IsDone = 0 THEN 'Failed' ELSE '' END AS Status, ISNULL(ErrorReason, '') AS ErrorReason
     FROM tbl_co_ChangeCodeLog WHERE UserId = @UserId ORDER BY CASE WHEN @OrderBy = 1 THEN -ID ELSE ID END
 GO
--- Gives a party a new code (its master row and its addresses; a code in use by another party is refused). MergeCode
--- deletes the old code's master row first (Usp_Mst_DeleteClient, software 0): its data then joins the new code.
+-- Gives a party a new code (its master row and its addresses; a code in use by another party, the same code or a code that
+-- is no party's is refused). MergeCode deletes the old code's master row first (Usp_Mst_DeleteClient, software 0, in the
+-- same transaction): its data then joins the new code, which takes the softwares the old code was in.
 CREATE PROCEDURE UspChangeCode @OldCode varchar(20), @NewCode varchar(20), @IsOnLine bit = 0,
     @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0, @NewCodeHash varchar(100) = NULL AS
-IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode) AND EXISTS (SELECT * FROM pmnam WHERE codeno = @OldCode)
+IF @OldCode = @NewCode
+    RAISERROR('Enter Different Code', 16, 1)
+ELSE IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = @OldCode) AND NOT EXISTS (SELECT * FROM tbl_Mst_RemovedParty WHERE codeno = @OldCode)
+    RAISERROR('Code does not exist', 16, 1)
+ELSE IF EXISTS (SELECT * FROM pmnam WHERE codeno = @NewCode) AND EXISTS (SELECT * FROM pmnam WHERE codeno = @OldCode)
     RAISERROR('Code already exists', 16, 1)
 ELSE
 BEGIN
+    UPDATE pmnam SET tax = CASE WHEN r.tax = 1 THEN 1 ELSE pmnam.tax END, tds = CASE WHEN r.tds = 1 THEN 1 ELSE pmnam.tds END,
+        bal = CASE WHEN r.bal = 1 THEN 1 ELSE pmnam.bal END, srv = CASE WHEN r.srv = 1 THEN 1 ELSE pmnam.srv END,
+        vat = CASE WHEN r.vat = 1 THEN 1 ELSE pmnam.vat END, roc = CASE WHEN r.roc = 1 THEN 1 ELSE pmnam.roc END
+    FROM tbl_Mst_RemovedParty r WHERE r.codeno = @OldCode AND pmnam.codeno = @NewCode
+    DELETE FROM tbl_Mst_RemovedParty WHERE codeno = @OldCode
     UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
     UPDATE tbl_Mst_PartyAddress SET codeno = @NewCode WHERE codeno = @OldCode
     UPDATE tbl_Mst_PartyInfo SET codeno = @NewCode WHERE codeno = @OldCode AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyInfo WHERE codeno = @NewCode)
@@ -3965,10 +3982,21 @@ SELECT SoftwareId, SoftwareName, SUM(n) AS Nos FROM (
     UNION ALL SELECT 7, 'ROC', CASE WHEN roc = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
 ) s GROUP BY SoftwareId, SoftwareName ORDER BY SoftwareId
 GO
--- Takes a party out of a software (its flag in the master), or out of the master altogether (software 0).
+-- A party taken out of the master (Usp_Mst_DeleteClient, software 0) with the softwares it was in, until UspChangeCode
+-- joins it to the code it is merged into.
+CREATE TABLE tbl_Mst_RemovedParty (codeno varchar(20) NOT NULL, tax bit NULL, tds bit NULL, bal bit NULL, srv bit NULL, vat bit NULL, roc bit NULL)
+GO
+-- Takes a party out of a software (its flag in the master), or out of the master altogether (software 0; a code that is
+-- no party's is refused).
 CREATE PROCEDURE Usp_Mst_DeleteClient @ClientId varchar(20), @SoftwareId int = 0, @Year int = 0 AS
-IF @SoftwareId = 0
+IF @SoftwareId = 0 AND NOT EXISTS (SELECT * FROM pmnam WHERE codeno = @ClientId)
+    RAISERROR('Code does not exist', 16, 1)
+ELSE IF @SoftwareId = 0
+BEGIN
+    DELETE FROM tbl_Mst_RemovedParty WHERE codeno = @ClientId
+    INSERT INTO tbl_Mst_RemovedParty (codeno, tax, tds, bal, srv, vat, roc) SELECT codeno, tax, tds, bal, srv, vat, roc FROM pmnam WHERE codeno = @ClientId
     DELETE FROM pmnam WHERE codeno = @ClientId
+END
 ELSE
     UPDATE pmnam SET tax = CASE WHEN @SoftwareId = 1 THEN 0 ELSE tax END, tds = CASE WHEN @SoftwareId = 2 THEN 0 ELSE tds END,
         bal = CASE WHEN @SoftwareId = 3 THEN 0 ELSE bal END, srv = CASE WHEN @SoftwareId = 5 THEN 0 ELSE srv END,
@@ -5917,7 +5945,8 @@ BEGIN
 END
 GO
 -- MP VAT Form 3 (034 ITFORMS_MPVAT_form3, ~/ITForms/MPVAT/form3.aspx; its print mp_vat_form3 from the dashboard): the
--- MP VAT forms of this kind are kept in the main database (SoftId 0), one row per party and form number.
+-- MP VAT forms of this kind are kept in the main database (SoftId 0), one row per party and form number, dated when
+-- it is first saved (the print's date).
 CREATE TABLE tbl_mpvat_Form3 (
     EntryId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ClientId varchar(20) NOT NULL,
@@ -5931,7 +5960,7 @@ CREATE TABLE tbl_mpvat_Form3 (
     IncomePYear varchar(50) NULL, othName1 varchar(200) NULL, othAdd1 varchar(500) NULL, othSalary1 varchar(50) NULL,
     othName2 varchar(200) NULL, othAdd2 varchar(500) NULL, othSalary2 varchar(50) NULL, NameAddId1 varchar(10) NULL,
     NameAddType1 varchar(10) NULL, NameAddId2 varchar(10) NULL, NameAddType2 varchar(10) NULL, NameAddId3 varchar(10) NULL,
-    NameAddType3 varchar(10) NULL, RegistraNo varchar(50) NULL
+    NameAddType3 varchar(10) NULL, RegistraNo varchar(50) NULL, CreationDate datetime NULL
 )
 GO
 -- @qryType 1: the form; 2: saves it (a new number, the next of the party's, when @SrNo is 0) and answers its number.
@@ -5951,7 +5980,7 @@ BEGIN
         SELECT @SrNo = ISNULL(MAX(SrNo), 0) + 1 FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId
     IF NOT EXISTS (SELECT * FROM tbl_mpvat_Form3 WHERE ClientId = @ClientId AND SrNo = @SrNo)
     BEGIN
-        INSERT INTO tbl_mpvat_Form3 (ClientId, SrNo) VALUES (@ClientId, @SrNo)
+        INSERT INTO tbl_mpvat_Form3 (ClientId, SrNo, CreationDate) VALUES (@ClientId, @SrNo, GETDATE())
         -- the party's forms the dashboard lists (MP VAT: software 63)
         IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @ClientId AND SoftId = 63 AND TableName = 'tbl_mpvat_Form3')
             INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)

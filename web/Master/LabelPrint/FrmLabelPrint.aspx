@@ -1,7 +1,22 @@
 <%@ Page Language="C#" Inherits="Master_LabelPrint_FrmLabelPrint" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Master_LabelPrint_FrmLabelPrint</title></head>
+<head runat="server"><title>Master_LabelPrint_FrmLabelPrint</title>
+<script type="text/javascript">
+    // the saved selections offered for the kind of labels picked (1 parties, 3 groups)
+    function checkvlu(rbl, btn) {
+        var r = document.querySelector('#' + rbl + ' input:checked'), v = r ? r.value : '0';
+        document.getElementById('TABLE1').style.display = v == '1' || v == '3' ? '' : 'none';
+        document.getElementById('RadioButtonList1').style.display = v == '1' ? '' : 'none';
+        document.getElementById('RadioButtonList2').style.display = v == '3' ? '' : 'none';
+    }
+    // the name of a new selection, read by BtnNewSelection
+    function newSelection() {
+        var n = prompt('Name of the new selection', '');
+        document.getElementById('hdnInput').value = n || '';
+        return !!n;
+    }
+</script></head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="Label1" runat="server" />
@@ -23,7 +38,7 @@
         <asp:Panel ID="Panel4" runat="server" />
         <asp:Button ID="BtnSelectClient" runat="server" Text="BtnSelectClient" OnClick="BtnSelectClient_Click" />
         <asp:HiddenField ID="hdnInput" runat="server" />
-        <asp:Button ID="BtnNewSelection" runat="server" Text="BtnNewSelection" OnClick="BtnNewSelection_Click" />
+        <asp:Button ID="BtnNewSelection" runat="server" Text="BtnNewSelection" OnClientClick="return newSelection();" OnClick="BtnNewSelection_Click" />
         <asp:Button ID="BtnAutoSelect" runat="server" Text="BtnAutoSelect" />
         <table id="TABLE1" runat="server"><tr><td></td></tr></table>
         <asp:Button ID="BtnExcel" runat="server" Text="BtnExcel" OnClick="BtnPrintLabel_Click" />
