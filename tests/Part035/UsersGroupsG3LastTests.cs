@@ -163,9 +163,10 @@ namespace Tests.Part035
             page = Post(b, picker, page, box, "on", "ButtonOK", "ButtonOK");
             Assert.Equal(path, b.LastResponse.ResponseUri.AbsolutePath);
 
-            page = Post(b, path, page, "RblClient", "3", "RadioButtonList2", picker.Substring(picker.IndexOf('=') + 1), "RblSort", "1",
-                "hdnCheckAX", "true", "BtnPrintLabel", "BtnPrintLabel");
-            string rtf = WebUtility.HtmlDecode(Regex.Match(page, "name=\"HdnValue\" value=\"([^\"]*)\"").Groups[1].Value);
+            // no printing control in the browser: the labels come from the viewer beside the page
+            string rtf = Post(b, path, page, "RblClient", "3", "RadioButtonList2", picker.Substring(picker.IndexOf('=') + 1), "RblSort", "1",
+                "BtnPrintLabel", "BtnPrintLabel");
+            Assert.StartsWith("{\\rtf", rtf);
             Assert.Contains("Label family", rtf);
             Assert.Contains("7 Mall Road", rtf);
             Assert.Contains("<td>LG01</td><td>Label family</td><td>7 Mall Road</td>", b.DownloadString(app.Host.Url("/Master/OfficeAssistance/ClientLabelList.aspx?Rblst=2")));

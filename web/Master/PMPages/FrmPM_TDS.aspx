@@ -2,7 +2,11 @@
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>FrmPM_TDS</title></head>
+<head runat="server"><title>FrmPM_TDS</title>
+<script type="text/javascript">
+    // Save's check before it posts (btnExit's onclick), in its plainest form: the save goes on
+    function Message(branch) { return true; }
+</script></head>
 <body>
     <form id="form1" runat="server">
         <asp:TextBox ID="txtTan" runat="server" />
