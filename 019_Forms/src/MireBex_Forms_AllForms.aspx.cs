@@ -37,6 +37,14 @@ public partial class MireBex_Forms_AllForms : System.Web.UI.Page
         // value throws.
         PartyCode = Session["FormsPartyCode"].ToString();
         AssYear = Session["FormsAssYear"].ToString();
+        // A field saved as it changes (the page's AllFormsPageLoad): the entry's value of the form's element of that name.
+        if (Request.QueryString["ajaxAction"] == "Y")
+        {
+            Frmcom.SetElement(Convert.ToInt32(Request.QueryString["FormId"]), AssYear, PartyCode, Convert.ToInt32(Request.QueryString["EntryID"]),
+                Request.QueryString["fieldName"], Request.QueryString["fieldValue"]);
+            Response.Write("done");
+            Response.End();
+        }
         if (!IsPostBack)
         {
             // Query parameters arrive encrypted and are decoded only on the first request.

@@ -69,7 +69,7 @@ namespace Tests.Part019
         }
 
         [Fact]
-        public void FirstPageCreatesAnEntryOfAFormAndOpensItAgain()
+        public void FirstPageCreatesAnEntryOfAFormSavedOnAllFormsAndOpensItAgain()
         {
             Run("DELETE FROM frm_Entry WHERE PartyCode = 'F001' AND FormId = 8");
             string html = Get("/CompuForms/Forms/Default.aspx?CodeNo=F001&ayear=2024");
@@ -81,9 +81,14 @@ namespace Tests.Part019
             Assert.Contains("RAVI KUMAR(F001)", html);
             string entry = Regex.Match(html, "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value;
             Assert.Equal(entry, Convert.ToString(Run("SELECT EntryID FROM frm_Entry WHERE PartyCode = 'F001' AND AssYear = '2024-2025' AND FormId = 8")));
+            // The page's script (AllFormsPageLoad) saves an element as it changes, through the page's own ajaxAction call.
+            Assert.Contains("AllFormsPageLoad(" + entry + ",'F001',8,", html);
+            Assert.Equal("done", Get("/CompuForms/Forms/AllForms.aspx?FormId=8&EntryID=" + entry + "&ajaxAction=Y&fieldName=NameOfParty&fieldValue=SUNRISE%20TRADERS"));
             html = Get("/CompuForms/Forms/Default.aspx?taxformid=8");
             Assert.Equal(entry, Regex.Match(html, "name=\"Hdn_Entry_Id\" value=\"(\\d+)\"").Groups[1].Value);
             Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM frm_Entry WHERE PartyCode = 'F001' AND FormId = 8")));
+            Assert.Contains("value=\"SUNRISE TRADERS\" name=\"NameOfParty\"", html);
+            Assert.Contains("SUNRISE TRADERS", Get("/CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=" + entry + "&FormId=8&formName=8"));
         }
 
         [Fact]

@@ -1,6 +1,13 @@
 <%@ Page Language="C#" Inherits="MireBex_Forms_AllForms" %>
-<html><head runat="server"><title></title></head><body>
+<html><head runat="server"><title></title>
+<script type="text/javascript" src="SaveField.js"></script>
+<script type="text/javascript">
+// The page's script (its code-behind starts it): each element is saved as it changes, under its name.
+function AllFormsPageLoad(EntryID, PartyCode, FormId) { SaveFieldsOnChange('AllForms.aspx', {}, '?FormId=' + FormId + '&EntryID=' + EntryID); }
+</script>
+</head><body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnTaxImport" runat="server" />
 <asp:Button ID="BttnClose1" runat="server" />
 <asp:HiddenField ID="Form_Remark" runat="server" />
