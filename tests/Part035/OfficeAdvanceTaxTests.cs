@@ -46,7 +46,7 @@ namespace Tests.Part035
         {
             Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, sex, Birth, Paccno) VALUES ('AT1', 'Advance Payer', '01', 'M', '1980-05-01', 'ABCPA1234K')");
             browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx")); // the session's year
-            // the office assistance's year: the e-filing password list sets its default one (the dashboard, Default.4, fails on its first load)
+            // the office assistance's year: the e-filing password list sets its default one
             browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Forgot_Belvanex.aspx"));
             string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/FrmAdTax.aspx?CodeNo=AT1"));
             Assert.Contains("Individual (Male)", page);
@@ -161,6 +161,11 @@ namespace Tests.Part035
         [Fact]
         public void DashboardOpensInTheTaxSoftwaresYear()
         {
+            // from the switchboard's module call on a fresh install: the softwares' installed years (tax 2023, TDS 2024 below)
+            Assert.StartsWith("1#../Master/OfficeAssistance/Default.aspx#", browser.DownloadString(app.Host.Url("/CalriMexV2/frmswitchboardreturnstr.aspx?sessionSoftware=Office+Assistance&buttontext=Office+Assistance")));
+            string dash = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Default.aspx"));
+            Assert.Contains("<option selected=\"selected\" value=\"2023\">2023-2024</option>", dash);
+
             // the year saved, the page goes back to the page it was opened from (the ribbon's, which keeps the session's year)
             var url = app.Host.Url("/Master/Forms/SwYearSetting.aspx?FromPage=~/Master/Reports/ChallanList.aspx");
             string page = browser.DownloadString(url);
@@ -172,6 +177,8 @@ namespace Tests.Part035
             page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Default.aspx"));
             Assert.Contains("<option selected=\"selected\" value=\"2022\">2022-2023</option>", page);
             Assert.Contains("value=\"A. Y. 2023 - 2024\"", page);
+            page = Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Master/OfficeAssistance/Default.aspx"), Form(page, "BtnTds", "TDS")));
+            Assert.Contains("<option selected=\"selected\" value=\"2024\">2024-2025</option>", page);
         }
 
         // The UDIN register printed (its page's PRINTUDIN) as a workbook with the register's columns.

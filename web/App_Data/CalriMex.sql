@@ -7044,6 +7044,11 @@ CREATE TABLE tbl_Mst_Sw_Year (
     [Year] int NOT NULL
 )
 GO
+-- The install leaves the administrator's (user 1) year of the softwares the office-assistance dashboard opens on (tax, TDS):
+-- the latest year the build is updated for (014's UserPermission.UpdatedYear), the last one the year page lists for each.
+INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (1, 1, 2023)
+INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (2, 1, 2024)
+GO
 -- @Qtype 1: the softwares with a year's database and the user's year of each (the administrator's where the user has
 -- none, else the latest database's); 2: the user's year of a software set; 22: set for every user; 3: the user's row of a
 -- software, else the administrator's (user 1).
