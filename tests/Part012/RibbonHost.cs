@@ -8,12 +8,21 @@ using System.Text.RegularExpressions;
 namespace Tests.Part012
 {
     // Serves a copy of the application's web/ with the tests' page RibbonProduct.aspx (tests/Part012/root) beside
-    // RibbonTest.aspx; given a SQL Server stand-in, web.config's DBServer names it.
-    public class RibbonHost : WebHostFixture
+    // RibbonTest.aspx; web.config's DBServer names a SQL Server stand-in, its own unless one is given.
+    public class RibbonHost : WebHostFixture, IDisposable
     {
         static string prepared;
+        readonly SqlServerFixture own;
 
-        public RibbonHost() : this(null) { }
+        public RibbonHost() : this(new SqlServerFixture(), true) { }
+
+        RibbonHost(SqlServerFixture sql, bool owned) : this(sql.Server) { own = sql; }
+
+        public new void Dispose()
+        {
+            base.Dispose();
+            own?.Dispose();
+        }
 
         protected RibbonHost(string dbServer) : base(Prepare(dbServer))
         {

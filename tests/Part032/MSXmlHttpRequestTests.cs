@@ -5,12 +5,13 @@ using Xunit;
 
 namespace Tests.Part032
 {
-    // The Tally connector posts its ledger export to ~/BankRecon/MSXmlHttpRequest.aspx (dispatch=tallyData), served by the web host.
-    public class MSXmlHttpRequestTests : IClassFixture<WebHostFixture>
+    // The Tally connector posts its ledger export to ~/BankRecon/MSXmlHttpRequest.aspx (dispatch=tallyData), served by the web host
+    // (with its database, as start-web.sh runs it).
+    public class MSXmlHttpRequestTests : IClassFixture<Tests.Part035.WebAppFixture>
     {
         readonly WebHostFixture host;
 
-        public MSXmlHttpRequestTests(WebHostFixture host) { this.host = host; }
+        public MSXmlHttpRequestTests(Tests.Part035.WebAppFixture app) { host = app.Host; }
 
         [Fact]
         public void TallyDataIsStoredInThePartyFolder()

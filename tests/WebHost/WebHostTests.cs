@@ -73,12 +73,13 @@ namespace Tests.WebHost
 
 namespace Tests.WebHost
 {
-    // The application's own web root: web.config forbids the log and xml files that the application writes.
-    public class WebRootTests : IClassFixture<WebHostFixture>
+    // The application's own web root (with its database, as start-web.sh runs it): web.config forbids the log and xml
+    // files that the application writes.
+    public class WebRootTests : IClassFixture<Tests.Part035.WebAppFixture>
     {
         readonly WebHostFixture host;
 
-        public WebRootTests(WebHostFixture host) { this.host = host; }
+        public WebRootTests(Tests.Part035.WebAppFixture app) { host = app.Host; }
 
         [Theory]
         [InlineData("gLog.txt")]
