@@ -7,7 +7,7 @@ public partial class IxriRio_FrmBillSearch
     protected global::System.Web.UI.WebControls.HiddenField HdnCodeNo;
     protected global::System.Web.UI.WebControls.HiddenField IsActiveX;
     protected global::System.Web.UI.WebControls.Label LblHead;
-    protected global::System.Web.UI.WebControls.Label RdbAllYear;
+    protected global::System.Web.UI.WebControls.RadioButton RdbAllYear;
     protected global::System.Web.UI.WebControls.RadioButton RdbSelectedYear;
     protected global::System.Web.UI.WebControls.TextBox TxtCodeNo;
     protected global::System.Web.UI.WebControls.Button btnprint;

@@ -107,10 +107,18 @@ namespace Tests.Part017
                 Assert.Equal("KC/1|K101|1180", new SqlCommand("SELECT Bill_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE bill_id = " + int.Parse(id), con).ExecuteScalar());
                 Assert.Equal("Audit fees|998222|2024-2025", new SqlCommand("SELECT Particular + '|' + servicecode + '|' + Ass_Year FROM tbl_bill_Tran WHERE bill_id = " + id, con).ExecuteScalar());
             }
+            // The bill date's check (the page's script, automatic numbers): a date before this bill's is answered 'later bill'.
+            Assert.StartsWith("true~false", BillSteps.Get(browser, app.Host.Url("/Bill/FrmBlank.aspx?Type=Bill_Date&FormName=Bill&RStr=2024-06-01")));
             string rtf = BillSteps.Get(browser, app.Host.Url("/Bill/AjaxBill.aspx?Action=7&bill_id=" + id + "&UtilInstal=1&noofcopyprint=1"));
             Assert.Contains("KC/1", rtf);
             Assert.Contains("Khanna Steels", rtf);
             Assert.Contains("Audit fees", rtf);
+            // The bill page's Search lists the party's bills, each row opening its bill on the bill page.
+            page = BillSteps.Post(browser, url, page, "HdnSave", "false", "BtnSearch", "Search");
+            url = browser.LastResponse.ResponseUri;
+            Assert.Equal("/bill/frmbillsearch.aspx", url.AbsolutePath.ToLowerInvariant());
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "K101", "Year", "RdbAllYear", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("FrmBill.aspx?RefCodeNo=K101&amp;CodeNo=K101&amp;Billid=" + id, page);
         }
 
         // A receipt against a bill, on the receipt page the first screen opens (~/Bill/FrmReceipt.aspx, which hands browsers
@@ -144,6 +152,8 @@ namespace Tests.Part017
                 Assert.Equal("R/1|R501|1180", new SqlCommand("SELECT Receipt_No + '|' + CodeNo + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_receipt WHERE Company_Id = " + company, con).ExecuteScalar());
                 Assert.Equal(1180, Convert.ToInt32(new SqlCommand("SELECT R_Amount FROM tbl_bill_Adjustment WHERE Bill_Id = " + bill, con).ExecuteScalar()));
             }
+            // The bill page's line delete (its script) asks what the bill's receipts settled: its lines stay.
+            Assert.StartsWith("1180", BillSteps.Get(browser, app.Host.Url("/Bill/FrmBlank.aspx?Type=BillTranDel&RStr=" + bill)));
         }
 
         // A party set aside for the year (a free case) when its bill is saved is counted on the party activation page, which

@@ -791,6 +791,15 @@ ELSE IF @QryType = 'GetBillByIdRange'
     FROM tbl_bill_Master b WHERE CHARINDEX('Id="' + CAST(b.bill_id AS varchar(20)) + '"', @ColumnValue) > 0
 ELSE IF @QryType = 'CheckBillNo'
     SELECT bill_id FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Bill_No = @Bill_No AND Ass_Year = @Ass_Year
+-- CheckBillDate (automatic numbers): the number of a bill of the company's year dated after @Bill_Date; CheckBillRecAmt: what
+-- the receipts settled of a bill.
+ELSE IF @QryType = 'CheckBillDate'
+    SELECT TOP 1 Bill_No FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year AND Bill_Date > @Bill_Date ORDER BY Bill_Date DESC
+ELSE IF @QryType = 'CheckBillRecAmt'
+    SELECT ISNULL(SUM(ISNULL(R_Amount, 0) + ISNULL(R_Discount, 0) + ISNULL(R_Tds, 0)), 0) FROM tbl_bill_Adjustment WHERE Bill_Id = @Bill_Id
+-- BillPrevious (the bill page's import): the particulars of the party's last bill of the year before.
+ELSE IF @QryType = 'BillPrevious'
+    SELECT Particular AS particular FROM tbl_bill_Tran WHERE bill_id = (SELECT TOP 1 bill_id FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Ass_Year = @Ass_Year AND ISNULL(Is_reim, 0) = ISNULL(@Is_reim, 0) ORDER BY Bill_Date DESC, bill_id DESC) ORDER BY BillTran_Id
 ELSE IF @QryType = 'SelectLast2Bill'
     SELECT TOP 2 bill_id, bill_no, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 ELSE IF @QryType = 'SelectBillFromCode'

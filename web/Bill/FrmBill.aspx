@@ -110,8 +110,8 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 </Columns>
 </asp:GridView>
 <asp:Panel ID="PnlParticulars" runat="server" />
-<asp:Button ID="BtnPAdd" runat="server" OnClick="BtnPAdd_Click" />
-<asp:Button ID="BtnPDelete" runat="server" OnClick="BtnPDelete_Click" />
+<asp:Button ID="BtnPAdd" runat="server" Text="Add line" OnClick="BtnPAdd_Click" />
+<asp:Button ID="BtnPDelete" runat="server" Text="Delete line" OnClick="BtnPDelete_Click" />
 <asp:Label ID="LbCopies" runat="server" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtPrevReturnIncome" runat="server" />

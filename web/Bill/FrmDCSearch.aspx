@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_FrmDcnoteSearch" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:DropDownList ID="DDLstAssYear" runat="server" OnSelectedIndexChanged="DDLstAssYear_SelectedIndexChanged" AutoPostBack="true" />
 <asp:GridView ID="GrdBillList" runat="server" OnRowDataBound="GrdBillList_RowDataBound" />

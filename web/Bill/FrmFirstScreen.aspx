@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CompuBill_FrmFirstScreen" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:Label ID="LblCompany" runat="server" />
 <asp:Label ID="LblAcc_Year" runat="server" />
 <asp:LinkButton ID="LnkCO_Home" runat="server" OnClick="LnkCO_Home_Click" />

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="IxriRio_FrmOpeningBalance" Culture="en-GB" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="HdnCodeNo" runat="server" />
 <asp:HiddenField ID="HdnFromFillData" runat="server" />
 <asp:Label ID="LblHead" runat="server" />

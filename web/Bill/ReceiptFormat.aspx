@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_ReceiptFormat" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnAdd" runat="server" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnModify" runat="server" OnClick="BtnModify_Click" />

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmBillPending" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" AutoGenerateColumns="false"><Columns><asp:BoundField DataField="CodeNo" HeaderText="Code" /><asp:BoundField DataField="refcode" HeaderText="Ref. Code" /><asp:BoundField DataField="PartyName" HeaderText="Party Name" /><asp:BoundField DataField="Yr" HeaderText="Year" /><asp:BoundField DataField="FilingDate" HeaderText="Filing Date" /></Columns></asp:GridView>
 <asp:HiddenField ID="Hddnselect" runat="server" />
 <asp:Label ID="Label4" runat="server" />
