@@ -17,8 +17,8 @@ public partial class Bill_frmBillPending
     protected global::System.Web.UI.WebControls.CheckBox chktax;
     protected global::System.Web.UI.WebControls.CheckBox chktds;
     protected global::System.Web.UI.WebControls.HiddenField mFlag;
-    protected global::System.Web.UI.WebControls.Label rdse;
-    protected global::System.Web.UI.WebControls.Label search;
+    protected global::System.Web.UI.WebControls.RadioButtonList rdse;
+    protected global::System.Web.UI.WebControls.TextBox search;
     protected global::System.Web.UI.WebControls.TextBox txtDateTo;
     protected global::System.Web.UI.WebControls.Button btnexcel;
 }

@@ -7,8 +7,8 @@ public partial class Bill_frmBillPendingGST
     protected global::System.Web.UI.WebControls.HiddenField QryStr;
     protected global::System.Web.UI.WebControls.TextBox TxtDateFrom;
     protected global::System.Web.UI.WebControls.HiddenField mFlag;
-    protected global::System.Web.UI.WebControls.Label rdse;
-    protected global::System.Web.UI.WebControls.Label search;
+    protected global::System.Web.UI.WebControls.RadioButtonList rdse;
+    protected global::System.Web.UI.WebControls.TextBox search;
     protected global::System.Web.UI.WebControls.TextBox txtDateTo;
     protected global::System.Web.UI.WebControls.Button btnexcel;
 }

@@ -25,6 +25,12 @@ function SelectRowforCompanyNew(row) {
 }
 var SelectRowforCompanyNewBillFormat = SelectRowforCompanyNew;
 function SelectRowforCompany(row) { SelectRow(row); byId('Hddnselect').value = row.cells[0].innerText.trim(); }
+// The pending lists' search box: the rows whose code (or, with 'Name' chosen, party name) begins with what is typed.
+function Searching(box, grid, by) {
+    var col = by.querySelectorAll('input')[1].checked ? 2 : 0, v = box.value.trim().toLowerCase();
+    for (var i = 1; i < grid.rows.length; i++) grid.rows[i].style.display = grid.rows[i].cells[col].innerText.trim().toLowerCase().indexOf(v) == 0 ? '' : 'none';
+    return true;
+}
 function checkentry(h) { if (h.value == '') { alert('Select a company.'); return false; } return true; }
 var checkentry_OK = checkentry;
 // The format pages: Add and Modify need a format chosen; the product's own formats (default 1) are not modified.

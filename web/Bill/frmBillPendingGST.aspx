@@ -6,8 +6,8 @@
 <asp:HiddenField ID="QryStr" runat="server" />
 <asp:TextBox ID="TxtDateFrom" runat="server" />
 <asp:HiddenField ID="mFlag" runat="server" />
-<asp:Label ID="rdse" runat="server" />
-<asp:Label ID="search" runat="server" />
+<asp:RadioButtonList ID="rdse" runat="server"><asp:ListItem Selected="True">Code</asp:ListItem><asp:ListItem>Name</asp:ListItem></asp:RadioButtonList>
+<asp:TextBox ID="search" runat="server" />
 <asp:TextBox ID="txtDateTo" runat="server" />
 <asp:Button ID="btnok" runat="server" OnClick="btnok_Click" />
 <asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
