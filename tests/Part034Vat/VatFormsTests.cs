@@ -27,20 +27,9 @@ namespace Tests.Part034Vat
             this.app = app;
             Run("CalriMex", "IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = 'V034') INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, CSTNO, NameRt, Desig) " +
                 "VALUES ('V034', 'RAMESH GUPTA', '01', 'SUNRISE TRADERS', '08123456789', '08123456790', 'RAMESH GUPTA', 'PROPRIETOR')");
-            browser = new PatientBrowser();
+            browser = new Browser();
             browser.DownloadString(app.Host.Url("/Default.aspx"));
             Assert.StartsWith("79~~Success~", browser.DownloadString(app.Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
-        }
-
-        // The first page asked for in a folder of forms waits for the folder's compilation (minutes under Mono).
-        internal class PatientBrowser : Browser
-        {
-            protected override WebRequest GetWebRequest(Uri address)
-            {
-                var request = base.GetWebRequest(address);
-                request.Timeout = 600000;
-                return request;
-            }
         }
 
         void Run(string db, string sql)

@@ -15,7 +15,7 @@ namespace Tests.Part034Vat
     public class VatPreviewTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
-        readonly WebClient browser = new VatFormsTests.PatientBrowser();
+        readonly WebClient browser = new Browser();
 
         public VatPreviewTests(WebAppFixture app)
         {

@@ -101,7 +101,8 @@ namespace Tests
         }
     }
 
-    // A browser for the tests: keeps cookies (so the session survives) and may stop at redirects.
+    // A browser for the tests: keeps cookies (so the session survives) and may stop at redirects. It waits as long as the
+    // first page asked for in a folder takes, which waits for the folder's compilation (minutes under Mono on a busy machine).
     public class Browser : WebClient
     {
         public CookieContainer Cookies = new CookieContainer();
@@ -115,6 +116,7 @@ namespace Tests
             var request = (HttpWebRequest)base.GetWebRequest(address);
             request.CookieContainer = Cookies;
             request.AllowAutoRedirect = FollowRedirects;
+            request.Timeout = 600000;
             return request;
         }
 
