@@ -96,7 +96,12 @@ namespace Tests.Part035
             Assert.Equal("1|324001", Scalar("SELECT CAST(COUNT(*) AS varchar) + '|' + CAST(MAX(Pin) AS varchar) FROM tbl_Mst_Cities WHERE City = 'Kota'"));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Cities WHERE City = 'Ajmer'")));
             string list = browser.DownloadString(app.Host.Url("/Master/Forms/AddressList.aspx"));
-            Assert.Matches("selectRo\\(this,&#39;HiddenField1&#39;,\\d+,&#39;" + Scalar("SELECT CtId FROM tbl_Mst_Cities WHERE City = 'Kota'") + "&#39;\\)\"[^>]*>\\s*<td>[^<]*</td><td>Kota</td>", list);
+            string ctid = Convert.ToString(Scalar("SELECT CtId FROM tbl_Mst_Cities WHERE City = 'Kota'"));
+            Assert.Matches("selectRo\\(this,&#39;HiddenField1&#39;,\\d+,&#39;" + ctid + "&#39;\\)\"[^>]*>\\s*<td>[^<]*</td><td>Kota</td>", list);
+            // the city chosen in the list (its row's selectRo) and deleted
+            list = Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Master/Forms/AddressList.aspx"), Form(list, "HiddenField1", ctid, "Button5", "Button5")));
+            Assert.DoesNotContain("<td>Kota</td>", list);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_Cities WHERE City = 'Kota'")));
         }
 
         // The ribbon's code box check (012's RibbonCtrl names ~/Master/Forms/FrmBlank.aspx): True for a party's code or a

@@ -5725,7 +5725,7 @@ BEGIN
 END
 GO
 -- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
--- 2 adds one, 3 corrects one, 4 gives one by its id; 0, the default, lists them all (AddressList).
+-- 2 adds one, 3 corrects one, 4 gives one by its id; 0, the default, lists them all (AddressList); 55 deletes one (its Delete).
 CREATE TABLE tbl_Mst_Cities (
     CtId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     City varchar(100) NOT NULL, District varchar(100) NULL, State varchar(100) NULL, StateId int NULL,
@@ -5762,6 +5762,8 @@ ELSE IF @qtype = 4
     SELECT * FROM tbl_Mst_Cities WHERE CtId = @ctid
 ELSE IF @qtype = 0
     SELECT * FROM tbl_Mst_Cities
+ELSE IF @qtype = 55
+    DELETE FROM tbl_Mst_Cities WHERE CtId = @ctid
 GO
 -- The banks' branches (BankList, FrmBankWindow, BankBSRList): the first eight columns of uspGetAllBank are read by
 -- position (id, BSR code, bank, branch, address, city, state, MICR). QryType 1243 sets a branch's IFSC and MICR codes.
