@@ -117,8 +117,11 @@ namespace Tests.Part027
         {
             var b = new Browser();
             string main = Call(() => b.DownloadString(host.Url(Main)));
-            var v = new NameValueCollection { { "IsActiveX", "true" }, { "BtnCreate", "BtnCreate" }, { "LstRefund", "1~1" } };
+            foreach (string f in new[] { "CheckAX", "setMouseover", "setMouseout", "ShowMsg" }) Assert.Contains("function " + f + "(", main);
+            // Create's ShowMsg asks the letter's name (HdncrtFlname), which the editor page's name box takes.
+            var v = new NameValueCollection { { "IsActiveX", "true" }, { "BtnCreate", "BtnCreate" }, { "LstRefund", "1~1" }, { "HdncrtFlname", "Refund of 2024" } };
             string page = Call(() => host.PostBack(b, Main, main, v));
+            Assert.Contains("value=\"Refund of 2024\" name=\"TxtLetterName\"", page);
             var obj = System.Text.RegularExpressions.Regex.Match(page, "NAME=\"b64code\" VALUE=\"([^\"]*)\"><PARAM NAME=\"replacement\" VALUE=\"([^\"]*)\"");
             Assert.True(obj.Success, page);
             Assert.StartsWith("{\\rtf1\\ansi", Encoding.ASCII.GetString(Convert.FromBase64String(obj.Groups[1].Value)));

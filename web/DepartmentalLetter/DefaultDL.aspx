@@ -9,6 +9,19 @@ function rowOnClick(grid, rowIndex, formId, docId, assYear, softId, row, catId) 
     softId.value = c[5].innerText; catId.value = c[c.length - 1].innerText;
     for (var i = 0; i < grid.rows.length; i++) grid.rows[i].style.background = i == rowIndex + 1 ? '#ccc' : '';
 }
+// The grid's row under the mouse.
+function setMouseover(rowIndex, grid) { grid.rows[rowIndex + 1].style.color = '#00f'; }
+function setMouseout(rowIndex, grid) { grid.rows[rowIndex + 1].style.color = ''; }
+// Whether the office's ActiveX (objCOUtil, which the ActiveX paths call) is on the page: 'true' or 'false' in the field.
+function CheckAX(id) { document.getElementById(id).value = window.objCOUtil ? 'true' : 'false'; }
+// Create, edit or a template: a new letter's or template's name asked (HdncrtFlname, the save page's name); cancelled, nothing is posted.
+function ShowMsg(isNew, isTemplate) {
+    if (isNew != '1') return true;
+    var name = prompt(isTemplate == '1' ? 'Template Name' : 'Letter Name', '');
+    if (name == null) return false;
+    document.getElementById('HdncrtFlname').value = name;
+    return true;
+}
 // Preview, print or PDF of the letter chosen: its file from RtfAjax.aspx (base64), opened in a new window.
 function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
     if (document.getElementById(hdnPrint).value == 'False') { alert('You Do Not Have Permission For This Operation'); return; }
