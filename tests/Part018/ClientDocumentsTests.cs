@@ -33,6 +33,19 @@ namespace Tests.Part018
             }
         }
 
+        // The row of the document last linked for a client in a software (tbl_dms_SoftwareDocs).
+        object LastDoc(string code, string soft)
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
+            {
+                c.Open();
+                var cmd = new SqlCommand("SELECT MAX(RowId) FROM tbl_dms_SoftwareDocs WHERE CodeNo = @p0 AND SoftwareId = @p1", c);
+                cmd.Parameters.AddWithValue("@p0", code);
+                cmd.Parameters.AddWithValue("@p1", soft);
+                return cmd.ExecuteScalar();
+            }
+        }
+
         // A client of the office with his documents folder of a year.
         string Client(string code, string year)
         {
@@ -156,7 +169,14 @@ namespace Tests.Part018
             string[] row = Row(Get(b, "/MelveVo/Default.aspx?comefrom=TDS&DocMaster=Y&CodeNo=C0055&Year=2023"), "FVU File");
             Assert.Equal("0100", string.Concat(row.Take(4)));
             Assert.Equal(new string('0', 16), string.Concat(row.Skip(4)));
-            Assert.Equal("0010", string.Concat(Row(Get(b, "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023&FormNo=2"), "FVU File").Take(4)));
+            string url = "/RenlarelDMS/DocDownLoadClientTDS.aspx?CodeNo=C0055&Yr=2023&FormNo=2";
+            string page = Get(b, url);
+            Assert.Equal("0010", string.Concat(Row(page, "FVU File").Take(4)));
+
+            // A Form 16/16A uploaded on the page opens from the TDS software's documents (OpenMultiDocSoftWise, its folder the page's).
+            UploadFor(b, app.Host.Url(url), page, "%PDF-1.4 f16", "HdnLinkDocYr", "2023", "HdnLinkDocId", "7", "HdnLinkDocQuarter", "1");
+            Assert.Equal(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 f16")),
+                Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?OpenDoc=Y&Soft=TDS&codeno=C0055&AssYear=2023&hdnCheckAX=true&rowid=" + LastDoc("C0055", "TDS")));
         }
 
         [Fact]
@@ -245,14 +265,8 @@ namespace Tests.Part018
             page = Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?Soft=SERV&codeno=C0059&AssYear=2015&DownloadDoc=1&Period=2");
             Assert.Contains(">ST3Display_C0059_P2.pdf<", page);
             Assert.Contains(">Current_ST3_Display.rtf<", page);
-            object row;
-            using (var c = new SqlConnection(app.Sql.ConnectionString("compudms")))
-            {
-                c.Open();
-                row = new SqlCommand("SELECT RowId FROM tbl_dms_SoftwareDocs WHERE CodeNo = 'C0059' AND SoftwareId = 'SERV'", c).ExecuteScalar();
-            }
             Assert.Equal(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 st3")),
-                Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?OpenDoc=Y&Soft=SERV&codeno=C0059&AssYear=2015&hdnCheckAX=true&rowid=" + row));
+                Get(b, "/RenlarelDMS/OpenMultiDocSoftWise.aspx?OpenDoc=Y&Soft=SERV&codeno=C0059&AssYear=2015&hdnCheckAX=true&rowid=" + LastDoc("C0059", "SERV")));
         }
     }
 }
