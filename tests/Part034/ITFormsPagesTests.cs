@@ -843,6 +843,19 @@ namespace Tests.Part034
             Assert.Contains("I, SUNITA VERMA, give my consent", WebUtility.HtmlDecode(page));
         }
 
+        // A form of the dashboard's list clicked: the hidden fields its row's rowOnClick (the page's script) sets, from the call's
+        // arguments (table, number, name, filing date), the row's year and its software as the script's map names it; then the values given.
+        static string[] Chosen(string list, string formName, params string[] values)
+        {
+            list = WebUtility.HtmlDecode(list);
+            Match row = Regex.Match(list, "rowOnClick\\((?:[^,]*,){6}'([^']*)','([^']*)','(" + formName + ")','([^']*)',this\\);[^>]*>(.*?)</tr>", RegexOptions.Singleline);
+            var cells = Regex.Matches(row.Groups[5].Value, "<td>(.*?)</td>", RegexOptions.Singleline);
+            string script = Regex.Match(list, "function rowOnClick\\(.*?\n}", RegexOptions.Singleline).Value;
+            return new[] { "HdnTblName", row.Groups[1].Value, "HdnSrNo", row.Groups[2].Value, "HdnFormName", row.Groups[3].Value, "HdnAssYear", cells[5].Groups[1].Value,
+                "HdnFileDate", row.Groups[4].Value == "&nbsp;" ? "" : row.Groups[4].Value,
+                "HdnSoft", Regex.Match(script, "\\b" + cells[6].Groups[1].Value + ": '(\\w+)'").Groups[1].Value }.Concat(values).ToArray();
+        }
+
         [Fact]
         public void DashboardListsTheFormsCreatesOneSavesItAndPrintsIt()
         {
@@ -865,14 +878,13 @@ namespace Tests.Part034
             Assert.Equal("PRINCIPAL CHIEF COMMISSIONER", Scalar("SELECT DesignatedAuthority FROM tbl_itf_Form2 WHERE SrNo = " + srNo));
             Assert.Contains(">Form 2</td>", list);
 
-            // Edit: the saved form opens with its values.
-            string edit = Post(Current, list, "BtnEdit", "BtnEdit", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 2", "HdnTblName", "tbl_itf_Form2", "hdnCheckAX", "false");
+            // Edit, the form clicked in the list: the saved form opens with its values.
+            string edit = Post(Current, list, Chosen(list, "Form 2", "BtnEdit", "BtnEdit", "hdnCheckAX", "false"));
             Assert.Contains("value=\"PRINCIPAL CHIEF COMMISSIONER\"", edit);
 
             // Preview (the row picked gives the software): the form printed as RTF.
             list = Get("/ITForms/Default.aspx?CodeNo=T034");
-            string rtf = Post(Current, list, "BtnPreview", "BtnPreview", "HdnSrNo", srNo.ToString(), "HdnFormName", "Form 2", "HdnTblName", "tbl_itf_Form2",
-                "HdnSoft", "TAX", "hdnCheckAX", "false");
+            string rtf = Post(Current, list, Chosen(list, "Form 2", "BtnPreview", "BtnPreview", "hdnCheckAX", "false"));
             Assert.StartsWith("{\\rtf", rtf.TrimStart());
             Assert.Contains("PRINCIPAL CHIEF COMMISSIONER", rtf);
         }

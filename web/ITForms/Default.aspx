@@ -1,6 +1,15 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Default" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript">
+// A form of the list clicked: its number, table, name, year (the row's Year), filing date and software (the row's SoftId by
+// the names Edit, Preview and Delete compare) go to the hidden fields those buttons read.
+function rowOnClick(grid, rowIndex, srNo, tblName, formName, assYear, part, srno, formname, filedate, row) {
+    document.getElementById(srNo).value = srno; document.getElementById(tblName).value = part;
+    document.getElementById(formName).value = formname; document.getElementById(assYear).value = row.cells[5].innerText;
+    document.getElementById('HdnFileDate').value = filedate == '&nbsp;' ? '' : filedate;
+    document.getElementById('HdnSoft').value = { 1: 'TAX', 2: 'TDS', 5: 'SERVE', 6: 'VAT', 61: 'RVAT', 62: 'UPVAT', 63: 'MPVAT' }[row.cells[6].innerText] || '';
+}
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
@@ -26,6 +35,7 @@
 <asp:BoundField DataField="CreationDate" HeaderText="Created" DataFormatString="{0:dd/MM/yyyy}" />
 <asp:BoundField DataField="FiledDate" HeaderText="Filed" DataFormatString="{0:dd/MM/yyyy}" />
 <asp:BoundField DataField="AssYear" HeaderText="Year" />
+<asp:BoundField DataField="SoftId" HeaderText="Software" />
 </Columns></asp:GridView>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
