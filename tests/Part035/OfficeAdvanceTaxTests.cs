@@ -182,6 +182,19 @@ namespace Tests.Part035
             Assert.Contains("value=\"A. Y. 2023 - 2024\"", page);
             page = Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Master/OfficeAssistance/Default.aspx"), Form(page, "BtnTds", "TDS")));
             Assert.Contains("<option selected=\"selected\" value=\"2024\">2024-2025</option>", page);
+
+            // the other softwares' buttons (captioned by their softwares' names) open each in its year with its own buttons;
+            // reopened, the dashboard stays on the last one (GST, with its GSTR-9 button)
+            string[] steps = { "BtnFbt", "2017", "u/s 154", "BtnSer", "2017", "u/s 74", "BtnVat", "2017", "Submitted to CTD", "BtnGst", "2024", "id=\"ButtonGst\"" };
+            for (int i = 0; i < steps.Length; i += 3)
+            {
+                page = Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Master/OfficeAssistance/Default.aspx"), Form(page, steps[i], steps[i])));
+                Assert.Contains("<option selected=\"selected\" value=\"" + steps[i + 1] + "\">", page);
+                Assert.Contains(steps[i + 2], page);
+            }
+            page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Default.aspx"));
+            Assert.Contains("<option selected=\"selected\" value=\"2024\">", page);
+            Assert.Contains("id=\"ButtonGst\"", page);
         }
 
         // The UDIN register printed (its page's PRINTUDIN) as a workbook with the register's columns.

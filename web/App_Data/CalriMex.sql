@@ -194,6 +194,10 @@ INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (61, 'CyleTec (R
 INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (62, 'CyleTec (Uttar Pradesh)')
 INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (63, 'CyleTec (Madhya Pradesh)')
 INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (99, 'CompuData')
+-- the office-assistance dashboard's VAT, GST and CST buttons (captioned by their modules' names, 014's sSoftwares)
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (217, 'CompuMOST')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (218, 'CompuGSTONE')
+INSERT INTO tblSoftwareMaster (SoftwareId, SoftwareName) VALUES (237, 'CompuEasyCST')
 GO
 -- The databases that can be backed up (BrariVia): one row per software and year, Value = "SoftId~DataBaseNm~Year".
 CREATE PROCEDURE UspBackupRestore @QryType varchar(20) AS
@@ -7073,10 +7077,15 @@ CREATE TABLE tbl_Mst_Sw_Year (
     [Year] int NOT NULL
 )
 GO
--- The install leaves the administrator's (user 1) year of the softwares the office-assistance dashboard opens on (tax, TDS):
--- the latest year the build is updated for (014's UserPermission.UpdatedYear), the last one the year page lists for each.
+-- The install leaves the administrator's (user 1) year of the softwares of the office-assistance dashboard's buttons (tax,
+-- TDS, service tax; VAT, GST and CST as their modules' softwares): the latest year the build is updated for (014's
+-- UserPermission.UpdatedYear; for tax and TDS the last one the year page lists).
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (1, 1, 2023)
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (2, 1, 2024)
+INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (5, 1, 2017)
+INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (217, 1, 2017)
+INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (218, 1, 2024)
+INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (237, 1, 2017)
 GO
 -- @Qtype 1: the softwares with a year's database and the user's year of each (the administrator's where the user has
 -- none, else the latest database's); 2: the user's year of a software set; 22: set for every user; 3: the user's row of a

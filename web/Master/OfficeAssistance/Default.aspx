@@ -9,10 +9,10 @@
         <asp:Button ID="Button6" runat="server" Text="Button6" OnClick="Button6_Click" />
         <asp:Button ID="BtnTax" runat="server" Text="Tax" OnClick="BtnSwSelect" />
         <asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnSwSelect" />
-        <asp:Button ID="BtnFbt" runat="server" Text="BtnFbt" />
-        <asp:Button ID="BtnSer" runat="server" Text="BtnSer" />
-        <asp:Button ID="BtnVat" runat="server" Text="BtnVat" />
-        <asp:Button ID="BtnGst" runat="server" Text="BtnGst" />
+        <asp:Button ID="BtnFbt" runat="server" Text="Serve" OnClick="BtnSwSelect" />
+        <asp:Button ID="BtnSer" runat="server" Text="EasyCST" OnClick="BtnSwSelect" />
+        <asp:Button ID="BtnVat" runat="server" Text="MOST" OnClick="BtnSwSelect" />
+        <asp:Button ID="BtnGst" runat="server" Text="GSTONE" OnClick="BtnSwSelect" />
         <asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
         <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
         <asp:Button ID="ButtonGstChk" runat="server" Text="ButtonGstChk" />
