@@ -34,8 +34,13 @@ namespace Tests.Part018
         public Browser SignedIn()
         {
             var browser = new Browser();
-            browser.DownloadString(Host.Url("/Default.aspx"));
-            Assert.StartsWith("79~~Success~", browser.DownloadString(Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+            try
+            {
+                browser.DownloadString(Host.Url("/Default.aspx"));
+                Assert.StartsWith("79~~Success~", browser.DownloadString(Host.Url("/CalriMex/frmValidateUserIDBelvanex.aspx?UserId=admin&PassWd=admin&_=1")));
+            }
+            catch (WebException e) when (e.Response != null)
+            { throw new Exception(new StreamReader(e.Response.GetResponseStream()).ReadToEnd() + Host.Log, e); }
             return browser;
         }
 
