@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Chrome;
+using OpenQA.Selenium.Support.UI;
+
+namespace Tests
+{
+    // Headless Chromium (Debian's chromium and chromedriver) driven through Selenium as a user works the pages of a
+    // served web root: it signs in on the login page, picks a module on the switchboard and a party in the party
+    // selection, types, clicks, answers alerts. Each waits for what it needs (no fixed sleeps); a page's first request
+    // in a folder waits for its compilation.
+    public sealed class Chromium : IDisposable
+    {
+        public readonly ChromeDriver Driver;
+        readonly Uri root;
+        readonly string profile;
+
+        public Chromium(Uri root)
+        {
+            this.root = root;
+            profile = Path.Combine(Path.GetTempPath(), "chromium-" + Guid.NewGuid().ToString("N"));
+            var options = new ChromeOptions { BinaryLocation = "/usr/bin/chromium" };
+            options.AddArguments("--headless", "--no-sandbox", "--disable-gpu", "--disable-dev-shm-usage", "--disable-quic",
+                "--no-first-run", "--disable-background-networking", "--disable-component-update", "--disable-sync",
+                "--disable-popup-blocking", "--user-data-dir=" + profile);
+            var service = ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver");
+            service.HideCommandPromptWindow = true;
+            service.SuppressInitialDiagnosticInformation = true;
+            Driver = new ChromeDriver(service, options, TimeSpan.FromMinutes(10));
+            Driver.Manage().Timeouts().PageLoad = TimeSpan.FromMinutes(10);
+        }
+
+        public string Source { get { return Driver.PageSource; } }
+
+        public string PagePath { get { return new Uri(Driver.Url).AbsolutePath; } }
+
+        public void Open(string path) { Driver.Navigate().GoToUrl(new Uri(root, path)); }
+
+        /// <summary>Waits until the condition holds (up to the seconds given) and gives its last value.</summary>
+        public T Wait<T>(Func<T> condition, int seconds = 120)
+        {
+            var wait = new WebDriverWait(Driver, TimeSpan.FromSeconds(seconds));
+            wait.IgnoreExceptionTypes(typeof(NoSuchElementException), typeof(StaleElementReferenceException));
+            return wait.Until(d => condition());
+        }
+
+        /// <summary>The element of the CSS selector, once the page shows it.</summary>
+        public IWebElement Find(string css, int seconds = 120) { return Wait(() => Driver.FindElement(By.CssSelector(css)), seconds); }
+
+        public bool Has(string css) { return Driver.FindElements(By.CssSelector(css)).Count > 0; }
+
+        public void Click(string css) { Find(css).Click(); }
+
+        /// <summary>Clears the box and types the text into it, as a user does.</summary>
+        public void Type(string css, string text)
+        {
+            IWebElement box = Find(css);
+            box.Clear();
+            box.SendKeys(text);
+        }
+
+        /// <summary>Moves the focus on (a tab), so that the box's change and leave scripts run.</summary>
+        public void Leave(string css) { Find(css).SendKeys(Keys.Tab); }
+
+        public void Select(string css, string text) { new SelectElement(Find(css)).SelectByText(text); }
+
+        /// <summary>Waits for an alert, accepts it and gives its text (null when none came in the seconds given).</summary>
+        public string Alert(int seconds = 30)
+        {
+            try
+            {
+                IAlert alert = Wait(() => Driver.SwitchTo().Alert(), seconds);
+                string text = alert.Text;
+                alert.Accept();
+                return text;
+            }
+            catch (WebDriverTimeoutException) { return null; }
+        }
+
+        /// <summary>Waits until the browser is on the page whose path ends as given, and the page is loaded.</summary>
+        public void WaitForPage(string pathEnd, int seconds = 600)
+        {
+            Wait(() => PagePath.EndsWith(pathEnd, StringComparison.OrdinalIgnoreCase)
+                && (string)Driver.ExecuteScript("return document.readyState") == "complete", seconds);
+        }
+
+        /// <summary>Signs in on the login page (admin/admin, the install's administrator) and opens the switchboard.</summary>
+        public void SignIn(string user = "admin", string password = "admin")
+        {
+            Open("/Default.aspx");
+            Type("#login_name", user);
+            Type("#password", password);
+            string before = Driver.Url;
+            Click("#btnLogin");
+            Wait(() => Driver.Url != before);
+            Open("/CalriMexV2/switchboard.aspx");
+            Find("a[href='../CalriMex/logout.aspx']");
+        }
+
+        /// <summary>Clicks the switchboard's link of the module and waits for the page it opens.</summary>
+        public void Module(string caption)
+        {
+            Driver.FindElement(By.LinkText(caption)).Click();
+            Wait(() => !PagePath.EndsWith("/switchboard.aspx") && (string)Driver.ExecuteScript("return document.readyState") == "complete", 600);
+        }
+
+        /// <summary>Clicks the party in the party selection's list.</summary>
+        public void PickParty(string code)
+        {
+            Find("#PartyList a[data-code='" + code + "']").Click();
+        }
+
+        public void Dispose()
+        {
+            try { Driver.Quit(); } catch (WebDriverException) { }
+            try { Directory.Delete(profile, true); } catch (IOException) { }
+        }
+    }
+}
