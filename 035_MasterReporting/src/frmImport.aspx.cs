@@ -43,6 +43,14 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
         comFunc = new commonDataFunctions();
         ResDb = new RestoreDataBase();
 
+        // Opened from the utility menu, before a module has set the session's year: the user's year of the software, as
+        // its ribbon sets it (tax and TDS keep assessment years, whose financial year ends in them).
+        if (Session["FinancialYear"] == null)
+        {
+            int swId = Convert.ToInt32(Request.QueryString["SwId"]), swYear = SwYear.GetYear(swId);
+            if (swId == 1 || swId == 2) swYear--;
+            Session["FinancialYear"] = swYear + "-" + (swYear + 1);
+        }
         comFunc.SetYear(Session["FinancialYear"].ToString());
 
         // client script to calling functions

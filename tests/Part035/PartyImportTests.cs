@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Specialized;
 using System.Data.SqlClient;
-using System.Net;
-using System.Text;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests.Part035
@@ -25,15 +21,6 @@ namespace Tests.Part035
             }
         }
 
-        static NameValueCollection Form(string page, params string[] pairs)
-        {
-            var post = new NameValueCollection();
-            foreach (Match m in Regex.Matches(page, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                post[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
-            for (int i = 0; i < pairs.Length; i += 2) post[pairs[i]] = pairs[i + 1];
-            return post;
-        }
-
         // The party and its tax computation are the party page's and the ITR import's (tested in their classes). The export
         // holds the party's rows of both databases, and the import page lists the party from the file uploaded.
         [Fact]
@@ -45,7 +32,7 @@ namespace Tests.Part035
             Scalar("Tax", "INSERT INTO tbl_bal_Group (id, sub_id, Name, Parent_id, is_ledger, status, Client_id) VALUES (50000, 50000, 'Sundry Debtors', 133, 1, 0, 'RS01')");
             Scalar("Tax", "INSERT INTO tbl_bal_Account (master_id, acc_id, ledger_grp_id, Horizontal_Order, DrAmount, Client_id) VALUES (3, 1, 50000, 0, 7500, 'RS01')");
             var browser = app.SignedIn();
-            byte[] zip = browser.DownloadData(app.Host.Url("/Master/Forms/ExportParty.aspx?RqType=ExportFile&CodeNO=RS01&Year=2018&SwId=1&SwName=CompuTax"));
+            byte[] zip = browser.DownloadData(app.Host.Url("/Master/Forms/ExportParty.aspx?RqType=ExportFile&CodeNO=RS01&Year=2023&SwId=1&SwName=CompuTax"));
             using (var z = new ICSharpCode.SharpZipLib.Zip.ZipFile(new System.IO.MemoryStream(zip)) { Password = "pwdexpfl" })
             {
                 Assert.Contains("<name>Restored Party</name>", new System.IO.StreamReader(z.GetInputStream(z.GetEntry("RS01_Master.xml"))).ReadToEnd());
@@ -56,23 +43,32 @@ namespace Tests.Part035
                 Assert.Contains("<DrAmount>7500", backup);
             }
 
-            browser.DownloadString(app.Host.Url("/Master/Reports/ChallanList.aspx"));
-            var url = app.Host.Url("/Master/BackupRestore/frmImport.aspx?SwId=1&ExitForm=x");
-            string page = browser.DownloadString(url);
-            page = BankPartnerTests.PostFile(browser, url, Form(page, "__EVENTTARGET", "BttnLoadList"), "FluRestore", "Export_Tax18.zip", zip);
-            Assert.Contains("name=\"GridView1$ctl02$ChkParty\"", page);
-            Assert.Matches(">\\s*RS01\\s*<", page);
+            // The import is opened from the utility menu (in the tax software's year, 2023 as installed), the export
+            // file chosen lists its party.
+            string file = System.IO.Path.Combine(app.Host.Root, "Export_Tax23.zip");
+            System.IO.File.WriteAllBytes(file, zip);
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("Import a party's data").Click();
+                c.Find("#FluRestore").SendKeys(file);
+                Assert.Equal("RS01", c.Find("#GridView1 tr:nth-child(2) td:nth-child(2)").Text);
 
-            // The party changed after its export (a tax row added, its name and salary changed, a group that this
-            // installation lacks) comes back as it was exported when its row is ticked and imported.
-            Scalar("CalriMex", "UPDATE pmnam SET name = 'Changed Party', GRPNO = 'G9', tax = 0 WHERE codeno = 'RS01'");
-            Scalar("Tax", "UPDATE tblct SET CTSAL = 1 WHERE clientid = 'RS01'");
-            Scalar("Tax", "INSERT INTO tblct (clientid, CTSAL) VALUES ('RS01', 7)");
-            Scalar("Tax", "DELETE FROM tbl_bal_Group WHERE Client_id = 'RS01'");
-            Scalar("Tax", "UPDATE tbl_bal_Account SET DrAmount = 1 WHERE Client_id = 'RS01'");
-            browser.Headers.Remove("Content-Type");
-            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$ChkParty", "on", "BttnImport", "BttnImport")));
-            Assert.DoesNotContain("TxtError", page);
+                // The party changed after its export (a tax row added, its name and salary changed, a group that this
+                // installation lacks) comes back as it was exported when its row is ticked and imported.
+                Scalar("CalriMex", "UPDATE pmnam SET name = 'Changed Party', GRPNO = 'G9', tax = 0 WHERE codeno = 'RS01'");
+                Scalar("Tax", "UPDATE tblct SET CTSAL = 1 WHERE clientid = 'RS01'");
+                Scalar("Tax", "INSERT INTO tblct (clientid, CTSAL) VALUES ('RS01', 7)");
+                Scalar("Tax", "DELETE FROM tbl_bal_Group WHERE Client_id = 'RS01'");
+                Scalar("Tax", "UPDATE tbl_bal_Account SET DrAmount = 1 WHERE Client_id = 'RS01'");
+                c.Click("#BttnImport");
+                Assert.Equal("Please Select a Party to Import.", c.Alert());
+                c.Click("#GridView1 input[type=checkbox]");
+                c.Click("#BttnImport");
+                Assert.Contains("already exists", c.Alert());
+                Assert.Equal("Data import completed. would you like to open party ?", c.Alert(120, false));
+            }
             Assert.Equal("Restored Party||1", Scalar("CalriMex", "SELECT name + '|' + ISNULL(GRPNO, '') + '|' + CAST(tax AS varchar) FROM pmnam WHERE codeno = 'RS01'"));
             Assert.Equal("1|512000", Scalar("Tax", "SELECT CAST(COUNT(*) AS varchar) + '|' + CAST(CAST(MAX(CTSAL) AS int) AS varchar) FROM tblct WHERE clientid = 'RS01'"));
             Assert.Equal("Sundry Debtors|7500|0", Scalar("Tax", "SELECT g.Name + '|' + CAST(CAST(a.DrAmount AS int) AS varchar) + '|' + "

@@ -62,35 +62,6 @@ namespace Tests.Part035
             Assert.DoesNotContain("QuareVex2099", browser.DownloadString(app.Host.Url("/CalriMex/webUpdateDb.aspx")));
         }
 
-        // A party taken out of a software: the page lists the softwares with a year's database, the years of the one
-        // chosen, and on OK the party's flag of that software is cleared while its other softwares stay.
-        [Fact]
-        public void PartyIsTakenOutOfTheSoftwareChosen()
-        {
-            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
-            {
-                con.Open();
-                new SqlCommand("INSERT INTO pmnam (codeno, name, paccno, statu, tax, tds) VALUES ('DL1', 'Delete Party', 'ABCPD1111D', '1', 1, 1)", con).ExecuteNonQuery();
-            }
-            var browser = app.SignedIn();
-            var url = app.Host.Url("/Master/Forms/FrmDeleteCode.aspx");
-            string page = browser.DownloadString(url);
-            Assert.Contains("<option value=\"2\">", page);
-            page = Encoding(browser.UploadValues(url, Form(page, "__EVENTTARGET", "CboSoftware", "CboSoftware", "2")));
-            Match year = Regex.Match(page, "<select name=\"CboYear\"[^>]*>\\s*<option (?:selected=\"selected\" )?value=\"(\\d+)\"");
-            Assert.True(year.Success, page);
-
-            page = Encoding(browser.UploadValues(url, Form(page, "CboSoftware", "2", "CboYear", year.Groups[1].Value, "TxtCode", "DL1", "BttnOk", "BttnOk")));
-            Assert.Contains("Code Deleted Sucessfully.", page);
-            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
-            {
-                con.Open();
-                var r = new SqlCommand("SELECT tax, tds FROM pmnam WHERE codeno = 'DL1'", con).ExecuteReader();
-                Assert.True(r.Read());
-                Assert.Equal(new[] { 1, 0 }, new[] { Convert.ToInt32(r[0]), Convert.ToInt32(r[1]) });
-            }
-        }
-
         // A database brought up to its software's update file (the vendor's COU: a zip of the version and the scripts), and
         // the objects' versions it records listed for the software's year and downloaded as XML.
         [Fact]

@@ -41,7 +41,7 @@ namespace Tests
         public T Wait<T>(Func<T> condition, int seconds = 120)
         {
             var wait = new WebDriverWait(Driver, TimeSpan.FromSeconds(seconds));
-            wait.IgnoreExceptionTypes(typeof(NoSuchElementException), typeof(StaleElementReferenceException));
+            wait.IgnoreExceptionTypes(typeof(NoSuchElementException), typeof(StaleElementReferenceException), typeof(NoAlertPresentException));
             return wait.Until(d => condition());
         }
 
@@ -65,14 +65,15 @@ namespace Tests
 
         public void Select(string css, string text) { new SelectElement(Find(css)).SelectByText(text); }
 
-        /// <summary>Waits for an alert, accepts it and gives its text (null when none came in the seconds given).</summary>
-        public string Alert(int seconds = 30)
+        /// <summary>Waits for an alert, accepts it (or dismisses a confirm) and gives its text (null when none came in the
+        /// seconds given).</summary>
+        public string Alert(int seconds = 30, bool accept = true)
         {
             try
             {
                 IAlert alert = Wait(() => Driver.SwitchTo().Alert(), seconds);
                 string text = alert.Text;
-                alert.Accept();
+                if (accept) alert.Accept(); else alert.Dismiss();
                 return text;
             }
             catch (WebDriverTimeoutException) { return null; }

@@ -1,0 +1,102 @@
+using System;
+using System.Data.SqlClient;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 69: the utility menu and the upkeep pages it leads to, worked in Chromium from the login.
+    public class UtilityMenuTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public UtilityMenuTests(WebAppFixture app) { this.app = app; }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // Each link of the menu opens the page its feature names (the vendor's complaint and CMS windows say that the CMS
+        // is not set up, the CD key opens its window); the masters import's links reach the folder browser.
+        [Fact]
+        public void MenuLinksOpenTheirPages()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (var link in new[] { new[] { "Backup databases", "/Master/BackupRestore/frmDBBackup.aspx" },
+                    new[] { "Restore databases", "/Master/BackupRestore/frmDBRestore.aspx" },
+                    new[] { "Import a party's data", "/Master/BackupRestore/frmImport.aspx" },
+                    new[] { "Activate or deactivate parties", "/Master/Forms/ActiveDactiveParty.aspx" },
+                    new[] { "Merge party codes", "/Master/Forms/MergeCode.aspx" },
+                    new[] { "Licence", "/Master/Licence/FrmSwLicence.aspx" },
+                    new[] { "Change party code", "/Master/Forms/ChangeCodeEx.aspx" },
+                    new[] { "Delete party", "/Master/Forms/DeleteParty.aspx" },
+                    new[] { "Import masters", "/Master/ImportMasters/ImportMaster.aspx" } })
+                {
+                    c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                    c.Driver.FindElementByLinkText(link[0]).Click();
+                    c.WaitForPage(link[1]);
+                    Assert.DoesNotContain("Error 500", c.Source);
+                }
+                c.Driver.FindElementByLinkText("Tax masters").Click();
+                c.WaitForPage("/Master/ImportMasters/BrowseDirectory.aspx");
+                Assert.NotNull(c.Find("#lstDirs"));
+
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("Complaint").Click();
+                Assert.Equal("Configuration Not Available for Support", c.Alert());
+                c.Driver.FindElementByLinkText("CMS").Click();
+                Assert.Equal("Configuration Not Available for Support", c.Alert());
+                c.Driver.FindElementByLinkText("CD key").Click();
+                c.Driver.SwitchTo().Window(c.Wait(() => c.Driver.WindowHandles.Count == 2 ? c.Driver.WindowHandles[1] : null));
+                c.WaitForPage("/Master/Licence/FrmSwCDKey.aspx");
+            }
+        }
+
+        // A failed database update is listed on the update page; Proceed runs the update of each database listed again
+        // and shows its answer.
+        [Fact]
+        public void DatabaseUpdateProceedsWithTheFailedDatabases()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/CalriMex/ajaxUpdateDB.aspx?swid=3&dbname=QuareVex2099"); // an update whose file is not there
+                c.Open("/CalriMex/webUpdateDb.aspx");
+                Assert.Equal("QuareVex2099", c.Find("#grvSwDetail tr:nth-child(2) td:nth-child(2)").Text);
+                c.Click("#btnProceed");
+                Assert.StartsWith("[QuareVex2099]COU file", c.Find("#divResult div").Text);
+            }
+        }
+
+        // A party taken out of a software on the page the menu opens: OK without a software is refused on the page; with
+        // one chosen, its years are listed and the party's flag of that software is cleared while its others stay.
+        [Fact]
+        public void PartyIsTakenOutOfASoftwareFromTheMenu()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, paccno, statu, tax, tds) VALUES ('DL1', 'Delete Party', 'ABCPD1111D', '1', 1, 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("Delete a party from a software").Click();
+                c.Type("#TxtCode", "DL1");
+                c.Click("#BttnOk");
+                Assert.Equal("Please Select a Software and its Year.", c.Alert());
+
+                c.Select("#CboSoftware", "CompuTds");
+                c.Wait(() => c.Has("#CboYear option"));
+                c.Type("#TxtCode", "DL1");
+                c.Click("#BttnOk");
+                Assert.StartsWith("Delete DL1 from CompuTds", c.Alert());
+                Assert.Equal("Code Deleted Sucessfully.", c.Alert());
+            }
+            Assert.Equal("1|0", Scalar("SELECT CAST(tax AS varchar) + '|' + CAST(tds AS varchar) FROM pmnam WHERE codeno = 'DL1'"));
+        }
+    }
+}
