@@ -28,6 +28,8 @@ namespace Tests.Part035
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
+                c.Module("Utility");
+                Assert.EndsWith("/Master/Forms/utilityForm.aspx", c.PagePath);
                 foreach (var link in new[] { new[] { "Backup databases", "/Master/BackupRestore/frmDBBackup.aspx" },
                     new[] { "Restore databases", "/Master/BackupRestore/frmDBRestore.aspx" },
                     new[] { "Import a party's data", "/Master/BackupRestore/frmImport.aspx" },
