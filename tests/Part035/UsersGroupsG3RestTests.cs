@@ -71,16 +71,19 @@ namespace Tests.Part035
             string id = Regex.Match(answer, @"EditGroup.aspx\?GroupId=(\d+)").Groups[1].Value;
             Assert.NotEqual("", id);
             string edit = "/CalriMex/UserManagement/EditGroup.aspx?GroupId=" + id + "&Loguserid=1";
-            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
+            // a feature's box in the group's rights: ticked when allowed
+            Func<string, int, string> box = (page, f) => Regex.Match(page, @"<input type=""checkbox"" onclick=""setVlu\(this," + id + "," + f + @"\)""[^>]*>\s*</td><td>[^<]*").Value;
+            Assert.Contains("checked", box(b.DownloadString(app.Host.Url(edit)), 12));
 
             Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=false")));
-            string page = b.DownloadString(app.Host.Url(edit));
-            Assert.Contains("Cashiers (Office Staff)", page);
-            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>0</td>", page);
-            Assert.Contains("<td>13</td><td>Party Modification</td><td>Entry</td><td>1</td>", page);
+            string rights = b.DownloadString(app.Host.Url(edit));
+            Assert.Contains("Cashiers (Office Staff)", rights);
+            Assert.DoesNotContain("checked", box(rights, 12));
+            Assert.EndsWith("Party Creation", box(rights, 12));
+            Assert.Contains("checked", box(rights, 13));
 
             Assert.StartsWith("1", b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditGroup.aspx?QType=1&GroupId=" + id + "&FeatureId=12&allow=true")));
-            Assert.Contains("<td>12</td><td>Party Creation</td><td>Entry</td><td>1</td>", b.DownloadString(app.Host.Url(edit)));
+            Assert.Contains("checked", box(b.DownloadString(app.Host.Url(edit)), 12));
         }
 
         // A user of a group barred Party Creation (EditGroup) makes no party on the party page; allowed again, the user's
@@ -211,7 +214,7 @@ namespace Tests.Part035
                 user = new SqlCommand("SELECT userid FROM tblUsers WHERE username = 'ABCPV7777K'", con).ExecuteScalar();
             }
             // the user's groups: the one ticked, with the user in it
-            Assert.Contains("<td>Clients</td><td>3</td><td>1</td><td>1</td>",
+            Assert.Contains("onclick=\"setGroup(this," + group + ")\" checked='checked' /></td><td>Clients</td>",
                 b.DownloadString(app.Host.Url("/CalriMex/UserManagement/EditUserGroup.aspx?Loguserid=1&userId=" + user)));
         }
     }

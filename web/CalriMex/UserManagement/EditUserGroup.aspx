@@ -1,7 +1,18 @@
 <%@ Page Language="C#" Inherits="CalriMex_UserManagement_EditUserGroup" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Edit User</title></head>
+<head runat="server"><title>Edit User</title>
+    <script type="text/javascript" src="UserManagement.js"></script>
+    <script type="text/javascript">
+        // the user put in the group or taken out of it (the page's QType=1); the box goes back when the save fails
+        function setGroup(box, groupId) {
+            var x = new XMLHttpRequest();
+            x.open('GET', 'EditUserGroup.aspx?QType=1&UserId=' + document.getElementById('hdnUserId').value + '&GroupId=' + groupId + '&allow=' + box.checked + '&_=' + new Date().getTime(), false);
+            x.send(null);
+            if (x.responseText.charAt(0) != '1') { box.checked = !box.checked; alert('Not saved'); }
+        }
+    </script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="LblUserName" runat="server" /> <asp:Label ID="Label1" runat="server" /> <asp:Label ID="Label2" runat="server" />
@@ -22,7 +33,12 @@
             <asp:Label ID="LblCurrentUserCount" runat="server" />
         </asp:Panel>
         <asp:Panel ID="pnlSec" runat="server"><asp:Button ID="btnResetTwoStepSetting" runat="server" Text="Reset two-step" OnClick="btnResetTwoStepSetting_Click" /></asp:Panel>
-        <asp:GridView ID="GvGroupEntry" runat="server" />
+        <asp:GridView ID="GvGroupEntry" runat="server" AutoGenerateColumns="false">
+            <Columns>
+                <asp:TemplateField><ItemTemplate><input type="checkbox" onclick="setGroup(this,<%# Eval("GroupId") %>)" <%# Convert.ToInt32(Eval("isChecked")) > 0 ? "checked='checked'" : "" %> /></ItemTemplate></asp:TemplateField>
+                <asp:BoundField DataField="GroupName" HeaderText="Groups" />
+            </Columns>
+        </asp:GridView>
         <table><tr>
             <td id="tdPartyPermission" runat="server"><asp:Button ID="BtnEditPartyPermission" runat="server" Text="Party Permission" OnClick="BtnEditPartyPermission_Click" /></td>
             <td id="tdOfficePartyPermission" runat="server"><asp:Button ID="btnEditPartyGroupPermission" runat="server" Text="Party Group Permission" OnClick="btnEditPartyGroupPermission_Click" /></td>

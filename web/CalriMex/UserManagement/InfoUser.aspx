@@ -1,11 +1,13 @@
 <%@ Page Language="C#" Inherits="CalriMex_UserManagement_InfoUser" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>CalriMex_UserManagement_InfoUser</title></head>
+<head runat="server"><title>CalriMex_UserManagement_InfoUser</title>
+    <script type="text/javascript" src="UserManagement.js"></script>
+</head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="btnCreateGroup" runat="server" Text="btnCreateGroup" />
-        <asp:Button ID="btnCreateUser" runat="server" Text="btnCreateUser" />
+        <asp:Button ID="btnCreateGroup" runat="server" Text="Create Group" />
+        <asp:Button ID="btnCreateUser" runat="server" Text="Create User" />
         <asp:Button ID="BtnLoginSystem" runat="server" Text="BtnLoginSystem" OnClick="BtnLoginSystem_Click" />
         <asp:Image ID="imgParty" runat="server" />
         <asp:Image ID="imgUser" runat="server" />

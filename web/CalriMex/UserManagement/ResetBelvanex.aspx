@@ -1,7 +1,9 @@
 <%@ Page Language="C#" Inherits="CalriMex_UserManagement_ResetBelvanex" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Reset Password</title></head>
+<head runat="server"><title>Reset Password</title>
+    <script type="text/javascript" src="UserManagement.js"></script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="lblUser" runat="server" />

@@ -1,7 +1,9 @@
 <%@ Page Language="C#" Inherits="CalriMex_UserManagement_UserCreation" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>User Creation</title></head>
+<head runat="server"><title>User Creation</title>
+    <script type="text/javascript" src="UserManagement.js"></script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />

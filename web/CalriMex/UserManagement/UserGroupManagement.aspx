@@ -1,14 +1,22 @@
 <%@ Page Language="C#" Inherits="CalriMex_UserManagement_UserGroupManagement" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>CalriMex_UserManagement_UserGroupManagement</title></head>
+<head runat="server"><title>User Management</title>
+    <script type="text/javascript" src="UserManagement.js"></script>
+</head>
 <body>
+    <script type="text/javascript">
+        // a row of the groups' (1) or users' (0) list opens its page in the frame
+        function setGridValue(row, id, type) {
+            document.getElementById('iFrameMain').src = (type == 1 ? 'EditGroup.aspx?GroupId=' : 'EditUserGroup.aspx?userId=') + id + '&Loguserid=<%= sLogedUserId %>';
+        }
+    </script>
     <form id="form1" runat="server">
         <asp:Button ID="BtnActiveClientUser" runat="server" Text="BtnActiveClientUser" />
         <asp:Button ID="btnAllowedIP" runat="server" Text="btnAllowedIP" />
         <asp:Button ID="btnChangeBELVANEX" runat="server" Text="btnChangeBELVANEX" OnClick="btnChangeBELVANEX_Click" />
-        <asp:Button ID="btnCreateGroup" runat="server" Text="btnCreateGroup" OnClick="btnCreateGroup_Click" />
-        <asp:Button ID="btnCreateUser" runat="server" Text="btnCreateUser" />
+        <asp:Button ID="btnCreateGroup" runat="server" Text="Create Group" OnClick="btnCreateGroup_Click" />
+        <asp:Button ID="btnCreateUser" runat="server" Text="Create User" />
         <asp:Button ID="BtnExit" runat="server" Text="BtnExit" />
         <asp:Button ID="BtnLoginSystem" runat="server" Text="BtnLoginSystem" OnClick="BtnLoginSystem_Click" />
         <asp:Button ID="btnSetup" runat="server" Text="btnSetup" />
