@@ -437,7 +437,7 @@ public partial class ModifyAddress : System.Web.UI.Page
                 return;
         }
         SaveDefault();
-        string urlRedirectPage = "FrmSelectparty.aspx";
+        string urlRedirectPage = "partyselection.aspx";
         if (q["GoToPage"] != null) urlRedirectPage = q["GoToPage"];
         if (!urlRedirectPage.Contains("?")) urlRedirectPage = urlRedirectPage + "?CodeNo=" + q["CodeNo"];
         Response.Redirect(urlRedirectPage);

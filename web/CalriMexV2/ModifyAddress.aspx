@@ -2,7 +2,14 @@
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zt" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Addresses</title></head>
+<head runat="server"><title>Addresses</title>
+    <script type="text/javascript">
+        // the address chosen as the default (its value: id~type~address) shown beside the list
+        function chn(listId, labelId) {
+            document.getElementById(labelId).textContent = (document.getElementById(listId).value.split('~')[2] || '');
+        }
+    </script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:GridView ID="grdAddress" runat="server" AutoGenerateColumns="false" OnRowDataBound="grdAddress_RowDataBound" OnSelectedIndexChanged="grdAddress_SelectedIndexChanged">
@@ -26,7 +33,7 @@
             Title <asp:TextBox ID="txtAddTitle" runat="server" />
         </asp:Panel>
         <asp:Panel ID="PnlWhether" runat="server" Enabled="false">
-            Same as residence: <asp:RadioButton ID="RdbYes" runat="server" GroupName="SameReadd" Text="Yes" /><asp:RadioButton ID="RdbNo" runat="server" GroupName="SameReadd" Text="No" />
+            Same as residence: <asp:RadioButton ID="RdbYes" runat="server" GroupName="SameReadd" Text="Yes" /><asp:RadioButton ID="RdbNo" runat="server" GroupName="SameReadd" Text="No" Checked="true" />
         </asp:Panel>
         <asp:Panel ID="PnlAddress" runat="server" Enabled="false">
             Flat <asp:TextBox ID="TxtFlatNO" runat="server" /> Building <asp:TextBox ID="TxtBuildingName" runat="server" /> No. <asp:TextBox ID="TxtBuildingNo" runat="server" />
