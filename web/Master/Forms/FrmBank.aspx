@@ -3,7 +3,18 @@
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cog" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Bank</title></head>
+<head runat="server"><title>Bank</title>
+    <script type="text/javascript">
+        // Save found the IFSC code among no bank's branches: the account is saved as it is only when the user confirms it
+        // (Save again, with hdnReSubmit OK).
+        function chkval() {
+            if (confirm('The IFSC code ' + document.getElementById('txtIFSCCode').value + ' is not in the bank branch list. Save anyway?')) {
+                document.getElementById('hdnReSubmit').value = 'OK';
+                document.getElementById('BtnSave').click();
+            }
+        }
+    </script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
