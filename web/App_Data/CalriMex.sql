@@ -344,12 +344,12 @@ GO
 -- in the string) takes the user's own right when one is set (a place past the groups' string is allowed, as the readers
 -- of the string take it). 1: allows a feature to the user or not (@featureid, @isAllow);
 -- 5: the user's rights to a software's features copied from another user (@copyid), 4: to all features; other: the
--- features of the software with the user's own right to each.
+-- features of the software with the user's right to each (its own, else its groups', as QryType 2 reads them).
 CREATE PROCEDURE usp_coo_UserFeatureRights @userid int = 0, @Softwareid int = 0, @QryType int = 0, @isOnline int = 0, @isTmplApp bit = 0,
     @featureid int = 0, @isAllow bit = 0, @copyid int = 0 AS
+DECLARE @level int, @group varchar(200), @own varchar(500)
 IF @QryType = 2
 BEGIN
-    DECLARE @level int, @group varchar(200), @own varchar(500)
     SELECT @level = u.UserLevel, @group = ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
         OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '')
     FROM tblUsers u WHERE u.userid = @userid
@@ -376,9 +376,15 @@ BEGIN
         AND (@QryType = 4 OR FeatureId IN (SELECT FID FROM tbl_co_sw_features WHERE SoftwareId = @Softwareid))
 END
 ELSE
-    SELECT f.FID AS FeatureId, f.FeatureName, f.FeatureType, ISNULL(r.isallow, 0) AS isallow FROM tbl_co_sw_features f
-    LEFT JOIN tbl_co_UserFeatureRights r ON r.FeatureId = f.FID AND r.UserId = @userid
+BEGIN
+    SELECT @group = ISNULL((SELECT MAX(p.Rights) FROM tblUserGroupPermission p WHERE (p.GroupId = u.DefaultGroupId
+        OR p.GroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = u.userid)) AND p.SoftwareId = @Softwareid), '')
+    FROM tblUsers u WHERE u.userid = @userid
+    SELECT f.FID AS FeatureId, f.FeatureName, f.FeatureType, ISNULL(r.isallow, CAST(SUBSTRING(ISNULL(@group, '') + REPLICATE('1', 200),
+            (SELECT COUNT(*) FROM tbl_co_sw_features f2 WHERE f2.SoftwareId = @Softwareid AND f2.FID < f.FID) + 1, 1) AS int)) AS isallow
+    FROM tbl_co_sw_features f LEFT JOIN tbl_co_UserFeatureRights r ON r.FeatureId = f.FID AND r.UserId = @userid
     WHERE f.SoftwareId = @Softwareid ORDER BY f.FID
+END
 GO
 -- The parties (CodeType 1: a party's code) a user (UserType 0) or a group (1) may open.
 CREATE TABLE tblUserPartyPermission (
@@ -2223,7 +2229,7 @@ SELECT codeno AS CodeNo, name AS Name, fName AS [Father Name], Paccno AS PAN, st
 WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'COMPUTAX' AND tax = 1) OR (UPPER(@SoftwareName) = 'COMPUTDS' AND tds = 1)
     OR (UPPER(@SoftwareName) = 'COMPUSERVE' AND srv = 1) OR (UPPER(@SoftwareName) = 'COMPUFBT' AND fbt = 1)
-    OR (UPPER(@SoftwareName) = 'CYLETEC' AND vat = 1) OR (UPPER(@SoftwareName) = 'QUAREVEX' AND bal = 1)
+    OR (UPPER(@SoftwareName) = 'CYLETEC' AND vat = 1) OR (UPPER(@SoftwareName) IN ('QUAREVEX', 'COMPUBAL') AND bal = 1)
     OR (UPPER(@SoftwareName) = 'COMPUROC' AND roc = 1) OR (UPPER(@SoftwareName) = 'COMPUCMA' AND cma = 1)
     OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1))
     AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
