@@ -1,0 +1,202 @@
+using System;
+using System.Data.SqlClient;
+using OpenQA.Selenium;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 67: the master area worked in Chromium from the login: users and groups made on the user management screen and
+    // their rights unticked, a code changed, a party's addresses, a bank account with an unknown IFSC, the balance-sheet
+    // module's party list.
+    public class MasterBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public MasterBrowserTests(WebAppFixture app) { this.app = app; }
+
+        object Scalar(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // The user management screen's frame, once it shows the element.
+        static void InFrame(Chromium c, string css)
+        {
+            c.Wait(() =>
+            {
+                try
+                {
+                    c.Driver.SwitchTo().DefaultContent();
+                    c.Driver.SwitchTo().Frame(c.Driver.FindElement(By.Id("iFrameMain")));
+                    return c.Driver.FindElement(By.CssSelector(css));
+                }
+                catch (NotFoundException) { return null; } // the screen or its frame still loading
+            });
+        }
+
+        // The box of the row of a rights or groups grid.
+        static IWebElement Box(Chromium c, string row)
+        {
+            return c.Wait(() => c.Driver.FindElement(By.XPath("//tr[td='" + row + "']//input[@type='checkbox']")));
+        }
+
+        // Clicks a control that posts the page back and waits for the page that comes.
+        static void PostBack(Chromium c, string css)
+        {
+            IWebElement page = c.Find("html");
+            c.Click(css);
+            c.Wait(() =>
+            {
+                try { string tag = page.TagName; return false; }
+                catch (StaleElementReferenceException) { return (string)c.Driver.ExecuteScript("return document.readyState") == "complete"; }
+            });
+        }
+
+        // A group made on the user management screen (its Party Creation unticked) and a user made there and put in it (its
+        // own Party Modification unticked on its permission page): each page shows what was saved when opened again, and the
+        // user, signed in, makes no party.
+        [Fact]
+        public void UsersAndGroupsMadeThereWithRightsUntickedRefuseTheUserPartyCreation()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/CalriMex/UserCreation.aspx"); // the user management screen
+                c.Click("#btnCreateGroup");
+                InFrame(c, "#txtGroupName");
+                c.Type("#txtGroupName", "Clerks");
+                c.Click("#rblGroupType_0");
+                c.Click("#btnSave");
+                Assert.Equal("Successfully Created", c.Alert());
+                InFrame(c, "#GvRightsEntry");
+                Box(c, "Party Creation").Click();
+                c.Driver.Navigate().Refresh();
+                InFrame(c, "#GvRightsEntry");
+                Assert.False(Box(c, "Party Creation").Selected);
+                Assert.True(Box(c, "Party Modification").Selected);
+
+                c.Driver.SwitchTo().DefaultContent();
+                c.Click("#btnCreateUser");
+                InFrame(c, "#txtUserName");
+                c.Type("#txtUserName", "clerk");
+                c.Type("#txtUserDisplayName", "Clerk");
+                c.Type("#txtPassword", "pw3");
+                c.Type("#txtConfirm", "pw3");
+                c.Driver.FindElement(By.XPath("//label[.='Office']")).Click();
+                c.Click("#btnSave");
+                Assert.Equal("Successfully Created", c.Alert());
+                InFrame(c, "#GvGroupEntry");
+                Box(c, "Clerks").Click();
+                string user = c.Find("#hdnUserId").GetAttribute("value");
+                c.Driver.Navigate().Refresh();
+                c.Driver.SwitchTo().DefaultContent();
+                Assert.Contains("clerk", c.Find("#grvUsers").Text);
+                InFrame(c, "#GvGroupEntry");
+                Assert.True(Box(c, "Clerks").Selected);
+
+                c.Open("/CalriMex/SetUserPermission.aspx?QType=2&UserId=" + user + "&UserName=clerk");
+                Assert.False(Box(c, "Party Creation").Selected); // the group's
+                Box(c, "Party Modification").Click();
+                c.Driver.Navigate().Refresh();
+                Assert.False(Box(c, "Party Modification").Selected);
+                Assert.True(Box(c, "Right 13").Selected);
+
+                c.Open("/CalriMex/logout.aspx");
+                c.SignIn("clerk", "pw3");
+                c.Open("/CalriMexV2/PartyCreation.aspx?Status=1&SwId=1");
+                c.Type("#TxtRefCodeNo", "CL1");
+                c.Type("#TxtFirstName", "Kiran");
+                c.Type("#TxtLastName", "Rao");
+                c.Click("#btnSaveDt");
+                c.WaitForPage("/PartySelection.aspx");
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno = 'CL1'")));
+            }
+        }
+
+        [Fact]
+        public void CodeIsChangedOnChangeCodeEx()
+        {
+            Scalar("INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('CC01', 'CC01', 'Code Traders', '3')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/ChangeCode.aspx");
+                c.WaitForPage("/ChangeCodeEx.aspx");
+                c.Type("#Grd input[id*=TxtOldCode]", "CC01");
+                c.Type("#Grd input[id*=TxtNewCode]", "CC02");
+                c.Click("#BtnChange");
+                Assert.Equal("CC01 -> CC02: Done", c.Alert());
+                Assert.Equal("CC02", Scalar("SELECT codeno FROM pmnam WHERE name = 'Code Traders'"));
+            }
+        }
+
+        // Two addresses added as the page is worked (Add, the kind, which posts the page back before "Same as residence" is
+        // answered, the fields, Save); the second made the default on Exit, which leads on to the party selection.
+        [Fact]
+        public void TwoAddressesAreSavedForAParty()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('AD07', 'Ravi Kumar', '01', 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/CalriMexV2/ModifyAddress.aspx?CodeNo=AD07");
+                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road" }, new[] { "1", "Works", "MI Road" } })
+                {
+                    PostBack(c, "#BtnAdd");
+                    PostBack(c, "#Rdbadresstype_" + a[0]);
+                    c.Type("#txtAddTitle", a[1]);
+                    c.Type("#txtStreet", a[2]);
+                    c.Type("#txtCity", "Jaipur");
+                    c.Type("#TxtPin", "302001");
+                    c.Select("#DrpDwnStateList", "Rajasthan");
+                    PostBack(c, "#BtnSave");
+                    Assert.Contains(a[2], c.Find("#grdAddress").Text);
+                }
+                c.Select("#DDlDefaultAddress", "1-Office");
+                Assert.Equal("MI Road Jaipur", c.Find("#LblAdd").Text);
+                c.Click("#BtnExit");
+                c.WaitForPage("/switchboard.aspx");
+                Assert.Equal("Works", Scalar("SELECT AddrsTitle FROM tbl_Mst_PartyAddress WHERE codeno = 'AD07' AND isdefault = 1"));
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_PartyAddress WHERE codeno = 'AD07'")));
+            }
+        }
+
+        [Fact]
+        public void AccountWithAnUnknownIfscIsSavedOnceConfirmed()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('BK07', 'Bank Holder', '01')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/FrmBank.aspx?CodeNo=BK07");
+                PostBack(c, "#PelriTo"); // Add New
+                c.Type("#TxtBankName", "State Bank");
+                c.Type("#TxtAccountNo", "12345678");
+                c.Type("#txtIFSCCode", "ZZZZ0000001");
+                c.Click("#RdbtnLstAccountType_0");
+                c.Click("#BtnSave");
+                Assert.Contains("ZZZZ0000001 is not in the bank branch list", c.Alert());
+                c.Wait(() => c.Find("#Grid").Text.Contains("ZZZZ0000001"));
+                Assert.Equal("12345678 0", Scalar("SELECT bankno + ' ' + CAST(isvalid AS varchar(2)) FROM pmbnk WHERE IFSCCode = 'ZZZZ0000001'"));
+            }
+        }
+
+        // The balance-sheet module (the switchboard's Bal) lists the parties marked for it, not the others.
+        [Fact]
+        public void BalanceSheetPartyListShowsItsParties()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, bal) VALUES ('BS01', 'Balance Party', '01', 1); INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('BS02', 'Tax Party', '01', 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Bal");
+                c.Find("#PartyList a[data-code='BS01']");
+                Assert.False(c.Has("#PartyList a[data-code='BS02']"));
+            }
+        }
+    }
+}
