@@ -8,6 +8,9 @@
 <asp:Button ID="BtnModify" runat="server" Text="Modify" OnClick="BtnModify_Click" />
 <asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
 <asp:Button ID="Btnsetpwdfordeleteparty" runat="server" />
+<asp:Button ID="btnbillformat" runat="server" Text="Bill format" OnClick="btnbillformat_Click" />
+<asp:Button ID="btnReceiptformat" runat="server" Text="Receipt format" OnClick="btnReceiptformat_Click" />
+<asp:Button ID="btndrcrformat" runat="server" Text="Debit/credit note format" OnClick="btndrcrformat_Click" />
 <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" OnRowDataBound="GridView1_RowDataBound" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" >
 <Columns>
 <asp:TemplateField HeaderText="Company"><ItemTemplate> <asp:HiddenField ID="HdnCompanyId" runat="server" Value='<%# Eval("company_id") %>' /><%# Eval("Name") %></ItemTemplate></asp:TemplateField>

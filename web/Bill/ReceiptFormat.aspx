@@ -10,5 +10,5 @@
 <asp:TextBox ID="LiteralMsg" runat="server" />
 <asp:DropDownList ID="ddltype" runat="server" OnSelectedIndexChanged="ddltype_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Text="Default formats" /><asp:ListItem Text="User formats" /></asp:DropDownList>
 <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-<asp:Button ID="BtnOk" runat="server" OnClick="BtnOk_Click" />
+<asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
 </form></body></html>
