@@ -449,6 +449,8 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         SaveGridData();
         if (HdnClear.Value == "0")
             ClearAll();
+        else
+            GetGridData();
         EnableDisableAll(true);
     }
     private byte getisReimBill()

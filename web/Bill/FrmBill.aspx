@@ -67,10 +67,11 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:Panel ID="Pnldactive" runat="server" />
 <asp:Label ID="lblsez" runat="server" />
 <asp:CheckBox ID="Chksez" runat="server" />
+<table><tr id="trLUT" runat="server"><td>
 <asp:Label ID="Label3" runat="server" />
 <asp:CheckBox ID="chkLUT" runat="server" />
 <asp:Label ID="Label4" runat="server" />
-<asp:TextBox ID="txtlutno" runat="server" />
+<asp:TextBox ID="txtlutno" runat="server" /></td></tr></table>
 <asp:Label ID="Label1" runat="server" />
 <asp:CheckBox ID="Chkgstrelated" runat="server" />
 <asp:Label ID="lblforun" runat="server" />
@@ -104,9 +105,9 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:TextBox ID="TxtAmount" runat="server" Text='<%# Eval("Amount") %>' />
 <asp:HiddenField ID="HdnBillid" runat="server" Value='<%# Eval("BillTran_id") %>' /></ItemTemplate></asp:TemplateField>
 <asp:TemplateField HeaderText="Tax"><ItemTemplate>
-<asp:CheckBox ID="chkservicetax" runat="server" Checked='<%# Convert.ToString(Eval("is_stax")) == "1" %>' /></ItemTemplate></asp:TemplateField>
+<asp:CheckBox ID="chkservicetax" runat="server" Checked='<%# Convert.ToString(Eval("is_stax")) == "1" || Convert.ToString(Eval("is_stax")) == "True" %>' /></ItemTemplate></asp:TemplateField>
 <asp:TemplateField HeaderText="Regular work"><ItemTemplate>
-<asp:CheckBox ID="chkregwork" runat="server" Checked='<%# Convert.ToString(Eval("is_regwork")) == "1" %>' /></ItemTemplate></asp:TemplateField>
+<asp:CheckBox ID="chkregwork" runat="server" Checked='<%# Convert.ToString(Eval("is_regwork")) == "1" || Convert.ToString(Eval("is_regwork")) == "True" %>' /></ItemTemplate></asp:TemplateField>
 </Columns>
 </asp:GridView>
 <asp:Panel ID="PnlParticulars" runat="server" />
@@ -158,11 +159,11 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:ImageButton ID="BtnMailBill2" runat="server" />
 <asp:ImageButton ID="BtnPDF" runat="server" AlternateText="PDF" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
-<asp:Button ID="BtnAdd" runat="server" OnClick="BtnAdd_Click" />
-<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
+<asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
 <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-<asp:Button ID="BtnSearch" runat="server" OnClick="BtnSearch_Click" />
+<asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
 <asp:Button ID="BtnTop" runat="server" OnClick="BtnTop_Click" />
 <asp:Button ID="BtnBottom" runat="server" OnClick="BtnBottom_Click" />
 <asp:Button ID="BtnNext" runat="server" OnClick="BtnNext_Click" />
