@@ -653,7 +653,10 @@ CREATE TABLE tbl_bill_receipt (
     CostCenterID varchar(500) NULL,
     Ass_Year varchar(500) NULL,
     Receipt_No_Type varchar(500) NULL,
-    Guid varchar(100) NULL
+    Guid varchar(100) NULL,
+    disAmt int NULL,
+    disCheque_No varchar(500) NULL,
+    disCheque_Date datetime NULL
 )
 GO
 CREATE TABLE tbl_bill_Adjustment (
@@ -788,6 +791,10 @@ BEGIN
     INSERT INTO tbl_bill_Master (Company_Id, Is_sez, Is_LUT, IsGstBill, Is_reim, apply_UTGST, CodeNo, LUTNO, place_ofsupply, related_soft, swTax, swTds, swBal, swServe, swVat, swRoc, swCMA, swXBRL, swDMS, swGST, GstinNo, msmeno, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, GrpNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Bill_No, forum, caseref, Bill_Date, Total_Amount, Stax_Rate, Stax_Amount, EdCess_Rate, EdCess_Amount, SWCess_Rate, SWCess_Amount, KKCess_Rate, KKCess_Amount, HEdCess_Rate, HEdCess_Amount, Grand_Total, Ass_Year, NoofCopies_Print, CostCenterID, Bill_No_Type) VALUES (@Company_Id, @Is_sez, @Is_LUT, @IsGstBill, @Is_reim, @apply_UTGST, @CodeNo, @LUTNO, @place_ofsupply, @related_soft, @swTax, @swTds, @swBal, @swServe, @swVat, @swRoc, @swCMA, @swXBRL, @swDMS, @swGST, @GstinNo, @msmeno, @CGST_Rate, @SGST_Rate, @IGST_Rate, @CGST_Amount, @SGST_Amount, @IGST_Amount, @GrpNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Bill_No, @forum, @caseref, @Bill_Date, @Total_Amount, @Stax_Rate, @Stax_Amount, @EdCess_Rate, @EdCess_Amount, @SWCess_Rate, @SWCess_Amount, @KKCess_Rate, @KKCess_Amount, @HEdCess_Rate, @HEdCess_Amount, @Grand_Total, @Ass_Year, @NoofCopies_Print, @CostCenterID, @Bill_No_Type)
     SET @NewBillId = SCOPE_IDENTITY()
 END
+-- UpdateBill (a bill opened again and saved): all but its party, number and year.
+ELSE IF @QryType = 'UpdateBill'
+    UPDATE tbl_bill_Master SET Company_Id = @Company_Id, Is_sez = @Is_sez, Is_LUT = @Is_LUT, IsGstBill = @IsGstBill, Is_reim = @Is_reim, apply_UTGST = @apply_UTGST, place_ofsupply = @place_ofsupply, LUTNO = @LUTNO, related_soft = @related_soft, swTax = @swTax, swTds = @swTds, swBal = @swBal, swServe = @swServe, swVat = @swVat, swRoc = @swRoc, swCMA = @swCMA, swXBRL = @swXBRL, swDMS = @swDMS, swGST = @swGST, GstinNo = @GstinNo, msmeno = @msmeno, CGST_Rate = @CGST_Rate, SGST_Rate = @SGST_Rate, IGST_Rate = @IGST_Rate, CGST_Amount = @CGST_Amount, SGST_Amount = @SGST_Amount, IGST_Amount = @IGST_Amount, Name_Id = @Name_Id, Name_Flag = @Name_Flag, Address_Id = @Address_Id, Address_Flag = @Address_Flag, Bill_Date = @Bill_Date, Total_Amount = @Total_Amount, forum = @forum, caseref = @caseref, Stax_Rate = @Stax_Rate, Stax_Amount = @Stax_Amount, EdCess_Rate = @EdCess_Rate, EdCess_Amount = @EdCess_Amount, HEdCess_Rate = @HEdCess_Rate, HEdCess_Amount = @HEdCess_Amount, SWCess_Rate = @SWCess_Rate, SWCess_Amount = @SWCess_Amount, KKCess_Rate = @KKCess_Rate, KKCess_Amount = @KKCess_Amount, Grand_Total = @Grand_Total, NoofCopies_Print = @NoofCopies_Print, CostCenterID = @CostCenterID
+    WHERE bill_id = @Bill_Id
 ELSE IF @QryType = 'GetBillById'
     SELECT * FROM tbl_bill_Master WHERE bill_id = @Bill_Id
 ELSE IF @QryType = 'GetBillByIdRange'
@@ -930,6 +937,14 @@ ELSE IF @QryType = 'Grid'
     FROM tbl_bill_Adjustment t WHERE t.Receipt_Id = @Receipt_Id ORDER BY t.Adjustment_Id
 ELSE IF @QryType = 'DeleteByReceiptId'
     DELETE FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id
+-- Advance: what the receipt holds on no bill (Bill_Id 0); the cheque dishonour page's Getchequedis / Updatechequedis: the
+-- receipt's dishonoured cheque (amount, number, date; amount 0 and no date when it is not).
+ELSE IF @QryType = 'Advance'
+    SELECT R_Amount, R_Discount, R_Tds FROM tbl_bill_Adjustment WHERE Receipt_Id = @Receipt_Id AND Bill_Id = 0
+ELSE IF @QryType = 'Getchequedis'
+    SELECT disAmt, ISNULL(disCheque_No, '') AS disCheque_No, disCheque_Date FROM tbl_bill_receipt WHERE receipt_id = @Receipt_Id
+ELSE IF @QryType = 'Updatechequedis'
+    UPDATE tbl_bill_receipt SET disAmt = @disAmt, disCheque_No = @disCheque_No, disCheque_Date = @disCheque_Date WHERE receipt_id = @Receipt_Id
 -- amtbill (003 get_RecAmt): what the company's receipts dated within @Datefrom..@Dateto paid on the bill, or with @prevflag
 -- on its bills dated within @prevDatefrom..@prevDateto.
 ELSE IF @QryType = 'amtbill'

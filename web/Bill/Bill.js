@@ -215,9 +215,19 @@ function CheckBillTranDeleteRow(row, grid, bill) {
     return true;
 }
 // The bill page's buttons: a bill being entered (fields enabled, a party, an amount) is saved first (HdnSave), as the
-// handlers read it.
+// handlers read it. What is saved (and Save, which always saves) needs the party's code and a date in the year.
 function ValidBill_freecase(btn, code, date, no, grid, save, year, enabled) {
     save.value = enabled.value == '1' && code.value.trim() != '' && num(byId('TxtGrandTotal')) > 0 ? 'true' : 'false';
+    if (save.value == 'false' && btn.id != 'BtnSave') return true;
+    return ValidParty(code, date, year);
+}
+function ValidParty(code, date, year) {
+    var d = parseDmy(date.value);
+    if (code.value.trim() == '') { alert('Enter the party code.'); code.focus(); return false; }
+    if (!d) { alert('Enter the date as dd/mm/yyyy.'); date.focus(); return false; }
+    if (year && (d < new Date(year.substring(0, 4), 3, 1) || d > new Date(year.substring(5, 9), 2, 31))) {
+        alert('The date is not in the accounting year ' + year + '.'); date.focus(); return false;
+    }
     return true;
 }
 var ValidBill = ValidBill_freecase, ValidReceiptClick = ValidBill_freecase;
@@ -270,6 +280,7 @@ function ReceiptCashChBoth(cash, cheque, both) { [cash, cheque, both].forEach(fu
 // rows handed over just before.
 function ValidReceipt_M(btn, year) {
     var save = byId('HdnEnableD').value == '1' && byId('TxtCodeNo').value.trim() != '' && num(byId('TxtGrand_Total')) > 0;
+    if ((save || btn == 'BtnSave') && !ValidParty(byId('TxtCodeNo'), byId('TxtReceiptDate'), year)) return false;
     if (save || btn == 'BtnSave') {
         var rows = [];
         for (var i = 0; byId('R_Amount_' + i); i++)
@@ -280,6 +291,42 @@ function ValidReceipt_M(btn, year) {
         x.send(JSON.stringify({ data: rows }));
     }
     byId('HdnSave').value = save ? 'true' : 'false';
+    return true;
+}
+// The cheque dishonour page (FrmChequeDisHo, a receipt opened from the search with chequedis=1): the receipt's rows
+// (received, discount, TDS; at most the bill's due, the outstanding grid's last column) and its advance make its totals.
+function AmtCheck(box, sno, grid, col, bills, adAmt, adDis, adTds, total, discount, tds, grand) {
+    var t = [num(adAmt), num(adDis), num(adTds)], r = bills.rows[sno], b = grid.rows[sno].getElementsByTagName('input');
+    if (r && num(b[0]) + num(b[1]) + num(b[2]) > parseFloat(r.cells[r.cells.length - 1].innerText)) { alert("More than the bill's due."); box.value = ''; }
+    for (var i = 1; i < grid.rows.length; i++)
+        for (var j = 0, e = grid.rows[i].getElementsByTagName('input'); j < 3; j++) t[j] += num(e[j]);
+    total.value = Math.round(t[0]); discount.value = Math.round(t[1]); tds.value = Math.round(t[2]); grand.value = Math.round(t[0] + t[1] + t[2]);
+    return true;
+}
+// The tick marks the receipt's cheque dishonoured: its amount and number, the boxes open for the date (untick clears
+// them, and the save stores it as not dishonoured); the amount at most the cheque's, the date not before the cheque's.
+function dishonour_cheque(chk, amt, disAmt, no, disNo, disDate) {
+    disAmt.disabled = disNo.disabled = disDate.disabled = !chk.checked;
+    disAmt.value = chk.checked ? amt.value : ''; disNo.value = chk.checked ? no.value : ''; disDate.value = '';
+    if (chk.checked) disDate.focus();
+}
+function AmttotCheckforDisH(amt, disAmt) {
+    if (num(disAmt) > num(amt)) { alert("More than the cheque's amount."); disAmt.value = amt.value; return false; }
+    return true;
+}
+function dateCheckforDisH(disDate, chequeDate) {
+    var d = parseDmy(disDate.value), c = parseDmy(chequeDate.value);
+    if (disDate.value.trim() == '') return true;
+    if (!d) { alert('Enter the date as dd/mm/yyyy.'); disDate.value = ''; return false; }
+    if (c && d < c) { alert("The date is before the cheque's date."); disDate.value = ''; return false; }
+    return true;
+}
+function ValidDataforsave(disNo, disDate, disAmt, chk) {
+    if (chk.checked && (num(disAmt) <= 0 || disNo.value.trim() == '' || !parseDmy(disDate.value))) {
+        alert("Enter the dishonoured cheque's number, amount and date (dd/mm/yyyy)."); return false;
+    }
+    if (!chk.checked) disAmt.value = disNo.value = disDate.value = '';
+    disAmt.disabled = disNo.disabled = disDate.disabled = false;
     return true;
 }
 // The receipt search: a receipt's row opens it on the receipt page. The search pages' year list shows with 'selected year'.

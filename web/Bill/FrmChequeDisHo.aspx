@@ -1,14 +1,21 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_FrmChequeDisHo" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_FrmChequeDisHo" %>
+<html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
-<asp:Button ID="BtnSave" runat="server" OnClick="BtnSave_Click" />
+<asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
 <asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server" />
 <asp:DropDownList ID="DrpDwnBSR" runat="server" OnSelectedIndexChanged="DrpDwnBSR_SelectedIndexChanged" AutoPostBack="true" />
 <asp:DropDownList ID="DrpDwnBranchNm" runat="server" />
-<asp:GridView ID="GridAmountReceived" runat="server" OnRowDataBound="GridAmountReceived_RowDataBound" />
+<asp:GridView ID="GridAmountReceived" runat="server" AutoGenerateColumns="False" OnRowDataBound="GridAmountReceived_RowDataBound">
+<Columns>
+<asp:BoundField DataField="SNo" HeaderText="S.No." />
+<asp:TemplateField HeaderText="Received"><ItemTemplate><asp:TextBox ID="TxtAmount" runat="server" Text='<%# Eval("R_Amount") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Discount"><ItemTemplate><asp:TextBox ID="TxtDiscount" runat="server" Text='<%# Eval("R_Discount") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="TDS"><ItemTemplate><asp:TextBox ID="TxtTDS" runat="server" Text='<%# Eval("R_Tds") %>' /></ItemTemplate></asp:TemplateField>
+</Columns>
+</asp:GridView>
 <asp:GridView ID="GridOutstandingBill" runat="server" />
 <asp:HiddenField ID="HddnField" runat="server" />
 <asp:HiddenField ID="HdnCodeNo" runat="server" />
@@ -50,6 +57,6 @@
 <asp:TextBox ID="TxtTotAmt" runat="server" />
 <asp:TextBox ID="TxtTotal_Amount" runat="server" />
 <asp:TextBox ID="TxtdateDis" runat="server" />
-<asp:CheckBox ID="chkdishonour" runat="server" />
+<asp:CheckBox ID="chkdishonour" runat="server" Text="Cheque dishonoured" />
 <asp:HiddenField ID="mFlag" runat="server" />
 </form></body></html>

@@ -21,7 +21,7 @@
 <asp:Button ID="BtnReceiptPreview2" runat="server" OnClick="BtnReceiptPreview2_Click" />
 <asp:Button ID="btntally" runat="server" />
 <asp:Button ID="BtnBillPreview2" runat="server" OnClick="BtnBillPreview2_Click" />
-<asp:Button ID="BtnCheqDis" runat="server" />
+<asp:Button ID="BtnCheqDis" runat="server" Text="Cheque dishonour" OnClick="BtnReceipt_Click" />
 <asp:Button ID="btnnextyear" runat="server" />
 <asp:Button ID="BtnDeleteBills" runat="server" />
 <asp:Label ID="Label4" runat="server" />

@@ -1,0 +1,198 @@
+using System;
+using System.Data.SqlClient;
+using OpenQA.Selenium;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part017
+{
+    // Billing in Chromium from the login, as a user works its pages (their scripts running): a saved bill opened again
+    // from the search, edited (a line added, one deleted), saved with its new totals and printed so; a receipt's cheque
+    // marked dishonoured (the first screen's Cheque dishonour, the receipt search, ~/Bill/FrmChequeDisHo.aspx); the format
+    // pages opened from billing's first page; a bill and a receipt with no party refused on their pages.
+    public class BillBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public BillBrowserTests(WebAppFixture app) { this.app = app; }
+
+        string Query(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return Convert.ToString(new SqlCommand(sql, con).ExecuteScalar());
+            }
+        }
+
+        // The party (with SQL: PartyCreation has its own test) and the company with GST (its page); Chromium signed in, into
+        // billing from the switchboard, the company's row and OK: the first screen.
+        Chromium FirstScreen(string company, string prefix, string party, string name)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var p = new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES (@c, @n)", con);
+                p.Parameters.AddWithValue("@c", party);
+                p.Parameters.AddWithValue("@n", name);
+                p.ExecuteNonQuery();
+            }
+            BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), company, prefix, "2024-2025", "ChkSTax_Applicable", "on");
+            var c = new Chromium(app.Host.Address);
+            try
+            {
+                c.SignIn();
+                c.Module("Billing");
+                c.Driver.FindElement(By.XPath("//tr[td[normalize-space()='" + company + "']]")).Click();
+                Posted(c, () => c.Click("#BtnOk"));
+                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
+                return c;
+            }
+            catch { c.Dispose(); throw; }
+        }
+
+        // Does what posts the page (or leaves it) and waits for the page that follows.
+        static void Posted(Chromium c, Action act)
+        {
+            IWebElement html = c.Driver.FindElement(By.TagName("html"));
+            act();
+            c.Wait(() => { try { return html.TagName == null; } catch (StaleElementReferenceException) { return true; } });
+            c.Wait(() => (string)c.Driver.ExecuteScript("return document.readyState") == "complete");
+        }
+
+        static string Value(Chromium c, string css) { return c.Find(css).GetAttribute("value"); }
+
+        static string Line(int n, string box) { return "input[name='Grid$ctl0" + (n + 1) + "$" + box + "']"; }
+
+        // The bill page's first line and date, then the party's code (its leave fills the party in).
+        static void EnterBill(Chromium c, string party, string particular, string amount)
+        {
+            c.Type("#TxtBillDate", "15/06/2024");
+            c.Type(Line(1, "TxtParticular"), particular);
+            c.Type(Line(1, "TxtAmount"), amount);
+            if (party == null) return;
+            c.Type("#TxtCodeNo", party);
+            Posted(c, () => c.Leave("#TxtCodeNo"));
+        }
+
+        [Fact]
+        public void ABillOpenedAgainIsEditedAndSavedWithItsNewTotalsAndPrintedSo()
+        {
+            using (var c = FirstScreen("Kapoor & Co", "KA/", "K001", "Kapoor Textiles"))
+            {
+                Posted(c, () => c.Click("#BtnBill"));
+                EnterBill(c, null, "Audit fees", "8500");
+                c.Click("#BtnSave");
+                Assert.Equal("Enter the party code.", c.Alert());
+                Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_Master"));
+
+                c.Type("#TxtCodeNo", "K001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Assert.Equal("Kapoor Textiles", Value(c, "#TxtPartyName"));
+                Assert.Equal("10030", Value(c, "#TxtGrandTotal"));
+                Posted(c, () => c.Click("#BtnSave"));
+                Assert.Equal("KA/1|10030", Query("SELECT Bill_No + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master"));
+
+                // Opened again from the bill search, edited: a line added, the first deleted, saved.
+                Posted(c, () => c.Click("#BtnSearch"));
+                c.Type("#TxtCodeNo", "K001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='KA/1']")).Click());
+                Assert.Equal("10030", Value(c, "#TxtGrandTotal"));
+                Posted(c, () => c.Click("#BtnEdit"));
+                c.Type(Line(2, "TxtParticular"), "Tax return");
+                c.Type(Line(2, "TxtAmount"), "2000");
+                c.Leave(Line(2, "TxtAmount"));
+                Assert.Equal("12390", Value(c, "#TxtGrandTotal"));
+                c.Click("#Grid tr:nth-child(2) td");
+                Posted(c, () => c.Click("#BtnPDelete"));
+                Assert.Equal("Tax return", Value(c, Line(1, "TxtParticular")));
+                Assert.Equal("2360", Value(c, "#TxtGrandTotal"));
+                Posted(c, () => c.Click("#BtnSave"));
+                string bill = Query("SELECT bill_id FROM tbl_bill_Master");
+                Assert.Equal("KA/1|2000|180|2360", Query("SELECT Bill_No + '|' + CAST(Total_Amount AS varchar(20)) + '|' + SGST_Amount + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master"));
+                Assert.Equal("1|Tax return", Query("SELECT CAST(COUNT(*) AS varchar(5)) + '|' + MAX(Particular) FROM tbl_bill_Tran WHERE bill_id = " + int.Parse(bill)));
+
+                // Its preview (which saves first) prints what is stored.
+                Posted(c, () => c.Click("#BtnPreview"));
+                c.Wait(() => c.Driver.WindowHandles.Count == 2);
+                c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
+                string rtf = c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text.Contains("\\rtf") ? c.Driver.FindElement(By.TagName("body")).Text : null);
+                Assert.Contains("Tax return", rtf);
+                Assert.Contains("2360.00", rtf);
+                Assert.DoesNotContain("Audit fees", rtf);
+                Assert.Equal("1", Query("SELECT COUNT(*) FROM tbl_bill_Tran WHERE bill_id = " + int.Parse(bill)));
+            }
+        }
+
+        [Fact]
+        public void AReceiptsChequeIsMarkedDishonoured()
+        {
+            using (var c = FirstScreen("Rao & Co", "RC/", "R001", "Rathi Foods"))
+            {
+                Posted(c, () => c.Click("#BtnBill"));
+                EnterBill(c, "R001", "Audit fees", "8500");
+                Posted(c, () => c.Click("#BtnExit"));
+                Posted(c, () => c.Click("#BtnReceipt"));
+
+                // A receipt with no party is refused.
+                c.Type("#TxtReceiptDate", "20/06/2024");
+                c.Click("#BtnSave");
+                Assert.Equal("Enter the party code.", c.Alert());
+                Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_receipt"));
+
+                c.Type("#TxtCodeNo", "R001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                c.Type("#R_Amount_0", "10030");
+                c.Click("#RdoCheque");
+                c.Type("#TxtCheque_Amount", "10030");
+                c.Type("#TxtCheque_No", "123456");
+                c.Type("#TxtCheque_Date", "20/06/2024");
+                Posted(c, () => c.Click("#BtnSave"));
+                Assert.Equal("10030", Query("SELECT Cheque_Amount FROM tbl_bill_receipt"));
+                Posted(c, () => c.Click("#BtnExit"));
+
+                // The first screen's cheque dishonour: the party's receipts paid by cheque, the one clicked marked dishonoured.
+                Posted(c, () => c.Click("#BtnCheqDis"));
+                c.Type("#TxtCodeNo", "R001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='R/1']")).Click());
+                Assert.EndsWith("/Bill/FrmChequeDisHo.aspx", c.PagePath);
+                Assert.Equal("10030", Value(c, "#TxtCheque_Amount"));
+                c.Click("#chkdishonour");
+                Assert.Equal("10030", Value(c, "#TxtDishonourAmt"));
+                c.Type("#TxtdateDis", "25/06/2024");
+                Posted(c, () => c.Click("#BtnSave"));
+                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
+                Assert.Equal("10030|123456|2024-06-25", Query("SELECT CAST(disAmt AS varchar(20)) + '|' + disCheque_No + '|' + CONVERT(varchar(10), disCheque_Date, 120) FROM tbl_bill_receipt"));
+
+                // Opened again, it shows so.
+                Posted(c, () => c.Click("#BtnCheqDis"));
+                c.Type("#TxtCodeNo", "R001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='R/1']")).Click());
+                Assert.True(c.Find("#chkdishonour").Selected);
+                Assert.Equal("25/06/2024", Value(c, "#TxtdateDis"));
+            }
+        }
+
+        [Fact]
+        public void TheFormatPagesOpenFromBillingsFirstPage()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Billing");
+                foreach (var page in new[] { "btnbillformat billFormat.aspx Default Format2", "btnReceiptformat ReceiptFormat.aspx Default Format", "btndrcrformat DrCrFormat.aspx Default formats" })
+                {
+                    string[] p = page.Split(new[] { ' ' }, 3);
+                    Posted(c, () => c.Click("#" + p[0]));
+                    Assert.EndsWith("/Bill/" + p[1], c.PagePath, StringComparison.OrdinalIgnoreCase);
+                    Assert.Contains(p[2], c.Source);
+                    Posted(c, () => c.Click("#BtnOk"));
+                    Assert.EndsWith("/Bill/Default.aspx", c.PagePath);
+                }
+            }
+        }
+    }
+}
