@@ -56,7 +56,8 @@ namespace Tests.Part017
         {
             IWebElement html = c.Driver.FindElement(By.TagName("html"));
             act();
-            c.Wait(() => { try { return html.TagName == null; } catch (StaleElementReferenceException) { return true; } });
+            // The old page's element is gone (stale, or no longer in the document) once the next page comes.
+            c.Wait(() => { try { return html.TagName == null; } catch (WebDriverException) { return true; } });
             c.Wait(() => (string)c.Driver.ExecuteScript("return document.readyState") == "complete");
         }
 
