@@ -35,7 +35,7 @@ public partial class Form29C
     protected global::System.Web.UI.WebControls.TextBox txtAddPost;
     protected global::System.Web.UI.WebControls.TextBox txtAddVillage;
     protected global::System.Web.UI.WebControls.TextBox Txtasign;
-    protected global::System.Web.UI.WebControls.TextBox TxtAssaddress;
+    protected global::System.Web.UI.WebControls.Literal TxtAssaddress;
     protected global::System.Web.UI.WebControls.TextBox txtAudMembershipNo;
     protected global::System.Web.UI.WebControls.TextBox txtAudSignName;
     protected global::System.Web.UI.WebControls.TextBox TxtAudStatus;
@@ -47,7 +47,7 @@ public partial class Form29C
     protected global::System.Web.UI.WebControls.TextBox Txtdesig;
     protected global::System.Web.UI.WebControls.TextBox txtFRN;
     protected global::System.Web.UI.WebControls.TextBox TxtFRNNo;
-    protected global::System.Web.UI.WebControls.TextBox TxtName;
+    protected global::System.Web.UI.WebControls.Literal TxtName;
     protected global::System.Web.UI.WebControls.TextBox txtNameSignatory;
     protected global::System.Web.UI.WebControls.TextBox TxtNatureBuss;
     protected global::System.Web.UI.WebControls.TextBox TxtNatureCode;
