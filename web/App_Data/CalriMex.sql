@@ -4315,10 +4315,10 @@ CREATE TABLE tbl_itf_Form29B (
     SubSector varchar(500) NULL,
     NatureCode varchar(500) NULL,
     Reason varchar(500) NULL,
-    LinkFromBal varchar(500) NULL,
+    LinkFromBal bit NULL,
     MNo varchar(500) NULL,
     FrnNo varchar(500) NULL,
-    LinkFromTax varchar(500) NULL,
+    LinkFromTax bit NULL,
     NameSignatory varchar(500) NULL,
     AddFlat varchar(500) NULL,
     AddVillage varchar(500) NULL,
@@ -4343,7 +4343,7 @@ CREATE TABLE tbl_itf_Form29B (
     txtPASubSection2C varchar(500) NULL,
     txtPASubClauseBtoE varchar(500) NULL,
     txtPASubClauseF varchar(500) NULL,
-    LinkFromTaxPartB varchar(500) NULL,
+    LinkFromTaxPartB bit NULL,
     txtPBConvergenceYear varchar(500) NULL,
     txtPBConvergencedate varchar(500) NULL,
     txtPBcreditedAmount varchar(500) NULL,
@@ -4388,11 +4388,17 @@ CREATE TABLE tbl_itf_Form29B (
     Point20flag varchar(500) NULL
 )
 GO
--- QryType 4: the next serial number; 6: the serial number of the party's form for the year; otherwise saves the form.
+-- QryType 2: the party's form of the year (the dashboard's check before Create); 4: the next serial number; 5 (50 from
+-- the BAL software): the saved form its page opens; 6: the serial number of the party's form for the year; otherwise
+-- saves the form.
 CREATE PROCEDURE usp_itf_Form29B @QryType int = NULL, @UserId varchar(20) = NULL, @SrNo int = 0, @PartyCode varchar(20) = NULL, @AssYear int = NULL,
-    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @dDate varchar(500) = NULL, @dtDate varchar(500) = NULL, @cafirm varchar(500) = NULL, @place varchar(500) = NULL, @asign varchar(500) = NULL, @desig varchar(500) = NULL, @p1 varchar(500) = NULL, @p2 varchar(500) = NULL, @p3 varchar(500) = NULL, @p4 varchar(500) = NULL, @p5 varchar(500) = NULL, @p6 varchar(500) = NULL, @p7 varchar(500) = NULL, @p8 varchar(500) = NULL, @p9 varchar(500) = NULL, @p10 varchar(500) = NULL, @p11 varchar(500) = NULL, @p12 varchar(500) = NULL, @p13 varchar(500) = NULL, @p14 varchar(500) = NULL, @IWe varchar(500) = NULL, @p8_Detail varchar(500) = NULL, @NatureBuss varchar(500) = NULL, @SubSector varchar(500) = NULL, @NatureCode varchar(500) = NULL, @Reason varchar(500) = NULL, @LinkFromBal varchar(500) = NULL, @MNo varchar(500) = NULL, @FrnNo varchar(500) = NULL, @LinkFromTax varchar(500) = NULL, @NameSignatory varchar(500) = NULL, @AddFlat varchar(500) = NULL, @AddVillage varchar(500) = NULL, @AddPost varchar(500) = NULL, @AddArea varchar(500) = NULL, @AddDistrict varchar(500) = NULL, @States varchar(500) = NULL, @StateCode varchar(500) = NULL, @Country varchar(500) = NULL, @CountryCode varchar(500) = NULL, @PinCode varchar(500) = NULL, @FRN varchar(500) = NULL, @B29Place varchar(500) = NULL, @PartA varchar(500) = NULL, @PartC varchar(500) = NULL, @Point5newA varchar(500) = NULL, @Point5newB varchar(500) = NULL, @Point5newC varchar(500) = NULL, @Pointnew10 varchar(500) = NULL, @Pointnew10_Detail varchar(500) = NULL, @PASubSection2A varchar(500) = NULL, @txtPASubSection2C varchar(500) = NULL, @txtPASubClauseBtoE varchar(500) = NULL, @txtPASubClauseF varchar(500) = NULL, @LinkFromTaxPartB varchar(500) = NULL, @txtPBConvergenceYear varchar(500) = NULL, @txtPBConvergencedate varchar(500) = NULL, @txtPBcreditedAmount varchar(500) = NULL, @txtPBDebitedAmount varchar(500) = NULL, @txtPBIncreaseAccount varchar(500) = NULL, @txtPBDecreaseAccount varchar(500) = NULL, @txtPBIncreaseAppendixA varchar(500) = NULL, @txtPBDecreaseAppendixA varchar(500) = NULL, @txtPBSubTotal varchar(500) = NULL, @txtPBsurplus varchar(500) = NULL, @txtPBStandards109 varchar(500) = NULL, @txtPBSubSection varchar(500) = NULL, @txtPBTotal varchar(500) = NULL, @txtPCConvergenceYear varchar(500) = NULL, @txtPCConvergencedate varchar(500) = NULL, @txtPCOtherEquity varchar(500) = NULL, @txtPCCapitalReserve varchar(500) = NULL, @txtPCpremiumReserve varchar(500) = NULL, @txtPCothercomprehensive varchar(500) = NULL, @txtPCRevaluationSurplus varchar(500) = NULL, @txtPCInstrumentsDesignated varchar(500) = NULL, @txtPCItemsProperty varchar(500) = NULL, @txtPCtxtSubsidiaries varchar(500) = NULL, @txtPCTranslation varchar(500) = NULL, @txtPCTotal varchar(500) = NULL, @txtpcTotalcarried varchar(500) = NULL, @txtPCPrecedingYear varchar(500) = NULL, @txtPCAdjustedyear varchar(500) = NULL, @txtPCAdjustedsubsequentyear varchar(500) = NULL, @txtPCTransition varchar(500) = NULL, @txtPCOtherAdj varchar(500) = NULL, @Point8A varchar(500) = NULL, @Point9A varchar(500) = NULL, @Point9B varchar(500) = NULL, @Point10A varchar(500) = NULL, @Point10B varchar(500) = NULL, @flPoint9 varchar(500) = NULL, @flPoint10 varchar(500) = NULL, @flPoint16 varchar(500) = NULL, @flPoint17 varchar(500) = NULL, @Point19A varchar(500) = NULL, @Point20flag varchar(500) = NULL AS
-IF @QryType = 4
+    @CreationDate datetime = NULL, @FiledDate datetime = NULL, @dDate varchar(500) = NULL, @dtDate varchar(500) = NULL, @cafirm varchar(500) = NULL, @place varchar(500) = NULL, @asign varchar(500) = NULL, @desig varchar(500) = NULL, @p1 varchar(500) = NULL, @p2 varchar(500) = NULL, @p3 varchar(500) = NULL, @p4 varchar(500) = NULL, @p5 varchar(500) = NULL, @p6 varchar(500) = NULL, @p7 varchar(500) = NULL, @p8 varchar(500) = NULL, @p9 varchar(500) = NULL, @p10 varchar(500) = NULL, @p11 varchar(500) = NULL, @p12 varchar(500) = NULL, @p13 varchar(500) = NULL, @p14 varchar(500) = NULL, @IWe varchar(500) = NULL, @p8_Detail varchar(500) = NULL, @NatureBuss varchar(500) = NULL, @SubSector varchar(500) = NULL, @NatureCode varchar(500) = NULL, @Reason varchar(500) = NULL, @LinkFromBal bit = NULL, @MNo varchar(500) = NULL, @FrnNo varchar(500) = NULL, @LinkFromTax bit = NULL, @NameSignatory varchar(500) = NULL, @AddFlat varchar(500) = NULL, @AddVillage varchar(500) = NULL, @AddPost varchar(500) = NULL, @AddArea varchar(500) = NULL, @AddDistrict varchar(500) = NULL, @States varchar(500) = NULL, @StateCode varchar(500) = NULL, @Country varchar(500) = NULL, @CountryCode varchar(500) = NULL, @PinCode varchar(500) = NULL, @FRN varchar(500) = NULL, @B29Place varchar(500) = NULL, @PartA varchar(500) = NULL, @PartC varchar(500) = NULL, @Point5newA varchar(500) = NULL, @Point5newB varchar(500) = NULL, @Point5newC varchar(500) = NULL, @Pointnew10 varchar(500) = NULL, @Pointnew10_Detail varchar(500) = NULL, @PASubSection2A varchar(500) = NULL, @txtPASubSection2C varchar(500) = NULL, @txtPASubClauseBtoE varchar(500) = NULL, @txtPASubClauseF varchar(500) = NULL, @LinkFromTaxPartB bit = NULL, @txtPBConvergenceYear varchar(500) = NULL, @txtPBConvergencedate varchar(500) = NULL, @txtPBcreditedAmount varchar(500) = NULL, @txtPBDebitedAmount varchar(500) = NULL, @txtPBIncreaseAccount varchar(500) = NULL, @txtPBDecreaseAccount varchar(500) = NULL, @txtPBIncreaseAppendixA varchar(500) = NULL, @txtPBDecreaseAppendixA varchar(500) = NULL, @txtPBSubTotal varchar(500) = NULL, @txtPBsurplus varchar(500) = NULL, @txtPBStandards109 varchar(500) = NULL, @txtPBSubSection varchar(500) = NULL, @txtPBTotal varchar(500) = NULL, @txtPCConvergenceYear varchar(500) = NULL, @txtPCConvergencedate varchar(500) = NULL, @txtPCOtherEquity varchar(500) = NULL, @txtPCCapitalReserve varchar(500) = NULL, @txtPCpremiumReserve varchar(500) = NULL, @txtPCothercomprehensive varchar(500) = NULL, @txtPCRevaluationSurplus varchar(500) = NULL, @txtPCInstrumentsDesignated varchar(500) = NULL, @txtPCItemsProperty varchar(500) = NULL, @txtPCtxtSubsidiaries varchar(500) = NULL, @txtPCTranslation varchar(500) = NULL, @txtPCTotal varchar(500) = NULL, @txtpcTotalcarried varchar(500) = NULL, @txtPCPrecedingYear varchar(500) = NULL, @txtPCAdjustedyear varchar(500) = NULL, @txtPCAdjustedsubsequentyear varchar(500) = NULL, @txtPCTransition varchar(500) = NULL, @txtPCOtherAdj varchar(500) = NULL, @Point8A varchar(500) = NULL, @Point9A varchar(500) = NULL, @Point9B varchar(500) = NULL, @Point10A varchar(500) = NULL, @Point10B varchar(500) = NULL, @flPoint9 varchar(500) = NULL, @flPoint10 varchar(500) = NULL, @flPoint16 varchar(500) = NULL, @flPoint17 varchar(500) = NULL, @Point19A varchar(500) = NULL, @Point20flag varchar(500) = NULL AS
+IF @QryType = 2
+    SELECT SrNo AS srno FROM tbl_itf_Form29B WHERE PartyCode = @PartyCode AND AssYear = @AssYear
+ELSE IF @QryType = 4
     SELECT ISNULL(MAX(SrNo), 0) + 1 FROM tbl_itf_PartyForms
+ELSE IF @QryType IN (5, 50)
+    SELECT * FROM tbl_itf_Form29B WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 ELSE IF @QryType = 6
     SELECT ISNULL(MAX(SrNo), 0) FROM tbl_itf_Form29B WHERE PartyCode = @PartyCode AND AssYear = @AssYear
 ELSE
@@ -4413,7 +4419,9 @@ CREATE TABLE tbl_itf_Form29B_Tran (
     GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount varchar(50) NULL, sector varchar(200) NULL, subsector varchar(200) NULL, code varchar(20) NULL
 )
 GO
--- qryType 2 adds a grid row, 5 clears a grid (isFor) of the party's year, 6 gives the rows of a saved form.
+-- qryType 2 adds a grid row, 5 clears a grid (isFor) of the party's year, 6 gives a saved form for its print (the form
+-- with its nature of business as bussnature, then its additions, deductions and other adjustments: isFor 0, 1, 2);
+-- otherwise the rows of a saved form (of one grid when isFor is given).
 CREATE PROCEDURE usp_itf_Form29B_Tran @qryType int, @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL, @AssYear int = NULL, @isFor int = NULL,
     @GridRowIndex int = NULL, @SectionName varchar(500) = NULL, @DeductionAmount varchar(50) = NULL, @sector varchar(200) = NULL,
     @subsector varchar(200) = NULL, @code varchar(20) = NULL, @SrNo int = NULL AS
@@ -4422,6 +4430,16 @@ IF @qryType = 2
     VALUES (@PartyCode, @UserId, @AssYear, @isFor, @GridRowIndex, @SectionName, @DeductionAmount, @sector, @subsector, @code)
 ELSE IF @qryType = 5
     DELETE FROM tbl_itf_Form29B_Tran WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND isFor = @isFor
+ELSE IF @qryType = 6
+BEGIN
+    SELECT *, NatureBuss AS bussnature FROM tbl_itf_Form29B WHERE SrNo = @SrNo AND PartyCode = @PartyCode
+    SELECT t.SectionName, t.DeductionAmount FROM tbl_itf_Form29B_Tran t JOIN tbl_itf_Form29B f ON f.PartyCode = t.PartyCode AND f.AssYear = t.AssYear
+    WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND t.isFor = 0 ORDER BY t.GridRowIndex
+    SELECT t.SectionName, t.DeductionAmount FROM tbl_itf_Form29B_Tran t JOIN tbl_itf_Form29B f ON f.PartyCode = t.PartyCode AND f.AssYear = t.AssYear
+    WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND t.isFor = 1 ORDER BY t.GridRowIndex
+    SELECT t.SectionName, t.DeductionAmount FROM tbl_itf_Form29B_Tran t JOIN tbl_itf_Form29B f ON f.PartyCode = t.PartyCode AND f.AssYear = t.AssYear
+    WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND t.isFor = 2 ORDER BY t.GridRowIndex
+END
 ELSE
     SELECT t.* FROM tbl_itf_Form29B_Tran t JOIN tbl_itf_Form29B f ON f.PartyCode = t.PartyCode AND f.AssYear = t.AssYear
     WHERE f.SrNo = @SrNo AND f.PartyCode = @PartyCode AND (@isFor IS NULL OR t.isFor = @isFor)

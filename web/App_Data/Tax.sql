@@ -107,8 +107,9 @@ GO
 CREATE PROCEDURE uspUpdateChallanDateFromRegister @ChsrNo int, @PaymtDate datetime AS
 UPDATE TblAnnTDS SET PaymtDate = @PaymtDate WHERE CHSRNO = @ChsrNo
 GO
--- What 034's Form 29B import reads of the income-tax database: the sectors and sub-sectors of business by code
--- (uspGInfoNew 'Load_codeWise').
+-- What 034's Form 29B reads of the income-tax database: the sectors and sub-sectors of business by code (uspGInfoNew
+-- 'Load_codeWise', the import's; the form page's lists: 'Load_sector' the sectors, 'Load_subsector' a sector's
+-- sub-sectors, 'Load_code' a sub-sector's codes, the one chosen as @Sector).
 CREATE TABLE tbl_tax_BusinessCode (
     code varchar(10) NOT NULL PRIMARY KEY, sector varchar(200) NOT NULL, subsector varchar(200) NOT NULL
 )
@@ -117,9 +118,15 @@ INSERT INTO tbl_tax_BusinessCode (code, sector, subsector) VALUES ('01001', 'MAN
 INSERT INTO tbl_tax_BusinessCode (code, sector, subsector) VALUES ('01019', 'MANUFACTURING INDUSTRY', 'Iron and steel')
 INSERT INTO tbl_tax_BusinessCode (code, sector, subsector) VALUES ('09005', 'TRADING', 'Wholesale and retail sale of other goods')
 GO
-CREATE PROCEDURE uspGInfoNew @QryType varchar(30), @ClientId varchar(20) = NULL, @AssYear int = NULL, @Sector varchar(10) = NULL AS
+CREATE PROCEDURE uspGInfoNew @QryType varchar(30), @ClientId varchar(20) = NULL, @AssYear int = NULL, @Sector varchar(200) = NULL AS
 IF @QryType = 'Load_codeWise'
     SELECT sector, subsector, code FROM tbl_tax_BusinessCode WHERE code = @Sector
+ELSE IF @QryType = 'Load_sector'
+    SELECT DISTINCT sector FROM tbl_tax_BusinessCode ORDER BY sector
+ELSE IF @QryType = 'Load_subsector'
+    SELECT subsector FROM tbl_tax_BusinessCode WHERE sector = @Sector ORDER BY subsector
+ELSE IF @QryType = 'Load_code'
+    SELECT code FROM tbl_tax_BusinessCode WHERE subsector = @Sector ORDER BY code
 GO
 -- The return of a party's year (@AYEAR '2018-2019') in the return-filing register of the common database, the latest
 -- first (035's intimation pages: rectification, a return filed before and not revised; 018's documents). @rettype 1: its

@@ -1,25 +1,25 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form29B" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Form29B" Culture="en-GB" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnNBuss" runat="server" OnClick="BtnNBuss_Click" />
 <asp:Button ID="BtnNBuss1" runat="server" />
-<asp:Button ID="btnonlysave" runat="server" />
+<asp:Button ID="btnonlysave" runat="server" Text="Save" OnClick="btnonlysave_Click1" />
 <asp:Button ID="BtnP10" runat="server" OnClick="BtnP10_Click" />
 <asp:Button ID="BtnP11" runat="server" OnClick="BtnP11_Click" />
 <asp:Button ID="BtnPCOtherAdj" runat="server" OnClick="BtnPCOtherAdj_Click" />
 <asp:Button ID="BtnPrint" runat="server" OnClick="BtnPrint_Click" />
 <asp:Button ID="btnReopen" runat="server" />
-<asp:Button ID="Button1" runat="server" />
+<asp:Button ID="Button1" runat="server" Text="Save and Exit" OnClick="Button1_Click1" />
 <asp:CheckBox ID="ChkLinkFromBal" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromBal_CheckedChanged" />
 <asp:CheckBox ID="ChkLinkFromTax" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromTax_CheckedChanged" />
 <asp:CheckBox ID="ChkLinkFromTaxPartB" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromTaxPartB_CheckedChanged" />
 <asp:DropDownList ID="ddlCode" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlCode_SelectedIndexChanged" />
-<asp:DropDownList ID="ddlCountry" runat="server" />
+<asp:DropDownList ID="ddlCountry" runat="server"><asp:ListItem Value="91">INDIA</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddlPartA" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPartA_SelectedIndexChanged" />
 <asp:DropDownList ID="ddlPartC" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlPartC_SelectedIndexChanged" />
 <asp:DropDownList ID="ddlSector" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSector_SelectedIndexChanged" />
-<asp:DropDownList ID="ddlState" runat="server" />
+<asp:DropDownList ID="ddlState" runat="server"><asp:ListItem Value="08">Rajasthan</asp:ListItem><asp:ListItem Value="07">Delhi</asp:ListItem><asp:ListItem Value="27">Maharashtra</asp:ListItem><asp:ListItem Value="09">Uttar Pradesh</asp:ListItem><asp:ListItem Value="23">Madhya Pradesh</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddlSubSector" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSubSector_SelectedIndexChanged" />
 <asp:FileUpload ID="flPoint10" runat="server" />
 <asp:FileUpload ID="flPoint16" runat="server" />
