@@ -9,6 +9,9 @@ function rowOnClick(grid, rowIndex, srNo, tblName, formName, assYear, part, srno
     document.getElementById('HdnFileDate').value = filedate == '&nbsp;' ? '' : filedate;
     document.getElementById('HdnSoft').value = { 1: 'TAX', 2: 'TDS', 5: 'SERVE', 6: 'VAT', 61: 'RVAT', 62: 'UPVAT', 63: 'MPVAT' }[row.cells[6].innerText] || '';
 }
+// Preview of a form stamped on its PDF template (Forms 49A, 49AA, 49A modify): the file the server wrote beside this page,
+// named in wpath, opened in a window of its own.
+function showpdf49() { window.open(document.getElementById('wpath').value); }
 </script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
