@@ -47,6 +47,7 @@
             <li><a href="#" onclick="return OpenModule('CompuBill');">Billing</a></li>
             <li><a href="#" onclick="return OpenModule('Challan');">Challan Register</a></li>
             <li><a href="#" onclick="return OpenModule('Forms');">Forms</a></li>
+            <li><a href="#" onclick="return OpenModule('Online Forms');">Online Forms</a></li>
             <li><a href="#" onclick="return OpenModule('Departmental Letter');">Departmental Letter</a></li>
             <li><a href="#" onclick="return OpenModule('Client Letter');">Client Letter</a></li>
             <li><a href="#" onclick="return OpenModule('Office Assistance');">Office Assistance</a></li>

@@ -26,6 +26,7 @@ function OpenNewScreen(id) {
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:DropDownList ID="CmbYear" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:HiddenField ID="HdnTanBelvanex" runat="server" />
 <asp:HiddenField ID="Hiddensignname" runat="server" />
