@@ -24,6 +24,8 @@ namespace Tests
             options.AddArguments("--headless", "--no-sandbox", "--disable-gpu", "--disable-dev-shm-usage", "--disable-quic",
                 "--no-first-run", "--disable-background-networking", "--disable-component-update", "--disable-sync",
                 "--disable-popup-blocking", "--user-data-dir=" + profile);
+            options.AddUserProfilePreference("download.default_directory", Downloads);
+            options.AddUserProfilePreference("download.prompt_for_download", false);
             var service = ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver");
             service.HideCommandPromptWindow = true;
             service.SuppressInitialDiagnosticInformation = true;
@@ -32,6 +34,16 @@ namespace Tests
         }
 
         public string Source { get { return Driver.PageSource; } }
+
+        /// <summary>The folder the browser saves what a page sends as an attachment (a print's RTF, PDF).</summary>
+        public string Downloads { get { return Path.Combine(profile, "Downloads"); } }
+
+        /// <summary>Waits until the browser has saved the file of that name and gives its content.</summary>
+        public string Downloaded(string name, int seconds = 120)
+        {
+            string file = Path.Combine(Downloads, name);
+            return Wait(() => File.Exists(file) ? File.ReadAllText(file) : null, seconds);
+        }
 
         public string PagePath { get { return new Uri(Driver.Url).AbsolutePath; } }
 
@@ -51,6 +63,18 @@ namespace Tests
         public bool Has(string css) { return Driver.FindElements(By.CssSelector(css)).Count > 0; }
 
         public void Click(string css) { Find(css).Click(); }
+
+        /// <summary>Clicks (a submit button, a link) and waits until the browser has loaded the page that answers.</summary>
+        public void Submit(string css)
+        {
+            IWebElement page = Driver.FindElement(By.TagName("html"));
+            Click(css);
+            Wait(() =>
+            {
+                try { return page.TagName == null; }
+                catch (StaleElementReferenceException) { return (string)Driver.ExecuteScript("return document.readyState") == "complete"; }
+            }, 600);
+        }
 
         /// <summary>Clears the box and types the text into it, as a user does.</summary>
         public void Type(string css, string text)

@@ -1,0 +1,131 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using OpenQA.Selenium;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part034
+{
+    // The IT forms (034) in Chromium from the login, as a user works them: switchboard "Forms", the party clicked, the
+    // dashboard (~/ITForms/Default.aspx) and the forms' pages, their own scripts running.
+    public class ITFormsBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public ITFormsBrowserTests(WebAppFixture app) { this.app = app; }
+
+        object Run(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // A party of the status given (01 an individual, 12 a company) with its PAN and default address.
+        void Party(string code, string status, string city)
+        {
+            Run("DELETE FROM pmnam WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyAddress WHERE codeno = '" + code + "';" +
+                "INSERT INTO pmnam (codeno, name, statu) VALUES ('" + code + "', 'PARTY " + code + "', '" + status + "');" +
+                "INSERT INTO tbl_Mst_PartyInfo (codeno, Prefix, paccno) VALUES ('" + code + "', 'M/s', 'AAACB1234F');" +
+                "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('" + code + "', 1, 2, '4 Shivaji Nagar', '" + city + "')");
+        }
+
+        // Signed in, the party's dashboard and its income-tax forms.
+        Chromium Dashboard(string code)
+        {
+            var c = new Chromium(app.Host.Address);
+            c.SignIn();
+            c.Module("Forms");
+            c.PickParty(code);
+            c.WaitForPage("/ITForms/Default.aspx");
+            c.Submit("#BtnTax");
+            return c;
+        }
+
+        static void Create(Chromium c, string form, string page)
+        {
+            c.Select("#Lstforms", form);
+            c.Submit("#BtnCreate");
+            c.WaitForPage(page);
+        }
+
+        // A form of the party's list clicked (the page's rowOnClick sets what the list's buttons read).
+        static void Row(Chromium c, string form)
+        {
+            c.Driver.FindElement(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + form + "']]")).Click();
+        }
+
+        [Fact]
+        public void Form29CIsSavedWithItsPrefilledCityAndPrinted()
+        {
+            Party("B29C", "01", "Pune");
+            using (var c = Dashboard("B29C"))
+            {
+                Create(c, "Form 29C", "/ITForms/Form29C.aspx");
+                Assert.Equal("Pune", c.Find("#TxtPlace").GetAttribute("value"));
+                c.Type("#txtNameSignatory", "CA R K GUPTA");
+                c.Submit("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("Pune", Run("SELECT place FROM tbl_itf_Form29C WHERE PartyCode = 'B29C'"));
+
+                Row(c, "Form 29C");
+                c.Submit("#BtnEdit");
+                c.WaitForPage("/ITForms/Form29C.aspx");
+                Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
+                c.Click("#BtnPrint");
+                Assert.Contains("Pune", c.Downloaded("Form.rtf"));
+            }
+        }
+
+        [Fact]
+        public void Form29BIsMadeForACompanySavedAndPreviewed()
+        {
+            Party("B29B", "12", "Jaipur");
+            using (var c = Dashboard("B29B"))
+            {
+                Create(c, "Form 29B", "/ITForms/Form29B.aspx");
+                Assert.Equal("Jaipur", c.Find("#TxtPlace").GetAttribute("value"));
+                c.Type("#txtNameSignatory", "CA R K GUPTA");
+                c.Submit("#btnonlysave");
+                Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
+                c.Submit("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                // The dashboard's check before Create left no form behind: the one saved is the party's only one.
+                Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM tbl_itf_Form29B WHERE PartyCode = 'B29B'")));
+                Assert.Equal("M/s PARTY B29B", Run("SELECT p1 FROM tbl_itf_Form29B WHERE PartyCode = 'B29B'"));
+
+                Row(c, "Form 29B");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("115JB", rtf);
+                Assert.Contains("PARTY B29B", rtf);
+                c.Submit("#BtnEdit");
+                c.WaitForPage("/ITForms/Form29B.aspx");
+                Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
+            }
+        }
+
+        [Fact]
+        public void Form49AIsPrintedAsItsPdfOpened()
+        {
+            Party("B49A", "01", "Ajmer");
+            using (var c = Dashboard("B49A"))
+            {
+                Create(c, "Form 49A", "/ITForms/Form49ANew.aspx");
+                c.Type("#txtFName", "SUNITA");
+                c.Submit("#btnExit");
+                c.WaitForPage("/ITForms/Default.aspx");
+
+                Row(c, "Form 49A");
+                c.Submit("#BtnPreview");
+                c.Wait(() => c.Driver.WindowHandles.Count > 1);
+                c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
+                c.WaitForPage("/ITForms/49a.pdf");
+                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(app.Host.Root, "ITForms", "49a.pdf")));
+            }
+        }
+    }
+}
