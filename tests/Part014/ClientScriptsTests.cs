@@ -1,0 +1,51 @@
+using System.Data.SqlClient;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part014
+{
+    // The client scripts the shared code names for many pages, in Chromium as a user works the pages: 014's
+    // frontEndFunctions' date boxes (~/Master/JsDateScript.js), 010's co_grid (its embedded script) and the pages' CheckAX.
+    public class ClientScriptsTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public ClientScriptsTests(WebAppFixture app) { this.app = app; }
+
+        // A party of the tax software (as the party creation page makes it from there).
+        void Party(string code, string name, string status)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("INSERT INTO pmnam (codeno, name, statu, tax) VALUES (@c, @n, @s, 1)", con);
+                cmd.Parameters.AddWithValue("@c", code);
+                cmd.Parameters.AddWithValue("@n", name);
+                cmd.Parameters.AddWithValue("@s", status);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        // Office assistance's return register: the filing date typed dd/mm/yyyy in its date box (SetDateText) is saved as that date.
+        [Fact]
+        public void DateTypedDayFirstIsSavedAsThatDate()
+        {
+            Party("JD01", "Date Typer", "01");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Office Assistance");
+                c.Click("#Button1");
+                c.PickParty("JD01");
+                c.WaitForPage("/ReturnFilingForm.aspx");
+                c.Type("#txtFilingDate", "15/06/2023");
+                c.Leave("#txtFilingDate");
+                Assert.Equal("15-Jun-2023", c.Find("#txtFilingDate").GetAttribute("value"));
+                c.Type("#txtAckNo", "123456789012345");
+                c.Click("#BtnSave");
+                c.Wait(() => c.Source.Contains("123456789012345</td>"));
+                Assert.Contains("15/06/2023", c.Find("#GvDetail").Text);
+            }
+        }
+    }
+}
