@@ -47,5 +47,39 @@ namespace Tests.Part014
                 Assert.Contains("15/06/2023", c.Find("#GvDetail").Text);
             }
         }
+
+        // The challan register's dispatch: a challan saved on its entry page, then ticked in the dispatch page's grid
+        // (010's co_grid, its row sent to the page), is dispatched.
+        [Fact]
+        public void ChallanTickedInTheDispatchGridIsDispatched()
+        {
+            Party("JG01", "Grid Ticker", "01");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Challan Register");
+                c.ClickAndWait("#BtnTax");
+                c.Click("#Button1");
+                c.PickParty("JG01");
+                c.WaitForPage("/ChallanEntry.aspx");
+                c.Click("#RbtnTypeofPayment_0");
+                c.Type("#txtTaxAmount", "7000");
+                c.ClickAndWait("#BtnSaveAdd");
+                c.Open("/ChallanRegister/DispatchEntry_New.aspx");
+                c.Click("#Grd_sT td[colid=isDispatch] input");
+                c.Wait(() => Dispatched("JG01"));
+            }
+        }
+
+        bool Dispatched(string code)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT COUNT(*) FROM tbl_cr_ChallanRegister WHERE DeductorCode = @c AND isDispatch = 1", con);
+                cmd.Parameters.AddWithValue("@c", code);
+                return System.Convert.ToInt32(cmd.ExecuteScalar()) == 1;
+            }
+        }
     }
 }

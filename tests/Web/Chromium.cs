@@ -63,6 +63,15 @@ namespace Tests
         /// <summary>Moves the focus on (a tab), so that the box's change and leave scripts run.</summary>
         public void Leave(string css) { Find(css).SendKeys(Keys.Tab); }
 
+        /// <summary>Clicks a button that posts the page and waits for the page that comes back.</summary>
+        public void ClickAndWait(string css)
+        {
+            IWebElement button = Find(css);
+            Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+            button.Click();
+            Wait(() => (bool)Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"), 600);
+        }
+
         public void Select(string css, string text) { new SelectElement(Find(css)).SelectByText(text); }
 
         /// <summary>Waits for an alert, accepts it and gives its text (null when none came in the seconds given).</summary>
