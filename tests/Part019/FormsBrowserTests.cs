@@ -27,7 +27,7 @@ namespace Tests.Part019
                 c.PickParty("B019");
                 c.WaitForPage("/CompuForms/Forms/Default.aspx");
                 Assert.Contains("ONLINE FORMS PARTY", c.Find("#lblPartyName").Text);
-                c.Submit("#BtnExit");
+                c.ClickAndWait("#BtnExit");
                 // Exit leads to the page its code names when no caller named one (itexit): the IT forms' dashboard.
                 c.WaitForPage("/ITForms/Default.aspx");
             }

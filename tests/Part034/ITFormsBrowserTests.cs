@@ -41,14 +41,14 @@ namespace Tests.Part034
             c.Module("Forms");
             c.PickParty(code);
             c.WaitForPage("/ITForms/Default.aspx");
-            c.Submit("#BtnTax");
+            c.ClickAndWait("#BtnTax");
             return c;
         }
 
         static void Create(Chromium c, string form, string page)
         {
             c.Select("#Lstforms", form);
-            c.Submit("#BtnCreate");
+            c.ClickAndWait("#BtnCreate");
             c.WaitForPage(page);
         }
 
@@ -67,12 +67,12 @@ namespace Tests.Part034
                 Create(c, "Form 29C", "/ITForms/Form29C.aspx");
                 Assert.Equal("Pune", c.Find("#TxtPlace").GetAttribute("value"));
                 c.Type("#txtNameSignatory", "CA R K GUPTA");
-                c.Submit("#Button1");
+                c.ClickAndWait("#Button1");
                 c.WaitForPage("/ITForms/Default.aspx");
                 Assert.Equal("Pune", Run("SELECT place FROM tbl_itf_Form29C WHERE PartyCode = 'B29C'"));
 
                 Row(c, "Form 29C");
-                c.Submit("#BtnEdit");
+                c.ClickAndWait("#BtnEdit");
                 c.WaitForPage("/ITForms/Form29C.aspx");
                 Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
                 c.Click("#BtnPrint");
@@ -89,9 +89,9 @@ namespace Tests.Part034
                 Create(c, "Form 29B", "/ITForms/Form29B.aspx");
                 Assert.Equal("Jaipur", c.Find("#TxtPlace").GetAttribute("value"));
                 c.Type("#txtNameSignatory", "CA R K GUPTA");
-                c.Submit("#btnonlysave");
+                c.ClickAndWait("#btnonlysave");
                 Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
-                c.Submit("#Button1");
+                c.ClickAndWait("#Button1");
                 c.WaitForPage("/ITForms/Default.aspx");
                 // The dashboard's check before Create left no form behind: the one saved is the party's only one.
                 Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM tbl_itf_Form29B WHERE PartyCode = 'B29B'")));
@@ -102,7 +102,7 @@ namespace Tests.Part034
                 string rtf = c.Downloaded("Form.rtf");
                 Assert.Contains("115JB", rtf);
                 Assert.Contains("PARTY B29B", rtf);
-                c.Submit("#BtnEdit");
+                c.ClickAndWait("#BtnEdit");
                 c.WaitForPage("/ITForms/Form29B.aspx");
                 Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
             }
@@ -116,11 +116,11 @@ namespace Tests.Part034
             {
                 Create(c, "Form 49A", "/ITForms/Form49ANew.aspx");
                 c.Type("#txtFName", "SUNITA");
-                c.Submit("#btnExit");
+                c.ClickAndWait("#btnExit");
                 c.WaitForPage("/ITForms/Default.aspx");
 
                 Row(c, "Form 49A");
-                c.Submit("#BtnPreview");
+                c.ClickAndWait("#BtnPreview");
                 c.Wait(() => c.Driver.WindowHandles.Count > 1);
                 c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
                 c.WaitForPage("/ITForms/49a.pdf");

@@ -64,18 +64,6 @@ namespace Tests
 
         public void Click(string css) { Find(css).Click(); }
 
-        /// <summary>Clicks (a submit button, a link) and waits until the browser has loaded the page that answers.</summary>
-        public void Submit(string css)
-        {
-            IWebElement page = Driver.FindElement(By.TagName("html"));
-            Click(css);
-            Wait(() =>
-            {
-                try { return page.TagName == null; }
-                catch (StaleElementReferenceException) { return (string)Driver.ExecuteScript("return document.readyState") == "complete"; }
-            }, 600);
-        }
-
         /// <summary>Clears the box and types the text into it, as a user does.</summary>
         public void Type(string css, string text)
         {
