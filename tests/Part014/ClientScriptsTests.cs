@@ -5,7 +5,8 @@ using Xunit;
 namespace Tests.Part014
 {
     // The client scripts the shared code names for many pages, in Chromium as a user works the pages: 014's
-    // frontEndFunctions' date boxes (~/Master/JsDateScript.js), 010's co_grid (its embedded script) and the pages' CheckAX.
+    // frontEndFunctions' date boxes (~/Master/JsDateScript.js), 010's co_grid (its embedded script) and the pages' CheckAX
+    // (~/Master/script/CheckAX.js).
     public class ClientScriptsTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -68,6 +69,25 @@ namespace Tests.Part014
                 c.Open("/ChallanRegister/DispatchEntry_New.aspx");
                 c.Click("#Grd_sT td[colid=isDispatch] input");
                 c.Wait(() => Dispatched("JG01"));
+            }
+        }
+
+        // The IT forms dashboard (the switchboard's Forms, a party): Form 29B asked for an individual brings the server's
+        // refusal, which the page's start script shows after its CheckAX.
+        [Fact]
+        public void Form29BForAnIndividualShowsTheServersMessage()
+        {
+            Party("JF01", "Form Seeker", "01");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Forms");
+                c.PickParty("JF01");
+                c.WaitForPage("/ITForms/Default.aspx");
+                c.ClickAndWait("#BtnTax");
+                c.Select("#Lstforms", "Form 29B");
+                c.Click("#BtnCreate");
+                Assert.Equal("Not Applicable for this status", c.Alert(600));
             }
         }
 

@@ -117,7 +117,8 @@ namespace Tests.Part027
         {
             var b = new Browser();
             string main = Call(() => b.DownloadString(host.Url(Main)));
-            foreach (string f in new[] { "CheckAX", "setMouseover", "setMouseout", "ShowMsg" }) Assert.Contains("function " + f + "(", main);
+            foreach (string f in new[] { "setMouseover", "setMouseout", "ShowMsg" }) Assert.Contains("function " + f + "(", main);
+            Assert.Contains("/Master/script/CheckAX.js", main);
             // Create's ShowMsg asks the letter's name (HdncrtFlname), which the editor page's name box takes.
             var v = new NameValueCollection { { "IsActiveX", "true" }, { "BtnCreate", "BtnCreate" }, { "LstRefund", "1~1" }, { "HdncrtFlname", "Refund of 2024" } };
             string page = Call(() => host.PostBack(b, Main, main, v));

@@ -2,6 +2,7 @@
 <html>
 <head runat="server"><title></title></head>
 <body>
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnChid" runat="server" />

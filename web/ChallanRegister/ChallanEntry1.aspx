@@ -2,6 +2,7 @@
 <html>
 <head runat="server"><title></title></head>
 <body>
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">
 <asp:Button ID="BtnBank" runat="server" OnClick="BtnBank_Click" />
 <asp:Button ID="BtnPrintPreview" runat="server" OnClick="BtnPrintPreview_Click" />

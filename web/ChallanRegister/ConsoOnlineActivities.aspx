@@ -2,6 +2,7 @@
 <html>
 <head runat="server"><title></title></head>
 <body>
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">
 <asp:Button ID="BtnEditBELVANEX" runat="server" OnClick="BtnEditBELVANEX_Click" />
 <asp:Button ID="BtnEditProfile" runat="server" OnClick="BtnEditProfile_Click" />

@@ -2,6 +2,7 @@
 <html>
 <head runat="server"><title></title></head>
 <body>
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="frm" runat="server">
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:HiddenField ID="HdnValue" runat="server" />

@@ -12,8 +12,6 @@ function rowOnClick(grid, rowIndex, formId, docId, assYear, softId, row, catId) 
 // The grid's row under the mouse.
 function setMouseover(rowIndex, grid) { grid.rows[rowIndex + 1].style.color = '#00f'; }
 function setMouseout(rowIndex, grid) { grid.rows[rowIndex + 1].style.color = ''; }
-// Whether the office's ActiveX (objCOUtil, which the ActiveX paths call) is on the page: 'true' or 'false' in the field.
-function CheckAX(id) { document.getElementById(id).value = window.objCOUtil ? 'true' : 'false'; }
 // Create, edit or a template: a new letter's or template's name asked (HdncrtFlname, the save page's name); cancelled, nothing is posted.
 function ShowMsg(isNew, isTemplate) {
     if (isNew != '1') return true;
@@ -34,6 +32,7 @@ function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
     window.open(URL.createObjectURL(new Blob([b], { type: isPdf ? 'application/pdf' : 'application/rtf' })));
 }
 </script></head><body><form id="form1" runat="server">
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />

@@ -10,6 +10,7 @@ function rowOnClick(grid, rowIndex, srNo, tblName, formName, assYear, part, srno
     document.getElementById('HdnSoft').value = { 1: 'TAX', 2: 'TDS', 5: 'SERVE', 6: 'VAT', 61: 'RVAT', 62: 'UPVAT', 63: 'MPVAT' }[row.cells[6].innerText] || '';
 }
 </script></head><body><form id="form1" runat="server">
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Form29B" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnNBuss" runat="server" OnClick="BtnNBuss_Click" />
 <asp:Button ID="BtnNBuss1" runat="server" />

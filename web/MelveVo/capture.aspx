@@ -2,6 +2,7 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
 <asp:TextBox ID="TxtDOcDt1" runat="server" />
 <asp:TextBox ID="TxtDueDt1" runat="server" />

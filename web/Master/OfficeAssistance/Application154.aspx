@@ -3,6 +3,7 @@
 <html>
 <head runat="server"><title>Applications u/s 154</title></head>
 <body>
+<script type="text/javascript" src="../script/CheckAX.js"></script>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
         Application u/s <asp:Label ID="lblHead" runat="server" Text="154" /> <asp:Label ID="LblPCode" runat="server" />

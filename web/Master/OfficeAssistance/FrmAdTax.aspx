@@ -3,6 +3,7 @@
 <html>
 <head id="Head1" runat="server"><title>FrmAdTax</title></head>
 <body>
+<script type="text/javascript" src="../script/CheckAX.js"></script>
     <form id="form1" runat="server">
         <input type="hidden" id="hdnCheckAX" runat="server" />
         <input type="hidden" id="HdnStrRTF" runat="server" />

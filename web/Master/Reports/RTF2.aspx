@@ -3,6 +3,7 @@
 <html>
 <head runat="server"><title>Report</title></head>
 <body>
+<script type="text/javascript" src="../script/CheckAX.js"></script>
     <form id="form1" runat="server">
         <asp:HiddenField ID="HdnValue" runat="server" />
         <asp:Literal ID="LtrJs" runat="server" />
