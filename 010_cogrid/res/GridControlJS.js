@@ -33,7 +33,7 @@ function setGridVariables2(sT, gridId, sTFreeze, rHT, cellTextId, cellTextFreeze
     [cellText, cellTextFreeze].forEach(function (p) { if (p) p.style.visibility = 'hidden'; });
     [txtArea, txtAreaFreeze].forEach(function (id) {
         var t = coEl(id);
-        if (t && !t.coHooked) { t.coHooked = true; t.addEventListener('blur', function () { coGridCommit(); }); }
+        if (t && !t.coHooked) { t.coHooked = true; t.addEventListener('blur', function () { if (coGridEdit && !coGridEdit.list && coTa() == t) coGridCommit(); }); }
     });
 }
 
@@ -141,6 +141,12 @@ function coGridEditCell(td) {
     var list = coEditor(g, td), panel = coEl(coFrozen(g, td) ? g.cellTextFreeze : g.cellText);
     coGridEdit = { g: g, td: td, old: coText(td), list: list };
     if (list) {
+        // a list: Enter or a click takes the item, Escape leaves the cell as it was, the arrows move in it; a combo
+        // has the same through its own key and change events (setCmbonKeyDown, setCmbOnChange)
+        if (list.id.indexOf('combobox') < 0) list.onkeydown = function (ev) { return setCmbonKeyDown(list); };
+        if (!list.coHooked) { list.coHooked = true; list.addEventListener('blur', function () { if (coGridEdit && coGridEdit.list == list) coGridCommit(); }); }
+        coListKey = false;
+        list.parentNode.style.display = 'block';
         list.style.display = 'block';
         for (var i = 0; i < list.options.length; i++) if (list.options[i].text == coGridEdit.old) list.selectedIndex = i;
         coPlace(list, td);
@@ -164,7 +170,7 @@ function coGridCommit(cancel) {
     coGridEdit = null;
     var g = e.g, td = e.td, n = coColNo(g, td), v, listId = null;
     if (e.list) {
-        e.list.style.display = 'none';
+        e.list.style.display = e.list.parentNode.style.display = 'none';
         if (e.list.selectedIndex < 0 || cancel) return;
         v = e.list.options[e.list.selectedIndex].text; listId = e.list.options[e.list.selectedIndex].value;
     } else {
@@ -297,7 +303,8 @@ function cellKeyDown(e, amt, num, dt) {
 }
 function GridcellKeyUp(e, amt, num, dt) { return true; }
 // The list of a list column: an item chosen (a change, a double click) goes into the cell.
-function setByMouse() { var l = coGridEdit && coGridEdit.list; if (l && l.tagName == 'SELECT' && l.multiple !== undefined && l.size > 1) coGridCommit(); }
+var coListKey = false;
+function setByMouse() { if (coListKey) coListKey = false; else coGridCommit(); }
 function setVisibility(b) { coGridCommit(); }
 function list_Select() { }
 function list_deSelect() { }
@@ -307,9 +314,10 @@ function setCmbonKeyDown(c, amt, num, dt) {
     var k = window.event ? window.event.keyCode : 0;
     if (k == 13 || k == 9) { coGridCommit(); return false; }
     if (k == 27) { coGridCommit(true); return false; }
+    coListKey = true;
     return true;
 }
-function setCmbOnChange(c) { coGridCommit(); }
+function setCmbOnChange(c) { setByMouse(); }
 function setCmbOnClick(c) { }
 // The sheet scrolled: its headings, row numbers, frozen columns and totals follow.
 function scrollSheet(e, el, rH, sheetFreeze, sheet, panelHead, totalPanel) {
