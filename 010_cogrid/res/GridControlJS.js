@@ -341,6 +341,8 @@ function contextmenu(el, e) {
     item('Delete Row', function () { coGridDeleteRow(g, td); });
     item('Cancel', function () { });
     m.style.left = e.pageX + 'px'; m.style.top = e.pageY + 'px'; m.style.display = 'block';
+    // a click anywhere else closes it
+    setTimeout(function () { document.addEventListener('click', function h() { m.style.display = 'none'; document.removeEventListener('click', h); }); });
     return false;
 }
 // The table that carries the row hooks (the frozen one when there are frozen columns).
