@@ -13,6 +13,7 @@ function rowOnClick(grid, rowIndex, srNo, tblName, formName, assYear, part, srno
 // named in wpath, opened in a window of its own.
 function showpdf49() { window.open(document.getElementById('wpath').value); }
 </script></head><body><form id="form1" runat="server">
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
