@@ -262,7 +262,7 @@ public partial class ChallanRegister_getSwAmount : System.Web.UI.Page
             }
             writeValue += "99";
         }
-        catch (Exception ex)
+        catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
         {
             writeValue = "0~0~0~0~0~0~0~99~" + ex.Message;
             writeValue += ex.StackTrace;

@@ -2225,7 +2225,7 @@ WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'COMPUSERVE' AND srv = 1) OR (UPPER(@SoftwareName) = 'COMPUFBT' AND fbt = 1)
     OR (UPPER(@SoftwareName) = 'CYLETEC' AND vat = 1) OR (UPPER(@SoftwareName) = 'QUAREVEX' AND bal = 1)
     OR (UPPER(@SoftwareName) = 'COMPUROC' AND roc = 1) OR (UPPER(@SoftwareName) = 'COMPUCMA' AND cma = 1)
-    OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1))
+    OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1) OR (UPPER(@SoftwareName) = 'COMPUGST' AND gst = 1))
     AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
     -- an administrator, or a user shown all parties, sees every party; another user those given to the user or to a
     -- group the user is in (tblUserPartyPermission: CodeType 1 a party's code, 2 a party group)
@@ -7089,11 +7089,12 @@ CREATE TABLE tbl_Mst_Sw_Year (
 )
 GO
 -- The install leaves the administrator's (user 1) year of the softwares of the office-assistance dashboard's buttons (tax,
--- TDS, service tax; VAT, GST and CST as their modules' softwares): the latest year the build is updated for (014's
--- UserPermission.UpdatedYear; for tax and TDS the last one the year page lists).
+-- TDS, service tax; VAT, GST and CST as their modules' softwares) and of the challan register's GST (CompuGst, 16): the
+-- latest year the build is updated for (014's UserPermission.UpdatedYear; for tax and TDS the last one the year page lists).
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (1, 1, 2023)
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (2, 1, 2024)
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (5, 1, 2017)
+INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (16, 1, 2024)
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (217, 1, 2017)
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (218, 1, 2024)
 INSERT INTO tbl_Mst_Sw_Year (SoftwareId, UserId, [Year]) VALUES (237, 1, 2017)

@@ -1,6 +1,22 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanDateEdit" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title></title>
+<script type="text/javascript" src="../Master/JsDateScript.js"></script>
+<script type="text/javascript">
+// A dispatch (which 1) or clearing (2) date changed in the grid is sent to the page itself (Chid, disdt or Chdt, trn, and
+// trnOn the date the challan took in its software, which then follows); its answer "A#" keeps it, another names the error.
+function saveDates(dispatchBox, dispatchKept, clearingBox, clearingKept, chid, which, transType) {
+    var box = document.getElementById(which == '1' ? dispatchBox : clearingBox);
+    var kept = document.getElementById(which == '1' ? dispatchKept : clearingKept);
+    if (box.value == kept.value) return;
+    var x = new XMLHttpRequest();
+    x.open('GET', 'ChallanDateEdit.aspx?Chid=' + document.getElementById(chid).value + (which == '1' ? '&disdt=' : '&Chdt=') + encodeURIComponent(box.value) +
+        '&trn=' + (which == '1' ? 'Dispatch' : 'Clearing') + '&trnOn=' + transType, false);
+    x.send();
+    if (x.responseText.indexOf('A#') == 0) kept.value = box.value;
+    else { alert(x.responseText.split('#')[0]); box.value = kept.value; }
+}
+</script></head>
 <body>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />

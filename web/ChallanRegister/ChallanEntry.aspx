@@ -1,6 +1,6 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanEntry" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
 <body>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
@@ -10,11 +10,11 @@
 <asp:DropDownList ID="DdlEPayBank" runat="server" />
 <asp:DropDownList ID="CashBankName" runat="server" />
 <asp:DropDownList ID="DebitBankName_c" runat="server" />
-<asp:Button ID="BtnBank" runat="server" OnClick="BtnBank_Click" />
+<asp:Button ID="BtnBank" runat="server" Text="New bank" OnClick="BtnBank_Click" />
 <asp:Button ID="BtnDwnChln" runat="server" OnClick="BtnDwnChln_Click" />
 <asp:Button ID="BtnMPCTD" runat="server" OnClick="BtnMPCTD_Click" />
 <asp:Button ID="BtnPrint37" runat="server" OnClick="BtnPrint37_Click" />
-<asp:Button ID="BtnPrintPreview" runat="server" OnClick="BtnPrintPreview_Click" />
+<asp:Button ID="BtnPrintPreview" runat="server" Text="Print" OnClick="BtnPrintPreview_Click" />
 <asp:Button ID="BtnReverseCalculation" runat="server" />
 <asp:CheckBox ID="ChkCompanies" runat="server" />
 <asp:CheckBox ID="ChkOther" runat="server" />
@@ -150,8 +150,8 @@
 <asp:TextBox ID="txtTaxAmount" runat="server" />
 <asp:TextBox ID="txtToWhomeTendered" runat="server" />
 <asp:TextBox ID="txtTotal" runat="server" />
-<asp:Button ID="BtnSaveAdd" runat="server" OnClick="BtnSaveAdd_Click" />
-<asp:Button ID="BtnSaveExit" runat="server" OnClick="BtnSaveExit_Click" />
+<asp:Button ID="BtnSaveAdd" runat="server" Text="Save" OnClick="BtnSaveAdd_Click" />
+<asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
 <asp:Button ID="BtnFillBranch" runat="server" OnClick="BtnFillBranch_Click" />
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />

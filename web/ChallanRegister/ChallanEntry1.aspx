@@ -1,10 +1,10 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanEntry1" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
 <body>
 <form id="form1" runat="server">
-<asp:Button ID="BtnBank" runat="server" OnClick="BtnBank_Click" />
-<asp:Button ID="BtnPrintPreview" runat="server" OnClick="BtnPrintPreview_Click" />
+<asp:Button ID="BtnBank" runat="server" Text="New bank" OnClick="BtnBank_Click" />
+<asp:Button ID="BtnPrintPreview" runat="server" Text="Print" OnClick="BtnPrintPreview_Click" />
 <asp:DropDownList ID="DdlAssYear" runat="server" OnSelectedIndexChanged="DdlAssYear_SelectedIndexChanged" />
 <asp:DropDownList ID="DdlBankName" runat="server" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
 <asp:DropDownList ID="DdlBranch" runat="server" OnSelectedIndexChanged="DdlBranch_SelectedIndexChanged" />
@@ -104,8 +104,8 @@
 <asp:TextBox ID="txtPenalty" runat="server" />
 <asp:TextBox ID="txtTaxAmount" runat="server" />
 <asp:TextBox ID="txtTotal" runat="server" />
-<asp:Button ID="BtnSaveAdd" runat="server" OnClick="BtnSaveAdd_Click" />
-<asp:Button ID="BtnSaveExit" runat="server" OnClick="BtnSaveExit_Click" />
+<asp:Button ID="BtnSaveAdd" runat="server" Text="Save" OnClick="BtnSaveAdd_Click" />
+<asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
 </form>

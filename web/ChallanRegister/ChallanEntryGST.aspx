@@ -1,10 +1,13 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanEntryGST" %>
 <html>
 <head runat="server"><title></title>
+<script type="text/javascript" src="Js/ChallanEntry.js"></script>
 <script type="text/javascript">
 // The print the page's preview asks for (printChallan1, from BtnPrintPreview_Click): the saved challan's PMT-6 through
-// ChallanEntryGSTAjax's PrintChallan, which leaves its RTF in the session for the preview, RTF.aspx.
+// ChallanEntryGSTAjax's PrintChallan, which leaves its RTF in the session for the preview, RTF.aspx. The page's answer
+// names it ahead of its form's fields: it then waits for them.
 function printChallan1(chid, year) {
+    if (!document.getElementById(chid)) { document.addEventListener('DOMContentLoaded', function () { printChallan1(chid, year); }); return; }
     var x = new XMLHttpRequest();
     x.open('GET', 'ChallanEntryGSTAjax.aspx?action=PrintChallan&formtype=PMT-6&Chid=' + document.getElementById(chid).value + '&year=' + document.getElementById(year).value, false);
     x.send();
@@ -14,7 +17,7 @@ function printChallan1(chid, year) {
 <body>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnBank" runat="server" OnClick="BtnBank_Click" />
+<asp:Button ID="BtnBank" runat="server" Text="New bank" OnClick="BtnBank_Click" />
 <asp:DropDownList ID="DDLformNo" runat="server"><asp:ListItem Value=""></asp:ListItem><asp:ListItem Value="3B">GSTR-3B</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DdlAssYear" runat="server" />
 <asp:DropDownList ID="DdlBankName" runat="server" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
@@ -126,10 +129,10 @@ function printChallan1(chid, year) {
 <asp:TextBox ID="txtPenalty" runat="server" />
 <asp:TextBox ID="txtTaxAmount" runat="server" />
 <asp:TextBox ID="txtTotal" runat="server" />
-<asp:Button ID="BtnSaveAdd" runat="server" OnClick="BtnSaveAdd_Click" />
-<asp:Button ID="BtnSaveExit" runat="server" OnClick="BtnSaveExit_Click" />
+<asp:Button ID="BtnSaveAdd" runat="server" Text="Save" OnClick="BtnSaveAdd_Click" />
+<asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
 <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="BtnPrintPreview" runat="server" OnClick="BtnPrintPreview_Click" />
+<asp:Button ID="BtnPrintPreview" runat="server" Text="Print" OnClick="BtnPrintPreview_Click" />
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
 <asp:Button ID="btnGSTPay1" runat="server" OnClick="btnGSTPay1_Click" />
 <asp:Button ID="BtnGSTSave" runat="server" OnClick="BtnGSTSave_Click" />

@@ -4,20 +4,20 @@
 <body>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnBank" runat="server" />
-<asp:Button ID="BtnBranch" runat="server" />
-<asp:Button ID="BtnClearing" runat="server" />
-<asp:Button ID="BtnDeletion" runat="server" />
-<asp:Button ID="BtnDispatch" runat="server" />
-<asp:Button ID="BtnEditDate" runat="server" />
+<asp:Button ID="BtnBank" runat="server" Text="Bank" OnClientClick="window.location.href='../Master/CommonBankMaster/BankList.aspx?GoToPage=~/ChallanRegister/Default.aspx'; return false;" />
+<asp:Button ID="BtnBranch" runat="server" Text="Branch" OnClientClick="window.location.href='../Master/CommonBankMaster/BankBSRList.aspx'; return false;" />
+<asp:Button ID="BtnClearing" runat="server" Text="Clearing" OnClientClick="window.location.href='ClearingEntry.aspx'; return false;" />
+<asp:Button ID="BtnDeletion" runat="server" Text="Deletion" OnClientClick="window.location.href='ChallanDeletion.aspx'; return false;" />
+<asp:Button ID="BtnDispatch" runat="server" Text="Dispatch" OnClientClick="window.location.href='DispatchEntry_New.aspx'; return false;" />
+<asp:Button ID="BtnEditDate" runat="server" Text="Edit date" OnClientClick="window.location.href='ChallanDateEdit.aspx'; return false;" />
 <asp:Button ID="BtnFbt" runat="server" Text="FBT" OnClick="BtnFbt_Click" />
-<asp:Button ID="BtnPending" runat="server" />
-<asp:Button ID="BtnSearch" runat="server" />
+<asp:Button ID="BtnPending" runat="server" Text="Pending" />
+<asp:Button ID="BtnSearch" runat="server" Text="Search" OnClientClick="window.location.href='PendingChallan.aspx?Register=1'; return false;" />
 <asp:Button ID="BtnSer" runat="server" Text="Service Tax" OnClick="BtnSer_Click" />
 <asp:Button ID="BtnTax" runat="server" Text="Income Tax" OnClick="BtnTax_Click" />
 <asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnTds_Click" />
 <asp:Button ID="BtnVat" runat="server" Text="VAT" OnClick="BtnVat_Click" />
-<asp:Button ID="Button12" runat="server" />
+<asp:Button ID="Button12" runat="server" Text="Exit" />
 <asp:Image ID="ChPhoto" runat="server" />
 <asp:DropDownList ID="DdlAssYear" runat="server" />
 <asp:Label ID="LblSoft" runat="server" />
