@@ -16,11 +16,17 @@ namespace Tests
         readonly Uri root;
         readonly string profile;
 
+        /// <summary>The folder the browser saves the files the pages send as downloads in (the RTF prints).</summary>
+        public readonly string Downloads;
+
         public Chromium(Uri root)
         {
             this.root = root;
             profile = Path.Combine(Path.GetTempPath(), "chromium-" + Guid.NewGuid().ToString("N"));
+            Downloads = Path.Combine(profile, "Downloads");
             var options = new ChromeOptions { BinaryLocation = "/usr/bin/chromium" };
+            options.AddUserProfilePreference("download.default_directory", Downloads);
+            options.AddUserProfilePreference("download.prompt_for_download", false);
             options.AddArguments("--headless", "--no-sandbox", "--disable-gpu", "--disable-dev-shm-usage", "--disable-quic",
                 "--no-first-run", "--disable-background-networking", "--disable-component-update", "--disable-sync",
                 "--disable-popup-blocking", "--user-data-dir=" + profile);
@@ -83,6 +89,16 @@ namespace Tests
         {
             Wait(() => PagePath.EndsWith(pathEnd, StringComparison.OrdinalIgnoreCase)
                 && (string)Driver.ExecuteScript("return document.readyState") == "complete", seconds);
+        }
+
+        /// <summary>Waits for the file of the name to be downloaded, gives its text and removes it (a next one keeps the name).</summary>
+        public string Downloaded(string name, int seconds = 120)
+        {
+            string path = Path.Combine(Downloads, name);
+            Wait(() => File.Exists(path), seconds);
+            string text = File.ReadAllText(path);
+            File.Delete(path);
+            return text;
         }
 
         /// <summary>Signs in on the login page (admin/admin, the install's administrator) and opens the switchboard.</summary>

@@ -4,7 +4,7 @@
 <body>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnBank" runat="server" Text="Bank" OnClientClick="window.location.href='../Master/CommonBankMaster/BankList.aspx?GoToPage=~/ChallanRegister/Default.aspx'; return false;" />
+<asp:Button ID="BtnBank" runat="server" Text="Bank" OnClientClick="window.location.href='../Master/CommonBankMaster/BankList.aspx'; return false;" />
 <asp:Button ID="BtnBranch" runat="server" Text="Branch" OnClientClick="window.location.href='../Master/CommonBankMaster/BankBSRList.aspx'; return false;" />
 <asp:Button ID="BtnClearing" runat="server" Text="Clearing" OnClientClick="window.location.href='ClearingEntry.aspx'; return false;" />
 <asp:Button ID="BtnDeletion" runat="server" Text="Deletion" OnClientClick="window.location.href='ChallanDeletion.aspx'; return false;" />

@@ -1,0 +1,206 @@
+using System;
+using System.Data.SqlClient;
+using OpenQA.Selenium;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part005
+{
+    // The challan register in Chromium as a user works it, from the login and the register's start page (switchboard
+    // "Challan Register"): its buttons, a 280's amounts, GAR-7 and PMT-6 challans saved and printed, a challan cleared and
+    // its clearing date edited.
+    public class ChallanRegisterBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public ChallanRegisterBrowserTests(WebAppFixture app) { this.app = app; }
+
+        object Sql(string db, string q)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(q, con).ExecuteScalar();
+            }
+        }
+
+        // A party of the income-tax, service-tax and GST softwares, as the party master keeps it.
+        void Party(string code, string name)
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, tax, srv, gst) VALUES ('" + code + "', '" + name + "', 1, 1, 1)");
+        }
+
+        static Chromium Start(WebAppFixture app)
+        {
+            var c = new Chromium(app.Host.Address);
+            c.SignIn();
+            c.Module("Challan Register");
+            c.WaitForPage("/ChallanRegister/Default.aspx");
+            return c;
+        }
+
+        // The software's button shows its forms; the form's button goes through the party picked to the entry page.
+        static void Form(Chromium c, string software, string form, string party, string page)
+        {
+            c.Open("/ChallanRegister/Default.aspx");
+            c.Click(software);
+            c.Click(form);
+            c.PickParty(party);
+            c.WaitForPage(page);
+        }
+
+        static void Amount(Chromium c, string box, string amount)
+        {
+            c.Type(box, amount);
+            c.Leave(box);
+        }
+
+        [Fact]
+        public void EachStartPageButtonOpensItsPage()
+        {
+            using (var c = Start(app))
+            {
+                foreach (var b in new[] { "Dispatch:DispatchEntry_New.aspx", "Clearing:ClearingEntry.aspx", "Deletion:ChallanDeletion.aspx",
+                    "Edit date:ChallanDateEdit.aspx", "Search:PendingChallan.aspx", "Bank:BankList.aspx", "Branch:BankBSRList.aspx", "Exit:switchboard.aspx" })
+                {
+                    string[] p = b.Split(':');
+                    c.Open("/ChallanRegister/Default.aspx");
+                    c.Driver.FindElement(By.CssSelector("input[value='" + p[0] + "']")).Click();
+                    c.WaitForPage(p[1]);
+                    Assert.DoesNotContain("Application Exception", c.Source);
+                }
+                c.Open("/ChallanRegister/Default.aspx");
+                c.Click("input[value='Pending']");
+                c.Wait(() => c.Driver.WindowHandles.Count == 2);
+                c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
+                c.WaitForPage("PendingChallan.aspx");
+                Assert.DoesNotContain("Application Exception", c.Source);
+            }
+        }
+
+        // Advance tax: the year is the next assessment year, the instalment's balance comes from the office's estimate
+        // (tbl_OFS_Ad, as 035's advance-tax page keeps it), and the total follows the amounts as they are typed.
+        [Fact]
+        public void A280TakesItsAdvanceTaxAndSumsItsTotalAsTyped()
+        {
+            Party("B280", "Asha Traders");
+            Sql("Tax", "INSERT INTO tbl_OFS_Ad (CodeNo, AYear, BL1, BL2, BL3, BL4) VALUES ('B280', 2025, 15000, 30000, 30000, 25000)");
+            using (var c = Start(app))
+            {
+                Form(c, "#BtnTax", "#Button1", "B280", "/ChallanRegister/ChallanEntry.aspx");
+                c.Click("#RbtnTypeofPayment_0");
+                Assert.Equal("2025", c.Find("#DdlAssYear").GetAttribute("value"));
+                c.Click("#RdoAdvance_1");
+                Assert.Equal("30000", c.Find("#txtTaxAmount").GetAttribute("value"));
+                Assert.Equal("30000", c.Find("#txtTotal").GetAttribute("value"));
+                Amount(c, "#txtSurcharge", "1200");
+                Amount(c, "#txtInterest", "300");
+                Assert.Equal("31500", c.Find("#txtTotal").GetAttribute("value"));
+            }
+        }
+
+        // Service tax's GAR-7 for two parties: the month and service chosen, the amounts typed, a filled challan printed
+        // (which saves it) as the RTF the browser downloads, with the service's accounting code.
+        [Fact]
+        public void Gar7ChallansAreSavedAndPrintedForTwoParties()
+        {
+            Party("G701", "Bhim Couriers");
+            Party("G702", "Chetan Tours");
+            using (var c = Start(app))
+            {
+                foreach (var p in new[] { "G701:Bhim Couriers:5000", "G702:Chetan Tours:7000" })
+                {
+                    string[] v = p.Split(':');
+                    Form(c, "#BtnSer", "#Button6", v[0], "/ChallanRegister/ChallanEntry1.aspx");
+                    c.Select("#DdlPeriod", "May");
+                    c.Select("#DdlServices", "Chartered accountant");
+                    c.Leave("#DdlServices");
+                    Amount(c, "#txtTaxAmount", v[2]);
+                    Amount(c, "#txtEduCess", "100");
+                    Amount(c, "#txtInterest", "0");
+                    Assert.Equal((int.Parse(v[2]) + 100).ToString(), c.Find("#txtTotal").GetAttribute("value"));
+                    c.Click("#RbtnPayMode_0");
+                    c.Type("#txtChallanDate", "10-May-2017");
+                    c.Click("#RbtnBlankChallan_1");
+                    c.Click("#BtnPrintPreview");
+                    string rtf = c.Downloaded("ChallanPrintingTR6.rtf");
+                    Assert.Contains(v[1], rtf);
+                    Assert.Contains(v[2], rtf);
+                    Assert.Contains("00441089", rtf);
+                    Assert.Equal(int.Parse(v[2]) + 100, Convert.ToInt32(Sql("CalriMex",
+                        "SELECT Total FROM tbl_cr_ChallanRegister WHERE FormNo = 'TR-6 / GAR 7' AND DeductorCode = '" + v[0] + "' AND Period = 5 AND ServiceNo = 5")));
+                }
+            }
+        }
+
+        // GST's PMT-6 for two parties, from the start page in the year of the GST software: saved with its month, form and
+        // heads, opened again from the page's list and printed.
+        [Fact]
+        public void GstChallansAreSavedAndPrintedForTwoParties()
+        {
+            Party("G601", "Devika Foods");
+            Party("G602", "Ekta Textiles");
+            using (var c = Start(app))
+            {
+                foreach (var p in new[] { "G601:Devika Foods:1800", "G602:Ekta Textiles:2400" })
+                {
+                    string[] v = p.Split(':');
+                    Form(c, "#btnGST", "#Button9", v[0], "/ChallanRegister/ChallanEntryGST.aspx");
+                    c.Select("#DdlPeriod", "May");
+                    c.Select("#DDLformNo", "GSTR-3B");
+                    Amount(c, "#txtTaxAmount", v[2]);
+                    Amount(c, "#txtEduCess", "900");
+                    Amount(c, "#txtHEduCess", "900");
+                    c.Click("#RbtnPayMode_2");
+                    c.Type("#TxtCPIN", "2506060001234" + v[0].Substring(3));
+                    c.Click("#BtnSaveAdd");
+                    c.Wait(() => c.Find("#LblResult").Text == "Successfully Saved");
+                    string total = (int.Parse(v[2]) + 1800).ToString();
+                    Assert.Equal(total, Convert.ToInt32(Sql("CalriMex", "SELECT Total FROM tbl_cr_ChallanRegister WHERE FormNo = 'PMT-6' AND Col1 = '3B' AND Period = 9 " +
+                        "AND DeductorCode = '" + v[0] + "'")).ToString());
+                    c.Driver.FindElement(By.LinkText("Edit")).Click();
+                    c.Wait(() => c.Find("#txtTotal").GetAttribute("value") == total);
+                    c.Click("#BtnPrintPreview");
+                    string rtf = c.Downloaded("clt.rtf");
+                    Assert.Contains(v[1], rtf);
+                    Assert.Contains(total, rtf);
+                }
+            }
+        }
+
+        // A dispatched 280 (as the dispatch page leaves it) cleared on the clearing page with the bank's BSR code, the date
+        // and the challan's number, passed on to the tax software; its clearing date then edited on the date edit page.
+        [Fact]
+        public void ADispatchedChallanIsClearedAndItsClearingDateEdited()
+        {
+            Party("C280", "Farida Stores");
+            object chid = Sql("CalriMex", "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, PayType, TaxApplicable, " +
+                "AmountOfTax, Total, ChallanDate, isDispatch, DispatchDate) VALUES (1, '280', 'C280', 2025, 1, 1, 1, 30000, 30000, '2024-09-10', 1, '2024-09-12'); SELECT @@IDENTITY");
+            using (var c = Start(app))
+            {
+                c.Click("input[value='Clearing']");
+                c.WaitForPage("ClearingEntry.aspx");
+                c.Type("#txtClearDate", "20-Sep-2024");
+                c.Type("#txtBSrCode", "0510077");
+                IWebElement row = c.Driver.FindElement(By.XPath("//tr[td='C280']"));
+                IWebElement number = row.FindElement(By.CssSelector("input[id*='TxtChlnNo']"));
+                number.SendKeys("00123");
+                number.SendKeys(Keys.Tab);
+                c.Wait(() => Sql("CalriMex", "SELECT CAST(isClear AS int) FROM tbl_cr_ChallanRegister WHERE Chid = " + chid).ToString() == "1");
+                Assert.Equal("0510077|00123", Sql("Tax", "SELECT BSRCODE + '|' + CHNO FROM TblAnnTDS WHERE CHSRNO = " + chid));
+                Assert.Equal(new DateTime(2024, 9, 20), Convert.ToDateTime(Sql("Tax", "SELECT PaymtDate FROM TblAnnTDS WHERE CHSRNO = " + chid)));
+
+                c.Open("/ChallanRegister/Default.aspx");
+                c.Click("input[value='Edit date']");
+                c.WaitForPage("ChallanDateEdit.aspx");
+                IWebElement cleared = c.Driver.FindElement(By.XPath("//tr[td='C280']")).FindElement(By.CssSelector("input[id*='TxtClearingDate']"));
+                Assert.Equal("20-Sep-2024", cleared.GetAttribute("value"));
+                cleared.Clear();
+                cleared.SendKeys("25/09/2024");
+                cleared.SendKeys(Keys.Tab);
+                c.Wait(() => Convert.ToDateTime(Sql("Tax", "SELECT PaymtDate FROM TblAnnTDS WHERE CHSRNO = " + chid)) == new DateTime(2024, 9, 25));
+                Assert.Equal(new DateTime(2024, 9, 25), Convert.ToDateTime(Sql("CalriMex", "SELECT ClearingDate FROM tbl_cr_ChallanRegister WHERE Chid = " + chid)));
+            }
+        }
+    }
+}
