@@ -120,7 +120,7 @@ namespace Tests.Part005
                     Amount(c, "#txtInterest", "0");
                     Assert.Equal((int.Parse(v[2]) + 100).ToString(), c.Find("#txtTotal").GetAttribute("value"));
                     c.Click("#RbtnPayMode_0");
-                    c.Type("#txtChallanDate", "10-May-2017");
+                    c.Type("#txtChallanDate", "10/05/2017");
                     c.Click("#RbtnBlankChallan_1");
                     c.Click("#BtnPrintPreview");
                     string rtf = c.Downloaded("ChallanPrintingTR6.rtf");
@@ -180,7 +180,7 @@ namespace Tests.Part005
             {
                 c.Click("input[value='Clearing']");
                 c.WaitForPage("ClearingEntry.aspx");
-                c.Type("#txtClearDate", "20-Sep-2024");
+                c.Type("#txtClearDate", "20/09/2024");
                 c.Type("#txtBSrCode", "0510077");
                 IWebElement row = c.Driver.FindElement(By.XPath("//tr[td='C280']"));
                 IWebElement number = row.FindElement(By.CssSelector("input[id*='TxtChlnNo']"));
