@@ -8,7 +8,7 @@
 function saveDates(dispatchBox, dispatchKept, clearingBox, clearingKept, chid, which, transType) {
     var box = document.getElementById(which == '1' ? dispatchBox : clearingBox);
     var kept = document.getElementById(which == '1' ? dispatchKept : clearingKept);
-    if (box.value == kept.value) return;
+    if (box.value == '' || box.value == kept.value) return; // no date to keep, or the same
     var x = new XMLHttpRequest();
     x.open('GET', 'ChallanDateEdit.aspx?Chid=' + document.getElementById(chid).value + (which == '1' ? '&disdt=' : '&Chdt=') + encodeURIComponent(box.value) +
         '&trn=' + (which == '1' ? 'Dispatch' : 'Clearing') + '&trnOn=' + transType, false);
