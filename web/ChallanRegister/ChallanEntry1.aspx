@@ -2,6 +2,7 @@
 <html>
 <head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
 <body>
+<script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">
 <asp:Button ID="BtnBank" runat="server" Text="New bank" OnClick="BtnBank_Click" />
 <asp:Button ID="BtnPrintPreview" runat="server" Text="Print" OnClick="BtnPrintPreview_Click" />
