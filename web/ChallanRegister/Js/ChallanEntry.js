@@ -64,7 +64,7 @@ function getSwAmount() {
 
 // A bank the lists lack: the bank master's page for a branch by its BSR code; the page then fills its bank lists again.
 function AddNewBank() {
-    window.open('../Master/CommonBankMaster/Form26_BankNewAdd.aspx', 'newbank');
+    window.open('../Master/CommonBankMaster/Form26_BankNewAdd.aspx?Type=Add', 'newbank');
     return true;
 }
 
