@@ -30,8 +30,6 @@ namespace Tests
             options.AddArguments("--headless", "--no-sandbox", "--disable-gpu", "--disable-dev-shm-usage", "--disable-quic",
                 "--no-first-run", "--disable-background-networking", "--disable-component-update", "--disable-sync",
                 "--disable-popup-blocking", "--user-data-dir=" + profile);
-            options.AddUserProfilePreference("download.default_directory", Downloads);
-            options.AddUserProfilePreference("download.prompt_for_download", false);
             var service = ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver");
             service.HideCommandPromptWindow = true;
             service.SuppressInitialDiagnosticInformation = true;
@@ -40,16 +38,6 @@ namespace Tests
         }
 
         public string Source { get { return Driver.PageSource; } }
-
-        /// <summary>The folder the browser saves what a page sends as an attachment (a print's RTF, PDF).</summary>
-        public string Downloads { get { return Path.Combine(profile, "Downloads"); } }
-
-        /// <summary>Waits until the browser has saved the file of that name and gives its content.</summary>
-        public string Downloaded(string name, int seconds = 120)
-        {
-            string file = Path.Combine(Downloads, name);
-            return Wait(() => File.Exists(file) ? File.ReadAllText(file) : null, seconds);
-        }
 
         public string PagePath { get { return new Uri(Driver.Url).AbsolutePath; } }
 
