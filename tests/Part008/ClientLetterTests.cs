@@ -35,10 +35,11 @@ namespace Tests.Part008
             }
         }
 
-        // The main page's form posted back with a button pressed (and the template or letter picked).
+        // The main page's form posted back with a button pressed (its caption posted, as a browser does; and the template
+        // or letter picked).
         string Press(Browser b, string html, string button, params string[] values)
         {
-            var v = new NameValueCollection { { "IsActiveX", "false" }, { button, button } };
+            var v = new NameValueCollection { { "IsActiveX", "false" }, { button, Regex.Match(html, "name=\"" + button + "\" value=\"([^\"]*)\"").Groups[1].Value } };
             for (int i = 0; i < values.Length; i += 2) v[values[i]] = values[i + 1];
             return Post(b, Main, html, v);
         }

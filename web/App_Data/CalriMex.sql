@@ -3479,8 +3479,9 @@ INSERT INTO tbl_CL_Category (CategoryID, CategoryName) VALUES (2, 'Stay')
 GO
 INSERT INTO tbl_CL_Category (CategoryID, CategoryName) VALUES (3, 'Deeds')
 GO
-INSERT INTO tbl_CL_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, DocFile)
-VALUES (1, 1, 1, 'Refund reminder', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard Dear \''abName\''bb,\par Your refund for \''abAssYear\''bb is due.\par}')
+INSERT INTO tbl_CL_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, DocFile, bDocFile)
+VALUES (1, 1, 1, 'Refund reminder', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard Dear \''abName\''bb,\par Your refund for \''abAssYear\''bb is due.\par}',
+    0x7B5C727466315C616E73695C64656666307B5C666F6E7474626C7B5C66302054696D6573204E657720526F6D616E3B7D7D5C706172642044656172205C2761624E616D655C2762622C5C70617220596F757220726566756E6420666F72205C276162417373596561725C276262206973206475652E5C7061727D)
 GO
 -- Saved selections of parties (CapType 1) and groups (CapType 2) under a caption. QType 1: the captions of a software;
 -- 5: the selection named by a caption, made empty when there is none (the client letters' new selection); 6: the party or
@@ -3937,8 +3938,8 @@ GO
 INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (5, 'General')
 GO
 INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, DocFile, bDocFile)
-VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer,\par Refund of \''abName\''bb\par}',
-    0x7B5C727466315C616E73695C64656666307B5C666F6E7474626C7B5C66302054696D6573204E657720526F6D616E3B7D7D5C7061726420546F2074686520417373657373696E67204F6666696365722C5C70617220526566756E64206F66205C2761624E616D655C2762625C7061727D)
+VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer,\par Refund of [NAME]\par}',
+    0x7B5C727466315C616E73695C64656666307B5C666F6E7474626C7B5C66302054696D6573204E657720526F6D616E3B7D7D5C7061726420546F2074686520417373657373696E67204F6666696365722C5C70617220526566756E64206F66205B4E414D455D5C7061727D)
 GO
 -- Changes of party codes (ChangeCode/ChangeCodeEx, DeleteParty): QryType 1 records a change and answers its ID,
 -- 2 records how it ended.

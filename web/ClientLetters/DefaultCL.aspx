@@ -1,27 +1,65 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CL_Default" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><body><form id="form1" runat="server">
+<html><head><script type="text/javascript" src="../Master/script/OfficeEditor.js"></script>
+<script type="text/javascript">
+// A letter clicked in the grid (DocId, FormID, DocName, FormName, PartyCode, AssYear, SoftId, ...): the one the buttons use.
+function rowOnClick(grid, rowIndex, formId, docId, assYear, softId, row) {
+    var c = row.cells;
+    docId.value = c[0].innerText; formId.value = c[1].innerText; assYear.value = c[5].innerText; softId.value = c[6].innerText;
+    for (var i = 0; i < grid.rows.length; i++) grid.rows[i].style.background = i == rowIndex + 1 ? '#ccc' : '';
+}
+function setMouseover(rowIndex, grid) { grid.rows[rowIndex + 1].style.color = '#00f'; }
+function setMouseout(rowIndex, grid) { grid.rows[rowIndex + 1].style.color = ''; }
+// Create or a new template: the name asked, kept for the editor page's name box; cancelled, nothing is posted.
+function ShowMsg(isNew, isTemplate) {
+    if (isNew != '1') return true;
+    var name = prompt(isTemplate == '1' ? 'Template Name' : 'Letter Name', '');
+    if (name == null) return false;
+    sessionStorage.setItem('CLLetterName', name);
+    return true;
+}
+// The clients' choice: the selection list and its buttons of the choice made (1 selected clients, 3 selected group).
+function SetButton(selClient, selGroup, newSel, ddlClient, ddlGroup) {
+    var r = document.querySelector('#RdoClient input:checked'), v = r ? r.value : '0';
+    selClient.style.display = ddlClient.style.display = v == '1' ? 'inline' : 'none';
+    selGroup.style.display = ddlGroup.style.display = v == '3' ? 'inline' : 'none';
+    newSel.style.display = v == '1' || v == '3' ? 'inline' : 'none';
+}
+// The name of a new selection, read by BtnNewSelection.
+function newSelection() {
+    var n = prompt('Name of the new selection', '');
+    document.getElementById('hdnInput').value = n || '';
+    return !!n;
+}
+// The letter given back for preview or print (base64 RTF) handed to the office's control.
+window.addEventListener('load', function () {
+    ['hdn_RTFCode', 'hdn_RTFPrintCode'].forEach(function (id) {
+        var f = document.getElementById(id);
+        if (f.value != '') { objCOUtil.OpenFile(f.value, '.rtf'); f.value = ''; }
+    });
+});
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
-<asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
-<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
-<asp:Button ID="BtnFbt" runat="server" OnClick="BtnFbt_Click" />
-<asp:Button ID="BtnNewSelection" runat="server" OnClick="BtnNewSelection_Click" />
-<asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
-<asp:Button ID="BtnPrint" runat="server" OnClick="BtnPrint_Click" />
-<asp:Button ID="BtnRoc" runat="server" OnClick="BtnRoc_Click" />
-<asp:Button ID="BtnSer" runat="server" OnClick="BtnSer_Click" />
-<asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
-<asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
-<asp:Button ID="BtnTempDelete" runat="server" OnClick="BtnTempDelete_Click" />
-<asp:Button ID="BtnTempModify" runat="server" OnClick="BtnTempModify_Click" />
-<asp:Button ID="BtnTempNew" runat="server" OnClick="BtnTempNew_Click" />
-<asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
-<asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
-<asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
-<asp:Button ID="ButtonSelClient" runat="server" OnClick="ButtonSelClient_Click" />
-<asp:Button ID="ButtonSelGroup" runat="server" OnClick="ButtonSelGroup_Click" />
+<asp:Button ID="BtnCreate" runat="server" Text="Create" OnClick="BtnCreate_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnFbt" runat="server" Text="FBT" OnClick="BtnFbt_Click" />
+<asp:Button ID="BtnNewSelection" runat="server" Text="New Selection" OnClientClick="return newSelection();" OnClick="BtnNewSelection_Click" />
+<asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
+<asp:Button ID="BtnPrint" runat="server" Text="Print" OnClick="BtnPrint_Click" />
+<asp:Button ID="BtnRoc" runat="server" Text="ROC" OnClick="BtnRoc_Click" />
+<asp:Button ID="BtnSer" runat="server" Text="Service Tax" OnClick="BtnSer_Click" />
+<asp:Button ID="BtnTax" runat="server" Text="Tax" OnClick="BtnTax_Click" />
+<asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnTds_Click" />
+<asp:Button ID="BtnTempDelete" runat="server" Text="Delete Template" OnClick="BtnTempDelete_Click" />
+<asp:Button ID="BtnTempModify" runat="server" Text="Modify Template" OnClick="BtnTempModify_Click" />
+<asp:Button ID="BtnTempNew" runat="server" Text="New Template" OnClick="BtnTempNew_Click" />
+<asp:Button ID="BtnVat" runat="server" Text="VAT" OnClick="BtnVat_Click" />
+<asp:Button ID="Button5" runat="server" Text="File" OnClick="Button5_Click" />
+<asp:Button ID="Button6" runat="server" Text="Created" OnClick="Button6_Click" />
+<asp:Button ID="ButtonSelClient" runat="server" Text="Select" OnClick="ButtonSelClient_Click" />
+<asp:Button ID="ButtonSelGroup" runat="server" Text="Select" OnClick="ButtonSelGroup_Click" />
 <asp:DropDownList ID="DCLAssYear" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DCLAssYear_SelectedIndexChanged" />
 <asp:DropDownList ID="DDLClient" runat="server" />
 <asp:DropDownList ID="DDLGroup" runat="server" />
@@ -58,6 +96,6 @@
 <asp:HiddenField ID="hdn_RTFPrintCode" runat="server" />
 <asp:TextBox ID="txtCreateDate" runat="server" />
 <asp:TextBox ID="txtFileDate" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:LinkButton ID="LnkCO_Home" runat="server" OnClick="LnkCO_Home_Click" />
 </form></body></html>

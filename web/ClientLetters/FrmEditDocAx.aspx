@@ -1,6 +1,22 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ClientLetters_FrmEditDocAx" %>
-<html><body><form id="form1" runat="server">
-<asp:Button ID="ButtonExit" runat="server" OnClick="ButtonExit_Click" />
+<html><head><script type="text/javascript" src="../Master/script/OfficeEditor.js"></script>
+<script type="text/javascript">
+// Exit: the letter or template in the office editor saved by FrmSaveByAjax under the name in the box; kept, the page goes back.
+function SaveDocument(isExit) {
+    var name = document.getElementById('TxtLetterName').value;
+    if (name.replace(/\s/g, '') == '') { alert('Please enter the ' + document.getElementById('Lblcap').innerText); return false; }
+    var answer = controlObject.Save('FrmSaveByAjax.aspx', name);
+    if (answer != '1') { alert(answer); return false; }
+    return true;
+}
+// A new letter's or template's name, asked on the letters' page (ShowMsg), in the name box.
+document.addEventListener('DOMContentLoaded', function () {
+    var box = document.getElementById('TxtLetterName'), name = sessionStorage.getItem('CLLetterName');
+    if (box.value == '' && name) box.value = name;
+    sessionStorage.removeItem('CLLetterName');
+});
+</script></head><body><form id="form1" runat="server">
+<asp:Button ID="ButtonExit" runat="server" Text="Save and Exit" OnClick="ButtonExit_Click" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnCatId" runat="server" />
 <asp:HiddenField ID="HdnEditFormId" runat="server" />

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Dpt_Default" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head><script type="text/javascript">
+<html><head><script type="text/javascript" src="../Master/script/OfficeEditor.js"></script>
+<script type="text/javascript">
 // A letter of the grid clicked: its template, id, year, software and category (the last two columns) go to the hidden
 // fields the buttons read.
 function rowOnClick(grid, rowIndex, formId, docId, assYear, softId, row, catId) {
@@ -22,13 +23,15 @@ function ShowMsg(isNew, isTemplate) {
     document.getElementById('HdncrtFlname').value = name;
     return true;
 }
-// Preview, print or PDF of the letter chosen: its file from RtfAjax.aspx (base64), opened in a new window.
+// Preview, print or PDF of the letter chosen: its file from RtfAjax.aspx (base64), handed to the office's control, or else
+// opened in a new window.
 function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
     if (document.getElementById(hdnPrint).value == 'False') { alert('You Do Not Have Permission For This Operation'); return; }
     if (document.getElementById(hdnFormId).value == '') { alert('Please Select Form From List'); return; }
     var r = new XMLHttpRequest();
     r.open('GET', 'RtfAjax.aspx?DocId=' + HdnDocId.value + '&isPrint=' + isPrint + '&isPdf=' + isPdf + '&Categry=' + encodeURIComponent(HdnCategry.value), false);
     r.send();
+    if (window.objCOUtil) { objCOUtil.OpenFile(r.responseText, isPdf ? '.pdf' : '.rtf'); return; }
     var s = atob(r.responseText), b = new Uint8Array(s.length);
     for (var i = 0; i < s.length; i++) b[i] = s.charCodeAt(i);
     window.open(URL.createObjectURL(new Blob([b], { type: isPdf ? 'application/pdf' : 'application/rtf' })));

@@ -1,7 +1,17 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="DepartmentalLetter_FrmDLSave" %>
-<html><body><form id="form1" runat="server">
+<html><head><script type="text/javascript" src="../Master/script/OfficeEditor.js"></script>
+<script type="text/javascript">
+// Exit: the letter or template in the office editor saved by FrmDLSaveByAjax under the name in the box; kept, the page goes back.
+function SaveDocument(isExit) {
+    var name = document.getElementById('TxtLetterName').value;
+    if (name.replace(/\s/g, '') == '') { alert('Please enter the ' + document.getElementById('Lblcap').innerText); return false; }
+    var answer = controlObject.Save('FrmDLSaveByAjax.aspx', name);
+    if (answer.indexOf('sucess') != 0) { alert(answer); return false; }
+    return true;
+}
+</script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnDMS" runat="server" />
-<asp:Button ID="ButtonExit" runat="server" OnClick="ButtonExit_Click" />
+<asp:Button ID="ButtonExit" runat="server" Text="Save and Exit" OnClick="ButtonExit_Click" />
 <asp:HiddenField ID="DMSDOCID" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnAttachStr" runat="server" />
