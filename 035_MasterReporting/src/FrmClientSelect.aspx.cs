@@ -50,7 +50,7 @@ public partial class Master_OfficeAssistance_FrmClientSelect : System.Web.UI.Pag
             SwId = (int)Session["SoftNo"];
         }
         CapId = 1;
-        if (Request.QueryString["SelectionId"] != null)
+        if (!string.IsNullOrEmpty(Request.QueryString["SelectionId"]))
         {
             CapId = Convert.ToInt16(Request.QueryString["SelectionId"]);
         }

@@ -78,6 +78,22 @@ namespace Tests
             catch (WebDriverTimeoutException) { return null; }
         }
 
+        /// <summary>Waits for a prompt, types the answer into it, accepts it and gives its text.</summary>
+        public string Prompt(string answer, int seconds = 30)
+        {
+            IAlert prompt = Wait(() => Driver.SwitchTo().Alert(), seconds);
+            string text = prompt.Text;
+            prompt.SendKeys(answer);
+            prompt.Accept();
+            return text;
+        }
+
+        /// <summary>Waits for a window the page opens (one that was not there before) and switches to it.</summary>
+        public void SwitchToNewWindow(System.Collections.Generic.ICollection<string> before)
+        {
+            Driver.SwitchTo().Window(Wait(() => System.Linq.Enumerable.FirstOrDefault(Driver.WindowHandles, h => !before.Contains(h))));
+        }
+
         /// <summary>Waits until the browser is on the page whose path ends as given, and the page is loaded.</summary>
         public void WaitForPage(string pathEnd, int seconds = 600)
         {

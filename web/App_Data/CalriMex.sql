@@ -3483,7 +3483,8 @@ INSERT INTO tbl_CL_FormMaster (FormID, CategoryID, SoftId, FormName, FormType, D
 VALUES (1, 1, 1, 'Refund reminder', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard Dear \''abName\''bb,\par Your refund for \''abAssYear\''bb is due.\par}',
     0x7B5C727466315C616E73695C64656666307B5C666F6E7474626C7B5C66302054696D6573204E657720526F6D616E3B7D7D5C706172642044656172205C2761624E616D655C2762622C5C70617220596F757220726566756E6420666F72205C276162417373596561725C276262206973206475652E5C7061727D)
 GO
--- Saved selections of parties (CapType 1) and groups (CapType 2) under a caption. QType 1: the captions of a software;
+-- Saved selections of parties (CapType 1) and groups (CapType 2) under a caption. QType 1: the captions of a software
+-- and those made for none (SwId 0, as QType 5 makes them);
 -- 5: the selection named by a caption, made empty when there is none (the client letters' new selection); 6: the party or
 -- group codes of a selection (comma separated). FrmClientSelect: 2 the codes of the selection, then the parties (code,
 -- name, PAN) or the groups (id, code, name) to pick from; 3 empties the selection, 4 adds @CodeNo to it.
@@ -3498,7 +3499,7 @@ GO
 CREATE PROCEDURE usp_Mst_SelectedPartyCaption @QType int, @SwId int = 0, @Caption varchar(100) = NULL, @CapType int = 0, @CaptionId int = 0,
     @CodeNo varchar(20) = NULL, @isTmpl bit = 0, @AssociationId int = 0, @IsOnline bit = 0, @UserId int = 0 AS
 IF @QType = 1
-    SELECT AutoId, CaptionParty, CapType FROM tbl_Mst_SelectedPartyCaption WHERE SwId = @SwId ORDER BY CaptionParty
+    SELECT AutoId, CaptionParty, CapType FROM tbl_Mst_SelectedPartyCaption WHERE SwId IN (@SwId, 0) ORDER BY CaptionParty
 ELSE IF @QType = 2
 BEGIN
     DECLARE @codes varchar(8000), @type int

@@ -1,14 +1,17 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Web_ClientLetters_FrmCLSelect" %>
-<html><body><form id="form1" runat="server">
-<asp:Button ID="ButtonDeSelect" runat="server" />
-<asp:Button ID="ButtonSelect" runat="server" />
-<asp:CheckBox ID="CheckBox1" runat="server" />
-<asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
+<html><head><script type="text/javascript" src="../Master/script/ClientSelect.js"></script></head><body><form id="form1" runat="server">
+<asp:Button ID="ButtonDeSelect" runat="server" Text="Deselect All" />
+<asp:Button ID="ButtonSelect" runat="server" Text="Select All" />
+<asp:CheckBox ID="CheckBox1" runat="server" Text="All" />
+<asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" AutoGenerateColumns="false"><Columns>
+<asp:TemplateField><ItemTemplate> <asp:CheckBox ID="ChkSel" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="ID" /><asp:BoundField DataField="CodeNo" HeaderText="Code" /><asp:BoundField DataField="Name" HeaderText="Name" /><asp:BoundField DataField="Pan" HeaderText="PAN" />
+</Columns></asp:GridView>
 <asp:Label ID="LabelLast" runat="server" />
 <asp:Label ID="LabelName" runat="server" />
 <asp:Label ID="LblHead" runat="server" />
 <asp:RadioButtonList ID="RadioButtonList1" runat="server"><asp:ListItem Value="0">Code</asp:ListItem><asp:ListItem Value="1">Name</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TextBox1" runat="server" />
-<asp:Button ID="ButtonCancel" runat="server" OnClick="ButtonCancel_Click" />
-<asp:Button ID="ButtonOK" runat="server" OnClick="ButtonOK_Click" />
+<asp:Button ID="ButtonCancel" runat="server" Text="Cancel" OnClick="ButtonCancel_Click" />
+<asp:Button ID="ButtonOK" runat="server" Text="OK" OnClick="ButtonOK_Click" />
 </form></body></html>

@@ -1,12 +1,13 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_FrmClientSelect" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Master_OfficeAssistance_FrmClientSelect</title></head>
+<head runat="server"><title>Master_OfficeAssistance_FrmClientSelect</title>
+<script type="text/javascript" src="../script/ClientSelect.js"></script></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="ButtonDeSelect" runat="server" Text="ButtonDeSelect" />
-        <asp:Button ID="ButtonSelect" runat="server" Text="ButtonSelect" />
-        <asp:CheckBox ID="CheckBox1" runat="server" Text="CheckBox1" />
+        <asp:Button ID="ButtonDeSelect" runat="server" Text="Deselect All" />
+        <asp:Button ID="ButtonSelect" runat="server" Text="Select All" />
+        <asp:CheckBox ID="CheckBox1" runat="server" Text="All" />
         <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" AutoGenerateColumns="false">
             <Columns>
                 <asp:TemplateField><ItemTemplate> <asp:CheckBox ID="ChkSel" runat="server" /></ItemTemplate></asp:TemplateField>
@@ -19,8 +20,8 @@
         <asp:Label ID="LblHead" runat="server" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" />
         <asp:TextBox ID="TextBox1" runat="server" />
-        <asp:Button ID="ButtonCancel" runat="server" Text="ButtonCancel" OnClick="ButtonCancel_Click" />
-        <asp:Button ID="ButtonOK" runat="server" Text="ButtonOK" OnClick="ButtonOK_Click" />
+        <asp:Button ID="ButtonCancel" runat="server" Text="Cancel" OnClick="ButtonCancel_Click" />
+        <asp:Button ID="ButtonOK" runat="server" Text="OK" OnClick="ButtonOK_Click" />
     </form>
 </body>
 </html>

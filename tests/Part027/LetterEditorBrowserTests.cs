@@ -1,0 +1,172 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using OpenQA.Selenium;
+using OpenQA.Selenium.Support.UI;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part027
+{
+    // The letters (027 departmental, 008 client) in Chromium from the login, with the office editor's stand-in
+    // (web/Master/script/OfficeEditor.js) on the editor pages: a letter made from a template, saved, reopened and printed;
+    // the parties picked for the client letters. Parties are seeded in pmnam (the party creation page has its own test).
+    public class LetterEditorBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public LetterEditorBrowserTests(WebAppFixture app) { this.app = app; }
+
+        object Exec(string sql)
+        {
+            using (var c = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                c.Open();
+                return new SqlCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        void Party(string code, string name) { Exec("INSERT INTO pmnam (codeno, name, statu) VALUES ('" + code + "', '" + name + "', '01')"); }
+
+        static IWebElement Cell(Chromium c, string grid, string text)
+        {
+            return c.Wait(() => c.Driver.FindElement(By.XPath("//table[@id='" + grid + "']//td[.='" + text + "']")));
+        }
+
+        // In the editor: the text typed before the document's last "\par}", saved by Save and Exit.
+        static void WriteAndSave(Chromium c, string text)
+        {
+            IWebElement box = c.Find("#controlObjectText");
+            c.Driver.ExecuteScript("var t = arguments[0], i = t.value.lastIndexOf('\\\\par}'); t.focus(); t.setSelectionRange(i, i);", box);
+            box.SendKeys(text);
+            c.Click("#ButtonExit");
+        }
+
+        // A control that posts the page back as it is clicked: clicked, and the page it gives waited for.
+        static void PostBack(Chromium c, string css, string page)
+        {
+            IWebElement form = c.Find("form");
+            c.Click(css);
+            c.Wait(() => { try { return form.TagName == null; } catch (StaleElementReferenceException) { return true; } });
+            c.WaitForPage(page);
+        }
+
+        // The letter chosen in the grid printed: the office's control opens it in a window.
+        static string Print(Chromium c, string grid, string letter, string button)
+        {
+            Cell(c, grid, letter).Click();
+            var before = c.Driver.WindowHandles.ToList();
+            c.Click(button);
+            c.SwitchToNewWindow(before);
+            return c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text);
+        }
+
+        [Fact]
+        public void DepartmentalLetterIsMadeSavedReopenedAndPrinted()
+        {
+            Party("DL1", "Asha Rao");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Departmental Letter");
+                c.PickParty("DL1");
+                c.WaitForPage("/DepartmentalLetter/DefaultDL.aspx");
+                c.Select("#LstRefund", "Refund request");
+                c.Click("#BtnCreate");
+                Assert.Equal("Letter Name", c.Prompt("Refund claim"));
+                c.WaitForPage("/DepartmentalLetter/FrmEditDocAx.aspx");
+                // the template's place-holder [NAME] filled in by the editor
+                Assert.Contains("Asha Rao\\par}", c.Find("#controlObjectText").GetAttribute("value"));
+                WriteAndSave(c, "\\par Please release it.");
+                c.WaitForPage("/DepartmentalLetter/DefaultDL.aspx");
+
+                Cell(c, "GrvCreatedForms", "Refund claim").Click();
+                c.Click("#BtnEdit");
+                c.WaitForPage("/DepartmentalLetter/FrmEditDocAx.aspx");
+                Assert.Equal("Refund claim", c.Find("#TxtLetterName").GetAttribute("value"));
+                Assert.Contains("Asha Rao\\par Please release it.\\par}", c.Find("#controlObjectText").GetAttribute("value"));
+                WriteAndSave(c, " Kindly.");
+                c.WaitForPage("/DepartmentalLetter/DefaultDL.aspx");
+
+                Assert.Contains("Please release it. Kindly.\\par}", Print(c, "GrvCreatedForms", "Refund claim", "#BttnPrint"));
+            }
+            Assert.Equal(1, Convert.ToInt32(Exec("SELECT COUNT(*) FROM tbl_dpt_PartyForm WHERE PartyCode = 'DL1'")));
+        }
+
+        [Fact]
+        public void ClientLetterIsMadeSavedReopenedAndPrinted()
+        {
+            Party("CL1", "Vikram Shah");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Client Letter");
+                c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+                c.Select("#LstRefund", "Refund reminder");
+                c.Click("#BtnCreate");
+                Assert.Equal("Letter Name", c.Prompt("Bank statement"));
+                c.WaitForPage("/ClientLetters/FrmEditDocAx.aspx");
+                Assert.Equal("Bank statement", c.Find("#TxtLetterName").GetAttribute("value"));
+                Assert.Contains("Dear \\'abName\\'bb,", c.Find("#controlObjectText").GetAttribute("value"));
+                WriteAndSave(c, "\\par Please send your bank statement.");
+                c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+
+                Cell(c, "GrvCreatedForms", "Bank statement").Click();
+                c.Click("#BtnEdit");
+                c.WaitForPage("/ClientLetters/FrmEditDocAx.aspx");
+                Assert.Contains("is due.\\par Please send your bank statement.\\par}", c.Find("#controlObjectText").GetAttribute("value"));
+                c.Click("#ButtonExit");
+                c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+
+                // merged with each client's details
+                string letter = Print(c, "GrvCreatedForms", "Bank statement", "#BtnPrint");
+                Assert.Contains("Dear  Vikram Shah,", letter);
+                Assert.Contains("Please send your bank statement.", letter);
+            }
+        }
+
+        [Fact]
+        public void PartiesArePickedForTheClientLettersAndTheSelectionsOkLeadsToTheLabelPrint()
+        {
+            Party("SL1", "Picked Party");
+            Party("SL2", "Other Party");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Client Letter");
+                c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+                PostBack(c, "#RdoClient_1", "/ClientLetters/DefaultCL.aspx");
+                c.Click("#BtnNewSelection");
+                Assert.Equal("Name of the new selection", c.Prompt("Refund clients"));
+                c.WaitForPage("/Master/OfficeAssistance/FrmClientSelect.aspx");
+                string picker = c.Driver.Url;
+                c.Type("#TextBox1", "Picked");
+                Assert.False(Cell(c, "GridView1", "SL2").Displayed);
+                Cell(c, "GridView1", "SL1").Click();
+                c.Click("#ButtonOK");
+                c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+
+                Assert.Equal("Refund clients", new SelectElement(c.Find("#DDLClient")).SelectedOption.Text);
+                c.Click("#ButtonSelClient");
+                c.WaitForPage("/Master/OfficeAssistance/FrmClientSelect.aspx");
+                Func<string, bool> ticked = code => Cell(c, "GridView1", code).FindElement(By.XPath("../td[1]//input")).Selected;
+                Assert.True(ticked("SL1"));
+                Assert.False(ticked("SL2"));
+
+                // opened with no page to go back to, its OK leads to the label print beside it
+                c.Open(picker.Substring(0, picker.IndexOf('&')));
+                c.Click("#ButtonOK");
+                c.WaitForPage("/Master/OfficeAssistance/FrmLabelPrint.aspx");
+                c.Find("#BtnPrintLabel");
+
+                // the letters' own picker: every party selected for the year
+                c.Open("/ClientLetters/FrmCLSelect.aspx?Select%20Party");
+                c.Click("#ButtonSelect");
+                Assert.True(ticked("SL2"));
+                c.Click("#ButtonOK");
+                c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+            }
+            Assert.Contains("SL2", (string)Exec("SELECT SelClient FROM tbl_CL_SelectedClient"));
+        }
+    }
+}
