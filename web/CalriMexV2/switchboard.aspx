@@ -50,6 +50,7 @@
             <li><a href="#" onclick="return OpenModule('Departmental Letter');">Departmental Letter</a></li>
             <li><a href="#" onclick="return OpenModule('Client Letter');">Client Letter</a></li>
             <li><a href="#" onclick="return OpenModule('Office Assistance');">Office Assistance</a></li>
+            <li><a href="#" onclick="return OpenModule('Mail');">Mail</a></li>
         </ul>
         <a href="../CalriMex/logout.aspx">Logout</a>
     </form>

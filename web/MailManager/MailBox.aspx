@@ -1,15 +1,26 @@
 <%@ Page Language="C#" Inherits="MailManager_MailBox" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title>Mail</title>
+</head>
 <body>
+<script type="text/javascript">var <asp:Literal ID="ltr" runat="server" />;</script>
+<script type="text/javascript" src="MailBox.js"></script>
 <form id="form1" runat="server">
-<table id="tblMarQue" runat="server"><tr><td></td></tr></table>
-<asp:Literal ID="ltr" runat="server" />
+<table id="tblMarQue" runat="server"><tr><td>CalriMex Mail</td></tr></table>
 <asp:Label ID="lblLogedIn" runat="server" />
-<li id="liSetup" runat="server"></li>
-<li id="liSetup1" runat="server"></li>
-<li id="liEmailSetup" runat="server"></li>
-<li id="liEmailSetup1" runat="server"></li>
+<ul>
+<li><a id="lnkCompose" href="frmSendMail.aspx">Compose</a></li>
+<li><a href="AddressBook.aspx">Address Book</a></li>
+<li><a href="Setup/frmSignatureSetup.aspx">Signature</a></li>
+<li><a href="Setup/frmLabel.aspx">Labels</a></li>
+<li id="liSetup" runat="server"><a href="AdminSetup.aspx">Mail Setup</a></li>
+<li id="liSetup1" runat="server"><a href="Setup/frmUserAccount.aspx">Users</a></li>
+<li id="liEmailSetup" runat="server"><a href="Setup/frmEmailAccount.aspx">Mail Accounts</a></li>
+<li id="liEmailSetup1" runat="server"><a href="Setup/frmVirtualAccounts.aspx">Virtual Accounts</a></li>
+<li><a href="#" onclick="return exitMail();">Exit</a></li>
+</ul>
+<ul id="folders"></ul>
+<table id="mails"></table>
 </form>
 </body>
 </html>
