@@ -52,6 +52,7 @@
             <li><a href="#" onclick="return OpenModule('Client Letter');">Client Letter</a></li>
             <li><a href="#" onclick="return OpenModule('Office Assistance');">Office Assistance</a></li>
             <li><a href="#" onclick="return OpenModule('Utility');">Utility</a></li>
+            <li><a href="#" onclick="return OpenModule('Mail');">Mail</a></li>
         </ul>
         <a href="../CalriMex/logout.aspx">Logout</a>
     </form>
