@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_ReturnFilingFormNw" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Return Filing</title></head>
+<head runat="server"><title>Return Filing</title><script type="text/javascript" src="ReturnFilingForm.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="LblSw" runat="server" /> <asp:Label ID="LblSwName" runat="server" /> <asp:Label ID="LblParty" runat="server" />
@@ -22,7 +22,7 @@
             <tr id="trUnderSection" runat="server"><td>Filed u/s</td><td><asp:DropDownList ID="DdlUnderSection" runat="server">
                 <asp:ListItem>139(1)</asp:ListItem><asp:ListItem>139(4)</asp:ListItem><asp:ListItem>139(5)</asp:ListItem>
                 <asp:ListItem>139(8A)</asp:ListItem><asp:ListItem>142(1)</asp:ListItem><asp:ListItem>148</asp:ListItem><asp:ListItem>153A</asp:ListItem></asp:DropDownList></td></tr>
-            <tr><td>Verification Date</td><td><asp:TextBox ID="txtVDate" runat="server" /> No. <asp:TextBox ID="txtVSNo" runat="server" /></td></tr>
+            <tr id="trVerify"><td>Verification Date</td><td><asp:TextBox ID="txtVDate" runat="server" /> No. <asp:TextBox ID="txtVSNo" runat="server" /></td></tr>
             <tr><td>CPC Dispatch Date</td><td><asp:TextBox ID="txtCPCDispatchDate" runat="server" /></td></tr>
             <tr id="trAssOrdDate" runat="server"><td>Assessment Order Date</td><td><asp:TextBox ID="txtAssOrdDate" runat="server" /></td></tr>
             <tr id="trAssIncome" runat="server"><td>Assessed Income</td><td><asp:TextBox ID="txtAssIncome" runat="server" /></td></tr>
@@ -45,13 +45,13 @@
                 <asp:ButtonField ButtonType="Button" CommandName="Select" Text="Edit" />
                 <asp:BoundField DataField="Quarter" HeaderText="Period" />
                 <asp:BoundField DataField="FilingMode" HeaderText="Mode" />
-                <asp:BoundField DataField="FilingDate" HeaderText="Filing Date" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="FilingDate" HeaderText="Filing Date" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="SNo" HeaderText="Ack. No." />
-                <asp:BoundField DataField="VerifyDate" HeaderText="Verification Date" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="VerifyDate" HeaderText="Verification Date" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="VerifySNo" HeaderText="Verification No." />
                 <asp:BoundField DataField="FilledUnderSection" HeaderText="u/s" />
                 <asp:BoundField DataField="FormNo" HeaderText="Form" />
-                <asp:BoundField DataField="AssOrderDate" HeaderText="Ass. Order Date" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="AssOrderDate" HeaderText="Ass. Order Date" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="AssIncome" HeaderText="Assessed Income" />
                 <asp:BoundField DataField="AmtRefundRecd" HeaderText="Refund Received" />
                 <asp:BoundField DataField="OrderPassedSection" HeaderText="u/s Order Passed" />
@@ -59,7 +59,7 @@
                 <asp:BoundField DataField="autoReturnId" HeaderText="Id" />
                 <asp:BoundField DataField="QuarterNo" HeaderText="Period No." />
                 <asp:BoundField DataField="ReturnNo" HeaderText="Return No." />
-                <asp:BoundField DataField="CPCDate" HeaderText="CPC Dispatch" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="CPCDate" HeaderText="CPC Dispatch" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="VPath" HeaderText="Acknowledgement" />
             </Columns>
         </asp:GridView>
@@ -69,13 +69,13 @@
                 <asp:BoundField DataField="Yr" HeaderText="Year" />
                 <asp:BoundField DataField="Quarter" HeaderText="Period" />
                 <asp:BoundField DataField="FilingMode" HeaderText="Mode" />
-                <asp:BoundField DataField="FilingDate" HeaderText="Filing Date" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="FilingDate" HeaderText="Filing Date" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="SNo" HeaderText="Ack. No." />
-                <asp:BoundField DataField="VerifyDate" HeaderText="Verification Date" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="VerifyDate" HeaderText="Verification Date" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="VerifySNo" HeaderText="Verification No." />
                 <asp:BoundField DataField="FilledUnderSection" HeaderText="u/s" />
                 <asp:BoundField DataField="FormNo" HeaderText="Form" />
-                <asp:BoundField DataField="AssOrderDate" HeaderText="Ass. Order Date" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="AssOrderDate" HeaderText="Ass. Order Date" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="AssIncome" HeaderText="Assessed Income" />
                 <asp:BoundField DataField="AmtRefundRecd" HeaderText="Refund Received" />
                 <asp:BoundField DataField="OrderPassedSection" HeaderText="u/s Order Passed" />
@@ -83,7 +83,7 @@
                 <asp:BoundField DataField="autoReturnId" HeaderText="Id" />
                 <asp:BoundField DataField="QuarterNo" HeaderText="Period No." />
                 <asp:BoundField DataField="ReturnNo" HeaderText="Return No." />
-                <asp:BoundField DataField="CPCDate" HeaderText="CPC Dispatch" DataFormatString="{0:dd/MM/yyyy}" />
+                <asp:BoundField DataField="CPCDate" HeaderText="CPC Dispatch" DataFormatString="{0:dd-MMM-yyyy}" />
                 <asp:BoundField DataField="VPath" HeaderText="Acknowledgement" />
             </Columns>
         </asp:GridView>
