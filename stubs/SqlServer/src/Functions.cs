@@ -19,7 +19,7 @@ namespace SqlServerStandIn
 
         public static long ToLong(object v)
         {
-            if (v is string s) { s = s.Trim(); if (long.TryParse(s, NumberStyles.Integer, Inv, out long l)) return l; return (long)Math.Truncate(ToDecimal(s)); }
+            if (v is string s) { s = s.Trim(); if (s.Length == 0) return 0; if (long.TryParse(s, NumberStyles.Integer, Inv, out long l)) return l; return (long)Math.Truncate(ToDecimal(s)); } // '' and blanks are 0, as SQL Server converts them
             if (v is bool b) return b ? 1 : 0;
             if (v is double || v is float || v is decimal) return (long)Math.Truncate(Convert.ToDecimal(v, Inv));
             return Convert.ToInt64(v, Inv);
