@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
-        <asp:DropDownList ID="ddlYear" runat="server" />
+        <asp:DropDownList ID="ddlYear" runat="server" onchange="window.location.href='Default.aspx?cryear=' + this.value;" />
         <asp:Button ID="Button6" runat="server" Text="Button6" OnClick="Button6_Click" />
         <asp:Button ID="BtnTax" runat="server" Text="Tax" OnClick="BtnSwSelect" />
         <asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnSwSelect" />
@@ -24,7 +24,7 @@
         <asp:Button ID="Button15" runat="server" Text="Button15" />
         <asp:Button ID="Button18" runat="server" Text="Button18" />
         <asp:Button ID="Button11" runat="server" Text="Button11" OnClick="Button11_Click" />
-        <asp:Button ID="Button3" runat="server" Text="Button3" />
+        <asp:Button ID="Button3" runat="server" Text="Button3" OnClientClick="window.location.href='../Forms/frmSelectParty.aspx?FormName=~//master//OfficeAssistance//Application154.aspx&amp;ExitForm=~//master//OfficeAssistance//Default.aspx'; return false;" />
         <asp:Button ID="Button5" runat="server" Text="Button5" />
         <asp:Button ID="BtnBulkTraces" runat="server" Text="BtnBulkTraces" />
         <asp:Button ID="Button2" runat="server" Text="Button2" />
