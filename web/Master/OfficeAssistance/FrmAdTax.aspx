@@ -1,23 +1,57 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_FrmAdTax" %>
 <!DOCTYPE html>
 <html>
-<head id="Head1" runat="server"><title>FrmAdTax</title></head>
+<head id="Head1" runat="server"><title>FrmAdTax</title>
+<script type="text/javascript">
+    // The estimate as the incomes are typed: frmofsAjax computes and keeps it, and its figures come back into the boxes.
+    function CallAjax(ad1, ad2, ad3, ad4, ad5, ad6, ad7, ad8, ad9, ad10, ad11, ad12, ad14, ad15, ad18, code, tad16, tad17, tad18, tad19,
+        sum1, sum2, sum3, sum4, bl1, bl2, bl3, bl4, caption, agi, fiftycr, scheme, newded) {
+        var sent = { AD1: ad1, AD2: ad2, AD3: ad3, AD4: ad4, AD5: ad5, AD6: ad6, AD7: ad7, AD8: ad8, AD9: ad9, AD10: ad10, AD11: ad11,
+            AD12: ad12, AD14: ad14, AD15: ad15, Newded: newded, AD18: ad18, AGI: agi,
+            ST_New: document.getElementById("TxtST_New"), LT_New: document.getElementById("TxtLT_New") };
+        var shown = { Tad16: tad16, Tad17: tad17, Tad18: tad18, Tad19: tad19, SUM1: sum1, SUM2: sum2, SUM3: sum3, SUM4: sum4,
+            BL1: bl1, BL2: bl2, BL3: bl3, BL4: bl4 }, q = "CodeNo=" + encodeURIComponent(code), k;
+        for (k in sent) { q += "&" + k + "=" + encodeURIComponent(sent[k].value); shown[k] = sent[k]; }
+        q += "&chk=" + checkedValue(fiftycr) + "&SchemeType=" + checkedValue(scheme);
+        var x = new XMLHttpRequest();
+        x.open("GET", "frmofsAjax.aspx?" + q, true);
+        x.onload = function () {
+            var row = JSON.parse(x.responseText).data.adtx[0];
+            for (k in shown) if (row[k] != null) shown[k].value = row[k];
+            document.getElementById(caption).innerHTML = row.sCaption;
+        };
+        x.send();
+    }
+    function checkedValue(list) {
+        var r = list && list.querySelector ? list.querySelector("input:checked") : null;
+        return r ? r.value : 0;
+    }
+    // The print (Button3) leaves its preview's opener to the page.
+    window.onload = function () { if (window.Preview_RTF) Preview_RTF(); };
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <input type="hidden" id="hdnCheckAX" runat="server" />
         <input type="hidden" id="HdnStrRTF" runat="server" />
         <asp:Label ID="LblPCode" runat="server" />
         <asp:Label ID="lblsoft" runat="server" />
-        <asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
+        <asp:Button ID="Button4" runat="server" Text="Exit" OnClick="Button4_Click" />
         <asp:Label ID="LblAY1" runat="server" />
         <asp:Label ID="LblAY2" runat="server" />
         <asp:Label ID="LblsCaption" runat="server" />
         <asp:RadioButtonList ID="Chkfiftycr1" runat="server" />
         <asp:Panel ID="Panel2" runat="server" />
-        <asp:RadioButtonList ID="Chkfiftycr" runat="server" />
-        <asp:Panel ID="Pnlcomplaycla" runat="server" />
-        <asp:RadioButtonList ID="RdoSchemeType" runat="server" />
-        <asp:Panel ID="PnladtaxNewscheme" runat="server" />
+        <asp:Panel ID="Pnlcomplaycla" runat="server" style="display:none">
+            <asp:RadioButtonList ID="Chkfiftycr" runat="server" RepeatDirection="Horizontal">
+                <asp:ListItem Value="0" Selected="True">Normal @ 30%</asp:ListItem><asp:ListItem Value="1">taxable @ 25%</asp:ListItem>
+            </asp:RadioButtonList>
+        </asp:Panel>
+        <asp:Panel ID="PnladtaxNewscheme" runat="server">
+            <asp:RadioButtonList ID="RdoSchemeType" runat="server" RepeatDirection="Horizontal">
+                <asp:ListItem Value="0">Old regime</asp:ListItem><asp:ListItem Value="1" Selected="True">New regime (u/s 115BAC)</asp:ListItem>
+            </asp:RadioButtonList>
+        </asp:Panel>
         <asp:Label ID="lblsalary" runat="server" />
         <asp:TextBox ID="Textamount1" runat="server" />
         <asp:TextBox ID="TxtAD1" runat="server" />
@@ -94,7 +128,7 @@
         <asp:Button ID="ImgBtnImp" runat="server" />
         <asp:Button ID="BtnChallan" runat="server" />
         <asp:Button ID="BtnAdtaxEntry" runat="server" OnClick="BtnAdtaxEntry_Click" />
-        <asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
+        <asp:Button ID="Button3" runat="server" Text="Print" OnClick="Button3_Click" />
         <asp:ImageButton ID="Image1" runat="server" OnClick="Image1_Click" />
     </form>
 </body>
