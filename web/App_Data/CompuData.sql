@@ -1930,3 +1930,35 @@ END
 ELSE IF @Qtype = 105
     DELETE FROM tbl_co_dsc_EmailFilters WHERE DtlId = CAST(@DtlId AS int)
 GO
+
+-- 035 (issue 68). The returns sent through the vendor's ERI gateway and its last answer for each (GetEriStatus.aspx): the
+-- tax module's upload that queues them is in no part, so a new install lists none. SELECT2 those of a year (@ayear, 0 all)
+-- with the party's name, PAN and birth date (the ITR-V's password), the register's filing date of the acknowledgement and
+-- the status the page reads; @Filter 0 all, 1 not filed yet, 2 filed, 3 ITR-V downloaded; @sortcol 1 code, 2 name, 3 PAN,
+-- 4 year, 5 filing date, 6 status. UPDATE keeps the gateway's answer for one (@queid).
+CREATE TABLE tbl_tax_ERIFiling (
+    queid int IDENTITY(1,1) NOT NULL PRIMARY KEY, codeno varchar(20) NOT NULL, AssYear int NOT NULL, Revised varchar(5) NULL,
+    fstatus int NULL, flname varchar(200) NULL, AcknowNo varchar(50) NULL, DitwsMsg varchar(1000) NULL, FileDownloaded varchar(1) NULL,
+    ReturnFileEntry varchar(1) NULL
+)
+GO
+CREATE PROCEDURE usp_tax_ERIFiling @QryType varchar(20), @ayear int = 0, @sortcol int = 1, @Filter int = 0, @queid int = NULL,
+    @fstatus int = NULL, @flname varchar(200) = NULL, @AcknowNo varchar(50) = NULL, @DitwsMsg varchar(1000) = NULL,
+    @FileDownloaded varchar(1) = NULL, @ReturnFileEntry varchar(1) = NULL, @Revised varchar(5) = NULL AS
+IF @QryType = 'UPDATE'
+    UPDATE tbl_tax_ERIFiling SET fstatus = @fstatus, flname = @flname, AcknowNo = NULLIF(@AcknowNo, ''), DitwsMsg = @DitwsMsg,
+        FileDownloaded = @FileDownloaded, ReturnFileEntry = @ReturnFileEntry, Revised = @Revised
+    WHERE queid = @queid
+ELSE
+    SELECT * FROM (SELECT e.queid, e.codeno, ISNULL(p.name, '') AS name, ISNULL(p.Paccno, '') AS Paccno, e.AssYear,
+        (SELECT MAX(r.FilingDate) FROM CalriMex..tblReturnFilingMaster r WHERE r.CodeNo = e.codeno AND r.SNo = e.AcknowNo) AS DateOfFile,
+        CASE WHEN ISNULL(e.AcknowNo, '') <> '' THEN 'ITR Filled (Ack. No. ' + e.AcknowNo + ')' WHEN ISNULL(e.fstatus, 0) = 0 THEN 'Not Uploaded Yet'
+            WHEN ISNULL(e.DitwsMsg, '') <> '' THEN e.DitwsMsg ELSE 'ITR Uploaded' END AS Status,
+        ISNULL(e.DitwsMsg, '') AS DitwsMsg, p.Birth AS Dob, ISNULL(e.Revised, '') AS Revised, ISNULL(e.flname, '') AS flname,
+        ISNULL(e.AcknowNo, '') AS AcknowNo, e.FileDownloaded
+        FROM tbl_tax_ERIFiling e LEFT JOIN CalriMex..pmnam p ON p.codeno = e.codeno
+        WHERE @ayear = 0 OR e.AssYear = @ayear) x
+    WHERE @Filter = 0 OR (@Filter = 1 AND x.AcknowNo = '') OR (@Filter = 2 AND x.AcknowNo <> '') OR (@Filter = 3 AND x.FileDownloaded = 'Y')
+    ORDER BY CASE @sortcol WHEN 2 THEN x.name WHEN 3 THEN x.Paccno WHEN 6 THEN x.Status ELSE x.codeno END,
+        CASE @sortcol WHEN 4 THEN x.AssYear END, CASE @sortcol WHEN 5 THEN x.DateOfFile END, x.queid
+GO
