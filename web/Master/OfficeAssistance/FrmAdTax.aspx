@@ -13,18 +13,17 @@
             BL1: bl1, BL2: bl2, BL3: bl3, BL4: bl4 }, q = "CodeNo=" + encodeURIComponent(code), k;
         for (k in sent) { q += "&" + k + "=" + encodeURIComponent(sent[k].value); shown[k] = sent[k]; }
         q += "&chk=" + checkedValue(fiftycr) + "&SchemeType=" + checkedValue(scheme);
-        var x = new XMLHttpRequest();
-        x.open("GET", "frmofsAjax.aspx?" + q, true);
-        x.onload = function () {
-            var row = JSON.parse(x.responseText).data.adtx[0];
-            for (k in shown) if (row[k] != null) shown[k].value = row[k];
-            document.getElementById(caption).innerHTML = row.sCaption;
-        };
+        var x = new XMLHttpRequest(), row;
+        x.open("GET", "frmofsAjax.aspx?" + q, false); // answered before the next box is left, so no older answer overwrites it
         x.send();
+        row = JSON.parse(x.responseText).data.adtx[0];
+        for (k in shown) if (row[k] != null) shown[k].value = row[k];
+        document.getElementById(caption).innerHTML = row.sCaption;
     }
+    // A list's choice: its table's ticked item, or (named in a handler, through the form) its items' value.
     function checkedValue(list) {
-        var r = list && list.querySelector ? list.querySelector("input:checked") : null;
-        return r ? r.value : 0;
+        var r = list && list.querySelector ? list.querySelector("input:checked") : list;
+        return r && r.value ? r.value : 0;
     }
     // The print (Button3) leaves its preview's opener to the page.
     window.onload = function () { if (window.Preview_RTF) Preview_RTF(); };

@@ -13,7 +13,7 @@
     function KeepScrollAmt(p) { document.getElementById("HdnScrollAmount").value = p.scrollTop; document.getElementById("HdnScrollLeft").value = p.scrollLeft; }
     // The first row whose column of the sort chosen starts with the text typed is shown and marked.
     function SearchDetail(box, grid, opt, hdn) {
-        var col = +(opt.querySelector("input:checked") || { value: 1 }).value, text = box.value.toLowerCase(), i, row;
+        var col = +(opt.value || (opt.querySelector && (opt.querySelector("input:checked") || {}).value) || 1), text = box.value.toLowerCase(), i, row;
         hdn.value = "";
         for (i = 0; i < grid.rows.length; i++) {
             row = grid.rows[i];
