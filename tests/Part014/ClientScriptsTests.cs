@@ -44,7 +44,7 @@ namespace Tests.Part014
                 c.Type("#txtAckNo", "123456789012345");
                 c.Click("#BtnSave");
                 c.Wait(() => c.Source.Contains("123456789012345</td>"));
-                Assert.Contains("15/06/2023", c.Find("#GvDetail").Text);
+                Assert.Contains("15-Jun-2023", c.Find("#GvDetail").Text);
             }
         }
 

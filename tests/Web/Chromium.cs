@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium.Support.UI;
@@ -24,6 +26,7 @@ namespace Tests
             options.AddArguments("--headless", "--no-sandbox", "--disable-gpu", "--disable-dev-shm-usage", "--disable-quic",
                 "--no-first-run", "--disable-background-networking", "--disable-component-update", "--disable-sync",
                 "--disable-popup-blocking", "--user-data-dir=" + profile);
+            options.AddUserProfilePreference("download.default_directory", Downloads);
             var service = ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver");
             service.HideCommandPromptWindow = true;
             service.SuppressInitialDiagnosticInformation = true;
@@ -32,6 +35,15 @@ namespace Tests
         }
 
         public string Source { get { return Driver.PageSource; } }
+
+        /// <summary>The folder (in the browser's own profile) where the files it downloads are saved.</summary>
+        public string Downloads { get { return Path.Combine(profile, "Downloads"); } }
+
+        /// <summary>Waits until a window other than those given is open, and switches to it.</summary>
+        public void SwitchToNewWindow(ICollection<string> before)
+        {
+            Driver.SwitchTo().Window(Wait(() => Driver.WindowHandles.FirstOrDefault(h => !before.Contains(h))));
+        }
 
         public string PagePath { get { return new Uri(Driver.Url).AbsolutePath; } }
 
@@ -73,6 +85,14 @@ namespace Tests
         }
 
         public void Select(string css, string text) { new SelectElement(Find(css)).SelectByText(text); }
+
+        /// <summary>Chooses an item of a list whose change posts or leaves the page, and waits for the page that comes.</summary>
+        public void SelectAndWait(string css, string text)
+        {
+            Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+            Select(css, text);
+            Wait(() => (bool)Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"), 600);
+        }
 
         /// <summary>Waits for an alert, accepts it and gives its text (null when none came in the seconds given).</summary>
         public string Alert(int seconds = 30)

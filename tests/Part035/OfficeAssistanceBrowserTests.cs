@@ -1,0 +1,179 @@
+using System.Data.SqlClient;
+using System.IO;
+using OpenQA.Selenium;
+using Xunit;
+
+namespace Tests.Part035
+{
+    // Issue 68: the office assistance's jobs in Chromium as a user works them, from the login through the switchboard's
+    // "Office Assistance" and its dashboard: the return register's edit, delete, remark and refund, the applications
+    // u/s 154, the advance-tax estimate with its print and the challan register's 280, ERI status.
+    public class OfficeAssistanceBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public OfficeAssistanceBrowserTests(WebAppFixture app) { this.app = app; }
+
+        // A party of the tax software (as the party creation page, with its own test, makes it).
+        void Party(string code, string name, string sex, string birth, string pan)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("INSERT INTO pmnam (codeno, name, statu, sex, Birth, Paccno, tax) VALUES (@c, @n, '01', @s, @b, @p, 1)", con);
+                cmd.Parameters.AddWithValue("@c", code);
+                cmd.Parameters.AddWithValue("@n", name);
+                cmd.Parameters.AddWithValue("@s", sex);
+                cmd.Parameters.AddWithValue("@b", birth);
+                cmd.Parameters.AddWithValue("@p", pan);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static Chromium Dashboard(WebAppFixture app)
+        {
+            var c = new Chromium(app.Host.Address);
+            c.SignIn();
+            c.Module("Office Assistance");
+            return c;
+        }
+
+        // A return filed is entered, chosen with its Edit and updated, then deleted; the Remark and Refund buttons open their
+        // pages in a window of their own, where a remark and a refund are entered, and the register comes back with the remark.
+        [Fact]
+        public void FiledReturnEditedAndDeletedAndItsRemarkAndRefundEntered()
+        {
+            Party("OB01", "Register Filer", "M", "1980-05-01", "ABCPB1234K");
+            using (var c = Dashboard(app))
+            {
+                c.Click("#Button1");
+                c.PickParty("OB01");
+                c.WaitForPage("/ReturnFilingForm.aspx");
+                c.Click("#RblFilingMode_2");
+                c.Type("#txtFilingDate", "15/07/2024");
+                c.Leave("#txtFilingDate");
+                c.Type("#txtAckNo", "123456789012345");
+                c.ClickAndWait("#BtnSave");
+                Assert.Contains("123456789012345", c.Find("#GvDetail").Text);
+
+                c.ClickAndWait("#GvDetail input[value=Edit]");
+                Assert.Equal("15-Jul-2024", c.Find("#txtFilingDate").GetAttribute("value"));
+                Assert.Equal("Update", c.Find("#BtnSave").GetAttribute("value"));
+                c.Type("#txtAckNo", "123456789012399");
+                c.ClickAndWait("#BtnSave");
+                Assert.Contains("123456789012399", c.Find("#GvDetail").Text);
+                Assert.DoesNotContain("123456789012345", c.Find("#GvDetail").Text);
+
+                string register = c.Driver.CurrentWindowHandle;
+                c.Click("#BtnRemarkEntry");
+                c.SwitchToNewWindow(new[] { register });
+                c.WaitForPage("/ReturnRemarkForm.aspx");
+                c.Click("#BtnOK");
+                Assert.Equal("Data Successfully Save", c.Alert());
+                c.Driver.SwitchTo().Window(register);
+                c.Wait(() => c.Find("#GvDetail").Text.Contains("Client not exist in this year"));
+
+                c.Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+                c.Click("#btnRefund");
+                c.SwitchToNewWindow(new[] { register });
+                c.WaitForPage("/RetrunFiling_Refund.aspx");
+                c.Type("#txtRefundAmount", "15250");
+                c.Type("#txtRefundDate", "15/03/2025");
+                c.Leave("#txtRefundDate");
+                c.Type("#txtRemark", "refund via ECS");
+                c.ClickAndWait("#btnSave");
+                Assert.Contains("refund via ECS", c.Find("#gvManual").Text);
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(register);
+                c.Wait(() => (bool)c.Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"));
+
+                c.ClickAndWait("#GvDetail input[value=Edit]");
+                c.ClickAndWait("#BtnDelete");
+                Assert.DoesNotContain("123456789012399", c.Find("#GvDetail").Text);
+                Assert.Contains("(Remark)", c.Find("#GvDetail").Text);
+            }
+        }
+
+        // Two applications u/s 154 added on the party's page (Add leaves the entry's id blank, which the procedure's int takes
+        // as 0: a new one) are both kept.
+        [Fact]
+        public void TwoApplicationsUs154AreKept()
+        {
+            Party("OB02", "Rectification Seeker", "F", "1985-01-01", "ABCPB2234K");
+            using (var c = Dashboard(app))
+            {
+                c.Click("#Button3");
+                c.PickParty("OB02");
+                c.WaitForPage("/Application154.aspx");
+                foreach (string ward in new[] { "4", "7" })
+                {
+                    c.Click("#BtnAdd");
+                    c.Type("#txtWardNo", ward);
+                    c.Type("#txtRange", "R-" + ward);
+                    c.Type("#txtFillingDate", "05-Mar-2024");
+                    c.Type("#txtRemarks", "rectification " + ward);
+                    c.ClickAndWait("#BtnEntrySave");
+                }
+                string list = c.Find("#GridView1").Text;
+                Assert.Contains("rectification 4", list);
+                Assert.Contains("rectification 7", list);
+            }
+        }
+
+        // The estimate of each of two parties computed as the incomes are typed (the dashboard's year 2024-25 chosen: the
+        // estimate of A.Y. 2026-27 after its A.Y. 2025-26), printed as RTF, and its first instalment's balance taken by the
+        // challan register's 280.
+        [Fact]
+        public void AdvanceTaxOfTwoPartiesEstimatedPrintedAndTakenByThe280()
+        {
+            Party("OB03", "Advance Payer", "M", "1980-05-01", "ABCPB3234K");
+            Party("OB04", "Second Payer", "F", "1985-01-01", "ABCPB4234K");
+            using (var c = Dashboard(app))
+            {
+                c.SelectAndWait("#ddlYear", "2024-2025");
+                c.Click("#Button8");
+                foreach (var p in new[] { new[] { "OB03", "1200000", "20000", "55400", "8310" }, new[] { "OB04", "900000", "0", "36400", "5460" } })
+                {
+                    c.PickParty(p[0]);
+                    c.WaitForPage("/frmadtax.aspx");
+                    c.Type("#TxtAD1", p[1]);
+                    c.Leave("#TxtAD1");
+                    c.Type("#TxtAD15", p[2]);
+                    c.Leave("#TxtAD15");
+                    c.Wait(() => c.Find("#TxtAD18").GetAttribute("value") == p[3]);
+                    Assert.Equal(p[4], c.Find("#TxtTad16").GetAttribute("value"));
+
+                    c.ClickAndWait("#Button3");
+                    string rtf = Path.Combine(c.Downloads, "Computation26A.rtf");
+                    string text = c.Wait(() => File.Exists(rtf) ? File.ReadAllText(rtf) : null);
+                    File.Delete(rtf);
+                    Assert.Contains("Advance Tax Estimation for A.Y. 2026-2027", text);
+                    Assert.Contains(p[3], text);
+
+                    c.Click("#BtnChallan1");
+                    c.WaitForPage("/ChallanEntry.aspx");
+                    c.Open("/ChallanRegister/getSwAmount.aspx?CodeNo=" + p[0] + "&FormNo=280&Year=2026&TypeofPayment=1&Qtr=1&Period=0");
+                    Assert.StartsWith(p[4] + "~", c.Driver.FindElement(By.TagName("body")).Text);
+                    c.Open("/Master/OfficeAssistance/frmadtax.aspx?CodeNo=" + p[0] + "&RefCodeNo=" + p[0]);
+                    c.ClickAndWait("#Button4");
+                }
+            }
+        }
+
+        // ERI status opens from the dashboard with its lists, and takes a year and a filter chosen (none sent here).
+        [Fact]
+        public void EriStatusOpens()
+        {
+            using (var c = Dashboard(app))
+            {
+                c.Click("#BtnEri");
+                c.WaitForPage("/GetEriStatus.aspx");
+                Assert.Contains("No return sent through the ERI gateway.", c.Find("#GridClient").Text);
+                c.SelectAndWait("#DdlAssYear", "2025-2026");
+                c.SelectAndWait("#DDLTypes", "Filed");
+                Assert.Equal("2025", c.Find("#DdlAssYear").GetAttribute("value"));
+                Assert.Contains("No return sent through the ERI gateway.", c.Find("#GridClient").Text);
+            }
+        }
+    }
+}
