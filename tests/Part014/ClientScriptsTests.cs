@@ -38,13 +38,13 @@ namespace Tests.Part014
                 c.Click("#Button1");
                 c.PickParty("JD01");
                 c.WaitForPage("/ReturnFilingForm.aspx");
-                c.Type("#txtFilingDate", "15/06/2023");
+                c.Type("#txtFilingDate", "15/06/2024");
                 c.Leave("#txtFilingDate");
-                Assert.Equal("15-Jun-2023", c.Find("#txtFilingDate").GetAttribute("value"));
+                Assert.Equal("15-Jun-2024", c.Find("#txtFilingDate").GetAttribute("value"));
                 c.Type("#txtAckNo", "123456789012345");
                 c.Click("#BtnSave");
                 c.Wait(() => c.Source.Contains("123456789012345</td>"));
-                Assert.Contains("15-Jun-2023", c.Find("#GvDetail").Text);
+                Assert.Contains("15-Jun-2024", c.Find("#GvDetail").Text);
             }
         }
 
