@@ -14,7 +14,7 @@
         <asp:Button ID="BtnVat" runat="server" Text="MOST" OnClick="BtnSwSelect" />
         <asp:Button ID="BtnGst" runat="server" Text="GSTONE" OnClick="BtnSwSelect" />
         <asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Return Filing" OnClick="Button1_Click" />
         <asp:Button ID="ButtonGstChk" runat="server" Text="ButtonGstChk" />
         <asp:Button ID="ButtonGst" runat="server" Text="ButtonGst" />
         <img id="ButtonGstChkImg" runat="server" alt="" />
@@ -30,7 +30,7 @@
         <asp:Button ID="Button2" runat="server" Text="Button2" />
         <asp:Button ID="Button4" runat="server" Text="Button4" />
         <asp:Button ID="BtnInt143" runat="server" Text="BtnInt143" OnClick="BtnInt143_Click" />
-        <asp:Button ID="BtnEri" runat="server" Text="BtnEri" OnClick="BtnEri_Click" />
+        <asp:Button ID="BtnEri" runat="server" Text="ERI Status" OnClick="BtnEri_Click" />
         <asp:Button ID="btnForgotBelvanex" runat="server" Text="btnForgotBelvanex" OnClick="btnForgotBelvanex_Click" />
         <asp:Button ID="btnEP" runat="server" Text="btnEP" OnClick="btnEP_Click" />
         <img id="btnEPimg" runat="server" alt="" />
@@ -62,7 +62,7 @@
         <asp:Panel ID="Panel1" runat="server" />
         <asp:HiddenField ID="HdnYear" runat="server" />
         <asp:Button ID="Button7" runat="server" Text="Button7" OnClick="Button7_Click" />
-        <asp:Button ID="Button8" runat="server" Text="Button8" OnClick="Button8_Click" />
+        <asp:Button ID="Button8" runat="server" Text="Advance Tax Estimate" OnClick="Button8_Click" />
         <asp:Panel ID="PanelTx1" runat="server" />
         <asp:Button ID="Button9" runat="server" Text="Button9" OnClick="Button9_Click" />
         <asp:Button ID="Button10" runat="server" Text="Button10" OnClick="Button10_Click" />
