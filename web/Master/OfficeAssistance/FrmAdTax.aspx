@@ -30,6 +30,7 @@
 </script>
 </head>
 <body>
+<script type="text/javascript" src="../script/CheckAX.js"></script>
     <form id="form1" runat="server">
         <input type="hidden" id="hdnCheckAX" runat="server" />
         <input type="hidden" id="HdnStrRTF" runat="server" />
