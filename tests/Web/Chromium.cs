@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium.Support.UI;
@@ -38,6 +40,12 @@ namespace Tests
         }
 
         public string Source { get { return Driver.PageSource; } }
+
+        /// <summary>Waits until a window other than those given is open, and switches to it.</summary>
+        public void SwitchToNewWindow(ICollection<string> before)
+        {
+            Driver.SwitchTo().Window(Wait(() => Driver.WindowHandles.FirstOrDefault(h => !before.Contains(h))));
+        }
 
         public string PagePath { get { return new Uri(Driver.Url).AbsolutePath; } }
 
@@ -80,6 +88,14 @@ namespace Tests
 
         public void Select(string css, string text) { new SelectElement(Find(css)).SelectByText(text); }
 
+        /// <summary>Chooses an item of a list whose change posts or leaves the page, and waits for the page that comes.</summary>
+        public void SelectAndWait(string css, string text)
+        {
+            Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+            Select(css, text);
+            Wait(() => (bool)Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"), 600);
+        }
+
         /// <summary>Waits for an alert, accepts it (or dismisses a confirm) and gives its text (null when none came in the
         /// seconds given).</summary>
         public string Alert(int seconds = 30, bool accept = true)
@@ -102,12 +118,6 @@ namespace Tests
             prompt.SendKeys(answer);
             prompt.Accept();
             return text;
-        }
-
-        /// <summary>Waits for a window the page opens (one that was not there before) and switches to it.</summary>
-        public void SwitchToNewWindow(System.Collections.Generic.ICollection<string> before)
-        {
-            Driver.SwitchTo().Window(Wait(() => System.Linq.Enumerable.FirstOrDefault(Driver.WindowHandles, h => !before.Contains(h))));
         }
 
         /// <summary>Waits until the browser is on the page whose path ends as given, and the page is loaded.</summary>
