@@ -49,9 +49,9 @@ public partial class CompuDMS_capture
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divatpanel;
     protected global::System.Web.UI.WebControls.TextBox TxtClintID1;
     protected global::System.Web.UI.WebControls.TextBox TxtClintNm1;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl show;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor show;
     protected global::System.Web.UI.WebControls.FileUpload FlUpload;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl SaveAttach;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor SaveAttach;
     protected global::System.Web.UI.WebControls.HiddenField HdnScanOrBrowse;
     protected global::System.Web.UI.WebControls.LinkButton lnkNew;
     protected global::System.Web.UI.HtmlControls.HtmlAnchor lnkNewWord;

@@ -44,9 +44,10 @@ namespace Tests.Part018
         public void AContactSavedFieldByFieldIsListedAndDeleted()
         {
             Browser b = EnterDms();
-            string created = SaveField(b, 0, "FullName", "Asha Rao");
+            string created = SaveField(b, 0, "FirstName", "Asha");
             Assert.Matches("^Cnt_Id#[0-9]+$", created);
             int id = int.Parse(created.Substring("Cnt_Id#".Length));
+            Assert.Equal("", SaveField(b, id, "LastName", "Rao"));
             Assert.Equal("", SaveField(b, id, "MobileNo1", "9812345678"));
             Assert.Equal("", SaveField(b, id, "BirthDate", "1985-06-15", "D"));
 
@@ -72,7 +73,8 @@ namespace Tests.Part018
         public void AGroupMadeInItsDialogListsTheContactsPutInIt()
         {
             Browser b = EnterDms();
-            int id = int.Parse(SaveField(b, 0, "FullName", "Ravi Shah").Substring("Cnt_Id#".Length));
+            int id = int.Parse(SaveField(b, 0, "FirstName", "Ravi").Substring("Cnt_Id#".Length));
+            SaveField(b, id, "LastName", "Shah");
             SaveField(b, id, "MobileNo1", "9900112233");
 
             string dialog = Get(b, "/RenlarelDMS/GroupInfo.aspx");
@@ -93,7 +95,8 @@ namespace Tests.Part018
         public void TheUsersOwnProfileIsNotDeletedAndBadFieldsAreRefused()
         {
             Browser b = EnterDms();
-            int id = int.Parse(SaveField(b, 0, "FullName", "Office Profile").Substring("Cnt_Id#".Length));
+            int id = int.Parse(SaveField(b, 0, "FirstName", "Office").Substring("Cnt_Id#".Length));
+            SaveField(b, id, "LastName", "Profile");
             Assert.Equal("", SaveField(b, id, "IsUserProfile", "1", "N"));
             Assert.Equal("ErrAjx#User Profile can not be deleted !", Get(b, "/MelveVo/ContactList.aspx?ToDelete=1&ContactId=" + id));
             Assert.Contains("Office Profile", Get(b, "/MelveVo/ContactList.aspx"));

@@ -75,7 +75,7 @@ namespace Tests.Part018
             using (var c = new SqlConnection(app.Sql.ConnectionString("compudms"))) { c.Open(); return new SqlCommand(text, c).ExecuteScalar(); }
         }
 
-        static byte[] Pdf(string text, bool scan = false)
+        internal static byte[] Pdf(string text, bool scan = false)
         {
             var ms = new MemoryStream();
             var doc = new iTextSharp.text.Document();

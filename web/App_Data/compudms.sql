@@ -273,11 +273,13 @@ CREATE TABLE tbl_DMS_ContactMaster (
     UserId int NULL, AssId int NULL, AddById int NULL,
     IsUserProfile bit NULL, ShowInContact bit NOT NULL DEFAULT 1, Version int NULL,
     Prefix varchar(20) NULL, FirstName varchar(100) NULL, MiddleName varchar(100) NULL, LastName varchar(100) NULL,
-    FullName varchar(300) NULL, NickName varchar(100) NULL, Gender varchar(10) NULL, PAN varchar(20) NULL,
+    -- the name as the lists show it, made of its parts as the add-contact page saves them
+    FullName AS (LTRIM(RTRIM(ISNULL(Prefix + ' ', '') + ISNULL(FirstName + ' ', '') + ISNULL(MiddleName + ' ', '') + ISNULL(LastName, '')))),
+    NickName varchar(100) NULL, Gender varchar(10) NULL, PAN varchar(20) NULL,
     MobileNo1 varchar(20) NULL, MobileNo2 varchar(20) NULL, Phone_O varchar(30) NULL, Phone_R varchar(30) NULL,
     FaxNumber varchar(30) NULL, EMailId1 varchar(100) NULL, EMailId2 varchar(100) NULL, WebAddress varchar(200) NULL,
     Notes varchar(1000) NULL, BirthDate datetime NULL, AnniversaryDate datetime NULL,
-    TickBirthday bit NULL, TickAnniversary bit NULL, SMS_Birth bit NULL, SMS_Anni bit NULL, Mail_Birth bit NULL, Mail_Anni bit NULL,
+    TickBirthday bit NULL, TickAnniversary bit NULL, SMS_Birth bit NOT NULL DEFAULT 0, SMS_Anni bit NOT NULL DEFAULT 0, Mail_Birth bit NOT NULL DEFAULT 0, Mail_Anni bit NOT NULL DEFAULT 0,
     Msg_BirthDay varchar(500) NULL, Msg_Anniversary varchar(500) NULL,
     EventTime_Birth varchar(20) NULL, EventTime_Anni varchar(20) NULL, AlertTime_Birth varchar(20) NULL, AlertTime_Anni varchar(20) NULL,
     AlertDate_Birth datetime NULL, AlertDate_Anni datetime NULL, Mail_BirthDay varchar(max) NULL, Mail_Anniversary varchar(max) NULL

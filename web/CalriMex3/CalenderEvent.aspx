@@ -3,12 +3,12 @@
 <html><body><form id="form1" runat="server">
 <asp:CheckBox ID="ChkSendSMS" runat="server" />
 <asp:CheckBox ID="ChkSendMail" runat="server" />
-<asp:Button ID="BttnCancel" runat="server" />
+<asp:Button ID="BttnCancel" Text="Cancel" runat="server" />
 <asp:HiddenField ID="HdnEventId" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <dms:DMSTime ID="TxtAlertTime" runat="server" />
-<asp:Button ID="BttnSave" OnClick="BttnSave_Click" runat="server" />
-<asp:Button ID="BttnUpdate" OnClick="BttnUpdate_Click" runat="server" />
+<asp:Button ID="BttnSave" OnClick="BttnSave_Click" Text="Save" runat="server" />
+<asp:Button ID="BttnUpdate" OnClick="BttnUpdate_Click" Text="Update" runat="server" />
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtAlertDate" runat="server" />
 <asp:DropDownList ID="CboSMSTemplate" runat="server" />

@@ -22,16 +22,16 @@
 <asp:CheckBox ID="ChkReminder" OnCheckedChanged="ChkCheckedChanged" AutoPostBack="true" runat="server" />
 <asp:CheckBox ID="ChkFestival" OnCheckedChanged="ChkCheckedChanged" AutoPostBack="true" runat="server" />
 <asp:Panel ID="PaneView" runat="server" />
-<asp:Button ID="BttnDeleteEvent" runat="server" />
-<asp:Button ID="BttnEditEvent" runat="server" />
-<asp:Button ID="BttnAddEvent" runat="server" />
+<asp:Button ID="BttnDeleteEvent" Text="Delete" runat="server" />
+<asp:Button ID="BttnEditEvent" Text="Edit" runat="server" />
+<asp:Button ID="BttnAddEvent" Text="Add" runat="server" />
 <asp:RadioButtonList ID="rdoDWM" OnSelectedIndexChanged="rdoDWM_SelectedIndexChanged" AutoPostBack="true" runat="server"><asp:ListItem Value="D">Day</asp:ListItem><asp:ListItem Value="W">Week</asp:ListItem><asp:ListItem Value="M" Selected="true">Month</asp:ListItem></asp:RadioButtonList>
 <img id="imgBack" runat="server" />
 <a id="lnkBack" OnClick="lnkBack_Click" runat="server"></a>
 <img id="imgNext" runat="server" />
 <a id="lnkNext" OnClick="lnkNext_Click" runat="server"></a>
 <asp:UpdateProgress ID="upgr" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
-<asp:LinkButton ID="lnkRefresh" OnClick="lnkRefresh_Click" runat="server" />
+<asp:LinkButton ID="lnkRefresh" OnClick="lnkRefresh_Click" Text="Refresh" runat="server" />
 <table><asp:Repeater ID="rptEventList" runat="server"><ItemTemplate><tr id="Tr" runat="server" cColor='<%# Eval("cColor") %>' EventId='<%# Eval("AutoId") %>'><td><%# Container.ItemIndex + 1 %></td><td><%# Eval("EventName") %></td><td><%# Eval("EventDateTime") %></td><td><%# Eval("AlertDateTime") %></td><td></td><td></td><td><%# Eval("RepeatOn") %></td><td><%# Eval("ActualAddedDate") %></td></tr></ItemTemplate></asp:Repeater></table>
 <asp:Panel ID="PaneGrdEvent" runat="server" />
 <asp:UpdatePanel ID="UpPanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_ContactList" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
-<asp:LinkButton ID="lnkEditContact" runat="server" />
+<a href="AddContact.aspx">Add Contact</a>
+<asp:LinkButton ID="lnkEditContact" Text="Edit" runat="server" />
 <asp:DropDownList ID="CboSortBy" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>

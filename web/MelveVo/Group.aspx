@@ -1,6 +1,7 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="MelveVo_Group" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:ScriptManager ID="Scr" runat="server" />
+<a href="../RenlarelDMS/GroupInfo.aspx">New Group</a>
 <table id="TblGroup" runat="server"></table>
 <asp:RadioButtonList ID="rdoOption" runat="server" />
 <asp:HiddenField ID="hdnGroupId" runat="server" />

@@ -11,7 +11,7 @@
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
 <asp:LinkButton ID="lnkmail" runat="server" />
-<a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server"></a>
+<a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server">Browse</a>
 <div id="flashupload" runat="server"></div>
 <asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
@@ -38,7 +38,7 @@
 <asp:Image ID="img3_1" runat="server" />
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
-<asp:LinkButton ID="lnkSave" runat="server" />
+<asp:LinkButton ID="lnkSave" Text="Save" OnClick="A1_ServerClick" runat="server" />
 <iframe id="iframeViewDoc" runat="server"></iframe>
 <asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
 <asp:HiddenField ID="HdnInsertUpdate" runat="server" />
@@ -51,9 +51,9 @@
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
-<div id="show" OnServerClick="show_ServerClick" runat="server"></div>
+<a id="show" onserverclick="show_ServerClick" runat="server"></a>
 <asp:FileUpload ID="FlUpload" runat="server" />
-<div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
+<a id="SaveAttach" onserverclick="SaveAttach_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:LinkButton ID="lnkNew" runat="server" />
 <a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>

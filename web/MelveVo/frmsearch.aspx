@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/CaptureMaster.master" Inherits="CompuDMS_frmsearch" %>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/CaptureMaster.master" Inherits="CompuDMS_frmsearch" ValidateRequest="false" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
@@ -101,7 +101,7 @@
 <asp:HiddenField ID="HdnRtfData" runat="server" />
 <asp:HiddenField ID="HdnCheckInApply" runat="server" />
 <asp:DropDownList ID="DDLSearchList" DataTextField="SearchDt" DataValueField="SearchId" OnSelectedIndexChanged="DDLSearchList_SelectedIndexChanged" AutoPostBack="true" runat="server" />
-<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server">Delete</a>
 <asp:LinkButton ID="lnkEmail" OnClick="lnkEmail_Click" runat="server" />
 <a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <div id="infoDtTime" runat="server"></div>
@@ -126,7 +126,7 @@
 <div id="info116" runat="server"></div>
 <div id="info111" runat="server"></div>
 <asp:Image ID="img3_1" runat="server" />
-<asp:LinkButton ID="LnkOpen" OnClick="LnkOpen_Click" runat="server" />
+<asp:LinkButton ID="LnkOpen" OnClick="LnkOpen_Click" Text="Open" runat="server" />
 <asp:Label ID="Lblres" runat="server" />
 <asp:Label ID="LblSource1" runat="server" />
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
@@ -212,14 +212,14 @@
 <div id="DivCaptureBy" runat="server"></div>
 <div id="DivAttach" runat="server"></div>
 <asp:Button ID="Btnccode" runat="server" />
-<input type="submit" id="BtnSearch" onserverclick="BtnSearch_ServerClick" runat="server" />
+<input type="submit" id="BtnSearch" onserverclick="BtnSearch_ServerClick" value="Search" runat="server" />
 <asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
 <a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
-<a id="FindinAll" onserverclick="FindinAll_ServerClick" runat="server"></a>
-<a id="FindinDoc" onserverclick="FindinDoc_ServerClick" runat="server"></a>
+<a id="FindinAll" onserverclick="FindinAll_ServerClick" runat="server">Find</a>
+<a id="FindinDoc" onserverclick="FindinDoc_ServerClick" runat="server">Find in Documents</a>
 <a id="show" onserverclick="show_ServerClick" runat="server"></a>
 <a id="btnclear" onserverclick="btnclear_ServerClick" runat="server"></a>
-<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" />
+<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" Text="Download" runat="server" />
 <asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
 <asp:Button ID="BtnLoadAttachGrid" OnClick="BtnLoadAttachGrid_Click" runat="server" />
 <asp:Button ID="btnsort" OnClick="btnsort_Click" runat="server" />

@@ -7,9 +7,9 @@
 <a id="BtnOk" OnServerClick="BtnOk_Click" runat="server"></a>
 <div id="divDocdesc" runat="server"></div>
 <asp:Label ID="Label2" runat="server" />
-<asp:DropDownList ID="ddldoctyp1" runat="server" />
+<asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <asp:Label ID="Label3" runat="server" />
-<asp:DropDownList ID="ddldoctyp2" runat="server" />
+<asp:DropDownList ID="ddldoctyp2" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <a id="btnCancleMerge" runat="server"></a>
 <a id="btnOKMerge" runat="server"></a>
 <a id="BtnReset" OnServerClick="BtnReset_Click" runat="server"></a>
@@ -23,7 +23,7 @@
 <a id="BtnModiChild" OnServerClick="BtnModiChild_ServerClick" runat="server"></a>
 <a id="BtnDelChild" OnServerClick="BtnDelChild_Click" runat="server"></a>
 <a id="btnMerge" runat="server"></a>
-<asp:DropDownList ID="TxtDefaultLevel" runat="server" />
+<asp:DropDownList ID="TxtDefaultLevel" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <asp:TextBox ID="TxtDepttype" runat="server" />
 <asp:TreeView ID="TreeDepType" runat="server" />
 <asp:Panel ID="PaneTview1" runat="server" />

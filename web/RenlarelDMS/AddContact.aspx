@@ -13,7 +13,7 @@
 <asp:TextBox ID="TxtMiddleName" runat="server" />
 <asp:TextBox ID="TxtLastName" runat="server" />
 <asp:TextBox ID="TxtNickName" runat="server" />
-<asp:RadioButtonList ID="RdoGender" runat="server" />
+<asp:RadioButtonList ID="RdoGender" runat="server"><asp:ListItem Value="M">Male</asp:ListItem><asp:ListItem Value="F">Female</asp:ListItem></asp:RadioButtonList>
 <asp:CheckBox ID="ChkShowInContacts" runat="server" />
 <dms:PanTextBox ID="TxtPAN" runat="server" />
 <dms:DateTextBox ID="TxtBirthDate" runat="server" />
@@ -46,7 +46,7 @@
 <asp:TextBox ID="TxtMailId2" runat="server" />
 <asp:TextBox ID="TxtWebSite" runat="server" />
 <asp:Panel ID="PaneContacts" runat="server" />
-<asp:Repeater ID="rptGroups" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
+<table><asp:Repeater ID="rptGroups" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td><asp:CheckBox ID="ChkSelect" runat="server" /><asp:HiddenField ID="HdnGroupId" Value='<%# Eval("GroupId") %>' runat="server" /><asp:Image ID="ImgGroupLogo" runat="server" /><asp:Label ID="LblGroupName" Text='<%# Eval("GroupName") %>' runat="server" /></td></tr></ItemTemplate></asp:Repeater></table>
 <asp:Panel ID="PaneGroupList" runat="server" />
 <asp:TextBox ID="TxtNote" runat="server" />
 <asp:Panel ID="PaneOther" runat="server" />

@@ -4,6 +4,6 @@
 <img id="imgGroupIcon" runat="server" />
 <asp:TextBox ID="TxtGroupDetail" runat="server" />
 <asp:FileUpload ID="FlGrpImage" runat="server" />
-<asp:Button ID="BttnAddGroup" OnClick="BttnAddGroup_Click" runat="server" />
+<asp:Button ID="BttnAddGroup" OnClick="BttnAddGroup_Click" Text="Add" runat="server" />
 <asp:Button ID="BttnCancel" runat="server" />
 </form></body></html>

@@ -1,0 +1,195 @@
+using System;
+using System.IO;
+using System.Linq;
+using OpenQA.Selenium;
+using Xunit;
+
+namespace Tests.Part018
+{
+    // The DMS in Chromium from the login, as a user works it: documents captured and found, contacts and groups, the
+    // calendar (the pages' scripts: RenlarelDMS/CaptureMaster.js, ContactMaster.js).
+    public class DmsBrowserTests : IClassFixture<DmsAppFixture>
+    {
+        const string P = "#ctl00_ContentPlaceHolder1_";
+        readonly DmsAppFixture app;
+        public DmsBrowserTests(DmsAppFixture app) { this.app = app; }
+
+        // Signed in and into the DMS; on a fresh install the entry shows the setup page, whose Capture keeps the setup.
+        Chromium EnterDms()
+        {
+            var c = new Chromium(app.Host.Address);
+            c.SignIn();
+            c.Open("/MelveVo/Default.aspx");
+            c.Wait(() => c.PagePath.EndsWith("/setup.aspx") || c.PagePath.EndsWith("/capture.aspx"));
+            if (c.PagePath.EndsWith("/setup.aspx")) c.Click("#ctl00_lnkcapture");
+            c.WaitForPage("/MelveVo/capture.aspx");
+            return c;
+        }
+
+        // A document taken in through the capture page's Browse for a party and year, then saved.
+        static void Capture(Chromium c, string party, string name, string year, string file)
+        {
+            c.Open("/MelveVo/capture.aspx");
+            c.Type(P + "TxtClintID1", party);
+            c.Type(P + "TxtClintNm1", name);
+            c.Type(P + "TxtPerYr1", year);
+            c.Click(P + "lnkbrow");
+            c.Find(P + "flashupload input[type=file]").SendKeys(file);
+            c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(Path.GetFileNameWithoutExtension(file)));
+            Assert.Equal(party, c.Find(P + "TxtClintID1").GetAttribute("value"));
+            c.Click(P + "lnkSave");
+            c.Wait(() => c.Find(P + "TxtPerYr1").GetAttribute("value").StartsWith("____"));
+        }
+
+        [Fact]
+        public void TwoDocumentsCapturedForTwoPartiesAndYearsAreFoundAndOpened()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dmsdocs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string lease = Path.Combine(dir, "Lease deed Shah.pdf"), will = Path.Combine(dir, "Will of Kapoor.pdf");
+            File.WriteAllBytes(lease, DocumentSearchTests.Pdf("Lease of shop 12"));
+            File.WriteAllBytes(will, DocumentSearchTests.Pdf("Will of Nisha Kapoor"));
+            try
+            {
+                using (Chromium c = EnterDms())
+                {
+                    // the year as the box asks it: "2024" shows "2024-__"
+                    Capture(c, "C0101", "Ravi Shah", "2024", lease);
+                    Capture(c, "C0102", "Nisha Kapoor", "2023", will);
+
+                    c.Click("#ctl00_lnksearch");
+                    c.WaitForPage("/frmsearch.aspx");
+                    c.Type(P + "txtfind", "C0102");
+                    c.Click(P + "FindinAll");
+                    c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains("Will of Kapoor"));
+                    Assert.DoesNotContain("Lease deed Shah", c.Find(P + "Grd_DocDetail").Text);
+                    c.Click(P + "Grd_DocDetail tr[RowId]");
+                    c.Wait(() => c.Find(P + "TxtClintNm1").GetAttribute("value") == "Nisha Kapoor");
+                    Assert.StartsWith("2023-", c.Find(P + "TxtPerYr1").GetAttribute("value"));
+
+                    c.Click(P + "LnkOpen");
+                    c.WaitForPage("/doc1.aspx");
+                    string opened = (string)c.Driver.ExecuteScript("var x = new XMLHttpRequest(); x.open('GET', 'doc1.aspx', false);"
+                        + " x.overrideMimeType('text/plain; charset=x-user-defined'); x.send(); var s = x.responseText, b = '';"
+                        + " for (var i = 0; i < s.length; i++) b += String.fromCharCode(s.charCodeAt(i) & 255); return btoa(b);");
+                    Assert.Equal(File.ReadAllBytes(will), Convert.FromBase64String(opened));
+
+                    c.Open("/MelveVo/frmsearch.aspx");
+                    c.Type(P + "txtfind", "C0101");
+                    c.Click(P + "FindinAll");
+                    c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains("Lease deed Shah"));
+                }
+            }
+            finally { Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void AContactIsAddedListedAndGrouped()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/ContactList.aspx");
+                // the user's own profile first (the contact pages read it)
+                c.Click("#ctl00_lnkUserProfile");
+                c.WaitForPage("/AddContact.aspx");
+                c.Type(P + "TxtFirstName", "Office");
+                c.Leave(P + "TxtFirstName");
+
+                c.Click("#ctl00_lnkGroups");
+                c.WaitForPage("/Group.aspx");
+                c.Driver.FindElement(By.LinkText("New Group")).Click();
+                c.WaitForPage("/GroupInfo.aspx");
+                c.Type("#TxtGroupName", "Auditors");
+                c.Click("#BttnAddGroup");
+                Assert.Equal("Group Successfully Added.", c.Alert());
+                c.Driver.Navigate().Back(); // the dialog as it opened
+                c.Driver.Navigate().Back();
+                c.WaitForPage("/Group.aspx");
+
+                c.Click("#ctl00_lnkContacts");
+                c.WaitForPage("/ContactList.aspx");
+                c.Driver.FindElement(By.LinkText("Add Contact")).Click();
+                c.WaitForPage("/AddContact.aspx");
+                c.Type(P + "TxtFirstName", "Asha");
+                c.Leave(P + "TxtFirstName");
+                c.Type(P + "TxtLastName", "Rao");
+                c.Leave(P + "TxtLastName");
+                c.Type(P + "TxtMobileNo1", "9812345678");
+                c.Leave(P + "TxtMobileNo1");
+
+                c.Click("#ctl00_lnkContacts");
+                c.WaitForPage("/ContactList.aspx");
+                IWebElement row = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Asha Rao"));
+                Assert.Contains("9812345678", row.Text);
+
+                row.Click();
+                c.Click(P + "lnkEditContact");
+                c.WaitForPage("/AddContact.aspx");
+                Assert.Equal("Rao", c.Find(P + "TxtLastName").GetAttribute("value"));
+                c.Driver.FindElement(By.XPath("//tr[contains(., 'Auditors')]//input[@type='checkbox']")).Click();
+
+                c.Click("#ctl00_lnkGroups");
+                c.WaitForPage("/Group.aspx");
+                Assert.Contains("Asha Rao", c.Find("#tblContacts").Text);
+            }
+        }
+
+        // Waits until the page the element was on is replaced by the answer of its postback.
+        static void Replaced(Chromium c, IWebElement old, string page)
+        {
+            c.Wait(() => { try { return old.TagName == null; } catch (StaleElementReferenceException) { return true; } });
+            c.WaitForPage(page);
+        }
+
+        // The event's dialog opens in a window of its own; saved, it closes and the calendar is refreshed.
+        static void InDialog(Chromium c, Action fill)
+        {
+            string main = c.Driver.CurrentWindowHandle;
+            IWebElement calendar = c.Find("form");
+            string dialog = c.Wait(() => c.Driver.WindowHandles.FirstOrDefault(h => h != main));
+            c.Driver.SwitchTo().Window(dialog);
+            c.WaitForPage("/CalenderEvent.aspx");
+            fill();
+            c.Wait(() => !c.Driver.WindowHandles.Contains(dialog));
+            c.Driver.SwitchTo().Window(main);
+            Replaced(c, calendar, "/Calender.aspx");
+        }
+
+        [Fact]
+        public void ACalendarEventIsAddedEditedAndDeleted()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/Calender.aspx");
+                IWebElement day21 = c.Driver.FindElement(By.XPath("//table[contains(@id,'TblCalender')]//td[normalize-space(.)='21']"));
+                day21.Click();
+                Replaced(c, day21, "/Calender.aspx");
+                Assert.Equal("21", c.Find(P + "HdnDAY").GetAttribute("value"));
+                c.Click(P + "BttnAddEvent");
+                InDialog(c, () => { c.Type("#TxtSubject", "Audit of Shah and Co"); c.Click("#BttnSave"); });
+                Assert.Contains(DateTime.Now.ToString("21-MMM-yyyy"), c.Find("tr[EventId]").Text);
+
+                c.Click("tr[EventId]");
+                c.Click(P + "BttnEditEvent");
+                InDialog(c, () =>
+                {
+                    Assert.Equal("Audit of Shah and Co", c.Find("#TxtSubject").GetAttribute("value"));
+                    c.Type("#TxtSubject", "Audit of Rao and Co");
+                    c.Click("#BttnUpdate");
+                });
+                c.Click("tr[EventId]");
+                c.Click(P + "BttnEditEvent");
+                InDialog(c, () =>
+                {
+                    Assert.Equal("Audit of Rao and Co", c.Find("#TxtSubject").GetAttribute("value"));
+                    c.Click("#BttnCancel");
+                });
+
+                c.Click("tr[EventId]");
+                c.Click(P + "BttnDeleteEvent");
+                Assert.Equal("Delete the selected event?", c.Alert());
+                c.Wait(() => !c.Has("tr[EventId]"));
+            }
+        }
+    }
+}

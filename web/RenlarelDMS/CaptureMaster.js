@@ -1,0 +1,91 @@
+// The client functions the capture, approval and search pages (CaptureMaster.master) name from their code-behind.
+
+// A document type must be chosen before a document is taken in or saved.
+function CheckDocType(ddl) {
+    if (ddl && (ddl.value == "" || ddl.value == "0")) { alert("Please select the document type."); ddl.focus(); return false; }
+    return true;
+}
+
+// The file box (mode 0), the scanner (1) and a new document (2): the file chosen is a new document, or the loaded one's
+// new file where the box leaves it so (isNew 0).
+function CheckEntries(ddl, mode, insertUpdate, scanOrBrowse, isNew) {
+    if (!CheckDocType(ddl)) return false;
+    if (isNew == 1 || insertUpdate.value != "Update") insertUpdate.value = "Insert";
+    scanOrBrowse.value = mode == 1 ? "SCAN" : mode == 2 ? "NEW" : "BROWSE";
+    return true;
+}
+
+// The uploader that the hidden field describes (its FlashVars: uploadPage, fileSizeLimit, completeFunction) put in the
+// box: a file box for one or more files, each sent to the upload page, then the complete function run. Type 1 takes new
+// documents of the chosen type (SetDetailInSeesion starts the session's list of them), 2 attachments.
+function setwindow(box, type, ddl, td, upType, str, dvHide, preview) {
+    if (type == 1) {
+        if (!CheckDocType(ddl)) return false;
+        var x = new XMLHttpRequest();
+        x.open("GET", "../MelveVo/SetDetailInSeesion.aspx?DocType=" + encodeURIComponent(ddl.value), false);
+        x.send();
+    }
+    var vars = str.value.replace(/_lt_/g, "<").replace(/_gt_/g, ">");
+    var arg = function (name) { var m = new RegExp("&" + name + "=([^&']*(\\?[^&']*)?)").exec(vars); return m ? m[1] : ""; };
+    var page = arg("uploadPage"), limit = parseInt(arg("fileSizeLimit"), 10), done = arg("completeFunction");
+    upType.value = type == 1 ? "new" : "attach";
+    box.innerHTML = "";
+    var files = document.createElement("input");
+    files.type = "file";
+    files.multiple = true;
+    files.onchange = function () {
+        var data = new FormData();
+        for (var i = 0; i < files.files.length; i++) {
+            if (files.files[i].size > limit) { alert(files.files[i].name + " is larger than the size allowed."); return; }
+            data.append("Filedata" + i, files.files[i], files.files[i].name);
+        }
+        var r = new XMLHttpRequest();
+        r.open("POST", page);
+        r.onload = function () { box.innerHTML = ""; if (done) eval(done); };
+        r.send(data);
+    };
+    box.appendChild(files);
+    box.style.display = "block";
+    return false;
+}
+
+// The page's start: the uploader above takes the files (HdnFlash tells the postbacks to offer it rather than the file box).
+function SetUploadButton() {
+    var flash = document.querySelector("[id$='_HdnFlash']");
+    if (flash && window.FormData) flash.value = "TRUE";
+}
+
+function closewindow() {
+    var box = document.querySelector("[id$='_flashupload']");
+    if (box) box.innerHTML = "";
+    return false;
+}
+
+// The uploader's end: the page posts back and lists the session's uploads with the index fields typed.
+function UploadeMultiComplete() { document.querySelector("[id$='_Btnpostback']").click(); }
+
+// The save of the loaded document's index fields.
+function UploadClick(type, frame, ddl) { return CheckDocType(ddl); }
+
+// A row of a grid clicked: its number kept for the postback that loads it.
+function SelectRow1(index, row, hdnRow) {
+    hdnRow.value = index;
+    var rows = row.parentNode.rows;
+    for (var i = 0; i < rows.length; i++) rows[i].style.backgroundColor = "";
+    row.style.backgroundColor = "#b2e1ff";
+}
+
+function GetScrollAmt(panel, hdnTop, hdnLeft) { hdnTop.value = panel.scrollTop; hdnLeft.value = panel.scrollLeft; }
+
+function SetScrollAmt(panel, top, left) { if (panel) { panel.scrollTop = top || 0; panel.scrollLeft = left || 0; } }
+
+// The approval of the documents ticked in the grid (or of the loaded one).
+function AskToApprov(grid) {
+    if (grid.tagName == "TABLE") {
+        var ticked = grid.querySelectorAll("input[type=checkbox]:checked").length;
+        var loaded = document.querySelector("[id$='_HdnRowNumber']");
+        if (ticked == 0 && !(loaded && loaded.value != "")) { alert("Please select the documents to approve."); return false; }
+    }
+    else if (grid.value == "") { alert("Please select a document."); return false; }
+    return confirm("Approve the selected documents?");
+}

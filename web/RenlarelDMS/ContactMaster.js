@@ -1,0 +1,86 @@
+// The client functions the contact, group and calendar pages (ContactMaster.master) name from their code-behind.
+
+function ById(suffix) { return document.querySelector("[id$='_" + suffix + "']"); }
+
+function GetText(url) {
+    var x = new XMLHttpRequest();
+    x.open("GET", url, false);
+    x.send();
+    return x.responseText;
+}
+
+// A field of the contact saved as it is left (Ajax/Contact.aspx); the first one makes the contact and names it.
+function UpdateField(name, type, value) {
+    var id = ById("HdnContactId");
+    var answer = GetText("../MelveVo/Ajax/Contact.aspx?AjaxId=1&FieldName=" + name + "&FieldType=" + type
+        + "&FieldValue=" + encodeURIComponent(value) + "&ContactId=" + (id.value || "0")).split("<")[0];
+    if (answer.indexOf("Cnt_Id#") == 0) id.value = answer.substring(7);
+    else if (answer.indexOf("ErrAjx#") == 0) alert(answer.substring(7));
+}
+
+// A group ticked or unticked for the contact (the box, or its row).
+function AttachToGroup(groupId) {
+    var id = ById("HdnContactId");
+    if (!id.value) { alert("Please enter the contact's name first."); return false; }
+    var box = event.target;
+    event.stopPropagation(); // the row's click clicks the box: once is enough
+    var answer = GetText("AddContact.aspx?AttachGroup=1&AttachContactId=" + id.value + "&AttachGroupId=" + groupId + (box.checked ? "&Attach=1" : ""));
+    if (answer.indexOf("ErrAjx#") == 0) { alert(answer.substring(7)); return false; }
+    return true;
+}
+
+// A row of a list clicked: it is the selected one.
+var _SelRow = null;
+function AttribGrid(row, index) {
+    if (_SelRow) _SelRow.style.backgroundColor = _SelRow.getAttribute("cColor") || "";
+    _SelRow = row;
+    row.style.backgroundColor = "#b2e1ff";
+    var hdn = ById("HdnRowIndex");
+    if (hdn) hdn.value = index;
+}
+
+// The selected contact opened for editing (its id is the row's last cell).
+function EditContact() {
+    if (!_SelRow) { alert("Please select a contact."); return false; }
+    location.href = "AddContact.aspx?ContactId=" + _SelRow.cells[_SelRow.cells.length - 1].innerText.trim();
+    return false;
+}
+
+// A group clicked: its members are listed by the postback that follows.
+function SetGroupId(iconCell, nameCell, groupId, groupName) {
+    ById("hdnGroupId").value = groupId;
+    return true;
+}
+
+// The calendar: a day clicked is the day of the view and of a new event.
+function SelectDate(cell) {
+    ById("HdnOldDAY").value = ById("HdnDAY").value;
+    ById("HdnDAY").value = cell.innerText.trim();
+    ById("lnkRefresh").click();
+}
+
+// The event's dialog (CalriMex3/CalenderEvent.aspx) in a window of its own; when it closes the view is refreshed.
+function OpenEventDialog(query) {
+    var w = window.open("../CalriMex3/CalenderEvent.aspx?" + query, "CalenderEvent", "width=800,height=600");
+    var wait = setInterval(function () { if (w.closed) { clearInterval(wait); ById("lnkRefresh").click(); } }, 300);
+    return false;
+}
+
+function AddCalenderEvent() {
+    var cal = ById("TblCalender");
+    return OpenEventDialog("ded=" + cal.getAttribute("Year") + "@" + cal.getAttribute("Month") + "@" + ById("HdnDAY").value);
+}
+
+function EditCalenderEvent() {
+    if (!_SelRow || !_SelRow.getAttribute("EventId")) { alert("Please select an event."); return false; }
+    return OpenEventDialog("EventId=" + _SelRow.getAttribute("EventId"));
+}
+
+function DeleteCalenderEvent() {
+    if (!_SelRow || !_SelRow.getAttribute("EventId")) { alert("Please select an event."); return false; }
+    if (!confirm("Delete the selected event?")) return false;
+    GetText("Calender.aspx?DeleteEventId=" + _SelRow.getAttribute("EventId"));
+    _SelRow = null;
+    ById("lnkRefresh").click();
+    return false;
+}
