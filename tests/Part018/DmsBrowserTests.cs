@@ -134,10 +134,11 @@ namespace Tests.Part018
             }
         }
 
-        // Waits until the page the element was on is replaced by the answer of its postback.
+        // Waits until the page the element was on is replaced by the answer of its postback (the element stale, or its
+        // document gone).
         static void Replaced(Chromium c, IWebElement old, string page)
         {
-            c.Wait(() => { try { return old.TagName == null; } catch (StaleElementReferenceException) { return true; } });
+            c.Wait(() => { try { return old.TagName == null; } catch (WebDriverException) { return true; } });
             c.WaitForPage(page);
         }
 

@@ -137,7 +137,9 @@ namespace Tests.Part018
         {
             Browser b = DmsSetupTests.SetUp(app, "Deeds");
             Uri setup = app.Host.Url("/MelveVo/setup.aspx");
-            string page = DocumentSearchTests.PostBack(b, setup, b.DownloadString(setup), "__EVENTTARGET", "BtnReset");
+            DocumentSearchTests.PostBack(b, setup, b.DownloadString(setup), "__EVENTTARGET", "BtnReset");
+            // the page opened again (its merge lists are filled as it opens)
+            string page = b.DownloadString(setup);
             Assert.DoesNotContain(">Deeds<", page);
             Assert.Contains(">Income Tax<", page);
         }
