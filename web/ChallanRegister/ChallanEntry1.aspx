@@ -1,6 +1,7 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanEntry1" %>
 <html>
-<head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
+<head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script>
+<script type="text/javascript" src="../Master/JsDateScript.js"></script></head>
 <body>
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">

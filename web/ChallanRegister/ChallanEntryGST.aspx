@@ -2,6 +2,7 @@
 <html>
 <head runat="server"><title></title>
 <script type="text/javascript" src="Js/ChallanEntry.js"></script>
+<script type="text/javascript" src="../Master/JsDateScript.js"></script>
 <script type="text/javascript">
 // The print the page's preview asks for (printChallan1, from BtnPrintPreview_Click): the saved challan's PMT-6 through
 // ChallanEntryGSTAjax's PrintChallan, which leaves its RTF in the session for the preview, RTF.aspx. The page's answer

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_DispatchEntry_New" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title></title><script type="text/javascript" src="../Master/JsDateScript.js"></script></head>
 <body>
 <form id="form1" runat="server">
 <cc:co_grid ID="Grd" runat="server" />
