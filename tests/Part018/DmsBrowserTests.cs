@@ -192,5 +192,48 @@ namespace Tests.Part018
                 c.Wait(() => !c.Has("tr[EventId]"));
             }
         }
+
+        // The SMS and mail templates (Templates.aspx, SmsMailTemplate.aspx: RenlarelDMS/Templates.js), the SMS manager and
+        // a mail account of the DMS (EmailSetup.aspx), saved and read back.
+        [Fact]
+        public void TemplatesTheSmsManagerAndAMailAccount()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/RenlarelDMS/Templates.aspx?TemplateType=1");
+                c.ClickAndWait(P + "BttnAdd");
+                c.Type(P + "TxtTemplateName", "Fees due");
+                c.Select(P + "CboEventType", "Reminder");
+                c.Type(P + "TxtMessageBody", "Your fees are due");
+                c.ClickAndWait(P + "BttnSave");
+                Assert.Contains("Fees due Reminder", c.Find("#tblTemplates").Text);
+
+                c.Open("/MelveVo/SmsMailTemplate.aspx?TemplateType=1");
+                c.ClickAndWait(P + "BttnAdd");
+                c.Type(P + "TxtTemplateName", "Birthday wish");
+                c.Type(P + "TxtMessageBody", "Many happy returns");
+                c.Click(P + "BttnSave");
+                Assert.Equal("Please select the event.", c.Alert());
+                c.Select(P + "CboEventType", "Birthday");
+                c.ClickAndWait(P + "BttnSave");
+                Assert.Contains("Birthday wish Birthday", c.Find("#tblTemplates").Text);
+
+                c.Open("/RenlarelDMS/SMSManager.aspx");
+                Assert.Contains("PackDate", c.Find("#GrdHistory").Text);
+
+                c.Open("/MelveVo/EmailSetup.aspx");
+                c.ClickAndWait("#BttnAdd");
+                c.Type("#TxtAccName", "Office mail");
+                c.Type("#TxtEmailId", "office@mail.example");
+                c.Leave("#TxtEmailId");
+                c.Type("#TxtBelvanex", "secret");
+                c.Type("#TxtOserver", "smtp.mail.example");
+                c.ClickAndWait("#BttnSave");
+                c.Click("#tblAccounts tr");
+                c.ClickAndWait("#BttnEdit");
+                Assert.Equal("office@mail.example", c.Find("#TxtEmailId").GetAttribute("value"));
+                Assert.Equal("smtp.mail.example", c.Find("#TxtOserver").GetAttribute("value"));
+            }
+        }
     }
 }

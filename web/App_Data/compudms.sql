@@ -148,7 +148,9 @@ CREATE TABLE tbl_DMS_UserSetup (
     UserId int NOT NULL,
     Doc_AutoPreview bit NULL,
     DefaultLink varchar(20) NULL, DefaultTemplate int NULL, isDocFYUpdate bit NULL, Doc_AutoPreviewS bit NULL, DefaultSearch varchar(50) NULL,
-    DefaultScreen varchar(50) NULL, DefaultScaner int NULL, ShowScanUI int NULL, SearchLength int NULL
+    DefaultScreen varchar(50) NULL, DefaultScaner int NULL, ShowScanUI int NULL, SearchLength int NULL,
+    ISDCode_1 int NULL, MobileNo_1 varchar(20) NULL, ToSend_1 bit NULL, ISDCode_2 int NULL, MobileNo_2 varchar(20) NULL, ToSend_2 bit NULL,
+    ISDCode_3 int NULL, MobileNo_3 varchar(20) NULL, ToSend_3 bit NULL
 )
 GO
 CREATE TABLE tbl_DMS_MainSetup (
@@ -416,3 +418,11 @@ IF @qrytype = 'select'
     SELECT CodeNo, DocumentId, AssYear, SoftwareId, FileNm FROM tbl_dms_SoftwareDocs WHERE CodeNo = @clientid
 GO
 
+-- The mail accounts of the DMS (MelveVo/EmailSetup.aspx): mailprovider 1 Gmail, 2 Yahoo, 3 Rediffmail, 4 Hotmail, 5 other
+-- (its POP and SMTP servers given); the password kept encrypted.
+CREATE TABLE tbl_dms_emailsetup (
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY, AccName varchar(100) NULL, EmailId varchar(200) NULL, Password varchar(500) NULL,
+    mailprovider int NULL, popmailserver varchar(200) NULL, popport int NULL, smtpmailserver varchar(200) NULL, smtpport int NULL,
+    sslsupport bit NULL, UserId int NULL
+)
+GO

@@ -1,9 +1,10 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="MelveVo_SmsMailTemplate" ValidateRequest="false" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+<script type="text/javascript" src="../RenlarelDMS/ContactMaster.js"></script><script type="text/javascript" src="../RenlarelDMS/Templates.js"></script>
 <asp:ScriptManager ID="ScrMgr" runat="server" />
-<asp:Button ID="BttnSMSTemplate" runat="server" />
-<asp:Button ID="BttnMailTemplate" runat="server" />
+<asp:Button ID="BttnSMSTemplate" Text="SMS Templates" runat="server" />
+<asp:Button ID="BttnMailTemplate" Text="Mail Templates" runat="server" />
 <asp:TextBox ID="TxtTemplateName" runat="server" />
 <asp:TextBox ID="TxtTemplateDesc" runat="server" />
 <%-- hand-written: the event kinds of the lists and the template list's rows --%>
@@ -14,13 +15,13 @@
 <select id="cboDataField" runat="server"></select>
 <input type="button" id="BttnInsertField" runat="server" />
 <asp:DropDownList ID="CboViewFor" OnSelectedIndexChanged="CboViewFor_SelectedIndexChanged" AutoPostBack="true" runat="server"><asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="1">Meeting</asp:ListItem><asp:ListItem Value="2">Call</asp:ListItem><asp:ListItem Value="3">Birthday</asp:ListItem><asp:ListItem Value="4">Anniversary</asp:ListItem><asp:ListItem Value="5">Work to-do</asp:ListItem><asp:ListItem Value="6">Reminder</asp:ListItem><asp:ListItem Value="7">Festival</asp:ListItem></asp:DropDownList>
-<asp:Button ID="BttnAdd" OnClick="BttnAdd_Click" runat="server" />
-<asp:Button ID="BttnSave" OnClick="BttnSave_Click" runat="server" />
-<asp:Button ID="BttnEdit" OnClick="BttnEdit_Click" runat="server" />
-<asp:Button ID="BttnUpdate" OnClick="BttnUpdate_Click" runat="server" />
-<asp:Button ID="BttnSaveAs" OnClick="BttnSaveAs_Click" runat="server" />
-<asp:Button ID="BttnRemove" OnClick="BttnRemove_Click" runat="server" />
-<asp:Button ID="BttnCancel" runat="server" />
+<asp:Button ID="BttnAdd" Text="Add" OnClick="BttnAdd_Click" runat="server" />
+<asp:Button ID="BttnSave" Text="Save" OnClick="BttnSave_Click" runat="server" />
+<asp:Button ID="BttnEdit" Text="Edit" OnClick="BttnEdit_Click" runat="server" />
+<asp:Button ID="BttnUpdate" Text="Update" OnClick="BttnUpdate_Click" runat="server" />
+<asp:Button ID="BttnSaveAs" Text="Save As" OnClick="BttnSaveAs_Click" runat="server" />
+<asp:Button ID="BttnRemove" Text="Remove" OnClick="BttnRemove_Click" runat="server" />
+<asp:Button ID="BttnCancel" Text="Cancel" runat="server" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
 <asp:HiddenField ID="HdnAutoId" runat="server" />
 <table id="tblTemplates"><asp:Repeater ID="rptTemplateList" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td><%# Eval("TemplateName") %></td><td><%# Eval("EventName") %></td><td><%# Eval("TemplateDesc") %></td><td><%# Eval("MessageBody") %></td><td><%# Eval("AutoId") %></td></tr></ItemTemplate></asp:Repeater></table>

@@ -1,0 +1,24 @@
+// The client functions of the SMS and mail template pages (RenlarelDMS/Templates.aspx, MelveVo/SmsMailTemplate.aspx),
+// with ContactMaster.js (ById, and AttribGrid, which selects a row of the list: its last cell is the template's AutoId).
+
+function AddTemplate() { return true; }
+
+// The selected template is the one edited or removed.
+function SelectedTemplate() {
+    if (!_SelRow) { alert("Please select a template."); return false; }
+    ById("HdnAutoId").value = _SelRow.cells[_SelRow.cells.length - 1].innerText.trim();
+    return true;
+}
+
+function EditTemplate(mode) { return SelectedTemplate(); }
+
+function DeleteTemplate() { return SelectedTemplate() && confirm("Delete the selected template?"); }
+
+// A template is saved with its name, its event and its message (the SMS box, or the mail's editor).
+function CheckMendatory() {
+    var body = ById("TxtMessageBody") || ById("FCKeditor1");
+    if (!ById("TxtTemplateName").value.trim()) { alert("Please enter the template name."); return false; }
+    if (ById("CboEventType").value == "0") { alert("Please select the event."); return false; }
+    if (!body.value.trim()) { alert("Please enter the message."); return false; }
+    return true;
+}
