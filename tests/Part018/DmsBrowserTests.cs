@@ -220,6 +220,10 @@ namespace Tests.Part018
 
                 c.Open("/RenlarelDMS/SMSManager.aspx");
                 Assert.Contains("PackDate", c.Find("#GrdHistory").Text);
+                c.Type("#TxtMobileNo1", "9812345678");
+                c.Leave("#TxtMobileNo1");
+                c.Open("/RenlarelDMS/SMSManager.aspx");
+                Assert.Equal("9812345678", c.Find("#TxtMobileNo1").GetAttribute("value"));
 
                 c.Open("/MelveVo/EmailSetup.aspx");
                 c.ClickAndWait("#BttnAdd");

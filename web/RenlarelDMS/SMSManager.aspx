@@ -1,5 +1,15 @@
 <%@ Page Language="C#" Inherits="RenlarelDMS_SMSManager" %>
-<html><body><form id="form1" runat="server">
+<html><body><script type="text/javascript">
+// An alert number's field saved as it is left (the page's own AjaxId call); an error comes back as DMSERR#.
+function UpdateField(name, type, value) {
+    var x = new XMLHttpRequest();
+    x.open("GET", "SMSManager.aspx?AjaxId=1&FieldName=" + name + "&FieldType=" + type + "&FieldValue=" + encodeURIComponent(value), false);
+    x.send();
+    var answer = x.responseText.split("<")[0];
+    if (answer.indexOf("DMSERR#") == 0) alert(answer.substring(7));
+}
+</script>
+<form id="form1" runat="server">
 <div id="dvRechargeOption" runat="server"></div>
 <asp:Button ID="BttnRechargeNow" runat="server" />
 <div id="dvRechargeHistory" runat="server"></div>
