@@ -9,6 +9,7 @@ using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.Core;
 using NativeExcel;
 using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
 public partial class MelveVo_ImportExportContact : System.Web.UI.Page
 {
     #region ~ Reference ~
@@ -776,6 +777,96 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
             _objDMSUtil.UpdateDataExpress(SqlQry);
         else _objDMSUtil.UpdateDataCompact(SqlQry);
         _objDMSUtil.WriteQueryLog(SqlQry);
+    }
+
+    /// <summary>
+    /// The contacts ticked (HdnContactIds_Export) with their groups' names ('+' between them) and those groups, sent as
+    /// the zip BttnLoadContactList_Click reads: Contacts.xml and UserGroups.xml.
+    /// </summary>
+    protected void BttnExport_Click(object sender, EventArgs e)
+    {
+        DataSet dsContact = new DataSet("CompuDMS"), dsGroup = new DataSet("CompuDMS");
+        DataTable _tblGroup = dsGroup.Tables.Add("tbl_DMS_Group");
+        _tblGroup.Columns.Add("GroupName"); _tblGroup.Columns.Add("GroupDetail"); _tblGroup.Columns.Add("GroupIcon");
+        foreach (string _id in HdnContactIds_Export.Value.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+        {
+            SqlDataAdapter _da = new SqlDataAdapter("SELECT c.*,'' AS Groups FROM tbl_DMS_ContactMaster c WHERE c.ContactId=@ContactId", dmsutil.GetConString());
+            _da.SelectCommand.Parameters.AddWithValue("@ContactId", Convert.ToInt32(_id));
+            _da.Fill(dsContact, "tbl_DMS_ContactMaster");
+            DataTable _tblContactGroup = new DataTable();
+            _da.SelectCommand.CommandText = "SELECT g.GroupName,g.GroupDetail,g.GroupIcon FROM tbl_DMS_Group g INNER JOIN tbl_DMS_GroupContacts gc ON gc.GroupId=g.GroupId WHERE gc.ContactId=@ContactId";
+            _da.Fill(_tblContactGroup);
+            DataRow _rContact = dsContact.Tables[0].Rows[dsContact.Tables[0].Rows.Count - 1];
+            foreach (DataRow _rGroup in _tblContactGroup.Rows)
+            {
+                _rContact["Groups"] = _rContact["Groups"].ToString() + (_rContact["Groups"].ToString() == "" ? "" : "+") + _rGroup["GroupName"];
+                if (_tblGroup.Select("GroupName='" + _rGroup["GroupName"].ToString().Replace("'", "''") + "'").Length == 0)
+                    _tblGroup.Rows.Add(_rGroup.ItemArray);
+            }
+        }
+        MemoryStream _ms = new MemoryStream();
+        using (ZipOutputStream _zip = new ZipOutputStream(_ms))
+        {
+            _zip.Password = "ZIP_PASSWORD_PLACEHOLDER";
+            _zip.IsStreamOwner = false;
+            _zip.PutNextEntry(new ZipEntry("Contacts.xml"));
+            dsContact.WriteXml(_zip, XmlWriteMode.WriteSchema);
+            _zip.PutNextEntry(new ZipEntry("UserGroups.xml"));
+            dsGroup.WriteXml(_zip, XmlWriteMode.WriteSchema);
+        }
+        Response.Clear();
+        Response.ContentType = "application/zip";
+        Response.AddHeader("Content-Disposition", "attachment; filename=Contacts.zip");
+        Response.BinaryWrite(_ms.ToArray());
+        Response.End();
+    }
+
+    /// <summary>
+    /// The contacts listed from an export file (Session["ImportContactList"]) added, each to the groups of its names;
+    /// an Excel sheet's list goes to BttnImportExcel_Click.
+    /// </summary>
+    protected void BttnImport_Click(object sender, EventArgs e)
+    {
+        if (rdoImportOption.SelectedValue.Equals("2"))
+        {
+            BttnImportExcel_Click(sender, e);
+            return;
+        }
+        DataTable _tblContacts = (DataTable)Session["ImportContactList"];
+        if (_tblContacts == null)
+        {
+            ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert(\"Session has been expired !\"); window.location.replace('SessionExpire.aspx');", true);
+            return;
+        }
+        SetUserId();
+        string[] _fields = { "Prefix", "FirstName", "MiddleName", "LastName", "NickName", "Gender", "BirthDate", "AnniversaryDate", "MobileNo1", "MobileNo2", "Phone_R", "Phone_O", "FaxNumber", "EMailId1", "EMailId2", "WebAddress", "PAN" };
+        _fields = Array.FindAll(_fields, _f => _tblContacts.Columns.Contains(_f));
+        using (SqlConnection _con = new SqlConnection(dmsutil.GetConString()))
+        {
+            _con.Open();
+            foreach (DataRow _row in _tblContacts.Rows)
+            {
+                SqlCommand _cmd = new SqlCommand("INSERT INTO tbl_DMS_ContactMaster(UserId,AssId,AddById,ShowInContact," + string.Join(",", _fields) + ") VALUES(@UserId,@AssId,@AddById,1,@" + string.Join(",@", _fields) + "); SELECT @@IDENTITY", _con);
+                _cmd.Parameters.AddWithValue("@UserId", UserId);
+                _cmd.Parameters.AddWithValue("@AssId", AssId);
+                _cmd.Parameters.AddWithValue("@AddById", AddById);
+                foreach (string _f in _fields)
+                    _cmd.Parameters.AddWithValue("@" + _f, _row[_f].ToString().Trim() == "" ? DBNull.Value : _row[_f]);
+                int _contactId = Convert.ToInt32(_cmd.ExecuteScalar());
+                foreach (string _group in _row["Groups"].ToString().Split('+'))
+                {
+                    if (_group.Trim() == "") continue;
+                    _cmd = new SqlCommand("INSERT INTO tbl_DMS_GroupContacts(GroupId,ContactId,UserId) SELECT GroupId,@ContactId,@AddById FROM tbl_DMS_Group WHERE UserId=@UserId AND UPPER(GroupName)=UPPER(@GroupName)", _con);
+                    _cmd.Parameters.AddWithValue("@ContactId", _contactId);
+                    _cmd.Parameters.AddWithValue("@AddById", Convert.ToInt32(Session["UserId"]));
+                    _cmd.Parameters.AddWithValue("@UserId", UserId);
+                    _cmd.Parameters.AddWithValue("@GroupName", _group.Trim());
+                    _cmd.ExecuteNonQuery();
+                }
+            }
+        }
+        Session.Remove("ImportContactList");
+        ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert('Process completed !'); window.location.replace('ImportExportContact.aspx');", true);
     }
 
     protected void BttnCancel_Click(object sender, EventArgs e)

@@ -282,7 +282,8 @@ CREATE TABLE tbl_DMS_ContactMaster (
     TickBirthday bit NULL, TickAnniversary bit NULL, SMS_Birth bit NOT NULL DEFAULT 0, SMS_Anni bit NOT NULL DEFAULT 0, Mail_Birth bit NOT NULL DEFAULT 0, Mail_Anni bit NOT NULL DEFAULT 0,
     Msg_BirthDay varchar(500) NULL, Msg_Anniversary varchar(500) NULL,
     EventTime_Birth varchar(20) NULL, EventTime_Anni varchar(20) NULL, AlertTime_Birth varchar(20) NULL, AlertTime_Anni varchar(20) NULL,
-    AlertDate_Birth datetime NULL, AlertDate_Anni datetime NULL, Mail_BirthDay varchar(max) NULL, Mail_Anniversary varchar(max) NULL
+    AlertDate_Birth datetime NULL, AlertDate_Anni datetime NULL, Mail_BirthDay varchar(max) NULL, Mail_Anniversary varchar(max) NULL,
+    RelationName varchar(100) NULL, SendToFamilyHead bit NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE tbl_DMS_AddressMaster (

@@ -1,6 +1,13 @@
 <%@ Page Language="C#" Inherits="CompuDMS_FamilyMemberDetail" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
-<html><body><form id="form1" runat="server">
+<html><body><script type="text/javascript" src="../RenlarelDMS/ContactMaster.js"></script>
+<script type="text/javascript">
+// The member's fields are saved as they are left (UpdateField); the first makes the member, of this contact.
+var MainContactId = <%= ContactId %>;
+function CopyDate(from, to) { if (!to.value) to.value = from.value; }
+function updateTextBoxCounter(box, info, left) { info.value = box.value.length + " characters"; }
+</script>
+<form id="form1" runat="server">
 <dms:DMSTime ID="TxtAlertTime_Anni" runat="server" />
 <dms:DMSTime ID="TxtAlertTime_Birth" runat="server" />
 <dms:DMSTime ID="TxtEventTime_Anni" runat="server" />

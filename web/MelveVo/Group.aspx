@@ -3,7 +3,8 @@
 <asp:ScriptManager ID="Scr" runat="server" />
 <a href="../RenlarelDMS/GroupInfo.aspx">New Group</a>
 <table id="TblGroup" runat="server"></table>
-<asp:RadioButtonList ID="rdoOption" runat="server" />
+<asp:RadioButtonList ID="rdoOption" runat="server"><asp:ListItem Value="All" Selected="True">All contacts but the group's</asp:ListItem><asp:ListItem Value="None">Contacts of no group</asp:ListItem></asp:RadioButtonList>
+<a href="#" onclick="return AddGroupMembers();">Add Members</a>
 <asp:HiddenField ID="hdnGroupId" runat="server" />
 <asp:UpdateProgress ID="upgr" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
 <asp:DropDownList ID="CboSortBy" runat="server" />

@@ -1,6 +1,6 @@
 // The client functions the contact, group and calendar pages (ContactMaster.master) name from their code-behind.
 
-function ById(suffix) { return document.querySelector("[id$='_" + suffix + "']"); }
+function ById(suffix) { return document.querySelector("[id$='_" + suffix + "']") || document.getElementById(suffix); }
 
 function GetText(url) {
     var x = new XMLHttpRequest();
@@ -9,11 +9,12 @@ function GetText(url) {
     return x.responseText;
 }
 
-// A field of the contact saved as it is left (Ajax/Contact.aspx); the first one makes the contact and names it.
-function UpdateField(name, type, value) {
-    var id = ById("HdnContactId");
-    var answer = GetText("../MelveVo/Ajax/Contact.aspx?AjaxId=1&FieldName=" + name + "&FieldType=" + type
-        + "&FieldValue=" + encodeURIComponent(value) + "&ContactId=" + (id.value || "0")).split("<")[0];
+// A field of the contact (or of the one given) saved as it is left (Ajax/Contact.aspx); the first one makes the
+// contact and names it (a family member of MainContactId where the page names one).
+function UpdateField(name, type, value, contactId) {
+    var id = contactId ? { value: contactId } : ById("HdnContactId");
+    var answer = GetText("../MelveVo/Ajax/Contact.aspx?AjaxId=1&FieldName=" + name + "&FieldType=" + type + "&FieldValue=" + encodeURIComponent(value)
+        + "&ContactId=" + (id.value || "0") + (!id.value && window.MainContactId ? "&MainContactId=" + MainContactId : "")).split("<")[0];
     if (answer.indexOf("Cnt_Id#") == 0) id.value = answer.substring(7);
     else if (answer.indexOf("ErrAjx#") == 0) alert(answer.substring(7));
 }
@@ -44,6 +45,50 @@ function EditContact() {
     if (!_SelRow) { alert("Please select a contact."); return false; }
     location.href = "AddContact.aspx?ContactId=" + _SelRow.cells[_SelRow.cells.length - 1].innerText.trim();
     return false;
+}
+
+// A page opened in a window of its own; when it closes, done() (or the page loaded again).
+function OpenDialog(url, done) {
+    var w = window.open(url, "ContactDialog", "width=800,height=600");
+    var wait = setInterval(function () { if (w.closed) { clearInterval(wait); done ? done() : location.replace(location.href); } }, 300);
+    return false;
+}
+
+// The contact's family (FamilyDetail.aspx): members added, taken from the contacts, or opened.
+function FamilyInfo() {
+    var id = ById("HdnContactId").value;
+    if (!id) { alert("Please enter the contact's name first."); return false; }
+    location.href = "../RenlarelDMS/FamilyDetail.aspx?ContactId=" + id + (/UserProfile/.test(location.search) ? "&UserProfile=true" : "");
+    return false;
+}
+function AddFamilyMember(contactId) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId); }
+function EditFamilyMember(contactId, row) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId + "&EditId=" + row.getAttribute("ContactId")); }
+function ImportContacts(contactId) { return OpenDialog("../MelveVo/ImportContacts.aspx?ContactId=" + contactId); }
+
+// The contacts of no group, or of all but the selected one (rdoOption), offered to it (AddGroupMembers.aspx).
+function AddGroupMembers() {
+    var option = document.querySelector("[id$='rdoOption'] input:checked");
+    return OpenDialog("../RenlarelDMS/AddGroupMembers.aspx?ShowWith=" + (option ? option.value : "All") + "&CurrGroupId=" + ById("hdnGroupId").value, function () { ById("Lnk").click(); });
+}
+
+// The lists of contacts to export or share: all, or those of the groups ticked (a row's GroupIds: "3#5#"); and a search
+// in the list's column.
+function FilterContacts(type) {
+    document.querySelectorAll("#tblGroups input[type=checkbox]").forEach(function (b) { b.disabled = type == 1; });
+    ExecClick();
+}
+function ExecClick() {
+    var byGroup = document.querySelector("[id$='RdoListType_1']").checked, ids = [];
+    document.querySelectorAll("#tblGroups tr").forEach(function (r) { if (r.querySelector("input").checked) ids.push("#" + r.getAttribute("GroupId") + "#"); });
+    document.querySelectorAll("#tblContacts tr[contactid]").forEach(function (r) {
+        var groups = "#" + r.getAttribute("GroupIds");
+        r.style.display = !byGroup || ids.some(function (g) { return groups.indexOf(g) >= 0; }) ? "" : "none";
+    });
+}
+function SearchInGridLocal(box, table, column) {
+    var text = box.value.toLowerCase();
+    Array.prototype.forEach.call(table.rows, function (r) { r.style.display = r.cells[column].innerText.toLowerCase().indexOf(text) >= 0 ? "" : "none"; });
+    return true;
 }
 
 // A group clicked: its members are listed by the postback that follows.
