@@ -128,9 +128,69 @@ namespace Tests.Part018
                 Assert.Equal("Rao", c.Find(P + "TxtLastName").GetAttribute("value"));
                 c.Driver.FindElement(By.XPath("//tr[contains(., 'Auditors')]//input[@type='checkbox']")).Click();
 
+                // her family: a member added in its own window
+                c.Click(P + "BttnFamily");
+                c.WaitForPage("/FamilyDetail.aspx");
+                InOwnWindow(c, P + "BttnAddNewRelation", "/FamilyMemberDetail.aspx", () =>
+                {
+                    c.Type("#TxtRelation", "Daughter");
+                    c.Leave("#TxtRelation");
+                    c.Type("#TxtFirstName", "Tara");
+                    c.Leave("#TxtFirstName");
+                });
+                c.Wait(() => c.Find("#tblContacts").Text.Contains("Daughter Tara"));
+
                 c.Click("#ctl00_lnkGroups");
                 c.WaitForPage("/Group.aspx");
                 Assert.Contains("Asha Rao", c.Find("#tblContacts").Text);
+                // members added to the group from the contacts not in it
+                InOwnWindow(c, "a[onclick*=AddGroupMembers]", "/AddGroupMembers.aspx",
+                    () => c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Tara")).Click());
+                c.Wait(() => c.Find("#tblContacts").Text.Contains("Tara"));
+            }
+        }
+
+        // A page opened in a window of its own by the control: worked, then closed as the user does.
+        static void InOwnWindow(Chromium c, string opener, string page, Action work)
+        {
+            string main = c.Driver.CurrentWindowHandle;
+            c.Click(opener);
+            c.SwitchToNewWindow(new[] { main });
+            c.WaitForPage(page);
+            work();
+            c.Driver.Close();
+            c.Driver.SwitchTo().Window(main);
+        }
+
+        [Fact]
+        public void ContactsAreExportedAndImportedBack()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
+                c.Type(P + "TxtFirstName", "Office");
+                c.Leave(P + "TxtFirstName");
+                c.Open("/MelveVo/AddContact.aspx");
+                c.Type(P + "TxtFirstName", "Meera");
+                c.Leave(P + "TxtFirstName");
+                c.Type(P + "TxtLastName", "Iyer");
+                c.Leave(P + "TxtLastName");
+
+                c.Click("#ctl00_lnkImportExportContact");
+                c.WaitForPage("/ImportExportContact.aspx");
+                c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Meera Iyer")).FindElement(By.TagName("input")).Click();
+                c.Click(P + "BttnExport");
+                string zip = Path.Combine(c.Downloads, "Contacts.zip");
+                c.Wait(() => File.Exists(zip));
+
+                c.Find(P + "FUpload").SendKeys(zip);
+                c.Wait(() => c.Find("#tblImport").Text.Contains("Meera Iyer"));
+                c.Click(P + "BttnImport");
+                Assert.Equal("Process completed !", c.Alert());
+                c.Wait(() => !c.Has("#tblImport tr")); // the page opened again
+                c.Click("#ctl00_lnkContacts");
+                c.WaitForPage("/ContactList.aspx");
+                Assert.Equal(2, c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Count(r => r.Text.Contains("Meera Iyer")));
             }
         }
 

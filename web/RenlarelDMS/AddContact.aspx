@@ -5,7 +5,7 @@
 <asp:HiddenField ID="HdnUserProfile" runat="server" />
 <asp:LinkButton ID="LnkBack" runat="server" />
 <asp:LinkButton ID="LnkAddMore" runat="server" />
-<asp:Button ID="BttnFamily" runat="server" />
+<asp:Button ID="BttnFamily" Text="Family" runat="server" />
 <asp:Button ID="BttnAddress" runat="server" />
 <asp:Button ID="BttnPInfo" runat="server" />
 <asp:TextBox ID="TxtPrefix" runat="server" />

@@ -58,7 +58,7 @@ function OpenDialog(url, done) {
 function FamilyInfo() {
     var id = ById("HdnContactId").value;
     if (!id) { alert("Please enter the contact's name first."); return false; }
-    location.href = "../RenlarelDMS/FamilyDetail.aspx?ContactId=" + id + (/UserProfile/.test(location.search) ? "&UserProfile=true" : "");
+    location.href = "FamilyDetail.aspx?ContactId=" + id + (/UserProfile/.test(location.search) ? "&UserProfile=true" : "");
     return false;
 }
 function AddFamilyMember(contactId) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId); }
