@@ -174,6 +174,8 @@ namespace Tests.Part017
                 Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='R/1']")).Click());
                 Assert.True(c.Find("#chkdishonour").Selected);
                 Assert.Equal("25/06/2024", Value(c, "#TxtdateDis"));
+                Posted(c, () => c.Click("#BtnExit"));
+                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
             }
         }
 

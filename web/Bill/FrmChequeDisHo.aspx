@@ -2,6 +2,7 @@
 <html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" />
