@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 using OpenQA.Selenium;
 using Tests.Part035;
 using Xunit;
@@ -9,7 +10,7 @@ namespace Tests.Part017
     // Billing in Chromium from the login, as a user works its pages (their scripts running): a saved bill opened again
     // from the search, edited (a line added, one deleted), saved with its new totals and printed so; a receipt's cheque
     // marked dishonoured (the first screen's Cheque dishonour, the receipt search, ~/Bill/FrmChequeDisHo.aspx); the format
-    // pages opened from billing's first page; a bill and a receipt with no party refused on their pages.
+    // pages opened from billing's first page, a company's letter head edited; a bill and a receipt with no party refused on their pages.
     public class BillBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -180,7 +181,7 @@ namespace Tests.Part017
         }
 
         [Fact]
-        public void TheFormatPagesOpenFromBillingsFirstPage()
+        public void TheFormatPagesAndALetterHeadOpenFromBillingsFirstPage()
         {
             using (var c = new Chromium(app.Host.Address))
             {
@@ -195,6 +196,20 @@ namespace Tests.Part017
                     Posted(c, () => c.Click("#BtnOk"));
                     Assert.EndsWith("/Bill/Default.aspx", c.PagePath);
                 }
+
+                // A new company's Letter Head: the company saved, the letter head typed in the editor and kept by its Exit.
+                Posted(c, () => c.Click("#BtnAdd"));
+                c.Type("#TxtName", "Letter Co");
+                Posted(c, () => c.Click("#BtnLetterHead"));
+                Assert.EndsWith("/Bill/LetterHead.aspx", c.PagePath);
+                IWebElement head = c.Find("textarea");
+                Assert.Contains("Letter head", head.GetAttribute("value"));
+                head.Clear();
+                head.SendKeys(@"{\rtf1 Letter Co, Pune\par }");
+                Posted(c, () => c.Click("#ButtonExit"));
+                Assert.EndsWith("/Bill/FrmCompany.aspx", c.PagePath);
+                Assert.Contains("Letter Co, Pune", File.ReadAllText(Path.Combine(app.Host.Root, "Bill", "formats", "LetterHeadUser.rtf")));
+                Assert.Equal("1", Query("SELECT COUNT(*) FROM tbl_bill_CompanyMaster WHERE Name = 'Letter Co'"));
             }
         }
     }

@@ -3,6 +3,7 @@
 <script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnExit" runat="server" Text="Save" OnClick="BtnExit_Click" />
 <asp:Button ID="BtnPAdd" runat="server" OnClick="BtnPAdd_Click" />
+<asp:Button ID="BtnLetterHead" runat="server" Text="Letter Head" OnClick="BtnLetterHead_Click" />
 <asp:CheckBox ID="ChkLetterHead" runat="server" />
 <asp:CheckBox ID="ChkPrint_CodeOrBill" runat="server" />
 <asp:CheckBox ID="ChkPrint_DiscountRec" runat="server" />
