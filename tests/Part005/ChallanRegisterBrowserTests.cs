@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests.Part005
 {
     // The challan register in Chromium as a user works it, from the login and the register's start page (switchboard
-    // "Challan Register"): its buttons, a 280's amounts, GAR-7 and PMT-6 challans saved and printed, a challan cleared and
+    // "Challan Register"): its buttons, a 280's amounts (split back from a total, saved and deleted), GAR-7 and PMT-6 challans saved and printed, a challan cleared and
     // its clearing date edited.
     public class ChallanRegisterBrowserTests : IClassFixture<WebAppFixture>
     {
@@ -96,6 +96,33 @@ namespace Tests.Part005
                 Amount(c, "#txtSurcharge", "1200");
                 Amount(c, "#txtInterest", "300");
                 Assert.Equal("31500", c.Find("#txtTotal").GetAttribute("value"));
+
+                // A total of 11,330 split back at the form's rates (surcharge 10%, cesses 2% and 1%), saved; both 280s deleted.
+                string entry = c.Driver.CurrentWindowHandle;
+                var before = c.Driver.WindowHandles;
+                c.Click("#BtnReverseCalculation");
+                c.SwitchToNewWindow(before);
+                c.Type("#txtTotal", "11330");
+                Assert.Equal("10000", c.Find("#txtTax").GetAttribute("value"));
+                c.Click("#BtnOK");
+                c.Driver.SwitchTo().Window(entry);
+                Assert.Equal("11630", c.Find("#txtTotal").GetAttribute("value"));
+                c.Click("#RbtnPayMode_0");
+                c.Type("#txtChallanDate", "15-Jun-2024");
+                c.Click("#BtnSaveAdd");
+                c.Wait(() => Sql("CalriMex", "SELECT CAST(AmountOfTax AS varchar) + '|' + CAST(Surcharge AS varchar) + '|' + CAST(EduCess AS varchar) + '|' + CAST(HEduCess AS varchar) + '|' + CAST(Total AS varchar) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'B280'") as string == "10000|1000|220|110|11630");
+                Sql("CalriMex", "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, AmountOfTax, Total, ChallanDate) VALUES (1, '280', 'B280', 2025, 1, 5000, 5000, '2024-06-20')");
+                c.Open("/ChallanRegister/ChallanDeletion.aspx");
+                c.Click("#ChkDeleteAll");
+                var rows = c.Driver.FindElements(By.CssSelector("#GrdDelete input[type='checkbox']"));
+                Assert.All(rows, r => Assert.True(r.Selected));
+                rows[0].Click();
+                Assert.False(c.Find("#ChkDeleteAll").Selected);
+                rows[0].Click();
+                Assert.True(c.Find("#ChkDeleteAll").Selected);
+                c.Click("#BtnDelete");
+                c.Alert();
+                c.Wait(() => Convert.ToInt32(Sql("CalriMex", "SELECT COUNT(*) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'B280' AND isDeleted = 1")) == 2);
             }
         }
 

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanDeletion" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
 <body>
 <form id="form1" runat="server">
 <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />

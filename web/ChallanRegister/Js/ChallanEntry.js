@@ -115,3 +115,67 @@ function isprdselect(tx, ddl) {
     if (d.selectedIndex < 0 || d.value == '' || d.value == '0') { alert('Select the period first'); d.focus(); return false; }
     return true;
 }
+
+// The deletion page (ChallanDeletion): the select-all box ticks or unticks every row's delete box; a row's tick leaves
+// the select-all box ticked only while every row is ticked. The page's Delete reads the ticks back.
+function chRowBoxes(grid) {
+    var r = [], b = chBox(grid).getElementsByTagName('input');
+    for (var i = 0; i < b.length; i++) if (b[i].type == 'checkbox') r.push(b[i]);
+    return r;
+}
+function deleteall(gridId, chkId) {
+    var on = chBox(chkId).checked, b = chRowBoxes(gridId);
+    for (var i = 0; i < b.length; i++) b[i].checked = on;
+    return true;
+}
+function isdelete(hiddenId, chkId) {
+    var all = document.getElementById('ChkDeleteAll'), c = chBox(chkId), t = c;
+    while (t && t.tagName != 'TABLE') t = t.parentNode;
+    if (!all || !t) return true;
+    var b = chRowBoxes(t), on = true;
+    for (var i = 0; i < b.length; i++) if (!b[i].checked) on = false;
+    all.checked = on;
+    return true;
+}
+
+// The reverse calculation (BtnReverseCalculation): a total split into tax, surcharge and cesses at the form's rates in
+// ReverseCalculationWindow (TR-6's in its _Serv page, for the year and period), whose OK hands them back to the boxes
+// named here.
+function setReverseCalculation(total, tax, sur, cess, hcess) {
+    window.chRevBoxes = [total, tax, sur, cess, hcess];
+    var f = document.getElementById('LblFormNo');
+    f = f ? (f.textContent || f.innerText) : '';
+    window.open((f == 'TR6' ? 'ReverseCalculationWindow_Serv.aspx' : 'ReverseCalculationWindow.aspx') + '?AssYear=' + chVal('DdlAssYear') +
+        '&Period=' + chVal('DdlPeriod'), 'ReverseCalculation', 'width=520,height=420');
+    return false;
+}
+function chNum(id) { var v = parseFloat(chVal(id)); return isNaN(v) ? 0 : v; }
+function chShown(id) { var e = document.getElementById(id); return e && e.style.display != 'none'; }
+
+// Tax t, surcharge t*s, cesses on tax and surcharge; the service-tax cesses (shown for TR-6) on the tax, or, with the
+// _Serv page's box ticked, the total is the service's tax and its cesses at their rates on its value (no surcharge).
+function calculateDt(total, tax, sur, surRate, cess, hcess, mtotal, cessRate, hcessRate, sbcRate, kkcRate, sbc, kkc, chk, srvRate, clicked) {
+    var c = chk ? chBox(chk) : null, byValue = c && chShown(chk) && c.checked && chNum(srvRate) > 0;
+    if (clicked == '1') document.getElementById(surRate).disabled = document.getElementById(cessRate).disabled = document.getElementById(hcessRate).disabled = c.checked;
+    var T = chNum(total), s = byValue ? 0 : chNum(surRate) / 100, ec = byValue ? 0 : chNum(cessRate) / 100, hc = byValue ? 0 : chNum(hcessRate) / 100;
+    var sb = chShown(sbc) ? chNum(sbcRate) / 100 : 0, kk = chShown(kkc) ? chNum(kkcRate) / 100 : 0;
+    var t = byValue ? T * chNum(srvRate) / (chNum(srvRate) + 100 * (sb + kk)) : T / ((1 + s) * (1 + ec + hc) + sb + kk);
+    var base = byValue ? t * 100 / chNum(srvRate) : t;
+    var a = [Math.round(t), Math.round(t * s), 0, 0, Math.round(base * sb), Math.round(base * kk)];
+    a[2] = Math.round((a[0] + a[1]) * ec); a[3] = Math.round((a[0] + a[1]) * hc);
+    a[0] += Math.round(T) - (a[0] + a[1] + a[2] + a[3] + a[4] + a[5]); // the rounding's rupee goes to the tax
+    chSet(tax, a[0]); chSet(sur, a[1]); chSet(cess, a[2]); chSet(hcess, a[3]); chSet(sbc, a[4]); chSet(kkc, a[5]);
+    chSet(mtotal, a[0] + a[1] + a[2] + a[3] + a[4] + a[5]);
+    return false;
+}
+
+// OK: the split goes back to the entry page's boxes (the total there summed again from them) and the window closes.
+function retVlu(total, tax, sur, cess, hcess, sbc, kkc) {
+    var o = window.opener, b = o ? o.chRevBoxes : null;
+    if (!b) { window.close(); return false; }
+    var v = [chVal(total), chVal(tax), chVal(sur), chVal(cess), chVal(hcess)];
+    for (var i = 0; i < b.length; i++) { var e = o.document.getElementById(b[i]); if (e) e.value = v[i]; }
+    if (o.chResum) o.chResum();
+    window.close();
+    return false;
+}
