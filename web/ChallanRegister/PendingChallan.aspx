@@ -1,6 +1,6 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_PendingChallan" %>
 <html>
-<head runat="server"><title></title><script type="text/javascript" src="../Master/JsDateScript.js"></script></head>
+<head runat="server"><title></title><script type="text/javascript" src="../Master/JsDateScript.js"></script><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
 <body>
 <form id="form1" runat="server">
 <asp:Label ID="LblHead" runat="server" />

@@ -179,3 +179,11 @@ function retVlu(total, tax, sur, cess, hcess, sbc, kkc) {
     window.close();
     return false;
 }
+
+// The pending list's amount range (PendingChallan): a From above the To finds nothing, so the status says so.
+function getstatus(from, to, lbl) {
+    var f = chVal(from), t = chVal(to), l = document.getElementById(lbl);
+    var bad = f != '' && t != '' && parseFloat(f) > parseFloat(t);
+    if (l) l.innerHTML = bad ? 'Amount From is more than Amount To' : '';
+    return !bad;
+}
