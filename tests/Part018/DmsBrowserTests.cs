@@ -285,7 +285,9 @@ namespace Tests.Part018
                 c.Open("/RenlarelDMS/SMSManager.aspx");
                 Assert.Equal("9812345678", c.Find("#TxtMobileNo1").GetAttribute("value"));
 
-                c.Open("/MelveVo/EmailSetup.aspx");
+                c.Open("/MelveVo/SmsMailTemplate.aspx?TemplateType=2");
+                c.Click(P + "A10");
+                c.WaitForPage("/MelveVo/EmailSetup.aspx");
                 c.ClickAndWait("#BttnAdd");
                 c.Type("#TxtAccName", "Office mail");
                 c.Type("#TxtEmailId", "office@mail.example");

@@ -5,6 +5,7 @@
 <asp:ScriptManager ID="ScrMgr" runat="server" />
 <asp:Button ID="BttnSMSTemplate" Text="SMS Templates" runat="server" />
 <asp:Button ID="BttnMailTemplate" Text="Mail Templates" runat="server" />
+<a id="A10" onserverclick="A10_ServerClick" runat="server">Mail Setup</a>
 <asp:TextBox ID="TxtTemplateName" runat="server" />
 <asp:TextBox ID="TxtTemplateDesc" runat="server" />
 <%-- hand-written: the event kinds of the lists and the template list's rows --%>

@@ -1,6 +1,7 @@
 // The client functions of the SMS and mail template pages (RenlarelDMS/Templates.aspx, MelveVo/SmsMailTemplate.aspx),
 // with ContactMaster.js (ById, and AttribGrid, which selects a row of the list: its last cell is the template's AutoId).
 
+// Add: the page's own handler clears the boxes for a new template.
 function AddTemplate() { return true; }
 
 // The selected template is the one edited or removed.
