@@ -43,7 +43,7 @@ namespace Tests.Part005
         static void Form(Chromium c, string software, string form, string party, string page)
         {
             c.Open("/ChallanRegister/Default.aspx");
-            c.Click(software);
+            c.ClickAndWait(software);
             c.Click(form);
             c.PickParty(party);
             c.WaitForPage(page);
