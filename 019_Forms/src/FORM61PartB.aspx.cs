@@ -40,6 +40,12 @@ public partial class CompuForms_Forms_FORM61PartB : System.Web.UI.Page
         _partyCode = Session["FormsPartyCode"].ToString();
         _assYear = Session["FormsAssYear"].ToString();
         dcn = new dataConnSQL(99, 0);
+
+        // A cell of the grid saved or its row deleted (the grid's own call, ajaxAction=Y), else the grid of the rows.
+        if (nvc["ajaxAction"] == "Y")
+            processAjaxRequest();
+        else if (!IsPostBack)
+            initPage(getForm61Data());
     }
 
     #endregion
@@ -165,6 +171,24 @@ public partial class CompuForms_Forms_FORM61PartB : System.Web.UI.Page
     }
     private void initPage(DataTable table)
     {
+        if (table == null)
+            return;
+        // The rows' columns from the fifth on (RowId, PartyCode, AssYear and RecId first), each headed by its name.
+        string heads = "";
+        for (int i = 4; i < table.Columns.Count; i++)
+            heads += (i > 4 ? "~" : "") + table.Columns[i].ColumnName;
+        Grd.Top1RowHead = heads;
+        Grd.NoofColumns = table.Columns.Count - 4;
+        Grd.RowIdColumn = 1;
+        Grd.StartFromColumn = 5;
+        Grd.showContextMenu = true;
+        Grd.CanInsertRow = true;
+        Grd.ShowRowNumberHeading = true;
+        Grd.pagePath = "FORM61PartB.aspx";
+        Grd.FixedParameters = "ajaxAction=Y&EntryID=" + entryId;
+        Grd.AppendBlankRows = 1;
+        Grd.DataSource = table;
+        Grd.DataBind();
     }
     private DataSet GetComboSource()
     {

@@ -2,4 +2,5 @@
 public partial class CompuForms_Forms_FORM61PartB
 {
     protected global::System.Web.UI.WebControls.Label labelError;
+    protected global::co_grid.co_grid Grd;
 }

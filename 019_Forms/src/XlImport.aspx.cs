@@ -91,7 +91,7 @@ public partial class CompuForms_Forms_XlImport : System.Web.UI.Page, System.Web.
         // EntryID comes from the query string and is required, because ToString throws when the
         // key is absent.
         EntryID = Request.QueryString["EntryID"].ToString();
-        Response.Redirect("FORM61PartB.htm?EntryID=" + EntryID);
+        Response.Redirect("FORM61PartB.aspx?EntryID=" + EntryID);
     }
 
     /// <summary>
@@ -1224,6 +1224,6 @@ public partial class CompuForms_Forms_XlImport : System.Web.UI.Page, System.Web.
     /// </summary>
     private void GetRerun()
     {
-        ClientScript.RegisterClientScriptBlock(GetType(), "", "ShowMessage('" + HttpUtility.JavaScriptStringEncode("FORM61PartB.htm?EntryID=" + EntryID.ToString()) + "')", true);
+        ClientScript.RegisterClientScriptBlock(GetType(), "", "ShowMessage('" + HttpUtility.JavaScriptStringEncode("FORM61PartB.aspx?EntryID=" + EntryID.ToString()) + "')", true);
     }
 }

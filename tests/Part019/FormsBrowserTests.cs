@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
+using OpenQA.Selenium;
+using Tests.Part001;
 using Tests.Part035;
 using Xunit;
 
@@ -30,6 +35,124 @@ namespace Tests.Part019
                 c.ClickAndWait("#BtnExit");
                 // Exit leads to the page its code names when no caller named one (itexit): the IT forms' dashboard.
                 c.WaitForPage("/ITForms/Default.aspx");
+            }
+        }
+
+        object Run(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // Signed in, the party (an individual) picked for the online forms, and the form's Create clicked on the forms page.
+        Chromium Create(string code, string form, string page)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES ('" + code + "', 'PARTY " + code + "', '01')", con).ExecuteNonQuery();
+            }
+            var c = new Chromium(app.Host.Address);
+            c.SignIn();
+            c.Module("Online Forms");
+            c.PickParty(code);
+            c.WaitForPage("/CompuForms/Forms/Default.aspx");
+            c.Driver.FindElement(By.XPath("//tr[td='" + form + "']//a[.='Create']")).Click();
+            c.WaitForPage(page);
+            return c;
+        }
+
+        // Form 1: its fields saved as they change, two tax payments typed in its annexure's grid, all printed.
+        [Fact]
+        public void Form1WithTwoTaxPaymentsIsSavedAndPrinted()
+        {
+            using (var c = Create("B01F", "FORM NO. 1", "/MireBex/Forms/FORM1.aspx"))
+            {
+                string entry = Convert.ToString(Run("SELECT RecId FROM tbl_Frm_Form1 WHERE PartyCode = 'B01F'"));
+                c.Type("#DeclarantFirstName", "RAVI");
+                c.Select("#Status", "Individual");
+                c.Wait(() => Convert.ToString(Run("SELECT DeclarantFirstName + Status FROM tbl_Frm_Form1 WHERE RecId = " + entry)) == "RAVI1");
+
+                var before = new List<string>(c.Driver.WindowHandles);
+                c.Driver.FindElement(By.LinkText("TaxPayment")).Click();
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/RenlarelForms/Forms/FORM1Detail.aspx");
+                string[][] rows = { new[] { "0510308", "5000" }, new[] { "0004329", "7000" } };
+                for (int r = 0; r < rows.Length; r++)
+                {
+                    string row = "#Grd_sT tr:nth-child(" + (r + 1) + ") ";
+                    c.Click(row + "td[colid=Column1]");
+                    c.Driver.SwitchTo().ActiveElement().SendKeys(rows[r][0] + Keys.Tab);
+                    // the row's id comes back with the first cell saved; the next cell is saved on that row
+                    c.Wait(() => !string.IsNullOrEmpty(c.Find(row + "td[colid=Column4]").GetAttribute("rowid")));
+                    c.Click(row + "td[colid=Column4]");
+                    c.Driver.SwitchTo().ActiveElement().SendKeys(rows[r][1] + Keys.Tab);
+                }
+                c.Wait(() => Convert.ToInt32(Run("SELECT COUNT(*) FROM tbl_Frm_Form1Detail WHERE RecId = " + entry + " AND GridId = 'TaxPayment' AND Column4 <> ''")) == 2);
+
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(before[0]);
+                c.Click("#lnkPrint");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("RAVI", rtf);
+                Assert.Contains("Individual", rtf);
+                Assert.Contains("0510308", rtf);
+                Assert.Contains("7000", rtf);
+            }
+        }
+
+        // Form 61's Part B: the sheet's format opened from the import page, a sheet of two persons imported, with the
+        // import's message, and the Part B page listing them.
+        [Fact]
+        public void Form61PartBIsImportedFromASheetAndListed()
+        {
+            using (var c = Create("B61F", "FORM NO. 61", "/CompuForms/Forms/FORM61.aspx"))
+            {
+                c.ClickAndWait("a[href^='XlImport.aspx']");
+                c.Click("#btnNew");
+                Assert.Equal("New file created.", c.Alert());
+                c.Wait(() => c.Find("#BtnOpenExcelFile").Enabled && c.Find("#btnDel").Enabled);
+                c.Click("#BtnOpenExcelFile");
+                Assert.Contains("Name of the person", c.Downloaded("Xl_B61F.xls"));
+
+                var cells = new object[28];
+                for (int i = 0; i < cells.Length; i++) cells[i] = "";
+                object[] second = (object[])cells.Clone();
+                cells[0] = "1"; cells[3] = "MOHAN LAL"; cells[26] = "60000";
+                second[0] = "2"; second[3] = "SITA DEVI"; second[26] = "75000";
+                c.Find("#FlUpFile").SendKeys(StatementFiles.Excel(".xls", new object[] { "Report Sl No" }, cells, second));
+                Assert.Equal("Import Succesfully Completed.", c.Alert(600));
+                c.WaitForPage("/CompuForms/Forms/FORM61PartB.aspx");
+                string grid = c.Find("#Grd").Text;
+                Assert.Contains("MOHAN LAL", grid);
+                Assert.Contains("SITA DEVI", grid);
+                // a person's name corrected in the grid is saved on its row
+                c.Click("#Grd_sT tr:nth-child(2) td[colid=NameOfPerson]");
+                c.Driver.SwitchTo().ActiveElement().SendKeys("SITA DEVI SHARMA" + Keys.Tab);
+                c.Wait(() => Convert.ToInt32(Run("SELECT COUNT(*) FROM frm_Form61Items WHERE PartyCode = 'B61F' AND NameOfPerson = 'SITA DEVI SHARMA' AND TransactionAmt = '75000'")) == 1);
+            }
+        }
+
+        // Form 15CB filled from its e-filing XML: the import page reached from the form, the file imported, the form again.
+        [Fact]
+        public void Form15CBIsFilledFromItsXml()
+        {
+            using (var c = Create("B15F", "FORM NO. 15CB", "/CompuForms/Forms/FORM15CB.aspx"))
+            {
+                c.ClickAndWait("a[href^='Import15CBXml.aspx']");
+                string xml = StatementFiles.Text(".xml", "<FORM15CB:FORM15CB xmlns:FORM15CB=\"http://incometaxindiaefiling.gov.in/FORM15CAB\" " +
+                    "xmlns:Form=\"http://incometaxindiaefiling.gov.in/common\"><Form:Form_Details><Form:FormName>FORM15CB</Form:FormName></Form:Form_Details>" +
+                    "<FORM15CB:RemitterDetails><FORM15CB:NameRemitter>ACME EXPORTS</FORM15CB:NameRemitter></FORM15CB:RemitterDetails>" +
+                    "<FORM15CB:RemitteeDetls><FORM15CB:NameRemittee>GLOBEX GMBH</FORM15CB:NameRemittee></FORM15CB:RemitteeDetls></FORM15CB:FORM15CB>");
+                c.Find("#file").SendKeys(xml);
+                c.ClickAndWait("#import_button");
+                Assert.Contains("imported successfully", c.Find("#status").Text);
+                c.WaitForPage("/CompuForms/Forms/FORM15CB.aspx");
+                Assert.Equal("GLOBEX GMBH", c.Find("#NameRemittee").GetAttribute("value"));
+                Assert.Equal("ACME EXPORTS", c.Find("#NameRemitter").GetAttribute("value"));
             }
         }
     }

@@ -276,7 +276,7 @@ namespace Tests.Part019
             string answer = PostBack(path, Get(path), new NameValueCollection { { "BtnImport", "Import" } }, "FlUpFile", "Form61.xls", book);
 
             // The page hands the user back to the statement's Part B.
-            Assert.Contains("ShowMessage('FORM61PartB.htm?EntryID=4')", answer);
+            Assert.Contains("ShowMessage('FORM61PartB.aspx?EntryID=4')", answer);
             string xml = Encoding.UTF8.GetString(Convert.FromBase64String(Get("/CompuForms/Forms/FORM61.aspx?EntryID=4&generateXml=Y&genFor=V")));
             // The sheet's one row replaces the rows the statement had; its lists' texts are their codes.
             Assert.DoesNotContain("OLD ROW", xml);

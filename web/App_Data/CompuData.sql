@@ -637,8 +637,9 @@ CREATE TABLE frm_Form61 (
     StatementType varchar(200) NULL
 )
 GO
--- The reported persons and transactions of a Form 61 statement (Part B).
+-- The reported persons and transactions of a Form 61 statement (Part B; RowId: a row of its page's grid).
 CREATE TABLE frm_Form61Items (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     PartyCode varchar(20) NOT NULL,
     AssYear varchar(10) NOT NULL,
     RecId int NOT NULL,
@@ -680,6 +681,9 @@ INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (30, 'FO
 GO
 INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (36, 'FORM NO. 15CB', 'Certificate of an accountant', 1)
 GO
+-- Form 1 (Income Declaration Scheme, 2016): a number no other form uses.
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (70, 'FORM NO. 1', 'Declaration under the Income Declaration Scheme, 2016', 1)
+GO
 -- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
 -- saved, 5 filing recorded, 6 a Form 15CA entry (its print), 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
 -- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 16 a new-screen 15CA entry, 18 the party's ward,
@@ -718,6 +722,11 @@ ELSE IF @QryTyp = 8
     SELECT FormId, FormName, Description, NewScreen FROM frm_Forms WHERE ISNULL(Status, '') = '' OR Status = @FormId ORDER BY FormId
 ELSE IF @QryTyp = 9
     SELECT * FROM frm_Party WHERE codeno = @PartyCode
+-- 11 a Form 1 entry, 12 its annexure's rows (@Value: the grid)
+ELSE IF @QryTyp = 11
+    SELECT * FROM tbl_Frm_Form1 WHERE RecId = @EntryID
+ELSE IF @QryTyp = 12
+    EXEC usp_Frm_Form1 1, @PartyCode, @AssYear, @EntryID, @Value
 ELSE IF @QryTyp = 13
     SELECT * FROM frm_Form8 WHERE EntryID = @EntryID
 ELSE IF @QryTyp = 14
@@ -807,9 +816,11 @@ BEGIN
 END
 GO
 -- Form 61: 0 the statement row and its items, 1 one field of the statement saved, 8 Part B imported (XlImport): the
--- rows of the working sheet, put in tempdb..tbltmpForm61PartB, become the statement's items in their order.
+-- rows of the working sheet, put in tempdb..tbltmpForm61PartB, become the statement's items in their order; 2 a cell
+-- of the Part B page's grid saved (a row not yet saved is made; answers RowId~true~), 3 its row deleted.
 CREATE PROCEDURE usp_Frm_Form61 @qryType int, @partyCode varchar(20), @assYear varchar(10), @recId int,
-    @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL, @GrdData ntext = NULL AS
+    @fieldName varchar(100) = NULL, @fieldValue varchar(500) = NULL, @GrdData ntext = NULL,
+    @rowId int = 0, @colId varchar(100) = NULL, @cellText varchar(500) = NULL AS
 IF @qryType = 0
 BEGIN
     SELECT * FROM frm_Form61 WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId
@@ -838,6 +849,74 @@ BEGIN
         TransactionID, TransactionType, TransactionAmt, TransactionMode
     FROM tempdb..tbltmpForm61PartB ORDER BY RowIndex
 END
+ELSE IF @qryType = 3
+    DELETE FROM frm_Form61Items WHERE RowId = @rowId AND PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId
+ELSE IF @qryType = 2
+BEGIN
+    IF @rowId = 0
+        INSERT INTO frm_Form61Items (PartyCode, AssYear, RecId) VALUES (@partyCode, @assYear, @recId)
+    EXEC usp_frm_GridCell 'frm_Form61Items', @rowId, @colId, @cellText
+END
+GO
+-- A cell of a form's grid saved (usp_Frm_Form1 2, usp_Frm_Form61 2): in the column of its name, on the row @rowId of
+-- @table, or on the row its caller has just made (@rowId 0); answers RowId~true~ as the grid reads it.
+CREATE PROCEDURE usp_frm_GridCell @table varchar(50), @rowId int, @colId varchar(100), @cellText varchar(500) AS
+IF @rowId = 0
+    SET @rowId = @@IDENTITY
+DECLARE @sql nvarchar(1000)
+SET @sql = N'UPDATE ' + @table + N' SET [' + REPLACE(@colId, ']', '') + N'] = @v WHERE RowId = @r'
+EXEC sp_executesql @sql, N'@v varchar(500), @r int', @cellText, @rowId
+SELECT CAST(@rowId AS varchar(10)) + '~true~'
+GO
+
+-- Form 1 of the Income Declaration Scheme, 2016 (~/MireBex/Forms/FORM1.aspx): one row an entry, made with the entry
+-- (usp_frm_AllFormat 10), a field saved as it changes; its annexures' rows (the grids of FORM1Detail.aspx by GridId)
+-- in tbl_Frm_Form1Detail, Column1.. in the grid's columns' order.
+CREATE TABLE tbl_Frm_Form1 (
+    RecId int NOT NULL PRIMARY KEY,
+    PartyCode varchar(20) NOT NULL,
+    AssYear varchar(10) NOT NULL,
+    PrincipalCommissioner varchar(200) NULL, DeclarantFirstName varchar(100) NULL, DeclarantMidName varchar(100) NULL,
+    DeclarantLastName varchar(100) NULL, OfficeFlatDoorBuilding varchar(200) NULL, OfficePremisesBuildingVillage varchar(200) NULL,
+    OfficeRoadStreet varchar(200) NULL, OfficeAreaLocality varchar(200) NULL, OfficeTownCityDistrict varchar(200) NULL,
+    OfficeState varchar(5) NULL, OfficePincode varchar(10) NULL, OfficeEmailId varchar(200) NULL, OfficeSTDcode varchar(10) NULL,
+    OfficePhoneNo varchar(20) NULL, OfficeMobileNo varchar(20) NULL, ResidentFlatDoorBuilding varchar(200) NULL,
+    ResidentPremisesBuildingVillage varchar(200) NULL, ResidentRoadStreet varchar(200) NULL, ResidentAreaLocality varchar(200) NULL,
+    ResidentTownCityDistrict varchar(200) NULL, ResidentState varchar(5) NULL, ResidentPincode varchar(10) NULL,
+    ResidentEmailId varchar(200) NULL, ResidentSTDcode varchar(10) NULL, ResidentPhoneNo varchar(20) NULL,
+    ResidentMobileNo varchar(20) NULL, FStatus varchar(1) NULL, FRecNo varchar(50) NULL, FOrigDate datetime NULL,
+    FRevReason varchar(500) NULL, Pan varchar(10) NULL, Status varchar(5) NULL, ResidentialStatus varchar(5) NULL,
+    TotalIncome varchar(20) NULL, TotalPayable varchar(20) NULL, SurchargePayable varchar(20) NULL, PenaltyPayable varchar(20) NULL,
+    TaxPaid varchar(20) NULL, BalanceTax varchar(20) NULL, VerName varchar(200) NULL, VerFatherName varchar(200) NULL,
+    ActType varchar(1) NULL, VerDesgntn varchar(100) NULL, VerPlace varchar(100) NULL, VerDate datetime NULL,
+    UndisclosedIncmInvstAssest varchar(1) NULL, UndisclosedIncmCredited varchar(1) NULL, Liabilityflag varchar(1) NULL,
+    LiabilityLinkedflag varchar(1) NULL, Point6Total varchar(20) NULL, Point7Total varchar(20) NULL, Point8Total varchar(20) NULL,
+    Point9Total varchar(20) NULL
+)
+GO
+CREATE TABLE tbl_Frm_Form1Detail (
+    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PartyCode varchar(20) NOT NULL, AssYear varchar(10) NOT NULL, RecId int NOT NULL, GridId varchar(50) NOT NULL,
+    Column1 varchar(500) NULL, Column2 varchar(500) NULL, Column3 varchar(500) NULL, Column4 varchar(500) NULL,
+    Column5 varchar(500) NULL, Column6 varchar(500) NULL, Column7 varchar(500) NULL, Column8 varchar(500) NULL,
+    Column9 varchar(500) NULL, Column10 varchar(500) NULL, Column11 varchar(500) NULL, Column12 varchar(500) NULL
+)
+GO
+-- Form 1's annexure rows: 1 a grid's rows (RowId first), 2 a cell saved (a row not yet saved is made; answers
+-- RowId~true~), 3 a row deleted.
+CREATE PROCEDURE usp_Frm_Form1 @qryType int, @partyCode varchar(20), @assYear varchar(10), @recId int, @gridId varchar(50),
+    @rowId int = 0, @colId varchar(20) = NULL, @cellText varchar(500) = NULL AS
+IF @qryType = 1
+    SELECT RowId, Column1, Column2, Column3, Column4, Column5, Column6, Column7, Column8, Column9, Column10, Column11, Column12
+    FROM tbl_Frm_Form1Detail WHERE PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId AND GridId = @gridId ORDER BY RowId
+ELSE IF @qryType = 2
+BEGIN
+    IF @rowId = 0
+        INSERT INTO tbl_Frm_Form1Detail (PartyCode, AssYear, RecId, GridId) VALUES (@partyCode, @assYear, @recId, @gridId)
+    EXEC usp_frm_GridCell 'tbl_Frm_Form1Detail', @rowId, @colId, @cellText
+END
+ELSE IF @qryType = 3
+    DELETE FROM tbl_Frm_Form1Detail WHERE RowId = @rowId AND PartyCode = @partyCode AND AssYear = @assYear AND RecId = @recId AND GridId = @gridId
 GO
 
 -- The AllForms engine (MireBex/Forms/AllForms.aspx, AllFormsGridRow, the prints of cls_forms_Report and GenerateXML/JSON):
@@ -1022,6 +1101,8 @@ BEGIN
     INSERT INTO frm_Entry (FormId, PartyCode, AssYear) VALUES (@FormId, @PartyCode, @AssYear)
     DECLARE @NewEntry int
     SET @NewEntry = @@IDENTITY
+    IF @FormId = 70
+        INSERT INTO tbl_Frm_Form1 (RecId, PartyCode, AssYear) VALUES (@NewEntry, @PartyCode, @AssYear)
     -- a new entry of a form on its own page (the first page's Create of Forms 61 and 15CB) starts with the form's empty row,
     -- which the page reads on opening
     IF @FormId = 30

@@ -4,7 +4,7 @@
 // The first page's script (its code-behind starts PageLoadDefault): the forms on new screens (hdnNewScreenForms) open
 // on their own pages, on the entry that Create makes or opens again (Default.aspx?taxformid=, handed on to AllForms,
 // whose Hdn_Entry_Id names it).
-var newScreenPages = { '8': '../../MireBex/Forms/Form8.aspx', '30': 'FORM61.aspx', '36': 'FORM15CB.aspx' };
+var newScreenPages = { '8': '../../MireBex/Forms/Form8.aspx', '30': 'FORM61.aspx', '36': 'FORM15CB.aspx', '70': '../../MireBex/Forms/FORM1.aspx' };
 function PageLoadDefault() {
     var ids = document.getElementById('hdnNewScreenForms').value.split('~');
     var links = document.getElementsByTagName('a');

@@ -82,6 +82,7 @@
 <asp:Label ID="labelError" runat="server" />
 <input type="text" id="txtUDIN" runat="server" />
 <span id="verStatus" runat="server"></span>
+<a href="Import15CBXml.aspx?EntryID=<%= _entryId %>">Import XML</a>
 </form>
 <script type="text/javascript">SaveFieldsOnChange('FORM15CB.aspx', { CA_Acnt: 'AuditorId', txtUDIN: 'udin' });</script>
 </body></html>

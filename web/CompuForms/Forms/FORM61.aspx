@@ -33,6 +33,7 @@
 <asp:Label ID="labelError" runat="server" />
 <input type="text" id="txt_autoPan" runat="server" />
 <input type="text" id="txt_userId" runat="server" />
+<a href="FORM61PartB.aspx?EntryID=<%= entryId %>">Part B</a> <a href="XlImport.aspx?EntryID=<%= entryId %>">Import Part B from a sheet</a>
 </form>
 <script type="text/javascript">SaveFieldsOnChange('FORM61.aspx', { txt_userId: 'UserId', txt_autoPan: 'AuthPan', cbo_Quarter: 'Quarter', cbo_returnType: 'ReturnType' });</script>
 </body></html>
