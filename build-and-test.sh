@@ -7,7 +7,12 @@
 set -eu
 cd "$(dirname "$0")"
 dotnet build CalriMex.sln -nologo -v:q
-runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner keeps the tests in its own app domain (-appdomains denied): the unload of a test app domain can wait for
+# ever at the end of a run. So it runs from the tests' folder, with their settings (tests.dll.config) as its own.
+tools=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)
+cp "$tools"/xunit.console.exe "$tools"/xunit.runner.*.dll tests/bin/Debug/
+cp tests/bin/Debug/tests.dll.config tests/bin/Debug/xunit.console.exe.config
+runner=tests/bin/Debug/xunit.console.exe
 export MONO_IOMAP=all
 logs=$(mktemp -d)
 
@@ -16,7 +21,7 @@ logs=$(mktemp -d)
 run() {
   local display=$1 name=$2
   shift 2
-  xvfb-run -a -n "$display" mono "$runner" tests/bin/Debug/tests.dll -parallel none -noshadow "$@" 2>&1 | tee "$logs/$name" | sed -u "s/^/[$name] /"
+  xvfb-run -a -n "$display" mono "$runner" tests/bin/Debug/tests.dll -parallel none -noshadow -appdomains denied "$@" 2>&1 | tee "$logs/$name" | sed -u "s/^/[$name] /"
   return "${PIPESTATUS[0]}"
 }
 
