@@ -58,8 +58,10 @@ namespace Tests.Part034
             c.Driver.FindElement(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + form + "']]")).Click();
         }
 
+        // Form 29C's totals (item 10, the adjusted total income, and the alternate minimum tax on it) are worked out as its items
+        // are typed, and printed.
         [Fact]
-        public void Form29CIsSavedWithItsPrefilledCityAndPrinted()
+        public void Form29CIsSavedWithItsPrefilledCityAndTotalsAndPrinted()
         {
             Party("B29C", "01", "Pune");
             using (var c = Dashboard("B29C"))
@@ -67,6 +69,13 @@ namespace Tests.Part034
                 Create(c, "Form 29C", "/ITForms/Form29C.aspx");
                 Assert.Equal("Pune", c.Find("#TxtPlace").GetAttribute("value"));
                 c.Type("#txtNameSignatory", "CA R K GUPTA");
+                foreach (var item in new[] { new[] { "#TxtPoint5", "1000000" }, new[] { "#TxtPoint8", "50000" }, new[] { "#txtclaimed35AD", "20000" } })
+                {
+                    c.Type(item[0], item[1]);
+                    c.Leave(item[0]);
+                }
+                Assert.Equal("1070000", c.Find("#TxtPoint9").GetAttribute("value"));
+                Assert.Equal("197950", c.Find("#TxtPoint11").GetAttribute("value"));
                 c.ClickAndWait("#Button1");
                 c.WaitForPage("/ITForms/Default.aspx");
                 Assert.Equal("Pune", Run("SELECT place FROM tbl_itf_Form29C WHERE PartyCode = 'B29C'"));
@@ -76,7 +85,10 @@ namespace Tests.Part034
                 c.WaitForPage("/ITForms/Form29C.aspx");
                 Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
                 c.Click("#BtnPrint");
-                Assert.Contains("Pune", c.Downloaded("Form.rtf"));
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("Pune", rtf);
+                Assert.Contains("1070000", rtf);
+                Assert.Contains("197950", rtf);
             }
         }
 

@@ -39,7 +39,8 @@ namespace Tests.Part035
         }
 
         // A return filed is entered, chosen with its Edit and updated, then deleted; the Remark and Refund buttons open their
-        // pages in a window of their own, where a remark and a refund are entered, and the register comes back with the remark.
+        // pages in a window of their own, where a remark (the reason "Other", its text typed) and a refund are entered, and the
+        // register comes back with the remark's text.
         [Fact]
         public void FiledReturnEditedAndDeletedAndItsRemarkAndRefundEntered()
         {
@@ -68,10 +69,12 @@ namespace Tests.Part035
                 c.Click("#BtnRemarkEntry");
                 c.SwitchToNewWindow(new[] { register });
                 c.WaitForPage("/ReturnRemarkForm.aspx");
+                c.Select("#CmbReason", "Other");
+                c.Type("#txtReason", "books with the auditor");
                 c.Click("#BtnOK");
                 Assert.Equal("Data Successfully Save", c.Alert());
                 c.Driver.SwitchTo().Window(register);
-                c.Wait(() => c.Find("#GvDetail").Text.Contains("Client not exist in this year"));
+                c.Wait(() => c.Find("#GvDetail").Text.Contains("books with the auditor"));
 
                 c.Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
                 c.Click("#btnRefund");
@@ -95,9 +98,10 @@ namespace Tests.Part035
         }
 
         // Two applications u/s 154 added on the party's page (Add leaves the entry's id blank, which the procedure's int takes
-        // as 0: a new one) are both kept.
+        // as 0: a new one) are both kept; one is picked (its row clicked), opened by Modify, its panel cancelled (the boxes
+        // cleared), picked again and modified, the other deleted.
         [Fact]
-        public void TwoApplicationsUs154AreKept()
+        public void ApplicationsUs154AddedPickedModifiedAndDeleted()
         {
             Party("OB02", "Rectification Seeker", "F", "1985-01-01", "ABCPB2234K");
             using (var c = Dashboard(app))
@@ -117,6 +121,68 @@ namespace Tests.Part035
                 string list = c.Find("#GridView1").Text;
                 Assert.Contains("rectification 4", list);
                 Assert.Contains("rectification 7", list);
+
+                Row(c, "rectification 4").Click();
+                c.ClickAndWait("#BtnModify");
+                Assert.Equal("4", c.Find("#txtWardNo").GetAttribute("value"));
+                c.Click("#BtnEntryCancel");
+                Assert.False(c.Find("#PnlEntry").Displayed);
+                Assert.Equal("", c.Find("#txtWardNo").GetAttribute("value"));
+
+                Row(c, "rectification 4").Click();
+                c.ClickAndWait("#BtnModify");
+                c.Type("#txtRemarks", "rectification 4 allowed");
+                c.ClickAndWait("#BtnEntrySave");
+                Assert.Contains("05/03/2024", Row(c, "rectification 4 allowed").Text);
+
+                Delete(c, "rectification 7");
+                Assert.DoesNotContain("rectification 7", c.Find("#GridView1").Text);
+                Assert.Contains("rectification 4 allowed", c.Find("#GridView1").Text);
+            }
+        }
+
+        // The row of the page's grid that has a cell of the text; clicked, the page's row script picks its entry.
+        static IWebElement Row(Chromium c, string cell)
+        {
+            return c.Find("#GridView1").FindElement(By.XPath(".//tr[td[normalize-space()='" + cell + "']]"));
+        }
+
+        // The row picked, Delete clicked, its confirm accepted and the page it posts back waited for.
+        static void Delete(Chromium c, string cell)
+        {
+            Row(c, cell).Click();
+            c.Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+            c.Click("#BtnDelete");
+            Assert.Equal("Are you sure you want to delete", c.Alert());
+            c.Wait(() => (bool)c.Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"));
+        }
+
+        // An appeal added on the party's appeals page (reached through the party selection, as the dashboard's pages are) is
+        // picked, modified and deleted.
+        [Fact]
+        public void AppealPickedModifiedAndDeleted()
+        {
+            Party("OB05", "Appellant", "M", "1975-02-01", "ABCPB5234K");
+            using (var c = Dashboard(app))
+            {
+                c.Open("/Master/Forms/frmSelectParty.aspx?FormName=~//master//OfficeAssistance//AppealPending.aspx&ExitForm=~//master//OfficeAssistance//Default.aspx");
+                c.PickParty("OB05");
+                c.WaitForPage("/AppealPending.aspx");
+                c.Click("#BtnAdd");
+                c.Select("#DdlPendingBefore", "T (Tribunal)");
+                c.Type("#txtFillingDate", "02/10/2023");
+                c.ClickAndWait("#BtnEntrySave");
+                Assert.Contains("T (Tribunal)", c.Find("#GridView1").Text);
+
+                Row(c, "T (Tribunal)").Click();
+                c.ClickAndWait("#BtnModify");
+                Assert.Equal("02/10/2023", c.Find("#txtFillingDate").GetAttribute("value"));
+                c.Select("#DdlPendingBefore", "H (High Court)");
+                c.ClickAndWait("#BtnEntrySave");
+                Assert.Contains("02/10/2023", Row(c, "H (High Court)").Text);
+
+                Delete(c, "H (High Court)");
+                Assert.False(c.Has("#GridView1"));
             }
         }
 

@@ -1,6 +1,20 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Form29C" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+    // Items 5, 6, 8 and 9 (the 35AD claim) left: item 10, the adjusted total income (5+7+8+9), and item 11, the alternate
+    // minimum tax on it (18.5%), which the save also keeps as the tax payable under section 115JC (TxtPoint11), as the
+    // print names them. The totals stay closed for typing but go with the form (a disabled box is not sent).
+    function Cal29C() {
+        var v = function (id) { return parseFloat(document.getElementById(id).value) || 0; };
+        var p9 = document.getElementById("TxtPoint9"), p11 = document.getElementById("TxtPoint11");
+        p9.value = v("TxtPoint5") + v("TxtPoint7") + v("TxtPoint8") + v("txtclaimed35AD");
+        document.getElementById("TxtPoint10").value = p11.value = Math.round(p9.value * 0.185);
+        p9.disabled = p11.disabled = false;
+        p9.readOnly = p11.readOnly = true;
+    }
+</script>
+</head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnNBuss" runat="server" OnClick="BtnNBuss_Click" />
 <asp:Button ID="btnP7detail" runat="server" OnClick="btnP7detail_Click" />

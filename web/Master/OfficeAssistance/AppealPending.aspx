@@ -1,7 +1,17 @@
-<%@ Page Language="C#" Inherits="Master_OfficeAssistance_AppealPending" %>
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_AppealPending" Culture="en-GB" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Appeals pending</title></head>
+<head runat="server"><title>Appeals pending</title>
+<script type="text/javascript">
+    // A row clicked is marked and its appeal's id (the first column, EntryId) goes to the hidden field Modify and Delete read.
+    function fSelect(row, hidden) {
+        for (var i = 1; i < row.parentNode.rows.length; i++) row.parentNode.rows[i].style.background = "";
+        row.style.background = "lightsteelblue";
+        document.getElementById(hidden).value = row.cells[0].innerText.trim();
+        return true;
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="LblPCode" runat="server" />

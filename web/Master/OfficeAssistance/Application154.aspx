@@ -1,7 +1,22 @@
-<%@ Page Language="C#" Inherits="Master_OfficeAssistance_Application154" %>
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_Application154" Culture="en-GB" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Applications u/s 154</title></head>
+<head runat="server"><title>Applications u/s 154</title>
+<script type="text/javascript">
+    // A row clicked is marked and its entry's id (the last column) goes to the hidden field Modify and Delete read.
+    function fSelectNew(row, hidden) {
+        for (var i = 1; i < row.parentNode.rows.length; i++) row.parentNode.rows[i].style.background = "";
+        row.style.background = "lightsteelblue";
+        document.getElementById(hidden).value = row.cells[row.cells.length - 1].innerText.trim();
+    }
+    // Cancel: the entry panel hidden, its boxes (and the entry's id) cleared; no post.
+    function fBlank(panel) {
+        panel.style.display = "none";
+        for (var i = 1; i < arguments.length; i++) arguments[i].value = "";
+        return false;
+    }
+</script>
+</head>
 <body>
 <script type="text/javascript" src="../script/CheckAX.js"></script>
     <form id="form1" runat="server">
@@ -20,6 +35,7 @@
                 <asp:BoundField DataField="DisposalDate" HeaderText="Disposal Date" DataFormatString="{0:dd/MM/yyyy}" />
                 <asp:BoundField DataField="Rect_IsPDF" HeaderText="Bank Detail Changed" />
                 <asp:BoundField DataField="Remark" HeaderText="Remark" />
+                <asp:BoundField DataField="AutoId" HeaderText="Id" />
             </Columns>
         </asp:GridView>
         <asp:Button ID="BtnAdd" runat="server" Text="Add" /><asp:Button ID="BtnModify" runat="server" Text="Modify" OnClick="BtnModify_Click" />

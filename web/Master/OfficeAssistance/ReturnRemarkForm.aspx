@@ -1,7 +1,15 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_ReturnRemarkForm" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>ReturnRemarkForm</title></head>
+<head runat="server"><title>ReturnRemarkForm</title>
+<script type="text/javascript">
+    // The reason chosen: "Other" shows the box for its text (the page hides it), the others hide it again.
+    function onc(list, box) {
+        var l = document.getElementById(list);
+        document.getElementById(box).style.visibility = l.options[l.selectedIndex].text == "Other" ? "visible" : "hidden";
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="BtnCancel" runat="server" Text="Cancel" CausesValidation="False" />
