@@ -286,6 +286,28 @@ namespace Tests.Part005
         }
     
 
+        // A branch of the bank master (tbl_Mst_Bank) found by its BSR or MICR code typed on the entry page: the bank and
+        // branch chosen in the lists, the other code filled; a code no branch has is answered so.
+        [Fact]
+        public void ABranchOfTheBankMasterIsFoundByItsBsrOrMicrCode()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, MICRCode) VALUES ('0300441', 'Punjab National Bank', 'Ajmer Road', '302024003')", con).ExecuteNonQuery();
+            }
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url(Entry);
+            var branch = new Regex("selected=\"selected\" value=\"\\d+~0300441~302024003\">Ajmer Road<");
+            string page = Post(browser, url, browser.DownloadString(url), new NameValueCollection { { "TxtBsrCode", "0300441" } });
+            Assert.Matches(branch, page);
+            Assert.Contains("value=\"302024003\"", page);
+            page = Post(browser, url, browser.DownloadString(url), new NameValueCollection { { "txtMicr", "302024003" } });
+            Assert.Matches(branch, page);
+            Assert.Contains("value=\"0300441\"", page);
+            Assert.Contains("Bsr Code Not found", Post(browser, url, browser.DownloadString(url), new NameValueCollection { { "TxtBsrCode", "0300999" } }));
+        }
+
         // The text of an RTF document, its control words and groups taken out.
         static string Text(string rtf)
         {

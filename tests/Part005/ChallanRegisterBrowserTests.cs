@@ -7,7 +7,8 @@ using Xunit;
 namespace Tests.Part005
 {
     // The challan register in Chromium as a user works it, from the login and the register's start page (switchboard
-    // "Challan Register"): its buttons, a 280's amounts (split back from a total, saved and deleted), GAR-7 and PMT-6 challans saved and printed, a challan cleared and
+    // "Challan Register"): its buttons, a 280's amounts (split back from a total, saved and deleted), a 280 on a bank added
+    // through New bank, challans ticked for dispatch, GAR-7 and PMT-6 challans saved and printed, a challan cleared and
     // its clearing date edited.
     public class ChallanRegisterBrowserTests : IClassFixture<WebAppFixture>
     {
@@ -123,6 +124,68 @@ namespace Tests.Part005
                 c.Click("#BtnDelete");
                 c.Alert();
                 c.Wait(() => Convert.ToInt32(Sql("CalriMex", "SELECT COUNT(*) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'B280' AND isDeleted = 1")) == 2);
+            }
+        }
+
+        // A 280 paid by cheque on a branch added through New bank (the bank master's window, closed, the page lists it):
+        // the bank and branch chosen fill the BSR code; the date typed dd/mm/yyyy is saved.
+        [Fact]
+        public void A280IsSavedWithItsTypedDateAndABankAddedThroughNewBank()
+        {
+            Party("K280", "Kavita Agencies");
+            using (var c = Start(app))
+            {
+                Form(c, "#BtnTax", "#Button1", "K280", "/ChallanRegister/ChallanEntry.aspx");
+                c.Click("#RbtnTypeofPayment_0");
+                Amount(c, "#txtTaxAmount", "12000");
+                c.Click("#RbtnPayMode_1");
+                string entry = c.Driver.CurrentWindowHandle;
+                var before = c.Driver.WindowHandles;
+                c.Click("#BtnBank");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("Form26_BankNewAdd.aspx");
+                c.Type("#txtBsrCode", "0280111");
+                c.Type("#txtBankName_tDt", "Kotak Bank");
+                c.Type("#txtBranchNm", "Civil Lines");
+                c.Type("#txtCity", "Jaipur");
+                c.Select("#DrpDwnState", "Rajasthan");
+                c.Type("#txtMicrCode", "302485002");
+                c.ClickAndWait("#BtnAdd");
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(entry);
+                c.Find("#DdlBankName option[value='Kotak Bank']");
+                c.SelectAndWait("#DdlBankName", "Kotak Bank");
+                c.SelectAndWait("#DdlBranch", "Civil Lines");
+                Assert.Equal("0280111", c.Find("#TxtBsrCode").GetAttribute("value"));
+                c.Type("#txtChallanDate", "15/06/2024");
+                c.Leave("#txtChallanDate");
+                Assert.Equal("15-Jun-2024", c.Find("#txtChallanDate").GetAttribute("value"));
+                c.ClickAndWait("#BtnSaveAdd");
+                Assert.Equal("2024-06-15|0280111|Civil Lines", Sql("CalriMex", "SELECT CONVERT(varchar(10), c.ChallanDate, 120) + '|' + b.BSRCode + '|' + b.Branch " +
+                    "FROM tbl_cr_ChallanRegister c JOIN tbl_Mst_Bank b ON b.BankId = c.ChBankId WHERE c.DeductorCode = 'K280' AND c.Total = 12000"));
+            }
+        }
+
+        // Two pending challans ticked on the dispatch page: each is saved dispatched on the page's date.
+        [Fact]
+        public void TwoTickedChallansAreSavedWithTheirDispatchDate()
+        {
+            foreach (string p in new[] { "T281", "T282" })
+            {
+                Party(p, "Party " + p);
+                Sql("CalriMex", "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, AmountOfTax, Total, ChallanDate) " +
+                    "VALUES (1, '280', '" + p + "', 2025, 1, 4000, 4000, '2024-06-10')");
+            }
+            using (var c = Start(app))
+            {
+                c.ClickAndWait("input[value='Dispatch']");
+                c.WaitForPage("DispatchEntry_New.aspx");
+                c.Type("#txtDispDate", "18/06/2024");
+                c.Leave("#txtDispDate");
+                foreach (string p in new[] { "T281", "T282" })
+                    c.Driver.FindElement(By.XPath("//tr[td='" + p + "']//input[@type='checkbox']")).Click();
+                c.Wait(() => Convert.ToInt32(Sql("CalriMex", "SELECT COUNT(*) FROM tbl_cr_ChallanRegister WHERE DeductorCode IN ('T281', 'T282') " +
+                    "AND isDispatch = 1 AND CONVERT(varchar(10), DispatchDate, 120) = '2024-06-18'")) == 2);
             }
         }
 

@@ -1406,25 +1406,21 @@ SELECT ISNULL((SELECT SUM(ISNULL(Grand_Total, 0) + ISNULL(Discount_Amount, 0) + 
     + ISNULL((SELECT SUM(CASE WHEN notetype = 1 THEN -Grand_Total ELSE Grand_Total END) FROM tbl_bill_DCMaster WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND dc_date < CAST(@Datefrom AS datetime)), 0)
     - ISNULL((SELECT SUM(Grand_Total) FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Bill_Date < CAST(@Datefrom AS datetime)), 0) AS diff
 GO
--- 005 challan register. Banks and branches (uspGetBank: the banks; @QryType 3 the branches of a bank, BankData the
--- branch name).
-CREATE TABLE tbl_cr_Bank (
-    bankid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    bank varchar(100) NOT NULL,
-    bankBranch varchar(100) NULL,
-    bankmicr varchar(20) NULL,
-    bsr_code varchar(20) NULL
-)
-GO
-CREATE PROCEDURE uspGetBank @QryType int = 0, @Bank varchar(100) = NULL, @BankId int = 0 AS
+-- 005 challan register. The banks of the entry pages' lists (uspGetBank) are the branches of the bank master
+-- (tbl_Mst_Bank), which its New bank (Form26_BankNewAdd) and the branch import fill: the banks (@QryType 7 for GST's
+-- list, Bank and BankData); 3 the branches of @BankName, BankData "bankid~BSR code~MICR" as the branch chosen reads it;
+-- 4 the branch of @BsrCode, 5 of @MICRCode.
+CREATE PROCEDURE uspGetBank @QryType int = 0, @BankName varchar(200) = NULL, @BsrCode varchar(10) = NULL, @MICRCode varchar(10) = NULL AS
 IF @QryType = 3
-    SELECT bankid, bankBranch AS BankData, bankmicr, bsr_code FROM tbl_cr_Bank WHERE bank = @Bank ORDER BY bankBranch
+    SELECT BankId AS bankid, Branch AS bankbranch, CAST(BankId AS varchar(10)) + '~' + ISNULL(BSRCode, '') + '~' + ISNULL(MICRCode, '') AS BankData,
+        MICRCode AS bankmicr, BSRCode AS bsr_code FROM tbl_Mst_Bank WHERE BankName = @BankName ORDER BY Branch
+ELSE IF @QryType IN (4, 5)
+    SELECT BankId AS bankid, BankName AS bank, Branch AS bankbranch, MICRCode AS bankmicr, BSRCode AS bsr_code FROM tbl_Mst_Bank
+    WHERE (@QryType = 4 AND BSRCode = @BsrCode) OR (@QryType = 5 AND MICRCode = @MICRCode) ORDER BY BankId
 ELSE IF @QryType = 7
-    SELECT DISTINCT bank AS Bank, bank AS BankData FROM tbl_cr_Bank ORDER BY bank
-IF @BankId > 0
-    SELECT bankid, bank, bankBranch, bankmicr, bsr_code FROM tbl_cr_Bank WHERE bankid = @BankId
+    SELECT DISTINCT BankName AS Bank, BankName AS BankData FROM tbl_Mst_Bank ORDER BY BankName
 ELSE
-    SELECT DISTINCT bank FROM tbl_cr_Bank ORDER BY bank
+    SELECT DISTINCT BankName AS bank FROM tbl_Mst_Bank ORDER BY BankName
 GO
 -- The banks of a GST challan (005 ChallanEntryGST, uspGetBankGST): @QryType 2 those taking it over the counter, 3 those
 -- taking it by e-payment; bankval is the bank's code on the GST portal.
@@ -1754,8 +1750,8 @@ SELECT ROW_NUMBER() OVER (ORDER BY c.ChallanDate, c.Chid) AS SrNo, c.Chid, c.Sof
     c.ServiceNo, c.OtherPayment, c.Form7or9, c.EPayBank, c.dpBankName, c.dpBankBranch, c.cashbankname, c.DebitBankName,
     c.isDispatch, c.DispatchDate, c.isClear, c.ClearingDate, c.isSaved, c.isDeleted, c.PeriodType, c.BankName AS crBankName,
     c.BankBranch AS crBankBranch, c.TransType AS TransforType,
-    ISNULL(b.bankid, 0) AS bankid, ISNULL(b.bank, c.BankName) AS bank, ISNULL(b.bankBranch, c.BankBranch) AS bankBranch,
-    b.bankmicr, b.bsr_code, t.PayDisc, t.ShortName, t.FullPay, t.FullPay AS PrnDisc, a.TaxDesc AS ApplicableDesc,
+    ISNULL(b.BankId, 0) AS bankid, ISNULL(b.BankName, c.BankName) AS bank, ISNULL(b.Branch, c.BankBranch) AS bankBranch,
+    b.MICRCode AS bankmicr, b.BSRCode AS bsr_code, t.PayDisc, t.ShortName, t.FullPay, t.FullPay AS PrnDisc, a.TaxDesc AS ApplicableDesc,
     c.SBCess, c.SBCessInt, c.SBCessLateFess, c.SBCessPenalty, c.OtherSB, c.ExcessSB, c.KKCess, c.KKCessInt, c.KKCessLateFess,
     c.KKCessPenalty, c.OtherKK, c.ExcessKK, c.EduCessInt, c.EduCessLateFess, c.EduCessPenalty, c.EduCessOth, c.EduCessExcess,
     c.HEduCessInt, c.HEduLateFess, c.HEduCessPenalty, c.HEduCessOth, c.HEduCessExcess, c.LateFess, s.Code1, s.Code2, s.Code,
@@ -1763,7 +1759,7 @@ SELECT ROW_NUMBER() OVER (ORDER BY c.ChallanDate, c.Chid) AS SrNo, c.Chid, c.Sof
     'Compu' + CASE c.SoftNo WHEN 1 THEN 'Tax' WHEN 2 THEN 'TDS' WHEN 4 THEN 'FBT' WHEN 5 THEN 'Serve' WHEN 6 THEN 'VAT' WHEN 16 THEN 'Gst' ELSE CAST(c.SoftNo AS varchar(10)) END AS SwName
 FROM tbl_cr_ChallanRegister c
     LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
-    LEFT JOIN tbl_cr_Bank b ON b.bankid = c.ChBankId
+    LEFT JOIN tbl_Mst_Bank b ON b.BankId = c.ChBankId
     LEFT JOIN tbl_cr_PayType t ON t.PayId = c.PayType
     LEFT JOIN tbl_cr_TaxApplicable a ON a.AppId = c.TaxApplicable
     LEFT JOIN tbl_cr_Services s ON s.ServiceNo = c.ServiceNo

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_ChallanEntry" %>
 <html>
-<head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
+<head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script>
+<script type="text/javascript" src="../Master/JsDateScript.js"></script></head>
 <body>
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">
@@ -19,8 +20,8 @@
 <asp:Button ID="BtnReverseCalculation" runat="server" />
 <asp:CheckBox ID="ChkCompanies" runat="server" />
 <asp:CheckBox ID="ChkOther" runat="server" />
-<asp:DropDownList ID="DdlBankName" runat="server" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
-<asp:DropDownList ID="DdlBranch" runat="server" OnSelectedIndexChanged="DdlBranch_SelectedIndexChanged" />
+<asp:DropDownList ID="DdlBankName" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
+<asp:DropDownList ID="DdlBranch" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlBranch_SelectedIndexChanged" />
 <asp:DropDownList ID="DdlPeriod" runat="server" />
 <asp:DropDownList ID="DdlSection" runat="server" />
 <asp:DropDownList ID="DdlServices" runat="server" />

@@ -8,8 +8,8 @@
 <asp:Button ID="BtnBank" runat="server" Text="New bank" OnClick="BtnBank_Click" />
 <asp:Button ID="BtnPrintPreview" runat="server" Text="Print" OnClick="BtnPrintPreview_Click" />
 <asp:DropDownList ID="DdlAssYear" runat="server" OnSelectedIndexChanged="DdlAssYear_SelectedIndexChanged" />
-<asp:DropDownList ID="DdlBankName" runat="server" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
-<asp:DropDownList ID="DdlBranch" runat="server" OnSelectedIndexChanged="DdlBranch_SelectedIndexChanged" />
+<asp:DropDownList ID="DdlBankName" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
+<asp:DropDownList ID="DdlBranch" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlBranch_SelectedIndexChanged" />
 <asp:DropDownList ID="DdlEPayBank" runat="server" />
 <asp:DropDownList ID="DdlPeriod" runat="server" />
 <asp:DropDownList ID="DdlServices" runat="server" />

@@ -1,7 +1,20 @@
 <%@ Page Language="C#" Inherits="ChallanRegister_DispatchEntry_New" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc" %>
 <html>
-<head runat="server"><title></title><script type="text/javascript" src="../Master/JsDateScript.js"></script></head>
+<head runat="server"><title></title><script type="text/javascript" src="../Master/JsDateScript.js"></script>
+<script type="text/javascript">
+// The grid's cell hooks (GridCurrTD the cell). sc: the Confirm cell chosen; a row without a dispatch date (the cell
+// before it) takes the page's date, which the tick then sends with the row.
+function sc(td) {
+    var d = td.previousElementSibling;
+    if (coText(d) == '') d.innerText = document.getElementById('txtDispDate').value;
+}
+// validateDate: the dispatch date left; a date before the challan's (the cell before it) is refused.
+function validateDate(td) {
+    var c = coText(td.previousElementSibling), d = feParseDate(coText(td)), ch = feParseDate(c);
+    if (d != null && ch != null && d < ch) { alert('The dispatch date cannot be before the challan date (' + c + ')'); td.innerText = '\u00a0'; }
+}
+</script></head>
 <body>
 <form id="form1" runat="server">
 <cc:co_grid ID="Grd" runat="server" />

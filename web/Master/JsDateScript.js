@@ -43,10 +43,10 @@ function dateonfocus(id) {
 // The key is checked when the box is left (dateonleave).
 function beforeenter(id) { }
 
-// As the digits are typed, the separator goes in after the day and the month (a separator typed as well is kept once).
+// As the digits are typed, the separator goes in after the day and the month (a separator typed as well takes its place).
 function enterdata(id) {
     var b = feEl(id), e = window.event, k = e ? e.keyCode : 0;
-    if (/\/\//.test(b.value)) b.value = b.value.replace(/\/+/g, '/');
+    if (/\/[\/\-\.\s]/.test(b.value)) b.value = b.value.replace(/\/([\/\-\.\s])/g, '$1');
     if (((k >= 48 && k <= 57) || (k >= 96 && k <= 105)) && /^(\d\d|\d\d\/\d\d)$/.test(b.value)) b.value += '/';
 }
 

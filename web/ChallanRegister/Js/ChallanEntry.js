@@ -62,10 +62,14 @@ function getSwAmount() {
     chResum();
 }
 
-// A bank the lists lack: the bank master's page for a branch by its BSR code; the page then fills its bank lists again.
+// A bank the lists lack: the bank master's page for a branch by its BSR code, as a dialog; once it is closed the button
+// posts the page, which fills its bank lists again.
 function AddNewBank() {
-    window.open('../Master/CommonBankMaster/Form26_BankNewAdd.aspx?Type=Add', 'newbank');
-    return true;
+    var b = window.event && (window.event.target || window.event.srcElement);
+    if (b && b.chAdded) { b.chAdded = false; return true; }
+    var w = window.open('../Master/CommonBankMaster/Form26_BankNewAdd.aspx?Type=Add', 'newbank');
+    var t = setInterval(function () { if (w.closed) { clearInterval(t); if (b) { b.chAdded = true; b.click(); } } }, 300);
+    return false;
 }
 
 // The year of the kind of payment: advance tax is of the next assessment year, self-assessment of the current one, the

@@ -2,7 +2,18 @@
 <%@ Register Assembly="ZalvoTor" Namespace="CO_Controls.ListControl" TagPrefix="lc" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Form26_BankNewAdd</title></head>
+<head runat="server"><title>Form26_BankNewAdd</title>
+<script type="text/javascript">
+// The BSR code left: one the bank master has already (the page's CheckBSR: YES~) is refused.
+function chkBSR(box, hdn, type) {
+    box = document.getElementById(box);
+    if (box.value == '') return;
+    var x = new XMLHttpRequest();
+    x.open('GET', 'Form26_BankNewAdd.aspx?axType=CheckBSR&BSRCode=' + encodeURIComponent(box.value) + '&Type=' + type + '&bid=' + document.getElementById(hdn).value, false);
+    x.send();
+    if (x.responseText.indexOf('YES~') == 0) { alert('The BSR code ' + box.value + ' is in the bank master already'); box.value = ''; }
+}
+</script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="scrpmngr" runat="server" />
