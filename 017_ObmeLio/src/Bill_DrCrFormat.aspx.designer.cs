@@ -7,6 +7,6 @@ public partial class Bill_DrCrFormat
     protected global::System.Web.UI.WebControls.GridView GridView1;
     protected global::System.Web.UI.WebControls.HiddenField Hddnselect;
     protected global::System.Web.UI.WebControls.HiddenField IsActiveX;
-    protected global::System.Web.UI.WebControls.TextBox LiteralMsg;
+    protected global::System.Web.UI.WebControls.Literal LiteralMsg;
     protected global::System.Web.UI.WebControls.DropDownList ddltype;
 }

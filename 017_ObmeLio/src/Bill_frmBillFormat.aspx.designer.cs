@@ -8,7 +8,7 @@ public partial class Bill_billFormat
     protected global::System.Web.UI.WebControls.HiddenField Hddnselect;
     protected global::System.Web.UI.WebControls.Image Image1;
     protected global::System.Web.UI.WebControls.HiddenField IsActiveX;
-    protected global::System.Web.UI.WebControls.TextBox LiteralMsg;
+    protected global::System.Web.UI.WebControls.Literal LiteralMsg;
     protected global::System.Web.UI.WebControls.Panel Panel1;
     protected global::System.Web.UI.WebControls.DropDownList ddltype;
 }

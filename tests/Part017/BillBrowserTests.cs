@@ -8,9 +8,10 @@ using Xunit;
 namespace Tests.Part017
 {
     // Billing in Chromium from the login, as a user works its pages (their scripts running): a saved bill opened again
-    // from the search, edited (a line added, one deleted), saved with its new totals and printed so; a receipt's cheque
-    // marked dishonoured (the first screen's Cheque dishonour, the receipt search, ~/Bill/FrmChequeDisHo.aspx); the format
-    // pages opened from billing's first page, a company's letter head edited; a bill and a receipt with no party refused on their pages.
+    // from the search, edited (a line added, one deleted), saved with its new totals, previewed and printed so; a receipt
+    // printed, its cheque marked dishonoured (the first screen's Cheque dishonour, the receipt search, ~/Bill/FrmChequeDisHo.aspx,
+    // which lists the company's cost centres); the format pages opened from billing's first page, a default format's Modify
+    // refused and its Add opening the editor, a company's letter head edited; a bill and a receipt with no party refused on their pages.
     public class BillBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -28,7 +29,7 @@ namespace Tests.Part017
 
         // The party (with SQL: PartyCreation has its own test) and the company with GST (its page); Chromium signed in, into
         // billing from the switchboard, the company's row and OK: the first screen.
-        Chromium FirstScreen(string company, string prefix, string party, string name)
+        Chromium FirstScreen(string company, string prefix, string party, string name, params string[] fields)
         {
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
@@ -38,7 +39,8 @@ namespace Tests.Part017
                 p.Parameters.AddWithValue("@n", name);
                 p.ExecuteNonQuery();
             }
-            BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), company, prefix, "2024-2025", "ChkSTax_Applicable", "on");
+            var with = new System.Collections.Generic.List<string>(fields) { "ChkSTax_Applicable", "on" };
+            BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), company, prefix, "2024-2025", with.ToArray());
             var c = new Chromium(app.Host.Address);
             try
             {
@@ -124,13 +126,21 @@ namespace Tests.Part017
                 Assert.Contains("2360.00", rtf);
                 Assert.DoesNotContain("Audit fees", rtf);
                 Assert.Equal("1", Query("SELECT COUNT(*) FROM tbl_bill_Tran WHERE bill_id = " + int.Parse(bill)));
+
+                // Print prints it the same way.
+                c.Driver.SwitchTo().Window(c.Driver.WindowHandles[0]);
+                Assert.Equal("Print", Value(c, "#BtnPrint"));
+                Posted(c, () => c.Click("#BtnPrint"));
+                c.Wait(() => c.Driver.WindowHandles.Count == 3);
+                c.Driver.SwitchTo().Window(c.Driver.WindowHandles[2]);
+                Assert.True(c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text.Contains("2360.00")));
             }
         }
 
         [Fact]
         public void AReceiptsChequeIsMarkedDishonoured()
         {
-            using (var c = FirstScreen("Rao & Co", "RC/", "R001", "Rathi Foods"))
+            using (var c = FirstScreen("Rao & Co", "RC/", "R001", "Rathi Foods", "GridCostCenter$ctl02$TxtCostCenter", "Pune office"))
             {
                 Posted(c, () => c.Click("#BtnBill"));
                 EnterBill(c, "R001", "Audit fees", "8500");
@@ -152,6 +162,9 @@ namespace Tests.Part017
                 c.Type("#TxtCheque_Date", "20/06/2024");
                 Posted(c, () => c.Click("#BtnSave"));
                 Assert.Equal("10030", Query("SELECT Cheque_Amount FROM tbl_bill_receipt"));
+                Assert.Equal("Print", Value(c, "#Btnprint"));
+                Posted(c, () => c.Click("#Btnprint"));
+                Assert.Contains("Rathi Foods", c.Downloaded("emp.rtf"));
                 Posted(c, () => c.Click("#BtnExit"));
 
                 // The first screen's cheque dishonour: the party's receipts paid by cheque, the one clicked marked dishonoured.
@@ -161,6 +174,7 @@ namespace Tests.Part017
                 Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='R/1']")).Click());
                 Assert.EndsWith("/Bill/FrmChequeDisHo.aspx", c.PagePath);
                 Assert.Equal("10030", Value(c, "#TxtCheque_Amount"));
+                Assert.Equal("Pune office", c.Find("#DDLstCostCenter option:last-child").Text);
                 c.Click("#chkdishonour");
                 Assert.Equal("10030", Value(c, "#TxtDishonourAmt"));
                 c.Type("#TxtdateDis", "25/06/2024");
@@ -196,6 +210,16 @@ namespace Tests.Part017
                     Posted(c, () => c.Click("#BtnOk"));
                     Assert.EndsWith("/Bill/Default.aspx", c.PagePath);
                 }
+
+                // A default bill format's Modify is refused on the page; its Add then opens the editor with it.
+                Posted(c, () => c.Click("#btnbillformat"));
+                c.Driver.FindElement(By.XPath("//tr[td='Default Format2']")).Click();
+                Posted(c, () => c.Click("#BtnModify"));
+                Assert.Equal("Default Templete Can't be Modified", c.Find("b").Text);
+                Posted(c, () => c.Click("#BtnAdd"));
+                Assert.EndsWith("/Bill/FrmEditBillDocAx.aspx", c.PagePath);
+                Assert.Contains("\\rtf", c.Find("#controlObjectText").GetAttribute("value"));
+                c.Open("/Bill/Default.aspx");
 
                 // A new company's Letter Head: the company saved, the letter head typed in the editor and kept by its Exit.
                 Posted(c, () => c.Click("#BtnAdd"));

@@ -117,6 +117,7 @@ namespace Tests.Part035
             }
         }
 
+        // From the utility menu's link; Exit goes back to the menu.
         [Fact]
         public void CodeIsChangedOnChangeCodeEx()
         {
@@ -124,13 +125,16 @@ namespace Tests.Part035
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
-                c.Open("/Master/Forms/ChangeCode.aspx");
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("Change party code").Click();
                 c.WaitForPage("/ChangeCodeEx.aspx");
                 c.Type("#Grd input[id*=TxtOldCode]", "CC01");
                 c.Type("#Grd input[id*=TxtNewCode]", "CC02");
                 c.Click("#BtnChange");
                 Assert.Equal("CC01 -> CC02: Done", c.Alert());
                 Assert.Equal("CC02", Scalar("SELECT codeno FROM pmnam WHERE name = 'Code Traders'"));
+                c.ClickAndWait("#BttnExit");
+                Assert.EndsWith("/Master/Forms/utilityForm.aspx", c.PagePath);
             }
         }
 

@@ -60,6 +60,31 @@ namespace Tests.Part035
             }
         }
 
+        // Two backups saved more than two years ago, listed by the menu's Delete backups (the user's), ticked, and deleted.
+        [Fact]
+        public void OldBackupsAreListedAndDeletedFromTheMenu()
+        {
+            string dir = System.IO.Path.Combine(app.Host.Root, "Backup");
+            System.IO.Directory.CreateDirectory(dir);
+            var old = new[] { "Backup_01_01_2020.zip", "Backup_01_02_2020.zip" };
+            foreach (string name in old)
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(dir, name), "zip");
+                System.IO.File.SetLastWriteTime(System.IO.Path.Combine(dir, name), DateTime.Now.AddMonths(-30));
+            }
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("Delete backups").Click();
+                c.WaitForPage("/Master/BackupRestore/DeleteBackup.aspx");
+                Assert.Equal("( 2 Files Found )", c.Find("#LblCount1").Text);
+                Assert.True(c.Find("#GrdBackup input[type=checkbox]").Selected);
+                c.ClickAndWait("input[value='Delete']");
+            }
+            foreach (string name in old) Assert.False(System.IO.File.Exists(System.IO.Path.Combine(dir, name)));
+        }
+
         // A failed database update is listed on the update page; Proceed runs the update of each database listed again
         // and shows its answer.
         [Fact]

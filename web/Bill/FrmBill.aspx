@@ -50,7 +50,7 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:HiddenField ID="hdnPreIds" runat="server" />
 <asp:Literal ID="LblArr" runat="server" />
 <asp:TextBox ID="TxtCodeNo" runat="server" />
-<asp:Button ID="BtnSelectParty" runat="server" OnClick="BtnSelectParty_Click" />
+<asp:Button ID="BtnSelectParty" runat="server" Text="Select party" OnClick="BtnSelectParty_Click" />
 <asp:Label ID="LblHead2" runat="server" />
 <asp:Button ID="BtnAdRec" runat="server" />
 <asp:Label ID="LblAdAmt" runat="server" />
@@ -90,7 +90,7 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:CheckBox ID="chkVat" runat="server" />
 <asp:CheckBox ID="chkGsts" runat="server" />
 <asp:Panel ID="Panel1" runat="server" />
-<asp:Button ID="btnimportitem" runat="server" />
+<asp:Button ID="btnimportitem" runat="server" Text="Last year's particulars" />
 <asp:LinkButton ID="LinkButton1" runat="server" />
 <asp:GridView ID="Grid" runat="server" AutoGenerateColumns="False" OnRowDataBound="Grid_RowDataBound">
 <Columns>
@@ -131,11 +131,11 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:TextBox ID="TxtBillNo1" runat="server" />
 <asp:TextBox ID="TxtBillDate1" runat="server" />
 <asp:TextBox ID="TxtBillAmt1" runat="server" />
-<asp:Button ID="btnp1" runat="server" OnClick="btnp1_Click" />
+<asp:Button ID="btnp1" runat="server" Text="Preview" OnClick="btnp1_Click" />
 <asp:TextBox ID="TxtBillNo2" runat="server" />
 <asp:TextBox ID="TxtBillDate2" runat="server" />
 <asp:TextBox ID="TxtBillAmt2" runat="server" />
-<asp:Button ID="btnp2" runat="server" OnClick="btnp2_Click" />
+<asp:Button ID="btnp2" runat="server" Text="Preview" OnClick="btnp2_Click" />
 <asp:Panel ID="PnlPreviousBill" runat="server" />
 <asp:Label ID="Lblswcs" runat="server" />
 <asp:TextBox ID="TxtSWcessRate" runat="server" />
@@ -162,16 +162,16 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
-<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
-<asp:Button ID="BtnTop" runat="server" OnClick="BtnTop_Click" />
-<asp:Button ID="BtnBottom" runat="server" OnClick="BtnBottom_Click" />
-<asp:Button ID="BtnNext" runat="server" OnClick="BtnNext_Click" />
-<asp:Button ID="BtnPrevious" runat="server" OnClick="BtnPrevious_Click" />
-<asp:Button ID="BtnReceipt" runat="server" OnClick="BtnReceipt_Click" />
-<asp:Button ID="BtnAccount" runat="server" OnClick="BtnAccount_Click" />
+<asp:Button ID="BtnTop" runat="server" Text="Top" OnClick="BtnTop_Click" />
+<asp:Button ID="BtnBottom" runat="server" Text="Bottom" OnClick="BtnBottom_Click" />
+<asp:Button ID="BtnNext" runat="server" Text="Next" OnClick="BtnNext_Click" />
+<asp:Button ID="BtnPrevious" runat="server" Text="Previous" OnClick="BtnPrevious_Click" />
+<asp:Button ID="BtnReceipt" runat="server" Text="Receipt" OnClick="BtnReceipt_Click" />
+<asp:Button ID="BtnAccount" runat="server" Text="Account" OnClick="BtnAccount_Click" />
 <asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
-<asp:Button ID="BtnPrint" runat="server" />
+<asp:Button ID="BtnPrint" runat="server" Text="Print" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <zt:AutoCompleteList ID="LstScode" runat="server" DataTextField="fldname" DataValueField="fld_id" />
 <zt:AutoCompleteList ID="Lst" runat="server" DataTextField="Particular" DataValueField="Ass_Year" />

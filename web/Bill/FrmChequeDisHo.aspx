@@ -5,7 +5,7 @@
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
-<asp:DropDownList ID="DDLstCostCenter" runat="server" />
+<asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server" />
 <asp:DropDownList ID="DrpDwnBSR" runat="server" OnSelectedIndexChanged="DrpDwnBSR_SelectedIndexChanged" AutoPostBack="true" />
 <asp:DropDownList ID="DrpDwnBranchNm" runat="server" />

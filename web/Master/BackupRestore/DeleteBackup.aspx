@@ -53,7 +53,7 @@
         <table><tr id="TrAdditionalBackup" runat="server"><td></td></tr></table>
         <table><tr id="TrAutoBackup" runat="server"><td></td></tr></table>
         <table><tr id="TrBackup" runat="server"><td></td></tr></table>
-        <asp:Button ID="BttnDelete" runat="server" Text="BttnDelete" OnClick="BttnDelete_Click" />
+        <asp:Button ID="BttnDelete" runat="server" Text="Delete" OnClick="BttnDelete_Click" />
     </form>
 </body>
 </html>

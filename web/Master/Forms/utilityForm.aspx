@@ -20,7 +20,7 @@
         <asp:LinkButton ID="LinkButton5" runat="server" Text="Activate or deactivate parties" PostBackUrl="~/Master/Forms/ActiveDactiveParty.aspx" />
         <asp:LinkButton ID="LinkButton8" runat="server" Text="Merge party codes" PostBackUrl="~/Master/Forms/MergeCode.aspx" />
         <asp:LinkButton ID="LinkButton9" runat="server" Text="Licence" PostBackUrl="~/Master/Licence/FrmSwLicence.aspx" />
-        <asp:LinkButton ID="LnkChangeCode" runat="server" Text="Change party code" PostBackUrl="~/Master/Forms/ChangeCode.aspx" />
+        <asp:LinkButton ID="LnkChangeCode" runat="server" Text="Change party code" PostBackUrl="~/Master/Forms/ChangeCode.aspx?GoToPage=~/Master/Forms/utilityForm.aspx" />
         <asp:LinkButton ID="LnkDeleteParty" runat="server" Text="Delete party" PostBackUrl="~/Master/Forms/DeleteParty.aspx" />
         <asp:LinkButton ID="LnkImportMaster" runat="server" Text="Import masters" PostBackUrl="~/Master/ImportMasters/ImportMaster.aspx" />
         <asp:Panel ID="Panel3" runat="server" />
@@ -31,7 +31,7 @@
         <a href="frmTableObjectVersionList.aspx">Objects' versions</a>
         <a href="frmTableObjectVersionViewer.aspx">Objects' versions file</a>
         <a href="GenerateDBObjectVersion.aspx">Objects' versions of databases</a>
-        <a href="../BackupRestore/DeleteBackup.aspx">Delete backups</a>
+        <a href="../BackupRestore/DeleteBackup.aspx?UserId=<%= Session["UserId"] %>">Delete backups</a>
         <asp:Button ID="LinkButton13" runat="server" Text="LinkButton13" OnClick="LinkButton13_Click" />
     </form>
 </body>
