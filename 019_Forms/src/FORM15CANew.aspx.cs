@@ -20,6 +20,13 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
         }
         if (Request.QueryString["NewEnt"] != null)
             hdnNew.Value = Request.QueryString["NewEnt"].ToString();
+        // A field saved as it changes (the page's RunLoad15CANew): the entry's column of that name.
+        if (Request.QueryString["ajaxAction"] == "Y")
+        {
+            FrmGen.SaveFieldForm15CA(true, Session["FormsPartyCode"].ToString(), Convert.ToInt32(CvalID), Request.QueryString["fieldName"], Request.QueryString["fieldValue"]);
+            Response.Write("done");
+            Response.End();
+        }
         if (!IsPostBack)
         {
             fillStateCombos();

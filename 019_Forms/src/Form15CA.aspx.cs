@@ -36,6 +36,14 @@ public partial class Forms_FORM15CA : System.Web.UI.Page
             hdnNew.Value = Request.QueryString["NewEnt"].ToString();
         int EntryNo = Convert.ToInt32(CodeNo);
 
+        // A field saved as it changes (the page's RunLoad15CA): the entry's column of that name.
+        if (Request.QueryString["ajaxAction"] == "Y")
+        {
+            FrmGen.SaveFieldForm15CA(false, Session["FormsPartyCode"].ToString(), EntryNo, Request.QueryString["fieldName"], Request.QueryString["fieldValue"]);
+            Response.Write("done");
+            Response.End();
+        }
+
         fillStateCombos();
         FillCountryCombos();
 

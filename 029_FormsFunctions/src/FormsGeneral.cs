@@ -165,6 +165,15 @@ namespace FormsFunctions
             return FirstRow(General(16, PartyCode, "", EntryID, 0, ""));
         }
 
+        /// <summary>A field of a Form 15CA entry (NewScreen: of the new screen's) saved as it is typed, in the column of its name.</summary>
+        public void SaveFieldForm15CA(bool NewScreen, string PartyCode, int EntryID, string FieldName, string FieldValue)
+        {
+            dataConnSQL con = new dataConnSQL(99, 0);
+            con.ExecNonQry("usp_Frm_Form15CA", "@qryType~@partyCode~@recId~@fieldName~@fieldValue", NewScreen ? 2 : 1, PartyCode, EntryID, FieldName, FieldValue ?? "");
+            if (con.LastError != null)
+                throw new Exception(con.LastError);
+        }
+
         /// <summary>The remittees of the party's 15CA entries.</summary>
         public DataTable GetListofRemitee15CA(string PartyCode, string AssYear, int EntryID, int FormID)
         {

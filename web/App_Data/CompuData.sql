@@ -438,7 +438,7 @@ CREATE TABLE frm_Form15CA (
 )
 GO
 -- Form 15CA as the new screen keeps it (FORM15CANew, its 15CB imported, and the bulk e-filing XML): one row per
--- entry, a column per field of the page and of its XML (Parts A to D), IsImport15CB set once a 15CB was imported.
+-- entry, a column per field of the page, of its XML and of its print (Parts A to D), IsImport15CB set once a 15CB was imported.
 CREATE TABLE tbl_Frm_Form15CANew (
     RecID int NOT NULL PRIMARY KEY,
     PartyCode varchar(20) NULL,
@@ -507,8 +507,16 @@ CREATE TABLE tbl_Frm_Form15CANew (
     DA_RemitterNm varchar(500) NULL, DA_RemitterPAN varchar(500) NULL, DA_RemitterPhone varchar(500) NULL, DA_RemitterPin varchar(500) NULL,
     DA_RemitterResStatus varchar(500) NULL, DA_RemitterRoad varchar(500) NULL, DA_RemitterState varchar(500) NULL, DA_RemitterStatus varchar(500) NULL,
     DA_RemitterTAN varchar(500) NULL, DVer_Capacity varchar(500) NULL, DVer_FatherName varchar(500) NULL, DVer_FullName varchar(500) NULL,
-    DVer_IWe varchar(500) NULL, DVer_Place varchar(500) NULL
+    DVer_IWe varchar(500) NULL, DVer_Place varchar(500) NULL,
+    AVer_Date varchar(500) NULL, AVer_Desig varchar(500) NULL, A_RemitancebankNameDesc varchar(500) NULL, C_15CB varchar(500) NULL,
+    BA_RemittanceCurrencyOth varchar(500) NULL, BVer_Desig varchar(500) NULL, BVer_NameResp varchar(500) NULL, CVer_Desig varchar(500) NULL,
+    DA_RemittanceBankNmOth varchar(500) NULL, DA_RemittanceCurrencyOth varchar(500) NULL, DVer_Desig varchar(500) NULL, DVer_NameResp varchar(500) NULL
 )
+GO
+-- Form 15CA offered on the forms page, each screen on its own page (no file names their FormIds: numbers no other form uses).
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (61, 'FORM NO. 15CA', 'Information to be furnished for payments to a non-resident', 1)
+GO
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (62, 'FORM NO. 15CA (NEW)', 'Information to be furnished for payments to a non-resident: Parts A to D', 1)
 GO
 -- Form 15CB of a 15CA entry (Form15CARecId: frm_Form15CA's EntryID); AuditorId: the accountant chosen (Tbl_Mst_AuditorInfo).
 CREATE TABLE tbl_Frm_Form15CB (
@@ -682,7 +690,8 @@ INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (36, 'FO
 GO
 -- The forms' general queries by @QryTyp (FormsGeneral): 1 party, 2 party and address rows, 3/4 portal login read and
 -- saved, 5 filing recorded, 6 a Form 15CA entry (its print), 7 countries, 8 forms list, 9 the party's values a new AllForms entry starts with,
--- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 16 a new-screen 15CA entry, 18 the party's ward,
+-- 13 a Form 8 entry, 15 an AllForms form's name and its entry's remark, 16 a new-screen 15CA entry (23: for its print),
+-- 17 the remittees of the party's 15CA entries (@FormId 61 the first screen's, 62 the new one's; of every year and part), 18 the party's ward,
 -- 37 the new-screen 15CA entries of a list of ids ('~' between), 25 states, 36 a form's name and the party's last entry
 -- of it in the year (the first page's Create: DirectFormOpen), 24 the synonym frm_Party made for the
 -- office's parties (the main database's view vw_frm_Party).
@@ -722,13 +731,33 @@ ELSE IF @QryTyp = 13
     SELECT * FROM frm_Form8 WHERE EntryID = @EntryID
 ELSE IF @QryTyp = 14
     SELECT * FROM frm_Form15CA WHERE EntryID = @EntryID
-ELSE IF @QryTyp = 16
+ELSE IF @QryTyp IN (16, 23)
     SELECT * FROM tbl_Frm_Form15CANew WHERE RecID = @EntryID AND PartyCode = @PartyCode
 ELSE IF @QryTyp = 15
 BEGIN
     SELECT FormName, Description, NewScreen FROM frm_Forms WHERE FormId = @FormId
     SELECT Remark AS remark, AsPerItdSiteChange7Jun21 FROM frm_Entry WHERE EntryID = @EntryID
 END
+ELSE IF @QryTyp = 17 AND @FormId = '61'
+    SELECT * FROM (
+        SELECT A_RemiteeNm AS Name, A_RemiteePAN AS PAN, A_RemiteeFlat AS Flat, A_RemiteeBuild AS Building, A_RemiteeRoad AS Road, A_RemiteeArea AS Area,
+        A_RemiteeCity AS City, A_RemiteeState AS State, A_RemiteeCountry AS Country, A_RemiteeZip AS Zip FROM frm_Form15CA WHERE PartyCode = @PartyCode
+        UNION
+        SELECT BA_RemitteeNm AS Name, BA_RemitteePAN AS PAN, BA_RemitteeFlat AS Flat, BA_RemitteeBuild AS Building, BA_RemitteeRoad AS Road, BA_RemitteeArea AS Area,
+        BA_RemitteeCity AS City, BA_RemitteeState AS State, BA_RemitteeCountry AS Country, BA_RemitteeZip AS Zip FROM frm_Form15CA WHERE PartyCode = @PartyCode) r WHERE ISNULL(Name, '') <> ''
+ELSE IF @QryTyp = 17
+    SELECT * FROM (
+        SELECT A_RemiteeNm AS Name, A_RemiteePAN AS PAN, A_RemiteeFlat AS Flat, A_RemiteeBuild AS Building, A_RemiteeRoad AS Road, A_RemiteeArea AS Area,
+        A_RemiteeCity AS City, A_RemiteeState AS State, A_RemiteeCountry AS Country, A_RemiteeZip AS Zip FROM tbl_Frm_Form15CANew WHERE PartyCode = @PartyCode
+        UNION
+        SELECT BA_RemiteeNm AS Name, BA_RemiteePAN AS PAN, BA_RemiteeFlat AS Flat, BA_RemiteeBuild AS Building, BA_RemiteeRoad AS Road, B_RemiteeArea AS Area,
+        BA_RemiteeCity AS City, BA_RemiteeState AS State, BA_RemiteeCountry AS Country, BA_RemiteeZip AS Zip FROM tbl_Frm_Form15CANew WHERE PartyCode = @PartyCode
+        UNION
+        SELECT CA_RemitteeNm AS Name, CA_RemitteePAN AS PAN, CA_RemitteeFlat AS Flat, CA_RemitteeBuild AS Building, CA_RemitteeRoad AS Road, CA_RemitteeArea AS Area,
+        CA_RemitteeCity AS City, CA_RemitteeState AS State, CA_RemitteeCountry AS Country, CA_RemitteeZip AS Zip FROM tbl_Frm_Form15CANew WHERE PartyCode = @PartyCode
+        UNION
+        SELECT DA_RemitteeNm AS Name, DA_RemitteePAN AS PAN, DA_RemitteeFlat AS Flat, DA_RemitteeBuild AS Building, DA_RemitteeRoad AS Road, DA_RemitteeArea AS Area,
+        DA_RemitteeCity AS City, DA_RemitteeState AS State, DA_RemitteeCountry AS Country, DA_RemitteeZip AS Zip FROM tbl_Frm_Form15CANew WHERE PartyCode = @PartyCode) r WHERE ISNULL(Name, '') <> ''
 ELSE IF @QryTyp = 18
     SELECT WardCircle FROM frm_Party WHERE codeno = @PartyCode
 ELSE IF @QryTyp = 37
@@ -745,6 +774,16 @@ BEGIN
     IF OBJECT_ID('frm_Party') IS NULL
         CREATE SYNONYM frm_Party FOR CalriMex.dbo.vw_frm_Party
 END
+GO
+-- A field of a Form 15CA entry saved as it is typed (its page's ajaxAction), in the column of its name: @qryType 1 the
+-- first screen's (frm_Form15CA), 2 the new screen's (tbl_Frm_Form15CANew).
+CREATE PROCEDURE usp_Frm_Form15CA @qryType int, @partyCode varchar(20), @recId int, @fieldName varchar(100), @fieldValue varchar(500) AS
+DECLARE @sql nvarchar(1000)
+IF @qryType = 1
+    SET @sql = N'UPDATE frm_Form15CA SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE EntryID = @r AND PartyCode = @p'
+ELSE
+    SET @sql = N'UPDATE tbl_Frm_Form15CANew SET [' + REPLACE(@fieldName, ']', '') + N'] = @v WHERE RecID = @r AND PartyCode = @p'
+EXEC sp_executesql @sql, N'@v varchar(500), @p varchar(20), @r int', @fieldValue, @partyCode, @recId
 GO
 -- Form 15CB of a 15CA entry: 0 its row, 1 one field saved (the page posts one field at a time), 2 the accountant
 -- chosen (with his portal login) and the party's portal login, 3 the 15CA's Part B (remittee, remittance, accountant)
@@ -1027,6 +1066,13 @@ BEGIN
     IF @FormId = 30
         INSERT INTO frm_Form61 (PartyCode, AssYear, RecId) VALUES (@PartyCode, @AssYear, @NewEntry)
     ELSE IF @FormId = 36
+        INSERT INTO tbl_Frm_Form15CB (PartyCode, AssYear, Form15CARecId) VALUES (@PartyCode, @AssYear, @NewEntry)
+    -- a Form 15CA (61 the first screen, 62 the new one) with its 15CB's row too, which its print reads
+    ELSE IF @FormId = 61
+        INSERT INTO frm_Form15CA (EntryID, PartyCode, AssYear) VALUES (@NewEntry, @PartyCode, @AssYear)
+    ELSE IF @FormId = 62
+        INSERT INTO tbl_Frm_Form15CANew (RecID, PartyCode, AssYear) VALUES (@NewEntry, @PartyCode, @AssYear)
+    IF @FormId IN (61, 62)
         INSERT INTO tbl_Frm_Form15CB (PartyCode, AssYear, Form15CARecId) VALUES (@PartyCode, @AssYear, @NewEntry)
     SELECT @NewEntry
 END

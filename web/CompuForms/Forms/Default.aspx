@@ -14,6 +14,9 @@ function PageLoadDefault() {
             links[i].onclick = (function (id) { return function () { OpenNewScreen(id); return false; }; })(m[1]);
     }
 }
+// Form 15CA's two screens
+newScreenPages['61'] = '../../MireBex/Forms/Form15CA.aspx';
+newScreenPages['62'] = 'FORM15CANew.aspx';
 function OpenNewScreen(id) {
     var x = new XMLHttpRequest();
     x.open('GET', 'Default.aspx?taxformid=' + id, false);

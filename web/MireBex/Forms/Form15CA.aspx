@@ -1,11 +1,23 @@
 <%@ Page Language="C#" Inherits="Forms_FORM15CA" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="cc" %>
-<html><head runat="server"><title></title></head><body>
+<html><head runat="server"><title></title>
+<script type="text/javascript" src="../../CompuForms/Forms/SaveField.js"></script>
+<script type="text/javascript" src="../../CompuForms/Forms/Form15CA.js"></script>
+<script type="text/javascript">
+// The page's start script (its code-behind starts it): each field saved as it changes, Print on the entry.
+var form15CA = { page: 'Form15CA.aspx', formId: 61, formName: '15CA', folder: '../../CompuForms/Forms/',
+    remitee: { 1: ['A_RemiteeNm', 'A_RemiteePAN', 'A_RemiteeFlat', 'A_RemiteeBuild', 'A_RemiteeRoad', 'A_RemiteeArea', 'A_RemiteeCity', 'A_RemiteeState', 'A_RemiteeCountry', 'A_RemiteeZip'],
+        2: ['BA_RemitteeNm', 'BA_RemitteePAN', 'BA_RemitteeFlat', 'BA_RemitteeBuild', 'BA_RemitteeRoad', 'BA_RemitteeArea', 'BA_RemitteeCity', 'BA_RemitteeState', 'BA_RemitteeCountry', 'BA_RemitteeZip'] } };
+function RunLoad15CA(EntryID, PartyCode) { RunLoad15CAPage(EntryID); }
+</script>
+</head><body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
+<a id="lnkPrint" href="#">Print</a>
 <div id="dvErrorPane" runat="server"></div>
 <asp:Button ID="BtnExit" runat="server" />
 <div id="DvMain" runat="server"></div>
-<asp:DropDownList ID="PartAB" runat="server" />
+<asp:DropDownList ID="PartAB" runat="server"><asp:ListItem Text="" /><asp:ListItem Value="PA">Part A</asp:ListItem><asp:ListItem Value="PB">Part B</asp:ListItem></asp:DropDownList>
 <div id="dvPartA" runat="server"></div>
 <asp:CheckBox ID="B_15CB" runat="server" />
 <div id="dvPartB" runat="server"></div>
@@ -26,7 +38,7 @@
 <asp:TextBox ID="A_RemitterPhone" runat="server" />
 <asp:DropDownList ID="A_RemitterStatus" runat="server" />
 <asp:TextBox ID="A_RemiteeNm" runat="server" />
-<asp:Button ID="BtnImportRecRemit" runat="server" />
+<asp:Button ID="BtnImportRecRemit" runat="server" Text="Import Remittee" />
 <asp:TextBox ID="A_RemiteePAN" runat="server" />
 <asp:TextBox ID="A_RemiteeFlat" runat="server" />
 <asp:TextBox ID="A_RemiteeBuild" runat="server" />
@@ -77,7 +89,7 @@
 <asp:DropDownList ID="BA_RemitterStatus" runat="server" />
 <asp:DropDownList ID="BA_RemitterCompanyTyp" runat="server" />
 <asp:TextBox ID="BA_RemitteeNm" runat="server" />
-<asp:Button ID="BtnImportRecRemitB" runat="server" />
+<asp:Button ID="BtnImportRecRemitB" runat="server" Text="Import Remittee" />
 <asp:TextBox ID="BA_RemitteePAN" runat="server" />
 <asp:DropDownList ID="BA_RemitteeStatus" runat="server" />
 <asp:TextBox ID="BA_RemitteeFlat" runat="server" />

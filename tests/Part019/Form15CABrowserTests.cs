@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part019
+{
+    // Form 15CA's two screens in Chromium from the forms page (switchboard "Online Forms", the party picked): Create opens
+    // the party's entry on the form's page, whose fields are saved as they are typed; the entry opens again with them
+    // and prints (its Print link: the RTF as a download).
+    public class Form15CABrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public Form15CABrowserTests(WebAppFixture app)
+        {
+            this.app = app;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                foreach (string p in new[] { "A", "B" })
+                    new SqlCommand("IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = 'CA1" + p + "') " +
+                        "INSERT INTO pmnam (codeno, name, statu) VALUES ('CA1" + p + "', 'REMITTER " + p + "', '01')", con).ExecuteNonQuery();
+            }
+        }
+
+        // The party's forms page (the switchboard, the party picked) and the form's Create: the page opens on its entry.
+        static void Create(Chromium c, string party, int formId, string page)
+        {
+            c.Open("/CalriMexV2/switchboard.aspx");
+            c.Module("Online Forms");
+            c.PickParty(party);
+            c.WaitForPage("/CompuForms/Forms/Default.aspx");
+            c.ClickAndWait("a[href='Default.aspx?taxformid=" + formId + "']");
+            c.WaitForPage(page);
+        }
+
+        // Part A chosen and the boxes typed, then waited for until the page's save of each has come back.
+        static void Fill(Chromium c, params string[] boxes)
+        {
+            c.Select("#PartAB", "Part A");
+            var fields = new List<string> { "PartAB" };
+            for (int i = 0; i < boxes.Length; i += 2)
+            {
+                c.Type("#" + boxes[i], boxes[i + 1]);
+                c.Leave("#" + boxes[i]);
+                fields.Add(boxes[i]);
+            }
+            foreach (string field in fields)
+                c.Wait(() => (bool)c.Driver.ExecuteScript("return performance.getEntriesByType('resource')" +
+                    ".some(function (e) { return e.name.indexOf('fieldName=" + field + "&') > 0; })"));
+        }
+
+        static string Value(Chromium c, string box) { return c.Find("#" + box).GetAttribute("value"); }
+
+        [Fact]
+        public void Form15CAIsMadeForTwoPartiesOpenedAgainWithItsRemitteeImportedAndPrinted()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string p in new[] { "A", "B" })
+                {
+                    Create(c, "CA1" + p, 61, "/MireBex/Forms/Form15CA.aspx");
+                    Fill(c, "A_RemitterNm", "REMITTER " + p, "A_RemiteeNm", "GLOBEX " + p, "A_RemitanceAmout", p == "A" ? "2500" : "7100");
+                }
+                Create(c, "CA1A", 61, "/MireBex/Forms/Form15CA.aspx");
+                Assert.Equal("GLOBEX A", Value(c, "A_RemiteeNm"));
+                Assert.Equal("PA", Value(c, "PartAB"));
+
+                // Import lists the party's remittees (not the other party's); the one clicked fills Part B's remittee.
+                string main = c.Driver.CurrentWindowHandle;
+                c.Click("#BtnImportRecRemitB");
+                c.SwitchToNewWindow(new[] { main });
+                Assert.DoesNotContain("GLOBEX B", c.Find("#grdRowSelect").Text);
+                c.Click("#grdRowSelect tr:nth-child(2)");
+                c.Driver.SwitchTo().Window(main);
+                c.Wait(() => Value(c, "BA_RemitteeNm") == "GLOBEX A");
+
+                c.Click("#lnkPrint");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("FORM NO. 15CA", rtf);
+                Assert.Contains("GLOBEX A", rtf);
+                Assert.Contains("2500", rtf);
+                Assert.DoesNotContain("GLOBEX B", rtf);
+            }
+        }
+
+        [Fact]
+        public void NewScreenForm15CAIsMadeForTwoPartiesOpenedAgainAndPrinted()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string p in new[] { "A", "B" })
+                {
+                    Create(c, "CA1" + p, 62, "/CompuForms/Forms/FORM15CANew.aspx");
+                    Fill(c, "A_RemitterNm", "REMITTER " + p, "A_RemiteeNm", "INITECH " + p, "A_RemitterResStatus", "Resident " + p);
+                }
+                Create(c, "CA1B", 62, "/CompuForms/Forms/FORM15CANew.aspx");
+                Assert.Equal("INITECH B", Value(c, "A_RemiteeNm"));
+                Assert.Equal("Resident B", Value(c, "A_RemitterResStatus"));
+
+                c.Click("#lnkPrint");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("INITECH B", rtf);
+                Assert.Contains("Resident B", rtf);
+                Assert.DoesNotContain("INITECH A", rtf);
+            }
+        }
+    }
+}
