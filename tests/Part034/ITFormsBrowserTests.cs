@@ -127,5 +127,67 @@ namespace Tests.Part034
                 Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(app.Host.Root, "ITForms", "49a.pdf")));
             }
         }
+
+        // Form 49B (TAN application, the TDS forms) of a company: its master's status picks the category and shows its panel
+        // (the list's change shows another's), the company's kind ticked is saved with it, and the print fills in block (c)
+        // alone (the seven others "Not Applicable").
+        [Fact]
+        public void Form49BIsSavedForACompanysCategoryAndPrintedWithIt()
+        {
+            Party("B49B", "12", "Jaipur");
+            using (var c = Dashboard("B49B"))
+            {
+                c.ClickAndWait("#BtnTds");
+                Create(c, "Form 49B", "/ITForms/Form49B.aspx");
+                Assert.Equal("(c) Company", c.Driver.FindElement(By.CssSelector("#DropDownList1 option:checked")).Text);
+                Assert.True(c.Find("#P3TxtNameOfCompany").Displayed);
+                c.Select("#DropDownList1", "(g) Firm / association of persons / body of individuals / artificial juridical person");
+                Assert.True(c.Find("#TextBox39").Displayed);
+                Assert.False(c.Find("#P3TxtNameOfCompany").Displayed);
+                c.Select("#DropDownList1", "(c) Company");
+                c.Click("#CheckBoxList3_1");
+                c.Type("#P3TxtDes", "DIRECTOR");
+                c.ClickAndWait("#btnSaveData");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("3", Run("SELECT StatusID FROM tbl_itf_F49BMaster WHERE PartyCode = 'B49B'"));
+                Assert.Equal("NYNN", Run("SELECT Fld1 FROM tbl_itf_F49BMaster WHERE PartyCode = 'B49B'"));
+
+                Row(c, "Form 49B");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                // The designation, a letter a box.
+                Assert.Matches(string.Join("[^A-Z]*", "DIRECTOR".ToCharArray()), rtf);
+                Assert.Equal(7, System.Text.RegularExpressions.Regex.Matches(rtf, "Not Applicable").Count);
+            }
+        }
+
+        // Form A's partners: a partner saved, his row clicked fills the boxes, the change saved is that partner's; Add empties
+        // the boxes for a new one.
+        [Fact]
+        public void FormAPartnerIsEdited()
+        {
+            Party("BFMA", "05", "Ajmer");
+            Run("DELETE FROM tbl_itf_FormAPartner WHERE PartyCode = 'BFMA'");
+            using (var c = Dashboard("BFMA"))
+            {
+                Create(c, "Form A", "/ITForms/FormA.aspx");
+                c.ClickAndWait("#ButtonPartner");
+                c.WaitForPage("/ITForms/FormAPartner.aspx");
+                c.Type("#TxtFirstName", "RAMESH");
+                c.Type("#TxtLastName", "AGARWAL");
+                c.ClickAndWait("#Button1");
+                c.Driver.FindElement(By.XPath("//table[@id='GridView1']//td[normalize-space()='RAMESH']")).Click();
+                Assert.Equal("AGARWAL", c.Find("#TxtLastName").GetAttribute("value"));
+                c.Type("#TxtFirstName", "MAHESH");
+                c.ClickAndWait("#Button1");
+                Assert.Equal("MAHESH", Run("SELECT FirstName FROM tbl_itf_FormAPartner WHERE PartyCode = 'BFMA'"));
+                Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM tbl_itf_FormAPartner WHERE PartyCode = 'BFMA'")));
+
+                c.Driver.FindElement(By.XPath("//table[@id='GridView1']//td[normalize-space()='MAHESH']")).Click();
+                c.Click("#ButtonAdd");
+                Assert.Equal("", c.Find("#TxtLastName").GetAttribute("value"));
+                Assert.Equal("0", c.Find("#PartnerId").GetAttribute("value"));
+            }
+        }
     }
 }

@@ -1,12 +1,12 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITF_CGST.ITForms.formABranch" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="FormA.js"></script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="BranchId" runat="server" />
-<asp:Button ID="btnCancel" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
-<asp:Button ID="ButtonAdd" runat="server" />
+<asp:Button ID="btnCancel" runat="server" Text="Cancel" />
+<asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click" />
+<asp:Button ID="Button3" runat="server" Text="Delete" OnClick="Button3_Click" />
+<asp:Button ID="Button4" runat="server" Text="Back" OnClick="Button4_Click" />
+<asp:Button ID="ButtonAdd" runat="server" Text="Add" />
 <asp:Button ID="ButtonEdit" runat="server" />
 <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns><asp:BoundField DataField="BranchId" HeaderText="BranchId" /><asp:BoundField DataField="Branch" HeaderText="Branch" /><asp:BoundField DataField="Flat" HeaderText="Flat" /><asp:BoundField DataField="Building" HeaderText="Building" /><asp:BoundField DataField="Road" HeaderText="Road" /><asp:BoundField DataField="Area" HeaderText="Area" /><asp:BoundField DataField="City" HeaderText="City" /><asp:BoundField DataField="Dateofcomm" HeaderText="Dateofcomm" /><asp:BoundField DataField="State" HeaderText="State" /><asp:BoundField DataField="Pin" HeaderText="Pin" /><asp:BoundField DataField="ACNo" HeaderText="ACNo" /><asp:BoundField DataField="BussNature" HeaderText="BussNature" /></Columns></asp:GridView>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
