@@ -5,7 +5,8 @@ using RTFDoc;
 // The print of UP VAT Form VII (application for registration) that the dashboard's preview calls
 // (Default.4.aspx.cs): no file held it. The page, heading and declaration are Form VIIA's (the same
 // application, of casual traders there); between them it lays out the tables the caller hands in ("Main",
-// the application; "BankDetail", its bank accounts; "Commodity", its goods) with the class's own table helpers.
+// the application; "Commodity", its goods; "BankDetail", its bank accounts; "Property", its immovable properties;
+// "AnnexA", annexure A's persons) with the class's own table helpers.
 public partial class Form_VII
 {
     public void PrintRTF(RTF mrtf)
@@ -29,22 +30,49 @@ public partial class Form_VII
             }
         }
 
-        // The bank accounts, a line each.
-        if (ds.Tables.Contains("BankDetail"))
-        {
-            DataTable bank = ds.Tables["BankDetail"];
-            for (int i = 0; i < bank.Rows.Count; i++)
-            {
-                tbl3def(mrtf);
-                rtfFunc.PrintInTable(ref mrtf, "\\L", "Bank account " + (i + 1), "\\L", "\\B", ": " + string.Join(", ", Array.ConvertAll(bank.Rows[i].ItemArray, Convert.ToString)));
-                mrtf.EndTable();
-            }
-        }
-
         // The goods, in the form's commodity table (name and code).
         if (ds.Tables.Contains("Commodity") && ds.Tables["Commodity"].Columns.Count > 2)
             tbl3(ref mrtf, ref TypeText, "Goods dealt in", "Name of Commodity", ds.Tables["Commodity"]);
 
+        PrintRows(mrtf, "Details of Bank Accounts", "BankDetail", "Name and address of the branch~Nature of A/c~Account Number", "BankName+BranchAdd~Ac_Nature~AcNo");
+        PrintRows(mrtf, "Immovable properties", "Property", "Name~Property~Location~Nature and extent of interest~Value",
+            "Name~PropertyDet~PropertyLoc~NatureExtInt~PropertyValue");
+        PrintRows(mrtf, "Annexure A: persons having interest in the business", "AnnexA",
+            "Name~Father's / Husband's Name~Present address~Permanent address~Age~Nature and extent of interest", "Pname~fname~PresentAdd~PermanantAdd~Age~Nature");
+
         form.PrintDeclaration(mrtf, new CalriMex.Function.Function().GetClientAddres(CodeNo, 7));
+    }
+
+    // A ruled table of the rows of one of the tables handed in: its heading, the columns' headings ('~' between them), then
+    // a numbered row each with the columns named ('~' between them; "a+b" joins two columns' values with a comma).
+    void PrintRows(RTF mrtf, string title, string table, string heads, string columns)
+    {
+        if (!ds.Tables.Contains(table)) return;
+        string[] head = heads.Split('~'), col = columns.Split('~');
+        object[] widths = new object[head.Length + 1];
+        object[] cells = new object[head.Length + 1];
+        widths[0] = 500;
+        for (int i = 1; i <= head.Length; i++) widths[i] = 500 + 8700 * i / head.Length;
+        mrtf.NewParaGraph();
+        TypeText = title;
+        mrtf.TypeText(ref TypeText);
+        mrtf.NewParaGraph();
+        LeftBorder = true; TopBorder = true; BottomBorder = true; RightBorder = true;
+        rtfFunc.DefineArray(ref LeftLineRemove, 0);
+        rtfFunc.DefineArray(ref RightLineRemove, 0);
+        rtfFunc.DefineArray(ref colwidth, widths);
+        mrtf.AddTable(ref colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
+        cells[0] = "Sl. No.";
+        head.CopyTo(cells, 1);
+        rtfFunc.PrintInTable(ref mrtf, cells);
+        DataTable dt = ds.Tables[table];
+        for (int r = 0; r < dt.Rows.Count; r++)
+        {
+            cells[0] = (r + 1) + ".";
+            for (int c = 0; c < col.Length; c++)
+                cells[c + 1] = string.Join(", ", Array.FindAll(Array.ConvertAll(col[c].Split('+'), n => Convert.ToString(dt.Rows[r][n]).Trim()), v => v != ""));
+            rtfFunc.PrintInTable(ref mrtf, cells);
+        }
+        mrtf.EndTable();
     }
 }

@@ -592,8 +592,8 @@ namespace Tests.Part034Vat
             foreach (string c in "ToName Rcno cName Status".Split(' ')) main.Columns.Add(c);
             main.Rows.Add("ASSISTANT COMMISSIONER, LUCKNOW", "R-118", "SUNRISE TRADERS", "PROPRIETOR");
             var bank = ds.Tables.Add("BankDetail");
-            foreach (string c in "BankName AccountNo".Split(' ')) bank.Columns.Add(c);
-            bank.Rows.Add("STATE BANK OF INDIA", "30012345678");
+            foreach (string c in "BankName BranchAdd Ac_Nature AcNo".Split(' ')) bank.Columns.Add(c);
+            bank.Rows.Add("STATE BANK OF INDIA", "HAZRATGANJ", "CURRENT", "30012345678");
             var goods = ds.Tables.Add("Commodity");
             foreach (string c in "Id Name Code".Split(' ')) goods.Columns.Add(c);
             goods.Rows.Add("1", "IRON AND STEEL", "C-72");
@@ -607,7 +607,8 @@ namespace Tests.Part034Vat
             Assert.Contains("Application for Registration", text);
             Assert.DoesNotContain("casual traders", text);
             Assert.Contains("ASSISTANT COMMISSIONER, LUCKNOW", text);
-            Assert.Contains("30012345678", text);
+            // A bank account a row: the bank with its branch, the nature of the account, its number.
+            Assert.Matches("STATE BANK OF INDIA, HAZRATGANJ[^A-Z]*CURRENT[^A-Z]*30012345678", text);
             Assert.Contains("IRON AND STEEL", text);
             // The declaration: the signatory from the party's master, the place of the setup, the status of the application.
             Assert.Contains("DECLARATION", text);

@@ -6881,6 +6881,10 @@ BEGIN
         OptPlace = ISNULL(NULLIF(@OptPlace, ''), -1), Opt7IWe = ISNULL(NULLIF(@Opt7IWe, ''), -1), Point5II = @Point5II,
         OptPrtEntire = ISNULL(NULLIF(@OptPrtEntire, ''), -1), Point10 = @Point10, Point11 = @Point11, Dt5bFrom = @Dt5bFrom, RCNO = @RCNO
     WHERE CLIENTID = @CLIENTID AND SrNo = @SRNO
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_MastLTH01')
+        INSERT INTO tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_MastLTH01', 'FrmRvatLTH01', GETDATE())
 END
 GO
 GO
@@ -7478,7 +7482,13 @@ INSERT INTO tbl_itf_FormMaster (FormName, FormDesc, FormType, SoftId, StateId, T
     ('FormWT1online', 'Form WT-01 (online) (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_wt1_online'),
     ('FormVATCST_03', 'Form C.S.T.-03 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_CST03'),
     ('09A', 'Form C.S.T.-09A (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_CST9A'),
-    ('ITForm_CST14', 'Form C.S.T.-14 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_CST14')
+    ('ITForm_CST14', 'Form C.S.T.-14 (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_CST14'),
+    ('FormVAT04', 'Form VAT-04, duplicate certificate of registration (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastRvat04'),
+    ('FrmRvat27', 'Form VAT-27, memorandum of appeal (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_27'),
+    ('FrmRvatVAT29', 'Form VAT-29, memorandum of appeal to the tax board (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_29'),
+    ('Form_ETLA_5', 'Form ETLA-05, entry tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_ETLA05'),
+    ('FrmRvatETLA01', 'Form ETLA-01, application for registration under the entry tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastETLA01'),
+    ('FrmRvatLTH01', 'Form LTH-01, luxury tax (Rajasthan VAT)', 0, 6, 1, 'tbl_rvt_MastLTH01')
 GO
 -- issue 44: a party opened from the new switchboard (AjaxV2 Action=4, QryType 2): whether to warn of a party with no
 -- contact (no page sets the user's WarnContact: off), then the party's own password and hint (SetPartyPassword).

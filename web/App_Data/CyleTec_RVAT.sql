@@ -1261,6 +1261,10 @@ BEGIN
             @AppealGrounds_Annexure, @Date1, @Name1, @Place1, @Status1, @Date2, @Name2, @Place2,
             @Status2, @Opt_IWe, @YesNo_8, @YesNo_9, @Opt_myour)
     SELECT SrNo FROM tbl_rvt_27 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_27')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_27', 'FrmRvat27', GETDATE())
 END
 GO
 -- Form VAT-28 (ApplicationVAT28; the dashboard's preview prints it with ITForms.Form28): one row per party and form number.
@@ -1401,6 +1405,10 @@ BEGIN
             @Date1, @Name1, @Place1, @Status1, @Date2, @Name2, @Place2, @Status2, @Opt_IWe, @IWeName,
             @DateOfFiling, @bunm, @taluka, @area, @pin, @city, @phone, @state, @fax, @mailid)
     SELECT SrNo FROM tbl_rvt_29 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_29')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SrNo, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_29', 'FrmRvatVAT29', GETDATE())
 END
 GO
 -- Form VAT-31 (CyleTec_RVAT_ApplicationForms_ApplicationVAT31; the dashboard's preview prints it with ITForms.Form31): one row per party and form number.
@@ -2550,6 +2558,10 @@ BEGIN
         DeclareTo = @DeclareTo, Place = @Place, [Date] = @Date, SignatoryName = @SignatoryName, ETLA03Import = @ETLA03Import
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
     SELECT @SRNO AS SrNo
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_ETLA05')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_ETLA05', 'Form_ETLA_5', GETDATE())
 END
 GO
 -- ETLA-05's tax paid (grid GridEtla of ~/ITForms/RVAT/TaxPaidDetail.aspx, saved a row at a time by its place in the grid
@@ -2640,6 +2652,10 @@ BEGIN
         certificateamount = @certificateamount, certificatereceiptno = @certificatereceiptno, certificatechallanno = @certificatechallanno,
         certficatedate = @certficatedate, decli = @decli, place = @place, name = @name, address = @address, status = @status
     WHERE ClientId = @CLIENTID AND SrNo = @SRNO
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_MastETLA01')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_MastETLA01', 'FrmRvatETLA01', GETDATE())
 END
 GO
 -- FrmRvatETLA01's grids (GrdPoint2, GrdPoint7, GrdPoint10, by GridName): the rows the page writes, their cells Data1-Data5.
@@ -3246,6 +3262,10 @@ BEGIN
             reason_duplicate, place, date1, name, status, veri_name, veri_place, veri_date, veri_status)
         VALUES (@CLIENTID, @UserId, @SRNO, @PartyCode, @AssYear, @Addressid, @date_certificate, @date_registered,
             @reason_duplicate, @place, @date1, @name, @status, @veri_name, @veri_place, @veri_date, @veri_status)
+    -- the party's forms the dashboard lists (Rajasthan VAT: software 61)
+    IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SRNO AND PartyCode = @CLIENTID AND SoftId = 61 AND TableName = 'tbl_rvt_MastRvat04')
+        INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)
+        VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_MastRvat04', 'FormVAT04', GETDATE())
 END
 GO
 -- Form VAT-06 (its entry page, FormVAT06.aspx, is in no file): one row per party and form number, as the preview prints it.

@@ -54,6 +54,7 @@
             <li><a href="#" onclick="return OpenModule('Utility');">Utility</a></li>
             <li><a href="#" onclick="return OpenModule('Mail');">Mail</a></li>
         </ul>
+        <a href="../Master/Forms/FrmSwitchBoardVatSelect.aspx">VAT State</a>
         <a href="../CalriMex/logout.aspx">Logout</a>
     </form>
 </body>

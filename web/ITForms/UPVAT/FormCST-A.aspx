@@ -24,7 +24,7 @@
 <asp:Panel ID="PnlNewPoints" runat="server" />
 <asp:RadioButtonList ID="RdoBussType" runat="server" />
 <asp:RadioButtonList ID="RdoFatherHusband" runat="server" />
-<asp:RadioButtonList ID="Rdooptaccountsale" runat="server" />
+<asp:RadioButtonList ID="Rdooptaccountsale" runat="server"><asp:ListItem Value="0" Selected="True">Monthly</asp:ListItem><asp:ListItem Value="1">Quarterly</asp:ListItem><asp:ListItem Value="2">Half-yearly</asp:ListItem><asp:ListItem Value="3">Yearly</asp:ListItem><asp:ListItem Value="4">Other</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxtAccountMakeup" runat="server" />
 <asp:TextBox ID="TxtApplicantName" runat="server" />
 <asp:TextBox ID="TxtDtDate" runat="server" />

@@ -1,0 +1,160 @@
+using System;
+using System.Data.SqlClient;
+using OpenQA.Selenium;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part034Vat
+{
+    // The VAT forms in Chromium from the login (issue 77): the user's VAT state chosen on the page the switchboard links
+    // (FrmSwitchBoardVatSelect), then the party's dashboard (the switchboard's Forms), its VAT list and the forms' pages.
+    public class VatBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public VatBrowserTests(WebAppFixture app) { this.app = app; }
+
+        object Run(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // A dealer with his VAT details, his PAN and default address, and none of his forms.
+        void Party(string code)
+        {
+            Run("CalriMex", "DELETE FROM pmnam WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "'; " +
+                "DELETE FROM tbl_Mst_PartyAddress WHERE codeno = '" + code + "'; DELETE FROM tbl_itf_PartyForms WHERE PartyCode = '" + code + "';" +
+                "INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, CSTNO, NameRt, Desig) VALUES ('" + code + "', 'RAMESH GUPTA', '01', " +
+                "'SUNRISE TRADERS', '09123456789', '09123456790', 'RAMESH GUPTA', 'PROPRIETOR');" +
+                "INSERT INTO tbl_Mst_PartyInfo (codeno, Prefix, paccno) VALUES ('" + code + "', 'Shri', 'AAAPG1234F');" +
+                "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('" + code + "', 1, 2, '12 Hazratganj', 'Lucknow')");
+        }
+
+        // Signed in, the VAT state chosen from the switchboard's link, the party's dashboard and its VAT forms.
+        Chromium Vat(string code, string state)
+        {
+            var c = new Chromium(app.Host.Address);
+            c.SignIn();
+            State(c, state);
+            c.Module("Forms");
+            c.PickParty(code);
+            c.WaitForPage("/ITForms/Default.aspx");
+            c.ClickAndWait("#BtnVat");
+            return c;
+        }
+
+        static void State(Chromium c, string state)
+        {
+            c.Driver.FindElement(By.LinkText("VAT State")).Click();
+            c.WaitForPage("/Master/Forms/FrmSwitchBoardVatSelect.aspx");
+            c.Driver.FindElement(By.XPath("//label[text()='" + state + "']")).Click();
+            c.ClickAndWait("#Button1");
+            c.WaitForPage("/CalriMexV2/switchboard.aspx");
+        }
+
+        static void Create(Chromium c, string form, string page)
+        {
+            c.Select("#Lstforms", form);
+            c.ClickAndWait("#BtnCreate");
+            c.WaitForPage(page);
+        }
+
+        // A form of the party's list clicked (the page's rowOnClick sets what the list's buttons read).
+        static void Row(Chromium c, string form)
+        {
+            c.Driver.FindElement(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + form + "']]")).Click();
+        }
+
+        [Fact]
+        public void VatStateIsChosenAndTheRajasthanListOffersTheFormsThePagesMake()
+        {
+            Party("BV81");
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat04 WHERE ClientId = 'BV81'");
+            using (var c = Vat("BV81", "Rajasthan VAT"))
+            {
+                string list = c.Find("#Lstforms").Text;
+                foreach (string form in new[] { "FormVAT04", "FrmRvat27", "FrmRvatVAT29", "Form_ETLA_5", "FrmRvatETLA01", "FrmRvatLTH01", "FormWT1online" })
+                    Assert.Contains(form, list);
+                Create(c, "FormVAT04", "/ITForms/RVAT/FormVAT04.aspx");
+                c.Type("#txtplace", "UDAIPUR");
+                c.ClickAndWait("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "FormVAT04");
+                c.ClickAndWait("#BtnEdit");
+                c.WaitForPage("/ITForms/RVAT/FormVAT04.aspx");
+                Assert.Equal("UDAIPUR", c.Find("#txtplace").GetAttribute("value"));
+            }
+        }
+
+        // C.S.T.-A of UP and of MP: the way the accounts of sales are made up is saved, and the form opens again with it.
+        [Fact]
+        public void CstaOfUpAndOfMpIsSavedAndOpenedAgain()
+        {
+            Party("BV82");
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_MastCSTA WHERE ClientId = 'BV82'");
+            Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'BV82'");
+            foreach (var f in new[] { new[] { "UP VAT", "FormCST-A", "/ITForms/UPVAT/FormCST-A.aspx" }, new[] { "MP VAT", "Form_CST-A", "/ITForms/MPVAT/Form_CST-A.aspx" } })
+                using (var c = Vat("BV82", f[0]))
+                {
+                    Create(c, f[1], f[2]);
+                    c.Type("#TxtTo", "COMMERCIAL TAX OFFICER");
+                    c.Click("#Rdooptaccountsale_1");
+                    c.ClickAndWait("#Button1");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    Row(c, f[1]);
+                    c.ClickAndWait("#BtnEdit");
+                    c.WaitForPage(f[2]);
+                    Assert.Equal("COMMERCIAL TAX OFFICER", c.Find("#TxtTo").GetAttribute("value"));
+                    Assert.True(c.Find("#Rdooptaccountsale_1").Selected);
+                }
+        }
+
+        // MP Form 1: the applicant's status and the employer's class chosen, saved on Exit, printed from the dashboard.
+        [Fact]
+        public void MpForm1IsSavedWithItsStatusAndPrinted()
+        {
+            Party("BV83");
+            Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'BV83'");
+            using (var c = Vat("BV83", "MP VAT"))
+            {
+                Create(c, "MP_Vat_Form1", "/ITForms/MPVAT/MP_Vat_Form1.aspx");
+                c.Select("#Ddl_Status", "Secretary");
+                c.Select("#Ddl_EmpCls", "Corporation");
+                c.ClickAndWait("#btn_Exit");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "MP_Vat_Form1");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("Secretary", rtf);
+                Assert.Contains("Corporation", rtf);
+            }
+        }
+
+        // UP Form VII printed from the dashboard with its annexure A (the persons its grid saved).
+        [Fact]
+        public void UpFormViiPrintHoldsItsAnnexureA()
+        {
+            Party("BV84");
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'BV84'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'BV84'");
+            using (var c = Vat("BV84", "UP VAT"))
+            {
+                Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                c.Type("#txtTo", "REGISTERING AUTHORITY, LUCKNOW");
+                c.ClickAndWait("#btnExit");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Run("CyleTec_UPVAT", "INSERT INTO tbl_upvat_Form7_Annexure_A (CodeNo, AssYear, SrNo, RowIndex, Pname, fname, PresentAdd, Age, Nature) " +
+                    "SELECT CodeNo, AssYear, SrNo, 1, 'SITA DEVI', 'RAM DAS', 'ALIGANJ, LUCKNOW', '41', 'PARTNER' FROM tbl_upvat_AppRegistration WHERE CodeNo = 'BV84'");
+                Row(c, "UPVAT_Form7");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("Annexure A", rtf);
+                Assert.Contains("SITA DEVI", rtf);
+                Assert.Contains("ALIGANJ, LUCKNOW", rtf);
+            }
+        }
+    }
+}
