@@ -15,7 +15,7 @@
 <asp:Panel ID="Panel1" runat="server" />
 <asp:Panel ID="Panel3" runat="server" />
 <asp:HiddenField ID="PartnerId" runat="server" />
-<asp:RadioButtonList ID="RadioButtonListTitle" runat="server"><asp:ListItem Value="0">Shri</asp:ListItem><asp:ListItem Value="1">Smt.</asp:ListItem><asp:ListItem Value="2">Kumari</asp:ListItem><asp:ListItem Value="3">M/s</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RadioButtonListTitle" runat="server"><asp:ListItem Value="0" Selected="True">Shri</asp:ListItem><asp:ListItem Value="1">Smt.</asp:ListItem><asp:ListItem Value="2">Kumari</asp:ListItem><asp:ListItem Value="3">M/s</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxtAge" runat="server" />
 <asp:TextBox ID="TxtArea" runat="server" />
 <asp:TextBox ID="TxtBuilding" runat="server" />
