@@ -214,6 +214,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             LnkOpen.Style[HtmlTextWriterStyle.Visibility] = "visible";
             lnkEmail.Style[HtmlTextWriterStyle.Visibility] = "visible";
             lnkAttachFile.Style[HtmlTextWriterStyle.Visibility] = "visible";
+            FlUploadAttach.Style[HtmlTextWriterStyle.Visibility] = "visible";
             // "TRUE", in any case, picks the browse link. Any other value picks the plain file
             // upload control.
             if (HdnFlash.Value.ToUpper() == "TRUE")

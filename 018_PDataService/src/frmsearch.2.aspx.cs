@@ -317,7 +317,10 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         if (TblGrdAttach.Rows.Count > 0)
         {
             HdnAttachCount.Value = "OK";
+            LnkShowAttach.Visible = true;
+            LnkDelAttach.Visible = true;
             PanAttach.Style.Add(HtmlTextWriterStyle.Display, "block");
+            LnkShowAttach.Text = "Hide Attachments";
         }
         else
         {

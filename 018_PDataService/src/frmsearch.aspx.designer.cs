@@ -145,7 +145,7 @@ public partial class CompuDMS_frmsearch
     protected global::System.Web.UI.HtmlControls.HtmlInputButton btnrec;
     protected global::System.Web.UI.HtmlControls.HtmlInputButton btncancel;
     protected global::System.Web.UI.UpdateProgress UpdateProgress1;
-    protected global::System.Web.UI.HtmlControls.HtmlGenericControl SaveAttach;
+    protected global::System.Web.UI.HtmlControls.HtmlAnchor SaveAttach;
     protected global::System.Web.UI.WebControls.LinkButton LnkOpenFile;
     protected global::System.Web.UI.WebControls.LinkButton LnkHideAttach;
     protected global::System.Web.UI.WebControls.Label LblValidity1;

@@ -55,11 +55,12 @@ namespace Tests.Part018
             return dir;
         }
 
-        // The year cells' availability (DocAvbl of each year's box, the page's year first) of the row of a kind of document.
+        // The year cells' availability (DocAvbl of each year's box, the page's year first) of the row of a kind of document
+        // (in the page as sent, or as the browser gives it, its attributes' names in small letters).
         internal static string[] Row(string page, string name)
         {
             string row = Regex.Split(page, "<tr").FirstOrDefault(r => r.Contains(">" + name + "<"));
-            return row == null ? null : Regex.Matches(row, "DocAvbl=\"(\\d)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+            return row == null ? null : Regex.Matches(row, "DocAvbl=\"(\\d)\"", RegexOptions.IgnoreCase).Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
         }
 
         [Fact]

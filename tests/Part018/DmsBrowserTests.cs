@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using OpenQA.Selenium;
@@ -6,8 +7,9 @@ using Xunit;
 
 namespace Tests.Part018
 {
-    // The DMS in Chromium from the login, as a user works it: documents captured and found, contacts and groups, the
-    // calendar (the pages' scripts: RenlarelDMS/CaptureMaster.js, ContactMaster.js).
+    // The DMS in Chromium from the login, as a user works it: documents captured, found, deleted, restored, checked out
+    // and in, their attachments; contacts and groups, the calendar; a client's documents by year (the pages' scripts:
+    // RenlarelDMS/CaptureMaster.js, ContactMaster.js, MelveVo/js/JSDocMasterCommon.js).
     public class DmsBrowserTests : IClassFixture<DmsAppFixture>
     {
         const string P = "#ctl00_ContentPlaceHolder1_";
@@ -81,6 +83,143 @@ namespace Tests.Part018
                 }
             }
             finally { Directory.Delete(dir, true); }
+        }
+
+        // Documents of the files named, made in a folder of their own for the test's work (then removed).
+        static void WithFiles(Action<string[]> work, params string[] names)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dmsdocs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string[] files = names.Select(n => Path.Combine(dir, n)).ToArray();
+            foreach (string f in files) File.WriteAllBytes(f, DocumentSearchTests.Pdf(Path.GetFileNameWithoutExtension(f)));
+            try { work(files); }
+            finally { Directory.Delete(dir, true); }
+        }
+
+        // The search page's documents of the party, the first loaded (its links shown).
+        static void FindAndLoad(Chromium c, string party)
+        {
+            c.Open("/MelveVo/frmsearch.aspx");
+            c.Type(P + "txtfind", party);
+            c.ClickAndWait(P + "FindinAll");
+            c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
+        }
+
+        [Fact]
+        public void DocumentsDeletedFromTheSearchAreRestoredOrDeletedForGoodInTheRecycleBin()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    Capture(c, "C0301", "Ravi Menon", "2024", files[0]);
+                    Capture(c, "C0301", "Ravi Menon", "2023", files[1]);
+                    FindAndLoad(c, "C0301");
+                    c.Click(P + "ChkSelAll");
+                    Assert.Equal("Delete the selected documents?", c.ConfirmAndWait(P + "lnkdel"));
+                    Assert.False(c.Has(P + "Grd_DocDetail tr[RowId]"));
+
+                    // the recycle bin through the setup pages
+                    c.Click("#ctl00_lnkSetup");
+                    c.WaitForPage("/MelveVo/SetupDefault.aspx");
+                    c.ClickAndWait("#ctl00_lnkRecycleBin");
+                    c.WaitForPage("/MelveVo/RecycleBin.aspx");
+                    c.Type(P + "TxtSearch", "Gift");
+                    Assert.Equal("1 found", c.Find(P + "spnFoundResult").Text);
+                    c.Click(P + "ChkSelAll");
+                    Assert.Equal("Restore the selected documents?", c.ConfirmAndWait(P + "lnkRestore"));
+                    Assert.DoesNotContain("Gift deed Menon", c.Find(P + "Grd_DocDetail").Text);
+                    c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr")).Single(r => r.Text.Contains("Trust deed Menon")).FindElement(By.TagName("input")).Click();
+                    Assert.Equal("Delete the selected documents?", c.ConfirmAndWait(P + "lnkDelete"));
+                    Assert.DoesNotContain("Trust deed Menon", c.Source);
+
+                    FindAndLoad(c, "C0301");
+                    Assert.Contains("Gift deed Menon", c.Find(P + "Grd_DocDetail").Text);
+                    Assert.DoesNotContain("Trust deed Menon", c.Find(P + "Grd_DocDetail").Text);
+                }
+            }, "Gift deed Menon.pdf", "Trust deed Menon.pdf");
+        }
+
+        [Fact]
+        public void ADocumentIsCheckedOutAndIn()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    c.Open("/MelveVo/setup.aspx");
+                    c.Click(P + "ChkCheckinOut");
+                    Capture(c, "C0302", "Asha Nair", "2024", files[0]);
+                    FindAndLoad(c, "C0302");
+                    Assert.Equal("true", c.Find(P + "lnkcheckin").GetAttribute("disabled"));
+                    Assert.Equal("Check out the document?", c.ConfirmAndWait(P + "lnkcheckout"));
+                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
+                    Assert.Equal("true", c.Find(P + "lnkcheckout").GetAttribute("disabled"));
+                    Assert.Equal("Check in the document?", c.ConfirmAndWait(P + "lnkcheckin"));
+                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
+                    Assert.Null(c.Find(P + "lnkcheckout").GetAttribute("disabled"));
+                    c.Open("/MelveVo/setup.aspx");
+                    c.Click(P + "ChkCheckinOut");
+                }
+            }, "Lease deed Nair.pdf");
+        }
+
+        [Fact]
+        public void AFoundDocumentIsPreviewedAndAnAttachmentAddedRenamedAndDeleted()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    Capture(c, "C0303", "Kiran Rao", "2024", files[0]);
+                    FindAndLoad(c, "C0303");
+                    c.ClickAndWait(P + "A1");
+                    Assert.Equal("doc1.aspx", c.Find(P + "iframeViewDoc").GetAttribute("src").Split('/').Last());
+                    Assert.True(c.Find(P + "iframeViewDoc").Displayed);
+                    c.Click(P + "A1");
+                    Assert.False(c.Find(P + "iframeViewDoc").Displayed);
+
+                    // the file chosen is attached at once
+                    IWebElement form = c.Find("form");
+                    c.Find(P + "FlUploadAttach").SendKeys(files[1]);
+                    Replaced(c, form, "/frmsearch.aspx");
+                    FindAndLoad(c, "C0303");
+                    string name = P + "GrdAttach input[type=text]";
+                    Assert.Equal("Rent receipt Rao.pdf", c.Find(name).GetAttribute("value"));
+                    c.Click(P + "LnkHideAttach");
+                    Assert.False(c.Find(name).Displayed);
+                    c.Click(P + "LnkShowAttach");
+                    Assert.True(c.Find(name).Displayed);
+                    c.Click(P + "GrdAttach tr[RowId] td:nth-child(2)");
+                    c.Type(name, "March rent");
+                    c.Leave(name);
+                    Assert.Equal("Delete the selected row?", c.ConfirmAndWait(P + "LnkDelAttach"));
+                    Assert.False(c.Has(P + "GrdAttach tr[RowId]"));
+                    c.Open("/MelveVo/RecycleBin.aspx");
+                    Assert.Contains("March rent", c.Find(P + "Grd_DocDetail").Text);
+                }
+            }, "Sale deed Rao.pdf", "Rent receipt Rao.pdf");
+        }
+
+        [Fact]
+        public void AClientsDocumentsAreListedForAnotherYear()
+        {
+            // the client, and his ITR-V of two years as the tax module hands them in
+            Action<string, string> exec = (db, text) =>
+            {
+                using (var sql = new SqlConnection(app.Sql.ConnectionString(db))) { sql.Open(); new SqlCommand(text, sql).ExecuteNonQuery(); }
+            };
+            exec("CalriMex", "INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES ('C0304', 'Neha Joshi', 'ABCPJ1234K', 1, '1980-02-11')");
+            foreach (int year in new[] { 2024, 2019 })
+                exec("compudms", "EXEC usp_dms_softwaredocs @qryType = 'InsertDocDetail', @codeno = 'C0304', @documentid = 2, @assyear = " + year + ", @SoftwareId = 'TAX', @FileNm = 'ITRV_C0304.pdf'");
+            Directory.CreateDirectory(Path.Combine(app.Host.Root, "PData", "CompuTax"));
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0304&Yr=2024");
+                Assert.Equal(new[] { "1", "0", "0", "0", "0", "1" }, ClientDocumentsTests.Row(c.Source, "ITR-V"));
+                c.SelectAndWait("select[id$='ddlyr']", "2020-2021");
+                Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, ClientDocumentsTests.Row(c.Source, "ITR-V"));
+            }
         }
 
         [Fact]

@@ -9,8 +9,9 @@ using Xunit;
 namespace Tests.Part027
 {
     // The letters (027 departmental, 008 client) in Chromium from the login, with the office editor's stand-in
-    // (web/Master/script/OfficeEditor.js) on the editor pages: a letter made from a template, saved, reopened and printed;
-    // the parties picked for the client letters. Parties are seeded in pmnam (the party creation page has its own test).
+    // (web/Master/script/OfficeEditor.js) on the editor pages: a letter made from a template, saved, reopened and printed
+    // (the client letter with the browser's blocking of pop-ups on: its print comes as a download); the parties picked for
+    // the client letters. Parties are seeded in pmnam (the party creation page has its own test).
     public class LetterEditorBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -94,10 +95,11 @@ namespace Tests.Part027
         }
 
         [Fact]
-        public void ClientLetterIsMadeSavedReopenedAndPrinted()
+        public void ClientLetterIsMadeSavedReopenedAndPrintedForTwoParties()
         {
             Party("CL1", "Vikram Shah");
-            using (var c = new Chromium(app.Host.Address))
+            Party("CL2", "Anita Desai");
+            using (var c = new Chromium(app.Host.Address, blockPopups: true))
             {
                 c.SignIn();
                 c.Module("Client Letter");
@@ -118,10 +120,16 @@ namespace Tests.Part027
                 c.Click("#ButtonExit");
                 c.WaitForPage("/ClientLetters/DefaultCL.aspx");
 
-                // merged with each client's details
-                string letter = Print(c, "GrvCreatedForms", "Bank statement", "#BtnPrint");
+                // merged with each client's details; the page that comes back hands it to the office's control
+                Cell(c, "GrvCreatedForms", "Bank statement").Click();
+                c.ClickAndWait("#BtnPrint");
+                string letter = c.Downloaded("Document.rtf");
                 Assert.Contains("Dear  Vikram Shah,", letter);
+                Assert.Contains("Dear  Anita Desai,", letter);
                 Assert.Contains("Please send your bank statement.", letter);
+                Cell(c, "GrvCreatedForms", "Bank statement").Click();
+                c.ClickAndWait("#BtnPreview");
+                Assert.Contains("Dear  Anita Desai,", c.Downloaded("Document.rtf"));
             }
         }
 

@@ -21,7 +21,9 @@ namespace Tests
         /// <summary>The folder the browser saves the files the pages send as downloads in (the RTF prints).</summary>
         public readonly string Downloads;
 
-        public Chromium(Uri root)
+        /// <summary>The browser for the pages under root; with blockPopups, the browser's own blocking of the windows that a
+        /// page opens other than on a click is left on.</summary>
+        public Chromium(Uri root, bool blockPopups = false)
         {
             this.root = root;
             profile = Path.Combine(Path.GetTempPath(), "chromium-" + Guid.NewGuid().ToString("N"));
@@ -31,7 +33,10 @@ namespace Tests
             options.AddUserProfilePreference("download.prompt_for_download", false);
             options.AddArguments("--headless", "--no-sandbox", "--disable-gpu", "--disable-dev-shm-usage", "--disable-quic",
                 "--no-first-run", "--disable-background-networking", "--disable-component-update", "--disable-sync",
-                "--disable-popup-blocking", "--user-data-dir=" + profile);
+                "--user-data-dir=" + profile);
+            // chromedriver turns the blocking off by itself: left on, its switch is taken out
+            if (blockPopups) options.AddExcludedArgument("disable-popup-blocking");
+            else options.AddArgument("--disable-popup-blocking");
             var service = ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver");
             service.HideCommandPromptWindow = true;
             service.SuppressInitialDiagnosticInformation = true;
@@ -81,8 +86,28 @@ namespace Tests
         public void ClickAndWait(string css)
         {
             IWebElement button = Find(css);
-            Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+            Leaving();
             button.Click();
+            Arrived();
+        }
+
+        /// <summary>Clicks a button that asks first and then posts the page: the question accepted, waits for the page that
+        /// comes back and gives the question.</summary>
+        public string ConfirmAndWait(string css)
+        {
+            IWebElement button = Find(css);
+            Leaving();
+            button.Click();
+            string question = Alert();
+            Arrived();
+            return question;
+        }
+
+        // The page marked as the one being left; then the next one waited for (the mark gone, the page loaded).
+        void Leaving() { Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')"); }
+
+        void Arrived()
+        {
             Wait(() => (bool)Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"), 600);
         }
 
@@ -91,9 +116,9 @@ namespace Tests
         /// <summary>Chooses an item of a list whose change posts or leaves the page, and waits for the page that comes.</summary>
         public void SelectAndWait(string css, string text)
         {
-            Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+            Leaving();
             Select(css, text);
-            Wait(() => (bool)Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"), 600);
+            Arrived();
         }
 
         /// <summary>Waits for an alert, accepts it (or dismisses a confirm) and gives its text (null when none came in the

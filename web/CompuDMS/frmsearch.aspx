@@ -39,23 +39,28 @@
 <asp:HiddenField ID="HdnFileExt" runat="server" />
 <asp:TextBox ID="TxtPerYr1" runat="server" />
 <asp:DropDownList ID="DDLSecuLvl1" runat="server" />
-<iframe id="iframeViewDoc" runat="server"></iframe>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
 <asp:DropDownList ID="txtdoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
-<a id="lnkcheckout" OnServerClick="lnkcheckout_ServerClick" runat="server"></a>
+<a id="lnkcheckout" OnServerClick="lnkcheckout_ServerClick" runat="server">Check Out</a>
 <asp:TextBox ID="TxtValidity1" runat="server" />
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="TxtPerYr1" Mask="9999-99" />
-<a id="lnkcheckin" OnServerClick="lnkcheckin_ServerClick" runat="server"></a>
-<div id="divpreview" runat="server"></div>
+<a id="lnkcheckin" OnServerClick="lnkcheckin_ServerClick" runat="server">Check In</a>
+<div id="divpreview" runat="server"><iframe id="iframeViewDoc" runat="server"></iframe></div>
 <asp:TextBox ID="TxtTitle1" runat="server" />
-<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" OnRowCommand="GvDetail_RowCommand" runat="server" />
 <a id="lnkSave" onserverclick="lnkSave_ServerClick" runat="server"></a>
 <asp:TextBox ID="TxtSource1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
 <asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
-<asp:Panel ID="PanAttach" runat="server" />
+<asp:Panel ID="PanAttach" runat="server">
+<asp:GridView ID="GrdAttach" OnRowDataBound="GrdAttach_RowDataBound" OnRowCommand="GvDetail_RowCommand" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField><ItemTemplate><asp:HiddenField ID="HdnAttachID" Value='<%# Eval("Attach_Id") %>' runat="server" /><asp:HiddenField ID="HdnAttachPID" Value='<%# Eval("Attach_PId") %>' runat="server" /><asp:HiddenField ID="HdnAttachExt" Value='<%# Eval("Attach_Ext") %>' runat="server" /><asp:HiddenField ID="HdnAttachNm" Value='<%# Eval("Attach_Name") %>' runat="server" /><asp:HiddenField ID="HdnAttachDesc" Value='<%# Eval("Attach_Desc") %>' runat="server" /><asp:TextBox ID="TxtAttName" Text='<%# Eval("Attach_Name") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="Doc_Size" />
+</Columns></asp:GridView>
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" Text="Delete Attachment" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" Text="Hide" runat="server" />
+</asp:Panel>
 <asp:HiddenField ID="HdnRandomId" runat="server" />
 <asp:HiddenField ID="HdnInsertUpdate" runat="server" />
 <asp:LinkButton ID="lnkbrowAttach" runat="server" />
@@ -87,7 +92,7 @@
 <asp:TextBox ID="TxtFileNo1" runat="server" />
 <asp:TextBox ID="TxtCaptureTo" runat="server" />
 <asp:TextBox ID="TxtCaptureOn" runat="server" />
-<asp:LinkButton ID="LnkShowAttach" runat="server" />
+<asp:LinkButton ID="LnkShowAttach" Text="Show Attachments" runat="server" />
 <asp:CheckBox ID="ChkAccess" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
@@ -98,7 +103,6 @@
 <div id="info15c" runat="server"></div>
 <div id="info15" runat="server"></div>
 <div id="info125" runat="server"></div>
-<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
 <asp:HiddenField ID="HdnRtfData" runat="server" />
 <asp:HiddenField ID="HdnCheckInApply" runat="server" />
 <asp:DropDownList ID="DDLSearchList" DataTextField="SearchDt" DataValueField="SearchId" OnSelectedIndexChanged="DDLSearchList_SelectedIndexChanged" AutoPostBack="true" runat="server" />
@@ -177,9 +181,8 @@
 <input type="submit" id="btnrec" onserverclick="btnrec_ServerClick" runat="server" />
 <input type="submit" id="btncancel" onserverclick="btncancel_ServerClick" runat="server" />
 <asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
-<div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
-<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
-<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<a id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></a>
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" Text="Open File" runat="server" />
 <asp:Label ID="LblValidity1" runat="server" />
 <asp:Label ID="LblSub1" runat="server" />
 <asp:Label ID="LblStatus1" runat="server" />
@@ -215,7 +218,7 @@
 <asp:Button ID="Btnccode" runat="server" />
 <input type="submit" id="BtnSearch" onserverclick="BtnSearch_ServerClick" value="Search" runat="server" />
 <asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
-<a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
+<a id="A1" OnServerClick="A1_ServerClick" runat="server">Preview</a>
 <a id="FindinAll" onserverclick="FindinAll_ServerClick" runat="server">Find</a>
 <a id="FindinDoc" onserverclick="FindinDoc_ServerClick" runat="server">Find in Documents</a>
 <a id="show" onserverclick="show_ServerClick" runat="server"></a>

@@ -1,3 +1,2 @@
-<%@ Page Language="C#" Inherits="MelveVo_SetupDefault" %>
-<html><body><form id="form1" runat="server">
-</form></body></html>
+<%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="MelveVo_SetupDefault" %>
+<asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server"></asp:Content>

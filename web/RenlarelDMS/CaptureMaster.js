@@ -1,4 +1,11 @@
-// The client functions the capture, approval and search pages (CaptureMaster.master) name from their code-behind.
+// The client functions the capture, approval and search pages (CaptureMaster.master) and the recycle bin name from their
+// code-behind.
+
+// The boxes' leave scripts (onbeforedeactivate, which only IE fires) run as the focus leaves them.
+document.addEventListener("focusout", function (e) {
+    var script = e.target.getAttribute && e.target.getAttribute("onbeforedeactivate");
+    if (script) new Function(script).call(e.target);
+});
 
 // A document type must be chosen before a document is taken in or saved.
 function CheckDocType(ddl) {
@@ -88,4 +95,90 @@ function AskToApprov(grid) {
     }
     else if (grid.value == "") { alert("Please select a document."); return false; }
     return confirm("Approve the selected documents?");
+}
+
+// The documents ticked in the grid deleted, or whatever the action is, once the user agrees (each row has one box: the
+// column the code names it by is not needed).
+function IsSelected(grid, col, action) {
+    if (grid.querySelectorAll("input[type=checkbox]:checked").length == 0) { alert("Please select the documents to " + action.toLowerCase() + "."); return false; }
+    return confirm(action + " the selected documents?");
+}
+
+// The recycle bin's Delete (for good) and Restore of the rows ticked.
+function AskBeforeProcess(action, grid) { return IsSelected(grid, 0, action); }
+
+// The select-all box ticks or unticks the box of every row of the grid that is shown.
+function SelectAll(box, grid) {
+    grid.querySelectorAll("input[type=checkbox]").forEach(function (b) { if (b.closest("tr").style.display != "none") b.checked = box.checked; });
+    return true;
+}
+
+// The recycle bin's search: the rows whose column (the list's choice) holds the text typed, and how many.
+function SearchInGridRB(box, grid, column, found, hdnRow) {
+    var text = box.value.toLowerCase(), n = 0;
+    Array.prototype.forEach.call(grid.rows, function (r) {
+        if (r.cells[0].tagName == "TH") return;
+        var hit = r.cells[column].innerText.toLowerCase().indexOf(text) >= 0;
+        r.style.display = hit ? "" : "none";
+        if (hit) n++;
+    });
+    found.innerText = text ? n + " found" : "";
+    hdnRow.value = "";
+    return true;
+}
+
+// The row (a document, or an attachment) loaded or clicked is the one deleted.
+function AskToDelte(hdnRow) {
+    if (hdnRow.value == "") { alert("Please select the row to delete."); return false; }
+    return confirm("Delete the selected row?");
+}
+
+// The loaded document checked in or out.
+function AskToCheckin(hdnRow) {
+    if (hdnRow.value == "") { alert("Please select a document."); return false; }
+    return confirm("Check in the document?");
+}
+function AskToCheckout(hdnRow) {
+    if (hdnRow.value == "") { alert("Please select a document."); return false; }
+    return confirm("Check out the document?");
+}
+
+// The loaded document's attachments shown or hidden.
+function ShowPanel(panel, count, link) {
+    if (count.value != "OK") { alert("The document has no attachments."); return false; }
+    var show = panel.style.display == "none";
+    panel.style.display = show ? "block" : "none";
+    link.innerText = show ? "Hide Attachments" : "Show Attachments";
+    return false;
+}
+function HidePanel(panel) {
+    panel.style.display = "none";
+    var link = document.querySelector("[id$='_LnkShowAttach']");
+    if (link) link.innerText = "Show Attachments";
+    return false;
+}
+
+// An attachment's name as it is left (UpdateAttachname.aspx).
+function UpdateAttName(name, attachId, docId) {
+    var x = new XMLHttpRequest();
+    x.open("GET", "../CompuDMS/UpdateAttachname.aspx?Aid=" + attachId + "&APid=" + docId + "&fvalue=" + encodeURIComponent(name), false);
+    x.send();
+    if (x.responseText.indexOf("Error:") == 0) alert(x.responseText.split("<")[0].substring(6));
+}
+
+// The preview of the loaded document: hidden here, or shown by the link's postback, which loads it into the frame.
+function ShowHidePreview(img, preview, gridPanel, attachPanel, hdnShow) {
+    var show = hdnShow.value != "YES";
+    preview.style.display = show ? "block" : "none";
+    gridPanel.style.height = show ? "140px" : "280px";
+    hdnShow.value = show ? "YES" : "NO";
+    img.alt = show ? "Hide Document" : "Show Document";
+    return show;
+}
+
+// The preview's document closed before the document is opened by itself.
+function CloseDocument() {
+    var frame = document.querySelector("[id$='_iframeViewDoc']");
+    if (frame) frame.src = "about:blank";
+    return true;
 }

@@ -4,14 +4,24 @@
 // replacement as "[KEY]<P>value<R>..."), and the office's utility control objCOUtil, whose presence CheckAX reports.
 // The editor shows the document's text in a box, the place-holders filled in; the page's SaveDocument takes it back
 // (GetBase64) or has it posted to the save page the code reads (Save). objCOUtil opens a file handed to it (to preview
-// or print) in a window: a PDF as such, any other as its text.
+// or print) in a window: a PDF as such, any other as its text; where the browser blocks that window (one a page opens
+// other than on a click, as when its load hands the file over), it gives the file as a download, Document.<ext>.
 (function () {
     var clsid = /06201414-5004-4B63-9C55-DA0DFB851589/i;
 
     function show(binary, ext) {
         var b = new Uint8Array(binary.length);
         for (var i = 0; i < binary.length; i++) b[i] = binary.charCodeAt(i) & 255;
-        return window.open(URL.createObjectURL(new Blob([b], { type: ext == '.pdf' ? 'application/pdf' : 'text/plain' })));
+        var url = URL.createObjectURL(new Blob([b], { type: ext == '.pdf' ? 'application/pdf' : 'text/plain' }));
+        var w = window.open(url);
+        if (w) return w;
+        var a = document.createElement('a');
+        a.href = url;
+        a.download = 'Document' + ext;
+        document.body.appendChild(a);
+        a.click();
+        a.remove();
+        return null;
     }
 
     window.objCOUtil = {
