@@ -3,8 +3,9 @@
 // with a new text, a check box ticked and a row deleted are sent to the grid's pagePath at once:
 // ActionType (UPDATE/DELETE), ColId (the cell's column name), CellText, cellValue (a list's value, else -1), RowId, RowIndex,
 // ColIndex, DataType (NUMBER, DATE or TEXT), CheckBox (a check box's state), the grid's FixedParameters and, with
-// SendCompleteRow, every cell of the row by its column name. The page answers "RowId~true~" or "RowId~false~message";
-// a new row takes the RowId given. The hooks the page set on a cell (callon/callfun) run with GridCurrTD the cell.
+// SendCompleteRow, the row's other cells by their column names. The page answers "RowId~true~" or "RowId~false~message";
+// a new row takes the RowId given (or, where the page answers the cell's own text, that text). The hooks the page set
+// on a cell (callon/callfun) run with GridCurrTD the cell.
 var focusonControl = '', cellText = null, cellTextFreeze = null, GridCurrTD = null;
 var coGrids = {}, coGridNew = null, coGridEdit = null;
 
@@ -201,26 +202,28 @@ function coGridSave(g, td, extra) {
     var q = 'ActionType=UPDATE&ColId=' + encodeURIComponent(coColId(td)) + '&CellText=' + enc(coRaw(g, td)) + '&RowId=' + encodeURIComponent(coRowId(td)) +
         '&RowIndex=' + td.parentNode.rowIndex + '&ColIndex=' + (n - 1) +
         '&DataType=' + (coHas(g.amount, n) || coHas(g.number, n) ? 'NUMBER' : coHas(g.date, n) ? 'DATE' : 'TEXT') + (extra || '');
+    // the row's other cells: the cell edited goes once, as ColId/CellText, which the pages add to the row under its column
     if (g.completeRow) coRowCells(g, td).forEach(function (c) {
         var id = coColId(c);
-        if (id && id != 'ColId' && id != 'CellText') q += '&' + encodeURIComponent(id) + '=' + enc(coRaw(g, c));
+        if (c != td && id && id != 'ColId' && id != 'CellText') q += '&' + encodeURIComponent(id) + '=' + enc(coRaw(g, c));
     });
     coGridSend(g, q, function (p) {
-        if (coRowId(td) == '' && p[0] != '' && p[1] == 'true') coRowCells(g, td).forEach(function (c) { c.setAttribute('RowId', p[0]); });
+        // a new row takes the id answered; a page that answers the cell's own text (a row's number) names the row by it
+        var named = p.length == 1 && p[0] != '' && p[0] == coRaw(g, td);
+        if (named || coRowId(td) == '' && p[0] != '' && p[1] == 'true') coRowCells(g, td).forEach(function (c) { c.setAttribute('RowId', p[0]); });
     });
 }
 function coGridSend(g, q, done) {
     if (g.fixed) q += '&' + g.fixed;
     if (g.paramName) q += '&' + encodeURIComponent(g.paramName) + '=' + encodeURIComponent(g.paramID);
+    // one at a time and waited for, so that a row's next cell goes with the id its first one was given
     var x = new XMLHttpRequest();
-    x.open('GET', g.pagePath + (g.pagePath.indexOf('?') < 0 ? '?' : '&') + q, true);
-    x.onload = function () {
-        var p = x.responseText.split('~');
-        if (x.status != 200) alert('Not saved: ' + x.status + ' ' + x.statusText);
-        else if (p[1] == 'false' && p[2]) alert(p[2]);
-        else if (done) done(p);
-    };
+    x.open('GET', g.pagePath + (g.pagePath.indexOf('?') < 0 ? '?' : '&') + q, false);
     x.send();
+    var p = x.responseText.split('~');
+    if (x.status != 200) alert('Not saved: ' + x.status + ' ' + x.statusText);
+    else if (p[1] == 'false' && p[2]) alert(p[2]);
+    else if (done) done(p);
 }
 
 // The totals' row: each column of TotalofColumns summed (rows marked Exclude left out).

@@ -72,6 +72,8 @@ public partial class ITForms_Form34_save : System.Web.UI.Page
                     Date = null;
                 if (Ope_Bal == "")
                     Ope_Bal = null;
+                if (Goods_Receive == "")
+                    Goods_Receive = null;
                 if (sales == "")
                     sales = null;
                 if (Sales_Return == "")

@@ -27,6 +27,9 @@ namespace Tests.Part034Vat
             string page = Open("FormVATCST_03", 1);
             Assert.Contains("CTO AJMER", page);
             Assert.Contains("MEHTA STEELS", page);
+            // Its Exit leads back to the dashboard.
+            Post(Current, page, "Button2", "Exit");
+            Assert.Contains("/itforms/default.aspx", Current.ToLower());
 
             string rtf = RvatPreview("FormVATCST_03", "tbl_rvt_CST03", 1);
             Assert.StartsWith("{\\rtf", rtf.TrimStart());

@@ -8,23 +8,15 @@ namespace Tests.Part034Vat
     public partial class VatFormsTests
     {
         [Fact]
-        public void UpForm25SavesOnExitAndItsAnnexureSavesCellByCell()
+        public void UpForm25SavesOnExit()
         {
-            Run("CalriMex", "DELETE FROM tbl_upvat_Form25 WHERE CodeNo = 'V034'; DELETE FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'V034'");
+            Run("CalriMex", "DELETE FROM tbl_upvat_Form25 WHERE CodeNo = 'V034'");
             string page = Create(2, "UPVAT_Form25", "Form XXV (UP VAT)");
             Assert.Contains("/itforms/upvat/upvat_form25.aspx", Current.ToLower());
             Post(Current, page, "btn_exit", "btn_exit", "Txt_Name_add", "SHYAM SONS, KANPUR", "Txt_TIN", "09222222222", "Txtqua_end", "30-Jun-2012", "TxtStatus", "CONTRACTOR");
             page = Reopen("UPVAT_Form25", "UPVAT");
             Assert.Contains("value=\"SHYAM SONS, KANPUR\"", page);
             Assert.Contains("value=\"CONTRACTOR\"", page);
-
-            // A new row's first cell adds the row; the next cell goes to the row named.
-            Get("/ITForms/UPVAT/Other_Form25Ajax.aspx?Count=2&ColId=ContractorName&CellText=RAJ%20BUILDERS&DataType=STRING&RowID=");
-            string row = Scalar("CalriMex", "SELECT RowId FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'V034'").ToString();
-            Get("/ITForms/UPVAT/Other_Form25Ajax.aspx?Count=2&ColId=AmtPaid&CellText=150000&DataType=NUMBER&RowID=" + row);
-            string annexure = Get("/New%20Form/UPVAT_Form25_AnnexureA.aspx");
-            Assert.Contains("RAJ BUILDERS", annexure);
-            Assert.Contains("150000", annexure);
         }
 
         [Fact]
@@ -37,7 +29,10 @@ namespace Tests.Part034Vat
             Assert.Contains("value=\"BK-12\"", page);
             Assert.Contains("value=\"VIJAY CONSTRUCTIONS, LUCKNOW\"", page);
 
-            Get("/ITForms/UPVAT/Other_Form31Ajax.aspx?Count=1&ColId=Treasury&CellText=LUCKNOW%20TREASURY&DataType=STRING&RowID=");
+            // A row is named by its number, which the page answers back (the grid keeps it as the row's id); its other cells go
+            // to the row of that number.
+            Assert.Equal("1", Get("/ITForms/UPVAT/Other_Form31Ajax.aspx?ActionType=UPDATE&Count=1&ColId=SrNo&CellText=1&DataType=NUMBER&RowId="));
+            Get("/ITForms/UPVAT/Other_Form31Ajax.aspx?ActionType=UPDATE&Count=1&ColId=Treasury&CellText=LUCKNOW%20TREASURY&DataType=TEXT&RowId=1");
             Assert.Contains("LUCKNOW TREASURY", Get("/New%20Form/UPVAT_Form31_Deposit_Payament.aspx"));
         }
 

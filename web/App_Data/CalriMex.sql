@@ -6627,8 +6627,7 @@ WHERE p.codeno NOT LIKE 'ZZXX%'
 ORDER BY ISNULL(p.GRPNO, ''), p.codeno
 GO
 -- UP VAT Form XXV (034 New_Form_UPVAT_Form25; the pages open the main database): one form per party and year; its grids
--- (the monthly amounts, annexures A and B) save a cell at a time through Other_Form25Ajax (@FieldName, @FieldValue;
--- 'Null' for an empty cell), a row by its RowId, a new row when the grid has none yet.
+-- (the monthly amounts, annexures A and B) save a cell at a time (usp_upvat_GridCell, below).
 CREATE TABLE tbl_upvat_Form25 (
     CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NULL, PartyCode varchar(20) NULL, UserId varchar(20) NULL,
     QuaEnd datetime NULL, NameAdd varchar(500) NULL, Phone varchar(50) NULL, TinTdn varchar(20) NULL, wef varchar(20) NULL, Status varchar(50) NULL
@@ -6654,85 +6653,65 @@ BEGIN
         TinTdn = @TinTdn, wef = @wef, Status = @Status WHERE CodeNo = @CodeNo AND AssYear = @AssYear
 END
 GO
+-- UP VAT Forms XXV and XXXI's grids save a cell at a time through Other_Form25Ajax/Other_Form31Ajax (@FieldName, @FieldValue;
+-- 'Null' for an empty cell). A row is named by its number, the grid's first column SrNo, which the page answers back and the
+-- grid keeps as the row's id (@RowID): that cell adds the row (or numbers it anew), the others write to the row named.
+CREATE PROCEDURE usp_upvat_GridCell @Table varchar(50), @Fields varchar(200), @CodeNo varchar(20), @AssYear int, @UserID varchar(20),
+    @RowID varchar(20), @FieldName varchar(100), @FieldValue varchar(4000) AS
+DECLARE @sql nvarchar(2000)
+SET @FieldValue = NULLIF(@FieldValue, 'Null')
+IF @FieldName = 'SrNo'
+    SET @sql = N'IF EXISTS (SELECT * FROM ' + @Table + N' WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @RowID) UPDATE ' + @Table +
+        N' SET SrNo = @FieldValue WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @RowID ELSE INSERT INTO ' + @Table +
+        N' (CodeNo, AssYear, UserId, SrNo) VALUES (@CodeNo, @AssYear, @UserID, @FieldValue)'
+ELSE IF CHARINDEX('~' + @FieldName + '~', @Fields) = 0
+    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+ELSE
+    SET @sql = N'UPDATE ' + @Table + N' SET [' + @FieldName + N'] = @FieldValue WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @RowID'
+EXEC sp_executesql @sql, N'@CodeNo varchar(20), @AssYear int, @UserID varchar(20), @RowID varchar(20), @FieldValue varchar(4000)',
+    @CodeNo, @AssYear, @UserID, @RowID, @FieldValue
+GO
 CREATE TABLE tbl_upvat_Form25_MonthAmt (
-    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
-    [Month] varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    [Month] varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL, PRIMARY KEY (CodeNo, AssYear, SrNo)
 )
 GO
--- 'SELECT': the monthly amounts paid and the tax deducted; 'Update': one cell.
+-- 'SELECT': the monthly amounts paid and the tax deducted; 'Update': one cell (usp_upvat_GridCell).
 CREATE PROCEDURE usp_upvat_Form25_monthAmt @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
     @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
     @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
 IF UPPER(@QryType) = 'SELECT'
-    SELECT RowId, [Month], AmtPaid, TaxDeducted FROM tbl_upvat_Form25_MonthAmt WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
-ELSE IF @FieldName NOT IN ('Month', 'AmtPaid', 'TaxDeducted')
-    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+    SELECT SrNo, [Month], AmtPaid, TaxDeducted FROM tbl_upvat_Form25_MonthAmt WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo
 ELSE
-BEGIN
-    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25_MonthAmt WHERE RowId = @RowID AND CodeNo = @CodeNo)
-    BEGIN
-        INSERT INTO tbl_upvat_Form25_MonthAmt (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
-        SET @RowID = SCOPE_IDENTITY()
-    END
-    SET @FieldValue = NULLIF(@FieldValue, 'Null')
-    UPDATE tbl_upvat_Form25_MonthAmt SET [Month] = CASE WHEN @FieldName = 'Month' THEN @FieldValue ELSE [Month] END,
-        AmtPaid = CASE WHEN @FieldName = 'AmtPaid' THEN @FieldValue ELSE AmtPaid END,
-        TaxDeducted = CASE WHEN @FieldName = 'TaxDeducted' THEN @FieldValue ELSE TaxDeducted END WHERE RowId = @RowID
-END
+    EXEC usp_upvat_GridCell 'tbl_upvat_Form25_MonthAmt', '~Month~AmtPaid~TaxDeducted~', @CodeNo, @AssYear, @UserID, @RowID, @FieldName, @FieldValue
 GO
 CREATE TABLE tbl_upvat_Form25_AnnexA (
-    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
-    ContractorName varchar(200) NULL, ContractorTin varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    ContractorName varchar(200) NULL, ContractorTin varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL, PRIMARY KEY (CodeNo, AssYear, SrNo)
 )
 GO
--- 'SELECT': annexure A, the contractors paid and the tax deducted from each; 'Update': one cell.
+-- 'SELECT': annexure A, the contractors paid and the tax deducted from each; 'Update': one cell (usp_upvat_GridCell).
 CREATE PROCEDURE usp_upvat_Form25_Annexure_A @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
     @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
     @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
 IF UPPER(@QryType) = 'SELECT'
-    SELECT RowId, ContractorName, ContractorTin, AmtPaid, TaxDeducted FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
-ELSE IF @FieldName NOT IN ('ContractorName', 'ContractorTin', 'AmtPaid', 'TaxDeducted')
-    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+    SELECT SrNo, ContractorName, ContractorTin, AmtPaid, TaxDeducted FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo
 ELSE
-BEGIN
-    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25_AnnexA WHERE RowId = @RowID AND CodeNo = @CodeNo)
-    BEGIN
-        INSERT INTO tbl_upvat_Form25_AnnexA (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
-        SET @RowID = SCOPE_IDENTITY()
-    END
-    SET @FieldValue = NULLIF(@FieldValue, 'Null')
-    UPDATE tbl_upvat_Form25_AnnexA SET ContractorName = CASE WHEN @FieldName = 'ContractorName' THEN @FieldValue ELSE ContractorName END,
-        ContractorTin = CASE WHEN @FieldName = 'ContractorTin' THEN @FieldValue ELSE ContractorTin END,
-        AmtPaid = CASE WHEN @FieldName = 'AmtPaid' THEN @FieldValue ELSE AmtPaid END,
-        TaxDeducted = CASE WHEN @FieldName = 'TaxDeducted' THEN @FieldValue ELSE TaxDeducted END WHERE RowId = @RowID
-END
+    EXEC usp_upvat_GridCell 'tbl_upvat_Form25_AnnexA', '~ContractorName~ContractorTin~AmtPaid~TaxDeducted~', @CodeNo, @AssYear, @UserID, @RowID, @FieldName, @FieldValue
 GO
 CREATE TABLE tbl_upvat_Form25_AnnexB (
-    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
-    ChallanNo varchar(50) NULL, ChallanDate varchar(20) NULL, Treasury varchar(200) NULL, Amount decimal(18,2) NULL
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    ChallanNo varchar(50) NULL, ChallanDate varchar(20) NULL, Treasury varchar(200) NULL, Amount decimal(18,2) NULL, PRIMARY KEY (CodeNo, AssYear, SrNo)
 )
 GO
--- 'SELECT': annexure B, the tax deposited (challan, date, treasury, amount); 'Update': one cell.
+-- 'SELECT': annexure B, the tax deposited (challan, date, treasury, amount); 'Update': one cell (usp_upvat_GridCell).
 CREATE PROCEDURE usp_upvat_Form25_Annexure_B @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
     @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
     @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
 IF UPPER(@QryType) = 'SELECT'
-    SELECT RowId, ChallanNo, ChallanDate, Treasury, Amount FROM tbl_upvat_Form25_AnnexB WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
-ELSE IF @FieldName NOT IN ('ChallanNo', 'ChallanDate', 'Treasury', 'Amount')
-    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+    SELECT SrNo, ChallanNo, ChallanDate, Treasury, Amount FROM tbl_upvat_Form25_AnnexB WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo
 ELSE
-BEGIN
-    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form25_AnnexB WHERE RowId = @RowID AND CodeNo = @CodeNo)
-    BEGIN
-        INSERT INTO tbl_upvat_Form25_AnnexB (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
-        SET @RowID = SCOPE_IDENTITY()
-    END
-    SET @FieldValue = NULLIF(@FieldValue, 'Null')
-    UPDATE tbl_upvat_Form25_AnnexB SET ChallanNo = CASE WHEN @FieldName = 'ChallanNo' THEN @FieldValue ELSE ChallanNo END,
-        ChallanDate = CASE WHEN @FieldName = 'ChallanDate' THEN @FieldValue ELSE ChallanDate END,
-        Treasury = CASE WHEN @FieldName = 'Treasury' THEN @FieldValue ELSE Treasury END,
-        Amount = CASE WHEN @FieldName = 'Amount' THEN @FieldValue ELSE Amount END WHERE RowId = @RowID
-END
+    EXEC usp_upvat_GridCell 'tbl_upvat_Form25_AnnexB', '~ChallanNo~ChallanDate~Treasury~Amount~', @CodeNo, @AssYear, @UserID, @RowID, @FieldName, @FieldValue
 GO
 -- UP VAT Form XXXI (034 New_Form_UPVAT_Form31, the main database): one form per party and year; its deposit and payment
 -- grids save a cell at a time through Other_Form31Ajax, as Form XXV's.
@@ -6766,56 +6745,32 @@ BEGIN
 END
 GO
 CREATE TABLE tbl_upvat_Form31_Deposit (
-    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
-    ChallanNo varchar(50) NULL, ChallanDate varchar(20) NULL, Treasury varchar(200) NULL, Amount decimal(18,2) NULL
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    ChallanNo varchar(50) NULL, ChallanDate varchar(20) NULL, Treasury varchar(200) NULL, Amount decimal(18,2) NULL, PRIMARY KEY (CodeNo, AssYear, SrNo)
 )
 GO
--- 'Select': the tax deposited (challan, date, treasury, amount); 'Update': one cell.
+-- 'Select': the tax deposited (challan, date, treasury, amount); 'Update': one cell (usp_upvat_GridCell).
 CREATE PROCEDURE usp_upvat_form31_Deposit @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
     @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
     @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
 IF UPPER(@QryType) = 'SELECT'
-    SELECT RowId, ChallanNo, ChallanDate, Treasury, Amount FROM tbl_upvat_Form31_Deposit WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
-ELSE IF @FieldName NOT IN ('ChallanNo', 'ChallanDate', 'Treasury', 'Amount')
-    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+    SELECT SrNo, ChallanNo, ChallanDate, Treasury, Amount FROM tbl_upvat_Form31_Deposit WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo
 ELSE
-BEGIN
-    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form31_Deposit WHERE RowId = @RowID AND CodeNo = @CodeNo)
-    BEGIN
-        INSERT INTO tbl_upvat_Form31_Deposit (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
-        SET @RowID = SCOPE_IDENTITY()
-    END
-    SET @FieldValue = NULLIF(@FieldValue, 'Null')
-    UPDATE tbl_upvat_Form31_Deposit SET ChallanNo = CASE WHEN @FieldName = 'ChallanNo' THEN @FieldValue ELSE ChallanNo END,
-        ChallanDate = CASE WHEN @FieldName = 'ChallanDate' THEN @FieldValue ELSE ChallanDate END,
-        Treasury = CASE WHEN @FieldName = 'Treasury' THEN @FieldValue ELSE Treasury END,
-        Amount = CASE WHEN @FieldName = 'Amount' THEN @FieldValue ELSE Amount END WHERE RowId = @RowID
-END
+    EXEC usp_upvat_GridCell 'tbl_upvat_Form31_Deposit', '~ChallanNo~ChallanDate~Treasury~Amount~', @CodeNo, @AssYear, @UserID, @RowID, @FieldName, @FieldValue
 GO
 CREATE TABLE tbl_upvat_Form31_Payment (
-    RowId int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, UserId varchar(20) NULL,
-    PayDate varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL
+    CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL, UserId varchar(20) NULL,
+    PayDate varchar(20) NULL, AmtPaid decimal(18,2) NULL, TaxDeducted decimal(18,2) NULL, PRIMARY KEY (CodeNo, AssYear, SrNo)
 )
 GO
--- 'Select': the payments made to the contractor and the tax deducted from each; 'Update': one cell.
+-- 'Select': the payments made to the contractor and the tax deducted from each; 'Update': one cell (usp_upvat_GridCell).
 CREATE PROCEDURE usp_upvat_Form31_payment @QryType varchar(20), @CodeNo varchar(20), @AssYear int, @PartyCode varchar(20) = NULL,
     @UserID varchar(20) = NULL, @SrNo varchar(20) = NULL, @RowID varchar(20) = NULL, @FieldName varchar(100) = NULL,
     @FieldValue varchar(4000) = NULL, @FldType varchar(20) = NULL AS
 IF UPPER(@QryType) = 'SELECT'
-    SELECT RowId, PayDate, AmtPaid, TaxDeducted FROM tbl_upvat_Form31_Payment WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY RowId
-ELSE IF @FieldName NOT IN ('PayDate', 'AmtPaid', 'TaxDeducted')
-    RAISERROR('Unknown column %s.', 16, 1, @FieldName)
+    SELECT SrNo, PayDate, AmtPaid, TaxDeducted FROM tbl_upvat_Form31_Payment WHERE CodeNo = @CodeNo AND AssYear = @AssYear ORDER BY SrNo
 ELSE
-BEGIN
-    IF NOT EXISTS (SELECT * FROM tbl_upvat_Form31_Payment WHERE RowId = @RowID AND CodeNo = @CodeNo)
-    BEGIN
-        INSERT INTO tbl_upvat_Form31_Payment (CodeNo, AssYear, UserId) VALUES (@CodeNo, @AssYear, @UserID)
-        SET @RowID = SCOPE_IDENTITY()
-    END
-    SET @FieldValue = NULLIF(@FieldValue, 'Null')
-    UPDATE tbl_upvat_Form31_Payment SET PayDate = CASE WHEN @FieldName = 'PayDate' THEN @FieldValue ELSE PayDate END,
-        AmtPaid = CASE WHEN @FieldName = 'AmtPaid' THEN @FieldValue ELSE AmtPaid END,
-        TaxDeducted = CASE WHEN @FieldName = 'TaxDeducted' THEN @FieldValue ELSE TaxDeducted END WHERE RowId = @RowID
+    EXEC usp_upvat_GridCell 'tbl_upvat_Form31_Payment', '~PayDate~AmtPaid~TaxDeducted~', @CodeNo, @AssYear, @UserID, @RowID, @FieldName, @FieldValue
 GO
 -- Rajasthan Form LTH-01, the luxury tax registration (CyleTec_RVAT_RegistrationForms_FrmRvatLTH01, ~/ITForms/RVAT/FrmRvatLTH01.aspx,
 -- on the main database): one row per party and form number (its entry first: the page reads it as the grids' master); the

@@ -2857,6 +2857,15 @@ IF @QryType = 1
     SELECT SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
 ELSE IF @QryType = 5
     SELECT GridNo, SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
+-- the page's goods lists' buttons (Ajax_FormVAT05.aspx): 3 and 4 clear lists 3 and 4, or 5 and 6; 6 moves list @GridNo's goods
+-- after those of list @GridNo1
+ELSE IF @QryType IN (3, 4)
+    DELETE FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo
+        AND (@QryType = 3 AND GridNo IN (3, 4) OR @QryType = 4 AND GridNo IN (5, 6))
+ELSE IF @QryType = 6
+    UPDATE tbl_rvt_05_Intend SET GridNo = @GridNo1, SrNo = SrNo + (SELECT ISNULL(MAX(SrNo), 0) FROM tbl_rvt_05_Intend
+        WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @GridNo1)
+    WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno
 GO
 -- Form VAT-05's places of business (the additional ones, CloserPlace 0, and those closed, 1) of form MasterSrNo, the grids of
 -- FormVAT05_AdditionalPlace.aspx and FormVAT05_CloserPlace.aspx saved row by row through FormVAT05_AdditionPlaceSave.aspx and

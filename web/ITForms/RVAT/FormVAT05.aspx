@@ -3,7 +3,46 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript">
+// An amendment's section clicked (its cell stays disabled until the amendment is ticked): those with pages of their own
+// open there (places added and closed, businesses acquired or sold, persons going out and the partners coming in, items
+// 10 and 14); the others are on this page.
+var vat05Pages = { 3: 'FormVAT05_AdditionalPlace.aspx', 5: 'FormVAT05_CloserPlace.aspx', 6: 'FormVAT05_Amalgamation.aspx?id=6',
+    7: 'FormVAT05_Amalgamation.aspx?id=7', 9: 'FormVAT05_Outgoing.aspx', 10: 'FormVAT05_Partner.aspx?FormId=10',
+    14: 'FormVAT05_Partner.aspx?FormId=14' };
+function ShowTable(n) {
+    var td = document.getElementById('TD' + n), off = td.disabled !== undefined ? td.disabled : td.hasAttribute('disabled');
+    if (!off && vat05Pages[n]) location.href = vat05Pages[n];
+    return false;
+}
+// The goods lists' buttons: one list's goods all moved to the other (changegrid), or both lists cleared (deleteDate), in the
+// form's rows (Ajax_FormVAT05.aspx: grdno and grdno1, Update) and in the lists shown.
+function vat05Ajax(q) { var x = new XMLHttpRequest(); x.open('GET', 'Ajax_FormVAT05.aspx?' + q, false); x.send(); }
+function vat05Goods(id) {
+    return Array.prototype.map.call(document.getElementById(id + '_sT').rows, function (r) {
+        var row = {};
+        Array.prototype.forEach.call(r.cells, function (td) { row[coColId(td)] = td; });
+        row.empty = coText(row.Goods) == '' && coText(row.Code) == '';
+        return row;
+    });
+}
+function changegrid(from, to, grid, grid1) {
+    vat05Ajax('grdno=' + grid + '&grdno1=' + grid1);
+    var free = vat05Goods(to).filter(function (r) { return r.empty; });
+    vat05Goods(from).forEach(function (r) {
+        if (r.empty || !free.length) return;
+        var t = free.shift();
+        t.Goods.innerText = coText(r.Goods); t.Code.innerText = coText(r.Code);
+        r.Goods.innerText = r.Code.innerText = '\u00a0';
+    });
+    return false;
+}
+function deleteDate(list, list1, update) {
+    vat05Ajax('Update=' + update);
+    [list, list1].forEach(function (id) { vat05Goods(id).forEach(function (r) { r.Goods.innerText = r.Code.innerText = '\u00a0'; }); });
+    return false;
+}
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnClearBoth" runat="server" />
 <asp:Button ID="BtnEreg" runat="server" OnClick="BtnEreg_Click" />

@@ -3,7 +3,15 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript">
+// The charges' totals as the page's load gives them: all the charges but the commission, then with it.
+function Calc(total, grandTotal, commision) {
+    var amount = function (box) { return parseFloat(box.value) || 0; }, sum = 0;
+    for (var i = 3; i < arguments.length; i++) sum += amount(arguments[i]);
+    total.value = sum;
+    grandTotal.value = sum + amount(commision);
+}
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:CheckBoxList ID="ChkEnclosure" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />

@@ -9,4 +9,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="grid_cst03" runat="server" />
+<asp:Button ID="Button2" runat="server" Text="Exit" OnClick="Button2_Click1" />
 </form></body></html>

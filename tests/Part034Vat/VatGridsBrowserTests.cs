@@ -1,0 +1,208 @@
+using System;
+using System.Data.SqlClient;
+using OpenQA.Selenium;
+using Tests.Part035;
+using Xunit;
+
+namespace Tests.Part034Vat
+{
+    // The VAT forms (034) in Chromium from the login: the party's dashboard, the VAT list of the user's state, a form created,
+    // its grids' rows typed in as a user does (co_grid's own script saving each cell with its row), the form printed.
+    public class VatGridsBrowserTests : IClassFixture<WebAppFixture>
+    {
+        readonly WebAppFixture app;
+
+        public VatGridsBrowserTests(WebAppFixture app) { this.app = app; }
+
+        object Run(string db, string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
+            {
+                con.Open();
+                return new SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // Signed in, a dealer's dashboard, the VAT forms of the user's state (usp_Coo_DefaultSetup QType 3: 1 Rajasthan, 2 UP).
+        Chromium Vat(string code, int state)
+        {
+            Run("CalriMex", "DELETE FROM pmnam WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "';" +
+                "DELETE FROM tbl_Mst_PartyAddress WHERE codeno = '" + code + "'; INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, city) VALUES ('" + code + "', 1, 2, 'JAIPUR');" +
+                "INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, NameRt, Desig) VALUES ('" + code + "', 'RAMESH GUPTA', '01', 'SUNRISE TRADERS', " +
+                "'08123456789', 'RAMESH GUPTA', 'PROPRIETOR'); INSERT INTO tbl_Mst_PartyInfo (codeno, Prefix, paccno) VALUES ('" + code + "', 'M/s', 'AAACS1234F');" +
+                "EXEC usp_Coo_DefaultSetup @QType = 3, @UserId = 1, @VatId = " + state);
+            var c = new Chromium(app.Host.Address);
+            c.SignIn();
+            c.Module("Forms");
+            c.PickParty(code);
+            c.WaitForPage("/ITForms/Default.aspx");
+            c.ClickAndWait("#BtnVat");
+            return c;
+        }
+
+        static void Create(Chromium c, string form, string page)
+        {
+            c.Select("#Lstforms", form);
+            c.ClickAndWait("#BtnCreate");
+            c.WaitForPage(page);
+        }
+
+        // A row of the grid typed in from the column given, a cell after the other: its text, then Tab (the cell is saved and the
+        // next one opened; after a list's item, which Tab only takes, the next cell is clicked).
+        static void Row(Chromium c, string grid, int row, int column, params string[] texts)
+        {
+            for (int i = 0; i < texts.Length; i++)
+            {
+                if (c.Driver.SwitchTo().ActiveElement().TagName == "body")
+                    c.Find("#" + grid + "_sT tr:nth-child(" + row + ") td:nth-child(" + (column + i) + ")").Click();
+                c.Driver.SwitchTo().ActiveElement().SendKeys(texts[i] + Keys.Tab);
+            }
+        }
+
+        // Waits until the query gives a value (a cell's save landed) and gives it.
+        string Saved(Chromium c, string db, string sql)
+        {
+            return c.Wait(() => Convert.ToString(Run(db, sql)) is string v && v != "" ? v : null);
+        }
+
+        // The party's only row of the table (a row typed in is saved once), its column given.
+        object Only(string db, string table, string code, string column)
+        {
+            Assert.Equal(1L, Convert.ToInt64(Run(db, "SELECT COUNT(*) FROM " + table + " WHERE ClientId = '" + code + "'")));
+            return Run(db, "SELECT " + column + " FROM " + table + " WHERE ClientId = '" + code + "'");
+        }
+
+        static void Go(Chromium c, string button, string page)
+        {
+            c.ClickAndWait(button);
+            c.WaitForPage(page);
+        }
+
+        // From the register's detail page back to the form (its Button2), out to the dashboard by the form's exit, and there
+        // the form clicked in the party's list and previewed: the print the browser downloads.
+        static string Print(Chromium c, string formPage, string exit, string form)
+        {
+            Go(c, "#Button2", formPage);
+            Go(c, exit, "/ITForms/Default.aspx");
+            c.Driver.FindElement(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + form + "']]")).Click();
+            c.Click("#BtnPreview");
+            return c.Downloaded("Form.rtf");
+        }
+
+        [Fact]
+        public void Vat35GoodsRowIsSavedOnceWithItsValuesAndPrinted()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_35 WHERE ClientId = 'G035'; DELETE FROM tbl_rvt_35Detail WHERE ClientId = 'G035'");
+            using (var c = Vat("G035", 1))
+            {
+                Create(c, "Form VAT 35", "/ITForms/RVAT/FormVAT35.aspx");
+                c.Type("#txtAgentnm", "SHYAM AGENCIES");
+                Go(c, "#btnGoods", "/ITForms/RVAT/FormVAT35_Detail.aspx");
+                Row(c, "Grid35_Detail", 1, 1, "CH-17", "10-Feb-2013", "MUSTARD SEED", "20", "64000");
+                Saved(c, "CyleTec_RVAT", "SELECT Value_goods FROM tbl_rvt_35Detail WHERE ClientId = 'G035'");
+                Assert.Equal("MUSTARD SEED", Only("CyleTec_RVAT", "tbl_rvt_35Detail", "G035", "Name_Commo"));
+
+                string rtf = Print(c, "/ITForms/RVAT/FormVAT35.aspx", "#Button2", "Form VAT 35");
+                Assert.Contains("SHYAM AGENCIES", rtf);
+                Assert.Contains("MUSTARD SEED", rtf);
+                Assert.Contains("64000", rtf);
+            }
+        }
+
+        [Fact]
+        public void Vat36ChargesAreTotalledAndItsGoodsRowIsSavedOnceAndPrinted()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'G036'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'G036'");
+            using (var c = Vat("G036", 1))
+            {
+                Create(c, "Form VAT 36", "/ITForms/RVAT/FormVAT36.aspx");
+                c.Type("#TxtFrieght", "1200");
+                c.Type("#TxtCommision", "300");
+                c.Leave("#TxtCommision");
+                Assert.Equal("1200", c.Find("#TxtTotal").GetAttribute("value"));
+                Assert.Equal("1500", c.Find("#TxtGrandTotal").GetAttribute("value"));
+                Go(c, "#Button2", "/ITForms/RVAT/FormVAT36_Detail.aspx");
+                Row(c, "Grid36_Detail", 1, 1, "INV-5", "05-Feb-2013", "CORIANDER", "", "", "40", "2000", "31", "62000");
+                Saved(c, "CyleTec_RVAT", "SELECT Amount FROM tbl_rvt_36Detail WHERE ClientId = 'G036'");
+                Assert.Equal("CORIANDER", Only("CyleTec_RVAT", "tbl_rvt_36Detail", "G036", "Name_Goods"));
+
+                string rtf = Print(c, "/ITForms/RVAT/FormVAT36.aspx", "#Button1", "Form VAT 36");
+                Assert.Contains("CORIANDER", rtf);
+                Assert.Contains("62000", rtf);
+            }
+        }
+
+        [Fact]
+        public void Vat34EntryTakesItsClosingBalanceAndIsPrinted()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_34 WHERE ClientId = 'G034'; DELETE FROM tbl_rvt_34Detail WHERE ClientId = 'G034'");
+            using (var c = Vat("G034", 1))
+            {
+                Create(c, "Form VAT 34", "/ITForms/RVAT/FormVAT34.aspx");
+                Go(c, "#btn_grid", "/ITForms/RVAT/FormVAT34_Detail.aspx");
+                // 120 held, 30 received, 45 sold, 5 returned: 110 left
+                Row(c, "Grid34_Detail", 1, 1, "01-Apr-2012", "120", "30", "45", "5");
+                c.Wait(() => Convert.ToDecimal(Saved(c, "CyleTec_RVAT", "SELECT Sales_Return FROM tbl_rvt_34Detail WHERE ClientId = 'G034'")) == 5);
+                Assert.Equal(110m, Convert.ToDecimal(Only("CyleTec_RVAT", "tbl_rvt_34Detail", "G034", "Closing_Bal")));
+
+                Assert.Contains("110", Print(c, "/ITForms/RVAT/FormVAT34.aspx", "#Button1", "Form VAT 34"));
+            }
+        }
+
+        [Fact]
+        public void UpXxvContractorRowIsSavedOnceUnderItsNumber()
+        {
+            Run("CalriMex", "DELETE FROM tbl_upvat_Form25 WHERE CodeNo = 'G025'; DELETE FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'");
+            using (var c = Vat("G025", 2))
+            {
+                Create(c, "UPVAT_Form25", "/ITForms/UPVAT/UPVAT_Form25.aspx");
+                Go(c, "#btn_AnnexureA", "/UPVAT_Form25_AnnexureA.aspx");
+                // The row's number first: the page answers it back and the grid names the row by it.
+                Row(c, "co_Grid1_Ann_A", 1, 1, "1", "RAJ BUILDERS", "09333333333", "150000", "3000");
+                Saved(c, "CalriMex", "SELECT TaxDeducted FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'");
+                Assert.Equal(1L, Convert.ToInt64(Run("CalriMex", "SELECT COUNT(*) FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'")));
+                Assert.Equal("RAJ BUILDERS", Run("CalriMex", "SELECT ContractorName FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025' AND SrNo = 1"));
+
+                c.ClickAndWait("#btn_exit");
+                c.ClickAndWait("#btn_AnnexureA");
+                Assert.Contains("RAJ BUILDERS", c.Find("#co_Grid1_Ann_A_sT").Text);
+            }
+        }
+
+        [Fact]
+        public void UpViiPersonRowIsSavedOnceWithItsValues()
+        {
+            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G007'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'");
+            using (var c = Vat("G007", 2))
+            {
+                Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                Go(c, "#btnAnnexureA", "/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
+                Row(c, "gridA", 1, 1, "SITA DEVI", "Husband", "RAM DAS", "LANKA", "SARNATH", "40", "PARTNER");
+                Saved(c, "CyleTec_UPVAT", "SELECT Nature FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'");
+                Assert.Equal(1L, Convert.ToInt64(Run("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'")));
+                Assert.Equal("Husband", Run("CyleTec_UPVAT", "SELECT FatherHusband FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007' AND fname = 'RAM DAS' AND Age = '40'"));
+            }
+        }
+
+        [Fact]
+        public void Vat05SectionsAreReachedWhenTickedAndSaved()
+        {
+            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G005'; DELETE FROM tbl_rvt_05_Outgoing WHERE ClientId = 'G005'");
+            using (var c = Vat("G005", 1))
+            {
+                Create(c, "FormVAT05", "/ITForms/RVAT/FormVAT05.aspx");
+                // The goods lists' move: the goods typed in the first list go to the second.
+                Row(c, "GridView1", 1, 2, "CEMENT");
+                c.Click("#BtnLtoRAll");
+                Assert.Contains("CEMENT", c.Find("#GridView2_sT").Text);
+                Assert.DoesNotContain("CEMENT", c.Find("#GridView1_sT").Text);
+
+                // Item 9 ticked, its section (the persons going out) opens, and a person typed in its grid is saved.
+                c.Click("#ChkLstAmandMent_8");
+                Go(c, "#TD9", "/ITForms/RVAT/FormVAT05_Outgoing.aspx");
+                Row(c, "grd1", 1, 2, "SURESH MEHTA");
+                Assert.Equal("SURESH MEHTA", Saved(c, "CyleTec_RVAT", "SELECT Name FROM tbl_rvt_05_Outgoing WHERE ClientId = 'G005'"));
+            }
+        }
+    }
+}
