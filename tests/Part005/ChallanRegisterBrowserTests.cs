@@ -243,13 +243,13 @@ namespace Tests.Part005
                     Amount(c, "#txtHEduCess", "900");
                     c.Click("#RbtnPayMode_2");
                     c.Type("#TxtCPIN", "2506060001234" + v[0].Substring(3));
-                    c.Click("#BtnSaveAdd");
-                    c.Wait(() => c.Find("#LblResult").Text == "Successfully Saved");
+                    c.ClickAndWait("#BtnSaveAdd");
+                    Assert.Equal("Successfully Saved", c.Find("#LblResult").Text);
                     string total = (int.Parse(v[2]) + 1800).ToString();
                     Assert.Equal(total, Convert.ToInt32(Sql("CalriMex", "SELECT Total FROM tbl_cr_ChallanRegister WHERE FormNo = 'PMT-6' AND Col1 = '3B' AND Period = 9 " +
                         "AND DeductorCode = '" + v[0] + "'")).ToString());
-                    c.Driver.FindElement(By.LinkText("Edit")).Click();
-                    c.Wait(() => c.Find("#txtTotal").GetAttribute("value") == total);
+                    c.ClickAndWait(c.Driver.FindElement(By.LinkText("Edit")));
+                    Assert.Equal(total, c.Find("#txtTotal").GetAttribute("value"));
                     c.Click("#BtnPrintPreview");
                     string rtf = c.Downloaded("clt.rtf");
                     Assert.Contains(v[1], rtf);

@@ -39,7 +39,7 @@ namespace Tests.Part018
             c.Find(P + "flashupload input[type=file]").SendKeys(file);
             c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(Path.GetFileNameWithoutExtension(file)));
             Assert.Equal(party, c.Find(P + "TxtClintID1").GetAttribute("value"));
-            c.Click(P + "lnkSave");
+            c.ClickAndWait(P + "lnkSave");
             c.Wait(() => c.Find(P + "TxtPerYr1").GetAttribute("value").StartsWith("____"));
         }
 
@@ -65,7 +65,7 @@ namespace Tests.Part018
                     c.Click(P + "FindinAll");
                     c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains("Will of Kapoor"));
                     Assert.DoesNotContain("Lease deed Shah", c.Find(P + "Grd_DocDetail").Text);
-                    c.Click(P + "Grd_DocDetail tr[RowId]");
+                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
                     c.Wait(() => c.Find(P + "TxtClintNm1").GetAttribute("value") == "Nisha Kapoor");
                     Assert.StartsWith("2023-", c.Find(P + "TxtPerYr1").GetAttribute("value"));
 

@@ -66,7 +66,7 @@ namespace Tests.Part035
             {
                 c.SignIn();
                 c.Open("/CalriMex/UserCreation.aspx"); // the user management screen
-                c.Click("#btnCreateGroup");
+                c.ClickAndWait("#btnCreateGroup");
                 InFrame(c, "#txtGroupName");
                 c.Type("#txtGroupName", "Clerks");
                 c.Click("#rblGroupType_0");
@@ -80,7 +80,7 @@ namespace Tests.Part035
                 Assert.True(Box(c, "Party Modification").Selected);
 
                 c.Driver.SwitchTo().DefaultContent();
-                c.Click("#btnCreateUser");
+                c.ClickAndWait("#btnCreateUser");
                 InFrame(c, "#txtUserName");
                 c.Type("#txtUserName", "clerk");
                 c.Type("#txtUserDisplayName", "Clerk");

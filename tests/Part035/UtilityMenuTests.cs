@@ -116,8 +116,8 @@ namespace Tests.Part035
                 c.Click("#BttnOk");
                 Assert.Equal("Please Select a Software and its Year.", c.Alert());
 
-                c.Select("#CboSoftware", "CompuTds");
-                c.Wait(() => c.Has("#CboYear option"));
+                c.SelectAndWait("#CboSoftware", "CompuTds");
+                Assert.True(c.Has("#CboYear option"));
                 c.Type("#TxtCode", "DL1");
                 c.Click("#BttnOk");
                 Assert.StartsWith("Delete DL1 from CompuTds", c.Alert());

@@ -83,9 +83,10 @@ namespace Tests
         public void Leave(string css) { Find(css).SendKeys(Keys.Tab); }
 
         /// <summary>Clicks a button that posts the page and waits for the page that comes back.</summary>
-        public void ClickAndWait(string css)
+        public void ClickAndWait(string css) { ClickAndWait(Find(css)); }
+
+        public void ClickAndWait(IWebElement button)
         {
-            IWebElement button = Find(css);
             Leaving();
             button.Click();
             Arrived();
