@@ -319,8 +319,7 @@ namespace Tests.Part018
                 c.WaitForPage("/ImportExportContact.aspx");
                 c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Meera Iyer")).FindElement(By.TagName("input")).Click();
                 c.Click(P + "BttnExport");
-                string zip = Path.Combine(c.Downloads, "Contacts.zip");
-                c.Wait(() => File.Exists(zip));
+                string zip = c.DownloadedFile("Contacts.zip");
 
                 c.Find(P + "FUpload").SendKeys(zip);
                 c.Wait(() => c.Find("#tblImport").Text.Contains("Meera Iyer"));

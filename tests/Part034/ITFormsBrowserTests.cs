@@ -45,7 +45,7 @@ namespace Tests.Part034
             return c;
         }
 
-        static void Create(Chromium c, string form, string page)
+        internal static void Create(Chromium c, string form, string page)
         {
             c.Select("#Lstforms", form);
             c.ClickAndWait("#BtnCreate");
@@ -53,7 +53,7 @@ namespace Tests.Part034
         }
 
         // A form of the party's list clicked (the page's rowOnClick sets what the list's buttons read).
-        static void Row(Chromium c, string form)
+        internal static void Row(Chromium c, string form)
         {
             c.Driver.FindElement(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + form + "']]")).Click();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using OpenQA.Selenium;
+using Tests.Part034;
 using Tests.Part035;
 using Xunit;
 
@@ -56,19 +57,6 @@ namespace Tests.Part034Vat
             c.WaitForPage("/CalriMexV2/switchboard.aspx");
         }
 
-        static void Create(Chromium c, string form, string page)
-        {
-            c.Select("#Lstforms", form);
-            c.ClickAndWait("#BtnCreate");
-            c.WaitForPage(page);
-        }
-
-        // A form of the party's list clicked (the page's rowOnClick sets what the list's buttons read).
-        static void Row(Chromium c, string form)
-        {
-            c.Driver.FindElement(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + form + "']]")).Click();
-        }
-
         [Fact]
         public void VatStateIsChosenAndTheRajasthanListOffersTheFormsThePagesMake()
         {
@@ -79,11 +67,11 @@ namespace Tests.Part034Vat
                 string list = c.Find("#Lstforms").Text;
                 foreach (string form in new[] { "FormVAT04", "FrmRvat27", "FrmRvatVAT29", "Form_ETLA_5", "FrmRvatETLA01", "FrmRvatLTH01", "FormWT1online" })
                     Assert.Contains(form, list);
-                Create(c, "FormVAT04", "/ITForms/RVAT/FormVAT04.aspx");
+                ITFormsBrowserTests.Create(c, "FormVAT04", "/ITForms/RVAT/FormVAT04.aspx");
                 c.Type("#txtplace", "UDAIPUR");
                 c.ClickAndWait("#Button1");
                 c.WaitForPage("/ITForms/Default.aspx");
-                Row(c, "FormVAT04");
+                ITFormsBrowserTests.Row(c, "FormVAT04");
                 c.ClickAndWait("#BtnEdit");
                 c.WaitForPage("/ITForms/RVAT/FormVAT04.aspx");
                 Assert.Equal("UDAIPUR", c.Find("#txtplace").GetAttribute("value"));
@@ -100,12 +88,12 @@ namespace Tests.Part034Vat
             foreach (var f in new[] { new[] { "UP VAT", "FormCST-A", "/ITForms/UPVAT/FormCST-A.aspx" }, new[] { "MP VAT", "Form_CST-A", "/ITForms/MPVAT/Form_CST-A.aspx" } })
                 using (var c = Vat("BV82", f[0]))
                 {
-                    Create(c, f[1], f[2]);
+                    ITFormsBrowserTests.Create(c, f[1], f[2]);
                     c.Type("#TxtTo", "COMMERCIAL TAX OFFICER");
                     c.Click("#Rdooptaccountsale_1");
                     c.ClickAndWait("#Button1");
                     c.WaitForPage("/ITForms/Default.aspx");
-                    Row(c, f[1]);
+                    ITFormsBrowserTests.Row(c, f[1]);
                     c.ClickAndWait("#BtnEdit");
                     c.WaitForPage(f[2]);
                     Assert.Equal("COMMERCIAL TAX OFFICER", c.Find("#TxtTo").GetAttribute("value"));
@@ -121,12 +109,12 @@ namespace Tests.Part034Vat
             Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'BV83'");
             using (var c = Vat("BV83", "MP VAT"))
             {
-                Create(c, "MP_Vat_Form1", "/ITForms/MPVAT/MP_Vat_Form1.aspx");
+                ITFormsBrowserTests.Create(c, "MP_Vat_Form1", "/ITForms/MPVAT/MP_Vat_Form1.aspx");
                 c.Select("#Ddl_Status", "Secretary");
                 c.Select("#Ddl_EmpCls", "Corporation");
                 c.ClickAndWait("#btn_Exit");
                 c.WaitForPage("/ITForms/Default.aspx");
-                Row(c, "MP_Vat_Form1");
+                ITFormsBrowserTests.Row(c, "MP_Vat_Form1");
                 c.Click("#BtnPreview");
                 string rtf = c.Downloaded("Form.rtf");
                 Assert.Contains("Secretary", rtf);
@@ -142,13 +130,13 @@ namespace Tests.Part034Vat
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'BV84'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'BV84'");
             using (var c = Vat("BV84", "UP VAT"))
             {
-                Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                ITFormsBrowserTests.Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
                 c.Type("#txtTo", "REGISTERING AUTHORITY, LUCKNOW");
                 c.ClickAndWait("#btnExit");
                 c.WaitForPage("/ITForms/Default.aspx");
                 Run("CyleTec_UPVAT", "INSERT INTO tbl_upvat_Form7_Annexure_A (CodeNo, AssYear, SrNo, RowIndex, Pname, fname, PresentAdd, Age, Nature) " +
                     "SELECT CodeNo, AssYear, SrNo, 1, 'SITA DEVI', 'RAM DAS', 'ALIGANJ, LUCKNOW', '41', 'PARTNER' FROM tbl_upvat_AppRegistration WHERE CodeNo = 'BV84'");
-                Row(c, "UPVAT_Form7");
+                ITFormsBrowserTests.Row(c, "UPVAT_Form7");
                 c.Click("#BtnPreview");
                 string rtf = c.Downloaded("Form.rtf");
                 Assert.Contains("Annexure A", rtf);

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using OpenQA.Selenium;
+using Tests.Part034;
 using Tests.Part035;
 using Xunit;
 
@@ -40,13 +41,6 @@ namespace Tests.Part034Vat
             return c;
         }
 
-        static void Create(Chromium c, string form, string page)
-        {
-            c.Select("#Lstforms", form);
-            c.ClickAndWait("#BtnCreate");
-            c.WaitForPage(page);
-        }
-
         // A row of the grid typed in from the column given, a cell after the other: its text, then Tab (the cell is saved and the
         // next one opened; after a list's item, which Tab only takes, the next cell is clicked).
         static void Row(Chromium c, string grid, int row, int column, params string[] texts)
@@ -84,7 +78,7 @@ namespace Tests.Part034Vat
         {
             Go(c, "#Button2", formPage);
             Go(c, exit, "/ITForms/Default.aspx");
-            c.Driver.FindElement(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + form + "']]")).Click();
+            ITFormsBrowserTests.Row(c, form);
             c.Click("#BtnPreview");
             return c.Downloaded("Form.rtf");
         }
@@ -95,7 +89,7 @@ namespace Tests.Part034Vat
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_35 WHERE ClientId = 'G035'; DELETE FROM tbl_rvt_35Detail WHERE ClientId = 'G035'");
             using (var c = Vat("G035", 1))
             {
-                Create(c, "Form VAT 35", "/ITForms/RVAT/FormVAT35.aspx");
+                ITFormsBrowserTests.Create(c, "Form VAT 35", "/ITForms/RVAT/FormVAT35.aspx");
                 c.Type("#txtAgentnm", "SHYAM AGENCIES");
                 Go(c, "#btnGoods", "/ITForms/RVAT/FormVAT35_Detail.aspx");
                 Row(c, "Grid35_Detail", 1, 1, "CH-17", "10-Feb-2013", "MUSTARD SEED", "20", "64000");
@@ -115,7 +109,7 @@ namespace Tests.Part034Vat
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'G036'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'G036'");
             using (var c = Vat("G036", 1))
             {
-                Create(c, "Form VAT 36", "/ITForms/RVAT/FormVAT36.aspx");
+                ITFormsBrowserTests.Create(c, "Form VAT 36", "/ITForms/RVAT/FormVAT36.aspx");
                 c.Type("#TxtFrieght", "1200");
                 c.Type("#TxtCommision", "300");
                 c.Leave("#TxtCommision");
@@ -138,7 +132,7 @@ namespace Tests.Part034Vat
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_34 WHERE ClientId = 'G034'; DELETE FROM tbl_rvt_34Detail WHERE ClientId = 'G034'");
             using (var c = Vat("G034", 1))
             {
-                Create(c, "Form VAT 34", "/ITForms/RVAT/FormVAT34.aspx");
+                ITFormsBrowserTests.Create(c, "Form VAT 34", "/ITForms/RVAT/FormVAT34.aspx");
                 Go(c, "#btn_grid", "/ITForms/RVAT/FormVAT34_Detail.aspx");
                 // 120 held, 30 received, 45 sold, 5 returned: 110 left
                 Row(c, "Grid34_Detail", 1, 1, "01-Apr-2012", "120", "30", "45", "5");
@@ -155,7 +149,7 @@ namespace Tests.Part034Vat
             Run("CalriMex", "DELETE FROM tbl_upvat_Form25 WHERE CodeNo = 'G025'; DELETE FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'");
             using (var c = Vat("G025", 2))
             {
-                Create(c, "UPVAT_Form25", "/ITForms/UPVAT/UPVAT_Form25.aspx");
+                ITFormsBrowserTests.Create(c, "UPVAT_Form25", "/ITForms/UPVAT/UPVAT_Form25.aspx");
                 Go(c, "#btn_AnnexureA", "/UPVAT_Form25_AnnexureA.aspx");
                 // The row's number first: the page answers it back and the grid names the row by it.
                 Row(c, "co_Grid1_Ann_A", 1, 1, "1", "RAJ BUILDERS", "09333333333", "150000", "3000");
@@ -175,7 +169,7 @@ namespace Tests.Part034Vat
             Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G007'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'");
             using (var c = Vat("G007", 2))
             {
-                Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                ITFormsBrowserTests.Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
                 Go(c, "#btnAnnexureA", "/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
                 Row(c, "gridA", 1, 1, "SITA DEVI", "Husband", "RAM DAS", "LANKA", "SARNATH", "40", "PARTNER");
                 Saved(c, "CyleTec_UPVAT", "SELECT Nature FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'");
@@ -190,7 +184,7 @@ namespace Tests.Part034Vat
             Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G005'; DELETE FROM tbl_rvt_05_Outgoing WHERE ClientId = 'G005'");
             using (var c = Vat("G005", 1))
             {
-                Create(c, "FormVAT05", "/ITForms/RVAT/FormVAT05.aspx");
+                ITFormsBrowserTests.Create(c, "FormVAT05", "/ITForms/RVAT/FormVAT05.aspx");
                 // The goods lists' move: the goods typed in the first list go to the second.
                 Row(c, "GridView1", 1, 2, "CEMENT");
                 c.Click("#BtnLtoRAll");

@@ -210,9 +210,7 @@ namespace Tests.Part035
                     Assert.Equal(p[4], c.Find("#TxtTad16").GetAttribute("value"));
 
                     c.ClickAndWait("#Button3");
-                    string rtf = Path.Combine(c.Downloads, "Computation26A.rtf");
-                    string text = c.Wait(() => File.Exists(rtf) ? File.ReadAllText(rtf) : null);
-                    File.Delete(rtf);
+                    string text = c.Downloaded("Computation26A.rtf");
                     Assert.Contains("Advance Tax Estimation for A.Y. 2026-2027", text);
                     Assert.Contains(p[3], text);
 

@@ -153,11 +153,19 @@ namespace Tests
                 && (string)Driver.ExecuteScript("return document.readyState") == "complete", seconds);
         }
 
+        /// <summary>Waits for the file of the name to be downloaded whole and gives its path.</summary>
+        public string DownloadedFile(string name, int seconds = 120)
+        {
+            string path = Path.Combine(Downloads, name);
+            // Chromium keeps the name with an empty file while it writes the download beside it (.crdownload)
+            Wait(() => File.Exists(path) && new FileInfo(path).Length > 0 && !File.Exists(path + ".crdownload"), seconds);
+            return path;
+        }
+
         /// <summary>Waits for the file of the name to be downloaded, gives its text and removes it (a next one keeps the name).</summary>
         public string Downloaded(string name, int seconds = 120)
         {
-            string path = Path.Combine(Downloads, name);
-            Wait(() => File.Exists(path), seconds);
+            string path = DownloadedFile(name, seconds);
             string text = File.ReadAllText(path);
             File.Delete(path);
             return text;
