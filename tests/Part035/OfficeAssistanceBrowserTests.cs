@@ -151,10 +151,7 @@ namespace Tests.Part035
         static void Delete(Chromium c, string cell)
         {
             Row(c, cell).Click();
-            c.Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
-            c.Click("#BtnDelete");
-            Assert.Equal("Are you sure you want to delete", c.Alert());
-            c.Wait(() => (bool)c.Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"));
+            Assert.Equal("Are you sure you want to delete", c.ConfirmAndWait("#BtnDelete"));
         }
 
         // An appeal added on the party's appeals page (reached through the party selection, as the dashboard's pages are) is
