@@ -38,15 +38,6 @@ namespace Tests.Part019
             }
         }
 
-        object Run(string sql)
-        {
-            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuData")))
-            {
-                con.Open();
-                return new SqlCommand(sql, con).ExecuteScalar();
-            }
-        }
-
         // Signed in, the party (an individual) picked for the online forms, and the form's Create clicked on the forms page.
         Chromium Create(string code, string form, string page)
         {
@@ -71,10 +62,10 @@ namespace Tests.Part019
         {
             using (var c = Create("B01F", "FORM NO. 1", "/MireBex/Forms/FORM1.aspx"))
             {
-                string entry = Convert.ToString(Run("SELECT RecId FROM tbl_Frm_Form1 WHERE PartyCode = 'B01F'"));
+                string entry = Convert.ToString(app.Sql.Scalar("CompuData", "SELECT RecId FROM tbl_Frm_Form1 WHERE PartyCode = 'B01F'"));
                 c.Type("#DeclarantFirstName", "RAVI");
                 c.Select("#Status", "Individual");
-                c.Wait(() => Convert.ToString(Run("SELECT DeclarantFirstName + Status FROM tbl_Frm_Form1 WHERE RecId = " + entry)) == "RAVI1");
+                c.Wait(() => Convert.ToString(app.Sql.Scalar("CompuData", "SELECT DeclarantFirstName + Status FROM tbl_Frm_Form1 WHERE RecId = " + entry)) == "RAVI1");
 
                 var before = new List<string>(c.Driver.WindowHandles);
                 c.Driver.FindElement(By.LinkText("TaxPayment")).Click();
@@ -91,7 +82,7 @@ namespace Tests.Part019
                     c.Click(row + "td[colid=Column4]");
                     c.Driver.SwitchTo().ActiveElement().SendKeys(rows[r][1] + Keys.Tab);
                 }
-                c.Wait(() => Convert.ToInt32(Run("SELECT COUNT(*) FROM tbl_Frm_Form1Detail WHERE RecId = " + entry + " AND GridId = 'TaxPayment' AND Column4 <> ''")) == 2);
+                c.Wait(() => Convert.ToInt32(app.Sql.Scalar("CompuData", "SELECT COUNT(*) FROM tbl_Frm_Form1Detail WHERE RecId = " + entry + " AND GridId = 'TaxPayment' AND Column4 <> ''")) == 2);
 
                 c.Driver.Close();
                 c.Driver.SwitchTo().Window(before[0]);
@@ -132,7 +123,7 @@ namespace Tests.Part019
                 // a person's name corrected in the grid is saved on its row
                 c.Click("#Grd_sT tr:nth-child(2) td[colid=NameOfPerson]");
                 c.Driver.SwitchTo().ActiveElement().SendKeys("SITA DEVI SHARMA" + Keys.Tab);
-                c.Wait(() => Convert.ToInt32(Run("SELECT COUNT(*) FROM frm_Form61Items WHERE PartyCode = 'B61F' AND NameOfPerson = 'SITA DEVI SHARMA' AND TransactionAmt = '75000'")) == 1);
+                c.Wait(() => Convert.ToInt32(app.Sql.Scalar("CompuData", "SELECT COUNT(*) FROM frm_Form61Items WHERE PartyCode = 'B61F' AND NameOfPerson = 'SITA DEVI SHARMA' AND TransactionAmt = '75000'")) == 1);
             }
         }
 

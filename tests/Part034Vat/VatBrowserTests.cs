@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using OpenQA.Selenium;
 using Tests.Part034;
 using Tests.Part035;
@@ -15,19 +14,10 @@ namespace Tests.Part034Vat
 
         public VatBrowserTests(WebAppFixture app) { this.app = app; }
 
-        object Run(string db, string sql)
-        {
-            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
-            {
-                con.Open();
-                return new SqlCommand(sql, con).ExecuteScalar();
-            }
-        }
-
         // A dealer with his VAT details, his PAN and default address, and none of his forms.
         void Party(string code)
         {
-            Run("CalriMex", "DELETE FROM pmnam WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "'; " +
+            app.Sql.Scalar("CalriMex", "DELETE FROM pmnam WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "'; " +
                 "DELETE FROM tbl_Mst_PartyAddress WHERE codeno = '" + code + "'; DELETE FROM tbl_itf_PartyForms WHERE PartyCode = '" + code + "';" +
                 "INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, CSTNO, NameRt, Desig) VALUES ('" + code + "', 'RAMESH GUPTA', '01', " +
                 "'SUNRISE TRADERS', '09123456789', '09123456790', 'RAMESH GUPTA', 'PROPRIETOR');" +
@@ -61,7 +51,7 @@ namespace Tests.Part034Vat
         public void VatStateIsChosenAndTheRajasthanListOffersTheFormsThePagesMake()
         {
             Party("BV81");
-            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat04 WHERE ClientId = 'BV81'");
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat04 WHERE ClientId = 'BV81'");
             using (var c = Vat("BV81", "Rajasthan VAT"))
             {
                 string list = c.Find("#Lstforms").Text;
@@ -83,8 +73,8 @@ namespace Tests.Part034Vat
         public void CstaOfUpAndOfMpIsSavedAndOpenedAgain()
         {
             Party("BV82");
-            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_MastCSTA WHERE ClientId = 'BV82'");
-            Run("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'BV82'");
+            app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_MastCSTA WHERE ClientId = 'BV82'");
+            app.Sql.Scalar("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'BV82'");
             foreach (var f in new[] { new[] { "UP VAT", "FormCST-A", "/ITForms/UPVAT/FormCST-A.aspx" }, new[] { "MP VAT", "Form_CST-A", "/ITForms/MPVAT/Form_CST-A.aspx" } })
                 using (var c = Vat("BV82", f[0]))
                 {
@@ -106,7 +96,7 @@ namespace Tests.Part034Vat
         public void MpForm1IsSavedWithItsStatusAndPrinted()
         {
             Party("BV83");
-            Run("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'BV83'");
+            app.Sql.Scalar("CalriMex", "DELETE FROM tbl_mpvat_Form1 WHERE ClientId = 'BV83'");
             using (var c = Vat("BV83", "MP VAT"))
             {
                 ITFormsBrowserTests.Create(c, "MP_Vat_Form1", "/ITForms/MPVAT/MP_Vat_Form1.aspx");
@@ -127,14 +117,14 @@ namespace Tests.Part034Vat
         public void UpFormViiPrintHoldsItsAnnexureA()
         {
             Party("BV84");
-            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'BV84'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'BV84'");
+            app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'BV84'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'BV84'");
             using (var c = Vat("BV84", "UP VAT"))
             {
                 ITFormsBrowserTests.Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
                 c.Type("#txtTo", "REGISTERING AUTHORITY, LUCKNOW");
                 c.ClickAndWait("#btnExit");
                 c.WaitForPage("/ITForms/Default.aspx");
-                Run("CyleTec_UPVAT", "INSERT INTO tbl_upvat_Form7_Annexure_A (CodeNo, AssYear, SrNo, RowIndex, Pname, fname, PresentAdd, Age, Nature) " +
+                app.Sql.Scalar("CyleTec_UPVAT", "INSERT INTO tbl_upvat_Form7_Annexure_A (CodeNo, AssYear, SrNo, RowIndex, Pname, fname, PresentAdd, Age, Nature) " +
                     "SELECT CodeNo, AssYear, SrNo, 1, 'SITA DEVI', 'RAM DAS', 'ALIGANJ, LUCKNOW', '41', 'PARTNER' FROM tbl_upvat_AppRegistration WHERE CodeNo = 'BV84'");
                 ITFormsBrowserTests.Row(c, "UPVAT_Form7");
                 c.Click("#BtnPreview");

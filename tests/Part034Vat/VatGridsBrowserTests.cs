@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using OpenQA.Selenium;
 using Tests.Part034;
 using Tests.Part035;
@@ -15,19 +14,10 @@ namespace Tests.Part034Vat
 
         public VatGridsBrowserTests(WebAppFixture app) { this.app = app; }
 
-        object Run(string db, string sql)
-        {
-            using (var con = new SqlConnection(app.Sql.ConnectionString(db)))
-            {
-                con.Open();
-                return new SqlCommand(sql, con).ExecuteScalar();
-            }
-        }
-
         // Signed in, a dealer's dashboard, the VAT forms of the user's state (usp_Coo_DefaultSetup QType 3: 1 Rajasthan, 2 UP).
         Chromium Vat(string code, int state)
         {
-            Run("CalriMex", "DELETE FROM pmnam WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "';" +
+            app.Sql.Scalar("CalriMex", "DELETE FROM pmnam WHERE codeno = '" + code + "'; DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "';" +
                 "DELETE FROM tbl_Mst_PartyAddress WHERE codeno = '" + code + "'; INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, city) VALUES ('" + code + "', 1, 2, 'JAIPUR');" +
                 "INSERT INTO pmnam (codeno, name, statu, BusinessNm, VRN, NameRt, Desig) VALUES ('" + code + "', 'RAMESH GUPTA', '01', 'SUNRISE TRADERS', " +
                 "'08123456789', 'RAMESH GUPTA', 'PROPRIETOR'); INSERT INTO tbl_Mst_PartyInfo (codeno, Prefix, paccno) VALUES ('" + code + "', 'M/s', 'AAACS1234F');" +
@@ -56,14 +46,14 @@ namespace Tests.Part034Vat
         // Waits until the query gives a value (a cell's save landed) and gives it.
         string Saved(Chromium c, string db, string sql)
         {
-            return c.Wait(() => Convert.ToString(Run(db, sql)) is string v && v != "" ? v : null);
+            return c.Wait(() => Convert.ToString(app.Sql.Scalar(db, sql)) is string v && v != "" ? v : null);
         }
 
         // The party's only row of the table (a row typed in is saved once), its column given.
         object Only(string db, string table, string code, string column)
         {
-            Assert.Equal(1L, Convert.ToInt64(Run(db, "SELECT COUNT(*) FROM " + table + " WHERE ClientId = '" + code + "'")));
-            return Run(db, "SELECT " + column + " FROM " + table + " WHERE ClientId = '" + code + "'");
+            Assert.Equal(1L, Convert.ToInt64(app.Sql.Scalar(db, "SELECT COUNT(*) FROM " + table + " WHERE ClientId = '" + code + "'")));
+            return app.Sql.Scalar(db, "SELECT " + column + " FROM " + table + " WHERE ClientId = '" + code + "'");
         }
 
         static void Go(Chromium c, string button, string page)
@@ -86,7 +76,7 @@ namespace Tests.Part034Vat
         [Fact]
         public void Vat35GoodsRowIsSavedOnceWithItsValuesAndPrinted()
         {
-            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_35 WHERE ClientId = 'G035'; DELETE FROM tbl_rvt_35Detail WHERE ClientId = 'G035'");
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_35 WHERE ClientId = 'G035'; DELETE FROM tbl_rvt_35Detail WHERE ClientId = 'G035'");
             using (var c = Vat("G035", 1))
             {
                 ITFormsBrowserTests.Create(c, "Form VAT 35", "/ITForms/RVAT/FormVAT35.aspx");
@@ -106,7 +96,7 @@ namespace Tests.Part034Vat
         [Fact]
         public void Vat36ChargesAreTotalledAndItsGoodsRowIsSavedOnceAndPrinted()
         {
-            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'G036'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'G036'");
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'G036'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'G036'");
             using (var c = Vat("G036", 1))
             {
                 ITFormsBrowserTests.Create(c, "Form VAT 36", "/ITForms/RVAT/FormVAT36.aspx");
@@ -129,7 +119,7 @@ namespace Tests.Part034Vat
         [Fact]
         public void Vat34EntryTakesItsClosingBalanceAndIsPrinted()
         {
-            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_34 WHERE ClientId = 'G034'; DELETE FROM tbl_rvt_34Detail WHERE ClientId = 'G034'");
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_34 WHERE ClientId = 'G034'; DELETE FROM tbl_rvt_34Detail WHERE ClientId = 'G034'");
             using (var c = Vat("G034", 1))
             {
                 ITFormsBrowserTests.Create(c, "Form VAT 34", "/ITForms/RVAT/FormVAT34.aspx");
@@ -146,7 +136,7 @@ namespace Tests.Part034Vat
         [Fact]
         public void UpXxvContractorRowIsSavedOnceUnderItsNumber()
         {
-            Run("CalriMex", "DELETE FROM tbl_upvat_Form25 WHERE CodeNo = 'G025'; DELETE FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'");
+            app.Sql.Scalar("CalriMex", "DELETE FROM tbl_upvat_Form25 WHERE CodeNo = 'G025'; DELETE FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'");
             using (var c = Vat("G025", 2))
             {
                 ITFormsBrowserTests.Create(c, "UPVAT_Form25", "/ITForms/UPVAT/UPVAT_Form25.aspx");
@@ -154,8 +144,8 @@ namespace Tests.Part034Vat
                 // The row's number first: the page answers it back and the grid names the row by it.
                 Row(c, "co_Grid1_Ann_A", 1, 1, "1", "RAJ BUILDERS", "09333333333", "150000", "3000");
                 Saved(c, "CalriMex", "SELECT TaxDeducted FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'");
-                Assert.Equal(1L, Convert.ToInt64(Run("CalriMex", "SELECT COUNT(*) FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'")));
-                Assert.Equal("RAJ BUILDERS", Run("CalriMex", "SELECT ContractorName FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025' AND SrNo = 1"));
+                Assert.Equal(1L, Convert.ToInt64(app.Sql.Scalar("CalriMex", "SELECT COUNT(*) FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025'")));
+                Assert.Equal("RAJ BUILDERS", app.Sql.Scalar("CalriMex", "SELECT ContractorName FROM tbl_upvat_Form25_AnnexA WHERE CodeNo = 'G025' AND SrNo = 1"));
 
                 c.ClickAndWait("#btn_exit");
                 c.ClickAndWait("#btn_AnnexureA");
@@ -166,22 +156,22 @@ namespace Tests.Part034Vat
         [Fact]
         public void UpViiPersonRowIsSavedOnceWithItsValues()
         {
-            Run("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G007'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'");
+            app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G007'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'");
             using (var c = Vat("G007", 2))
             {
                 ITFormsBrowserTests.Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
                 Go(c, "#btnAnnexureA", "/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
                 Row(c, "gridA", 1, 1, "SITA DEVI", "Husband", "RAM DAS", "LANKA", "SARNATH", "40", "PARTNER");
                 Saved(c, "CyleTec_UPVAT", "SELECT Nature FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'");
-                Assert.Equal(1L, Convert.ToInt64(Run("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'")));
-                Assert.Equal("Husband", Run("CyleTec_UPVAT", "SELECT FatherHusband FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007' AND fname = 'RAM DAS' AND Age = '40'"));
+                Assert.Equal(1L, Convert.ToInt64(app.Sql.Scalar("CyleTec_UPVAT", "SELECT COUNT(*) FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007'")));
+                Assert.Equal("Husband", app.Sql.Scalar("CyleTec_UPVAT", "SELECT FatherHusband FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G007' AND fname = 'RAM DAS' AND Age = '40'"));
             }
         }
 
         [Fact]
         public void Vat05SectionsAreReachedWhenTickedAndSaved()
         {
-            Run("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G005'; DELETE FROM tbl_rvt_05_Outgoing WHERE ClientId = 'G005'");
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G005'; DELETE FROM tbl_rvt_05_Outgoing WHERE ClientId = 'G005'");
             using (var c = Vat("G005", 1))
             {
                 ITFormsBrowserTests.Create(c, "FormVAT05", "/ITForms/RVAT/FormVAT05.aspx");

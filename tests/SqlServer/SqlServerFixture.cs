@@ -59,6 +59,16 @@ namespace Tests
         public string ConnectionString(string database) =>
             $"Data Source={Server};Initial Catalog={database};User ID=sa;Password=CalriMex1;";
 
+        /// <summary>The first value the statements give, run in the database named.</summary>
+        public object Scalar(string database, string sql)
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(ConnectionString(database)))
+            {
+                con.Open();
+                return new System.Data.SqlClient.SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
         public void Dispose()
         {
             try { if (!process.HasExited) process.Kill(); process.WaitForExit(5000); } catch (InvalidOperationException) { }
