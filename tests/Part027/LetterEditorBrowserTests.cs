@@ -46,9 +46,7 @@ namespace Tests.Part027
         // A control that posts the page back as it is clicked: clicked, and the page it gives waited for.
         static void PostBack(Chromium c, string css, string page)
         {
-            IWebElement form = c.Find("form");
-            c.Click(css);
-            c.Wait(() => { try { return form.TagName == null; } catch (StaleElementReferenceException) { return true; } });
+            c.ClickAndWait(css);
             c.WaitForPage(page);
         }
 

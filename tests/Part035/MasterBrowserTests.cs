@@ -44,18 +44,6 @@ namespace Tests.Part035
             return c.Wait(() => c.Driver.FindElement(By.XPath("//tr[td='" + row + "']//input[@type='checkbox']")));
         }
 
-        // Clicks a control that posts the page back and waits for the page that comes.
-        static void PostBack(Chromium c, string css)
-        {
-            IWebElement page = c.Find("html");
-            c.Click(css);
-            c.Wait(() =>
-            {
-                try { string tag = page.TagName; return false; }
-                catch (StaleElementReferenceException) { return (string)c.Driver.ExecuteScript("return document.readyState") == "complete"; }
-            });
-        }
-
         // A group made on the user management screen (its Party Creation unticked) and a user made there and put in it (its
         // own Party Modification unticked on its permission page): each page shows what was saved when opened again, and the
         // user, signed in, makes no party.
@@ -150,14 +138,14 @@ namespace Tests.Part035
                 c.Open("/CalriMexV2/ModifyAddress.aspx?CodeNo=AD07");
                 foreach (var a in new[] { new[] { "0", "Home", "Tonk Road" }, new[] { "1", "Works", "MI Road" } })
                 {
-                    PostBack(c, "#BtnAdd");
-                    PostBack(c, "#Rdbadresstype_" + a[0]);
+                    c.ClickAndWait("#BtnAdd");
+                    c.ClickAndWait("#Rdbadresstype_" + a[0]);
                     c.Type("#txtAddTitle", a[1]);
                     c.Type("#txtStreet", a[2]);
                     c.Type("#txtCity", "Jaipur");
                     c.Type("#TxtPin", "302001");
                     c.Select("#DrpDwnStateList", "Rajasthan");
-                    PostBack(c, "#BtnSave");
+                    c.ClickAndWait("#BtnSave");
                     Assert.Contains(a[2], c.Find("#grdAddress").Text);
                 }
                 c.Select("#DDlDefaultAddress", "1-Office");
@@ -177,7 +165,7 @@ namespace Tests.Part035
             {
                 c.SignIn();
                 c.Open("/Master/Forms/FrmBank.aspx?CodeNo=BK07");
-                PostBack(c, "#PelriTo"); // Add New
+                c.ClickAndWait("#PelriTo"); // Add New
                 c.Type("#TxtBankName", "State Bank");
                 c.Type("#TxtAccountNo", "12345678");
                 c.Type("#txtIFSCCode", "ZZZZ0000001");
