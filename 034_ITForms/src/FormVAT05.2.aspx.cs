@@ -137,7 +137,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05 : System.Web.UI.Pa
 
         Button5.Attributes.Add("onclick", "return deleteDate('" + GridView3.ClientID + "','" + GridView4.ClientID + "',5);");
 
-        Button1.Attributes.Add("onclick", "return changegrid('" + GridView3.ClientID + "','" + GridView4.ClientID + "',5,6);");
+        Button3.Attributes.Add("onclick", "return changegrid('" + GridView3.ClientID + "','" + GridView4.ClientID + "',5,6);");
         Button4.Attributes.Add("onclick", "return changegrid('" + GridView4.ClientID + "','" + GridView3.ClientID + "',6,5);");
 
         txtDName.Attributes.Add("readOnly", "readOnly");

@@ -9,6 +9,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05
     protected global::System.Web.UI.WebControls.Button BtnLtoRAll;
     protected global::System.Web.UI.WebControls.Button BtnRtoLAll;
     protected global::System.Web.UI.WebControls.Button Button1;
+    protected global::System.Web.UI.WebControls.Button Button3;
     protected global::System.Web.UI.WebControls.Button Button4;
     protected global::System.Web.UI.WebControls.Button Button5;
     protected global::System.Web.UI.WebControls.CheckBoxList ChkLstAmandMent;

@@ -32,6 +32,7 @@ public partial class ITForms_RVAT_Ajax_FormVAT05 : System.Web.UI.Page, IRequires
             dbcon.AddInParameter(dbcmd, "@ClientId", DbType.String, ClientId);
             dbcon.AddInParameter(dbcmd, "@AssYear", DbType.Int16, AssYear);
             dbcon.AddInParameter(dbcmd, "@QryString", DbType.String, QryString);
+            dbcon.AddInParameter(dbcmd, "@SrNo", DbType.Int32, SrNo);
             dbcon.ExecuteNonQuery(dbcmd);
         }
         if (Request.QueryString["QString"] != null)

@@ -188,5 +188,44 @@ namespace Tests.Part034Vat
                 Assert.Equal("SURESH MEHTA", Saved(c, "CyleTec_RVAT", "SELECT Name FROM tbl_rvt_05_Outgoing WHERE ClientId = 'G005'"));
             }
         }
+
+        [Fact]
+        public void Vat05AmendmentsNewNameAndNatureAreSavedOpenedAgainAndPrinted()
+        {
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G105'");
+            using (var c = Vat("G105", 1))
+            {
+                ITFormsBrowserTests.Create(c, "FormVAT05", "/ITForms/RVAT/FormVAT05.aspx");
+                c.Click("#ChkLstAmandMent_1");
+                c.Click("#ChkLstAmandMent_2");
+                c.Type("#txtNameDealer", "SUNRISE ENTERPRISES");
+                c.Type("#txtdtDealer", "10-Jan-2013");
+                c.Type("#txtDesc", "NAME CHANGED BY DEED");
+                c.Click("#ChkNatureOfBusiness_3");
+                // Section 18 (the business manager) ticked opens VAT-02's page in a window of its own.
+                c.Click("#ChkLstAmandMent_15");
+                var before = c.Driver.WindowHandles;
+                c.Click("#TD18");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/ITForms/RVAT/FormVAT02.aspx");
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(before[0]);
+                Go(c, "#Button1", "/ITForms/Default.aspx");
+
+                ITFormsBrowserTests.Row(c, "FormVAT05");
+                Go(c, "#BtnEdit", "/ITForms/RVAT/FormVAT05.aspx");
+                foreach (string tick in new[] { "#ChkLstAmandMent_1", "#ChkLstAmandMent_2", "#ChkLstAmandMent_15", "#ChkNatureOfBusiness_3" })
+                    Assert.True(c.Find(tick).Selected, tick);
+                Assert.Equal("SUNRISE ENTERPRISES", c.Find("#txtNameDealer").GetAttribute("value"));
+                Assert.Equal("10/Jan/2013", c.Find("#txtdtDealer").GetAttribute("value"));
+                Assert.Equal("NAME CHANGED BY DEED", c.Find("#txtDesc").GetAttribute("value"));
+                Go(c, "#Button1", "/ITForms/Default.aspx");
+                ITFormsBrowserTests.Row(c, "FormVAT05");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("SUNRISE ENTERPRISES", rtf);
+                Assert.Contains("NAME CHANGED BY DEED", rtf);
+            }
+        }
     }
 }

@@ -2786,7 +2786,7 @@ CREATE TABLE tbl_rvt_05 (
 )
 GO
 -- @QryType 2 (the page's save, which names no type): saves form @SrNo (a new one, the party's next number, when 0) and
--- answers its number (the page's address id comes as text, '' when none); 1: the form; 5: its EntryId; 6: the party's address @addressid (pmadd); 7: all the party's
+-- answers its number (the page's address id comes as text, '' when none); 1: the form; 3: a field of the form; 5: its EntryId; 6: the party's address @addressid (pmadd); 7: all the party's
 -- addresses (the preview's Address); 8: saves the form's C.S.T. details (RVAT_FormCST05_WhollyDetails; its date as text,
 -- '' when none), 9: reads them; 10: the party's forms (the security pages take the last).
 CREATE PROCEDURE usp_rvt_05 @QryType int = 2, @CLIENTID varchar(20), @SrNo int = 0, @PartyCode varchar(20) = NULL,
@@ -2795,7 +2795,8 @@ CREATE PROCEDURE usp_rvt_05 @QryType int = 2, @CLIENTID varchar(20), @SrNo int =
     @VariName2 varchar(200) = NULL, @VariPlace2 varchar(200) = NULL, @VariStatus2 varchar(100) = NULL, @Amendment1 varchar(100) = NULL,
     @LinkVAT02 varchar(20) = NULL, @city varchar(100) = NULL, @ward varchar(100) = NULL, @mode varchar(20) = NULL,
     @cst_reg_licence varchar(200) = NULL, @cst_Chamber varchar(200) = NULL, @cst_lang varchar(50) = NULL,
-    @cst_inter_state varchar(20) = NULL, @cst_ac_sale varchar(20) = NULL AS
+    @cst_inter_state varchar(20) = NULL, @cst_ac_sale varchar(20) = NULL, @QryString varchar(600) = NULL AS
+DECLARE @col varchar(100), @v varchar(500), @sql nvarchar(500)
 IF @QryType = 2
 BEGIN
     SET NOCOUNT ON
@@ -2823,6 +2824,17 @@ ELSE IF @QryType = 1
     SELECT * FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
 ELSE IF @QryType = 5
     SELECT EntryId FROM tbl_rvt_05 WHERE ClientId = @CLIENTID AND SrNo = @SrNo
+ELSE IF @QryType = 3
+BEGIN
+    -- a field typed on the page (its UpdateFields, Ajax_FormVAT05.aspx): 'column~d|s~value' (a date 'd' empty is none)
+    SET @col = LEFT(@QryString, CHARINDEX('~', @QryString) - 1)
+    SET @v = SUBSTRING(@QryString, LEN(@col) + 4, 500)
+    IF SUBSTRING(@QryString, LEN(@col) + 2, 1) = 'd' SET @v = NULLIF(@v, '')
+    IF CHARINDEX('~' + @col + '~', '~dtChangeDealer~newNameDealer~dtAddPPB~dtGoodsDealt~description~dtBusiness~other_Business~nature_Business~') = 0
+        RAISERROR('Unknown column %s.', 16, 1, @col)
+    SET @sql = N'UPDATE tbl_rvt_05 SET [' + @col + N'] = @v WHERE ClientId = @c AND SrNo = @s'
+    EXEC sp_executesql @sql, N'@v varchar(500), @c varchar(20), @s int', @v, @CLIENTID, @SrNo
+END
 ELSE IF @QryType = 6
     SELECT * FROM CalriMex..pmadd WHERE CodeNo = @CLIENTID AND Addressid = @addressid
 ELSE IF @QryType = 7

@@ -10,14 +10,26 @@
 var vat05Pages = { 3: 'FormVAT05_AdditionalPlace.aspx', 5: 'FormVAT05_CloserPlace.aspx', 6: 'FormVAT05_Amalgamation.aspx?id=6',
     7: 'FormVAT05_Amalgamation.aspx?id=7', 9: 'FormVAT05_Outgoing.aspx', 10: 'FormVAT05_Partner.aspx?FormId=10',
     14: 'FormVAT05_Partner.aspx?FormId=14' };
+function vat05Open(n) { var td = document.getElementById('TD' + n); return !(td.disabled !== undefined ? td.disabled : td.hasAttribute('disabled')); }
 function ShowTable(n) {
-    var td = document.getElementById('TD' + n), off = td.disabled !== undefined ? td.disabled : td.hasAttribute('disabled');
-    if (!off && vat05Pages[n]) location.href = vat05Pages[n];
+    if (vat05Open(n) && vat05Pages[n]) location.href = vat05Pages[n];
+    return false;
+}
+// Section 18, the business manager: the VAT-02 page of the manager linked (vat02, its entry id) in a window of its own, whose
+// save hands the entry id back (its Close) for this form's save.
+function ShowTableNew(n, srNo, vat02) {
+    if (vat05Open(n)) window.open('FormVAT02.aspx?FormName=FormVAT05.aspx&SrNo=' + srNo + '&SrNo1=' + vat02);
     return false;
 }
 // The goods lists' buttons: one list's goods all moved to the other (changegrid), or both lists cleared (deleteDate), in the
 // form's rows (Ajax_FormVAT05.aspx: grdno and grdno1, Update) and in the lists shown.
 function vat05Ajax(q) { var x = new XMLHttpRequest(); x.open('GET', 'Ajax_FormVAT05.aspx?' + q, false); x.send(); }
+// A field typed (its column, value and kind: d a date, s text) or the nature of business's ticks ('~1~4~', as CheckBoxSave
+// keeps them) saved in the form as it is left (usp_rvt_05 QryType 3).
+function UpdateFields(column, value, kind) { vat05Ajax('QryString=' + encodeURIComponent(column + '~' + kind + '~' + value)); }
+function CheckItem(list, column) {
+    UpdateFields(column, Array.prototype.reduce.call(list.getElementsByTagName('input'), function (s, i) { return i.checked ? s + i.value + '~' : s; }, '~'), 's');
+}
 function vat05Goods(id) {
     return Array.prototype.map.call(document.getElementById(id + '_sT').rows, function (r) {
         var row = {};
@@ -48,7 +60,8 @@ function deleteDate(list, list1, update) {
 <asp:Button ID="BtnEreg" runat="server" OnClick="BtnEreg_Click" />
 <asp:Button ID="BtnLtoRAll" runat="server" />
 <asp:Button ID="BtnRtoLAll" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Save &amp; Exit" />
+<asp:Button ID="Button3" runat="server" />
 <asp:Button ID="Button4" runat="server" />
 <asp:Button ID="Button5" runat="server" />
 <asp:CheckBoxList ID="ChkLstAmandMent" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem><asp:ListItem Value="5">5</asp:ListItem><asp:ListItem Value="6">6</asp:ListItem><asp:ListItem Value="7">7</asp:ListItem><asp:ListItem Value="8">8</asp:ListItem><asp:ListItem Value="9">9</asp:ListItem><asp:ListItem Value="10">10</asp:ListItem><asp:ListItem Value="11">11</asp:ListItem><asp:ListItem Value="12">12</asp:ListItem><asp:ListItem Value="13">13</asp:ListItem><asp:ListItem Value="16">16</asp:ListItem><asp:ListItem Value="17">17</asp:ListItem><asp:ListItem Value="18">18</asp:ListItem></asp:CheckBoxList>
