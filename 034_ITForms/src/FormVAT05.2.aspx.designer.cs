@@ -16,10 +16,10 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05
     protected global::System.Web.UI.WebControls.CheckBoxList ChkNatureOfBusiness;
     protected global::co_grid.co_grid Grd_Surety1;
     protected global::co_grid.co_grid Grd_Surety2;
-    protected global::co_grid.co_grid GridView1;
-    protected global::co_grid.co_grid GridView2;
-    protected global::co_grid.co_grid GridView3;
-    protected global::co_grid.co_grid GridView4;
+    protected global::System.Web.UI.WebControls.GridView GridView1;
+    protected global::System.Web.UI.WebControls.GridView GridView2;
+    protected global::System.Web.UI.WebControls.GridView GridView3;
+    protected global::System.Web.UI.WebControls.GridView GridView4;
     protected global::System.Web.UI.WebControls.HiddenField HdnAddId;
     protected global::System.Web.UI.WebControls.HiddenField HdnVAT02;
     protected global::System.Web.UI.WebControls.Label LblAssYear;

@@ -175,12 +175,6 @@ namespace Tests.Part034Vat
             using (var c = Vat("G005", 1))
             {
                 ITFormsBrowserTests.Create(c, "FormVAT05", "/ITForms/RVAT/FormVAT05.aspx");
-                // The goods lists' move: the goods typed in the first list go to the second.
-                Row(c, "GridView1", 1, 2, "CEMENT");
-                c.Click("#BtnLtoRAll");
-                Assert.Contains("CEMENT", c.Find("#GridView2_sT").Text);
-                Assert.DoesNotContain("CEMENT", c.Find("#GridView1_sT").Text);
-
                 // Item 9 ticked, its section (the persons going out) opens, and a person typed in its grid is saved.
                 c.Click("#ChkLstAmandMent_8");
                 Go(c, "#TD9", "/ITForms/RVAT/FormVAT05_Outgoing.aspx");
@@ -190,7 +184,7 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
-        public void Vat05AmendmentsNewNameAndNatureAreSavedOpenedAgainAndPrinted()
+        public void Vat05AmendmentsNewNameNatureAndGoodsAreSavedOpenedAgainAndPrinted()
         {
             app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G105'");
             using (var c = Vat("G105", 1))
@@ -202,6 +196,11 @@ namespace Tests.Part034Vat
                 c.Type("#txtdtDealer", "10-Jan-2013");
                 c.Type("#txtDesc", "NAME CHANGED BY DEED");
                 c.Click("#ChkNatureOfBusiness_3");
+                // The goods typed in the first list (to purchase) moved to the second (to sell).
+                c.Type("#GridView1 input", "WHITE CEMENT");
+                c.Click("#BtnLtoRAll");
+                Assert.Equal("WHITE CEMENT", c.Find("#GridView2 input").GetAttribute("value"));
+                Assert.Equal("", c.Find("#GridView1 input").GetAttribute("value"));
                 // Section 18 (the business manager) ticked opens VAT-02's page in a window of its own.
                 c.Click("#ChkLstAmandMent_15");
                 var before = c.Driver.WindowHandles;
@@ -219,13 +218,16 @@ namespace Tests.Part034Vat
                 Assert.Equal("SUNRISE ENTERPRISES", c.Find("#txtNameDealer").GetAttribute("value"));
                 Assert.Equal("10/Jan/2013", c.Find("#txtdtDealer").GetAttribute("value"));
                 Assert.Equal("NAME CHANGED BY DEED", c.Find("#txtDesc").GetAttribute("value"));
+                Assert.Equal("WHITE CEMENT", c.Find("#GridView2 input").GetAttribute("value"));
                 Go(c, "#Button1", "/ITForms/Default.aspx");
                 ITFormsBrowserTests.Row(c, "FormVAT05");
                 c.Click("#BtnPreview");
                 string rtf = c.Downloaded("Form.rtf");
                 Assert.Contains("SUNRISE ENTERPRISES", rtf);
                 Assert.Contains("NAME CHANGED BY DEED", rtf);
+                Assert.Contains("WHITE CEMENT", rtf);
             }
         }
+
     }
 }

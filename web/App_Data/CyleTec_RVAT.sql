@@ -2885,6 +2885,15 @@ IF @QryType = 1
     SELECT SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
 ELSE IF @QryType = 5
     SELECT GridNo, SrNo, Goods, Code FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
+-- a list's cell typed (the page's UpdateField): @QString 'Goods~value' or 'Code~value' of row @SrNo of list @Gridno
+ELSE IF @QryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_05_Intend WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno AND SrNo = @SrNo)
+        INSERT INTO tbl_rvt_05_Intend (ClientId, AssYear, MasterSrNo, GridNo, SrNo) VALUES (@ClientId, @AssYear, @MasterSrNo, @Gridno, @SrNo)
+    UPDATE tbl_rvt_05_Intend SET Goods = CASE WHEN @QString LIKE 'Goods~%' THEN SUBSTRING(@QString, 7, 500) ELSE Goods END,
+        Code = CASE WHEN @QString LIKE 'Code~%' THEN SUBSTRING(@QString, 6, 500) ELSE Code END
+    WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno AND SrNo = @SrNo
+END
 -- the page's goods lists' buttons (Ajax_FormVAT05.aspx): 3 and 4 clear lists 3 and 4, or 5 and 6; 6 moves list @GridNo's goods
 -- after those of list @GridNo1
 ELSE IF @QryType IN (3, 4)

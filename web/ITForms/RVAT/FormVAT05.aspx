@@ -30,13 +30,25 @@ function UpdateFields(column, value, kind) { vat05Ajax('QryString=' + encodeURIC
 function CheckItem(list, column) {
     UpdateFields(column, Array.prototype.reduce.call(list.getElementsByTagName('input'), function (s, i) { return i.checked ? s + i.value + '~' : s; }, '~'), 's');
 }
+// A list's rows: its goods and code boxes.
 function vat05Goods(id) {
-    return Array.prototype.map.call(document.getElementById(id + '_sT').rows, function (r) {
-        var row = {};
-        Array.prototype.forEach.call(r.cells, function (td) { row[coColId(td)] = td; });
-        row.empty = coText(row.Goods) == '' && coText(row.Code) == '';
-        return row;
+    return Array.prototype.filter.call(document.getElementById(id).rows, function (r) { return r.getElementsByTagName('input').length; }).map(function (r) {
+        var i = r.getElementsByTagName('input');
+        return { Goods: i[0], Code: i[1], empty: i[0].value == '' && i[1].value == '' };
     });
+}
+// A goods list's cell saved as it is left (usp_rvt_05_Intend QryType 2: 'column~value' of row and list); the goods with
+// their code from the commodity list, whose code box the goods fill.
+function UpdateField(column, value, row, grid) { vat05Ajax('QString=' + encodeURIComponent(column + '~' + value) + '&Gridno=' + grid + '&RowId=' + row); }
+function vat05Code(list, goods) {
+    var o = Array.prototype.filter.call(list.options, function (o) { return o.text == goods; })[0];
+    return o ? o.value : null;
+}
+function SetCmdCodeById_New(list, codeBox, box) { var code = vat05Code(list, box.value); if (code != null) codeBox.value = code; }
+function UpdateFieldGrid(column, value, row, grid, list) {
+    UpdateField(column, value, row, grid);
+    var code = vat05Code(list, value);
+    if (code != null) UpdateField('Code', code, row, grid);
 }
 function changegrid(from, to, grid, grid1) {
     vat05Ajax('grdno=' + grid + '&grdno1=' + grid1);
@@ -44,14 +56,14 @@ function changegrid(from, to, grid, grid1) {
     vat05Goods(from).forEach(function (r) {
         if (r.empty || !free.length) return;
         var t = free.shift();
-        t.Goods.innerText = coText(r.Goods); t.Code.innerText = coText(r.Code);
-        r.Goods.innerText = r.Code.innerText = '\u00a0';
+        t.Goods.value = r.Goods.value; t.Code.value = r.Code.value;
+        r.Goods.value = r.Code.value = '';
     });
     return false;
 }
 function deleteDate(list, list1, update) {
     vat05Ajax('Update=' + update);
-    [list, list1].forEach(function (id) { vat05Goods(id).forEach(function (r) { r.Goods.innerText = r.Code.innerText = '\u00a0'; }); });
+    [list, list1].forEach(function (id) { vat05Goods(id).forEach(function (r) { r.Goods.value = r.Code.value = ''; }); });
     return false;
 }
 </script></head><body><form id="form1" runat="server">
@@ -68,16 +80,16 @@ function deleteDate(list, list1, update) {
 <asp:CheckBoxList ID="ChkNatureOfBusiness" runat="server"><asp:ListItem Value="1">Manufacture</asp:ListItem><asp:ListItem Value="2">Retailer</asp:ListItem><asp:ListItem Value="3">Leasing</asp:ListItem><asp:ListItem Value="4">Wholesale</asp:ListItem><asp:ListItem Value="5">Works Contract</asp:ListItem><asp:ListItem Value="6">Export</asp:ListItem><asp:ListItem Value="7">Others</asp:ListItem></asp:CheckBoxList>
 <cc1:co_grid ID="Grd_Surety1" runat="server" />
 <cc1:co_grid ID="Grd_Surety2" runat="server" />
-<cc1:co_grid ID="GridView1" runat="server" />
-<cc1:co_grid ID="GridView2" runat="server" />
-<cc1:co_grid ID="GridView3" runat="server" />
-<cc1:co_grid ID="GridView4" runat="server" />
+<asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" OnRowDataBound="GridView1_RowDataBound"><Columns><asp:TemplateField><ItemTemplate><zv:AutoTextBox ID="txtgoods" runat="server" Text='<%# Eval("Goods") %>' /><zv:AutoTextBox ID="txtcode" runat="server" Text='<%# Eval("Code") %>' /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
+<asp:GridView ID="GridView2" runat="server" AutoGenerateColumns="false" OnRowDataBound="GridView2_RowDataBound"><Columns><asp:TemplateField><ItemTemplate><zv:AutoTextBox ID="txtgoods1" runat="server" Text='<%# Eval("Goods") %>' /><zv:AutoTextBox ID="txtcode1" runat="server" Text='<%# Eval("Code") %>' /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
+<asp:GridView ID="GridView3" runat="server" AutoGenerateColumns="false" OnRowDataBound="GridView3_RowDataBound"><Columns><asp:TemplateField><ItemTemplate><asp:TextBox ID="txtDelGoods" runat="server" Text='<%# Eval("Goods") %>' /><asp:TextBox ID="txtDelCode" runat="server" Text='<%# Eval("Code") %>' /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
+<asp:GridView ID="GridView4" runat="server" AutoGenerateColumns="false" OnRowDataBound="GridView4_RowDataBound"><Columns><asp:TemplateField><ItemTemplate><asp:TextBox ID="txtDelGoods1" runat="server" Text='<%# Eval("Goods") %>' /><asp:TextBox ID="txtDelCode1" runat="server" Text='<%# Eval("Code") %>' /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnVAT02" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:ListBox ID="Lst1" runat="server" />
+<zv:AutoCompleteList ID="Lst1" runat="server" />
 <table><tr><td id="TD1" runat="server"></td></tr></table>
 <table><tr><td id="TD10" runat="server"></td></tr></table>
 <table><tr><td id="TD11" runat="server"></td></tr></table>
@@ -102,7 +114,7 @@ function deleteDate(list, list1, update) {
 <asp:DropDownList ID="ddlmode" runat="server" OnSelectedIndexChanged="ddlmode_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value=""></asp:ListItem><asp:ListItem Value="online">Online</asp:ListItem><asp:ListItem Value="offline">Offline</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddlward" runat="server" />
 <asp:Label ID="lblmsg" runat="server" />
-<asp:ListBox ID="lst2" runat="server" />
+<zv:AutoCompleteList ID="lst2" runat="server" />
 <asp:TextBox ID="txtArea" runat="server" />
 <asp:TextBox ID="txtBuilding" runat="server" />
 <asp:TextBox ID="txtCity" runat="server" />
