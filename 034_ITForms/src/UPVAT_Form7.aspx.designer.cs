@@ -39,7 +39,7 @@ public partial class UPVAT_Form7
     protected global::System.Web.UI.HtmlControls.HtmlSelect ddlBank;
     protected global::System.Web.UI.WebControls.DropDownList ddl_StatusCode1;
     protected global::System.Web.UI.WebControls.DropDownList ddl_StatusCode2;
-    protected global::co_grid.co_grid grd1;
+    protected global::System.Web.UI.WebControls.GridView grd1;
     protected global::System.Web.UI.WebControls.HiddenField hdnFname;
     protected global::System.Web.UI.WebControls.Label lbl_head4;
     protected global::System.Web.UI.WebControls.RadioButtonList rdoLstConBuss;

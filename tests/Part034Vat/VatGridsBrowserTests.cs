@@ -229,5 +229,26 @@ namespace Tests.Part034Vat
             }
         }
 
+        [Fact]
+        public void UpViiGoodsAreSavedAsTypedAndPrinted()
+        {
+            app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G107'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'G107'");
+            using (var c = Vat("G107", 2))
+            {
+                ITFormsBrowserTests.Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                c.Type("#grd1 tr:nth-child(2) input[name$='txt1']", "1001");
+                c.Type("#grd1 tr:nth-child(2) input[name$='txt2']", "SUGAR");
+                c.Type("#grd1 tr:nth-child(3) input[name$='txt1']", "1002");
+                c.Type("#grd1 tr:nth-child(3) input[name$='txt2']", "KHANDSARI");
+                c.Leave("#grd1 tr:nth-child(3) input[name$='txt2']");
+                Go(c, "#btnExit", "/ITForms/Default.aspx");
+                ITFormsBrowserTests.Row(c, "UPVAT_Form7");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("SUGAR", rtf);
+                Assert.Contains("KHANDSARI", rtf);
+                Assert.Contains("1002", rtf);
+            }
+        }
     }
 }

@@ -504,6 +504,8 @@ BEGIN
     IF NOT EXISTS (SELECT * FROM tbl_upvat_AppRegistration WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo)
     BEGIN
         INSERT INTO tbl_upvat_AppRegistration (CodeNo, AssYear, SrNo) VALUES (@CodeNo, @AssYear, @SrNo)
+        -- the goods typed before the form's first save (its grid's rows, saved as typed, under number 0)
+        UPDATE tbl_upvat_AppRegistration_Commodity SET SrNo = @SrNo WHERE CodeNo = @CodeNo AND SrNo = 0
         -- the party's forms the dashboard lists
         IF NOT EXISTS (SELECT * FROM CalriMex..tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @CodeNo AND SoftId = 62 AND TableName = 'tbl_upvat_AppRegistration')
             INSERT INTO CalriMex..tbl_itf_PartyForms (SrNo, UserId, PartyCode, AssYear, SoftId, TableName, FormName, CreationDate)

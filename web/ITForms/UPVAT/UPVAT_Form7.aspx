@@ -3,7 +3,22 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript">
+// The goods grid: the box left fills the other from the list (code to name, name to code) and its row is saved
+// (Form7_annexARowAjex ToDo 4, the row by its number).
+function SetCmdCodeById(list, box) {
+    var o = Array.prototype.filter.call(list.options, function (o) { return o.text == event.target.value; })[0];
+    if (o) box.value = o.value;
+}
+function savedata(box) {
+    var tr = box.parentNode, f = {};
+    while (tr.tagName != 'TR') tr = tr.parentNode;
+    Array.prototype.forEach.call(tr.getElementsByTagName('input'), function (i) { f[i.name.split('$').pop()] = encodeURIComponent(i.value); });
+    var x = new XMLHttpRequest();
+    x.open('GET', 'Form7_annexARowAjex.aspx?ToDo=4&RowId=' + f.rowid + '&comm=' + f.txt1 + '&commName=' + f.txt2, false);
+    x.send();
+}
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:CheckBoxList ID="ChBox_natur_bus" runat="server" />
 <asp:CheckBoxList ID="Ch_box_Acts" runat="server" />
@@ -17,8 +32,8 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:ListBox ID="Lst1" runat="server" />
-<asp:ListBox ID="Lst2" runat="server" />
+<zv:AutoCompleteList ID="Lst1" runat="server" />
+<zv:AutoCompleteList ID="Lst2" runat="server" />
 <asp:RadioButtonList ID="RBT_Job_don" runat="server" />
 <asp:RadioButtonList ID="RBT_job_outsorsd" runat="server" />
 <asp:RadioButtonList ID="RDObtn_acc_ment" runat="server" />
@@ -39,7 +54,11 @@
 <select id="ddlBank" runat="server"></select>
 <asp:DropDownList ID="ddl_StatusCode1" runat="server" />
 <asp:DropDownList ID="ddl_StatusCode2" runat="server"><asp:ListItem>Proprietor</asp:ListItem><asp:ListItem>Partner</asp:ListItem><asp:ListItem>Principal</asp:ListItem><asp:ListItem>Officer</asp:ListItem><asp:ListItem>Agent</asp:ListItem><asp:ListItem>Manager</asp:ListItem><asp:ListItem>Director</asp:ListItem><asp:ListItem>Secretary</asp:ListItem></asp:DropDownList>
-<cc1:co_grid ID="grd1" runat="server" />
+<asp:GridView ID="grd1" runat="server" AutoGenerateColumns="false" OnRowDataBound="grd1_RowDataBound"><Columns>
+<asp:TemplateField><ItemTemplate><asp:HiddenField ID="rowid" runat="server" Value='<%# Eval("rowid") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Commodity Code"><ItemTemplate><zv:AutoTextBox ID="txt1" runat="server" Text='<%# Eval("commcode") %>' /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Name of Commodity"><ItemTemplate><zv:AutoTextBox ID="txt2" runat="server" Text='<%# Eval("commodityName") %>' /></ItemTemplate></asp:TemplateField>
+</Columns></asp:GridView>
 <asp:HiddenField ID="hdnFname" runat="server" />
 <asp:Label ID="lbl_head4" runat="server" />
 <asp:RadioButtonList ID="rdoLstConBuss" runat="server" />
