@@ -61,10 +61,11 @@ public partial class ITForms_upvat_CSTA : System.Web.UI.Page,System.Web.SessionS
         SrNo = Convert.ToInt32(Session["EditSrNo"]);
 
         SetJavaScript();
-        // MasterDetail runs on every request, postbacks included. It refills the dealer and name
-        // boxes from the client master. It loads the default address only while no saved address
-        // id is held.
-        MasterDetail();
+        // MasterDetail fills the dealer and name boxes from the client master on the first request
+        // (a postback keeps what the user typed). It loads the default address only while no saved
+        // address id is held.
+        if (!IsPostBack)
+            MasterDetail();
         if (SrNo == 0)
             SrNo = Convert.ToInt32(Session["ExitSrno"]);
 

@@ -71,9 +71,10 @@ public partial class ITForms_mpvat_CSTA : System.Web.UI.Page
         // A missing session value converts to 0, which means a new record.
         SrNo = Convert.ToInt32(Session["EditSrNo"]);
         SetJavaScript();
-        // Prefills dealer and address fields from the client master. fillFormData runs afterwards
-        // and overwrites them with the saved values.
-        MasterDetail();
+        // Prefills dealer and address fields from the client master on the first request (a postback
+        // keeps what the user typed). fillFormData runs afterwards and overwrites them with the saved values.
+        if (!IsPostBack)
+            MasterDetail();
 
         if(SrNo == 0)
             SrNo = Convert.ToInt32(Session["ExitSrno"]);
@@ -95,9 +96,8 @@ public partial class ITForms_mpvat_CSTA : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Fills the dealer identity from address type 7 and the address from type 2. Today's date is
-    /// always put in the declaration date, even on postback, so the date sent by the browser is
-    /// replaced before saving.
+    /// Fills the dealer identity from address type 7 and the address from type 2, and today's date
+    /// in the declaration date.
     /// </summary>
     private void MasterDetail()
     {

@@ -68,9 +68,10 @@ namespace Tests.Part034Vat
             }
         }
 
-        // C.S.T.-A of UP and of MP: the way the accounts of sales are made up is saved, and the form opens again with it.
+        // C.S.T.-A of UP and of MP: the applicant and the way the accounts of sales are made up (UP's: the business's kind and
+        // father or husband too) are saved, and the form opens again with them.
         [Fact]
-        public void CstaOfUpAndOfMpIsSavedAndOpenedAgain()
+        public void CstaOfUpAndOfMpIsSavedWithItsApplicantAndChoicesAndOpenedAgain()
         {
             Party("BV82");
             app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_MastCSTA WHERE ClientId = 'BV82'");
@@ -80,7 +81,17 @@ namespace Tests.Part034Vat
                 {
                     ITFormsBrowserTests.Create(c, f[1], f[2]);
                     c.Type("#TxtTo", "COMMERCIAL TAX OFFICER");
+                    c.Type("#TxtApplicantName", "SURESH GUPTA");
                     c.Click("#Rdooptaccountsale_1");
+                    bool up = f[0] == "UP VAT";
+                    if (up)
+                    {
+                        // Business mainly of the kind: its box alone is open.
+                        c.Click("#RdoBussType_1");
+                        Assert.True(c.Find("#txtmainly").Enabled);
+                        Assert.False(c.Find("#Txtwholly").Enabled);
+                        c.Click("#RdoFatherHusband_1");
+                    }
                     c.ClickAndWait("#Button1");
                     c.WaitForPage("/ITForms/Default.aspx");
                     ITFormsBrowserTests.Row(c, f[1]);
@@ -88,6 +99,12 @@ namespace Tests.Part034Vat
                     c.WaitForPage(f[2]);
                     Assert.Equal("COMMERCIAL TAX OFFICER", c.Find("#TxtTo").GetAttribute("value"));
                     Assert.True(c.Find("#Rdooptaccountsale_1").Selected);
+                    Assert.Equal("SURESH GUPTA", c.Find("#TxtApplicantName").GetAttribute("value"));
+                    if (up)
+                    {
+                        Assert.True(c.Find("#RdoBussType_1").Selected);
+                        Assert.True(c.Find("#RdoFatherHusband_1").Selected);
+                    }
                 }
         }
 

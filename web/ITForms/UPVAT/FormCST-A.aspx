@@ -3,7 +3,21 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript">
+// The business wholly, mainly or partly of the kind (the list's item ticked): only its box (the partly's three) is open.
+function DisableCtrl(list, wholly, mainly, partly1, partly2, partly3) {
+    var ticked = Array.prototype.map.call(document.getElementById(list).getElementsByTagName('input'), function (i) { return i.checked; });
+    [[wholly], [mainly], [partly1, partly2, partly3]].forEach(function (boxes, k) {
+        boxes.forEach(function (id) { document.getElementById(id).disabled = !ticked[k]; });
+    });
+}
+// Father or husband ticked: the name box takes the party's father's or husband's name (kept in the hidden fields), where known.
+function FillFatherHusband(list, box, father, husband) {
+    var name = document.getElementById(document.getElementById(list + '_0').checked ? father : husband).value;
+    if (name != '') document.getElementById(box).value = name;
+    return true;
+}
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:CheckBox ID="ChkLinkDist" runat="server" />
 <asp:CheckBox ID="ChkLinkManu" runat="server" />
@@ -22,8 +36,8 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Panel ID="PnlNewPoints" runat="server" />
-<asp:RadioButtonList ID="RdoBussType" runat="server" />
-<asp:RadioButtonList ID="RdoFatherHusband" runat="server" />
+<asp:RadioButtonList ID="RdoBussType" runat="server"><asp:ListItem Value="0">Wholly</asp:ListItem><asp:ListItem Value="1">Mainly</asp:ListItem><asp:ListItem Value="2">Partly</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="RdoFatherHusband" runat="server"><asp:ListItem Value="0">Father</asp:ListItem><asp:ListItem Value="1">Husband</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="Rdooptaccountsale" runat="server"><asp:ListItem Value="0" Selected="True">Monthly</asp:ListItem><asp:ListItem Value="1">Quarterly</asp:ListItem><asp:ListItem Value="2">Half-yearly</asp:ListItem><asp:ListItem Value="3">Yearly</asp:ListItem><asp:ListItem Value="4">Other</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="TxtAccountMakeup" runat="server" />
 <asp:TextBox ID="TxtApplicantName" runat="server" />
