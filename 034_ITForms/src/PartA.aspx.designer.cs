@@ -4,7 +4,7 @@
 
 public partial class ITFORMS_MPVAT_Form6_PartA
 {
-    protected global::System.Web.UI.WebControls.TextBox Tabs;
+    protected global::AjaxControlToolkit.TabContainer Tabs;
     protected global::System.Web.UI.WebControls.Button btnNext;
     protected global::System.Web.UI.WebControls.Button btnPrevious;
     protected global::System.Web.UI.WebControls.DropDownList ddl_NatureBuss;

@@ -151,5 +151,30 @@ namespace Tests.Part034Vat
                 Assert.Contains("ALIGANJ, LUCKNOW", rtf);
             }
         }
+
+        // MP Form 6 and its Part A page: Next and Previous move between the page's tabs.
+        [Fact]
+        public void MpForm6NextAndPreviousMoveBetweenItsTabs()
+        {
+            Party("BV85");
+            app.Sql.Scalar("CalriMex", "DELETE FROM tbl_mpvat_Form6 WHERE CodeNo = 'BV85'");
+            using (var c = Vat("BV85", "MP VAT"))
+            {
+                c.Select("#Lstforms", "Form 6");
+                c.ClickAndWait("#BtnCreate");
+                c.Click("#btnNext");
+                Assert.True(c.Find("#btn_Trading").Displayed);
+                Assert.False(c.Find("#txtCapital").Displayed);
+                c.Click("#btnPrevious");
+                Assert.True(c.Find("#txtCapital").Displayed);
+                c.ClickAndWait("#btnPartA");
+                c.WaitForPage("/Form6_PartA.aspx", 120);
+                c.Click("#btnNext");
+                Assert.True(c.Find("#txtAuthName").Displayed);
+                c.Click("#btnPrevious");
+                Assert.True(c.Find("#txtCapital").Displayed);
+                Assert.False(c.Find("#txtAuthName").Displayed);
+            }
+        }
     }
 }

@@ -3,12 +3,17 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="Form6.js"></script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
+<asp:Button ID="btnNext" runat="server" Text="Next" />
+<asp:Button ID="btnPrevious" runat="server" Text="Previous" />
+<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
+<ajax:TabContainer ID="Tabs" runat="server">
+<ajax:TabPanel ID="Tab0" runat="server" HeaderText="Part A"><ContentTemplate>
 <asp:DropDownList ID="DDL_LocalAddr" runat="server" />
 <asp:DropDownList ID="DDL_PrinAddr" runat="server" />
 <asp:DropDownList ID="DDL_PrmAddr" runat="server" />
-<asp:Panel ID="Panel3" runat="server" />
 <asp:RadioButtonList ID="RdoP20Status" runat="server" />
 <asp:RadioButtonList ID="RdoP21YN" runat="server" />
 <asp:RadioButtonList ID="RdoP22YN" runat="server" />
@@ -31,10 +36,6 @@
 <asp:TextBox ID="TxtTIN1" runat="server" />
 <asp:TextBox ID="TxtTIN2" runat="server" />
 <asp:TextBox ID="TxtVoterIdNo" runat="server" />
-<asp:Button ID="btnNext" runat="server" />
-<asp:Button ID="btnPrevious" runat="server" />
-<asp:Button ID="btn_PartB" runat="server" OnClick="btn_PartB_Click" />
-<asp:Button ID="btn_PartBAdd" runat="server" OnClick="btn_PartBAdd_Click" />
 <asp:DropDownList ID="ddl_Address" runat="server" />
 <asp:DropDownList ID="ddl_NatureBuss" runat="server" />
 <asp:DropDownList ID="ddl_Statusbuss" runat="server" />
@@ -69,14 +70,19 @@
 <asp:TextBox ID="txtTotalSale" runat="server" />
 <asp:TextBox ID="txtTrading" runat="server" />
 <asp:TextBox ID="txtWork" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
 <asp:Button ID="btnPartA" runat="server" OnClick="btnPartA_Click" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
 <asp:Button ID="btnSelectAdd" runat="server" OnClick="btnSelectAdd_Click" />
+</ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="Tab1" runat="server" HeaderText="Parts B to E"><ContentTemplate>
+<asp:Panel ID="Panel3" runat="server" />
+<asp:Button ID="btn_PartB" runat="server" OnClick="btn_PartB_Click" />
+<asp:Button ID="btn_PartBAdd" runat="server" OnClick="btn_PartBAdd_Click" />
 <asp:Button ID="btn_PartD_E" runat="server" OnClick="btn_PartD_E_Click" />
+<asp:Button ID="btn_Trading" runat="server" OnClick="btn_Trading_Click" />
+</ContentTemplate></ajax:TabPanel>
+<ajax:TabPanel ID="Tab2" runat="server" HeaderText="Parts F to I"><ContentTemplate>
 <asp:Button ID="btn_PartF_G" runat="server" OnClick="btn_PartF_G_Click" />
 <asp:Button ID="btn_PartH_I" runat="server" OnClick="btn_PartH_I_Click" />
-<asp:Button ID="btn_Trading" runat="server" OnClick="btn_Trading_Click" />
-<ajax:TabContainer ID="Tabs" runat="server">
+</ContentTemplate></ajax:TabPanel>
 </ajax:TabContainer>
 </form></body></html>
