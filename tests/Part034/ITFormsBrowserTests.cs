@@ -120,6 +120,32 @@ namespace Tests.Part034
             }
         }
 
+        // Form 29C's auditor chosen fills his details (the auditors' master), saved and printed with the form.
+        [Fact]
+        public void Form29CAuditorChosenIsSavedAndPrinted()
+        {
+            Party("B29A", "01", "Pune");
+            Run("DELETE FROM Tbl_Mst_AuditorInfo WHERE MembershipNo = '407711'; INSERT INTO Tbl_Mst_AuditorInfo (Name, SigningName, SigningMiddleName, SigningLastName, MembershipNo, Capacity, Registration, Address) " +
+                "VALUES ('GUPTA AND CO', 'RAKESH', 'K', 'GUPTA', '407711', 'Partner', '001234C', '12 MI Road, Jaipur')");
+            using (var c = Dashboard("B29A"))
+            {
+                Create(c, "Form 29C", "/ITForms/Form29C.aspx");
+                c.Select("#ddlAuditorName", "GUPTA AND CO");
+                Assert.Equal("RAKESH K GUPTA", c.Find("#txtAudSignName").GetAttribute("value"));
+                Assert.Equal("001234C", c.Find("#TxtFRNNo").GetAttribute("value"));
+                c.ClickAndWait("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("407711", Run("SELECT AudMembershipNo FROM tbl_itf_Form29C WHERE PartyCode = 'B29A'"));
+                Assert.Equal("12 MI Road, Jaipur", Run("SELECT CA_Addr FROM tbl_itf_Form29C WHERE PartyCode = 'B29A'"));
+
+                Row(c, "Form 29C");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("407711", rtf);
+                Assert.Contains("RAKESH K GUPTA", rtf);
+            }
+        }
+
         [Fact]
         public void Form49AIsPrintedAsItsPdfOpened()
         {

@@ -13,6 +13,15 @@
         p9.disabled = p11.disabled = false;
         p9.readOnly = p11.readOnly = true;
     }
+    // The auditor chosen: his membership number, signatory, status, FRN and address from the auditors' master (its answer
+    // "number~signatory~capacity~registration~address").
+    function GetMemberShipNo(list, memNo, signName, status, frn, addr) {
+        var x = new XMLHttpRequest();
+        x.open("GET", "frmgetAudInfo_ByAjax.aspx?typ=MInfo&Value=" + encodeURIComponent(document.getElementById(list).value), false);
+        x.send();
+        var a = x.responseText.split("<")[0].split("~"), boxes = [memNo, signName, status, frn, addr];
+        for (var i = 0; i < boxes.length; i++) document.getElementById(boxes[i]).value = a[i] || "";
+    }
 </script>
 </head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
