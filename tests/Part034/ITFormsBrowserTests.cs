@@ -120,6 +120,52 @@ namespace Tests.Part034
             }
         }
 
+        // Form 29B's Part B and C totals and Part A's book profit are worked out as the figures are left, saved (the totals
+        // closed for typing), opened again and printed; point 9's file is attached, kept with the form and removed.
+        [Fact]
+        public void Form29BTotalsAreSavedAndPrintedAndAPointsFileAttached()
+        {
+            Party("B29T", "12", "Jaipur");
+            using (var c = Dashboard("B29T"))
+            {
+                Create(c, "Form 29B", "/ITForms/Form29B.aspx");
+                foreach (var item in new[] { new[] { "#txtPBIncreaseAccount", "100000" }, new[] { "#txtPBDecreaseAccount", "40000" },
+                    new[] { "#txtPBsurplus", "5000" }, new[] { "#txtPCOtherEquity", "200000" }, new[] { "#txtPCCapitalReserve", "50000" }, new[] { "#txtPCTransition", "90000" },
+                    new[] { "#txtPCPrecedingYear", "30000" } })
+                {
+                    c.Type(item[0], item[1]);
+                    c.Leave(item[0]);
+                }
+                string file = Path.Combine(Path.GetTempPath(), "b29t-working.pdf");
+                File.WriteAllText(file, "%PDF-1.4 working");
+                c.Find("#flPoint9").SendKeys(file);
+                c.Wait(() => c.Find("#lblflPoint9").Text == "Form29Bp9.pdf");
+                c.ClickAndWait("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("65000", Run("SELECT txtPBTotal FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("50000", Run("SELECT txtpcTotalcarried FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("60000", Run("SELECT txtPCAdjustedsubsequentyear FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("115000", Run("SELECT p12 FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("Form29Bp9.pdf", Run("SELECT flPoint9 FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                string kept = Directory.GetFiles(Path.Combine(app.Host.Root, "QuareVex"), "Form29Bp9.pdf", SearchOption.AllDirectories)[0];
+                Assert.Contains("B29T", kept);
+
+                Row(c, "Form 29B");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("65000", rtf);
+                Assert.Contains("115000", rtf);
+                c.ClickAndWait("#BtnEdit");
+                c.WaitForPage("/ITForms/Form29B.aspx");
+                Assert.Equal("Form29Bp9.pdf", c.Find("#lblflPoint9").Text);
+                c.Click("#LnkflPoint9");
+                c.Wait(() => !File.Exists(kept));
+                c.ClickAndWait("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("", Run("SELECT flPoint9 FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+            }
+        }
+
         // Form 29C's auditor chosen fills his details (the auditors' master), saved and printed with the form.
         [Fact]
         public void Form29CAuditorChosenIsSavedAndPrinted()

@@ -1,6 +1,52 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Form29B" Culture="en-GB" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head id="Head1" runat="server"><title></title>
+<script type="text/javascript">
+    // Part B: (v) the sub-total (i)-(ii)+(iii)-(iv), 26 the total (v) to (viii), carried to item 14 of Part A; Part C: 31 the
+    // total 29 + 30 (i) to (ix), 32 its fifth, carried to item 15, 33 (iv) what is left to adjust after (ii) and (iii); Part
+    // A: 18 the book profit (11 to 17, less 13), 19 its rate's per cent (unless typed over) and 20. The worked-out boxes
+    // stay closed for typing but go with the form (a disabled box is not sent).
+    function PartBCCala() {
+        var v = function (id) { return parseFloat(document.getElementById(id).value) || 0; };
+        var set = function (id, n) { var b = document.getElementById(id); b.value = Math.round(n); b.disabled = false; b.readOnly = true; };
+        set("txtPBSubTotal", v("txtPBIncreaseAccount") - v("txtPBDecreaseAccount") + v("txtPBIncreaseAppendixA") - v("txtPBDecreaseAppendixA"));
+        set("txtPBTotal", v("txtPBSubTotal") + v("txtPBsurplus") + v("txtPBStandards109") + v("txtPBSubSection"));
+        set("txtPCTotal", v("txtPCOtherEquity") + v("txtPCCapitalReserve") + v("txtPCpremiumReserve") + v("txtPCothercomprehensive") + v("txtPCRevaluationSurplus")
+            + v("txtPCInstrumentsDesignated") + v("txtPCItemsProperty") + v("txtPCtxtSubsidiaries") + v("txtPCTranslation") + v("txtPCOtherAdj"));
+        set("txtpcTotalcarried", v("txtPCTotal") / 5);
+        set("txtPCAdjustedsubsequentyear", v("txtPCTransition") - v("txtPCPrecedingYear") - v("txtPCAdjustedyear"));
+        set("txtPASubSection2A", v("txtPBTotal"));
+        set("txtPASubSection2C", v("txtpcTotalcarried"));
+        set("TxtPoint12", v("TxtPoint9") + v("TxtPoint10") + v("txtPASubSection2A") + v("txtPASubSection2C") + v("txtPASubClauseBtoE") + v("txtPASubClauseF") - v("TxtPoint11"));
+        if (document.getElementById("hdPoint20flag").value != "1")
+            document.getElementById("TxtPoint13").value = Math.round(Math.max(v("TxtPoint12"), 0) * v("hdnRate") / 100);
+        calPoint14(document.getElementById("TxtPoint6"), document.getElementById("TxtPoint13"), document.getElementById("TxtPoint14"));
+    }
+    // 20: the tax payable, the larger of item 7's tax and 19.
+    function calPoint14(p6, p13, p14) {
+        p14.value = (parseFloat(p6.value) || 0) < (parseFloat(p13.value) || 0) ? p13.value : p6.value;
+    }
+    // A point's attachment sent as it is chosen (form29B_Ajax keeps it as the point's name with the file's extension); the name
+    // it answers is shown, kept for the save, and its link removes it.
+    function upload29BFile(box, fileId, link, label, hidden) {
+        var name = box.files[0].name, data = new FormData(), x = new XMLHttpRequest();
+        data.append("dispatch", "upload29BFile");
+        data.append("FileId", fileId);
+        data.append("ext", name.substring(name.lastIndexOf(".")));
+        data.append("file", box.files[0]);
+        x.open("POST", "form29B_Ajax.aspx", false);
+        x.send(data);
+        document.getElementById(hidden).value = document.getElementById(label).innerHTML = x.responseText.split("<")[0];
+        document.getElementById(link).innerHTML = "(Remove File)";
+    }
+    function funRemoveFile(link, label, hidden) {
+        var x = new XMLHttpRequest();
+        x.open("POST", "form29B_Ajax.aspx?dispatch=Delete29BFile&FileName=" + encodeURIComponent(document.getElementById(hidden).value), false);
+        x.send();
+        document.getElementById(hidden).value = document.getElementById(label).innerHTML = link.innerHTML = "";
+    }
+</script>
+</head><body><form id="form1" runat="server">
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnNBuss" runat="server" OnClick="BtnNBuss_Click" />
