@@ -192,6 +192,44 @@ namespace Tests.Part034
             }
         }
 
+        // Form 1 (Dispute Resolution Scheme) and Form 1 (Equalisation levy): their totals worked out as the amounts are left,
+        // saved and printed.
+        [Fact]
+        public void Form1TotalsAreSavedAndPrinted()
+        {
+            Party("BF1D", "01", "Jaipur");
+            using (var c = Dashboard("BF1D"))
+            {
+                Create(c, "Form 1 (Dispute Resolution Scheme, 2016)", "/ITForms/Form1.aspx");
+                foreach (var item in new[] { new[] { "#txttax", "10000" }, new[] { "#txtinterest", "1500" }, new[] { "#txttaxinterestout", "40000" },
+                    new[] { "#txtMinimumpenalty", "8000" }, new[] { "#txtAmountpaid", "3000" } })
+                {
+                    c.Type(item[0], item[1]);
+                    c.Leave(item[0]);
+                }
+                c.ClickAndWait("#btnSaveData");
+                Assert.Equal(11500m, Convert.ToDecimal(Run("SELECT Total FROM tbl_itf_Form1 WHERE PartyCode = 'BF1D'")));
+                Assert.Equal(39000m, Convert.ToDecimal(Run("SELECT Totalpayble FROM tbl_itf_Form1 WHERE PartyCode = 'BF1D'")));
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form 1 (Dispute Resolution Scheme, 2016)");
+                c.Click("#BtnPreview");
+                Assert.Contains("39000", c.Downloaded("Form.rtf"));
+
+                Create(c, "Form 1 (Equalisation levy)", "/ITForms/FORM1_1.aspx");
+                foreach (var item in new[] { new[] { "#txtlevy", "72000" }, new[] { "#txttotallevypaid", "69550" } })
+                {
+                    c.Type(item[0], item[1]);
+                    c.Leave(item[0]);
+                }
+                c.ClickAndWait("#btnSaveData");
+                Assert.Equal(2450m, Convert.ToDecimal(Run("SELECT totallevyrefund FROM tbl_itf_Form1_1 WHERE PartyCode = 'BF1D'")));
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form 1 (Equalisation levy)");
+                c.Click("#BtnPreview");
+                Assert.Contains("2450", c.Downloaded("Form.rtf"));
+            }
+        }
+
         [Fact]
         public void Form49AIsPrintedAsItsPdfOpened()
         {

@@ -1,6 +1,15 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_FORM1_1" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head id="Head1" runat="server"><title></title>
+<script type="text/javascript">
+    // 8, the levy deducted, is 7's levy; 10, payable or refundable, is 7 less 9 (paid).
+    function set_Total1() {
+        var levy = parseFloat(document.getElementById("txtlevy").value) || 0;
+        document.getElementById("txttotallevy").value = levy;
+        document.getElementById("txttotallevyrefund").value = levy - (parseFloat(document.getElementById("txttotallevypaid").value) || 0);
+    }
+</script>
+</head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
 <asp:Button ID="btnExit" runat="server" />

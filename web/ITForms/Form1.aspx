@@ -1,6 +1,21 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form1" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+    // The form's totals as their amounts are left: 1 (tax and interest), 2 (on the disputed income), 3 (penalty), 3(g) the
+    // amount payable under section 202(1)(b) ((c), add 25% of (d), less (f)) and 4 (specified tax).
+    function v(id) { return parseFloat(document.getElementById(id).value) || 0; }
+    function sum(total, a, b) { document.getElementById(total).value = v(a) + v(b); }
+    function set_Total1() { sum("txttotal", "txttax", "txtinterest"); }
+    function set_Total2() { sum("txttotalDisputedtax", "txttaxDisputed", "txtintDisputedtax"); }
+    function set_Total3() { sum("txttotalP", "txtamtp", "txtpenalty"); }
+    function set_Total4() { document.getElementById("txtTotalpayble").value = v("txtamtabove") + v("txtadd25") - v("txtleaaamt"); }
+    function set_Total5() { sum("txtTotalspecifiedtax", "txttaxspecifiedtax", "txtinterestspecifiedtax"); }
+    function set_pnt3gamt() { document.getElementById("txtamtabove").value = v("txttaxinterestout"); set_Total4(); }
+    function set_25per() { document.getElementById("txtadd25").value = Math.round(v("txtMinimumpenalty") * 25) / 100; set_Total4(); }
+    function chk_Penalty() { document.getElementById("txtleaaamt").value = v("txtAmountpaid"); set_Total4(); }
+</script>
+</head><body><form id="form1" runat="server">
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddIdO" runat="server" />
