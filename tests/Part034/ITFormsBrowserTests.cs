@@ -230,6 +230,40 @@ namespace Tests.Part034
             }
         }
 
+        // Form 13 (New and Latest): item (vii), the average rate, worked out as (v) and (vi) are typed; Annexure I chosen shows
+        // the schedule of the kind of payment ticked, whose row is saved and printed with the form.
+        [Fact]
+        public void Form13RateAndAnnexureScheduleAreSavedAndPrinted()
+        {
+            Party("BF13", "01", "Jaipur");
+            using (var c = Dashboard("BF13"))
+            {
+                c.ClickAndWait("#BtnTds");
+                foreach (var form in new[] { "Form 13 New", "Form 13 Latest" })
+                {
+                    Create(c, form, "/ITForms/" + form.Replace(" ", "") + ".aspx");
+                    c.Type("#txtP2v", "500000");
+                    c.Type("#txtP2vi", "62500");
+                    Assert.Equal("12.5", c.Find("#txtP2vii").GetAttribute("value"));
+                    Assert.False(c.Find("#PanelAnIShI").Displayed);
+                    c.Click("#ChkListPay_0");
+                    c.Click("#RblstSch1_1");
+                    c.Type("#PanelAnIShI input[name='GridViewAnIShI$ctl02$txtField1']", "SUNITA STEELS");
+                    c.ClickAndWait("#Button1");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    string table = "tbl_itf_" + form.Replace(" ", "");
+                    Assert.Equal("12.5", Run("SELECT p2vii FROM " + table + " WHERE PartyCode = 'BF13'"));
+                    Assert.Equal("1", Run("SELECT anxsch1 FROM " + table + " WHERE PartyCode = 'BF13'"));
+
+                    Row(c, form);
+                    c.Click("#BtnPreview");
+                    string rtf = c.Downloaded("Form.rtf");
+                    Assert.Contains("SCHEDULE I", rtf);
+                    Assert.Contains("SUNITA STEELS", rtf);
+                }
+            }
+        }
+
         [Fact]
         public void Form49AIsPrintedAsItsPdfOpened()
         {

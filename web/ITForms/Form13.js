@@ -1,0 +1,27 @@
+// Form 13 (its New and Latest screens and the one of sASTinfo_13): item (vii) and the annexures' schedules.
+
+// Item (vii), the average rate of tax: (vi) x 100 / (v).
+function form13Calc(p2vii, p2vi, p2v) {
+    var v = parseFloat(p2v.value) || 0;
+    p2vii.value = v ? Math.round((parseFloat(p2vi.value) || 0) * 10000 / v) / 100 : "";
+}
+
+// Annexure I chosen (1): the schedule of each kind of payment ticked (ChkListPay, in the schedules' order I to XII) is
+// shown, the others hidden.
+function SetOptionsAccordingToCheckBox(list) {
+    var yes = list.querySelector("input[value='1']").checked, kinds = document.getElementById("ChkListPay").getElementsByTagName("input");
+    for (var i = 1; i < arguments.length; i++)
+        arguments[i].style.display = yes && kinds[i - 1].checked ? "" : "none";
+}
+function SetPanelAnnI(list) { SetOptionsAccordingToCheckBox.apply(null, arguments); }
+
+// Annexure II chosen (1): its two schedules shown.
+function SetPanel(list, first, second) {
+    first.style.display = second.style.display = list.querySelector("input[value='1']").checked ? "" : "none";
+}
+
+// A form opened again shows the schedules its saved choices name.
+function SetOptionAccordingToCheckBox() {
+    document.getElementById("ChkListPay").onclick();
+    document.getElementById("RblstSch2").onclick();
+}
