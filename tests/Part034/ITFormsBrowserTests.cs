@@ -264,6 +264,26 @@ namespace Tests.Part034
             }
         }
 
+        // Form 12BB's lender of the house loan of the type Others, named, saved and printed.
+        [Fact]
+        public void Form12BBLenderOfTypeOthersIsSavedAndPrinted()
+        {
+            Party("B12B", "01", "Jaipur");
+            using (var c = Dashboard("B12B"))
+            {
+                c.ClickAndWait("#BtnTds");
+                Create(c, "Form 12BB", "/ITForms/Form12bb.aspx");
+                c.Select("#ddllender_pan_type", "Others");
+                c.Type("#txtlender_other", "JAIPUR CO-OPERATIVE BANK");
+                c.ClickAndWait("#btnSaveData");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("3", Convert.ToString(Run("SELECT lender_pan_type FROM tbl_itf_Form12BB WHERE PartyCode = 'B12B'")));
+                Row(c, "Form 12BB");
+                c.Click("#BtnPreview");
+                Assert.Contains("JAIPUR CO-OPERATIVE BANK", c.Downloaded("Form.rtf"));
+            }
+        }
+
         [Fact]
         public void Form49AIsPrintedAsItsPdfOpened()
         {

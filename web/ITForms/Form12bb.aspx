@@ -1,12 +1,18 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form12bb" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head id="Head1" runat="server"><title></title>
+<script type="text/javascript">
+    // The lender's name is typed only for the lender type Others (the third).
+    function display_other(show) { document.getElementById("txtlender_other").style.display = show ? "" : "none"; }
+    function set_other(list) { display_other(list.selectedIndex == 2); return true; }
+</script>
+</head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager2" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
 <asp:Button ID="btnExit1" runat="server" />
 <asp:Button ID="BtnSection80C" runat="server" />
 <asp:Button ID="BtnSectionOther" runat="server" />
-<asp:DropDownList ID="ddllender_pan_type" runat="server" />
+<asp:DropDownList ID="ddllender_pan_type" runat="server"><asp:ListItem Value="1">Financial Institutions</asp:ListItem><asp:ListItem Value="2">Employer</asp:ListItem><asp:ListItem Value="3">Others</asp:ListItem></asp:DropDownList>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />
