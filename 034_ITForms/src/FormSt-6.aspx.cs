@@ -171,7 +171,7 @@ public class FormSt_6 : System.Web.UI.Page
         string[] Fields = FieldNames.Split('~');
         for (int i = 0; i < Fields.Length; i++)
         {
-            Txt[i].Text = Dr[Fields[i]].ToString().Trim();
+            Txt[i].Text = Dr[Fields[i]] is DateTime ? ((DateTime)Dr[Fields[i]]).ToShortDateString() : Dr[Fields[i]].ToString().Trim();
         }
 
     }

@@ -284,6 +284,31 @@ namespace Tests.Part034
             }
         }
 
+        // Form ST-6 saved with its cross-objection's date typed day first, and opened again with it.
+        [Fact]
+        public void FormST6IsSavedWithADayFirstDateAndOpenedAgain()
+        {
+            Party("BST6", "01", "Jaipur");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'BST6'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_City) VALUES ('BST6', 1, 'PARTY BST6', 'JAIPUR')", con).ExecuteNonQuery();
+            }
+            using (var c = Dashboard("BST6"))
+            {
+                c.ClickAndWait("#BtnSer");
+                Create(c, "Form ST-6", "/ITForms/FormSt-6.aspx");
+                c.Type("#txtCrossObjNo", "CO/31/2024");
+                c.Type("#txtCrossObjDate", "25/05/2024");
+                c.ClickAndWait("#btnExit");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form ST-6");
+                c.ClickAndWait("#BtnEdit");
+                c.WaitForPage("/ITForms/FormSt-6.aspx");
+                Assert.Equal("25/05/2024", c.Find("#txtCrossObjDate").GetAttribute("value"));
+            }
+        }
+
         [Fact]
         public void Form49AIsPrintedAsItsPdfOpened()
         {
