@@ -41,17 +41,7 @@ namespace Tests.Part017
             }
             var with = new System.Collections.Generic.List<string>(fields) { "ChkSTax_Applicable", "on" };
             BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), company, prefix, "2024-2025", with.ToArray());
-            var c = new Chromium(app.Host.Address);
-            try
-            {
-                c.SignIn();
-                c.Module("Billing");
-                c.Driver.FindElement(By.XPath("//tr[td[normalize-space()='" + company + "']]")).Click();
-                Posted(c, () => c.Click("#BtnOk"));
-                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
-                return c;
-            }
-            catch { c.Dispose(); throw; }
+            return BillSteps.FirstScreen(app, company);
         }
 
         // Does what posts the page (or leaves it) and waits for the page that follows.

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -11,7 +13,8 @@ namespace Tests.Part017
 {
     // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the
     // outstanding bills of a party group (the group picked by its reference code, printed by AjaxReport), the log of
-    // deleted bills and the bills of an assessment year (shown by the page's preview, ~/Bill/RTF.aspx).
+    // deleted bills and the bills of an assessment year (shown by the page's preview, ~/Bill/RTF.aspx); in Chromium from the
+    // login, its reports made on the server, those of a period and its workbooks.
     public class BillReportPageTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -69,6 +72,140 @@ namespace Tests.Part017
             try { return Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url(path), post)); }
             catch (WebException e) when (e.Response != null)
             { throw new Exception(new System.IO.StreamReader(e.Response.GetResponseStream()).ReadToEnd() + app.Host.Log, e); }
+        }
+
+        // The party (with SQL: PartyCreation has its own test) and the company with GST (its page); Chromium at its first screen.
+        Chromium FirstScreen(string company, string prefix, string party, string name)
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('" + party + "', '" + name + "')");
+            BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), company, prefix, "2024-2025", "ChkSTax_Applicable", "on");
+            return BillSteps.FirstScreen(app, company);
+        }
+
+        // The company's books for its reports (with SQL: the bill and receipt pages have their tests): the first party's GST bill
+        // of August 2024 paid in September and its service-tax bill of 2016, the second party's bill paid in part and one
+        // deleted (the bill page's delete, AjaxBill's Action 22); then the report page, from the first screen's Reports.
+        void Books(Chromium c, string p1, string p2, string name2)
+        {
+            int company = Scalar("SELECT MAX(Company_Id) FROM tbl_bill_CompanyMaster");
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('" + p2 + "', '" + name2 + "'); INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, state) VALUES ('" + p1 + "', 1, 2, 'Maharashtra')");
+            Func<string, string, string, string, int, int> bill = (party, no, date, taxes, total) => Scalar("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, " +
+                "GstinNo, place_ofsupply, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, Stax_Amount, Total_Amount, Grand_Total) VALUES (" + company + ", '" + party + "', '" +
+                no + "', '" + date + "', '" + date.Substring(0, 4) + "', '27AABCS1429B1ZB', 'Maharashtra', " + taxes + ", " + total + "); SELECT SCOPE_IDENTITY()");
+            int first = bill(p1, "B/1", "2024-08-01", "'9', '9', '0', '180', '180', '0', 0, 2000", 2360);
+            Exec("INSERT INTO tbl_bill_Tran (bill_id, Particular, servicecode, Ass_Year, Amount, is_stax) VALUES (" + first + ", 'Statutory audit', '998221', '2024', 2000, 1)");
+            int second = bill(p2, "B/2", "2024-08-02", "'9', '9', '0', '90', '90', '0', 0, 1000", 1180);
+            bill(p1, "B/0", "2016-08-01", "'0', '0', '0', '0', '0', '0', 140, 1000", 1150);
+            int gone = bill(p2, "B/3", "2024-08-03", "'0', '0', '0', '0', '0', '0', 0, 500", 500);
+            foreach (var r in new[] { p1 + " R/1 " + first + " 2360", p2 + " R/2 " + second + " 1000" })
+            {
+                string[] f = r.Split(' ');
+                int id = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) VALUES (" + company + ", '" +
+                    f[0] + "', '" + f[1] + "', '2024-09-0" + f[1][2] + "', " + f[3] + ", " + f[3] + ", " + f[3] + ", '2024'); SELECT SCOPE_IDENTITY()");
+                Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + f[2] + ", " + id + ", " + f[3] + ")");
+            }
+            c.Open("/Bill/AjaxBill.aspx?Action=22&HddnField=" + gone);
+            c.Open("/Bill/FrmFirstScreen.aspx?Company_Id=" + company);
+            c.ClickAndWait("#BtnReport");
+            Assert.EndsWith("/Bill/frmReport.aspx", c.PagePath, StringComparison.OrdinalIgnoreCase);
+        }
+
+        // The period of a report on the date range page its button opens in a window (its OK closes it).
+        static void Period(Chromium c, string button, string from, string to)
+        {
+            string main = c.Driver.CurrentWindowHandle;
+            var before = c.Driver.WindowHandles;
+            c.Click(button);
+            c.SwitchToNewWindow(before);
+            string range = c.Driver.CurrentWindowHandle;
+            c.Type("#TxtDateFrom", from);
+            c.Type("#txtDateTo", to);
+            c.Click("#btnok");
+            c.Wait(() => !c.Driver.WindowHandles.Contains(range));
+            c.Driver.SwitchTo().Window(main);
+        }
+
+        // The reports the page makes on the server, shown (RTF.aspx, the report downloaded): the bills of an assessment year (its
+        // list posts the page), the deleted bills' log (Log) and the service-tax register of a period.
+        [Fact]
+        public void TheReportsMadeOnTheServerAreShown()
+        {
+            using (var c = FirstScreen("Verma & Co", "VM/", "V001", "Vohra Steels"))
+            {
+                Books(c, "V001", "V002", "Vij Traders");
+                c.Click("#RadioButtonCMPOther_1");
+                c.SelectAndWait("#cmbAssyear1", "2024-2025");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("B/1", rtf);
+                Assert.Contains("Vij Traders", rtf);
+                Assert.DoesNotContain("B/0", rtf);
+                c.ClickAndWait("#Button2");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("B/3", rtf);
+                Assert.DoesNotContain("B/1", rtf);
+                Period(c, "#btnServiceTaxother", "01/04/2016", "31/03/2017");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("B/0", rtf);
+                Assert.Contains("140", rtf);
+                Assert.DoesNotContain("B/1", rtf);
+            }
+        }
+
+        // The reports of a period chosen first on the date range page: the GST registers of bills and of receipts, the monthly
+        // collection summary.
+        [Fact]
+        public void TheRegistersAndTheMonthlySummaryOfAPeriodAreShown()
+        {
+            using (var c = FirstScreen("Walia & Co", "WA/", "W001", "Wadhwa Foods"))
+            {
+                Books(c, "W001", "W002", "Wahi Exports");
+                c.Click("#RadioButtonCMPOther_1");
+                Period(c, "#btngstTaxother", "01/04/2024", "31/03/2025");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("B/1", rtf);
+                Assert.Contains("Wahi Exports", rtf);
+                Assert.Contains("180", rtf);
+                Assert.DoesNotContain("B/0", rtf);
+                Period(c, "#btnGSTTaxReceipt", "01/04/2024", "31/03/2025");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("R/1", rtf);
+                Assert.Contains("Wadhwa Foods", rtf);
+                Assert.Contains("R/2", rtf);
+                c.Click("#RadioButtonCMPcol_1");
+                Period(c, "#btnMonthlySumCol", "01/04/2024", "31/03/2025");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("September", rtf);
+                Assert.Contains("3360", rtf);
+            }
+        }
+
+        // The workbooks (excelFile.aspx) downloaded: the GSTR-1 of a period, and the outstanding list with the Excel box ticked.
+        [Fact]
+        public void TheGstr1AndTheOutstandingListAreDownloadedAsWorkbooks()
+        {
+            using (var c = FirstScreen("Kohli & Co", "KH/", "K101", "Khanna Tools"))
+            {
+                Books(c, "K101", "K102", "Kalra Dyes");
+                Period(c, "#btngstr1", "01/04/2024", "31/03/2025");
+                string sales = Cells(c.DownloadedFile("Report110.xls"));
+                Assert.Contains("|Khanna Tools|27AABCS1429B1ZB|", sales);
+                Assert.Contains("|B/1|", sales);
+                c.Click("#RadioButtonCMPout_1");
+                c.Click("#chkExcel");
+                c.Click("#BtnAllparty");
+                string due = Cells(c.DownloadedFile("Report4.xls"));
+                Assert.Contains("|B/2|", due);
+                Assert.Contains("Kalra Dyes", due);
+                Assert.DoesNotContain("|B/1|", due);
+            }
+        }
+
+        // The cells of a workbook's sheets, each between bars.
+        static string Cells(string path)
+        {
+            var book = new ImportExportLibrary.ExcelLib().FillExcelInDs(new MemoryStream(File.ReadAllBytes(path)));
+            return string.Join("\n", book.Tables.Cast<System.Data.DataTable>().SelectMany(t => t.Rows.Cast<System.Data.DataRow>())
+                .Select(r => "|" + string.Join("|", r.ItemArray) + "|"));
         }
 
         [Fact]

@@ -56,6 +56,22 @@ namespace Tests.Part017
             return int.Parse(row.Groups[1].Value);
         }
 
+        // Chromium signed in, into billing from the switchboard, the company's row and OK: its first screen.
+        public static Chromium FirstScreen(WebAppFixture app, string company)
+        {
+            var c = new Chromium(app.Host.Address);
+            try
+            {
+                c.SignIn();
+                c.Module("Billing");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='" + company + "']]")).Click();
+                c.ClickAndWait("#BtnOk");
+                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
+                return c;
+            }
+            catch { c.Dispose(); throw; }
+        }
+
         // The company chosen on billing's first page (its row, then OK): its first screen opens.
         public static string OpenCompany(WebAppFixture app, Browser browser, int company)
         {

@@ -1009,7 +1009,7 @@ ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
--- it took as TDS, and the name of its cost centre (costcenter, which the period reports group on). collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
+-- it took as TDS, its company (by which the monthly summary, Print_CollectionMonthSummaryComp, sorts), and the name of its cost centre (costcenter, which the period reports group on). collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'collectionallcomp' SET @Company_Id = NULL
@@ -1026,7 +1026,7 @@ BEGIN
         IF @@ROWCOUNT = 0 BREAK
         UPDATE #bills SET bill_no = CASE WHEN bill_no = '' THEN @no ELSE bill_no + ',' + @no END WHERE Receipt_Id = @r
     END
-    SELECT r.receipt_id AS Receipt_Id, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Receipt_No, r.Receipt_Date, x.bill_no,
+    SELECT r.receipt_id AS Receipt_Id, r.Company_Id, r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Receipt_No, r.Receipt_Date, x.bill_no,
         r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen,
         c.Name AS CompName, ISNULL(r.Cheque_No, '') AS Cheque_no, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount, ISNULL(r.Cash_Amount, 0) AS Cash_Amount,
         ISNULL(cc.CostCenter, '') AS costcenter

@@ -4,7 +4,7 @@
 <script type="text/javascript">
 // BtnAllparty's OutAllParty(3): the outstanding tab's choices, read as the page's own handlers read them (BtnPGroup_Click,
 // the same order in ReportST), handed to AjaxReport.aspx's Action 1 under the names it reads; RID 3 is every company's,
-// the next this company's. Its report is left in the session for the preview, RTF.aspx.
+// the next this company's. Its report is left in the session for the preview, RTF.aspx (with the Excel box, its workbook).
 function chk(id) { var e = document.getElementById(id); return e != null && e.checked ? 1 : 0; }
 function pick(id, n) { for (var i = 0; i < n; i++) if (chk(id + '_' + i)) return i + 1; return 0; }
 function OutAllParty(rid) {
@@ -17,18 +17,44 @@ function report(q) {
     var x = new XMLHttpRequest();
     x.open('GET', 'AjaxReport.aspx?' + q, false);
     x.send();
+    if (chk('chkExcel')) return excel_report(/RID=(\d+)/.exec(q)[1]);
     window.open('RTF.aspx');
+    return false;
+}
+// excel_report(n): excelFile.aspx's workbook n (its answer in base64; n the report's RID, or the Excel code a posted report
+// leaves in mFlag) saved as a download, Report<n>.xls; the GST sheets (105-111: B2B, B2CS large, CDNR, CDNUR, B2CS, GSTR-1,
+// HSN) are of a period chosen first on the date range page.
+function excel_report(n) { return n >= 105 && n <= 111 ? period(n, function () { xls(n); }) : xls(n); }
+function xls(n) {
+    var x = new XMLHttpRequest(), a = document.createElement('a');
+    x.open('GET', 'excelFile.aspx?salsheet=' + n, false);
+    x.send();
+    a.href = 'data:application/vnd.ms-excel;base64,' + x.responseText;
+    a.download = 'Report' + n + '.xls';
+    document.body.appendChild(a);
+    a.click();
+    return false;
+}
+// The period of report rid on the date range page (frmDateRange.aspx, in a window of its own, as a dialog: its OK keeps the
+// dates in the session and closes it); once it is closed, done.
+function period(rid, done) {
+    var w = window.open('frmDateRange.aspx?RID=' + rid, '_blank', 'height=300,width=500');
+    var t = setInterval(function () { if (w.closed) { clearInterval(t); done(); } }, 300);
     return false;
 }
 function cases(id) { var s = '0'; for (var i = 0; i < 4; i++) if (chk(id + '_' + i)) s += '~' + (i + 1); return s; }
 // The collection tab: btnallpartyCol's ColAllParty(7) to Action 2 (RID 7 every company's, 8 this one's; btnAllPartycol_Click's
 // reads), btnperiodcol[Costcenter]'s ColAllParty(15, costcentre-wise) to Action 3 (15, 16; btnperiodcol_Click's reads).
-function ColAllParty(rid, ccw) {
-    return report('Action=' + (rid == 7 ? 2 : 3) + '&RID=' + (chk('RadioButtonCMPcol_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterCol_0') +
+function ColAllParty(rid, ccw) { return report(col(rid == 7 ? 2 : 3, rid) + '&Costcenterwise=' + (ccw ? 1 : 0)); }
+function col(action, rid) {
+    return 'Action=' + action + '&RID=' + (chk('RadioButtonCMPcol_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterCol_0') +
         '&bScreen=' + chk('RadioPCol_1') + '&nOrder=' + pick('RadioSortCol', 4) + '&ascDsc=' + pick('RadioSortAscCol', 2) +
         '&costcenter=' + document.getElementById('DDLstCostCenterColl').value + '&sCase=' + cases('CheckcaseCol') + '&bCompwise=' + chk('chkCompanywiseColl') +
-        '&nRec=' + pick('RadioColRec', 3) + '&nCashflag=' + chk('chkcashandcheque') + '&cExcelflag=' + chk('chkExcel') + '&Costcenterwise=' + (ccw ? 1 : 0));
+        '&nRec=' + pick('RadioColRec', 3) + '&nCashflag=' + chk('chkcashandcheque') + '&cExcelflag=' + chk('chkExcel');
 }
+// btnMonthlySumCol's PrintMonthlySumCol(): the collection tab's monthly summary (Action 9; RID 44 every company's, 45 this one's)
+// of a period chosen first.
+function PrintMonthlySumCol() { return period(44, function () { report(col(9, 44)); }); }
 // The ledger tab: btnAllpartyac's partyac(19) to Action 4 (RID 19 every company's, 20 this one's; btnAllpartyac_Click's reads).
 function partyac(rid) {
     return report('Action=4&RID=' + (chk('RadioButtonCMPAc_0') ? rid : rid + 1) + '&bDoss=' + chk('RadioPrinterAcc_0') + '&bScreen=' + chk('RadioPAc_1') +
@@ -48,19 +74,31 @@ function other(action, rid) {
 }
 function billListother(rid) { return report(other(5, rid)); }
 function creditnotelist(rid, notetype) { return report(other(6, rid) + '&notetype=' + notetype); }
-// The first load's onload(): Page_Load sets mFlag "1" with the date range page in QryStr when a party's or group's report
-// asks its period; it is opened once.
+// The registers of a period chosen first: of bills, btnServiceTaxother's and btngstTaxother's ServiceTaxBill(25, 0|1) (Action 7,
+// service tax or GST), of receipts, btnServiceTaxReceipt's and btnGSTTaxReceipt's ServiceTaxRec(27, 0|1) (Action 8); the
+// service-tax return's annexure, btnservicetaxannother's PrintServiceTaxAnn() (Action 10).
+function ServiceTaxBill(rid, reptype) { return period(rid, function () { report(other(7, rid) + '&reptype=' + reptype); }); }
+function ServiceTaxRec(rid, reptype) { return period(rid, function () { report(other(8, rid) + '&reptype=' + reptype); }); }
+function PrintServiceTaxAnn() { return period(46, function () { report(other(10, 46)); }); }
+// The logs' buttons (Button2-4): the company's log, posted.
+function checkentry2(company) { return true; }
+// onload(), after each load (the first load's startup script calls it too): mFlag "1" opens the date range page in QryStr
+// (a party's or group's report asking its period), QryStr "Excel"/"Excel2" the workbook of the code in mFlag; once.
 function onload() {
-    var f = document.getElementById('mFlag');
-    if (f != null && f.value == '1') { f.value = '0'; window.open(document.getElementById('QryStr').value); }
+    var f = document.getElementById('mFlag'), q = document.getElementById('QryStr').value, n = f.value;
+    f.value = '0';
+    if (n == '1') window.open(q);
+    else if (/^Excel/.test(q) && n != '0') excel_report(n);
 }
+window.addEventListener('load', onload);
 </script></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnAllparty" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Log" OnClick="Button2_Click" />
 <asp:Button ID="BtnPGroup" runat="server" OnClick="BtnPGroup_Click" />
 <asp:Button ID="btnReturnfiledBill" runat="server" OnClick="btnReturnfiledBill_Click" />
 <asp:Button ID="btnReturnfiledBillGst" runat="server" OnClick="btnReturnfiledBillGst_Click" />
-<asp:Button ID="Button3" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button3" runat="server" Text="Receipt log" OnClick="Button2_Click" />
 <asp:Button ID="Button4" runat="server" />
 <asp:CheckBoxList ID="CheckcaseAc" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
 <asp:CheckBoxList ID="CheckcaseCol" runat="server"><asp:ListItem Value="0" /><asp:ListItem Value="1" /><asp:ListItem Value="2" /><asp:ListItem Value="3" /></asp:CheckBoxList>
@@ -104,31 +142,31 @@ function onload() {
 <ajax:TabContainer ID="Tabcnt1" runat="server"></ajax:TabContainer>
 <asp:Label ID="Timer1" runat="server" />
 <asp:Button ID="btnAllpartyac" runat="server" OnClick="btnAllpartyac_Click" />
-<asp:Button ID="btnGSTTaxReceipt" runat="server" />
-<asp:Button ID="btnMonthlySumCol" runat="server" OnClick="btnMonthlySumCol_Click" />
-<asp:Button ID="btnServiceTaxReceipt" runat="server" OnClick="btnServiceTaxReceipt_Click" />
-<asp:Button ID="btnServiceTaxother" runat="server" OnClick="btnServiceTaxother_Click" />
+<asp:Button ID="btnGSTTaxReceipt" runat="server" Text="GST register of receipts" />
+<asp:Button ID="btnMonthlySumCol" runat="server" Text="Monthly summary" OnClick="btnMonthlySumCol_Click" />
+<asp:Button ID="btnServiceTaxReceipt" runat="server" Text="Service tax register of receipts" OnClick="btnServiceTaxReceipt_Click" />
+<asp:Button ID="btnServiceTaxother" runat="server" Text="Service tax register" OnClick="btnServiceTaxother_Click" />
 <asp:Button ID="btnTdsdetaildueother" runat="server" OnClick="btnTdsdetaildueother_Click" />
 <asp:Button ID="btnTdsdetailother" runat="server" OnClick="btnTdsdetailother_Click" />
 <asp:Button ID="btnallpartyCol" runat="server" />
 <asp:Button ID="btnassYearBillother" runat="server" OnClick="btnassYearBillother_Click" />
 <asp:Button ID="btnassyearnotpre" runat="server" OnClick="btnassyearnotpre_Click" />
-<asp:Button ID="btnb2b" runat="server" />
-<asp:Button ID="btnb2cother" runat="server" />
-<asp:Button ID="btnb2csL" runat="server" />
+<asp:Button ID="btnb2b" runat="server" Text="B2B" />
+<asp:Button ID="btnb2cother" runat="server" Text="B2CS" />
+<asp:Button ID="btnb2csL" runat="server" Text="B2CS large" />
 <asp:Button ID="btnbillListother" runat="server" OnClick="btnbillListother_Click" />
-<asp:Button ID="btncdnr_reg" runat="server" />
-<asp:Button ID="btncdnr_unreg" runat="server" />
+<asp:Button ID="btncdnr_reg" runat="server" Text="CDNR" />
+<asp:Button ID="btncdnr_unreg" runat="server" Text="CDNUR" />
 <asp:Button ID="btncreditnotelist" runat="server" />
 <asp:Button ID="btndebitnotelist" runat="server" />
 <asp:Button ID="btngstHSNsummary" runat="server" />
-<asp:Button ID="btngstTaxother" runat="server" />
-<asp:Button ID="btngstr1" runat="server" OnClick="btngstr1_Click" />
+<asp:Button ID="btngstTaxother" runat="server" Text="GST register" />
+<asp:Button ID="btngstr1" runat="server" Text="GSTR-1" OnClick="btngstr1_Click" />
 <asp:Button ID="btnmonthlyCol" runat="server" OnClick="btnmonthlyCol_Click" />
 <asp:Button ID="btnpartyActivateDeass" runat="server" OnClick="btnpartyActivateDeass_Click" />
 <asp:Button ID="btnperiodcol" runat="server" OnClick="btnperiodcol_Click" />
 <asp:Button ID="btnperiodcolCostcenter" runat="server" />
-<asp:Button ID="btnservicetaxannother" runat="server" OnClick="btnservicetaxannother_Click" />
+<asp:Button ID="btnservicetaxannother" runat="server" Text="Service tax annexure" OnClick="btnservicetaxannother_Click" />
 <asp:CheckBox ID="chkCompanywiseColl" runat="server" />
 <asp:CheckBox ID="chkCompwiseAccount" runat="server" />
 <asp:CheckBox ID="chkExcel" runat="server" />
