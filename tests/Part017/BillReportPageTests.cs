@@ -14,12 +14,13 @@ namespace Tests.Part017
     // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the
     // outstanding bills of a party group (the group picked by its reference code, printed by AjaxReport), the log of
     // deleted bills and the bills of an assessment year (shown by the page's preview, ~/Bill/RTF.aspx); in Chromium from the
-    // login, its reports made on the server, those of a period and its workbooks.
-    public class BillReportPageTests : IClassFixture<WebAppFixture>
+    // login, its reports made on the server, those of a period, its workbooks and the SMS of bills (the host with an SMS
+    // gateway of its own).
+    public class BillReportPageTests : IClassFixture<SmsAppFixture>
     {
-        readonly WebAppFixture app;
+        readonly SmsAppFixture app;
 
-        public BillReportPageTests(WebAppFixture app) { this.app = app; }
+        public BillReportPageTests(SmsAppFixture app) { this.app = app; }
 
         void Exec(string sql)
         {
@@ -206,6 +207,33 @@ namespace Tests.Part017
             var book = new ImportExportLibrary.ExcelLib().FillExcelInDs(new MemoryStream(File.ReadAllBytes(path)));
             return string.Join("\n", book.Tables.Cast<System.Data.DataTable>().SelectMany(t => t.Rows.Cast<System.Data.DataRow>())
                 .Select(r => "|" + string.Join("|", r.ItemArray) + "|"));
+        }
+
+        // Reports, SMS, Bills (frmRepbillSMS2): the ticked parties' messages, their fields filled, sent by Send now through the
+        // gateway of SMSGatewayUrl (the fixture's listener) with the office's account (saved on its setup page).
+        [Fact]
+        public void TheOutstandingBillsAreSentBySmsToEachPartysMobile()
+        {
+            app.SignedInWithAccount();
+            using (var c = FirstScreen("Sethi & Co", "SE/", "S301", "Saini Mills"))
+            {
+                int company = Scalar("SELECT MAX(Company_Id) FROM tbl_bill_CompanyMaster");
+                Exec("INSERT INTO pmnam (codeno, name) VALUES ('S302', 'Sood Agencies'); INSERT INTO tbl_Mst_PartyAddress (codeno, Mobile) VALUES ('S301', '9820000301'), ('S302', '9820000302'); " +
+                    "INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'S301', 'SE/1', '2024-06-01', '2024', 1000, 1180), " +
+                    "(" + company + ", 'S302', 'SE/2', '2024-06-02', '2024', 500, 590)");
+                c.ClickAndWait("#BtnReport");
+                c.Click("#RadioButtonCMPout_1");
+                c.ClickAndWait("#btnsms");
+                c.ClickAndWait("#btnBills");
+                c.Type("#txtmsg", "Dear #partyName#, #fees Due# is due");
+                c.Click("#Bttnsendnow");
+                Assert.Equal("2 SMS sent", c.Alert(120));
+            }
+            lock (app.Calls)
+            {
+                Assert.Contains(app.Calls, q => q["action"] == "sendsms" && q["mob"] == "9820000301" && q["msg"] == "Dear Saini Mills, 1180 is due");
+                Assert.Contains(app.Calls, q => q["action"] == "sendsms" && q["mob"] == "9820000302" && q["msg"] == "Dear Sood Agencies, 590 is due");
+            }
         }
 
         [Fact]

@@ -3,6 +3,23 @@
 <script type="text/javascript">
 // btnreport's display_report(page, query): the SMS report's date range page, with the list's RID.
 function display_report(page, query) { window.open(page + '?' + query); return false; }
+// Button1's (Send) and Bttnsendnow's (Send now) SendSMSByServer(1|0, RID): each ticked row with a mobile number gets the message
+// typed, its party's fields filled (frmSMSmsgconvBill.aspx), sent through AjaxSendSMSbill.aspx (to the gateway of SMSGatewayUrl,
+// "1" when sent); the count sent is told.
+function SendSMSByServer(later, rid) {
+    var rows = document.getElementById('tblList').rows, msg = document.getElementById('txtmsg').value, sent = 0, i, c, m;
+    for (i = 0; i < rows.length; i++) {
+        c = rows[i].querySelector('input[type=checkbox]');
+        m = rows[i].querySelector('input[type=text]');
+        if (!c || !c.checked || m.value.trim() == '') continue;
+        var text = get('frmSMSmsgconvBill.aspx?RID=' + rid + '&codeno=' + encodeURIComponent(rows[i].cells[1].innerText) +
+            '&sname=' + encodeURIComponent(rows[i].cells[2].innerText) + '&msg=' + encodeURIComponent(msg));
+        if (get('AjaxSendSMSbill.aspx?MobileNo=' + encodeURIComponent(m.value) + '&SMSText=' + encodeURIComponent(text)) == '1') sent++;
+    }
+    alert(sent + ' SMS sent');
+    return false;
+}
+function get(url) { var x = new XMLHttpRequest(); x.open('GET', url, false); x.send(); return x.responseText; }
 </script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="sc" runat="server" />
 <asp:Label ID="LblClientCode" runat="server" />
@@ -29,8 +46,8 @@ function display_report(page, query) { window.open(page + '?' + query); return f
 <span id="spntotunsel" runat="server"></span>
 <asp:Label ID="Label1" runat="server" />
 <asp:Button ID="btnreport" runat="server" />
-<asp:Button ID="Button1" runat="server" />
-<asp:Button ID="Bttnsendnow" runat="server" />
+<asp:Button ID="Button1" runat="server" Text="Send" />
+<asp:Button ID="Bttnsendnow" runat="server" Text="Send now" />
 <asp:Button ID="BttnExit" runat="server" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <asp:HiddenField ID="Hdnselid" runat="server" />
