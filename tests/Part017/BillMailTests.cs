@@ -17,8 +17,8 @@ namespace Tests.Part017
 
         public BillMailTests(MailWebFixture web) { this.web = web; }
 
-        [Fact]
-        public void ABillIsMailedToThePartyAsAPdfThroughTheOfficesAccount()
+        // The office's outgoing account set up on 035's settings page; into billing, the company made on its page.
+        int Company(string name, string prefix)
         {
             string settings = "/Master/Licence/FrmUserEmailSettings.aspx?iMailType=2";
             web.Browser.FollowRedirects = false;
@@ -26,10 +26,48 @@ namespace Tests.Part017
                 { "txtEmailId", "bob@mail.test" }, { "txtDisplayName", "Billing" }, { "txtBelvanex", "bobpw" }, { "DdlSProvider", "1" },
                 { "chkSetSmtp", "on" }, { "txtMailServer", "127.0.0.1" }, { "txtPort", web.Servers.SmtpPort.ToString() }, { "btnSave", "Save" } });
             web.Browser.FollowRedirects = true;
-
-            web.Query("INSERT INTO pmnam (codeno, name) VALUES ('B017', 'Bansal Exports')");
             web.Get("/Master/Forms/frmswitchboardreturnstr.aspx?sessionSoftware=CompuBill&buttontext=CompuBill");
-            int company = BillSteps.MakeCompany(web.App, web.Browser, "Joshi & Co", "JC/", "2024-2025");
+            return BillSteps.MakeCompany(web.App, web.Browser, name, prefix, "2024-2025");
+        }
+
+        // Reports, Mail, Bills (Mailoutstanding) in Chromium: the ticked parties' bills due mailed by Send with the subject and text
+        // typed, each to its party's address with its bill as a PDF (the parties and bills made with SQL: their pages have tests).
+        [Fact]
+        public void TheTickedPartiesOutstandingBillsAreMailedToThem()
+        {
+            int company = Company("Mittal & Co", "MT/");
+            web.Query("INSERT INTO pmnam (codeno, name) VALUES ('M401', 'Mathur Prints'), ('M402', 'Mehta Agro'); " +
+                "INSERT INTO tbl_Mst_PartyAddress (codeno, MailId1) VALUES ('M401', 'alice@mail.test'), ('M402', 'frank@mail.test'); " +
+                "INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (@c, 'M401', 'MT/1', '2024-06-01', '2024', 1000, 1180), " +
+                "(@c, 'M402', 'MT/2', '2024-06-02', '2024', 500, 590)", "@c", company);
+            using (var c = BillSteps.FirstScreen(web.App, "Mittal & Co"))
+            {
+                c.ClickAndWait("#BtnReport");
+                c.Click("#RadioButtonCMPout_1");
+                c.ClickAndWait("#btnsendmailout");
+                c.ClickAndWait("#BtnBills");
+                c.Click("#sel_0");
+                c.Click("#sel_1");
+                c.Type("#txtsubject", "Fees due");
+                c.Type("#txtmsg", "Dear #party Name#, please pay.");
+                c.Click("#BtnSend");
+                Assert.Equal("M401~1,M402~1", c.Alert(300));
+            }
+            foreach (string[] to in new[] { new[] { "alice", "Mathur Prints" }, new[] { "frank", "Mehta Agro" } })
+            {
+                string file = web.Servers.WaitForDrop(to[0], 1).Single(f => File.ReadAllText(f).Contains("Fees due"));
+                MimeMessage got = MimeMessage.Load(file);
+                File.Delete(file);
+                Assert.Contains("Dear " + to[1] + ", please pay.", got.HtmlBody ?? got.TextBody);
+                Assert.Equal("bill.pdf", got.Attachments.OfType<MimePart>().Single().FileName);
+            }
+        }
+
+        [Fact]
+        public void ABillIsMailedToThePartyAsAPdfThroughTheOfficesAccount()
+        {
+            web.Query("INSERT INTO pmnam (codeno, name) VALUES ('B017', 'Bansal Exports')");
+            int company = Company("Joshi & Co", "JC/");
             web.Get("/Bill/AjaxBill.aspx?Action=1&Cid=" + company);
             web.Browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
             string billId = web.Browser.UploadString(web.App.Host.Url("/Bill/AjaxBill.aspx?Action=18&HddnField=-1&HdnCodeNo=B017&TxtBillNo=&Isreim=0" +

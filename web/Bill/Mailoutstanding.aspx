@@ -13,6 +13,7 @@
     x.open('GET', 'Ajex_SendMail.aspx?Func_id=1&' + location.search.substring(1), false);
     x.send();
     var r = JSON.parse(x.responseText);
+    mailRows = r.data.clientdata;
     if (r.status != 'success') { t.insertRow(-1).insertCell(-1).innerText = r.data; return; }
     r.data.clientdata.forEach(function (o, i) {
         var k, h = i == 0 ? t.insertRow(-1) : null, row = t.insertRow(-1);
@@ -23,5 +24,21 @@
         }
     });
 })();
+// Send: the ticked rows' bills mailed (Ajex_SendMail.aspx's Func_id 6: each bill's PDF to its party's address, with the subject
+// and text typed, #party Name# and #Amount# filled); its answer (code~1 for each party mailed) is told.
+var mailRows;
+function SendMail() {
+    var data = [], x = new XMLHttpRequest();
+    mailRows.forEach(function (o, i) {
+        if (document.getElementById('sel_' + i).checked)
+            data.push({ codeno: o.codeno, sname: o.Name, email: o.email, bill_id: o.bill_id, company_id: o.company_id, amt: o.FeesDue });
+    });
+    x.open('POST', 'Ajex_SendMail.aspx?Func_id=6&singlemail=0&SMSSUBJECT=' + encodeURIComponent(document.getElementById('txtsubject').value) +
+        '&SMSText=' + encodeURIComponent(document.getElementById('txtmsg').value), false);
+    x.send(JSON.stringify({ data: data }));
+    alert(x.responseText.split('<')[0]);
+    return false;
+}
 </script>
+<input type="button" id="BtnSend" value="Send" onclick="return SendMail();" />
 </form></body></html>

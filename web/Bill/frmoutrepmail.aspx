@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmoutrepmail" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Label ID="Label3" runat="server" />
-<asp:Button ID="BtnBills" runat="server" OnClick="btnBills_Click" />
+<asp:Button ID="BtnBills" runat="server" Text="Bills" OnClick="btnBills_Click" />
 <asp:Button ID="BtnParty" runat="server" OnClick="btnParty_Click" />
 <asp:Button ID="BtnPGroup" runat="server" OnClick="BtnPGroup_Click" />
 <asp:Label ID="Label1" runat="server" />
