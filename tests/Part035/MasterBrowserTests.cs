@@ -105,6 +105,41 @@ namespace Tests.Part035
             }
         }
 
+        // A party group made from ManageGroup's Add/Modify (its window: a code already used refused), then two of all the
+        // parties ticked and put into it by Update.
+        [Fact]
+        public void PartyGroupIsMadeAndTwoPartiesArePutIntoIt()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('MP01', 'First Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP02', 'Second Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP03', 'Outsider', '01')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/ManageGroup.aspx");
+                string list = c.Driver.CurrentWindowHandle;
+                c.Click("#lnkAddModify");
+                c.SwitchToNewWindow(new[] { list });
+                c.WaitForPage("/Forms/FrmGroup.aspx");
+                c.Type("#TxtGroupRefCodeNo", "MPG");
+                c.Type("#TxtGroupName", "Members");
+                c.ClickAndWait("#BtnSave");
+                c.Type("#TxtGroupRefCodeNo", "MPG");
+                c.Leave("#TxtGroupRefCodeNo");
+                Assert.Equal("Code MPG is already used.", c.Alert());
+                Assert.Equal("", c.Find("#TxtGroupRefCodeNo").GetAttribute("value"));
+                c.Click("#Exit");
+                c.Driver.SwitchTo().Window(list);
+                c.Wait(() => c.Find("#DropDownList1").Text.Contains("MPG"));
+
+                c.Select("#DropDownList1", "MPG");
+                c.ClickAndWait("#Button4"); // All parties
+                c.Click("#Parties input[value='MP01']");
+                c.Click("#Parties input[value='MP02']");
+                Assert.Contains("MP01,MP02", c.ConfirmAndWait("#Button1"));
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MPG'")));
+                Assert.Equal(DBNull.Value, Scalar("SELECT GRPNO FROM pmnam WHERE codeno = 'MP03'"));
+            }
+        }
+
         // From the utility menu's link; Exit goes back to the menu.
         [Fact]
         public void CodeIsChangedOnChangeCodeEx()

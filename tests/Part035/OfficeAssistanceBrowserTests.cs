@@ -221,6 +221,34 @@ namespace Tests.Part035
             }
         }
 
+        // Group-wise advance tax (the dashboard's year 2024-25): the group picked, Select refused with no party picked, each of
+        // its two parties (a row clicked) opened in its advance tax and left by its Exit, back to the group's list.
+        [Fact]
+        public void GroupWiseAdvanceTaxOpensEachPartyOfTheGroup()
+        {
+            Party("OG01", "Group Payer", "M", "1980-05-01", "ABCPG1234K");
+            Party("OG02", "Group Second", "F", "1985-01-01", "ABCPG2234K");
+            app.Sql.Scalar("CalriMex", "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('OGA', 'Advance group', 'OGA'); UPDATE pmnam SET GRPNO = 'OGA' WHERE codeno LIKE 'OG0_'");
+            using (var c = Dashboard(app))
+            {
+                c.SelectAndWait("#ddlYear", "2024-2025");
+                c.ClickAndWait("#Button7");
+                c.Find("tr.rSt td").Click();
+                c.ClickAndWait("#Ulc_BtOK");
+                c.Click("#CmdSelect");
+                Assert.Equal("Select a party first.", c.Alert());
+                foreach (string code in new[] { "OG01", "OG02" })
+                {
+                    c.Find("#GridView1").FindElement(By.XPath(".//tr[td[normalize-space()='" + code + "']]")).Click();
+                    c.ClickAndWait("#CmdSelect");
+                    c.WaitForPage("/frmadtax.aspx");
+                    Assert.StartsWith(code, c.Find("#LblPCode").Text);
+                    c.ClickAndWait("#Button4");
+                    c.WaitForPage("/frmofsgroup.aspx");
+                }
+            }
+        }
+
         // ERI status opens from the dashboard with its lists, and takes a year and a filter chosen (none sent here).
         [Fact]
         public void EriStatusOpens()

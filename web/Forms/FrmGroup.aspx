@@ -1,7 +1,21 @@
 <%@ Page Language="C#" Inherits="Forms_FrmGroup" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Forms_FrmGroup</title></head>
+<head runat="server"><title>Forms_FrmGroup</title>
+<script type="text/javascript">
+    // A group code typed is looked up (FrmBlank.aspx answers True for one in use): one in use is refused and cleared.
+    function CheckCodeExit(box, type, userId) {
+        if (box.value == '') return true;
+        var x = new XMLHttpRequest();
+        x.open('GET', 'FrmBlank.aspx?RStr=' + encodeURIComponent(box.value) + '&Type=' + type + '&UserId=' + userId, false);
+        x.send(null);
+        if (x.responseText.indexOf('True') != 0) return true;
+        alert('Code ' + box.value + ' is already used.');
+        box.value = '';
+        return false;
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />

@@ -1,7 +1,22 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_FrmOfsgroup" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>frmofsgroup</title></head>
+<head runat="server"><title>frmofsgroup</title>
+<script type="text/javascript">
+    // A row clicked is marked and its party's code (the row's hidden field) goes to the hidden field Select reads.
+    function selectedRow(code, party, grid, row) {
+        for (var i = 1; i < grid.rows.length; i++) grid.rows[i].style.background = "";
+        row.style.background = "lightsteelblue";
+        party.value = code.value;
+    }
+    // Select: refused until a party is picked.
+    function CheckIsSelect(party) {
+        if (party.value != "") return true;
+        alert("Select a party first.");
+        return false;
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="CmdSelect" runat="server" OnClick="CmdSelect_Click" />
