@@ -140,6 +140,47 @@ namespace Tests.Part035
             }
         }
 
+        // A firm's partners from its MP VAT Form 6 (Part B): two saved with their dates on Exit, read the same when opened
+        // again and saved again, Delete refused with no row picked, then one picked and deleted.
+        [Fact]
+        public void PartnersOfAFirmAreSavedWithTheirDatesAndOneDeleted()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, VRN) VALUES ('PF81', 'Gupta and Sons', '05', '23123456789')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Driver.FindElement(By.LinkText("VAT State")).Click();
+                c.WaitForPage("/FrmSwitchBoardVatSelect.aspx");
+                c.Driver.FindElement(By.XPath("//label[text()='MP VAT']")).Click();
+                c.ClickAndWait("#Button1");
+                c.Module("Forms");
+                c.PickParty("PF81");
+                c.WaitForPage("/ITForms/Default.aspx");
+                c.ClickAndWait("#BtnVat");
+                c.Select("#Lstforms", "Form 6");
+                c.ClickAndWait("#BtnCreate");
+                c.ClickAndWait("#btn_PartB");
+                c.Type("[id$=TxtName_0]", "Ravi Gupta");
+                c.Type("[id$=TxtJoinDate_0]", "01/04/2015");
+                c.Type("[id$=TxtName_1]", "Mohan Gupta");
+                c.Type("[id$=TxtJoinDate_1]", "15/06/2018");
+                c.Type("[id$=TxtRetireDate_1]", "31/03/2024");
+                for (int i = 0; i < 2; i++)
+                {
+                    c.ClickAndWait("#btnExit");
+                    c.ClickAndWait("#btn_PartB");
+                    Assert.Equal("01/04/2015", c.Find("[id$=TxtJoinDate_0]").GetAttribute("value"));
+                    Assert.Equal("31/03/2024", c.Find("[id$=TxtRetireDate_1]").GetAttribute("value"));
+                }
+                c.Click("#BttnDelete");
+                Assert.Equal("Select a row first.", c.Alert());
+                c.Find("#grdPartners tr:nth-child(2) td").Click();
+                Assert.Equal("Are you sure you want to delete this row?", c.ConfirmAndWait("#BttnDelete"));
+                c.ClickAndWait("#btnExit");
+                Assert.Equal("Mohan Gupta|15/06/2018", Scalar("SELECT TName + '|' + JoinDate FROM tbl_Mst_Partner WHERE ClientId = 'PF81'"));
+            }
+        }
+
         // From the utility menu's link; Exit goes back to the menu.
         [Fact]
         public void CodeIsChangedOnChangeCodeEx()

@@ -1,7 +1,22 @@
-<%@ Page Language="C#" Inherits="Master_MemberInfo_frmPartners" %>
+<%@ Page Language="C#" Inherits="Master_MemberInfo_frmPartners" Culture="en-GB" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Partners</title></head>
+<head runat="server"><title>Partners</title>
+<script type="text/javascript">
+    // A row clicked is marked and its place in the grid (from 0, the heading not counted) goes to the hidden field Delete reads.
+    function SelectRow(row) {
+        if (row.rowIndex < 1) return;
+        for (var i = 1; i < row.parentNode.rows.length; i++) row.parentNode.rows[i].style.background = "";
+        row.style.background = "lightsteelblue";
+        document.getElementById("HdnRowNumber").value = row.rowIndex - 1;
+    }
+    // Delete: a row picked first, then asked.
+    function SureToDeleteRow(hidden) {
+        if (hidden.value == "") { alert("Select a row first."); return false; }
+        return confirm("Are you sure you want to delete this row?");
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
