@@ -249,6 +249,32 @@ namespace Tests.Part035
             }
         }
 
+        // Challan status inquiry: a TDS statement of the return-filing register listed for its year and filing dates, the
+        // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run.
+        [Fact]
+        public void ChallanStatusStatementIsPickedAndItsReportRun()
+        {
+            Party("OC01", "Status Deductor", "M", "1980-05-01", "ABCPC1234K");
+            app.Sql.Scalar("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, FilingDate, SNo) VALUES ('OC01', 2, '2024-2025', '24Q', 2, 1, '2024-10-25', '123456789012345')");
+            using (var c = Dashboard(app))
+            {
+                c.ClickAndWait("#Button16");
+                c.Click("#RadioButtonList1_2"); // All
+                c.Select("#ddlAssYear", "2024-2025");
+                c.Type("#txtfrom", "01-Apr-2024");
+                c.Type("#txtto", "31-Mar-2025");
+                c.ClickAndWait("#Button4");
+                foreach (string report in new[] { "#Button1", "#Button2" })
+                {
+                    c.Click(report);
+                    Assert.Equal("Select a statement first.", c.Alert());
+                }
+                c.Find("#Statements").FindElement(By.XPath(".//tr[td[normalize-space()='OC01']]")).Click();
+                c.ClickAndWait("#Button1");
+                Assert.Contains("Challan status of OC01, form 24Q, Q2, 2024", c.Downloaded("TDS.rtf"));
+            }
+        }
+
         // ERI status opens from the dashboard with its lists, and takes a year and a filter chosen (none sent here).
         [Fact]
         public void EriStatusOpens()

@@ -241,13 +241,17 @@ END
 GO
 
 -- issue 55: the deductors' statements of a year (@AssYear '2023-2024') with the status of their challans on the TIN site,
--- as the challan status page filters them; the statements and their status are the TDS package's data, which no part
--- holds: none. (usp_TDS_UpdateChallanStatus 26, the statement's last import from the TIN site, finds none either.)
+-- as the challan status page filters them. issue 80: the statements are those of the return-filing register (the TDS
+-- software's, 2, as getOriginalRRNo reads them); their status on the TIN site is the TDS package's data, which no part
+-- holds: none checked. (usp_TDS_UpdateChallanStatus 26, the statement's last import from the TIN site, finds none either.)
 CREATE PROCEDURE usp_tds_getdata @AssYear varchar(10), @FormNo varchar(10) = NULL, @Quarter smallint = NULL,
     @FiledFrom datetime = NULL, @FiledTo datetime = NULL AS
-SELECT CAST(NULL AS varchar(20)) AS CodeNo, CAST(NULL AS varchar(200)) AS Name, @AssYear AS AssYear, CAST(NULL AS varchar(10)) AS FormNo,
-    CAST(NULL AS int) AS Quarter, CAST(NULL AS datetime) AS FilingDate, CAST(0 AS int) AS nIsChecked, CAST(NULL AS datetime) AS chkdate,
-    CAST(0 AS int) AS NoOfUnbookedChallan, CAST(0 AS int) AS NoOfTdsentriesUnbooked, CAST(NULL AS varchar(1)) AS ActionTakenOn,
+SELECT r.CodeNo, p.name AS Name, r.Yr AS AssYear, r.FormNo, r.QuarterNo AS Quarter, r.FilingDate, r.SNo AS TokenNo,
+    CAST(0 AS int) AS nIsChecked, CAST(NULL AS datetime) AS chkdate, CAST(0 AS int) AS NoOfUnbookedChallan,
+    CAST(0 AS int) AS NoOfTdsentriesUnbooked, CAST(NULL AS varchar(1)) AS ActionTakenOn, CAST(NULL AS varchar(200)) AS ActionRemark,
     CAST(NULL AS varchar(10)) AS FVU_Rec_Date
-WHERE 1 = 0
+FROM CalriMex..tblReturnFilingMaster r LEFT JOIN CalriMex..pmnam p ON p.codeno = r.CodeNo
+WHERE r.SoftwareId = 2 AND r.Yr = @AssYear AND (@FormNo IS NULL OR r.FormNo = @FormNo) AND (@Quarter IS NULL OR r.QuarterNo = @Quarter)
+    AND (@FiledFrom IS NULL OR r.FilingDate >= @FiledFrom) AND (@FiledTo IS NULL OR r.FilingDate <= @FiledTo)
+ORDER BY r.CodeNo, r.FormNo, r.QuarterNo
 GO

@@ -1,7 +1,37 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_Challan_Status_Inquiry" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Challan_Status_Inquiry</title></head>
+<head runat="server"><title>Challan_Status_Inquiry</title>
+<script type="text/javascript">
+    // A statement's row clicked is marked and its code, year, form and quarter (cells 1, 3 and 4, "form/quarter") go to the
+    // hidden fields the reports read.
+    function setMouseClick(row) {
+        for (var i = 0; i < row.parentNode.rows.length; i++) row.parentNode.rows[i].style.background = "";
+        row.style.background = "#7fceff";
+        var fq = row.cells[4].innerText.split("/");
+        document.getElementById("hdnCodeNo").value = row.cells[1].innerText.trim();
+        document.getElementById("hdnAssYear").value = row.cells[3].innerText.trim();
+        document.getElementById("hdnFormNo").value = fq[0].trim();
+        document.getElementById("hdnQtr").value = fq[1].trim();
+    }
+    // The start script: the list as tall as the window leaves it (setSize), the statement picked before the post (OldRow,
+    // set after it) scrolled into view (SetScroll).
+    function setSize() {
+        var d = document.getElementById("PnlList");
+        d.style.overflow = "auto";
+        d.style.height = Math.max(200, window.innerHeight - d.offsetTop - 20) + "px";
+    }
+    function SetScroll() {
+        setTimeout(function () { if (window.OldRow) OldRow.scrollIntoView(); }, 0);
+    }
+    // The reports: refused until a statement is picked.
+    function Check1() {
+        if (document.getElementById("hdnCodeNo").value != "") return true;
+        alert("Select a statement first.");
+        return false;
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
@@ -20,7 +50,27 @@
         <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
         <asp:CheckBox ID="CheckBox1" runat="server" />
         <asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
-        <asp:Repeater ID="RptData" runat="server" />
+        <div id="PnlList"><asp:Repeater ID="RptData" runat="server">
+            <HeaderTemplate><table id="Statements"><tr><th></th><th>Code</th><th>Name</th><th>A.Y.</th><th>Form/Qtr</th><th>Filed on</th><th>Token No.</th><th>Action</th><th>Remark</th><th>Checked</th><th>Unbooked challans</th><th>Unbooked entries</th><th>Checked on</th><th></th><th></th><th></th><th>FVU received</th></tr></HeaderTemplate>
+            <ItemTemplate><tr id="tr" runat="server">
+                <td><asp:CheckBox ID="chk" runat="server" /><asp:CheckBox ID="CheckBox2" runat="server" /><asp:CheckBox ID="CheckBox3" runat="server" /></td>
+                <td runat="server" innertext='<%# Eval("CodeNo") %>'></td>
+                <td runat="server" innertext='<%# Eval("Name") %>'></td>
+                <td runat="server" innertext='<%# Eval("AssYear") %>'></td>
+                <td runat="server" innertext='<%# Eval("FormNo") + "/" + Eval("Quarter") %>'></td>
+                <td runat="server" innertext='<%# Eval("FilingDate") %>'></td>
+                <td runat="server" innertext='<%# Eval("TokenNo") %>'></td>
+                <td><span id="pactYN" runat="server" innertext='<%# Eval("ActionTakenOn") %>'></span></td>
+                <td><span id="pactrm" runat="server" innertext='<%# Eval("ActionRemark") %>'></span></td>
+                <td runat="server" innertext='<%# Eval("nIsChecked") %>'></td>
+                <td runat="server" innertext='<%# Eval("NoOfUnbookedChallan") %>'></td>
+                <td runat="server" innertext='<%# Eval("NoOfTdsentriesUnbooked") %>'></td>
+                <td runat="server" innertext='<%# Eval("chkdate") %>'></td>
+                <td></td><td></td><td></td>
+                <td runat="server" innertext='<%# Eval("FVU_Rec_Date") %>'></td>
+            </tr></ItemTemplate>
+            <FooterTemplate></table></FooterTemplate>
+        </asp:Repeater></div>
         <asp:DropDownList ID="ddlFormNo" runat="server">
             <asp:ListItem>ALL</asp:ListItem><asp:ListItem>24Q</asp:ListItem><asp:ListItem>26Q</asp:ListItem><asp:ListItem>27Q</asp:ListItem><asp:ListItem>27EQ</asp:ListItem>
         </asp:DropDownList>
