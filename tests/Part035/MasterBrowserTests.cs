@@ -105,6 +105,82 @@ namespace Tests.Part035
             }
         }
 
+        // A party group made from ManageGroup's Add/Modify (its window: a code already used refused), then two of all the
+        // parties ticked and put into it by Update.
+        [Fact]
+        public void PartyGroupIsMadeAndTwoPartiesArePutIntoIt()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('MP01', 'First Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP02', 'Second Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP03', 'Outsider', '01')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/ManageGroup.aspx");
+                string list = c.Driver.CurrentWindowHandle;
+                c.Click("#lnkAddModify");
+                c.SwitchToNewWindow(new[] { list });
+                c.WaitForPage("/Forms/FrmGroup.aspx");
+                c.Type("#TxtGroupRefCodeNo", "MPG");
+                c.Type("#TxtGroupName", "Members");
+                c.ClickAndWait("#BtnSave");
+                c.Type("#TxtGroupRefCodeNo", "MPG");
+                c.Leave("#TxtGroupRefCodeNo");
+                Assert.Equal("Code MPG is already used.", c.Alert());
+                Assert.Equal("", c.Find("#TxtGroupRefCodeNo").GetAttribute("value"));
+                c.Click("#Exit");
+                c.Driver.SwitchTo().Window(list);
+                c.Wait(() => c.Find("#DropDownList1").Text.Contains("MPG"));
+
+                c.Select("#DropDownList1", "MPG");
+                c.ClickAndWait("#Button4"); // All parties
+                c.Click("#Parties input[value='MP01']");
+                c.Click("#Parties input[value='MP02']");
+                Assert.Contains("MP01,MP02", c.ConfirmAndWait("#Button1"));
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MPG'")));
+                Assert.Equal(DBNull.Value, Scalar("SELECT GRPNO FROM pmnam WHERE codeno = 'MP03'"));
+            }
+        }
+
+        // A firm's partners from its MP VAT Form 6 (Part B): two saved with their dates on Exit, read the same when opened
+        // again and saved again, Delete refused with no row picked, then one picked and deleted.
+        [Fact]
+        public void PartnersOfAFirmAreSavedWithTheirDatesAndOneDeleted()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, VRN) VALUES ('PF81', 'Gupta and Sons', '05', '23123456789')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Driver.FindElement(By.LinkText("VAT State")).Click();
+                c.WaitForPage("/FrmSwitchBoardVatSelect.aspx");
+                c.Driver.FindElement(By.XPath("//label[text()='MP VAT']")).Click();
+                c.ClickAndWait("#Button1");
+                c.Module("Forms");
+                c.PickParty("PF81");
+                c.WaitForPage("/ITForms/Default.aspx");
+                c.ClickAndWait("#BtnVat");
+                c.Select("#Lstforms", "Form 6");
+                c.ClickAndWait("#BtnCreate");
+                c.ClickAndWait("#btn_PartB");
+                c.Type("[id$=TxtName_0]", "Ravi Gupta");
+                c.Type("[id$=TxtJoinDate_0]", "01/04/2015");
+                c.Type("[id$=TxtName_1]", "Mohan Gupta");
+                c.Type("[id$=TxtJoinDate_1]", "15/06/2018");
+                c.Type("[id$=TxtRetireDate_1]", "31/03/2024");
+                for (int i = 0; i < 2; i++)
+                {
+                    c.ClickAndWait("#btnExit");
+                    c.ClickAndWait("#btn_PartB");
+                    Assert.Equal("01/04/2015", c.Find("[id$=TxtJoinDate_0]").GetAttribute("value"));
+                    Assert.Equal("31/03/2024", c.Find("[id$=TxtRetireDate_1]").GetAttribute("value"));
+                }
+                c.Click("#BttnDelete");
+                Assert.Equal("Select a row first.", c.Alert());
+                c.Find("#grdPartners tr:nth-child(2) td").Click();
+                Assert.Equal("Are you sure you want to delete this row?", c.ConfirmAndWait("#BttnDelete"));
+                c.ClickAndWait("#btnExit");
+                Assert.Equal("Mohan Gupta|15/06/2018", Scalar("SELECT TName + '|' + JoinDate FROM tbl_Mst_Partner WHERE ClientId = 'PF81'"));
+            }
+        }
+
         // From the utility menu's link; Exit goes back to the menu.
         [Fact]
         public void CodeIsChangedOnChangeCodeEx()
