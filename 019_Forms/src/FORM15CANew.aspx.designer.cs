@@ -14,6 +14,7 @@ public partial class CompuForms_Forms_FORM15CANew
     protected global::System.Web.UI.WebControls.Button BtnImportRecRemitB;
     protected global::System.Web.UI.WebControls.Button BtnImportRecRemitC;
     protected global::System.Web.UI.WebControls.Button BtnImportRecRemitD;
+    protected global::System.Web.UI.WebControls.Button btn15XmlImp;
     protected global::System.Web.UI.WebControls.DropDownList CA_Acnt;
     protected global::System.Web.UI.WebControls.DropDownList CA_AcntCountry;
     protected global::System.Web.UI.WebControls.DropDownList CA_AcntState;

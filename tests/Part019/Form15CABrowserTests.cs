@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using Tests.Part001;
 using Tests.Part035;
 using Xunit;
 
@@ -18,14 +20,14 @@ namespace Tests.Part019
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
             {
                 con.Open();
-                foreach (string p in new[] { "A", "B" })
+                foreach (string p in new[] { "A", "B", "C" })
                     new SqlCommand("IF NOT EXISTS (SELECT * FROM pmnam WHERE codeno = 'CA1" + p + "') " +
                         "INSERT INTO pmnam (codeno, name, statu) VALUES ('CA1" + p + "', 'REMITTER " + p + "', '01')", con).ExecuteNonQuery();
             }
         }
 
         // The party's forms page (the switchboard, the party picked) and the form's Create: the page opens on its entry.
-        static void Create(Chromium c, string party, int formId, string page)
+        internal static void Create(Chromium c, string party, int formId, string page)
         {
             c.Open("/CalriMexV2/switchboard.aspx");
             c.Module("Online Forms");
@@ -49,6 +51,20 @@ namespace Tests.Part019
             foreach (string field in fields)
                 c.Wait(() => (bool)c.Driver.ExecuteScript("return performance.getEntriesByType('resource')" +
                     ".some(function (e) { return e.name.indexOf('fieldName=" + field + "&') > 0; })"));
+        }
+
+        // The boxes typed one after another and the last one typed again at once, its save not waited for (as a user
+        // corrects a slip); then waited for until the correction's save has come back.
+        internal static void TypeAndCorrect(Chromium c, string correction, params string[] boxes)
+        {
+            for (int i = 0; i <= boxes.Length; i += 2)
+            {
+                string box = "#" + boxes[Math.Min(i, boxes.Length - 2)];
+                c.Type(box, i < boxes.Length ? boxes[i + 1] : correction);
+                c.Leave(box);
+            }
+            c.Wait(() => (bool)c.Driver.ExecuteScript("var v = 'fieldValue=' + encodeURIComponent(arguments[0]); return performance" +
+                ".getEntriesByType('resource').some(function (e) { return e.name.indexOf(v) > 0; })", correction));
         }
 
         static string Value(Chromium c, string box) { return c.Find("#" + box).GetAttribute("value"); }
@@ -106,6 +122,46 @@ namespace Tests.Part019
                 Assert.Contains("INITECH B", rtf);
                 Assert.Contains("Resident B", rtf);
                 Assert.DoesNotContain("INITECH A", rtf);
+            }
+        }
+    
+        // A date typed wrong and corrected at once: the table and the entry opened again hold the correction.
+        [Fact]
+        public void NewScreenForm15CAKeepsAFieldCorrectedAtOnce()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                Create(c, "CA1C", 62, "/CompuForms/Forms/FORM15CANew.aspx");
+                TypeAndCorrect(c, "15/02/2025", "A_RemitanceBankNm", "STATE BANK", "A_RemitanceBranchNm", "FORT", "A_RemitanceNature", "ROYALTY",
+                    "A_RemitanceAmout", "5000", "A_RemitancePrpsdDate", "31/02/2025");
+                Assert.Equal("15/02/2025", app.Sql.Scalar("CompuData", "SELECT A_RemitancePrpsdDate FROM tbl_Frm_Form15CANew WHERE PartyCode = 'CA1C'"));
+                Create(c, "CA1C", 62, "/CompuForms/Forms/FORM15CANew.aspx");
+                Assert.Equal("15/02/2025", Value(c, "A_RemitancePrpsdDate"));
+            }
+        }
+
+        // Part C filled from a 15CB XML file the user chooses (the file box's Import), for two parties, each opened again.
+        [Fact]
+        public void NewScreenForm15CAPartCIsFilledFromA15CBXmlFile()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string p in new[] { "A", "B" })
+                {
+                    Create(c, "CA1" + p, 62, "/CompuForms/Forms/FORM15CANew.aspx");
+                    c.Find("#flUp15Cb").SendKeys(StatementFiles.Text(".xml", "<FORM15CB:FORM15CB xmlns:FORM15CB=\"http://incometaxindiaefiling.gov.in/FORM15CAB\">" +
+                        "<FORM15CB:NameRemittee>HOOLI " + p + "</FORM15CB:NameRemittee><FORM15CB:TownCityDistrict>BERLIN " + p + "</FORM15CB:TownCityDistrict>" +
+                        "<FORM15CB:NameBankCode>7</FORM15CB:NameBankCode></FORM15CB:FORM15CB>"));
+                    c.Click("#btn15XmlImp");
+                    Assert.Equal("Import Successfully", c.Alert());
+                    c.Wait(() => Value(c, "CA_RemitteeNm") == "HOOLI " + p);
+                }
+                Create(c, "CA1A", 62, "/CompuForms/Forms/FORM15CANew.aspx");
+                Assert.Equal("HOOLI A", Value(c, "CA_RemitteeNm"));
+                Assert.Equal("BERLIN A", Value(c, "CA_RemitteeCity"));
+                Assert.Equal("HOOLI B", app.Sql.Scalar("CompuData", "SELECT CA_RemitteeNm FROM tbl_Frm_Form15CANew WHERE PartyCode = 'CA1B'"));
             }
         }
     }

@@ -56,6 +56,21 @@ namespace Tests.Part019
             return c;
         }
 
+        // Form 8: a field typed wrong and corrected at once keeps the correction, in the table and on the form opened again.
+        [Fact]
+        public void Form8KeepsAFieldCorrectedAtOnce()
+        {
+            using (var c = Create("B08F", "FORM NO. 8", "/MireBex/Forms/Form8.aspx"))
+            {
+                Form15CABrowserTests.TypeAndCorrect(c, "ABCPK1234F", "NameOfAssessee", "RAVI KUMAR", "FatherHusbandName", "MOHAN LAL",
+                    "Capacity", "SELF", "NameOfParty", "SUNRISE TRADERS", "Pan", "ABCPK1234G");
+                Assert.Equal("ABCPK1234F", app.Sql.Scalar("CompuData", "SELECT d.ElementData FROM tbl_frm_AllFormatData d " +
+                    "JOIN frm_Entry e ON e.EntryID = d.EntryID WHERE e.PartyCode = 'B08F' AND d.ElementName = 'Pan'"));
+                Form15CABrowserTests.Create(c, "B08F", 8, "/MireBex/Forms/Form8.aspx");
+                Assert.Equal("ABCPK1234F", c.Find("#Pan").GetAttribute("value"));
+            }
+        }
+
         // Form 1: its fields saved as they change, two tax payments typed in its annexure's grid, all printed.
         [Fact]
         public void Form1WithTwoTaxPaymentsIsSavedAndPrinted()

@@ -283,6 +283,7 @@ function RunLoad15CANew(EntryID, PartyCode) { RunLoad15CAPage(EntryID); }
 <asp:DropDownList ID="DA_RemitterCountry" runat="server" />
 <asp:DropDownList ID="DA_RemitterState" runat="server" />
 <asp:FileUpload ID="flUp15Cb" runat="server" />
+<asp:Button ID="btn15XmlImp" runat="server" Text="Import 15CB XML" OnClick="btn15XmlImp_Click" />
 <asp:HiddenField ID="hdnEntryID" runat="server" />
 <asp:HiddenField ID="hdnIsImport15CB" runat="server" />
 <asp:HiddenField ID="hdnNew" runat="server" />

@@ -43,10 +43,10 @@ place <input id="VerPlace" /> date <input id="VerDate" /></p>
 </form>
 <script type="text/javascript">
 // The page's script: the entry's row (actionType=L, its columns by the fields' ids) fills the fields, and a field
-// changed is saved (actionType=U) under its id.
+// changed is saved (actionType=U) under its id, one request at a time and waited for (saved in the order typed).
 function Form1Ajax(query, done) {
     var x = new XMLHttpRequest();
-    x.open('GET', 'FORM1.aspx?EntryID=<%= _entryId %>&ajaxAction=Y&' + query);
+    x.open('GET', 'FORM1.aspx?EntryID=<%= _entryId %>&ajaxAction=Y&' + query, false);
     x.onload = function () { done(x.responseText); };
     x.send();
 }
