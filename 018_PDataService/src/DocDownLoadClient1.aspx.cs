@@ -214,7 +214,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
             object[] obj = new object[100];
             obj = co.GetClientDetail("Name", codeno, 0);
            
-            if (Session["DMSQRYSTRING"] != null)
+            if (Session["DMSQRYSTRING"] != null && Request.QueryString["Yr"] == null)
             {
                 int yrr = 2024;
                 string[] qrysplite = Session["DMSQRYSTRING"].ToString().Split('&');
@@ -492,7 +492,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
         }
 
         //tax folder documents
-        if (System.IO.Directory.Exists(Server.MapPath("~\\Pdata\\CompuTax")))
+        if (System.IO.Directory.Exists(Server.MapPath("~\\PData\\CompuTax")))
         {
             
             if (ds.Tables[0].Rows.Count > 0)

@@ -220,8 +220,8 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
         CalriMex.CommFunctions.dataConnSQL Coffice = new CalriMex.CommFunctions.dataConnSQL(12, 0);
         DataSet ds = new DataSet();
 
-        if (!System.IO.Directory.Exists(Server.MapPath("~\\Pdata\\CompuServe")))
-            System.IO.Directory.CreateDirectory(Server.MapPath("~\\Pdata\\CompuServe"));
+        if (!System.IO.Directory.Exists(Server.MapPath("~\\PData\\CompuServe")))
+            System.IO.Directory.CreateDirectory(Server.MapPath("~\\PData\\CompuServe"));
         if (codeno == "" && Session["DMSCodeNo"] != null)
             codeno = Session["DMSCodeNo"].ToString();
 
@@ -229,7 +229,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
 
             DataRow[] DRows;
             DataRow[] SysRows;
-        if (System.IO.Directory.Exists(Server.MapPath("~\\Pdata\\CompuServe")))
+        if (System.IO.Directory.Exists(Server.MapPath("~\\PData\\CompuServe")))
         {
             if (ds.Tables[0].Rows.Count > 0)
             {

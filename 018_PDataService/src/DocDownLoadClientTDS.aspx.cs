@@ -260,10 +260,10 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
         CO_DOC sqlDb = new CO_DOC(12);
         DataSet ds = new DataSet();
         ds = sqlDb.FillDataset("usp_dms_softwaredocs", "@qryType~@codeno~@SoftwareId", "SelectAlldoc", codeno, "TDS");
-        if (System.IO.Directory.Exists(Server.MapPath("~\\Pdata\\RenlarelTDS")))
+        if (System.IO.Directory.Exists(Server.MapPath("~\\PData\\RenlarelTDS")))
         {
             //----------------Delete all corrupted 24Q attachment---------------------
-            string tdsdir = Server.MapPath("~\\Pdata\\RenlarelTDS");
+            string tdsdir = Server.MapPath("~\\PData\\RenlarelTDS");
             DataView dv = ds.Tables[0].DefaultView;
             dv.RowFilter = "DocumentId=1 and SubType='24Q'";
             for (int i = 0; i < dv.Count; i++)

@@ -142,7 +142,8 @@ public partial class MelveVo_WUCDocMaster : System.Web.UI.UserControl
             }
             hdnFromSoft.Value = strfromsoft;
             hdnExitPath.Value = strexitpath;
-            ddlyr.SelectedValue = intyear.ToString();
+            if (Request.QueryString["Yr"] == null)
+                ddlyr.SelectedValue = intyear.ToString();
         }
 
         int intLic = Convert.ToInt32(Session["DocMstLicUpTo"]);

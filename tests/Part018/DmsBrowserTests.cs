@@ -1,8 +1,8 @@
 using System;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using OpenQA.Selenium;
+using OpenQA.Selenium.Support.UI;
 using Xunit;
 
 namespace Tests.Part018
@@ -201,25 +201,128 @@ namespace Tests.Part018
             }, "Sale deed Rao.pdf", "Rent receipt Rao.pdf");
         }
 
+        // A client of the office, and a document of a software linked to him for a year as the module hands it in
+        // (usp_dms_softwaredocs; more: the software's own values, its form and period).
+        void Client(string code) { app.Sql.Scalar("CalriMex", "INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES ('" + code + "', 'Client " + code + "', 'ABCPJ1234K', 1, '1980-02-11')"); }
+        void Link(string code, string soft, int doc, int year, string more = "")
+        {
+            app.Sql.Scalar("compudms", "EXEC usp_dms_softwaredocs @qryType = 'InsertDocDetail', @codeno = '" + code + "', @documentid = " + doc + ", @assyear = " + year
+                + ", @SoftwareId = '" + soft + "', @FileNm = '" + soft + "_" + code + "_" + year + ".pdf'" + more);
+        }
+
+        // The year chosen in the page's list: the page opened again lists that year's documents, the list showing it.
+        static string[] ForYear(Chromium c, string year, string row)
+        {
+            c.SelectAndWait("select[id$='ddlyr']", year);
+            Assert.Equal(year, new SelectElement(c.Find("select[id$='ddlyr']")).SelectedOption.Text);
+            return ClientDocumentsTests.Row(c.Source, row);
+        }
+
         [Fact]
         public void AClientsDocumentsAreListedForAnotherYear()
         {
             // the client, and his ITR-V of two years as the tax module hands them in
-            Action<string, string> exec = (db, text) =>
-            {
-                using (var sql = new SqlConnection(app.Sql.ConnectionString(db))) { sql.Open(); new SqlCommand(text, sql).ExecuteNonQuery(); }
-            };
-            exec("CalriMex", "INSERT INTO pmnam (codeno, name, Paccno, statu, Birth) VALUES ('C0304', 'Neha Joshi', 'ABCPJ1234K', 1, '1980-02-11')");
-            foreach (int year in new[] { 2024, 2019 })
-                exec("compudms", "EXEC usp_dms_softwaredocs @qryType = 'InsertDocDetail', @codeno = 'C0304', @documentid = 2, @assyear = " + year + ", @SoftwareId = 'TAX', @FileNm = 'ITRV_C0304.pdf'");
+            Client("C0304");
+            Link("C0304", "TAX", 2, 2024);
+            Link("C0304", "TAX", 2, 2019);
             Directory.CreateDirectory(Path.Combine(app.Host.Root, "PData", "CompuTax"));
             using (Chromium c = EnterDms())
             {
                 c.Open("/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0304&Yr=2024");
                 Assert.Equal(new[] { "1", "0", "0", "0", "0", "1" }, ClientDocumentsTests.Row(c.Source, "ITR-V"));
-                c.SelectAndWait("select[id$='ddlyr']", "2020-2021");
-                Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, ClientDocumentsTests.Row(c.Source, "ITR-V"));
+                Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, ForYear(c, "2020-2021", "ITR-V"));
             }
+        }
+
+        [Fact]
+        public void TheTaxModulesClientIsListedForTwoOtherYearsAfterTheServiceTaxPageMadeItsFolder()
+        {
+            Client("C0305");
+            Link("C0305", "TAX", 2, 2024);
+            Link("C0305", "TAX", 2, 2019);
+            // a new install: no documents' folder until the service-tax page makes its own, then the tax module its own
+            foreach (string dir in Directory.GetDirectories(app.Host.Root, "P?ata")) Directory.Delete(dir, true);
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/Default.aspx?comefrom=SERV&DocMaster=Y&CodeNo=C0305&Year=2016");
+                c.WaitForPage("/DocDownLoadClientServe.aspx");
+                Directory.CreateDirectory(Path.Combine(app.Host.Root, "PData", "CompuTax"));
+                c.Open("/MelveVo/Default.aspx?comefrom=TAX&DocMaster=Y&CodeNo=C0305&Year=2024");
+                c.WaitForPage("/DocDownLoadClient1.aspx");
+                Assert.Equal(new[] { "1", "0", "0", "0", "0", "1" }, ClientDocumentsTests.Row(c.Source, "ITR-V"));
+                Assert.Equal(new[] { "0", "0", "0", "1", "0", "0" }, ForYear(c, "2022-2023", "ITR-V"));
+                Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, ForYear(c, "2020-2021", "ITR-V"));
+            }
+        }
+
+        [Fact]
+        public void TheServiceTaxModulesClientIsListedForTwoOtherYears()
+        {
+            // his ST-3 of the second half of 2013-14 and the first of 2011-12
+            Client("C0306");
+            Link("C0306", "SERV", 2, 2013, ", @Period = 2");
+            Link("C0306", "SERV", 2, 2011, ", @Period = 1");
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/Default.aspx?comefrom=SERV&DocMaster=Y&CodeNo=C0306&Year=2016");
+                c.WaitForPage("/DocDownLoadClientServe.aspx");
+                Assert.Equal("000000010010", string.Concat(ClientDocumentsTests.Row(c.Source, "Filed ST-3 Form")));
+                Assert.Equal("000100100000", string.Concat(ForYear(c, "2014-2015", "Filed ST-3 Form")));
+                Assert.Equal("001000000000", string.Concat(ForYear(c, "2012-2013", "Filed ST-3 Form")));
+            }
+        }
+
+        [Fact]
+        public void TheTdsModulesClientIsListedForTwoOtherYears()
+        {
+            // his 26Q statements' FVU files of the second quarter of 2023 and the third of 2021, a year's four quarters a row's four cells
+            Client("C0307");
+            Link("C0307", "TDS", 3, 2023, ", @SubType = '26Q', @Period = 2");
+            Link("C0307", "TDS", 3, 2021, ", @SubType = '26Q', @Period = 3");
+            Directory.CreateDirectory(Path.Combine(app.Host.Root, "PData", "RenlarelTDS"));
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/Default.aspx?comefrom=TDS&DocMaster=Y&CodeNo=C0307&Year=2023");
+                c.WaitForPage("/DocDownLoadClientTDS.aspx");
+                Assert.Equal("010000000010", string.Concat(ClientDocumentsTests.Row(c.Source, "FVU File").Take(12)));
+                Assert.Equal("000000100000", string.Concat(ForYear(c, "2022-2023", "FVU File").Take(12)));
+                Assert.Equal("001000000000", string.Concat(ForYear(c, "2021-2022", "FVU File").Take(12)));
+            }
+        }
+
+        [Fact]
+        public void TheBalanceSheetPageIsOpenedForTheBranchChosen()
+        {
+            Client("C0308");
+            app.Sql.Scalar("QuareVex", "INSERT INTO tbl_bal_pinfo (codeno, BranchId, BussinessName, Belvanex) VALUES ('C0308', 0, NULL, 'MAINPW'), ('C0308', 1, 'Pune branch', 'BRPW')");
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/DocDownLoadClientBal.aspx?CodeNo=C0308&AssYear=2017");
+                Assert.Equal("MAINPW", c.Find("input[id$='HdnBelvanex']").GetAttribute("value"));
+                c.SelectAndWait("select[id$='ddlBranch']", "Pune branch");
+                Assert.Equal("BRPW", c.Find("input[id$='HdnBelvanex']").GetAttribute("value"));
+                Assert.Equal("Pune branch", new SelectElement(c.Find("select[id$='ddlBranch']")).SelectedOption.Text);
+            }
+        }
+
+        [Fact]
+        public void TheRecentSearchIsRunAgainFromItsLink()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    Capture(c, "C0309", "Mohan Das", "2024", files[0]);
+                    c.Open("/MelveVo/frmsearch.aspx");
+                    c.Type(P + "TxtClintID1", "C0309");
+                    c.ClickAndWait(P + "BtnSearch");
+                    Assert.Contains("Sale deed Das", c.Find(P + "Grd_DocDetail").Text);
+                    c.Open("/MelveVo/frmsearch.aspx");
+                    Assert.False(c.Has(P + "Grd_DocDetail tr[RowId]"));
+                    c.ClickAndWait(P + "lblrecentsearch");
+                    Assert.Contains("Sale deed Das", c.Find(P + "Grd_DocDetail").Text);
+                }
+            }, "Sale deed Das.pdf");
         }
 
         [Fact]

@@ -182,3 +182,8 @@ function CloseDocument() {
     if (frame) frame.src = "about:blank";
     return true;
 }
+
+// The search page's recent search: the hidden button runs the newest search saved again.
+function setRecentSearch(button) {
+    button.click();
+}

@@ -173,7 +173,7 @@
 <asp:LinkButton ID="lnkprint1" runat="server" />
 <asp:LinkButton ID="lnkCloseWindow1" runat="server" />
 <asp:LinkButton ID="lnkCloseWindow" runat="server" />
-<asp:Label ID="lblrecentsearch" runat="server" />
+<asp:Label ID="lblrecentsearch" Text="Recent Search" runat="server" />
 <asp:HiddenField ID="hddnSortType" runat="server" />
 <asp:HiddenField ID="hddnSortName" runat="server" />
 <div id="flashupload" runat="server"></div>
