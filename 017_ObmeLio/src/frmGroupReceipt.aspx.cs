@@ -105,7 +105,7 @@ public partial class Bill_FrmGroupReceipt : System.Web.UI.Page
 
             HiddenField HdnCodeNo = (HiddenField)e.Row.FindControl("HdnCodeNo");
 
-            BtnGrpReceipt.Attributes.Add("onclick", "fnOpenRecFromGrp(" + HdnCodeNo.ClientID + "," + LtrCodeNo.ClientID + "," + GrpNo + ");");
+            BtnGrpReceipt.Attributes.Add("onclick", "fnOpenRecFromGrp(" + HdnCodeNo.ClientID + "," + LtrCodeNo.ClientID + ",'" + GrpNo + "');");
         }
     }
 

@@ -11,7 +11,9 @@ namespace Tests.Part017
     // from the search, edited (a line added, one deleted), saved with its new totals, previewed and printed so; a receipt
     // printed, its cheque marked dishonoured (the first screen's Cheque dishonour, the receipt search, ~/Bill/FrmChequeDisHo.aspx,
     // which lists the company's cost centres); the format pages opened from billing's first page, a default format's Modify
-    // refused and its Add opening the editor, a company's letter head edited; a bill and a receipt with no party refused on their pages.
+    // refused and its Add opening the editor, a company's letter head edited; a bill and a receipt with no party refused on their pages;
+    // each bill's and receipt's PDF (~/Bill/Reports2.aspx), a receipt mailed (the mail compose page), the bills' and receipts' range
+    // prints (the first screen's Print bills, Print receipts), a group's receipt (its Group receipt, ~/Bill/frmGroupReceipt.aspx).
     public class BillBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -79,6 +81,155 @@ namespace Tests.Part017
             Posted(c, () => c.Leave("#TxtCodeNo"));
         }
 
+        // A bill of the party saved from the bill page (its Exit saves it): back on the first screen.
+        static void Bill(Chromium c, string party, string amount)
+        {
+            Posted(c, () => c.Click("#BtnBill"));
+            EnterBill(c, party, "Audit fees", amount);
+            Posted(c, () => c.Click("#BtnExit"));
+        }
+
+        // From the first screen, the receipt page: a receipt of the party paying its first bill due by cheque, saved.
+        static void Receipt(Chromium c, string party, string amount)
+        {
+            Posted(c, () => c.Click("#BtnReceipt"));
+            c.Type("#TxtReceiptDate", "20/06/2024");
+            c.Type("#TxtCodeNo", party);
+            Posted(c, () => c.Leave("#TxtCodeNo"));
+            c.Type("#R_Amount_0", amount);
+            c.Click("#RdoCheque");
+            c.Type("#TxtCheque_Amount", amount);
+            c.Type("#TxtCheque_No", "123456");
+            c.Type("#TxtCheque_Date", "20/06/2024");
+            Posted(c, () => c.Click("#BtnSave"));
+        }
+
+        // The button clicked (it posts the page), the PDF the page then opens in a window of its own: its text.
+        static string Pdf(Chromium c, string button)
+        {
+            var before = c.Driver.WindowHandles;
+            Posted(c, () => c.Click(button));
+            c.SwitchToNewWindow(before);
+            c.Wait(() => c.Driver.Url.Contains("/Bill/Reports2.aspx"));
+            string pdf = (string)c.Driver.ExecuteAsyncScript("var done = arguments[0]; fetch(location.href).then(r => r.arrayBuffer())" +
+                ".then(a => done(btoa(new Uint8Array(a).reduce((s, b) => s + String.fromCharCode(b), ''))));");
+            c.Driver.Close();
+            c.Driver.SwitchTo().Window(before[0]);
+            return Tests.RtfConv.RtfConvTests.PdfText(Convert.FromBase64String(pdf));
+        }
+
+        [Fact]
+        public void EachBillsPdfOpensWithItsFigures()
+        {
+            using (var c = FirstScreen("Patil & Co", "PC/", "P001", "Patil Traders"))
+            {
+                Bill(c, "P001", "8500");
+                Posted(c, () => c.Click("#BtnBill"));
+                EnterBill(c, "P001", "Tax return", "2000");
+                string pdf = Pdf(c, "#BtnPDF");    // the bill saved first
+                Assert.Contains("PC/2", pdf);
+                Assert.Contains("Tax return", pdf);
+                Assert.Contains("2360.00", pdf);
+
+                // The first bill opened again from the bill search.
+                Posted(c, () => c.Click("#BtnSearch"));
+                c.Type("#TxtCodeNo", "P001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='PC/1']")).Click());
+                pdf = Pdf(c, "#BtnPDF");
+                Assert.Contains("PC/1", pdf);
+                Assert.Contains("10030.00", pdf);
+                Assert.Equal("2", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'P001'"));
+            }
+        }
+
+        [Fact]
+        public void EachReceiptsPdfOpensAndAReceiptIsMailed()
+        {
+            using (var c = FirstScreen("Desai & Co", "DC/", "D001", "Desai Motors"))
+            {
+                Bill(c, "D001", "8500");
+                Receipt(c, "D001", "6000");
+                Assert.Contains("6000", Pdf(c, "#BtnPDF"));
+                Posted(c, () => c.Click("#BtnExit"));
+                Receipt(c, "D001", "4030");
+                Assert.Contains("4030", Pdf(c, "#BtnPDF"));
+
+                // Mailed: the mail compose page with the receipt as a PDF attached.
+                Posted(c, () => c.Click("#BtnMailBill"));
+                Assert.EndsWith("/Master/Forms/FrmMailCompose.aspx", c.PagePath);
+                c.Driver.SwitchTo().Frame("ifrm");
+                Assert.Contains("Receipt.pdf", c.Find("body").Text);
+            }
+        }
+
+        [Fact]
+        public void BillsAndReceiptsArePrintedAsARange()
+        {
+            using (var c = FirstScreen("Mehta & Co", "MC/", "M001", "Mehta Steels"))
+            {
+                Bill(c, "M001", "1000");
+                Bill(c, "M001", "2000");
+                Bill(c, "M001", "3000");
+                Receipt(c, "M001", "1180");
+                Posted(c, () => c.Click("#BtnExit"));
+                Receipt(c, "M001", "2360");
+                Posted(c, () => c.Click("#BtnExit"));
+
+                Posted(c, () => c.Click("#BtnBillPreview2"));
+                c.Type("#txtbfrom", "1");
+                c.Type("#txtbto", "2");
+                Posted(c, () => c.Click("#btnshowbill"));
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("MC/1", rtf);
+                Assert.Contains("MC/2", rtf);
+                Assert.DoesNotContain("MC/3", rtf);
+
+                Posted(c, () => c.Click("#btnexit"));
+                Posted(c, () => c.Click("#BtnReceiptPreview2"));
+                c.Type("#txtbfrom", "1");
+                c.Type("#txtbto", "2");
+                Posted(c, () => c.Click("#btnshowbill"));
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("1180", rtf);
+                Assert.Contains("2360", rtf);
+            }
+        }
+
+        [Fact]
+        public void AGroupsReceiptIsMadeFromTheGroupReceiptPage()
+        {
+            Query("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GR02', 'Ghai Foods', 'G6'); INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G6', 'Ghai family', 'GH1')");
+            using (var c = FirstScreen("Ghai & Co", "GC/", "GR01", "Ghai Textiles"))
+            {
+                Query("UPDATE pmnam SET GRPNO = 'G6' WHERE codeno = 'GR01'");
+                Bill(c, "GR01", "1000");
+                Bill(c, "GR02", "2000");
+                Posted(c, () => c.Click("#BtnGroupReceipt"));
+                c.Type("#TxtGrpNo", "GH1");
+                Posted(c, () => c.Click("#BtnfillData"));
+                Assert.Equal("3540", Value(c, "#TxtTotal_Amount"));
+                Assert.Contains("Ghai Foods", c.Find("#GridOutstandingBill").Text);
+
+                // The second party's row opens its receipt page; the receipt saved, the group lists the first party alone.
+                var before = c.Driver.WindowHandles;
+                c.Driver.FindElement(By.XPath("//tr[td='Ghai Foods']//input[@value='Receipt']")).Click();
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/Bill/FrmReceipt.aspx");
+                Assert.Equal("Ghai Foods", Value(c, "#TxtPartyName"));
+                c.Type("#R_Amount_0", "2360");
+                c.Click("#RdoCheque");
+                c.Type("#TxtCheque_Amount", "2360");
+                c.Type("#TxtCheque_No", "654321");
+                c.Type("#TxtCheque_Date", "20/06/2024");
+                Posted(c, () => c.Click("#BtnSave"));
+                Assert.Equal("GR02|2360", Query("SELECT CodeNo + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_receipt WHERE CodeNo LIKE 'GR%'"));
+                c.Driver.SwitchTo().Window(before[0]);
+                Posted(c, () => c.Click("#BtnfillData"));
+                Assert.Equal("1180", Value(c, "#TxtTotal_Amount"));
+            }
+        }
+
         [Fact]
         public void ABillOpenedAgainIsEditedAndSavedWithItsNewTotalsAndPrintedSo()
         {
@@ -88,14 +239,14 @@ namespace Tests.Part017
                 EnterBill(c, null, "Audit fees", "8500");
                 c.Click("#BtnSave");
                 Assert.Equal("Enter the party code.", c.Alert());
-                Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_Master"));
+                Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'K001'"));
 
                 c.Type("#TxtCodeNo", "K001");
                 Posted(c, () => c.Leave("#TxtCodeNo"));
                 Assert.Equal("Kapoor Textiles", Value(c, "#TxtPartyName"));
                 Assert.Equal("10030", Value(c, "#TxtGrandTotal"));
                 Posted(c, () => c.Click("#BtnSave"));
-                Assert.Equal("KA/1|10030", Query("SELECT Bill_No + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master"));
+                Assert.Equal("KA/1|10030", Query("SELECT Bill_No + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE CodeNo = 'K001'"));
 
                 // Opened again from the bill search, edited: a line added, the first deleted, saved.
                 Posted(c, () => c.Click("#BtnSearch"));
@@ -113,8 +264,8 @@ namespace Tests.Part017
                 Assert.Equal("Tax return", Value(c, Line(1, "TxtParticular")));
                 Assert.Equal("2360", Value(c, "#TxtGrandTotal"));
                 Posted(c, () => c.Click("#BtnSave"));
-                string bill = Query("SELECT bill_id FROM tbl_bill_Master");
-                Assert.Equal("KA/1|2000|180|2360", Query("SELECT Bill_No + '|' + CAST(Total_Amount AS varchar(20)) + '|' + SGST_Amount + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master"));
+                string bill = Query("SELECT bill_id FROM tbl_bill_Master WHERE CodeNo = 'K001'");
+                Assert.Equal("KA/1|2000|180|2360", Query("SELECT Bill_No + '|' + CAST(Total_Amount AS varchar(20)) + '|' + SGST_Amount + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE CodeNo = 'K001'"));
                 Assert.Equal("1|Tax return", Query("SELECT CAST(COUNT(*) AS varchar(5)) + '|' + MAX(Particular) FROM tbl_bill_Tran WHERE bill_id = " + int.Parse(bill)));
 
                 // Its preview (which saves first) prints what is stored.
@@ -151,7 +302,7 @@ namespace Tests.Part017
                 c.Type("#TxtReceiptDate", "20/06/2024");
                 c.Click("#BtnSave");
                 Assert.Equal("Enter the party code.", c.Alert());
-                Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_receipt"));
+                Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_receipt WHERE CodeNo = 'R001'"));
 
                 c.Type("#TxtCodeNo", "R001");
                 Posted(c, () => c.Leave("#TxtCodeNo"));
@@ -161,7 +312,7 @@ namespace Tests.Part017
                 c.Type("#TxtCheque_No", "123456");
                 c.Type("#TxtCheque_Date", "20/06/2024");
                 Posted(c, () => c.Click("#BtnSave"));
-                Assert.Equal("10030", Query("SELECT Cheque_Amount FROM tbl_bill_receipt"));
+                Assert.Equal("10030", Query("SELECT Cheque_Amount FROM tbl_bill_receipt WHERE CodeNo = 'R001'"));
                 Assert.Equal("Print", Value(c, "#Btnprint"));
                 Posted(c, () => c.Click("#Btnprint"));
                 Assert.Contains("Rathi Foods", c.Downloaded("emp.rtf"));
@@ -180,7 +331,7 @@ namespace Tests.Part017
                 c.Type("#TxtdateDis", "25/06/2024");
                 Posted(c, () => c.Click("#BtnSave"));
                 Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
-                Assert.Equal("10030|123456|2024-06-25", Query("SELECT CAST(disAmt AS varchar(20)) + '|' + disCheque_No + '|' + CONVERT(varchar(10), disCheque_Date, 120) FROM tbl_bill_receipt"));
+                Assert.Equal("10030|123456|2024-06-25", Query("SELECT CAST(disAmt AS varchar(20)) + '|' + disCheque_No + '|' + CONVERT(varchar(10), disCheque_Date, 120) FROM tbl_bill_receipt WHERE CodeNo = 'R001'"));
 
                 // Opened again, it shows so.
                 Posted(c, () => c.Click("#BtnCheqDis"));

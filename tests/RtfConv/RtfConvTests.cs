@@ -51,7 +51,7 @@ namespace Tests.RtfConv
             return rtf.closeRTFWeb(ref open, ref app, ref ro, ref ask);
         }
 
-        static string PdfText(byte[] pdf)
+        internal static string PdfText(byte[] pdf)
         {
             PdfReader reader = new PdfReader(pdf);
             StringBuilder sb = new StringBuilder();

@@ -785,7 +785,7 @@ CREATE TABLE tbl_bill_DeletedLog (
     No varchar(50) NULL, Date datetime NULL, Grand_Total float NULL
 )
 GO
-CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL AS
+CREATE PROCEDURE UspBillMaster @QryType varchar(4000) = NULL, @Bill_Id int = NULL, @ColumnValue varchar(4000) = NULL, @Is_sez int = NULL, @Is_LUT int = NULL, @IsGstBill int = NULL, @Is_reim int = NULL, @apply_UTGST int = NULL, @Company_Id int = NULL, @CodeNo varchar(4000) = NULL, @LUTNO varchar(4000) = NULL, @place_ofsupply varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @GstinNo varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @CGST_Rate varchar(4000) = NULL, @SGST_Rate varchar(4000) = NULL, @IGST_Rate varchar(4000) = NULL, @CGST_Amount varchar(4000) = NULL, @SGST_Amount varchar(4000) = NULL, @IGST_Amount varchar(4000) = NULL, @GrpNo varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id varchar(4000) = NULL, @Address_Flag int = NULL, @Bill_No varchar(4000) = NULL, @forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Bill_Date datetime = NULL, @Total_Amount int = NULL, @Stax_Rate float = NULL, @Stax_Amount float = NULL, @EdCess_Rate float = NULL, @EdCess_Amount float = NULL, @SWCess_Rate float = NULL, @SWCess_Amount float = NULL, @KKCess_Rate float = NULL, @KKCess_Amount float = NULL, @HEdCess_Rate float = NULL, @HEdCess_Amount float = NULL, @Grand_Total int = NULL, @Ass_Year varchar(4000) = NULL, @NoofCopies_Print varchar(4000) = NULL, @CostCenterID varchar(4000) = NULL, @Bill_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewBillId int = NULL OUTPUT, @New_Bill_No varchar(4000) = NULL OUTPUT, @MaxStr varchar(4000) = NULL, @Particular varchar(4000) = NULL, @Assesment_Year varchar(4000) = NULL, @Amount float = NULL, @db varchar(4000) = NULL, @Archive int = NULL, @AYear varchar(4000) = NULL, @groupbillnew int = NULL, @billnofrom int = NULL, @billnoto int = NULL, @billnotype int = NULL, @billnomonth int = NULL, @billdatefrom varchar(4000) = NULL, @billdateto varchar(4000) = NULL AS
 DECLARE @n int
 IF @QryType = 'GetNewBillNo'
 BEGIN
@@ -821,6 +821,17 @@ ELSE IF @QryType = 'SelectLast2Bill'
     SELECT TOP 2 bill_id, bill_no, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 ELSE IF @QryType = 'SelectBillFromCode'
     SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
+-- BillIdByNoMrange (the range print, frmSelectBillNoRange): the company's bills numbered @billnofrom..@billnoto (the number after
+-- the company's prefix; 0: no bound), of year @Ass_Year, month @billnomonth (-1: any), dated @billdatefrom..@billdateto and of
+-- group @GrpNo when given, by number; @billnotype (the numbering chosen on the page) is not read.
+ELSE IF @QryType = 'BillIdByNoMrange'
+    SELECT b.bill_id FROM tbl_bill_Master b JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE b.Company_Id = @Company_Id AND (ISNULL(@billnofrom, 0) = 0 OR CAST(SUBSTRING(b.Bill_No, LEN(ISNULL(c.billPrefix, '')) + 1, 50) AS int) >= @billnofrom)
+        AND (ISNULL(@billnoto, 0) = 0 OR CAST(SUBSTRING(b.Bill_No, LEN(ISNULL(c.billPrefix, '')) + 1, 50) AS int) <= @billnoto)
+        AND (@Ass_Year IS NULL OR b.Ass_Year = @Ass_Year) AND (ISNULL(@billnomonth, -1) = -1 OR MONTH(b.Bill_Date) = @billnomonth)
+        AND (@billdatefrom IS NULL OR b.Bill_Date >= CAST(@billdatefrom AS datetime)) AND (@billdateto IS NULL OR b.Bill_Date <= CAST(@billdateto AS datetime))
+        AND (@GrpNo IS NULL OR b.GrpNo = @GrpNo)
+    ORDER BY CAST(SUBSTRING(b.Bill_No, LEN(ISNULL(c.billPrefix, '')) + 1, 50) AS int), b.bill_id
 ELSE IF @QryType = 'UpdateGuid'
     UPDATE tbl_bill_Master SET Guid = @ColumnValue WHERE bill_id = @Bill_Id
 ELSE IF @QryType = 'IsDeletableBill'
@@ -881,6 +892,10 @@ GO
 -- amount carries (each bill's tax in the share of the bill the receipt paid).
 -- PendingBills: the party's bills of the company with what is still due on them (receipts other than @Receipt_id
 -- deducted), then the cost centre of its last bill.
+-- PendingGroupBills (the group receipt page): each party of group @GrpNo with what its bills of the company still have due
+-- (Amt) and their count, then the group's total. GetReceiptIdbyNorange (the range print, frmSelectReceiptnoRange): the
+-- company's receipts numbered @recnofrom..@recnoto (after the company's prefix; 0: no bound), of year @Ass_Year, month
+-- @recnomonth and dated @recdatefrom..@recdateto when given, by number; @recnotype (the numbering chosen) is not read.
 CREATE PROCEDURE UspBillReceipt @QryType varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Company_Id varchar(4000) = NULL, @Receipt_id varchar(4000) = NULL, @Receipt_Date datetime = NULL, @ColumnValue varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id int = NULL, @Address_Flag int = NULL, @Receipt_No varchar(4000) = NULL, @CashChBoth int = NULL, @Bank_id int = NULL, @BankName varchar(4000) = NULL, @BankBranchName varchar(4000) = NULL, @Remark varchar(4000) = NULL, @Payment_Mode int = NULL, @Cheque_No varchar(4000) = NULL, @Cheque_Date datetime = NULL, @Cheque_Amount int = NULL, @Cash_Amount int = NULL, @Adjusted_Amount int = NULL, @Total_Amount int = NULL, @Discount_Amount int = NULL, @TDS_Amount float = NULL, @Grand_Total int = NULL, @Dos_Printing bit = NULL, @NoofCopiesPrint int = NULL, @CostCenterID varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Receipt_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewReceiptId int = NULL OUTPUT, @New_Receipt_No varchar(4000) = NULL OUTPUT, @GrpNo varchar(4000) = NULL, @Archive int = NULL, @ChequeDis varchar(4000) = NULL, @recnofrom int = NULL, @recnoto int = NULL, @recnotype int = NULL, @recnomonth int = NULL, @recdatefrom varchar(4000) = NULL, @recdateto varchar(4000) = NULL AS
 DECLARE @n int
 IF @QryType = 'GetNewReceiptNo'
@@ -923,6 +938,24 @@ BEGIN
     ORDER BY b.Bill_Date, b.bill_id
     SELECT TOP 1 CostCenterID FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 END
+ELSE IF @QryType = 'PendingGroupBills'
+BEGIN
+    SELECT b.CodeNo, ISNULL(p.name, '') AS PartyName, COUNT(*) AS BillCount,
+        SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)) AS Amt
+    INTO #due FROM tbl_bill_Master b JOIN pmnam p ON p.codeno = b.CodeNo
+    WHERE p.GRPNO = @GrpNo AND b.Company_Id = @Company_Id
+        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
+    GROUP BY b.CodeNo, p.name
+    SELECT (SELECT COUNT(*) FROM #due x WHERE x.CodeNo <= d.CodeNo) AS SNo, d.CodeNo, d.PartyName, d.Amt, d.BillCount FROM #due d ORDER BY d.CodeNo
+    SELECT SUM(Amt) AS Amt FROM #due
+END
+ELSE IF @QryType = 'GetReceiptIdbyNorange'
+    SELECT r.Receipt_id FROM tbl_bill_receipt r JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
+    WHERE r.Company_Id = @Company_Id AND (ISNULL(@recnofrom, 0) = 0 OR CAST(SUBSTRING(r.Receipt_No, LEN(ISNULL(c.ReceiptPrefix, '')) + 1, 50) AS int) >= @recnofrom)
+        AND (ISNULL(@recnoto, 0) = 0 OR CAST(SUBSTRING(r.Receipt_No, LEN(ISNULL(c.ReceiptPrefix, '')) + 1, 50) AS int) <= @recnoto)
+        AND (@Ass_Year IS NULL OR r.Ass_Year = @Ass_Year) AND (@recnomonth IS NULL OR MONTH(r.Receipt_Date) = @recnomonth)
+        AND (@recdatefrom IS NULL OR r.Receipt_Date >= CAST(@recdatefrom AS datetime)) AND (@recdateto IS NULL OR r.Receipt_Date <= CAST(@recdateto AS datetime))
+    ORDER BY CAST(SUBSTRING(r.Receipt_No, LEN(ISNULL(c.ReceiptPrefix, '')) + 1, 50) AS int), r.Receipt_id
 -- The receipt search (FrmReceiptSearch): the party's receipts with the company, of the year @Ass_Year or 'AllYear'; with
 -- @ChequeDis those paid by cheque (the cheque dishonour page's).
 ELSE IF @QryType = 'SelectReceiptFromCode'

@@ -1,6 +1,7 @@
 // The client functions the billing pages' code-behind names (startup scripts, onclick/onblur attributes, the hidden fields
 // only a script sets, the calls only a script makes), in their plainest working form. Included by Default, FrmFirstScreen,
-// FrmCompany, FrmBill, FrmReceipt_new, FrmOpeningBalance, the search, pending and format pages and the group bill pages.
+// FrmCompany, FrmBill, FrmReceipt_new, FrmOpeningBalance, the search, pending and format pages, the group bill pages,
+// the group receipt page and the range prints.
 function byId(id) { return document.getElementById(id); }
 function num(e) { return parseFloat(e.value) || 0; }
 
@@ -233,10 +234,12 @@ function ValidParty(code, date, year) {
 var ValidBill = ValidBill_freecase, ValidReceiptClick = ValidBill_freecase;
 // Each load: the PDF asked for by BtnPDF (mFlag 0, Reports2.aspx in QryStr) is opened. The receipt page asks for its PDF
 // or its date range page (QryStr) by CallRequest, for its print (the session's RTF, RTF.aspx) by OpenFilesWordFile.
+// (A global function of this name is not the window's load handler: it is added as one.)
 function onload() {
     var f = byId('mFlag');
     if (f && f.value == '0' && byId('QryStr').value != '') CallRequest();
 }
+window.addEventListener('load', onload);
 function CallRequest() { byId('mFlag').value = '-1'; window.open(byId('QryStr').value); }
 function OpenFilesWordFile() { window.open('RTF.aspx'); }
 
@@ -332,8 +335,21 @@ function ValidDataforsave(disNo, disDate, disAmt, chk) {
 // The receipt search: a receipt's row opens it on the receipt page. The search pages' year list shows with 'selected year'.
 function chkArchiveOpenPage(archive, url) { location.href = url; }
 function VisCombo(rdb, selected, all, ddl) { ddl.style.visibility = selected.checked ? 'visible' : 'hidden'; }
-// No ActiveX control in these browsers: the pages print through their preview pages.
-function CheckActiveX() { var e = byId('IsActiveX'); if (e) e.value = 'false'; }
+// No ActiveX control in these browsers: the pages print through their preview pages. The receipt page's PDF: a receipt
+// being entered is saved first (HdnSave), as ValidReceipt_M does for its other buttons.
+function CheckActiveX() {
+    var e = byId('IsActiveX'); if (e) e.value = 'false';
+    if (byId('TxtReceiptDate') && !ValidReceipt_M('BtnPDF', '')) byId('HdnSave').value = 'false';
+}
+// The range prints (frmSelectBillNoRange, frmSelectReceiptnoRange): a month chosen needs its year.
+function ValidatePage(year, month) {
+    if (byId(month).value > 0 && byId(year).value == '0') { alert('Select the year of the month.'); return false; }
+    return true;
+}
+// The group receipt page: a party's row opens the receipt page for it within the group (its Exit closes it).
+function fnOpenRecFromGrp(code, refCode, grp) {
+    window.open('FrmReceipt.aspx?CodeNo=' + encodeURIComponent(code.value) + '&RefCodeNo=' + encodeURIComponent(refCode.innerText) + '&GrpNo=' + encodeURIComponent(grp));
+}
 
 // The group bill pages: a group's code saves its rows first (HdnSave); a row's amount gives its GST (SGST and CGST where
 // the place of supply is the company's state, else IGST) and its total, and marks it for print.

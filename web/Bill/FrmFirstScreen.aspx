@@ -12,15 +12,15 @@
 <asp:Button ID="BtnReceipt" runat="server" Text="Receipt" OnClick="BtnReceipt_Click" />
 <asp:Button ID="BtnReport" runat="server" Text="Reports" OnClick="BtnReport_Click" />
 <asp:Button ID="BtnBillReim" runat="server" />
-<asp:Button ID="BtnGroupReceipt" runat="server" OnClick="BtnGroupReceipt_Click" />
+<asp:Button ID="BtnGroupReceipt" runat="server" Text="Group receipt" OnClick="BtnGroupReceipt_Click" />
 <asp:Button ID="BtnOpeningBalance" runat="server" OnClick="BtnOpeningBalance_Click" />
 <asp:Button ID="BtnGroupBill" runat="server" Text="Group bill" OnClick="BtnGroupBill_Click" />
 <asp:Button ID="BtnReceiptPreview" runat="server" OnClick="BtnReceiptPreview_Click" />
 <asp:Button ID="BtnPartyActiveDeactive" runat="server" Text="Activate parties" OnClick="BtnPartyActiveDeactive_Click" />
 <asp:Button ID="BtnBillPreview" runat="server" OnClick="BtnBillPreview_Click" />
-<asp:Button ID="BtnReceiptPreview2" runat="server" OnClick="BtnReceiptPreview2_Click" />
+<asp:Button ID="BtnReceiptPreview2" runat="server" Text="Print receipts" OnClick="BtnReceiptPreview2_Click" />
 <asp:Button ID="btntally" runat="server" />
-<asp:Button ID="BtnBillPreview2" runat="server" OnClick="BtnBillPreview2_Click" />
+<asp:Button ID="BtnBillPreview2" runat="server" Text="Print bills" OnClick="BtnBillPreview2_Click" />
 <asp:Button ID="BtnCheqDis" runat="server" Text="Cheque dishonour" OnClick="BtnReceipt_Click" />
 <asp:Button ID="btnnextyear" runat="server" />
 <asp:Button ID="BtnDeleteBills" runat="server" />

@@ -6,10 +6,10 @@
 <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
-<asp:ImageButton ID="BtnMailBill" runat="server" />
+<asp:ImageButton ID="BtnMailBill" runat="server" AlternateText="Mail" OnClick="BtnMailBill_Click" />
 <asp:Button ID="BtnMailBill2" runat="server" />
 <asp:Button ID="BtnNext" runat="server" Text="Next" OnClick="BtnNext_Click" />
-<asp:Button ID="BtnPDF" runat="server" />
+<asp:Button ID="BtnPDF" runat="server" Text="PDF" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnPrevious" runat="server" Text="Previous" OnClick="BtnPrevious_Click" />
 <asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
