@@ -150,12 +150,18 @@ namespace Tests.Part017
             {
                 Bill(c, "D001", "8500");
                 Receipt(c, "D001", "6000");
-                Assert.Contains("6000", Pdf(c, "#BtnPDF"));
                 Posted(c, () => c.Click("#BtnExit"));
                 Receipt(c, "D001", "4030");
                 Assert.Contains("4030", Pdf(c, "#BtnPDF"));
 
-                // Mailed: the mail compose page with the receipt as a PDF attached.
+                // The first receipt opened again from the receipt search: its PDF; mailed, the mail compose page with it attached.
+                Posted(c, () => c.Click("#BtnSearch"));
+                c.Type("#TxtCodeNo", "D001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='R/1']")).Click());
+                string pdf = Pdf(c, "#BtnPDF");
+                Assert.Contains("6000", pdf);
+                Assert.DoesNotContain("4030", pdf);
                 Posted(c, () => c.Click("#BtnMailBill"));
                 Assert.EndsWith("/Master/Forms/FrmMailCompose.aspx", c.PagePath);
                 c.Driver.SwitchTo().Frame("ifrm");
