@@ -236,8 +236,8 @@ var ValidBill = ValidBill_freecase, ValidReceiptClick = ValidBill_freecase;
 // or its date range page (QryStr) by CallRequest, for its print (the session's RTF, RTF.aspx) by OpenFilesWordFile.
 // (A global function of this name is not the window's load handler: it is added as one.)
 function onload() {
-    var f = byId('mFlag');
-    if (f && f.value == '0' && byId('QryStr').value != '') CallRequest();
+    var f = byId('mFlag'), q = byId('QryStr');
+    if (f && q && f.value == '0' && q.value != '') CallRequest();
 }
 window.addEventListener('load', onload);
 function CallRequest() { byId('mFlag').value = '-1'; window.open(byId('QryStr').value); }
