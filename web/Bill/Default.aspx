@@ -3,11 +3,11 @@
 <script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnStandardNarration" runat="server" Text="Standard narrations" OnClick="BtnStandardNarration_Click" />
-<asp:Button ID="BtnBELVANEX" runat="server" />
+<asp:Button ID="BtnBELVANEX" runat="server" Text="Password" />
 <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnModify" runat="server" Text="Modify" OnClick="BtnModify_Click" />
 <asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
-<asp:Button ID="Btnsetpwdfordeleteparty" runat="server" />
+<asp:Button ID="Btnsetpwdfordeleteparty" runat="server" Text="Set password for deleting parties" />
 <asp:Button ID="btnbillformat" runat="server" Text="Bill format" OnClick="btnbillformat_Click" />
 <asp:Button ID="btnReceiptformat" runat="server" Text="Receipt format" OnClick="btnReceiptformat_Click" />
 <asp:Button ID="btndrcrformat" runat="server" Text="Debit/credit note format" OnClick="btndrcrformat_Click" />

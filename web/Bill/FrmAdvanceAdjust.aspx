@@ -12,5 +12,5 @@
 <asp:Panel ID="PnlParticulars" runat="server" />
 <asp:TextBox ID="TxtTotal_Amount" runat="server" />
 <asp:TextBox ID="TxtTDS_Amount" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 </form></body></html>

@@ -52,7 +52,7 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:TextBox ID="TxtCodeNo" runat="server" />
 <asp:Button ID="BtnSelectParty" runat="server" Text="Select party" OnClick="BtnSelectParty_Click" />
 <asp:Label ID="LblHead2" runat="server" />
-<asp:Button ID="BtnAdRec" runat="server" />
+<asp:Button ID="BtnAdRec" runat="server" Text="Advance receipt" />
 <asp:Label ID="LblAdAmt" runat="server" />
 <asp:Label ID="LblCostCenter" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
@@ -158,7 +158,7 @@ function print_bill(copies) { window.open('AjaxBill.aspx?Action=7&UtilInstal=1&b
 <asp:Label ID="lblamtword" runat="server" />
 <asp:ImageButton ID="BtnMailBill2" runat="server" />
 <asp:ImageButton ID="BtnPDF" runat="server" AlternateText="PDF" OnClick="BtnPreview_Click" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />

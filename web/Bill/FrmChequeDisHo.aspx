@@ -3,7 +3,7 @@
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server" />

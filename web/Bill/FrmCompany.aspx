@@ -2,7 +2,7 @@
 <html><head runat="server"><title></title>
 <script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnExit" runat="server" Text="Save" OnClick="BtnExit_Click" />
-<asp:Button ID="BtnPAdd" runat="server" OnClick="BtnPAdd_Click" />
+<asp:Button ID="BtnPAdd" runat="server" Text="Add row" OnClick="BtnPAdd_Click" />
 <asp:Button ID="BtnLetterHead" runat="server" Text="Letter Head" OnClick="BtnLetterHead_Click" />
 <asp:CheckBox ID="ChkLetterHead" runat="server" />
 <asp:CheckBox ID="ChkPrint_CodeOrBill" runat="server" />
@@ -80,8 +80,8 @@
 <asp:TextBox ID="TxtStax_Rate" runat="server" />
 <asp:TextBox ID="TxtStax_Registration" runat="server" />
 <asp:TextBox ID="Txtkk_Cess" runat="server" />
-<asp:Button ID="btninput1" runat="server" OnClick="btninput1_Click" />
-<asp:Button ID="btninput2" runat="server" OnClick="btninput2_Click" />
+<asp:Button ID="btninput1" runat="server" Text="Input fields 1" OnClick="btninput1_Click" />
+<asp:Button ID="btninput2" runat="server" Text="Input fields 2" OnClick="btninput2_Click" />
 <asp:CheckBox ID="chkPrint_ledgerF2" runat="server" />
 <asp:CheckBox ID="chkPrint_logo" runat="server" />
 <asp:CheckBox ID="chkauto" runat="server" />

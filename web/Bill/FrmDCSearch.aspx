@@ -9,5 +9,5 @@
 <asp:Label ID="RdbAllYear" runat="server" OnCheckedChanged="RdbAllYear_CheckedChanged" AutoPostBack="true" />
 <asp:RadioButton ID="RdbSelectedYear" runat="server" OnCheckedChanged="RdbSelectedYear_CheckedChanged" AutoPostBack="true" />
 <asp:TextBox ID="TxtCodeNo" runat="server" />
-<asp:Button ID="btnprint" runat="server" OnClick="btnprint_Click" />
+<asp:Button ID="btnprint" runat="server" Text="Print" OnClick="btnprint_Click" />
 </form></body></html>

@@ -1,9 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_FrmGroupBillNew" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
-<asp:Button ID="BtnPreview" runat="server" />
-<asp:Button ID="Btnprint" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnPreview" runat="server" Text="Preview" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" />
 <asp:DropDownList ID="DDLstAssYear" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server" />
@@ -24,6 +24,6 @@
 <asp:GridView ID="LstScode" runat="server" />
 <asp:TextBox ID="TxtBillDate" runat="server" />
 <asp:TextBox ID="TxtGrpNo" runat="server" />
-<asp:Button ID="btnshowprevbill" runat="server" />
+<asp:Button ID="btnshowprevbill" runat="server" Text="Show previous bills" />
 <asp:HiddenField ID="hdnshowprevbill" runat="server" />
 </form></body></html>

@@ -9,7 +9,7 @@
 <asp:TextBox ID="TxtDt" runat="server" />
 <asp:TextBox ID="TxtPArtyName" runat="server" />
 <asp:TextBox ID="TxtPar" runat="server" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 <asp:Button ID="BtnMore" runat="server" Text="Save and next" OnClick="BtnMore_Click" />
 <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Save" OnClick="BtnExit_Click" />

@@ -1,24 +1,24 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="RenlarelBill_FrmReceipt" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
-<asp:Button ID="BtnAdd" runat="server" OnClick="BtnAdd_Click" />
-<asp:Button ID="BtnBill" runat="server" OnClick="BtnBill_Click" />
-<asp:Button ID="BtnBottom" runat="server" OnClick="BtnBottom_Click" />
-<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
+<asp:Button ID="BtnBill" runat="server" Text="Bill" OnClick="BtnBill_Click" />
+<asp:Button ID="BtnBottom" runat="server" Text="Last" OnClick="BtnBottom_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:ImageButton ID="BtnMailBill" runat="server" OnClick="BtnMailBill_Click" />
-<asp:Button ID="BtnMailBill2" runat="server" />
-<asp:Button ID="BtnNext" runat="server" OnClick="BtnNext_Click" />
-<asp:Button ID="BtnPDF" runat="server" />
-<asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
-<asp:Button ID="BtnPrevious" runat="server" OnClick="BtnPrevious_Click" />
-<asp:Button ID="BtnSave" runat="server" OnClick="BtnSave_Click" />
-<asp:Button ID="BtnSearch" runat="server" OnClick="BtnSearch_Click" />
-<asp:Button ID="BtnSelectParty" runat="server" OnClick="BtnSelectParty_Click" />
-<asp:Button ID="BtnTop" runat="server" OnClick="BtnTop_Click" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
-<asp:Button ID="Btnprint" runat="server" />
+<asp:Button ID="BtnMailBill2" runat="server" Text="Mail" />
+<asp:Button ID="BtnNext" runat="server" Text="Next" OnClick="BtnNext_Click" />
+<asp:Button ID="BtnPDF" runat="server" Text="PDF" />
+<asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
+<asp:Button ID="BtnPrevious" runat="server" Text="Previous" OnClick="BtnPrevious_Click" />
+<asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
+<asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
+<asp:Button ID="BtnSelectParty" runat="server" Text="Select party" OnClick="BtnSelectParty_Click" />
+<asp:Button ID="BtnTop" runat="server" Text="First" OnClick="BtnTop_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server" />

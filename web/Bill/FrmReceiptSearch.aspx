@@ -12,8 +12,8 @@
 <asp:RadioButton ID="RdbSelectedYear" runat="server" GroupName="Year" OnCheckedChanged="RdbSelectedYear_CheckedChanged" AutoPostBack="true" />
 <asp:TextBox ID="TxtCodeNo" runat="server" />
 <asp:RadioButtonList ID="rdosort" runat="server"><asp:ListItem Selected="True">Receipt no.</asp:ListItem><asp:ListItem>Date</asp:ListItem></asp:RadioButtonList>
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 <asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
-<asp:Button ID="BtnSelectParty" runat="server" OnClick="BtnSelectParty_Click" />
+<asp:Button ID="BtnSelectParty" runat="server" Text="Select party" OnClick="BtnSelectParty_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 </form></body></html>

@@ -7,15 +7,15 @@
 <asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:ImageButton ID="BtnMailBill" runat="server" />
-<asp:Button ID="BtnMailBill2" runat="server" />
+<asp:Button ID="BtnMailBill2" runat="server" Text="Mail" />
 <asp:Button ID="BtnNext" runat="server" Text="Next" OnClick="BtnNext_Click" />
-<asp:Button ID="BtnPDF" runat="server" />
+<asp:Button ID="BtnPDF" runat="server" Text="PDF" />
 <asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
 <asp:Button ID="BtnPrevious" runat="server" Text="Previous" OnClick="BtnPrevious_Click" />
 <asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
 <asp:Button ID="BtnSelectParty" runat="server" Text="Select party" OnClick="BtnSelectParty_Click" />
 <asp:Button ID="BtnTop" runat="server" Text="Top" OnClick="BtnTop_Click" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 <asp:Button ID="Btnprint" runat="server" Text="Print" OnClick="BtnPreview_Click" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />

@@ -4,12 +4,12 @@
 <asp:Label ID="LblShortName" runat="server" />
 <asp:TextBox ID="TxtBelvanex" runat="server" />
 <asp:TextBox ID="TxtBelvanex1" runat="server" />
-<asp:LinkButton ID="BtnShwBELVANEX" runat="server" />
+<asp:LinkButton ID="BtnShwBELVANEX" runat="server" Text="Show password" />
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:HiddenField ID="HdnBelvanex1" runat="server" />
 <asp:Label ID="LblBelvanexHint" runat="server" />
 <asp:TextBox ID="TxtBelvanexHint" runat="server" />
-<asp:Button ID="BtnOK" runat="server" OnClick="BtnOK_Click" />
-<asp:Button ID="BtnCancel" runat="server" />
+<asp:Button ID="BtnOK" runat="server" Text="OK" OnClick="BtnOK_Click" />
+<asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
 <asp:Panel ID="Panel1" runat="server" />
 </form></body></html>

@@ -19,9 +19,9 @@
 <asp:RadioButtonList ID="rdse" runat="server"><asp:ListItem Selected="True">Code</asp:ListItem><asp:ListItem>Name</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="search" runat="server" />
 <asp:TextBox ID="txtDateTo" runat="server" />
-<asp:Button ID="btnok" runat="server" OnClick="btnok_Click" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btnexcel" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btnopen" runat="server" OnClick="btnopen_Click" />
-<asp:Button ID="btncancel" runat="server" OnClick="btncancel_Click" />
+<asp:Button ID="btnok" runat="server" Text="OK" OnClick="btnok_Click" />
+<asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btnexcel" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btnopen" runat="server" Text="Open" OnClick="btnopen_Click" />
+<asp:Button ID="btncancel" runat="server" Text="Cancel" OnClick="btncancel_Click" />
 </form></body></html>

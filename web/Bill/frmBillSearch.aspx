@@ -13,9 +13,9 @@
 <asp:RadioButton ID="RdbAllYear" runat="server" GroupName="Year" Checked="true" OnCheckedChanged="RdbAllYear_CheckedChanged" AutoPostBack="true" />
 <asp:RadioButton ID="RdbSelectedYear" runat="server" GroupName="Year" OnCheckedChanged="RdbSelectedYear_CheckedChanged" AutoPostBack="true" />
 <asp:TextBox ID="TxtCodeNo" runat="server" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 <asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
-<asp:Button ID="BtnSelectParty" runat="server" OnClick="BtnSelectParty_Click" />
+<asp:Button ID="BtnSelectParty" runat="server" Text="Select party" OnClick="BtnSelectParty_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
-<asp:Button ID="btnprint" runat="server" OnClick="btnprint_Click" />
+<asp:Button ID="btnprint" runat="server" Text="Print" OnClick="btnprint_Click" />
 </form></body></html>

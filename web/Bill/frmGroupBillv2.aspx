@@ -3,9 +3,9 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
-<asp:Button ID="BtnMail" runat="server" OnClick="BtnMail_Click" />
+<asp:Button ID="BtnMail" runat="server" Text="Mail" OnClick="BtnMail_Click" />
 <asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
-<asp:Button ID="Btnprint" runat="server" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" />
 <asp:DropDownList ID="DDLstAssYear" runat="server" />
 <asp:DropDownList ID="DDLstCostCenter" runat="server" DataTextField="CostCenter" DataValueField="CostCenterId" />
 <asp:DropDownList ID="DDLstNoofCopies" runat="server"><asp:ListItem>1</asp:ListItem><asp:ListItem>2</asp:ListItem><asp:ListItem>3</asp:ListItem></asp:DropDownList>
@@ -71,9 +71,9 @@
 <asp:GridView ID="LstScode" runat="server" />
 <asp:TextBox ID="TxtBillDate" runat="server" />
 <asp:TextBox ID="TxtGrpNo" runat="server" />
-<asp:Button ID="btnshowprevbill" runat="server" />
+<asp:Button ID="btnshowprevbill" runat="server" Text="Show previous bills" />
 <asp:HiddenField ID="hdnprint" runat="server" />
 <asp:HiddenField ID="hdnshowprevbill" runat="server" />
 <asp:HiddenField ID="sError" runat="server" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 </form></body></html>

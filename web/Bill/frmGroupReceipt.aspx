@@ -4,5 +4,5 @@
 <asp:Label ID="LblHead" runat="server" />
 <asp:TextBox ID="TxtGrpNo" runat="server" />
 <asp:TextBox ID="TxtTotal_Amount" runat="server" />
-<asp:Button ID="BtnfillData" runat="server" OnClick="BtnfillData_Click" />
+<asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 </form></body></html>

@@ -28,10 +28,10 @@ function display_report(page, query) { window.open(page + '?' + query); return f
 <asp:DropDownList ID="ddlmsg" runat="server" />
 <span id="spntotunsel" runat="server"></span>
 <asp:Label ID="Label1" runat="server" />
-<asp:Button ID="btnreport" runat="server" />
-<asp:Button ID="Button1" runat="server" />
-<asp:Button ID="Bttnsendnow" runat="server" />
-<asp:Button ID="BttnExit" runat="server" />
+<asp:Button ID="btnreport" runat="server" Text="Report" />
+<asp:Button ID="Button1" runat="server" Text="Send SMS" />
+<asp:Button ID="Bttnsendnow" runat="server" Text="Send now" />
+<asp:Button ID="BttnExit" runat="server" Text="Exit" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <asp:HiddenField ID="Hdnselid" runat="server" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />

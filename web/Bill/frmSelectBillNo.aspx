@@ -4,5 +4,5 @@
 <asp:HiddenField ID="IsActiveX" runat="server" />
 <asp:HiddenField ID="mFlag" runat="server" />
 <asp:TextBox ID="txtbillno" runat="server" />
-<asp:Button ID="Btnprint" runat="server" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" />
 </form></body></html>

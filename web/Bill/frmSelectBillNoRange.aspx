@@ -7,10 +7,10 @@
 <asp:TextBox ID="TxtDateFrom" runat="server" />
 <asp:TextBox ID="TxtDateTo" runat="server" />
 <asp:TextBox ID="TxtGrpNo" runat="server" />
-<asp:Button ID="btnshowbill" runat="server" OnClick="btnshowbill_Click" />
+<asp:Button ID="btnshowbill" runat="server" Text="Show" OnClick="btnshowbill_Click" />
 <asp:DropDownList ID="ddlmonth" runat="server" />
 <asp:HiddenField ID="mFlag" runat="server" />
 <asp:TextBox ID="txtbfrom" runat="server" />
 <asp:TextBox ID="txtbto" runat="server" />
-<asp:Button ID="Btnprint" runat="server" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" />
 </form></body></html>

@@ -6,5 +6,5 @@
 <asp:HiddenField ID="hdn_RTFPrintCode" runat="server" />
 <asp:HiddenField ID="mFlag" runat="server" />
 <asp:TextBox ID="txtbillno" runat="server" />
-<asp:Button ID="Btnprint" runat="server" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" />
 </form></body></html>

@@ -6,12 +6,12 @@
 <asp:RadioButtonList ID="Rdorpttype" runat="server" OnSelectedIndexChanged="Rdorpttype_SelectedIndexChanged" AutoPostBack="true" />
 <asp:TextBox ID="TxtDateFrom" runat="server" />
 <asp:TextBox ID="TxtDateTo" runat="server" />
-<asp:Button ID="btnshowbill" runat="server" OnClick="btnshowbill_Click" />
+<asp:Button ID="btnshowbill" runat="server" Text="Show" OnClick="btnshowbill_Click" />
 <asp:DropDownList ID="ddlmonth" runat="server" />
 <asp:HiddenField ID="hdn_RTFCode" runat="server" />
 <asp:HiddenField ID="hdn_RTFPrintCode" runat="server" />
 <asp:HiddenField ID="mFlag" runat="server" />
 <asp:TextBox ID="txtbfrom" runat="server" />
 <asp:TextBox ID="txtbto" runat="server" />
-<asp:Button ID="Btnprint" runat="server" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" />
 </form></body></html>

@@ -1,9 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmoutrepmail" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Label ID="Label3" runat="server" />
-<asp:Button ID="BtnBills" runat="server" OnClick="btnBills_Click" />
-<asp:Button ID="BtnParty" runat="server" OnClick="btnParty_Click" />
-<asp:Button ID="BtnPGroup" runat="server" OnClick="BtnPGroup_Click" />
+<asp:Button ID="BtnBills" runat="server" Text="Bills" OnClick="btnBills_Click" />
+<asp:Button ID="BtnParty" runat="server" Text="Party" OnClick="btnParty_Click" />
+<asp:Button ID="BtnPGroup" runat="server" Text="Party group" OnClick="BtnPGroup_Click" />
 <asp:Label ID="Label1" runat="server" />
 <asp:TextBox ID="txtbfrom" runat="server" />
 <asp:Label ID="Label2" runat="server" />
@@ -19,5 +19,5 @@
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:Panel ID="Panel1" runat="server" />
 <asp:Button ID="btnAllParty" runat="server" Text="All parties" OnClick="btnAllParty_Click" />
-<asp:Button ID="btncancel" runat="server" OnClick="btncancel_Click" />
+<asp:Button ID="btncancel" runat="server" Text="Cancel" OnClick="btncancel_Click" />
 </form></body></html>
