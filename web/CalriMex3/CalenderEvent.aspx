@@ -27,7 +27,7 @@
 <asp:TextBox ID="txtInfo" runat="server" />
 <asp:DropDownList ID="CboSortBy" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
-<asp:Button ID="BttnMail" OnClick="BttnMail_Click" runat="server" />
+<asp:Button ID="BttnMail" OnClick="BttnMail_Click" runat="server" Text="Mail" />
 <asp:RadioButtonList ID="RdoListType" runat="server"><asp:ListItem Value="1" Selected="True">Contacts</asp:ListItem><asp:ListItem Value="2">Groups</asp:ListItem></asp:RadioButtonList>
 <table><asp:Repeater ID="rptGroups" runat="server"><ItemTemplate><tr id="Tr" runat="server" GroupId='<%# Eval("GroupId") %>'><td><asp:CheckBox ID="ChkSelect" runat="server" /></td><td><asp:Image ID="ImgGroupLogo" runat="server" /><asp:HiddenField ID="HdnGroupId" Value='<%# Eval("GroupId") %>' runat="server" /><asp:Label ID="LblGroupName" Text='<%# Eval("GroupName") %>' runat="server" /></td></tr></ItemTemplate></asp:Repeater></table>
 <table id="tblContacts"><asp:Repeater ID="rptContactList" runat="server"><ItemTemplate><tr id="Tr" runat="server" ContactId='<%# Eval("ContactId") %>'><td><input type="checkbox" id="chkSelect" runat="server" /></td><td><%# Eval("FullName") %></td><td><%# Eval("MobileNo1") %></td></tr></ItemTemplate></asp:Repeater></table>
