@@ -26,7 +26,7 @@ function saveDates(dispatchBox, dispatchKept, clearingBox, clearingKept, chid, w
 <asp:UpdatePanel ID="UpdatePanel11" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <asp:Label ID="LblDeductorName" runat="server" />
 <asp:HiddenField ID="HdnAllDr" runat="server" />
-<asp:Button ID="BtnAllParties" runat="server" />
+<asp:Button ID="BtnAllParties" runat="server" Text="All parties" />
 <asp:UpdatePanel ID="UpdatePanel1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <asp:GridView ID="GrvDispatch" runat="server" AutoGenerateColumns="False" OnRowDataBound="GrvDispatch_RowDataBound"><Columns>
 <asp:BoundField DataField="DeductorCode" HeaderText="Code" />
@@ -44,7 +44,7 @@ function saveDates(dispatchBox, dispatchKept, clearingBox, clearingKept, chid, w
 </Columns></asp:GridView>
 <asp:UpdatePanel ID="UpdatePanel2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <asp:Panel ID="Panel1" runat="server" />
-<asp:Button ID="BtnExit" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" />
 </form>
 </body>
 </html>

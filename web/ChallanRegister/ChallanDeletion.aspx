@@ -3,7 +3,7 @@
 <head runat="server"><title></title><script type="text/javascript" src="Js/ChallanEntry.js"></script></head>
 <body>
 <form id="form1" runat="server">
-<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:CheckBox ID="ChkDeleteAll" runat="server" />
 <asp:GridView ID="GrdDelete" runat="server" AutoGenerateColumns="False" ShowFooter="true" OnRowDataBound="GrdDelete_RowDataBound"><Columns>
 <asp:BoundField DataField="DeductorCode" HeaderText="Code" />
@@ -21,7 +21,7 @@
 <asp:Label ID="LblDeductorName" runat="server" />
 <asp:Label ID="LblSwName" runat="server" />
 <asp:RadioButtonList ID="RbtnSoftware" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RbtnSoftware_SelectedIndexChanged"><asp:ListItem Value="220">All</asp:ListItem><asp:ListItem Value="1">Tax</asp:ListItem><asp:ListItem Value="2">TDS</asp:ListItem><asp:ListItem Value="4">FBT</asp:ListItem><asp:ListItem Value="5">Service tax</asp:ListItem><asp:ListItem Value="6">VAT</asp:ListItem><asp:ListItem Value="16">GST</asp:ListItem></asp:RadioButtonList>
-<asp:Button ID="BtnAllParties" runat="server" OnClick="BtnAllParties_Click" />
+<asp:Button ID="BtnAllParties" runat="server" Text="All parties" OnClick="BtnAllParties_Click" />
 </form>
 </body>
 </html>

@@ -13,11 +13,11 @@
 <asp:DropDownList ID="CashBankName" runat="server" />
 <asp:DropDownList ID="DebitBankName_c" runat="server" />
 <asp:Button ID="BtnBank" runat="server" Text="New bank" OnClick="BtnBank_Click" />
-<asp:Button ID="BtnDwnChln" runat="server" OnClick="BtnDwnChln_Click" />
-<asp:Button ID="BtnMPCTD" runat="server" OnClick="BtnMPCTD_Click" />
-<asp:Button ID="BtnPrint37" runat="server" OnClick="BtnPrint37_Click" />
+<asp:Button ID="BtnDwnChln" runat="server" Text="Download challan" OnClick="BtnDwnChln_Click" />
+<asp:Button ID="BtnMPCTD" runat="server" Text="MP commercial tax challan" OnClick="BtnMPCTD_Click" />
+<asp:Button ID="BtnPrint37" runat="server" Text="Print challan 37" OnClick="BtnPrint37_Click" />
 <asp:Button ID="BtnPrintPreview" runat="server" Text="Print" OnClick="BtnPrintPreview_Click" />
-<asp:Button ID="BtnReverseCalculation" runat="server" />
+<asp:Button ID="BtnReverseCalculation" runat="server" Text="Reverse calculation" />
 <asp:CheckBox ID="ChkCompanies" runat="server" />
 <asp:CheckBox ID="ChkOther" runat="server" />
 <asp:DropDownList ID="DdlBankName" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlBankName_SelectedIndexChanged" />
@@ -93,8 +93,8 @@
 <table id="TblTaxTds" runat="server"><tr><td></td></tr></table>
 <table id="TblVat" runat="server"><tr><td></td></tr></table>
 <asp:TextBox ID="TxtBsrCode" runat="server" OnTextChanged="TxtBsrCode_TextChanged" />
-<asp:Button ID="btnEPay" runat="server" OnClick="btnEPay_Click" />
-<asp:Button ID="btnVerify_epay" runat="server" OnClick="btnVerify_epay_Click" />
+<asp:Button ID="btnEPay" runat="server" Text="E-payment" OnClick="btnEPay_Click" />
+<asp:Button ID="btnVerify_epay" runat="server" Text="Verify e-payment" OnClick="btnVerify_epay_Click" />
 <asp:CheckBox ID="chkRAT" runat="server" OnCheckedChanged="chkRAT_CheckedChanged" />
 <asp:Panel ID="epay1" runat="server" />
 <asp:Panel ID="epay2" runat="server" />
@@ -154,11 +154,11 @@
 <asp:TextBox ID="txtTotal" runat="server" />
 <asp:Button ID="BtnSaveAdd" runat="server" Text="Save" OnClick="BtnSaveAdd_Click" />
 <asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
-<asp:Button ID="BtnFillBranch" runat="server" OnClick="BtnFillBranch_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="btnOK" runat="server" OnClick="btnOK_Click" />
-<asp:Button ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+<asp:Button ID="BtnFillBranch" runat="server" Text="Branches" OnClick="BtnFillBranch_Click" />
+<asp:Button ID="Button2" runat="server" Text="New" OnClick="Button2_Click" />
+<asp:Button ID="Button1" runat="server" Text="Exit" OnClick="Button1_Click" />
+<asp:Button ID="btnOK" runat="server" Text="OK" OnClick="btnOK_Click" />
+<asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
 </form>
 </body>
 </html>

@@ -71,8 +71,8 @@
 <asp:TextBox ID="TxtSBCessInt" runat="server" />
 <asp:TextBox ID="TxtSBCessLateFess" runat="server" />
 <asp:TextBox ID="TxtSBCessPenalty" runat="server" />
-<asp:Button ID="btnEPay" runat="server" OnClick="btnEPay_Click" />
-<asp:Button ID="btnVerify_epay" runat="server" OnClick="btnVerify_epay_Click" />
+<asp:Button ID="btnEPay" runat="server" Text="E-payment" OnClick="btnEPay_Click" />
+<asp:Button ID="btnVerify_epay" runat="server" Text="Verify e-payment" OnClick="btnVerify_epay_Click" />
 <asp:Panel ID="epay2" runat="server" />
 <asp:HyperLink ID="hLinkEPayment" runat="server" />
 <asp:TextBox ID="hdnAssesse_Code" runat="server" />
@@ -108,8 +108,8 @@
 <asp:TextBox ID="txtTotal" runat="server" />
 <asp:Button ID="BtnSaveAdd" runat="server" Text="Save" OnClick="BtnSaveAdd_Click" />
 <asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="New" OnClick="Button2_Click" />
+<asp:Button ID="Button1" runat="server" Text="Exit" OnClick="Button1_Click" />
 </form>
 </body>
 </html>

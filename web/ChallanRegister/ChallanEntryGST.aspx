@@ -99,7 +99,7 @@ function printChallan1(chid, year) {
 <asp:Panel ID="epay2" runat="server" />
 <asp:Label ID="lbl35" runat="server" />
 <asp:Label ID="lbllatefees" runat="server" />
-<asp:LinkButton ID="lnkcpinfile" runat="server" />
+<asp:LinkButton ID="lnkcpinfile" runat="server" Text="Copy into file" />
 <asp:Panel ID="pnlchamt" runat="server" />
 <table><tr id="trNettax" runat="server"><td></td></tr></table>
 <asp:TextBox ID="txtBRN" runat="server" />
@@ -132,11 +132,11 @@ function printChallan1(chid, year) {
 <asp:TextBox ID="txtTotal" runat="server" />
 <asp:Button ID="BtnSaveAdd" runat="server" Text="Save" OnClick="BtnSaveAdd_Click" />
 <asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="New" OnClick="Button2_Click" />
 <asp:Button ID="BtnPrintPreview" runat="server" Text="Print" OnClick="BtnPrintPreview_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="btnGSTPay1" runat="server" OnClick="btnGSTPay1_Click" />
-<asp:Button ID="BtnGSTSave" runat="server" OnClick="BtnGSTSave_Click" />
+<asp:Button ID="Button1" runat="server" Text="Exit" OnClick="Button1_Click" />
+<asp:Button ID="btnGSTPay1" runat="server" Text="GST payment" OnClick="btnGSTPay1_Click" />
+<asp:Button ID="BtnGSTSave" runat="server" Text="Save" OnClick="BtnGSTSave_Click" />
 </form>
 </body>
 </html>

@@ -4,12 +4,12 @@
 <body>
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <form id="form1" runat="server">
-<asp:Button ID="BtnEditBELVANEX" runat="server" OnClick="BtnEditBELVANEX_Click" />
-<asp:Button ID="BtnEditProfile" runat="server" OnClick="BtnEditProfile_Click" />
-<asp:Button ID="BtnEditUID" runat="server" OnClick="BtnEditUID_Click" />
-<asp:Button ID="BtnLogin" runat="server" />
-<asp:Button ID="BtnTanReg" runat="server" />
-<asp:Button ID="BtnUpdtPrfl" runat="server" />
+<asp:Button ID="BtnEditBELVANEX" runat="server" Text="Edit password" OnClick="BtnEditBELVANEX_Click" />
+<asp:Button ID="BtnEditProfile" runat="server" Text="Edit profile" OnClick="BtnEditProfile_Click" />
+<asp:Button ID="BtnEditUID" runat="server" Text="Edit user ID" OnClick="BtnEditUID_Click" />
+<asp:Button ID="BtnLogin" runat="server" Text="Login" />
+<asp:Button ID="BtnTanReg" runat="server" Text="TAN registration" />
+<asp:Button ID="BtnUpdtPrfl" runat="server" Text="Update profile" />
 <asp:GridView ID="GrdOnline" runat="server" OnRowDataBound="GrdOnline_RowDataBound" AutoGenerateColumns="false">
 <Columns>
 <asp:BoundField DataField="Payee_PAN" HeaderText="Seller's PAN" />
@@ -59,8 +59,8 @@
 <asp:TextBox ID="txtBELVANEX" runat="server" />
 <asp:TextBox ID="txtBELVANEX1" runat="server" />
 <asp:TextBox ID="txtUsrID" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
-<asp:Button ID="lnkBtnRefresh" runat="server" OnClick="lnkBtnRefresh_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
+<asp:Button ID="lnkBtnRefresh" runat="server" Text="Refresh" OnClick="lnkBtnRefresh_Click" />
 </form>
 </body>
 </html>

@@ -8,7 +8,7 @@
 <asp:RadioButtonList ID="RblBifurcate" runat="server" OnSelectedIndexChanged="RblBifurcate_SelectedIndexChanged" />
 <asp:CheckBox ID="chkPayOption" runat="server" />
 <asp:DropDownList ID="DdlEPayBank" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 </form>
 </body>
 </html>

@@ -5,7 +5,7 @@
 <form id="form1" runat="server">
 <asp:Image ID="img_gstcaptcha" runat="server" />
 <asp:TextBox ID="txt_gstcaptcha" runat="server" />
-<asp:Button ID="btn_continue" runat="server" OnClick="btn_continue_Click" />
+<asp:Button ID="btn_continue" runat="server" Text="Continue" OnClick="btn_continue_Click" />
 </form>
 </body>
 </html>

@@ -4,7 +4,7 @@
 <body>
 <form id="form1" runat="server">
 <asp:TextBox ID="txtTotal" runat="server" />
-<asp:Button ID="BtnCalculate" runat="server" />
+<asp:Button ID="BtnCalculate" runat="server" Text="Calculate" />
 <asp:CheckBox ID="ChkSBKK" runat="server" />
 <asp:TextBox ID="TxtsrvRate" runat="server" />
 <asp:TextBox ID="txtTax" runat="server" />
@@ -23,8 +23,8 @@
 <asp:TextBox ID="txtKKCRate" runat="server" />
 <asp:Label ID="LblKKCPer" runat="server" />
 <asp:TextBox ID="txtKKC" runat="server" />
-<asp:Button ID="BtnOK" runat="server" />
-<asp:Button ID="BtnCancel" runat="server" />
+<asp:Button ID="BtnOK" runat="server" Text="OK" />
+<asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
 </form>
 </body>
 </html>
