@@ -97,5 +97,5 @@ window.addEventListener('load', function () {
 <asp:TextBox ID="txtCreateDate" runat="server" />
 <asp:TextBox ID="txtFileDate" runat="server" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
-<asp:LinkButton ID="LnkCO_Home" runat="server" OnClick="LnkCO_Home_Click" />
+<asp:LinkButton ID="LnkCO_Home" runat="server" Text="Home" OnClick="LnkCO_Home_Click" />
 </form></body></html>

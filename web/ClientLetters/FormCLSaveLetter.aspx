@@ -1,9 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ClientLetter_FormDLSaveLetter" ValidateRequest="false" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
 <html><body><form id="form1" runat="server">
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonExit" runat="server" OnClick="ButtonExit_Click" />
-<asp:Button ID="ButtonInsert" runat="server" />
+<asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click" />
+<asp:Button ID="ButtonExit" runat="server" Text="Exit" OnClick="ButtonExit_Click" />
+<asp:Button ID="ButtonInsert" runat="server" Text="Insert" />
 <asp:DropDownList ID="DropDownList1" runat="server" />
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />

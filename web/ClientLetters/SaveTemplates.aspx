@@ -4,6 +4,6 @@
 <asp:DropDownList ID="DropDownList1" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList1_SelectedIndexChanged" />
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:Label ID="LblErr" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonExit" runat="server" OnClick="ButtonExit_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click" />
+<asp:Button ID="ButtonExit" runat="server" Text="Exit" OnClick="ButtonExit_Click" />
 </form></body></html>
