@@ -33,7 +33,7 @@
 <asp:TextBox ID="TxtState_1" runat="server" />
 <asp:TextBox ID="TxtState_2" runat="server" />
 <asp:TextBox ID="TxtState_3" runat="server" />
-<asp:Button ID="BttnPInfo" runat="server" />
-<asp:Button ID="BttnAddress" runat="server" />
-<asp:Button ID="BttnFamily" runat="server" />
+<asp:Button ID="BttnPInfo" runat="server" Text="Personal information" />
+<asp:Button ID="BttnAddress" runat="server" Text="Address" />
+<asp:Button ID="BttnFamily" runat="server" Text="Family" />
 </asp:Content>

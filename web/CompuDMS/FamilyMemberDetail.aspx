@@ -33,8 +33,8 @@ function updateTextBoxCounter(box, info, left) { info.value = box.value.length +
 <asp:TextBox ID="txtBirthSMSInfo" runat="server" />
 <asp:TextBox ID="txtAnniSMSInfo" runat="server" />
 <asp:CheckBox ID="ChkTranMain" runat="server" />
-<asp:Button ID="BttnMail_Birthday" runat="server" />
-<asp:Button ID="BttnMail_Anni" runat="server" />
+<asp:Button ID="BttnMail_Birthday" runat="server" Text="Mail birthday wishes" />
+<asp:Button ID="BttnMail_Anni" runat="server" Text="Mail anniversary wishes" />
 <asp:HiddenField ID="HdnMailMsg_Birthday" runat="server" />
 <asp:HiddenField ID="HdnMailMsg_Anni" runat="server" />
 <asp:HiddenField ID="HdnContactId" runat="server" />

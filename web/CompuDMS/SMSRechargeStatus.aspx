@@ -2,6 +2,6 @@
 <html><body><form id="form1" runat="server">
 <span id="spnStatus" runat="server"></span>
 <span id="spnTxnID" runat="server"></span>
-<asp:LinkButton ID="LnkBack" runat="server" />
+<asp:LinkButton ID="LnkBack" runat="server" Text="Back" />
 <span id="spnBill" runat="server"></span>
 </form></body></html>

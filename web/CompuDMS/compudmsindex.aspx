@@ -17,11 +17,11 @@
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
 <asp:HiddenField ID="HdnupType" runat="server" />
 <asp:HiddenField ID="HdnMainStr" runat="server" />
-<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<asp:LinkButton ID="lnkbrowAttach" runat="server" Text="Browse attachment" />
 <asp:HiddenField ID="HdnAttachStr" runat="server" />
-<asp:LinkButton ID="lnkCloseWindow" runat="server" />
-<asp:LinkButton ID="lnkCloseWindowAt" runat="server" />
-<asp:LinkButton ID="lnkExit" runat="server" />
+<asp:LinkButton ID="lnkCloseWindow" runat="server" Text="Close" />
+<asp:LinkButton ID="lnkCloseWindowAt" runat="server" Text="Close" />
+<asp:LinkButton ID="lnkExit" runat="server" Text="Exit" />
 <asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="HdnUrl" runat="server" />
@@ -30,10 +30,10 @@
 <asp:LinkButton ID="LnkShowAttach" runat="server" />
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
-<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" runat="server" Text="Hide attachments" />
 <a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
-<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" Text="Delete attachment" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
 <a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server"></a>
 <a id="A3_1" runat="server"></a>
@@ -43,13 +43,13 @@
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
 <a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
 <iframe id="iframeViewDoc" runat="server"></iframe>
-<asp:LinkButton ID="lnkSave" runat="server" />
+<asp:LinkButton ID="lnkSave" runat="server" Text="Save" />
 <asp:Label ID="Label4" runat="server" />
 <asp:Image ID="ImgLogo" runat="server" />
 <asp:HiddenField ID="HdnInsertUpdate" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
-<asp:LinkButton ID="lnkprint" runat="server" />
+<asp:LinkButton ID="lnkprint" runat="server" Text="Print" />
 <a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
 <a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
@@ -59,30 +59,30 @@
 <div id="show" OnServerClick="show_ServerClick" runat="server"></div>
 <div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
-<asp:LinkButton ID="lnkNew" runat="server" />
+<asp:LinkButton ID="lnkNew" runat="server" Text="New" />
 <a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
 <a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
-<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
-<asp:LinkButton ID="lnksearch" runat="server" />
-<asp:LinkButton ID="lnkassign" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" Text="Open file" />
+<asp:LinkButton ID="lnksearch" runat="server" Text="Search" />
+<asp:LinkButton ID="lnkassign" runat="server" Text="Assign" />
 <asp:Image ID="Image2" runat="server" />
-<asp:LinkButton ID="lnkmsg" runat="server" />
-<asp:LinkButton ID="lnkweb" runat="server" />
-<asp:LinkButton ID="lnkreports" runat="server" />
-<asp:LinkButton ID="lnkprint1" runat="server" />
-<asp:LinkButton ID="lnkHelp" runat="server" />
-<asp:LinkButton ID="lnkLogoff" runat="server" />
+<asp:LinkButton ID="lnkmsg" runat="server" Text="Messages" />
+<asp:LinkButton ID="lnkweb" runat="server" Text="Web" />
+<asp:LinkButton ID="lnkreports" runat="server" Text="Reports" />
+<asp:LinkButton ID="lnkprint1" runat="server" Text="Print" />
+<asp:LinkButton ID="lnkHelp" runat="server" Text="Help" />
+<asp:LinkButton ID="lnkLogoff" runat="server" Text="Log off" />
 <div id="leftimgs" runat="server"></div>
-<asp:LinkButton ID="lnkImport" runat="server" />
+<asp:LinkButton ID="lnkImport" runat="server" Text="Import" />
 <div id="listSendTo" runat="server"></div>
-<asp:LinkButton ID="lnksplit" runat="server" />
+<asp:LinkButton ID="lnksplit" runat="server" Text="Split" />
 <asp:Label ID="LblSpace" runat="server" />
 <asp:Image ID="ImgSpace" runat="server" />
-<asp:Button ID="Btnccode" OnClick="Btnccode_Click" runat="server" />
+<asp:Button ID="Btnccode" OnClick="Btnccode_Click" runat="server" Text="Find code" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server"></a>
 <a id="lnkorganizer" onserverclick="lnkorganizer_ServerClick" runat="server"></a>
-<asp:LinkButton ID="lnksetup" runat="server" />
+<asp:LinkButton ID="lnksetup" runat="server" Text="Setup" />
 <a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server"></a>
 <a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server"></a>
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
@@ -93,7 +93,7 @@
 <div id="info27" runat="server"></div>
 <div id="info210" runat="server"></div>
 <asp:Label ID="lblWlCm" runat="server" />
-<asp:LinkButton ID="LnkBtnLogOut" OnClick="LnkBtnLogOut_Click" runat="server" />
+<asp:LinkButton ID="LnkBtnLogOut" OnClick="LnkBtnLogOut_Click" runat="server" Text="Log out" />
 <asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
 <asp:TemplateField><ItemTemplate><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /></ItemTemplate></asp:TemplateField>
 <asp:BoundField DataField="Doc_Title" /><asp:BoundField DataField="Doc_Sub" /><asp:BoundField DataField="LevelDescription" /><asp:BoundField DataField="Doc_Size" /><asp:BoundField DataField="username" /><asp:BoundField DataField="Doc_CreateDt" />
@@ -202,8 +202,8 @@
 <asp:TextBox ID="TxtOwner1" runat="server" />
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
-<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
-<asp:Button ID="Btnpostback" OnClick="Btnpostback_Click" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" Text="Load document" />
+<asp:Button ID="Btnpostback" OnClick="Btnpostback_Click" runat="server" Text="Refresh" />
 <div id="bluemenu" runat="server"></div>
 <asp:HiddenField ID="HdnFlash" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
