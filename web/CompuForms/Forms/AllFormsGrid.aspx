@@ -10,9 +10,9 @@
 <input type="hidden" id="Hdn_ExitFun" runat="server" />
 <input type="hidden" id="Hdn_LoadFun" runat="server" />
 <asp:LinkButton ID="LnkBack" runat="server" />
-<asp:LinkButton ID="LnkDeleteAll" runat="server" />
+<asp:LinkButton ID="LnkDeleteAll" runat="server" Text="Delete all" />
 <span id="spnMain" runat="server"></span>
-<asp:LinkButton ID="LnkImpData" runat="server" />
+<asp:LinkButton ID="LnkImpData" runat="server" Text="Import data" />
 <asp:LinkButton ID="LnkMisc" runat="server" />
 <table><tr><td id="tdImp" runat="server"></td></tr></table>
 <span id="spncomboCaption" runat="server"></span>

@@ -11,6 +11,6 @@
 <div id="dvErrorPane" runat="server"></div>
 <span id="spnFormDescription" runat="server"></span>
 <asp:TextBox ID="TxtStringData1" runat="server" />
-<asp:Button ID="BttnClose1" runat="server" />
+<asp:Button ID="BttnClose1" runat="server" Text="Close" />
 <div id="PHolder" runat="server"></div>
 </form></body></html>

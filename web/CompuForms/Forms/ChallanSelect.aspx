@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="CompuForms_Forms_ChallanSelect" %>
 <html><head runat="server" id="Head1"><title></title></head><body>
 <form id="form1" runat="server">
-<asp:Button ID="BtnExit" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" />
 <span id="formDescription" runat="server"></span>
 <asp:GridView ID="GrdApp" runat="server" />
 <asp:Panel ID="PaneGrd" runat="server"></asp:Panel>

@@ -56,7 +56,7 @@ function OpenNewScreen(id) {
 <asp:Label ID="lblPartyCode" runat="server" />
 <asp:Label ID="lblPartyName" runat="server" />
 <asp:LinkButton ID="lnkCopyPassword" runat="server" />
-<asp:LinkButton ID="lnkSigningPAN" runat="server" />
+<asp:LinkButton ID="lnkSigningPAN" runat="server" Text="Signing PAN" />
 <asp:RadioButtonList ID="rdDscType" runat="server" />
 <asp:RadioButtonList ID="rdUploadType" runat="server" />
 <asp:TextBox ID="txtSigningPAN" runat="server" />

@@ -5,7 +5,7 @@
 <asp:GridView ID="GrdExcelData" runat="server" />
 <asp:HiddenField ID="HdnHighEntryImp" runat="server" />
 <asp:HiddenField ID="HdnPostedFile" runat="server" />
-<asp:Button ID="btnImport" runat="server" OnClick="btnImport_Click" />
+<asp:Button ID="btnImport" runat="server" Text="Import" OnClick="btnImport_Click" />
 <div id="dv0" runat="server"></div>
 <span id="spn_err" runat="server"></span>
 </form></body></html>
