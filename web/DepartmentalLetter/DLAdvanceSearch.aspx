@@ -30,15 +30,15 @@
 <asp:Panel ID="Panel2" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
 <asp:Panel ID="Panel5" runat="server" />
-<asp:Button ID="btnSearch" runat="server" OnClick="btnSearch_Click" />
-<asp:Button ID="BtnExit" runat="server" />
+<asp:Button ID="btnSearch" runat="server" Text="Search" OnClick="btnSearch_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" />
 <asp:Panel ID="pnlSearch" runat="server" />
 <asp:Panel ID="PnlSrhGrd" runat="server" />
 <asp:GridView ID="GrvCreatedForms" runat="server" OnRowDataBound="GrvCreatedForms_RowDataBound" />
 <asp:UpdatePanel ID="UpdatePanel1" runat="server" />
 <asp:Panel ID="Panel7" runat="server" />
 <asp:Panel ID="lblContent" runat="server" />
-<asp:Button ID="btnPrint" runat="server" OnClick="btnPrint_Click" />
+<asp:Button ID="btnPrint" runat="server" Text="Print" OnClick="btnPrint_Click" />
 <asp:Button ID="Button1" runat="server" />
 <asp:HiddenField ID="HdnFormId" runat="server" />
 <asp:HiddenField ID="HdnDocId" runat="server" />

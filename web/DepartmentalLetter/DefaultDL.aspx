@@ -38,27 +38,27 @@ function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
-<asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
-<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-<asp:Button ID="BtnEMail" runat="server" OnClick="BtnEMail_Click" />
-<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
-<asp:Button ID="BtnFbt" runat="server" OnClick="BtnFbt_Click" />
-<asp:Button ID="BtnGST" runat="server" OnClick="BtnGST_Click" />
-<asp:Button ID="BtnPdf" runat="server" OnClick="BtnPdf_Click" />
-<asp:Button ID="BtnPreview" runat="server" OnClick="BtnPreview_Click" />
-<asp:Button ID="BtnRoc" runat="server" OnClick="BtnRoc_Click" />
-<asp:Button ID="BtnSer" runat="server" OnClick="BtnSer_Click" />
-<asp:Button ID="BtnShow" runat="server" OnClick="BtnShow_Click" />
-<asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
-<asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
-<asp:Button ID="BtnTempDelete" runat="server" OnClick="BtnTempDelete_Click" />
-<asp:Button ID="BtnTempModify" runat="server" OnClick="BtnTempModify_Click" />
-<asp:Button ID="BtnTempNew" runat="server" OnClick="BtnTempNew_Click" />
-<asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
-<asp:Button ID="BttnAttach" runat="server" OnClick="BttnAttach_Click" />
-<asp:Button ID="BttnPrint" runat="server" OnClick="BttnPrint_Click" />
-<asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
-<asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
+<asp:Button ID="BtnCreate" runat="server" Text="Create" OnClick="BtnCreate_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnEMail" runat="server" Text="E-mail" OnClick="BtnEMail_Click" />
+<asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnFbt" runat="server" Text="FBT" OnClick="BtnFbt_Click" />
+<asp:Button ID="BtnGST" runat="server" Text="GST" OnClick="BtnGST_Click" />
+<asp:Button ID="BtnPdf" runat="server" Text="PDF" OnClick="BtnPdf_Click" />
+<asp:Button ID="BtnPreview" runat="server" Text="Preview" OnClick="BtnPreview_Click" />
+<asp:Button ID="BtnRoc" runat="server" Text="ROC" OnClick="BtnRoc_Click" />
+<asp:Button ID="BtnSer" runat="server" Text="Service tax" OnClick="BtnSer_Click" />
+<asp:Button ID="BtnShow" runat="server" Text="Show" OnClick="BtnShow_Click" />
+<asp:Button ID="BtnTax" runat="server" Text="Tax" OnClick="BtnTax_Click" />
+<asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnTds_Click" />
+<asp:Button ID="BtnTempDelete" runat="server" Text="Delete template" OnClick="BtnTempDelete_Click" />
+<asp:Button ID="BtnTempModify" runat="server" Text="Modify template" OnClick="BtnTempModify_Click" />
+<asp:Button ID="BtnTempNew" runat="server" Text="New template" OnClick="BtnTempNew_Click" />
+<asp:Button ID="BtnVat" runat="server" Text="VAT" OnClick="BtnVat_Click" />
+<asp:Button ID="BttnAttach" runat="server" Text="Attach" OnClick="BttnAttach_Click" />
+<asp:Button ID="BttnPrint" runat="server" Text="Print" OnClick="BttnPrint_Click" />
+<asp:Button ID="Button5" runat="server" Text="file" OnClick="Button5_Click" />
+<asp:Button ID="Button6" runat="server" Text="Set creation date" OnClick="Button6_Click" />
 <asp:DropDownList ID="DdlAssYear" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DdlAssYear_SelectedIndexChanged" />
 <asp:GridView ID="GrvCreatedForms" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns><asp:BoundField DataField="DocName" HeaderText="Letter" /><asp:BoundField DataField="FormName" HeaderText="Template" /><asp:TemplateField HeaderText="Year"><ItemTemplate><asp:Label ID="Lblyr" runat="server" Text='<%# Eval("AssYear") %>' /><asp:HiddenField ID="hdnDId" runat="server" Value='<%# Eval("DocId") %>' /></ItemTemplate></asp:TemplateField><asp:BoundField DataField="CreationDate" HeaderText="Created" /><asp:BoundField DataField="FiledDate" HeaderText="Filed" /><asp:BoundField DataField="SoftId" HeaderText="Software" /><asp:TemplateField HeaderText="DMS"><ItemTemplate><asp:HyperLink ID="lnkopen" runat="server" Text="Open" /><asp:HyperLink ID="lnkAttach" runat="server" Text="Attachments" /></ItemTemplate></asp:TemplateField><asp:BoundField DataField="FormID" HeaderText="Template no." /><asp:BoundField DataField="CategoryID" HeaderText="Category" /></Columns></asp:GridView>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
@@ -138,8 +138,8 @@ function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
 <asp:TextBox ID="TxtAssYear" runat="server" />
 <asp:TextBox ID="TxtChangeCode" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
-<asp:Button ID="btnLogin" runat="server" />
-<asp:Button ID="btnlinkcmp" runat="server" />
+<asp:Button ID="btnLogin" runat="server" Text="Login" />
+<asp:Button ID="btnlinkcmp" runat="server" Text="Link company" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:HiddenField ID="hdnHeadingClicked" runat="server" />
 <asp:HiddenField ID="hdnSortCondition" runat="server" />
@@ -150,10 +150,10 @@ function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
 <div id="tddms" runat="server"></div>
 <asp:TextBox ID="txtCreateDate" runat="server" />
 <asp:TextBox ID="txtFileDate" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:LinkButton ID="LnkCO_Home" runat="server" OnClick="LnkCO_Home_Click" />
-<asp:Button ID="BtnAdvSearch" runat="server" OnClick="BtnAdvSearch_Click" />
-<asp:Button ID="BtnSearchCode" runat="server" OnClick="BtnSearchCode_Click" />
-<asp:Button ID="btnFillGrid" runat="server" OnClick="btnFillGrid_Click" />
+<asp:LinkButton ID="LnkCO_Home" runat="server" Text="Home" OnClick="LnkCO_Home_Click" />
+<asp:Button ID="BtnAdvSearch" runat="server" Text="Advanced search" OnClick="BtnAdvSearch_Click" />
+<asp:Button ID="BtnSearchCode" runat="server" Text="Search code" OnClick="BtnSearchCode_Click" />
+<asp:Button ID="btnFillGrid" runat="server" Text="Show" OnClick="btnFillGrid_Click" />
 </form></body></html>

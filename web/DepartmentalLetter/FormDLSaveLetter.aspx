@@ -9,8 +9,8 @@
 <asp:HiddenField ID="HdnCatId" runat="server" />
 <asp:HiddenField ID="HdnSoftId" runat="server" />
 <asp:TextBox ID="TxtLetterName" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonExit" runat="server" OnClick="ButtonExit_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click" />
+<asp:Button ID="ButtonExit" runat="server" Text="Exit" OnClick="ButtonExit_Click" />
 <asp:Label ID="LblErr" runat="server" />
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:Panel ID="Panel1" runat="server" />

@@ -10,7 +10,7 @@ function SaveDocument(isExit) {
     return true;
 }
 </script></head><body><form id="form1" runat="server">
-<asp:Button ID="BtnDMS" runat="server" />
+<asp:Button ID="BtnDMS" runat="server" Text="DMS" />
 <asp:Button ID="ButtonExit" runat="server" Text="Save and Exit" OnClick="ButtonExit_Click" />
 <asp:HiddenField ID="DMSDOCID" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />

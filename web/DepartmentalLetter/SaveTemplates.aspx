@@ -7,9 +7,9 @@
 <asp:HiddenField ID="HdnFormId" runat="server" />
 <asp:HiddenField ID="HdnEditFormId" runat="server" />
 <asp:DropDownList ID="DropDownList1" runat="server" AutoPostBack="true" OnSelectedIndexChanged="DropDownList1_SelectedIndexChanged" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click" />
 <asp:Label ID="LblErr" runat="server" />
-<asp:Button ID="ButtonExit" runat="server" OnClick="ButtonExit_Click" />
+<asp:Button ID="ButtonExit" runat="server" Text="Exit" OnClick="ButtonExit_Click" />
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:HtmlForm ID="form1" runat="server" />
 </form></body></html>
