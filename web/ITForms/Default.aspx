@@ -16,18 +16,18 @@ function showpdf49() { window.open(document.getElementById('wpath').value); }
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
-<asp:Button ID="BtnCreate" runat="server" OnClick="BtnCreate_Click" />
-<asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
-<asp:Button ID="BtnEdit" runat="server" OnClick="BtnEdit_Click" />
+<asp:Button ID="BtnCreate" runat="server" Text="Create" OnClick="BtnCreate_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
-<asp:Button ID="BtnMail" runat="server" />
-<asp:Button ID="BtnPreview" runat="server" OnCommand="BtnPreview_Click" />
-<asp:Button ID="BtnPrintBlank" runat="server" OnClick="BtnPrintBlank_Click" />
-<asp:Button ID="BtnRoc" runat="server" OnClick="BtnRoc_Click" />
-<asp:Button ID="BtnSer" runat="server" OnClick="BtnSer_Click" />
-<asp:Button ID="BtnTax" runat="server" OnClick="BtnTax_Click" />
-<asp:Button ID="BtnTds" runat="server" OnClick="BtnTds_Click" />
-<asp:Button ID="BtnVat" runat="server" OnClick="BtnVat_Click" />
+<asp:Button ID="BtnMail" runat="server" Text="Mail" />
+<asp:Button ID="BtnPreview" runat="server" Text="Preview" OnCommand="BtnPreview_Click" />
+<asp:Button ID="BtnPrintBlank" runat="server" Text="Print blank" OnClick="BtnPrintBlank_Click" />
+<asp:Button ID="BtnRoc" runat="server" Text="ROC" OnClick="BtnRoc_Click" />
+<asp:Button ID="BtnSer" runat="server" Text="Service tax" OnClick="BtnSer_Click" />
+<asp:Button ID="BtnTax" runat="server" Text="Tax" OnClick="BtnTax_Click" />
+<asp:Button ID="BtnTds" runat="server" Text="TDS" OnClick="BtnTds_Click" />
+<asp:Button ID="BtnVat" runat="server" Text="VAT" OnClick="BtnVat_Click" />
 <asp:DropDownList ID="ddlAssYear" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlAssYear_SelectedIndexChanged" />
 <asp:GridView ID="GrvCreatedForms" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns>
 <asp:TemplateField HeaderText="Sr."><ItemTemplate>

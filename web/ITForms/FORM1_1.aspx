@@ -3,8 +3,8 @@
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:Button ID="btnExit" runat="server" />
-<asp:Button ID="btnPARTB" runat="server" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" />
+<asp:Button ID="btnPARTB" runat="server" Text="Part B" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />

@@ -3,11 +3,11 @@
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager2" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:Button ID="btndeposit" runat="server" />
-<asp:Button ID="btnExit1" runat="server" />
-<asp:Button ID="btnpayment" runat="server" />
-<asp:Button ID="btnreceipt" runat="server" />
-<asp:Button ID="btnreturnincome" runat="server" />
+<asp:Button ID="btndeposit" runat="server" Text="Deposit" />
+<asp:Button ID="btnExit1" runat="server" Text="Exit" />
+<asp:Button ID="btnpayment" runat="server" Text="Payment" />
+<asp:Button ID="btnreceipt" runat="server" Text="Receipt" />
+<asp:Button ID="btnreturnincome" runat="server" Text="Return of income" />
 <asp:CheckBox ID="chkgovt" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -1,16 +1,16 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form49ANew_annexA" %>
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddress" runat="server" OnClick="btnAddress_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddIdO" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />
 <asp:HiddenField ID="HdnUserId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAddO" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAddO" runat="server" Text="Select address" />
 <asp:Panel ID="p1" runat="server" />
 <asp:Panel ID="p2" runat="server" />
 <asp:Panel ID="p3" runat="server" />

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_FORM49ANewAnnexureC" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />

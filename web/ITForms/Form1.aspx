@@ -8,8 +8,8 @@
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />
 <asp:HiddenField ID="HdnUserId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAddO" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAddO" runat="server" Text="Select address" />
 <asp:Label ID="LblResult" runat="server" />
 <asp:RadioButtonList ID="rdoResident" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="rdostate" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>

@@ -1,23 +1,23 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Form10a" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:Button ID="BtAddRow" runat="server" OnClick="BtAddRow_Click" />
-<asp:Button ID="BtnAddMore" runat="server" OnClick="BtnAddMore_Click" />
-<asp:Button ID="BtnAddMore5" runat="server" OnClick="BtnAddMore5_Click" />
-<asp:Button ID="BtnDelRow" runat="server" OnClick="BtnDelRow_Click" />
-<asp:Button ID="BtnRo" runat="server" OnClick="BtnRo_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
-<asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />
+<asp:Button ID="BtAddRow" runat="server" Text="Add row" OnClick="BtAddRow_Click" />
+<asp:Button ID="BtnAddMore" runat="server" Text="Add more" OnClick="BtnAddMore_Click" />
+<asp:Button ID="BtnAddMore5" runat="server" Text="Add more" OnClick="BtnAddMore5_Click" />
+<asp:Button ID="BtnDelRow" runat="server" Text="Delete row" OnClick="BtnDelRow_Click" />
+<asp:Button ID="BtnRo" runat="server" Text="RO" OnClick="BtnRo_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow" runat="server" Text="Add row" OnClick="ButtonAddRow_Click" />
+<asp:Button ID="ButtonDeleteRow" runat="server" Text="Delete row" OnClick="ButtonDeleteRow_Click" />
 <asp:GridView ID="grvP3" runat="server" AutoGenerateColumns="false" OnRowDataBound="grvP3_RowDataBound"><Columns>
 <asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtName" runat="server" Text='<%# Eval("Name") %>' /></ItemTemplate></asp:TemplateField>
 <asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtAddress" runat="server" Text='<%# Eval("Address") %>' /></ItemTemplate></asp:TemplateField>
-<asp:TemplateField><ItemTemplate> <asp:Button ID="btnDel" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate> <asp:Button ID="btnDel" runat="server" Text="Delete" /></ItemTemplate></asp:TemplateField>
 </Columns></asp:GridView>
 <asp:GridView ID="grvP5" runat="server" AutoGenerateColumns="false" OnRowDataBound="grvP5_RowDataBound"><Columns>
 <asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtName" runat="server" Text='<%# Eval("Name") %>' /></ItemTemplate></asp:TemplateField>
 <asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtAddress" runat="server" Text='<%# Eval("Address") %>' /></ItemTemplate></asp:TemplateField>
-<asp:TemplateField><ItemTemplate> <asp:Button ID="btnDel" runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField><ItemTemplate> <asp:Button ID="btnDel" runat="server" Text="Delete" /></ItemTemplate></asp:TemplateField>
 </Columns></asp:GridView>
 <asp:HiddenField ID="Hdn" runat="server" />
 <asp:HiddenField ID="Hdn1" runat="server" />

@@ -3,9 +3,9 @@
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager2" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:Button ID="btnExit1" runat="server" />
-<asp:Button ID="BtnSection80C" runat="server" />
-<asp:Button ID="BtnSectionOther" runat="server" />
+<asp:Button ID="btnExit1" runat="server" Text="Exit" />
+<asp:Button ID="BtnSection80C" runat="server" Text="Section 80C" />
+<asp:Button ID="BtnSectionOther" runat="server" Text="Other sections" />
 <asp:DropDownList ID="ddllender_pan_type" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITF_CGST.ITForms.Form12bbSection80c" %>
 <%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cog" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:Button ID="btnExit" runat="server" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" />
 <cog:co_grid ID="gridsec80c" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -1,61 +1,61 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Form13New" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:Button ID="AddMoreAnIIShI" runat="server" OnClick="AddMoreAnIIShI_Click" />
-<asp:Button ID="AddMoreAnIIShII" runat="server" OnClick="AddMoreAnIIShII_Click" />
-<asp:Button ID="AddMoreAnIShI" runat="server" OnClick="AddMoreAnIShI_Click" />
-<asp:Button ID="AddMoreAnIShII" runat="server" OnClick="AddMoreAnIShII_Click" />
-<asp:Button ID="AddMoreAnIShIII" runat="server" OnClick="AddMoreAnIShIII_Click" />
-<asp:Button ID="AddMoreAnIShIV" runat="server" OnClick="AddMoreAnIShIV_Click" />
-<asp:Button ID="AddMoreAnIShIX" runat="server" OnClick="AddMoreAnIShIX_Click" />
-<asp:Button ID="AddMoreAnIShV" runat="server" OnClick="AddMoreAnIShV_Click" />
-<asp:Button ID="AddMoreAnIShVI" runat="server" OnClick="AddMoreAnIShVI_Click" />
-<asp:Button ID="AddMoreAnIShVII" runat="server" OnClick="AddMoreAnIShVII_Click" />
-<asp:Button ID="AddMoreAnIShVIII" runat="server" OnClick="AddMoreAnIShVIII_Click" />
-<asp:Button ID="AddMoreAnIShX" runat="server" OnClick="AddMoreAnIShX_Click" />
-<asp:Button ID="AddMoreAnIShXI" runat="server" OnClick="AddMoreAnIShXI_Click" />
-<asp:Button ID="AddMoreAnIShXII" runat="server" OnClick="AddMoreAnIShXII_Click" />
-<asp:Button ID="AddMoreRow" runat="server" OnClick="AddMoreRow_Click" />
-<asp:Button ID="BtnAddMore1" runat="server" OnClick="BtnAddMore1_Click" />
-<asp:Button ID="BtnAddMore2" runat="server" OnClick="BtnAddMore2_Click" />
-<asp:Button ID="BtnAddMoreGRDIX" runat="server" />
-<asp:Button ID="BtnAddMoreGRDV" runat="server" />
-<asp:Button ID="BtnAddMoreGRDVI" runat="server" />
-<asp:Button ID="BtnAddMoreGRDVII" runat="server" />
-<asp:Button ID="BtnAddMoreGRDVIII" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonAddRow1" runat="server" OnClick="ButtonAddRow1_Click" />
-<asp:Button ID="ButtonAddRow2" runat="server" OnClick="ButtonAddRow2_Click" />
-<asp:Button ID="ButtonAddRowAnIIShI" runat="server" OnClick="ButtonAddRowAnIIShI_Click" />
-<asp:Button ID="ButtonAddRowAnIIShII" runat="server" OnClick="ButtonAddRowAnIIShII_Click" />
-<asp:Button ID="ButtonAddRowAnIShI" runat="server" OnClick="ButtonAddRowAnIShI_Click" />
-<asp:Button ID="ButtonAddRowAnIShII" runat="server" OnClick="ButtonAddRowAnIShII_Click" />
-<asp:Button ID="ButtonAddRowAnIShIII" runat="server" OnClick="ButtonAddRowAnIShIII_Click" />
-<asp:Button ID="ButtonAddRowAnIShIV" runat="server" OnClick="ButtonAddRowAnIShIV_Click" />
-<asp:Button ID="ButtonAddRowAnIShIX" runat="server" OnClick="ButtonAddRowAnIShIX_Click" />
-<asp:Button ID="ButtonAddRowAnIShV" runat="server" OnClick="ButtonAddRowAnIShV_Click" />
-<asp:Button ID="ButtonAddRowAnIShVI" runat="server" OnClick="ButtonAddRowAnIShVI_Click" />
-<asp:Button ID="ButtonAddRowAnIShVII" runat="server" OnClick="ButtonAddRowAnIShVII_Click" />
-<asp:Button ID="ButtonAddRowAnIShVIII" runat="server" OnClick="ButtonAddRowAnIShVIII_Click" />
-<asp:Button ID="ButtonAddRowAnIShX" runat="server" OnClick="ButtonAddRowAnIShX_Click" />
-<asp:Button ID="ButtonAddRowAnIShXI" runat="server" OnClick="ButtonAddRowAnIShXI_Click" />
-<asp:Button ID="ButtonAddRowAnIShXII" runat="server" OnClick="ButtonAddRowAnIShXII_Click" />
-<asp:Button ID="ButtonDeleteRow1" runat="server" OnClick="ButtonDeleteRow1_Click" />
-<asp:Button ID="ButtonDeleteRow2" runat="server" OnClick="ButtonDeleteRow2_Click" />
-<asp:Button ID="ButtonDelRowAnIIShI" runat="server" OnClick="ButtonDelRowAnIIShI_Click" />
-<asp:Button ID="ButtonDelRowAnIIShII" runat="server" OnClick="ButtonDelRowAnIIShII_Click" />
-<asp:Button ID="ButtonDelRowAnIShI" runat="server" OnClick="ButtonDelRowAnIShI_Click" />
-<asp:Button ID="ButtonDelRowAnIShII" runat="server" OnClick="ButtonDelRowAnIShII_Click" />
-<asp:Button ID="ButtonDelRowAnIShIII" runat="server" OnClick="ButtonDelRowAnIShIII_Click" />
-<asp:Button ID="ButtonDelRowAnIShIV" runat="server" OnClick="ButtonDelRowAnIShIV_Click" />
-<asp:Button ID="ButtonDelRowAnIShIX" runat="server" OnClick="ButtonDelRowAnIShIX_Click" />
-<asp:Button ID="ButtonDelRowAnIShV" runat="server" OnClick="ButtonDelRowAnIShV_Click" />
-<asp:Button ID="ButtonDelRowAnIShVI" runat="server" OnClick="ButtonDelRowAnIShVI_Click" />
-<asp:Button ID="ButtonDelRowAnIShVII" runat="server" OnClick="ButtonDelRowAnIShVII_Click" />
-<asp:Button ID="ButtonDelRowAnIShVIII" runat="server" OnClick="ButtonDelRowAnIShVIII_Click" />
-<asp:Button ID="ButtonDelRowAnIShX" runat="server" OnClick="ButtonDelRowAnIShX_Click" />
-<asp:Button ID="ButtonDelRowAnIShXI" runat="server" OnClick="ButtonDelRowAnIShXI_Click" />
-<asp:Button ID="ButtonDelRowAnIShXII" runat="server" OnClick="ButtonDelRowAnIShXII_Click" />
+<asp:Button ID="AddMoreAnIIShI" runat="server" Text="Add more" OnClick="AddMoreAnIIShI_Click" />
+<asp:Button ID="AddMoreAnIIShII" runat="server" Text="Add more" OnClick="AddMoreAnIIShII_Click" />
+<asp:Button ID="AddMoreAnIShI" runat="server" Text="Add more" OnClick="AddMoreAnIShI_Click" />
+<asp:Button ID="AddMoreAnIShII" runat="server" Text="Add more" OnClick="AddMoreAnIShII_Click" />
+<asp:Button ID="AddMoreAnIShIII" runat="server" Text="Add more" OnClick="AddMoreAnIShIII_Click" />
+<asp:Button ID="AddMoreAnIShIV" runat="server" Text="Add more" OnClick="AddMoreAnIShIV_Click" />
+<asp:Button ID="AddMoreAnIShIX" runat="server" Text="Add more" OnClick="AddMoreAnIShIX_Click" />
+<asp:Button ID="AddMoreAnIShV" runat="server" Text="Add more" OnClick="AddMoreAnIShV_Click" />
+<asp:Button ID="AddMoreAnIShVI" runat="server" Text="Add more" OnClick="AddMoreAnIShVI_Click" />
+<asp:Button ID="AddMoreAnIShVII" runat="server" Text="Add more" OnClick="AddMoreAnIShVII_Click" />
+<asp:Button ID="AddMoreAnIShVIII" runat="server" Text="Add more" OnClick="AddMoreAnIShVIII_Click" />
+<asp:Button ID="AddMoreAnIShX" runat="server" Text="Add more" OnClick="AddMoreAnIShX_Click" />
+<asp:Button ID="AddMoreAnIShXI" runat="server" Text="Add more" OnClick="AddMoreAnIShXI_Click" />
+<asp:Button ID="AddMoreAnIShXII" runat="server" Text="Add more" OnClick="AddMoreAnIShXII_Click" />
+<asp:Button ID="AddMoreRow" runat="server" Text="Add more" OnClick="AddMoreRow_Click" />
+<asp:Button ID="BtnAddMore1" runat="server" Text="Add more" OnClick="BtnAddMore1_Click" />
+<asp:Button ID="BtnAddMore2" runat="server" Text="Add more" OnClick="BtnAddMore2_Click" />
+<asp:Button ID="BtnAddMoreGRDIX" runat="server" Text="Add more" />
+<asp:Button ID="BtnAddMoreGRDV" runat="server" Text="Add more" />
+<asp:Button ID="BtnAddMoreGRDVI" runat="server" Text="Add more" />
+<asp:Button ID="BtnAddMoreGRDVII" runat="server" Text="Add more" />
+<asp:Button ID="BtnAddMoreGRDVIII" runat="server" Text="Add more" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow1" runat="server" Text="Add row" OnClick="ButtonAddRow1_Click" />
+<asp:Button ID="ButtonAddRow2" runat="server" Text="Add row" OnClick="ButtonAddRow2_Click" />
+<asp:Button ID="ButtonAddRowAnIIShI" runat="server" Text="Add row" OnClick="ButtonAddRowAnIIShI_Click" />
+<asp:Button ID="ButtonAddRowAnIIShII" runat="server" Text="Add row" OnClick="ButtonAddRowAnIIShII_Click" />
+<asp:Button ID="ButtonAddRowAnIShI" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShI_Click" />
+<asp:Button ID="ButtonAddRowAnIShII" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShII_Click" />
+<asp:Button ID="ButtonAddRowAnIShIII" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShIII_Click" />
+<asp:Button ID="ButtonAddRowAnIShIV" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShIV_Click" />
+<asp:Button ID="ButtonAddRowAnIShIX" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShIX_Click" />
+<asp:Button ID="ButtonAddRowAnIShV" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShV_Click" />
+<asp:Button ID="ButtonAddRowAnIShVI" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShVI_Click" />
+<asp:Button ID="ButtonAddRowAnIShVII" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShVII_Click" />
+<asp:Button ID="ButtonAddRowAnIShVIII" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShVIII_Click" />
+<asp:Button ID="ButtonAddRowAnIShX" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShX_Click" />
+<asp:Button ID="ButtonAddRowAnIShXI" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShXI_Click" />
+<asp:Button ID="ButtonAddRowAnIShXII" runat="server" Text="Add row" OnClick="ButtonAddRowAnIShXII_Click" />
+<asp:Button ID="ButtonDeleteRow1" runat="server" Text="Delete row" OnClick="ButtonDeleteRow1_Click" />
+<asp:Button ID="ButtonDeleteRow2" runat="server" Text="Delete row" OnClick="ButtonDeleteRow2_Click" />
+<asp:Button ID="ButtonDelRowAnIIShI" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIIShI_Click" />
+<asp:Button ID="ButtonDelRowAnIIShII" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIIShII_Click" />
+<asp:Button ID="ButtonDelRowAnIShI" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShI_Click" />
+<asp:Button ID="ButtonDelRowAnIShII" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShII_Click" />
+<asp:Button ID="ButtonDelRowAnIShIII" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShIII_Click" />
+<asp:Button ID="ButtonDelRowAnIShIV" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShIV_Click" />
+<asp:Button ID="ButtonDelRowAnIShIX" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShIX_Click" />
+<asp:Button ID="ButtonDelRowAnIShV" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShV_Click" />
+<asp:Button ID="ButtonDelRowAnIShVI" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShVI_Click" />
+<asp:Button ID="ButtonDelRowAnIShVII" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShVII_Click" />
+<asp:Button ID="ButtonDelRowAnIShVIII" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShVIII_Click" />
+<asp:Button ID="ButtonDelRowAnIShX" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShX_Click" />
+<asp:Button ID="ButtonDelRowAnIShXI" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShXI_Click" />
+<asp:Button ID="ButtonDelRowAnIShXII" runat="server" Text="Delete row" OnClick="ButtonDelRowAnIShXII_Click" />
 <asp:CheckBoxList ID="ChkListPay" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem><asp:ListItem Value="5">5</asp:ListItem><asp:ListItem Value="6">6</asp:ListItem><asp:ListItem Value="7">7</asp:ListItem><asp:ListItem Value="8">8</asp:ListItem><asp:ListItem Value="9">9</asp:ListItem><asp:ListItem Value="10">10</asp:ListItem><asp:ListItem Value="11">11</asp:ListItem><asp:ListItem Value="12">12</asp:ListItem></asp:CheckBoxList>
 <asp:CheckBox ID="ChkTcs" runat="server" />
 <asp:CheckBox ID="ChkTDs" runat="server" />

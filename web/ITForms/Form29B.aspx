@@ -3,14 +3,14 @@
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnNBuss" runat="server" OnClick="BtnNBuss_Click" />
-<asp:Button ID="BtnNBuss1" runat="server" />
+<asp:Button ID="BtnNBuss" runat="server" Text="New business" OnClick="BtnNBuss_Click" />
+<asp:Button ID="BtnNBuss1" runat="server" Text="New business" />
 <asp:Button ID="btnonlysave" runat="server" Text="Save" OnClick="btnonlysave_Click1" />
-<asp:Button ID="BtnP10" runat="server" OnClick="BtnP10_Click" />
-<asp:Button ID="BtnP11" runat="server" OnClick="BtnP11_Click" />
-<asp:Button ID="BtnPCOtherAdj" runat="server" OnClick="BtnPCOtherAdj_Click" />
-<asp:Button ID="BtnPrint" runat="server" OnClick="BtnPrint_Click" />
-<asp:Button ID="btnReopen" runat="server" />
+<asp:Button ID="BtnP10" runat="server" Text="Point 10" OnClick="BtnP10_Click" />
+<asp:Button ID="BtnP11" runat="server" Text="Point 11" OnClick="BtnP11_Click" />
+<asp:Button ID="BtnPCOtherAdj" runat="server" Text="Other adjustments" OnClick="BtnPCOtherAdj_Click" />
+<asp:Button ID="BtnPrint" runat="server" Text="Print" OnClick="BtnPrint_Click" />
+<asp:Button ID="btnReopen" runat="server" Text="Reopen" />
 <asp:Button ID="Button1" runat="server" Text="Save and Exit" OnClick="Button1_Click1" />
 <asp:CheckBox ID="ChkLinkFromBal" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromBal_CheckedChanged" />
 <asp:CheckBox ID="ChkLinkFromTax" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromTax_CheckedChanged" />

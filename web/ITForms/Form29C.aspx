@@ -16,12 +16,12 @@
 </script>
 </head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnNBuss" runat="server" OnClick="BtnNBuss_Click" />
-<asp:Button ID="btnP7detail" runat="server" OnClick="btnP7detail_Click" />
-<asp:Button ID="BtnPrint" runat="server" OnClick="BtnPrint_Click" />
-<asp:Button ID="btnReopen" runat="server" />
+<asp:Button ID="BtnNBuss" runat="server" Text="New business" OnClick="BtnNBuss_Click" />
+<asp:Button ID="btnP7detail" runat="server" Text="Point 7 details" OnClick="btnP7detail_Click" />
+<asp:Button ID="BtnPrint" runat="server" Text="Print" OnClick="BtnPrint_Click" />
+<asp:Button ID="btnReopen" runat="server" Text="Reopen" />
 <asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click1" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click" />
 <asp:DropDownList ID="ddlAuditorName" runat="server" />
 <asp:DropDownList ID="ddlCountry" runat="server"><asp:ListItem Value="91">INDIA</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddlState" runat="server"><asp:ListItem Value="08">Rajasthan</asp:ListItem><asp:ListItem Value="07">Delhi</asp:ListItem><asp:ListItem Value="27">Maharashtra</asp:ListItem><asp:ListItem Value="09">Uttar Pradesh</asp:ListItem><asp:ListItem Value="23">Madhya Pradesh</asp:ListItem></asp:DropDownList>

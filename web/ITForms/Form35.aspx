@@ -5,7 +5,7 @@
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
 <asp:TextBox ID="AmountofAdditionDisallowance" runat="server" />
 <asp:TextBox ID="AmountofDisputedDemand" runat="server" />
-<asp:Button ID="btnExit1" runat="server" />
+<asp:Button ID="btnExit1" runat="server" Text="Exit" />
 <asp:TextBox ID="DateofsuchOrder" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -4,7 +4,7 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager2" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:Button ID="btnExit" runat="server" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" />
 <fck:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -1,11 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form49A" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:Button ID="btnAddress" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnName" runat="server" />
-<asp:Button ID="btnOI" runat="server" />
-<asp:Button ID="btnRepAss" runat="server" />
-<asp:Button ID="btnTo" runat="server" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnName" runat="server" Text="Name" />
+<asp:Button ID="btnOI" runat="server" Text="Other information" />
+<asp:Button ID="btnRepAss" runat="server" Text="Representative assessee" />
+<asp:Button ID="btnTo" runat="server" Text="To" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />

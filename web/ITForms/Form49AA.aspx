@@ -1,13 +1,13 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form49AA" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddress" runat="server" OnClick="btnAddress_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnName" runat="server" />
-<asp:Button ID="btnOI" runat="server" />
-<asp:Button ID="btnRepAss" runat="server" />
-<asp:Button ID="btnTo" runat="server" />
-<asp:Button ID="BttnKYC" runat="server" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnName" runat="server" Text="Name" />
+<asp:Button ID="btnOI" runat="server" Text="Other information" />
+<asp:Button ID="btnRepAss" runat="server" Text="Representative assessee" />
+<asp:Button ID="btnTo" runat="server" Text="To" />
+<asp:Button ID="BttnKYC" runat="server" Text="KYC" />
 <asp:Button ID="Button1" runat="server" />
 <asp:Button ID="Button3" runat="server" />
 <asp:CheckBoxList ID="ChkCitizenStatus" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem></asp:CheckBoxList>
@@ -20,8 +20,8 @@
 <asp:HiddenField ID="HdnPartyCode" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />
 <asp:HiddenField ID="HdnUserId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAddO" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAddO" runat="server" Text="Select address" />
 <asp:Label ID="Label1" runat="server" />
 <asp:Label ID="lblFName" runat="server" />
 <asp:Label ID="lblLName" runat="server" />

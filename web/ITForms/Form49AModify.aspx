@@ -1,11 +1,11 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form49AModify" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:Button ID="ButtonAddress" runat="server" />
-<asp:Button ID="ButtonExit" runat="server" />
-<asp:Button ID="ButtonName" runat="server" />
-<asp:Button ID="ButtonPan" runat="server" />
-<asp:Button ID="ButtonRepAddress" runat="server" />
+<asp:Button ID="ButtonAddress" runat="server" Text="Address" />
+<asp:Button ID="ButtonExit" runat="server" Text="Exit" />
+<asp:Button ID="ButtonName" runat="server" Text="Name" />
+<asp:Button ID="ButtonPan" runat="server" Text="PAN" />
+<asp:Button ID="ButtonRepAddress" runat="server" Text="Representative address" />
 <asp:CheckBoxList ID="CheckBoxList1" runat="server"><asp:ListItem Value="1">Name</asp:ListItem><asp:ListItem Value="2">Father's Name</asp:ListItem><asp:ListItem Value="3">Date of Birth</asp:ListItem><asp:ListItem Value="4">Sex</asp:ListItem><asp:ListItem Value="5">Photo Mismatch</asp:ListItem><asp:ListItem Value="6">Signature Mismatch</asp:ListItem><asp:ListItem Value="7">Address for Communication</asp:ListItem><asp:ListItem Value="8">Other address</asp:ListItem><asp:ListItem Value="9">Tel. No</asp:ListItem><asp:ListItem Value="10">Other PAN</asp:ListItem></asp:CheckBoxList>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -2,11 +2,11 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:Button ID="ButtonAddress" runat="server" />
-<asp:Button ID="ButtonExit" runat="server" />
-<asp:Button ID="ButtonName" runat="server" />
-<asp:Button ID="ButtonPan" runat="server" />
-<asp:Button ID="ButtonRepAddress" runat="server" />
+<asp:Button ID="ButtonAddress" runat="server" Text="Address" />
+<asp:Button ID="ButtonExit" runat="server" Text="Exit" />
+<asp:Button ID="ButtonName" runat="server" Text="Name" />
+<asp:Button ID="ButtonPan" runat="server" Text="PAN" />
+<asp:Button ID="ButtonRepAddress" runat="server" Text="Representative address" />
 <asp:CheckBoxList ID="CheckBoxList1" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem><asp:ListItem Value="5">5</asp:ListItem><asp:ListItem Value="6">6</asp:ListItem><asp:ListItem Value="7">7</asp:ListItem><asp:ListItem Value="8">8</asp:ListItem><asp:ListItem Value="9">9</asp:ListItem><asp:ListItem Value="10">10</asp:ListItem><asp:ListItem Value="11">11</asp:ListItem></asp:CheckBoxList>
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />

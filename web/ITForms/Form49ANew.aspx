@@ -2,13 +2,13 @@
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zt" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddress" runat="server" OnClick="btnAddress_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnName" runat="server" />
-<asp:Button ID="btnOI" runat="server" />
-<asp:Button ID="BtnOnline" runat="server" OnClick="BtnOnline_Click" />
-<asp:Button ID="btnRepAss" runat="server" />
-<asp:Button ID="btnTo" runat="server" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnName" runat="server" Text="Name" />
+<asp:Button ID="btnOI" runat="server" Text="Other information" />
+<asp:Button ID="BtnOnline" runat="server" Text="Online" OnClick="BtnOnline_Click" />
+<asp:Button ID="btnRepAss" runat="server" Text="Representative assessee" />
+<asp:Button ID="btnTo" runat="server" Text="To" />
 <asp:Button ID="Button1" runat="server" />
 <asp:Button ID="Button3" runat="server" />
 <asp:CheckBoxList ID="ChkIncome" runat="server"><asp:ListItem Value="1">Salary</asp:ListItem><asp:ListItem Value="2">Capital Gains</asp:ListItem><asp:ListItem Value="3">Income from Business / Profession</asp:ListItem><asp:ListItem Value="4">Income from Other sources</asp:ListItem><asp:ListItem Value="5">Income from House property</asp:ListItem><asp:ListItem Value="6">No income</asp:ListItem></asp:CheckBoxList>

@@ -3,9 +3,9 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
-<asp:Button ID="btnExit" runat="server" />
-<asp:Button ID="ButtonBranch" runat="server" OnClick="ButtonBranch_Click" />
-<asp:Button ID="ButtonPartner" runat="server" OnClick="ButtonPartner_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" />
+<asp:Button ID="ButtonBranch" runat="server" Text="Branches" OnClick="ButtonBranch_Click" />
+<asp:Button ID="ButtonPartner" runat="server" Text="Partners" OnClick="ButtonPartner_Click" />
 <asp:CheckBox ID="chkprintfathername" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

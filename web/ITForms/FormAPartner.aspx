@@ -6,7 +6,7 @@
 <asp:Button ID="Button3" runat="server" Text="Delete" OnClick="Button3_Click" />
 <asp:Button ID="Button4" runat="server" Text="Back" OnClick="Button4_Click" />
 <asp:Button ID="ButtonAdd" runat="server" Text="Add" />
-<asp:Button ID="ButtonEdit" runat="server" />
+<asp:Button ID="ButtonEdit" runat="server" Text="Edit" />
 <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns><asp:BoundField DataField="PartnerId" HeaderText="PartnerId" /><asp:BoundField DataField="Title" HeaderText="Title" /><asp:BoundField DataField="FirstName" HeaderText="FirstName" /><asp:BoundField DataField="MiddleName" HeaderText="MiddleName" /><asp:BoundField DataField="LastName" HeaderText="LastName" /><asp:BoundField DataField="Age" HeaderText="Age" /><asp:BoundField DataField="FatherName" HeaderText="FatherName" /><asp:BoundField DataField="Flat" HeaderText="Flat" /><asp:BoundField DataField="Building" HeaderText="Building" /><asp:BoundField DataField="Road" HeaderText="Road" /><asp:BoundField DataField="Area" HeaderText="Area" /><asp:BoundField DataField="City" HeaderText="City" /><asp:BoundField DataField="State" HeaderText="State" /><asp:BoundField DataField="Pin" HeaderText="Pin" /></Columns></asp:GridView>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

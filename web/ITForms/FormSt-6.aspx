@@ -3,10 +3,10 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnNext" runat="server" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btnPrevious" runat="server" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnNext" runat="server" Text="Next" />
+<asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btnPrevious" runat="server" Text="Previous" />
 <asp:Button ID="Button1" runat="server" />
 <fck:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:HiddenField ID="HdnCodeNo" runat="server" />

@@ -2,7 +2,7 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <fck:FCKeditor ID="FCKeditor1" runat="server" />
-<asp:Button ID="BtnExit" runat="server" OnClick="BtnExit_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnFormatName" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -7,7 +7,7 @@
 <asp:Button ID="Button3" runat="server" Text="Delete" OnClick="Button3_Click" />
 <asp:Button ID="Button4" runat="server" Text="Back" OnClick="Button4_Click" />
 <asp:Button ID="ButtonAdd" runat="server" Text="Add" />
-<asp:Button ID="ButtonEdit" runat="server" />
+<asp:Button ID="ButtonEdit" runat="server" Text="Edit" />
 <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrvCreatedForms_RowDataBound"><Columns><asp:BoundField DataField="BranchId" HeaderText="BranchId" /><asp:BoundField DataField="Branch" HeaderText="Branch" /><asp:BoundField DataField="Flat" HeaderText="Flat" /><asp:BoundField DataField="Building" HeaderText="Building" /><asp:BoundField DataField="Road" HeaderText="Road" /><asp:BoundField DataField="Area" HeaderText="Area" /><asp:BoundField DataField="City" HeaderText="City" /><asp:BoundField DataField="Dateofcomm" HeaderText="Dateofcomm" /><asp:BoundField DataField="State" HeaderText="State" /><asp:BoundField DataField="Pin" HeaderText="Pin" /><asp:BoundField DataField="ACNo" HeaderText="ACNo" /><asp:BoundField DataField="BussNature" HeaderText="BussNature" /></Columns></asp:GridView>
 <asp:HiddenField ID="HdnAssYear" runat="server" />
 <asp:HiddenField ID="HdnPartyCode" runat="server" />

@@ -1,9 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="frmFormASTR1" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddRow" runat="server" OnClick="btnAddRow_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="BttnPrintASTR1" runat="server" OnClick="BttnPrintASTR1_Click" />
+<asp:Button ID="btnAddRow" runat="server" Text="Add row" OnClick="btnAddRow_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="BttnPrintASTR1" runat="server" Text="Print" OnClick="BttnPrintASTR1_Click" />
 <asp:Button ID="Button1" runat="server" />
 <asp:CheckBoxList ID="chkDescription" runat="server" />
 <asp:GridView ID="DGGrid" runat="server" AutoGenerateColumns="false"><Columns>

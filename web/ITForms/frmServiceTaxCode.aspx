@@ -1,9 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_frmServiceTaxCode" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddress" runat="server" />
-<asp:Button ID="btnBack" runat="server" OnClick="btnBack_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" />
+<asp:Button ID="btnBack" runat="server" Text="Back" OnClick="btnBack_Click" />
+<asp:Button ID="Button2" runat="server" Text="Print" OnClick="Button2_Click" />
 <asp:CheckBox ID="chk" runat="server" />
 <asp:DropDownList ID="chkDescription" runat="server" />
 <asp:GridView ID="DGGrid" runat="server" AutoGenerateColumns="false"><Columns>

@@ -31,10 +31,10 @@
 <asp:TextBox ID="TxtTIN1" runat="server" />
 <asp:TextBox ID="TxtTIN2" runat="server" />
 <asp:TextBox ID="TxtVoterIdNo" runat="server" />
-<asp:Button ID="btnNext" runat="server" />
-<asp:Button ID="btnPrevious" runat="server" />
-<asp:Button ID="btn_PartB" runat="server" OnClick="btn_PartB_Click" />
-<asp:Button ID="btn_PartBAdd" runat="server" OnClick="btn_PartBAdd_Click" />
+<asp:Button ID="btnNext" runat="server" Text="Next" />
+<asp:Button ID="btnPrevious" runat="server" Text="Previous" />
+<asp:Button ID="btn_PartB" runat="server" Text="Part B" OnClick="btn_PartB_Click" />
+<asp:Button ID="btn_PartBAdd" runat="server" Text="Add (Part B)" OnClick="btn_PartBAdd_Click" />
 <asp:DropDownList ID="ddl_Address" runat="server" />
 <asp:DropDownList ID="ddl_NatureBuss" runat="server" />
 <asp:DropDownList ID="ddl_Statusbuss" runat="server" />
@@ -69,14 +69,14 @@
 <asp:TextBox ID="txtTotalSale" runat="server" />
 <asp:TextBox ID="txtTrading" runat="server" />
 <asp:TextBox ID="txtWork" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnPartA" runat="server" OnClick="btnPartA_Click" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btnSelectAdd" runat="server" OnClick="btnSelectAdd_Click" />
-<asp:Button ID="btn_PartD_E" runat="server" OnClick="btn_PartD_E_Click" />
-<asp:Button ID="btn_PartF_G" runat="server" OnClick="btn_PartF_G_Click" />
-<asp:Button ID="btn_PartH_I" runat="server" OnClick="btn_PartH_I_Click" />
-<asp:Button ID="btn_Trading" runat="server" OnClick="btn_Trading_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnPartA" runat="server" Text="Part A" OnClick="btnPartA_Click" />
+<asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btnSelectAdd" runat="server" Text="Select address" OnClick="btnSelectAdd_Click" />
+<asp:Button ID="btn_PartD_E" runat="server" Text="Parts D and E" OnClick="btn_PartD_E_Click" />
+<asp:Button ID="btn_PartF_G" runat="server" Text="Parts F and G" OnClick="btn_PartF_G_Click" />
+<asp:Button ID="btn_PartH_I" runat="server" Text="Parts H and I" OnClick="btn_PartH_I_Click" />
+<asp:Button ID="btn_Trading" runat="server" Text="Trading account" OnClick="btn_Trading_Click" />
 <ajax:TabContainer ID="Tabs" runat="server">
 </ajax:TabContainer>
 </form></body></html>

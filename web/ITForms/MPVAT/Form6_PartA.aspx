@@ -6,8 +6,8 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:TextBox ID="Tabs" runat="server" />
-<asp:Button ID="btnNext" runat="server" />
-<asp:Button ID="btnPrevious" runat="server" />
+<asp:Button ID="btnNext" runat="server" Text="Next" />
+<asp:Button ID="btnPrevious" runat="server" Text="Previous" />
 <asp:DropDownList ID="ddl_NatureBuss" runat="server" />
 <asp:DropDownList ID="ddl_Statusbuss" runat="server" />
 <asp:TextBox ID="txtAppFName" runat="server" />
@@ -38,5 +38,5 @@
 <asp:TextBox ID="txtTotalSale" runat="server" />
 <asp:TextBox ID="txtTrading" runat="server" />
 <asp:TextBox ID="txtWork" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

@@ -4,5 +4,5 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <cc1:co_grid ID="Grid_Reg" runat="server" />
 <cc1:co_grid ID="Grid_Property" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

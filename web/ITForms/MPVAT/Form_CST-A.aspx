@@ -6,7 +6,7 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -48,10 +48,10 @@
 <asp:TextBox ID="txtrelationshipperson" runat="server" />
 <asp:TextBox ID="txtresale" runat="server" />
 <asp:TextBox ID="txtstatus" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Business places" OnClick="Button2_Click" />
+<asp:Button ID="Button3" runat="server" Text="Signatories" OnClick="Button3_Click" />
+<asp:Button ID="Button4" runat="server" Text="Additional places" OnClick="Button4_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

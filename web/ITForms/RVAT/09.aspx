@@ -8,8 +8,8 @@
 <asp:DropDownList ID="DropDownList1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddId1" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAdd1" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd1" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -56,7 +56,7 @@
 <asp:TextBox ID="txtformto" runat="server" />
 <asp:TextBox ID="txtvrn" runat="server" />
 <asp:TextBox ID="txtvrnwith" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

@@ -6,7 +6,7 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -51,7 +51,7 @@
 <asp:TextBox ID="txtState" runat="server" />
 <asp:TextBox ID="txtTel" runat="server" />
 <asp:TextBox ID="txtVat" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

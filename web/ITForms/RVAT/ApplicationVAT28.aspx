@@ -15,7 +15,7 @@
 <asp:TextBox ID="TxtDTOrderDate" runat="server" />
 <asp:TextBox ID="TxtDTServiceDate" runat="server" />
 <asp:TextBox ID="Txt_MentionDelay" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Annexure" OnClick="Button1_Click" />
 <asp:TextBox ID="TxtDeclarationPlace" runat="server" />
 <asp:TextBox ID="TxtDeclarationName" runat="server" />
 <asp:TextBox ID="TxtDTDeclarationDate" runat="server" />
@@ -24,6 +24,6 @@
 <asp:TextBox ID="TxtVerifyName" runat="server" />
 <asp:TextBox ID="TxtDtVerifyDate" runat="server" />
 <asp:TextBox ID="TXTVerifyStatus" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click" />
 <asp:Panel ID="Panel1" runat="server" />
 </form></body></html>

@@ -73,7 +73,7 @@
 <asp:TextBox ID="Txt_Var_Name" runat="server" />
 <asp:TextBox ID="Txt_Var_Place" runat="server" />
 <asp:TextBox ID="Txt_Var_Status" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

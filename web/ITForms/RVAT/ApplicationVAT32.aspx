@@ -19,6 +19,6 @@
 <asp:TextBox ID="TxtDtVerifyDate" runat="server" />
 <asp:TextBox ID="TxtVerifyName" runat="server" />
 <asp:TextBox ID="Txt_DealerName" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button1" runat="server" Text="Annexure" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click" />
 </form></body></html>

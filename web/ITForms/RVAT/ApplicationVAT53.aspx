@@ -5,7 +5,7 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnAddMore" runat="server" OnClick="BtnAddMore_Click" />
+<asp:Button ID="BtnAddMore" runat="server" Text="Add more" OnClick="BtnAddMore_Click" />
 <asp:HiddenField ID="Hdn" runat="server" />
 <asp:HiddenField ID="HdnAdMor" runat="server" />
 <asp:HiddenField ID="HdnCLID" runat="server" />
@@ -35,7 +35,7 @@
 <asp:TemplateField HeaderText="University/Board"><ItemTemplate> <asp:TextBox ID="TxtUniversity" runat="server" Text='<%# Eval("University") %>' /></ItemTemplate></asp:TemplateField>
 <asp:TemplateField HeaderText="Year"><ItemTemplate> <asp:TextBox ID="TxtYear" runat="server" Text='<%# Eval("nYear") %>' /></ItemTemplate></asp:TemplateField>
 </Columns></asp:GridView>
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
-<asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow" runat="server" Text="Add row" OnClick="ButtonAddRow_Click" />
+<asp:Button ID="ButtonDeleteRow" runat="server" Text="Delete row" OnClick="ButtonDeleteRow_Click" />
 </form></body></html>

@@ -16,7 +16,7 @@
 <asp:TextBox ID="txtPan" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <table><tr><td id="Td2" runat="server"></td></tr></table>
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <table><tr><td id="Td3" runat="server"></td></tr></table>
 <table><tr><td id="Td4" runat="server"></td></tr></table>
 <asp:TextBox ID="txtBuilding" runat="server" />
@@ -66,7 +66,7 @@
 <asp:TextBox ID="TxtVerifyName" runat="server" />
 <asp:TextBox ID="TxtDtVerifyDate" runat="server" />
 <asp:TextBox ID="TXTVerifyStatus" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 <asp:Panel ID="Panel2" runat="server" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>

@@ -7,7 +7,7 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:CheckBoxList ID="ChkWhether" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -43,7 +43,7 @@
 <asp:TextBox ID="txtState" runat="server" />
 <asp:TextBox ID="txtTel" runat="server" />
 <asp:TextBox ID="txtVat" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

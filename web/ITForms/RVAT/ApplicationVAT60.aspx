@@ -6,7 +6,7 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -34,5 +34,5 @@
 <asp:TextBox ID="txtState" runat="server" />
 <asp:TextBox ID="txtTel" runat="server" />
 <asp:TextBox ID="txtprosecution67" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 </form></body></html>

@@ -15,7 +15,7 @@
 <asp:TextBox ID="txtPan" runat="server" />
 <asp:HiddenField ID="HdnAddId12" runat="server" />
 <table><tr><td id="Td12344" runat="server"></td></tr></table>
-<asp:Button ID="ImpAdd1" runat="server" />
+<asp:Button ID="ImpAdd1" runat="server" Text="Select address" />
 <table><tr><td id="Td123455" runat="server"></td></tr></table>
 <table><tr><td id="Td56" runat="server"></td></tr></table>
 <asp:TextBox ID="txtBuilding1" runat="server" />
@@ -59,7 +59,7 @@
 <asp:TextBox ID="TxtDeclarationStatus" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <table><tr><td id="Td2" runat="server"></td></tr></table>
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <table><tr><td id="Td3" runat="server"></td></tr></table>
 <table><tr><td id="Td4" runat="server"></td></tr></table>
 <asp:TextBox ID="txtBuilding" runat="server" />
@@ -94,7 +94,7 @@
 <table><tr><td id="Td21" runat="server"></td></tr></table>
 <table><tr id="Tr6" runat="server"><td></td></tr></table>
 <table id="TABLE1" runat="server"><tr><td></td></tr></table>
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 <asp:Panel ID="Panel2" runat="server" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>

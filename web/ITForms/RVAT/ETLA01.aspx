@@ -12,11 +12,11 @@
 <asp:HiddenField ID="HdnAddId2" runat="server" />
 <asp:HiddenField ID="HdnAddId3" runat="server" />
 <asp:HiddenField ID="HdnAddId4" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAdd1" runat="server" />
-<asp:Button ID="ImpAdd2" runat="server" />
-<asp:Button ID="ImpAdd3" runat="server" />
-<asp:Button ID="ImpAdd4" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd1" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd2" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd3" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd4" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -93,9 +93,9 @@
 <asp:TextBox ID="txtTel4" runat="server" />
 <asp:TextBox ID="txtapplicantdescription" runat="server" />
 <asp:TextBox ID="txtperson" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Additional places" OnClick="Button2_Click" />
+<asp:Button ID="Button5" runat="server" Text="Signatories" OnClick="Button5_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

@@ -9,5 +9,5 @@
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <cc1:co_grid ID="grid18" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

@@ -6,7 +6,7 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -60,12 +60,12 @@
 <select id="txtrelationshipperson" runat="server"></select>
 <asp:TextBox ID="txtresale" runat="server" />
 <asp:TextBox ID="txtstatus" runat="server" />
-<asp:Button ID="Btncmd" runat="server" OnClick="Btncmd_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
-<asp:Button ID="btnwholly" runat="server" OnClick="btnwholly_Click" />
+<asp:Button ID="Btncmd" runat="server" Text="Commodities" OnClick="Btncmd_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Business places" OnClick="Button2_Click" />
+<asp:Button ID="Button3" runat="server" Text="Signatories" OnClick="Button3_Click" />
+<asp:Button ID="Button4" runat="server" Text="Additional places" OnClick="Button4_Click" />
+<asp:Button ID="btnwholly" runat="server" Text="Wholly details" OnClick="btnwholly_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
 <ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>

@@ -16,5 +16,5 @@
 <asp:DropDownList ID="ddllang" runat="server"><asp:ListItem Value=""></asp:ListItem><asp:ListItem>Hindi</asp:ListItem><asp:ListItem>English</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="txtfirstsale" runat="server" />
 <asp:RadioButtonList ID="Rdooptaccountsale" runat="server"><asp:ListItem>Yes</asp:ListItem><asp:ListItem>No</asp:ListItem></asp:RadioButtonList>
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Close" OnClick="Button2_Click" />
 </form></body></html>

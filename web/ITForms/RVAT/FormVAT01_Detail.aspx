@@ -5,14 +5,14 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnDelPhoto" runat="server" OnClick="BtnDelPhoto_Click" />
-<asp:Button ID="BtnSaveImage" runat="server" OnClick="BtnSaveImage_Click" />
+<asp:Button ID="BtnDelPhoto" runat="server" Text="Delete photo" OnClick="BtnDelPhoto_Click" />
+<asp:Button ID="BtnSaveImage" runat="server" Text="Save image" OnClick="BtnSaveImage_Click" />
 <asp:FileUpload ID="FileUpload1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddId1" runat="server" />
 <asp:Image ID="Image1" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAdd1" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd1" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -20,8 +20,8 @@
 <asp:RadioButtonList ID="RblFHName" runat="server" />
 <asp:RadioButtonList ID="RdoYN" runat="server" OnSelectedIndexChanged="RdoYN_SelectedIndexChanged" AutoPostBack="true" />
 <asp:TextBox ID="TxtDOB" runat="server" />
-<asp:Button ID="btnAdd" runat="server" OnClick="btnAdd_Click" />
-<asp:Button ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
+<asp:Button ID="btnDelete" runat="server" Text="Delete" OnClick="btnDelete_Click" />
 <asp:CheckBox ID="chkImSign" runat="server" OnCheckedChanged="chkImSign_CheckedChanged" AutoPostBack="true" />
 <asp:DropDownList ID="ddlSrNo" runat="server" OnSelectedIndexChanged="ddlSrNo_SelectedIndexChanged" AutoPostBack="true" />
 <asp:Label ID="lblP3" runat="server" />
@@ -62,12 +62,12 @@
 <asp:TextBox ID="txtTel1" runat="server" />
 <asp:TextBox ID="txtWitAddress" runat="server" />
 <asp:TextBox ID="txtWitName" runat="server" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
-<asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
-<asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
-<asp:Button ID="btnAddress" runat="server" OnClick="btnAddress_Click" />
-<asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" />
-<asp:Button ID="pnlotherinfo" runat="server" OnClick="pnlotherinfo_Click" />
+<asp:Button ID="Button4" runat="server" Text="Save and exit" OnClick="Button4_Click" />
+<asp:Button ID="Button5" runat="server" Text="Other business" OnClick="Button5_Click" />
+<asp:Button ID="Button6" runat="server" Text="Closed business" OnClick="Button6_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnSave" runat="server" Text="Save" OnClick="btnSave_Click" />
+<asp:Button ID="pnlotherinfo" runat="server" Text="Other information" OnClick="pnlotherinfo_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

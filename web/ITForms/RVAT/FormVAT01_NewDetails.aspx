@@ -21,5 +21,5 @@
 <asp:RadioButtonList ID="Rdo64" runat="server" />
 <asp:RadioButtonList ID="Rdo65" runat="server" />
 <asp:RadioButtonList ID="Rdo66" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
 </form></body></html>

@@ -7,9 +7,9 @@
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Label ID="LblSubHeading" runat="server" />
 <asp:DropDownList ID="ddlSrNo" runat="server" AutoPostBack="true" OnSelectedIndexChanged="ddlSrNo_SelectedIndexChanged"><asp:ListItem>1</asp:ListItem></asp:DropDownList>
-<asp:Button ID="BtnAddSrNo" runat="server" OnClick="BtnAddSrNo_Click" />
-<asp:Button ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
-<asp:Button ID="BtnDelAll" runat="server" OnClick="BtnDelAll_Click" />
+<asp:Button ID="BtnAddSrNo" runat="server" Text="Add serial no." OnClick="BtnAddSrNo_Click" />
+<asp:Button ID="btnDelete" runat="server" Text="Delete" OnClick="btnDelete_Click" />
+<asp:Button ID="BtnDelAll" runat="server" Text="Delete all" OnClick="BtnDelAll_Click" />
 <asp:TextBox ID="txtDealer" runat="server" />
 <asp:TextBox ID="txtVat" runat="server" />
 <asp:TextBox ID="txtPan" runat="server" />
@@ -18,8 +18,8 @@
 <asp:TextBox ID="txtregdate" runat="server" />
 <asp:Panel ID="PnlHide" runat="server">
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="btnAdd" runat="server" OnClick="btnAdd_Click" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
 <asp:TextBox ID="txtFlatNo" runat="server" />
 <asp:TextBox ID="txtBuilding" runat="server" />
 <asp:TextBox ID="txtArea" runat="server" />
@@ -30,10 +30,10 @@
 <asp:TextBox ID="txtTel" runat="server" />
 <asp:TextBox ID="txtFaxNo" runat="server" />
 <asp:TextBox ID="txtEmail" runat="server" />
-<asp:Button ID="btnSame" runat="server" />
+<asp:Button ID="btnSame" runat="server" Text="Same as above" />
 <asp:HiddenField ID="HdnAddId1" runat="server" />
-<asp:Button ID="ImpAdd1" runat="server" />
-<asp:Button ID="btnAdd1" runat="server" OnClick="btnAdd1_Click" />
+<asp:Button ID="ImpAdd1" runat="server" Text="Select address" />
+<asp:Button ID="btnAdd1" runat="server" Text="Add" OnClick="btnAdd1_Click" />
 <asp:TextBox ID="txtFlatNo1" runat="server" />
 <asp:TextBox ID="txtBuilding1" runat="server" />
 <asp:TextBox ID="txtArea1" runat="server" />
@@ -49,13 +49,13 @@
 <asp:RadioButtonList ID="Rdooptfileregis" runat="server"><asp:ListItem Value="0">filed</asp:ListItem><asp:ListItem Value="1">is registered</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="Rdooptiwe" runat="server"><asp:ListItem Value="0">I</asp:ListItem><asp:ListItem Value="1">We</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="Rdooptmeus" runat="server"><asp:ListItem Value="0">me</asp:ListItem><asp:ListItem Value="1">us</asp:ListItem></asp:RadioButtonList>
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Details" OnClick="Button2_Click" />
 <asp:TextBox ID="TxtDTacceptdate" runat="server" />
 <asp:TextBox ID="txtacceptname" runat="server" />
 <asp:TextBox ID="txtacceptplace" runat="server" />
 <asp:TextBox ID="txtacceptstatus" runat="server" />
-<asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
-<asp:Button ID="Btncancel" runat="server" OnClick="Btncancel_Click" />
+<asp:Button ID="Button3" runat="server" Text="Save and exit" OnClick="Button3_Click" />
+<asp:Button ID="Btncancel" runat="server" Text="Cancel" OnClick="Btncancel_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="Business Manager"><ContentTemplate></ContentTemplate></ajax:TabPanel>
 <ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="Declaration"><ContentTemplate></ContentTemplate></ajax:TabPanel>

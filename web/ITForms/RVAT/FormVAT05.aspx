@@ -44,13 +44,13 @@ function deleteDate(list, list1, update) {
 }
 </script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnClearBoth" runat="server" />
-<asp:Button ID="BtnEreg" runat="server" OnClick="BtnEreg_Click" />
-<asp:Button ID="BtnLtoRAll" runat="server" />
-<asp:Button ID="BtnRtoLAll" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button4" runat="server" />
-<asp:Button ID="Button5" runat="server" />
+<asp:Button ID="BtnClearBoth" runat="server" Text="Clear both" />
+<asp:Button ID="BtnEreg" runat="server" Text="E-registration" OnClick="BtnEreg_Click" />
+<asp:Button ID="BtnLtoRAll" runat="server" Text="Move all right" />
+<asp:Button ID="BtnRtoLAll" runat="server" Text="Move all left" />
+<asp:Button ID="Button1" runat="server" Text="Move right" OnClick="Button1_Click" />
+<asp:Button ID="Button4" runat="server" Text="Move left" />
+<asp:Button ID="Button5" runat="server" Text="Delete" />
 <asp:CheckBoxList ID="ChkLstAmandMent" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem><asp:ListItem Value="4">4</asp:ListItem><asp:ListItem Value="5">5</asp:ListItem><asp:ListItem Value="6">6</asp:ListItem><asp:ListItem Value="7">7</asp:ListItem><asp:ListItem Value="8">8</asp:ListItem><asp:ListItem Value="9">9</asp:ListItem><asp:ListItem Value="10">10</asp:ListItem><asp:ListItem Value="11">11</asp:ListItem><asp:ListItem Value="12">12</asp:ListItem><asp:ListItem Value="13">13</asp:ListItem><asp:ListItem Value="16">16</asp:ListItem><asp:ListItem Value="17">17</asp:ListItem><asp:ListItem Value="18">18</asp:ListItem></asp:CheckBoxList>
 <asp:CheckBoxList ID="ChkNatureOfBusiness" runat="server"><asp:ListItem Value="1">Manufacture</asp:ListItem><asp:ListItem Value="2">Retailer</asp:ListItem><asp:ListItem Value="3">Leasing</asp:ListItem><asp:ListItem Value="4">Wholesale</asp:ListItem><asp:ListItem Value="5">Works Contract</asp:ListItem><asp:ListItem Value="6">Export</asp:ListItem><asp:ListItem Value="7">Others</asp:ListItem></asp:CheckBoxList>
 <cc1:co_grid ID="Grd_Surety1" runat="server" />
@@ -83,7 +83,7 @@ function deleteDate(list, list1, update) {
 <table><tr><td id="TD7" runat="server"></td></tr></table>
 <table><tr><td id="TD8" runat="server"></td></tr></table>
 <table><tr><td id="TD9" runat="server"></td></tr></table>
-<asp:Button ID="btnImportAddress" runat="server" />
+<asp:Button ID="btnImportAddress" runat="server" Text="Select address" />
 <asp:CheckBoxList ID="chkIncoming" runat="server"><asp:ListItem Value="14">14</asp:ListItem><asp:ListItem Value="15">15</asp:ListItem></asp:CheckBoxList>
 <asp:DropDownList ID="ddlcity" runat="server" />
 <asp:DropDownList ID="ddlmode" runat="server" OnSelectedIndexChanged="ddlmode_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value=""></asp:ListItem><asp:ListItem Value="online">Online</asp:ListItem><asp:ListItem Value="offline">Offline</asp:ListItem></asp:DropDownList>
@@ -117,6 +117,6 @@ function deleteDate(list, list1, update) {
 <asp:TextBox ID="txtdtDealer" runat="server" />
 <asp:TextBox ID="txtdtGoodsDealt" runat="server" />
 <asp:TextBox ID="txtdtPPBusiness" runat="server" />
-<asp:Button ID="btnNew" runat="server" OnClick="btnNew_Click" />
-<asp:Button ID="btnSecu" runat="server" OnClick="btnSecu_Click" />
+<asp:Button ID="btnNew" runat="server" Text="New" OnClick="btnNew_Click" />
+<asp:Button ID="btnSecu" runat="server" Text="Security" OnClick="btnSecu_Click" />
 </form></body></html>

@@ -5,8 +5,8 @@
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:DropDownList ID="ddlSrNo" runat="server" OnSelectedIndexChanged="ddlSrNo_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem>1</asp:ListItem></asp:DropDownList>
-<asp:Button ID="btnAdd" runat="server" OnClick="btnAdd_Click" />
-<asp:Button ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
+<asp:Button ID="btnDelete" runat="server" Text="Delete" OnClick="btnDelete_Click" />
 <asp:RadioButtonList ID="rblTypeBusiness" runat="server"><asp:ListItem Value="0">Acquisition</asp:ListItem><asp:ListItem Value="1">Amalgamation</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="rblType" runat="server"><asp:ListItem Value="0">Sale</asp:ListItem><asp:ListItem Value="1">Disposal</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="txtdtchange" runat="server" />
@@ -15,7 +15,7 @@
 <asp:TextBox ID="txtOther" runat="server" />
 <asp:TextBox ID="txtTIN" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:TextBox ID="txtBuilding" runat="server" />
 <asp:TextBox ID="txtArea" runat="server" />
 <asp:TextBox ID="txtLocality" runat="server" />
@@ -23,7 +23,7 @@
 <asp:TextBox ID="txtPin" runat="server" />
 <asp:TextBox ID="txtState" runat="server" />
 <asp:TextBox ID="txtFaxNo" runat="server" />
-<asp:Button ID="btnNew" runat="server" OnClick="btnNew_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
+<asp:Button ID="btnNew" runat="server" Text="New" OnClick="btnNew_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="Button4" runat="server" Text="Back" OnClick="Button4_Click" />
 </form></body></html>

@@ -7,16 +7,16 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddId1" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAdd1" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd1" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:RadioButtonList ID="RblFHName" runat="server"><asp:ListItem>Father</asp:ListItem><asp:ListItem>Husband</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RdoYN" runat="server" OnSelectedIndexChanged="RdoYN_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem>Yes</asp:ListItem><asp:ListItem>No</asp:ListItem></asp:RadioButtonList>
 <table><tr><td id="TDpartner" runat="server"></td></tr></table>
-<asp:Button ID="btnAdd" runat="server" OnClick="btnAdd_Click" />
-<asp:Button ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
+<asp:Button ID="btnDelete" runat="server" Text="Delete" OnClick="btnDelete_Click" />
 <asp:Button ID="btnNew" runat="server" OnClick="btnNew_Click" />
 <asp:DropDownList ID="ddlSrNo" runat="server" OnSelectedIndexChanged="ddlSrNo_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem>1</asp:ListItem></asp:DropDownList>
 <asp:Panel ID="pnlAddress" runat="server" />
@@ -51,11 +51,11 @@
 <asp:TextBox ID="txtWitAddress" runat="server" />
 <asp:TextBox ID="txtWitName" runat="server" />
 <asp:TextBox ID="txtchngDate" runat="server" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
-<asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
-<asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
-<asp:Button ID="btnAddress" runat="server" OnClick="btnAddress_Click" />
-<asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" />
+<asp:Button ID="Button4" runat="server" Text="Save and exit" OnClick="Button4_Click" />
+<asp:Button ID="Button5" runat="server" Text="Other business" OnClick="Button5_Click" />
+<asp:Button ID="Button6" runat="server" Text="Closed business" OnClick="Button6_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnSave" runat="server" Text="Save" OnClick="btnSave_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
 </ajax:TabContainer>

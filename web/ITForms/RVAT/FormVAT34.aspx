@@ -9,6 +9,6 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:TextBox ID="TxtQtyWTIn" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="btn_grid" runat="server" OnClick="btn_grid_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="btn_grid" runat="server" Text="Details" OnClick="btn_grid_Click" />
 </form></body></html>

@@ -6,7 +6,7 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -54,8 +54,8 @@
 <asp:TextBox ID="txtpin1" runat="server" />
 <asp:TextBox ID="txtstate1" runat="server" />
 <asp:TextBox ID="txttel1" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="btnGoods" runat="server" OnClick="btnGoods_Click" />
+<asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click" />
+<asp:Button ID="btnGoods" runat="server" Text="Goods" OnClick="btnGoods_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

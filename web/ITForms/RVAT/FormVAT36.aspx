@@ -15,7 +15,7 @@ function Calc(total, grandTotal, commision) {
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:CheckBoxList ID="ChkEnclosure" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -51,9 +51,9 @@ function Calc(total, grandTotal, commision) {
 <asp:TextBox ID="txtStatus1" runat="server" />
 <asp:TextBox ID="txtTel" runat="server" />
 <asp:TextBox ID="txtVat" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="ButtonAnnex" runat="server" OnClick="ButtonAnnex_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Details" OnClick="Button2_Click" />
+<asp:Button ID="ButtonAnnex" runat="server" Text="Annexure" OnClick="ButtonAnnex_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

@@ -11,6 +11,6 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:RadioButtonList ID="RblChangeAdd" runat="server" OnSelectedIndexChanged="RblChangeAdd_SelectedIndexChanged" AutoPostBack="true" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="btnAdd" runat="server" OnClick="btnAdd_Click" />
+<asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
+<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
 </form></body></html>

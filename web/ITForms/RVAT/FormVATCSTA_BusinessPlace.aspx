@@ -9,6 +9,6 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="btnAddress" runat="server" OnClick="btnAddress_Click" />
+<asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
 </form></body></html>

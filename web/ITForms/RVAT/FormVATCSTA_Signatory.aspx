@@ -10,5 +10,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:CheckBox ID="chkImSign" runat="server" OnCheckedChanged="chkImSign_CheckedChanged" AutoPostBack="true" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
 </form></body></html>

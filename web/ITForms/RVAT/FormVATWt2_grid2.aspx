@@ -9,5 +9,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="Wt2_grid2" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click1" />
+<asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click1" />
 </form></body></html>

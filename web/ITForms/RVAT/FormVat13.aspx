@@ -25,5 +25,5 @@
 <asp:TextBox ID="txtTaxTurn" runat="server" />
 <asp:TextBox ID="txtTin" runat="server" />
 <asp:TextBox ID="txtTo" runat="server" />
-<asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" />
+<asp:Button ID="btnSave" runat="server" Text="Save" OnClick="btnSave_Click" />
 </form></body></html>

@@ -35,8 +35,8 @@
 <asp:TextBox ID="txtName" runat="server" />
 <asp:TextBox ID="txtPlace" runat="server" />
 <asp:TextBox ID="txtTin" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnExport" runat="server" OnClick="btnExport_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnExport" runat="server" Text="Export" OnClick="btnExport_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

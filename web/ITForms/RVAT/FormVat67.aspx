@@ -18,5 +18,5 @@
 <asp:TextBox ID="txtCST" runat="server" />
 <asp:TextBox ID="txtDealer" runat="server" />
 <asp:TextBox ID="txtVat" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
 </form></body></html>

@@ -7,7 +7,7 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnDue" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -35,6 +35,6 @@
 <asp:TextBox ID="txtPin" runat="server" />
 <asp:TextBox ID="txtState" runat="server" />
 <asp:TextBox ID="txtTel" runat="server" />
-<asp:Button ID="BtnSaveExit" runat="server" OnClick="BtnSaveExit_Click" />
-<asp:Button ID="BtnTaxPaid" runat="server" OnClick="BtnTaxPaid_Click" />
+<asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
+<asp:Button ID="BtnTaxPaid" runat="server" Text="Tax paid" OnClick="BtnTaxPaid_Click" />
 </form></body></html>

@@ -15,7 +15,7 @@
 <asp:TextBox ID="txtDealer" runat="server" />
 <asp:Label ID="LblVat" runat="server" />
 <asp:TextBox ID="txtVat" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:TextBox ID="txtBuilding" runat="server" />
 <asp:TextBox ID="txtArea" runat="server" />
@@ -57,7 +57,7 @@
 <asp:TextBox ID="veri_name" runat="server" />
 <asp:TextBox ID="veri_place" runat="server" />
 <asp:TextBox ID="veri_status" runat="server" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click" />
 <asp:Panel ID="Panel3" runat="server" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel1" runat="server" />

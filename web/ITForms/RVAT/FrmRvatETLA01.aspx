@@ -5,7 +5,7 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="ButtonDeleteRow7" runat="server" OnClick="ButtonDeleteRow7_Click" />
+<asp:Button ID="ButtonDeleteRow7" runat="server" Text="Delete row" OnClick="ButtonDeleteRow7_Click" />
 <asp:CheckBox ID="CheckBox1" runat="server" />
 <asp:CheckBox ID="CheckBox2" runat="server" />
 <asp:GridView ID="GrdPoint10" runat="server" />
@@ -46,12 +46,12 @@
 <asp:TextBox ID="TxtUpToYearAmount" runat="server" />
 <asp:TextBox ID="Txtapplicantstatus" runat="server" />
 <asp:TextBox ID="txtapplicantdescription" runat="server" />
-<asp:Button ID="BtnRo" runat="server" OnClick="BtnRo_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonAddRow7" runat="server" OnClick="ButtonAddRow7_Click" />
-<asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
-<asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />
-<asp:Button ID="ButtonSave" runat="server" OnClick="ButtonSave_Click" />
-<asp:Button ID="GrdPoint10AddRow" runat="server" OnClick="GrdPoint10AddRow_Click" />
-<asp:Button ID="GrdPoint2AddRow" runat="server" OnClick="GrdPoint2AddRow_Click" />
+<asp:Button ID="BtnRo" runat="server" Text="RO" OnClick="BtnRo_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow7" runat="server" Text="Add row" OnClick="ButtonAddRow7_Click" />
+<asp:Button ID="ButtonAddRow" runat="server" Text="Add row" OnClick="ButtonAddRow_Click" />
+<asp:Button ID="ButtonDeleteRow" runat="server" Text="Delete row" OnClick="ButtonDeleteRow_Click" />
+<asp:Button ID="ButtonSave" runat="server" Text="Save" OnClick="ButtonSave_Click" />
+<asp:Button ID="GrdPoint10AddRow" runat="server" Text="Add row" OnClick="GrdPoint10AddRow_Click" />
+<asp:Button ID="GrdPoint2AddRow" runat="server" Text="Add row" OnClick="GrdPoint2AddRow_Click" />
 </form></body></html>

@@ -5,7 +5,7 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="ButtonDeleteRow7" runat="server" OnClick="ButtonDeleteRow7_Click" />
+<asp:Button ID="ButtonDeleteRow7" runat="server" Text="Delete row" OnClick="ButtonDeleteRow7_Click" />
 <asp:GridView ID="GrdPoint10" runat="server" />
 <cc1:co_grid ID="GrdPoint10DeleteRow" runat="server" />
 <asp:GridView ID="GrdPoint2" runat="server" />
@@ -68,11 +68,11 @@
 <asp:TextBox ID="txtDtDated1" runat="server" />
 <asp:TextBox ID="txtDtDated2" runat="server" />
 <asp:TextBox ID="txtDtDated3" runat="server" />
-<asp:Button ID="BtnRo" runat="server" OnClick="BtnRo_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="ButtonAddRow7" runat="server" OnClick="ButtonAddRow7_Click" />
-<asp:Button ID="ButtonAddRow" runat="server" OnClick="ButtonAddRow_Click" />
-<asp:Button ID="ButtonDeleteRow" runat="server" OnClick="ButtonDeleteRow_Click" />
-<asp:Button ID="GrdPoint10AddRow" runat="server" OnClick="GrdPoint10AddRow_Click" />
-<asp:Button ID="GrdPoint2AddRow" runat="server" OnClick="GrdPoint2AddRow_Click" />
+<asp:Button ID="BtnRo" runat="server" Text="RO" OnClick="BtnRo_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="ButtonAddRow7" runat="server" Text="Add row" OnClick="ButtonAddRow7_Click" />
+<asp:Button ID="ButtonAddRow" runat="server" Text="Add row" OnClick="ButtonAddRow_Click" />
+<asp:Button ID="ButtonDeleteRow" runat="server" Text="Delete row" OnClick="ButtonDeleteRow_Click" />
+<asp:Button ID="GrdPoint10AddRow" runat="server" Text="Add row" OnClick="GrdPoint10AddRow_Click" />
+<asp:Button ID="GrdPoint2AddRow" runat="server" Text="Add row" OnClick="GrdPoint2AddRow_Click" />
 </form></body></html>

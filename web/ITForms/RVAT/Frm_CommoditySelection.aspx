@@ -9,7 +9,7 @@
 <asp:TextBox ID="TxtSearch" runat="server" />
 <asp:TextBox ID="TxtSearchCode" runat="server" />
 <asp:DropDownList ID="ddlAlpha" runat="server" OnSelectedIndexChanged="ddlAlpha_SelectedIndexChanged" AutoPostBack="true" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="btnexit" runat="server" OnClick="btnexit_Click" />
+<asp:Button ID="Button1" runat="server" Text="Search" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Search code" OnClick="Button2_Click" />
+<asp:Button ID="btnexit" runat="server" Text="Exit" OnClick="btnexit_Click" />
 </form></body></html>

@@ -7,8 +7,8 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddId2" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
-<asp:Button ID="ImpAdd2" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
+<asp:Button ID="ImpAdd2" runat="server" Text="Select address" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
@@ -51,10 +51,10 @@
 <asp:TextBox ID="txtTel" runat="server" />
 <asp:TextBox ID="txtTel2" runat="server" />
 <asp:TextBox ID="txtWef" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
-<asp:Button ID="btnBranch" runat="server" OnClick="btnBranch_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Details 2" OnClick="Button2_Click" />
+<asp:Button ID="Button4" runat="server" Text="Details 1" OnClick="Button4_Click" />
+<asp:Button ID="btnBranch" runat="server" Text="Branches" OnClick="btnBranch_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

@@ -5,18 +5,18 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnCancel" runat="server" />
-<asp:Button ID="BtnCmpMem" runat="server" OnClick="BtnCmpMem_Click" />
-<asp:Button ID="BtnCmpReso" runat="server" OnClick="BtnCmpReso_Click" />
-<asp:Button ID="BtnDelPan" runat="server" OnClick="BtnDelPan_Click" />
-<asp:Button ID="BtnPdeed" runat="server" OnClick="BtnPdeed_Click" />
-<asp:Button ID="BtnReso" runat="server" OnClick="BtnReso_Click" />
-<asp:Button ID="BtnSecurity" runat="server" OnClick="BtnSecurity_Click" />
-<asp:Button ID="BtnSecurityCST" runat="server" OnClick="BtnSecurityCST_Click" />
-<asp:Button ID="BtnSecurityET" runat="server" OnClick="BtnSecurityET_Click" />
-<asp:Button ID="BtnSecurityLT" runat="server" OnClick="BtnSecurityLT_Click" />
-<asp:Button ID="BtnSocMem" runat="server" OnClick="BtnSocMem_Click" />
-<asp:Button ID="BtnTdeed" runat="server" OnClick="BtnTdeed_Click" />
+<asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
+<asp:Button ID="BtnCmpMem" runat="server" Text="Company memorandum" OnClick="BtnCmpMem_Click" />
+<asp:Button ID="BtnCmpReso" runat="server" Text="Company resolution" OnClick="BtnCmpReso_Click" />
+<asp:Button ID="BtnDelPan" runat="server" Text="Delete PAN" OnClick="BtnDelPan_Click" />
+<asp:Button ID="BtnPdeed" runat="server" Text="Purchase deed" OnClick="BtnPdeed_Click" />
+<asp:Button ID="BtnReso" runat="server" Text="Resolution" OnClick="BtnReso_Click" />
+<asp:Button ID="BtnSecurity" runat="server" Text="Security" OnClick="BtnSecurity_Click" />
+<asp:Button ID="BtnSecurityCST" runat="server" Text="Security CST" OnClick="BtnSecurityCST_Click" />
+<asp:Button ID="BtnSecurityET" runat="server" Text="Security ET" OnClick="BtnSecurityET_Click" />
+<asp:Button ID="BtnSecurityLT" runat="server" Text="Security LT" OnClick="BtnSecurityLT_Click" />
+<asp:Button ID="BtnSocMem" runat="server" Text="Society memorandum" OnClick="BtnSocMem_Click" />
+<asp:Button ID="BtnTdeed" runat="server" Text="Title deed" OnClick="BtnTdeed_Click" />
 <asp:FileUpload ID="FileUploadBankAc" runat="server" />
 <asp:FileUpload ID="FileUploadCmpMem" runat="server" />
 <asp:FileUpload ID="FileUploadCmpReso" runat="server" />
@@ -61,28 +61,28 @@
 <asp:Panel ID="PnlSecurityLT" runat="server" />
 <asp:Panel ID="PnlSocMem" runat="server" />
 <asp:Panel ID="PnlTdeed" runat="server" />
-<asp:Button ID="btnSaveBankAc" runat="server" OnClick="btnSaveBankAc_Click" />
-<asp:Button ID="btnSaveEbill" runat="server" OnClick="btnSaveEbill_Click" />
-<asp:Button ID="btnSavePan" runat="server" OnClick="btnSavePan_Click" />
-<asp:Button ID="btnSavePhbill" runat="server" OnClick="btnSavePhbill_Click" />
-<asp:Button ID="btnSavePropDoc" runat="server" OnClick="btnSavePropDoc_Click" />
-<asp:Button ID="btnSaveRent" runat="server" OnClick="btnSaveRent_Click" />
-<asp:Button ID="btnSaveWaterBill" runat="server" OnClick="btnSaveWaterBill_Click" />
-<asp:LinkButton ID="lnkViewBankAc" runat="server" />
-<asp:LinkButton ID="lnkViewCmpMem" runat="server" />
-<asp:LinkButton ID="lnkViewCmpReso" runat="server" />
-<asp:LinkButton ID="lnkViewEbill" runat="server" />
-<asp:LinkButton ID="lnkViewPan" runat="server" />
-<asp:LinkButton ID="lnkViewPdeed" runat="server" />
-<asp:LinkButton ID="lnkViewPhBill" runat="server" />
-<asp:LinkButton ID="lnkViewPropDoc" runat="server" />
-<asp:LinkButton ID="lnkViewRent" runat="server" />
-<asp:LinkButton ID="lnkViewReso" runat="server" />
-<asp:LinkButton ID="lnkViewSecurity" runat="server" />
-<asp:LinkButton ID="lnkViewSecurityCST" runat="server" />
-<asp:LinkButton ID="lnkViewSecurityET" runat="server" />
-<asp:LinkButton ID="lnkViewSecurityLT" runat="server" />
-<asp:LinkButton ID="lnkViewSocMem" runat="server" />
-<asp:LinkButton ID="lnkViewTdeed" runat="server" />
-<asp:LinkButton ID="lnkViewWaterBill" runat="server" />
+<asp:Button ID="btnSaveBankAc" runat="server" Text="Save bank account" OnClick="btnSaveBankAc_Click" />
+<asp:Button ID="btnSaveEbill" runat="server" Text="Save electricity bill" OnClick="btnSaveEbill_Click" />
+<asp:Button ID="btnSavePan" runat="server" Text="Save PAN" OnClick="btnSavePan_Click" />
+<asp:Button ID="btnSavePhbill" runat="server" Text="Save phone bill" OnClick="btnSavePhbill_Click" />
+<asp:Button ID="btnSavePropDoc" runat="server" Text="Save property document" OnClick="btnSavePropDoc_Click" />
+<asp:Button ID="btnSaveRent" runat="server" Text="Save rent agreement" OnClick="btnSaveRent_Click" />
+<asp:Button ID="btnSaveWaterBill" runat="server" Text="Save water bill" OnClick="btnSaveWaterBill_Click" />
+<asp:LinkButton ID="lnkViewBankAc" runat="server" Text="View bank account" />
+<asp:LinkButton ID="lnkViewCmpMem" runat="server" Text="View company memorandum" />
+<asp:LinkButton ID="lnkViewCmpReso" runat="server" Text="View company resolution" />
+<asp:LinkButton ID="lnkViewEbill" runat="server" Text="View electricity bill" />
+<asp:LinkButton ID="lnkViewPan" runat="server" Text="View PAN" />
+<asp:LinkButton ID="lnkViewPdeed" runat="server" Text="View purchase deed" />
+<asp:LinkButton ID="lnkViewPhBill" runat="server" Text="View phone bill" />
+<asp:LinkButton ID="lnkViewPropDoc" runat="server" Text="View property document" />
+<asp:LinkButton ID="lnkViewRent" runat="server" Text="View rent agreement" />
+<asp:LinkButton ID="lnkViewReso" runat="server" Text="View resolution" />
+<asp:LinkButton ID="lnkViewSecurity" runat="server" Text="View security" />
+<asp:LinkButton ID="lnkViewSecurityCST" runat="server" Text="View security CST" />
+<asp:LinkButton ID="lnkViewSecurityET" runat="server" Text="View security ET" />
+<asp:LinkButton ID="lnkViewSecurityLT" runat="server" Text="View security LT" />
+<asp:LinkButton ID="lnkViewSocMem" runat="server" Text="View society memorandum" />
+<asp:LinkButton ID="lnkViewTdeed" runat="server" Text="View title deed" />
+<asp:LinkButton ID="lnkViewWaterBill" runat="server" Text="View water bill" />
 </form></body></html>

@@ -5,7 +5,7 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnCopyBank" runat="server" OnClick="BtnCopyBank_Click" />
+<asp:Button ID="BtnCopyBank" runat="server" Text="Copy bank details" OnClick="BtnCopyBank_Click" />
 <cc1:co_grid ID="gridCmd" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Back" OnClick="Button1_Click" />
 </form></body></html>

@@ -10,6 +10,6 @@
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="co_Grid_sell" runat="server" />
 <cc1:co_grid ID="co_Grid_sell2" runat="server" />
-<asp:Button ID="btn_exit" runat="server" OnClick="btn_exit_Click" />
-<asp:Button ID="btn_preview" runat="server" OnClick="btn_preview_Click" />
+<asp:Button ID="btn_exit" runat="server" Text="Exit" OnClick="btn_exit_Click" />
+<asp:Button ID="btn_preview" runat="server" Text="Preview" OnClick="btn_preview_Click" />
 </form></body></html>

@@ -22,6 +22,6 @@
 <asp:TextBox ID="txtSR" runat="server" />
 <asp:TextBox ID="txt_TIN" runat="server" />
 <asp:TextBox ID="txtwef" runat="server" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="Button1" runat="server" Text="Sellers" OnClick="Button1_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

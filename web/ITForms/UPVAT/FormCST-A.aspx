@@ -16,7 +16,7 @@
 <asp:DropDownList ID="DDL_office" runat="server" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnHname" runat="server" />
-<asp:Button ID="ImpAdd" runat="server" />
+<asp:Button ID="ImpAdd" runat="server" Text="Select address" />
 <asp:Label ID="LblAddr" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
@@ -70,12 +70,12 @@
 <asp:TextBox ID="txtrelationshipperson" runat="server" />
 <asp:TextBox ID="txtresale" runat="server" />
 <asp:TextBox ID="txtstatus" runat="server" />
-<asp:Button ID="BtnEreg" runat="server" OnClick="BtnEreg_Click" />
-<asp:Button ID="Btncmd" runat="server" OnClick="Btncmd_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
-<asp:Button ID="Button4" runat="server" OnClick="Button4_Click" />
+<asp:Button ID="BtnEreg" runat="server" Text="E-registration" OnClick="BtnEreg_Click" />
+<asp:Button ID="Btncmd" runat="server" Text="Commodities" OnClick="Btncmd_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Business places" OnClick="Button2_Click" />
+<asp:Button ID="Button3" runat="server" Text="Signatories" OnClick="Button3_Click" />
+<asp:Button ID="Button4" runat="server" Text="Additional places" OnClick="Button4_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 </ajax:TabContainer>
 </form></body></html>

@@ -17,5 +17,5 @@
 <asp:TextBox ID="txtTin2" runat="server" />
 <asp:TextBox ID="txtWef1" runat="server" />
 <asp:TextBox ID="txtWef2" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

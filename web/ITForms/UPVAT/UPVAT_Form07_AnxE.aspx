@@ -23,5 +23,5 @@
 <asp:CheckBox ID="chk_Annex_B" runat="server" />
 <asp:CheckBox ID="chk_Annex_C" runat="server" />
 <asp:CheckBox ID="chk_Annex_D" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

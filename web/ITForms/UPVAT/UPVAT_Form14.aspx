@@ -33,15 +33,15 @@
 <asp:TextBox ID="txt_ServiceTaxReg" runat="server" />
 <asp:TextBox ID="txt_TradeName" runat="server" />
 <asp:TextBox ID="txt_phone" runat="server" />
-<asp:Button ID="btnAnnexureA" runat="server" OnClick="btnAnnexureA_Click" />
-<asp:Button ID="btnAnnexureC" runat="server" OnClick="btnAnnexureC_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btn_AnnexB" runat="server" OnClick="btn_AnnexB_Click" />
-<asp:Button ID="btn_Point13" runat="server" OnClick="btn_Point13_Click" />
-<asp:Button ID="btn_Point14" runat="server" OnClick="btn_Point14_Click" />
-<asp:Button ID="btn_Point19" runat="server" OnClick="btn_Point19_Click" />
-<asp:Button ID="btn_Point20" runat="server" OnClick="btn_Point20_Click" />
-<asp:Button ID="btn_point15" runat="server" OnClick="btn_point15_Click" />
-<asp:Button ID="btn_point16" runat="server" OnClick="btn_point16_Click" />
+<asp:Button ID="btnAnnexureA" runat="server" Text="Annexure A" OnClick="btnAnnexureA_Click" />
+<asp:Button ID="btnAnnexureC" runat="server" Text="Annexure C" OnClick="btnAnnexureC_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btn_AnnexB" runat="server" Text="Annexure B" OnClick="btn_AnnexB_Click" />
+<asp:Button ID="btn_Point13" runat="server" Text="Point 13" OnClick="btn_Point13_Click" />
+<asp:Button ID="btn_Point14" runat="server" Text="Point 14" OnClick="btn_Point14_Click" />
+<asp:Button ID="btn_Point19" runat="server" Text="Point 19" OnClick="btn_Point19_Click" />
+<asp:Button ID="btn_Point20" runat="server" Text="Point 20" OnClick="btn_Point20_Click" />
+<asp:Button ID="btn_point15" runat="server" Text="Point 15" OnClick="btn_point15_Click" />
+<asp:Button ID="btn_point16" runat="server" Text="Point 16" OnClick="btn_point16_Click" />
 </form></body></html>

@@ -10,5 +10,5 @@
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="co_Grid_Trnsp" runat="server" pagePath="FormXVIAjax.aspx" />
 <cc1:co_grid ID="co_Grid_involPro" runat="server" pagePath="formVIWeltador.aspx" HideColumns="1~2~3~4~5~6~7~13~14~15" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

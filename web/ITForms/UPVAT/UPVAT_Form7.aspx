@@ -90,23 +90,23 @@
 <asp:TextBox ID="txt_regfee_chalnNo" runat="server" />
 <asp:TextBox ID="txt_regfee_dat" runat="server" />
 <asp:TextBox ID="txt_trn_ovr" runat="server" />
-<asp:Button ID="BtnEreg" runat="server" OnClick="BtnEreg_Click" />
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="btnAnnexE" runat="server" OnClick="btnAnnexE_Click" />
-<asp:Button ID="btnAnnexureA" runat="server" OnClick="btnAnnexureA_Click" />
-<asp:Button ID="btnAnnexureB" runat="server" OnClick="btnAnnexureB_Click" />
-<asp:Button ID="btnAnnexureC_12" runat="server" OnClick="btnAnnexureC_12_Click" />
-<asp:Button ID="btnAnnexureC_34" runat="server" OnClick="btnAnnexureC_34_Click" />
-<asp:Button ID="btnAnnexureC_56" runat="server" OnClick="btnAnnexureC_56_Click" />
-<asp:Button ID="btnAnnexureC_78" runat="server" OnClick="btnAnnexureC_78_Click" />
-<asp:Button ID="btnAnnexureC_9" runat="server" OnClick="btnAnnexureC_9_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnPoint29" runat="server" OnClick="btnPoint29_Click" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btn_Bank" runat="server" OnClick="btn_Bank_Click" />
-<asp:Button ID="btn_PPB" runat="server" OnClick="btn_PPB_Click" />
-<asp:Button ID="btn_Point26" runat="server" OnClick="btn_Point26_Click" />
+<asp:Button ID="BtnEreg" runat="server" Text="E-registration" OnClick="BtnEreg_Click" />
+<asp:Button ID="Button1" runat="server" Text="Property of proprietor" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Outstanding dues" OnClick="Button2_Click" />
+<asp:Button ID="btnAnnexE" runat="server" Text="Annexure E" OnClick="btnAnnexE_Click" />
+<asp:Button ID="btnAnnexureA" runat="server" Text="Annexure A" OnClick="btnAnnexureA_Click" />
+<asp:Button ID="btnAnnexureB" runat="server" Text="Annexure B" OnClick="btnAnnexureB_Click" />
+<asp:Button ID="btnAnnexureC_12" runat="server" Text="Annexure C (1, 2)" OnClick="btnAnnexureC_12_Click" />
+<asp:Button ID="btnAnnexureC_34" runat="server" Text="Annexure C (3, 4)" OnClick="btnAnnexureC_34_Click" />
+<asp:Button ID="btnAnnexureC_56" runat="server" Text="Annexure C (5, 6)" OnClick="btnAnnexureC_56_Click" />
+<asp:Button ID="btnAnnexureC_78" runat="server" Text="Annexure C (7, 8)" OnClick="btnAnnexureC_78_Click" />
+<asp:Button ID="btnAnnexureC_9" runat="server" Text="Annexure C (9)" OnClick="btnAnnexureC_9_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnPoint29" runat="server" Text="Point 29" OnClick="btnPoint29_Click" />
+<asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btn_Bank" runat="server" Text="Bank details" OnClick="btn_Bank_Click" />
+<asp:Button ID="btn_PPB" runat="server" Text="Places of business" OnClick="btn_PPB_Click" />
+<asp:Button ID="btn_Point26" runat="server" Text="Point 26" OnClick="btn_Point26_Click" />
 <ajax:TabContainer ID="Tabs" runat="server">
 </ajax:TabContainer>
 </form></body></html>

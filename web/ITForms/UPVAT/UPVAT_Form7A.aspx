@@ -58,9 +58,9 @@
 <asp:TextBox ID="txt_regfee_dat" runat="server" />
 <asp:TextBox ID="txtdtFrom" runat="server" />
 <asp:TextBox ID="txtdtTo" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btn_Bank" runat="server" OnClick="btn_Bank_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btn_Bank" runat="server" Text="Bank details" OnClick="btn_Bank_Click" />
 <ajax:TabContainer ID="Tabs" runat="server">
 </ajax:TabContainer>
 </form></body></html>

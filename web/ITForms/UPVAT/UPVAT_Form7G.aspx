@@ -61,18 +61,18 @@
 <asp:TextBox ID="txtReg_chall" runat="server" />
 <asp:TextBox ID="txtReg_date" runat="server" />
 <asp:TextBox ID="txtReg_Branch" runat="server" />
-<asp:Button ID="btn_AnnexB" runat="server" OnClick="btn_AnnexB_Click1" />
+<asp:Button ID="btn_AnnexB" runat="server" Text="Annexure B" OnClick="btn_AnnexB_Click1" />
 <ajax:TabContainer ID="Tabs" runat="server">
 <ajax:TabPanel ID="TbPnl1" runat="server" HeaderText="TbPnl1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
 <ajax:TabPanel ID="TbPnl2" runat="server" HeaderText="TbPnl2"><ContentTemplate></ContentTemplate></ajax:TabPanel>
 <ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
 </ajax:TabContainer>
-<asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
-<asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-<asp:Button ID="Button3" runat="server" OnClick="Button3_Click" />
-<asp:Button ID="btnAnnexA" runat="server" OnClick="btnAnnexA_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnPreview" runat="server" OnClick="btnPreview_Click" />
-<asp:Button ID="btn_Bank" runat="server" OnClick="btn_Bank_Click" />
+<asp:Button ID="Button1" runat="server" Text="Add address" OnClick="Button1_Click" />
+<asp:Button ID="Button2" runat="server" Text="Add address" OnClick="Button2_Click" />
+<asp:Button ID="Button3" runat="server" Text="Add address" OnClick="Button3_Click" />
+<asp:Button ID="btnAnnexA" runat="server" Text="Annexure A" OnClick="btnAnnexA_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btn_Bank" runat="server" Text="Bank details" OnClick="btn_Bank_Click" />
 </asp:Panel>
 </form></body></html>

@@ -14,5 +14,5 @@
 <asp:CheckBox ID="chkApplicantProof" runat="server" />
 <asp:CheckBox ID="chkChallanLateFee" runat="server" />
 <asp:CheckBox ID="chkOfficeAdd" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

@@ -10,5 +10,5 @@
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="gridC1" runat="server" />
 <cc1:co_grid ID="gridC2" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

@@ -5,12 +5,12 @@
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnCopyBank" runat="server" OnClick="BtnCopyBank_Click" />
+<asp:Button ID="BtnCopyBank" runat="server" Text="Copy bank details" OnClick="BtnCopyBank_Click" />
 <cc1:co_grid ID="Grid_Bank_acc" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="gridBank" runat="server" pagePath="formVIWeltador.aspx" StartFromColumn="2" />
-<asp:Button ID="ImpBank" runat="server" OnClick="ImpBank_Click" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="ImpBank" runat="server" Text="Select bank" OnClick="ImpBank_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

@@ -9,6 +9,6 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
-<asp:Button ID="btnAddMaster" runat="server" OnClick="btnAddMaster_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
+<asp:Button ID="btnAddMaster" runat="server" Text="Add to master" OnClick="btnAddMaster_Click" />
 </form></body></html>

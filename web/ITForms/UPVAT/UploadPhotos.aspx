@@ -11,5 +11,5 @@
 <asp:HiddenField ID="HdnRowId" runat="server" />
 <asp:HiddenField ID="HdnSrNo" runat="server" />
 <asp:HiddenField ID="hdnUserId" runat="server" />
-<asp:Button ID="BtnSaveFile" runat="server" OnClick="BtnSaveFile_Click" />
+<asp:Button ID="BtnSaveFile" runat="server" Text="Save file" OnClick="BtnSaveFile_Click" />
 </form></body></html>
