@@ -12,7 +12,7 @@
 <asp:Label ID="lblColG2" runat="server" />
 <asp:Label ID="Label1" runat="server" />
 <asp:GridView ID="grdListOfGroups" runat="server" />
-<asp:Button ID="BtnContinue" runat="server" />
+<asp:Button ID="BtnContinue" runat="server" Text="Continue" />
 <asp:HiddenField ID="hdncType" runat="server" />
 </form>
 </body>

@@ -16,11 +16,11 @@
 <li id="liUseTmplt1" runat="server"></li>
 <li id="liDelTmplt" runat="server"></li>
 <li id="liDelTmplt1" runat="server"></li>
-<asp:Button ID="btnCreate" runat="server" OnClick="btnCreate_Click" />
-<asp:Button ID="btnCreate1" runat="server" />
+<asp:Button ID="btnCreate" runat="server" Text="Create" OnClick="btnCreate_Click" />
+<asp:Button ID="btnCreate1" runat="server" Text="Create" />
 <table id="tblShare" runat="server"><tr><td></td></tr></table>
-<asp:Button ID="btnCancel1" runat="server" />
-<asp:Button ID="btnAttachments" runat="server" />
+<asp:Button ID="btnCancel1" runat="server" Text="Cancel" />
+<asp:Button ID="btnAttachments" runat="server" Text="Attachments" />
 <asp:RadioButton ID="rdAll" runat="server" />
 <asp:RadioButton ID="rdNone" runat="server" />
 <asp:HiddenField ID="hdnUserList" runat="server" />

@@ -38,9 +38,9 @@
 <div id="dvUserList" runat="server"></div>
 <asp:HiddenField ID="hdnView" runat="server" />
 <asp:HyperLink ID="hlnkCopy" runat="server" />
-<asp:Button ID="btnOk" runat="server" OnClick="btnOk_Click" />
-<asp:Button ID="btnCancel" runat="server" />
-<asp:Button ID="btnDelete" runat="server" OnClick="btnDelete_Click" />
+<asp:Button ID="btnOk" runat="server" Text="OK" OnClick="btnOk_Click" />
+<asp:Button ID="btnCancel" runat="server" Text="Cancel" />
+<asp:Button ID="btnDelete" runat="server" Text="Delete" OnClick="btnDelete_Click" />
 </form>
 </body>
 </html>
