@@ -4,7 +4,7 @@
 <head runat="server"><title>Challan_Status_Inquiry</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
+        <asp:Button ID="Button5" runat="server" Text="Exit" OnClick="Button5_Click" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" RepeatDirection="Horizontal">
             <asp:ListItem Value="0">Not checked</asp:ListItem><asp:ListItem Value="1">Checked</asp:ListItem><asp:ListItem Value="2">All</asp:ListItem>
         </asp:RadioButtonList>
@@ -14,12 +14,12 @@
         <asp:Panel ID="Panel3" runat="server" />
         <asp:TextBox ID="txtchkfrom" runat="server" />
         <asp:TextBox ID="txtchkto" runat="server" />
-        <asp:Button ID="btnRequest" runat="server" />
-        <asp:Button ID="BttnImport" runat="server" OnClick="BttnImport_Click" />
-        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+        <asp:Button ID="btnRequest" runat="server" Text="Request" />
+        <asp:Button ID="BttnImport" runat="server" Text="Import" OnClick="BttnImport_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Print" OnClick="Button2_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Print details" OnClick="Button1_Click" />
         <asp:CheckBox ID="CheckBox1" runat="server" />
-        <asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
+        <asp:Button ID="Button6" runat="server" Text="Process selected" OnClick="Button6_Click" />
         <asp:Repeater ID="RptData" runat="server" />
         <asp:DropDownList ID="ddlFormNo" runat="server">
             <asp:ListItem>ALL</asp:ListItem><asp:ListItem>24Q</asp:ListItem><asp:ListItem>26Q</asp:ListItem><asp:ListItem>27Q</asp:ListItem><asp:ListItem>27EQ</asp:ListItem>

@@ -62,28 +62,28 @@
         <asp:TextBox ID="TxtTad16" runat="server" />
         <asp:TextBox ID="TxtTOTSUM1" runat="server" />
         <asp:TextBox ID="TxtBL1" runat="server" />
-        <asp:Button ID="BtnChallan1" runat="server" />
+        <asp:Button ID="BtnChallan1" runat="server" Text="Challan 1" />
         <asp:TextBox ID="Textamount3" runat="server" />
         <asp:TextBox ID="TxtAD3" runat="server" />
         <asp:Label ID="Label2" runat="server" />
         <asp:TextBox ID="TxtTad17" runat="server" />
         <asp:TextBox ID="TxtTOTSUM2" runat="server" />
         <asp:TextBox ID="TxtBL2" runat="server" />
-        <asp:Button ID="BtnChallan2" runat="server" />
+        <asp:Button ID="BtnChallan2" runat="server" Text="Challan 2" />
         <asp:TextBox ID="Textamount4" runat="server" />
         <asp:TextBox ID="TxtAD4" runat="server" />
         <asp:Label ID="Label3" runat="server" />
         <asp:TextBox ID="TxtTad18" runat="server" />
         <asp:TextBox ID="TxtTOTSUM3" runat="server" />
         <asp:TextBox ID="TxtBL3" runat="server" />
-        <asp:Button ID="BtnChallan3" runat="server" />
+        <asp:Button ID="BtnChallan3" runat="server" Text="Challan 3" />
         <asp:TextBox ID="Textamount5" runat="server" />
         <asp:TextBox ID="TxtAD5" runat="server" />
         <asp:Label ID="Label4" runat="server" />
         <asp:TextBox ID="TxtTad19" runat="server" />
         <asp:TextBox ID="TxtTOTSUM4" runat="server" />
         <asp:TextBox ID="TxtBL4" runat="server" />
-        <asp:Button ID="BtnChallan4" runat="server" />
+        <asp:Button ID="BtnChallan4" runat="server" Text="Challan 4" />
         <asp:Label ID="LblSTNew" runat="server" />
         <asp:TextBox ID="TxtST_NewPY" runat="server" />
         <asp:TextBox ID="TxtST_New" runat="server" />
@@ -125,9 +125,9 @@
         <asp:TextBox ID="TxtAD15" runat="server" />
         <asp:TextBox ID="Textamount30" runat="server" />
         <asp:TextBox ID="TxtAD18" runat="server" />
-        <asp:Button ID="ImgBtnImp" runat="server" />
-        <asp:Button ID="BtnChallan" runat="server" />
-        <asp:Button ID="BtnAdtaxEntry" runat="server" OnClick="BtnAdtaxEntry_Click" />
+        <asp:Button ID="ImgBtnImp" runat="server" Text="Import" />
+        <asp:Button ID="BtnChallan" runat="server" Text="Challan" />
+        <asp:Button ID="BtnAdtaxEntry" runat="server" Text="Advance tax entry" OnClick="BtnAdtaxEntry_Click" />
         <asp:Button ID="Button3" runat="server" Text="Print" OnClick="Button3_Click" />
         <asp:ImageButton ID="Image1" runat="server" OnClick="Image1_Click" />
     </form>

@@ -5,12 +5,12 @@
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="LblPCode" runat="server" />
-        <asp:Button ID="BtnDelete" runat="server" OnClick="BtnDelete_Click" />
+        <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
         <asp:Label ID="lblsoft" runat="server" />
         <input type="hidden" id="HdnAutoId" runat="server" />
         <input type="hidden" id="HdnAssYear" runat="server" />
         <input type="hidden" id="HdnCodeno" runat="server" />
-        <asp:Button ID="BtnChallan" runat="server" />
+        <asp:Button ID="BtnChallan" runat="server" Text="Challan" />
         <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
         <input type="hidden" id="HdnRowNo" runat="server" />
         <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />

@@ -4,7 +4,7 @@
 <head runat="server"><title>frmofsgroup</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="CmdSelect" runat="server" OnClick="CmdSelect_Click" />
+        <asp:Button ID="CmdSelect" runat="server" Text="Select" OnClick="CmdSelect_Click" />
         <input type="hidden" id="HdnPartyCode" runat="server" />
         <asp:Label ID="LblPCode" runat="server" />
         <asp:Label ID="lblsoft" runat="server" />

@@ -31,8 +31,8 @@
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
-        <asp:LinkButton ID="LnkCO_Home" runat="server" />
-        <asp:LinkButton ID="LnkTax" runat="server" OnClick="LnkTax_Click" />
+        <asp:LinkButton ID="LnkCO_Home" runat="server" Text="Home" />
+        <asp:LinkButton ID="LnkTax" runat="server" Text="Tax" OnClick="LnkTax_Click" />
         <asp:Label ID="LblAssYear" runat="server" Text="Assessment Year" />
         <asp:DropDownList ID="DdlAssYear" runat="server" OnSelectedIndexChanged="DdlAssYear_SelectedIndexChanged" AutoPostBack="true">
             <asp:ListItem Value="0">All</asp:ListItem><asp:ListItem Value="2026">2026-2027</asp:ListItem><asp:ListItem Value="2025">2025-2026</asp:ListItem>

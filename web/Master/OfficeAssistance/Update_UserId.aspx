@@ -19,7 +19,7 @@
         <asp:TextBox ID="txtAnswer" runat="server" />
         <asp:Label ID="lblQuestion" runat="server" />
         <asp:Label ID="lblAnswer" runat="server" />
-        <asp:Button ID="bttnOK" runat="server" OnClick="bttnOK_Click" />
+        <asp:Button ID="bttnOK" runat="server" Text="OK" OnClick="bttnOK_Click" />
         <asp:Label ID="lblresult" runat="server" />
         <asp:TextBox ID="txtCode" runat="server" />
         <asp:HiddenField ID="hdnTAN" runat="server" />

@@ -13,7 +13,7 @@
         <asp:RadioButtonList ID="RadioButtonList1" runat="server">
             <asp:ListItem Value="yr" Text="Ass. Year" Selected="True" /><asp:ListItem Value="name" Text="Name" /><asp:ListItem Value="filingdate" Text="Filing date" />
         </asp:RadioButtonList>
-        <asp:Button ID="BtnShow" runat="server" OnClick="BtnShow_Click" />
+        <asp:Button ID="BtnShow" runat="server" Text="Show" OnClick="BtnShow_Click" />
         <asp:DropDownList ID="DropDownList2" runat="server">
             <asp:ListItem Value="0" Text="All" /><asp:ListItem Value="0" Text="Date range" /><asp:ListItem Value="30" Text="Last 30 days" />
         </asp:DropDownList>

@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="LblPCode" runat="server" />
-        <asp:Button ID="btnview" runat="server" OnClick="btnview_Click" />
+        <asp:Button ID="btnview" runat="server" Text="View" OnClick="btnview_Click" />
     </form>
 </body>
 </html>

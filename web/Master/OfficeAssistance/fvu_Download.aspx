@@ -22,12 +22,12 @@
         <asp:Panel ID="pnlFVU" runat="server" />
         <asp:Label ID="Label3" runat="server" />
         <asp:TextBox ID="txtBelvanex" runat="server" />
-        <asp:Button ID="btnOK" runat="server" OnClick="btnOK_Click" />
-        <asp:Button ID="btnCancel" runat="server" OnClick="btnCancel_Click" />
+        <asp:Button ID="btnOK" runat="server" Text="OK" OnClick="btnOK_Click" />
+        <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
         <asp:HyperLink ID="HyperLink1" runat="server" />
         <asp:Panel ID="pnlBelvanex" runat="server" />
-        <asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
-        <asp:Button ID="Button6" runat="server" />
+        <asp:Button ID="Button5" runat="server" Text="Download" OnClick="Button5_Click" />
+        <asp:Button ID="Button6" runat="server" Text="Exit" />
         <asp:Panel ID="Panel1" runat="server" />
         <asp:HiddenField ID="hdnTAN" runat="server" />
         <asp:HiddenField ID="HiddenField2" runat="server" />

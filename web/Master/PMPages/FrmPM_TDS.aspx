@@ -27,18 +27,18 @@
         <asp:TextBox ID="txtFirmName" runat="server" />
         <asp:Label ID="lblFirm" runat="server" />
         <asp:CheckBox ID="chkBssNm" runat="server" />
-        <asp:Button ID="btnBranch" runat="server" />
+        <asp:Button ID="btnBranch" runat="server" Text="Branches" />
         <asp:HiddenField ID="hdn" runat="server" />
         <asp:TextBox ID="txtBranch" runat="server" />
         <asp:HiddenField ID="hdnPin" runat="server" />
-        <asp:Button ID="btnSearch" runat="server" OnClick="btnSearch_Click" />
+        <asp:Button ID="btnSearch" runat="server" Text="Search" OnClick="btnSearch_Click" />
         <asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" Text="Save" />
         <asp:CheckBox ID="chkCopy" runat="server" />
         <zv:AutoTextBox ID="txtState" runat="server" />
-        <asp:Button ID="BtnCIT" runat="server" OnClick="BtnCIT_Click" />
+        <asp:Button ID="BtnCIT" runat="server" Text="CIT" OnClick="BtnCIT_Click" />
         <asp:HiddenField ID="hdnState" runat="server" />
         <asp:HiddenField ID="HdnCITState" runat="server" />
-        <asp:Button ID="btnAo" runat="server" />
+        <asp:Button ID="btnAo" runat="server" Text="AO" />
         <asp:TextBox ID="txtAOCode" runat="server" />
         <zv:AutoTextBox ID="txtDedType" runat="server" />
         <asp:TextBox ID="txtCIT_TDS_City" runat="server" />
@@ -112,7 +112,7 @@
         <asp:TextBox ID="txtAINRegNo" runat="server" />
         <asp:FileUpload ID="FlUpSign" runat="server" />
         <asp:HiddenField ID="hdnDistrict" runat="server" />
-        <asp:Button ID="BtnRmvImg" runat="server" />
+        <asp:Button ID="BtnRmvImg" runat="server" Text="Remove image" />
         <asp:Button ID="btnAddmore" runat="server" OnClick="btnAddmore_Click" Text="btnAddmore" />
     </form>
 </body>

@@ -6,7 +6,7 @@
     <form id="form1" runat="server">
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" />
         <asp:RadioButtonList ID="RadioButtonList3" runat="server" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Print" OnClick="Button1_Click" />
     </form>
 </body>
 </html>

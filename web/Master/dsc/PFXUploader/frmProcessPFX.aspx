@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="lblHead" runat="server" />
-        <asp:Button ID="btnShow" runat="server" />
+        <asp:Button ID="btnShow" runat="server" Text="Show" />
     </form>
 </body>
 </html>
