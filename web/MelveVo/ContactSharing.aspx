@@ -3,7 +3,7 @@
 <asp:Repeater ID="rptRequestList" OnItemDataBound="rptRequestList_ItemDataBound" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Repeater ID="rptResponse" OnItemDataBound="rptResponse_ItemDataBound" runat="server"><ItemTemplate></ItemTemplate></asp:Repeater>
 <asp:Button ID="BttnSend" OnClick="BttnSend_Click" runat="server" />
-<asp:Button ID="BttnValidate" OnClick="BttnValidate_Click" runat="server" />
+<asp:Button ID="BttnValidate" OnClick="BttnValidate_Click" runat="server" Text="Validate" />
 <asp:TextBox ID="TxtLoginId" runat="server" />
 <asp:HiddenField ID="HdnRequestedUserId" runat="server" />
 <table><tr><td id="TdValidateResponse" runat="server"></td></tr></table>

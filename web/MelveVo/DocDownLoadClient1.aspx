@@ -59,7 +59,7 @@
 <FooterTemplate></table></FooterTemplate>
 </asp:Repeater>
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" Text="Upload" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />
 </form></body></html>

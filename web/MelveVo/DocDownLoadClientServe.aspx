@@ -89,11 +89,11 @@
 <asp:HiddenField ID="HdnLoginId" runat="server" />
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:RadioButtonList ID="rdoqtr" runat="server" />
-<asp:Button ID="BtnOk" runat="server" />
+<asp:Button ID="BtnOk" runat="server" Text="OK" />
 <asp:HiddenField ID="HdnQtr" runat="server" />
 <asp:Panel ID="pnlqtr" runat="server" />
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" Text="Upload" />
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnLinkDocPrd" runat="server" />

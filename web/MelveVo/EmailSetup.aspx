@@ -47,29 +47,29 @@ function CheckMendatory() {
 <table id="tblAccounts"><asp:Repeater ID="rptEmailAccList" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td><%# Eval("Sr") %></td><td><%# Eval("AccName") %></td><td><%# Eval("EmailId") %></td><td><%# Eval("AutoId") %></td></tr></ItemTemplate></asp:Repeater></table>
 <asp:TextBox ID="TxtAccName" runat="server" />
 <asp:TextBox ID="TxtBelvanex" TextMode="Password" runat="server" />
-<asp:LinkButton ID="lnkExit" runat="server" />
+<asp:LinkButton ID="lnkExit" runat="server" Text="Exit" />
 <a id="A2" runat="server"></a>
 <div id="FindinAll" OnServerClick="FindinAll_ServerClick" runat="server"></div>
 <div id="FindinDoc" OnServerClick="FindinDoc_ServerClick" runat="server"></div>
 <a id="A1" runat="server"></a>
-<asp:LinkButton ID="lnkUnApprove" runat="server" />
+<asp:LinkButton ID="lnkUnApprove" runat="server" Text="Unapprove" />
 <a id="A4" runat="server"></a>
 <a id="A7" runat="server"></a>
 <a id="A9" runat="server"></a>
 <a id="A3" runat="server"></a>
 <a id="A5" runat="server"></a>
 <a id="A6" runat="server"></a>
-<asp:LinkButton ID="lnkmastsetting" runat="server" />
-<asp:LinkButton ID="lnkusersetting" runat="server" />
-<asp:LinkButton ID="lnkothsetting" runat="server" />
-<asp:LinkButton ID="lnkDataUtility" runat="server" />
-<asp:LinkButton ID="lnkGenUtility" runat="server" />
-<asp:LinkButton ID="lnkStancapt" runat="server" />
-<asp:LinkButton ID="lnkHelp" runat="server" />
-<asp:LinkButton ID="lnkLogoff" runat="server" />
+<asp:LinkButton ID="lnkmastsetting" runat="server" Text="Master settings" />
+<asp:LinkButton ID="lnkusersetting" runat="server" Text="User settings" />
+<asp:LinkButton ID="lnkothsetting" runat="server" Text="Other settings" />
+<asp:LinkButton ID="lnkDataUtility" runat="server" Text="Data utility" />
+<asp:LinkButton ID="lnkGenUtility" runat="server" Text="General utility" />
+<asp:LinkButton ID="lnkStancapt" runat="server" Text="Standard captions" />
+<asp:LinkButton ID="lnkHelp" runat="server" Text="Help" />
+<asp:LinkButton ID="lnkLogoff" runat="server" Text="Log off" />
 <a id="A8" runat="server"></a>
 <asp:Label ID="Label4" runat="server" />
-<asp:LinkButton ID="lnkorganizer" runat="server" />
+<asp:LinkButton ID="lnkorganizer" runat="server" Text="Organizer" />
 <a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server"></a>
 <a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server"></a>
 <asp:TextBox ID="txtfind" runat="server" />

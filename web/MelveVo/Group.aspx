@@ -10,7 +10,7 @@
 <asp:DropDownList ID="CboSortBy" runat="server" />
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
-<asp:LinkButton ID="Lnk" OnClick="Lnk_Click" runat="server" />
+<asp:LinkButton ID="Lnk" OnClick="Lnk_Click" runat="server" Text="Members" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
 <asp:Panel ID="PaneGridHead" runat="server" />
 <%-- hand-written: the members' rows the code colours (cell 4 the birth date) --%>

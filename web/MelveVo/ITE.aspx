@@ -166,7 +166,7 @@
 <asp:TextBox ID="TxtDefaultCustom3" runat="server" />
 <div id="rowss_in34" runat="server"></div>
 <asp:Panel ID="pnlmain" runat="server" />
-<asp:Button ID="BtnLoadTemp" OnClick="BtnLoadTemp_Click" runat="server" />
+<asp:Button ID="BtnLoadTemp" OnClick="BtnLoadTemp_Click" runat="server" Text="Load template" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnOldValue" runat="server" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>

@@ -17,15 +17,15 @@
 <asp:TextBox ID="TxtPort" runat="server" />
 <asp:Label ID="LblSSL" runat="server" />
 <asp:CheckBox ID="ChkSSL" runat="server" />
-<asp:Button ID="BttnTestConn" OnClick="BttnTestConn_Click" runat="server" />
-<asp:Button ID="BttnVerify" OnClick="BttnVerify_Click" runat="server" />
-<asp:Button ID="BttnChange" runat="server" />
-<asp:Button ID="BttnChangeSMTP" runat="server" />
-<asp:Button ID="BttnSave" runat="server" />
-<asp:Button ID="BttnClear" runat="server" />
+<asp:Button ID="BttnTestConn" OnClick="BttnTestConn_Click" runat="server" Text="Test connection" />
+<asp:Button ID="BttnVerify" OnClick="BttnVerify_Click" runat="server" Text="Verify" />
+<asp:Button ID="BttnChange" runat="server" Text="Change" />
+<asp:Button ID="BttnChangeSMTP" runat="server" Text="Change SMTP" />
+<asp:Button ID="BttnSave" runat="server" Text="Save" />
+<asp:Button ID="BttnClear" runat="server" Text="Clear" />
 <div id="dvDownInfo" runat="server"></div>
-<asp:LinkButton ID="lnkSMTPSetup" OnClick="lnkSMTPSetup_Click" runat="server" />
-<asp:LinkButton ID="lnkDefaultSetup" OnClick="lnkDefaultSetup_Click" runat="server" />
+<asp:LinkButton ID="lnkSMTPSetup" OnClick="lnkSMTPSetup_Click" runat="server" Text="SMTP setup" />
+<asp:LinkButton ID="lnkDefaultSetup" OnClick="lnkDefaultSetup_Click" runat="server" Text="Default setup" />
 <div id="dvSMTPInfo" runat="server"></div>
 <asp:UpdatePanel ID="Upnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <div id="Contant11" runat="server"></div>

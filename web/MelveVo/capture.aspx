@@ -11,7 +11,7 @@
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
-<asp:LinkButton ID="lnkmail" runat="server" />
+<asp:LinkButton ID="lnkmail" runat="server" Text="Mail" />
 <a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server">Browse</a>
 <div id="flashupload" runat="server"></div>
 <asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
@@ -20,21 +20,21 @@
 <asp:HiddenField ID="HdnMainStr" runat="server" />
 <div id="dvHide" runat="server"></div>
 <div id="divpreview" runat="server"></div>
-<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<asp:LinkButton ID="lnkbrowAttach" runat="server" Text="Browse attachment" />
 <asp:HiddenField ID="HdnAttachStr" runat="server" />
-<asp:LinkButton ID="lnkCloseWindow" runat="server" />
+<asp:LinkButton ID="lnkCloseWindow" runat="server" Text="Close" />
 <asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="HdnUrl" runat="server" />
 <asp:LinkButton ID="LnkShowAttach" runat="server" />
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
-<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" runat="server" Text="Hide attachments" />
 <a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
-<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" Text="Delete attachment" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<asp:LinkButton ID="lnkApprov" runat="server" />
+<asp:LinkButton ID="lnkApprov" runat="server" Text="Approve" />
 <a id="A3_1" runat="server"></a>
 <asp:Image ID="img3_1" runat="server" />
 <asp:Panel ID="Pnlgrid" runat="server" />
@@ -45,7 +45,7 @@
 <asp:HiddenField ID="HdnInsertUpdate" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
-<asp:LinkButton ID="lnkprint" runat="server" />
+<asp:LinkButton ID="lnkprint" runat="server" Text="Print" />
 <a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
 <a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
@@ -56,11 +56,11 @@
 <asp:FileUpload ID="FlUpload" runat="server" />
 <a id="SaveAttach" onserverclick="SaveAttach_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
-<asp:LinkButton ID="lnkNew" runat="server" />
+<asp:LinkButton ID="lnkNew" runat="server" Text="New" />
 <a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
 <a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
-<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
-<asp:Button ID="Btnccode" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" Text="Open file" />
+<asp:Button ID="Btnccode" runat="server" Text="Find code" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <div id="info15" runat="server"></div>
 <div id="info15c" runat="server"></div>
@@ -223,8 +223,8 @@
 <asp:HiddenField ID="HdnFlash" runat="server" />
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
-<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
-<asp:Button ID="Btnpostback" OnClick="Btnpostback_Click" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" Text="Load document" />
+<asp:Button ID="Btnpostback" OnClick="Btnpostback_Click" runat="server" Text="Refresh" />
 <asp:CheckBox ID="ChkPerDoc" runat="server" />
 <asp:CheckBox ID="ChkAccessAll" runat="server" />
 <asp:TextBox ID="TxtFileNo1" runat="server" />
@@ -248,7 +248,7 @@
 <div id="aClo5" runat="server"></div>
 <a id="A1" onserverclick="A1_ServerClick" runat="server"></a>
 <a id="A3" onserverclick="A3_ServerClick" runat="server"></a>
-<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
-<asp:Button ID="BtnShowDoc" OnClick="BtnShowDoc_Click" runat="server" />
-<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" />
+<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" Text="Load attachments" />
+<asp:Button ID="BtnShowDoc" OnClick="BtnShowDoc_Click" runat="server" Text="Show document" />
+<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" Text="Download" />
 </asp:Content>

@@ -15,17 +15,17 @@
 <asp:Label ID="LblFileSize" runat="server" />
 <asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
-<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<asp:LinkButton ID="lnkbrowAttach" runat="server" Text="Browse attachment" />
 <div id="flashupload" runat="server"></div>
 <asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
 <asp:HiddenField ID="HdnupType" runat="server" />
 <div id="dvHide" runat="server"></div>
-<asp:LinkButton ID="lnkCloseWindow" runat="server" />
+<asp:LinkButton ID="lnkCloseWindow" runat="server" Text="Close" />
 <asp:LinkButton ID="LnkShowAttach" runat="server" />
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
-<asp:LinkButton ID="LnkHideAttach" runat="server" />
+<asp:LinkButton ID="LnkHideAttach" runat="server" Text="Hide attachments" />
 <a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
 <asp:GridView ID="Grd_DocDetail" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
 <asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkApprove" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
@@ -35,7 +35,7 @@
 <asp:BoundField DataField="username" />
 <asp:BoundField DataField="Doc_CreateDt" />
 </Columns></asp:GridView>
-<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" />
+<asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" Text="Delete attachment" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
 <a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server"></a>
 <a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
@@ -43,12 +43,12 @@
 <div id="divpreview" runat="server"></div>
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
-<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" />
-<asp:LinkButton ID="lnkSave" runat="server" />
+<asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" Text="Open file" />
+<asp:LinkButton ID="lnkSave" runat="server" Text="Save" />
 <iframe id="iframeViewDoc" runat="server"></iframe>
 <asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
-<asp:LinkButton ID="lnkprint" runat="server" />
+<asp:LinkButton ID="lnkprint" runat="server" Text="Print" />
 <a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
 <a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
@@ -57,9 +57,9 @@
 <asp:TextBox ID="TxtClintNm1" runat="server" />
 <div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnFlash" runat="server" />
-<asp:LinkButton ID="lnkassign" runat="server" />
-<asp:LinkButton ID="lnksplit" runat="server" />
-<asp:Button ID="Btnccode" runat="server" />
+<asp:LinkButton ID="lnkassign" runat="server" Text="Assign" />
+<asp:LinkButton ID="lnksplit" runat="server" Text="Split" />
+<asp:Button ID="Btnccode" runat="server" Text="Find code" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" runat="server" />
 <div id="info14" runat="server"></div>
@@ -141,7 +141,7 @@
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
-<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" Text="Load document" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:TextBox ID="TxtTitle1" runat="server" />
 <asp:CheckBox ID="ChkPerDoc" runat="server" />
@@ -159,6 +159,6 @@
 <asp:CheckBox ID="ChkApproveall" OnCheckedChanged="ChkApproveall_CheckedChanged" AutoPostBack="true" runat="server" />
 <a id="A1" onserverclick="A1_ServerClick" runat="server"></a>
 <a id="show" onserverclick="show_ServerClick" runat="server"></a>
-<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" />
-<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
+<asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" Text="Download" />
+<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" Text="Load attachments" />
 </asp:Content>

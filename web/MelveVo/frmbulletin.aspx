@@ -8,8 +8,8 @@
 <asp:TextBox ID="txtLink" runat="server" />
 <asp:CheckBox ID="chk1" runat="server" />
 <asp:Label ID="lblmsg" runat="server" />
-<asp:Button ID="btnsave" OnClick="btnsave_Click" runat="server" />
-<asp:Button ID="btnreset" OnClick="btnreset_Click" runat="server" />
+<asp:Button ID="btnsave" OnClick="btnsave_Click" runat="server" Text="Save" />
+<asp:Button ID="btnreset" OnClick="btnreset_Click" runat="server" Text="Reset" />
 <asp:HiddenField ID="txtNId" runat="server" />
 <asp:GridView ID="GvNewsDtl" OnRowCommand="GvNewsDtl_RowCommand" runat="server" />
 <asp:Panel ID="pnlgrid" runat="server" />
