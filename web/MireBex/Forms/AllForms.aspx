@@ -8,8 +8,8 @@ function AllFormsPageLoad(EntryID, PartyCode, FormId) { SaveFieldsOnChange('AllF
 </head><body>
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="BtnTaxImport" runat="server" />
-<asp:Button ID="BttnClose1" runat="server" />
+<asp:Button ID="BtnTaxImport" runat="server" Text="Import tax data" />
+<asp:Button ID="BttnClose1" runat="server" Text="Close" />
 <asp:HiddenField ID="Form_Remark" runat="server" />
 <asp:HiddenField ID="HdnFromSoftId" runat="server" />
 <asp:HiddenField ID="Hdn_AsPerItdSiteChange7Jun21" runat="server" />

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" Inherits="MireBex_Forms_AllFormsPage" %>
 <html><head runat="server"><title></title></head><body>
 <form id="form1" runat="server">
-<asp:Button ID="BtnTaxImport" runat="server" />
-<asp:Button ID="BttnClose1" runat="server" />
+<asp:Button ID="BtnTaxImport" runat="server" Text="Import tax data" />
+<asp:Button ID="BttnClose1" runat="server" Text="Close" />
 <asp:HiddenField ID="Form_Remark" runat="server" />
 <asp:HiddenField ID="Hdn_Entry_Id" runat="server" />
 <asp:HiddenField ID="Hdn_FormId" runat="server" />

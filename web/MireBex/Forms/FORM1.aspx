@@ -38,7 +38,7 @@ VI. linked to an asset <select id="LiabilityLinkedflag"><option value=""></optio
 <option value="C">otherwise escaped assessment</option></select> in my capacity as <input id="VerDesgntn" />
 place <input id="VerPlace" /> date <input id="VerDate" /></p>
 <a id="lnkPrint" href="../../CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=<%= _entryId %>&amp;FormId=70&amp;formName=1&amp;UtilInstal=0">Print</a>
-<asp:Button ID="BtnExit" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" />
 <asp:HiddenField ID="hdnNew" runat="server" />
 </form>
 <script type="text/javascript">

@@ -15,7 +15,7 @@ function RunLoad15CA(EntryID, PartyCode) { RunLoad15CAPage(EntryID); }
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <a id="lnkPrint" href="#">Print</a>
 <div id="dvErrorPane" runat="server"></div>
-<asp:Button ID="BtnExit" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" />
 <div id="DvMain" runat="server"></div>
 <asp:DropDownList ID="PartAB" runat="server"><asp:ListItem Text="" /><asp:ListItem Value="PA">Part A</asp:ListItem><asp:ListItem Value="PB">Part B</asp:ListItem></asp:DropDownList>
 <div id="dvPartA" runat="server"></div>
@@ -24,8 +24,8 @@ function RunLoad15CA(EntryID, PartyCode) { RunLoad15CAPage(EntryID); }
 <asp:TextBox ID="A_RemitterNm" runat="server" />
 <asp:TextBox ID="A_RemitterPAN" runat="server" />
 <asp:TextBox ID="A_RemitterTAN" runat="server" />
-<asp:Button ID="BtnSelectAddress" runat="server" />
-<asp:Button ID="BtnAddAddrs" runat="server" />
+<asp:Button ID="BtnSelectAddress" runat="server" Text="Select address" />
+<asp:Button ID="BtnAddAddrs" runat="server" Text="Add address" />
 <asp:TextBox ID="A_RemitterFlat" runat="server" />
 <asp:TextBox ID="A_RemitterBuilt" runat="server" />
 <asp:TextBox ID="A_RemitterRoad" runat="server" />
@@ -74,8 +74,8 @@ function RunLoad15CA(EntryID, PartyCode) { RunLoad15CAPage(EntryID); }
 <asp:TextBox ID="BA_RemitterTAN" runat="server" />
 <asp:TextBox ID="BA_RemitterITWC" runat="server" />
 <asp:TextBox ID="BA_RemitterPrincPlace" runat="server" />
-<asp:Button ID="BtnImpAdd2" runat="server" />
-<asp:Button ID="BtnAddAdrs" runat="server" />
+<asp:Button ID="BtnImpAdd2" runat="server" Text="Select address" />
+<asp:Button ID="BtnAddAdrs" runat="server" Text="Add address" />
 <asp:TextBox ID="BA_RemitterFlat" runat="server" />
 <asp:TextBox ID="BA_RemitterBuild" runat="server" />
 <asp:TextBox ID="BA_RemitterRoad" runat="server" />

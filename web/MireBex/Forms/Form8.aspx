@@ -9,7 +9,7 @@ function RunLoadForm8(EntryID, PartyCode) { SaveFieldsOnChange('Form8.aspx', {})
 <form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <div id="dvErrorPane" runat="server"></div>
-<asp:Button ID="BtnExit" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" />
 <asp:TextBox ID="NameOfAssessee" runat="server" />
 <asp:DropDownList ID="Relation" runat="server"><asp:ListItem Text="" /><asp:ListItem>son</asp:ListItem><asp:ListItem>daughter</asp:ListItem><asp:ListItem>wife</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="FatherHusbandName" runat="server" />
@@ -26,7 +26,7 @@ function RunLoadForm8(EntryID, PartyCode) { SaveFieldsOnChange('Form8.aspx', {})
 <asp:TextBox ID="AuthDesignation" runat="server" />
 <asp:DropDownList ID="IAssessee" runat="server"><asp:ListItem Text="" /><asp:ListItem>I, the assessee</asp:ListItem><asp:ListItem>We, the assessees</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="Pan" runat="server" />
-<asp:Button ID="BtnSelectAddress" runat="server" />
+<asp:Button ID="BtnSelectAddress" runat="server" Text="Select address" />
 <asp:TextBox ID="flatNo" runat="server" />
 <asp:TextBox ID="buildingName" runat="server" />
 <asp:TextBox ID="streetName" runat="server" />
