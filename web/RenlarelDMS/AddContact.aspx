@@ -3,11 +3,11 @@
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <asp:HiddenField ID="HdnContactId" runat="server" />
 <asp:HiddenField ID="HdnUserProfile" runat="server" />
-<asp:LinkButton ID="LnkBack" runat="server" />
-<asp:LinkButton ID="LnkAddMore" runat="server" />
+<asp:LinkButton ID="LnkBack" runat="server" Text="Back" />
+<asp:LinkButton ID="LnkAddMore" runat="server" Text="Add more" />
 <asp:Button ID="BttnFamily" Text="Family" runat="server" />
-<asp:Button ID="BttnAddress" runat="server" />
-<asp:Button ID="BttnPInfo" runat="server" />
+<asp:Button ID="BttnAddress" runat="server" Text="Address" />
+<asp:Button ID="BttnPInfo" runat="server" Text="Personal information" />
 <asp:TextBox ID="TxtPrefix" runat="server" />
 <asp:TextBox ID="TxtFirstName" runat="server" />
 <asp:TextBox ID="TxtMiddleName" runat="server" />
@@ -22,7 +22,7 @@
 <asp:DropDownList ID="CboSMSTemplate_Birth" runat="server" />
 <asp:CheckBox ID="ChkSendEMail_Birth" runat="server" />
 <asp:TextBox ID="TxtBirthDayMessage" runat="server" />
-<asp:Button ID="BttnMail_Birthday" runat="server" />
+<asp:Button ID="BttnMail_Birthday" runat="server" Text="Mail birthday wishes" />
 <dms:DMSTime ID="TxtEventTime_Birth" runat="server" />
 <dms:DateTextBox ID="TxtAlertDate_Birth" runat="server" />
 <dms:DMSTime ID="TxtAlertTime_Birth" runat="server" />
@@ -32,7 +32,7 @@
 <asp:DropDownList ID="CboSMSTemplate_Anni" runat="server" />
 <asp:CheckBox ID="ChkSendEMail_Anni" runat="server" />
 <asp:TextBox ID="TxtAnniversaryMessage" runat="server" />
-<asp:Button ID="BttnMail_Anni" runat="server" />
+<asp:Button ID="BttnMail_Anni" runat="server" Text="Mail anniversary wishes" />
 <dms:DMSTime ID="TxtEventTime_Anni" runat="server" />
 <dms:DateTextBox ID="TxtAlertDate_Anni" runat="server" />
 <dms:DMSTime ID="TxtAlertTime_Anni" runat="server" />

@@ -61,7 +61,7 @@
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" Text="Upload" />
 <asp:HiddenField ID="HdnDocByUser" runat="server" />
 <asp:HiddenField ID="HdnFromSoft" runat="server" />
 <asp:HiddenField ID="HdnSoftPath" runat="server" />

@@ -162,8 +162,8 @@
 <FooterTemplate></table></FooterTemplate>
 </asp:Repeater>
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
-<asp:LinkButton ID="LinkButton2" OnClick="LinkButton2_Click" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" Text="Upload" />
+<asp:LinkButton ID="LinkButton2" OnClick="LinkButton2_Click" runat="server" Text="Show" />
 <asp:HiddenField ID="HDNUpload" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnLinkDocQuarter" runat="server" />

@@ -169,7 +169,7 @@
 <asp:HiddenField ID="hdnTan" runat="server" />
 <asp:HiddenField ID="hdnTanBelvanex" runat="server" />
 <asp:FileUpload ID="FlUpload" runat="server" />
-<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" Text="Upload" />
 <asp:HiddenField ID="HdnLinkDocId" runat="server" />
 <asp:HiddenField ID="HdnLinkDocYr" runat="server" />
 <asp:HiddenField ID="HdnDocByUser" runat="server" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="RenlarelDMS_FamilyDetail" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
-<asp:LinkButton ID="LnkBack" runat="server" />
-<asp:LinkButton ID="LnkAddMore" runat="server" />
+<asp:LinkButton ID="LnkBack" runat="server" Text="Back" />
+<asp:LinkButton ID="LnkAddMore" runat="server" Text="Add more" />
 <asp:Button ID="BttnFamily" Text="Family" runat="server" />
 <asp:Button ID="BttnAddress" Text="Address" runat="server" />
 <asp:Button ID="BttnPInfo" Text="Personal Info" runat="server" />
@@ -18,6 +18,6 @@
 <asp:CheckBox ID="ChkSendToContact" Text="Send to the family head" runat="server" />
 <asp:Button ID="BttnImport" Text="From Contacts" runat="server" />
 <asp:Button ID="BttnAddNewRelation" Text="Add Member" runat="server" />
-<asp:Button ID="BttnEdit" runat="server" />
-<asp:Button ID="BttnRemoveRelation" runat="server" />
+<asp:Button ID="BttnEdit" runat="server" Text="Edit" />
+<asp:Button ID="BttnRemoveRelation" runat="server" Text="Remove relation" />
 </asp:Content>

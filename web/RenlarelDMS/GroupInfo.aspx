@@ -5,5 +5,5 @@
 <asp:TextBox ID="TxtGroupDetail" runat="server" />
 <asp:FileUpload ID="FlGrpImage" runat="server" />
 <asp:Button ID="BttnAddGroup" OnClick="BttnAddGroup_Click" Text="Add" runat="server" />
-<asp:Button ID="BttnCancel" runat="server" />
+<asp:Button ID="BttnCancel" runat="server" Text="Cancel" />
 </form></body></html>

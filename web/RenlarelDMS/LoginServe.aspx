@@ -5,6 +5,6 @@
 <asp:HiddenField ID="HdnBelvanex" runat="server" />
 <asp:HiddenField ID="HdnCodeno" runat="server" />
 <asp:HiddenField ID="HdnChrome" runat="server" />
-<asp:Button ID="Button1" runat="server" />
+<asp:Button ID="Button1" runat="server" Text="Login" />
 <asp:Panel ID="pnlDwn" runat="server" />
 </form></body></html>

@@ -11,11 +11,11 @@ function UpdateField(name, type, value) {
 </script>
 <form id="form1" runat="server">
 <div id="dvRechargeOption" runat="server"></div>
-<asp:Button ID="BttnRechargeNow" runat="server" />
+<asp:Button ID="BttnRechargeNow" runat="server" Text="Recharge now" />
 <div id="dvRechargeHistory" runat="server"></div>
-<asp:Button ID="BttnRechargeHistory" runat="server" />
+<asp:Button ID="BttnRechargeHistory" runat="server" Text="Recharge history" />
 <asp:TextBox ID="TblSenderId" runat="server" />
-<asp:Button ID="BttnSenderId" runat="server" />
+<asp:Button ID="BttnSenderId" runat="server" Text="Sender ID" />
 <asp:Label ID="Label4" runat="server" />
 <asp:Image ID="ImgLogo" runat="server" />
 <asp:TextBox ID="TblMobileInfo" runat="server" />
@@ -29,13 +29,13 @@ function UpdateField(name, type, value) {
 <table><tr id="TrCodeReq" runat="server"><td></td></tr></table>
 <table><tr><td id="TdConfirmCode" runat="server"></td></tr></table>
 <table><tr><td id="TdSenderId" runat="server"></td></tr></table>
-<asp:Button ID="BttnDeRegisterSenderID" runat="server" />
-<asp:Button ID="BttnConfirmRegister" runat="server" />
-<asp:Button ID="BttnConfirmDeRegister" runat="server" />
+<asp:Button ID="BttnDeRegisterSenderID" runat="server" Text="Deregister sender ID" />
+<asp:Button ID="BttnConfirmRegister" runat="server" Text="Confirm register" />
+<asp:Button ID="BttnConfirmDeRegister" runat="server" Text="Confirm deregistration" />
 <table><tr id="trPaymentSIDBy" runat="server"><td></td></tr></table>
 <table><tr id="trTC" runat="server"><td></td></tr></table>
 <table><tr id="trPayment" runat="server"><td></td></tr></table>
-<asp:LinkButton ID="LnkCodeRequest" runat="server" />
+<asp:LinkButton ID="LnkCodeRequest" runat="server" Text="Request code" />
 <asp:TextBox ID="TxtMobileNo1Prefix" runat="server" />
 <asp:TextBox ID="TxtMobileNo1" runat="server" />
 <asp:CheckBox ID="ChkMobile1" runat="server" />
@@ -48,8 +48,8 @@ function UpdateField(name, type, value) {
 <asp:GridView ID="GrdHistory" runat="server" />
 <span id="spnSMSBalance" runat="server"></span>
 <table><tr><td id="TdReqStatus" runat="server"></td></tr></table>
-<asp:LinkButton ID="lnkExit" runat="server" />
-<asp:LinkButton ID="lnksearch" runat="server" />
+<asp:LinkButton ID="lnkExit" runat="server" Text="Exit" />
+<asp:LinkButton ID="lnksearch" runat="server" Text="Search" />
 <div id="FindinAll" runat="server"></div>
 <div id="FindinDoc" runat="server"></div>
 <a id="A1" runat="server"></a>
@@ -57,21 +57,21 @@ function UpdateField(name, type, value) {
 <a id="A7" runat="server"></a>
 <a id="A3" runat="server"></a>
 <a id="A5" runat="server"></a>
-<asp:LinkButton ID="lnkusersetting" runat="server" />
+<asp:LinkButton ID="lnkusersetting" runat="server" Text="User settings" />
 <a id="A9" runat="server"></a>
 <a id="A8" runat="server"></a>
-<asp:LinkButton ID="lnkmastsetting" runat="server" />
-<asp:LinkButton ID="lnkDataUtility" runat="server" />
-<asp:LinkButton ID="lnkHelp" runat="server" />
-<asp:LinkButton ID="lnkLogoff" runat="server" />
-<asp:LinkButton ID="lnkContacts" runat="server" />
-<asp:LinkButton ID="lnkhome" runat="server" />
+<asp:LinkButton ID="lnkmastsetting" runat="server" Text="Master settings" />
+<asp:LinkButton ID="lnkDataUtility" runat="server" Text="Data utility" />
+<asp:LinkButton ID="lnkHelp" runat="server" Text="Help" />
+<asp:LinkButton ID="lnkLogoff" runat="server" Text="Log off" />
+<asp:LinkButton ID="lnkContacts" runat="server" Text="Contacts" />
+<asp:LinkButton ID="lnkhome" runat="server" Text="Home" />
 <asp:TextBox ID="TxtTC_SenderId" runat="server" />
 <asp:TextBox ID="TxtTC_SMS" runat="server" />
 <a id="A10" runat="server"></a>
 <a id="A11" runat="server"></a>
 <asp:Label ID="lblWlCm" runat="server" />
-<asp:LinkButton ID="LnkBtnLogOut" OnClick="LnkBtnLogOut_Click" runat="server" />
+<asp:LinkButton ID="LnkBtnLogOut" OnClick="LnkBtnLogOut_Click" runat="server" Text="Log out" />
 <asp:GridView ID="GrdRechargeOption" runat="server" />
 <span id="spnServiceTax" runat="server"></span>
 <span id="spnEdCess" runat="server"></span>

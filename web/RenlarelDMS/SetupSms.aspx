@@ -10,15 +10,15 @@
 <a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
 <a id="A5" runat="server"></a>
 <a id="A6" OnServerClick="A6_ServerClick" runat="server"></a>
-<asp:LinkButton ID="lnkmastsetting" runat="server" />
+<asp:LinkButton ID="lnkmastsetting" runat="server" Text="Master settings" />
 <a id="lnkusersetting" onserverclick="lnkusersetting_ServerClick" runat="server"></a>
-<asp:LinkButton ID="lnkothsetting" runat="server" />
-<asp:LinkButton ID="lnkDataUtility" runat="server" />
-<asp:LinkButton ID="lnkGenUtility" runat="server" />
-<asp:LinkButton ID="lnkStancapt" runat="server" />
+<asp:LinkButton ID="lnkothsetting" runat="server" Text="Other settings" />
+<asp:LinkButton ID="lnkDataUtility" runat="server" Text="Data utility" />
+<asp:LinkButton ID="lnkGenUtility" runat="server" Text="General utility" />
+<asp:LinkButton ID="lnkStancapt" runat="server" Text="Standard captions" />
 <a id="A8" OnServerClick="A8_ServerClick" runat="server"></a>
-<asp:LinkButton ID="lnkHelp" runat="server" />
-<asp:LinkButton ID="lnkLogoff" runat="server" />
+<asp:LinkButton ID="lnkHelp" runat="server" Text="Help" />
+<asp:LinkButton ID="lnkLogoff" runat="server" Text="Log off" />
 <asp:Label ID="Label13" runat="server" />
 <asp:TextBox ID="txturl" runat="server" />
 <asp:TextBox ID="TxtMob" runat="server" />

@@ -63,7 +63,7 @@
 </asp:Panel>
 <asp:HiddenField ID="HdnRandomId" runat="server" />
 <asp:HiddenField ID="HdnInsertUpdate" runat="server" />
-<asp:LinkButton ID="lnkbrowAttach" runat="server" />
+<asp:LinkButton ID="lnkbrowAttach" runat="server" Text="Browse attachment" />
 <asp:TextBox ID="TxtSub1" runat="server" />
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
@@ -107,7 +107,7 @@
 <asp:HiddenField ID="HdnCheckInApply" runat="server" />
 <asp:DropDownList ID="DDLSearchList" DataTextField="SearchDt" DataValueField="SearchId" OnSelectedIndexChanged="DDLSearchList_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server">Delete</a>
-<asp:LinkButton ID="lnkEmail" OnClick="lnkEmail_Click" runat="server" />
+<asp:LinkButton ID="lnkEmail" OnClick="lnkEmail_Click" runat="server" Text="E-mail" />
 <a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
@@ -115,7 +115,7 @@
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:CheckBox ID="ChkInAllClient" runat="server" />
 <table><tr><td id="thcol5" runat="server"></td></tr></table>
-<asp:LinkButton ID="lnkprint" runat="server" />
+<asp:LinkButton ID="lnkprint" runat="server" Text="Print" />
 <div id="info19" runat="server"></div>
 <div id="info18" runat="server"></div>
 <div id="info17" runat="server"></div>
@@ -139,7 +139,7 @@
 <asp:CheckBox ID="ChkWithAttach" runat="server" />
 <table><tr><td id="thcol4" runat="server"></td></tr></table>
 <a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
-<asp:LinkButton ID="lnkassign" runat="server" />
+<asp:LinkButton ID="lnkassign" runat="server" Text="Assign" />
 <div id="info13" runat="server"></div>
 <div id="info115" runat="server"></div>
 <div id="info114" runat="server"></div>
@@ -153,7 +153,7 @@
 <div id="aClo2" runat="server"></div>
 <asp:TextBox ID="txtfind" runat="server" />
 <table><tr><td id="thcol3" runat="server"></td></tr></table>
-<asp:LinkButton ID="lnksplit" runat="server" />
+<asp:LinkButton ID="lnksplit" runat="server" Text="Split" />
 <div id="listSendTo" runat="server"></div>
 <div id="info14" runat="server"></div>
 <div id="info118" runat="server"></div>
@@ -170,9 +170,9 @@
 <a id="A4GrdPreView" OnServerClick="A4GrdPreView_ServerClick" runat="server"></a>
 <table><tr><td id="thcol2" runat="server"></td></tr></table>
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
-<asp:LinkButton ID="lnkprint1" runat="server" />
-<asp:LinkButton ID="lnkCloseWindow1" runat="server" />
-<asp:LinkButton ID="lnkCloseWindow" runat="server" />
+<asp:LinkButton ID="lnkprint1" runat="server" Text="Print" />
+<asp:LinkButton ID="lnkCloseWindow1" runat="server" Text="Close" />
+<asp:LinkButton ID="lnkCloseWindow" runat="server" Text="Close" />
 <asp:Label ID="lblrecentsearch" runat="server" />
 <asp:HiddenField ID="hddnSortType" runat="server" />
 <asp:HiddenField ID="hddnSortName" runat="server" />
@@ -215,17 +215,17 @@
 <div id="DivHide1" runat="server"></div>
 <div id="DivCaptureBy" runat="server"></div>
 <div id="DivAttach" runat="server"></div>
-<asp:Button ID="Btnccode" runat="server" />
+<asp:Button ID="Btnccode" runat="server" Text="Find code" />
 <input type="submit" id="BtnSearch" onserverclick="BtnSearch_ServerClick" value="Search" runat="server" />
-<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" />
+<asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" Text="Load document" />
 <a id="A1" OnServerClick="A1_ServerClick" runat="server">Preview</a>
 <a id="FindinAll" onserverclick="FindinAll_ServerClick" runat="server">Find</a>
 <a id="FindinDoc" onserverclick="FindinDoc_ServerClick" runat="server">Find in Documents</a>
 <a id="show" onserverclick="show_ServerClick" runat="server"></a>
 <a id="btnclear" onserverclick="btnclear_ServerClick" runat="server"></a>
 <asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" Text="Download" runat="server" />
-<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" />
-<asp:Button ID="BtnLoadAttachGrid" OnClick="BtnLoadAttachGrid_Click" runat="server" />
-<asp:Button ID="btnsort" OnClick="btnsort_Click" runat="server" />
+<asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" Text="Load attachments" />
+<asp:Button ID="BtnLoadAttachGrid" OnClick="BtnLoadAttachGrid_Click" runat="server" Text="Load attachments" />
+<asp:Button ID="btnsort" OnClick="btnsort_Click" runat="server" Text="Sort" />
 <a id="A4GrdPreView1" onserverclick="A4GrdPreView1_ServerClick" runat="server"></a>
 </asp:Content>

@@ -16,6 +16,6 @@
 <ajax:MaskedEditExtender ID="MaskedEditExtender1" runat="server" TargetControlID="MaskedEditExtender1" />
 <asp:TextBox ID="txtdateto" runat="server" />
 <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="RequiredFieldValidator1_Value" /><asp:TextBox ID="RequiredFieldValidator1_Value" runat="server" />
-<asp:Button ID="btnok" OnClick="btnok_Click" runat="server" />
+<asp:Button ID="btnok" OnClick="btnok_Click" runat="server" Text="OK" />
 <asp:UpdatePanel ID="upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 </form></body></html>
