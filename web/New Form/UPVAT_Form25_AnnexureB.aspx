@@ -9,5 +9,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="co_Grid1_Ann_B" runat="server" pagePath="../ITForms/UPVAT/Other_Form25Ajax.aspx" />
-<asp:Button ID="btn_exit" runat="server" OnClick="btn_exit_Click" />
+<asp:Button ID="btn_exit" runat="server" Text="Exit" OnClick="btn_exit_Click" />
 </form></body></html>

@@ -22,7 +22,7 @@
 <asp:TextBox ID="Txt_mnthEnd" runat="server" />
 <asp:TextBox ID="Txt_wef3" runat="server" />
 <asp:TextBox ID="txt_wef2" runat="server" />
-<asp:Button ID="btn_DepPay" runat="server" OnClick="btn_DepPay_Click" />
-<asp:Button ID="btn_exit" runat="server" OnClick="btn_exit_Click" />
-<asp:Button ID="btn_preview" runat="server" OnClick="btn_preview_Click" />
+<asp:Button ID="btn_DepPay" runat="server" Text="Deposits and payments" OnClick="btn_DepPay_Click" />
+<asp:Button ID="btn_exit" runat="server" Text="Exit" OnClick="btn_exit_Click" />
+<asp:Button ID="btn_preview" runat="server" Text="Preview" OnClick="btn_preview_Click" />
 </form></body></html>

@@ -10,5 +10,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="co_Grid_Dtl_Depo" runat="server" pagePath="../ITForms/UPVAT/Other_Form31Ajax.aspx" />
-<asp:Button ID="btn_exit" runat="server" OnClick="btn_exit_Click" />
+<asp:Button ID="btn_exit" runat="server" Text="Exit" OnClick="btn_exit_Click" />
 </form></body></html>
