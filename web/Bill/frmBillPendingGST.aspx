@@ -11,7 +11,7 @@
 <asp:TextBox ID="txtDateTo" runat="server" />
 <asp:Button ID="btnok" runat="server" Text="OK" OnClick="btnok_Click" />
 <asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
-<asp:Button ID="btnexcel" runat="server" Text="Preview" OnClick="btnPreview_Click" />
+<asp:Button ID="btnexcel" runat="server" Text="Excel" OnClick="btnPreview_Click" />
 <asp:Button ID="btnopen" runat="server" Text="Open" OnClick="btnopen_Click" />
 <asp:Button ID="btncancel" runat="server" Text="Cancel" OnClick="btncancel_Click" />
 </form></body></html>

@@ -55,7 +55,7 @@ function onload() {
     if (f != null && f.value == '1') { f.value = '0'; window.open(document.getElementById('QryStr').value); }
 }
 </script></head><body><form id="form1" runat="server">
-<asp:Button ID="BtnAllparty" runat="server" Text="All parties" />
+<asp:Button ID="BtnAllparty" runat="server" Text="Outstanding (all parties)" />
 <asp:Button ID="Button2" runat="server" Text="Log report" OnClick="Button2_Click" />
 <asp:Button ID="BtnPGroup" runat="server" Text="Party group" OnClick="BtnPGroup_Click" />
 <asp:Button ID="btnReturnfiledBill" runat="server" Text="Bills of filed returns" OnClick="btnReturnfiledBill_Click" />
@@ -103,32 +103,32 @@ function onload() {
 <asp:HiddenField ID="SHOWDATE" runat="server" />
 <ajax:TabContainer ID="Tabcnt1" runat="server"></ajax:TabContainer>
 <asp:Label ID="Timer1" runat="server" />
-<asp:Button ID="btnAllpartyac" runat="server" Text="All parties (accounts)" OnClick="btnAllpartyac_Click" />
+<asp:Button ID="btnAllpartyac" runat="server" Text="Party accounts (all parties)" OnClick="btnAllpartyac_Click" />
 <asp:Button ID="btnGSTTaxReceipt" runat="server" Text="GST on receipts" />
 <asp:Button ID="btnMonthlySumCol" runat="server" Text="Monthly collection summary" OnClick="btnMonthlySumCol_Click" />
 <asp:Button ID="btnServiceTaxReceipt" runat="server" Text="Service tax on receipts" OnClick="btnServiceTaxReceipt_Click" />
-<asp:Button ID="btnServiceTaxother" runat="server" Text="Service tax" OnClick="btnServiceTaxother_Click" />
+<asp:Button ID="btnServiceTaxother" runat="server" Text="Service tax on bills" OnClick="btnServiceTaxother_Click" />
 <asp:Button ID="btnTdsdetaildueother" runat="server" Text="TDS details due" OnClick="btnTdsdetaildueother_Click" />
 <asp:Button ID="btnTdsdetailother" runat="server" Text="TDS details" OnClick="btnTdsdetailother_Click" />
-<asp:Button ID="btnallpartyCol" runat="server" Text="All parties collection" />
-<asp:Button ID="btnassYearBillother" runat="server" Text="Bills of the year" OnClick="btnassYearBillother_Click" />
+<asp:Button ID="btnallpartyCol" runat="server" Text="Collection (all parties)" />
+<asp:Button ID="btnassYearBillother" runat="server" Text="Bills by year" OnClick="btnassYearBillother_Click" />
 <asp:Button ID="btnassyearnotpre" runat="server" Text="Bills not prepared" OnClick="btnassyearnotpre_Click" />
-<asp:Button ID="btnb2b" runat="server" Text="GST B2B" />
-<asp:Button ID="btnb2cother" runat="server" Text="GST B2C" />
-<asp:Button ID="btnb2csL" runat="server" Text="GST B2C large" />
+<asp:Button ID="btnb2b" runat="server" Text="GSTR-1 B2B" />
+<asp:Button ID="btnb2cother" runat="server" Text="GSTR-1 B2C others" />
+<asp:Button ID="btnb2csL" runat="server" Text="GSTR-1 B2C large" />
 <asp:Button ID="btnbillListother" runat="server" Text="Bill list" OnClick="btnbillListother_Click" />
 <asp:Button ID="btncdnr_reg" runat="server" Text="Credit/debit notes (registered)" />
 <asp:Button ID="btncdnr_unreg" runat="server" Text="Credit/debit notes (unregistered)" />
 <asp:Button ID="btncreditnotelist" runat="server" Text="Credit note list" />
 <asp:Button ID="btndebitnotelist" runat="server" Text="Debit note list" />
 <asp:Button ID="btngstHSNsummary" runat="server" Text="HSN summary" />
-<asp:Button ID="btngstTaxother" runat="server" Text="GST tax" />
+<asp:Button ID="btngstTaxother" runat="server" Text="GST on bills" />
 <asp:Button ID="btngstr1" runat="server" Text="GSTR-1" OnClick="btngstr1_Click" />
 <asp:Button ID="btnmonthlyCol" runat="server" Text="Monthly collection" OnClick="btnmonthlyCol_Click" />
 <asp:Button ID="btnpartyActivateDeass" runat="server" Text="Active/inactive parties" OnClick="btnpartyActivateDeass_Click" />
 <asp:Button ID="btnperiodcol" runat="server" Text="Collection for period" OnClick="btnperiodcol_Click" />
 <asp:Button ID="btnperiodcolCostcenter" runat="server" Text="Collection by cost centre" />
-<asp:Button ID="btnservicetaxannother" runat="server" Text="Service tax (another)" OnClick="btnservicetaxannother_Click" />
+<asp:Button ID="btnservicetaxannother" runat="server" Text="Service tax annexure" OnClick="btnservicetaxannother_Click" />
 <asp:CheckBox ID="chkCompanywiseColl" runat="server" />
 <asp:CheckBox ID="chkCompwiseAccount" runat="server" />
 <asp:CheckBox ID="chkExcel" runat="server" />
