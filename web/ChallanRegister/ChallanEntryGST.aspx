@@ -99,7 +99,7 @@ function printChallan1(chid, year) {
 <asp:Panel ID="epay2" runat="server" />
 <asp:Label ID="lbl35" runat="server" />
 <asp:Label ID="lbllatefees" runat="server" />
-<asp:LinkButton ID="lnkcpinfile" runat="server" Text="Copy into file" />
+<asp:LinkButton ID="lnkcpinfile" runat="server" Text="CPIN file" />
 <asp:Panel ID="pnlchamt" runat="server" />
 <table><tr id="trNettax" runat="server"><td></td></tr></table>
 <asp:TextBox ID="txtBRN" runat="server" />
