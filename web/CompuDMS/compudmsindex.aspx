@@ -78,7 +78,7 @@
 <asp:LinkButton ID="lnksplit" runat="server" Text="Split" />
 <asp:Label ID="LblSpace" runat="server" />
 <asp:Image ID="ImgSpace" runat="server" />
-<asp:Button ID="Btnccode" OnClick="Btnccode_Click" runat="server" Text="Find code" />
+<asp:Button ID="Btnccode" OnClick="Btnccode_Click" runat="server" Text="Select party" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server"></a>
 <a id="lnkorganizer" onserverclick="lnkorganizer_ServerClick" runat="server"></a>
