@@ -154,6 +154,6 @@ function Preview_Print(hdnPrint, hdnFormId, isPrint, isPdf, codeNo) {
 <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
 <asp:LinkButton ID="LnkCO_Home" runat="server" Text="Home" OnClick="LnkCO_Home_Click" />
 <asp:Button ID="BtnAdvSearch" runat="server" Text="Advanced search" OnClick="BtnAdvSearch_Click" />
-<asp:Button ID="BtnSearchCode" runat="server" Text="Search code" OnClick="BtnSearchCode_Click" />
+<asp:Button ID="BtnSearchCode" runat="server" Text="Select party" OnClick="BtnSearchCode_Click" />
 <asp:Button ID="btnFillGrid" runat="server" Text="Show" OnClick="btnFillGrid_Click" />
 </form></body></html>
