@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form49ANew_annexA" %>
 <html><head id="Head1" runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Add address" OnClick="btnAddress_Click" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddIdO" runat="server" />

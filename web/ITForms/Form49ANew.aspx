@@ -2,7 +2,7 @@
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zt" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Add address" OnClick="btnAddress_Click" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 <asp:Button ID="btnName" runat="server" Text="Name" />
 <asp:Button ID="btnOI" runat="server" Text="Other information" />

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_frmServiceTaxCode" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:Button ID="btnAddress" runat="server" Text="Address" />
+<asp:Button ID="btnAddress" runat="server" Text="Select address" />
 <asp:Button ID="btnBack" runat="server" Text="Back" OnClick="btnBack_Click" />
 <asp:Button ID="Button2" runat="server" Text="Print" OnClick="Button2_Click" />
 <asp:CheckBox ID="chk" runat="server" />

@@ -12,5 +12,5 @@
 <asp:Label ID="LblHeading" runat="server" />
 <asp:RadioButtonList ID="RblChangeAdd" runat="server" OnSelectedIndexChanged="RblChangeAdd_SelectedIndexChanged" AutoPostBack="true" />
 <asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
-<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
+<asp:Button ID="btnAdd" runat="server" Text="Add address" OnClick="btnAdd_Click" />
 </form></body></html>

@@ -14,7 +14,7 @@
 <asp:TextBox ID="TxtRead2" runat="server" />
 <asp:TextBox ID="TxtRead4" runat="server" />
 <asp:TextBox ID="txt_VKA" runat="server" />
-<asp:Button ID="btn_Add" runat="server" Text="Add" OnClick="btn_Add_Click" />
-<asp:Button ID="btn_namAdd" runat="server" Text="Add name" OnClick="btn_namAdd_Click" />
+<asp:Button ID="btn_Add" runat="server" Text="Add address" OnClick="btn_Add_Click" />
+<asp:Button ID="btn_namAdd" runat="server" Text="Add address" OnClick="btn_namAdd_Click" />
 <asp:Button ID="btn_Exit" runat="server" Text="Exit" OnClick="btn_Exit_Click1" />
 </form></body></html>

@@ -34,9 +34,9 @@
 <asp:TextBox ID="txtregino2" runat="server" />
 <asp:TextBox ID="txtsociety" runat="server" />
 <asp:TextBox ID="txtworker" runat="server" />
-<asp:Button ID="btlAdd" runat="server" Text="Add" OnClick="btlAdd_Click" />
+<asp:Button ID="btlAdd" runat="server" Text="Add address" OnClick="btlAdd_Click" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
-<asp:Button ID="btnNameAdd1" runat="server" Text="Add name" OnClick="btnNameAdd1_Click" />
-<asp:Button ID="btnNameAdd2" runat="server" Text="Add name" OnClick="btnNameAdd2_Click" />
-<asp:Button ID="btnNameAdd3" runat="server" Text="Add name" OnClick="btnNameAdd3_Click" />
+<asp:Button ID="btnNameAdd1" runat="server" Text="Add address" OnClick="btnNameAdd1_Click" />
+<asp:Button ID="btnNameAdd2" runat="server" Text="Add address" OnClick="btnNameAdd2_Click" />
+<asp:Button ID="btnNameAdd3" runat="server" Text="Add address" OnClick="btnNameAdd3_Click" />
 </form></body></html>

@@ -11,5 +11,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
-<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
+<asp:Button ID="btnAdd" runat="server" Text="Add address" OnClick="btnAdd_Click" />
 </form></body></html>

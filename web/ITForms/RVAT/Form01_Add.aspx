@@ -8,6 +8,6 @@
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Label ID="LblAssYear" runat="server" />
 <cc1:co_grid ID="Grid01_Add" runat="server" />
-<asp:Button ID="btnAdd" runat="server" Text="Add" OnClick="btnAdd_Click" />
+<asp:Button ID="btnAdd" runat="server" Text="Add address" OnClick="btnAdd_Click" />
 <asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
 </form></body></html>

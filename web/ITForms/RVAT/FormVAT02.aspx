@@ -33,7 +33,7 @@
 <asp:Button ID="btnSame" runat="server" Text="Same as above" />
 <asp:HiddenField ID="HdnAddId1" runat="server" />
 <asp:Button ID="ImpAdd1" runat="server" Text="Select address" />
-<asp:Button ID="btnAdd1" runat="server" Text="Add" OnClick="btnAdd1_Click" />
+<asp:Button ID="btnAdd1" runat="server" Text="Add address" OnClick="btnAdd1_Click" />
 <asp:TextBox ID="txtFlatNo1" runat="server" />
 <asp:TextBox ID="txtBuilding1" runat="server" />
 <asp:TextBox ID="txtArea1" runat="server" />

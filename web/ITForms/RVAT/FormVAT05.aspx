@@ -117,6 +117,6 @@ function deleteDate(list, list1, update) {
 <asp:TextBox ID="txtdtDealer" runat="server" />
 <asp:TextBox ID="txtdtGoodsDealt" runat="server" />
 <asp:TextBox ID="txtdtPPBusiness" runat="server" />
-<asp:Button ID="btnNew" runat="server" Text="New" OnClick="btnNew_Click" />
+<asp:Button ID="btnNew" runat="server" Text="New address" OnClick="btnNew_Click" />
 <asp:Button ID="btnSecu" runat="server" Text="Security" OnClick="btnSecu_Click" />
 </form></body></html>

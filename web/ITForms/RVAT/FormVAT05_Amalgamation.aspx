@@ -23,7 +23,7 @@
 <asp:TextBox ID="txtPin" runat="server" />
 <asp:TextBox ID="txtState" runat="server" />
 <asp:TextBox ID="txtFaxNo" runat="server" />
-<asp:Button ID="btnNew" runat="server" Text="New" OnClick="btnNew_Click" />
+<asp:Button ID="btnNew" runat="server" Text="New address" OnClick="btnNew_Click" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 <asp:Button ID="Button4" runat="server" Text="Back" OnClick="Button4_Click" />
 </form></body></html>

@@ -6,5 +6,5 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <cc1:co_grid ID="Grid_PlaceBuss" runat="server" />
-<asp:Button ID="btnNew" runat="server" Text="New" OnClick="btnNew_Click" />
+<asp:Button ID="btnNew" runat="server" Text="New address" OnClick="btnNew_Click" />
 </form></body></html>

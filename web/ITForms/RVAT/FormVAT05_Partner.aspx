@@ -54,7 +54,7 @@
 <asp:Button ID="Button4" runat="server" Text="Save and exit" OnClick="Button4_Click" />
 <asp:Button ID="Button5" runat="server" Text="Other business" OnClick="Button5_Click" />
 <asp:Button ID="Button6" runat="server" Text="Closed business" OnClick="Button6_Click" />
-<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Add address" OnClick="btnAddress_Click" />
 <asp:Button ID="btnSave" runat="server" Text="Save" OnClick="btnSave_Click" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel2" runat="server" HeaderText="TabPanel2"><ContentTemplate></ContentTemplate></ajax:TabPanel>

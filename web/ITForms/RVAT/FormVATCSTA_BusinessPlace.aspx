@@ -10,5 +10,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Button ID="Button2" runat="server" Text="Back" OnClick="Button2_Click" />
-<asp:Button ID="btnAddress" runat="server" Text="Address" OnClick="btnAddress_Click" />
+<asp:Button ID="btnAddress" runat="server" Text="Add address" OnClick="btnAddress_Click" />
 </form></body></html>

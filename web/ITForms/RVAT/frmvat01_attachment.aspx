@@ -6,17 +6,17 @@
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
-<asp:Button ID="BtnCmpMem" runat="server" Text="Company memorandum" OnClick="BtnCmpMem_Click" />
-<asp:Button ID="BtnCmpReso" runat="server" Text="Company resolution" OnClick="BtnCmpReso_Click" />
+<asp:Button ID="BtnCmpMem" runat="server" Text="Upload company memorandum" OnClick="BtnCmpMem_Click" />
+<asp:Button ID="BtnCmpReso" runat="server" Text="Upload company resolution" OnClick="BtnCmpReso_Click" />
 <asp:Button ID="BtnDelPan" runat="server" Text="Delete PAN" OnClick="BtnDelPan_Click" />
-<asp:Button ID="BtnPdeed" runat="server" Text="Purchase deed" OnClick="BtnPdeed_Click" />
-<asp:Button ID="BtnReso" runat="server" Text="Resolution" OnClick="BtnReso_Click" />
-<asp:Button ID="BtnSecurity" runat="server" Text="Security" OnClick="BtnSecurity_Click" />
-<asp:Button ID="BtnSecurityCST" runat="server" Text="Security CST" OnClick="BtnSecurityCST_Click" />
-<asp:Button ID="BtnSecurityET" runat="server" Text="Security ET" OnClick="BtnSecurityET_Click" />
-<asp:Button ID="BtnSecurityLT" runat="server" Text="Security LT" OnClick="BtnSecurityLT_Click" />
-<asp:Button ID="BtnSocMem" runat="server" Text="Society memorandum" OnClick="BtnSocMem_Click" />
-<asp:Button ID="BtnTdeed" runat="server" Text="Title deed" OnClick="BtnTdeed_Click" />
+<asp:Button ID="BtnPdeed" runat="server" Text="Upload purchase deed" OnClick="BtnPdeed_Click" />
+<asp:Button ID="BtnReso" runat="server" Text="Upload resolution" OnClick="BtnReso_Click" />
+<asp:Button ID="BtnSecurity" runat="server" Text="Upload security" OnClick="BtnSecurity_Click" />
+<asp:Button ID="BtnSecurityCST" runat="server" Text="Upload security (CST)" OnClick="BtnSecurityCST_Click" />
+<asp:Button ID="BtnSecurityET" runat="server" Text="Upload security (ET)" OnClick="BtnSecurityET_Click" />
+<asp:Button ID="BtnSecurityLT" runat="server" Text="Upload security (LT)" OnClick="BtnSecurityLT_Click" />
+<asp:Button ID="BtnSocMem" runat="server" Text="Upload society memorandum" OnClick="BtnSocMem_Click" />
+<asp:Button ID="BtnTdeed" runat="server" Text="Upload title deed" OnClick="BtnTdeed_Click" />
 <asp:FileUpload ID="FileUploadBankAc" runat="server" />
 <asp:FileUpload ID="FileUploadCmpMem" runat="server" />
 <asp:FileUpload ID="FileUploadCmpReso" runat="server" />
@@ -79,9 +79,9 @@
 <asp:LinkButton ID="lnkViewRent" runat="server" Text="View rent agreement" />
 <asp:LinkButton ID="lnkViewReso" runat="server" Text="View resolution" />
 <asp:LinkButton ID="lnkViewSecurity" runat="server" Text="View security" />
-<asp:LinkButton ID="lnkViewSecurityCST" runat="server" Text="View security CST" />
-<asp:LinkButton ID="lnkViewSecurityET" runat="server" Text="View security ET" />
-<asp:LinkButton ID="lnkViewSecurityLT" runat="server" Text="View security LT" />
+<asp:LinkButton ID="lnkViewSecurityCST" runat="server" Text="View security (CST)" />
+<asp:LinkButton ID="lnkViewSecurityET" runat="server" Text="View security (ET)" />
+<asp:LinkButton ID="lnkViewSecurityLT" runat="server" Text="View security (LT)" />
 <asp:LinkButton ID="lnkViewSocMem" runat="server" Text="View society memorandum" />
 <asp:LinkButton ID="lnkViewTdeed" runat="server" Text="View title deed" />
 <asp:LinkButton ID="lnkViewWaterBill" runat="server" Text="View water bill" />

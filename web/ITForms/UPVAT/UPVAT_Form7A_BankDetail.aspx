@@ -9,6 +9,6 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
-<asp:Button ID="ImpBank" runat="server" Text="Select bank" OnClick="ImpBank_Click" />
+<asp:Button ID="ImpBank" runat="server" Text="Add bank" OnClick="ImpBank_Click" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

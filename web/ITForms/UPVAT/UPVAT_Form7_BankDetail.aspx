@@ -11,6 +11,6 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <cc1:co_grid ID="gridBank" runat="server" pagePath="formVIWeltador.aspx" StartFromColumn="2" />
-<asp:Button ID="ImpBank" runat="server" Text="Select bank" OnClick="ImpBank_Click" />
+<asp:Button ID="ImpBank" runat="server" Text="Add bank" OnClick="ImpBank_Click" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 </form></body></html>

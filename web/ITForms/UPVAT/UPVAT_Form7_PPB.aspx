@@ -10,5 +10,5 @@
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
-<asp:Button ID="btnAddMaster" runat="server" Text="Add to master" OnClick="btnAddMaster_Click" />
+<asp:Button ID="btnAddMaster" runat="server" Text="Add address" OnClick="btnAddMaster_Click" />
 </form></body></html>
