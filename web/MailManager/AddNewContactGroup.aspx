@@ -15,7 +15,7 @@
 <asp:TextBox ID="txtCOffClientCode" runat="server" />
 <asp:TextBox ID="txtName" runat="server" />
 <asp:TextBox ID="txtBlank" runat="server" />
-<asp:Button ID="BtnCoff" runat="server" Text="Close" />
+<asp:Button ID="BtnCoff" runat="server" Text="Select party" />
 <asp:HiddenField ID="hdnBlank" runat="server" />
 <asp:TextBox ID="txtAddress1" runat="server" />
 <asp:TextBox ID="txtAddress2" runat="server" />

@@ -8,7 +8,7 @@
 <asp:DropDownList ID="CmbStateCode" runat="server" />
 <asp:HiddenField ID="hdnAddressBookID" runat="server" />
 <asp:HiddenField ID="hdnReqQryStr" runat="server" />
-<asp:Button ID="BtnCoff" runat="server" Text="Close" />
+<asp:Button ID="BtnCoff" runat="server" Text="Select party" />
 <asp:TextBox ID="txtCOffClientCode" runat="server" />
 <asp:TextBox ID="txtCOffClientName" runat="server" />
 <asp:HiddenField ID="hdnBlank" runat="server" />
