@@ -4,7 +4,7 @@
 <head runat="server"><title>Challan_Status_Inquiry</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="Button5" runat="server" Text="Exit" OnClick="Button5_Click" />
+        <asp:Button ID="Button5" runat="server" Text="Update in return" OnClick="Button5_Click" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" RepeatDirection="Horizontal">
             <asp:ListItem Value="0">Not checked</asp:ListItem><asp:ListItem Value="1">Checked</asp:ListItem><asp:ListItem Value="2">All</asp:ListItem>
         </asp:RadioButtonList>

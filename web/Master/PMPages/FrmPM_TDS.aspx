@@ -27,7 +27,7 @@
         <asp:TextBox ID="txtFirmName" runat="server" />
         <asp:Label ID="lblFirm" runat="server" />
         <asp:CheckBox ID="chkBssNm" runat="server" />
-        <asp:Button ID="btnBranch" runat="server" Text="Branches" />
+        <asp:Button ID="btnBranch" runat="server" Text="Select branch" />
         <asp:HiddenField ID="hdn" runat="server" />
         <asp:TextBox ID="txtBranch" runat="server" />
         <asp:HiddenField ID="hdnPin" runat="server" />

@@ -20,7 +20,7 @@
         <asp:TextBox ID="txtChqDate" runat="server" />
         <asp:TextBox ID="txtChqAmt" runat="server" />
         <asp:TextBox ID="txtChqNo" runat="server" />
-        <asp:Button ID="btnAddress" runat="server" Text="Address" />
+        <asp:Button ID="btnAddress" runat="server" Text="Select address" />
         <asp:HiddenField ID="HiddenField1" runat="server" />
         <asp:TextBox ID="txtComAdd" runat="server" />
         <asp:TextBox ID="txtComCity" runat="server" />
