@@ -60,7 +60,7 @@
 <a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
 <a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
 <asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" Text="Open file" />
-<asp:Button ID="Btnccode" runat="server" Text="Find code" />
+<asp:Button ID="Btnccode" runat="server" Text="Select party" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <div id="info15" runat="server"></div>
 <div id="info15c" runat="server"></div>

@@ -59,7 +59,7 @@
 <asp:HiddenField ID="HdnFlash" runat="server" />
 <asp:LinkButton ID="lnkassign" runat="server" Text="Assign" />
 <asp:LinkButton ID="lnksplit" runat="server" Text="Split" />
-<asp:Button ID="Btnccode" runat="server" Text="Find code" />
+<asp:Button ID="Btnccode" runat="server" Text="Select party" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" runat="server" />
 <div id="info14" runat="server"></div>
