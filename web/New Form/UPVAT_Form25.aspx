@@ -14,7 +14,7 @@
 <asp:TextBox ID="Txt_phon" runat="server" />
 <asp:TextBox ID="Txt_wef" runat="server" />
 <asp:TextBox ID="Txtqua_end" runat="server" />
-<asp:Button ID="Btn_GridTotalAmt" runat="server" Text="Total" OnClick="Btn_GridTotalAmt_Click" />
+<asp:Button ID="Btn_GridTotalAmt" runat="server" Text="Amount deducted" OnClick="Btn_GridTotalAmt_Click" />
 <asp:Button ID="btn_AnnexureA" runat="server" Text="Annexure A" OnClick="btn_AnnexureA_Click" />
 <asp:Button ID="btn_Annexure_B" runat="server" Text="Annexure B" OnClick="btn_Annexure_B_Click" />
 <asp:Button ID="btn_exit" runat="server" Text="Exit" OnClick="btn_exit_Click" />
