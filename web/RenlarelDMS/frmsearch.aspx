@@ -215,7 +215,7 @@
 <div id="DivHide1" runat="server"></div>
 <div id="DivCaptureBy" runat="server"></div>
 <div id="DivAttach" runat="server"></div>
-<asp:Button ID="Btnccode" runat="server" Text="Find code" />
+<asp:Button ID="Btnccode" runat="server" Text="Select party" />
 <input type="submit" id="BtnSearch" onserverclick="BtnSearch_ServerClick" value="Search" runat="server" />
 <asp:Button ID="BtnLoadDoc" OnClick="BtnLoadDoc_Click" runat="server" Text="Load document" />
 <a id="A1" OnServerClick="A1_ServerClick" runat="server">Preview</a>
