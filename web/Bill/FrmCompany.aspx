@@ -2,7 +2,7 @@
 <html><head runat="server"><title></title>
 <script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnExit" runat="server" Text="Save" OnClick="BtnExit_Click" />
-<asp:Button ID="BtnPAdd" runat="server" Text="Add row" OnClick="BtnPAdd_Click" />
+<asp:Button ID="BtnPAdd" runat="server" Text="Add line" OnClick="BtnPAdd_Click" />
 <asp:Button ID="BtnLetterHead" runat="server" Text="Letter Head" OnClick="BtnLetterHead_Click" />
 <asp:CheckBox ID="ChkLetterHead" runat="server" />
 <asp:CheckBox ID="ChkPrint_CodeOrBill" runat="server" />

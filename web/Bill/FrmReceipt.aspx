@@ -3,7 +3,7 @@
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnBill" runat="server" Text="Bill" OnClick="BtnBill_Click" />
-<asp:Button ID="BtnBottom" runat="server" Text="Last" OnClick="BtnBottom_Click" />
+<asp:Button ID="BtnBottom" runat="server" Text="Bottom" OnClick="BtnBottom_Click" />
 <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
@@ -16,7 +16,7 @@
 <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
 <asp:Button ID="BtnSearch" runat="server" Text="Search" OnClick="BtnSearch_Click" />
 <asp:Button ID="BtnSelectParty" runat="server" Text="Select party" OnClick="BtnSelectParty_Click" />
-<asp:Button ID="BtnTop" runat="server" Text="First" OnClick="BtnTop_Click" />
+<asp:Button ID="BtnTop" runat="server" Text="Top" OnClick="BtnTop_Click" />
 <asp:Button ID="BtnfillData" runat="server" Text="Show party" OnClick="BtnfillData_Click" />
 <asp:Button ID="Btnprint" runat="server" Text="Print" />
 <asp:CheckBox ID="ChkCertificate" runat="server" />

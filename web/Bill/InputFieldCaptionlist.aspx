@@ -1,6 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_InputFieldCaptionlist" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
-<asp:Button ID="BtnPAdd" runat="server" Text="Add row" OnClick="BtnPAdd_Click" />
+<asp:Button ID="BtnPAdd" runat="server" Text="Add line" OnClick="BtnPAdd_Click" />
 <asp:GridView ID="Grid" runat="server" AutoGenerateColumns="False" OnRowDataBound="Grid_RowDataBound">
 <Columns>
 <asp:BoundField DataField="SNo" HeaderText="S.No." />

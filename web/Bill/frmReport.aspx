@@ -57,7 +57,7 @@ function onload() {
 </script></head><body><form id="form1" runat="server">
 <asp:Button ID="BtnAllparty" runat="server" Text="Outstanding (all parties)" />
 <asp:Button ID="Button2" runat="server" Text="Log report" OnClick="Button2_Click" />
-<asp:Button ID="BtnPGroup" runat="server" Text="Party group" OnClick="BtnPGroup_Click" />
+<asp:Button ID="BtnPGroup" runat="server" Text="Group" OnClick="BtnPGroup_Click" />
 <asp:Button ID="btnReturnfiledBill" runat="server" Text="Bills of filed returns" OnClick="btnReturnfiledBill_Click" />
 <asp:Button ID="btnReturnfiledBillGst" runat="server" Text="Bills of filed GST returns" OnClick="btnReturnfiledBillGst_Click" />
 <asp:Button ID="Button3" runat="server" Text="Log report" OnClick="Button2_Click" />

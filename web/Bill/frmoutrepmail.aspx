@@ -3,7 +3,7 @@
 <asp:Label ID="Label3" runat="server" />
 <asp:Button ID="BtnBills" runat="server" Text="Bills" OnClick="btnBills_Click" />
 <asp:Button ID="BtnParty" runat="server" Text="Party" OnClick="btnParty_Click" />
-<asp:Button ID="BtnPGroup" runat="server" Text="Party group" OnClick="BtnPGroup_Click" />
+<asp:Button ID="BtnPGroup" runat="server" Text="Group" OnClick="BtnPGroup_Click" />
 <asp:Label ID="Label1" runat="server" />
 <asp:TextBox ID="txtbfrom" runat="server" />
 <asp:Label ID="Label2" runat="server" />
