@@ -34,7 +34,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="Button5" runat="server" OnClick="Button5_Click" />
+        <asp:Button ID="Button5" runat="server" Text="Update in return" OnClick="Button5_Click" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" RepeatDirection="Horizontal">
             <asp:ListItem Value="0">Not checked</asp:ListItem><asp:ListItem Value="1">Checked</asp:ListItem><asp:ListItem Value="2">All</asp:ListItem>
         </asp:RadioButtonList>
@@ -44,12 +44,12 @@
         <asp:Panel ID="Panel3" runat="server" />
         <asp:TextBox ID="txtchkfrom" runat="server" />
         <asp:TextBox ID="txtchkto" runat="server" />
-        <asp:Button ID="btnRequest" runat="server" />
-        <asp:Button ID="BttnImport" runat="server" OnClick="BttnImport_Click" />
-        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" />
+        <asp:Button ID="btnRequest" runat="server" Text="Request" />
+        <asp:Button ID="BttnImport" runat="server" Text="Import" OnClick="BttnImport_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Print" OnClick="Button2_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Print details" OnClick="Button1_Click" />
         <asp:CheckBox ID="CheckBox1" runat="server" />
-        <asp:Button ID="Button6" runat="server" OnClick="Button6_Click" />
+        <asp:Button ID="Button6" runat="server" Text="Process selected" OnClick="Button6_Click" />
         <div id="PnlList"><asp:Repeater ID="RptData" runat="server">
             <HeaderTemplate><table id="Statements"><tr><th></th><th>Code</th><th>Name</th><th>A.Y.</th><th>Form/Qtr</th><th>Filed on</th><th>Token No.</th><th>Action</th><th>Remark</th><th>Checked</th><th>Unbooked challans</th><th>Unbooked entries</th><th>Checked on</th><th></th><th></th><th></th><th>FVU received</th></tr></HeaderTemplate>
             <ItemTemplate><tr id="tr" runat="server">
