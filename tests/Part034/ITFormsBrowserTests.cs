@@ -120,6 +120,195 @@ namespace Tests.Part034
             }
         }
 
+        // Form 29B's Part B and C totals and Part A's book profit are worked out as the figures are left, saved (the totals
+        // closed for typing), opened again and printed; point 9's file is attached, kept with the form and removed.
+        [Fact]
+        public void Form29BTotalsAreSavedAndPrintedAndAPointsFileAttached()
+        {
+            Party("B29T", "12", "Jaipur");
+            using (var c = Dashboard("B29T"))
+            {
+                Create(c, "Form 29B", "/ITForms/Form29B.aspx");
+                foreach (var item in new[] { new[] { "#txtPBIncreaseAccount", "100000" }, new[] { "#txtPBDecreaseAccount", "40000" },
+                    new[] { "#txtPBsurplus", "5000" }, new[] { "#txtPCOtherEquity", "200000" }, new[] { "#txtPCCapitalReserve", "50000" }, new[] { "#txtPCTransition", "90000" },
+                    new[] { "#txtPCPrecedingYear", "30000" } })
+                {
+                    c.Type(item[0], item[1]);
+                    c.Leave(item[0]);
+                }
+                string file = Path.Combine(Path.GetTempPath(), "b29t-working.pdf");
+                File.WriteAllText(file, "%PDF-1.4 working");
+                c.Find("#flPoint9").SendKeys(file);
+                c.Wait(() => c.Find("#lblflPoint9").Text == "Form29Bp9.pdf");
+                c.ClickAndWait("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("65000", Run("SELECT txtPBTotal FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("50000", Run("SELECT txtpcTotalcarried FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("60000", Run("SELECT txtPCAdjustedsubsequentyear FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("115000", Run("SELECT p12 FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                Assert.Equal("Form29Bp9.pdf", Run("SELECT flPoint9 FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+                string kept = Directory.GetFiles(Path.Combine(app.Host.Root, "QuareVex"), "Form29Bp9.pdf", SearchOption.AllDirectories)[0];
+                Assert.Contains("B29T", kept);
+
+                Row(c, "Form 29B");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("65000", rtf);
+                Assert.Contains("115000", rtf);
+                c.ClickAndWait("#BtnEdit");
+                c.WaitForPage("/ITForms/Form29B.aspx");
+                Assert.Equal("Form29Bp9.pdf", c.Find("#lblflPoint9").Text);
+                c.Click("#LnkflPoint9");
+                c.Wait(() => !File.Exists(kept));
+                c.ClickAndWait("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("", Run("SELECT flPoint9 FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
+            }
+        }
+
+        // Form 29C's auditor chosen fills his details (the auditors' master), saved and printed with the form.
+        [Fact]
+        public void Form29CAuditorChosenIsSavedAndPrinted()
+        {
+            Party("B29A", "01", "Pune");
+            Run("DELETE FROM Tbl_Mst_AuditorInfo WHERE MembershipNo = '407711'; INSERT INTO Tbl_Mst_AuditorInfo (Name, SigningName, SigningMiddleName, SigningLastName, MembershipNo, Capacity, Registration, Address) " +
+                "VALUES ('GUPTA AND CO', 'RAKESH', 'K', 'GUPTA', '407711', 'Partner', '001234C', '12 MI Road, Jaipur')");
+            using (var c = Dashboard("B29A"))
+            {
+                Create(c, "Form 29C", "/ITForms/Form29C.aspx");
+                c.Select("#ddlAuditorName", "GUPTA AND CO");
+                Assert.Equal("RAKESH K GUPTA", c.Find("#txtAudSignName").GetAttribute("value"));
+                Assert.Equal("001234C", c.Find("#TxtFRNNo").GetAttribute("value"));
+                c.ClickAndWait("#Button1");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("407711", Run("SELECT AudMembershipNo FROM tbl_itf_Form29C WHERE PartyCode = 'B29A'"));
+                Assert.Equal("12 MI Road, Jaipur", Run("SELECT CA_Addr FROM tbl_itf_Form29C WHERE PartyCode = 'B29A'"));
+
+                Row(c, "Form 29C");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("407711", rtf);
+                Assert.Contains("RAKESH K GUPTA", rtf);
+            }
+        }
+
+        // Form 1 (Dispute Resolution Scheme) and Form 1 (Equalisation levy): their totals worked out as the amounts are left,
+        // saved and printed.
+        [Fact]
+        public void Form1TotalsAreSavedAndPrinted()
+        {
+            Party("BF1D", "01", "Jaipur");
+            using (var c = Dashboard("BF1D"))
+            {
+                Create(c, "Form 1 (Dispute Resolution Scheme, 2016)", "/ITForms/Form1.aspx");
+                foreach (var item in new[] { new[] { "#txttax", "10000" }, new[] { "#txtinterest", "1500" }, new[] { "#txttaxinterestout", "40000" },
+                    new[] { "#txtMinimumpenalty", "8000" }, new[] { "#txtAmountpaid", "3000" } })
+                {
+                    c.Type(item[0], item[1]);
+                    c.Leave(item[0]);
+                }
+                c.ClickAndWait("#btnSaveData");
+                Assert.Equal(11500m, Convert.ToDecimal(Run("SELECT Total FROM tbl_itf_Form1 WHERE PartyCode = 'BF1D'")));
+                Assert.Equal(39000m, Convert.ToDecimal(Run("SELECT Totalpayble FROM tbl_itf_Form1 WHERE PartyCode = 'BF1D'")));
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form 1 (Dispute Resolution Scheme, 2016)");
+                c.Click("#BtnPreview");
+                Assert.Contains("39000", c.Downloaded("Form.rtf"));
+
+                Create(c, "Form 1 (Equalisation levy)", "/ITForms/FORM1_1.aspx");
+                foreach (var item in new[] { new[] { "#txtlevy", "72000" }, new[] { "#txttotallevypaid", "69550" } })
+                {
+                    c.Type(item[0], item[1]);
+                    c.Leave(item[0]);
+                }
+                c.ClickAndWait("#btnSaveData");
+                Assert.Equal(2450m, Convert.ToDecimal(Run("SELECT totallevyrefund FROM tbl_itf_Form1_1 WHERE PartyCode = 'BF1D'")));
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form 1 (Equalisation levy)");
+                c.Click("#BtnPreview");
+                Assert.Contains("2450", c.Downloaded("Form.rtf"));
+            }
+        }
+
+        // Form 13 (New and Latest): item (vii), the average rate, worked out as (v) and (vi) are typed; Annexure I chosen shows
+        // the schedule of the kind of payment ticked, whose row is saved and printed with the form.
+        [Fact]
+        public void Form13RateAndAnnexureScheduleAreSavedAndPrinted()
+        {
+            Party("BF13", "01", "Jaipur");
+            using (var c = Dashboard("BF13"))
+            {
+                c.ClickAndWait("#BtnTds");
+                foreach (var form in new[] { "Form 13 New", "Form 13 Latest" })
+                {
+                    Create(c, form, "/ITForms/" + form.Replace(" ", "") + ".aspx");
+                    c.Type("#txtP2v", "500000");
+                    c.Type("#txtP2vi", "62500");
+                    Assert.Equal("12.5", c.Find("#txtP2vii").GetAttribute("value"));
+                    Assert.False(c.Find("#PanelAnIShI").Displayed);
+                    c.Click("#ChkListPay_0");
+                    c.Click("#RblstSch1_1");
+                    c.Type("#PanelAnIShI input[name='GridViewAnIShI$ctl02$txtField1']", "SUNITA STEELS");
+                    c.ClickAndWait("#Button1");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    string table = "tbl_itf_" + form.Replace(" ", "");
+                    Assert.Equal("12.5", Run("SELECT p2vii FROM " + table + " WHERE PartyCode = 'BF13'"));
+                    Assert.Equal("1", Run("SELECT anxsch1 FROM " + table + " WHERE PartyCode = 'BF13'"));
+
+                    Row(c, form);
+                    c.Click("#BtnPreview");
+                    string rtf = c.Downloaded("Form.rtf");
+                    Assert.Contains("SCHEDULE I", rtf);
+                    Assert.Contains("SUNITA STEELS", rtf);
+                }
+            }
+        }
+
+        // Form 12BB's lender of the house loan of the type Others, named, saved and printed.
+        [Fact]
+        public void Form12BBLenderOfTypeOthersIsSavedAndPrinted()
+        {
+            Party("B12B", "01", "Jaipur");
+            using (var c = Dashboard("B12B"))
+            {
+                c.ClickAndWait("#BtnTds");
+                Create(c, "Form 12BB", "/ITForms/Form12bb.aspx");
+                c.Select("#ddllender_pan_type", "Others");
+                c.Type("#txtlender_other", "JAIPUR CO-OPERATIVE BANK");
+                c.ClickAndWait("#btnSaveData");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("3", Convert.ToString(Run("SELECT lender_pan_type FROM tbl_itf_Form12BB WHERE PartyCode = 'B12B'")));
+                Row(c, "Form 12BB");
+                c.Click("#BtnPreview");
+                Assert.Contains("JAIPUR CO-OPERATIVE BANK", c.Downloaded("Form.rtf"));
+            }
+        }
+
+        // Form ST-6 saved with its cross-objection's date typed day first, and opened again with it.
+        [Fact]
+        public void FormST6IsSavedWithADayFirstDateAndOpenedAgain()
+        {
+            Party("BST6", "01", "Jaipur");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'BST6'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_City) VALUES ('BST6', 1, 'PARTY BST6', 'JAIPUR')", con).ExecuteNonQuery();
+            }
+            using (var c = Dashboard("BST6"))
+            {
+                c.ClickAndWait("#BtnSer");
+                Create(c, "Form ST-6", "/ITForms/FormSt-6.aspx");
+                c.Type("#txtCrossObjNo", "CO/31/2024");
+                c.Type("#txtCrossObjDate", "25/05/2024");
+                c.ClickAndWait("#btnExit");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form ST-6");
+                c.ClickAndWait("#BtnEdit");
+                c.WaitForPage("/ITForms/FormSt-6.aspx");
+                Assert.Equal("25/05/2024", c.Find("#txtCrossObjDate").GetAttribute("value"));
+            }
+        }
+
         [Fact]
         public void Form49AIsPrintedAsItsPdfOpened()
         {

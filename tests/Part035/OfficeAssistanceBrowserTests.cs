@@ -221,6 +221,60 @@ namespace Tests.Part035
             }
         }
 
+        // Group-wise advance tax (the dashboard's year 2024-25): the group picked, Select refused with no party picked, each of
+        // its two parties (a row clicked) opened in its advance tax and left by its Exit, back to the group's list.
+        [Fact]
+        public void GroupWiseAdvanceTaxOpensEachPartyOfTheGroup()
+        {
+            Party("OG01", "Group Payer", "M", "1980-05-01", "ABCPG1234K");
+            Party("OG02", "Group Second", "F", "1985-01-01", "ABCPG2234K");
+            app.Sql.Scalar("CalriMex", "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('OGA', 'Advance group', 'OGA'); UPDATE pmnam SET GRPNO = 'OGA' WHERE codeno LIKE 'OG0_'");
+            using (var c = Dashboard(app))
+            {
+                c.SelectAndWait("#ddlYear", "2024-2025");
+                c.ClickAndWait("#Button7");
+                c.Find("tr.rSt td").Click();
+                c.ClickAndWait("#Ulc_BtOK");
+                c.Click("#CmdSelect");
+                Assert.Equal("Select a party first.", c.Alert());
+                foreach (string code in new[] { "OG01", "OG02" })
+                {
+                    c.Find("#GridView1").FindElement(By.XPath(".//tr[td[normalize-space()='" + code + "']]")).Click();
+                    c.ClickAndWait("#CmdSelect");
+                    c.WaitForPage("/frmadtax.aspx");
+                    Assert.StartsWith(code, c.Find("#LblPCode").Text);
+                    c.ClickAndWait("#Button4");
+                    c.WaitForPage("/frmofsgroup.aspx");
+                }
+            }
+        }
+
+        // Challan status inquiry: a TDS statement of the return-filing register listed for its year and filing dates, the
+        // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run.
+        [Fact]
+        public void ChallanStatusStatementIsPickedAndItsReportRun()
+        {
+            Party("OC01", "Status Deductor", "M", "1980-05-01", "ABCPC1234K");
+            app.Sql.Scalar("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, FilingDate, SNo) VALUES ('OC01', 2, '2024-2025', '24Q', 2, 1, '2024-10-25', '123456789012345')");
+            using (var c = Dashboard(app))
+            {
+                c.ClickAndWait("#Button16");
+                c.Click("#RadioButtonList1_2"); // All
+                c.Select("#ddlAssYear", "2024-2025");
+                c.Type("#txtfrom", "01-Apr-2024");
+                c.Type("#txtto", "31-Mar-2025");
+                c.ClickAndWait("#Button4");
+                foreach (string report in new[] { "#Button1", "#Button2" })
+                {
+                    c.Click(report);
+                    Assert.Equal("Select a statement first.", c.Alert());
+                }
+                c.Find("#Statements").FindElement(By.XPath(".//tr[td[normalize-space()='OC01']]")).Click();
+                c.ClickAndWait("#Button1");
+                Assert.Contains("Challan status of OC01, form 24Q, Q2, 2024", c.Downloaded("TDS.rtf"));
+            }
+        }
+
         // ERI status opens from the dashboard with its lists, and takes a year and a filter chosen (none sent here).
         [Fact]
         public void EriStatusOpens()

@@ -7,7 +7,7 @@
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnNext" runat="server" Text="Next" />
 <asp:Button ID="btnPrevious" runat="server" Text="Previous" />
-<asp:Button ID="btnExit" runat="server" OnClick="btnExit_Click" />
+<asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 <ajax:TabContainer ID="Tabs" runat="server">
 <ajax:TabPanel ID="Tab0" runat="server" HeaderText="The applicant and the business"><ContentTemplate>
 <asp:DropDownList ID="ddl_NatureBuss" runat="server" />

@@ -38,15 +38,15 @@ VI. linked to an asset <select id="LiabilityLinkedflag"><option value=""></optio
 <option value="C">otherwise escaped assessment</option></select> in my capacity as <input id="VerDesgntn" />
 place <input id="VerPlace" /> date <input id="VerDate" /></p>
 <a id="lnkPrint" href="../../CompuForms/Forms/PreviewFormOnlineAjax.aspx?EntryID=<%= _entryId %>&amp;FormId=70&amp;formName=1&amp;UtilInstal=0">Print</a>
-<asp:Button ID="BtnExit" runat="server" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" />
 <asp:HiddenField ID="hdnNew" runat="server" />
 </form>
 <script type="text/javascript">
 // The page's script: the entry's row (actionType=L, its columns by the fields' ids) fills the fields, and a field
-// changed is saved (actionType=U) under its id.
+// changed is saved (actionType=U) under its id, one request at a time and waited for (saved in the order typed).
 function Form1Ajax(query, done) {
     var x = new XMLHttpRequest();
-    x.open('GET', 'FORM1.aspx?EntryID=<%= _entryId %>&ajaxAction=Y&' + query);
+    x.open('GET', 'FORM1.aspx?EntryID=<%= _entryId %>&ajaxAction=Y&' + query, false);
     x.onload = function () { done(x.responseText); };
     x.send();
 }
