@@ -159,7 +159,7 @@ namespace Tests.Part035
                 c.ClickAndWait("#BtnVat");
                 c.Select("#Lstforms", "Form 6");
                 c.ClickAndWait("#BtnCreate");
-                c.ClickAndWait("#btn_PartB");
+                PartB(c);
                 c.Type("[id$=TxtName_0]", "Ravi Gupta");
                 c.Type("[id$=TxtJoinDate_0]", "01/04/2015");
                 c.Type("[id$=TxtName_1]", "Mohan Gupta");
@@ -168,7 +168,7 @@ namespace Tests.Part035
                 for (int i = 0; i < 2; i++)
                 {
                     c.ClickAndWait("#btnExit");
-                    c.ClickAndWait("#btn_PartB");
+                    PartB(c);
                     Assert.Equal("01/04/2015", c.Find("[id$=TxtJoinDate_0]").GetAttribute("value"));
                     Assert.Equal("31/03/2024", c.Find("[id$=TxtRetireDate_1]").GetAttribute("value"));
                 }
@@ -179,6 +179,14 @@ namespace Tests.Part035
                 c.ClickAndWait("#btnExit");
                 Assert.Equal("Mohan Gupta|15/06/2018", Scalar("SELECT TName + '|' + JoinDate FROM tbl_Mst_Partner WHERE ClientId = 'PF81'"));
             }
+        }
+
+        // Form 6's Part B button stands on its second tab (Next).
+        static void PartB(Chromium c)
+        {
+            if (!c.Find("#btn_PartB").Displayed)
+                c.Click("#btnNext");
+            c.ClickAndWait("#btn_PartB");
         }
 
         // From the utility menu's link; Exit goes back to the menu.
