@@ -13,7 +13,7 @@ namespace Tests.Part017
     // which lists the company's cost centres); the format pages opened from billing's first page, a default format's Modify
     // refused and its Add opening the editor, a company's letter head edited; a bill and a receipt with no party refused on their pages;
     // each bill's and receipt's PDF (~/Bill/Reports2.aspx), a receipt mailed (the mail compose page), the bills' and receipts' range
-    // prints (the first screen's Print bills, Print receipts), a group's receipt (its Group receipt, ~/Bill/frmGroupReceipt.aspx).
+    // prints (the first screen's Print bills (range), Print receipts (range)), a group's receipt (its Group receipt, ~/Bill/frmGroupReceipt.aspx).
     public class BillBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
