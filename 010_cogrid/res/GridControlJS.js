@@ -191,7 +191,8 @@ function coGridCommit(cancel) {
     } else if (g.firstCapital && v) v = v.charAt(0).toUpperCase() + v.slice(1);
     if (listId != null) td.setAttribute('ListId', listId);
     if (v != e.old) td.innerText = v == '' ? '\u00a0' : v;
-    coRunHooks(td, 'blur');
+    // a blur hook that answers false refuses the value: the cell is left as it was, nothing sent
+    if (!coRunHooks(td, 'blur')) { td.innerText = e.old == '' ? '\u00a0' : e.old; return; }
     if (coText(td) != e.old) { coGridTotals(g); coGridSave(g, td, '&cellValue=' + encodeURIComponent(listId != null ? listId : '-1')); }
 }
 

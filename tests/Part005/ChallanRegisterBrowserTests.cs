@@ -166,7 +166,8 @@ namespace Tests.Part005
             }
         }
 
-        // Two pending challans ticked on the dispatch page: each is saved dispatched on the page's date.
+        // Two pending challans ticked on the dispatch page: each is saved dispatched on the page's date; a dispatch date
+        // typed before the challan's is then refused, and the row keeps the date saved.
         [Fact]
         public void TwoTickedChallansAreSavedWithTheirDispatchDate()
         {
@@ -186,6 +187,12 @@ namespace Tests.Part005
                     c.Driver.FindElement(By.XPath("//tr[td='" + p + "']//input[@type='checkbox']")).Click();
                 c.Wait(() => Convert.ToInt32(Sql("CalriMex", "SELECT COUNT(*) FROM tbl_cr_ChallanRegister WHERE DeductorCode IN ('T281', 'T282') " +
                     "AND isDispatch = 1 AND CONVERT(varchar(10), DispatchDate, 120) = '2024-06-18'")) == 2);
+                IWebElement date = c.Driver.FindElement(By.XPath("//tr[td='T281']/td[@colid='DispatchDate']"));
+                date.Click();
+                c.Driver.SwitchTo().ActiveElement().SendKeys("01/06/2024" + Keys.Tab);
+                Assert.Equal("The dispatch date cannot be before the challan date (10-Jun-2024)", c.Alert());
+                Assert.Equal("18-Jun-2024", date.Text);
+                Assert.Equal("2024-06-18", Sql("CalriMex", "SELECT CONVERT(varchar(10), DispatchDate, 120) FROM tbl_cr_ChallanRegister WHERE DeductorCode = 'T281'"));
             }
         }
 

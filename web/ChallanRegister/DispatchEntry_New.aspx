@@ -9,10 +9,11 @@ function sc(td) {
     var d = td.previousElementSibling;
     if (coText(d) == '') d.innerText = document.getElementById('txtDispDate').value;
 }
-// validateDate: the dispatch date left; a date before the challan's (the cell before it) is refused.
+// validateDate: the dispatch date left; a date before the challan's (the cell before it) is refused (false: the grid
+// leaves the cell as it was saved).
 function validateDate(td) {
     var c = coText(td.previousElementSibling), d = feParseDate(coText(td)), ch = feParseDate(c);
-    if (d != null && ch != null && d < ch) { alert('The dispatch date cannot be before the challan date (' + c + ')'); td.innerText = '\u00a0'; }
+    if (d != null && ch != null && d < ch) { alert('The dispatch date cannot be before the challan date (' + c + ')'); return false; }
 }
 </script></head>
 <body>
