@@ -106,11 +106,11 @@ namespace Tests.Part035
         }
 
         // A party group made from ManageGroup's Add/Modify (its window: a code already used refused), then two of all the
-        // parties ticked and put into it by Update.
+        // parties ticked and put into it by Update; of the two parties left in no group, one then put into it.
         [Fact]
         public void PartyGroupIsMadeAndTwoPartiesArePutIntoIt()
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('MP01', 'First Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP02', 'Second Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP03', 'Outsider', '01')");
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('MP01', 'First Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP02', 'Second Member', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP03', 'Outsider', '01'); INSERT INTO pmnam (codeno, name, statu) VALUES ('MP04', 'Other Outsider', '01')");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
@@ -137,6 +137,15 @@ namespace Tests.Part035
                 Assert.Contains("MP01,MP02", c.ConfirmAndWait("#Button1"));
                 Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM pmnam WHERE GRPNO = 'MPG'")));
                 Assert.Equal(DBNull.Value, Scalar("SELECT GRPNO FROM pmnam WHERE codeno = 'MP03'"));
+
+                c.ClickAndWait("#Button2"); // Parties in no group
+                Assert.True(c.Has("#Parties input[value='MP03']") && c.Has("#Parties input[value='MP04']"));
+                Assert.False(c.Has("#Parties input[value='MP01']"));
+                c.Click("#Parties input[value='MP03']");
+                c.ConfirmAndWait("#Button1");
+                Assert.Equal("MPG", Scalar("SELECT GRPNO FROM pmnam WHERE codeno = 'MP03'"));
+                Assert.False(c.Has("#Parties input[value='MP03']"));
+                Assert.True(c.Has("#Parties input[value='MP04']"));
             }
         }
 

@@ -2276,7 +2276,9 @@ WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'CYLETEC' AND vat = 1) OR (UPPER(@SoftwareName) IN ('QUAREVEX', 'COMPUBAL') AND bal = 1)
     OR (UPPER(@SoftwareName) = 'COMPUROC' AND roc = 1) OR (UPPER(@SoftwareName) = 'COMPUCMA' AND cma = 1)
     OR (UPPER(@SoftwareName) = 'COMPUCHK' AND chk = 1) OR (UPPER(@SoftwareName) = 'COMPUGST' AND gst = 1))
-    AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%')
+    AND (ISNULL(@GroupCode, 'All') IN ('All', '') OR ',' + @GroupCode + ',' LIKE '%,' + GRPNO + ',%'
+        -- ManageGroup's "Parties in no group"
+        OR (@GroupCode = '[NO2211Group]' AND ISNULL(GRPNO, '') = ''))
     -- an administrator, or a user shown all parties, sees every party; another user those given to the user or to a
     -- group the user is in (tblUserPartyPermission: CodeType 1 a party's code, 2 a party group)
     AND (ISNULL(@UserId, 0) = 0 OR EXISTS (SELECT * FROM tblUsers u WHERE u.userid = @UserId AND (u.UserLevel <= 1 OR u.ShowAllParties = 1))
