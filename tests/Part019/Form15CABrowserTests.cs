@@ -9,7 +9,7 @@ namespace Tests.Part019
 {
     // Form 15CA's two screens in Chromium from the forms page (switchboard "Online Forms", the party picked): Create opens
     // the party's entry on the form's page, whose fields are saved as they are typed; the entry opens again with them
-    // and prints (its Print link: the RTF as a download).
+    // and prints (its Print link: the RTF as a download); Add address goes to the party's address page.
     public class Form15CABrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -99,6 +99,11 @@ namespace Tests.Part019
                 Assert.Contains("GLOBEX A", rtf);
                 Assert.Contains("2500", rtf);
                 Assert.DoesNotContain("GLOBEX B", rtf);
+
+                // Add address: the party's address page (in no part), with the way back to the entry.
+                c.ClickAndWait("#BtnAddAddrs");
+                c.WaitForPage("/Master/Forms/FrmAddress.aspx");
+                Assert.Contains("CodeNo=CA1A&GoToPage=~/MireBex/Forms/Form15CA.aspx?EntryID=", Uri.UnescapeDataString(c.Driver.Url));
             }
         }
 

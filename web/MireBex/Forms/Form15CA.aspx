@@ -25,7 +25,7 @@ function RunLoad15CA(EntryID, PartyCode) { RunLoad15CAPage(EntryID); }
 <asp:TextBox ID="A_RemitterPAN" runat="server" />
 <asp:TextBox ID="A_RemitterTAN" runat="server" />
 <asp:Button ID="BtnSelectAddress" runat="server" Text="Select address" />
-<asp:Button ID="BtnAddAddrs" runat="server" Text="Add address" />
+<asp:Button ID="BtnAddAddrs" runat="server" Text="Add address" OnClick="BtnAddAddrs_Click" />
 <asp:TextBox ID="A_RemitterFlat" runat="server" />
 <asp:TextBox ID="A_RemitterBuilt" runat="server" />
 <asp:TextBox ID="A_RemitterRoad" runat="server" />
