@@ -55,7 +55,7 @@ namespace Tests.Mail
             return Drop(user);
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start(); int p = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();

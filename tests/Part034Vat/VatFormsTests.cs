@@ -618,7 +618,7 @@ namespace Tests.Part034Vat
         }
 
         // The state's site, answered from saved pages on the address of the setting RajTaxSite.
-        sealed class TaxSite : IDisposable
+        internal sealed class TaxSite : IDisposable
         {
             readonly HttpListener listener = new HttpListener();
             public readonly List<string> Requests = new List<string>();

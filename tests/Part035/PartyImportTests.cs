@@ -5,7 +5,8 @@ using Xunit;
 namespace Tests.Part035
 {
     // A party's data exported (ExportParty, 026's BackupData) and put back through the import page (frmImport, 026's
-    // RestoreDataBase): the tables of tbl_co_SoftTableDetails, taken out and restored by the party's code.
+    // RestoreDataBase): the tables of tbl_co_SoftTableDetails, taken out and restored by the party's code. The page also
+    // lists the party of the file picked among those on the vendor's CMS.
     public class PartyImportTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -50,6 +51,19 @@ namespace Tests.Part035
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("Import a party's data").Click();
+                // The file on the vendor's CMS (a site of its own here, which the web root's locreq.txt names): the CMS
+                // import lists it, and its row picked lists its party.
+                string cms = "http://127.0.0.1:" + Tests.Mail.MailServerFixture.FreePort() + "/cms/";
+                using (new Tests.Part034Vat.VatFormsTests.TaxSite(cms, (path, body) => "<string>" + System.Security.SecurityElement.Escape(path.EndsWith("GetDataFileList")
+                    ? "<NewDataSet><Table><ID>7</ID><FileName>Export_Tax23.zip</FileName></Table></NewDataSet>" : Convert.ToBase64String(zip)) + "</string>"))
+                {
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(app.Host.Root, "locreq.txt"), cms + "webservice.asmx");
+                    c.ClickAndWait("#btnImportCMS");
+                    c.ClickAndWait("#grvCMS a");
+                    Assert.Equal("RS01", c.Find("#GridView1 tr:nth-child(2) td:nth-child(2)").Text);
+                }
                 c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
                 c.Driver.FindElementByLinkText("Import a party's data").Click();
                 c.Find("#FluRestore").SendKeys(file);

@@ -40,7 +40,9 @@
         <asp:Label ID="LblHead" runat="server" />
         <asp:DropDownList ID="cboYear" runat="server" OnSelectedIndexChanged="cboYear_SelectedIndexChanged" AutoPostBack="true" />
         <div id="divDisable" runat="server"></div>
-        <asp:GridView ID="grvCMS" runat="server" />
+        <asp:GridView ID="grvCMS" runat="server" OnSelectedIndexChanging="grvCMS_SelectedIndexChanging"><Columns><asp:TemplateField><ItemTemplate>
+            <asp:HiddenField ID="hdnID" runat="server" Value='<%# Eval("ID") %>' /><asp:HiddenField ID="hdnDown" runat="server" /><asp:HiddenField ID="hdnDownPath" runat="server" />
+            <asp:LinkButton ID="lnkList" runat="server" CommandName="Select" Text="List parties" /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
         <asp:Panel ID="pnlCms" runat="server" />
         <div id="yearText" runat="server"></div>
         <asp:Button ID="BttnExit" runat="server" Text="Exit" OnClick="BttnExit_Click" />
