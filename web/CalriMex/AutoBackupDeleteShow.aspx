@@ -10,8 +10,8 @@
                 <asp:TemplateField HeaderText="Delete"><ItemTemplate><asp:CheckBox ID="chkDelete" runat="server" /></ItemTemplate></asp:TemplateField>
             </Columns>
         </asp:GridView>
-        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Skip" OnClick="Button2_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Delete selected backups" OnClick="Button1_Click" />
     </form>
 </body>
 </html>

@@ -4,7 +4,7 @@
 <head runat="server"><title>AutoBackupErrorShow</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Continue" OnClick="Button1_Click" />
         <asp:TextBox ID="TextBox1" runat="server" />
     </form>
 </body>

@@ -8,7 +8,7 @@
         <asp:Panel ID="Panel1" runat="server" />
         <asp:Button ID="btnValidate" runat="server" Text="btnValidate" OnClick="btnValidate_Click" />
         <asp:Label ID="lblDay" runat="server" />
-        <asp:Button ID="LinkButton1" runat="server" Text="LinkButton1" OnClick="LinkButton1_Click" />
+        <asp:Button ID="LinkButton1" runat="server" Text="Skip" OnClick="LinkButton1_Click" />
     </form>
 </body>
 </html>

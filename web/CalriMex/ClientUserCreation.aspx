@@ -13,7 +13,7 @@
         <asp:TextBox ID="txtEmail" runat="server" />
         <asp:TextBox ID="txtMobile" runat="server" />
         <asp:TextBox ID="txtPAN" runat="server" />
-        <asp:Button ID="btnCreateUser" runat="server" Text="btnCreateUser" OnClick="btnCreateUser_Click" />
+        <asp:Button ID="btnCreateUser" runat="server" Text="Create user" OnClick="btnCreateUser_Click" />
     </form>
 </body>
 </html>

@@ -10,8 +10,8 @@
         <asp:Panel ID="pnluser" runat="server" />
         <asp:TextBox ID="txtOTP" runat="server" />
         <asp:TextBox ID="txtUserId" runat="server" />
-        <asp:Button ID="btnSendRequest" runat="server" Text="btnSendRequest" OnClick="btnSendRequest_Click" />
-        <asp:Button ID="btnOTPValidate" runat="server" Text="btnOTPValidate" OnClick="btnOTPValidate_Click" />
+        <asp:Button ID="btnSendRequest" runat="server" Text="Send OTP" OnClick="btnSendRequest_Click" />
+        <asp:Button ID="btnOTPValidate" runat="server" Text="Validate OTP" OnClick="btnOTPValidate_Click" />
     </form>
 </body>
 </html>

@@ -13,8 +13,8 @@
         <asp:CheckBox ID="chkLocal" runat="server" />
         <asp:CheckBox ID="chkOfficeapplicable" runat="server" />
         <asp:CheckBox ID="chkOfficeapplicableLocal" runat="server" />
-        <asp:Button ID="btnShow" runat="server" Text="btnShow" OnClick="btnShow_Click" />
-        <asp:Button ID="btnExit" runat="server" Text="btnExit" OnClick="btnExit_Click" />
+        <asp:Button ID="btnShow" runat="server" Text="Save" OnClick="btnShow_Click" />
+        <asp:Button ID="btnExit" runat="server" Text="Save and exit" OnClick="btnExit_Click" />
     </form>
 </body>
 </html>

@@ -43,9 +43,9 @@
         <asp:Label ID="LblUserName" runat="server" />
         <asp:HiddenField ID="hdnCopy" runat="server" />
         <ajax:ModalPopupExtender ID="ModalPopupExtender4" runat="server" />
-        <asp:Button ID="BtnCopy" runat="server" Text="BtnCopy" OnClick="BtnCopy_Click" />
-        <asp:Button ID="BtnCopyCancel" runat="server" Text="BtnCopyCancel" OnClick="BtnCopyCancel_Click" />
-        <asp:Button ID="LinkButton6" runat="server" Text="LinkButton6" OnClick="LinkButton6_Click" />
+        <asp:Button ID="BtnCopy" runat="server" Text="Copy rights" OnClick="BtnCopy_Click" />
+        <asp:Button ID="BtnCopyCancel" runat="server" Text="Cancel" OnClick="BtnCopyCancel_Click" />
+        <asp:Button ID="LinkButton6" runat="server" Text="Copy rights from a user" OnClick="LinkButton6_Click" />
     </form>
 </body>
 </html>

@@ -20,7 +20,7 @@
         <asp:Label ID="lblResetUserId" runat="server" />
         <asp:Label ID="LblUserId" runat="server" />
         <asp:Label ID="LblUsId" runat="server" />
-        <asp:LinkButton ID="LnkNewUser" runat="server" Text="LnkNewUser" OnClick="LnkNewUser_Click" />
+        <asp:LinkButton ID="LnkNewUser" runat="server" Text="New user" OnClick="LnkNewUser_Click" />
         <ajax:ModalPopupExtender ID="ModalPopupExtender1" runat="server" />
         <ajax:ModalPopupExtender ID="ModalPopupExtender2" runat="server" />
         <ajax:ModalPopupExtender ID="ModalPopupExtender3" runat="server" />
@@ -39,15 +39,15 @@
         <asp:TextBox ID="txtName" runat="server" />
         <asp:TextBox ID="txtUpdateBelvanex" runat="server" />
         <asp:TextBox ID="txtUserId" runat="server" />
-        <asp:Button ID="BtnSave" runat="server" Text="BtnSave" OnClick="BtnSave_Click" />
-        <asp:Button ID="BtnUpdateCancel" runat="server" Text="BtnUpdateCancel" OnClick="BtnUpdateCancel_Click" />
-        <asp:Button ID="BtnUpdate" runat="server" Text="BtnUpdate" OnClick="BtnUpdate_Click" />
-        <asp:Button ID="BtnUpdateBelvanex" runat="server" Text="BtnUpdateBelvanex" OnClick="BtnUpdateBelvanex_Click" />
-        <asp:Button ID="BtnResetCancel" runat="server" Text="BtnResetCancel" OnClick="BtnResetCancel_Click" />
-        <asp:Button ID="BtnSaveCancel" runat="server" Text="BtnSaveCancel" OnClick="BtnSaveCancel_Click" />
-        <asp:Button ID="LinkButton5" runat="server" Text="LinkButton5" OnClick="LinkButton5_Click" />
-        <asp:Button ID="BtnCopyCancel" runat="server" Text="BtnCopyCancel" OnClick="BtnCopyCancel_Click" />
-        <asp:Button ID="BtnCopy" runat="server" Text="BtnCopy" OnClick="BtnCopy_Click" />
+        <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
+        <asp:Button ID="BtnUpdateCancel" runat="server" Text="Cancel" OnClick="BtnUpdateCancel_Click" />
+        <asp:Button ID="BtnUpdate" runat="server" Text="Update" OnClick="BtnUpdate_Click" />
+        <asp:Button ID="BtnUpdateBelvanex" runat="server" Text="Reset password" OnClick="BtnUpdateBelvanex_Click" />
+        <asp:Button ID="BtnResetCancel" runat="server" Text="Cancel" OnClick="BtnResetCancel_Click" />
+        <asp:Button ID="BtnSaveCancel" runat="server" Text="Cancel" OnClick="BtnSaveCancel_Click" />
+        <asp:Button ID="LinkButton5" runat="server" Text="Permissions" OnClick="LinkButton5_Click" />
+        <asp:Button ID="BtnCopyCancel" runat="server" Text="Cancel" OnClick="BtnCopyCancel_Click" />
+        <asp:Button ID="BtnCopy" runat="server" Text="Copy rights" OnClick="BtnCopy_Click" />
     </form>
 </body>
 </html>

@@ -32,7 +32,7 @@
             <asp:View ID="vwAskCms" runat="server"></asp:View>
             <asp:View ID="vwProcess" runat="server"></asp:View>
         </asp:MultiView>
-        <asp:Button ID="btnYes" runat="server" Text="btnYes" OnClick="btnYes_Click" />
+        <asp:Button ID="btnYes" runat="server" Text="Yes" OnClick="btnYes_Click" />
         <asp:Button ID="btnNo" runat="server" Text="btnNo" OnClick="btnNo_Click" />
     </form>
 </body>

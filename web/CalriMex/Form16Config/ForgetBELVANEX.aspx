@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:TextBox ID="txtUserId" runat="server" />
-        <asp:Button ID="btnSendRequest" runat="server" Text="btnSendRequest" OnClick="btnSendRequest_Click" />
+        <asp:Button ID="btnSendRequest" runat="server" Text="Send reset link" OnClick="btnSendRequest_Click" />
     </form>
 </body>
 </html>

@@ -6,7 +6,7 @@
     <form id="form1" runat="server">
         <asp:TextBox ID="txtCorporateID" runat="server" />
         <asp:TextBox ID="txtUserId" runat="server" />
-        <asp:Button ID="btnSendRequest" runat="server" Text="btnSendRequest" OnClick="btnSendRequest_Click" />
+        <asp:Button ID="btnSendRequest" runat="server" Text="Send reset link" OnClick="btnSendRequest_Click" />
     </form>
 </body>
 </html>

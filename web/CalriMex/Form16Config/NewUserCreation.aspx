@@ -16,7 +16,7 @@
         <asp:TextBox ID="txtName" runat="server" />
         <asp:TextBox ID="txtPanNo" runat="server" />
         <asp:TextBox ID="txtUserId" runat="server" />
-        <asp:Button ID="btnCreate" runat="server" Text="btnCreate" OnClick="btnCreate_Click" />
+        <asp:Button ID="btnCreate" runat="server" Text="Create user" OnClick="btnCreate_Click" />
     </form>
 </body>
 </html>

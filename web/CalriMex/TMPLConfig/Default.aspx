@@ -8,7 +8,7 @@
         <asp:TextBox ID="txtPassword" runat="server" />
         <asp:TextBox ID="txtCarporateid" runat="server" />
         <asp:Label ID="lblStatus" runat="server" />
-        <asp:Button ID="btnSignIn" runat="server" Text="btnSignIn" OnClick="btnSignIn_Click" />
+        <asp:Button ID="btnSignIn" runat="server" Text="Sign in" OnClick="btnSignIn_Click" />
     </form>
 </body>
 </html>

@@ -7,7 +7,7 @@
     <form id="form1" runat="server">
         <asp:Label ID="LblUser" runat="server" />
         <zsc:UserListControl ID="Ulc" runat="server" />
-        <asp:Button ID="btnExit" runat="server" Text="btnExit" />
+        <asp:Button ID="btnExit" runat="server" Text="Exit" />
     </form>
 </body>
 </html>

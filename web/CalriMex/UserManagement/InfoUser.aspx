@@ -26,7 +26,7 @@
         <table><tr><td id="TD1" runat="server"></td></tr></table>
         <table><tr><td id="TD2" runat="server"></td></tr></table>
         <asp:TreeView ID="tvUserList" runat="server" />
-        <asp:Button ID="btnChangeBelvanex" runat="server" Text="btnChangeBelvanex" OnClick="btnChangeBelvanex_Click" />
+        <asp:Button ID="btnChangeBelvanex" runat="server" Text="Change password" OnClick="btnChangeBelvanex_Click" />
     </form>
 </body>
 </html>

@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="Label1" runat="server" />
-        <asp:Button ID="btnExit" runat="server" Text="btnExit" />
+        <asp:Button ID="btnExit" runat="server" Text="Exit" />
         <asp:GridView ID="gvList" runat="server" AutoGenerateColumns="false" OnRowCommand="gvList_RowCommand">
             <Columns>
                 <asp:BoundField DataField="TripDesc" HeaderText="Trip" />
@@ -23,8 +23,8 @@
         <asp:TextBox ID="txtDateNd" runat="server" />
         <asp:TextBox ID="txtDateSt" runat="server" />
         <asp:TextBox ID="txtTrip" runat="server" />
-        <asp:Button ID="btnSubmit" runat="server" Text="btnSubmit" OnClick="btnSubmit_Click" />
-        <asp:Button ID="btnCancel" runat="server" Text="btnCancel" OnClick="btnCancel_Click" />
+        <asp:Button ID="btnSubmit" runat="server" Text="Save" OnClick="btnSubmit_Click" />
+        <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
     </form>
 </body>
 </html>

@@ -12,14 +12,14 @@
         }
     </script>
     <form id="form1" runat="server">
-        <asp:Button ID="BtnActiveClientUser" runat="server" Text="BtnActiveClientUser" />
-        <asp:Button ID="btnAllowedIP" runat="server" Text="btnAllowedIP" />
-        <asp:Button ID="btnChangeBELVANEX" runat="server" Text="btnChangeBELVANEX" OnClick="btnChangeBELVANEX_Click" />
+        <asp:Button ID="BtnActiveClientUser" runat="server" Text="Client users" />
+        <asp:Button ID="btnAllowedIP" runat="server" Text="Allowed IPs" />
+        <asp:Button ID="btnChangeBELVANEX" runat="server" Text="Change password" OnClick="btnChangeBELVANEX_Click" />
         <asp:Button ID="btnCreateGroup" runat="server" Text="Create Group" OnClick="btnCreateGroup_Click" />
         <asp:Button ID="btnCreateUser" runat="server" Text="Create User" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" />
+        <asp:Button ID="BtnExit" runat="server" Text="Exit" />
         <asp:Button ID="BtnLoginSystem" runat="server" Text="BtnLoginSystem" OnClick="BtnLoginSystem_Click" />
-        <asp:Button ID="btnSetup" runat="server" Text="btnSetup" />
+        <asp:Button ID="btnSetup" runat="server" Text="OTP setup" />
         <asp:Button ID="btnViewPermission" runat="server" Text="btnViewPermission" />
         <asp:CheckBox ID="ChkDeactiv" runat="server" Text="ChkDeactiv" />
         <asp:CheckBox ID="ChkRequested" runat="server" Text="ChkRequested" />
