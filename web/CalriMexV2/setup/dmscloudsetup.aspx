@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="btnDontAsk" runat="server" Text="btnDontAsk" />
-        <asp:Button ID="btnSkip" runat="server" Text="btnSkip" />
+        <asp:Button ID="btnSkip" runat="server" Text="Skip" />
         <asp:HiddenField ID="hdnOldDomain" runat="server" />
         <asp:HiddenField ID="hdnSwVer" runat="server" />
         <asp:HiddenField ID="hdnVal" runat="server" />
