@@ -10,8 +10,8 @@
         <asp:TextBox ID="txtPass3" runat="server" />
         <asp:TextBox ID="txtPass4" runat="server" />
         <asp:TextBox ID="txtPass5" runat="server" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
-        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" Text="Button2" />
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Save and upload" />
+        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" Text="Save and exit" />
     </form>
 </body>
 </html>

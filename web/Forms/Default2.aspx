@@ -8,8 +8,8 @@
         <asp:Button ID="_Button1" runat="server" Text="_Button1" />
         <asp:Button ID="_Button2" runat="server" Text="_Button2" />
         <asp:ListBox ID="_ListBox1" runat="server" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Select party" OnClick="Button1_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Check registration" OnClick="Button2_Click" />
     </form>
 </body>
 </html>

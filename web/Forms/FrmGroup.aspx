@@ -19,7 +19,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
-        <asp:Button ID="Exit" runat="server" Text="Exit" OnClick="Exit_Click" />
+        <asp:Button ID="Exit" runat="server" Text="Close" OnClick="Exit_Click" />
         <asp:GridView ID="Grid" runat="server" OnRowDataBound="Grid_RowDataBound" OnSelectedIndexChanged="Grid_SelectedIndexChanged">
             <Columns><asp:ButtonField DataTextField="Group Code" CommandName="Select" /></Columns>
         </asp:GridView>
@@ -36,7 +36,7 @@
         <asp:TextBox ID="TxtGroupRefCodeNo" runat="server" />
         <asp:TextBox ID="TxtId" runat="server" />
         <asp:TextBox ID="TxtPhoneNo" runat="server" />
-        <asp:Button ID="BtnClear" runat="server" Text="BtnClear" OnClick="BtnClear_Click" />
+        <asp:Button ID="BtnClear" runat="server" Text="Clear" OnClick="BtnClear_Click" />
         <asp:Button ID="btnDelete" runat="server" Text="btnDelete" OnClick="btnDelete_Click" />
     </form>
 </body>

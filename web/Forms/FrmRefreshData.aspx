@@ -54,8 +54,8 @@
         <asp:TextBox ID="TxtNew14" runat="server" />
         <asp:TextBox ID="TxtNew15" runat="server" />
         <asp:TextBox ID="TxtNew16" runat="server" />
-        <asp:Button ID="BtnRetain" runat="server" Text="BtnRetain" OnClick="BtnRetain_Click" />
-        <asp:Button ID="BtnRefresh" runat="server" Text="BtnRefresh" OnClick="BtnRefresh_Click" />
+        <asp:Button ID="BtnRetain" runat="server" Text="Keep old data" OnClick="BtnRetain_Click" />
+        <asp:Button ID="BtnRefresh" runat="server" Text="Refresh data" OnClick="BtnRefresh_Click" />
     </form>
 </body>
 </html>

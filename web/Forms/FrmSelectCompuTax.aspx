@@ -12,8 +12,8 @@
         <asp:RadioButton ID="RdbPan" runat="server" />
         <asp:GridView ID="GridClient" runat="server" OnRowDataBound="GridClient_RowDataBound" />
         <asp:HiddenField ID="Hddnselect" runat="server" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
-        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnOk" runat="server" Text="Import party" OnClick="BtnOk_Click" />
     </form>
 </body>
 </html>

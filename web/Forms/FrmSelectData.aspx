@@ -8,8 +8,8 @@
         <asp:Label ID="LblHead" runat="server" />
         <asp:GridView ID="Grid" runat="server" OnRowDataBound="Grid_RowDataBound" />
         <asp:HiddenField ID="HiddenField1" runat="server" />
-        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" OnClick="BtnCancel_Click" />
+        <asp:Button ID="BtnOk" runat="server" Text="OK" OnClick="BtnOk_Click" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Cancel" OnClick="BtnCancel_Click" />
     </form>
 </body>
 </html>

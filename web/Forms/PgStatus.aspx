@@ -8,8 +8,8 @@
         <asp:Label ID="LblSoftware" runat="server" />
         <asp:Panel ID="PnlSoftware" runat="server" />
         <asp:RadioButtonList ID="RdbListStatus" runat="server" OnSelectedIndexChanged="RdbListStatus_SelectedIndexChanged" AutoPostBack="true" />
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" OnClick="BtnCancel_Click" />
-        <asp:Button ID="BtnAdd" runat="server" Text="BtnAdd" OnClick="BtnAdd_Click" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Cancel" OnClick="BtnCancel_Click" />
+        <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
     </form>
 </body>
 </html>

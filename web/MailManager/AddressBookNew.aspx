@@ -9,7 +9,7 @@
 <asp:TextBox ID="txtGrpName" runat="server" />
 <asp:TextBox ID="txtDsplGrpName" runat="server" />
 <asp:FileUpload ID="FlGrpUpload" runat="server" />
-<asp:Button ID="BtnGrpSave" runat="server" Text="BtnGrpSave" OnClick="BtnGrpSave_Click" />
+<asp:Button ID="BtnGrpSave" runat="server" Text="Save group" OnClick="BtnGrpSave_Click" />
 </form>
 </body>
 </html>

@@ -4,7 +4,7 @@
 <body>
 <form id="form1" runat="server">
 <asp:DropDownList ID="cmbGroup" runat="server" />
-<asp:Button ID="BtnDelete" runat="server" Text="BtnDelete" OnClick="BtnDelete_Click" />
+<asp:Button ID="BtnDelete" runat="server" Text="Delete group" OnClick="BtnDelete_Click" />
 </form>
 </body>
 </html>

@@ -5,7 +5,7 @@
 <form id="form1" runat="server">
 <asp:HiddenField ID="hdnPageId" runat="server" />
 <asp:FileUpload ID="flUpload" runat="server" />
-<asp:Button ID="btnUploadFile" runat="server" Text="btnUploadFile" OnClick="btnUploadFile_Click" />
+<asp:Button ID="btnUploadFile" runat="server" Text="Upload" OnClick="btnUploadFile_Click" />
 </form>
 </body>
 </html>

@@ -26,9 +26,9 @@
         <asp:Button ID="btnForgotPass" runat="server" Text="Forgot password" OnClick="btnForgotPass_Click" />
         <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
         <asp:Button ID="btnModify" runat="server" Text="Modify" OnClick="btnModify_Click" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
-        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" Text="Button2" />
-        <asp:Button ID="LinkButton1" runat="server" OnClick="LinkButton1_Click" Text="LinkButton1" />
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Back" />
+        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" Text="Save" />
+        <asp:Button ID="LinkButton1" runat="server" OnClick="LinkButton1_Click" Text="Edit party" />
     </form>
 </body>
 </html>
