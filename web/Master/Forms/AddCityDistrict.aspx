@@ -5,8 +5,8 @@
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
-        <asp:Button ID="BtnSaveAdd" runat="server" Text="BtnSaveAdd" OnClick="BtnSaveAdd_Click" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
+        <asp:Button ID="BtnSaveAdd" runat="server" Text="Save and add" OnClick="BtnSaveAdd_Click" />
         <asp:CheckBoxList ID="ChkRep" runat="server" RepeatDirection="Horizontal"><asp:ListItem Text="Repeat city" /><asp:ListItem Text="Repeat district" /><asp:ListItem Text="Repeat state" /><asp:ListItem Text="Repeat PIN" /></asp:CheckBoxList>
         <asp:DropDownList ID="DdlState" runat="server" />
         <asp:HiddenField ID="HdnAM" runat="server" />
@@ -29,7 +29,7 @@
         <asp:TextBox ID="txtTdsRange" runat="server" />
         <asp:TextBox ID="txtVatCircle" runat="server" />
         <asp:TextBox ID="txtVatWard" runat="server" />
-        <asp:Button ID="BtnSaveExit" runat="server" Text="BtnSaveExit" OnClick="BtnSaveExit_Click" />
+        <asp:Button ID="BtnSaveExit" runat="server" Text="Save and exit" OnClick="BtnSaveExit_Click" />
     </form>
 </body>
 </html>

@@ -4,7 +4,7 @@
 <head runat="server"><title>AskSQLDownload</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="btnAllow" runat="server" Text="btnAllow" OnClick="btnAllow_Click" />
+        <asp:Button ID="btnAllow" runat="server" Text="Download SQL Server" OnClick="btnAllow_Click" />
     </form>
 </body>
 </html>

@@ -58,11 +58,11 @@
         <asp:TextBox ID="txtUDINBelvanex" runat="server" />
         <asp:TextBox ID="txtUDINid" runat="server" />
         <asp:TextBox ID="txtUserId" runat="server" />
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" OnClick="BtnCancel_Click" />
-        <asp:Button ID="BtnOK" runat="server" Text="BtnOK" OnClick="BtnOK_Click" />
-        <asp:Button ID="btnTransfer" runat="server" Text="btnTransfer" OnClick="btnTransfer_Click" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
-        <asp:Button ID="Button3" runat="server" Text="Button3" OnClick="Button3_Click" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Cancel" OnClick="BtnCancel_Click" />
+        <asp:Button ID="BtnOK" runat="server" Text="Save" OnClick="BtnOK_Click" />
+        <asp:Button ID="btnTransfer" runat="server" Text="Save and go to DSC" OnClick="btnTransfer_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Save and register CA" OnClick="Button2_Click" />
+        <asp:Button ID="Button3" runat="server" Text="Save and register professional" OnClick="Button3_Click" />
     </form>
 </body>
 </html>

@@ -8,9 +8,9 @@
         <zsc:UserListControl ID="ULC" runat="server" />
         <asp:Panel ID="Panel1" runat="server" />
         <asp:Button ID="BtnAddNew" runat="server" Text="BtnAddNew" />
-        <asp:Button ID="BtnModify" runat="server" Text="BtnModify" OnClick="BtnModify_Click" />
-        <asp:Button ID="BtnDelete" runat="server" Text="BtnDelete" OnClick="BtnDelete_Click" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnModify" runat="server" Text="Modify" OnClick="BtnModify_Click" />
+        <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
         <asp:Button ID="btnCancel" runat="server" Text="btnCancel" />
     </form>
 </body>

@@ -10,8 +10,8 @@
         <asp:CheckBox ID="chkInclude" runat="server" />
         <asp:Label ID="lblR" runat="server" />
         <asp:TextBox ID="txtCodeNO" runat="server" />
-        <asp:Button ID="btnShow" runat="server" Text="btnShow" OnClick="btnShow_Click" />
-        <asp:Button ID="btnValidate" runat="server" Text="btnValidate" OnClick="btnValidate_Click" />
+        <asp:Button ID="btnShow" runat="server" Text="Show" OnClick="btnShow_Click" />
+        <asp:Button ID="btnValidate" runat="server" Text="Validate" OnClick="btnValidate_Click" />
     </form>
 </body>
 </html>

@@ -17,7 +17,7 @@
         <asp:TextBox ID="txtSuggestion" runat="server" />
         <asp:TextBox ID="txtSupportWebAddress" runat="server" />
         <asp:TextBox ID="txtUsName" runat="server" />
-        <asp:Button ID="btnProceed" runat="server" Text="btnProceed" OnClick="btnProceed_Click" />
+        <asp:Button ID="btnProceed" runat="server" Text="Send suggestion" OnClick="btnProceed_Click" />
     </form>
 </body>
 </html>

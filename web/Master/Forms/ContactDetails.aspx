@@ -5,7 +5,7 @@
 <head runat="server"><title>Master_Forms_ContactDetails</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Delete" OnClick="Button1_Click" />
         <asp:GridView ID="GvList" runat="server" OnRowDataBound="GvList_RowDataBound" OnSelectedIndexChanging="GvList_SelectedIndexChanging">
             <Columns><asp:CommandField ShowSelectButton="true" /></Columns>
         </asp:GridView>
@@ -19,9 +19,9 @@
         <asp:TextBox ID="txtName" runat="server" />
         <asp:TextBox ID="txtOPhone" runat="server" />
         <asp:TextBox ID="txtRPhone" runat="server" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
-        <asp:Button ID="BtnClear" runat="server" Text="BtnClear" OnClick="BtnClear_Click" />
-        <asp:Button ID="BtnSave" runat="server" Text="BtnSave" OnClick="BtnSave_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnClear" runat="server" Text="Clear" OnClick="BtnClear_Click" />
+        <asp:Button ID="BtnSave" runat="server" Text="Save" OnClick="BtnSave_Click" />
     </form>
 </body>
 </html>

@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="btnSaveExit" runat="server" Text="btnSaveExit" />
-        <asp:Button ID="btnUpdateIP" runat="server" Text="btnUpdateIP" OnClick="btnUpdateIP_Click" />
+        <asp:Button ID="btnUpdateIP" runat="server" Text="Update IP" OnClick="btnUpdateIP_Click" />
         <asp:Label ID="lblEmail" runat="server" />
         <asp:Label ID="lblIpUpdate" runat="server" />
         <asp:Label ID="lblPassWd" runat="server" />
@@ -17,7 +17,7 @@
             <asp:View ID="vwB" runat="server"></asp:View>
         </asp:MultiView>
         <asp:TextBox ID="txtDomain" runat="server" />
-        <asp:Button ID="btnSaveNow" runat="server" Text="btnSaveNow" OnClick="btnSaveNow_Click" />
+        <asp:Button ID="btnSaveNow" runat="server" Text="Save" OnClick="btnSaveNow_Click" />
     </form>
 </body>
 </html>

@@ -6,7 +6,7 @@
     <form id="form1" runat="server">
         <asp:GridView ID="GrdAddressDetail" runat="server" AutoGenerateColumns="true" OnRowDataBound="GrdAddressDetail_RowDataBound" />
         <asp:HiddenField ID="Hddnselect" runat="server" />
-        <asp:Button ID="BtnModify" runat="server" Text="BtnModify" OnClick="BtnModify_Click" />
+        <asp:Button ID="BtnModify" runat="server" Text="Modify" OnClick="BtnModify_Click" />
     </form>
 </body>
 </html>

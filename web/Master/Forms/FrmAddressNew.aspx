@@ -37,8 +37,8 @@
         <asp:TextBox ID="Txtmobile" runat="server" />
         <asp:TextBox ID="Txtstreet" runat="server" />
         <asp:Panel ID="UpperMostPanel" runat="server" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
-        <asp:Button ID="BtnCancel1" runat="server" Text="BtnCancel1" OnClick="BtnCancel1_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Save and exit" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnCancel1" runat="server" Text="Cancel" OnClick="BtnCancel1_Click" />
     </form>
 </body>
 </html>

@@ -12,8 +12,8 @@
         <asp:TextBox ID="TextBox1" runat="server" />
         <table><tr><td id="TD1" runat="server"></td></tr></table>
         <asp:Label ID="LblHint" runat="server" />
-        <asp:Button ID="BtnOK" runat="server" Text="BtnOK" OnClick="BtnOK_Click" />
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
+        <asp:Button ID="BtnOK" runat="server" Text="OK" OnClick="BtnOK_Click" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
     </form>
 </body>
 </html>

@@ -9,7 +9,7 @@
         <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
         <lc:ListControl ID="LstBank" runat="server" />
         <zsc:UserListControl ID="Ulc" runat="server" />
-        <asp:Button ID="btnAddNewBank" runat="server" Text="btnAddNewBank" OnClick="btnAddNewBank_Click" />
+        <asp:Button ID="btnAddNewBank" runat="server" Text="Add new bank" OnClick="btnAddNewBank_Click" />
     </form>
 </body>
 </html>

@@ -22,8 +22,8 @@
         <asp:HiddenField ID="hddnToDate" runat="server" />
         <asp:Label ID="lblMailCount" runat="server" />
         <asp:HiddenField ID="hdnEid" runat="server" />
-        <asp:Button ID="btnApplyFilter" runat="server" OnClick="btnApplyFilter_Click" Text="btnApplyFilter" />
-        <asp:Button ID="btnOk" runat="server" OnClick="btnOk_Click" Text="btnOk" />
+        <asp:Button ID="btnApplyFilter" runat="server" OnClick="btnApplyFilter_Click" Text="Apply filter" />
+        <asp:Button ID="btnOk" runat="server" OnClick="btnOk_Click" Text="Open mail" />
     </form>
 </body>
 </html>

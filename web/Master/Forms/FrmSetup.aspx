@@ -9,7 +9,7 @@
         <asp:LinkButton ID="LinkButton4" runat="server" Text="LinkButton4" />
         <asp:LinkButton ID="LinkButton5" runat="server" Text="LinkButton5" />
         <asp:LinkButton ID="LnkUsManage" runat="server" Text="LnkUsManage" />
-        <asp:LinkButton ID="lnkCmsDBUpdate" runat="server" Text="lnkCmsDBUpdate" />
+        <asp:LinkButton ID="lnkCmsDBUpdate" runat="server" Text="Update profile" />
     </form>
 </body>
 </html>

@@ -10,8 +10,8 @@
         <table id="tblnotusing" runat="server"><tr><td></td></tr></table>
         <asp:TextBox ID="TextBox1" runat="server" />
         <asp:Label ID="Label1" runat="server" />
-        <asp:Button ID="btnOK" runat="server" Text="btnOK" OnClick="btnOK_Click" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="btnOK" runat="server" Text="Submit" OnClick="btnOK_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Skip" OnClick="Button1_Click" />
     </form>
 </body>
 </html>

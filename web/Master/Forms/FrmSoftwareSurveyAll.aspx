@@ -7,8 +7,8 @@
         <asp:GridView ID="GvSwList" runat="server" />
         <asp:Label ID="Label1" runat="server" />
         <asp:TextBox ID="txtCRemark" runat="server" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Submit" OnClick="Button1_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Skip" OnClick="Button2_Click" />
     </form>
 </body>
 </html>

@@ -4,9 +4,9 @@
 <head runat="server"><title>Select address</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
-        <asp:Button ID="BtnOK" runat="server" Text="BtnOK" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
+        <asp:Button ID="BtnOK" runat="server" Text="Select" />
+        <asp:Button ID="Button1" runat="server" Text="Blank address" />
         <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="true" OnRowDataBound="GridView1_RowDataBound" />
         <asp:HiddenField ID="HdType" runat="server" />
         <asp:HiddenField ID="HdnAddNo" runat="server" />

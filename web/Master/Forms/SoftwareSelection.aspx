@@ -9,7 +9,7 @@
         <asp:CheckBox ID="rdFbt" runat="server" Text="rdFbt" OnCheckedChanged="rdFbt_CheckedChanged" AutoPostBack="true" />
         <asp:CheckBox ID="rdServe" runat="server" Text="rdServe" OnCheckedChanged="rdServe_CheckedChanged" AutoPostBack="true" />
         <asp:CheckBox ID="rdVat" runat="server" Text="rdVat" OnCheckedChanged="rdVat_CheckedChanged" AutoPostBack="true" />
-        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
+        <asp:Button ID="BtnOk" runat="server" Text="Select party" OnClick="BtnOk_Click" />
         <asp:CheckBox ID="rdWT" runat="server" Text="rdWT" OnCheckedChanged="rdWT_CheckedChanged" AutoPostBack="true" />
         <asp:CheckBox ID="rdAIR" runat="server" Text="rdAIR" OnCheckedChanged="rdAIR_CheckedChanged" AutoPostBack="true" />
     </form>

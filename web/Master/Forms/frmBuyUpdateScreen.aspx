@@ -12,7 +12,7 @@
         <asp:Panel ID="pnlBuy" runat="server" />
         <asp:Panel ID="pnlQuery" runat="server" />
         <asp:Repeater ID="rptDetail" runat="server" />
-        <asp:Button ID="lnkOnlineQuery" runat="server" Text="lnkOnlineQuery" OnClick="lnkOnlineQuery_Click" />
+        <asp:Button ID="lnkOnlineQuery" runat="server" Text="Online query" OnClick="lnkOnlineQuery_Click" />
     </form>
 </body>
 </html>

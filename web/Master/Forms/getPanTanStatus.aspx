@@ -13,8 +13,8 @@
         <asp:GridView ID="grdPanDetails" runat="server" />
         <asp:DetailsView ID="DetailsView1" runat="server" />
         <asp:Image ID="Image1" runat="server" />
-        <asp:Button ID="BttnOk" runat="server" OnClick="BttnOk_Click" Text="BttnOk" />
-        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" Text="Button2" />
+        <asp:Button ID="BttnOk" runat="server" OnClick="BttnOk_Click" Text="Check status" />
+        <asp:Button ID="Button2" runat="server" OnClick="Button2_Click" Text="Get captcha" />
     </form>
 </body>
 </html>

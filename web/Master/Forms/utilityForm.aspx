@@ -9,7 +9,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="BtnBranchSetup" runat="server" Text="BtnBranchSetup" OnClick="BtnBranchSetup_Click" />
+        <asp:Button ID="BtnBranchSetup" runat="server" Text="Branch setup" OnClick="BtnBranchSetup_Click" />
         <asp:Button ID="BtnDataSyncSystem" runat="server" Text="BtnDataSyncSystem" />
         <asp:LinkButton ID="LinkButton14" runat="server" Text="Complaint" />
         <asp:LinkButton ID="LinkButton18" runat="server" Text="Backup databases" PostBackUrl="~/Master/BackupRestore/frmDBBackup.aspx" />
