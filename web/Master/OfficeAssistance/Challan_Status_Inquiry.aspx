@@ -92,7 +92,7 @@
         <asp:HiddenField ID="hdnPrn" runat="server" />
         <asp:HiddenField ID="HdnSelected" runat="server" />
         <asp:HiddenField ID="hdnTAN" runat="server" />
-        <asp:Button ID="Button4" runat="server" OnClick="Button4_Click" Text="Button4" />
+        <asp:Button ID="Button4" runat="server" OnClick="Button4_Click" Text="Show" />
     </form>
 </body>
 </html>

@@ -5,7 +5,7 @@
 <body>
     <form id="form1" runat="server">
         <asp:GridView ID="GridView1" runat="server" />
-        <asp:Button ID="BtnImport" runat="server" Text="BtnImport" />
+        <asp:Button ID="BtnImport" runat="server" Text="Import challans" />
     </form>
 </body>
 </html>

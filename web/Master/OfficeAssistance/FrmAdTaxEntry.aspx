@@ -13,8 +13,8 @@
         <asp:Button ID="BtnChallan" runat="server" Text="Challan" />
         <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
         <input type="hidden" id="HdnRowNo" runat="server" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
-        <asp:Button ID="ButtonAddRow" runat="server" Text="ButtonAddRow" OnClick="ButtonAddRow_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Save and exit" OnClick="BtnExit_Click" />
+        <asp:Button ID="ButtonAddRow" runat="server" Text="Add row" OnClick="ButtonAddRow_Click" />
     </form>
 </body>
 </html>

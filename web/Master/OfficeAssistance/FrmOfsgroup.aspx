@@ -37,7 +37,7 @@
                 <asp:TemplateField HeaderText="Filed on"><ItemTemplate><asp:Label ID="TxtDate" runat="server" /></ItemTemplate></asp:TemplateField>
             </Columns>
         </asp:GridView>
-        <asp:Button ID="CmdCancel" runat="server" Text="CmdCancel" OnClick="CmdCancel_Click" />
+        <asp:Button ID="CmdCancel" runat="server" Text="Cancel" OnClick="CmdCancel_Click" />
     </form>
 </body>
 </html>

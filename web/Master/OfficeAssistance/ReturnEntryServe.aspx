@@ -12,7 +12,7 @@
         <asp:CheckBox ID="chkXML" runat="server" />
         <asp:RadioButton ID="rdoAll" runat="server" />
         <asp:Repeater ID="rptList" runat="server" />
-        <asp:Button ID="btnShow" runat="server" Text="btnShow" OnClick="btnShow_Click" />
+        <asp:Button ID="btnShow" runat="server" Text="Show" OnClick="btnShow_Click" />
     </form>
 </body>
 </html>

@@ -23,7 +23,7 @@
         <asp:Panel ID="Panel1" runat="server" />
         <asp:GridView ID="GrvCPDt" runat="server" OnRowDataBound="GrvCPDt_RowDataBound" />
         <asp:Literal ID="lt" runat="server" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Print" OnClick="Button1_Click" />
     </form>
 </body>
 </html>

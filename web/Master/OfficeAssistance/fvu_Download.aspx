@@ -34,7 +34,7 @@
         <asp:HiddenField ID="HiddenField3" runat="server" />
         <asp:HiddenField ID="hdnWin" runat="server" />
         <asp:UpdatePanel ID="upnl1" runat="server" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Select party" />
     </form>
 </body>
 </html>

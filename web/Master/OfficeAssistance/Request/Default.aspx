@@ -13,7 +13,7 @@
         <asp:Label ID="Label3" runat="server" />
         <asp:Label ID="lbl2" runat="server" />
         <asp:Label ID="lblresult2" runat="server" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Open response file" OnClick="Button1_Click" />
     </form>
 </body>
 </html>
