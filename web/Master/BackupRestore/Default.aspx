@@ -14,8 +14,8 @@
         <asp:CheckBox ID="ChkCMSEntry" runat="server" Text="ChkCMSEntry" />
         <asp:Label ID="LblCms" runat="server" />
         <asp:TextBox ID="TxtDescription" runat="server" />
-        <asp:Button ID="BttnExport" runat="server" Text="BttnExport" OnClick="BttnExport_Click" />
-        <asp:Button ID="BttnExit" runat="server" Text="BttnExit" OnClick="BttnExit_Click" />
+        <asp:Button ID="BttnExport" runat="server" Text="Backup" OnClick="BttnExport_Click" />
+        <asp:Button ID="BttnExit" runat="server" Text="Exit" OnClick="BttnExit_Click" />
     </form>
 </body>
 </html>

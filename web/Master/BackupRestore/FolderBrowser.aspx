@@ -4,8 +4,8 @@
 <head runat="server"><title>FolderBrowser</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="BttnOk" runat="server" Text="BttnOk" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="BttnOk" runat="server" Text="OK" />
+        <asp:Button ID="Button1" runat="server" Text="Open folder" OnClick="Button1_Click" />
         <asp:DropDownList ID="CboDrive" runat="server" OnSelectedIndexChanged="CboDrive_SelectedIndexChanged" AutoPostBack="true" />
         <asp:ListBox ID="LstFolder" runat="server" />
         <asp:TextBox ID="txtPath" runat="server" />

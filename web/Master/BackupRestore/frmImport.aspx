@@ -44,7 +44,7 @@
         <asp:Panel ID="pnlCms" runat="server" />
         <div id="yearText" runat="server"></div>
         <asp:Button ID="BttnExit" runat="server" Text="Exit" OnClick="BttnExit_Click" />
-        <asp:Button ID="btnImportCMS" runat="server" Text="btnImportCMS" OnClick="btnImportCMS_Click" />
+        <asp:Button ID="btnImportCMS" runat="server" Text="Files from CMS" OnClick="btnImportCMS_Click" />
     </form>
 </body>
 </html>

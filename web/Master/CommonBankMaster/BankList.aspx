@@ -10,13 +10,13 @@
         <zsc:UserListControl ID="GrdBankLst" runat="server" />
         <asp:GridView ID="GrdBankLst_1" runat="server" AutoGenerateColumns="true" />
         <asp:Panel ID="PanelHeight" runat="server" />
-        <asp:Button ID="BtnRefresh" runat="server" Text="BtnRefresh" OnClick="BtnRefresh_Click" />
+        <asp:Button ID="BtnRefresh" runat="server" Text="Refresh" OnClick="BtnRefresh_Click" />
         <asp:Button ID="Button1" runat="server" Text="Button1" />
         <asp:Button ID="BtnImport" runat="server" Text="BtnImport" />
         <asp:Button ID="BtnAdd" runat="server" Text="BtnAdd" />
         <asp:Button ID="BtnModify" runat="server" Text="BtnModify" />
         <asp:Button ID="btnDelete" runat="server" Text="btnDelete" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
         <asp:HiddenField ID="HdnRowNumber" runat="server" />
     </form>
 </body>

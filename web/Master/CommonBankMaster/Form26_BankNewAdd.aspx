@@ -20,7 +20,7 @@ function chkBSR(box, hdn, type) {
         <asp:Label ID="Label1" runat="server" />
         <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
         <asp:Label ID="Label2" runat="server" />
-        <asp:Button ID="BtnBSR" runat="server" Text="BtnBSR" />
+        <asp:Button ID="BtnBSR" runat="server" Text="Find by BSR code" />
         <asp:TextBox ID="txtBsrCode" runat="server" />
         <asp:Label ID="lblBankName" runat="server" />
         <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtBsrCode" />
@@ -37,11 +37,11 @@ function chkBSR(box, hdn, type) {
         <asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="DrpDwnState" />
         <asp:DropDownList ID="DrpDwnState" runat="server" />
         <asp:Label ID="Label3" runat="server" />
-        <asp:Button ID="BtnMicr" runat="server" Text="BtnMicr" />
+        <asp:Button ID="BtnMicr" runat="server" Text="Find by MICR code" />
         <asp:TextBox ID="txtMicrCode" runat="server" />
         <asp:Label ID="Label4" runat="server" />
         <asp:TextBox ID="txtIFSCCode" runat="server" />
-        <asp:Button ID="BtnAdd" runat="server" Text="BtnAdd" OnClick="BtnAdd_Click" />
+        <asp:Button ID="BtnAdd" runat="server" Text="Save" OnClick="BtnAdd_Click" />
         <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
         <asp:HiddenField ID="HdnFldBankId" runat="server" />
         <asp:UpdatePanel ID="updpnl" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>

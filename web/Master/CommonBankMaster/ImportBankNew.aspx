@@ -23,19 +23,19 @@
         <asp:RadioButton ID="RbtnPanNo" runat="server" OnCheckedChanged="RbtnPanNo_CheckedChanged" AutoPostBack="true" />
         <div id="TblServerSite" runat="server"></div>
         <div id="TblClientSide" runat="server"></div>
-        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
+        <asp:Button ID="BtnOk" runat="server" Text="Import selected" OnClick="BtnOk_Click" />
         <asp:Button ID="btnGo" runat="server" Text="btnGo" />
         <asp:CheckBox ID="ChkSelectAll" runat="server" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" />
+        <asp:Button ID="Button2" runat="server" Text="Back" />
         <zt:AutoCompleteList ID="ACLBank" runat="server" />
         <zt:AutoCompleteList ID="ACLCity" runat="server" />
         <zt:AutoTextBox ID="ATBBank" runat="server" />
         <zt:AutoTextBox ID="ATBCity" runat="server" />
         <asp:RadioButton ID="RbtnName" runat="server" OnCheckedChanged="RbtnName_CheckedChanged" AutoPostBack="true" />
-        <asp:Button ID="Button3" runat="server" Text="Button3" OnClick="Button3_Click" />
+        <asp:Button ID="Button3" runat="server" Text="OK" OnClick="Button3_Click" />
         <asp:DropDownList ID="DrpDwnBankName" runat="server" OnSelectedIndexChanged="DrpDwnBankName_SelectedIndexChanged" AutoPostBack="true" />
         <asp:DropDownList ID="DrpDwnCityList" runat="server" OnSelectedIndexChanged="DrpDwnCityList_SelectedIndexChanged" AutoPostBack="true" />
-        <asp:Button ID="Button5" runat="server" Text="Button5" OnClick="Button5_Click" />
+        <asp:Button ID="Button5" runat="server" Text="Show" OnClick="Button5_Click" />
     </form>
 </body>
 </html>

@@ -9,7 +9,7 @@
         <lc:ListControl ID="LstState" runat="server" />
         <lc:ListControl ID="LstCity" runat="server" />
         <zsc:UserListControl ID="ULC" runat="server" OnCancel="ULC_Cancel" OnOK="ULC_OK" />
-        <asp:Button ID="BtnShow" runat="server" Text="BtnShow" OnClick="BtnShow_Click" />
+        <asp:Button ID="BtnShow" runat="server" Text="Show" OnClick="BtnShow_Click" />
     </form>
 </body>
 </html>

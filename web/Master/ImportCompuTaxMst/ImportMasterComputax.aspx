@@ -14,7 +14,7 @@
         <asp:GridView ID="GridClient" runat="server" OnRowDataBound="GridClient_RowDataBound" />
         <asp:HiddenField ID="Hddnselect" runat="server" />
         <asp:HiddenField ID="HdnMsg" runat="server" />
-        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
+        <asp:Button ID="BtnOk" runat="server" Text="Import" OnClick="BtnOk_Click" />
     </form>
 </body>
 </html>

@@ -16,7 +16,7 @@
         </asp:GridView>
         <asp:HiddenField ID="HdnRowNo" runat="server" />
         <asp:SqlDataSource ID="SqlDataSource1" runat="server" ProviderName="System.Data.SqlClient" SelectCommand="SELECT CategoryId, CategoryName FROM tbl_srv_CategoryMaster ORDER BY CategoryName" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
     </form>
 </body>
 </html>

@@ -6,12 +6,12 @@
     <form id="form1" runat="server">
         <asp:GridView ID="GridView1" runat="server" OnRowDataBound="GridView1_RowDataBound" />
         <div id="TABLE2" runat="server"></div>
-        <asp:Button ID="BtnProceed" runat="server" Text="BtnProceed" OnClick="BtnProceed_Click" />
+        <asp:Button ID="BtnProceed" runat="server" Text="Map codes" OnClick="BtnProceed_Click" />
         <div id="TABLE1" runat="server"></div>
-        <asp:Button ID="Button1" runat="server" Text="Button1" />
+        <asp:Button ID="Button1" runat="server" Text="Back" />
         <asp:Panel ID="Panel1" runat="server" />
         <asp:Literal ID="Literal1" runat="server" />
-        <asp:Button ID="BtnDelete" runat="server" Text="BtnDelete" OnClick="BtnDelete_Click" />
+        <asp:Button ID="BtnDelete" runat="server" Text="Mark unknown codes deleted" OnClick="BtnDelete_Click" />
     </form>
 </body>
 </html>

@@ -18,8 +18,8 @@
         <asp:Panel ID="PnlMsg" runat="server" />
         <asp:ImageButton ID="ImgPrint" runat="server" />
         <asp:Panel ID="PnlDt" runat="server" />
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" />
-        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Back" />
+        <asp:Button ID="BtnOk" runat="server" Text="Import" OnClick="BtnOk_Click" />
         <asp:Panel ID="Panel3" runat="server" />
         <asp:Label ID="LblStatus" runat="server" />
         <asp:Panel ID="PnlSize" runat="server" />

@@ -5,13 +5,13 @@
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
-        <asp:LinkButton ID="LinkButton2" runat="server" Text="LinkButton2" />
+        <asp:LinkButton ID="LinkButton2" runat="server" Text="Import from MySQL" />
         <asp:Panel ID="pgDv1" runat="server" />
         <asp:Panel ID="pgDv2" runat="server" />
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
         <asp:TextBox ID="txtPassword" runat="server" />
         <asp:TextBox ID="txtUserName" runat="server" />
-        <asp:Button ID="BtnOk" runat="server" Text="BtnOk" OnClick="BtnOk_Click" />
+        <asp:Button ID="BtnOk" runat="server" Text="Import" OnClick="BtnOk_Click" />
     </form>
 </body>
 </html>

@@ -36,13 +36,13 @@
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" />
         <asp:RadioButtonList ID="RadioButtonList2" runat="server" />
         <asp:Panel ID="Panel4" runat="server" />
-        <asp:Button ID="BtnSelectClient" runat="server" Text="BtnSelectClient" OnClick="BtnSelectClient_Click" />
+        <asp:Button ID="BtnSelectClient" runat="server" Text="Select parties" OnClick="BtnSelectClient_Click" />
         <asp:HiddenField ID="hdnInput" runat="server" />
-        <asp:Button ID="BtnNewSelection" runat="server" Text="BtnNewSelection" OnClientClick="return newSelection();" OnClick="BtnNewSelection_Click" />
+        <asp:Button ID="BtnNewSelection" runat="server" Text="New selection" OnClientClick="return newSelection();" OnClick="BtnNewSelection_Click" />
         <asp:Button ID="BtnAutoSelect" runat="server" Text="BtnAutoSelect" />
         <table id="TABLE1" runat="server"><tr><td></td></tr></table>
-        <asp:Button ID="BtnExcel" runat="server" Text="BtnExcel" OnClick="BtnPrintLabel_Click" />
-        <asp:Button ID="BtnPrintLabel" runat="server" Text="BtnPrintLabel" OnClick="BtnPrintLabel_Click" />
+        <asp:Button ID="BtnExcel" runat="server" Text="Excel" OnClick="BtnPrintLabel_Click" />
+        <asp:Button ID="BtnPrintLabel" runat="server" Text="Print labels" OnClick="BtnPrintLabel_Click" />
         <asp:Button ID="BtnClientList" runat="server" Text="BtnClientList" />
     </form>
 </body>

@@ -5,10 +5,10 @@
 <body>
     <form id="form1" runat="server">
         <asp:Panel ID="pnlCoserver" runat="server" />
-        <asp:LinkButton ID="lnkInstall" runat="server" Text="lnkInstall" />
-        <asp:LinkButton ID="lnkCodeReq" runat="server" Text="lnkCodeReq" />
+        <asp:LinkButton ID="lnkInstall" runat="server" Text="Install licence" />
+        <asp:LinkButton ID="lnkCodeReq" runat="server" Text="Request code" />
         <asp:Panel ID="pnlCodeChange" runat="server" />
-        <asp:LinkButton ID="lnkInstall1" runat="server" Text="lnkInstall1" />
+        <asp:LinkButton ID="lnkInstall1" runat="server" Text="Install licence key" />
         <asp:Panel ID="pnlNew" runat="server" />
     </form>
 </body>

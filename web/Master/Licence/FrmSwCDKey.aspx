@@ -4,7 +4,7 @@
 <head runat="server"><title>CD key</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Later" OnClick="Button1_Click" />
         <asp:DropDownList ID="DropDownList1" runat="server" OnSelectedIndexChanged="DropDownList1_SelectedIndexChanged" AutoPostBack="true" />
         <asp:Label ID="Label1" runat="server" />
         <asp:Label ID="Label2" runat="server" />
@@ -18,7 +18,7 @@
         <span id="liLink2" runat="server"></span>
         <span id="liLnk1" runat="server"></span>
         <asp:TextBox ID="txtCDKey" runat="server" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Update licence key" OnClick="Button2_Click" />
     </form>
 </body>
 </html>

@@ -12,8 +12,8 @@
         <asp:Label ID="Label2" runat="server" />
         <asp:GridView ID="GridView3" runat="server" />
         <asp:GridView ID="GridView4" runat="server" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" OnClick="Button2_Click" />
+        <asp:Button ID="Button1" runat="server" Text="Create request" OnClick="Button1_Click" />
+        <asp:Button ID="Button2" runat="server" Text="Validate" OnClick="Button2_Click" />
     </form>
 </body>
 </html>

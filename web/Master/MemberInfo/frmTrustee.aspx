@@ -4,7 +4,7 @@
 <head runat="server"><title>Trustees</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="BttnDel" runat="server" Text="BttnDel" OnClick="BttnDel_Click" />
+        <asp:Button ID="BttnDel" runat="server" Text="Delete row" OnClick="BttnDel_Click" />
         <asp:GridView ID="GrdTrustee" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdTrustee_RowDataBound">
             <Columns>
                 <asp:TemplateField HeaderText="Code"><ItemTemplate><asp:TextBox ID="TxtICode" runat="server" Text='<%# Eval("TCode") %>' /></ItemTemplate></asp:TemplateField>
@@ -21,10 +21,10 @@
         <asp:Label ID="LblAssYear" runat="server" />
         <asp:Label ID="LblClientCode" runat="server" />
         <asp:Label ID="LblHeading" runat="server" />
-        <asp:Button ID="btnExport" runat="server" Text="btnExport" />
-        <asp:Button ID="BttnExit" runat="server" Text="BttnExit" OnClick="BttnExit_Click" />
-        <asp:Button ID="BttnAdd" runat="server" Text="BttnAdd" OnClick="BttnAdd_Click" />
-        <asp:Button ID="btnImport" runat="server" Text="btnImport" OnClick="btnImport_Click" />
+        <asp:Button ID="btnExport" runat="server" Text="Export to Excel" />
+        <asp:Button ID="BttnExit" runat="server" Text="Save and exit" OnClick="BttnExit_Click" />
+        <asp:Button ID="BttnAdd" runat="server" Text="Add row" OnClick="BttnAdd_Click" />
+        <asp:Button ID="btnImport" runat="server" Text="Import from Excel" OnClick="btnImport_Click" />
     </form>
 </body>
 </html>

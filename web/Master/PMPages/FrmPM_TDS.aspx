@@ -113,7 +113,7 @@
         <asp:FileUpload ID="FlUpSign" runat="server" />
         <asp:HiddenField ID="hdnDistrict" runat="server" />
         <asp:Button ID="BtnRmvImg" runat="server" Text="Remove image" />
-        <asp:Button ID="btnAddmore" runat="server" OnClick="btnAddmore_Click" Text="btnAddmore" />
+        <asp:Button ID="btnAddmore" runat="server" OnClick="btnAddmore_Click" Text="Add party" />
     </form>
 </body>
 </html>

@@ -12,7 +12,7 @@
         <asp:TextBox ID="TextBox2" runat="server" />
         <asp:Label ID="LblMsg" runat="server" />
         <asp:DropDownList ID="DdlOrder" runat="server" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" OnClick="Button1_Click" />
+        <asp:Button ID="Button1" runat="server" Text="OK" OnClick="Button1_Click" />
     </form>
 </body>
 </html>

@@ -5,8 +5,8 @@
 <head runat="server"><title>frmActiveDactiveRep</title></head>
 <body>
     <form id="form1" runat="server">
-        <asp:Button ID="BtnExit" runat="server" Text="BtnExit" OnClick="BtnExit_Click" />
-        <asp:Button ID="Btnpreview" runat="server" Text="Btnpreview" OnClick="Btnpreview_Click" />
+        <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
+        <asp:Button ID="Btnpreview" runat="server" Text="Preview" OnClick="Btnpreview_Click" />
         <zs:UserListControl ID="Ulc" runat="server" />
     </form>
 </body>

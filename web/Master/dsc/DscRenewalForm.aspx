@@ -9,7 +9,7 @@
         <asp:TextBox ID="txtCodeNo" runat="server" />
         <asp:TextBox ID="txtApplicantName" runat="server" />
         <asp:TextBox ID="txtOrgName" runat="server" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Select party" />
     </form>
 </body>
 </html>

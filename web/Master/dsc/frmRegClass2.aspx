@@ -37,7 +37,7 @@
         <asp:TextBox ID="txtChqBank" runat="server" />
         <asp:TextBox ID="txtChqFavour" runat="server" />
         <asp:RadioButtonList ID="rbldscSignType" runat="server"><asp:ListItem Value="S" Selected="True">Signing</asp:ListItem><asp:ListItem Value="E">Encryption</asp:ListItem><asp:ListItem Value="B">Both</asp:ListItem></asp:RadioButtonList>
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Select party" />
         <asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" Text="Save" />
     </form>
 </body>

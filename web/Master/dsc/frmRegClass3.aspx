@@ -55,7 +55,7 @@
         <asp:RadioButtonList ID="rbldscSignType" runat="server"><asp:ListItem Value="S" Selected="True">Signing</asp:ListItem><asp:ListItem Value="E">Encryption</asp:ListItem><asp:ListItem Value="B">Both</asp:ListItem></asp:RadioButtonList>
         <asp:CheckBox ID="chkDocType5" runat="server" />
         <asp:Label ID="Label1" runat="server" />
-        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Button1" />
+        <asp:Button ID="Button1" runat="server" OnClick="Button1_Click" Text="Select party" />
         <asp:Button ID="btnSave" runat="server" OnClick="btnSave_Click" Text="Save" />
     </form>
 </body>
