@@ -13,7 +13,8 @@ namespace Tests.Part017
     // which lists the company's cost centres); the format pages opened from billing's first page, a default format's Modify
     // refused and its Add opening the editor, a company's letter head edited; a bill and a receipt with no party refused on their pages;
     // each bill's and receipt's PDF (~/Bill/Reports2.aspx), a receipt mailed (the mail compose page), the bills' and receipts' range
-    // prints (the first screen's Print bills (range), Print receipts (range)), a group's receipt (its Group receipt, ~/Bill/frmGroupReceipt.aspx).
+    // prints (the first screen's Print bills (range), Print receipts (range)) and receipts printed by their numbers (Print receipts), a group's
+    // receipt (its Group receipt, ~/Bill/frmGroupReceipt.aspx), a bill's party's account (Account), a reimbursement bill.
     public class BillBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -130,6 +131,16 @@ namespace Tests.Part017
                 Assert.Contains("PC/1", pdf);
                 Assert.Contains("10030.00", pdf);
                 Assert.Equal("2", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'P001'"));
+
+                // Its party's account (Account): the date range page in a window of its own, whose OK prints the party's ledger.
+                var before = c.Driver.WindowHandles;
+                Posted(c, () => c.Click("#BtnAccount"));
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/Bill/frmDateRange.aspx");
+                c.Click("#btnok");
+                string ledger = c.Downloaded("clt.rtf");
+                Assert.Contains("PC/1", ledger);
+                Assert.Contains("PC/2", ledger);
             }
         }
 
@@ -142,15 +153,18 @@ namespace Tests.Part017
                 Receipt(c, "D001", "6000");
                 Posted(c, () => c.Click("#BtnExit"));
                 Receipt(c, "D001", "4030");
-                Assert.Contains("4030", Pdf(c, "#BtnPDF"));
+                string pdf = Pdf(c, "#BtnPDF");
+                Assert.Contains("4030", pdf);
+                Assert.Contains("20/06/2024", pdf);     // day first
 
                 // The first receipt opened again from the receipt search: its PDF; mailed, the mail compose page with it attached.
                 Posted(c, () => c.Click("#BtnSearch"));
                 c.Type("#TxtCodeNo", "D001");
                 Posted(c, () => c.Leave("#TxtCodeNo"));
                 Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='R/1']")).Click());
-                string pdf = Pdf(c, "#BtnPDF");
+                pdf = Pdf(c, "#BtnPDF");
                 Assert.Contains("6000", pdf);
+                Assert.Contains("20/06/2024", pdf);
                 Assert.DoesNotContain("4030", pdf);
                 Posted(c, () => c.Click("#BtnMailBill"));
                 Assert.EndsWith("/Master/Forms/FrmMailCompose.aspx", c.PagePath);
@@ -160,7 +174,7 @@ namespace Tests.Part017
         }
 
         [Fact]
-        public void BillsAndReceiptsArePrintedAsARange()
+        public void BillsAndReceiptsArePrintedAsARangeAndByNumber()
         {
             using (var c = FirstScreen("Mehta & Co", "MC/", "M001", "Mehta Steels"))
             {
@@ -189,6 +203,36 @@ namespace Tests.Part017
                 rtf = c.Downloaded("clt.rtf");
                 Assert.Contains("1180", rtf);
                 Assert.Contains("2360", rtf);
+                Assert.Contains("20/06/2024", rtf);
+
+                // Printed by their numbers (Print receipts): a number no receipt has prints nothing.
+                Posted(c, () => c.Click("#btnexit"));
+                Posted(c, () => c.Click("#BtnReceiptPreview"));
+                int windows = c.Driver.WindowHandles.Count;
+                c.Type("#txtbillno", "R/9");
+                Posted(c, () => c.Click("#Btnprint"));
+                Assert.Equal(windows, c.Driver.WindowHandles.Count);
+                foreach (string[] r in new[] { new[] { "R/1", "1180" }, new[] { "R/2", "2360" } })
+                {
+                    c.Type("#txtbillno", r[0]);
+                    Posted(c, () => c.Click("#Btnprint"));
+                    rtf = c.Downloaded("clt.rtf");
+                    Assert.Contains(r[1], rtf);
+                    Assert.Contains("20/06/2024", rtf);
+                }
+            }
+        }
+
+        [Fact]
+        public void AReimbursementBillIsMadeAndSaved()
+        {
+            using (var c = FirstScreen("Nair & Co", "NC/", "N001", "Nair Mills"))
+            {
+                Posted(c, () => c.Click("#BtnBillReim"));
+                Assert.Contains("Generate Reimbursement Bill", c.Find("body").Text);
+                EnterBill(c, "N001", "Travel", "1500");
+                Posted(c, () => c.Click("#BtnSave"));
+                Assert.Equal("REM/1|1|1500", Query("SELECT Bill_No + '|' + CAST(Is_reim AS varchar(5)) + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE CodeNo = 'N001'"));
             }
         }
 
@@ -202,6 +246,9 @@ namespace Tests.Part017
                 Bill(c, "GR01", "1000");
                 Bill(c, "GR02", "2000");
                 Posted(c, () => c.Click("#BtnGroupReceipt"));
+                c.Type("#TxtGrpNo", "ZZ9");
+                c.Click("#BtnfillData");
+                Assert.Equal("Group Code Not Found or No Client Exists for Group Code", c.Alert());
                 c.Type("#TxtGrpNo", "GH1");
                 Posted(c, () => c.Click("#BtnfillData"));
                 Assert.Equal("3540", Value(c, "#TxtTotal_Amount"));
@@ -223,6 +270,8 @@ namespace Tests.Part017
                 c.Driver.SwitchTo().Window(before[0]);
                 Posted(c, () => c.Click("#BtnfillData"));
                 Assert.Equal("1180", Value(c, "#TxtTotal_Amount"));
+                Posted(c, () => c.Click("#BtnExit"));
+                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
             }
         }
 

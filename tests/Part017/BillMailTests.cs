@@ -31,7 +31,7 @@ namespace Tests.Part017
         }
 
         // Reports, Mail, Bills (Mailoutstanding) in Chromium: the ticked parties' bills due mailed by Send with the subject and text
-        // typed, each to its party's address with its bill as a PDF (the parties and bills made with SQL: their pages have tests).
+        // typed, each to its party's address with its bill as a PDF and its own amount (the parties and bills made with SQL: their pages have tests).
         [Fact]
         public void TheTickedPartiesOutstandingBillsAreMailedToThem()
         {
@@ -49,16 +49,16 @@ namespace Tests.Part017
                 c.Click("#sel_0");
                 c.Click("#sel_1");
                 c.Type("#txtsubject", "Fees due");
-                c.Type("#txtmsg", "Dear #party Name#, please pay.");
+                c.Type("#txtmsg", "Dear #party Name#, please pay #Amount#.");
                 c.Click("#BtnSend");
                 Assert.Equal("M401~1,M402~1", c.Alert(300));
             }
-            foreach (string[] to in new[] { new[] { "alice", "Mathur Prints" }, new[] { "frank", "Mehta Agro" } })
+            foreach (string[] to in new[] { new[] { "alice", "Mathur Prints", "1180" }, new[] { "frank", "Mehta Agro", "590" } })
             {
                 string file = web.Servers.WaitForDrop(to[0], 1).Single(f => File.ReadAllText(f).Contains("Fees due"));
                 MimeMessage got = MimeMessage.Load(file);
                 File.Delete(file);
-                Assert.Contains("Dear " + to[1] + ", please pay.", got.HtmlBody ?? got.TextBody);
+                Assert.Contains("Dear " + to[1] + ", please pay " + to[2] + ".", got.HtmlBody ?? got.TextBody);   // each its own amount
                 Assert.Equal("bill.pdf", got.Attachments.OfType<MimePart>().Single().FileName);
             }
         }

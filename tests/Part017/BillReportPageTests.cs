@@ -138,6 +138,7 @@ namespace Tests.Part017
                 c.SelectAndWait("#cmbAssyear1", "2024-2025");
                 string rtf = c.Downloaded("clt.rtf");
                 Assert.Contains("B/1", rtf);
+                Assert.Contains("01/08/2024", rtf);     // day first
                 Assert.Contains("Vij Traders", rtf);
                 Assert.DoesNotContain("B/0", rtf);
                 c.ClickAndWait("#Button2");
@@ -196,6 +197,7 @@ namespace Tests.Part017
                 c.Click("#BtnAllparty");
                 string due = Cells(c.DownloadedFile("Report4.xls"));
                 Assert.Contains("|B/2|", due);
+                Assert.Contains("|Date : " + DateTime.Today.ToString("dd'/'MM'/'yyyy") + "|", due);   // day first
                 Assert.Contains("Kalra Dyes", due);
                 Assert.DoesNotContain("|B/1|", due);
             }

@@ -896,6 +896,7 @@ GO
 -- (Amt) and their count, then the group's total. GetReceiptIdbyNorange (the range print, frmSelectReceiptnoRange): the
 -- company's receipts numbered @recnofrom..@recnoto (after the company's prefix; 0: no bound), of year @Ass_Year, month
 -- @recnomonth and dated @recdatefrom..@recdateto when given, by number; @recnotype (the numbering chosen) is not read.
+-- GetReceiptIdbyNo (a receipt printed by its number, frmSelectReceiptNo): the company's receipt numbered @Receipt_No.
 CREATE PROCEDURE UspBillReceipt @QryType varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Company_Id varchar(4000) = NULL, @Receipt_id varchar(4000) = NULL, @Receipt_Date datetime = NULL, @ColumnValue varchar(4000) = NULL, @Name_Id int = NULL, @Name_Flag int = NULL, @Address_Id int = NULL, @Address_Flag int = NULL, @Receipt_No varchar(4000) = NULL, @CashChBoth int = NULL, @Bank_id int = NULL, @BankName varchar(4000) = NULL, @BankBranchName varchar(4000) = NULL, @Remark varchar(4000) = NULL, @Payment_Mode int = NULL, @Cheque_No varchar(4000) = NULL, @Cheque_Date datetime = NULL, @Cheque_Amount int = NULL, @Cash_Amount int = NULL, @Adjusted_Amount int = NULL, @Total_Amount int = NULL, @Discount_Amount int = NULL, @TDS_Amount float = NULL, @Grand_Total int = NULL, @Dos_Printing bit = NULL, @NoofCopiesPrint int = NULL, @CostCenterID varchar(4000) = NULL, @Ass_Year varchar(4000) = NULL, @Receipt_No_Type varchar(4000) = NULL, @FromImport bit = NULL, @NewReceiptId int = NULL OUTPUT, @New_Receipt_No varchar(4000) = NULL OUTPUT, @GrpNo varchar(4000) = NULL, @Archive int = NULL, @ChequeDis varchar(4000) = NULL, @recnofrom int = NULL, @recnoto int = NULL, @recnotype int = NULL, @recnomonth int = NULL, @recdatefrom varchar(4000) = NULL, @recdateto varchar(4000) = NULL AS
 DECLARE @n int
 IF @QryType = 'GetNewReceiptNo'
@@ -949,6 +950,8 @@ BEGIN
     SELECT (SELECT COUNT(*) FROM #due x WHERE x.CodeNo <= d.CodeNo) AS SNo, d.CodeNo, d.PartyName, d.Amt, d.BillCount FROM #due d ORDER BY d.CodeNo
     SELECT SUM(Amt) AS Amt FROM #due
 END
+ELSE IF @QryType = 'GetReceiptIdbyNo'
+    SELECT Receipt_id FROM tbl_bill_receipt WHERE Company_Id = @Company_Id AND Receipt_No = @Receipt_No
 ELSE IF @QryType = 'GetReceiptIdbyNorange'
     SELECT r.Receipt_id FROM tbl_bill_receipt r JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
     WHERE r.Company_Id = @Company_Id AND (ISNULL(@recnofrom, 0) = 0 OR CAST(SUBSTRING(r.Receipt_No, LEN(ISNULL(c.ReceiptPrefix, '')) + 1, 50) AS int) >= @recnofrom)

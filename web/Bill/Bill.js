@@ -232,12 +232,13 @@ function ValidParty(code, date, year) {
     return true;
 }
 var ValidBill = ValidBill_freecase, ValidReceiptClick = ValidBill_freecase;
-// Each load: the PDF asked for by BtnPDF (mFlag 0, Reports2.aspx in QryStr) is opened. The receipt page asks for its PDF
-// or its date range page (QryStr) by CallRequest, for its print (the session's RTF, RTF.aspx) by OpenFilesWordFile.
+// Each load: the PDF asked for by BtnPDF (mFlag 0, Reports2.aspx in QryStr) or the party's account, its date range page, asked
+// for by the bill page's Account (mFlag 1) is opened. The receipt page asks for its PDF or its date range page (QryStr) by
+// CallRequest, for its print (the session's RTF, RTF.aspx) by OpenFilesWordFile.
 // (A global function of this name is not the window's load handler: it is added as one.)
 function onload() {
     var f = byId('mFlag'), q = byId('QryStr');
-    if (f && q && f.value == '0' && q.value != '') CallRequest();
+    if (f && q && (f.value == '0' || f.value == '1') && q.value != '') CallRequest();
 }
 window.addEventListener('load', onload);
 function CallRequest() { byId('mFlag').value = '-1'; window.open(byId('QryStr').value); }

@@ -11,7 +11,7 @@
 <asp:Button ID="BtnBill" runat="server" Text="Bill" OnClick="BtnBill_Click" />
 <asp:Button ID="BtnReceipt" runat="server" Text="Receipt" OnClick="BtnReceipt_Click" />
 <asp:Button ID="BtnReport" runat="server" Text="Reports" OnClick="BtnReport_Click" />
-<asp:Button ID="BtnBillReim" runat="server" Text="Reimbursement bill" />
+<asp:Button ID="BtnBillReim" runat="server" Text="Reimbursement bill" OnClick="BtnBill_Click" />
 <asp:Button ID="BtnGroupReceipt" runat="server" Text="Group receipt" OnClick="BtnGroupReceipt_Click" />
 <asp:Button ID="BtnOpeningBalance" runat="server" Text="Opening balance" OnClick="BtnOpeningBalance_Click" />
 <asp:Button ID="BtnGroupBill" runat="server" Text="Group bill" OnClick="BtnGroupBill_Click" />

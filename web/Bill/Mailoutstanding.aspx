@@ -25,18 +25,23 @@
     });
 })();
 // Send: the ticked rows' bills mailed (Ajex_SendMail.aspx's Func_id 6: each bill's PDF to its party's address, with the subject
-// and text typed, #party Name# and #Amount# filled); its answer (code~1 for each party mailed) is told.
+// and text typed, #party Name# and #Amount# filled), a request a party (#Amount# is the total of a request's bills); its answers
+// (code~1 for each party mailed) are told.
 var mailRows;
 function SendMail() {
-    var data = [], x = new XMLHttpRequest();
+    var parties = {}, sent = [];
     mailRows.forEach(function (o, i) {
         if (document.getElementById('sel_' + i).checked)
-            data.push({ codeno: o.codeno, sname: o.Name, email: o.email, bill_id: o.bill_id, company_id: o.company_id, amt: o.FeesDue });
+            (parties[o.codeno] = parties[o.codeno] || []).push({ codeno: o.codeno, sname: o.Name, email: o.email, bill_id: o.bill_id, company_id: o.company_id, amt: o.FeesDue });
     });
-    x.open('POST', 'Ajex_SendMail.aspx?Func_id=6&singlemail=0&SMSSUBJECT=' + encodeURIComponent(document.getElementById('txtsubject').value) +
-        '&SMSText=' + encodeURIComponent(document.getElementById('txtmsg').value), false);
-    x.send(JSON.stringify({ data: data }));
-    alert(x.responseText.split('<')[0]);
+    for (var p in parties) {
+        var x = new XMLHttpRequest();
+        x.open('POST', 'Ajex_SendMail.aspx?Func_id=6&singlemail=0&SMSSUBJECT=' + encodeURIComponent(document.getElementById('txtsubject').value) +
+            '&SMSText=' + encodeURIComponent(document.getElementById('txtmsg').value), false);
+        x.send(JSON.stringify({ data: parties[p] }));
+        sent.push(x.responseText.split('<')[0]);
+    }
+    alert(sent.join(','));
     return false;
 }
 </script>

@@ -1,3 +1,3 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_Reports2" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_Reports2" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 </form></body></html>

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmReport" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_frmReport" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head runat="server"><title></title>
 <script type="text/javascript">
