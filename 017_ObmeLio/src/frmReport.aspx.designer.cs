@@ -45,7 +45,7 @@ public partial class Bill_frmReport
     protected global::System.Web.UI.WebControls.RadioButtonList RadioSortOut;
     protected global::System.Web.UI.WebControls.HiddenField SHOWDATE;
     protected global::AjaxControlToolkit.TabContainer Tabcnt1;
-    protected global::System.Web.UI.WebControls.Label Timer1;
+    protected global::System.Web.UI.Timer Timer1;
     protected global::System.Web.UI.WebControls.Button btnAllpartyac;
     protected global::System.Web.UI.WebControls.Button btnGSTTaxReceipt;
     protected global::System.Web.UI.WebControls.Button btnMonthlySumCol;

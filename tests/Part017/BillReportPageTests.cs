@@ -11,11 +11,10 @@ using Xunit;
 
 namespace Tests.Part017
 {
-    // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the
-    // outstanding bills of a party group (the group picked by its reference code, printed by AjaxReport), the log of
+    // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the log of
     // deleted bills and the bills of an assessment year (shown by the page's preview, ~/Bill/RTF.aspx); in Chromium from the
-    // login, its reports made on the server, those of a period, its workbooks and the SMS of bills (the host with an SMS
-    // gateway of its own).
+    // login, its reports made on the server, those of a period, the outstanding bills of a party group, its workbooks and the
+    // SMS of bills (the host with an SMS gateway of its own).
     public class BillReportPageTests : IClassFixture<SmsAppFixture>
     {
         readonly SmsAppFixture app;
@@ -238,24 +237,32 @@ namespace Tests.Part017
             }
         }
 
+        // The outstanding tab's Group (this company's): the group picked on the group page, its period on the date range page, whose
+        // closing ticks the page's Timer1, which prints the outstanding bills of the group's parties.
         [Fact]
         public void TheOutstandingBillsOfAGroupAreThoseOfItsParties()
         {
-            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('S701', 'Sood Steels', 'G7'); INSERT INTO pmnam (codeno, name) VALUES ('S702', 'Sinha Paints'); " +
-                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G7', 'Steel traders', 'ST1')");
-            var browser = app.SignedIn();
-            string page = Open(browser, "Saran & Co", "SC/", out int company);
-            Bill(company, "S701", "SC/1", "2024-06-01", 1180);
-            Bill(company, "S702", "SC/2", "2024-06-02", 500);
-            browser.FollowRedirects = false;
-            Post(browser, page, "RadioButtonCMPout", "1", "BtnPGroup", "Group");   // this company; the group is then picked
-            Assert.Contains("FrmSelectGroup.aspx", browser.LastResponse.Headers["Location"]);
-            browser.FollowRedirects = true;
-            string rtf = Get(browser, "/Bill/AjaxReport.aspx?Action=12&GrpCode=ST1");
-            Assert.Contains("Steel traders", rtf);
-            Assert.Contains("SC/1", rtf);
-            Assert.Contains("Sood Steels", rtf);
-            Assert.DoesNotContain("SC/2", rtf);
+            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('S701', 'Sood Steels', 'G7'); INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G7', 'Steel traders', 'ST1')");
+            using (var c = FirstScreen("Saran & Co", "SC/", "S702", "Sinha Paints"))
+            {
+                int company = Scalar("SELECT MAX(Company_Id) FROM tbl_bill_CompanyMaster");
+                Bill(company, "S701", "SC/1", "2024-06-01", 1180);
+                Bill(company, "S702", "SC/2", "2024-06-02", 500);
+                c.ClickAndWait("#BtnReport");
+                c.Click("#RadioButtonCMPout_1");
+                c.ClickAndWait("#BtnPGroup");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[contains(@class, 'rSt')]/td[contains(., 'Steel traders')]")).Click();
+                var before = c.Driver.WindowHandles;
+                c.ClickAndWait("#Ulc_BtOK");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/Bill/frmDateRange.aspx");
+                c.Click("#btnok");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("Steel traders", rtf);
+                Assert.Contains("SC/1", rtf);
+                Assert.Contains("Sood Steels", rtf);
+                Assert.DoesNotContain("SC/2", rtf);
+            }
         }
 
         // The outstanding list from the report page: its all-party button's script (OutAllParty) hands the outstanding

@@ -37,8 +37,8 @@ function xls(n) {
 }
 // The period of report rid on the date range page (frmDateRange.aspx, in a window of its own, as a dialog: its OK keeps the
 // dates in the session and closes it); once it is closed, done.
-function period(rid, done) {
-    var w = window.open('frmDateRange.aspx?RID=' + rid, '_blank', 'height=300,width=500');
+function period(rid, done) { return closed(window.open('frmDateRange.aspx?RID=' + rid, '_blank', 'height=300,width=500'), done); }
+function closed(w, done) {
     var t = setInterval(function () { if (w.closed) { clearInterval(t); done(); } }, 300);
     return false;
 }
@@ -83,11 +83,12 @@ function PrintServiceTaxAnn() { return period(46, function () { report(other(10,
 // The logs' buttons (Button2-4): the company's log, posted.
 function checkentry2(company) { return true; }
 // onload(), after each load (the first load's startup script calls it too): mFlag "1" opens the date range page in QryStr
-// (a party's or group's report asking its period), QryStr "Excel"/"Excel2" the workbook of the code in mFlag; once.
+// (a party's or group's report asking its period), whose closing ticks Timer1 (Timer1_Tick1 prints the report of the session's
+// RID, the period chosen); QryStr "Excel"/"Excel2" the workbook of the code in mFlag; once.
 function onload() {
     var f = document.getElementById('mFlag'), q = document.getElementById('QryStr').value, n = f.value;
     f.value = '0';
-    if (n == '1') window.open(q);
+    if (n == '1') closed(window.open(q), function () { __doPostBack('Timer1', ''); });
     else if (/^Excel/.test(q) && n != '0') excel_report(n);
 }
 window.addEventListener('load', onload);
@@ -140,7 +141,7 @@ window.addEventListener('load', onload);
 <asp:RadioButtonList ID="RadioSortOut" runat="server"><asp:ListItem Value="0">Code</asp:ListItem><asp:ListItem Value="1">Party name</asp:ListItem><asp:ListItem Value="2">Date</asp:ListItem><asp:ListItem Value="3">Amount</asp:ListItem><asp:ListItem Value="4">Bill no.</asp:ListItem></asp:RadioButtonList>
 <asp:HiddenField ID="SHOWDATE" runat="server" />
 <ajax:TabContainer ID="Tabcnt1" runat="server"></ajax:TabContainer>
-<asp:Label ID="Timer1" runat="server" />
+<asp:Timer ID="Timer1" runat="server" Enabled="false" OnTick="Timer1_Tick1" />
 <asp:Button ID="btnAllpartyac" runat="server" Text="Party accounts (all parties)" OnClick="btnAllpartyac_Click" />
 <asp:Button ID="btnGSTTaxReceipt" runat="server" Text="GST register of receipts" />
 <asp:Button ID="btnMonthlySumCol" runat="server" Text="Monthly summary" OnClick="btnMonthlySumCol_Click" />
