@@ -28,8 +28,8 @@ namespace Tests.Part018
             return c;
         }
 
-        // A document taken in through the capture page's Browse for a party and year, then saved.
-        static void Capture(Chromium c, string party, string name, string year, string file)
+        // A document taken in through the capture page's Browse for a party and year, then its index (more) saved.
+        static void Capture(Chromium c, string party, string name, string year, string file, Action more = null)
         {
             c.Open("/MelveVo/capture.aspx");
             c.Type(P + "TxtClintID1", party);
@@ -39,6 +39,7 @@ namespace Tests.Part018
             c.Find(P + "flashupload input[type=file]").SendKeys(file);
             c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(Path.GetFileNameWithoutExtension(file)));
             Assert.Equal(party, c.Find(P + "TxtClintID1").GetAttribute("value"));
+            if (more != null) more();
             c.ClickAndWait(P + "lnkSave");
             c.Wait(() => c.Find(P + "TxtPerYr1").GetAttribute("value").StartsWith("____"));
         }
@@ -103,6 +104,33 @@ namespace Tests.Part018
             c.Type(P + "txtfind", party);
             c.ClickAndWait(P + "FindinAll");
             c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
+        }
+
+        // A document that expires: "Expire On" shows its date's box, and the save asks for the date.
+        [Fact]
+        public void ADocumentThatExpiresIsSavedWithItsDateAndFound()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    Capture(c, "C0310", "Vijay Iyer", "2024", files[0]);
+                    Capture(c, "C0310", "Vijay Iyer", "2024", files[1], () =>
+                    {
+                        c.Select(P + "DDLValidity1", "Expire On");
+                        c.Click(P + "lnkSave");
+                        Assert.Equal("Please enter the expiry date.", c.Alert());
+                        c.Type(P + "TxtValidity1", "31/03/2027");
+                    });
+                    foreach (var doc in new[] { Tuple.Create("Lease deed Iyer", "31/03/2027"), Tuple.Create("Will of Iyer", "") })
+                    {
+                        FindAndLoad(c, "C0310");
+                        c.ClickAndWait(c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]")).Single(r => r.Text.Contains(doc.Item1)));
+                        Assert.Equal(doc.Item2, c.Find(P + "TxtValidity1").GetAttribute("value"));
+                        Assert.Equal(doc.Item2 != "", c.Find(P + "TxtValidity1").Displayed);
+                    }
+                }
+            }, "Will of Iyer.pdf", "Lease deed Iyer.pdf");
         }
 
         [Fact]
@@ -541,6 +569,137 @@ namespace Tests.Part018
                 Assert.Equal("office@mail.example", c.Find("#TxtEmailId").GetAttribute("value"));
                 Assert.Equal("smtp.mail.example", c.Find("#TxtOserver").GetAttribute("value"));
             }
+        }
+
+        // Index templates (ITE, the setup's link while they are active): two made, one loaded and modified, both listed.
+        [Fact]
+        public void IndexTemplatesAreMadeModifiedAndListed()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/setup.aspx");
+                c.Click(P + "ChkTemplate");
+                c.Click("#ctl00_lnkITemplate");
+                Assert.Equal("Please activate the document templates first.", c.Alert());
+                c.Click(P + "ChkTemplate");
+                c.ClickAndWait("#ctl00_lnkITemplate");
+                c.WaitForPage("/MelveVo/ITE.aspx");
+                foreach (string name in new[] { "Lease deeds", "Wills" })
+                {
+                    c.ClickAndWait(P + "A2");
+                    c.Type(P + "TxtTempName", name);
+                    c.Leave(P + "TxtTempName");
+                    c.ClickAndWait(P + "LnkModify");
+                }
+                c.ClickAndWait(c.Driver.FindElements(By.CssSelector(P + "Grd tr[RowId]")).First());
+                Assert.Equal("Lease deeds", c.Find(P + "TxtTempName").GetAttribute("value"));
+                c.ClickAndWait(P + "LnkModify");
+                c.Type(P + "TxtTempName", "Rent deeds");
+                c.Leave(P + "TxtTempName");
+                c.ClickAndWait(P + "LnkModify");
+                Assert.Equal(new[] { "Rent deeds", "Wills" }, c.Driver.FindElements(By.CssSelector(P + "Grd input[id*='TxtDocType']")).Select(t => t.GetAttribute("value")));
+            }
+        }
+
+        // The DMS's own mail settings (MailConfig, the setup's Mail Configuration): SMTP settings are tested before they are
+        // saved (no SMTP server answers here); the default ones saved, the address changed (waiting for its activation), cleared.
+        [Fact]
+        public void TheDmsMailSettingsAreSavedChangedAndCleared()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/setup.aspx");
+                c.ClickAndWait("#ctl00_lnkMailConfig");
+                c.WaitForPage("/MelveVo/MailConfig.aspx");
+                c.ClickAndWait(P + "BttnChangeSMTP");
+                c.Type(P + "TxtEMail", "office@mail.example");
+                c.Type(P + "TxtMailServer", "127.0.0.1");
+                c.Click(P + "BttnTestConn");
+                Assert.Equal("SMTP Setting Verification Fail. Please Check Your SMTP Settings !", c.Alert());
+
+                c.ClickAndWait(P + "lnkDefaultSetup");
+                Assert.Equal("[ Configured ]", c.Find(P + "spnStatus").Text);
+                c.ClickAndWait(P + "BttnChange");
+                c.Type(P + "TxtEMail", "docs@mail.example");
+                c.ClickAndWait(P + "BttnVerify");
+                c.Open("/MelveVo/MailConfig.aspx");
+                Assert.Equal("docs@mail.example", c.Find(P + "TxtEMail").GetAttribute("value"));
+                Assert.Equal("[ Pending ]", c.Find(P + "spnStatus").Text);
+                c.ClickAndWait(P + "BttnClear");
+                Assert.Equal("", c.Find(P + "TxtEMail").GetAttribute("value"));
+            }
+        }
+
+        // A document type picked in the setup's tree, then renamed (Modify, OK).
+        [Fact]
+        public void ADocumentTypePickedInTheSetupsTreeIsRenamed()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/setup.aspx");
+                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Others")));
+                Assert.Equal("5", c.Find(P + "HdnDoctype").GetAttribute("value"));
+                c.ClickAndWait(P + "BtnModiChild");
+                Assert.Equal("Others", c.Find(P + "TxtDocType").GetAttribute("value"));
+                c.Type(P + "TxtDocType", "Other papers");
+                c.ClickAndWait(P + "BtnOk");
+                Assert.Contains("Other papers", c.Find(P + "TreeDocType").Text);
+            }
+        }
+
+        // The gateway's answer of the user's sender IDs: state and sender ID of each.
+        static string SenderIds(params string[] states)
+        {
+            var xml = new System.Text.StringBuilder("<r>");
+            for (int i = 0; i < states.Length; i += 2) xml.Append("<t><s>" + states[i] + "</s><sid>" + states[i + 1] + "</sid></t>");
+            return xml.Append("</r>").ToString();
+        }
+
+        // The SMS manager's sender ID and payment buttons, each through the gateway's stand-in: codes asked for again and
+        // refused, a deregistration, a new sender ID whose registration the gateway refuses, a pack paid for with none picked.
+        [Fact]
+        public void TheSmsManagersButtonsReachTheGateway()
+        {
+            lock (app.Gateway.Calls) app.Gateway.Calls.Clear();
+            string ids = SenderIds("1", "DOCMAN", "2", "OFFICE");
+            app.Gateway.Answer = q => q["subact"] == "0" ? ids : q["subact"] == "11" || q["subact"] == "21" ? "<r><t><status>0</status></t></r>"
+                : q["senderid"] == "9812345678" ? "error:No payment received." : "OK";
+            try
+            {
+                using (Chromium c = EnterDms())
+                {
+                    c.Open("/RenlarelDMS/SMSManager.aspx");
+                    c.ClickAndWait("#BttnSenderId");
+                    Assert.Contains("[ OFFICE ]", c.Find("#TdSenderIdRegInfo").Text);
+                    c.ClickAndWait("#LnkCodeRequest");
+                    Assert.Equal("Code resend request complete.", c.Find("#TdReqStatus").Text);
+                    c.Type("#TxtConfirmationCode", "1234");
+                    c.ClickAndWait("#BttnConfirmRegister");
+                    Assert.Equal("Invalid Code Enetered.", c.Find("#TdReqStatus").Text);
+
+                    ids = SenderIds("1", "DOCMAN", "3", "DOCMAN");
+                    c.ClickAndWait("#BttnSenderId");
+                    c.Type("#TxtConfirmationCode", "4321");
+                    c.ClickAndWait("#BttnConfirmDeRegister");
+                    Assert.Equal("Invalid Code Enetered.", c.Find("#TdReqStatus").Text);
+
+                    ids = SenderIds("1", "DOCMAN");
+                    c.ClickAndWait("#BttnSenderId");
+                    c.ClickAndWait("#BttnDeRegisterSenderID");
+                    c.Type("#TxtSenderId", "9812345678");
+                    Assert.Equal("Do you accept the terms and conditions of the sender ID?", c.ConfirmAndWait("#BttnRegisterSenderID"));
+                    c.WaitForPage("/SMSRechargeStatus.aspx");
+                    Assert.Equal("Error occured in transaction. Please try again !", c.Find("#spnStatus").Text);
+
+                    c.Open("/RenlarelDMS/SMSManager.aspx");
+                    Assert.Equal("Go on to the payment of the SMS pack picked?", c.ConfirmAndWait("#A9"));
+                    Assert.Contains("Error occured while retreving", c.Source);
+                }
+                lock (app.Gateway.Calls)
+                    Assert.Equal(new[] { "0", "1 OFFICE", "11 1234", "0", "0", "21 4321", "0", "0", "2", "0", "1 9812345678" },
+                        app.Gateway.Calls.Select(q => (q["subact"] + " " + q["senderid"] + q["confirmcode"]).Trim()));
+            }
+            finally { app.Gateway.Answer = q => "error:This user has no SMS account."; }
         }
     }
 }

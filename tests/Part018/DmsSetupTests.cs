@@ -42,7 +42,7 @@ namespace Tests.Part018
             Uri setup = app.Host.Url("/MelveVo/setup.aspx");
             string page = b.DownloadString(setup);
             Assert.Matches("ChkApproval\" type=\"checkbox\" name=\"[^\"]*\"( checked=\"checked\")? onclick=\"askforapprove\\(this\\);UpdateApprov\\(&#39;ActiveApproval&#39;,this.checked\\);\"", page);
-            Assert.Contains("\"../MelveVo/Ajax/SaveITE.aspx?\" + query", page);
+            Assert.Contains("src=\"../RenlarelDMS/CaptureMaster.js\"", page);
             b.DownloadString(new Uri(setup, "../MelveVo/Ajax/SaveITE.aspx?QType=Approv&Id=3&FieldName=ActiveApproval&FieldValue=" + (on ? "true" : "false")));
             Assert.Equal(on, Regex.IsMatch(b.DownloadString(setup), "ChkApproval\" type=\"checkbox\" name=\"[^\"]*\" checked"));
         }

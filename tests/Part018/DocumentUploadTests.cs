@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Text.RegularExpressions;
 using MelveVo;
 using Tests.Part035;
@@ -17,6 +21,7 @@ namespace Tests.Part018
         public readonly string Source = Path.Combine(Path.GetTempPath(), "dmsapp-" + Guid.NewGuid().ToString("N"));
         public readonly string KeyFile;
         public readonly WebHostFixture Host;
+        public readonly SmsGatewayStandIn Gateway = new SmsGatewayStandIn();
 
         public DmsAppFixture()
         {
@@ -25,6 +30,7 @@ namespace Tests.Part018
             File.WriteAllText(KeyFile, "office key of the stored documents");
             string config = Path.Combine(Source, "web.config");
             string text = Regex.Replace(File.ReadAllText(config), "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + Sql.Server + "\"");
+            text = Regex.Replace(text, "key=\"SMSGatewayUrl\" value=\"[^\"]*\"", "key=\"SMSGatewayUrl\" value=\"" + Gateway.Url + "\"");
             File.WriteAllText(config, text.Replace("<add key=\"CerPath\" value=\"\" />", "<add key=\"CerPath\" value=\"" + KeyFile + "\" />"));
             Host = new WebAppFixture.Root(Source);
         }
@@ -47,9 +53,48 @@ namespace Tests.Part018
         public void Dispose()
         {
             Host.Dispose();
+            Gateway.Dispose();
             Sql.Dispose();
             try { Directory.Delete(Source, true); } catch (IOException) { }
         }
+    }
+
+    // The vendor's SMS gateway (appSetting SMSGatewayUrl) stood in for on this machine: its calls kept, each answered by
+    // Answer (the gateway's refusal unless a test gives other answers).
+    public sealed class SmsGatewayStandIn : IDisposable
+    {
+        readonly HttpListener listener = new HttpListener();
+        public readonly string Url;
+        public readonly List<NameValueCollection> Calls = new List<NameValueCollection>();
+        public Func<NameValueCollection, string> Answer = q => "error:This user has no SMS account.";
+
+        public SmsGatewayStandIn()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/gateway/";
+            free.Stop();
+            listener.Prefixes.Add(Url);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext ctx = listener.GetContext();
+                        lock (Calls) Calls.Add(new NameValueCollection(ctx.Request.QueryString));
+                        byte[] b = Encoding.UTF8.GetBytes(Answer(ctx.Request.QueryString));
+                        ctx.Response.OutputStream.Write(b, 0, b.Length);
+                        ctx.Response.Close();
+                    }
+                }
+                catch (HttpListenerException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose() { listener.Close(); }
     }
 
     // A document uploaded into the DMS through the capture page's uploader (MelveVo/UploadNewFiles.aspx): its rows in

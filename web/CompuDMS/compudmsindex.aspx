@@ -3,6 +3,7 @@
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <html><body><form id="form1" runat="server">
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
+<script type="text/javascript" src="../RenlarelDMS/CaptureMaster.js"></script>
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
 <asp:TextBox ID="TxtDOcDt1" runat="server" />
 <asp:TextBox ID="TxtDueDt1" runat="server" />

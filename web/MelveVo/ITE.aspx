@@ -1,15 +1,21 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="MelveVo_ITE" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+<script type="text/javascript" src="../RenlarelDMS/CaptureMaster.js"></script>
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Panel ID="PnlHeading" runat="server" />
-<asp:GridView ID="Grd" OnRowDataBound="Grd_RowDataBound" runat="server" />
-<div id="Pnlgrid" runat="server"></div>
+<div id="Pnlgrid" runat="server"><asp:GridView ID="Grd" OnRowDataBound="Grd_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
+<asp:TemplateField HeaderText="Sr."><ItemTemplate><%# ++Srno %><asp:HiddenField ID="HdnTempId" Value='<%# Eval("temp_id") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Template"><ItemTemplate><asp:TextBox ID="TxtDocType" Text='<%# Eval("temp_doctype") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:TemplateField HeaderText="Alias"><ItemTemplate><asp:TextBox ID="TxtDocAlias" Text='<%# Eval("temp_docalias") %>' runat="server" /></ItemTemplate></asp:TemplateField>
+<asp:BoundField DataField="temp_desc" HeaderText="Description" />
+</Columns></asp:GridView></div>
 <asp:UpdateProgress ID="UpdateProgress1" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
-<a id="A2" OnServerClick="A2_ServerClick" runat="server"></a>
-<a id="LnkModify" OnServerClick="LnkModify_ServerClick" runat="server"></a>
-<a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
+<a id="A2" OnServerClick="A2_ServerClick" runat="server">New</a>
+<a id="LnkModify" OnServerClick="LnkModify_ServerClick" runat="server">Modify</a>
+<a id="A3" OnServerClick="A3_ServerClick" runat="server">Delete</a>
 <asp:HiddenField ID="HdnScrollAmount" runat="server" />
 <asp:HiddenField ID="HdnScrollLeft" runat="server" />
+<asp:Panel ID="pnlmain" runat="server">
 <asp:Label ID="Lbltname" runat="server" />
 <asp:TextBox ID="TxtTempName" runat="server" />
 <asp:Label ID="Label1" runat="server" />
@@ -22,10 +28,10 @@
 <div id="rows_in2" runat="server"></div>
 <asp:Label ID="Lblsr2" runat="server" />
 <asp:Label ID="lblDocLvl" runat="server" />
-<asp:DropDownList ID="DDLSecuLvl" runat="server" />
+<asp:DropDownList ID="DDLSecuLvl" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <asp:Label ID="LblDeptSr" runat="server" />
 <asp:Label ID="LblDept" runat="server" />
-<asp:DropDownList ID="DDLDeptType" runat="server" />
+<asp:DropDownList ID="DDLDeptType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
 <div id="rowss_inDept" runat="server"></div>
 <asp:Label ID="LblRestFrom" runat="server" />
 <asp:CheckBox ID="chkRestFrom" runat="server" />
@@ -63,7 +69,7 @@
 <div id="rowss_in11" runat="server"></div>
 <asp:Label ID="LblDirectAcess" runat="server" />
 <asp:CheckBox ID="ChkDirectAcess" runat="server" />
-<asp:RadioButtonList ID="RdoDocAcess" runat="server" />
+<asp:RadioButtonList ID="RdoDocAcess" runat="server"><asp:ListItem Value="1">Shared</asp:ListItem><asp:ListItem Value="0">Personal</asp:ListItem></asp:RadioButtonList>
 <div id="rowss_in12" runat="server"></div>
 <asp:Label ID="Lblsr9" runat="server" />
 <asp:Label ID="LblPhyAdd" runat="server" />
@@ -97,7 +103,7 @@
 <asp:Label ID="Lblsr15" runat="server" />
 <asp:Label ID="LblDocPerYr" runat="server" />
 <asp:CheckBox ID="ChkDocPerYr" runat="server" />
-<asp:RadioButtonList ID="RdYrStyle" runat="server" />
+<asp:RadioButtonList ID="RdYrStyle" runat="server"><asp:ListItem Value="1">Financial Year</asp:ListItem><asp:ListItem Value="2">Assessment Year</asp:ListItem><asp:ListItem Value="3">Calendar Year</asp:ListItem><asp:ListItem Value="4">Month and Year</asp:ListItem></asp:RadioButtonList>
 <div id="rowss_in19" runat="server"></div>
 <asp:Label ID="Lblsr16" runat="server" />
 <asp:Label ID="LblDuedt" runat="server" />
@@ -110,7 +116,7 @@
 <asp:Label ID="Lblsr18" runat="server" />
 <asp:Label ID="LblDocValidity" runat="server" />
 <asp:CheckBox ID="ChkDocValidity" runat="server" />
-<asp:DropDownList ID="DDLValidity1" runat="server" />
+<asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="rowss_in22" runat="server"></div>
 <asp:Label ID="Lblsr19" runat="server" />
 <asp:Label ID="LblCaptureDt" runat="server" />
@@ -123,7 +129,7 @@
 <asp:Label ID="Lblsr21" runat="server" />
 <asp:Label ID="LblDocStatus" runat="server" />
 <asp:CheckBox ID="ChkDocStatus" runat="server" />
-<asp:DropDownList ID="DDLStatus1" runat="server" />
+<asp:DropDownList ID="DDLStatus1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Done</asp:ListItem><asp:ListItem Value="2">Not Started</asp:ListItem><asp:ListItem Value="3">Hold</asp:ListItem><asp:ListItem Value="4">On Track</asp:ListItem><asp:ListItem Value="5">Critical</asp:ListItem></asp:DropDownList>
 <div id="rowss_in25" runat="server"></div>
 <asp:Label ID="Lblsr22" runat="server" />
 <asp:Label ID="LblDocKey" runat="server" />
@@ -165,7 +171,7 @@
 <asp:CheckBox ID="ChkCustom3" runat="server" />
 <asp:TextBox ID="TxtDefaultCustom3" runat="server" />
 <div id="rowss_in34" runat="server"></div>
-<asp:Panel ID="pnlmain" runat="server" />
+</asp:Panel>
 <asp:Button ID="BtnLoadTemp" OnClick="BtnLoadTemp_Click" runat="server" Text="Load template" />
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:HiddenField ID="HdnOldValue" runat="server" />

@@ -71,8 +71,20 @@ function closewindow() {
 // The uploader's end: the page posts back and lists the session's uploads with the index fields typed.
 function UploadeMultiComplete() { document.querySelector("[id$='_Btnpostback']").click(); }
 
-// The save of the loaded document's index fields.
-function UploadClick(type, frame, ddl) { return CheckDocType(ddl); }
+// The save of the loaded document's index fields: a document that expires ("Expire On") needs its date.
+function UploadClick(type, frame, ddl) {
+    if (!CheckDocType(ddl)) return false;
+    var validity = document.querySelector("[id$='_DDLValidity1']"), date = document.querySelector("[id$='_TxtValidity1']");
+    if (validity && validity.value == "2" && date.value == "") { alert("Please enter the expiry date."); date.focus(); return false; }
+    return true;
+}
+
+// The expiry date's box and its reminder shown for "Expire On" (2) only, as the server shows them for a document loaded;
+// another choice takes the date away.
+function setDisableDate(list, date, info) {
+    date.style.display = info.style.display = list.value == "2" ? "block" : "none";
+    if (list.value != "2") date.value = "";
+}
 
 // A row of a grid clicked: its number kept for the postback that loads it.
 function SelectRow1(index, row, hdnRow) {
@@ -82,9 +94,15 @@ function SelectRow1(index, row, hdnRow) {
     row.style.backgroundColor = "#b2e1ff";
 }
 
+// The index templates' row clicked (ITE), as a document's row.
+function SelectTempRow(index, row, hdnRow) { SelectRow1(index, row, hdnRow); }
+
 function GetScrollAmt(panel, hdnTop, hdnLeft) { hdnTop.value = panel.scrollTop; hdnLeft.value = panel.scrollLeft; }
 
 function SetScrollAmt(panel, top, left) { if (panel) { panel.scrollTop = top || 0; panel.scrollLeft = left || 0; } }
+
+// The grid scrolled to its last row (the template just added, or the one after the deleted).
+function SetScrollAmtDown(panel) { panel.scrollTop = panel.scrollHeight; }
 
 // The approval of the documents ticked in the grid (or of the loaded one).
 function AskToApprov(grid) {
@@ -186,4 +204,45 @@ function CloseDocument() {
 // The search page's recent search: the hidden button runs the newest search saved again.
 function setRecentSearch(button) {
     button.click();
+}
+
+// The setup's options and the index template's fields (ITE: their names are temp_*, the template loaded) saved as they are
+// changed (UpdateField's id: 1 a number, 3 a tick, else text); UpdateHidden keeps the value a field had when entered.
+function SaveSetup(query) { var x = new XMLHttpRequest(); x.open("GET", "../MelveVo/Ajax/SaveITE.aspx?" + query, false); x.send(); }
+function UpdateField(id, name, value) {
+    SaveSetup((/^temp_/i.test(name) ? "" : "QType=Setup&") + "Id=" + id + "&FieldName=" + name + "&FieldValue=" + encodeURIComponent(value));
+}
+function UpdateHidden(value) { document.querySelector("[id$='_HdnOldValue']").value = value; }
+// Approval turned off approves the documents that wait for it: the user is asked first, and what he declines stays ticked.
+function askforapprove(box) { if (!box.checked && !confirm("The documents waiting for approval will be approved. Continue?")) box.checked = true; }
+function UpdateApprov(name, value) { SaveSetup("QType=Approv&Id=3&FieldName=" + name + "&FieldValue=" + value); }
+// The index templates open only while they are active (the setup's tick).
+function CheckTemplate(box) {
+    if (!box.checked) { alert("Please activate the document templates first."); return false; }
+    return true;
+}
+
+// The DMS's mail settings (MailConfig): the SMTP server of a known mail service filled in from the address left, and the
+// settings typed tested by a mail sent with them (MailConfigSupport), then saved once the user agrees.
+function MailSupport(query) {
+    var x = new XMLHttpRequest();
+    x.open("GET", "../CompuDMS/MailConfigSupport.aspx?" + query, false);
+    x.send();
+    return x.responseText;
+}
+function LoadSmtpInfo() {
+    var found = MailSupport("LoadSmtpDetail=True&MailId=" + encodeURIComponent(document.querySelector("[id$='_TxtEMail']").value)).split("/");
+    if (found[0] != "Found") return;
+    document.querySelector("[id$='_TxtMailServer']").value = found[1];
+    document.querySelector("[id$='_ChkSSL']").checked = found[2] == "TRUE";
+    document.querySelector("[id$='_TxtPort']").value = found[3];
+}
+function TestSmtp() {
+    var field = function (name) { return document.querySelector("[id$='_" + name + "']"); };
+    var answer = MailSupport("CheckSMTP=True&mFrom=" + encodeURIComponent(field("TxtEMail").value) + "&uName=" + encodeURIComponent(field("TxtUserName").value)
+        + "&sBelvanex=" + encodeURIComponent(field("TxtPassword").value) + "&mServer=" + encodeURIComponent(field("TxtMailServer").value)
+        + "&bSSL=" + field("ChkSSL").checked).split("~");
+    if (answer[0] != "R01") { alert(answer[1]); return false; }
+    if (confirm(answer[1])) field("BttnSave").click();
+    return false;
 }

@@ -15,5 +15,5 @@
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:HiddenField ID="HdnDocId" runat="server" />
 <asp:HiddenField ID="Hdnpwd" runat="server" />
-<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" />
+<asp:LinkButton ID="LinkButton1" OnClick="LinkButton1_Click" runat="server" Text="Refresh" />
 </form></body></html>

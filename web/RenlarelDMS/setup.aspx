@@ -1,10 +1,11 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/SetUpMaster.master" Inherits="RenlarelDMS_setup" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+<script type="text/javascript" src="../RenlarelDMS/CaptureMaster.js"></script>
 <asp:Label ID="Label18" runat="server" />
 <asp:TextBox ID="TxtDocType" runat="server" />
-<a id="BtnCancel" OnServerClick="BtnCancel_Click" runat="server"></a>
-<a id="BtnOk" OnServerClick="BtnOk_Click" runat="server"></a>
+<a id="BtnCancel" OnServerClick="BtnCancel_Click" runat="server">Cancel</a>
+<a id="BtnOk" OnServerClick="BtnOk_Click" runat="server">OK</a>
 <div id="divDocdesc" runat="server"></div>
 <asp:Label ID="Label2" runat="server" />
 <asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
@@ -15,17 +16,17 @@
 <a id="BtnReset" OnServerClick="BtnReset_Click" runat="server"></a>
 <asp:TextBox ID="TxtTDoctype" runat="server" />
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<asp:TreeView ID="TreeDocType" runat="server" />
+<asp:TreeView ID="TreeDocType" OnSelectedNodeChanged="TreeDocType_SelectedNodeChanged" runat="server" />
 <asp:Panel ID="PaneTview" runat="server" />
 <asp:UpdatePanel ID="Upnl1" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-<a id="BtnAddRoot" OnServerClick="BtnAddRoot_Click" runat="server"></a>
-<a id="BtnAddChild" OnServerClick="BtnAddChild_Click" runat="server"></a>
-<a id="BtnModiChild" OnServerClick="BtnModiChild_ServerClick" runat="server"></a>
-<a id="BtnDelChild" OnServerClick="BtnDelChild_Click" runat="server"></a>
+<a id="BtnAddRoot" OnServerClick="BtnAddRoot_Click" runat="server">Add type</a>
+<a id="BtnAddChild" OnServerClick="BtnAddChild_Click" runat="server">Add sub type</a>
+<a id="BtnModiChild" OnServerClick="BtnModiChild_ServerClick" runat="server">Modify</a>
+<a id="BtnDelChild" OnServerClick="BtnDelChild_Click" runat="server">Delete</a>
 <a id="btnMerge" runat="server"></a>
 <asp:DropDownList ID="TxtDefaultLevel" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <asp:TextBox ID="TxtDepttype" runat="server" />
-<asp:TreeView ID="TreeDepType" runat="server" />
+<asp:TreeView ID="TreeDepType" OnSelectedNodeChanged="TreeDepType_SelectedNodeChanged" runat="server" />
 <asp:Panel ID="PaneTview1" runat="server" />
 <asp:UpdatePanel ID="Upnl2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
 <a id="BtnAddDptRoot" OnServerClick="BtnAddDptRoot_Click" runat="server"></a>
@@ -169,8 +170,8 @@
 <asp:TextBox ID="TxtCust3" runat="server" />
 <asp:CheckBox ID="ChkCust3" runat="server" />
 <asp:DropDownList ID="ddlcust3" runat="server" />
-<asp:Button ID="btn1" runat="server" />
-<asp:Button ID="btn2" runat="server" />
+<asp:Button ID="btn1" runat="server" Text="Save" />
+<asp:Button ID="btn2" runat="server" Text="Save" />
 <asp:Label ID="Lblpt47" runat="server" />
 <asp:CheckBox ID="ChkDefaultSearch" runat="server" />
 <asp:TextBox ID="TxtDefaultSearch" runat="server" />
@@ -198,12 +199,4 @@
 <asp:HiddenField ID="HdnDeptype" runat="server" />
 <asp:HiddenField ID="HdnOldValue" runat="server" />
 <div id="Contant" runat="server"></div>
-<script type="text/javascript">
-// The setup's options (UpdateField's id: 1 a number, 3 a tick, else text) and the approval are saved as they are changed.
-function SaveSetup(query) { var x = new XMLHttpRequest(); x.open("GET", "../MelveVo/Ajax/SaveITE.aspx?" + query, false); x.send(); }
-function UpdateField(id, name, value) { SaveSetup("QType=Setup&Id=" + id + "&FieldName=" + name + "&FieldValue=" + encodeURIComponent(value)); }
-// Approval turned off approves the documents that wait for it: the user is asked first, and what he declines stays ticked.
-function askforapprove(box) { if (!box.checked && !confirm("The documents waiting for approval will be approved. Continue?")) box.checked = true; }
-function UpdateApprov(name, value) { SaveSetup("QType=Approv&Id=3&FieldName=" + name + "&FieldValue=" + value); }
-</script>
 </asp:Content>
