@@ -11,7 +11,7 @@
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
-<asp:LinkButton ID="lnkmail" runat="server" Text="Mail" />
+<asp:LinkButton ID="lnkmail" OnClick="LnkMail_Click" runat="server" Text="Mail" />
 <a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server">Browse</a>
 <div id="flashupload" runat="server"></div>
 <asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
