@@ -13,8 +13,8 @@
 <a id="A2" OnServerClick="A2_ServerClick" runat="server">New</a>
 <a id="LnkModify" OnServerClick="LnkModify_ServerClick" runat="server">Modify</a>
 <a id="A3" OnServerClick="A3_ServerClick" runat="server">Delete</a>
-<asp:HiddenField ID="HdnScrollAmount" runat="server" />
-<asp:HiddenField ID="HdnScrollLeft" runat="server" />
+<asp:HiddenField ID="HdnScrollAmount" Value="0" runat="server" />
+<asp:HiddenField ID="HdnScrollLeft" Value="0" runat="server" />
 <asp:Panel ID="pnlmain" runat="server">
 <asp:Label ID="Lbltname" runat="server" />
 <asp:TextBox ID="TxtTempName" runat="server" />
