@@ -754,7 +754,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Jspwdparty", "alert('Please check, Password protected party.');", true);
             return;
         }
-        string s = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[9].Text;
+        string s = GvDetail.Rows[Convert.ToInt32(HdnSelectedRow.Value)].Cells[5].Text;
         Session["AssYear"] = s;
         Session["FinancialYear"] = (Convert.ToInt32(s) - 1) + "-" + s;
         Session["SoftNo"] = 1;

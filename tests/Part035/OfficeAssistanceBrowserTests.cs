@@ -1,13 +1,16 @@
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using OpenQA.Selenium;
+using OpenQA.Selenium.Support.UI;
 using Xunit;
 
 namespace Tests.Part035
 {
     // Issue 68: the office assistance's jobs in Chromium as a user works them, from the login through the switchboard's
     // "Office Assistance" and its dashboard: the return register's edit, delete, remark and refund, the applications
-    // u/s 154, the advance-tax estimate with its print and the challan register's 280, ERI status.
+    // u/s 154, the advance-tax estimate with its print and the challan register's 280, ERI status; issue 92: the intimations
+// u/s 143(1).
     public class OfficeAssistanceBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -288,6 +291,193 @@ namespace Tests.Part035
                 c.SelectAndWait("#DDLTypes", "Filed");
                 Assert.Equal("2025", c.Find("#DdlAssYear").GetAttribute("value"));
                 Assert.Contains("No return sent through the ERI gateway.", c.Find("#GridClient").Text);
+            }
+        }
+
+        // Two parties with a CPC compliance mail each (A.Y. 2022 and 2021) left in the web root's Intimation folder (as
+        // IntimationMailTests leaves them); the dashboard's intimations (Intimation1), then the list of all of them
+        // (Intimation143), whose Refresh reads the mails.
+        Chromium Intimations(string code1, string pan1, string code2, string pan2)
+        {
+            Party(code1, "Intimated " + code1, "M", "1980-05-01", pan1);
+            Party(code2, "Intimated " + code2, "F", "1985-01-01", pan2);
+            string folder = Path.Combine(app.Host.Root, "Intimation");
+            Directory.CreateDirectory(folder);
+            foreach (var m in new[] { new[] { pan1, "2022-23" }, new[] { pan2, "2021-22" } })
+                File.WriteAllText(Path.Combine(folder, m[0] + ".eml"), "From: CPC <intimations@cpc.example>\r\nSubject: Compliance - Income Tax Return for "
+                    + "Assessment Year " + m[1] + " - PAN: " + m[0] + "\r\nMIME-Version: 1.0\r\nContent-Type: text/html\r\n\r\n<p>No return of " + m[0] + ".</p>\r\n");
+            var c = Dashboard(app);
+            c.ClickAndWait("#BtnInt143");
+            c.WaitForPage("/Intimation1.aspx");
+            c.Open("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+            c.ClickAndWait("#BtnRefresh");
+            return c;
+        }
+
+        // The party's row of the intimations' list clicked (its code's cell): the row the buttons act on.
+        static void Pick(Chromium c, string code)
+        {
+            c.Find("#GvDetail").FindElement(By.XPath(".//td[normalize-space()='" + code + "']")).Click();
+        }
+
+        static IWebElement RowOf(Chromium c, string code)
+        {
+            return c.Find("#GvDetail").FindElement(By.XPath(".//tr[td[normalize-space()='" + code + "']]"));
+        }
+
+        // Clicks and gives the address of the window it opens, closed again.
+        static string Opened(Chromium c, System.Action click)
+        {
+            string main = c.Driver.CurrentWindowHandle;
+            var before = c.Driver.WindowHandles.ToList();
+            click();
+            c.SwitchToNewWindow(before);
+            string url = c.Wait(() => c.Driver.Url != "about:blank" ? c.Driver.Url : null);
+            c.Driver.Close();
+            c.Driver.SwitchTo().Window(main);
+            return url;
+        }
+
+        object Intimation(string code, string column)
+        {
+            return app.Sql.Scalar("CompuData", "SELECT " + column + " FROM tbl_tax_Intimation143 WHERE ClientId = '" + code + "'");
+        }
+
+        // Intimation1 (all years): a party's intimation viewed (its PAN: the mail kept, in the office editor's window), its
+        // action chosen in its row's list, its departmental letter and its mail opened for the row picked.
+        [Fact]
+        public void IntimationsPickedOnIntimation1ViewedActedOnLetteredAndMailed()
+        {
+            using (var c = Intimations("OI01", "ABCPI1111K", "OI02", "ABCPI2222K"))
+            {
+                c.ClickAndWait("#Button1");
+                c.SelectAndWait("#DdlAssYear", "All");
+                string main = c.Driver.CurrentWindowHandle;
+                var before = c.Driver.WindowHandles.ToList();
+                RowOf(c, "OI01").FindElement(By.TagName("a")).Click();
+                c.SwitchToNewWindow(before);
+                Assert.Contains("No return of ABCPI1111K.", c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text));
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(main);
+
+                new SelectElement(RowOf(c, "OI02").FindElement(By.TagName("select"))).SelectByText("Agreed");
+                c.Wait(() => Intimation("OI02", "ActionCode").ToString() == "1");
+
+                Pick(c, "OI01");
+                c.ClickAndWait("#BtnDeptL");
+                c.WaitForPage("/DefaultDL.aspx");
+                Assert.Contains("CodeNo=OI01", c.Driver.Url);
+                c.Open("/Master/OfficeAssistance/Intimation1.aspx");
+                c.SelectAndWait("#DdlAssYear", "All");
+                Pick(c, "OI02");
+                c.Click("#BtnMail");
+                Assert.Equal("Outgoing Setting Not Available. Press 'Ok' for setting else 'Cancel'", c.Alert(accept: false));
+                c.WaitForPage("/FrmMailCompose.aspx");
+                Assert.Contains("CodeNo=OI02", c.Driver.Url);
+            }
+        }
+
+        // Intimation143: 26AS of one party's intimation, the rectification of the other (refused: no return filed), the
+        // report of the intimations listed; one marked processed, the other archived.
+        [Fact]
+        public void IntimationsPickedOnIntimation143AndMarkedProcessedAndArchived()
+        {
+            using (var c = Intimations("OJ01", "ABCPJ1111K", "OJ02", "ABCPJ2222K"))
+            {
+                Pick(c, "OJ01");
+                Assert.Contains("ImpForm26asNew.aspx?CodeNo=OJ01", Opened(c, () => c.ClickAndWait("#Btn26AS")));
+                Pick(c, "OJ02");
+                Assert.Equal("Please check, Return is not in lock mode, Return Filling entry not found.", c.ConfirmAndWait("#BtnRect"));
+                c.SelectAndWait("#DdlAssYear", "2022");
+                c.ClickAndWait("#BtnReport");
+                Assert.Contains("Intimated OJ01", c.Downloaded("clt.rtf"));
+
+                RowOf(c, "OJ01").FindElement(By.CssSelector("input[id*=ChkAction]")).Click();
+                c.Wait(() => Intimation("OJ01", "ActionCode").ToString() == "1");
+                RowOf(c, "OJ02").FindElement(By.CssSelector("input[id*=ChkArchive]")).Click();
+                c.Wait(() => Intimation("OJ02", "Archive").ToString() == "1");
+            }
+        }
+
+        // Intimation2-4: a row picked on each, its computation opened in the intimation's year (the tax module's page, in no
+        // part); the other's 26AS on Intimation2 and 3, its departmental letter on Intimation3, the report on Intimation4.
+        [Fact]
+        public void IntimationsPickedOnIntimation2To4()
+        {
+            using (var c = Intimations("OK01", "ABCPK1111K", "OK02", "ABCPK2222K"))
+            {
+                foreach (string page in new[] { "2", "3", "4" })
+                {
+                    c.Open("/Master/OfficeAssistance/Intimation" + page + ".aspx");
+                    c.SelectAndWait("#DdlAssYear", "All");
+                    if (page != "4")
+                    {
+                        Pick(c, "OK02");
+                        Assert.Contains("ImpForm26asNew.aspx?CodeNo=OK02", Opened(c, () => c.ClickAndWait("#Btn26AS")));
+                    }
+                    if (page == "3")
+                    {
+                        Pick(c, "OK02");
+                        c.ClickAndWait("#BtnDeptL");
+                        Assert.Contains("DefaultDL.aspx?CodeNo=OK02", c.Driver.Url);
+                        c.Driver.Navigate().Back();
+                    }
+                    else if (page == "4")
+                    {
+                        c.SelectAndWait("#DdlAssYear", "2022");
+                        c.ClickAndWait("#BtnReport");
+                        Assert.Contains("Intimated OK01", c.Downloaded("IntimationReport.rtf"));
+                    }
+                    Pick(c, "OK01");
+                    c.ClickAndWait("#BtnComputation");
+                    Assert.Contains("CodeNo=OK01&RefCodeNo=OK01&YearId=2022", c.Driver.Url);
+                }
+            }
+        }
+
+        // Intimation1's search opens the search page, its list sorted by year (the 2021 intimation first), and Close goes back.
+        [Fact]
+        public void IntimationsSearchedAndSortedByYear()
+        {
+            using (var c = Intimations("OL01", "ABCPL1111K", "OL02", "ABCPL2222K"))
+            {
+                c.ClickAndWait("#Button1");
+                c.SelectAndWait("#DdlAssYear", "All");
+                c.SelectAndWait("#Rdoopt", "Name");
+                c.Type("#TxtSearch", "Intimated OL");
+                c.ClickAndWait("#BtnSearchAll");
+                c.WaitForPage("/SearchIntimation.aspx");
+                c.ClickAndWait("#LnkYear");
+                string list = c.Find("#GvDetail").Text;
+                Assert.True(list.IndexOf("OL02") < list.IndexOf("OL01"), list);
+                c.ClickAndWait("#lnkCloseWindow");
+                c.WaitForPage("/Intimation1.aspx");
+            }
+        }
+
+        // The archiving setup (from Intimation3) saved to archive the intimations whose action is taken, and read back;
+        // IntimationToDelete then lists the one marked processed, and archives it as per the setup.
+        [Fact]
+        public void IntimationSetupSavedAndItsIntimationsArchived()
+        {
+            using (var c = Intimations("OM01", "ABCPM1111K", "OM02", "ABCPM2222K"))
+            {
+                RowOf(c, "OM01").FindElement(By.CssSelector("input[id*=ChkAction]")).Click();
+                c.Wait(() => Intimation("OM01", "ActionCode").ToString() == "1");
+                c.ClickAndWait("#Button3");
+                c.ClickAndWait("#BtnSetup");
+                c.Click("#RdoArchive_1");
+                c.Click("input[value=Save]");
+                Assert.Equal("Setup saved.", c.Alert());
+                c.Open("/Master/OfficeAssistance/IntimationSetup.aspx");
+                Assert.True(c.Find("#RdoArchive_1").Selected);
+
+                c.Open("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+                c.ClickAndWait("#Button5");
+                Assert.Contains("Intimated OM01", c.Find("#GvDetail").Text);
+                Assert.DoesNotContain("Intimated OM02", c.Find("#GvDetail").Text);
+                c.ClickAndWait("input[value='Apply as per setup']");
+                Assert.False(c.Has("#GvDetail") && c.Find("#GvDetail").Text.Contains("Intimated OM01"));
             }
         }
     }

@@ -1275,7 +1275,8 @@ GO
 -- setup of their archiving (one row). usp_tax_Intimation143: Select (a year) / ALLYEAR list them for the search
 -- (@SearchStr looked for in the column @SearchStrCol names: 1 code, 2 name, 3 PAN, 9 ITR; @sortcol the column sorted
 -- on, the search page's numbering; @ActionFilter the action taken, -1 any; @FromDt..@Todt on the date @DateCol names,
--- 1 imported, 2 intimation; the names from the common database CalriMex),
+-- 1 imported, 2 intimation; the names from the common database CalriMex; PartyPassword 'Yes' for a party kept under a
+-- password, which the pages' buttons refuse; the code last, after the column sorted on),
 -- (and under the names the intimations' report, clstaxprint.Print_Intimation143Rep, reads: paccno, ProcessDt the import,
 -- CheckDate the intimation, ActionToBeTaken, ActionTakenOn), OPENFILE one intimation, GetSetUp /
 -- SaveSetUp the setup. OPENFROMTAX / OPENFROMDOCMaster: the files of a party's year (FlName, under its folder) that the
@@ -1323,18 +1324,19 @@ IF @QryId IN ('Select', 'ALLYEAR')
         i.RowId, ISNULL(i.ActionCode, 0) AS ActionCode, i.ActionDate, i.Remark, i.Demand, ISNULL(i.FurtherAction, 0) AS FurtherAction,
         ISNULL(i.isZeroReturn, 0) AS isZeroReturn, i.PanNo AS paccno, i.ImpDate AS ProcessDt, i.TaxClaimed AS TaxClaim,
         i.TaxAllowed AS TaxAllow, i.IntimationDate AS CheckDate, CAST(CASE WHEN ISNULL(i.ActionCode, 0) = 0 THEN 0 ELSE 1 END AS bit) AS ActionToBeTaken,
-        i.ActionDate AS ActionTakenOn
+        i.ActionDate AS ActionTakenOn, CASE WHEN pw.CodeNo IS NULL THEN NULL ELSE 'Yes' END AS PartyPassword
     FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
+        LEFT JOIN CalriMex..tbl_Mst_PartyPassword pw ON pw.CodeNo = i.ClientId
     WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
         AND (ISNULL(@Filter, '') IN ('', '0', 'All') OR i.Itr = @Filter)
         AND (ISNULL(@ActionFilter, -1) < 0 OR ISNULL(i.ActionCode, 0) = @ActionFilter)
         AND (@FromDt IS NULL OR (CASE @DateCol WHEN 2 THEN i.IntimationDate ELSE i.ImpDate END) BETWEEN @FromDt AND @Todt)
         AND (ISNULL(@SearchStr, '') = '' OR CASE @SearchStrCol WHEN 2 THEN p.name WHEN 3 THEN i.PanNo WHEN 9 THEN i.Itr ELSE i.ClientId END
             LIKE '%' + @SearchStr + '%')
-    ORDER BY CASE @sortcol WHEN 2 THEN p.name WHEN 3 THEN i.PanNo WHEN 9 THEN i.Itr ELSE i.ClientId END,
+    ORDER BY CASE @sortcol WHEN 2 THEN p.name WHEN 3 THEN i.PanNo WHEN 9 THEN i.Itr END,
         CASE @sortcol WHEN 4 THEN i.ImpDate WHEN 8 THEN i.IntimationDate END,
         CASE @sortcol WHEN 5 THEN i.TaxClaimed WHEN 6 THEN i.TaxAllowed WHEN 7 THEN ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0)
-            WHEN 16 THEN i.AssYear WHEN 20 THEN i.ActionCode END
+            WHEN 16 THEN i.AssYear WHEN 20 THEN i.ActionCode END, i.ClientId
 ELSE IF @QryId = 'OPENFILE'
     SELECT RowId, ClientId, AssYear, CPCRefNo, Itr, FlName, belvanex, Int143Data, mid, messid FROM tbl_tax_Intimation143
     WHERE ClientId = @ClientId AND AssYear = @Assyear AND ISNULL(CPCRefNo, '') = ISNULL(@CPCRefNo, '')

@@ -1,7 +1,9 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_Intimation1" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Intimation u/s 143(1)</title></head>
+<head runat="server"><title>Intimation u/s 143(1)</title>
+<script type="text/javascript" src="../script/jquery-1.9.1.min.js"></script><script type="text/javascript" src="../script/CheckAX.js"></script>
+<script type="text/javascript" src="../script/OfficeEditor.js"></script><script type="text/javascript" src="ReturnFilingForm.js"></script><script type="text/javascript" src="Intimation.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
@@ -12,26 +14,27 @@
             <asp:ListItem Value="0">All</asp:ListItem><asp:ListItem>ITR-1</asp:ListItem><asp:ListItem>ITR-2</asp:ListItem><asp:ListItem>ITR-3</asp:ListItem><asp:ListItem>ITR-4</asp:ListItem>
         </asp:DropDownList>
         <asp:DropDownList ID="Rdoopt" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Rdoopt_SelectedIndexChanged">
-            <asp:ListItem>Code</asp:ListItem><asp:ListItem>Name</asp:ListItem><asp:ListItem>PAN</asp:ListItem><asp:ListItem>Claimed</asp:ListItem><asp:ListItem>Action</asp:ListItem><asp:ListItem>Date</asp:ListItem>
+            <asp:ListItem>Code</asp:ListItem><asp:ListItem>Name</asp:ListItem><asp:ListItem>PAN</asp:ListItem><asp:ListItem>Date</asp:ListItem><asp:ListItem>Claim</asp:ListItem><asp:ListItem>Allow</asp:ListItem>
+            <asp:ListItem>Diff.</asp:ListItem><asp:ListItem>Check Date</asp:ListItem><asp:ListItem>ITR</asp:ListItem><asp:ListItem>Action(Y/N)</asp:ListItem><asp:ListItem>Action Date</asp:ListItem><asp:ListItem>Remark</asp:ListItem>
         </asp:DropDownList>
         <asp:DropDownList ID="Rdoopt2" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Rdoopt2_SelectedIndexChanged">
             <asp:ListItem>Code</asp:ListItem><asp:ListItem>Name</asp:ListItem><asp:ListItem>PAN</asp:ListItem><asp:ListItem>Claimed</asp:ListItem><asp:ListItem>Action</asp:ListItem><asp:ListItem>Date</asp:ListItem>
         </asp:DropDownList>
         <asp:RadioButtonList ID="Rdooption" runat="server"><asp:ListItem Value="1" Selected="True">Intimation</asp:ListItem><asp:ListItem Value="2">Report</asp:ListItem></asp:RadioButtonList>
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Exit" />
         <asp:TextBox ID="TxtSearch" runat="server" />
-        <asp:Button ID="BtnSearchAll" runat="server" Text="BtnSearchAll" OnClick="BtnSearchAll_Click" />
+        <asp:Button ID="BtnSearchAll" runat="server" Text="Search" OnClick="BtnSearchAll_Click" />
         <asp:HiddenField ID="HdnScrollAmount" runat="server" />
         <asp:HiddenField ID="HdnScrollLeft" runat="server" />
         <asp:HiddenField ID="HdnSelectedRow" runat="server" />
         <asp:HiddenField ID="HdnStrRTF" runat="server" />
         <asp:HiddenField ID="hdnCheckAX" runat="server" />
         <asp:HiddenField ID="HdnSelRow" runat="server" />
-        <asp:Button ID="BtnRect" runat="server" Text="BtnRect" OnClick="BtnRect_Click" />
-        <asp:Button ID="BtnDeptL" runat="server" Text="BtnDeptL" OnClick="BtnDeptL_Click" />
-        <asp:Button ID="Btn26AS" runat="server" Text="Btn26AS" OnClick="Btn26AS_Click" />
-        <asp:Button ID="BtnComputation" runat="server" Text="BtnComputation" OnClick="BtnComputation_Click" />
-        <asp:Button ID="BtnMail" runat="server" Text="BtnMail" OnClick="BtnMail_Click" />
+        <asp:Button ID="BtnRect" runat="server" Text="Rectification" OnClick="BtnRect_Click" />
+        <asp:Button ID="BtnDeptL" runat="server" Text="Departmental Letter" OnClick="BtnDeptL_Click" />
+        <asp:Button ID="Btn26AS" runat="server" Text="26AS" OnClick="Btn26AS_Click" />
+        <asp:Button ID="BtnComputation" runat="server" Text="Computation" OnClick="BtnComputation_Click" />
+        <asp:Button ID="BtnMail" runat="server" Text="Mail" OnClick="BtnMail_Click" />
         <asp:HiddenField ID="hdnbtstr" runat="server" />
         <asp:HiddenField ID="hdnmid" runat="server" />
         <asp:HiddenField ID="hdnmessid" runat="server" />
@@ -59,17 +62,17 @@
                             <asp:BoundField DataField="Diff" HeaderText="Difference" />
                             <asp:BoundField DataField="IntimationDate" HeaderText="Intimation Date" />
                             <asp:BoundField DataField="Itr" HeaderText="Intimation" />
-                            <asp:BoundField DataField="ActionCode" HeaderText="Action Code" />
-                            <asp:BoundField DataField="CPCRefNo" HeaderText="CPC Ref. No." />
                             <asp:BoundField DataField="AssYear" HeaderText="Year" />
+                            <asp:BoundField DataField="CPCRefNo" HeaderText="CPC Ref. No." />
+                            <asp:BoundField DataField="RowId" HeaderText="Id" />
                             <asp:TemplateField HeaderText="Action">
                                 <ItemTemplate>
-                                    <asp:DropDownList ID="DdlAction" runat="server"><asp:ListItem Value="0">None</asp:ListItem><asp:ListItem Value="1">Agreed</asp:ListItem><asp:ListItem Value="2">Rectification</asp:ListItem><asp:ListItem Value="3">Appeal</asp:ListItem></asp:DropDownList>
+                                    <asp:DropDownList ID="DdlAction" runat="server" onchange='<%# "ActionTaken(this," + Eval("AssYear") + "," + Eval("RowId") + ",1)" %>'><asp:ListItem Value="0">None</asp:ListItem><asp:ListItem Value="1">Agreed</asp:ListItem><asp:ListItem Value="2">Rectification</asp:ListItem><asp:ListItem Value="3">Appeal</asp:ListItem></asp:DropDownList>
                                 </ItemTemplate>
                             </asp:TemplateField>
                             <asp:BoundField DataField="ActionDate" HeaderText="Action Date" DataFormatString="{0:dd/MM/yyyy}" />
                             <asp:BoundField DataField="Remark" HeaderText="Remark" />
-                            <asp:TemplateField HeaderText="" />
+                            <asp:BoundField DataField="PartyPassword" HeaderText="Password" />
                         </Columns>
                     </asp:GridView>
                 </asp:Panel>

@@ -1,7 +1,9 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_Intimation143" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Intimation u/s 143(1)</title></head>
+<head runat="server"><title>Intimation u/s 143(1)</title>
+<script type="text/javascript" src="../script/jquery-1.9.1.min.js"></script><script type="text/javascript" src="../script/CheckAX.js"></script>
+<script type="text/javascript" src="../script/OfficeEditor.js"></script><script type="text/javascript" src="ReturnFilingForm.js"></script><script type="text/javascript" src="Intimation.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
@@ -33,11 +35,11 @@
         <asp:Button ID="BtnMail" runat="server" Text="Mail" OnClick="BtnMail_Click" />
         <asp:Button ID="Btn26AS" runat="server" Text="26AS" OnClick="Btn26AS_Click" />
         <asp:Button ID="BtnReport" runat="server" Text="Report" OnClick="BtnReport_Click" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" />
-        <asp:Button ID="Button2" runat="server" Text="Button2" />
-        <asp:Button ID="Button3" runat="server" Text="Button3" />
-        <asp:Button ID="Button4" runat="server" Text="Button4" />
-        <asp:Button ID="Button5" runat="server" Text="Button5" />
+        <asp:Button ID="Button1" runat="server" Text="Unread, action not decided" OnClientClick="return GoToIntimationPage(1);" />
+        <asp:Button ID="Button2" runat="server" Text="Action decided and taken" OnClientClick="return GoToIntimationPage(2);" />
+        <asp:Button ID="Button3" runat="server" Text="Action response" OnClientClick="return GoToIntimationPage(3);" />
+        <asp:Button ID="Button4" runat="server" Text="Archived" OnClientClick="return GoToIntimationPage(4);" />
+        <asp:Button ID="Button5" runat="server" Text="To archive as per setup" OnClientClick="location.href='IntimationToDelete.aspx'; return false;" />
         <asp:Button ID="BtnCancel" runat="server" Text="Exit" OnClick="BtnCancel_Click" />
         <asp:HiddenField ID="HdnSelRow" runat="server" />
         <asp:HiddenField ID="HdnSelectedRow" runat="server" />
@@ -69,7 +71,7 @@
                     <asp:BoundField DataField="Itr" HeaderText="Intimation" />
                     <asp:BoundField DataField="AssYear" HeaderText="Year" />
                     <asp:BoundField DataField="CPCRefNo" HeaderText="CPC Ref. No." />
-                    <asp:BoundField DataField="ActionCode" HeaderText="Action Code" />
+                    <asp:BoundField DataField="RowId" HeaderText="Id" />
                     <asp:TemplateField HeaderText="Action">
                         <ItemTemplate> <asp:CheckBox ID="ChkAction" runat="server" Checked='<%# Convert.ToInt32(Eval("ActionCode")) != 0 %>' /></ItemTemplate>
                     </asp:TemplateField>

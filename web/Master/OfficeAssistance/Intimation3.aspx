@@ -1,7 +1,9 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_Intimation3" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Intimation u/s 143(1)</title></head>
+<head runat="server"><title>Intimation u/s 143(1)</title>
+<script type="text/javascript" src="../script/jquery-1.9.1.min.js"></script><script type="text/javascript" src="../script/CheckAX.js"></script>
+<script type="text/javascript" src="../script/OfficeEditor.js"></script><script type="text/javascript" src="ReturnFilingForm.js"></script><script type="text/javascript" src="Intimation.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
@@ -12,7 +14,8 @@
             <asp:ListItem Value="0">All</asp:ListItem><asp:ListItem>ITR-1</asp:ListItem><asp:ListItem>ITR-2</asp:ListItem><asp:ListItem>ITR-3</asp:ListItem><asp:ListItem>ITR-4</asp:ListItem>
         </asp:DropDownList>
         <asp:DropDownList ID="Rdoopt" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Rdoopt_SelectedIndexChanged">
-            <asp:ListItem>Code</asp:ListItem><asp:ListItem>Name</asp:ListItem><asp:ListItem>PAN</asp:ListItem><asp:ListItem>Claimed</asp:ListItem><asp:ListItem>Action</asp:ListItem><asp:ListItem>Date</asp:ListItem>
+            <asp:ListItem>Code</asp:ListItem><asp:ListItem>Name</asp:ListItem><asp:ListItem>PAN</asp:ListItem><asp:ListItem>Date</asp:ListItem><asp:ListItem>Claim</asp:ListItem><asp:ListItem>Allow</asp:ListItem>
+            <asp:ListItem>Diff.</asp:ListItem><asp:ListItem>Check Date</asp:ListItem><asp:ListItem>ITR</asp:ListItem><asp:ListItem>Action(Y/N)</asp:ListItem><asp:ListItem>Action Date</asp:ListItem><asp:ListItem>Remark</asp:ListItem>
         </asp:DropDownList>
         <asp:DropDownList ID="Rdoopt2" runat="server" AutoPostBack="true" OnSelectedIndexChanged="Rdoopt2_SelectedIndexChanged">
             <asp:ListItem>Code</asp:ListItem><asp:ListItem>Name</asp:ListItem><asp:ListItem>PAN</asp:ListItem><asp:ListItem>Claimed</asp:ListItem><asp:ListItem>Action</asp:ListItem><asp:ListItem>Date</asp:ListItem>
@@ -20,21 +23,21 @@
         <asp:DropDownList ID="DDLAction" runat="server"><asp:ListItem Value="-1">All</asp:ListItem><asp:ListItem Value="0">None</asp:ListItem><asp:ListItem Value="1">Agreed</asp:ListItem><asp:ListItem Value="2">Rectification</asp:ListItem><asp:ListItem Value="3">Appeal</asp:ListItem></asp:DropDownList>
         <asp:Label ID="Label3" runat="server" Text="Action" />
         <asp:RadioButtonList ID="Rdooption" runat="server"><asp:ListItem Value="1" Selected="True">Intimation</asp:ListItem><asp:ListItem Value="2">Report</asp:ListItem></asp:RadioButtonList>
-        <asp:LinkButton ID="LnkCO_Home" runat="server" Text="LnkCO_Home" OnClick="LnkCO_Home_Click" />
-        <asp:LinkButton ID="LnkTax" runat="server" Text="LnkTax" OnClick="LnkTax_Click" />
-        <asp:Button ID="BtnSetup" runat="server" Text="BtnSetup" />
-        <asp:Button ID="BtnCancel" runat="server" Text="BtnCancel" />
+        <asp:LinkButton ID="LnkCO_Home" runat="server" Text="Home" OnClick="LnkCO_Home_Click" />
+        <asp:LinkButton ID="LnkTax" runat="server" Text="Tax computation" OnClick="LnkTax_Click" />
+        <asp:Button ID="BtnSetup" runat="server" Text="Archiving setup" OnClientClick="location.href='IntimationSetup.aspx'; return false;" />
+        <asp:Button ID="BtnCancel" runat="server" Text="Exit" />
         <asp:Label ID="Label2" runat="server" Text="Label2" />
         <asp:HyperLink ID="HyperLink1" runat="server" Text="HyperLink1" />
-        <asp:Button ID="Button6" runat="server" Text="Button6" />
-        <asp:Button ID="Button7" runat="server" Text="Button7" />
-        <asp:Button ID="Button8" runat="server" Text="Button8" />
-        <asp:Button ID="Button9" runat="server" Text="Button9" />
-        <asp:Button ID="Button10" runat="server" Text="Button10" />
+        <asp:Button ID="Button6" runat="server" Text="All intimations" OnClientClick="return GoToIntimationPage(0);" />
+        <asp:Button ID="Button7" runat="server" Text="Unread, action not decided" OnClientClick="return GoToIntimationPage(1);" />
+        <asp:Button ID="Button8" runat="server" Text="Action decided and taken" OnClientClick="return GoToIntimationPage(2);" />
+        <asp:Button ID="Button9" runat="server" Text="Action response" OnClientClick="return GoToIntimationPage(3);" />
+        <asp:Button ID="Button10" runat="server" Text="Archived" OnClientClick="return GoToIntimationPage(4);" />
         <asp:Label ID="LblSearch" runat="server" Text="LblSearch" />
         <asp:TextBox ID="TxtSearch" runat="server" />
         <asp:CheckBox ID="ChkAll" runat="server" Text="ChkAll" />
-        <asp:Button ID="BtnSearchAll" runat="server" Text="BtnSearchAll" OnClick="BtnSearchAll_Click" />
+        <asp:Button ID="BtnSearchAll" runat="server" Text="Search" OnClick="BtnSearchAll_Click" />
         <asp:HiddenField ID="HdnScrollAmount" runat="server" />
         <asp:HiddenField ID="HdnScrollLeft" runat="server" />
         <asp:HiddenField ID="HdnSelectedRow" runat="server" />
@@ -44,29 +47,29 @@
         <asp:Label ID="LblAssYear" runat="server" Text="LblAssYear" />
         <asp:Label ID="Label1" runat="server" Text="Label1" />
         <asp:Panel ID="PnlSearch" runat="server" />
-        <asp:LinkButton ID="LnkCodeno" runat="server" Text="LnkCodeno" OnClick="LnkCodeno_Click" />
-        <asp:LinkButton ID="Lnkname" runat="server" Text="Lnkname" OnClick="Lnkname_Click" />
-        <asp:LinkButton ID="LnkPan" runat="server" Text="LnkPan" OnClick="LnkPan_Click" />
-        <asp:LinkButton ID="LnkDiff" runat="server" Text="LnkDiff" OnClick="LnkDiff_Click" />
-        <asp:LinkButton ID="LinkButton2" runat="server" Text="LinkButton2" OnClick="LinkButton2_Click" />
+        <asp:LinkButton ID="LnkCodeno" runat="server" Text="Code" OnClick="LnkCodeno_Click" />
+        <asp:LinkButton ID="Lnkname" runat="server" Text="Name" OnClick="Lnkname_Click" />
+        <asp:LinkButton ID="LnkPan" runat="server" Text="PAN" OnClick="LnkPan_Click" />
+        <asp:LinkButton ID="LnkDiff" runat="server" Text="Date" OnClick="LnkDiff_Click" />
+        <asp:LinkButton ID="LinkButton2" runat="server" Text="ITR" OnClick="LinkButton2_Click" />
         <asp:Label ID="Label6" runat="server" Text="Label6" />
-        <asp:LinkButton ID="LnkAction" runat="server" Text="LnkAction" />
-        <asp:LinkButton ID="LinkButton1" runat="server" Text="LinkButton1" OnClick="LinkButton1_Click" />
-        <asp:LinkButton ID="LinkButton3" runat="server" Text="LinkButton3" />
-        <asp:LinkButton ID="LinkButton4" runat="server" Text="LinkButton4" />
-        <asp:LinkButton ID="LinkButton5" runat="server" Text="LinkButton5" />
-        <asp:LinkButton ID="Lnkremark" runat="server" Text="Lnkremark" OnClick="Lnkremark_Click" />
+        <asp:LinkButton ID="LnkAction" runat="server" Visible="false" />
+        <asp:LinkButton ID="LinkButton1" runat="server" Text="Check Date" OnClick="LinkButton1_Click" />
+        <asp:LinkButton ID="LinkButton3" runat="server" Visible="false" />
+        <asp:LinkButton ID="LinkButton4" runat="server" Visible="false" />
+        <asp:LinkButton ID="LinkButton5" runat="server" Visible="false" />
+        <asp:LinkButton ID="Lnkremark" runat="server" Text="Claim" OnClick="Lnkremark_Click" />
         <asp:Label ID="Label7" runat="server" Text="Label7" />
         <asp:HiddenField ID="HdnSelRow" runat="server" />
-        <asp:Button ID="BtnRect" runat="server" Text="BtnRect" OnClick="BtnRect_Click" />
-        <asp:Button ID="BtnDeptL" runat="server" Text="BtnDeptL" OnClick="BtnDeptL_Click" />
+        <asp:Button ID="BtnRect" runat="server" Text="Rectification" OnClick="BtnRect_Click" />
+        <asp:Button ID="BtnDeptL" runat="server" Text="Departmental Letter" OnClick="BtnDeptL_Click" />
         <asp:Image ID="Image1" runat="server" />
-        <asp:Button ID="Btn26AS" runat="server" Text="Btn26AS" OnClick="Btn26AS_Click" />
-        <asp:Button ID="BtnComputation" runat="server" Text="BtnComputation" OnClick="BtnComputation_Click" />
-        <asp:Button ID="BtnMail" runat="server" Text="BtnMail" OnClick="BtnMail_Click" />
-        <asp:Button ID="BtnReport" runat="server" Text="BtnReport" OnClick="BtnReport_Click" />
-        <asp:Button ID="BtnLogin" runat="server" Text="BtnLogin" />
-        <asp:Button ID="BtnRefresh" runat="server" Text="BtnRefresh" />
+        <asp:Button ID="Btn26AS" runat="server" Text="26AS" OnClick="Btn26AS_Click" />
+        <asp:Button ID="BtnComputation" runat="server" Text="Computation" OnClick="BtnComputation_Click" />
+        <asp:Button ID="BtnMail" runat="server" Text="Mail" OnClick="BtnMail_Click" />
+        <asp:Button ID="BtnReport" runat="server" Text="Report" OnClick="BtnReport_Click" />
+        <asp:Button ID="BtnLogin" runat="server" Visible="false" />
+        <asp:Button ID="BtnRefresh" runat="server" Visible="false" />
         <asp:Button ID="BtnAutoResponse" runat="server" Text="Department status" OnClick="BtnAutoResponse_Click" />
         <asp:HiddenField ID="hdnLoginCaptcha" runat="server" />
         <a id="A3" runat="server"></a>
@@ -95,15 +98,19 @@
                             <asp:BoundField DataField="Itr" HeaderText="ITR" />
                             <asp:BoundField DataField="AssYear" HeaderText="Year" />
                             <asp:BoundField DataField="CPCRefNo" HeaderText="CPC Ref. No." />
-                            <asp:BoundField DataField="TaxAllowed" HeaderText="Allowed" />
+                            <asp:BoundField DataField="RowId" HeaderText="Id" />
                             <asp:TemplateField HeaderText="Action">
                                 <ItemTemplate>
-                                    <asp:DropDownList ID="DdlAction" runat="server"><asp:ListItem Value="0">None</asp:ListItem><asp:ListItem Value="1">Agreed</asp:ListItem><asp:ListItem Value="2">Rectification</asp:ListItem><asp:ListItem Value="3">Appeal</asp:ListItem></asp:DropDownList>
+                                    <asp:DropDownList ID="DdlAction" runat="server" onchange='<%# "ActionTaken(this," + Eval("AssYear") + "," + Eval("RowId") + ",3)" %>'><asp:ListItem Value="0">None</asp:ListItem><asp:ListItem Value="1">Agreed</asp:ListItem><asp:ListItem Value="2">Rectification</asp:ListItem><asp:ListItem Value="3">Appeal</asp:ListItem></asp:DropDownList>
                                 </ItemTemplate>
                             </asp:TemplateField>
                             <asp:BoundField DataField="ActionDate" HeaderText="Action Date" />
                             <asp:BoundField DataField="Remark" HeaderText="Remark" />
                             <asp:BoundField DataField="IntimationDate" HeaderText="Intimation Date" />
+                            <asp:BoundField DataField="TaxAllowed" HeaderText="Allowed" />
+                            <asp:BoundField DataField="Diff" HeaderText="Difference" />
+                            <asp:BoundField DataField="Demand" HeaderText="Demand" />
+                            <asp:BoundField DataField="PartyPassword" HeaderText="Password" />
                         </Columns>
                     </asp:GridView>
                 </asp:Panel>

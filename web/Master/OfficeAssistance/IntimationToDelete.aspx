@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_IntimationToDelete" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>IntimationToDelete</title></head>
+<head runat="server"><title>IntimationToDelete</title><script type="text/javascript" src="Intimation.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="Label10" runat="server" />
@@ -50,18 +50,6 @@
         <asp:Panel ID="Panel2" runat="server" />
         <input type="button" value="Apply as per setup" onclick="ApplySetup()" />
         <a id="lnkCloseWindow" runat="server" href="javascript:window.close();">Close</a>
-        <script type="text/javascript">
-            function GetScrollAmt() { return true; }
-            function SelectRowClick(i, row, hdn) { hdn.value = i; }
-            function Send(q) { var x = new XMLHttpRequest(); x.open("GET", "UpdateIntStatus.aspx?" + q, false); x.send(); return x.responseText; }
-            // the box ticked archives the intimation of its row (its year and id), unticked brings it back
-            function MarkArchive(ayear) {
-                var box = window.event.srcElement, row = box;
-                while (row.tagName != "TR") row = row.parentNode;
-                Send("archive=" + (box.checked ? 1 : 0) + "&Ayear=" + ayear + "&RowId=" + row.cells[11].innerHTML);
-            }
-            function ApplySetup() { Send("ApplySetup=1"); window.location.reload(); }
-        </script>
         <asp:HiddenField ID="HdnScrollAmount" runat="server" />
         <asp:HiddenField ID="HdnScrollLeft" runat="server" />
         <asp:HiddenField ID="HdnSelectedRow" runat="server" />

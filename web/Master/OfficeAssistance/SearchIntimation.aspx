@@ -1,7 +1,9 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_SearchIntimation" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Search Intimation</title></head>
+<head runat="server"><title>Search Intimation</title>
+<script type="text/javascript" src="../script/jquery-1.9.1.min.js"></script><script type="text/javascript" src="../script/CheckAX.js"></script>
+<script type="text/javascript" src="../script/OfficeEditor.js"></script><script type="text/javascript" src="ReturnFilingForm.js"></script><script type="text/javascript" src="Intimation.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
