@@ -377,8 +377,8 @@ namespace Tests.Part035
             }
         }
 
-        // Intimation143: 26AS of one party's intimation, the rectification of the other (refused: no return filed), the
-        // report of the intimations listed; one marked processed, the other archived.
+        // Intimation143: 26AS of one party's intimation, the rectification of the other (refused: no return filed); one
+        // marked processed, the other archived; the report of the year's intimations.
         [Fact]
         public void IntimationsPickedOnIntimation143AndMarkedProcessedAndArchived()
         {
@@ -388,14 +388,14 @@ namespace Tests.Part035
                 Assert.Contains("ImpForm26asNew.aspx?CodeNo=OJ01", Opened(c, () => c.ClickAndWait("#Btn26AS")));
                 Pick(c, "OJ02");
                 Assert.Equal("Please check, Return is not in lock mode, Return Filling entry not found.", c.ConfirmAndWait("#BtnRect"));
-                c.SelectAndWait("#DdlAssYear", "2022");
-                c.ClickAndWait("#BtnReport");
-                Assert.Contains("Intimated OJ01", c.Downloaded("clt.rtf"));
 
                 RowOf(c, "OJ01").FindElement(By.CssSelector("input[id*=ChkAction]")).Click();
                 c.Wait(() => Intimation("OJ01", "ActionCode").ToString() == "1");
                 RowOf(c, "OJ02").FindElement(By.CssSelector("input[id*=ChkArchive]")).Click();
                 c.Wait(() => Intimation("OJ02", "Archive").ToString() == "1");
+                c.SelectAndWait("#DdlAssYear", "2022");
+                c.ClickAndWait("#BtnReport");
+                Assert.Contains("Intimated OJ01", c.Downloaded("clt.rtf"));
             }
         }
 
