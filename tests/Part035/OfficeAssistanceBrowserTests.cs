@@ -314,6 +314,13 @@ namespace Tests.Part035
             return c;
         }
 
+        // The intimation page of the number (Intimation1-4) with the intimations of all years.
+        static void Listed(Chromium c, string page)
+        {
+            c.Open("/Master/OfficeAssistance/Intimation" + page + ".aspx");
+            c.SelectAndWait("#DdlAssYear", "All");
+        }
+
         // The party's row of the intimations' list clicked (its code's cell): the row the buttons act on.
         static void Pick(Chromium c, string code)
         {
@@ -325,17 +332,17 @@ namespace Tests.Part035
             return c.Find("#GvDetail").FindElement(By.XPath(".//tr[td[normalize-space()='" + code + "']]"));
         }
 
-        // Clicks and gives the address of the window it opens, closed again.
+        // Clicks and gives the address and the text of the window it opens, closed again.
         static string Opened(Chromium c, System.Action click)
         {
             string main = c.Driver.CurrentWindowHandle;
             var before = c.Driver.WindowHandles.ToList();
             click();
             c.SwitchToNewWindow(before);
-            string url = c.Wait(() => c.Driver.Url != "about:blank" ? c.Driver.Url : null);
+            string shown = c.Wait(() => c.Driver.Url != "about:blank" ? c.Driver.Url + " " + c.Driver.FindElement(By.TagName("body")).Text : null);
             c.Driver.Close();
             c.Driver.SwitchTo().Window(main);
-            return url;
+            return shown;
         }
 
         object Intimation(string code, string column)
@@ -352,13 +359,7 @@ namespace Tests.Part035
             {
                 c.ClickAndWait("#Button1");
                 c.SelectAndWait("#DdlAssYear", "All");
-                string main = c.Driver.CurrentWindowHandle;
-                var before = c.Driver.WindowHandles.ToList();
-                RowOf(c, "OI01").FindElement(By.TagName("a")).Click();
-                c.SwitchToNewWindow(before);
-                Assert.Contains("No return of ABCPI1111K.", c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text));
-                c.Driver.Close();
-                c.Driver.SwitchTo().Window(main);
+                Assert.Contains("No return of ABCPI1111K.", Opened(c, () => RowOf(c, "OI01").FindElement(By.TagName("a")).Click()));
 
                 new SelectElement(RowOf(c, "OI02").FindElement(By.TagName("select"))).SelectByText("Agreed");
                 c.Wait(() => Intimation("OI02", "ActionCode").ToString() == "1");
@@ -367,8 +368,7 @@ namespace Tests.Part035
                 c.ClickAndWait("#BtnDeptL");
                 c.WaitForPage("/DefaultDL.aspx");
                 Assert.Contains("CodeNo=OI01", c.Driver.Url);
-                c.Open("/Master/OfficeAssistance/Intimation1.aspx");
-                c.SelectAndWait("#DdlAssYear", "All");
+                Listed(c, "1");
                 Pick(c, "OI02");
                 c.Click("#BtnMail");
                 Assert.Equal("Outgoing Setting Not Available. Press 'Ok' for setting else 'Cancel'", c.Alert(accept: false));
@@ -408,8 +408,7 @@ namespace Tests.Part035
             {
                 foreach (string page in new[] { "2", "3", "4" })
                 {
-                    c.Open("/Master/OfficeAssistance/Intimation" + page + ".aspx");
-                    c.SelectAndWait("#DdlAssYear", "All");
+                    Listed(c, page);
                     if (page != "4")
                     {
                         Pick(c, "OK02");
@@ -420,7 +419,7 @@ namespace Tests.Part035
                         Pick(c, "OK02");
                         c.ClickAndWait("#BtnDeptL");
                         Assert.Contains("DefaultDL.aspx?CodeNo=OK02", c.Driver.Url);
-                        c.Driver.Navigate().Back();
+                        Listed(c, page);
                     }
                     else if (page == "4")
                     {
@@ -435,7 +434,8 @@ namespace Tests.Part035
             }
         }
 
-        // Intimation1's search opens the search page, its list sorted by year (the 2021 intimation first), and Close goes back.
+        // Intimation1's search opens the search page, its list sorted by year (the 2021 intimation first), where an intimation
+        // is viewed, and Close goes back.
         [Fact]
         public void IntimationsSearchedAndSortedByYear()
         {
@@ -450,6 +450,7 @@ namespace Tests.Part035
                 c.ClickAndWait("#LnkYear");
                 string list = c.Find("#GvDetail").Text;
                 Assert.True(list.IndexOf("OL02") < list.IndexOf("OL01"), list);
+                Assert.Contains("No return of ABCPL2222K.", Opened(c, () => RowOf(c, "OL02").FindElement(By.TagName("a")).Click()));
                 c.ClickAndWait("#lnkCloseWindow");
                 c.WaitForPage("/Intimation1.aspx");
             }

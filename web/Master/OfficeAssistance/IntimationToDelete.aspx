@@ -1,7 +1,8 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_IntimationToDelete" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>IntimationToDelete</title><script type="text/javascript" src="Intimation.js"></script></head>
+<head runat="server"><title>IntimationToDelete</title><script type="text/javascript" src="../script/CheckAX.js"></script>
+<script type="text/javascript" src="../script/OfficeEditor.js"></script><script type="text/javascript" src="Intimation.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="Label10" runat="server" />
