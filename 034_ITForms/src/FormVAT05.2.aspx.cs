@@ -102,14 +102,14 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05 : System.Web.UI.Pa
         TD18.Attributes.Add("onclick", "return ShowTableNew(18," + SrNo + ",'" + HttpUtility.JavaScriptStringEncode(HdnVAT02.Value) + "');return false;");
         
 
-        txtdtDealer.Attributes.Add("onblur", "UpdateFields('dtChangeDealer',this.value,'d');");
+        frn.SetDateText(txtdtDealer, "UpdateFields('dtChangeDealer',this.value,'d');");
         txtNameDealer.Attributes.Add("onblur", "UpdateFields('newNameDealer',this.value,'s');");
-        txtdtPPBusiness.Attributes.Add("onblur", "UpdateFields('dtAddPPB',this.value,'d');");
-        txtdtGoodsDealt.Attributes.Add("onblur", "UpdateFields('dtGoodsDealt',this.value,'d');");
+        frn.SetDateText(txtdtPPBusiness, "UpdateFields('dtAddPPB',this.value,'d');");
+        frn.SetDateText(txtdtGoodsDealt, "UpdateFields('dtGoodsDealt',this.value,'d');");
 
         txtDesc.Attributes.Add("onblur", "UpdateFields('description',this.value,'s');");
 
-        txtdtBusiness.Attributes.Add("onblur", "UpdateFields('dtBusiness',this.value,'d');");
+        frn.SetDateText(txtdtBusiness, "UpdateFields('dtBusiness',this.value,'d');");
         txtOther.Attributes.Add("onblur", "UpdateFields('other_Business',this.value,'s');");
 
         int id = 0;

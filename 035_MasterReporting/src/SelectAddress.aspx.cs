@@ -36,7 +36,8 @@ public partial class Master_Forms_SelectAddress : System.Web.UI.Page
         {
             bOnlyData = true;
         }
-        else
+        // The page's client page (SelectAddress.htm) takes over where it is installed; elsewhere the page lists them itself.
+        else if (System.IO.File.Exists(Server.MapPath("SelectAddress.htm")))
         {
             Server.Transfer("SelectAddress.htm");
         }

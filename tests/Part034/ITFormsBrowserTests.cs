@@ -89,6 +89,8 @@ namespace Tests.Part034
                 Assert.Contains("Pune", rtf);
                 Assert.Contains("1070000", rtf);
                 Assert.Contains("197950", rtf);
+                c.ClickAndWait(c.Driver.FindElement(By.XPath("//input[@value=\"Save and auditors' list\"]")));
+                c.WaitForPage("/Master/Forms/AuditorsList.aspx");
             }
         }
 
@@ -121,7 +123,8 @@ namespace Tests.Part034
         }
 
         // Form 29B's Part B and C totals and Part A's book profit are worked out as the figures are left, saved (the totals
-        // closed for typing), opened again and printed; point 9's file is attached, kept with the form and removed.
+        // closed for typing), opened again and printed, item 19 too with the tax computation linked (a new form's default);
+        // point 9's file is attached, kept with the form and removed.
         [Fact]
         public void Form29BTotalsAreSavedAndPrintedAndAPointsFileAttached()
         {
@@ -140,8 +143,12 @@ namespace Tests.Part034
                 File.WriteAllText(file, "%PDF-1.4 working");
                 c.Find("#flPoint9").SendKeys(file);
                 c.Wait(() => c.Find("#lblflPoint9").Text == "Form29Bp9.pdf");
+                Assert.True(c.Find("#ChkLinkFromTax").Selected);
+                string p19 = c.Find("#TxtPoint13").GetAttribute("value");
+                Assert.NotEqual("0", p19);
                 c.ClickAndWait("#Button1");
                 c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal(p19, Run("SELECT p13 FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
                 Assert.Equal("65000", Run("SELECT txtPBTotal FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
                 Assert.Equal("50000", Run("SELECT txtpcTotalcarried FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
                 Assert.Equal("60000", Run("SELECT txtPCAdjustedsubsequentyear FROM tbl_itf_Form29B WHERE PartyCode = 'B29T'"));
@@ -158,6 +165,7 @@ namespace Tests.Part034
                 c.ClickAndWait("#BtnEdit");
                 c.WaitForPage("/ITForms/Form29B.aspx");
                 Assert.Equal("Form29Bp9.pdf", c.Find("#lblflPoint9").Text);
+                Assert.Equal(p19, c.Find("#TxtPoint13").GetAttribute("value"));
                 c.Click("#LnkflPoint9");
                 c.Wait(() => !File.Exists(kept));
                 c.ClickAndWait("#Button1");
@@ -284,7 +292,7 @@ namespace Tests.Part034
             }
         }
 
-        // Form ST-6 saved with its cross-objection's date typed day first, and opened again with it.
+        // Form ST-6 saved with its cross-objection's date typed day first, opened again with it, and deleted from the dashboard.
         [Fact]
         public void FormST6IsSavedWithADayFirstDateAndOpenedAgain()
         {
@@ -306,6 +314,39 @@ namespace Tests.Part034
                 c.ClickAndWait("#BtnEdit");
                 c.WaitForPage("/ITForms/FormSt-6.aspx");
                 Assert.Equal("25/05/2024", c.Find("#txtCrossObjDate").GetAttribute("value"));
+                c.ClickAndWait("#btnExit");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form ST-6");
+                c.ConfirmAndWait("#BtnDelete");
+                Assert.Empty(c.Driver.FindElements(By.XPath("//table[@id='GrvCreatedForms']//td[normalize-space()='Form ST-6']")));
+                Assert.Equal(0, Convert.ToInt32(Run("SELECT COUNT(*) FROM tbl_srv_FormST6 WHERE ClientId = 'BST6'")));
+            }
+        }
+
+        // Form 35 saved with question 4 answered "2" (its details closed), then answered "1": the details typed are saved with it.
+        [Fact]
+        public void Form35DetailsAreSavedWhenItsAnswerIsChanged()
+        {
+            Party("BF35", "01", "Jaipur");
+            using (var c = Dashboard("BF35"))
+            {
+                Create(c, "Form 35", "/ITForms/Form35.aspx");
+                c.Click("#rdoyesno1_1");
+                c.ClickAndWait("#btnSaveData");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Row(c, "Form 35");
+                c.ClickAndWait("#BtnEdit");
+                c.WaitForPage("/ITForms/Form35.aspx");
+                Assert.False(c.Find("#txtCommissioner").Enabled);
+                c.Click("#rdoyesno1_0");
+                c.Type("#txtCommissioner", "CIT (APPEALS)-2, JAIPUR");
+                c.ClickAndWait("#btnSaveData");
+                c.WaitForPage("/ITForms/Default.aspx");
+                Assert.Equal("1", Convert.ToString(Run("SELECT yesno1 FROM tbl_itf_Form35 WHERE PartyCode = 'BF35'")));
+                Row(c, "Form 35");
+                c.ClickAndWait("#BtnEdit");
+                c.WaitForPage("/ITForms/Form35.aspx");
+                Assert.Equal("CIT (APPEALS)-2, JAIPUR", c.Find("#txtCommissioner").GetAttribute("value"));
             }
         }
 

@@ -68,6 +68,27 @@ namespace Tests.Part034Vat
             }
         }
 
+        // Rajasthan VAT-64 and VAT-02: Select address opens the party's addresses, the one picked fills the address boxes.
+        [Fact]
+        public void AddressPickedFillsVat64AndVat02()
+        {
+            Party("BV86");
+            app.Sql.Scalar("CalriMex", "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('BV86', 2, 1, '7 Civil Lines', 'Kanpur')");
+            foreach (var f in new[] { new[] { "Form VAT 64", "/ITForms/RVAT/FormVAT64.aspx" }, new[] { "FormVAT02", "/ITForms/RVAT/FormVAT02.aspx" } })
+                using (var c = Vat("BV86", "Rajasthan VAT"))
+                {
+                    ITFormsBrowserTests.Create(c, f[0], f[1]);
+                    var before = c.Driver.WindowHandles;
+                    c.Click("#ImpAdd");
+                    c.SwitchToNewWindow(before);
+                    c.Driver.FindElement(By.XPath("//table[@id='GridView1']//tr[td[normalize-space()='Kanpur']]")).Click();
+                    c.Click("#BtnOK");
+                    c.Driver.SwitchTo().Window(before[0]);
+                    c.Wait(() => c.Find("#txtCity").GetAttribute("value") == "Kanpur");
+                    Assert.Equal("7 Civil Lines", c.Find("#txtFlatNo").GetAttribute("value"));
+                }
+        }
+
         // C.S.T.-A of UP and of MP: the applicant and the way the accounts of sales are made up (UP's: the business's kind and
         // father or husband too) are saved, and the form opens again with them.
         [Fact]

@@ -193,7 +193,11 @@ namespace Tests.Part034Vat
                 c.Click("#ChkLstAmandMent_1");
                 c.Click("#ChkLstAmandMent_2");
                 c.Type("#txtNameDealer", "SUNRISE ENTERPRISES");
-                c.Type("#txtdtDealer", "10-Jan-2013");
+                // The date typed day first, left, entered again (shown dd/mm/yyyy) and left: saved as that day.
+                c.Type("#txtdtDealer", "05/02/2013");
+                c.Leave("#txtdtDealer");
+                c.Click("#txtdtDealer");
+                Assert.Equal("05/02/2013", c.Find("#txtdtDealer").GetAttribute("value"));
                 c.Type("#txtDesc", "NAME CHANGED BY DEED");
                 c.Click("#ChkNatureOfBusiness_3");
                 // The goods typed in the first list (to purchase) moved to the second (to sell).
@@ -216,7 +220,7 @@ namespace Tests.Part034Vat
                 foreach (string tick in new[] { "#ChkLstAmandMent_1", "#ChkLstAmandMent_2", "#ChkLstAmandMent_15", "#ChkNatureOfBusiness_3" })
                     Assert.True(c.Find(tick).Selected, tick);
                 Assert.Equal("SUNRISE ENTERPRISES", c.Find("#txtNameDealer").GetAttribute("value"));
-                Assert.Equal("10/Jan/2013", c.Find("#txtdtDealer").GetAttribute("value"));
+                Assert.Equal("05/Feb/2013", c.Find("#txtdtDealer").GetAttribute("value"));
                 Assert.Equal("NAME CHANGED BY DEED", c.Find("#txtDesc").GetAttribute("value"));
                 Assert.Equal("WHITE CEMENT", c.Find("#GridView2 input").GetAttribute("value"));
                 Go(c, "#Button1", "/ITForms/Default.aspx");

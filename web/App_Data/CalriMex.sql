@@ -3746,6 +3746,12 @@ BEGIN
             a.bunm AS [Building No.], a.hno AS [House No.], a.area AS Area, a.street AS Street, a.city AS City, a.PIN AS Pin,
             a.state AS State, a.Phone1 AS Telephone, a.Fax AS fax, a.MailId1 AS email, a.district AS District
         FROM tbl_Mst_PartyAddress a LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = a.addresstype WHERE a.codeno = @CodeNo ORDER BY a.id
+    -- The address picker (035 SelectAddress.aspx, the pages' Select address): from the fourth column on, the parts in the
+    -- order the pages' address boxes take them (the fifth shown as Building Name).
+    ELSE IF @QryType = 'SelectForGridSS'
+        SELECT a.id AS ID, t.addressof AS [Address of], a.AddrsTitle AS Title, a.flatno AS [Flat No.], a.bunm AS Building, a.area AS Area,
+            a.street AS Locality, a.city AS City, a.PIN AS Pin, a.state AS State, a.Phone1 AS Telephone, a.Fax AS Fax, a.MailId1 AS Email
+        FROM tbl_Mst_PartyAddress a LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = a.addresstype WHERE a.codeno = @CodeNo ORDER BY a.id
     ELSE
         SELECT TOP 1 id FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND addresstype = @addresstype ORDER BY id DESC
 END
@@ -4275,9 +4281,10 @@ BEGIN
     -- a Rajasthan or UP VAT form: its table in that software's database of the year (MP's stand here)
     IF @SoftId IN (61, 62)
         SELECT @tbl = DataBaseNm + '.dbo.' + @tbl FROM tblAppDatabases WHERE SoftId = @SoftId AND [Year] = @AssYear
-    -- the VAT forms name their party ClientId (Rajasthan, MP Form 3) or CodeNo (UP, MP Form 6)
-    SET @sql = N'DELETE FROM ' + @tbl + N' WHERE SrNo = @SrNo AND ' + CASE WHEN @SoftId = 61 OR @TableName = 'tbl_mpvat_Form3' THEN N'ClientId'
-        WHEN @SoftId IN (62, 63) THEN N'CodeNo' ELSE N'PartyCode' END + N' = @PartyCode'
+    -- the VAT forms name their party ClientId (Rajasthan, MP Form 3) or CodeNo (UP, MP Form 6), the service-tax forms
+    -- ClientId (ST-4 to ST-7, A-STR-1 and 2) or CodeNo (the service tax code)
+    SET @sql = N'DELETE FROM ' + @tbl + N' WHERE SrNo = @SrNo AND ' + CASE WHEN @SoftId = 61 OR @TableName = 'tbl_mpvat_Form3' OR @TableName LIKE 'tbl_srv_Form%' THEN N'ClientId'
+        WHEN @SoftId IN (62, 63) OR @TableName = 'tbl_srv_TaxCode' THEN N'CodeNo' ELSE N'PartyCode' END + N' = @PartyCode'
     EXEC sp_executesql @sql, N'@SrNo int, @PartyCode varchar(20)', @SrNo, @PartyCode
     DELETE FROM tbl_itf_PartyForms WHERE SrNo = @SrNo AND PartyCode = @PartyCode AND TableName = ISNULL(NULLIF(@TableName, ''), TableName)
 END

@@ -5,7 +5,7 @@
     // Part B: (v) the sub-total (i)-(ii)+(iii)-(iv), 26 the total (v) to (viii), carried to item 14 of Part A; Part C: 31 the
     // total 29 + 30 (i) to (ix), 32 its fifth, carried to item 15, 33 (iv) what is left to adjust after (ii) and (iii); Part
     // A: 18 the book profit (11 to 17, less 13), 19 its rate's per cent (unless typed over) and 20. The worked-out boxes
-    // stay closed for typing but go with the form (a disabled box is not sent).
+    // stay closed for typing but go with the form (a disabled box is not sent); 19 stays open unless linked to the tax.
     function PartBCCala() {
         var v = function (id) { return parseFloat(document.getElementById(id).value) || 0; };
         var set = function (id, n) { var b = document.getElementById(id); b.value = Math.round(n); b.disabled = false; b.readOnly = true; };
@@ -18,8 +18,11 @@
         set("txtPASubSection2A", v("txtPBTotal"));
         set("txtPASubSection2C", v("txtpcTotalcarried"));
         set("TxtPoint12", v("TxtPoint9") + v("TxtPoint10") + v("txtPASubSection2A") + v("txtPASubSection2C") + v("txtPASubClauseBtoE") + v("txtPASubClauseF") - v("TxtPoint11"));
-        if (document.getElementById("hdPoint20flag").value != "1")
-            document.getElementById("TxtPoint13").value = Math.round(Math.max(v("TxtPoint12"), 0) * v("hdnRate") / 100);
+        if (document.getElementById("hdPoint20flag").value != "1") {
+            var p13 = document.getElementById("TxtPoint13"), linked = p13.disabled;
+            set("TxtPoint13", Math.max(v("TxtPoint12"), 0) * v("hdnRate") / 100);
+            p13.readOnly = linked;
+        }
         calPoint14(document.getElementById("TxtPoint6"), document.getElementById("TxtPoint13"), document.getElementById("TxtPoint14"));
     }
     // 20: the tax payable, the larger of item 7's tax and 19.

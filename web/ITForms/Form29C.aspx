@@ -30,7 +30,7 @@
 <asp:Button ID="BtnPrint" runat="server" Text="Print" OnClick="BtnPrint_Click" />
 <asp:Button ID="btnReopen" runat="server" Text="Reopen" />
 <asp:Button ID="Button1" runat="server" Text="Save" OnClick="Button1_Click1" />
-<asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click" />
+<asp:Button ID="Button2" runat="server" Text="Save and auditors' list" OnClick="Button2_Click" />
 <asp:DropDownList ID="ddlAuditorName" runat="server" />
 <asp:DropDownList ID="ddlCountry" runat="server"><asp:ListItem Value="91">INDIA</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="ddlState" runat="server"><asp:ListItem Value="08">Rajasthan</asp:ListItem><asp:ListItem Value="07">Delhi</asp:ListItem><asp:ListItem Value="27">Maharashtra</asp:ListItem><asp:ListItem Value="09">Uttar Pradesh</asp:ListItem><asp:ListItem Value="23">Madhya Pradesh</asp:ListItem></asp:DropDownList>

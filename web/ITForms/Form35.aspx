@@ -1,6 +1,15 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Form35" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript">
+// Questions 4, 8, 9, 12 and 14: the first answer (0) opens the boxes of its details, another (1, 2) closes them, as the
+// page does on load (a closed box is not sent).
+function fid(i, ids) { for (var k = 0; k < ids.length; k++) document.getElementById(ids[k]).disabled = i > 0; }
+function set_fid4(i) { fid(i, ["txtCommissioner", "txtAppealNodate", "txtAssyear_finyear", "txtAuthority2", "txtsectionSubsection", "DateofsuchOrder"]); }
+function set_fid8(i) { fid(i, ["txtAckno", "txtDateoffiling", "txtTotaltaxpaid"]); }
+function set_fid9(i) { for (var r = 1; r <= 4; r++) fid(i, ["txt9bsr" + r, "txt9dtp" + r, "txt9slno" + r, "txt9amt" + r]); }
+function set_fid12(i) { fid(i, ["txtlistevidence"]); }
+function set_fid14(i) { fid(i, ["txtgroundsforcondonation"]); }
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager2" runat="server" />
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
 <asp:TextBox ID="AmountofAdditionDisallowance" runat="server" />
@@ -25,7 +34,7 @@
 <asp:RadioButtonList ID="rdoyesno2" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="rdoyesno3" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem><asp:ListItem Value="3">3</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="rdoyesno4" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="rdoYesnolistevidence" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdoYesnolistevidence" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="txt10amt1" runat="server" />
 <asp:TextBox ID="txt10amt2" runat="server" />
 <asp:TextBox ID="txt10amt3" runat="server" />

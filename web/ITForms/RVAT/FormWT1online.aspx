@@ -56,7 +56,7 @@
 <asp:FileUpload ID="FU_4" runat="server" />
 <span id="sp5" runat="server"></span>
 <asp:CheckBox ID="chk5" runat="server" />
-<asp:Button ID="Button1" runat="server" Text="Save and exit" OnClick="Button1_Click" />
+<asp:Button ID="Button1" runat="server" Text="Save and permanent information" OnClick="Button1_Click" />
 <asp:Button ID="Button2" runat="server" Text="Save and exit" OnClick="Button2_Click1" />
 <asp:Panel ID="Panel4" runat="server" />
 <table><tr><td id="Td2" runat="server"></td><td id="Td3" runat="server"></td><td id="Td4" runat="server"></td><td id="Td5" runat="server"></td><td id="Td6" runat="server"></td><td id="Td7" runat="server"></td><td id="Td8" runat="server"></td><td id="Td9" runat="server"></td><td id="Td10" runat="server"></td><td id="Td11" runat="server"></td><td id="Td12" runat="server"></td><td id="Td13" runat="server"></td><td id="Td14" runat="server"></td><td id="Td15" runat="server"></td><td id="Td16" runat="server"></td><td id="Td17" runat="server"></td><td id="Td18" runat="server"></td><td id="Td19" runat="server"></td><td id="Td20" runat="server"></td><td id="Td21" runat="server"></td></tr>
