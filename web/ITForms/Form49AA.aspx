@@ -8,8 +8,8 @@
 <asp:Button ID="btnRepAss" runat="server" Text="Representative assessee" />
 <asp:Button ID="btnTo" runat="server" Text="To" />
 <asp:Button ID="BttnKYC" runat="server" Text="KYC" />
-<asp:Button ID="Button1" runat="server" Visible="false" />
-<asp:Button ID="Button3" runat="server" Visible="false" />
+<asp:Button ID="Button1" runat="server" />
+<asp:Button ID="Button3" runat="server" />
 <asp:CheckBoxList ID="ChkCitizenStatus" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem></asp:CheckBoxList>
 <asp:CheckBoxList ID="ChkIncome" runat="server"><asp:ListItem Value="1">Salary</asp:ListItem><asp:ListItem Value="2">Capital Gains</asp:ListItem><asp:ListItem Value="3">Income from Business / Profession</asp:ListItem><asp:ListItem Value="4">Income from Other sources</asp:ListItem><asp:ListItem Value="5">Income from House property</asp:ListItem><asp:ListItem Value="6">No income</asp:ListItem></asp:CheckBoxList>
 <asp:CheckBoxList ID="ChkNonIndStatus" runat="server"><asp:ListItem Value="1">1</asp:ListItem><asp:ListItem Value="2">2</asp:ListItem></asp:CheckBoxList>

@@ -9,8 +9,8 @@
 <asp:Button ID="BtnOnline" runat="server" Text="Online" OnClick="BtnOnline_Click" />
 <asp:Button ID="btnRepAss" runat="server" Text="Representative assessee" />
 <asp:Button ID="btnTo" runat="server" Text="To" />
-<asp:Button ID="Button1" runat="server" Visible="false" />
-<asp:Button ID="Button3" runat="server" Visible="false" />
+<asp:Button ID="Button1" runat="server" />
+<asp:Button ID="Button3" runat="server" />
 <asp:CheckBoxList ID="ChkIncome" runat="server"><asp:ListItem Value="1">Salary</asp:ListItem><asp:ListItem Value="2">Capital Gains</asp:ListItem><asp:ListItem Value="3">Income from Business / Profession</asp:ListItem><asp:ListItem Value="4">Income from Other sources</asp:ListItem><asp:ListItem Value="5">Income from House property</asp:ListItem><asp:ListItem Value="6">No income</asp:ListItem></asp:CheckBoxList>
 <asp:HiddenField ID="HdnAddId" runat="server" />
 <asp:HiddenField ID="HdnAddIdO" runat="server" />

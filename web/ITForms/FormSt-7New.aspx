@@ -7,7 +7,7 @@
 <asp:Button ID="btnNext" runat="server" Text="Next" />
 <asp:Button ID="btnPreview" runat="server" Text="Preview" OnClick="btnPreview_Click" />
 <asp:Button ID="btnPrevious" runat="server" Text="Previous" />
-<asp:Button ID="Button1" runat="server" Visible="false" />
+<asp:Button ID="Button1" runat="server" />
 <asp:CheckBox ID="ChkLink1" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLink1_CheckedChanged" />
 <fck:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:HiddenField ID="HdnCodeNo" runat="server" />

@@ -4,7 +4,7 @@
 <asp:Button ID="btnAddRow" runat="server" Text="Add row" OnClick="btnAddRow_Click" />
 <asp:Button ID="btnExit" runat="server" Text="Exit" OnClick="btnExit_Click" />
 <asp:Button ID="BttnPrintASTR1" runat="server" Text="Print" OnClick="BttnPrintASTR1_Click" />
-<asp:Button ID="Button1" runat="server" Visible="false" />
+<asp:Button ID="Button1" runat="server" />
 <asp:CheckBoxList ID="chkDescription" runat="server" />
 <asp:GridView ID="DGGrid" runat="server" AutoGenerateColumns="false"><Columns>
 <asp:BoundField DataField="SNo" HeaderText="S.No." />

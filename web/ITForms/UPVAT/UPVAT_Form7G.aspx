@@ -15,7 +15,7 @@
 <asp:Label ID="lblName" runat="server" />
 <asp:Label ID="Label1" runat="server" />
 <asp:DropDownList ID="ddlAddress1" runat="server" />
-<asp:Button ID="Button4" runat="server" Visible="false" />
+<asp:Button ID="Button4" runat="server" />
 <asp:Label ID="lblName1" runat="server" />
 <asp:Label ID="Label2" runat="server" />
 <asp:Label ID="lblDesi1" runat="server" />
