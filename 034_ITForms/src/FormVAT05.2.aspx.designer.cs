@@ -14,8 +14,8 @@ public partial class CyleTec_RVAT_RegistrationForms_FormVAT05
     protected global::System.Web.UI.WebControls.Button Button5;
     protected global::System.Web.UI.WebControls.CheckBoxList ChkLstAmandMent;
     protected global::System.Web.UI.WebControls.CheckBoxList ChkNatureOfBusiness;
-    protected global::co_grid.co_grid Grd_Surety1;
-    protected global::co_grid.co_grid Grd_Surety2;
+    protected global::System.Web.UI.WebControls.GridView Grd_Surety1;
+    protected global::System.Web.UI.WebControls.GridView Grd_Surety2;
     protected global::System.Web.UI.WebControls.GridView GridView1;
     protected global::System.Web.UI.WebControls.GridView GridView2;
     protected global::System.Web.UI.WebControls.GridView GridView3;

@@ -184,9 +184,9 @@ namespace Tests.Part034Vat
         }
 
         [Fact]
-        public void Vat05AmendmentsNewNameNatureAndGoodsAreSavedOpenedAgainAndPrinted()
+        public void Vat05AmendmentsNameDateNatureGoodsAndSuretyAreSavedOpenedAgainAndPrinted()
         {
-            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G105'");
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_05 WHERE ClientId = 'G105'; DELETE FROM tbl_rvt_05_Surety WHERE ClientId = 'G105'");
             using (var c = Vat("G105", 1))
             {
                 ITFormsBrowserTests.Create(c, "FormVAT05", "/ITForms/RVAT/FormVAT05.aspx");
@@ -205,6 +205,9 @@ namespace Tests.Part034Vat
                 c.Click("#BtnLtoRAll");
                 Assert.Equal("WHITE CEMENT", c.Find("#GridView2 input").GetAttribute("value"));
                 Assert.Equal("", c.Find("#GridView1 input").GetAttribute("value"));
+                // A surety withdrawn, saved as its boxes are left.
+                c.Type("#Grd_Surety1 input[name$='txtSurety1_name']", "HARI PRASAD");
+                c.Type("#Grd_Surety1 input[name$='txtSurety1_RCno']", "RC-4471");
                 // Section 18 (the business manager) ticked opens VAT-02's page in a window of its own.
                 c.Click("#ChkLstAmandMent_15");
                 var before = c.Driver.WindowHandles;
@@ -223,6 +226,7 @@ namespace Tests.Part034Vat
                 Assert.Equal("05/Feb/2013", c.Find("#txtdtDealer").GetAttribute("value"));
                 Assert.Equal("NAME CHANGED BY DEED", c.Find("#txtDesc").GetAttribute("value"));
                 Assert.Equal("WHITE CEMENT", c.Find("#GridView2 input").GetAttribute("value"));
+                Assert.Equal("RC-4471", c.Find("#Grd_Surety1 input[name$='txtSurety1_RCno']").GetAttribute("value"));
                 Go(c, "#Button1", "/ITForms/Default.aspx");
                 ITFormsBrowserTests.Row(c, "FormVAT05");
                 c.Click("#BtnPreview");
@@ -230,6 +234,7 @@ namespace Tests.Part034Vat
                 Assert.Contains("SUNRISE ENTERPRISES", rtf);
                 Assert.Contains("NAME CHANGED BY DEED", rtf);
                 Assert.Contains("WHITE CEMENT", rtf);
+                Assert.Contains("HARI PRASAD", rtf);
             }
         }
 

@@ -2865,6 +2865,17 @@ CREATE PROCEDURE usp_rvt_05_Surety @QryType int, @ClientId varchar(20), @AssYear
     @SrNo int = NULL, @FieldType varchar(5) = NULL, @QString varchar(500) = NULL AS
 IF @QryType = 1
     SELECT SrNo, Name, RCno, withdraw FROM tbl_rvt_05_Surety WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno ORDER BY SrNo
+-- a surety's box left or ticked (the page's UpdateField, Ajax_FormVAT05.aspx): @QString 'Name~value', 'RCno~value' or
+-- 'withdraw~true|false' of row @SrNo of grid @Gridno (1 the sureties withdrawn, 2 the new ones)
+ELSE IF @QryType = 2
+BEGIN
+    IF NOT EXISTS (SELECT * FROM tbl_rvt_05_Surety WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno AND SrNo = @SrNo)
+        INSERT INTO tbl_rvt_05_Surety (ClientId, AssYear, MasterSrNo, GridNo, SrNo) VALUES (@ClientId, @AssYear, @MasterSrNo, @Gridno, @SrNo)
+    UPDATE tbl_rvt_05_Surety SET Name = CASE WHEN @QString LIKE 'Name~%' THEN SUBSTRING(@QString, 6, 500) ELSE Name END,
+        RCno = CASE WHEN @QString LIKE 'RCno~%' THEN SUBSTRING(@QString, 6, 500) ELSE RCno END,
+        withdraw = CASE WHEN @QString LIKE 'withdraw~%' THEN CASE WHEN @QString = 'withdraw~true' THEN 1 ELSE 0 END ELSE withdraw END
+    WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo AND GridNo = @Gridno AND SrNo = @SrNo
+END
 ELSE IF @QryType = 3
     SELECT GridNo, SrNo, Name, RCno, withdraw FROM tbl_rvt_05_Surety WHERE ClientId = @ClientId AND MasterSrNo = @MasterSrNo ORDER BY GridNo, SrNo
 GO
