@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head runat="server"><title>Select address</title><script type="text/javascript">
-// A row clicked is the address chosen (its id to the hidden field); OK hands it back to the opener's picker as its id and its
+// A row clicked is the address chosen (its id to the hidden field); Select hands it back to the opener's picker as its id and its
 // parts from the fourth column on (id~flat no.~building~...~e-mail), Cancel as none.
 var chosen;
 function selectRo(rowId, hdn) {
@@ -21,8 +21,8 @@ function returnvl(hdn) {
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="BtnCancel" runat="server" Text="Cancel" />
-        <asp:Button ID="BtnOK" runat="server" Text="OK" />
-        <asp:Button ID="Button1" runat="server" Text="Button1" />
+        <asp:Button ID="BtnOK" runat="server" Text="Select" />
+        <asp:Button ID="Button1" runat="server" Text="Blank address" />
         <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="true" OnRowDataBound="GridView1_RowDataBound" />
         <asp:HiddenField ID="HdType" runat="server" />
         <asp:HiddenField ID="HdnAddNo" runat="server" />
