@@ -52,8 +52,9 @@ namespace Tests.Part017
         {
             IWebElement html = c.Driver.FindElement(By.TagName("html"));
             act();
-            // The old page's element is gone (stale, or no longer in the document) once the next page comes.
-            c.Wait(() => { try { return html.TagName == null; } catch (WebDriverException) { return true; } });
+            // The old page's element is gone (stale, or no longer in the document) once the next page comes; an answer with no
+            // value (Selenium 3 throws NullReferenceException on it) comes while the page is changing: asked again.
+            c.Wait(() => { try { return html.TagName == null; } catch (WebDriverException) { return true; } catch (NullReferenceException) { return false; } });
             c.Wait(() => (string)c.Driver.ExecuteScript("return document.readyState") == "complete");
         }
 

@@ -467,7 +467,7 @@ namespace Tests.Part018
         // document gone).
         static void Replaced(Chromium c, IWebElement old, string page)
         {
-            c.Wait(() => { try { return old.TagName == null; } catch (WebDriverException) { return true; } });
+            c.Wait(() => { try { return old.TagName == null; } catch (WebDriverException) { return true; } catch (NullReferenceException) { return false; } });
             c.WaitForPage(page);
         }
 
