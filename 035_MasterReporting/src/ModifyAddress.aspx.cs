@@ -65,7 +65,7 @@ public partial class ModifyAddress : System.Web.UI.Page
 
         if (System.IO.File.Exists(Server.MapPath("~/calrimexv2/partyaddress.htm")))
             Response.Redirect("~/calrimexv2/partyaddress.htm?CodeNo=" + CodeNo + "&GoToPage=" + GotoPage);
-
+        if (!IsPostBack) Filladdress();
 
     }
 
@@ -437,7 +437,7 @@ public partial class ModifyAddress : System.Web.UI.Page
                 return;
         }
         SaveDefault();
-        string urlRedirectPage = "partyselection.aspx";
+        string urlRedirectPage = "~/Master/Forms/FrmSelectparty.aspx";
         if (q["GoToPage"] != null) urlRedirectPage = q["GoToPage"];
         if (!urlRedirectPage.Contains("?")) urlRedirectPage = urlRedirectPage + "?CodeNo=" + q["CodeNo"];
         Response.Redirect(urlRedirectPage);

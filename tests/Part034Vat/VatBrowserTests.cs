@@ -68,25 +68,55 @@ namespace Tests.Part034Vat
             }
         }
 
-        // Rajasthan VAT-64 and VAT-02: Select address opens the party's addresses, the one picked fills the address boxes.
+        // Rajasthan VAT-02's Add address opens the party's address page, whose Exit comes back to it; there, and on VAT-16 and
+        // VAT-64, Select address offers the address added (the party's second), the one picked fills the address boxes and is
+        // saved with the form; the picker's Blank address clears them.
         [Fact]
-        public void AddressPickedFillsVat64AndVat02()
+        public void AddressAddedFromVat02IsPickedOnVat02Vat16AndVat64()
         {
             Party("BV86");
-            app.Sql.Scalar("CalriMex", "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('BV86', 2, 1, '7 Civil Lines', 'Kanpur')");
-            foreach (var f in new[] { new[] { "Form VAT 64", "/ITForms/RVAT/FormVAT64.aspx" }, new[] { "FormVAT02", "/ITForms/RVAT/FormVAT02.aspx" } })
-                using (var c = Vat("BV86", "Rajasthan VAT"))
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastRvat02 WHERE ClientId = 'BV86'; DELETE FROM tbl_rvt_16 WHERE ClientId = 'BV86'");
+            using (var c = Vat("BV86", "Rajasthan VAT"))
+            {
+                ITFormsBrowserTests.Create(c, "FormVAT02", "/ITForms/RVAT/FormVAT02.aspx");
+                c.ClickAndWait("#btnAdd1");
+                c.WaitForPage("/Master/Forms/FrmAddress.aspx");
+                c.ClickAndWait("#BtnAdd");
+                c.ClickAndWait("#Rdbadresstype_0");
+                c.Type("#TxtFlatNO", "7 Civil Lines");
+                c.Type("#txtCity", "Kanpur");
+                c.ClickAndWait("#BtnSave");
+                c.ClickAndWait("#BtnExit");
+                c.WaitForPage("/ITForms/RVAT/FormVAT02.aspx");
+                Pick(c, "#BtnOK");
+                Pick(c, "#Button1"); // Blank address
+                Assert.Equal("", c.Find("#txtFlatNo").GetAttribute("value"));
+                foreach (var f in new[] { new[] { "FormVAT02", "#Button3" }, new[] { "Application VAT 16", "#Button2" }, new[] { "Form VAT 64", null } })
                 {
-                    ITFormsBrowserTests.Create(c, f[0], f[1]);
-                    var before = c.Driver.WindowHandles;
-                    c.Click("#ImpAdd");
-                    c.SwitchToNewWindow(before);
-                    c.Driver.FindElement(By.XPath("//table[@id='GridView1']//tr[td[normalize-space()='Kanpur']]")).Click();
-                    c.Click("#BtnOK");
-                    c.Driver.SwitchTo().Window(before[0]);
-                    c.Wait(() => c.Find("#txtCity").GetAttribute("value") == "Kanpur");
+                    if (f[0] != "FormVAT02") ITFormsBrowserTests.Create(c, f[0], "/ITForms/RVAT/" + f[0].Replace(" ", "") + ".aspx");
+                    Pick(c, "#BtnOK");
                     Assert.Equal("7 Civil Lines", c.Find("#txtFlatNo").GetAttribute("value"));
+                    if (f[1] == null) break;
+                    c.ClickAndWait(f[1]);
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    ITFormsBrowserTests.Row(c, f[0]);
+                    c.ClickAndWait("#BtnEdit");
+                    Assert.Equal("Kanpur", c.Find("#txtCity").GetAttribute("value"));
+                    c.ClickAndWait(f[1]);
                 }
+            }
+        }
+
+        // Select address clicked, the party's Kanpur address clicked in the picker, then the picker's button.
+        static void Pick(Chromium c, string button)
+        {
+            var before = c.Driver.WindowHandles;
+            c.Click("#ImpAdd");
+            c.SwitchToNewWindow(before);
+            c.Driver.FindElement(By.XPath("//table[@id='GridView1']//tr[td[normalize-space()='Kanpur']]")).Click();
+            c.Click(button);
+            c.Driver.SwitchTo().Window(before[0]);
+            c.Wait(() => c.Find("#txtCity").GetAttribute("value") == (button == "#BtnOK" ? "Kanpur" : ""));
         }
 
         // C.S.T.-A of UP and of MP: the applicant and the way the accounts of sales are made up (UP's: the business's kind and

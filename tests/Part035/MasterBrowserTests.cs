@@ -219,8 +219,10 @@ namespace Tests.Part035
             }
         }
 
-        // Two addresses added as the page is worked (Add, the kind, which posts the page back before "Same as residence" is
-        // answered, the fields, Save); the second made the default on Exit, which leads on to the party selection.
+        // A party's addresses from the party selection's Address (FrmAddress.aspx, the address page): Save with no kind refused,
+        // two added as the page is worked (Add, the kind, which posts the page back before "Same as residence" is answered, the
+        // fields, Save), the second made the default; Exit goes back to the party selection, whose Address opens the page again
+        // listing both: one corrected, the other deleted.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
@@ -228,10 +230,14 @@ namespace Tests.Part035
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
-                c.Open("/CalriMexV2/ModifyAddress.aspx?CodeNo=AD07");
+                c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+                Addresses(c);
+                c.ClickAndWait("#BtnAdd");
+                c.Click("#BtnSave");
+                Assert.Equal("Please Select Address Type", c.Alert());
                 foreach (var a in new[] { new[] { "0", "Home", "Tonk Road" }, new[] { "1", "Works", "MI Road" } })
                 {
-                    c.ClickAndWait("#BtnAdd");
+                    if (a[0] != "0") c.ClickAndWait("#BtnAdd");
                     c.ClickAndWait("#Rdbadresstype_" + a[0]);
                     c.Type("#txtAddTitle", a[1]);
                     c.Type("#txtStreet", a[2]);
@@ -243,11 +249,29 @@ namespace Tests.Part035
                 }
                 c.Select("#DDlDefaultAddress", "1-Office");
                 Assert.Equal("MI Road Jaipur", c.Find("#LblAdd").Text);
-                c.Click("#BtnExit");
-                c.WaitForPage("/switchboard.aspx");
+                c.ClickAndWait("#BtnExit");
+                c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
                 Assert.Equal("Works", Scalar("SELECT AddrsTitle FROM tbl_Mst_PartyAddress WHERE codeno = 'AD07' AND isdefault = 1"));
-                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM tbl_Mst_PartyAddress WHERE codeno = 'AD07'")));
+
+                Addresses(c);
+                Assert.Contains("Tonk Road", c.Find("#grdAddress").Text);
+                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='MI Road']")));
+                c.ClickAndWait("#BtnCorrect");
+                c.Type("#txtStreet", "JLN Marg");
+                c.ClickAndWait("#BtnSave");
+                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='Tonk Road']")));
+                c.ClickAndWait("#btnDelete");
+                Assert.Equal("JLN Marg", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
+                Assert.DoesNotContain("Tonk Road", c.Find("#grdAddress").Text);
             }
+        }
+
+        // The party picked on the party selection, its Address clicked.
+        static void Addresses(Chromium c)
+        {
+            c.Driver.FindElement(By.XPath("//tr[td='AD07']")).Click();
+            c.ClickAndWait("#BtnModifyAddress");
+            c.WaitForPage("/Master/Forms/FrmAddress.aspx");
         }
 
         [Fact]

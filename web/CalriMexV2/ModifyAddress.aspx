@@ -12,6 +12,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:GridView ID="grdAddress" runat="server" AutoGenerateColumns="false" OnRowDataBound="grdAddress_RowDataBound" OnSelectedIndexChanged="grdAddress_SelectedIndexChanged">
             <Columns>
                 <asp:ButtonField CommandName="Select" DataTextField="addressid" />

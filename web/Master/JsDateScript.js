@@ -212,9 +212,10 @@ function SelectAddress(jsPath, hdn, codeNo) {
     return fePick(jsPath + 'Master/Forms/SelectAddress.aspx?CodeNo=' + encodeURIComponent(codeNo) + '&oldAdId=' + encodeURIComponent(feEl(hdn) ? feEl(hdn).value : ''), hdn, feRest(arguments, 3));
 }
 function SelectAddressTaluka(jsPath, hdn, codeNo) { return SelectAddress.apply(this, arguments); }
-// SetsAddress (034's VAT pages' Select address, after SelectAddress): the address picked fills the boxes from the flat no.
-// to the telephone as the picker closes (fePick); nothing is left to do as the button is clicked.
+// SetsAddress (034's VAT pages' Select address, after SelectAddress; SetssAddress VAT-16's and 16A's): the address picked fills
+// the boxes from the flat no. to the telephone as the picker closes (fePick); nothing is left to do as the button is clicked.
 function SetsAddress(first, last) { }
+function SetssAddress(first) { }
 
 // SetAddressWithMaster(PAN): an address of the master's parties (MasterAddressSelection.aspx); the boxes as above, then
 // the party's code, name and PAN (and middle and last name).

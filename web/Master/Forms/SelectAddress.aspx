@@ -17,6 +17,12 @@ function returnvl(hdn) {
     window.close();
     return false;
 }
+// Blank address: the parts of a row (as Select hands them), all empty, and no address id.
+function fillBlank(rowId) {
+    window.returnValue = new Array(document.getElementById(rowId).cells.length - 2).join('~');
+    window.close();
+    return false;
+}
 </script></head>
 <body>
     <form id="form1" runat="server">
