@@ -457,6 +457,6 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             return;
         }
         // The message shown is the text that validateData left in LblResult.
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "alert('" + LblResult.Text + "  ')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "alert('" + LblResult.Text + "  ');", true);
     }
 }

@@ -612,7 +612,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             Response.Redirect(goToPage);
         }
         else
-            ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "alert('" + LblResult.Text + "  ')", true);
+            ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "alert('" + LblResult.Text + "  ');", true);
     }
 
     private void BlankForm1()

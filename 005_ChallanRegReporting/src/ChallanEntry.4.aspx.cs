@@ -378,7 +378,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                     res = true;
                 }
                 else
-                    ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "alert('" + LblResult.Text + "  ')", true);
+                    ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "alert('" + LblResult.Text + "  ');", true);
             }
             else
                 res = true;

@@ -1123,7 +1123,7 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
                     cg.GenerateChallan(fl, iChid, UserId);
                     LblResult.Text = cg.panMessage;
                     if (string.IsNullOrEmpty(cg.panMessage)) return true;
-                    ClientScript.RegisterStartupScript(this.GetType(), "errorShow", "alert('" + cg.panMessage + "')", true);
+                    ClientScript.RegisterStartupScript(this.GetType(), "errorShow", "alert('" + cg.panMessage + "');", true);
                     return false;
                 }
             }

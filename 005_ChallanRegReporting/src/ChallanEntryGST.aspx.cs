@@ -1470,7 +1470,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
             if (string.IsNullOrEmpty(chln.panMessage))
                 return true;
 
-            ClientScript.RegisterStartupScript(this.GetType(), "errorShow", "alert('" + HttpUtility.JavaScriptStringEncode(chln.panMessage.ToString()) + "')", true);
+            ClientScript.RegisterStartupScript(this.GetType(), "errorShow", "alert('" + HttpUtility.JavaScriptStringEncode(chln.panMessage.ToString()) + "');", true);
             return false;
         }
         return true;

@@ -342,6 +342,6 @@ using Newtonsoft.Json;
             string StrData= RTFPrint.GeneratePrint(dv);
             Session["sFilename"] = "P";
             Session["sRtfVal"] = StrData;
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
         }
     }

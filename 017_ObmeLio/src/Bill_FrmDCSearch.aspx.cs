@@ -130,7 +130,7 @@ public partial class Bill_FrmDcnoteSearch : System.Web.UI.Page
             TxtCodeNo.Text = "";
             HdnCodeNo.Value = "";
             FillBillLst();
-            ClientScript.RegisterClientScriptBlock(this.GetType(), ClientID, "alert('Client Code Not Found')", true);
+            ClientScript.RegisterClientScriptBlock(this.GetType(), ClientID, "alert('Client Code Not Found');", true);
 
             return;
         }

@@ -198,7 +198,7 @@ public partial class Receipt_FrmReceiptSearch : System.Web.UI.Page
 
              Type cstype = this.GetType();
              ClientScriptManager cs = Page.ClientScript;
-             cs.RegisterClientScriptBlock(cstype, this.ClientID, "alert('Client Code Not Found')", true);
+             cs.RegisterClientScriptBlock(cstype, this.ClientID, "alert('Client Code Not Found');", true);
             return;
          }
         FillReceiptLst();

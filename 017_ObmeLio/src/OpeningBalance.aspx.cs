@@ -178,7 +178,7 @@ public partial class IxriRio_FrmOpeningBalance : System.Web.UI.Page
              this.GetType(),
              "ex2",
              "alert(\"Receipt Prepared of Amount " + mRecAmt + " against this Opening Balance." +
-             "So opening balance amount cannot be less than " + mRecAmt + ".First Adjust receipt.\")",
+             "So opening balance amount cannot be less than " + mRecAmt + ".First Adjust receipt.\");",
              true);
         }
     }

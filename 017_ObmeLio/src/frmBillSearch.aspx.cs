@@ -154,7 +154,7 @@ public partial class IxriRio_FrmBillSearch : System.Web.UI.Page
             TxtCodeNo.Text = "";
             HdnCodeNo.Value = "";           
             FillBillLst();
-            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "alert('Client Code Not Found')", true);
+            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "alert('Client Code Not Found');", true);
         }
         else
             FillBillLst();

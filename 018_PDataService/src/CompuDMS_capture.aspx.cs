@@ -1855,7 +1855,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             if (!df.isSavedDocfileExists(docid.ToString(), strext))
             {
                 string msg = "File not exists";
-                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert(\"" + msg + "\")", true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert(\"" + msg + "\");", true);
                 return;
             }
 
@@ -2307,7 +2307,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
                 str = obj.UnqueueSMS(userid, "ExpiredDocs", docid);
                 if (str != "" && str != "OK" && str != "Not Found")
                 {
-                    ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert(\"" + str + "\")", true);
+                    ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert(\"" + str + "\");", true);
                 }
             }
             if (DDLValidity1.SelectedValue == "2")
@@ -2328,7 +2328,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
                             str = obj.QueueSMS(userid, udr["MobileNo1"].ToString().Length == 10 ? udr["MobileNo1"].ToString() : udr["MobileNo2"].ToString(), d1, schtime, true, "ExpiredDocs", docid);
                             if (str != "OK")
                             {
-                                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert(\"" + str + "\")", true);
+                                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert(\"" + str + "\");", true);
                                 return;
                             }
                             CmdText = "update tbl_DMS_DocumentMain set Doc_ExpireSmsSent=1 where Doc_id=" + docid;
@@ -2339,10 +2339,10 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
                             obj.InsertInLog(CmdText);
                         }
                         else
-                            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Check date format of sms sent date and time')", true);
+                            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Check date format of sms sent date and time');", true);
                     }
                     else
-                        ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !')", true);
+                        ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !');", true);
                 }
             }
         }

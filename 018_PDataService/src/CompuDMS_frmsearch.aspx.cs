@@ -163,7 +163,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             if (!objdmscommfun.isSavedDocfileExists(DocId.ToString(), DocExt))
             {
                 string ErrMsg = "File not exists";
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + ErrMsg + "\")", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + ErrMsg + "\");", true);
                 return;
             }
 
@@ -433,7 +433,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             {
                 strSms = obj.UnqueueSMS(userid, "ExpiredDocs", docid);
                 if (strSms != "" && strSms != "OK" && strSms != "Not Found")
-                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + strSms + "\")", true);
+                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + strSms + "\");", true);
             }
 
 
@@ -457,7 +457,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
                             strSms = obj.QueueSMS(userid, dr["MobileNo1"].ToString().Length == 10 ? dr["MobileNo1"].ToString() : dr["MobileNo2"].ToString(), msg, cmbdt, true, "ExpiredDocs", docid);
                             if (strSms != "OK")
                             {
-                                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + strSms + "\")", true);
+                                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + strSms + "\");", true);
                                 return;
                             }
                             else
@@ -472,13 +472,13 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
                         }
                         else
                         {
-                            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Check date format of sms sent date and time')", true);
+                            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Check date format of sms sent date and time');", true);
                             return;
                         }
                     }
                     else
                     {
-                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !')", true);
+                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !');", true);
                         return;
                     }
                 }

@@ -943,17 +943,17 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
         TxtDocType.Text = "";
         if (TreeDocType.SelectedValue == "-1")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Document Type cannot be added')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Document Type cannot be added');", true);
             return;
         }
         if (TreeDocType.SelectedValue == "")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Document Type.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Document Type.');", true);
             return;
         }
         if (TreeDocType.SelectedNode.Depth == 2)
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Level cannot be added. Only Two Level are allowed.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Level cannot be added. Only Two Level are allowed.');", true);
             return;
         }
         if (TreeDocType.SelectedValue == "" || TreeDocType.SelectedValue == "-1" ||TreeDocType.SelectedValue==null ||
@@ -970,17 +970,17 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
         TxtDocType.Text = "";
         if (TreeDepType.SelectedValue == "-1")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Department cannot be added')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Department cannot be added');", true);
             return;
         }
         if (TreeDepType.SelectedValue == "")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Department.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Department.');", true);
             return;
         }
         if (TreeDepType.SelectedNode.Depth == 2)
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Level cannot be added. Only Two Level are allowed.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Sub Level under this Level cannot be added. Only Two Level are allowed.');", true);
             return;
         }
         if (TreeDepType.SelectedValue == "" || TreeDepType.SelectedValue == "-1" ||TreeDepType.SelectedValue==null ||
@@ -996,7 +996,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
     {
         if (TreeDocType.SelectedValue == "")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Document Type to Delete.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Document Type to Delete.');", true);
             return;
         }
         else if (TreeDocType.SelectedValue != "" && TreeDocType.SelectedValue != "-1")
@@ -1014,7 +1014,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
                 cnt = Convert.ToInt32(obj.GetDataScalerCompact(CmdText));
             if (cnt > 0)
             {
-                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Document Type is used some where in the Software,So first remove its dependent Document (s) to delete it')", true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Document Type is used some where in the Software,So first remove its dependent Document (s) to delete it');", true);
                 return;
             }
             CmdText = "delete from tbl_DMS_DocLevel1 WHERE UserId=" + tuserid + " and (LevelId=" + TreeDocType.SelectedNode.Value + " OR ParentId=" + TreeDocType.SelectedNode.Value + ")";
@@ -1025,7 +1025,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
         }
         else if (TreeDocType.SelectedValue == "-1")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Document Type cannot be deleted')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Document Type cannot be deleted');", true);
             return;
         }
         FillDocType();
@@ -1034,7 +1034,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
     {
         if (TreeDepType.SelectedValue == "")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Department to Delete.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Department to Delete.');", true);
             return;
         }
         else if (TreeDepType.SelectedValue != "" && TreeDepType.SelectedValue != "-1")
@@ -1052,7 +1052,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
                 cnt = Convert.ToInt32(obj.GetDataScalerCompact(CmdText));
             if (cnt > 0)
             {
-                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Department is used some where in the Software,So first remove its dependent Document (s) to delete it')", true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Department is used some where in the Software,So first remove its dependent Document (s) to delete it');", true);
                 return;
             }
             CmdText = "delete from tbl_CO_DMS_DeptType WHERE DeptId=" + TreeDepType.SelectedNode.Value + " OR ParentId=" + TreeDepType.SelectedNode.Value;
@@ -1063,7 +1063,7 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
         }
         else if (TreeDepType.SelectedValue == "-1")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Department cannot be deleted')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Department cannot be deleted');", true);
             return;
         }
         FillDepType();
@@ -1073,12 +1073,12 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
         TxtDocType.Text = "";
         if (TreeDocType.SelectedValue == "")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Document Type to Modify.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Document Type to Modify.');", true);
             return;
         }
         else if (TreeDocType.SelectedValue == "-1")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Document Type cannot be modified')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Document Type cannot be modified');", true);
             return;
         }
         if (TreeDocType.SelectedValue == "" || TreeDocType.SelectedValue == "-1" ||TreeDocType.SelectedValue==null)
@@ -1095,12 +1095,12 @@ public partial class RenlarelDMS_setup : System.Web.UI.Page, IRequiresSessionSta
         TxtDocType.Text = "";
         if (TreeDepType.SelectedValue == "")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Department to Modify.')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Please Select a Department to Modify.');", true);
             return;
         }
         else if (TreeDepType.SelectedValue == "-1")
         {
-            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Department cannot be modified')", true);
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('This Department cannot be modified');", true);
             return;
         }
         if (TreeDepType.SelectedValue == "" || TreeDepType.SelectedValue == "-1" ||TreeDepType.SelectedValue==null)

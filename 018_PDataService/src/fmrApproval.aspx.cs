@@ -1481,7 +1481,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             {
                 result = obj.UnqueueSMS(userid, "ExpiredDocs", docid);
                 if (result != "" && result != "OK" && result != "Not Found")
-                    ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert(\"" + result + "\")", true);
+                    ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert(\"" + result + "\");", true);
             }
             if (DDLValidity1.SelectedValue == "2")
             {
@@ -1502,7 +1502,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
                                 result = obj.QueueSMS(userid, (dr["MobileNo1"].ToString().Length == 10 ? dr["MobileNo1"].ToString() : dr["MobileNo2"].ToString()), msg, dtRslt, true, "ExpiredDocs", docid);
                                 if (result != "OK")
                                 {
-                                    ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert(\"" + result + "\")", true);
+                                    ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert(\"" + result + "\");", true);
                                     return;
                                 }
                                 CmdText = "update tbl_DMS_DocumentMain set Doc_ExpireSmsSent=1 where Doc_id=" + docid;
@@ -1513,10 +1513,10 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
                                 obj.InsertInLog(CmdText);
                             }
                             else
-                                ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert('Check date format of sms sent date and time')", true);
+                                ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert('Check date format of sms sent date and time');", true);
                         }
                         else
-                            ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !')", true);
+                            ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !');", true);
                     }
                 }
             }
@@ -1740,7 +1740,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             else
             {
                 string err = "File not exists";
-                ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert(\"" + err + "\")", true);
+                ScriptManager.RegisterStartupScript(this, GetType(), "JsMessage", "alert(\"" + err + "\");", true);
             }
         }
         catch (Exception ex)

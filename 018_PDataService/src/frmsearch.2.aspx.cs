@@ -37,7 +37,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             chkot = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnCheckOutBy")).Value);
             if (chkot != userid)
             {
-                 if (HdnCheckInApply.Value == "OK") System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Document is check out by some other user')", true);
+                 if (HdnCheckInApply.Value == "OK") System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Document is check out by some other user');", true);
                 lnkcheckin.Disabled = true;
                 lnkcheckout.Disabled = true;
             }
@@ -429,7 +429,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
                 obj.InsertInLog(CmdText);
             }
         }
-        if (msg == true) System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Some Documents are check out by some other users. These are not deleted.')", true);
+        if (msg == true) System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), "JsMessage", "alert('Some Documents are check out by some other users. These are not deleted.');", true);
         ClearEntries();
         SetVisibleScanBrowse(true);
         FillFromSession();

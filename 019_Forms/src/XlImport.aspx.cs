@@ -1224,6 +1224,6 @@ public partial class CompuForms_Forms_XlImport : System.Web.UI.Page, System.Web.
     /// </summary>
     private void GetRerun()
     {
-        ClientScript.RegisterClientScriptBlock(GetType(), "", "ShowMessage('" + HttpUtility.JavaScriptStringEncode("FORM61PartB.aspx?EntryID=" + EntryID.ToString()) + "')", true);
+        ClientScript.RegisterClientScriptBlock(GetType(), "", "ShowMessage('" + HttpUtility.JavaScriptStringEncode("FORM61PartB.aspx?EntryID=" + EntryID.ToString()) + "');", true);
     }
 }

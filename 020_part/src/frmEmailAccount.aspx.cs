@@ -160,7 +160,7 @@ public partial class MailManager_Setup_frmEmailAccount : System.Web.UI.Page
         {
             ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "window.close(); ", true);
         }
-        else { ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "refreshMain()", true); }
+        else { ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "refreshMain();", true); }
     }
 
     protected void btnDelete_Click(object sender, EventArgs e)
@@ -168,7 +168,7 @@ public partial class MailManager_Setup_frmEmailAccount : System.Web.UI.Page
         dcn.ExecNonQry("usp_mail_SetupAccounts", "@QType~@emailAutoId", 13, iEmailId);
         if (dcn.LastError != null && dcn.LastError.ToString().Contains("The DELETE statement conflicted with the REFERENCE constraint"))
         {
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Emails Exist in this account.')", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Emails Exist in this account.');", true);
         }
         else
         {
@@ -176,7 +176,7 @@ public partial class MailManager_Setup_frmEmailAccount : System.Web.UI.Page
             {
                 ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "window.close();  ", true);
             }
-            else { ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "refreshMain()", true); }
+            else { ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "refreshMain();", true); }
         }
     }
 }

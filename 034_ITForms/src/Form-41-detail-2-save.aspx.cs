@@ -73,7 +73,7 @@ public partial class Form_41 : System.Web.UI.Page
         System.Web.HttpContext.Current.Session["sFilename"] = "FormXLI.rtf";
         System.Web.HttpContext.Current.Session["sRtfVal"] = sSession;
         System.Web.HttpContext.Current.Response.Redirect("~/Pages/RTF.aspx");
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
 
     }
 

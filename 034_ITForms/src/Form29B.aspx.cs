@@ -1387,7 +1387,7 @@ public partial class Form29B : System.Web.UI.Page, System.Web.SessionState.IRequ
         saveData();
         if (Convert.ToInt16(HdnSrNo.Value) == 0)
             Session["EditSrNo"] = lstr;
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "PartBCCala()", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "PartBCCala();", true);
     }
     #endregion
 

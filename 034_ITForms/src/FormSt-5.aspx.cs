@@ -208,6 +208,6 @@ public partial class FormSt_5 : System.Web.UI.Page
         // Session keys.
         HttpContext.Current.Session["sFilename"] = "form.rtf";
         HttpContext.Current.Session["sRtfVal"] = strPath;
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
 }

@@ -201,7 +201,7 @@ public partial class FormSt_5New : System.Web.UI.Page
 
         // The RTF text and file name travel to RTF.aspx through the session, so they must be set
         // before the popup opens.
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
     protected void ChkLink1_CheckedChanged(object sender, EventArgs e)
     {

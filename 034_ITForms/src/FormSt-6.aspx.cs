@@ -261,7 +261,7 @@ public class FormSt_6 : System.Web.UI.Page
         // opens in a new window from the registered script.
         Context.Session["sFilename"] = "form.rtf";
         Context.Session["sRtfVal"] = rtfString1;
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
 
     }
 

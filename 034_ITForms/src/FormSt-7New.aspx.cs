@@ -273,7 +273,7 @@ public partial class FormSt_7New : System.Web.UI.Page
         string strRTF = ObjRtf.closeRTFWeb(ref sDocPath, ref sFtpPath, ref sShowAll, ref sIsFTP);
         HttpContext.Current.Session["sFilename"] ="form.rtf";
         HttpContext.Current.Session["sRtfVal"] =strRTF;
-        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
     /// <summary>
     /// Saves first so the link state is stored, then reloads with the saved record number so

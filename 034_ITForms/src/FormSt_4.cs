@@ -242,6 +242,6 @@ public class FormSt_4 : System.Web.UI.Page
         HttpContext.Current.Session["sFilename"] = "form.rtf";
         HttpContext.Current.Session["sRtfVal"] = strPrint;
 
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
 } 

@@ -200,7 +200,7 @@ public partial class FormSt_6New : System.Web.UI.Page
         // below runs.
         HttpContext.Current.Session["sFilename"] = "form.rtf";
         HttpContext.Current.Session["sRtfVal"] = Rvalue;
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
     protected void ChkLink1_CheckedChanged(object sender, EventArgs e)
     {

@@ -182,7 +182,7 @@ public partial class FormSt_7 : System.Web.UI.Page
               System.Web.HttpContext.Current.Session["sRtfVal"] = returnString;
               // The page's ClientID is the script key, so one request registers the open-window
               // script only once.
-              System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+              System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
               
        }
 

@@ -442,7 +442,7 @@ public partial class ITFORMS_MPVAT_Form6 : System.Web.UI.Page, System.Web.Sessio
         System.Web.HttpContext.Current.Session["sRtfVal"] = sRTF;
         // Response.Redirect ends the current response at this point.
         System.Web.HttpContext.Current.Response.Redirect("~/Pages/RTF.aspx");
-        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
 
     protected void btnSelectAdd_Click(object sender, EventArgs e)

@@ -214,7 +214,7 @@ public partial class New_Form_UPVAT_Form25 : System.Web.UI.Page
         HttpContext.Current.Session["sFilename"] = "Form25.rtf";
         HttpContext.Current.Session["sRtfVal"] = Result;
         HttpContext.Current.Response.Redirect("~/Pages/RTF.aspx");
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), ClientID, "window.open('RTF.aspx');", true);
     }
     #endregion
 

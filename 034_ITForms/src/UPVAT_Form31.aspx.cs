@@ -172,7 +172,7 @@ public partial class New_Form_UPVAT_Form31 : System.Web.UI.Page
         HttpContext.Current.Session["sRtfVal"] = RTFData;
         HttpContext.Current.Response.Redirect("~/Pages/RTF.aspx");
         ScriptManager.RegisterClientScriptBlock(
-                                                this.Page, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true
+                                                this.Page, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true
                                                 );
     }
 

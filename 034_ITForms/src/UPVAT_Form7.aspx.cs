@@ -830,7 +830,7 @@ public partial class UPVAT_Form7 : System.Web.UI.Page
         System.Web.HttpContext.Current.Session["sFilename"] = "FormVII.rtf";
         System.Web.HttpContext.Current.Session["sRtfVal"] = sRft;
         System.Web.HttpContext.Current.Response.Redirect("~/ITForms/UPVAT/RTF.aspx");
-        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
 
     /// <summary>

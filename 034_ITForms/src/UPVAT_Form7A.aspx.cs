@@ -731,7 +731,7 @@ public partial class ITForms_UPVAT_UPVAT_Form7A : System.Web.UI.Page
          HttpContext.Current.Session["sRtfVal"] = rtftxt;
          HttpContext.Current.Response.Redirect("~/ITForms/UPVAT/RTF.aspx");
 
-         ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+         ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
      }
      #endregion -->
      #region -->For Go Next TabPanel

@@ -523,7 +523,7 @@ public partial class UPVAT_Form7G : System.Web.UI.Page
         HttpContext.Current.Session["sFilename"] = System.IO.Path.GetFileNameWithoutExtension("FormVIIG") + ".rtf";
         HttpContext.Current.Session["sRtfVal"] = Txt;
         HttpContext.Current.Response.Redirect("~/ITForms/UPVAT/RTF.aspx");
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
     }
 
     protected void btn_Bank_Click(object sender, EventArgs e)

@@ -247,7 +247,7 @@ public partial class frmFormASTR1 : System.Web.UI.Page {
         string Result = ObjRtf.closeRTFWeb(ref Mergetype, ref ForChk, ref DonotSendFileResponse, ref needOnlyStream);
         HttpContext.Current.Session["sFilename"] = "form.rtf";
         HttpContext.Current.Session["sRtfVal"] = Result;
-        ScriptManager.RegisterClientScriptBlock(this, GetType(), ClintId, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, GetType(), ClintId, "window.open('RTF.aspx');", true);
     }
     /// <summary>
     /// Selected categories are joined with '~', e.g. ids 2 and 5 become "2~5"; SetCatId splits on

@@ -334,7 +334,7 @@ public partial class frmFormASTR2 : System.Web.UI.Page
         System.Web.HttpContext.Current.Session["sRtfVal"] = (string)myString;
         // The script key is the client id, so only one open-window script is registered per client
         // on a response.
-        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), ClintId, "window.open('RTF.aspx')", true);
+        System.Web.UI.ScriptManager.RegisterClientScriptBlock(this, this.GetType(), ClintId, "window.open('RTF.aspx');", true);
     }
     #endregion
     #endregion

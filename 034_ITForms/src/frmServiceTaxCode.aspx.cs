@@ -362,7 +362,7 @@ public partial class ITForms_frmServiceTaxCode : System.Web.UI.Page, System.Web.
         HttpContext.Current.Session["sRtfVal"] = Str;
         // The client's code is the script key, so only one such block per client code is
         // registered per response.
-        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), ClintId, "window.open('RTF.aspx')", true);
+        ScriptManager.RegisterClientScriptBlock(this, this.GetType(), ClintId, "window.open('RTF.aspx');", true);
     }
 
     private int GetSrNo()

@@ -45,7 +45,7 @@ public partial class Master_Forms_ActiveDactiveParty : System.Web.UI.Page
 
                 if (cnt > 0 || cnt <= 0 && (dcn.LastError ?? "").Equals(""))
                 {
-                    ClientScript.RegisterStartupScript(this.GetType(), this.ClientID.ToString(), "alert('Successfully Updated   ');window.location.href='utilityform.aspx'", true);
+                    ClientScript.RegisterStartupScript(this.GetType(), this.ClientID.ToString(), "alert('Successfully Updated   ');window.location.href='utilityform.aspx';", true);
                 }
                 else
                 {

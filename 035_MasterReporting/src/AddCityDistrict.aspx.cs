@@ -266,7 +266,7 @@ public partial class Master_Forms_AddCityDistrict : System.Web.UI.Page
     }
     private void Msg(string ms)
     {
-        ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "alert('" + ms + "')", true);
+        ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "alert('" + ms + "');", true);
     }
     protected void BtnSaveExit_Click(object sender, EventArgs e)
     {
@@ -275,11 +275,11 @@ public partial class Master_Forms_AddCityDistrict : System.Web.UI.Page
             SaveData();
             if (q["Qtype"] == "ASDF2")
             {
-                ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "setRetVal('Yes','" + txtCity.ClientID + "','" + txtDist.ClientID + "','" + DdlState.ClientID + "')", true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "setRetVal('Yes','" + txtCity.ClientID + "','" + txtDist.ClientID + "','" + DdlState.ClientID + "');", true);
             }
             else if (q["Qtype"] == "ASDF3")
             {
-                ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "setRetVal('Not','','','')", true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "setRetVal('Not','','','');", true);
             }
             else
             {

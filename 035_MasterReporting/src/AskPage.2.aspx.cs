@@ -25,7 +25,7 @@ public partial class Master_Reports_AskPage : System.Web.UI.Page
         {
             //RetType=1 : Date Critaria AND Order By
             //RetType=2 : Order By
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "retVlu('')", true);  // Return to Client...
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "retVlu('');", true);  // Return to Client...
         }
 
         if (!IsPostBack)
@@ -118,6 +118,6 @@ public partial class Master_Reports_AskPage : System.Web.UI.Page
         string T = "";
         T = TextBox1.Text + "~" + TextBox2.Text + "~~" + DdlOrder.SelectedValue;
 
-        System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "retVlu('" + HttpUtility.JavaScriptStringEncode(T) + "')", true);  // Return to Client...
+        System.Web.UI.ScriptManager.RegisterStartupScript(this, this.GetType(), this.ClientID, "retVlu('" + HttpUtility.JavaScriptStringEncode(T) + "');", true);  // Return to Client...
     }
 }

@@ -503,7 +503,7 @@ public partial class Master_Forms_AuditorsDetail : System.Web.UI.Page
             FillState();
             FillValues();
 
-            ClientScript.RegisterStartupScript(this.GetType(), "js_start", "setTimeout('RegisterCA()', 200)", true);
+            ClientScript.RegisterStartupScript(this.GetType(), "js_start", "setTimeout('RegisterCA()', 200);", true);
         }
     }
     protected void Button3_Click(object sender, EventArgs e)
@@ -517,7 +517,7 @@ public partial class Master_Forms_AuditorsDetail : System.Web.UI.Page
             FillState();
             FillValues();
 
-            ClientScript.RegisterStartupScript(this.GetType(), "js_start", "setTimeout('RegisterProf()', 200)", true);
+            ClientScript.RegisterStartupScript(this.GetType(), "js_start", "setTimeout('RegisterProf()', 200);", true);
 
         }
     }

@@ -145,7 +145,7 @@ public partial class Master_OfficeAssistance_BirthdayReminder : System.Web.UI.Pa
         }
         catch
         {
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Invalid Date. Please Select Valid Date')", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Invalid Date. Please Select Valid Date');", true);
             return;
         }
         this.ViewState["BDate"] = df.ToString("dd-MMM-yyyy");

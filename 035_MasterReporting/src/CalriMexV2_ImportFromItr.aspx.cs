@@ -57,7 +57,7 @@ public partial class CalriMexV2_ImportFromItr : System.Web.UI.Page
                         dob = dt.ToString("dd-MMM-yyyy");
                     }
                             
-                    this.ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sv('" + HttpUtility.JavaScriptStringEncode(userId) + "','" + HttpUtility.JavaScriptStringEncode(dob) + "','" + HttpUtility.JavaScriptStringEncode(belvanex) + "')", true);
+                    this.ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sv('" + HttpUtility.JavaScriptStringEncode(userId) + "','" + HttpUtility.JavaScriptStringEncode(dob) + "','" + HttpUtility.JavaScriptStringEncode(belvanex) + "');", true);
                 }
             }
             catch

@@ -423,7 +423,7 @@ public partial class CalriMex_UserManagement_EditUserGroup : System.Web.UI.Page
             if (isResetPwE)
             {
                 OfficeUserLocal.SendPasswordResetMail(usViewSet.UserId);
-                ClientScript.RegisterStartupScript(GetType(), ClientID, "alert('Password Link successfully sent to user email address')", true);
+                ClientScript.RegisterStartupScript(GetType(), ClientID, "alert('Password Link successfully sent to user email address');", true);
                 return;
             }
         }

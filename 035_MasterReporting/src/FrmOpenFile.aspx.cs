@@ -101,7 +101,7 @@ public partial class Master_Forms_OpenFile : System.Web.UI.Page
             Response.End();
         }
 
-        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sFileQStr='FileId=" + q["FileId"] + "&ByAjax=true'", true);
+        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sFileQStr='FileId=" + q["FileId"] + "&ByAjax=true';", true);
     }
 
     private void DownLoadFile(string sWebLink, string sLocalLink)

@@ -169,7 +169,7 @@ public class Master_Forms_FrmSoftwareSurvey : System.Web.UI.Page
         else
         {
             Label1.Text = "Error in Sending Request + " + sreff;
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Error in Sending Request'); window.location.href='" + this.Page.ResolveClientUrl(q["RetPath"]) + "'", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Error in Sending Request'); window.location.href='" + this.Page.ResolveClientUrl(q["RetPath"]) + "';", true);
         }
     }
 

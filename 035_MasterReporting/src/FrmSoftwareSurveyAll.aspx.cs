@@ -105,7 +105,7 @@ public partial class Master_Forms_FrmSoftwareSurveyAll : System.Web.UI.Page
         else
         {
             Label1.Text = "Error in Sending Request + " + sts;
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Error in Sending Request'); window.location.href='" + this.Page.ResolveClientUrl(q["RetPath"]) + "'", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Error in Sending Request'); window.location.href='" + this.Page.ResolveClientUrl(q["RetPath"]) + "';", true);
         }
 
     }

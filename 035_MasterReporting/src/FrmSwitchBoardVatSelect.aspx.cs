@@ -19,6 +19,6 @@ public partial class Master_Forms_FrmSwitchBoardVatSelect : System.Web.UI.Page
             uid = Convert.ToInt32(Session["UserId"]);
 
         dcn.ExecNonQry("usp_Coo_DefaultSetup", "@UserId~@QType~@VatId", uid, 3, RadioButtonList1.SelectedValue);
-        ClientScript.RegisterStartupScript(GetType(), ClientID, "setVt()", true);
+        ClientScript.RegisterStartupScript(GetType(), ClientID, "setVt();", true);
     }
 }

@@ -108,7 +108,7 @@ public partial class Master_ImportMasters_ImportBillingData : System.Web.UI.Page
         if (IsTaxCodeImported() && IsDuplicateCodeExist())
         {
             TABLE2.Visible = true;
-            ClientScript.RegisterStartupScript(GetType(), ClientID, "importProcess()", true);
+            ClientScript.RegisterStartupScript(GetType(), ClientID, "importProcess();", true);
         }
         BtnProceed.Attributes.Add("onclick", "return chkro(" + GridView1.ClientID + ")");
     }

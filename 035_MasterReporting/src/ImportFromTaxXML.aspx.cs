@@ -636,12 +636,12 @@ public partial class Master_ImportMasters_ImportFromTaxXML : System.Web.UI.Page
             }
             else
             {
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "DBNOTEXIST", "javascript:alert('Some Databases are not exist, First Create Database & then try to import');window.location.href='../SoftwareImport.aspx'", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "DBNOTEXIST", "javascript:alert('Some Databases are not exist, First Create Database & then try to import');window.location.href='../SoftwareImport.aspx';", true);
             }
         }
         catch (Exception ex)
         {
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "msg", "alert('" + ex.Message + "');window.location.href='../SoftwareImport.aspx'", true);
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "msg", "alert('" + ex.Message + "');window.location.href='../SoftwareImport.aspx';", true);
         }
     }
     private void FillMySqlDB(string UserName, string Password)

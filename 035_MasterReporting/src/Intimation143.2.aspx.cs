@@ -467,7 +467,7 @@ public partial class Master_OfficeAssistance_Intimation1 : System.Web.UI.Page
                 }
                 else
                 {
-                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                     return;
                 }
             }
@@ -1023,7 +1023,7 @@ public partial class Master_OfficeAssistance_Intimation1 : System.Web.UI.Page
             }
             else
             {
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                 return;
             }
         }

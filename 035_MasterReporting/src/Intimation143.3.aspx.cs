@@ -2882,7 +2882,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                         {
 
                             ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1"
-                                , "alert('File Not found.')", true);
+                                , "alert('File Not found.');", true);
                             return;
                         }
                     }
@@ -3764,7 +3764,7 @@ public partial class Master_OfficeAssistance_Intimation143 : System.Web.UI.Page
                     {
 
                         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1"
-                            , "alert('File Not found.')", true);
+                            , "alert('File Not found.');", true);
                         return;
                     }
 

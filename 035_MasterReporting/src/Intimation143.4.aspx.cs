@@ -275,7 +275,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
                 }
                 else
                 {
-                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                     return;
                 }
             }
@@ -841,7 +841,7 @@ public partial class Master_OfficeAssistance_Intimation4 : System.Web.UI.Page, I
             }
             else
             {
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                 return;
             }
         }

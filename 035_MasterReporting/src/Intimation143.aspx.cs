@@ -362,7 +362,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
                 }
                 else
                 {
-                    System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                    System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                     return;
                 }
             }
@@ -907,7 +907,7 @@ public class Master_OfficeAssistance_Intimation3 : System.Web.UI.Page, System.We
             }
             else
             {
-                System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                System.Web.UI.ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                 return;
             }
         }

@@ -278,7 +278,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
                 }
                 else
                 {
-                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                     return;
                 }
             }
@@ -862,7 +862,7 @@ public partial class Master_OfficeAssistance_Intimation2 : System.Web.UI.Page
             }
             else
             {
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                 return;
             }
         }

@@ -212,7 +212,7 @@ public partial class Master_OfficeAssistance_IntimationToDelete : System.Web.UI.
 
             {
 
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
 
                 return;
 

@@ -53,11 +53,11 @@ public partial class Master_Forms_MasterAddressSelection : System.Web.UI.Page
                             {
                                 rvl += dr[j] + "~";
                             }
-                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "rtvlu('" + rvl + "')", true);
+                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "rtvlu('" + rvl + "');", true);
                         }
                         else if (dsts.Tables[0].Rows.Count <= 0)
                         {
-                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "rtvlu('')", true);
+                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "rtvlu('');", true);
                         }
                         else
                         {
@@ -67,7 +67,7 @@ public partial class Master_Forms_MasterAddressSelection : System.Web.UI.Page
                     }
                     else
                     {
-                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "rtvlu('')", true);
+                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "rtvlu('');", true);
                     }
                 }
             }

@@ -176,7 +176,7 @@ public partial class Master_Forms_MergeCode : System.Web.UI.Page
         {
             if ((((RadioButtonList)GridView1.Rows[i].FindControl("RadioButtonList1")).SelectedIndex < 0))
             {
-                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Please Select Code For Software " + GridView1.Rows[i].Cells[1].Text + "')", true);
+                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Please Select Code For Software " + GridView1.Rows[i].Cells[1].Text + "');", true);
                 return;
             }
         }

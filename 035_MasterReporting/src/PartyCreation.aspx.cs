@@ -596,7 +596,7 @@ public partial class CalriMexV2_PartyCreation : System.Web.UI.Page
         imgPhoto.ImageUrl = hdnPhoto.Value;
         if (q["Mode"] == "Update" || q["CodeNo"] != null)
         {
-            ClientScript.RegisterStartupScript(this.GetType(), ClientID, "setMode(" + hdnMode.Value + ")", true);
+            ClientScript.RegisterStartupScript(this.GetType(), ClientID, "setMode(" + hdnMode.Value + ");", true);
         }
     }
     protected void btnSaveDt_Click(object sender, EventArgs e)

@@ -515,7 +515,7 @@ public partial class Master_OfficeAssistance_PickCPCDate : System.Web.UI.Page
                     txtCodeNo.Text = Request.QueryString["CodeNo"];
                     FillGrid();
                     Button3.PostBackUrl = "~/Master/OfficeAssistance/ReturnFilingForm.aspx?" + Request.QueryString.ToString();
-                    ClientScript.RegisterStartupScript(GetType(), ClientID, "document.getElementById('" + BtnProcess.ClientID + "').click()", true);
+                    ClientScript.RegisterStartupScript(GetType(), ClientID, "document.getElementById('" + BtnProcess.ClientID + "').click();", true);
                 }
             }
         }

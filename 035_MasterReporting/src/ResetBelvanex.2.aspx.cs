@@ -161,7 +161,7 @@ public partial class CalriMex_UserManagement_ResetBelvanex : System.Web.UI.Page
 
         if (ViewState["MailRequest"] != null &&  ViewState["MailRequest"].ToString()=="true")
         {
-            ClientScript.RegisterStartupScript(GetType(), this.ClientID, "alert('Password Successfully Updated');window.location.href='../../Default.aspx'", true);
+            ClientScript.RegisterStartupScript(GetType(), this.ClientID, "alert('Password Successfully Updated');window.location.href='../../Default.aspx';", true);
         }
         else
         {

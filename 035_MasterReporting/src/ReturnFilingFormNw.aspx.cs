@@ -102,7 +102,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             Uri exitUri;
             if (Uri.TryCreate(url, UriKind.Absolute, out exitUri) && exitUri.Scheme != Uri.UriSchemeHttp && exitUri.Scheme != Uri.UriSchemeHttps && exitUri.Scheme != Uri.UriSchemeFile)
                 url = "default.aspx";
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('You dont have permission for this action.');window.location.href='" + HttpUtility.JavaScriptStringEncode(url) + "'", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('You dont have permission for this action.');window.location.href='" + HttpUtility.JavaScriptStringEncode(url) + "';", true);
             return;
         }
 

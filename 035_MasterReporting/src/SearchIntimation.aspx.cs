@@ -214,7 +214,7 @@ public partial class Master_OfficeAssistance_SearchIntimation : System.Web.UI.Pa
                 }
                 else
                 {
-                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                     return;
                 }
             }
@@ -370,7 +370,7 @@ public partial class Master_OfficeAssistance_SearchIntimation : System.Web.UI.Pa
             }
             else
             {
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.')", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1", "alert('File Not found.');", true);
                 return;
             }            
         }

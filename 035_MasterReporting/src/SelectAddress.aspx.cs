@@ -101,7 +101,7 @@ public partial class Master_Forms_SelectAddress : System.Web.UI.Page
         {
             if (((DataRowView)e.Row.DataItem)["ID"].ToString().Equals(OldAdId))
             {
-                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "selectRo('" + e.Row.ClientID + "','" + HdnAddNo.ClientID + "')", true);
+                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "selectRo('" + e.Row.ClientID + "','" + HdnAddNo.ClientID + "');", true);
             }
             e.Row.Style.Add(HtmlTextWriterStyle.Cursor, "hand");
             e.Row.Attributes.Add("onmouseover", "mover('" + e.Row.ClientID + "')");

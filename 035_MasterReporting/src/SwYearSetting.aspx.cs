@@ -82,7 +82,7 @@ public partial class Master_Forms_SwYearSetting : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Error in Saving Data: " + ex.Message + "')", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Error in Saving Data: " + ex.Message + "');", true);
         }
     }
 

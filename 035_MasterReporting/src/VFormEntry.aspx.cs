@@ -208,6 +208,6 @@ public partial class Master_OfficeAssistance_VFormEntry : System.Web.UI.Page
         Session["sFilename"] = "ABC.Rtf";
         Session["sRtfVal"] = str;
 
-        ClientScript.RegisterStartupScript(GetType(), this.ClientID, "window.open('../Reports/RTF2.aspx','','')", true);
+        ClientScript.RegisterStartupScript(GetType(), this.ClientID, "window.open('../Reports/RTF2.aspx','','');", true);
     }
 }

@@ -70,7 +70,7 @@ public partial class CalriMexV2_ValidateAdmin : System.Web.UI.Page
                 Session["ValidADM"] = true;
                 Label1.Text = "Successfully Changed";
                 
-                ClientScript.RegisterStartupScript(this.Page.GetType(), "ok", "alert('Successfully Changed'); window.location.href='switchboard.aspx'", true);
+                ClientScript.RegisterStartupScript(this.Page.GetType(), "ok", "alert('Successfully Changed'); window.location.href='switchboard.aspx';", true);
             }
         }
         else

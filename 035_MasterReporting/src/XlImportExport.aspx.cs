@@ -810,7 +810,7 @@ public partial class Master_MemberInfo_XlImportExport : System.Web.UI.Page
             btnEdit.Enabled = true;
             btnDel.Enabled = true;
             this.ClientScript.RegisterClientScriptBlock(
-                this.GetType(), "", "Show2('" + HttpUtility.JavaScriptStringEncode(FlNm) + "','" + HttpUtility.JavaScriptStringEncode(ExitForm) + "')", true);
+                this.GetType(), "", "Show2('" + HttpUtility.JavaScriptStringEncode(FlNm) + "','" + HttpUtility.JavaScriptStringEncode(ExitForm) + "');", true);
         }
         catch (Exception ex)
         {

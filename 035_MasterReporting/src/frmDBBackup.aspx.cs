@@ -150,7 +150,7 @@ public class Master_BackupRestore_frmDBBackup : System.Web.UI.Page
 
         if (TxtPath.Text.Trim() == "")
         {
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js1", "alert('Please Select BackUp Path.')", true);
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js1", "alert('Please Select BackUp Path.');", true);
             return;
         }
 

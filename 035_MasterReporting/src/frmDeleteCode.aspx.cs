@@ -136,7 +136,7 @@ public partial class Master_Forms_FrmDeleteCode : System.Web.UI.Page
         int RetVal = (int)f.ExecuteSP(GF.RetType.IntVal, "Usp_Mst_DeleteClient", "@ClientId~@SoftwareId~@Year", DbType.String, ClientId, 0, DbType.Int32, SoftwareId, 0, DbType.Int32, FyrYear, 0);
         TxtCode.Text = "";
         LblPartyName.Text = "&nbsp;";
-        ClientScript.RegisterClientScriptBlock(GetType(), "Js1", "javascript:alert('Code Deleted Sucessfully.')", true);
+        ClientScript.RegisterClientScriptBlock(GetType(), "Js1", "javascript:alert('Code Deleted Sucessfully.');", true);
     }
     protected void BttnCancel_Click(object sender, EventArgs e)
     {

@@ -210,7 +210,7 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
         sFileVPath = Server.MapPath(_filename);
         if (!IsInsideFolder(_backupFolder, sFileVPath))
         {
-            ClientScript.RegisterStartupScript(GetType(), "Js_Invalid_File", "alert('Invalid Export File Selected. Please Select Valid Export File.')", true);
+            ClientScript.RegisterStartupScript(GetType(), "Js_Invalid_File", "alert('Invalid Export File Selected. Please Select Valid Export File.');", true);
             return;
         }
         FluRestore.SaveAs(sFileVPath);
@@ -257,7 +257,7 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
 
             if (!IsZipValid)
             {
-                ClientScript.RegisterStartupScript(GetType(), "Js_Invalid_File", "alert('Invalid Export File Selected. Please Select Valid Export File.')", true);
+                ClientScript.RegisterStartupScript(GetType(), "Js_Invalid_File", "alert('Invalid Export File Selected. Please Select Valid Export File.');", true);
             }
             else
             {
@@ -627,7 +627,7 @@ public partial class Master_BackupRestore_frmImport : System.Web.UI.Page, System
             }
             else
             {
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js_status", "alert('" + lastMsg + "')", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js_status", "alert('" + lastMsg + "');", true);
             }
         }
     }

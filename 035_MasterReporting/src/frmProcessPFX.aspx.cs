@@ -19,13 +19,13 @@ public partial class Master_dsc_PFXUploader_frmProcessPFX : System.Web.UI.Page
         if (q["RqType"] == "ShowUpload")
         {
             lblHead.Text = "Uploaded File Status";
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sendUploadedRequest()", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sendUploadedRequest();", true);
         }
         else if (q["RqType"] == "ShowPending")
         {
             btnShow.Style.Add(HtmlTextWriterStyle.Display, "block");
             lblHead.Text = "Pending File Status";
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sendUnprocessRequest()", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "sendUnprocessRequest();", true);
         }
     }
 }

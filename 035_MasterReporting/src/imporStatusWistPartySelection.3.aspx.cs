@@ -466,13 +466,13 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                 if (q["imptype"] == "xml")
                 {
                     if (q["ExitFrom"] != null)
-                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='" + HttpUtility.JavaScriptStringEncode(GetExitUrl(q["ExitFrom"].ToString())) + "'", true);
+                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='" + HttpUtility.JavaScriptStringEncode(GetExitUrl(q["ExitFrom"].ToString())) + "';", true);
                     else
-                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='../../Forms/utilityform.aspx'", true);
+                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='../../Forms/utilityform.aspx';", true);
                 }
                 else
                 {
-                    ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported');window.location.href='../../Forms/utilityform.aspx'", true);
+                    ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported');window.location.href='../../Forms/utilityform.aspx';", true);
                 }
             }
             else
@@ -486,13 +486,13 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
                     if (q["imptype"] == "xml")
                     {
                         if (q["ExitFrom"] != null)
-                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='" + HttpUtility.JavaScriptStringEncode(GetExitUrl(Convert.ToString(q["ExitFrom"]))) + "'", true);
+                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='" + HttpUtility.JavaScriptStringEncode(GetExitUrl(Convert.ToString(q["ExitFrom"]))) + "';", true);
                         else
-                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='../../Forms/utilityform.aspx'", true);
+                            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported.\\n \\n  Capital Gain , Special Rates Income and Balance Sheet(Ind AS) Data Could not be imported because dates and other required values are not available in XML.');window.location.href='../../Forms/utilityform.aspx';", true);
                     }
                     else
                     {
-                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported');window.location.href='../../Forms/utilityform.aspx'", true);
+                        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported');window.location.href='../../Forms/utilityform.aspx';", true);
                     }
                 }
                 else
@@ -505,7 +505,7 @@ public partial class Master_ImportMasters_ImportOthers_imporStatusWistPartySelec
         }
         else
         {
-            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('" + ErrorOnPage2Show + "');window.location.href='../../Forms/utilityform.aspx'", true);
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('" + ErrorOnPage2Show + "');window.location.href='../../Forms/utilityform.aspx';", true);
         }
     }
     /// <summary>

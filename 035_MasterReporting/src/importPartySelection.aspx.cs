@@ -2033,7 +2033,7 @@ public partial class Master_ImportMasters_ImportOthers_importPartySelection : Sy
         Server.ScriptTimeout = tm;
         // The success alert and redirect run whenever a branch returns, even if some rows were
         // skipped.
-        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported');window.location.href='../../Forms/utilityform.aspx'", true);
+        ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('Successfully Imported');window.location.href='../../Forms/utilityform.aspx';", true);
     }
 
 

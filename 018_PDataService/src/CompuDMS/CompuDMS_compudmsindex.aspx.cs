@@ -2174,7 +2174,7 @@ namespace CompuDMS
                 {
                     retresult = obj.UnqueueSMS(userid, "ExpiredDocs", docid);
                     if (retresult != "" && retresult != "OK" && retresult != "Not Found")
-                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + retresult + "\")", true);
+                        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + retresult + "\");", true);
                 }
 
                 if (DDLValidity1.SelectedValue == "2")
@@ -2201,18 +2201,18 @@ namespace CompuDMS
                                     precapval, expiredt, true, "ExpiredDocs", docid);
                                 if (retresult != "OK")
                                 {
-                                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + retresult + "\")", true);
+                                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert(\"" + retresult + "\");", true);
                                     return;
                                 }
                             }
                             else
                             {
-                                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Check date format of sms sent date and time')", true);
+                                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Check date format of sms sent date and time');", true);
                             }
                         }
                         else
                         {
-                            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !')", true);
+                            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Mobile Number Not Found or Not in a Proper format !');", true);
                         }
                     }
                 }

@@ -275,7 +275,7 @@ namespace ITForms
             // Response.Redirect with its default endResponse ends the request here, so the client
             // script registered below is never sent.
             HttpContext.Current.Response.Redirect(@"~/ITForms/UPVAT/RTF.aspx");
-            ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx')", true);
+            ScriptManager.RegisterClientScriptBlock(this, this.GetType(), this.ClientID, "window.open('RTF.aspx');", true);
         }
 
         protected void btnAnnexureA_Click(object sender, EventArgs e)
