@@ -630,13 +630,16 @@ namespace Tests.Part018
             }
         }
 
-        // A document type picked in the setup's tree, then renamed (Modify, OK).
+        // Add sub type with nothing picked in the setup's tree is refused; a document type picked there, then renamed
+        // (Modify, OK).
         [Fact]
         public void ADocumentTypePickedInTheSetupsTreeIsRenamed()
         {
             using (Chromium c = EnterDms())
             {
                 c.Open("/MelveVo/setup.aspx");
+                c.Click(P + "BtnAddChild");
+                Assert.Equal("Please Select a Document Type.", c.Alert());
                 c.ClickAndWait(c.Driver.FindElement(By.LinkText("Others")));
                 Assert.Equal("5", c.Find(P + "HdnDoctype").GetAttribute("value"));
                 c.ClickAndWait(P + "BtnModiChild");

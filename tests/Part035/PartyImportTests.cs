@@ -66,6 +66,12 @@ namespace Tests.Part035
                 }
                 c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
                 c.Driver.FindElementByLinkText("Import a party's data").Click();
+                // A file that is no export (a zip without its Export.xml) is refused with its message.
+                string notExport = System.IO.Path.Combine(app.Host.Root, "Notes.zip");
+                using (var z = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(notExport)))
+                    z.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry("Notes.txt"));
+                c.Find("#FluRestore").SendKeys(notExport);
+                Assert.Equal("Invalid Export File Selected. Please Select Valid Export File.", c.Alert());
                 c.Find("#FluRestore").SendKeys(file);
                 Assert.Equal("RS01", c.Find("#GridView1 tr:nth-child(2) td:nth-child(2)").Text);
 
