@@ -350,8 +350,9 @@ namespace Tests.Part035
             return app.Sql.Scalar("CompuData", "SELECT " + column + " FROM tbl_tax_Intimation143 WHERE ClientId = '" + code + "'");
         }
 
-        // Intimation1 (all years): a party's intimation viewed (its PAN: the mail kept, in the office editor's window), its
-        // action chosen in its row's list, its departmental letter and its mail opened for the row picked.
+        // Intimation1 (all years): a party's intimation viewed (its PAN: the mail kept, in the office editor's window), the
+        // other's action chosen in its row's list (it leaves the list: its action is decided), the first's departmental
+        // letter and its mail opened for the row picked.
         [Fact]
         public void IntimationsPickedOnIntimation1ViewedActedOnLetteredAndMailed()
         {
@@ -369,16 +370,18 @@ namespace Tests.Part035
                 c.WaitForPage("/DefaultDL.aspx");
                 Assert.Contains("CodeNo=OI01", c.Driver.Url);
                 Listed(c, "1");
-                Pick(c, "OI02");
+                Assert.DoesNotContain("Intimated OI02", c.Find("#GvDetail").Text);
+                Pick(c, "OI01");
                 c.Click("#BtnMail");
                 Assert.Equal("Outgoing Setting Not Available. Press 'Ok' for setting else 'Cancel'", c.Alert(accept: false));
                 c.WaitForPage("/FrmMailCompose.aspx");
-                Assert.Contains("CodeNo=OI02", c.Driver.Url);
+                Assert.Contains("CodeNo=OI01", c.Driver.Url);
             }
         }
 
         // Intimation143: 26AS of one party's intimation, the rectification of the other (refused: no return filed); one
-        // marked processed, the other archived; the report of the year's intimations.
+        // marked processed, the other archived (its box ticked when the list is read again); the report of the year's
+        // intimations.
         [Fact]
         public void IntimationsPickedOnIntimation143AndMarkedProcessedAndArchived()
         {
@@ -393,27 +396,39 @@ namespace Tests.Part035
                 c.Wait(() => Intimation("OJ01", "ActionCode").ToString() == "1");
                 RowOf(c, "OJ02").FindElement(By.CssSelector("input[id*=ChkArchive]")).Click();
                 c.Wait(() => Intimation("OJ02", "Archive").ToString() == "1");
+                c.Open("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+                Assert.True(RowOf(c, "OJ02").FindElement(By.CssSelector("input[id*=ChkArchive]")).Selected);
+                Assert.False(RowOf(c, "OJ01").FindElement(By.CssSelector("input[id*=ChkArchive]")).Selected);
                 c.SelectAndWait("#DdlAssYear", "2022");
                 c.ClickAndWait("#BtnReport");
                 Assert.Contains("Intimated OJ01", c.Downloaded("clt.rtf"));
             }
         }
 
-        // Intimation2-4: a row picked on each, its computation opened in the intimation's year (the tax module's page, in no
-        // part); the other's 26AS on Intimation2 and 3, its departmental letter on Intimation3, the report on Intimation4.
+        // Intimation2-4 list what they are for: two intimations given an action on Intimation1 (its row's list, dated the day
+        // chosen) leave it for Intimation2 and 3 (action decided, and its response), where the other's 26AS is opened, its
+        // departmental letter on Intimation3, and a row's computation in the intimation's year (the tax module's page, in no
+        // part); one then archived on Intimation143 is listed on Intimation4 alone (and its report, "(Archived)"), and its
+        // computation opened there.
         [Fact]
         public void IntimationsPickedOnIntimation2To4()
         {
             using (var c = Intimations("OK01", "ABCPK1111K", "OK02", "ABCPK2222K"))
             {
-                foreach (string page in new[] { "2", "3", "4" })
+                Listed(c, "1");
+                foreach (string code in new[] { "OK01", "OK02" })
+                {
+                    new SelectElement(RowOf(c, code).FindElement(By.TagName("select"))).SelectByText("Agreed");
+                    c.Wait(() => Intimation(code, "ActionCode").ToString() == "1");
+                }
+                Listed(c, "1");
+                Assert.DoesNotContain("Intimated OK", List(c));
+                foreach (string page in new[] { "2", "3" })
                 {
                     Listed(c, page);
-                    if (page != "4")
-                    {
-                        Pick(c, "OK02");
-                        Assert.Contains("ImpForm26asNew.aspx?CodeNo=OK02", Opened(c, () => c.ClickAndWait("#Btn26AS")));
-                    }
+                    Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), RowOf(c, "OK01").Text);
+                    Pick(c, "OK02");
+                    Assert.Contains("ImpForm26asNew.aspx?CodeNo=OK02", Opened(c, () => c.ClickAndWait("#Btn26AS")));
                     if (page == "3")
                     {
                         Pick(c, "OK02");
@@ -421,17 +436,39 @@ namespace Tests.Part035
                         Assert.Contains("DefaultDL.aspx?CodeNo=OK02", c.Driver.Url);
                         Listed(c, page);
                     }
-                    else if (page == "4")
-                    {
-                        c.SelectAndWait("#DdlAssYear", "2022");
-                        c.ClickAndWait("#BtnReport");
-                        Assert.Contains("Intimated OK01", c.Downloaded("IntimationReport.rtf"));
-                    }
                     Pick(c, "OK01");
                     c.ClickAndWait("#BtnComputation");
                     Assert.Contains("CodeNo=OK01&RefCodeNo=OK01&YearId=2022", c.Driver.Url);
                 }
+                Listed(c, "4");
+                Assert.DoesNotContain("Intimated OK", List(c));
+
+                c.Open("/Master/OfficeAssistance/Intimation143.aspx?fromnew=1");
+                RowOf(c, "OK01").FindElement(By.CssSelector("input[id*=ChkArchive]")).Click();
+                c.Wait(() => Intimation("OK01", "Archive").ToString() == "1");
+                foreach (string page in new[] { "2", "3" })
+                {
+                    Listed(c, page);
+                    Assert.DoesNotContain("Intimated OK01", List(c));
+                    Assert.Contains("Intimated OK02", List(c));
+                }
+                Listed(c, "4");
+                Assert.Contains("Intimated OK01", List(c));
+                Assert.DoesNotContain("Intimated OK02", List(c));
+                c.ClickAndWait("#BtnReport");
+                string report = c.Downloaded("IntimationReport.rtf");
+                Assert.Contains("Intimated OK01", report);
+                Assert.DoesNotContain("Intimated OK02", report);
+                Pick(c, "OK01");
+                c.ClickAndWait("#BtnComputation");
+                Assert.Contains("CodeNo=OK01&RefCodeNo=OK01&YearId=2022", c.Driver.Url);
             }
+        }
+
+        // The list's text (none when the page lists nothing).
+        static string List(Chromium c)
+        {
+            return c.Has("#GvDetail") ? c.Find("#GvDetail").Text : "";
         }
 
         // Intimation1's search opens the search page, its list sorted by year (the 2021 intimation first), where an intimation
@@ -457,7 +494,8 @@ namespace Tests.Part035
         }
 
         // The archiving setup (from Intimation3) saved to archive the intimations whose action is taken, and read back;
-        // IntimationToDelete then lists the one marked processed, and archives it as per the setup.
+        // IntimationToDelete then lists the one marked processed, opens it (its PAN) and, after that post back, archives it as
+        // per the setup and lists what is left.
         [Fact]
         public void IntimationSetupSavedAndItsIntimationsArchived()
         {
@@ -477,8 +515,10 @@ namespace Tests.Part035
                 c.ClickAndWait("#Button5");
                 Assert.Contains("Intimated OM01", c.Find("#GvDetail").Text);
                 Assert.DoesNotContain("Intimated OM02", c.Find("#GvDetail").Text);
+                Assert.Contains("No return of ABCPM1111K.", Opened(c, () => RowOf(c, "OM01").FindElement(By.TagName("a")).Click()));
                 c.ClickAndWait("input[value='Apply as per setup']");
-                Assert.False(c.Has("#GvDetail") && c.Find("#GvDetail").Text.Contains("Intimated OM01"));
+                Assert.Equal("1", Intimation("OM01", "Archive").ToString());
+                Assert.DoesNotContain("Intimated OM01", List(c));
             }
         }
     }

@@ -1318,16 +1318,21 @@ CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @so
     @Rowid int = 0, @ActTaken int = NULL, @ActCode int = NULL, @ActionDt datetime = NULL, @Remark varchar(500) = NULL,
     @Archive int = NULL, @chkdemand bit = NULL, @demanddt datetime = NULL, @ResponseDeptt varchar(max) = NULL,
     @ReOpen bit = NULL, @ResponsDt datetime = NULL AS
+-- The list of a page (@pageno): Intimation1 (1) those not archived with no action decided, Intimation2 and 3 (2, 3: the
+-- action and the department's response to it) those not archived with an action, Intimation4 (4) the archived ones; the
+-- others (Intimation143 0, SearchIntimation 99) all.
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
         i.RowId, ISNULL(i.ActionCode, 0) AS ActionCode, i.ActionDate, i.Remark, i.Demand, ISNULL(i.FurtherAction, 0) AS FurtherAction,
         ISNULL(i.isZeroReturn, 0) AS isZeroReturn, i.PanNo AS paccno, i.ImpDate AS ProcessDt, i.TaxClaimed AS TaxClaim,
         i.TaxAllowed AS TaxAllow, i.IntimationDate AS CheckDate, CAST(CASE WHEN ISNULL(i.ActionCode, 0) = 0 THEN 0 ELSE 1 END AS bit) AS ActionToBeTaken,
-        i.ActionDate AS ActionTakenOn, CASE WHEN pw.CodeNo IS NULL THEN NULL ELSE 'Yes' END AS PartyPassword
+        i.ActionDate AS ActionTakenOn, CASE WHEN pw.CodeNo IS NULL THEN NULL ELSE 'Yes' END AS PartyPassword, ISNULL(i.Archive, 0) AS Archive
     FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
         LEFT JOIN CalriMex..tbl_Mst_PartyPassword pw ON pw.CodeNo = i.ClientId
     WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
+        AND (ISNULL(@pageno, 0) NOT IN (1, 2, 3, 4) OR (@pageno = 4 AND ISNULL(i.Archive, 0) = 1)
+            OR (ISNULL(i.Archive, 0) = 0 AND ((@pageno = 1 AND ISNULL(i.ActionCode, 0) = 0) OR (@pageno IN (2, 3) AND ISNULL(i.ActionCode, 0) <> 0))))
         AND (ISNULL(@Filter, '') IN ('', '0', 'All') OR i.Itr = @Filter)
         AND (ISNULL(@ActionFilter, -1) < 0 OR ISNULL(i.ActionCode, 0) = @ActionFilter)
         AND (@FromDt IS NULL OR (CASE @DateCol WHEN 2 THEN i.IntimationDate ELSE i.ImpDate END) BETWEEN @FromDt AND @Todt)
@@ -1369,14 +1374,16 @@ ELSE IF @QryId = 'GetUPStatus'
         A4413Update, A213Update FROM tbl_tax_IntimationUpdateStatus
 ELSE IF @QryId = 'GetAllFiles'
     SELECT ClientId AS ClientID, AssYear, FlName, Int143Data FROM tbl_tax_Intimation143 WHERE AssYear = @Assyear AND Int143Data IS NOT NULL
--- An intimation's action taken, its date and remark (UpdateIntStatus; UPPAGE1 the action and remark alone).
+-- An intimation's action taken, its date and remark (UpdateIntStatus; UPPAGE1 the action and remark, dated the day it is
+-- chosen, as UPPAGE4's).
 ELSE IF @QryId = 'UPINTSTATUS'
     UPDATE tbl_tax_Intimation143 SET ActionCode = @ActTaken, ActionDate = @ActionDt, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
 ELSE IF @QryId = 'UPPAGE1'
-    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
+    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, ActionDate = CASE WHEN @ActCode > 0 THEN getdate() END, Remark = @Remark
+    WHERE RowId = @Rowid AND AssYear = @Assyear
 -- The other intimation pages' updates (UpdateIntStatus pageno 2-4): 2 with the action's date, whether the demand is
 -- marked and its date; 3 with the action's date, the department's response, re-opened and the response's date; 4 the
--- action alone. A date left blank is cleared.
+-- action and the day it is chosen. A date left blank is cleared.
 ELSE IF @QryId = 'UPPAGE2'
     UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, ActionDate = @ActionDt, chkdemand = @chkdemand, DemandDt = @demanddt,
         Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
@@ -1384,7 +1391,8 @@ ELSE IF @QryId = 'UPPAGE3'
     UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, ActionDate = @ActionDt, ResponseDeptt = @ResponseDeptt, ReOpen = @ReOpen,
         ResponsDt = @ResponsDt, Remark = @Remark WHERE RowId = @Rowid AND AssYear = @Assyear
 ELSE IF @QryId = 'UPPAGE4'
-    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode WHERE RowId = @Rowid AND AssYear = @Assyear
+    UPDATE tbl_tax_Intimation143 SET ActionCode = @ActCode, ActionDate = CASE WHEN @ActCode > 0 THEN getdate() END
+    WHERE RowId = @Rowid AND AssYear = @Assyear
 -- An intimation archived (1) or brought back (0), or kept out of the setup's archiving (MarkNotDel; IntimationToDelete).
 ELSE IF @QryId = 'MarkArchive'
     UPDATE tbl_tax_Intimation143 SET Archive = @Archive WHERE RowId = @Rowid AND AssYear = @Assyear

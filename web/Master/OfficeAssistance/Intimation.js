@@ -73,11 +73,14 @@ function MarkArchive(ayear) {
     var box = window.event.srcElement;
     Send("archive=" + (box.checked ? 1 : 0) + "&Ayear=" + ayear + "&RowId=" + RowOf(box).cells[11].innerText);
 }
-function ApplySetup() { Send("ApplySetup=1"); window.location.reload(); }
+// The list read again (a GET: a reload would post the page's last post back again).
+function ApplySetup() { Send("ApplySetup=1"); location.replace(location.href); }
 
-// The action chosen in a row's list on Intimation1-4 (the page's number: which of its fields the update keeps).
+// The action chosen in a row's list on Intimation1-4 (the page's number: which of its fields the update keeps), dated the
+// day it is chosen (none for no action).
 function ActionTaken(list, ayear, rowid, page) {
-    Send("Ayear=" + ayear + "&RowId=" + rowid + "&pageno=" + page + "&actTaken=" + list.value + "&actDt=&demanddt=&chkdemand=false&responsedt=&sResponse=&chkreOpen=false");
+    var d = new Date(), actDt = list.value > 0 ? new Date(d - d.getTimezoneOffset() * 60000).toISOString().slice(0, 10) : "";
+    Send("Ayear=" + ayear + "&RowId=" + rowid + "&pageno=" + page + "&actTaken=" + list.value + "&actDt=" + actDt + "&demanddt=&chkdemand=false&responsedt=&sResponse=&chkreOpen=false");
 }
 
 // IntimationSetup's Save: the page saves what its query string holds and answers nothing (or the error).

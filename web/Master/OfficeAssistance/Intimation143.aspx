@@ -79,7 +79,7 @@
                     <asp:BoundField DataField="Remark" HeaderText="Remark" />
                     <asp:BoundField DataField="Demand" HeaderText="Demand" />
                     <asp:TemplateField HeaderText="Archive">
-                        <ItemTemplate> <asp:CheckBox ID="ChkArchive" runat="server" /></ItemTemplate>
+                        <ItemTemplate> <asp:CheckBox ID="ChkArchive" runat="server" Checked='<%# Convert.ToInt32(Eval("Archive")) == 1 %>' /></ItemTemplate>
                     </asp:TemplateField>
                 </Columns>
             </asp:GridView>

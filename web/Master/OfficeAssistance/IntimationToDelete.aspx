@@ -5,6 +5,7 @@
 <script type="text/javascript" src="../script/OfficeEditor.js"></script><script type="text/javascript" src="Intimation.js"></script></head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:Label ID="Label10" runat="server" />
         <asp:Label ID="Label9" runat="server" />
         <asp:Label ID="Label8" runat="server" />
