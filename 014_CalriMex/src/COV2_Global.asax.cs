@@ -17,6 +17,9 @@ public partial class COV2_Global : System.Web.HttpApplication
     protected void Application_Start(object sender, EventArgs e)
     {
         Common.ApplicationStart();
+        // The mail server the DMS's own mails (an address's activation, dmscommon's) go through: web.config's appSettings.
+        foreach (string key in new[] { "SMTPServer", "SMTPUID", "SMTPPWD", "SMTPSSL" })
+            Application[key] = System.Configuration.ConfigurationManager.AppSettings[key];
     }
 
     protected void Session_Start(object sender, EventArgs e)

@@ -300,9 +300,9 @@ public partial class RenlarelDMS_SMSManager : System.Web.UI.Page
         webRequest.Method = "GET";
         webRequest.Timeout = 50000;
 
-        HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-        StreamReader sr = new StreamReader(webResponse.GetResponseStream());
-        return sr.ReadToEnd();
+        using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+        using (StreamReader sr = new StreamReader(webResponse.GetResponseStream()))
+            return sr.ReadToEnd();
     }
 
     private DataTable ConvertToTable(string xmlString)
@@ -333,9 +333,9 @@ public partial class RenlarelDMS_SMSManager : System.Web.UI.Page
         webRequest.Method = Method;
         webRequest.Timeout = 50000;
 
-        HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-        StreamReader sr = new StreamReader(webResponse.GetResponseStream());
-        return sr.ReadToEnd();
+        using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+        using (StreamReader sr = new StreamReader(webResponse.GetResponseStream()))
+            return sr.ReadToEnd();
     }
     #endregion
 
@@ -620,10 +620,12 @@ public partial class RenlarelDMS_SMSManager : System.Web.UI.Page
                     writeStream.Close();
                 }
 
-                WebResponse response = request.GetResponse();
-                Stream responseStream = response.GetResponseStream();
+                using (WebResponse response = request.GetResponse())
+                {
+                    Stream responseStream = response.GetResponseStream();
 
-                GetResponseString(responseStream, out ReqURL, out TransId, out sError);
+                    GetResponseString(responseStream, out ReqURL, out TransId, out sError);
+                }
             }
             catch
             {

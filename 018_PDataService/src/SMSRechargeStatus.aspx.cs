@@ -126,10 +126,9 @@ public partial class CompuDMS_SMSRechargeStatus : System.Web.UI.Page
 
         webRequest.Timeout = 50000;
 
-        HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse();
-        StreamReader streamReader = new StreamReader(webResponse.GetResponseStream());
-
-        return streamReader.ReadToEnd();
+        using (HttpWebResponse webResponse = (HttpWebResponse)webRequest.GetResponse())
+        using (StreamReader streamReader = new StreamReader(webResponse.GetResponseStream()))
+            return streamReader.ReadToEnd();
     }
 
     private void AddSenderId(string TransId, string SenderId)

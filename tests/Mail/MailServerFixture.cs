@@ -8,7 +8,7 @@ using System.Threading;
 namespace Tests.Mail
 {
     /// <summary>Debian's postfix (SMTP) and dovecot (POP3) on free loopback ports, from a scratch folder
-    /// (mailservers.sh), for the domain mail.test with the users alice and bob.</summary>
+    /// (mailservers.sh; the SMTP port given, else a free one), for the domain mail.test with the users alice and bob.</summary>
     public class MailServerFixture : IDisposable
     {
         public const string Domain = "mail.test";
@@ -16,11 +16,11 @@ namespace Tests.Mail
         public int SmtpPort { get; }
         public int Pop3Port { get; }
 
-        public MailServerFixture()
+        public MailServerFixture(int smtpPort = 0)
         {
             Dir = Path.Combine(Path.GetTempPath(), "mailsrv-" + Guid.NewGuid().ToString("N").Substring(0, 8));
             Directory.CreateDirectory(Dir);
-            SmtpPort = FreePort();
+            SmtpPort = smtpPort > 0 ? smtpPort : FreePort();
             Pop3Port = FreePort();
             string script = Path.Combine(RepoRoot, "tests", "Mail", "mailservers.sh");
             Run("bash", $"\"{script}\" start \"{Dir}\" {SmtpPort} {Pop3Port} {Domain} alice:alicepw bob:bobpw frank:frankpw");

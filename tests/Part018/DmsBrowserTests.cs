@@ -70,12 +70,7 @@ namespace Tests.Part018
                     c.Wait(() => c.Find(P + "TxtClintNm1").GetAttribute("value") == "Nisha Kapoor");
                     Assert.StartsWith("2023-", c.Find(P + "TxtPerYr1").GetAttribute("value"));
 
-                    c.Click(P + "LnkOpen");
-                    c.WaitForPage("/doc1.aspx");
-                    string opened = (string)c.Driver.ExecuteScript("var x = new XMLHttpRequest(); x.open('GET', 'doc1.aspx', false);"
-                        + " x.overrideMimeType('text/plain; charset=x-user-defined'); x.send(); var s = x.responseText, b = '';"
-                        + " for (var i = 0; i < s.length; i++) b += String.fromCharCode(s.charCodeAt(i) & 255); return btoa(b);");
-                    Assert.Equal(File.ReadAllBytes(will), Convert.FromBase64String(opened));
+                    Assert.Equal(File.ReadAllBytes(will), Opened(c));
 
                     c.Open("/MelveVo/frmsearch.aspx");
                     c.Type(P + "txtfind", "C0101");
@@ -84,6 +79,64 @@ namespace Tests.Part018
                 }
             }
             finally { Directory.Delete(dir, true); }
+        }
+
+        // The loaded document opened (Open): the file doc1.aspx gives.
+        static byte[] Opened(Chromium c)
+        {
+            c.Click(P + "LnkOpen");
+            c.WaitForPage("/doc1.aspx");
+            string opened = (string)c.Driver.ExecuteScript("var x = new XMLHttpRequest(); x.open('GET', 'doc1.aspx', false);"
+                + " x.overrideMimeType('text/plain; charset=x-user-defined'); x.send(); var s = x.responseText, b = '';"
+                + " for (var i = 0; i < s.length; i++) b += String.fromCharCode(s.charCodeAt(i) & 255); return btoa(b);");
+            return Convert.FromBase64String(opened);
+        }
+
+        // Documents taken in through the scanner's stand-in (RenlarelDMS/Scanner.js): two scans, a folder's two files; each
+        // found and opened; a scanned attachment added to one from the search.
+        [Fact]
+        public void DocumentsAreScannedAndAFoldersFilesTakenIn()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    foreach (string title in new[] { "Scanned deed", "Scanned will", "Folder papers" })
+                    {
+                        c.Open("/MelveVo/capture.aspx");
+                        c.Type(P + "TxtClintID1", "C0311");
+                        c.Type(P + "TxtClintNm1", "Anil Joshi");
+                        c.Type(P + "TxtPerYr1", "2024");
+                        c.Type(P + "TxtTitle1", title);
+                        if (title == "Folder papers")
+                        {
+                            c.Click(P + "lnkUpFolder");
+                            IWebElement form = c.Find("form");
+                            c.Find("#FolderFiles").SendKeys(string.Join("\n", files));
+                            Replaced(c, form, "/capture.aspx");
+                        }
+                        else c.ClickAndWait(P + "LnkScan");
+                        c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(title));
+                    }
+                    FindAndLoad(c, "C0311");
+                    var rows = c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]"));
+                    Assert.Equal(new[] { 1, 1, 2 }, new[] { "Scanned deed", "Scanned will", "Folder papers" }.Select(s => rows.Count(r => r.Text.Contains(s))));
+                    var opened = Enumerable.Range(0, rows.Count).Select(i =>
+                    {
+                        FindAndLoad(c, "C0311");
+                        c.ClickAndWait(c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]"))[i]);
+                        return Opened(c);
+                    }).ToList();
+                    byte[][] picked = files.Select(File.ReadAllBytes).ToArray();
+                    Assert.All(picked, f => Assert.Contains(opened, b => b.SequenceEqual(f)));
+                    Assert.Equal(2, opened.Count(b => !picked.Any(b.SequenceEqual) && System.Text.Encoding.ASCII.GetString(b).StartsWith("%PDF-")));
+
+                    FindAndLoad(c, "C0311");
+                    c.ClickAndWait(P + "lnkAttachFile");
+                    FindAndLoad(c, "C0311");
+                    Assert.EndsWith(".pdf", c.Find(P + "GrdAttach input[type=text]").GetAttribute("value"));
+                }
+            }, "Lease deed Joshi.pdf", "Rent receipt Joshi.pdf");
         }
 
         // Documents of the files named, made in a folder of their own for the test's work (then removed).
@@ -568,6 +621,10 @@ namespace Tests.Part018
                 c.ClickAndWait("#BttnEdit");
                 Assert.Equal("office@mail.example", c.Find("#TxtEmailId").GetAttribute("value"));
                 Assert.Equal("smtp.mail.example", c.Find("#TxtOserver").GetAttribute("value"));
+                // its SMS manager link
+                c.Click("#A9");
+                c.WaitForPage("/MelveVo/SMSManager.aspx");
+                Assert.Contains("PackDate", c.Find("#GrdHistory").Text);
             }
         }
 
@@ -625,12 +682,25 @@ namespace Tests.Part018
                 c.Open("/MelveVo/MailConfig.aspx");
                 Assert.Equal("docs@mail.example", c.Find(P + "TxtEMail").GetAttribute("value"));
                 Assert.Equal("[ Pending ]", c.Find(P + "spnStatus").Text);
+
+                // with the mail server up (web.config's SMTPServer), a new address is verified by the link of the mail it gets
+                using (var servers = new Tests.Mail.MailServerFixture(app.SmtpPort))
+                {
+                    c.ClickAndWait(P + "BttnChange");
+                    c.Type(P + "TxtEMail", "alice@" + Tests.Mail.MailServerFixture.Domain);
+                    c.ClickAndWait(P + "BttnVerify");
+                    MimeKit.MimeMessage mail = MimeKit.MimeMessage.Load(servers.WaitForDrop("alice", 1).Single());
+                    c.Driver.Navigate().GoToUrl(System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(mail.HtmlBody, "href='([^']*MailConfigSupport[^']*)'").Groups[1].Value));
+                    Assert.Contains("registration is successfully completed", c.Source);
+                    c.Open("/MelveVo/MailConfig.aspx");
+                    Assert.Equal("[ Configured ]", c.Find(P + "spnStatus").Text);
+                }
                 c.ClickAndWait(P + "BttnClear");
                 Assert.Equal("", c.Find(P + "TxtEMail").GetAttribute("value"));
             }
         }
 
-        // A document type picked in the setup's tree, then renamed (Modify, OK).
+        // A document type picked in the setup's tree, then renamed (Modify, OK); the department tree's links worked.
         [Fact]
         public void ADocumentTypePickedInTheSetupsTreeIsRenamed()
         {
@@ -644,6 +714,24 @@ namespace Tests.Part018
                 c.Type(P + "TxtDocType", "Other papers");
                 c.ClickAndWait(P + "BtnOk");
                 Assert.Contains("Other papers", c.Find(P + "TreeDocType").Text);
+
+                // the department tree's links: a department and a sub department added, the sub one renamed, then deleted
+                c.ClickAndWait(P + "BtnAddDptRoot");
+                c.Type(P + "TxtDocType", "Audit");
+                c.ClickAndWait(P + "BtnOk");
+                c.ClickAndWait(c.Find(P + "TreeDepType").FindElement(By.LinkText("Audit")));
+                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Add sub department")));
+                c.Type(P + "TxtDocType", "Audit files");
+                c.ClickAndWait(P + "BtnOk");
+                c.ClickAndWait(c.Find(P + "TreeDepType").FindElement(By.LinkText("Audit files")));
+                c.ClickAndWait(P + "BtnModiDptChild");
+                Assert.Equal("Audit files", c.Find(P + "TxtDocType").GetAttribute("value"));
+                c.Type(P + "TxtDocType", "Audit papers");
+                c.ClickAndWait(P + "BtnOk");
+                c.ClickAndWait(c.Find(P + "TreeDepType").FindElement(By.LinkText("Audit papers")));
+                c.ClickAndWait(P + "BtnDelDptChild");
+                Assert.DoesNotContain("Audit papers", c.Find(P + "TreeDepType").Text);
+                Assert.Contains("Audit", c.Find(P + "TreeDepType").Text);
             }
         }
 

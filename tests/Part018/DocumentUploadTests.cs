@@ -22,6 +22,8 @@ namespace Tests.Part018
         public readonly string KeyFile;
         public readonly WebHostFixture Host;
         public readonly SmsGatewayStandIn Gateway = new SmsGatewayStandIn();
+        // The port of the mail server on 127.0.0.1 the application sends through (a test starts one there).
+        public readonly int SmtpPort = Tests.Mail.MailServerFixture.FreePort();
 
         public DmsAppFixture()
         {
@@ -31,6 +33,7 @@ namespace Tests.Part018
             string config = Path.Combine(Source, "web.config");
             string text = Regex.Replace(File.ReadAllText(config), "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + Sql.Server + "\"");
             text = Regex.Replace(text, "key=\"SMSGatewayUrl\" value=\"[^\"]*\"", "key=\"SMSGatewayUrl\" value=\"" + Gateway.Url + "\"");
+            text = text.Replace("<network port=\"25\" />", "<network port=\"" + SmtpPort + "\" />");
             File.WriteAllText(config, text.Replace("<add key=\"CerPath\" value=\"\" />", "<add key=\"CerPath\" value=\"" + KeyFile + "\" />"));
             Host = new WebAppFixture.Root(Source);
         }
@@ -60,7 +63,7 @@ namespace Tests.Part018
     }
 
     // The vendor's SMS gateway (appSetting SMSGatewayUrl) stood in for on this machine: its calls kept, each answered by
-    // Answer (the gateway's refusal unless a test gives other answers).
+    // Answer (the gateway's refusal unless a test gives other answers) with its Content-Length, as a web server answers.
     public sealed class SmsGatewayStandIn : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
@@ -85,6 +88,7 @@ namespace Tests.Part018
                         HttpListenerContext ctx = listener.GetContext();
                         lock (Calls) Calls.Add(new NameValueCollection(ctx.Request.QueryString));
                         byte[] b = Encoding.UTF8.GetBytes(Answer(ctx.Request.QueryString));
+                        ctx.Response.ContentLength64 = b.Length;
                         ctx.Response.OutputStream.Write(b, 0, b.Length);
                         ctx.Response.Close();
                     }

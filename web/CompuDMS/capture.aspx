@@ -30,12 +30,12 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" Text="Hide attachments" />
-<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server">Delete</a>
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" Text="Delete attachment" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
 <asp:LinkButton ID="lnkApprov" runat="server" Text="Approve" />
-<a id="A3_1" runat="server"></a>
+<a id="A3_1" runat="server">Preview</a>
 <asp:Image ID="img3_1" runat="server" />
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
@@ -46,9 +46,9 @@
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" Text="Print" />
-<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server">Scan attachment</a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
+<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server">Add more</a>
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
@@ -57,8 +57,8 @@
 <a id="SaveAttach" onserverclick="SaveAttach_ServerClick" runat="server"></a>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:LinkButton ID="lnkNew" runat="server" Text="New" />
-<a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
-<a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
+<a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server">New Word document</a>
+<a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server">New Excel sheet</a>
 <asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" Text="Open file" />
 <asp:Button ID="Btnccode" runat="server" Text="Select party" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
@@ -67,8 +67,8 @@
 <asp:Label ID="LblFileSize" runat="server" />
 <asp:DropDownList ID="DDLFinYear" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="2015">2015-16</asp:ListItem><asp:ListItem Value="2016">2016-17</asp:ListItem><asp:ListItem Value="2017">2017-18</asp:ListItem><asp:ListItem Value="2018">2018-19</asp:ListItem><asp:ListItem Value="2019">2019-20</asp:ListItem><asp:ListItem Value="2020">2020-21</asp:ListItem><asp:ListItem Value="2021">2021-22</asp:ListItem><asp:ListItem Value="2022">2022-23</asp:ListItem><asp:ListItem Value="2023">2023-24</asp:ListItem><asp:ListItem Value="2024">2024-25</asp:ListItem><asp:ListItem Value="2025">2025-26</asp:ListItem><asp:ListItem Value="2026">2026-27</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="DDLSoft" runat="server"><asp:ListItem Value="">----Select----</asp:ListItem><asp:ListItem Value="TAX">Income Tax</asp:ListItem><asp:ListItem Value="TDS">TDS</asp:ListItem><asp:ListItem Value="GST">GST</asp:ListItem></asp:DropDownList>
-<a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server"></a>
-<a id="lnkUpFolder" onserverclick="lnkUpFolder_ServerClick" runat="server"></a>
+<a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server">Scan</a>
+<a id="lnkUpFolder" onserverclick="lnkUpFolder_ServerClick" runat="server">Upload folder</a>
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <div id="info23" runat="server"></div>
 <div id="info25" runat="server"></div>
@@ -76,7 +76,7 @@
 <div id="info210" runat="server"></div>
 <div id="info14" runat="server"></div>
 <div id="divdeptype" runat="server"></div>
-<a id="lnkImportMail" onserverclick="lnkImportMail_ServerClick" runat="server"></a>
+<a id="lnkImportMail" onserverclick="lnkImportMail_ServerClick" runat="server">Import mail</a>
 <asp:GridView ID="Grd_DocDetail" OnSelectedIndexChanged="Grd_DocDetail_SelectedIndexChanged" AutoPostBack="true" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
 <asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkDelete" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnIsCheckOut" Value='<%# Eval("Doc_IsCheckOut") %>' runat="server" /><asp:HiddenField ID="HdnCheckOutBy" Value='<%# Eval("Doc_CheckOutBy") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
 <asp:BoundField DataField="Doc_Sub" />
@@ -236,7 +236,7 @@
 <asp:HiddenField ID="HdnFileNm" runat="server" />
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
-<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
+<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server">Edit</a>
 <div id="bluemenu" runat="server"></div>
 <div id="thcol2" runat="server"></div>
 <div id="thcol3" runat="server"></div>
@@ -246,8 +246,8 @@
 <div id="aClo3" runat="server"></div>
 <div id="aClo4" runat="server"></div>
 <div id="aClo5" runat="server"></div>
-<a id="A1" onserverclick="A1_ServerClick" runat="server"></a>
-<a id="A3" onserverclick="A3_ServerClick" runat="server"></a>
+<a id="A1" onserverclick="A1_ServerClick" runat="server">Save</a>
+<a id="A3" onserverclick="A3_ServerClick" runat="server">Show document</a>
 <asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" Text="Load attachments" />
 <asp:Button ID="BtnShowDoc" OnClick="BtnShowDoc_Click" runat="server" Text="Show document" />
 <asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" Text="Download" />

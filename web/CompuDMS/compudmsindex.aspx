@@ -3,7 +3,7 @@
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <html><body><form id="form1" runat="server">
 <script type="text/javascript" src="../Master/script/CheckAX.js"></script>
-<script type="text/javascript" src="../RenlarelDMS/CaptureMaster.js"></script>
+<script type="text/javascript" src="../RenlarelDMS/CaptureMaster.js"></script><script type="text/javascript" src="../RenlarelDMS/Scanner.js"></script>
 <asp:ScriptManager ID="DmsScriptManager" runat="server" />
 <asp:TextBox ID="TxtDOcDt1" runat="server" />
 <asp:TextBox ID="TxtDueDt1" runat="server" />
@@ -12,7 +12,7 @@
 <asp:TextBox ID="TxtSMSDate" runat="server" />
 <asp:TextBox ID="TxtPerFromDt" runat="server" />
 <asp:TextBox ID="TxtPerToDt" runat="server" />
-<a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server"></a>
+<a id="lnkbrow" onserverclick="lnkbrow_ServerClick" runat="server">Browse</a>
 <div id="flashupload" runat="server"></div>
 <asp:DropDownList ID="txtdoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
@@ -26,23 +26,23 @@
 <asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="HdnUrl" runat="server" />
-<a id="A2" runat="server"></a>
+<a id="A2" runat="server">Choose file</a>
 <asp:FileUpload ID="FlUpload" runat="server" />
 <asp:LinkButton ID="LnkShowAttach" runat="server" />
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" Text="Hide attachments" />
-<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server">Delete</a>
 <asp:HiddenField ID="HdnRowNumber" runat="server" />
 <asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" Text="Delete attachment" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server"></a>
-<a id="A3_1" runat="server"></a>
+<a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server">Approve</a>
+<a id="A3_1" runat="server">Preview</a>
 <asp:Image ID="img3_1" runat="server" />
 <div id="divpreview" runat="server"></div>
 <asp:Panel ID="Pnlgrid" runat="server" />
 <asp:HiddenField ID="HdnShowDoc" runat="server" />
-<a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
+<a id="A1" OnServerClick="A1_ServerClick" runat="server">Save</a>
 <iframe id="iframeViewDoc" runat="server"></iframe>
 <asp:LinkButton ID="lnkSave" runat="server" Text="Save" />
 <asp:Label ID="Label4" runat="server" />
@@ -51,9 +51,9 @@
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:Label ID="Label3" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" Text="Print" />
-<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server">Scan attachment</a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
+<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server">Add more</a>
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
@@ -61,8 +61,8 @@
 <div id="SaveAttach" OnServerClick="SaveAttach_ServerClick" runat="server"></div>
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:LinkButton ID="lnkNew" runat="server" Text="New" />
-<a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server"></a>
-<a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server"></a>
+<a id="lnkNewWord" onserverclick="lnkNewWord_ServerClick" runat="server">New Word document</a>
+<a id="lnkNewExcel" onserverclick="lnkNewExcel_ServerClick" runat="server">New Excel sheet</a>
 <asp:LinkButton ID="LnkOpenFile" OnClick="LnkOpenFile_Click" runat="server" Text="Open file" />
 <asp:LinkButton ID="lnksearch" runat="server" Text="Search" />
 <asp:LinkButton ID="lnkassign" runat="server" Text="Assign" />
@@ -81,14 +81,14 @@
 <asp:Image ID="ImgSpace" runat="server" />
 <asp:Button ID="Btnccode" OnClick="Btnccode_Click" runat="server" Text="Select party" />
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
-<a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server"></a>
-<a id="lnkorganizer" onserverclick="lnkorganizer_ServerClick" runat="server"></a>
+<a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server">Approval</a>
+<a id="lnkorganizer" onserverclick="lnkorganizer_ServerClick" runat="server">Organizer</a>
 <asp:LinkButton ID="lnksetup" runat="server" Text="Setup" />
-<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server"></a>
-<a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server"></a>
+<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server">EWS</a>
+<a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server">Scan</a>
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <div id="info14" runat="server"></div>
-<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server"></a>
+<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server">Home</a>
 <div id="info23" runat="server"></div>
 <div id="info25" runat="server"></div>
 <div id="info27" runat="server"></div>

@@ -224,8 +224,8 @@
 <input type="hidden" id="hddnPAN" runat="server" />
 <input type="hidden" id="hdnCheckAX" runat="server" />
 <input type="hidden" id="HdnStrRTF" runat="server" />
-<a id="LnkflPoint10" runat="server"></a>
-<a id="LnkflPoint16" runat="server"></a>
-<a id="LnkflPoint17" runat="server"></a>
-<a id="LnkflPoint9" runat="server"></a>
+<a id="LnkflPoint10" runat="server">Remove</a>
+<a id="LnkflPoint16" runat="server">Remove</a>
+<a id="LnkflPoint17" runat="server">Remove</a>
+<a id="LnkflPoint9" runat="server">Remove</a>
 </form></body></html>

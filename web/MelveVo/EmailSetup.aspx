@@ -48,17 +48,17 @@ function CheckMendatory() {
 <asp:TextBox ID="TxtAccName" runat="server" />
 <asp:TextBox ID="TxtBelvanex" TextMode="Password" runat="server" />
 <asp:LinkButton ID="lnkExit" runat="server" Text="Exit" />
-<a id="A2" runat="server"></a>
+<a id="A2" runat="server">Search</a>
 <div id="FindinAll" OnServerClick="FindinAll_ServerClick" runat="server"></div>
 <div id="FindinDoc" OnServerClick="FindinDoc_ServerClick" runat="server"></div>
-<a id="A1" runat="server"></a>
+<a id="A1" runat="server">Capture</a>
 <asp:LinkButton ID="lnkUnApprove" runat="server" Text="Unapprove" />
 <a id="A4" runat="server"></a>
-<a id="A7" runat="server"></a>
-<a id="A9" runat="server"></a>
+<a id="A7" runat="server">Setup</a>
+<a id="A9" runat="server">SMS manager</a>
 <a id="A3" runat="server"></a>
 <a id="A5" runat="server"></a>
-<a id="A6" runat="server"></a>
+<a id="A6" runat="server">Index templates</a>
 <asp:LinkButton ID="lnkmastsetting" runat="server" Text="Master settings" />
 <asp:LinkButton ID="lnkusersetting" runat="server" Text="User settings" />
 <asp:LinkButton ID="lnkothsetting" runat="server" Text="Other settings" />
@@ -70,8 +70,8 @@ function CheckMendatory() {
 <a id="A8" runat="server"></a>
 <asp:Label ID="Label4" runat="server" />
 <asp:LinkButton ID="lnkorganizer" runat="server" Text="Organizer" />
-<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server"></a>
-<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server"></a>
+<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server">EWS</a>
+<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server">Home</a>
 <asp:TextBox ID="txtfind" runat="server" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
 <asp:HiddenField ID="HdnAutoId" runat="server" />

@@ -26,7 +26,7 @@
 <asp:Panel ID="PanAttach" runat="server" />
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:LinkButton ID="LnkHideAttach" runat="server" Text="Hide attachments" />
-<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server"></a>
+<a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server">Delete</a>
 <asp:GridView ID="Grd_DocDetail" OnRowDataBound="Grd_DocDetail_RowDataBound" AutoGenerateColumns="false" runat="server"><Columns>
 <asp:TemplateField><ItemTemplate><asp:CheckBox ID="ChkApprove" runat="server" /><asp:HiddenField ID="HdnDocID" Value='<%# Eval("Doc_id") %>' runat="server" /><asp:HiddenField ID="HdnVersion" Value='<%# Eval("Doc_Versionid") %>' runat="server" /><asp:HiddenField ID="HdnDoc_Ext" Value='<%# Eval("Doc_Ext") %>' runat="server" /><asp:HiddenField ID="HdnDoc_flname" Value='<%# Eval("Doc_flname") %>' runat="server" /></ItemTemplate></asp:TemplateField>
 <asp:BoundField DataField="Doc_Title" />
@@ -37,8 +37,8 @@
 </Columns></asp:GridView>
 <asp:LinkButton ID="LnkDelAttach" OnClick="LnkDelAttach_Click" runat="server" Text="Delete attachment" />
 <asp:HiddenField ID="HdnRowNumberAt" runat="server" />
-<a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server"></a>
-<a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
+<a id="lnkApprov" onserverclick="lnkApprov_ServerClick" runat="server">Approve</a>
+<a id="A3" OnServerClick="A3_ServerClick" runat="server">Show document</a>
 <asp:Image ID="img3_1" runat="server" />
 <div id="divpreview" runat="server"></div>
 <asp:Panel ID="Pnlgrid" runat="server" />
@@ -49,9 +49,9 @@
 <asp:DropDownList ID="ddlDepType" DataTextField="Deptt" DataValueField="DeptId" runat="server" />
 <dms:DMSTime ID="TxtSMSTime" runat="server" />
 <asp:LinkButton ID="lnkprint" runat="server" Text="Print" />
-<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server">Scan attachment</a>
 <asp:FileUpload ID="FlUploadAttach" runat="server" />
-<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server"></a>
+<a id="lnkAddMore" onserverclick="lnkAddMore_ServerClick" runat="server">Add more</a>
 <div id="divatpanel" runat="server"></div>
 <asp:TextBox ID="TxtClintID1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
@@ -155,9 +155,9 @@
 <asp:HiddenField ID="HdnIsattach" runat="server" />
 <asp:HiddenField ID="HdnScanOrBrowse" runat="server" />
 <asp:HiddenField ID="HdnRandomId" runat="server" />
-<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
+<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server">Edit</a>
 <asp:CheckBox ID="ChkApproveall" OnCheckedChanged="ChkApproveall_CheckedChanged" AutoPostBack="true" runat="server" />
-<a id="A1" onserverclick="A1_ServerClick" runat="server"></a>
+<a id="A1" onserverclick="A1_ServerClick" runat="server">Save</a>
 <a id="show" onserverclick="show_ServerClick" runat="server"></a>
 <asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" runat="server" Text="Download" />
 <asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" Text="Load attachments" />

@@ -13,7 +13,7 @@
 <asp:DropDownList ID="ddldoctyp2" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <a id="btnCancleMerge" runat="server"></a>
 <a id="btnOKMerge" runat="server"></a>
-<a id="BtnReset" OnServerClick="BtnReset_Click" runat="server"></a>
+<a id="BtnReset" OnServerClick="BtnReset_Click" runat="server">Reset</a>
 <asp:TextBox ID="TxtTDoctype" runat="server" />
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:TreeView ID="TreeDocType" OnSelectedNodeChanged="TreeDocType_SelectedNodeChanged" runat="server" />
@@ -29,10 +29,10 @@
 <asp:TreeView ID="TreeDepType" OnSelectedNodeChanged="TreeDepType_SelectedNodeChanged" runat="server" />
 <asp:Panel ID="PaneTview1" runat="server" />
 <asp:UpdatePanel ID="Upnl2" runat="server"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
-<a id="BtnAddDptRoot" OnServerClick="BtnAddDptRoot_Click" runat="server"></a>
-<a id="BtnAddDptChild" OnServerClick="BtnAddDptChild_Click" runat="server"></a>
-<a id="BtnModiDptChild" OnServerClick="BtnModiDptChild_ServerClick" runat="server"></a>
-<a id="BtnDelDptChild" OnServerClick="BtnDelDptChild_Click" runat="server"></a>
+<a id="BtnAddDptRoot" OnServerClick="BtnAddDptRoot_Click" runat="server">Add department</a>
+<a id="BtnAddDptChild" OnServerClick="BtnAddDptChild_Click" runat="server">Add sub department</a>
+<a id="BtnModiDptChild" OnServerClick="BtnModiDptChild_ServerClick" runat="server">Modify</a>
+<a id="BtnDelDptChild" OnServerClick="BtnDelDptChild_Click" runat="server">Delete</a>
 <table><tr><td id="TDDept" runat="server"></td></tr></table>
 <asp:TextBox ID="TxtDocSecLevlCptn" runat="server" />
 <asp:TextBox ID="Txtlevel1" runat="server" />

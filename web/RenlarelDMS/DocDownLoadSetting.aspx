@@ -9,12 +9,12 @@
 </Columns>
 </asp:GridView>
 <asp:Label ID="lblheading" runat="server" />
-<a id="lnkServe" onserverclick="lnkServe_ServerClick" runat="server"></a>
-<a id="lnkTax" onserverclick="lnkTax_ServerClick" runat="server"></a>
-<a id="lnkTds" onserverclick="lnkTds_ServerClick" runat="server"></a>
-<a id="lnkBal" onserverclick="lnkBal_ServerClick" runat="server"></a>
-<a id="lnkOther" onserverclick="lnkOther_ServerClick" runat="server"></a>
-<a id="lnkGST" onserverclick="lnkGST_ServerClick" runat="server"></a>
+<a id="lnkServe" onserverclick="lnkServe_ServerClick" runat="server">Service tax</a>
+<a id="lnkTax" onserverclick="lnkTax_ServerClick" runat="server">Income tax</a>
+<a id="lnkTds" onserverclick="lnkTds_ServerClick" runat="server">TDS</a>
+<a id="lnkBal" onserverclick="lnkBal_ServerClick" runat="server">Balance sheet</a>
+<a id="lnkOther" onserverclick="lnkOther_ServerClick" runat="server">Other</a>
+<a id="lnkGST" onserverclick="lnkGST_ServerClick" runat="server">GST</a>
 <asp:Label ID="Label3" runat="server" />
 <cg:co_grid ID="Grd" runat="server" />
 <asp:Label ID="LblSoftCount" runat="server" />

@@ -73,9 +73,9 @@ function PurchasePackage() { return confirm("Go on to the payment of the SMS pac
 <asp:LinkButton ID="lnksearch" runat="server" Text="Search" />
 <div id="FindinAll" runat="server"></div>
 <div id="FindinDoc" runat="server"></div>
-<a id="A1" runat="server"></a>
+<a id="A1" runat="server">Capture</a>
 <a id="A4" runat="server"></a>
-<a id="A7" runat="server"></a>
+<a id="A7" runat="server">Setup</a>
 <a id="A3" runat="server"></a>
 <a id="A5" runat="server"></a>
 <asp:LinkButton ID="lnkusersetting" runat="server" Text="User settings" />

@@ -49,7 +49,7 @@
 <a id="lnkcheckin" OnServerClick="lnkcheckin_ServerClick" runat="server">Check In</a>
 <div id="divpreview" runat="server"><iframe id="iframeViewDoc" runat="server"></iframe></div>
 <asp:TextBox ID="TxtTitle1" runat="server" />
-<a id="lnkSave" onserverclick="lnkSave_ServerClick" runat="server"></a>
+<a id="lnkSave" onserverclick="lnkSave_ServerClick" runat="server">Save</a>
 <asp:TextBox ID="TxtSource1" runat="server" />
 <asp:TextBox ID="TxtClintNm1" runat="server" />
 <asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
@@ -108,7 +108,7 @@
 <asp:DropDownList ID="DDLSearchList" DataTextField="SearchDt" DataValueField="SearchId" OnSelectedIndexChanged="DDLSearchList_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <a id="lnkdel" onserverclick="lnkdel_ServerClick" runat="server">Delete</a>
 <asp:LinkButton ID="lnkEmail" OnClick="lnkEmail_Click" runat="server" Text="E-mail" />
-<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server"></a>
+<a id="lnkAttachFile" onserverclick="lnkAttachFile_ServerClick" runat="server">Scan attachment</a>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="Hdnclientcode" runat="server" />
 <asp:HiddenField ID="HdnFlash" runat="server" />
@@ -138,7 +138,7 @@
 <asp:HiddenField ID="HdnAttachCount" runat="server" />
 <asp:CheckBox ID="ChkWithAttach" runat="server" />
 <table><tr><td id="thcol4" runat="server"></td></tr></table>
-<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server"></a>
+<a id="lnkedit" onserverclick="lnkedit_ServerClick" runat="server">Edit</a>
 <asp:LinkButton ID="lnkassign" runat="server" Text="Assign" />
 <div id="info13" runat="server"></div>
 <div id="info115" runat="server"></div>
@@ -167,7 +167,7 @@
 <asp:HiddenField ID="HdnAttachStr" runat="server" />
 <div id="DivSearchInAllClient" runat="server"></div>
 <asp:CheckBox ID="ChkSelAll" runat="server" />
-<a id="A4GrdPreView" OnServerClick="A4GrdPreView_ServerClick" runat="server"></a>
+<a id="A4GrdPreView" OnServerClick="A4GrdPreView_ServerClick" runat="server">Print list</a>
 <table><tr><td id="thcol2" runat="server"></td></tr></table>
 <table><tr><td id="tdflupload" runat="server"></td></tr></table>
 <asp:LinkButton ID="lnkprint1" runat="server" Text="Print" />
@@ -222,10 +222,10 @@
 <a id="FindinAll" onserverclick="FindinAll_ServerClick" runat="server">Find</a>
 <a id="FindinDoc" onserverclick="FindinDoc_ServerClick" runat="server">Find in Documents</a>
 <a id="show" onserverclick="show_ServerClick" runat="server"></a>
-<a id="btnclear" onserverclick="btnclear_ServerClick" runat="server"></a>
+<a id="btnclear" onserverclick="btnclear_ServerClick" runat="server">Clear</a>
 <asp:LinkButton ID="LnkDownLoad" OnClick="LnkDownLoad_Click" Text="Download" runat="server" />
 <asp:Button ID="BtnLoadAttach" OnClick="BtnLoadAttach_Click" runat="server" Text="Load attachments" />
 <asp:Button ID="BtnLoadAttachGrid" OnClick="BtnLoadAttachGrid_Click" runat="server" Text="Load attachments" />
 <asp:Button ID="btnsort" OnClick="btnsort_Click" runat="server" Text="Sort" />
-<a id="A4GrdPreView1" onserverclick="A4GrdPreView1_ServerClick" runat="server"></a>
+<a id="A4GrdPreView1" onserverclick="A4GrdPreView1_ServerClick" runat="server">Print all found</a>
 </asp:Content>

@@ -5,7 +5,7 @@
 <form id="form1" runat="server">
 <asp:Repeater ID="rptList" runat="server" />
 <div id="dvHelp" runat="server"></div>
-<a id="A2" runat="server"></a>
+<a id="A2" runat="server">Back</a>
 </form>
 </body>
 </html>

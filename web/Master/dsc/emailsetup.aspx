@@ -9,7 +9,7 @@
         </asp:Repeater>
         <a href="dscmailentry.aspx">Add a mail account</a>
         <div id="dvHelp" runat="server"></div>
-        <a id="A2" runat="server"></a>
+        <a id="A2" runat="server">Back</a>
     </form>
 </body>
 </html>
