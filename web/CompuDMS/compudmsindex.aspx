@@ -26,7 +26,7 @@
 <asp:DropDownList ID="DDLValidity1" runat="server"><asp:ListItem Value="0">----Select----</asp:ListItem><asp:ListItem Value="1">Life Time</asp:ListItem><asp:ListItem Value="2">Expire On</asp:ListItem></asp:DropDownList>
 <div id="infoDtTime" runat="server"></div>
 <asp:HiddenField ID="HdnUrl" runat="server" />
-<a id="A2" runat="server">Choose file</a>
+<a id="A2" runat="server"></a>
 <asp:FileUpload ID="FlUpload" runat="server" />
 <asp:LinkButton ID="LnkShowAttach" runat="server" />
 <asp:Panel ID="PanAttach" runat="server" />
@@ -84,7 +84,7 @@
 <a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server">Approval</a>
 <a id="lnkorganizer" onserverclick="lnkorganizer_ServerClick" runat="server">Organizer</a>
 <asp:LinkButton ID="lnksetup" runat="server" Text="Setup" />
-<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server">EWS</a>
+<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server">EWI</a>
 <a id="LnkScan" onserverclick="LnkScan_ServerClick" runat="server">Scan</a>
 <asp:DropDownList ID="ddlTemplate" DataTextField="temp_doctype" DataValueField="temp_id" OnSelectedIndexChanged="ddlTemplate_SelectedIndexChanged" AutoPostBack="true" runat="server" />
 <div id="info14" runat="server"></div>

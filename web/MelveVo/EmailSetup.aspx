@@ -70,8 +70,8 @@ function CheckMendatory() {
 <a id="A8" runat="server"></a>
 <asp:Label ID="Label4" runat="server" />
 <asp:LinkButton ID="lnkorganizer" runat="server" Text="Organizer" />
-<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server">EWS</a>
-<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server">Home</a>
+<a id="lnkEWS" onserverclick="lnkEWS_ServerClick" runat="server"></a>
+<a id="lnkhome" onserverclick="lnkhome_ServerClick" runat="server"></a>
 <asp:TextBox ID="txtfind" runat="server" />
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
 <asp:HiddenField ID="HdnAutoId" runat="server" />

@@ -1,17 +1,17 @@
 <%@ Page Language="C#" Inherits="RenlarelDMS_SetupSms" %>
 <html><body><form id="form1" runat="server">
-<a id="A2" OnServerClick="A2_ServerClick" runat="server">Search</a>
+<a id="A2" OnServerClick="A2_ServerClick" runat="server"></a>
 <div id="FindinAll" OnServerClick="FindinAll_ServerClick" runat="server"></div>
 <div id="FindinDoc" OnServerClick="FindinDoc_ServerClick" runat="server"></div>
-<a id="A1" OnServerClick="A1_ServerClick" runat="server">Capture</a>
-<a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server">Approval</a>
+<a id="A1" OnServerClick="A1_ServerClick" runat="server"></a>
+<a id="lnkUnApprove" onserverclick="lnkUnApprove_ServerClick" runat="server"></a>
 <a id="A4" runat="server"></a>
-<a id="A7" OnServerClick="A7_ServerClick" runat="server">Setup</a>
+<a id="A7" OnServerClick="A7_ServerClick" runat="server"></a>
 <a id="A3" OnServerClick="A3_ServerClick" runat="server"></a>
 <a id="A5" runat="server"></a>
-<a id="A6" OnServerClick="A6_ServerClick" runat="server">Index templates</a>
+<a id="A6" OnServerClick="A6_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkmastsetting" runat="server" Text="Master settings" />
-<a id="lnkusersetting" onserverclick="lnkusersetting_ServerClick" runat="server">User settings</a>
+<a id="lnkusersetting" onserverclick="lnkusersetting_ServerClick" runat="server"></a>
 <asp:LinkButton ID="lnkothsetting" runat="server" Text="Other settings" />
 <asp:LinkButton ID="lnkDataUtility" runat="server" Text="Data utility" />
 <asp:LinkButton ID="lnkGenUtility" runat="server" Text="General utility" />

@@ -1,14 +1,14 @@
 <%@ Page Language="C#" Inherits="RenlarelDMS_frmEmail" %>
 <html><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
-<a id="lnkcapture" runat="server">Capture</a>
-<a id="lnksearch" runat="server">Search</a>
-<a id="lnkUnApprove" OnServerClick="lnkUnApprove_ServerClick" runat="server">Approval</a>
-<a id="lnkorganizer" OnServerClick="lnkorganizer_ServerClick" runat="server">Organizer</a>
+<a id="lnkcapture" runat="server"></a>
+<a id="lnksearch" runat="server"></a>
+<a id="lnkUnApprove" OnServerClick="lnkUnApprove_ServerClick" runat="server"></a>
+<a id="lnkorganizer" OnServerClick="lnkorganizer_ServerClick" runat="server"></a>
 <asp:Label ID="Label4" runat="server" />
-<a id="lnkEWS" OnServerClick="lnkEWS_ServerClick" runat="server">EWS</a>
-<a id="lnkExit" runat="server">Exit</a>
-<a id="lnkhome" OnServerClick="lnkhome_ServerClick" runat="server">Home</a>
+<a id="lnkEWS" OnServerClick="lnkEWS_ServerClick" runat="server"></a>
+<a id="lnkExit" runat="server"></a>
+<a id="lnkhome" OnServerClick="lnkhome_ServerClick" runat="server"></a>
 <asp:Label ID="LblFrom" runat="server" />
 <asp:TextBox ID="TxtFrom" runat="server" />
 <div id="info1" runat="server"></div>
