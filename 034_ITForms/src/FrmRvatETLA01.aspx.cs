@@ -459,7 +459,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
             {
                 dr = GrdTbl.NewRow();
                 n = 0;
-                TextVal1 = "";
+                TextVal1 = ""; TextVal2 = "";
                 TextBox txtCurGrd1 = (TextBox)grv.Rows[i].Cells[1].Controls[1];
                 TextBox txtCurGrd2 = (TextBox)grv.Rows[i].Cells[2].Controls[1];
                 if (txtCurGrd1.Text.ToString().Trim() != "")
@@ -470,10 +470,11 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
                 {
                     n = 1; TextVal2 = txtCurGrd2.Text;
                 }
+                // The boxes go back to the columns the grid shows and SaveGridInTable writes (cell j in Data(j+1)).
                 if (n == 1)
                 {
-                    dr["strfld1"] = TextVal1;
-                    dr["strfld2"] = TextVal2;
+                    dr["Data2"] = TextVal1;
+                    dr["Data3"] = TextVal2;
                     GrdTbl.Rows.InsertAt(dr, i);
                 }
             }
@@ -484,7 +485,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
             {
                 dr = GrdTbl.NewRow();
                 n = 0;
-                TextVal1 = "";
+                TextVal1 = ""; strFld10 = "";
                 TextBox txtCurGrd2 = (TextBox)grv.Rows[i].Cells[2].Controls[1];
                 TextBox txtCurGrd3 = (TextBox)grv.Rows[i].Cells[3].Controls[1];
                 TextBox txtCurGrd4 = (TextBox)grv.Rows[i].Cells[4].Controls[1];
@@ -498,11 +499,11 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
 
                 if (txtCurGrd2.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd2.Text;
+                    n = 1; dr["Data3"] = txtCurGrd2.Text;
                 }
                 if (txtCurGrd3.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd3.Text;
+                    n = 1; dr["Data4"] = txtCurGrd3.Text;
                 }
                 if (txtCurGrd4.Text.ToString().Trim() != "")
                 {
@@ -510,31 +511,31 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
                 }
                 if (txtCurGrd5.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd5.Text;
+                    n = 1; dr["Data6"] = txtCurGrd5.Text;
                 }
                 if (txtCurGrd6.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd6.Text;
+                    n = 1; dr["Data7"] = txtCurGrd6.Text;
                 }
                 if (txtCurGrd7.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd7.Text;
+                    n = 1; dr["Data8"] = txtCurGrd7.Text;
                 }
                 if (txtCurGrd8.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd8.Text;
+                    n = 1; dr["Data9"] = txtCurGrd8.Text;
                 }
                 if (txtCurGrd9.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd9.Text;
+                    n = 1; dr["Data10"] = txtCurGrd9.Text;
                 }
                 if (txtCurGrd10.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd10.Text;
+                    n = 1; dr["Data11"] = txtCurGrd10.Text;
                 }
                 if (txtCurGrd11.Text.ToString().Trim() != "")
                 {
-                    n = 1; TextVal2 = txtCurGrd11.Text;
+                    n = 1; dr["Data12"] = txtCurGrd11.Text;
                 }
 
 
@@ -550,14 +551,7 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
 
                 if (n == 1)
                 {
-                    dr["strfld1"] = TextVal1;
-                    dr["strfld2"] = TextVal1;
-                    dr["intfield1"] = TextVal1;
-                    dr["strfld6"] = TextVal1;
-                    dr["strfld7"] = TextVal1;
-                    dr["strfld3"] = TextVal1;
-                    dr["strfld4"] = TextVal1;
-                    dr["strfld8"] = TextVal1;
+                    dr["Data5"] = strFld10;
                     GrdTbl.Rows.InsertAt(dr, i);
                 }
             }
@@ -590,6 +584,10 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
 
     private DataTable DeleteRow(GridView grv, DataTable GrdTbl, HiddenField RowNo)
     {
+        // What is typed stays: the boxes go to the table first, a grid row to its table row (cell j in Data(j+1)).
+        for (int r = 0; r < grv.Rows.Count; r++)
+            for (int j = 0; j < grv.Columns.Count; j++)
+                if (grv.Rows[r].Cells[j].Controls[1] is TextBox) GrdTbl.Rows[r]["Data" + (j + 1)] = ((TextBox)grv.Rows[r].Cells[j].Controls[1]).Text;
         // A row number beyond the last grid index is reset to 0.
         int intRow = Convert.ToInt16(RowNo.Value); ;
         if (intRow > (grv.Rows.Count - 1))

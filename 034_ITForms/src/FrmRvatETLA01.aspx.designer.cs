@@ -8,9 +8,9 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01
     protected global::System.Web.UI.WebControls.CheckBox CheckBox1;
     protected global::System.Web.UI.WebControls.CheckBox CheckBox2;
     protected global::System.Web.UI.WebControls.GridView GrdPoint10;
-    protected global::co_grid.co_grid GrdPoint10DeleteRow;
+    protected global::System.Web.UI.WebControls.Button GrdPoint10DeleteRow;
     protected global::System.Web.UI.WebControls.GridView GrdPoint2;
-    protected global::co_grid.co_grid GrdPoint2DeleteRow;
+    protected global::System.Web.UI.WebControls.Button GrdPoint2DeleteRow;
     protected global::System.Web.UI.WebControls.GridView GrdPoint7;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNo10;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNo2;

@@ -530,6 +530,9 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatLTH01 : System.Web.UI
         int i = 0;
         // Convert.ToInt16 throws when the field is empty or not a number.
         i = Convert.ToInt16(RowNo.Value);
+        // What is typed stays: the grid's boxes go to the table first (a grid row to its table row; its binding resets RowNo,
+        // read above).
+        GrdTbl = saveTableInGrid(grv, GrdTbl, false);
         if (i > (grv.Rows.Count - 1)) i = 0;
         if (i < (grv.Rows.Count - 1)) GrdTbl.Rows.RemoveAt(i);
         grv.DataSource = GrdTbl;

@@ -6,9 +6,9 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatLTH01
 {
     protected global::System.Web.UI.WebControls.Button ButtonDeleteRow7;
     protected global::System.Web.UI.WebControls.GridView GrdPoint10;
-    protected global::co_grid.co_grid GrdPoint10DeleteRow;
+    protected global::System.Web.UI.WebControls.Button GrdPoint10DeleteRow;
     protected global::System.Web.UI.WebControls.GridView GrdPoint2;
-    protected global::co_grid.co_grid GrdPoint2DeleteRow;
+    protected global::System.Web.UI.WebControls.Button GrdPoint2DeleteRow;
     protected global::System.Web.UI.WebControls.GridView GrdPoint7;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNo10;
     protected global::System.Web.UI.WebControls.HiddenField HdnRowNo2;

@@ -373,8 +373,8 @@ public class ClsForm35
         RTFFunc.PrintInTable(ref mrtf, "\\C", strHeading, "\\L", "", "\\L", "a", "\\L",
             "Section and sub-section of the Income-tax Act,1961", "\\B", "\\L", dst.Tables[0].Rows[0]["section"].ToString());
         // An empty date prints as blank. A non-empty value must parse with Convert.ToDateTime
-        // under the current culture, or the whole build throws. ToShortDateString also follows the
-        // server culture, so the printed format can differ between machines.
+        // under the current culture, or the whole build throws. ToShortDateString follows the
+        // culture of the page that prints, the dashboard's en-GB: day first.
         string strDate = dst.Tables[0].Rows[0]["AppealDate"].ToString();
         if (strDate.Trim() != "")
             strDate = System.Convert.ToDateTime(strDate).ToShortDateString();

@@ -272,6 +272,44 @@ namespace Tests.Part034
             }
         }
 
+        // Form 13 New and Latest (a party each): grids V to IX take row 11 by Add more and row 12 by Enter in row 11's last box
+        // (its digits kept, a letter refused), both saved and there when the form is opened again.
+        [Fact]
+        public void Form13GridsVToIXTakeRows11And12SavedAndOpenedAgain()
+        {
+            foreach (var f in new[] { new[] { "Form 13 New", "BG13" }, new[] { "Form 13 Latest", "BH13" } })
+            {
+                Party(f[1], "01", "Jaipur");
+                using (var c = Dashboard(f[1]))
+                {
+                    string page = "/ITForms/" + f[0].Replace(" ", "") + ".aspx";
+                    c.ClickAndWait("#BtnTds");
+                    Create(c, f[0], page);
+                    foreach (var g in new[] { "V", "VI", "VII", "VIII", "IX" })
+                    {
+                        string last = "#GridView" + g + " tr:last-child ";
+                        c.ClickAndWait("#BtnAddMoreGRD" + g);
+                        c.Type(last + "td:first-child input", "R11" + g);
+                        c.Find(last + "td:last-child input").SendKeys("1x1");
+                        c.PressAndWait(last + "td:last-child input", Keys.Enter);
+                        Assert.Equal(13, c.Driver.FindElements(By.CssSelector("#GridView" + g + " tr")).Count);
+                        c.Type(last + "td:first-child input", "R12" + g);
+                    }
+                    c.ClickAndWait("#Button1");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    Row(c, f[0]);
+                    c.ClickAndWait("#BtnEdit");
+                    c.WaitForPage(page);
+                    foreach (var g in new[] { "V", "VI", "VII", "VIII", "IX" })
+                    {
+                        var row = c.Find("#GridView" + g + " input[value='R11" + g + "']").FindElement(By.XPath("ancestor::tr"));
+                        Assert.Equal("11", row.FindElement(By.CssSelector("td:last-child input")).GetAttribute("value"));
+                        Assert.True(c.Has("#GridView" + g + " input[value='R12" + g + "']"));
+                    }
+                }
+            }
+        }
+
         // Form 12BB's lender of the house loan of the type Others, named, saved and printed.
         [Fact]
         public void Form12BBLenderOfTypeOthersIsSavedAndPrinted()
@@ -323,7 +361,8 @@ namespace Tests.Part034
             }
         }
 
-        // Form 35 saved with question 4 answered "2" (its details closed), then answered "1": the details typed are saved with it.
+        // Form 35 saved with question 4 answered "2" (its details closed), then answered "1": the details typed are saved with it,
+        // and printed with its order's and filing's dates day first.
         [Fact]
         public void Form35DetailsAreSavedWhenItsAnswerIsChanged()
         {
@@ -340,10 +379,20 @@ namespace Tests.Part034
                 Assert.False(c.Find("#txtCommissioner").Enabled);
                 c.Click("#rdoyesno1_0");
                 c.Type("#txtCommissioner", "CIT (APPEALS)-2, JAIPUR");
+                c.Click("#rdoyesno2_0");
+                foreach (var date in new[] { new[] { "#DateofsuchOrder", "03/04/2022" }, new[] { "#txtDateoffiling", "15/05/2022" } })
+                {
+                    c.Type(date[0], date[1]);
+                    c.Leave(date[0]);
+                }
                 c.ClickAndWait("#btnSaveData");
                 c.WaitForPage("/ITForms/Default.aspx");
                 Assert.Equal("1", Convert.ToString(Run("SELECT yesno1 FROM tbl_itf_Form35 WHERE PartyCode = 'BF35'")));
                 Row(c, "Form 35");
+                c.Click("#BtnPreview");
+                string rtf = c.Downloaded("Form.rtf");
+                Assert.Contains("03/04/2022", rtf);
+                Assert.Contains("15/05/2022", rtf);
                 c.ClickAndWait("#BtnEdit");
                 c.WaitForPage("/ITForms/Form35.aspx");
                 Assert.Equal("CIT (APPEALS)-2, JAIPUR", c.Find("#txtCommissioner").GetAttribute("value"));

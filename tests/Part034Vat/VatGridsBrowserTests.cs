@@ -73,6 +73,74 @@ namespace Tests.Part034Vat
             return c.Downloaded("Form.rtf");
         }
 
+        // A point grid of ETLA-01 or LTH-01, its first box in the column given: rows 1 and 2 typed, a row added (the rows typed
+        // kept), row 3 typed, row 2 picked and deleted (what is typed kept): rows 1 and 3 left, the first two.
+        static void Point(Chromium c, string grid, string add, string delete, int column)
+        {
+            string box = "#" + grid + " tr:nth-child({0}) td:nth-child(" + column + ") input";
+            c.Type(string.Format(box, 2), grid + " ONE");
+            c.Type(string.Format(box, 3), grid + " TWO");
+            c.ClickAndWait(add);
+            Assert.Equal(grid + " TWO", c.Find(string.Format(box, 3)).GetAttribute("value"));
+            c.Type(string.Format(box, 4), grid + " THREE");
+            c.Click(string.Format(box, 3));
+            c.ConfirmAndWait(delete);
+            Assert.Equal(grid + " ONE", c.Find(string.Format(box, 2)).GetAttribute("value"));
+            Assert.Equal(grid + " THREE", c.Find(string.Format(box, 3)).GetAttribute("value"));
+        }
+
+        // Its form saved, opened again from the dashboard with the points' rows, out again and printed.
+        static string Reopened(Chromium c, string form, string page, params string[] grids)
+        {
+            Go(c, "#Button1", "/ITForms/Default.aspx");
+            ITFormsBrowserTests.Row(c, form);
+            Go(c, "#BtnEdit", page);
+            foreach (string grid in grids)
+                foreach (string row in new[] { " ONE", " THREE" })
+                    Assert.True(c.Has("#" + grid + " input[value='" + grid + row + "']"), grid + row);
+            Go(c, "#Button1", "/ITForms/Default.aspx");
+            ITFormsBrowserTests.Row(c, form);
+            c.Click("#BtnPreview");
+            return c.Downloaded("Form.rtf");
+        }
+
+        // ETLA-01 (FrmRvatETLA01) and LTH-01's point grids: rows typed, added and deleted, saved and opened again; ETLA-01's point
+        // 10 number (its fifth cell) typed as a word made 0 by Add row, as its code makes it; LTH-01's point 7 date (its fifth)
+        // refused when it is none.
+        [Fact]
+        public void Etla01AndLth01PointGridsTakeRowsSavedOpenedAgainAndPrinted()
+        {
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_MastETLA01 WHERE ClientId = 'G801'; DELETE FROM tbl_rvt_MastETLA01Detail WHERE CLIENTID = 'G801'");
+            app.Sql.Scalar("CalriMex", "DELETE FROM tbl_rvt_MastLTH01 WHERE CLIENTID = 'G801'; DELETE FROM tbl_rvt_MastLTH01Detail WHERE CLIENTID = 'G801'");
+            using (var c = Vat("G801", 1))
+            {
+                ITFormsBrowserTests.Create(c, "FrmRvatETLA01", "/ITForms/RVAT/FrmRvatETLA01.aspx");
+                c.Type("#TxtRegistrationChallanno", "CH-801");
+                Point(c, "GrdPoint2", "#GrdPoint2AddRow", "#GrdPoint2DeleteRow", 2);
+                Point(c, "GrdPoint7", "#ButtonAddRow7", "#ButtonDeleteRow7", 2);
+                c.Type("#GrdPoint10 tr:nth-child(2) td:nth-child(5) input", "TEN");
+                Point(c, "GrdPoint10", "#GrdPoint10AddRow", "#GrdPoint10DeleteRow", 3);
+                Assert.Equal("0", c.Find("#GrdPoint10 tr:nth-child(2) td:nth-child(5) input").GetAttribute("value"));
+                Assert.Contains("CH-801", Reopened(c, "FrmRvatETLA01", "/ITForms/RVAT/FrmRvatETLA01.aspx", "GrdPoint2", "GrdPoint7", "GrdPoint10"));
+                Assert.Equal("0", app.Sql.Scalar("CyleTec_RVAT", "SELECT Data5 FROM tbl_rvt_MastETLA01Detail WHERE CLIENTID = 'G801' AND Data3 = 'GrdPoint10 ONE'"));
+
+                ITFormsBrowserTests.Create(c, "FrmRvatLTH01", "/ITForms/RVAT/FrmRvatLTH01.aspx");
+                c.Type("#TxtFirmName", "SUNRISE HOTEL");
+                string date = "#GrdPoint7 tr:nth-child(2) td:nth-child(5) input";
+                c.Type(date, "31/31/2012");
+                c.Leave(date);
+                Assert.StartsWith("Invalid Date", c.Alert());
+                Assert.Equal("", c.Find(date).GetAttribute("value"));
+                c.Type(date, "05/04/2012");
+                c.Leave(date);
+                foreach (var g in new[] { new[] { "GrdPoint2", "#GrdPoint2AddRow", "#GrdPoint2DeleteRow" }, new[] { "GrdPoint7", "#ButtonAddRow7", "#ButtonDeleteRow7" },
+                    new[] { "GrdPoint10", "#GrdPoint10AddRow", "#GrdPoint10DeleteRow" } })
+                    Point(c, g[0], g[1], g[2], 1);
+                Reopened(c, "FrmRvatLTH01", "/ITForms/RVAT/FrmRvatLTH01.aspx", "GrdPoint2", "GrdPoint7", "GrdPoint10");
+                Assert.Equal("05-Apr-2012", app.Sql.Scalar("CalriMex", "SELECT Data5 FROM tbl_rvt_MastLTH01Detail WHERE CLIENTID = 'G801' AND Data1 = 'GrdPoint7 ONE'"));
+            }
+        }
+
         [Fact]
         public void Vat35GoodsRowIsSavedOnceWithItsValuesAndPrinted()
         {

@@ -104,6 +104,15 @@ namespace Tests
             return question;
         }
 
+        /// <summary>Sends keys to a box whose script posts the page on them (Enter) and waits for the page that comes back.</summary>
+        public void PressAndWait(string css, string keys)
+        {
+            IWebElement box = Find(css);
+            Leaving();
+            box.SendKeys(keys);
+            Arrived();
+        }
+
         // The page marked as the one being left; then the next one waited for (the mark gone, the page loaded).
         void Leaving() { Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')"); }
 

@@ -2658,10 +2658,13 @@ BEGIN
         VALUES (@SRNO, @UserId, @CLIENTID, CAST(LEFT(@AssYear, 4) AS int), 61, 'tbl_rvt_MastETLA01', 'FrmRvatETLA01', GETDATE())
 END
 GO
--- FrmRvatETLA01's grids (GrdPoint2, GrdPoint7, GrdPoint10, by GridName): the rows the page writes, their cells Data1-Data5.
+-- FrmRvatETLA01's grids (GrdPoint2, GrdPoint7, GrdPoint10, by GridName): the rows the page writes, cell j in Data(j+1) (point 10's
+-- twelve cells the widest).
 CREATE TABLE tbl_rvt_MastETLA01Detail (
     MasterId int NOT NULL, CLIENTID varchar(20) NULL, UserId varchar(20) NULL, SRNO int NULL, Row_no int NULL, GridName varchar(50) NULL,
-    Data1 varchar(200) NULL, Data2 varchar(200) NULL, Data3 varchar(200) NULL, Data4 varchar(200) NULL, Data5 varchar(200) NULL
+    Data1 varchar(200) NULL, Data2 varchar(200) NULL, Data3 varchar(200) NULL, Data4 varchar(200) NULL, Data5 varchar(200) NULL,
+    Data6 varchar(200) NULL, Data7 varchar(200) NULL, Data8 varchar(200) NULL, Data9 varchar(200) NULL, Data10 varchar(200) NULL,
+    Data11 varchar(200) NULL, Data12 varchar(200) NULL
 )
 GO
 -- ETLA-01's persons having interest in the business (grid ETLA01_Signatory of ~/ITForms/RVAT/FormVATETLA01_Signatory.aspx,

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Default" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_Default" Culture="en-GB" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <html><head runat="server"><title></title><script type="text/javascript">
 // A form of the list clicked: its number, table, name, year (the row's Year), filing date and software (the row's SoftId by

@@ -25,3 +25,24 @@ function SetOptionAccordingToCheckBox() {
     document.getElementById("ChkListPay").onclick();
     document.getElementById("RblstSch2").onclick();
 }
+
+// The grids' rows (also of Rajasthan's ETLA-01 and LTH-01 point grids): a row clicked is the one the grid's Delete
+// takes (its index in the grid's hidden field), shown picked; a box entered has its text selected.
+function SelectRow(index, hdn) {
+    hdn.value = index;
+    var row = window.event && window.event.currentTarget;
+    if (!row || !row.parentNode) return;
+    for (var r = row.parentNode.firstChild; r; r = r.nextSibling)
+        if (r.style) r.style.backgroundColor = "";
+    row.style.backgroundColor = "cyan";
+}
+function SelectTextData(box) { box.select(); }
+
+// The last box of a grid's last row: Enter adds a row (the grid's Add more); the other keys as check_digit_keypress.
+function check_digit_keypressInGrid(box, btnadd) {
+    if (window.event && window.event.keyCode == 13) {
+        btnadd.click();
+        return false;
+    }
+    return check_digit_keypress(box);
+}

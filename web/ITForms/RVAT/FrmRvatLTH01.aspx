@@ -1,16 +1,15 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="CyleTec_RVAT_RegistrationForms_FrmRvatLTH01" EnableEventValidation="false" ValidateRequest="false" %>
-<%@ Register Assembly="co_grid" Namespace="co_grid" TagPrefix="cc1" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title><script type="text/javascript" src="../Form13.js"></script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="ButtonDeleteRow7" runat="server" Text="Delete row" OnClick="ButtonDeleteRow7_Click" />
-<asp:GridView ID="GrdPoint10" runat="server" />
-<cc1:co_grid ID="GrdPoint10DeleteRow" runat="server" />
-<asp:GridView ID="GrdPoint2" runat="server" />
-<cc1:co_grid ID="GrdPoint2DeleteRow" runat="server" />
-<asp:GridView ID="GrdPoint7" runat="server" />
+<asp:GridView ID="GrdPoint10" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdPoint10_RowDataBound"><Columns><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData1" runat="server" Text='<%# Eval("Data1") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData2" runat="server" Text='<%# Eval("Data2") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData3" runat="server" Text='<%# Eval("Data3") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData4" runat="server" Text='<%# Eval("Data4") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData5" runat="server" Text='<%# Eval("Data5") %>' /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
+<asp:Button ID="GrdPoint10DeleteRow" runat="server" Text="Delete row" OnClick="GrdPoint10DeleteRow_Click" />
+<asp:GridView ID="GrdPoint2" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdPoint2_RowDataBound"><Columns><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData1" runat="server" Text='<%# Eval("Data1") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData2" runat="server" Text='<%# Eval("Data2") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData3" runat="server" Text='<%# Eval("Data3") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData4" runat="server" Text='<%# Eval("Data4") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData5" runat="server" Text='<%# Eval("Data5") %>' /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
+<asp:Button ID="GrdPoint2DeleteRow" runat="server" Text="Delete row" OnClick="GrdPoint2DeleteRow_Click" />
+<asp:GridView ID="GrdPoint7" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdPoint7_RowDataBound"><Columns><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData1" runat="server" Text='<%# Eval("Data1") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData2" runat="server" Text='<%# Eval("Data2") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData3" runat="server" Text='<%# Eval("Data3") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData4" runat="server" Text='<%# Eval("Data4") %>' /></ItemTemplate></asp:TemplateField><asp:TemplateField><ItemTemplate> <asp:TextBox ID="txtData5" runat="server" Text='<%# Eval("Data5") %>' /></ItemTemplate></asp:TemplateField></Columns></asp:GridView>
 <asp:HiddenField ID="HdnRowNo10" runat="server" />
 <asp:HiddenField ID="HdnRowNo2" runat="server" />
 <asp:HiddenField ID="HdnRowNo7" runat="server" />
