@@ -169,9 +169,9 @@ namespace Tests.Part035
         public void IntimationPageListsTheIntimationsOfTheYearChosenWithTheirAction()
         {
             Exec("CalriMex", "INSERT INTO pmnam (codeno, name, tax) VALUES ('I001', 'Indra Rao', 1)");
-            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, PanNo, TaxClaimed, TaxAllowed, ActionCode, IntimationDate) " +
-                "VALUES ('I001', 2023, 'CPC/2324/A1/1001', 'ITR-1', 'ABCPR1234K', 5000, 4200, 2, '2023-09-14'), " +
-                "('I001', 2022, 'CPC/2223/A1/0999', 'ITR-1', 'ABCPR1234K', 100, 100, 0, '2022-08-01')");
+            Exec("CompuData", "INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, PanNo, TaxClaimed, TaxAllowed, ActionCode, IntimationDate, Archive) " +
+                "VALUES ('I001', 2023, 'CPC/2324/A1/1001', 'ITR-1', 'ABCPR1234K', 5000, 4200, 2, '2023-09-14', 1), " +
+                "('I001', 2022, 'CPC/2223/A1/0999', 'ITR-1', 'ABCPR1234K', 100, 100, 0, '2022-08-01', 1)");
             string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation4.aspx"));
             Assert.Contains("Indra Rao", page);
             Assert.Contains("CPC/2324/A1/1001", page);

@@ -137,7 +137,8 @@ namespace Tests.Part035
             Assert.Contains("ReturnStatus.xls", browser.ResponseHeaders["Content-Disposition"]);
         }
 
-        // An intimation's action taken, set through the status endpoint, shows on the intimations page with its remark.
+        // An intimation with no action (Intimation1), its action set through the status endpoint, shows among those whose action
+        // is decided (Intimation2) with its remark.
         [Fact]
         public void IntimationStatusUpdatedShowsOnTheIntimationsPage()
         {
@@ -147,11 +148,11 @@ namespace Tests.Part035
                 new System.Data.SqlClient.SqlCommand("INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, ActionCode, IntimationDate) " +
                     "VALUES ('IU1', 2023, 'CPC/2324/U1/7007', 'ITR-2', 0, '2023-10-03')", con).ExecuteNonQuery();
             }
-            Assert.Contains("CPC/2324/U1/7007", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation4.aspx"))); // RowId 1
+            Assert.Contains("CPC/2324/U1/7007", browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation1.aspx"))); // RowId 1
             string reply = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/UpdateIntStatus.aspx?Ayear=2023&RowId=1&actTaken=2" +
                 "&Adate=2024-01-05&remark=rectification%20filed"));
             Assert.StartsWith("YES~1~", reply);
-            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation4.aspx"));
+            string page = browser.DownloadString(app.Host.Url("/Master/OfficeAssistance/Intimation2.aspx"));
             Assert.Contains("<option selected=\"selected\" value=\"2\">Rectification</option>", page);
             Assert.Contains("rectification filed", page);
         }

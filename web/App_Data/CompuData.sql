@@ -1318,9 +1318,10 @@ CREATE PROCEDURE usp_tax_Intimation143 @QryId varchar(20), @Assyear int = 0, @so
     @Rowid int = 0, @ActTaken int = NULL, @ActCode int = NULL, @ActionDt datetime = NULL, @Remark varchar(500) = NULL,
     @Archive int = NULL, @chkdemand bit = NULL, @demanddt datetime = NULL, @ResponseDeptt varchar(max) = NULL,
     @ReOpen bit = NULL, @ResponsDt datetime = NULL AS
--- The list of a page (@pageno): Intimation1 (1) those not archived with no action decided, Intimation2 and 3 (2, 3: the
--- action and the department's response to it) those not archived with an action, Intimation4 (4) the archived ones; the
--- others (Intimation143 0, SearchIntimation 99) all.
+-- The list of a page (@pageno): Intimation1 (1) those not archived whose action is not decided (none, or one of the
+-- kind's own that only its list offers: ITR-V resent, letter to the department, ...), Intimation2 and 3 (2, 3: the action
+-- and the department's response to it) those not archived that are agreed to, rectified or appealed (their lists'
+-- actions), Intimation4 (4) the archived ones; the others (Intimation143 0, SearchIntimation 99) all.
 IF @QryId IN ('Select', 'ALLYEAR')
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo,
@@ -1332,7 +1333,7 @@ IF @QryId IN ('Select', 'ALLYEAR')
         LEFT JOIN CalriMex..tbl_Mst_PartyPassword pw ON pw.CodeNo = i.ClientId
     WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
         AND (ISNULL(@pageno, 0) NOT IN (1, 2, 3, 4) OR (@pageno = 4 AND ISNULL(i.Archive, 0) = 1)
-            OR (ISNULL(i.Archive, 0) = 0 AND ((@pageno = 1 AND ISNULL(i.ActionCode, 0) = 0) OR (@pageno IN (2, 3) AND ISNULL(i.ActionCode, 0) <> 0))))
+            OR (ISNULL(i.Archive, 0) = 0 AND ((@pageno = 1 AND ISNULL(i.ActionCode, 0) NOT IN (1, 2, 3)) OR (@pageno IN (2, 3) AND i.ActionCode IN (1, 2, 3)))))
         AND (ISNULL(@Filter, '') IN ('', '0', 'All') OR i.Itr = @Filter)
         AND (ISNULL(@ActionFilter, -1) < 0 OR ISNULL(i.ActionCode, 0) = @ActionFilter)
         AND (@FromDt IS NULL OR (CASE @DateCol WHEN 2 THEN i.IntimationDate ELSE i.ImpDate END) BETWEEN @FromDt AND @Todt)
