@@ -222,10 +222,10 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatETLA01 : System.Web.U
             TxtDeclaI.Text, TxtPlace.Text, TxtName.Text, Addresss, TxtStatus.Text);
 
 
-        // The loop keeps overwriting SrNo, so it ends holding the SrNo of the last row this query
-        // returns. That value then keys all three grid saves below.
-        DataSet ds = dcn.FillDataset("select * from tbl_rvt_MastETLA01 ", CommandType.Text);
-        if (ds.Tables[0].Rows.Count > 0)
+        // The form opened keeps its SrNo; a new one (SrNo 0) takes the number the save just gave it,
+        // the party's latest form. That value then keys all three grid saves below.
+        DataSet ds = dcn.FillDataset("usp_rvt_MastETLA01", "@QryType~@CLIENTID", 11, sCodeNo);
+        if (SrNo == 0 && ds.Tables[0].Rows.Count > 0)
         {
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {

@@ -254,12 +254,13 @@ public partial class CyleTec_RVAT_RegistrationForms_FrmRvatLTH01 : System.Web.UI
             );
         string StrQry1 = "select * from tbl_rvt_MastLTH01";
         DataSet dst1 = dc.FillDataset(StrQry1, CommandType.Text);
-        if (dst1.Tables[0].Rows.Count > 0)
+        if (SrNo == 0 && dst1.Tables[0].Rows.Count > 0)
         {
-            // Only the last row read is kept, so SrNo ends up as the SrNo of the last row the
-            // query returns. Convert.ToUInt16 throws for values above 65535.
+            // The form opened keeps its SrNo; a new one takes the SrNo of the party's last row, the
+            // one the save just made. Convert.ToUInt16 throws for values above 65535.
             for (int i = 0; i < dst1.Tables[0].Rows.Count; i++)
-                SrNo = Convert.ToUInt16(dst1.Tables[0].Rows[i]["SrNo"]);
+                if (Convert.ToString(dst1.Tables[0].Rows[i]["CLIENTID"]) == sCodeNo)
+                    SrNo = Convert.ToUInt16(dst1.Tables[0].Rows[i]["SrNo"]);
         }
         // The grids are saved only after the master row is written, because SaveGridInTable looks
         // that row up to get MasterId.

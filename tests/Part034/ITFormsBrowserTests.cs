@@ -272,8 +272,8 @@ namespace Tests.Part034
             }
         }
 
-        // Form 13 New and Latest (a party each): grids V to IX take row 11 by Add more and row 12 by Enter in row 11's last box
-        // (its digits kept, a letter refused), both saved and there when the form is opened again.
+        // Form 13 New and Latest (a party each): no lone Add more; grids V to IX take row 11 by their Add more and row 12 by Enter
+        // in row 11's last box (its digits kept, a letter refused), both saved and there when the form is opened again.
         [Fact]
         public void Form13GridsVToIXTakeRows11And12SavedAndOpenedAgain()
         {
@@ -285,6 +285,7 @@ namespace Tests.Part034
                     string page = "/ITForms/" + f[0].Replace(" ", "") + ".aspx";
                     c.ClickAndWait("#BtnTds");
                     Create(c, f[0], page);
+                    Assert.False(c.Has("#AddMoreRow"));
                     foreach (var g in new[] { "V", "VI", "VII", "VIII", "IX" })
                     {
                         string last = "#GridView" + g + " tr:last-child ";

@@ -104,6 +104,24 @@ namespace Tests.Part034Vat
             return c.Downloaded("Form.rtf");
         }
 
+        // A second form of the party made with a point 2 row, then the first opened again, its point 2 row changed and saved:
+        // the change on the first form (its grid saves keyed by the form opened), the second's row left.
+        void Second(Chromium c, string form, string page, int column, string db, string master)
+        {
+            string box = "#GrdPoint2 tr:nth-child(2) td:nth-child(" + column + ") input";
+            ITFormsBrowserTests.Create(c, form, page);
+            c.Type(box, "SECOND");
+            Go(c, "#Button1", "/ITForms/Default.aspx");
+            ITFormsBrowserTests.Row(c, form);
+            Go(c, "#BtnEdit", page);
+            c.Type(box, "CHANGED");
+            Go(c, "#Button1", "/ITForms/Default.aspx");
+            string sql = "SELECT COUNT(*) FROM " + master + " m JOIN " + master + "Detail d ON d.MasterId = m.EntryId WHERE m.CLIENTID = 'G801' AND d.Data" +
+                column + " = '{0}' AND m.SrNo = {1}";
+            Assert.Equal(1L, Convert.ToInt64(app.Sql.Scalar(db, string.Format(sql, "CHANGED", 1))));
+            Assert.Equal(1L, Convert.ToInt64(app.Sql.Scalar(db, string.Format(sql, "SECOND", 2))));
+        }
+
         // ETLA-01 (FrmRvatETLA01) and LTH-01's point grids: rows typed, added and deleted, saved and opened again; ETLA-01's point
         // 10 number (its fifth cell) typed as a word made 0 by Add row, as its code makes it; LTH-01's point 7 date (its fifth)
         // refused when it is none.
@@ -123,6 +141,7 @@ namespace Tests.Part034Vat
                 Assert.Equal("0", c.Find("#GrdPoint10 tr:nth-child(2) td:nth-child(5) input").GetAttribute("value"));
                 Assert.Contains("CH-801", Reopened(c, "FrmRvatETLA01", "/ITForms/RVAT/FrmRvatETLA01.aspx", "GrdPoint2", "GrdPoint7", "GrdPoint10"));
                 Assert.Equal("0", app.Sql.Scalar("CyleTec_RVAT", "SELECT Data5 FROM tbl_rvt_MastETLA01Detail WHERE CLIENTID = 'G801' AND Data3 = 'GrdPoint10 ONE'"));
+                Second(c, "FrmRvatETLA01", "/ITForms/RVAT/FrmRvatETLA01.aspx", 2, "CyleTec_RVAT", "tbl_rvt_MastETLA01");
 
                 ITFormsBrowserTests.Create(c, "FrmRvatLTH01", "/ITForms/RVAT/FrmRvatLTH01.aspx");
                 c.Type("#TxtFirmName", "SUNRISE HOTEL");
@@ -138,6 +157,7 @@ namespace Tests.Part034Vat
                     Point(c, g[0], g[1], g[2], 1);
                 Reopened(c, "FrmRvatLTH01", "/ITForms/RVAT/FrmRvatLTH01.aspx", "GrdPoint2", "GrdPoint7", "GrdPoint10");
                 Assert.Equal("05-Apr-2012", app.Sql.Scalar("CalriMex", "SELECT Data5 FROM tbl_rvt_MastLTH01Detail WHERE CLIENTID = 'G801' AND Data1 = 'GrdPoint7 ONE'"));
+                Second(c, "FrmRvatLTH01", "/ITForms/RVAT/FrmRvatLTH01.aspx", 1, "CalriMex", "tbl_rvt_MastLTH01");
             }
         }
 

@@ -381,7 +381,7 @@ namespace Tests.Part035
 
         // Intimation143: 26AS of one party's intimation, the rectification of the other (refused: no return filed); one
         // marked processed, the other archived (its box ticked when the list is read again); the report of the year's
-        // intimations.
+        // intimations, its dates day first.
         [Fact]
         public void IntimationsPickedOnIntimation143AndMarkedProcessedAndArchived()
         {
@@ -401,15 +401,17 @@ namespace Tests.Part035
                 Assert.False(RowOf(c, "OJ01").FindElement(By.CssSelector("input[id*=ChkArchive]")).Selected);
                 c.SelectAndWait("#DdlAssYear", "2022");
                 c.ClickAndWait("#BtnReport");
-                Assert.Contains("Intimated OJ01", c.Downloaded("clt.rtf"));
+                string report = c.Downloaded("clt.rtf");
+                Assert.Contains("Intimated OJ01", report);
+                Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), report);
             }
         }
 
         // Intimation2-4 list what they are for: two intimations given an action on Intimation1 (its row's list, dated the day
         // chosen) leave it for Intimation2 and 3 (action decided, and its response), where the other's 26AS is opened, its
-        // departmental letter on Intimation3, and a row's computation in the intimation's year (the tax module's page, in no
-        // part); one then archived on Intimation143 is listed on Intimation4 alone (and its report, "(Archived)"), and its
-        // computation opened there.
+        // departmental letter and report on Intimation3, and a row's computation in the intimation's year (the tax module's page,
+        // in no part); one then archived on Intimation143 is listed on Intimation4 alone (and its report, "(Archived)"), and its
+        // computation opened there; the reports' dates day first.
         [Fact]
         public void IntimationsPickedOnIntimation2To4()
         {
@@ -431,6 +433,8 @@ namespace Tests.Part035
                     Assert.Contains("ImpForm26asNew.aspx?CodeNo=OK02", Opened(c, () => c.ClickAndWait("#Btn26AS")));
                     if (page == "3")
                     {
+                        c.ClickAndWait("#BtnReport");
+                        Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), c.Downloaded("IntimationReport.rtf"));
                         Pick(c, "OK02");
                         c.ClickAndWait("#BtnDeptL");
                         Assert.Contains("DefaultDL.aspx?CodeNo=OK02", c.Driver.Url);
@@ -458,6 +462,7 @@ namespace Tests.Part035
                 c.ClickAndWait("#BtnReport");
                 string report = c.Downloaded("IntimationReport.rtf");
                 Assert.Contains("Intimated OK01", report);
+                Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), report);
                 Assert.DoesNotContain("Intimated OK02", report);
                 Pick(c, "OK01");
                 c.ClickAndWait("#BtnComputation");

@@ -15,7 +15,6 @@
 <asp:Button ID="AddMoreAnIShX" runat="server" Text="Add more" OnClick="AddMoreAnIShX_Click" />
 <asp:Button ID="AddMoreAnIShXI" runat="server" Text="Add more" OnClick="AddMoreAnIShXI_Click" />
 <asp:Button ID="AddMoreAnIShXII" runat="server" Text="Add more" OnClick="AddMoreAnIShXII_Click" />
-<asp:Button ID="AddMoreRow" runat="server" Text="Add more" OnClick="AddMoreRow_Click" />
 <asp:Button ID="BtnAddMore1" runat="server" Text="Add more" OnClick="BtnAddMore1_Click" />
 <asp:Button ID="BtnAddMore2" runat="server" Text="Add more" OnClick="BtnAddMore2_Click" />
 <asp:Button ID="BtnAddMoreGRDIX" runat="server" Text="Add more" OnClick="AddMoreRow_Click" />

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Inherits="Master_OfficeAssistance_Intimation4" %>
+<%@ Page Language="C#" Inherits="Master_OfficeAssistance_Intimation4" Culture="en-GB" %>
 <!DOCTYPE html>
 <html>
 <head runat="server"><title>Intimation u/s 143(1)</title>
