@@ -63,3 +63,10 @@ CREATE PROCEDURE usp_bal_CaroData @QryType int, @Client_id varchar(20), @BranchI
 IF @QryType = 6
     SELECT ClauseNo, Remarks FROM tbl_bal_CaroData WHERE Client_id = @Client_id AND BranchId = @BranchId ORDER BY RowId
 GO
+-- What 034's Forms 29B and 29C read of the year's online activities: the auditor (ApplicableCA, the main database's
+-- Tbl_Mst_AuditorInfo id) the client's form (Form 'FORM29B' or 'FORM29C', of the client or his branch) is given to; the page
+-- fills its auditor from it, else from the client's particulars. No part of this code base writes it.
+CREATE TABLE tbl_bal_OnlineActivities (
+    Client_id varchar(20) NOT NULL, BranchId int NOT NULL DEFAULT 0, Form varchar(20) NOT NULL, ApplicableCA int NULL
+)
+GO
