@@ -8,8 +8,8 @@ namespace Tests.Part005
 {
     // The challan register in Chromium as a user works it, from the login and the register's start page (switchboard
     // "Challan Register"): its buttons, a 280's amounts (split back from a total, saved and deleted), a 280 on a bank added
-    // through New bank, challans ticked for dispatch, GAR-7 and PMT-6 challans saved and printed, a challan cleared and
-    // its clearing date edited.
+    // through New bank, a 281 saved and its download asked for, challans ticked for dispatch, GAR-7 and PMT-6 challans
+    // saved and printed, a challan cleared and its clearing date edited.
     public class ChallanRegisterBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -163,6 +163,27 @@ namespace Tests.Part005
                 c.ClickAndWait("#BtnSaveAdd");
                 Assert.Equal("2024-06-15|0280111|Civil Lines", Sql("CalriMex", "SELECT CONVERT(varchar(10), c.ChallanDate, 120) + '|' + b.BSRCode + '|' + b.Branch " +
                     "FROM tbl_cr_ChallanRegister c JOIN tbl_Mst_Bank b ON b.BankId = c.ChBankId WHERE c.DeductorCode = 'K280' AND c.Total = 12000"));
+            }
+        }
+
+        // TDS's 281 saved under a section of the TDS software; its Download challan reads the deductor's portal login
+        // (CompuData's tbl_tds_TanITDRegInfo), which the office keeps for none here, and answers the page's own message.
+        [Fact]
+        public void A281IsSavedAndItsDownloadAsksForThePortalLogin()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, tds) VALUES ('W281', 'Waman Builders', 1)");
+            using (var c = Start(app))
+            {
+                Form(c, "#BtnTds", "#Button4", "W281", "/ChallanRegister/ChallanEntry.aspx");
+                c.Click("#RbtnTypeofPayment input[value='4']");
+                c.Select("#DdlSection", "94C - Payments to contractors");
+                Amount(c, "#txtTaxAmount", "3200");
+                c.Click("#RbtnPayMode_0");
+                c.Type("#txtChallanDate", "07-Jul-2024");
+                c.ClickAndWait("#BtnSaveAdd");
+                Assert.Equal(3200, Convert.ToInt32(Sql("CalriMex", "SELECT Total FROM tbl_cr_ChallanRegister WHERE FormNo = '281' AND DeductorCode = 'W281' AND SectionId = 2")));
+                c.Click("#BtnDwnChln");
+                Assert.Equal("Enter userid \nEnter password \n", c.Alert());
             }
         }
 

@@ -1473,6 +1473,15 @@ CREATE TABLE tbl_tax_nt (
     isActive bit NOT NULL DEFAULT 1
 )
 GO
+-- A deductor's income-tax portal login for its TAN (005's 281 Download challan and TDS e-payment read it,
+-- ChallanEntryGSTAjax getTDS_ITD_Cred with its registration status); nothing of this code base writes it.
+CREATE TABLE tbl_tds_TanITDRegInfo (
+    DeductorCode varchar(20) NOT NULL PRIMARY KEY,
+    ITD_UserID varchar(100) NULL,
+    ITD_BELVANEX varchar(200) NULL,
+    RegStatus varchar(50) NULL
+)
+GO
 -- The SMS queue of the client data (018's calendar puts an event's messages here, RequestId 'dms_<event>').
 CREATE TABLE tbl_co_SMSQueue (
     QueueId int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -20,12 +20,14 @@
             <asp:ListItem Value="1">Q1</asp:ListItem><asp:ListItem Value="2">Q2</asp:ListItem><asp:ListItem Value="3">Q3</asp:ListItem><asp:ListItem Value="4">Q4</asp:ListItem>
         </asp:RadioButtonList>
         <asp:Panel ID="pnlFVU" runat="server" />
-        <asp:Label ID="Label3" runat="server" />
-        <asp:TextBox ID="txtBelvanex" runat="server" />
-        <asp:Button ID="btnOK" runat="server" Text="OK" OnClick="btnOK_Click" />
-        <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
         <asp:HyperLink ID="HyperLink1" runat="server" />
-        <asp:Panel ID="pnlBelvanex" runat="server" />
+        <%-- The new password TRACES asks for (EnablePnl shows it on that answer). --%>
+        <asp:Panel ID="pnlBelvanex" runat="server" style="display:none">
+            <asp:Label ID="Label3" runat="server" />
+            <asp:TextBox ID="txtBelvanex" runat="server" />
+            <asp:Button ID="btnOK" runat="server" Text="OK" OnClick="btnOK_Click" />
+            <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
+        </asp:Panel>
         <asp:Button ID="Button5" runat="server" Text="Download" OnClick="Button5_Click" />
         <asp:Button ID="Button6" runat="server" Text="Exit" />
         <asp:Panel ID="Panel1" runat="server" />
