@@ -246,3 +246,7 @@ GO
 CREATE PROCEDURE usp_mpvat_GetClientDetails @QryType int = 1, @ClientId varchar(20), @FormNo varchar(10) = NULL AS
 SELECT TOP 1 a.id AS AddID, a.addresstype AS AddType FROM CalriMex..tbl_Mst_PartyAddress a WHERE a.codeno = @ClientId ORDER BY a.isdefault DESC, a.id
 GO
+
+-- issue 109: the dealers of an MP VAT party that 031's import of SYNC's MP VAT data (ImportMPVatDealerInfo) writes.
+CREATE TABLE tbl_mpvat_dealer (ClientID varchar(20), Dealer_Name varchar(100), TIN varchar(20))
+GO
