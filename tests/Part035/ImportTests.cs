@@ -278,6 +278,50 @@ namespace Tests.Part035
             }
         }
 
+        // ITR JSONs of AY 2022 of forms 2 and 3 (issue 109), zipped and uploaded on the import page in Chromium, listed, given
+        // codes and imported: the ITR-2's representative (tblGinfo) and its short-term sale of a flat (tblSG and its buyer),
+        // the ITR-3's balance sheet (TblRetuBalPL_Master) in the year's tax database.
+        [Fact]
+        public void ItrTwoAndThreeJsonsAreImportedWithTheirSchedules()
+        {
+            string zip = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "itr-" + Guid.NewGuid().ToString("N") + ".zip");
+            using (var z = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(zip)))
+                foreach (string f in new[] { "ITR2_AY2022.json", "ITR3_AY2022.json" })
+                {
+                    z.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry(f));
+                    byte[] b = System.IO.File.ReadAllBytes(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part035", f));
+                    z.Write(b, 0, b.Length);
+                }
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open(Others + "ImportFromTaxXML.aspx?importType=2513");
+                c.Find("#FlUpldr").SendKeys(zip);
+                c.ClickAndWait("#btnPost");
+                foreach (var code in new[] { new[] { "ITR2_AY2022", "IJ2" }, new[] { "ITR3_AY2022", "IJ3" } })
+                {
+                    var row = c.Wait(() => c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[.//span[.='" + code[0] + "']]")));
+                    var box = row.FindElement(OpenQA.Selenium.By.CssSelector("input[id*='_TextBox1_']"));
+                    box.Clear();
+                    box.SendKeys(code[1]);
+                    new OpenQA.Selenium.Support.UI.SelectElement(row.FindElement(OpenQA.Selenium.By.CssSelector("select"))).SelectByText("[01] Individual");
+                }
+                c.Click("#btnOK");
+                Assert.Equal("Successfully Imported.", c.Alert(600));
+            }
+            System.IO.File.Delete(zip);
+            Assert.Equal("NEHA  KULKARNI|ABCPK2222M|PUNE", Party("IJ2"));
+            Assert.Equal("VIKAS  DESHPANDE|ABCPD3333N|NASHIK", Party("IJ3"));
+            using (var con = new SqlConnection(app.Sql.ConnectionString("Tax")))
+            {
+                con.Open();
+                Assert.Equal("1|SURESH KULKARNI|ABCPK1111L", new SqlCommand("SELECT CAST(RepFlag AS varchar) + '|' + RepName + '|' + RepPAN FROM tblGinfo WHERE ClientID = 'IJ2'", con).ExecuteScalar());
+                Assert.Equal(3000000m, Convert.ToDecimal(new SqlCommand("SELECT SGSALPAC FROM tblSG WHERE ClientId = 'IJ2'", con).ExecuteScalar()));
+                Assert.Equal("RAHUL JOSHI", new SqlCommand("SELECT bname FROM tbl_tax_BuyerCgDetail WHERE CodeNo = 'IJ2'", con).ExecuteScalar());
+                Assert.Equal(500000m, Convert.ToDecimal(new SqlCommand("SELECT P1 FROM TblRetuBalPL_Master WHERE CodeNo = 'IJ3'", con).ExecuteScalar()));
+            }
+        }
+
         // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
         // (031's ImportSwData lists them without making the OLE DB connections Mono lacks).
         [Fact]
