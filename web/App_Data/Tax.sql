@@ -761,7 +761,7 @@ CREATE TABLE tblossp (ClientID varchar(20), MinerID int, CountryCode varchar(100
     OSSPHEADID varchar(100), OSSpID decimal(18,2), OSSPINBP decimal(18,2), ossplsset decimal(18,2), OSSPPartic varchar(100), OSSPRATE decimal(18,2),
     OSSPTAX decimal(18,2), period int)
 GO
-ALTER TABLE tblpm ADD Audit int, CFLoss int, CompanyStatus int, ect int, IASBal int, LLPNO varchar(50), Rmonth int, rstatusN1 int, rstatusN2 int
+ALTER TABLE tblpm ADD Audit int, CFLoss int, CompanyStatus int, ect int, IASBal int, LLPNO varchar(50), Rmonth int, rstatusN1 int, rstatusN2 int, SignDesignation varchar(50)
 GO
 CREATE TABLE tblpt (ClientId varchar(20), MinorID int, ISANNEX_EXPENSES int, PTAudit decimal(18,2), PTCG decimal(18,2), PTEXP decimal(18,2),
     PTINT decimal(18,2), PTNETINC decimal(18,2), PTNM varchar(100), PTPAN varchar(100), PTPROFIT decimal(18,2), PTREMU decimal(18,2),
@@ -850,7 +850,7 @@ CREATE TABLE tblretubalpl_6 (clientid varchar(20), Srno int, F5Str varchar(100),
 GO
 CREATE TABLE tblretubalpl_detail (CodeNo varchar(20), BSNo int, BSType int, C1 decimal(18,2), C2 decimal(18,2), C3 decimal(18,2), C4 decimal(18,2),
     C5 decimal(18,2), C6 decimal(18,2), C7 decimal(18,2), C8 decimal(18,2), C9 decimal(18,2), C10 decimal(18,2), C11 decimal(18,2),
-    C12 decimal(18,2), C13 decimal(18,2), C14 decimal(18,2), C15 decimal(18,2), C16 decimal(18,2), PointNo int)
+    C12 decimal(18,2), C13 decimal(18,2), C14 decimal(18,2), C15 decimal(18,2), C16 decimal(18,2), C17 decimal(18,2), C18 decimal(18,2), PointNo int)
 GO
 CREATE TABLE tblretubalpl_master (CodeNo varchar(20), BSName varchar(50), BSNo int, BSType int, P1 decimal(18,2), P2 decimal(18,2), P3 decimal(18,2),
     P4 decimal(18,2), P5 decimal(18,2), P6 decimal(18,2), P7 decimal(18,2), P8 decimal(18,2), P9 decimal(18,2), P10 decimal(18,2), P11 decimal(18,2),
