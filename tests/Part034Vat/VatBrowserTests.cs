@@ -107,12 +107,14 @@ namespace Tests.Part034Vat
             }
         }
 
-        // Select address clicked, the party's Kanpur address clicked in the picker, then the picker's button.
+        // Select address clicked, the party's Kanpur address clicked in the picker, then the picker's button, once the picker
+        // can hand its choice back (the opener's feDialog has hooked its close: window.feHooked), as it can by the time a user has read it.
         static void Pick(Chromium c, string button)
         {
             var before = c.Driver.WindowHandles;
             c.Click("#ImpAdd");
             c.SwitchToNewWindow(before);
+            c.Wait(() => true.Equals(c.Driver.ExecuteScript("return window.feHooked")));
             c.Driver.FindElement(By.XPath("//table[@id='GridView1']//tr[td[normalize-space()='Kanpur']]")).Click();
             c.Click(button);
             c.Driver.SwitchTo().Window(before[0]);
