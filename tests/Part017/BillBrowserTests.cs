@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using OpenQA.Selenium;
+using OpenQA.Selenium.Support.UI;
 using Tests.Part035;
 using Xunit;
 
@@ -59,6 +60,8 @@ namespace Tests.Part017
         }
 
         static string Value(Chromium c, string css) { return c.Find(css).GetAttribute("value"); }
+
+        static string Chosen(Chromium c, string css) { return new SelectElement(c.Find(css)).SelectedOption.Text; }
 
         static string Line(int n, string box) { return "input[name='Grid$ctl0" + (n + 1) + "$" + box + "']"; }
 
@@ -221,6 +224,123 @@ namespace Tests.Part017
                     Assert.Contains(r[1], rtf);
                     Assert.Contains("20/06/2024", rtf);
                 }
+
+                // A bill printed by its number (Print bills).
+                c.Open("/Bill/FrmFirstScreen.aspx");
+                Posted(c, () => c.Click("#BtnBillPreview"));
+                c.Type("#txtbillno", "MC/2");
+                Posted(c, () => c.Click("#Btnprint"));
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("MC/2", rtf);
+                Assert.Contains("2360.00", rtf);
+                Assert.DoesNotContain("MC/3", rtf);
+            }
+        }
+
+        // The bill page's Top, Next, Previous and Bottom walk the company's bills of the year in the order they were made (Next
+        // with no bill open and none made finds none); the receipt page's walk its receipts.
+        [Fact]
+        public void BillsAndReceiptsAreWalkedThroughWithTopNextPreviousAndBottom()
+        {
+            using (var c = FirstScreen("Joshi & Co", "JC/", "J001", "Joshi Motors"))
+            {
+                Posted(c, () => c.Click("#BtnBill"));
+                c.Click("#BtnNext");
+                Assert.Equal("No Record Found", c.Alert());
+                Posted(c, () => c.Click("#BtnExit"));
+                foreach (string amount in new[] { "1000", "2000", "3000" })
+                    Bill(c, "J001", amount);
+                Posted(c, () => c.Click("#BtnBill"));
+                foreach (string step in new[] { "Top JC/1", "Next JC/2", "Next JC/3", "Previous JC/2", "Bottom JC/3" })
+                {
+                    Posted(c, () => c.Click("#Btn" + step.Split(' ')[0]));
+                    Assert.Equal(step.Split(' ')[1], Value(c, "#TxtBillNo"));
+                }
+                Posted(c, () => c.Click("#BtnExit"));
+                foreach (string amount in new[] { "1180", "2360", "3540" })
+                {
+                    Receipt(c, "J001", amount);
+                    Posted(c, () => c.Click("#BtnExit"));
+                }
+                Posted(c, () => c.Click("#BtnReceipt"));
+                foreach (string step in new[] { "Top R/1 1180", "Next R/2 2360", "Next R/3 3540", "Previous R/2 2360", "Bottom R/3 3540" })
+                {
+                    string[] s = step.Split(' ');
+                    Posted(c, () => c.Click("#Btn" + s[0]));
+                    Assert.Equal(s[1], Value(c, "#TxtReceiptNo"));
+                    Assert.Equal(s[2], Value(c, "#R_Amount_0"));
+                }
+            }
+        }
+
+        // A receipt by cheque on a branch of the bank master (two banks added on its page): the bank and branch picked from the
+        // receipt page's lists; opened again from the search with them, its 5000 changed to 6000 and saved; opened again it
+        // reads 6000 and prints with its bank. The company keeps the last bank: the party's next receipt starts on it.
+        [Fact]
+        public void AReceiptByChequeKeepsItsBankAndIsChangedAndSavedAgain()
+        {
+            using (var c = FirstScreen("Bhatt & Co", "BH/", "B001", "Bhatt Exports", "ChkkeepLastBankDetail", "on"))
+            {
+                foreach (string[] b in new[] { new[] { "0510101", "Canara Bank", "MG Road" }, new[] { "0510102", "Kotak Bank", "Civil Lines" } })
+                {
+                    c.Open("/Master/CommonBankMaster/Form26_BankNewAdd.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("Type=Add"));
+                    c.Type("#txtBsrCode", b[0]);
+                    c.Type("#txtBankName_tDt", b[1]);
+                    c.Type("#txtBranchNm", b[2]);
+                    c.Type("#txtCity", "Jaipur");
+                    c.Select("#DrpDwnState", "Rajasthan");
+                    c.ClickAndWait("#BtnAdd");
+                }
+                c.Open("/Bill/FrmFirstScreen.aspx");
+                Bill(c, "B001", "8500");
+                Posted(c, () => c.Click("#BtnReceipt"));
+                c.Type("#TxtReceiptDate", "20/06/2024");
+                c.Type("#TxtCodeNo", "B001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Posted(c, () => c.Select("#DrpDwnBSR", "KOTAK BANK"));
+                c.Select("#DrpDwnBranchNm", "Civil Lines");
+                c.Type("#R_Amount_0", "5000");
+                c.Click("#RdoCheque");
+                c.Click("#RdoModeofPayment1");
+                c.Type("#TxtCheque_Amount", "5000");
+                c.Type("#TxtCheque_No", "223344");
+                c.Type("#TxtCheque_Date", "20/06/2024");
+                Posted(c, () => c.Click("#BtnSave"));
+                const string saved = "SELECT CAST(r.Grand_Total AS varchar(20)) + '|' + CAST(r.Cheque_Amount AS varchar(20)) + '|' + b.BankName + '|' + b.Branch " +
+                    "FROM tbl_bill_receipt r JOIN tbl_Mst_Bank b ON b.BankId = r.Bank_id WHERE r.CodeNo = 'B001'";
+                Assert.Equal("5000|5000|Kotak Bank|Civil Lines", Query(saved));
+
+                Action open = () =>
+                {
+                    Posted(c, () => c.Click("#BtnSearch"));
+                    c.Type("#TxtCodeNo", "B001");
+                    Posted(c, () => c.Leave("#TxtCodeNo"));
+                    Posted(c, () => c.Driver.FindElement(By.XPath("//tr[td='R/1']")).Click());
+                    Assert.Equal("KOTAK BANK", Chosen(c, "#DrpDwnBSR"));
+                    Assert.Equal("Civil Lines", Chosen(c, "#DrpDwnBranchNm"));
+                };
+                open();
+                Assert.Equal("5000", Value(c, "#R_Amount_0"));
+                Posted(c, () => c.Click("#BtnEdit"));
+                c.Type("#R_Amount_0", "6000");
+                c.Type("#TxtCheque_Amount", "6000");
+                Posted(c, () => c.Click("#BtnSave"));
+                Assert.Equal("6000|6000|Kotak Bank|Civil Lines", Query(saved));
+                Assert.Equal("1|6000", Query("SELECT CAST(COUNT(*) AS varchar(5)) + '|' + CAST(MAX(a.R_Amount) AS varchar(20)) FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.receipt_id = a.Receipt_Id WHERE r.CodeNo = 'B001'"));
+                open();
+                Assert.Equal("6000", Value(c, "#R_Amount_0"));
+                Assert.Equal("6000", Value(c, "#TxtCheque_Amount"));
+                Posted(c, () => c.Click("#Btnprint"));
+                string rtf = c.Downloaded("emp.rtf");
+                Assert.Contains("Kotak Bank Civil Lines", rtf);
+                Assert.Contains("6000", rtf);
+
+                Posted(c, () => c.Click("#BtnExit"));
+                Posted(c, () => c.Click("#BtnReceipt"));
+                c.Type("#TxtCodeNo", "B001");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                Assert.Equal("KOTAK BANK", Chosen(c, "#DrpDwnBSR"));
+                Assert.Equal("Civil Lines", Chosen(c, "#DrpDwnBranchNm"));
             }
         }
 

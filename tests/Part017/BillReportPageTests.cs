@@ -126,7 +126,7 @@ namespace Tests.Part017
         }
 
         // The reports the page makes on the server, shown (RTF.aspx, the report downloaded): the bills of an assessment year (its
-        // list posts the page), the deleted bills' log (Log) and the service-tax register of a period.
+        // list posts the page), the deleted bills' log (Log), the service-tax register of a period and the parties set aside.
         [Fact]
         public void TheReportsMadeOnTheServerAreShown()
         {
@@ -149,6 +149,16 @@ namespace Tests.Part017
                 Assert.Contains("B/0", rtf);
                 Assert.Contains("140", rtf);
                 Assert.DoesNotContain("B/1", rtf);
+
+                // The parties set aside in a year (Active/inactive parties, then the year): the first, set aside as a free case
+                // (with SQL: the bill page sets a party aside and has its test).
+                Exec("INSERT INTO tbl_bill_PartyActDeact (CodeNo, Ass_Year, ActDeact) VALUES ('V001', '2024-2025', 1)");
+                c.ClickAndWait("#btnpartyActivateDeass");
+                c.SelectAndWait("#cmbAssyear3", "2024-2025");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("Vohra Steels", rtf);
+                Assert.Contains("Free Case", rtf);
+                Assert.DoesNotContain("Vij Traders", rtf);
             }
         }
 

@@ -821,6 +821,17 @@ ELSE IF @QryType = 'SelectLast2Bill'
     SELECT TOP 2 bill_id, bill_no, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
 ELSE IF @QryType = 'SelectBillFromCode'
     SELECT bill_id, Bill_No, Bill_Date, Grand_Total FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id
+-- The bill page's Top and Next (FrmBill, AjaxBill Action 16): the first bill of the company's year (@Ass_Year) and kind
+-- (@Is_reim), or the one made after @Bill_Id; Bottom and Previous the last, or the one made before it; none past the ends.
+ELSE IF @QryType IN ('SelectTopBill_Id', 'SelectNextBill_id')
+    SELECT TOP 1 bill_id AS Bill_id, Bill_Date FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+        AND ISNULL(Is_reim, 0) = ISNULL(@Is_reim, 0) AND (@QryType = 'SelectTopBill_Id' OR bill_id > @Bill_Id) ORDER BY bill_id
+ELSE IF @QryType IN ('SelectBottomBill_Id', 'SelectPrevioustBill_Id')
+    SELECT TOP 1 bill_id AS Bill_id, Bill_Date FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+        AND ISNULL(Is_reim, 0) = ISNULL(@Is_reim, 0) AND (@QryType = 'SelectBottomBill_Id' OR bill_id < @Bill_Id) ORDER BY bill_id DESC
+-- BillIdByNoM (a bill printed by its number, frmSelectBillNo): the company's bill of the year numbered @Bill_No.
+ELSE IF @QryType = 'BillIdByNoM'
+    SELECT bill_id AS Bill_Id FROM tbl_bill_Master WHERE Company_Id = @Company_Id AND Bill_No = @Bill_No AND Ass_Year = @Ass_Year
 -- BillIdByNoMrange (the range print, frmSelectBillNoRange): the company's bills numbered @billnofrom..@billnoto (the number after
 -- the company's prefix; 0: no bound), of year @Ass_Year, month @billnomonth (-1: any), dated @billdatefrom..@billdateto and of
 -- group @GrpNo when given, by number; @billnotype (the numbering chosen on the page) is not read.
@@ -909,8 +920,10 @@ BEGIN
     INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Name_Id, Name_Flag, Address_Id, Address_Flag, Receipt_No, Receipt_Date, CashChBoth, Bank_id, BankName, BankBranchName, Remark, Payment_Mode, Cheque_No, Cheque_Date, Cheque_Amount, Cash_Amount, Adjusted_Amount, Total_Amount, Discount_Amount, TDS_Amount, Grand_Total, Dos_Printing, NoofCopiesPrint, CostCenterID, Ass_Year, Receipt_No_Type) VALUES (@Company_Id, @CodeNo, @Name_Id, @Name_Flag, @Address_Id, @Address_Flag, @Receipt_No, @Receipt_Date, @CashChBoth, @Bank_id, @BankName, @BankBranchName, @Remark, @Payment_Mode, @Cheque_No, @Cheque_Date, @Cheque_Amount, @Cash_Amount, @Adjusted_Amount, @Total_Amount, @Discount_Amount, @TDS_Amount, @Grand_Total, @Dos_Printing, @NoofCopiesPrint, @CostCenterID, @Ass_Year, @Receipt_No_Type)
     SET @NewReceiptId = SCOPE_IDENTITY()
 END
+-- GetReceiptById: the receipt with what it holds on no bill (its advance, Bill_Id 0), as ReceiptMaster reads it.
 ELSE IF @QryType = 'GetReceiptById'
-    SELECT * FROM tbl_bill_receipt WHERE receipt_id = @Receipt_id
+    SELECT r.*, ISNULL(a.R_Amount, 0) AS R_Amount, ISNULL(a.R_Discount, 0) AS R_Discount, ISNULL(a.R_Tds, 0) AS R_Tds, ISNULL(a.Certificate_Rec, 0) AS Certificate_Rec
+    FROM tbl_bill_receipt r LEFT JOIN tbl_bill_Adjustment a ON a.Receipt_Id = r.receipt_id AND a.Bill_Id = 0 WHERE r.receipt_id = @Receipt_id
 ELSE IF @QryType = 'DeleteReceipt'
 BEGIN
     INSERT INTO tbl_bill_DeletedLog (LogType, Company_Id, CodeNo, No, Date, Grand_Total)
@@ -966,6 +979,21 @@ ELSE IF @QryType = 'SelectReceiptFromCode'
         r.Grand_Total, r.Cheque_No
     FROM tbl_bill_receipt r WHERE r.CodeNo = @CodeNo AND r.Company_Id = @Company_Id AND (@Ass_Year = 'AllYear' OR r.Ass_Year = @Ass_Year)
         AND (@ChequeDis IS NULL OR ISNULL(r.Cheque_Amount, 0) > 0)
+-- UpdateReceipt (a receipt opened again and saved): all but its party, number and year.
+ELSE IF @QryType = 'UpdateReceipt'
+    UPDATE tbl_bill_receipt SET Company_Id = @Company_Id, Name_Id = @Name_Id, Name_Flag = @Name_Flag, Address_Id = @Address_Id, Address_Flag = @Address_Flag, Receipt_Date = @Receipt_Date, CashChBoth = @CashChBoth, Bank_id = @Bank_id, BankName = @BankName, BankBranchName = @BankBranchName, Remark = @Remark, Payment_Mode = @Payment_Mode, Cheque_No = @Cheque_No, Cheque_Date = @Cheque_Date, Cheque_Amount = @Cheque_Amount, Cash_Amount = @Cash_Amount, Adjusted_Amount = @Adjusted_Amount, Total_Amount = @Total_Amount, Discount_Amount = @Discount_Amount, TDS_Amount = @TDS_Amount, Grand_Total = @Grand_Total, Dos_Printing = @Dos_Printing, NoofCopiesPrint = @NoofCopiesPrint, CostCenterID = @CostCenterID
+    WHERE receipt_id = @Receipt_id
+-- The receipt page's Top and Next (FrmReceipt_new): the first receipt of the company's year, or the one made after
+-- @Receipt_id; Bottom and Previous the last, or the one made before it; none past the ends.
+ELSE IF @QryType IN ('SelectTopReceipt_Id', 'SelectNextReceipt_id')
+    SELECT TOP 1 receipt_id AS Receipt_id FROM tbl_bill_receipt WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+        AND (@QryType = 'SelectTopReceipt_Id' OR receipt_id > CAST(@Receipt_id AS int)) ORDER BY receipt_id
+ELSE IF @QryType IN ('SelectBottomReceipt_Id', 'SelectPrevioustReceipt_Id')
+    SELECT TOP 1 receipt_id AS Receipt_id FROM tbl_bill_receipt WHERE Company_Id = @Company_Id AND Ass_Year = @Ass_Year
+        AND (@QryType = 'SelectBottomReceipt_Id' OR receipt_id < CAST(@Receipt_id AS int)) ORDER BY receipt_id DESC
+-- SelectBank_id (the receipt page of a company that keeps the last bank): the bank of the party's last receipt through one.
+ELSE IF @QryType = 'SelectBank_id'
+    SELECT TOP 1 Bank_id FROM tbl_bill_receipt WHERE Company_Id = @Company_Id AND CodeNo = @CodeNo AND ISNULL(Bank_id, 0) > 0 ORDER BY receipt_id DESC
 GO
 CREATE PROCEDURE UspBillReceiptTRan @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Bill_Id int = NULL, @prevDatefrom varchar(4000) = NULL, @prevDateto varchar(4000) = NULL, @prevflag int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @Receipt_Id int = NULL, @R_Amount int = NULL, @R_Discount int = NULL, @R_Tds int = NULL, @Adjustment_Amt int = NULL, @Certificate_Rec int = NULL, @disCheque_No varchar(4000) = NULL, @disAmt int = NULL, @disCheque_Date datetime = NULL AS
 IF @QryType = 'Insert'
@@ -1259,6 +1287,14 @@ ELSE IF @ReportType = 'servicetax'
     ORDER BY c.Name, b.Bill_Date, b.bill_id
 ELSE IF @ReportType = 'getServicecode'
     SELECT fldname, fld_id FROM tbl_bill_ServiceCode ORDER BY fld_id
+-- partyactdact (the report page's parties set aside, Print_DeactivatedParty): those of year @assyear (every year when it is
+-- blank) of the kinds ticked in @scase ('0~1~3': 1 free case, 2 fee with firm, 3 other case; none ticked, '0': every kind),
+-- by code or, as @sOrderBy asks, by name.
+ELSE IF @ReportType = 'partyactdact'
+    SELECT a.CodeNo AS refcode, ISNULL(p.name, '') AS PartyName, a.ActDeact FROM tbl_bill_PartyActDeact a LEFT JOIN pmnam p ON p.codeno = a.CodeNo
+    WHERE (ISNULL(@assyear, '') = '' OR a.Ass_Year = @assyear) AND ISNULL(a.ActDeact, 0) > 0
+        AND (ISNULL(@scase, '0') = '0' OR CHARINDEX('~' + CAST(a.ActDeact AS varchar(5)) + '~', @scase + '~') > 0)
+    ORDER BY CASE WHEN @sOrderBy LIKE '%PartyName%' THEN ISNULL(p.name, '') ELSE a.CodeNo END, a.CodeNo
 GO
 -- Debit and credit notes (002 DClMaster/DClTran, printed by 003 clsPrint.Print_DebitCreditNote): a note (notetype 0
 -- credit, 1 debit) against a bill of the company, numbered per company and year; its lines in tbl_bill_DCTran.
@@ -5985,6 +6021,14 @@ ELSE IF @qrytype IN (26, 226)
 -- 13: the bank and branch of a BSR code (014 ClsBankFunction.GetBankName, as 005's clearing passes a challan on).
 ELSE IF @qrytype = 13
     SELECT BankName AS Bank, Branch AS BankBranch FROM tbl_Mst_Bank WHERE BSRCode = @BSRCode
+-- The receipt pages' bank lists (014 ClsBankFunction): 14 the banks' names, 15 the branches of @BankName; 18 the bank and
+-- branch of @BankId (a receipt's, as the receipt and cheque dishonour pages and the receipt prints read it).
+ELSE IF @qrytype = 14
+    SELECT DISTINCT BankName AS bank FROM tbl_Mst_Bank WHERE ISNULL(BankName, '') <> '' ORDER BY bank
+ELSE IF @qrytype = 15
+    SELECT Branch AS BankBranch, BankId AS bankid FROM tbl_Mst_Bank WHERE BankName = @BankName ORDER BY Branch
+ELSE IF @qrytype = 18
+    SELECT BankName AS bank, Branch AS BankBranch, BankId AS bankid FROM tbl_Mst_Bank WHERE BankId = @BankId
 ELSE
     SELECT BankId, BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
 GO

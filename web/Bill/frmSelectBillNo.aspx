@@ -1,8 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmSelectBillNo" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:HiddenField ID="IsActiveX" runat="server" />
 <asp:HiddenField ID="mFlag" runat="server" />
 <asp:TextBox ID="txtbillno" runat="server" />
-<asp:Button ID="Btnprint" runat="server" Text="Print" />
+<asp:Button ID="Btnprint" runat="server" Text="Print" OnClick="btnshowbill_Click" />
 </form></body></html>
