@@ -2745,7 +2745,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         if (HdnRowNumber.Value != "")
         {
             Grd_DocDetail.SelectedIndex = Convert.ToInt32(HdnRowNumber.Value);
-            FillAttachGrid(Convert.ToInt64(Session["DocId"]));
+            FillAttachGrid(Convert.ToInt64(((HiddenField)Grd_DocDetail.SelectedRow.FindControl("HdnDocID")).Value));
             Grd_DocDetail.SelectedRow.BackColor = System.Drawing.Color.FromName("#b2e1ff");
         }
     }

@@ -126,9 +126,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
         if (HdnRowNumber.Value != "")
         {
             Grd_DocDetail.SelectedIndex = Convert.ToInt32(HdnRowNumber.Value);
-            // The attachment grid is filled from the document id held in session, not from the
-            // selected row's hidden field.
-            FillAttachGrid(Convert.ToInt32(Session["DocId"]));
+            FillAttachGrid(Convert.ToInt32(((HiddenField)Grd_DocDetail.SelectedRow.FindControl("HdnDocID")).Value));
             Grd_DocDetail.SelectedRow.BackColor = System.Drawing.Color.FromName("#b2e1ff");
         }
     }

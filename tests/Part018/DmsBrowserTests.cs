@@ -93,7 +93,7 @@ namespace Tests.Part018
         }
 
         // Documents taken in through the scanner's stand-in (RenlarelDMS/Scanner.js): two scans, a folder's two files; each
-        // found and opened; a scanned attachment added to one from the search.
+        // found and opened; a scanned attachment given to one from the capture page and to two from the search.
         [Fact]
         public void DocumentsAreScannedAndAFoldersFilesTakenIn()
         {
@@ -118,6 +118,9 @@ namespace Tests.Part018
                         else c.ClickAndWait(P + "LnkScan");
                         c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(title));
                     }
+                    // a scanned attachment given to a document from the capture page: its answer lists it
+                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
+                    Attached(c);
                     FindAndLoad(c, "C0311");
                     var rows = c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]"));
                     Assert.Equal(new[] { 1, 1, 2 }, new[] { "Scanned deed", "Scanned will", "Folder papers" }.Select(s => rows.Count(r => r.Text.Contains(s))));
@@ -131,12 +134,22 @@ namespace Tests.Part018
                     Assert.All(picked, f => Assert.Contains(opened, b => b.SequenceEqual(f)));
                     Assert.Equal(2, opened.Count(b => !picked.Any(b.SequenceEqual) && System.Text.Encoding.ASCII.GetString(b).StartsWith("%PDF-")));
 
-                    FindAndLoad(c, "C0311");
-                    c.ClickAndWait(P + "lnkAttachFile");
-                    FindAndLoad(c, "C0311");
-                    Assert.EndsWith(".pdf", c.Find(P + "GrdAttach input[type=text]").GetAttribute("value"));
+                    // and to two from the search page
+                    foreach (string title in new[] { "Scanned deed", "Scanned will" })
+                    {
+                        FindAndLoad(c, "C0311");
+                        c.ClickAndWait(c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]")).Single(r => r.Text.Contains(title)));
+                        Attached(c);
+                    }
                 }
             }, "Lease deed Joshi.pdf", "Rent receipt Joshi.pdf");
+        }
+
+        // A scanned attachment given to the loaded document: the page answers with its attachment grid listing it.
+        static void Attached(Chromium c)
+        {
+            c.ClickAndWait(P + "lnkAttachFile");
+            Assert.EndsWith(".pdf", c.Driver.FindElements(By.CssSelector(P + "GrdAttach input[type=text]")).Single().GetAttribute("value"));
         }
 
         // Documents of the files named, made in a folder of their own for the test's work (then removed).
@@ -572,6 +585,13 @@ namespace Tests.Part018
                 c.Click(P + "BttnDeleteEvent");
                 Assert.Equal("Delete the selected event?", c.Alert());
                 c.Wait(() => !c.Has("tr[EventId]"));
+
+                // the day view: Previous goes back a day, Next reads the day's events again
+                c.ClickAndWait(P + "rdoDWM_0");
+                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Previous")));
+                Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
+                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Next")));
+                Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
             }
         }
 

@@ -27,9 +27,9 @@
 <asp:Button ID="BttnAddEvent" Text="Add" runat="server" />
 <asp:RadioButtonList ID="rdoDWM" OnSelectedIndexChanged="rdoDWM_SelectedIndexChanged" AutoPostBack="true" runat="server"><asp:ListItem Value="D">Day</asp:ListItem><asp:ListItem Value="W">Week</asp:ListItem><asp:ListItem Value="M" Selected="true">Month</asp:ListItem></asp:RadioButtonList>
 <img id="imgBack" runat="server" />
-<a id="lnkBack" OnServerClick="lnkBack_Click" runat="server">Previous month</a>
+<a id="lnkBack" OnServerClick="lnkBack_Click" runat="server">Previous</a>
 <img id="imgNext" runat="server" />
-<a id="lnkNext" OnServerClick="lnkNext_Click" runat="server">Next month</a>
+<a id="lnkNext" OnServerClick="lnkNext_Click" runat="server">Next</a>
 <asp:UpdateProgress ID="upgr" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
 <asp:LinkButton ID="lnkRefresh" OnClick="lnkRefresh_Click" Text="Refresh" runat="server" />
 <table><asp:Repeater ID="rptEventList" runat="server"><ItemTemplate><tr id="Tr" runat="server" cColor='<%# Eval("cColor") %>' EventId='<%# Eval("AutoId") %>'><td><%# Container.ItemIndex + 1 %></td><td><%# Eval("EventName") %></td><td><%# Eval("EventDateTime") %></td><td><%# Eval("AlertDateTime") %></td><td></td><td></td><td><%# Eval("RepeatOn") %></td><td><%# Eval("ActualAddedDate") %></td></tr></ItemTemplate></asp:Repeater></table>
