@@ -324,6 +324,9 @@ namespace Tests.Part018
             {
                 c.Open("/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0304&Yr=2024");
                 Assert.Equal(new[] { "1", "0", "0", "0", "0", "1" }, ClientDocumentsTests.Row(c.Source, "ITR-V"));
+                // the client documents' trial: its first day kept (encrypted), 60 days left
+                Assert.Equal("60", c.Find("input[id$='hdntrialdays']").GetAttribute("value"));
+                Assert.NotEqual("", Convert.ToString(app.Sql.Scalar("CalriMex", "SELECT DocMasterStDt FROM tblMast_Setup")));
                 Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, ForYear(c, "2020-2021", "ITR-V"));
             }
         }
@@ -526,7 +529,68 @@ namespace Tests.Part018
                 c.Click("#ctl00_lnkContacts");
                 c.WaitForPage("/ContactList.aspx");
                 Assert.Equal(2, c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Count(r => r.Text.Contains("Meera Iyer")));
+
+                // a contacts' Excel sheet (validated: its Hide sheet says so) imported with its addresses, the home city listed
+                c.Open("/MelveVo/ImportExportContact.aspx");
+                c.Click(P + "rdoImportOption_1");
+                c.Find(P + "FUpload").SendKeys(ContactsSheet(c.Downloads));
+                c.Wait(() => c.Find("#tblImportExcel").Text.Contains("Kavya Menon"));
+                c.Click(P + "BttnImport");
+                Assert.Equal("Process completed !", c.Alert());
+                c.Wait(() => !c.Has("#tblImportExcel tr"));
+                c.Open("/MelveVo/ContactList.aspx");
+                Assert.Contains("Kochi", c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kavya Menon")).Text);
             }
+        }
+
+        // A contacts' Excel sheet as the import takes it: the headings in row 4, a contact with her three addresses below.
+        static string ContactsSheet(string dir)
+        {
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var hide = book.CreateSheet("Hide").CreateRow(0);
+            hide.CreateCell(0).SetCellValue("Y");
+            hide.CreateCell(2).SetCellValue("PSPL");
+            var names = "Prefix FirstName MiddleName LastName NickName Gender Birthday Anniversary Mobile1 Mobile2 HomePhone BusinessPhone Fax EmailAddress1 EmailAddress2 WebAddress PAN Designation BusinessTitle".Split(' ').ToList();
+            foreach (string place in new[] { "Business", "Home", "Other" })
+                names.AddRange("FlatNo BuildingNo BuildingName Street AreaTaluka CityDistrict State Country PinCode".Split(' ').Select(n => place + n));
+            var sheet = book.CreateSheet("Contacts");
+            var heads = sheet.CreateRow(3);
+            var row = sheet.CreateRow(4);
+            var values = new System.Collections.Generic.Dictionary<string, string> { { "FirstName", "Kavya" }, { "LastName", "Menon" }, { "Gender", "Female" },
+                { "Mobile1", "9876501234" }, { "BusinessCityDistrict", "Ernakulam" }, { "HomeCityDistrict", "Kochi" }, { "OtherCityDistrict", "Thrissur" } };
+            for (int i = 0; i < names.Count; i++)
+            {
+                heads.CreateCell(i).SetCellValue(names[i]);
+                row.CreateCell(i).SetCellValue(values.ContainsKey(names[i]) ? values[names[i]] : "");
+            }
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, "Contacts.xls");
+            using (var file = File.Create(path)) book.Write(file);
+            return path;
+        }
+
+        // A contact's birthday mail (MailManager.aspx, the contact's Mail birthday wishes) takes a file attached.
+        [Fact]
+        public void AContactsBirthdayMailTakesAnAttachment()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
+                    c.Type(P + "TxtFirstName", "Office");
+                    c.Leave(P + "TxtFirstName");
+                    c.Open("/MelveVo/AddContact.aspx");
+                    c.Type(P + "TxtFirstName", "Ravi");
+                    c.Leave(P + "TxtFirstName");
+                    InOwnWindow(c, P + "BttnMail_Birthday", "/MailManager.aspx", () =>
+                    {
+                        c.Find("#FlAttachment").SendKeys(files[0]);
+                        c.ClickAndWait("#BttnAttach");
+                        Assert.StartsWith("Birthday card Ravi.pdf ", c.Find("#LstAttachment option").Text);
+                    });
+                }
+            }, "Birthday card Ravi.pdf");
         }
 
         // Waits until the page the element was on is replaced by the answer of its postback (the element stale, or its

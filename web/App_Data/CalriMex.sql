@@ -36,7 +36,9 @@ CREATE TABLE tblMast_Setup (
     -- general survey the office last answered (the module call, frmswitchboardreturnstr)
     BackupEffectDate datetime NULL, CoSurvay int NULL,
     -- the DMS's cloud sync as set on dmscloudsetup (1: ask again, 3: off) and the cloud's last answer
-    DmsSyncSetup int NULL, Cloudresponse varchar(1000) NULL
+    DmsSyncSetup int NULL, Cloudresponse varchar(1000) NULL,
+    -- the first day of the client documents' trial (encrypted, as the year's control of their pages writes it)
+    DocMasterStDt varchar(200) NULL
 )
 GO
 -- The database of each software and year ("SoftId,Year"); the common database itself is not listed. COUOption: the variant

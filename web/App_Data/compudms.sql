@@ -292,7 +292,12 @@ CREATE TABLE tbl_DMS_AddressMaster (
     AddressId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     ContactId int NOT NULL,
     pAddress varchar(500) NULL, pFlat varchar(100) NULL, pBuildingNo varchar(100) NULL, pBuildingName varchar(100) NULL,
-    pStreet varchar(100) NULL, pArea varchar(100) NULL, pCity varchar(100) NULL, pState varchar(100) NULL, pCountry varchar(100) NULL, pPinCode varchar(20) NULL
+    pStreet varchar(100) NULL, pArea varchar(100) NULL, pCity varchar(100) NULL, pState varchar(100) NULL, pCountry varchar(100) NULL, pPinCode varchar(20) NULL,
+    -- the other and the business address, as a contacts' Excel sheet brings them in
+    cFlat varchar(100) NULL, cBuildingNo varchar(100) NULL, cBuildingName varchar(100) NULL, cStreet varchar(100) NULL, cArea varchar(100) NULL,
+    cCity varchar(100) NULL, cState varchar(100) NULL, cCountry varchar(100) NULL, cPinCode varchar(20) NULL,
+    bTitle varchar(100) NULL, bDesignation varchar(100) NULL, bFlat varchar(100) NULL, bBuildingNo varchar(100) NULL, bBuildingName varchar(100) NULL,
+    bStreet varchar(100) NULL, bArea varchar(100) NULL, bCity varchar(100) NULL, bState varchar(100) NULL, bCountry varchar(100) NULL, bPinCode varchar(20) NULL
 )
 GO
 CREATE TABLE tbl_DMS_ContactFamilyDetail (
@@ -385,6 +390,13 @@ CREATE TABLE tbl_DMS_CalenderEventsDetail (
 GO
 CREATE TABLE tbl_DMS_CalenderEventsGroup (
     EventId int NOT NULL, GroupId int NULL
+)
+GO
+-- The files attached to a contact's birthday or anniversary mail (AttachFrom 'C', MainId the contact) or to a calendar
+-- event's (AttachFrom 'E', MainId the event), EventId the kind; stored under MelveVo/MailAttachment by AttachmentEncName.
+CREATE TABLE tbl_DMS_MailAttachmentDetail (
+    MainId int NOT NULL, EventId int NOT NULL, AttachFrom varchar(1) NOT NULL, AttachmentName varchar(255) NULL,
+    AttachmentEncName varchar(255) NULL, AttachmentSize bigint NULL
 )
 GO
 -- issue 43: the document types and departments a user's DMS setup starts from (the setup page copies them for the user)

@@ -10,7 +10,7 @@ function ValidateExport() {
     return true;
 }
 function ValidateImport() {
-    if (document.querySelectorAll("#tblImport tr").length) return true;
+    if (document.querySelectorAll("#tblImport tr, #tblImportExcel tr").length) return true;
     alert("No contacts to import.");
     return false;
 }
@@ -43,7 +43,7 @@ var ValidateImport_Excel = ValidateImport;
 <asp:Repeater ID="rptContact" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td></td><td><%# Eval("FullName") %></td><td><%# Eval("MobileNo1") %></td><td><%# Eval("Groups") %></td></tr></ItemTemplate></asp:Repeater>
 </table>
 <table id="tblImportList_Excel" Visible="false" runat="server"><tr><th>Sr</th><th>First name</th><th>Last name</th><th>Mobile</th></tr></table>
-<table>
+<table id="tblImportExcel">
 <asp:Repeater ID="rptContact_Excel" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td><%# Eval("Sr") %></td><td><%# Eval("FirstName") %></td><td><%# Eval("LastName") %></td><td><%# Eval("Mobile1") %></td></tr></ItemTemplate></asp:Repeater>
 </table>
 <table id="tblImportGroup" Visible="false" runat="server"><tr><th colspan="2">Groups of the file not in the list</th></tr></table>

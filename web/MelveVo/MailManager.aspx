@@ -10,4 +10,7 @@
 <asp:DropDownList ID="CboMailTemplate" runat="server" />
 <asp:ListBox ID="LstAttachment" runat="server" />
 <asp:FileUpload ID="FlAttachment" runat="server" />
+<asp:Button ID="BttnAttach" OnClick="BttnAttach_Click" runat="server" Text="Attach" />
+<asp:Button ID="BttnRemove" OnClick="BttnRemove_Click" runat="server" Text="Remove" />
+<asp:Button ID="BttnSave" OnClick="BttnSave_Click" runat="server" Text="Save" />
 </form></body></html>

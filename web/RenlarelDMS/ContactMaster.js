@@ -64,6 +64,14 @@ function FamilyInfo() {
 function AddFamilyMember(contactId) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId); }
 function EditFamilyMember(contactId, row) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId + "&EditId=" + row.getAttribute("ContactId")); }
 function ImportContacts(contactId) { return OpenDialog("../MelveVo/ImportContacts.aspx?ContactId=" + contactId); }
+// The contact's birthday or anniversary mail (MailManager.aspx: its body and attachments), the contact's field and the
+// event's kind given (the family member's page gives the kind first).
+function OpenMailManager(field, eventId) {
+    if (typeof field == "number") { var kind = field; field = eventId; eventId = kind; }
+    var id = ById("HdnContactId").value;
+    if (!id) { alert("Please enter the contact's name first."); return false; }
+    return OpenDialog("../MelveVo/MailManager.aspx?ContactId=" + id + "&FieldName=" + field + "&EventId=" + eventId, function () { });
+}
 
 // The contacts of no group, or of all but the selected one (rdoOption), offered to it (AddGroupMembers.aspx).
 function AddGroupMembers() {
