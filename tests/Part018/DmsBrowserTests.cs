@@ -93,7 +93,7 @@ namespace Tests.Part018
         }
 
         // Documents taken in through the scanner's stand-in (RenlarelDMS/Scanner.js): two scans, a folder's two files; each
-        // found and opened; a scanned attachment added to one from the search.
+        // found and opened; a scanned attachment given to one from the capture page and to two from the search.
         [Fact]
         public void DocumentsAreScannedAndAFoldersFilesTakenIn()
         {
@@ -118,6 +118,9 @@ namespace Tests.Part018
                         else c.ClickAndWait(P + "LnkScan");
                         c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(title));
                     }
+                    // a scanned attachment given to a document from the capture page: its answer lists it
+                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
+                    Attached(c);
                     FindAndLoad(c, "C0311");
                     var rows = c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]"));
                     Assert.Equal(new[] { 1, 1, 2 }, new[] { "Scanned deed", "Scanned will", "Folder papers" }.Select(s => rows.Count(r => r.Text.Contains(s))));
@@ -131,12 +134,22 @@ namespace Tests.Part018
                     Assert.All(picked, f => Assert.Contains(opened, b => b.SequenceEqual(f)));
                     Assert.Equal(2, opened.Count(b => !picked.Any(b.SequenceEqual) && System.Text.Encoding.ASCII.GetString(b).StartsWith("%PDF-")));
 
-                    FindAndLoad(c, "C0311");
-                    c.ClickAndWait(P + "lnkAttachFile");
-                    FindAndLoad(c, "C0311");
-                    Assert.EndsWith(".pdf", c.Find(P + "GrdAttach input[type=text]").GetAttribute("value"));
+                    // and to two from the search page
+                    foreach (string title in new[] { "Scanned deed", "Scanned will" })
+                    {
+                        FindAndLoad(c, "C0311");
+                        c.ClickAndWait(c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]")).Single(r => r.Text.Contains(title)));
+                        Attached(c);
+                    }
                 }
             }, "Lease deed Joshi.pdf", "Rent receipt Joshi.pdf");
+        }
+
+        // A scanned attachment given to the loaded document: the page answers with its attachment grid listing it.
+        static void Attached(Chromium c)
+        {
+            c.ClickAndWait(P + "lnkAttachFile");
+            Assert.EndsWith(".pdf", c.Driver.FindElements(By.CssSelector(P + "GrdAttach input[type=text]")).Single().GetAttribute("value"));
         }
 
         // Documents of the files named, made in a folder of their own for the test's work (then removed).
@@ -311,6 +324,9 @@ namespace Tests.Part018
             {
                 c.Open("/CompuDMS/DocDownLoadClient1.aspx?CodeNo=C0304&Yr=2024");
                 Assert.Equal(new[] { "1", "0", "0", "0", "0", "1" }, ClientDocumentsTests.Row(c.Source, "ITR-V"));
+                // the client documents' trial: its first day kept (encrypted), 60 days left
+                Assert.Equal("60", c.Find("input[id$='hdntrialdays']").GetAttribute("value"));
+                Assert.NotEqual("", Convert.ToString(app.Sql.Scalar("CalriMex", "SELECT DocMasterStDt FROM tblMast_Setup")));
                 Assert.Equal(new[] { "0", "1", "0", "0", "0", "0" }, ForYear(c, "2020-2021", "ITR-V"));
             }
         }
@@ -513,7 +529,68 @@ namespace Tests.Part018
                 c.Click("#ctl00_lnkContacts");
                 c.WaitForPage("/ContactList.aspx");
                 Assert.Equal(2, c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Count(r => r.Text.Contains("Meera Iyer")));
+
+                // a contacts' Excel sheet (validated: its Hide sheet says so) imported with its addresses, the home city listed
+                c.Open("/MelveVo/ImportExportContact.aspx");
+                c.Click(P + "rdoImportOption_1");
+                c.Find(P + "FUpload").SendKeys(ContactsSheet(c.Downloads));
+                c.Wait(() => c.Find("#tblImportExcel").Text.Contains("Kavya Menon"));
+                c.Click(P + "BttnImport");
+                Assert.Equal("Process completed !", c.Alert());
+                c.Wait(() => !c.Has("#tblImportExcel tr"));
+                c.Open("/MelveVo/ContactList.aspx");
+                Assert.Contains("Kochi", c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kavya Menon")).Text);
             }
+        }
+
+        // A contacts' Excel sheet as the import takes it: the headings in row 4, a contact with her three addresses below.
+        static string ContactsSheet(string dir)
+        {
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var hide = book.CreateSheet("Hide").CreateRow(0);
+            hide.CreateCell(0).SetCellValue("Y");
+            hide.CreateCell(2).SetCellValue("PSPL");
+            var names = "Prefix FirstName MiddleName LastName NickName Gender Birthday Anniversary Mobile1 Mobile2 HomePhone BusinessPhone Fax EmailAddress1 EmailAddress2 WebAddress PAN Designation BusinessTitle".Split(' ').ToList();
+            foreach (string place in new[] { "Business", "Home", "Other" })
+                names.AddRange("FlatNo BuildingNo BuildingName Street AreaTaluka CityDistrict State Country PinCode".Split(' ').Select(n => place + n));
+            var sheet = book.CreateSheet("Contacts");
+            var heads = sheet.CreateRow(3);
+            var row = sheet.CreateRow(4);
+            var values = new System.Collections.Generic.Dictionary<string, string> { { "FirstName", "Kavya" }, { "LastName", "Menon" }, { "Gender", "Female" },
+                { "Mobile1", "9876501234" }, { "BusinessCityDistrict", "Ernakulam" }, { "HomeCityDistrict", "Kochi" }, { "OtherCityDistrict", "Thrissur" } };
+            for (int i = 0; i < names.Count; i++)
+            {
+                heads.CreateCell(i).SetCellValue(names[i]);
+                row.CreateCell(i).SetCellValue(values.ContainsKey(names[i]) ? values[names[i]] : "");
+            }
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, "Contacts.xls");
+            using (var file = File.Create(path)) book.Write(file);
+            return path;
+        }
+
+        // A contact's birthday mail (MailManager.aspx, the contact's Mail birthday wishes) takes a file attached.
+        [Fact]
+        public void AContactsBirthdayMailTakesAnAttachment()
+        {
+            WithFiles(files =>
+            {
+                using (Chromium c = EnterDms())
+                {
+                    c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
+                    c.Type(P + "TxtFirstName", "Office");
+                    c.Leave(P + "TxtFirstName");
+                    c.Open("/MelveVo/AddContact.aspx");
+                    c.Type(P + "TxtFirstName", "Ravi");
+                    c.Leave(P + "TxtFirstName");
+                    InOwnWindow(c, P + "BttnMail_Birthday", "/MailManager.aspx", () =>
+                    {
+                        c.Find("#FlAttachment").SendKeys(files[0]);
+                        c.ClickAndWait("#BttnAttach");
+                        Assert.StartsWith("Birthday card Ravi.pdf ", c.Find("#LstAttachment option").Text);
+                    });
+                }
+            }, "Birthday card Ravi.pdf");
         }
 
         // Waits until the page the element was on is replaced by the answer of its postback (the element stale, or its
@@ -572,6 +649,13 @@ namespace Tests.Part018
                 c.Click(P + "BttnDeleteEvent");
                 Assert.Equal("Delete the selected event?", c.Alert());
                 c.Wait(() => !c.Has("tr[EventId]"));
+
+                // the day view: Previous goes back a day, Next reads the day's events again
+                c.ClickAndWait(P + "rdoDWM_0");
+                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Previous")));
+                Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
+                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Next")));
+                Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
             }
         }
 
