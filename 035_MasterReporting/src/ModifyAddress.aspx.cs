@@ -111,6 +111,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         for (int i = 0; i < Rdbadresstype.Items.Count; i++)
         {
             Rdbadresstype.Items[i].Enabled = true;
+            Rdbadresstype.Items[i].Attributes.Remove("disabled"); // Mono renders an item disabled by this attribute only
         }
 
         for (int j = 0; j < dt1.Rows.Count; j++)
@@ -120,6 +121,7 @@ public partial class ModifyAddress : System.Web.UI.Page
             if (drr.Length > 0)
             {
                 Rdbadresstype.Items.FindByValue(v).Enabled = false;
+                Rdbadresstype.Items.FindByValue(v).Attributes["disabled"] = "disabled";
             }
         }
     }

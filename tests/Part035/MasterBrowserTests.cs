@@ -221,8 +221,9 @@ namespace Tests.Part035
 
         // A party's addresses from the party selection's Address (FrmAddress.aspx, the address page): Save with no kind refused,
         // two added as the page is worked (Add, the kind, which posts the page back before "Same as residence" is answered, the
-        // fields, Save), the second made the default; Exit goes back to the party selection, whose Address opens the page again
-        // listing both: one corrected, the other deleted.
+        // fields, Save), the kind the party has not offered again, the second made the default; Exit goes back to the party
+        // selection, whose Address opens the page again listing both: one corrected (only its street retyped), the other
+        // changed, each kept with its area, city, district and PIN; the corrected one deleted.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
@@ -235,34 +236,46 @@ namespace Tests.Part035
                 c.ClickAndWait("#BtnAdd");
                 c.Click("#BtnSave");
                 Assert.Equal("Please Select Address Type", c.Alert());
-                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road" }, new[] { "1", "Works", "MI Road" } })
+                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road", "Bapu Nagar" }, new[] { "1", "Works", "MI Road", "C Scheme" } })
                 {
-                    if (a[0] != "0") c.ClickAndWait("#BtnAdd");
+                    if (a[0] != "0")
+                    {
+                        c.ClickAndWait("#BtnAdd");
+                        Assert.False(c.Find("#Rdbadresstype_0").Enabled);
+                    }
                     c.ClickAndWait("#Rdbadresstype_" + a[0]);
                     c.Type("#txtAddTitle", a[1]);
                     c.Type("#txtStreet", a[2]);
+                    c.Type("#txtArea", a[3]);
                     c.Type("#txtCity", "Jaipur");
+                    c.Type("#txtDistrict", "Jaipur East");
                     c.Type("#TxtPin", "302001");
                     c.Select("#DrpDwnStateList", "Rajasthan");
                     c.ClickAndWait("#BtnSave");
                     Assert.Contains(a[2], c.Find("#grdAddress").Text);
                 }
                 c.Select("#DDlDefaultAddress", "1-Office");
-                Assert.Equal("MI Road Jaipur", c.Find("#LblAdd").Text);
+                Assert.Equal("MI Road C Scheme Jaipur", c.Find("#LblAdd").Text);
                 c.ClickAndWait("#BtnExit");
                 c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
                 Assert.Equal("Works", Scalar("SELECT AddrsTitle FROM tbl_Mst_PartyAddress WHERE codeno = 'AD07' AND isdefault = 1"));
 
                 Addresses(c);
                 Assert.Contains("Tonk Road", c.Find("#grdAddress").Text);
-                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='MI Road']")));
-                c.ClickAndWait("#BtnCorrect");
-                c.Type("#txtStreet", "JLN Marg");
-                c.ClickAndWait("#BtnSave");
-                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='Tonk Road']")));
-                c.ClickAndWait("#btnDelete");
-                Assert.Equal("JLN Marg", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
+                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme" }, new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar" } })
+                {
+                    c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='" + a[0] + "']")));
+                    c.ClickAndWait(a[1]);
+                    c.Type("#txtStreet", a[2]);
+                    c.ClickAndWait("#BtnSave");
+                    Assert.Equal(a[3] + " Jaipur Jaipur East 302001", Scalar("SELECT area + ' ' + city + ' ' + district + ' ' + PIN FROM tbl_Mst_PartyAddress"
+                        + " WHERE codeno = 'AD07' AND street = '" + a[2] + "'"));
+                }
                 Assert.DoesNotContain("Tonk Road", c.Find("#grdAddress").Text);
+                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='JLN Marg']")));
+                c.ClickAndWait("#btnDelete");
+                Assert.Equal("Ajmer Road", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
+                Assert.DoesNotContain("JLN Marg", c.Find("#grdAddress").Text);
             }
         }
 

@@ -90,8 +90,9 @@ namespace ZalvoTor
             }
 
 
-            // Keeps post data loading for this box on every post, so its text is restored.
-            this.Page.RegisterRequiresPostBack(this);
+            // Keeps post data loading for this box on the next post while it is enabled, so its text is restored; a
+            // disabled box is not posted and keeps its text from view state.
+            if (IsEnabled) this.Page.RegisterRequiresPostBack(this);
 
             base.OnPreRender(e);
         }
