@@ -132,6 +132,8 @@ namespace Tests.Part017
                 Assert.Contains("PC/1", pdf);
                 Assert.Contains("10030.00", pdf);
                 Assert.Equal("2", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'P001'"));
+                // the company's state no union territory: its bills take SGST, not UTGST
+                Assert.Equal("0", Query("SELECT MAX(apply_UTGST) FROM tbl_bill_Master WHERE CodeNo = 'P001'"));
 
                 // Its party's account (Account): the date range page in a window of its own, whose OK prints the party's ledger.
                 var before = c.Driver.WindowHandles;

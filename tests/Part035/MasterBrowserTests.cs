@@ -54,6 +54,11 @@ namespace Tests.Part035
             {
                 c.SignIn();
                 c.Open("/CalriMex/UserCreation.aspx"); // the user management screen
+                foreach (string state in new[] { "Disabled", "Enabled" }) // its login system switched off, then on again
+                {
+                    c.ClickAndWait("#BtnLoginSystem");
+                    Assert.Contains("Login System is currently " + state, c.Find("#LblLogin").Text);
+                }
                 c.ClickAndWait("#btnCreateGroup");
                 InFrame(c, "#txtGroupName");
                 c.Type("#txtGroupName", "Clerks");
@@ -276,7 +281,39 @@ namespace Tests.Part035
                 c.ClickAndWait("#btnDelete");
                 Assert.Equal("Ajmer Road", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
                 Assert.DoesNotContain("JLN Marg", c.Find("#grdAddress").Text);
+
+                // The reports page's Address Changed: the changed address after the one it replaced, the first as New.
+                string change = Report(c, "Address Changed");
+                int was = change.IndexOf("Tonk Road Bapu Nagar Jaipur"), now = change.IndexOf("Ajmer Road Bapu Nagar Jaipur");
+                Assert.True(change.IndexOf("Ravi Kumar") < was && was < change.IndexOf("New", was + 1) && change.IndexOf("New", was + 1) < now, change);
+                Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), change.Substring(now));
             }
+        }
+
+        // The reports page's Clients Deleted: a party deleted (renamed ZZXX and logged as DeleteParty does, with SQL: that page
+        // has its own test) listed under its old code with its PAN, address, the day and the reason given.
+        [Fact]
+        public void DeletedPartyIsListedWithItsReason()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('ZZXX00001', 'Gone Traders', '01', 'ABCPG1234K', 1);"
+                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city) VALUES ('ZZXX00001', 1, 2, 'Station Road', 'Civil Lines', 'Kota');"
+                + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('GT01', 'firm closed', GETDATE())");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                string list = Report(c, "Clients Deleted");
+                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Station Road Civil Lines Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed" })
+                    Assert.Contains(s, list);
+            }
+        }
+
+        // The switchboard's Reports, the link clicked there: the report it opens (RTF.aspx's download).
+        static string Report(Chromium c, string link)
+        {
+            c.Open("/CalriMexV2/switchboard.aspx");
+            c.Module("Reports");
+            c.Driver.FindElementByLinkText(link).Click();
+            return c.Downloaded("clt.rtf");
         }
 
         // The party picked on the party selection, its Address clicked.

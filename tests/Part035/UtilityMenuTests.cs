@@ -60,6 +60,27 @@ namespace Tests.Part035
             }
         }
 
+        // The menu's OTP setup: the employees' OTP switched on and saved, ticked when the page is opened again.
+        [Fact]
+        public void OtpSwitchIsSavedFromTheMenu()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Utility");
+                c.Driver.FindElementByLinkText("OTP setup").Click();
+                c.WaitForPage("/CalriMex/OTPSetup.aspx");
+                Assert.False(c.Find("#chkEmployeeapplicable").Selected);
+                c.Click("#chkEmployeeapplicable");
+                c.ClickAndWait("#btnShow");
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("OTP setup").Click();
+                c.WaitForPage("/CalriMex/OTPSetup.aspx");
+                Assert.True(c.Find("#chkEmployeeapplicable").Selected);
+                Assert.False(c.Find("#chkAdminapplicable").Selected);
+            }
+        }
+
         // Two backups saved more than two years ago, listed by the menu's Delete backups (the user's), ticked, and deleted.
         [Fact]
         public void OldBackupsAreListedAndDeletedFromTheMenu()

@@ -223,9 +223,15 @@ CREATE PROCEDURE uspMast_Setup @QType int = 0, @webupdateday int = NULL, @cmsDea
     @RunNewVersion bit = NULL, @NewVersionStr varchar(50) = NULL, @ServerDate datetime = NULL,
     @cmsUs varchar(100) = NULL, @cmsPw varchar(100) = NULL, @cmsPath varchar(200) = NULL, @cmsMail varchar(100) = NULL,
     @cmsCPhone varchar(50) = NULL, @cmsMobile varchar(50) = NULL, @cmsDomain varchar(100) = NULL, @CloudSetupType int = NULL,
-    @CloudResponse varchar(1000) = NULL AS
+    @CloudResponse varchar(1000) = NULL, @LogSys bit = NULL, @EnableOTP varchar(20) = NULL AS
 IF @QType = 7
     UPDATE tblMast_Setup SET cmsDomain = @cmsDomain
+-- 1: the login system switched on or off (the user management screen's Enable/Disable Login System); 19: the OTP switches
+-- (OTPSetup: a character a kind of user, "5" on), which CoSettings.EnableOTPOn* read
+ELSE IF @QType = 1
+    UPDATE tblMast_Setup SET Log_sys = @LogSys
+ELSE IF @QType = 19
+    UPDATE tblMast_Setup SET EnableOTP = @EnableOTP
 ELSE IF @QType = 20
     UPDATE tblMast_Setup SET DmsSyncSetup = @CloudSetupType, Cloudresponse = @CloudResponse, cmsDomain = @cmsDomain
 ELSE IF @QType = 21
@@ -3607,7 +3613,9 @@ CREATE TABLE tbl_Mst_PartyAddress (
     StateCode int NULL, webaddress varchar(100) NULL, STD varchar(10) NULL, PoliceStationName varchar(100) NULL,
     PoliceStationAdd varchar(200) NULL, Policecity varchar(100) NULL, Policestate varchar(100) NULL, Policepin varchar(10) NULL,
     country varchar(50) NULL, Is_SameReadd bit NOT NULL DEFAULT 0, oldadrid int NOT NULL DEFAULT 0,
-    AddrsTitle varchar(100) NULL, isdefault bit NOT NULL DEFAULT 0, isdeleted int NULL
+    AddrsTitle varchar(100) NULL, isdefault bit NOT NULL DEFAULT 0, isdeleted int NULL,
+    -- the day the address was entered (Modifyaddress Insert); with oldadrid, the day it came in place of that one
+    ChangeDate datetime NULL
 )
 GO
 -- The kinds of address (addresstyp as tbl_Mst_PartyAddress.addresstype).
@@ -3650,6 +3658,15 @@ ELSE IF @QryType = 7
     SELECT DISTINCT addresstype FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
 ELSE IF @QryType = 3
     SELECT a.addresstype AS addresstyp, a.*, a.Is_SameReadd FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo AND a.id = @addressId
+-- 102: one address under the names 014's ClientCreation.ClientAddress loads it by (the ITR import's update of a party
+-- already in the master, AjxImport: the stored parts it keeps where the return has none)
+ELSE IF @QryType = 102
+    SELECT a.id AS addressid, a.addresstype AS addresstyp, a.StateCode AS statecode, a.codeno, a.flatno, a.bunm, a.hno, a.street, a.area,
+        a.postoffice, a.city, a.taluka, a.district, a.PIN AS pin, a.Phone1 AS phone1, a.Phone2 AS phone2, a.Mobile AS mobile,
+        '' AS mobile2, '' AS isdcode, a.Fax AS fax, a.MailId1 AS mailid1, a.MailId2 AS mailid2, a.webaddress, a.STD AS stdcode,
+        a.PoliceStationName AS policestationname, a.PoliceStationAdd AS policestationadd, a.Policecity AS policecity,
+        a.Policestate AS policestate, a.Policepin AS policepin, a.country, a.AddrsTitle AS addrstitle, a.Is_SameReadd AS is_samereadd
+    FROM tbl_Mst_PartyAddress a WHERE a.codeno = @CodeNo AND a.id = @addressId
 ELSE IF @QryType = 4
     UPDATE tbl_Mst_PartyAddress SET addresstype = @addresstyp, flatno = @flatno, bunm = @bunm, hno = @hno, street = @street, area = @area,
         postoffice = @postoffice, city = @city, taluka = @taluka, district = @district, PIN = @pin, state = @state, StateCode = @StateCode,
@@ -3702,12 +3719,12 @@ ELSE IF @QryType = 'deleteadd'
 ELSE IF @QryType IN ('Insert', 'InsertDelete')
     INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, bunm, hno, street, area, postoffice, city, taluka, district, PIN,
         state, StateCode, Phone1, Phone2, Mobile, Fax, MailId1, MailId2, webaddress, STD, PoliceStationName, PoliceStationAdd,
-        Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid, AddrsTitle)
+        Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid, AddrsTitle, ChangeDate)
     SELECT @CodeNo, (SELECT ISNULL(MAX(id), 0) + 1 FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo), @addresstyp, @flatno, @bunm, @hno,
         @street, @area, @postoffice, @city, @taluka, @district, @pin, @state, @StateCode, @phone1, @phone2, @mobile, @fax, @mailid1,
         @mailid2, @webaddress, @STD, @PoliceStationName, @PoliceStationAdd, @Policecity, @Policestate, @Policepin, @country,
         @Is_SameReadd, CASE WHEN @QryType = 'InsertDelete' THEN @addressId WHEN @Type = 'Change' THEN ISNULL((SELECT MAX(id) FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo
-            AND addresstype = @addresstyp), 0) ELSE 0 END, @AddrsTitle
+            AND addresstype = @addresstyp), 0) ELSE 0 END, @AddrsTitle, GETDATE()
 ELSE
     UPDATE tbl_Mst_PartyAddress SET addresstype = @addresstyp, flatno = @flatno, bunm = @bunm, hno = @hno, street = @street, area = @area,
         postoffice = @postoffice, city = @city, taluka = @taluka, district = @district, PIN = @pin, state = @state, StateCode = @StateCode,
@@ -4000,8 +4017,8 @@ GO
 INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (5, 'General')
 GO
 INSERT INTO tbl_dpt_FormMaster (FormID, CategoryID, SoftId, FormName, IsDefault, DocFile, bDocFile)
-VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer,\par Refund of [NAME]\par}',
-    0x7B5C727466315C616E73695C64656666307B5C666F6E7474626C7B5C66302054696D6573204E657720526F6D616E3B7D7D5C7061726420546F2074686520417373657373696E67204F6666696365722C5C70617220526566756E64206F66205B4E414D455D5C7061727D)
+VALUES (1, 1, 1, 'Refund request', 1, '{\rtf1\ansi\deff0{\fonttbl{\f0 Times New Roman;}}\pard To the Assessing Officer [WARD],\par Refund of [NAME]\par}',
+    0x7B5C727466315C616E73695C64656666307B5C666F6E7474626C7B5C66302054696D6573204E657720526F6D616E3B7D7D5C7061726420546F2074686520417373657373696E67204F666669636572205B574152445D2C5C70617220526566756E64206F66205B4E414D455D5C7061727D)
 GO
 -- Changes of party codes (ChangeCode/ChangeCodeEx, DeleteParty): QryType 1 records a change and answers its ID,
 -- 2 records how it ended.
@@ -4180,6 +4197,10 @@ ELSE IF @QryTyp = 3
     SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
 ELSE IF @QryTyp = 5
     SELECT '91' AS CountryCode, 'INDIA' AS CountryName
+-- 6: the state named when it is a union territory without a legislature, whose bills take UTGST in place of SGST (017's
+-- bill page, Billing.clsComman.is_utgstApplicable: a row, UTGST)
+ELSE IF @QryTyp = 6
+    SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName AND StateCode IN ('04', '26', '31', '35', '38')
 ELSE
     SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
 GO
@@ -5794,7 +5815,7 @@ GO
 -- 4 whether each software of @Fields (",tax,tds") is active for the party. Code is the column the reports sort by.
 CREATE PROCEDURE usp_Mst_ProcRTF @Qtype int, @Sw varchar(1000) = '', @DFrom varchar(30) = NULL, @DTo varchar(30) = NULL,
     @Fields varchar(500) = '', @cmsassid int = 0 AS
-DECLARE @where varchar(1200), @cols varchar(2000), @f varchar(500), @c varchar(50), @i int
+DECLARE @where varchar(1200), @cols varchar(2000), @f varchar(500), @c varchar(50), @i int, @sql nvarchar(4000)
 SET @where = ' WHERE p.codeno NOT LIKE ''ZZXX%''' + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
 IF @Qtype = 1
     EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.NameCont, '''') AS namecont, ISNULL(a.STD, '''') AS std,
@@ -5817,6 +5838,38 @@ BEGIN
         SET @f = SUBSTRING(@f, @i, LEN(@f))
     END
     EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @cols + ' FROM pmnam p' + @where)
+END
+-- 3: the address change list (AddressChangeList: CodeNo, Name, Address, ChangeDate, sorted on codeno, addressof, rec,
+-- addressid): each address that came in place of another (the address page's Change, on its ChangeDate; from @DFrom to
+-- @DTo where they are given) after the one it replaced (rec 1; 'New' when that one was the party's first)
+ELSE IF @Qtype = 3
+BEGIN
+    SET @sql = N'SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(t.addressof, '''') AS addressof, r.rec,
+        x.id AS addressid, LTRIM(ISNULL(x.flatno, '''') + '' '' + ISNULL(x.bunm, '''') + '' '' + ISNULL(x.street, '''') + '' ''
+        + ISNULL(x.area, '''') + '' '' + ISNULL(x.city, '''')) AS Address,
+        CASE WHEN x.oldadrid = 0 OR x.ChangeDate IS NULL THEN ''New'' ELSE CONVERT(varchar(30), x.ChangeDate, 120) END AS ChangeDate
+        FROM tbl_Mst_PartyAddress n JOIN (SELECT 1 AS rec UNION ALL SELECT 2) r ON 1 = 1
+        JOIN tbl_Mst_PartyAddress x ON x.codeno = n.codeno AND x.id = CASE r.rec WHEN 1 THEN n.oldadrid ELSE n.id END
+        JOIN pmnam p ON p.codeno = n.codeno LEFT JOIN tbl_Mst_AddressType t ON t.addresstyp = n.addresstype' + @where
+        + N' AND n.oldadrid > 0 AND (ISNULL(@DFrom, '''') = '''' OR n.ChangeDate >= CONVERT(datetime, @DFrom))
+        AND (ISNULL(@DTo, '''') = '''' OR n.ChangeDate < DATEADD(day, 1, CONVERT(datetime, @DTo))) ORDER BY p.codeno, n.id, r.rec'
+    EXEC sp_executesql @sql, N'@DFrom varchar(30), @DTo varchar(30)', @DFrom, @DTo
+END
+-- 8: the deleted parties (DeleteClientList: CodeNo, Name, paccno, statu, address, DeleteDate, Reason; from @DFrom to @DTo
+-- where they are given): tbl_mst_DeletedParty's rows, each with the party row DeleteParty renamed ZZXX and its number
+-- among the deletions (usp_Mst_MaxDeleteCode counts them so), of the softwares chosen
+ELSE IF @Qtype = 8
+BEGIN
+    SET @sql = N'SELECT d.Oldcode AS Code, d.Oldcode AS CodeNo, p.name AS Name, ISNULL(p.Paccno, '''') AS paccno,
+        ISNULL(p.statu, '''') AS statu, LTRIM(ISNULL(a.flatno, '''') + '' '' + ISNULL(a.bunm, '''') + '' '' + ISNULL(a.street, '''')
+        + '' '' + ISNULL(a.area, '''') + '' '' + ISNULL(a.city, '''')) AS address, d.DeleteDate, ISNULL(d.Remark, '''') AS Reason
+        FROM tbl_mst_DeletedParty d JOIN pmnam p ON p.codeno = ''ZZXX'' + RIGHT(''0000'' + CAST((SELECT COUNT(*)
+            FROM tbl_mst_DeletedParty e WHERE e.DeleteDate <= d.DeleteDate) AS varchar(10)), 5)
+        LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+        WHERE (ISNULL(@DFrom, '''') = '''' OR d.DeleteDate >= CONVERT(datetime, @DFrom))
+        AND (ISNULL(@DTo, '''') = '''' OR d.DeleteDate <= CONVERT(datetime, @DTo))'
+        + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
+    EXEC sp_executesql @sql, N'@DFrom varchar(30), @DTo varchar(30)', @DFrom, @DTo
 END
 GO
 -- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
@@ -5859,6 +5912,16 @@ ELSE IF @qtype = 0
     SELECT * FROM tbl_Mst_Cities
 ELSE IF @qtype = 55
     DELETE FROM tbl_Mst_Cities WHERE CtId = @ctid
+-- 6: the row of an address's city (014 Function.GetWardRow: the departmental letters' [WARD], the VAT forms' ward), read by
+-- position: the ward at 10, the range at 11; a row of the address's district and state where it names them, the one of
+-- its street, area and PIN first
+ELSE IF @qtype = 6
+    SELECT TOP 1 CtId, City, District, State, StateId, Street, Area, PostOffice, Taluka, Pin, ITWard, ITRange, TDSRange, TDSWard,
+        VatCircle, VATWard, ServeComm, ServeDiv, ServeRange, AOCode, [Range]
+    FROM tbl_Mst_Cities WHERE City = @city AND (ISNULL(District, '') = '' OR ISNULL(@dist, '') = '' OR District = @dist)
+        AND (ISNULL(State, '') = '' OR ISNULL(@state, '') = '' OR State = @state)
+    ORDER BY CASE WHEN Street = @Street THEN 0 ELSE 1 END + CASE WHEN Area = @Area THEN 0 ELSE 1 END
+        + CASE WHEN Pin = @Pin THEN 0 ELSE 1 END, CtId
 GO
 -- The banks' branches (BankList, FrmBankWindow, BankBSRList): the first eight columns of uspGetAllBank are read by
 -- position (id, BSR code, bank, branch, address, city, state, MICR). QryType 1243 sets a branch's IFSC and MICR codes.

@@ -53,6 +53,7 @@
             <li><a href="#" onclick="return OpenModule('Office Assistance');">Office Assistance</a></li>
             <li><a href="#" onclick="return OpenModule('Utility');">Utility</a></li>
             <li><a href="#" onclick="return OpenModule('Mail');">Mail</a></li>
+            <li><a href="#" onclick="return OpenModule('Reports');">Reports</a></li>
         </ul>
         <a href="../Master/Forms/FrmSwitchBoardVatSelect.aspx">VAT State</a>
         <a href="../CalriMex/logout.aspx">Logout</a>

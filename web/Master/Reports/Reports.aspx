@@ -1,7 +1,12 @@
 <%@ Page Language="C#" Inherits="Master_Reports_Reports" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Reports</title></head>
+<head runat="server"><title>Reports</title>
+    <script type="text/javascript">
+        // the report made by a link's post (its Preview_RTF, registered by displayReport) opens as the page loads
+        window.onload = function () { if (window.Preview_RTF) Preview_RTF(); };
+    </script>
+</head>
 <body>
     <form id="form1" runat="server">
         From <asp:TextBox ID="TextBox1" runat="server" /> To <asp:TextBox ID="TextBox2" runat="server" />
