@@ -278,6 +278,37 @@ namespace Tests.Part035
             }
         }
 
+        // The ITR XML of a party already in the master whose one address is its residence, imported in Chromium from the import
+        // page (its row, offered once "Update existing parties" is ticked, ticked): the office address made from the return
+        // keeps the stored parts the return has none of (its district).
+        [Fact]
+        public void ItrOfAPartyOnFileGivesItsOfficeAddressTheStoredDistrict()
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name, paccno, statu, tax) VALUES ('UP4', 'SUNIL PATIL', 'ABHPP4321Q', '01', 1);" +
+                    "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, city, district) VALUES ('UP4', 1, 1, 'OLD ROAD', 'NASHIK', 'NASHIK DISTRICT')", con).ExecuteNonQuery();
+            }
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open(Others + "ImportFromTaxXML.aspx?importType=2513");
+                c.Find("#FlUpldr").SendKeys(System.IO.Path.Combine(Tests.Mail.MailServerFixture.RepoRoot, "tests", "Part041", "ITR4S_AY2012.xml"));
+                c.ClickAndWait("#btnPost");
+                c.ClickAndWait("#ChkUpdatePmNam"); // the party on file's row offered
+                c.Click("input[id*='_CheckBox1_']"); // and ticked
+                new OpenQA.Selenium.Support.UI.SelectElement(c.Find("select[id*='_DrpDwnStatusLst_']")).SelectByText("[01] Individual");
+                c.Click("#btnOK");
+                Assert.Equal("Successfully Imported.", c.Alert(600));
+            }
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("NASHIK|NASHIK DISTRICT", new SqlCommand("SELECT city + '|' + ISNULL(district, '') FROM tbl_Mst_PartyAddress WHERE codeno = 'UP4' AND addresstype = 2", con).ExecuteScalar());
+            }
+        }
+
         // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
         // (031's ImportSwData lists them without making the OLE DB connections Mono lacks).
         [Fact]
