@@ -278,6 +278,36 @@ namespace Tests.Part035
             }
         }
 
+        // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
+        // (031's ImportSwData lists them without making the OLE DB connections Mono lacks).
+        [Fact]
+        public void MySqlChoiceListsTheServersDatabases()
+        {
+            MySql("CREATE DATABASE IF NOT EXISTS geniuslist1");
+            string page = Body(() => browser.DownloadString(app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8592")));
+            Assert.Contains("Software 50", page);
+            Assert.Contains(">geniuslist1</option>", page);
+        }
+
+        // The choice of the package and its data (ImportFromTaxXML, Kitret's VAT data): the folder typed is handed on to
+        // the party selection page in the encrypted query string.
+        [Fact]
+        public void ImportSourcePageHandsTheChosenFolderOn()
+        {
+            var url = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8500");
+            string page = Body(() => browser.DownloadString(url));
+            Assert.Contains("Software 1", page);
+            Assert.Contains("name=\"txtPath\"", page);
+
+            browser.FollowRedirects = false;
+            browser.UploadValues(url, Form(page, "txtPath", "/data/kitret", "btnPost", "OK"));
+            string location = browser.LastResponse.Headers["Location"];
+            Assert.Contains("imporStatusWistPartySelection.aspx?", location);
+            var q = new CalriMex.Function.QueryStringEncryption(location.Substring(location.IndexOf('?') + 1)).QueryString;
+            Assert.Equal("software1", q["imptype"]);
+            Assert.Equal("/data/kitret", q["folderpath"]);
+        }
+
         // The ITR XML of a party already in the master whose one address is its residence, imported in Chromium from the import
         // page (its row, offered once "Update existing parties" is ticked, ticked): the office address made from the return
         // keeps the stored parts the return has none of (its district).
@@ -307,36 +337,6 @@ namespace Tests.Part035
                 con.Open();
                 Assert.Equal("NASHIK|NASHIK DISTRICT", new SqlCommand("SELECT city + '|' + ISNULL(district, '') FROM tbl_Mst_PartyAddress WHERE codeno = 'UP4' AND addresstype = 2", con).ExecuteScalar());
             }
-        }
-
-        // A MySQL package's choice (ImportFromTaxXML, Genius GST): the databases of the MySQL server on this machine are offered
-        // (031's ImportSwData lists them without making the OLE DB connections Mono lacks).
-        [Fact]
-        public void MySqlChoiceListsTheServersDatabases()
-        {
-            MySql("CREATE DATABASE IF NOT EXISTS geniuslist1");
-            string page = Body(() => browser.DownloadString(app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8592")));
-            Assert.Contains("Software 50", page);
-            Assert.Contains(">geniuslist1</option>", page);
-        }
-
-        // The choice of the package and its data (ImportFromTaxXML, Kitret's VAT data): the folder typed is handed on to
-        // the party selection page in the encrypted query string.
-        [Fact]
-        public void ImportSourcePageHandsTheChosenFolderOn()
-        {
-            var url = app.Host.Url(Others + "ImportFromTaxXML.aspx?importType=8500");
-            string page = Body(() => browser.DownloadString(url));
-            Assert.Contains("Software 1", page);
-            Assert.Contains("name=\"txtPath\"", page);
-
-            browser.FollowRedirects = false;
-            browser.UploadValues(url, Form(page, "txtPath", "/data/kitret", "btnPost", "OK"));
-            string location = browser.LastResponse.Headers["Location"];
-            Assert.Contains("imporStatusWistPartySelection.aspx?", location);
-            var q = new CalriMex.Function.QueryStringEncryption(location.Substring(location.IndexOf('?') + 1)).QueryString;
-            Assert.Equal("software1", q["imptype"]);
-            Assert.Equal("/data/kitret", q["folderpath"]);
         }
 
         // The Excel import (ImportFromTaxXML, importType 8585): its format downloaded, two parties typed into it from its

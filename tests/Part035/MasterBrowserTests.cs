@@ -6,8 +6,8 @@ using Xunit;
 namespace Tests.Part035
 {
     // Issue 67: the master area worked in Chromium from the login: users and groups made on the user management screen and
-    // their rights unticked, a code changed, a party's addresses, a bank account with an unknown IFSC, the balance-sheet
-    // module's party list.
+    // their rights unticked (its login system switched off and on), a code changed, a party's addresses, a bank account with
+    // an unknown IFSC, the balance-sheet module's party list; the reports page's address changes and deleted parties.
     public class MasterBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
