@@ -6,8 +6,8 @@ using Xunit;
 namespace Tests.Part035
 {
     // Issue 67: the master area worked in Chromium from the login: users and groups made on the user management screen and
-    // their rights unticked, a code changed, a party's addresses, a bank account with an unknown IFSC, the balance-sheet
-    // module's party list.
+    // their rights unticked (its login system switched off and on), a code changed, a party's addresses, a bank account with
+    // an unknown IFSC, the balance-sheet module's party list; the reports page's address changes and deleted parties.
     public class MasterBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -54,6 +54,11 @@ namespace Tests.Part035
             {
                 c.SignIn();
                 c.Open("/CalriMex/UserCreation.aspx"); // the user management screen
+                foreach (string state in new[] { "Disabled", "Enabled" }) // its login system switched off, then on again
+                {
+                    c.ClickAndWait("#BtnLoginSystem");
+                    Assert.Contains("Login System is currently " + state, c.Find("#LblLogin").Text);
+                }
                 c.ClickAndWait("#btnCreateGroup");
                 InFrame(c, "#txtGroupName");
                 c.Type("#txtGroupName", "Clerks");
@@ -221,8 +226,9 @@ namespace Tests.Part035
 
         // A party's addresses from the party selection's Address (FrmAddress.aspx, the address page): Save with no kind refused,
         // two added as the page is worked (Add, the kind, which posts the page back before "Same as residence" is answered, the
-        // fields, Save), the second made the default; Exit goes back to the party selection, whose Address opens the page again
-        // listing both: one corrected, the other deleted.
+        // fields, Save), the kind the party has not offered again, the second made the default; Exit goes back to the party
+        // selection, whose Address opens the page again listing both: one corrected (only its street retyped), the other
+        // changed, each kept with its area, city, district and PIN; the corrected one deleted.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
@@ -235,35 +241,79 @@ namespace Tests.Part035
                 c.ClickAndWait("#BtnAdd");
                 c.Click("#BtnSave");
                 Assert.Equal("Please Select Address Type", c.Alert());
-                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road" }, new[] { "1", "Works", "MI Road" } })
+                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road", "Bapu Nagar" }, new[] { "1", "Works", "MI Road", "C Scheme" } })
                 {
-                    if (a[0] != "0") c.ClickAndWait("#BtnAdd");
+                    if (a[0] != "0")
+                    {
+                        c.ClickAndWait("#BtnAdd");
+                        Assert.False(c.Find("#Rdbadresstype_0").Enabled);
+                    }
                     c.ClickAndWait("#Rdbadresstype_" + a[0]);
                     c.Type("#txtAddTitle", a[1]);
                     c.Type("#txtStreet", a[2]);
+                    c.Type("#txtArea", a[3]);
                     c.Type("#txtCity", "Jaipur");
+                    c.Type("#txtDistrict", "Jaipur East");
                     c.Type("#TxtPin", "302001");
                     c.Select("#DrpDwnStateList", "Rajasthan");
                     c.ClickAndWait("#BtnSave");
                     Assert.Contains(a[2], c.Find("#grdAddress").Text);
                 }
                 c.Select("#DDlDefaultAddress", "1-Office");
-                Assert.Equal("MI Road Jaipur", c.Find("#LblAdd").Text);
+                Assert.Equal("MI Road C Scheme Jaipur", c.Find("#LblAdd").Text);
                 c.ClickAndWait("#BtnExit");
                 c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
                 Assert.Equal("Works", Scalar("SELECT AddrsTitle FROM tbl_Mst_PartyAddress WHERE codeno = 'AD07' AND isdefault = 1"));
 
                 Addresses(c);
                 Assert.Contains("Tonk Road", c.Find("#grdAddress").Text);
-                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='MI Road']")));
-                c.ClickAndWait("#BtnCorrect");
-                c.Type("#txtStreet", "JLN Marg");
-                c.ClickAndWait("#BtnSave");
-                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='Tonk Road']")));
-                c.ClickAndWait("#btnDelete");
-                Assert.Equal("JLN Marg", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
+                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme" }, new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar" } })
+                {
+                    c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='" + a[0] + "']")));
+                    c.ClickAndWait(a[1]);
+                    c.Type("#txtStreet", a[2]);
+                    c.ClickAndWait("#BtnSave");
+                    Assert.Equal(a[3] + " Jaipur Jaipur East 302001", Scalar("SELECT area + ' ' + city + ' ' + district + ' ' + PIN FROM tbl_Mst_PartyAddress"
+                        + " WHERE codeno = 'AD07' AND street = '" + a[2] + "'"));
+                }
                 Assert.DoesNotContain("Tonk Road", c.Find("#grdAddress").Text);
+                c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='JLN Marg']")));
+                c.ClickAndWait("#btnDelete");
+                Assert.Equal("Ajmer Road", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
+                Assert.DoesNotContain("JLN Marg", c.Find("#grdAddress").Text);
+
+                // The reports page's Address Changed: the changed address after the one it replaced, the first as New.
+                string change = Report(c, "Address Changed");
+                int was = change.IndexOf("Tonk Road Bapu Nagar Jaipur"), now = change.IndexOf("Ajmer Road Bapu Nagar Jaipur");
+                Assert.True(change.IndexOf("Ravi Kumar") < was && was < change.IndexOf("New", was + 1) && change.IndexOf("New", was + 1) < now, change);
+                Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), change.Substring(now));
             }
+        }
+
+        // The reports page's Clients Deleted: a party deleted (renamed ZZXX and logged as DeleteParty does, with SQL: that page
+        // has its own test) listed under its old code with its PAN, address, the day and the reason given.
+        [Fact]
+        public void DeletedPartyIsListedWithItsReason()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('ZZXX00001', 'Gone Traders', '01', 'ABCPG1234K', 1);"
+                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city) VALUES ('ZZXX00001', 1, 2, 'Station Road', 'Civil Lines', 'Kota');"
+                + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('GT01', 'firm closed', GETDATE())");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                string list = Report(c, "Clients Deleted");
+                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Station Road Civil Lines Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed" })
+                    Assert.Contains(s, list);
+            }
+        }
+
+        // The switchboard's Reports, the link clicked there: the report it opens (RTF.aspx's download).
+        static string Report(Chromium c, string link)
+        {
+            c.Open("/CalriMexV2/switchboard.aspx");
+            c.Module("Reports");
+            c.Driver.FindElementByLinkText(link).Click();
+            return c.Downloaded("clt.rtf");
         }
 
         // The party picked on the party selection, its Address clicked.
