@@ -46,7 +46,8 @@ else
   for pid in "${pids[@]}"; do wait "$pid" || rc=1; done
 fi
 set -e
-# The runners' summaries as a plain closing line.
+# The failed tests again, with their first lines, then the runners' summaries as a plain closing line.
+{ grep -h -A6 '\[FAIL\]' "$logs"/* | grep -v 'Error: ConnectFailure'; } || true
 cat "$logs"/* | awk '/Total: [0-9]+, Errors:/ { gsub(",", ""); t+=$3; e+=$5; f+=$7; s+=$9 } END { print (t-e-f-s) " passed, " (f+e) " failed, " s " skipped" }'
 rm -rf "$logs"
 exit $rc

@@ -22,7 +22,7 @@ namespace Tests.Import
             Run("mariadb-install-db", "--no-defaults --datadir=" + dir + "/data --auth-root-authentication-method=normal --skip-test-db " + user);
             process = Process.Start(new ProcessStartInfo("mariadbd", "--no-defaults --datadir=" + dir + "/data --port=3306 --bind-address=127.0.0.1 --socket=" + dir + "/sock " + user)
             { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < 300; i++)
             {
                 try { using (new TcpClient("127.0.0.1", 3306)) return; }
                 catch (SocketException) { Thread.Sleep(200); }

@@ -48,10 +48,11 @@ namespace Tests.Mail
             return files.ToArray();
         }
 
-        /// <summary>Waits until postfix has delivered n messages to the user.</summary>
+        /// <summary>Waits until postfix has delivered n messages to the user (up to two minutes, as the browser's waits: a
+        /// loaded machine's postfix can take more than seconds).</summary>
         public string[] WaitForDrop(string user, int n)
         {
-            for (int i = 0; i < 100 && Drop(user).Length < n; i++) Thread.Sleep(100);
+            for (int i = 0; i < 1200 && Drop(user).Length < n; i++) Thread.Sleep(100);
             return Drop(user);
         }
 
@@ -64,7 +65,7 @@ namespace Tests.Mail
 
         static void Wait(int port)
         {
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < 600; i++)
             {
                 try { using (new TcpClient("127.0.0.1", port)) return; } catch (SocketException) { Thread.Sleep(100); }
             }

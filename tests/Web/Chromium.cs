@@ -133,7 +133,7 @@ namespace Tests
 
         /// <summary>Waits for an alert, accepts it (or dismisses a confirm) and gives its text (null when none came in the
         /// seconds given).</summary>
-        public string Alert(int seconds = 30, bool accept = true)
+        public string Alert(int seconds = 120, bool accept = true)
         {
             try
             {
@@ -146,7 +146,7 @@ namespace Tests
         }
 
         /// <summary>Waits for a prompt, types the answer into it, accepts it and gives its text.</summary>
-        public string Prompt(string answer, int seconds = 30)
+        public string Prompt(string answer, int seconds = 120)
         {
             IAlert prompt = Wait(() => Driver.SwitchTo().Alert(), seconds);
             string text = prompt.Text;
