@@ -65,7 +65,7 @@ function AddFamilyMember(contactId) { return OpenDialog("../CompuDMS/FamilyMembe
 function EditFamilyMember(contactId, row) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId + "&EditId=" + row.getAttribute("ContactId")); }
 function ImportContacts(contactId) { return OpenDialog("../MelveVo/ImportContacts.aspx?ContactId=" + contactId); }
 // The contact's birthday or anniversary mail (MailManager.aspx: its body and attachments), the contact's field and the
-// event's kind given (the family member's page gives the kind first).
+// event's kind given (the family member's page gives the kind first); the contact's page is left as typed when it closes.
 function OpenMailManager(field, eventId) {
     if (typeof field == "number") { var kind = field; field = eventId; eventId = kind; }
     var id = ById("HdnContactId").value;
