@@ -66,6 +66,7 @@ public partial class ModifyAddress : System.Web.UI.Page
         if (System.IO.File.Exists(Server.MapPath("~/calrimexv2/partyaddress.htm")))
             Response.Redirect("~/calrimexv2/partyaddress.htm?CodeNo=" + CodeNo + "&GoToPage=" + GotoPage);
         if (!IsPostBack) Filladdress();
+        else enableAddType(); // the kinds the party has, drawn disabled again on every post
 
     }
 

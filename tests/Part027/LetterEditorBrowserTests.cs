@@ -64,8 +64,10 @@ namespace Tests.Part027
         public void DepartmentalLetterIsMadeSavedReopenedAndPrinted()
         {
             Party("DL1", "Asha Rao");
-            // her address's city with its ward in the city master (with SQL: the address and city pages have their tests)
-            Exec("INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, city, state) VALUES ('DL1', 1, 2, 'MG Road', 'Pune', 'Maharashtra');"
+            // her address in Kota changed to one in Pune, whose ward is in the city master (with SQL: the address and city pages
+            // have their tests)
+            Exec("INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, city, state, oldadrid) VALUES ('DL1', 1, 2, 'Station Road', 'Kota', 'Rajasthan', 0),"
+                + " ('DL1', 2, 2, 'MG Road', 'Pune', 'Maharashtra', 1);"
                 + " INSERT INTO tbl_Mst_Cities (City, District, State, ITRange, ITWard) VALUES ('Pune', 'Pune', 'Maharashtra', 'Range 3', 'Ward 3(2)')");
             using (var c = new Chromium(app.Host.Address))
             {
@@ -77,7 +79,7 @@ namespace Tests.Part027
                 c.Click("#BtnCreate");
                 Assert.Equal("Letter Name", c.Prompt("Refund claim"));
                 c.WaitForPage("/DepartmentalLetter/FrmEditDocAx.aspx");
-                // the template's place-holders [WARD] (her city's) and [NAME] filled in by the editor
+                // the template's place-holders [WARD] (her new address's city's) and [NAME] filled in by the editor
                 Assert.Contains("Officer Ward 3(2),", c.Find("#controlObjectText").GetAttribute("value"));
                 Assert.Contains("Asha Rao\\par}", c.Find("#controlObjectText").GetAttribute("value"));
                 WriteAndSave(c, "\\par Please release it.");

@@ -224,31 +224,32 @@ namespace Tests.Part035
             }
         }
 
-        // A party's addresses from the party selection's Address (FrmAddress.aspx, the address page): Save with no kind refused,
-        // two added as the page is worked (Add, the kind, which posts the page back before "Same as residence" is answered, the
-        // fields, Save), the kind the party has not offered again, the second made the default; Exit goes back to the party
-        // selection, whose Address opens the page again listing both: one corrected (only its street retyped), the other
-        // changed, each kept with its area, city, district and PIN; the corrected one deleted.
+        // A party's addresses from the party selection's Address (FrmAddress.aspx, the address page): two added as the page is
+        // worked (Add, Save with no kind refused, the kind, which posts the page back before "Same as residence" is answered,
+        // the fields, Save), the kind the party has not offered again after any post, the second made the default; Exit goes
+        // back to the party selection, whose Address opens the page again listing both: one corrected (only its street
+        // retyped), the other changed twice, each kept with its area, city, district and PIN, no kind offered after the row
+        // clicked, Correct or Change; the corrected one deleted.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('AD07', 'Ravi Kumar', '01', 1)");
+            // another party's address changed before the reports' period (with SQL: this page makes it below)
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('AD07', 'Ravi Kumar', '01', 1), ('AD08', 'Old Mover', '01', 1);"
+                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, oldadrid, ChangeDate) VALUES ('AD08', 1, 1, 'Near Lane', 0, NULL),"
+                + " ('AD08', 2, 1, 'Far Lane', 1, '2020-01-15')");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
                 c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
                 Addresses(c);
-                c.ClickAndWait("#BtnAdd");
-                c.Click("#BtnSave");
-                Assert.Equal("Please Select Address Type", c.Alert());
                 foreach (var a in new[] { new[] { "0", "Home", "Tonk Road", "Bapu Nagar" }, new[] { "1", "Works", "MI Road", "C Scheme" } })
                 {
-                    if (a[0] != "0")
-                    {
-                        c.ClickAndWait("#BtnAdd");
-                        Assert.False(c.Find("#Rdbadresstype_0").Enabled);
-                    }
+                    c.ClickAndWait("#BtnAdd");
+                    c.Click("#BtnSave");
+                    Assert.Equal("Please Select Address Type", c.Alert());
+                    Assert.Equal(a[0] == "0", c.Find("#Rdbadresstype_0").Enabled);
                     c.ClickAndWait("#Rdbadresstype_" + a[0]);
+                    Assert.Equal(a[0] == "0", c.Find("#Rdbadresstype_0").Enabled);
                     c.Type("#txtAddTitle", a[1]);
                     c.Type("#txtStreet", a[2]);
                     c.Type("#txtArea", a[3]);
@@ -267,10 +268,13 @@ namespace Tests.Part035
 
                 Addresses(c);
                 Assert.Contains("Tonk Road", c.Find("#grdAddress").Text);
-                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme" }, new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar" } })
+                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme" }, new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar" },
+                    new[] { "Ajmer Road", "#BtnChange", "Sikar Road", "Bapu Nagar" } })
                 {
                     c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='" + a[0] + "']")));
+                    Assert.False(c.Find("#Rdbadresstype_0").Enabled || c.Find("#Rdbadresstype_1").Enabled);
                     c.ClickAndWait(a[1]);
+                    Assert.False(c.Find("#Rdbadresstype_0").Enabled || c.Find("#Rdbadresstype_1").Enabled);
                     c.Type("#txtStreet", a[2]);
                     c.ClickAndWait("#BtnSave");
                     Assert.Equal(a[3] + " Jaipur Jaipur East 302001", Scalar("SELECT area + ' ' + city + ' ' + district + ' ' + PIN FROM tbl_Mst_PartyAddress"
@@ -279,39 +283,50 @@ namespace Tests.Part035
                 Assert.DoesNotContain("Tonk Road", c.Find("#grdAddress").Text);
                 c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='JLN Marg']")));
                 c.ClickAndWait("#btnDelete");
-                Assert.Equal("Ajmer Road", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
+                Assert.Equal("Sikar Road", c.Find("#grdAddress tr:nth-child(2) td:nth-child(5)").Text);
                 Assert.DoesNotContain("JLN Marg", c.Find("#grdAddress").Text);
 
-                // The reports page's Address Changed: the changed address after the one it replaced, the first as New.
+                // The reports page's Address Changed for today: each change's new address after the one it replaced, the first
+                // as New; the change made before not listed.
                 string change = Report(c, "Address Changed");
-                int was = change.IndexOf("Tonk Road Bapu Nagar Jaipur"), now = change.IndexOf("Ajmer Road Bapu Nagar Jaipur");
-                Assert.True(change.IndexOf("Ravi Kumar") < was && was < change.IndexOf("New", was + 1) && change.IndexOf("New", was + 1) < now, change);
+                int was = change.IndexOf("Tonk Road Bapu Nagar Jaipur"), mid = change.IndexOf("Ajmer Road Bapu Nagar Jaipur"),
+                    mid2 = change.IndexOf("Ajmer Road Bapu Nagar Jaipur", mid + 1), now = change.IndexOf("Sikar Road Bapu Nagar Jaipur");
+                Assert.True(change.IndexOf("Ravi Kumar") < was && was < change.IndexOf("New", was + 1) && change.IndexOf("New", was + 1) < mid
+                    && mid < mid2 && mid2 < now, change);
                 Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), change.Substring(now));
+                Assert.DoesNotContain("Far Lane", change);
             }
         }
 
-        // The reports page's Clients Deleted: a party deleted (renamed ZZXX and logged as DeleteParty does, with SQL: that page
-        // has its own test) listed under its old code with its PAN, address, the day and the reason given.
+        // The reports page's Clients Deleted for today: a party deleted (renamed ZZXX and logged as DeleteParty does, its address
+        // changed, with SQL: those pages have their own tests) listed under its old code with its PAN, address in use, the day
+        // and the reason given; one deleted before not listed.
         [Fact]
         public void DeletedPartyIsListedWithItsReason()
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('ZZXX00001', 'Gone Traders', '01', 'ABCPG1234K', 1);"
-                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city) VALUES ('ZZXX00001', 1, 2, 'Station Road', 'Civil Lines', 'Kota');"
-                + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('GT01', 'firm closed', GETDATE())");
+            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('ZZXX00001', 'Old Traders', '01', '', 1), ('ZZXX00002', 'Gone Traders', '01', 'ABCPG1234K', 1);"
+                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city, oldadrid) VALUES ('ZZXX00002', 1, 2, 'Station Road', 'Civil Lines', 'Kota', 0),"
+                + " ('ZZXX00002', 2, 2, 'Nayapura Main', 'Nayapura', 'Kota', 1);"
+                + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('OT01', 'sold', '2020-01-15'), ('GT01', 'firm closed', GETDATE())");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
                 string list = Report(c, "Clients Deleted");
-                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Station Road Civil Lines Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed" })
+                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Nayapura Main Nayapura Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed" })
                     Assert.Contains(s, list);
+                Assert.DoesNotContain("Station Road", list);
+                Assert.DoesNotContain("Old Traders", list);
             }
         }
 
-        // The switchboard's Reports, the link clicked there: the report it opens (RTF.aspx's download).
+        // The switchboard's Reports, today typed as its From and To, the link clicked there: the report it opens (RTF.aspx's
+        // download).
         static string Report(Chromium c, string link)
         {
             c.Open("/CalriMexV2/switchboard.aspx");
             c.Module("Reports");
+            c.Type("#TextBox1", DateTime.Today.ToString("dd/MM/yyyy"));
+            c.Type("#TextBox2", DateTime.Today.ToString("dd/MM/yyyy"));
             c.Driver.FindElementByLinkText(link).Click();
             return c.Downloaded("clt.rtf");
         }

@@ -4041,14 +4041,15 @@ ELSE IF @QryType = 1
 ELSE IF @QryType = 2
     DELETE FROM tbl_dpt_note WHERE PartyCode = @PartyCode AND content_Data = @content_Data
 GO
--- The party's default address, all its columns (Pridedor.GetClientDetailAddressDro: Qtype 1); without @Qtype, @AddId becomes it (ModifyAddress).
+-- The party's default address (else its first in use), all its columns (Pridedor.GetClientDetailAddressDro: Qtype 1); without @Qtype, @AddId becomes it (ModifyAddress).
 CREATE PROCEDURE usp_mst_SetDefaultAddress @Qtype int = 0, @codeno varchar(20), @AddId int = NULL, @addtype int = NULL AS
 IF @Qtype = 0
     UPDATE tbl_Mst_PartyAddress SET isdefault = CASE WHEN id = @AddId THEN 1 ELSE 0 END WHERE codeno = @codeno
 ELSE IF @Qtype = 1
     SELECT TOP 1 a.*, a.id AS AddressId, a.addresstype AS Addresstyp,
         LTRIM(ISNULL(a.flatno, '') + ' ' + ISNULL(a.bunm, '') + ' ' + ISNULL(a.street, '') + ' ' + ISNULL(a.area, '') + ' ' + ISNULL(a.city, '')) AS FullAddress
-    FROM tbl_Mst_PartyAddress a WHERE a.codeno = @codeno ORDER BY a.isdefault DESC, a.id
+    FROM tbl_Mst_PartyAddress a WHERE a.codeno = @codeno
+        AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = a.codeno AND n.oldadrid = a.id) ORDER BY a.isdefault DESC, a.id
 GO
 INSERT INTO tbl_dpt_Category (CategoryID, CategoryName) VALUES (1, 'Refund')
 GO
@@ -5879,10 +5880,12 @@ BEGIN
 END
 -- 3: the address change list (AddressChangeList: CodeNo, Name, Address, ChangeDate, sorted on codeno, addressof, rec,
 -- addressid): each address that came in place of another (the address page's Change, on its ChangeDate; from @DFrom to
--- @DTo where they are given) after the one it replaced (rec 1; 'New' when that one was the party's first)
+-- @DTo where they are given) after the one it replaced ('New' when that one was the party's first), rec numbering the rows
+-- so that each change's two stay together under the report's sort
 ELSE IF @Qtype = 3
 BEGIN
-    SET @sql = N'SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(t.addressof, '''') AS addressof, r.rec,
+    SET @sql = N'SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(t.addressof, '''') AS addressof,
+        ROW_NUMBER() OVER (ORDER BY p.codeno, n.id, r.rec) AS rec,
         x.id AS addressid, LTRIM(ISNULL(x.flatno, '''') + '' '' + ISNULL(x.bunm, '''') + '' '' + ISNULL(x.street, '''') + '' ''
         + ISNULL(x.area, '''') + '' '' + ISNULL(x.city, '''')) AS Address,
         CASE WHEN x.oldadrid = 0 OR x.ChangeDate IS NULL THEN ''New'' ELSE CONVERT(varchar(30), x.ChangeDate, 120) END AS ChangeDate
@@ -5895,7 +5898,7 @@ BEGIN
 END
 -- 8: the deleted parties (DeleteClientList: CodeNo, Name, paccno, statu, address, DeleteDate, Reason; from @DFrom to @DTo
 -- where they are given): tbl_mst_DeletedParty's rows, each with the party row DeleteParty renamed ZZXX and its number
--- among the deletions (usp_Mst_MaxDeleteCode counts them so), of the softwares chosen
+-- among the deletions (usp_Mst_MaxDeleteCode counts them so), of the softwares chosen, with its address in use
 ELSE IF @Qtype = 8
 BEGIN
     SET @sql = N'SELECT d.Oldcode AS Code, d.Oldcode AS CodeNo, p.name AS Name, ISNULL(p.Paccno, '''') AS paccno,
@@ -5903,7 +5906,8 @@ BEGIN
         + '' '' + ISNULL(a.area, '''') + '' '' + ISNULL(a.city, '''')) AS address, d.DeleteDate, ISNULL(d.Remark, '''') AS Reason
         FROM tbl_mst_DeletedParty d JOIN pmnam p ON p.codeno = ''ZZXX'' + RIGHT(''0000'' + CAST((SELECT COUNT(*)
             FROM tbl_mst_DeletedParty e WHERE e.DeleteDate <= d.DeleteDate) AS varchar(10)), 5)
-        LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
+        LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
+            WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))
         WHERE (ISNULL(@DFrom, '''') = '''' OR d.DeleteDate >= CONVERT(datetime, @DFrom))
         AND (ISNULL(@DTo, '''') = '''' OR d.DeleteDate <= CONVERT(datetime, @DTo))'
         + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END

@@ -8,7 +8,7 @@
     </script>
 </head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" onsubmit="this.HV1.value = this.TextBox1.value; this.HV2.value = this.TextBox2.value;">
         From <asp:TextBox ID="TextBox1" runat="server" /> To <asp:TextBox ID="TextBox2" runat="server" />
         <asp:HiddenField ID="HV1" runat="server" /><asp:HiddenField ID="HV2" runat="server" /><asp:HiddenField ID="HdnSortOrder" runat="server" />
         <asp:CheckBox ID="CheckBox1" runat="server" Text="All" />
