@@ -290,19 +290,30 @@ namespace Tests.Part035
             }
         }
 
-        // The reports page's Clients Deleted: a party deleted (renamed ZZXX and logged as DeleteParty does, with SQL: that page
-        // has its own test) listed under its old code with its PAN, address, the day and the reason given.
+        // Issue 114: the utility menu's Delete party: two parties ticked in the multi-party picker are deleted (a reason given
+        // to one, the other taking the page's "Party Deleted on .."), then listed by the reports page's Clients Deleted under
+        // their old codes with their PAN, address, the day and the reason.
         [Fact]
-        public void DeletedPartyIsListedWithItsReason()
+        public void PartiesPickedAreDeletedAndListedWithTheirReason()
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('ZZXX00001', 'Gone Traders', '01', 'ABCPG1234K', 1);"
-                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city) VALUES ('ZZXX00001', 1, 2, 'Station Road', 'Civil Lines', 'Kota');"
-                + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('GT01', 'firm closed', GETDATE())");
+            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('GT01', 'Gone Traders', '01', 'ABCPG1234K', 1), ('GT02', 'Shut Traders', '01', 'ABCPS1234K', 1);"
+                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city) VALUES ('GT01', 1, 2, 'Station Road', 'Civil Lines', 'Kota')");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
+                c.Module("Utility");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Delete party"));
+                foreach (string code in new[] { "GT01", "GT02" })
+                    c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                c.ClickAndWait("#btnOk");
+                c.WaitForPage("/Master/Forms/DeleteParty.aspx");
+                c.Driver.FindElementByXPath("//tr[td='GT01']//input").SendKeys("firm closed");
+                c.Click("#BtnOK");
+                Assert.Equal("Delete the parties listed?", c.Alert());
+                Assert.Equal("Parties Deleted Successfully", c.Alert().Trim());
                 string list = Report(c, "Clients Deleted");
-                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Station Road Civil Lines Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed" })
+                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Station Road Civil Lines Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed",
+                    "GT02", "Shut Traders", "Party Deleted on " + DateTime.Today.ToString("dd-MMM-yyyy") })
                     Assert.Contains(s, list);
             }
         }

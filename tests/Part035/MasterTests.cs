@@ -134,37 +134,6 @@ namespace Tests.Part035
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT IsDone FROM tbl_co_ChangeCodeLog WHERE NewCode = 'C003'")));
             Assert.StartsWith("F~", browser.DownloadString(app.Host.Url("/Master/Forms/ChangeCodeEx.aspx?Action=Change&oldCode=QQ99&newCode=C004")));
         }
-
-        [Fact]
-        public void PartiesPickedAreDeactivatedInTheSoftwareChosen()
-        {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('A001', 'Active One', '1', 1, 1); INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('A002', 'Active Two', '1', 1, 1)");
-            var browser = app.SignedIn();
-            browser.FollowRedirects = false;
-            var url = app.Host.Url("/Master/Forms/ActiveDactiveParty.aspx");
-            string page = browser.DownloadString(url);
-            browser.UploadValues(url, Form(page, "RadioButtonList1", "0", "CheckBoxList1$0", "tax", "BtnOK", "OK"));
-            Assert.StartsWith("/Master/Forms/SelectMultipleParty.aspx?FormName=ActiveDactiveParty.aspx", browser.LastResponse.Headers["Location"]);
-            Assert.Equal("'A001'", Encoding.UTF8.GetString(browser.UploadValues(app.Host.Url("/Master/Forms/SelectMultipleParty.aspx?QType=OK"), new NameValueCollection { { "codes", ",'A001'" } })));
-            Assert.Contains("Successfully Updated", browser.DownloadString(app.Host.Url("/Master/Forms/ActiveDactiveParty.aspx?abcde&ExitForm=utilityForm.aspx")));
-            Assert.Equal("A001 0 1|A002 1 1", Scalar("SELECT MIN(codeno + ' ' + CAST(tax AS varchar) + ' ' + CAST(tds AS varchar)) + '|' + MAX(codeno + ' ' + CAST(tax AS varchar) + ' ' + CAST(tds AS varchar)) FROM pmnam WHERE codeno LIKE 'A00%'"));
-        }
-
-        [Fact]
-        public void PartiesPickedAreDeletedUnderANewCode()
-        {
-            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('X001', 'Gone Traders', '3'); INSERT INTO pmnam (codeno, name, statu) VALUES ('X002', 'Kept Traders', '3')");
-            var browser = app.SignedIn();
-            browser.UploadValues(app.Host.Url("/Master/Forms/SelectMultipleParty.aspx?QType=OK"), new NameValueCollection { { "codes", ",'X001'" } });
-            var url = app.Host.Url("/Master/Forms/DeleteParty.aspx");
-            string page = browser.DownloadString(url);
-            Assert.Contains("Gone Traders", page);
-            Assert.DoesNotContain("Kept Traders", page);
-            page = Encoding.UTF8.GetString(browser.UploadValues(url, Form(page, "GridView1$ctl02$TxtRemark", "closed", "BtnOK", "Delete")));
-            Assert.Contains("Parties Deleted Successfully", page);
-            Assert.Equal("ZZXX00001", Scalar("SELECT codeno FROM pmnam WHERE name = 'Gone Traders'"));
-            Assert.Equal("closed", Scalar("SELECT Remark FROM tbl_mst_DeletedParty WHERE Oldcode = 'X001'"));
-        }
     }
 
     // The demo (no licence installed) allows ten parties: with ten in the master the picker refuses an eleventh.

@@ -526,5 +526,29 @@ namespace Tests.Part035
                 Assert.DoesNotContain("Intimated OM01", List(c));
             }
         }
+
+        // Issue 114: Bulk remarks: two parties ticked in the multi-party picker are given one remark (the reason "Return not
+        // due"), entered in the register for each.
+        [Fact]
+        public void BulkRemarkIsGivenToThePartiesPicked()
+        {
+            Party("OR01", "Remark One", "M", "1980-05-01", "ABCPR1234K");
+            Party("OR02", "Remark Two", "F", "1981-05-01", "ABCPR2234K");
+            using (var c = Dashboard(app))
+            {
+                c.ClickAndWait("#btnBulkRemark");
+                foreach (string code in new[] { "OR01", "OR02" })
+                    c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                c.ClickAndWait("#btnOk");
+                c.WaitForPage("/ReturnRemarkForm.aspx");
+                Assert.Contains("[OR02] : - Remark Two", c.Find("#LblName").Text);
+                c.Select("#CmbReason", "Return not due");
+                c.Click("#BtnOK");
+                string said = c.Alert();
+                Assert.Contains("[OR01] :-   Data Successfully Save", said);
+                Assert.Contains("[OR02] :-   Data Successfully Save", said);
+            }
+            Assert.Equal("2", "" + app.Sql.Scalar("CalriMex", "SELECT COUNT(*) FROM tblReturnFilingMaster WHERE CodeNo IN ('OR01', 'OR02') AND ReturnType = 99 AND SNo = '2'"));
+        }
     }
 }

@@ -37,7 +37,7 @@ namespace Tests.Part035
                     new[] { "Merge party codes", "/Master/Forms/MergeCode.aspx" },
                     new[] { "Licence", "/Master/Licence/FrmSwLicence.aspx" },
                     new[] { "Change party code", "/Master/Forms/ChangeCodeEx.aspx" },
-                    new[] { "Delete party", "/Master/Forms/DeleteParty.aspx" },
+                    new[] { "Delete party", "/Master/Forms/SelectMultipleParty.aspx" },
                     new[] { "Import masters", "/Master/ImportMasters/ImportMaster.aspx" } })
                 {
                     c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
@@ -145,6 +145,33 @@ namespace Tests.Part035
                 Assert.Equal("Code Deleted Sucessfully.", c.Alert());
             }
             Assert.Equal("1|0", Scalar("SELECT CAST(tax AS varchar) + '|' + CAST(tds AS varchar) FROM pmnam WHERE codeno = 'DL1'"));
+        }
+
+        // Issue 114: two parties ticked in the multi-party picker are deactivated in TDS, then activated again; a third, not
+        // ticked, keeps its TDS.
+        [Fact]
+        public void PartiesPickedAreDeactivatedInTdsAndActivatedAgain()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tds) VALUES ('UA01', 'Active One', '01', 1), ('UA02', 'Active Two', '01', 1), ('UA03', 'Active Three', '01', 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Utility");
+                foreach (string action in new[] { "Deactivate", "Activate" })
+                {
+                    c.ClickAndWait(c.Driver.FindElementByLinkText("Activate or deactivate parties"));
+                    c.Driver.FindElementByXPath("//label[.='" + action + "']").Click();
+                    c.Driver.FindElementByXPath("//label[.='TDS']").Click();
+                    c.ClickAndWait("#BtnOK");
+                    foreach (string code in new[] { "UA01", "UA02" })
+                        c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                    c.Click("#btnOk");
+                    Assert.Equal("Successfully Updated", c.Alert().Trim());
+                    c.WaitForPage("/Master/Forms/utilityform.aspx");
+                    Assert.Equal(action == "Activate" ? 2 : 0, Convert.ToInt32(Scalar("SELECT SUM(tds) FROM pmnam WHERE codeno IN ('UA01', 'UA02')")));
+                    Assert.Equal(1, Convert.ToInt32(Scalar("SELECT tds FROM pmnam WHERE codeno = 'UA03'")));
+                }
+            }
         }
     }
 }

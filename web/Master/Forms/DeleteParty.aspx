@@ -1,7 +1,18 @@
 <%@ Page Language="C#" Inherits="Master_Forms_DeleteParty" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Delete Party</title></head>
+<head runat="server"><title>Delete Party</title>
+<script type="text/javascript">
+    // Delete: the parties listed are deleted once the user confirms; a remark left empty takes the text the page passes.
+    function deleteParty(grid, remark) {
+        var g = document.getElementById(grid);
+        if (!g || !confirm("Delete the parties listed?")) return false;
+        var boxes = g.getElementsByTagName("input");
+        for (var i = 0; i < boxes.length; i++) if (boxes[i].value == "") boxes[i].value = remark;
+        return true;
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="Label1" runat="server" />

@@ -21,7 +21,7 @@
         <asp:LinkButton ID="LinkButton8" runat="server" Text="Merge party codes" PostBackUrl="~/Master/Forms/MergeCode.aspx" />
         <asp:LinkButton ID="LinkButton9" runat="server" Text="Licence" PostBackUrl="~/Master/Licence/FrmSwLicence.aspx" />
         <asp:LinkButton ID="LnkChangeCode" runat="server" Text="Change party code" PostBackUrl="~/Master/Forms/ChangeCode.aspx?GoToPage=~/Master/Forms/utilityForm.aspx" />
-        <asp:LinkButton ID="LnkDeleteParty" runat="server" Text="Delete party" PostBackUrl="~/Master/Forms/DeleteParty.aspx" />
+        <asp:LinkButton ID="LnkDeleteParty" runat="server" Text="Delete party" PostBackUrl="~/Master/Forms/SelectMultipleParty.aspx?FormName=DeleteParty.aspx&amp;ExitForm=utilityForm.aspx" />
         <asp:LinkButton ID="LnkImportMaster" runat="server" Text="Import masters" PostBackUrl="~/Master/ImportMasters/ImportMaster.aspx" />
         <asp:Panel ID="Panel3" runat="server" />
         <asp:CheckBox ID="chkPing" runat="server" OnCheckedChanged="chkPing_CheckedChanged" AutoPostBack="true" />
