@@ -298,21 +298,34 @@ namespace Tests.Part035
             }
         }
 
-        // The reports page's Clients Deleted for today: a party deleted (renamed ZZXX and logged as DeleteParty does, its address
-        // changed, with SQL: those pages have their own tests) listed under its old code with its PAN, address in use, the day
-        // and the reason given; one deleted before not listed.
+        // Issue 114: the utility menu's Delete party: two parties ticked in the multi-party picker are deleted (a reason given
+        // to one, the other taking the page's "Party Deleted on .."), then listed by the reports page's Clients Deleted for
+        // today under their old codes with their PAN, address in use (one changed), the day and the reason; one deleted
+        // before (with SQL: the page deletes today only) not listed.
         [Fact]
-        public void DeletedPartyIsListedWithItsReason()
+        public void PartiesPickedAreDeletedAndListedWithTheirReason()
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('ZZXX00001', 'Old Traders', '01', '', 1), ('ZZXX00002', 'Gone Traders', '01', 'ABCPG1234K', 1);"
-                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city, oldadrid) VALUES ('ZZXX00002', 1, 2, 'Station Road', 'Civil Lines', 'Kota', 0),"
-                + " ('ZZXX00002', 2, 2, 'Nayapura Main', 'Nayapura', 'Kota', 1);"
-                + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('OT01', 'sold', '2020-01-15'), ('GT01', 'firm closed', GETDATE())");
+            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('GT01', 'Gone Traders', '01', 'ABCPG1234K', 1), ('GT02', 'Shut Traders', '01', 'ABCPS1234K', 1),"
+                + " ('ZZXX00001', 'Old Traders', '01', '', 1);"
+                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city, oldadrid) VALUES ('GT01', 1, 2, 'Station Road', 'Civil Lines', 'Kota', 0),"
+                + " ('GT01', 2, 2, 'Nayapura Main', 'Nayapura', 'Kota', 1);"
+                + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('OT01', 'sold', '2020-01-15')");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
+                c.Module("Utility");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Delete party"));
+                foreach (string code in new[] { "GT01", "GT02" })
+                    c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                c.ClickAndWait("#btnOk");
+                c.WaitForPage("/Master/Forms/DeleteParty.aspx");
+                c.Driver.FindElementByXPath("//tr[td='GT01']//input").SendKeys("firm closed");
+                c.Click("#BtnOK");
+                Assert.Equal("Delete the parties listed?", c.Alert());
+                Assert.Equal("Parties Deleted Successfully", c.Alert().Trim());
                 string list = Report(c, "Clients Deleted");
-                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Nayapura Main Nayapura Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed" })
+                foreach (string s in new[] { "GT01", "Gone Traders", "ABCPG1234K", "Nayapura Main Nayapura Kota", DateTime.Today.ToString("dd/MM/yyyy"), "firm closed",
+                    "GT02", "Shut Traders", "Party Deleted on " + DateTime.Today.ToString("dd-MMM-yyyy") })
                     Assert.Contains(s, list);
                 Assert.DoesNotContain("Station Road", list);
                 Assert.DoesNotContain("Old Traders", list);
