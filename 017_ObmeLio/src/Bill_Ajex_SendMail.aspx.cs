@@ -110,6 +110,16 @@ public partial class Bill_Ajex_SendMail : System.Web.UI.Page
             IDataReader dReader = Db.ExecuteReader(dbCmd);
             return;
         }
+        if (postData["templateid"] != null)
+        {
+            // The mail list's template chosen (Mailoutstanding's ddlch): its subject and text.
+            Database Db = new Function().GetDatabaseConnection(99);
+            DbCommand dbCmd = Db.GetStoredProcCommand("usp_Mst_getEmailTemplatedata");
+            Db.AddInParameter(dbCmd, "@qrytype", DbType.String, "selectmsgbyid");
+            Db.AddInParameter(dbCmd, "@TemplateId", DbType.Int32, Convert.ToInt32(postData["templateid"]));
+            Response.Write(JsonConvert.SerializeObject(Db.ExecuteDataSet(dbCmd).Tables[0]));
+            Response.End();
+        }
         if (Func_id == 0)
         {
             if (OneMail == 0)

@@ -136,7 +136,7 @@ namespace Tests.Part017
                 Assert.Contains("10030.00", pdf);
                 Assert.Equal("2", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'P001'"));
                 // the company's state no union territory: its bills take SGST, not UTGST
-                Assert.Equal("0", Query("SELECT MAX(apply_UTGST) FROM tbl_bill_Master WHERE CodeNo = 'P001'"));
+                Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'P001' AND apply_UTGST = 1"));
 
                 // Its party's account (Account): the date range page in a window of its own, whose OK prints the party's ledger.
                 var before = c.Driver.WindowHandles;
@@ -553,6 +553,36 @@ namespace Tests.Part017
                 Assert.EndsWith("/Bill/FrmCompany.aspx", c.PagePath);
                 Assert.Contains("Letter Co, Pune", File.ReadAllText(Path.Combine(app.Host.Root, "Bill", "formats", "LetterHeadUser.rtf")));
                 Assert.Equal("1", Query("SELECT COUNT(*) FROM tbl_bill_CompanyMaster WHERE Name = 'Letter Co'"));
+            }
+        }
+
+        // A company of a union territory (Chandigarh) billing its party there labels its state tax UTGST, one of a state
+        // (Rajasthan) SGST: each bill as PDF and printed (its preview) through the company's own format (made with SQL as
+        // BillPagesTests' own-format test makes it: the formats page's editor is an ActiveX control).
+        [Fact]
+        public void AUnionTerritorysBillReadsUtgstAndAStatesSgst()
+        {
+            string format;
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES ('Tax label format', @b, 0, 0); SELECT SCOPE_IDENTITY()", con);
+                f.Parameters.AddWithValue("@b", System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi [SGSTLBL]: [SGSTAMT]\\par}"));
+                format = Convert.ToString(Convert.ToInt32(f.ExecuteScalar()));
+            }
+            foreach (string[] s in new[] { new[] { "Chandigarh", "04", "UTGST @ 9%: 765.00" }, new[] { "Rajasthan", "08", "SGST @ 9%: 765.00" } })
+            {
+                Query("INSERT INTO tbl_Mst_PartyAddress (codeno, state) VALUES ('T" + s[1] + "', '" + s[0] + "')");
+                using (var c = FirstScreen(s[0] + " Associates", "T" + s[1] + "/", "T" + s[1], s[0] + " Traders", "DrpDwnState", s[1], "DDlbillformat", format))
+                {
+                    Posted(c, () => c.Click("#BtnBill"));
+                    EnterBill(c, "T" + s[1], "Audit fees", "8500");
+                    Assert.Contains(s[2], Pdf(c, "#BtnPDF"));
+                    Posted(c, () => c.Click("#BtnPreview"));
+                    c.Wait(() => c.Driver.WindowHandles.Count == 2);
+                    c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
+                    Assert.True(c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text.Contains(s[2])));
+                }
             }
         }
     }

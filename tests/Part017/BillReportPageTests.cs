@@ -221,7 +221,8 @@ namespace Tests.Part017
         }
 
         // Reports, SMS, Bills (frmRepbillSMS2): the ticked parties' messages, their fields filled, sent by Send now through the
-        // gateway of SMSGatewayUrl (the fixture's listener) with the office's account (saved on its setup page).
+        // gateway of SMSGatewayUrl (the fixture's listener) with the office's account (saved on its setup page); each of two
+        // templates made on the SMS templates page, chosen in the list, gives the message its text.
         [Fact]
         public void TheOutstandingBillsAreSentBySmsToEachPartysMobile()
         {
@@ -232,16 +233,30 @@ namespace Tests.Part017
                 Exec("INSERT INTO pmnam (codeno, name) VALUES ('S302', 'Sood Agencies'); INSERT INTO tbl_Mst_PartyAddress (codeno, Mobile) VALUES ('S301', '9820000301'), ('S302', '9820000302'); " +
                     "INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'S301', 'SE/1', '2024-06-01', '2024', 1000, 1180), " +
                     "(" + company + ", 'S302', 'SE/2', '2024-06-02', '2024', 500, 590)");
+                c.Open("/Master/SMSManager/TemplateSMS.aspx");
+                foreach (string[] t in new[] { new[] { "Due notice", "Dear #partyName#, #fees Due# is due" }, new[] { "Reminder", "#partyName#: please pay #fees Due#" } })
+                {
+                    c.ClickAndWait("#BttnAdd");
+                    c.Type("#TxtTemplateName", t[0]);
+                    c.Type("#TxtMessageBody", t[1]);
+                    c.ClickAndWait("#BttnSave");
+                }
+                c.Open("/Bill/FrmFirstScreen.aspx");
                 c.ClickAndWait("#BtnReport");
                 c.Click("#RadioButtonCMPout_1");
                 c.ClickAndWait("#btnsms");
                 c.ClickAndWait("#btnBills");
-                c.Type("#txtmsg", "Dear #partyName#, #fees Due# is due");
-                c.Click("#Bttnsendnow");
-                Assert.Equal("2 SMS sent", c.Alert(120));
+                foreach (string[] t in new[] { new[] { "Reminder", "#partyName#: please pay #fees Due#" }, new[] { "Due notice", "Dear #partyName#, #fees Due# is due" } })
+                {
+                    c.SelectAndWait("#ddltemplete", t[0]);
+                    Assert.Equal(t[1], c.Find("#txtmsg").GetAttribute("value"));
+                    c.Click("#Bttnsendnow");
+                    Assert.Equal("2 SMS sent", c.Alert(120));
+                }
             }
             lock (app.Calls)
             {
+                Assert.Contains(app.Calls, q => q["action"] == "sendsms" && q["mob"] == "9820000301" && q["msg"] == "Saini Mills: please pay 1180");
                 Assert.Contains(app.Calls, q => q["action"] == "sendsms" && q["mob"] == "9820000301" && q["msg"] == "Dear Saini Mills, 1180 is due");
                 Assert.Contains(app.Calls, q => q["action"] == "sendsms" && q["mob"] == "9820000302" && q["msg"] == "Dear Sood Agencies, 590 is due");
             }

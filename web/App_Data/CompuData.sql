@@ -1168,7 +1168,8 @@ ELSE IF @QryType = 43
     SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND RowIndex = @RowIndex
 GO
 
--- 035 (issue 21). The SMS templates (TemplateSMS; the SMS pages pick one by event: 1 pending returns, 4 filed returns).
+-- 035 (issue 21). The SMS templates (TemplateSMS; the SMS pages pick one by event: 1 pending returns, 4 filed returns; the
+-- SMS lists' template list gives its text, selectmsgbyid).
 CREATE TABLE tblSMSTemplate (
     TemplateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     TemplateName varchar(100) NULL, TemplateDesc varchar(500) NULL, EventId int NULL, MessageBody varchar(1000) NULL,
@@ -1187,6 +1188,8 @@ ELSE IF @qrytype = 'selectbyid'
     SELECT TemplateId, TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR FROM tblSMSTemplate WHERE TemplateId = @TemplateId
 ELSE IF @qrytype = 'selectnameid'
     SELECT TemplateId, TemplateName FROM tblSMSTemplate ORDER BY TemplateName
+ELSE IF @qrytype = 'selectmsgbyid'
+    SELECT MessageBody FROM tblSMSTemplate WHERE TemplateId = @TemplateId
 ELSE IF @qrytype = 'insert'
     INSERT INTO tblSMSTemplate (TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR)
     VALUES (@TemplateName, @TemplateDesc, @EventId, @MessageBody, @softid, 0)
@@ -1752,7 +1755,8 @@ END
 GO
 
 -- issue 40: the mail templates of the outstanding-bill mails (Bill_Mailoutstanding lists them, selectnameid; the mail endpoint
--- Ajex_SendMail keeps a new one, insert); @outstandingflag 1 for the mails of many bills, 2 for one bill's.
+-- Ajex_SendMail keeps a new one, insert, and gives one's subject and text, selectmsgbyid); @outstandingflag 1 for the mails
+-- of many bills, 2 for one bill's.
 CREATE TABLE tblEmailTemplate (
     TemplateId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     TemplateName varchar(100) NULL, TemplateDesc varchar(500) NULL, EventId int NULL, MessageBody varchar(4000) NULL,
@@ -1760,9 +1764,12 @@ CREATE TABLE tblEmailTemplate (
 )
 GO
 CREATE PROCEDURE usp_Mst_getEmailTemplatedata @qrytype varchar(20), @TemplateName varchar(100) = NULL, @TemplateDesc varchar(500) = NULL,
-    @EventId int = NULL, @MessageBody varchar(4000) = NULL, @softid int = NULL, @nType int = NULL, @outstandingflag int = NULL AS
+    @EventId int = NULL, @MessageBody varchar(4000) = NULL, @softid int = NULL, @nType int = NULL, @outstandingflag int = NULL,
+    @TemplateId int = NULL AS
 IF @qrytype = 'selectnameid'
     SELECT TemplateId, TemplateName FROM tblEmailTemplate WHERE softid = @softid AND outstandingflag = @outstandingflag ORDER BY TemplateName
+ELSE IF @qrytype = 'selectmsgbyid'
+    SELECT TemplateDesc, MessageBody FROM tblEmailTemplate WHERE TemplateId = @TemplateId
 ELSE IF @qrytype = 'insert'
     INSERT INTO tblEmailTemplate (TemplateName, TemplateDesc, EventId, MessageBody, softid, outstandingflag)
     VALUES (@TemplateName, @TemplateDesc, @EventId, @MessageBody, @softid, @outstandingflag)

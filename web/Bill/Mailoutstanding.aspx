@@ -44,6 +44,16 @@ function SendMail() {
     alert(sent.join(','));
     return false;
 }
+// The template list's change, ddlch(list, text, subject, fields list, 0): the template's subject and text (Ajex_SendMail.aspx's
+// templateid) in their boxes.
+function ddlch(list, msg, subject, fields, which) {
+    var x = new XMLHttpRequest();
+    x.open('GET', 'Ajex_SendMail.aspx?templateid=' + list.value, false);
+    x.send();
+    var t = JSON.parse(x.responseText)[0];
+    subject.value = t.TemplateDesc;
+    msg.value = t.MessageBody;
+}
 </script>
 <input type="button" id="BtnSend" value="Send" onclick="return SendMail();" />
 </form></body></html>

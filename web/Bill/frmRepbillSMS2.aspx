@@ -19,6 +19,11 @@ function SendSMSByServer(later, rid) {
     alert(sent + ' SMS sent');
     return false;
 }
+// The template lists' change: ddlch(list, message, fields list, 0|1) before the list's own post, whose handler
+// (ddltemplete_SelectedIndexChanged) puts the template's text in the message; updateTextBoxCounter(message, count box, left)
+// counts it.
+function ddlch(list, msg, fields, which) { }
+function updateTextBoxCounter(box, info, left) { info.value = box.value.length; }
 function get(url) { var x = new XMLHttpRequest(); x.open('GET', url, false); x.send(); return x.responseText; }
 </script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="sc" runat="server" />
