@@ -1833,7 +1833,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
         if (HdnRowNumber.Value != "")
         {
             Grd_DocDetail.SelectedIndex = Convert.ToInt32(HdnRowNumber.Value);
-            FillAttachGrid(Convert.ToInt32(Session["DocId"]));
+            FillAttachGrid(Convert.ToInt32(((HiddenField)Grd_DocDetail.SelectedRow.FindControl("HdnDocID")).Value));
             Grd_DocDetail.SelectedRow.BackColor = Color.FromName("#b2e1ff");
             
         }

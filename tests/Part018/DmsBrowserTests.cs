@@ -93,7 +93,8 @@ namespace Tests.Part018
         }
 
         // Documents taken in through the scanner's stand-in (RenlarelDMS/Scanner.js): two scans, a folder's two files; each
-        // found and opened; a scanned attachment given to one from the capture page and to two from the search.
+        // found and opened; a scanned attachment given to one from the capture page, to two from the search and to two that wait
+        // on the approval page.
         [Fact]
         public void DocumentsAreScannedAndAFoldersFilesTakenIn()
         {
@@ -101,7 +102,7 @@ namespace Tests.Part018
             {
                 using (Chromium c = EnterDms())
                 {
-                    foreach (string title in new[] { "Scanned deed", "Scanned will", "Folder papers" })
+                    Action<string> capture = title =>
                     {
                         c.Open("/MelveVo/capture.aspx");
                         c.Type(P + "TxtClintID1", "C0311");
@@ -117,7 +118,8 @@ namespace Tests.Part018
                         }
                         else c.ClickAndWait(P + "LnkScan");
                         c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(title));
-                    }
+                    };
+                    foreach (string title in new[] { "Scanned deed", "Scanned will", "Folder papers" }) capture(title);
                     // a scanned attachment given to a document from the capture page: its answer lists it
                     c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
                     Attached(c);
@@ -141,6 +143,23 @@ namespace Tests.Part018
                         c.ClickAndWait(c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]")).Single(r => r.Text.Contains(title)));
                         Attached(c);
                     }
+
+                    // with approval ticked in the setup, two scanned documents wait on the approval page, each given one there; then
+                    // approval unticked (the waiting documents approved)
+                    c.Open("/MelveVo/setup.aspx");
+                    c.Click(P + "ChkApproval");
+                    foreach (string title in new[] { "Scanned bond", "Scanned lease" }) capture(title);
+                    foreach (string title in new[] { "Scanned bond", "Scanned lease" })
+                    {
+                        c.Open("/MelveVo/fmrApprovel.aspx");
+                        c.ClickAndWait(c.Driver.FindElements(By.CssSelector(P + "Grd_DocDetail tr[RowId]")).Single(r => r.Text.Contains(title)));
+                        Attached(c);
+                    }
+                    c.Open("/MelveVo/setup.aspx");
+                    c.Click(P + "ChkApproval");
+                    Assert.Equal("The documents waiting for approval will be approved. Continue?", c.Alert());
+                    c.Open("/MelveVo/setup.aspx");
+                    Assert.False(c.Find(P + "ChkApproval").Selected);
                 }
             }, "Lease deed Joshi.pdf", "Rent receipt Joshi.pdf");
         }
@@ -569,7 +588,8 @@ namespace Tests.Part018
             return path;
         }
 
-        // A contact's birthday mail (MailManager.aspx, the contact's Mail birthday wishes) takes a file attached.
+        // Two contacts' birthday mails (MailManager.aspx, the contact's Mail birthday wishes): formatted text and a file
+        // attached, saved, read back when opened again.
         [Fact]
         public void AContactsBirthdayMailTakesAnAttachment()
         {
@@ -580,17 +600,44 @@ namespace Tests.Part018
                     c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
                     c.Type(P + "TxtFirstName", "Office");
                     c.Leave(P + "TxtFirstName");
-                    c.Open("/MelveVo/AddContact.aspx");
-                    c.Type(P + "TxtFirstName", "Ravi");
-                    c.Leave(P + "TxtFirstName");
-                    InOwnWindow(c, P + "BttnMail_Birthday", "/MailManager.aspx", () =>
+                    foreach (string file in files)
                     {
-                        c.Find("#FlAttachment").SendKeys(files[0]);
-                        c.ClickAndWait("#BttnAttach");
-                        Assert.StartsWith("Birthday card Ravi.pdf ", c.Find("#LstAttachment option").Text);
-                    });
+                        string name = Path.GetFileNameWithoutExtension(file).Split(' ').Last();
+                        c.Open("/MelveVo/AddContact.aspx");
+                        c.Type(P + "TxtFirstName", name);
+                        c.Leave(P + "TxtFirstName");
+                        Mail(c, P + "BttnMail_Birthday", "<p>Many happy returns, " + name + "</p>", file, true);
+                        Mail(c, P + "BttnMail_Birthday", "<p>Many happy returns, " + name + "</p>", file, false);
+                    }
                 }
-            }, "Birthday card Ravi.pdf");
+            }, "Birthday card Ravi.pdf", "Birthday card Gita.pdf");
+        }
+
+        // The mail manager (MailManager.aspx) the button opens in a window of its own: the text typed, the file attached and
+        // saved (the window closes); or, opened again, both read back.
+        static void Mail(Chromium c, string button, string text, string file, bool save)
+        {
+            string main = c.Driver.CurrentWindowHandle;
+            var before = c.Driver.WindowHandles;
+            c.Click(button);
+            c.SwitchToNewWindow(before);
+            c.WaitForPage("/MailManager.aspx");
+            string mail = c.Driver.CurrentWindowHandle;
+            if (save)
+            {
+                c.Type("#FCKeditor1", text);
+                c.Find("#FlAttachment").SendKeys(file);
+                c.ClickAndWait("#BttnAttach");
+                c.Click("#BttnSave");
+            }
+            else
+            {
+                Assert.Equal(text, c.Find("#FCKeditor1").GetAttribute("value"));
+                Assert.StartsWith(Path.GetFileName(file) + " ", c.Find("#LstAttachment option").Text);
+                c.Driver.Close();
+            }
+            c.Wait(() => !c.Driver.WindowHandles.Contains(mail));
+            c.Driver.SwitchTo().Window(main);
         }
 
         // Waits until the page the element was on is replaced by the answer of its postback (the element stale, or its
@@ -618,45 +665,71 @@ namespace Tests.Part018
         [Fact]
         public void ACalendarEventIsAddedEditedAndDeleted()
         {
-            using (Chromium c = EnterDms())
+            WithFiles(files =>
             {
-                c.Open("/MelveVo/Calender.aspx");
-                IWebElement day21 = c.Driver.FindElement(By.XPath("//table[contains(@id,'TblCalender')]//td[normalize-space(.)='21']"));
-                day21.Click();
-                Replaced(c, day21, "/Calender.aspx");
-                Assert.Equal("21", c.Find(P + "HdnDAY").GetAttribute("value"));
-                c.Click(P + "BttnAddEvent");
-                InDialog(c, () => { c.Type("#TxtSubject", "Audit of Shah and Co"); c.Click("#BttnSave"); });
-                Assert.Contains(DateTime.Now.ToString("21-MMM-yyyy"), c.Find("tr[EventId]").Text);
-
-                c.Click("tr[EventId]");
-                c.Click(P + "BttnEditEvent");
-                InDialog(c, () =>
+                using (Chromium c = EnterDms())
                 {
-                    Assert.Equal("Audit of Shah and Co", c.Find("#TxtSubject").GetAttribute("value"));
-                    c.Type("#TxtSubject", "Audit of Rao and Co");
-                    c.Click("#BttnUpdate");
-                });
-                c.Click("tr[EventId]");
-                c.Click(P + "BttnEditEvent");
-                InDialog(c, () =>
-                {
-                    Assert.Equal("Audit of Rao and Co", c.Find("#TxtSubject").GetAttribute("value"));
-                    c.Click("#BttnCancel");
-                });
+                    c.Open("/MelveVo/Calender.aspx");
+                    IWebElement day21 = c.Driver.FindElement(By.XPath("//table[contains(@id,'TblCalender')]//td[normalize-space(.)='21']"));
+                    day21.Click();
+                    Replaced(c, day21, "/Calender.aspx");
+                    Assert.Equal("21", c.Find(P + "HdnDAY").GetAttribute("value"));
+                    c.Click(P + "BttnAddEvent");
+                    InDialog(c, () => { c.Type("#TxtSubject", "Audit of Shah and Co"); c.Click("#BttnSave"); });
+                    Assert.Contains(DateTime.Now.ToString("21-MMM-yyyy"), c.Find("tr[EventId]").Text);
 
-                c.Click("tr[EventId]");
-                c.Click(P + "BttnDeleteEvent");
-                Assert.Equal("Delete the selected event?", c.Alert());
-                c.Wait(() => !c.Has("tr[EventId]"));
+                    c.Click("tr[EventId]");
+                    c.Click(P + "BttnEditEvent");
+                    InDialog(c, () =>
+                    {
+                        Assert.Equal("Audit of Shah and Co", c.Find("#TxtSubject").GetAttribute("value"));
+                        c.Type("#TxtSubject", "Audit of Rao and Co");
+                        c.Click("#BttnUpdate");
+                    });
+                    c.Click("tr[EventId]");
+                    c.Click(P + "BttnEditEvent");
+                    InDialog(c, () =>
+                    {
+                        Assert.Equal("Audit of Rao and Co", c.Find("#TxtSubject").GetAttribute("value"));
+                        c.Click("#BttnCancel");
+                    });
 
-                // the day view: Previous goes back a day, Next reads the day's events again
-                c.ClickAndWait(P + "rdoDWM_0");
-                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Previous")));
-                Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
-                c.ClickAndWait(c.Driver.FindElement(By.LinkText("Next")));
-                Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
-            }
+                    c.Click("tr[EventId]");
+                    c.Click(P + "BttnDeleteEvent");
+                    Assert.Equal("Delete the selected event?", c.Alert());
+                    c.Wait(() => !c.Has("tr[EventId]"));
+
+                    // two events mailed from their Mail button (the event saved, then its mail); each edited, its mail read back
+                    foreach (string file in files)
+                    {
+                        c.Click(P + "BttnAddEvent");
+                        InDialog(c, () =>
+                        {
+                            c.Type("#TxtSubject", Path.GetFileNameWithoutExtension(file));
+                            Mail(c, "#BttnMail", "<p>Agenda of " + Path.GetFileName(file) + "</p>", file, true);
+                            c.Click("#BttnUpdate");
+                        });
+                    }
+                    for (int i = 0; i < files.Length; i++)
+                    {
+                        c.Driver.FindElements(By.CssSelector("tr[EventId]"))[i].Click();
+                        c.Click(P + "BttnEditEvent");
+                        InDialog(c, () =>
+                        {
+                            string file = files.Single(f => Path.GetFileNameWithoutExtension(f) == c.Find("#TxtSubject").GetAttribute("value"));
+                            Mail(c, "#BttnMail", "<p>Agenda of " + Path.GetFileName(file) + "</p>", file, false);
+                            c.Click("#BttnCancel");
+                        });
+                    }
+
+                    // the day view: Previous goes back a day, Next reads the day's events again
+                    c.ClickAndWait(P + "rdoDWM_0");
+                    c.ClickAndWait(c.Driver.FindElement(By.LinkText("Previous")));
+                    Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
+                    c.ClickAndWait(c.Driver.FindElement(By.LinkText("Next")));
+                    Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
+                }
+            }, "Board meeting.pdf", "Tax hearing.pdf");
         }
 
         // The SMS and mail templates (Templates.aspx, SmsMailTemplate.aspx: RenlarelDMS/Templates.js), the SMS manager and

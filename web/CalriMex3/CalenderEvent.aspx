@@ -1,6 +1,14 @@
 <%@ Page Language="C#" Inherits="CalriMex3.CompuDMS_CalenderEvent" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
 <html><body><form id="form1" runat="server">
+<script>
+// The event's mail (MailManager.aspx: its body and attachments). Called by the button's click, it lets the post go, which
+// saves the event; called by the answer, it opens the mail manager for the event saved, in a window of its own.
+function OpenMailManager() {
+    if (window.event) return true;
+    window.open("../MelveVo/MailManager.aspx?CalenderEventId=" + document.getElementById("HdnEventId").value + "&EventId=" + document.getElementById("CboEvent").value, "MailManager", "width=800,height=600");
+}
+</script>
 <asp:CheckBox ID="ChkSendSMS" runat="server" />
 <asp:CheckBox ID="ChkSendMail" runat="server" />
 <asp:Button ID="BttnCancel" Text="Cancel" runat="server" />

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Inherits="MelveVo_MailManager" %>
+<%@ Page Language="C#" Inherits="MelveVo_MailManager" ValidateRequest="false" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
 <html><body><form id="form1" runat="server">
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
