@@ -19,7 +19,9 @@ public partial class Master_Reports_frmActiveDactiveRep : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.Server);     
-        Server.Transfer("frmActiveDactiveRep.htm");
+        // The page's client page (frmActiveDactiveRep.htm) takes over where it is installed; elsewhere the page lists them itself.
+        if (System.IO.File.Exists(Server.MapPath("frmActiveDactiveRep.htm")))
+            Server.Transfer("frmActiveDactiveRep.htm");
 
         // Convert.ToInt16 throws on a non-numeric SoftId.
         if (Request.QueryString["SoftId"] != null)

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using OpenQA.Selenium;
 using Tests.Part035;
 using Xunit;
@@ -119,6 +120,31 @@ namespace Tests.Part034
                 c.ClickAndWait("#BtnEdit");
                 c.WaitForPage("/ITForms/Form29B.aspx");
                 Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
+            }
+        }
+
+        // Form 29B's New business (the form saved, then its page of businesses): a business given its sector, its sub-sector and
+        // code from the lists the choice before narrows, each saved as chosen, and read back when the page is opened again.
+        [Fact]
+        public void Form29BNewBusinessIsGivenASectorSubSectorAndCode()
+        {
+            Party("B29N", "12", "Jaipur");
+            using (var c = Dashboard("B29N"))
+            {
+                Create(c, "Form 29B", "/ITForms/Form29B.aspx");
+                c.ClickAndWait("#BtnNBuss");
+                c.WaitForPage("/ITForms/frm29b_sectorSubsector.htm");
+                c.Click("input[value='New business']");
+                c.Select("#business tr:nth-of-type(2) td:nth-child(1) select", "MANUFACTURING INDUSTRY");
+                c.Select("#business tr:nth-of-type(2) td:nth-child(2) select", "Iron and steel");
+                c.Select("#business tr:nth-of-type(2) td:nth-child(3) select", "01019");
+                c.ClickAndWait("input[value=Exit]");
+                c.WaitForPage("/ITForms/Form29B.aspx");
+                c.ClickAndWait("#BtnNBuss");
+                c.WaitForPage("/ITForms/frm29b_sectorSubsector.htm");
+                c.Find("#business tr:nth-of-type(2)");
+                Assert.Equal(new[] { "MANUFACTURING INDUSTRY", "Iron and steel", "01019" }, c.Driver.FindElements(By.CssSelector("#business select")).Select(s => s.GetAttribute("value")).ToArray());
+                Assert.Equal("01019", Run("SELECT code FROM tbl_itf_Form29B_Tran WHERE PartyCode = 'B29N' AND isFor = 3"));
             }
         }
 

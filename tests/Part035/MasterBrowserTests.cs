@@ -307,6 +307,32 @@ namespace Tests.Part035
             }
         }
 
+        // The reports page's Registration of two softwares (CompuTax and CompuTds ticked): the parties of either listed on the
+        // page with whether each is in each, the others left out; its Preview gives the report of the same.
+        [Fact]
+        public void RegistrationReportOfTwoSoftwaresIsShown()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax, tds) VALUES ('RG01', 'Tax Only', '01', 'ABCPR1234K', 1, 0);"
+                + " INSERT INTO pmnam (codeno, name, statu, tax, tds) VALUES ('RG02', 'Tds Only', '01', 0, 1);"
+                + " INSERT INTO pmnam (codeno, name, statu, tax, tds, bal) VALUES ('RG03', 'Balance Only', '01', 0, 0, 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Reports");
+                c.Click("#CheckBoxList1_0");
+                c.Click("#CheckBoxList1_1");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Registration"));
+                c.WaitForPage("/Master/Reports/frmActiveDactiveRep.aspx");
+                Assert.Matches("Tax Only\\s+ABCPR1234K\\s+01\\s+Yes\\s+No", c.Find("#Ulc").Text);
+                Assert.Matches("Tds Only\\s+01\\s+No\\s+Yes", c.Find("#Ulc").Text);
+                Assert.DoesNotContain("Balance Only", c.Find("#Ulc").Text);
+                c.ClickAndWait("#Btnpreview");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("Tds Only", rtf);
+                Assert.DoesNotContain("Balance Only", rtf);
+            }
+        }
+
         // The switchboard's Reports, the link clicked there: the report it opens (RTF.aspx's download).
         static string Report(Chromium c, string link)
         {

@@ -224,6 +224,40 @@ namespace Tests.Part035
             }
         }
 
+        // The advance tax challans (the dashboard's next year, Button9, then a party): two parties' challans typed on the entry's
+        // client page (FrmAdTaxEntry.html), saved with their totals worked out, and read back when the first is opened again.
+        [Fact]
+        public void AdvanceTaxChallansOfTwoPartiesEnteredSavedAndReadBack()
+        {
+            Party("OE01", "Challan Payer", "M", "1980-05-01", "ABCPE1234K");
+            Party("OE02", "Challan Second", "F", "1985-01-01", "ABCPE2234K");
+            using (var c = Dashboard(app))
+            {
+                c.ClickAndWait("#Button9");
+                var challans = new[] { new[] { "OE01", "0510308", "2024-06-15", "00012", "9000", "500" }, new[] { "OE02", "0004329", "2024-09-14", "00034", "12500", "0" } };
+                foreach (var p in challans)
+                {
+                    c.PickParty(p[0]);
+                    c.WaitForPage("/FrmAdTaxEntry.html");
+                    var boxes = Challan(c);
+                    for (int i = 0; i < 5; i++)
+                        boxes[i].SendKeys(p[i + 1]);
+                    c.Click("input[value=Save]");
+                    c.Wait(() => c.Find("#challans tr:nth-of-type(2) td:last-child").Text.StartsWith((int.Parse(p[4]) + int.Parse(p[5])).ToString()));
+                    c.ClickAndWait("input[value=Exit]");
+                }
+                c.PickParty("OE01");
+                c.WaitForPage("/FrmAdTaxEntry.html");
+                Assert.Equal(new[] { "0510308", "2024-06-15", "00012", "9000", "500" }, Challan(c).Take(5).Select(b => b.GetAttribute("value")).ToArray());
+            }
+        }
+
+        // The boxes of the first challan of the entry's grid, once its list has come.
+        static System.Collections.Generic.IList<IWebElement> Challan(Chromium c)
+        {
+            return c.Wait(() => { var boxes = c.Driver.FindElements(By.CssSelector("#challans tr:nth-of-type(2) input")); return boxes.Count == 7 ? boxes : null; });
+        }
+
         // Group-wise advance tax (the dashboard's year 2024-25): the group picked, Select refused with no party picked, each of
         // its two parties (a row clicked) opened in its advance tax and left by its Exit, back to the group's list.
         [Fact]

@@ -4542,15 +4542,30 @@ CREATE TABLE tbl_itf_Form29B_Tran (
     GridRowIndex int NULL, SectionName varchar(500) NULL, DeductionAmount varchar(50) NULL, sector varchar(200) NULL, subsector varchar(200) NULL, code varchar(20) NULL
 )
 GO
--- qryType 2 adds a grid row, 5 clears a grid (isFor) of the party's year, 6 gives a saved form for its print (the form
--- with its nature of business as bussnature, then its additions, deductions and other adjustments: isFor 0, 1, 2);
--- otherwise the rows of a saved form (of one grid when isFor is given).
+-- qryType 2 adds a grid row (answering its Id), 3 sets the cells given of the row @Id, 4 deletes it (the sectors' page
+-- saves a cell at a time: form29B_Ajax's SaveGridData), 5 clears a grid (isFor) of the party's year, 6 gives a saved form
+-- for its print (the form with its nature of business as bussnature, then its additions, deductions and other
+-- adjustments: isFor 0, 1, 2); otherwise the rows of a saved form (of one grid when isFor is given).
 CREATE PROCEDURE usp_itf_Form29B_Tran @qryType int, @PartyCode varchar(20) = NULL, @UserId varchar(20) = NULL, @AssYear int = NULL, @isFor int = NULL,
     @GridRowIndex int = NULL, @SectionName varchar(500) = NULL, @DeductionAmount varchar(50) = NULL, @sector varchar(200) = NULL,
-    @subsector varchar(200) = NULL, @code varchar(20) = NULL, @SrNo int = NULL AS
+    @subsector varchar(200) = NULL, @code varchar(20) = NULL, @SrNo int = NULL, @Id int = 0 AS
 IF @qryType = 2
+BEGIN
     INSERT INTO tbl_itf_Form29B_Tran (PartyCode, UserId, AssYear, isFor, GridRowIndex, SectionName, DeductionAmount, sector, subsector, code)
     VALUES (@PartyCode, @UserId, @AssYear, @isFor, @GridRowIndex, @SectionName, @DeductionAmount, @sector, @subsector, @code)
+    SELECT SCOPE_IDENTITY()
+END
+ELSE IF @qryType = 3
+BEGIN
+    UPDATE tbl_itf_Form29B_Tran SET sector = ISNULL(@sector, sector), subsector = ISNULL(@subsector, subsector), code = ISNULL(@code, code)
+    WHERE Id = @Id AND PartyCode = @PartyCode
+    SELECT @Id
+END
+ELSE IF @qryType = 4
+BEGIN
+    DELETE FROM tbl_itf_Form29B_Tran WHERE Id = @Id AND PartyCode = @PartyCode
+    SELECT @Id
+END
 ELSE IF @qryType = 5
     DELETE FROM tbl_itf_Form29B_Tran WHERE PartyCode = @PartyCode AND AssYear = @AssYear AND isFor = @isFor
 ELSE IF @qryType = 6
@@ -5850,10 +5865,11 @@ GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
 -- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;
--- 4 whether each software of @Fields (",tax,tds") is active for the party. Code is the column the reports sort by.
+-- 4 the party with the columns of @Fields, its callers' select list: the report's software columns (",tax,tds"), the
+-- registration grid's PAN, TAN, status and each software's Yes/No. Code is the column the reports sort by.
 CREATE PROCEDURE usp_Mst_ProcRTF @Qtype int, @Sw varchar(1000) = '', @DFrom varchar(30) = NULL, @DTo varchar(30) = NULL,
     @Fields varchar(500) = '', @cmsassid int = 0 AS
-DECLARE @where varchar(1200), @cols varchar(2000), @f varchar(500), @c varchar(50), @i int, @sql nvarchar(4000)
+DECLARE @where varchar(1200), @sql nvarchar(4000)
 SET @where = ' WHERE p.codeno NOT LIKE ''ZZXX%''' + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
 IF @Qtype = 1
     EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.NameCont, '''') AS namecont, ISNULL(a.STD, '''') AS std,
@@ -5866,17 +5882,7 @@ ELSE IF @Qtype = 2
         ISNULL(p.entrydate, '''') AS entrydate
         FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)' + @where)
 ELSE IF @Qtype = 4
-BEGIN
-    SET @cols = '' SET @f = ISNULL(@Fields, '') + ','
-    WHILE LEN(@f) > 1
-    BEGIN
-        SET @i = CHARINDEX(',', @f, 2)
-        SET @c = SUBSTRING(@f, 2, @i - 2)
-        SET @cols = @cols + ', p.' + @c + ' AS [' + @c + ']'
-        SET @f = SUBSTRING(@f, @i, LEN(@f))
-    END
-    EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @cols + ' FROM pmnam p' + @where)
-END
+    EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @Fields + ' FROM pmnam p' + @where)
 -- 3: the address change list (AddressChangeList: CodeNo, Name, Address, ChangeDate, sorted on codeno, addressof, rec,
 -- addressid): each address that came in place of another (the address page's Change, on its ChangeDate; from @DFrom to
 -- @DTo where they are given) after the one it replaced (rec 1; 'New' when that one was the party's first)
