@@ -88,7 +88,7 @@ public partial class CalriMex_UserManagement_UserGroupManagement : System.Web.UI
         btnChangeBELVANEX.Attributes.Add("onclick", "refreshMainsetPage('ChangePassword.aspx?LogUserId=" + sLogUserIdArg + "&userid=" + sUserSetting.UserId.ToString() + "');return false;");
         btnAllowedIP.Attributes.Add("onclick", "refreshMainsetPage('AllowedIPInput.aspx?LogUserId=" + sLogUserIdArg + "&userid=" + sUserSetting.UserId.ToString() + "');return false;");
         BtnActiveClientUser.Attributes.Add("onclick", "refreshMainsetPage('ClientUserApplicable.aspx?LogUserId=" + sLogUserIdArg + "&userid=" + sUserSetting.UserId.ToString() + "');return false;");
-        btnSetup.Attributes.Add("onclick", "refreshMainsetPage('OTPSetup.aspx?LogUserId=" + sLogUserIdArg + "&userid=" + sUserSetting.UserId.ToString() + "');return false;");
+        btnSetup.Attributes.Add("onclick", "refreshMainsetPage('../OTPSetup.aspx?LogUserId=" + sLogUserIdArg + "&userid=" + sUserSetting.UserId.ToString() + "');return false;");
 
         if (q["open"] != null && q["open"] == "pop")
         {

@@ -200,6 +200,8 @@ public partial class CalriMexV2_frmswitchboardreturnstr : System.Web.UI.Page
         else { sOftware = ""; };
         Session["FinancialYear"] = FinYrs.ToString() + "-" + (FinYrs + 1).ToString();
         Session["Software"] = sOftware;
+        // the TDS pages' year (the deductor master's database), as the picker's TDS choice sets it (Master_Forms_FrmSelect_Party)
+        if (swId == (int)CommFunctions.sSoftwares.TDS) Session["TDSAssYear"] = (FinYrs + 1).ToString() + "-" + (FinYrs + 2).ToString();
 
         if (swId != 17 && swId > 0)
         {

@@ -135,6 +135,37 @@ namespace Tests.Part027
             }
         }
 
+        // Two client letter templates made with New Template from the default one, each chosen and modified (Modify Template
+        // opens the template saved, under its name) and saved again.
+        [Fact]
+        public void ClientLetterTemplatesAreMadeAndModified()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Client Letter");
+                c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+                foreach (var name in new[] { "Bank reminder", "PAN reminder" })
+                {
+                    c.Select("#LstRefund", "Refund reminder");
+                    c.Click("#BtnTempNew");
+                    Assert.Equal("Template Name", c.Prompt(name));
+                    c.WaitForPage("/ClientLetters/FrmEditDocAx.aspx");
+                    WriteAndSave(c, "\\par Made as " + name + ".");
+                    c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+
+                    c.Select("#LstRefund", name);
+                    c.ClickAndWait("#BtnTempModify");
+                    c.WaitForPage("/ClientLetters/FrmEditDocAx.aspx");
+                    Assert.Equal(name, c.Find("#TxtLetterName").GetAttribute("value"));
+                    Assert.Contains("Made as " + name + ".\\par}", c.Find("#controlObjectText").GetAttribute("value"));
+                    WriteAndSave(c, " Modified.");
+                    c.WaitForPage("/ClientLetters/DefaultCL.aspx");
+                    Assert.Contains("Made as " + name + ". Modified.", (string)Exec("SELECT DocFile FROM tbl_CL_FormMaster WHERE FormName = '" + name + "'"));
+                }
+            }
+        }
+
         [Fact]
         public void PartiesArePickedForTheClientLettersAndTheSelectionsOkLeadsToTheLabelPrint()
         {

@@ -420,6 +420,35 @@ namespace Tests.Part034
             }
         }
 
+        // Forms 49A and 49AA of two firms, one an LLP (pmnam's IsLLP): each names the firm's kind, is saved, and printed on its PDF
+        // with the kind's box ticked (page 2: a firm's, an LLP's).
+        [Fact]
+        public void Forms49AAnd49AAOfAFirmAndAnLlpAreSavedAndPrinted()
+        {
+            foreach (var f in new[] { new[] { "B49F", "0", "FIRM", " 338 585 Tm", " 310 523 Tm" }, new[] { "B49L", "1", "Limited Liability Partnership (LLP)", " 458 570 Tm", " 424 505 Tm" } })
+            {
+                Party(f[0], "05", "Kota");
+                Run("UPDATE pmnam SET IsLLP = " + f[1] + " WHERE codeno = '" + f[0] + "'");
+                using (var c = Dashboard(f[0]))
+                    foreach (var form in new[] { new[] { "Form 49A", "Form49ANew.aspx", "49a.pdf", f[3] }, new[] { "Form 49AA", "Form49AA.aspx", "49aa.pdf", f[4] } })
+                    {
+                        Create(c, form[0], "/ITForms/" + form[1]);
+                        Assert.Equal(f[2], c.Find("#LblStatus").Text);
+                        c.ClickAndWait("#btnExit");
+                        c.WaitForPage("/ITForms/Default.aspx");
+                        Row(c, form[0]);
+                        var before = c.Driver.WindowHandles;
+                        c.ClickAndWait("#BtnPreview");
+                        c.SwitchToNewWindow(before);
+                        c.WaitForPage("/ITForms/" + form[2]);
+                        var pdf = new iTextSharp.text.pdf.PdfReader(Path.Combine(app.Host.Root, "ITForms", form[2]));
+                        Assert.Contains(form[3], System.Text.Encoding.ASCII.GetString(pdf.GetPageContent(2)));
+                        c.Driver.Close();
+                        c.Driver.SwitchTo().Window(before[0]);
+                    }
+            }
+        }
+
         // Form 49B (TAN application, the TDS forms) of a company: its master's status picks the category and shows its panel
         // (the list's change shows another's), the company's kind ticked is saved with it, and the print fills in block (c)
         // alone (the seven others "Not Applicable").

@@ -111,12 +111,39 @@ namespace Tests.Part035
             Assert.Contains("Please Fill  'TAN Registration Default Information'  in TDS-Setup", page);
         }
 
-        void Sql(string db, string sql)
+        object Sql(string db, string sql)
         {
             using (var con = new System.Data.SqlClient.SqlConnection(app.Sql.ConnectionString(db)))
             {
                 con.Open();
-                new System.Data.SqlClient.SqlCommand(sql, con).ExecuteNonQuery();
+                return new System.Data.SqlClient.SqlCommand(sql, con).ExecuteScalar();
+            }
+        }
+
+        // Two individuals opened from the party selection's Modify with the TDS module chosen on the switchboard: the deductor
+        // master shows the father's prefix kept with the party, and the father's name changed there is saved with it.
+        [Fact]
+        public void IndividualsAreModifiedFromTheTdsPartySelection()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, tds, FRNAME, FPrefix, ffrname) VALUES ('DI01', 'Mohan Lal', '01', 1, 'Mohan', 'S/o', 'Ram'),"
+                + " ('DI02', 'Geeta Devi', '01', 1, 'Geeta', 'D/o', 'Shyam')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("TDS");
+                c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+                foreach (var p in new[] { new[] { "DI01", "S/o", "Ramesh" }, new[] { "DI02", "D/o", "Suresh" } })
+                {
+                    c.Find("#BtnModifyName");
+                    c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td='" + p[0] + "']")).Click();
+                    c.ClickAndWait("#BtnModifyName");
+                    c.WaitForPage("/Master/PMPages/FrmPM_TDS.aspx");
+                    Assert.Equal(p[1], c.Find("#txtfPrefix").GetAttribute("value"));
+                    c.Type("#txtffname", p[2]);
+                    c.ClickAndWait("#btnExit");
+                    c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
+                    Assert.Equal(p[1] + " " + p[2], Sql("CalriMex", "SELECT FPrefix + ' ' + ffrname FROM pmnam WHERE codeno = '" + p[0] + "' AND changedt IS NULL"));
+                }
             }
         }
 

@@ -81,6 +81,52 @@ namespace Tests.Part035
             }
         }
 
+        // The user management screen reached from the switchboard (the setup page's link, the administrator's): a user made
+        // there, its OTP setup button opening the OTP setup in its frame; the user made, signed in, is offered no such link.
+        [Fact]
+        public void UserManagementIsReachedFromTheSwitchboard()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Driver.FindElementByLinkText("User management").Click();
+                c.WaitForPage("/CalriMex/UserManagement/UserGroupManagement.aspx");
+                c.ClickAndWait("#btnCreateUser");
+                InFrame(c, "#txtUserName");
+                c.Type("#txtUserName", "typist");
+                c.Type("#txtUserDisplayName", "Typist");
+                c.Type("#txtPassword", "pw4");
+                c.Type("#txtConfirm", "pw4");
+                c.Driver.FindElementByXPath("//label[.='Office']").Click();
+                c.Click("#btnSave");
+                Assert.Equal("Successfully Created", c.Alert());
+                c.Driver.SwitchTo().DefaultContent();
+                c.ClickAndWait("#btnSetup");
+                InFrame(c, "#chkEmployeeapplicable");
+                Assert.EndsWith("/CalriMex/OTPSetup.aspx", new Uri((string)c.Driver.ExecuteScript("return location.href;")).AbsolutePath);
+
+                c.Driver.SwitchTo().DefaultContent();
+                c.Open("/CalriMex/logout.aspx");
+                c.SignIn("typist", "pw4");
+                Assert.Empty(c.Driver.FindElementsByLinkText("User management"));
+            }
+        }
+
+        // The screen's frame, once it shows the element.
+        static void InFrame(Chromium c, string css)
+        {
+            c.Wait(() =>
+            {
+                try
+                {
+                    c.Driver.SwitchTo().DefaultContent();
+                    c.Driver.SwitchTo().Frame("iFrameMain");
+                    return c.Driver.FindElementByCssSelector(css);
+                }
+                catch (OpenQA.Selenium.NotFoundException) { return null; }
+            });
+        }
+
         // Two backups saved more than two years ago, listed by the menu's Delete backups (the user's), ticked, and deleted.
         [Fact]
         public void OldBackupsAreListedAndDeletedFromTheMenu()

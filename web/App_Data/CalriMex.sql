@@ -3498,7 +3498,7 @@ BEGIN
     ELSE IF @QryType = 3
         DELETE FROM tbl_CL_FormMaster WHERE FormID = @FormID AND CategoryID = @CategoryID AND SoftId = @SoftId AND FormType = 0
     ELSE IF @QryType = 4
-        SELECT FormID, FormName, DocFile, bDocFile, ISNULL(sDocFile, '') AS sDocFile FROM tbl_CL_FormMaster
+        SELECT ItemID, FormID, FormName, DocFile, bDocFile, ISNULL(sDocFile, '') AS sDocFile FROM tbl_CL_FormMaster
         WHERE FormID = @FormID AND CategoryID = @CategoryID AND SoftId = @SoftId
     ELSE IF @QryType = 5
         SELECT DocId FROM tbl_cl_PartyForms WHERE FormID = @FormID AND SoftId = @SoftId
@@ -3791,7 +3791,8 @@ BEGIN
             -- the rest of the party's row, which the deductor master (035 FrmPM_TDS) hands back when it saves the party
             p.PassportNo AS passportno, p.HPrefix AS hprefix, p.HFRNAME AS hfrname, p.HMDNAME AS hmdname, p.HLTNAME AS hltname, p.NameCont AS namecont,
             '' AS addco, p.Nature AS nature, p.Stvalu AS stvalu, p.DIN, p.Voter_id, p.Nationality, p.Occupation, p.Qualification, p.OtherInfo, p.gln,
-            p.Other_Cat, p.Sections_25_licno, p.Is_HavingShareCap, p.Is_NotHavingShareCap, p.Company_Type, p.reg_of_co, p.Category, p.sub_cat
+            p.Other_Cat, p.Sections_25_licno, p.Is_HavingShareCap, p.Is_NotHavingShareCap, p.Company_Type, p.reg_of_co, p.Category, p.sub_cat,
+            p.FPrefix AS fprefix, p.IsLLP AS isLLP
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo

@@ -20,6 +20,9 @@
             Modules.Controls.Add(link);
             Modules.Controls.Add(new LiteralControl("</li>"));
         }
+        // the user management link of the setup page (035 frmsetup.aspx.cs), which sends the user here, for the users it shows it to
+        CalriMex.CoUserSettings.seTtings ss = new CalriMex.CoUserSettings().getUserSetting(Convert.ToInt32(Session["UserId"]));
+        LnkUsManage.Visible = CalriMex.CoSettings.IsOnline ? ss.UserLavel <= 1 || (ss.UserLavel == 3 && ss.SysDefined == 1) : ss.UserLavel == 1;
     }
 </script>
 <!DOCTYPE html>
@@ -56,6 +59,7 @@
             <li><a href="#" onclick="return OpenModule('Reports');">Reports</a></li>
         </ul>
         <a href="../Master/Forms/FrmSwitchBoardVatSelect.aspx">VAT State</a>
+        <asp:HyperLink ID="LnkUsManage" runat="server" NavigateUrl="~/CalriMex/UserCreation.aspx" Text="User management" />
         <a href="../CalriMex/logout.aspx">Logout</a>
     </form>
 </body>
