@@ -172,8 +172,10 @@ namespace Tests.Part017
                 Assert.Contains("6000", pdf);
                 Assert.Contains("20/06/2024", pdf);
                 Assert.DoesNotContain("4030", pdf);
-                Posted(c, () => c.Click("#BtnMailBill"));
-                Assert.EndsWith("/Master/Forms/FrmMailCompose.aspx", c.PagePath);
+                c.Click("#BtnMailBill");
+                // no outgoing mail setting: the compose page asks whether to open the settings, Cancel stays on it
+                Assert.Equal("Outgoing Setting Not Available. Press 'Ok' for setting else 'Cancel'", c.Alert(accept: false));
+                c.WaitForPage("/Master/Forms/FrmMailCompose.aspx");
                 c.Driver.SwitchTo().Frame("ifrm");
                 Assert.Contains("Receipt.pdf", c.Find("body").Text);
             }
