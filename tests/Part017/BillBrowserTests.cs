@@ -560,7 +560,8 @@ namespace Tests.Part017
 
         // A company of a union territory (Chandigarh) billing its party there labels its state tax UTGST, one of a state
         // (Rajasthan) SGST: each bill as PDF and printed (its preview) through the company's own format (made with SQL as
-        // BillPagesTests' own-format test makes it: the formats page's editor is an ActiveX control).
+        // BillPagesTests' own-format test makes it: the formats page's editor is an ActiveX control), and printed in the
+        // default format by a company with no format of its own.
         [Fact]
         public void AUnionTerritorysBillReadsUtgstAndAStatesSgst()
         {
@@ -572,20 +573,23 @@ namespace Tests.Part017
                 f.Parameters.AddWithValue("@b", System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi [SGSTLBL]: [SGSTAMT]\\par}"));
                 format = Convert.ToString(Convert.ToInt32(f.ExecuteScalar()));
             }
-            foreach (string[] s in new[] { new[] { "Chandigarh", "04", "UTGST @ 9%: 765.00" }, new[] { "Rajasthan", "08", "SGST @ 9%: 765.00" } })
-            {
-                Query("INSERT INTO tbl_Mst_PartyAddress (codeno, state) VALUES ('T" + s[1] + "', '" + s[0] + "')");
-                using (var c = FirstScreen(s[0] + " Associates", "T" + s[1] + "/", "T" + s[1], s[0] + " Traders", "DrpDwnState", s[1], "DDlbillformat", format))
+            foreach (string[] s in new[] { new[] { "Chandigarh", "04", "UTGST", "SGST" }, new[] { "Rajasthan", "08", "SGST", "UTGST" } })
+                foreach (string own in new[] { "T", "D" })
                 {
-                    Posted(c, () => c.Click("#BtnBill"));
-                    EnterBill(c, "T" + s[1], "Audit fees", "8500");
-                    Assert.Contains(s[2], Pdf(c, "#BtnPDF"));
-                    Posted(c, () => c.Click("#BtnPreview"));
-                    c.Wait(() => c.Driver.WindowHandles.Count == 2);
-                    c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
-                    Assert.True(c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text.Contains(s[2])));
+                    Query("INSERT INTO tbl_Mst_PartyAddress (codeno, state) VALUES ('" + own + s[1] + "', '" + s[0] + "')");
+                    using (var c = FirstScreen(s[0] + " " + own + " Associates", own + s[1] + "/", own + s[1], s[0] + " Traders", "DrpDwnState", s[1], "DDlbillformat", own == "T" ? format : "-2"))
+                    {
+                        Posted(c, () => c.Click("#BtnBill"));
+                        EnterBill(c, own + s[1], "Audit fees", "8500");
+                        string label = own == "T" ? s[2] + " @ 9%: 765.00" : s[2];
+                        if (own == "T") Assert.Contains(label, Pdf(c, "#BtnPDF"));
+                        Posted(c, () => c.Click("#BtnPreview"));
+                        c.Wait(() => c.Driver.WindowHandles.Count == 2);
+                        c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
+                        Assert.True(c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text.Contains(label)));
+                        Assert.DoesNotContain(s[3], c.Driver.FindElement(By.TagName("body")).Text);
+                    }
                 }
-            }
         }
     }
 }

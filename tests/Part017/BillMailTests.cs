@@ -31,8 +31,9 @@ namespace Tests.Part017
         }
 
         // Reports, Mail, Bills (Mailoutstanding) in Chromium: the ticked parties' bills due mailed by Send with the subject and text
-        // of the template chosen (each of two, kept by the mail endpoint as the mail page keeps them, fills both), each to its
-        // party's address with its bill as a PDF and its own amount (the parties and bills made with SQL: their pages have tests).
+        // of the template chosen (each of two made on the page by Save template, chosen after the list's entry that chooses
+        // nothing: the only one, then the first of two), each to its party's address with its bill as a PDF and its own amount
+        // (the parties and bills made with SQL: their pages have tests).
         [Fact]
         public void TheTickedPartiesOutstandingBillsAreMailedToThem()
         {
@@ -41,25 +42,25 @@ namespace Tests.Part017
                 "INSERT INTO tbl_Mst_PartyAddress (codeno, MailId1) VALUES ('M401', 'alice@mail.test'), ('M402', 'frank@mail.test'); " +
                 "INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (@c, 'M401', 'MT/1', '2024-06-01', '2024', 1000, 1180), " +
                 "(@c, 'M402', 'MT/2', '2024-06-02', '2024', 500, 590)", "@c", company);
-            BillSteps.OpenCompany(web.App, web.Browser, company);
-            string[][] templates = { new[] { "First notice", "Bill pending", "Kindly settle #Amount#." }, new[] { "Fees reminder", "Fees due", "Dear #party Name#, please pay #Amount#." } };
-            foreach (string[] t in templates)
-                web.Browser.UploadValues(web.App.Host.Url("/Bill/Ajex_SendMail.aspx?singlemail=0"), new NameValueCollection {
-                    { "savenewtemplate", "1" }, { "flnm", t[0] }, { "SMSSUBJECT", t[1] }, { "SMSText", t[2] } });
             using (var c = BillSteps.FirstScreen(web.App, "Mittal & Co"))
             {
                 c.ClickAndWait("#BtnReport");
                 c.Click("#RadioButtonCMPout_1");
                 c.ClickAndWait("#btnsendmailout");
                 c.ClickAndWait("#BtnBills");
-                c.Click("#sel_0");
-                c.Click("#sel_1");
-                foreach (string[] t in templates)
+                foreach (string[] t in new[] { new[] { "First notice", "Bill pending", "Kindly settle #Amount#." }, new[] { "Fees reminder", "Fees due", "Dear #party Name#, please pay #Amount#." } })
                 {
+                    c.Type("#flnm", t[0]);
+                    c.Type("#txtsubject", t[1]);
+                    c.Type("#txtmsg", t[2]);
+                    c.ClickAndWait("#BtnSaveTemplate");
+                    Assert.Equal("", c.Find("#txtsubject").GetAttribute("value"));
                     c.Select("#ddltemplete", t[0]);
                     Assert.Equal(t[1], c.Find("#txtsubject").GetAttribute("value"));
                     Assert.Equal(t[2], c.Find("#txtmsg").GetAttribute("value"));
                 }
+                c.Click("#sel_0");
+                c.Click("#sel_1");
                 c.Click("#BtnSend");
                 Assert.Equal("M401~1,M402~1", c.Alert(300));
             }

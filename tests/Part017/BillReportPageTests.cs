@@ -221,8 +221,9 @@ namespace Tests.Part017
         }
 
         // Reports, SMS, Bills (frmRepbillSMS2): the ticked parties' messages, their fields filled, sent by Send now through the
-        // gateway of SMSGatewayUrl (the fixture's listener) with the office's account (saved on its setup page); each of two
-        // templates made on the SMS templates page, chosen in the list, gives the message its text.
+        // gateway of SMSGatewayUrl (the fixture's listener) with the office's account (saved on its setup page); a template made
+        // on the SMS templates page (one with no name refused by its check, Templates.js's CheckMendatory), chosen in the list
+        // (after its entry that chooses nothing), gives the message its text: the only template, then the first of two.
         [Fact]
         public void TheOutstandingBillsAreSentBySmsToEachPartysMobile()
         {
@@ -233,21 +234,21 @@ namespace Tests.Part017
                 Exec("INSERT INTO pmnam (codeno, name) VALUES ('S302', 'Sood Agencies'); INSERT INTO tbl_Mst_PartyAddress (codeno, Mobile) VALUES ('S301', '9820000301'), ('S302', '9820000302'); " +
                     "INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'S301', 'SE/1', '2024-06-01', '2024', 1000, 1180), " +
                     "(" + company + ", 'S302', 'SE/2', '2024-06-02', '2024', 500, 590)");
-                c.Open("/Master/SMSManager/TemplateSMS.aspx");
-                foreach (string[] t in new[] { new[] { "Due notice", "Dear #partyName#, #fees Due# is due" }, new[] { "Reminder", "#partyName#: please pay #fees Due#" } })
+                foreach (string[] t in new[] { new[] { "Reminder", "#partyName#: please pay #fees Due#" }, new[] { "Due notice", "Dear #partyName#, #fees Due# is due" } })
                 {
+                    c.Open("/Master/SMSManager/TemplateSMS.aspx");
                     c.ClickAndWait("#BttnAdd");
+                    c.Click("#BttnSave");
+                    Assert.Equal("Please enter the template name.", c.Alert());
+                    c.SelectAndWait("#CboEventType", "General");
                     c.Type("#TxtTemplateName", t[0]);
                     c.Type("#TxtMessageBody", t[1]);
                     c.ClickAndWait("#BttnSave");
-                }
-                c.Open("/Bill/FrmFirstScreen.aspx");
-                c.ClickAndWait("#BtnReport");
-                c.Click("#RadioButtonCMPout_1");
-                c.ClickAndWait("#btnsms");
-                c.ClickAndWait("#btnBills");
-                foreach (string[] t in new[] { new[] { "Reminder", "#partyName#: please pay #fees Due#" }, new[] { "Due notice", "Dear #partyName#, #fees Due# is due" } })
-                {
+                    c.Open("/Bill/FrmFirstScreen.aspx");
+                    c.ClickAndWait("#BtnReport");
+                    c.Click("#RadioButtonCMPout_1");
+                    c.ClickAndWait("#btnsms");
+                    c.ClickAndWait("#btnBills");
                     c.SelectAndWait("#ddltemplete", t[0]);
                     Assert.Equal(t[1], c.Find("#txtmsg").GetAttribute("value"));
                     c.Click("#Bttnsendnow");

@@ -1187,7 +1187,9 @@ ELSE IF @qrytype = 'selecteventid'
 ELSE IF @qrytype = 'selectbyid'
     SELECT TemplateId, TemplateName, TemplateDesc, EventId, MessageBody, softid, isDefaultforITR FROM tblSMSTemplate WHERE TemplateId = @TemplateId
 ELSE IF @qrytype = 'selectnameid'
-    SELECT TemplateId, TemplateName FROM tblSMSTemplate ORDER BY TemplateName
+    -- the lists' first entry (0) chooses nothing: their handlers take a template above 0
+    SELECT TemplateId, TemplateName FROM (SELECT 0 AS TemplateId, '--Select--' AS TemplateName, 0 AS o
+        UNION ALL SELECT TemplateId, TemplateName, 1 FROM tblSMSTemplate) t ORDER BY o, TemplateName
 ELSE IF @qrytype = 'selectmsgbyid'
     SELECT MessageBody FROM tblSMSTemplate WHERE TemplateId = @TemplateId
 ELSE IF @qrytype = 'insert'
@@ -1767,7 +1769,8 @@ CREATE PROCEDURE usp_Mst_getEmailTemplatedata @qrytype varchar(20), @TemplateNam
     @EventId int = NULL, @MessageBody varchar(4000) = NULL, @softid int = NULL, @nType int = NULL, @outstandingflag int = NULL,
     @TemplateId int = NULL AS
 IF @qrytype = 'selectnameid'
-    SELECT TemplateId, TemplateName FROM tblEmailTemplate WHERE softid = @softid AND outstandingflag = @outstandingflag ORDER BY TemplateName
+    SELECT TemplateId, TemplateName FROM (SELECT 0 AS TemplateId, '--Select--' AS TemplateName, 0 AS o UNION ALL SELECT TemplateId, TemplateName, 1
+        FROM tblEmailTemplate WHERE softid = @softid AND outstandingflag = @outstandingflag) t ORDER BY o, TemplateName
 ELSE IF @qrytype = 'selectmsgbyid'
     SELECT TemplateDesc, MessageBody FROM tblEmailTemplate WHERE TemplateId = @TemplateId
 ELSE IF @qrytype = 'insert'

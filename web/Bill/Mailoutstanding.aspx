@@ -47,6 +47,7 @@ function SendMail() {
 // The template list's change, ddlch(list, text, subject, fields list, 0): the template's subject and text (Ajex_SendMail.aspx's
 // templateid) in their boxes.
 function ddlch(list, msg, subject, fields, which) {
+    if (list.value == 0) return;
     var x = new XMLHttpRequest();
     x.open('GET', 'Ajex_SendMail.aspx?templateid=' + list.value, false);
     x.send();
@@ -54,6 +55,18 @@ function ddlch(list, msg, subject, fields, which) {
     subject.value = t.TemplateDesc;
     msg.value = t.MessageBody;
 }
+// Save template: the subject and text typed kept as a new template of the name typed (Ajex_SendMail.aspx's savenewtemplate,
+// for this page's singlemail), then the page again with it listed.
+function SaveTemplate() {
+    var x = new XMLHttpRequest();
+    x.open('POST', 'Ajex_SendMail.aspx?singlemail=' + (new URLSearchParams(location.search).get('singlemail') || 0), false);
+    x.setRequestHeader('Content-Type', 'application/x-www-form-urlencoded');
+    x.send('savenewtemplate=1&flnm=' + encodeURIComponent(document.getElementById('flnm').value) + '&SMSSUBJECT=' +
+        encodeURIComponent(document.getElementById('txtsubject').value) + '&SMSText=' + encodeURIComponent(document.getElementById('txtmsg').value));
+    location.replace(location.href);
+    return false;
+}
 </script>
+<input type="text" id="flnm" /><input type="button" id="BtnSaveTemplate" value="Save template" onclick="return SaveTemplate();" />
 <input type="button" id="BtnSend" value="Send" onclick="return SendMail();" />
 </form></body></html>

@@ -173,7 +173,9 @@ namespace Bill_Printing
                         double amt = Convert.ToDouble(return_Double(Convert.ToString(drsm[0][tax])));
                         if (amt == 0) continue;
                         total += amt;
-                        RTFFunc.PrintInTable11(ref objRTF, "\\L", "", "\\R", tax.Replace("_Amount", "").Replace("Stax", "Service Tax"), "\\R", amt.ToString("0.00"));
+                        // A union territory's bill (apply_UTGST) labels its SGST UTGST, as the company's own format does.
+                        string label = tax == "SGST_Amount" && Convert.ToString(drsm[0]["apply_UTGST"]).Trim().ToUpper() == "TRUE" ? "UTGST" : tax.Replace("_Amount", "").Replace("Stax", "Service Tax");
+                        RTFFunc.PrintInTable11(ref objRTF, "\\L", "", "\\R", label, "\\R", amt.ToString("0.00"));
                         objRTF.MoveNextRow();
                     }
                     TopBorder = BottomBorder = true;

@@ -1,7 +1,8 @@
 <%@ Page Language="C#" Inherits="Master_Forms_TemplateSMS" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>SMS Templates</title></head>
+<head runat="server"><title>SMS Templates</title>
+<script type="text/javascript" src="../../RenlarelDMS/ContactMaster.js"></script><script type="text/javascript" src="../../RenlarelDMS/Templates.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:DropDownList ID="CboViewFor" runat="server" AutoPostBack="true" OnSelectedIndexChanged="CboViewFor_SelectedIndexChanged">
