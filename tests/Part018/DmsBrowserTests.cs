@@ -92,6 +92,18 @@ namespace Tests.Part018
             return Convert.FromBase64String(opened);
         }
 
+        // The cloud setup the DMS entry opens when the machine is online (Default.aspx's address): Skip goes back to the DMS.
+        [Fact]
+        public void TheCloudSetupsSkipGoesBackToTheDms()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/CalriMexV2/setup/dmscloudsetup.aspx?ReturnUrl=~/MelveVo/Default.aspx?Skip=Y");
+                c.Click("#btnSkip");
+                c.WaitForPage("/MelveVo/capture.aspx");
+            }
+        }
+
         // Documents taken in through the scanner's stand-in (RenlarelDMS/Scanner.js): two scans, a folder's two files; each
         // found and opened; a scanned attachment given to one from the capture page, to two from the search and to two that wait
         // on the approval page.
@@ -500,6 +512,7 @@ namespace Tests.Part018
 
                 c.Click("#ctl00_lnkGroups");
                 c.WaitForPage("/Group.aspx");
+                c.ClickAndWait(c.Find(P + "TblGroup").FindElement(By.LinkText("Auditors")));
                 Assert.Contains("Asha Rao", c.Find("#tblContacts").Text);
                 // members added to the group from the contacts not in it
                 InOwnWindow(c, "a[onclick*=AddGroupMembers]", "/AddGroupMembers.aspx",
@@ -588,11 +601,24 @@ namespace Tests.Part018
             return path;
         }
 
-        // Two contacts' birthday mails (MailManager.aspx, the contact's Mail birthday wishes): formatted text and a file
-        // attached, saved, read back when opened again.
+        // A template of the office (SmsMailTemplate.aspx makes them: TemplatesTheSmsManagerAndAMailAccount), SMS (1) or mail
+        // (2), of an event kind (3 birthday).
+        void Template(int type, string name, string body, int eventKind = 3)
+        {
+            app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_SmsEmailTemplate (TemplateName, EventId, MessageBody, TemplateType, UserId, AssId) VALUES ('"
+                + name + "', " + eventKind + ", '" + body + "', " + type + ", 1, 0)");
+        }
+
+        // Two contacts' birthday mails (MailManager.aspx, the contact's Mail birthday wishes): each of two templates chosen
+        // fills the editor (the contact's name put in), then formatted text and a file attached, saved, read back when opened
+        // again; the second of two birthday SMS templates chosen fills the contact's birthday message, saved with him.
         [Fact]
         public void AContactsBirthdayMailTakesAnAttachment()
         {
+            Template(2, "Birthday card", "<p>Dear #FirstName#, many happy returns</p>");
+            Template(2, "Birthday note", "<p>Best wishes from the office</p>");
+            Template(1, "Birthday SMS", "Happy birthday");
+            Template(1, "Birthday SMS warm", "Warm wishes on your birthday");
             WithFiles(files =>
             {
                 using (Chromium c = EnterDms())
@@ -606,7 +632,17 @@ namespace Tests.Part018
                         c.Open("/MelveVo/AddContact.aspx");
                         c.Type(P + "TxtFirstName", name);
                         c.Leave(P + "TxtFirstName");
-                        Mail(c, P + "BttnMail_Birthday", "<p>Many happy returns, " + name + "</p>", file, true);
+                        c.Select(P + "CboSMSTemplate_Birth", "Birthday SMS warm");
+                        Assert.Equal("Warm wishes on your birthday", c.Find(P + "TxtBirthDayMessage").GetAttribute("value"));
+                        c.Open("/MelveVo/AddContact.aspx?ContactId=" + c.Find(P + "HdnContactId").GetAttribute("value"));
+                        Assert.Equal("Warm wishes on your birthday", c.Find(P + "TxtBirthDayMessage").GetAttribute("value"));
+                        Mail(c, P + "BttnMail_Birthday", "<p>Many happy returns, " + name + "</p>", file, true, () =>
+                        {
+                            c.Select("#CboMailTemplate", "Birthday note");
+                            Assert.Equal("<p>Best wishes from the office</p>", c.Find("#FCKeditor1").GetAttribute("value"));
+                            c.Select("#CboMailTemplate", "Birthday card");
+                            Assert.Equal("<p>Dear " + name + ", many happy returns</p>", c.Find("#FCKeditor1").GetAttribute("value"));
+                        });
                         Mail(c, P + "BttnMail_Birthday", "<p>Many happy returns, " + name + "</p>", file, false);
                     }
                 }
@@ -615,7 +651,7 @@ namespace Tests.Part018
 
         // The mail manager (MailManager.aspx) the button opens in a window of its own: the text typed, the file attached and
         // saved (the window closes); or, opened again, both read back.
-        static void Mail(Chromium c, string button, string text, string file, bool save)
+        static void Mail(Chromium c, string button, string text, string file, bool save, Action templates = null)
         {
             string main = c.Driver.CurrentWindowHandle;
             var before = c.Driver.WindowHandles;
@@ -625,6 +661,7 @@ namespace Tests.Part018
             string mail = c.Driver.CurrentWindowHandle;
             if (save)
             {
+                if (templates != null) templates();
                 c.Type("#FCKeditor1", text);
                 c.Find("#FlAttachment").SendKeys(file);
                 c.ClickAndWait("#BttnAttach");
@@ -674,6 +711,10 @@ namespace Tests.Part018
                     day21.Click();
                     Replaced(c, day21, "/Calender.aspx");
                     Assert.Equal("21", c.Find(P + "HdnDAY").GetAttribute("value"));
+                    // a new event's Cancel asks, then closes its window: nothing saved
+                    c.Click(P + "BttnAddEvent");
+                    InDialog(c, () => { c.Type("#TxtSubject", "Audit of Shah and Co"); c.Click("#BttnCancel"); Assert.Equal("Discard the new event?", c.Alert()); });
+                    Assert.False(c.Has("tr[EventId]"));
                     c.Click(P + "BttnAddEvent");
                     InDialog(c, () => { c.Type("#TxtSubject", "Audit of Shah and Co"); c.Click("#BttnSave"); });
                     Assert.Contains(DateTime.Now.ToString("21-MMM-yyyy"), c.Find("tr[EventId]").Text);
@@ -730,6 +771,56 @@ namespace Tests.Part018
                     Assert.Equal("20", c.Find(P + "HdnDAY").GetAttribute("value"));
                 }
             }, "Board meeting.pdf", "Tax hearing.pdf");
+        }
+
+        // Two events, each with two contacts searched by name and ticked, and a group ticked (the contact and group pages make
+        // them: AContactIsAddedListedAndGrouped), an SMS template chosen, the SMS date typed (the alert date follows) and its
+        // time moved by Up: the event's contacts and groups stored.
+        [Fact]
+        public void AnEventsContactsAndGroupsAreSaved()
+        {
+            foreach (string[] contact in new[] { new[] { "Lata", "Kulkarni", "9811111111" }, new[] { "Vikram", "Sethi", "9822222222" } })
+                app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_ContactMaster (UserId, AssId, FirstName, LastName, MobileNo1) VALUES (1, 0, '" + string.Join("', '", contact) + "')");
+            app.Sql.Scalar("compudms", "INSERT INTO tbl_DMS_Group (UserId, AssId, GroupName) VALUES (1, 0, 'Trustees')");
+            Template(1, "Hearing notice", "Hearing at the tribunal", 1);
+            Template(1, "Hearing reminder", "Please bring the papers", 1);
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/Calender.aspx");
+                foreach (string subject in new[] { "Trust hearing", "Trust audit" })
+                {
+                    c.Click(P + "BttnAddEvent");
+                    InDialog(c, () =>
+                    {
+                        c.Type("#TxtSubject", subject);
+                        c.Select("#CboSMSTemplate", "Hearing reminder");
+                        Assert.Equal("Please bring the papers", c.Find("#TxtMessage").GetAttribute("value"));
+                        c.Type("#TxtSMSDate", "25/Dec/2024");
+                        c.Leave("#TxtSMSDate");
+                        Assert.Equal("25/Dec/2024", c.Find("#TxtAlertDate").GetAttribute("value"));
+                        c.Click("#TxtSMSTime_Txt_HH_DMS");
+                        c.Find("#TxtSMSTime_Txt_HH_DMS").FindElement(By.XPath("ancestor::table[1]//input[@value='5']")).Click();
+                        Assert.Equal("09", c.Find("#TxtSMSTime_Txt_HH_DMS").GetAttribute("value"));
+                        foreach (string name in new[] { "Kulkarni", "Sethi" })
+                        {
+                            c.Type("#TxtSearch", name);
+                            c.Driver.FindElements(By.CssSelector("#tblContacts tr[ContactId]")).Single(r => r.Displayed).FindElement(By.TagName("input")).Click();
+                        }
+                        c.Click("#RdoListType_1");
+                        c.Driver.FindElements(By.CssSelector("#tblGroups tr")).Single(r => r.Text.Contains("Trustees")).FindElement(By.TagName("input")).Click();
+                        c.Click("#BttnSave");
+                    });
+                }
+                foreach (string subject in new[] { "Trust hearing", "Trust audit" })
+                {
+                    string id = Convert.ToString(app.Sql.Scalar("compudms", "SELECT AutoId FROM tbl_DMS_CalenderEvents WHERE EventSubject = '" + subject + "'"));
+                    Assert.Equal(2, Convert.ToInt32(app.Sql.Scalar("compudms", "SELECT COUNT(*) FROM tbl_DMS_CalenderEventsDetail WHERE EventId = " + id
+                        + " AND ContactName + ' ' + ContactNo IN ('Lata Kulkarni 9811111111', 'Vikram Sethi 9822222222')")));
+                    Assert.Equal(1, Convert.ToInt32(app.Sql.Scalar("compudms", "SELECT COUNT(*) FROM tbl_DMS_CalenderEventsGroup g JOIN tbl_DMS_Group t ON t.GroupId = g.GroupId WHERE t.GroupName = 'Trustees' AND g.EventId = " + id)));
+                    Assert.Equal(new DateTime(2024, 12, 25, 9, 0, 0), Convert.ToDateTime(app.Sql.Scalar("compudms", "SELECT EventDateTime FROM tbl_DMS_CalenderEvents WHERE AutoId = " + id)));
+                    Assert.Equal(new DateTime(2024, 12, 25), Convert.ToDateTime(app.Sql.Scalar("compudms", "SELECT AlertDateTime FROM tbl_DMS_CalenderEvents WHERE AutoId = " + id)).Date);
+                }
+            }
         }
 
         // The SMS and mail templates (Templates.aspx, SmsMailTemplate.aspx: RenlarelDMS/Templates.js), the SMS manager and

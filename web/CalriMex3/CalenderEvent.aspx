@@ -1,14 +1,33 @@
 <%@ Page Language="C#" Inherits="CalriMex3.CompuDMS_CalenderEvent" %>
 <%@ Register Assembly="DMSControls" Namespace="DMSControls" TagPrefix="dms" %>
-<html><body><form id="form1" runat="server">
+<html><body><script type="text/javascript" src="../RenlarelDMS/ContactMaster.js"></script><form id="form1" runat="server">
 <script>
+var iDays = <%= iDays %>;
 // The event's mail (MailManager.aspx: its body and attachments). Called by the button's click, it lets the post go, which
 // saves the event; called by the answer, it opens the mail manager for the event saved, in a window of its own.
 function OpenMailManager() {
     if (window.event) return true;
     window.open("../MelveVo/MailManager.aspx?CalenderEventId=" + document.getElementById("HdnEventId").value + "&EventId=" + document.getElementById("CboEvent").value, "MailManager", "width=800,height=600");
 }
+// Cancel of a new event: asked, the event the Mail button saved deleted, the window closed.
+function AskToDelete() {
+    if (!confirm("Discard the new event?")) return false;
+    var id = document.getElementById("HdnEventId").value;
+    if (id) GetText("../MelveVo/Calender.aspx?DeleteEventId=" + id);
+    window.close();
+    return false;
+}
+// The contacts and groups ticked (the rows' ids) handed to the save as the page is posted.
+document.forms[0].addEventListener("submit", function () {
+    function ticked(rows, id) {
+        return Array.prototype.filter.call(document.querySelectorAll(rows), function (r) { return r.querySelector("input").checked; }).map(function (r) { return r.getAttribute(id); }).join(",");
+    }
+    document.getElementById("HdnSelContactIds").value = ticked("#tblContacts tr[ContactId]", "ContactId");
+    document.getElementById("HdnSelGroupIds").value = ticked("#tblGroups tr[GroupId]", "GroupId");
+});
 </script>
+<%-- the time boxes' script (DMSTime registers it through the page's ScriptManager) --%>
+<asp:ScriptManager ID="ScManager" runat="server" />
 <asp:CheckBox ID="ChkSendSMS" runat="server" />
 <asp:CheckBox ID="ChkSendMail" runat="server" />
 <asp:Button ID="BttnCancel" Text="Cancel" runat="server" />
@@ -33,11 +52,11 @@ function OpenMailManager() {
 <table><tr id="trSubject" runat="server"><td></td></tr></table>
 <table><tr id="trLocation" runat="server"><td></td></tr></table>
 <asp:TextBox ID="txtInfo" runat="server" />
-<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server"><asp:ListItem Value="1">Name</asp:ListItem><asp:ListItem Value="2">Mobile</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtSearch" runat="server" />
 <asp:Button ID="BttnMail" OnClick="BttnMail_Click" runat="server" Text="Mail" />
 <asp:RadioButtonList ID="RdoListType" runat="server"><asp:ListItem Value="1" Selected="True">Contacts</asp:ListItem><asp:ListItem Value="2">Groups</asp:ListItem></asp:RadioButtonList>
-<table><asp:Repeater ID="rptGroups" runat="server"><ItemTemplate><tr id="Tr" runat="server" GroupId='<%# Eval("GroupId") %>'><td><asp:CheckBox ID="ChkSelect" runat="server" /></td><td><asp:Image ID="ImgGroupLogo" runat="server" /><asp:HiddenField ID="HdnGroupId" Value='<%# Eval("GroupId") %>' runat="server" /><asp:Label ID="LblGroupName" Text='<%# Eval("GroupName") %>' runat="server" /></td></tr></ItemTemplate></asp:Repeater></table>
+<table id="tblGroups"><asp:Repeater ID="rptGroups" runat="server"><ItemTemplate><tr id="Tr" runat="server" GroupId='<%# Eval("GroupId") %>'><td><asp:CheckBox ID="ChkSelect" runat="server" /></td><td><asp:Image ID="ImgGroupLogo" runat="server" /><asp:HiddenField ID="HdnGroupId" Value='<%# Eval("GroupId") %>' runat="server" /><asp:Label ID="LblGroupName" Text='<%# Eval("GroupName") %>' runat="server" /></td></tr></ItemTemplate></asp:Repeater></table>
 <table id="tblContacts"><asp:Repeater ID="rptContactList" runat="server"><ItemTemplate><tr id="Tr" runat="server" ContactId='<%# Eval("ContactId") %>'><td><input type="checkbox" id="chkSelect" runat="server" /></td><td><%# Eval("FullName") %></td><td><%# Eval("MobileNo1") %></td></tr></ItemTemplate></asp:Repeater></table>
 <asp:HiddenField ID="HdnSelGroupIds" runat="server" />
 <asp:HiddenField ID="HdnSelContactIds" runat="server" />

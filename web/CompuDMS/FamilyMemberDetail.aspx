@@ -3,8 +3,7 @@
 <html><body><script type="text/javascript" src="../RenlarelDMS/ContactMaster.js"></script>
 <script type="text/javascript">
 // The member's fields are saved as they are left (UpdateField); the first makes the member, of this contact.
-var MainContactId = <%= ContactId %>;
-function CopyDate(from, to) { if (!to.value) to.value = from.value; }
+var MainContactId = <%= ContactId %>, iDays = <%= iDays %>;
 function updateTextBoxCounter(box, info, left) { info.value = box.value.length + " characters"; }
 </script>
 <form id="form1" runat="server">

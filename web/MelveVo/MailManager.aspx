@@ -1,6 +1,6 @@
 <%@ Page Language="C#" Inherits="MelveVo_MailManager" ValidateRequest="false" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="FCK" %>
-<html><body><form id="form1" runat="server">
+<html><body><script type="text/javascript" src="../RenlarelDMS/ContactMaster.js"></script><form id="form1" runat="server">
 <FCK:FCKeditor ID="FCKeditor1" runat="server" />
 <asp:HiddenField ID="HdnNickName" runat="server" />
 <asp:HiddenField ID="HdnFirstName" runat="server" />

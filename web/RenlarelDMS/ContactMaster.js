@@ -73,6 +73,32 @@ function OpenMailManager(field, eventId) {
     return OpenDialog("../MelveVo/MailManager.aspx?ContactId=" + id + "&FieldName=" + field + "&EventId=" + eventId, function () { });
 }
 
+// A template chosen in its list (each option carries its text, Message) fills the message it is for: the event's SMS (no
+// argument), the contact's birthday (1) or anniversary (2) SMS, run through the box's own blur (the contact's pages save it
+// then); or the mail's editor, the contact's names put in ('Y') or not ('N').
+function UpdateTemplateDataField(kind) {
+    var list = event.target, text = list.options[list.selectedIndex].getAttribute("Message");
+    if (text == null) return;
+    if (kind == "Y" || kind == "N") {
+        if (kind == "Y") ["FirstName", "FullName", "NickName"].forEach(function (n) { text = text.split("#" + n + "#").join(ById("Hdn" + n).value); });
+        ById("FCKeditor1").value = text;
+        return;
+    }
+    var box = kind == 1 ? document.querySelector("[id$='TxtBirthdayMessage' i]") : kind == 2 ? ById("TxtAnniversaryMessage") : ById("TxtMessage");
+    box.value = text;
+    box.dispatchEvent(new Event("blur"));
+}
+
+// The alert date as a date is left: that date less the days before of the setup (the page's iDays), in its format.
+function CopyDate(from, to) {
+    var p = from.value.split(/[-\/ ]/), months = "janfebmaraprmayjunjulaugsepoctnovdec";
+    if (p.length != 3) return;
+    var named = isNaN(p[1]), d = new Date(p[2], named ? months.indexOf(p[1].substr(0, 3).toLowerCase()) / 3 : p[1] - 1, p[0] - (window.iDays || 0));
+    if (isNaN(d.getTime())) return;
+    var sep = from.value.charAt(p[0].length), m = months.substr(d.getMonth() * 3, 3);
+    to.value = ("0" + d.getDate()).slice(-2) + sep + (named ? m.charAt(0).toUpperCase() + m.substr(1) : ("0" + (d.getMonth() + 1)).slice(-2)) + sep + d.getFullYear();
+}
+
 // The contacts of no group, or of all but the selected one (rdoOption), offered to it (AddGroupMembers.aspx).
 function AddGroupMembers() {
     var option = document.querySelector("[id$='rdoOption'] input:checked");

@@ -4,6 +4,10 @@
 <head runat="server"><title>dmscloudsetup</title></head>
 <body>
     <form id="form1" runat="server">
+        <script type="text/javascript">
+        // Skip: on to the page the button carries (go: the ReturnUrl, else the switchboard).
+        function goSkip() { location.href = document.getElementById("btnSkip").getAttribute("go"); }
+        </script>
         <asp:Button ID="btnDontAsk" runat="server" Text="btnDontAsk" />
         <asp:Button ID="btnSkip" runat="server" Text="Skip" />
         <asp:HiddenField ID="hdnOldDomain" runat="server" />
