@@ -65,7 +65,15 @@ public partial class ModifyAddress : System.Web.UI.Page
 
         if (System.IO.File.Exists(Server.MapPath("~/calrimexv2/partyaddress.htm")))
             Response.Redirect("~/calrimexv2/partyaddress.htm?CodeNo=" + CodeNo + "&GoToPage=" + GotoPage);
-        if (!IsPostBack) Filladdress();
+        if (!IsPostBack)
+        {
+            foreach (DataRow st in Fun.ReturnStateList().Rows) // every state, under the code the address keeps (an int)
+            {
+                DrpDwnStateList.Items.Add(new ListItem(st["StateName"].ToString(), Convert.ToInt32(st["StateCode"]).ToString()));
+                DdlPoliceState.Items.Add(st["StateName"].ToString());
+            }
+            Filladdress();
+        }
         else enableAddType(); // the kinds the party has, drawn disabled again on every post
 
     }

@@ -229,7 +229,8 @@ namespace Tests.Part035
         // the fields, Save), the kind the party has not offered again after any post, the second made the default; Exit goes
         // back to the party selection, whose Address opens the page again listing both: one corrected (only its street
         // retyped), the other changed twice, each kept with its area, city, district and PIN, no kind offered after the row
-        // clicked, Correct or Change; the corrected one deleted.
+        // clicked, Correct or Change, each shown with its state (issue 119: any state, here Karnataka and Chandigarh); the
+        // corrected one deleted.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
@@ -242,7 +243,7 @@ namespace Tests.Part035
                 c.SignIn();
                 c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
                 Addresses(c);
-                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road", "Bapu Nagar" }, new[] { "1", "Works", "MI Road", "C Scheme" } })
+                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road", "Bapu Nagar", "Karnataka" }, new[] { "1", "Works", "MI Road", "C Scheme", "Chandigarh" } })
                 {
                     c.ClickAndWait("#BtnAdd");
                     c.Click("#BtnSave");
@@ -256,7 +257,7 @@ namespace Tests.Part035
                     c.Type("#txtCity", "Jaipur");
                     c.Type("#txtDistrict", "Jaipur East");
                     c.Type("#TxtPin", "302001");
-                    c.Select("#DrpDwnStateList", "Rajasthan");
+                    c.Select("#DrpDwnStateList", a[4]);
                     c.ClickAndWait("#BtnSave");
                     Assert.Contains(a[2], c.Find("#grdAddress").Text);
                 }
@@ -268,11 +269,12 @@ namespace Tests.Part035
 
                 Addresses(c);
                 Assert.Contains("Tonk Road", c.Find("#grdAddress").Text);
-                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme" }, new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar" },
-                    new[] { "Ajmer Road", "#BtnChange", "Sikar Road", "Bapu Nagar" } })
+                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme", "Chandigarh" },
+                    new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar", "Karnataka" }, new[] { "Ajmer Road", "#BtnChange", "Sikar Road", "Bapu Nagar", "Karnataka" } })
                 {
                     c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='" + a[0] + "']")));
                     Assert.False(c.Find("#Rdbadresstype_0").Enabled || c.Find("#Rdbadresstype_1").Enabled);
+                    Assert.Equal(a[4], c.Find("#DrpDwnStateList option:checked").Text);
                     c.ClickAndWait(a[1]);
                     Assert.False(c.Find("#Rdbadresstype_0").Enabled || c.Find("#Rdbadresstype_1").Enabled);
                     c.Type("#txtStreet", a[2]);

@@ -82,7 +82,8 @@ namespace Tests.Part035
         }
 
         // The user management screen reached from the switchboard (the setup page's link, the administrator's): a user made
-        // there, its OTP setup button opening the OTP setup in its frame; the user made, signed in, is offered no such link.
+        // there, its OTP setup button opening the OTP setup in its frame (Save and exit back to the screen: issue 119); the
+        // user made, signed in, is offered no such link.
         [Fact]
         public void UserManagementIsReachedFromTheSwitchboard()
         {
@@ -104,6 +105,8 @@ namespace Tests.Part035
                 c.ClickAndWait("#btnSetup");
                 InFrame(c, "#chkEmployeeapplicable");
                 Assert.EndsWith("/CalriMex/OTPSetup.aspx", new Uri((string)c.Driver.ExecuteScript("return location.href;")).AbsolutePath);
+                c.Click("#btnExit");
+                InFrame(c, "#lblUserExist");
 
                 c.Driver.SwitchTo().DefaultContent();
                 c.Open("/CalriMex/logout.aspx");
@@ -194,11 +197,11 @@ namespace Tests.Part035
         }
 
         // Issue 114: two parties ticked in the multi-party picker are deactivated in TDS, then activated again; a third, not
-        // ticked, keeps its TDS.
+        // ticked, keeps its TDS. Issue 119: the picker lists only the parties the action changes (UA03 active, UA04 not).
         [Fact]
         public void PartiesPickedAreDeactivatedInTdsAndActivatedAgain()
         {
-            Scalar("INSERT INTO pmnam (codeno, name, statu, tds) VALUES ('UA01', 'Active One', '01', 1), ('UA02', 'Active Two', '01', 1), ('UA03', 'Active Three', '01', 1)");
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tds) VALUES ('UA01', 'Active One', '01', 1), ('UA02', 'Active Two', '01', 1), ('UA03', 'Active Three', '01', 1), ('UA04', 'Inactive Four', '01', 0)");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
@@ -211,6 +214,8 @@ namespace Tests.Part035
                     c.ClickAndWait("#BtnOK");
                     foreach (string code in new[] { "UA01", "UA02" })
                         c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                    Assert.Equal(action == "Deactivate" ? 1 : 0, c.Driver.FindElementsByXPath("//table[@id='tblParties']//tr[td='UA03']").Count);
+                    Assert.Equal(action == "Activate" ? 1 : 0, c.Driver.FindElementsByXPath("//table[@id='tblParties']//tr[td='UA04']").Count);
                     c.Click("#btnOk");
                     Assert.Equal("Successfully Updated", c.Alert().Trim());
                     c.WaitForPage("/Master/Forms/utilityform.aspx");

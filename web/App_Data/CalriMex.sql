@@ -4168,8 +4168,22 @@ ELSE
     SELECT Codeno FROM tbl_mst_SelectedParties WHERE Rtype = @Rtype
 GO
 -- Marks parties active (1) or not (0) in softwares. @CodeNo: the codes, quoted and separated by commas;
--- @swd: "column=0/1" pairs separated by commas (tax, tds, srv, fbt, vat, bal, roc, cma, chk).
+-- @swd: "column=0/1" pairs separated by commas (tax, tds, srv, fbt, vat, bal, roc, cma, chk). Without @CodeNo (the
+-- picker, SelectMultipleParty's rtype 3) @swd is "tax=0 or tds=0" and the answer is the codes of the parties in any of
+-- those states, as ,'A','B' ('' when there is none).
 CREATE PROCEDURE usp_Mst_ActiveDactiveParty @CodeNo varchar(8000) = NULL, @swd varchar(200) = '', @Qtype int = 1 AS
+DECLARE @codes varchar(8000)
+IF @CodeNo IS NULL
+BEGIN
+    SET @codes = ''
+    SELECT @codes = @codes + ',''' + codeno + '''' FROM pmnam WHERE ' ' + @swd + ' ' LIKE '% tax=' + CAST(ISNULL(tax, 0) AS varchar(1)) + ' %'
+        OR ' ' + @swd + ' ' LIKE '% tds=' + CAST(ISNULL(tds, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% srv=' + CAST(ISNULL(srv, 0) AS varchar(1)) + ' %'
+        OR ' ' + @swd + ' ' LIKE '% fbt=' + CAST(ISNULL(fbt, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% vat=' + CAST(ISNULL(vat, 0) AS varchar(1)) + ' %'
+        OR ' ' + @swd + ' ' LIKE '% bal=' + CAST(ISNULL(bal, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% roc=' + CAST(ISNULL(roc, 0) AS varchar(1)) + ' %'
+        OR ' ' + @swd + ' ' LIKE '% cma=' + CAST(ISNULL(cma, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% chk=' + CAST(ISNULL(chk, 0) AS varchar(1)) + ' %'
+    SELECT CASE WHEN @codes = '' THEN '''''' ELSE @codes END
+END
+ELSE
 UPDATE pmnam SET
     tax = CASE WHEN ',' + @swd + ',' LIKE '%,tax=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,tax=1,%' THEN 1 ELSE tax END,
     tds = CASE WHEN ',' + @swd + ',' LIKE '%,tds=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,tds=1,%' THEN 1 ELSE tds END,

@@ -1,7 +1,9 @@
 <%@ Page Language="C#" Inherits="CalriMex_OTPSetup" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>OTP</title></head>
+<head runat="server"><title>OTP</title>
+    <script type="text/javascript" src="UserManagement/UserManagement.js"></script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:CheckBox ID="chkAdminapplicable" runat="server" />

@@ -41,7 +41,7 @@
             Street <zt:AutoTextBox ID="txtStreet" runat="server" /> Area <zt:AutoTextBox ID="txtArea" runat="server" />
             Post office <asp:TextBox ID="TxtPostOffice" runat="server" /> City <zt:AutoTextBox ID="txtCity" runat="server" />
             Taluka <asp:TextBox ID="TxtTaluka" runat="server" /> District <zt:AutoTextBox ID="txtDistrict" runat="server" /> PIN <asp:TextBox ID="TxtPin" runat="server" />
-            State <asp:DropDownList ID="DrpDwnStateList" runat="server"><asp:ListItem Value="0">Select</asp:ListItem><asp:ListItem Value="8">Rajasthan</asp:ListItem><asp:ListItem Value="7">Delhi</asp:ListItem><asp:ListItem Value="27">Maharashtra</asp:ListItem><asp:ListItem Value="9">Uttar Pradesh</asp:ListItem><asp:ListItem Value="23">Madhya Pradesh</asp:ListItem></asp:DropDownList>
+            State <asp:DropDownList ID="DrpDwnStateList" runat="server"><asp:ListItem Value="0">Select</asp:ListItem></asp:DropDownList>
             Country <asp:DropDownList ID="ddlCountry" runat="server"><asp:ListItem Value="India">India</asp:ListItem></asp:DropDownList> <asp:TextBox ID="TxtCountry" runat="server" Text="India" />
             <zt:AutoCompleteList ID="AutoCompleteList1" runat="server" /><zt:AutoCompleteList ID="AutoCompleteList2" runat="server" />
             <zt:AutoCompleteList ID="AutoCompleteList3" runat="server" /><zt:AutoCompleteList ID="AutoCompleteList4" runat="server" />
@@ -54,7 +54,7 @@
         <asp:Panel ID="Panel4" runat="server" Enabled="false">
             Police station <asp:TextBox ID="TxtPoliceName" runat="server" /> <asp:TextBox ID="TxtPoliceAddress" runat="server" />
             <asp:TextBox ID="TxtPoliceCity" runat="server" /> <asp:TextBox ID="TxtPolicestate" runat="server" />
-            <asp:DropDownList ID="DdlPoliceState" runat="server"><asp:ListItem Value="">Select</asp:ListItem><asp:ListItem>Rajasthan</asp:ListItem><asp:ListItem>Delhi</asp:ListItem><asp:ListItem>Maharashtra</asp:ListItem><asp:ListItem>Uttar Pradesh</asp:ListItem><asp:ListItem>Madhya Pradesh</asp:ListItem></asp:DropDownList>
+            <asp:DropDownList ID="DdlPoliceState" runat="server"><asp:ListItem Value="">Select</asp:ListItem></asp:DropDownList>
             <asp:TextBox ID="TxtPolicePin" runat="server" />
         </asp:Panel>
         <asp:HiddenField ID="HddnField" runat="server" />
