@@ -264,6 +264,47 @@ namespace Tests.Part034
             }
         }
 
+        // Select address clicked, the party's address of the city given clicked in the picker, then the picker's button (Select or
+        // Blank address), once the picker can hand its choice back (the opener's feDialog has hooked its close: window.feHooked), as
+        // it can by the time a user has read it.
+        internal static void Pick(Chromium c, string button, string city, string choice)
+        {
+            var before = c.Driver.WindowHandles;
+            c.Click(button);
+            c.SwitchToNewWindow(before);
+            c.Wait(() => true.Equals(c.Driver.ExecuteScript("return window.feHooked")));
+            c.Driver.FindElement(By.XPath("//table[@id='GridView1']//tr[td[normalize-space()='" + city + "']]")).Click();
+            c.Click(choice);
+            c.Driver.SwitchTo().Window(before[0]);
+        }
+
+        // Form 1 (Dispute Resolution Scheme) of two parties, each with a home and a shop: the residence and the office picked from
+        // them (one the other way round from the other's), shown on the form, saved and shown again when the form is opened again.
+        [Fact]
+        public void Form1ResidenceAndOfficePickedAreSavedAndOpenedAgain()
+        {
+            foreach (var p in new[] { new[] { "BF1R", "Ajmer", "Jaipur" }, new[] { "BF1O", "Jaipur", "Ajmer" } })
+            {
+                Party(p[0], "01", "Jaipur");
+                Run("INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('" + p[0] + "', 2, 1, '9 MI Road', 'Ajmer')");
+                using (var c = Dashboard(p[0]))
+                {
+                    Create(c, "Form 1 (Dispute Resolution Scheme, 2016)", "/ITForms/Form1.aspx");
+                    Pick(c, "#ImpAdd", p[1], "#BtnOK");
+                    Pick(c, "#ImpAddO", p[2], "#BtnOK");
+                    string[] shown = p.Skip(1).Select(city => city == "Ajmer" ? "9 MI Road Ajmer" : "4 Shivaji Nagar Jaipur").ToArray();
+                    c.Wait(() => c.Find("#txtaddressRes").GetAttribute("value") == shown[0] && c.Find("#txtaddress").GetAttribute("value") == shown[1]);
+                    c.ClickAndWait("#btnSaveData");
+                    Assert.Equal(p[1] == "Ajmer" ? "2 1" : "1 2", Run("SELECT addridR + ' ' + addridO FROM tbl_itf_Form1 WHERE PartyCode = '" + p[0] + "'"));
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    Row(c, "Form 1 (Dispute Resolution Scheme, 2016)");
+                    c.ClickAndWait("#BtnEdit");
+                    c.WaitForPage("/ITForms/Form1.aspx");
+                    Assert.Equal(shown, new[] { c.Find("#txtaddressRes").GetAttribute("value"), c.Find("#txtaddress").GetAttribute("value") });
+                }
+            }
+        }
+
         // Form 13 (New and Latest): item (vii), the average rate, worked out as (v) and (vi) are typed; Annexure I chosen shows
         // the schedule of the kind of payment ticked, whose row is saved and printed with the form.
         [Fact]

@@ -107,17 +107,11 @@ namespace Tests.Part034Vat
             }
         }
 
-        // Select address clicked, the party's Kanpur address clicked in the picker, then the picker's button, once the picker
-        // can hand its choice back (the opener's feDialog has hooked its close: window.feHooked), as it can by the time a user has read it.
+        // Select address: the party's Kanpur address clicked in the picker, then the picker's button (ITFormsBrowserTests.Pick); the
+        // city box shows the choice.
         static void Pick(Chromium c, string button)
         {
-            var before = c.Driver.WindowHandles;
-            c.Click("#ImpAdd");
-            c.SwitchToNewWindow(before);
-            c.Wait(() => true.Equals(c.Driver.ExecuteScript("return window.feHooked")));
-            c.Driver.FindElement(By.XPath("//table[@id='GridView1']//tr[td[normalize-space()='Kanpur']]")).Click();
-            c.Click(button);
-            c.Driver.SwitchTo().Window(before[0]);
+            ITFormsBrowserTests.Pick(c, "#ImpAdd", "Kanpur", button);
             c.Wait(() => c.Find("#txtCity").GetAttribute("value") == (button == "#BtnOK" ? "Kanpur" : ""));
         }
 
@@ -159,6 +153,37 @@ namespace Tests.Part034Vat
                         Assert.True(c.Find("#RdoFatherHusband_1").Selected);
                     }
                 }
+        }
+
+        // Rajasthan ETLA-05 of two dealers: the "Import from ETLA-03" tick, with no ETLA-03 returns kept, imports nothing and
+        // makes no form; the tax payable left gives the balance due (less the tax paid: none yet), saved once with the form and
+        // printed.
+        [Fact]
+        public void Etla05BalanceDueIsSavedAtTheFirstSaveAndPrinted()
+        {
+            foreach (var d in new[] { new[] { "BV91", "48000" }, new[] { "BV92", "36500" } })
+            {
+                Party(d[0]);
+                string form = "FROM tbl_rvt_ETLA05 WHERE ClientId = '" + d[0] + "'";
+                app.Sql.Scalar("CyleTec_RVAT", "DELETE " + form);
+                using (var c = Vat(d[0], "Rajasthan VAT"))
+                {
+                    ITFormsBrowserTests.Create(c, "Form_ETLA_5", "/ITForms/RVAT/Form_ETLA_5.aspx");
+                    c.Click("#chkImportETLA3");
+                    c.Wait(() => !c.Find("#chkImportETLA3").Selected);
+                    Assert.Equal("", c.Find("#TxtTaxPayable").GetAttribute("value"));
+                    Assert.Equal(0L, Convert.ToInt64(app.Sql.Scalar("CyleTec_RVAT", "SELECT COUNT(*) " + form)));
+                    c.Type("#TxtTaxPayable", d[1]);
+                    c.Leave("#TxtTaxPayable");
+                    c.Wait(() => c.Find("#txtAmountBalance").GetAttribute("value") == d[1]);
+                    c.ClickAndWait("#BtnSaveExit");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    Assert.Equal(Convert.ToDecimal(d[1]), Convert.ToDecimal(app.Sql.Scalar("CyleTec_RVAT", "SELECT Amount " + form)));
+                    ITFormsBrowserTests.Row(c, "Form_ETLA_5");
+                    c.Click("#BtnPreview");
+                    Assert.Contains("Balance due/Excess paid\\cell \\b " + d[1], c.Downloaded("Form.rtf"));
+                }
+            }
         }
 
         // MP Form 1: the applicant's status and the employer's class chosen, saved on Exit, printed from the dashboard.

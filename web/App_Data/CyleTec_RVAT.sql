@@ -2534,8 +2534,9 @@ CREATE TABLE tbl_rvt_ETLA05 (
     [Date] datetime NULL, SignatoryName varchar(200) NULL, ETLA03Import bit NOT NULL DEFAULT 0
 )
 GO
--- @QryType 1: the form; 11: the party's latest form (its number); otherwise (the page saves without a @QryType) saves it, a
--- new number, the next of the party's, when @SRNO is 0, and answers its number.
+-- @QryType 1: the form; 11: the party's latest form (its number); 3: the tax of the party's ETLA-03 returns, for the form to
+-- import (PayAmt, TaxAmt, BalanceDue): no part of the code base keeps those returns, so none; otherwise (the page saves without a
+-- @QryType) saves it, a new number, the next of the party's, when @SRNO is 0, and answers its number.
 CREATE PROCEDURE usp_rvt_ETLA05 @QryType int = 2, @CLIENTID varchar(20), @UserId varchar(20) = NULL, @SRNO int = 0,
     @PartyCode varchar(20) = NULL, @AssYear varchar(10) = NULL, @Addressid varchar(10) = NULL, @Amount decimal(18,2) = NULL,
     @ReturnFrom datetime = NULL, @ReturnTo datetime = NULL, @RegCertNo varchar(50) = NULL, @DealerName varchar(200) = NULL,
@@ -2546,6 +2547,8 @@ IF @QryType = 1
     SELECT * FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID AND SrNo = @SRNO
 ELSE IF @QryType = 11
     SELECT TOP 1 SrNo FROM tbl_rvt_ETLA05 WHERE ClientId = @CLIENTID ORDER BY SrNo DESC
+ELSE IF @QryType = 3
+    SELECT CAST(0 AS decimal(18,2)) AS PayAmt, CAST(0 AS decimal(18,2)) AS TaxAmt, CAST(0 AS decimal(18,2)) AS BalanceDue WHERE 1 = 0
 ELSE
 BEGIN
     IF @SRNO = 0

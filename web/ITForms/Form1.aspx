@@ -14,6 +14,21 @@
     function set_pnt3gamt() { document.getElementById("txtamtabove").value = v("txttaxinterestout"); set_Total4(); }
     function set_25per() { document.getElementById("txtadd25").value = Math.round(v("txtMinimumpenalty") * 25) / 100; set_Total4(); }
     function chk_Penalty() { document.getElementById("txtleaaamt").value = v("txtAmountpaid"); set_Total4(); }
+    // SelectAddressR, SelectAddressO: the Select address buttons' own step after SelectAddress, whose picker, as it closes, leaves
+    // the address picked in the hidden id and the boxes: the residence's (R) or the office's (O) address shown whole, as the page
+    // shows a saved one.
+    var picking = {};
+    function showPicked(hdn, boxes, shown) {
+        var ids = [hdn].concat(boxes), now = function () { return ids.map(function (i) { return document.getElementById(i).value; }).join("~"); }, was = now();
+        clearInterval(picking[shown]);
+        picking[shown] = setInterval(function () {
+            if (now() == was) return;
+            clearInterval(picking[shown]);
+            document.getElementById(shown).value = boxes.map(function (i) { return document.getElementById(i).value.trim(); }).filter(String).join(" ");
+        }, 200);
+    }
+    function SelectAddressR() { showPicked("HdnAddId", ["txtFlatR", "txtPermisesR", "txtRoadR", "txtAreaR", "txtTownR", "txtStateR", "txtPinR"], "txtaddressRes"); }
+    function SelectAddressO() { showPicked("HdnAddIdO", ["txtFlatO", "txtPremisesO", "txtRoadO", "txtAreaO", "txtTownO", "txtStateO", "txtPinO"], "txtaddress"); }
 </script>
 </head><body><form id="form1" runat="server">
 <asp:Button ID="btnSaveData" runat="server" Text="Save" OnClick="SaveData" />
