@@ -144,6 +144,58 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 123: a party's bank (the dashboard's Return filing (new), the party's row, Bank, Add New) picked from the bank
+        // window (the page's Bank): the branch, made on the bank master by the window's Add new bank for the first party, picked
+        // there fills the page's boxes, and the account is saved; the second party picks the same branch from the list.
+        [Fact]
+        public void BanksOfTwoPartiesArePickedFromTheBankListAndSaved()
+        {
+            Party("K801", "First Banker", "M", "1980-05-01", "ABCPK8011K");
+            Party("K802", "Second Banker", "F", "1985-01-01", "ABCPK8021K");
+            using (var c = Dashboard(app))
+            {
+                foreach (string code in new[] { "K801", "K802" })
+                {
+                    c.ClickAndWait("#Button12");
+                    c.Driver.FindElement(By.XPath("//tr[td='" + code + "']")).Click();
+                    c.ClickAndWait("#BtnModifyBank");
+                    c.ClickAndWait("#PelriTo"); // Add New
+                    string page = c.Driver.CurrentWindowHandle;
+                    c.Click("#BtnImportBank");
+                    c.SwitchToNewWindow(new[] { page });
+                    c.WaitForPage("/FrmBankWindow.aspx");
+                    if (code == "K801")
+                    {
+                        string list = c.Driver.CurrentWindowHandle;
+                        c.Click("#btnAddNewBank");
+                        c.SwitchToNewWindow(new[] { page, list });
+                        c.WaitForPage("/Form26_BankNewAdd.aspx");
+                        c.Type("#txtBsrCode", "0810001");
+                        c.Type("#txtBankName_tDt", "Union Bank");
+                        c.Type("#txtBranchNm", "Ratanada");
+                        c.Type("#txtAddress", "Station Road");
+                        c.Type("#txtCity", "Jodhpur");
+                        c.Select("#DrpDwnState", "Rajasthan");
+                        c.Type("#txtMicrCode", "342026001");
+                        c.ClickAndWait("#BtnAdd");
+                        c.Driver.Close();
+                        c.Driver.SwitchTo().Window(list);
+                    }
+                    c.Wait(() => c.Find("#Ulc").FindElement(By.XPath(".//tr[td='Ratanada']"))).Click();
+                    c.Click("#Ulc_BtOK");
+                    c.Driver.SwitchTo().Window(page);
+                    c.Wait(() => c.Find("#TxtBSRCode").GetAttribute("value") == "0810001");
+                    Assert.Equal("Union Bank|Station Road|Jodhpur|342026001", string.Join("|", new[] { "#TxtBankName", "#TxtBankAddress", "#DDLstCity_tDt", "#TxtMICRCode" }
+                        .Select(b => c.Find(b).GetAttribute("value"))));
+                    c.Type("#TxtAccountNo", code + "0099");
+                    c.Click("#RdbtnLstAccountType_0");
+                    c.ClickAndWait("#BtnSave");
+                    Assert.Equal("Union Bank|Station Road|Jodhpur|342026001|0810001", app.Sql.Scalar("CalriMex", "SELECT bank + '|' + bankad + '|' + bankcity + '|' + bankmicr + '|' + bsr_code FROM pmbnk WHERE bankno = '" + code + "0099'"));
+                    c.Open("/Master/OfficeAssistance/Default.aspx");
+                }
+            }
+        }
+
         // The row of the page's grid that has a cell of the text; clicked, the page's row script picks its entry.
         static IWebElement Row(Chromium c, string cell)
         {
@@ -186,14 +238,16 @@ namespace Tests.Part035
             }
         }
 
-        // The estimate of each of two parties computed as the incomes are typed (the dashboard's year 2024-25 chosen: the
-        // estimate of A.Y. 2026-27 after its A.Y. 2025-26), printed as RTF, and its first instalment's balance taken by the
-        // challan register's 280.
+        // The estimate of each of two parties (the dashboard's year 2024-25 chosen: the estimate of A.Y. 2026-27 after its
+        // A.Y. 2025-26): last year's figures (its return's, tblct, as the ITR import writes them: ImportTests) copied into it
+        // by Import, computed and kept (issue 123), then computed again as its TDS is typed, printed as RTF, and its first
+        // instalment's balance taken by the challan register's 280.
         [Fact]
         public void AdvanceTaxOfTwoPartiesEstimatedPrintedAndTakenByThe280()
         {
             Party("OB03", "Advance Payer", "M", "1980-05-01", "ABCPB3234K");
             Party("OB04", "Second Payer", "F", "1985-01-01", "ABCPB4234K");
+            app.Sql.Scalar("Tax", "INSERT INTO tblct (clientid, CTSAL, CT80) VALUES ('OB03', 1200000, 150000), ('OB04', 900000, 0)");
             using (var c = Dashboard(app))
             {
                 c.SelectAndWait("#ddlYear", "2024-2025");
@@ -202,8 +256,10 @@ namespace Tests.Part035
                 {
                     c.PickParty(p[0]);
                     c.WaitForPage("/frmadtax.aspx");
-                    c.Type("#TxtAD1", p[1]);
-                    c.Leave("#TxtAD1");
+                    Assert.Equal(p[1], c.Find("#Textamount1").GetAttribute("value"));
+                    c.Click("#ImgBtnImp");
+                    c.Wait(() => c.Find("#TxtAD10").GetAttribute("value") == (int.Parse(p[1]) - 50000).ToString());
+                    Assert.Equal(p[1] + "|" + (int.Parse(p[1]) - 50000), app.Sql.Scalar("Tax", "SELECT CAST(CAST(AD1 AS int) AS varchar) + '|' + CAST(CAST(AD10 AS int) AS varchar) FROM tbl_OFS_Ad WHERE CodeNo = '" + p[0] + "'"));
                     c.Type("#TxtAD15", p[2]);
                     c.Leave("#TxtAD15");
                     c.Wait(() => c.Find("#TxtAD18").GetAttribute("value") == p[3]);

@@ -13,6 +13,9 @@
                 document.getElementById('BtnSave').click();
             }
         }
+        // Bank and MICR (after importBankAdd, import_MICRCode): the branch picked in the bank window fills the boxes as the
+        // window closes; nothing is left to do as the button is clicked.
+        function getDt() { }
     </script>
 </head>
 <body>

@@ -20,6 +20,18 @@
         for (k in shown) if (row[k] != null) shown[k].value = row[k];
         document.getElementById(caption).innerHTML = row.sCaption;
     }
+    // Import: last year's figures (its return's, in the Textamount boxes) copied into this year's estimate, which is then
+    // computed and kept as when a box is left. Its arguments: the estimate's boxes as CallAjax takes them (AD1-AD12, AD14,
+    // AD15 first, AGI the 30th), last year's AD1-AD12, AD14, AD15, AGI and company rate (Chkfiftycr1), then this year's
+    // rate, scheme and deduction.
+    function callCopyAndAjax() {
+        var a = arguments, i;
+        for (i = 0; i < 14; i++) a[i].value = a[30 + i].value;
+        a[29].value = a[44].value;
+        if (a[45].value) a[46].value = a[45].value; // the lists, named in the handler, are their items (through the form)
+        CallAjax.apply(this, Array.prototype.slice.call(a, 0, 30).concat([a[46], a[47], a[48]]));
+        return false;
+    }
     // A list's choice: its table's ticked item, or (named in a handler, through the form) its items' value.
     function checkedValue(list) {
         var r = list && list.querySelector ? list.querySelector("input:checked") : list;
@@ -40,9 +52,11 @@
         <asp:Label ID="LblAY1" runat="server" />
         <asp:Label ID="LblAY2" runat="server" />
         <asp:Label ID="LblsCaption" runat="server" />
-        <asp:RadioButtonList ID="Chkfiftycr1" runat="server" />
         <asp:Panel ID="Panel2" runat="server" />
         <asp:Panel ID="Pnlcomplaycla" runat="server" style="display:none">
+            <asp:RadioButtonList ID="Chkfiftycr1" runat="server" RepeatDirection="Horizontal">
+                <asp:ListItem Value="0">Normal @ 30%</asp:ListItem><asp:ListItem Value="1">taxable @ 25%</asp:ListItem>
+            </asp:RadioButtonList>
             <asp:RadioButtonList ID="Chkfiftycr" runat="server" RepeatDirection="Horizontal">
                 <asp:ListItem Value="0" Selected="True">Normal @ 30%</asp:ListItem><asp:ListItem Value="1">taxable @ 25%</asp:ListItem>
             </asp:RadioButtonList>
