@@ -63,7 +63,9 @@ public partial class Master_Forms_ImportAddress : System.Web.UI.Page, IRequiresS
             return;
         }
 
-        Server.Transfer("ImportAddress.htm");
+        // The page's client page (ImportAddress.htm) takes over where it is installed; elsewhere the page lists them itself.
+        if (System.IO.File.Exists(Server.MapPath("ImportAddress.htm")))
+            Server.Transfer("ImportAddress.htm");
 
 	    FillGrid();
 

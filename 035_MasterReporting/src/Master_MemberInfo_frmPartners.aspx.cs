@@ -157,6 +157,8 @@ public partial class Master_MemberInfo_frmPartners : System.Web.UI.Page, System.
             ChkCons.Visible = false;
         }
         BttnDelete.Attributes.Add("onClick", "return SureToDeleteRow(" + HdnRowNumber.ClientID + ")");
+        // The rows' scripts (JsDateScript.js) on every request: the grid is bound, and the script included, on the first only.
+        frn.IncludeJs(grdPartners);
 
 
         // The total boxes are filled by the client-side Set* scripts, not typed by the user.

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using OpenQA.Selenium.Support.UI;
 using OpenQA.Selenium;
 using Tests.Part034;
 using Tests.Part035;
@@ -227,6 +229,66 @@ namespace Tests.Part034Vat
                 c.Click("#btnPrevious");
                 Assert.True(c.Find("#txtCapital").Displayed);
                 Assert.False(c.Find("#txtAuthName").Displayed);
+            }
+        }
+
+        // MP Form 6's Part B opens the firm's partners: one picked with the row's import button (the office's parties, with
+        // their address), one typed by code; each row filled from the party (name, PAN, address, Aadhaar), a retirement
+        // before the joining refused as the box is left, the shares totalled, saved by Exit and listed again.
+        [Fact]
+        public void MpForm6PartBPartnersArePickedAndTypedFromTheParties()
+        {
+            app.Sql.Scalar("CalriMex", "DELETE FROM pmnam WHERE codeno IN ('F185', 'P185A', 'P185B'); " +
+                "DELETE FROM tbl_Mst_PartyAddress WHERE codeno IN ('P185A', 'P185B'); DELETE FROM tbl_mpvat_Form6 WHERE CodeNo = 'F185'; DELETE FROM tbl_Mst_Partner WHERE ClientId = 'F185';" +
+                "INSERT INTO pmnam (codeno, name, statu, Paccno, AadharNo) VALUES ('F185', 'SHARMA TRADERS', '05', NULL, NULL), " +
+                "('P185A', 'ANIL SHARMA', '01', 'ABCPS1234A', '123456789012'), ('P185B', 'SUNIL SHARMA', '01', 'ABCPS5678B', '987654321098');" +
+                "INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, area, city, PIN, state) VALUES ('P185A', 1, 2, '12', 'Arera Colony', 'Bhopal', '462016', 'Madhya Pradesh'), " +
+                "('P185B', 1, 2, '7', 'Vijay Nagar', 'Indore', '452010', 'Madhya Pradesh')");
+            using (var c = Vat("F185", "MP VAT"))
+            {
+                c.Select("#Lstforms", "Form 6");
+                c.ClickAndWait("#BtnCreate");
+                c.Click("#btnNext");
+                c.ClickAndWait("#btn_PartB");
+                c.WaitForPage("/frmPartners.aspx");
+                Func<int, string, string> box = (row, name) => "input[name='grdPartners$ctl0" + (row + 1) + "$" + name + "']";
+                Func<int, string, string> value = (row, name) => c.Find(box(row, name)).GetAttribute("value");
+                string main = c.Driver.CurrentWindowHandle;
+                c.Click(box(1, "BttnImport"));
+                c.SwitchToNewWindow(new[] { main });
+                c.Driver.FindElement(By.XPath("//td[normalize-space()='P185A']")).Click();
+                c.Click("input[value='OK']");
+                c.Wait(() => c.Driver.WindowHandles.Count == 1);
+                c.Driver.SwitchTo().Window(main);
+                c.Wait(() => value(1, "TxtprAadhar") == "123456789012");
+                Assert.Equal("P185A|ANIL SHARMA|ABCPS1234A|12 Arera Colony|Bhopal|462016", string.Join("|", new[] { "TxtCode", "TxtName", "TxtPan", "TxtAddress", "TxtCity", "TxtPin" }.Select(n => value(1, n))));
+                Assert.Equal("Madhya Pradesh", new SelectElement(c.Find("select[name='grdPartners$ctl02$DdlState']")).SelectedOption.Text);
+
+                c.Type(box(2, "TxtCode"), "P185B");
+                c.Leave(box(2, "TxtCode"));
+                c.Wait(() => value(2, "TxtprAadhar") == "987654321098");
+                Assert.Equal("SUNIL SHARMA|ABCPS5678B|7 Vijay Nagar|Indore|452010", string.Join("|", new[] { "TxtName", "TxtPan", "TxtAddress", "TxtCity", "TxtPin" }.Select(n => value(2, n))));
+
+                c.Type(box(2, "TxtJoinDate"), "01/04/2020");
+                c.Type(box(2, "TxtRetireDate"), "31/03/2019");
+                c.Leave(box(2, "TxtRetireDate"));
+                Assert.Equal("The retirement date is before the joining date.", c.Alert());
+                c.Type(box(2, "TxtRetireDate"), "");
+                c.Click("input[name='RdoShareIn'][value='2']");
+                foreach (var share in new[] { "1:TxtNum:1", "1:TxtDen:2", "2:TxtNum:1", "2:TxtDen:3" })
+                {
+                    string[] s = share.Split(':');
+                    c.Type(box(int.Parse(s[0]), s[1]), s[2]);
+                    c.Leave(box(int.Parse(s[0]), s[1]));
+                }
+                Assert.Equal("5/6", c.Find("#TxtTotalNum").GetAttribute("value") + "/" + c.Find("#TxtTotalDeno").GetAttribute("value"));
+                c.ClickAndWait("#btnExit");
+                c.WaitForPage("/Form06.aspx");
+                c.Click("#btnNext");
+                c.ClickAndWait("#btn_PartB");
+                c.WaitForPage("/frmPartners.aspx");
+                Assert.Equal("ANIL SHARMA|123456789012|SUNIL SHARMA|987654321098|5/6", value(1, "TxtName") + "|" + value(1, "TxtprAadhar") + "|" + value(2, "TxtName") + "|"
+                    + value(2, "TxtprAadhar") + "|" + c.Find("#TxtTotalNum").GetAttribute("value") + "/" + c.Find("#TxtTotalDeno").GetAttribute("value"));
             }
         }
     }

@@ -3792,15 +3792,23 @@ BEGIN
             p.PassportNo AS passportno, p.HPrefix AS hprefix, p.HFRNAME AS hfrname, p.HMDNAME AS hmdname, p.HLTNAME AS hltname, p.NameCont AS namecont,
             '' AS addco, p.Nature AS nature, p.Stvalu AS stvalu, p.DIN, p.Voter_id, p.Nationality, p.Occupation, p.Qualification, p.OtherInfo, p.gln,
             p.Other_Cat, p.Sections_25_licno, p.Is_HavingShareCap, p.Is_NotHavingShareCap, p.Company_Type, p.reg_of_co, p.Category, p.sub_cat,
-            p.FPrefix AS fprefix, p.IsLLP AS isLLP
+            p.FPrefix AS fprefix, p.IsLLP AS isLLP,
+            -- the Aadhaar number again as the hundredth column (035 CsUtilInsert.GetClientAndAddressInfo's IDs[100]: the partners' codes)
+            '' AS Col70, '' AS Col71, '' AS Col72, '' AS Col73, '' AS Col74, '' AS Col75, '' AS Col76, '' AS Col77, '' AS Col78, '' AS Col79, '' AS Col80, '' AS Col81, '' AS Col82, '' AS Col83, '' AS Col84, '' AS Col85, '' AS Col86, '' AS Col87, '' AS Col88, '' AS Col89, '' AS Col90, '' AS Col91, '' AS Col92, '' AS Col93, '' AS Col94, '' AS Col95, '' AS Col96, '' AS Col97, '' AS Col98, '' AS Col99, ISNULL(i.AadharNo, p.AadharNo) AS prAadhar
         FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
     ELSE
         SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
 END
 ELSE
 BEGIN
+    -- by position too (035 CsUtilInsert.GetClientAndAddressInfo: the address's lines from the fifth column, the city the
+    -- eleventh, the PIN the fourteenth, the state the fifteenth)
     IF @QryType = 'SelectWithId'
-        SELECT TOP 1 *, id AS addressid FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND (@id IS NULL OR id = @id) ORDER BY id
+        SELECT TOP 1 codeno, id, addresstype, AddrsTitle, flatno, bunm, hno, street, area, district, city, Phone2, Mobile, PIN, state,
+            Phone1, Fax, Extra1, Extra2, MailId1, MailId2, postoffice, taluka, StateCode, webaddress, STD, PoliceStationName,
+            PoliceStationAdd, Policecity, Policestate, Policepin, country, Is_SameReadd, oldadrid, isdefault, isdeleted, ChangeDate,
+            id AS addressid
+        FROM tbl_Mst_PartyAddress WHERE codeno = @CodeNo AND (@id IS NULL OR id = @id) ORDER BY id
     -- All the party's addresses as the address grids show them (014 Function.GetClientMultiAdd: the VAT forms' places).
     ELSE IF @QryType = 'SelectForGrid'
         SELECT a.id AS Id, a.addresstype AS AddressTyp, t.addressof AS [Address Of], '' AS AddrsTitle, a.flatno AS [Flat No.],

@@ -217,9 +217,24 @@ function SelectAddressTaluka(jsPath, hdn, codeNo) { return SelectAddress.apply(t
 function SetsAddress(first, last) { }
 function SetssAddress(first) { }
 
-// SetAddressWithMaster(PAN): an address of the master's parties (MasterAddressSelection.aspx); the boxes as above, then
-// the party's code, name and PAN (and middle and last name).
-function SelectMaster(jsPath, hdn) { return fePick(jsPath + 'Master/Forms/MasterAddressSelection.aspx', hdn, feRest(arguments, 2)); }
+// SetAddressWithMaster(PAN): a party of the master with its address (ImportAddress.aspx); the boxes as above, then the
+// party's code, name and PAN (and middle and last name). A box handed for several parts takes them one after the other, a
+// list the item of the part; then what the page asked to follow the pick (feAfterPick, the partners' FillClientAadhar).
+var feAfterPick = null;
+function SelectMaster(jsPath, hdn) {
+    var boxes = feRest(arguments, 2);
+    feAfterPick = null;
+    return feDialog(jsPath + 'Master/Forms/ImportAddress.aspx?fullselect=true', function (v) {
+        var p = v.split('~');
+        if (feEl(hdn)) feEl(hdn).value = p[0];
+        boxes.forEach(function (b, i) {
+            if (!feEl(b) || p[i + 1] === undefined) return;
+            if (boxes.indexOf(b) == i) feSetBox(b, p[i + 1], p[i + 1]);
+            else if (p[i + 1] != '') feEl(b).value = (feEl(b).value + ' ' + p[i + 1]).replace(/^\s+/, '');
+        });
+        if (feAfterPick) feAfterPick();
+    });
+}
 function SelectMasterWP(jsPath, hdn) { return SelectMaster.apply(this, arguments); }
 function SelectMasterWP4TDS(jsPath, hdn) { return SelectMaster.apply(this, arguments); }
 

@@ -15,6 +15,68 @@
         if (hidden.value == "") { alert("Select a row first."); return false; }
         return confirm("Are you sure you want to delete this row?");
     }
+    // A code typed (changed since the box was entered) fills the row from the party (frmGetDetail's DataFor=3:
+    // name~PAN~address~city~state code~PIN~status~Aadhaar~); the import button's pick brings the party's Aadhaar after it.
+    function SetCurrentValue(box) { box.feWas = box.value.trim(); }
+    function feClient(code, fill) {
+        var x = new XMLHttpRequest();
+        x.open("GET", "frmGetDetail.aspx?DataFor=3&AddrId=0&Code=" + encodeURIComponent(code), true);
+        x.onload = function () { var p = x.responseText.split("~"); if (p.length > 7) fill(p); };
+        x.send();
+    }
+    function FillClientDetail(code, name, pan, address, city, state, pin) {
+        var aadhaar = arguments[arguments.length - 1], c = code.value.trim();
+        if (c == "" || c == code.feWas) return true;
+        code.feWas = c;
+        feClient(c, function (p) {
+            name.value = p[0]; pan.value = p[1]; address.value = p[2].replace(/\s+/g, " ").trim(); city.value = p[3]; pin.value = p[5]; aadhaar.value = p[7];
+            for (var i = 0; p[4] != "" && i < state.options.length; i++) if (Number(state.options[i].value) == Number(p[4])) state.selectedIndex = i;
+        });
+        return true;
+    }
+    function FillClientAadhar(code, aadhaar) {
+        feAfterPick = function () { feClient(code.value.trim(), function (p) { aadhaar.value = p[7]; }); };
+        return false;
+    }
+    // The shares' totals: the rows of partners not retired, as one fraction over their denominators' least common multiple
+    // (shares in percent have none: the numerators added).
+    function feShares(grid, loss) {
+        var s = loss ? "Loss" : "", l = 1, shares = [], gcd = function (a, b) { return b ? gcd(b, a % b) : a; };
+        for (var i = 1; i < grid.rows.length; i++) {
+            var f = function (n) { return grid.rows[i].querySelector("input[name$='$" + n + "']"); }, n = f("TxtNum" + s), d = f("TxtDen" + s), r = f("TxtRetireDate");
+            if (!n || n.value.trim() == "" || (r && r.value.trim() != "")) continue;
+            var den = parseInt(d && d.value, 10) || 0;
+            shares.push([parseFloat(n.value) || 0, den]);
+            if (den > 0) l = l * den / gcd(l, den);
+        }
+        var num = shares.reduce(function (t, x) { return t + (x[1] > 0 ? x[0] * l / x[1] : x[0]); }, 0);
+        if (document.getElementById("TxtTotalNum" + s)) document.getElementById("TxtTotalNum" + s).value = shares.length ? Math.round(num * 100) / 100 : "";
+        if (document.getElementById("TxtTotalDeno" + s)) document.getElementById("TxtTotalDeno" + s).value = shares.some(function (x) { return x[1] > 0; }) ? l : "";
+    }
+    function SetNumerator(box, grid) { feShares(grid, false); }
+    function SetDenominator(box, total, grid) { feShares(grid, false); }
+    function SetNumeratorLoss(box, grid) { feShares(grid, true); }
+    function SetDenominatorLoss(box, total, grid) { feShares(grid, true); }
+    window.addEventListener("load", function () { var g = document.getElementById("grdPartners"); if (g) { feShares(g, false); feShares(g, true); } });
+    // The dates of a row (dd/mm/yyyy) as the box is left (type 1 the joining, 2 the retirement): retired not before joined;
+    // with the year (whose 31 March ends it), joined by its end. A date refused keeps the focus.
+    function feDate(box) {
+        var m = /^\s*(\d{1,2})[\/-](\d{1,2})[\/-](\d{4})/.exec(box.value), d = m && new Date(+m[3], m[2] - 1, +m[1]);
+        return box.value.trim() == "" ? null : (d && d.getMonth() == m[2] - 1 ? d : NaN);
+    }
+    function CheckJoinRetireDate(join, retire, type, year) {
+        var b = feDate(type == 1 ? join : retire), j = feDate(join), r = feDate(retire), msg = "";
+        if (b !== null && isNaN(b)) msg = "Enter the date as dd/mm/yyyy.";
+        else if (j && r && r < j) msg = "The retirement date is before the joining date.";
+        else if (year && type == 1 && j && j > new Date(year, 2, 31)) msg = "The joining date is after 31/03/" + year + ".";
+        if (msg) alert(msg);
+        return msg == "";
+    }
+    // The boxes' onbeforedeactivate (a check refusing to let the focus go) as the focus leaves them.
+    document.addEventListener("focusout", function (e) {
+        var s = e.target.getAttribute && e.target.getAttribute("onbeforedeactivate");
+        if (s && new Function(s).call(e.target) === false) setTimeout(function () { e.target.focus(); }, 0);
+    });
 </script>
 </head>
 <body>
