@@ -223,7 +223,8 @@ namespace Tests.Part017
         // Reports, SMS, Bills (frmRepbillSMS2): the ticked parties' messages, their fields filled, sent by Send now through the
         // gateway of SMSGatewayUrl (the fixture's listener) with the office's account (saved on its setup page); a template made
         // on the SMS templates page (one with no name refused by its check, Templates.js's CheckMendatory), chosen in the list
-        // (after its entry that chooses nothing), gives the message its text: the only template, then the first of two.
+        // (after its entry that chooses nothing), gives the message its text: the only template, then the first of two; then
+        // one template (its row clicked) edited and updated, the other removed, as the page's list shows.
         [Fact]
         public void TheOutstandingBillsAreSentBySmsToEachPartysMobile()
         {
@@ -254,6 +255,17 @@ namespace Tests.Part017
                     c.Click("#Bttnsendnow");
                     Assert.Equal("2 SMS sent", c.Alert(120));
                 }
+                c.Open("/Master/SMSManager/TemplateSMS.aspx");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td='Reminder']")).Click();
+                c.ClickAndWait("#BttnEdit");
+                c.Type("#TxtMessageBody", "#partyName#: kindly pay #fees Due#");
+                c.ClickAndWait("#BttnUpdate");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td='Due notice']")).Click();
+                Assert.Equal("Delete the selected template?", c.ConfirmAndWait("#BttnRemove"));
+                string list = c.Find("table").Text;
+                Assert.Contains("#partyName#: kindly pay #fees Due#", list);
+                Assert.DoesNotContain("please pay", list);
+                Assert.DoesNotContain("Due notice", list);
             }
             lock (app.Calls)
             {

@@ -1,5 +1,6 @@
 // The client functions of the SMS and mail template pages (RenlarelDMS/Templates.aspx, MelveVo/SmsMailTemplate.aspx),
-// with ContactMaster.js (ById, and AttribGrid, which selects a row of the list: its last cell is the template's AutoId).
+// with ContactMaster.js (ById, and AttribGrid, which selects a row of the list: its last cell is the template's AutoId),
+// and of the SMS templates page (Master/SMSManager/TemplateSMS.aspx), whose rows carry their id in templateid.
 
 // Add: the page's own handler clears the boxes for a new template.
 function AddTemplate() { return true; }
@@ -7,7 +8,7 @@ function AddTemplate() { return true; }
 // The selected template is the one edited or removed.
 function SelectedTemplate() {
     if (!_SelRow) { alert("Please select a template."); return false; }
-    ById("HdnAutoId").value = _SelRow.cells[_SelRow.cells.length - 1].innerText.trim();
+    ById("HdnAutoId").value = _SelRow.getAttribute("templateid") || _SelRow.cells[_SelRow.cells.length - 1].innerText.trim();
     return true;
 }
 
