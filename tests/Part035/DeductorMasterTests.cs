@@ -120,29 +120,49 @@ namespace Tests.Part035
             }
         }
 
-        // Two individuals opened from the party selection's Modify with the TDS module chosen on the switchboard: the deductor
-        // master shows the father's prefix kept with the party, and the father's name changed there is saved with it.
+        // An individual and a company opened from the party selection's Modify with the TDS module chosen on the switchboard:
+        // the deductor master shows the father's prefix kept with the party; the father's name and the TAN changed there are
+        // saved and shown when it is opened again, and each party, changed, is listed once, in TDS and in CompuTax's party
+        // selection (the softwares the master does not send kept).
         [Fact]
         public void IndividualsAreModifiedFromTheTdsPartySelection()
         {
-            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, tds, FRNAME, FPrefix, ffrname) VALUES ('DI01', 'Mohan Lal', '01', 1, 'Mohan', 'S/o', 'Ram'),"
-                + " ('DI02', 'Geeta Devi', '01', 1, 'Geeta', 'D/o', 'Shyam')");
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, tax, tds, FRNAME, FPrefix, ffrname, Tan) VALUES ('DI01', 'Mohan Lal', '01', 1, 1, 'Mohan', 'S/o', 'Ram', 'JPRM11111A'),"
+                + " ('DI02', 'Chand Traders Ltd', '12', 1, 1, 'Chand Traders Ltd', NULL, NULL, 'JPRC11111A')");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
                 c.Module("TDS");
                 c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
-                foreach (var p in new[] { new[] { "DI01", "S/o", "Ramesh" }, new[] { "DI02", "D/o", "Suresh" } })
+                foreach (var p in new[] { new[] { "DI01", "S/o", "Ramesh", "JPRM22222B" }, new[] { "DI02", "", "", "JPRC22222B" } })
                 {
-                    c.Find("#BtnModifyName");
-                    c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td='" + p[0] + "']")).Click();
-                    c.ClickAndWait("#BtnModifyName");
-                    c.WaitForPage("/Master/PMPages/FrmPM_TDS.aspx");
-                    Assert.Equal(p[1], c.Find("#txtfPrefix").GetAttribute("value"));
-                    c.Type("#txtffname", p[2]);
-                    c.ClickAndWait("#btnExit");
-                    c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
-                    Assert.Equal(p[1] + " " + p[2], Sql("CalriMex", "SELECT FPrefix + ' ' + ffrname FROM pmnam WHERE codeno = '" + p[0] + "' AND changedt IS NULL"));
+                    for (int pass = 0; pass < 2; pass++)
+                    {
+                        c.Find("#BtnModifyName");
+                        c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td='" + p[0] + "']")).Click();
+                        c.ClickAndWait("#BtnModifyName");
+                        c.WaitForPage("/Master/PMPages/FrmPM_TDS.aspx");
+                        if (p[1] != "") Assert.Equal(p[1], c.Find("#txtfPrefix").GetAttribute("value"));
+                        if (pass == 0)
+                        {
+                            if (p[1] != "") c.Type("#txtffname", p[2]);
+                            c.Type("#txtTan", p[3]);
+                        }
+                        else
+                        {
+                            if (p[1] != "") Assert.Equal(p[2], c.Find("#txtffname").GetAttribute("value"));
+                            Assert.Equal(p[3], c.Find("#txtTan").GetAttribute("value"));
+                        }
+                        c.ClickAndWait("#btnExit");
+                        c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
+                    }
+                    Assert.Single(c.Driver.FindElements(OpenQA.Selenium.By.XPath("//tr[td='" + p[0] + "']")));
+                }
+                c.Open("/CalriMexV2/partyselection.aspx?swId=1");
+                foreach (string code in new[] { "DI01", "DI02" })
+                {
+                    c.Find("#PartyList a[data-code='" + code + "']");
+                    Assert.Single(c.Driver.FindElements(OpenQA.Selenium.By.CssSelector("#PartyList a[data-code='" + code + "']")));
                 }
             }
         }

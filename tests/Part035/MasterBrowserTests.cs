@@ -229,12 +229,14 @@ namespace Tests.Part035
         // the fields, Save), the kind the party has not offered again after any post, the second made the default; Exit goes
         // back to the party selection, whose Address opens the page again listing both: one corrected (only its street
         // retyped), the other changed twice, each kept with its area, city, district and PIN, no kind offered after the row
-        // clicked, Correct or Change; the corrected one deleted.
+        // clicked, Correct or Change; the corrected one deleted. The reports page's Address Changed and Clients Added (issue
+        // 119) for today.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
             // another party's address changed before the reports' period (with SQL: this page makes it below)
-            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('AD07', 'Ravi Kumar', '01', 1), ('AD08', 'Old Mover', '01', 1);"
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, entrydate) VALUES ('AD07', 'Ravi Kumar', '01', 1, '" + DateTime.Today.ToString("dd/MM/yyyy") + "'),"
+                + " ('AD08', 'Old Mover', '01', 1, '16/01/2020');"
                 + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, oldadrid, ChangeDate) VALUES ('AD08', 1, 1, 'Near Lane', 0, NULL),"
                 + " ('AD08', 2, 1, 'Far Lane', 1, '2020-01-15')");
             using (var c = new Chromium(app.Host.Address))
@@ -295,18 +297,25 @@ namespace Tests.Part035
                     && mid < mid2 && mid2 < now, change);
                 Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), change.Substring(now));
                 Assert.DoesNotContain("Far Lane", change);
+
+                // Clients Added for today: the party added today with its address in use, not the one added before.
+                string added = Report(c, "Clients Added");
+                Assert.Contains("Ravi Kumar", added);
+                Assert.Contains("Sikar Road Bapu Nagar Jaipur", added);
+                Assert.DoesNotContain("Tonk Road", added);
+                Assert.DoesNotContain("Old Mover", added);
             }
         }
 
         // Issue 114: the utility menu's Delete party: two parties ticked in the multi-party picker are deleted (a reason given
         // to one, the other taking the page's "Party Deleted on .."), then listed by the reports page's Clients Deleted for
         // today under their old codes with their PAN, address in use (one changed), the day and the reason; one deleted
-        // before (with SQL: the page deletes today only) not listed.
+        // before (with SQL: the page deletes today only) not listed; none of them listed by the pickers (issue 119).
         [Fact]
         public void PartiesPickedAreDeletedAndListedWithTheirReason()
         {
             Scalar("INSERT INTO pmnam (codeno, name, statu, Paccno, tax) VALUES ('GT01', 'Gone Traders', '01', 'ABCPG1234K', 1), ('GT02', 'Shut Traders', '01', 'ABCPS1234K', 1),"
-                + " ('ZZXX00001', 'Old Traders', '01', '', 1);"
+                + " ('ZZXX00001', 'Old Traders', '01', '', 1), ('GT03', 'Open Traders', '01', '', 1);"
                 + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, street, area, city, oldadrid) VALUES ('GT01', 1, 2, 'Station Road', 'Civil Lines', 'Kota', 0),"
                 + " ('GT01', 2, 2, 'Nayapura Main', 'Nayapura', 'Kota', 1);"
                 + " INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES ('OT01', 'sold', '2020-01-15')");
@@ -329,6 +338,16 @@ namespace Tests.Part035
                     Assert.Contains(s, list);
                 Assert.DoesNotContain("Station Road", list);
                 Assert.DoesNotContain("Old Traders", list);
+
+                // the deleted parties listed by no picker: the multi-party picker and the party selection
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Utility");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Delete party"));
+                string picker = c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='GT03']/..")).Text;
+                c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+                c.Wait(() => c.Driver.FindElementByXPath("//tr[td='GT03']"));
+                foreach (string name in new[] { "Gone Traders", "Shut Traders", "Old Traders" })
+                    Assert.DoesNotContain(name, picker + c.Driver.FindElementByTagName("body").Text);
             }
         }
 

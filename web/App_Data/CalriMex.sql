@@ -2314,10 +2314,12 @@ CREATE PROCEDURE Uspselectparty @SoftwareName varchar(50) = '', @GroupCode varch
     @forcolumns varchar(1000) = NULL, @year varchar(20) = NULL, @remarkflag varchar(5) = NULL, @Apk int = 0 AS
 IF @Codes IS NOT NULL
     SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN, fName AS [Father Name] FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+        AND ISNULL(changedt, '') = ''
 ELSE
 BEGIN
+-- neither the deleted parties (DeleteParty's ZZXX codes) nor the rows a Change keeps
 SELECT codeno AS CodeNo, name AS Name, fName AS [Father Name], Paccno AS PAN, statu AS Status FROM pmnam
-WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
+WHERE codeno NOT LIKE 'ZZXX%' AND ISNULL(changedt, '') = '' AND (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
     OR (UPPER(@SoftwareName) = 'COMPUTAX' AND tax = 1) OR (UPPER(@SoftwareName) = 'COMPUTDS' AND tds = 1)
     OR (UPPER(@SoftwareName) = 'COMPUSERVE' AND srv = 1) OR (UPPER(@SoftwareName) = 'COMPUFBT' AND fbt = 1)
     OR (UPPER(@SoftwareName) = 'CYLETEC' AND vat = 1) OR (UPPER(@SoftwareName) IN ('QUAREVEX', 'COMPUBAL') AND bal = 1)
@@ -2333,7 +2335,7 @@ WHERE (UPPER(@SoftwareName) IN ('', 'MASTERDATABASE')
             OR (p.UserType = 1 AND p.UserGroupId IN (SELECT g.GroupId FROM tblUserInGroup g WHERE g.UserId = @UserId)))
             AND ((p.CodeType = 1 AND p.CodeGroup = pmnam.codeno) OR (p.CodeType = 2 AND p.CodeGroup = pmnam.GRPNO))))
 ORDER BY codeno
-SELECT COUNT(*) AS Total FROM pmnam
+SELECT COUNT(*) AS Total FROM pmnam WHERE codeno NOT LIKE 'ZZXX%' AND ISNULL(changedt, '') = ''
 END
 GO
 -- The codes with the same PAN (T 1) or the same name (T 2) as a party being entered.
@@ -2354,8 +2356,9 @@ CREATE PROCEDURE UspIndividual @QryType varchar(20), @servicetaxregino varchar(3
     @HLTNAME varchar(100) = NULL, @BPrefix varchar(20) = NULL, @photo varchar(100) = NULL, @BusinessNm varchar(200) = NULL,
     @NameCont varchar(100) = NULL, @Prefix varchar(20) = NULL, @Name varchar(200) = NULL, @fName varchar(200) = NULL,
     @HNAME varchar(200) = NULL, @digisign tinyint = NULL, @entrydate varchar(20) = NULL, @SignDob datetime = NULL,
-    @Tax bit = 0, @Tds bit = 0, @Srv bit = 0, @Bal bit = 0, @ROC bit = 0, @Fbt bit = 0, @Scn bit = 0, @frm bit = 0, @pay bit = 0,
-    @gst bit = 0, @sft bit = 0, @CMA bit = 0, @VAT bit = 0, @ASO bit = 0, @AllSoftware bit = 0, @uregno varchar(30) = NULL,
+    @Tax bit = NULL, @Tds bit = NULL, @Srv bit = NULL, @Bal bit = NULL, @ROC bit = NULL, @Fbt bit = NULL, @Scn bit = NULL,
+    @frm bit = NULL, @pay bit = NULL, @gst bit = NULL, @sft bit = NULL, @CMA bit = NULL, @VAT bit = NULL, @ASO bit = NULL,
+    @AllSoftware bit = NULL, @uregno varchar(30) = NULL,
     @uregdt varchar(20) = NULL, @utype varchar(20) = NULL, @uactivity varchar(20) = NULL, @Paccno varchar(10) = NULL,
     @Tan varchar(10) = NULL, @VRN varchar(20) = NULL, @GSTIN varchar(20) = NULL, @CSTNO varchar(20) = NULL,
     @SRVSTCNO varchar(20) = NULL, @Nature varchar(100) = NULL, @Stvalu varchar(100) = NULL, @NameRt varchar(100) = NULL,
@@ -2380,34 +2383,56 @@ ELSE IF @QryType = 'CheckCode'
 ELSE IF @QryType = 'Select'
     SELECT * FROM pmnam WHERE codeno = @CodeNo
 -- one party a code (pmnam's key): a plain Insert under an empty or used code is refused (no code, and why, as the page
--- reads it); a Change keeps the party's row as it was, stamped with the change date, and makes the current one
+-- reads it); a Change keeps a copy of the party's row as it was, stamped with the change date; the party's row keeps
+-- what a save does not send (its softwares, its first entry date)
 ELSE IF @QryType = 'Insert' AND (ISNULL(@CodeNo, '') = '' OR (ISNULL(@Type, '') <> 'Change' AND EXISTS (SELECT * FROM pmnam WHERE codeno = @CodeNo)))
     SELECT '' AS CodeNo, 'Party code ' + ISNULL(@CodeNo, '') + ' is empty or already used.' AS Refusal
 ELSE IF @QryType = 'Insert' OR @QryType = 'Update'
 BEGIN
     IF @Type = 'Change'
-        UPDATE pmnam SET changedt = @changedt WHERE codeno = @CodeNo AND changedt IS NULL
-    IF @QryType = 'Insert'
+    BEGIN
+        SELECT * INTO #kept FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
+        UPDATE #kept SET changedt = @changedt
+        INSERT INTO pmnam SELECT * FROM #kept
+    END
+    IF @QryType = 'Insert' AND NOT EXISTS (SELECT * FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL)
         INSERT INTO pmnam (codeno, associationid) VALUES (@CodeNo, @AssociationId)
-    UPDATE pmnam SET RefCodeNo = @RefCodeNo, userid = @userid, sex = @sex, statu = RIGHT('0' + @STATU, 2), rstatu = @RSTATU,
-        birthstr = @birthstr, CommDate = @CommDate, Birth = @Birth, PassportNo = @PassportNo, FRNAME = @FRNAME,
-        MDNAME = @MDNAME, LTNAME = @LTNAME, GRPNO = @GRPNO, FPrefix = @FPrefix, ffrname = @ffrname, fmdname = @fmdname,
-        fltname = @fltname, HPrefix = @HPrefix, HFRNAME = @HFRNAME, HMDNAME = @HMDNAME, HLTNAME = @HLTNAME,
-        BPrefix = @BPrefix, photo = @photo, BusinessNm = @BusinessNm, NameCont = @NameCont, Prefix = @Prefix,
-        name = @Name, fName = @fName, HNAME = @HNAME, digisign = @digisign, entrydate = @entrydate, SignDob = @SignDob,
-        tax = @Tax, tds = @Tds, srv = @Srv, bal = @Bal, roc = @ROC, fbt = @Fbt, scn = @Scn, frm = @frm, pay = @pay,
-        gst = @gst, sft = @sft, cma = @CMA, vat = @VAT, aso = @ASO, AllSoftware = @AllSoftware, uregno = @uregno,
-        uregdt = @uregdt, utype = @utype, uactivity = @uactivity, Paccno = @Paccno, Tan = @Tan, VRN = @VRN,
-        GSTIN = @GSTIN, CSTNO = @CSTNO, srvSTCNo = @SRVSTCNO, Nature = @Nature, Stvalu = @Stvalu, NameRt = @NameRt,
-        FNameRt = @FNameRt, signPanNo = @signPanNo, Desig = @Desig, DIN = @DIN, Voter_id = @Voter_id,
-        AadharNo = @AadharNo, AadharName = @AadharName, AadhaarMobileNO = @AadhaarMobileNO,
-        AadharAvailable = @AadharAvailable, PassportAvailable = @PassportAvailable, FppData = @FppData,
-        FppApplicable = @FppApplicable, Nationality = @Nationality, Occupation = @Occupation,
-        Qualification = @Qualification, OtherInfo = @OtherInfo, cin = @CIN, gln = @gln, Other_Cat = @Other_Cat,
-        Sections_25_licno = @Sections_25_licno, Is_HavingShareCap = CASE WHEN @Is_HavingShareCap = 'True' THEN 1 ELSE 0 END,
-        Is_NotHavingShareCap = CASE WHEN @Is_NotHavingShareCap = 'True' THEN 1 ELSE 0 END, PrevName = @PrevName,
-        IsLLP = @IsLLP, LLPId = @LLPID, OnePersonCompany = @OnePersonCompany, Company_Type = @Company_Type,
-        reg_of_co = @reg_of_co, Category = @Category, sub_cat = @sub_Cat, mrt = @mrt
+    UPDATE pmnam SET RefCodeNo = ISNULL(@RefCodeNo, RefCodeNo), userid = ISNULL(@userid, userid), sex = ISNULL(@sex, sex),
+        statu = ISNULL(RIGHT('0' + @STATU, 2), statu), rstatu = ISNULL(@RSTATU, rstatu),
+        birthstr = ISNULL(@birthstr, birthstr), CommDate = ISNULL(@CommDate, CommDate), Birth = ISNULL(@Birth, Birth),
+        PassportNo = ISNULL(@PassportNo, PassportNo), FRNAME = ISNULL(@FRNAME, FRNAME), MDNAME = ISNULL(@MDNAME, MDNAME),
+        LTNAME = ISNULL(@LTNAME, LTNAME), GRPNO = ISNULL(@GRPNO, GRPNO), FPrefix = ISNULL(@FPrefix, FPrefix),
+        ffrname = ISNULL(@ffrname, ffrname), fmdname = ISNULL(@fmdname, fmdname), fltname = ISNULL(@fltname, fltname),
+        HPrefix = ISNULL(@HPrefix, HPrefix), HFRNAME = ISNULL(@HFRNAME, HFRNAME), HMDNAME = ISNULL(@HMDNAME, HMDNAME),
+        HLTNAME = ISNULL(@HLTNAME, HLTNAME), BPrefix = ISNULL(@BPrefix, BPrefix), photo = ISNULL(@photo, photo),
+        BusinessNm = ISNULL(@BusinessNm, BusinessNm), NameCont = ISNULL(@NameCont, NameCont),
+        Prefix = ISNULL(@Prefix, Prefix), name = ISNULL(@Name, name), fName = ISNULL(@fName, fName),
+        HNAME = ISNULL(@HNAME, HNAME), digisign = ISNULL(@digisign, digisign), entrydate = ISNULL(entrydate, @entrydate),
+        SignDob = ISNULL(@SignDob, SignDob), tax = ISNULL(@Tax, ISNULL(tax, 0)), tds = ISNULL(@Tds, ISNULL(tds, 0)),
+        srv = ISNULL(@Srv, ISNULL(srv, 0)), bal = ISNULL(@Bal, ISNULL(bal, 0)), roc = ISNULL(@ROC, ISNULL(roc, 0)),
+        fbt = ISNULL(@Fbt, ISNULL(fbt, 0)), scn = ISNULL(@Scn, ISNULL(scn, 0)), frm = ISNULL(@frm, ISNULL(frm, 0)),
+        pay = ISNULL(@pay, ISNULL(pay, 0)), gst = ISNULL(@gst, ISNULL(gst, 0)), sft = ISNULL(@sft, ISNULL(sft, 0)),
+        cma = ISNULL(@CMA, ISNULL(cma, 0)), vat = ISNULL(@VAT, ISNULL(vat, 0)), aso = ISNULL(@ASO, ISNULL(aso, 0)),
+        AllSoftware = ISNULL(@AllSoftware, ISNULL(AllSoftware, 0)), uregno = ISNULL(@uregno, uregno),
+        uregdt = ISNULL(@uregdt, uregdt), utype = ISNULL(@utype, utype), uactivity = ISNULL(@uactivity, uactivity),
+        Paccno = ISNULL(@Paccno, Paccno), Tan = ISNULL(@Tan, Tan), VRN = ISNULL(@VRN, VRN), GSTIN = ISNULL(@GSTIN, GSTIN),
+        CSTNO = ISNULL(@CSTNO, CSTNO), srvSTCNo = ISNULL(@SRVSTCNO, srvSTCNo), Nature = ISNULL(@Nature, Nature),
+        Stvalu = ISNULL(@Stvalu, Stvalu), NameRt = ISNULL(@NameRt, NameRt), FNameRt = ISNULL(@FNameRt, FNameRt),
+        signPanNo = ISNULL(@signPanNo, signPanNo), Desig = ISNULL(@Desig, Desig), DIN = ISNULL(@DIN, DIN),
+        Voter_id = ISNULL(@Voter_id, Voter_id), AadharNo = ISNULL(@AadharNo, AadharNo),
+        AadharName = ISNULL(@AadharName, AadharName), AadhaarMobileNO = ISNULL(@AadhaarMobileNO, AadhaarMobileNO),
+        AadharAvailable = ISNULL(@AadharAvailable, AadharAvailable),
+        PassportAvailable = ISNULL(@PassportAvailable, PassportAvailable), FppData = ISNULL(@FppData, FppData),
+        FppApplicable = ISNULL(@FppApplicable, FppApplicable), Nationality = ISNULL(@Nationality, Nationality),
+        Occupation = ISNULL(@Occupation, Occupation), Qualification = ISNULL(@Qualification, Qualification),
+        OtherInfo = ISNULL(@OtherInfo, OtherInfo), cin = ISNULL(@CIN, cin), gln = ISNULL(@gln, gln),
+        Other_Cat = ISNULL(@Other_Cat, Other_Cat), Sections_25_licno = ISNULL(@Sections_25_licno, Sections_25_licno),
+        Is_HavingShareCap = CASE WHEN @Is_HavingShareCap IS NULL THEN Is_HavingShareCap WHEN @Is_HavingShareCap = 'True' THEN 1 ELSE 0 END,
+        Is_NotHavingShareCap = CASE WHEN @Is_NotHavingShareCap IS NULL THEN Is_NotHavingShareCap WHEN @Is_NotHavingShareCap = 'True' THEN 1 ELSE 0 END,
+        PrevName = ISNULL(@PrevName, PrevName), IsLLP = ISNULL(@IsLLP, IsLLP), LLPId = ISNULL(@LLPID, LLPId),
+        OnePersonCompany = ISNULL(@OnePersonCompany, OnePersonCompany), Company_Type = ISNULL(@Company_Type, Company_Type),
+        reg_of_co = ISNULL(@reg_of_co, reg_of_co), Category = ISNULL(@Category, Category),
+        sub_cat = ISNULL(@sub_Cat, sub_cat), mrt = ISNULL(@mrt, mrt)
     WHERE codeno = @CodeNo AND changedt IS NULL
     SELECT @CodeNo
 END
@@ -3793,9 +3818,10 @@ BEGIN
             '' AS addco, p.Nature AS nature, p.Stvalu AS stvalu, p.DIN, p.Voter_id, p.Nationality, p.Occupation, p.Qualification, p.OtherInfo, p.gln,
             p.Other_Cat, p.Sections_25_licno, p.Is_HavingShareCap, p.Is_NotHavingShareCap, p.Company_Type, p.reg_of_co, p.Category, p.sub_cat,
             p.FPrefix AS fprefix, p.IsLLP AS isLLP
-        FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno WHERE p.codeno = @CodeNo
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno
+        WHERE p.codeno = @CodeNo AND p.changedt IS NULL
     ELSE
-        SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo
+        SELECT 1 AS id FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
 END
 ELSE
 BEGIN
@@ -5866,23 +5892,33 @@ END
 GO
 -- The master reports (035 Reports: MasterReporting.PhoneDirectory, AddClientList, SoftwareWiseActiveDactiveList): the
 -- parties of the softwares chosen (@Sw: the page's condition on pmnam's software columns, e.g. "(tax=1 or tds=1)", or
--- none), with their address in force. Qtype 1 the phone directory; 2 the parties with their PAN, status and address;
+-- none; neither the deleted parties nor the rows a Change keeps), with their address in force. Qtype 1 the phone
+-- directory; 2 the parties with their PAN, status and address;
 -- 4 the party with the columns of @Fields, its callers' select list: the report's software columns (",tax,tds"), the
 -- registration grid's PAN, TAN, status and each software's Yes/No. Code is the column the reports sort by.
 CREATE PROCEDURE usp_Mst_ProcRTF @Qtype int, @Sw varchar(1000) = '', @DFrom varchar(30) = NULL, @DTo varchar(30) = NULL,
     @Fields varchar(500) = '', @cmsassid int = 0 AS
 DECLARE @where varchar(1200), @sql nvarchar(4000)
-SET @where = ' WHERE p.codeno NOT LIKE ''ZZXX%''' + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
+SET @where = ' WHERE p.codeno NOT LIKE ''ZZXX%'' AND ISNULL(p.changedt, '''') = ''''' + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
 IF @Qtype = 1
     EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.NameCont, '''') AS namecont, ISNULL(a.STD, '''') AS std,
         ISNULL(a.Phone1, '''') AS phone, ISNULL(a.Mobile, '''') AS mobile, ISNULL(a.Fax, '''') AS fax
         FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
             WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))' + @where)
+-- 2: those added from @DFrom to @DTo where they are given (entrydate, written dd/MM/yyyy)
 ELSE IF @Qtype = 2
-    EXEC ('SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.Paccno, '''') AS paccno, ISNULL(p.statu, '''') AS statu,
+BEGIN
+    SET @sql = N'SELECT p.codeno AS Code, p.codeno AS CodeNo, p.name AS Name, ISNULL(p.Paccno, '''') AS paccno, ISNULL(p.statu, '''') AS statu,
         LTRIM(ISNULL(a.flatno, '''') + '' '' + ISNULL(a.bunm, '''') + '' '' + ISNULL(a.street, '''') + '' '' + ISNULL(a.area, '''') + '' '' + ISNULL(a.city, '''')) AS address,
         ISNULL(p.entrydate, '''') AS entrydate
-        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)' + @where)
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
+            WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))' + @where
+        + N' AND (ISNULL(@DFrom, '''') = '''' OR (p.entrydate LIKE ''__/__/____''
+            AND RIGHT(p.entrydate, 4) + SUBSTRING(p.entrydate, 4, 2) + LEFT(p.entrydate, 2) >= CONVERT(varchar(8), CONVERT(datetime, @DFrom), 112)))
+        AND (ISNULL(@DTo, '''') = '''' OR (p.entrydate LIKE ''__/__/____''
+            AND RIGHT(p.entrydate, 4) + SUBSTRING(p.entrydate, 4, 2) + LEFT(p.entrydate, 2) <= CONVERT(varchar(8), CONVERT(datetime, @DTo), 112)))'
+    EXEC sp_executesql @sql, N'@DFrom varchar(30), @DTo varchar(30)', @DFrom, @DTo
+END
 ELSE IF @Qtype = 4
     EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @Fields + ' FROM pmnam p' + @where)
 -- 3: the address change list (AddressChangeList: CodeNo, Name, Address, ChangeDate, sorted on codeno, addressof, rec,
