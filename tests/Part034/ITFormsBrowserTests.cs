@@ -279,11 +279,13 @@ namespace Tests.Part034
         }
 
         // Form 1 (Dispute Resolution Scheme) of two parties, each with a home and a shop: the residence and the office picked from
-        // them (one the other way round from the other's), shown on the form, saved and shown again when the form is opened again.
+        // them (one the other way round from the other's), shown on the form, saved and shown again when the form is opened again;
+        // the date of withdrawal open only once Yes is chosen (the first party Yes and its date, the second No); the demand
+        // outstanding carried into the amount payable and its total, the specified tax payable less the amount paid.
         [Fact]
         public void Form1ResidenceAndOfficePickedAreSavedAndOpenedAgain()
         {
-            foreach (var p in new[] { new[] { "BF1R", "Ajmer", "Jaipur" }, new[] { "BF1O", "Jaipur", "Ajmer" } })
+            foreach (var p in new[] { new[] { "BF1R", "Ajmer", "Jaipur", "0" }, new[] { "BF1O", "Jaipur", "Ajmer", "1" } })
             {
                 Party(p[0], "01", "Jaipur");
                 Run("INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, flatno, city) VALUES ('" + p[0] + "', 2, 1, '9 MI Road', 'Ajmer')");
@@ -292,15 +294,29 @@ namespace Tests.Part034
                     Create(c, "Form 1 (Dispute Resolution Scheme, 2016)", "/ITForms/Form1.aspx");
                     Pick(c, "#ImpAdd", p[1], "#BtnOK");
                     Pick(c, "#ImpAddO", p[2], "#BtnOK");
-                    string[] shown = p.Skip(1).Select(city => city == "Ajmer" ? "9 MI Road Ajmer" : "4 Shivaji Nagar Jaipur").ToArray();
+                    string[] shown = p.Skip(1).Take(2).Select(city => city == "Ajmer" ? "9 MI Road Ajmer" : "4 Shivaji Nagar Jaipur").ToArray();
                     c.Wait(() => c.Find("#txtaddressRes").GetAttribute("value") == shown[0] && c.Find("#txtaddress").GetAttribute("value") == shown[1]);
+                    Assert.False(c.Find("#txtdateofwithdrawal").Enabled);
+                    c.Click("#rdoyesno1_" + p[3]);
+                    Assert.Equal(p[3] == "0", c.Find("#txtdateofwithdrawal").Enabled);
+                    if (p[3] == "0") c.Type("#txtdateofwithdrawal", "10/01/2017");
+                    foreach (var item in new[] { new[] { "#txtpenalty", "3000" }, new[] { "#txtdemand", "52000" }, new[] { "#txttaxspecifiedtax", "90000" }, new[] { "#txtAmtPaidspecifiedtax", "20000" } })
+                    {
+                        c.Type(item[0], item[1]);
+                        c.Leave(item[0]);
+                    }
+                    string date = c.Find("#txtdateofwithdrawal").GetAttribute("value");
                     c.ClickAndWait("#btnSaveData");
                     Assert.Equal(p[1] == "Ajmer" ? "2 1" : "1 2", Run("SELECT addridR + ' ' + addridO FROM tbl_itf_Form1 WHERE PartyCode = '" + p[0] + "'"));
+                    Assert.Equal(new[] { 52000m, 55000m, 70000m }, new[] { "amtp", "totalP", "amtpayablespecifiedtax" }.Select(col => Convert.ToDecimal(Run("SELECT " + col + " FROM tbl_itf_Form1 WHERE PartyCode = '" + p[0] + "'"))));
                     c.WaitForPage("/ITForms/Default.aspx");
                     Row(c, "Form 1 (Dispute Resolution Scheme, 2016)");
                     c.ClickAndWait("#BtnEdit");
                     c.WaitForPage("/ITForms/Form1.aspx");
                     Assert.Equal(shown, new[] { c.Find("#txtaddressRes").GetAttribute("value"), c.Find("#txtaddress").GetAttribute("value") });
+                    Assert.True(c.Find("#rdoyesno1_" + p[3]).Selected);
+                    Assert.Equal(p[3] == "0", c.Find("#txtdateofwithdrawal").Enabled);
+                    Assert.Equal(date, c.Find("#txtdateofwithdrawal").GetAttribute("value"));
                 }
             }
         }

@@ -14,6 +14,11 @@
     function set_pnt3gamt() { document.getElementById("txtamtabove").value = v("txttaxinterestout"); set_Total4(); }
     function set_25per() { document.getElementById("txtadd25").value = Math.round(v("txtMinimumpenalty") * 25) / 100; set_Total4(); }
     function chk_Penalty() { document.getElementById("txtleaaamt").value = v("txtAmountpaid"); set_Total4(); }
+    // 2(f)(i) the amount as per (e), the demand outstanding; 7 the specified tax payable, 4(i) less 5 (the amount paid).
+    function chk_demand() { document.getElementById("txtamtp").value = v("txtdemand"); set_Total3(); }
+    function chk_Amountpaidspecifiedtax() { document.getElementById("txtamtpayablespecifiedtax").value = v("txttaxspecifiedtax") - v("txtAmtPaidspecifiedtax"); }
+    // 9(ii) the date of withdrawal, open only when 9(i) is Yes (the radio's first item: 0; No, or none chosen yet: 1).
+    function set_Dateofwith(no) { document.getElementById("txtdateofwithdrawal").disabled = no == 1; }
     // SelectAddressR, SelectAddressO: the Select address buttons' own step after SelectAddress, whose picker, as it closes, leaves
     // the address picked in the hidden id and the boxes: the residence's (R) or the office's (O) address shown whole, as the page
     // shows a saved one.
@@ -43,7 +48,7 @@
 <asp:Label ID="LblResult" runat="server" />
 <asp:RadioButtonList ID="rdoResident" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="rdostate" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
-<asp:RadioButtonList ID="rdoyesno1" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
+<asp:RadioButtonList ID="rdoyesno1" runat="server"><asp:ListItem Value="1">Yes</asp:ListItem><asp:ListItem Value="2">No</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="txtadd25" runat="server" />
 <asp:TextBox ID="txtaddress" runat="server" />
 <asp:TextBox ID="txtaddressRes" runat="server" />
