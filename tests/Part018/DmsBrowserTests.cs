@@ -795,6 +795,14 @@ namespace Tests.Part018
                         c.Type("#TxtSubject", subject);
                         c.Select("#CboSMSTemplate", "Hearing reminder");
                         Assert.Equal("Please bring the papers", c.Find("#TxtMessage").GetAttribute("value"));
+                        c.Type("#TxtMessage", "Please bring the deeds");
+                        Assert.Equal((subject + " Please bring the deeds").Length + " characters, 1 SMS", c.Find("#txtInfo").GetAttribute("value"));
+                        c.Select("#CboEvent", "Call");
+                        Assert.Equal("hidden", c.Find("#trSubject").GetCssValue("visibility"));
+                        c.Type("#TxtOthers", "98333");
+                        c.Leave("#TxtOthers");
+                        Assert.Equal("Please enter mobile numbers of 10 digits, separated by commas.", c.Alert());
+                        c.Type("#TxtOthers", "9833333333,9844444444");
                         c.Type("#TxtSMSDate", "25/Dec/2024");
                         c.Leave("#TxtSMSDate");
                         Assert.Equal("25/Dec/2024", c.Find("#TxtAlertDate").GetAttribute("value"));
@@ -816,6 +824,7 @@ namespace Tests.Part018
                     string id = Convert.ToString(app.Sql.Scalar("compudms", "SELECT AutoId FROM tbl_DMS_CalenderEvents WHERE EventSubject = '" + subject + "'"));
                     Assert.Equal(2, Convert.ToInt32(app.Sql.Scalar("compudms", "SELECT COUNT(*) FROM tbl_DMS_CalenderEventsDetail WHERE EventId = " + id
                         + " AND ContactName + ' ' + ContactNo IN ('Lata Kulkarni 9811111111', 'Vikram Sethi 9822222222')")));
+                    Assert.Equal(2, Convert.ToInt32(app.Sql.Scalar("compudms", "SELECT COUNT(*) FROM tbl_DMS_CalenderEventsDetail WHERE ContactId = 0 AND ContactNo IN ('9833333333', '9844444444') AND EventId = " + id)));
                     Assert.Equal(1, Convert.ToInt32(app.Sql.Scalar("compudms", "SELECT COUNT(*) FROM tbl_DMS_CalenderEventsGroup g JOIN tbl_DMS_Group t ON t.GroupId = g.GroupId WHERE t.GroupName = 'Trustees' AND g.EventId = " + id)));
                     Assert.Equal(new DateTime(2024, 12, 25, 9, 0, 0), Convert.ToDateTime(app.Sql.Scalar("compudms", "SELECT EventDateTime FROM tbl_DMS_CalenderEvents WHERE AutoId = " + id)));
                     Assert.Equal(new DateTime(2024, 12, 25), Convert.ToDateTime(app.Sql.Scalar("compudms", "SELECT AlertDateTime FROM tbl_DMS_CalenderEvents WHERE AutoId = " + id)).Date);

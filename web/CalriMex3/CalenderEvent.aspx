@@ -25,6 +25,11 @@ document.forms[0].addEventListener("submit", function () {
     document.getElementById("HdnSelContactIds").value = ticked("#tblContacts tr[ContactId]", "ContactId");
     document.getElementById("HdnSelGroupIds").value = ticked("#tblGroups tr[GroupId]", "GroupId");
 });
+// The boxes' onbeforedeactivate (a check refusing to let the focus go) as the focus leaves them.
+document.addEventListener("focusout", function (e) {
+    var s = e.target.getAttribute && e.target.getAttribute("onbeforedeactivate");
+    if (s && new Function(s).call(e.target) === false) setTimeout(function () { e.target.focus(); }, 0);
+});
 </script>
 <%-- the time boxes' script (DMSTime registers it through the page's ScriptManager) --%>
 <asp:ScriptManager ID="ScManager" runat="server" />

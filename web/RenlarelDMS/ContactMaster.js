@@ -163,3 +163,24 @@ function DeleteCalenderEvent() {
     ById("lnkRefresh").click();
     return false;
 }
+
+// The SMS's length shown in its info box as it is typed: its characters and SMS units (160 a unit, 153 each when it runs
+// over one, as dmsutil.GetSMSCount); an event's SMS is its subject, message and location (the page's boxes, where typed).
+function UpdateSMSCount(box, info) {
+    var text = [ById("TxtSubject"), box, ById("TxtLocation")].filter(function (b) { return b && b.value.trim(); }).map(function (b) { return b.value.trim(); }).join(" ");
+    info.value = text.length + " characters, " + (text.length <= 160 ? 1 : Math.ceil(text.length / 153)) + " SMS";
+}
+
+// The event's kind chosen: a Meeting (1) or Reminder (6) shows its repeat and subject, a Meeting its location too.
+function func_CboEvent_onChange(list) {
+    var shown = list.value == "1" || list.value == "6";
+    ["tdCboRepeat", "tdChkRepeat", "tdRepeatHead", "trSubject"].forEach(function (id) { ById(id).style.visibility = shown ? "visible" : "hidden"; });
+    ById("trLocation").style.visibility = list.value == "1" ? "visible" : "hidden";
+}
+
+// The other mobile numbers, separated by commas, each of 10 digits (those the event's SMS goes to); one refused keeps the focus.
+function CheckOtherMobileNumbers(box) {
+    if (!box.value.trim() || box.value.split(",").every(function (n) { return /^\d{10}$/.test(n); })) return true;
+    alert("Please enter mobile numbers of 10 digits, separated by commas.");
+    return false;
+}
