@@ -307,12 +307,16 @@ namespace Tests.Part034Vat
                     c.Leave(box(int.Parse(s[0]), s[1]));
                 }
                 Assert.Equal("5/6", c.Find("#TxtTotalNum").GetAttribute("value") + "/" + c.Find("#TxtTotalDeno").GetAttribute("value"));
+                c.Click("#btnExit");
+                Assert.Equal("The profit shares total 5/6, not 1.", c.Alert());
+                c.Type(box(2, "TxtDen"), "2");
+                c.Leave(box(2, "TxtDen"));
                 c.ClickAndWait("#btnExit");
                 c.WaitForPage("/Form06.aspx");
                 c.Click("#btnNext");
                 c.ClickAndWait("#btn_PartB");
                 c.WaitForPage("/frmPartners.aspx");
-                Assert.Equal("ANIL SHARMA|123456789012|SUNIL SHARMA|987654321098|5/6", value(1, "TxtName") + "|" + value(1, "TxtprAadhar") + "|" + value(2, "TxtName") + "|"
+                Assert.Equal("ANIL SHARMA|123456789012|SUNIL SHARMA|987654321098|2/2", value(1, "TxtName") + "|" + value(1, "TxtprAadhar") + "|" + value(2, "TxtName") + "|"
                     + value(2, "TxtprAadhar") + "|" + c.Find("#TxtTotalNum").GetAttribute("value") + "/" + c.Find("#TxtTotalDeno").GetAttribute("value"));
             }
         }

@@ -58,6 +58,15 @@
     function SetNumeratorLoss(box, grid) { feShares(grid, true); }
     function SetDenominatorLoss(box, total, grid) { feShares(grid, true); }
     window.addEventListener("load", function () { var g = document.getElementById("grdPartners"); if (g) { feShares(g, false); feShares(g, true); } });
+    // Exit: the shares of the partners in force, where given (a total of none or 0: not given), are to total the whole (a
+    // percentage 100, the fraction chosen in the pane its denominator); the partners' loss shares too. Else Exit is refused.
+    function CheckShare(pane, num, den, what) {
+        var fraction = pane && pane.querySelector("input[value='2']:checked"), whole = fraction ? den.value.trim() : "100";
+        if (!Number(num.value) || Number(num.value) == Number(whole) && whole != "") return true;
+        alert("The " + (what || "profit") + " shares total " + num.value + (fraction ? "/" + den.value : "%") + ", not " + (fraction ? "1" : "100%") + ".");
+        return false;
+    }
+    function CheckSharePartner(pane, num, den, numLoss, denLoss) { return CheckShare(pane, num, den) && CheckShare(pane, numLoss, denLoss, "loss"); }
     // The dates of a row (dd/mm/yyyy) as the box is left (type 1 the joining, 2 the retirement): retired not before joined;
     // with the year (whose 31 March ends it), joined by its end. A date refused keeps the focus.
     function feDate(box) {
