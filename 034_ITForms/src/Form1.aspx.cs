@@ -500,7 +500,7 @@ public partial class ITForms_Form1 : System.Web.UI.Page, IRequiresSessionState
         add25, leaaamt, Totalpayble, Assessedtotalincome, txtdateAssorder.Text,
         assyearspecifiedtax, taxspecifiedtax, interestspecifiedtax, Totalspecifiedtax, AmtPaidspecifiedtax,
         Demandspecifiedtax, amtpayablespecifiedtax, txtAuthority.Text, txtappeal.Text, txtArbitration.Text,
-        txtdateoffiling.Text, yesno1, txtdateofwithdrawal.Text, txtverifyName.Text, txtverifyFName.Text, txtdesig.Text,
+        txtdateoffiling.Text, yesno1, yesno1 == 1 ? txtdateofwithdrawal.Text : "", txtverifyName.Text, txtverifyFName.Text, txtdesig.Text,
         txtverifyplace.Text, verifyDate, DateTime.Now.Date, DateTime.Now.Date, HdnAddId.Value, HdnAddIdO.Value);
 
         if (exe == -1)

@@ -280,8 +280,9 @@ namespace Tests.Part034
 
         // Form 1 (Dispute Resolution Scheme) of two parties, each with a home and a shop: the residence and the office picked from
         // them (one the other way round from the other's), shown on the form, saved and shown again when the form is opened again;
-        // the date of withdrawal open only once Yes is chosen (the first party Yes and its date, the second No); the demand
-        // outstanding carried into the amount payable and its total, the specified tax payable less the amount paid.
+        // the date of withdrawal open only once Yes is chosen (the first party Yes and its date, the second No; the first turned to
+        // No, saved, printed and opened again with no date); the demand outstanding carried into the amount payable and its total,
+        // the specified tax payable less the amount paid.
         [Fact]
         public void Form1ResidenceAndOfficePickedAreSavedAndOpenedAgain()
         {
@@ -317,6 +318,17 @@ namespace Tests.Part034
                     Assert.True(c.Find("#rdoyesno1_" + p[3]).Selected);
                     Assert.Equal(p[3] == "0", c.Find("#txtdateofwithdrawal").Enabled);
                     Assert.Equal(date, c.Find("#txtdateofwithdrawal").GetAttribute("value"));
+                    if (p[3] == "1") continue;
+                    c.Click("#rdoyesno1_1");
+                    c.ClickAndWait("#btnSaveData");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    Row(c, "Form 1 (Dispute Resolution Scheme, 2016)");
+                    c.Click("#BtnPreview");
+                    Assert.DoesNotContain("10/01/2017", c.Downloaded("Form.rtf"));
+                    c.ClickAndWait("#BtnEdit");
+                    c.WaitForPage("/ITForms/Form1.aspx");
+                    Assert.True(c.Find("#rdoyesno1_1").Selected);
+                    Assert.Equal("", c.Find("#txtdateofwithdrawal").GetAttribute("value"));
                 }
             }
         }
