@@ -521,6 +521,68 @@ namespace Tests.Part018
             }
         }
 
+        [Fact]
+        public void TwoContactsAreGivenAResidenceAndAnOfficeAddress()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
+                c.Type(P + "TxtFirstName", "Office");
+                c.Leave(P + "TxtFirstName");
+                string[] names = { "Devika", "Suresh" };
+                foreach (string name in names)
+                {
+                    c.Open("/MelveVo/ContactList.aspx");
+                    c.Driver.FindElement(By.LinkText("Add Contact")).Click();
+                    c.WaitForPage("/AddContact.aspx");
+                    c.Type(P + "TxtFirstName", name);
+                    c.Leave(P + "TxtFirstName");
+                    c.Click(P + "BttnAddress");
+                    c.WaitForPage("/MelveVo/AddressMaster.aspx");
+                    foreach (string box in new[] { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" })
+                    {
+                        c.Type(P + box, name + " " + box);
+                        c.Leave(P + box);
+                    }
+                }
+                foreach (string name in names)
+                {
+                    c.Open("/MelveVo/ContactList.aspx");
+                    c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains(name)).Click();
+                    c.Click(P + "lnkEditContact");
+                    c.WaitForPage("/AddContact.aspx");
+                    c.Click(P + "BttnAddress");
+                    c.WaitForPage("/MelveVo/AddressMaster.aspx");
+                    foreach (string box in new[] { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" })
+                        Assert.Equal(name + " " + box, c.Find(P + box).GetAttribute("value"));
+                }
+            }
+        }
+
+        [Fact]
+        public void AContactsPersonalInformationAddressAndFamilyLeadToEachOther()
+        {
+            using (Chromium c = EnterDms())
+            {
+                c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
+                c.Type(P + "TxtFirstName", "Office");
+                c.Leave(P + "TxtFirstName");
+                c.Open("/MelveVo/AddContact.aspx");
+                c.Type(P + "TxtFirstName", "Nila");
+                c.Leave(P + "TxtFirstName");
+                string id = c.Find(P + "HdnContactId").GetAttribute("value");
+                foreach (string[] move in new[] { new[] { "BttnFamily", "/FamilyDetail.aspx" }, new[] { "BttnAddress", "/AddressMaster.aspx" },
+                    new[] { "BttnPInfo", "/AddContact.aspx" }, new[] { "BttnAddress", "/AddressMaster.aspx" }, new[] { "BttnFamily", "/FamilyDetail.aspx" },
+                    new[] { "BttnPInfo", "/AddContact.aspx" } })
+                {
+                    c.Click(P + move[0]);
+                    c.WaitForPage("/MelveVo" + move[1]);
+                    Assert.Equal("?ContactId=" + id, new Uri(c.Driver.Url).Query);
+                }
+                Assert.Equal("Nila", c.Find(P + "TxtFirstName").GetAttribute("value"));
+            }
+        }
+
         // A page opened in a window of its own by the control: worked, then closed as the user does.
         static void InOwnWindow(Chromium c, string opener, string page, Action work)
         {

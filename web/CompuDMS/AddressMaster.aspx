@@ -1,5 +1,6 @@
 <%@ Page Language="C#" MasterPageFile="~/RenlarelDMS/ContactMaster.master" Inherits="CompuDMS_AddressMaster" %>
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+<script type="text/javascript">var AjaxId = 2; // UpdateField saves the contact's addresses</script>
 <asp:DropDownList ID="CboState_1" runat="server" />
 <asp:DropDownList ID="CboState_2" runat="server" />
 <asp:DropDownList ID="CboState_3" runat="server" />

@@ -10,10 +10,11 @@ function GetText(url) {
 }
 
 // A field of the contact (or of the one given) saved as it is left (Ajax/Contact.aspx); the first one makes the
-// contact and names it (a family member of MainContactId where the page names one).
+// contact and names it (a family member of MainContactId where the page names one). The address page's fields are the
+// contact's addresses' (its markup sets AjaxId 2).
 function UpdateField(name, type, value, contactId) {
     var id = contactId ? { value: contactId } : ById("HdnContactId");
-    var answer = GetText("../MelveVo/Ajax/Contact.aspx?AjaxId=1&FieldName=" + name + "&FieldType=" + type + "&FieldValue=" + encodeURIComponent(value)
+    var answer = GetText("../MelveVo/Ajax/Contact.aspx?AjaxId=" + (window.AjaxId || 1) + "&FieldName=" + name + "&FieldType=" + type + "&FieldValue=" + encodeURIComponent(value)
         + "&ContactId=" + (id.value || "0") + (!id.value && window.MainContactId ? "&MainContactId=" + MainContactId : "")).split("<")[0];
     if (answer.indexOf("Cnt_Id#") == 0) id.value = answer.substring(7);
     else if (answer.indexOf("ErrAjx#") == 0) alert(answer.substring(7));
@@ -54,13 +55,14 @@ function OpenDialog(url, done) {
     return false;
 }
 
-// The contact's family (FamilyDetail.aspx): members added, taken from the contacts, or opened.
-function FamilyInfo() {
+// The contact's family (FamilyDetail.aspx): members added, taken from the contacts, or opened; or its addresses.
+function FamilyInfo(page) {
     var id = ById("HdnContactId").value;
     if (!id) { alert("Please enter the contact's name first."); return false; }
-    location.href = "FamilyDetail.aspx?ContactId=" + id + (/UserProfile/.test(location.search) ? "&UserProfile=true" : "");
+    location.href = (page || "FamilyDetail.aspx") + "?ContactId=" + id + (/UserProfile/.test(location.search) ? "&UserProfile=true" : "");
     return false;
 }
+function AddressInfo() { return FamilyInfo("AddressMaster.aspx"); }
 function AddFamilyMember(contactId) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId); }
 function EditFamilyMember(contactId, row) { return OpenDialog("../CompuDMS/FamilyMemberDetail.aspx?ContactId=" + contactId + "&EditId=" + row.getAttribute("ContactId")); }
 function ImportContacts(contactId) { return OpenDialog("../MelveVo/ImportContacts.aspx?ContactId=" + contactId); }
