@@ -529,7 +529,7 @@ namespace Tests.Part018
                 c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
                 c.Type(P + "TxtFirstName", "Office");
                 c.Leave(P + "TxtFirstName");
-                string[] names = { "Devika", "Suresh" };
+                string[] names = { "Devika", "Suresh" }, boxes = { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" };
                 foreach (string name in names)
                 {
                     c.Open("/MelveVo/ContactList.aspx");
@@ -539,11 +539,13 @@ namespace Tests.Part018
                     c.Leave(P + "TxtFirstName");
                     c.Click(P + "BttnAddress");
                     c.WaitForPage("/MelveVo/AddressMaster.aspx");
-                    foreach (string box in new[] { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" })
+                    foreach (string box in boxes)
                     {
                         c.Type(P + box, name + " " + box);
                         c.Leave(P + box);
                     }
+                    c.Select(P + "CboState_1", "Maharashtra");
+                    c.Select(P + "CboState_3", "Karnataka");
                 }
                 foreach (string name in names)
                 {
@@ -553,8 +555,10 @@ namespace Tests.Part018
                     c.WaitForPage("/AddContact.aspx");
                     c.Click(P + "BttnAddress");
                     c.WaitForPage("/MelveVo/AddressMaster.aspx");
-                    foreach (string box in new[] { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" })
+                    foreach (string box in boxes)
                         Assert.Equal(name + " " + box, c.Find(P + box).GetAttribute("value"));
+                    Assert.Equal("Karnataka", new SelectElement(c.Find(P + "CboState_3")).SelectedOption.Text);
+                    Assert.Equal("Maharashtra", new SelectElement(c.Find(P + "CboState_1")).SelectedOption.Text);
                 }
             }
         }
