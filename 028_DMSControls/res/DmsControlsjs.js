@@ -1,6 +1,10 @@
 // DMSControls.DMSTime: hours, minutes, seconds and AM/PM in four boxes, stepped by the arrow keys and buttons.
 var dmsTime = { hh: null, mm: null, ss: null, ap: null };
-function SetCtrlTime(hh, mm, ss, ap) { dmsTime = { hh: hh, mm: mm, ss: ss, ap: ap }; }
+// Each box's Time (read by the blur that follows) is the time of all four.
+function SetCtrlTime(hh, mm, ss, ap) {
+    dmsTime = { hh: hh, mm: mm, ss: ss, ap: ap };
+    hh.Time = mm.Time = ss.Time = ap.Time = hh.value + ":" + mm.value + ":" + ss.value + " " + ap.value;
+}
 function pad2(n) { return (n < 10 ? "0" : "") + n; }
 function stepBox(box, dir) {
     if (!box) return;
@@ -16,6 +20,7 @@ function SetTime(n) {
 function SetUpDownTime(dir, hhId, cur) {
     var box = document.getElementById(cur.value || hhId);
     stepBox(box, dir == "UP" ? 1 : -1);
+    if (box) box.focus(); // the button took the focus: the box, left again, saves the time stepped
     return false;
 }
 function CheckTime(part, box) {

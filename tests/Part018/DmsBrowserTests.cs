@@ -496,6 +496,12 @@ namespace Tests.Part018
                 c.Click(P + "lnkEditContact");
                 c.WaitForPage("/AddContact.aspx");
                 Assert.Equal("Rao", c.Find(P + "TxtLastName").GetAttribute("value"));
+                // her birthday's event and alert times, typed and stepped by Up/Down, seen again when she is reopened
+                SetTime(c, P + "TxtEventTime_Birth", "10", "5", "30");
+                SetTime(c, P + "TxtAlertTime_Birth", "07", "6", "45");
+                c.Open("/MelveVo/AddContact.aspx?ContactId=" + c.Find(P + "HdnContactId").GetAttribute("value"));
+                Assert.Equal("11:30", TimeOf(c, P + "TxtEventTime_Birth"));
+                Assert.Equal("06:45", TimeOf(c, P + "TxtAlertTime_Birth"));
                 c.Driver.FindElement(By.XPath("//tr[contains(., 'Auditors')]//input[@type='checkbox']")).Click();
 
                 // her family: a member added in its own window
@@ -507,8 +513,19 @@ namespace Tests.Part018
                     c.Leave("#TxtRelation");
                     c.Type("#TxtFirstName", "Tara");
                     c.Leave("#TxtFirstName");
+                    SetTime(c, "#TxtEventTime_Birth", "09", "6", "15");
                 });
                 c.Wait(() => c.Find("#tblContacts").Text.Contains("Daughter Tara"));
+                // the member opened again (a double click on her row): her birthday's time kept
+                string main = c.Driver.CurrentWindowHandle;
+                IWebElement tara = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Tara"));
+                new OpenQA.Selenium.Interactions.Actions(c.Driver).DoubleClick(tara).Perform();
+                c.SwitchToNewWindow(new[] { main });
+                c.WaitForPage("/FamilyMemberDetail.aspx");
+                Assert.Equal("08:15", TimeOf(c, "#TxtEventTime_Birth"));
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(main);
+                Replaced(c, tara, "/FamilyDetail.aspx");
 
                 c.Click("#ctl00_lnkGroups");
                 c.WaitForPage("/Group.aspx");
@@ -520,6 +537,18 @@ namespace Tests.Part018
                 c.Wait(() => c.Find("#tblContacts").Text.Contains("Tara"));
             }
         }
+
+        // A time box's hours typed then stepped by its Up ("5") or Down ("6") arrow, its minutes typed and left (each box
+        // saves the time as it is left).
+        static void SetTime(Chromium c, string time, string hours, string arrow, string minutes)
+        {
+            c.Type(time + "_Txt_HH_DMS", hours);
+            c.Find(time + "_Txt_HH_DMS").FindElement(By.XPath("ancestor::table[1]//input[@value='" + arrow + "']")).Click();
+            c.Type(time + "_Txt_MM_DMS", minutes);
+            c.Leave(time + "_Txt_MM_DMS");
+        }
+
+        static string TimeOf(Chromium c, string time) => c.Find(time + "_Txt_HH_DMS").GetAttribute("value") + ":" + c.Find(time + "_Txt_MM_DMS").GetAttribute("value");
 
         // A page opened in a window of its own by the control: worked, then closed as the user does.
         static void InOwnWindow(Chromium c, string opener, string page, Action work)

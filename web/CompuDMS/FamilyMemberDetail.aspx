@@ -7,6 +7,7 @@ var MainContactId = <%= ContactId %>, iDays = <%= iDays %>;
 function updateTextBoxCounter(box, info, left) { info.value = box.value.length + " characters"; }
 </script>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScManager" runat="server" />
 <dms:DMSTime ID="TxtAlertTime_Anni" runat="server" />
 <dms:DMSTime ID="TxtAlertTime_Birth" runat="server" />
 <dms:DMSTime ID="TxtEventTime_Anni" runat="server" />

@@ -23,6 +23,8 @@
 <asp:CheckBox ID="ChkSendEMail_Birth" runat="server" />
 <asp:TextBox ID="TxtBirthDayMessage" runat="server" />
 <asp:Button ID="BttnMail_Birthday" runat="server" Text="Mail birthday wishes" />
+<%-- the time boxes' script (DMSTime registers it through the page's ScriptManager) --%>
+<asp:ScriptManager ID="ScManager" runat="server" />
 <dms:DMSTime ID="TxtEventTime_Birth" runat="server" />
 <dms:DateTextBox ID="TxtAlertDate_Birth" runat="server" />
 <dms:DMSTime ID="TxtAlertTime_Birth" runat="server" />
