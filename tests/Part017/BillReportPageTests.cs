@@ -545,5 +545,75 @@ namespace Tests.Part017
             Assert.Contains("Nair Mills", rtf);
             Assert.DoesNotContain("Nanda Agencies", rtf);
         }
+
+        // Issue 126: an individual changed once and a company twice through the deductor master (TDS, party selection, Modify: each
+        // change keeps the party's old row) and one deleted, in a group, with bills and a receipt (with SQL: their pages have tests):
+        // billing's Activate parties and the group bill page list each party once and not the deleted one; the outstanding bills
+        // report, the bill register and the collection report each bill and receipt once, with their totals.
+        [Fact]
+        public void PartiesChangedThroughTheDeductorMasterStandOnceInBillingAndADeletedOneNowhere()
+        {
+            Exec("INSERT INTO pmnam (codeno, name, statu, tds, FRNAME, FPrefix, ffrname, Tan, GRPNO) VALUES ('D190', 'Dhillon Lal', '01', 1, 'Dhillon', 'S/o', 'Ram', 'JPRD11111A', 'G19'), " +
+                "('C190', 'Chadda Mills Ltd', '12', 1, 'Chadda Mills Ltd', NULL, NULL, 'JPRC11111A', 'G19'), ('ZZXX00190', 'Gone Dyes', '01', 1, NULL, NULL, NULL, NULL, 'G19'); " +
+                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G19', 'Dhillon family', 'DH1')");
+            int company = BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), "Dhillon & Co", "DH/", "2024-2025");
+            int first = Bill(company, "D190", "DH/1", "2024-06-01", 1000);
+            Bill(company, "C190", "DH/2", "2024-06-02", 700);
+            int receipt = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) VALUES (" +
+                company + ", 'D190', 'DR/1', '2024-07-01', 400, 400, 400, '2024'); SELECT SCOPE_IDENTITY()");
+            Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) VALUES (" + first + ", " + receipt + ", 400)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("TDS");
+                c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+                foreach (string[] p in new[] { new[] { "D190", "JPRD22222B" }, new[] { "C190", "JPRC22222B" }, new[] { "C190", "JPRC33333C" } })
+                {
+                    c.Find("#BtnModifyName");
+                    c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td='" + p[0] + "']")).Click();
+                    c.ClickAndWait("#BtnModifyName");
+                    c.WaitForPage("/Master/PMPages/FrmPM_TDS.aspx");
+                    c.Type("#txtTan", p[1]);
+                    c.ClickAndWait("#btnExit");
+                    c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
+                }
+                Assert.Equal(5, Scalar("SELECT COUNT(*) FROM pmnam WHERE codeno IN ('D190', 'C190')"));   // the old rows kept
+                Action<string, string> once = (text, what) => Assert.True(Regex.Matches(text, Regex.Escape(what)).Count == 1, what + " once in: " + text);
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Billing");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Dhillon & Co']]")).Click();
+                c.ClickAndWait("#BtnOk");
+                c.ClickAndWait("#BtnPartyActiveDeactive");
+                string list = c.Find("#Repeater1").Text;
+                once(list, "D190");
+                once(list, "C190");
+                Assert.DoesNotContain("ZZXX", list);
+                c.Open("/Bill/FrmFirstScreen.aspx");
+                c.ClickAndWait("#BtnGroupBill");
+                c.Type("#TxtGrpNo", "DH1");
+                c.ClickAndWait("#BtnfillData");
+                list = c.Find("#GrdGrpBill").Text;
+                once(list, "D190");
+                once(list, "C190");
+                Assert.DoesNotContain("Gone Dyes", list);
+                c.Open("/Bill/FrmFirstScreen.aspx");
+                c.ClickAndWait("#BtnReport");
+                c.Click("#RadioButtonCMPout_1");
+                c.Click("#BtnAllparty");
+                string rtf = c.Downloaded("clt.rtf");
+                once(rtf, "DH/1");
+                Assert.Contains("1300", rtf);
+                c.Click("#RadioButtonCMPOther_1");
+                c.Click("#btnbillListother");
+                rtf = c.Downloaded("clt.rtf");
+                once(rtf, "DH/1");
+                Assert.Contains("1700", rtf);
+                c.Click("#RadioButtonCMPcol_1");
+                c.Click("#btnallpartyCol");
+                rtf = c.Downloaded("clt.rtf");
+                once(rtf, "DR/1");
+                Assert.Contains("400.00", rtf);
+            }
+        }
     }
 }

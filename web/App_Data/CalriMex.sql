@@ -866,7 +866,7 @@ END
 -- company's year (@Ass_Year; its line of year @AYear), a new row in the company's state where it has none; then the states.
 ELSE IF @QryType = 'SelectBillFromGroupCode'
 BEGIN
-    SELECT (SELECT COUNT(*) FROM pmnam q WHERE q.GRPNO = @GrpNo AND q.codeno <= p.codeno) AS SNo, p.codeno AS CodeNo, p.name AS PartyName,
+    SELECT (SELECT COUNT(*) FROM pmnam q WHERE q.GRPNO = @GrpNo AND ISNULL(q.changedt, '') = '' AND q.codeno NOT LIKE 'ZZXX%' AND q.codeno <= p.codeno) AS SNo, p.codeno AS CodeNo, p.name AS PartyName,
         ISNULL(b.GstinNo, '') AS GstinNo, ISNULL(b.place_ofsupply, (SELECT c.CompState FROM tbl_bill_CompanyMaster c WHERE c.Company_Id = @Company_Id)) AS place_ofsupply,
         ISNULL(b.Bill_No, '') AS Bill_No, ISNULL(t.Particular, '') AS Particular, ISNULL(t.servicecode, '') AS servicecode, t.Amount AS Amount,
         CASE WHEN CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) + CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) > 0 THEN 1 ELSE 0 END AS Stax_RateApply,
@@ -877,7 +877,7 @@ BEGIN
     LEFT JOIN tbl_bill_Master b ON b.bill_id = (SELECT MAX(m.bill_id) FROM tbl_bill_Master m WHERE m.CodeNo = p.codeno AND m.Company_Id = @Company_Id AND m.GrpNo = @GrpNo
         AND m.Ass_Year = @Ass_Year AND EXISTS (SELECT * FROM tbl_bill_Tran x WHERE x.bill_id = m.bill_id AND x.Ass_Year = @AYear))
     LEFT JOIN tbl_bill_Tran t ON t.BillTran_Id = (SELECT MIN(x.BillTran_Id) FROM tbl_bill_Tran x WHERE x.bill_id = b.bill_id)
-    WHERE p.GRPNO = @GrpNo ORDER BY p.codeno
+    WHERE p.GRPNO = @GrpNo AND ISNULL(p.changedt, '') = '' AND p.codeno NOT LIKE 'ZZXX%' ORDER BY p.codeno
     SELECT StateCode, StateName FROM tblStateMaster ORDER BY StateName
 END
 -- The party's income in its income-tax return of the year and of the year before, and the return's filing date, from the
@@ -964,7 +964,7 @@ ELSE IF @QryType = 'PendingGroupBills'
 BEGIN
     SELECT b.CodeNo, ISNULL(p.name, '') AS PartyName, COUNT(*) AS BillCount,
         SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)) AS Amt
-    INTO #due FROM tbl_bill_Master b JOIN pmnam p ON p.codeno = b.CodeNo
+    INTO #due FROM tbl_bill_Master b JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = ''
     WHERE p.GRPNO = @GrpNo AND b.Company_Id = @Company_Id
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     GROUP BY b.CodeNo, p.name
@@ -1034,8 +1034,8 @@ GO
 -- The outstanding bills report of a company (outbillcompdate, 003 clsoutstanding.Print_outStandingBillsDate): each bill
 -- of the company (of the party when @CodeNo is given, dated within @Datefrom..@Dateto when given) with what is still due
 -- on it as Grand_Total; bills received in full are left out. outbillallcompdate (Print_outStandingBillsAllCompDate): of every company.
--- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one; the bill mail and SMS):
--- of @CodeNo, and with @printDESC 1 the bills' lines. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
+-- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one): of @CodeNo, and with
+-- @printDESC 1 the bills' lines; with @FORTAX 1 (the bill SMS's and mail's #fees Due#) what the party owes on them, in one row. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
 -- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
 -- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
@@ -1048,7 +1048,7 @@ BEGIN
         ISNULL(p.NameCont, '') AS namecont, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS FeesDue,
         ISNULL(a.MailId1, '') AS cMail, '~' AS cntmail, '~' AS cntmob, ISNULL(a.Mobile, '') AS cPhone,
         CASE WHEN ISNULL(a.Mobile, '') = '' THEN 0 ELSE 1 END AS sel
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = ''
         LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = b.CodeNo AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = b.CodeNo)
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
@@ -1056,12 +1056,16 @@ BEGIN
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.CodeNo, b.Bill_Date, b.bill_id
 END
+ELSE IF @ReportType = 'outbillpartyone' AND @FORTAX = 1
+    SELECT SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)) AS grand_total
+    FROM tbl_bill_Master b WHERE b.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+        AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
 ELSE IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
 BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS Compname, b.CodeNo, ISNULL(p.name, '') AS PartyName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date,
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
         CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo, ISNULL(c.Name, '') AS companyname, b.Ass_Year, '' AS billParti
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
     WHERE (@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
@@ -1074,7 +1078,7 @@ END
 ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS companyname, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo,
         b.Bill_No, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS grand_total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
         LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
     WHERE (@ReportType = 'outcmpallsumm' OR b.Company_Id = @Company_Id) AND b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) > 0
     ORDER BY c.Name, p.GRPNO, b.bill_id
@@ -1102,7 +1106,7 @@ BEGIN
         r.Grand_Total, ISNULL(r.Discount_Amount, 0) AS Discount_Amount, ISNULL(r.TDS_Amount, 0) AS TDS_rec, 0 AS TDS_pen,
         c.Name AS CompName, ISNULL(r.Cheque_No, '') AS Cheque_no, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount, ISNULL(r.Cash_Amount, 0) AS Cash_Amount,
         ISNULL(cc.CostCenter, '') AS costcenter
-    FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = ''
         LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
         LEFT JOIN tbl_bill_CompanyTran cc ON cc.Company_Id = r.Company_Id AND cc.CostCenterID = r.CostCenterID
     WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
@@ -1161,7 +1165,7 @@ BEGIN
         CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) + '~' +
         CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) END AS sTax_rate
     FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
-        LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+        LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = ''
     WHERE (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY r.Receipt_Date, r.receipt_id
@@ -1172,7 +1176,7 @@ BEGIN
     SELECT b.bill_id, b.Bill_No AS bill_no, b.Bill_Date AS bill_date, ISNULL(b.Guid, '') AS guid, ISNULL(p.name, '') AS name, ISNULL(b.place_ofsupply, '') AS place_ofsupply,
         ISNULL(b.GstinNo, '') AS gstin, ISNULL((SELECT TOP 1 a.state FROM tbl_Mst_PartyAddress a WHERE a.codeno = b.CodeNo ORDER BY a.id), '') AS statestr,
         b.IGST_Amount, b.CGST_Amount, b.SGST_Amount, b.IGST_Rate, b.CGST_Rate, b.SGST_Rate, b.Total_Amount, b.Grand_Total
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = ''
     WHERE b.Company_Id = @Company_Id AND b.Bill_Date >= CAST(@Datefrom AS datetime) AND b.Bill_Date <= CAST(@Dateto AS datetime)
     ORDER BY b.Bill_Date, b.bill_id
     SELECT t.bill_id, t.Particular AS particular, t.Amount AS amount, t.servicecode, t.Ass_Year
@@ -1184,7 +1188,7 @@ BEGIN
         ISNULL((SELECT TOP 1 a.state FROM tbl_Mst_PartyAddress a WHERE a.codeno = d.CodeNo ORDER BY a.id), '') AS statestr,
         d.IGST_Amount, d.CGST_Amount, d.SGST_Amount, d.IGST_Rate, d.CGST_Rate, d.SGST_Rate, d.Total_Amount, d.Grand_Total,
         ISNULL(r.Particular, '') AS reasonNote, ISNULL(d.reason_other, '') AS reason_other
-    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id LEFT JOIN pmnam p ON p.codeno = d.CodeNo
+    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id LEFT JOIN pmnam p ON p.codeno = d.CodeNo AND ISNULL(p.changedt, '') = ''
         LEFT JOIN tbl_bill_DCreason r ON r.r_id = d.reason_id
     WHERE d.Company_Id = @Company_Id AND d.dc_date >= CAST(@Datefrom AS datetime) AND d.dc_date <= CAST(@Dateto AS datetime)
     ORDER BY d.dc_date, d.dc_Id
@@ -1197,14 +1201,14 @@ BEGIN
         ISNULL(r.Cheque_No, '') AS Cheque_No, r.Cheque_Date, ISNULL(r.Cash_Amount, 0) AS Cash_Amount, ISNULL(r.Cheque_Amount, 0) AS Cheque_Amount,
         ISNULL(r.Discount_Amount, 0) AS discount_Amount, ISNULL(r.TDS_Amount, 0) AS tds_Amount, r.Grand_Total AS grand_total,
         ISNULL(r.BankName, '') AS ssBank, ISNULL(r.BankBranchName, '') AS bankBranch
-    FROM tbl_bill_receipt r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    FROM tbl_bill_receipt r LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = ''
     WHERE r.Company_Id = @Company_Id AND r.Receipt_Date >= CAST(@Datefrom AS datetime) AND r.Receipt_Date <= CAST(@Dateto AS datetime)
     ORDER BY r.Receipt_Date, r.receipt_id
 END
 ELSE IF @ReportType IN ('Returnfiledbillnotprepared', 'ReturnfiledbillnotpreparedGST')
     SELECT r.CodeNo, ISNULL(p.name, '') AS PartyName, r.CodeNo AS refcode, r.Yr, r.FilingDate, ISNULL(r.Remark, '') AS Remark,
         ISNULL(s.SoftwareName, '') AS Software, ISNULL(r.FormNo, '') AS FormNo, ISNULL(r.SNo, '') AS SNo
-    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = r.SoftwareId
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = r.SoftwareId
     WHERE r.Yr = @assyear AND r.FilingDate IS NOT NULL
         AND 1 = CASE WHEN @ReportType = 'ReturnfiledbillnotpreparedGST' THEN CASE WHEN r.SoftwareId = 16 THEN 1 ELSE 0 END
             ELSE CASE r.SoftwareId WHEN 1 THEN @swTax WHEN 2 THEN @swTds WHEN 3 THEN @swBal WHEN 5 THEN @swServe WHEN 6 THEN @swVat WHEN 7 THEN @swRoc
@@ -1219,14 +1223,14 @@ ELSE IF @ReportType = 'serviceann'
     WHERE Company_Id = @Company_Id AND Bill_Date >= CAST(@Datefrom AS datetime) AND Bill_Date <= CAST(@Dateto AS datetime) ORDER BY CodeNo, bill_id
 ELSE IF @ReportType IN ('logreportBILL', 'logreportRECEIPT')
     SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
-    FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
+    FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
     WHERE l.LogType = SUBSTRING(@ReportType, 10, 10) AND (ISNULL(@Company_Id, 0) = 0 OR l.Company_Id = @Company_Id) ORDER BY l.Log_Id
 ELSE IF @ReportType = 'billlistAssyear' AND ISNULL(@assnotflag, 0) = 1
     SELECT NULL AS bill_id, c.company_id AS Company_Id, ISNULL(c.Name, '') AS CompName, p.codeno AS refcode, '' AS Bill_No, NULL AS Bill_Date,
         ISNULL(p.name, '') AS PartyName, ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname,
         ISNULL(p.Paccno, '') AS panno, @assyear AS ass_year, 0 AS Grand_Total, 0 AS CostCenterID
     FROM pmnam p CROSS JOIN tbl_bill_CompanyMaster c
-    WHERE (ISNULL(@Company_Id, 0) = 0 OR c.company_id = @Company_Id)
+    WHERE ISNULL(p.changedt, '') = '' AND p.codeno NOT LIKE 'ZZXX%' AND (ISNULL(@Company_Id, 0) = 0 OR c.company_id = @Company_Id)
         AND NOT EXISTS (SELECT 1 FROM tbl_bill_Master b WHERE b.CodeNo = p.codeno AND b.Company_Id = c.company_id
             AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime)))
     ORDER BY c.Name, p.name
@@ -1235,7 +1239,7 @@ BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS refcode, b.Bill_No, b.Bill_Date, ISNULL(p.name, '') AS PartyName,
         ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname, ISNULL(p.Paccno, '') AS panno,
         b.Ass_Year AS ass_year, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, b.Bill_Date, b.bill_id
@@ -1247,7 +1251,7 @@ BEGIN
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, b.CodeNo AS codeno, ISNULL(p.name, '') AS PartyName, ISNULL(b.GstinNo, '') AS GstinNo,
         b.Bill_No, b.Bill_Date, ISNULL(b.place_ofsupply, '') AS place_ofsupply, b.Total_Amount, b.IGST_Rate, b.IGST_Amount, b.CGST_Rate, b.CGST_Amount,
         b.SGST_Rate, b.SGST_Amount, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, b.Bill_Date, b.bill_id
@@ -1258,7 +1262,7 @@ ELSE IF @ReportType = 'gsttaxDCNOTE'
     SELECT d.dc_Id, d.Company_Id, ISNULL(c.Name, '') AS CompName, d.CodeNo AS codeno, ISNULL(p.name, '') AS PartyName, ISNULL(d.GstinNo, '') AS GstinNo,
         d.dc_No AS DC_no, d.dc_date AS DC_Date, ISNULL(b.Bill_No, '') AS bill_no, b.Bill_Date AS bill_Date, d.Total_Amount, d.IGST_Rate, d.IGST_Amount,
         d.CGST_Rate, d.CGST_Amount, d.SGST_Rate, d.SGST_Amount, d.Grand_Total, ISNULL(d.CostCenterID, 0) AS CostCenterID
-    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id LEFT JOIN pmnam p ON p.codeno = d.CodeNo
+    FROM tbl_bill_DCMaster d LEFT JOIN tbl_bill_Master b ON b.bill_id = d.Bill_Id LEFT JOIN pmnam p ON p.codeno = d.CodeNo AND ISNULL(p.changedt, '') = ''
         LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = d.Company_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
         AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
@@ -1268,7 +1272,7 @@ BEGIN
     SELECT d.dc_Id AS DC_id, d.Company_Id, ISNULL(c.Name, '') AS CompName, d.CodeNo AS refcode, d.dc_No AS DC_No, d.dc_date AS DC_Date,
         ISNULL(p.name, '') AS PartyName, ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname,
         ISNULL(p.Paccno, '') AS panno, d.Ass_Year AS ass_year, d.Grand_Total, ISNULL(d.CostCenterID, 0) AS CostCenterID
-    FROM tbl_bill_DCMaster d LEFT JOIN pmnam p ON p.codeno = d.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = d.Company_Id
+    FROM tbl_bill_DCMaster d LEFT JOIN pmnam p ON p.codeno = d.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = d.Company_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR d.Company_Id = @Company_Id) AND ISNULL(d.notetype, 0) = ISNULL(@notetype, 0)
         AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, d.dc_date, d.dc_Id
@@ -1280,7 +1284,7 @@ ELSE IF @ReportType = 'tdsdue'
         r.Receipt_No, r.Receipt_Date, b.Bill_No AS Bill_no, ISNULL(t.R_Amount, 0) AS Grand_Total, ISNULL(t.R_Discount, 0) AS Discount_Amount,
         ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) AS recmat, ISNULL(t.R_Tds, 0) AS TDS_rec, ISNULL(t.Certificate_Rec, 0) AS Certificate_Rec
     FROM tbl_bill_Adjustment t JOIN tbl_bill_receipt r ON r.receipt_id = t.Receipt_Id JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
-        LEFT JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
+        LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR r.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo)
         AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
@@ -1289,7 +1293,7 @@ ELSE IF @ReportType = 'servicetax'
     SELECT b.bill_id, b.Company_Id, ISNULL(c.Name, '') AS CompName, ISNULL(p.name, '') AS PartyName, b.Bill_No, b.Bill_Date,
         ISNULL(b.Stax_Amount, 0) AS Stax_Amount, ISNULL(b.SWCess_Amount, 0) AS SWCess_Amount, ISNULL(b.KKCess_Amount, 0) AS KKCess_Amount,
         b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
-    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND ISNULL(b.Stax_Amount, 0) > 0
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, b.Bill_Date, b.bill_id
@@ -1299,7 +1303,7 @@ ELSE IF @ReportType = 'getServicecode'
 -- blank) of the kinds ticked in @scase ('0~1~3': 1 free case, 2 fee with firm, 3 other case; none ticked, '0': every kind),
 -- by code or, as @sOrderBy asks, by name.
 ELSE IF @ReportType = 'partyactdact'
-    SELECT a.CodeNo AS refcode, ISNULL(p.name, '') AS PartyName, a.ActDeact FROM tbl_bill_PartyActDeact a LEFT JOIN pmnam p ON p.codeno = a.CodeNo
+    SELECT a.CodeNo AS refcode, ISNULL(p.name, '') AS PartyName, a.ActDeact FROM tbl_bill_PartyActDeact a LEFT JOIN pmnam p ON p.codeno = a.CodeNo AND ISNULL(p.changedt, '') = ''
     WHERE (ISNULL(@assyear, '') = '' OR a.Ass_Year = @assyear) AND ISNULL(a.ActDeact, 0) > 0
         AND (ISNULL(@scase, '0') = '0' OR CHARINDEX('~' + CAST(a.ActDeact AS varchar(5)) + '~', @scase + '~') > 0)
     ORDER BY CASE WHEN @sOrderBy LIKE '%PartyName%' THEN ISNULL(p.name, '') ELSE a.CodeNo END, a.CodeNo
@@ -7452,12 +7456,12 @@ ELSE IF @QryType = 'TransferTonext'
 ELSE IF @QryType = 'SelectPartyActDeact'
     SELECT CodeNo, Ass_Year, ActDeact, pDelete FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND CodeNo = @CodeNo
 ELSE IF @QryType = 'Grid'
-    SELECT a.CodeNo, p.name AS Name, a.ActDeact FROM tbl_bill_PartyActDeact a LEFT JOIN pmnam p ON p.codeno = a.CodeNo WHERE a.Ass_Year = @Ass_Year ORDER BY p.name
+    SELECT a.CodeNo, p.name AS Name, a.ActDeact FROM tbl_bill_PartyActDeact a LEFT JOIN pmnam p ON p.codeno = a.CodeNo AND ISNULL(p.changedt, '') = '' WHERE a.Ass_Year = @Ass_Year ORDER BY p.name
 ELSE IF @QryType = 'Delete'
     DELETE FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND CodeNo = @CodeNo
 ELSE IF @QryType = 'SelectParty'
 BEGIN
-    SELECT p.codeno AS CodeNo, p.name AS Name, ISNULL(a.ActDeact, 0) AS ActDeact FROM pmnam p LEFT JOIN tbl_bill_PartyActDeact a ON a.CodeNo = p.codeno AND a.Ass_Year = @Ass_Year ORDER BY p.name
+    SELECT p.codeno AS CodeNo, p.name AS Name, ISNULL(a.ActDeact, 0) AS ActDeact FROM pmnam p LEFT JOIN tbl_bill_PartyActDeact a ON a.CodeNo = p.codeno AND a.Ass_Year = @Ass_Year WHERE ISNULL(p.changedt, '') = '' AND p.codeno NOT LIKE 'ZZXX%' ORDER BY p.name
     SELECT COUNT(*) FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND ActDeact = 1
     SELECT COUNT(*) FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND ActDeact = 2
     SELECT COUNT(*) FROM tbl_bill_PartyActDeact WHERE Ass_Year = @Ass_Year AND ActDeact = 3
