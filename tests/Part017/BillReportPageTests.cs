@@ -220,6 +220,17 @@ namespace Tests.Part017
                 .Select(r => "|" + string.Join("|", r.ItemArray) + "|"));
         }
 
+        // From the first screen, Reports, this company's SMS, Bills (frmRepbillSMS2), the template chosen.
+        static void SmsOfBills(Chromium c, string template)
+        {
+            c.Open("/Bill/FrmFirstScreen.aspx");
+            c.ClickAndWait("#BtnReport");
+            c.Click("#RadioButtonCMPout_1");
+            c.ClickAndWait("#btnsms");
+            c.ClickAndWait("#btnBills");
+            c.SelectAndWait("#ddltemplete", template);
+        }
+
         // Reports, SMS, Bills (frmRepbillSMS2): the ticked parties' messages, their fields filled, sent by Send now through the
         // gateway of SMSGatewayUrl (the fixture's listener) with the office's account (saved on its setup page); a template made
         // on the SMS templates page (one with no name refused by its check, Templates.js's CheckMendatory), chosen in the list
@@ -245,12 +256,7 @@ namespace Tests.Part017
                     c.Type("#TxtTemplateName", t[0]);
                     c.Type("#TxtMessageBody", t[1]);
                     c.ClickAndWait("#BttnSave");
-                    c.Open("/Bill/FrmFirstScreen.aspx");
-                    c.ClickAndWait("#BtnReport");
-                    c.Click("#RadioButtonCMPout_1");
-                    c.ClickAndWait("#btnsms");
-                    c.ClickAndWait("#btnBills");
-                    c.SelectAndWait("#ddltemplete", t[0]);
+                    SmsOfBills(c, t[0]);
                     Assert.Equal(t[1], c.Find("#txtmsg").GetAttribute("value"));
                     c.Click("#Bttnsendnow");
                     Assert.Equal("2 SMS sent", c.Alert(120));
@@ -614,6 +620,34 @@ namespace Tests.Part017
                 once(rtf, "DR/1");
                 Assert.Contains("400.00", rtf);
             }
+        }
+
+        // Issue 127 item 1: Reports, SMS, Bills (frmRepbillSMS2) with a template asking #fees Due# (frmSMSmsgconvBill): a party with two
+        // bills due at this company and one at another is sent what it owes on the three, on each of its rows.
+        [Fact]
+        public void AnSmsFeesDueIsWhatThePartyOwes()
+        {
+            app.SignedInWithAccount();
+            int other = BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), "Rawat & Co", "RW/", "2024-2025");
+            using (var c = FirstScreen("Rana & Co", "RA/", "R101", "Rathore Mills"))
+            {
+                int company = Scalar("SELECT MAX(Company_Id) FROM tbl_bill_CompanyMaster");
+                Exec("INSERT INTO tbl_Mst_PartyAddress (codeno, Mobile) VALUES ('R101', '9820000101')");
+                Bill(company, "R101", "RA/1", "2024-06-01", 8260);
+                Bill(company, "R101", "RA/2", "2024-06-02", 10030);
+                Bill(other, "R101", "RW/1", "2024-06-03", 4720);
+                c.Open("/Master/SMSManager/TemplateSMS.aspx");
+                c.ClickAndWait("#BttnAdd");
+                c.SelectAndWait("#CboEventType", "General");
+                c.Type("#TxtTemplateName", "Outstanding");
+                c.Type("#TxtMessageBody", "#partyName# owes Rs #fees Due#");
+                c.ClickAndWait("#BttnSave");
+                SmsOfBills(c, "Outstanding");
+                c.Click("#Bttnsendnow");
+                Assert.Equal("2 SMS sent", c.Alert(120));
+            }
+            lock (app.Calls)
+                Assert.Equal(2, app.Calls.Count(q => q["action"] == "sendsms" && q["mob"] == "9820000101" && q["msg"] == "Rathore Mills owes Rs 23010"));
         }
     }
 }
