@@ -558,21 +558,52 @@ namespace Tests.Part017
             }
         }
 
+        // A bill format of the office's own (made with SQL as BillPagesTests' own-format test makes it: the formats page's
+        // editor is an ActiveX control), its RTF the text given: its id, to be chosen on the company page.
+        string OwnFormat(string name, string text)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES (@n, @b, 0, 0); SELECT SCOPE_IDENTITY()", con);
+                f.Parameters.AddWithValue("@n", name);
+                f.Parameters.AddWithValue("@b", System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi " + text + "\\par}"));
+                return Convert.ToString(Convert.ToInt32(f.ExecuteScalar()));
+            }
+        }
+
+        // A bill in the company's own format previewed from the bill page (~/Bill/AjaxBill.aspx, Action 7) and printed from
+        // the first screen's Print bills (range) (~/Bill/frmSelectBillNoRange.aspx) is dated day first, as its PDF.
+        [Fact]
+        public void ABillInTheCompanysOwnFormatIsPreviewedAndRangePrintedDatedDayFirst()
+        {
+            string format = OwnFormat("Dated format", "Dated [DATE]");
+            using (var c = FirstScreen("Sharma & Co", "SH/", "S051", "Sharma Mills", "DDlbillformat", format))
+            {
+                Posted(c, () => c.Click("#BtnBill"));
+                EnterBill(c, "S051", "Audit fees", "8500");
+                Posted(c, () => c.Click("#BtnPreview"));
+                c.Wait(() => c.Driver.WindowHandles.Count == 2);
+                c.Driver.SwitchTo().Window(c.Driver.WindowHandles[1]);
+                Assert.True(c.Wait(() => c.Driver.FindElement(By.TagName("body")).Text.Contains("Dated 15/06/2024")));
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(c.Driver.WindowHandles[0]);
+                Posted(c, () => c.Click("#BtnExit"));
+                Posted(c, () => c.Click("#BtnBillPreview2"));
+                c.Type("#txtbfrom", "1");
+                c.Type("#txtbto", "1");
+                Posted(c, () => c.Click("#btnshowbill"));
+                Assert.Contains("Dated 15/06/2024", c.Downloaded("Bill.rtf"));
+            }
+        }
+
         // A company of a union territory (Chandigarh) billing its party there labels its state tax UTGST, one of a state
-        // (Rajasthan) SGST: each bill as PDF and printed (its preview) through the company's own format (made with SQL as
-        // BillPagesTests' own-format test makes it: the formats page's editor is an ActiveX control), and printed in the
+        // (Rajasthan) SGST: each bill as PDF and printed (its preview) through the company's own format, and printed in the
         // default format by a company with no format of its own.
         [Fact]
         public void AUnionTerritorysBillReadsUtgstAndAStatesSgst()
         {
-            string format;
-            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
-            {
-                con.Open();
-                var f = new SqlCommand("INSERT INTO tbl_bill_Format (DocName, bDocFile, formtype, IsDefault) VALUES ('Tax label format', @b, 0, 0); SELECT SCOPE_IDENTITY()", con);
-                f.Parameters.AddWithValue("@b", System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi [SGSTLBL]: [SGSTAMT]\\par}"));
-                format = Convert.ToString(Convert.ToInt32(f.ExecuteScalar()));
-            }
+            string format = OwnFormat("Tax label format", "[SGSTLBL]: [SGSTAMT]");
             foreach (string[] s in new[] { new[] { "Chandigarh", "04", "UTGST", "SGST" }, new[] { "Rajasthan", "08", "SGST", "UTGST" } })
                 foreach (string own in new[] { "T", "D" })
                 {

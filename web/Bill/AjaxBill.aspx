@@ -1,3 +1,3 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_AjaxBill" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_AjaxBill" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 </form></body></html>
