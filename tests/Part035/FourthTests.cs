@@ -108,6 +108,26 @@ namespace Tests.Part035
             Assert.Equal("Your return is filed", sent["msg"]);
         }
 
+        // SMS management's Send SMS, in Chromium: the Instant SMS page in a window of its own, the SMS sent from there.
+        [Fact]
+        public void SmsManagementsSendSmsOpensInstantSmsWhichSendsIt()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/SMSManager/SMSManagement.aspx");
+                var before = c.Driver.WindowHandles;
+                c.Click("#LnkSendSMS");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/Master/SMSManager/InstantSMS.aspx");
+                c.Type("#TxtMobileNos", "9800000003");
+                c.Type("#TxtSMS", "Your audit is due");
+                c.Click("#BttnSend");
+                Assert.Equal("SMS sent", c.Alert());
+            }
+            lock (app.Calls) Assert.Contains(app.Calls, s => s["action"] == "sendsms" && s["mob"] == "9800000003" && s["msg"] == "Your audit is due");
+        }
+
         [Fact]
         public void SmsManagementShowsTheCreditTheGatewayGives()
         {

@@ -1,6 +1,7 @@
 // The client functions of the SMS and mail template pages (RenlarelDMS/Templates.aspx, MelveVo/SmsMailTemplate.aspx),
 // with ContactMaster.js (ById, and AttribGrid, which selects a row of the list: its last cell is the template's AutoId),
-// and of the SMS templates page (Master/SMSManager/TemplateSMS.aspx), whose rows carry their id in templateid.
+// and of the SMS templates page (Master/SMSManager/TemplateSMS.aspx), whose rows carry their id in templateid, and SMS
+// management's Send SMS (Master/SMSManager/SMSManagement.aspx).
 
 // Add: the page's own handler clears the boxes for a new template.
 function AddTemplate() { return true; }
@@ -23,4 +24,11 @@ function CheckMendatory() {
     if (ById("CboEventType").value == "0") { alert("Please select the event."); return false; }
     if (!body.value.trim()) { alert("Please enter the message."); return false; }
     return true;
+}
+
+// Send SMS (SMSUtilmas.AttachSMSLinkButton): the Instant SMS page, whose path AttachSMSKey keeps in hdnInstantSMSPagePath,
+// opened in a window of its own, where the SMS is sent; the link posts nothing.
+function SendInstantSMS() {
+    window.open(document.getElementById("hdnInstantSMSPagePath").value, "InstantSMS", "width=600,height=400");
+    return false;
 }

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="Master_Forms_SMSManagement" %>
 <!DOCTYPE html>
 <html>
-<head id="Head1" runat="server"><title>SMS Management</title></head>
+<head id="Head1" runat="server"><title>SMS Management</title><script type="text/javascript" src="../../RenlarelDMS/Templates.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="ScMan" runat="server" />
