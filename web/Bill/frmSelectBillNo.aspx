@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="Bill_frmSelectBillNo" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_frmSelectBillNo" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
