@@ -167,6 +167,52 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 126: parties changed through the deductor master (one of them in a group) and one of them deleted on the utility
+        // menu: the client-wise report by code and the groups' report list each party once and the deleted one not at all.
+        [Fact]
+        public void ChangedPartiesAreListedOnceByTheClientWiseReports()
+        {
+            Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, tax, tds, GRPNO, FRNAME, LTNAME, Tan) VALUES ('CR01', 'Kamal Nath', '01', 1, 1, 'CRG', 'Kamal', 'Nath', 'JPRK11111A'),"
+                + " ('CR02', 'Ratan Mills Ltd', '12', 1, 1, NULL, 'Ratan Mills Ltd', NULL, 'JPRR11111A'), ('CR03', 'Shut Agencies', '05', 1, 1, NULL, 'Shut Agencies', NULL, 'JPRS11111A');"
+                + " INSERT INTO pmgroup (grpno, groupnam) VALUES ('CRG', 'Nath Family')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("TDS");
+                c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
+                foreach (var p in new[] { new[] { "CR01", "JPRK22222B" }, new[] { "CR01", "JPRK33333C" }, new[] { "CR02", "JPRR22222B" }, new[] { "CR03", "JPRS22222B" } })
+                {
+                    c.Find("#BtnModifyName");
+                    c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td='" + p[0] + "']")).Click();
+                    c.ClickAndWait("#BtnModifyName");
+                    c.WaitForPage("/Master/PMPages/FrmPM_TDS.aspx");
+                    c.Type("#txtTan", p[1]);
+                    c.ClickAndWait("#btnExit");
+                    c.WaitForPage("/Master/Forms/FrmSelect_Party.aspx");
+                }
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Utility");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Delete party"));
+                c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='CR03']//input")).Click();
+                c.ClickAndWait("#btnOk");
+                c.WaitForPage("/Master/Forms/DeleteParty.aspx");
+                c.Click("#BtnOK");
+                Assert.Equal("Delete the parties listed?", c.Alert());
+                Assert.Equal("Parties Deleted Successfully", c.Alert().Trim());
+
+                c.Open("/Master/Reports/selectReportCr.aspx?swstr=(tax=1 or tds=1 )&id=1&prn=2");
+                foreach (string kind in new[] { "#RdoLst1_0", "#RdoLst1_3" }) // by code; groups with details of all files
+                {
+                    c.Click(kind);
+                    c.ClickAndWait("#btnpreview");
+                    string rtf = c.Downloaded("clt.rtf");
+                    Assert.Single(Regex.Matches(rtf, "Kamal +Nath"));
+                    Assert.Single(Regex.Matches(rtf, "Ratan Mills Ltd"));
+                    Assert.DoesNotContain("Shut Agencies", rtf);
+                }
+            }
+        }
+
         // The consolidated file of a statement asked for on the FVU download page: the year, form and quarter are taken, and
         // the request goes to TRACES with the deductor's log-in the office keeps (TanReg's), where it is refused.
         [Fact]

@@ -1838,7 +1838,7 @@ SELECT ROW_NUMBER() OVER (ORDER BY c.ChallanDate, c.Chid) AS SrNo, c.Chid, c.Sof
     c.CPIN, c.BRN, c.ChallanExpireDate, c.BenfName, c.BenfAcno, c.BenfBankIFSC, c.BenfBankValue, c.RemtBankValue, c.EpayBankVal, c.GSTCashBankVal,
     'Compu' + CASE c.SoftNo WHEN 1 THEN 'Tax' WHEN 2 THEN 'TDS' WHEN 4 THEN 'FBT' WHEN 5 THEN 'Serve' WHEN 6 THEN 'VAT' WHEN 16 THEN 'Gst' ELSE CAST(c.SoftNo AS varchar(10)) END AS SwName
 FROM tbl_cr_ChallanRegister c
-    LEFT JOIN pmnam p ON p.codeno = c.DeductorCode
+    LEFT JOIN pmnam p ON p.codeno = c.DeductorCode AND p.changedt IS NULL
     LEFT JOIN tbl_Mst_Bank b ON b.BankId = c.ChBankId
     LEFT JOIN tbl_cr_PayType t ON t.PayId = c.PayType
     LEFT JOIN tbl_cr_TaxApplicable a ON a.AppId = c.TaxApplicable
@@ -1934,7 +1934,7 @@ SELECT p.codeno AS DeductorCode, p.name AS Name, d.panno AS PanNo, ISNULL(d.tann
     p.codeno, i.paccno, i.AadharNo, p.FRNAME AS FirstName, p.MDNAME AS MidName, p.LTNAME AS LastName, p.ffrname, p.fmdname, p.fltname,
     ISNULL(p.ffrname + ' ', '') + ISNULL(p.fmdname + ' ', '') + ISNULL(p.fltname, '') AS fName,
     p.Birth AS dob, p.cin AS CIN, p.NameRt AS namert, p.Desig AS desig, NULL AS ward, NULL AS wdno, NULL AS [range], NULL AS rstatu, NULL AS nature, ISNULL(d.tanno, p.Tan) AS Tan, p.gstin AS GSTIN
-FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode
+FROM pmnam p LEFT JOIN tbl_cr_Deductor d ON d.deductorcode = p.codeno LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno WHERE p.codeno = @DeductorCode AND p.changedt IS NULL
 GO
 -- The TDS sections a challan 281 is paid under (EPaySection: the code the e-payment site takes).
 CREATE TABLE tbl_cr_TdsSection (
@@ -2188,18 +2188,18 @@ CREATE PROCEDURE usp_co_tax_GetClientDetail @QType int = 0, @Year int = 0 AS
 SELECT p.codeno AS CodeNo, ISNULL(p.Paccno, '') AS PAN, p.name AS Name, ISNULL(n.userid, '') AS userid,
     CASE WHEN @QType = 1 THEN REPLICATE('*', LEN(ISNULL(n.belvanex, ''))) ELSE ISNULL(n.belvanex, '') END AS belvanex1
 FROM pmnam p LEFT JOIN CompuData..tbl_tax_nt n ON n.codeno = p.codeno
-WHERE p.tax = 1 AND p.codeno NOT LIKE 'ZZXX%' ORDER BY p.name
+WHERE p.tax = 1 AND p.codeno NOT LIKE 'ZZXX%' AND p.changedt IS NULL ORDER BY p.name
 GO
 -- Marks a party as a client of a module (009 NavigationBar); @FieldNm names the module's column of pmnam.
 CREATE PROCEDURE usp_Mst_UpdatePartySoftware @CodeNo varchar(20), @FieldNm varchar(10) AS
-IF @FieldNm = 'tax' UPDATE pmnam SET tax = 1 WHERE codeno = @CodeNo
-ELSE IF @FieldNm = 'tds' UPDATE pmnam SET tds = 1 WHERE codeno = @CodeNo
-ELSE IF @FieldNm = 'bal' UPDATE pmnam SET bal = 1 WHERE codeno = @CodeNo
-ELSE IF @FieldNm = 'roc' UPDATE pmnam SET roc = 1 WHERE codeno = @CodeNo
-ELSE IF @FieldNm = 'vat' UPDATE pmnam SET vat = 1 WHERE codeno = @CodeNo
-ELSE IF @FieldNm = 'fbt' UPDATE pmnam SET fbt = 1 WHERE codeno = @CodeNo
-ELSE IF @FieldNm = 'srv' UPDATE pmnam SET srv = 1 WHERE codeno = @CodeNo
-ELSE IF @FieldNm = 'chk' UPDATE pmnam SET chk = 1 WHERE codeno = @CodeNo
+IF @FieldNm = 'tax' UPDATE pmnam SET tax = 1 WHERE codeno = @CodeNo AND changedt IS NULL
+ELSE IF @FieldNm = 'tds' UPDATE pmnam SET tds = 1 WHERE codeno = @CodeNo AND changedt IS NULL
+ELSE IF @FieldNm = 'bal' UPDATE pmnam SET bal = 1 WHERE codeno = @CodeNo AND changedt IS NULL
+ELSE IF @FieldNm = 'roc' UPDATE pmnam SET roc = 1 WHERE codeno = @CodeNo AND changedt IS NULL
+ELSE IF @FieldNm = 'vat' UPDATE pmnam SET vat = 1 WHERE codeno = @CodeNo AND changedt IS NULL
+ELSE IF @FieldNm = 'fbt' UPDATE pmnam SET fbt = 1 WHERE codeno = @CodeNo AND changedt IS NULL
+ELSE IF @FieldNm = 'srv' UPDATE pmnam SET srv = 1 WHERE codeno = @CodeNo AND changedt IS NULL
+ELSE IF @FieldNm = 'chk' UPDATE pmnam SET chk = 1 WHERE codeno = @CodeNo AND changedt IS NULL
 GO
 -- The party groups (UspGroupMaster FillDropDown: the group list of the party form; GetGroupIdOnCode: the id of the group
 -- whose reference code the user gives, as the billing group reports look it up; UspGroupDetail: its code 1, reference code 2, name 3).
@@ -2230,7 +2230,8 @@ ELSE IF @QryType = 'GetGroupId'
     SELECT GroupId FROM pmgroup WHERE grpno = @GRPNO
 -- the parties of a group, by its code or reference code (frmofsgroup's list)
 ELSE IF @QryType = 'GetGroupClient'
-    SELECT codeno, name FROM pmnam WHERE GRPNO = @GRPNO OR GRPNO IN (SELECT grpno FROM pmgroup WHERE RefGrpNo = @GRPNO) ORDER BY codeno
+    SELECT codeno, name FROM pmnam WHERE changedt IS NULL AND codeno NOT LIKE 'ZZXX%'
+        AND (GRPNO = @GRPNO OR GRPNO IN (SELECT grpno FROM pmgroup WHERE RefGrpNo = @GRPNO)) ORDER BY codeno
 -- the groups' own addresses as their labels print them (035 FrmLabelPrint, ClientLabelList): every group, or those of a
 -- saved selection (@GrpnoLst: their ids quoted, 'G1','G2')
 ELSE IF @QryType IN ('GetGroupAddressAll', 'GetGroupAddress')
@@ -2252,7 +2253,7 @@ ELSE IF @QryType = 'Update'
 -- a group deleted on ManageGroup (its code, the grid's first cell): its parties are left in no group
 ELSE IF @QryType = 'Delete'
 BEGIN
-    UPDATE pmnam SET GRPNO = NULL WHERE GRPNO = @GRPNO
+    UPDATE pmnam SET GRPNO = NULL WHERE GRPNO = @GRPNO AND changedt IS NULL
     DELETE FROM pmgroup WHERE grpno = @GRPNO
 END
 GO
@@ -2303,7 +2304,7 @@ CREATE TABLE tblDefaultSetup (
 GO
 -- The number of parties (the demo allows 10 without a licence).
 CREATE PROCEDURE usp_mst_TotalCodes AS
-SELECT COUNT(*) FROM pmnam
+SELECT COUNT(*) FROM pmnam WHERE changedt IS NULL
 GO
 -- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
 -- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
@@ -2340,8 +2341,8 @@ END
 GO
 -- The codes with the same PAN (T 1) or the same name (T 2) as a party being entered.
 CREATE PROCEDURE usp_coo_checkPanName @PanNo varchar(10), @CodeNo varchar(20), @Name varchar(200) AS
-SELECT codeno, 1 AS T FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> '' AND codeno <> @CodeNo
-UNION ALL SELECT codeno, 2 AS T FROM pmnam WHERE name = @Name AND codeno <> @CodeNo
+SELECT codeno, 1 AS T FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> '' AND codeno <> @CodeNo AND changedt IS NULL AND codeno NOT LIKE 'ZZXX%'
+UNION ALL SELECT codeno, 2 AS T FROM pmnam WHERE name = @Name AND codeno <> @CodeNo AND changedt IS NULL AND codeno NOT LIKE 'ZZXX%'
 GO
 -- The party master: Insert makes a party (its code is the reference code given) and answers its code, Update
 -- rewrites it, Select reads it, Status answers its status, saved in two digits as its readers compare it (01 individual,
@@ -2372,16 +2373,16 @@ CREATE PROCEDURE UspIndividual @QryType varchar(20), @servicetaxregino varchar(3
     @IsLLP bit = NULL, @LLPID varchar(30) = NULL, @OnePersonCompany bit = NULL, @Company_Type smallint = NULL,
     @reg_of_co varchar(10) = NULL, @Category varchar(10) = NULL, @sub_Cat varchar(10) = NULL, @mrt varchar(10) = NULL AS
 IF @QryType = 'Status'
-    SELECT statu FROM pmnam WHERE codeno = @CodeNo
+    SELECT statu FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
 -- the party's code when there is such a party (014 Function.GetClientId, the bank and address pages)
 ELSE IF @QryType = 'GetClientId'
-    SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo
+    SELECT codeno AS CodeNo FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
 -- the party of a code typed in the ribbon's code box (~/Master/Forms/FrmBlank.aspx answers True when there is one); its status
 -- for the new switchboard's party opening (AjaxV2 Action=4)
 ELSE IF @QryType = 'CheckCode'
     SELECT codeno, statu FROM pmnam WHERE codeno = @CodeNo AND ISNULL(changedt, '') = ''
 ELSE IF @QryType = 'Select'
-    SELECT * FROM pmnam WHERE codeno = @CodeNo
+    SELECT * FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
 -- one party a code (pmnam's key): a plain Insert under an empty or used code is refused (no code, and why, as the page
 -- reads it); a Change keeps a copy of the party's row as it was, stamped with the change date; the party's row keeps
 -- what a save does not send (its softwares, its first entry date)
@@ -3799,7 +3800,7 @@ GO
 CREATE PROCEDURE UspClientDetail @QryType varchar(30), @Type varchar(20) = NULL, @CodeNo varchar(20), @id int = NULL, @addresstype int = 2 AS
 -- No type ('Select'): the party's own row (034's UP Form VII proprietor page: name, status, nationality, PAN).
 IF @Type IS NULL
-    SELECT codeno AS CodeNo, name, statu, Nationality, Paccno AS paccno FROM pmnam WHERE codeno = @CodeNo
+    SELECT codeno AS CodeNo, name, statu, Nationality, Paccno AS paccno FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
 ELSE IF @Type = 'Name'
 BEGIN
     -- By position too (014 dataConnSQL.FillDeductorFromArray): sex is column 20, dob 21, statu 24 (005 ChallanEntry1: 25 of
@@ -3871,7 +3872,7 @@ ELSE
         a.flatno, a.bunm, a.hno, a.street, a.area, a.district, a.city, a.taluka, a.postoffice, a.PIN AS pin, a.state,
         a.Phone1 AS phone1, a.Fax AS fax, a.MailId1 AS mailid1, a.Mobile AS mobile, a.id AS addressid, a.Phone2 AS phone2
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.addresstype = @ClntAddTyp
-    WHERE @QryType = 'SelectClientAddressAll' OR CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0 ORDER BY p.codeno
+    WHERE p.changedt IS NULL AND p.codeno NOT LIKE 'ZZXX%' AND (@QryType = 'SelectClientAddressAll' OR CHARINDEX('''' + p.codeno + '''', @ClntCodeNo) > 0) ORDER BY p.codeno
 GO
 -- QType 5: whether the database of a software for a year is there ('True'/'False'); 4 its update package (cou_files/softNN.cou: SoftId, CouOption); otherwise its name (014 DBConnect.GetDbName).
 CREATE PROCEDURE usp_co_AppDatabase @SwId int = 0, @SwYear int = 0, @QType int = 0 AS
@@ -4137,7 +4138,7 @@ BEGIN
     UPDATE pmnam SET tax = CASE WHEN r.tax = 1 THEN 1 ELSE pmnam.tax END, tds = CASE WHEN r.tds = 1 THEN 1 ELSE pmnam.tds END,
         bal = CASE WHEN r.bal = 1 THEN 1 ELSE pmnam.bal END, srv = CASE WHEN r.srv = 1 THEN 1 ELSE pmnam.srv END,
         vat = CASE WHEN r.vat = 1 THEN 1 ELSE pmnam.vat END, roc = CASE WHEN r.roc = 1 THEN 1 ELSE pmnam.roc END
-    FROM tbl_Mst_RemovedParty r WHERE r.codeno = @OldCode AND pmnam.codeno = @NewCode
+    FROM tbl_Mst_RemovedParty r WHERE r.codeno = @OldCode AND pmnam.codeno = @NewCode AND pmnam.changedt IS NULL
     DELETE FROM tbl_Mst_RemovedParty WHERE codeno = @OldCode
     UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
     UPDATE tbl_Mst_PartyAddress SET codeno = @NewCode WHERE codeno = @OldCode
@@ -4148,12 +4149,12 @@ GO
 -- code's data stays where both are.
 CREATE PROCEDURE usp_Mst_SwConflict @Code1 varchar(20), @Code2 varchar(20) AS
 SELECT SoftwareId, SoftwareName, SUM(n) AS Nos FROM (
-    SELECT 1 AS SoftwareId, 'Income Tax' AS SoftwareName, CASE WHEN tax = 1 THEN 1 ELSE 0 END AS n FROM pmnam WHERE codeno IN (@Code1, @Code2)
-    UNION ALL SELECT 2, 'TDS', CASE WHEN tds = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
-    UNION ALL SELECT 3, 'Balance Sheet', CASE WHEN bal = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
-    UNION ALL SELECT 5, 'Service Tax', CASE WHEN srv = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
-    UNION ALL SELECT 6, 'VAT', CASE WHEN vat = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
-    UNION ALL SELECT 7, 'ROC', CASE WHEN roc = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2)
+    SELECT 1 AS SoftwareId, 'Income Tax' AS SoftwareName, CASE WHEN tax = 1 THEN 1 ELSE 0 END AS n FROM pmnam WHERE codeno IN (@Code1, @Code2) AND changedt IS NULL
+    UNION ALL SELECT 2, 'TDS', CASE WHEN tds = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2) AND changedt IS NULL
+    UNION ALL SELECT 3, 'Balance Sheet', CASE WHEN bal = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2) AND changedt IS NULL
+    UNION ALL SELECT 5, 'Service Tax', CASE WHEN srv = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2) AND changedt IS NULL
+    UNION ALL SELECT 6, 'VAT', CASE WHEN vat = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2) AND changedt IS NULL
+    UNION ALL SELECT 7, 'ROC', CASE WHEN roc = 1 THEN 1 ELSE 0 END FROM pmnam WHERE codeno IN (@Code1, @Code2) AND changedt IS NULL
 ) s GROUP BY SoftwareId, SoftwareName ORDER BY SoftwareId
 GO
 -- A party taken out of the master (Usp_Mst_DeleteClient, software 0) with the softwares it was in, until UspChangeCode
@@ -4168,14 +4169,14 @@ IF @SoftwareId = 0 AND NOT EXISTS (SELECT * FROM pmnam WHERE codeno = @ClientId)
 ELSE IF @SoftwareId = 0
 BEGIN
     DELETE FROM tbl_Mst_RemovedParty WHERE codeno = @ClientId
-    INSERT INTO tbl_Mst_RemovedParty (codeno, tax, tds, bal, srv, vat, roc) SELECT codeno, tax, tds, bal, srv, vat, roc FROM pmnam WHERE codeno = @ClientId
+    INSERT INTO tbl_Mst_RemovedParty (codeno, tax, tds, bal, srv, vat, roc) SELECT codeno, tax, tds, bal, srv, vat, roc FROM pmnam WHERE codeno = @ClientId AND changedt IS NULL
     DELETE FROM pmnam WHERE codeno = @ClientId
 END
 ELSE
     UPDATE pmnam SET tax = CASE WHEN @SoftwareId = 1 THEN 0 ELSE tax END, tds = CASE WHEN @SoftwareId = 2 THEN 0 ELSE tds END,
         bal = CASE WHEN @SoftwareId = 3 THEN 0 ELSE bal END, srv = CASE WHEN @SoftwareId = 5 THEN 0 ELSE srv END,
         vat = CASE WHEN @SoftwareId = 6 THEN 0 ELSE vat END, roc = CASE WHEN @SoftwareId = 7 THEN 0 ELSE roc END
-    WHERE codeno = @ClientId
+    WHERE codeno = @ClientId AND changedt IS NULL
 GO
 -- The documents of each party uploaded for the softwares (MergeCode marks both codes' for a new upload).
 CREATE TABLE tbl_dms_softwaredocs (
@@ -4210,11 +4211,11 @@ DECLARE @codes varchar(8000)
 IF @CodeNo IS NULL
 BEGIN
     SET @codes = ''
-    SELECT @codes = @codes + ',''' + codeno + '''' FROM pmnam WHERE ' ' + @swd + ' ' LIKE '% tax=' + CAST(ISNULL(tax, 0) AS varchar(1)) + ' %'
+    SELECT @codes = @codes + ',''' + codeno + '''' FROM pmnam WHERE changedt IS NULL AND codeno NOT LIKE 'ZZXX%' AND (' ' + @swd + ' ' LIKE '% tax=' + CAST(ISNULL(tax, 0) AS varchar(1)) + ' %'
         OR ' ' + @swd + ' ' LIKE '% tds=' + CAST(ISNULL(tds, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% srv=' + CAST(ISNULL(srv, 0) AS varchar(1)) + ' %'
         OR ' ' + @swd + ' ' LIKE '% fbt=' + CAST(ISNULL(fbt, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% vat=' + CAST(ISNULL(vat, 0) AS varchar(1)) + ' %'
         OR ' ' + @swd + ' ' LIKE '% bal=' + CAST(ISNULL(bal, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% roc=' + CAST(ISNULL(roc, 0) AS varchar(1)) + ' %'
-        OR ' ' + @swd + ' ' LIKE '% cma=' + CAST(ISNULL(cma, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% chk=' + CAST(ISNULL(chk, 0) AS varchar(1)) + ' %'
+        OR ' ' + @swd + ' ' LIKE '% cma=' + CAST(ISNULL(cma, 0) AS varchar(1)) + ' %' OR ' ' + @swd + ' ' LIKE '% chk=' + CAST(ISNULL(chk, 0) AS varchar(1)) + ' %')
     SELECT CASE WHEN @codes = '' THEN '''''' ELSE @codes END
 END
 ELSE
@@ -4228,7 +4229,7 @@ UPDATE pmnam SET
     roc = CASE WHEN ',' + @swd + ',' LIKE '%,roc=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,roc=1,%' THEN 1 ELSE roc END,
     cma = CASE WHEN ',' + @swd + ',' LIKE '%,cma=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,cma=1,%' THEN 1 ELSE cma END,
     chk = CASE WHEN ',' + @swd + ',' LIKE '%,chk=0,%' THEN 0 WHEN ',' + @swd + ',' LIKE '%,chk=1,%' THEN 1 ELSE chk END
-WHERE ',' + REPLACE(@CodeNo, '''', '') + ',' LIKE '%,' + codeno + ',%'
+WHERE ',' + REPLACE(@CodeNo, '''', '') + ',' LIKE '%,' + codeno + ',%' AND changedt IS NULL
 GO
 -- Deleted parties: their code is changed to ZZXX followed by the next number (DeleteParty). usp_Mst_MaxDeleteCode
 -- answers the last number (QType 0) or records a deletion (QType 1); UspSelectPartyForDelete lists the parties picked
@@ -4243,7 +4244,7 @@ CREATE PROCEDURE usp_Mst_MaxDeleteCode @QType int = 0, @Oldcode varchar(20) = NU
 IF @QType = 1
     INSERT INTO tbl_mst_DeletedParty (Oldcode, Remark, DeleteDate) VALUES (@Oldcode, @Remark, GETDATE())
 ELSE
-    SELECT COUNT(*) FROM pmnam WHERE codeno LIKE 'ZZXX%'
+    SELECT COUNT(*) FROM pmnam WHERE codeno LIKE 'ZZXX%' AND changedt IS NULL
 GO
 -- The parties' passwords (SetPartyPassword; kept encrypted) and their hints; an empty password clears them.
 CREATE TABLE tbl_Mst_PartyPassword (
@@ -4255,10 +4256,10 @@ GO
 CREATE PROCEDURE usp_Mst_UpdatePartyPassword @Belvanex varchar(500), @BelvanexHint varchar(200) = '', @Parties varchar(8000) AS
 DELETE FROM tbl_Mst_PartyPassword WHERE ',' + REPLACE(@Parties, '''', '') + ',' LIKE '%,' + CodeNo + ',%'
 INSERT INTO tbl_Mst_PartyPassword (CodeNo, Belvanex, BelvanexHint)
-SELECT codeno, @Belvanex, @BelvanexHint FROM pmnam WHERE @Belvanex <> '' AND ',' + REPLACE(@Parties, '''', '') + ',' LIKE '%,' + codeno + ',%'
+SELECT codeno, @Belvanex, @BelvanexHint FROM pmnam WHERE @Belvanex <> '' AND ',' + REPLACE(@Parties, '''', '') + ',' LIKE '%,' + codeno + ',%' AND changedt IS NULL
 GO
 CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
-SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%'
+SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%' AND changedt IS NULL
 GO
 -- The states (GST state codes) the address, auditor and 034 form pages list (Function.ReturnStateList); QryTyp 3: a state's code;
 -- QryTyp 5: the countries (Function.ReturnCountryList).
@@ -4855,10 +4856,10 @@ BEGIN
         SELECT 'true$' + username + '$' + CAST(UserLevel AS varchar(10)) FROM tblUsers WHERE Token = @authToken
 END
 ELSE IF @qryType = 2
-    SELECT codeno AS CodeNo, name AS PartyName FROM pmnam ORDER BY name
+    SELECT codeno AS CodeNo, name AS PartyName FROM pmnam WHERE changedt IS NULL AND codeno NOT LIKE 'ZZXX%' ORDER BY name
 ELSE IF @qryType = 22
     SELECT codeno AS CodeNo, name AS PartyName FROM pmnam
-    WHERE (@searchType = 'code' AND codeno LIKE @searchData + '%') OR (@searchType <> 'code' AND name LIKE '%' + @searchData + '%')
+    WHERE changedt IS NULL AND codeno NOT LIKE 'ZZXX%' AND ((@searchType = 'code' AND codeno LIKE @searchData + '%') OR (@searchType <> 'code' AND name LIKE '%' + @searchData + '%'))
     ORDER BY name
 ELSE IF @qryType = 3
     SELECT RowId, CodeNo, SoftwareId, DocumentId, AssYear, FileNm, IsDelink, DeLinkDate, UploadDateTime, UploadStatus,
@@ -5970,7 +5971,7 @@ BEGIN
         ISNULL(p.statu, '''') AS statu, LTRIM(ISNULL(a.flatno, '''') + '' '' + ISNULL(a.bunm, '''') + '' '' + ISNULL(a.street, '''')
         + '' '' + ISNULL(a.area, '''') + '' '' + ISNULL(a.city, '''')) AS address, d.DeleteDate, ISNULL(d.Remark, '''') AS Reason
         FROM tbl_mst_DeletedParty d JOIN pmnam p ON p.codeno = ''ZZXX'' + RIGHT(''0000'' + CAST((SELECT COUNT(*)
-            FROM tbl_mst_DeletedParty e WHERE e.DeleteDate <= d.DeleteDate) AS varchar(10)), 5)
+            FROM tbl_mst_DeletedParty e WHERE e.DeleteDate <= d.DeleteDate) AS varchar(10)), 5) AND p.changedt IS NULL
         LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
             WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))
         WHERE (ISNULL(@DFrom, '''') = '''' OR d.DeleteDate >= CONVERT(datetime, @DFrom))
@@ -6572,7 +6573,7 @@ SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, I
     ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone,
     p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst, ISNULL(p.NameCont, '') + '~' + ISNULL(a.Mobile, '') AS cntmob
 FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
-WHERE p.codeno NOT LIKE 'ZZXX%' AND (@codeno IS NULL OR p.codeno = @codeno)
+WHERE p.codeno NOT LIKE 'ZZXX%' AND p.changedt IS NULL AND (@codeno IS NULL OR p.codeno = @codeno)
     AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
         OR (p.tds = 1 AND (CHARINDEX(',2,', @sw) > 0 OR CHARINDEX(',tds=1,', @sw) > 0))
         OR (p.bal = 1 AND (CHARINDEX(',3,', @sw) > 0 OR CHARINDEX(',bal=1,', @sw) > 0))
@@ -6660,7 +6661,7 @@ SELECT a.CodeNo, ISNULL(p.RefCodeNo, a.CodeNo) AS RefCodeno, ISNULL(p.name, '') 
     ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS gpname, a.AssYear, a.WardName, a.Range, a.WardNo, a.CPC_Order_Date, a.CPC_RefNo,
     a.FillingDate, a.Rect_RefNo, a.Rect_IsPDF, a.Bank_Corr_Date, a.Resp_Date, a.Resp_Detail, a.Remark,
     CASE a.CPCStatus WHEN 1 THEN 'Accepted' WHEN 2 THEN 'Rejected' WHEN 3 THEN 'Pending' ELSE '' END AS StatusName
-FROM tbl_ofs_Application154 a LEFT JOIN pmnam p ON p.codeno = a.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+FROM tbl_ofs_Application154 a LEFT JOIN pmnam p ON p.codeno = a.CodeNo AND p.changedt IS NULL LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
 WHERE ISNULL(a.SwId, 0) = ISNULL(@SwId, 0) AND (ISNULL(@AssYear, 0) = 0 OR a.AssYear = @AssYear)
     AND (@TranType = -1 OR ISNULL(a.transfortype, 0) = @TranType) AND (@CPCStatus = 0 OR a.CPCStatus = @CPCStatus)
     AND (@RepFl = 0 OR (@RepFl = 1 AND a.DisposalDate IS NULL) OR (@RepFl = 2 AND a.DisposalDate IS NOT NULL)
@@ -6758,7 +6759,7 @@ END
 ELSE IF @Qtype = 7
     SELECT r.CodeNo AS Codeno, ISNULL(p.name, '') AS name, r.FormNo AS formno, r.QuarterNo AS quarter, r.Yr,
         CASE r.SNo WHEN '1' THEN 'Client not exist in this year' WHEN '2' THEN 'Return not due' ELSE r.Remark END AS remarktext
-    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND p.changedt IS NULL
     WHERE r.ReturnType = 99 AND r.SoftwareId = @swid AND r.Yr = @Year
 GO
 -- The returns filed of the year @yr ('2022-2023') by the parties of the modules in @softstr ('(1,2)': tblSoftwareMaster ids),
@@ -6776,7 +6777,7 @@ SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFil
     f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.SNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
     f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip,
     ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS gpname
-FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
+FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo AND p.changedt IS NULL LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
     LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
 WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
     AND ISNULL(f.ReturnType, 0) <> 99 AND (ISNULL(@qtr, 0) = 0 OR f.QuarterNo = @qtr)
@@ -6796,7 +6797,7 @@ CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_period @UserId int = 1, @IsOnline tin
 SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, f.ModeOfFiling AS modeoffiling, ISNULL(p.statu, '') AS Statu,
     f.FilingDate AS filingdate, s.SoftwareName, ISNULL(f.SNo, '') AS sno, ISNULL(p.Paccno, '') AS panno, ISNULL(p.tan, '') AS tan,
     f.CPCDate AS cpcdate, ISNULL(f.FormNo, '') AS formno, '' AS username, ISNULL(f.userIp, '') AS userip
-FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
+FROM tblReturnFilingMaster f INNER JOIN pmnam p ON p.codeno = f.CodeNo AND p.changedt IS NULL LEFT JOIN tblSoftwareMaster s ON s.SoftwareId = f.SoftwareId
 WHERE f.Yr = @yr AND CHARINDEX(',' + CAST(f.SoftwareId AS varchar(5)) + ',', ',' + REPLACE(REPLACE(REPLACE(@softstr, '(', ''), ')', ''), ' ', '') + ',') > 0
     AND ISNULL(f.ReturnType, 0) <> 99 AND (ISNULL(@qtr, 0) = 0 OR f.QuarterNo = @qtr)
     AND (@rtptp NOT IN (3, 8) OR p.name LIKE ISNULL(@alpha, '') + '%')
@@ -6809,7 +6810,7 @@ CREATE PROCEDURE usp_Mst_GetReturnFiledRPT_35 @UserId int = 1, @rtptp int = 0, @
     @fromdate varchar(30) = NULL, @todate varchar(30) = NULL AS
 SELECT p.codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.statu, '') AS Statu, f.Dateoffiling AS FilingDate,
     f.Ackno AS FilingTranNo
-FROM tbl_itf_Form35 f INNER JOIN pmnam p ON p.codeno = f.PartyCode
+FROM tbl_itf_Form35 f INNER JOIN pmnam p ON p.codeno = f.PartyCode AND p.changedt IS NULL
 WHERE f.AssYear = CAST(LEFT(@yr, 4) AS int) AND ISNULL(f.Ackno, '') <> ''
     AND (@rtptp <> 3 OR p.name LIKE ISNULL(@alpha, '') + '%')
     AND (@rtptp <> 6 OR f.Dateoffiling BETWEEN @fromdate AND @todate)
@@ -6832,7 +6833,7 @@ SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, I
     ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone
 FROM pmnam p LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
     LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
-WHERE p.codeno NOT LIKE 'ZZXX%'
+WHERE p.codeno NOT LIKE 'ZZXX%' AND p.changedt IS NULL
     AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
         OR (p.tds = 1 AND (CHARINDEX(',2,', @sw) > 0 OR CHARINDEX(',tds=1,', @sw) > 0))
         OR (p.bal = 1 AND (CHARINDEX(',3,', @sw) > 0 OR CHARINDEX(',bal=1,', @sw) > 0))
@@ -7280,7 +7281,7 @@ ELSE
     SELECT ISNULL(g.groupnam, '') AS GROUPNAM, r.CodeNo AS codeno, p.name, ISNULL(p.Paccno, '') AS paccno, '' AS DOB,
         CONVERT(varchar(10), r.FilingDate, 103) AS FilingDate, r.SNo, ISNULL(s.returnstatus, '') AS returnstatus,
         CONVERT(varchar(10), s.returnstatusdt, 103) AS rtdt
-    FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+    FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo AND p.changedt IS NULL LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
         LEFT JOIN tbl_tax_ReturnStatus s ON s.codeno = r.CodeNo AND s.Yr = r.Yr AND ISNULL(s.SNo, '') = ISNULL(r.SNo, '')
     WHERE r.SoftwareId = 1 AND r.Yr = @Year AND ISNULL(r.ReturnType, 0) <> 99
     ORDER BY r.CodeNo, r.FilingDate
@@ -7297,7 +7298,7 @@ ELSE IF @Qt = 2
 ELSE
     SELECT r.autoReturnId AS autoreturnid, r.CodeNo, ISNULL(p.name, '') AS name, r.Yr AS yr, r.FilingDate AS filingdate, r.SNo,
         r.ModeOfFiling, r.CPCDate, r.VerifyDate, ISNULL(r.VerifySNo, '') AS VerifySNo, r.FormNo
-    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo
+    FROM tblReturnFilingMaster r LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND p.changedt IS NULL
     WHERE r.SoftwareId = @SwId AND ISNULL(r.ReturnType, 0) <> 99
 GO
 -- 035 G2: the year each user works in, a software each (035's SwYearSetting sets it, 014's SwYear.GetDBYear reads it).
@@ -7497,9 +7498,9 @@ GO
 -- was typed (a reference code or a code), 3 the party's addresses of a type (GetClientMultiAdd).
 CREATE PROCEDURE uspGetClientDetails @QryTyp int = NULL, @Code varchar(4000) = NULL, @UserId int = NULL, @IsOnline int = NULL, @addresstyp int = NULL AS
 IF @QryTyp = 1
-    SELECT ISNULL(NULLIF(RefCodeNo, ''), codeno) AS RefCodeNo FROM pmnam WHERE codeno = @Code
+    SELECT ISNULL(NULLIF(RefCodeNo, ''), codeno) AS RefCodeNo FROM pmnam WHERE codeno = @Code AND changedt IS NULL
 ELSE IF @QryTyp = 2
-    SELECT codeno FROM pmnam WHERE RefCodeNo = @Code OR codeno = @Code ORDER BY CASE WHEN RefCodeNo = @Code THEN 0 ELSE 1 END
+    SELECT codeno FROM pmnam WHERE changedt IS NULL AND (RefCodeNo = @Code OR codeno = @Code) ORDER BY CASE WHEN RefCodeNo = @Code THEN 0 ELSE 1 END
 ELSE IF @QryTyp = 3
     SELECT * FROM tbl_Mst_PartyAddress WHERE codeno = @Code AND addresstype = @addresstyp
 GO
@@ -7704,7 +7705,7 @@ GO
 
 -- issue 43: whether a party code exists (DMS capture, search, approval, CheckClientExist; 035 IsClientExist): its code and name
 CREATE PROCEDURE Usp_Co_IsClientExist @CodeNo varchar(20), @UserId int = 0, @IsOnline int = 0 AS
-SELECT codeno AS CodeNo, name AS PartyName FROM pmnam WHERE codeno = LTRIM(RTRIM(@CodeNo))
+SELECT codeno AS CodeNo, name AS PartyName FROM pmnam WHERE codeno = LTRIM(RTRIM(@CodeNo)) AND changedt IS NULL
 GO
 
 -- issue 43: the DMS departments, kept in the DMS database, as the setup page reads them through the common one
@@ -7724,6 +7725,7 @@ FROM pmnam p
 LEFT JOIN tbl_Mst_PartyInfo i ON i.codeno = p.codeno
 LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(b.id) FROM tbl_Mst_PartyAddress b
     WHERE b.codeno = p.codeno AND ISNULL(b.isdeleted, 0) = 0)
+WHERE p.changedt IS NULL AND p.codeno NOT LIKE 'ZZXX%'
 GO
 -- Form 1 of the Direct Tax Dispute Resolution Scheme, 2016 (Form1.aspx, where the dashboard's name leads: Default's
 -- get_formname): the form's row, saved by its page (SrNo 0 makes it and its place in the party's list), read back
@@ -7959,7 +7961,7 @@ GO
 -- its hint; SetPartyPassword), then the party's name.
 CREATE PROCEDURE usp_Mst_GetPartyPassword @CodeNo varchar(20) AS
 SELECT Belvanex, BelvanexHint FROM tbl_Mst_PartyPassword WHERE CodeNo = @CodeNo
-SELECT name AS Name FROM pmnam WHERE codeno = @CodeNo
+SELECT name AS Name FROM pmnam WHERE codeno = @CodeNo AND changedt IS NULL
 GO
 
 -- issue 36: a group's feature rights (EditGroup): its rights string of a software (tblUserGroupPermission, a character a
@@ -8012,9 +8014,9 @@ GO
 -- issue 36: a client's login asked for by its PAN (ClientUserCreation): the parties of the PAN with their birth date as the page
 -- takes it (dd/mm/yyyy), the party's contact persons and its addresses' mobiles and mails (either confirms the client).
 CREATE PROCEDURE usp_Coo_GetUserByPanNo @PanNo varchar(20) AS
-SELECT codeno, name, 1 AS nameid, CONVERT(varchar(10), Birth, 103) AS birth FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> ''
-SELECT c.Mobile AS mobile, c.Email AS email FROM tblPmContact c JOIN pmnam p ON p.codeno = c.CodeNo WHERE p.Paccno = @PanNo AND @PanNo <> ''
-SELECT a.Mobile AS mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2 FROM tbl_Mst_PartyAddress a JOIN pmnam p ON p.codeno = a.codeno
+SELECT codeno, name, 1 AS nameid, CONVERT(varchar(10), Birth, 103) AS birth FROM pmnam WHERE Paccno = @PanNo AND @PanNo <> '' AND changedt IS NULL AND codeno NOT LIKE 'ZZXX%'
+SELECT c.Mobile AS mobile, c.Email AS email FROM tblPmContact c JOIN pmnam p ON p.codeno = c.CodeNo AND p.changedt IS NULL WHERE p.Paccno = @PanNo AND @PanNo <> ''
+SELECT a.Mobile AS mobile, a.MailId1 AS mailid1, a.MailId2 AS mailid2 FROM tbl_Mst_PartyAddress a JOIN pmnam p ON p.codeno = a.codeno AND p.changedt IS NULL
 WHERE p.Paccno = @PanNo AND @PanNo <> ''
 GO
 
@@ -8025,7 +8027,7 @@ CREATE PROCEDURE usp_Mst_VFormDateEntryByPickUp @QType int = 0, @cmsassid int = 
 SELECT r.autoReturnId AS RetId, r.CodeNo, p.name AS Name, ISNULL(p.Paccno, '') AS Pan, ISNULL(p.VRN, '') AS TIN, p.name AS BusinessNm,
     r.SoftwareId, r.Yr, r.FormNo, r.FilingDate, r.CPCDate, ISNULL(r.SNo, '') AS AckNo, p.GRPNO AS GrpNo, r.VerifyDate, r.VerifySNo,
     n.userid AS UserId, n.belvanex, n.dobdod AS dobpwd, ISNULL(r.Remark, '') AS Remark
-FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo LEFT JOIN CompuData..tbl_tax_nt n ON n.codeno = r.CodeNo
+FROM tblReturnFilingMaster r JOIN pmnam p ON p.codeno = r.CodeNo AND p.changedt IS NULL LEFT JOIN CompuData..tbl_tax_nt n ON n.codeno = r.CodeNo
 WHERE ISNULL(r.ReturnType, 0) <> 99 AND r.FilingDate IS NOT NULL
 GO
 
@@ -8056,7 +8058,7 @@ GO
 -- issue 36: what a user (@listType 0) or a group (1) may open (ViewPermissionList): its parties (CodeType 1) with their names,
 -- then its party groups (CodeType 2).
 CREATE PROCEDURE usp_co_getpermissionlist @listType int = 0, @listId int = 0 AS
-SELECT p.CodeGroup AS [Code No], ISNULL(n.name, '') AS [Name] FROM tblUserPartyPermission p LEFT JOIN pmnam n ON n.codeno = p.CodeGroup
+SELECT p.CodeGroup AS [Code No], ISNULL(n.name, '') AS [Name] FROM tblUserPartyPermission p LEFT JOIN pmnam n ON n.codeno = p.CodeGroup AND n.changedt IS NULL
 WHERE p.UserGroupId = @listId AND p.UserType = @listType AND p.CodeType = 1
 SELECT p.CodeGroup AS [Group Code], ISNULL(g.groupnam, '') AS [Group Name] FROM tblUserPartyPermission p LEFT JOIN pmgroup g ON g.grpno = p.CodeGroup
 WHERE p.UserGroupId = @listId AND p.UserType = @listType AND p.CodeType = 2
@@ -8083,7 +8085,7 @@ ELSE IF @QType BETWEEN 6 AND 15
             CASE WHEN @QType IN (8, 9) THEN ISNULL(r.Tan_UserId, '') WHEN @QType IN (10, 11) THEN ISNULL(r.Tan_Password, '')
                 WHEN @QType IN (12, 13) THEN ISNULL(r.Tan_Password_New, '') ELSE ISNULL(r.Tan_Reg_No, '') END AS Kept
         FROM pmnam p LEFT JOIN CompuTds..tbl_tds_TanRegInfo r ON r.DeductorCode = p.codeno
-        WHERE p.tds = 1 AND ISNULL(p.changedt, '') = '' AND (@QType < 14 OR ISNULL(p.Tan, '') <> '')
+        WHERE p.tds = 1 AND ISNULL(p.changedt, '') = '' AND p.codeno NOT LIKE 'ZZXX%' AND (@QType < 14 OR ISNULL(p.Tan, '') <> '')
             AND (ISNULL(@AssociationId, 0) = 0 OR ISNULL(p.associationid, 0) IN (0, @AssociationId))) x
     WHERE (@QType % 2 = 0 AND Kept <> '') OR (@QType % 2 = 1 AND Kept = '')
     ORDER BY CASE WHEN @Order = 2 THEN [Name] ELSE [Code No] END
@@ -8113,7 +8115,7 @@ ELSE
         ISNULL(p.AadharName, '') AS AadharName, ISNULL((SELECT MAX(c.AadharLinkResponse) FROM pmcid c WHERE c.codeno = p.codeno), '') AS AadharLinkResponse,
         CASE WHEN ISNULL(p.AadharNo, '') = '' THEN 0 ELSE 1 END AS AadharLinkStatus
     FROM pmnam p LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
-    WHERE p.changedt IS NULL AND (CASE WHEN ISNULL(p.AadharNo, '') = '' THEN 0 ELSE 1 END) = @AadharLinkStatus
+    WHERE p.changedt IS NULL AND p.codeno NOT LIKE 'ZZXX%' AND (CASE WHEN ISNULL(p.AadharNo, '') = '' THEN 0 ELSE 1 END) = @AadharLinkStatus
         AND (ISNULL(@Tax, 0) = 0 OR p.tax = 1) AND (ISNULL(@cmsassid, 0) = 0 OR ISNULL(p.associationid, 0) IN (0, @cmsassid))
     ORDER BY p.codeno
 GO
@@ -8122,7 +8124,7 @@ GO
 -- @GroupNo (0: in no group).
 CREATE PROCEDURE usp_Mst_MultiGroupCodeSave @GroupNo int = 0, @Codes varchar(8000) = '' AS
 UPDATE pmnam SET GRPNO = (SELECT g.grpno FROM pmgroup g WHERE g.GroupId = @GroupNo)
-WHERE ',' + REPLACE(REPLACE(@Codes, '''', ''), ' ', '') + ',' LIKE '%,' + codeno + ',%'
+WHERE ',' + REPLACE(REPLACE(@Codes, '''', ''), ' ', '') + ',' LIKE '%,' + codeno + ',%' AND changedt IS NULL
 GO
 
 -- issue 41: Form 3 of the Income Declaration Scheme, 2016 (Form3.aspx, where the dashboard's name leads: Default's
@@ -8466,7 +8468,7 @@ ELSE
     UPDATE pmnam SET tax = CASE WHEN @SoftwareId = 1 THEN 1 ELSE tax END, tds = CASE WHEN @SoftwareId = 2 THEN 1 ELSE tds END,
         bal = CASE WHEN @SoftwareId = 3 THEN 1 ELSE bal END, fbt = CASE WHEN @SoftwareId = 4 THEN 1 ELSE fbt END,
         srv = CASE WHEN @SoftwareId = 5 THEN 1 ELSE srv END, roc = CASE WHEN @SoftwareId = 7 THEN 1 ELSE roc END
-    WHERE codeno = @Code
+    WHERE codeno = @Code AND changedt IS NULL
 RETURN 0
 GO
 
@@ -8565,7 +8567,7 @@ ELSE IF @QryType = 12
         a.flatno, a.bunm, a.street, a.area, a.city, a.StateCode AS statecode, a.PIN AS pin, a.STD, a.Phone1 AS Phone, a.Mobile AS mobile,
         a.Phone2 AS mobile1, a.MailId1 AS Email
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno
-    WHERE p.codeno = @DeductorCode ORDER BY a.isdefault DESC, a.id
+    WHERE p.codeno = @DeductorCode AND p.changedt IS NULL ORDER BY a.isdefault DESC, a.id
 ELSE IF @QryType = 7
     SELECT t.Payee_PAN, t.UAck, t.RequestNo, t.RequestDate,
         CASE WHEN t.isJustification = 1 THEN 'Justification Report' ELSE 'Form 16B' END AS FileType, t.Status,
@@ -8612,7 +8614,7 @@ GO
 CREATE PROCEDURE usp_Mst_UDIN_Register @QType int, @DocStatus int = 0, @AIDsTR varchar(max) = NULL AS
 IF @QType = 1
     SELECT u.AID, u.UDIN, u.UDINDate, u.CodeNo, p.name AS PartyName, u.TypeOfCert, u.Particulars, u.DocStatus
-    FROM tbl_Mst_UDIN_Register u LEFT JOIN pmnam p ON p.codeno = u.CodeNo
+    FROM tbl_Mst_UDIN_Register u LEFT JOIN pmnam p ON p.codeno = u.CodeNo AND p.changedt IS NULL
     WHERE (ISNULL(@DocStatus, 0) = 0 OR u.DocStatus = @DocStatus)
         AND (ISNULL(@AIDsTR, '') = '' OR ',' + REPLACE(@AIDsTR, ' ', '') + ',' LIKE '%,' + CAST(u.AID AS varchar(10)) + ',%')
     ORDER BY u.UDINDate, u.AID
@@ -8628,7 +8630,7 @@ CREATE PROCEDURE usp_mst_userList @Qtype int, @dt varchar(20) = NULL, @assid int
 IF @Qtype = 2
     SELECT p.codeno, p.name, ISNULL(a.MailId1, '') AS Email, ISNULL(a.MailId2, '') AS mailid1
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
-    WHERE p.Birth IS NOT NULL AND DAY(p.Birth) = DAY(CAST(@dt AS datetime)) AND MONTH(p.Birth) = MONTH(CAST(@dt AS datetime))
+    WHERE p.changedt IS NULL AND p.codeno NOT LIKE 'ZZXX%' AND p.Birth IS NOT NULL AND DAY(p.Birth) = DAY(CAST(@dt AS datetime)) AND MONTH(p.Birth) = MONTH(CAST(@dt AS datetime))
     ORDER BY p.codeno
 ELSE IF @Qtype IN (1, 51, 52)
 BEGIN
@@ -8637,13 +8639,13 @@ BEGIN
     SET @days = CASE WHEN @Qtype = 52 THEN 7 ELSE 1 END
     SELECT p.codeno, p.name, CONVERT(varchar(11), p.Birth, 106) AS Birth, ISNULL(a.MailId1, '') AS Email, ISNULL(a.MailId2, '') AS mailid1
     FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
-    WHERE p.Birth IS NOT NULL AND ((@Qtype = 51 AND MONTH(p.Birth) = MONTH(@d))
+    WHERE p.changedt IS NULL AND p.codeno NOT LIKE 'ZZXX%' AND p.Birth IS NOT NULL AND ((@Qtype = 51 AND MONTH(p.Birth) = MONTH(@d))
         OR (@Qtype <> 51 AND (DATEDIFF(day, @d, DATEADD(year, YEAR(@d) - YEAR(p.Birth), p.Birth)) BETWEEN 0 AND @days - 1
             OR DATEDIFF(day, @d, DATEADD(year, YEAR(@d) + 1 - YEAR(p.Birth), p.Birth)) BETWEEN 0 AND @days - 1)))
     ORDER BY MONTH(p.Birth), DAY(p.Birth), p.codeno
     SELECT p.codeno, p.name, p.NameRt AS Representative, CONVERT(varchar(11), p.SignDob, 106) AS Birth
     FROM pmnam p
-    WHERE p.SignDob IS NOT NULL AND ((@Qtype = 51 AND MONTH(p.SignDob) = MONTH(@d))
+    WHERE p.changedt IS NULL AND p.codeno NOT LIKE 'ZZXX%' AND p.SignDob IS NOT NULL AND ((@Qtype = 51 AND MONTH(p.SignDob) = MONTH(@d))
         OR (@Qtype <> 51 AND (DATEDIFF(day, @d, DATEADD(year, YEAR(@d) - YEAR(p.SignDob), p.SignDob)) BETWEEN 0 AND @days - 1
             OR DATEDIFF(day, @d, DATEADD(year, YEAR(@d) + 1 - YEAR(p.SignDob), p.SignDob)) BETWEEN 0 AND @days - 1)))
     ORDER BY MONTH(p.SignDob), DAY(p.SignDob), p.codeno
@@ -8654,9 +8656,9 @@ GO
 -- software a party has); 1 gives the balance sheet to the codes of @CodeList (quoted codes, comma separated).
 CREATE PROCEDURE usp_mst_TaxToBalApplicable @QType int, @CodeList varchar(max) = NULL, @DbName varchar(100) = NULL AS
 IF @QType = 1
-    UPDATE pmnam SET bal = 1 WHERE CHARINDEX(',' + codeno + ',', ',' + REPLACE(REPLACE(@CodeList, '''', ''), ' ', '') + ',') > 0
+    UPDATE pmnam SET bal = 1 WHERE CHARINDEX(',' + codeno + ',', ',' + REPLACE(REPLACE(@CodeList, '''', ''), ' ', '') + ',') > 0 AND changedt IS NULL
 ELSE
-    SELECT codeno AS CodeNo, name AS Name FROM pmnam WHERE tax = 1 AND ISNULL(bal, 0) = 0 ORDER BY codeno
+    SELECT codeno AS CodeNo, name AS Name FROM pmnam WHERE tax = 1 AND ISNULL(bal, 0) = 0 AND changedt IS NULL AND codeno NOT LIKE 'ZZXX%' ORDER BY codeno
 GO
 -- issue 37: the payers as the outstanding demand report (035 ajaxPrintOutstanding) reads them: the tax parties of pmnam,
 -- TaxID their code (the key of their e-filing login, CompuData's tbl_tax_nt); a party here is deactivated per software

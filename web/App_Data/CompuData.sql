@@ -1334,7 +1334,7 @@ IF @QryId IN ('Select', 'ALLYEAR')
         ISNULL(i.isZeroReturn, 0) AS isZeroReturn, i.PanNo AS paccno, i.ImpDate AS ProcessDt, i.TaxClaimed AS TaxClaim,
         i.TaxAllowed AS TaxAllow, i.IntimationDate AS CheckDate, CAST(CASE WHEN ISNULL(i.ActionCode, 0) = 0 THEN 0 ELSE 1 END AS bit) AS ActionToBeTaken,
         i.ActionDate AS ActionTakenOn, CASE WHEN pw.CodeNo IS NULL THEN NULL ELSE 'Yes' END AS PartyPassword, ISNULL(i.Archive, 0) AS Archive
-    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
+    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId AND p.changedt IS NULL
         LEFT JOIN CalriMex..tbl_Mst_PartyPassword pw ON pw.CodeNo = i.ClientId
     WHERE (@QryId = 'ALLYEAR' OR i.AssYear = @Assyear)
         AND (ISNULL(@pageno, 0) NOT IN (1, 2, 3, 4) OR (@pageno = 4 AND ISNULL(i.Archive, 0) = 1)
@@ -1366,14 +1366,14 @@ BEGIN
     VALUES (@chk1, @tamt, @rdo, @rdo2, @chk2)
 END
 ELSE IF @QryId IN ('GETCLIENT', 'GETCLIENTEML')
-    SELECT codeno, Paccno AS paccno, Birth AS birth FROM CalriMex..pmnam WHERE Paccno = @PAN ORDER BY codeno
+    SELECT codeno, Paccno AS paccno, Birth AS birth FROM CalriMex..pmnam WHERE Paccno = @PAN AND changedt IS NULL AND codeno NOT LIKE 'ZZXX%' ORDER BY codeno
 ELSE IF @QryId = 'GETFILESTATUS'
     SELECT SNo FROM CalriMex..tblReturnFilingMaster WHERE CodeNo = @ClientId AND Yr = @AYEAR AND SoftwareId = 1
 ELSE IF @QryId = 'insert'
 BEGIN
     DELETE FROM tbl_tax_Intimation143 WHERE ClientId = @ClientId AND AssYear = @Assyear AND ISNULL(CPCRefNo, '') = ISNULL(@CPCRefNo, '')
     INSERT INTO tbl_tax_Intimation143 (ClientId, AssYear, CPCRefNo, Itr, Int143Data, ImpDate, PanNo)
-    SELECT @ClientId, @Assyear, @CPCRefNo, @Itr, @IntData, getdate(), (SELECT Paccno FROM CalriMex..pmnam WHERE codeno = @ClientId)
+    SELECT @ClientId, @Assyear, @CPCRefNo, @Itr, @IntData, getdate(), (SELECT Paccno FROM CalriMex..pmnam WHERE codeno = @ClientId AND changedt IS NULL)
 END
 ELSE IF @QryId = 'GetUPStatus'
     SELECT MoveIntimation, OldIntimationUpdate, ITR4S12Update, ITR411Update, G2Update, G5Update, P1Update, A113Update,
@@ -1705,7 +1705,7 @@ ELSE IF @qtype = 2
     GROUP BY CONVERT(varchar(11), DeliveryTime, 106) ORDER BY MIN(DeliveryTime)
 ELSE IF @qtype = 3
     SELECT l.CodeNo AS codeno, ISNULL(p.name, '') AS name, ISNULL(p.NameCont, '') AS namecont, l.ToMAIL AS eMail, l.DeliveryTime
-    FROM tbl_co_EmailLog l LEFT JOIN CalriMex..pmnam p ON p.codeno = l.CodeNo
+    FROM tbl_co_EmailLog l LEFT JOIN CalriMex..pmnam p ON p.codeno = l.CodeNo AND p.changedt IS NULL
     WHERE l.SwId = @softid AND (@fromdate IS NULL OR l.DeliveryTime >= @fromdate) AND (@todate IS NULL OR l.DeliveryTime < DATEADD(dd, 1, @todate))
     ORDER BY l.CodeNo
 ELSE IF @qtype = 4
@@ -2034,10 +2034,10 @@ IF @QryId = 'GetFileToDel'
 BEGIN
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, ISNULL(i.PanNo, '') AS PanNo, i.ImpDate, i.TaxClaimed, i.TaxAllowed,
         ISNULL(i.TaxAllowed, 0) - ISNULL(i.TaxClaimed, 0) AS Diff, i.IntimationDate, i.Itr, i.AssYear, i.CPCRefNo, i.RowId
-    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
+    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId AND p.changedt IS NULL
     WHERE i.RowId IN (SELECT RowId FROM #todel) ORDER BY i.AssYear, i.ClientId
     SELECT i.ClientId, ISNULL(p.name, '') AS Name, i.Itr, i.AssYear, i.CPCRefNo, i.RowId
-    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId
+    FROM tbl_tax_Intimation143 i LEFT JOIN CalriMex..pmnam p ON p.codeno = i.ClientId AND p.changedt IS NULL
     WHERE ISNULL(i.NotDel, 0) = 1 AND ISNULL(i.Archive, 0) = 0 ORDER BY i.AssYear, i.ClientId
 END
 ELSE IF @QryId = 'ApplyAsSetup'
@@ -2112,7 +2112,7 @@ ELSE
             WHEN ISNULL(e.DitwsMsg, '') <> '' THEN e.DitwsMsg ELSE 'ITR Uploaded' END AS Status,
         ISNULL(e.DitwsMsg, '') AS DitwsMsg, p.Birth AS Dob, ISNULL(e.Revised, '') AS Revised, ISNULL(e.flname, '') AS flname,
         ISNULL(e.AcknowNo, '') AS AcknowNo, e.FileDownloaded
-        FROM tbl_tax_ERIFiling e LEFT JOIN CalriMex..pmnam p ON p.codeno = e.codeno
+        FROM tbl_tax_ERIFiling e LEFT JOIN CalriMex..pmnam p ON p.codeno = e.codeno AND p.changedt IS NULL
         WHERE @ayear = 0 OR e.AssYear = @ayear) x
     WHERE @Filter = 0 OR (@Filter = 1 AND x.AcknowNo = '') OR (@Filter = 2 AND x.AcknowNo <> '') OR (@Filter = 3 AND x.FileDownloaded = 'Y')
     ORDER BY CASE @sortcol WHEN 2 THEN x.name WHEN 3 THEN x.Paccno WHEN 6 THEN x.Status ELSE x.codeno END,

@@ -250,7 +250,7 @@ SELECT r.CodeNo, p.name AS Name, r.Yr AS AssYear, r.FormNo, r.QuarterNo AS Quart
     CAST(0 AS int) AS nIsChecked, CAST(NULL AS datetime) AS chkdate, CAST(0 AS int) AS NoOfUnbookedChallan,
     CAST(0 AS int) AS NoOfTdsentriesUnbooked, CAST(NULL AS varchar(1)) AS ActionTakenOn, CAST(NULL AS varchar(200)) AS ActionRemark,
     CAST(NULL AS varchar(10)) AS FVU_Rec_Date
-FROM CalriMex..tblReturnFilingMaster r LEFT JOIN CalriMex..pmnam p ON p.codeno = r.CodeNo
+FROM CalriMex..tblReturnFilingMaster r LEFT JOIN CalriMex..pmnam p ON p.codeno = r.CodeNo AND p.changedt IS NULL
 WHERE r.SoftwareId = 2 AND r.Yr = @AssYear AND (@FormNo IS NULL OR r.FormNo = @FormNo) AND (@Quarter IS NULL OR r.QuarterNo = @Quarter)
     AND (@FiledFrom IS NULL OR r.FilingDate >= @FiledFrom) AND (@FiledTo IS NULL OR r.FilingDate <= @FiledTo)
 ORDER BY r.CodeNo, r.FormNo, r.QuarterNo

@@ -81,7 +81,7 @@ BEGIN
         SELECT t.TaskID, t.PartyCode, p.name AS PartyName, t.SoftID, t.AssYear, t.Period, t.SubType, t.UserID, u.UserName AS UserName,
             t.UserRemark, t.StartTime, t.ExitTime, t.DueDate, t.TargetDate, t.Status
         FROM tbl_tsk_Task t
-        LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = t.PartyCode
+        LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = t.PartyCode AND p.changedt IS NULL
         LEFT JOIN CalriMex.dbo.TblUsers u ON u.UserId = t.UserID
         WHERE t.Status = @QryTyp - 4 AND (@TaskID IS NULL OR t.TaskID = @TaskID)
         ORDER BY t.TaskID
@@ -115,7 +115,7 @@ BEGIN
         SELECT t.TaskID, t.PartyCode, p.name AS PartyName, t.SoftID, t.AssYear, t.Period, t.SubType, t.UserID, u.UserName AS UserName,
             t.UserRemark, t.OtherInfo, t.StartTime, t.ExitTime, t.DueDate, t.TargetDate, t.Status
         FROM tbl_tsk_Task t
-        LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = t.PartyCode
+        LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = t.PartyCode AND p.changedt IS NULL
         LEFT JOIN CalriMex.dbo.TblUsers u ON u.UserId = t.UserID
         WHERE t.TaskID = @TaskID
         SELECT d.RowID, d.TaskID, d.UserID, u.UserName AS UserName, d.Remark, d.EntryDate
@@ -163,7 +163,7 @@ BEGIN
             DATEDIFF(second, w.InTime, ISNULL(w.OutTime, w.InTime)) / 3600 AS hrs,
             DATEDIFF(second, w.InTime, ISNULL(w.OutTime, w.InTime)) % 3600 / 60 AS mins,
             DATEDIFF(second, w.InTime, ISNULL(w.OutTime, w.InTime)) % 60 AS sec
-        FROM tbl_tsk_WorkLog w LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = w.CodeNo
+        FROM tbl_tsk_WorkLog w LEFT JOIN CalriMex.dbo.pmnam p ON p.codeno = w.CodeNo AND p.changedt IS NULL
         WHERE w.UserID = @UserID AND w.InTime BETWEEN CONVERT(datetime, @dtfrom1) AND CONVERT(datetime, @dtto1)
           AND (ISNULL(@loginM, '') = '' OR w.InTime >= CONVERT(datetime, @loginM))
           AND (ISNULL(@loginM1, '') = '' OR w.InTime <= CONVERT(datetime, @loginM1))

@@ -437,7 +437,7 @@ GO
 -- sections' deductions; the rebate u/s 87A.
 CREATE PROCEDURE usp_tax_GetDataFor29C @QryType varchar(20), @ClientId varchar(20) AS
 IF @QryType = 'GetStatus'
-    SELECT ISNULL(IsLLP, 0) AS IsLLP FROM CalriMex..pmnam WHERE codeno = @ClientId
+    SELECT ISNULL(IsLLP, 0) AS IsLLP FROM CalriMex..pmnam WHERE codeno = @ClientId AND changedt IS NULL
 IF @QryType = 'GetData'
 BEGIN
     SELECT c.NORMALINC AS TInc, (SELECT SUM(s.Amount) FROM TblDedSection s WHERE s.ClientId = @ClientId AND s.Section = '10AA') AS duodtxsur,
