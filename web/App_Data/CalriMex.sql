@@ -2308,7 +2308,7 @@ CREATE TABLE tblDefaultSetup (
 GO
 -- The number of parties (the demo allows 10 without a licence).
 CREATE PROCEDURE usp_mst_TotalCodes AS
-SELECT COUNT(*) FROM pmnam WHERE changedt IS NULL
+SELECT COUNT(*) FROM pmnam
 GO
 -- The party list of the picker: code, name, father's name, PAN, status of the parties marked for the software
 -- (all of them for the master database), of the chosen groups ("All" or codes separated by commas); then the count.
