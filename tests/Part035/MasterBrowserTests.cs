@@ -378,6 +378,33 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 134: two parties given a password on SetPartyPassword (ticked in the multi-party picker) listed by the reports
+        // page's Password Protected, a third by Password Unprotected.
+        [Fact]
+        public void PasswordProtectedAndUnprotectedListTheirParties()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('PP01', 'Locked One', '01', 1), ('PP02', 'Locked Two', '01', 1), ('PP03', 'Open Three', '01', 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/SelectMultipleParty.aspx?FormName=SetPartyPassword.aspx&ExitForm=utilityForm.aspx&rtype=1");
+                foreach (string code in new[] { "PP01", "PP02" })
+                    c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                c.ClickAndWait("#btnOk");
+                c.WaitForPage("/Master/Forms/SetPartyPassword.aspx");
+                c.Type("#TextBox1", "s3cret");
+                c.Type("#txtConfrim", "s3cret");
+                c.Click("#BtnOK");
+                Assert.Equal("Password Updated Successfully", c.Alert());
+                string locked = Report(c, "Password Protected"), open = Report(c, "Password Unprotected");
+                Assert.Contains("PP01\\cell Locked One\\cell", locked);
+                Assert.Contains("PP02\\cell Locked Two\\cell", locked);
+                Assert.DoesNotContain("Open Three", locked);
+                Assert.Contains("Open Three", open);
+                Assert.DoesNotContain("Locked", open);
+            }
+        }
+
         // The switchboard's Reports, today typed as its From and To, the link clicked there: the report it opens (RTF.aspx's
         // download).
         static string Report(Chromium c, string link)

@@ -5983,6 +5983,14 @@ BEGIN
         + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
     EXEC sp_executesql @sql, N'@DFrom varchar(30), @DTo varchar(30)', @DFrom, @DTo
 END
+-- 17: the parties given a password (SetPartyPassword, tbl_Mst_PartyPassword), 18 those without (PasswordClientList: Code,
+-- Name)
+ELSE IF @Qtype IN (17, 18)
+BEGIN
+    SET @sql = N'SELECT p.codeno AS Code, p.name AS Name FROM pmnam p' + @where
+        + N' AND CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyPassword w WHERE w.CodeNo = p.codeno) THEN 17 ELSE 18 END = @Qtype'
+    EXEC sp_executesql @sql, N'@Qtype int', @Qtype
+END
 GO
 -- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
 -- 2 adds one, 3 corrects one, 4 gives one by its id; 0, the default, lists them all (AddressList); 55 deletes one (its Delete).

@@ -169,7 +169,7 @@ namespace MasterReporting
             obj.FontSize(ref FontSizeRTF, ref byZero);
 
             DataSet ds = new System.Data.DataSet();
-            ds = dcn.FillDataset("@Qtype~@Sw~@cmsassid", "usp_Mst_ProcRTF", ReportType, SwString,CalriMex.CoUserSettings.UserAssociationId);
+            ds = dcn.FillDataset("usp_Mst_ProcRTF", "@Qtype~@Sw~@cmsassid", ReportType, SwString,CalriMex.CoUserSettings.UserAssociationId);
            
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
