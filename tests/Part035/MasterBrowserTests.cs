@@ -405,6 +405,32 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 134: the reports page's Deactive with CompuTds ticked, then CompuTax and CompuTds: the parties out of one of
+        // them, each with its mobile and group under their headings and No where it is out; a party in both not listed.
+        [Fact]
+        public void DeactiveListsThePartiesOutOfTheSoftwaresTicked()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, tds, GRPNO) VALUES ('DA01', 'Tds Out', '01', 1, 0, 'DAG'), ('DA02', 'Tax Out', '01', 0, 1, NULL),"
+                + " ('DA03', 'Both In', '01', 1, 1, NULL); INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, Mobile, oldadrid) VALUES ('DA01', 1, 1, '9829012345', 0)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string[] ticks in new[] { new[] { "1" }, new[] { "0", "1" } })
+                {
+                    c.Open("/CalriMexV2/switchboard.aspx");
+                    c.Module("Reports");
+                    foreach (string t in ticks)
+                        c.Click("#CheckBoxList1_" + t);
+                    c.Driver.FindElementByLinkText("Deactive").Click();
+                    string list = c.Downloaded("clt.rtf").Replace("\\cell ", "|");
+                    Assert.Contains("Mobile|Groupno|" + (ticks.Length == 2 ? "tax|tds|" : "tds|"), list);
+                    Assert.Contains("DA01|Tds Out|9829012345|DAG|" + (ticks.Length == 2 ? "Yes|No|" : "No|"), list);
+                    Assert.Equal(ticks.Length == 2, list.Contains("Tax Out"));
+                    Assert.DoesNotContain("Both In", list);
+                }
+            }
+        }
+
         // The switchboard's Reports, today typed as its From and To, the link clicked there: the report it opens (RTF.aspx's
         // download).
         static string Report(Chromium c, string link)

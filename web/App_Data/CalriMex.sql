@@ -5946,6 +5946,12 @@ BEGIN
             AND RIGHT(p.entrydate, 4) + SUBSTRING(p.entrydate, 4, 2) + LEFT(p.entrydate, 2) <= CONVERT(varchar(8), CONVERT(datetime, @DTo), 112)))'
     EXEC sp_executesql @sql, N'@DFrom varchar(30), @DTo varchar(30)', @DFrom, @DTo
 END
+-- 4 for the Deactive list (SoftwareWiseDactiveList, whose @Sw asks for the parties out of a software: "(tax=0 or tds=0)"):
+-- its mobile and group after the name, before the columns of @Fields
+ELSE IF @Qtype = 4 AND @Sw LIKE '%=0%'
+    EXEC ('SELECT p.codeno AS Code, p.name AS Name, ISNULL(a.Mobile, '''') AS Mobile, ISNULL(p.GRPNO, '''') AS Groupno' + @Fields + '
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
+            WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))' + @where)
 ELSE IF @Qtype = 4
     EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @Fields + ' FROM pmnam p' + @where)
 -- 3: the address change list (AddressChangeList: CodeNo, Name, Address, ChangeDate, sorted on codeno, addressof, rec,
