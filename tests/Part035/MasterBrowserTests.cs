@@ -431,6 +431,33 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 134: two branches added on the bank master's page listed by the reports page's Bank List with their fields.
+        [Fact]
+        public void BankListShowsTheBranchesOfTheBankMaster()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string[] b in new[] { new[] { "0510201", "Punjab Bank", "Mall Road", "Shimla", "171002001", "PUNB0000101" },
+                    new[] { "0510202", "Indian Bank", "Fort", "Mumbai", "400019002", "IDIB0000202" } })
+                {
+                    c.Open("/Master/CommonBankMaster/Form26_BankNewAdd.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("Type=Add"));
+                    c.Type("#txtBsrCode", b[0]);
+                    c.Type("#txtBankName_tDt", b[1]);
+                    c.Type("#txtBranchNm", b[2]);
+                    c.Type("#txtAddress", b[2] + " Chowk");
+                    c.Type("#txtCity", b[3]);
+                    c.Select("#DrpDwnState", "Rajasthan");
+                    c.Type("#txtMicrCode", b[4]);
+                    c.Type("#txtIFSCCode", b[5]);
+                    c.ClickAndWait("#BtnAdd");
+                }
+                string list = Report(c, "Bank List").Replace("\\cell \\ql ", "|");
+                Assert.Contains("Indian Bank|Fort|Fort Chowk|Mumbai|0510202|400019002|IDIB0000202", list);
+                Assert.Contains("Punjab Bank|Mall Road|Mall Road Chowk|Shimla|0510201|171002001|PUNB0000101", list);
+            }
+        }
+
         // The switchboard's Reports, today typed as its From and To, the link clicked there: the report it opens (RTF.aspx's
         // download).
         static string Report(Chromium c, string link)

@@ -6140,6 +6140,10 @@ CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode va
     @Address varchar(500) = NULL, @State varchar(100) = NULL AS
 IF @qrytype = 11
     SELECT StateName FROM tblStateMaster ORDER BY StateName
+-- 1: the branches, as the bank list (035 BankList, its workbook AjexReport's 19) reads them
+ELSE IF @qrytype = 1
+    SELECT BankName AS bank, Branch AS bankbranch, Address AS bankad, City AS bankcity, BSRCode AS bsr_code, MICRCode AS bankmicr,
+        IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
 ELSE IF @qrytype = 2
     INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode)
     VALUES (@BSRCode, @BankName, @Branch, @Address, @City, @State, @MicrCode, @IFSCCode)
