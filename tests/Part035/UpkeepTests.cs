@@ -72,7 +72,7 @@ namespace Tests.Part035
             using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(System.IO.File.Create(cou)))
             {
                 zip.Password = "COU_ZIP_PASSWORD_PLACEHOLDER";
-                foreach (var entry in new[] { new[] { "DBVER", "7" }, new[] { "01.sql", "CREATE TABLE tblobjectversions (object_name varchar(100), object_version int, object_tdversion int, object_type varchar(10))\nGO\nINSERT INTO tblobjectversions VALUES ('usp_G2Sample', 7, 3, 'P')\n" } })
+                foreach (var entry in new[] { new[] { "DBVER", "7" }, new[] { "01.sql", "INSERT INTO tblobjectversions VALUES ('usp_G2Sample', 7, 3, 'P')\n" } })
                 {
                     zip.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry(entry[0]));
                     byte[] b = System.Text.Encoding.UTF8.GetBytes(entry[1]);

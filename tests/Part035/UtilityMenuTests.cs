@@ -60,6 +60,29 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 134: the menu's Objects' versions of databases with CalriMex, Tax and CompuTds ticked: Generate gives a zip of
+        // the three databases' objects' versions.
+        [Fact]
+        public void ObjectsVersionsOfTheDatabasesTickedAreGenerated()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
+                c.Driver.FindElementByLinkText("Objects' versions of databases").Click();
+                c.WaitForPage("/Master/Forms/GenerateDBObjectVersion.aspx");
+                foreach (string db in new[] { "CalriMex", "Tax", "CompuTds" })
+                    c.Driver.FindElementByXPath("(//label[.='" + db + "'])[1]").Click();
+                c.Click("#btnGenerateXML");
+                var names = new System.Collections.Generic.List<string>();
+                using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(System.IO.File.OpenRead(c.DownloadedFile("ObjectVersions.zip"))))
+                    for (var e = zip.GetNextEntry(); e != null; e = zip.GetNextEntry())
+                        names.Add(e.Name);
+                names.Sort();
+                Assert.Equal(new[] { "CalriMex.xml", "CompuTds.xml", "Tax.xml" }, names);
+            }
+        }
+
         // The menu's OTP setup: the employees' OTP switched on and saved, ticked when the page is opened again.
         [Fact]
         public void OtpSwitchIsSavedFromTheMenu()

@@ -2118,3 +2118,6 @@ ELSE
     ORDER BY CASE @sortcol WHEN 2 THEN x.name WHEN 3 THEN x.Paccno WHEN 6 THEN x.Status ELSE x.codeno END,
         CASE @sortcol WHEN 4 THEN x.AssYear END, CASE @sortcol WHEN 5 THEN x.DateOfFile END, x.queid
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

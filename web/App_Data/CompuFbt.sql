@@ -30,3 +30,6 @@ SELECT ISNULL(t.TaxPayable, 0) - ISNULL((SELECT SUM(ISNULL(c.Tax, 0) + ISNULL(c.
         FROM tbl_fbt_Challan c WHERE c.ClientId = @ClientId AND c.AssYear = @Assyear), 0) AS TaxPayable, ISNULL(t.Interest, 0) AS Interest
 FROM tbl_fbt_TaxComputed t WHERE t.ClientId = @ClientId AND t.AssYear = @Assyear
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

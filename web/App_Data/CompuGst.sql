@@ -46,3 +46,6 @@ IF @action = 'getintrstduedatedtl'
     WHERE formtype = 1 AND finyear = @year AND [month] = @Period AND statecd LIKE @stcodelike
         AND (turnover IS NULL OR turnover = @trnover) AND (qrmp IS NULL OR qrmp = @qrmp) AND ISNULL(fromdate3b, @dudt) <= @fldt
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

@@ -111,3 +111,6 @@ IF @QryType = 6
     SELECT TOP 1 FilingDate, Revised FROM tbl_srv_ReturnFiling
     WHERE ClientId = @ClientId AND AYEAR = @AYEAR AND Period = @Period AND srvQuater = @srvQuater ORDER BY RowId DESC
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

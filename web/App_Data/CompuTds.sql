@@ -255,3 +255,6 @@ WHERE r.SoftwareId = 2 AND r.Yr = @AssYear AND (@FormNo IS NULL OR r.FormNo = @F
     AND (@FiledFrom IS NULL OR r.FilingDate >= @FiledFrom) AND (@FiledTo IS NULL OR r.FilingDate <= @FiledTo)
 ORDER BY r.CodeNo, r.FormNo, r.QuarterNo
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

@@ -250,3 +250,6 @@ GO
 -- issue 109: the dealers of an MP VAT party that 031's import of SYNC's MP VAT data (ImportMPVatDealerInfo) writes.
 CREATE TABLE tbl_mpvat_dealer (ClientID varchar(20), Dealer_Name varchar(100), TIN varchar(20))
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

@@ -177,3 +177,6 @@ BEGIN
         SELECT UserName FROM CalriMex.dbo.TblUsers WHERE UserId = @UserID
 END
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

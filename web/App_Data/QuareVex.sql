@@ -70,3 +70,6 @@ CREATE TABLE tbl_bal_OnlineActivities (
     Client_id varchar(20) NOT NULL, BranchId int NOT NULL DEFAULT 0, Form varchar(20) NOT NULL, ApplicableCA int NULL
 )
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO

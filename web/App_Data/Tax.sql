@@ -943,3 +943,6 @@ GO
 -- An ITR-7's application of income (ImportCT7 empties the party's rows before it writes tblAP).
 CREATE TABLE TblAPDetail (clientid varchar(20))
 GO
+-- The objects' versions of the database, written by the software's update files (035's version list and download).
+CREATE TABLE tblobjectversions (object_name varchar(100) NULL, object_version int NULL, object_tdversion int NULL, object_type varchar(10) NULL)
+GO
