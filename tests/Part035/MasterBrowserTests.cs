@@ -378,6 +378,86 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 134: two parties given a password on SetPartyPassword (ticked in the multi-party picker) listed by the reports
+        // page's Password Protected, a third by Password Unprotected.
+        [Fact]
+        public void PasswordProtectedAndUnprotectedListTheirParties()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax) VALUES ('PP01', 'Locked One', '01', 1), ('PP02', 'Locked Two', '01', 1), ('PP03', 'Open Three', '01', 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/Forms/SelectMultipleParty.aspx?FormName=SetPartyPassword.aspx&ExitForm=utilityForm.aspx&rtype=1");
+                foreach (string code in new[] { "PP01", "PP02" })
+                    c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                c.ClickAndWait("#btnOk");
+                c.WaitForPage("/Master/Forms/SetPartyPassword.aspx");
+                c.Type("#TextBox1", "s3cret");
+                c.Type("#txtConfrim", "s3cret");
+                c.Click("#BtnOK");
+                Assert.Equal("Password Updated Successfully", c.Alert());
+                string locked = Report(c, "Password Protected"), open = Report(c, "Password Unprotected");
+                Assert.Contains("PP01\\cell Locked One\\cell", locked);
+                Assert.Contains("PP02\\cell Locked Two\\cell", locked);
+                Assert.DoesNotContain("Open Three", locked);
+                Assert.Contains("Open Three", open);
+                Assert.DoesNotContain("Locked", open);
+            }
+        }
+
+        // Issue 134: the reports page's Deactive with CompuTds ticked, then CompuTax and CompuTds: the parties out of one of
+        // them, each with its mobile and group under their headings and No where it is out; a party in both not listed.
+        [Fact]
+        public void DeactiveListsThePartiesOutOfTheSoftwaresTicked()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, tds, GRPNO) VALUES ('DA01', 'Tds Out', '01', 1, 0, 'DAG'), ('DA02', 'Tax Out', '01', 0, 1, NULL),"
+                + " ('DA03', 'Both In', '01', 1, 1, NULL); INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, Mobile, oldadrid) VALUES ('DA01', 1, 1, '9829012345', 0)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string[] ticks in new[] { new[] { "1" }, new[] { "0", "1" } })
+                {
+                    c.Open("/CalriMexV2/switchboard.aspx");
+                    c.Module("Reports");
+                    foreach (string t in ticks)
+                        c.Click("#CheckBoxList1_" + t);
+                    c.Driver.FindElementByLinkText("Deactive").Click();
+                    string list = c.Downloaded("clt.rtf").Replace("\\cell ", "|");
+                    Assert.Contains("Mobile|Groupno|" + (ticks.Length == 2 ? "tax|tds|" : "tds|"), list);
+                    Assert.Contains("DA01|Tds Out|9829012345|DAG|" + (ticks.Length == 2 ? "Yes|No|" : "No|"), list);
+                    Assert.Equal(ticks.Length == 2, list.Contains("Tax Out"));
+                    Assert.DoesNotContain("Both In", list);
+                }
+            }
+        }
+
+        // Issue 134: two branches added on the bank master's page listed by the reports page's Bank List with their fields.
+        [Fact]
+        public void BankListShowsTheBranchesOfTheBankMaster()
+        {
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string[] b in new[] { new[] { "0510201", "Punjab Bank", "Mall Road", "Shimla", "171002001", "PUNB0000101" },
+                    new[] { "0510202", "Indian Bank", "Fort", "Mumbai", "400019002", "IDIB0000202" } })
+                {
+                    c.Open("/Master/CommonBankMaster/Form26_BankNewAdd.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("Type=Add"));
+                    c.Type("#txtBsrCode", b[0]);
+                    c.Type("#txtBankName_tDt", b[1]);
+                    c.Type("#txtBranchNm", b[2]);
+                    c.Type("#txtAddress", b[2] + " Chowk");
+                    c.Type("#txtCity", b[3]);
+                    c.Select("#DrpDwnState", "Rajasthan");
+                    c.Type("#txtMicrCode", b[4]);
+                    c.Type("#txtIFSCCode", b[5]);
+                    c.ClickAndWait("#BtnAdd");
+                }
+                string list = Report(c, "Bank List").Replace("\\cell \\ql ", "|");
+                Assert.Contains("Indian Bank|Fort|Fort Chowk|Mumbai|0510202|400019002|IDIB0000202", list);
+                Assert.Contains("Punjab Bank|Mall Road|Mall Road Chowk|Shimla|0510201|171002001|PUNB0000101", list);
+            }
+        }
+
         // The switchboard's Reports, today typed as its From and To, the link clicked there: the report it opens (RTF.aspx's
         // download).
         static string Report(Chromium c, string link)

@@ -5946,6 +5946,12 @@ BEGIN
             AND RIGHT(p.entrydate, 4) + SUBSTRING(p.entrydate, 4, 2) + LEFT(p.entrydate, 2) <= CONVERT(varchar(8), CONVERT(datetime, @DTo), 112)))'
     EXEC sp_executesql @sql, N'@DFrom varchar(30), @DTo varchar(30)', @DFrom, @DTo
 END
+-- 4 for the Deactive list (SoftwareWiseDactiveList, whose @Sw asks for the parties out of a software: "(tax=0 or tds=0)"):
+-- its mobile and group after the name, before the columns of @Fields
+ELSE IF @Qtype = 4 AND @Sw LIKE '%=0%'
+    EXEC ('SELECT p.codeno AS Code, p.name AS Name, ISNULL(a.Mobile, '''') AS Mobile, ISNULL(p.GRPNO, '''') AS Groupno' + @Fields + '
+        FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x
+            WHERE x.codeno = p.codeno AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyAddress n WHERE n.codeno = x.codeno AND n.oldadrid = x.id))' + @where)
 ELSE IF @Qtype = 4
     EXEC ('SELECT p.codeno AS Code, p.name AS Name' + @Fields + ' FROM pmnam p' + @where)
 -- 3: the address change list (AddressChangeList: CodeNo, Name, Address, ChangeDate, sorted on codeno, addressof, rec,
@@ -5982,6 +5988,14 @@ BEGIN
         AND (ISNULL(@DTo, '''') = '''' OR d.DeleteDate <= CONVERT(datetime, @DTo))'
         + CASE WHEN ISNULL(@Sw, '') = '' THEN '' ELSE ' AND ' + @Sw END
     EXEC sp_executesql @sql, N'@DFrom varchar(30), @DTo varchar(30)', @DFrom, @DTo
+END
+-- 17: the parties given a password (SetPartyPassword, tbl_Mst_PartyPassword), 18 those without (PasswordClientList: Code,
+-- Name)
+ELSE IF @Qtype IN (17, 18)
+BEGIN
+    SET @sql = N'SELECT p.codeno AS Code, p.name AS Name FROM pmnam p' + @where
+        + N' AND CASE WHEN EXISTS (SELECT * FROM tbl_Mst_PartyPassword w WHERE w.CodeNo = p.codeno) THEN 17 ELSE 18 END = @Qtype'
+    EXEC sp_executesql @sql, N'@Qtype int', @Qtype
 END
 GO
 -- The cities with their district, state, PIN and tax jurisdictions (AddCityDistrict): QType 1 finds a city's rows,
@@ -6126,6 +6140,10 @@ CREATE PROCEDURE uspGetAllBank @qrytype int = 0, @cmsassid int = 0, @IFSCCode va
     @Address varchar(500) = NULL, @State varchar(100) = NULL AS
 IF @qrytype = 11
     SELECT StateName FROM tblStateMaster ORDER BY StateName
+-- 1: the branches, as the bank list (035 BankList, its workbook AjexReport's 19) reads them
+ELSE IF @qrytype = 1
+    SELECT BankName AS bank, Branch AS bankbranch, Address AS bankad, City AS bankcity, BSRCode AS bsr_code, MICRCode AS bankmicr,
+        IFSCCode FROM tbl_Mst_Bank ORDER BY BankName, Branch
 ELSE IF @qrytype = 2
     INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, Address, City, State, MICRCode, IFSCCode)
     VALUES (@BSRCode, @BankName, @Branch, @Address, @City, @State, @MicrCode, @IFSCCode)
