@@ -628,6 +628,52 @@ namespace Tests.Part018
             c.Driver.SwitchTo().Window(main);
         }
 
+        // The contacts' Default Settings (their pages' button).
+        [Fact]
+        public void TheDefaultSettingsAreSeenAgainAndGivenToAContactAddedAfterThem()
+        {
+            using (Chromium c = EnterDms())
+                DefaultsAreSeenAgainAndGiven(c, () => { c.Open("/MelveVo/ContactList.aspx"); c.Click("#ctl00_lnkDfSt"); c.WaitForPage("/MelveVo/DefaultSettings.aspx"); });
+        }
+
+        // The user's event and alert times (typed and stepped) and days before set on the page open() reaches, seen there
+        // again, and given to a contact added after them (her times; her family member's alert date that many days before
+        // the birthday); then a fresh install's defaults again for the other tests.
+        void DefaultsAreSeenAgainAndGiven(Chromium c, Action open)
+        {
+            c.Open("/MelveVo/AddContact.aspx?UserProfile=true");
+            c.Type(P + "TxtFirstName", "Office");
+            c.Leave(P + "TxtFirstName");
+            open();
+            SetTime(c, P + "TxtEventTime", "10", "5", "30");
+            SetTime(c, P + "TxtAlertTime", "07", "6", "45");
+            c.Type(P + "TxtBeforeDays", "3");
+            c.Leave(P + "TxtBeforeDays");
+            open();
+            Assert.Equal("11:30", TimeOf(c, P + "TxtEventTime"));
+            Assert.Equal("06:45", TimeOf(c, P + "TxtAlertTime"));
+            Assert.Equal("3", c.Find(P + "TxtBeforeDays").GetAttribute("value"));
+
+            c.Open("/MelveVo/ContactList.aspx");
+            c.Driver.FindElement(By.LinkText("Add Contact")).Click();
+            c.WaitForPage("/AddContact.aspx");
+            Assert.Equal("11:30", TimeOf(c, P + "TxtEventTime_Birth"));
+            Assert.Equal("06:45", TimeOf(c, P + "TxtAlertTime_Anni"));
+            c.Type(P + "TxtFirstName", "Meera");
+            c.Leave(P + "TxtFirstName");
+            c.Click(P + "BttnFamily");
+            c.WaitForPage("/FamilyDetail.aspx");
+            InOwnWindow(c, P + "BttnAddNewRelation", "/FamilyMemberDetail.aspx", () =>
+            {
+                c.Type("#TxtFirstName", "Ira");
+                c.Leave("#TxtFirstName");
+                c.Type("#TxtDOB", "20-May-2010");
+                c.Leave("#TxtDOB");
+                Assert.Equal("17-May-2010", c.Find("#TxtAlertDate_Birth").GetAttribute("value"));
+            });
+            app.Sql.Scalar("compudms", "DELETE FROM tbl_DMS_DefaultSettings");
+        }
+
         [Fact]
         public void ContactsAreExportedAndImportedBack()
         {

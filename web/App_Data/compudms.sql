@@ -329,11 +329,12 @@ CREATE TABLE tbl_DMS_DocContent (
     Doc_IsAttach bit NULL, Doc_AttachID int NULL
 )
 GO
--- The user's defaults for events and greetings (time of the event and of its alert, days before), and the groups:
+-- The user's defaults for events and greetings (time of the event and of its alert, 8 AM until set as Add Contact takes
+-- them, days before; AutoId the row the settings pages update), and the groups:
 -- the product's own (tbl_DMS_GroupMaster) and the user's (tbl_DMS_Group, icon as base64 image).
 CREATE TABLE tbl_DMS_DefaultSettings (
-    UserId int NOT NULL, AssId int NULL, AddById int NULL,
-    EventTime varchar(20) NULL, AlertTime varchar(20) NULL, AlertBeforeDays int NULL,
+    AutoId int IDENTITY(1,1) NOT NULL PRIMARY KEY, UserId int NOT NULL, AssId int NULL, AddById int NULL,
+    EventTime varchar(20) NULL DEFAULT '08:00:00 AM', AlertTime varchar(20) NULL DEFAULT '08:00:00 AM', AlertBeforeDays int NULL,
     TickBirthday bit NULL, TickAnniversary bit NULL, TickCalender bit NULL
 )
 GO

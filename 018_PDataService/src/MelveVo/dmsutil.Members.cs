@@ -95,12 +95,14 @@ namespace MelveVo
             }
         }
 
-        // The settings row of the user (tbl_DMS_DefaultSettings), made when missing.
+        // The settings row of the user (tbl_DMS_DefaultSettings) as the settings pages key it (a DMS user's own, else the
+        // parent's, added by the user), made when missing.
         public DataRow GetDefaultSetting()
         {
-            int user = SessionInt("UserId"), ass = SessionInt("AssId");
-            UpdateData("IF NOT EXISTS(SELECT * FROM tbl_DMS_DefaultSettings WHERE UserId=" + user + ") BEGIN INSERT INTO tbl_DMS_DefaultSettings(UserId, AssId, AddById) VALUES(" + user + "," + ass + "," + user + ") END");
-            return GetDataSet("SELECT * FROM tbl_DMS_DefaultSettings WHERE UserId=" + user).Tables[0].Rows[0];
+            int user = SessionInt(Convert.ToString(Session["STYPE"]).Trim().ToLower() == "dms" ? "UserId" : "ParentId"), ass = SessionInt("AssId"), by = SessionInt("UserId");
+            string where = " WHERE UserId=" + user + " AND AssId=" + ass + " AND AddById=" + by;
+            UpdateData("IF NOT EXISTS(SELECT * FROM tbl_DMS_DefaultSettings" + where + ") BEGIN INSERT INTO tbl_DMS_DefaultSettings(UserId, AssId, AddById) VALUES(" + user + "," + ass + "," + by + ") END");
+            return GetDataSet("SELECT * FROM tbl_DMS_DefaultSettings" + where).Tables[0].Rows[0];
         }
 
         public string GetDefaultEventTime() { return SettingText("EventTime"); }
