@@ -628,12 +628,28 @@ namespace Tests.Part018
             c.Driver.SwitchTo().Window(main);
         }
 
-        // The contacts' Default Settings (their pages' button).
+        // The contacts' Default Settings (their pages' button) and the user settings (Templates, Mail Setup, User settings).
         [Fact]
         public void TheDefaultSettingsAreSeenAgainAndGivenToAContactAddedAfterThem()
         {
             using (Chromium c = EnterDms())
                 DefaultsAreSeenAgainAndGiven(c, () => { c.Open("/MelveVo/ContactList.aspx"); c.Click("#ctl00_lnkDfSt"); c.WaitForPage("/MelveVo/DefaultSettings.aspx"); });
+        }
+
+        [Fact]
+        public void TheUserSettingsAreSeenAgainAndGivenToAContactAddedAfterThem()
+        {
+            using (Chromium c = EnterDms())
+                DefaultsAreSeenAgainAndGiven(c, () =>
+                {
+                    c.Open("/MelveVo/ContactList.aspx");
+                    c.Click("#ctl00_lnkTemplates");
+                    c.WaitForPage("/MelveVo/SmsMailTemplate.aspx");
+                    c.Click(P + "A10");
+                    c.WaitForPage("/MelveVo/EmailSetup.aspx");
+                    c.Click("#lnkusersetting");
+                    c.WaitForPage("/MelveVo/UserSettings.aspx");
+                });
         }
 
         // The user's event and alert times (typed and stepped) and days before set on the page open() reaches, seen there
