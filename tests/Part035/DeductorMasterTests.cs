@@ -168,13 +168,15 @@ namespace Tests.Part035
         }
 
         // Issue 126: parties changed through the deductor master (one of them in a group) and one of them deleted on the utility
-        // menu: the client-wise report by code and the groups' report list each party once and the deleted one not at all.
+        // menu: the client-wise report by code, the groups' report and the index register (with the ward of the party's city)
+        // list each party once and the deleted one not at all; the groups names only lists the group with its contact (issue 134).
         [Fact]
         public void ChangedPartiesAreListedOnceByTheClientWiseReports()
         {
             Sql("CalriMex", "INSERT INTO pmnam (codeno, name, statu, tax, tds, GRPNO, FRNAME, LTNAME, Tan) VALUES ('CR01', 'Kamal Nath', '01', 1, 1, 'CRG', 'Kamal', 'Nath', 'JPRK11111A'),"
                 + " ('CR02', 'Ratan Mills Ltd', '12', 1, 1, NULL, 'Ratan Mills Ltd', NULL, 'JPRR11111A'), ('CR03', 'Shut Agencies', '05', 1, 1, NULL, 'Shut Agencies', NULL, 'JPRS11111A');"
-                + " INSERT INTO pmgroup (grpno, groupnam) VALUES ('CRG', 'Nath Family')");
+                + " INSERT INTO pmgroup (grpno, groupnam, ContactPerson, Email) VALUES ('CRG', 'Nath Family', 'Sita Devi', 'nath@family.in');"
+                + " INSERT INTO tbl_Mst_PartyAddress (codeno, id, addresstype, city) VALUES ('CR01', 1, 2, 'Kota'); INSERT INTO tbl_Mst_Cities (City, ITWard) VALUES ('Kota', 'Ward 2(1) Kota')");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
@@ -201,7 +203,7 @@ namespace Tests.Part035
                 Assert.Equal("Parties Deleted Successfully", c.Alert().Trim());
 
                 c.Open("/Master/Reports/selectReportCr.aspx?swstr=(tax=1 or tds=1 )&id=1&prn=2");
-                foreach (string kind in new[] { "#RdoLst1_0", "#RdoLst1_3" }) // by code; groups with details of all files
+                foreach (string kind in new[] { "#RdoLst1_0", "#RdoLst1_3", "#RdoLst1_6" }) // by code; groups with details of all files; index register
                 {
                     c.Click(kind);
                     c.ClickAndWait("#btnpreview");
@@ -209,7 +211,13 @@ namespace Tests.Part035
                     Assert.Single(Regex.Matches(rtf, "Kamal +Nath"));
                     Assert.Single(Regex.Matches(rtf, "Ratan Mills Ltd"));
                     Assert.DoesNotContain("Shut Agencies", rtf);
+                    if (kind == "#RdoLst1_6") Assert.Contains("Ward 2(1) Kota", rtf); // the ward of the party's city
                 }
+                c.Click("#RdoLst1_4"); // groups names only: the group with its contact person and mail
+                c.ClickAndWait("#btnpreview");
+                string groups = c.Downloaded("clt.rtf");
+                foreach (string s in new[] { "CRG", "Nath Family", "Sita Devi", "nath@family.in" }) Assert.Contains(s, groups);
+                Assert.DoesNotContain("Ratan Mills Ltd", groups);
             }
         }
 

@@ -6566,7 +6566,8 @@ GO
 -- The parties of the modules listed in @softstr (module codes as "(1,2)": 1 tax, 2 tds, 3 bal, 5 srv, 6 vat, 7 roc, 8 cma,
 -- 9 frm; or as the reports page's "(tax=1 or tds=1 )") for the client lists: @rtptp 0 by code, 1 by name, 2 the names
 -- starting with @alpha; 8 by code, 9 by ward (code here: no ward is held), 10 by name, 11 of the group @grpno, 12 of the
--- status @statu; @allote 2 only the parties with a PAN, 3 those without. cPhone: phone~phone~mobile.
+-- status @statu; @allote 2 only the parties with a PAN, 3 those without. cPhone: phone~phone~mobile; ward: the income tax
+-- ward of the city of the party's address (the city master's, as 014's GetWardRow finds it), read by the index register (7).
 CREATE PROCEDURE usp_Mst_GetCodewiseclientRPT @rtptp int = 0, @softstr varchar(500) = '', @UserId int = 1, @IsOnline tinyint = 0,
     @IsTMPLApplicable tinyint = 0, @allote int = 1, @busflag int = 0, @cmsassid int = 0, @nOffline int = 0,
     @grpno varchar(20) = NULL, @statu varchar(20) = NULL, @alpha varchar(100) = NULL, @Issmslist int = 0, @codeno varchar(20) = NULL AS
@@ -6575,7 +6576,8 @@ SET @sw = ',' + REPLACE(REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), 
 SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.fName, '') AS fname, p.Birth AS birth,
     ISNULL(p.Paccno, '') AS paccno, ISNULL(p.statu, '') AS statu, ISNULL(p.GRPNO, '') AS grpno,
     ISNULL(a.Phone1, '') + '~' + ISNULL(a.Phone2, '') + '~' + ISNULL(a.Mobile, '') AS cPhone,
-    p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst, ISNULL(p.NameCont, '') + '~' + ISNULL(a.Mobile, '') AS cntmob
+    p.tax, p.tds, p.srv, p.bal, p.frm, p.cma, p.pay, p.roc AS ROC, p.gst, ISNULL(p.NameCont, '') + '~' + ISNULL(a.Mobile, '') AS cntmob,
+    ISNULL((SELECT TOP 1 c.ITWard FROM tbl_Mst_Cities c WHERE c.City = a.city ORDER BY c.CtId), '') AS ward
 FROM pmnam p LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = p.codeno AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = p.codeno)
 WHERE p.codeno NOT LIKE 'ZZXX%' AND p.changedt IS NULL AND (@codeno IS NULL OR p.codeno = @codeno)
     AND (@sw = ',,' OR (p.tax = 1 AND (CHARINDEX(',1,', @sw) > 0 OR CHARINDEX(',tax=1,', @sw) > 0))
@@ -6827,9 +6829,17 @@ WHERE @CodeNo IS NULL OR codeno = @CodeNo
 GO
 -- The parties of the modules in @softstr by group (clstaxprint.Print_GroupsWithdetailsofAllFiles; @rtptp 4 every group,
 -- 6 the group @grpno, frmGroupSelect's choice), a group's rows together (those of no group first, gpname ''): gpname is
--- read by position, code~name~address~contact person~phone~other phone (a group holds no address or phones here).
+-- read by position, code~name~address~contact person~phone~other phone (a group holds no address or phones here). @rtptp 5:
+-- the groups themselves (clstaxprint.Print_GroupsNameOnly), each with the address, phone, contact person and mail kept for it.
 CREATE PROCEDURE usp_Mst_GetGroupwiseclientRPT @rtptp int = 4, @UserId int = 1, @IsOnline tinyint = 0, @IsTMPLApplicable tinyint = 0,
     @cmsassid int = 0, @busflag int = 0, @nOffline int = 0, @softstr varchar(500) = '', @grpno varchar(20) = NULL AS
+IF @rtptp = 5
+BEGIN
+    SELECT grpno AS RefCodeno, groupnam AS name, ISNULL(Address, '') AS Address, ISNULL(PhoneNo, '') AS cPhone,
+        '' AS statu, ISNULL(ContactPerson, '') AS ContactPerson, ISNULL(Email, '') AS Email
+    FROM pmgroup ORDER BY grpno
+    RETURN
+END
 DECLARE @sw varchar(500)
 SET @sw = ',' + REPLACE(REPLACE(REPLACE(REPLACE(ISNULL(@softstr, ''), '(', ''), ')', ''), ' ', ''), 'or', ',') + ','
 SELECT p.codeno AS Codeno, ISNULL(p.RefCodeNo, p.codeno) AS RefCodeno, p.name, ISNULL(p.statu, '') AS statu,
