@@ -12,6 +12,7 @@ public partial class Master_Reports_AjexReport
 
     private void SendRtf(string rtf)
     {
+        if (Prm("xl") == "1") Response.End(); // a workbook's rows: the print left them in the session for excelFile.aspx
         if (UtilInstal != "1") { Session["sFilename"] = "clt.rtf"; Session["sRtfVal"] = rtf; }
         Response.Clear();
         Response.Write(rtf);
@@ -37,13 +38,13 @@ public partial class Master_Reports_AjexReport
     private void print_PendingReturn()
     {
         Session["AssYear"] = Prm("year");
-        SendRtf(new MasterReporting.clstaxprint().Print_ReturnPendingReport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", Prm("swstr"), false, "", "", "", 0, Convert.ToInt32(Prm("year"))));
+        SendRtf(new MasterReporting.clstaxprint().Print_ReturnPendingReport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", Prm("swstr"), Prm("xl") == "1", "", "", "", 0, Convert.ToInt32(Prm("year"))));
     }
 
     private void print_ReturnFiled()
     {
         Session["AssYear"] = Prm("year");
-        SendRtf(new MasterReporting.clstaxprint().Print_ReturnFiledReport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", 0, 0, Prm("swstr"), false, 0, 0, "", 0));
+        SendRtf(new MasterReporting.clstaxprint().Print_ReturnFiledReport(RtfPath(), Convert.ToInt16(Prm("RdoLst1", "0")), Prm("alpha"), Prm("prn") == "1", 0, 0, Prm("swstr"), Prm("xl") == "1", 0, 0, "", 0));
     }
 
     private void print_BankListExcel()

@@ -378,6 +378,44 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 134: the reports page's All ticks every software; with CompuTax ticked, the Preview of Pending Return and of
+        // Return Filed for the year (the session's year set by the page's Challan List): the two parties with no return of the
+        // year, then the two with one filed, with its acknowledgement.
+        [Fact]
+        public void PendingAndFiledReturnsOfTwoPartiesArePreviewed()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu, tax, NameCont) VALUES ('PF01', 'Pending One', '01', 1, 'Asha Contact'), ('PF02', 'Pending Two', '01', 1, NULL),"
+                + " ('PF03', 'Filed One', '01', 1, NULL), ('PF04', 'Filed Two', '01', 1, NULL);"
+                + " INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, QuarterNo, FilingDate, SNo, ModeOfFiling) VALUES"
+                + " ('PF03', 1, '2022-2023', 5, '2022-07-20', 'ACKPF03', 1), ('PF04', 1, '2022-2023', 5, '2022-07-21', 'ACKPF04', 1)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Reports");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Challan List"));
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Reports");
+                c.Click("#CheckBox1");
+                Assert.All(c.Driver.FindElements(By.CssSelector("#CheckBoxList1 input")), box => Assert.True(box.Selected));
+                c.Click("#CheckBox1");
+                c.Click("#CheckBoxList1_0");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Pending Return"));
+                c.Click("#btnpreview");
+                string pending = c.Downloaded("clt.rtf");
+                foreach (string s in new[] { "Pending One", "Asha Contact", "Pending Two" }) Assert.Contains(s, pending);
+                Assert.DoesNotContain("Filed One", pending);
+
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Reports");
+                c.Click("#CheckBoxList1_0");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Return Filed"));
+                c.Click("#btnpreview");
+                string filed = c.Downloaded("clt.rtf");
+                foreach (string s in new[] { "Filed One", "ACKPF03", "Filed Two", "ACKPF04" }) Assert.Contains(s, filed);
+                Assert.DoesNotContain("Pending One", filed);
+            }
+        }
+
         // The switchboard's Reports, today typed as its From and To, the link clicked there: the report it opens (RTF.aspx's
         // download).
         static string Report(Chromium c, string link)

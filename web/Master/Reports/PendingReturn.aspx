@@ -1,9 +1,9 @@
 <%@ Page Language="C#" Inherits="Master_Reports_PendingReturn" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Pending Returns</title></head>
+<head runat="server"><title>Pending Returns</title><script type="text/javascript" src="ReturnReports.js"></script></head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" data-action="17">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:RadioButtonList ID="RdoLst1" runat="server">
             <asp:ListItem Value="0" Selected="True">Code</asp:ListItem><asp:ListItem Value="1">Name</asp:ListItem>

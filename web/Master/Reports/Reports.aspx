@@ -5,6 +5,19 @@
     <script type="text/javascript">
         // the report made by a link's post (its Preview_RTF, registered by displayReport) opens as the page loads
         window.onload = function () { if (window.Preview_RTF) Preview_RTF(); };
+        // the All box ticks (or unticks) every software of the list
+        function chkall(all, list) {
+            var boxes = document.getElementById(list).getElementsByTagName('input');
+            for (var i = 0; i < boxes.length; i++) if (!boxes[i].disabled) boxes[i].checked = document.getElementById(all).checked;
+        }
+        // Pending Return and Return Filed: the From and To dates, where typed, are to be dates (dd/mm/yyyy)
+        function check_vatReport() {
+            for (var i = 1; i <= 2; i++) {
+                var d = document.getElementById('TextBox' + i).value;
+                if (d != '' && !/^\d{1,2}\/\d{1,2}\/\d{4}$/.test(d)) { alert('Enter the dates as dd/mm/yyyy'); return false; }
+            }
+            return true;
+        }
     </script>
 </head>
 <body>

@@ -1,9 +1,9 @@
 <%@ Page Language="C#" Inherits="Master_Reports_frmReturnFiled" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Return Filed</title></head>
+<head runat="server"><title>Return Filed</title><script type="text/javascript" src="ReturnReports.js"></script></head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" data-action="18">
         <asp:DropDownList ID="rdoyear" runat="server"><asp:ListItem>2024</asp:ListItem><asp:ListItem>2023</asp:ListItem><asp:ListItem>2022</asp:ListItem><asp:ListItem>2021</asp:ListItem></asp:DropDownList>
         <asp:RadioButtonList ID="RdoLst1" runat="server" OnSelectedIndexChanged="RdoLst1_SelectedIndexChanged">
             <asp:ListItem Value="0" Selected="True">Code</asp:ListItem><asp:ListItem Value="1">Name</asp:ListItem><asp:ListItem Value="2">Filing date</asp:ListItem>
