@@ -416,6 +416,30 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 134: the reports page's Return Filed (35), the year chosen, previewed: the two appeals in Form 35 of the year
+        // with their acknowledgements, not the one drafted.
+        [Fact]
+        public void AppealsInForm35OfTheYearArePreviewed()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, statu) VALUES ('AP01', 'First Appellant', '01'), ('AP02', 'Second Appellant', '01'), ('AP03', 'Draft Appellant', '01');"
+                + " INSERT INTO tbl_itf_Form35 (SrNo, PartyCode, AssYear, Ackno, Dateoffiling) VALUES (9201, 'AP01', 2022, 'ACK35AP1', '2022-09-10'),"
+                + " (9202, 'AP02', 2022, 'ACK35AP2', '2022-10-11'), (9203, 'AP03', 2022, NULL, NULL)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Reports");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Challan List"));
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Reports");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Return Filed (35)"));
+                c.Select("#rdoyear", "2022");
+                c.Click("#btnpreview");
+                string rtf = c.Downloaded("clt.rtf");
+                foreach (string s in new[] { "First Appellant", "ACK35AP1", "Second Appellant", "ACK35AP2" }) Assert.Contains(s, rtf);
+                Assert.DoesNotContain("Draft Appellant", rtf);
+            }
+        }
+
         // The switchboard's Reports, today typed as its From and To, the link clicked there: the report it opens (RTF.aspx's
         // download).
         static string Report(Chromium c, string link)
