@@ -513,6 +513,7 @@ namespace Tests.Part018
                     c.Leave("#TxtRelation");
                     c.Type("#TxtFirstName", "Tara");
                     c.Leave("#TxtFirstName");
+                    c.Leave("#TxtAnniDate"); // left with no anniversary
                     SetTime(c, "#TxtEventTime_Birth", "09", "6", "15");
                 });
                 c.Wait(() => c.Find("#tblContacts").Text.Contains("Daughter Tara"));
@@ -526,6 +527,9 @@ namespace Tests.Part018
                 c.Driver.Close();
                 c.Driver.SwitchTo().Window(main);
                 Replaced(c, tara, "/FamilyDetail.aspx");
+                c.Click("#ctl00_lnkContacts");
+                c.WaitForPage("/ContactList.aspx");
+                Assert.Contains("Asha Rao", c.Find("#tblContacts").Text);
 
                 c.Click("#ctl00_lnkGroups");
                 c.WaitForPage("/Group.aspx");

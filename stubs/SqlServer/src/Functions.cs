@@ -271,6 +271,7 @@ namespace SqlServerStandIn
         public override object Invoke(object[] a)
         {
             if (!(a[0] is string s) || Conv.DateText.IsMatch(s) && s.Length == 23) return a[0];
+            if (s.Trim() == "") return Conv.ToStr(new DateTime(1900, 1, 1)); // '' and blanks are 1900-01-01, as SQL Server stores them
             try { return Conv.ToStr(Conv.ToDateTime(s)); } catch (FormatException) { return a[0]; }
         }
     }
