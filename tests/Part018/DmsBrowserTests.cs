@@ -671,10 +671,28 @@ namespace Tests.Part018
                 c.Wait(() => !c.Has("#tblImportExcel tr"));
                 c.Open("/MelveVo/ContactList.aspx");
                 Assert.Contains("Kochi", c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kavya Menon")).Text);
+
+                // the list's search finds the two on each choice of its search-by list
+                foreach (string[] search in new[] { new[] { "Name", "menon" }, new[] { "Mobile", "98765" }, new[] { "E-Mail", "@menon" }, new[] { "City", "ko" } })
+                {
+                    c.Select(P + "CboSortBy", search[0]);
+                    c.Type(P + "TxtSearch", search[1]);
+                    Assert.Equal("2 found", c.Find(P + "spnFoundResult").Text);
+                    Assert.Equal(new[] { "Kavya Menon", "Kiran Menon" }, c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Where(r => r.Displayed).Select(r => r.FindElements(By.TagName("td"))[1].Text));
+                }
+                // one deleted from the list; the user's own profile refused
+                c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kiran Menon")).Click();
+                c.Driver.FindElement(By.LinkText("Delete")).Click();
+                Assert.Equal("Delete the selected contact?", c.Alert());
+                c.Wait(() => !c.Find("#tblContacts").Text.Contains("Kiran"));
+                c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Office")).Click();
+                c.Driver.FindElement(By.LinkText("Delete")).Click();
+                Assert.Equal("Delete the selected contact?", c.Alert());
+                Assert.Equal("User Profile can not be deleted !", c.Alert());
             }
         }
 
-        // A contacts' Excel sheet as the import takes it: the headings in row 4, a contact with her three addresses below.
+        // A contacts' Excel sheet as the import takes it: the headings in row 4, two contacts with their three addresses below.
         static string ContactsSheet(string dir)
         {
             var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
@@ -686,13 +704,14 @@ namespace Tests.Part018
                 names.AddRange("FlatNo BuildingNo BuildingName Street AreaTaluka CityDistrict State Country PinCode".Split(' ').Select(n => place + n));
             var sheet = book.CreateSheet("Contacts");
             var heads = sheet.CreateRow(3);
-            var row = sheet.CreateRow(4);
-            var values = new System.Collections.Generic.Dictionary<string, string> { { "FirstName", "Kavya" }, { "LastName", "Menon" }, { "Gender", "Female" },
-                { "Mobile1", "9876501234" }, { "BusinessCityDistrict", "Ernakulam" }, { "HomeCityDistrict", "Kochi" }, { "OtherCityDistrict", "Thrissur" } };
-            for (int i = 0; i < names.Count; i++)
+            for (int i = 0; i < names.Count; i++) heads.CreateCell(i).SetCellValue(names[i]);
+            string[][] people = { new[] { "Kavya", "9876501234", "Kochi" }, new[] { "Kiran", "9876505678", "Kollam" } };
+            for (int p = 0; p < people.Length; p++)
             {
-                heads.CreateCell(i).SetCellValue(names[i]);
-                row.CreateCell(i).SetCellValue(values.ContainsKey(names[i]) ? values[names[i]] : "");
+                var row = sheet.CreateRow(4 + p);
+                var values = new System.Collections.Generic.Dictionary<string, string> { { "FirstName", people[p][0] }, { "LastName", "Menon" }, { "Gender", "Female" },
+                    { "Mobile1", people[p][1] }, { "EmailAddress1", people[p][0] + "@menon.example" }, { "BusinessCityDistrict", "Ernakulam" }, { "HomeCityDistrict", people[p][2] }, { "OtherCityDistrict", "Thrissur" } };
+                for (int i = 0; i < names.Count; i++) row.CreateCell(i).SetCellValue(values.ContainsKey(names[i]) ? values[names[i]] : "");
             }
             Directory.CreateDirectory(dir);
             string path = Path.Combine(dir, "Contacts.xls");

@@ -2,7 +2,8 @@
 <asp:Content ID="DmsContent" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
 <a href="AddContact.aspx">Add Contact</a>
 <asp:LinkButton ID="lnkEditContact" Text="Edit" runat="server" />
-<asp:DropDownList ID="CboSortBy" runat="server" />
+<a href="#" onclick="return DeleteContact();">Delete</a>
+<asp:DropDownList ID="CboSortBy" runat="server"><asp:ListItem Value="1">Name</asp:ListItem><asp:ListItem Value="2">Mobile</asp:ListItem><asp:ListItem Value="3">E-Mail</asp:ListItem><asp:ListItem Value="5">City</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
 <asp:HiddenField ID="HdnRowIndex" runat="server" />

@@ -48,6 +48,15 @@ function EditContact() {
     return false;
 }
 
+// The selected contact deleted by the list's own answer (ContactList.aspx?ToDelete=1; the user's own profile refused).
+function DeleteContact() {
+    if (!_SelRow) { alert("Please select a contact."); return false; }
+    if (!confirm("Delete the selected contact?")) return false;
+    var answer = GetText("ContactList.aspx?ToDelete=1&ContactId=" + _SelRow.cells[_SelRow.cells.length - 1].innerText.trim());
+    if (answer.indexOf("ErrAjx#") == 0) alert(answer.substring(7)); else location.replace(location.href);
+    return false;
+}
+
 // A page opened in a window of its own; when it closes, done() (or the page loaded again).
 function OpenDialog(url, done) {
     var w = window.open(url, "ContactDialog", "width=800,height=600");
@@ -126,6 +135,20 @@ function SearchInGridLocal(box, table, column) {
     Array.prototype.forEach.call(table.rows, function (r) { r.style.display = r.cells[column].innerText.toLowerCase().indexOf(text) >= 0 ? "" : "none"; });
     return true;
 }
+// The contact lists' search box: the rows found in the search-by list's column, and how many; a new choice searches
+// again from an empty box; Enter posts nothing.
+function SearchInGrid(box, table, column, found) {
+    SearchInGridLocal(box, table, column);
+    found.innerText = box.value ? Array.prototype.filter.call(table.rows, function (r) { return r.style.display == ""; }).length + " found" : "";
+    return true;
+}
+function ChangeSearchByCombo() {
+    var box = ById("TxtSearch");
+    box.value = "";
+    box.focus();
+    box.onkeyup();
+}
+function ExecKeyDown() { return event.keyCode != 13; }
 
 // A group clicked: its members are listed by the postback that follows.
 function SetGroupId(iconCell, nameCell, groupId, groupName) {
