@@ -272,8 +272,8 @@ namespace Tests.Part018
             {
                 using (Chromium c = EnterDms())
                 {
-                    c.Open("/MelveVo/setup.aspx");
-                    c.Click(P + "ChkCheckinOut");
+                    // check-in/out as the setup of edition 2 saves it (this install's edition hides it there, and undoes it)
+                    app.Sql.Scalar("compudms", "UPDATE tbl_DMS_MainSetup SET ActiveCheckinOut=1");
                     Capture(c, "C0302", "Asha Nair", "2024", files[0]);
                     FindAndLoad(c, "C0302");
                     Assert.Equal("true", c.Find(P + "lnkcheckin").GetAttribute("disabled"));
@@ -283,8 +283,7 @@ namespace Tests.Part018
                     Assert.Equal("Check in the document?", c.ConfirmAndWait(P + "lnkcheckin"));
                     c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
                     Assert.Null(c.Find(P + "lnkcheckout").GetAttribute("disabled"));
-                    c.Open("/MelveVo/setup.aspx");
-                    c.Click(P + "ChkCheckinOut");
+                    app.Sql.Scalar("compudms", "UPDATE tbl_DMS_MainSetup SET ActiveCheckinOut=0");
                 }
             }, "Lease deed Nair.pdf");
         }
@@ -1076,13 +1075,15 @@ namespace Tests.Part018
         }
 
         // Add sub type with nothing picked in the setup's tree is refused; a document type picked there, then renamed
-        // (Modify, OK); the department tree's links worked.
+        // (Modify, OK); the department tree's links worked. The edition (not 2) shows none of what it undoes: the security
+        // levels' ticks, versions, check-in/out.
         [Fact]
         public void ADocumentTypePickedInTheSetupsTreeIsRenamed()
         {
             using (Chromium c = EnterDms())
             {
                 c.Open("/MelveVo/setup.aspx");
+                Assert.Equal(new bool[8], c.Driver.FindElements(By.CssSelector("[id*=Chklevel], [id$=ChkDocVersion], [id$=ChkCheckinOut]")).Select(b => b.Displayed));
                 c.Click(P + "BtnAddChild");
                 Assert.Equal("Please Select a Document Type.", c.Alert());
                 c.ClickAndWait(c.Driver.FindElement(By.LinkText("Others")));

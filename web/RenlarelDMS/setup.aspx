@@ -33,7 +33,8 @@
 <a id="BtnAddDptChild" OnServerClick="BtnAddDptChild_Click" runat="server">Add sub department</a>
 <a id="BtnModiDptChild" OnServerClick="BtnModiDptChild_ServerClick" runat="server">Modify</a>
 <a id="BtnDelDptChild" OnServerClick="BtnDelDptChild_Click" runat="server">Delete</a>
-<table><tr><td id="TDDept" runat="server"></td></tr></table>
+<%-- hand-written: the edition hides (TDDept, divcond1, divcond6) what it undoes: the levels, versions, check-in/out --%>
+<table><tr><td id="TDDept" runat="server">
 <asp:TextBox ID="TxtDocSecLevlCptn" runat="server" />
 <asp:TextBox ID="Txtlevel1" runat="server" />
 <asp:CheckBox ID="Chklevel1" runat="server" />
@@ -53,6 +54,7 @@
 <asp:TextBox ID="Txtlevel6" runat="server" />
 <asp:CheckBox ID="Chklevel6" runat="server" />
 <asp:TextBox ID="TxtDesc6" runat="server" />
+</td></tr></table>
 <asp:DropDownList ID="DdlSeclevel" runat="server" />
 <asp:CheckBox ID="ChkRestrict" runat="server" />
 <asp:TextBox ID="TxtRestrict" runat="server" />
@@ -61,7 +63,6 @@
 <asp:TextBox ID="TxtPerDoc" runat="server" />
 <asp:CheckBox ID="ChkShareWith" runat="server" />
 <asp:TextBox ID="TxtShareWith" runat="server" />
-<div id="divcond1" runat="server"></div>
 <asp:Label ID="Lblpt21" runat="server" />
 <asp:CheckBox ID="ChkDocTitle" runat="server" />
 <asp:TextBox ID="TxtDocTitle" runat="server" />
@@ -131,6 +132,7 @@
 <asp:CheckBox ID="ChkDocModiDt" runat="server" />
 <asp:TextBox ID="TxtDocModiDt" runat="server" />
 <div id="divModDate" runat="server"></div>
+<div id="divcond1" runat="server">
 <asp:Label ID="Lblpt38" runat="server" />
 <asp:CheckBox ID="ChkDocVersion" runat="server" />
 <asp:TextBox ID="TxtDocVersion" runat="server" />
@@ -138,6 +140,7 @@
 <asp:CheckBox ID="ChkVersionUpto" runat="server" />
 <ajax:NumericUpDownExtender ID="NumUpDown" runat="server" TargetControlID="NumUpDown" />
 <asp:TextBox ID="TxtNumUpDown" runat="server" />
+</div>
 <div id="divcond5" runat="server"></div>
 <asp:Label ID="Lblpt39" runat="server" />
 <asp:RadioButtonList ID="RdoAfterCptr" runat="server"><asp:ListItem Value="1">Capture next</asp:ListItem><asp:ListItem Value="2">Show the document</asp:ListItem><asp:ListItem Value="3">Go to search</asp:ListItem></asp:RadioButtonList>
@@ -184,9 +187,10 @@
 <asp:Label ID="Lblpt410" runat="server" />
 <asp:CheckBox ID="ChkDefaultScreen" runat="server" />
 <asp:DropDownList ID="DDLDefaultScreen" runat="server" />
+<div id="divcond6" runat="server">
 <asp:Label ID="Lblpt411" runat="server" />
 <asp:CheckBox ID="ChkCheckinOut" runat="server" />
-<div id="divcond6" runat="server"></div>
+</div>
 <asp:Label ID="Lblpt412" runat="server" />
 <asp:CheckBox ID="ChkApproval" runat="server" />
 <asp:Label ID="Lblpt415" runat="server" />
