@@ -272,8 +272,8 @@ namespace Tests.Part018
             {
                 using (Chromium c = EnterDms())
                 {
-                    c.Open("/MelveVo/setup.aspx");
-                    c.Click(P + "ChkCheckinOut");
+                    // check-in/out as the setup of edition 2 saves it (this install's edition hides it there, and undoes it)
+                    app.Sql.Scalar("compudms", "UPDATE tbl_DMS_MainSetup SET ActiveCheckinOut=1");
                     Capture(c, "C0302", "Asha Nair", "2024", files[0]);
                     FindAndLoad(c, "C0302");
                     Assert.Equal("true", c.Find(P + "lnkcheckin").GetAttribute("disabled"));
@@ -283,8 +283,7 @@ namespace Tests.Part018
                     Assert.Equal("Check in the document?", c.ConfirmAndWait(P + "lnkcheckin"));
                     c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
                     Assert.Null(c.Find(P + "lnkcheckout").GetAttribute("disabled"));
-                    c.Open("/MelveVo/setup.aspx");
-                    c.Click(P + "ChkCheckinOut");
+                    app.Sql.Scalar("compudms", "UPDATE tbl_DMS_MainSetup SET ActiveCheckinOut=0");
                 }
             }, "Lease deed Nair.pdf");
         }
@@ -513,6 +512,7 @@ namespace Tests.Part018
                     c.Leave("#TxtRelation");
                     c.Type("#TxtFirstName", "Tara");
                     c.Leave("#TxtFirstName");
+                    c.Leave("#TxtAnniDate"); // left with no anniversary
                     SetTime(c, "#TxtEventTime_Birth", "09", "6", "15");
                 });
                 c.Wait(() => c.Find("#tblContacts").Text.Contains("Daughter Tara"));
@@ -526,6 +526,9 @@ namespace Tests.Part018
                 c.Driver.Close();
                 c.Driver.SwitchTo().Window(main);
                 Replaced(c, tara, "/FamilyDetail.aspx");
+                c.Click("#ctl00_lnkContacts");
+                c.WaitForPage("/ContactList.aspx");
+                Assert.Contains("Asha Rao", c.Find("#tblContacts").Text);
 
                 c.Click("#ctl00_lnkGroups");
                 c.WaitForPage("/Group.aspx");
@@ -729,10 +732,28 @@ namespace Tests.Part018
                 c.Wait(() => !c.Has("#tblImportExcel tr"));
                 c.Open("/MelveVo/ContactList.aspx");
                 Assert.Contains("Kochi", c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kavya Menon")).Text);
+
+                // the list's search finds the two on each choice of its search-by list
+                foreach (string[] search in new[] { new[] { "Name", "menon" }, new[] { "Mobile", "98765" }, new[] { "E-Mail", "@menon" }, new[] { "City", "ko" } })
+                {
+                    c.Select(P + "CboSortBy", search[0]);
+                    c.Type(P + "TxtSearch", search[1]);
+                    Assert.Equal("2 found", c.Find(P + "spnFoundResult").Text);
+                    Assert.Equal(new[] { "Kavya Menon", "Kiran Menon" }, c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Where(r => r.Displayed).Select(r => r.FindElements(By.TagName("td"))[1].Text));
+                }
+                // one deleted from the list; the user's own profile refused
+                c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kiran Menon")).Click();
+                c.Driver.FindElement(By.LinkText("Delete")).Click();
+                Assert.Equal("Delete the selected contact?", c.Alert());
+                c.Wait(() => !c.Find("#tblContacts").Text.Contains("Kiran"));
+                c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Office")).Click();
+                c.Driver.FindElement(By.LinkText("Delete")).Click();
+                Assert.Equal("Delete the selected contact?", c.Alert());
+                Assert.Equal("User Profile can not be deleted !", c.Alert());
             }
         }
 
-        // A contacts' Excel sheet as the import takes it: the headings in row 4, a contact with her three addresses below.
+        // A contacts' Excel sheet as the import takes it: the headings in row 4, two contacts with their three addresses below.
         static string ContactsSheet(string dir)
         {
             var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
@@ -744,13 +765,14 @@ namespace Tests.Part018
                 names.AddRange("FlatNo BuildingNo BuildingName Street AreaTaluka CityDistrict State Country PinCode".Split(' ').Select(n => place + n));
             var sheet = book.CreateSheet("Contacts");
             var heads = sheet.CreateRow(3);
-            var row = sheet.CreateRow(4);
-            var values = new System.Collections.Generic.Dictionary<string, string> { { "FirstName", "Kavya" }, { "LastName", "Menon" }, { "Gender", "Female" },
-                { "Mobile1", "9876501234" }, { "BusinessCityDistrict", "Ernakulam" }, { "HomeCityDistrict", "Kochi" }, { "OtherCityDistrict", "Thrissur" } };
-            for (int i = 0; i < names.Count; i++)
+            for (int i = 0; i < names.Count; i++) heads.CreateCell(i).SetCellValue(names[i]);
+            string[][] people = { new[] { "Kavya", "9876501234", "Kochi" }, new[] { "Kiran", "9876505678", "Kollam" } };
+            for (int p = 0; p < people.Length; p++)
             {
-                heads.CreateCell(i).SetCellValue(names[i]);
-                row.CreateCell(i).SetCellValue(values.ContainsKey(names[i]) ? values[names[i]] : "");
+                var row = sheet.CreateRow(4 + p);
+                var values = new System.Collections.Generic.Dictionary<string, string> { { "FirstName", people[p][0] }, { "LastName", "Menon" }, { "Gender", "Female" },
+                    { "Mobile1", people[p][1] }, { "EmailAddress1", people[p][0] + "@menon.example" }, { "BusinessCityDistrict", "Ernakulam" }, { "HomeCityDistrict", people[p][2] }, { "OtherCityDistrict", "Thrissur" } };
+                for (int i = 0; i < names.Count; i++) row.CreateCell(i).SetCellValue(values.ContainsKey(names[i]) ? values[names[i]] : "");
             }
             Directory.CreateDirectory(dir);
             string path = Path.Combine(dir, "Contacts.xls");
@@ -1115,13 +1137,15 @@ namespace Tests.Part018
         }
 
         // Add sub type with nothing picked in the setup's tree is refused; a document type picked there, then renamed
-        // (Modify, OK); the department tree's links worked.
+        // (Modify, OK); the department tree's links worked. The edition (not 2) shows none of what it undoes: the security
+        // levels' ticks, versions, check-in/out.
         [Fact]
         public void ADocumentTypePickedInTheSetupsTreeIsRenamed()
         {
             using (Chromium c = EnterDms())
             {
                 c.Open("/MelveVo/setup.aspx");
+                Assert.Equal(new bool[8], c.Driver.FindElements(By.CssSelector("[id*=Chklevel], [id$=ChkDocVersion], [id$=ChkCheckinOut]")).Select(b => b.Displayed));
                 c.Click(P + "BtnAddChild");
                 Assert.Equal("Please Select a Document Type.", c.Alert());
                 c.ClickAndWait(c.Driver.FindElement(By.LinkText("Others")));
