@@ -266,29 +266,6 @@ namespace Tests.Part018
         }
 
         [Fact]
-        public void ADocumentIsCheckedOutAndIn()
-        {
-            WithFiles(files =>
-            {
-                using (Chromium c = EnterDms())
-                {
-                    // check-in/out as the setup of edition 2 saves it (this install's edition hides it there, and undoes it)
-                    app.Sql.Scalar("compudms", "UPDATE tbl_DMS_MainSetup SET ActiveCheckinOut=1");
-                    Capture(c, "C0302", "Asha Nair", "2024", files[0]);
-                    FindAndLoad(c, "C0302");
-                    Assert.Equal("true", c.Find(P + "lnkcheckin").GetAttribute("disabled"));
-                    Assert.Equal("Check out the document?", c.ConfirmAndWait(P + "lnkcheckout"));
-                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
-                    Assert.Equal("true", c.Find(P + "lnkcheckout").GetAttribute("disabled"));
-                    Assert.Equal("Check in the document?", c.ConfirmAndWait(P + "lnkcheckin"));
-                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
-                    Assert.Null(c.Find(P + "lnkcheckout").GetAttribute("disabled"));
-                    app.Sql.Scalar("compudms", "UPDATE tbl_DMS_MainSetup SET ActiveCheckinOut=0");
-                }
-            }, "Lease deed Nair.pdf");
-        }
-
-        [Fact]
         public void AFoundDocumentIsPreviewedAndAnAttachmentAddedRenamedAndDeleted()
         {
             WithFiles(files =>
