@@ -52,7 +52,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
     {
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
 
-        q = Request.QueryString;
+        q = new QueryStringEncryption(Request.QueryString.ToString()).QueryString;
         frn = new frontEndFunctions(2);
 
         frn.ManagePageKeyDown(this);
@@ -211,7 +211,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             BtnSave.Attributes.Add("onclick", "if(!validValue() || !validateDateRange('" + txtFilingDate.ClientID +
                 "','" + HdnMin.ClientID + "','" + HdnMax.ClientID + "')){return false;} else return hidebutton();");
 
-        BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + q.ToString() + "';return false;");
+        BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + Request.QueryString.ToString() + "';return false;");
 
         BtnRemarkEntry.Attributes.Add("onclick", "showDialog('ReturnRemarkForm.aspx?CodeNo=" + CodeNo + "&SoftwareId=" + ((int)SwNo).ToString() + "&sYear=" + DdlAssYear.SelectedItem.Value + "','RR','dialogHeight:600px;dialogWidth:800px' ," +
             "   function(){window.location.href='ReturnFilingForm.aspx?" + Request.QueryString.ToString() + "';});return false;");
@@ -847,7 +847,7 @@ public partial class Master_OfficeAssistance_ReturnFilingFormNw : System.Web.UI.
             BtnCancelEdit.Style.Add(HtmlTextWriterStyle.Display, "");
             BtnSave.Text = "Update";
             BtnSave.Enabled = true;
-            BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + q.ToString() + "';return false;");
+            BtnCancelEdit.Attributes.Add("onclick", "CancelEdit();window.location.href='ReturnFilingForm.aspx?" + Request.QueryString.ToString() + "';return false;");
             ViewState["RetId"] = gro.Cells[16].Text;
 
 

@@ -47,15 +47,16 @@ public class Master_OfficeAssistance_fvu_Download : System.Web.UI.Page
         {
             CodeNo = Session["CodeNo"].ToString();
         }
+        QueryStringEncryption Request1 = new QueryStringEncryption(Request.QueryString.ToString());
         if(Request.QueryString.Count > 0)
         {
             if (Session["DeductorCode"] != null)
             {
                 CodeNo = Session["DeductorCode"].ToString();
             }
-            if (Request.QueryString["CodeNo"] != null)
+            if (Request1.QueryString["CodeNo"] != null)
             {
-                CodeNo = Request.QueryString["CodeNo"].ToString().Trim();
+                CodeNo = Request1.QueryString["CodeNo"].ToString().Trim();
                 if (Request.QueryString["FYear"] != null)
                 {
                     string strFYear = Request.QueryString["FYear"].ToString().Trim();

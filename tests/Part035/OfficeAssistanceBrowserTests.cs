@@ -196,6 +196,69 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 133: the dashboard's Return filing (new) through the old party selection (FrmSelect_Party): each of two parties,
+        // OK'd, opens in the register, where a return is saved and listed; the selection's Group lists the group typed.
+        [Fact]
+        public void ReturnsOfTwoPartiesAreSavedInTheRegisterThroughThePartySelectionAndItsGroupListsThem()
+        {
+            Party("OQ01", "Grouped Filer", "M", "1980-05-01", "ABCPQ1234K");
+            Party("OQ02", "Grouped Second", "F", "1985-01-01", "ABCPQ2234K");
+            Party("OQ03", "Ungrouped Filer", "F", "1986-01-01", "ABCPQ3234K");
+            app.Sql.Scalar("CalriMex", "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('OQG', 'Filing group', 'OQG'); UPDATE pmnam SET GRPNO = 'OQG' WHERE codeno IN ('OQ01', 'OQ02')");
+            using (var c = Dashboard(app))
+            {
+                foreach (string code in new[] { "OQ01", "OQ02" })
+                {
+                    c.ClickAndWait("#Button12");
+                    c.Driver.FindElement(By.XPath("//tr[td='" + code + "']")).Click();
+                    c.ClickAndWait("#BtnOk");
+                    c.WaitForPage("/ReturnFilingFormNw.aspx");
+                    c.Click("#RblFilingMode_2");
+                    c.Type("#txtFilingDate", "15/07/2024");
+                    c.Leave("#txtFilingDate");
+                    c.Type("#txtAckNo", "12345678901234" + code[3]);
+                    c.ClickAndWait("#BtnSave");
+                    Assert.Contains("12345678901234" + code[3], c.Find("#GvDetail").Text);
+                    c.Open("/Master/OfficeAssistance/Default.aspx");
+                }
+                c.ClickAndWait("#Button12");
+                c.Click("#BtnGroupCode");
+                c.Prompt("OQG");
+                c.WaitForPage("/partyselection.aspx");
+                c.Find("#PartyList a[data-code='OQ01']");
+                Assert.Equal(new[] { "OQ01", "OQ02" }, c.Driver.FindElements(By.CssSelector("#PartyList a[data-code^='OQ0']")).Select(a => a.GetAttribute("data-code")).OrderBy(x => x));
+            }
+        }
+
+        // Issue 133: the dashboard's FVU download through the old party selection: each of two deductors, OK'd, opens with its
+        // name and TAN, and Download asks TRACES (refusing here) with the deductor's log-in the office keeps.
+        [Fact]
+        public void FvuDownloadOfTwoDeductorsReachedThroughThePartySelectionAsksTraces()
+        {
+            foreach (string code in new[] { "OF01", "OF02" })
+            {
+                app.Sql.Scalar("CalriMex", "INSERT INTO pmnam (codeno, name, statu, tax, tds, Tan) VALUES ('" + code + "', 'Deductor " + code + "', '01', 1, 1, 'JPRO" + code.Substring(2) + "345C')");
+                app.Sql.Scalar("CompuTds", "INSERT INTO tbl_tds_TanRegInfo (DeductorCode, Tan_UserId, Tan_Password_New) VALUES ('" + code + "', 'USER" + code + "', 'pw')");
+            }
+            using (var c = Dashboard(app))
+                foreach (string code in new[] { "OF01", "OF02" })
+                {
+                    c.Open("/Master/OfficeAssistance/Default.aspx");
+                    c.ClickAndWait("#bttnfvu");
+                    c.Driver.FindElement(By.XPath("//tr[td='" + code + "']")).Click();
+                    c.ClickAndWait("#BtnOk");
+                    c.WaitForPage("/fvu_Download.aspx");
+                    Assert.Equal("Deductor " + code, c.Find("#lblName").Text);
+                    Assert.Equal("JPRO" + code.Substring(2) + "345C", c.Find("#hdnTAN").GetAttribute("value"));
+                    c.Type("#txtPrn", "123456789012345");
+                    c.Select("#ddlAYear", "2023-24");
+                    c.Click("#rblForm_1");
+                    c.Click("#rblQtr_1");
+                    c.ClickAndWait("#Button5");
+                    Assert.Contains("The TRACES site", c.Find("#lblresult").Text);
+                }
+        }
+
         // The row of the page's grid that has a cell of the text; clicked, the page's row script picks its entry.
         static IWebElement Row(Chromium c, string cell)
         {

@@ -2,7 +2,17 @@
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor.SearchControl" TagPrefix="zs" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Select Party</title></head>
+<head runat="server"><title>Select Party</title>
+<script type="text/javascript">
+    // Group: the groups' codes typed (separated by commas) go to the page, which lists their parties; Cancel Selection lists all.
+    function grpCode(id) {
+        var h = document.getElementById(id), g = h.value == "All" ? prompt("Group codes, separated by commas", "") : "All";
+        if (!g) return false;
+        h.value = g;
+        return true;
+    }
+</script>
+</head>
 <body>
     <form id="form1" runat="server">
         <asp:Label ID="lblHeader" runat="server" />
