@@ -123,7 +123,7 @@ public partial class FormSt_5 : System.Web.UI.Page
         // a name missing from the row throws ArgumentException.
         string[] FldArr = FieldNames.Split('~');
         for (int i = 0; i < FldArr.Length; i++)
-            Txt[i].Text = Dr[FldArr[i]].ToString().Trim();
+            Txt[i].Text = Dr[FldArr[i]] is DateTime ? ((DateTime)Dr[FldArr[i]]).ToShortDateString() : Dr[FldArr[i]].ToString().Trim();
     }
 
     protected void btnExit_Click(object sender, EventArgs e)

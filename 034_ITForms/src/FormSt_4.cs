@@ -151,7 +151,7 @@ public class FormSt_4 : System.Web.UI.Page
         // Loops over the field names, so a text box list shorter than the names throws
         // IndexOutOfRangeException.
         for (int i = 0; i < Fnames.Length; i++)
-            (Txt[i]).Text = Dr[Fnames[i]].ToString().Trim();
+            (Txt[i]).Text = Dr[Fnames[i]] is DateTime ? ((DateTime)Dr[Fnames[i]]).ToShortDateString() : Dr[Fnames[i]].ToString().Trim();
     }
     protected void btnExit_Click(object sender, EventArgs e)
     {

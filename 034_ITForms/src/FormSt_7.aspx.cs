@@ -103,7 +103,7 @@ public partial class FormSt_7 : System.Web.UI.Page
        private void FillData(DataRow Dr, string FieldNames, params TextBox[] Txt) {
 		string [] Fields = FieldNames.Split('~');
 		for(int i= 0; i < Fields.Length; i++)
-			Txt[i].Text = Dr[Fields[i]].ToString().Trim();
+			Txt[i].Text = Dr[Fields[i]] is DateTime ? ((DateTime)Dr[Fields[i]]).ToShortDateString() : Dr[Fields[i]].ToString().Trim();
 	}
 
        protected void btnExit_Click(object sender, EventArgs e)

@@ -91,7 +91,7 @@ namespace ServePrint
                 {
                     string c = col.ColumnName.ToLower();
                     if (c == "srno" || c == "userid" || c == "clientid" || c == "codeno" || c == "assyear") continue;
-                    Line((++no).ToString() + ".", col.ColumnName, Convert.ToString(dr[col]));
+                    Line((++no).ToString() + ".", col.ColumnName, dr[col] is DateTime ? ((DateTime)dr[col]).ToString("dd/MM/yyyy") : Convert.ToString(dr[col]));
                 }
         }
 

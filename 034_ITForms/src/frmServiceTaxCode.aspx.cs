@@ -158,7 +158,7 @@ public partial class ITForms_frmServiceTaxCode : System.Web.UI.Page, System.Web.
                 txtDoorANDFlatANDBlock.Text = dr["block"].ToString();
                 txtRoadANDStreetANDLocalityANDTown.Text = dr["Town"].ToString();
                 txtLocationCode.Text = dr["LocationCode"].ToString();
-                txtDate.Text = dr["Date"].ToString();
+                txtDate.Text = dr["Date"] is DateTime ? ((DateTime)dr["Date"]).ToShortDateString() : dr["Date"].ToString();
                 txtNameofBuildingANDVillage.Text = dr["Village"].ToString();
                 txtMainPostOffice.Text = dr["PostOffice"].ToString();
                 txtEmailAddress.Text = dr["Email"].ToString();

@@ -457,6 +457,44 @@ namespace Tests.Part034
             }
         }
 
+        // The service-tax forms ST-4, ST-5, ST_7, the service tax code and A-STR-1/2 saved and printed with a date whose day is
+        // past 12 typed day first, and opened again with it (A-STR's box writes it dd-Mon-yyyy as it is left).
+        [Fact]
+        public void ServiceTaxFormsAreSavedPrintedAndOpenedAgainWithADayFirstDate()
+        {
+            Party("BSTD", "01", "Jaipur");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CompuServe")))
+            {
+                con.Open();
+                new SqlCommand("DELETE FROM tbl_srv_FormMaster WHERE CodeNo = 'BSTD'; INSERT INTO tbl_srv_FormMaster (CodeNo, Period, AssName, Comm_City) VALUES ('BSTD', 1, 'PARTY BSTD', 'JAIPUR')", con).ExecuteNonQuery();
+            }
+            using (var c = Dashboard("BSTD"))
+            {
+                c.ClickAndWait("#BtnSer");
+                foreach (var f in new[] { new[] { "Form ST-4", "/ITForms/FormST-4.aspx", "#txtAppDate", "#btnPreview", "#btnExit", "25/11/2024" },
+                    new[] { "Form ST-5", "/ITForms/FormSt-5.aspx", "#txtAppDate", "#btnPreview", "#btnExit", "25/11/2024" },
+                    new[] { "Form ST_7", "/ITForms/FormSt_7.aspx", "#txtAppealDate", "#btnPreview", "#btnExit", "25/11/2024" },
+                    new[] { "frmServiceTaxCode", "/ITForms/frmServiceTaxCode.aspx", "#txtDate", "#Button2", "#btnBack", "25/11/2024" },
+                    new[] { "frmFormASTR1", "/ITForms/frmFormASTR1.aspx", "#TxtDate", "#BttnPrintASTR1", "#btnExit", "25-Nov-2024" },
+                    new[] { "frmFormASTR2", "/ITForms/frmFormASTR2.aspx", "#TxtDate", "#Button2", "#btnExit", "25-Nov-2024" } })
+                {
+                    Create(c, f[0], f[1]);
+                    c.Type(f[2], "25/11/2024");
+                    c.Leave(f[2]);
+                    c.ClickAndWait(f[3]);
+                    Assert.Contains("25/11/2024", c.Downloaded("form.rtf"));
+                    c.ClickAndWait(f[4]);
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    Row(c, f[0]);
+                    c.ClickAndWait("#BtnEdit");
+                    c.WaitForPage(f[1]);
+                    Assert.Equal(f[5], c.Find(f[2]).GetAttribute("value"));
+                    c.ClickAndWait(f[4]);
+                    c.WaitForPage("/ITForms/Default.aspx");
+                }
+            }
+        }
+
         // Form 35 saved with question 4 answered "2" (its details closed), then answered "1": the details typed are saved with it,
         // and printed with its order's and filing's dates day first.
         [Fact]

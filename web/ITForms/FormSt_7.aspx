@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Inherits="FormSt_7" %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Culture="en-GB" Inherits="FormSt_7" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="ITForms_frmServiceTaxCode" %>
+<%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="ITForms_frmServiceTaxCode" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="btnAddress" runat="server" Text="Select address" />
