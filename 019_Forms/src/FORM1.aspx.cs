@@ -100,7 +100,12 @@ public class MireBex_Forms_FORM1 : System.Web.UI.Page
 
     private void updateData()
     {
-        String qryString = "update tbl_Frm_Form1 set " + SqlName(nvc["field"]) + "='" + SqlText(nvc["value"]) + "' where partycode='" + SqlText(_partyCode) + "' and assyear='" + SqlText(_assYear) + "' and recid=" + SqlNumber(_entryId) + "";
+        string value = nvc["value"];
+        DateTime date;
+        // a date typed day first is written as the page's culture (en-GB) reads it, whatever the server's date format
+        if ((nvc["field"] == "VerDate" || nvc["field"] == "FOrigDate") && DateTime.TryParse(value, out date))
+            value = date.ToString("yyyyMMdd");
+        String qryString = "update tbl_Frm_Form1 set " + SqlName(nvc["field"]) + "='" + SqlText(value) + "' where partycode='" + SqlText(_partyCode) + "' and assyear='" + SqlText(_assYear) + "' and recid=" + SqlNumber(_entryId) + "";
 
         if (nvc["field"] == "VerDate" || nvc["field"] == "FOrigDate")
             if (nvc["value"] == "")
@@ -136,11 +141,11 @@ public class MireBex_Forms_FORM1 : System.Web.UI.Page
                     {
                         if (j < dataTable.Columns.Count - 1)
                         {
-                            jsonString.Append("\"" + dataTable.Columns[j].ColumnName.ToString() + "\":\"" + dataTable.Rows[i][j].ToString().Replace("\\", "\\\\").Replace("\"", "\\\"") + "\",");
+                            jsonString.Append("\"" + dataTable.Columns[j].ColumnName.ToString() + "\":\"" + (dataTable.Rows[i][j] is DateTime ? ((DateTime)dataTable.Rows[i][j]).ToShortDateString() : dataTable.Rows[i][j].ToString()).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\",");
                         }
                         else if (j == dataTable.Columns.Count - 1)
                         {
-                            jsonString.Append("\"" + dataTable.Columns[j].ColumnName.ToString() + "\":\"" + dataTable.Rows[i][j].ToString().Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
+                            jsonString.Append("\"" + dataTable.Columns[j].ColumnName.ToString() + "\":\"" + (dataTable.Rows[i][j] is DateTime ? ((DateTime)dataTable.Rows[i][j]).ToShortDateString() : dataTable.Rows[i][j].ToString()).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
                         }
                     }
                     /*end Of String*/

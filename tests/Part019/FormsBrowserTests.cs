@@ -71,7 +71,8 @@ namespace Tests.Part019
             }
         }
 
-        // Form 1: its fields saved as they change, two tax payments typed in its annexure's grid, all printed.
+        // Form 1: its fields saved as they change (its dates typed day first), two tax payments typed in its annexure's grid, all
+        // printed, and the dates shown again as typed when it is opened again.
         [Fact]
         public void Form1WithTwoTaxPaymentsIsSavedAndPrinted()
         {
@@ -80,7 +81,11 @@ namespace Tests.Part019
                 string entry = Convert.ToString(app.Sql.Scalar("CompuData", "SELECT RecId FROM tbl_Frm_Form1 WHERE PartyCode = 'B01F'"));
                 c.Type("#DeclarantFirstName", "RAVI");
                 c.Select("#Status", "Individual");
-                c.Wait(() => Convert.ToString(app.Sql.Scalar("CompuData", "SELECT DeclarantFirstName + Status FROM tbl_Frm_Form1 WHERE RecId = " + entry)) == "RAVI1");
+                c.Type("#FOrigDate", "05/11/2024");
+                c.Type("#VerDate", "25/11/2024");
+                c.Leave("#VerDate");
+                c.Wait(() => Convert.ToString(app.Sql.Scalar("CompuData", "SELECT DeclarantFirstName + Status + CONVERT(varchar, FOrigDate, 112) + " +
+                    "CONVERT(varchar, VerDate, 112) FROM tbl_Frm_Form1 WHERE RecId = " + entry)) == "RAVI12024110520241125");
 
                 var before = new List<string>(c.Driver.WindowHandles);
                 c.Driver.FindElement(By.LinkText("TaxPayment")).Click();
@@ -107,6 +112,11 @@ namespace Tests.Part019
                 Assert.Contains("Individual", rtf);
                 Assert.Contains("0510308", rtf);
                 Assert.Contains("7000", rtf);
+                Assert.Contains("05/11/2024", rtf);
+                Assert.Contains("25/11/2024", rtf);
+                Form15CABrowserTests.Create(c, "B01F", 70, "/MireBex/Forms/FORM1.aspx");
+                c.Wait(() => c.Find("#VerDate").GetAttribute("value") == "25/11/2024");
+                Assert.Equal("05/11/2024", c.Find("#FOrigDate").GetAttribute("value"));
             }
         }
 

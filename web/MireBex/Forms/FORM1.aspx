@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Inherits="MireBex_Forms_FORM1" %>
+<%@ Page Language="C#" Culture="en-GB" Inherits="MireBex_Forms_FORM1" %>
 <html><head runat="server"><title>FORM NO. 1</title></head><body>
 <form id="form1" runat="server">
 <asp:Label ID="labelError" runat="server" />
