@@ -61,6 +61,8 @@ public partial class Master_OfficeAssistance_ReturnRemarkForm : System.Web.UI.Pa
         frn = new frontEndFunctions();
         dcn = new dataConnSQL(0, 0);
         q = frn.FQSDecrypt(Request.QueryString);
+        // The GST dashboard's module (GSTONE) takes the form's GST returns and periods (GSTr2a); its remarks stand under GST (Gst).
+        if (q["SoftwareId"] == ((int)sSoftwares.GSTONE).ToString()) q["SoftwareId"] = ((int)sSoftwares.GSTr2a).ToString();
         if(Session["SoftType"] != null && Session["SoftType"].ToString().Trim().ToUpper() == "ONLINE")
         {
             UserId = Convert.ToInt32(Session["UserId"]);
@@ -96,6 +98,7 @@ public partial class Master_OfficeAssistance_ReturnRemarkForm : System.Web.UI.Pa
 
             if (q.Count > 0)
             {
+                if (SwNo == sSoftwares.GSTr2a) SwI = (int)sSoftwares.Gst;
                 if (DrpSw.Items.FindByValue(SwI.ToString()) != null)
                 {
                     DrpSw.Items.FindByValue(SwI.ToString()).Selected = true;
@@ -148,7 +151,7 @@ public partial class Master_OfficeAssistance_ReturnRemarkForm : System.Web.UI.Pa
             txtCodeNo.Attributes.Add("onbeforedeactivate", "return CheckCodeInMaster(this," + LblName.ClientID + "," + UserId + ",1)");
             txtCodeNo.Attributes.Add("onblur", "return CheckCodeInMaster(this," + LblName.ClientID + "," + UserId +",1)");               
         }
-        if (SwNo == sSoftwares.VatClient)
+        if (SwNo == sSoftwares.VatClient || SwNo == sSoftwares.GSTr2a)
         {
             RadioButtonList2.AutoPostBack = true;
         }

@@ -618,7 +618,7 @@ namespace Tests.Part035
         }
 
         // Issue 114: Bulk remarks: two parties ticked in the multi-party picker are given one remark (the reason "Return not
-        // due"), entered in the register for each.
+        // due"), entered in the register for each; issue 133: from the GST dashboard, under GST with the return and period chosen.
         [Fact]
         public void BulkRemarkIsGivenToThePartiesPicked()
         {
@@ -626,19 +626,32 @@ namespace Tests.Part035
             Party("OR02", "Remark Two", "F", "1981-05-01", "ABCPR2234K");
             using (var c = Dashboard(app))
             {
-                c.ClickAndWait("#btnBulkRemark");
-                foreach (string code in new[] { "OR01", "OR02" })
-                    c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
-                c.ClickAndWait("#btnOk");
-                c.WaitForPage("/ReturnRemarkForm.aspx");
-                Assert.Contains("[OR02] : - Remark Two", c.Find("#LblName").Text);
-                c.Select("#CmbReason", "Return not due");
-                c.Click("#BtnOK");
-                string said = c.Alert();
-                Assert.Contains("[OR01] :-   Data Successfully Save", said);
-                Assert.Contains("[OR02] :-   Data Successfully Save", said);
+                string dashboard = c.Driver.Url;
+                foreach (bool gst in new[] { false, true })
+                {
+                    c.Driver.Navigate().GoToUrl(dashboard);
+                    if (gst) c.ClickAndWait("#BtnGst");
+                    c.ClickAndWait("#btnBulkRemark");
+                    foreach (string code in new[] { "OR01", "OR02" })
+                        c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='" + code + "']//input")).Click();
+                    c.ClickAndWait("#btnOk");
+                    c.WaitForPage("/ReturnRemarkForm.aspx");
+                    Assert.Contains("[OR02] : - Remark Two", c.Find("#LblName").Text);
+                    if (gst)
+                    {
+                        Assert.Equal("GST", new SelectElement(c.Find("#DrpSw")).SelectedOption.Text);
+                        c.ClickAndWait(c.Driver.FindElementByXPath("//label[text()='GSTR-3B']"));
+                        c.Driver.FindElementByXPath("//label[text()='May']").Click();
+                    }
+                    c.Select("#CmbReason", "Return not due");
+                    c.Click("#BtnOK");
+                    string said = c.Alert();
+                    Assert.Contains("[OR01] :-   Data Successfully Save", said);
+                    Assert.Contains("[OR02] :-   Data Successfully Save", said);
+                }
             }
-            Assert.Equal("2", "" + app.Sql.Scalar("CalriMex", "SELECT COUNT(*) FROM tblReturnFilingMaster WHERE CodeNo IN ('OR01', 'OR02') AND ReturnType = 99 AND SNo = '2'"));
+            Assert.Equal("2", "" + app.Sql.Scalar("CalriMex", "SELECT COUNT(*) FROM tblReturnFilingMaster WHERE CodeNo IN ('OR01', 'OR02') AND ReturnType = 99 AND SNo = '2' AND SoftwareId = 1"));
+            Assert.Equal("2", "" + app.Sql.Scalar("CalriMex", "SELECT COUNT(*) FROM tblReturnFilingMaster WHERE CodeNo IN ('OR01', 'OR02') AND ReturnType = 99 AND SNo = '2' AND SoftwareId = 16 AND FormNo = 'GSTR3B' AND QuarterNo = 9"));
         }
     }
 }
