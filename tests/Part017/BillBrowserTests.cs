@@ -99,6 +99,20 @@ namespace Tests.Part017
             Posted(c, () => c.Click("#BtnSave"));
         }
 
+        // From the first screen, the bill page's Search: the party's bills listed and printed (Print), in the file the company's
+        // format gives; back on the first screen.
+        static string SearchPrinted(Chromium c, string party, string file)
+        {
+            Posted(c, () => c.Click("#BtnBill"));
+            Posted(c, () => c.Click("#BtnSearch"));
+            c.Type("#TxtCodeNo", party);
+            Posted(c, () => c.Leave("#TxtCodeNo"));
+            Posted(c, () => c.Click("#btnprint"));
+            string text = c.Downloaded(file);
+            c.Open("/Bill/FrmFirstScreen.aspx");
+            return text;
+        }
+
         // The button clicked (it posts the page), the PDF the page then opens in a window of its own: its text.
         static string Pdf(Chromium c, string button)
         {
@@ -181,10 +195,11 @@ namespace Tests.Part017
             }
         }
 
+        // A company of the default format (the formats other tests add not chosen); each party's bills also printed from the bill search.
         [Fact]
         public void BillsAndReceiptsArePrintedAsARangeAndByNumber()
         {
-            using (var c = FirstScreen("Mehta & Co", "MC/", "M001", "Mehta Steels"))
+            using (var c = FirstScreen("Mehta & Co", "MC/", "M001", "Mehta Steels", "DDlbillformat", "-2"))
             {
                 Bill(c, "M001", "1000");
                 Bill(c, "M001", "2000");
@@ -237,6 +252,18 @@ namespace Tests.Part017
                 rtf = c.Downloaded("clt.rtf");
                 Assert.Contains("MC/2", rtf);
                 Assert.Contains("2360.00", rtf);
+                Assert.DoesNotContain("MC/3", rtf);
+
+                // Each party's bills printed from the bill search.
+                Query("INSERT INTO pmnam (codeno, name) VALUES ('M002', 'Mehta Foods')");
+                c.Open("/Bill/FrmFirstScreen.aspx");
+                Bill(c, "M002", "4000");
+                rtf = SearchPrinted(c, "M001", "clt.rtf");
+                Assert.Contains("MC/1", rtf);
+                Assert.Contains("MC/3", rtf);
+                Assert.DoesNotContain("MC/4", rtf);
+                rtf = SearchPrinted(c, "M002", "clt.rtf");
+                Assert.Contains("MC/4", rtf);
                 Assert.DoesNotContain("MC/3", rtf);
             }
         }
@@ -573,11 +600,12 @@ namespace Tests.Part017
         }
 
         // A bill in the company's own format previewed from the bill page (~/Bill/AjaxBill.aspx, Action 7) and printed from
-        // the first screen's Print bills (range) (~/Bill/frmSelectBillNoRange.aspx) is dated day first, as its PDF.
+        // the first screen's Print bills (range) (~/Bill/frmSelectBillNoRange.aspx) is dated day first, as its PDF; each
+        // party's bills printed from the bill search in that format.
         [Fact]
         public void ABillInTheCompanysOwnFormatIsPreviewedAndRangePrintedDatedDayFirst()
         {
-            string format = OwnFormat("Dated format", "Dated [DATE]");
+            string format = OwnFormat("Dated format", "Dated [DATE] [NAME]");
             using (var c = FirstScreen("Sharma & Co", "SH/", "S051", "Sharma Mills", "DDlbillformat", format))
             {
                 Posted(c, () => c.Click("#BtnBill"));
@@ -594,6 +622,16 @@ namespace Tests.Part017
                 c.Type("#txtbto", "1");
                 Posted(c, () => c.Click("#btnshowbill"));
                 Assert.Contains("Dated 15/06/2024", c.Downloaded("Bill.rtf"));
+
+                Query("INSERT INTO pmnam (codeno, name) VALUES ('S052', 'Sharma Forge')");
+                Posted(c, () => c.Click("#btnexit"));
+                Bill(c, "S052", "4000");
+                string rtf = SearchPrinted(c, "S051", "Bill.rtf");
+                Assert.Contains("Dated 15/06/2024 Sharma Mills", rtf);
+                Assert.DoesNotContain("Sharma Forge", rtf);
+                rtf = SearchPrinted(c, "S052", "Bill.rtf");
+                Assert.Contains("Sharma Forge", rtf);
+                Assert.DoesNotContain("Sharma Mills", rtf);
             }
         }
 

@@ -1,5 +1,6 @@
 <%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="IxriRio_FrmBillSearch" %>
 <html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
 <asp:DropDownList ID="DDLstAssYear" runat="server" OnSelectedIndexChanged="DDLstAssYear_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem>2025-2026</asp:ListItem><asp:ListItem>2024-2025</asp:ListItem><asp:ListItem>2023-2024</asp:ListItem><asp:ListItem>2022-2023</asp:ListItem><asp:ListItem>2021-2022</asp:ListItem><asp:ListItem>2020-2021</asp:ListItem><asp:ListItem>2019-2020</asp:ListItem><asp:ListItem>2018-2019</asp:ListItem><asp:ListItem>2017-2018</asp:ListItem></asp:DropDownList>
 <asp:GridView ID="GrdBillList" runat="server" AutoGenerateColumns="false" OnRowDataBound="GrdBillList_RowDataBound"><Columns>
