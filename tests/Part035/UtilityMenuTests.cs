@@ -21,7 +21,7 @@ namespace Tests.Part035
         }
 
         // Each link of the menu opens the page its feature names (the vendor's complaint and CMS windows say that the CMS
-        // is not set up, the CD key opens its window); the masters import's links reach the folder browser.
+        // is not set up, the CD key opens its window, where a made-up key is refused); the masters import's links reach the folder browser.
         [Fact]
         public void MenuLinksOpenTheirPages()
         {
@@ -57,6 +57,9 @@ namespace Tests.Part035
                 c.Driver.FindElementByLinkText("CD key").Click();
                 c.Driver.SwitchTo().Window(c.Wait(() => c.Driver.WindowHandles.Count == 2 ? c.Driver.WindowHandles[1] : null));
                 c.WaitForPage("/Master/Licence/FrmSwCDKey.aspx");
+                c.Type("#txtCDKey", "ABCD-1234-EFGH-5678");
+                c.Click("#Button2");
+                Assert.Equal("Invalid Licence Key", c.Alert());
             }
         }
 

@@ -4,6 +4,7 @@
 <head runat="server"><title>CD key</title></head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:Button ID="Button1" runat="server" Text="Later" OnClick="Button1_Click" />
         <asp:DropDownList ID="DropDownList1" runat="server" OnSelectedIndexChanged="DropDownList1_SelectedIndexChanged" AutoPostBack="true" />
         <asp:Label ID="Label1" runat="server" />
