@@ -110,6 +110,43 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 132: an individual and a firm added from the Forms module's party selection with their and their signatory's
+        // dates of birth typed day first, then modified on the party page (its own link back, ?CodeNo=) with the two dates
+        // swapped: each kept and shown again as typed.
+        [Fact]
+        public void PartiesDatesOfBirthTypedDayFirstAreKeptOnAddAndModify()
+        {
+            string may = "01/05/1980", feb = "14/02/1985";
+            Func<string, DateTime> day = d => DateTime.ParseExact(d, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            Func<string, string> shown = d => day(d).ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                foreach (string[] p in new[] { new[] { "DB1", "Individual" }, new[] { "DB2", "Firm" } })
+                {
+                    c.Open("/CalriMexV2/switchboard.aspx");
+                    c.Module("Forms");
+                    c.Select("#ddlStatus", p[1]);
+                    c.ClickAndWait("#btnAdd");
+                    c.Type("#TxtRefCodeNo", p[0]);
+                    c.Type("#TxtFirstName", "Born " + p[0]);
+                    foreach (string[] dates in new[] { new[] { may, feb }, new[] { feb, may } })
+                    {
+                        c.Type("#TxtDOB", dates[0]);
+                        c.Type("#txtSignDOB", dates[1]);
+                        c.ClickAndWait("#btnSaveDt");
+                        // the party made is opened in the module, the one modified marked selected on the party selection
+                        c.WaitForPage(dates[0] == may ? "/ITForms/Default.aspx" : "/PartySelection.aspx");
+                        Assert.Equal(day(dates[0]), Scalar("SELECT Birth FROM pmnam WHERE codeno = '" + p[0] + "'"));
+                        Assert.Equal(day(dates[1]), Scalar("SELECT SignDob FROM pmnam WHERE codeno = '" + p[0] + "'"));
+                        c.Open("/CalriMexV2/PartyCreation.aspx?CodeNo=" + p[0]);
+                        Assert.Equal(shown(dates[0]), c.Find("#TxtDOB").GetAttribute("value"));
+                        Assert.Equal(shown(dates[1]), c.Find("#txtSignDOB").GetAttribute("value"));
+                    }
+                }
+            }
+        }
+
         // A party group made from ManageGroup's Add/Modify (its window: a code already used refused), then two of all the
         // parties ticked and put into it by Update; of the two parties left in no group, one then put into it.
         [Fact]

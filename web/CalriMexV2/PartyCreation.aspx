@@ -1,4 +1,4 @@
-<%@ Page Language="C#" Inherits="CalriMexV2_PartyCreation" %>
+<%@ Page Language="C#" Culture="en-GB" Inherits="CalriMexV2_PartyCreation" %>
 <!DOCTYPE html>
 <html>
 <head runat="server"><title>Party</title></head>
