@@ -538,8 +538,10 @@ namespace Tests.Part018
             }
         }
 
+        // Issue 132: their birthday, anniversary and alert dates typed day first (the birthday's alert on the birthday, the
+        // anniversary's on the anniversary), kept, listed and shown again as typed.
         [Fact]
-        public void TwoContactsAreGivenAResidenceAndAnOfficeAddress()
+        public void TwoContactsAreGivenTheirDatesAResidenceAndAnOfficeAddress()
         {
             using (Chromium c = EnterDms())
             {
@@ -547,6 +549,8 @@ namespace Tests.Part018
                 c.Type(P + "TxtFirstName", "Office");
                 c.Leave(P + "TxtFirstName");
                 string[] names = { "Devika", "Suresh" }, boxes = { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" };
+                string[] dates = { "03/01/1979", "14/02/1985" }, dateBoxes = { "TxtBirthDate", "TxtAlertDate_Birth", "TxtAnniversaryDate", "TxtAlertDate_Anni" };
+                Func<string, int, string> dateOf = (name, box) => dates[(Array.IndexOf(names, name) + box / 2) % 2];
                 foreach (string name in names)
                 {
                     c.Open("/MelveVo/ContactList.aspx");
@@ -554,6 +558,11 @@ namespace Tests.Part018
                     c.WaitForPage("/AddContact.aspx");
                     c.Type(P + "TxtFirstName", name);
                     c.Leave(P + "TxtFirstName");
+                    for (int i = 0; i < dateBoxes.Length; i++)
+                    {
+                        c.Type(P + dateBoxes[i], dateOf(name, i).Replace("/", "")); // the box puts its separators in
+                        c.Leave(P + dateBoxes[i]);
+                    }
                     c.Click(P + "BttnAddress");
                     c.WaitForPage("/MelveVo/AddressMaster.aspx");
                     foreach (string box in boxes)
@@ -567,9 +576,14 @@ namespace Tests.Part018
                 foreach (string name in names)
                 {
                     c.Open("/MelveVo/ContactList.aspx");
-                    c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains(name)).Click();
+                    IWebElement row = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains(name));
+                    Assert.Contains(dateOf(name, 0), row.Text);
+                    row.Click();
                     c.Click(P + "lnkEditContact");
                     c.WaitForPage("/AddContact.aspx");
+                    for (int i = 0; i < dateBoxes.Length; i++)
+                        Assert.Equal(DateTime.ParseExact(dateOf(name, i), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture),
+                            c.Find(P + dateBoxes[i]).GetAttribute("value"));
                     c.Click(P + "BttnAddress");
                     c.WaitForPage("/MelveVo/AddressMaster.aspx");
                     foreach (string box in boxes)

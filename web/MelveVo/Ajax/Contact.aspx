@@ -1,3 +1,3 @@
-<%@ Page Language="C#" Inherits="MelveVo_Ajax_Contact" %>
+<%@ Page Language="C#" Culture="en-GB" Inherits="MelveVo_Ajax_Contact" %>
 <html><body><form id="form1" runat="server">
 </form></body></html>
