@@ -725,13 +725,49 @@ namespace Tests.Part018
                 Assert.Contains("Kochi", c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kavya Menon")).Text);
 
                 // the list's search finds the two on each choice of its search-by list
-                foreach (string[] search in new[] { new[] { "Name", "menon" }, new[] { "Mobile", "98765" }, new[] { "E-Mail", "@menon" }, new[] { "City", "ko" } })
+                Search(c, P, 1, new[] { "Name", "menon", "Kavya Menon", "Kiran Menon" }, new[] { "Mobile", "98765", "Kavya Menon", "Kiran Menon" },
+                    new[] { "E-Mail", "@menon", "Kavya Menon", "Kiran Menon" }, new[] { "City", "ko", "Kavya Menon", "Kiran Menon" });
+                // so do those of the user's family's From Contacts, where the two join it, of his family, of a group's Add
+                // Members, where they join the group, and of the group
+                c.Click("#ctl00_lnkUserProfile");
+                c.WaitForPage("/AddContact.aspx");
+                c.Click(P + "BttnFamily");
+                c.WaitForPage("/FamilyDetail.aspx");
+                string main = c.Driver.CurrentWindowHandle;
+                c.Click(P + "BttnImport");
+                c.SwitchToNewWindow(new[] { main });
+                c.WaitForPage("/ImportContacts.aspx");
+                Search(c, "#", 2, new[] { "Mobile", "05678", "Kiran Menon" }, new[] { "City", "koc", "Kavya Menon" }, new[] { "Name", "none such" }, new[] { "Name", "menon", "Kavya Menon", "Kiran Menon" });
+                var menons = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Where(r => r.Displayed).ToList();
+                for (int i = 0; i < 2; i++)
                 {
-                    c.Select(P + "CboSortBy", search[0]);
-                    c.Type(P + "TxtSearch", search[1]);
-                    Assert.Equal("2 found", c.Find(P + "spnFoundResult").Text);
-                    Assert.Equal(new[] { "Kavya Menon", "Kiran Menon" }, c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Where(r => r.Displayed).Select(r => r.FindElements(By.TagName("td"))[1].Text));
+                    menons[i].FindElement(By.CssSelector("input[type=checkbox]")).Click();
+                    menons[i].FindElement(By.CssSelector("input[type=text]")).SendKeys(new[] { "Sister", "Cousin" }[i]);
                 }
+                c.Click("input[value=Import]");
+                c.Driver.SwitchTo().Window(main);
+                c.Wait(() => c.Find("#tblContacts").Text.Contains("Kiran Menon"));
+                Search(c, P, 2, new[] { "Name", "kav", "Kavya Menon" }, new[] { "Relation", "cous", "Kiran Menon" }, new[] { "Mobile", "01234", "Kavya Menon" },
+                    new[] { "E-Mail", "kiran@", "Kiran Menon" }, new[] { "Name", "none such" });
+                c.Click("#ctl00_lnkGroups");
+                c.WaitForPage("/Group.aspx");
+                c.Driver.FindElement(By.LinkText("New Group")).Click();
+                c.WaitForPage("/GroupInfo.aspx");
+                c.Type("#TxtGroupName", "Menons");
+                c.Click("#BttnAddGroup");
+                Assert.Equal("Group Successfully Added.", c.Alert());
+                c.Open("/MelveVo/Group.aspx");
+                c.ClickAndWait(c.Find(P + "TblGroup").FindElement(By.LinkText("Menons")));
+                InOwnWindow(c, "a[onclick*=AddGroupMembers]", "/AddGroupMembers.aspx", () =>
+                {
+                    Search(c, "#", 1, new[] { "Mobile", "05678", "Kiran Menon" }, new[] { "City", "koc", "Kavya Menon" }, new[] { "Name", "none such" }, new[] { "Name", "menon", "Kavya Menon", "Kiran Menon" });
+                    foreach (IWebElement row in c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Where(r => r.Displayed).ToList()) row.Click();
+                });
+                c.Wait(() => c.Find("#tblContacts").Text.Contains("Kiran Menon"));
+                Search(c, P, 1, new[] { "Name", "kav", "Kavya Menon" }, new[] { "Mobile", "05678", "Kiran Menon" }, new[] { "E-Mail", "kiran@", "Kiran Menon" },
+                    new[] { "City", "koc", "Kavya Menon" }, new[] { "Name", "none such" });
+                c.Click("#ctl00_lnkContacts");
+                c.WaitForPage("/ContactList.aspx");
                 // one deleted from the list; the user's own profile refused
                 c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Kiran Menon")).Click();
                 c.Driver.FindElement(By.LinkText("Delete")).Click();
@@ -741,6 +777,19 @@ namespace Tests.Part018
                 c.Driver.FindElement(By.LinkText("Delete")).Click();
                 Assert.Equal("Delete the selected contact?", c.Alert());
                 Assert.Equal("User Profile can not be deleted !", c.Alert());
+            }
+        }
+
+        // The page's search: for each search (the search-by list's choice, the text typed, the names found) the rows shown by
+        // their name (in the cell given) and their count.
+        static void Search(Chromium c, string page, int nameCell, params string[][] searches)
+        {
+            foreach (string[] search in searches)
+            {
+                c.Select(page + "CboSortBy", search[0]);
+                c.Type(page + "TxtSearch", search[1]);
+                Assert.Equal(search.Length - 2 + " found", c.Find(page + "spnFoundResult").Text);
+                Assert.Equal(search.Skip(2), c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Where(r => r.Displayed).Select(r => r.FindElements(By.TagName("td"))[nameCell].Text));
             }
         }
 

@@ -7,7 +7,7 @@
 <a href="#" onclick="return AddGroupMembers();">Add Members</a>
 <asp:HiddenField ID="hdnGroupId" runat="server" />
 <asp:UpdateProgress ID="upgr" runat="server"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
-<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server"><asp:ListItem Value="1">Name</asp:ListItem><asp:ListItem Value="2">Mobile</asp:ListItem><asp:ListItem Value="3">E-Mail</asp:ListItem><asp:ListItem Value="5">City</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
 <asp:LinkButton ID="Lnk" OnClick="Lnk_Click" runat="server" Text="Members" />

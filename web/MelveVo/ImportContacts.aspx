@@ -15,7 +15,7 @@ function ImportSelected() {
 }
 </script>
 <form id="form1" runat="server">
-<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server"><asp:ListItem Value="2">Name</asp:ListItem><asp:ListItem Value="3">Mobile</asp:ListItem><asp:ListItem Value="4">City</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
 <asp:HiddenField ID="HdnRowIndex" runat="server" />

@@ -13,7 +13,7 @@ function AttribGrid(groupId, row) {
 <form id="form1" runat="server">
 <div id="dvSubHead" runat="server"></div>
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
-<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server"><asp:ListItem Value="1">Name</asp:ListItem><asp:ListItem Value="2">Mobile</asp:ListItem><asp:ListItem Value="3">City</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
 <asp:Panel ID="PaneGridHead" runat="server" />

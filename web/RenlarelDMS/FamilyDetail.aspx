@@ -5,7 +5,7 @@
 <asp:Button ID="BttnFamily" Text="Family" runat="server" />
 <asp:Button ID="BttnAddress" Text="Address" runat="server" />
 <asp:Button ID="BttnPInfo" Text="Personal Info" runat="server" />
-<asp:DropDownList ID="CboSortBy" runat="server" />
+<asp:DropDownList ID="CboSortBy" runat="server"><asp:ListItem Value="2">Name</asp:ListItem><asp:ListItem Value="1">Relation</asp:ListItem><asp:ListItem Value="3">Mobile</asp:ListItem><asp:ListItem Value="4">E-Mail</asp:ListItem></asp:DropDownList>
 <asp:TextBox ID="TxtSearch" runat="server" />
 <span id="spnFoundResult" runat="server"></span>
 <asp:HiddenField ID="HdnRowIndex" runat="server" />
