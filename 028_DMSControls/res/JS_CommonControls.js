@@ -3,11 +3,12 @@
 function $dc(id) { return document.getElementById(id); }
 function dateonfocus(id, fmt, sep) { $dc(id).select(); }
 function beforeenter(id, sep) { }
-// Puts the separator in after the day and the month as the digits are typed.
+// Puts the separator in after the day and the month as the digits are typed (a separator typed as well takes its place).
 function enterdata(id, fmt, sep) {
     var b = $dc(id), v = b.value, k = window.event ? window.event.keyCode : 0;
     if (k == 8 || k == 46 || fmt == 2) return;
-    if (v.length == 2 || v.length == 5) b.value = v + sep;
+    if (/[\/-][\/\-\.\s]/.test(v)) b.value = v = v.replace(/[\/-]([\/\-\.\s])/g, "$1");
+    if (((k >= 48 && k <= 57) || (k >= 96 && k <= 105)) && /^\d\d([\/-]\d\d)?$/.test(v)) b.value = v + sep;
 }
 // On leaving, a date given as digits only is written out with separators; an impossible date is cleared.
 function dateonleave(id, fmt, sep) {

@@ -519,7 +519,8 @@ namespace Tests.Part018
         }
 
         // Issue 132: their birthday, anniversary and alert dates typed day first (the birthday's alert on the birthday, the
-        // anniversary's on the anniversary), kept, listed and shown again as typed.
+        // anniversary's on the anniversary), kept, listed and shown again as typed. Issue 137: one contact's typed with their
+        // slashes, the other's as digits; a date that is none is refused (the box emptied).
         [Fact]
         public void TwoContactsAreGivenTheirDatesAResidenceAndAnOfficeAddress()
         {
@@ -529,7 +530,7 @@ namespace Tests.Part018
                 c.Type(P + "TxtFirstName", "Office");
                 c.Leave(P + "TxtFirstName");
                 string[] names = { "Devika", "Suresh" }, boxes = { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" };
-                string[] dates = { "03/01/1979", "14/02/1985" }, dateBoxes = { "TxtBirthDate", "TxtAlertDate_Birth", "TxtAnniversaryDate", "TxtAlertDate_Anni" };
+                string[] dates = { "25/11/1980", "05/11/2024" }, dateBoxes = { "TxtBirthDate", "TxtAlertDate_Birth", "TxtAnniversaryDate", "TxtAlertDate_Anni" };
                 Func<string, int, string> dateOf = (name, box) => dates[(Array.IndexOf(names, name) + box / 2) % 2];
                 foreach (string name in names)
                 {
@@ -538,9 +539,12 @@ namespace Tests.Part018
                     c.WaitForPage("/AddContact.aspx");
                     c.Type(P + "TxtFirstName", name);
                     c.Leave(P + "TxtFirstName");
+                    c.Type(P + "TxtBirthDate", "31/02/2024");
+                    c.Leave(P + "TxtBirthDate");
+                    c.Wait(() => c.Find(P + "TxtBirthDate").GetAttribute("value") == "");
                     for (int i = 0; i < dateBoxes.Length; i++)
                     {
-                        c.Type(P + dateBoxes[i], dateOf(name, i).Replace("/", "")); // the box puts its separators in
+                        c.Type(P + dateBoxes[i], name == "Devika" ? dateOf(name, i).Replace("/", "") : dateOf(name, i)); // as digits the box puts its separators in
                         c.Leave(P + dateBoxes[i]);
                     }
                     c.Click(P + "BttnAddress");

@@ -78,10 +78,12 @@ namespace Tests.Part019
                 foreach (string p in new[] { "A", "B" })
                 {
                     Create(c, "CA1" + p, 61, "/MireBex/Forms/Form15CA.aspx");
-                    Fill(c, "A_RemitterNm", "REMITTER " + p, "A_RemiteeNm", "GLOBEX " + p, "A_RemitanceAmout", p == "A" ? "2500" : "7100");
+                    Fill(c, "A_RemitterNm", "REMITTER " + p, "A_RemiteeNm", "GLOBEX " + p, "A_RemitanceAmout", p == "A" ? "2500" : "7100",
+                        "A_RemitancePrpsdDate", "25/11/2024"); // the date typed with its slashes (issue 137)
                 }
                 Create(c, "CA1A", 61, "/MireBex/Forms/Form15CA.aspx");
                 Assert.Equal("GLOBEX A", Value(c, "A_RemiteeNm"));
+                Assert.Equal("25/11/2024", Value(c, "A_RemitancePrpsdDate"));
                 Assert.Equal("PA", Value(c, "PartAB"));
 
                 // Import lists the party's remittees (not the other party's); the one clicked fills Part B's remittee.
