@@ -77,7 +77,7 @@ namespace Tests.Part017
         }
 
         // A bill of the party saved from the bill page (its Exit saves it): back on the first screen.
-        static void Bill(Chromium c, string party, string amount)
+        internal static void Bill(Chromium c, string party, string amount)
         {
             Posted(c, () => c.Click("#BtnBill"));
             EnterBill(c, party, "Audit fees", amount);
@@ -101,7 +101,7 @@ namespace Tests.Part017
 
         // From the first screen, the bill page's Search: the party's bills listed and printed (Print), in the file the company's
         // format gives; back on the first screen.
-        static string SearchPrinted(Chromium c, string party, string file)
+        internal static string SearchPrinted(Chromium c, string party, string file)
         {
             Posted(c, () => c.Click("#BtnBill"));
             Posted(c, () => c.Click("#BtnSearch"));

@@ -240,14 +240,47 @@ namespace Tests.Part035
             c.ClickAndWait("#btn_PartB");
         }
 
-        // From the utility menu's link; Exit goes back to the menu.
+        // From the utility menu's link; Exit goes back to the menu. Issue 138: a return filed and a remark entered in the return
+        // register (the office assistance's) and a bill (billing's bill page) for each of two parties follow its code, one
+        // changed here, the other merged into a third party's (Merge code, where the third is in no software the second is in):
+        // the new codes' registers list the returns and remarks, the bill search prints the bills.
         [Fact]
         public void CodeIsChangedOnChangeCodeEx()
         {
-            Scalar("INSERT INTO pmnam (codeno, RefCodeNo, name, statu) VALUES ('CC01', 'CC01', 'Code Traders', '3')");
+            Scalar("INSERT INTO pmnam (codeno, RefCodeNo, name, statu, tax) VALUES ('CC01', 'CC01', 'Code Traders', '01', 1),"
+                + " ('CM01', 'CM01', 'Merged Traders', '01', 1), ('CM02', 'CM02', 'Merging Traders', '01', 0)");
+            Tests.Part017.BillSteps.MakeCompany(app, Tests.Part017.BillSteps.IntoBilling(app), "Coders Co", "CB/", "2024-2025", "ChkSTax_Applicable", "on");
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
+                var parties = new[] { new[] { "CC01", "CC02", "123456789011111" }, new[] { "CM01", "CM02", "123456789012222" } };
+                foreach (string[] p in parties)
+                {
+                    string code = p[0];
+                    Register(c, code);
+                    c.Click("#RblFilingMode_2");
+                    c.Type("#txtFilingDate", "15/07/2024");
+                    c.Leave("#txtFilingDate");
+                    c.Type("#txtAckNo", p[2]);
+                    c.ClickAndWait("#BtnSave");
+                    Assert.Contains(p[2], c.Find("#GvDetail").Text);
+                    string register = c.Driver.CurrentWindowHandle;
+                    c.Click("#BtnRemarkEntry");
+                    c.SwitchToNewWindow(new[] { register });
+                    c.WaitForPage("/ReturnRemarkForm.aspx");
+                    c.Select("#CmbReason", "Other");
+                    c.Type("#txtReason", "books of " + code);
+                    c.Click("#BtnOK");
+                    Assert.Equal("Data Successfully Save", c.Alert());
+                    c.Driver.SwitchTo().Window(register);
+                    c.Wait(() => c.Find("#GvDetail").Text.Contains("books of " + code));
+                }
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Billing");
+                c.Driver.FindElementByXPath("//tr[td[normalize-space()='Coders Co']]").Click();
+                c.ClickAndWait("#BtnOk");
+                foreach (string[] p in parties)
+                    Tests.Part017.BillBrowserTests.Bill(c, p[0], "5000");
                 c.Open("/Master/Forms/utilityForm.aspx?FromMaster=true");
                 c.Driver.FindElementByLinkText("Change party code").Click();
                 c.WaitForPage("/ChangeCodeEx.aspx");
@@ -258,7 +291,34 @@ namespace Tests.Part035
                 Assert.Equal("CC02", Scalar("SELECT codeno FROM pmnam WHERE name = 'Code Traders'"));
                 c.ClickAndWait("#BttnExit");
                 Assert.EndsWith("/Master/Forms/utilityForm.aspx", c.PagePath);
+
+                c.Driver.FindElementByLinkText("Merge party codes").Click();
+                c.WaitForPage("/MergeCode.aspx");
+                c.Type("#txtCodeFr", "CM01");
+                c.Type("#txtCodeIn", "CM02");
+                c.Click("#BtnN1");
+                Assert.Equal("Successfully Update", c.Alert());
+                c.WaitForPage("/UtilityForm.aspx");
+                foreach (string[] p in parties)
+                {
+                    Register(c, p[1]);
+                    Assert.Contains(p[2], c.Find("#GvDetail").Text);
+                    Assert.Contains("books of " + p[0], c.Find("#GvDetail").Text);
+                }
+                c.Open("/Bill/FrmFirstScreen.aspx");
+                Assert.Contains("CB/1", Tests.Part017.BillBrowserTests.SearchPrinted(c, "CC02", "clt.rtf"));
+                Assert.Contains("CB/2", Tests.Part017.BillBrowserTests.SearchPrinted(c, "CM02", "clt.rtf"));
             }
+        }
+
+        // The office assistance's return register (Return filing) of the party picked.
+        static void Register(Chromium c, string code)
+        {
+            c.Open("/CalriMexV2/switchboard.aspx");
+            c.Module("Office Assistance");
+            c.Click("#Button1");
+            c.PickParty(code);
+            c.WaitForPage("/ReturnFilingForm.aspx");
         }
 
         // A party's addresses from the party selection's Address (FrmAddress.aspx, the address page): two added as the page is

@@ -4126,9 +4126,11 @@ ELSE IF @QryType = 3
         CASE WHEN IsDone = 1 THEN 'Done' WHEN IsDone = 0 THEN 'Failed' ELSE '' END AS Status, ISNULL(ErrorReason, '') AS ErrorReason
     FROM tbl_co_ChangeCodeLog WHERE UserId = @UserId ORDER BY CASE WHEN @OrderBy = 1 THEN -ID ELSE ID END
 GO
--- Gives a party a new code (its master row and its addresses; a code in use by another party, the same code or a code that
--- is no party's is refused). MergeCode deletes the old code's master row first (Usp_Mst_DeleteClient, software 0, in the
--- same transaction): its data then joins the new code, which takes the softwares the old code was in.
+-- Gives a party a new code (its master row and its rows in this database's tables: addresses, returns filed and remarks,
+-- bills, receipts and opening balances, passwords, partners, forms, contacts, mails ...; a code in use by another party, the
+-- same code or a code that is no party's is refused; where the new code has a row of its own under a key, the old one's
+-- stays). MergeCode deletes the old code's master row first (Usp_Mst_DeleteClient, software 0, in the same transaction):
+-- its data then joins the new code, which takes the softwares the old code was in.
 CREATE PROCEDURE UspChangeCode @OldCode varchar(20), @NewCode varchar(20), @IsOnLine bit = 0,
     @MasterDatabaseName varchar(100) = NULL, @IsTempl bit = 0, @NewCodeHash varchar(100) = NULL AS
 IF @OldCode = @NewCode
@@ -4147,6 +4149,129 @@ BEGIN
     UPDATE pmnam SET codeno = @NewCode, RefCodeNo = CASE WHEN RefCodeNo = @OldCode THEN @NewCode ELSE RefCodeNo END WHERE codeno = @OldCode
     UPDATE tbl_Mst_PartyAddress SET codeno = @NewCode WHERE codeno = @OldCode
     UPDATE tbl_Mst_PartyInfo SET codeno = @NewCode WHERE codeno = @OldCode AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyInfo WHERE codeno = @NewCode)
+    UPDATE tblUserPartyPermission SET CodeGroup = @NewCode WHERE CodeGroup = @OldCode AND CodeType = 1
+    UPDATE tblUsers SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_bill_Master SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_bill_receipt SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_bill_DeletedLog SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_bill_DCMaster SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_bill_PartyActDeact SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_bill_OpBal SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_rvt_FirmClose SET CLIENTID = @NewCode WHERE CLIENTID = @OldCode
+    UPDATE tbl_srv_ClientService SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE tbl_cr_ChallanRegister SET DeductorCode = @NewCode WHERE DeductorCode = @OldCode
+    UPDATE tbl_cr_Form16BTraces SET DeductorCode = @NewCode WHERE DeductorCode = @OldCode
+    UPDATE TblPR SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_Mst_Partner SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_mail_EmailList SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_mail_Address SET COffClientCode = @NewCode WHERE COffClientCode = @OldCode
+    UPDATE tblMail SET Client_id = @NewCode WHERE Client_id = @OldCode
+    UPDATE tbl_cl_PartyForms SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_dpt_PartyForm SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_dpt_note SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_dms_softwaredocs SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE tbl_mst_SelectedParties SET Codeno = @NewCode WHERE Codeno = @OldCode
+    UPDATE tblpm SET clientid = @NewCode WHERE clientid = @OldCode
+    UPDATE tbl_bal_forms_Master SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE pmbnk SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_Mst_OldCodes SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE pmcid SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE tblPmContact SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE pmContactDetailOnItr SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_Mst_PartyFilingDetail SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_Mst_UDIN_Register SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_co_PartyAccessLog SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tblReturnFilingMaster SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tblReturnRefund SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_tax_ReturnStatus SET codeno = @NewCode WHERE codeno = @OldCode
+    UPDATE tbl_ofs_Application154 SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_ofs_AppealPending SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_itf_Formats SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form2 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form29B SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form29B_Tran SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49A_New SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49A_New_annexA SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49A_New_annexB SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49A_New_annexC SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form12BB SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form12BB_Deduction SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form4 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form4_deposit SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form27BA SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form27ba_deposit SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form27ba_annex SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form60 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form60Annesure SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form1_1 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form1_1_annexure SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49BMaster SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49AA SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form35 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form35Annesure SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form10AMaster SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form10ADetail SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form30 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49AModify_New SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form13Latest SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form13Latest_Transaction SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form13New SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form13New_Transaction SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form29C SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form29C_Tran SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form36 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F36AMaster SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form1 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form13 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form13_Transaction SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49BModify SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form3 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form3_Annex SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_Form3_Detailsofclaim SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_FormA SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_FormABranch SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_FormAPartner SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49AMaster SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_itf_F49AModify SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_srv_FormST4 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_srv_FormST5 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_srv_FormST6 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_srv_FormST7 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_srv_FormASTR1 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_srv_FormASTR2 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_srv_FormASTRDoc SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_srv_TaxCode SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_srv_TaxCodeDetail SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_mpvat_Form1 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_mpvat_Form1 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_mpvat_Form3 SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_mpvat_Form3 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_mpvat_Form6 SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_mpvat_Form6 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_MPVAT_IntOtherBuss SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_MPVAT_Reg_Licence SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_mpvat_form6_PartG SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_mpvat_Form06Addr SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_mpvat_form6_PartB SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_mpvat_Form06Trading SET ClientId = @NewCode WHERE ClientId = @OldCode
+    UPDATE tbl_upvat_Form25 SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_upvat_Form25 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_upvat_Form31 SET CodeNo = @NewCode WHERE CodeNo = @OldCode
+    UPDATE tbl_upvat_Form31 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_rvt_MastLTH01 SET CLIENTID = @NewCode WHERE CLIENTID = @OldCode
+    UPDATE tbl_rvt_MastLTH01 SET PartyCode = @NewCode WHERE PartyCode = @OldCode
+    UPDATE tbl_rvt_MastLTH01Detail SET CLIENTID = @NewCode WHERE CLIENTID = @OldCode
+    UPDATE tbl_Mst_PartyPassword SET CodeNo = @NewCode WHERE CodeNo = @OldCode AND NOT EXISTS (SELECT * FROM tbl_Mst_PartyPassword WHERE CodeNo = @NewCode)
+    UPDATE tbl_co_gst_onlineinfo SET codeno = @NewCode WHERE codeno = @OldCode AND NOT EXISTS (SELECT * FROM tbl_co_gst_onlineinfo WHERE codeno = @NewCode)
+    UPDATE tbl_cr_Deductor SET deductorcode = @NewCode WHERE deductorcode = @OldCode AND NOT EXISTS (SELECT * FROM tbl_cr_Deductor WHERE deductorcode = @NewCode)
+    UPDATE tbl_tds_DeductorCodeID SET DeductorCode = @NewCode WHERE DeductorCode = @OldCode AND NOT EXISTS (SELECT * FROM tbl_tds_DeductorCodeID WHERE DeductorCode = @NewCode)
+    UPDATE f SET PartyCode = @NewCode FROM tbl_itf_PartyForms f WHERE PartyCode = @OldCode AND NOT EXISTS (SELECT * FROM tbl_itf_PartyForms n
+        WHERE n.PartyCode = @NewCode AND n.SrNo = f.SrNo AND n.SoftId = f.SoftId AND n.TableName = f.TableName)
+    UPDATE f SET CodeNo = @NewCode FROM tbl_upvat_Form25_MonthAmt f WHERE CodeNo = @OldCode AND NOT EXISTS (SELECT * FROM tbl_upvat_Form25_MonthAmt n WHERE n.CodeNo = @NewCode AND n.AssYear = f.AssYear AND n.SrNo = f.SrNo)
+    UPDATE f SET CodeNo = @NewCode FROM tbl_upvat_Form25_AnnexA f WHERE CodeNo = @OldCode AND NOT EXISTS (SELECT * FROM tbl_upvat_Form25_AnnexA n WHERE n.CodeNo = @NewCode AND n.AssYear = f.AssYear AND n.SrNo = f.SrNo)
+    UPDATE f SET CodeNo = @NewCode FROM tbl_upvat_Form25_AnnexB f WHERE CodeNo = @OldCode AND NOT EXISTS (SELECT * FROM tbl_upvat_Form25_AnnexB n WHERE n.CodeNo = @NewCode AND n.AssYear = f.AssYear AND n.SrNo = f.SrNo)
+    UPDATE f SET CodeNo = @NewCode FROM tbl_upvat_Form31_Deposit f WHERE CodeNo = @OldCode AND NOT EXISTS (SELECT * FROM tbl_upvat_Form31_Deposit n WHERE n.CodeNo = @NewCode AND n.AssYear = f.AssYear AND n.SrNo = f.SrNo)
+    UPDATE f SET CodeNo = @NewCode FROM tbl_upvat_Form31_Payment f WHERE CodeNo = @OldCode AND NOT EXISTS (SELECT * FROM tbl_upvat_Form31_Payment n WHERE n.CodeNo = @NewCode AND n.AssYear = f.AssYear AND n.SrNo = f.SrNo)
 END
 GO
 -- The softwares (SoftwareId, SoftwareName) and how many of the two codes are in each (Nos): MergeCode asks which
