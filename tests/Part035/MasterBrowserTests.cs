@@ -534,7 +534,7 @@ namespace Tests.Part035
         }
 
         // Issue 134: the reports page's Return Filed (35), the year chosen, previewed: the two appeals in Form 35 of the year
-        // with their acknowledgements, not the one drafted.
+        // with their acknowledgements, not the one drafted; its Exit back on the reports page (issue 138).
         [Fact]
         public void AppealsInForm35OfTheYearArePreviewed()
         {
@@ -554,6 +554,9 @@ namespace Tests.Part035
                 string rtf = c.Downloaded("clt.rtf");
                 foreach (string s in new[] { "First Appellant", "ACK35AP1", "Second Appellant", "ACK35AP2" }) Assert.Contains(s, rtf);
                 Assert.DoesNotContain("Draft Appellant", rtf);
+                c.ClickAndWait("#BtnExit");
+                c.WaitForPage("/Master/Reports/Reports.aspx");
+                Assert.NotNull(c.Driver.FindElementByLinkText("Return Filed (35)"));
             }
         }
 
