@@ -123,6 +123,8 @@ public partial class Master_OfficeAssistance_ReturnRemarkForm : System.Web.UI.Pa
         UserId = Convert.ToInt32(Session["UserId"]);
         if (q["rqtype"] == "bulk")
         {
+            // Reached in the dashboard's own window, which no script may close: its Cancel (the save's answer clicks it) goes back to the dashboard.
+            BtnCancel.Attributes.Add("onclick", "window.location.href='Default.aspx';return false;");
             if (Session["MSelectParty"] != null)
             {
                 string codeno = Session["MSelectParty"].ToString();

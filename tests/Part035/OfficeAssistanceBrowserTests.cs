@@ -681,7 +681,8 @@ namespace Tests.Part035
         }
 
         // Issue 114: Bulk remarks: two parties ticked in the multi-party picker are given one remark (the reason "Return not
-        // due"), entered in the register for each; issue 133: from the GST dashboard, under GST with the return and period chosen.
+        // due"), entered in the register for each; issue 133: from the GST dashboard, under GST with the return and period chosen;
+        // issue 138: the form left for the dashboard after the save.
         [Fact]
         public void BulkRemarkIsGivenToThePartiesPicked()
         {
@@ -711,6 +712,7 @@ namespace Tests.Part035
                     string said = c.Alert();
                     Assert.Contains("[OR01] :-   Data Successfully Save", said);
                     Assert.Contains("[OR02] :-   Data Successfully Save", said);
+                    c.WaitForPage("/OfficeAssistance/Default.aspx");
                 }
             }
             Assert.Equal("2", "" + app.Sql.Scalar("CalriMex", "SELECT COUNT(*) FROM tblReturnFilingMaster WHERE CodeNo IN ('OR01', 'OR02') AND ReturnType = 99 AND SNo = '2' AND SoftwareId = 1"));

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="Master_OfficeAssistance_ReturnRemarkForm" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>ReturnRemarkForm</title>
+<head runat="server"><title>ReturnRemarkForm</title><script type="text/javascript" src="../script/jquery-1.9.1.min.js"></script>
 <script type="text/javascript">
     // The reason chosen: "Other" shows the box for its text (the page hides it), the others hide it again.
     function onc(list, box) {
