@@ -266,13 +266,17 @@ namespace Tests.Part034
 
         // Select address clicked, the party's address of the city given clicked in the picker, then the picker's button (Select or
         // Blank address), once the picker can hand its choice back (the opener's feDialog has hooked its close: window.feHooked), as
-        // it can by the time a user has read it.
+        // it can by the time a user has read it. A script run in the new window while chromedriver still counts its load as
+        // pending waits out the page-load timeout (ten minutes): a minute here, and a call that times out (the load stopped)
+        // is tried again.
         internal static void Pick(Chromium c, string button, string city, string choice)
         {
             var before = c.Driver.WindowHandles;
             c.Click(button);
             c.SwitchToNewWindow(before);
-            c.Wait(() => true.Equals(c.Driver.ExecuteScript("return window.feHooked")));
+            c.Driver.Manage().Timeouts().PageLoad = TimeSpan.FromSeconds(60);
+            c.Wait(() => { try { return true.Equals(c.Driver.ExecuteScript("return window.feHooked")); } catch (WebDriverTimeoutException) { return false; } });
+            c.Driver.Manage().Timeouts().PageLoad = TimeSpan.FromMinutes(10);
             c.Driver.FindElement(By.XPath("//table[@id='GridView1']//tr[td[normalize-space()='" + city + "']]")).Click();
             c.Click(choice);
             c.Driver.SwitchTo().Window(before[0]);
