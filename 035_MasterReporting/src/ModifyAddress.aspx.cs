@@ -72,6 +72,8 @@ public partial class ModifyAddress : System.Web.UI.Page
                 DrpDwnStateList.Items.Add(new ListItem(st["StateName"].ToString(), Convert.ToInt32(st["StateCode"]).ToString()));
                 DdlPoliceState.Items.Add(st["StateName"].ToString());
             }
+            foreach (DataRow ct in Fun.ReturnCountryList().Rows) // the countries, under their names (INDIA first, the one a new address takes)
+                ddlCountry.Items.Add(ct["CountryName"].ToString());
             Filladdress();
         }
         else enableAddType(); // the kinds the party has, drawn disabled again on every post
@@ -512,6 +514,7 @@ public partial class ModifyAddress : System.Web.UI.Page
 
         txtAddTitle.Text = "";
         DrpDwnStateList.SelectedIndex = 0;
+        ddlCountry.SelectedIndex = 0;
     }
     protected void btnDelete_Click(object sender, EventArgs e)
     {

@@ -519,7 +519,8 @@ namespace Tests.Part018
         }
 
         // Issue 132: their birthday, anniversary and alert dates typed day first (the birthday's alert on the birthday, the
-        // anniversary's on the anniversary), kept, listed and shown again as typed.
+        // anniversary's on the anniversary), kept, listed and shown again as typed. Issue 138: one's office in the United Kingdom,
+        // shown again with its country and its typed state.
         [Fact]
         public void TwoContactsAreGivenTheirDatesAResidenceAndAnOfficeAddress()
         {
@@ -529,6 +530,7 @@ namespace Tests.Part018
                 c.Type(P + "TxtFirstName", "Office");
                 c.Leave(P + "TxtFirstName");
                 string[] names = { "Devika", "Suresh" }, boxes = { "TxtFlatNo_1", "TxtStreet_1", "TxtCity_1", "TxtBusinessName", "TxtFlatNo_3", "TxtCity_3" };
+                const string Uk = "UNITED KINGDOM OF GREAT BRITAIN AND NORTHERN IRELAND";
                 string[] dates = { "03/01/1979", "14/02/1985" }, dateBoxes = { "TxtBirthDate", "TxtAlertDate_Birth", "TxtAnniversaryDate", "TxtAlertDate_Anni" };
                 Func<string, int, string> dateOf = (name, box) => dates[(Array.IndexOf(names, name) + box / 2) % 2];
                 foreach (string name in names)
@@ -551,7 +553,15 @@ namespace Tests.Part018
                         c.Leave(P + box);
                     }
                     c.Select(P + "CboState_1", "Maharashtra");
-                    c.Select(P + "CboState_3", "Karnataka");
+                    if (name == "Devika")
+                        c.Select(P + "CboState_3", "Karnataka");
+                    else
+                    {
+                        c.Select(P + "CboCountry_3", Uk);
+                        c.Driver.Navigate().Refresh(); // the page shows the typed state box for a country other than INDIA
+                        c.Type(P + "TxtState_3", "Greater London");
+                        c.Leave(P + "TxtState_3");
+                    }
                 }
                 foreach (string name in names)
                 {
@@ -568,7 +578,14 @@ namespace Tests.Part018
                     c.WaitForPage("/MelveVo/AddressMaster.aspx");
                     foreach (string box in boxes)
                         Assert.Equal(name + " " + box, c.Find(P + box).GetAttribute("value"));
-                    Assert.Equal("Karnataka", new SelectElement(c.Find(P + "CboState_3")).SelectedOption.Text);
+                    if (name == "Devika")
+                        Assert.Equal("Karnataka", new SelectElement(c.Find(P + "CboState_3")).SelectedOption.Text);
+                    else
+                    {
+                        Assert.Equal(Uk, new SelectElement(c.Find(P + "CboCountry_3")).SelectedOption.Text);
+                        Assert.Equal("Greater London", c.Find(P + "TxtState_3").GetAttribute("value"));
+                        Assert.True(c.Find(P + "TxtState_3").Displayed);
+                    }
                     Assert.Equal("Maharashtra", new SelectElement(c.Find(P + "CboState_1")).SelectedOption.Text);
                 }
             }

@@ -266,8 +266,9 @@ namespace Tests.Part035
         // the fields, Save), the kind the party has not offered again after any post, the second made the default; Exit goes
         // back to the party selection, whose Address opens the page again listing both: one corrected (only its street
         // retyped), the other changed twice, each kept with its area, city, district and PIN, no kind offered after the row
-        // clicked, Correct or Change, each shown with its state (issue 119: any state, here Karnataka and Chandigarh); the
-        // corrected one deleted. The reports page's Address Changed and Clients Added (issue 119) for today.
+        // clicked, Correct or Change, each shown with its state (issue 119: any state, here Karnataka and Chandigarh) and
+        // country (issue 138: the office's in Nepal); the corrected one deleted. The reports page's Address Changed and Clients
+        // Added (issue 119) for today.
         [Fact]
         public void TwoAddressesAreSavedForAParty()
         {
@@ -281,7 +282,7 @@ namespace Tests.Part035
                 c.SignIn();
                 c.Open("/Master/Forms/FrmSelect_Party.aspx?FormName=../../CalriMexV2/switchboard.aspx");
                 Addresses(c);
-                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road", "Bapu Nagar", "Karnataka" }, new[] { "1", "Works", "MI Road", "C Scheme", "Chandigarh" } })
+                foreach (var a in new[] { new[] { "0", "Home", "Tonk Road", "Bapu Nagar", "Karnataka", "INDIA" }, new[] { "1", "Works", "MI Road", "C Scheme", "Chandigarh", "NEPAL" } })
                 {
                     c.ClickAndWait("#BtnAdd");
                     c.Click("#BtnSave");
@@ -296,6 +297,7 @@ namespace Tests.Part035
                     c.Type("#txtDistrict", "Jaipur East");
                     c.Type("#TxtPin", "302001");
                     c.Select("#DrpDwnStateList", a[4]);
+                    c.Select("#ddlCountry", a[5]);
                     c.ClickAndWait("#BtnSave");
                     Assert.Contains(a[2], c.Find("#grdAddress").Text);
                 }
@@ -307,12 +309,13 @@ namespace Tests.Part035
 
                 Addresses(c);
                 Assert.Contains("Tonk Road", c.Find("#grdAddress").Text);
-                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme", "Chandigarh" },
-                    new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar", "Karnataka" }, new[] { "Ajmer Road", "#BtnChange", "Sikar Road", "Bapu Nagar", "Karnataka" } })
+                foreach (var a in new[] { new[] { "MI Road", "#BtnCorrect", "JLN Marg", "C Scheme", "Chandigarh", "NEPAL" },
+                    new[] { "Tonk Road", "#BtnChange", "Ajmer Road", "Bapu Nagar", "Karnataka", "INDIA" }, new[] { "Ajmer Road", "#BtnChange", "Sikar Road", "Bapu Nagar", "Karnataka", "INDIA" } })
                 {
                     c.ClickAndWait(c.Driver.FindElement(By.XPath("//table[@id='grdAddress']//tr[td='" + a[0] + "']")));
                     Assert.False(c.Find("#Rdbadresstype_0").Enabled || c.Find("#Rdbadresstype_1").Enabled);
                     Assert.Equal(a[4], c.Find("#DrpDwnStateList option:checked").Text);
+                    Assert.Equal(a[5], c.Find("#ddlCountry option:checked").Text);
                     c.ClickAndWait(a[1]);
                     Assert.False(c.Find("#Rdbadresstype_0").Enabled || c.Find("#Rdbadresstype_1").Enabled);
                     c.Type("#txtStreet", a[2]);

@@ -44,7 +44,7 @@ namespace Tests.Part035
             {
                 page = Text(browser.UploadValues(url, Form(page, "BtnAdd", "Add")));
                 page = Text(browser.UploadValues(url, Form(page, "Rdbadresstype", a[0], "txtAddTitle", a[1], "TxtFlatNO", "12",
-                    "txtStreet", a[2], "txtCity", "Jaipur", "TxtPin", "302001", "DrpDwnStateList", "8", "ddlCountry", "India",
+                    "txtStreet", a[2], "txtCity", "Jaipur", "TxtPin", "302001", "DrpDwnStateList", "8", "ddlCountry", "INDIA",
                     "SameReadd", "RdbNo", "BtnSave", "Save")));
                 Assert.Contains(a[2], page);
             }

@@ -4266,7 +4266,7 @@ CREATE PROCEDURE UspSelectPartyForDelete @Codes varchar(8000) = '' AS
 SELECT codeno AS CodeNo, name AS Name, Paccno AS PAN FROM pmnam WHERE ',' + REPLACE(@Codes, '''', '') + ',' LIKE '%,' + codeno + ',%' AND changedt IS NULL
 GO
 -- The states (GST state codes) the address, auditor and 034 form pages list (Function.ReturnStateList); QryTyp 3: a state's code;
--- QryTyp 5: the countries (Function.ReturnCountryList).
+-- QryTyp 5: the countries (Function.ReturnCountryList: tblcountry's, INDIA first).
 CREATE TABLE tblStateMaster (
     StateCode varchar(2) NOT NULL PRIMARY KEY,
     StateName varchar(100) NOT NULL
@@ -4289,7 +4289,7 @@ ELSE IF @QryTyp = 2
 ELSE IF @QryTyp = 3
     SELECT StateCode FROM tblStateMaster WHERE StateName = @StateName
 ELSE IF @QryTyp = 5
-    SELECT '91' AS CountryCode, 'INDIA' AS CountryName
+    SELECT countrycode AS CountryCode, countryname AS CountryName FROM tblcountry ORDER BY CASE countryname WHEN 'INDIA' THEN 0 ELSE 1 END, countryname
 -- 6: the state named when it is a union territory without a legislature, whose bills take UTGST in place of SGST (017's
 -- bill page, Billing.clsComman.is_utgstApplicable: a row, UTGST)
 ELSE IF @QryTyp = 6
@@ -5556,10 +5556,60 @@ END
 UPDATE tbl_itf_F49AModify_New SET AreaO = @AreaO, CardName = @CardName, CommunicationAddress = @CommunicationAddress, DOB = @DOB, EnclosedDoc = @EnclosedDoc, FatherFname = @FatherFname, FatherMname = @FatherMname, FatherSName = @FatherSName, FlatO = @FlatO, FName = @FName, IWeName = @IWeName, LName = @LName, Mail = @Mail, MName = @MName, NameO = @NameO, PartyName = @PartyName, PinO = @PinO, PremisesO = @PremisesO, RoadO = @RoadO, Sex = @Sex, StateO = @StateO, StatusID = @StatusID, STD = @STD, TelNo = @TelNo, Title = @Title, TownO = @TownO, VerifiedDt = @VerifiedDt, PAN = @PAN, PAN1 = @PAN1, PAN2 = @PAN2, PAN3 = @PAN3, PAN4 = @PAN4, Ch = @Ch, CountryNameO = @CountryNameO, CountryCode = @CountryCode, AadharNo = @AadharNo, Capacity = @Capacity, VerPlace = @VerPlace, addridR = @addridR, MotherFname = @MotherFname, MotherMname = @MotherMname, MotherSName = @MotherSName, print_motfat = @print_motfat, AAdharName = @AAdharName, Mothersingleparent = @Mothersingleparent
 WHERE SrNo = @SrNo AND PartyCode = @PartyCode
 GO
--- The countries by their dialling codes (Form 29C's address of the signatory).
+-- The countries by their dialling codes (Form 29C's address of the signatory; the address pages' lists, GetAllStates 5).
 CREATE TABLE tblcountry (countrycode varchar(10) NOT NULL PRIMARY KEY, countryname varchar(100) NOT NULL)
 GO
-INSERT INTO tblcountry (countrycode, countryname) VALUES ('91', 'INDIA')
+INSERT INTO tblcountry (countrycode, countryname) VALUES ('93', 'AFGHANISTAN'), ('1001', 'ALAND ISLANDS'), ('355', 'ALBANIA'),
+    ('213', 'ALGERIA'), ('684', 'AMERICAN SAMOA'), ('376', 'ANDORRA'), ('244', 'ANGOLA'), ('1264', 'ANGUILLA'), ('1010', 'ANTARCTICA'),
+    ('1268', 'ANTIGUA AND BARBUDA'), ('54', 'ARGENTINA'), ('374', 'ARMENIA'), ('297', 'ARUBA'), ('61', 'AUSTRALIA'), ('43', 'AUSTRIA'),
+    ('994', 'AZERBAIJAN'), ('1242', 'BAHAMAS'), ('973', 'BAHRAIN'), ('880', 'BANGLADESH'), ('1246', 'BARBADOS'), ('375', 'BELARUS'),
+    ('32', 'BELGIUM'), ('501', 'BELIZE'), ('229', 'BENIN'), ('1441', 'BERMUDA'), ('975', 'BHUTAN'),
+    ('591', 'BOLIVIA (PLURINATIONAL STATE OF)'), ('1002', 'BONAIRE, SINT EUSTATIUS AND SABA'), ('387', 'BOSNIA AND HERZEGOVINA'),
+    ('267', 'BOTSWANA'), ('1003', 'BOUVET ISLAND'), ('55', 'BRAZIL'), ('1014', 'BRITISH INDIAN OCEAN TERRITORY'),
+    ('673', 'BRUNEI DARUSSALAM'), ('359', 'BULGARIA'), ('226', 'BURKINA FASO'), ('257', 'BURUNDI'), ('238', 'CABO VERDE'),
+    ('855', 'CAMBODIA'), ('237', 'CAMEROON'), ('1', 'CANADA'), ('1345', 'CAYMAN ISLANDS'), ('236', 'CENTRAL AFRICAN REPUBLIC'),
+    ('235', 'CHAD'), ('56', 'CHILE'), ('86', 'CHINA'), ('9', 'CHRISTMAS ISLAND'), ('672', 'COCOS (KEELING) ISLANDS'), ('57', 'COLOMBIA'),
+    ('270', 'COMOROS'), ('242', 'CONGO'), ('243', 'CONGO (DEMOCRATIC REPUBLIC OF THE)'), ('682', 'COOK ISLANDS'), ('506', 'COSTA RICA'),
+    ('225', 'COTE D''IVOIRE'), ('385', 'CROATIA'), ('53', 'CUBA'), ('1015', 'CURACAO'), ('357', 'CYPRUS'), ('420', 'CZECHIA'),
+    ('45', 'DENMARK'), ('253', 'DJIBOUTI'), ('1767', 'DOMINICA'), ('1809', 'DOMINICAN REPUBLIC'), ('593', 'ECUADOR'), ('20', 'EGYPT'),
+    ('503', 'EL SALVADOR'), ('240', 'EQUATORIAL GUINEA'), ('291', 'ERITREA'), ('372', 'ESTONIA'), ('251', 'ETHIOPIA'),
+    ('500', 'FALKLAND ISLANDS (MALVINAS)'), ('298', 'FAROE ISLANDS'), ('679', 'FIJI'), ('358', 'FINLAND'), ('33', 'FRANCE'),
+    ('594', 'FRENCH GUIANA'), ('689', 'FRENCH POLYNESIA'), ('1004', 'FRENCH SOUTHERN TERRITORIES'), ('241', 'GABON'), ('220', 'GAMBIA'),
+    ('995', 'GEORGIA'), ('49', 'GERMANY'), ('233', 'GHANA'), ('350', 'GIBRALTAR'), ('30', 'GREECE'), ('299', 'GREENLAND'),
+    ('1473', 'GRENADA'), ('590', 'GUADELOUPE'), ('1671', 'GUAM'), ('502', 'GUATEMALA'), ('1481', 'GUERNSEY'), ('224', 'GUINEA'),
+    ('245', 'GUINEA-BISSAU'), ('592', 'GUYANA'), ('509', 'HAITI'), ('1005', 'HEARD ISLAND AND MCDONALD ISLANDS'), ('6', 'HOLY SEE'),
+    ('504', 'HONDURAS'), ('852', 'HONG KONG'), ('36', 'HUNGARY'), ('354', 'ICELAND'), ('91', 'INDIA'), ('62', 'INDONESIA'),
+    ('98', 'IRAN (ISLAMIC REPUBLIC OF)'), ('964', 'IRAQ'), ('353', 'IRELAND'), ('1624', 'ISLE OF MAN'), ('972', 'ISRAEL'), ('5', 'ITALY'),
+    ('1876', 'JAMAICA'), ('81', 'JAPAN'), ('1534', 'JERSEY'), ('962', 'JORDAN'), ('7', 'KAZAKHSTAN'), ('254', 'KENYA'),
+    ('686', 'KIRIBATI'), ('850', 'KOREA (DEMOCRATIC PEOPLE''S REPUBLIC OF)'), ('82', 'KOREA (REPUBLIC OF)'), ('965', 'KUWAIT'),
+    ('996', 'KYRGYZSTAN'), ('856', 'LAO PEOPLE''S DEMOCRATIC REPUBLIC'), ('371', 'LATVIA'), ('961', 'LEBANON'), ('266', 'LESOTHO'),
+    ('231', 'LIBERIA'), ('218', 'LIBYA'), ('423', 'LIECHTENSTEIN'), ('370', 'LITHUANIA'), ('352', 'LUXEMBOURG'), ('853', 'MACAO'),
+    ('389', 'MACEDONIA (THE FORMER YUGOSLAV REPUBLIC OF)'), ('261', 'MADAGASCAR'), ('265', 'MALAWI'), ('60', 'MALAYSIA'),
+    ('960', 'MALDIVES'), ('223', 'MALI'), ('356', 'MALTA'), ('692', 'MARSHALL ISLANDS'), ('596', 'MARTINIQUE'), ('222', 'MAURITANIA'),
+    ('230', 'MAURITIUS'), ('269', 'MAYOTTE'), ('52', 'MEXICO'), ('691', 'MICRONESIA (FEDERATED STATES OF)'),
+    ('373', 'MOLDOVA (REPUBLIC OF)'), ('377', 'MONACO'), ('976', 'MONGOLIA'), ('382', 'MONTENEGRO'), ('1664', 'MONTSERRAT'),
+    ('212', 'MOROCCO'), ('258', 'MOZAMBIQUE'), ('95', 'MYANMAR'), ('264', 'NAMIBIA'), ('674', 'NAURU'), ('977', 'NEPAL'),
+    ('31', 'NETHERLANDS'), ('687', 'NEW CALEDONIA'), ('64', 'NEW ZEALAND'), ('505', 'NICARAGUA'), ('227', 'NIGER'), ('234', 'NIGERIA'),
+    ('683', 'NIUE'), ('15', 'NORFOLK ISLAND'), ('1670', 'NORTHERN MARIANA ISLANDS'), ('47', 'NORWAY'), ('968', 'OMAN'), ('92', 'PAKISTAN'),
+    ('680', 'PALAU'), ('970', 'PALESTINE, STATE OF'), ('507', 'PANAMA'), ('675', 'PAPUA NEW GUINEA'), ('595', 'PARAGUAY'), ('51', 'PERU'),
+    ('63', 'PHILIPPINES'), ('1011', 'PITCAIRN'), ('48', 'POLAND'), ('14', 'PORTUGAL'), ('1787', 'PUERTO RICO'), ('974', 'QATAR'),
+    ('262', 'REUNION'), ('40', 'ROMANIA'), ('8', 'RUSSIAN FEDERATION'), ('250', 'RWANDA'), ('1006', 'SAINT BARTHELEMY'),
+    ('290', 'SAINT HELENA, ASCENSION AND TRISTAN DA CUNHA'), ('1869', 'SAINT KITTS AND NEVIS'), ('1758', 'SAINT LUCIA'),
+    ('1007', 'SAINT MARTIN (FRENCH PART)'), ('508', 'SAINT PIERRE AND MIQUELON'), ('1784', 'SAINT VINCENT AND THE GRENADINES'),
+    ('685', 'SAMOA'), ('378', 'SAN MARINO'), ('239', 'SAO TOME AND PRINCIPE'), ('966', 'SAUDI ARABIA'), ('221', 'SENEGAL'),
+    ('381', 'SERBIA'), ('248', 'SEYCHELLES'), ('232', 'SIERRA LEONE'), ('65', 'SINGAPORE'), ('1721', 'SINT MAARTEN (DUTCH PART)'),
+    ('421', 'SLOVAKIA'), ('386', 'SLOVENIA'), ('677', 'SOLOMON ISLANDS'), ('252', 'SOMALIA'), ('28', 'SOUTH AFRICA'),
+    ('1008', 'SOUTH GEORGIA AND THE SOUTH SANDWICH ISLANDS'), ('211', 'SOUTH SUDAN'), ('35', 'SPAIN'), ('94', 'SRI LANKA'),
+    ('249', 'SUDAN'), ('597', 'SURINAME'), ('1012', 'SVALBARD AND JAN MAYEN'), ('268', 'SWAZILAND'), ('46', 'SWEDEN'),
+    ('41', 'SWITZERLAND'), ('963', 'SYRIAN ARAB REPUBLIC'), ('886', 'TAIWAN, PROVINCE OF CHINA[A]'), ('992', 'TAJIKISTAN'),
+    ('255', 'TANZANIA, UNITED REPUBLIC OF'), ('66', 'THAILAND'), ('670', 'TIMOR LESTE (EAST TIMOR)'), ('228', 'TOGO'), ('690', 'TOKELAU'),
+    ('676', 'TONGA'), ('1868', 'TRINIDAD AND TOBAGO'), ('216', 'TUNISIA'), ('90', 'TURKEY'), ('993', 'TURKMENISTAN'),
+    ('1649', 'TURKS AND CAICOS ISLANDS'), ('688', 'TUVALU'), ('256', 'UGANDA'), ('380', 'UKRAINE'), ('971', 'UNITED ARAB EMIRATES'),
+    ('44', 'UNITED KINGDOM OF GREAT BRITAIN AND NORTHERN IRELAND'), ('2', 'UNITED STATES OF AMERICA'),
+    ('1009', 'UNITED STATES MINOR OUTLYING ISLANDS'), ('598', 'URUGUAY'), ('998', 'UZBEKISTAN'), ('678', 'VANUATU'),
+    ('58', 'VENEZUELA (BOLIVARIAN REPUBLIC OF)'), ('84', 'VIET NAM'), ('1284', 'VIRGIN ISLANDS (BRITISH)'),
+    ('1340', 'VIRGIN ISLANDS (U.S.)'), ('681', 'WALLIS AND FUTUNA'), ('1013', 'WESTERN SAHARA'), ('967', 'YEMEN'), ('260', 'ZAMBIA'),
+    ('263', 'ZIMBABWE')
 GO
 -- Form 13 (application for a certificate of deduction of tax at a lower rate: a TDS-software form, its latest version Form13Latest):
 -- the form, and its grids' rows (tbl_itf_Form13Latest_Transaction: sPoint the page's grid, Field1.. its columns in order), which the

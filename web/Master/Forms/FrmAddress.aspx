@@ -42,7 +42,7 @@
             Post office <asp:TextBox ID="TxtPostOffice" runat="server" /> City <zt:AutoTextBox ID="txtCity" runat="server" />
             Taluka <asp:TextBox ID="TxtTaluka" runat="server" /> District <zt:AutoTextBox ID="txtDistrict" runat="server" /> PIN <asp:TextBox ID="TxtPin" runat="server" />
             State <asp:DropDownList ID="DrpDwnStateList" runat="server"><asp:ListItem Value="0">Select</asp:ListItem></asp:DropDownList>
-            Country <asp:DropDownList ID="ddlCountry" runat="server"><asp:ListItem Value="India">India</asp:ListItem></asp:DropDownList> <asp:TextBox ID="TxtCountry" runat="server" Text="India" />
+            Country <asp:DropDownList ID="ddlCountry" runat="server" /> <asp:TextBox ID="TxtCountry" runat="server" Text="India" />
             <zt:AutoCompleteList ID="AutoCompleteList1" runat="server" /><zt:AutoCompleteList ID="AutoCompleteList2" runat="server" />
             <zt:AutoCompleteList ID="AutoCompleteList3" runat="server" /><zt:AutoCompleteList ID="AutoCompleteList4" runat="server" />
         </asp:Panel>
