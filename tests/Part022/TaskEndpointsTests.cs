@@ -48,7 +48,7 @@ namespace Tests.Part022
             Assert.Contains("\"loginid\":\"asha\",\"rmode\":\"server\",\"staus\":\"active\",\"loginM\":\"09:00:00\",\"userid\":\"11\",\"logoutM\":\"13:00:00\"", logins);
             string work = Get("/MivaTia/AjaxTaskNew.aspx?ActionID=2&userid=11&loginM=&loginM1=&dtfrom=" + Day + "&dtto=" + Day);
             Assert.Contains("\"pname\":\"Mehta Traders\",\"phr\":\"09:30:00\",\"workdone\":\"computation\",\"intime\":\"09:30:00\",\"outime\":\"10:45:00\",\"totaltime\":\"01:15:00\"", work);
-            Assert.Equal(DateTime.Today.AddHours(9).ToString("dd/MM/yyyy h:mm tt"), Get("/MivaTia/AjaxTaskNew.aspx?ActionID=7&userid=11&ipaddress=192.168.1.5"));
+            Assert.Equal(DateTime.Today.AddHours(9).ToString("dd/MM/yyyy h:mm tt", new System.Globalization.CultureInfo("en-GB")), Get("/MivaTia/AjaxTaskNew.aspx?ActionID=7&userid=11&ipaddress=192.168.1.5"));
             Assert.Equal("Shah & Co~Pune~", Get("/MivaTia/AjaxTaskNew.aspx?ActionID=5"));
         }
 
@@ -59,7 +59,7 @@ namespace Tests.Part022
             admin.DownloadString(host.Url("/SignIn022.aspx?id=11"));
             Assert.Equal("asha", admin.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=9")));
             Assert.Equal("1", admin.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=10")));
-            Assert.Equal(DateTime.Today.AddHours(9).ToString("dd/MM/yyyy h:mm tt"), admin.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=8")));
+            Assert.Equal(DateTime.Today.AddHours(9).ToString("dd/MM/yyyy h:mm tt", new System.Globalization.CultureInfo("en-GB")), admin.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=8")));
             var staff = new Browser();
             staff.DownloadString(host.Url("/SignIn022.aspx?id=22"));
             Assert.Equal("0", staff.DownloadString(host.Url("/MivaTia/AjaxTaskNew.aspx?ActionID=10")));
