@@ -117,18 +117,28 @@ namespace Tests.Part034Vat
             c.Wait(() => c.Find("#txtCity").GetAttribute("value") == (button == "#BtnOK" ? "Kanpur" : ""));
         }
 
-        // C.S.T.-A of UP and of MP: the applicant and the way the accounts of sales are made up (UP's: the business's kind and
-        // father or husband too) are saved, and the form opens again with them.
+        // C.S.T.-A of UP and of MP, each of its own party: the applicant and the way the accounts of sales are made up (UP's: the
+        // business's kind and father or husband too) are saved with its date (UP's the one the form offers, today day first as its
+        // box asks; MP's one typed), and the form opens again and is printed with them.
         [Fact]
         public void CstaOfUpAndOfMpIsSavedWithItsApplicantAndChoicesAndOpenedAgain()
         {
             Party("BV82");
+            Party("BV87");
             app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_MastCSTA WHERE ClientId = 'BV82'");
-            app.Sql.Scalar("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'BV82'");
-            foreach (var f in new[] { new[] { "UP VAT", "FormCST-A", "/ITForms/UPVAT/FormCST-A.aspx" }, new[] { "MP VAT", "Form_CST-A", "/ITForms/MPVAT/Form_CST-A.aspx" } })
-                using (var c = Vat("BV82", f[0]))
+            app.Sql.Scalar("CyleTec_MPVAT", "DELETE FROM tbl_mpvat_MastCSTA WHERE ClientId = 'BV87'");
+            foreach (var f in new[] { new[] { "UP VAT", "FormCST-A", "/ITForms/UPVAT/FormCST-A.aspx", "BV82", "" }, new[] { "MP VAT", "Form_CST-A", "/ITForms/MPVAT/Form_CST-A.aspx", "BV87", "25/11/2024" } })
+                using (var c = Vat(f[3], f[0]))
                 {
                     ITFormsBrowserTests.Create(c, f[1], f[2]);
+                    DateTime date = DateTime.Today;
+                    Assert.Equal(date.ToString("dd/MM/yyyy"), c.Find("#TxtDtDate").GetAttribute("value"));
+                    if (f[4] != "")
+                    {
+                        c.Type("#TxtDtDate", f[4]);
+                        c.Leave("#TxtDtDate");
+                        date = new DateTime(2024, 11, 25);
+                    }
                     c.Type("#TxtTo", "COMMERCIAL TAX OFFICER");
                     c.Type("#TxtApplicantName", "SURESH GUPTA");
                     c.Click("#Rdooptaccountsale_1");
@@ -149,11 +159,17 @@ namespace Tests.Part034Vat
                     Assert.Equal("COMMERCIAL TAX OFFICER", c.Find("#TxtTo").GetAttribute("value"));
                     Assert.True(c.Find("#Rdooptaccountsale_1").Selected);
                     Assert.Equal("SURESH GUPTA", c.Find("#TxtApplicantName").GetAttribute("value"));
+                    Assert.Equal(date.ToString("dd-MMM-yyyy"), c.Find("#TxtDtDate").GetAttribute("value"));
                     if (up)
                     {
                         Assert.True(c.Find("#RdoBussType_1").Selected);
                         Assert.True(c.Find("#RdoFatherHusband_1").Selected);
                     }
+                    c.ClickAndWait("#Button1");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    ITFormsBrowserTests.Row(c, f[1]);
+                    c.Click("#BtnPreview");
+                    Assert.Contains("Date\\cell \\b " + date.ToString("dd/MM/yyyy"), c.Downloaded("Form.rtf"));
                 }
         }
 

@@ -623,9 +623,7 @@ namespace ITForms_MPVAT
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Name of the applicant in full", "\\B", applicantname);
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Signature", "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Status in relation to the dealer", "\\B", status_dealer);
-            // The printed date is the current date, formatted by the server's culture, not the
-            // stored application date read into date above.
-            rtfFunc.PrintInTable(ref mrtf, "\\L", "Date", "\\B", DateTime.Now.ToShortDateString());
+            rtfFunc.PrintInTable(ref mrtf, "\\L", "Date", "\\B", date);
             mrtf.EndTable();
         }
     }

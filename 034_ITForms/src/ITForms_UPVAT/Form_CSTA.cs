@@ -735,9 +735,7 @@ namespace ITForms_UPVAT
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Name of the applicant in full", "\\B", applicantname);
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Signature", "");
             rtfFunc.PrintInTable(ref mrtf, "\\L", "Status in relation to the dealer", "\\B", status_dealer);
-            // The declaration date is the server's current date in the culture's short format. The
-            // stored date field read above is not printed.
-            rtfFunc.PrintInTable(ref mrtf, "\\L", "Date", "\\B", System.DateTime.Now.ToShortDateString());
+            rtfFunc.PrintInTable(ref mrtf, "\\L", "Date", "\\B", date);
 
             mrtf.EndTable();
 
