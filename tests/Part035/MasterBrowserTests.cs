@@ -497,7 +497,7 @@ namespace Tests.Part035
 
         // Issue 134: the reports page's All ticks every software; with CompuTax ticked, the Preview of Pending Return and of
         // Return Filed for the year (the session's year set by the page's Challan List): the two parties with no return of the
-        // year, then the two with one filed, with its acknowledgement.
+        // year, then the two with one filed, with its acknowledgement and filing date; both dated day first.
         [Fact]
         public void PendingAndFiledReturnsOfTwoPartiesArePreviewed()
         {
@@ -520,6 +520,7 @@ namespace Tests.Part035
                 c.Click("#btnpreview");
                 string pending = c.Downloaded("clt.rtf");
                 foreach (string s in new[] { "Pending One", "Asha Contact", "Pending Two" }) Assert.Contains(s, pending);
+                Assert.Contains("Date : " + DateTime.Today.ToString("dd/MM/yyyy"), pending);
                 Assert.DoesNotContain("Filed One", pending);
 
                 c.Open("/CalriMexV2/switchboard.aspx");
@@ -528,7 +529,7 @@ namespace Tests.Part035
                 c.ClickAndWait(c.Driver.FindElementByLinkText("Return Filed"));
                 c.Click("#btnpreview");
                 string filed = c.Downloaded("clt.rtf");
-                foreach (string s in new[] { "Filed One", "ACKPF03", "Filed Two", "ACKPF04" }) Assert.Contains(s, filed);
+                foreach (string s in new[] { "Filed One", "ACKPF03", "20/07/2022", "Filed Two", "ACKPF04" }) Assert.Contains(s, filed);
                 Assert.DoesNotContain("Pending One", filed);
             }
         }

@@ -197,7 +197,8 @@ namespace Tests.Part035
         }
 
         // Issue 133: the dashboard's Return filing (new) through the old party selection (FrmSelect_Party): each of two parties,
-        // OK'd, opens in the register, where a return is saved and listed; the selection's Group lists the group typed.
+        // OK'd, opens in the register, where a return is saved and listed, the register telling its filing date day first; the
+        // selection's Group lists the group typed.
         [Fact]
         public void ReturnsOfTwoPartiesAreSavedInTheRegisterThroughThePartySelectionAndItsGroupListsThem()
         {
@@ -219,6 +220,7 @@ namespace Tests.Part035
                     c.Type("#txtAckNo", "12345678901234" + code[3]);
                     c.ClickAndWait("#BtnSave");
                     Assert.Contains("12345678901234" + code[3], c.Find("#GvDetail").Text);
+                    Assert.Equal("Original Return Filed on Date: 15/07/2024 00:00:00", c.Find("#LblMsg").Text);
                     c.Open("/Master/OfficeAssistance/Default.aspx");
                 }
                 c.ClickAndWait("#Button12");
