@@ -87,7 +87,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
             if (Request.QueryString["chDate"] != null && Request.QueryString["chDate"].Trim() != "")
                 chDate = Convert.ToDateTime(Request.QueryString["chDate"].ToString());
             if (Request.QueryString["disDate"] != null && Request.QueryString["disDate"].Trim() != "")
-                disDate = Convert.ToDateTime(Request.QueryString["disDate"].ToString());
+                disDate = Convert.ToDateTime(Request.QueryString["disDate"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
             if (trType.ToUpper() == "Clearing".ToUpper())
             {
                 if (chDate != Convert.ToDateTime("01/01/0001"))

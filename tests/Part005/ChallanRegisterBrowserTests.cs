@@ -288,12 +288,20 @@ namespace Tests.Part005
 
         // A dispatched 280 (as the dispatch page leaves it) cleared on the clearing page with the bank's BSR code, the date
         // and the challan's number, passed on to the tax software; its clearing date then edited on the date edit page.
+        // Two more (dispatched on 16/09/2024 and 05/11/2024) cleared with the dispatch date as the challan's date.
         [Fact]
         public void ADispatchedChallanIsClearedAndItsClearingDateEdited()
         {
             Party("C280", "Farida Stores");
             object chid = Sql("CalriMex", "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, PayType, TaxApplicable, " +
                 "AmountOfTax, Total, ChallanDate, isDispatch, DispatchDate) VALUES (1, '280', 'C280', 2025, 1, 1, 1, 30000, 30000, '2024-09-10', 1, '2024-09-12'); SELECT @@IDENTITY");
+            var dispatched = new[] { new DateTime(2024, 9, 16), new DateTime(2024, 11, 5) };
+            foreach (DateTime d in dispatched)
+            {
+                Party("D" + d.ToString("MMdd"), "Gopal Traders " + d.Month);
+                Sql("CalriMex", "INSERT INTO tbl_cr_ChallanRegister (SoftNo, FormNo, DeductorCode, AssessmentYear, PaymentMode, PayType, TaxApplicable, AmountOfTax, " +
+                    "Total, ChallanDate, isDispatch, DispatchDate) VALUES (1, '280', 'D" + d.ToString("MMdd") + "', 2025, 1, 1, 1, 5000, 5000, '2024-09-10', 1, '" + d.ToString("yyyy-MM-dd") + "')");
+            }
             using (var c = Start(app))
             {
                 c.Click("input[value='Clearing']");
@@ -307,6 +315,17 @@ namespace Tests.Part005
                 c.Wait(() => Sql("CalriMex", "SELECT CAST(isClear AS int) FROM tbl_cr_ChallanRegister WHERE Chid = " + chid).ToString() == "1");
                 Assert.Equal("0510077|00123", Sql("Tax", "SELECT BSRCODE + '|' + CHNO FROM TblAnnTDS WHERE CHSRNO = " + chid));
                 Assert.Equal(new DateTime(2024, 9, 20), Convert.ToDateTime(Sql("Tax", "SELECT PaymtDate FROM TblAnnTDS WHERE CHSRNO = " + chid)));
+
+                c.Type("#txtClearDate", "20/11/2024");
+                c.Click("#RdbDisp");
+                foreach (DateTime d in dispatched)
+                {
+                    number = c.Driver.FindElement(By.XPath("//tr[td='D" + d.ToString("MMdd") + "']")).FindElement(By.CssSelector("input[id*='TxtChlnNo']"));
+                    number.SendKeys("0" + d.ToString("MMdd"));
+                    number.SendKeys(Keys.Tab);
+                    c.Wait(() => Sql("Tax", "SELECT PaymtDate FROM TblAnnTDS WHERE CHNO = '0" + d.ToString("MMdd") + "'") != null);
+                    Assert.Equal(d, Convert.ToDateTime(Sql("Tax", "SELECT PaymtDate FROM TblAnnTDS WHERE CHNO = '0" + d.ToString("MMdd") + "'")));
+                }
 
                 c.Open("/ChallanRegister/Default.aspx");
                 c.Click("input[value='Edit date']");
