@@ -155,7 +155,7 @@ namespace ImportSoftwareData
             String EmpCategory = "G";
             if (BirthDate != "")
             {
-                if (Convert.ToDateTime(BirthDate).AddYears(65) < Convert.ToDateTime("04/01/" + Convert.ToString(Convert.ToInt32(FinancialYear.ToString().Substring(0, 4)) - 1)))
+                if (Convert.ToDateTime(BirthDate).AddYears(65) < new DateTime(Convert.ToInt32(FinancialYear.ToString().Substring(0, 4)) - 1, 4, 1))
                 {
                     EmpCategory = "S";
                 }

@@ -215,7 +215,8 @@ namespace Tests.Part035
         }
 
         // Genius TDS's deductees (issue 45): the deductor ticked comes with its 26Q deductee and its 24Q employee, in the
-        // TDS software's database (ImportCommonTDS: usp_tds_ImportExistData, usp_tds_CreateEmployee_24 under its id).
+        // TDS software's database (ImportCommonTDS: usp_tds_ImportExistData, usp_tds_CreateEmployee_24 under its id); the
+        // employee, 65 on 15/02/2013, before 1 April of the year before the import's (2014-15), is a senior citizen ("S").
         [Fact]
         public void GeniusTdsDeductorComesWithItsDeducteesAndEmployees()
         {
@@ -231,7 +232,7 @@ namespace Tests.Part035
                 " ResAdd varchar(100), PinCode varchar(6), Sex varchar(6), Designation varchar(30), Ward varchar(20), Email varchar(60), DOB varchar(20));" +
                 "INSERT INTO deductor (code, name, PanNo, tanno, City1, Pin1) VALUES ('D3', 'KAMAL BUILDERS', 'AAAFK4444K', 'BPLK12345E', 'Bhopal', '462001');" +
                 "INSERT INTO deductee (code, FormNo, DedName, DedPan, DedFlat, DedStreet, DedCity, DedPin) VALUES ('D3', '26Q', 'SURESH CONTRACTORS', 'AAAFS5555K', '9', 'Lake Road', 'Bhopal', '462003');" +
-                "INSERT INTO deductee (code, FormNo, DedName, DedFName, DedPan, ResAdd, PinCode, Sex, Designation) VALUES ('D3', '24Q', 'ANIL VERMA', 'R K VERMA', 'ABCPV6666L', '12 Arera Colony Bhopal', '462016', 'MALE', 'MANAGER')");
+                "INSERT INTO deductee (code, FormNo, DedName, DedFName, DedPan, ResAdd, PinCode, Sex, Designation, DOB) VALUES ('D3', '24Q', 'ANIL VERMA', 'R K VERMA', 'ABCPV6666L', '12 Arera Colony Bhopal', '462016', 'MALE', 'MANAGER', '15/02/1948')");
 
             var url = app.Host.Url(Others + "imporStatusWistPartySelection.aspx?" + CalriMex.Function.QueryStringEncryption.EncryptQueryString("imptype=software26&folderpath=geniustds2"));
             string page = Body(() => browser.DownloadString(url));
@@ -244,7 +245,7 @@ namespace Tests.Part035
                 con.Open();
                 Assert.Equal("26Q|9 Lake Road Bhopal|462003|AAAFS5555K", new SqlCommand("SELECT FormNo + '|' + Address + '|' + CAST(Pin AS varchar(10)) + '|' + PanNo " +
                     "FROM tbl_tds_DeducteeMaster WHERE DeductorCode = 'GT3' AND FirstNm = 'SURESH CONTRACTORS'", con).ExecuteScalar());
-                Assert.Equal("R K VERMA|M|MANAGER|ABCPV6666L|462016", new SqlCommand("SELECT ffrname + '|' + Sex + '|' + desig + '|' + paccno + '|' + pin " +
+                Assert.Equal("R K VERMA|M|MANAGER|ABCPV6666L|462016|S", new SqlCommand("SELECT ffrname + '|' + Sex + '|' + desig + '|' + paccno + '|' + pin + '|' + EmpCategory " +
                     "FROM tbl_tds_pmnam WHERE DeductorCode = 'GT3' AND frname = 'ANIL VERMA' AND DeductorID = " +
                     "(SELECT DeductorId FROM CalriMex..tbl_tds_DeductorCodeID WHERE DeductorCode = 'GT3')", con).ExecuteScalar());
             }

@@ -1578,9 +1578,8 @@ namespace ImportSoftwareData.ImportOldData
             {
                 // An employee whose 65th birthday falls before 1 April of the year before the
                 // financial year's first year is classed "S". Otherwise a sex of "F" gives "W",
-                // and everyone else gets "G". An empty birth date always leaves "G". The date
-                // string is parsed with the current culture, as "MM/dd/yyyy" in an en-US culture.
-                if (Convert.ToDateTime(BirthDate).AddYears(65) < Convert.ToDateTime("04/01/" + Convert.ToString((Convert.ToInt32(FinancialYear.ToString().Substring(0, 4)) - 1))))
+                // and everyone else gets "G". An empty birth date always leaves "G".
+                if (Convert.ToDateTime(BirthDate).AddYears(65) < new DateTime(Convert.ToInt32(FinancialYear.ToString().Substring(0, 4)) - 1, 4, 1))
                 {
                     EmpCategory = "S";
                 }
