@@ -79,12 +79,14 @@ namespace Tests.Part019
                 {
                     Create(c, "CA1" + p, 61, "/MireBex/Forms/Form15CA.aspx");
                     Fill(c, "A_RemitterNm", "REMITTER " + p, "A_RemiteeNm", "GLOBEX " + p, "A_RemitanceAmout", p == "A" ? "2500" : "7100",
-                        "A_RemitancePrpsdDate", "25/11/2024"); // the date typed with its slashes (issue 137)
+                        "A_RemitancePrpsdDate", "25/11/2024", // the date typed with its slashes (issue 137)
+                        "BA_AooCertDate", "31/02/2024"); // a date the box refuses, emptied as it is left and so saved (issue 142)
                 }
                 Create(c, "CA1A", 61, "/MireBex/Forms/Form15CA.aspx");
                 Assert.Equal("GLOBEX A", Value(c, "A_RemiteeNm"));
                 Assert.Equal("25/11/2024", Value(c, "A_RemitancePrpsdDate"));
                 Assert.Equal("PA", Value(c, "PartAB"));
+                Assert.Equal("", Value(c, "BA_AooCertDate"));
 
                 // Import lists the party's remittees (not the other party's); the one clicked fills Part B's remittee.
                 string main = c.Driver.CurrentWindowHandle;
@@ -101,6 +103,12 @@ namespace Tests.Part019
                 Assert.Contains("GLOBEX A", rtf);
                 Assert.Contains("2500", rtf);
                 Assert.DoesNotContain("GLOBEX B", rtf);
+                // Part B chosen, its print has the date of the order/certificate empty (the refused date was not kept).
+                c.Select("#PartAB", "Part B");
+                c.Click("#lnkPrint");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("Date of order/certificate", rtf);
+                Assert.DoesNotContain("31/02/2024", rtf);
 
                 // Add address: the party's address page (in no part), with the way back to the entry.
                 c.ClickAndWait("#BtnAddAddrs");
