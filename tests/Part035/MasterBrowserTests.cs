@@ -560,7 +560,8 @@ namespace Tests.Part035
 
         // Issue 134: the reports page's All ticks every software; with CompuTax ticked, the Preview of Pending Return and of
         // Return Filed for the year (the session's year set by the page's Challan List): the two parties with no return of the
-        // year, then the two with one filed, with its acknowledgement and filing date; both dated day first.
+        // year, then the two with one filed, with its acknowledgement and filing date; both dated day first; each with the From
+        // and To empty and typed.
         [Fact]
         public void PendingAndFiledReturnsOfTwoPartiesArePreviewed()
         {
@@ -578,22 +579,24 @@ namespace Tests.Part035
                 c.Click("#CheckBox1");
                 Assert.All(c.Driver.FindElements(By.CssSelector("#CheckBoxList1 input")), box => Assert.True(box.Selected));
                 c.Click("#CheckBox1");
-                c.Click("#CheckBoxList1_0");
-                c.ClickAndWait(c.Driver.FindElementByLinkText("Pending Return"));
-                c.Click("#btnpreview");
-                string pending = c.Downloaded("clt.rtf");
-                foreach (string s in new[] { "Pending One", "Asha Contact", "Pending Two" }) Assert.Contains(s, pending);
-                Assert.Contains("Date : " + DateTime.Today.ToString("dd/MM/yyyy"), pending);
-                Assert.DoesNotContain("Filed One", pending);
-
-                c.Open("/CalriMexV2/switchboard.aspx");
-                c.Module("Reports");
-                c.Click("#CheckBoxList1_0");
-                c.ClickAndWait(c.Driver.FindElementByLinkText("Return Filed"));
-                c.Click("#btnpreview");
-                string filed = c.Downloaded("clt.rtf");
-                foreach (string s in new[] { "Filed One", "ACKPF03", "20/07/2022", "Filed Two", "ACKPF04" }) Assert.Contains(s, filed);
-                Assert.DoesNotContain("Pending One", filed);
+                // each with the page's From and To empty, then typed (issue 142: left, the boxes write them 13-Jan-2025)
+                foreach (string[] range in new[] { new[] { "", "" }, new[] { "13/01/2025", "31/03/2025" } })
+                    foreach (string link in new[] { "Pending Return", "Return Filed" })
+                    {
+                        c.Open("/CalriMexV2/switchboard.aspx");
+                        c.Module("Reports");
+                        c.Type("#TextBox1", range[0]);
+                        c.Type("#TextBox2", range[1]);
+                        c.Leave("#TextBox2");
+                        c.Click("#CheckBoxList1_0");
+                        c.ClickAndWait(c.Driver.FindElementByLinkText(link));
+                        c.Click("#btnpreview");
+                        string rtf = c.Downloaded("clt.rtf");
+                        bool pending = link == "Pending Return";
+                        foreach (string s in pending ? new[] { "Pending One", "Asha Contact", "Pending Two", "Date : " + DateTime.Today.ToString("dd/MM/yyyy") }
+                            : new[] { "Filed One", "ACKPF03", "20/07/2022", "Filed Two", "ACKPF04" }) Assert.Contains(s, rtf);
+                        Assert.DoesNotContain(pending ? "Filed One" : "Pending One", rtf);
+                    }
             }
         }
 

@@ -10,11 +10,11 @@
             var boxes = document.getElementById(list).getElementsByTagName('input');
             for (var i = 0; i < boxes.length; i++) if (!boxes[i].disabled) boxes[i].checked = document.getElementById(all).checked;
         }
-        // Pending Return and Return Filed: the From and To dates, where typed, are to be dates (dd/mm/yyyy)
+        // Pending Return and Return Filed: the From and To dates, where typed, are to be dates (as the boxes read them: feParseDate)
         function check_vatReport() {
             for (var i = 1; i <= 2; i++) {
                 var d = document.getElementById('TextBox' + i).value;
-                if (d != '' && !/^\d{1,2}\/\d{1,2}\/\d{4}$/.test(d)) { alert('Enter the dates as dd/mm/yyyy'); return false; }
+                if (d != '' && !feParseDate(d)) { alert('Enter the dates as dd/mm/yyyy'); return false; }
             }
             return true;
         }
