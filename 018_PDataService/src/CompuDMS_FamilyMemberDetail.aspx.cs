@@ -114,19 +114,19 @@ public partial class CompuDMS_FamilyMemberDetail : System.Web.UI.Page
 
         TxtMobile.Attributes.Add("onbeforedeactivate", "return IsValidMobileNumber(this.value, true);");
 
-        TxtDOB.Attributes.Add("onblur", "UpdateField('BirthDate','S',this.value);");
+        TxtDOB.Attributes.Add("onblur", "UpdateField('BirthDate','D',this.value);");
 
         TxtEventTime_Birth.OnBlurFunction =  "UpdateField('EventTime_Birth','S',event.srcElement.Time);";
 
-        TxtAlertDate_Birth.Attributes.Add("onblur", "UpdateField('AlertDate_Birth','S',this.value);");
+        TxtAlertDate_Birth.Attributes.Add("onblur", "UpdateField('AlertDate_Birth','D',this.value);");
 
         TxtAlertTime_Birth.OnBlurFunction =  "UpdateField('AlertTime_Birth','S',event.srcElement.Time);";
 
-        TxtAnniDate.Attributes.Add("onblur", "UpdateField('AnniversaryDate','S',this.value);");
+        TxtAnniDate.Attributes.Add("onblur", "UpdateField('AnniversaryDate','D',this.value);");
 
         TxtEventTime_Anni.OnBlurFunction =  "UpdateField('EventTime_Anni','S',event.srcElement.Time);";
 
-        TxtAlertDate_Anni.Attributes.Add("onblur", "UpdateField('AlertDate_Anni','S',this.value);");
+        TxtAlertDate_Anni.Attributes.Add("onblur", "UpdateField('AlertDate_Anni','D',this.value);");
 
         TxtAlertTime_Anni.OnBlurFunction =  "UpdateField('AlertTime_Anni','S',event.srcElement.Time);";
 

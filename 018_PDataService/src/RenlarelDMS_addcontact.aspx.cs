@@ -311,12 +311,12 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
         
         if (Dsrow["BirthDate"] != DBNull.Value && Dsrow["BirthDate"] != null && Dsrow["BirthDate"].ToString().Trim() != string.Empty)
         {
-            TxtBirthDate.Text = Convert.ToDateTime(Dsrow["BirthDate"]).ToString("dd-MMM-yyyy");
+            TxtBirthDate.Text = Convert.ToDateTime(Dsrow["BirthDate"]).ToString("dd/MM/yyyy");
             TxtBirthDate.Attributes["OldValue"] = TxtBirthDate.Text;
         }
         if (Dsrow["AnniversaryDate"] != DBNull.Value && Dsrow["AnniversaryDate"] != null && Dsrow["AnniversaryDate"].ToString().Trim() != string.Empty)
         {
-            TxtAnniversaryDate.Text = Convert.ToDateTime(Dsrow["AnniversaryDate"]).ToString("dd-MMM-yyyy");
+            TxtAnniversaryDate.Text = Convert.ToDateTime(Dsrow["AnniversaryDate"]).ToString("dd/MM/yyyy");
             TxtAnniversaryDate.Attributes["OldValue"] = TxtAnniversaryDate.Text;
         }
 
@@ -356,7 +356,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
         else
             TxtEventTime_Birth.Time = DefaultEventTime;
         if (Dsrow["AlertDate_Birth"] != DBNull.Value && Dsrow["AlertDate_Birth"] != null && Dsrow["AlertDate_Birth"].ToString().Trim() != string.Empty)
-            TxtAlertDate_Birth.Text = Convert.ToDateTime(Dsrow["AlertDate_Birth"]).ToString("dd-MMM-yyyy");
+            TxtAlertDate_Birth.Text = Convert.ToDateTime(Dsrow["AlertDate_Birth"]).ToString("dd/MM/yyyy");
         if (Dsrow["AlertTime_Birth"] != DBNull.Value && Dsrow["AlertTime_Birth"] != null)
             TxtAlertTime_Birth.Time = Dsrow["AlertTime_Birth"].ToString();
         else
@@ -367,7 +367,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
         else
             TxtEventTime_Anni.Time = DefaultEventTime;
         if (Dsrow["AlertDate_Anni"] != DBNull.Value && Dsrow["AlertDate_Anni"] != null && Dsrow["AlertDate_Anni"].ToString().Trim() != string.Empty)
-            TxtAlertDate_Anni.Text = Convert.ToDateTime(Dsrow["AlertDate_Anni"]).ToString("dd-MMM-yyyy");
+            TxtAlertDate_Anni.Text = Convert.ToDateTime(Dsrow["AlertDate_Anni"]).ToString("dd/MM/yyyy");
         if (Dsrow["AlertTime_Anni"] != DBNull.Value && Dsrow["AlertTime_Anni"] != null)
             TxtAlertTime_Anni.Time = Dsrow["AlertTime_Anni"].ToString();
         else

@@ -480,25 +480,37 @@ namespace Tests.Part018
                 Assert.Equal("06:45", TimeOf(c, P + "TxtAlertTime_Birth"));
                 c.Driver.FindElement(By.XPath("//tr[contains(., 'Auditors')]//input[@type='checkbox']")).Click();
 
-                // her family: a member added in its own window
+                // her family: two members added, each in its own window, their dates typed day first (issue 142; Tara left
+                // with no anniversary, stored empty)
                 c.Click(P + "BttnFamily");
                 c.WaitForPage("/FamilyDetail.aspx");
-                InOwnWindow(c, P + "BttnAddNewRelation", "/FamilyMemberDetail.aspx", () =>
+                foreach (string[] member in new[] { new[] { "Daughter", "Tara", "05/11/2004", "" }, new[] { "Husband", "Nikhil", "25/11/1980", "05/11/2004" } })
                 {
-                    c.Type("#TxtRelation", "Daughter");
-                    c.Leave("#TxtRelation");
-                    c.Type("#TxtFirstName", "Tara");
-                    c.Leave("#TxtFirstName");
-                    c.Leave("#TxtAnniDate"); // left with no anniversary
-                    SetTime(c, "#TxtEventTime_Birth", "09", "6", "15");
-                });
-                c.Wait(() => c.Find("#tblContacts").Text.Contains("Daughter Tara"));
-                // the member opened again (a double click on her row): her birthday's time kept
+                    InOwnWindow(c, P + "BttnAddNewRelation", "/FamilyMemberDetail.aspx", () =>
+                    {
+                        c.Type("#TxtRelation", member[0]);
+                        c.Leave("#TxtRelation");
+                        c.Type("#TxtFirstName", member[1]);
+                        c.Leave("#TxtFirstName");
+                        c.Type("#TxtDOB", member[2]);
+                        c.Leave("#TxtDOB");
+                        c.Type("#TxtAnniDate", member[3]);
+                        c.Leave("#TxtAnniDate");
+                        if (member[1] == "Tara") SetTime(c, "#TxtEventTime_Birth", "09", "6", "15");
+                    });
+                    c.Wait(() => c.Find("#tblContacts").Text.Contains(member[0] + " " + member[1]));
+                    string listed = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains(member[1])).Text;
+                    Assert.Contains(member[2], listed);
+                    Assert.Contains(member[3], listed);
+                }
+                Assert.Equal(DBNull.Value, app.Sql.Scalar("compudms", "SELECT AnniversaryDate FROM tbl_DMS_ContactMaster WHERE FirstName = 'Tara'"));
+                // the member opened again (a double click on her row): her birth date and her birthday's time kept
                 string main = c.Driver.CurrentWindowHandle;
                 IWebElement tara = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Tara"));
                 new OpenQA.Selenium.Interactions.Actions(c.Driver).DoubleClick(tara).Perform();
                 c.SwitchToNewWindow(new[] { main });
                 c.WaitForPage("/FamilyMemberDetail.aspx");
+                Assert.Equal("05-Nov-2004", c.Find("#TxtDOB").GetAttribute("value"));
                 Assert.Equal("08:15", TimeOf(c, "#TxtEventTime_Birth"));
                 c.Driver.Close();
                 c.Driver.SwitchTo().Window(main);
@@ -576,8 +588,12 @@ namespace Tests.Part018
                     c.Click(P + "lnkEditContact");
                     c.WaitForPage("/AddContact.aspx");
                     for (int i = 0; i < dateBoxes.Length; i++)
-                        Assert.Equal(DateTime.ParseExact(dateOf(name, i), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture),
-                            c.Find(P + dateBoxes[i]).GetAttribute("value"));
+                    {
+                        Assert.Equal(dateOf(name, i), c.Find(P + dateBoxes[i]).GetAttribute("value"));
+                        c.Leave(P + dateBoxes[i]); // tabbed through (issue 142): kept, and saved as it is
+                        Assert.Equal(DateTime.ParseExact(dateOf(name, i), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), Convert.ToDateTime(app.Sql.Scalar("compudms",
+                            "SELECT " + dateBoxes[i].Substring(3) + " FROM tbl_DMS_ContactMaster WHERE ContactId = " + c.Find(P + "HdnContactId").GetAttribute("value"))));
+                    }
                     c.Click(P + "BttnAddress");
                     c.WaitForPage("/MelveVo/AddressMaster.aspx");
                     foreach (string box in boxes)
