@@ -391,12 +391,26 @@ namespace Tests.Part017
         [Fact]
         public void AGroupsReceiptIsMadeFromTheGroupReceiptPage()
         {
-            Query("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GR02', 'Ghai Foods', 'G6'); INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G6', 'Ghai family', 'GH1')");
+            Query("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GR02', 'Ghai Foods', 'G6'), ('GR03', 'Ghai Exports', 'G6'); INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G6', 'Ghai family', 'GH1')");
             using (var c = FirstScreen("Ghai & Co", "GC/", "GR01", "Ghai Textiles"))
             {
                 Query("UPDATE pmnam SET GRPNO = 'G6' WHERE codeno = 'GR01'");
                 Bill(c, "GR01", "1000");
                 Bill(c, "GR02", "2000");
+                // Issue 143: the third party's bill goes with it to its ZZXX code when it is deleted (Utility, Delete party), and
+                // the group's receipt and the bills' SMS and mail lists below leave it out.
+                Bill(c, "GR03", "500");
+                c.Open("/CalriMexV2/switchboard.aspx");
+                c.Module("Utility");
+                c.ClickAndWait(c.Driver.FindElementByLinkText("Delete party"));
+                c.Wait(() => c.Driver.FindElementByXPath("//table[@id='tblParties']//tr[td='GR03']//input")).Click();
+                c.ClickAndWait("#btnOk");
+                c.WaitForPage("/Master/Forms/DeleteParty.aspx");
+                c.Click("#BtnOK");
+                Assert.Equal("Delete the parties listed?", c.Alert());
+                Assert.Equal("Parties Deleted Successfully", c.Alert().Trim());
+                Assert.Equal("590", Query("SELECT CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE CodeNo LIKE 'ZZXX%'"));
+                c.Open("/Bill/FrmFirstScreen.aspx");
                 Posted(c, () => c.Click("#BtnGroupReceipt"));
                 c.Type("#TxtGrpNo", "ZZ9");
                 c.Click("#BtnfillData");
@@ -422,8 +436,22 @@ namespace Tests.Part017
                 c.Driver.SwitchTo().Window(before[0]);
                 Posted(c, () => c.Click("#BtnfillData"));
                 Assert.Equal("1180", Value(c, "#TxtTotal_Amount"));
+                Assert.DoesNotContain("Ghai Exports", c.Find("#GridOutstandingBill").Text);
                 Posted(c, () => c.Click("#BtnExit"));
                 Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
+                foreach (string[] l in new[] { new[] { "#btnsms", "#btnBills", "#tblList" }, new[] { "#btnsendmailout", "#BtnBills", "#TblMail" } })
+                {
+                    c.Open("/Bill/FrmFirstScreen.aspx");
+                    c.ClickAndWait("#BtnReport");
+                    c.Click("#RadioButtonCMPout_1");
+                    c.ClickAndWait(l[0]);
+                    c.ClickAndWait(l[1]);
+                    string list = c.Find(l[2]).Text;
+                    Assert.Contains("Ghai Textiles", list);
+                    Assert.Contains("1180", list);
+                    Assert.DoesNotContain("590", list);
+                    Assert.DoesNotContain("Ghai Exports", list);
+                }
             }
         }
 

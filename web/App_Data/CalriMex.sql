@@ -911,7 +911,7 @@ GO
 -- amount carries (each bill's tax in the share of the bill the receipt paid).
 -- PendingBills: the party's bills of the company with what is still due on them (receipts other than @Receipt_id
 -- deducted), then the cost centre of its last bill.
--- PendingGroupBills (the group receipt page): each party of group @GrpNo with what its bills of the company still have due
+-- PendingGroupBills (the group receipt page): each party of group @GrpNo (but the deleted, ZZXX) with what its bills of the company still have due
 -- (Amt) and their count, then the group's total. GetReceiptIdbyNorange (the range print, frmSelectReceiptnoRange): the
 -- company's receipts numbered @recnofrom..@recnoto (after the company's prefix; 0: no bound), of year @Ass_Year, month
 -- @recnomonth and dated @recdatefrom..@recdateto when given, by number; @recnotype (the numbering chosen) is not read.
@@ -964,7 +964,7 @@ ELSE IF @QryType = 'PendingGroupBills'
 BEGIN
     SELECT b.CodeNo, ISNULL(p.name, '') AS PartyName, COUNT(*) AS BillCount,
         SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)) AS Amt
-    INTO #due FROM tbl_bill_Master b JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = ''
+    INTO #due FROM tbl_bill_Master b JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' AND p.codeno NOT LIKE 'ZZXX%'
     WHERE p.GRPNO = @GrpNo AND b.Company_Id = @Company_Id
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     GROUP BY b.CodeNo, p.name
@@ -1037,11 +1037,11 @@ GO
 -- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one): of @CodeNo, and with
 -- @printDESC 1 the bills' lines; with @FORTAX 1 (the bill SMS's and mail's #fees Due#) what the party owes on them, in one row. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
 -- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
--- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given.
+-- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given (its deleted, ZZXX, parties' left out).
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 -- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
 -- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
--- @duefrom..@dueto days (0: no bound), with the party's contact, mail and phones (sel: the SMS list ticks those with a mobile).
+-- @duefrom..@dueto days (0: no bound; the deleted parties', ZZXX, left out), with the party's contact, mail and phones (sel: the SMS list ticks those with a mobile).
 IF @Issmslist > 0 AND (@ReportType IS NULL OR @ReportType IN ('outbillpartyone', 'outbillallcompdate', 'outbillcmpdategrp'))
 BEGIN
     SELECT b.Company_Id AS company_id, b.bill_id, b.Bill_No AS bill_no, b.Bill_Date AS bill_date, b.CodeNo AS codeno, ISNULL(p.name, '') AS name,
@@ -1051,7 +1051,7 @@ BEGIN
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = ''
         LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = b.CodeNo AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = b.CodeNo)
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
-        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+        AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime)) AND b.CodeNo NOT LIKE 'ZZXX%'
         AND (ISNULL(@duefrom, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) >= @duefrom) AND (ISNULL(@dueto, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) <= @dueto)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.CodeNo, b.Bill_Date, b.bill_id
@@ -1066,7 +1066,7 @@ BEGIN
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
         CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo, ISNULL(c.Name, '') AS companyname, b.Ass_Year, '' AS billParti
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+    WHERE (@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
@@ -1286,7 +1286,7 @@ ELSE IF @ReportType = 'tdsdue'
     FROM tbl_bill_Adjustment t JOIN tbl_bill_receipt r ON r.receipt_id = t.Receipt_Id JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
         LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
     WHERE (ISNULL(@Company_Id, 0) = 0 OR r.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo)
-        AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+        AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, r.Receipt_Date, r.receipt_id
 ELSE IF @ReportType = 'servicetax'
