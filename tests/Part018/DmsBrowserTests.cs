@@ -203,7 +203,8 @@ namespace Tests.Part018
             c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
         }
 
-        // A document that expires: "Expire On" shows its date's box, and the save asks for the date.
+        // A document that expires: "Expire On" shows its date's box, and the save asks for the date; found by its
+        // document date, the other not.
         [Fact]
         public void ADocumentThatExpiresIsSavedWithItsDateAndFound()
         {
@@ -218,7 +219,13 @@ namespace Tests.Part018
                         c.Click(P + "lnkSave");
                         Assert.Equal("Please enter the expiry date.", c.Alert());
                         c.Type(P + "TxtValidity1", "31/03/2027");
+                        c.Type(P + "TxtDOcDt1", "25/11/2024");
                     });
+                    c.Open("/MelveVo/frmsearch.aspx");
+                    c.Type(P + "TxtDOcDt1", "25/11/2024");
+                    c.ClickAndWait(P + "BtnSearch");
+                    Assert.Contains("Lease deed Iyer", c.Find(P + "Grd_DocDetail").Text);
+                    Assert.DoesNotContain("Will of Iyer", c.Find(P + "Grd_DocDetail").Text);
                     foreach (var doc in new[] { Tuple.Create("Lease deed Iyer", "31/03/2027"), Tuple.Create("Will of Iyer", "") })
                     {
                         FindAndLoad(c, "C0310");

@@ -185,10 +185,10 @@ namespace SqlServerStandIn
             return null;
         }
 
-        /// <summary>The columns of a text type in a table (for '+' between columns).</summary>
-        public IEnumerable<string> TextColumns(string schema, string table)
+        /// <summary>The columns of a text or a datetime type in a table (for '+' between columns, and = 'a' on dates).</summary>
+        public IEnumerable<(string name, Kind kind)> TypedColumns(string schema, string table)
         {
-            var res = new List<string>();
+            var res = new List<(string, Kind)>();
             try
             {
                 using (var c = new SqliteCommand("SELECT name, type FROM pragma_table_info(@t" + (schema != null ? ", @s)" : ")"), conn))
@@ -196,7 +196,7 @@ namespace SqlServerStandIn
                     c.Parameters.AddWithValue("@t", table);
                     if (schema != null) c.Parameters.AddWithValue("@s", schema);
                     using (var r = c.ExecuteReader())
-                        while (r.Read()) if (ColType.FromName(r.GetString(1))?.Kind == Kind.Str) res.Add(r.GetString(0));
+                        while (r.Read()) if (ColType.FromName(r.GetString(1))?.Kind is Kind k && (k == Kind.Str || k == Kind.DateTime)) res.Add((r.GetString(0), k));
                 }
             }
             catch (SqliteException) { }

@@ -513,7 +513,8 @@ namespace SqlServerStandIn
             while (chains.Count > 0) { var c = chains.Pop(); if (c.str) foreach (int p in c.plus) t[p] = new Tok(T.Op, "||"); }
         }
 
-        // x = 'a' and x = @s compare as SQL Server's default collation does: without regard to case.
+        // x = 'a' and x = @s compare as SQL Server's default collation does: without regard to case; with a datetime
+        // column, the text is converted to its stored form (tsql_dt), as SQL Server converts it to datetime.
         void CaseInsensitive(List<Tok> t)
         {
             for (int i = 0; i + 1 < t.Count; i++)
@@ -523,34 +524,52 @@ namespace SqlServerStandIn
                 {
                     int at = t[i - 1].Is("NOT") ? i - 1 : i;
                     if (at > 1 && t[at - 2].Is("COLLATE")) continue;
+                    if (at > 0 && TextColumn(t, at - 1, true))
+                    {
+                        for (int e = Lexer.Close(t, i + 1), k = e - 1; k > i + 1; k--) if (t[k].K == T.Str) ToDate(t, k);
+                        continue;
+                    }
                     t.InsertRange(at, new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
                     i += 2; continue;
                 }
                 if (!(t[i].IsOp("=") || t[i].IsOp("<>") || t[i].IsOp("!=")) || !(t[i + 1].K == T.Str || StringVar(t[i + 1]))) continue;
                 if (i + 2 < t.Count && t[i + 2].K == T.Op && t[i + 2].S != ")" && t[i + 2].S != "," && t[i + 2].S != ";") continue;
-                t.InsertRange(i + 2, new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
+                if (i > 0 && TextColumn(t, i - 1, true)) ToDate(t, i + 1);
+                else t.InsertRange(i + 2, new[] { new Tok(T.Word, "COLLATE"), new Tok(T.Word, "NOCASE") });
             }
+        }
+
+        // t[k] as tsql_dt(t[k])
+        static void ToDate(List<Tok> t, int k)
+        {
+            t.Insert(k + 1, new Tok(T.Op, ")"));
+            t.InsertRange(k, new[] { new Tok(T.Word, "tsql_dt"), new Tok(T.Op, "(") });
         }
 
         bool StringVar(Tok x) => x.K == T.Var && s.Get(x.S) is string;
 
-        HashSet<string> textCols;
+        HashSet<string> textCols, dateCols;
 
-        // A column of a text type in one of the tables the statement names (after FROM, JOIN, UPDATE, INTO).
-        bool TextColumn(List<Tok> t, int i)
+        // A column of a text type (or of a datetime type: date) in one of the tables the statement names (after FROM and its commas, JOIN, UPDATE, INTO).
+        bool TextColumn(List<Tok> t, int i, bool date = false)
         {
             if (!(t[i].K == T.Word || t[i].K == T.Ident) || i + 1 < t.Count && (t[i + 1].IsOp("(") || t[i + 1].IsOp("."))) return false;
             if (textCols == null)
             {
                 textCols = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                dateCols = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                bool from = false; // in a FROM list, whose tables follow its commas
                 for (int k = 0; k + 1 < t.Count; k++)
                 {
-                    if (!(t[k].Is("FROM") || t[k].Is("JOIN") || t[k].Is("UPDATE") || t[k].Is("INTO")) || !t[k + 1].IsName) continue;
+                    if (t[k].Is("FROM")) from = true;
+                    else if (t[k].K == T.Word && Boundaries.Contains(t[k].S) && !t[k].Is("AS") || t[k].IsOp("(") || t[k].IsOp(")")) from = false;
+                    if (!(t[k].Is("FROM") || t[k].Is("JOIN") || t[k].Is("UPDATE") || t[k].Is("INTO") || from && t[k].IsOp(",")) || !t[k + 1].IsName) continue;
                     bool qualified = k + 3 < t.Count && t[k + 2].IsOp(".");
-                    textCols.UnionWith(s.TextColumns(qualified ? t[k + 1].S : null, qualified ? t[k + 3].S : t[k + 1].S));
+                    foreach (var c in s.TypedColumns(qualified ? t[k + 1].S : null, qualified ? t[k + 3].S : t[k + 1].S))
+                        (c.kind == Kind.Str ? textCols : dateCols).Add(c.name);
                 }
             }
-            return textCols.Contains(t[i].S);
+            return (date ? dateCols : textCols).Contains(t[i].S);
         }
 
         bool StringStart(List<Tok> t, int i) =>
