@@ -16,8 +16,10 @@ namespace Tests.Part022
 
         public TaskEndpointsTests(SqlServerFixture sql)
         {
-            TaskData.Seed(sql);
             host = new AppHost(sql.Server, "tests/Part022/root");
+            // the page compiled first (minutes under Mono), so that the logins are dated the day the tests then ask for
+            Get("/MivaTia/AjaxTaskNew.aspx?ActionID=3");
+            TaskData.Seed(sql);
         }
 
         public void Dispose() { host.Dispose(); }

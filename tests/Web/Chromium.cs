@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium.Support.UI;
@@ -16,7 +17,7 @@ namespace Tests
     {
         public readonly ChromeDriver Driver;
         readonly Uri root;
-        readonly string profile;
+        readonly string profile, devTools;
 
         /// <summary>The folder the browser saves the files the pages send as downloads in (the RTF prints).</summary>
         public readonly string Downloads;
@@ -42,6 +43,7 @@ namespace Tests
             service.SuppressInitialDiagnosticInformation = true;
             Driver = new ChromeDriver(service, options, TimeSpan.FromMinutes(10));
             Driver.Manage().Timeouts().PageLoad = TimeSpan.FromMinutes(10);
+            devTools = (string)((Dictionary<string, object>)Driver.Capabilities.GetCapability("goog:chromeOptions"))["debuggerAddress"];
         }
 
         public string Source { get { return Driver.PageSource; } }
@@ -60,7 +62,8 @@ namespace Tests
         public T Wait<T>(Func<T> condition, int seconds = 120)
         {
             var wait = new WebDriverWait(Driver, TimeSpan.FromSeconds(seconds));
-            wait.IgnoreExceptionTypes(typeof(NoSuchElementException), typeof(StaleElementReferenceException), typeof(NoAlertPresentException));
+            wait.IgnoreExceptionTypes(typeof(NoSuchElementException), typeof(StaleElementReferenceException), typeof(NoAlertPresentException),
+                typeof(WebDriverTimeoutException));
             return wait.Until(d => condition());
         }
 
@@ -156,10 +159,23 @@ namespace Tests
         }
 
         /// <summary>Waits until the browser is on the page whose path ends as given, and the page is loaded.</summary>
+        // chromedriver runs a command (the address's too) only once the window's pending load is over, waiting for it up to
+        // the page-load timeout (ten minutes, for a page's first compilation) and then stopping it: a load it counts as
+        // pending for ever (a new window's, at times) hung the test that long. So the window's address is first read from
+        // Chromium's DevTools, which give it at once, the page's as soon as the server has sent it; then, the page come, a
+        // minute's timeout, a call that times out (the load stopped) tried again.
         public void WaitForPage(string pathEnd, int seconds = 600)
         {
-            Wait(() => PagePath.EndsWith(pathEnd, StringComparison.OrdinalIgnoreCase)
-                && (string)Driver.ExecuteScript("return document.readyState") == "complete", seconds);
+            string handle = Driver.CurrentWindowHandle;
+            Wait(() => JArray.Parse(new System.Net.WebClient().DownloadString("http://" + devTools + "/json/list"))
+                .Any(t => (string)t["id"] == handle && ((string)t["url"]).Split('?', '#')[0].EndsWith(pathEnd, StringComparison.OrdinalIgnoreCase)), seconds);
+            Driver.Manage().Timeouts().PageLoad = TimeSpan.FromMinutes(1);
+            try
+            {
+                Wait(() => PagePath.EndsWith(pathEnd, StringComparison.OrdinalIgnoreCase)
+                    && (string)Driver.ExecuteScript("return document.readyState") == "complete", 180);
+            }
+            finally { Driver.Manage().Timeouts().PageLoad = TimeSpan.FromMinutes(10); }
         }
 
         /// <summary>Waits for the file of the name to be downloaded whole and gives its path.</summary>
