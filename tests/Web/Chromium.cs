@@ -64,7 +64,8 @@ namespace Tests
             var wait = new WebDriverWait(Driver, TimeSpan.FromSeconds(seconds));
             wait.IgnoreExceptionTypes(typeof(NoSuchElementException), typeof(StaleElementReferenceException), typeof(NoAlertPresentException),
                 typeof(WebDriverTimeoutException));
-            return wait.Until(d => condition());
+            // an element read as its page is replaced is stale, though chromedriver may tell it otherwise
+            return wait.Until(d => { try { return condition(); } catch (WebDriverException e) when (e.Message.Contains("does not belong to the document")) { return default(T); } });
         }
 
         /// <summary>The element of the CSS selector, once the page shows it.</summary>
