@@ -266,14 +266,15 @@ namespace Tests.Part034
 
         // Select address clicked, the party's address of the city given clicked in the picker, then the picker's button (Select or
         // Blank address), once the picker can hand its choice back (the opener's feDialog has hooked its close: window.feHooked), as
-        // it can by the time a user has read it. A script run in the new window while chromedriver still counts its load as
-        // pending waits out the page-load timeout (ten minutes): a minute here, and a call that times out (the load stopped)
-        // is tried again.
+        // it can by the time a user has read it. The picker's page waited for first (WaitForPage: its first compilation too), then
+        // a script run in the new window while chromedriver still counts its load as pending waits out the page-load timeout:
+        // a minute here, and a call that times out (the load stopped) is tried again.
         internal static void Pick(Chromium c, string button, string city, string choice)
         {
             var before = c.Driver.WindowHandles;
             c.Click(button);
             c.SwitchToNewWindow(before);
+            c.WaitForPage("SelectAddress.aspx");
             c.Driver.Manage().Timeouts().PageLoad = TimeSpan.FromSeconds(60);
             c.Wait(() => { try { return true.Equals(c.Driver.ExecuteScript("return window.feHooked")); } catch (WebDriverTimeoutException) { return false; } });
             c.Driver.Manage().Timeouts().PageLoad = TimeSpan.FromMinutes(10);
