@@ -504,6 +504,13 @@ namespace Tests.Part018
                         c.Type("#TxtAnniDate", member[3]);
                         c.Leave("#TxtAnniDate");
                         if (member[1] == "Tara") SetTime(c, "#TxtEventTime_Birth", "09", "6", "15");
+                        if (member[1] != "Nikhil") return;
+                        // issue 146: a birth date that is none refused by the server, its alert date left as it was
+                        c.Find("#TxtDOB").SendKeys(Keys.Control + "a" + Keys.Null + "31/02/2024"); // typed over: Type's clear leaves the box
+                        c.Leave("#TxtDOB");
+                        c.Alert();
+                        c.Leave("#TxtAlertDate_Birth");
+                        Assert.Equal("25/11/1980", c.Find("#TxtAlertDate_Birth").GetAttribute("value"));
                     });
                     c.Wait(() => c.Find("#tblContacts").Text.Contains(member[0] + " " + member[1]));
                     string listed = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains(member[1])).Text;
@@ -511,6 +518,7 @@ namespace Tests.Part018
                     Assert.Contains(member[3], listed);
                 }
                 Assert.Equal(DBNull.Value, app.Sql.Scalar("compudms", "SELECT AnniversaryDate FROM tbl_DMS_ContactMaster WHERE FirstName = 'Tara'"));
+                Assert.Equal(new DateTime(1980, 11, 25), app.Sql.Scalar("compudms", "SELECT AlertDate_Birth FROM tbl_DMS_ContactMaster WHERE FirstName = 'Nikhil'"));
                 // the member opened again (a double click on her row): her birth date and her birthday's time kept
                 string main = c.Driver.CurrentWindowHandle;
                 IWebElement tara = c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Tara"));
@@ -1037,8 +1045,8 @@ namespace Tests.Part018
         }
 
         // Two events, each with two contacts searched by name and ticked, and a group ticked (the contact and group pages make
-        // them: AContactIsAddedListedAndGrouped), an SMS template chosen, the SMS date typed (the alert date follows) and its
-        // time moved by Up: the event's contacts and groups stored.
+        // them: AContactIsAddedListedAndGrouped), an SMS template chosen, the SMS date typed (the alert date follows; not a date
+        // that is none) and its time moved by Up: the event's contacts and groups stored.
         [Fact]
         public void AnEventsContactsAndGroupsAreSaved()
         {
@@ -1066,6 +1074,10 @@ namespace Tests.Part018
                         c.Leave("#TxtOthers");
                         Assert.Equal("Please enter mobile numbers of 10 digits, separated by commas.", c.Alert());
                         c.Type("#TxtOthers", "9833333333,9844444444");
+                        string alert = c.Find("#TxtAlertDate").GetAttribute("value");
+                        c.Type("#TxtSMSDate", "31/Feb/2024"); // none (issue 146): the alert date left as it was
+                        c.Leave("#TxtSMSDate");
+                        Assert.Equal(alert, c.Find("#TxtAlertDate").GetAttribute("value"));
                         c.Type("#TxtSMSDate", "25/Dec/2024");
                         c.Leave("#TxtSMSDate");
                         Assert.Equal("25/Dec/2024", c.Find("#TxtAlertDate").GetAttribute("value"));

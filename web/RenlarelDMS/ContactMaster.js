@@ -100,12 +100,14 @@ function UpdateTemplateDataField(kind) {
     box.dispatchEvent(new Event("blur"));
 }
 
-// The alert date as a date is left: that date less the days before of the setup (the page's iDays), in its format.
+// The alert date as a date is left: that date less the days before of the setup (the page's iDays), in its format; only
+// a date that exists as typed is copied.
 function CopyDate(from, to) {
     var p = from.value.split(/[-\/ ]/), months = "janfebmaraprmayjunjulaugsepoctnovdec";
     if (p.length != 3) return;
-    var named = isNaN(p[1]), d = new Date(p[2], named ? months.indexOf(p[1].substr(0, 3).toLowerCase()) / 3 : p[1] - 1, p[0] - (window.iDays || 0));
-    if (isNaN(d.getTime())) return;
+    var named = isNaN(p[1]), month = named ? months.indexOf(p[1].substr(0, 3).toLowerCase()) / 3 : p[1] - 1, d = new Date(p[2], month, p[0]);
+    if (d.getDate() != p[0] || d.getMonth() != month || d.getFullYear() != p[2]) return;
+    d.setDate(d.getDate() - (window.iDays || 0));
     var sep = from.value.charAt(p[0].length), m = months.substr(d.getMonth() * 3, 3);
     to.value = ("0" + d.getDate()).slice(-2) + sep + (named ? m.charAt(0).toUpperCase() + m.substr(1) : ("0" + (d.getMonth() + 1)).slice(-2)) + sep + d.getFullYear();
 }
