@@ -2,6 +2,7 @@
 
 public partial class Master_OfficeAssistance_Challan_Status_Inquiry
 {
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
     protected global::System.Web.UI.WebControls.Button Button5;
     protected global::System.Web.UI.WebControls.RadioButtonList RadioButtonList1;
     protected global::System.Web.UI.WebControls.CheckBox chkUnBooked;

@@ -408,7 +408,8 @@ namespace Tests.Part035
         }
 
         // Challan status inquiry: a TDS statement of the return-filing register listed for its year and filing dates, the
-        // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run.
+        // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run;
+        // issue 146: the statement ticked and imported, and processed.
         [Fact]
         public void ChallanStatusStatementIsPickedAndItsReportRun()
         {
@@ -430,6 +431,22 @@ namespace Tests.Part035
                 c.Find("#Statements").FindElement(By.XPath(".//tr[td[normalize-space()='OC01']]")).Click();
                 c.ClickAndWait("#Button1");
                 Assert.Contains("Challan status of OC01, form 24Q, Q2, 2024", c.Downloaded("TDS.rtf"));
+
+                // Import with none ticked refused; Import (the row's first box) and Process selected (its third) list the
+                // statement ticked in their windows, ErrorPage and ErrorPage2
+                c.Click("#BttnImport");
+                Assert.Equal("please select at least one row...", c.Alert());
+                string list = c.Driver.CurrentWindowHandle;
+                foreach (var (box, button, page) in new[] { (0, "#BttnImport", "/ErrorPage.aspx"), (2, "#Button6", "/ErrorPage2.aspx") })
+                {
+                    c.Find("#Statements").FindElements(By.XPath(".//tr[td[normalize-space()='OC01']]//input[@type='checkbox']"))[box].Click();
+                    c.ClickAndWait(button);
+                    c.SwitchToNewWindow(new[] { list });
+                    c.WaitForPage(page);
+                    Assert.Contains("OC01 2024-2025 24Q 2", c.Find("#GridView1").Text);
+                    c.Driver.Close();
+                    c.Driver.SwitchTo().Window(list);
+                }
             }
         }
 

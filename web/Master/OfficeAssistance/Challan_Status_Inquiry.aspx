@@ -30,10 +30,16 @@
         alert("Select a statement first.");
         return false;
     }
+    // Import ('') and Process selected ('2'): the statements ticked (left in the session) listed in a window of their own,
+    // ErrorPage.aspx and ErrorPage2.aspx (ErrorPage1.aspx for '1').
+    function winOpen(n) {
+        window.open("ErrorPage" + n + ".aspx", "ErrorPage" + n);
+    }
 </script>
 </head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:Button ID="Button5" runat="server" Text="Update in return" OnClick="Button5_Click" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" RepeatDirection="Horizontal">
             <asp:ListItem Value="0">Not checked</asp:ListItem><asp:ListItem Value="1">Checked</asp:ListItem><asp:ListItem Value="2">All</asp:ListItem>
