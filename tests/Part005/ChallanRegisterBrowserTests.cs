@@ -288,7 +288,8 @@ namespace Tests.Part005
 
         // A dispatched 280 (as the dispatch page leaves it) cleared on the clearing page with the bank's BSR code, the date
         // and the challan's number, passed on to the tax software; its clearing date then edited on the date edit page.
-        // Two more (dispatched on 16/09/2024 and 05/11/2024) cleared with the dispatch date as the challan's date.
+        // Its date changed to one before its dispatch refused, its saved date kept. Two more (dispatched on 16/09/2024 and
+        // 05/11/2024) cleared with the dispatch date as the challan's date.
         [Fact]
         public void ADispatchedChallanIsClearedAndItsClearingDateEdited()
         {
@@ -317,6 +318,13 @@ namespace Tests.Part005
                 Assert.Equal(new DateTime(2024, 9, 20), Convert.ToDateTime(Sql("Tax", "SELECT PaymtDate FROM TblAnnTDS WHERE CHSRNO = " + chid)));
 
                 c.Type("#txtClearDate", "20/11/2024");
+                IWebElement date = c.Driver.FindElement(By.XPath("//tr[td='C280']")).FindElement(By.CssSelector("input[id*='TxtClearDate']"));
+                date.Click();
+                date.SendKeys("10/09/2024");
+                date.SendKeys(Keys.Tab);
+                Assert.Equal("The clearing date cannot be before the dispatch date (12-Sep-2024)", c.Alert());
+                Assert.Equal("20-Sep-2024", date.GetAttribute("value"));
+                Assert.Equal(new DateTime(2024, 9, 20), Convert.ToDateTime(Sql("CalriMex", "SELECT ClearingDate FROM tbl_cr_ChallanRegister WHERE Chid = " + chid)));
                 c.Click("#RdbDisp");
                 foreach (DateTime d in dispatched)
                 {

@@ -6,7 +6,7 @@
 // The clearing of a dispatched challan, row by row: the row's challan number (or clearing date) left sends the row to the
 // page itself (chId, bsrNo, chNo, chDate, disDate, trnType), which marks it cleared and passes it on to its software's
 // database; the row's clearing date and BSR code default to the page's, and the challan's date is the dispatch or the
-// clearing date as chosen.
+// clearing date as chosen. A row's clearing date before its dispatch is refused and the row keeps the date saved.
 function clDate(v) {
     var m = /^(\d{1,2})-([A-Za-z]{3})-(\d{4})$/.exec(v);
     if (m) return new Date(m[3], 'JanFebMarAprMayJunJulAugSepOctNovDec'.indexOf(m[2].charAt(0).toUpperCase() + m[2].substring(1).toLowerCase()) / 3, m[1]);
@@ -18,7 +18,7 @@ function validateDate(dispatched, box) {
     var d = clDate(box.value), s = clDate(dispatched);
     if (box.value != '' && (d == null || (s != null && d < s))) {
         alert('The clearing date cannot be before the dispatch date (' + dispatched + ')');
-        box.value = '';
+        box.value = box.defaultValue;
         return false;
     }
     return true;
@@ -38,7 +38,7 @@ function SaveData(chId, lblChDate, rowDate, chNo, hfBsr, hfChNo, dispatched, rdD
     x.open('GET', 'ClearingEntry.aspx?chId=' + g(chId).value + '&bsrNo=' + encodeURIComponent(g(hfBsr).value) + '&chNo=' + encodeURIComponent(g(chNo).value) +
         '&chDate=' + encodeURIComponent(g(rowDate).value) + '&disDate=' + encodeURIComponent(dispatched) + '&trnType=' + (g(rdDisp).checked ? 'Dispatch' : 'Clearing'), false);
     x.send();
-    if (x.status == 200 && x.responseText.indexOf('pass') >= 0) g(hfChNo).value = g(chNo).value;
+    if (x.status == 200 && x.responseText.indexOf('pass') >= 0) { g(hfChNo).value = g(chNo).value; g(rowDate).defaultValue = g(rowDate).value; }
     else alert('The challan was not saved' + (x.status == 200 ? '' : ' (' + x.status + ')'));
 }
 </script></head>
