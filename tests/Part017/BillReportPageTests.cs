@@ -13,8 +13,8 @@ namespace Tests.Part017
 {
     // The report page (web/Bill/frmReport.aspx) through the web host, signed in and in billing, its company chosen: the log of
     // deleted bills and the bills of an assessment year (shown by the page's preview, ~/Bill/RTF.aspx); in Chromium from the
-    // login, its reports made on the server, those of a period, the outstanding bills of a party group, its workbooks and the
-    // SMS of bills (the host with an SMS gateway of its own).
+    // login, its reports made on the server, those of a period, the outstanding bills and the TDS of a party group, its workbooks
+    // and the SMS of bills (the host with an SMS gateway of its own).
     public class BillReportPageTests : IClassFixture<SmsAppFixture>
     {
         readonly SmsAppFixture app;
@@ -282,22 +282,29 @@ namespace Tests.Part017
         }
 
         // The outstanding tab's Group (this company's): the group picked on the group page, its period on the date range page, whose
-        // closing ticks the page's Timer1, which prints the outstanding bills of the group's parties.
+        // closing ticks the page's Timer1, which prints the outstanding bills of the group's parties. Issue 146: the other tab's
+        // TDS details due and TDS details (their lists: all parties, a party, a group) print the TDS the receipts took (with SQL:
+        // the receipt page has its tests), a deleted party's (ZZXX) left out of the group's.
         [Fact]
-        public void TheOutstandingBillsOfAGroupAreThoseOfItsParties()
+        public void TheOutstandingBillsAndTheTdsOfAGroupAreThoseOfItsParties()
         {
-            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('S701', 'Sood Steels', 'G7'); INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G7', 'Steel traders', 'ST1')");
+            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('S701', 'Sood Steels', 'G7'), ('ZZXX00703', 'Sood Dyes', 'G7'); " +
+                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G7', 'Steel traders', 'ST1')");
             using (var c = FirstScreen("Saran & Co", "SC/", "S702", "Sinha Paints"))
             {
                 int company = Scalar("SELECT MAX(Company_Id) FROM tbl_bill_CompanyMaster");
-                Bill(company, "S701", "SC/1", "2024-06-01", 1180);
-                Bill(company, "S702", "SC/2", "2024-06-02", 500);
+                foreach (var b in new[] { new[] { "S701", "1" }, new[] { "S702", "2" }, new[] { "ZZXX00703", "3" } })
+                {
+                    int id = Scalar("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Cash_Amount, Total_Amount, Grand_Total, Ass_Year) VALUES (" +
+                        company + ", '" + b[0] + "', 'SR/" + b[1] + "', '2024-07-01', 100, 100, 100, '2024'); SELECT SCOPE_IDENTITY()");
+                    int bill = Bill(company, b[0], "SC/" + b[1], "2024-06-0" + b[1], b[1] == "1" ? 1180 : 500);
+                    Exec("INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount, R_Tds) VALUES (" + bill + ", " + id + ", 100, 1" + b[1] + ")");
+                }
                 c.ClickAndWait("#BtnReport");
                 c.Click("#RadioButtonCMPout_1");
                 c.ClickAndWait("#BtnPGroup");
-                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[contains(@class, 'rSt')]/td[contains(., 'Steel traders')]")).Click();
                 var before = c.Driver.WindowHandles;
-                c.ClickAndWait("#Ulc_BtOK");
+                Group(c);
                 c.SwitchToNewWindow(before);
                 c.WaitForPage("/Bill/frmDateRange.aspx");
                 c.Click("#btnok");
@@ -306,7 +313,42 @@ namespace Tests.Part017
                 Assert.Contains("SC/1", rtf);
                 Assert.Contains("Sood Steels", rtf);
                 Assert.DoesNotContain("SC/2", rtf);
+                c.Driver.SwitchTo().Window(before[0]);
+                foreach (string list in new[] { "#cmbAllind1", "#cmbAllind2" })
+                {
+                    rtf = Tds(c, list, "All parties", null);
+                    Assert.Contains("SR/3", rtf);
+                    rtf = Tds(c, list, "Party", () => c.PickParty("S702"));
+                    Assert.Contains("SR/2", rtf);
+                    Assert.Matches(@"\\qr 12\b", rtf);     // its TDS
+                    Assert.DoesNotContain("SR/1", rtf);
+                    rtf = Tds(c, list, "Group", () => Group(c));
+                    Assert.Contains("SR/1", rtf);
+                    Assert.DoesNotContain("SR/2", rtf);
+                    Assert.DoesNotContain("SR/3", rtf);
+                }
             }
+        }
+
+        // The group picked on the group page.
+        static void Group(Chromium c)
+        {
+            c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[contains(@class, 'rSt')]/td[contains(., 'Steel traders')]")).Click();
+            c.ClickAndWait("#Ulc_BtOK");
+        }
+
+        // The list's entry chosen, its party or group picked, then its period on the date range page that opens: the report printed.
+        static string Tds(Chromium c, string list, string entry, Action pick)
+        {
+            string main = c.Driver.CurrentWindowHandle;
+            var before = c.Driver.WindowHandles;
+            c.SelectAndWait(list, entry);
+            if (pick != null) pick();
+            c.SwitchToNewWindow(before);
+            c.WaitForPage("/Bill/frmDateRange.aspx");
+            c.Click("#btnok");
+            c.Driver.SwitchTo().Window(main);
+            return c.Downloaded("clt.rtf");
         }
 
         // The outstanding list from the report page: its all-party button's script (OutAllParty) hands the outstanding

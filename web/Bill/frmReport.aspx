@@ -176,8 +176,8 @@ window.addEventListener('load', onload);
 <asp:CheckBox ID="chkcompwiseOther" runat="server" />
 <asp:CheckBox ID="chkcontinfo" runat="server" />
 <asp:CheckBox ID="chkprintdetail" runat="server" />
-<asp:DropDownList ID="cmbAllind1" runat="server" OnSelectedIndexChanged="cmbAllind1_SelectedIndexChanged" AutoPostBack="true" />
-<asp:DropDownList ID="cmbAllind2" runat="server" OnSelectedIndexChanged="cmbAllind2_SelectedIndexChanged" AutoPostBack="true" />
+<asp:DropDownList ID="cmbAllind1" runat="server" OnSelectedIndexChanged="cmbAllind1_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value="0"></asp:ListItem><asp:ListItem Value="1">All parties</asp:ListItem><asp:ListItem Value="2">Party</asp:ListItem><asp:ListItem Value="3">Group</asp:ListItem></asp:DropDownList>
+<asp:DropDownList ID="cmbAllind2" runat="server" OnSelectedIndexChanged="cmbAllind2_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value="0"></asp:ListItem><asp:ListItem Value="1">All parties</asp:ListItem><asp:ListItem Value="2">Party</asp:ListItem><asp:ListItem Value="3">Group</asp:ListItem></asp:DropDownList>
 <asp:DropDownList ID="cmbAssyear1" runat="server" OnSelectedIndexChanged="cmbAssyear1_SelectedIndexChanged" AutoPostBack="true" />
 <asp:DropDownList ID="cmbAssyear2" runat="server" OnSelectedIndexChanged="cmbAssyear2_SelectedIndexChanged" AutoPostBack="true" />
 <asp:DropDownList ID="cmbAssyear3" runat="server" OnSelectedIndexChanged="cmbAssyear3_SelectedIndexChanged" AutoPostBack="true" />
