@@ -327,6 +327,10 @@ namespace Tests.Part017
                     Assert.DoesNotContain("SR/2", rtf);
                     Assert.DoesNotContain("SR/3", rtf);
                 }
+                Exec("UPDATE tbl_bill_Adjustment SET Certificate_Rec = 1 WHERE R_Tds = 11");
+                rtf = Tds(c, "#cmbAllind1", "All parties", null, "Certificate received");
+                Assert.Contains("SR/1", rtf);
+                Assert.DoesNotContain("SR/3", rtf);
             }
         }
 
@@ -337,8 +341,9 @@ namespace Tests.Part017
             c.ClickAndWait("#Ulc_BtOK");
         }
 
-        // The list's entry chosen, its party or group picked, then its period on the date range page that opens: the report printed.
-        static string Tds(Chromium c, string list, string entry, Action pick)
+        // The list's entry chosen, its party or group picked, then its period (and the due report's certificates, pending unless
+        // named) on the date range page that opens: the report printed.
+        static string Tds(Chromium c, string list, string entry, Action pick, string certificates = null)
         {
             string main = c.Driver.CurrentWindowHandle;
             var before = c.Driver.WindowHandles;
@@ -346,6 +351,7 @@ namespace Tests.Part017
             if (pick != null) pick();
             c.SwitchToNewWindow(before);
             c.WaitForPage("/Bill/frmDateRange.aspx");
+            if (certificates != null) c.Select("#cmbcer", certificates);
             c.Click("#btnok");
             c.Driver.SwitchTo().Window(main);
             return c.Downloaded("clt.rtf");

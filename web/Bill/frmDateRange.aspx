@@ -13,7 +13,7 @@
 <asp:HiddenField ID="HdnStrRTF" runat="server" />
 <asp:HiddenField ID="hdnCheckAX" runat="server" />
 <asp:Label ID="Label4" runat="server" />
-<asp:DropDownList ID="cmbcer" runat="server" />
+<asp:DropDownList ID="cmbcer" runat="server"><asp:ListItem Value="0">Certificate received</asp:ListItem><asp:ListItem Value="1" Selected="True">Certificate pending</asp:ListItem></asp:DropDownList>
 <asp:Button ID="btnok" runat="server" Text="OK" OnClick="btnok_Click" />
 <asp:Button ID="btncancel" runat="server" Text="Cancel" OnClick="btncancel_Click" />
 <asp:Panel ID="Panel1" runat="server" />
