@@ -409,12 +409,14 @@ namespace Tests.Part035
 
         // Challan status inquiry: a TDS statement of the return-filing register listed for its year and filing dates, the
         // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run;
-        // issue 146: the statement ticked and imported, and processed.
+        // issue 146: the statement ticked and imported, and processed; issue 149: a second statement, both ticked and requested,
+        // and Enter in a date box showing the statements filed in the dates.
         [Fact]
         public void ChallanStatusStatementIsPickedAndItsReportRun()
         {
             Party("OC01", "Status Deductor", "M", "1980-05-01", "ABCPC1234K");
-            app.Sql.Scalar("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, FilingDate, SNo) VALUES ('OC01', 2, '2024-2025', '24Q', 2, 1, '2024-10-25', '123456789012345')");
+            Party("OC02", "Status Second", "F", "1985-01-01", "ABCPC2234K");
+            app.Sql.Scalar("CalriMex", "INSERT INTO tblReturnFilingMaster (CodeNo, SoftwareId, Yr, FormNo, QuarterNo, ReturnNo, FilingDate, SNo) VALUES ('OC01', 2, '2024-2025', '24Q', 2, 1, '2024-10-25', '123456789012345'), ('OC02', 2, '2024-2025', '26Q', 3, 1, '2025-01-20', '223456789012345')");
             using (var c = Dashboard(app))
             {
                 c.ClickAndWait("#Button16");
@@ -432,21 +434,32 @@ namespace Tests.Part035
                 c.ClickAndWait("#Button1");
                 Assert.Contains("Challan status of OC01, form 24Q, Q2, 2024", c.Downloaded("TDS.rtf"));
 
-                // Import with none ticked refused; Import (the row's first box) and Process selected (its third) list the
-                // statement ticked in their windows, ErrorPage and ErrorPage2
-                c.Click("#BttnImport");
-                Assert.Equal("please select at least one row...", c.Alert());
-                string list = c.Driver.CurrentWindowHandle;
-                foreach (var (box, button, page) in new[] { (0, "#BttnImport", "/ErrorPage.aspx"), (2, "#Button6", "/ErrorPage2.aspx") })
+                // Import and Request with none ticked refused; Import (the rows' first box), Request (their second) and Process
+                // selected (their third) list the two statements ticked in their windows, ErrorPage, ErrorPage1 and ErrorPage2
+                foreach (string button in new[] { "#BttnImport", "#btnRequest" })
                 {
-                    c.Find("#Statements").FindElements(By.XPath(".//tr[td[normalize-space()='OC01']]//input[@type='checkbox']"))[box].Click();
+                    c.Click(button);
+                    Assert.Equal("please select at least one row...", c.Alert());
+                }
+                string list = c.Driver.CurrentWindowHandle;
+                foreach (var (box, button, page) in new[] { (0, "#BttnImport", "/ErrorPage.aspx"), (1, "#btnRequest", "/ErrorPage1.aspx"), (2, "#Button6", "/ErrorPage2.aspx") })
+                {
+                    foreach (string code in new[] { "OC01", "OC02" })
+                        c.Find("#Statements").FindElements(By.XPath(".//tr[td[normalize-space()='" + code + "']]//input[@type='checkbox']"))[box].Click();
                     c.ClickAndWait(button);
                     c.SwitchToNewWindow(new[] { list });
                     c.WaitForPage(page);
                     Assert.Contains("OC01 2024-2025 24Q 2", c.Find("#GridView1").Text);
+                    Assert.Contains("OC02 2024-2025 26Q 3", c.Find("#GridView1").Text);
                     c.Driver.Close();
                     c.Driver.SwitchTo().Window(list);
                 }
+
+                // Enter in the From box: the statements filed from 2025 on, OC02's and not OC01's (filed in October 2024)
+                c.Find("#txtfrom").Clear();
+                c.PressAndWait("#txtfrom", "01-Jan-2025" + Keys.Enter);
+                Assert.Contains("OC02", c.Find("#Statements").Text);
+                Assert.DoesNotContain("OC01", c.Find("#Statements").Text);
             }
         }
 

@@ -30,6 +30,10 @@
         alert("Select a statement first.");
         return false;
     }
+    // Request: the statements whose second box is ticked go to the server, which answers when none is.
+    function TotalSelect() {
+        return true;
+    }
     // Import ('') and Process selected ('2'): the statements ticked (left in the session) listed in a window of their own,
     // ErrorPage.aspx and ErrorPage2.aspx (ErrorPage1.aspx for '1').
     function winOpen(n) {
@@ -38,7 +42,7 @@
 </script>
 </head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" DefaultButton="Button4">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:Button ID="Button5" runat="server" Text="Update in return" OnClick="Button5_Click" />
         <asp:RadioButtonList ID="RadioButtonList1" runat="server" RepeatDirection="Horizontal">
@@ -50,7 +54,7 @@
         <asp:Panel ID="Panel3" runat="server" />
         <asp:TextBox ID="txtchkfrom" runat="server" />
         <asp:TextBox ID="txtchkto" runat="server" />
-        <asp:Button ID="btnRequest" runat="server" Text="Request" />
+        <asp:Button ID="btnRequest" runat="server" Text="Request" OnClick="Button3_Click" />
         <asp:Button ID="BttnImport" runat="server" Text="Import" OnClick="BttnImport_Click" />
         <asp:Button ID="Button2" runat="server" Text="Print" OnClick="Button2_Click" />
         <asp:Button ID="Button1" runat="server" Text="Print details" OnClick="Button1_Click" />
