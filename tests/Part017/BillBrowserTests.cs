@@ -152,8 +152,14 @@ namespace Tests.Part017
                 // the company's state no union territory: its bills take SGST, not UTGST
                 Assert.Equal("0", Query("SELECT COUNT(*) FROM tbl_bill_Master WHERE CodeNo = 'P001' AND apply_UTGST = 1"));
 
-                // Its party's account (Account): the date range page in a window of its own, whose OK prints the party's ledger.
+                // Its party's account (Account): the date range page in a window of its own, whose Cancel closes it (issue 149),
+                // whose OK prints the party's ledger (the next download).
                 var before = c.Driver.WindowHandles;
+                Posted(c, () => c.Click("#BtnAccount"));
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/Bill/frmDateRange.aspx");
+                c.Click("#btncancel");
+                c.Driver.SwitchTo().Window(c.Wait(() => c.Driver.WindowHandles.Count == before.Count ? before[0] : null));
                 Posted(c, () => c.Click("#BtnAccount"));
                 c.SwitchToNewWindow(before);
                 c.WaitForPage("/Bill/frmDateRange.aspx");

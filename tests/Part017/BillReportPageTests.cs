@@ -331,6 +331,28 @@ namespace Tests.Part017
                 rtf = Tds(c, "#cmbAllind1", "All parties", null, "Certificate received");
                 Assert.Contains("SR/1", rtf);
                 Assert.DoesNotContain("SR/3", rtf);
+                // Issue 149: a date range page cancelled after that report: the window closed, the page's Timer1 posted, nothing
+                // printed (the next download is the next report, a party's).
+                string main = c.Driver.CurrentWindowHandle;
+                before = c.Driver.WindowHandles;
+                c.SelectAndWait("#cmbAllind2", "All parties");
+                c.SwitchToNewWindow(before);
+                string range = c.Driver.CurrentWindowHandle;
+                c.Driver.SwitchTo().Window(main);
+                c.Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+                c.Driver.SwitchTo().Window(range);
+                c.WaitForPage("/Bill/frmDateRange.aspx");
+                c.Click("#btncancel");
+                c.Driver.SwitchTo().Window(c.Wait(() => c.Driver.WindowHandles.Count == before.Count ? main : null));
+                c.Wait(() => (bool)c.Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"));
+                rtf = Tds(c, "#cmbAllind1", "Party", () => c.PickParty("S702"));
+                Assert.Contains("SR/2", rtf);
+                Assert.DoesNotContain("SR/3", rtf);
+                // The SMS list's All parties: its date range page in the same window, whose Cancel goes back to the report page.
+                c.ClickAndWait("#btnsms");
+                c.ClickAndWait("#btnAllParty");
+                c.ClickAndWait("#btncancel");
+                Assert.Equal("/Bill/frmReport.aspx", c.PagePath);
             }
         }
 

@@ -1,6 +1,19 @@
 <%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_frmDateRange" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+// Cancel's close_window() (the page opened in a window of its own, not as the SMS or mail list's step): the page's own Cancel
+// posted (btncancel_Click: no period, Datecancel "1", so the page that opened this window prints nothing; the Reports page
+// its answer redirects to left unread), then the window closed.
+function close_window() {
+    var f = document.forms[0], d = new FormData(f), x = new XMLHttpRequest();
+    d.append('btncancel', document.getElementById('btncancel').value);
+    x.open('POST', f.action, false);
+    x.send(new URLSearchParams(d));
+    window.close();
+    return false;
+}
+</script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Label ID="Label3" runat="server" />
 <asp:Label ID="Label1" runat="server" />
