@@ -250,8 +250,8 @@ namespace Tests.Part017
                     Assert.Contains("20/06/2024", rtf);
                 }
 
-                // A bill printed by its number (Print bills).
-                c.Open("/Bill/FrmFirstScreen.aspx");
+                // A bill printed by its number (Print bills); each picker's Exit back to the first screen.
+                Posted(c, () => c.Click("#btnexit"));
                 Posted(c, () => c.Click("#BtnBillPreview"));
                 c.Type("#txtbillno", "MC/2");
                 Posted(c, () => c.Click("#Btnprint"));
@@ -262,7 +262,7 @@ namespace Tests.Part017
 
                 // Each party's bills printed from the bill search.
                 Query("INSERT INTO pmnam (codeno, name) VALUES ('M002', 'Mehta Foods')");
-                c.Open("/Bill/FrmFirstScreen.aspx");
+                Posted(c, () => c.Click("#btnexit"));
                 Bill(c, "M002", "4000");
                 rtf = SearchPrinted(c, "M001", "clt.rtf");
                 Assert.Contains("MC/1", rtf);

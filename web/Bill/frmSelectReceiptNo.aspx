@@ -8,4 +8,5 @@
 <asp:HiddenField ID="mFlag" runat="server" />
 <asp:TextBox ID="txtbillno" runat="server" />
 <asp:Button ID="Btnprint" runat="server" Text="Print" OnClick="btnshowbill_Click" />
+<asp:Button ID="btnexit" runat="server" Text="Exit" OnClick="btnexit_Click" />
 </form></body></html>
