@@ -15,7 +15,8 @@ namespace Tests.Part017
     // refused and its Add opening the editor, a company's letter head edited; a bill and a receipt with no party refused on their pages;
     // each bill's and receipt's PDF (~/Bill/Reports2.aspx), a receipt mailed (the mail compose page), the bills' and receipts' range
     // prints (the first screen's Print bills (range), Print receipts (range)) and receipts printed by their numbers (Print receipts), a group's
-    // receipt (its Group receipt, ~/Bill/frmGroupReceipt.aspx), a bill's party's account (Account), a reimbursement bill.
+    // receipt (its Group receipt, ~/Bill/frmGroupReceipt.aspx), a bill's and a receipt's party's account (Account), a receipt's party's
+    // new bill (Bill), a reimbursement bill.
     public class BillBrowserTests : IClassFixture<WebAppFixture>
     {
         readonly WebAppFixture app;
@@ -127,6 +128,21 @@ namespace Tests.Part017
             return Tests.RtfConv.RtfConvTests.PdfText(Convert.FromBase64String(pdf));
         }
 
+        // The receipt page's Account (the receipt saved first): the date range page in a window of its own, whose OK prints
+        // the party's ledger: its text.
+        static string Account(Chromium c)
+        {
+            var before = c.Driver.WindowHandles;
+            Posted(c, () => c.Click("#BtnAccount"));
+            c.SwitchToNewWindow(before);
+            c.WaitForPage("/Bill/frmDateRange.aspx");
+            c.Click("#btnok");
+            string ledger = c.Downloaded("clt.rtf");
+            c.Driver.Close();
+            c.Driver.SwitchTo().Window(before[0]);
+            return ledger;
+        }
+
         [Fact]
         public void EachBillsPdfOpensWithItsFigures()
         {
@@ -177,6 +193,31 @@ namespace Tests.Part017
             {
                 Bill(c, "D001", "8500");
                 Receipt(c, "D001", "6000");
+                // The receipt's Account prints its party's ledger; its Bill opens a new bill of the party (its Exit saves it).
+                string ledger = Account(c);
+                Assert.Contains("DC/1", ledger);
+                Assert.Contains("6000", ledger);
+                Posted(c, () => c.Click("#BtnBill"));
+                Assert.Equal("D001", Value(c, "#TxtCodeNo"));
+                EnterBill(c, null, "Tax return", "1000");
+                Posted(c, () => c.Click("#BtnExit"));
+                Assert.Equal("DC/2|1180", Query("SELECT Bill_No + '|' + CAST(Grand_Total AS varchar(20)) FROM tbl_bill_Master WHERE CodeNo = 'D001' AND Bill_No <> 'DC/1'"));
+                // A second party's: Account before a receipt is saved refused; Bill and Account so.
+                Query("INSERT INTO pmnam (codeno, name) VALUES ('D002', 'Desai Foods')");
+                Posted(c, () => c.Click("#BtnReceipt"));
+                c.Type("#TxtCodeNo", "D002");
+                Posted(c, () => c.Leave("#TxtCodeNo"));
+                c.Click("#BtnAccount");
+                Assert.Equal("Please Save This Receipt", c.Alert());
+                Posted(c, () => c.Click("#BtnBill"));
+                Assert.Equal("D002", Value(c, "#TxtCodeNo"));
+                EnterBill(c, null, "Audit fees", "2000");
+                Posted(c, () => c.Click("#BtnExit"));
+                Receipt(c, "D002", "2360");
+                ledger = Account(c);
+                Assert.Contains("DC/3", ledger);
+                Assert.Contains("2360", ledger);
+                Assert.DoesNotContain("DC/1", ledger);
                 Posted(c, () => c.Click("#BtnExit"));
                 Receipt(c, "D001", "4030");
                 string pdf = Pdf(c, "#BtnPDF");

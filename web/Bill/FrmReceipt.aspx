@@ -1,6 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="RenlarelBill_FrmReceipt" %>
 <html><head runat="server"><title></title></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
+<asp:Button ID="BtnAccount" runat="server" Text="Account" OnClick="BtnAccount_Click" />
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
 <asp:Button ID="BtnBill" runat="server" Text="Bill" OnClick="BtnBill_Click" />
 <asp:Button ID="BtnBottom" runat="server" Text="Bottom" OnClick="BtnBottom_Click" />

@@ -1,7 +1,9 @@
 <%@ Page Language="C#" AutoEventWireup="true" Culture="en-GB" Inherits="Bill_FrmReceipt_new" %>
 <html><head runat="server"><title></title><script type="text/javascript" src="Bill.js"></script></head><body><form id="form1" runat="server">
 <asp:HiddenField ID="ActiveXVersion" runat="server" />
+<asp:Button ID="BtnAccount" runat="server" Text="Account" OnClientClick="return ValidReceipt_M('BtnAccount', '');" OnClick="BtnAccount_Click" />
 <asp:Button ID="BtnAdd" runat="server" Text="Add" OnClick="BtnAdd_Click" />
+<asp:Button ID="BtnBill" runat="server" Text="Bill" OnClientClick="return ValidReceipt_M('BtnBill', '');" OnClick="BtnBill_Click" />
 <asp:Button ID="BtnBottom" runat="server" Text="Bottom" OnClick="BtnBottom_Click" />
 <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
