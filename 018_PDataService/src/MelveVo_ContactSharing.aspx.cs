@@ -274,6 +274,8 @@ public partial class MelveVo_ContactSharing : System.Web.UI.Page
     }
     protected void BttnSend_Click(object sender, EventArgs e)
     {
+        if (HdnUpdateFlag.Value == "True")
+        { UpdateRequest(Convert.ToInt16(HdnRequestId.Value), TxtRequestMessage.Text.Trim()); return; }
         sWebResponse = objWebService.InsertContactSharingRequest(sDocManToken, UserId, Convert.ToInt16(HdnRequestedUserId.Value), TxtRequestMessage.Text.Trim());
         if (!sWebResponse.Equals("OK"))
         { WriteError(sWebResponse); return; }

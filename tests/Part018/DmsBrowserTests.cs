@@ -542,6 +542,47 @@ namespace Tests.Part018
                 InOwnWindow(c, "a[onclick*=AddGroupMembers]", "/AddGroupMembers.aspx",
                     () => c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Tara")).Click());
                 c.Wait(() => c.Find("#tblContacts").Text.Contains("Tara"));
+
+                // Issue 153: contacts shared on request (Sharing; the DocMan service stood in): two requests made to a login id
+                // validated (none typed: refused), both asked of this user (its own login id); the first accepted with Asha's
+                // card, the second rejected, then resent; the new one edited and deleted.
+                c.Click("#ctl00_lnkSharing");
+                c.WaitForPage("/ContactSharing.aspx");
+                c.Click(P + "BttnValidate");
+                Assert.Equal("Please enter login id to validate.", c.Alert());
+                foreach (string message in new[] { "Your auditors, please", "Your family, please" })
+                {
+                    c.Type(P + "TxtLoginId", "admin");
+                    c.ClickAndWait(P + "BttnValidate");
+                    Assert.Equal("Login Id Validated", c.Find(P + "TdValidateResponse").Text);
+                    c.Type(P + "TxtRequestMessage", message);
+                    c.ClickAndWait(P + "BttnSend");
+                }
+                Assert.Contains("Your family, please", c.Find("#tblResponses").Text);
+                c.Find("#tblResponses").FindElements(By.LinkText("Accept"))[0].Click();
+                c.SwitchToNewWindow(new[] { main });
+                c.WaitForPage("/ShareContact.aspx");
+                c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Asha Rao")).FindElement(By.TagName("input")).Click();
+                c.Click("#BttnShare");
+                c.Driver.SwitchTo().Window(main);
+                c.Wait(() => c.Find("#tblResponses").Text.Contains("ACCEPTED"));
+                Assert.Equal(app.Sql.Scalar("compudms", "SELECT ContactId FROM tbl_DMS_ContactMaster WHERE LastName = 'Rao'").ToString(),
+                    app.Sql.Scalar("compudms", "SELECT ContactProvided FROM tbl_DMS_ContactSharing WHERE RequestStatus = 'ACCEPT'"));
+                c.ClickAndWait(c.Find("#tblResponses").FindElement(By.LinkText("Reject")));
+                Assert.Contains("REJECTED", c.Find("#tblResponses").Text);
+                c.Open("/MelveVo/ContactSharing.aspx");
+                Assert.Matches("ACCEPT[^\\n]*Show[\\s\\S]*REJECT[^\\n]*Resend", c.Find("#tblRequests").Text);
+                c.ClickAndWait(c.Find("#tblRequests").FindElement(By.LinkText("Resend")));
+                Assert.Equal("Your family, please", c.Find(P + "TxtRequestMessage").GetAttribute("value"));
+                c.ClickAndWait(P + "BttnSend");
+                c.ClickAndWait(c.Find("#tblRequests").FindElement(By.LinkText("Edit")));
+                c.Type(P + "TxtRequestMessage", "Your family's numbers, please");
+                c.ClickAndWait(P + "BttnSend");
+                Assert.Contains("Your family's numbers, please", c.Find("#tblRequests").Text);
+                Assert.Equal(3, Convert.ToInt32(app.Sql.Scalar("compudms", "SELECT COUNT(*) FROM tbl_DMS_ContactSharing")));
+                c.ClickAndWait(c.Find("#tblRequests").FindElements(By.LinkText("Delete")).Last());
+                Assert.DoesNotContain("numbers", c.Find("#tblRequests").Text);
+                Assert.Contains("Your auditors, please", c.Find("#tblRequests").Text);
             }
         }
 

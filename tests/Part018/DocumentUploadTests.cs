@@ -22,6 +22,7 @@ namespace Tests.Part018
         public readonly string KeyFile;
         public readonly WebHostFixture Host;
         public readonly SmsGatewayStandIn Gateway = new SmsGatewayStandIn();
+        public readonly DocManStandIn DocMan;
         // The port of the mail server on 127.0.0.1 the application sends through (a test starts one there).
         public readonly int SmtpPort = Tests.Mail.MailServerFixture.FreePort();
 
@@ -34,6 +35,8 @@ namespace Tests.Part018
             string text = Regex.Replace(File.ReadAllText(config), "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + Sql.Server + "\"");
             text = Regex.Replace(text, "key=\"SMSGatewayUrl\" value=\"[^\"]*\"", "key=\"SMSGatewayUrl\" value=\"" + Gateway.Url + "\"");
             text = text.Replace("<network port=\"25\" />", "<network port=\"" + SmtpPort + "\" />");
+            DocMan = new DocManStandIn(Sql);
+            text = text.Replace("<add key=\"docmantoken\" value=\"\" />", "<add key=\"docmantoken\" value=\"\" /><add key=\"docmanwebservice.DocManWebService\" value=\"" + DocMan.Url + "\" />");
             File.WriteAllText(config, text.Replace("<add key=\"CerPath\" value=\"\" />", "<add key=\"CerPath\" value=\"" + KeyFile + "\" />"));
             Host = new WebAppFixture.Root(Source);
         }
@@ -57,27 +60,27 @@ namespace Tests.Part018
         {
             Host.Dispose();
             Gateway.Dispose();
+            DocMan.Dispose();
             Sql.Dispose();
             try { Directory.Delete(Source, true); } catch (IOException) { }
         }
     }
 
-    // The vendor's SMS gateway (appSetting SMSGatewayUrl) stood in for on this machine: its calls kept, each answered by
-    // Answer (the gateway's refusal unless a test gives other answers) with its Content-Length, as a web server answers.
-    public sealed class SmsGatewayStandIn : IDisposable
+    // An outside server stood in for on this machine: a free port of 127.0.0.1 (Url: it and the path given), each request
+    // answered by Respond's text with its Content-Length, as a web server answers.
+    public abstract class ListenerStandIn : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
         public readonly string Url;
-        public readonly List<NameValueCollection> Calls = new List<NameValueCollection>();
-        public Func<NameValueCollection, string> Answer = q => "error:This user has no SMS account.";
 
-        public SmsGatewayStandIn()
+        protected ListenerStandIn(string path)
         {
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
-            Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/gateway/";
+            string root = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
             free.Stop();
-            listener.Prefixes.Add(Url);
+            Url = root + path;
+            listener.Prefixes.Add(root);
             listener.Start();
             new Thread(() =>
             {
@@ -86,8 +89,7 @@ namespace Tests.Part018
                     while (true)
                     {
                         HttpListenerContext ctx = listener.GetContext();
-                        lock (Calls) Calls.Add(new NameValueCollection(ctx.Request.QueryString));
-                        byte[] b = Encoding.UTF8.GetBytes(Answer(ctx.Request.QueryString));
+                        byte[] b = Encoding.UTF8.GetBytes(Respond(ctx.Request, ctx.Response));
                         ctx.Response.ContentLength64 = b.Length;
                         ctx.Response.OutputStream.Write(b, 0, b.Length);
                         ctx.Response.Close();
@@ -98,7 +100,25 @@ namespace Tests.Part018
             }) { IsBackground = true }.Start();
         }
 
+        protected abstract string Respond(HttpListenerRequest request, HttpListenerResponse response);
+
         public void Dispose() { listener.Close(); }
+    }
+
+    // The vendor's SMS gateway (appSetting SMSGatewayUrl): its calls kept, each answered by Answer (the gateway's refusal
+    // unless a test gives other answers).
+    public sealed class SmsGatewayStandIn : ListenerStandIn
+    {
+        public readonly List<NameValueCollection> Calls = new List<NameValueCollection>();
+        public Func<NameValueCollection, string> Answer = q => "error:This user has no SMS account.";
+
+        public SmsGatewayStandIn() : base("gateway/") { }
+
+        protected override string Respond(HttpListenerRequest request, HttpListenerResponse response)
+        {
+            lock (Calls) Calls.Add(new NameValueCollection(request.QueryString));
+            return Answer(request.QueryString);
+        }
     }
 
     // A document uploaded into the DMS through the capture page's uploader (MelveVo/UploadNewFiles.aspx): its rows in

@@ -348,6 +348,15 @@ CREATE TABLE tbl_DMS_Group (
     GroupName varchar(100) NULL, GroupDetail varchar(500) NULL, GroupIcon text NULL
 )
 GO
+-- The requests of a user to another for their contacts (MelveVo/ContactSharing.aspx; the DocMan web service makes and
+-- lists them): accepted with the ids of the contacts given (ContactProvided, "3,7"), rejected, edited, deleted.
+CREATE TABLE tbl_DMS_ContactSharing (
+    RequestId int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    RequestFrom_UserId int NOT NULL, RequestTo_UserId int NOT NULL,
+    RequestMessage varchar(1000) NULL, RequestDateTime datetime NULL,
+    RequestStatus varchar(10) NULL, ContactProvided varchar(max) NULL, IsRequestDeleted bit NOT NULL DEFAULT 0
+)
+GO
 -- SMS (TemplateType 1) and mail (2) templates of an event kind (EventId 1 meeting ... 3 birthday, 4 anniversary ... 7
 -- festival): the product's and the office's.
 CREATE TABLE tbl_DMS_SmsEmailTemplateMaster (

@@ -211,3 +211,26 @@ function CheckOtherMobileNumbers(box) {
     alert("Please enter mobile numbers of 10 digits, separated by commas.");
     return false;
 }
+
+// Contact sharing (MelveVo/ContactSharing.aspx): a request is sent to a login id validated first.
+function ValidateRequest() {
+    if (ById("HdnRequestedUserId").value) return true;
+    alert("Please validate the login id first.");
+    return false;
+}
+
+// A request accepted: the contacts to give ticked in their list (CompuDMS/ShareContact.aspx, its Share), then the
+// request's Accept posted with their ids; none ticked, nothing is posted.
+function ShareContact() {
+    var link = event.target.closest("a");
+    ById("HdnShareContacts").value = "";
+    return OpenDialog("../CompuDMS/ShareContact.aspx", function () { if (ById("HdnShareContacts").value) { link.onclick = null; link.click(); } });
+}
+function ValidateShare() {
+    var ids = [];
+    document.querySelectorAll("#tblContacts tr[contactid]").forEach(function (r) { if (r.style.display != "none" && r.querySelector("input").checked) ids.push(r.getAttribute("contactid")); });
+    if (!ids.length) { alert("Please select the contacts to share."); return false; }
+    opener.ById("HdnShareContacts").value = ids.join(",");
+    close();
+    return false;
+}
