@@ -9,8 +9,9 @@ namespace Tests.Part020
 {
     public partial class MailManagerTests
     {
-        // In Chromium from the login: the switchboard's Mail, an account set up from the mailbox's Mail Accounts, a mail
-        // composed and sent to the local mail server, then listed in the account's Sent folder.
+        // In Chromium from the login: the switchboard's Mail, an account set up from the mailbox's Mail Accounts (OK refused
+        // first, its e-mail id named as missing), a mail composed and sent to the local mail server, then listed in the
+        // account's Sent folder.
         [Fact]
         public void MailComposedInTheBrowserIsSentAndListedAsSent()
         {
@@ -22,6 +23,9 @@ namespace Tests.Part020
                 c.WaitForPage("/MailManager/MailBox.aspx");
                 c.Driver.FindElement(By.LinkText("Mail Accounts")).Click();
                 c.WaitForPage("/MailManager/Setup/frmEmailAccount.aspx");
+                // OK with nothing typed is refused, the summary naming the missing e-mail id
+                c.Click("#btnOk");
+                c.Wait(() => c.Find("#ValidationSummary1").Text.Contains("E-mail ID required"));
                 foreach (var f in new[] { new[] { "txtEmailID", "grace@mail.test" }, new[] { "txtEmailUserId", "grace@mail.test" }, new[] { "txtDisplayName", "Grace" },
                     new[] { "txtPassword", "gracepw" }, new[] { "txtInMailServer", "127.0.0.1" }, new[] { "txtInPort", web.Servers.Pop3Port.ToString() },
                     new[] { "txtOutMailServer", "127.0.0.1" }, new[] { "txtOutPort", web.Servers.SmtpPort.ToString() } })

@@ -8,12 +8,12 @@
 <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
 <asp:HyperLink ID="hlnkSign" runat="server" />
 <asp:TextBox ID="txtEmailID" runat="server" />
-<asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtEmailID" />
-<asp:RegularExpressionValidator ID="RegularExpressionValidator1" runat="server" ControlToValidate="txtEmailID" ValidationExpression="\S+@\S+" />
+<asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtEmailID" ErrorMessage="E-mail ID required" />
+<asp:RegularExpressionValidator ID="RegularExpressionValidator1" runat="server" ControlToValidate="txtEmailID" ErrorMessage="Invalid E-mail ID" ValidationExpression="\S+@\S+" />
 <asp:TextBox ID="txtEmailUserId" runat="server" />
 <asp:TextBox ID="txtDisplayName" runat="server" />
 <asp:TextBox ID="txtPassword" runat="server" TextMode="Password" />
-<asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="txtPassword" />
+<asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="txtPassword" ErrorMessage="Password required" />
 <asp:CheckBox ID="chkOutSame" runat="server" />
 <asp:TextBox ID="txtOutEmailUserId" runat="server" />
 <asp:TextBox ID="txtOutEmailPassword" runat="server" TextMode="Password" />
@@ -24,14 +24,14 @@
 <asp:CheckBox ID="chkCatchAll" runat="server" />
 <asp:CheckBox ID="chkManualSetting" runat="server" />
 <asp:TextBox ID="txtInMailServer" runat="server" />
-<asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ControlToValidate="txtInMailServer" />
+<asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ControlToValidate="txtInMailServer" ErrorMessage="Incoming mail server required" />
 <asp:TextBox ID="txtInPort" runat="server" />
-<asp:RequiredFieldValidator ID="RequiredFieldValidator4" runat="server" ControlToValidate="txtInPort" />
+<asp:RequiredFieldValidator ID="RequiredFieldValidator4" runat="server" ControlToValidate="txtInPort" ErrorMessage="Incoming port required" />
 <asp:CheckBox ID="chkInSSL" runat="server" />
 <asp:TextBox ID="txtOutMailServer" runat="server" />
-<asp:RequiredFieldValidator ID="RequiredFieldValidator5" runat="server" ControlToValidate="txtOutMailServer" />
+<asp:RequiredFieldValidator ID="RequiredFieldValidator5" runat="server" ControlToValidate="txtOutMailServer" ErrorMessage="Outgoing mail server required" />
 <asp:TextBox ID="txtOutPort" runat="server" />
-<asp:RequiredFieldValidator ID="RequiredFieldValidator6" runat="server" ControlToValidate="txtOutPort" />
+<asp:RequiredFieldValidator ID="RequiredFieldValidator6" runat="server" ControlToValidate="txtOutPort" ErrorMessage="Outgoing port required" />
 <asp:CheckBox ID="chkOutSSL" runat="server" />
 <asp:Repeater ID="rptList" runat="server" />
 <asp:HiddenField ID="hdnUserId" runat="server" />
