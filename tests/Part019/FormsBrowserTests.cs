@@ -152,6 +152,27 @@ namespace Tests.Part019
             }
         }
 
+        // A grid's Excel page (ExcelDownImp.aspx, as a grid element's Excel Import opens it on the form's entry): its Import
+        // reaches the import page, which refuses an Import with no file chosen, and its Exit goes back to the form.
+        [Fact]
+        public void ExcelPageLeadsToTheImportAndBackToTheForm()
+        {
+            using (var c = Create("B0XL", "FORM NO. 8", "/MireBex/Forms/Form8.aspx"))
+            {
+                object entry = app.Sql.Scalar("CompuData", "SELECT EntryID FROM frm_Entry WHERE PartyCode = 'B0XL'");
+                string page = "/CompuForms/Forms/ExcelDownImp.aspx?Import=1&FormId=8&FormNo=FORM NO. 8&EntryID=" + entry + "&Id=1";
+                c.Open(page);
+                c.ClickAndWait("#LBtnImportExcel");
+                c.WaitForPage("/CompuForms/Forms/ExcelImport.aspx");
+                c.Click("#btnImport");
+                Assert.Equal("Select Excel file to Import.", c.Alert());
+                c.Open(page);
+                c.ClickAndWait("#LBtnexit");
+                c.WaitForPage("/CompuForms/Forms/AllForms.aspx");
+                Assert.Equal(entry.ToString(), c.Find("#Hdn_Entry_Id").GetAttribute("value"));
+            }
+        }
+
         // Form 15CB filled from its e-filing XML: the import page reached from the form, the file imported, the form again.
         [Fact]
         public void Form15CBIsFilledFromItsXml()

@@ -1,6 +1,7 @@
 <%@ Page Language="C#" Inherits="CompuForms_Forms_ExcelImport" %>
 <html><head runat="server"><title></title></head><body>
 <form id="form1" runat="server">
+<asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:FileUpload ID="FlUpFile" runat="server" />
 <asp:GridView ID="GrdExcelData" runat="server" />
 <asp:HiddenField ID="HdnHighEntryImp" runat="server" />
