@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.IO;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using OpenQA.Selenium;
 using Tests.Part001;
 using Tests.Part035;
@@ -152,21 +154,48 @@ namespace Tests.Part019
             }
         }
 
-        // A grid's Excel page (ExcelDownImp.aspx, as a grid element's Excel Import opens it on the form's entry): its Import
-        // reaches the import page, which refuses an Import with no file chosen, and its Exit goes back to the form.
+        // Form 10BD's donations grid from Excel: its Excel Import opens the Excel page (ExcelDownImp.aspx), whose Download gives
+        // the grid's workbook; that workbook filled with two donations and imported (Import with no file chosen refused
+        // first) is the grid's rows; Exit goes back to the form's entry.
         [Fact]
-        public void ExcelPageLeadsToTheImportAndBackToTheForm()
+        public void Form10BDDonationsAreImportedFromItsWorkbook()
         {
-            using (var c = Create("B0XL", "FORM NO. 8", "/MireBex/Forms/Form8.aspx"))
+            using (var c = Create("B0XL", "FORM NO. 10BD", "/CompuForms/Forms/AllForms.aspx"))
             {
                 object entry = app.Sql.Scalar("CompuData", "SELECT EntryID FROM frm_Entry WHERE PartyCode = 'B0XL'");
-                string page = "/CompuForms/Forms/ExcelDownImp.aspx?Import=1&FormId=8&FormNo=FORM NO. 8&EntryID=" + entry + "&Id=1";
-                c.Open(page);
+                string year = Convert.ToString(app.Sql.Scalar("CompuData", "SELECT AssYear FROM frm_Entry WHERE PartyCode = 'B0XL'")).Substring(0, 4);
+                c.ClickAndWait("#BtnImp_Donations");
+                c.WaitForPage("/CompuForms/Forms/ExcelDownImp.aspx");
+                c.Click("#LBtnDownloadExcel");
+                IWorkbook book;
+                using (var fs = File.OpenRead(c.DownloadedFile("B0XL_" + year + "_50_9_" + entry + ".xls"))) book = new HSSFWorkbook(fs);
+                ISheet sheet = book.GetSheetAt(0);
+                Assert.Equal("Name of donor", sheet.GetRow(1).GetCell(7).StringCellValue);
+                string[][] donations = { new[] { "MOHAN LAL", "5000" }, new[] { "SITA DEVI", "7000" } };
+                for (int r = 0; r < donations.Length; r++)
+                {
+                    IRow row = sheet.CreateRow(3 + r);
+                    row.CreateCell(0).SetCellValue(r + 1);
+                    row.CreateCell(7).SetCellValue(donations[r][0]);
+                    row.CreateCell(11).SetCellValue(donations[r][1]);
+                }
+                string filled = StatementFiles.NewPath(".xls");
+                using (var fs = File.Create(filled)) book.Write(fs);
+
                 c.ClickAndWait("#LBtnImportExcel");
                 c.WaitForPage("/CompuForms/Forms/ExcelImport.aspx");
                 c.Click("#btnImport");
                 Assert.Equal("Select Excel file to Import.", c.Alert());
-                c.Open(page);
+                c.Find("#FlUpFile").SendKeys(filled);
+                c.Click("#btnImport");
+                Assert.Equal("Successfully Imported From Excel", c.Alert(600));
+                c.WaitForPage("/CompuForms/Forms/AllForms.aspx");
+                for (int r = 0; r < donations.Length; r++)
+                    foreach (var cell in new[] { new[] { "DonorName", donations[r][0] }, new[] { "DonationAmount", donations[r][1] } })
+                        Assert.Equal(cell[1], app.Sql.Scalar("CompuData", "SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = " + entry +
+                            " AND ParentID = 9 AND RowIndex = " + r + " AND ElementName = '" + cell[0] + "'"));
+
+                c.ClickAndWait("#BtnImp_Donations");
                 c.ClickAndWait("#LBtnexit");
                 c.WaitForPage("/CompuForms/Forms/AllForms.aspx");
                 Assert.Equal(entry.ToString(), c.Find("#Hdn_Entry_Id").GetAttribute("value"));

@@ -1109,14 +1109,77 @@ FROM frm_Entry e LEFT JOIN tbl_frm_AllFormatData d ON d.EntryID = e.EntryID AND 
 WHERE e.FormId = 8
 GROUP BY e.EntryID
 GO
+-- Form 10BD (statement of donations received; 50, as the forms' enums name it): an AllForms layout of one grid, the
+-- donations (element 9, Import 1: its Excel Import, ExcelDownImp.aspx, hands out TemplateFiles/50_P_9.xls and imports
+-- the sheet filled in, from its fourth row, its second column on, as ExcelImport reads grid 9 of form 50).
+INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (50, 'FORM NO. 10BD', 'Statement of particulars of donations received', 0)
+GO
+INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (50, 'Form 10BD', 1)
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, FormNoTab, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput, Import) VALUES (50, 9, 'Form 10BD', 1, 'Donations', 'Details of donations received', 'btn', 'btngrid', 'true', '1')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 10, 9, 1, 'PreAckNo', 'Pre Acknowledgement Number', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 11, 9, 2, 'IdCode', 'ID Code', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 12, 9, 3, 'UniqueIdNo', 'Unique Identification Number', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 13, 9, 4, 'SectionCode', 'Section Code', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 14, 9, 5, 'URN', 'Unique Registration Number (URN)', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 15, 9, 6, 'URNDate', 'Date of Issuance of URN', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 16, 9, 7, 'DonorName', 'Name of donor', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 17, 9, 8, 'DonorAddress', 'Address of donor', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 18, 9, 9, 'DonationType', 'Donation Type', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 19, 9, 10, 'ModeOfReceipt', 'Mode of receipt', 'text', 'text', 'true')
+GO
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 20, 9, 11, 'DonationAmount', 'Amount of donation (Indian rupees)', 'text', 'decimal', 'true')
+GO
 -- usp_frm_AllFormat by @QryType: 2 a grid element with its columns, 6 the form's elements with the entry's values and
 -- its tabs, 7 an element's value saved, 8 a grid's rows of the entry (in the columns' order), 10 a new entry (its id),
 -- 31 an element's saved value, 28 the tabs laid out as pages, 42 a grid row's
--- elements with the row's values, 43 one saved value of an element (of a grid row).
+-- elements with the row's values, 43 one saved value of an element (of a grid row); a grid's Excel import (ExcelImport,
+-- the sheet's rows in the tempdb table @ExcelTableName, col1.. the grid's columns in their order): 18 the headings
+-- that are not the grid's columns' labels, 19 the rows refused (none: no file shows a check of the values), 20 the
+-- grid's rows of the entry deleted, 21 the sheet's rows saved as the grid's rows.
 CREATE PROCEDURE usp_frm_AllFormat @QryType int, @FormId int = 0, @PartyCode varchar(20) = '', @AssYear varchar(10) = '',
     @EntryID int = 0, @Id int = 0, @ParentID int = 0, @RowIndex int = 0, @ElementName varchar(200) = NULL,
-    @ElementData nvarchar(4000) = NULL, @ElementText nvarchar(4000) = NULL, @PageNo int = 0 AS
-IF @QryType = 6
+    @ElementData nvarchar(4000) = NULL, @ElementText nvarchar(4000) = NULL, @PageNo int = 0, @ExcelTableName varchar(128) = NULL AS
+DECLARE @k int, @n int, @col varchar(10), @sql nvarchar(4000), @ElementId int
+IF @QryType IN (18, 21)
+BEGIN
+    SELECT @n = COUNT(*) FROM tbl_frm_AllFormat WHERE FormId = @FormId AND ParentID = @Id
+    SET @k = 1
+    SET @sql = 'SELECT 0 AS ColumnNo, '''' AS Heading, '''' AS Expected WHERE 1 = 0'
+    WHILE @k <= @n
+    BEGIN
+        SELECT @ElementName = ElementName, @ElementText = REPLACE(ElementLabel, '''', ''''''), @ElementId = ID FROM tbl_frm_AllFormat
+        WHERE FormId = @FormId AND ParentID = @Id AND InputOrder = @k
+        SET @col = 'col' + CAST(@k AS varchar(5))
+        IF @QryType = 18
+            SET @sql = @sql + ' UNION ALL SELECT ' + CAST(@k AS varchar(5)) + ', ISNULL(' + @col + ', ''''), ''' + @ElementText + ''' FROM tempdb..'
+                + @ExcelTableName + ' WHERE ISNULL(' + @col + ', '''') <> ''' + @ElementText + ''''
+        ELSE
+        BEGIN
+            SET @sql = 'INSERT INTO tbl_frm_AllFormatData (EntryID, Id, ParentID, RowIndex, ElementName, ElementData) SELECT @EntryID, @ElementId, @Id, '
+                + 'ROW_NUMBER() OVER (ORDER BY (SELECT NULL)) - 1, @ElementName, ' + @col + ' FROM tempdb..' + @ExcelTableName
+            EXEC sp_executesql @sql, N'@EntryID int, @ElementId int, @Id int, @ElementName varchar(200)', @EntryID, @ElementId, @Id, @ElementName
+        END
+        SET @k = @k + 1
+    END
+    IF @QryType = 18
+        EXEC (@sql)
+END
+ELSE IF @QryType = 19
+    SELECT 0 AS RowNo, '' AS Error WHERE 1 = 0
+ELSE IF @QryType = 20
+    DELETE FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND ParentID = @Id
+ELSE IF @QryType = 6
 BEGIN
     SELECT a.*, ISNULL(d.ElementData, '') AS ElementData, ISNULL(d.ElementText, '') AS ElementText
     FROM tbl_frm_AllFormat a LEFT JOIN tbl_frm_AllFormatData d ON d.EntryID = @EntryID AND d.Id = a.ID AND d.ParentID = 0 AND d.RowIndex = 0
