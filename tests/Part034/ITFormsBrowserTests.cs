@@ -620,6 +620,27 @@ namespace Tests.Part034
             }
         }
 
+        // Issue 152: Forms 49A Modify, 49B and 49B Modify of two parties show the PAN typed on the party creation page (pmnam's
+        // alone, as that page saves it).
+        [Fact]
+        public void Forms49AModifyAnd49BShowThePanOfTheParty()
+        {
+            foreach (string code in new[] { "BPN1", "BPN2" })
+            {
+                string pan = "AAACP" + code[3] + "234F";
+                Party(code, "12", "Jaipur");
+                Run("DELETE FROM tbl_Mst_PartyInfo WHERE codeno = '" + code + "'; UPDATE pmnam SET Paccno = '" + pan + "' WHERE codeno = '" + code + "'");
+                using (var c = Dashboard(code))
+                    foreach (var f in new[] { new[] { "#BtnTax", "Form 49A Modify", "Form49AModifyNew" }, new[] { "#BtnTds", "Form 49B", "Form49B" }, new[] { "#BtnTds", "Form 49B Modify", "Form49BModify" } })
+                    {
+                        c.Open("/ITForms/Default.aspx");
+                        c.ClickAndWait(f[0]);
+                        Create(c, f[1], "/ITForms/" + f[2] + ".aspx");
+                        Assert.Equal(pan, c.Find("#TxtPan").GetAttribute("value"));
+                    }
+            }
+        }
+
         // Form A's partners: a partner saved, his row clicked fills the boxes, the change saved is that partner's; Add empties
         // the boxes for a new one.
         [Fact]

@@ -197,8 +197,8 @@ namespace Tests.Part035
         }
 
         // Issue 133: the dashboard's Return filing (new) through the old party selection (FrmSelect_Party): each of two parties,
-        // OK'd, opens in the register, where a return is saved and listed, the register telling its filing date day first; the
-        // selection's Group lists the group typed.
+        // OK'd, opens in the register (issue 152: its header with the party's PAN), where a return is saved and listed, the
+        // register telling its filing date day first; the selection's Group lists the group typed.
         [Fact]
         public void ReturnsOfTwoPartiesAreSavedInTheRegisterThroughThePartySelectionAndItsGroupListsThem()
         {
@@ -214,6 +214,7 @@ namespace Tests.Part035
                     c.Driver.FindElement(By.XPath("//tr[td='" + code + "']")).Click();
                     c.ClickAndWait("#BtnOk");
                     c.WaitForPage("/ReturnFilingFormNw.aspx");
+                    Assert.Contains("ABCPQ" + code[3] + "234K", c.Find("#LblParty").Text);
                     c.Click("#RblFilingMode_2");
                     c.Type("#txtFilingDate", "15/07/2024");
                     c.Leave("#txtFilingDate");
