@@ -411,7 +411,7 @@ namespace Tests.Part035
         // Challan status inquiry: a TDS statement of the return-filing register listed for its year and filing dates, the
         // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run;
         // issue 146: the statement ticked and imported, and processed; issue 149: a second statement, both ticked and requested,
-        // and Enter in a date box showing the statements filed in the dates.
+        // and Enter in a date box showing the statements filed in the dates; issue 152: Enter after an impossible date refused.
         [Fact]
         public void ChallanStatusStatementIsPickedAndItsReportRun()
         {
@@ -461,6 +461,14 @@ namespace Tests.Part035
                 c.PressAndWait("#txtfrom", "01-Jan-2025" + Keys.Enter);
                 Assert.Contains("OC02", c.Find("#Statements").Text);
                 Assert.DoesNotContain("OC01", c.Find("#Statements").Text);
+
+                // Enter after an impossible date refused as leaving the box refuses it (the box emptied), nothing posted
+                c.Driver.ExecuteScript("window.stayed = 1");
+                c.Find("#txtto").Clear();
+                c.Find("#txtto").SendKeys("31/02/2025" + Keys.Enter);
+                Assert.Equal("Invalid Date: 31/02/2025 (dd/mm/yyyy)", c.Alert());
+                Assert.Equal("", c.Find("#txtto").GetAttribute("value"));
+                Assert.Equal(1L, c.Driver.ExecuteScript("return window.stayed"));
             }
         }
 

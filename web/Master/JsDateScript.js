@@ -40,8 +40,11 @@ function dateonfocus(id) {
     b.select();
 }
 
-// The key is checked when the box is left (dateonleave).
-function beforeenter(id) { }
+// Enter checks the date as leaving the box does (dateonleave): a date refused posts nothing.
+function beforeenter(id) {
+    var e = window.event;
+    if (e && e.keyCode == 13 && dateonleave(id) === false) e.preventDefault();
+}
 
 // As the digits are typed, the separator goes in after the day and the month (a separator typed as well takes its place).
 function enterdata(id) {
@@ -55,7 +58,7 @@ function dateonleave(id) {
     var b = feEl(id);
     if (b.value.replace(/\s/g, '') == '') { b.value = ''; return; }
     var t = feParseDate(b.value);
-    if (t == null) { alert('Invalid Date: ' + b.value + ' (dd/mm/yyyy)'); b.value = ''; return; }
+    if (t == null) { alert('Invalid Date: ' + b.value + ' (dd/mm/yyyy)'); b.value = ''; return false; }
     b.value = feFormatDate(t);
 }
 
