@@ -544,9 +544,9 @@ namespace Tests.Part035
             return app.Sql.Scalar("CompuData", "SELECT " + column + " FROM tbl_tax_Intimation143 WHERE ClientId = '" + code + "'");
         }
 
-        // Intimation1 (all years): a party's intimation viewed (its PAN: the mail kept, in the office editor's window), the
-        // other's action chosen in its row's list (it leaves the list: its action is decided), the first's departmental
-        // letter and its mail opened for the row picked.
+        // Intimation1 (all years): its report listing both intimations (issue 153), a party's intimation viewed (its PAN: the
+        // mail kept, in the office editor's window), the other's action chosen in its row's list (it leaves the list: its action
+        // is decided), the first's departmental letter and its mail opened for the row picked.
         [Fact]
         public void IntimationsPickedOnIntimation1ViewedActedOnLetteredAndMailed()
         {
@@ -554,6 +554,10 @@ namespace Tests.Part035
             {
                 c.ClickAndWait("#Button1");
                 c.SelectAndWait("#DdlAssYear", "All");
+                c.ClickAndWait("#BtnReport");
+                string report = c.Downloaded("IntimationReport.rtf");
+                Assert.Contains("Intimated OI01", report);
+                Assert.Contains("Intimated OI02", report);
                 Assert.Contains("No return of ABCPI1111K.", Opened(c, () => RowOf(c, "OI01").FindElement(By.TagName("a")).Click()));
 
                 new SelectElement(RowOf(c, "OI02").FindElement(By.TagName("select"))).SelectByText("Agreed");
@@ -602,10 +606,10 @@ namespace Tests.Part035
         }
 
         // Intimation2-4 list what they are for: two intimations given an action on Intimation1 (its row's list, dated the day
-        // chosen) leave it for Intimation2 and 3 (action decided, and its response), where the other's 26AS is opened, its
-        // departmental letter and report on Intimation3, and a row's computation in the intimation's year (the tax module's page,
-        // in no part); one then archived on Intimation143 is listed on Intimation4 alone (and its report, "(Archived)"), and its
-        // computation opened there; the reports' dates day first.
+        // chosen) leave it for Intimation2 and 3 (action decided, and its response), where the other's 26AS is opened, the report
+        // lists both (issue 153: Intimation2's), its departmental letter on Intimation3, and a row's computation in the
+        // intimation's year (the tax module's page, in no part); one then archived on Intimation143 is listed on Intimation4
+        // alone (and its report, "(Archived)"), and its computation opened there; the reports' dates day first.
         [Fact]
         public void IntimationsPickedOnIntimation2To4()
         {
@@ -625,10 +629,13 @@ namespace Tests.Part035
                     Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), RowOf(c, "OK01").Text);
                     Pick(c, "OK02");
                     Assert.Contains("ImpForm26asNew.aspx?CodeNo=OK02", Opened(c, () => c.ClickAndWait("#Btn26AS")));
+                    c.ClickAndWait("#BtnReport");
+                    string listed = c.Downloaded("IntimationReport.rtf");
+                    Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), listed);
+                    Assert.Contains("Intimated OK01", listed);
+                    Assert.Contains("Intimated OK02", listed);
                     if (page == "3")
                     {
-                        c.ClickAndWait("#BtnReport");
-                        Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), c.Downloaded("IntimationReport.rtf"));
                         Pick(c, "OK02");
                         c.ClickAndWait("#BtnDeptL");
                         Assert.Contains("DefaultDL.aspx?CodeNo=OK02", c.Driver.Url);

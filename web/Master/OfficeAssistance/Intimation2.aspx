@@ -35,6 +35,7 @@
         <asp:Button ID="Btn26AS" runat="server" Text="26AS" OnClick="Btn26AS_Click" />
         <asp:Button ID="BtnComputation" runat="server" Text="Computation" OnClick="BtnComputation_Click" />
         <asp:Button ID="BtnMail" runat="server" Text="Mail" OnClick="BtnMail_Click" />
+        <asp:Button ID="BtnReport" runat="server" Text="Report" OnClick="BtnReport_Click" />
         <asp:HiddenField ID="hdnbtstr" runat="server" />
         <asp:HiddenField ID="hdnmid" runat="server" />
         <asp:HiddenField ID="hdnmessid" runat="server" />
