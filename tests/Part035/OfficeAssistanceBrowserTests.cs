@@ -197,8 +197,8 @@ namespace Tests.Part035
         }
 
         // Issue 133: the dashboard's Return filing (new) through the old party selection (FrmSelect_Party): each of two parties,
-        // OK'd, opens in the register, where a return is saved and listed, the register telling its filing date day first; the
-        // selection's Group lists the group typed.
+        // OK'd, opens in the register (issue 152: its header with the party's PAN), where a return is saved and listed, the
+        // register telling its filing date day first; the selection's Group lists the group typed.
         [Fact]
         public void ReturnsOfTwoPartiesAreSavedInTheRegisterThroughThePartySelectionAndItsGroupListsThem()
         {
@@ -214,6 +214,7 @@ namespace Tests.Part035
                     c.Driver.FindElement(By.XPath("//tr[td='" + code + "']")).Click();
                     c.ClickAndWait("#BtnOk");
                     c.WaitForPage("/ReturnFilingFormNw.aspx");
+                    Assert.Contains("ABCPQ" + code[3] + "234K", c.Find("#LblParty").Text);
                     c.Click("#RblFilingMode_2");
                     c.Type("#txtFilingDate", "15/07/2024");
                     c.Leave("#txtFilingDate");
@@ -410,7 +411,7 @@ namespace Tests.Part035
         // Challan status inquiry: a TDS statement of the return-filing register listed for its year and filing dates, the
         // reports refused with none picked, then the statement picked (its row clicked) and its challan status report run;
         // issue 146: the statement ticked and imported, and processed; issue 149: a second statement, both ticked and requested,
-        // and Enter in a date box showing the statements filed in the dates.
+        // and Enter in a date box showing the statements filed in the dates; issue 152: Enter after an impossible date refused.
         [Fact]
         public void ChallanStatusStatementIsPickedAndItsReportRun()
         {
@@ -460,6 +461,14 @@ namespace Tests.Part035
                 c.PressAndWait("#txtfrom", "01-Jan-2025" + Keys.Enter);
                 Assert.Contains("OC02", c.Find("#Statements").Text);
                 Assert.DoesNotContain("OC01", c.Find("#Statements").Text);
+
+                // Enter after an impossible date refused as leaving the box refuses it (the box emptied), nothing posted
+                c.Driver.ExecuteScript("window.stayed = 1");
+                c.Find("#txtto").Clear();
+                c.Find("#txtto").SendKeys("31/02/2025" + Keys.Enter);
+                Assert.Equal("Invalid Date: 31/02/2025 (dd/mm/yyyy)", c.Alert());
+                Assert.Equal("", c.Find("#txtto").GetAttribute("value"));
+                Assert.Equal(1L, c.Driver.ExecuteScript("return window.stayed"));
             }
         }
 
@@ -535,9 +544,9 @@ namespace Tests.Part035
             return app.Sql.Scalar("CompuData", "SELECT " + column + " FROM tbl_tax_Intimation143 WHERE ClientId = '" + code + "'");
         }
 
-        // Intimation1 (all years): a party's intimation viewed (its PAN: the mail kept, in the office editor's window), the
-        // other's action chosen in its row's list (it leaves the list: its action is decided), the first's departmental
-        // letter and its mail opened for the row picked.
+        // Intimation1 (all years): its report listing both intimations (issue 153), a party's intimation viewed (its PAN: the
+        // mail kept, in the office editor's window), the other's action chosen in its row's list (it leaves the list: its action
+        // is decided), the first's departmental letter and its mail opened for the row picked.
         [Fact]
         public void IntimationsPickedOnIntimation1ViewedActedOnLetteredAndMailed()
         {
@@ -545,6 +554,10 @@ namespace Tests.Part035
             {
                 c.ClickAndWait("#Button1");
                 c.SelectAndWait("#DdlAssYear", "All");
+                c.ClickAndWait("#BtnReport");
+                string report = c.Downloaded("IntimationReport.rtf");
+                Assert.Contains("Intimated OI01", report);
+                Assert.Contains("Intimated OI02", report);
                 Assert.Contains("No return of ABCPI1111K.", Opened(c, () => RowOf(c, "OI01").FindElement(By.TagName("a")).Click()));
 
                 new SelectElement(RowOf(c, "OI02").FindElement(By.TagName("select"))).SelectByText("Agreed");
@@ -593,10 +606,10 @@ namespace Tests.Part035
         }
 
         // Intimation2-4 list what they are for: two intimations given an action on Intimation1 (its row's list, dated the day
-        // chosen) leave it for Intimation2 and 3 (action decided, and its response), where the other's 26AS is opened, its
-        // departmental letter and report on Intimation3, and a row's computation in the intimation's year (the tax module's page,
-        // in no part); one then archived on Intimation143 is listed on Intimation4 alone (and its report, "(Archived)"), and its
-        // computation opened there; the reports' dates day first.
+        // chosen) leave it for Intimation2 and 3 (action decided, and its response), where the other's 26AS is opened, the report
+        // lists both (issue 153: Intimation2's), its departmental letter on Intimation3, and a row's computation in the
+        // intimation's year (the tax module's page, in no part); one then archived on Intimation143 is listed on Intimation4
+        // alone (and its report, "(Archived)"), and its computation opened there; the reports' dates day first.
         [Fact]
         public void IntimationsPickedOnIntimation2To4()
         {
@@ -616,10 +629,13 @@ namespace Tests.Part035
                     Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), RowOf(c, "OK01").Text);
                     Pick(c, "OK02");
                     Assert.Contains("ImpForm26asNew.aspx?CodeNo=OK02", Opened(c, () => c.ClickAndWait("#Btn26AS")));
+                    c.ClickAndWait("#BtnReport");
+                    string listed = c.Downloaded("IntimationReport.rtf");
+                    Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), listed);
+                    Assert.Contains("Intimated OK01", listed);
+                    Assert.Contains("Intimated OK02", listed);
                     if (page == "3")
                     {
-                        c.ClickAndWait("#BtnReport");
-                        Assert.Contains(System.DateTime.Today.ToString("dd/MM/yyyy"), c.Downloaded("IntimationReport.rtf"));
                         Pick(c, "OK02");
                         c.ClickAndWait("#BtnDeptL");
                         Assert.Contains("DefaultDL.aspx?CodeNo=OK02", c.Driver.Url);
