@@ -6,7 +6,7 @@ public partial class ITForms_Default
     protected global::System.Web.UI.WebControls.Button BtnCreate;
     protected global::System.Web.UI.WebControls.Button BtnDelete;
     protected global::System.Web.UI.WebControls.Button BtnEdit;
-    protected global::System.Web.UI.WebControls.Button BtnMail;
+    protected global::System.Web.UI.WebControls.ImageButton BtnMail;
     protected global::System.Web.UI.WebControls.Button BtnPreview;
     protected global::System.Web.UI.WebControls.Button BtnPrintBlank;
     protected global::System.Web.UI.WebControls.Button BtnRoc;

@@ -462,6 +462,48 @@ namespace Tests.Part034
             }
         }
 
+        // Forms 1 (Dispute Resolution Scheme) and 1 (Equalisation levy) saved, each picked in the party's list: its creation date
+        // set by Update, its filing date by File, both then shown in the list (a date that is none refused as it is left); then
+        // mailed (Mail with no form picked refused): the mail page opens with the form attached, and its Cancel comes back.
+        [Fact]
+        public void FormsCreationAndFilingDatesAreSavedAndTheFormsMailed()
+        {
+            Party("BDTM", "01", "Jaipur");
+            using (var c = Dashboard("BDTM"))
+            {
+                c.Click("#BtnMail");
+                Assert.Equal("Please Select Form From List of document", c.Alert());
+                foreach (var f in new[] { new[] { "Form 1 (Dispute Resolution Scheme, 2016)", "/ITForms/Form1.aspx", "05/06/2024", "25/07/2024" },
+                    new[] { "Form 1 (Equalisation levy)", "/ITForms/FORM1_1.aspx", "14/06/2024", "30/07/2024" } })
+                {
+                    Create(c, f[0], f[1]);
+                    c.ClickAndWait("#btnSaveData");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                    Row(c, f[0]);
+                    c.Type("#txtCreateDate", "31/02/2024");
+                    c.Leave("#txtCreateDate");
+                    Assert.Equal("Invalid Date: 31/02/2024 (dd/mm/yyyy)", c.Alert());
+                    c.Type("#txtCreateDate", f[2]);
+                    c.ClickAndWait("#BtnUpdate");
+                    c.Type("#txtFileDate", f[3]);
+                    c.ClickAndWait("#BtnFile");
+                    var cells = c.Driver.FindElements(By.XPath("//table[@id='GrvCreatedForms']//tr[td[normalize-space()='" + f[0] + "']]/td"));
+                    Assert.Equal(new[] { f[2], f[3] }, new[] { cells[3].Text, cells[4].Text });
+
+                    Row(c, f[0]);
+                    c.Click("#BtnMail");
+                    Assert.Equal("Outgoing Setting Not Available. Press 'Ok' for setting else 'Cancel'", c.Alert(accept: false));
+                    c.WaitForPage("/Master/Forms/FrmMailCompose.aspx");
+                    Assert.Equal(f[0], c.Find("#TxtSub").GetAttribute("value"));
+                    c.Driver.SwitchTo().Frame("ifrm");
+                    Assert.Contains(f[0].Replace(" ", "") + ".rtf", c.Find("body").Text);
+                    c.Driver.SwitchTo().DefaultContent();
+                    c.ClickAndWait("#BtnCancel");
+                    c.WaitForPage("/ITForms/Default.aspx");
+                }
+            }
+        }
+
         // The service-tax forms ST-4, ST-5, ST_7, the service tax code and A-STR-1/2 saved and printed with a date whose day is
         // past 12 typed day first, and opened again with it (A-STR's box writes it dd-Mon-yyyy as it is left).
         [Fact]

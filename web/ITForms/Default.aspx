@@ -20,7 +20,7 @@ function showpdf49() { window.open(document.getElementById('wpath').value); }
 <asp:Button ID="BtnDelete" runat="server" Text="Delete" OnClick="BtnDelete_Click" />
 <asp:Button ID="BtnEdit" runat="server" Text="Edit" OnClick="BtnEdit_Click" />
 <asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
-<asp:Button ID="BtnMail" runat="server" Text="Mail" />
+<asp:ImageButton ID="BtnMail" runat="server" AlternateText="Mail" OnClick="BtnMailBill_Click" />
 <asp:Button ID="BtnPreview" runat="server" Text="Preview" OnCommand="BtnPreview_Click" />
 <asp:Button ID="BtnPrintBlank" runat="server" Text="Print blank" OnClick="BtnPrintBlank_Click" />
 <asp:Button ID="BtnRoc" runat="server" Text="ROC" OnClick="BtnRoc_Click" />
@@ -69,7 +69,9 @@ function showpdf49() { window.open(document.getElementById('wpath').value); }
 <asp:RadioButtonList ID="RadioButtonList1" runat="server" AutoPostBack="true" OnSelectedIndexChanged="RadioButtonList1_SelectedIndexChanged"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
 <asp:RadioButtonList ID="RdoSoftware" runat="server"><asp:ListItem Value="0">0</asp:ListItem><asp:ListItem Value="1">1</asp:ListItem></asp:RadioButtonList>
 <asp:TextBox ID="txtCreateDate" runat="server" />
+<asp:Button ID="BtnUpdate" runat="server" Text="Update" OnClick="BtnUpdate_Click" />
 <asp:TextBox ID="txtFileDate" runat="server" />
+<asp:Button ID="BtnFile" runat="server" Text="File" OnClick="BtnFile_Click" />
 <asp:HiddenField ID="wpath" runat="server" />
 <ajax:TabContainer ID="TabContainer1" runat="server">
 <ajax:TabPanel ID="TabPanel1" runat="server" HeaderText="TabPanel1"><ContentTemplate></ContentTemplate></ajax:TabPanel>
