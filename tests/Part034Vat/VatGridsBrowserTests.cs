@@ -181,10 +181,12 @@ namespace Tests.Part034Vat
             }
         }
 
+        // VAT 36's charges totalled as typed, its goods row saved once and printed; each of two forms' annexure of other charges
+        // (on the second a number mistyped, refused) left by its Exit for its own form, whose other charges are its rows'.
         [Fact]
         public void Vat36ChargesAreTotalledAndItsGoodsRowIsSavedOnceAndPrinted()
         {
-            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'G036'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'G036'");
+            app.Sql.Scalar("CyleTec_RVAT", "DELETE FROM tbl_rvt_36 WHERE ClientId = 'G036'; DELETE FROM tbl_rvt_36Detail WHERE ClientId = 'G036'; DELETE FROM tbl_rvt_36Other WHERE ClientId = 'G036'");
             using (var c = Vat("G036", 1))
             {
                 ITFormsBrowserTests.Create(c, "Form VAT 36", "/ITForms/RVAT/FormVAT36.aspx");
@@ -193,6 +195,7 @@ namespace Tests.Part034Vat
                 c.Leave("#TxtCommision");
                 Assert.Equal("1200", c.Find("#TxtTotal").GetAttribute("value"));
                 Assert.Equal("1500", c.Find("#TxtGrandTotal").GetAttribute("value"));
+                Other(c, "STORAGE", "250");
                 Go(c, "#Button2", "/ITForms/RVAT/FormVAT36_Detail.aspx");
                 Row(c, "Grid36_Detail", 1, 1, "INV-5", "05-Feb-2013", "CORIANDER", "", "", "40", "2000", "31", "62000");
                 Saved(c, "CyleTec_RVAT", "SELECT Amount FROM tbl_rvt_36Detail WHERE ClientId = 'G036'");
@@ -201,7 +204,29 @@ namespace Tests.Part034Vat
                 string rtf = Print(c, "/ITForms/RVAT/FormVAT36.aspx", "#Button1", "Form VAT 36");
                 Assert.Contains("CORIANDER", rtf);
                 Assert.Contains("62000", rtf);
+
+                ITFormsBrowserTests.Create(c, "Form VAT 36", "/ITForms/RVAT/FormVAT36.aspx");
+                Other(c, "LOADING", "four hundred", "400");
+                Go(c, "#Button1", "/ITForms/Default.aspx");
+                Assert.Equal(400m, Convert.ToDecimal(app.Sql.Scalar("CyleTec_RVAT", "SELECT OtherCharge FROM tbl_rvt_36 WHERE ClientId = 'G036' AND SrNo = 2")));
             }
+        }
+
+        // VAT 36's annexure: a charge typed in its grid (a number refused first, where one is given), then its Exit.
+        void Other(Chromium c, string charge, params string[] amounts)
+        {
+            Go(c, "#ButtonAnnex", "/ITForms/RVAT/FormVAT36_other.aspx");
+            Row(c, "Grid36_other", 1, 1, charge, amounts[0]);
+            if (amounts.Length > 1)
+            {
+                Assert.Equal("Invalid Number: " + amounts[0], c.Alert());
+                c.Find("#Grid36_other_sT tr:nth-child(1) td:nth-child(2)").Click();
+                Row(c, "Grid36_other", 1, 2, amounts[1]);
+            }
+            string amount = amounts[amounts.Length - 1];
+            Saved(c, "CyleTec_RVAT", "SELECT Amount FROM tbl_rvt_36Other WHERE ClientId = 'G036' AND Othercharges = '" + charge + "'");
+            Go(c, "#Button2", "/ITForms/RVAT/FormVAT36.aspx");
+            Assert.Equal(amount, c.Find("#TxtOtherCharges").GetAttribute("value"));
         }
 
         [Fact]

@@ -9,4 +9,5 @@
 <asp:Label ID="LblAssYear" runat="server" />
 <asp:Label ID="LblCode" runat="server" />
 <asp:Label ID="LblHeading" runat="server" />
+<asp:Button ID="Button2" runat="server" Text="Exit" OnClick="Button2_Click1" />
 </form></body></html>
