@@ -16,6 +16,15 @@ namespace Tests.Part017
 
         public BillPagesTests(WebAppFixture app) { this.app = app; }
 
+        void Exec(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
         // The party (made with SQL: PartyCreation has its own test) and the company, made on its page.
         int Seed(Browser browser, string company, string party = "K001", string partyName = "Kapoor Textiles", params string[] fields)
         {
@@ -197,6 +206,47 @@ namespace Tests.Part017
             Assert.Contains("value=\"2500\"", page);
             Assert.Contains("value=\"01/04/2024\"", page);
             Assert.Contains("value=\"Fees of earlier years\"", page);
+        }
+
+        // Issue 153: the first screen's Year report (~/Bill/frmYearRange.aspx), in Chromium: the bills' amounts group-wise, a column
+        // for each year, of all parties, of a party (picked on the party selection) and of a group (on the group page); a party
+        // with no bills answered 'No record to print'; its Exit back to the first screen. The bills are made with SQL (the bill
+        // page has its tests).
+        [Fact]
+        public void TheYearReportGivesTheBillAmountsOfAllPartiesAPartyAndAGroup()
+        {
+            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('Y001', 'Yadav Foods', 'G5'), ('Y002', 'Yusuf Metals', NULL), ('Y003', 'Yogi Prints', NULL); " +
+                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G5', 'Yadav family', 'YF1')");
+            int company = BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), "Yagnik & Co", "YG/", "2024-2025");
+            foreach (string b in new[] { "Y001 2023-2024 590", "Y001 2024-2025 1180", "Y002 2024-2025 2360" })
+            {
+                string[] f = b.Split(' ');
+                Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", '" +
+                    f[0] + "', 'YG/" + f[2] + "', '2024-06-01', '" + f[1] + "', " + f[2] + ", " + f[2] + ")");
+            }
+            using (var c = BillSteps.FirstScreen(app, "Yagnik & Co"))
+            {
+                c.ClickAndWait("#btnYearreport");
+                c.ClickAndWait("#btnBills");
+                string rtf = c.Downloaded("clt.rtf");
+                foreach (string s in new[] { "Yadav family", "Yadav Foods", "Yusuf Metals", "2023-24", "1180", "2360" })  // 2023-24: a year's column
+                    Assert.Contains(s, rtf);
+                c.ClickAndWait("#btnParty");
+                c.PickParty("Y002");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.True(rtf.Contains("Yusuf Metals") && !rtf.Contains("Yadav Foods"), rtf);
+                c.WaitForPage("/Bill/frmYearRange.aspx");
+                c.ClickAndWait("#BtnPGroup");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[contains(@class, 'rSt')]/td[contains(., 'Yadav family')]")).Click();
+                c.ClickAndWait("#Ulc_BtOK");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.True(rtf.Contains("Yadav Foods") && rtf.Contains("590") && !rtf.Contains("Yusuf Metals"), rtf);
+                c.ClickAndWait("#btnParty");
+                c.PickParty("Y003");
+                Assert.Equal("No record to print", c.Alert());
+                c.ClickAndWait("#BtnExit");
+                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
+            }
         }
 
         // The user's standard narrations, kept on their page (billing's first page opens ~/Bill/StandardNarration.aspx), are

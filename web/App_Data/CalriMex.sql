@@ -1138,6 +1138,9 @@ GO
 -- bill's tax in the share of the bill that the receipt paid); of the company when @Company_Id is given. servicetaxreceipt (the
 -- service-tax register of receipts, Print_serviceTaxreceiptComp / AllComp): likewise, sTax_rate "stax~edcess~hedcess~sbc~kkc".
 -- serviceann (Print_serviceTaxAnn, the service-tax return's annexure): the company's bills dated within the month asked.
+-- billlistgroupwise (clsPrint.Print_BillAmountGroupwise, the year report of 017 frmYearRange): the bills of every company, of the
+-- party @CodeNo or the group @gpno when given, each with its group ("grpno~group name"), party and company; then their
+-- assessment years, the latest first; then their groups.
 CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @assnotflag int = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType IN ('gsttaxreceipt', 'servicetaxreceipt')
@@ -1221,6 +1224,17 @@ ELSE IF @ReportType IN ('Returnfiledbillnotprepared', 'Returnfiledbillnotprepare
 ELSE IF @ReportType = 'serviceann'
     SELECT bill_id, CodeNo, Grand_Total FROM tbl_bill_Master
     WHERE Company_Id = @Company_Id AND Bill_Date >= CAST(@Datefrom AS datetime) AND Bill_Date <= CAST(@Dateto AS datetime) ORDER BY CodeNo, bill_id
+ELSE IF @ReportType = 'billlistgroupwise'
+BEGIN
+    SELECT ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS grpno, b.CodeNo AS codeno, ISNULL(p.name, '') AS partyName, ISNULL(c.Name, '') AS Compname,
+        b.Ass_Year AS ass_year, b.Grand_Total
+    INTO #gw FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+    SELECT * FROM #gw ORDER BY codeno, Compname
+    SELECT DISTINCT ass_year FROM #gw ORDER BY ass_year DESC
+    SELECT DISTINCT grpno FROM #gw ORDER BY grpno
+END
 ELSE IF @ReportType IN ('logreportBILL', 'logreportRECEIPT')
     SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
     FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
