@@ -267,6 +267,83 @@ namespace Tests.Part017
             Assert.Contains("<option value=\"2024-2025\">Tax audit fees</option>", page);
         }
 
+        // Issue 153: billing's first page in Chromium: Archive with no company chosen asks for one; the chosen company archived
+        // (its opening balances made up to 31 March of this financial year) opens its earlier years in archive mode, bills
+        // closed; Exit goes back to the switchboard.
+        [Fact]
+        public void ACompanyIsArchivedFromBillingsFirstPage()
+        {
+            int company = BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), "Zaveri & Co", "ZV/", "2024-2025");
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('Z101', 'Zafar Stores'); INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, " +
+                "Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'Z101', 'ZV/1', '2024-06-01', '2024-2025', 1180, 1180)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Billing");
+                c.Click("#BtnArchive");
+                Assert.Equal("Select a company.", c.Alert());
+                string row = "//tr[td[normalize-space()='Zaveri & Co']]";
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
+                c.ClickAndWait("#BtnArchive");
+                using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+                {
+                    con.Open();
+                    Assert.Equal(1180L, new SqlCommand("SELECT OpBal FROM tempdb..BillOpBal WHERE CodeNo = 'Z101'", con).ExecuteScalar());
+                }
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
+                c.ClickAndWait("#BtnOk");
+                int year = DateTime.Now.Month <= 3 ? DateTime.Now.Year - 1 : DateTime.Now.Year;
+                Assert.Contains("while Archive in Accounting Year " + year + "-" + (year + 1), c.Find("#spnArchive").Text);
+                Assert.False(c.Find("#BtnBill").Enabled);
+                c.Open("/Bill/Default.aspx");
+                c.ClickAndWait("#BtnExit");
+                Assert.Equal("/CalriMexV2/switchboard.aspx", c.PagePath);
+            }
+        }
+
+        // Issue 153: billing's first page's lists in Chromium: a company unticked in the companies of the all-company reports is
+        // left out of the report page's outstanding bills of all companies; one ticked in Delete companies is no longer listed
+        // on the first page, and stays ticked in its list. The bills are made with SQL (the bill page has its tests).
+        [Fact]
+        public void CompaniesAreLeftOutOfTheAllCompanyReportsAndMarkedDeleted()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('Z001', 'Zaidi Tools'), ('Z002', 'Zakir Fabrics')");
+            var browser = BillSteps.IntoBilling(app);
+            foreach (string[] f in new[] { new[] { "Zutshi & Co", "ZU/", "Z001" }, new[] { "Zora & Co", "ZR/", "Z002" } })
+            {
+                int company = BillSteps.MakeCompany(app, browser, f[0], f[1], "2024-2025");
+                Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", '" +
+                    f[2] + "', '" + f[1] + "1', '2024-06-01', '2024-2025', 1180, 1180)");
+            }
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Billing");
+                string tick = "//tr[td[normalize-space()='Zora & Co']]//input[@type='checkbox']";
+                c.ClickAndWait("#Button1");
+                Assert.True(c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zutshi & Co']]//input[@type='checkbox']")).Selected);
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(tick)).Click();
+                c.ClickAndWait("#BtnExit");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zutshi & Co']]")).Click();
+                c.ClickAndWait("#BtnOk");
+                c.ClickAndWait("#BtnReport");
+                c.Click("#RadioButtonCMPout_0");
+                c.Click("#BtnAllparty");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.True(rtf.Contains("ZU/1") && !rtf.Contains("ZR/1"), rtf);
+
+                c.Open("/Bill/Default.aspx");
+                c.ClickAndWait("#btndeletecompany");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(tick)).Click();
+                c.ClickAndWait("#BtnExit");
+                Assert.EndsWith("/Bill/Default.aspx", c.PagePath);
+                Assert.Single(c.Driver.FindElements(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zutshi & Co']]")));
+                Assert.Empty(c.Driver.FindElements(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zora & Co']]")));
+                c.ClickAndWait("#btndeletecompany");
+                Assert.True(c.Driver.FindElement(OpenQA.Selenium.By.XPath(tick)).Selected);
+            }
+        }
+
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()

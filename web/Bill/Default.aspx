@@ -11,6 +11,10 @@
 <asp:Button ID="btnbillformat" runat="server" Text="Bill format" OnClick="btnbillformat_Click" />
 <asp:Button ID="btnReceiptformat" runat="server" Text="Receipt format" OnClick="btnReceiptformat_Click" />
 <asp:Button ID="btndrcrformat" runat="server" Text="Debit/credit note format" OnClick="btndrcrformat_Click" />
+<asp:Button ID="BtnArchive" runat="server" Text="Archive" OnClick="BtnArchive_Click" OnClientClick="return checkentry(document.getElementById('Hddnselect'));" />
+<asp:Button ID="Button1" runat="server" Text="Companies in all-company reports" OnClick="Button1_Click" />
+<asp:Button ID="btndeletecompany" runat="server" Text="Delete companies" OnClick="btndeletecompany_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" OnRowDataBound="GridView1_RowDataBound" OnSelectedIndexChanged="GridView1_SelectedIndexChanged" >
 <Columns>
 <asp:TemplateField HeaderText="Company"><ItemTemplate> <asp:HiddenField ID="HdnCompanyId" runat="server" Value='<%# Eval("company_id") %>' /><%# Eval("Name") %></ItemTemplate></asp:TemplateField>
