@@ -16,6 +16,15 @@ namespace Tests.Part017
 
         public BillPagesTests(WebAppFixture app) { this.app = app; }
 
+        void Exec(string sql)
+        {
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            }
+        }
+
         // The party (made with SQL: PartyCreation has its own test) and the company, made on its page.
         int Seed(Browser browser, string company, string party = "K001", string partyName = "Kapoor Textiles", params string[] fields)
         {
@@ -199,6 +208,47 @@ namespace Tests.Part017
             Assert.Contains("value=\"Fees of earlier years\"", page);
         }
 
+        // Issue 153: the first screen's Year report (~/Bill/frmYearRange.aspx), in Chromium: the bills' amounts group-wise, a column
+        // for each year, of all parties, of a party (picked on the party selection) and of a group (on the group page); a party
+        // with no bills answered 'No record to print'; its Exit back to the first screen. The bills are made with SQL (the bill
+        // page has its tests).
+        [Fact]
+        public void TheYearReportGivesTheBillAmountsOfAllPartiesAPartyAndAGroup()
+        {
+            Exec("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('Y001', 'Yadav Foods', 'G5'), ('Y002', 'Yusuf Metals', NULL), ('Y003', 'Yogi Prints', NULL); " +
+                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G5', 'Yadav family', 'YF1')");
+            int company = BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), "Yagnik & Co", "YG/", "2024-2025");
+            foreach (string b in new[] { "Y001 2023-2024 590", "Y001 2024-2025 1180", "Y002 2024-2025 2360" })
+            {
+                string[] f = b.Split(' ');
+                Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", '" +
+                    f[0] + "', 'YG/" + f[2] + "', '2024-06-01', '" + f[1] + "', " + f[2] + ", " + f[2] + ")");
+            }
+            using (var c = BillSteps.FirstScreen(app, "Yagnik & Co"))
+            {
+                c.ClickAndWait("#btnYearreport");
+                c.ClickAndWait("#btnBills");
+                string rtf = c.Downloaded("clt.rtf");
+                foreach (string s in new[] { "Yadav family", "Yadav Foods", "Yusuf Metals", "2023-24", "1180", "2360" })  // 2023-24: a year's column
+                    Assert.Contains(s, rtf);
+                c.ClickAndWait("#btnParty");
+                c.PickParty("Y002");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.True(rtf.Contains("Yusuf Metals") && !rtf.Contains("Yadav Foods"), rtf);
+                c.WaitForPage("/Bill/frmYearRange.aspx");
+                c.ClickAndWait("#BtnPGroup");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[contains(@class, 'rSt')]/td[contains(., 'Yadav family')]")).Click();
+                c.ClickAndWait("#Ulc_BtOK");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.True(rtf.Contains("Yadav Foods") && rtf.Contains("590") && !rtf.Contains("Yusuf Metals"), rtf);
+                c.ClickAndWait("#btnParty");
+                c.PickParty("Y003");
+                Assert.Equal("No record to print", c.Alert());
+                c.ClickAndWait("#BtnExit");
+                Assert.EndsWith("/Bill/FrmFirstScreen.aspx", c.PagePath);
+            }
+        }
+
         // The user's standard narrations, kept on their page (billing's first page opens ~/Bill/StandardNarration.aspx), are
         // the particulars the bill page offers.
         [Fact]
@@ -215,6 +265,83 @@ namespace Tests.Part017
             page = BillSteps.OpenCompany(app, browser, company);
             page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnBill", "Bill");
             Assert.Contains("<option value=\"2024-2025\">Tax audit fees</option>", page);
+        }
+
+        // Issue 153: billing's first page in Chromium: Archive with no company chosen asks for one; the chosen company archived
+        // (its opening balances made up to 31 March of this financial year) opens its earlier years in archive mode, bills
+        // closed; Exit goes back to the switchboard.
+        [Fact]
+        public void ACompanyIsArchivedFromBillingsFirstPage()
+        {
+            int company = BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), "Zaveri & Co", "ZV/", "2024-2025");
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('Z101', 'Zafar Stores'); INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, " +
+                "Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'Z101', 'ZV/1', '2024-06-01', '2024-2025', 1180, 1180)");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Billing");
+                c.Click("#BtnArchive");
+                Assert.Equal("Select a company.", c.Alert());
+                string row = "//tr[td[normalize-space()='Zaveri & Co']]";
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
+                c.ClickAndWait("#BtnArchive");
+                using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+                {
+                    con.Open();
+                    Assert.Equal(1180L, new SqlCommand("SELECT OpBal FROM tempdb..BillOpBal WHERE CodeNo = 'Z101'", con).ExecuteScalar());
+                }
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
+                c.ClickAndWait("#BtnOk");
+                int year = DateTime.Now.Month <= 3 ? DateTime.Now.Year - 1 : DateTime.Now.Year;
+                Assert.Contains("while Archive in Accounting Year " + year + "-" + (year + 1), c.Find("#spnArchive").Text);
+                Assert.False(c.Find("#BtnBill").Enabled);
+                c.Open("/Bill/Default.aspx");
+                c.ClickAndWait("#BtnExit");
+                Assert.Equal("/CalriMexV2/switchboard.aspx", c.PagePath);
+            }
+        }
+
+        // Issue 153: billing's first page's lists in Chromium: a company unticked in the companies of the all-company reports is
+        // left out of the report page's outstanding bills of all companies; one ticked in Delete companies is no longer listed
+        // on the first page, and stays ticked in its list. The bills are made with SQL (the bill page has its tests).
+        [Fact]
+        public void CompaniesAreLeftOutOfTheAllCompanyReportsAndMarkedDeleted()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('Z001', 'Zaidi Tools'), ('Z002', 'Zakir Fabrics')");
+            var browser = BillSteps.IntoBilling(app);
+            foreach (string[] f in new[] { new[] { "Zutshi & Co", "ZU/", "Z001" }, new[] { "Zora & Co", "ZR/", "Z002" } })
+            {
+                int company = BillSteps.MakeCompany(app, browser, f[0], f[1], "2024-2025");
+                Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", '" +
+                    f[2] + "', '" + f[1] + "1', '2024-06-01', '2024-2025', 1180, 1180)");
+            }
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Billing");
+                string tick = "//tr[td[normalize-space()='Zora & Co']]//input[@type='checkbox']";
+                c.ClickAndWait("#Button1");
+                Assert.True(c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zutshi & Co']]//input[@type='checkbox']")).Selected);
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(tick)).Click();
+                c.ClickAndWait("#BtnExit");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zutshi & Co']]")).Click();
+                c.ClickAndWait("#BtnOk");
+                c.ClickAndWait("#BtnReport");
+                c.Click("#RadioButtonCMPout_0");
+                c.Click("#BtnAllparty");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.True(rtf.Contains("ZU/1") && !rtf.Contains("ZR/1"), rtf);
+
+                c.Open("/Bill/Default.aspx");
+                c.ClickAndWait("#btndeletecompany");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(tick)).Click();
+                c.ClickAndWait("#BtnExit");
+                Assert.EndsWith("/Bill/Default.aspx", c.PagePath);
+                Assert.Single(c.Driver.FindElements(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zutshi & Co']]")));
+                Assert.Empty(c.Driver.FindElements(OpenQA.Selenium.By.XPath("//tr[td[normalize-space()='Zora & Co']]")));
+                c.ClickAndWait("#btndeletecompany");
+                Assert.True(c.Driver.FindElement(OpenQA.Selenium.By.XPath(tick)).Selected);
+            }
         }
 
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.

@@ -565,7 +565,10 @@ CREATE TABLE tbl_bill_CompanyMaster (
     MailSubjectout2 varchar(500) NULL,
     MessageBodyOut2 text NULL,
     UserId int NULL,
-    IsDeleted int NOT NULL DEFAULT 0
+    IsDeleted int NOT NULL DEFAULT 0,
+    -- counted in the all-company reports (billing's first page's list of them, frmCompanyforreport); the year the company was
+    -- archived in (its Archive): the first screen opens its earlier years in archive mode
+    IsReport int NOT NULL DEFAULT 1, ArchiveYear int NULL
 )
 GO
 CREATE TABLE tbl_bill_Master (
@@ -686,9 +689,23 @@ CREATE TABLE tbl_bill_Adjustment (
 GO
 CREATE PROCEDURE UspBillCompany @QryType varchar(4000) = NULL, @Company_Id int = NULL, @Print_calogo int = NULL, @Pin varchar(4000) = NULL, @Print_Laterhead int = NULL, @Print_outstbill int = NULL, @get_useBusinesssname int = NULL, @Print_Billdesc_out int = NULL, @Is_sez int = NULL, @Print_Newpagesbill int = NULL, @gstin varchar(4000) = NULL, @msmeno varchar(4000) = NULL, @Name varchar(4000) = NULL, @Signing_Person varchar(4000) = NULL, @Designation varchar(4000) = NULL, @FlatNo varchar(4000) = NULL, @Building varchar(4000) = NULL, @Road varchar(4000) = NULL, @Locality varchar(4000) = NULL, @Area varchar(4000) = NULL, @City varchar(4000) = NULL, @State varchar(4000) = NULL, @Forum varchar(4000) = NULL, @caseref varchar(4000) = NULL, @Phone1 varchar(4000) = NULL, @Phone2 varchar(4000) = NULL, @Mobile varchar(4000) = NULL, @Fax varchar(4000) = NULL, @EMail varchar(4000) = NULL, @Bill_Choice varchar(4000) = NULL, @Receipt_Choice varchar(4000) = NULL, @Accounting_Year varchar(4000) = NULL, @Acc_Display_Year varchar(4000) = NULL, @Bill_Note1 varchar(4000) = NULL, @Bill_Note2 varchar(4000) = NULL, @Receipt_Note varchar(4000) = NULL, @Stax_Applicable int = NULL, @NoofCopies_Print int = NULL, @Pan varchar(4000) = NULL, @Stax_Registration varchar(4000) = NULL, @Stax_Rate float = NULL, @Ed_Cess float = NULL, @Sw_Cess float = NULL, @kk_Cess float = NULL, @Hr_Ed_Cess float = NULL, @Firm_Type varchar(4000) = NULL, @ShortCompany_Name varchar(4000) = NULL, @Print_CodeOrBill int = NULL, @Print_signedBill int = NULL, @Print_BankDetailBill int = NULL, @Print_PartyPanBill int = NULL, @Print_DiscRec int = NULL, @Print_Assyearperiod int = NULL, @Print_CostCetnerNo int = NULL, @Dos_Print int = NULL, @UserId int = NULL, @NewCompanyId int = NULL OUTPUT, @FormName varchar(4000) = NULL, @DebitCreditName varchar(4000) = NULL, @ReceiptName varchar(4000) = NULL, @Print_LedgerF2 int = NULL, @is_input1Apply int = NULL, @is_input2Apply int = NULL, @InputCaption1 varchar(4000) = NULL, @InputCaption2 varchar(4000) = NULL, @InputValue1 varchar(4000) = NULL, @InputValue2 varchar(4000) = NULL, @BankName varchar(4000) = NULL, @BankBranch varchar(4000) = NULL, @BankAcNo varchar(4000) = NULL, @BankAcName varchar(4000) = NULL, @BankIFSC varchar(4000) = NULL, @BankRTGS varchar(4000) = NULL, @BankName2 varchar(4000) = NULL, @BankBranch2 varchar(4000) = NULL, @BankAcNo2 varchar(4000) = NULL, @BankAcName2 varchar(4000) = NULL, @BankIFSC2 varchar(4000) = NULL, @BankRTGS2 varchar(4000) = NULL, @print_signXpos int = NULL, @print_signYpos int = NULL, @mailSubjectbill varchar(4000) = NULL, @BankUPI varchar(4000) = NULL, @Stax_Rounded int = NULL, @DisLastCostCen int = NULL, @Sendmail int = NULL, @DisLastBankDetail int = NULL, @CGST_Rate float = NULL, @SGST_Rate float = NULL, @IGST_Rate float = NULL, @billPrefix varchar(4000) = NULL, @ReceiptPrefix varchar(4000) = NULL, @CreditPrefix varchar(4000) = NULL, @DebitPrefix varchar(4000) = NULL, @Print_showpass int = NULL, @narration varchar(4000) = NULL, @Fin_Year varchar(4000) = NULL, @isdelete int = NULL, @SoftType varchar(4000) = NULL, @Belvanex varchar(4000) = NULL, @BelvanexHint varchar(4000) = NULL, @Belvanex2 varchar(4000) = NULL, @BelvanexHint2 varchar(4000) = NULL, @Company_Code varchar(4000) = NULL, @MailSubjectout varchar(4000) = NULL, @MessageBodyOut varchar(4000) = NULL, @singlemail varchar(4000) = NULL AS
 IF @QryType = 'Grid'
-    SELECT company_id, Name FROM tbl_bill_CompanyMaster WHERE IsDeleted = 0 ORDER BY Name
+    SELECT company_id, Name, ShortCompany_Name, City, Accounting_Year, IsDeleted, IsReport FROM tbl_bill_CompanyMaster WHERE IsDeleted = 0 ORDER BY Name
 ELSE IF @QryType = 'GridAll'
-    SELECT company_id, Name FROM tbl_bill_CompanyMaster ORDER BY Name
+    SELECT company_id, Name, ShortCompany_Name, City, Accounting_Year, IsDeleted, IsReport FROM tbl_bill_CompanyMaster ORDER BY Name
+-- The lists of billing's first page: the companies marked deleted (frmdeletecompany) and those counted in the all-company reports
+-- (frmCompanyforreport), each company's tick.
+ELSE IF @QryType = 'DeleteCompanyTemp'
+    UPDATE tbl_bill_CompanyMaster SET IsDeleted = @isdelete WHERE company_id = @Company_Id
+ELSE IF @QryType = 'ReportCompany'
+    UPDATE tbl_bill_CompanyMaster SET IsReport = @isdelete WHERE company_id = @Company_Id
+-- Archive (billing's first page, after the opening balances up to 31 March of @Fin_Year are made): the year kept; the checks of
+-- the first screen: whether the company is archived, and in which year.
+ELSE IF @QryType = 'ArchiveCompany'
+    UPDATE tbl_bill_CompanyMaster SET ArchiveYear = CAST(@Fin_Year AS int) WHERE company_id = @Company_Id
+ELSE IF @QryType = 'ChkArchiveCompany'
+    SELECT CASE WHEN ArchiveYear IS NULL THEN 0 ELSE 1 END FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id
+ELSE IF @QryType = 'ChkArchiveYrCompany'
+    SELECT ArchiveYear FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id
 ELSE IF @QryType = 'InsertCompany'
 BEGIN
     INSERT INTO tbl_bill_CompanyMaster (Name, mailSubjectbill, is_sez, Print_Newpagesbill, get_useBusinesssname, Signing_Person, Designation, FlatNo, Building, Road, Locality, Area, City, Pin, BankUPI, CompState, Phone1, Phone2, Mobile, Fax, EMail, Bill_Choice, Receipt_Choice, Accounting_Year, Acc_Display_Year, Bill_Note1, Bill_Note2, Receipt_Note, Forum, caseref, Stax_Applicable, Stax_Rounded, DisLastCostCen, Sendmail, DisLastBankDetail, NoofCopies_Print, Pan, Stax_Registration, GstinNo, msmeno, Stax_Rate, CGST_Rate, SGST_Rate, IGST_Rate, Ed_Cess, Sw_Cess, kk_Cess, Hr_Ed_Cess, Firm_Type, ShortCompany_Name, billPrefix, ReceiptPrefix, CreditPrefix, DebitPrefix, Print_CodeOrBill, Print_calogo, Print_Laterhead, Print_outstbill, Print_Billdesc_out, Print_signedBill, Print_BankDetailBill, Print_PartyPanBill, Print_LedgerF2, Print_DiscountonRec, Print_Assyearperiod, Print_CostCetnerNo, Dos_Print, FormName, DebitCreditName, ReceiptName, UserId, is_input1Apply, is_input2Apply, InputCaption1, InputCaption2, InputValue1, InputValue2, BankName, BankBranch, BankAcNo, BankAcName, BankIFSC, BankRTGS, BankName2, BankBranch2, BankAcNo2, BankAcName2, BankIFSC2, BankRTGS2, print_signXpos, print_signYpos, Print_showpass, narration, MailSubjectout, MessageBodyOut) VALUES (@Name, @mailSubjectbill, @Is_sez, @Print_Newpagesbill, @get_useBusinesssname, @Signing_Person, @Designation, @FlatNo, @Building, @Road, @Locality, @Area, @City, @Pin, @BankUPI, @State, @Phone1, @Phone2, @Mobile, @Fax, @EMail, @Bill_Choice, @Receipt_Choice, @Accounting_Year, @Acc_Display_Year, @Bill_Note1, @Bill_Note2, @Receipt_Note, @Forum, @caseref, @Stax_Applicable, @Stax_Rounded, @DisLastCostCen, @Sendmail, @DisLastBankDetail, @NoofCopies_Print, @Pan, @Stax_Registration, @gstin, @msmeno, @Stax_Rate, @CGST_Rate, @SGST_Rate, @IGST_Rate, @Ed_Cess, @Sw_Cess, @kk_Cess, @Hr_Ed_Cess, @Firm_Type, @ShortCompany_Name, @billPrefix, @ReceiptPrefix, @CreditPrefix, @DebitPrefix, @Print_CodeOrBill, @Print_calogo, @Print_Laterhead, @Print_outstbill, @Print_Billdesc_out, @Print_signedBill, @Print_BankDetailBill, @Print_PartyPanBill, @Print_LedgerF2, @Print_DiscRec, @Print_Assyearperiod, @Print_CostCetnerNo, @Dos_Print, @FormName, @DebitCreditName, @ReceiptName, @UserId, @is_input1Apply, @is_input2Apply, @InputCaption1, @InputCaption2, @InputValue1, @InputValue2, @BankName, @BankBranch, @BankAcNo, @BankAcName, @BankIFSC, @BankRTGS, @BankName2, @BankBranch2, @BankAcNo2, @BankAcName2, @BankIFSC2, @BankRTGS2, @print_signXpos, @print_signYpos, @Print_showpass, @narration, @MailSubjectout, @MessageBodyOut)
@@ -1038,6 +1055,7 @@ GO
 -- @printDESC 1 the bills' lines; with @FORTAX 1 (the bill SMS's and mail's #fees Due#) what the party owes on them, in one row. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
 -- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
 -- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given (its deleted, ZZXX, parties' left out).
+-- The all-company reports (outbillall...) leave out the companies unticked in billing's list of them (IsReport).
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 -- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
 -- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
@@ -1066,7 +1084,7 @@ BEGIN
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS Grand_Total,
         CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID, '' AS ContInfo, ISNULL(p.GRPNO, '') AS grpno, ISNULL(g.groupnam, '') AS GROUPNAM, '' AS PhoneNo, ISNULL(c.Name, '') AS companyname, b.Ass_Year, '' AS billParti
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
+    WHERE ((@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') AND c.IsReport = 1) OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
@@ -1138,6 +1156,9 @@ GO
 -- bill's tax in the share of the bill that the receipt paid); of the company when @Company_Id is given. servicetaxreceipt (the
 -- service-tax register of receipts, Print_serviceTaxreceiptComp / AllComp): likewise, sTax_rate "stax~edcess~hedcess~sbc~kkc".
 -- serviceann (Print_serviceTaxAnn, the service-tax return's annexure): the company's bills dated within the month asked.
+-- billlistgroupwise (clsPrint.Print_BillAmountGroupwise, the year report of 017 frmYearRange): the bills of every company, of the
+-- party @CodeNo or the group @gpno when given, each with its group ("grpno~group name"), party and company; then their
+-- assessment years, the latest first; then their groups.
 CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @assnotflag int = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType IN ('gsttaxreceipt', 'servicetaxreceipt')
@@ -1221,6 +1242,17 @@ ELSE IF @ReportType IN ('Returnfiledbillnotprepared', 'Returnfiledbillnotprepare
 ELSE IF @ReportType = 'serviceann'
     SELECT bill_id, CodeNo, Grand_Total FROM tbl_bill_Master
     WHERE Company_Id = @Company_Id AND Bill_Date >= CAST(@Datefrom AS datetime) AND Bill_Date <= CAST(@Dateto AS datetime) ORDER BY CodeNo, bill_id
+ELSE IF @ReportType = 'billlistgroupwise'
+BEGIN
+    SELECT ISNULL(p.GRPNO, '') + '~' + ISNULL(g.groupnam, '') AS grpno, b.CodeNo AS codeno, ISNULL(p.name, '') AS partyName, ISNULL(c.Name, '') AS Compname,
+        b.Ass_Year AS ass_year, b.Grand_Total
+    INTO #gw FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
+        LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
+    WHERE (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
+    SELECT * FROM #gw ORDER BY codeno, Compname
+    SELECT DISTINCT ass_year FROM #gw ORDER BY ass_year DESC
+    SELECT DISTINCT grpno FROM #gw ORDER BY grpno
+END
 ELSE IF @ReportType IN ('logreportBILL', 'logreportRECEIPT')
     SELECT l.CodeNo AS codeno, ISNULL(c.Name, '') AS companyname, ISNULL(p.name, '') AS name, l.No AS no, l.Date, l.Grand_Total
     FROM tbl_bill_DeletedLog l LEFT JOIN pmnam p ON p.codeno = l.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = l.Company_Id
