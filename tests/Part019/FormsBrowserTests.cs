@@ -179,13 +179,18 @@ namespace Tests.Part019
                     row.CreateCell(7).SetCellValue(donations[r][0]);
                     row.CreateCell(11).SetCellValue(donations[r][1]);
                 }
-                string filled = StatementFiles.NewPath(".xls");
+                string filled = StatementFiles.NewPath(".xls"), wrong = StatementFiles.NewPath(".xls");
                 using (var fs = File.Create(filled)) book.Write(fs);
+                sheet.GetRow(1).GetCell(7).SetCellValue("Donor");
+                using (var fs = File.Create(wrong)) book.Write(fs);
 
                 c.ClickAndWait("#LBtnImportExcel");
                 c.WaitForPage("/CompuForms/Forms/ExcelImport.aspx");
                 c.Click("#btnImport");
                 Assert.Equal("Select Excel file to Import.", c.Alert());
+                c.Find("#FlUpFile").SendKeys(wrong);
+                c.Click("#btnImport");
+                Assert.Equal("Excel Sheet have  Following Invalid Data", c.Alert(600));
                 c.Find("#FlUpFile").SendKeys(filled);
                 c.Click("#btnImport");
                 Assert.Equal("Successfully Imported From Excel", c.Alert(600));

@@ -1158,12 +1158,13 @@ BEGIN
     SET @sql = 'SELECT 0 AS ColumnNo, '''' AS Heading, '''' AS Expected WHERE 1 = 0'
     WHILE @k <= @n
     BEGIN
-        SELECT @ElementName = ElementName, @ElementText = REPLACE(ElementLabel, '''', ''''''), @ElementId = ID FROM tbl_frm_AllFormat
+        SELECT @ElementName = ElementName, @ElementId = ID FROM tbl_frm_AllFormat
         WHERE FormId = @FormId AND ParentID = @Id AND InputOrder = @k
         SET @col = 'col' + CAST(@k AS varchar(5))
         IF @QryType = 18
-            SET @sql = @sql + ' UNION ALL SELECT ' + CAST(@k AS varchar(5)) + ', ISNULL(' + @col + ', ''''), ''' + @ElementText + ''' FROM tempdb..'
-                + @ExcelTableName + ' WHERE ISNULL(' + @col + ', '''') <> ''' + @ElementText + ''''
+            SET @sql = @sql + ' UNION ALL SELECT ' + CAST(@k AS varchar(5)) + ', ISNULL(t.' + @col + ', ''''), a.ElementLabel FROM tempdb..'
+                + @ExcelTableName + ' t JOIN tbl_frm_AllFormat a ON a.FormId = @FormId AND a.ParentID = @Id AND a.InputOrder = '
+                + CAST(@k AS varchar(5)) + ' WHERE ISNULL(t.' + @col + ', '''') <> a.ElementLabel'
         ELSE
         BEGIN
             SET @sql = 'INSERT INTO tbl_frm_AllFormatData (EntryID, Id, ParentID, RowIndex, ElementName, ElementData) SELECT @EntryID, @ElementId, @Id, '
@@ -1173,7 +1174,7 @@ BEGIN
         SET @k = @k + 1
     END
     IF @QryType = 18
-        EXEC (@sql)
+        EXEC sp_executesql @sql, N'@FormId int, @Id int', @FormId, @Id
 END
 ELSE IF @QryType = 19
     SELECT 0 AS RowNo, '' AS Error WHERE 1 = 0
