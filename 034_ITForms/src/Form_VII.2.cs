@@ -5,8 +5,8 @@ using RTFDoc;
 // The print of UP VAT Form VII (application for registration) that the dashboard's preview calls
 // (Default.4.aspx.cs): no file held it. The page, heading and declaration are Form VIIA's (the same
 // application, of casual traders there); between them it lays out the tables the caller hands in ("Main",
-// the application; "Commodity", its goods; "BankDetail", its bank accounts; "Property", its immovable properties;
-// "AnnexA", annexure A's persons) with the class's own table helpers.
+// the application; "Commodity", its goods; "PPB", its places of business; "BankDetail", its bank accounts; "Property",
+// its immovable properties; "AnnexA", annexure A's persons) with the class's own table helpers.
 public partial class Form_VII
 {
     public void PrintRTF(RTF mrtf)
@@ -34,6 +34,7 @@ public partial class Form_VII
         if (ds.Tables.Contains("Commodity") && ds.Tables["Commodity"].Columns.Count > 2)
             tbl3(ref mrtf, ref TypeText, "Goods dealt in", "Name of Commodity", ds.Tables["Commodity"]);
 
+        PrintRows(mrtf, "Places of business", "PPB", "Address~Phone~Date of starting~Kind of place~Remarks", "Address~Phone~StartDate~PlaceType~Remarks");
         PrintRows(mrtf, "Details of Bank Accounts", "BankDetail", "Name and address of the branch~Nature of A/c~Account Number", "BankName+BranchAdd~Ac_Nature~AcNo");
         PrintRows(mrtf, "Immovable properties", "Property", "Name~Property~Location~Nature and extent of interest~Value",
             "Name~PropertyDet~PropertyLoc~NatureExtInt~PropertyValue");

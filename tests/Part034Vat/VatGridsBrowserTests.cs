@@ -326,10 +326,13 @@ namespace Tests.Part034Vat
             }
         }
 
+        // Its goods typed, and two places of business (address, phone, date, kind from the list, remarks; the second row
+        // added by Enter below the first) typed, saved, read back on the page again and printed.
         [Fact]
-        public void UpViiGoodsAreSavedAsTypedAndPrinted()
+        public void UpViiGoodsAndPlacesOfBusinessAreSavedAsTypedAndPrinted()
         {
-            app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G107'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'G107'");
+            app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G107'; DELETE FROM tbl_upvat_AppRegistration_Commodity WHERE CodeNo = 'G107';" +
+                "DELETE FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = 'G107'");
             using (var c = Vat("G107", 2))
             {
                 ITFormsBrowserTests.Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
@@ -338,6 +341,20 @@ namespace Tests.Part034Vat
                 c.Type("#grd1 tr:nth-child(3) input[name$='txt1']", "1002");
                 c.Type("#grd1 tr:nth-child(3) input[name$='txt2']", "KHANDSARI");
                 c.Leave("#grd1 tr:nth-child(3) input[name$='txt2']");
+                Go(c, "#btn_PPB", "/ITForms/UPVAT/UPVAT_Form7_PPB.aspx");
+                Row(c, "Grid", 1, 2, "12 MALL ROAD KANPUR", "0512223344", "01/04/2010", "Depots inside UP", "HEAD OFFICE");
+                c.Find("#Grid_sT tr:nth-child(1) td:nth-child(2)").Click();
+                c.Driver.SwitchTo().ActiveElement().SendKeys(Keys.Enter);
+                Row(c, "Grid", 2, 2, "7 GT ROAD AGRA", "0562445566", "15/06/2012", "Factories/ Workshop", "WORKSHOP");
+                Saved(c, "CyleTec_UPVAT", "SELECT Remarks FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = 'G107' AND RowIndex = 1");
+                Assert.Equal("12 MALL ROAD KANPUR", app.Sql.Scalar("CyleTec_UPVAT", "SELECT Address FROM tbl_upvat_PrinciplePlaceBuss WHERE CodeNo = 'G107' AND RowIndex = 0"));
+                Go(c, "#btnExit", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                Go(c, "#btn_PPB", "/ITForms/UPVAT/UPVAT_Form7_PPB.aspx");
+                string[] typed = { "12 MALL ROAD KANPUR", "0512223344", "01-Apr-2010", "Depots inside UP", "HEAD OFFICE", "7 GT ROAD AGRA", "0562445566", "15-Jun-2012",
+                    "Factories/ Workshop", "WORKSHOP" };
+                for (int i = 0; i < typed.Length; i++)
+                    Assert.Equal(typed[i], c.Find("#Grid_sT tr:nth-child(" + (i / 5 + 1) + ") td:nth-child(" + (i % 5 + 2) + ")").Text);
+                Go(c, "#btnExit", "/ITForms/UPVAT/UPVAT_Form7.aspx");
                 Go(c, "#btnExit", "/ITForms/Default.aspx");
                 ITFormsBrowserTests.Row(c, "UPVAT_Form7");
                 c.Click("#BtnPreview");
@@ -345,6 +362,8 @@ namespace Tests.Part034Vat
                 Assert.Contains("SUGAR", rtf);
                 Assert.Contains("KHANDSARI", rtf);
                 Assert.Contains("1002", rtf);
+                foreach (string value in typed)
+                    Assert.Contains(value, rtf);
             }
         }
     }

@@ -837,7 +837,8 @@ GO
 -- The cells of Form VII's grids (Pages_formVIWeltador, at ~/ITForms/UPVAT/formVIWeltador.aspx: Count 1 the places of
 -- business, 2 the bank accounts, 3 the immovable properties, 4 the proprietors' nationality; UPVAT_Form7_AnnexSave: annexure C8). The pages hand in the
 -- table and the column to write: the table must be one of these grids' and the column one of its own (sys.columns),
--- the keys aside; the value goes to sp_executesql as a parameter. @QType 0: the grid's rows; 1: the cell of a new row
+-- the keys aside; the value goes to sp_executesql as a parameter. @QType 0: the grid's rows (the places after their serial
+-- number, the column the page keeps read-only); 1: the cell of a new row
 -- (the bank and property grids always add one and answer its RowId, the others keep a row per index); 4: the cell of
 -- the row @RowId (else of @RowIndex); 3: deletes the row @RowId (else the party's rows at @RowIndex, as the pages
 -- send it); 5: the property page's link to the party's properties saved on the form; 6: read back.
@@ -868,7 +869,7 @@ BEGIN
     IF @QType = 0
     BEGIN
         IF @Tbl = 'tbl_upvat_PrinciplePlaceBuss'
-            SELECT Address, City, Phone, StartDate, PlaceType, Remarks FROM tbl_upvat_PrinciplePlaceBuss
+            SELECT RowIndex + 1 AS SlNo, Address, Phone, StartDate, PlaceType, Remarks FROM tbl_upvat_PrinciplePlaceBuss
             WHERE CodeNo = @CodeNo AND AssYear = @AssYear AND SrNo = @SrNo ORDER BY RowIndex
         ELSE IF @Tbl = 'tbl_upvat_BankDetail'
             SELECT RowId, BankName, BranchAdd, Ac_Nature, AcNo FROM tbl_upvat_BankDetail
