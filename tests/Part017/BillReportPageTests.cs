@@ -110,7 +110,8 @@ namespace Tests.Part017
             Assert.EndsWith("/Bill/frmReport.aspx", c.PagePath, StringComparison.OrdinalIgnoreCase);
         }
 
-        // The period of a report on the date range page its button opens in a window (its OK closes it).
+        // The period of a report on the date range page its button opens in a window (its OK closes it); with no period, its
+        // Cancel (which closes it too).
         static void Period(Chromium c, string button, string from, string to)
         {
             string main = c.Driver.CurrentWindowHandle;
@@ -118,9 +119,13 @@ namespace Tests.Part017
             c.Click(button);
             c.SwitchToNewWindow(before);
             string range = c.Driver.CurrentWindowHandle;
-            c.Type("#TxtDateFrom", from);
-            c.Type("#txtDateTo", to);
-            c.Click("#btnok");
+            if (from == null) c.Click("#btncancel");
+            else
+            {
+                c.Type("#TxtDateFrom", from);
+                c.Type("#txtDateTo", to);
+                c.Click("#btnok");
+            }
             c.Wait(() => !c.Driver.WindowHandles.Contains(range));
             c.Driver.SwitchTo().Window(main);
         }
@@ -163,7 +168,8 @@ namespace Tests.Part017
         }
 
         // The reports of a period chosen first on the date range page: the GST registers of bills and of receipts, the monthly
-        // collection summary.
+        // collection summary. Issue 152: the date range cancelled first makes and prints nothing (the next download is that
+        // of the period then chosen).
         [Fact]
         public void TheRegistersAndTheMonthlySummaryOfAPeriodAreShown()
         {
@@ -171,8 +177,10 @@ namespace Tests.Part017
             {
                 Books(c, "W001", "W002", "Wahi Exports");
                 c.Click("#RadioButtonCMPOther_1");
+                Period(c, "#btngstTaxother", null, null);
                 Period(c, "#btngstTaxother", "01/04/2024", "31/03/2025");
                 string rtf = c.Downloaded("clt.rtf");
+                Assert.Contains("from 01-Apr-2024 To 31-Mar-2025", rtf);
                 Assert.Contains("B/1", rtf);
                 Assert.Contains("Wahi Exports", rtf);
                 Assert.Contains("180", rtf);
@@ -183,6 +191,7 @@ namespace Tests.Part017
                 Assert.Contains("Wadhwa Foods", rtf);
                 Assert.Contains("R/2", rtf);
                 c.Click("#RadioButtonCMPcol_1");
+                Period(c, "#btnMonthlySumCol", null, null);
                 Period(c, "#btnMonthlySumCol", "01/04/2024", "31/03/2025");
                 rtf = c.Downloaded("clt.rtf");
                 Assert.Contains("September", rtf);

@@ -4,12 +4,14 @@
 <script type="text/javascript">
 // Cancel's close_window() (the page opened in a window of its own, not as the SMS or mail list's step): the page's own Cancel
 // posted (btncancel_Click: no period, Datecancel "1", so the page that opened this window prints nothing; the Reports page
-// its answer redirects to left unread), then the window closed.
+// its answer redirects to left unread), the opener told (its cancelled, which the report page's period() reads), then the
+// window closed.
 function close_window() {
     var f = document.forms[0], d = new FormData(f), x = new XMLHttpRequest();
     d.append('btncancel', document.getElementById('btncancel').value);
     x.open('POST', f.action, false);
     x.send(new URLSearchParams(d));
+    if (window.opener) opener.cancelled = 1;
     window.close();
     return false;
 }

@@ -36,8 +36,12 @@ function xls(n) {
     return false;
 }
 // The period of report rid on the date range page (frmDateRange.aspx, in a window of its own, as a dialog: its OK keeps the
-// dates in the session and closes it); once it is closed, done.
-function period(rid, done) { return closed(window.open('frmDateRange.aspx?RID=' + rid, '_blank', 'height=300,width=500'), done); }
+// dates in the session and closes it, its Cancel sets this page's cancelled first); once it is closed by OK, done.
+var cancelled;
+function period(rid, done) {
+    cancelled = 0;
+    return closed(window.open('frmDateRange.aspx?RID=' + rid, '_blank', 'height=300,width=500'), function () { if (!cancelled) done(); });
+}
 function closed(w, done) {
     var t = setInterval(function () { if (w.closed) { clearInterval(t); done(); } }, 300);
     return false;
