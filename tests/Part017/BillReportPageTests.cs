@@ -164,6 +164,17 @@ namespace Tests.Part017
                 Assert.Contains("Vohra Steels", rtf);
                 Assert.Contains("Free Case", rtf);
                 Assert.DoesNotContain("Vij Traders", rtf);
+
+                // Issue 153 item 3: the outstanding tab's choices saved as the company's (Save settings): after Exit (to the first
+                // screen) and Reports, each tab has this company chosen and the outstanding its sort by party name.
+                c.Click("#RadioButtonCMPout_1");
+                c.Click("#RadioSortOut_1");
+                c.ClickAndWait("#btnsave");
+                c.ClickAndWait("#BtnExit");
+                Assert.Equal("/Bill/FrmFirstScreen.aspx", c.PagePath);
+                c.ClickAndWait("#BtnReport");
+                Assert.True(c.Find("#RadioButtonCMPAc_1").Selected);
+                Assert.True(c.Find("#RadioSortOut_1").Selected);
             }
         }
 
@@ -342,18 +353,7 @@ namespace Tests.Part017
                 Assert.DoesNotContain("SR/3", rtf);
                 // Issue 149: a date range page cancelled after that report: the window closed, the page's Timer1 posted, nothing
                 // printed (the next download is the next report, a party's).
-                string main = c.Driver.CurrentWindowHandle;
-                before = c.Driver.WindowHandles;
-                c.SelectAndWait("#cmbAllind2", "All parties");
-                c.SwitchToNewWindow(before);
-                string range = c.Driver.CurrentWindowHandle;
-                c.Driver.SwitchTo().Window(main);
-                c.Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
-                c.Driver.SwitchTo().Window(range);
-                c.WaitForPage("/Bill/frmDateRange.aspx");
-                c.Click("#btncancel");
-                c.Driver.SwitchTo().Window(c.Wait(() => c.Driver.WindowHandles.Count == before.Count ? main : null));
-                c.Wait(() => (bool)c.Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"));
+                Cancelled(c, () => c.SelectAndWait("#cmbAllind2", "All parties"));
                 rtf = Tds(c, "#cmbAllind1", "Party", () => c.PickParty("S702"));
                 Assert.Contains("SR/2", rtf);
                 Assert.DoesNotContain("SR/3", rtf);
@@ -366,9 +366,9 @@ namespace Tests.Part017
         }
 
         // The group picked on the group page.
-        static void Group(Chromium c)
+        static void Group(Chromium c, string name = "Steel traders")
         {
-            c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[contains(@class, 'rSt')]/td[contains(., 'Steel traders')]")).Click();
+            c.Driver.FindElement(OpenQA.Selenium.By.XPath("//tr[contains(@class, 'rSt')]/td[contains(., '" + name + "')]")).Click();
             c.ClickAndWait("#Ulc_BtOK");
         }
 
@@ -376,9 +376,15 @@ namespace Tests.Part017
         // named) on the date range page that opens: the report printed.
         static string Tds(Chromium c, string list, string entry, Action pick, string certificates = null)
         {
+            return Printed(c, () => c.SelectAndWait(list, entry), pick, certificates);
+        }
+
+        // The report started, its party or group picked, then its period on the date range page that opens: the report printed.
+        static string Printed(Chromium c, Action start, Action pick, string certificates = null)
+        {
             string main = c.Driver.CurrentWindowHandle;
             var before = c.Driver.WindowHandles;
-            c.SelectAndWait(list, entry);
+            start();
             if (pick != null) pick();
             c.SwitchToNewWindow(before);
             c.WaitForPage("/Bill/frmDateRange.aspx");
@@ -386,6 +392,68 @@ namespace Tests.Part017
             c.Click("#btnok");
             c.Driver.SwitchTo().Window(main);
             return c.Downloaded("clt.rtf");
+        }
+
+        // The report started, its date range page cancelled: the window closed, the page's Timer1 posted (the page loaded again).
+        static void Cancelled(Chromium c, Action start)
+        {
+            string main = c.Driver.CurrentWindowHandle;
+            var before = c.Driver.WindowHandles;
+            start();
+            c.SwitchToNewWindow(before);
+            string range = c.Driver.CurrentWindowHandle;
+            c.Driver.SwitchTo().Window(main);
+            c.Driver.ExecuteScript("document.documentElement.setAttribute('data-left', '1')");
+            c.Driver.SwitchTo().Window(range);
+            c.WaitForPage("/Bill/frmDateRange.aspx");
+            c.Click("#btncancel");
+            c.Driver.SwitchTo().Window(c.Wait(() => c.Driver.WindowHandles.Count == before.Count ? main : null));
+            c.Wait(() => (bool)c.Driver.ExecuteScript("return !document.documentElement.hasAttribute('data-left') && document.readyState == 'complete'"));
+        }
+
+        // Issue 153 item 3: the report page's reports of a party and of a group (this company's), each picked on its selection
+        // page, its period on the date range page, printed by the page's Timer1: the outstanding bills, the collection and the
+        // ledger; the outstanding's group summary and group detail, printed at once. A party's date range cancelled prints nothing.
+        [Fact]
+        public void TheReportsOfAPartyAndOfAGroupAreTheirs()
+        {
+            using (var c = FirstScreen("Mehta & Co", "MT/", "M301", "Mehra Silks"))
+            {
+                Books(c, "M301", "M302", "Malik Agro");
+                Exec("INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G31', 'Mehra family', 'MH1'), ('G32', 'Malik family', 'ML1'); " +
+                    "UPDATE pmnam SET GRPNO = 'G31' WHERE codeno = 'M301'; UPDATE pmnam SET GRPNO = 'G32' WHERE codeno = 'M302'");
+                Func<string, string, Action, string> report = (tab, button, pick) => Printed(c, () => { c.Click(tab); c.ClickAndWait(button); }, pick);
+                string rtf = report("#RadioButtonCMPout_1", "#btnParty", () => c.PickParty("M302"));
+                Assert.Matches("Outstanding of Party +Malik Agro", rtf);
+                Assert.Contains("B/2", rtf);
+                Assert.Contains("180", rtf);
+                rtf = report("#RadioButtonCMPout_1", "#btnParty", () => c.PickParty("M301"));
+                Assert.Matches("Outstanding of Party +Mehra Silks", rtf);
+                Assert.DoesNotContain("B/2", rtf);
+                c.ClickAndWait("#btnGrpSummary");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Matches(@"G31\\cell [^}]*Mehra family\\cell [^}]*1150\\cell", rtf);
+                Assert.Matches(@"G32\\cell [^}]*Malik family\\cell [^}]*180\\cell", rtf);
+                c.ClickAndWait("#btnDetailgroup");
+                rtf = c.Downloaded("clt.rtf");
+                Assert.Matches(@"G31[\s\S]*B/0[\s\S]*Mehra Silks[\s\S]*G32[\s\S]*B/2[\s\S]*Malik Agro", rtf);
+
+                // The collection of a party, its date range cancelled first: the window closed, the page's Timer1 posted, nothing
+                // printed (the next download is the next report).
+                Cancelled(c, () => { c.Click("#RadioButtonCMPcol_1"); c.ClickAndWait("#btnPartycol"); c.PickParty("M302"); });
+                Action<string, string, string, string> receipts = (text, title, kept, left) =>
+                {
+                    Assert.Matches(title, text);
+                    Assert.Contains(kept, text);
+                    Assert.DoesNotContain(left, text);
+                };
+                receipts(report("#RadioButtonCMPcol_1", "#btnPartycol", () => c.PickParty("M302")), "Collection from Party +Malik Agro", "R/2", "R/1");
+                receipts(report("#RadioButtonCMPcol_1", "#btngroupCol", () => Group(c, "Mehra family")), "Collection from Group +Mehra family", "R/1", "R/2");
+                rtf = report("#RadioButtonCMPAc_1", "#btnPartyAc", () => c.PickParty("M301"));
+                receipts(rtf, "Ledger of Mehra Silks", "R/1", "R/2");
+                Assert.Contains("B/1", rtf);
+                receipts(report("#RadioButtonCMPAc_1", "#btngroupac", () => Group(c, "Malik family")), @"Group Malik family Ledger[\s\S]*Malik Agro", "R/2", "R/1");
+            }
         }
 
         // The outstanding list from the report page: its all-party button's script (OutAllParty) hands the outstanding

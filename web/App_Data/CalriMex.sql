@@ -1086,6 +1086,7 @@ GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
 -- it took as TDS, its company (by which the monthly summary, Print_CollectionMonthSummaryComp, sorts), and the name of its cost centre (costcenter, which the period reports group on). collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
+-- Of the party @CodeNo (Print_CollectionComp) or the group @Gpno (Print_CollectionGroupComp, its deleted, ZZXX, parties' left out) when given.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'collectionallcomp' SET @Company_Id = NULL
@@ -1112,6 +1113,7 @@ BEGIN
     WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+        AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
     ORDER BY r.Receipt_Date, r.receipt_id
     DROP TABLE #bills
 END
@@ -1451,9 +1453,11 @@ GO
 -- The party ledger (003 clsBillPrintLedgerNew.Print_Ledger): the party's bills and debit notes (a row per line, their taxes
 -- on each), credit notes and receipts (with discount and TDS), of the company and period when given, in date order.
 -- Bill_no carries the kind of entry ("Bill No ...", "Receipt No ...", "Credit Note No ...", "Debit Note No ...").
--- Without a company: of every company, each entry with its company (CompName; @companywise 1 orders by it).
+-- Without a company: of every company, each entry with its company (CompName; @companywise 1 orders by it). Without a party
+-- (Ledgerall, clsPrint.Print_LedgerPartyGroupComp): of every party, or of the group @Gpno (its deleted, ZZXX, parties' left
+-- out), party by party with its name (PartyName, refcode).
 CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @companywise int = 0 AS
-SELECT x.*, ISNULL(cm.Name, '') AS CompName FROM (
+SELECT x.*, ISNULL(cm.Name, '') AS CompName, ISNULL(p.name, '') AS PartyName, x.codeno AS refcode FROM (
     SELECT 1 AS kind, b.Company_Id AS CompId, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
         t.Particular, t.Ass_Year AS pass_year, t.Ass_Year AS ass_year, t.Amount AS trnAmount, 0 AS Debit, 0 AS Credit, 0 AS Discount, 0 AS TDS,
         ISNULL(b.Stax_Amount, 0) AS Stax, CAST(ISNULL(NULLIF(b.SGST_Amount, ''), '0') AS float) AS SGSTamt, CAST(ISNULL(NULLIF(b.CGST_Amount, ''), '0') AS float) AS CGSTamt,
@@ -1461,7 +1465,7 @@ SELECT x.*, ISNULL(cm.Name, '') AS CompName FROM (
         ISNULL(b.KKCess_Amount, 0) AS KKcess, ISNULL(b.SWCess_Amount, 0) AS Swcess, t.BillTran_Id AS line
     FROM tbl_bill_Master b JOIN tbl_bill_Tran t ON t.bill_id = b.bill_id
         LEFT JOIN tbl_bill_CompanyTran c ON c.Company_Id = b.Company_Id AND c.CostCenterID = CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int)
-    WHERE b.CodeNo = @CodeNo AND (@Company_Id IS NULL OR b.Company_Id = @Company_Id)
+    WHERE (@Company_Id IS NULL OR b.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     UNION ALL
     SELECT 2, d.Company_Id, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
@@ -1471,17 +1475,18 @@ SELECT x.*, ISNULL(cm.Name, '') AS CompName FROM (
         ISNULL(d.KKCess_Amount, 0), ISNULL(d.SWCess_Amount, 0), t.BillTran_Id
     FROM tbl_bill_DCMaster d JOIN tbl_bill_DCTran t ON t.dc_Id = d.dc_Id
         LEFT JOIN tbl_bill_CompanyTran c ON c.Company_Id = d.Company_Id AND c.CostCenterID = d.CostCenterID
-    WHERE d.CodeNo = @CodeNo AND (@Company_Id IS NULL OR d.Company_Id = @Company_Id)
+    WHERE (@Company_Id IS NULL OR d.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR d.dc_date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR d.dc_date <= CAST(@Dateto AS datetime))
     UNION ALL
     SELECT 3, r.Company_Id, r.receipt_id, r.CodeNo, r.Receipt_Date, 'Receipt No ' + r.Receipt_No, '',
         ISNULL(r.Remark, ''), r.Ass_Year, r.Ass_Year, 0, 0, r.Grand_Total, ISNULL(r.Discount_Amount, 0), ISNULL(r.TDS_Amount, 0),
         0, 0, 0, 0, 0, 0, 0, 0, 0
     FROM tbl_bill_receipt r
-    WHERE r.CodeNo = @CodeNo AND (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
+    WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
-) x LEFT JOIN tbl_bill_CompanyMaster cm ON cm.company_id = x.CompId
-ORDER BY CASE WHEN @companywise = 1 THEN cm.Name ELSE '' END, Bill_Date, kind, Bill_id, line
+) x LEFT JOIN tbl_bill_CompanyMaster cm ON cm.company_id = x.CompId LEFT JOIN pmnam p ON p.codeno = x.codeno AND ISNULL(p.changedt, '') = ''
+WHERE (ISNULL(@CodeNo, '') = '' OR x.codeno = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
+ORDER BY CASE WHEN @companywise = 1 THEN cm.Name ELSE '' END, x.codeno, Bill_Date, kind, Bill_id, line
 GO
 -- The party's balance before @Datefrom (the ledger's opening line): diff = receipts (with discount and TDS) and credit notes
 -- less bills and debit notes; above 0 it is a credit.

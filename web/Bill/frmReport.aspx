@@ -99,8 +99,11 @@ window.addEventListener('load', onload);
 </script></head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:Button ID="BtnAllparty" runat="server" Text="Outstanding (all parties)" />
+<asp:Button ID="btnParty" runat="server" Text="Outstanding (party)" OnClick="btnParty_Click" />
 <asp:Button ID="Button2" runat="server" Text="Log" OnClick="Button2_Click" />
 <asp:Button ID="BtnPGroup" runat="server" Text="Group" OnClick="BtnPGroup_Click" />
+<asp:Button ID="btnGrpSummary" runat="server" Text="Group summary" OnClick="btnGrpSummary_Click" />
+<asp:Button ID="btnDetailgroup" runat="server" Text="Group detail" OnClick="btnDetailgroup_Click" />
 <asp:Button ID="btnReturnfiledBill" runat="server" Text="Bills of filed returns" OnClick="btnReturnfiledBill_Click" />
 <asp:Button ID="btnReturnfiledBillGst" runat="server" Text="Bills of filed GST returns" OnClick="btnReturnfiledBillGst_Click" />
 <asp:Button ID="Button3" runat="server" Text="Receipt log" OnClick="Button2_Click" />
@@ -147,6 +150,8 @@ window.addEventListener('load', onload);
 <ajax:TabContainer ID="Tabcnt1" runat="server"></ajax:TabContainer>
 <asp:Timer ID="Timer1" runat="server" Enabled="false" OnTick="Timer1_Tick1" />
 <asp:Button ID="btnAllpartyac" runat="server" Text="Party accounts (all parties)" OnClick="btnAllpartyac_Click" />
+<asp:Button ID="btnPartyAc" runat="server" Text="Party account (party)" OnClick="btnPartyAc_Click" />
+<asp:Button ID="btngroupac" runat="server" Text="Party accounts (group)" OnClick="btngroupac_Click" />
 <asp:Button ID="btnGSTTaxReceipt" runat="server" Text="GST register of receipts" />
 <asp:Button ID="btnMonthlySumCol" runat="server" Text="Monthly summary" OnClick="btnMonthlySumCol_Click" />
 <asp:Button ID="btnServiceTaxReceipt" runat="server" Text="Service tax register of receipts" OnClick="btnServiceTaxReceipt_Click" />
@@ -154,6 +159,8 @@ window.addEventListener('load', onload);
 <asp:Button ID="btnTdsdetaildueother" runat="server" Text="TDS details due" OnClick="btnTdsdetaildueother_Click" />
 <asp:Button ID="btnTdsdetailother" runat="server" Text="TDS details" OnClick="btnTdsdetailother_Click" />
 <asp:Button ID="btnallpartyCol" runat="server" Text="Collection (all parties)" />
+<asp:Button ID="btnPartycol" runat="server" Text="Collection (party)" OnClick="btnPartycol_Click" />
+<asp:Button ID="btngroupCol" runat="server" Text="Collection (group)" OnClick="btngroupCol_Click" />
 <asp:Button ID="btnassYearBillother" runat="server" Text="Bills by year" OnClick="btnassYearBillother_Click" />
 <asp:Button ID="btnassyearnotpre" runat="server" Text="Bills not prepared" OnClick="btnassyearnotpre_Click" />
 <asp:Button ID="btnb2b" runat="server" Text="B2B" />
@@ -191,4 +198,6 @@ window.addEventListener('load', onload);
 <asp:Button ID="btnsendmailoutAC" runat="server" Text="Mail outstanding" OnClick="btnsendmailout_Click" />
 <asp:Button ID="btnsendmailout" runat="server" Text="Mail" OnClick="btnsendmailout_Click" />
 <asp:Button ID="btnsms" runat="server" Text="SMS" OnClick="btnsms_Click" />
+<asp:Button ID="btnsave" runat="server" Text="Save settings" OnClick="btnsave_Click" />
+<asp:Button ID="BtnExit" runat="server" Text="Exit" OnClick="BtnExit_Click" />
 </form></body></html>
