@@ -22,7 +22,7 @@ namespace Tests.Part018
         public readonly string KeyFile;
         public readonly WebHostFixture Host;
         public readonly SmsGatewayStandIn Gateway = new SmsGatewayStandIn();
-        public readonly DocManStandIn DocMan;
+        public readonly DocManStandIn.DocMan DocMan;
         // The port of the mail server on 127.0.0.1 the application sends through (a test starts one there).
         public readonly int SmtpPort = Tests.Mail.MailServerFixture.FreePort();
 
@@ -35,8 +35,8 @@ namespace Tests.Part018
             string text = Regex.Replace(File.ReadAllText(config), "key=\"DBServer\" value=\"[^\"]*\"", "key=\"DBServer\" value=\"" + Sql.Server + "\"");
             text = Regex.Replace(text, "key=\"SMSGatewayUrl\" value=\"[^\"]*\"", "key=\"SMSGatewayUrl\" value=\"" + Gateway.Url + "\"");
             text = text.Replace("<network port=\"25\" />", "<network port=\"" + SmtpPort + "\" />");
-            DocMan = new DocManStandIn(Sql);
-            text = text.Replace("<add key=\"docmantoken\" value=\"\" />", "<add key=\"docmantoken\" value=\"\" /><add key=\"docmanwebservice.DocManWebService\" value=\"" + DocMan.Url + "\" />");
+            DocMan = new DocManStandIn.DocMan(Sql.ConnectionString("compudms"), Tests.Mail.MailServerFixture.FreePort());
+            text = Regex.Replace(text, "key=\"docmanwebservice.DocManWebService\" value=\"[^\"]*\"", "key=\"docmanwebservice.DocManWebService\" value=\"" + DocMan.Url + "\"");
             File.WriteAllText(config, text.Replace("<add key=\"CerPath\" value=\"\" />", "<add key=\"CerPath\" value=\"" + KeyFile + "\" />"));
             Host = new WebAppFixture.Root(Source);
         }
@@ -66,21 +66,22 @@ namespace Tests.Part018
         }
     }
 
-    // An outside server stood in for on this machine: a free port of 127.0.0.1 (Url: it and the path given), each request
-    // answered by Respond's text with its Content-Length, as a web server answers.
-    public abstract class ListenerStandIn : IDisposable
+    // The vendor's SMS gateway (appSetting SMSGatewayUrl) stood in for on this machine: its calls kept, each answered by
+    // Answer (the gateway's refusal unless a test gives other answers) with its Content-Length, as a web server answers.
+    public sealed class SmsGatewayStandIn : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
         public readonly string Url;
+        public readonly List<NameValueCollection> Calls = new List<NameValueCollection>();
+        public Func<NameValueCollection, string> Answer = q => "error:This user has no SMS account.";
 
-        protected ListenerStandIn(string path)
+        public SmsGatewayStandIn()
         {
             var free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
-            string root = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+            Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/gateway/";
             free.Stop();
-            Url = root + path;
-            listener.Prefixes.Add(root);
+            listener.Prefixes.Add(Url);
             listener.Start();
             new Thread(() =>
             {
@@ -89,7 +90,8 @@ namespace Tests.Part018
                     while (true)
                     {
                         HttpListenerContext ctx = listener.GetContext();
-                        byte[] b = Encoding.UTF8.GetBytes(Respond(ctx.Request, ctx.Response));
+                        lock (Calls) Calls.Add(new NameValueCollection(ctx.Request.QueryString));
+                        byte[] b = Encoding.UTF8.GetBytes(Answer(ctx.Request.QueryString));
                         ctx.Response.ContentLength64 = b.Length;
                         ctx.Response.OutputStream.Write(b, 0, b.Length);
                         ctx.Response.Close();
@@ -100,25 +102,7 @@ namespace Tests.Part018
             }) { IsBackground = true }.Start();
         }
 
-        protected abstract string Respond(HttpListenerRequest request, HttpListenerResponse response);
-
         public void Dispose() { listener.Close(); }
-    }
-
-    // The vendor's SMS gateway (appSetting SMSGatewayUrl): its calls kept, each answered by Answer (the gateway's refusal
-    // unless a test gives other answers).
-    public sealed class SmsGatewayStandIn : ListenerStandIn
-    {
-        public readonly List<NameValueCollection> Calls = new List<NameValueCollection>();
-        public Func<NameValueCollection, string> Answer = q => "error:This user has no SMS account.";
-
-        public SmsGatewayStandIn() : base("gateway/") { }
-
-        protected override string Respond(HttpListenerRequest request, HttpListenerResponse response)
-        {
-            lock (Calls) Calls.Add(new NameValueCollection(request.QueryString));
-            return Answer(request.QueryString);
-        }
     }
 
     // A document uploaded into the DMS through the capture page's uploader (MelveVo/UploadNewFiles.aspx): its rows in
