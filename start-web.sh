@@ -7,8 +7,8 @@ set -eu
 cd "$(dirname "$0")"
 port=${1:-8080}
 export MONO_IOMAP=all
-host=stubs/WebHost/bin/Debug/WebHost.exe docman=stubs/DocManStandIn/bin/Debug/DocManStandIn.exe
-[ -f "$host" ] && [ -f "$docman" ] || dotnet build CalriMex.sln -nologo -v:q
+host=stubs/WebHost/bin/Debug/WebHost.exe
+[ -f "$host" ] || dotnet build CalriMex.sln -nologo -v:q
 sql=stubs/SqlServer/bin/Debug/SqlServer.exe
 if [ -f "$sql" ]; then
   # The login and database of web.config's DBServer/UID/BELVANEX, and the office's trusted login (a connection that brings
@@ -16,7 +16,7 @@ if [ -f "$sql" ]; then
   mono "$sql" --port 14330 --data "${SQLDATA:-/tmp/calrimex-sql}" --schema web/App_Data --user sa --password CalriMex1 --trusted &
   sqlpid=$!
   # The DocMan web service's stand-in, over the DMS database (DmsDB_12 compudms) of the same server and login.
-  mono "$docman" --port 14331 \
+  mono stubs/DocManStandIn/bin/Debug/DocManStandIn.exe --port 14331 \
     --connection "Data Source=127.0.0.1,14330;Initial Catalog=compudms;User ID=sa;Password=CalriMex1;" &
   docmanpid=$!
   trap 'kill $sqlpid $docmanpid 2>/dev/null' EXIT
