@@ -156,7 +156,8 @@ namespace Tests.Part019
 
         // Form 10BD's donations grid from Excel: its Excel Import opens the Excel page (ExcelDownImp.aspx), whose Download gives
         // the grid's workbook; that workbook filled with two donations and imported (Import with no file chosen refused
-        // first) is the grid's rows; Exit goes back to the form's entry.
+        // first) is the grid's rows; Exit goes back to the form's entry, whose Click Here shows those rows in the grid's window,
+        // where two rows typed are saved and shown again when it is opened again.
         [Fact]
         public void Form10BDDonationsAreImportedFromItsWorkbook()
         {
@@ -196,7 +197,7 @@ namespace Tests.Part019
                 Assert.Equal("Successfully Imported From Excel", c.Alert(600));
                 c.WaitForPage("/CompuForms/Forms/AllForms.aspx");
                 for (int r = 0; r < donations.Length; r++)
-                    foreach (var cell in new[] { new[] { "DonorName", donations[r][0] }, new[] { "DonationAmount", donations[r][1] } })
+                    foreach (var cell in new[] { new[] { "ID_16", donations[r][0] }, new[] { "DonationAmount", donations[r][1] } })
                         Assert.Equal(cell[1], app.Sql.Scalar("CompuData", "SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = " + entry +
                             " AND ParentID = 9 AND RowIndex = " + r + " AND ElementName = '" + cell[0] + "'"));
 
@@ -204,6 +205,29 @@ namespace Tests.Part019
                 c.ClickAndWait("#LBtnexit");
                 c.WaitForPage("/CompuForms/Forms/AllForms.aspx");
                 Assert.Equal(entry.ToString(), c.Find("#Hdn_Entry_Id").GetAttribute("value"));
+
+                string[][] typed = { new[] { "RAM PRASAD", "3000" }, new[] { "GITA RANI", "4000" } };
+                var before = new List<string>(c.Driver.WindowHandles);
+                c.Click("#Donations");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/CompuForms/Forms/AllFormsGrid.aspx");
+                Assert.Contains("SITA DEVI", c.Find("#Grd_sT tr:nth-child(2) td[colid=ID_16]").Text);
+                for (int r = 0; r < typed.Length; r++)
+                    foreach (var cell in new[] { new[] { "ID_16", typed[r][0] }, new[] { "DonationAmount", typed[r][1] } })
+                    {
+                        c.Click("#Grd_sT tr:nth-child(" + (3 + r) + ") td[colid=" + cell[0] + "]");
+                        c.Driver.SwitchTo().ActiveElement().SendKeys(cell[1] + Keys.Tab);
+                    }
+                c.Wait(() => Convert.ToInt32(app.Sql.Scalar("CompuData", "SELECT COUNT(*) FROM tbl_frm_AllFormatData WHERE EntryID = " + entry +
+                    " AND ParentID = 9 AND RowIndex = 3 AND Id = 20 AND ElementName = 'DonationAmount'")) == 1);
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(before[0]);
+                c.Click("#Donations");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/CompuForms/Forms/AllFormsGrid.aspx");
+                for (int r = 0; r < typed.Length; r++)
+                    Assert.Equal(typed[r][0], c.Find("#Grd_sT tr:nth-child(" + (3 + r) + ") td[colid=ID_16]").Text);
+                Assert.Contains("4000", c.Find("#Grd_sT tr:nth-child(4) td[colid=DonationAmount]").Text);
             }
         }
 

@@ -1111,7 +1111,8 @@ GROUP BY e.EntryID
 GO
 -- Form 10BD (statement of donations received; 50, as the forms' enums name it): an AllForms layout of one grid, the
 -- donations (element 9, Import 1: its Excel Import, ExcelDownImp.aspx, hands out TemplateFiles/50_P_9.xls and imports
--- the sheet filled in, from its fourth row, its second column on, as ExcelImport reads grid 9 of form 50).
+-- the sheet filled in, from its fourth row, its second column on, as ExcelImport reads grid 9 of form 50); the donor's
+-- name is the element ID_16, the name the grid's page (AllFormsGrid) reads it by.
 INSERT INTO frm_Forms (FormId, FormName, Description, NewScreen) VALUES (50, 'FORM NO. 10BD', 'Statement of particulars of donations received', 0)
 GO
 INSERT INTO tbl_frm_AllFormatTabs (FormId, FormNoTab, TabOrder) VALUES (50, 'Form 10BD', 1)
@@ -1130,7 +1131,7 @@ INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, El
 GO
 INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 15, 9, 6, 'URNDate', 'Date of Issuance of URN', 'text', 'text', 'true')
 GO
-INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 16, 9, 7, 'DonorName', 'Name of donor', 'text', 'text', 'true')
+INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 16, 9, 7, 'ID_16', 'Name of donor', 'text', 'text', 'true')
 GO
 INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 17, 9, 8, 'DonorAddress', 'Address of donor', 'text', 'text', 'true')
 GO

@@ -4,6 +4,12 @@
 <script type="text/javascript">
 // The page's script (its code-behind starts it): each element is saved as it changes, under its name.
 function AllFormsPageLoad(EntryID, PartyCode, FormId) { SaveFieldsOnChange('AllForms.aspx', {}, '?FormId=' + FormId + '&EntryID=' + EntryID); }
+// A grid element's Click Here: its rows (AllFormsGrid) in a window of their own, as a dialog; once it is closed, the
+// element's next function (its Grid_NextFun's, if it names one) runs.
+function ShowGrid1(url, nextFun) {
+    var w = window.open(url, '_blank', 'height=550,width=900,scrollbars=yes,resizable=yes');
+    var timer = setInterval(function () { if (w.closed) { clearInterval(timer); if (nextFun) window[nextFun](); } }, 300);
+}
 </script>
 </head><body>
 <form id="form1" runat="server">

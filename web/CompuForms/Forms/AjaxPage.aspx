@@ -1,0 +1,1 @@
+<%@ Page Language="C#" Inherits="CompuForms_Forms_AjaxPage" %>
