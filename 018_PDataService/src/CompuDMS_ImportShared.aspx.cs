@@ -158,6 +158,23 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
         Session["ImportContactList"] = tblMainContact;
      }
 
+    /// <summary>
+    /// The contacts ticked of those listed (Session["ImportContactList"]) added to the user's, as the contact import page
+    /// adds its list.
+    /// </summary>
+    protected void BttnImport_Click(object sender, EventArgs e)
+    {
+        DataTable TblImport = (DataTable)Session["ImportContactList"];
+        string Ticked = "," + Request.Form["ChkImport"] + ",";
+        foreach (DataRow drow in TblImport.Select())
+            if (Ticked.IndexOf("," + drow["ContactId"] + ",") < 0) drow.Delete();
+        TblImport.AcceptChanges();
+
+        MelveVo_ImportExportContact.ImportContactList(TblImport, Session);
+        Session.Remove("ImportContactList");
+        ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert('Process completed !'); window.close();", true);
+    }
+
     protected void rptContact_ItemDataBound(object sender, RepeaterItemEventArgs e)
     {
         if (e.Item.ItemIndex >= 0)

@@ -2,9 +2,9 @@
 public partial class CompuDMS_ImportShared
 {
     protected global::System.Web.UI.WebControls.Repeater rptGroupInfo;
-    protected global::System.Web.UI.WebControls.TextBox tblImportGroup;
+    protected global::System.Web.UI.HtmlControls.HtmlTable tblImportGroup;
     protected global::System.Web.UI.WebControls.Button BttnImportGroup;
-    protected global::System.Web.UI.WebControls.TextBox tblImportList;
+    protected global::System.Web.UI.HtmlControls.HtmlTable tblImportList;
     protected global::System.Web.UI.WebControls.Button BttnImport;
     protected global::System.Web.UI.WebControls.Repeater rptContact;
 }

@@ -337,7 +337,7 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
                 _r[_c] = _r[_c].ToString().Replace("'", "''");
         _objDMSUtil = new dmsutil();
 
-        SetUserId();
+        SetUserId(Session, out UserId, out AssId, out AddById);
 
         #region ~ QUERY STRING ~
 
@@ -479,9 +479,11 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         return _isContain;
     }
 
-    private void SetUserId()
+    private static void SetUserId(System.Web.SessionState.HttpSessionState Session, out int UserId, out int AssId, out int AddById)
     {
         #region ~ Find UserId & AssId & AddById ~
+
+        UserId = AssId = AddById = 0;
 
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
@@ -838,7 +840,19 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
             ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert(\"Session has been expired !\"); window.location.replace('SessionExpire.aspx');", true);
             return;
         }
-        SetUserId();
+        ImportContactList(_tblContacts, Session);
+        Session.Remove("ImportContactList");
+        ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert('Process completed !'); window.location.replace('ImportExportContact.aspx');", true);
+    }
+
+    /// <summary>
+    /// The contacts of a list (an export file's, or those shared with the user: CompuDMS/ImportShared.aspx) added to the
+    /// user's, each to the groups of its names.
+    /// </summary>
+    internal static void ImportContactList(DataTable _tblContacts, System.Web.SessionState.HttpSessionState Session)
+    {
+        int UserId, AssId, AddById;
+        SetUserId(Session, out UserId, out AssId, out AddById);
         string[] _fields = { "Prefix", "FirstName", "MiddleName", "LastName", "NickName", "Gender", "BirthDate", "AnniversaryDate", "MobileNo1", "MobileNo2", "Phone_R", "Phone_O", "FaxNumber", "EMailId1", "EMailId2", "WebAddress", "PAN" };
         _fields = Array.FindAll(_fields, _f => _tblContacts.Columns.Contains(_f));
         using (SqlConnection _con = new SqlConnection(dmsutil.GetConString()))
@@ -865,8 +879,6 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
                 }
             }
         }
-        Session.Remove("ImportContactList");
-        ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert('Process completed !'); window.location.replace('ImportExportContact.aspx');", true);
     }
 
     protected void BttnCancel_Click(object sender, EventArgs e)

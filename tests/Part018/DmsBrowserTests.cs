@@ -545,7 +545,7 @@ namespace Tests.Part018
 
                 // Issue 153: contacts shared on request (Sharing; the DocMan service stood in): two requests made to a login id
                 // validated (none typed: refused), both asked of this user (its own login id); the first accepted with Asha's
-                // card, the second rejected, then resent; the new one edited and deleted.
+                // and Tara's cards, the second rejected, then resent; the new one edited and deleted.
                 c.Click("#ctl00_lnkSharing");
                 c.WaitForPage("/ContactSharing.aspx");
                 c.Click(P + "BttnValidate");
@@ -562,16 +562,33 @@ namespace Tests.Part018
                 c.Find("#tblResponses").FindElements(By.LinkText("Accept"))[0].Click();
                 c.SwitchToNewWindow(new[] { main });
                 c.WaitForPage("/ShareContact.aspx");
-                c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains("Asha Rao")).FindElement(By.TagName("input")).Click();
+                foreach (string name in new[] { "Asha Rao", "Tara" })
+                    c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Single(r => r.Text.Contains(name)).FindElement(By.TagName("input")).Click();
                 c.Click("#BttnShare");
                 c.Driver.SwitchTo().Window(main);
                 c.Wait(() => c.Find("#tblResponses").Text.Contains("ACCEPTED"));
-                Assert.Equal(app.Sql.Scalar("compudms", "SELECT ContactId FROM tbl_DMS_ContactMaster WHERE LastName = 'Rao'").ToString(),
-                    app.Sql.Scalar("compudms", "SELECT ContactProvided FROM tbl_DMS_ContactSharing WHERE RequestStatus = 'ACCEPT'"));
+                Assert.Equal(2, app.Sql.Scalar("compudms", "SELECT ContactProvided FROM tbl_DMS_ContactSharing WHERE RequestStatus = 'ACCEPT'").ToString().Split(',').Length);
                 c.ClickAndWait(c.Find("#tblResponses").FindElement(By.LinkText("Reject")));
                 Assert.Contains("REJECTED", c.Find("#tblResponses").Text);
                 c.Open("/MelveVo/ContactSharing.aspx");
                 Assert.Matches("ACCEPT[^\\n]*Show[\\s\\S]*REJECT[^\\n]*Resend", c.Find("#tblRequests").Text);
+                // Issue 156: the accepted request's Show lists the two given, to import: none ticked, refused; both, added to
+                // this user's contacts
+                c.Find("#tblRequests").FindElement(By.LinkText("Show")).Click();
+                c.SwitchToNewWindow(new[] { main });
+                c.WaitForPage("/ImportShared.aspx");
+                Assert.Equal(new[] { "Asha Rao", "Tara" }, c.Driver.FindElements(By.CssSelector("#tblImport tr")).Select(r => r.FindElements(By.TagName("td"))[1].Text));
+                c.Click("#BttnImport");
+                Assert.Equal("No contacts to import.", c.Alert());
+                foreach (IWebElement box in c.Driver.FindElements(By.CssSelector("#tblImport input"))) box.Click();
+                c.Click("#BttnImport");
+                Assert.Equal("Process completed !", c.Alert());
+                c.Driver.SwitchTo().Window(main);
+                c.Click("#ctl00_lnkContacts");
+                c.WaitForPage("/ContactList.aspx");
+                Assert.Equal(new[] { 2, 2 }, new[] { "Asha Rao", "Tara" }.Select(n => c.Driver.FindElements(By.CssSelector("#tblContacts tr")).Count(r => r.Text.Contains(n))));
+                c.Click("#ctl00_lnkSharing");
+                c.WaitForPage("/ContactSharing.aspx");
                 c.ClickAndWait(c.Find("#tblRequests").FindElement(By.LinkText("Resend")));
                 Assert.Equal("Your family, please", c.Find(P + "TxtRequestMessage").GetAttribute("value"));
                 c.ClickAndWait(P + "BttnSend");

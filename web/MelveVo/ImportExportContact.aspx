@@ -9,12 +9,6 @@ function ValidateExport() {
     ById("HdnContactIds_Export").value = ids.join(",");
     return true;
 }
-function ValidateImport() {
-    if (document.querySelectorAll("#tblImport tr, #tblImportExcel tr").length) return true;
-    alert("No contacts to import.");
-    return false;
-}
-var ValidateImport_Excel = ValidateImport;
 </script>
 <asp:ScriptManager ID="ScManager" runat="server" />
 <asp:RadioButtonList ID="RdoListType" runat="server"><asp:ListItem Value="1" Selected="True">All contacts</asp:ListItem><asp:ListItem Value="2">Contacts of the groups ticked</asp:ListItem></asp:RadioButtonList>

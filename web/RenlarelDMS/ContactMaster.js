@@ -234,3 +234,17 @@ function ValidateShare() {
     close();
     return false;
 }
+
+// An accepted request's Show: the contacts given (CompuDMS/ImportShared.aspx, the request's) in a window of their own.
+function ShowResponse() {
+    return OpenDialog("../CompuDMS/ImportShared.aspx?RequestId=" + event.target.closest("a").getAttribute("RequestId"), function () { });
+}
+
+// The import's list (MelveVo/ImportExportContact.aspx: an export file's or an Excel sheet's; the contacts shared,
+// CompuDMS/ImportShared.aspx, those ticked) is not empty.
+function ValidateImport() {
+    if (Array.prototype.some.call(document.querySelectorAll("#tblImport tr, #tblImportExcel tr"), function (r) { var box = r.querySelector("input[type=checkbox]"); return !box || box.checked; })) return true;
+    alert("No contacts to import.");
+    return false;
+}
+var ValidateImport_Excel = ValidateImport;
