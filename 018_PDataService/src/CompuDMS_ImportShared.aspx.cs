@@ -159,18 +159,11 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
      }
 
     /// <summary>
-    /// The contacts ticked of those listed (Session["ImportContactList"]) added to the user's, as the contact import page
-    /// adds its list.
+    /// The contacts listed (Session["ImportContactList"]) added to the user's, as the contact import page adds its list.
     /// </summary>
     protected void BttnImport_Click(object sender, EventArgs e)
     {
-        DataTable TblImport = (DataTable)Session["ImportContactList"];
-        string Ticked = "," + Request.Form["ChkImport"] + ",";
-        foreach (DataRow drow in TblImport.Select())
-            if (Ticked.IndexOf("," + drow["ContactId"] + ",") < 0) drow.Delete();
-        TblImport.AcceptChanges();
-
-        MelveVo_ImportExportContact.ImportContactList(TblImport, Session);
+        MelveVo_ImportExportContact.ImportContactList((DataTable)Session["ImportContactList"], Session);
         Session.Remove("ImportContactList");
         ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert('Process completed !'); window.close();", true);
     }

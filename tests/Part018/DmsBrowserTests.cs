@@ -572,15 +572,11 @@ namespace Tests.Part018
                 Assert.Contains("REJECTED", c.Find("#tblResponses").Text);
                 c.Open("/MelveVo/ContactSharing.aspx");
                 Assert.Matches("ACCEPT[^\\n]*Show[\\s\\S]*REJECT[^\\n]*Resend", c.Find("#tblRequests").Text);
-                // Issue 156: the accepted request's Show lists the two given, to import: none ticked, refused; both, added to
-                // this user's contacts
+                // Issue 156: the accepted request's Show lists the two given; Import adds them to this user's contacts
                 c.Find("#tblRequests").FindElement(By.LinkText("Show")).Click();
                 c.SwitchToNewWindow(new[] { main });
                 c.WaitForPage("/ImportShared.aspx");
                 Assert.Equal(new[] { "Asha Rao", "Tara" }, c.Driver.FindElements(By.CssSelector("#tblImport tr")).Select(r => r.FindElements(By.TagName("td"))[1].Text));
-                c.Click("#BttnImport");
-                Assert.Equal("No contacts to import.", c.Alert());
-                foreach (IWebElement box in c.Driver.FindElements(By.CssSelector("#tblImport input"))) box.Click();
                 c.Click("#BttnImport");
                 Assert.Equal("Process completed !", c.Alert());
                 c.Driver.SwitchTo().Window(main);

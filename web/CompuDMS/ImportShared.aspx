@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="CompuDMS_ImportShared" %>
 <html><body><script type="text/javascript" src="../RenlarelDMS/ContactMaster.js"></script><form id="form1" runat="server">
 <%-- hand-written, as the contact import page's (MelveVo/ImportExportContact.aspx): the groups of the contacts shared that
-     the user has not, each with its choice; then the contacts, each ticked to be imported --%>
+     the user has not, each with its choice; then the contacts --%>
 <table id="tblImportGroup" Visible="false" runat="server"><tr><th colspan="2">Groups of the contacts shared not in the list</th></tr></table>
 <table>
 <asp:Repeater ID="rptGroupInfo" OnItemDataBound="rptGroupInfo_ItemDataBound" runat="server"><ItemTemplate>
@@ -10,9 +10,9 @@
 </ItemTemplate></asp:Repeater>
 </table>
 <asp:Button ID="BttnImportGroup" Visible="false" OnClick="BttnImportGroup_Click" runat="server" Text="Continue" />
-<table id="tblImportList" Visible="false" runat="server"><tr><th>Sr</th><th>Name</th><th>Mobile</th><th>Groups</th><th>Import</th></tr></table>
+<table id="tblImportList" Visible="false" runat="server"><tr><th>Sr</th><th>Name</th><th>Mobile</th><th>Groups</th></tr></table>
 <table id="tblImport">
-<asp:Repeater ID="rptContact" OnItemDataBound="rptContact_ItemDataBound" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td></td><td><%# Eval("FullName") %></td><td><%# Eval("MobileNo1") %></td><td><%# Eval("Groups") %></td><td><input type="checkbox" name="ChkImport" value='<%# Eval("ContactId") %>' /></td></tr></ItemTemplate></asp:Repeater>
+<asp:Repeater ID="rptContact" OnItemDataBound="rptContact_ItemDataBound" runat="server"><ItemTemplate><tr id="Tr" runat="server"><td></td><td><%# Eval("FullName") %></td><td><%# Eval("MobileNo1") %></td><td><%# Eval("Groups") %></td></tr></ItemTemplate></asp:Repeater>
 </table>
 <asp:Button ID="BttnImport" Visible="false" OnClick="BttnImport_Click" runat="server" Text="Import" />
 </form></body></html>

@@ -240,10 +240,10 @@ function ShowResponse() {
     return OpenDialog("../CompuDMS/ImportShared.aspx?RequestId=" + event.target.closest("a").getAttribute("RequestId"), function () { });
 }
 
-// The import's list (MelveVo/ImportExportContact.aspx: an export file's or an Excel sheet's; the contacts shared,
-// CompuDMS/ImportShared.aspx, those ticked) is not empty.
+// The import's list (MelveVo/ImportExportContact.aspx: an export file's or an Excel sheet's; CompuDMS/ImportShared.aspx:
+// the contacts shared) is not empty.
 function ValidateImport() {
-    if (Array.prototype.some.call(document.querySelectorAll("#tblImport tr, #tblImportExcel tr"), function (r) { var box = r.querySelector("input[type=checkbox]"); return !box || box.checked; })) return true;
+    if (document.querySelectorAll("#tblImport tr, #tblImportExcel tr").length) return true;
     alert("No contacts to import.");
     return false;
 }
