@@ -158,6 +158,16 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
         Session["ImportContactList"] = tblMainContact;
      }
 
+    /// <summary>
+    /// The contacts listed (Session["ImportContactList"]) added to the user's, as the contact import page adds its list.
+    /// </summary>
+    protected void BttnImport_Click(object sender, EventArgs e)
+    {
+        MelveVo_ImportExportContact.ImportContactList((DataTable)Session["ImportContactList"], Session);
+        Session.Remove("ImportContactList");
+        ClientScript.RegisterStartupScript(this.GetType(), "js_1", "alert('Process completed !'); window.close();", true);
+    }
+
     protected void rptContact_ItemDataBound(object sender, RepeaterItemEventArgs e)
     {
         if (e.Item.ItemIndex >= 0)
