@@ -267,15 +267,29 @@ namespace Tests.Part017
             Assert.Contains("<option value=\"2024-2025\">Tax audit fees</option>", page);
         }
 
-        // Issue 153: billing's first page in Chromium: Archive with no company chosen asks for one; the chosen company archived
-        // (its opening balances made up to 31 March of this financial year) opens its earlier years in archive mode, bills
-        // closed; Exit goes back to the switchboard.
+        // Issue 153: billing's first page in Chromium: Archive with no company chosen asks for one. Issue 156: the chosen company
+        // archived, its bills and receipts of two parties dated before 1 April of this financial year (made with SQL: the bill and
+        // receipt pages have their tests; the company's year too, the company page's list ending at 2024-2025) are its archive
+        // view's (the first screen's View Archive Data): the report page's outstanding bills and ledger of all parties; View
+        // Original Data's outstanding and each party's ledger (its period the date range page's) give each party's opening
+        // balance, what it still owed. Another company's bill stays as it was. The company's earlier year opens in archive mode,
+        // bills closed; Exit goes back to the switchboard.
         [Fact]
         public void ACompanyIsArchivedFromBillingsFirstPage()
         {
-            int company = BillSteps.MakeCompany(app, BillSteps.IntoBilling(app), "Zaveri & Co", "ZV/", "2024-2025");
-            Exec("INSERT INTO pmnam (codeno, name) VALUES ('Z101', 'Zafar Stores'); INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, " +
-                "Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'Z101', 'ZV/1', '2024-06-01', '2024-2025', 1180, 1180)");
+            int year = DateTime.Now.Month <= 3 ? DateTime.Now.Year - 1 : DateTime.Now.Year;
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Zaveri & Co", "ZV/", "2024-2025");
+            int other = BillSteps.MakeCompany(app, browser, "Zubin & Co", "ZB/", "2024-2025");
+            string before = "'" + (year - 1) + "-06-01', '" + (year - 1) + "', ";
+            Exec("UPDATE tbl_bill_CompanyMaster SET Accounting_Year = '" + year + "-" + (year + 1) + "' WHERE company_id = " + company + "; INSERT INTO pmnam (codeno, name) " +
+                "VALUES ('Z101', 'Zafar Stores'), ('Z102', 'Zoya Prints'); INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, " +
+                "Grand_Total) VALUES (" + company + ", 'Z101', 'ZV/1', " + before + "1180, 1180), (" + company + ", 'Z102', 'ZV/2', " + before + "2360, 2360), (" + other +
+                ", 'Z101', 'ZB/1', " + before + "590, 590); INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, " +
+                "Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'Z101', 'R/1', " + before + "180, 180), (" + company + ", 'Z102', 'R/2', " + before + "360, 360); " +
+                "INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) SELECT b.bill_id, r.Receipt_id, r.Grand_Total FROM tbl_bill_Master b JOIN tbl_bill_receipt r " +
+                "ON r.CodeNo = b.CodeNo AND r.Company_Id = b.Company_Id WHERE b.Company_Id = " + company + "; INSERT INTO tbl_bill_Tran (bill_id, Particular, Ass_Year, Amount) " +
+                "SELECT bill_id, 'Audit fees', Ass_Year, Grand_Total FROM tbl_bill_Master WHERE Company_Id = " + company);
             using (var c = new Chromium(app.Host.Address))
             {
                 c.SignIn();
@@ -285,14 +299,44 @@ namespace Tests.Part017
                 string row = "//tr[td[normalize-space()='Zaveri & Co']]";
                 c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
                 c.ClickAndWait("#BtnArchive");
+                c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
+                c.ClickAndWait("#BtnOk");
+                c.ClickAndWait("#BtnArchive");
+                Assert.Contains("Press View Original Data", c.Find("#spnArchive").Text);
+                c.ClickAndWait("#BtnReport");
+                c.Click("#RadioButtonCMPout_1");
+                c.Click("#BtnAllparty");
+                Assert.Matches(@"ZV/1[\s\S]*1000[\s\S]*ZV/2[\s\S]*2000", c.Downloaded("clt.rtf"));
+                c.Click("#RadioButtonCMPAc_1");
+                c.Click("#btnAllpartyac");
+                Assert.Matches(@"Zafar Stores[\s\S]*ZV/1[\s\S]*R/1[\s\S]*Zoya Prints[\s\S]*ZV/2[\s\S]*R/2", c.Downloaded("clt.rtf"));
+
+                c.Open("/Bill/FrmFirstScreen.aspx");
+                c.ClickAndWait("#BtnArchive");
+                Assert.Equal("View Archive Data", c.Find("#BtnArchive").GetAttribute("value"));
+                c.ClickAndWait("#BtnReport");
+                c.Click("#BtnAllparty");
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.True(System.Text.RegularExpressions.Regex.IsMatch(rtf, @"Opening Balance[\s\S]*1000[\s\S]*Opening Balance[\s\S]*2000") && !rtf.Contains("ZV/"), rtf);
+                foreach (string party in new[] { "Z101 1000", "Z102 2000" })
+                {
+                    var windows = c.Driver.WindowHandles;
+                    c.Click("#RadioButtonCMPAc_1");
+                    c.ClickAndWait("#btnPartyAc");
+                    c.PickParty(party.Substring(0, 4));
+                    c.SwitchToNewWindow(windows);
+                    c.WaitForPage("/Bill/frmDateRange.aspx");
+                    c.Click("#btnok");
+                    c.Driver.SwitchTo().Window(windows[0]);
+                    Assert.Matches(@"Opening Balance\\cell [^}]*" + party.Substring(5) + @"(\.00)?\\cell", c.Downloaded("clt.rtf"));
+                }
                 using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
                 {
                     con.Open();
-                    Assert.Equal(1180L, new SqlCommand("SELECT OpBal FROM tempdb..BillOpBal WHERE CodeNo = 'Z101'", con).ExecuteScalar());
+                    Assert.Equal(0, new SqlCommand("SELECT COUNT(*) FROM tbl_bill_Master WHERE Archive = 1 AND Company_Id = " + other, con).ExecuteScalar());
                 }
-                c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
-                c.ClickAndWait("#BtnOk");
-                int year = DateTime.Now.Month <= 3 ? DateTime.Now.Year - 1 : DateTime.Now.Year;
+                Exec("UPDATE tbl_bill_CompanyMaster SET Accounting_Year = '" + (year - 1) + "-" + year + "' WHERE company_id = " + company);
+                c.Open("/Bill/FrmFirstScreen.aspx");
                 Assert.Contains("while Archive in Accounting Year " + year + "-" + (year + 1), c.Find("#spnArchive").Text);
                 Assert.False(c.Find("#BtnBill").Enabled);
                 c.Open("/Bill/Default.aspx");

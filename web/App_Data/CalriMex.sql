@@ -626,7 +626,9 @@ CREATE TABLE tbl_bill_Master (
     NoofCopies_Print varchar(500) NULL,
     CostCenterID varchar(500) NULL,
     Bill_No_Type varchar(500) NULL,
-    Guid varchar(100) NULL
+    Guid varchar(100) NULL,
+    -- 1: archived by the company's Archive (dated before 1 April of its year); read by the reports asked with @ArchiveData 1
+    Archive int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE tbl_bill_Tran (
@@ -673,7 +675,8 @@ CREATE TABLE tbl_bill_receipt (
     Guid varchar(100) NULL,
     disAmt int NULL,
     disCheque_No varchar(500) NULL,
-    disCheque_Date datetime NULL
+    disCheque_Date datetime NULL,
+    Archive int NOT NULL DEFAULT 0
 )
 GO
 CREATE TABLE tbl_bill_Adjustment (
@@ -698,10 +701,19 @@ ELSE IF @QryType = 'DeleteCompanyTemp'
     UPDATE tbl_bill_CompanyMaster SET IsDeleted = @isdelete WHERE company_id = @Company_Id
 ELSE IF @QryType = 'ReportCompany'
     UPDATE tbl_bill_CompanyMaster SET IsReport = @isdelete WHERE company_id = @Company_Id
--- Archive (billing's first page, after the opening balances up to 31 March of @Fin_Year are made): the year kept; the checks of
--- the first screen: whether the company is archived, and in which year.
+-- Archive (billing's first page, after the opening balances up to 31 March of @Fin_Year are made in tempdb..BillOpBal): the
+-- year kept; the company's bills and receipts dated before 1 April of it marked archived; its parties' opening balances
+-- archived (those of an earlier archive kept, the current ones then dropped) and replaced by BillOpBal's, dated 31 March. The
+-- checks of the first screen: whether the company is archived, and in which year.
 ELSE IF @QryType = 'ArchiveCompany'
+BEGIN
     UPDATE tbl_bill_CompanyMaster SET ArchiveYear = CAST(@Fin_Year AS int) WHERE company_id = @Company_Id
+    UPDATE tbl_bill_Master SET Archive = 1 WHERE Company_Id = @Company_Id AND Bill_Date < CAST(@Fin_Year + '-04-01' AS datetime)
+    UPDATE tbl_bill_receipt SET Archive = 1 WHERE Company_Id = @Company_Id AND Receipt_Date < CAST(@Fin_Year + '-04-01' AS datetime)
+    DELETE FROM tbl_bill_OpBal WHERE Company_id = @Company_Id AND Archive = 0 AND CodeNo IN (SELECT CodeNo FROM tbl_bill_OpBal WHERE Company_id = @Company_Id AND Archive = 1)
+    UPDATE tbl_bill_OpBal SET Archive = 1 WHERE Company_id = @Company_Id
+    INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Amt) SELECT CodeNo, @Company_Id, CAST(@Fin_Year + '-03-31' AS datetime), SUM(OpBal) FROM tempdb..BillOpBal GROUP BY CodeNo
+END
 ELSE IF @QryType = 'ChkArchiveCompany'
     SELECT CASE WHEN ArchiveYear IS NULL THEN 0 ELSE 1 END FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id
 ELSE IF @QryType = 'ChkArchiveYrCompany'
@@ -1056,6 +1068,9 @@ GO
 -- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
 -- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given (its deleted, ZZXX, parties' left out).
 -- The all-company reports (outbillall...) leave out the companies unticked in billing's list of them (IsReport).
+-- Asked with @ArchiveData 1 (the first screen's archive view), of the bills the company's Archive marked and the opening balances
+-- it replaced; without, of the others and the current opening balances. The date-wise, party and group-wise reports list each
+-- party's opening balance as a bill 'Opening Balance' (dated up to @Dateto).
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 -- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
 -- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
@@ -1070,13 +1085,13 @@ BEGIN
         LEFT JOIN tbl_Mst_PartyAddress a ON a.codeno = b.CodeNo AND a.id = (SELECT MIN(x.id) FROM tbl_Mst_PartyAddress x WHERE x.codeno = b.CodeNo)
     WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR p.GRPNO = @Gpno)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime)) AND b.CodeNo NOT LIKE 'ZZXX%'
-        AND (ISNULL(@duefrom, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) >= @duefrom) AND (ISNULL(@dueto, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) <= @dueto)
+        AND (ISNULL(@duefrom, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) >= @duefrom) AND (ISNULL(@dueto, 0) = 0 OR DATEDIFF(day, b.Bill_Date, GETDATE()) <= @dueto) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     ORDER BY b.CodeNo, b.Bill_Date, b.bill_id
 END
 ELSE IF @ReportType = 'outbillpartyone' AND @FORTAX = 1
     SELECT SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)) AS grand_total
-    FROM tbl_bill_Master b WHERE b.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+    FROM tbl_bill_Master b WHERE b.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
 ELSE IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
 BEGIN
@@ -1086,9 +1101,14 @@ BEGIN
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
     WHERE ((@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') AND c.IsReport = 1) OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR b.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime))
-        AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
+        AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime)) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
-    ORDER BY b.Bill_Date, b.bill_id
+    UNION ALL
+    SELECT 0, o.Company_id, ISNULL(c.Name, ''), o.CodeNo, ISNULL(p.name, ''), o.CodeNo, 'Opening Balance', o.Dt, o.Amt, 0, '', ISNULL(p.GRPNO, ''), ISNULL(g.groupnam, ''), '', ISNULL(c.Name, ''), '', ''
+    FROM tbl_bill_OpBal o LEFT JOIN pmnam p ON p.codeno = o.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = o.Company_id
+    WHERE ((@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') AND c.IsReport = 1) OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR o.Company_id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR o.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
+        AND (o.Dt IS NULL OR ISNULL(@Dateto, '') = '' OR o.Dt <= CAST(@Dateto AS datetime)) AND o.Archive = ISNULL(@ArchiveData, 0) AND o.Amt > 0
+    ORDER BY Bill_Date, bill_id
     IF @printDESC = 1
         SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
         WHERE ISNULL(@CodeNo, '') = '' OR b.CodeNo = @CodeNo ORDER BY t.bill_id, t.BillTran_Id
@@ -1098,13 +1118,14 @@ ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
         b.Bill_No, b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) AS grand_total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
         LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (@ReportType = 'outcmpallsumm' OR b.Company_Id = @Company_Id) AND b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) > 0
+    WHERE (@ReportType = 'outcmpallsumm' OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0) AND b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) > 0
     ORDER BY c.Name, p.GRPNO, b.bill_id
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
 -- it took as TDS, its company (by which the monthly summary, Print_CollectionMonthSummaryComp, sorts), and the name of its cost centre (costcenter, which the period reports group on). collectionallcomp (Print_CollectionAllpartyAllComp): of every company.
 -- Of the party @CodeNo (Print_CollectionComp) or the group @Gpno (Print_CollectionGroupComp, its deleted, ZZXX, parties' left out) when given.
+-- Of the receipts the company's Archive marked when asked with @ArchiveData 1 (the archive view), else of the others.
 CREATE PROCEDURE UspBillCollection_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @nRec int = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType = 'collectionallcomp' SET @Company_Id = NULL
@@ -1131,7 +1152,7 @@ BEGIN
     WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
-        AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
+        AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%')) AND r.Archive = ISNULL(@ArchiveData, 0)
     ORDER BY r.Receipt_Date, r.receipt_id
     DROP TABLE #bills
 END
@@ -1161,6 +1182,8 @@ GO
 -- billlistgroupwise (clsPrint.Print_BillAmountGroupwise, the year report of 017 frmYearRange): the bills of every company, of the
 -- party @CodeNo or the group @gpno when given, each with its group ("grpno~group name"), party and company; then their
 -- assessment years, the latest first; then their groups.
+-- The registers of bills and receipts, the bill lists and the TDS due: of the bills and receipts the company's Archive marked
+-- when asked with @ArchiveData 1 (the archive view), else of the others.
 CREATE PROCEDURE UspBillOther_Rep @SoftType varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @sOrderBy varchar(4000) = NULL, @ascDsc int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Company_Id int = NULL, @UserId int = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @notetype int = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @assyear varchar(4000) = NULL, @related_soft varchar(4000) = NULL, @swTax int = NULL, @swTds int = NULL, @swBal int = NULL, @swServe int = NULL, @swVat int = NULL, @swRoc int = NULL, @swCMA int = NULL, @swXBRL int = NULL, @swDMS int = NULL, @swGST int = NULL, @assnotflag int = NULL AS
 DECLARE @id int, @r int, @no varchar(50)
 IF @ReportType IN ('gsttaxreceipt', 'servicetaxreceipt')
@@ -1189,7 +1212,7 @@ BEGIN
         CAST(ROUND(ISNULL((SELECT SUM(t.R_Amount * CAST(ISNULL(NULLIF(b.IGST_Amount, ''), '0') AS float) / b.Grand_Total) FROM tbl_bill_Adjustment t JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id WHERE t.Receipt_Id = r.receipt_id AND b.Grand_Total > 0), 0), 2) AS varchar(20)) END AS sTax_rate
     FROM tbl_bill_receipt r JOIN #bills x ON x.Receipt_Id = r.receipt_id JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
         LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = ''
-    WHERE (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime))
+    WHERE (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND r.Archive = ISNULL(@ArchiveData, 0)
         AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY r.Receipt_Date, r.receipt_id
     DROP TABLE #bills
@@ -1274,7 +1297,7 @@ BEGIN
         ISNULL(p.BusinessNm, '') AS businessname, ISNULL(c.get_useBusinesssname, 0) AS get_useBusinesssname, ISNULL(p.Paccno, '') AS panno,
         b.Ass_Year AS ass_year, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, b.Bill_Date, b.bill_id
     SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
@@ -1286,7 +1309,7 @@ BEGIN
         b.Bill_No, b.Bill_Date, ISNULL(b.place_ofsupply, '') AS place_ofsupply, b.Total_Amount, b.IGST_Rate, b.IGST_Amount, b.CGST_Rate, b.CGST_Amount,
         b.SGST_Rate, b.SGST_Amount, b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id)
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, b.Bill_Date, b.bill_id
     SELECT t.bill_id, ISNULL(t.servicecode, '') AS servicecode FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
@@ -1319,7 +1342,7 @@ ELSE IF @ReportType = 'tdsdue'
         ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) AS recmat, ISNULL(t.R_Tds, 0) AS TDS_rec, ISNULL(t.Certificate_Rec, 0) AS Certificate_Rec
     FROM tbl_bill_Adjustment t JOIN tbl_bill_receipt r ON r.receipt_id = t.Receipt_Id JOIN tbl_bill_Master b ON b.bill_id = t.Bill_Id
         LEFT JOIN pmnam p ON p.codeno = r.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = r.Company_Id
-    WHERE (ISNULL(@Company_Id, 0) = 0 OR r.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo)
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR r.Company_Id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR r.CodeNo = @CodeNo) AND r.Archive = ISNULL(@ArchiveData, 0)
         AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, r.Receipt_Date, r.receipt_id
@@ -1328,7 +1351,7 @@ ELSE IF @ReportType = 'servicetax'
         ISNULL(b.Stax_Amount, 0) AS Stax_Amount, ISNULL(b.SWCess_Amount, 0) AS SWCess_Amount, ISNULL(b.KKCess_Amount, 0) AS KKCess_Amount,
         b.Grand_Total, CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int) AS CostCenterID
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
-    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND ISNULL(b.Stax_Amount, 0) > 0
+    WHERE (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND ISNULL(b.Stax_Amount, 0) > 0 AND b.Archive = ISNULL(@ArchiveData, 0)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     ORDER BY c.Name, b.Bill_Date, b.bill_id
 ELSE IF @ReportType = 'getServicecode'
@@ -1487,7 +1510,9 @@ GO
 -- Bill_no carries the kind of entry ("Bill No ...", "Receipt No ...", "Credit Note No ...", "Debit Note No ...").
 -- Without a company: of every company, each entry with its company (CompName; @companywise 1 orders by it). Without a party
 -- (Ledgerall, clsPrint.Print_LedgerPartyGroupComp): of every party, or of the group @Gpno (its deleted, ZZXX, parties' left
--- out), party by party with its name (PartyName, refcode).
+-- out), party by party with its name (PartyName, refcode). Of the bills and receipts the company's Archive marked when asked
+-- with @ArchiveData 1 (the archive view), else of the others; the party's opening balance of the same (dated up to @Dateto) first,
+-- as a row 'Opening Balance' whose Debit is its amount, 0 when the opening line (UspBillLedgeropbal_Rep) holds it already.
 CREATE PROCEDURE UspBillLedger_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @sOrderBy varchar(4000) = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @companywise int = 0 AS
 SELECT x.*, ISNULL(cm.Name, '') AS CompName, ISNULL(p.name, '') AS PartyName, x.codeno AS refcode FROM (
     SELECT 1 AS kind, b.Company_Id AS CompId, b.bill_id AS Bill_id, b.CodeNo AS codeno, b.Bill_Date, 'Bill No ' + b.Bill_No AS Bill_no, ISNULL(c.CostCenter, '') AS CostCenter,
@@ -1497,7 +1522,7 @@ SELECT x.*, ISNULL(cm.Name, '') AS CompName, ISNULL(p.name, '') AS PartyName, x.
         ISNULL(b.KKCess_Amount, 0) AS KKcess, ISNULL(b.SWCess_Amount, 0) AS Swcess, t.BillTran_Id AS line
     FROM tbl_bill_Master b JOIN tbl_bill_Tran t ON t.bill_id = b.bill_id
         LEFT JOIN tbl_bill_CompanyTran c ON c.Company_Id = b.Company_Id AND c.CostCenterID = CAST(ISNULL(NULLIF(b.CostCenterID, ''), '0') AS int)
-    WHERE (@Company_Id IS NULL OR b.Company_Id = @Company_Id)
+    WHERE (@Company_Id IS NULL OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND (ISNULL(@Datefrom, '') = '' OR b.Bill_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime))
     UNION ALL
     SELECT 2, d.Company_Id, d.dc_Id, d.CodeNo, d.dc_date, CASE WHEN d.notetype = 1 THEN 'Debit Note No ' ELSE 'Credit Note No ' END + d.dc_No, ISNULL(c.CostCenter, ''),
@@ -1514,18 +1539,25 @@ SELECT x.*, ISNULL(cm.Name, '') AS CompName, ISNULL(p.name, '') AS PartyName, x.
         ISNULL(r.Remark, ''), r.Ass_Year, r.Ass_Year, 0, 0, r.Grand_Total, ISNULL(r.Discount_Amount, 0), ISNULL(r.TDS_Amount, 0),
         0, 0, 0, 0, 0, 0, 0, 0, 0
     FROM tbl_bill_receipt r
-    WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id)
+    WHERE (@Company_Id IS NULL OR r.Company_Id = @Company_Id) AND r.Archive = ISNULL(@ArchiveData, 0)
         AND (ISNULL(@Datefrom, '') = '' OR r.Receipt_Date >= CAST(@Datefrom AS datetime)) AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+    UNION ALL
+    SELECT 0, o.Company_id, 0, o.CodeNo, o.Dt, 'Opening Balance', '', ISNULL(o.Par, ''), '', '0', 0,
+        CASE WHEN o.Dt IS NULL OR o.Dt <= CAST(@Datefrom AS datetime) THEN 0 ELSE o.Amt END, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0
+    FROM tbl_bill_OpBal o
+    WHERE (@Company_Id IS NULL OR o.Company_id = @Company_Id) AND o.Archive = ISNULL(@ArchiveData, 0) AND (o.Dt IS NULL OR ISNULL(@Dateto, '') = '' OR o.Dt <= CAST(@Dateto AS datetime))
 ) x LEFT JOIN tbl_bill_CompanyMaster cm ON cm.company_id = x.CompId LEFT JOIN pmnam p ON p.codeno = x.codeno AND ISNULL(p.changedt, '') = ''
 WHERE (ISNULL(@CodeNo, '') = '' OR x.codeno = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
 ORDER BY CASE WHEN @companywise = 1 THEN cm.Name ELSE '' END, x.codeno, Bill_Date, kind, Bill_id, line
 GO
 -- The party's balance before @Datefrom (the ledger's opening line): diff = receipts (with discount and TDS) and credit notes
--- less bills and debit notes; above 0 it is a credit.
+-- less bills, debit notes and its opening balance (dated up to @Datefrom); above 0 it is a credit. With @ArchiveData 1 (the
+-- archive view) of the bills, receipts and opening balance the company's Archive marked, else of the others.
 CREATE PROCEDURE UspBillLedgeropbal_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @CodeNo varchar(4000) = NULL AS
-SELECT ISNULL((SELECT SUM(ISNULL(Grand_Total, 0) + ISNULL(Discount_Amount, 0) + ISNULL(TDS_Amount, 0)) FROM tbl_bill_receipt WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Receipt_Date < CAST(@Datefrom AS datetime)), 0)
+SELECT ISNULL((SELECT SUM(ISNULL(Grand_Total, 0) + ISNULL(Discount_Amount, 0) + ISNULL(TDS_Amount, 0)) FROM tbl_bill_receipt WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Receipt_Date < CAST(@Datefrom AS datetime) AND Archive = ISNULL(@ArchiveData, 0)), 0)
     + ISNULL((SELECT SUM(CASE WHEN notetype = 1 THEN -Grand_Total ELSE Grand_Total END) FROM tbl_bill_DCMaster WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND dc_date < CAST(@Datefrom AS datetime)), 0)
-    - ISNULL((SELECT SUM(Grand_Total) FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Bill_Date < CAST(@Datefrom AS datetime)), 0) AS diff
+    - ISNULL((SELECT SUM(Grand_Total) FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_Id = @Company_Id) AND Bill_Date < CAST(@Datefrom AS datetime) AND Archive = ISNULL(@ArchiveData, 0)), 0)
+    - ISNULL((SELECT SUM(Amt) FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND (@Company_Id IS NULL OR Company_id = @Company_Id) AND (Dt IS NULL OR Dt <= CAST(@Datefrom AS datetime)) AND Archive = ISNULL(@ArchiveData, 0)), 0) AS diff
 GO
 -- 005 challan register. The banks of the entry pages' lists (uspGetBank) are the branches of the bank master
 -- (tbl_Mst_Bank), which its New bank (Form26_BankNewAdd) and the branch import fill: the banks (@QryType 7 for GST's
@@ -7710,32 +7742,35 @@ END
 GO
 -- A party's opening balance with a company (002 OpeningBalance, ~/Bill/FrmOpeningBalance.aspx): one per party and company.
 -- 'Selectdt'/'Selectdt2' the balance dated before @DateS (with its date and particulars), 'SelectdtEQ' on or before it;
--- 'ReceivedOpBal' what receipts settled against it (their adjustments with no bill, Bill_Id 0).
+-- 'ReceivedOpBal' what receipts settled against it (their adjustments with no bill, Bill_Id 0). Its page keeps the current
+-- balance; the reads asked with @ArchiveData 1 (the archive view) read the one the company's Archive replaced, and its receipts.
 CREATE TABLE tbl_bill_OpBal (
     CodeNo varchar(500) NOT NULL,
     Company_id int NOT NULL,
     Dt datetime NULL,
     Par varchar(1000) NULL,
-    Amt bigint NULL
+    Amt bigint NULL,
+    -- 1: the balance the company's Archive replaced (read with @ArchiveData 1); 0: the current one
+    Archive int NOT NULL DEFAULT 0
 )
 GO
 CREATE PROCEDURE UspBillOpBal @QryType varchar(4000) = NULL, @CodeNo varchar(4000) = NULL, @Company_id int = NULL, @Dt datetime = NULL, @Par varchar(4000) = NULL, @Amt bigint = NULL, @DateS varchar(4000) = NULL, @ArchiveData varchar(4000) = NULL AS
 IF @QryType = 'Insert'
 BEGIN
-    DELETE FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id
+    DELETE FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND Archive = 0
     INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Par, Amt) VALUES (@CodeNo, @Company_id, @Dt, @Par, @Amt)
 END
 ELSE IF @QryType = 'Select'
-    SELECT CodeNo, Dt, Par, Amt FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id
+    SELECT CodeNo, Dt, Par, Amt FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND Archive = ISNULL(@ArchiveData, 0)
 ELSE IF @QryType IN ('Selectdt', 'Selectdt2')
-    SELECT Amt AS amt, Dt, Par FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND (Dt IS NULL OR Dt < CAST(@DateS AS datetime))
+    SELECT Amt AS amt, Dt, Par FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND (Dt IS NULL OR Dt < CAST(@DateS AS datetime)) AND Archive = ISNULL(@ArchiveData, 0)
 ELSE IF @QryType = 'SelectdtEQ'
-    SELECT Amt AS amt, Dt, Par FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND (Dt IS NULL OR Dt <= CAST(@DateS AS datetime))
+    SELECT Amt AS amt, Dt, Par FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND (Dt IS NULL OR Dt <= CAST(@DateS AS datetime)) AND Archive = ISNULL(@ArchiveData, 0)
 ELSE IF @QryType = 'ReceivedOpBal'
     SELECT ISNULL(SUM(a.R_Amount), 0) AS R_Amount FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.Receipt_id = a.Receipt_Id
-    WHERE a.Bill_Id = 0 AND r.CodeNo = @CodeNo AND r.Company_Id = @Company_id
+    WHERE a.Bill_Id = 0 AND r.CodeNo = @CodeNo AND r.Company_Id = @Company_id AND r.Archive = ISNULL(@ArchiveData, 0)
 ELSE IF @QryType = 'Delete'
-    DELETE FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id
+    DELETE FROM tbl_bill_OpBal WHERE CodeNo = @CodeNo AND Company_id = @Company_id AND Archive = 0
 GO
 -- A party's code as the user types it and as it is kept (014 Function.GetClientCode, the bill and receipt pages' code box):
 -- @QryTyp 1 the code shown for a kept code (its reference code, the code itself when it has none), 2 the kept code of what

@@ -31,5 +31,5 @@
 <asp:Button ID="BtnDebitNote" runat="server" Text="Debit note" />
 <span id="spnArchive" runat="server"></span>
 <span id="Span1" runat="server"></span>
-<asp:Button ID="BtnArchive" runat="server" OnClick="BtnArchive_Click" />
+<asp:Button ID="BtnArchive" runat="server" Text="View Archive Data" OnClick="BtnArchive_Click" />
 </form></body></html>

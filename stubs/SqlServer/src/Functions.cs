@@ -42,6 +42,7 @@ namespace SqlServerStandIn
             if (v is string s)
             {
                 s = s.Trim();
+                if (s == "") return new DateTime(1900, 1, 1); // '' is 1900-01-01, as SQL Server converts it
                 if (DateTime.TryParseExact(s, new[] { "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyyMMdd", "yyyy-MM-ddTHH:mm:ss.FFFFFFF" }, Inv, DateTimeStyles.None, out d)) return d;
                 if (Dmy && DateTime.TryParseExact(s, DmyFormats, Inv, DateTimeStyles.AllowWhiteSpaces, out d)) return d;
                 if (DateTime.TryParse(s, Inv, DateTimeStyles.None, out d)) return d;
