@@ -272,7 +272,7 @@ namespace Tests.Part017
         // receipt pages have their tests; the company's year too, the company page's list ending at 2024-2025) are its archive
         // view's (the first screen's View Archive Data): the report page's outstanding bills and ledger of all parties; View
         // Original Data's outstanding and each party's ledger (its period the date range page's) give each party's opening
-        // balance, what it still owed. Another company's bill stays as it was. The company's earlier year opens in archive mode,
+        // balance, what it still owed, and an SMS's fees due counts it. Another company's bill stays as it was. The company's earlier year opens in archive mode,
         // bills closed; Exit goes back to the switchboard.
         [Fact]
         public void ACompanyIsArchivedFromBillingsFirstPage()
@@ -330,6 +330,9 @@ namespace Tests.Part017
                     c.Driver.SwitchTo().Window(windows[0]);
                     Assert.Matches(@"Opening Balance\\cell [^}]*" + party.Substring(5) + @"(\.00)?\\cell", c.Downloaded("clt.rtf"));
                 }
+                // An SMS's fees due (frmSMSmsgconvBill) is the party's opening balance with its bill due at the other company.
+                c.Open("/Bill/frmSMSmsgconvBill.aspx?codeno=Z101&sname=Zafar+Stores&RID=1&msg=" + Uri.EscapeDataString("#fees Due# due"));
+                Assert.Equal("1590 due", c.Find("body").Text);
                 using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
                 {
                     con.Open();

@@ -1070,7 +1070,7 @@ GO
 -- The all-company reports (outbillall...) leave out the companies unticked in billing's list of them (IsReport).
 -- Asked with @ArchiveData 1 (the first screen's archive view), of the bills the company's Archive marked and the opening balances
 -- it replaced; without, of the others and the current opening balances. The date-wise, party and group-wise reports list each
--- party's opening balance as a bill 'Opening Balance' (dated up to @Dateto).
+-- party's opening balance as a bill 'Opening Balance' (dated up to @Dateto); a party's total due (@FORTAX 1, an SMS's fees due) counts it.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 -- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
 -- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
@@ -1090,7 +1090,8 @@ BEGIN
     ORDER BY b.CodeNo, b.Bill_Date, b.bill_id
 END
 ELSE IF @ReportType = 'outbillpartyone' AND @FORTAX = 1
-    SELECT SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)) AS grand_total
+    SELECT SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0))
+        + ISNULL((SELECT SUM(o.Amt) FROM tbl_bill_OpBal o WHERE o.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR o.Company_id = @Company_Id) AND o.Archive = ISNULL(@ArchiveData, 0)), 0) AS grand_total
     FROM tbl_bill_Master b WHERE b.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
 ELSE IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
