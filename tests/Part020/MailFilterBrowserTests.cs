@@ -1,5 +1,6 @@
 using System;
 using OpenQA.Selenium;
+using OpenQA.Selenium.Support.UI;
 using Xunit;
 
 namespace Tests.Part020
@@ -51,6 +52,35 @@ namespace Tests.Part020
                 Assert.Equal("Delete the filter?", c.Alert());
                 c.Wait(() => !c.Find("#filters").Text.Contains("Office" + tag));
                 Assert.Contains("Holiday" + tag, c.Find("#filters").Text);
+            }
+        }
+
+        // In Chromium from the login: the mailbox's Default Account, an account chosen and saved, shown chosen when the page
+        // is opened again, and the compose page's From starting on it.
+        [Fact]
+        public void DefaultAccountSavedInTheBrowserIsTheComposePagesFrom()
+        {
+            SetUpAccount("defaultbox", "defaultpw");
+            using (var c = new Chromium(web.App.Host.Address))
+            {
+                c.SignIn();
+                c.Module("Mail");
+                c.WaitForPage("/MailManager/MailBox.aspx");
+                c.Driver.FindElement(By.LinkText("Default Account")).Click();
+                c.WaitForPage("/MailManager/Setup/frmLogedUserDefaultSetting.aspx");
+                c.Select("#ddlAccountList", "defaultbox [defaultbox@mail.test]");
+                c.Click("#btnSave");
+                Assert.Equal("Default account saved", c.Alert());
+
+                c.Open("/MailManager/MailBox.aspx");
+                c.Driver.FindElement(By.LinkText("Default Account")).Click();
+                c.WaitForPage("/MailManager/Setup/frmLogedUserDefaultSetting.aspx");
+                Assert.Equal("defaultbox [defaultbox@mail.test]", new SelectElement(c.Find("#ddlAccountList")).SelectedOption.Text);
+
+                c.Open("/MailManager/MailBox.aspx");
+                c.Click("#lnkCompose");
+                c.WaitForPage("/MailManager/frmSendMail.aspx");
+                Assert.Equal("defaultbox <defaultbox@mail.test>", new SelectElement(c.Find("#ddlMailFrom")).SelectedOption.Text);
             }
         }
     }

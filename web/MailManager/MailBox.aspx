@@ -14,6 +14,7 @@
 <li><a href="Setup/frmSignatureSetup.aspx">Signature</a></li>
 <li><a href="Setup/frmLabel.aspx">Labels</a></li>
 <li><a href="FilterSetup.aspx">Filters</a></li>
+<li><a href="Setup/frmLogedUserDefaultSetting.aspx">Default Account</a></li>
 <li id="liSetup" runat="server"><a href="AdminSetup.aspx">Mail Setup</a></li>
 <li id="liSetup1" runat="server"><a href="Setup/frmUserAccount.aspx">Users</a></li>
 <li id="liEmailSetup" runat="server"><a href="Setup/frmEmailAccount.aspx">Mail Accounts</a></li>
