@@ -7,7 +7,7 @@ namespace Tests.Part020
 {
     public partial class MailManagerTests
     {
-        // In Chromium from the login: the mailbox's Filters, a filter with no name refused, two filters made, joined with OR,
+        // In Chromium from the login: the mailbox's Filters, two filters made, joined with OR,
         // listed (a name shows its conditions, the joined one its two filters), and one deleted.
         [Fact]
         public void FiltersAreMadeJoinedListedAndDeletedInTheBrowser()
@@ -23,8 +23,6 @@ namespace Tests.Part020
                 c.Driver.SwitchTo().Frame("frmFilter");
 
                 c.Type("#rows input", "office");
-                c.Click("#btnSave");
-                Assert.Equal("Enter the filter name", c.Alert());
                 c.Type("#txtName", "Office" + tag);
                 c.Click("#btnSave");
                 c.Find("#filters").FindElement(By.LinkText("Office" + tag));

@@ -40,24 +40,18 @@ function addRow() {
 }
 // Answers the filter's id, or the error, which is shown.
 function saved(r) { if (!/^\d+$/.test(r)) { alert(r); return false; } reload(); return true; }
-function filterName(box) { var name = document.getElementById(box).value.trim(); if (name == '') alert('Enter the filter name'); return name; }
 // The rows with a value, as SaveFilter1 reads them (JSON rows: ItemId, SubItemId, FilterValue).
 function saveFilter() {
     var rows = [].filter.call(document.getElementById('rows').rows, function (tr) { return tr.getElementsByTagName('input')[0].value != ''; })
         .map(function (tr) { var s = tr.getElementsByTagName('select'); return { ItemId: +s[0].value, SubItemId: +s[1].value, FilterValue: tr.getElementsByTagName('input')[0].value }; });
-    var name = filterName('txtName');
-    if (name == '') return;
-    if (rows.length == 0) { alert('Enter a value to filter on'); return; }
-    if (saved(ajax('RqType=SaveFilter1&FilterId=0&FName=' + encodeURIComponent(name), JSON.stringify(rows)))) {
+    if (saved(ajax('RqType=SaveFilter1&FilterId=0&FName=' + encodeURIComponent(document.getElementById('txtName').value), JSON.stringify(rows)))) {
         document.getElementById('txtName').value = '';
         document.getElementById('rows').innerHTML = '';
         addRow();
     }
 }
 function saveJoin() {
-    var name = filterName('txtJoinName');
-    if (name == '') return;
-    if (saved(ajax('RqType=SaveFilterJoin&FilterId=0&FName=' + encodeURIComponent(name) + '&F1=' + document.getElementById('ddlF1').value
+    if (saved(ajax('RqType=SaveFilterJoin&FilterId=0&FName=' + encodeURIComponent(document.getElementById('txtJoinName').value) + '&F1=' + document.getElementById('ddlF1').value
         + '&F2=' + document.getElementById('ddlF2').value + '&FC=' + document.getElementById('ddlJoin').value)))
         document.getElementById('txtJoinName').value = '';
 }
