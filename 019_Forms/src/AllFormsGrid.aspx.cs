@@ -599,6 +599,8 @@ public class CompuForms_Forms_AllFormsGrid : System.Web.UI.Page
                         }
                         _tbl.Rows.Add(_dtRow);
                     }
+                    else
+                        _tbl.Rows.Add(_tbl.NewRow()); // a row index with no values saved stays an empty row, so each row keeps its place
                     if (i < _dt.Rows.Count && Convert.ToInt16(_dt.Rows[i]["RowIndex"]) > tblRow)
                         i--;
                     tblRow++;

@@ -5,6 +5,7 @@ using System.IO;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using OpenQA.Selenium;
+using OpenQA.Selenium.Interactions;
 using Tests.Part001;
 using Tests.Part035;
 using Xunit;
@@ -157,7 +158,8 @@ namespace Tests.Part019
         // Form 10BD's donations grid from Excel: its Excel Import opens the Excel page (ExcelDownImp.aspx), whose Download gives
         // the grid's workbook; that workbook filled with two donations and imported (Import with no file chosen refused
         // first) is the grid's rows; Exit goes back to the form's entry, whose Click Here shows those rows in the grid's window,
-        // where two rows typed are saved and shown again when it is opened again.
+        // where two rows typed are saved and shown again when it is opened again; a row deleted there is gone when it is opened
+        // again, the later rows (and a row typed below an empty one) in their places, and a change made there lands on its row.
         [Fact]
         public void Form10BDDonationsAreImportedFromItsWorkbook()
         {
@@ -228,6 +230,30 @@ namespace Tests.Part019
                 for (int r = 0; r < typed.Length; r++)
                     Assert.Equal(typed[r][0], c.Find("#Grd_sT tr:nth-child(" + (3 + r) + ") td[colid=ID_16]").Text);
                 Assert.Contains("4000", c.Find("#Grd_sT tr:nth-child(4) td[colid=DonationAmount]").Text);
+
+                // of the four rows the second deleted (its right-click Delete Row), and a row typed below an empty one (the sixth)
+                new Actions(c.Driver).ContextClick(c.Find("#Grd_sT tr:nth-child(2) td[colid=ID_16]")).Perform();
+                c.Driver.FindElement(By.XPath("//div[@id='coGridMenu']/div[.='Delete Row']")).Click();
+                Assert.Equal("Delete this row?", c.Alert());
+                c.Click("#Grd_sT tr:nth-child(5) td[colid=ID_16]");
+                c.Driver.SwitchTo().ActiveElement().SendKeys("HARI OM" + Keys.Tab);
+                c.Wait(() => Convert.ToInt32(app.Sql.Scalar("CompuData", "SELECT COUNT(*) FROM tbl_frm_AllFormatData WHERE EntryID = " + entry +
+                    " AND ParentID = 9 AND RowIndex = 4 AND ElementData = 'HARI OM'")) == 1);
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(before[0]);
+                c.Click("#Donations");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/CompuForms/Forms/AllFormsGrid.aspx");
+                string[] shown = { "MOHAN LAL", "RAM PRASAD", "GITA RANI", "", "HARI OM" };
+                for (int r = 0; r < shown.Length; r++)
+                    Assert.Equal(shown[r], c.Find("#Grd_sT tr:nth-child(" + (1 + r) + ") td[colid=ID_16]").Text.Trim());
+                // the third changed in place
+                c.Click("#Grd_sT tr:nth-child(3) td[colid=DonationAmount]");
+                c.Driver.SwitchTo().ActiveElement().SendKeys(Keys.Control + "a" + Keys.Control + "4500" + Keys.Tab);
+                c.Wait(() => Convert.ToString(app.Sql.Scalar("CompuData", "SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = " + entry +
+                    " AND ParentID = 9 AND RowIndex = 2 AND ElementName = 'DonationAmount'")).StartsWith("4500"));
+                Assert.Equal("GITA RANI", app.Sql.Scalar("CompuData", "SELECT ElementData FROM tbl_frm_AllFormatData WHERE EntryID = " + entry +
+                    " AND ParentID = 9 AND RowIndex = 2 AND ElementName = 'ID_16'"));
             }
         }
 

@@ -1142,7 +1142,8 @@ GO
 INSERT INTO tbl_frm_AllFormat (FormId, ID, ParentID, InputOrder, ElementName, ElementLabel, CtrlType, DataType, IsInput) VALUES (50, 20, 9, 11, 'DonationAmount', 'Amount of donation (Indian rupees)', 'text', 'decimal', 'true')
 GO
 -- usp_frm_AllFormat by @QryType: 2 a grid element with its columns, 6 the form's elements with the entry's values and
--- its tabs, 7 an element's value saved, 8 a grid's rows of the entry (in the columns' order), 10 a new entry (its id),
+-- its tabs, 7 an element's value saved, 8 a grid's rows of the entry (in the columns' order), 9 a grid's row deleted
+-- (the later rows moved up one), 10 a new entry (its id),
 -- 31 an element's saved value, 28 the tabs laid out as pages, 42 a grid row's
 -- elements with the row's values, 43 one saved value of an element (of a grid row); a grid's Excel import (ExcelImport,
 -- the sheet's rows in the tempdb table @ExcelTableName, col1.. the grid's columns in their order): 18 the headings
@@ -1195,6 +1196,11 @@ BEGIN
     DELETE FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND Id = @Id AND ParentID = @ParentID AND RowIndex = @RowIndex
     INSERT INTO tbl_frm_AllFormatData (EntryID, Id, ParentID, RowIndex, ElementName, ElementData, ElementText)
     VALUES (@EntryID, @Id, @ParentID, @RowIndex, @ElementName, @ElementData, @ElementText)
+END
+ELSE IF @QryType = 9
+BEGIN
+    DELETE FROM tbl_frm_AllFormatData WHERE EntryID = @EntryID AND ParentID = @ParentID AND RowIndex = @RowIndex
+    UPDATE tbl_frm_AllFormatData SET RowIndex = RowIndex - 1 WHERE EntryID = @EntryID AND ParentID = @ParentID AND RowIndex > @RowIndex
 END
 ELSE IF @QryType = 8
     SELECT d.* FROM tbl_frm_AllFormatData d LEFT JOIN tbl_frm_AllFormat a ON a.FormId = @FormId AND a.ID = d.Id AND a.ParentID = d.ParentID
