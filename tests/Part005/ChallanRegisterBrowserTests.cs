@@ -166,6 +166,44 @@ namespace Tests.Part005
             }
         }
 
+        // The bank master from the start page's Bank: a branch selected and modified in the master's window (the list read
+        // again once it is closed), another deleted; the entry page's bank lists follow.
+        [Fact]
+        public void BanksAreModifiedAndDeletedFromTheBankMaster()
+        {
+            Party("M280", "Meera Stores");
+            foreach (var b in new[] { "'0280221', 'Axis Bank', 'MG Road'", "'0280222', 'Yes Bank', 'Tonk Road'" })
+                Sql("CalriMex", "INSERT INTO tbl_Mst_Bank (BSRCode, BankName, Branch, City, State) VALUES (" + b + ", 'Jaipur', 'Rajasthan')");
+            using (var c = Start(app))
+            {
+                c.ClickAndWait("input[value='Bank']");
+                c.WaitForPage("BankList.aspx");
+                string list = c.Driver.CurrentWindowHandle;
+                var before = c.Driver.WindowHandles;
+                c.Wait(() => c.Driver.FindElement(By.XPath("//table[@id='banks']//tr[td='MG Road']"))).Click();
+                c.Click("#BtnModify");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("Form26_BankNewAdd.aspx");
+                Assert.Equal("Axis Bank", c.Find("#txtBankName_tDt").GetAttribute("value"));
+                c.Type("#txtBranchNm", "MI Road");
+                c.ClickAndWait("#BtnAdd");
+                c.Driver.Close();
+                c.Driver.SwitchTo().Window(list);
+                c.Wait(() => c.Driver.FindElement(By.XPath("//table[@id='banks']//tr[td='MI Road']")));
+                c.Driver.FindElement(By.XPath("//table[@id='banks']//tr[td='Tonk Road']")).Click();
+                c.Click("#btnDelete");
+                Assert.Equal("Delete this bank?", c.Alert());
+                c.Wait(() => !c.Source.Contains("Tonk Road"));
+
+                Form(c, "#BtnTax", "#Button1", "M280", "/ChallanRegister/ChallanEntry.aspx");
+                c.Click("#RbtnPayMode_1");
+                Assert.False(c.Has("#DdlBankName option[value='Yes Bank']"));
+                c.SelectAndWait("#DdlBankName", "Axis Bank");
+                c.SelectAndWait("#DdlBranch", "MI Road");
+                Assert.Equal("0280221", c.Find("#TxtBsrCode").GetAttribute("value"));
+            }
+        }
+
         // TDS's 281 saved under a section of the TDS software; its Download challan reads the deductor's portal login
         // (CompuData's tbl_tds_TanITDRegInfo), which the office keeps for none here, and answers the page's own message.
         [Fact]
