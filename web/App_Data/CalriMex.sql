@@ -2879,7 +2879,7 @@ SET NOCOUNT ON
 -- 2: the message to read (marked read), its remarks, attachments and labels
 UPDATE tbl_mail_EmailList SET isRead = 1 WHERE emailuniqueid = @emailUniqueId
 SELECT emailuniqueid, emailAutoId, emailid, emailFrom, emailFromName, emailTo, CC, BCC, ReplyTo, emailSubject, emailDate,
-    emailHtmlFile, emailText, mailType AS MailType, FolderId, emailStarFlag, isRead
+    emailHtmlFile, emailText, mailType AS MailType, FolderId, emailStarFlag, isRead, ProcessError
 FROM tbl_mail_EmailList WHERE emailuniqueid = @emailUniqueId
 SELECT UserId, Remark, RemarkDate FROM tbl_mail_EmailRemarks WHERE emailuniqueid = @emailUniqueId
 SELECT attid, emailuniqueid, attFullFileName, attFileType, attFileSizeStr, attFileSizeBT FROM tbl_mail_Attachments
@@ -2966,6 +2966,29 @@ BEGIN
     ORDER BY l.rn
     SELECT COUNT(*) AS totalmails, CASE WHEN @pageSize <= 0 THEN 1 ELSE (COUNT(*) + @pageSize - 1) / @pageSize END AS totalPages FROM #l
     DROP TABLE #l
+END
+ELSE IF @QType = 3
+BEGIN
+    -- the mails to reply to, forward or open again in the compose page (ids comma separated), and their attachments
+    SELECT emailuniqueid, emailAutoId, emailid, emailFrom, emailFromName, emailTo, ISNULL(CC, '') AS CC, ISNULL(BCC, '') AS BCC,
+        ReplyTo, emailSubject, emailDate, emailHtmlFile, CodeNo, SwId, FolderId
+    FROM tbl_mail_EmailList WHERE ',' + REPLACE(@emailUniqueIds, ' ', '') + ',' LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+    ORDER BY emailDate
+    SELECT attid AS fileId, emailuniqueid, attFullFileName, attLocalStoragePath, attGuId, attFileType, attFileSizeStr, attFileSizeBT
+    FROM tbl_mail_Attachments WHERE (contentId IS NULL OR contentId = '')
+        AND ',' + REPLACE(@emailUniqueIds, ' ', '') + ',' LIKE '%,' + CAST(emailuniqueid AS varchar(20)) + ',%'
+END
+ELSE IF @QType = 5
+BEGIN
+    -- the addresses offered in the compose page as they are typed: the address book's (those the user @ObjId may see, every
+    -- one for the administrator, level @ObjType 1), as one list of quoted items
+    DECLARE @ids varchar(max)
+    SET @ids = ''
+    SELECT @ids = @ids + ',"' + REPLACE(e.EmailID, '"', '') + '"' FROM tbl_mail_AddressEmail e
+    INNER JOIN tbl_mail_Address a ON a.AddressID = e.AddressID
+    WHERE @ObjType = 1 OR a.ShareType = 2 OR a.ParentUsrID = @ObjId OR ',' + ISNULL(a.UserIDs, '') + ',' LIKE '%,' + CAST(@ObjId AS varchar(20)) + ',%'
+    ORDER BY e.EmailID
+    SELECT @ids AS ids
 END
 ELSE IF @QType = 4
     -- when the account's mail was last read

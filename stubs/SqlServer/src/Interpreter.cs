@@ -244,7 +244,7 @@ namespace SqlServerStandIn
                 if (u == "VALUES") values = true;
                 if (!Starts.Contains(u)) continue;
                 Tok prev = j > 0 ? t[j - 1] : null;
-                if (prev != null && (prev.Is("ON") || prev.Is("FOR")) && (u == "DELETE" || u == "UPDATE")) continue;
+                if (prev != null && kind != "EXPR" && (prev.Is("ON") || prev.Is("FOR")) && (u == "DELETE" || u == "UPDATE")) continue;
                 if (kind == "ALTER" && (u == "ALTER" || u == "DROP") && j + 1 < t.Count && (t[j + 1].Is("COLUMN") || t[j + 1].Is("CONSTRAINT"))) continue;
                 if (u == "SELECT" && prev != null && (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT"))) continue;
                 if (u == "SELECT" && (kind == "INSERT" && !values || kind == "CREATE" && prev.Is("AS") || kind == "WITH") && !sel) { sel = true; continue; }
