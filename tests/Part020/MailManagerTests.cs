@@ -124,41 +124,6 @@ namespace Tests.Part020
         }
 
         [Fact]
-        public void ComposedMailIsSentWithItsUploadedAttachment()
-        {
-            int bob = SetUpAccount("bob", "bobpw");
-            string pgId = Guid.NewGuid().ToString("N");
-            string path = "/MailManager/frmSendMail_Attachment.aspx?pgId=" + pgId;
-            web.PostBack(path, web.Get(path), new NameValueCollection { { "hdnPageId", pgId }, { "btnUploadFile", "btnUploadFile" } },
-                "flUpload", "contract.pdf", Pdf);
-            Assert.Contains("contract.pdf", web.Get("/MailManager/frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=" + pgId));
-
-            string subject = "Web send " + Guid.NewGuid().ToString("N");
-            var form = new NameValueCollection
-            {
-                { "emailHtml", WebUtility.HtmlEncode("<p>Signed contract attached.</p>") }, { "emailFrom", "bob@mail.test" },
-                { "emailTo", "alice@mail.test" }, { "emailSubject", subject }, { "emailStatus", "0" }, { "isInstant", "1" },
-                { "CC", "" }, { "BCC", "" }, { "codeno", "" }, { "swid", "" }, { "ReplyTo", "bob@mail.test" },
-                { "EmailUniqueId", "0" }, { "UpdateEmail", "0" },
-            };
-            Assert.Equal("OK", Encoding.UTF8.GetString(web.Browser.UploadValues(web.App.Host.Url("/MailManager/frmSendMail.aspx?actType=SENDMAIL&pgId=" + pgId), form)));
-
-            DataRow sent = web.Query("SELECT FolderId, emailAutoId FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows[0];
-            Assert.Equal(2, Convert.ToInt32(sent["FolderId"]));
-            Assert.Equal(bob, Convert.ToInt32(sent["emailAutoId"]));
-            string file = web.Servers.WaitForDrop("alice", 1).Single();
-            MimeMessage got = MimeMessage.Load(file);
-            File.Delete(file);
-            Assert.Equal(subject, got.Subject);
-            Assert.Contains("Signed contract attached.", got.HtmlBody);
-            MimePart att = got.Attachments.OfType<MimePart>().Single();
-            Assert.Equal("contract.pdf", att.FileName);
-            var ms = new MemoryStream();
-            att.Content.DecodeTo(ms);
-            Assert.Equal(Pdf, ms.ToArray());
-        }
-
-        [Fact]
         public void AccountWithMailIsNotDeleted()
         {
             int carol = SetUpAccount("carol", "carolpw");

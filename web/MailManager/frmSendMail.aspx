@@ -5,14 +5,16 @@
 function val(id) { return document.getElementById(id).value; }
 // Send: the mail (its text as HTML, encoded as the page reads it back) posted to this page's SENDMAIL, which puts it in
 // the outbox and sends it at once; sent, the page goes where it was opened from (the mailbox when from nowhere).
-function SendMail() {
-    if (val('txtMailTo').replace(/\s/g, '') == '') { alert('Please enter the address to send to'); return false; }
+// isInstant 2 saves it as a draft (Drafts; opened again from the viewer, sType 61, it is saved or sent in its place).
+function SendMail(isInstant) {
+    isInstant = isInstant || 1;
+    if (isInstant == 1 && val('txtMailTo').replace(/\s/g, '') == '') { alert('Please enter the address to send to'); return false; }
     if (val('ddlMailFrom') == '') { alert('No mail account to send from'); return false; }
     var html = document.getElementById('dvContent').innerHTML;
     var p = new URLSearchParams({
         emailHtml: html.replace(/&/g, '&amp;').replace(/\x3c/g, '&lt;').replace(/>/g, '&gt;').replace(/"/g, '&quot;'),
-        emailFrom: val('ddlMailFrom'), emailTo: val('txtMailTo'), emailSubject: val('txtSubject'), emailStatus: '0', isInstant: '1',
-        CC: val('txtCC'), BCC: val('txtBCC'), codeno: val('hdnCodeNo'), swid: val('hdnSwId'), ReplyTo: val('ddlMailReplyTo'),
+        emailFrom: val('ddlMailFrom'), emailTo: addresses('txtMailTo'), emailSubject: val('txtSubject'), emailStatus: '0', isInstant: String(isInstant),
+        CC: addresses('txtCC'), BCC: addresses('txtBCC'), codeno: val('hdnCodeNo'), swid: val('hdnSwId'), ReplyTo: val('ddlMailReplyTo'),
         EmailUniqueId: val('hdnEmailUniqueId'), UpdateEmail: '0', AddressId: val('hdnAddressId') || '0'
     });
     var r = new XMLHttpRequest();
@@ -20,10 +22,56 @@ function SendMail() {
     r.setRequestHeader('Content-Type', 'application/x-www-form-urlencoded');
     r.send(p.toString());
     if (r.responseText != 'OK') { alert(r.responseText); return false; }
-    alert('Mail sent');
+    alert(isInstant == 2 ? 'Draft saved' : 'Mail sent');
     location.href = val('hdnCancelPath') || 'MailBox.aspx';
     return false;
 }
+// A box's addresses without the empty ones (a reply to all of a mail with no Cc, an offered address's trailing comma).
+function addresses(id) { return val(id).split(/[,;]/).map(function (a) { return a.trim(); }).filter(Boolean).join(','); }
+function get(url) { var r = new XMLHttpRequest(); r.open('GET', url + (url.indexOf('?') < 0 ? '?' : '&') + '_=' + new Date().getTime(), false); r.send(); return r.responseText; }
+function esc(s) { return String(s == null ? '' : s).replace(/&/g, '&amp;').replace(/</g, '&lt;').replace(/>/g, '&gt;'); }
+// The mail's attachments (frmSendMail_Attachment.aspx GETATTLIST; Remove: REMATT), listed again after each upload in its frame.
+function showAttachments(json) {
+    var attList; eval(json || get('frmSendMail_Attachment.aspx?actType=GETATTLIST&pgId=' + val('hdnPageId')));
+    document.getElementById('dvAttachments').innerHTML = attList.map(function (a) {
+        return '<span>' + esc(a.filename) + ' (' + esc(a.attFileSizeStr) + ') <a href="#" onclick="return removeAttachment(' + a.unicol + ');">Remove</a></span> ';
+    }).join('');
+}
+function removeAttachment(unicol) { showAttachments(get('frmSendMail_Attachment.aspx?actType=REMATT&unicol=' + unicol + '&pgId=' + val('hdnPageId'))); return false; }
+// The addresses offered as they are typed (frmsendmail_maillist.aspx's sampleTags): those holding the text after the last comma.
+var sampleTags = [];
+function offer(box) {
+    var parts = box.value.split(/[,;]/), last = parts.pop().trim().toLowerCase(), d = document.getElementById('dvOffer');
+    d.innerHTML = '';
+    if (last) sampleTags.filter(function (m) { return m.toLowerCase().indexOf(last) >= 0; }).slice(0, 10).forEach(function (m) {
+        var o = document.createElement('div'); o.textContent = m; o.className = 'offer';
+        o.onmousedown = function () { parts.push(m); box.value = parts.join(',') + ','; d.innerHTML = ''; return false; };
+        d.appendChild(o);
+    });
+}
+// The address book (ContactEmailIDList.aspx) adds the addresses picked there to the box it was opened for.
+function pickAddresses(box) { window.open('ContactEmailIDList.aspx?cType=' + box, 'addresses', 'width=600,height=500'); return false; }
+function addAddresses(box, list) { var b = document.getElementById(box); b.value = addresses(box) + (addresses(box) && list ? ',' : '') + list; }
+// A template (GetAjxData.aspx GETTEMPLATELIST, USETEMPDETAIL): its title as the subject, its text before the mail's, its files attached.
+function loadTemplates() {
+    var ds = JSON.parse(get('GetAjxData.aspx?ReqType=GETTEMPLATELIST')), t = ds[Object.keys(ds)[0]] || [];
+    var sel = document.getElementById('ddlTemplate');
+    t.forEach(function (r) { var o = document.createElement('option'); o.value = r.TempID; o.textContent = r.TmplTitle; sel.appendChild(o); });
+}
+function useTemplate(sel) {
+    if (!sel.value) return;
+    var ds = JSON.parse(get('GetAjxData.aspx?ReqType=USETEMPDETAIL&TEMPID=' + sel.value + '&pgId=' + val('hdnPageId'))), t = ds[Object.keys(ds)[0]][0];
+    document.getElementById('txtSubject').value = t.TmplTitle;
+    var c = document.getElementById('dvContent'); c.innerHTML = (t.TmplBody || '') + c.innerHTML;
+    showAttachments();
+    sel.value = '';
+}
+window.addEventListener('load', function () {
+    document.getElementById('ifmAttach').src = 'frmSendMail_Attachment.aspx?pgId=' + val('hdnPageId');
+    showAttachments();
+    loadTemplates();
+    var s = document.createElement('script'); s.src = 'frmsendmail_maillist.aspx'; s.onload = function () { setData(); }; document.head.appendChild(s);
+});
 </script></head>
 <body>
 <form id="form1" runat="server">
@@ -38,14 +86,19 @@ function SendMail() {
 <table>
 <tr><td>From</td><td><asp:DropDownList ID="ddlMailFrom" runat="server" /></td></tr>
 <tr><td>Reply to</td><td><asp:DropDownList ID="ddlMailReplyTo" runat="server" /></td></tr>
-<tr><td>To</td><td><asp:TextBox ID="txtMailTo" runat="server" /></td></tr>
-<tr><td>Cc</td><td><asp:TextBox ID="txtCC" runat="server" /></td></tr>
-<tr><td>Bcc</td><td><asp:TextBox ID="txtBCC" runat="server" /></td></tr>
+<tr><td><a href="#" id="lnkTo" onclick="return pickAddresses('txtMailTo');">To</a></td><td><asp:TextBox ID="txtMailTo" runat="server" oninput="offer(this);" autocomplete="off" /></td></tr>
+<tr><td><a href="#" id="lnkCc" onclick="return pickAddresses('txtCC');">Cc</a></td><td><asp:TextBox ID="txtCC" runat="server" oninput="offer(this);" autocomplete="off" /></td></tr>
+<tr><td><a href="#" id="lnkBcc" onclick="return pickAddresses('txtBCC');">Bcc</a></td><td><asp:TextBox ID="txtBCC" runat="server" oninput="offer(this);" autocomplete="off" /></td></tr>
 <tr><td>Subject</td><td><asp:TextBox ID="txtSubject" runat="server" /></td></tr>
+<tr><td>Template</td><td><select id="ddlTemplate" onchange="useTemplate(this);"><option value="">(none)</option></select></td></tr>
 </table>
+<div id="dvOffer"></div>
 </asp:Panel>
 <div id="dvContent" runat="server" contenteditable="true" style="border: 1px solid #999; min-height: 12em"></div>
-<input type="button" id="btnSend" value="Send" onclick="return SendMail();" />
+<div id="dvAttachments"></div>
+<iframe id="ifmAttach" style="border: 0; height: 3em; width: 40em"></iframe>
+<input type="button" id="btnSend" value="Send" onclick="return SendMail(1);" />
+<input type="button" id="btnDraft" value="Save draft" onclick="return SendMail(2);" />
 <input type="button" id="btnCancel" value="Cancel" onclick="location.href = val('hdnCancelPath') || 'MailBox.aspx';" />
 </form>
 </body>
