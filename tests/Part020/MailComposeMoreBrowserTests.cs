@@ -123,9 +123,10 @@ namespace Tests.Part020
             Assert.Equal(Pdf, ms.ToArray());
         }
 
-        // A mail saved as a draft is listed in Drafts, opened again from the viewer filled as it was, and sent in its place.
+        // A mail saved as a draft is listed in Drafts, opened again from the viewer filled as it was, and sent in its place;
+        // then, sent, written anew from the viewer.
         [Fact]
-        public void DraftSavedIsOpenedAgainAndSent()
+        public void DraftIsSavedOpenedAgainSentAndWrittenAnew()
         {
             int ivy = Ivy();
             string subject = "Draft " + Guid.NewGuid().ToString("N");
@@ -144,9 +145,17 @@ namespace Tests.Part020
                 Assert.Contains("Half written.", c.Find("#dvContent").Text);
                 c.Click("#btnSend");
                 Assert.Equal("Mail sent", c.Alert(120));
+                Assert.Contains("Half written.", Delivered("bob", subject).HtmlBody);
+                var sent = web.Query("SELECT emailuniqueid, FolderId FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows.Cast<System.Data.DataRow>().Single();
+                Assert.Equal("2", sent["FolderId"].ToString());
+
+                c.Open("/MailManager/frmMailViewer.aspx?mailAutoId=" + sent["emailuniqueid"]);
+                c.Driver.FindElement(By.LinkText("Edit as new")).Click();
+                c.WaitForPage("/MailManager/frmSendMail.aspx");
+                Assert.Equal("bob@mail.test", c.Find("#txtMailTo").GetAttribute("value"));
+                Assert.Equal(subject, c.Find("#txtSubject").GetAttribute("value"));
+                Assert.Contains("Half written.", c.Find("#dvContent").Text);
             }
-            Assert.Contains("Half written.", Delivered("bob", subject).HtmlBody);
-            Assert.Equal("2", web.Query("SELECT FolderId FROM tbl_mail_EmailList WHERE emailSubject = @s", "@s", subject).Rows.Cast<System.Data.DataRow>().Single()[0].ToString());
         }
 
         // A mail that its server refused stays in the outbox with the error; once the account's server answers, the viewer's
