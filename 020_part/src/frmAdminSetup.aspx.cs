@@ -13,7 +13,7 @@ public partial class MailManager_AdminSetup : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["UserLavel"] == null || (Session["UserLavel"].ToString() != "1" && Session["UserId"].ToString() != "1"))
-            Response.Redirect("../MailBox.aspx");
+            Response.Redirect("MailBox.aspx");
 
         dcn = MM.getDcn();
 

@@ -2605,6 +2605,17 @@ CREATE TABLE tbl_mail_AccountUsers (
     UserId int NOT NULL
 )
 GO
+-- The users who use the mail (Mail Setup's ticks, usp_mail_SetupAccounts 21), and the users a user is given (a user's
+-- setup, 32).
+CREATE TABLE tbl_mail_MailUsers (
+    UserId int NOT NULL
+)
+GO
+CREATE TABLE tbl_mail_UserUsers (
+    UserId int NOT NULL,
+    PermittedUserId int NOT NULL
+)
+GO
 CREATE TABLE tbl_mail_EmailList (
     emailuniqueid int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     emailAutoId int NULL,
@@ -2711,14 +2722,37 @@ CREATE PROCEDURE usp_mail_SetupAccounts @QType int, @emailAutoId int = 0, @Email
     @inPort int = NULL, @inSslSupport bit = 0, @outMailServer varchar(200) = NULL, @outPort int = NULL, @outSslSupport bit = 0,
     @IncomingUse bit = 1, @OutgoingUse bit = 1, @ForceDownload bit = 0, @DownloadInterval int = 15, @paraValues varchar(max) = NULL,
     @CatchMail bit = 0, @outEmailUserId varchar(200) = NULL, @outEmailBelvanex varchar(500) = NULL, @outEmailProvider int = NULL,
-    @outEmailApp bit = 0, @UserId int = 0 AS
+    @outEmailApp bit = 0, @UserId int = 0, @paraValues1 varchar(max) = NULL AS
 SET NOCOUNT ON
 IF @QType = 2
     -- the users an account can be given to
-    SELECT userid AS UserId, username AS UserName, FirstName FROM tblUsers WHERE IsActive = 1
+    SELECT userid AS UserId, username AS UserName, FirstName, 0 AS isSelected FROM tblUsers WHERE IsActive = 1
 ELSE IF @QType = 3
-    -- the accounts, for the setup lists
+BEGIN
+    -- the accounts, for the setup lists, and the users (isMailUser: ticked as using the mail, 21)
     SELECT emailAutoId, EmailID, EmailUserId, DisplayName, IncomingUse, OutgoingUse, isVirtual FROM tbl_mail_EmailAccounts
+    SELECT userid AS UserId, ISNULL(FirstName, username) AS Name, username AS UserName,
+        CASE WHEN EXISTS (SELECT 1 FROM tbl_mail_MailUsers m WHERE m.UserId = u.userid) THEN 1 ELSE 0 END AS isMailUser
+    FROM tblUsers u WHERE IsActive = 1 ORDER BY Name
+END
+ELSE IF @QType = 21
+BEGIN
+    -- @paraValues: the users who use the mail, comma separated
+    DELETE FROM tbl_mail_MailUsers
+    INSERT INTO tbl_mail_MailUsers (UserId)
+    SELECT userid FROM tblUsers WHERE CHARINDEX(',' + CAST(userid AS varchar(10)) + ',', ',' + REPLACE(ISNULL(@paraValues, ''), ' ', '') + ',') > 0
+END
+ELSE IF @QType = 32
+BEGIN
+    -- user @UserId's accounts (@paraValues) and users (@paraValues1), comma separated
+    DELETE FROM tbl_mail_AccountUsers WHERE UserId = @UserId
+    INSERT INTO tbl_mail_AccountUsers (emailAutoId, UserId)
+    SELECT emailAutoId, @UserId FROM tbl_mail_EmailAccounts
+    WHERE CHARINDEX(',' + CAST(emailAutoId AS varchar(10)) + ',', ',' + REPLACE(ISNULL(@paraValues, ''), ' ', '') + ',') > 0
+    DELETE FROM tbl_mail_UserUsers WHERE UserId = @UserId
+    INSERT INTO tbl_mail_UserUsers (UserId, PermittedUserId)
+    SELECT @UserId, userid FROM tblUsers WHERE CHARINDEX(',' + CAST(userid AS varchar(10)) + ',', ',' + REPLACE(ISNULL(@paraValues1, ''), ' ', '') + ',') > 0
+END
 ELSE IF @QType = 4
     -- the users, for the user setup list
     SELECT userid AS UserId, ISNULL(FirstName, username) AS Name, username AS UserName, UserLevel FROM tblUsers WHERE IsActive = 1
@@ -2728,7 +2762,9 @@ BEGIN
     SELECT a.emailAutoId, a.EmailID, a.DisplayName,
         CASE WHEN EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId) THEN 1 ELSE 0 END AS isSelected
     FROM tbl_mail_EmailAccounts a ORDER BY a.EmailID
-    SELECT userid AS UserId, ISNULL(FirstName, username) AS Name, UserLevel FROM tblUsers WHERE IsActive = 1 AND userid <> @UserId
+    SELECT userid AS UserId, ISNULL(FirstName, username) AS Name, UserLevel,
+        CASE WHEN EXISTS (SELECT 1 FROM tbl_mail_UserUsers p WHERE p.UserId = @UserId AND p.PermittedUserId = u.userid) THEN 1 ELSE 0 END AS isSelected
+    FROM tblUsers u WHERE IsActive = 1 AND userid <> @UserId
     SELECT ISNULL(FirstName, username) AS Name, username AS UserName, email AS Email, UserLevel FROM tblUsers WHERE userid = @UserId
 END
 ELSE IF @QType = 5
@@ -2745,7 +2781,10 @@ END
 ELSE IF @QType = 11
 BEGIN
     SELECT * FROM tbl_mail_EmailAccounts WHERE emailAutoId = @emailAutoId
-    SELECT UserId FROM tbl_mail_AccountUsers WHERE emailAutoId = @emailAutoId
+    -- the users, isSelected: those allowed to use the account
+    SELECT userid AS UserId, username AS UserName, FirstName,
+        CASE WHEN EXISTS (SELECT 1 FROM tbl_mail_AccountUsers a WHERE a.emailAutoId = @emailAutoId AND a.UserId = u.userid) THEN 1 ELSE 0 END AS isSelected
+    FROM tblUsers u WHERE IsActive = 1
 END
 ELSE IF @QType = 12
 BEGIN

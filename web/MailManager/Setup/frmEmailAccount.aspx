@@ -1,12 +1,14 @@
 <%@ Page Language="C#" Inherits="MailManager_Setup_frmEmailAccount" %>
 <html>
-<head runat="server"><title></title></head>
+<head runat="server"><title></title>
+<script type="text/javascript" src="MailSetup.js"></script>
+</head>
 <body>
 <form id="form1" runat="server">
 <asp:Label ID="lblHead" runat="server" />
 <asp:Label ID="lblResult" runat="server" />
 <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
-<asp:HyperLink ID="hlnkSign" runat="server" />
+<asp:HyperLink ID="hlnkSign" runat="server" Text="Signature" Visible="false" />
 <asp:TextBox ID="txtEmailID" runat="server" />
 <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtEmailID" ErrorMessage="E-mail ID required" />
 <asp:RegularExpressionValidator ID="RegularExpressionValidator1" runat="server" ControlToValidate="txtEmailID" ErrorMessage="Invalid E-mail ID" ValidationExpression="\S+@\S+" />
@@ -33,12 +35,12 @@
 <asp:TextBox ID="txtOutPort" runat="server" />
 <asp:RequiredFieldValidator ID="RequiredFieldValidator6" runat="server" ControlToValidate="txtOutPort" ErrorMessage="Outgoing port required" />
 <asp:CheckBox ID="chkOutSSL" runat="server" />
-<asp:Repeater ID="rptList" runat="server" />
 <asp:HiddenField ID="hdnUserId" runat="server" />
-<div id="dvUserList" runat="server"></div>
+<div id="dvUserList" runat="server"><asp:Repeater ID="rptList" runat="server"><ItemTemplate><div><label><input type="checkbox" name="chkUser" value="<%# Eval("UserId") %>" <%# Convert.ToInt32(Eval("isSelected")) == 1 ? "checked=\"checked\"" : "" %> />
+<%# Eval("FirstName") %> (<%# Eval("UserName") %>)</label></div></ItemTemplate></asp:Repeater></div>
 <asp:HiddenField ID="hdnView" runat="server" />
-<asp:HyperLink ID="hlnkCopy" runat="server" />
-<asp:Button ID="btnOk" runat="server" Text="OK" OnClick="btnOk_Click" />
+<asp:HyperLink ID="hlnkCopy" runat="server" Text="Copy" Visible="false" />
+<asp:Button ID="btnOk" runat="server" Text="OK" OnClientClick="setUsers();" OnClick="btnOk_Click" />
 <asp:Button ID="btnCancel" runat="server" Text="Cancel" />
 <asp:Button ID="btnDelete" runat="server" Text="Delete" OnClick="btnDelete_Click" />
 </form>
