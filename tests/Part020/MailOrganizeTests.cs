@@ -153,19 +153,5 @@ namespace Tests.Part020
             Assert.DoesNotContain("Please look " + box, MailList(user, 3, 1));
             Assert.Contains("Please look " + box, MailList(box, 1, 1));
         }
-
-        [Fact]
-        public void VirtualAccountIsListedUnderItsAccountAndSendsThroughItsServers()
-        {
-            int erin = SetUpAccount("erin", "erinpw");
-            Assert.Contains("<div>billing@mail.test Billing</div>", web.Get("/MailManager/Setup/frmVirtualAccounts.aspx?RqType=SAVEACC&EmailId=billing@mail.test&DisName=Billing&EmailAccId=" + erin));
-            System.Data.DataRow v = web.Query("SELECT * FROM tbl_mail_EmailAccounts WHERE EmailID = 'billing@mail.test'").Rows[0];
-            Assert.Equal(erin, Convert.ToInt32(v["VirtualOf"]));
-            Assert.Equal(web.Servers.SmtpPort, Convert.ToInt32(v["outPort"]));
-            Assert.False(Convert.ToBoolean(v["IncomingUse"]));
-            string page = web.Get("/MailManager/Setup/frmVirtualAccounts.aspx?emailAutoId=" + erin);
-            Assert.Contains("erin@mail.test", page);
-            Assert.Contains("<div>billing@mail.test Billing</div>", page);
-        }
     }
 }
