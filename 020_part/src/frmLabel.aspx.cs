@@ -56,6 +56,7 @@ public partial class MailManager_Setup_frmLabel : System.Web.UI.Page
         if (Convert.ToInt16(Session["UserLavel"]) == 2)
         {
             rblstLabelType.Items[0].Enabled = false;
+            rblstLabelType.Items[0].Attributes["disabled"] = "disabled"; // Mono's RadioButtonList draws no item disabled by its Enabled
             rblstLabelType.Items[0].Selected = false;
         }
     }

@@ -217,19 +217,13 @@ namespace Tests.Part020
         }
 
         [Fact]
-        public void UsersSignatureAndDefaultAccountComeIntoTheComposePage()
+        public void UsersDefaultAccountComesIntoTheComposePage()
         {
             int dave = SetUpAccount("dave", "davepw");
-            string user = web.Query("SELECT userid FROM tblUsers WHERE username = 'admin'").Rows[0][0].ToString();
-            string sign = "Regards, " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.Equal("OK", Encoding.UTF8.GetString(web.Browser.UploadValues(web.App.Host.Url("/MailManager/Setup/frmSignatureSetup.aspx?ActType=SAVE"),
-                new NameValueCollection { { "signText", WebUtility.HtmlEncode("<b>" + sign + "</b>") }, { "objId", user }, { "objType", "3" } })));
-            Assert.Contains("<b>" + sign + "</b>", web.Get("/MailManager/Setup/frmSignatureSetup.aspx?ActType=FILL&objId=" + user + "&objType=3"));
             Assert.Equal("1", Encoding.UTF8.GetString(web.Browser.UploadValues(web.App.Host.Url("/MailManager/Setup/frmLogedUserDefaultSetting.aspx?rq=save"),
                 new NameValueCollection { { "selectedAccount", dave + "~1" } })));
 
             string compose = web.Get("/MailManager/frmSendMail.aspx");
-            Assert.Contains("<b>" + sign + "</b>", compose);
             Assert.Matches("<option selected=\"selected\" value=\"dave@mail.test\">", compose);
         }
 

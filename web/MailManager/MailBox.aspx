@@ -11,12 +11,12 @@
 <ul>
 <li><a id="lnkCompose" href="frmSendMail.aspx">Compose</a></li>
 <li><a href="AddressBook.aspx">Address Book</a></li>
-<li><a href="Setup/frmSignatureSetup.aspx">Signature</a></li>
+<li><a href="Setup/frmSignatureSetup.aspx?ActType=FILL&amp;objId=<%= Session["UserId"] %>&amp;objType=3">Signature</a></li>
 <li><a href="Setup/frmLabel.aspx">Labels</a></li>
 <li id="liSetup" runat="server"><a href="AdminSetup.aspx">Mail Setup</a></li>
 <li id="liSetup1" runat="server"><a href="Setup/frmUserAccount.aspx">Users</a></li>
 <li id="liEmailSetup" runat="server"><a href="Setup/frmEmailAccount.aspx">Mail Accounts</a></li>
-<li id="liEmailSetup1" runat="server"><a href="Setup/frmVirtualAccounts.aspx">Virtual Accounts</a></li>
+<li id="liEmailSetup1" runat="server"><a href="AdminSetup.aspx" onclick="if (current &amp;&amp; current[1] == 1) this.href = 'Setup/frmVirtualAccounts.aspx?emailAutoId=' + current[0];">Virtual Accounts</a></li>
 <li><a href="#" onclick="return exitMail();">Exit</a></li>
 </ul>
 <ul id="folders"></ul>
