@@ -3144,6 +3144,23 @@ BEGIN
     SELECT COUNT(*) AS TotalContact FROM #book
     DROP TABLE #book
 END
+ELSE IF @QryTyp = 20
+BEGIN
+    -- a page of the address book: @NoOfRow2Disp contacts after the first @NoOfRecDis (of a group when @GroupID > 0) that the
+    -- user may see, those whose name (@FilterBy Name) or e-mail id (EmailID) holds @FilterRec; and their count
+    SELECT a.AddressID, a.Name, a.DisplayName, a.MobileNo, a.PhoneNo,
+        (SELECT TOP 1 e.EmailID FROM tbl_mail_AddressEmail e WHERE e.AddressID = a.AddressID ORDER BY e.IsDefault DESC) AS EmailID
+    INTO #found FROM tbl_mail_Address a
+    WHERE (@GroupID <= 0 OR a.AddressID IN (SELECT AddressID FROM tbl_mail_GroupMember WHERE GroupID = @GroupID))
+        AND (a.ShareType = 2 OR a.ParentUsrID = @UserID OR ',' + ISNULL(a.UserIDs, '') + ',' LIKE '%,' + CAST(@UserID AS varchar(20)) + ',%')
+    DELETE FROM #found WHERE ISNULL(@FilterRec, '') <> ''
+        AND ISNULL(CASE WHEN @FilterBy = 'EmailID' THEN EmailID ELSE Name END, '') NOT LIKE '%' + @FilterRec + '%'
+    SELECT AddressID, Name, DisplayName, MobileNo, PhoneNo, EmailID
+    FROM (SELECT ROW_NUMBER() OVER (ORDER BY Name, AddressID) AS RowNo, * FROM #found) p
+    WHERE RowNo > @NoOfRecDis AND (@NoOfRow2Disp = 0 OR RowNo <= @NoOfRecDis + @NoOfRow2Disp) ORDER BY RowNo
+    SELECT COUNT(*) AS TotalContact FROM #found
+    DROP TABLE #found
+END
 ELSE IF @QryTyp = 12
     -- the contacts' e-mail addresses (those the user may see; every one for the administrator, @UserID 0)
     SELECT e.EmailID, ISNULL(e.DispalyEmailNm, a.DisplayName) AS DisplayEmailNm FROM tbl_mail_AddressEmail e

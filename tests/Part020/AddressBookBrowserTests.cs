@@ -1,0 +1,72 @@
+using System;
+using OpenQA.Selenium;
+using Xunit;
+
+namespace Tests.Part020
+{
+    public partial class MailManagerTests
+    {
+        // From the login to the mailbox and on by its menu's link.
+        Chromium OpenFromMailbox(string link, string page)
+        {
+            var c = new Chromium(web.App.Host.Address);
+            c.SignIn();
+            c.Module("Mail");
+            c.WaitForPage("/MailManager/MailBox.aspx");
+            c.Driver.FindElement(By.LinkText(link)).Click();
+            c.WaitForPage(page);
+            return c;
+        }
+
+        string Listed(Chromium c, string table, string text, bool shown = true)
+        {
+            return c.Wait(() => c.Find(table).Text.Contains(text) == shown ? c.Find(table).Text : null);
+        }
+
+        // The address book: a contact with no name, then one with no e-mail id refused; two contacts added, one changed
+        // (name and e-mail id), both listed (searched, and in the whole book), and one deleted.
+        [Fact]
+        public void ContactsAreAddedEditedListedAndDeletedInTheAddressBook()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (Chromium c = OpenFromMailbox("Address Book", "/MailManager/AddressBook.aspx"))
+            {
+                foreach (string name in new[] { "Asha" + tag, "Ravi" + tag })
+                {
+                    c.Click("#lnkNewContact");
+                    c.WaitForPage("/MailManager/AddNewContactGroup.aspx");
+                    c.Click("#btnSave");
+                    Assert.Equal("Enter Name", c.Alert());
+                    c.Type("#txtName", name);
+                    c.Click("#btnSave");
+                    Assert.Equal("Enter E-mail ID", c.Alert());
+                    c.Type("#txtEmailID", name + "@mail.test");
+                    c.Type("#txtMobileNo", "98200");
+                    c.Click("#btnSave");
+                    Assert.Equal("Contact Saved", c.Alert());
+                    c.WaitForPage("/MailManager/AddressBookNew.aspx");
+                }
+                c.Driver.FindElement(By.LinkText("Asha" + tag)).Click();
+                c.WaitForPage("/MailManager/AddNewContactGroup.aspx");
+                c.Wait(() => c.Find("#txtEmailID").GetAttribute("value") == "Asha" + tag + "@mail.test");
+                c.Type("#txtName", "Asha K" + tag);
+                c.Type("#txtEmailID", "asha.k" + tag + "@mail.test");
+                c.Click("#btnSave");
+                Assert.Equal("Contact Saved", c.Alert());
+                c.WaitForPage("/MailManager/AddressBookNew.aspx");
+
+                c.Type("#txtFilter", tag);
+                c.Click("#btnSearch");
+                string list = Listed(c, "#contacts", "Ravi" + tag);
+                Assert.Contains("Asha K" + tag + " asha.k" + tag + "@mail.test 98200", list);
+                Assert.DoesNotContain("Asha" + tag, list);
+                c.Driver.FindElement(By.XPath("//tr[td/a[text()='Ravi" + tag + "']]//a[text()='Delete']")).Click();
+                Assert.Equal("Delete the contact?", c.Alert());
+                Listed(c, "#contacts", "Ravi" + tag, false);
+
+                c.Open("/MailManager/AddressBook.aspx");
+                Assert.DoesNotContain("Ravi" + tag, Listed(c, "#contacts", "Asha K" + tag));
+            }
+        }
+    }
+}
