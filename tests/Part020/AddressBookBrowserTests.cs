@@ -68,5 +68,31 @@ namespace Tests.Part020
                 Assert.DoesNotContain("Ravi" + tag, Listed(c, "#contacts", "Asha K" + tag));
             }
         }
+
+        // The groups: a group made, listed, and deleted on the Delete a group page, which says so.
+        [Fact]
+        public void GroupIsMadeListedAndDeleted()
+        {
+            string group = "Clients" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (Chromium c = OpenFromMailbox("Address Book", "/MailManager/AddressBook.aspx"))
+            {
+                c.Click("#lnkGroups");
+                c.WaitForPage("/MailManager/AddressBookNew.aspx");
+                c.Type("#txtGrpName", group);
+                c.Type("#txtDsplGrpName", group + " (display)");
+                c.ClickAndWait("#BtnGrpSave");
+                Listed(c, "#groups", group + " " + group + " (display)");
+
+                c.Click("#lnkDeleteGroup");
+                c.WaitForPage("/MailManager/DeleteGroup.aspx");
+                c.Select("#cmbGroup", group);
+                c.Click("#BtnDelete");
+                Assert.Equal("Group Deleted Successfully", c.Alert());
+                c.Wait(() => !c.Find("#cmbGroup").Text.Contains(group));
+                c.Driver.FindElement(By.LinkText("Groups")).Click();
+                c.WaitForPage("/MailManager/AddressBookNew.aspx");
+                Assert.DoesNotContain(group, Listed(c, "#groups", "Display name"));
+            }
+        }
     }
 }
