@@ -94,5 +94,28 @@ namespace Tests.Part020
                 Assert.DoesNotContain(group, Listed(c, "#groups", "Display name"));
             }
         }
+
+        // The templates, from the mailbox's menu: one with no title refused; one written, listed, opened and deleted.
+        [Fact]
+        public void TemplateIsWrittenListedAndDeleted()
+        {
+            string title = "Reminder " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (Chromium c = OpenFromMailbox("Templates", "/MailManager/CreateTemplate.aspx"))
+            {
+                c.Find("#dvContent").SendKeys("Your return is due this week.");
+                c.Click("#btnCreate");
+                Assert.Equal("Enter Title First", c.Alert());
+                c.Type("#txtSubject", title);
+                c.Find("#dvContent").SendKeys("Your return is due this week.");
+                c.Click("#btnCreate");
+                Assert.Equal("Save Successfully", c.Alert());
+                c.Wait(() => c.Driver.FindElement(By.LinkText(title))).Click();
+                c.Wait(() => c.Find("#dvContent").Text == "Your return is due this week.");
+                c.Click("#lnkDelete");
+                Assert.Equal("Delete the template?", c.Alert());
+                c.Wait(() => !c.Find("#templates").Text.Contains(title));
+            }
+            Assert.Equal(0, web.Query("SELECT TempID FROM tbl_mail_Template WHERE TmplTitle = @t", "@t", title).Rows.Count);
+        }
     }
 }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Part020
 {
-    /// <summary>020's jobs on the mailbox through the host: filters, templates, folders, deleting and sharing mails,
+    /// <summary>020's jobs on the mailbox through the host: filters, folders, deleting and sharing mails,
     /// virtual accounts.</summary>
     public partial class MailManagerTests
     {
@@ -79,26 +79,6 @@ namespace Tests.Part020
             list = FilteredList(box, "", "rows", "[{\"ItemId\":1,\"SubItemId\":2,\"FilterValue\":\"office\"}]");
             Assert.DoesNotContain("\"Notice\"", list);
             Assert.Contains("totalMails=2", list);
-        }
-
-        [Fact]
-        public void SavedTemplateIsListedAndUsedUntilDeleted()
-        {
-            string title = "Reminder " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string path = "/MailManager/CreateTemplate.aspx?RqType=OPEN";
-            string page = web.PostBack(path, web.Get(path), new NameValueCollection
-            {
-                { "txtSubject", title }, { "hdnContent", "Your return is due this week." }, { "hdnTemplID", "" }, { "hdnUserList", "" },
-                { "rdAll", "rdAll" }, { "btnCreate", "Save" },
-            });
-            Assert.Contains("alert('Save Successfully')", page);
-
-            Match m = Regex.Match(Ajax("ReqType=GETTEMPLATELIST"), "\"TempID\":(\\d+),\"TmplTitle\":\"" + title + "\"");
-            Assert.True(m.Success);
-            Assert.Contains("Your return is due this week.", Ajax("ReqType=USETEMPDETAIL&TEMPID=" + m.Groups[1].Value + "&pgId=" + Guid.NewGuid().ToString("N")));
-
-            Assert.Equal("OK", Ajax("ReqType=DELTEMP&TempID=" + m.Groups[1].Value));
-            Assert.DoesNotContain(title, Ajax("ReqType=GETTEMPLATELIST"));
         }
 
         [Fact]

@@ -11,6 +11,7 @@
 <ul>
 <li><a id="lnkCompose" href="frmSendMail.aspx">Compose</a></li>
 <li><a href="AddressBook.aspx">Address Book</a></li>
+<li><a href="CreateTemplate.aspx?RqType=OPEN">Templates</a></li>
 <li><a href="Setup/frmSignatureSetup.aspx">Signature</a></li>
 <li><a href="Setup/frmLabel.aspx">Labels</a></li>
 <li id="liSetup" runat="server"><a href="AdminSetup.aspx">Mail Setup</a></li>
