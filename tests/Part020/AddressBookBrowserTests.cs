@@ -69,7 +69,7 @@ namespace Tests.Part020
             }
         }
 
-        // The groups: a group made, listed, and deleted on the Delete a group page, which says so.
+        // The groups: a group made, listed, a contact put in it, and the group deleted on the Delete a group page, which says so.
         [Fact]
         public void GroupIsMadeListedAndDeleted()
         {
@@ -82,6 +82,20 @@ namespace Tests.Part020
                 c.Type("#txtDsplGrpName", group + " (display)");
                 c.ClickAndWait("#BtnGrpSave");
                 Listed(c, "#groups", group + " " + group + " (display)");
+                // a contact put in the group, which its page shows ticked when opened again
+                c.Click("#lnkNewContact");
+                c.WaitForPage("/MailManager/AddNewContactGroup.aspx");
+                c.Type("#txtName", "Member" + group);
+                c.Type("#txtEmailID", "member" + group + "@mail.test");
+                c.Driver.FindElement(By.XPath("//label[text()='" + group + "']")).Click();
+                c.Click("#btnSave");
+                Assert.Equal("Contact Saved", c.Alert());
+                c.WaitForPage("/MailManager/AddressBookNew.aspx");
+                c.Wait(() => c.Driver.FindElement(By.LinkText("Member" + group))).Click();
+                c.WaitForPage("/MailManager/AddNewContactGroup.aspx");
+                c.Wait(() => c.Driver.FindElement(By.XPath("//label[text()='" + group + "']/preceding-sibling::input")).Selected);
+                c.Click("#btnCancel");
+                c.WaitForPage("/MailManager/AddressBookNew.aspx");
 
                 c.Click("#lnkDeleteGroup");
                 c.WaitForPage("/MailManager/DeleteGroup.aspx");
