@@ -69,7 +69,8 @@ namespace Tests.Part020
             }
         }
 
-        // The groups: a group made, listed, a contact put in it, and the group deleted on the Delete a group page, which says so.
+        // The groups: a group made, one of the same name refused, the first listed and renamed, a contact put in it, and
+        // the group deleted on the Delete a group page, which says so.
         [Fact]
         public void GroupIsMadeListedAndDeleted()
         {
@@ -78,7 +79,24 @@ namespace Tests.Part020
             {
                 c.Click("#lnkGroups");
                 c.WaitForPage("/MailManager/AddressBookNew.aspx");
-                c.Type("#txtGrpName", group);
+                Action newGroup = () =>
+                {
+                    c.Click("#btnNewGroup");
+                    c.WaitForPage("/MailManager/AddNewContactGroup.aspx");
+                    c.Type("#txtNewGroup", group);
+                    c.Type("#txtNewGroupDisplay", group);
+                    c.Click("#btnSaveGroup");
+                };
+                newGroup();
+                c.WaitForPage("/MailManager/AddressBookNew.aspx");
+                // a group of the same name refused
+                newGroup();
+                Assert.Equal("Duplicate Group Name", c.Alert());
+                c.Click("#btnCancelGroup");
+                c.WaitForPage("/MailManager/AddressBookNew.aspx");
+                // renamed from the list
+                c.Wait(() => c.Driver.FindElement(By.LinkText(group))).Click();
+                c.Wait(() => c.Find("#txtGrpName").GetAttribute("value") == group);
                 c.Type("#txtDsplGrpName", group + " (display)");
                 c.ClickAndWait("#BtnGrpSave");
                 Listed(c, "#groups", group + " " + group + " (display)");

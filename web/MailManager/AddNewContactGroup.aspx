@@ -29,7 +29,11 @@
 <input type="button" id="btnSave" value="Save" onclick="return saveContact();" />
 <input type="button" id="btnCancel" value="Cancel" onclick="location.href = 'AddressBookNew.aspx';" />
 </div>
-<div id="dvCrtGroup" runat="server" style="display: none"></div>
+<div id="dvCrtGroup" runat="server" style="display: none">
+Group <input type="text" id="txtNewGroup" /> Display name <input type="text" id="txtNewGroupDisplay" />
+<input type="button" id="btnSaveGroup" value="Save group" onclick="return createGroup();" />
+<input type="button" id="btnCancelGroup" value="Cancel" onclick="location.href = 'AddressBookNew.aspx?Action=Group';" />
+</div>
 </form>
 </body>
 </html>

@@ -90,3 +90,13 @@ function editGroup(groupId) {
     });
     return false;
 }
+// A new group (AddNewContactGroup.aspx?Action=2): refused when another group has its name or display name (CHKGRPMST,
+// whose answer comes before the page's markup), else made (CGRPMST); then the groups are listed.
+function createGroup() {
+    var q = arg('GroupName', 'txtNewGroup') + arg('DisplayName', 'txtNewGroupDisplay');
+    var err = get('GetAjxData.aspx?ReqType=CHKGRPMST' + q).split('<')[0].trim();
+    if (err != '') { alert(err); return false; }
+    get('GetAjxData.aspx?ReqType=CGRPMST' + q);
+    location.href = 'AddressBookNew.aspx?Action=Group';
+    return false;
+}

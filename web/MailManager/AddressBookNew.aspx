@@ -26,7 +26,7 @@ Group <asp:TextBox ID="txtGrpName" runat="server" />
 Display name <asp:TextBox ID="txtDsplGrpName" runat="server" />
 Icon <asp:FileUpload ID="FlGrpUpload" runat="server" />
 <asp:Button ID="BtnGrpSave" runat="server" Text="Save group" OnClick="BtnGrpSave_Click" />
-<input type="button" id="btnNewGroup" value="New group" onclick="location.href = 'AddressBookNew.aspx?Action=Group';" />
+<input type="button" id="btnNewGroup" value="New group" onclick="location.href = 'AddNewContactGroup.aspx?Action=2';" />
 </div>
 </form>
 </body>
