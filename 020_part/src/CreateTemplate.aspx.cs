@@ -97,7 +97,7 @@ public partial class MailManager_CreateTemplate : System.Web.UI.Page
                 DataTable dt = dv8.ToTable();
                 dt.TableName = "TblAttchment";
 
-                string Direc = MapPath(@"MailEmls\EmlTemplate") + @"\" + newTemplateID;
+                string Direc = Path.Combine(MapPath("MailEmls/EmlTemplate"), newTemplateID);
                 if (!Directory.Exists(Direc))
                 {
                     Directory.CreateDirectory(Direc);
@@ -106,13 +106,13 @@ public partial class MailManager_CreateTemplate : System.Web.UI.Page
                 {
                     DataRow dr = dt.Rows[i];
                     string FileName = dr["attguid"].ToString() + ".fl";
-                    string OldFile = MapPath("..//" + dr["filePath"].ToString()) + @"\" + FileName;
-                    string NewFile = Direc + @"\" + FileName;
+                    string OldFile = Path.Combine(MapPath("../" + dr["filePath"].ToString()), FileName);
+                    string NewFile = Path.Combine(Direc, FileName);
                     if (File.Exists(OldFile))
                     {
                         File.Move(OldFile, NewFile);
                     }
-                    dr["filePath"] = @"MailManager\MailEmls\EmlTemplate\" + newTemplateID;
+                    dr["filePath"] = "MailManager/MailEmls/EmlTemplate/" + newTemplateID;
                 }
                 dt.AcceptChanges();
 

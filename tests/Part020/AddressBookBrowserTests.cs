@@ -1,4 +1,7 @@
 using System;
+using System.Data;
+using System.IO;
+using System.Linq;
 using OpenQA.Selenium;
 using Xunit;
 
@@ -127,7 +130,8 @@ namespace Tests.Part020
             }
         }
 
-        // The templates, from the mailbox's menu: one with no title refused; one written, listed, opened and deleted.
+        // The templates, from the mailbox's menu: one with no title refused; one written with two files attached and one
+        // removed, listed, opened with its file, and deleted.
         [Fact]
         public void TemplateIsWrittenListedAndDeleted()
         {
@@ -139,10 +143,25 @@ namespace Tests.Part020
                 Assert.Equal("Enter Title First", c.Alert());
                 c.Type("#txtSubject", title);
                 c.Find("#dvContent").SendKeys("Your return is due this week.");
+                // two files attached, one removed again
+                Directory.CreateDirectory(c.Downloads);
+                foreach (string name in new[] { "notice.txt", "draft.txt" })
+                {
+                    string file = Path.Combine(c.Downloads, name);
+                    File.WriteAllText(file, name);
+                    c.Find("#fileAtch").SendKeys(file);
+                    c.Click("#btnAttachments");
+                    c.Wait(() => c.Find("#dvAtchFileList").Text.Contains(name));
+                }
+                c.Driver.FindElement(By.XPath("//div[@id='dvAtchFileList']//li[contains(., 'draft.txt')]/a")).Click();
+                c.Wait(() => !c.Find("#dvAtchFileList").Text.Contains("draft.txt"));
                 c.Click("#btnCreate");
                 Assert.Equal("Save Successfully", c.Alert());
+                DataRow kept = web.Query("SELECT t.TempID, a.attGuId FROM tbl_mail_Template t INNER JOIN tbl_mail_TemplateAttachments a ON a.TempID = t.TempID "
+                    + "WHERE t.TmplTitle = @t", "@t", title).Rows.Cast<DataRow>().Single();
+                Assert.Equal("notice.txt", File.ReadAllText(Path.Combine(web.App.Host.Root, "MailManager", "MailEmls", "EmlTemplate", kept[0].ToString(), kept[1] + ".fl")));
                 c.Wait(() => c.Driver.FindElement(By.LinkText(title))).Click();
-                c.Wait(() => c.Find("#dvContent").Text == "Your return is due this week.");
+                c.Wait(() => c.Find("#dvContent").Text == "Your return is due this week." && c.Find("#dvAtchFileList").Text.Contains("notice.txt"));
                 c.Click("#lnkDelete");
                 Assert.Equal("Delete the template?", c.Alert());
                 c.Wait(() => !c.Find("#templates").Text.Contains(title));

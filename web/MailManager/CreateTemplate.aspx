@@ -12,16 +12,45 @@ function RunOnPageLoad() {
         html += '<li><a href="#" onclick="return openTemplate(' + t.TempID + ');">' + esc(t.TmplTitle) + '</a></li>';
     });
     el('templates').innerHTML = html;
+    if (el('hdnpgId').value == '') el('hdnpgId').value = 'tmpl' + new Date().getTime();
+    listAtch();
 }
 // The template in the boxes (GETTEMPDETAIL; its attachments put on the page pgId), to change (Create), use or delete it.
 function openTemplate(id) {
     var t = JSON.parse(get('GetAjxData.aspx?ReqType=GETTEMPDETAIL&TEMPID=' + id + '&pgId=' + encodeURIComponent(el('hdnpgId').value))).Table0[0];
     el('hdnTemplID').value = id; el('txtSubject').value = t.TmplTitle; el('dvContent').innerHTML = t.TmplBody || '';
     el('btnCancel').value = 'Cancel';
+    listAtch();
     return false;
 }
 function newTemplate() {
-    el('hdnTemplID').value = el('txtSubject').value = el('dvContent').innerHTML = el('btnCancel').value = '';
+    el('hdnTemplID').value = el('txtSubject').value = el('dvContent').innerHTML = el('btnCancel').value = el('hdnpgId').value = '';
+    RunOnPageLoad();
+    return false;
+}
+// The template's attachments: the file chosen is uploaded by Attachments (UPLOADATCH, to the page's pgId) and the list shown (ATCHLIST,
+// before the page's markup: name|guid|type|row|pgId, ~ between files), each with its Remove (REMOVEATCH).
+function uploadAtch() {
+    if (el('fileAtch').files.length == 0) { alert('Choose a file'); return false; }
+    var f = new FormData(), r = new XMLHttpRequest();
+    f.append('file', el('fileAtch').files[0]);
+    r.open('POST', 'GetAjxData.aspx?ReqType=UPLOADATCH&pgId=' + encodeURIComponent(el('hdnpgId').value), false);
+    r.send(f);
+    el('fileAtch').value = '';
+    listAtch();
+    return false;
+}
+function listAtch() {
+    var html = '', list = get('GetAjxData.aspx?ReqType=ATCHLIST&pgid=' + encodeURIComponent(el('hdnpgId').value)).split('<')[0].trim();
+    list.split('~').filter(function (a) { return a != ''; }).forEach(function (a) {
+        a = a.split('|');
+        html += '<li>' + esc(a[0]) + ' <a href="#" onclick="return removeAtch(\'' + a[1] + '\');">Remove</a></li>';
+    });
+    el('dvAtchFileList').innerHTML = '<ul>' + html + '</ul>';
+}
+function removeAtch(guid) {
+    get('GetAjxData.aspx?ReqType=REMOVEATCH&pgid=' + encodeURIComponent(el('hdnpgId').value) + '&AtchID=' + guid);
+    listAtch();
     return false;
 }
 function deleteTemplate() {
@@ -30,7 +59,6 @@ function deleteTemplate() {
     var r = get('GetAjxData.aspx?ReqType=DELTEMP&TempID=' + el('hdnTemplID').value);
     if (r != 'OK') alert(r);
     newTemplate();
-    RunOnPageLoad();
     return false;
 }
 // Use (RqType=USE, opened by the compose page with its pgId): the template's title and text put in that page's subject and
@@ -66,7 +94,7 @@ function saveTemplate() { el('hdnContent').value = el('dvContent').innerHTML; re
 <tr><td>Text</td><td><div id="dvContent" runat="server" contenteditable="true" style="border: 1px solid #999; min-height: 12em"></div></td></tr>
 </table>
 <div id="dvAtchFileList" runat="server"></div>
-<asp:Button ID="btnAttachments" runat="server" Text="Attachments" style="display: none" />
+<input type="file" id="fileAtch" /> <asp:Button ID="btnAttachments" runat="server" Text="Attachments" OnClientClick="return uploadAtch();" />
 <table id="tblShare" runat="server"><tr><td>Seen by <asp:RadioButton ID="rdAll" runat="server" GroupName="share" Text="Every user" Checked="true" />
 <asp:RadioButton ID="rdNone" runat="server" GroupName="share" Text="Me" /></td></tr></table>
 <ul>
