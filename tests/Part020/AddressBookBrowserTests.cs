@@ -9,8 +9,8 @@ namespace Tests.Part020
 {
     public partial class MailManagerTests
     {
-        // From the login to the mailbox and on by its menu's link.
-        Chromium OpenFromMailbox(string link, string page)
+        // From the login to the mailbox and on by its menu's link (the address book's and the templates' pages).
+        Chromium BookPageFromMailbox(string link, string page)
         {
             var c = new Chromium(web.App.Host.Address);
             c.SignIn();
@@ -21,7 +21,8 @@ namespace Tests.Part020
             return c;
         }
 
-        string Listed(Chromium c, string table, string text, bool shown = true)
+        // The table's text once it shows (or no longer shows) the text.
+        string BookTableText(Chromium c, string table, string text, bool shown = true)
         {
             return c.Wait(() => c.Find(table).Text.Contains(text) == shown ? c.Find(table).Text : null);
         }
@@ -32,7 +33,7 @@ namespace Tests.Part020
         public void ContactsAreAddedEditedListedAndDeletedInTheAddressBook()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (Chromium c = OpenFromMailbox("Address Book", "/MailManager/AddressBook.aspx"))
+            using (Chromium c = BookPageFromMailbox("Address Book", "/MailManager/AddressBook.aspx"))
             {
                 foreach (string name in new[] { "Asha" + tag, "Ravi" + tag })
                 {
@@ -60,15 +61,15 @@ namespace Tests.Part020
 
                 c.Type("#txtFilter", tag);
                 c.Click("#btnSearch");
-                string list = Listed(c, "#contacts", "Ravi" + tag);
+                string list = BookTableText(c, "#contacts", "Ravi" + tag);
                 Assert.Contains("Asha K" + tag + " asha.k" + tag + "@mail.test 98200", list);
                 Assert.DoesNotContain("Asha" + tag, list);
                 c.Driver.FindElement(By.XPath("//tr[td/a[text()='Ravi" + tag + "']]//a[text()='Delete']")).Click();
                 Assert.Equal("Delete the contact?", c.Alert());
-                Listed(c, "#contacts", "Ravi" + tag, false);
+                BookTableText(c, "#contacts", "Ravi" + tag, false);
 
                 c.Open("/MailManager/AddressBook.aspx");
-                Assert.DoesNotContain("Ravi" + tag, Listed(c, "#contacts", "Asha K" + tag));
+                Assert.DoesNotContain("Ravi" + tag, BookTableText(c, "#contacts", "Asha K" + tag));
             }
         }
 
@@ -78,7 +79,7 @@ namespace Tests.Part020
         public void GroupIsMadeListedAndDeleted()
         {
             string group = "Clients" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (Chromium c = OpenFromMailbox("Address Book", "/MailManager/AddressBook.aspx"))
+            using (Chromium c = BookPageFromMailbox("Address Book", "/MailManager/AddressBook.aspx"))
             {
                 c.Click("#lnkGroups");
                 c.WaitForPage("/MailManager/AddressBookNew.aspx");
@@ -102,7 +103,7 @@ namespace Tests.Part020
                 c.Wait(() => c.Find("#txtGrpName").GetAttribute("value") == group);
                 c.Type("#txtDsplGrpName", group + " (display)");
                 c.ClickAndWait("#BtnGrpSave");
-                Listed(c, "#groups", group + " " + group + " (display)");
+                BookTableText(c, "#groups", group + " " + group + " (display)");
                 // a contact put in the group, which its page shows ticked when opened again
                 c.Click("#lnkNewContact");
                 c.WaitForPage("/MailManager/AddNewContactGroup.aspx");
@@ -126,7 +127,7 @@ namespace Tests.Part020
                 c.Wait(() => !c.Find("#cmbGroup").Text.Contains(group));
                 c.Driver.FindElement(By.LinkText("Groups")).Click();
                 c.WaitForPage("/MailManager/AddressBookNew.aspx");
-                Assert.DoesNotContain(group, Listed(c, "#groups", "Display name"));
+                Assert.DoesNotContain(group, BookTableText(c, "#groups", "Display name"));
             }
         }
 
@@ -136,7 +137,7 @@ namespace Tests.Part020
         public void TemplateIsWrittenListedAndDeleted()
         {
             string title = "Reminder " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (Chromium c = OpenFromMailbox("Templates", "/MailManager/CreateTemplate.aspx"))
+            using (Chromium c = BookPageFromMailbox("Templates", "/MailManager/CreateTemplate.aspx"))
             {
                 c.Find("#dvContent").SendKeys("Your return is due this week.");
                 c.Click("#btnCreate");
