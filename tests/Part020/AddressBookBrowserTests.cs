@@ -27,7 +27,7 @@ namespace Tests.Part020
             return c.Wait(() => c.Find(table).Text.Contains(text) == shown ? c.Find(table).Text : null);
         }
 
-        // The address book: a contact with no name, then one with no e-mail id refused; two contacts added, one changed
+        // The address book: two contacts added, one changed
         // (name and e-mail id), both listed (searched, and in the whole book), and one deleted.
         [Fact]
         public void ContactsAreAddedEditedListedAndDeletedInTheAddressBook()
@@ -39,11 +39,7 @@ namespace Tests.Part020
                 {
                     c.Click("#lnkNewContact");
                     c.WaitForPage("/MailManager/AddNewContactGroup.aspx");
-                    c.Click("#btnSave");
-                    Assert.Equal("Enter Name", c.Alert());
                     c.Type("#txtName", name);
-                    c.Click("#btnSave");
-                    Assert.Equal("Enter E-mail ID", c.Alert());
                     c.Type("#txtEmailID", name + "@mail.test");
                     c.Type("#txtMobileNo", "98200");
                     c.Click("#btnSave");

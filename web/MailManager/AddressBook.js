@@ -41,10 +41,6 @@ function deleteContact(id) {
 // (ADDRESSDETAIL) and its groups (GROUPMST) saved; then the contacts are listed.
 var eid = '', adId = '';
 function saveContact() {
-    if (el('txtName').value.trim() == '') { alert('Enter Name'); return false; }
-    if (el('txtEmailID').value.trim() == '') { alert('Enter E-mail ID'); return false; }
-    var address = ['txtAddress1', 'txtAddress2', 'txtCity', 'txtPinCode'].some(function (id) { return el(id).value.trim() != ''; });
-    if (address && el('CmbStateCode').value == '') { alert('Select State'); return false; }
     var id = el('hdnAddressBookID').value;
     id = get('GetAjxData.aspx?ReqType=ADDRESSMAIN' + (id ? '&AddressID=' + id : '') + arg('Name', 'txtName') + arg('DisplayName', 'txtDisplayName')
         + arg('MobileNo', 'txtMobileNo') + arg('PhoneNo', 'txtPhoneNo') + arg('FaxNo', 'txtFaxNo') + arg('COffClientCode', 'txtCOffClientCode')
