@@ -11,6 +11,7 @@
 <ul>
 <li><a id="lnkCompose" href="frmSendMail.aspx">Compose</a></li>
 <li><a href="AddressBook.aspx">Address Book</a></li>
+<li><a href="CreateTemplate.aspx?RqType=OPEN">Templates</a></li>
 <li><a href="Setup/frmSignatureSetup.aspx?ActType=FILL&amp;objId=<%= Session["UserId"] %>&amp;objType=3">Signature</a></li>
 <li><a href="Setup/frmLabel.aspx">Labels</a></li>
 <li><a href="FilterSetup.aspx">Filters</a></li>
