@@ -8,7 +8,7 @@ using System.Threading;
 namespace Tests.Mail
 {
     /// <summary>Debian's postfix (SMTP) and dovecot (POP3) on free loopback ports, from a scratch folder
-    /// (mailservers.sh; the SMTP port given, else a free one), for the domain mail.test with the users alice and bob.</summary>
+    /// (mailservers.sh; the SMTP port given, else a free one), for the domain mail.test with the users alice, bob, frank and henry.</summary>
     public class MailServerFixture : IDisposable
     {
         public const string Domain = "mail.test";
@@ -23,7 +23,7 @@ namespace Tests.Mail
             SmtpPort = smtpPort > 0 ? smtpPort : FreePort();
             Pop3Port = FreePort();
             string script = Path.Combine(RepoRoot, "tests", "Mail", "mailservers.sh");
-            Run("bash", $"\"{script}\" start \"{Dir}\" {SmtpPort} {Pop3Port} {Domain} alice:alicepw bob:bobpw frank:frankpw");
+            Run("bash", $"\"{script}\" start \"{Dir}\" {SmtpPort} {Pop3Port} {Domain} alice:alicepw bob:bobpw frank:frankpw henry:henrypw");
             Wait(SmtpPort);
             Wait(Pop3Port);
         }

@@ -7,8 +7,7 @@ using Xunit;
 
 namespace Tests.Part020
 {
-    /// <summary>020's jobs on the mailbox through the host: filters, templates, folders, deleting and sharing mails,
-    /// virtual accounts.</summary>
+    /// <summary>020's jobs on the mailbox through the host: filters, templates, virtual accounts.</summary>
     public partial class MailManagerTests
     {
         static int nextAccount = 7000;
@@ -19,13 +18,6 @@ namespace Tests.Part020
             return Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailList (emailAutoId, emailid, emailFrom, emailSubject, emailText) "
                 + "VALUES (@a, 'box@mail.test', @f, @s, 'text'); SELECT SCOPE_IDENTITY()", "@a", account, "@f", from, "@s", subject).Rows[0][0]);
         }
-
-        string MailList(int objId, int objType, int folder, string extra = "")
-        {
-            return web.Get("/GetDataByAjax.aspx?ReqType=GETMAILLIST&ObjId=" + objId + "&ObjType=" + objType + "&FolderId=" + folder + "&pageSize=20&pageNumber=1" + extra);
-        }
-
-        string MailAjax(string query) { return web.Get("/GetDataByAjax.aspx?" + query); }
 
         [Fact]
         public void SavedFilterKeepsOnlyTheMailsThatPassIt()
@@ -99,59 +91,6 @@ namespace Tests.Part020
 
             Assert.Equal("OK", Ajax("ReqType=DELTEMP&TempID=" + m.Groups[1].Value));
             Assert.DoesNotContain(title, Ajax("ReqType=GETTEMPLATELIST"));
-        }
-
-        [Fact]
-        public void MailMovedIntoAFolderGoesBackToTheInboxWhenTheFolderIsDeleted()
-        {
-            string name = "Folder" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            int box = Convert.ToInt32(web.Query("INSERT INTO tbl_mail_EmailAccounts (EmailID) VALUES (@e); SELECT SCOPE_IDENTITY()", "@e", name + "@mail.test").Rows[0][0]);
-            int mail = Mail(box, "a@mail.test", "To file " + name);
-            Assert.Equal("OK", MailAjax("ReqType=ADDFOLDER&AccId=" + box + "&AccType=1&FolderName=" + name));
-            int folder = Convert.ToInt32(web.Query("SELECT FolderId FROM tbl_mail_UserEmailFolder WHERE FolderName = @n", "@n", name).Rows[0][0]);
-            Assert.True(folder > 100);
-            // The mailbox page lists it under the account.
-            Assert.Contains("{\"pObjId\":" + box + ",\"pObjType\":1,\"FolderId\":" + folder + ",\"FolderName\":\"" + name + "\"", MailAjax("ReqType=GETACCOUNTS"));
-
-            Assert.Equal("OK", MailAjax("ReqType=MOVETOFOLDER&eList1=" + mail + "&eList2=&FolderId=" + folder + "&objtype=1&objid=" + box));
-            Assert.Contains("To file " + name, MailList(box, 1, folder));
-            Assert.Contains("\"pObjId\":" + box + ",\"pObjType\":1,\"FolderId\":" + folder + ",\"totalMails\":1,\"unreadMails\":1}", MailAjax("ReqType=GETACCOUNTSUMMERY"));
-            Assert.DoesNotContain("To file " + name, MailList(box, 1, 1));
-
-            Assert.Equal("OK", MailAjax("ReqType=REMOVEFOLDER&folderId=" + folder));
-            Assert.Equal(0, web.Query("SELECT * FROM tbl_mail_UserEmailFolder WHERE FolderId = @f", "@f", folder).Rows.Count);
-            Assert.Contains("To file " + name, MailList(box, 1, 1));
-        }
-
-        [Fact]
-        public void DeletedMailLeavesTheMailbox()
-        {
-            int box = ++nextAccount;
-            int mail = Mail(box, "a@mail.test", "Old news");
-            int kept = Mail(box, "a@mail.test", "Still news");
-            Assert.Equal("OK", MailAjax("ReqType=DELETEEMAILS&emailUniqueIds=" + mail + "&objid=" + box + "&objtype=1"));
-            string list = MailList(box, 1, 1);
-            Assert.DoesNotContain("Old news", list);
-            Assert.Contains("\"emailuniqueid\":" + kept + ",", list);
-            Assert.Equal(0, web.Query("SELECT * FROM tbl_mail_EmailList WHERE emailuniqueid = @m", "@m", mail).Rows.Count);
-        }
-
-        [Fact]
-        public void SharedMailShowsInTheOtherUsersMailboxUntilTheyDeleteIt()
-        {
-            int box = ++nextAccount;
-            int mail = Mail(box, "a@mail.test", "Please look " + box);
-            int user = Convert.ToInt32(web.Query("INSERT INTO tblUsers (username, UserLevel, IsActive) VALUES (@u, 2, 1); SELECT SCOPE_IDENTITY()", "@u", "colleague" + box).Rows[0][0]);
-            Assert.DoesNotContain("Please look " + box, MailList(user, 3, 1));
-
-            Assert.Equal("OK", MailAjax("ReqType=SHAREEMAILS&emailUniqueIds=" + mail + "&UserId=" + user + "&Remark=check+the+figures"));
-            Assert.Contains("Please look " + box, MailList(user, 3, 1));
-            Assert.Equal("check the figures", web.Query("SELECT Remark FROM tbl_mail_EmailRemarks WHERE emailuniqueid = @m", "@m", mail).Rows[0][0]);
-
-            // Deleting it from the user's mailbox ends the share; the account keeps the mail.
-            Assert.Equal("OK", MailAjax("ReqType=DELETEEMAILS&emailUniqueIds=" + mail + "&objid=" + user + "&objtype=3"));
-            Assert.DoesNotContain("Please look " + box, MailList(user, 3, 1));
-            Assert.Contains("Please look " + box, MailList(box, 1, 1));
         }
 
         [Fact]

@@ -2955,12 +2955,26 @@ BEGIN
         END
         DROP TABLE #f
     END
-    CREATE TABLE #l (rn int IDENTITY(1,1), emailuniqueid int)
+    CREATE TABLE #l (rn int IDENTITY(1,1), emailuniqueid int, labels varchar(max) NULL)
     INSERT INTO #l (emailuniqueid) SELECT emailuniqueid FROM tbl_mail_EmailList WHERE emailuniqueid IN (SELECT emailuniqueid FROM #c)
     ORDER BY emailDate DESC, emailuniqueid DESC
     DROP TABLE #c
+    -- each mail's labels, comma separated
+    DECLARE @ln int, @lid int, @ltext varchar(200)
+    CREATE TABLE #lt (n int IDENTITY(1,1), emailuniqueid int, LabelText varchar(200))
+    INSERT INTO #lt (emailuniqueid, LabelText) SELECT el.emailuniqueid, u.LabelText FROM tbl_mail_EmailLabels el
+    INNER JOIN tbl_mail_UserLabels u ON u.LabelId = el.LabelId WHERE el.emailuniqueid IN (SELECT emailuniqueid FROM #l) ORDER BY u.LabelText DESC
+    SELECT @ln = COUNT(*) FROM #lt
+    WHILE @ln > 0
+    BEGIN
+        SELECT @lid = emailuniqueid, @ltext = LabelText FROM #lt WHERE n = @ln
+        UPDATE #l SET labels = ISNULL(labels + ', ', '') + @ltext WHERE emailuniqueid = @lid
+        SET @ln = @ln - 1
+    END
+    DROP TABLE #lt
     SELECT e.emailuniqueid, e.emailAutoId, e.emailid, e.emailFrom, e.emailFromName, e.emailTo, e.emailSubject, e.emailDate, e.isRead,
-        e.emailStarFlag, e.FolderId, e.mailType, (SELECT COUNT(*) FROM tbl_mail_Attachments t WHERE t.emailuniqueid = e.emailuniqueid) AS attCount
+        e.emailStarFlag, e.FolderId, e.mailType, (SELECT COUNT(*) FROM tbl_mail_Attachments t WHERE t.emailuniqueid = e.emailuniqueid) AS attCount,
+        l.labels
     FROM #l l INNER JOIN tbl_mail_EmailList e ON e.emailuniqueid = l.emailuniqueid
     WHERE @pageSize <= 0 OR (l.rn > (@pageNumber - 1) * @pageSize AND l.rn <= @pageNumber * @pageSize)
     ORDER BY l.rn
@@ -3236,17 +3250,35 @@ BEGIN
     DELETE FROM tbl_mail_Template WHERE TempID = CAST(@TempID AS int)
 END
 GO
--- What a user may pick (pObjType 1: the accounts given to the user and those given to no one; 3: the users); for the
--- compose page (2) also the user's signature and default account.
+-- The mailboxes each user chose to see in the mailbox page (pObjId-pObjType, comma separated; none: all it may open).
+CREATE TABLE tbl_mail_UserViewAccounts (
+    UserId int NOT NULL PRIMARY KEY,
+    accountList varchar(max) NULL
+)
+GO
+-- What a user may pick (pObjType 1: the accounts given to the user and those given to no one; 3: the users; isView: among
+-- the mailboxes the user chose to see); for the compose page (2) also the user's signature and default account; 201
+-- keeps the mailboxes chosen (SelectionList.aspx?ReqType=MULTI_ACCOUNT_SELECTION), which usp_mail_ViewAccounts shows.
 CREATE PROCEDURE usp_mail_ViewAccounts_Permitted @QType int, @UserId int = 0, @accountList varchar(max) = NULL AS
 SET NOCOUNT ON
+IF @QType = 201
+BEGIN
+    DELETE FROM tbl_mail_UserViewAccounts WHERE UserId = @UserId
+    INSERT INTO tbl_mail_UserViewAccounts (UserId, accountList) VALUES (@UserId, REPLACE(ISNULL(@accountList, ''), ' ', ''))
+    RETURN
+END
+DECLARE @list varchar(max)
+SELECT @list = accountList FROM tbl_mail_UserViewAccounts WHERE UserId = @UserId
+SET @list = ',' + ISNULL(@list, '') + ','
 SELECT a.emailAutoId AS pObjId, 1 AS pObjType, a.DisplayName AS oName, a.EmailID AS objName, a.OutgoingUse,
-    ISNULL(a.DisplayName, '') + ' <' + a.EmailID + '>' AS accountWithName
+    ISNULL(a.DisplayName, '') + ' <' + a.EmailID + '>' AS accountWithName,
+    CASE WHEN @list = ',,' OR @list LIKE '%,' + CAST(a.emailAutoId AS varchar(20)) + '-1,%' THEN 1 ELSE 0 END AS isView
 FROM tbl_mail_EmailAccounts a
 WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId)
     OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
 UNION ALL
-SELECT userid, 3, ISNULL(FirstName, username), '', 0, username FROM tblUsers WHERE IsActive = 1
+SELECT userid, 3, ISNULL(FirstName, username), '', 0, username,
+    CASE WHEN @list = ',,' OR @list LIKE '%,' + CAST(userid AS varchar(20)) + '-3,%' THEN 1 ELSE 0 END FROM tblUsers WHERE IsActive = 1
 IF @QType = 2
 BEGIN
     SELECT signText FROM tbl_mail_Signatures WHERE ObjType = 3 AND ObjId = @UserId
@@ -3425,6 +3457,11 @@ SELECT a.emailAutoId, 1, a.DisplayName, a.EmailID FROM tbl_mail_EmailAccounts a
 WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId)
     OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
 INSERT INTO #box (pObjId, pObjType, oName, objName) SELECT userid, 3, ISNULL(FirstName, username), username FROM tblUsers WHERE userid = @UserId
+-- only the mailboxes the user chose to see, when chosen (usp_mail_ViewAccounts_Permitted 201)
+DECLARE @view varchar(max)
+SELECT @view = accountList FROM tbl_mail_UserViewAccounts WHERE UserId = @UserId
+DELETE FROM #box WHERE ISNULL(@view, '') <> ''
+    AND ',' + @view + ',' NOT LIKE '%,' + CAST(pObjId AS varchar(20)) + '-' + CAST(pObjType AS varchar(20)) + ',%'
 IF @QType = 1
 BEGIN
     SELECT userid AS UserId, username AS UserName, CASE WHEN UserLevel = 1 THEN 1 ELSE 0 END AS isadminuser FROM tblUsers WHERE userid = @UserId
