@@ -38,7 +38,7 @@
 <input type="button" id="btnReplyAll" value="Reply all" onclick="return compose(23);" />
 <input type="button" id="btnForward" value="Forward" onclick="return compose(32);" />
 </div>
-<iframe id="selFrame" style="display:none"></iframe>
+<iframe id="selFrame" style="display:none;width:420px;height:320px"></iframe>
 <table id="mails"></table>
 </form>
 </body>
