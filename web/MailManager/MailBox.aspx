@@ -17,11 +17,11 @@
 <li id="liSetup1" runat="server"><a href="Setup/frmUserAccount.aspx">Users</a></li>
 <li id="liEmailSetup" runat="server"><a href="Setup/frmEmailAccount.aspx">Mail Accounts</a></li>
 <li id="liEmailSetup1" runat="server"><a href="Setup/frmVirtualAccounts.aspx">Virtual Accounts</a></li>
-<li><a href="#" id="lnkAccounts" onclick="return chooseAccounts();">Accounts shown</a></li>
 <li><a href="#" onclick="return exitMail();">Exit</a></li>
 </ul>
 <ul id="folders"></ul>
 <input type="text" id="txtFolderName" /> <input type="button" id="btnAddFolder" value="New folder" onclick="return addFolder();" />
+<a href="#" id="lnkAccounts" onclick="return chooseAccounts();">Accounts shown</a>
 <div id="tools">
 <input type="text" id="txtSearch" /> <input type="button" id="btnSearch" value="Search" onclick="return search();" />
 <select id="ddlFilter"></select> <input type="button" id="btnFilter" value="Apply filter" onclick="return applyFilter();" /><br />
