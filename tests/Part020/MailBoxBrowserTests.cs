@@ -81,9 +81,7 @@ namespace Tests.Part020
                 OnTicked(c, "#btnRemoveLabel", () => !Row(c, m[2]).Contains(label), m[2]);
                 Assert.Contains(label, Row(c, m[1]));
 
-                // A folder with no name is refused; one named is made, a mail moved into it, and deleted (the mail back in the inbox).
-                c.Click("#btnAddFolder");
-                Assert.Equal("Enter Folder Name", c.Alert());
+                // A folder is made, a mail moved into it, and deleted (the mail back in the inbox).
                 c.Type("#txtFolderName", folder);
                 c.Click("#btnAddFolder");
                 c.Select("#ddlFolder", folder);

@@ -87,11 +87,10 @@ function shareMails() {
 function chooseAccounts() {
     return choose('MULTI_ACCOUNT_SELECTION', function (ids) { get('../GetDataByAjax.aspx?ReqType=SETACCOUNTLIST&accList=' + ids); loadFolders(); });
 }
-// A folder of the mailbox shown, made (a name needed) or deleted (its mails go back to the inbox or sent).
+// A folder of the mailbox shown, made or deleted (its mails go back to the inbox or sent).
 function addFolder() {
     var name = val('txtFolderName').trim();
     if (!current) { alert('Select a mailbox'); return false; }
-    if (name == '') { alert('Enter Folder Name'); return false; }
     get('../GetDataByAjax.aspx?ReqType=ADDFOLDER&AccId=' + current[0] + '&AccType=' + current[1] + '&FolderName=' + encodeURIComponent(name));
     document.getElementById('txtFolderName').value = '';
     loadFolders();
