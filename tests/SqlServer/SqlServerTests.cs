@@ -171,7 +171,7 @@ END", con).ExecuteNonQuery();
                 new SqlCommand("SELECT 3 AS n INTO #nums UNION ALL SELECT 1 UNION ALL SELECT 2", con).ExecuteNonQuery();
                 var cmd = new SqlCommand(@"DECLARE @p varchar(20); SET @p = 'x'
                     SELECT TOP 2 n, ISNULL(NULL, 'a') + CONVERT(varchar(5), n) + @p AS s, CONVERT(varchar(10), CAST('2024-03-31' AS datetime), 103) AS d,
-                    LEN('ab  ') AS l, LEFT('abcdef', 2) AS lf, DATEDIFF(day, '2024-01-01', '2024-03-01') AS dd FROM [#nums] ORDER BY n DESC", con);
+                    LEN('ab  ') AS l, LEFT('abcdef', 2) AS lf, DATEDIFF(day, '2024-01-01', '2024-03-01') AS dd, ISDATE(' ') AS blank, ISDATE('2024-03-31') AS date FROM [#nums] ORDER BY n DESC", con);
                 var dt = new DataTable();
                 new SqlDataAdapter(cmd).Fill(dt);
                 Assert.Equal(2, dt.Rows.Count);
@@ -180,6 +180,8 @@ END", con).ExecuteNonQuery();
                 Assert.Equal(2, dt.Rows[0]["l"]);
                 Assert.Equal("ab", dt.Rows[0]["lf"]);
                 Assert.Equal(60, dt.Rows[0]["dd"]);
+                Assert.Equal(0, dt.Rows[0]["blank"]);
+                Assert.Equal(1, dt.Rows[0]["date"]);
                 Assert.Equal(2, dt.Rows[1]["n"]);
             }
         }

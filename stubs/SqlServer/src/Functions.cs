@@ -119,7 +119,7 @@ namespace SqlServerStandIn
     [SqliteFunction(Name = "db_id", Arguments = 1, FuncType = FunctionType.Scalar)]
     class FDbId : SqliteFunction { public override object Invoke(object[] a) => a[0] is DBNull ? a[0] : Catalog.Current.DbId(Conv.ToStr(a[0])); }
     [SqliteFunction(Name = "isdate", Arguments = 1, FuncType = FunctionType.Scalar)]
-    class FIsDate : SqliteFunction { public override object Invoke(object[] a) { try { return a[0] is DBNull ? 0L : Conv.ToDateTime(a[0]) > DateTime.MinValue ? 1L : 0L; } catch (FormatException) { return 0L; } } }
+    class FIsDate : SqliteFunction { public override object Invoke(object[] a) { try { return a[0] is DBNull || a[0] is string s && s.Trim() == "" ? 0L : Conv.ToDateTime(a[0]) > DateTime.MinValue ? 1L : 0L; } catch (FormatException) { return 0L; } } }
     [SqliteFunction(Name = "isnumeric", Arguments = 1, FuncType = FunctionType.Scalar)]
     class FIsNumeric : SqliteFunction { public override object Invoke(object[] a) => !(a[0] is DBNull) && double.TryParse(Conv.ToStr(a[0]).Trim(), System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out double d) ? 1L : 0L; }
     [SqliteFunction(Name = "replicate", Arguments = 2, FuncType = FunctionType.Scalar)]
