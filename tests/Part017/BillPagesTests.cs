@@ -272,8 +272,10 @@ namespace Tests.Part017
         // receipt pages have their tests; the company's year too, the company page's list ending at 2024-2025) are its archive
         // view's (the first screen's View Archive Data): the report page's outstanding bills and ledger of all parties; View
         // Original Data's outstanding and each party's ledger (its period the date range page's) give each party's opening
-        // balance, what it still owed, and an SMS's fees due counts it. Another company's bill stays as it was. The company's earlier year opens in archive mode,
-        // bills closed; Exit goes back to the switchboard.
+        // balance, what it still owed, and an SMS's fees due counts it. Another company's bill stays as it was. Issue 161: Archive
+        // clicked twice leaves the figures as once; the receipt page lists no archived bill, and what it takes on account comes
+        // off the opening balance in the outstanding, its group summary and the ledger. The company's earlier year opens in
+        // archive mode, bills closed; Exit goes back to the switchboard.
         [Fact]
         public void ACompanyIsArchivedFromBillingsFirstPage()
         {
@@ -282,8 +284,8 @@ namespace Tests.Part017
             int company = BillSteps.MakeCompany(app, browser, "Zaveri & Co", "ZV/", "2024-2025");
             int other = BillSteps.MakeCompany(app, browser, "Zubin & Co", "ZB/", "2024-2025");
             string before = "'" + (year - 1) + "-06-01', '" + (year - 1) + "', ";
-            Exec("UPDATE tbl_bill_CompanyMaster SET Accounting_Year = '" + year + "-" + (year + 1) + "' WHERE company_id = " + company + "; INSERT INTO pmnam (codeno, name) " +
-                "VALUES ('Z101', 'Zafar Stores'), ('Z102', 'Zoya Prints'); INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, " +
+            Exec("UPDATE tbl_bill_CompanyMaster SET Accounting_Year = '" + year + "-" + (year + 1) + "' WHERE company_id = " + company + "; INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) " +
+                "VALUES ('GZ1', 'Zaveri clients', 'ZC1'); INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('Z101', 'Zafar Stores', 'GZ1'), ('Z102', 'Zoya Prints', 'GZ1'); INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, " +
                 "Grand_Total) VALUES (" + company + ", 'Z101', 'ZV/1', " + before + "1180, 1180), (" + company + ", 'Z102', 'ZV/2', " + before + "2360, 2360), (" + other +
                 ", 'Z101', 'ZB/1', " + before + "590, 590); INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, " +
                 "Ass_Year, Total_Amount, Grand_Total) VALUES (" + company + ", 'Z101', 'R/1', " + before + "180, 180), (" + company + ", 'Z102', 'R/2', " + before + "360, 360); " +
@@ -297,8 +299,11 @@ namespace Tests.Part017
                 c.Click("#BtnArchive");
                 Assert.Equal("Select a company.", c.Alert());
                 string row = "//tr[td[normalize-space()='Zaveri & Co']]";
-                c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
-                c.ClickAndWait("#BtnArchive");
+                for (int i = 0; i < 2; i++)
+                {
+                    c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
+                    c.ClickAndWait("#BtnArchive");
+                }
                 c.Driver.FindElement(OpenQA.Selenium.By.XPath(row)).Click();
                 c.ClickAndWait("#BtnOk");
                 c.ClickAndWait("#BtnArchive");
@@ -306,7 +311,8 @@ namespace Tests.Part017
                 c.ClickAndWait("#BtnReport");
                 c.Click("#RadioButtonCMPout_1");
                 c.Click("#BtnAllparty");
-                Assert.Matches(@"ZV/1[\s\S]*1000[\s\S]*ZV/2[\s\S]*2000", c.Downloaded("clt.rtf"));
+                string rtf = c.Downloaded("clt.rtf");
+                Assert.True(System.Text.RegularExpressions.Regex.IsMatch(rtf, @"ZV/1[\s\S]*1000[\s\S]*ZV/2[\s\S]*2000") && !rtf.Contains("Opening Balance"), rtf);
                 c.Click("#RadioButtonCMPAc_1");
                 c.Click("#btnAllpartyac");
                 Assert.Matches(@"Zafar Stores[\s\S]*ZV/1[\s\S]*R/1[\s\S]*Zoya Prints[\s\S]*ZV/2[\s\S]*R/2", c.Downloaded("clt.rtf"));
@@ -314,25 +320,40 @@ namespace Tests.Part017
                 c.Open("/Bill/FrmFirstScreen.aspx");
                 c.ClickAndWait("#BtnArchive");
                 Assert.Equal("View Archive Data", c.Find("#BtnArchive").GetAttribute("value"));
+                c.ClickAndWait("#BtnReceipt");
+                c.Type("#TxtReceiptDate", DateTime.Now.ToString("dd/MM/yyyy"));
+                c.Type("#TxtCodeNo", "Z101");
+                c.PressAndWait("#TxtCodeNo", OpenQA.Selenium.Keys.Tab);
+                Assert.Contains("Zafar Stores", c.Find("#TxtPartyName").GetAttribute("value"));
+                Assert.DoesNotContain("ZV/1", c.Source);
+                c.Type("#TxtAdAmt", "400");
+                c.Leave("#TxtAdAmt");
+                c.Click("#RdoCash");
+                c.Type("#TxtCash_Amount", "400");
+                c.ClickAndWait("#BtnSave");
+                c.Open("/Bill/FrmFirstScreen.aspx");
                 c.ClickAndWait("#BtnReport");
                 c.Click("#BtnAllparty");
-                string rtf = c.Downloaded("clt.rtf");
-                Assert.True(System.Text.RegularExpressions.Regex.IsMatch(rtf, @"Opening Balance[\s\S]*1000[\s\S]*Opening Balance[\s\S]*2000") && !rtf.Contains("ZV/"), rtf);
-                foreach (string party in new[] { "Z101 1000", "Z102 2000" })
+                rtf = c.Downloaded("clt.rtf");
+                Assert.True(System.Text.RegularExpressions.Regex.IsMatch(rtf, @"Opening Balance\\cell [^}]*\\qr 600\\cell[\s\S]*Opening Balance\\cell [^}]*\\qr 2000\\cell") && !rtf.Contains("ZV/"), rtf);
+                c.ClickAndWait("#btnGrpSummary");
+                Assert.Matches(@"GZ1\\cell [^}]*Zaveri clients\\cell [^}]*2600\\cell", c.Downloaded("clt.rtf"));
+                foreach (string party in new[] { "Z101 1000 600", "Z102 2000 2000" })
                 {
+                    string[] due = party.Split(' ');
                     var windows = c.Driver.WindowHandles;
                     c.Click("#RadioButtonCMPAc_1");
                     c.ClickAndWait("#btnPartyAc");
-                    c.PickParty(party.Substring(0, 4));
+                    c.PickParty(due[0]);
                     c.SwitchToNewWindow(windows);
                     c.WaitForPage("/Bill/frmDateRange.aspx");
                     c.Click("#btnok");
                     c.Driver.SwitchTo().Window(windows[0]);
-                    Assert.Matches(@"Opening Balance\\cell [^}]*" + party.Substring(5) + @"(\.00)?\\cell", c.Downloaded("clt.rtf"));
+                    Assert.Matches(@"Opening Balance\\cell [^}]*" + due[1] + @"(\.00)?\\cell[\s\S]*Grand Total +" + due[2] + @"\.00 Dr", c.Downloaded("clt.rtf"));
                 }
                 // An SMS's fees due (frmSMSmsgconvBill) is the party's opening balance with its bill due at the other company.
                 c.Open("/Bill/frmSMSmsgconvBill.aspx?codeno=Z101&sname=Zafar+Stores&RID=1&msg=" + Uri.EscapeDataString("#fees Due# due"));
-                Assert.Equal("1590 due", c.Find("body").Text);
+                Assert.Equal("1190 due", c.Find("body").Text);
                 using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
                 {
                     con.Open();

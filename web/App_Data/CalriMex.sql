@@ -703,14 +703,15 @@ ELSE IF @QryType = 'ReportCompany'
     UPDATE tbl_bill_CompanyMaster SET IsReport = @isdelete WHERE company_id = @Company_Id
 -- Archive (billing's first page, after the opening balances up to 31 March of @Fin_Year are made in tempdb..BillOpBal): the
 -- year kept; the company's bills and receipts dated before 1 April of it marked archived; its parties' opening balances
--- archived (those of an earlier archive kept, the current ones then dropped) and replaced by BillOpBal's, dated 31 March. The
--- checks of the first screen: whether the company is archived, and in which year.
+-- archived and replaced by BillOpBal's, dated 31 March. Archived before, the current ones (the dues of the bills archived then,
+-- which BillOpBal counts) are dropped instead, those archived then kept. The checks of the first screen: whether the company
+-- is archived, and in which year.
 ELSE IF @QryType = 'ArchiveCompany'
 BEGIN
+    DELETE FROM tbl_bill_OpBal WHERE Company_id = @Company_Id AND Archive = 0 AND EXISTS (SELECT 1 FROM tbl_bill_CompanyMaster WHERE company_id = @Company_Id AND ArchiveYear IS NOT NULL)
     UPDATE tbl_bill_CompanyMaster SET ArchiveYear = CAST(@Fin_Year AS int) WHERE company_id = @Company_Id
     UPDATE tbl_bill_Master SET Archive = 1 WHERE Company_Id = @Company_Id AND Bill_Date < CAST(@Fin_Year + '-04-01' AS datetime)
     UPDATE tbl_bill_receipt SET Archive = 1 WHERE Company_Id = @Company_Id AND Receipt_Date < CAST(@Fin_Year + '-04-01' AS datetime)
-    DELETE FROM tbl_bill_OpBal WHERE Company_id = @Company_Id AND Archive = 0 AND CodeNo IN (SELECT CodeNo FROM tbl_bill_OpBal WHERE Company_id = @Company_Id AND Archive = 1)
     UPDATE tbl_bill_OpBal SET Archive = 1 WHERE Company_id = @Company_Id
     INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Amt) SELECT CodeNo, @Company_Id, CAST(@Fin_Year + '-03-31' AS datetime), SUM(OpBal) FROM tempdb..BillOpBal GROUP BY CodeNo
 END
@@ -938,9 +939,10 @@ ELSE IF @QryType = 'Particular'
 GO
 -- GetReceiptById2range (the receipt prints): each receipt once per bill it settled (R_Tds, R_Discount), with the taxes its
 -- amount carries (each bill's tax in the share of the bill the receipt paid).
--- PendingBills: the party's bills of the company with what is still due on them (receipts other than @Receipt_id
--- deducted), then the cost centre of its last bill.
--- PendingGroupBills (the group receipt page): each party of group @GrpNo (but the deleted, ZZXX) with what its bills of the company still have due
+-- PendingBills: the party's current bills of the company (not those its Archive marked: their dues are the party's opening
+-- balance, received on account) with what is still due on them (receipts other than @Receipt_id deducted), then the cost
+-- centre of its last bill.
+-- PendingGroupBills (the group receipt page): each party of group @GrpNo (but the deleted, ZZXX) with what its current bills of the company still have due
 -- (Amt) and their count, then the group's total. GetReceiptIdbyNorange (the range print, frmSelectReceiptnoRange): the
 -- company's receipts numbered @recnofrom..@recnoto (after the company's prefix; 0: no bound), of year @Ass_Year, month
 -- @recnomonth and dated @recdatefrom..@recdateto when given, by number; @recnotype (the numbering chosen) is not read.
@@ -984,7 +986,7 @@ BEGIN
     SELECT b.bill_id AS Bill_Id, b.Bill_No, b.Bill_Date, b.Grand_Total,
         b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0) AS Balance
     FROM tbl_bill_Master b
-    WHERE b.CodeNo = @CodeNo AND b.Company_Id = @Company_Id AND b.Bill_Date <= @Receipt_Date
+    WHERE b.CodeNo = @CodeNo AND b.Company_Id = @Company_Id AND b.Bill_Date <= @Receipt_Date AND b.Archive = 0
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id AND t.Receipt_Id <> ISNULL(@Receipt_id, 0)), 0)
     ORDER BY b.Bill_Date, b.bill_id
     SELECT TOP 1 CostCenterID FROM tbl_bill_Master WHERE CodeNo = @CodeNo AND Company_Id = @Company_Id ORDER BY bill_id DESC
@@ -994,7 +996,7 @@ BEGIN
     SELECT b.CodeNo, ISNULL(p.name, '') AS PartyName, COUNT(*) AS BillCount,
         SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)) AS Amt
     INTO #due FROM tbl_bill_Master b JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' AND p.codeno NOT LIKE 'ZZXX%'
-    WHERE p.GRPNO = @GrpNo AND b.Company_Id = @Company_Id
+    WHERE p.GRPNO = @GrpNo AND b.Company_Id = @Company_Id AND b.Archive = 0
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     GROUP BY b.CodeNo, p.name
     SELECT (SELECT COUNT(*) FROM #due x WHERE x.CodeNo <= d.CodeNo) AS SNo, d.CodeNo, d.PartyName, d.Amt, d.BillCount FROM #due d ORDER BY d.CodeNo
@@ -1065,12 +1067,13 @@ GO
 -- on it as Grand_Total; bills received in full are left out. outbillallcompdate (Print_outStandingBillsAllCompDate): of every company.
 -- outbillpartyone (the party's outstanding bills: Print_outStandingBillsParty, of every company without one): of @CodeNo, and with
 -- @printDESC 1 the bills' lines; with @FORTAX 1 (the bill SMS's and mail's #fees Due#) what the party owes on them, in one row. outcmpsumm / outcmpallsumm (Print_outStandingSummaryGroupComp / AllComp):
--- the bills still due, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
+-- the bills still due and the opening balances, with their party's group (pmnam.GRPNO, pmgroup), of the company or of every company. The group-wise
 -- reports (outbill[all]cmpdategrp, outbill[all]compgrpdetail): the outstanding bills with their party's group, of @Gpno when given (its deleted, ZZXX, parties' left out).
 -- The all-company reports (outbillall...) leave out the companies unticked in billing's list of them (IsReport).
 -- Asked with @ArchiveData 1 (the first screen's archive view), of the bills the company's Archive marked and the opening balances
 -- it replaced; without, of the others and the current opening balances. The date-wise, party and group-wise reports list each
--- party's opening balance as a bill 'Opening Balance' (dated up to @Dateto); a party's total due (@FORTAX 1, an SMS's fees due) counts it.
+-- party's opening balance as a bill 'Opening Balance' (dated up to @Dateto), less what its receipts took on account (Bill_Id 0,
+-- dated up to @Dateto), as the ledger takes them off; a party's total due (@FORTAX 1, an SMS's fees due) counts it.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 -- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
 -- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
@@ -1091,7 +1094,7 @@ BEGIN
 END
 ELSE IF @ReportType = 'outbillpartyone' AND @FORTAX = 1
     SELECT SUM(b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0))
-        + ISNULL((SELECT SUM(o.Amt) FROM tbl_bill_OpBal o WHERE o.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR o.Company_id = @Company_Id) AND o.Archive = ISNULL(@ArchiveData, 0)), 0) AS grand_total
+        + ISNULL((SELECT SUM(o.Amt - ISNULL((SELECT SUM(ISNULL(a.R_Amount, 0) + ISNULL(a.R_Discount, 0) + ISNULL(a.R_Tds, 0)) FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.receipt_id = a.Receipt_Id WHERE a.Bill_Id = 0 AND r.CodeNo = o.CodeNo AND r.Company_Id = o.Company_id AND r.Archive = o.Archive), 0)) FROM tbl_bill_OpBal o WHERE o.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR o.Company_id = @Company_Id) AND o.Archive = ISNULL(@ArchiveData, 0)), 0) AS grand_total
     FROM tbl_bill_Master b WHERE b.CodeNo = @CodeNo AND (ISNULL(@Company_Id, 0) = 0 OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
 ELSE IF @ReportType IN ('outbillcompdate', 'outbillallcompdate', 'outbillpartyone', 'outbillcmpdategrp', 'outbillallcmpdategrp', 'outbillcompgrpdetail', 'outbillallcompgrpdetail')
@@ -1105,10 +1108,10 @@ BEGIN
         AND (ISNULL(@Dateto, '') = '' OR b.Bill_Date <= CAST(@Dateto AS datetime)) AND b.Archive = ISNULL(@ArchiveData, 0)
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     UNION ALL
-    SELECT 0, o.Company_id, ISNULL(c.Name, ''), o.CodeNo, ISNULL(p.name, ''), o.CodeNo, 'Opening Balance', o.Dt, o.Amt, 0, '', ISNULL(p.GRPNO, ''), ISNULL(g.groupnam, ''), '', ISNULL(c.Name, ''), '', ''
-    FROM tbl_bill_OpBal o LEFT JOIN pmnam p ON p.codeno = o.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = o.Company_id
+    SELECT 0, o.Company_id, ISNULL(c.Name, ''), o.CodeNo, ISNULL(p.name, ''), o.CodeNo, 'Opening Balance', o.Dt, o.Due, 0, '', ISNULL(p.GRPNO, ''), ISNULL(g.groupnam, ''), '', ISNULL(c.Name, ''), '', ''
+    FROM (SELECT o.CodeNo, o.Company_id, o.Dt, o.Amt - ISNULL((SELECT SUM(ISNULL(a.R_Amount, 0) + ISNULL(a.R_Discount, 0) + ISNULL(a.R_Tds, 0)) FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.receipt_id = a.Receipt_Id WHERE a.Bill_Id = 0 AND r.CodeNo = o.CodeNo AND r.Company_Id = o.Company_id AND r.Archive = o.Archive AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))), 0) AS Due FROM tbl_bill_OpBal o WHERE o.Archive = ISNULL(@ArchiveData, 0)) o LEFT JOIN pmnam p ON p.codeno = o.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = o.Company_id
     WHERE ((@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') AND c.IsReport = 1) OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR o.Company_id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR o.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
-        AND (o.Dt IS NULL OR ISNULL(@Dateto, '') = '' OR o.Dt <= CAST(@Dateto AS datetime)) AND o.Archive = ISNULL(@ArchiveData, 0) AND o.Amt > 0
+        AND (o.Dt IS NULL OR ISNULL(@Dateto, '') = '' OR o.Dt <= CAST(@Dateto AS datetime)) AND o.Due > 0
     ORDER BY Bill_Date, bill_id
     IF @printDESC = 1
         SELECT t.bill_id, t.Particular AS particular FROM tbl_bill_Tran t JOIN tbl_bill_Master b ON b.bill_id = t.bill_id
@@ -1120,7 +1123,12 @@ ELSE IF @ReportType IN ('outcmpsumm', 'outcmpallsumm')
     FROM tbl_bill_Master b LEFT JOIN pmnam p ON p.codeno = b.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO
         LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = b.Company_Id
     WHERE (@ReportType = 'outcmpallsumm' OR b.Company_Id = @Company_Id) AND b.Archive = ISNULL(@ArchiveData, 0) AND b.Grand_Total - ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0) > 0
-    ORDER BY c.Name, p.GRPNO, b.bill_id
+    UNION ALL
+    SELECT 0, o.Company_id, ISNULL(c.Name, ''), ISNULL(p.GRPNO, ''), ISNULL(g.groupnam, ''), '', 'Opening Balance', o.Due, 0
+    FROM (SELECT o.CodeNo, o.Company_id, o.Amt - ISNULL((SELECT SUM(ISNULL(a.R_Amount, 0) + ISNULL(a.R_Discount, 0) + ISNULL(a.R_Tds, 0)) FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.receipt_id = a.Receipt_Id WHERE a.Bill_Id = 0 AND r.CodeNo = o.CodeNo AND r.Company_Id = o.Company_id AND r.Archive = o.Archive), 0) AS Due FROM tbl_bill_OpBal o WHERE o.Archive = ISNULL(@ArchiveData, 0)) o
+        LEFT JOIN pmnam p ON p.codeno = o.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = o.Company_id
+    WHERE (@ReportType = 'outcmpallsumm' OR o.Company_id = @Company_Id) AND o.Due > 0
+    ORDER BY companyname, grpno, bill_id
 GO
 -- The collection report of a company (collectioncomp, 003 clscollection.Print_CollectionAllpartyComp; of all companies
 -- when no company is given, clscollection.Print_CollectionPeriod): each receipt of the company dated within @Datefrom..@Dateto (when given) with the numbers of the bills it settled (comma separated) and what
