@@ -67,31 +67,6 @@ namespace Tests.Part035
         }
 
         [Fact]
-        public void BackupIsRestoredThroughTheRestorePageAfterAnAutoBackupOfTheDatabase()
-        {
-            Query("CompuData", "INSERT INTO tbl_co_DscSetup (ProposerName, Place) VALUES ('Before', 'Pune')");
-            // the backup BrariVia makes (026's BackupDatabase, described "id~database~year")
-            string dir = System.IO.Path.Combine(app.Source, "Backup", "Mine");
-            System.IO.Directory.CreateDirectory(dir);
-            var cs = new SqlConnectionStringBuilder(app.Sql.ConnectionString("master"));
-            new DBBackupRestore.BackupDatabase(cs.DataSource, cs.UserID, cs.Password, false, dir, "CompuData").StartBackup("CompuData", "99~CompuData~0");
-            Query("CompuData", "UPDATE tbl_co_DscSetup SET ProposerName = 'After'");
-
-            var url = app.Host.Url("/Master/BackupRestore/frmDBRestore.aspx");
-            string bak = System.IO.Path.Combine(dir, "CompuData.bak");
-            string page = Post(url, browser.DownloadString(url), "TxtPath", bak, "BttnBrowse", "...");
-            Assert.Contains("value=\"CompuData\"", page);
-            browser.FollowRedirects = false;
-            Post(url, page, "TxtPath", bak, "Grd$ctl02$ChkYesNo", "on", "BttnOk", "Restore");
-            Assert.EndsWith("FrmRestoreExit.aspx?RestoreStatus=1", browser.LastResponse.Headers["Location"]);
-            SqlConnection.ClearAllPools(); // the restore ended the connections to the database
-            Assert.Equal("Before", Query("CompuData", "SELECT ProposerName FROM tbl_co_DscSetup").Rows[0][0]);
-            // the database as it was is kept first
-            string auto = System.IO.Path.Combine(app.Host.Root, "Backup", "AutoBackup", DateTime.Now.ToString("dd/MM/yyy").Replace("/", "_"), "CompuData.bak");
-            Assert.True(System.IO.File.Exists(auto), auto);
-        }
-
-        [Fact]
         public void BackupPageListsTheDatabasesAndHandsTheChosenOnesToTheBackupUtility()
         {
             var url = app.Host.Url("/Master/BackupRestore/frmDBBackup.aspx");

@@ -86,6 +86,58 @@ namespace Tests.Part035
             }
         }
 
+        // Issue 161: Backup databases' "..." opens the folder browser, where the folders are opened from the root with double
+        // clicks and OK puts the folder open in the path box, which Backup hands on to the backup utility (BrariVia: its own
+        // window makes the backup, made here as it makes it, with 026's BackupDatabase). Restore databases' "..." opens the file
+        // browser: the backup picked there and OK, the page lists its databases; the one ticked is restored, the database as it
+        // was backed up first.
+        [Fact]
+        public void ABackupChosenInTheRestoresFileBrowserIsRestored()
+        {
+            string dir = System.IO.Path.Combine(app.Source, "Mine");
+            System.IO.Directory.CreateDirectory(dir);
+            Action<Chromium, string> browse = (c, file) =>
+            {
+                string page = c.Driver.CurrentWindowHandle;
+                var before = c.Driver.WindowHandles;
+                c.Click("#BttnBrowse");
+                c.SwitchToNewWindow(before);
+                foreach (string folder in dir.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+                    c.DoubleClickAndWait(c.Wait(() => c.Driver.FindElementByXPath("//select[@id='LstFolder']/option[.='[" + folder + "]']")));
+                if (file != null) c.Driver.FindElementByXPath("//select[@id='LstFolder']/option[.='" + file + "']").Click();
+                c.Click("#BttnOk");
+                c.Driver.SwitchTo().Window(page);
+            };
+            var cs = new SqlConnectionStringBuilder(app.Sql.ConnectionString("CompuData"));
+            Func<string, object> query = sql => { using (var con = new SqlConnection(cs.ConnectionString)) { con.Open(); return new SqlCommand(sql, con).ExecuteScalar(); } };
+            query("INSERT INTO tbl_co_DscSetup (ProposerName, Place) VALUES ('Before', 'Pune')");
+            using (var c = new Chromium(app.Host.Address))
+            {
+                c.SignIn();
+                c.Open("/Master/BackupRestore/frmDBBackup.aspx");
+                browse(c, null);
+                Assert.Equal(dir, c.Find("#TxtPath").GetAttribute("value"));
+                c.Click("#BttnOk");
+                c.WaitForPage("/Master/BackupRestore/BackupDB.aspx");
+                Assert.EndsWith("&path=" + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(dir)), Uri.UnescapeDataString(c.Driver.Url));
+                Assert.True(StartedProgram.Stop(System.IO.Path.Combine(app.Host.Root, "BrariVia.exe")), "BrariVia.exe was not started");
+                new DBBackupRestore.BackupDatabase(cs.DataSource, cs.UserID, cs.Password, false, dir, "CompuData").StartBackup("CompuData", "99~CompuData~0");
+                query("UPDATE tbl_co_DscSetup SET ProposerName = 'After'");
+
+                c.Open("/Master/BackupRestore/frmDBRestore.aspx");
+                browse(c, "CompuData.bak");
+                Assert.Equal(System.IO.Path.Combine(dir, "CompuData.bak"), c.Find("#TxtPath").GetAttribute("value"));
+                c.Wait(() => c.Driver.FindElementByXPath("//tr[.//input[@value='CompuData']]//input[@type='checkbox']")).Click();
+                c.Click("#BttnOk");
+                c.WaitForPage("/Master/BackupRestore/FrmRestoreExit.aspx");
+                Assert.EndsWith("RestoreStatus=1", c.Driver.Url);
+            }
+            SqlConnection.ClearAllPools(); // the restore ended the connections to the database
+            Assert.Equal("Before", query("SELECT ProposerName FROM tbl_co_DscSetup"));
+            string auto = System.IO.Path.Combine(app.Host.Root, "Backup", "AutoBackup", DateTime.Now.ToString("dd/MM/yyy").Replace("/", "_"), "CompuData.bak");
+            Assert.True(System.IO.File.Exists(auto), auto);
+        }
+
         // The menu's OTP setup: the employees' OTP switched on and saved, ticked when the page is opened again.
         [Fact]
         public void OtpSwitchIsSavedFromTheMenu()

@@ -96,6 +96,14 @@ namespace Tests
             Arrived();
         }
 
+        /// <summary>Double-clicks an element whose script posts the page and waits for the page that comes back.</summary>
+        public void DoubleClickAndWait(IWebElement element)
+        {
+            Leaving();
+            new OpenQA.Selenium.Interactions.Actions(Driver).DoubleClick(element).Perform();
+            Arrived();
+        }
+
         /// <summary>Clicks a button that asks first and then posts the page: the question accepted, waits for the page that
         /// comes back and gives the question.</summary>
         public string ConfirmAndWait(string css)

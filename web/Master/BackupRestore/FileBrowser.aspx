@@ -1,7 +1,7 @@
 <%@ Page Language="C#" Inherits="Master_BackupRestore_FileBrowser" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>FileBrowser</title></head>
+<head runat="server"><title>FileBrowser</title><script type="text/javascript" src="Browse.js"></script></head>
 <body>
     <form id="form1" runat="server">
         <asp:Button ID="BttnOk" runat="server" Text="OK" />

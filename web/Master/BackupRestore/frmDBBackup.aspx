@@ -1,7 +1,15 @@
 <%@ Page Language="C#" Inherits="Master_BackupRestore_frmDBBackup" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Backup</title></head>
+<head runat="server"><title>Backup</title>
+<script type="text/javascript">
+// The "...": the folder browser opened; the folder chosen there put in the box.
+function OpenBrowse(box) {
+    window.BrowseChosen = function (path) { box.value = path; };
+    window.open('FolderBrowser.aspx', 'FolderBrowser', 'width=500,height=450');
+    return false;
+}
+</script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="Sc1" runat="server" />

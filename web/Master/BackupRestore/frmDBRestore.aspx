@@ -1,7 +1,17 @@
 <%@ Page Language="C#" Inherits="Master_BackupRestore_frmDBRestore" %>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>Restore</title></head>
+<head runat="server"><title>Restore</title>
+<script type="text/javascript">
+// The "...": the file browser opened; the backup file chosen there put in the box, the page then lists its databases
+// (BttnBrowse posted).
+function OpenBrowse(box) {
+    if (window.BrowsePosting) { window.BrowsePosting = false; return true; }
+    window.BrowseChosen = function (path) { box.value = path; window.BrowsePosting = true; document.getElementById('BttnBrowse').click(); };
+    window.open('FileBrowser.aspx', 'FileBrowser', 'width=500,height=450');
+    return false;
+}
+</script></head>
 <body>
     <form id="form1" runat="server">
         <asp:ScriptManager ID="Sc1" runat="server" />
