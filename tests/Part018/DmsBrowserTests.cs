@@ -28,13 +28,15 @@ namespace Tests.Part018
             return c;
         }
 
-        // A document taken in through the capture page's Browse for a party and year, then its index (more) saved.
-        static void Capture(Chromium c, string party, string name, string year, string file, Action more = null)
+        // A document taken in through the capture page's Browse for a party and year (of the type given), then its index
+        // (more) saved.
+        static void Capture(Chromium c, string party, string name, string year, string file, Action more = null, string type = null)
         {
             c.Open("/MelveVo/capture.aspx");
             c.Type(P + "TxtClintID1", party);
             c.Type(P + "TxtClintNm1", name);
             c.Type(P + "TxtPerYr1", year);
+            if (type != null) c.Select(P + "ddldoctyp1", type);
             c.Click(P + "lnkbrow");
             c.Find(P + "flashupload input[type=file]").SendKeys(file);
             c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains(Path.GetFileNameWithoutExtension(file)));
@@ -1324,6 +1326,43 @@ namespace Tests.Part018
                 Assert.DoesNotContain("Audit papers", c.Find(P + "TreeDepType").Text);
                 Assert.Contains("Audit", c.Find(P + "TreeDepType").Text);
             }
+        }
+
+        // The setup's Merge: a type into itself refused; Bank Statements merged into Deeds and Agreements, the lists read again
+        // without it, and its document found under the one kept.
+        [Fact]
+        public void TwoDocumentTypesAreMergedTheirDocumentsUnderTheOneKept()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dmsmerge-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "Statement of Rao.pdf");
+            File.WriteAllBytes(file, DocumentSearchTests.Pdf("Statement of March"));
+            try
+            {
+                using (Chromium c = EnterDms())
+                {
+                    Capture(c, "C0105", "Asha Rao", "2024", file, type: "Bank Statements");
+                    c.Open("/MelveVo/setup.aspx");
+                    c.Click(P + "btnMerge");
+                    c.Select(P + "ddldoctyp1", "Bank Statements");
+                    c.Select(P + "ddldoctyp2", "Bank Statements");
+                    c.Click(P + "btnOKMerge");
+                    Assert.Equal("A document type cannot be merged into itself.", c.Alert());
+                    c.Select(P + "ddldoctyp2", "Deeds and Agreements");
+                    c.ClickAndWait(P + "btnOKMerge");
+                    Assert.DoesNotContain("Bank Statements", c.Find(P + "TreeDocType").Text);
+                    Assert.DoesNotContain("Bank Statements", c.Find(P + "ddldoctyp2").Text);
+
+                    c.Open("/MelveVo/frmsearch.aspx");
+                    c.Type(P + "txtfind", "C0105");
+                    c.Click(P + "FindinAll");
+                    c.Wait(() => c.Find(P + "Grd_DocDetail").Text.Contains("Statement of Rao"));
+                    c.ClickAndWait(P + "Grd_DocDetail tr[RowId]");
+                    c.Wait(() => c.Find(P + "TxtClintNm1").GetAttribute("value") == "Asha Rao");
+                    Assert.Equal("Deeds and Agreements", new SelectElement(c.Find(P + "txtdoctyp1")).SelectedOption.Text);
+                }
+            }
+            finally { Directory.Delete(dir, true); }
         }
 
         // The gateway's answer of the user's sender IDs: state and sender ID of each.

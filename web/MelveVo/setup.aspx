@@ -7,12 +7,14 @@
 <a id="BtnCancel" OnServerClick="BtnCancel_Click" runat="server">Cancel</a>
 <a id="BtnOk" OnServerClick="BtnOk_Click" runat="server">OK</a>
 <div id="divDocdesc" runat="server"></div>
-<asp:Label ID="Label2" runat="server" />
+<div id="divMerge" style="display:none">
+<asp:Label ID="Label2" runat="server" Text="Merge the documents of" />
 <asp:DropDownList ID="ddldoctyp1" DataTextField="Level" DataValueField="LevelId" runat="server" />
-<asp:Label ID="Label3" runat="server" />
+<asp:Label ID="Label3" runat="server" Text="into" />
 <asp:DropDownList ID="ddldoctyp2" DataTextField="Level" DataValueField="LevelId" runat="server" />
-<a id="btnCancleMerge" runat="server"></a>
-<a id="btnOKMerge" runat="server"></a>
+<a id="btnCancleMerge" href="#" onclick="return ShowMerge(false);" runat="server">Cancel</a>
+<a id="btnOKMerge" href="#" onclick="return MergeDocType();" runat="server">OK</a>
+</div>
 <a id="BtnReset" OnServerClick="BtnReset_Click" runat="server">Reset</a>
 <asp:TextBox ID="TxtTDoctype" runat="server" />
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
@@ -23,7 +25,7 @@
 <a id="BtnAddChild" OnServerClick="BtnAddChild_Click" runat="server">Add sub type</a>
 <a id="BtnModiChild" OnServerClick="BtnModiChild_ServerClick" runat="server">Modify</a>
 <a id="BtnDelChild" OnServerClick="BtnDelChild_Click" runat="server">Delete</a>
-<a id="btnMerge" runat="server"></a>
+<a id="btnMerge" href="#" onclick="return ShowMerge(true);" runat="server">Merge types</a>
 <asp:DropDownList ID="TxtDefaultLevel" DataTextField="Level" DataValueField="LevelId" runat="server" />
 <asp:TextBox ID="TxtDepttype" runat="server" />
 <asp:TreeView ID="TreeDepType" OnSelectedNodeChanged="TreeDepType_SelectedNodeChanged" runat="server" />

@@ -216,6 +216,18 @@ function UpdateHidden(value) { document.querySelector("[id$='_HdnOldValue']").va
 // Approval turned off approves the documents that wait for it: the user is asked first, and what he declines stays ticked.
 function askforapprove(box) { if (!box.checked && !confirm("The documents waiting for approval will be approved. Continue?")) box.checked = true; }
 function UpdateApprov(name, value) { SaveSetup("QType=Approv&Id=3&FieldName=" + name + "&FieldValue=" + value); }
+// The setup's merge of document types: Merge shows the two lists, OK gives the first type's documents and sub-types to the
+// second and drops the first (MelveVo/Ajax/DMS/Misc.aspx, usp_dms_MergeDocType), then the page is read again.
+function ShowMerge(show) { document.getElementById("divMerge").style.display = show ? "" : "none"; return false; }
+function MergeDocType() {
+    var from = document.querySelector("[id$='_ddldoctyp1']").value, into = document.querySelector("[id$='_ddldoctyp2']").value;
+    if (from == into) { alert("A document type cannot be merged into itself."); return false; }
+    var x = new XMLHttpRequest();
+    x.open("GET", "../MelveVo/Ajax/DMS/Misc.aspx?AjaxId=MergeDocType&DocType1=" + from + "&DocType2=" + into, false);
+    x.send();
+    if (x.responseText == "OK") location.href = location.pathname; else alert(x.responseText);
+    return false;
+}
 // The index templates open only while they are active (the setup's tick).
 function CheckTemplate(box) {
     if (!box.checked) { alert("Please activate the document templates first."); return false; }
