@@ -281,6 +281,53 @@ namespace Tests.Part034Vat
             }
         }
 
+        // Annexure A's rows given a picture each (the first a photo, the second a thumb impression) through the upload window their
+        // images open, each shown in its row as it is saved and again when the annexure is reopened.
+        [Fact]
+        public void UpViiAnnexureARowsAreGivenAPhotoAndAThumbShownWhenReopened()
+        {
+            app.Sql.Scalar("CyleTec_UPVAT", "DELETE FROM tbl_upvat_AppRegistration WHERE CodeNo = 'G017'; DELETE FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G017'");
+            string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "g017-" + Guid.NewGuid().ToString("N") + ".png");
+            System.IO.File.WriteAllBytes(picture, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg=="));
+            string image = "#gridA_sT tr:nth-child({0}) td:nth-child({1}) img";
+            Func<Chromium, string, bool> shown = (c, img) => (bool)c.Driver.ExecuteScript("return arguments[0].complete && arguments[0].naturalWidth > 0", c.Find(img));
+            try
+            {
+                using (var c = Vat("G017", 2))
+                {
+                    ITFormsBrowserTests.Create(c, "UPVAT_Form7", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                    Go(c, "#btnAnnexureA", "/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
+                    Row(c, "gridA", 1, 1, "SITA DEVI", "Husband", "RAM DAS", "LANKA", "SARNATH", "40", "PARTNER");
+                    Saved(c, "CyleTec_UPVAT", "SELECT Nature FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G017' AND Pname = 'SITA DEVI'");
+                    c.Find("#gridA_sT tr:nth-child(1) td:nth-child(1)").Click();
+                    c.Driver.SwitchTo().ActiveElement().SendKeys(Keys.Enter);
+                    Row(c, "gridA", 2, 1, "MOHAN LAL", "Father", "HARI LAL", "GODOWLIA", "BHELUPUR", "52", "PARTNER");
+                    Saved(c, "CyleTec_UPVAT", "SELECT Nature FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G017' AND Pname = 'MOHAN LAL'");
+                    Go(c, "#btnExit", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                    Go(c, "#btnAnnexureA", "/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
+                    string annexure = c.Driver.CurrentWindowHandle;
+                    foreach (string img in new[] { string.Format(image, 1, 8), string.Format(image, 2, 9) })
+                    {
+                        var before = c.Driver.WindowHandles;
+                        c.Click(img);
+                        c.SwitchToNewWindow(before);
+                        c.WaitForPage("/ITForms/UPVAT/UploadPhotos.aspx");
+                        c.Find("#FileUpload1").SendKeys(picture);
+                        c.Click("#BtnSaveFile");
+                        c.Driver.SwitchTo().Window(annexure);
+                        c.Wait(() => shown(c, img));
+                    }
+                    Assert.Equal(Convert.ToBase64String(System.IO.File.ReadAllBytes(picture)), app.Sql.Scalar("CyleTec_UPVAT", "SELECT Dealer_Photo FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G017' AND Pname = 'SITA DEVI'"));
+                    Go(c, "#btnExit", "/ITForms/UPVAT/UPVAT_Form7.aspx");
+                    Go(c, "#btnAnnexureA", "/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
+                    c.Wait(() => shown(c, string.Format(image, 1, 8)) && shown(c, string.Format(image, 2, 9)));
+                    Assert.False(shown(c, string.Format(image, 1, 9)));
+                    Assert.False(shown(c, string.Format(image, 2, 8)));
+                }
+            }
+            finally { System.IO.File.Delete(picture); }
+        }
+
         [Fact]
         public void Vat05SectionsAreReachedWhenTickedAndSaved()
         {

@@ -628,7 +628,7 @@ CREATE TABLE tbl_upvat_Form7_Annexure_A (
     RowID int IDENTITY(1,1) NOT NULL PRIMARY KEY, CodeNo varchar(20) NOT NULL, AssYear int NOT NULL, SrNo int NOT NULL,
     RowIndex int NULL, UserID varchar(20) NULL, PartyCode varchar(20) NULL, Pname varchar(200) NULL, FatherHusband varchar(20) NULL,
     fname varchar(200) NULL, PresentAdd varchar(500) NULL, PermanantAdd varchar(500) NULL, Age varchar(10) NULL,
-    Nature varchar(200) NULL, Dealer_Photo varchar(500) NULL, Dealer_Thumb varchar(500) NULL
+    Nature varchar(200) NULL, Dealer_Photo varchar(max) NULL, Dealer_Thumb varchar(max) NULL
 )
 GO
 -- The persons' rows as Form7_annexARowAjex (ToDo=3, no person picked) clears one: the row's number in SrNo.
@@ -649,7 +649,7 @@ CREATE PROCEDURE usp_upvat_Form7_Annexure_A @QryType int, @CodeNo varchar(20) = 
     @Status int = NULL, @PartyCode varchar(20) = NULL, @UserID varchar(20) = NULL, @RowID int = NULL, @RowIndex int = NULL,
     @ColName varchar(50) = NULL, @Value varchar(500) = NULL, @Pname varchar(200) = NULL, @fname varchar(200) = NULL,
     @PresentAdd varchar(500) = NULL, @PermanantAdd varchar(500) = NULL, @Age varchar(10) = NULL, @Nature varchar(200) = NULL,
-    @FatherHusband varchar(20) = NULL, @Dealer_Photo varchar(500) = NULL, @Dealer_Thumb varchar(500) = NULL AS
+    @FatherHusband varchar(20) = NULL, @Dealer_Photo varchar(max) = NULL, @Dealer_Thumb varchar(max) = NULL AS
 IF @QryType = 1
     SELECT RowID, CodeNo, AssYear, SrNo, RowIndex, UserID, PartyCode, Pname, FatherHusband, fname, PresentAdd, PermanantAdd, Age,
         Nature, Dealer_Photo, Dealer_Thumb

@@ -3,7 +3,28 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+    // A row's photo or thumb impression clicked: the upload page opened for that row (its RowId, given when the row is saved);
+    // once it has saved the picture (its Close), the row's image is read again.
+    var PopupImg, PopupSrc;
+    function ShowPopup(img, page, query, name) {
+        var rowId = img.closest("tr").cells[0].getAttribute("RowId");
+        PopupImg = img;
+        PopupSrc = "Image.aspx?fPath=" + name + "&Rowid=" + rowId;
+        window.open(page + "?fPath=" + query + "&RowId=" + rowId, name, "width=450,height=200");
+    }
+    function PictureSaved() { PopupImg.src = PopupSrc + "&t=" + new Date().getTime(); }
+    // A row inserted (the grid's after-insert hook) gets the photo and thumb images the rows shown have.
+    function AddImg() {
+        var row = GridCurrTD.parentNode;
+        ["UploadPhoto", "UploadThumb"].forEach(function (kind, i) {
+            var img = row.cells[7 + i].appendChild(document.createElement("img"));
+            img.onclick = function () { ShowPopup(img, "UploadPhotos.aspx", kind + "&Form_type=" + kind + "&form_no=A", kind); };
+        });
+    }
+</script>
+</head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:CheckBox ID="CheckBox1" runat="server" OnCheckedChanged="CheckBox1_CheckedChanged" AutoPostBack="true" />
 <asp:Label ID="Label1" runat="server" />

@@ -3,7 +3,16 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
 <%@ Register Assembly="ZalvoTor" Namespace="ZalvoTor" TagPrefix="zv" %>
 <%@ Register Assembly="FredCK.FCKeditorV2" Namespace="FredCK.FCKeditorV2" TagPrefix="fck" %>
-<html><head runat="server"><title></title></head><body><form id="form1" runat="server">
+<html><head runat="server"><title></title>
+<script type="text/javascript">
+    // The upload's answer: the picture saved is shown in the annexure's row that opened this window, which then closes.
+    function Close(result) {
+        if (result != "SUCCESS") { alert("The picture could not be saved."); return; }
+        if (opener && opener.PictureSaved) opener.PictureSaved();
+        close();
+    }
+</script>
+</head><body><form id="form1" runat="server">
 <asp:ScriptManager ID="ScriptManager1" runat="server" />
 <asp:FileUpload ID="FileUpload1" runat="server" />
 <asp:HiddenField ID="HdnAssYear" runat="server" />
