@@ -123,6 +123,35 @@ namespace Tests.Part034
             }
         }
 
+        // Form 29B's Import: the utility's file of another party (its PAN) refused, the party's own imported and the form opened
+        // with its values.
+        [Fact]
+        public void Form29BFileOfThePartyIsImportedAndAnothersRefused()
+        {
+            Party("B29I", "12", "Jaipur");
+            string dir = Path.Combine(Path.GetTempPath(), "f29b-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                using (var c = Dashboard("B29I"))
+                {
+                    Create(c, "Form 29B", "/ITForms/Form29B.aspx");
+                    int year = Convert.ToInt32(c.Find("#HdnAssYear").GetAttribute("value"));
+                    string other = Path.Combine(dir, "other.json"), own = Path.Combine(dir, "own.json");
+                    File.WriteAllText(other, ITFormsPagesTests.Json29B("ZZZZZ9999Z", year));
+                    File.WriteAllText(own, ITFormsPagesTests.Json29B("AAACB1234F", year));
+                    c.Find("#fl29BImport").SendKeys(other);
+                    c.Click("#btnImport29B");
+                    Assert.Equal("Party Pan(AAACB1234F) not equal json Pan(ZZZZZ9999Z)", c.Alert());
+                    c.Find("#fl29BImport").SendKeys(own);
+                    c.ClickAndWait("#btnImport29B");
+                    Assert.Equal(4500000m, Convert.ToDecimal(c.Find("#TxtPoint9").GetAttribute("value"), System.Globalization.CultureInfo.InvariantCulture));
+                    Assert.Equal("CA R K GUPTA", c.Find("#txtNameSignatory").GetAttribute("value"));
+                }
+            }
+            finally { Directory.Delete(dir, true); }
+        }
+
         // Form 29B's New business (the form saved, then its page of businesses): a business given its sector, its sub-sector and
         // code from the lists the choice before narrows, each saved as chosen, and read back when the page is opened again.
         [Fact]

@@ -77,14 +77,14 @@ namespace Tests.Part034
             return Call(() => System.Text.Encoding.UTF8.GetString(browser.UploadData(app.Host.Url(path), System.Text.Encoding.UTF8.GetBytes(body.ToString()))));
         }
 
-        static string Json29B()
+        internal static string Json29B(string pan = "AQZPV1234K", int year = 2024)
         {
             // Every text of the utility's JSON present (the import reads each), then the values the test looks for.
             var root = new imp29bjson.Clsimp29bjson.Root();
             foreach (var f in typeof(imp29bjson.Clsimp29bjson.Root).GetFields())
                 if (f.FieldType == typeof(string)) f.SetValue(root, "N");
-            root.assmntYr = 2024;
-            root.assessePan = "AQZPV1234K";
+            root.assmntYr = year;
+            root.assessePan = pan;
             root.assesseName = "SUNITA STEELS PVT LTD";
             root.verName = "CA R K GUPTA";
             root.verSalut1 = "I";

@@ -42,6 +42,17 @@
         document.getElementById(hidden).value = document.getElementById(label).innerHTML = x.responseText.split("<")[0];
         document.getElementById(link).innerHTML = "(Remove File)";
     }
+    // Import: the utility's Form 29B file (.json, or .xml) posted with the form's party, year, user and number to ajax29B.aspx,
+    // which refuses another party's or year's file; the form imported then opened.
+    function Import29B() {
+        var file = document.getElementById("fl29BImport").files[0], data = new FormData(), x = new XMLHttpRequest();
+        if (!file) { alert("Please select the Form 29B file to import."); return; }
+        ["HdnPartyCode", "HdnAssYear", "HdnUserId", "HdnSrNo", "hdPoint20flag"].forEach(function (id) { data.append(id, document.getElementById(id).value); });
+        data.append("file", file);
+        x.open("POST", "ajax29B.aspx?Action=" + (/\.xml$/i.test(file.name) ? "xmlImport" : "jsonImport"), false);
+        x.send(data);
+        if (x.responseText == "OK") location.href = "Form29B.aspx"; else alert(x.responseText);
+    }
     function funRemoveFile(link, label, hidden) {
         var x = new XMLHttpRequest();
         x.open("POST", "form29B_Ajax.aspx?dispatch=Delete29BFile&FileName=" + encodeURIComponent(document.getElementById(hidden).value), false);
@@ -61,6 +72,7 @@
 <asp:Button ID="BtnPrint" runat="server" Text="Print" OnClick="BtnPrint_Click" />
 <asp:Button ID="btnReopen" runat="server" Text="Reopen" />
 <asp:Button ID="Button1" runat="server" Text="Save and Exit" OnClick="Button1_Click1" />
+<input type="file" id="fl29BImport" accept=".json,.xml" /><input type="button" id="btnImport29B" value="Import" onclick="Import29B();" />
 <asp:CheckBox ID="ChkLinkFromBal" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromBal_CheckedChanged" />
 <asp:CheckBox ID="ChkLinkFromTax" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromTax_CheckedChanged" />
 <asp:CheckBox ID="ChkLinkFromTaxPartB" runat="server" AutoPostBack="true" OnCheckedChanged="ChkLinkFromTaxPartB_CheckedChanged" />
