@@ -94,7 +94,7 @@ namespace Tests.Part020
                 c.Click("a[data-folder='" + m[0] + "-1-1']");
                 c.Find("tr[data-mail='" + m[1] + "']");
 
-                // Reply to all and forward of both open the compose page with them.
+                // Reply to all and forward of both open the compose page filled from them.
                 c.Click("#chk" + m[1]);
                 c.Click("#chk" + m[2]);
                 foreach (string b in new[] { "#btnReplyAll", "#btnForward" })
@@ -104,9 +104,9 @@ namespace Tests.Part020
                     c.Click(b);
                     c.SwitchToNewWindow(before);
                     c.WaitForPage("/MailManager/frmSendMail.aspx");
-                    string[] query = c.Driver.Url.Split('?')[1].Split('&');
-                    Assert.Equal("sType=" + (b == "#btnReplyAll" ? 23 : 32), query[0]);
-                    Assert.Equal(new[] { m[1], m[2] }.OrderBy(i => i), query[1].Substring("mailList=".Length).Split(',').Select(int.Parse).OrderBy(i => i));
+                    // reply to all: to both senders; forward: both mails' texts
+                    if (b == "#btnReplyAll") c.Wait(() => c.Find("#txtMailTo").GetAttribute("value").Contains("bob@mail.test") && c.Find("#txtMailTo").GetAttribute("value").Contains("frank@mail.test"));
+                    else c.Wait(() => c.Find("#dvContent").Text.Contains("First.") && c.Find("#dvContent").Text.Contains("Second."));
                     c.Driver.Close();
                     c.Driver.SwitchTo().Window(main);
                 }
