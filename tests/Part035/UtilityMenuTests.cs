@@ -126,8 +126,9 @@ namespace Tests.Part035
 
                 c.Open("/Master/BackupRestore/frmDBRestore.aspx");
                 browse(c, "CompuData.bak");
+                var database = c.Wait(() => c.Driver.FindElementByXPath("//tr[.//input[@value='CompuData']]//input[@type='checkbox']"));
                 Assert.Equal(System.IO.Path.Combine(dir, "CompuData.bak"), c.Find("#TxtPath").GetAttribute("value"));
-                c.Wait(() => c.Driver.FindElementByXPath("//tr[.//input[@value='CompuData']]//input[@type='checkbox']")).Click();
+                database.Click();
                 c.Click("#BttnOk");
                 c.WaitForPage("/Master/BackupRestore/FrmRestoreExit.aspx");
                 Assert.EndsWith("RestoreStatus=1", c.Driver.Url);
