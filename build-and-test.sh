@@ -30,7 +30,7 @@ if [ $# -gt 0 ]; then
   run 99 all "$@"
   rc=$?
 else
-  shards=("Tests.Part035 Tests.Import Tests.Part017 Tests.Part019" "Tests.Part034Vat Tests.Part034 Tests.Part005")
+  shards=("Tests.Part035 Tests.Import Tests.Part017" "Tests.Part034Vat Tests.Part034 Tests.Part005")
   rest=()
   i=0
   for shard in "${shards[@]}"; do

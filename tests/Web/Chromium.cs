@@ -73,7 +73,8 @@ namespace Tests
 
         public bool Has(string css) { return Driver.FindElements(By.CssSelector(css)).Count > 0; }
 
-        public void Click(string css) { Find(css).Click(); }
+        /// <summary>Clicks the element once it takes the click (a grid that scrolls its panels together may still be moving).</summary>
+        public void Click(string css) { Wait(() => { try { Find(css).Click(); return true; } catch (ElementClickInterceptedException) { return false; } }); }
 
         /// <summary>Clears the box and types the text into it, as a user does.</summary>
         public void Type(string css, string text)
