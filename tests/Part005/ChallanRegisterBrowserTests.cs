@@ -34,10 +34,14 @@ namespace Tests.Part005
         static Chromium Start(WebAppFixture app)
         {
             var c = new Chromium(app.Host.Address);
-            c.SignIn();
-            c.Module("Challan Register");
-            c.WaitForPage("/ChallanRegister/Default.aspx");
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Module("Challan Register");
+                c.WaitForPage("/ChallanRegister/Default.aspx");
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         // The software's button shows its forms; the form's button goes through the party picked to the entry page.

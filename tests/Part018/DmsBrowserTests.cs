@@ -20,12 +20,16 @@ namespace Tests.Part018
         Chromium EnterDms()
         {
             var c = new Chromium(app.Host.Address);
-            c.SignIn();
-            c.Open("/MelveVo/Default.aspx");
-            c.Wait(() => c.PagePath.EndsWith("/setup.aspx") || c.PagePath.EndsWith("/capture.aspx"));
-            if (c.PagePath.EndsWith("/setup.aspx")) c.Click("#ctl00_lnkcapture");
-            c.WaitForPage("/MelveVo/capture.aspx");
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Open("/MelveVo/Default.aspx");
+                c.Wait(() => c.PagePath.EndsWith("/setup.aspx") || c.PagePath.EndsWith("/capture.aspx"));
+                if (c.PagePath.EndsWith("/setup.aspx")) c.Click("#ctl00_lnkcapture");
+                c.WaitForPage("/MelveVo/capture.aspx");
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         // A document taken in through the capture page's Browse for a party and year (of the type given), then its index

@@ -50,13 +50,17 @@ namespace Tests.Part019
                 new SqlCommand("INSERT INTO pmnam (codeno, name, statu) VALUES ('" + code + "', 'PARTY " + code + "', '01')", con).ExecuteNonQuery();
             }
             var c = new Chromium(app.Host.Address);
-            c.SignIn();
-            c.Module("Online Forms");
-            c.PickParty(code);
-            c.WaitForPage("/CompuForms/Forms/Default.aspx");
-            c.Driver.FindElement(By.XPath("//tr[td='" + form + "']//a[.='Create']")).Click();
-            c.WaitForPage(page);
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Module("Online Forms");
+                c.PickParty(code);
+                c.WaitForPage("/CompuForms/Forms/Default.aspx");
+                c.Driver.FindElement(By.XPath("//tr[td='" + form + "']//a[.='Create']")).Click();
+                c.WaitForPage(page);
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         // Form 8: a field typed wrong and corrected at once keeps the correction, in the table and on the form opened again.

@@ -13,12 +13,16 @@ namespace Tests.Part020
         Chromium BookPageFromMailbox(string link, string page)
         {
             var c = new Chromium(web.App.Host.Address);
-            c.SignIn();
-            c.Module("Mail");
-            c.WaitForPage("/MailManager/MailBox.aspx");
-            c.Driver.FindElement(By.LinkText(link)).Click();
-            c.WaitForPage(page);
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Module("Mail");
+                c.WaitForPage("/MailManager/MailBox.aspx");
+                c.Driver.FindElement(By.LinkText(link)).Click();
+                c.WaitForPage(page);
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         // The table's text once it shows (or no longer shows) the text.

@@ -21,10 +21,14 @@ namespace Tests.Part020
         Chromium MailBox()
         {
             var c = new Chromium(web.App.Host.Address);
-            c.SignIn();
-            c.Module("Mail");
-            c.WaitForPage("/MailManager/MailBox.aspx");
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Module("Mail");
+                c.WaitForPage("/MailManager/MailBox.aspx");
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         /// <summary>Opens the mail from the mailbox's folder (a new window, as its link opens it).</summary>

@@ -38,12 +38,16 @@ namespace Tests.Part034
         Chromium Dashboard(string code)
         {
             var c = new Chromium(app.Host.Address);
-            c.SignIn();
-            c.Module("Forms");
-            c.PickParty(code);
-            c.WaitForPage("/ITForms/Default.aspx");
-            c.ClickAndWait("#BtnTax");
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Module("Forms");
+                c.PickParty(code);
+                c.WaitForPage("/ITForms/Default.aspx");
+                c.ClickAndWait("#BtnTax");
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         internal static void Create(Chromium c, string form, string page)

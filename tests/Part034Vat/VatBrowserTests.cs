@@ -31,13 +31,17 @@ namespace Tests.Part034Vat
         Chromium Vat(string code, string state)
         {
             var c = new Chromium(app.Host.Address);
-            c.SignIn();
-            State(c, state);
-            c.Module("Forms");
-            c.PickParty(code);
-            c.WaitForPage("/ITForms/Default.aspx");
-            c.ClickAndWait("#BtnVat");
-            return c;
+            try
+            {
+                c.SignIn();
+                State(c, state);
+                c.Module("Forms");
+                c.PickParty(code);
+                c.WaitForPage("/ITForms/Default.aspx");
+                c.ClickAndWait("#BtnVat");
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         static void State(Chromium c, string state)

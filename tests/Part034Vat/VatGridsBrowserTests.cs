@@ -23,12 +23,16 @@ namespace Tests.Part034Vat
                 "'08123456789', 'RAMESH GUPTA', 'PROPRIETOR'); INSERT INTO tbl_Mst_PartyInfo (codeno, Prefix, paccno) VALUES ('" + code + "', 'M/s', 'AAACS1234F');" +
                 "EXEC usp_Coo_DefaultSetup @QType = 3, @UserId = 1, @VatId = " + state);
             var c = new Chromium(app.Host.Address);
-            c.SignIn();
-            c.Module("Forms");
-            c.PickParty(code);
-            c.WaitForPage("/ITForms/Default.aspx");
-            c.ClickAndWait("#BtnVat");
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Module("Forms");
+                c.PickParty(code);
+                c.WaitForPage("/ITForms/Default.aspx");
+                c.ClickAndWait("#BtnVat");
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         // A row of the grid typed in from the column given, a cell after the other: its text, then Tab (the cell is saved and the

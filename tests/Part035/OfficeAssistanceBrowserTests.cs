@@ -36,9 +36,13 @@ namespace Tests.Part035
         static Chromium Dashboard(WebAppFixture app)
         {
             var c = new Chromium(app.Host.Address);
-            c.SignIn();
-            c.Module("Office Assistance");
-            return c;
+            try
+            {
+                c.SignIn();
+                c.Module("Office Assistance");
+                return c;
+            }
+            catch { c.Dispose(); throw; }
         }
 
         // A return filed is entered, chosen with its Edit and updated, then deleted; the Remark and Refund buttons open their
