@@ -303,8 +303,7 @@ namespace Tests.Part034Vat
                     c.Driver.SwitchTo().ActiveElement().SendKeys(Keys.Enter);
                     Row(c, "gridA", 2, 1, "MOHAN LAL", "Father", "HARI LAL", "GODOWLIA", "BHELUPUR", "52", "PARTNER");
                     Saved(c, "CyleTec_UPVAT", "SELECT Nature FROM tbl_upvat_Form7_Annexure_A WHERE CodeNo = 'G017' AND Pname = 'MOHAN LAL'");
-                    Go(c, "#btnExit", "/ITForms/UPVAT/UPVAT_Form7.aspx");
-                    Go(c, "#btnAnnexureA", "/ITForms/UPVAT/UPVAT_Form7_AnxA.aspx");
+                    // the rows typed (the second added by Enter) take their pictures at once, the annexure not closed
                     string annexure = c.Driver.CurrentWindowHandle;
                     foreach (string img in new[] { string.Format(image, 1, 8), string.Format(image, 2, 9) })
                     {

@@ -15,11 +15,13 @@
         window.open(page + "?fPath=" + query + "&RowId=" + rowId, name, "width=450,height=200");
     }
     function PictureSaved() { PopupImg.src = PopupSrc + "&t=" + new Date().getTime(); }
-    // A row inserted (the grid's after-insert hook) gets the photo and thumb images the rows shown have.
+    // A row inserted (the grid's after-insert hook) gets the photo and thumb images the rows shown have (no picture yet;
+    // the row's RowId, which ShowPopup reads, is given when the row is saved).
     function AddImg() {
         var row = GridCurrTD.parentNode;
         ["UploadPhoto", "UploadThumb"].forEach(function (kind, i) {
             var img = row.cells[7 + i].appendChild(document.createElement("img"));
+            img.src = "Image.aspx?fPath=" + kind + "&Rowid=";
             img.onclick = function () { ShowPopup(img, "UploadPhotos.aspx", kind + "&Form_type=" + kind + "&form_no=A", kind); };
         });
     }
