@@ -218,23 +218,40 @@ namespace Tests.Part020
             }
         }
 
-        // A template chosen in the compose page gives the mail its title and text, and the mail is sent with them.
+        // A template chosen on the templates' page the compose page opens (RqType=USE) gives the mail its title, text and
+        // file, and the mail is sent with them.
         [Fact]
         public void TemplateIsUsedInAMail()
         {
             Ivy();
-            string title = "Template " + Guid.NewGuid().ToString("N");
-            web.Query("INSERT INTO tbl_mail_Template (TmplTitle, TmplBody, UserIDs, ParentUsrID) VALUES (@t, '<p>Your return is filed.</p>', '', 0)", "@t", title);
+            string title = "Template " + Guid.NewGuid().ToString("N"), guid = Guid.NewGuid().ToString("N");
+            object id = web.Query("INSERT INTO tbl_mail_Template (TmplTitle, TmplBody, UserIDs, ParentUsrID) VALUES (@t, '<p>Your return is filed.</p>', '', 0); SELECT SCOPE_IDENTITY()", "@t", title).Rows[0][0];
+            web.Query("INSERT INTO tbl_mail_TemplateAttachments (TempID, attFullFileName, attLocalStoragePath, attGuId, attFileType, attFileSizeStr, attFileSizeBT) "
+                + "VALUES (@i, 'ack.txt', @p, @g, 'txt', '0.01 KB', '9')", "@i", id, "@p", "MailManager/MailEmls/EmlTemplate/" + id, "@g", guid);
+            string dir = Path.Combine(web.App.Host.Root, "MailManager", "MailEmls", "EmlTemplate", id.ToString());
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, guid + ".fl"), "ack text.");
             using (var c = MailBox())
             {
                 Compose(c, "bob@mail.test", "");
-                c.Select("#ddlTemplate", title);
-                c.Wait(() => c.Find("#txtSubject").GetAttribute("value") == title);
+                var before = c.Driver.WindowHandles.ToList();
+                string compose = c.Driver.CurrentWindowHandle;
+                c.Click("#lnkTemplate");
+                c.SwitchToNewWindow(before);
+                c.WaitForPage("/MailManager/CreateTemplate.aspx");
+                c.Wait(() => c.Driver.FindElement(By.LinkText(title))).Click();
+                c.Wait(() => c.Find("#dvAtchFileList").Text.Contains("ack.txt"));
+                c.Driver.FindElement(By.LinkText("Use")).Click();
+                c.Driver.SwitchTo().Window(compose);
+                c.Wait(() => c.Find("#txtSubject").GetAttribute("value") == title && c.Find("#dvAttachments").Text.Contains("ack.txt"));
                 Assert.Contains("Your return is filed.", c.Find("#dvContent").Text);
+                Assert.False(c.Has("#ddlTemplate"));
                 c.Click("#btnSend");
                 Assert.Equal("Mail sent", c.Alert(120));
             }
-            Assert.Contains("Your return is filed.", Delivered("bob", title).HtmlBody);
+            MimeMessage m = Delivered("bob", title);
+            Assert.Contains("Your return is filed.", m.HtmlBody);
+            Assert.Equal("ack.txt", m.Attachments.Single().ContentDisposition.FileName);
         }
     }
 }

@@ -163,12 +163,15 @@ namespace Tests.Part020
         }
 
         // A user's own setup from the mailbox: a signature (bold) saved and put into a new mail; labels made, listed and one
-        // deleted (an office user may make no public label).
+        // deleted (an office user may make no public label); edited, the office's public label stays public, and her own,
+        // edited after the public one was shown, stays hers.
         [Fact]
         public void SignatureAndLabelsAreSetUpFromTheMailbox()
         {
-            MailUser("swes");
+            int wes = MailUser("swes");
             string sign = "Yours, " + Guid.NewGuid().ToString("N").Substring(0, 8), first = "Urgent" + sign.Substring(7), second = "Later" + sign.Substring(7);
+            string office = "Office" + sign.Substring(7);
+            web.Query("INSERT INTO tbl_mail_UserLabels (UserId, LabelText, LabelColor, LabelTag, BackColor) VALUES (0, @t, '1', 'o', '#ffff99')", "@t", office);
             using (var c = new Chromium(web.App.Host.Address))
             {
                 c.SignIn("swes", "swespw");
@@ -199,6 +202,15 @@ namespace Tests.Part020
                 c.Driver.FindElement(By.XPath("//div[@id='dvLabels']/div[span='" + first + "']/a[.='Delete']")).Click();
                 c.Wait(() => !c.Find("#dvLabels").Text.Contains(first));
                 Assert.Contains(second, c.Find("#dvLabels").Text);
+                Func<string, IWebElement> edit = label => c.Driver.FindElement(By.XPath("//div[@id='dvLabels']/div[span='" + label + "']/a[.='Edit']"));
+                foreach (string[] e in new[] { new[] { office, "o2" }, new[] { office, second, "p2" } })
+                {
+                    foreach (string label in e.Take(e.Length - 1)) edit(label).Click();
+                    c.Type("#txtLabelTag", e.Last());
+                    c.Click("#btnSave");
+                    c.Wait(() => c.Find("#dvLabels").Text.Contains(e.Last()));
+                }
+                Assert.Equal(new object[] { 0, wes }, new[] { office, second }.Select(l => web.Query("SELECT UserId FROM tbl_mail_UserLabels WHERE LabelText = @t", "@t", l).Rows[0][0]));
             }
         }
     }

@@ -5,8 +5,12 @@
 function get(url) { var r = new XMLHttpRequest(); r.open('GET', url + '&_=' + new Date().getTime(), false); r.send(); return r.responseText; }
 function esc(s) { return String(s == null ? '' : s).replace(/&/g, '&amp;').replace(/</g, '&lt;').replace(/>/g, '&gt;'); }
 function el(id) { return document.getElementById(id); }
+// Opened with RqType=USE, the compose page's pgId (hdnpgId) is kept for Use (usePgId); the templates opened here list their
+// files under a page id of this page's own.
+var usePgId = '';
 // The templates the user may use (GetAjxData GETTEMPLATELIST): a title opens the template.
 function RunOnPageLoad() {
+    if (/RqType=USE/i.test(location.search) && usePgId == '') { usePgId = el('hdnpgId').value; el('hdnpgId').value = ''; }
     var html = '';
     JSON.parse(get('GetAjxData.aspx?ReqType=GETTEMPLATELIST')).Table0.forEach(function (t) {
         html += '<li><a href="#" onclick="return openTemplate(' + t.TempID + ');">' + esc(t.TmplTitle) + '</a></li>';
@@ -62,12 +66,14 @@ function deleteTemplate() {
     return false;
 }
 // Use (RqType=USE, opened by the compose page with its pgId): the template's title and text put in that page's subject and
-// mail (its attachments are on that page already), and this window closed.
+// mail, its files attached to that page (USETEMPDETAIL) and listed there, and this window closed.
 function useTemplate() {
     if (el('hdnTemplID').value == '') { alert('Select a Template'); return false; }
+    get('GetAjxData.aspx?ReqType=USETEMPDETAIL&TEMPID=' + el('hdnTemplID').value + '&pgId=' + encodeURIComponent(usePgId));
     var d = window.opener.document;
     d.getElementById('txtSubject').value = el('txtSubject').value;
     d.getElementById('dvContent').innerHTML = el('dvContent').innerHTML;
+    window.opener.showAttachments();
     window.close();
     return false;
 }

@@ -52,24 +52,12 @@ function offer(box) {
 // The address book (ContactEmailIDList.aspx) adds the addresses picked there to the box it was opened for.
 function pickAddresses(box) { window.open('ContactEmailIDList.aspx?cType=' + box, 'addresses', 'width=600,height=500'); return false; }
 function addAddresses(box, list) { var b = document.getElementById(box); b.value = addresses(box) + (addresses(box) && list ? ',' : '') + list; }
-// A template (GetAjxData.aspx GETTEMPLATELIST, USETEMPDETAIL): its title as the subject, its text before the mail's, its files attached.
-function loadTemplates() {
-    var ds = JSON.parse(get('GetAjxData.aspx?ReqType=GETTEMPLATELIST')), t = ds[Object.keys(ds)[0]] || [];
-    var sel = document.getElementById('ddlTemplate');
-    t.forEach(function (r) { var o = document.createElement('option'); o.value = r.TempID; o.textContent = r.TmplTitle; sel.appendChild(o); });
-}
-function useTemplate(sel) {
-    if (!sel.value) return;
-    var ds = JSON.parse(get('GetAjxData.aspx?ReqType=USETEMPDETAIL&TEMPID=' + sel.value + '&pgId=' + val('hdnPageId'))), t = ds[Object.keys(ds)[0]][0];
-    document.getElementById('txtSubject').value = t.TmplTitle;
-    var c = document.getElementById('dvContent'); c.innerHTML = (t.TmplBody || '') + c.innerHTML;
-    showAttachments();
-    sel.value = '';
-}
+// A template, chosen on the templates' page opened for this page (CreateTemplate.aspx?RqType=USE with its pgId): its Use puts
+// the template's title, text and files here.
+function pickTemplate() { window.open('CreateTemplate.aspx?RqType=USE&From=frmSendMail&pgId=' + encodeURIComponent(val('hdnPageId')), 'templates', 'width=700,height=600'); return false; }
 window.addEventListener('load', function () {
     document.getElementById('ifmAttach').src = 'frmSendMail_Attachment.aspx?pgId=' + val('hdnPageId');
     showAttachments();
-    loadTemplates();
     var s = document.createElement('script'); s.src = 'frmsendmail_maillist.aspx'; s.onload = function () { setData(); }; document.head.appendChild(s);
 });
 </script></head>
@@ -90,7 +78,7 @@ window.addEventListener('load', function () {
 <tr><td><a href="#" id="lnkCc" onclick="return pickAddresses('txtCC');">Cc</a></td><td><asp:TextBox ID="txtCC" runat="server" oninput="offer(this);" autocomplete="off" /></td></tr>
 <tr><td><a href="#" id="lnkBcc" onclick="return pickAddresses('txtBCC');">Bcc</a></td><td><asp:TextBox ID="txtBCC" runat="server" oninput="offer(this);" autocomplete="off" /></td></tr>
 <tr><td>Subject</td><td><asp:TextBox ID="txtSubject" runat="server" /></td></tr>
-<tr><td>Template</td><td><select id="ddlTemplate" onchange="useTemplate(this);"><option value="">(none)</option></select></td></tr>
+<tr><td></td><td><a href="#" id="lnkTemplate" onclick="return pickTemplate();">Template</a></td></tr>
 </table>
 <div id="dvOffer"></div>
 </asp:Panel>

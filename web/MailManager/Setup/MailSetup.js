@@ -41,19 +41,21 @@ function saveSign() {
     return saved(send('frmSignatureSetup.aspx?ActType=SAVE', 'signText=' + encodeURIComponent(esc(document.getElementById('dvSign').innerHTML))
         + '&objId=' + val('hdnObjId') + '&objType=' + val('hdnObjType')));
 }
-// Labels: the list (RqType=LIST), one saved (new, or the one picked to edit) and deleted.
+// Labels: the list (RqType=LIST), one saved (new, or the one picked to edit, its own Public or Private shown, so that the save
+// keeps it: a level-2 user's Public is disabled, but checked it is still read; after a save, Private as the page opens) and deleted.
 function labelType() { var b = document.querySelector('input[name=rblstLabelType]:checked'); return b ? b.value : '1'; }
 function listLabels() {
     var labelList = [];
     eval(send('frmLabel.aspx?RqType=LIST'));
     document.getElementById('dvLabels').innerHTML = labelList.map(function (l) {
         return '<div><span style="background:' + esc(l.BackColor) + '">' + esc(l.LabelText) + '</span> ' + esc(l.LabelTag) + (l.UserId == 0 ? ' (Public)' : '')
-            + ' <a href="#" onclick="return editLabel(' + l.LabelId + ',\'' + esc(l.LabelText).replace(/'/g, "\\'") + '\',\'' + esc(l.LabelTag).replace(/'/g, "\\'") + '\',\'' + esc(l.BackColor) + '\');">Edit</a>'
+            + ' <a href="#" onclick="return editLabel(' + l.LabelId + ',\'' + esc(l.LabelText).replace(/'/g, "\\'") + '\',\'' + esc(l.LabelTag).replace(/'/g, "\\'") + '\',\'' + esc(l.BackColor) + '\',' + (l.UserId == 0) + ');">Edit</a>'
             + ' <a href="#" onclick="return deleteLabel(' + l.LabelId + ');">Delete</a></div>';
     }).join('');
 }
-function editLabel(id, text, tag, color) {
+function editLabel(id, text, tag, color, pub) {
     document.getElementById('hdnLabelId').value = id;
+    document.getElementById(pub ? 'rblstLabelType_0' : 'rblstLabelType_1').checked = true;
     document.getElementById('txtLabelText').value = text;
     document.getElementById('txtLabelTag').value = tag;
     document.getElementById('txtBackColor').value = color;
