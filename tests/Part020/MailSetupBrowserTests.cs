@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using MimeKit;
 using OpenQA.Selenium;
 using Xunit;
 
@@ -90,40 +89,51 @@ namespace Tests.Part020
             }
         }
 
-        // A user given an account (as the setup pages give it) finds it in the mailbox and sends from it; another user's
-        // mailbox has no such account, and Mail Setup sends that user (no administrator) back to the mailbox.
+        // A user given an account (as the setup pages give it) finds it and its virtual account in the mailbox and sends from
+        // both, the mails sent listed read; another user's mailbox and compose page have neither, and Mail Setup sends that
+        // user (no administrator) back to the mailbox.
         [Fact]
         public void AccountGivenToAUserIsInTheirMailboxOnly()
         {
-            MailUser("suna"); int ved = MailUser("sved");
+            int suna = MailUser("suna"), ved = MailUser("sved");
             int given = SetUpAccount("given", "givenpw");
             web.Query("INSERT INTO tbl_mail_AccountUsers (emailAutoId, UserId) SELECT @a, userid FROM tblUsers WHERE username = 'suna'", "@a", given);
+            web.Query("EXEC usp_mail_SetupAccounts @QType = 1201, @emailAutoId = @a, @EmailID = 'vgiven@mail.test', @DisplayName = 'vgiven'", "@a", given);
             string subject = "From given " + Guid.NewGuid().ToString("N");
             using (var c = new Chromium(web.App.Host.Address))
             {
                 c.SignIn("suna", "sunapw");
                 c.Open("/MailManager/MailBox.aspx");
-                Assert.Contains("given@mail.test", c.Find("#folders").Text);
-                c.Click("#lnkCompose");
-                c.WaitForPage("/MailManager/frmSendMail.aspx");
-                c.Select("#ddlMailFrom", "given <given@mail.test>");
-                c.Type("#txtMailTo", "bob@mail.test");
-                c.Type("#txtSubject", subject);
-                c.Click("#btnSend");
-                Assert.Equal("Mail sent", c.Alert(120));
-                c.WaitForPage("/MailManager/MailBox.aspx");
+                Assert.Contains("vgiven@mail.test", c.Find("#folders").Text);
+                foreach (string from in new[] { "given", "vgiven" })
+                {
+                    c.Click("#lnkCompose");
+                    c.WaitForPage("/MailManager/frmSendMail.aspx");
+                    c.Select("#ddlMailFrom", from + " <" + from + "@mail.test>");
+                    c.Type("#txtMailTo", "bob@mail.test");
+                    c.Type("#txtSubject", subject + from);
+                    c.Click("#btnSend");
+                    Assert.Equal("Mail sent", c.Alert(120));
+                    c.WaitForPage("/MailManager/MailBox.aspx");
+                }
+                c.Click("a[data-folder='" + suna + "-3-2']");
+                c.Wait(() => c.Find("#mails").Text.Contains(subject + "given") && c.Find("#mails").Text.Contains(subject + "vgiven"));
+                Assert.Equal(0, Unread(c, suna + "-3-2"));
+                Assert.Equal(0, Unread(c, given + "-1-2"));
 
                 c.Open("/CalriMex/logout.aspx");
                 c.SignIn("sved", "svedpw");
                 c.Open("/MailManager/MailBox.aspx");
                 c.Find("a[data-folder='" + ved + "-3-1']");
                 Assert.DoesNotContain("given@mail.test", c.Find("#folders").Text);
+                c.Click("#lnkCompose");
+                c.WaitForPage("/MailManager/frmSendMail.aspx");
+                Assert.DoesNotContain("given@mail.test", c.Find("#ddlMailFrom").Text);
                 c.Open("/MailManager/AdminSetup.aspx");
                 c.WaitForPage("/MailManager/MailBox.aspx");
             }
-            string file = web.Servers.WaitForDrop("bob", 1).Single(f => MimeMessage.Load(f).Subject == subject);
-            Assert.Equal("given@mail.test", MimeMessage.Load(file).From.Mailboxes.Single().Address);
-            System.IO.File.Delete(file);
+            foreach (string from in new[] { "given", "vgiven" })
+                Assert.Equal(from + "@mail.test", Delivered("bob", subject + from).From.Mailboxes.Single().Address);
         }
 
         // The mailbox's Virtual Accounts, with an account's inbox open: a virtual account added (another address sending

@@ -2866,12 +2866,12 @@ CREATE PROCEDURE usp_mail_EmailList @Qtype int, @emailuniqueid int = 0, @emailid
 SET NOCOUNT ON
 IF @Qtype = 101
 BEGIN
-    -- a new message: received (engine: inbox) or written here (outbox or drafts)
+    -- a new message: received (engine: inbox, unread) or written here (outbox or drafts, read)
     INSERT INTO tbl_mail_EmailList (emailAutoId, emailid, emailFrom, emailFromName, emailTo, emailText, emailHtmlFile, emailDate,
-        emailSubject, emailStatus, emailStarFlag, ReplyTo, MessageId, CC, BCC, emlFilePath, CodeNo, SwId, mailType, isInstant, FolderId, UserId)
+        emailSubject, emailStatus, emailStarFlag, ReplyTo, MessageId, CC, BCC, emlFilePath, CodeNo, SwId, mailType, isInstant, FolderId, UserId, isRead)
     VALUES ((SELECT TOP 1 emailAutoId FROM tbl_mail_EmailAccounts WHERE EmailID = @emailid), @emailid, @emailFrom, @emailFromName,
         @emailTo, @emailText, @emailHtmlFile, ISNULL(@emailDate, GETDATE()), @emailSubject, @emailStatus, @emailStarFlag, @ReplyTo,
-        @MessageId, @CC, @BCC, @emlFilePath, @codeNo, @swId, @mailType, @isInstant, @FolderId, @UserId)
+        @MessageId, @CC, @BCC, @emlFilePath, @codeNo, @swId, @mailType, @isInstant, @FolderId, @UserId, CASE WHEN @FolderId = 1 THEN 0 ELSE 1 END)
     SET @emailuniqueid = SCOPE_IDENTITY()
     EXEC usp_mail_AttachmentsFromXml @emailuniqueid, @emailAttachmentXml
     SELECT @emailuniqueid AS emailuniqueid
@@ -3343,8 +3343,9 @@ CREATE TABLE tbl_mail_UserViewAccounts (
     accountList varchar(max) NULL
 )
 GO
--- What a user may pick (pObjType 1: the accounts given to the user and those given to no one; 3: the users; isView: among
--- the mailboxes the user chose to see); for the compose page (2) also the user's signature and default account; 201
+-- What a user may pick (pObjType 1: the accounts given to the user and those given to no one, a virtual account as the
+-- account it is VirtualOf; 3: the users; isView: among the mailboxes the user chose to see); for the compose page (2) also
+-- the user's signature and default account; 201
 -- keeps the mailboxes chosen (SelectionList.aspx?ReqType=MULTI_ACCOUNT_SELECTION), which usp_mail_ViewAccounts shows.
 CREATE PROCEDURE usp_mail_ViewAccounts_Permitted @QType int, @UserId int = 0, @accountList varchar(max) = NULL AS
 SET NOCOUNT ON
@@ -3361,8 +3362,8 @@ SELECT a.emailAutoId AS pObjId, 1 AS pObjType, a.DisplayName AS oName, a.EmailID
     ISNULL(a.DisplayName, '') + ' <' + a.EmailID + '>' AS accountWithName,
     CASE WHEN @list = ',,' OR @list LIKE '%,' + CAST(a.emailAutoId AS varchar(20)) + '-1,%' THEN 1 ELSE 0 END AS isView
 FROM tbl_mail_EmailAccounts a
-WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId)
-    OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
+WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = ISNULL(a.VirtualOf, a.emailAutoId))
+    OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = ISNULL(a.VirtualOf, a.emailAutoId) AND u.UserId = @UserId)
 UNION ALL
 SELECT userid, 3, ISNULL(FirstName, username), '', 0, username,
     CASE WHEN @list = ',,' OR @list LIKE '%,' + CAST(userid AS varchar(20)) + '-3,%' THEN 1 ELSE 0 END FROM tblUsers WHERE IsActive = 1
@@ -3541,8 +3542,8 @@ SET NOCOUNT ON
 CREATE TABLE #box (pObjId int, pObjType int, oName varchar(200), objName varchar(200))
 INSERT INTO #box (pObjId, pObjType, oName, objName)
 SELECT a.emailAutoId, 1, a.DisplayName, a.EmailID FROM tbl_mail_EmailAccounts a
-WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId)
-    OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = a.emailAutoId AND u.UserId = @UserId)
+WHERE NOT EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = ISNULL(a.VirtualOf, a.emailAutoId))
+    OR EXISTS (SELECT 1 FROM tbl_mail_AccountUsers u WHERE u.emailAutoId = ISNULL(a.VirtualOf, a.emailAutoId) AND u.UserId = @UserId)
 INSERT INTO #box (pObjId, pObjType, oName, objName) SELECT userid, 3, ISNULL(FirstName, username), username FROM tblUsers WHERE userid = @UserId
 -- only the mailboxes the user chose to see, when chosen (usp_mail_ViewAccounts_Permitted 201)
 DECLARE @view varchar(max)
