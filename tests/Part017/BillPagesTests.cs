@@ -274,7 +274,8 @@ namespace Tests.Part017
         // Original Data's outstanding and each party's ledger (its period the date range page's) give each party's opening
         // balance, what it still owed, and an SMS's fees due counts it. Another company's bill stays as it was. Issue 161: Archive
         // clicked twice leaves the figures as once; the receipt page lists no archived bill, and what it takes on account comes
-        // off the opening balance in the outstanding, its group summary and the ledger. The company's earlier year opens in
+        // off the opening balance in the outstanding, its group summary and the ledger (issue 164: the party's outstanding, which
+        // takes it off as its advance, once). The company's earlier year opens in
         // archive mode, bills closed; Exit goes back to the switchboard.
         [Fact]
         public void ACompanyIsArchivedFromBillingsFirstPage()
@@ -350,6 +351,19 @@ namespace Tests.Part017
                     c.Click("#btnok");
                     c.Driver.SwitchTo().Window(windows[0]);
                     Assert.Matches(@"Opening Balance\\cell [^}]*" + due[1] + @"(\.00)?\\cell[\s\S]*Grand Total +" + due[2] + @"\.00 Dr", c.Downloaded("clt.rtf"));
+                }
+                foreach (string companies in new[] { "1", "0" })  // the party's outstanding, this company's and all companies' (ZB/1 dated before the period)
+                {
+                    var windows = c.Driver.WindowHandles;
+                    c.Click("#RadioButtonCMPout_" + companies);
+                    c.ClickAndWait("#btnParty");
+                    c.PickParty("Z101");
+                    c.SwitchToNewWindow(windows);
+                    c.WaitForPage("/Bill/frmDateRange.aspx");
+                    c.Click("#btnok");
+                    c.Driver.SwitchTo().Window(windows[0]);
+                    rtf = c.Downloaded("clt.rtf");
+                    Assert.True(System.Text.RegularExpressions.Regex.IsMatch(rtf, @"Opening Balance[^}]*\\qr 1000\\cell[\s\S]*Less advance amount[^}]*\\qr 400\\cell[\s\S]*Total[^}]*\\qr 600\\cell"), rtf);
                 }
                 // An SMS's fees due (frmSMSmsgconvBill) is the party's opening balance with its bill due at the other company.
                 c.Open("/Bill/frmSMSmsgconvBill.aspx?codeno=Z101&sname=Zafar+Stores&RID=1&msg=" + Uri.EscapeDataString("#fees Due# due"));

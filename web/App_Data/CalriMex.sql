@@ -1073,7 +1073,8 @@ GO
 -- Asked with @ArchiveData 1 (the first screen's archive view), of the bills the company's Archive marked and the opening balances
 -- it replaced; without, of the others and the current opening balances. The date-wise, party and group-wise reports list each
 -- party's opening balance as a bill 'Opening Balance' (dated up to @Dateto), less what its receipts took on account (Bill_Id 0,
--- dated up to @Dateto), as the ledger takes them off; a party's total due (@FORTAX 1, an SMS's fees due) counts it.
+-- dated up to @Dateto), as the ledger takes them off; the party's (outbillpartyone), whose classes take off those dated
+-- @Datefrom..@Dateto as 'Less advance amount', only those before @Datefrom (all without one). A party's total due (@FORTAX 1, an SMS's fees due) counts it.
 CREATE PROCEDURE UspBillOutStading_Rep @UserId int = NULL, @SoftType varchar(4000) = NULL, @scase varchar(4000) = NULL, @costcenter int = NULL, @Datefrom varchar(4000) = NULL, @Dateto varchar(4000) = NULL, @ascDsc int = NULL, @ReportType varchar(4000) = NULL, @Company_Id int = NULL, @printDESC int = NULL, @cmsassid int = NULL, @ArchiveData varchar(4000) = NULL, @Issmslist int = NULL, @sOrderBy varchar(4000) = NULL, @Gpno varchar(4000) = NULL, @duefrom int = NULL, @dueto int = NULL, @CodeNo varchar(4000) = NULL, @FORTAX int = NULL AS
 -- The SMS and mail lists (@Issmslist 1 SMS, 2 mail; Print_outStandingBills[Party|CompDate|CompDategrp]SMS): the outstanding
 -- bills of the company (0: of every company; of @CodeNo, of group @Gpno, dated @Datefrom..@Dateto when given) due
@@ -1109,7 +1110,8 @@ BEGIN
         AND b.Grand_Total > ISNULL((SELECT SUM(ISNULL(t.R_Amount, 0) + ISNULL(t.R_Discount, 0) + ISNULL(t.R_Tds, 0)) FROM tbl_bill_Adjustment t WHERE t.Bill_Id = b.bill_id), 0)
     UNION ALL
     SELECT 0, o.Company_id, ISNULL(c.Name, ''), o.CodeNo, ISNULL(p.name, ''), o.CodeNo, 'Opening Balance', o.Dt, o.Due, 0, '', ISNULL(p.GRPNO, ''), ISNULL(g.groupnam, ''), '', ISNULL(c.Name, ''), '', ''
-    FROM (SELECT o.CodeNo, o.Company_id, o.Dt, o.Amt - ISNULL((SELECT SUM(ISNULL(a.R_Amount, 0) + ISNULL(a.R_Discount, 0) + ISNULL(a.R_Tds, 0)) FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.receipt_id = a.Receipt_Id WHERE a.Bill_Id = 0 AND r.CodeNo = o.CodeNo AND r.Company_Id = o.Company_id AND r.Archive = o.Archive AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))), 0) AS Due FROM tbl_bill_OpBal o WHERE o.Archive = ISNULL(@ArchiveData, 0)) o LEFT JOIN pmnam p ON p.codeno = o.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = o.Company_id
+    FROM (SELECT o.CodeNo, o.Company_id, o.Dt, o.Amt - ISNULL((SELECT SUM(ISNULL(a.R_Amount, 0) + ISNULL(a.R_Discount, 0) + ISNULL(a.R_Tds, 0)) FROM tbl_bill_Adjustment a JOIN tbl_bill_receipt r ON r.receipt_id = a.Receipt_Id WHERE a.Bill_Id = 0 AND r.CodeNo = o.CodeNo AND r.Company_Id = o.Company_id AND r.Archive = o.Archive AND (ISNULL(@Dateto, '') = '' OR r.Receipt_Date <= CAST(@Dateto AS datetime))
+        AND (@ReportType <> 'outbillpartyone' OR ISNULL(@Datefrom, '') = '' OR r.Receipt_Date < CAST(@Datefrom AS datetime))), 0) AS Due FROM tbl_bill_OpBal o WHERE o.Archive = ISNULL(@ArchiveData, 0)) o LEFT JOIN pmnam p ON p.codeno = o.CodeNo AND ISNULL(p.changedt, '') = '' LEFT JOIN pmgroup g ON g.grpno = p.GRPNO LEFT JOIN tbl_bill_CompanyMaster c ON c.company_id = o.Company_id
     WHERE ((@ReportType IN ('outbillallcompdate', 'outbillallcmpdategrp', 'outbillallcompgrpdetail') AND c.IsReport = 1) OR (@ReportType = 'outbillpartyone' AND ISNULL(@Company_Id, 0) = 0) OR o.Company_id = @Company_Id) AND (ISNULL(@CodeNo, '') = '' OR o.CodeNo = @CodeNo) AND (ISNULL(@Gpno, '') = '' OR (p.GRPNO = @Gpno AND p.codeno NOT LIKE 'ZZXX%'))
         AND (o.Dt IS NULL OR ISNULL(@Dateto, '') = '' OR o.Dt <= CAST(@Dateto AS datetime)) AND o.Due > 0
     ORDER BY Bill_Date, bill_id
