@@ -90,7 +90,7 @@ namespace Tests.Part035
         // clicks and OK puts the folder open in the path box, which Backup hands on to the backup utility (BrariVia: its own
         // window makes the backup, made here as it makes it, with 026's BackupDatabase). Restore databases' "..." opens the file
         // browser: the backup picked there and OK, the page lists its databases; the one ticked is restored, the database as it
-        // was backed up first.
+        // was backed up first. Issue 164: CompuTax unticked in Backup databases, none of its years is in the backup's list.
         [Fact]
         public void ABackupChosenInTheRestoresFileBrowserIsRestored()
         {
@@ -117,8 +117,12 @@ namespace Tests.Part035
                 c.Open("/Master/BackupRestore/frmDBBackup.aspx");
                 browse(c, null);
                 Assert.Equal(dir, c.Find("#TxtPath").GetAttribute("value"));
+                c.Driver.FindElementByXPath("//td[span[.='CompuTax']]//input[@type='checkbox']").Click();
                 c.Click("#BttnOk");
                 c.WaitForPage("/Master/BackupRestore/BackupDB.aspx");
+                string list = System.IO.File.ReadAllText(System.IO.Path.Combine(app.Host.Root, "Backup", System.Text.RegularExpressions.Regex.Match(c.Driver.Url, "xml=([^&]+)").Groups[1].Value));
+                Assert.DoesNotContain("<SwId>1</SwId>", list);
+                Assert.Contains("<SwId>99</SwId>", list);
                 Assert.EndsWith("&path=" + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(dir)), Uri.UnescapeDataString(c.Driver.Url));
                 Assert.True(StartedProgram.Stop(System.IO.Path.Combine(app.Host.Root, "BrariVia.exe")), "BrariVia.exe was not started");
                 new DBBackupRestore.BackupDatabase(cs.DataSource, cs.UserID, cs.Password, false, dir, "CompuData").StartBackup("CompuData", "99~CompuData~0");

@@ -9,6 +9,16 @@ function OpenBrowse(box) {
     window.open('FolderBrowser.aspx', 'FolderBrowser', 'width=500,height=450');
     return false;
 }
+// A software's tree: the box clicked ticks or unticks the boxes under it (those in the block after its node's table).
+function CheckUncheck(tree) {
+    var box = window.event.target, node = box;
+    if (box.type != 'checkbox') return;
+    while (node.tagName != 'TABLE') node = node.parentNode;
+    var under = node.nextElementSibling;
+    if (under == null || under.tagName == 'TABLE') return;
+    var boxes = under.getElementsByTagName('input');
+    for (var i = 0; i < boxes.length; i++) boxes[i].checked = box.checked;
+}
 </script></head>
 <body>
     <form id="form1" runat="server">
