@@ -42,9 +42,16 @@ namespace BankRecon
         Utils util = new Utils();
         public int GetHashCode(DataRow item)
         {
-            // Hashes the raw Debit and Credit objects while Equals compares parsed numbers, so
-            // "100" and 100.0 count as equal yet can hash apart; a null Description throws here.
-            return item.Field<DateTime>("TxnDate").GetHashCode() ^ item.Field<string>("Description").GetHashCode() ^ item.Field<object>("Debit").GetHashCode() ^ item.Field<object>("Credit").GetHashCode(); 
+            // Hashes the Debit and Credit amounts parsed the same way Equals compares them;
+            // a null Description throws here.
+            return item.Field<DateTime>("TxnDate").GetHashCode() ^ item.Field<string>("Description").GetHashCode() ^ ParseAmount(item.Field<object>("Debit")).GetHashCode() ^ ParseAmount(item.Field<object>("Credit")).GetHashCode(); 
+        }
+
+        private static double ParseAmount(object value)
+        {
+            double amount = 0;
+            double.TryParse(value?.ToString() ?? "", out amount);
+            return amount == 0 ? 0 : amount;
         }
     }   
 }
