@@ -27,8 +27,9 @@ namespace BankRecon {
             // goes through ExcelLib.
             if (Path.GetExtension(file).ToLower() == ".xlsx") {
                 using (var stream = File.Open(file, FileMode.Open, FileAccess.Read)) {
-                    var reader = ExcelReaderFactory.CreateOpenXmlReader(stream);
-                    ds = reader.AsDataSet();
+                    using (var reader = ExcelReaderFactory.CreateOpenXmlReader(stream)) {
+                        ds = reader.AsDataSet();
+                    }
                     // The using block already disposes the stream, so this Close is redundant. It
                     // is harmless.
                     stream.Close();
@@ -135,8 +136,9 @@ namespace BankRecon {
                         end = ToType<int>(row2_test["autoId"]);//end
                     } catch {
                         // There is no next entry after the last one, so its trailing lines run to
-                        // the end of the sheet. Only the IndexOutOfRangeException from Rows[i] is
-                        // expected here, but the catch swallows any exception.
+                        // the sheet's last row, the report's closing line, which is left out. Only
+                        // the IndexOutOfRangeException from Rows[i] is expected here, but the catch
+                        // swallows any exception.
                         end = table.Rows.Count;
                     }
 
@@ -184,10 +186,9 @@ namespace BankRecon {
                     decimal Credit = string.IsNullOrEmpty(r.Field<Object>(3)?.ToString() ?? "") || string.IsNullOrWhiteSpace(r.Field<Object>(3)?.ToString() ?? "") ? 0 : decimal.Parse(r.Field<Object>(3)?.ToString() ?? "", System.Globalization.NumberStyles.Any);
 
                     Object VoucherNo = r.Field<Object>(5);
-                    // Index 9 is the ExtraInfo column only if the sheet has exactly 4 columns
-                    // before autoId and the four added columns. With a different column count,
-                    // this reads another column.
-                    String ExtraInfo = r.Field<String>(9);
+                    // ExtraInfo is read by name, since its position depends on the number of
+                    // sheet columns before autoId and the four added columns.
+                    String ExtraInfo = r.Field<String>("ExtraInfo");
 
                     return new {
                         VchDate = DateValue , 
