@@ -24,7 +24,7 @@ namespace BankRecon
                 return false;
 
             // Comparison ignores case and surrounding spaces, so " abc " equals "ABC".
-            return (x.PartyName.Trim().ToUpper() == y.PartyName.Trim().ToUpper()) &&
+            return ((x.PartyName == null ? null : x.PartyName.Trim().ToUpper()) == (y.PartyName == null ? null : y.PartyName.Trim().ToUpper())) &&
                    (x.UPIName.Trim().ToUpper() == y.UPIName.Trim().ToUpper());
         }
 
