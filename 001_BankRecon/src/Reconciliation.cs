@@ -224,9 +224,9 @@ namespace BankRecon
                     Bank.AcceptChanges();
                 }
             }
-            // Done after the duplicate step so any remaining row equal to a stored row is dropped,
-            // and the bulk insert never stores the same statement line twice.
-            var Bank_CompareByDate_Authorized_Excepted_new = Bank.AsEnumerable().Intersect(dtBankExisting.AsEnumerable(), new BankRowComparer()).ToList();
+            // Done after the duplicate step so any remaining row outside a duplicate group that equals
+            // a stored row is dropped, and the bulk insert never stores the same statement line twice.
+            var Bank_CompareByDate_Authorized_Excepted_new = Bank.AsEnumerable().Where(R => !RemoveDuplicates.Any(D => D.TxnDate == R.Field<DateTime>("TxnDate") && D.Description == R.Field<string>("Description") && object.Equals(D.Debit, R.Field<object>("Debit")) && object.Equals(D.Credit, R.Field<object>("Credit")))).Intersect(dtBankExisting.AsEnumerable(), new BankRowComparer()).ToList();
             if (Bank_CompareByDate_Authorized_Excepted_new.Count() > 0)
             {
                 Bank_CompareByDate_Authorized_Excepted_new.ForEach(Bank.Rows.Remove);
@@ -588,7 +588,8 @@ namespace BankRecon
                     JObject J0 = JBankRecordsArray[element];
                     JObject J1 = JAccountRecordsArray[element];
                     string grUID = ("02-" + Guid.NewGuid().ToString());
-                    UpdateMatch(J0, J1, grUID, "ChequeNo");
+                    if (string.IsNullOrEmpty(J0.Value<string>("MatchedId")) && string.IsNullOrEmpty(J1.Value<string>("MatchedId")))
+                        UpdateMatch(J0, J1, grUID, "ChequeNo");
                 }
             }
             #endregion
@@ -622,7 +623,7 @@ namespace BankRecon
             #region 05 Get NEFT Ref.No and Set NEFT FirmName Property on Fields
             ListOfBankNEFT = new StringBuilder();
             // The ledger key list and dictionary are rebuilt because they were filled for the RTGS
-            // level. The ledger filter skips rows that carry a MatchedId property.
+            // level. The ledger filter skips rows that already carry a MatchedId.
             ListOfAcntTRAN = new StringBuilder();
             JBankNEFTArray = new Dictionary<string, JObject>();
             JAccountTRANArray = new Dictionary<string, JObject>();
@@ -673,7 +674,7 @@ namespace BankRecon
                 var conTrax = Bank_CONTRA.Where(T0 =>
                 {
                     JObject JB = (JObject)T0;
-                    if (JB.Property("MatchedId") != null)
+                    if (!string.IsNullOrEmpty(JB.Value<string>("MatchedId")))
                         return false;
                     DateTime txnDate = JB.Property("TxnDate").Value.ToObject<DateTime>();
                     string description = JB.Property("Description").Value.ToObject<string>();
@@ -820,10 +821,10 @@ namespace BankRecon
             count = Account_Unmatched.Count();
             // Last level: unmatched rows are compared to learned aliases by UPIName, date and
             // amount. A row with no alias falls back to a VchName prefix test.
-            foreach (JToken T0 in Account_Unmatched)
+            foreach (JToken T0 in Bank_Unmatched_UPI)
             {
                 JObject J1 = (JObject)T0;
-                if (J1.Property("MatchedId") == null)
+                if (string.IsNullOrEmpty(J1.Value<string>("MatchedId")))
                 {
                     DateTime txnDate_New = J1.Value<DateTime>("TxnDate");
                     string upiName_New = J1.Value<string>("UPIName") ?? "";
@@ -1312,7 +1313,7 @@ namespace BankRecon
         {
             JObject JNEFT = (JObject)JTransaction;
             string val = JNEFT["Description"].ToObject<string>();
-            if (JNEFT.Property("MatchedId") != null)
+            if (!string.IsNullOrEmpty(JNEFT.Value<string>("MatchedId")))
                 return false;
             // Both SBI and HDFC NEFT phrasings are accepted; which split is used depends on
             // BankType.
@@ -1339,7 +1340,7 @@ namespace BankRecon
                     }
                     // Key is first word of the party name upper-cased, then date as ddMMyy, then
                     // amount, for example "ACME^" + date + "^1500". The ledger key uses VchName's
-                    // first word unchanged in case.
+                    // first word, upper-cased as well.
                     string txnAmount = FirmName.Split(new[] { " " }, StringSplitOptions.RemoveEmptyEntries)[0].ToUpper() + "^" + JNEFT.Property("TxnDate").Value.ToObject<DateTime>().ToString("ddMMyy");
                     if (JNEFT["Debit"].ToObject<double>() != 0)
                     {
@@ -1382,15 +1383,15 @@ namespace BankRecon
         #region Name Transaction (Account)
         /// <summary>
         /// Builds the ledger name key for the RTGS and NEFT levels. It accepts every row without a
-        /// MatchedId property, and VchName must contain a word or indexing [0] throws.
+        /// MatchedId, and VchName must contain a word or indexing [0] throws.
         /// </summary>
         private bool ACNTTransactionFilter(JToken JTransaction)
         {
             JObject JRTGS = (JObject)JTransaction;
-            if (JRTGS.Property("MatchedId") != null)
+            if (!string.IsNullOrEmpty(JRTGS.Value<string>("MatchedId")))
                 return false;
 
-            string FirmName = JRTGS.Property("VchName").Value.ToObject<string>().Split(new[] { " " }, StringSplitOptions.RemoveEmptyEntries)[0];
+            string FirmName = JRTGS.Property("VchName").Value.ToObject<string>().Split(new[] { " " }, StringSplitOptions.RemoveEmptyEntries)[0].ToUpper();
             string txnAmount = FirmName + "^" + JRTGS["VchDate"].ToObject<DateTime>().ToString("ddMMyy");
             if (JRTGS["Debit"].ToObject<double>() != 0)
             {
@@ -1414,7 +1415,7 @@ namespace BankRecon
         {
             JObject JRTGS = (JObject)JTransaction;
             string val = JRTGS["Description"].ToObject<string>();
-            if (JRTGS.Property("MatchedId") != null)
+            if (!string.IsNullOrEmpty(JRTGS.Value<string>("MatchedId")))
                 return false;
             bool IsTrue = val.Contains("BY TRANSFER-RTGS") || val.Contains("TO TRANSFER-INB RTGS");
             if (IsTrue)
