@@ -13,6 +13,7 @@ namespace Billing
         /// Each instance opens its own Database handle from connection slot 0,0.
         /// </summary>
         private Database DB = new CalriMex.Function.Function().GetDatabaseConnection(0,0);
+        private static readonly object OpBalLock = new object();
 		/// <summary>
 		/// -1 marks a company not yet stored. SaveCompany, UpdateCompany, DeleteCompany and the
 		/// archive checks all test for it.
@@ -946,6 +947,8 @@ namespace Billing
 			mBankRTGS2 = "";
 			mBelvanex = "";
 			mBelvanexHint = "";
+			mBelvanex2 = "";
+			mBelvanexHint2 = "";
 			mNarrationforReg = "";
             MailSubjectout = "";
             MessageBodyOut = "";
@@ -1192,12 +1195,15 @@ namespace Billing
             // The opening balance table is built and filled before the archive command is sent, so
             // it already exists when the archive query runs. An exception here stops the archive
             // call from being made at all.
+            lock (OpBalLock)
+            {
             MakeOpBalTable(Fin_Year);
             DbCommand cmd = DB.GetStoredProcCommand("UspBillCompany");
             DB.AddInParameter(cmd,"@QryType",DbType.String,"ArchiveCompany");
             DB.AddInParameter(cmd,"@Company_id",DbType.String,mCompanyId);
 			DB.AddInParameter(cmd,"@Fin_Year",DbType.String,Fin_Year);
 			return Convert.ToString(DB.ExecuteScalar(cmd));
+            }
         }
         private string ChkArchiveCompany(int CompanyId)
         {
