@@ -14,7 +14,7 @@ namespace Billing
     public class BillMaster
     {
         private Database DB = new Function().GetDatabaseConnection(0, 0);
-        static int mBill_Id = -1;
+        int mBill_Id = -1;
         int mCompany_Id;
         string mGrpNo;
         string mCodeNo;
