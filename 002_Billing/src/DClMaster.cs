@@ -492,8 +492,9 @@ namespace Billing
         }
 
         /// <summary>
-        /// Loads one note by id. If no row comes back or any step throws, DC_Id is reset to -1, so
-        /// a later SaveBill inserts a new note instead of updating. This constructor does not call
+        /// Loads one note by id. If no row comes back, DC_Id is reset to -1, so a later SaveBill
+        /// inserts a new note instead of updating. If any step throws, the exception reaches the
+        /// caller. This constructor does not call
         /// Initialise, so string fields the query does not fill stay null.
         /// </summary>
         public DClMaster(int DC_Id, string Str)
@@ -549,11 +550,11 @@ namespace Billing
 
                         mGrand_Total = Convert.ToInt32(DS.Tables[0].Rows[0]["Grand_Total"]);
                         // Convert.ToInt16 limits the copy count to the Int16 range. A larger
-                        // stored value throws and leaves DC_Id at -1.
+                        // stored value throws and the load fails.
                         mNoofCopies_Print = Convert.ToInt16(DS.Tables[0].Rows[0]["NoofCopies_Print"]);
 
                         mCostCenter = Convert.ToInt16(DS.Tables[0].Rows[0]["CostCenterID"]);
-                        // Is_sez must fit in a byte, or the load fails and DC_Id becomes -1.
+                        // Is_sez must fit in a byte, or the load fails.
                         mIssez = Convert.ToByte(DS.Tables[0].Rows[0]["Is_sez"]);
                     }
                     else
@@ -564,6 +565,7 @@ namespace Billing
                 catch (Exception ex)
                 {
                     mDC_Id = -1;
+                    throw;
                 }
             }
         }
