@@ -19,15 +19,14 @@ namespace Billing
         #region Variables
 
         /// <summary>
-        /// Static, so one value is shared by every instance in the process; the int constructor and
-        /// the DC_Id setter change it for all of them.
+        /// Per instance; the int constructor and the DC_Id setter change it for this instance only.
         /// </summary>
-        private static int mDC_Id = -1;
+        private int mDC_Id = -1;
         /// <summary>
-        /// Static like mDC_Id: a value set by one caller stays for the next until it is reset to
+        /// Per instance like mDC_Id: a value set stays for this instance until it is reset to
         /// -1.
         /// </summary>
-        private static int mBillTran_Id = -1;
+        private int mBillTran_Id = -1;
         private string mParticular = null;
         private string mservicecode = null;
         private string mAss_year = null;
@@ -218,7 +217,7 @@ namespace Billing
         public void SaveBillTran()
         {
             // -1 marks an item not yet saved and sends it to Insert; any other value updates that
-            // BillTran_Id. Because the field is static, set it explicitly before each save.
+            // BillTran_Id. A value set earlier on this instance stays until it is reset.
             if (mBillTran_Id == -1)
             {
                 InsertBillTran();
