@@ -94,32 +94,40 @@ namespace Billing
             }
             UserId = Convert.ToInt32(HttpContext.Current.Session["UserId"]);
 
-            // First of all delete All the data
-            DeleteAllData();
-
             // Set the path of fox pro database and make Connection
             SetConnection();
 
-            // Standard Narration
-            ImportNarrations();
+            try
+            {
+                // Then delete All the data
+                DeleteAllData();
 
-            // Import Company
-            ImportCompany();
+                // Standard Narration
+                ImportNarrations();
 
-            // Import Bill
-            ImportBill();
+                // Import Company
+                ImportCompany();
 
-            // Import Bill Adj ledger transaction
-            ImportBillAdjLedger();
+                // Import Bill
+                ImportBill();
 
-            // ReceiptMaster
-            ImportReceipt();
+                // Import Bill Adj ledger transaction
+                ImportBillAdjLedger();
 
-            // ImportOpening balance(No need to mark op.bal.)
-            ImportOpBal();
+                // ReceiptMaster
+                ImportReceipt();
 
-            // Import Activate Deactivate
-            ImportActivateDeactive();
+                // ImportOpening balance(No need to mark op.bal.)
+                ImportOpBal();
+
+                // Import Activate Deactivate
+                ImportActivateDeactive();
+            }
+            finally
+            {
+                conFox.Close();
+                conFoxTax.Close();
+            }
 
             // Always returns an empty string. Failures show up as exceptions.
             return "";
@@ -142,7 +150,14 @@ namespace Billing
             // Set the path of fox pro database and make Connection
             SetConnection();
 
-            return ViewDiffReport();
+            try
+            {
+                return ViewDiffReport();
+            }
+            finally
+            {
+                conFox.Close();
+            }
         }
         private void SetConnection()
         {
@@ -471,9 +486,9 @@ namespace Billing
                                 mBill.HEdcess_Rate = 0;
                                 mBill.HEdcess_Amount = 0;
                                 int orgAmt = 0;
-                                // int.TryParse fails on decimal text such as "1500.50" and leaves
-                                // 0, so such an amount is imported as zero.
-                                int.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["amount"]).Trim(), out orgAmt);
+                                // Decimal text such as "1500.50" is parsed and rounded to a whole
+                                // amount. Text that does not parse leaves 0.
+                                TryParseAmount(Convert.ToString(ds.Tables[0].Rows[i]["amount"]).Trim(), out orgAmt);
                                 mBill.Grand_Total = orgAmt;
                                 // The net total is the gross amount less the service tax. For
                                 // example, a gross of 1124 with tax 124 gives 1000.
@@ -891,15 +906,15 @@ namespace Billing
                                 // If a TryParse fails the property keeps whatever value
                                 // ReceiptMaster starts with. rAmount keeps the failed value of 0
                                 // only inside the local variable.
-                                if (int.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["Amt_tot"]).Trim(), out rAmount))
+                                if (TryParseAmount(Convert.ToString(ds.Tables[0].Rows[i]["Amt_tot"]).Trim(), out rAmount))
                                 {
                                     mReceipt.Total_Amount = rAmount;
                                 }
-                                if (int.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["Disc"]).Trim(), out rAmount))
+                                if (TryParseAmount(Convert.ToString(ds.Tables[0].Rows[i]["Disc"]).Trim(), out rAmount))
                                 {
                                     mReceipt.Discount_Amount = rAmount;
                                 }
-                                if (int.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["Rtdsamt"]).Trim(), out rAmount))
+                                if (TryParseAmount(Convert.ToString(ds.Tables[0].Rows[i]["Rtdsamt"]).Trim(), out rAmount))
                                 {
                                     mReceipt.TDS_Amount = rAmount;
                                 }
@@ -907,7 +922,7 @@ namespace Billing
                                 // "Rtdsamt1" to "Rtdsamt9" on top of it.
                                 for (int t = 1; t < 10; t++)
                                 {
-                                    if (int.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["Rtdsamt" + t.ToString()]).Trim(), out rAmount))
+                                    if (TryParseAmount(Convert.ToString(ds.Tables[0].Rows[i]["Rtdsamt" + t.ToString()]).Trim(), out rAmount))
                                     {
                                         mReceipt.TDS_Amount = mReceipt.TDS_Amount + rAmount;
                                     }
@@ -2076,6 +2091,8 @@ namespace Billing
 
             // Set the path of fox pro database and make Connection
             SetConnection();
+            try
+            {
 
             string fName = "Allparty.rtf";
 
@@ -2206,8 +2223,8 @@ namespace Billing
                     rcounter = i + 1000;
                 }
 
-                Blnexist = false;
                 cpcode = Convert.ToString(ds.Tables[0].Rows[i]["Cpcode"]).Trim();
+                Blnexist = (cpcode == "");
                 
 
                 
@@ -2386,10 +2403,15 @@ namespace Billing
             page.Response.Flush();
 
             return str;
+            }
+            finally
+            {
+                conFox.Close();
+            }
         }
 
         /// <summary>
-        /// Same as ViewDiffReportOutstanding, but for ledger transactions. The RTF is also appended
+        /// Same as ViewDiffReportOutstanding, but for ledger transactions. The RTF is also written
         /// to DiffLedgerReport.rtf.
         /// </summary>
         public string ViewDiffReportAcLedger(System.Web.UI.Page page, string FoxConPath)
@@ -2418,6 +2440,8 @@ namespace Billing
 
             // Set the path of fox pro database and make Connection
             SetConnection();
+            try
+            {
 
 
             string fName = "Allparty.rtf";
@@ -2913,9 +2937,9 @@ namespace Billing
             page.Response.Write(text);
             page.Response.Flush();
             string str = comanFunc.CloseRTFweb(ref doc);
-            // AppendAllText adds to any report file already there, so the output of each run is
-            // added after the output of earlier runs.
-            System.IO.File.AppendAllText(HttpContext.Current.Server.MapPath("~/Bill/DiffLedgerReport.rtf"), str);
+            // WriteAllText replaces any report file already there, so the file holds only the
+            // output of the latest run.
+            System.IO.File.WriteAllText(HttpContext.Current.Server.MapPath("~/Bill/DiffLedgerReport.rtf"), str);
 
             mTimeLog = "RTF Prepared at " + DateTime.Now.TimeOfDay.ToString();
             System.IO.File.AppendAllText(HttpContext.Current.Server.MapPath("~/Bill/BillCompareLog.txt"), mTimeLog + Environment.NewLine);
@@ -2924,8 +2948,24 @@ namespace Billing
             page.Response.Write(text);
             page.Response.Flush();
             return str;
+            }
+            finally
+            {
+                conFox.Close();
+            }
         }
         
+        /// <summary>
+        /// Parses amount text that may hold a fractional part and rounds it to a whole amount.
+        /// </summary>
+        private bool TryParseAmount(string text, out int value)
+        {
+            double d;
+            bool ok = double.TryParse(text, out d) && d >= int.MinValue && d <= int.MaxValue;
+            value = ok ? Convert.ToInt32(d) : 0;
+            return ok;
+        }
+
         /// <summary>
         /// Prepares a value for use inside a single-quoted FoxPro literal or DataView filter. It
         /// trims the value, doubles single quotes and replaces some punctuation, so the result can
