@@ -433,6 +433,9 @@ namespace Billing
                         // ToInt16 throws on values outside the short range. Any such throw lands
                         // in the catch below and marks the receipt unsaved.
                         mCodeNo = Convert.ToString(dsReceipt.Tables[0].Rows[0]["CodeNo"]);
+                        mCompany_Id = Convert.ToInt32(dsReceipt.Tables[0].Rows[0]["Company_Id"]);
+                        mName_Id = Convert.ToInt32(dsReceipt.Tables[0].Rows[0]["Name_Id"]);
+                        mAddress_Id = Convert.ToInt32(dsReceipt.Tables[0].Rows[0]["Address_Id"]);
                         mReceipt_No = Convert.ToString(dsReceipt.Tables[0].Rows[0]["Receipt_No"]);
                         mReceipt_Date = Convert.ToString(dsReceipt.Tables[0].Rows[0]["Receipt_Date"]);
                         mCashChBoth = Convert.ToByte(dsReceipt.Tables[0].Rows[0]["CashChBoth"]);
@@ -648,7 +651,7 @@ namespace Billing
                     {
                         mReceipt_NoLast2 = mReceipt_DateLast2 = mGrand_TotalLast2 = "";
                         mReceipt_NoLast1 = Convert.ToString(dsReceipt.Tables[0].Rows[0]["Receipt_no"]);
-                        mReceipt_DateLast1 = Convert.ToString(dsReceipt.Tables[0].Rows[0]["Receipt_Date"]);
+                        mReceipt_DateLast1 = Convert.ToDateTime(dsReceipt.Tables[0].Rows[0]["Receipt_Date"]).ToShortDateString();
                         mGrand_TotalLast1 = Convert.ToString(dsReceipt.Tables[0].Rows[0]["Grand_Total"]);
                     }
                     else
