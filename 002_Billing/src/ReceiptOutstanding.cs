@@ -64,7 +64,7 @@ namespace Billing
             DB.AddInParameter(cmd, "@CodeNo", DbType.String, mCodeNo);
             DB.AddInParameter(cmd, "@Company_Id", DbType.Int32, mCompany_Id);
             DB.AddInParameter(cmd, "@Bill_Id", DbType.Int32, mBill_Id);
-            DB.AddInParameter(cmd, "@Tot_Amount", DbType.Int32, mTot_Amount);
+            DB.AddInParameter(cmd, "@Tot_Amount", DbType.Double, mTot_Amount);
             DB.ExecuteNonQuery(cmd);
         }
     }
