@@ -1448,7 +1448,6 @@ public class BillCom
         DB.AddInParameter(dbCom, "@State", DbType.String, mState);
         DB.AddInParameter(dbCom, "@Forum", DbType.String, mForum);
         DB.AddInParameter(dbCom, "@caseref", DbType.String, mcaseref);
-        DB.AddInParameter(dbCom, "@Pin", DbType.String, mPin);
         DB.AddInParameter(dbCom, "@Phone1", DbType.String, mPhone1);
         DB.AddInParameter(dbCom, "@Phone2", DbType.String, mPhone2);
         DB.AddInParameter(dbCom, "@Mobile", DbType.String, mMobile);
@@ -1554,7 +1553,6 @@ public class BillCom
             DB.AddInParameter(dbCom, "@State", DbType.String, mState);
             DB.AddInParameter(dbCom, "@Forum", DbType.String, mForum);
             DB.AddInParameter(dbCom, "@caseref", DbType.String, mcaseref);
-            DB.AddInParameter(dbCom, "@Pin", DbType.String, mPin);
             DB.AddInParameter(dbCom, "@Phone1", DbType.String, mPhone1);
             DB.AddInParameter(dbCom, "@Phone2", DbType.String, mPhone2);
             DB.AddInParameter(dbCom, "@Mobile", DbType.String, mMobile);
@@ -1585,6 +1583,9 @@ public class BillCom
             DB.AddInParameter(dbCom, "@print_signYpos", DbType.Int16, mprint_signYpos);
             DB.AddInParameter(dbCom, "@Print_BankDetailBill", DbType.Int16, mPrint_BankDetailBill);
             DB.AddInParameter(dbCom, "@Print_PartyPanBill", DbType.Int16, mPrint_PartyPanBill);
+            DB.AddInParameter(dbCom, "@Print_DiscRec", DbType.Int16, mPrint_DiscRec);
+            DB.AddInParameter(dbCom, "@Print_Assyearperiod", DbType.Int16, mPrint_Assyearperiod);
+            DB.AddInParameter(dbCom, "@Print_CostCetnerNo", DbType.Int16, mPrint_CostCetnerNo);
             DB.AddInParameter(dbCom, "@Dos_Print", DbType.Int16, mDosPrint);
             DB.AddInParameter(dbCom, "@FormName", DbType.String, mFormName);
             DB.AddInParameter(dbCom, "@DebitCreditName", DbType.String, DebitCreditName);
