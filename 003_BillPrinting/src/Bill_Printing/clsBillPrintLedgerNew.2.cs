@@ -283,15 +283,15 @@ namespace Bill_Printing
                     {
                         Credit1 = Convert.ToString(ds.Tables[0].Rows[RowNo]["Credit"]);
                     }
-                    // An opening-balance row carries its sign in Credit1. A negative value is
+                    // An opening-balance row carries its sign in Debit1. A negative value is
                     // shown as a positive credit and the debit is cleared; otherwise the credit is
-                    // zeroed. Convert.ToInt64 requires a whole-number string here, so a decimal
-                    // value would throw.
+                    // zeroed. The value is read as a double here, so a decimal
+                    // value is accepted.
                     if (narc == "Opening Balance")
                     {
-                        if (Convert.ToInt64(Credit1) < 0)
+                        if (Convert.ToDouble(return_Double(Debit1)) < 0)
                         {
-                            Credit1 = Convert.ToString(Math.Abs(Convert.ToInt64(Credit1)));
+                            Credit1 = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(Debit1))));
                             Debit1 = "0";
                         }
                         else
