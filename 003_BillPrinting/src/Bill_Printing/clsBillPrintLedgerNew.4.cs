@@ -499,7 +499,7 @@ namespace Bill_Printing
                                 t2 = Convert.ToString(Convert.ToDouble(return_Double(t2)) + ntdebit);
 
 
-                            if (ntcredit != Convert.ToDouble(return_Double(t7)))
+                            if (ntcredit != Convert.ToDouble(return_Double(t3)))
                                 t3 = Convert.ToString(Convert.ToDouble(return_Double(t3)) + ntcredit);
                         }
 
