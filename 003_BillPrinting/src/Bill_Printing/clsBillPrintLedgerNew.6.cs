@@ -253,13 +253,13 @@ namespace Bill_Printing
                         col8col9 = Convert.ToString(Ledger.Tables[0].Rows[RowCnt]["Credit"]);
 
                     // An opening row reaches here only when no opening line was merged above. Its
-                    // sides are then set from the sign of col8: a negative value becomes the
-                    // credit, and the debit is zeroed. col8 must convert to Int16, or this throws.
+                    // sides are then set from the sign of the debit amount: a negative value
+                    // becomes the credit, and the debit is zeroed.
                     if (col6 == "Opening Balance")
                     {
-                        if (Convert.ToInt16(col8) < 0)
+                        if (Convert.ToDouble(return_Double(col7col9)) < 0)
                         {
-                            col8col9 = Convert.ToString(Math.Abs(Convert.ToInt16(col8)));
+                            col8col9 = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(col7col9))));
                             col7col9 = "0";
                         }
                         else
