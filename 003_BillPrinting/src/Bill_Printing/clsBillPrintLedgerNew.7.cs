@@ -595,9 +595,9 @@ namespace Bill_Printing
                     if (exlcolname1 == "Opening Balance")
                     {
                         exlcolname1 = "Bill No Op. Bal. " + Convert.ToString(ds.Tables[0].Rows[ra]["Particular"]);
-                        if (Convert.ToDouble(return_Double( exlcolname5)) < 0)
+                        if (Convert.ToDouble(return_Double( exlcolname4)) < 0)
                         {
-                            exlcolname5 = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double( exlcolname5))));
+                            exlcolname5 = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double( exlcolname4))));
                             exlcolname4 = "0";
                         }
                         else
@@ -1402,13 +1402,17 @@ namespace Bill_Printing
             // next party begins.
             if (TotalCredit > 0 || TotalDebit > 0)
             {
-                Colwidth = new short[3];
-                RTFFunc.DefineArray(ref Colwidth, DArrwid(7700, 1500, 1500));
-                rtf.AddTable(ref Colwidth, ref LeftLineRemove,ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
-                TopLineDisplay = new short[2];
-                RTFFunc.DefineArray(ref TopLineDisplay, 2, 3); 
-                BottomBorder = false;
-                TopBorder = false;
+                if (ExcelFlag == 0)
+                {
+                    Colwidth = new short[3];
+                    RTFFunc.DefineArray(ref Colwidth, DArrwid(7700, 1500, 1500));
+                    TopLineDisplay = new short[2];
+                    RTFFunc.DefineArray(ref TopLineDisplay, 2, 3); 
+                    BottomBorder = false;
+                    TopBorder = false;
+                    rtf.EndTable();
+                    rtf.AddTable(ref Colwidth, ref LeftLineRemove,ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight, ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
+                }
 
                 booleanFontBold = true;
                 rtf.FontBold(ref booleanFontBold);
