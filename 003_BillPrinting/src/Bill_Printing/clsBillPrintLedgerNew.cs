@@ -533,7 +533,7 @@ namespace Bill_Printing {
             else
             {
                 if (staxRound == 1)
-                    particularStr = "Grand Total~" + Math.Abs(diff).ToString("########") + "~Dr";
+                    particularStr = "Grand Total~" + Math.Abs(diff).ToString("#######0") + "~Dr";
                 else particularStr = "Grand Total~" + Math.Abs(diff).ToString("########0.00") + "~Dr";
             }
 
@@ -598,7 +598,7 @@ namespace Bill_Printing {
             else
             {
                 if (staxRound == 1)
-                    particularStr = "Grand Total~" + Math.Abs(diff).ToString("########") + "~Dr";
+                    particularStr = "Grand Total~" + Math.Abs(diff).ToString("#######0") + "~Dr";
                 else particularStr = "Grand Total~" + Math.Abs(diff).ToString("########0.00") + "~Dr";
             }
 
