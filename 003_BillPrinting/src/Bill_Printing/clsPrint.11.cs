@@ -259,9 +259,9 @@ namespace Bill_Printing
                     // positive value with a zero debit. Otherwise only the debit stands.
                     if (Convert.ToString(ds.Tables[0].Rows[jj]["Bill_no"]) == "Opening Balance")
                     {
-                        if (Convert.ToInt16(credit) < 0)
+                        if (Convert.ToDouble(return_Double(credit)) < 0)
                         {
-                            credit = Convert.ToString(System.Math.Abs(Convert.ToInt16(credit)));
+                            credit = Convert.ToString(System.Math.Abs(Convert.ToDouble(return_Double(credit))));
                             debit = "0";
                         }
                         else
