@@ -142,7 +142,7 @@ namespace Bill_Printing
                 strGrpNoArr = strGroupNo.Split('~');
                 // The rows are sorted by code and name so that each company's bills are adjacent.
                 // The break test below relies on that order.
-                selRow = dtbill.Select("grpno='" + strGroupNo.ToString() + "'", "codeno,Compname");
+                selRow = dtbill.Select("grpno='" + strGroupNo.ToString().Replace("'", "''") + "'", "codeno,Compname");
                 RTFFunc.PrintInTable11(ref xRTFDocument, "\\L", "\\B", "\\U", strGrpNoArr[0], "\\B", "\\L", "\\U", strGrpNoArr.Length == 1 ? "" : strGrpNoArr[1], "\\L", "", "\\R", "", "\\R", "", "\\R", "", "\\R", "", "\\R", "");
                 xRTFDocument.MoveNextRow();
                 // showUline is false here, so underlining is turned off after the group heading.
