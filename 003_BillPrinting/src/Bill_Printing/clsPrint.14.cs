@@ -605,7 +605,7 @@ namespace Bill_Printing
                         }
 
                     }
-                    strTemp = "SGSTamt";
+                    strTemp = "CGSTamt";
                     if (Convert.ToDouble(return_Double(dv[i][strTemp].ToString())) > 0)
                     {
                         A1 = "";
