@@ -641,7 +641,7 @@ do1:
                         }
                     }
 
-                    Divisor = "SGSTamt";
+                    Divisor = "CGSTamt";
                     if (Convert.ToDouble(return_Double(Convert.ToString(view1[I][Divisor]))) > 0)
                     {
                         date = "";
