@@ -1294,6 +1294,7 @@ namespace Bill_Printing
             // (TopLineDisplay 4 and 5) and in bold.
             if (ExcelFlag == 0)
             {
+                rtfDoc.EndTable();
                 TopBotBothBorder = 3;
                 Colwidth = new short[5];
                 RTFFunc.DefineArray(ref Colwidth, new object[] { cwidth, ((cwidth + datewidth)), ((cwidth + datewidth + srnowidth)), ((cwidth + datewidth + srnowidth + amtwidth)), tablewidth });
