@@ -173,15 +173,15 @@ namespace Bill_Printing
                     // The carried balance uses the running totals across all parties printed so
                     // far, not just the current party. dcb is the running debit and pdcb3 is the
                     // running credit. Credit minus debit above zero is shown as Cr, otherwise as
-                    // Dr. Example: credit 500 and debit 800 give -300, shown as "300 Dr".
+                    // Dr. Example: credit 500 and debit 800 give -300, shown as "300.00 Dr".
                     dcbinner1 = (pdcb3 - dcb);
                     if (dcbinner1 > 0)
-                        sparticular = ("Balance C/F      " + System.Convert.ToString(dcbinner1) + " Cr ");
+                        sparticular = ("Balance C/F      " + (staxRound == 1 ? dcbinner1.ToString("########") : dcbinner1.ToString("#######0.00")) + " Cr ");
                     else
-                        sparticular = ("Balance C/F      " + System.Convert.ToString(System.Math.Abs(dcbinner1)) + " Dr ");
+                        sparticular = ("Balance C/F      " + (staxRound == 1 ? System.Math.Abs(dcbinner1).ToString("########") : System.Math.Abs(dcbinner1).ToString("########0.00")) + " Dr ");
 
-                    sdebit = System.Convert.ToString(dcb);
-                    scredit = System.Convert.ToString(pdcb3);
+                    sdebit = (staxRound == 1 ? System.Math.Round(dcb, 0).ToString("#######") : dcb.ToString("#######0.00"));
+                    scredit = (staxRound == 1 ? System.Math.Round(pdcb3, 0).ToString("#######") : pdcb3.ToString("#######0.00"));
                     RTFFunc.PrintInTable11(ref RTFF, "\\L", sdate, "\\R", "\\B", sparticular, "\\R", "\\B", sdebit, "\\R", "\\B", scredit);
                     RTFF.MoveNextRow();
                     RTFF.EndTable();
@@ -239,9 +239,9 @@ namespace Bill_Printing
                         dcbinner = (dtotcredit - dtotdebit);
 
                         if (dcbinner > 0)
-                            sparticular = ("Total      " + System.Convert.ToString(dcbinner) + " Cr ");
+                            sparticular = ("Total      " + (staxRound == 1 ? dcbinner.ToString("########") : dcbinner.ToString("#######0.00")) + " Cr ");
                         else
-                            sparticular = ("Total      " + System.Convert.ToString(System.Math.Abs(dcbinner)) + " Dr ");
+                            sparticular = ("Total      " + (staxRound == 1 ? System.Math.Abs(dcbinner).ToString("########") : System.Math.Abs(dcbinner).ToString("########0.00")) + " Dr ");
 
 
                         sdebit = System.Convert.ToString(dtotdebit);
@@ -1024,9 +1024,9 @@ namespace Bill_Printing
                 dcbinner = (dtotcredit - dtotdebit);
 
                 if (dcbinner > 0)
-                    sparticular = ("Total      " + System.Convert.ToString(dcbinner) + " Cr ");
+                    sparticular = ("Total      " + (staxRound == 1 ? dcbinner.ToString("########") : dcbinner.ToString("#######0.00")) + " Cr ");
                 else
-                    sparticular = ("Total      " + System.Convert.ToString(System.Math.Abs(dcbinner)) + " Dr ");
+                    sparticular = ("Total      " + (staxRound == 1 ? System.Math.Abs(dcbinner).ToString("########") : System.Math.Abs(dcbinner).ToString("########0.00")) + " Dr ");
 
                 sdebit = System.Convert.ToString(dtotdebit);
                 scredit = System.Convert.ToString(dtotcredit);
