@@ -293,10 +293,9 @@ namespace Bill_Printing
 
                     #region Party Rows
 
-                    // A new party starts only when both the code and the name differ from the
-                    // previous row. A row that changes only one of them is treated as the same
-                    // party and keeps accumulating into its totals.
-                    if ((Convert.ToString(dsTrn.Tables[0].Rows[i]["CodeNo"]).Trim() != PrevCode.Trim()) && (PrevName.Trim() != Convert.ToString(dsTrn.Tables[0].Rows[i]["PartyName"]).Trim()))
+                    // A new party starts when either the code or the name differs from the
+                    // previous row.
+                    if ((Convert.ToString(dsTrn.Tables[0].Rows[i]["CodeNo"]).Trim() != PrevCode.Trim()) || (PrevName.Trim() != Convert.ToString(dsTrn.Tables[0].Rows[i]["PartyName"]).Trim()))
                     {
                         //Party total row
                         if (OpTEntry > 0 || BtEntry > 0)
@@ -364,6 +363,7 @@ namespace Bill_Printing
 
                         PrevCode = Convert.ToString(dsTrn.Tables[0].Rows[i]["CodeNo"]);
                         prevpName = Convert.ToString(dsTrn.Tables[0].Rows[i]["PartyName"]);
+                        PrevName = prevpName;
                         // The party heading row shows refcode in the first column and the party
                         // name in the second. No amounts appear on it.
                         string pnametmp=Convert.ToString(dsTrn.Tables[0].Rows[i]["refcode"]);
@@ -532,14 +532,14 @@ namespace Bill_Printing
                             credit = Convert.ToDouble(return_Double(credit)).ToString("#######0.00");
                         }
                         // A row labelled Opening Balance is relabelled "Bill No Op. Bal.". Its
-                        // sign decides the side: a negative credit becomes a positive credit with
+                        // sign decides the side: a negative debit becomes a positive credit with
                         // zero debit, and otherwise the credit is forced to "0".
                         if (Particulars.IndexOf("Opening Balance") != -1)
                         {
                             Particulars = "Bill No Op. Bal. " + Convert.ToString(dsTrn.Tables[0].Rows[i]["Particular"]);
-                            if (Convert.ToDouble(return_Double(credit)) < 0)
+                            if (Convert.ToDouble(return_Double(Debit)) < 0)
                             {
-                                credit = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(credit))));
+                                credit = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(Debit))));
                                 Debit = "0";
                             }
                             else
