@@ -121,9 +121,9 @@ namespace Bill_Printing
                    {
                        bServicetaxApplicable = false;
                    }
-                   // pageNo starts at 1 and rises once per printed receipt. Receipts 3, 5, 7 and
-                   // so on open a new page, and the others get two blank paragraphs, so two
-                   // receipts share a page.
+                   // pageNo starts at 1 and rises once per printed copy. A receipt starting at
+                   // slot 3, 5, 7 and so on opens a new page, and the others get two blank
+                   // paragraphs, so two copies share a page.
                    if (pageNo % 2 != 0 && pageNo > 1)
                    {
                        objRTF.pagebreak();
@@ -133,7 +133,7 @@ namespace Bill_Printing
                    {
                        objRTF.NewParaGraph(); objRTF.NewParaGraph();
                    }
-                   pageNo++;
+                   pageNo += noofcopyprint;
 
                    // Within a receipt, copies 3, 5 and so on start a new page. Every copy after
                    // the first gets two blank spacer paragraphs, so copies also pair two per page.
@@ -337,10 +337,14 @@ namespace Bill_Printing
                            Cheque_Amount = Convert.ToInt32(foundRows[0]["Cheque_Amount"]);
                            strBillNo = Convert.ToString(foundRows[0]["Cheque_No"]);
                            // The cheque date is only set when one exists. Otherwise strBillDate
-                           // keeps whatever an earlier receipt in this run put there.
+                           // is left blank.
                            if (foundRows[0]["Cheque_Date"] != DBNull.Value)
                            {
                                strBillDate = Convert.ToDateTime(foundRows[0]["Cheque_Date"]).ToShortDateString();
+                           }
+                           else
+                           {
+                               strBillDate = "";
                            }
                            Payment_Mode = Convert.ToInt16(foundRows[0]["Payment_Mode"]);
                            Bank_id = Convert.ToInt32(foundRows[0]["Bank_id"]);
@@ -869,7 +873,7 @@ namespace Bill_Printing
                            }
                            objRTF.MoveNextRow();
                        }
-                       else if (Discount > 0)
+                       else if (Discount > 0 && Payment_Mode <= 0)
                        {
                            colt1w = 2000;
                            colt2w = 3000;
@@ -920,8 +924,8 @@ namespace Bill_Printing
                                strC3 = strC4 = "";
                            }
 
-                           strC5 = "Discount";
-                           strC6 = Discount.ToString();
+                           strC5 = bDiscountOnrec > 0 ? "Discount" : "";
+                           strC6 = bDiscountOnrec > 0 ? Discount.ToString() : "";
 
                            RTFFunc.PrintInTable11(ref objRTF, new object[] { "\\L", communication, "\\L", InwardNo, "\\L", strC1, "\\L", strC2, "\\L", strC3, "\\L", strC4, "\\L", strC5, "\\L", strC6 });
                            objRTF.MoveNextRow();
