@@ -263,7 +263,7 @@ namespace Bill_Printing
                         // the next row.
                         rtfDoc.pagebreak();
                         rtfDoc.NewParaGraph();
-                        headerFooter_gstTaxcomp2(ref rtfDoc);
+                        headerFooter_gstTaxcomp2DC(ref rtfDoc);
                         line = 0;
 
                         TopLineDisplay = new short[1];
