@@ -457,7 +457,7 @@ namespace Bill_Printing
                     // The first data row reuses the table opened before the loop, which has a top
                     // border. Later rows open borderless tables so the ruling does not repeat
                     // between months.
-                    if (j > 1)
+                    if (j > 1 && this.ExcelFlag == 0)
                     {
                         BottomBorder = false; TopBorder = false;
                         myActiverich.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
@@ -497,7 +497,7 @@ namespace Bill_Printing
                 }
                 else
                 {
-                    if (j > 1)
+                    if (j > 1 && this.ExcelFlag == 0)
                     {
                         BottomBorder = false; TopBorder = false;
                         myActiverich.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2,
