@@ -571,10 +571,10 @@ namespace Bill_Printing
 
                     if (staxRound == 1)
                     {
-                        // A total tax of exactly "0" is kept as "0" instead of being formatted by
-                        // "#######", which would leave the cell blank.
+                        // A total tax that rounds to zero is shown as "0" instead of being formatted
+                        // by "#######", which would leave the cell blank.
                         if (ch9 != "0")
-                        { ch9 = (Math.Round(Convert.ToDouble(return_Double(ch9.ToString())), 0)).ToString("#######"); }
+                        { ch9 = (Math.Round(Convert.ToDouble(return_Double(ch9.ToString())), 0)).ToString("######0"); }
                         ch10 = (Math.Round(Convert.ToDouble(return_Double(ch10.ToString())), 0)).ToString("#######");
                     }
                     else
