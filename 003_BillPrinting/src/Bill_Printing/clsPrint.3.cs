@@ -78,9 +78,9 @@ namespace Bill_Printing
             db.AddInParameter(dbq, "@CodeNo", DbType.String, ClientCode);
             if (Id != 0)
             {
-                // Sent as Int16, so an Id outside -32768..32767 cannot be passed as this
+                // Sent as Int32, so any Id can be passed as this
                 // parameter.
-                db.AddInParameter(dbq, "@id", DbType.Int16, Id);
+                db.AddInParameter(dbq, "@id", DbType.Int32, Id);
             }
             else
             {
@@ -97,7 +97,7 @@ namespace Bill_Printing
                 // added and the second call runs without it.
                 if (dts.Tables.Count > 0 && dts.Tables[0].Rows.Count > 0)
                 {
-                    db.AddInParameter(dbq, "@id", DbType.Int16, Convert.ToString(dts.Tables[0].Rows[0]["id"]));
+                    db.AddInParameter(dbq, "@id", DbType.Int32, Convert.ToString(dts.Tables[0].Rows[0]["id"]));
                 }
             }
             return db.ExecuteDataSet(dbq).Tables[0];
