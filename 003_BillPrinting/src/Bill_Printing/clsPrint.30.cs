@@ -328,7 +328,7 @@ public partial class clsPrint
                 sgst = sgst + Convert.ToDouble(r6);
                 cgst = cgst + Convert.ToDouble(r7);
                 igst = igst + Convert.ToDouble(r8);
-                tottax = tottax + Convert.ToDouble(r9);
+                tottax = tottax + Convert.ToDouble(return_Double(r9));
                 nettot = nettot + Convert.ToDouble( return_Double(r10));
 
                 if (ExcelFlag == 0)
