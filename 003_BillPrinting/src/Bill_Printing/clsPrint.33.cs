@@ -286,10 +286,10 @@ namespace Bill_Printing
                             chkrecordcnt = 0;
                             TopLineDisplay = new short[1];
                             TopBotBothBorder = 0;
-                            Colwidth = new short[7];
+                            Colwidth = new short[9];
                             RTFFunc.DefineArray(ref Colwidth,
                                       new Object[] { 
-                                space1x, space2x, space3x, space4x, space5x, space6x, 
+                                space1x, space2x, space3x, space4x, space5x, space6x,space7x, space8x,
                                 space1+ space2+ space3+ space4+ space5+ space6+space7+ space8+ space9});
 
                             BottomBorder = false;
@@ -373,10 +373,10 @@ namespace Bill_Printing
                         {
                             RTFTemp.EndTable();
                             TopBotBothBorder = 3;
-                            Colwidth = new short[7];
+                            Colwidth = new short[9];
                             RTFFunc.DefineArray(ref Colwidth,
                                       new Object[] { 
-                                space1x, space2x, space3x, space4x, space5x, space6x,
+                                space1x, space2x, space3x, space4x, space5x, space6x,space7x, space8x,
                                 space1+ space2+ space3+ space4+ space5+ space6+space7+ space8+ space9});
                             TopLineDisplay = new short[2];
                             RTFFunc.DefineArray(ref TopLineDisplay, new object[] { 6, 7 });
@@ -416,10 +416,10 @@ namespace Bill_Printing
                             chkrecordcnt = 0;
                             TopLineDisplay = new short[1];
                             TopBotBothBorder = 0;
-                            Colwidth = new short[7];
+                            Colwidth = new short[9];
                             RTFFunc.DefineArray(ref Colwidth,
                                       new Object[] { 
-                                space1x, space2x, space3x, space4x, space5x, space6x, 
+                                space1x, space2x, space3x, space4x, space5x, space6x,space7x, space8x,
                                 space1+ space2+ space3+ space4+ space5+ space6+space7+ space8+ space9});
 
                             BottomBorder = false;
