@@ -385,6 +385,8 @@ namespace Bill_Printing
                         strcol7 = Convert.ToString(Convert.ToInt64(dscol2.Tables[0].Rows[i]["recmat"]) + Convert.ToInt64(dscol2.Tables[0].Rows[i]["TDS_rec"])) + Convert.ToChar(13).ToString();
                         strcol9 =  "Yes" + Convert.ToChar(13).ToString();
                     }
+                    Gt = Gt + Convert.ToDouble(strcol5);
+                    dis = dis + Convert.ToDouble(strcol6);
                     recvamt = recvamt + Convert.ToDouble(strcol7);
 
                     tds = tds + Convert.ToDouble(strcol8);
@@ -426,7 +428,7 @@ namespace Bill_Printing
 
                 Colwidth = new short[9];
                 RTFFunc.DefineArray(ref Colwidth, new object[] {
-                        Receipt_No, Bill_Date, Party_Name, Party_Code, Adv_Del, Discount_amt, Item_Amt, total, w_total2
+                        Receipt_No, Bill_Date, Party_Name, Party_Code, Adv_Del, Discount_amt, recmat, Item_Amt, total
                         });
 
                 TopLineDisplay = new short[4];
