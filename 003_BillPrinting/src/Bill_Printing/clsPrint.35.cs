@@ -167,13 +167,13 @@ namespace Bill_Printing
 
 
             // These are the cumulative right edges of the columns. With the widths above, j1=1600,
-            // j2=3000, j3=8500, j4=10100 and j5=11600; j6 and j7 each add Colwidth7, giving 12900
-            // and 14200, and tablewidth is 15300.
+            // j2=3000, j3=8500, j4=10100 and j5=11600; j6 adds Colwidth6 and j7 adds Colwidth7, giving 12800
+            // and 14100, and tablewidth is 15300.
             int j1 = Colwidth1; int j2 = Colwidth1 + Colwidth2; int j3 = Colwidth1 + Colwidth2 + Colwidth3;
             int j4 = Colwidth1 + Colwidth2 + Colwidth3 + Colwidth4;
             int j5 = Colwidth1 + Colwidth2 + Colwidth3 + Colwidth4 + Colwidth5;
-            int j6 = Colwidth1 + Colwidth2 + Colwidth3 + Colwidth4 + Colwidth5 + Colwidth7;
-            int j7 = Colwidth1 + Colwidth2 + Colwidth3 + Colwidth4 + Colwidth5 + Colwidth7 + Colwidth7;
+            int j6 = Colwidth1 + Colwidth2 + Colwidth3 + Colwidth4 + Colwidth5 + Colwidth6;
+            int j7 = Colwidth1 + Colwidth2 + Colwidth3 + Colwidth4 + Colwidth5 + Colwidth6 + Colwidth7;
 
             if (ExcelFlag == 0)
             {
@@ -217,15 +217,15 @@ namespace Bill_Printing
                         {
                             xcel.EndTable();
                             TopBotBothBorder = 3;
-                            Colwidth = new Int16[6];
+                            Colwidth = new Int16[8];
 
-                            // This carried-forward table is built from j1..j5 plus tablewidth, so
-                            // it has six column edges where the detail table has eight.
-                            RTFFunc.DefineArray(ref Colwidth, j1, j2, j3, j4, j5, tablewidth);
-                            TopLineDisplay = new Int16[2];
-                            // Columns 5 and 6 get a top line so the carried-forward amounts appear
+                            // This carried-forward table is built from j1..j7 plus tablewidth, so
+                            // it has the same eight column edges as the detail table.
+                            RTFFunc.DefineArray(ref Colwidth, j1, j2, j3, j4, j5, j6, j7, tablewidth);
+                            TopLineDisplay = new Int16[4];
+                            // Columns 5 to 8 get a top line so the carried-forward amounts appear
                             // ruled off from the rows above.
-                            RTFFunc.DefineArray(ref TopLineDisplay, 5, 6);
+                            RTFFunc.DefineArray(ref TopLineDisplay, 5, 6, 7, 8);
 
                             BottomBorder = false;
                             TopBorder = false;
@@ -264,9 +264,9 @@ namespace Bill_Printing
                             // page.
                             TopLineDisplay = new Int16[1];
                             TopBotBothBorder = 0;
-                            Colwidth = new Int16[6];
+                            Colwidth = new Int16[8];
 
-                            RTFFunc.DefineArray(ref Colwidth, j1, j2, j3, j4, j5, tablewidth);
+                            RTFFunc.DefineArray(ref Colwidth, j1, j2, j3, j4, j5, j6, j7, tablewidth);
                             BottomBorder = false;
                             TopBorder = false;
 
@@ -399,9 +399,10 @@ namespace Bill_Printing
                         col1 = Convert.ToString(Convert.ToInt64(ds.Tables[0].Rows[i]["Discount_Amount"]));
                         col0 = Convert.ToString(Convert.ToInt64(ds.Tables[0].Rows[i]["recmat"]));
                         col7 = Convert.ToString(Convert.ToInt64(ds.Tables[0].Rows[i]["TDS_rec"]));
-                        // The pending branch adds only the receipt and TDS amounts, so BalDr and
-                        // BalCr stay 0. The Grand Total and Discount columns of every C/F, B/F and
-                        // Total row then show 0.
+                        // The pending branch adds all four amounts to the running totals shown in
+                        // the C/F, B/F and Total rows.
+                        BalDr = BalDr + Convert.ToDouble(col2);
+                        BalCr = BalCr + Convert.ToDouble(col1);
                         tRecpAmt = tRecpAmt + Convert.ToDouble(col0);
                         tTdsAmt = tTdsAmt + Convert.ToDouble(col7);
                         if (ExcelFlag == 0)
@@ -423,8 +424,7 @@ namespace Bill_Printing
             }
 
             string paramAll = "";
-            // The total row reuses the running totals. In the pending report its first two amounts
-            // are 0.
+            // The total row reuses the running totals.
             col6 = col5 = col4 = paramAll; col3 = "Total";
             col2 = BalDr.ToString(); col1 = BalCr.ToString(); col0 = tRecpAmt.ToString(); col7 = tTdsAmt.ToString();
             if (ExcelFlag == 0)
