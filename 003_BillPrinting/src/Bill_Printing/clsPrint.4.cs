@@ -264,10 +264,13 @@ namespace Bill_Printing
                 }
                 Doc.Range.Replace("[PANNO]", CIN_no, false, false);
                 Doc.Range.Replace("«PAN»", CIN_no, false, false);
-                // Only these values are cleared per bill. BillNo, LUTNO, Forum, Caseref, PgstnNo,
-                // Sacdesc and the tax amounts keep the previous bill's values when no master row
-                // matches the id.
+                // Party, bill, tax and item values are cleared per bill, so a bill id with no
+                // master row prints blank fields rather than the previous bill's values.
                 PartyGstnNo = name = refno = GAddress = bill_date = code = "";
+                BillNo = LUTNO = Forum = Caseref = PgstnNo = Sacdesc = firmname = UTRIGST = "";
+                srtax = swtax = kkstax = edcess = redcess = SGST_Amount = CGST_Amount = IGST_Amount = 0;
+                drTrans = new DataRow[0];
+                dtrefbill = null;
 
                 // The master row is looked up by bill_id, and all party, tax and date fields are
                 // taken from its first match.
@@ -278,6 +281,7 @@ namespace Bill_Printing
                     // Outstanding bills are fetched only when the company's Print_outstbill flag
                     // converts to "1". When the flag is off, dtrefbill stays null and the
                     // outstanding section is blanked.
+                    BillNo = Convert.ToString(drsm[0]["Bill_no"]);
                     if (autoReconile == "1")
                     {
                         dtrefbill = SelectPendingBillsP(drsm[0]["codeno"].ToString(), Company_Id.ToString(), drsm[0]["Bill_Date"].ToString()).Tables[0];
@@ -758,8 +762,8 @@ namespace Bill_Printing
                         Doc.Range.Replace("[IGSTLBL]", "", false, false);
                         Doc.Range.Replace("«IGSTLBL»", "", false, false);
                     }
-                    // SWCESS and KKCESS are filled only when service tax is positive. When only
-                    // GST is present, those two placeholders are not replaced in this branch.
+                    // SWCESS and KKCESS are filled only when service tax is positive. Otherwise
+                    // they are cleared together with SERVICETAX.
                     if (srtax > 0)
                     {
                         strval = Convert.ToString(srtax);
@@ -799,6 +803,15 @@ namespace Bill_Printing
                         Doc.Range.Replace("[KKCESS]", strval, false, false);
                         Doc.Range.Replace("«KKCESS»", strval, false, false);
                         tot += Convert.ToDouble(return_Double(strval));
+                    }
+                    else
+                    {
+                        Doc.Range.Replace("[SERVICETAX]", "", false, false);
+                        Doc.Range.Replace("«SERVICETAX»", "", false, false);
+                        Doc.Range.Replace("[SWCESS]", "", false, false);
+                        Doc.Range.Replace("«SWCESS»", "", false, false);
+                        Doc.Range.Replace("[KKCESS]", "", false, false);
+                        Doc.Range.Replace("«KKCESS»", "", false, false);
                     }
 
                     // Education cess and higher education cess are always written in this branch,
@@ -935,8 +948,8 @@ namespace Bill_Printing
                 }
                 else if (i > 0)
                 {
-                    // After a file break (blprntbl true), the next bill only becomes the new base
-                    // and is not saved. The following bill is then appended to it. The last bill
+                    // After a file break (blprntbl true), the next bill becomes the new base with
+                    // its extra copies and is not saved. The following bill is then appended to it. The last bill
                     // is always written.
                     if (blprntbl == false || i == maxrf)
                     {
@@ -969,6 +982,8 @@ namespace Bill_Printing
                     {
                         if (blprntbl == true)
                             blprntbl = false;
+                        for (ictr1 = 1; ictr1 < noofcopyprint; ictr1++)
+                            docorignal.AppendDocument(Doc, ImportFormatMode.KeepSourceFormatting);
 
                     }
                 }
