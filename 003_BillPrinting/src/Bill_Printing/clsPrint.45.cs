@@ -457,6 +457,7 @@ namespace Bill_Printing
                               "\\B", "\\R", c2
                     });
             mrtf.MoveNextRow();
+            mrtf.EndTable();
 
             Colwidth = new short[8];
             // There are eight widths for the eight captions below. Keep the two lists the same
