@@ -208,7 +208,7 @@ namespace Bill_Printing
                 dstModel.Range.Replace("[COMPTYPE]", CMPTYPE, false, false);
                 dstModel.Range.Replace("«Company Type»", CMPTYPE, false, false);
                 dstModel.Range.Replace("[CMPADD]", strCmpAdd + " " + strCmpName, false, false);
-                dstModel.Range.Replace("«Company Address»", strCmpName, false, false);
+                dstModel.Range.Replace("«Company Address»", strCmpAdd + " " + strCmpName, false, false);
                 dstModel.Range.Replace("[CMPPHONE]", strCmpPhone, false, false);
                 dstModel.Range.Replace("«Company Phone»", strCmpPhone, false, false);
                 dstModel.Range.Replace("[InputField1Head]", InputField1, false, false);
@@ -240,7 +240,9 @@ namespace Bill_Printing
                 // Party fields are cleared for each note. When a note has no master row, these
                 // placeholders print blank instead of the previous note's values.
                 PartyPAN = ""; PartyName = ""; PaRtyemail = ""; strcltaddress1 = ""; DCDate = "";
-                CodeNo = "";
+                CodeNo = ""; PartyGSTIN = ""; DCNo = ""; BillNo = ""; BilDate = ""; Forum = ""; caseRef = ""; Paymentdesc = ""; CostCenterName = "";
+                STax = 0; SWamt = 0; KKC = 0; STaxamt = 0; SBC = 0; SGST_Amount = 0; CGST_Amount = 0; IGST_Amount = 0;
+                MDrow = new DataRow[0];
                 // The master and line rows for all requested notes were fetched in one call each
                 // above. Here they are filtered per note by DC_id. The filter is built from an
                 // int, so it needs no quoting.
@@ -710,6 +712,15 @@ namespace Bill_Printing
                             dstModel.Range.Replace("«KKCESS»", gtotal, false, false);
                             SubTotalnTotal = SubTotalnTotal + System.Convert.ToDouble(return_Double(gtotal));
                         }
+                        else
+                        {
+                            dstModel.Range.Replace("[SERVICETAX]", "", false, false);
+                            dstModel.Range.Replace("«SERVICETAX»", "", false, false);
+                            dstModel.Range.Replace("[SWCESS]", "", false, false);
+                            dstModel.Range.Replace("«SWCESS»", "", false, false);
+                            dstModel.Range.Replace("[KKCESS]", "", false, false);
+                            dstModel.Range.Replace("«KKCESS»", "", false, false);
+                        }
 
                             // EdCess and HEdCess are printed and added whenever any tax is
                             // positive, including when service tax is zero. A GST-only note
@@ -913,6 +924,10 @@ namespace Bill_Printing
                     }
                     if (BmoreThanoneSplit == true)
                     {
+                        for (remaining_filenumber = 1; remaining_filenumber < noofcopyprint; remaining_filenumber++)
+                        {
+                            dstFinal.AppendDocument(dstModel, ImportFormatMode.KeepSourceFormatting);
+                        }
                         BmoreThanoneSplit = false;
                     }
                 }
