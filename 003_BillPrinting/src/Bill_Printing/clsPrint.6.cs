@@ -1585,10 +1585,8 @@ namespace Bill_Printing
 
 
 							// The length of "For " plus the firm name sets how far left the
-							// signature column starts: under 30 characters moves it 600 left, 31
-							// to 43 moves it 1100, and longer names move it 2500. A length of
-							// exactly 30 falls into the 2500 case because neither of the first two
-							// ranges includes 30.
+							// signature column starts: under 30 characters moves it 600 left, 30
+							// to 43 moves it 1100, and longer names move it 2500.
 							Colnoh = "For ".Length  +  Convert.ToString(j).Length ;
 
 
@@ -1604,7 +1602,7 @@ namespace Bill_Printing
 
 								}
 
-								else if(Colnoh > 30 & Colnoh < 44)
+								else if(Colnoh >= 30 & Colnoh < 44)
 								{
 
 									RTFFunc.DefineArray(ref Colwidth,Colwid,Colwid + Colwid2 + Colwid5 - 1100,totwid);
@@ -1628,7 +1626,7 @@ namespace Bill_Printing
 								}
 
 
-								else if(Colnoh > 30 & Colnoh < 44)
+								else if(Colnoh >= 30 & Colnoh < 44)
 								{
 
 									RTFFunc.DefineArray(ref Colwidth,Colwid,Colwid + Colwid2 - 1100,totwid);
@@ -1697,7 +1695,7 @@ namespace Bill_Printing
 
                                 }
 
-                                else if (Colnoh > 30 & Colnoh < 44)
+                                else if (Colnoh >= 30 & Colnoh < 44)
                                 {
                                     RTFFunc.DefineArray(ref Colwidth, Colwid, Colwid + Colwid2 + Colwid5 - 1100, totwid);
 
@@ -1715,7 +1713,7 @@ namespace Bill_Printing
                                 }
 
 
-                                else if (Colnoh > 30 & Colnoh < 44)
+                                else if (Colnoh >= 30 & Colnoh < 44)
                                 {
                                     RTFFunc.DefineArray(ref Colwidth, Colwid, Colwid + Colwid2 - 1100, totwid);
 
