@@ -37,9 +37,13 @@ namespace Bill_Printing
             if (b.IndexOf(".") > 0)
             {
 
-                // Keeps everything after the point as the paisa digits. Single digits are padded,
+                // Keeps the first two digits after the point as the paisa digits. Single digits are padded,
                 // so "12.5" reads as 50 paisa.
                 b = b.Substring(b.IndexOf(".") + 1);
+                if (b.Length > 2)
+                {
+                    b = b.Substring(0, 2);
+                }
                 if (b.Length == 1)
                 {
                     b = b + "0";
@@ -88,13 +92,13 @@ namespace Bill_Printing
 
             DbCommand dcmd = DB.GetStoredProcCommand("UspBillReceiptTRan");
             DB.AddInParameter(dcmd, "@QryType", DbType.String, "amtbill");
-            // Company_Id and Bill_Id go as Int16, so values above 32767 do not fit.
+            // Company_Id goes as Int16, so values above 32767 do not fit.
             DB.AddInParameter(dcmd, "@Company_Id", DbType.Int16, Company_Id);
             // Without prevflag the total is for one bill; with it, the previous-period range is
             // sent instead of a bill id.
             if (prevflag == false)
             {
-                DB.AddInParameter(dcmd, "@Bill_Id", DbType.Int16, Billid);
+                DB.AddInParameter(dcmd, "@Bill_Id", DbType.Int32, Billid);
             }
             else
             {
