@@ -281,9 +281,9 @@ namespace Bill_Printing
                 // Convert.ToInt64 only accepts whole-number text here.
                 if (part.IndexOf("Opening Balance") != -1)
                 {
-                    if (Convert.ToInt64(credit) < 0)
+                    if (Convert.ToInt64(debit) < 0)
                     {
-                        credit = Convert.ToString(Math.Abs(Convert.ToInt64(credit))); debit = "0";
+                        credit = Convert.ToString(Math.Abs(Convert.ToInt64(debit))); debit = "0";
                     }
                     else
                     {
