@@ -217,7 +217,7 @@ namespace Bill_Printing
                     doc.EndTable();
                     doc.pagebreak();
                     doc.NewParaGraph();
-                    headerFooter_gstTaxAllcomp2(ref doc);
+                    headerFooter_gstTaxAllcomp2DCNOTE(ref doc);
                     cnt = 0;
 
                     TopLineDisplay = new short[1];
