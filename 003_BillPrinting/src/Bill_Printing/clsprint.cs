@@ -487,6 +487,7 @@ namespace Bill_Printing
                             Cheque_Amount = Convert.ToInt32(dr[0]["Cheque_Amount"]);
 
                             Cheque_no = Convert.ToString(dr[0]["Cheque_No"]);
+                            Cheque_date = "";
                             if (!Convert.IsDBNull(dr[0]["Cheque_Date"]))
                             {
                                 Cheque_date = Convert.ToDateTime(dr[0]["Cheque_Date"]).ToShortDateString();
@@ -644,11 +645,13 @@ namespace Bill_Printing
                         if (Bank_id > 0)
                         {
                             ClsBankFunction blFun = new ClsBankFunction();
-                            IDataReader ido = blFun.GetBankName(Bank_id);
-                            if ((ido.Read()))
+                            using (IDataReader ido = blFun.GetBankName(Bank_id))
                             {
-                                Bankname = ido["bank"].ToString().Trim();
-                                branchname = ido["BankBranch"].ToString();
+                                if ((ido.Read()))
+                                {
+                                    Bankname = ido["bank"].ToString().Trim();
+                                    branchname = ido["BankBranch"].ToString();
+                                }
                             }
                         }
                         else
@@ -856,11 +859,11 @@ namespace Bill_Printing
                         masterDocument = new Document(msrepfile);
                         k1 = k1 + 1;
                     }
-                 // With several receipts, each later receipt is appended once when one copy is
-                 // asked for. The master is then written to the temp file on every pass.
+                 // With several receipts, each later receipt is appended once more here, in place
+                 // of the base clone. The master is then written to the temp file on every pass.
                  if (loopstop >1)
                  {
-                     if (noofcopyprint == 1 && loopcnt1 > 1)
+                     if (loopcnt1 > 1)
                      {
                          masterDocument.AppendDocument(wordDocument, Aspose.Words.ImportFormatMode.KeepSourceFormatting);
 
@@ -902,9 +905,9 @@ namespace Bill_Printing
             }
             catch (Exception e)
             {
-                // The rethrown exception carries only the stack trace of the original in its
-                // message, with "Print Receipt" in front.
-                throw new Exception("Print Receipt " + e.StackTrace);
+                // The rethrown exception carries the stack trace of the original in its message,
+                // with "Print Receipt" in front, and the original as its inner exception.
+                throw new Exception("Print Receipt " + e.StackTrace, e);
             }
 
 
