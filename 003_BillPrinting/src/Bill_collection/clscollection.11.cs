@@ -209,6 +209,10 @@ namespace Bill_collection
                    {
                        sToDate = dateto;
                    }
+                   if (Convert.ToDateTime(sFromDate) < Convert.ToDateTime(datefrom))
+                   {
+                       sFromDate = datefrom;
+                   }
                    // The procedure receives "0~2~3" for both orderings, so the two spellings give
                    // the same result. The value is rewritten once and then stays changed for later
                    // months.
@@ -311,9 +315,8 @@ namespace Bill_collection
                                // The row's company name comes from BillCom's short name for the
                                // finished company, not from the current row's CompName.
                                BillCom Mybill = new BillCom(iCompId, "GETDETAILS");
-                               S1 = Mybill.ShortCompany_Name;
                                C1 = return_smonth(sFromMange);
-                               C2 = S1;
+                               C2 = Mybill.ShortCompany_Name;
                                C3 = System.Convert.ToString(CashAmount);
                                C4 = System.Convert.ToString(ChequeAmount);
                                C5 = System.Convert.ToString(GrandTotal);
@@ -741,6 +744,10 @@ namespace Bill_collection
                     {
                         sToDate = dateto;
                     }
+                    if (Convert.ToDateTime(sFromDate) < Convert.ToDateTime(datefrom))
+                    {
+                        sFromDate = datefrom;
+                    }
                     if (scase.Trim() == "0~3~2")
                     {
                         scase = "0~2~3";
@@ -809,10 +816,9 @@ namespace Bill_collection
                             if (GrandTotal > 0 || Dis_Amount > 0 || TDSRec > 0 || TDSPen > 0)
                             {
                                 BillCom Mybill = new BillCom(iCompId, "GETDETAILS");
-                                S1 = Mybill.ShortCompany_Name;
 
                                 C1 = return_smonth(sFromMange);
-                                C2 = S1;
+                                C2 = Mybill.ShortCompany_Name;
                                 C3 = System.Convert.ToString(GrandTotal);
                                 C4 = System.Convert.ToString(Dis_Amount);
                                 C5 = System.Convert.ToString(TDSRec);
