@@ -172,6 +172,7 @@ namespace Bill_collection
                 // correctly only where that culture reads day first.
                 if (Convert.ToDateTime(datefrom) > Convert.ToDateTime(endDate)) break;
                 if (Convert.ToDateTime(dateto) > Convert.ToDateTime(endDate)) dateto = endDate;
+                if (Convert.ToDateTime(datefrom) < Convert.ToDateTime(strDate)) datefrom = strDate;
 
                 // The dates are reformatted only after the range checks, because those checks
                 // parse the dd/MM/yyyy strings built above.
@@ -585,6 +586,7 @@ namespace Bill_collection
 
                 if (Convert.ToDateTime(datefrom) > Convert.ToDateTime(endDate)) break;
                 if (Convert.ToDateTime(dateto) > Convert.ToDateTime(endDate)) dateto = endDate;
+                if (Convert.ToDateTime(datefrom) < Convert.ToDateTime(strDate)) datefrom = strDate;
                 datefrom = comanFunc.return_DateFormat(datefrom);
                 dateto = comanFunc.return_DateFormat(dateto);
 
