@@ -125,7 +125,7 @@ namespace Bill_collection
                 else
                     if (nOrder == 2)
                 {
-                    sorting = strqry + " order by " + strqry + "CodeNo,Receipt_Id";
+                    sorting = " order by " + strqry + "CodeNo,Receipt_Id";
                 }
                 else
                         if (nOrder == 3)
