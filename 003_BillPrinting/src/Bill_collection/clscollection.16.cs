@@ -495,10 +495,9 @@ namespace Bill_collection
                     // pageorientation is reset to 0 after the page settings have already been
                     // applied, so this reset does not affect the current document.
                     pageorientation = 0;
-                    // Both calls pass true, so the helper is invoked twice with identical
-                    // arguments.
+                    // Two calls are made, with true and with false, one for each page region.
                     headerFooter_CollectionAllpartyCompMonthlyNew(ref  X, true, strconame, Smonth, accyear, count);
-                    headerFooter_CollectionAllpartyCompMonthlyNew(ref X, true, strconame, Smonth, accyear, count);
+                    headerFooter_CollectionAllpartyCompMonthlyNew(ref X, false, strconame, Smonth, accyear, count);
                     // The twelve widths map to c1..c12. Column 5 (3100) holds the party name.
                     RTFFunc.DefineArray(ref Colwidth, DArrwid(800, 1500, 1500, 1400, 3100, 1000,1000,1000,1000,1000,1000,1500));
                     BottomBorder = TopBorder = false;
@@ -650,10 +649,9 @@ namespace Bill_collection
                                                           ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue,
                                                            ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow,ref strShowShadow);
 
-                     // These columns are cleared before the balance rows are filled. c4 is not
-                     // included, so the carry rows reuse whatever value c4 held last, which is the
-                     // last row's date.
-                     c11 = c12 = c5 = c6 = c7 = c8 = c9 = c10 =c1=c2=c3="";
+                     // These columns are cleared before the balance rows are filled, so the carry
+                     // rows print no date.
+                     c11 = c12 = c5 = c6 = c7 = c8 = c9 = c10 =c1=c2=c3=c4="";
 
                         c5 = "Bal. C/F";
                         // Each carry row shows every running total: cheque, cash, total amount,
