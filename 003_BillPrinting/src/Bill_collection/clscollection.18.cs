@@ -190,21 +190,21 @@ namespace Bill_collection
             DataView dv = new DataView();
             dv = ds.Tables[0].DefaultView;
             // This sort decides the printed order. Direction comes from ascDsc: 1 is ASC, 2 is
-            // DESC, and any other value leaves it empty, which sorts ascending. With order 1 or 2
-            // the direction applies only to Receipt_Id and not to the first key. Order 4 sorts by
+            // DESC, and any other value leaves it empty, which sorts ascending. With order 1 to 3
+            // the direction applies to both the first key and Receipt_Id. Order 4 sorts by
             // Grand_Total alone, so the printed amount after the TDS add-back can appear out of
             // order. Any other nOrder leaves the view unsorted.
             if (nOrder == 1)
             {
-                dv.Sort = "refcode,Receipt_Id " + s + "";
+                dv.Sort = "refcode " + s + ",Receipt_Id " + s + "";
             }
             else if (nOrder == 2)
             {
-                dv.Sort = "PartyName,Receipt_Id " + s + "";
+                dv.Sort = "PartyName " + s + ",Receipt_Id " + s + "";
             }
             else if (nOrder == 3)
             {
-                dv.Sort = "Receipt_Date,Receipt_Id " + s + "";
+                dv.Sort = "Receipt_Date " + s + ",Receipt_Id " + s + "";
             }
             else if (nOrder == 4)
             {
