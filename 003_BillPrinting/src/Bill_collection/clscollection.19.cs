@@ -292,6 +292,7 @@ namespace Bill_collection
 			mrtf.TypeTableText(ref GroupName);
 			mrtf.MoveNextRow();
 			
+			mrtf.EndTable();
 			// There are thirteen widths for the thirteen caption pairs below. The third width of
 			// 2500 gives the party name the widest column.
 			RTFFunc.DefineArray(ref Colwidth, DArrwid(new object[]{800, 900, 2500, 1500, 1500, 1400, 1200, 1000, 1000, 1000, 1000, 1000, 1000}));
@@ -380,6 +381,7 @@ namespace Bill_collection
 			mrtf.TypeTableText(ref GroupName);
 			mrtf.MoveNextRow();
 			
+			mrtf.EndTable();
 			// There are ten widths for the ten caption pairs below. The third width of 5600 takes
 			// the space left by the dropped cash, cheque and cheque-number columns.
 			RTFFunc.DefineArray(ref Colwidth, DArrwid(new object[]{1000, 800, 5600, 1500, 1500, 1400, 1000, 1000, 1000, 1000}));
@@ -463,6 +465,7 @@ namespace Bill_collection
 			GroupName = "Collection from Group " + gpname + " as on " + System.DateTime.Today.ToShortDateString() + "";
 			mrtf.TypeTableText(ref GroupName);
 			mrtf.MoveNextRow();
+			mrtf.EndTable();
 			
 			
 			// There are thirteen widths for thirteen caption pairs. The party name column is 2800
