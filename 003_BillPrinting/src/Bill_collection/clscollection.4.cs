@@ -203,7 +203,7 @@ namespace Bill_collection
                     wrt.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight,
                             ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 
-                    slblcode = slblcompname = slblpartname = slblreciptNo = slblbillNo = sChequeNo = schequeAmt = stotalAmt = sDiscount = sTDS_rec = sTDS_pen = agentcmslabel;
+                    slblcode = slblcompname = slblpartname = slblreciptNo = slblbillNo = slbldate = sChequeNo = schequeAmt = stotalAmt = sDiscount = sTDS_rec = sTDS_pen = agentcmslabel;
                     sChequeNo = "Bal. C/F";
                     schequeAmt = System.Convert.ToString(tCheque_Amount);
                     sCashAmt = System.Convert.ToString(Tcash_Amount);
@@ -232,7 +232,7 @@ namespace Bill_collection
                     wrt.AddTable(ref Colwidth, ref LeftLineRemove, ref RightLineRemove, ref TopLineDisplay, ref MergeCols1, ref MergeCols2, ref TopBorder, ref BottomBorder, ref LeftBorder, ref RightBorder, ref ColumnHeight,
                             ref MergeRowNo, ref TableAlignment, ref ColDataAlignment, ref CellLeftMargin, ref CellRightMargin, ref CellTopMargin, ref CellBottomMargin, ref KeepRowtogether, inncol, ref MergeValue, ref TopBotBothBorder, ref CellAlignment, FontRotateOnMergeRow, ref strShowShadow);
 
-                    slblcode = slblcompname = slblpartname = slblreciptNo = slblbillNo = sChequeNo = schequeAmt = stotalAmt = sDiscount = sTDS_rec = sTDS_pen = agentcmslabel;
+                    slblcode = slblcompname = slblpartname = slblreciptNo = slblbillNo = slbldate = sChequeNo = schequeAmt = stotalAmt = sDiscount = sTDS_rec = sTDS_pen = agentcmslabel;
                     sChequeNo = "Bal. B/F";
                     schequeAmt = System.Convert.ToString(tCheque_Amount);
                     sCashAmt = System.Convert.ToString(Tcash_Amount);
