@@ -315,6 +315,7 @@ namespace Bill_collection
                         var.NewParaGraph();
 
                         nlineno = 0;
+                        vsLedgerId = vsSubLedgerNames = "";
                         TopBotBothBorder = 0;
                         TopLineDisplay = new short[1];
 
