@@ -23,7 +23,7 @@ namespace Bill_collection
             DataTable dt = new DataTable("TblGrd");
             if (cCashFlag)
             {
-                Print_CollectionGrpCompNew(filepath, Userid, Company_Id, bDoss, bScreen, datefrom, dateto, nOrder, ascDsc, costcenter, nRec, Gpno, scase);
+                return Print_CollectionGrpCompNew(filepath, Userid, Company_Id, bDoss, bScreen, datefrom, dateto, nOrder, ascDsc, costcenter, nRec, Gpno, scase);
             }
 
             string suborder = "", CompName;
