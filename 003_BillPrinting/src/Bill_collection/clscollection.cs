@@ -217,6 +217,7 @@ namespace Bill_collection
             ncount = 1;
             System.Data.DataView customView = new System.Data.DataView();
             customView = DsColl.Tables[0].DefaultView;
+            System.Collections.Generic.HashSet<string> seenCheques = new System.Collections.Generic.HashSet<string>();
 
             // The view sort decides the printed order and the serial numbers. With bCompwise,
             // CompName leads every sort key so rows group by company. The ASC/DESC word attaches
@@ -299,9 +300,9 @@ namespace Bill_collection
                 compname = System.Convert.ToString(customView[i]["Compname"]);
                 // A row repeats the previous one when company, receipt number, cheque number and
                 // cheque amount all match. This happens when one cheque settles several bills. The
-                // match only works on adjacent rows, so it depends on the sort below keeping such
-                // rows together.
-                if (i > 0 && compname == System.Convert.ToString(customView[i - 1]["Compname"]) && System.Convert.ToString(customView[i]["Receipt_No"]) == System.Convert.ToString(customView[i - 1]["Receipt_No"]) && System.Convert.ToString(customView[i]["Cheque_no"]) == System.Convert.ToString(customView[i - 1]["Cheque_no"]) && System.Convert.ToString(customView[i]["Cheque_Amount"]) == System.Convert.ToString(customView[i - 1]["Cheque_Amount"]))
+                // rows already seen are remembered, so the match does not depend on the sort
+                // keeping such rows together.
+                if (!seenCheques.Add(compname + "~" + System.Convert.ToString(customView[i]["Receipt_No"]) + "~" + System.Convert.ToString(customView[i]["Cheque_no"]) + "~" + System.Convert.ToString(customView[i]["Cheque_Amount"])))
                 {
                     flag = false;
                 }
