@@ -714,7 +714,7 @@ namespace Bill_outstanding
                 val1 = "";
                 val2 = val1;
                 val3 = "Total";
-                val4 = "Total";
+                val4 = "";
                 val5 = Convert.ToString(totbalamt);
                 RTFFunc.PrintInTable11(ref DocRTF, new object[] { "\\L", val1, "\\L", val2, "\\R", "\\B", val3, "\\L", val4, "\\B", "\\R", val5 });
                 DocRTF.MoveNextRow();
