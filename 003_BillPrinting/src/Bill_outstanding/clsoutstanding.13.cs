@@ -29,7 +29,7 @@ namespace Bill_outstanding
             string strHead;
             string sortExp = "", strcont = "--- DO ---";
             int d1, d2, d3, d4, d5, Tw, irow, intrec = 0;
-            long grandtotal = 0;
+            decimal grandtotal = 0;
             string contdesc = "", sortExp1 = "";
 
             if (datefrom != "")
@@ -47,7 +47,7 @@ namespace Bill_outstanding
 
             #region Outstanding Section
 
-            long total = 0;
+            decimal total = 0;
             d1 = 1000;
             d2 = 4100;
             d3 = 1800;
@@ -398,13 +398,13 @@ namespace Bill_outstanding
                 n1 = Convert.ToString(dv[irow]["Grand_Total"]);
 
 
-                // Grand_Total is parsed as a whole number. A value with a fraction, or an empty
-                // value, makes Convert.ToInt64 throw FormatException.
-                total = total + Convert.ToInt64(n1);
+                // Grand_Total is parsed as a decimal. An empty value makes Convert.ToDecimal
+                // throw FormatException.
+                total = total + Convert.ToDecimal(n1);
                 intrec++;
                 // grandtotal rises by the same amount as total. It is kept separately as the
                 // carry-forward figure for the page-break rows.
-                grandtotal = (grandtotal) + Convert.ToInt64(Convert.ToString(dv[irow]["Grand_Total"]));
+                grandtotal = (grandtotal) + Convert.ToDecimal(Convert.ToString(dv[irow]["Grand_Total"]));
                 if (ExcelFlag == 0)
                 {
                     RTFFunc.PrintInTable11(ref rtfDoc, new object[] { "\\L", head1, "\\L", details1, "\\L", m1, "\\L", sd1, "\\R", n1 });
@@ -711,8 +711,7 @@ namespace Bill_outstanding
                 date = Convert.ToDateTime(dsMaster.Tables[0].Rows[d1]["Bill_Date"]).ToShortDateString();
 
                 amount = Convert.ToString(dsMaster.Tables[0].Rows[d1]["Grand_Total"]);
-                // The total is a decimal here, so amounts with fractions are summed without error,
-                // unlike the Int64 parsing in the other two methods.
+                // The total is a decimal here, so amounts with fractions are summed without error.
                 grandtotal += Convert.ToDecimal(amount);
 
                 if (ExcelFlag == 0)
@@ -789,7 +788,7 @@ namespace Bill_outstanding
 
             #region Less Advance Amt...
             // Runs only when some advance exists. The net figure is the bill total less the
-            // advances, for example 5000 - 1200 = 3800. This part writes only to rtfDoc.
+            // advances, for example 5000 - 1200 = 3800. In spreadsheet mode the rows also go to dtChln.
             if (SumAdvAmt > 0)
             {
                 rtfDoc.NewParaGraph();
@@ -813,6 +812,10 @@ namespace Bill_outstanding
 
                 date = "Less advance amount";
                 amount = SumAdvAmt.ToString();
+                if (ExcelFlag != 0)
+                {
+                    dtChln.Rows.Add("", "", date, amount);
+                }
 
                 RTFFunc.PrintInTable11(ref rtfDoc, new object[] { 
                             "\\R", 
@@ -839,6 +842,10 @@ namespace Bill_outstanding
 
                 date = "Total";
                 amount = grandtotal.ToString();
+                if (ExcelFlag != 0)
+                {
+                    dtChln.Rows.Add("", "", date, amount);
+                }
 
                 RTFFunc.PrintInTable11(ref rtfDoc, new object[] { 
                             "\\R", 
@@ -885,7 +892,7 @@ namespace Bill_outstanding
         public string get_outStandingBillsParty(string CodeNo, int Userid, int Company_Id, string datefrom, string dateto, int costcenter, string scase)
         {
             int d1;
-            long grandtotal = 0;
+            decimal grandtotal = 0;
             string n1;
             clsComman comm = new clsComman();
             if (datefrom != "")
@@ -926,9 +933,9 @@ namespace Bill_outstanding
             for (d1 = 0; d1 <= ds.Tables[0].Rows.Count - 1; d1++)
             {
                 n1 = Convert.ToString(ds.Tables[0].Rows[d1]["Grand_Total"]);
-                // The amounts must be whole numbers. A fraction or an empty value makes
-                // Convert.ToInt64 throw.
-                grandtotal += Convert.ToInt64(n1);
+                // The amounts are parsed as decimals. An empty value makes
+                // Convert.ToDecimal throw.
+                grandtotal += Convert.ToDecimal(n1);
             }
             return grandtotal.ToString();
         }
