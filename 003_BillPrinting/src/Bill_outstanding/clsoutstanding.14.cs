@@ -391,7 +391,7 @@ namespace Bill_outstanding
             decimal total_amt = 0;
             string sord = "";
             clsComman commfuc = new clsComman();
-            sord = "";
+            sord = ascDsc == 2 ? "desc" : "";
             if (datefrom != "")
             { datefrom = comanFunc.return_DateFormat(datefrom); }
             if (dateto != "")
@@ -502,13 +502,14 @@ namespace Bill_outstanding
             Pridedor mobjCoffice = new Pridedor();
 
 
-            // CompName is added here as an empty column, yet the sort expressions and the per-row
-            // read below depend on it.
+            // CompName is added here and filled per row with the company name; the sort
+            // expressions and the per-row read below depend on it.
             dsBillsRep.Tables[0].Columns.Add(new DataColumn("CompName"));
             for (int count = 0; count <= dsBillsRep.Tables[0].Rows.Count - 1; count++)
             {
                 nCostcenterID = Convert.ToInt16(dsBillsRep.Tables[0].Rows[count]["CostCenterID"]);
                 nCompanyid = Convert.ToInt16(dsBillsRep.Tables[0].Rows[count]["Company_Id"]);
+                dsBillsRep.Tables[0].Rows[count]["CompName"] = new BillCom(nCompanyid, "GETDETAILS").Name;
 
                 if (nCostcenterID > 0)
                 {
