@@ -26,8 +26,8 @@ string Gpno, string scase, bool bCompwise, int continfo)
             string strOrderType = "";
             bool FontBold;
 
-            long Totamt;
-            long SubTotamt = 0;
+            decimal Totamt;
+            decimal SubTotamt = 0;
             clsComman comman = new clsComman();
 
             string[] arrAlreadyDone;
@@ -387,11 +387,11 @@ string Gpno, string scase, bool bCompwise, int continfo)
                 }
                 five = Convert.ToDateTime(ds.Tables[0].Rows[i]["Bill_Date"]).ToShortDateString();
                 six = Convert.ToString(ds.Tables[0].Rows[i]["Grand_Total"]);
-                // Amounts are summed as whole numbers; Convert.ToInt64 on a Grand_Total holding a
-                // fraction or non-numeric text throws, and the whole report fails rather than
-                // skipping the row.
-                Totamt += Convert.ToInt64(six);
-                SubTotamt += Convert.ToInt64(six);
+                // Amounts are summed as decimals; Convert.ToDecimal on a Grand_Total holding
+                // non-numeric text throws, and the whole report fails rather than skipping the
+                // row.
+                Totamt += Convert.ToDecimal(six);
+                SubTotamt += Convert.ToDecimal(six);
                 if (ExcelFlag == 0)
                 {
                     RTFFunc.PrintInTable11(ref doc, new object[] { "\\L", zero, "\\L", one, "\\L", two, "\\L", three, "\\L", four, "\\L", five, "\\R", six });
