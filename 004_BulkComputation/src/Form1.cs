@@ -153,8 +153,7 @@ namespace BulkComputation
             Process[] localByName = System.Diagnostics.Process.GetProcessesByName("BulkComputation");
             if (localByName.Length > 1)
             {
-                this.Dispose();
-                this.Close();
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
             else
             {
