@@ -154,7 +154,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
 
         // The service amount is fetched again when the year or the service changes.
         DdlAssYear.Attributes.Add("onchange", "getSwAmount();");
-        DdlServices.Attributes.Add("onblur", "getSwAmount();");
+        DdlServices.Attributes.Add("onchange", "getSwAmount();");
         txtTaxAmount.Focus();
     }
     /// <summary>
