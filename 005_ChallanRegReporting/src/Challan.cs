@@ -351,7 +351,7 @@ public class Challan : Printing
         }
         //LNSTR DECLARED FOR CHECKING THE CRORE BLOCK
         if (lnStr.Length > 9)
-            modecal = lnStr.Substring(lnStr.Length - 7);
+            modecal = Convert.ToString(Convert.ToInt32(lnStr.Substring(lnStr.Length - 7)));
         lnStr1 = modecal.Length;
         // Each pass removes the leading group, and the remainder's length chooses the next case; a
         // zero remainder becomes "0" and goes through case 1, adding the blank entry.
