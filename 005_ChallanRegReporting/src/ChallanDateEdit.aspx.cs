@@ -72,6 +72,8 @@ public class ChallanRegister_ChallanDateEdit : System.Web.UI.Page
         }
         if (Request.QueryString.Count >= 3)
         {
+            if (Session["UserId"] == null)
+                Response.Redirect("~/default.aspx");
             Response.Write(saveData());
             return;
         }
@@ -194,7 +196,7 @@ public class ChallanRegister_ChallanDateEdit : System.Web.UI.Page
         DataView view = ds.Tables[0].DefaultView;
         if (DdlAssYear.SelectedIndex > -1 || codeNo != "")
         {
-            if (DdlAssYear.SelectedValue != "0")
+            if (DdlAssYear.SelectedIndex > -1 && DdlAssYear.SelectedValue != "0")
                 op = op + " and assessmentyear=" + DdlAssYear.SelectedValue.ToString();
             if (codeNo.Trim() != "")
                 op = op + " and deductorcode='" + codeNo.Replace("'", "''") + "'";
