@@ -522,7 +522,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             this.rbl10.Style.Add(System.Web.UI.HtmlTextWriterStyle.Display, "none");
             // The party code comes from the query string first, then from session, and finally
             // falls back to "00".
-            if (this.ReqQry.Count > 0)
+            if (this.ReqQry["CodeNo"] != null)
             {
                 this.LblParty.Text = this.ReqQry["CodeNo"].ToString();
                 this.HdnDeductorCode.Value = this.ReqQry["CodeNo"].ToString();
