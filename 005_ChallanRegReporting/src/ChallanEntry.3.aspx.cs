@@ -152,15 +152,24 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
 
                 if (VatType == 2)
                 {
-                    this.Db.AddInParameter(dc, "@BankBranch", System.Data.DbType.String, DdlServices.SelectedValue);
+                    if (dc.Parameters.Contains("@BankBranch"))
+                        Db.SetParameterValue(dc, "@BankBranch", DdlServices.SelectedValue);
+                    else
+                        this.Db.AddInParameter(dc, "@BankBranch", System.Data.DbType.String, DdlServices.SelectedValue);
                     this.Db.AddInParameter(dc, "@Quarter", System.Data.DbType.Int32, Convert.ToInt32(RblTin.SelectedValue));
                     this.Db.AddInParameter(dc, "@ExcessAmount", System.Data.DbType.Decimal, excessAmt);
 
                 }
                 else if (VatType == 3 || VatType == 1)
                 {
-                    this.Db.AddInParameter(dc, "@BankName", System.Data.DbType.String, this.txtCaseNo.Text.Trim());
-                    this.Db.AddInParameter(dc, "@BankBranch", System.Data.DbType.String, this.txtAssessedBy.Text.ToString().Trim());
+                    if (dc.Parameters.Contains("@BankName"))
+                        Db.SetParameterValue(dc, "@BankName", this.txtCaseNo.Text.Trim());
+                    else
+                        this.Db.AddInParameter(dc, "@BankName", System.Data.DbType.String, this.txtCaseNo.Text.Trim());
+                    if (dc.Parameters.Contains("@BankBranch"))
+                        Db.SetParameterValue(dc, "@BankBranch", this.txtAssessedBy.Text.ToString().Trim());
+                    else
+                        this.Db.AddInParameter(dc, "@BankBranch", System.Data.DbType.String, this.txtAssessedBy.Text.ToString().Trim());
                     this.Db.AddInParameter(dc, "@ExcessAmount", System.Data.DbType.Decimal, excessAmt);
                     // For type 3, Form7or9 holds 7, 9, or 0 when nothing is chosen. For type 1 it
                     // holds the chkRAT flag as 1 or 0, and that flag is what the e-GRAS edit list
@@ -403,12 +412,13 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             string bankName = "";
 
             ClsBankFunction objBankNmae = new ClsBankFunction();
-            System.Data.IDataReader drchallan = objBankNmae.GetBankName(BSRCode);
-
-            // If the BSR code matches no bank, the bank name is sent as an empty string.
-            if (drchallan.Read())
+            using (System.Data.IDataReader drchallan = objBankNmae.GetBankName(BSRCode))
             {
-                bankName = drchallan["Bank"].ToString() + drchallan["BankBranch"].ToString();
+                // If the BSR code matches no bank, the bank name is sent as an empty string.
+                if (drchallan.Read())
+                {
+                    bankName = drchallan["Bank"].ToString() + drchallan["BankBranch"].ToString();
+                }
             }
             dataConnSQL entDb = new dataConnSQL((int)CommFunctions.sSoftwares.Tax, Convert.ToInt16(DdlAssYear.SelectedValue));
 
