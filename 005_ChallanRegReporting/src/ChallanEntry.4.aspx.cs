@@ -40,10 +40,17 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         catch (Exception err)
         {
             string strFile = Server.MapPath("ErrFile.txt");
-            System.IO.StreamWriter s = new System.IO.StreamWriter(strFile, true);
-            s.WriteLine(err.Message);
-            s.WriteLine(err.StackTrace);
-            s.Close();
+            try
+            {
+                using (System.IO.StreamWriter s = new System.IO.StreamWriter(strFile, true))
+                {
+                    s.WriteLine(err.Message);
+                    s.WriteLine(err.StackTrace);
+                }
+            }
+            catch (Exception)
+            {
+            }
             // The message and stack trace are written to ErrFile.txt before rethrowing, so the
             // file keeps the trace even though the rethrown exception starts a new one.
             throw err;
