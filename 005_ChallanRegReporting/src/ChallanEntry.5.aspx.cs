@@ -111,7 +111,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
             switch ((CalriMex.CommFunctions.sSoftwares)Convert.ToInt32(softNo))
             {
                 case CalriMex.CommFunctions.sSoftwares.Tax:
-                    if (Convert.ToInt16(AssessmentYear) >= 2019)
+                    if (Convert.ToInt16(AssessmentYear.Substring(0, 4)) >= 2019)
                     {
                         if (frmno == "280")
                         {
