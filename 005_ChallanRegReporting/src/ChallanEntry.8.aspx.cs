@@ -40,6 +40,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
 
     private Challan cc = new Challan();
     private DataConn dc = new DataConn();
+    private static readonly object _mpVatLogLock = new object();
 
     #region Button Click
     protected void BtnPrint37_Click(object sender, EventArgs e)
@@ -169,7 +170,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         string AutoUtilFile = Convert.ToBase64String(bytes);
         string sStart = "CheckAX1();";
 
-        sStart += @"if(!err){if (objCOUtil.Version >= 29) {objCOUtil.RunAutoUtil('" + AutoUtilFile + @"','Epayment_New','" + SendData + @"',0,'','EGras.txt','');} else {alert('please register new calrimex.ocx,Link is given on switchboard page(Main page of Calrimex). installed version is older.' + objCOUtil.Version ); }} else {alert('please register new calrimex.ocx');}  EGras();";
+        sStart += @"if(!err){if (objCOUtil.Version >= 29) {objCOUtil.RunAutoUtil('" + AutoUtilFile + @"','Epayment_New','" + HttpUtility.JavaScriptStringEncode(SendData) + @"',0,'','EGras.txt','');} else {alert('please register new calrimex.ocx,Link is given on switchboard page(Main page of Calrimex). installed version is older.' + objCOUtil.Version ); }} else {alert('please register new calrimex.ocx');}  EGras();";
 
         pnlEgras.Visible = false;
         ScriptManager.RegisterStartupScript(this, this.GetType(), "Script10", sStart, true);
@@ -207,35 +208,35 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             Convert.ToDouble(txtExcessAmt.Text) +
             Convert.ToDouble(txtSurcharge.Text) +
             Convert.ToDouble(txtPenalty.Text)).ToString();
-        if (totalamt == txtTaxAmount.Text)
+        if (totalTxt == Convert.ToDouble(txtTaxAmount.Text))
         {
             Others = Label2.Text;
         }
-        else if (totalamt == txtInterest.Text)
+        else if (totalTxt == Convert.ToDouble(txtInterest.Text))
         {
             Others = Label5.Text;
         }
-        else if (totalamt == txtEduCess.Text)
+        else if (totalTxt == Convert.ToDouble(txtEduCess.Text))
         {
             Others = Label4.Text;
         }
-        else if (totalamt == txtHEduCess.Text)
+        else if (totalTxt == Convert.ToDouble(txtHEduCess.Text))
         {
             Others = Label15.Text;
         }
-        else if (totalamt == txtOther.Text)
+        else if (totalTxt == Convert.ToDouble(txtOther.Text))
         {
             Others = Label7.Text;
         }
-        else if (totalamt == txtExcessAmt.Text)
+        else if (totalTxt == Convert.ToDouble(txtExcessAmt.Text))
         {
             Others = Label20.Text;
         }
-        else if (totalamt == txtSurcharge.Text)
+        else if (totalTxt == Convert.ToDouble(txtSurcharge.Text))
         {
             Others = Label3.Text;
         }
-        else if (totalamt == txtPenalty.Text)
+        else if (totalTxt == Convert.ToDouble(txtPenalty.Text))
         {
             Others = Label6.Text;
         }
@@ -303,6 +304,8 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
             }
 
         }
+        addr.Close();
+        addr.Dispose();
         DataRow drrr = co.GetClientDetailDro("name", ReqQry["CodeNo"].ToString(), 0);
 
         if (drrr != null)
@@ -406,7 +409,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
                     }
             if (_msgError.Length > 0)
             {
-                DivServerResponse.InnerHtml = "Only Alphabates allowed in deposited by Name upto 30 characters. Name is " + _name;
+                DivServerResponse.InnerHtml = "Only Alphabates allowed in deposited by Name upto 30 characters. Name is " + HttpUtility.HtmlEncode(_name);
                 return;
             }
         }
@@ -422,16 +425,20 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page
         string SendData = QrtrToBeDep + "@@" + DdlAssYear.SelectedItem.Value.ToString() + "@@" + BankBSRCD + "@@" + ReturnType + "@@"
             + txtTaxAmount.Text + "@@" + "0" + "@@" + txtInterest.Text + "@@" + txtPenalty.Text + "@@" + "0" + "@@" + surchargeAmt + "@@" + Email + "@@" + _name;
 
-        StreamWriter sw3 = File.CreateText(Server.MapPath("MPVatchallan.log"));
-        sw3.Write(SendData);
-        sw3.Close();
+        lock (_mpVatLogLock)
+        {
+            using (StreamWriter sw3 = File.CreateText(Server.MapPath("MPVatchallan.log")))
+            {
+                sw3.Write(SendData);
+            }
+        }
         byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(SendData);
         string ParseString = Convert.ToBase64String(inputBytes);
 
         byte[] bytes = System.IO.File.ReadAllBytes(Server.MapPath("Epayment_New.exe"));
         string AutoUtilFile = Convert.ToBase64String(bytes);
         string SendData1 = "MPCTDepay@~@" + UserId + "@~@" + Password;
-        sStart += @"if(!err){if (objCOUtil.Version >= 29) {objCOUtil.RunAutoUtil('" + AutoUtilFile + @"','Epayment_New','" + SendData1 + @"',0,'MPChallanOutput.txt','MPCTD.txt','" + ParseString + @"');} else {alert('please register new calrimex.ocx,Link is given on switchboard page(Main page of Calrimex). installed version is older.' + objCOUtil.Version ); }} else {alert('please register new calrimex.ocx');}";
+        sStart += @"if(!err){if (objCOUtil.Version >= 29) {objCOUtil.RunAutoUtil('" + AutoUtilFile + @"','Epayment_New','" + HttpUtility.JavaScriptStringEncode(SendData1) + @"',0,'MPChallanOutput.txt','MPCTD.txt','" + ParseString + @"');} else {alert('please register new calrimex.ocx,Link is given on switchboard page(Main page of Calrimex). installed version is older.' + objCOUtil.Version ); }} else {alert('please register new calrimex.ocx');}";
 
         ScriptManager.RegisterStartupScript(this, this.GetType(), "Script1", sStart, true);
     }
