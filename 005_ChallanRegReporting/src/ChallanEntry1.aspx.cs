@@ -585,7 +585,7 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
         Db.AddInParameter(cmd, "@HEduCessPenalty", DbType.Decimal, (txtHEduPenalty.Text.Trim().Equals("")) ? 0 : Convert.ToDecimal(txtHEduPenalty.Text));
 
         Db.AddInParameter(cmd, "@others", DbType.Decimal, (txtOther.Text.Trim().Equals("")) ? 0 : Convert.ToDecimal(txtOther.Text));
-        Db.AddInParameter(cmd, "@Total", DbType.Decimal, (txtTotal.Text.Trim().Equals("NaN")) ? 0 : Convert.ToDecimal(txtTotal.Text));
+        Db.AddInParameter(cmd, "@Total", DbType.Decimal, (txtTotal.Text.Trim().Equals("NaN") || txtTotal.Text.Trim().Equals("")) ? 0 : Convert.ToDecimal(txtTotal.Text));
         Db.AddInParameter(cmd, "@PayType", DbType.Int32, Convert.ToInt32(RbtnTypeofPayment.SelectedValue));
 
         Db.AddInParameter(cmd, "@SBCess", DbType.Decimal, (TxtSBCess.Text.Trim().Equals("")) ? 0 : Convert.ToDecimal(TxtSBCess.Text));
@@ -657,8 +657,10 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
                     if (txtDepChNo.Text.Trim() != "" && txtDepBSRCode.Text.Trim() != "" && RbtnPayMode.SelectedIndex == 2)
                     {
                         DataRow RwChdr = dc.FillChallanRegister(UserId, Convert.ToInt32(HdnChid.Value));
-                        fillInSERVE(RwChdr, HdnChid.Value, txtDepBSRCode.Text, Convert.ToDateTime(txtChallanDate.Text), txtDepChNo.Text);
-                        LblResult.Text += " <br/><br/>Challan Clearing entry successfully saved";
+                        if (fillInSERVE(RwChdr, HdnChid.Value, txtDepBSRCode.Text, Convert.ToDateTime(txtChallanDate.Text), txtDepChNo.Text))
+                            LblResult.Text += " <br/><br/>Challan Clearing entry successfully saved";
+                        else
+                            LblResult.Text += " Error in challan clearing entry";
                     }
                 } 
                 catch 
@@ -1331,9 +1333,11 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
     {
         string eMail = "";
 
-        IDataReader idr = Co.GetClientDetail("Name", HdnDeductorCode.Value, 0, true);
-        if (idr.Read())
-            eMail = idr["srvSTCNo"].ToString();
+        using (IDataReader idr = Co.GetClientDetail("Name", HdnDeductorCode.Value, 0, true))
+        {
+            if (idr.Read())
+                eMail = idr["srvSTCNo"].ToString();
+        }
 
         return eMail;
     }
