@@ -272,6 +272,8 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
                              prd = prd+4;
                     else if ((prd >= 1) && (prd <= 3))
                              prd = prd+16;
+
+                    cc.findcombovalue(DdlPeriod, prd.ToString(), true);
                 }
             }
 
@@ -721,7 +723,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
         Db.AddInParameter(cmd, "@HEduCessPenalty", DbType.Decimal, txtHEduPenalty.Text.Trim().Equals("") ? 0 : Convert.ToDecimal(txtHEduPenalty.Text));
 
         Db.AddInParameter(cmd, "@others", DbType.Decimal, txtOther.Text.Trim().Equals("") ? 0 : Convert.ToDecimal(txtOther.Text));
-        Db.AddInParameter(cmd, "@Total", DbType.Decimal, txtTotal.Text.Trim().Equals("NaN") ? 0 : Convert.ToDecimal(txtTotal.Text));
+        Db.AddInParameter(cmd, "@Total", DbType.Decimal, (txtTotal.Text.Trim().Equals("NaN") || txtTotal.Text.Trim().Equals("")) ? 0 : Convert.ToDecimal(txtTotal.Text));
 
         Db.AddInParameter(cmd, "@PayType", DbType.Int32, Convert.ToInt32(RbtnTypeofPayment.SelectedValue));
 
@@ -1020,7 +1022,7 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
             txtExcessAmt.Text = "";
             RbtnTypeofPayment.SelectedIndex = 0;
             RblstPeriod.SelectedIndex = 3;
-            if (Session["GST_PeriodType"].ToString() == "Quarter")
+            if (Session["GST_PeriodType"] != null && Session["GST_PeriodType"].ToString() == "Quarter")
             {
                 RblstPeriod.SelectedIndex = 2;
                 Session["GST_PeriodType"] = "Quarter";
