@@ -219,6 +219,8 @@ public partial class Printing
             // comes from the decoded image.
             String imageformat = @"{\pict\pngblip\picw" + objImage.Width.ToString() + @"\pich" + objImage.Height.ToString() + @"\picwgoal" + width.ToString() + @"\pichgoal" + height.ToString() + @"\picscalex" + imgWidth.ToString() + @"\picscaley" + imgHeight.ToString() + @"\bin ";
             imageformat = imageformat + imagestring + "}";
+            objImage.Dispose();
+            stream.Dispose();
             return imageformat;
         }
     }
