@@ -241,9 +241,8 @@ namespace ChallanRegReporting
             x4 = "";
             x5 = "";
             x6 = "";
-            // Only a literal ".00" is removed. Any other fraction keeps the '.' in the string, and
-            // the digit slicing below then includes it.
-            retval = Num.ToString().Replace(".00", "");
+            // Only the whole-number part is sliced below; any fraction is dropped.
+            retval = Math.Truncate(Num).ToString("0");
             string s1 = "";
             string s2 = "";
             string s3 = "";
