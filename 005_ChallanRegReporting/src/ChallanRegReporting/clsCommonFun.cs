@@ -32,7 +32,7 @@ namespace ChallanRegReporting
             CalriMex.Pridedor objPridedor = new CalriMex.Pridedor();
             System.Data.IDataReader objData = objPridedor.GetClientDetailAddress("Address", ClintId, AddrsId, AddType, true);
             string strAdd = "", city = "", state = "", Pin = "", AddrsId1 = "0";
-            // Only the first row is used. The reader is never closed here.
+            // Only the first row is used. The reader is closed once that row is read.
             if (objData.Read())
             {
                 if (objData["flatno"].ToString().Trim() != "")
@@ -69,6 +69,7 @@ namespace ChallanRegReporting
                 AddrsId1 = objData["AddressId"].ToString().Trim();
 
             }
+            objData.Close();
             // Drops the final ", " when the last part added was not the mail id. For example, "12,
             // MG Road, " becomes "12, MG Road".
             if (strAdd.Trim() != "" && strAdd.Substring(strAdd.Length - 2, 1).Trim() == ",")
