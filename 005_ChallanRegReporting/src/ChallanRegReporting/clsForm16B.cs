@@ -166,6 +166,8 @@ namespace ChallanRegReporting
                 if (temp == 1 && ClientGovtName == "")                
                     ClientGovtName = ClientName;                
             }
+            dtrRsForm24.Close();
+            dtrRsForm24.Dispose();
             DataRow AddrRow;
             // A positive AddressId selects that specific address of the given AddrType. Zero or
             // less falls back to the client's default address. Both columns must hold integer text
