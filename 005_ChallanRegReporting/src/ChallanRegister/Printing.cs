@@ -168,7 +168,7 @@ using RTFDoc;
 
                 MergeRowNo = 2;
                 addTable();
-                RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + sTaxYear + "case no. " + sTaxBank + " assessed by " + sTaxBranch + "", @"\R", _sur });
+                RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + sTaxYear + " case no. " + sTaxBank + " assessed by " + sTaxBranch + "", @"\R", _sur });
 
                 ColumnHeight = 300;
                 MergeRowNo = 2;
@@ -176,7 +176,7 @@ using RTFDoc;
                 RtfFunc.PrintInTable(ref obj, new object[] { "", "", @"\L", "(c) Penalty", @"\R", chD.Panelty });
                 RtfFunc.PrintInTable(ref obj, new object[] { "", "", @"\L", "(d) Interest", @"\R", chD.Interest });
                 RtfFunc.PrintInTable(ref obj, new object[] { "", "", @"\L", "(e) Registration Fee", @"\R", chD.EduCess });
-                RtfFunc.PrintInTable(ref obj, new object[] { "", "", @"\L", "(b) Miscellaneous", @"\R", chD.others });
+                RtfFunc.PrintInTable(ref obj, new object[] { "", "", @"\L", "(f) Miscellaneous", @"\R", chD.others });
                 obj.Alignment("C");
                 setBorder(false, true, true, true);
                 MergeRowNo = 2;
