@@ -562,14 +562,14 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 string headVatType = "";
                 dTotalAmt = Convert.ToDouble(txtTaxAmount.Text) + Convert.ToDouble(txtInterest.Text) + Convert.ToDouble(txtEduCess.Text) + Convert.ToDouble(txtHEduCess.Text) + Convert.ToDouble(txtOther.Text) + Convert.ToDouble(txtExcessAmt.Text) + Convert.ToDouble(txtSurcharge.Text) + Convert.ToDouble(txtPenalty.Text);
                 dTotalAmt.ToString();
-                if (tAmt == txtTaxAmount.Text) headVatType = Label2.Text;
-                else if (tAmt == txtInterest.Text) headVatType = Label5.Text;
-                else if (tAmt == txtEduCess.Text) headVatType = Label4.Text;
-                else if (tAmt == txtHEduCess.Text) headVatType = Label15.Text;
-                else if (tAmt == txtOther.Text) headVatType = Label7.Text;
-                else if (tAmt == txtExcessAmt.Text) headVatType = Label20.Text;
-                else if (tAmt == txtSurcharge.Text) headVatType = Label3.Text;
-                else if (tAmt == txtPenalty.Text) headVatType = Label6.Text;
+                if (tAmt == Convert.ToDouble(txtTaxAmount.Text).ToString()) headVatType = Label2.Text;
+                else if (tAmt == Convert.ToDouble(txtInterest.Text).ToString()) headVatType = Label5.Text;
+                else if (tAmt == Convert.ToDouble(txtEduCess.Text).ToString()) headVatType = Label4.Text;
+                else if (tAmt == Convert.ToDouble(txtHEduCess.Text).ToString()) headVatType = Label15.Text;
+                else if (tAmt == Convert.ToDouble(txtOther.Text).ToString()) headVatType = Label7.Text;
+                else if (tAmt == Convert.ToDouble(txtExcessAmt.Text).ToString()) headVatType = Label20.Text;
+                else if (tAmt == Convert.ToDouble(txtSurcharge.Text).ToString()) headVatType = Label3.Text;
+                else if (tAmt == Convert.ToDouble(txtPenalty.Text).ToString()) headVatType = Label6.Text;
                 else
                     headVatType = "NA";
 
@@ -741,7 +741,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                 }
                 else
                 {
-                    System.IO.File.WriteAllText(Server.MapPath("tdssec.txt"),section);
+                    try { System.IO.File.WriteAllText(Server.MapPath("tdssec.txt"),section); } catch (System.IO.IOException) { }
                     if (section == "") section = "0";
                     data = FormType + "@~@" + e_majorHead + "@~@" + tanno + "@~@" + assessmentYear + "@~@" + add1 + "@~@" + add2 + "@~@" + add3 + "@~@" + add4 + "@~@" + add5 + "@~@" + state + "@~@" + pinCode + "@~@" + emailid + "@~@" + mobileNo + "@~@" + e_minorHead + "@~@" + DdlEPayBank.SelectedIndex + "@~@" + Convert.ToInt32(section) + "@~@" + DdlEPayBank.SelectedValue + "@~@" + epaysection + "@~@" + DebitBankName_c.SelectedIndex + "@~@" + DebitBankName_c.SelectedValue + "@~@" + RbtnPayMode.SelectedIndex;
                     returndata = "";
@@ -884,7 +884,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                     }
                     else
                     {
-                        vatperiod = Convert.ToInt32(Period); int days; days = DateTime.DaysInMonth(assYear, vatperiod); string daysString = days.ToString();
+                        vatperiod = Convert.ToInt32(Period); int days; days = DateTime.DaysInMonth(Convert.ToInt32(sDate), vatperiod); string daysString = days.ToString();
                         if (RblstPeriod.SelectedValue.Equals("2"))
                         {
                             fromDate = "01/" + Period + "/" + sDate; toDate = daysString + "/" + Period + "/" + sDate;
@@ -972,7 +972,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                             {
                                 GrassDistCode = "3"; if (Convert.ToInt32(DdlPeriod.SelectedValue) > 0) RADType = DdlPeriod.SelectedValue;
                             }
-                            else if (Convert.ToInt32(RblstPeriod.SelectedValue) > 4)//15 days or 10 days
+                            else if (Convert.ToInt32(RblstPeriod.SelectedValue) > 2)//15 days or 10 days
                             {
                                 GrassDistCode = "5";
                                 RADType = fromDate + "~" + toDate;
