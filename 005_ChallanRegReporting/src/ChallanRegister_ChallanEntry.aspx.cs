@@ -26,6 +26,7 @@ using Path = System.IO.Path;
 public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     #region ePayTDS
+    private static readonly object testsectionLock = new object();
     /// <summary>
     /// Builds the portal script for one challan payment and returns it as compact JSON. Pay mode
     /// indexes are 0 cash, 1 cheque, 2 net banking, 3 debit card, 4 payment gateway and 5 bank
@@ -77,19 +78,19 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
         // before the first '-'. For example, "ABC-xyz" gives "ABC". With no '-', CHARINDEX is 0
         // and the result is empty, so no code is selected later.
         Mydata = @"select SUBSTRING(isnull(epaysection,''),0,CHARINDEX('-',isnull(epaysection,''))) as subsection,isnull(SectionName,'') as SectionName,isnull(FormNo,'') as FormNo from tbl_cr_tdssection where sectionid='" + tdsid.Replace("'", "''") + "'";
-        File.WriteAllText(Server.MapPath("testsection.txt"), Mydata + Environment.NewLine);
+        lock (testsectionLock) File.WriteAllText(Server.MapPath("testsection.txt"), Mydata + Environment.NewLine);
         DataSet tempdataset = am.FillDataset(Mydata, CommandType.Text);
         // Form 27EQ rows replace whatever the 192 split produced. The section becomes 206C and the
         // subsection comes from the lookup. Any other form, or no matching row, keeps the values
         // parsed from the dropdown.
         if (tempdataset != null && tempdataset.Tables.Count > 0 && tempdataset.Tables[0].Rows.Count > 0 && tempdataset.Tables[0].Rows[0]["FormNo"].ToString().ToLower() == "27EQ".ToLower())
         {
-            File.AppendAllText(Server.MapPath("testsection.txt"), "come in condtion" + Environment.NewLine);
+            lock (testsectionLock) File.AppendAllText(Server.MapPath("testsection.txt"), "come in condtion" + Environment.NewLine);
             subsection = tempdataset.Tables[0].Rows[0]["subsection"].ToString();
             Section = "206C";
 
-            File.AppendAllText(Server.MapPath("testsection.txt"), "section:" + Section + Environment.NewLine);
-            File.AppendAllText(Server.MapPath("testsection.txt"), "subsection:" + subsection + Environment.NewLine);
+            lock (testsectionLock) File.AppendAllText(Server.MapPath("testsection.txt"), "section:" + Section + Environment.NewLine);
+            lock (testsectionLock) File.AppendAllText(Server.MapPath("testsection.txt"), "subsection:" + subsection + Environment.NewLine);
         }
 
         Handler.D_Object dobj = new Handler.D_Object();
