@@ -84,7 +84,7 @@ public partial class ChallanRegister_Frm_ImpFrom_SelectedParty : System.Web.UI.P
         pnlMain.Style.Add(HtmlTextWriterStyle.Display, "none");
         PnlEdit.Style.Add(HtmlTextWriterStyle.Display, "inline");
         string strSql = "";
-        strSql = "select row_number() over (order by Payee_Name) as srno,Payee_Name,Payee_PAN,Payee_Building +' '+ Payee_Flat +' '+ Payee_Street +' '+ Payee_City +' '+ Payee_State +' '+ Payee_PIN +' '+ Payee_Email +' '+ Payee_Mobile as addr," +
+        strSql = "select row_number() over (order by Payee_Name) as srno,Payee_Name,Payee_PAN,isnull(Payee_Building,'') +' '+ isnull(Payee_Flat,'') +' '+ isnull(Payee_Street,'') +' '+ isnull(Payee_City,'') +' '+ isnull(Payee_State,'') +' '+ isnull(Payee_PIN,'') +' '+ isnull(Payee_Email,'') +' '+ isnull(Payee_Mobile,'') as addr," +
                  "Payee_Building , Payee_Flat ,Payee_Street , Payee_City , Payee_State , Payee_PIN , Payee_Email , Payee_Mobile,isnull(sum(TotalAmountPaid),0) " +
                  "from tbl_cr_Form26QB where DeductorCode in (" + strchecked + ") and len(isnull(Payee_Name,''))>0 and AssessmentYear=" + AssessmentYear + " ";
         strSql += " group by Payee_Name,Payee_PAN,Payee_Building , Payee_Flat ,Payee_Street , Payee_City , Payee_State , Payee_PIN , Payee_Email,Payee_Mobile,Payee_Building +' '+ Payee_Flat +' '+ Payee_Street +' '+ Payee_City +' '+ Payee_State +' '+ Payee_PIN +' '+ Payee_Email +' '+ Payee_Mobile";
@@ -128,10 +128,17 @@ public partial class ChallanRegister_Frm_ImpFrom_SelectedParty : System.Web.UI.P
             // The error is appended to a file beside the page, then thrown again so the request
             // still fails.
             string strPath = Server.MapPath("ErrFile.txt");
-            System.IO.StreamWriter sw = new System.IO.StreamWriter(strPath, true);
-            sw.WriteLine(we.Message);
-            sw.WriteLine(we.StackTrace);
-            sw.Close();
+            try
+            {
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(strPath, true))
+                {
+                    sw.WriteLine(we.Message);
+                    sw.WriteLine(we.StackTrace);
+                }
+            }
+            catch (Exception)
+            {
+            }
             throw we;
         }
 
