@@ -110,6 +110,7 @@ public partial class ChallanRegister_PostChallanGSTAjax : System.Web.UI.Page
         catch (Exception ex)
         {
             File.WriteAllText(ChallanTempPath(codeNo, Request.QueryString["Typ"].ToString() + ".txt"), ex.Message + "-" + ex.StackTrace.ToString());
+            throw;
         }
         Response.Write(SqlTxt);
     }
@@ -188,7 +189,7 @@ public partial class ChallanRegister_PostChallanGSTAjax : System.Web.UI.Page
                 string chFileName = cpin + "_" + codeNo + ".pdf";
                 if (Request.QueryString["typ"].ToString() == "GSTJSON_1_CIN") chFileName = cpin + "_Saved_" + codeNo + ".pdf";
                 string fileWithPath = CombineWithin(FileConfigPath, chFileName);
-                Request.Files[0].SaveAs(fileWithPath);
+                Request.Files["ChallanPDF"].SaveAs(fileWithPath);
             }
         }
 
