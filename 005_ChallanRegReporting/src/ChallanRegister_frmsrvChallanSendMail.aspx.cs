@@ -110,7 +110,8 @@ public class ChallanRegister_frmsrvChallanSendMail : System.Web.UI.Page, System.
             }
             catch (Exception ee)
             {
-                Response.Write(ee.StackTrace.ToString());
+                System.Diagnostics.Trace.TraceError(ee.ToString());
+                Response.Write("Unable to prepare the challan. Please try again.");
             }
     }
 
