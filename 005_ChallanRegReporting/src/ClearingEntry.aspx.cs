@@ -47,7 +47,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
             RbtnSoftware.Items.FindByValue(Request.QueryString["RbtnSoftware"]).Selected = true;
             txtClearDate.Text = Request.QueryString["txtClearDate"];
             RblType.Items.FindByValue(Request.QueryString["RblType"]).Selected = true;
-            if (Request.QueryString["pageLoad"] == "true")
+            if (Request.QueryString["pageLoad"] == "true" && Session["SoftNo"] != null)
             {
                 RbtnSoftware.SelectedIndex = -1;
                 sSoftwares sSoft;
@@ -162,6 +162,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                                 catch (Exception)
                                 {
                                     Response.Write("This Challan is Alrady Exist");
+                                    r = -1;
                                 }
                             }
                         }
@@ -182,6 +183,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                                         strBankname = dr["Bank"].ToString() + dr["BankBranch"].ToString();
                                     }
 
+                                    dr.Close();
                                     Database db = new dataConnSQL(1, Convert.ToInt16(AssYear)).entDb;
                                     DbCommand cmd = db.GetStoredProcCommand("Usp_wtx_InsertUpdatePrepaidTaxData");
 
@@ -192,7 +194,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                                     db.AddInParameter(cmd, "@BankNameBranch", DbType.String, strBankname);
                                     db.AddInParameter(cmd, "@ChNo", DbType.String, chNo);
                                     long amount = 0;
-                                    amount = Convert.ToInt64(chR["Total"].ToString());
+                                    amount = Convert.ToInt64(Convert.ToDecimal(chR["Total"].ToString()));
                                     db.AddInParameter(cmd, "@Amount", DbType.Int64, amount);
                                     db.AddInParameter(cmd, "@ChSrNo", DbType.Int32, chId);
                                     db.AddOutParameter(cmd, "@OutPPTID", DbType.Int32, 10);
@@ -200,26 +202,27 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                                     CalriMex.PrideDorDb.ExecuteNonQuery(db, cmd);
 
                                 }
-                                catch (Exception) { Response.Write("This Challan is Alrady Exist"); }
+                                catch (Exception) { Response.Write("This Challan is Alrady Exist"); r = -1; }
                             }
                         }
                         #endregion
 
-                        if (chR["FormNo"].ToString() == "281")
-                            fillInTDS(chR, chId, bsrNo, d1, chNo);
-                        if (chR["FormNo"].ToString() == "283")
-                            fillInFBT(chR, chId, bsrNo, d1, chNo);
-                        if (chR["FormNo"].ToString() == "TR-6 / GAR 7")
-                            fillInSERVE(chR, chId, bsrNo, d1, chNo);
-                        if (chR["FormNo"].ToString().Trim().Equals("UPVAT1"))
-                            fillInUPVat(chR, chId, bsrNo, d1, chNo);
-                        if (chR["FormNo"].ToString().Trim().Equals("MPVAT1"))
-                            fillInMPVat(chR, chId, bsrNo, d1, chNo);
-                        if (chR["FormNo"].ToString().Trim().Equals("RJVAT1"))
-                            fillInRajVat(chR, chId, bsrNo, d1, chNo);
+                        if (chR["FormNo"].ToString() == "281" && !fillInTDS(chR, chId, bsrNo, d1, chNo))
+                            r = -1;
+                        if (chR["FormNo"].ToString() == "283" && !fillInFBT(chR, chId, bsrNo, d1, chNo))
+                            r = -1;
+                        if (chR["FormNo"].ToString() == "TR-6 / GAR 7" && !fillInSERVE(chR, chId, bsrNo, d1, chNo))
+                            r = -1;
+                        if (chR["FormNo"].ToString().Trim().Equals("UPVAT1") && !fillInUPVat(chR, chId, bsrNo, d1, chNo))
+                            r = -1;
+                        if (chR["FormNo"].ToString().Trim().Equals("MPVAT1") && !fillInMPVat(chR, chId, bsrNo, d1, chNo))
+                            r = -1;
+                        if (chR["FormNo"].ToString().Trim().Equals("RJVAT1") && !fillInRajVat(chR, chId, bsrNo, d1, chNo))
+                            r = -1;
                     }
                     catch (Exception)
                     {
+                        r = -1;
                     }
 
                 }
@@ -317,6 +320,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                 strBankname = dr["Bank"].ToString() + dr["BankBranch"].ToString();
             }
 
+            dr.Close();
             int ciny = Convert.ToInt16(AssYear);
             dataConnSQL dchFbt = new dataConnSQL(62, ciny);
             if (Convert.ToInt16(chRo["Taxapplicable"].ToString()) > 11)
@@ -384,6 +388,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                 bankBranch = dr["BankBranch"].ToString();
             }
 
+            dr.Close();
             int ciny = Convert.ToInt16(AssYear);
             dataConnSQL dchFbt = new dataConnSQL(63, ciny);
             int chType = 2;
@@ -480,6 +485,7 @@ public partial class ChallanRegister_ClearingEntry : System.Web.UI.Page
                 bankBranch = dr["BankBranch"].ToString();
             }
 
+            dr.Close();
             int ciny = Convert.ToInt16(AssYear);
             dataConnSQL dchFbt = new dataConnSQL(61, ciny);
             int chType = 2;
