@@ -95,7 +95,7 @@ public partial class ChallanRegister_ConsoOnlineActivities : System.Web.UI.Page
                 }
                 else
                 {
-                    string FilePath = Request.QueryString["pdfPath"].ToString().Replace("\\", "\\\\");
+                    string FilePath = HttpUtility.JavaScriptStringEncode(Request.QueryString["pdfPath"].ToString());
                     ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "shwmsg", "alert(\"'Correct File " + FilePath.ToString() + " not exist in downloaded file so download again'\");", true);
                 }
             }
