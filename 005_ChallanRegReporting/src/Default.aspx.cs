@@ -43,8 +43,11 @@ public partial class challan_epay_Default : System.Web.UI.Page
             ms = (System.IO.MemoryStream)Session["CaptchaImage_epay"];
 
             // Write out the contents using the ms instance
-            Response.OutputStream.Write(ms.GetBuffer(), 0, (int)ms.Length);
-            Response.Flush();
+            if (ms != null)
+            {
+                Response.OutputStream.Write(ms.GetBuffer(), 0, (int)ms.Length);
+                Response.Flush();
+            }
 
             Session.Remove("CaptchaImage_epay");
 
@@ -101,6 +104,11 @@ public partial class challan_epay_Default : System.Web.UI.Page
         Epayment obj_epayment = new Epayment();
         obj_epayment.VerificationCode = txtCaptcha.Text;
         obj_epayment.ccCookies_reg = (System.Net.CookieContainer)Session["cookies_reg_epay"];
+        if (Session["last_url"] == null || Session["temp_code"] == null || Session["bank_info"] == null)
+        {
+            DivServerResponse.InnerHtml = "Registration Failed <p> Session expired, please try again.";
+            return;
+        }
         obj_epayment.last_url = Session["last_url"].ToString();
         obj_epayment.temp_code = Session["temp_code"].ToString();
         obj_epayment.bank_info = Session["bank_info"].ToString();
