@@ -42,6 +42,7 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
 
     }
     string path1 = "";
+    string postDataPath = "";
     protected void Page_Load(object sender, EventArgs e)
     {
         Response.Cache.SetCacheability(HttpCacheability.Server);
@@ -105,7 +106,7 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
 
 
             string path1 = GetPDataDirectory();
-            string randInvNo = CPIN + "_" + codeNo + ".pdf";
+            string randInvNo = Path.GetFileName(CPIN) + "_" + Path.GetFileName(codeNo) + ".pdf";
             string strPath = System.IO.Path.Combine(path1, randInvNo);
             Byte[] pdfBytes = File.ReadAllBytes(strPath);
             MU.AddFile(pdfBytes, CPIN + ".pdf");
@@ -149,7 +150,7 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
             zOutPutStream.SetLevel(9);
             for (int i = 0; i < strCPIN.Length; i++)
             {
-                string randInvNo = strCPIN[i] + "_" + codeNo + ".pdf";
+                string randInvNo = Path.GetFileName(strCPIN[i]) + "_" + Path.GetFileName(codeNo) + ".pdf";
                 string strPath = System.IO.Path.Combine(path1, randInvNo);
                 Byte[] pdfBytes = File.ReadAllBytes(strPath);
                 MemoryStream memoryStream = new MemoryStream(pdfBytes);
@@ -166,9 +167,10 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
             returnMemoryStream.Position = 0;
             byte[] zipBytes = returnMemoryStream.GetBuffer();
 
-            string zipPath = System.IO.Path.Combine(path1, "AllChallanPdf.zip");
+            string zipPath = System.IO.Path.Combine(path1, Guid.NewGuid().ToString("N") + "_AllChallanPdf.zip");
             System.IO.File.WriteAllBytes(zipPath, zipBytes);
             Byte[] AllCPINBytes = File.ReadAllBytes(zipPath);
+            File.Delete(zipPath);
             MU.AddFile(AllCPINBytes, "AllChallanPdf.zip");
 
             MU.MailFrom = "BrineVik";
@@ -221,6 +223,8 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
                 else
                     strFyr = Session["ChallanYear"].ToString().Substring(5);
             }
+            Response.ContentType = "text/plain";
+            Response.AddHeader("X-Content-Type-Options", "nosniff");
             TDSGeneralFunction tdsGrnObj = new TDSGeneralFunction();
 
             string FinYr = strFyr;
@@ -289,8 +293,9 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
                     DbCommand dbgommand = dbg.GetStoredProcCommand("usp_cr_Form26QB");
                     ReadingPostData();
 
-                    string FileNme = MapPath("Output16BFile.txt");
+                    string FileNme = postDataPath;
                     string strData = File.ReadAllText(FileNme);
+                    File.Delete(FileNme);
                     DataSet JSON_ds = new DataSet();
                     DataTable dt = new DataTable();
                     if (strData.Length > 0)
@@ -369,7 +374,7 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
                         strClientId.Replace("'", "''") + "' and AssessmentYear =" + assi + " and isnull(Payee_PAN,'')=''  and isPermanent=0";
                         CalriMex.CommFunctions.dataConnSQL conn = new CalriMex.CommFunctions.dataConnSQL(0, 0);
                         DataSet DSChktan = conn.FillDataset(checkingTan, CommandType.Text);
-                        string xmlChktanPath = Path.Combine(path1, strClientId + ".xml");
+                        string xmlChktanPath = Path.Combine(path1, Path.GetFileName(strClientId) + ".xml");
                         if (File.Exists(xmlChktanPath))
                             File.Delete(xmlChktanPath);
                         if (DSChktan.Tables.Count > 0)
@@ -812,10 +817,11 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
     private void ReadingPostData()
     {
         string PostFileTxt = "";
+        postDataPath = Path.GetTempFileName();
         if (Request.Files.Count > 0)
         {
-            Request.Files[0].SaveAs(MapPath("Output16BFile.txt"));
-            PostFileTxt = File.ReadAllText(MapPath("Output16BFile.txt"));
+            Request.Files[0].SaveAs(postDataPath);
+            PostFileTxt = File.ReadAllText(postDataPath);
 
         }
         else
@@ -823,7 +829,7 @@ public partial class ChallanRegister_Frm26QBAjax : System.Web.UI.Page
             using (TextReader tr = new StreamReader(Request.InputStream))
             {
                 PostFileTxt = Server.UrlDecode(tr.ReadToEnd());
-                string filePath = MapPath("Output16BFile.txt");
+                string filePath = postDataPath;
                 if (File.Exists(filePath))
                     File.Delete(filePath);
                 File.WriteAllText(filePath, PostFileTxt);
