@@ -74,7 +74,8 @@ public class ChallanRegister_FrmRateSetup : System.Web.UI.Page, System.Web.Sessi
     private void GetJsonData()
     {
         DataSet dsData = dcn.FillDataset("Usp_Cr_RateSetup");
-        dsData.DataSetName = "ds";
+        if (dsData != null)
+            dsData.DataSetName = "ds";
         if (dsData != null && dsData.Tables.Count > 0)
             dsData.Tables[0].TableName = "ratesetup";
         int UsId = 0;
@@ -105,7 +106,7 @@ public class ChallanRegister_FrmRateSetup : System.Web.UI.Page, System.Web.Sessi
         DataSet dsTemp = dcn.FillDataset("usp_Coo_DefaultSetup", "@QType~@UserId", 0, UsId);
         if (dsTemp != null && dsTemp.Tables.Count > 0 && dsTemp.Tables[0].Rows.Count > 0)
         {
-            if (!DBNull.Value.Equals(dsTemp.Tables[0].Rows[0]["BifurcateChallanAmount"]))
+            if (!DBNull.Value.Equals(dsTemp.Tables[0].Rows[0]["BifurcateChallanAmount"]) && RblBifurcate.Items.FindByValue(dsTemp.Tables[0].Rows[0]["BifurcateChallanAmount"].ToString()) != null)
                 RblBifurcate.Items.FindByValue(dsTemp.Tables[0].Rows[0]["BifurcateChallanAmount"].ToString()).Selected = true;
             if (!DBNull.Value.Equals(dsTemp.Tables[0].Rows[0]["PayMode"]) && Convert.ToInt32(dsTemp.Tables[0].Rows[0]["PayMode"]) == 1)
                 chkPayOption.Checked = true;
@@ -124,7 +125,7 @@ public class ChallanRegister_FrmRateSetup : System.Web.UI.Page, System.Web.Sessi
         UsId = Convert.ToInt32(Session["UserId"]);
 
         dcn.ExecNonQry("usp_Coo_DefaultSetup", "@QType~@UserId~@BifurcateChallanAmount~@PayMode~@PayBank", 7
-            , UsId, RblBifurcate.SelectedItem.Value, (chkPayOption.Checked ? 1 : 0), DdlEPayBank.SelectedItem.Text);
+            , UsId, (RblBifurcate.SelectedItem == null ? null : RblBifurcate.SelectedItem.Value), (chkPayOption.Checked ? 1 : 0), (DdlEPayBank.SelectedItem == null ? null : DdlEPayBank.SelectedItem.Text));
         Response.Redirect("~/ChallanRegister/Default.aspx");
     }
 }
