@@ -168,7 +168,7 @@ public partial class ChallanRegister_Frm_ImpProp_SelectedParty : System.Web.UI.P
 
     private void CloseAndReturn(string sRes)
     {
-        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js_Close", "Close('" + sRes + "');", true);
+        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "js_Close", "Close('" + HttpUtility.JavaScriptStringEncode(sRes) + "');", true);
     }
 
     protected void BtnBack_Click(object sender, EventArgs e)
