@@ -49,7 +49,7 @@ public partial class ChallanRegister_GSTCaptcha : System.Web.UI.Page
     protected void Page_Error(object sender, EventArgs e)
     {
         Exception ex = Server.GetLastError();
-        string msg = "This facility not available, wait for updation." + Environment.NewLine + ex.Message;
+        string msg = "This facility not available, wait for updation.";
         Server.ClearError();
         Response.Write("<center><br/><br/><strong>" + msg + "</strong></center>");
     }
