@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -189,14 +190,15 @@ using Newtonsoft.Json;
                 strCriteria += " and AssessmentYear=" + DDlSearchYear.SelectedValue.ToString();
             if (DDlSearchTypeofChallan.SelectedValue != "0" && DDlSearchTypeofChallan.SelectedValue != "")
                 strCriteria += " and paytype=" + DDlSearchTypeofChallan.SelectedValue;
+            string sLit;
             if (TxtSearchAmountFrom.Text.Trim() != "")
-                strCriteria += " and Total>=" + TxtSearchAmountFrom.Text;
+                strCriteria += " and " + (TryFilterAmount(TxtSearchAmountFrom.Text, out sLit) ? "Total>=" + sLit : "1=0");
             if (txtSearchAmountTo.Text.Trim() != "")
-                strCriteria += " and Total<=" + txtSearchAmountTo.Text;
+                strCriteria += " and " + (TryFilterAmount(txtSearchAmountTo.Text, out sLit) ? "Total<=" + sLit : "1=0");
             if (txtSearchDateFrom.Text.Trim() != "")
-                strCriteria += " and DispatchDate>=#" + txtSearchDateFrom.Text + "#";
+                strCriteria += " and " + (TryFilterDate(txtSearchDateFrom.Text, out sLit) ? "DispatchDate>=" + sLit : "1=0");
             if (txtSearchDateTo.Text.Trim() != "")
-                strCriteria += " and DispatchDate<=#" + txtSearchDateTo.Text + "#";
+                strCriteria += " and " + (TryFilterDate(txtSearchDateTo.Text, out sLit) ? "DispatchDate<=" + sLit : "1=0");
             switch (RblCTStatus.SelectedValue)
             {
                 case "1":
@@ -224,6 +226,24 @@ using Newtonsoft.Json;
             GrvSearch.DataSource = dv;
             GrvSearch.DataBind();
             return null;
+        }
+        private static bool TryFilterAmount(string s, out string literal)
+        {
+            decimal v;
+            literal = null;
+            if (!decimal.TryParse(s.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out v))
+                return false;
+            literal = v.ToString(CultureInfo.InvariantCulture);
+            return true;
+        }
+        private static bool TryFilterDate(string s, out string literal)
+        {
+            DateTime d;
+            literal = null;
+            if (!DateTime.TryParse(s.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                return false;
+            literal = "#" + d.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "#";
+            return true;
         }
         private void fillAssYear(int iStart, int iEnd)
         {
@@ -275,7 +295,14 @@ using Newtonsoft.Json;
             string Criteria = "";
             if (RadioButtonList1.SelectedIndex > 0 )
                 Criteria = " and SwName='Compu" + RadioButtonList1.SelectedItem.Text + "'";
-            dv.RowFilter = "isDeleted=0 and dispatchdate >=#" + TxtDateFrom.Text + "# and dispatchdate <=#" + TxtDateTo.Text + "# " + Criteria;
+            string sFrom, sTo;
+            if (!TryFilterDate(TxtDateFrom.Text, out sFrom) || !TryFilterDate(TxtDateTo.Text, out sTo))
+            {
+                LblHead.Text = "Enter Date Range";
+                LblHead.ForeColor = Color.Red;
+                return;
+            }
+            dv.RowFilter = "isDeleted=0 and dispatchdate >=" + sFrom + " and dispatchdate <=" + sTo + " " + Criteria;
             dv.Sort = DdlSort.SelectedValue;
             if (dv.Count > 0)
                 LblHead.Text = "Challan Register Date From " + TxtDateFrom.Text + " To " + TxtDateTo.Text;
@@ -325,7 +352,14 @@ using Newtonsoft.Json;
             string Criteria = "";
             if (RadioButtonList1.SelectedIndex > 0)
                 Criteria = " and SwName='Compu" + RadioButtonList1.SelectedItem.Text + "'";
-            dv.RowFilter = "isDeleted=0 and dispatchdate >=#" + TxtDateFrom.Text + "# and dispatchdate <=#" + TxtDateTo.Text + "# " + Criteria;
+            string sFrom, sTo;
+            if (!TryFilterDate(TxtDateFrom.Text, out sFrom) || !TryFilterDate(TxtDateTo.Text, out sTo))
+            {
+                LblHead.Text = "Enter Date Range";
+                LblHead.ForeColor = Color.Red;
+                return;
+            }
+            dv.RowFilter = "isDeleted=0 and dispatchdate >=" + sFrom + " and dispatchdate <=" + sTo + " " + Criteria;
             dv.Sort = DdlSort.SelectedValue;
             if (dv.Count > 0)
                 LblHead.Text = "Challan Register Date From " + TxtDateFrom.Text + " To " + TxtDateTo.Text;
