@@ -184,10 +184,10 @@ public class PrintVat_37
             string DotTemplatePath = HttpContext.Current.Server.MapPath("~/ChallanRegister/Formats/RVat/challan_37.doc");
             if (File.Exists(DotTemplatePath))
             {
-                Stream fsTemplate = File.OpenRead(DotTemplatePath);
+                Aspose.Words.Document doc;
+                using (Stream fsTemplate = File.OpenRead(DotTemplatePath))
+                    doc = new Aspose.Words.Document(fsTemplate);
                 MemoryStream DocMemStrm = new MemoryStream();
-
-                Aspose.Words.Document doc = new Aspose.Words.Document(fsTemplate);
                 // Placeholders must match the template text exactly; a missing one stays
                 // unreplaced.
                 doc.Range.Replace("[NAME]", Name, false, false);
@@ -217,9 +217,8 @@ public class PrintVat_37
                 doc.Range.Replace("[AMTINWORD]", GtTotalInWOrd, false, false);
 
                 doc.Save(DocMemStrm, Aspose.Words.SaveFormat.Doc);
-                // GetBuffer returns the whole underlying buffer, which can be longer than the
-                // saved document.
-                reportBytes = DocMemStrm.GetBuffer();
+                // ToArray returns only the bytes of the saved document.
+                reportBytes = DocMemStrm.ToArray();
 
                 if (isPrint > 0)
                     HdnStrRTF.Value = Convert.ToBase64String(reportBytes);
