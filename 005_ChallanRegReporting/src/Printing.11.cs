@@ -280,14 +280,14 @@ public partial class Printing
                 // The Registration Fee row prints chD.EduCess. Keep this pairing in both branches
                 // when editing.
                 RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(e) Registration Fee", "\\R", chD.EduCess, "", "", "", "", "", "");
-                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(b) Miscellaneous", "\\R", chD.others, "", "", "", "", "", "");
+                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(f) Miscellaneous", "\\R", chD.others, "", "", "", "", "", "");
             }
             else
             {
                 RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(c) Penalty", "\\R", chD.Panelty, "", "", "", "", "\\L", "(c) Penalty", "\\R", chD.Panelty);
                 RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(d) Interest", "\\R", chD.Interest, "", "", "", "", "\\L", "(d) Interest", "\\R", chD.Interest);
                 RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(e) Registration Fee", "\\R", chD.EduCess, "", "", "", "", "\\L", "(e) Registration Fee", "\\R", chD.EduCess);
-                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(b) Miscellaneous", "\\R", chD.others, "", "", "", "", "\\L", "(b) Miscellaneous", "\\R", chD.others);
+                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(f) Miscellaneous", "\\R", chD.others, "", "", "", "", "\\L", "(f) Miscellaneous", "\\R", chD.others);
             }
             obj.EndTable();
             setBorder(false, false, true, true);
