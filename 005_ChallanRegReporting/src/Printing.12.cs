@@ -67,7 +67,7 @@ public partial class Printing
                     obj.NewParaGraph();
                     strRoH = "~";
                     strPlace = "(To be send by the Treasury Officer~(To be send by the Treasury Officer";
-                    strUpHead = "~to the Accountant General)";
+                    strUpHead = "to the Accountant General)~to the Accountant General)";
                     break;
             }
 
@@ -336,13 +336,13 @@ public partial class Printing
             RtfFunc.DefineArray(ref TopLineDisplay, 0);
             if (PageNo == 3)
             {
-                RtfFunc.DefineArray(ref BotlineDisplay, 2, 7);
+                RtfFunc.DefineArray(ref BotlineDisplay, 2, 3, 4);
                 RtfFunc.DefineArray(ref LeftLineRemove, 3, 4, 8, 9, 10, 11, 12);
                 RtfFunc.DefineArray(ref RightLineRemove, 2, 3, 7, 8, 9, 10, 11, 12);
             }
             else
             {
-                RtfFunc.DefineArray(ref BotlineDisplay, 2, 7);
+                RtfFunc.DefineArray(ref BotlineDisplay, 2, 3, 4, 9, 10, 11);
                 RtfFunc.DefineArray(ref LeftLineRemove, 3, 4, 10, 11);
                 RtfFunc.DefineArray(ref RightLineRemove, 2, 3, 9, 10);
             }
