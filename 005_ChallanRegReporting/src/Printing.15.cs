@@ -196,7 +196,7 @@ public partial class Printing
             else
                 RtfFunc.PrintInTable(ref obj, "\\B", "\\C", "Form X" + q + q + "Challan", 
                     "\\B", "\\C", "The Central Sales Tax Act, 1956 " + q + @"[040-A-Sales Tax-Tax(es) under the Central Sales Tax Act]",
-                        "\\B", "\\C", mess.Split('~')[0].ToString(), "", "", "",
+                        "\\B", "\\C", mess.Split('~')[0].ToString(), "", "",
                         "\\B", "\\C", "Form IX" + q  + "Challan",
                         "\\B", "\\C", "The Central Sales Tax Act, 1956 " + q + "[040-A-Sales Tax-Tax(es) under the Central Sales Tax Act]",
                         "\\B", "\\C", mess.Split('~')[1].ToString());
