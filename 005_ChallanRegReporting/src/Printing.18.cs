@@ -152,11 +152,11 @@ public partial class Printing
             {
                 DataView dvwDataToDisplay = null;
 
-                if (DataDt.GetType().Equals(typeof(System.Data.DataSet)))
+                if (DataDt is System.Data.DataSet)
                     dvwDataToDisplay = ((DataSet)DataDt).Tables[0].DefaultView;
-                if (DataDt.GetType().Equals(typeof(System.Data.DataTable)))
+                if (DataDt is System.Data.DataTable)
                     dvwDataToDisplay = ((DataTable)DataDt).DefaultView;
-                if (DataDt.GetType().Equals(typeof(System.Data.DataView)))
+                if (DataDt is System.Data.DataView)
                     dvwDataToDisplay = (DataView)DataDt;
 
                 setBorder(true, true, true, true);
