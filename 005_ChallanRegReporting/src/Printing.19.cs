@@ -125,7 +125,7 @@ public partial class Printing
             // as one unboxed group.
             rtfFunc.DefineArray(ref TopLineDisplay, 0);
             addTable();
-            rtfFunc.PrintInTable(ref obj, " 101 ", "\\B", text102, "", " 101 ", "\\B", text102, "", " 101 ", "\\B", text102);
+            rtfFunc.PrintInTable(ref obj, " 102 ", "\\B", text102, "", " 102 ", "\\B", text102, "", " 102 ", "\\B", text102);
             rtfFunc.PrintInTable(ref obj, " 800 ", "\\B", text800, "", " 800 ", "\\B", text800, "", " 800 ", "\\B", text800);
             obj.EndTable();
 
