@@ -594,7 +594,6 @@ public partial class Printing
             obj.TypeTableText(ref sBlank);
 
             obj.TypeTableText(ref sBlank);
-            obj.TypeTableText(ref sBlank);
             obj.MoveNextRow();
         }
 
