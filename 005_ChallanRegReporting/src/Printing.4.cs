@@ -259,7 +259,7 @@ public partial class Printing
 			addTable();
 			// MergeValue is a format read by addTable; it is written verbatim, and its number list
 			// should match the number of column edges in colwidth.
-			MergeValue="1-1~2~3";
+			MergeValue="1-1~2~3~4";
 			setBorder(true,false,false,false);
 			RtfFunc.DefineArray(ref colwidth, new object[]{
 			(object)3000,(object)7000,(object)10000,(object)10100});
