@@ -189,7 +189,7 @@ public partial class Printing
 
             // MergeValue lists the merged row and the columns in it; it must name every column in
             // colwidth, or the cell count no longer matches the text calls that follow.
-            MergeValue = "1-1~2~3";
+            MergeValue = "1-1~2~3~4";
             setBorder(true, false, false, false);
             // Column widths are cumulative right edges in twips, not widths: 3000, 7000, 10000,
             // 10100 gives cells 3000, 4000, 3000 and 100 wide, all ending at the 10100 page width
