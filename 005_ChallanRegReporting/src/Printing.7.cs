@@ -342,6 +342,7 @@ public partial class Printing
             obj.FontName(ref FontName);
 
             obj.TypeTableText(ref sBlank);
+            obj.TypeTableText(ref sBlank);
             obj.FontBold(ref bTrue);
             obj.TypeTableText(ref c12);
             obj.FontBold(ref bFalse);
