@@ -458,7 +458,8 @@ public partial class Printing
             // SoftNo is forced to "1" before loading; setChallan then replaces it from the row
             // unless this is a blank request.
             chD.SoftNo = "1";
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
 
             // Adds ".rtf" when the path does not already contain it anywhere.
             if (path.IndexOf(".rtf") < 0)
