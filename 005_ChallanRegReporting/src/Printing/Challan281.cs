@@ -92,6 +92,7 @@ public partial class Printing
         }
         public void GenerateChallan(string spath, int ichId, int iusId)
         {
+            bBlankPrinting = false;
             path = spath;
             chId = ichId; usId = iusId;
             GenerateChallan();
