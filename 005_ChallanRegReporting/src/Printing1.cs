@@ -186,7 +186,7 @@ public partial class Printing
 
             //"       (1)VAT"
             rtfFunc.PrintInTable(ref obj, new object[]{"       (1)VAT","\\B",TRAssessment,"","       (1)VAT",
-			"\\B",TRAssessment,"","       (1)VATs","\\B",TRAssessment});
+			"\\B",TRAssessment,"","       (1)VAT","\\B",TRAssessment});
 
             //"       (2)Penalty"
             rtfFunc.PrintInTable(ref obj, new object[]{"       (2)Penalty","\\B",chD.Panelty,"","       (2)Penalty",
