@@ -176,8 +176,8 @@ public partial class ChallanRegister_getSwAmount : System.Web.UI.Page
                     dcn = new CalriMex.CommFunctions.dataConnSQL((int)CalriMex.CommFunctions.sSoftwares.Serve, Convert.ToInt16(ChlYear));
                     CalriMex.DBConnect.GetDbName();
                     DataSet ds = dcn.FillDataset("usp_srv_gettaxpayable ", "@CodeNo~@Monthid~@CatId", new object[] { CodeNo, Period, serviceId });
-                    ObjHead = "1000";
-                    PenaltyWT = serviceId;
+                    ObjHead = "0";
+                    PenaltyWT = "0";
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         ObjHead = ds.Tables[0].Rows[0][0].ToString();
@@ -264,8 +264,8 @@ public partial class ChallanRegister_getSwAmount : System.Web.UI.Page
         }
         catch (Exception ex) when (!(ex is System.Threading.ThreadAbortException))
         {
-            writeValue = "0~0~0~0~0~0~0~99~" + ex.Message;
-            writeValue += ex.StackTrace;
+            writeValue = "0~0~0~0~0~0~0~99~";
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
         Response.Write(writeValue);
         Response.Flush();
