@@ -172,7 +172,7 @@ public partial class Printing
             }
             else
             {
-                RtfFunc.PrintInTable(ref obj, new object[] { "", "Drawn on", @"\B", @"\+9", chD.bank + chD.bankBranch, "", "", "" });                
+                RtfFunc.PrintInTable(ref obj, new object[] { "", "Drawn on", @"\B", @"\+9", chD.bank + " " + chD.bankBranch, "", "", "" });                
             }
             RtfFunc.DefineArray(ref LeftLineRemove, new object[] { 2, 0 });
             RtfFunc.DefineArray(ref RightLineRemove, new object[] { 1, 0 });
