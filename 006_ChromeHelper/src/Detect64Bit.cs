@@ -30,7 +30,7 @@ namespace ChromeHelper
 
         #region GetSystemInfo DLLImport
 
-        [DllImport("kernel32.dll", EntryPoint = "GetSystemInfo", CharSet = CharSet.Auto)]
+        [DllImport("kernel32.dll", EntryPoint = "GetNativeSystemInfo", CharSet = CharSet.Auto)]
         internal static extern void GetSystemInfo(out SYSTEM_INFO systemInfo);
         #endregion
 
