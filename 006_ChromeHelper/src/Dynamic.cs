@@ -138,6 +138,7 @@ namespace ChromeHelper
         public void Menu_LLP(String nav, String subnav, String subsubnav)
         {
             Thread.Sleep(1000);
+            bool retried = false;
             do
             {
                 if (!String.IsNullOrEmpty(nav))
@@ -149,8 +150,9 @@ namespace ChromeHelper
                 if (!String.IsNullOrEmpty(subnav))
                 {
                     _E = FindDriverElement(_D, By.XPath("//*[@id=\"main_nav\"]/ul/li/ul/li/a[contains(text(),'" + subnav + "')]"), _FT);
-                    if (_E == null && !String.IsNullOrEmpty(nav))
+                    if (_E == null && !String.IsNullOrEmpty(nav) && !retried)
                     {
+                        retried = true;
                         continue;
                     }
                     else
@@ -168,6 +170,7 @@ namespace ChromeHelper
         public void Menu(String nav, String subnav, String subsubnav)
         {
             Thread.Sleep(1000);
+            bool retried = false;
             do
             {
                 if (!String.IsNullOrEmpty(nav))
@@ -179,8 +182,9 @@ namespace ChromeHelper
                 if (!String.IsNullOrEmpty(subnav))
                 {
                     _E = FindDriverElement(_D, By.XPath("//span/div/button[span[contains(text(),'" + subnav + "')]]"), 2);
-                    if (_E == null && !String.IsNullOrEmpty(nav))
+                    if (_E == null && !String.IsNullOrEmpty(nav) && !retried)
                     {
+                        retried = true;
                         continue;
                     }
                     else
@@ -350,9 +354,12 @@ namespace ChromeHelper
                             break;
                         case "focus":
                             _E = FindDriverElement(_D, bye, fwait);
-                            Actions actions = new Actions(_D);
-                            actions.MoveToElement(_E);
-                            actions.Perform();
+                            if (_E != null)
+                            {
+                                Actions actions = new Actions(_D);
+                                actions.MoveToElement(_E);
+                                actions.Perform();
+                            }
                             try
                             {
                                 ((IJavaScriptExecutor)_D).ExecuteScript("arguments[0].style='color:red;'", _E);
