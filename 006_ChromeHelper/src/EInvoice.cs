@@ -132,9 +132,9 @@ namespace ChromeHelper
                                 bodyReturn = bodyReturn.Replace("src=\"/Images/", "src=\"https://einvoice1.gst.gov.in/Images/");
                                 bodyReturn = bodyReturn.Replace("src=\"/images/", "src=\"https://einvoice1.gst.gov.in/Images/");
 
-                                // Encoding.ASCII turns every non-ASCII character into '?' before
-                                // Base64 encoding.
-                                string base64EncodedPlainTextBytes = Convert.ToBase64String(Encoding.ASCII.GetBytes(bodyReturn));
+                                // The page text is turned into UTF-8 bytes before Base64
+                                // encoding.
+                                string base64EncodedPlainTextBytes = Convert.ToBase64String(Encoding.UTF8.GetBytes(bodyReturn));
 
                                 string url = hostPath + "BrineVik/WebDriverService.ashx?pg=EI&ActionType=EGP&codeno=" + nvc["codeno"].ToString() + "&assYear=" + nvc["assYear"].ToString() + "&IRN=" + item["Irn"].ToString();
                                 HttpPost(url, base64EncodedPlainTextBytes);
@@ -184,7 +184,7 @@ namespace ChromeHelper
                     }
                     while (!string.IsNullOrEmpty(checkeinv) && checkeinv.IndexOf("Download Signed JSON") == -1 && checkeinv.IndexOf("Error Details") == -1);
 
-                    if (checkeinv.IndexOf("Download Signed JSON") != -1)
+                    if (checkeinv != null && checkeinv.IndexOf("Download Signed JSON") != -1)
                         _E = FindDriverElement(_D, By.XPath("//a[contains(.,'Download Signed JSON')]"), _FT, null);
                     else
                         _E = null;
@@ -198,6 +198,8 @@ namespace ChromeHelper
                 }
                 alert("Process Complete", Alertflag.Alert_Dispose_Cache);
             }
+            else
+                _D.Dispose();
         }
 
         public void GstinEInvoiceStatus()
@@ -277,7 +279,7 @@ namespace ChromeHelper
                     }
 
                     string url = hostPath + "BrineVik/OnlineAct_Ajax.aspx?action=updateeinven&codeno=" + nvc["codeno"].ToString() + "&assYear=" + nvc["assYear"].ToString();
-                    url = url + "&Gstin=" + Gstin.ToString() + "&Actfor=" + nvc["Actfor"].ToString() + "&flag=" + flag.ToString() + "&status=" + status.ToString();
+                    url = url + "&Gstin=" + Gstin.ToString() + "&Actfor=" + nvc["Actfor"].ToString() + "&flag=" + flag.ToString() + "&status=" + Uri.EscapeDataString(status.ToString());
 
                     HttpGet(url);
                     E_Act(EA.Click, "Time Out Login Process", By.XPath("//a[contains(.,'Exit')]"));
