@@ -146,7 +146,7 @@ namespace ChromeHelper
 
         public void PFChallan()
         {
-            string filepath = tempPath + nvc["Upload1"].ToString();List<object> selectedECR = null;
+            string filepath = tempPath + nvc["Upload1"].ToString();List<object> selectedECR = new List<object>();
             if (File.Exists(filepath))
             {
                 selectedECR = JSONObject.parseObjectArray(File.ReadAllText(filepath));
@@ -199,9 +199,9 @@ namespace ChromeHelper
                                     lstparams.Add(new item("ContrRate", ElementListText(cells, 5).Replace(" (Covid-19)", ""), "txt"));
                                     lstparams.Add(new item("UploadDate", ElementListText(cells, 6), "txt"));
                                     lstparams.Add(new item("Status", Status, "txt"));
-                                    _E = cells[8].FindElement(By.TagName("a"));
+                                    _E = cells[8].FindElements(By.TagName("a")).Count > 0 ? cells[8].FindElement(By.TagName("a")) : null;
                                     if (_E != null) lstparams.Add(new item("Attachement1", WaitDownload(_E, ".txt", epfTrr), "file"));
-                                    _E = cells[9].FindElement(By.TagName("a"));
+                                    _E = cells[9].FindElements(By.TagName("a")).Count > 0 ? cells[9].FindElement(By.TagName("a")) : null;
                                     if (_E != null) lstparams.Add(new item("Attachement2", WaitDownload(_E, ".pdf", epfTrr), "file"));
                                     string url = hostPath + "Payroll/Ajax_PayRoll1.aspx?Func_Id=556&cmpid=" + _codeno + "&BId=" + _BId + "&iFYear=" + _Year;
                                     CookieContainer myContainer = new CookieContainer();
@@ -217,7 +217,7 @@ namespace ChromeHelper
 
         public void PFSearchChallan()
         {
-            string filepath = tempPath + nvc["Upload1"].ToString(); List<object> selectedECR = null;
+            string filepath = tempPath + nvc["Upload1"].ToString(); List<object> selectedECR = new List<object>();
             if (File.Exists(filepath))
             {
                 selectedECR = JSONObject.parseObjectArray(File.ReadAllText(filepath));
@@ -335,9 +335,9 @@ namespace ChromeHelper
                             List<item> lstparams = new List<item>();
                             lstparams.Add(new item("TRRN", epfChallanTrr, "txt"));
                             lstparams.Add(new item("ECRType", ECRType, "txt"));
-                            _E = cells1[12].FindElement(By.TagName("a"));
+                            _E = cells1[12].FindElements(By.TagName("a")).Count > 0 ? cells1[12].FindElement(By.TagName("a")) : null;
                             if (_E != null) lstparams.Add(new item("Attachement1", WaitDownload(_E, ".pdf", epfChallanTrr), "file"));
-                            _E = cells1[13].FindElement(By.TagName("a"));
+                            _E = cells1[13].FindElements(By.TagName("a")).Count > 0 ? cells1[13].FindElement(By.TagName("a")) : null;
                             if (_E != null) lstparams.Add(new item("Attachement2", WaitDownload(_E, ".pdf", epfChallanTrr), "file"));
                             switchWindow(1, 0);
                             string url = hostPath + "Payroll/Ajax_PayRoll1.aspx?Func_Id=562&cmpid=" + _codeno + "&BId=" + _BId + "&iFYear=" + _Year;
@@ -550,7 +550,7 @@ namespace ChromeHelper
         {
             bool flag = true;string json = "";
             if (String.IsNullOrEmpty(codeno))
-                json = "{ \"status\":\"success\", \"LoginId\": \""+HttpUtility.UrlDecode(nvc["UserId"].ToString()) + "\",\"PF_loginBelvanex\": \""+HttpUtility.UrlDecode(nvc["Password"].ToString()) + "\"}";
+                json = "{ \"status\":\"success\", \"LoginId\": \""+HttpUtility.UrlDecode(nvc["UserId"].ToString()) + "\",\"PF_loginBelvanex\": \""+HttpUtility.UrlDecode(nvc["Password"].ToString()).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"}";
             else
             {
                 string url = hostPath + "Payroll/Ajax_PayRoll1.aspx?Func_Id=555&cmpid=" + codeno + "&BId=" + BId;
