@@ -141,7 +141,7 @@ namespace ChromeHelper
                     {
                         string rUrl = hostPath + $"BrineVik/EWay/EWayAjax.aspx?ActionType=UpdateIsUpdatetransporter&codeNo={nvc["codeno"].ToString()}" +
                             $"&year={nvc["fyear"].ToString()}&period={nvc["period"].ToString()}&invid={entity["id"].ToString()}&ctin={entity["ctin"].ToString()}&billno={entity["billno"].ToString()}";
-
+                        string data = HttpGet(rUrl);
                     }
                     else
                     {
@@ -241,9 +241,9 @@ namespace ChromeHelper
                             {
                                 if (ob["cname"] != null)
                                     ElementFill(_D, By.Id("ctl00_ContentPlaceHolder1_txtToTrdName"), _FT, ob["cname"].ToString());
-                                if (ob["txtToAddr1"] != null)
+                                if (ob["Addr1"] != null)
                                     ElementFill(_D, By.Id("txtToAddr1"), _FT, ob["Addr1"].ToString());
-                                if (ob["txtToAddr2"] != null)
+                                if (ob["Addr2"] != null)
                                     ElementFill(_D, By.Id("txtToAddr2"), _FT, ob["Addr2"].ToString());
                                 if (ob["ctin"] != null)
                                     ElementFill(_D, By.Id("ctl00_ContentPlaceHolder1_txtToGSTIN"), _FT, ob["ctin"].ToString());
@@ -260,9 +260,9 @@ namespace ChromeHelper
                             {
                                 if (ob["cname"] != null)
                                     ElementFill(_D, By.Id("ctl00_ContentPlaceHolder1_txtToTrdName"), _FT, ob["cname"].ToString());
-                                if (ob["txtToAddr1"] != null)
+                                if (ob["PAddr1"] != null)
                                     ElementFill(_D, By.Id("txtToAddr1"), _FT, ob["PAddr1"].ToString());
-                                if (ob["txtToAddr2"] != null)
+                                if (ob["PAddr2"] != null)
                                     ElementFill(_D, By.Id("txtToAddr2"), _FT, ob["PAddr2"].ToString());
                                 if (ob["ctin"] != null)
                                     ElementFill(_D, By.Id("ctl00_ContentPlaceHolder1_txtToGSTIN"), _FT, ob["ctin"].ToString());
