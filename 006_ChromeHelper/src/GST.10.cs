@@ -45,11 +45,9 @@ namespace ChromeHelper {
                 CookieContainer cc = new CookieContainer();
                 Comman.HttpFormPost(url, null, cc, lst);
                 string[] ary = new string[] {"INTIMATIONS", "NOTICES", "ORDERS", "PROCEEDINGS", "RECTIFICATION", "APPLICATION FOR RESTORATION"};
-                // With the "DNR" action, splitting an empty string yields one empty entry. The
-                // XPath then matches any link containing empty text, so the category walk does not
-                // behave like the named tabs.
+                // With the "DNR" action, the category list is empty, so no tab is walked.
                 if ((Program.Action == "DNR")) {
-                    ary = "".Split(new char[] {','});
+                    ary = "".Split(new char[] {','}, StringSplitOptions.RemoveEmptyEntries);
                 }
                 foreach (string item in ary) {
                     // A one-second wait per category keeps absent tabs from stalling the loop.
