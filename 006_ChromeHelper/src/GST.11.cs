@@ -59,8 +59,8 @@ namespace ChromeHelper
 							if (s.Trim() != "" && atcment <= 4) {
 								atcment++;
 								if (!IsInsideFolder(Environment.CurrentDirectory, s) || !IsInsideFolder(appPath, s)) continue;
-								WebClient client = new WebClient();
-								client.DownloadFile(hostPath + "pdata/BrineVik/2017/" + nvc["codeno"] + "/" + s, s);
+								using (WebClient client = new WebClient())
+									client.DownloadFile(hostPath + "pdata/BrineVik/2017/" + nvc["codeno"] + "/" + s, s);
 								string sPhysicalFilePath = System.IO.Path.Combine(appPath, s);
 								if (File.Exists(sPhysicalFilePath)) {
 									ElementFill(_D, By.Id("pd_upload"), _FT, sPhysicalFilePath);
@@ -88,7 +88,7 @@ namespace ChromeHelper
 				E_Act(EA.Click, By.XPath("//button[contains(.,'Confirm')]"));
 
 				_E = FindDriverElement(_D, By.XPath("//p[contains(.,'Your API session will now be active for ')]"), _FT);
-				Logout(_E.Text, Alertflag.Alert_Dispose_Cache);
+				Logout(_E != null ? _E.Text : "", Alertflag.Alert_Dispose_Cache);
 			}else {
 				_D.Dispose();
 			}
@@ -180,8 +180,8 @@ namespace ChromeHelper
 						}else {
 							_E = FindDriverElement(_D, By.CssSelector("div[name='errContainer'] alert-message"), 1);
 							if (_E != null) {
-								flag = false;
 								if (!_E.GetAttribute("data-message").Contains("OTP")) {
+									flag = false;
 									alert(_E.GetAttribute("data-message"), Alertflag.Alert);
 									break;
 								}
@@ -490,8 +490,8 @@ namespace ChromeHelper
 						case "gstuploader1":
 							if (V != "" && IsInsideFolder(Environment.CurrentDirectory, V) && IsInsideFolder(appPath, V)) {
 								if (C.ToLower() == "downloadfile") { 
-									WebClient client = new WebClient(); 
-									client.DownloadFile(hostPath + U + V, V); 
+									using (WebClient client = new WebClient())
+										client.DownloadFile(hostPath + U + V, V); 
 								}
 								if (File.Exists(appPath + V)) {
 									if (A.ToLower() == "gstuploader") _E = Gst_Uploader(selector, FT, CT, appPath + V);
