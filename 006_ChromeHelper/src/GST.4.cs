@@ -312,9 +312,11 @@ namespace ChromeHelper
 											ElementClick(_D, By.XPath("//button[contains(.,'Show List')]"),1,1);
 										}
 										// With fewer than two rows aut stays empty and
-										// Substring(1) throws.
-										aut="["+aut.Substring(1)+"]";
-										jsonObject.setValueForKey("AUT",JSONObject.parseJSONObjectArray(aut));
+										// "AUT" is left out.
+										if(aut!=""){
+											aut="["+aut.Substring(1)+"]";
+											jsonObject.setValueForKey("AUT",JSONObject.parseJSONObjectArray(aut));
+										}
 									}
 								}
 								#endregion Authorized Signatory
@@ -496,14 +498,14 @@ namespace ChromeHelper
 											// The comma here separates accounts and is stripped
 											// after the loop.
 											bk_array+=",";
-											// The bank name is taken from the first account row on
-											// every pass.
-											_S="return '{\"bank\":\"' +$.trim($(\"tr[data-ng-repeat='account in rpayload.bkacdtls']:nth-child(1) td:nth-child(4)\").text()) +'\"'";
+											// The bank name is taken from the account row of this
+											// pass.
+											_S="return '{\"bank\":\"' +$.trim($(\"tr[data-ng-repeat='account in rpayload.bkacdtls']:nth-child("+i.ToString()+") td:nth-child(4)\").text()) +'\"'";
 											bk_array+=((IJavaScriptExecutor)_D).ExecuteScript(_S).ToString();
 											ElementClick(_D, By.XPath("//tbody/tr["+i.ToString()+"]/td[4]/button[contains(.,'View')]"),10,2);
 											// The address is read with html(), so any markup
 											// inside the element is kept in the value.
-											_S="return ',\"bankno\":\"'+$(\"#acno\").val() + '\",\"banktype\":\"'+$(\"#acty\").val() + '\",\"IFSCCode\":\"' + $(\"#bk_ifsc\").val()+'\",\"bankad\":\"' + $(\"#bk_addr\").html()+'\"}'";
+											_S="return ',\"bankno\":\"'+$(\"#acno\").val() + '\",\"banktype\":\"'+$(\"#acty\").val() + '\",\"IFSCCode\":\"' + $(\"#bk_ifsc\").val()+'\",\"bankad\":' + JSON.stringify(String($(\"#bk_addr\").html()))+'}'";
 											bk_array+=((IJavaScriptExecutor)_D).ExecuteScript(_S).ToString();
 										}
 										// With zero rows bk_array is empty and Substring(1)
@@ -613,8 +615,10 @@ namespace ChromeHelper
 											aut+=","+((IJavaScriptExecutor)_D).ExecuteScript(_S).ToString();
 											ElementClick(_D, By.XPath("//button[contains(.,'Show List')]"),1,1);
 										}
-										aut="["+aut.Substring(1)+"]";
-										jsonObject.setValueForKey("AUT",JSONObject.parseJSONObjectArray(aut));
+										if(aut!=""){
+											aut="["+aut.Substring(1)+"]";
+											jsonObject.setValueForKey("AUT",JSONObject.parseJSONObjectArray(aut));
+										}
 									}
 								}
 								#endregion Authorized Signatory
