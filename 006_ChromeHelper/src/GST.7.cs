@@ -72,9 +72,9 @@ namespace ChromeHelper
                                 {
                                     break;
                                 }
-                                // The path starts with "//", so it matches every body row in the
-                                // whole document, not only rows of the found table.
-                                ReadOnlyCollection<IWebElement> elist = eleX.FindElements(By.XPath("//tbody//tr"));
+                                // The path starts with ".//", so it matches only the body rows of
+                                // the found table.
+                                ReadOnlyCollection<IWebElement> elist = eleX.FindElements(By.XPath(".//tbody//tr"));
                                 foreach (IWebElement l in elist)
                                 {
                                     ReadOnlyCollection<IWebElement> tdlist = l.FindElements(By.TagName("td"));
@@ -119,12 +119,12 @@ namespace ChromeHelper
                     // moves up to each accepted date.
                     TryParseDateTime("01/01/2016", out dtselected);
                     eleX = FindDriverElement(driver, By.XPath("//table[tbody[tr[td='Registration Certificate']]]"), FT, "GSTR Certificate Not Found");
-                    ReadOnlyCollection<IWebElement> elist = eleX.FindElements(By.XPath("//tbody//tr"));
+                    ReadOnlyCollection<IWebElement> elist = eleX.FindElements(By.XPath(".//tbody//tr"));
                     foreach (IWebElement l in elist)
                     {
                         ReadOnlyCollection<IWebElement> tdlist = l.FindElements(By.TagName("td"));
                         // Only rows for form GST REG-06 are considered.
-                        if (tdlist[0].Text.Trim() == "GST REG-06")
+                        if (tdlist.Count > 3 && tdlist[0].Text.Trim() == "GST REG-06")
                         {
                             List<item> objvalues = new List<item>();
                             var strDate = ElementListText(tdlist, 2);
