@@ -38,9 +38,8 @@ namespace ChromeHelper
                     List<JSONObject> ITYearDtls = JSONObject.parseJSONObjectArray(FileInfo);
                     foreach (JSONObject JD in ITYearDtls)
                     {
-                        // RT keeps the case it has in the file. The 2B check above upper-cases it,
-                        // but the branch below compares against lower-case "2b", so an upper-case
-                        // "2B" row skips the 2B download path.
+                        // RT keeps the case it has in the file, so the 2B checks below upper-case
+                        // it before comparing.
                         string RT = JD["RT"].ToString().Replace("GSTR", "");
                         string FY_yrs = JD["FY"].ToString().Substring(0, 4);
                         int PN = Convert.ToInt32(JD["PN"].ToString());
@@ -120,7 +119,7 @@ namespace ChromeHelper
                             if (!cssClass.Contains("disableTable"))
                             {
                                 IWebElement ele = FindDriverElement(_D, By.XPath(ApplicableReturn + "//p[@class='f-wt']"), 1);
-                                if (RT == "2b")
+                                if (RT.ToUpper() == "2B")
                                 {
                                     ele = _E.FindElement(By.XPath(ApplicableReturn + "//button[contains(text(), '" + formKey["RF"] + "')]"));
                                     if (ele != null)
@@ -147,7 +146,7 @@ namespace ChromeHelper
                                             string excelDownLink =hostPath + "BrineVik/WebDriverService.ashx?codeno="+ codeno + "&assYear="+ FY_yrs;
                                             if (ByListindex == 1 && _E != null)
                                             {
-                                                WaitDownload(_E, ".xlsx", SendToServer, link, new List<item>());
+                                                WaitDownload(_E, ".xlsx", SendToServer, excelDownLink + "&ActionType=RE&period=" + PN.ToString() + "&formmo=" + RT + "&FN=1", new List<item>());
                                             }
                                             else
                                             {
@@ -299,11 +298,11 @@ namespace ChromeHelper
                     {
                         jd.setValueForKey("filingMode", "Invalid Login Detail");
                     }
-                    // Rows are joined with a trailing comma, which the Substring below removes.
-                    // With zero rows, "[" becomes "]" on its own, which is not a valid array.
+                    // Rows are joined with a trailing comma, which is trimmed below.
+                    // With zero rows, the result is an empty array.
                     _jsonStr = _jsonStr + jd.stringify() + ",";
                 }
-                _jsonStr = _jsonStr.Substring(0, _jsonStr.Length - 1) + "]";
+                _jsonStr = _jsonStr.TrimEnd(',') + "]";
                
                 cachePost("done", _jsonStr);
                 _D.Dispose();
@@ -385,6 +384,14 @@ namespace ChromeHelper
                         ElementClick(_D, By.XPath("//button[contains(.,'Save & Continue')]"), _FT, _CT);
                         Logout("Process Complete.", Alertflag.Alert);
                     }
+                    else
+                    {
+                        Logout("Bank account details not found.", Alertflag.Alert_Dispose_CacheError);
+                    }
+                }
+                else
+                {
+                    Logout("Bank Accounts not found.", Alertflag.Alert_Dispose_CacheError);
                 }
             }
             else
