@@ -41,7 +41,7 @@ namespace ChromeHelper
                     string arg = URL1 + "&ActionType=SSP&period=" + period + "&formmo=" + formmo;
                     WaitDownload(_E, ".pdf", SendToServer, arg, new List<item>());
                     Logout("Summary Pdf of period(" + retperiod + "-" + AssYear + ") GET Successfuly", Alertflag.Alert_Dispose_CacheError);
-
+                    return;
                 }
                 else
                 {
@@ -193,7 +193,7 @@ namespace ChromeHelper
                             {
                                 if (Action == "Upload")
                                 {
-                                    _filingtext = _E.FindElement(By.XPath(_rt + "//button[contains(., '" + FKey["RU"] + "')]"));
+                                    _filingtext = FindDriverElement(_D, By.XPath(_rt + "//button[contains(., '" + FKey["RU"] + "')]"));
                                     if (_filingtext != null)
                                     {
                                         WaitClick(_filingtext, _CT);
@@ -210,9 +210,9 @@ namespace ChromeHelper
                                         ElementFill(_D, By.Id("offline_file"), _FT, uploadFile);
                                         int tries = 0;
                                         // Polls roughly once a second, for about 15 rounds. It
-                                        // stops early on a portal error message or on a user's
-                                        // choice to file. Otherwise it keeps going until the tries
-                                        // run out, even after a new row has been reported.
+                                        // stops early on a portal error message or once a new
+                                        // row has been reported. Otherwise it keeps going until
+                                        // the tries run out.
                                         while (tries < 15)
                                         {
                                             System.Threading.Thread.Sleep(1000);
@@ -236,11 +236,11 @@ namespace ChromeHelper
                                                 // Builds a one-element "respon" array in JSON from
                                                 // the first row's cells. The back office receives it
                                                 // as the Info query value.
-                                                string info = "{\"respon\":[{\"Dates\":\"" + cells[0].Text.Trim() + "\",";
-                                                info = info + "\"Time\":\"" + cells[1].Text.Trim() + "\",";
-                                                info = info + "\"Referenceid\":\"" + cells[2].Text.Trim() + "\",";
-                                                info = info + "\"Status\":\"" + cells[3].Text.Trim() + "\",";
-                                                info = info + "\"ErrorReport\":\"" + cells[4].Text.Trim() + "\"}]}";
+                                                string info = "{\"respon\":[{\"Dates\":\"" + JsonText(cells[0].Text.Trim()) + "\",";
+                                                info = info + "\"Time\":\"" + JsonText(cells[1].Text.Trim()) + "\",";
+                                                info = info + "\"Referenceid\":\"" + JsonText(cells[2].Text.Trim()) + "\",";
+                                                info = info + "\"Status\":\"" + JsonText(cells[3].Text.Trim()) + "\",";
+                                                info = info + "\"ErrorReport\":\"" + JsonText(cells[4].Text.Trim()) + "\"}]}";
                                                 // Period and year are joined with no separator. For
                                                 // example, period "4" and year "2023" give "42023".
                                                 string returnperiod = period + AssYear;
@@ -248,7 +248,7 @@ namespace ChromeHelper
                                                 // return name to form the upload-type key. For
                                                 // example, "A-B C_D" becomes "ABCD".
                                                 string uploadType = RName.Replace(" ", "").Replace("_", "").Replace("-", "");
-                                                string statusUrl = hostPath + "BrineVik/onlinegstin.aspx?ActionType=gstrupload&UT=" + uploadType + "&codeno=" + codeno + "&GSTIN=" + nvc["GSTIN"].ToString() + "&AssYear=" + AssYear + "&returnperiod=" + returnperiod + "&Info=" + info;
+                                                string statusUrl = hostPath + "BrineVik/onlinegstin.aspx?ActionType=gstrupload&UT=" + uploadType + "&codeno=" + codeno + "&GSTIN=" + nvc["GSTIN"].ToString() + "&AssYear=" + AssYear + "&returnperiod=" + returnperiod + "&Info=" + Uri.EscapeDataString(info);
                                                 HttpGet(statusUrl);
                                                 // Only a "Processed" row offers to continue into
                                                 // filing. Any other status ends with the completion
@@ -269,6 +269,7 @@ namespace ChromeHelper
                                                     }
                                                 }
                                                 alert("Process Completed Successfully.", Alertflag.Alert_Dispose_Cache);
+                                                break;
                                             }
                                         }
                                     }
@@ -499,7 +500,7 @@ namespace ChromeHelper
                                                             // handing its path to the page's file input. Sending
                                                             // keys to a file input is what makes the browser
                                                             // upload it.
-                                                            wc.DownloadFile(hostPath + "BrineVik/GSTR9C/uploadfiles/" + path, path);
+                                                            wc.DownloadFile(hostPath + "BrineVik/GSTR9C/uploadfiles/" + path, System.IO.Path.Combine(tempPath, path));
                                                             path = System.IO.Path.Combine(tempPath, path);
                                                             _E.SendKeys(path);
                                                             Page_Loader();
@@ -584,9 +585,13 @@ namespace ChromeHelper
                                                     {
                                                         _E = FindDriverElement(_D, By.XPath("//button[contains(.,'Proceed to File')]"), _FT);
                                                         if (_E == null)
+                                                        {
+                                                            noCheckbox = true;
                                                             break;
+                                                        }
                                                         if ((_E.GetAttribute("disabled") == "disabled") || (_E.GetAttribute("disabled") == "true"))
                                                         {
+                                                            noCheckbox = true;
                                                             alert("Allready Done this Action", Alertflag.Alert);
                                                             break;
                                                         }
@@ -814,7 +819,7 @@ namespace ChromeHelper
                                                 // That number is sent as FN, so the server can tell
                                                 // the parts apart.
                                                 int fileno = 0;
-                                                System.Collections.ObjectModel.ReadOnlyCollection<OpenQA.Selenium.IWebElement> table = FindDriverElements(_D, By.XPath("//table[@class='table table-bordered align-table']/tr"),15);
+                                                System.Collections.ObjectModel.ReadOnlyCollection<OpenQA.Selenium.IWebElement> table = FindDriverElements(_D, By.XPath("//table[@class='table table-bordered align-table']//tr[td]"),15);
                                                 if (table != null)
                                                 {
                                                     foreach (OpenQA.Selenium.IWebElement tr in table)
@@ -851,6 +856,10 @@ namespace ChromeHelper
             }
             else
                 _D.Dispose();
+        }
+        private static string JsonText(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("\t", "\\t");
         }
     }
 }
