@@ -86,6 +86,7 @@ namespace ChromeHelper
             if (a["status"].ToString() == "success")
             {
                 int timeout = 0;
+                bool signedIn = false;
                 a = a.objectForKey("data");
 
                 nvc["userid"] = HttpUtility.UrlDecode(a["userid"].ToString());
@@ -166,6 +167,7 @@ namespace ChromeHelper
                     }
                     if (_D.Url.Contains("mca/global/en/application-history.html"))
                     {
+                        signedIn = true;
                         break;
                     }
                 }
@@ -173,10 +175,10 @@ namespace ChromeHelper
                 BrowserCapabilities BCP = new BrowserCapabilities();
                 filePath = Application.StartupPath;
                 filePath = Path.Combine(filePath, "deviceId.txt");
-                // The cookie file is written only once, when it does not already exist. Later runs
-                // reuse the stored values and never refresh them. This also runs after a timeout,
-                // so the cookies saved may come from a page that never finished signing in.
-                if (!File.Exists(filePath))
+                // The cookie file is written only once, when it does not already exist and the
+                // sign-in reached the history page. Later runs reuse the stored values and never
+                // refresh them.
+                if (signedIn && !File.Exists(filePath))
                 {
                     if (BCP.Version())
                     {
@@ -191,9 +193,9 @@ namespace ChromeHelper
                     }
                 }
 
-                // When the loop ends by break, timeout is at most 120 on the pass that saw the
-                // history page. A success on the 120th pass is still reported as a timeout.
-                if (timeout >= 120)
+                // The sign-in is reported as a timeout only when the loop ended without seeing
+                // the history page.
+                if (!signedIn)
                 {                    
                     Login_error = "Time Out Login Process";
                     return false;
@@ -309,6 +311,7 @@ namespace ChromeHelper
                 Thread.Sleep(5000);
 
                 int timeout = 0;
+                bool loggedIn = false;
                 // With a one-second lookup on each pass, the user has about two minutes to solve
                 // the captcha. Either the welcome screen or the dashboard counts as success.
                 while (timeout < 120)
@@ -324,11 +327,12 @@ namespace ChromeHelper
                     if (_D.Url.Contains("/#/welcomeScreen") ||
                         _D.Url.Contains("/#/dashboard"))
                     {
+                        loggedIn = true;
                         break;
                     }
                 }
 
-                if (timeout >= 120)
+                if (!loggedIn)
                 {
                     Login_error = "Time Out Login Process";
                     return false;
