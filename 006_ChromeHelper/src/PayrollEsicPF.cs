@@ -104,7 +104,7 @@ namespace ChromeHelper
                         break;
                     }
                 }
-                if (i >= 120)
+                if (i >= 120 && !_D.Url.Contains("/userdash/dashboard"))
                 {
                     alert("Time Out Login Process", Alertflag.Alert);
                     RtnValue = false;
