@@ -98,6 +98,12 @@ namespace ChromeHelper
 
 
                                                 string Ackno = E_Act(EA.Text, By.XPath(tr_Xpath + "/div[span[contains(.,'Acknowledgement No')]]/span[2]"));
+                                                if (!string.IsNullOrEmpty(nvc["Ackno"]) && (Ackno ?? "").Trim() != nvc["Ackno"].Trim())
+                                                {
+                                                    _FT = 60;
+                                                    _CT = 15;
+                                                    continue;
+                                                }
                                                 string FilingType = E_Act(EA.Text, By.XPath(tr_Xpath + "/div[span[contains(.,' Filing Type')]]/span[2]"));
                                                 string FiledBy = E_Act(EA.Text, By.XPath(tr_Xpath + "/div[span[contains(.,'Filed By')]]/span[2]"));
                                                 string FilingDate = E_Act(EA.Text, By.XPath(tr_Xpath + "/div[div[contains(.,'Filing Date')]]/div[2]"));
@@ -147,6 +153,8 @@ namespace ChromeHelper
                             clearLoginParameter();
 
                         }
+                        else
+                            clearLoginParameter();
                         
                         
                         _D.Navigate().GoToUrl(this.start());
@@ -294,11 +302,12 @@ namespace ChromeHelper
                                 if (_D.Url.Contains("/#/serviceUnavailable"))
                                 {
                                     TAX_Login_error = "service is currently unavailable. Please try again later.";
+                                    flag = false;
                                     break;
                                 }
                                 if (_D.Url.Contains("/#/welcomeScreen") || _D.Url.Contains("/#/dashboard"))
                                 {
-                                    if (jsonobj.intForKey("IslegialHeir") == 1 & firstContinue)
+                                    if (jsonobj.intForKey("IslegialHeir") == 1)
                                     {
                                         E_Act(EA.Click, By.Id("loggedInRoles"), 5, 3);
                                         E_Act(EA.Click, By.XPath("//mat-option[contains(.,'Legal Heir')]"), 1, 1);
@@ -364,6 +373,7 @@ namespace ChromeHelper
         public void Menu(string nav, string subnav, string subsubnav = null)
         {
             Thread.Sleep(1000);
+            int menuTry = 0;
             while (true)
             {
 
@@ -375,7 +385,7 @@ namespace ChromeHelper
                 if (!String.IsNullOrEmpty(subnav))
                 {
                     _E = FindDriverElement(_D, By.XPath("//span/div/button[span[contains(text(),'" + subnav + "')]]"), 2);
-                    if (_E == null && !String.IsNullOrEmpty(nav))
+                    if (_E == null && !String.IsNullOrEmpty(nav) && ++menuTry < _FT)
                     {
                         continue;
                     }
@@ -775,8 +785,12 @@ namespace ChromeHelper
                         ElementClick(_D, By.XPath("//td[@role='gridcell']/div[contains(.,'" + dd + "')]"), 2, 1);
                         return;
                     }
-                    while(true)
+                    int pages = 0;
+                    int maxPages = (DateTime.Now.Year - Convert.ToInt32(yyyy)) / 20 + 2;
+                    while(pages++ < maxPages)
                     {
+                        if (FindDriverElement(_D, By.XPath("//button[@aria-label='Previous 20 years']"), 2) == null)
+                            break;
                         ElementClick(_D, By.XPath("//button[@aria-label='Previous 20 years']"), 2, 1);
                         if ((_E = FindDriverElement(_D, By.XPath("//td[@role='gridcell']/div[contains(.,'" + yyyy + "')]"), 1)) != null)
                         {
