@@ -90,11 +90,11 @@ namespace ChromeHelper
         {
             if (!string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(URL))
             {
-                WebClient webClient = new WebClient();
                 // Downloads into the process working directory under the name value, while the
                 // existence check and fill below use appPath + value; both must point to the same
                 // folder.
-                webClient.DownloadFile(hostPath + URL + value, value);
+                using (WebClient webClient = new WebClient())
+                    webClient.DownloadFile(hostPath + URL + value, value);
                 if (File.Exists(appPath + value))
                 {
                     ScriptRunner("$(\"[type='file'][hidden]\").removeAttr(\"hidden\")", _FT);
@@ -313,7 +313,7 @@ namespace ChromeHelper
             // Credentials passed in nvc are wrapped in the same JSON shape the server returns, so
             // both paths share the parsing below.
             if (nvc["userid"] != null && nvc["password"] != null)
-                parseval = "{ \"status\":\"success\", \"data\":{\"userid\": \"" + nvc["userid"].ToString() + "\",\"password\": \"" + nvc["password"].ToString() + "\"}}";
+                parseval = "{ \"status\":\"success\", \"data\":{\"userid\": \"" + HttpUtility.JavaScriptStringEncode(nvc["userid"].ToString()) + "\",\"password\": \"" + HttpUtility.JavaScriptStringEncode(nvc["password"].ToString()) + "\"}}";
             else
             {
                 string URL = hostPath;
