@@ -43,10 +43,10 @@ namespace ChromeHelper
                         string banklist = "";
                         if(l2!=null)
                         {
-                            // The loop starts at index 1, so the first matching card title is
-                            // never added to the list; every account number that is added is
+                            // The loop starts at index 0, so every matching card title is
+                            // added to the list; every account number that is added is
                             // wrapped in "~" markers.
-                            for (int i = l2.Count,j=1; j < i; j++)
+                            for (int i = l2.Count,j=0; j < i; j++)
                             {
                                 // Spaces and the letter x are stripped from the masked title, so
                                 // only the visible trailing digits remain. For example, "xxxx xx
@@ -497,7 +497,7 @@ namespace ChromeHelper
                             string url = hostPath + @"TDS/OnlineActivities/SetInfo4Utility.aspx?" +
                                 "CodeNo=" + nvc["DeductorCode"] + "&FYear=" + asseseYear +
                                 "&FormNo=" + nvc["FormNo"] + "&Qtr=" + nvc["Quarter"].Replace("Q", "") + "&TanNo=" + nvc["Tan"] +
-                                "&QryTyp=30&FileStatus=ACCEPTED&TransactionNo=" + AckNo + "&FileDate=" + filelugadedate +
+                                "&QryTyp=30&FileStatus=" + RRRoTOKENSTATUS.ToUpper() + "&TransactionNo=" + AckNo + "&FileDate=" + filelugadedate +
                                 "&FormName=" + ((Program.Action == "ACK15G") ? "Form15G" : "Form15H") + "&AckNo=" + AckNo + "&CorrectionType=" + corType + "&FilingType=" + corType +
                                 "&_r=" + new Random().Next(999).ToString();
 
