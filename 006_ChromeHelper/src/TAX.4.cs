@@ -130,7 +130,7 @@ namespace ChromeHelper
                             url2 = Comman.hostPath+"TDS/OnlineActivities/OnlineTracesFileUpld.aspx?QryTyp=1&FYear="+AssYear+@"&FileTyp=PROVRECPT&TanNo="
                                     +nvc["Tan"]+"&CorrectionType="+ (FilingType=="Regular"||FilingType=="O"?"O":"C")+"&FormNo="+nvc["FormNo"];
                             url2 += "&Qtr="+nvc["Quarter"]+"&CodeNo="+nvc["DeductorCode"]+"&TokenNo="+RRRNo;
-                            log("url");
+                            log(url2);
                             Wait();
                             postFile PF=SendToServer;
                             List<item> ls= new List<item>();
@@ -141,8 +141,14 @@ namespace ChromeHelper
                             _E.Click();
                             Wait();
                             // The download dialog holds one checkbox per receipt, so the one whose
-                            // label contains this RRRNo is picked.
+                            // label contains this RRRNo is picked. When no label matches, the dialog is
+                            // cancelled and this receipt is not downloaded.
                             _E= FindDriverElement(_D,By.XPath("//label[span[contains(.,'"+RRRNo+"')]]"),2);
+                            if(_E==null)
+                            {
+                                E_Act(EA.Click,By.XPath("//*[@id='rrrNumDownloadModel']/div/div/div/button[contains(.,'Cancel')]"));
+                                continue;
+                            }
 
                             _E.Click();
                             Wait();
@@ -283,7 +289,6 @@ namespace ChromeHelper
                     else
                         alert("Select DSC & Click on Sign",Alertflag.Alert);
                         
-                    alert("Select DSC & Click on Sign",Alertflag.Alert);
                     _E=null;
                     // slNo is incremented on each poll but never read.
                     int slNo = 50;
