@@ -53,10 +53,10 @@ namespace ChromeHelper
                 if (flg)
                 {
                      // Only the other layout fills therepts, so the third-party page skips this
-                     // click. On the other layout, the second matching view26AS link is the one
-                     // clicked.
+                     // click. On the other layout, the second matching view26AS link, or the only
+                     // one when just one matches, is the one clicked.
                      if (therepts!=null)
-                    therepts[1].Click();
+                    therepts[Math.Min(1, therepts.Count - 1)].Click();
 
                     System.Threading.Thread.Sleep(2000);
                     string year = nvc["assyear"];
@@ -174,6 +174,8 @@ namespace ChromeHelper
                         System.Net.CookieContainer usercookies = new System.Net.CookieContainer();
                         string html = HttpFormPost(posturl, null, usercookies, ctxtnvc);
                         E_Act(EA.Click, By.XPath("//button[text()=' Back' and @class='largeButton secondaryButton iconBefore previousIcon']"), 5, 5);
+                        if (row == 99)
+                            Logout("Process complete", Alertflag.Alert_Dispose_Cache);
                     }
                     else
                     { row = 100;
@@ -480,6 +482,7 @@ namespace ChromeHelper
                     {
                         loader("Please Wait...");
                         int i = 0;
+                        bool proceeded = false;
                         // The loop polls for up to 60 passes. Each pass sleeps 500 ms and then
                         // waits up to 1 s for each of two lookups, so it takes between about 30 s
                         // and 150 s in all.
@@ -501,12 +504,16 @@ namespace ChromeHelper
                             if (_E != null && _E.GetAttribute("readonly") != "true" && _E.Enabled && _E.Displayed)
                             {
                                 WaitClick(_E, _CT);
+                                proceeded = true;
                                 break;
                             }
                         }
                         loaderhide();
-                        if (i >= 60)
-                            alert(TAX_Login_error, Alertflag.Alert_Dispose_CacheError);
+                        if (!proceeded)
+                        {
+                            alert("Proceed to verification not available", Alertflag.Alert_Dispose_CacheError);
+                            return;
+                        }
 
                         E_Act(EA.Click, By.XPath("//button[span[contains(.,'Continue')]]"));
                         Dictionary<string, string> vaidation = new Dictionary<string, string>();
