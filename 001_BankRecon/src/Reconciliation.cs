@@ -685,7 +685,7 @@ namespace BankRecon
                     // account number inside the bank description.
                     return accountAmount == bankAmount && VchDate == txnDate && description.Contains(accountNumber);
                 });
-                if (conTrax.Count() > 0)
+                if (string.IsNullOrEmpty(J1.Value<string>("MatchedId")) && conTrax.Count() > 0)
                 {
                     string grUID = ("05-" + Guid.NewGuid().ToString());
                     // With several candidates the first bank row in statement order is taken.
