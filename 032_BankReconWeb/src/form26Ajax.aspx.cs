@@ -160,6 +160,7 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
                     IExcelDataReader excelReader = 
                         Excel.ExcelReaderFactory.CreateOpenXmlReader(stream);
                     DataSet ds = excelReader.AsDataSet();
+                    excelReader.Dispose();
                     stream.Close();
 
                     for (int i = 0; i < ds.Tables.Count; i++)
@@ -243,6 +244,7 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
                     IExcelDataReader excelReader =
                         Excel.ExcelReaderFactory.CreateOpenXmlReader(stream);
                     DataSet ds = excelReader.AsDataSet();
+                    excelReader.Dispose();
                     stream.Close();
 
                     DataTable table = ds.Tables[data_sheet];
@@ -350,6 +352,7 @@ public partial class Form26ASRecon_form26Ajax : System.Web.UI.Page
                     IExcelDataReader excelReader =
                         Excel.ExcelReaderFactory.CreateOpenXmlReader(stream);
                     DataSet ds = excelReader.AsDataSet();
+                    excelReader.Dispose();
                     stream.Close();
 
                     DataTable table = ds.Tables[dateformat];
