@@ -240,6 +240,7 @@ public partial class CompuDMS_frmocr : System.Web.UI.Page
             excelReader.NextResult();
             i++;
         }
+        excelReader.Dispose();
         divocr.InnerText = excelData.ToString();
 
         File.Delete(uploadPath + FileUpload1.FileName); 
