@@ -2832,6 +2832,7 @@ namespace CompuDMS
                     excelReader.NextResult();
                     i++;
                 }
+                excelReader.Dispose();
             }
 
 
