@@ -35,15 +35,7 @@ namespace Tests.Part001
   { ""Date"": ""01/04/2019"", ""DrCr"": ""Dr"", ""Party"": ""Acme Traders"", ""Vchtype"": ""Receipt"", ""Vchno"": ""1"", ""Debit"": ""1500"", ""Credit"": """", ""SlNo"": ""V1"", ""TrnTyp"": ""UPI"", ""InstNo"": """", ""InstDt"": """", ""Nrr"": ""UPI 123456789012"", ""Guid"": ""g1"" },
   { ""Date"": ""03/04/2019"", ""DrCr"": ""Cr"", ""Party"": ""Zed Supplies"", ""Vchtype"": ""Payment"", ""Vchno"": ""2"", ""Debit"": """", ""Credit"": ""2000"", ""SlNo"": ""V2"", ""TrnTyp"": ""Cheque"", ""InstNo"": ""000123"", ""InstDt"": ""03/04/2019"", ""Nrr"": ""cheque"", ""Guid"": ""g2"" } ] }");
 
-            string root = Path.Combine(Path.GetTempPath(), "reconroot-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(root);
-            System.Diagnostics.Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
-            File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
-                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"CalriMex1\" />" +
-                "<add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"CODBName\" value=\"CalriMex\" /></appSettings></configuration>");
-            var runner = (JobRunner)ApplicationHost.CreateApplicationHost(typeof(JobRunner), "/", root);
-
-            string[] result = runner.Run("R001", bank, ledger);
+            string[] result = Runner().Run("R001", bank, ledger);
 
             Assert.Equal("ok", result[0]);
             var banks = JArray.Parse(result[1]);
@@ -68,6 +60,62 @@ namespace Tests.Part001
                 cmd = new SqlCommand("SELECT MatchedId FROM tbl_altalor_BankRecon_BankStatement WHERE Codeno = 'R001' AND RefNo_ChequeNo_Narration = '000123'", con);
                 Assert.Equal(cheque, cmd.ExecuteScalar());
             }
+        }
+        // Two NEFT receipts of the same amount on the same day: the amount and date tell them apart from neither
+        // side, the payer's name does (the ledger party's first word against the statement's, in any case).
+        [Fact]
+        public void NeftReceiptsArePairedByThePayersName()
+        {
+            string bank = StatementFiles.Excel(".xlsx",
+                new object[] { "Date", "Narration", "Chq./Ref.No.", "Value Dt", "Withdrawal Amt.", "Deposit Amt.", "Closing Balance" },
+                new object[] { "02/04/2019", "NEFT CR-HDFC0001234-ZED SUPPLIES-PAYMENT", "N12345", "02/04/19", null, 2500.0, 2500.0 },
+                new object[] { "02/04/2019", "NEFT CR-ICIC0000456-ACME TRADERS-INV 7", "N67890", "02/04/19", null, 2500.0, 5000.0 });
+            string ledger = StatementFiles.Text(".json", @"{ ""ExportDtls"": { ""LedgerName"": ""HDFC Bank"" }, ""Voucher"": [
+  { ""Date"": ""02/04/2019"", ""DrCr"": ""Dr"", ""Party"": ""Acme Traders"", ""Vchtype"": ""Receipt"", ""Vchno"": ""1"", ""Debit"": ""2500"", ""Credit"": """", ""SlNo"": ""V1"", ""TrnTyp"": ""NEFT"", ""InstNo"": """", ""InstDt"": """", ""Nrr"": """", ""Guid"": ""g1"" },
+  { ""Date"": ""02/04/2019"", ""DrCr"": ""Dr"", ""Party"": ""Zed Supplies"", ""Vchtype"": ""Receipt"", ""Vchno"": ""2"", ""Debit"": ""2500"", ""Credit"": """", ""SlNo"": ""V2"", ""TrnTyp"": ""NEFT"", ""InstNo"": """", ""InstDt"": """", ""Nrr"": """", ""Guid"": ""g2"" } ] }");
+
+            string[] result = Runner().Run("R002", bank, ledger);
+
+            Assert.Equal("ok", result[0]);
+            var banks = JArray.Parse(result[1]);
+            var books = JArray.Parse(result[2]);
+            Assert.Equal("Name+Amount+TxnDate", (string)banks[0]["MatchedBy"]);
+            Assert.Equal((string)banks[0]["MatchedId"], (string)books.Single(b => (string)b["VchUniqueId"] == "V2")["MatchedId"]);
+            Assert.Equal((string)banks[1]["MatchedId"], (string)books.Single(b => (string)b["VchUniqueId"] == "V1")["MatchedId"]);
+        }
+
+        // A statement imported again with one more of the same line (a third identical charge that day) stores
+        // that line, beside the two already stored.
+        [Fact]
+        public void AStatementImportedAgainStoresTheNewCopyOfARepeatedLine()
+        {
+            object[] header = { "Date", "Narration", "Chq./Ref.No.", "Value Dt", "Withdrawal Amt.", "Deposit Amt.", "Closing Balance" };
+            object[] charge = { "06/04/2019", "SMS CHARGES", "0000000000", "06/04/19", 15.0, null, 985.0 };
+            string ledger = StatementFiles.Text(".json", @"{ ""ExportDtls"": { ""LedgerName"": ""HDFC Bank"" }, ""Voucher"": [
+  { ""Date"": ""06/04/2019"", ""DrCr"": ""Cr"", ""Party"": ""Bank Charges"", ""Vchtype"": ""Payment"", ""Vchno"": ""1"", ""Debit"": """", ""Credit"": ""45"", ""SlNo"": ""V1"", ""TrnTyp"": """", ""InstNo"": """", ""InstDt"": """", ""Nrr"": """", ""Guid"": ""g1"" } ] }");
+            var runner = Runner();
+
+            Assert.Equal("ok", runner.Run("R003", StatementFiles.Excel(".xlsx", header, charge, charge), ledger)[0]);
+            Assert.Equal("ok", runner.Run("R003", StatementFiles.Excel(".xlsx", header, charge, charge, charge), ledger)[0]);
+
+            using (var con = new SqlConnection(sql.ConnectionString("CompuData")))
+            {
+                con.Open();
+                var cmd = new SqlCommand("SELECT COUNT(*) FROM tbl_altalor_BankRecon_BankStatement WHERE Codeno = 'R003' AND Description = 'SMS CHARGES'", con);
+                Assert.Equal(3, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
+        // The job's application domain, its web.config pointing at the stand-in.
+        JobRunner Runner()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "reconroot-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            System.Diagnostics.Process.Start("ln", "-s \"" + AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\" \"" + Path.Combine(root, "bin") + "\"").WaitForExit();
+            File.WriteAllText(Path.Combine(root, "web.config"), "<configuration><appSettings>" +
+                "<add key=\"DBServer\" value=\"" + sql.Server + "\" /><add key=\"UID\" value=\"sa\" /><add key=\"BELVANEX\" value=\"CalriMex1\" />" +
+                "<add key=\"IntegratedSecurity\" value=\"False\" /><add key=\"CODBName\" value=\"CalriMex\" /></appSettings></configuration>");
+            return (JobRunner)ApplicationHost.CreateApplicationHost(typeof(JobRunner), "/", root);
         }
     }
 
