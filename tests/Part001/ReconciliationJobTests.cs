@@ -84,6 +84,29 @@ namespace Tests.Part001
             Assert.Equal((string)banks[1]["MatchedId"], (string)books.Single(b => (string)b["VchUniqueId"] == "V1")["MatchedId"]);
         }
 
+        // Two transfers of the same amount on the same day to the office's other accounts: each contra voucher is
+        // paired with the statement line that names its account.
+        [Fact]
+        public void ContraVouchersArePairedByTheAccountNumber()
+        {
+            string bank = StatementFiles.Excel(".xlsx",
+                new object[] { "Date", "Narration", "Chq./Ref.No.", "Value Dt", "Withdrawal Amt.", "Deposit Amt.", "Closing Balance" },
+                new object[] { "04/04/2019", "TRANSFER TO 98765432109", "T1", "04/04/19", 5000.0, null, 15000.0 },
+                new object[] { "04/04/2019", "TRANSFER TO 12345678901", "T2", "04/04/19", 5000.0, null, 10000.0 });
+            string ledger = StatementFiles.Text(".json", @"{ ""ExportDtls"": { ""LedgerName"": ""HDFC Bank"" }, ""Voucher"": [
+  { ""Date"": ""04/04/2019"", ""DrCr"": ""Cr"", ""Party"": ""SBI A/c 12345678901"", ""Vchtype"": ""CONTRA"", ""Vchno"": ""1"", ""Debit"": """", ""Credit"": ""5000"", ""SlNo"": ""V1"", ""TrnTyp"": """", ""InstNo"": """", ""InstDt"": """", ""Nrr"": """", ""Guid"": ""g1"" },
+  { ""Date"": ""04/04/2019"", ""DrCr"": ""Cr"", ""Party"": ""ICICI A/c 98765432109"", ""Vchtype"": ""CONTRA"", ""Vchno"": ""2"", ""Debit"": """", ""Credit"": ""5000"", ""SlNo"": ""V2"", ""TrnTyp"": """", ""InstNo"": """", ""InstDt"": """", ""Nrr"": """", ""Guid"": ""g2"" } ] }");
+
+            string[] result = Runner().Run("R004", bank, ledger);
+
+            Assert.Equal("ok", result[0]);
+            var banks = JArray.Parse(result[1]);
+            var books = JArray.Parse(result[2]);
+            Assert.Equal("Acno+Amount+TxnDate", (string)banks[0]["MatchedBy"]);
+            Assert.Equal((string)banks[0]["MatchedId"], (string)books.Single(b => (string)b["VchUniqueId"] == "V2")["MatchedId"]);
+            Assert.Equal((string)banks[1]["MatchedId"], (string)books.Single(b => (string)b["VchUniqueId"] == "V1")["MatchedId"]);
+        }
+
         // A statement imported again with one more of the same line (a third identical charge that day) stores
         // that line, beside the two already stored.
         [Fact]
