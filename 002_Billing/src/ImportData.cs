@@ -757,7 +757,7 @@ namespace Billing
                                 mBill.HEdcess_Rate = 0;
                                 mBill.HEdcess_Amount = 0;
                                 int orgAmt = 0;
-                                int.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["amount"]).Trim(), out orgAmt);
+                                TryParseAmount(Convert.ToString(ds.Tables[0].Rows[i]["amount"]).Trim(), out orgAmt);
                                 mBill.Grand_Total = orgAmt;
                                 mBill.Total_Amount = orgAmt;
 
@@ -1215,7 +1215,7 @@ namespace Billing
                                 Opbalance.Dt = Convert.ToString(ds.Tables[0].Rows[i]["bndate"]).Trim();
                                 Opbalance.Par = Convert.ToString(ds.Tables[0].Rows[i]["Particul"]).Trim();
                                 int amt = 0;
-                                int.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["Amount"]).Trim(), out amt);
+                                TryParseAmount(Convert.ToString(ds.Tables[0].Rows[i]["Amount"]).Trim(), out amt);
                                 Opbalance.Amt = amt;
                                 // The old opening balance for the party is deleted before saving,
                                 // so importing the same balance twice leaves only one record.
@@ -2595,10 +2595,9 @@ namespace Billing
                     page.Response.Flush();
                 }
 
-                // Blnexist is reset on every row, so it only holds for the row on which the
-                // company code changed.
-                Blnexist = false;
+                // Blnexist holds for every row with an empty company code.
                 cpcode = Convert.ToString(ds.Tables[0].Rows[i]["Cpcode"]).Trim();
+                Blnexist = (cpcode == "");
                 if (cpcode != "*****")
                 {
                     if (cpcode != cpcodenew)
@@ -2626,9 +2625,8 @@ namespace Billing
 
                         company_id = objcmp.CompanyId;
                         string compvyr = objcmp.Accounting_Year;
-                        // A row with an empty company code that comes right after a company change
-                        // sets Blnexist. Such rows are reported with no lookup, because there is
-                        // no company id to filter on.
+                        // A row with an empty company code sets Blnexist. Such rows are reported
+                        // with no lookup, because there is no company id to filter on.
                         if (cpcode == "")
                             Blnexist = true;
                     }
