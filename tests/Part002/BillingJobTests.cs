@@ -88,6 +88,19 @@ namespace Tests.Part002
             Assert.Contains("RR/2", r[2]);
             Assert.Equal(3, r[2].Split(new[] { "\\page " }, StringSplitOptions.None).Length - 1);   // 2 bills x 2 copies: 3 page breaks
         }
+
+        [Fact]
+        public void ABillDeletedWhileAnotherIsOpenIsTheOneDeleted()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('P008', 'Desai Motors')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).DeleteOneOfTwo("P008");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal("DM/2|500", r[1]);              // the first bill deleted, the second still pending
+        }
     }
 
     // A credit note against a bill: it takes the company's next note number, is saved with its line, and prints with the
@@ -116,6 +129,20 @@ namespace Tests.Part002
             Assert.Contains("Nair Exports", r[2]);
             Assert.Contains("Excess fees charged", r[2]);
             Assert.Contains("236.00", r[2]);             // 200 and 18 + 18 of GST
+        }
+
+        [Fact]
+        public void ALineAddedAfterAnotherWasCorrectedIsAddedToTheNote()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('C022', 'Bedi Exports')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).NoteLines("C022");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("Excess fees charged", r[1]);   // the corrected line stays beside the new one
+            Assert.Contains("Late fee waived", r[1]);
         }
     }
 
@@ -384,6 +411,47 @@ namespace Tests.Part002
                 }
                 string rtf = new Bill_Printing.clsPrint().Print_DebitCreditNote(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), first, c.CompanyId, false, "", 1);
                 return new[] { "ok", string.Join("|", numbers), rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] DeleteOneOfTwo(string party)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Desai & Mehta", billPrefix = "DM/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 0, 0, out int bill1);
+                NewBill(c.CompanyId, party, "Return filing", 500, 0, 0, out int bill2);
+                var first = new BillMaster(bill1, "GETDETAILS");
+                new BillMaster(bill2, "GETDETAILS");
+                first.DeleteBill();
+                return new[] { "ok", Pending(c.CompanyId, party) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] NoteLines(string party)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Bedi & Co", billPrefix = "BC/", ReceiptPrefix = "R-", Accounting_Year = "2024", CreditPrefix = "CN/" };
+                c.SaveCompany();
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 0, 0, out int bill);
+                var dc = new DClMaster { DC_Id = -1, Company_Id = c.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/1",
+                    Total_Amount = 200, Grand_Total = 200 };
+                dc.SaveBill();
+                new DClTran(dc.DC_Id) { Particular = "Excess fees charged", Ass_Year = "2024", Amount = 200 }.SaveBillTran();
+                var db = new CalriMex.Function.Function().GetDatabaseConnection(0, 0);
+                var grid = db.GetStoredProcCommand("UspBillDCTran");
+                db.AddInParameter(grid, "@QryType", DbType.String, "Grid");
+                db.AddInParameter(grid, "@DC_Id", DbType.Int32, dc.DC_Id);
+                int line = Convert.ToInt32(db.ExecuteDataSet(grid).Tables[0].Rows[0]["BillTran_Id"]);
+                new DClTran(dc.DC_Id) { BillTran_Id = line, Particular = "Excess fees charged", Ass_Year = "2024", Amount = 150 }.SaveBillTran();   // the line corrected
+                new DClTran(dc.DC_Id) { Particular = "Late fee waived", Ass_Year = "2024", Amount = 50 }.SaveBillTran();                            // and a new one
+                return new[] { "ok", new Bill_Printing.clsPrint().Print_DebitCreditNote(Path.Combine(Path.GetTempPath(), "BillDetail.rtf"), dc.DC_Id, c.CompanyId, false, "", 1) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
