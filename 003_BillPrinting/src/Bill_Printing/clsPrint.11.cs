@@ -255,13 +255,13 @@ namespace Bill_Printing
                     {
                         credit = Convert.ToString(ds.Tables[0].Rows[jj]["Credit"]);
                     }
-                    // An unmerged opening row puts a negative credit on the credit side as a
+                    // An unmerged opening row puts a negative debit on the credit side as a
                     // positive value with a zero debit. Otherwise only the debit stands.
                     if (Convert.ToString(ds.Tables[0].Rows[jj]["Bill_no"]) == "Opening Balance")
                     {
-                        if (Convert.ToDouble(return_Double(credit)) < 0)
+                        if (Convert.ToDouble(return_Double(debit)) < 0)
                         {
-                            credit = Convert.ToString(System.Math.Abs(Convert.ToDouble(return_Double(credit))));
+                            credit = Convert.ToString(System.Math.Abs(Convert.ToDouble(return_Double(debit))));
                             debit = "0";
                         }
                         else
