@@ -288,10 +288,9 @@ namespace Bill_Printing
                     RecCnt = RecCnt + 1;
                 }
 
-                // A new party starts only when both CodeNo and PartyName differ from the previous
-                // row. If a row changes only one of them, it stays under the current party heading
-                // and totals.
-                if (prvECodeNo.Trim() != Convert.ToString(ds.Tables[0].Rows[ra]["CodeNo"]).Trim() && prvpartyname.Trim() != Convert.ToString(ds.Tables[0].Rows[ra]["PartyName"]).Trim())                    
+                // A new party starts when either CodeNo or PartyName differs from the previous
+                // row.
+                if (prvECodeNo.Trim() != Convert.ToString(ds.Tables[0].Rows[ra]["CodeNo"]).Trim() || prvpartyname.Trim() != Convert.ToString(ds.Tables[0].Rows[ra]["PartyName"]).Trim())                    
                 {
                     // Non-zero per-party totals mean a party has just ended, so its Total row is
                     // printed. Otherwise this is the first party, or a party with no amounts, and
@@ -406,6 +405,7 @@ namespace Bill_Printing
 
                     prvECodeNo = Convert.ToString(ds.Tables[0].Rows[ra]["CodeNo"]);
                     string prvpartyname1 = Convert.ToString(ds.Tables[0].Rows[ra]["PartyName"]);
+                    prvpartyname = prvpartyname1;
                     string refcode1 = Convert.ToString(ds.Tables[0].Rows[ra]["refcode"]);
                     booleanFontBold = false;
                     rtf.FontBold(ref booleanFontBold);
