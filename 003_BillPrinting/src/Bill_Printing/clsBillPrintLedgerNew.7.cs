@@ -316,18 +316,17 @@ namespace Bill_Printing
                         exlcolname4 = "";
                         exlcolname5 = "";
 
-                        // Unlike the debit and credit columns, this balance is printed with
-                        // Convert.ToString, not the staxRound format. Example: 1234.5 shows as
-                        // "1234.5".
+                        // Like the debit and credit columns, this balance is printed in the
+                        // staxRound format. Example: 1234.5 shows as "1234.50".
                         double Totalbal = TotalCredit - TotalDebit;
 
                         if (Totalbal > 0)
                         {
-                            exlcolname = "Total      " + Convert.ToString(Totalbal) + " Cr ";
+                            exlcolname = "Total      " + (staxRound == 1 ? Totalbal.ToString("########") : Totalbal.ToString("#######0.00")) + " Cr ";
                         }
                         else
                         {
-                            exlcolname = "Total      " + Convert.ToString(Math.Abs(Totalbal)) + " Dr ";
+                            exlcolname = "Total      " + (staxRound == 1 ? Math.Abs(Totalbal).ToString("########") : Math.Abs(Totalbal).ToString("########0.00")) + " Dr ";
                         }
                         exlcolname1 = Convert.ToString(TotalDebit);
                         exlcolname2 = Convert.ToString(TotalCredit);
@@ -1428,11 +1427,11 @@ namespace Bill_Printing
 
                 if (Totalbal > 0)
                 {
-                    exlcolname = "Total      " + Convert.ToString(Totalbal) + " Cr ";
+                    exlcolname = "Total      " + (staxRound == 1 ? Totalbal.ToString("########") : Totalbal.ToString("#######0.00")) + " Cr ";
                 }
                 else
                 {
-                    exlcolname = "Total      " + Convert.ToString(Math.Abs(Totalbal)) + " Dr ";
+                    exlcolname = "Total      " + (staxRound == 1 ? Math.Abs(Totalbal).ToString("########") : Math.Abs(Totalbal).ToString("########0.00")) + " Dr ";
                 }
                 exlcolname1 = Convert.ToString(TotalDebit);
                 exlcolname2 = Convert.ToString(TotalCredit);
