@@ -237,16 +237,16 @@ namespace Bill_Printing
                     Firstcol = Secondcol = "";
                     // The carried balance is credit minus debit across every party printed so far.
                     // A positive value is shown as Cr and zero or negative as Dr. For example,
-                    // bdebit 1500 and bcredit 1000 give -500, printed as "500 Dr".
+                    // bdebit 1500 and bcredit 1000 give -500, printed as "500.00 Dr".
                     totBcredit = bcredit - bdebit;
 
                     if (totBcredit > 0)
                     {
-                        thirdcol = "Balance C/F      " + Convert.ToString(totBcredit) + " Cr ";
+                        thirdcol = "Balance C/F      " + (staxRound == 1 ? totBcredit.ToString("########") : totBcredit.ToString("#######0.00")) + " Cr ";
                     }
                     else
                     {
-                        thirdcol = "Balance C/F      " + Convert.ToString(Math.Abs(totBcredit)) + " Dr ";
+                        thirdcol = "Balance C/F      " + (staxRound == 1 ? Math.Abs(totBcredit).ToString("########") : Math.Abs(totBcredit).ToString("########0.00")) + " Dr ";
                     }
 
                     fourthcol = Convert.ToString((bdebit));
