@@ -301,17 +301,16 @@ namespace Bill_Printing
                         if (OpTEntry > 0 || BtEntry > 0)
                         {
                             // The party balance is credit minus debit. For example, OpTEntry 1000
-                            // and BtEntry 1500 give LastBal -500, shown as "Total 500 Dr". Unlike
-                            // the other totals, this figure is printed with default double
-                            // formatting, not the rounded formats.
+                            // and BtEntry 1500 give LastBal -500, shown as "Total 500.00 Dr". Like
+                            // the other totals, this figure is printed in the staxRound format.
                             str = ""; LastBal = OpTEntry - BtEntry;
                             if (LastBal > 0)
                             {
-                                Particulars = "Total      " + Convert.ToString(LastBal) + " Cr ";
+                                Particulars = "Total      " + (staxRound == 1 ? LastBal.ToString("########") : LastBal.ToString("#######0.00")) + " Cr ";
                             }
                             else
                             {
-                                Particulars = "Total      " + Convert.ToString(Math.Abs(LastBal)) + " Dr ";
+                                Particulars = "Total      " + (staxRound == 1 ? Math.Abs(LastBal).ToString("########") : Math.Abs(LastBal).ToString("########0.00")) + " Dr ";
                             }
                             Debit = Convert.ToString(BtEntry);
                             credit = Convert.ToString(OpTEntry);
@@ -1174,11 +1173,11 @@ namespace Bill_Printing
                     str = ""; LastBal = OpTEntry - BtEntry;
                     if (LastBal > 0)
                     {
-                        Particulars = "Total      " + Convert.ToString(LastBal) + " Cr ";
+                        Particulars = "Total      " + (staxRound == 1 ? LastBal.ToString("########") : LastBal.ToString("#######0.00")) + " Cr ";
                     }
                     else
                     {
-                        Particulars = "Total      " + Convert.ToString(Math.Abs(LastBal)) + " Dr ";
+                        Particulars = "Total      " + (staxRound == 1 ? Math.Abs(LastBal).ToString("########") : Math.Abs(LastBal).ToString("########0.00")) + " Dr ";
                     }
                     Debit = Convert.ToString(BtEntry);
                     credit = Convert.ToString(OpTEntry);
