@@ -261,18 +261,18 @@ namespace Bill_Printing
                             objRTF.EndTable();
                             TopBotBothBorder = 3;
 
-                            // The balance row uses seven merged columns. The last cell spans to
-                            // the edge at total, and the top line sits only over columns 5 and 6.
-                            Colwidth = new short[7];
+                            // The balance row uses the nine columns of the detail rows, and the
+                            // top line sits over the amount columns 5 to 8.
+                            Colwidth = new short[9];
                             RTFFunc.DefineArray(ref Colwidth, new object[] {
-                        Receipt_No, Bill_Date, Party_Name, Party_Code, Adv_Del, Discount_amt, total
+                        Receipt_No, Bill_Date, Party_Name, Party_Code, Adv_Del, Discount_amt, recmat, Item_Amt, total
                         });
 
-                            // Columns 5 and 6 get a rule above them to set the carried amounts
+                            // Columns 5 to 8 get a rule above them to set the carried amounts
                             // apart from the detail rows.
-                            TopLineDisplay = new short[2];
+                            TopLineDisplay = new short[4];
                             RTFFunc.DefineArray(ref TopLineDisplay, new object[] {
-                        5,6
+                        5,6,7,8
                         });
 
                             BottomBorder = false;
@@ -693,16 +693,16 @@ namespace Bill_Printing
                             objRTF.EndTable();
                             TopBotBothBorder = 3;
 
-                            // The carried-forward row spans seven cells. The last one reaches the
-                            // full width, w_total2.
-                            Colwidth = new short[7];
+                            // The carried-forward row spans the nine cells of the detail rows. The
+                            // last one reaches the full width, w_total2.
+                            Colwidth = new short[9];
                             RTFFunc.DefineArray(ref Colwidth, new object[] {
-                        Receipt_No, Bill_Date, Party_Name, Party_Code, Item_Amt,  Discount_amt, w_total2
+                        Receipt_No, Bill_Date, Party_Name, Party_Code, Item_Amt,  Discount_amt, recmat, total, w_total2
                         });
 
-                            TopLineDisplay = new short[2];
+                            TopLineDisplay = new short[4];
                             RTFFunc.DefineArray(ref TopLineDisplay, new object[] {
-                        5,6
+                        5,6,7,8
                         });
 
                             BottomBorder = false;
