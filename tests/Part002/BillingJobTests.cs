@@ -214,6 +214,24 @@ namespace Tests.Part002
             Assert.Contains("Bill No PL/1", r[3]);           // and the party's ledger of every company
             Assert.Contains("Receipt No R-1", r[3]);
         }
+
+        [Fact]
+        public void AnAdvanceOpeningBalanceStandsOnTheCreditSide()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('L042', 'Menon Traders')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).LedgerAdvance("L042");
+            Assert.True(r[0] == "ok", r[0]);
+            foreach (string rtf in new[] { r[1], r[2] })      // the party ledger and the company's party ledger
+            {
+                Assert.Contains("Advance", rtf);
+                Assert.Contains("\\qr 0.00\\cell \\qr 500.00\\cell \\row", rtf);   // 500 on the credit side, nothing on the debit side
+                Assert.Contains("Total      500.00 Cr \\cell \\b0 \\qr \\b 0.00\\cell \\b0 \\qr \\b 500.00", rtf);
+            }
+        }
     }
 
     // The reports of every company (Bill_AjaxReport's all-company choices): outstanding bills, collection and the bill list
@@ -504,6 +522,24 @@ namespace Tests.Part002
                 string comp = new Bill_Printing.clsPrint().Print_LedgerPartyComp(Path.Combine(Path.GetTempPath(), "ledgercomp.rtf"), party, 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0");
                 string all = new Bill_Printing.clsPrint().Print_LedgerPartyAllComp(Path.Combine(Path.GetTempPath(), "ledgerall.rtf"), party, 1, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0", false);
                 return new[] { "ok", rtf, comp, all };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        // A party's advance entered as a negative opening balance dated in the period, in the party ledger and the
+        // company's party ledger.
+        public string[] LedgerAdvance(string party)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Menon & Co", billPrefix = "MC/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                new OpeningBalance { Company_id = c.CompanyId, CodeNo = party, Dt = "2024-04-15", Par = "Advance", Amt = -500 }.SaveOpBal();
+                return new[] { "ok",
+                    new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", ""),
+                    new Bill_Printing.clsPrint().Print_LedgerPartyComp(Path.Combine(Path.GetTempPath(), "ledgercomp.rtf"), party, 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0") };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
