@@ -368,6 +368,7 @@ namespace Tests.Part002
             Assert.Contains("TD/2", r[2]);                    // pending
             Assert.DoesNotContain("TD/1", r[2]);
             Assert.Contains("Chawla Agencies", r[2]);
+            Assert.Contains("Total\\cell \\b0 \\qr \\b 900\\cell", r[2]);   // the pending receipt's grand total in its Total row
             Assert.Contains("TD/2", r[3]);                    // every company's pending
         }
     }
