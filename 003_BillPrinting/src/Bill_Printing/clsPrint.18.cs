@@ -429,15 +429,15 @@ namespace Bill_Printing
                     {
                         scredit = System.Convert.ToString(ds.Tables[0].Rows[i]["Credit"]);
                     }
-                    // On an Opening Balance row, a negative Credit is flipped to a positive credit
+                    // On an Opening Balance row, a negative debit is flipped to a positive credit
                     // and the debit is cleared. Otherwise the credit is cleared and the debit is
                     // kept.
                     if(sbill_no.IndexOf("Opening Balance") != -1)
                     {
                         sbill_no = "Bill No Op. Bal. "+ System.Convert.ToString(ds.Tables[0].Rows[i]["Particular"]);
-                        if(Convert.ToDouble(return_Double(scredit)) < 0)
+                        if(Convert.ToDouble(return_Double(sdebit)) < 0)
                         {
-                            scredit = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(scredit))));
+                            scredit = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(sdebit))));
                             sdebit = "0";
                         }
                         else
@@ -531,9 +531,9 @@ namespace Bill_Printing
                     if (System.Convert.ToString(ds.Tables[0].Rows[i]["Bill_no"]).IndexOf("Opening Balance") != -1)
                     {
                         sbill_no = "Bill No Op. Bal. "+ System.Convert.ToString(ds.Tables[0].Rows[i]["Particular"]);
-                        if(Convert.ToDouble(return_Double(scredit)) < 0)
+                        if(Convert.ToDouble(return_Double(sdebit)) < 0)
                         {
-                            scredit = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(scredit))));
+                            scredit = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(sdebit))));
                             sdebit = "0";
                         }
                         else
