@@ -232,6 +232,20 @@ namespace Tests.Part002
                 Assert.Contains("Total      500.00 Cr \\cell \\b0 \\qr \\b 0.00\\cell \\b0 \\qr \\b 500.00", rtf);
             }
         }
+
+        [Fact]
+        public void TwoPartiesOfOneNameKeepTheirOwnLedgers()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('L043', 'Ramesh Kumar'); INSERT INTO pmnam (codeno, name) VALUES ('L044', 'Ramesh Kumar')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).AllPartyLedger("L043", "L044");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("Total      1180.00 Dr ", r[1]);   // each party its own total
+            Assert.Contains("Total      590.00 Dr ", r[1]);
+        }
     }
 
     // The reports of every company (Bill_AjaxReport's all-company choices): outstanding bills, collection and the bill list
@@ -541,6 +555,22 @@ namespace Tests.Part002
                 return new[] { "ok",
                     new Bill_Printing.clsBillPrintLedgerNew().Print_Ledger(Path.Combine(Path.GetTempPath(), "ledger.rtf"), party, 1, c.CompanyId, false, "01/04/2024", "31/03/2025", ""),
                     new Bill_Printing.clsPrint().Print_LedgerPartyComp(Path.Combine(Path.GetTempPath(), "ledgercomp.rtf"), party, 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0") };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        // The ledger of every party of the company (the report page's all-party ledger, clsPrint.Print_LedgerPartyAllPartyComp).
+        public string[] AllPartyLedger(string party1, string party2)
+        {
+            try
+            {
+                Session();
+                var c = new BillCompany { Name = "Rao & Co", billPrefix = "RC/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                NewBill(c.CompanyId, party1, "Audit fees", 1000, 90, 90, out int _);
+                NewBill(c.CompanyId, party2, "Return filing", 500, 45, 45, out int _);
+                return new[] { "ok", new Bill_Printing.clsPrint().Print_LedgerPartyAllPartyComp(Path.Combine(Path.GetTempPath(), "ledgerall.rtf"), 1, c.CompanyId, false, false, "01/04/2024", "31/03/2025", 0, 1, 0, "0") };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
