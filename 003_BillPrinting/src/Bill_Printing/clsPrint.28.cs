@@ -428,7 +428,7 @@ namespace Bill_Printing
                         mon_abr = Convert.ToString(dv[i]["Grand_Total"]);
                         // Receipts against each bill of this month, limited to this month's date
                         // range, are added up across all rows.
-                        dblRealisedTot += get_RecAmt(db, Convert.ToInt16(dv[i]["bill_id"]), datefrom, dateto, "", "", false, Company_Id);
+                        dblRealisedTot += get_RecAmt(db, Convert.ToInt32(dv[i]["bill_id"]), datefrom, dateto, "", "", false, Company_Id);
                         Grandtotal += Convert.ToDouble(return_Double(mon_abr));
 
                         // Receipts for earlier bills are fetched once per month and not once per
