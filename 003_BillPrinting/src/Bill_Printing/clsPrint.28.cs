@@ -29,9 +29,9 @@ namespace Bill_Printing
             int CLIENTS = 0, ctrl = 0;
             bool bBold;
             double dblRealisedTot, dblRealizedService;
-            // The caller's end date is kept because dateto is overwritten with each month's range
-            // inside the loop.
-            string xdateto = dateto;
+            // The caller's dates are kept because datefrom and dateto are overwritten with each
+            // month's range inside the loop.
+            string xdateto = dateto, xdatefrom = datefrom;
             double Grandtotal = 0;
             // assYearM must contain two years joined by '-', such as "2012-2013". ayear[0] and
             // ayear[1] are used as the year of April–December and January–March respectively.
@@ -333,12 +333,13 @@ namespace Bill_Printing
                 // Stop once the current month starts after the requested end date (xdateto). This
                 // is the normal exit when the period ends before March.
                 if (Convert.ToDateTime(datefrom) > Convert.ToDateTime(xdateto)) break;
-                // A partial final month is clipped to the requested end date, so that month's
-                // query and receipts do not run past the period.
+                // A partial final month is clipped to the requested end date and a partial first
+                // month to the start date, so that month's query and receipts stay in the period.
                 if (Convert.ToDateTime(dateto) > Convert.ToDateTime(xdateto))
                 {
                     dateto = xdateto;
                 }
+                if (Convert.ToDateTime(datefrom) < Convert.ToDateTime(xdatefrom)) datefrom = xdatefrom;
                 datefrom = comanFunc.return_DateFormat(datefrom);
                 dateto = comanFunc.return_DateFormat(dateto);
                 strfrom = comanFunc.return_DateFormat(strfrom);
