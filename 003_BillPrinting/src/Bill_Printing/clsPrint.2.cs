@@ -424,11 +424,13 @@ namespace Bill_Printing
                        // receipt's bank in place.
                        if (Bank_id > 0)
                        {
-                           var dr = new CalriMex.Function.ClsBankFunction().GetBankName(Bank_id);
-                           if (dr.Read())
+                           using (var dr = new CalriMex.Function.ClsBankFunction().GetBankName(Bank_id))
                            {
-                               BankName = dr["bank"].ToString().Trim();
-                               BankBranch = dr["BankBranch"].ToString();
+                               if (dr.Read())
+                               {
+                                   BankName = dr["bank"].ToString().Trim();
+                                   BankBranch = dr["BankBranch"].ToString();
+                               }
                            }
                        }
                        else if (foundRows.Length > 0)
