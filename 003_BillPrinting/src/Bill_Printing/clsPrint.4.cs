@@ -228,10 +228,9 @@ namespace Bill_Printing
                 Doc.Range.Replace("«MSMENO»", MSMEno, false, false);
                 Doc.Range.Replace("[COMPTYPE]", bType, false, false);
                 Doc.Range.Replace("«Company Type»", bType, false, false);
-                // The bracket form receives street and area lines together, while the guillemet
-                // form receives only the area line.
+                // Both forms receive the street and area lines together.
                 Doc.Range.Replace("[CMPADD]", compadd + " " + Address2, false, false);
-                Doc.Range.Replace("«Company Address»", Address2, false, false);
+                Doc.Range.Replace("«Company Address»", compadd + " " + Address2, false, false);
                 Doc.Range.Replace("[CMPPHONE]", compphone, false, false);
                 Doc.Range.Replace("«Company Phone»", compphone, false, false);
                 Doc.Range.Replace("[InputField1Head]", Inputfieldcaption1, false, false);
