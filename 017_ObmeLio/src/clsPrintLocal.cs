@@ -519,10 +519,9 @@ public class clsPrintLocal
             doc.Range.Replace("[COMPTYPE]", FirmCompType, false, false);
             doc.Range.Replace("«Company Type»", FirmCompType, false, false);
 
-            // The bracket form gets the street part plus area, city and pin, while the guillemet
-            // form gets only the area, city and pin part.
+            // Both forms get the street part plus area, city and pin.
             doc.Range.Replace("[CMPADD]", str_compadd+" "+str_ptyadd_city, false, false);
-            doc.Range.Replace("«Company Address»", str_ptyadd_city, false, false);
+            doc.Range.Replace("«Company Address»", str_compadd+" "+str_ptyadd_city, false, false);
 
             doc.Range.Replace("[CMPPHONE]", strphone, false, false);
             doc.Range.Replace("«Company Phone»", strphone, false, false);
