@@ -35,7 +35,7 @@ namespace Bill_Printing
             Int16 comp_id; Int16 count;
 
             int screenw2 = 15800; bool bFlag;
-            long tamt = 0;
+            decimal tamt = 0;
 
             count = 0;
 
@@ -386,11 +386,10 @@ namespace Bill_Printing
                     }
                 }
                 S13 = Convert.ToString(dtrec.Tables[0].Rows[i]["Grand_Total"]);
-                // The total is summed from the string form of Grand_Total. The value must
-                // therefore parse as a whole number. A fractional string such as "10.50" throws
-                // FormatException, and so does a DBNull value, because Convert.ToString turns it
-                // into an empty string.
-                tamt += Convert.ToInt64(S13);
+                // The total is summed from the string form of Grand_Total as a decimal. A DBNull
+                // value throws FormatException, because Convert.ToString turns it into an empty
+                // string.
+                tamt += Convert.ToDecimal(S13);
 
                 if (ExcelFlag == 0)
                 {
@@ -513,7 +512,7 @@ namespace Bill_Printing
             Int16 comp_id; Int16 count;
 
             int screenw2 = 15800; bool bFlag;
-            long tamt = 0;
+            decimal tamt = 0;
 
             count = 0;
 
@@ -817,8 +816,8 @@ namespace Bill_Printing
                     }
                 }
                 S13 = Convert.ToString(dtrec.Tables[0].Rows[i]["Grand_Total"]);
-                // Grand_Total must parse as a whole number. A fractional or DBNull value throws.
-                tamt += Convert.ToInt64(S13);
+                // Grand_Total must parse as a number. A DBNull value throws.
+                tamt += Convert.ToDecimal(S13);
 
                 if (ExcelFlag == 0)
                 {

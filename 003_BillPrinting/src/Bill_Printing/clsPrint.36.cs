@@ -198,7 +198,7 @@ namespace Bill_Printing
             // rowlines counts printed text lines on the current page, not bills. It starts at 1 to
             // allow for the column heading line.
             int rowlines = 1;
-            long grandAmount = 0;
+            decimal grandAmount = 0;
             for (i = 0; i <= ds_print.Tables[0].Rows.Count - 1; i++)
             {
                 // After more than 32 lines the page is closed with a carried-forward row and the
@@ -297,12 +297,10 @@ namespace Bill_Printing
                         }
                     }
                 }
-                // Amounts are summed as whole numbers through Int64. Grand_Total must therefore
-                // convert to an integer string. Empty or fractional text makes Convert.ToInt64
-                // throw.
+                // Amounts are summed as decimals. Empty text makes Convert.ToDecimal throw.
                 mtotal = Convert.ToString(ds_print.Tables[0].Rows[i]["Grand_Total"]);
 
-                grandAmount = grandAmount + Convert.ToInt64(mtotal);
+                grandAmount = grandAmount + Convert.ToDecimal(mtotal);
                 if (ExcelFlag == 0)
                 {
                     bool bolbold = false;
@@ -541,7 +539,7 @@ namespace Bill_Printing
                 }
             }
             int rowlines = 1;
-            long grandAmount = 0;
+            decimal grandAmount = 0;
             for (i = 0; i <= ds_print.Tables[0].Rows.Count - 1; i++)
             {
                 // Unlike the bill list, the line check runs in both modes. Only the RTF branch
@@ -634,7 +632,7 @@ namespace Bill_Printing
                 }
                 mtotal = Convert.ToString(ds_print.Tables[0].Rows[i]["Grand_Total"]);
 
-                grandAmount = grandAmount + Convert.ToInt64(mtotal);
+                grandAmount = grandAmount + Convert.ToDecimal(mtotal);
                 if (ExcelFlag == 0)
                 {
                     bool bolbold = false;

@@ -396,7 +396,7 @@ namespace Bill_Printing
 			bool Blnbool;
 			string strparty;
 			strparty = "";
-			long FinTotal = 0;
+			decimal FinTotal = 0;
 			strparty = "";
 			string businessname = "";
 			string sortDirection = "";
@@ -704,14 +704,12 @@ namespace Bill_Printing
 				stringArr6 = Convert.ToDateTime(dvData[x]["Bill_Date"]).ToShortDateString();
 				stringArr7 = Convert.ToString(dvData[x]["Grand_Total"]);
 				// A null Grand_Total becomes "" through Convert.ToString, so it is counted as 0.
-				// Any non-integer text, such as "12.50", makes Convert.ToInt64 throw
-				// FormatException.
 				if (stringArr7 == "")
 				{
 					stringArr7 = "0";
 				}
-				// FinTotal is long, so summing many bills does not overflow where an int would.
-				FinTotal = FinTotal + Convert.ToInt64(stringArr7);
+				// FinTotal is a decimal, so fractional amounts are summed as they are.
+				FinTotal = FinTotal + Convert.ToDecimal(stringArr7);
 
 				if (ExcelFlag == 0)
 				{

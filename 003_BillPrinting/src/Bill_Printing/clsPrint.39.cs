@@ -15,7 +15,7 @@ namespace Bill_Printing
             DataTable DtChln = new DataTable("TblGrd");
             string centername;
             string Partname = ""; int y, Column1length, Column2length, Column3length, Column4length, Column5length, Column6length, TotAmt; bool bFrequently;
-            long Rtotamount;
+            decimal Rtotamount;
             string orderqry = "";
             Rtotamount = 0;
             string QryStr = "";
@@ -241,10 +241,9 @@ namespace Bill_Printing
                 // layout follows the thread culture.
                 moder41 = Convert.ToDateTime(dvw[i1]["Bill_Date"]).ToShortDateString();
                 mtotamt = Convert.ToString(dvw[i1]["Grand_Total"]);
-                // Grand_Total is parsed from its string form with Convert.ToInt64, so a value with
-                // a fractional part throws instead of being rounded; the running total is kept in
-                // whole units as a long.
-                Rtotamount = Rtotamount + Convert.ToInt64(mtotamt);
+                // Grand_Total is parsed from its string form as a decimal, so a value with a
+                // fractional part is summed as it is.
+                Rtotamount = Rtotamount + Convert.ToDecimal(mtotamt);
                 if (ExcelFlag == 0)
                 {
                     NORMAL = false;
