@@ -202,28 +202,28 @@ namespace Bill_collection
             if (mColReportcostcenterwise == true)
                 crd2 = "CostCenter,";
             // The view's own sort decides row order, so it overrides the order sent to the
-            // procedure. The sort direction is applied only to the last key. Company-wise reports
-            // group by CompName first; otherwise rows group by CostCenter when
-            // mColReportcostcenterwise is set.
+            // procedure. The sort direction is applied to the chosen key and Receipt_Id.
+            // Company-wise reports group by CompName first; otherwise rows group by CostCenter
+            // when mColReportcostcenterwise is set.
             if (bCompwise == false)
             {
                 if (nOrder == 1) //Code
-                    dvcollectionper.Sort = crd2 + "refcode,Receipt_Id " + sAscDsc + "";
+                    dvcollectionper.Sort = crd2 + "refcode " + sAscDsc + ",Receipt_Id " + sAscDsc + "";
                 else if (nOrder == 2) //Party name
-                    dvcollectionper.Sort = crd2 + "PartyName,Receipt_Id " + sAscDsc + "";
+                    dvcollectionper.Sort = crd2 + "PartyName " + sAscDsc + ",Receipt_Id " + sAscDsc + "";
                 else if (nOrder == 3) //Date
-                    dvcollectionper.Sort = crd2 + "Receipt_Date,Receipt_Id " + sAscDsc + "";
+                    dvcollectionper.Sort = crd2 + "Receipt_Date " + sAscDsc + ",Receipt_Id " + sAscDsc + "";
                 else if (nOrder == 4) //Amount
                     dvcollectionper.Sort = crd2 + "Grand_Total " + sAscDsc + "";
             }
             else
             {
                 if (nOrder == 1) //Code
-                    dvcollectionper.Sort = "CompName,refcode,Receipt_Id " + sAscDsc + "";
+                    dvcollectionper.Sort = "CompName,refcode " + sAscDsc + ",Receipt_Id " + sAscDsc + "";
                 else if (nOrder == 2) //Party name
-                    dvcollectionper.Sort = "CompName,PartyName,Receipt_Id " + sAscDsc + "";
+                    dvcollectionper.Sort = "CompName,PartyName " + sAscDsc + ",Receipt_Id " + sAscDsc + "";
                 else if (nOrder == 3) //Date
-                    dvcollectionper.Sort = "CompName,Receipt_Date,Receipt_Id " + sAscDsc + "";
+                    dvcollectionper.Sort = "CompName,Receipt_Date " + sAscDsc + ",Receipt_Id " + sAscDsc + "";
                 else if (nOrder == 4) //Amount
                     dvcollectionper.Sort = "CompName,Grand_Total " + sAscDsc + "";
             }

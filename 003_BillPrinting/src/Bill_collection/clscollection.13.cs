@@ -225,15 +225,15 @@ namespace Bill_collection
 
             DataSetView = new DataView();
             DataSetView = Gds.Tables[0].DefaultView;
-            // This sort decides the printed order. Only the last key carries ASC or DESC, so
-            // earlier keys, including the cost center, stay ascending. Any other nOrder leaves the
-            // view unsorted.
+            // This sort decides the printed order. The chosen key and Receipt_Id carry ASC or
+            // DESC, while the cost center stays ascending. Any other nOrder leaves the view
+            // unsorted.
             if (nOrder == 1)
-                DataSetView.Sort = snameccnm + "refcode,Receipt_Id " + rsortord;
+                DataSetView.Sort = snameccnm + "refcode " + rsortord + ",Receipt_Id " + rsortord;
             else if (nOrder == 2)
-                DataSetView.Sort = snameccnm + "PartyName,Receipt_Id " + rsortord;
+                DataSetView.Sort = snameccnm + "PartyName " + rsortord + ",Receipt_Id " + rsortord;
             else if (nOrder == 3)
-                DataSetView.Sort = snameccnm + "Receipt_Date,Receipt_Id " + rsortord;
+                DataSetView.Sort = snameccnm + "Receipt_Date " + rsortord + ",Receipt_Id " + rsortord;
             else if (nOrder == 4)
                 DataSetView.Sort = snameccnm + "Grand_Total " + rsortord;
 

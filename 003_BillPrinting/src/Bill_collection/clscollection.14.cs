@@ -200,19 +200,19 @@ namespace Bill_collection
             dv = ds.Tables[0].DefaultView;
             // The rows are sorted again in memory, whatever order the stored procedure used. For
             // example, nOrder 1 with grouping and descending order gives
-            // "CostCenter,refcode,Receipt_Id DESC". Any other nOrder value leaves Sort empty and
+            // "CostCenter,refcode DESC,Receipt_Id DESC". Any other nOrder value leaves Sort empty and
             // keeps the procedure's row order.
             if (nOrder == 1)
             {
-                dv.Sort = strqry + "refcode,Receipt_Id " + dir;
+                dv.Sort = strqry + "refcode " + dir + ",Receipt_Id " + dir;
             }
             else if (nOrder == 2)
             {
-                dv.Sort = strqry + "PartyName,Receipt_Id " + dir;
+                dv.Sort = strqry + "PartyName " + dir + ",Receipt_Id " + dir;
             }
             else if (nOrder == 3)
             {
-                dv.Sort = strqry + "Receipt_Date,Receipt_Id " + dir;
+                dv.Sort = strqry + "Receipt_Date " + dir + ",Receipt_Id " + dir;
             }
             else if (nOrder == 4)
             {

@@ -146,9 +146,9 @@ namespace Bill_collection
             DataSet oDs = DB.ExecuteDataSet(this.cmd2);
             new CalriMex.Function.Function();
             new Pridedor();
-            // The direction is appended only after the last sort key, so it applies only to
-            // Receipt_Id or Grand_Total. Any ascDsc other than 1 or 2 leaves the direction empty,
-            // and the sort is ascending.
+            // The direction is appended to the chosen key and to Receipt_Id, while CompName stays
+            // ascending. Any ascDsc other than 1 or 2 leaves the direction empty, and the sort is
+            // ascending.
             if (ascDsc == 1)
             {
                 strParty = "ASC";
@@ -171,15 +171,15 @@ namespace Bill_collection
             {
                 if (nOrder == 1)
                 {
-                    dv.Sort = "refcode,Receipt_Id " + strParty;
+                    dv.Sort = "refcode " + strParty + ",Receipt_Id " + strParty;
                 }
                 else if (nOrder == 2)
                 {
-                    dv.Sort = "PartyName,Receipt_Id " + strParty;
+                    dv.Sort = "PartyName " + strParty + ",Receipt_Id " + strParty;
                 }
                 else if (nOrder == 3)
                 {
-                    dv.Sort = "Receipt_Date,Receipt_Id " + strParty;
+                    dv.Sort = "Receipt_Date " + strParty + ",Receipt_Id " + strParty;
                 }
                 else if (nOrder == 4)
                 {
@@ -188,15 +188,15 @@ namespace Bill_collection
             }
             else if (nOrder == 1)
             {
-                dv.Sort = "CompName,refcode,Receipt_Id " + strParty;
+                dv.Sort = "CompName,refcode " + strParty + ",Receipt_Id " + strParty;
             }
             else if (nOrder == 2)
             {
-                dv.Sort = "CompName,PartyName,Receipt_Id " + strParty;
+                dv.Sort = "CompName,PartyName " + strParty + ",Receipt_Id " + strParty;
             }
             else if (nOrder == 3)
             {
-                dv.Sort = "CompName,Receipt_Date,Receipt_Id " + strParty;
+                dv.Sort = "CompName,Receipt_Date " + strParty + ",Receipt_Id " + strParty;
             }
             else if (nOrder == 4)
             {

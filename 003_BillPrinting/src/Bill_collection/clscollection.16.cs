@@ -193,21 +193,21 @@ namespace Bill_collection
             dvwDtlGrd = ds.Tables[0].DefaultView;
 
             // The final row order comes from this DataView sort, not from the SQL order. The
-            // direction suffix is attached only to the last sort key. For example,
-            // "refcode,Receipt_Id DESC" sorts refcode ascending and Receipt_Id descending.
+            // direction suffix is attached to the chosen key and to Receipt_Id. For example,
+            // "refcode DESC,Receipt_Id DESC" sorts both descending.
             if (!bCompwise)
             {
                 if (nOrder == 1)
                 {
-                    dvwDtlGrd.Sort = "refcode,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "refcode " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 2)
                 {
-                    dvwDtlGrd.Sort = "PartyName,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "PartyName " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 3)
                 {
-                    dvwDtlGrd.Sort = "Receipt_Date,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "Receipt_Date " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 4)
                 {
@@ -223,15 +223,15 @@ namespace Bill_collection
                 // grouped together before the chosen order is applied.
                 if (nOrder == 1)
                 {
-                    dvwDtlGrd.Sort = "CompName,refcode,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "CompName,refcode " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 2)
                 {
-                    dvwDtlGrd.Sort = "CompName,PartyName,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "CompName,PartyName " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 3)
                 {
-                    dvwDtlGrd.Sort = "CompName,Receipt_Date,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "CompName,Receipt_Date " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 4)
                 {
@@ -611,15 +611,15 @@ namespace Bill_collection
                 // There is no company grouping here, because only one company is loaded.
                 if (nOrder == 1)
                 {
-                    dvwDtlGrd.Sort = "refcode,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "refcode " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 2)
                 {
-                    dvwDtlGrd.Sort = "PartyName,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "PartyName " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 3)
                 {
-                    dvwDtlGrd.Sort = "Receipt_Date,Receipt_Id " + ascDsc1;
+                    dvwDtlGrd.Sort = "Receipt_Date " + ascDsc1 + ",Receipt_Id " + ascDsc1;
                 }
                 else if (nOrder == 4)
                 {

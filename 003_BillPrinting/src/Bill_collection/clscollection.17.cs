@@ -180,15 +180,15 @@ namespace Bill_collection
             dv1 = dsbillingDS.Tables[0].DefaultView;
             if (nOrder == 1)
             {
-                dv1.Sort = "refcode,Receipt_Id " + ascdesc;
+                dv1.Sort = "refcode " + ascdesc + ",Receipt_Id " + ascdesc;
             }
             else if (nOrder == 2)
             {
-                dv1.Sort = "PartyName,Receipt_Id " + ascdesc;
+                dv1.Sort = "PartyName " + ascdesc + ",Receipt_Id " + ascdesc;
             }
             else if (nOrder == 3)
             {
-                dv1.Sort = "Receipt_Date,Receipt_Id " + ascdesc;
+                dv1.Sort = "Receipt_Date " + ascdesc + ",Receipt_Id " + ascdesc;
             }
             else if (nOrder == 4)
             {
@@ -469,15 +469,15 @@ namespace Bill_collection
             dv1 = dsbillingDS.Tables[0].DefaultView;
             if (nOrder == 1)
             {
-                dv1.Sort = "refcode,Receipt_Id " + ascdesc;
+                dv1.Sort = "refcode " + ascdesc + ",Receipt_Id " + ascdesc;
             }
             else if (nOrder == 2)
             {
-                dv1.Sort = "PartyName,Receipt_Id " + ascdesc;
+                dv1.Sort = "PartyName " + ascdesc + ",Receipt_Id " + ascdesc;
             }
             else if (nOrder == 3)
             {
-                dv1.Sort = "Receipt_Date,Receipt_Id " + ascdesc;
+                dv1.Sort = "Receipt_Date " + ascdesc + ",Receipt_Id " + ascdesc;
             }
             else if (nOrder == 4)
             {

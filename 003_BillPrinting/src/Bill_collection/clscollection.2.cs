@@ -161,17 +161,16 @@ namespace Bill_collection
             {
                 if (nOrder == 1)
                 {
-                    // In the sort string, the direction applies only to the last key. Earlier keys
-                    // always sort ascending by the DataView default.
-                    dvEmp.Sort = "CodeNo,Receipt_Id " + sLedgerName;
+                    // In the sort string, the direction applies to the chosen key and Receipt_Id.
+                    dvEmp.Sort = "CodeNo " + sLedgerName + ",Receipt_Id " + sLedgerName;
                 }
                 else if (nOrder == 2)
                 {
-                    dvEmp.Sort = "CompName,Receipt_Id " + sLedgerName;
+                    dvEmp.Sort = "CompName " + sLedgerName + ",Receipt_Id " + sLedgerName;
                 }
                 else if (nOrder == 3)
                 {
-                    dvEmp.Sort = "Receipt_Date,Receipt_Id " + sLedgerName;
+                    dvEmp.Sort = "Receipt_Date " + sLedgerName + ",Receipt_Id " + sLedgerName;
                 }
                 else if (nOrder == 4)
                 {
@@ -190,7 +189,7 @@ namespace Bill_collection
                 }
                 else if (nOrder == 3)
                 {
-                    dvEmp.Sort = "CompName,Receipt_Date,Receipt_Id " + sLedgerName;
+                    dvEmp.Sort = "CompName,Receipt_Date " + sLedgerName + ",Receipt_Id " + sLedgerName;
                 }
                 else if (nOrder == 4)
                 {
@@ -563,16 +562,16 @@ namespace Bill_collection
             dvEmp = mySet.Tables[0].DefaultView;
             if (nOrder == 1)
             {
-                dvEmp.Sort = "CodeNo,Receipt_Id " + sLedgerName;
+                dvEmp.Sort = "CodeNo " + sLedgerName + ",Receipt_Id " + sLedgerName;
             }
             else if (nOrder == 2)
             {
                 // For nOrder 2, this report sorts by PartyName rather than CompName.
-                dvEmp.Sort = "PartyName,Receipt_Id " + sLedgerName;
+                dvEmp.Sort = "PartyName " + sLedgerName + ",Receipt_Id " + sLedgerName;
             }
             else if (nOrder == 3)
             {
-                dvEmp.Sort = "Receipt_Date,Receipt_Id " + sLedgerName;
+                dvEmp.Sort = "Receipt_Date " + sLedgerName + ",Receipt_Id " + sLedgerName;
             }
             else if (nOrder == 4)
             {

@@ -230,18 +230,17 @@ namespace Bill_collection
             // procedure returned.
             if (nOrder == 1)
             {
-                // ascdsc applies only to the last sort key here. Earlier keys use the DataView
-                // default, which is ascending.
-                vw.Sort = "CodeNo,Receipt_Id " + ascdsc;
+                // ascdsc applies to both sort keys here.
+                vw.Sort = "CodeNo " + ascdsc + ",Receipt_Id " + ascdsc;
             }
             else if (nOrder == 2)
             {
-                vw.Sort = "PartyName,Receipt_Id " + ascdsc;
+                vw.Sort = "PartyName " + ascdsc + ",Receipt_Id " + ascdsc;
             }
 
             else if (nOrder == 3)
             {
-                vw.Sort = "Receipt_Date,Receipt_Id " + ascdsc;
+                vw.Sort = "Receipt_Date " + ascdsc + ",Receipt_Id " + ascdsc;
             }
             else if (nOrder == 4)
             {

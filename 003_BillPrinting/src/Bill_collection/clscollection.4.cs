@@ -137,8 +137,8 @@ namespace Bill_collection
             cmd2.CommandTimeout = 500000;
             System.Data.DataSet dsassoiación = mydb.ExecuteDataSet(cmd2);
 
-            // From here query holds only the sort direction. It is appended after the last sort
-            // key only, so any earlier keys always sort ascending.
+            // From here query holds only the sort direction. It is appended after the chosen key
+            // and Receipt_Id, while CompName stays ascending.
             if (ascDsc == 1)
                 query = "ASC";
             else
@@ -156,11 +156,11 @@ namespace Bill_collection
             if (!bCompwise)
             {
                 if (nOrder == 1)
-                    dv.Sort = "refcode,Receipt_Id " + query + "";
+                    dv.Sort = "refcode " + query + ",Receipt_Id " + query + "";
                 else if (nOrder == 2)
-                    dv.Sort = "PartyName,Receipt_Id " + query + "";
+                    dv.Sort = "PartyName " + query + ",Receipt_Id " + query + "";
                 else if (nOrder == 3)
-                    dv.Sort = "Receipt_Date,Receipt_Id " + query + "";
+                    dv.Sort = "Receipt_Date " + query + ",Receipt_Id " + query + "";
                 else if (nOrder == 4)
                     dv.Sort = "Grand_Total " + query + "";
             }
@@ -171,7 +171,7 @@ namespace Bill_collection
                 else if (nOrder == 2)
                     dv.Sort = "CompName,PartyName " + query + "";
                 else if (nOrder == 3)
-                    dv.Sort = "CompName,Receipt_Date,Receipt_Id " + query + "";
+                    dv.Sort = "CompName,Receipt_Date " + query + ",Receipt_Id " + query + "";
                 else if (nOrder == 4)
                     dv.Sort = "CompName,Grand_Total " + query + "";
             }

@@ -180,25 +180,25 @@ namespace Bill_collection
             DataView tempdataview;
             tempdataview = new DataView();
             tempdataview = PrintDs.Tables[0].DefaultView;
-            // The DataView sort fixes the printed order. The direction applies only to the last
-            // sort key, so earlier keys such as CompName stay ascending. An nOrder outside 1 to 4
-            // leaves the rows in the order they came back.
+            // The DataView sort fixes the printed order. The direction applies to the chosen key
+            // and Receipt_Id, while CompName stays ascending. An nOrder outside 1 to 4 leaves the
+            // rows in the order they came back.
             if (bCompwise == false)
             {
                 if(nOrder == 1)
                 {
                     // Receipt_Id breaks ties inside equal codes, names or dates so the row order
                     // stays stable.
-                    tempdataview.Sort = "refcode,Receipt_Id " + asc + "";
+                    tempdataview.Sort = "refcode " + asc + ",Receipt_Id " + asc + "";
 
                 }
                 else if (nOrder == 2)
                 {
-                    tempdataview.Sort = "PartyName,Receipt_Id " + asc + "";
+                    tempdataview.Sort = "PartyName " + asc + ",Receipt_Id " + asc + "";
                 }
                 else if (nOrder == 3)
                 {
-                    tempdataview.Sort = "Receipt_Date,Receipt_Id " + asc + "";
+                    tempdataview.Sort = "Receipt_Date " + asc + ",Receipt_Id " + asc + "";
                 }
                 else if (nOrder == 4)
                 {
@@ -217,7 +217,7 @@ namespace Bill_collection
                 }
                 else if (nOrder == 3)
                 {
-                    tempdataview.Sort = "CompName,Receipt_Date,Receipt_Id " + asc + "";
+                    tempdataview.Sort = "CompName,Receipt_Date " + asc + ",Receipt_Id " + asc + "";
                 }
                 else if (nOrder == 4)
                 {

@@ -172,21 +172,21 @@ namespace Bill_collection
             dvie = ds21.Tables[0].DefaultView;
 
             // In company-wise mode, company name leads every sort so rows of one company stay
-            // together. The ASC or DESC direction applies only to the last sort key. When ascDsc
-            // is neither 1 nor 2, it adds no direction.
+            // together. The ASC or DESC direction applies to the chosen key and Receipt_Id. When
+            // ascDsc is neither 1 nor 2, it adds no direction.
             if (bCompwise == false)
             {
                 if (nOrder == 1)
                 {
-                    dvie.Sort = "refcode," + "Receipt_Id " + sOrder1;
+                    dvie.Sort = "refcode " + sOrder1 + ",Receipt_Id " + sOrder1;
                 }
                 else if (nOrder == 2)
                 {
-                    dvie.Sort = "PartyName," + "Receipt_Id " + sOrder1;
+                    dvie.Sort = "PartyName " + sOrder1 + ",Receipt_Id " + sOrder1;
                 }
                 else if (nOrder == 3)
                 {
-                    dvie.Sort = "Receipt_Date," + "Receipt_Id " + sOrder1;
+                    dvie.Sort = "Receipt_Date " + sOrder1 + ",Receipt_Id " + sOrder1;
                 }
                 else if (nOrder == 4)                
                     dvie.Sort = "Grand_Total " + sOrder1;
@@ -196,15 +196,15 @@ namespace Bill_collection
             {
                 if (nOrder == 1)
                 {
-                    dvie.Sort = "CompName,refcode," + "Receipt_Id " + sOrder1;
+                    dvie.Sort = "CompName,refcode " + sOrder1 + ",Receipt_Id " + sOrder1;
                 }
                 else if (nOrder == 2)
                 {
-                    dvie.Sort = "CompName,PartyName," + "Receipt_Id " + sOrder1;
+                    dvie.Sort = "CompName,PartyName " + sOrder1 + ",Receipt_Id " + sOrder1;
                 }
                 else if (nOrder == 3)
                 {
-                    dvie.Sort = "CompName,Receipt_Date," + "Receipt_Id " + sOrder1;
+                    dvie.Sort = "CompName,Receipt_Date " + sOrder1 + ",Receipt_Id " + sOrder1;
                 }
                 else if (nOrder == 4)
                     dvie.Sort = "CompName,Grand_Total " + sOrder1;

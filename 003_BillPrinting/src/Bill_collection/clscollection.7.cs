@@ -211,9 +211,9 @@ namespace Bill_collection
 
                 System.Data.DataSet dsContent = CompuMasterDB.ExecuteDataSet(cmd2);
 
-                // n is appended only to the last sort key. With "refcode,Receipt_Id DESC", refcode
-                // stays ascending. If ascDsc is neither 1 nor 2, the direction is left to the
-                // DataView default.
+                // n is appended to the chosen key and Receipt_Id, as in "refcode DESC,Receipt_Id
+                // DESC". If ascDsc is neither 1 nor 2, the direction is left to the DataView
+                // default.
                 if (ascDsc == 1)
                 {
 
@@ -239,15 +239,15 @@ namespace Bill_collection
                 {
                     if (nOrder == 1)
                     {
-                        dv.Sort = "refcode,Receipt_Id " + n;
+                        dv.Sort = "refcode " + n + ",Receipt_Id " + n;
                     }
                     else if (nOrder == 2)
                     {
-                        dv.Sort = "PartyName,Receipt_Id " + n;
+                        dv.Sort = "PartyName " + n + ",Receipt_Id " + n;
                     }
                     else if (nOrder == 3)
                     {
-                        dv.Sort = "Receipt_Date,Receipt_Id " + n;
+                        dv.Sort = "Receipt_Date " + n + ",Receipt_Id " + n;
                     }
                     else if (nOrder == 4)
                     {
@@ -259,15 +259,15 @@ namespace Bill_collection
                 {
                     if (nOrder == 1)
                     {
-                        dv.Sort = "CompName,refcode,Receipt_Id " + n;
+                        dv.Sort = "CompName,refcode " + n + ",Receipt_Id " + n;
                     }
                     else if (nOrder == 2)
                     {
-                        dv.Sort = "CompName,PartyName,Receipt_Id " + n;
+                        dv.Sort = "CompName,PartyName " + n + ",Receipt_Id " + n;
                     }
                     else if (nOrder == 3)
                     {
-                        dv.Sort = "CompName,Receipt_Date,Receipt_Id " + n;
+                        dv.Sort = "CompName,Receipt_Date " + n + ",Receipt_Id " + n;
                     }
                     else if (nOrder == 4)
                     {

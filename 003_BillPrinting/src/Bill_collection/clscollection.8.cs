@@ -208,20 +208,19 @@ namespace Bill_collection
             if (nOrder == 1)  //By Group
             {
 
-                // A DataView sort direction binds only to the column it follows. The ASC or DESC
-                // therefore applies to Receipt_Id here, and refcode, PartyName or Receipt_Date
-                // stay ascending. Grand_Total, the single key for order 4, does take the chosen
-                // direction.
-                FillGrid.Sort = "refcode,Receipt_Id " + strAscDsc;
+                // A DataView sort direction binds only to the column it follows, so the ASC or
+                // DESC is given to refcode, PartyName or Receipt_Date and to Receipt_Id.
+                // Grand_Total, the single key for order 4, takes it too.
+                FillGrid.Sort = "refcode " + strAscDsc + ",Receipt_Id " + strAscDsc;
             }
             else if (nOrder == 2) //By Company
             {
-                FillGrid.Sort = "PartyName,Receipt_Id " + strAscDsc;
+                FillGrid.Sort = "PartyName " + strAscDsc + ",Receipt_Id " + strAscDsc;
 
             }
             else if (nOrder == 3) //By Date
             {
-                FillGrid.Sort = "Receipt_Date,Receipt_Id " + strAscDsc;
+                FillGrid.Sort = "Receipt_Date " + strAscDsc + ",Receipt_Id " + strAscDsc;
             }
             else if (nOrder == 4) //By Amt
             {

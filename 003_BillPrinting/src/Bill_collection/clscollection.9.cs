@@ -175,20 +175,20 @@ namespace Bill_collection
 
             DataView dv = new DataView();
             dv = dtst.Tables[0].DefaultView;
-            // The sort direction is appended only to the last sort key. For orders 1 to 3 the
-            // first key always sorts ascending, and only Receipt_Id follows ascDsc. Any other
-            // nOrder leaves the stored procedure's row order.
+            // The sort direction is appended to each sort key, so for orders 1 to 3 both the
+            // first key and Receipt_Id follow ascDsc. Any other nOrder leaves the stored
+            // procedure's row order.
             if (nOrder == 1)
             {
-                dv.Sort = "refcode,Receipt_Id " + suborder;
+                dv.Sort = "refcode " + suborder + ",Receipt_Id " + suborder;
             }
             else if (nOrder == 2)
             {
-                dv.Sort = "PartyName,Receipt_Id " + suborder;
+                dv.Sort = "PartyName " + suborder + ",Receipt_Id " + suborder;
             }
             else if (nOrder == 3)
             {
-                dv.Sort = "Receipt_Date,Receipt_Id " + suborder;
+                dv.Sort = "Receipt_Date " + suborder + ",Receipt_Id " + suborder;
             }
             else if (nOrder == 4)
             {

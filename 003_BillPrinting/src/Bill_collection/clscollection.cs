@@ -221,16 +221,16 @@ namespace Bill_collection
 
             // The view sort decides the printed order and the serial numbers. With bCompwise,
             // CompName leads every sort key so rows group by company. The ASC/DESC word attaches
-            // only to the last key; earlier keys sort ascending. If ascDsc is neither 1 nor 2, asc
-            // stays empty and the default order applies.
+            // to the chosen key and Receipt_Id; the leading CompName sorts ascending. If ascDsc is
+            // neither 1 nor 2, asc stays empty and the default order applies.
             if (!bCompwise)
             {
                 if (nOrder == 1)
-                { customView.Sort = "CodeNo,Receipt_Id " + asc; }
+                { customView.Sort = "CodeNo " + asc + ",Receipt_Id " + asc; }
                 else if (nOrder == 2)
-                { customView.Sort = "CompName,Receipt_Id " + asc; }
+                { customView.Sort = "CompName " + asc + ",Receipt_Id " + asc; }
                 else if (nOrder == 3)
-                { customView.Sort = "Receipt_Date,Receipt_Id " + asc; }
+                { customView.Sort = "Receipt_Date " + asc + ",Receipt_Id " + asc; }
                 else if (nOrder == 4)
                 { customView.Sort = "Grand_Total " + asc; }
             }
@@ -241,7 +241,7 @@ namespace Bill_collection
                 else if (nOrder == 2)
                 { customView.Sort = "CompName,Receipt_Id " + asc; }
                 else if (nOrder == 3)
-                { customView.Sort = "CompName,Receipt_Date,Receipt_Id " + asc; }
+                { customView.Sort = "CompName,Receipt_Date " + asc + ",Receipt_Id " + asc; }
                 else if (nOrder == 4)
                 { customView.Sort = "CompName,Grand_Total " + asc; }
             }
