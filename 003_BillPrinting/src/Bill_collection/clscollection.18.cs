@@ -259,6 +259,7 @@ namespace Bill_collection
                     MyRTF.pagebreak();
                     MyRTF.NewParaGraph();
                     nlineno = 0;
+                    sLedgername = Compname = "";
                     // Resets the border settings after the C/F table. Otherwise the rules set for
                     // that table would also draw on the detail rows of the new page.
                     TopBotBothBorder = 0;

@@ -269,6 +269,7 @@ namespace Bill_collection
                     RTF.pagebreak();
                     RTF.NewParaGraph();
                     nlineno = 0;
+                    prevrefcode = prevpartyname = "";
 
                     TopBotBothBorder = 0;
                     TopLineDisplay = new short[1];

@@ -264,6 +264,7 @@ namespace Bill_collection
                         // row restarts at 0 and is then bumped for the B/F row, so a new page
                         // takes 15 more receipts before the next break.
                         row = 0;
+                        prevcode = prevParty = "";
                         TopBotBothBorder = 0;
                         TopLineDisplay = new short[1];
                         RTFFunc.DefineArray(ref Colwidth, DArrwid(800, 800, 2800, 1500, 1500, 1400, 1000, 1000, 1000, 1000, 1000, 1000, 1000));

@@ -288,6 +288,7 @@ namespace Bill_collection
                     // nLoop is reset here and then raised to 1 for the brought-forward row, so the
                     // following page takes one fewer receipt row.
                     nLoop = 0;
+                    refcode = prevpartyname = "";
                     TopBotBothBorder = 0;
                     TopLineDisplay = new short[1];
                     RTFFunc.DefineArray(ref Colwidth, DArrwid(new object[] { 800, 2500, 1500, 1500, 1500, 1000, 1000, 1200, 1000, 1200, 1100, 1500}));

@@ -233,6 +233,7 @@ namespace Bill_collection
                     d.pagebreak();
                     d.NewParaGraph();
                     nRow = 0;
+                    GPname = "";
 
                     TopBotBothBorder = 0;
                     TopLineDisplay = new short[1];
