@@ -295,6 +295,7 @@ namespace Bill_outstanding
                     rtfDoc.pagebreak();
                     rtfDoc.NewParaGraph();
                     intrec = 0;
+                    old = oldtcode = "";
                     //Carry Forward Total
                     Colwidth = new short[5];
                     TopBotBothBorder = 0;

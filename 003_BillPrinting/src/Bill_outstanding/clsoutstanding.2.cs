@@ -627,6 +627,7 @@ public partial class clsoutstanding
                             rtfsub.EndTable();
                             rtfsub.pagebreak();
                             rtfsub.NewParaGraph();
+                            part = refcode = "";
                         }
                         // The counter resets in spreadsheet mode too, but no balance rows are
                         // written there. The table only receives bill and total rows.
@@ -677,7 +678,7 @@ public partial class clsoutstanding
                     bold_print = false;
                     rtfsub.FontBold(ref bold_print);
                     // The code is left blank when it matches the previous row, so grouped rows
-                    // show it once. After a page break the first row may still be blank.
+                    // show it once on each page.
                     c1 = (refcode == Convert.ToString(dv[i]["refcode"])) ? "" : Convert.ToString(dv[i]["refcode"]);
                       
                     c2 = strCompCode;

@@ -330,6 +330,7 @@ namespace Bill_outstanding
                         DiskRtf.EndTable();
                         DiskRtf.pagebreak();
                         DiskRtf.NewParaGraph();
+                        Drtot = DrTotref = "";
                     }
                     count = 0;
 
