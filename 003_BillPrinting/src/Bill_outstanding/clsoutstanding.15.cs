@@ -46,7 +46,7 @@ namespace Bill_outstanding
 
 
 			clsComman cmn = new clsComman();
-			DESC = "";
+			DESC = ascDsc == 2 ? "desc" : "";
 
 
 
@@ -194,7 +194,7 @@ namespace Bill_outstanding
 
 
 		// Without this column, the sort expressions and the Compname reads below would fail on a
-		// missing column.
+		// missing column. It is filled per row with the company name.
 		rdr.Tables[0].Columns.Add(new DataColumn("CompName"));
 
 		int CostCenterID = 0;
@@ -206,6 +206,7 @@ namespace Bill_outstanding
 			// Convert.ToInt16 throws for ids above 32767.
 			CostCenterID = Convert.ToInt16(rdr.Tables[0].Rows[i2]["CostCenterID"]);
 			Company_Id = Convert.ToInt16(rdr.Tables[0].Rows[i2]["Company_Id"]);
+			rdr.Tables[0].Rows[i2]["CompName"] = new BillCom(Company_Id, "GETDETAILS").Name;
 
 			// A cost centre of 0 leaves the bill number as it is. Otherwise the centre name is
 			// prefixed, so bill 123 in a centre named "X" shows as "X/123".
