@@ -302,8 +302,8 @@ public class clsPrintLocal
     }
     /// <summary>
     /// Turns the fraction digits into words: 1234.5 yields "5", which is passed as "5" and not
-    /// "50", and 1234.56 yields "56". A double never formats as ".00", so that check only matches
-    /// if it is given such a string.
+    /// "50", and 1234.56 yields "56"; further digits are cut, so 1234.567 also yields "56". A double
+    /// never formats as ".00", so that check only matches if it is given such a string.
     /// </summary>
     public string get_amtDec(double amt)
     {
@@ -312,6 +312,8 @@ public class clsPrintLocal
         if (strgeamt.IndexOf(".") > 0)
         {
             strgeamt = strgeamt.Substring(strgeamt.IndexOf(".") + 1);
+            if (strgeamt.Length > 2)
+                strgeamt = strgeamt.Substring(0, 2);
             if (strgeamt == "00")
                 retamt = "Only";
             else
