@@ -387,6 +387,26 @@ namespace Tests.Part002
         }
     }
 
+    // The monthly collection summary of every company (Bill_AjaxReport's, clscollection.Print_CollectionMonthSummary) of a
+    // period that starts within a month: that month's receipts from the start date on, each company's under its own name.
+    [Collection("SqlServer")]
+    public class CollectionMonthSummaryTests
+    {
+        readonly SqlServerFixture sql;
+
+        public CollectionMonthSummaryTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void TheFirstMonthStartsAtTheStartDateAndEachCompanyHasItsName()
+        {
+            string[] r = BillingJobTests.Runner(sql).MonthSummary("S091");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Contains("Bedi Associates", r[1]);         // the last company's row
+            Assert.Contains("1274", r[1]);                    // 541 + 733; the receipt of 5 November is before the period
+            Assert.DoesNotContain("858", r[1]);
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -727,6 +747,32 @@ namespace Tests.Part002
                 string collection = new Bill_collection.clscollection().Print_CollectionAllpartyComp(Path.Combine(Path.GetTempPath(), "collection.rtf"), "", 1, c.CompanyId, false, false, "", "", 0, 0, 0, 0, "0", false);
                 string gst = new Bill_Printing.clsPrint().Print_GstTaxreceiptAllComp(Path.Combine(Path.GetTempPath(), "gst.rtf"), 1, false, false, "", "", 0, 0, 0, "0", false);
                 return new[] { "ok", no1, no2, rtf, pending, rec.Receipt_No, Pending(c.CompanyId, party), outstanding, Outstanding(c.CompanyId), collection, gst };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] MonthSummary(string party)
+        {
+            try
+            {
+                Session();
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");   // as the report page
+                var a = new BillCompany { Name = "Arora Associates", ShortCompany_Name = "AA", ReceiptPrefix = "R-", Accounting_Year = "2022" };
+                a.SaveCompany();
+                var b = new BillCompany { Name = "Bedi Associates", ShortCompany_Name = "BB", ReceiptPrefix = "R-", Accounting_Year = "2022" };
+                b.SaveCompany();
+                foreach (var rec in new[] { new ReceiptMaster { Company_Id = a.CompanyId, Receipt_Date = "2022-11-05", Receipt_No = "R-1", Cash_Amount = 317 },
+                    new ReceiptMaster { Company_Id = a.CompanyId, Receipt_Date = "2022-11-20", Receipt_No = "R-2", Cash_Amount = 541 },
+                    new ReceiptMaster { Company_Id = b.CompanyId, Receipt_Date = "2022-11-25", Receipt_No = "R-1", Cash_Amount = 733 } })
+                {
+                    rec.Receipt_Id = -1; rec.CodeNo = party; rec.Ass_Year = "2022"; rec.Total_Amount = rec.Grand_Total = rec.Cash_Amount;
+                    rec.SaveReceipt();
+                }
+                string rtf = new Bill_collection.clscollection().Print_CollectionMonthSummary(Path.Combine(Path.GetTempPath(), "month.rtf"), "", 1, false, false,
+                    "2022-2023", "15/11/2022", "30/11/2022", 0, 1, 0, 0, "0", true);
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                return new[] { "ok", rtf };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
