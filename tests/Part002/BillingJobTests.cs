@@ -407,6 +407,30 @@ namespace Tests.Part002
         }
     }
 
+    // Several receipts printed at once through the company's own format (Bill_frmSelectReceiptNoRange, clsPrint.Print_ReceiptTmp)
+    // with copies: each receipt its copies.
+    [Collection("SqlServer")]
+    public class ReceiptCopiesTests
+    {
+        readonly SqlServerFixture sql;
+
+        public ReceiptCopiesTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void EachReceiptOfSeveralPrintsItsCopies()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('K101', 'Kaul Tiles')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).ReceiptCopies("K101");
+            Assert.True(r[0] == "ok", r[0]);
+            Assert.Equal(2, r[1].Split(new[] { "Receipt R-1." }, StringSplitOptions.None).Length - 1);
+            Assert.Equal(2, r[1].Split(new[] { "Receipt R-2." }, StringSplitOptions.None).Length - 1);
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -773,6 +797,35 @@ namespace Tests.Part002
                     "2022-2023", "15/11/2022", "30/11/2022", 0, 1, 0, 0, "0", true);
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
                 return new[] { "ok", rtf };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] ReceiptCopies(string party)
+        {
+            try
+            {
+                Session();
+                new CalriMex.CommFunctions.dataConnSQL(0, 0).FillDataset("uspBillFormat", "@QryType~@DocName~@DocId~@bDocFile~@formtype", "INSERT", "Kaul receipt", 0,
+                    System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi Receipt [RECNO].\\par}"), 1);
+                var c = new BillCompany { Name = "Kaul & Co", billPrefix = "KL/", ReceiptPrefix = "R-", Accounting_Year = "2024" };
+                c.SaveCompany();
+                c = new BillCompany(c.CompanyId, "GETDETAILS");
+                c.ReceiptName = "Kaul receipt";
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                var ids = new System.Collections.Generic.List<string>();
+                for (int k = 1; k <= 2; k++)
+                {
+                    NewBill(c.CompanyId, party, "Audit fees", 500, 0, 0, out int bill);
+                    var rec = new ReceiptMaster { Receipt_Id = -1, Company_Id = c.CompanyId, CodeNo = party, Receipt_Date = "2024-06-10", Ass_Year = "2024",
+                        Receipt_No = "R-" + k, Cash_Amount = 500, Total_Amount = 500, Grand_Total = 500 };
+                    rec.SaveReceipt();
+                    new ReceiptTran { Bill_Id = bill, Receipt_Id = rec.Receipt_Id, R_Amount = 500 }.SaveReceiptTran();
+                    ids.Add(rec.Receipt_Id.ToString());
+                }
+                byte[] rtf = new Bill_Printing.clsPrint().Print_ReceiptTmp(Path.Combine(Path.GetTempPath(), "Receipt.rtf"), Convert.ToInt32(ids[0]), c.CompanyId, false, 2, string.Join("~", ids));
+                return new[] { "ok", System.Text.Encoding.UTF8.GetString(rtf) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
         }
