@@ -431,6 +431,30 @@ namespace Tests.Part002
         }
     }
 
+    // Several notes printed at once through the company's own format (Bill_FrmDCSearch, clsPrint.Print_DebitCreditTmp) with
+    // copies: each note its copies.
+    [Collection("SqlServer")]
+    public class NoteCopiesTests
+    {
+        readonly SqlServerFixture sql;
+
+        public NoteCopiesTests(SqlServerFixture sql) { this.sql = sql; }
+
+        [Fact]
+        public void EachNoteOfSeveralPrintsItsCopies()
+        {
+            using (var con = new SqlConnection(sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                new SqlCommand("INSERT INTO pmnam (codeno, name) VALUES ('N111', 'Dhar Mills')", con).ExecuteNonQuery();
+            }
+            string[] r = BillingJobTests.Runner(sql).NoteCopies("N111");
+            Assert.True(r[0] == "ok", r[0]);
+            for (int k = 1; k <= 4; k++)
+                Assert.Equal(2, r[1].Split(new[] { "Note CN/" + k + "." }, StringSplitOptions.None).Length - 1);
+        }
+    }
+
     public class BillingRunner : MarshalByRefObject
     {
         void Session()
@@ -825,6 +849,35 @@ namespace Tests.Part002
                     ids.Add(rec.Receipt_Id.ToString());
                 }
                 byte[] rtf = new Bill_Printing.clsPrint().Print_ReceiptTmp(Path.Combine(Path.GetTempPath(), "Receipt.rtf"), Convert.ToInt32(ids[0]), c.CompanyId, false, 2, string.Join("~", ids));
+                return new[] { "ok", System.Text.Encoding.UTF8.GetString(rtf) };
+            }
+            catch (Exception e) { return new[] { e.ToString() }; }
+        }
+
+        public string[] NoteCopies(string party)
+        {
+            try
+            {
+                Session();
+                new CalriMex.CommFunctions.dataConnSQL(0, 0).FillDataset("uspBillFormat", "@QryType~@DocName~@DocId~@bDocFile~@formtype", "INSERT", "Dhar note", 0,
+                    System.Text.Encoding.ASCII.GetBytes("{\\rtf1\\ansi Note [DCNO].\\par}"), 2);
+                var c = new BillCompany { Name = "Dhar & Co", billPrefix = "DH/", ReceiptPrefix = "R-", Accounting_Year = "2024", CreditPrefix = "CN/" };
+                c.SaveCompany();
+                c = new BillCompany(c.CompanyId, "GETDETAILS");
+                c.DebitCreditName = "Dhar note";
+                c.SaveCompany();
+                HttpContext.Current.Session["Company_id"] = c.CompanyId;
+                NewBill(c.CompanyId, party, "Audit fees", 1000, 90, 90, out int bill);
+                var ids = new System.Collections.Generic.List<string>();
+                for (int k = 1; k <= 4; k++)
+                {
+                    var dc = new DClMaster { DC_Id = -1, Company_Id = c.CompanyId, bill_Id = bill, notetype = 0, CodeNo = party, dc_date = "2024-07-01", Ass_Year = "2024", dc_No = "CN/" + k,
+                        Total_Amount = 100, Grand_Total = 100 };
+                    dc.SaveBill();
+                    new DClTran { BillTran_Id = -1, DC_Id = dc.DC_Id, Particular = "Excess fees charged", Ass_Year = "2024", Amount = 100 }.SaveBillTran();
+                    ids.Add(dc.DC_Id.ToString());
+                }
+                byte[] rtf = new Bill_Printing.clsPrint().Print_DebitCreditTmp(Path.Combine(Path.GetTempPath(), "DCDetail.rtf"), Convert.ToInt32(ids[0]), c.CompanyId, false, string.Join("~", ids), 2);
                 return new[] { "ok", System.Text.Encoding.UTF8.GetString(rtf) };
             }
             catch (Exception e) { return new[] { e.ToString() }; }
