@@ -130,7 +130,7 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
         hdnAssesse_Code.Style.Add(HtmlTextWriterStyle.Display, "none");
         if (!IsPostBack)
         {
-            if (ReqQry.Count > 0)
+            if (ReqQry["CodeNo"] != null)
             {
                 LblParty.Text = ReqQry["CodeNo"].ToString();
                 HdnDeductorCode.Value = ReqQry["CodeNo"].ToString();
