@@ -837,10 +837,17 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
         catch (Exception Ex)
         {
             string filepath = Server.MapPath("ErrFile.txt");
-            StreamWriter sw = new StreamWriter(filepath, true);
-            sw.WriteLine(Ex.Message);
-            sw.WriteLine(Ex.StackTrace);
-            sw.Close();
+            try
+            {
+                using (StreamWriter sw = new StreamWriter(filepath, true))
+                {
+                    sw.WriteLine(Ex.Message);
+                    sw.WriteLine(Ex.StackTrace);
+                }
+            }
+            catch (Exception)
+            {
+            }
             throw Ex;
         }
     }
