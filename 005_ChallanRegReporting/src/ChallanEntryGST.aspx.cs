@@ -1070,10 +1070,17 @@ public partial class ChallanRegister_ChallanEntryGST : System.Web.UI.Page
         catch (Exception ex)
         {
             string strpath = Server.MapPath("ErrFile.txt");
-            StreamWriter objWriter = new StreamWriter(strpath, true);
-            objWriter.WriteLine(ex.Message);
-            objWriter.WriteLine(ex.StackTrace);
-            objWriter.Close();
+            try
+            {
+                using (StreamWriter objWriter = new StreamWriter(strpath, true))
+                {
+                    objWriter.WriteLine(ex.Message);
+                    objWriter.WriteLine(ex.StackTrace);
+                }
+            }
+            catch (Exception)
+            {
+            }
             
             throw ex;
         }
