@@ -152,12 +152,17 @@ public partial class ChallanRegister_Frm_ImpProp_SelectedParty : System.Web.UI.P
         {
             string FilePath = Server.MapPath("ErrFile.txt");
 
-            System.IO.StreamWriter sw = new System.IO.StreamWriter(FilePath, true);
-            sw.WriteLine(Ex.Message);
-
-            sw.WriteLine(Ex.StackTrace);
-
-            sw.Close();
+            try
+            {
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(FilePath, true))
+                {
+                    sw.WriteLine(Ex.Message);
+                    sw.WriteLine(Ex.StackTrace);
+                }
+            }
+            catch (Exception)
+            {
+            }
 
 
             throw Ex;
