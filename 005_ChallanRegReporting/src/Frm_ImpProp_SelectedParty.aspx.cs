@@ -118,7 +118,7 @@ public partial class ChallanRegister_Frm_ImpProp_SelectedParty : System.Web.UI.P
 
         string str = "";
 
-        str = "select row_number() over (order by Prop_Booking_Date) as srno,Prop_Type,Prop_Booking_Date,Prop_Building +' '+ Prop_Flat +' '+ Prop_Street +' '+ Prop_City +' '+ Prop_State +' '+ Prop_PIN  as addr,Prop_Building , Prop_Flat ,Prop_Street , Prop_City , Prop_State , Prop_PIN , isnull(sum(Prop_Amount),0) as Prop_Amount , Prop_PaymentType from tbl_cr_Form26QB where DeductorCode in (" + strchecked + ") and len(isnull(Prop_Type,''))>0 and AssessmentYear=" + AssessmentYear + " ";
+        str = "select row_number() over (order by Prop_Booking_Date) as srno,Prop_Type,Prop_Booking_Date,isnull(Prop_Building,'') +' '+ isnull(Prop_Flat,'') +' '+ isnull(Prop_Street,'') +' '+ isnull(Prop_City,'') +' '+ isnull(Prop_State,'') +' '+ isnull(Prop_PIN,'')  as addr,Prop_Building , Prop_Flat ,Prop_Street , Prop_City , Prop_State , Prop_PIN , isnull(sum(Prop_Amount),0) as Prop_Amount , Prop_PaymentType from tbl_cr_Form26QB where DeductorCode in (" + strchecked + ") and len(isnull(Prop_Type,''))>0 and AssessmentYear=" + AssessmentYear + " ";
 
         str = str + " group by Prop_Type,Prop_Booking_Date,Prop_Building , Prop_Flat ,Prop_Street , Prop_City , Prop_State , Prop_PIN, Prop_PaymentType ";
 
