@@ -292,12 +292,12 @@ public partial class Printing
             if (PageNo == 3)
             {
                 // The empty first two cells fall under the merged columns from the row above.
-                RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + LineAssessYear + "case no. " + LineOfficeName + " assessed by " + LineAssessBy, "\\R", LineAmount2, "", "", "", "", "", "" });
+                RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + LineAssessYear + " case no. " + LineOfficeName + " assessed by " + LineAssessBy, "\\R", LineAmount2, "", "", "", "", "", "" });
             }
             else
             {
 
-                RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + LineAssessYear + "case no. " + LineOfficeName + " assessed by " + LineAssessBy, "\\R", LineAmount2, "", "", "", "", "\\L", "(b) Tax demanded after assessment for the year " + LineAssessYear + "case no. " + LineOfficeName + " assessed by " + LineAssessBy, "\\R", LineAmount2 });
+                RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + LineAssessYear + " case no. " + LineOfficeName + " assessed by " + LineAssessBy, "\\R", LineAmount2, "", "", "", "", "\\L", "(b) Tax demanded after assessment for the year " + LineAssessYear + " case no. " + LineOfficeName + " assessed by " + LineAssessBy, "\\R", LineAmount2 });
             }
             obj.EndTable();
             // ColumnHeight is set before the interest, penalty and miscellaneous rows, and it
