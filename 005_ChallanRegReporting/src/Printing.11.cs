@@ -264,9 +264,9 @@ public partial class Printing
             }
             addTable();
             if (PageNo == 3)
-                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(b) Tax demanded after assessment for the year " + tax1 + "case no. " + tax2 + " assessed by " + tax3, "\\R", demandAmount, "", "", "", "", "", "");
+                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(b) Tax demanded after assessment for the year " + tax1 + " case no. " + tax2 + " assessed by " + tax3, "\\R", demandAmount, "", "", "", "", "", "");
             else
-                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(b) Tax demanded after assessment for the year " + tax1 + "case no. " + tax2 + " assessed by " + tax3, "\\R", demandAmount, "", "", "", "", "\\L", "(b) Tax demanded after assessment for the year " + tax1 + "case no. " + tax2 + " assessed by " + tax3, "\\R", demandAmount);
+                RtfFunc.PrintInTable(ref obj, "", "", "\\L", "(b) Tax demanded after assessment for the year " + tax1 + " case no. " + tax2 + " assessed by " + tax3, "\\R", demandAmount, "", "", "", "", "\\L", "(b) Tax demanded after assessment for the year " + tax1 + " case no. " + tax2 + " assessed by " + tax3, "\\R", demandAmount);
             obj.EndTable();
             // The fixed 300 row height applies to the penalty, interest, fee and miscellaneous
             // rows and the rows after them.
