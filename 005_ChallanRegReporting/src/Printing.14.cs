@@ -175,7 +175,7 @@ public partial class Printing
             // columns 1 and 2 with empty text.
             MergeRowNo = 2;
             addTable();
-            RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + Case2_Period + "case no. " + Case2_CaseNo + " assessed by " + Case2_Assessedby, "\\R", Case2_Amount });
+            RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(b) Tax demanded after assessment for the year " + Case2_Period + " case no. " + Case2_CaseNo + " assessed by " + Case2_Assessedby, "\\R", Case2_Amount });
             RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(c) Interest", "\\R", chD.Interest });
             RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(d) Penalty", "\\R", chD.Panelty });
             RtfFunc.PrintInTable(ref obj, new object[] { "", "", "\\L", "(e) Miscellaneous", "\\R", chD.others });
