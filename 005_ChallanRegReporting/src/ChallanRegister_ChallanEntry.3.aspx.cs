@@ -677,7 +677,7 @@ public partial class ChallanRegister_ChallanEntry : System.Web.UI.Page, System.W
                + "@@" + RbtnApplicable.SelectedItem.Text//vatType
                + "@@0000@@" + headVatType + "@@" + DdlAssYear.SelectedItem.Value.ToString() + "@@" + DdlPeriod.SelectedValue + "@@" + txtTotal.Text
                    ;
-                    System.IO.File.WriteAllText(Server.MapPath("MPVatchallan.log"), dataSend);
+                    lock (_mpVatLogLock) System.IO.File.WriteAllText(Server.MapPath("MPVatchallan.log"), dataSend);
                     byte[] bytes = System.Text.Encoding.ASCII.GetBytes(dataSend);
                     string encodedData = Convert.ToBase64String(bytes);
 
