@@ -1423,7 +1423,7 @@ public partial class ChallanRegister_ChallanEntry1 : System.Web.UI.Page
         byte[] ebyte = System.IO.File.ReadAllBytes(Server.MapPath("Epayment_New.exe"));
         string sEbyte = Convert.ToBase64String(ebyte);
   
-        post=post+"if(!err){if (objCOUtil.Version >= 29) {objCOUtil.RunAutoUtil('" + sEbyte + "','Epayment_New','" + req + "',0,'','');} else {alert('please register new calrimex.ocx,Link is given on switchboard page(Main page of Calrimex). installed version is older.' + objCOUtil.Version ); }} else {alert('please register new calrimex.ocx');}";
+        post=post+"if(!err){if (objCOUtil.Version >= 29) {objCOUtil.RunAutoUtil('" + sEbyte + "','Epayment_New','" + HttpUtility.JavaScriptStringEncode(req) + "',0,'','');} else {alert('please register new calrimex.ocx,Link is given on switchboard page(Main page of Calrimex). installed version is older.' + objCOUtil.Version ); }} else {alert('please register new calrimex.ocx');}";
 
         ScriptManager.RegisterStartupScript(this, GetType(), "Script1", post, true);
         Server.ScriptTimeout = scri;
