@@ -84,6 +84,8 @@ namespace Tests.Part005
             Assert.Equal("TWELVE LAKH THIRTY FOUR THOUSAND FIVE HUNDRED SIXTY SEVEN", Words(runner.Words(1234567.89m)));
             Assert.Equal("TWO CRORE FIFTY LAKH", Words(runner.Words(25000000)));
             Assert.Equal("ONE THOUSAND TWO HUNDRED THIRTY FOUR CRORE FIFTY SIX LAKH SEVENTY EIGHT THOUSAND NINE HUNDRED ONE", Words(runner.Words(12345678901)));
+            // Past nine digits an empty lakh group is skipped too.
+            Assert.Equal("ONE HUNDRED CRORE THREE THOUSAND FOUR HUNDRED FIFTY SIX", Words(runner.Words(1000003456)));
         }
     }
 }
