@@ -167,7 +167,8 @@ public class Challan1 : Printing
             // setChallan fills roChallanData and DeductorData, which printChallan reads. It must
             // run before any printing.
             chD.SoftNo = "1";
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
             // The extension is added only when ".rtf" appears nowhere in the path.
             if (path.IndexOf(".rtf") < 0) path = path + ".rtf";
             obj.Add(ref path);

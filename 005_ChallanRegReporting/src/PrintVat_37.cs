@@ -35,7 +35,8 @@ public class PrintVat_37
         Printing.ChallanData objChall = new Printing.ChallanData();
         Printing.ChallanRajVat objRajVat = new Printing.ChallanRajVat();
 
-        objChall.setChallan(ChallanID, UserId);
+        if (!objChall.setChallan(ChallanID, UserId))
+            return script;
 
         string FromDate = "";
         string ToDate = "";

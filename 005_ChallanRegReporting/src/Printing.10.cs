@@ -248,7 +248,8 @@ public partial class Printing
             // The software number is set before setChallan, so the challan data is loaded for this
             // form type.
             chD.SoftNo = "6";
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
             // The check finds ".rtf" anywhere in the path, not only at the end. A path that
             // already contains it elsewhere gets no extension added.
             if (path.IndexOf(".rtf") < 0)

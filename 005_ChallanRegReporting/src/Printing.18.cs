@@ -370,7 +370,8 @@ public partial class Printing
             // SoftNo must be set before setChallan, which loads roChallanData and the assessment
             // year used below.
             chD.SoftNo = "6";
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
             sPFrom = "";
             sPTo = "";
             int iPeriodType = convertInt(chD.roChallanData["PeriodType"]);

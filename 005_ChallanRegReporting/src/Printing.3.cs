@@ -217,7 +217,8 @@ public partial class Printing
             chD.SoftNo = "4";
             // The blank-form entry points pass -1 for both ids. The rest of this method reads chD
             // in the same way whether a real challan or a blank form is printed.
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
 
             // IndexOf is case-sensitive and matches ".rtf" anywhere in the path. So "report"
             // becomes "report.rtf", "a.rtf.bak" is left as it is, and "REPORT.RTF" becomes

@@ -222,7 +222,8 @@ public partial class Printing
 			chD.SoftNo = "1";
 			// Must run before any section is drawn, because the heading and detail rows read
 			// DeductorData, AssessmentYearBoth and PayType from chD.
-			chD.setChallan(chId, usId);
+			if (!chD.setChallan(chId, usId))
+				return;
 			// Only appends the extension when ".rtf" appears nowhere in the path; a name that
 			// contains ".rtf" elsewhere, such as "a.rtf.bak", is left unchanged.
 			if (path.IndexOf(".rtf") < 0) path += ".rtf";

@@ -148,7 +148,8 @@ public partial class Printing
             // setChallan receives -1 for both ids on the blank paths, so the deductor fields
             // printed below come from whatever that call loads for -1 (plus drCode when given).
             chD.SoftNo = "1";
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
 
             // Add rtf extension to the file path passed.
             if (path.IndexOf(".rtf") < 0)

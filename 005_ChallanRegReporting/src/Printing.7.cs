@@ -196,7 +196,8 @@ public partial class Printing
             // SoftNo and setChallan must run first, since every section below reads DeductorData
             // and PayType from chD.
             chD.SoftNo = "1";
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
 
             if (path.IndexOf(".rtf") < 0)
                 path = path + ".rtf";

@@ -232,7 +232,8 @@ public partial class Printing
             // The software number has to be set before setChallan loads the challan and deductor
             // data that every later step reads.
             chD.SoftNo = 5.ToString();
-            this.chD.setChallan(this.chId, this.usId);
+            if (!this.chD.setChallan(this.chId, this.usId))
+                return;
             // IndexOf is used, so a path that contains ".rtf" anywhere is left as it is and does
             // not get a second extension.
             if (path.IndexOf(".rtf") < 0) path = path + ".rtf";

@@ -99,7 +99,8 @@ public partial class Printing
 		private void GenerateChallan()
 		{
 			chD.SoftNo = "1";//for offiline challan generation
-			chD.setChallan(chId,usId);
+			if (!chD.setChallan(chId,usId))
+				return;
             // A path such as "out" becomes "out.rtf". Any path already containing ".rtf" anywhere
             // is left as it is.
             if (path.IndexOf(".rtf") < 0) path = path + ".rtf";

@@ -102,7 +102,8 @@ public partial class Printing
         {
             // Set before setChallan so the data load sees this form's number.
             chD.SoftNo = "2";
-            chD.setChallan(chId, usId);
+            if (!chD.setChallan(chId, usId))
+                return;
 
             // Appends the extension when the path does not already contain ".rtf" anywhere, e.g.
             // "out" becomes "out.rtf" while "a.rtf.bak" is left as is.
