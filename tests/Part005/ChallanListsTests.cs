@@ -66,6 +66,24 @@ namespace Tests.Part005
             Assert.Contains("2S102SodhiDeductions", rtf);
         }
 
+        // The rate setup page's Save and exit, no bifurcation chosen: the e-payment choice is kept and the register's start
+        // page follows.
+        [Fact]
+        public void TheRateSetupIsSavedWithNoBifurcationChosen()
+        {
+            var browser = app.SignedIn();
+            Uri url = app.Host.Url("/ChallanRegister/FrmRateSetup.aspx");
+            string page = Get(browser, url);
+            browser.FollowRedirects = false;
+            ChallanEntryTests.Post(browser, url, page, new System.Collections.Specialized.NameValueCollection { { "chkPayOption", "on" }, { "Button1", "Save and exit" } });
+            Assert.EndsWith("/ChallanRegister/Default.aspx", browser.ResponseHeaders["Location"]);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal(1, new SqlCommand("SELECT PayMode FROM tbl_Coo_DefaultSetup", con).ExecuteScalar());
+            }
+        }
+
         // The reverse calculation window (opened from the entry page's button) splits a gross amount by the rates of the
         // form's software: income tax has a surcharge, service tax none, and from 2016 its Swachh Bharat and Krishi
         // Kalyan cesses.
