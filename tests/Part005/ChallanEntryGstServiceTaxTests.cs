@@ -164,6 +164,16 @@ namespace Tests.Part005
             Assert.Matches("<input[^>]*value=\"AAAFS1234KST001\"[^>]*name=\"hdnAssesse_Code\"", page);
         }
     
+        // A service's amounts for the GAR-7 (getSwAmount.aspx, as the page asks for them): the service-tax software holds no
+        // tax payable of the party, so none is proposed.
+        [Fact]
+        public void TheServiceTaxChallanIsProposedNoTaxTheSoftwareDoesNotHold()
+        {
+            var browser = app.SignedIn();
+            Assert.Equal("0~0~0~0~0~0~0~99", Get(browser, "/ChallanRegister/getSwAmount.aspx?CodeNo=S909&FormNo=" + Uri.EscapeDataString("TR-6 / GAR 7") +
+                "&Year=2016&TypeofPayment=0&Qtr=0&Period=1&Svc=902"));
+        }
+
         // The GAR-7's e-payment takes the accounting codes of the service chosen and of each head filled: at most six.
         [Fact]
         public void TheServiceTaxEPaymentTakesAtMostSixAccountingCodes()
