@@ -33,8 +33,11 @@ public partial class Master_Forms_epay_Default : System.Web.UI.Page
         {
             MemoryStream memory = new MemoryStream();
             memory = (MemoryStream)Session["CaptchaImage_epay"];
-            Response.OutputStream.Write(memory.GetBuffer(), 0, (int)memory.Length);
-            Response.Flush();
+            if (memory != null)
+            {
+                Response.OutputStream.Write(memory.GetBuffer(), 0, (int)memory.Length);
+                Response.Flush();
+            }
             Session.Remove("CaptchaImage_epay");
             Response.End();
         }
