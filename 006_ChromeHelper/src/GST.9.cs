@@ -157,7 +157,7 @@ namespace ChromeHelper
                                                 // each part gets its own FN value on the server
                                                 // link.
                                                 int index = 0;
-                                                ReadOnlyCollection<IWebElement> tr = FindDriverElements(_D, By.XPath("//table[@class='table table-bordered align-table']/tr"), 15);
+                                                ReadOnlyCollection<IWebElement> tr = FindDriverElements(_D, By.XPath("//table[@class='table table-bordered align-table']//tr[td]"), 15);
                                                 if(tr!=null)
                                                 {
                                                     foreach(IWebElement itr in tr)
