@@ -77,7 +77,7 @@ namespace ChromeHelper
                 // branch.
                 string[] records = { "APPLICATIONS", "INTIMATIONS", "NOTICES", "ORDERS", "PROCEEDINGS", "RECTIFICATION", "APPLICATION FOR RESTORATION" };
                 if (Program.Action == "DNR")
-                    records = "".Split(',');
+                    records = "".Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 
                 foreach (string rec in records)
                 {
@@ -269,10 +269,11 @@ namespace ChromeHelper
                                                 files = Path.Combine(File1, File1.Replace(".pdf", ".zip"));
                                                 CreateZipFile(fs, files);
 
-                                                // Application documents are always sent as one
-                                                // zipped attachment under Attachement1, not as
-                                                // separate files.
-                                                lstne.Add(new item("Attachement1", files, "file"));
+                                                // Application documents are sent as one zipped
+                                                // attachment under Attachement1, not as separate
+                                                // files, when the zip could be made.
+                                                if (File.Exists(files))
+                                                    lstne.Add(new item("Attachement1", files, "file"));
                                             }
 
                                             if (xp1 != "")
