@@ -188,10 +188,12 @@ namespace ChromeHelper
                                 ElementClick(_D, By.XPath("//button[contains(.,'Cancel')]"), 1, 1);
 
                             }
-                            // With a single row, or no row, authfields stays empty and
-                            // Substring(1) throws.
-                            authfields = "[" + authfields.Substring(1) + "]";
-                            jo.setValueForKey("AUT", JSONObject.parseJSONObjectArray(authfields));
+                            // With a single row authfields stays empty and "AUT" is left out.
+                            if (authfields != "")
+                            {
+                                authfields = "[" + authfields.Substring(1) + "]";
+                                jo.setValueForKey("AUT", JSONObject.parseJSONObjectArray(authfields));
+                            }
                         }
                         }
                         // TAB- Principal Place of Business ---------------------------
@@ -306,10 +308,8 @@ namespace ChromeHelper
                             for (int i = 1; i <= rowCount; i++)
                             {
                                 BankJSONArray += ",";
-                                // This script always reads the first account row (nth-child(1))
-                                // rather than row i. With several accounts, every entry gets the
-                                // first bank's name.
-                                _S = "return '{\"bank\":\"' +$.trim($(\"tr[data-ng-repeat='account in rpayload.bkacdtls']:nth-child(1) td:nth-child(4)\").text()) +'\"'";
+                                // The bank name is read from the account row of this pass.
+                                _S = "return '{\"bank\":\"' +$.trim($(\"tr[data-ng-repeat='account in rpayload.bkacdtls']:nth-child(" + i.ToString() + ") td:nth-child(4)\").text()) +'\"'";
                                 BankJSONArray += ((IJavaScriptExecutor)_D).ExecuteScript(_S).ToString();
 
                                 // Edit opens this row's account form. That form must be open
@@ -317,7 +317,7 @@ namespace ChromeHelper
                                 ElementClick(_D, By.XPath("//tbody/tr[" + (i.ToString()) + "]/td/button[contains(.,'Edit')]"), 10, 2);
                                 // The bank address is read with .html(), so any markup in it is
                                 // carried into the JSON string.
-                                _S = "return ',\"bankno\":\"'+$(\"#acno\").val() + '\",\"banktype\":\"'+$(\"#bk_acc_type\").val() + '\",\"IFSCCode\":\"' + $(\"#ifsc\").val()+'\",\"bankad\":\"' + $(\"#bk_addr\").html()+'\"}'";
+                                _S = "return ',\"bankno\":\"'+$(\"#acno\").val() + '\",\"banktype\":\"'+$(\"#bk_acc_type\").val() + '\",\"IFSCCode\":\"' + $(\"#ifsc\").val()+'\",\"bankad\":' + JSON.stringify(String($(\"#bk_addr\").html()))+'}'";
                                 BankJSONArray += ((IJavaScriptExecutor)_D).ExecuteScript(_S).ToString();
                             }
                             // Each account adds a leading comma, which Substring(1) removes. This
@@ -397,8 +397,11 @@ namespace ChromeHelper
                                 authfields += "," + ((IJavaScriptExecutor)_D).ExecuteScript(_S).ToString();
                                 ElementClick(_D, By.XPath("//button[contains(.,'Show List')]"), 1, 1);
                             }
-                            authfields = "[" + authfields.Substring(1) + "]";
-                            jo.setValueForKey("AUT", JSONObject.parseJSONObjectArray(authfields));
+                            if (authfields != "")
+                            {
+                                authfields = "[" + authfields.Substring(1) + "]";
+                                jo.setValueForKey("AUT", JSONObject.parseJSONObjectArray(authfields));
+                            }
                         }
                     }
 
