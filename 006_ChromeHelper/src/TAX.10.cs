@@ -185,8 +185,8 @@ namespace ChromeHelper
             TAX_Login_error = null;
             if (nvc["userid"] != null && nvc["password"] != null)
             {
-                result = "{ \"status\":\"success\", \"data\":{\"userid\": \"" + nvc["userid"].ToString()
-                                        + "\",\"password\": \"" + nvc["password"].ToString()
+                result = "{ \"status\":\"success\", \"data\":{\"userid\": \"" + HttpUtility.JavaScriptStringEncode(nvc["userid"].ToString())
+                                        + "\",\"password\": \"" + HttpUtility.JavaScriptStringEncode(nvc["password"].ToString())
                                         + "\"}}";
             }
             else
