@@ -32,7 +32,7 @@ namespace ChromeHelperV2
         static void Main(string[] args)
         {
             string mInDir = Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
-            string mInData = String.Join(" ", args);
+            string mInData = args.Length.ToString();
             File.WriteAllText(Path.Combine(mInDir, "parmas.txt"), mInData);
             Comman.log("[check4] : ");
             BrowserCapabilities BC = new BrowserCapabilities();
@@ -306,7 +306,7 @@ System.Net.Security.SslPolicyErrors sslPolicyErrors)
 
     static class Detect64Bit
     {
-        [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
+        [DllImport("kernel32.dll", EntryPoint = "GetNativeSystemInfo", CharSet = CharSet.Auto)]
         static extern internal void GetSystemInfo(out SYSTEM_INFO systemInfo);
 
         public static Boolean Detect64()
