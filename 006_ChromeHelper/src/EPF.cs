@@ -91,7 +91,7 @@ namespace ChromeHelper
                     _E = FindDriverElement(_D, By.Id("logout"), 1);
                     if (_E != null) { break; }
                 }
-                if (count >= 120) { alert("Time Out Login Process", Alertflag.Alert); flag = false; }
+                if (count >= 120 && _E == null) { alert("Time Out Login Process", Alertflag.Alert); flag = false; }
             }
             else { alert("Home Page not Load", Alertflag.Alert); flag = false; }
             return flag;
@@ -564,7 +564,7 @@ namespace ChromeHelper
                 ElementFill(_D, By.Id("username"), _FT, LoginData["LoginId"].ToString(), "Time Out Login Process");
                 ElementFill(_D, By.Id("password"), _FT, LoginData["PF_loginBelvanex"].ToString(), "Time Out Login Process");
                 ElementClick(_D, By.XPath("//form[@id='AuthenticationForm']/div/div/button[contains(.,'Sign In')]"), _FT, _CT, "Time Out Login Process");
-                int count = 0;
+                int count = 0; bool signedIn = false;
                 while (count < 120)
                 {
                     Thread.Sleep(Convert.ToInt32(500)); count++;
@@ -586,18 +586,18 @@ namespace ChromeHelper
                         if (_E != null)
                         {
                             ElementClick(_D, By.XPath("//*[@id='alertButtton']/a"),1,1);
-                            flag = true;    break;
+                            flag = true; signedIn = true; break;
                         }
                         _E = FindDriverElement(_D, By.XPath("//a[contains(.,'Logout')]"), 1);
                         if (_E != null)
                         {
                             ElementClick(_D, By.Id("verifyLater"), 1, 1);
                             ElementClick(_D, By.Id("dissmissEmailConfirmationModal"), 1, 1);
-                            flag = true; break;
+                            flag = true; signedIn = true; break;
                         }
                     }
                 }
-                if (count >= 120) { alert("Time Out Login Process", Alertflag.Alert); flag = false; }
+                if (count >= 120 && !signedIn) { alert("Time Out Login Process", Alertflag.Alert); flag = false; }
             }
             else { alert("Home Page not Load", Alertflag.Alert); flag = false; }
             if(flag)
