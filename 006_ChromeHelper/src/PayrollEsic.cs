@@ -244,7 +244,7 @@ namespace ChromeHelper
                     }
                 }
 
-                if (_i_val >= 600)
+                if (_i_val >= 600 && !_D.Url.Contains("ESICInsurancePortal/PortalHome.aspx?UserName="))
                 {
                     alert("Time Out Login Process", Alertflag.Alert);
                     _flag = false;
@@ -401,7 +401,7 @@ namespace ChromeHelper
                         }
                     }
 
-                    if (_i_val >= 120)
+                    if (_i_val >= 120 && !_D.Url.Contains("ESICInsurancePortal/PortalHome.aspx?UserName="))
                     {
                         alert("Time Out Login Process", Alertflag.Alert);
                         _flag = false;
