@@ -990,7 +990,7 @@ namespace ChromeHelper
                 if (_E != null)
                     break;
             }
-            if (j >= 120)
+            if (j >= 120 && _E == null && !_D.Url.Contains("app/tapreg2.xhtml"))
                 alert("Time Out Insert Captcha", Comman.Alertflag.Alert_Dispose_CacheError);
             if (Data["Type"].ToString() != "Challan")
             {
@@ -1426,7 +1426,7 @@ namespace ChromeHelper
                 loginErrors.Add(By.XPath("//label[contains(.,'User Id is not as per specified format')]"));
                 loginErrors.Add(By.XPath("//label[contains(.,'Verification Code is mandatory')]"));
                 Thread.Sleep(5000);
-                int j = 0;
+                int j = 0; bool signedIn = false;
                 while (j < 120)
                 {
                     Thread.Sleep(500);
@@ -1471,10 +1471,11 @@ namespace ChromeHelper
                     {
                         ElementClick(_D, By.Id("Details"), _FT, _CT);
                         ElementClick(_D, By.Id("btn"), _FT, _CT);
+                        signedIn = true;
                         break;
                     }
                 }
-                if (j >= 120)
+                if (j >= 120 && !signedIn)
                 {
                     alert("Time Out Login Process", Alertflag.Alert);
                     isLogin = false;
