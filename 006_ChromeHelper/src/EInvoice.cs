@@ -342,8 +342,8 @@ namespace ChromeHelper
                 int i = 0;
                 // Polls once a second for up to 60 polls, but the counter is reset on the TOTP
                 // pages and after every captcha refill. The timeout therefore counts only seconds
-                // without progress. A break leaves i below 60, so only a poll that runs out
-                // reaches the timeout check at 381.
+                // without progress. Only a poll that runs out without reaching the main menu
+                // reaches the timeout message below.
                 while (i < 60)
                 {
                     System.Threading.Thread.Sleep(1000);
@@ -434,7 +434,7 @@ namespace ChromeHelper
                     }
                 }
 
-                if (i >= 60)
+                if (i >= 60 && !mainUrl.Contains("/Home/MainMenu"))
                 {
                     status = false;
                     alert("Time Out Login Process", Alertflag.Alert);
