@@ -97,6 +97,24 @@ namespace Tests.Part006
         }
 
         [Fact]
+        public void Driver_FocusOnAnElementThePageLacks_GoesOnWithTheNextSteps()
+        {
+            using (Portal portal = NewPortal("u", "p"))
+            using (var run = new ChromeRun(typeof(ChromeHelper.Comman)))
+            {
+                var o = new D_Object { login = false, msg = "", CloseWindow = true };
+                o.Add(D_en_searchBy.Id, "banner", D_en_Act.focus, 1, 1);
+                o.Add(D_en_searchBy.Id, "result", D_en_Act.postdata, 1, 1);
+                o.LastBindAttrURL("record");
+                File.WriteAllText(Path.Combine(run.Temp, "steps.json"), Script(o));
+
+                Assert.True(run.Run(120, "/soft:driver", "/site:" + portal.Url + "form.html", "/action:RS", "/host:" + portal.Url, "/params:Upload1=steps.json"), run.Log);
+
+                Assert.Contains("POST /record?AspxAutoDetectCookieSupport=1 {\"def\":\"def\"}", portal.Requests);
+            }
+        }
+
+        [Fact]
         public void Clean_RemovesOnlyBrowserTempFoldersOfEarlierDays()
         {
             using (var run = new ChromeRun(typeof(ChromeHelper.Comman)))
