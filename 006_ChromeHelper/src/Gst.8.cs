@@ -220,7 +220,7 @@ namespace ChromeHelper
                                             // A non-empty error text means the portal rejected the
                                             // file. It is shown to the user, and polling stops
                                             // without reporting anything to the server.
-                                            _E = _D.FindElement(By.XPath("//p[@data-ng-bind='errVar']"));
+                                            _E = FindDriverElement(_D, By.XPath("//p[@data-ng-bind='errVar']"));
                                             if (_E != null && _E.Text.ToString() != "")
                                             {
                                                 alert(_E.Text.ToString(), Alertflag.Alert);
@@ -286,7 +286,7 @@ namespace ChromeHelper
                                     // Opens the tile's prepare button, whose caption comes from
                                     // the form's "RP" key. The form-specific steps below all start
                                     // from the page this click opens.
-                                    _E = _E.FindElement(By.XPath(_rt + "//button[contains(., '" + FKey["RP"] + "')]"));
+                                    _E = FindDriverElement(_D, By.XPath(_rt + "//button[contains(., '" + FKey["RP"] + "')]"));
                                     if (_E != null)
                                     {
                                         WaitClick(_E, _CT);
@@ -758,7 +758,7 @@ namespace ChromeHelper
                                 {
                                     // Looks up the download button by the form's "RF" caption
                                     // within the tile, then hands off to the return PDF download.
-                                    _filingtext = _E.FindElement(By.XPath(_rt + "//button[contains(text(), '" + FKey["RF"] + "')]"));
+                                    _filingtext = FindDriverElement(_D, By.XPath(_rt + "//button[contains(text(), '" + FKey["RF"] + "')]"));
                                     if (_filingtext != null)
                                     {
                                         WaitClick(_filingtext, _CT);
@@ -775,7 +775,7 @@ namespace ChromeHelper
                                 {
                                     // ITC statements have no filing status. Only RetPDF is acted
                                     // on, and it downloads the 2B summary and details.
-                                    _E = _E.FindElement(By.XPath(_rt + "//button[contains(text(), '" + FKey["RF"] + "')]"));
+                                    _E = FindDriverElement(_D, By.XPath(_rt + "//button[contains(text(), '" + FKey["RF"] + "')]"));
                                     if (_E != null)
                                     {
                                         WaitClick(_E, _CT);
