@@ -121,7 +121,7 @@ namespace ChromeHelper
                                 IWebElement ele = FindDriverElement(_D, By.XPath(ApplicableReturn + "//p[@class='f-wt']"), 1);
                                 if (RT.ToUpper() == "2B")
                                 {
-                                    ele = _E.FindElement(By.XPath(ApplicableReturn + "//button[contains(text(), '" + formKey["RF"] + "')]"));
+                                    ele = FindDriverElement(_D, By.XPath(ApplicableReturn + "//button[contains(text(), '" + formKey["RF"] + "')]"));
                                     if (ele != null)
                                     {
                                         WaitClick(ele, _CT);
@@ -182,7 +182,7 @@ namespace ChromeHelper
                                     // and downloaded.
                                     if (ele.Text.ToString().Contains("Filed"))
                                     {
-                                        ele = _E.FindElement(By.XPath(ApplicableReturn + "//button[contains(text(),'VIEW')]"));
+                                        ele = FindDriverElement(_D, By.XPath(ApplicableReturn + "//button[contains(text(),'VIEW')]"));
                                         if (ele != null)
                                         {
                                             WaitClick(ele, _CT);
