@@ -65,7 +65,7 @@ namespace ChromeHelper
                         string[] x = Date.Split('-'); Date = new DateTime(Convert.ToInt32(x[2]), Convert.ToInt32(x[1]), Convert.ToInt32(x[0])).ToString("dd-MMM-yyyy");
 
                         Wait("", 1);
-                        _E = tbl_row_col[9].FindElement(By.TagName("a"));
+                        _E = tbl_row_col[9].FindElements(By.TagName("a")).Count > 0 ? tbl_row_col[9].FindElement(By.TagName("a")) : null;
                         if(_E != null)
                         {
                             Wait("", 1); _E.Click();
