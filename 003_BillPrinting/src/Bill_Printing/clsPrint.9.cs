@@ -278,12 +278,11 @@ namespace Bill_Printing
 
                 // An opening row reaching this point has its sign turned into a side. A negative
                 // amount becomes a positive credit with debit 0, and otherwise credit is set to 0.
-                // Convert.ToInt64 only accepts whole-number text here.
                 if (part.IndexOf("Opening Balance") != -1)
                 {
-                    if (Convert.ToInt64(debit) < 0)
+                    if (Convert.ToDouble(return_Double(debit)) < 0)
                     {
-                        credit = Convert.ToString(Math.Abs(Convert.ToInt64(debit))); debit = "0";
+                        credit = Convert.ToString(Math.Abs(Convert.ToDouble(return_Double(debit)))); debit = "0";
                     }
                     else
                     {
