@@ -322,11 +322,11 @@ namespace Bill_Printing
 
                         if (Totalbal > 0)
                         {
-                            exlcolname = "Total      " + (staxRound == 1 ? Totalbal.ToString("########") : Totalbal.ToString("#######0.00")) + " Cr ";
+                            exlcolname = "Total      " + (staxRound == 1 ? Totalbal.ToString("#######0") : Totalbal.ToString("#######0.00")) + " Cr ";
                         }
                         else
                         {
-                            exlcolname = "Total      " + (staxRound == 1 ? Math.Abs(Totalbal).ToString("########") : Math.Abs(Totalbal).ToString("########0.00")) + " Dr ";
+                            exlcolname = "Total      " + (staxRound == 1 ? Math.Abs(Totalbal).ToString("#######0") : Math.Abs(Totalbal).ToString("########0.00")) + " Dr ";
                         }
                         exlcolname1 = Convert.ToString(TotalDebit);
                         exlcolname2 = Convert.ToString(TotalCredit);
@@ -1427,11 +1427,11 @@ namespace Bill_Printing
 
                 if (Totalbal > 0)
                 {
-                    exlcolname = "Total      " + (staxRound == 1 ? Totalbal.ToString("########") : Totalbal.ToString("#######0.00")) + " Cr ";
+                    exlcolname = "Total      " + (staxRound == 1 ? Totalbal.ToString("#######0") : Totalbal.ToString("#######0.00")) + " Cr ";
                 }
                 else
                 {
-                    exlcolname = "Total      " + (staxRound == 1 ? Math.Abs(Totalbal).ToString("########") : Math.Abs(Totalbal).ToString("########0.00")) + " Dr ";
+                    exlcolname = "Total      " + (staxRound == 1 ? Math.Abs(Totalbal).ToString("#######0") : Math.Abs(Totalbal).ToString("########0.00")) + " Dr ";
                 }
                 exlcolname1 = Convert.ToString(TotalDebit);
                 exlcolname2 = Convert.ToString(TotalCredit);

@@ -242,11 +242,11 @@ namespace Bill_Printing
 
                     if (totBcredit > 0)
                     {
-                        thirdcol = "Balance C/F      " + (staxRound == 1 ? totBcredit.ToString("########") : totBcredit.ToString("#######0.00")) + " Cr ";
+                        thirdcol = "Balance C/F      " + (staxRound == 1 ? totBcredit.ToString("#######0") : totBcredit.ToString("#######0.00")) + " Cr ";
                     }
                     else
                     {
-                        thirdcol = "Balance C/F      " + (staxRound == 1 ? Math.Abs(totBcredit).ToString("########") : Math.Abs(totBcredit).ToString("########0.00")) + " Dr ";
+                        thirdcol = "Balance C/F      " + (staxRound == 1 ? Math.Abs(totBcredit).ToString("#######0") : Math.Abs(totBcredit).ToString("########0.00")) + " Dr ";
                     }
 
                     fourthcol = Convert.ToString((bdebit));

@@ -176,9 +176,9 @@ namespace Bill_Printing
                     // Dr. Example: credit 500 and debit 800 give -300, shown as "300.00 Dr".
                     dcbinner1 = (pdcb3 - dcb);
                     if (dcbinner1 > 0)
-                        sparticular = ("Balance C/F      " + (staxRound == 1 ? dcbinner1.ToString("########") : dcbinner1.ToString("#######0.00")) + " Cr ");
+                        sparticular = ("Balance C/F      " + (staxRound == 1 ? dcbinner1.ToString("#######0") : dcbinner1.ToString("#######0.00")) + " Cr ");
                     else
-                        sparticular = ("Balance C/F      " + (staxRound == 1 ? System.Math.Abs(dcbinner1).ToString("########") : System.Math.Abs(dcbinner1).ToString("########0.00")) + " Dr ");
+                        sparticular = ("Balance C/F      " + (staxRound == 1 ? System.Math.Abs(dcbinner1).ToString("#######0") : System.Math.Abs(dcbinner1).ToString("########0.00")) + " Dr ");
 
                     sdebit = (staxRound == 1 ? System.Math.Round(dcb, 0).ToString("#######") : dcb.ToString("#######0.00"));
                     scredit = (staxRound == 1 ? System.Math.Round(pdcb3, 0).ToString("#######") : pdcb3.ToString("#######0.00"));
@@ -239,9 +239,9 @@ namespace Bill_Printing
                         dcbinner = (dtotcredit - dtotdebit);
 
                         if (dcbinner > 0)
-                            sparticular = ("Total      " + (staxRound == 1 ? dcbinner.ToString("########") : dcbinner.ToString("#######0.00")) + " Cr ");
+                            sparticular = ("Total      " + (staxRound == 1 ? dcbinner.ToString("#######0") : dcbinner.ToString("#######0.00")) + " Cr ");
                         else
-                            sparticular = ("Total      " + (staxRound == 1 ? System.Math.Abs(dcbinner).ToString("########") : System.Math.Abs(dcbinner).ToString("########0.00")) + " Dr ");
+                            sparticular = ("Total      " + (staxRound == 1 ? System.Math.Abs(dcbinner).ToString("#######0") : System.Math.Abs(dcbinner).ToString("########0.00")) + " Dr ");
 
 
                         sdebit = System.Convert.ToString(dtotdebit);
@@ -1024,9 +1024,9 @@ namespace Bill_Printing
                 dcbinner = (dtotcredit - dtotdebit);
 
                 if (dcbinner > 0)
-                    sparticular = ("Total      " + (staxRound == 1 ? dcbinner.ToString("########") : dcbinner.ToString("#######0.00")) + " Cr ");
+                    sparticular = ("Total      " + (staxRound == 1 ? dcbinner.ToString("#######0") : dcbinner.ToString("#######0.00")) + " Cr ");
                 else
-                    sparticular = ("Total      " + (staxRound == 1 ? System.Math.Abs(dcbinner).ToString("########") : System.Math.Abs(dcbinner).ToString("########0.00")) + " Dr ");
+                    sparticular = ("Total      " + (staxRound == 1 ? System.Math.Abs(dcbinner).ToString("#######0") : System.Math.Abs(dcbinner).ToString("########0.00")) + " Dr ");
 
                 sdebit = System.Convert.ToString(dtotdebit);
                 scredit = System.Convert.ToString(dtotcredit);

@@ -306,11 +306,11 @@ namespace Bill_Printing
                             str = ""; LastBal = OpTEntry - BtEntry;
                             if (LastBal > 0)
                             {
-                                Particulars = "Total      " + (staxRound == 1 ? LastBal.ToString("########") : LastBal.ToString("#######0.00")) + " Cr ";
+                                Particulars = "Total      " + (staxRound == 1 ? LastBal.ToString("#######0") : LastBal.ToString("#######0.00")) + " Cr ";
                             }
                             else
                             {
-                                Particulars = "Total      " + (staxRound == 1 ? Math.Abs(LastBal).ToString("########") : Math.Abs(LastBal).ToString("########0.00")) + " Dr ";
+                                Particulars = "Total      " + (staxRound == 1 ? Math.Abs(LastBal).ToString("#######0") : Math.Abs(LastBal).ToString("########0.00")) + " Dr ";
                             }
                             Debit = Convert.ToString(BtEntry);
                             credit = Convert.ToString(OpTEntry);
@@ -1173,11 +1173,11 @@ namespace Bill_Printing
                     str = ""; LastBal = OpTEntry - BtEntry;
                     if (LastBal > 0)
                     {
-                        Particulars = "Total      " + (staxRound == 1 ? LastBal.ToString("########") : LastBal.ToString("#######0.00")) + " Cr ";
+                        Particulars = "Total      " + (staxRound == 1 ? LastBal.ToString("#######0") : LastBal.ToString("#######0.00")) + " Cr ";
                     }
                     else
                     {
-                        Particulars = "Total      " + (staxRound == 1 ? Math.Abs(LastBal).ToString("########") : Math.Abs(LastBal).ToString("########0.00")) + " Dr ";
+                        Particulars = "Total      " + (staxRound == 1 ? Math.Abs(LastBal).ToString("#######0") : Math.Abs(LastBal).ToString("########0.00")) + " Dr ";
                     }
                     Debit = Convert.ToString(BtEntry);
                     credit = Convert.ToString(OpTEntry);
