@@ -204,6 +204,8 @@ namespace Tests.Part020
             {
                 c.Click("#lnkCompose");
                 c.WaitForPage("/MailManager/frmSendMail.aspx");
+                // the address book's list comes after the page has loaded (frmsendmail_maillist.aspx): typed then, as a user types
+                c.Wait(() => (bool)c.Driver.ExecuteScript("return sampleTags.indexOf(arguments[0]) >= 0", "una" + tag + "@mail.test"));
                 c.Find("#txtMailTo").SendKeys("una" + tag.Substring(0, 4));
                 c.Wait(() => c.Driver.FindElements(By.CssSelector("#dvOffer .offer")).Single(o => o.Text == "una" + tag + "@mail.test")).Click();
                 Assert.Equal("una" + tag + "@mail.test,", c.Find("#txtMailTo").GetAttribute("value"));
