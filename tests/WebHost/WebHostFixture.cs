@@ -117,6 +117,8 @@ namespace Tests
             request.CookieContainer = Cookies;
             request.AllowAutoRedirect = FollowRedirects;
             request.Timeout = 600000;
+            // each request on a connection of its own: a POST sent on a kept connection was once reset by the host (CI, loaded)
+            request.KeepAlive = false;
             return request;
         }
 
