@@ -45,6 +45,8 @@ namespace ChromeHelper
                         if (Cards != null)
                         {
                             int Cardcount = Cards.Count;
+                            var baseFT = _FT;
+                            var baseCT = _CT;
                             for (int i = 1; i <= Cardcount; i++)
                             {
                                 Dictionary<string, string> data = new Dictionary<string, string>();
@@ -54,6 +56,7 @@ namespace ChromeHelper
                                 _FT = _CT = 1;
                                 string ay = E_Act(EA.Text, By.XPath(cardXpath + "/div[@class='ass_yr_spacing']/span[@class='heading5']")).Trim();
                                 string pname = E_Act(EA.Text, By.XPath(cardXpath + "/span[contains(@class,'heading5')]")).Trim();
+                                _FT = baseFT; _CT = baseCT;
                                 string viewNoticeXpath = cardXpath + "/button[contains(.,'View Notices')]";
                                 // Compares only the first four characters of the card's year text
                                 // with nvc["AY"]. A year text shorter than four characters throws.
@@ -65,9 +68,10 @@ namespace ChromeHelper
                                         E_Act(EA.Click, By.XPath(viewNoticeXpath));
                                         // Keeps clicking until the browser reaches the notices
                                         // page, because a single click may not navigate. Click
-                                        // failures are ignored. There is no timeout, so this loops
-                                        // for as long as the URL never changes.
-                                        while (!_D.Url.Contains("eProceedings/viewNotices"))
+                                        // failures are ignored. Clicking stops after the find
+                                        // timeout, and the card is skipped if the page never opens.
+                                        DateTime noticeDeadline = DateTime.Now.AddSeconds(_FT);
+                                        while (!_D.Url.Contains("eProceedings/viewNotices") && DateTime.Now < noticeDeadline)
                                         {
                                             try
                                             {
@@ -76,6 +80,8 @@ namespace ChromeHelper
                                             catch { }
                                             Thread.Sleep(100);
                                         }
+                                        if (!_D.Url.Contains("eProceedings/viewNotices"))
+                                            continue;
                                         hideAssistant();
                                         ReadOnlyCollection<IWebElement> NoticeCards = FindDriverElements(_D, By.ClassName("card-container"), _FT, null);
                                         if (NoticeCards != null)
@@ -87,11 +93,12 @@ namespace ChromeHelper
                                                 _FT = _CT = 1;
                                                 string noticeCardXpath = "//div[div[div[contains(@class,'card-container')]]][" + j + "]/";
                                                 string DIN = E_Act(EA.Text, By.XPath(noticeCardXpath + "/div[@class='heading6']")).Trim();
+                                                _FT = baseFT; _CT = baseCT;
                                                 string submitResponse = noticeCardXpath + "/button[contains(.,'Submit Response')]";
                                                 string sSecResponse = "";
                                                 // The DIN read from the card is compared with
-                                                // nvc["FUS"]. This is the value as the code has it.
-                                                if (nvc["FUS"].ToString() == DIN)
+                                                // nvc["DIN"].
+                                                if (nvc["DIN"].ToString() == DIN)
                                                 {
                                                     _E = FindDriverElement(_D, By.XPath(submitResponse), _FT);
                                                     // A disabled or missing Submit Response button means
