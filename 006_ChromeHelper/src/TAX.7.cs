@@ -349,7 +349,7 @@ private void SoftwareBase()
                                                         // Closure_77_2.pdf.
                                                         string fname = "Closure_" + pdata["P_Id"] + "_" + c + "." + extarr[extarr.Length - 1].ToString();
                                                         // Every name is added with a leading comma. The
-                                                        // first character is then dropped, which leaves a
+                                                        // leading comma is then trimmed, which leaves a
                                                         // comma-separated list.
                                                         pdata["Closure"] += "," + fname;
                                                         // The index c must match the row of the popup form,
@@ -362,7 +362,7 @@ private void SoftwareBase()
                                                     }
                                                 }
                                             }
-                                            pdata["Closure"] = pdata["Closure"].ToString().Substring(1);
+                                            pdata["Closure"] = pdata["Closure"].ToString().TrimStart(',');
                                         }
                                         ElementClick(_D, By.XPath("//*[@id='downloadClosurePopup']//button[contains(.,'OK')]"),1,1);
                                     }
@@ -370,7 +370,7 @@ private void SoftwareBase()
                                     // timeout. Notices are opened only when that button is
                                     // enabled.
                                     _E = FindDriverElement(_D, By.XPath(VNotice) , 1);
-                                    if (_E.Enabled)
+                                    if (_E != null && _E.Enabled)
                                     {
                                         WaitClick(_E, 1);
                                         Notices(pdata, isnotice);
@@ -379,7 +379,7 @@ private void SoftwareBase()
                                 else if (nvc["AC"].ToString() == "getResponse")
                                 {
                                     _E = FindDriverElement(_D, By.XPath(VNotice), 1);
-                                    if (_E.Enabled)
+                                    if (_E != null && _E.Enabled)
                                     {
                                         WaitClick(_E, 1);
                                         Notices(pdata, isnotice);
@@ -394,7 +394,7 @@ private void SoftwareBase()
                                     if (nvc["FilY"].ToString() == pdata["AssYear"].ToString() && nvc["PN"].ToString() == pdata["P_Name"].ToString())
                                     {
                                         _E = FindDriverElement(_D, By.XPath(VNotice), 1);
-                                        if (_E.Enabled)
+                                        if (_E != null && _E.Enabled)
                                         {
                                             WaitClick(_E, 1);
                                             Notices(pdata, true);
