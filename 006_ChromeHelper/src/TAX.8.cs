@@ -354,6 +354,8 @@ namespace ChromeHelper
                                             // same name under tempPath.
                                             String dir00 = ChromeHelper.Comman.nvc["RID"].ToString() + "Draft";
                                             String zipFile00 = dir00.ToString() + ".zip";
+                                            try
+                                            {
                                             client.DownloadFile(ChromeHelper.Comman.hostPath + "PData/Eproceeding/" + ChromeHelper.Comman.nvc["codeno"] + "/" + zipFile00, Path.Combine(Comman.tempPath, zipFile00));
                                             ChromeHelper.BrowserCapabilities browser = new ChromeHelper.BrowserCapabilities();
                                             browser.Extrect_ZipV2(Path.Combine(Comman.tempPath, zipFile00), Path.Combine(ChromeHelper.Comman.tempPath, dir00));
@@ -372,9 +374,9 @@ namespace ChromeHelper
                                                     // needs its own row on the page.
                                                     if (reader["Atypetxt"].ToString() == "Others") IE++;
                                                     // Ticks each distinct category only once. The test
-                                                    // is a substring search on the "~"-joined list of
-                                                    // names already ticked.
-                                                    if (temp.IndexOf(reader["Atypetxt"].ToString()) == -1)
+                                                    // looks for the whole name in the "~"-joined list
+                                                    // of names already ticked.
+                                                    if ((temp + "~").IndexOf("~" + reader["Atypetxt"].ToString() + "~") == -1)
                                                     {
                                                         temp = temp + "~" + reader["Atypetxt"].ToString();
                                                         E_Act(EA.Click, By.XPath("//mat-checkbox[contains(.,'" + reader["Atypetxt"].ToString() + "')]"));
@@ -421,8 +423,12 @@ namespace ChromeHelper
                                             ElementClick(_D, By.Id("eAssessmentResponseSubmit_checkboxDeclare"), 2, 2);
                                             alert("Check Detail and Click Continue.", Alertflag.Alert);
 
+                                            }
+                                            finally
+                                            {
                                             if (File.Exists(Path.Combine(Comman.tempPath, zipFile00)))
                                                 File.Delete(Path.Combine(Comman.tempPath, zipFile00));
+                                            }
 
 
                                             // After the user clicks Continue, the code waits up to
@@ -433,9 +439,9 @@ namespace ChromeHelper
                                             while (MH < 180)
                                             {
                                                 System.Threading.Thread.Sleep(1000);
-                                                MH++;
                                                 if (_D.Url.Contains("MyAccount/eAssessmentResponseSubmit.html"))
                                                     break;
+                                                MH++;
                                             }
                                             // On a timeout the extracted files are removed and the
                                             // run stops without the draft on the server being
