@@ -85,14 +85,14 @@ namespace ChromeHelper
                                 Ot_Desc_Text = Ot_Desc_Text.Replace("?", " ");
                                 // Each entry is added with a leading comma. The comma is stripped
                                 // once the list is wrapped, so two cards {a} and {b} become
-                                // {"AttachList": [{a},{b}]}. Values are joined into the JSON as
-                                // they are, without escaping.
-                                AttachList = AttachList + ",{\"Atype\": \"" + Atype.Trim() + "\"," +
-                                                            "\"Ot_Desc\": \"" + Ot_Desc_Text.Trim() + "\"," +
-                                                            "\"Field1\": \"" + Field1.Trim() + "\"," +
-                                                            "\"Field2\": \"" + Field2.Trim() + "\"," +
-                                                            "\"Field3\": \"" + Field3.Trim() + "\"," +
-                                                            "\"Field4\": \"" + Field4.Trim() + "\"," +
+                                // {"AttachList": [{a},{b}]}. Values are escaped before they are
+                                // joined into the JSON.
+                                AttachList = AttachList + ",{\"Atype\": \"" + JsonText(Atype.Trim()) + "\"," +
+                                                            "\"Ot_Desc\": \"" + JsonText(Ot_Desc_Text.Trim()) + "\"," +
+                                                            "\"Field1\": \"" + JsonText(Field1.Trim()) + "\"," +
+                                                            "\"Field2\": \"" + JsonText(Field2.Trim()) + "\"," +
+                                                            "\"Field3\": \"" + JsonText(Field3.Trim()) + "\"," +
+                                                            "\"Field4\": \"" + JsonText(Field4.Trim()) + "\"," +
                                                             "\"Field5\": \"" + Field5.Trim() + "\"," +
                                                             "\"Field6\": \"" + Field6.Trim() + "\"," +
                                                             "\"Field7\": \"" + Field7.Trim() + "\"," +
@@ -300,17 +300,17 @@ namespace ChromeHelper
                                         postFile upDocs = new postFile(this.SendToServer);
                                         string fName = RespNo + "_A" + DocumentCount.ToString() + ExtName;
                                         WaitDownload(_E, ".pdf", RespPath, fName);
-                                        AttachList = AttachList + ",{\"At_Desc\": \"" + At_Desc + "\"," +
+                                        AttachList = AttachList + ",{\"At_Desc\": \"" + JsonText(At_Desc) + "\"," +
                                                                 "\"Ot_Desc\": \"" + Ot_Desc + "\"," +
-                                                                "\"AtName\": \"" + AtName + "\"," +
-                                                                "\"FName\": \"" + fName + "\"}";
+                                                                "\"AtName\": \"" + JsonText(AtName) + "\"," +
+                                                                "\"FName\": \"" + JsonText(fName) + "\"}";
 
                                     }
                                 }
                                 // The acknowledgement is numbered after the last document
                                 // position. For example, with three documents it is saved as
                                 // R1_A4.pdf. If there are no documents, it becomes R1_A1.pdf.
-                                _E = FindDriverElement(_D, By.XPath("//button[contains(.,'Acknowledgement')]"), 2);
+                                _E = FindDriverElement(_D, By.XPath("//div[div[mat-card[@class='boxPadding mat-card']]][" + i.ToString() + "]//button[contains(.,'Acknowledgement')]"), 2);
                                 if (_E != null)
                                 {
                                     DocumentCount++;
@@ -457,6 +457,11 @@ namespace ChromeHelper
                 E_Act(EA.Click, By.XPath("//button[contains(.,'Back')]"));
             }
 
+        }
+
+        private static string JsonText(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("\t", "\\t");
         }
 
         /// <summary>
