@@ -119,7 +119,7 @@ namespace ChromeHelper
             string url = hostPath + "RenlarelSFT/Ajax1.aspx?ActionType=getperson&codeno=" + codeno + "";
             string response = HttpGet(url);
             string[] sREs = response.Split(new string[] { "@~@" }, StringSplitOptions.None);
-            if (sREs.Length > 0)
+            if (sREs.Length > 28)
             {
                 E_Act(EA.Fill, By.XPath("//*[@id='additionalInformation61A']/div/div[2]/div[2]/input"), 2, 2, sREs[13]);
                 ElementClick(_D, By.XPath("//*[@id='additionalInformation61A']//select[@id='selectReportingEntityType']/option[@value='" + sREs[14] + "']"), _FT, _CT);
@@ -335,7 +335,7 @@ namespace ChromeHelper
                     loaderhide();
 
                     string url = hostPath + "Tax/WebDriverService.ashx?pg=updatecontact&ActionType=GetOnline&assYear=2021&codeno=" + nvc["codeno"] + "";
-                    url = url + "&data=" + Uri.EscapeUriString(contdetails.stringify());
+                    url = url + "&data=" + Uri.EscapeDataString(contdetails.stringify());
                     log("data : " + contdetails.stringify());
 
                     string sRes = HttpGet(url);
