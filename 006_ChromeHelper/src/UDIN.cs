@@ -79,7 +79,7 @@ namespace ChromeHelper
                 ElementFill(_D, By.Id("MainContent_txtFinPart2"), _FT, jsonobj.valueForKey("Part2").ToString());
                 ElementFill(_D, By.Id("MainContent_txtFinPart3"), _FT, jsonobj.valueForKey("Part3").ToString());
                 ElementFill(_D, By.Id("MainContent_txtDescription"), _FT, jsonobj.valueForKey("DocDesc").ToString());
-                ElementFill(_D, By.Id("MainContent_txtRemarks"), _FT, jsonobj.valueForKey("DocDesc").ToString());
+                ElementFill(_D, By.Id("MainContent_txtRemarks"), _FT, jsonobj.valueForKey("ExtraInfo").ToString());
             }
         }
         private void RevoiUDIN()
@@ -140,9 +140,9 @@ namespace ChromeHelper
                 JObjDet.setValueForKey("ExtraInfo", FindDriverElement(_D, By.Id("MainContent_txtRemarks"), _FT).GetProperty("value"));
                 String postData = JObjDet.stringify();
                 log("Post Data:" + postData);
-                // Line breaks are stripped, then the ASCII bytes are Base64-encoded for the form
+                // Line breaks are stripped, then the UTF-8 bytes are Base64-encoded for the form
                 // field. For example, "{}" becomes "e30=".
-                postData = Convert.ToBase64String(ASCIIEncoding.ASCII.GetBytes(postData.Replace("\r\n", "")));
+                postData = Convert.ToBase64String(Encoding.UTF8.GetBytes(postData.Replace("\r\n", "")));
                 String uHTMLUrl = hostPath + "master/udin/udin_cost_ajax.ashx?RqType=GETCERTONLONECHROME&audid=" + nvc["audid"];
                 String resp = HttpPost(uHTMLUrl,"dt="+postData);
                 // Returning to Member Home puts the list links back on the page for the next
