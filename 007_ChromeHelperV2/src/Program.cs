@@ -142,11 +142,11 @@ System.Net.Security.SslPolicyErrors sslPolicyErrors)
                     {
                         if (item.Contains("="))
                         {
-                            var keyValue = item.Split('=');
+                            var keyValue = item.Split(new[] { '=' }, 2);
                             Comman.nvc.Add(keyValue[0], keyValue[1]);
                         }
                     }
-                    Action = Comman.nvc["Action"].ToString();
+                    Action = Comman.nvc["Action"] ?? string.Empty;
                     Comman.nvc["host"] = "http://portal.example/";
                     Soft = "epf";
                     if (s.StartsWith("/EE:"))
