@@ -182,7 +182,7 @@ public partial class CL_Default : System.Web.UI.Page, System.Web.SessionState.IR
     private void fillAssYear()
     {
         int start = 2000;
-        int end = 2023;
+        int end = DateTime.Now.Year;
         for (int i = start; i <= end; i++)
             DCLAssYear.Items.Add(new ListItem(i.ToString() + " - " + Convert.ToString(i + 1), i.ToString()));
         frn.findcombovalue(DCLAssYear, AssYear.Substring(0, 4), true);
@@ -493,9 +493,9 @@ public partial class CL_Default : System.Web.UI.Page, System.Web.SessionState.IR
             {
                 DocName = CustDs.Tables[0].Rows[0]["docName"].ToString();
 
-                URL = "FrmCLReportAX.aspx?DocName=" + DocName;
+                URL = "FrmCLReportAX.aspx?DocName=" + HttpUtility.UrlEncode(DocName);
                 Session["CLBT"] = RtfByte;
-                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "window.open('" + URL + "','Preview','');", true);
+                ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "window.open('" + HttpUtility.JavaScriptStringEncode(URL) + "','Preview','');", true);
             }
             else
             {
@@ -510,7 +510,7 @@ public partial class CL_Default : System.Web.UI.Page, System.Web.SessionState.IR
     protected void BtnDelete_Click(object sender, EventArgs e)
     {
         SetSession();
-        if (HdnFormId.Value != "" || HdnDocId.Value != "")
+        if ((HdnFormId.Value != "" || HdnDocId.Value != "") && Convert.ToBoolean(UserPermission.Get((int)core.TFirmPermission.CreateLetterDelete)))
         {
             HdnAssYear.Value = DCLAssYear.SelectedValue;
             dcn.ExecNonQry("usp_cl_PartyForm", "@QryType~@DocId", new Object[] { 3, HdnDocId.Value });
@@ -535,7 +535,7 @@ public partial class CL_Default : System.Web.UI.Page, System.Web.SessionState.IR
         Control lst2 = TabContainer1.Controls[TabContainer1.ActiveTabIndex].Controls[1].Controls[1];
         ListBox lst = (ListBox)lst2;
         SetSessionTemp();
-        if (lst.SelectedIndex != -1)
+        if (lst.SelectedIndex != -1 && Convert.ToBoolean(UserPermission.Get((int)core.TFirmPermission.CreateLetterDelete)))
             if (!IsDefualt(lst.SelectedValue, lst.DataMember, true))
             {
                 LiteralMsg.Text = "";
