@@ -24,6 +24,8 @@ public partial class ClientLetters_CLLoadWordFile : System.Web.UI.Page
         for (int i = 0; i < Dts.Tables[0].Rows.Count ; i++)
         {
             string strpath = Server.MapPath("~/ClientLetters/Formats");
+            if (string.IsNullOrEmpty(Convert.ToString(Dts.Tables[0].Rows[i]["sDocFile"])))
+                continue;
             Byte[] bBlob = (Byte[])(Dts.Tables[0].Rows[i]["bDocFile"]);
             strpath  = strpath+ "\\"+ Dts.Tables[0].Rows[i]["sDocFile"];
             FileStream fStream = new FileStream(strpath, FileMode.Create, FileAccess.ReadWrite);
