@@ -39,9 +39,9 @@ public partial class ClientLetters_FrmEditDocAx : System.Web.UI.Page
         else
         {
             Lblcap.Text = "Template Name"; 
-            CatId = Convert.ToInt16(Session["CLCatId"].ToString());   
-            FormId = Convert.ToInt16(Session["CLFORMID"].ToString());
-            TempletId = Convert.ToInt16(Session["CLEditFormId"].ToString());
+            CatId = Convert.ToInt32(Session["CLCatId"].ToString());   
+            FormId = Convert.ToInt32(Session["CLFORMID"].ToString());
+            TempletId = Convert.ToInt32(Session["CLEditFormId"].ToString());
             HdnSoftId.Value = Session["CLSoftID"].ToString();
             SoftId = Convert.ToInt16(HdnSoftId.Value);
             HdnSoftId.Value = SoftId.ToString();
@@ -66,7 +66,7 @@ public partial class ClientLetters_FrmEditDocAx : System.Web.UI.Page
             else
             {
                 this.Page.Title = "Save Templates";
-                if (Convert.ToInt16(Session["CLEditFormId"].ToString()) == 0)
+                if (Convert.ToInt32(Session["CLEditFormId"].ToString()) == 0)
                 {
                         FillNewTemplets();
                 }
