@@ -159,6 +159,8 @@ public partial class FrmCLReportViewer : System.Web.UI.Page
             else
             {
                 ClientCode = dttemp.Rows[i]["CodeNo"].ToString();
+                clientName = "";
+                prefix = "";
                 IDataReader CL = Co.GetClientDetail("Name", ClientCode, 0, true);
                 if (CL.Read())
                 {
@@ -171,7 +173,7 @@ public partial class FrmCLReportViewer : System.Web.UI.Page
                 drDeduct = dcn.FillDeductorFromArray(ClientCode, 7, sUserId);
                 if (drDeduct.Table.Rows.Count <= 0)
                     drDeduct = dcn.FillDeductorFromArray(ClientCode, 1, sUserId);
-                FirmCode = Convert.ToString(drDeduct["Flat_Door_Block"]);
+                HouseNo = Convert.ToString(drDeduct["Flat_Door_Block"]);
                 Building = Convert.ToString(drDeduct["BuildingName"]);
                 city = Convert.ToString(drDeduct["Town_City"]);
                 Area = Convert.ToString(drDeduct["Area"]);
@@ -189,6 +191,8 @@ public partial class FrmCLReportViewer : System.Web.UI.Page
 
             }
             DataSet brSal;
+            Salary = House = Business = Other = shortTerm = longTerm = "";
+            Deduction = Total = Tax = Gross = "";
 
             brSal = dcnSal.FillDataset("UspGetHeadInc", "@ClientID", ClientCode);
             if (brSal != null && brSal.Tables.Count > 0 && brSal.Tables[0].Rows.Count > 0)
