@@ -37,7 +37,7 @@ public partial class Web_ClientLetters_FrmCLSelect : System.Web.UI.Page
         Session["UserId"] = sUserId;
         if (!IsPostBack)
         {
-            LblHead.Text = Request.QueryString[0].ToString();
+            LblHead.Text = Server.HtmlEncode(Request.QueryString[0].ToString());
             FillGrid();
             RadioButtonList1.SelectedIndex = 0;
         }
@@ -50,7 +50,6 @@ public partial class Web_ClientLetters_FrmCLSelect : System.Web.UI.Page
         else
         {
             IDataReader dr = fun.GetGroupList(sUserId);
-            dr.Read();
             ds.Load(dr);
             ds.Columns[0].ColumnName = "ID";
             ds.Columns[1].ColumnName = "CodeNo";
@@ -139,9 +138,14 @@ public partial class Web_ClientLetters_FrmCLSelect : System.Web.UI.Page
     {
         SaveInTable();
 
-        if (Request.QueryString["gotopage"] != null && Request.QueryString["gotopage"].Trim() != "")
+        if (Request.QueryString["gotopage"] != null && Request.QueryString["gotopage"].Trim() != "" && IsLocalUrl(Request.QueryString["gotopage"]))
             Response.Redirect(Request.QueryString["gotopage"]);
         Response.Redirect("DefaultCL.aspx");
+    }
+
+    private static bool IsLocalUrl(string url)
+    {
+        return Uri.IsWellFormedUriString(url, UriKind.Relative) && !url.StartsWith("//") && !url.StartsWith("/\\");
     }
 
     private void SaveInTable()
@@ -182,5 +186,8 @@ public partial class Web_ClientLetters_FrmCLSelect : System.Web.UI.Page
         {
             dcn.ExecNonQry("usp_cl_Selected", "@UserId~@SelClient~@SelGroup~@AssYear", sUserId, SelClient, SelGroup, AssYear);
         }
+        else
+            dcn.FillDataset("DELETE FROM " + (LblHead.Text == "Select Party" ? "tbl_CL_SelectedClient" : "tbl_CL_SelectedGroup") + " WHERE UserId = @UserId AND AssYear = @AssYear", CommandType.Text,
+                new System.Data.SqlClient.SqlParameter("@UserId", sUserId), new System.Data.SqlClient.SqlParameter("@AssYear", AssYear));
     }
 }
