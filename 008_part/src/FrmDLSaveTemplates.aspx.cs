@@ -27,6 +27,8 @@ public partial class ClientLetter_FrmDLSaveTemplates: System.Web.UI.Page
         Button1.Attributes.Add("onclick","flg=true;");
 
         ButtonExit.Attributes.Add("onclick","flg=true;");
+        if (ViewState["ItemId"] != null)
+            ItemId = (int)ViewState["ItemId"];
 
         if (!IsPostBack)
         {
@@ -63,6 +65,7 @@ public partial class ClientLetter_FrmDLSaveTemplates: System.Web.UI.Page
             String conDoc = co_rtfhtm.co_rtf2htm.convert(dst.Tables[0].Rows[0]["DocFile"].ToString());
             FCKeditor1.Value = conDoc;
             ItemId = Convert.ToInt16(dst.Tables[0].Rows[0]["ItemId"].ToString());
+            ViewState["ItemId"] = ItemId;
             TxtLetterName.Text = dst.Tables[0].Rows[0]["FormName"].ToString(); ;
         }
         LblErr.Text = "";
