@@ -152,6 +152,8 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
         {
         }
 
+        if (!string.IsNullOrEmpty(HdnEditFormId))
+            _EditFormId = HdnEditFormId;
         if (!isForTemp)
             if (Convert.ToInt32(_EditFormId) > 0)
                 openFromPartyForm();
@@ -164,7 +166,7 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
             FillOldTemplets();
 
 
-        byte[] file = bt;
+        byte[] file = bt ?? new byte[0];
 
         // prepare response
         Response.Clear();
@@ -235,9 +237,10 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
         if (nvc["dispatch"].ToLower().Trim() == "getofficeeditorcmdfile_byte")
         {
             string tempfolder = "";
-            tempfolder = Server.MapPath("~/ClientLetters/Formats/tmp.txt");
+            tempfolder = Server.MapPath("~/ClientLetters/Formats/tmp_" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(tempfolder, cmd);
             byte[] file1 = File.ReadAllBytes(tempfolder);
+            File.Delete(tempfolder);
             Response.Clear();
             Response.BinaryWrite(file1);
             Response.End();
