@@ -172,6 +172,7 @@ public class clsClientLetters
 
             DataView view = (dtStndAddr).DefaultView;
 
+            if (dtStndAddr.Columns.Count > 0)
             if (strSortOrder == "0")
                 if (System.Convert.ToInt16(strGroupCode) < 2)
                     view.Sort = "CodeNo";
@@ -185,6 +186,9 @@ public class clsClientLetters
             dtStndAddr = view.ToTable();
             for (int j = 0; j < dtStndAddr.Rows.Count; j++)
            {
+                Name = ""; Prefix = ""; PANNO = ""; AadharNo = "";
+                IIFS = ""; IIFHP = ""; IIFBP = ""; IIFOS = ""; STCGMNT = ""; IIFLTCG = "";
+                GRSTINC = ""; GRSTDEDUCT = ""; TOTTAXLBE = ""; CTMNGR = "";
                 if (System.Convert.ToInt16(strGroupCode) >= 2)
                 {
                     Name = dtStndAddr.Rows[j]["GROUPNAM"].ToString();
