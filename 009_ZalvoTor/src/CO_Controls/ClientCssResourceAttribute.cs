@@ -30,6 +30,10 @@ namespace CO_Controls
             {
                 s = s.Substring(0, i);
             }
+            else
+            {
+                s = "";
+            }
             _resourcePath = s + "." + resourceName;
         }
         public ClientCssResourceAttribute(string fullResourceName)
