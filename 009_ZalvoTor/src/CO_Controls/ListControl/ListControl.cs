@@ -148,9 +148,9 @@ namespace CO_Controls.ListControl
             writer.AddAttribute(HtmlTextWriterAttribute.Cellpadding, "0");
             writer.AddAttribute(HtmlTextWriterAttribute.Cellspacing, "0");
             Unit cW = this.Width;
-          // Width is always written as a percent of its number, so a Width of 200px renders as
-          // 200%.
-          writer.AddAttribute(HtmlTextWriterAttribute.Width, (this.Width.Value.ToString() + "%"));
+          // Width is written with its own unit; an unset Width is not written.
+          if (!cW.IsEmpty)
+          writer.AddAttribute(HtmlTextWriterAttribute.Width, cW.ToString(System.Globalization.CultureInfo.InvariantCulture));
             writer.RenderBeginTag(HtmlTextWriterTag.Table);                  
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
             writer.RenderBeginTag(HtmlTextWriterTag.Td);
@@ -199,6 +199,7 @@ namespace CO_Controls.ListControl
         protected override void OnLoad(EventArgs e)
         {
             EnsureChildControls();
+            base.OnLoad(e);
             // Binding in OnLoad needs DataSource to be set before the load stage; IsBinded keeps
             // later calls from binding twice.
             DataBind();
@@ -257,6 +258,8 @@ namespace CO_Controls.ListControl
                         {
                             Dvw = (DataView)objDs;
                         }
+                        string oldFilter = Dvw.RowFilter;
+                        string oldSort = Dvw.Sort;
                         Dvw.RowFilter = "";
                         // Sorting by the text field keeps each starting letter together, which the
                         // letter offsets below need.
@@ -277,12 +280,14 @@ namespace CO_Controls.ListControl
                         // is 5, assuming every item starts with A to Z.
                         for (int i = 0; i < 25; i++)
                         {
-                            string str = Convert.ToString((char)((int)66 + i));
+                            string str = Convert.ToString((char)((int)65 + i));
                             // Text containing a quote would break this filter expression.
                             Dvw.RowFilter = DataTextField + " like '" + str + "%'";
                             stP += Dvw.Count;
                             s = s + "~" + (stP - 1).ToString();
                         }
+                        Dvw.RowFilter = oldFilter;
+                        Dvw.Sort = oldSort;
                         LstData.Attributes.Add("lstIdx", s);
                     }
                 }
