@@ -66,7 +66,8 @@ namespace ZalvoTor
         {
             get
             {
-                return CtrlText;
+                this.EnsureChildControls();
+                return TxtNumUpDown.Text;
             }
             set
             {
@@ -160,19 +161,19 @@ namespace ZalvoTor
                 if( TxtNumUpDown.Attributes["onkeydown"]==null || TxtNumUpDown.Attributes["onkeydown"].ToString().Equals(""))
                         TxtNumUpDown.Attributes.Add("onkeydown", "ManageKeyEvent(" + MaxValue + "," + MinValue + ");");
                     //if user define an onkeydown event also
-                    else
+                    else if (!TxtNumUpDown.Attributes["onkeydown"].StartsWith("ManageKeyEvent(" + MaxValue + "," + MinValue + ");", StringComparison.Ordinal))
                         TxtNumUpDown.Attributes["onkeydown"] = "ManageKeyEvent(" + MaxValue + "," + MinValue + ");" + TxtNumUpDown.Attributes["onkeydown"];
 
                 //--------onbeforedeactivate------------------------
                 if(  TxtNumUpDown.Attributes["onbeforedeactivate"]==null||TxtNumUpDown.Attributes["onbeforedeactivate"].ToString().Equals(""))
                     TxtNumUpDown.Attributes.Add("onbeforedeactivate", "return ValidateInput(" + MaxValue + "," + MinValue + ");");
                 //if user define an onbeforedeactivate event also
-                else
+                else if (!TxtNumUpDown.Attributes["onbeforedeactivate"].StartsWith("return ValidateInput(" + MaxValue + "," + MinValue + ");", StringComparison.Ordinal))
                     TxtNumUpDown.Attributes["onbeforedeactivate"] ="return ValidateInput(" + MaxValue + "," + MinValue + ");" + TxtNumUpDown.Attributes["onbeforedeactivate"] ;
                 //--------onkeypress--------------------------------
                 if (TxtNumUpDown.Attributes["onkeypress"] == null || TxtNumUpDown.Attributes["onkeypress"].ToString().Equals(""))
                     TxtNumUpDown.Attributes.Add("onkeypress", "AllowNumOnly(this);");
-                else
+                else if (!TxtNumUpDown.Attributes["onkeypress"].StartsWith("AllowNumOnly(this);", StringComparison.Ordinal))
                     TxtNumUpDown.Attributes["onkeypress"] = "AllowNumOnly(this);" + TxtNumUpDown.Attributes["onkeypress"];
             base.OnPreRender(e);
 
