@@ -1499,7 +1499,7 @@ namespace co_grid
                 "'" + this.hddnTextField.ClientID + "', '" + this.FreezeTotalTable.ClientID + "', '" + this.TotalTable.ClientID + "', " +
                 "'" + this.hddnAmountField.ClientID + "', '" + this.hddnNumberField.ClientID + "', '" + this.hddnDateField.ClientID + "');\n";
 
-            jsString += "setGridVariables3(" + this._ShowRowNumberHeading.ToString().ToLower() + ", " + this._FreezeColumn + ", " + this._FreezeColumnWidth + ", " + this._UnfreezeColumnWidth + ", '" + this._FreezeColumnPerCentwidth + "', '" + this._UnfreezeColumnPerCentwidth + "', '" + this.rH.ClientID + "', " +
+            jsString += "setGridVariables3(" + this._ShowRowNumberHeading.ToString().ToLower() + ", " + this._FreezeColumn + ", " + this._FreezeColumnWidth + ", " + this._UnfreezeColumnWidth + ", '" + (this._FreezeColumnPerCentwidth == null ? "" : string.Join("~", this._FreezeColumnPerCentwidth)) + "', '" + (this._UnfreezeColumnPerCentwidth == null ? "" : string.Join("~", this._UnfreezeColumnPerCentwidth)) + "', '" + this.rH.ClientID + "', " +
                 "'" + this.sheet.ClientID + "', " +
                 "'" + this.sheetFreeze.ClientID + "', '" + this.tblspreadsheet.ClientID + "', " +
                 "'" + this.PanelHead.ClientID + "', '" + this.TotalPanel.ClientID + "', '" + this.tblHeadFreeze.ClientID + "', '" + this.tblHead.ClientID + "');\n";
@@ -1835,7 +1835,7 @@ namespace co_grid
             }
             if (strDtype.Length > 1)
             {
-                strDtype = strDtype.Substring(1);
+                datatype = strDtype.Substring(1);
             }
         }
 
@@ -2566,7 +2566,7 @@ namespace co_grid
                             }
                             else
                             {
-                                sTFcell.Width = Unit.Percentage(Int32.Parse(_UnfreezeColumnPerCentwidth[j - (StartFromColumn - 1)]));
+                                sTFcell.Width = Unit.Percentage(Int32.Parse(_FreezeColumnPerCentwidth[j - (StartFromColumn - 1)]));
                             }
                         }
 
@@ -3227,7 +3227,7 @@ namespace co_grid
                                 {
                                     if (_RowHeading[i, j] == _RowHeading[i, k])
                                     {
-                                        if (!getvalue.Contains("~" + k + "~"))
+                                        if (!getvalue.Contains("~" + (k + 1) + "~"))
                                         {
                                             if (_FreezeColumnWidth == 0 && _UnfreezeColumnWidth == 0 && _FreezeColumnPerCentwidth == null && _UnfreezeColumnPerCentwidth == null)
                                             {
@@ -3998,7 +3998,7 @@ namespace co_grid
             txtArea.Attributes.Add("onkeyup", "selectText();");
             if (this.rHT != null)
             {
-                rHT.Attributes.Add("oncontextmenu", "return contextmenu(this,event,'" + this.hddnAmountField.ClientID + "','" + this.hddnNumberField.ClientID + "','" + this.hddnDateField.ClientID + "')");
+                rHT.Attributes.Add("oncontextmenu", "return contextmenu(this,event,'" + this.sheet.ClientID + "','" + sheetFreeze.ClientID + "','" + this.hddnAmountField.ClientID + "','" + this.hddnNumberField.ClientID + "','" + this.hddnDateField.ClientID + "')");
             }
             sT.Attributes.Add("ondblclick", "return selectCell(event,'" + this.hddnAmountField.ClientID + "','" + this.hddnNumberField.ClientID + "','" + this.hddnDateField.ClientID + "')");
             sTFreeze.Attributes.Add("ondblclick", "return selectCell(event,'" + this.hddnAmountField.ClientID + "','" + this.hddnNumberField.ClientID + "','" + this.hddnDateField.ClientID + "')");
