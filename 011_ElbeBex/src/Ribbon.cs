@@ -131,7 +131,7 @@ namespace ElbeBex
                 // layout class with any other signature yields null and the Invoke call throws.
                 _LayoutMethod = _LayoutClass.GetMethod("SetRibbonLayout", new Type[] { typeof(string), typeof(int), typeof(Control[]), typeof(Page) });
                 _RibbonObject = Activator.CreateInstance(_LayoutClass);
-                _LayoutMethod.Invoke(_RibbonObject, new object[] { pCodeNo, pYear, pRsi, page });
+                _LayoutObject = _LayoutMethod.Invoke(_RibbonObject, new object[] { pCodeNo, pYear, pRsi, page });
 
                 if (_LayoutObject != null)
                 {
@@ -425,6 +425,7 @@ namespace ElbeBex
         protected override void OnPreRender(EventArgs e)
         {
             ElbeBexComman.AddResources(this.Page, this);
+            base.OnPreRender(e);
         }
 
         /// <summary>
