@@ -524,10 +524,15 @@ namespace ElbeBex{
       PnlSmallItem.Attributes.Add("onclick", "LorroTec.ShowMenu(this, '" + PnlContentTemplate.ClientID + "')");
 
       #region rendering .. drop down
-      // Only the pop-up panel and the item strip are written inside the outer panel.
+      // The pop-up panel and the item strip (icon, text and arrow) are written inside the outer panel.
       Pnl.RenderBeginTag(writer);
       PnlContentTemplate.RenderControl(writer);
-      PnlSmallItem.RenderControl(writer);
+      PnlSmallItem.RenderBeginTag(writer);
+      if(_UseImage)
+        ImgSmall.RenderControl(writer);
+      Ltrl.RenderControl(writer);
+      ImgArrow.RenderControl(writer);
+      PnlSmallItem.RenderEndTag(writer);
       Pnl.RenderEndTag(writer);
       #endregion
     }
