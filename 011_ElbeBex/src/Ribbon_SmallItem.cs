@@ -29,7 +29,7 @@ namespace ElbeBex
         public string Text
         {
             get { return (_LbtText); }
-            set { _LbtText = value; }
+            set { _LbtText = value; if (LbtSmallItem != null) LbtSmallItem.Text = value; }
         }
         public string OnClientClick
         {
@@ -53,12 +53,20 @@ namespace ElbeBex
         public string CommandName
         {
             get { return (_CommandName); }
-            set { _CommandName = value; }
+            set
+            {
+                _CommandName = value;
+                if (LbtSmallItem != null) { LbtSmallItem.CommandName = value; LbtImgSmallItem.CommandName = value; }
+            }
         }
         public string CommandArgument
         {
             get { return (_CommandArgument); }
-            set { _CommandArgument = value; }
+            set
+            {
+                _CommandArgument = value;
+                if (LbtSmallItem != null) { LbtSmallItem.CommandArgument = value; LbtImgSmallItem.CommandArgument = value; }
+            }
         }
         #endregion
 
@@ -125,6 +133,7 @@ namespace ElbeBex
 
         protected override void OnPreRender(EventArgs e)
         {
+            base.OnPreRender(e);
             // A hidden panel skips the tooltip, client script and shared resource registration.
             if (!PnlSmallItem.Visible) return;
 
@@ -134,6 +143,7 @@ namespace ElbeBex
             if (Enabled && !_clientclick.Equals(""))
             {
                 LbtSmallItem.Attributes.Add("onclick", _clientclick.Replace("\"", ""));
+                LbtImgSmallItem.Attributes.Add("onclick", _clientclick.Replace("\"", ""));
             }
             ElbeBexComman.AddResources(this.Page, this);
         }
