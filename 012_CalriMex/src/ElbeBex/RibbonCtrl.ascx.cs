@@ -852,10 +852,10 @@ namespace ElbeBex
             // an earlier switch survives.
             Session.Remove(strNavHistName);
             // The year and client code are always saved under keys prefixed by the product name,
-            // for example "Tax_Y_RbnNavHist" and "Tax_CC_RbnNavHist". Both session values must be
-            // present, or ToString() fails.
+            // for example "Tax_Y_RbnNavHist" and "Tax_CC_RbnNavHist". The year must be present, or
+            // ToString() fails; a missing client code is saved as empty.
             Session[SoftNmae + "_Y_RbnNavHist"] = Session["FinancialYear"].ToString();
-            Session[SoftNmae + "_CC_RbnNavHist"] = Session["RCodeNo"].ToString();
+            Session[SoftNmae + "_CC_RbnNavHist"] = Convert.ToString(Session["RCodeNo"]);
 
             if (!string.IsNullOrEmpty(_BackUpSessions))
             {
@@ -1118,9 +1118,12 @@ namespace ElbeBex
 
             System.Web.HttpContext.Current.Session["UsSwCodeKey"] = null;
             // This releases this session's hold on the previous code for this product.
-            System.Web.HttpContext.Current.Cache.Remove(strOldPK);
+            if (strCurUserId.Equals(System.Web.HttpContext.Current.Cache[strOldPK] as String))
+            {
+                System.Web.HttpContext.Current.Cache.Remove(strOldPK);
+            }
 
-            strOldPK = sSoftware + "-" + strNewPK;
+            strOldPK = sSoftware + "-" + strNewPK.ToUpper();
             // The cache maps "software-code" to the user id holding it. Only when no one holds the
             // new code does this session take it and record the key in UsSwCodeKey. Otherwise
             // UsSwCodeKey stays null.
