@@ -365,8 +365,8 @@ namespace BrariVia
             con.Open();
             // Each database name is padded to 20 characters before " - collation". For example
             // "master" becomes "master" plus 14 spaces. Names longer than 20 give a negative
-            // count, and replicate then returns NULL, which drops that line.
-            SqlCommand cmd = new SqlCommand("declare @data varchar(max); set @data = ''; select @data = @data + name + replicate(' ', 20 - Len(name)) + ' - ' + isnull(collation_name,'') + char(13)+char(10) from sys.databases; select @data as collation", con);
+            // count, and replicate then returns NULL, which is treated as no padding.
+            SqlCommand cmd = new SqlCommand("declare @data varchar(max); set @data = ''; select @data = @data + name + isnull(replicate(' ', 20 - Len(name)),'') + ' - ' + isnull(collation_name,'') + char(13)+char(10) from sys.databases; select @data as collation", con);
             string collation = cmd.ExecuteScalar().ToString();
             string logInfo = DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss") + "\r\nSQL Server Version : " + con.ServerVersion + "\r\n\r\n";
             con.Close();
