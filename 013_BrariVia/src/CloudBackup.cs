@@ -72,7 +72,7 @@ namespace BrariVia
 
                 if (BackupSettingIndex_ERROR == false)
                 {
-                    if (Identifier == "weekly")
+                    if (Identifier == "weekly" || Identifier == "full")
                     {
                         if (CloudBackupSettings.SoftwareList_full == 1)
                         {
@@ -551,6 +551,7 @@ namespace BrariVia
                     CloudBackupErrorHandler.set_error("Bcp.exe", 0, ex.Message);
                     // A thrown exception aborts the whole run, while HasError only gathers the
                     // error and the loop goes on.
+                    backupObject.Dispose();
                     throw ex;
                 }
 
@@ -617,7 +618,7 @@ namespace BrariVia
                     Detail = Detail.Substring(0, Detail.Length - 1);
                 Detail += "$";
             }
-            if (Detail.EndsWith("$"))
+            if (Detail != null && Detail.EndsWith("$"))
                 Detail = Detail.Substring(0, Detail.Length - 1);
 
 
