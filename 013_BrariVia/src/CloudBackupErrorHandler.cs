@@ -7,7 +7,7 @@ namespace BrariVia
 {
   public class CloudBackupErrorHandler
   {
-    static string CBEFile = DateTime.Now.ToString("ddMMyy");
+    static string CBEFile { get { return DateTime.Now.ToString("ddMMyy"); } }
 
     public CloudBackupErrorHandler()
     {
