@@ -45,6 +45,12 @@ namespace BrariVia
 
         private void worker_BackupListLoader_Complete(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                lblOtherDetails.Text = string.Empty;
+                MessageBox.Show(e.Error.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             GridList.DataSource = backupListTable;
             foreach (DataGridViewRow gRow in GridList.Rows)
             {
@@ -229,19 +235,28 @@ namespace BrariVia
                 var dr = MessageBox.Show("Sure to delete backup from cloud ?", "CalriMex Online", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dr == DialogResult.No) { return; }
                 
-                string tok = ((DataTable)GridList.DataSource).Rows[e.RowIndex]["token"].ToString();
+                DataRow gridRow = ((DataRowView)GridList.Rows[e.RowIndex].DataBoundItem).Row;
+                string tok = gridRow["token"].ToString();
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(cAct.backupUploadUrl + "?action=deletebackup" + "&userid=" + cAct.uid + "&token=" + tok + "&phash=" + cAct.belvanexHash);
                 request.Method = "Get";
-                using (Stream stream = request.GetResponse().GetResponseStream())
+                try
                 {
-                    json = new StreamReader(stream).ReadToEnd();
+                    using (Stream stream = request.GetResponse().GetResponseStream())
+                    {
+                        json = new StreamReader(stream).ReadToEnd();
+                    }
+                }
+                catch (WebException ex)
+                {
+                    MessageBox.Show(ex.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
 
                 JObject rss = JsonConvert.DeserializeObject<JObject>(json);
                 if ((rss.Property("status").Value).ToString() == "deleted")
                 {
                     MessageBox.Show("Backup deleted successfully from cloud !", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    backupListTable.Rows[e.RowIndex].Delete();
+                    gridRow.Delete();
                     backupListTable.AcceptChanges();
                 }
                 else if ((rss.Property("status").Value).ToString() == "failed")
@@ -268,7 +283,7 @@ namespace BrariVia
                     return;
                 }
 
-                var dr = backupListTable.Rows[GridList.CurrentRow.Index];
+                var dr = ((DataRowView)GridList.CurrentRow.DataBoundItem).Row;
                 string sName = dr["name"].ToString();
                 string sToken = dr["token"].ToString();
                 string sMdHash = dr["mdhash"].ToString();
@@ -293,9 +308,17 @@ namespace BrariVia
 
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(cAct.backupUploadUrl + "?action=requestdownload" + "&userid=" + cAct.uid + "&token=" + sToken + "&phash=" + cAct.belvanexHash);
                 request.Method = "Get";
-                using (Stream stream = request.GetResponse().GetResponseStream())
+                try
                 {
-                    json = new StreamReader(stream).ReadToEnd();
+                    using (Stream stream = request.GetResponse().GetResponseStream())
+                    {
+                        json = new StreamReader(stream).ReadToEnd();
+                    }
+                }
+                catch (WebException ex)
+                {
+                    MessageBox.Show(ex.Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
                 }
 
                 JObject rss = JsonConvert.DeserializeObject<JObject>(json);
@@ -335,7 +358,7 @@ namespace BrariVia
             }
             catch
             {
-                MessageBox.Show(((Exception) e.Result).Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(e.Error != null ? e.Error.Message : ((Exception) e.Result).Message, "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
