@@ -7,6 +7,9 @@ namespace BrariVia
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         internal static extern void GetSystemInfo(out SYSTEM_INFO systemInfo);
 
+        [DllImport("kernel32.dll")]
+        private static extern void GetNativeSystemInfo(out SYSTEM_INFO systemInfo);
+
 
         public static bool Detect64()
         {
@@ -14,9 +17,9 @@ namespace BrariVia
             SYSTEM_INFO retProc;
 
 
-            GetSystemInfo(out retProc);
-            // GetSystemInfo reports the architecture the process sees, so a 32-bit process on
-            // 64-bit Windows may get the Intel value.
+            GetNativeSystemInfo(out retProc);
+            // GetNativeSystemInfo reports the architecture of the system itself, so a 32-bit
+            // process on 64-bit Windows gets the 64-bit value.
             switch (retProc.ProcessorInformation.wProcessorArchitecture)
             {
                 case Architecture.PROCESSOR_ARCHITECTURE_INTEL:
