@@ -527,12 +527,12 @@ namespace BrariVia
                 PaneStatus.Enabled = true;
                 try
                 {
-                    // A path with an extension is taken as a single extracted or chosen file;
-                    // otherwise it is the extraction folder, which is removed recursively.
+                    // Only what came from a zip is removed. A path with an extension is taken as a
+                    // single extracted file; otherwise it is the extraction folder, which is removed recursively.
                     // Failures here are ignored so they cannot mask the restore result.
-                    if (Path.HasExtension(FilePath_Restore))
+                    if (bRestoringZip && Path.HasExtension(FilePath_Restore))
                         File.Delete(FilePath_Restore);
-                    else Directory.Delete(FilePath_Restore, true);
+                    else if (bRestoringZip) Directory.Delete(FilePath_Restore, true);
                 }
                 catch
                 {
@@ -1103,11 +1103,13 @@ namespace BrariVia
                         string Passwordrpr = ConfigurationManager.AppSettings["BELVANEX"].ToString();
                         bool IntegratedSecurityrpr = Convert.ToBoolean(ConfigurationManager.AppSettings["IntegratedSecurity"].ToString());
                         // The repair connects to master, not to the database being repaired.
-                        SqlConnection sqlConnection1 = new SqlConnection("Initial Catalog=master; Data Source=" + serverNamerpr + ";"
-                                                                         + (IntegratedSecurityrpr ? "Integrated security=SSPI;" : ("user id=" + userIdrpr + "; password=" + Passwordrpr + ";")) + "pooling=false");
+                        using (SqlConnection sqlConnection1 = new SqlConnection("Initial Catalog=master; Data Source=" + serverNamerpr + ";"
+                                                                         + (IntegratedSecurityrpr ? "Integrated security=SSPI;" : ("user id=" + userIdrpr + "; password=" + Passwordrpr + ";")) + "pooling=false"))
+                        {
                         sqlConnection1.Open();
                         WriteLog("Repairing Database [" + DBName + "] On " + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss ttt"));
                         ClsDBB.RepairDatabase(DBName, sqlConnection1);
+                        }
                         WriteLog("Repaire Process Completed For Database [" + DBName + "] On " + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss ttt"));
                         bRepaired = true;
                         #endregion
