@@ -116,6 +116,12 @@ namespace BrariVia
                     pbOverall.Maximum = dView.Count;
 
                     ExecuteRestore(dView, BackupFilePath);
+                    if (ArrRstSwId.Contains(0) == false)
+                    {
+                        WriteInfo("Process terminated !");
+                        MessageBox.Show("CalriMex database restore failed. Process terminated !", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     bMasterRestored = true;
                     // Clears the guard so the recursive call below runs the second pass for the
                     // module databases.
@@ -178,20 +184,24 @@ namespace BrariVia
                     clsCom.EmptyDirectory(DirRoot);
                 }
 
-                ZipInputStream s1 = new ZipInputStream(new FileStream(BackupFilePath, FileMode.Open));
+                ZipInputStream s1 = new ZipInputStream(new FileStream(BackupFilePath, FileMode.Open, FileAccess.Read));
                 s1.Password = "BACKUP_ZIP_PASSWORD";
 
                 // Only the first zip entry is checked. Its name must contain "backup" in any case,
                 // and that name becomes the extracted .bak file name.
-                ZipEntry theEntry = s1.GetNextEntry();
+                ZipEntry theEntry;
+                try { theEntry = s1.GetNextEntry(); }
+                catch { s1.Close(); throw; }
 
                 if (theEntry == null)
                 {
+                    s1.Close();
                     MessageBox.Show("Zip File Does Not Contains Any Backup File. Please Select a Valid Backup File.", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
                 }
                 else if (theEntry.Name.ToLower().Contains("backup") == false)
                 {
+                    s1.Close();
                     MessageBox.Show("Zip File Does Not Contains Any Backup File. Please Select a Valid Backup File.", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
                 }
