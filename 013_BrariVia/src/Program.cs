@@ -181,6 +181,7 @@ namespace BrariVia
                 statusLabel.Text = ((Exception)e.Result).Message;
                 statusLabel.ForeColor = System.Drawing.Color.Red;
                 CloudBackup.log(((Exception)e.Result).Message);
+                this.ContinueButton.Text = "&" + "Continue >>";
                 return;
             }
 
@@ -204,6 +205,7 @@ namespace BrariVia
         #region "call functions"
         private void shGetDoc()
         {
+            List<System.Threading.Thread> writers = new List<System.Threading.Thread>();
             ProcListEnumerator.MoveNext();
             do
             {
@@ -279,11 +281,17 @@ namespace BrariVia
                             AyncFileWriterThreadParameter Data = new AyncFileWriterThreadParameter(response, Code, swName, JObject.Property("AY").Value.ToString());
                             System.Threading.Thread th = new System.Threading.Thread(AyncFileWriter);
                             th.Start(Data);
+                            writers.Add(th);
                         }
                     }
 
                 } //END FOR
             } while (ProcListEnumerator.MoveNext());
+
+            foreach (System.Threading.Thread writer in writers)
+            {
+                writer.Join();
+            }
 
             //END DO WHILE
         }
