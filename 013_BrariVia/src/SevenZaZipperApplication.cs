@@ -63,8 +63,10 @@ namespace BrariVia
 
       try
       {
-        WebClient w = new WebClient();
-        w.DownloadFile(httpPath, _7za_zip);
+        using (WebClient w = new WebClient())
+        {
+          w.DownloadFile(httpPath, _7za_zip);
+        }
       }
       catch (Exception E1)
       {
@@ -82,8 +84,10 @@ namespace BrariVia
           {            
             httpPath = "http://upload.mirror.example/7za-x86.zip";
           }
-          WebClient w = new WebClient();
-          w.DownloadFile(httpPath, _7za_zip);
+          using (WebClient w = new WebClient())
+          {
+            w.DownloadFile(httpPath, _7za_zip);
+          }
         }
         catch (Exception E2)
         {
