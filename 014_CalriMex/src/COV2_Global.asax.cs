@@ -139,9 +139,9 @@ public partial class COV2_Global : System.Web.HttpApplication
                     //no errors
                 }
 
-                // A file left from an earlier day also skips the send. When sentToday is true the
+                // A file left from an earlier day does not skip the send. When sentToday is true the
                 // counts are still "0", so this block can only run after the queries above.
-                if (!File.Exists(Server.MapPath("~/Master/sysfiles/BalUDINVeri.txt")))
+                if (!sentToday)
                 {
 
                     string msg = "";
