@@ -486,13 +486,17 @@ namespace CalriMex
                     // clients whose returns are filed.
                     if (imtype == 2)
                     {
-                        dt = get_ReturnPending(iFYear, 0, 0, iform.ToString(), period).Tables[0];
+                        DataSet dsPending = get_ReturnPending(iFYear, 0, 0, iform.ToString(), period);
+                        if (dsPending == null) continue;
+                        dt = dsPending.Tables[0];
                     }
                     else
                     {
-                        dt = get_Returnfiled(iFYear, 0, 0, iform.ToString(), period).Tables[0];
+                        DataSet dsFiled = get_Returnfiled(iFYear, 0, 0, iform.ToString(), period);
+                        if (dsFiled == null) continue;
+                        dt = dsFiled.Tables[0];
                     }
-                    // If the data fetch failed, dt is not set here and setbulkdata receives null.
+                    // If the data fetch failed, the row is skipped and tried again on the next run.
                     setbulkdata(dt);
                     string scheduletype = "0";
                     int irf = iform;
@@ -576,8 +580,9 @@ namespace CalriMex
                     dsReturnFiled = GetRetunrFiledStatusReport(AssYear, optradio, Convert.ToInt16(formtype), fromdate, todate, quarter, alpha, grpno, Trunoverflag, "1", 1);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Comm.WriteLog("Error(R) in Return Filed data : " + ex.Message + ex.StackTrace);
             }
             return dsReturnFiled;
         }
@@ -599,8 +604,9 @@ namespace CalriMex
                     ds = GetRetunrPendingStatus(AssYear, optradio, Convert.ToInt16(formtype), fromdate, todate, quarter, alpha, Trunoverflag);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Comm.WriteLog("Error(R) in Return Pending data : " + ex.Message + ex.StackTrace);
             }
 
             return ds;
