@@ -522,9 +522,9 @@ namespace CalriMex.ClientCreation
             DataSet dd = cnsql.FillDataset("usp_co_dsc_ClientPANList", "@QType~@PanNo", new object[] { 202, sPanNo });
             if (dd != null && dd.Tables.Count > 0 && dd.Tables[0].Rows.Count > 0)
             {
-                // Parsed with the current culture. An empty or DBNull expiry makes the conversion
-                // throw, rather than being treated as expired.
-                if (Convert.ToDateTime(dd.Tables[0].Rows[0]["pfxExpiryDt"].ToString()) >= DateTime.Now)
+                // Parsed with the current culture. An empty or DBNull expiry is treated as expired.
+                DateTime dtExpiry;
+                if (DateTime.TryParse(dd.Tables[0].Rows[0]["pfxExpiryDt"].ToString(), out dtExpiry) && dtExpiry >= DateTime.Now)
                 {
                     return false;
                 }
