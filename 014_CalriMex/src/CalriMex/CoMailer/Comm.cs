@@ -10,6 +10,7 @@ namespace CalriMex.CoMailer
     public static class Comm
     {
         public static string AppPath;
+        private static readonly object logLock = new object();
         /// <summary>
         /// Returns false for null input and for any address the pattern rejects. The top-level
         /// domain must be 2 to 9 letters, and the address must begin and end each part with a
@@ -75,8 +76,11 @@ namespace CalriMex.CoMailer
             // The line break goes before each entry, so the file begins with an empty line. "hh"
             // with "ttt" gives a 12-hour time followed by the AM/PM marker.
             sDetail = "\r\n" + System.DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss ttt") + sDetail;
-            // There is no locking, so concurrent writers may fail with a sharing error.
-            File.AppendAllText(sPath, sDetail);
+            // Writers in this process take a lock, so their appends do not overlap.
+            lock (logLock)
+            {
+                File.AppendAllText(sPath, sDetail);
+            }
         }
     }
 }
