@@ -441,6 +441,7 @@ namespace CalriMex.CoMailer
         public void Dispose()
         {
             _MailMessage.Dispose();
+            smClient.Dispose();
         }
 
     }
