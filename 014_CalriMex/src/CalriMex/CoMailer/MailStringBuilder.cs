@@ -82,7 +82,7 @@ namespace CalriMex.CoMailer
         }
         public void AppendLink(string sLinkText, string sLinkURL)
         {
-            sLinkText = "<a href=\"" + sLinkURL + "/\" target=\"_blank\">" + sLinkText + "</a>";
+            sLinkText = "<a href=\"" + sLinkURL + "\" target=\"_blank\">" + sLinkText + "</a>";
 
             Append(sLinkText);
         }
