@@ -114,9 +114,12 @@ namespace CalriMex.CoMailer
             // stream afterwards.
             stream.Position = 0;
             byte[] streamBytes = new byte[stream.Length];
-            // A single Read call may return fewer bytes than asked for; any bytes it does not fill
-            // stay zero.
-            stream.Read(streamBytes, 0, streamBytes.Length);
+            // A single Read call may return fewer bytes than asked for, so it reads until the
+            // buffer is full or the stream ends.
+            int offset = 0;
+            int read;
+            while (offset < streamBytes.Length && (read = stream.Read(streamBytes, offset, streamBytes.Length - offset)) > 0)
+                offset += read;
             stream.Close();
             AddFile(streamBytes, FileName);
         }
@@ -141,15 +144,15 @@ namespace CalriMex.CoMailer
         {
             //for valid url
             if (UrlSend.Length > 0 && !UrlSend.StartsWith("&"))
-                UrlSend = "&Send=" + UrlSend;
+                UrlSend = "&Send=" + HttpUtility.UrlEncode(UrlSend);
             if (UrlCancel.Length > 0 && !UrlCancel.StartsWith("&"))
-                UrlCancel = "&Cancel=" + UrlCancel;
+                UrlCancel = "&Cancel=" + HttpUtility.UrlEncode(UrlCancel);
             if (QueryString.Length > 0 && !QueryString.StartsWith("&"))
                 QueryString = "&" + QueryString;
 
             // The order of parameters is fixed: CodeNo, Guid, Send, Cancel, AddressId, then any
             // extra query text.
-            QueryString = "CodeNo=" + Client_id + "&Guid=" + sGuid + UrlSend + UrlCancel + "&AddressId=" + AddressId.ToString() + QueryString;
+            QueryString = "CodeNo=" + HttpUtility.UrlEncode(Client_id) + "&Guid=" + HttpUtility.UrlEncode(sGuid) + UrlSend + UrlCancel + "&AddressId=" + AddressId.ToString() + QueryString;
 
             // false skips the thread abort, so the rest of the page code still runs after the
             // redirect is set.
@@ -160,13 +163,13 @@ namespace CalriMex.CoMailer
         {
             //for valid url
             if (UrlSend.Length > 0 && !UrlSend.StartsWith("&"))
-                UrlSend = "&Send=" + UrlSend;
+                UrlSend = "&Send=" + HttpUtility.UrlEncode(UrlSend);
             if (UrlCancel.Length > 0 && !UrlCancel.StartsWith("&"))
-                UrlCancel = "&Cancel=" + UrlCancel;
+                UrlCancel = "&Cancel=" + HttpUtility.UrlEncode(UrlCancel);
             if (QueryString.Length > 0 && !QueryString.StartsWith("&"))
                 QueryString = "&" + QueryString;
 
-            QueryString = "CodeNo=" + Client_id + "&Guid=" + sGuid + UrlSend + UrlCancel + "&AddressId=" + AddressId.ToString() + QueryString;
+            QueryString = "CodeNo=" + HttpUtility.UrlEncode(Client_id) + "&Guid=" + HttpUtility.UrlEncode(sGuid) + UrlSend + UrlCancel + "&AddressId=" + AddressId.ToString() + QueryString;
 
             // Builds the same address as Redirect, resolved for use in client-side links instead
             // of a server redirect.
