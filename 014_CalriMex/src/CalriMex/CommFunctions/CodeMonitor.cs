@@ -32,7 +32,11 @@ namespace CalriMex.CommFunctions
                     // The entry slides with the session timeout, so a reservation left by an
                     // abandoned session lapses about when that session would.
                     TimeSpan sessTimeout = new TimeSpan(0, HttpContext.Current.Session.Timeout, 0);
-                    HttpContext.Current.Cache.Add(UsSwCodeKey, userId, null, System.DateTime.MaxValue, sessTimeout, System.Web.Caching.CacheItemPriority.NotRemovable, null);
+                    string prior = (string)HttpContext.Current.Cache.Add(UsSwCodeKey, userId, null, System.DateTime.MaxValue, sessTimeout, System.Web.Caching.CacheItemPriority.NotRemovable, null);
+                    if (!string.IsNullOrEmpty(prior))
+                    {
+                        return false;
+                    }
                     // Only the last reserved key is kept in the session; reserving a second code
                     // overwrites it, and RemoveCode() then frees only that one.
                     HttpContext.Current.Session["UsSwCodeKey"] = UsSwCodeKey;
