@@ -209,7 +209,7 @@ namespace  CalriMex.CommFunctions
             string sData = "";
             sData += getValue(iIndex, sF1).ToString();
             // F2 is skipped when its value equals F1, so a repeated field prints once.
-            if (!getValue(iIndex, sF1).ToString().Equals(getValue(iIndex, sF2).ToString()))
+            if (!sF2.Equals("") && !getValue(iIndex, sF1).ToString().Equals(getValue(iIndex, sF2).ToString()))
             {
                 // bAddNew reflects the previous getValue call, so a carriage return goes before a
                 // field only when the field just read was non-empty. When F1 equals F2, F2 is not
