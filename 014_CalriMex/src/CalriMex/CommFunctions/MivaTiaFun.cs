@@ -68,7 +68,7 @@ namespace CalriMex.CommFunctions
         }
         /// <summary>
         /// Quarterly due dates keyed by the first year of AssYear. For "2024-25": 1 gives
-        /// 31-Jul-2023, 2 gives 31-Oct-2023, 3 gives 31-Jan-2023, and 4 gives 30-Apr-2024. Any
+        /// 31-Jul-2023, 2 gives 31-Oct-2023, 3 gives 31-Jan-2024, and 4 gives 30-Apr-2024. Any
         /// other period returns an empty string.
         /// </summary>
         public string GetTDSDueDate(string AssYear, int Period)
@@ -83,7 +83,7 @@ namespace CalriMex.CommFunctions
                     DueDate = "31-Oct-" + (Convert.ToInt32(AssYear.Substring(0, 4)) - 1).ToString();
                     break;
                 case 3:
-                    DueDate = "31-Jan-" + (Convert.ToInt32(AssYear.Substring(0, 4)) - 1).ToString();
+                    DueDate = "31-Jan-" + AssYear.Substring(0, 4);
                     break;
                 case 4:
                     DueDate = "30-Apr-" + AssYear.Substring(0, 4);
@@ -156,8 +156,8 @@ namespace CalriMex.CommFunctions
             Database Db = new Function.Function().GetDatabaseConnection(14);
             DbCommand Cmd = Db.GetStoredProcCommand("usp_tsk_Task");
             Db.AddInParameter(Cmd, "@QryTyp", DbType.Int16, 12);
-            // TaskID is sent as Int16, so IDs above 32767 fail when the parameter is converted.
-            Db.AddInParameter(Cmd, "@TaskID", DbType.Int16, TaskID);
+            // TaskID is sent as Int32.
+            Db.AddInParameter(Cmd, "@TaskID", DbType.Int32, TaskID);
             string TargetDate = Convert.ToString(PrideDorDb.ExecuteScalar(Db, Cmd));
             // A null or DBNull result becomes an empty string and is returned as is. Any other
             // value is reformatted, for example to 05-Mar-2024.
