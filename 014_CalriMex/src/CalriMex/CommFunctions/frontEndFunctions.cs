@@ -248,8 +248,8 @@ namespace CalriMex.CommFunctions
 
             aa = getInWord(Convert.ToInt64(Scr[0]));
 
-            if (Scr.Length > 1)
-                bb = getInWord(Convert.ToInt64(Scr[1]));
+            if (Scr.Length > 1 && Convert.ToInt64(Scr[1]) != 0)
+                bb = getInWord(Convert.ToInt64(Scr[1].PadRight(2, '0')));
 
             if (!bb.Equals(""))
             {
@@ -489,7 +489,7 @@ namespace CalriMex.CommFunctions
             }
             catch (Exception e)
             {
-
+                throw;
             }
         }
         public bool setCheckListValue(CheckBoxList chkList, string strValue)
