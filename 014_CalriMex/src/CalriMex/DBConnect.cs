@@ -42,19 +42,24 @@ namespace CalriMex
 
 
 
+        private static readonly object initLock = new object();
+
         private static void Init()
         {
             try
             {
-                if (sServerName == "")
+                lock (initLock)
                 {
-                    sDbName = GetDbName();
-                    intSec = Convert.ToBoolean(WebConfigurationManager.AppSettings["IntegratedSecurity"]);
-                    sServerName = WebConfigurationManager.AppSettings["DBServer"].ToString();
-                    if (!intSec)
+                    if (sServerName == "")
                     {
-                        sUserName = WebConfigurationManager.AppSettings["UID"].ToString();
-                        sPassword = WebConfigurationManager.AppSettings["Belvanex"].ToString();
+                        sDbName = GetDbName();
+                        intSec = Convert.ToBoolean(WebConfigurationManager.AppSettings["IntegratedSecurity"]);
+                        sServerName = WebConfigurationManager.AppSettings["DBServer"].ToString();
+                        if (!intSec)
+                        {
+                            sUserName = WebConfigurationManager.AppSettings["UID"].ToString();
+                            sPassword = WebConfigurationManager.AppSettings["Belvanex"].ToString();
+                        }
                     }
                 }
             }
@@ -109,8 +114,8 @@ namespace CalriMex
 
 
 
-                haveStr += "SQLVersion:" + SQLServerVersion.ToString() + hDelim;
-                errParams.Add("SQLVersion", SQLServerVersion.ToString());
+                haveStr += "SQLVersion:" + (SQLServerVersion ?? "") + hDelim;
+                errParams.Add("SQLVersion", SQLServerVersion ?? "");
 
 
                 string sFVer = "FXV:" + hDelim;
@@ -118,10 +123,9 @@ namespace CalriMex
 
                 try
                 {
-                    if (Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\") != null)
+                    using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\"))
                     {
-                        Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\");
-                        if (key.GetValue("Version") != null)
+                        if (key != null && key.GetValue("Version") != null)
                         {
                             sFVer = key.GetValue("Version").ToString();
                         }
@@ -181,7 +185,7 @@ namespace CalriMex
                     {
                         cmsWebPath = "http://203.0.113.37/CMS/webservice.asmx/";
                     }
-                    String cmsResponse = CoSettings.sendWebServiceRequest(cmsWebPath, WSMethod1, "UserId~ProblemId~Description~ErrorDate~UserComment~ErrEvent", CMSSettings.CmsUserId, 777, jsonErrParams, DateTime.Now, DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss"), "WinInfo");
+                    String cmsResponse = CoSettings.sendWebServiceRequest(cmsWebPath, WSMethod1, "UserId~ProblemId~Description~ErrorDate~UserComment~ErrEvent", CMSSettings.CmsUserId, 777, jsonErrParams, DateTime.Now, DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss"), "WinInfo");
 
                     if (!cmsResponse.StartsWith("03"))
                     {
@@ -228,7 +232,7 @@ namespace CalriMex
                 }
 
                 haveStr += Environment.MachineName + "$";
-                haveStr += "SQLVersion:" + SQLServerVersion.ToString() + hDelim;
+                haveStr += "SQLVersion:" + (SQLServerVersion ?? "") + hDelim;
                 haveStr += "ServicePack:" + Environment.OSVersion.ServicePack + hDelim;
                 haveStr += "Version:" + Environment.OSVersion.Version.ToString() + hDelim;
                 string sFVer, sFrele;
@@ -238,14 +242,13 @@ namespace CalriMex
 
                 try
                 {
-                    if (Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\") != null)
+                    using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\"))
                     {
-                        Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\");
-                        if (key.GetValue("Version") != null)
+                        if (key != null && key.GetValue("Version") != null)
                         {
                             sFVer = "FXV:" + key.GetValue("Version").ToString() + hDelim;
                         }
-                        if (key.GetValue("Release") != null)
+                        if (key != null && key.GetValue("Release") != null)
                         {
                             sFrele = "FXR:" + key.GetValue("Release").ToString() + hDelim;
                         }
@@ -323,10 +326,9 @@ namespace CalriMex
             }
             try
             {
-                if (Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\") != null)
+                using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\"))
                 {
-                    Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\");
-                    if (key.GetValue("Version") != null)
+                    if (key != null && key.GetValue("Version") != null)
                     {
                         sRes = key.GetValue("Version").ToString();
                         HttpContext.Current.Application["FVR"] = sRes;
@@ -362,9 +364,11 @@ namespace CalriMex
             {
                 String sURLToCheck = sUrl;
 
-                WebClient webclnt = new WebClient();
-                string result = webclnt.DownloadString(sURLToCheck);
-                return result;
+                using (WebClient webclnt = new WebClient())
+                {
+                    string result = webclnt.DownloadString(sURLToCheck);
+                    return result;
+                }
             }
 
             catch (Exception webex)
@@ -588,6 +592,7 @@ namespace CalriMex
                             }
                             catch
                             {
+                                throw;
                             }
                             sRes = sr == "" ? 0 : int.Parse(sr);
                             break;
