@@ -1354,7 +1354,15 @@ namespace CalriMex.Function
             // settings are needed before Send.
             sc.EnableSsl = true;
 
-            sc.Send(Email);
+            try
+            {
+                sc.Send(Email);
+            }
+            finally
+            {
+                sc.Dispose();
+                Email.Dispose();
+            }
         }
 
         public DataSet ReturnDistrictList(int StateId)
