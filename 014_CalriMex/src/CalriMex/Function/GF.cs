@@ -859,6 +859,7 @@ namespace CalriMex.Function
                 // The logging block is repeated in each Exe* method. In text mode the log gets an
                 // empty parameter list, with one "" value.
                 SpName = CmdTax.CommandText;
+                pareMeter = "";
                 if (CmdTax.CommandType == CommandType.StoredProcedure)
                 {
                     int ip = 0;
@@ -933,6 +934,7 @@ namespace CalriMex.Function
             try
             {
                 SpName = CmdTax.CommandText;
+                pareMeter = "";
                 if (CmdTax.CommandType == CommandType.StoredProcedure)
                 {
                     int ip = 0;
@@ -1009,6 +1011,7 @@ namespace CalriMex.Function
                 Watch1.Start();
 
                 SpName = CmdTax.CommandText;
+                pareMeter = "";
                 if (CmdTax.CommandType == CommandType.StoredProcedure)
                 {
                     int ip = 0;
@@ -1130,6 +1133,7 @@ namespace CalriMex.Function
             try
             {
                 SpName = CmdTax.CommandText;
+                pareMeter = "";
                 if (CmdTax.CommandType == CommandType.StoredProcedure)
                 {
                     int ip = 0;
@@ -1202,6 +1206,7 @@ namespace CalriMex.Function
             try
             {
                 SpName = CmdTax.CommandText;
+                pareMeter = "";
                 if (CmdTax.CommandType == CommandType.StoredProcedure)
                 {
                     int ip = 0;
