@@ -211,7 +211,7 @@ namespace CalriMex
                             }
                             // Replace already changes every occurrence, so the repeated calls
                             // below have no further effect.
-                            subject = subject.Replace("\r\n", "<br>");
+                            subject = subject.Replace("\r\n", " ");
                             subject = subject.Replace("\r\n", "<br>");
                             subject = subject.Replace("\r\n", "<br>");
 
@@ -592,14 +592,14 @@ namespace CalriMex
         }
 
         /// <summary>
-        /// Logging failures are swallowed so they never abort a send. No newline is added, which is
-        /// why blank WriteLog calls give no line breaks.
+        /// Logging failures are swallowed so they never abort a send. Each entry ends with a
+        /// newline, so blank WriteLog calls give empty separator lines.
         /// </summary>
         private void WriteLog(String sValue)
         {
             try
             {
-                File.AppendAllText(LogFilePath, sValue);
+                File.AppendAllText(LogFilePath, sValue + Environment.NewLine);
             }
             catch (Exception)
             {
