@@ -189,9 +189,11 @@ namespace CalriMex
             Boolean bUseHttps = UseHttps;
             string sReqURL = "";
             int iAttempts = 0;
+            string strBaseURL = strURL;
             while (true)
             {
                 iAttempts++; //retry only 5 times (max loginCMS at a time : 5 ).
+                strURL = strBaseURL;
 
                 if (GstToken == "")
                 {
@@ -272,6 +274,10 @@ namespace CalriMex
             {
                 sData = "error:Error in GSTN Application";
             }
+            else if (sData == "REQTOKEN" || sData == "LOGINCMS")
+            {
+                sData = "error:Verify Again";
+            }
             else
             {
                 gstindetail gState = new gstindetail();
@@ -279,6 +285,8 @@ namespace CalriMex
                 {
                     gstindetailIRIS gStateI = (gstindetailIRIS)JsonConvert.DeserializeObject(sData, typeof(gstindetailIRIS));
                     gState = GSTINDetails.gstindetail.parseFromIRIS(gStateI);
+                    if (gState == null)
+                        return "error:Verify Again";
                     sData = JsonConvert.SerializeObject(gState);
                 }
                 else
@@ -296,7 +304,7 @@ namespace CalriMex
                     }
 
                     //convert Date from YYYY-MM-DD to dd/MM/yyyy if date is in YYYY-mm-DD
-                    if (gState.rgdt.Contains("-"))
+                    if (gState.rgdt != null && gState.rgdt.Contains("-"))
                     {
                         string[] arDate = gState.rgdt.Split('-');
                         if (arDate[0].Length == 4 && arDate.Length == 3)
@@ -431,7 +439,7 @@ namespace CalriMex
 
                 }catch(Exception ex)
                 {
-
+                    return null;
                 }
                 return gstInfo;
             }
@@ -503,6 +511,7 @@ namespace CalriMex
         {
             string sData = "";
             responseModified = false;
+            isDataIRIS = false;
             try
             {
                 try
@@ -517,16 +526,19 @@ namespace CalriMex
                 var webRequest = (HttpWebRequest)WebRequest.Create(sUrl);
                 webRequest.Method = "GET";
                 webRequest.Timeout = 105000;// default timeout for CMS is 110 secs
-                var webResponse = (HttpWebResponse)webRequest.GetResponse();
-                sData = new StreamReader(webResponse.GetResponseStream()).ReadToEnd();
-                if (!string.IsNullOrEmpty(webResponse.Headers["Encrypted"]) && webResponse.Headers["Encrypted"].Equals("1"))
+                using (var webResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (var reader = new StreamReader(webResponse.GetResponseStream()))
                 {
-                    sData = Decrypt(sData, GstToken, GSTSault);
-                }
-                //gsp headers if data is from IRIS
-                if (!string.IsNullOrEmpty(webResponse.Headers["GSP"]) && webResponse.Headers["GSP"].Equals("I"))
-                {
-                    isDataIRIS = true; 
+                    sData = reader.ReadToEnd();
+                    if (!string.IsNullOrEmpty(webResponse.Headers["Encrypted"]) && webResponse.Headers["Encrypted"].Equals("1"))
+                    {
+                        sData = Decrypt(sData, GstToken, GSTSault);
+                    }
+                    //gsp headers if data is from IRIS
+                    if (!string.IsNullOrEmpty(webResponse.Headers["GSP"]) && webResponse.Headers["GSP"].Equals("I"))
+                    {
+                        isDataIRIS = true; 
+                    }
                 }
             }
             catch (Exception ex)
