@@ -220,13 +220,14 @@ public class RTFFunctions
                 }//---END IF---
                 else
                 {
-                    // Here an "\LI" token sets the indent and is then also typed as cell text,
-                    // because this branch falls through to TypeTableText.
+                    // Here an "\LI" token sets the indent and moves on to the next argument
+                    // without being typed as cell text.
                     if (strVal.StartsWith("\\LI"))
                     {
                         int indentNo = 0;
                         Int32.TryParse(strVal.Replace("\\LI", ""), out indentNo);
                         mRtf.CellIndent(ref indentNo);
+                        continue;
                     }
                     mRtf.TypeTableText(ref strVal);
                     if (BFlg == true)
