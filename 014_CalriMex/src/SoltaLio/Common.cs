@@ -76,11 +76,13 @@ namespace SoltaLio
                 startInfo.UseShellExecute = false;
                 startInfo.CreateNoWindow = true;
 
-                System.Diagnostics.Process process = new System.Diagnostics.Process() { StartInfo = startInfo };
-                process.Start();
-                // The exit code is not read, so takeown counts as successful whenever the process
-                // could be started.
-                process.WaitForExit();
+                using (System.Diagnostics.Process process = new System.Diagnostics.Process() { StartInfo = startInfo })
+                {
+                    process.Start();
+                    // The exit code is not read, so takeown counts as successful whenever the process
+                    // could be started.
+                    process.WaitForExit();
+                }
                 WriteLog(sLogFile, "Permission Altered via TakeOwn");
             }
             catch (Exception oException)
@@ -196,7 +198,7 @@ namespace SoltaLio
                                                 + "<email>{2}</email>"
                                                 + "<proxy>{3}</proxy>"
                                                 + "<frequency>{4}</frequency>"
-                                                + "</parameters>", user, belvanex, email, proxy, frequency);
+                                                + "</parameters>", System.Security.SecurityElement.Escape(user), belvanex, System.Security.SecurityElement.Escape(email), System.Security.SecurityElement.Escape(proxy), System.Security.SecurityElement.Escape(frequency));
 
 
             // The whole file is rewritten each time. Values from the setup row replace the old
@@ -348,8 +350,8 @@ namespace SoltaLio
                 string webacs = File.ReadAllText(webPath);
                 StringBuilder objStr = new StringBuilder();
                 // Each marker is checked on its own, so the file is rewritten only while something
-                // is missing. Running this again after the patch changes nothing.
-                if (!webacs.Contains("<runtime>") || !webacs.Contains("path=\"/*.xml\"") || !webacs.Contains("path=\"*.log\"") || !webacs.Contains("path=\"*log*.txt\""))
+                // is missing and the section that takes it is present. Running this again after the patch changes nothing.
+                if ((!webacs.Contains("<runtime>") && webacs.Contains("</configSections")) || ((!webacs.Contains("path=\"/*.xml\"") || !webacs.Contains("path=\"*.log\"") || !webacs.Contains("path=\"*log*.txt\"")) && webacs.Contains("</httpHandlers>")))
                 {
                     foreach (string line in webaLines)
                     {
@@ -433,7 +435,10 @@ namespace SoltaLio
                     System.Configuration.Configuration objConfig = System.Web.Configuration.WebConfigurationManager.OpenWebConfiguration("~");
                     // Saving this key also restarts the application. It is written only when the
                     // key is missing or empty.
-                    objConfig.AppSettings.Settings.Add("aspnet:MaxHttpCollectionKeys", "500001");
+                    if (objConfig.AppSettings.Settings["aspnet:MaxHttpCollectionKeys"] != null)
+                        objConfig.AppSettings.Settings["aspnet:MaxHttpCollectionKeys"].Value = "500001";
+                    else
+                        objConfig.AppSettings.Settings.Add("aspnet:MaxHttpCollectionKeys", "500001");
                     objConfig.Save();
                 }
             }
