@@ -29,6 +29,7 @@ namespace SoltaLio
     {
        
         private static Hashtable SofrwareList;
+        private static readonly object SofrwareListLock = new object();
        
         static Ribbon()
         {
@@ -107,9 +108,12 @@ namespace SoltaLio
 
             // Ids 6, 8 and 9 pass this check but have no case in the switch below, so they return
             // null just like unknown ids.
-            SetSofrwareList();
-            if (!SofrwareList.ContainsKey(SWID))
-                return null;
+            lock (SofrwareListLock)
+            {
+                SetSofrwareList();
+                if (!SofrwareList.ContainsKey(SWID))
+                    return null;
+            }
 
             // Any exception thrown while building a tab, such as from a missing session value, a
             // failed query or a short rights string, is swallowed here, and the caller gets null.
@@ -697,7 +701,11 @@ namespace SoltaLio
                     }
                     // In demo mode, once the last listed period value is 2 or more, no further
                     // period is offered. In every other case, the next month may be appended.
-                    if ((HttpContext.Current.Session["IsPayDemo"].ToString() == "demo") && Convert.ToInt32(pay.blocks[indx].BlockItems[1].ComboItems[pay.blocks[indx].BlockItems[1].ComboItems.Count - 1].Value) >= 2)
+                    // With no month periods yet there is no last period, and none is appended.
+                    if (dt.Rows.Count == 0)
+                    {
+                    }
+                    else if ((HttpContext.Current.Session["IsPayDemo"].ToString() == "demo") && Convert.ToInt32(pay.blocks[indx].BlockItems[1].ComboItems[pay.blocks[indx].BlockItems[1].ComboItems.Count - 1].Value) >= 2)
                     {
                     }
                     else
@@ -714,9 +722,9 @@ namespace SoltaLio
                             if (isgovfinyear > 0)
                             {
                                 // The new period id is the last one plus 1, for example 15 becomes
-                                // 16. The year comes from the last row, so after a December row
-                                // the January entry still carries the old year.
-                                pay.blocks[indx].BlockItems[1].ComboItems.Add(new ComboItem(Convert.ToString(Convert.ToInt32(dt.Rows[dt.Rows.Count - 1]["periodid"]) + 1), dt2.ToString("MMMM") + "-" + Convert.ToInt32(dt.Rows[dt.Rows.Count - 1]["year"])));
+                                // 16. The year comes from the last row, and after a December row
+                                // the January entry carries the following year.
+                                pay.blocks[indx].BlockItems[1].ComboItems.Add(new ComboItem(Convert.ToString(Convert.ToInt32(dt.Rows[dt.Rows.Count - 1]["periodid"]) + 1), dt2.ToString("MMMM") + "-" + (Convert.ToInt32(dt.Rows[dt.Rows.Count - 1]["year"]) + (dt2.Month == 1 ? 1 : 0))));
                             }
                             else
                             {
