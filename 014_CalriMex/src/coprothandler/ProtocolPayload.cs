@@ -136,7 +136,7 @@ namespace coprothandler
             var crc32 = new Force.Crc32.Crc32Algorithm();
             string hash = String.Empty;
 
-            using (FileStream fs = File.Open(HttpContext.Current.Server.MapPath("~/" + exePath), FileMode.Open))
+            using (FileStream fs = File.Open(HttpContext.Current.Server.MapPath("~/" + exePath), FileMode.Open, FileAccess.Read, FileShare.Read))
                 foreach (byte b in crc32.ComputeHash(fs)) hash += b.ToString("x2").ToLower();
 
             exeHash = hash;
