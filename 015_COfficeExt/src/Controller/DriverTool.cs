@@ -15,7 +15,7 @@ namespace COfficeExt.Controller
             switch (HandlerCommon.nvc["ActionType"].ToUpper())
             {
                 case "LOAD":
-                    HandlerCommon.Resp.data = System.IO.File.ReadAllText(Path.GetTempPath() + "/DYFileInfo.json");
+                    HandlerCommon.Resp.data = System.IO.File.Exists(Path.GetTempPath() + "/DYFileInfo.json") ? System.IO.File.ReadAllText(Path.GetTempPath() + "/DYFileInfo.json") : "";
                     break;
                 case "TEMPSAVE":
                     string json = "";
