@@ -65,7 +65,7 @@ namespace COfficeExt.Function
         }
         public void UnZipV2(string ZipPath, string ExtractPath, string FileName)
         {
-            var fz = new ZipFile(ZipPath);
+            using (var fz = new ZipFile(ZipPath))
             if (fz.TestArchive(true) && fz.FindEntry(FileName, true) != -1)
             {
                 using (FileStream fs = File.Open(ExtractPath, FileMode.Create))
