@@ -136,11 +136,11 @@ namespace COfficeExt.Repository
 		                                ) AS z
                                     order by codeno";
                 // Without permission 11/1, passwords are masked in the SQL itself, so real values
-                // never reach the DataTable. The Replace calls depend on the exact text "b.belvanex"
+                // never reach the DataTable. The Replace calls depend on the exact text ", b.belvanex"
                 // and "'' AS newpwd" in the query, and the case of that text must match.
                 if (!CalriMex.UserPermission.GetSw(11, 1)) 
                 {
-                    qry = qry.Replace("b.belvanex", "'********' as belvanex");
+                    qry = qry.Replace(", b.belvanex", ", '********' as belvanex");
                     qry = qry.Replace("'' AS newpwd", "'********' as newpwd");
                 }
 
