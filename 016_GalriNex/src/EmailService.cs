@@ -213,13 +213,15 @@ namespace GalriNex
             {
                 DateTime dt = DateTime.Now;
                 bool bDataThreadStartFlag = false;
-                foreach (DataRow dr in tblDt.Rows)
+                foreach (DataRow dr in tblDt.Select())
                 {
-                    // Due means the scheduled hour and minute match now on a 12-hour clock,
-                    // ignoring the date, so a row whose minute passes while another account is
-                    // still processing waits until that clock minute comes round again. For
-                    // example, 02:15 matches at both 2:15 AM and 2:15 PM.
-                    if (Convert.ToDateTime(dr["nextSyncTime"]).ToString("hh:mm") == dt.ToString("hh:mm") && dr["cStatus"].ToString() == "1")
+                    if (dr.RowState == DataRowState.Detached)
+                    {
+                        continue;
+                    }
+                    // Due means the scheduled time is at or before now, so a row whose time
+                    // passes while another account is still processing runs on a later check.
+                    if (Convert.ToDateTime(dr["nextSyncTime"]) <= dt && dr["cStatus"].ToString() == "1")
                     {
                         WriteLog("Thread Run For " + dr["emailAutoId"].ToString());
                         // Status 2 marks the row as in progress so later checks skip it until
