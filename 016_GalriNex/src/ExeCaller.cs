@@ -67,10 +67,9 @@ namespace GalriNex
             DateTime dtNow = DateTime.Now;
             foreach (DataRow r in oD.Rows)
             {
-                // A row is queued only in the clock minute of nextSyncTime, and only while idle
-                // and unqueued. With ticks every 30 s, the second tick in that minute does not
-                // queue it again.
-                if (Convert.ToDateTime(r["nextSyncTime"]).ToString("hh:mm") == dtNow.ToString("hh:mm") && r["cStatus"].ToString()=="1" && r["RunExeID"].ToString()=="0")
+                // A row is queued once nextSyncTime has come, and only while idle and unqueued.
+                // Once queued, a later tick does not queue it again.
+                if (Convert.ToDateTime(r["nextSyncTime"]) <= dtNow && r["cStatus"].ToString()=="1" && r["RunExeID"].ToString()=="0")
                 {
                     WriteLog("Process Add For " + r["emailAutoId"].ToString());
                     int iMaxId = 0;
@@ -114,6 +113,7 @@ namespace GalriNex
                     r["cStatus"] = 2;
                     r["ProcessId"] = p.Id;
                     WriteLog("Process Run For " + r["emailAutoId"].ToString() + " ID" + p.Id.ToString());
+                    p.Dispose();
                 }
                 iRunning++;
             }
