@@ -100,6 +100,7 @@ namespace GalriNex
 
         private void listView1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (listView1.SelectedItems.Count == 0) return;
             string a = File.ReadAllText(listView1.SelectedItems[0].Text);
 
             SharpMessage Cre = new SharpMessage(a);
