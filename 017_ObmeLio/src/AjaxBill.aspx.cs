@@ -680,7 +680,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                     String[] arr = Directory.GetFiles(SetFol, "*.*");
                     for (m = 0; m < arr.Length; m++)
                     {
-                        if (arr[m].ToString().Trim() != "Thumbs.db")
+                        if (Path.GetFileName(arr[m].ToString()).Trim() != "Thumbs.db")
                             File.Delete(arr[m].ToString());
                     }
                     String[] arr1 = Directory.GetDirectories(SetFol, "*.*");
@@ -1126,7 +1126,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 abms.Bill_Id = Convert.ToInt32(nvc["HddnField"].ToString());
                 abms.Company_Id = Convert.ToInt32(Session["company_id"]);
                 abms.CodeNo = nvc["HdnCodeNo"].ToString();
-                abms.Name_Id = (Int32)Convert.ToInt16(Session["BillNameId"]);
+                abms.Name_Id = Convert.ToInt32(Session["BillNameId"]);
                 bool isForGstApplicableBill = true;
                 if (Convert.ToDateTime(nvc["TxtBillDate"].ToString()) < Convert.ToDateTime("01-jul-2017"))
                     isForGstApplicableBill = false;
@@ -1391,7 +1391,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                     else
                         objBillTran.Amount = 0;
                     if (objBillTran.Particular == "" && objBillTran.Amount == 0)
-                        break;
+                        continue;
                     if (Int32.TryParse(dv[i]["BillTran_id"].ToString(), out Bill_Tran_Id))
                         objBillTran.BillTran_Id = Bill_Tran_Id;
                     else
