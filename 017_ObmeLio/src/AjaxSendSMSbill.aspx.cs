@@ -69,11 +69,11 @@ public partial class Bill_AjaxSendSMSbill : System.Web.UI.Page
 
         int nBulkCount = 1;
         
-        if (nBalanceCount < nBulkCount)
+        if (!RTV.Equals("E02") && nBalanceCount < nBulkCount)
         {
             RTV = "E01";
         }
-        else
+        else if (!RTV.Equals("E02"))
         {
             String smsid = objInfo.SendSMS(xUserId, xPassword, true, xMobileNo, xMessage, 1);
             if (smsid.Equals("insufficient credit"))
