@@ -3012,7 +3012,7 @@ public partial class Bill_AjaxReport : System.Web.UI.Page
         if (errmsg != "")
         {
 
-            if (errmsg.IndexOf(trgmsg) > 0 || errmsg.IndexOf(trgmsg2) > 0)
+            if (errmsg.IndexOf(trgmsg) >= 0 || errmsg.IndexOf(trgmsg2) >= 0)
                 mailerror = true;
 
 
@@ -3043,7 +3043,7 @@ public partial class Bill_AjaxReport : System.Web.UI.Page
 
         string filename = "Bill_list.pdf";
 
-        objM.AddAttachment(ms, filename, "text/pdf");
+        objM.AddAttachment(ms, filename, "application/pdf");
 
         try
         {
@@ -3053,11 +3053,13 @@ public partial class Bill_AjaxReport : System.Web.UI.Page
             bok = objM.SendMail();
 
             Session["sMailSendingErr"] = objM.sMailSendingErr;
+            MailErrormsg = Convert.ToString(objM.sMailSendingErr);
         }
         catch (Exception ex)
         {
             Comm.WriteLog("Error(R) in Sending Mail : " + sEmail);
             Comm.WriteLog("Error(R) is : " + ex.Message + ex.StackTrace);
+            MailErrormsg = ex.Message;
 
             bok = false;
         }
