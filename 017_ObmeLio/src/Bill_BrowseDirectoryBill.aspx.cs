@@ -61,7 +61,7 @@ public partial class Bill_BrowseDirectoryBill : System.Web.UI.Page
     {
         try
         {
-            if (lstDirs.SelectedIndex != -1)
+            if (lstDirs.SelectedIndex > 0)
             {
                 string dir = Path.Combine(lblCurrentDir.Text, lstDirs.SelectedItem.Text);
                 lblCurrentDir.Text = dir;
@@ -79,16 +79,19 @@ public partial class Bill_BrowseDirectoryBill : System.Web.UI.Page
         try
         {
             DirectoryInfo root = new DirectoryInfo(dir);
+            DirectoryInfo[] subDirs = root.GetDirectories();
             lstDirs.Items.Clear();
-            foreach (DirectoryInfo d in root.GetDirectories())
+            foreach (DirectoryInfo d in subDirs)
             {
                 lstDirs.Items.Add(d.Name);
             }
             lstDirs.Items.Insert(0, new ListItem("[...]", "[...]"));
+            ViewState["LastDir"] = dir;
         }
         catch (Exception ex)
         {
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"Error occured in : '' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + ex.Message + "\");", true);
+            if (ViewState["LastDir"] != null) lblCurrentDir.Text = ViewState["LastDir"].ToString();
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"Error occured in : '' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + ex.Message.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", " ").Replace("\n", " ") + "\");", true);
             ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('Drive is ReadOnly'); </script>");
         }
     }
