@@ -29,8 +29,11 @@ public partial class Bill_DrCrFormat : System.Web.UI.Page
 
     private void FillGrid()
     {
-        GridView1.DataSource = GetDataForGrid();
-        GridView1.DataBind();
+        using (IDataReader dr = GetDataForGrid())
+        {
+            GridView1.DataSource = dr;
+            GridView1.DataBind();
+        }
     }
 
     public IDataReader GetDataForGrid()
@@ -122,12 +125,14 @@ public partial class Bill_DrCrFormat : System.Web.UI.Page
         str = Hddnselect.Value.ToString();
         arr = str.Split('~');
 
-        if (arr.Length > 0)
+        if (arr.Length > 1)
         {
             Session["DLFORMID"] = arr[0];
             Session["isDefaultTemp"] = arr[1];
             formid = Convert.ToInt16(arr[0]);
         }
+        else
+            return;
 
         Function objfun = new Function();
         Database db = objfun.GetDatabaseConnection(0, 0);
