@@ -61,6 +61,8 @@ public partial class Bill_FrmBillv2 : System.Web.UI.Page
 
         Billing.clsComman clscom = new Billing.clsComman();
         string AttachmentPath = "";
+        if (!IsPostBack && Request.QueryString["Cid"] != null)
+            Session["Company_id"] = Request.QueryString["Cid"].ToString();
         try
         {
             AttachmentPath = Server.MapPath("~/Bill/formats/" + ("compubill_" + Session["Company_id"].ToString() + "_" + get_REMOTE_ADDR()));
@@ -77,13 +79,6 @@ public partial class Bill_FrmBillv2 : System.Web.UI.Page
         dcm = new CalriMex.CommFunctions.dataConnSQL(0, 0);
         if (Session["Bill_Id"] == null)
             Session["Bill_Id"] = -1;
-        if (!IsPostBack)
-        {
-            if (Request.QueryString["Cid"] != null)
-            {
-                Session["Company_id"] = Request.QueryString["Cid"].ToString();
-            }
-        }
         BillCompany BillComp = new BillCompany(Convert.ToInt32(Session["Company_id"]), "GETDETAILS");
         if (isReimBill)
         {
