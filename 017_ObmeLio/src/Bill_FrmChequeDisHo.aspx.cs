@@ -269,6 +269,7 @@ public partial class Bill_FrmChequeDisHo : System.Web.UI.Page
             DrpDwnBSR.SelectedValue = "";
             DrpDwnBranchNm.Items.Clear();
         }
+        dr.Close();
 
         TxtAdAmt.Text = (objReceipt.AdAmt > 0) ? objReceipt.AdAmt.ToString() : "";
         TxtAdDis.Text = (objReceipt.AdDis > 0) ? objReceipt.AdDis.ToString() : "";
@@ -298,7 +299,7 @@ public partial class Bill_FrmChequeDisHo : System.Web.UI.Page
 
         if (strClientCode == "")
         {
-            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
+            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')", true);
             TxtAddress.Text = "";
             TxtPartyName.Text = "";
             blankGridOutstandingBill();
@@ -377,6 +378,7 @@ public partial class Bill_FrmChequeDisHo : System.Web.UI.Page
                             FillBranch();
                             DrpDwnBranchNm.SelectedValue = objRM.Bank_id.ToString();
                         }
+                        dr.Close();
                     }
                     else
                     {
@@ -411,6 +413,7 @@ public partial class Bill_FrmChequeDisHo : System.Web.UI.Page
         {
             DrpDwnBranchNm.Items.Add(new ListItem(dr["BankBranch"].ToString(), dr["bankid"].ToString()));
         }
+        dr.Close();
     }
 
     private void FillBank()
@@ -421,6 +424,7 @@ public partial class Bill_FrmChequeDisHo : System.Web.UI.Page
         {
             DrpDwnBSR.Items.Add(new ListItem(dr["bank"].ToString().Trim().ToUpper(), dr["bank"].ToString().Trim().ToUpper()));
         }
+        dr.Close();
     }
 
     private void EnableDisableAll(bool flag)
