@@ -55,8 +55,8 @@ public partial class Bill_FrmDLSaveByFormat : System.Web.UI.Page
             TxtLetterName = sName;
             if (rtfText.Length > 0)
             {
-                FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-                TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+                FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+                TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
                 DataSet ds = dcn.FillDataset("uspBillFormat", "@QryType~@DocName~@DocId~@bDocFile", "INSERT", TxtLetterName, TempletId, data);
                 Session["DLEditFormId"] = ds.Tables[0].Rows[0][0].ToString();
             }
