@@ -64,8 +64,8 @@ public partial class Bill_FrmDLSaveBydrcrFormat : System.Web.UI.Page
 
             if (rtfText.Length > 0)
             {
-                FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-                TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+                FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+                TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
 
                 //Insert
                 DataSet ds = dcn.FillDataset("uspBillFormat", "@QryType~@DocName~@DocId~@bDocFile~@formtype", "INSERT", TxtLetterName, TempletId, bytes, 2);
