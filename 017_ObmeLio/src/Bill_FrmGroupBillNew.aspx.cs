@@ -109,8 +109,8 @@ public partial class Bill_FrmGroupBillNew : System.Web.UI.Page
             Lst.DataBind();
             LstScode.DataSource = TblscodeList;
             LstScode.DataBind();
-            if (DDLstAssYear.SelectedValue == "")
-                DDLstAssYear.Text = Convert.ToString(Session["Accounting_Year"]);
+            if (DDLstAssYear.SelectedValue == "" || DDLstAssYear.SelectedValue == "0")
+                DDLstAssYear.SelectedIndex = DDLstAssYear.Items.IndexOf(DDLstAssYear.Items.FindByText(Convert.ToString(Session["Accounting_Year"])));
             DDLstNoofCopies.SelectedValue = Objcompany.NoofCopies_Print.ToString();
         }
     }
