@@ -52,10 +52,11 @@ public partial class Bill_Mailoutstanding : System.Web.UI.Page
     }
     private void FillTemplate()
     {
-        IDataReader reader = GetTemplate(0);
-
-        ddltemplete.DataSource = reader;
-        ddltemplete.DataBind();
+        using (IDataReader reader = GetTemplate(0))
+        {
+            ddltemplete.DataSource = reader;
+            ddltemplete.DataBind();
+        }
     }
     private IDataReader GetTemplate(int flag)
     {
