@@ -49,7 +49,7 @@ public partial class Bill_Password2 : System.Web.UI.Page
             }
             else if (Request.QueryString["T"].ToString() == "G")
 			{
-				if (ShowCompany.Belvanex2 != "")
+				if (!String.IsNullOrEmpty(ShowCompany.Belvanex2))
                 {
                     LblBelvanexHint.Text = ShowCompany.BelvanexHint2;
                     TxtBelvanexHint.Style.Add(HtmlTextWriterStyle.Display, "none");
