@@ -93,11 +93,14 @@ public partial class Bill_Signer_PDFSigner : System.Web.UI.Page
             strObjectHTML.AppendFormat("<param name=\"{0}\" value=\"{1}\" />{2}", "callBackFunction", "callBack2", Environment.NewLine);
 
         strObjectHTML.AppendFormat("<param name=\"{0}\" value=\"{1}\" />{2}", "soft", "bill", Environment.NewLine);
-        // The embed form carries only callBack or callBack2. Browsers that use it never get the
-        // receipt, debit/credit or gbill callbacks.
+        // The embed form selects the same callback as the object form above.
         strObjectHTML.AppendFormat("<embed type=\"{0}\" archive=\"{1}\" code=\"{2}\" soft=\"{3}\" {4}", "application/x-java-applet", "../../Master/JPdfSigner.jar?" + hex, "pdfsigner.PDFSigner", "bill", Environment.NewLine);
         if (srch.IndexOf("~") == -1)
-            strObjectHTML.AppendFormat("width=\"500\" height=\"400\" scriptable=\"true\" configFileUrl=\"{0}\" callBackFunction=\"callBack\">{1}", urlAttr, Environment.NewLine);
+        {
+            string mf = Session["Mailfrom"] == null ? "" : Session["Mailfrom"].ToString();
+            string cb = mf == "receipt" ? "callBackR" : mf == "debitcredit" ? "callBackdrcr" : mf == "gbill" ? "callBackG" : "callBack";
+            strObjectHTML.AppendFormat("width=\"500\" height=\"400\" scriptable=\"true\" configFileUrl=\"{0}\" callBackFunction=\"{1}\">{2}", urlAttr, cb, Environment.NewLine);
+        }
         else
             strObjectHTML.AppendFormat("width=\"500\" height=\"400\" scriptable=\"true\" configFileUrl=\"{0}\" callBackFunction=\"callBack2\">{1}", urlAttr, Environment.NewLine);
 
