@@ -373,11 +373,11 @@ public class Bill_excelFile : System.Web.UI.Page
 
         BillCompany bc = new BillCompany(Convert.ToInt32(Session["Company_id"]), "GETDETAILS");
 
-        // The last segment of the client address, split on dots and colons, names the folder, so
-        // IPv4 and IPv6 clients both yield a non-empty suffix; two users sharing that segment and
-        // company share a folder.
+        // The last segment of the client address, split on dots and colons, together with the
+        // session id names the folder, so IPv4 and IPv6 clients both yield a non-empty suffix and
+        // each session has its own folder.
         string[] mremote = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"].ToString().Split('.', ':');
-        string sFolder = HttpContext.Current.Server.MapPath("~/Bill/formats/ixririo_" + HttpContext.Current.Session["Company_id"].ToString() + "_" + mremote[mremote.Length - 1]);
+        string sFolder = HttpContext.Current.Server.MapPath("~/Bill/formats/ixririo_" + HttpContext.Current.Session["Company_id"].ToString() + "_" + mremote[mremote.Length - 1] + "_" + HttpContext.Current.Session.SessionID);
 
         if (!Directory.Exists(sFolder))
             Directory.CreateDirectory(sFolder);
@@ -501,8 +501,8 @@ public class Bill_excelFile : System.Web.UI.Page
                     {
                         // A tax is recomputed for the line only when the bill has both a non-zero
                         // rate and a non-zero amount of that tax. Example: line 2000, IGST rate 18
-                        // gives 360.00. Convert.ToDecimal throws on a blank rate or amount.
-                        if (mamount.Trim() != "" && Convert.ToDecimal(IGST_RATE) != 0 && Convert.ToDecimal(dt_bills.Rows[hoj]["IGST_Amount"].ToString()) != 0)
+                        // gives 360.00. Convert.ToDecimal throws on a blank CGST or SGST rate or amount.
+                        if (mamount.Trim() != "" && IGST_RATE.Trim() != "" && dt_bills.Rows[hoj]["IGST_Amount"].ToString().Trim() != "" && Convert.ToDecimal(IGST_RATE) != 0 && Convert.ToDecimal(dt_bills.Rows[hoj]["IGST_Amount"].ToString()) != 0)
                         {
                             taxamt = Convert.ToDecimal(mamount) * (Convert.ToDecimal(IGST_RATE) / 100);
                             IGST_AMT = taxamt.ToString("####0.00");
@@ -647,7 +647,7 @@ public class Bill_excelFile : System.Web.UI.Page
                     Qty = Unit = "";
 
                     IGST_RATE = dt_bills.Rows[hoj]["IGST_Rate"].ToString();
-                    if (mamount.Trim() != "" && Convert.ToDecimal(IGST_RATE) != 0 && Convert.ToDecimal(dt_bills.Rows[hoj]["IGST_Amount"].ToString()) != 0)
+                    if (mamount.Trim() != "" && IGST_RATE.Trim() != "" && dt_bills.Rows[hoj]["IGST_Amount"].ToString().Trim() != "" && Convert.ToDecimal(IGST_RATE) != 0 && Convert.ToDecimal(dt_bills.Rows[hoj]["IGST_Amount"].ToString()) != 0)
                     {
                         taxamt = Convert.ToDecimal(mamount) * (Convert.ToDecimal(IGST_RATE) / 100);
                         IGST_AMT = taxamt.ToString("####0.00");
@@ -1144,7 +1144,8 @@ public class Bill_excelFile : System.Web.UI.Page
     }
 
     /// <summary>
-    /// B2C other: unregistered invoices with grand total up to 250000, both intra- and inter-state.
+    /// B2C other: unregistered intra-state invoices of any value and inter-state invoices with grand
+    /// total up to 250000.
     /// </summary>
     private void ShowExcel_B2COTHER()
     {
@@ -1207,7 +1208,7 @@ public class Bill_excelFile : System.Web.UI.Page
             DataRow[] dRow;
             // The 250000 boundary pairs with ShowExcel_B2CLARGE's strict greater-than, so each
             // unregistered inter-state invoice falls in exactly one of the two sheets.
-            dRow = ds.Tables[0].Select("isnull(gstin,'') = '' and grand_total <= 250000", "bill_date");
+            dRow = ds.Tables[0].Select("isnull(gstin,'') = '' and (grand_total <= 250000 or isnull(igst_amount,0) <= 0)", "bill_date");
 
             String y = "";
             for (int rpt_i = 0; rpt_i < dRow.Length; rpt_i++)
@@ -1255,7 +1256,7 @@ public class Bill_excelFile : System.Web.UI.Page
 
     /// <summary>
     /// B2C large: unregistered invoices above 250000 that carry IGST; intra-state invoices above
-    /// the limit go to neither B2C sheet.
+    /// the limit go to the B2C other sheet.
     /// </summary>
     private void ShowExcel_B2CLARGE()
     {
