@@ -23,8 +23,11 @@ public partial class Bill_billFormat : System.Web.UI.Page
     }
     private void FillGrid()
     {
-        GridView1.DataSource = GetDataForGrid();
-        GridView1.DataBind();
+        using (IDataReader dr = GetDataForGrid())
+        {
+            GridView1.DataSource = dr;
+            GridView1.DataBind();
+        }
     }
     public IDataReader GetDataForGrid()
     {
