@@ -357,8 +357,7 @@ public class Bill_frmDateRange : System.Web.UI.Page, IRequiresSessionState
         string strServerPath = "~/Bill/formats/compubill_";
         string company = HttpContext.Current.Session["Company_id"].ToString();
         string equalsign = "_";
-        string remoteAdd = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"].ToString();
-        string path = objSrv.MapPath(strServerPath + company + equalsign + remoteAdd.Split('.')[3].ToString());
+        string path = objSrv.MapPath(strServerPath + company + equalsign + HttpContext.Current.Session.SessionID);
         string Saleregisterpath = Convert.ToString(path) + "//daybook.xml";
         string Receiptregisterpath = Convert.ToString(path) + "//Receipt.xml";
         string Debitregisterpath = Convert.ToString(path) + "//DN.xml";
@@ -1569,10 +1568,10 @@ public class Bill_frmDateRange : System.Web.UI.Page, IRequiresSessionState
             {
                 xmlstr += "<LEDGERENTRIES.LIST>" + Convert.ToChar(13);
                 xmlstr += "<REMOVEZEROENTRIES>No</REMOVEZEROENTRIES>" + Convert.ToChar(13);
-                xmlstr += "<ISDEEMEDPOSITIVE>No</ISDEEMEDPOSITIVE>" + Convert.ToChar(13);
+                xmlstr += "<ISDEEMEDPOSITIVE>Yes</ISDEEMEDPOSITIVE>" + Convert.ToChar(13);
                 xmlstr += "<LEDGERFROMITEM>No</LEDGERFROMITEM>" + Convert.ToChar(13);
                 xmlstr += "<LEDGERNAME>Round Off A/c.</LEDGERNAME>" + Convert.ToChar(13);
-                xmlstr += "<AMOUNT>" + roundoff.ToString(Decimalplace) + "</AMOUNT>" + Convert.ToChar(13);
+                xmlstr += "<AMOUNT>" + (-roundoff).ToString(Decimalplace) + "</AMOUNT>" + Convert.ToChar(13);
                 xmlstr += "</LEDGERENTRIES.LIST>" + Convert.ToChar(13);
             }
             xmlstr += "</VOUCHER>" + Convert.ToChar(13);
