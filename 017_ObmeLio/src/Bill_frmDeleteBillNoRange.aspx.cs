@@ -90,7 +90,9 @@ public partial class Bill_frmDeleteBillNoRange : System.Web.UI.Page
         {
             result = "E01 There is no record available to delete";
         }
+        Response.Clear();
         Response.Write(result);
+        Response.End();
 
     }
     private void set_period()
