@@ -380,9 +380,11 @@ public class Bill_frmRepbillSMS2 : System.Web.UI.Page, System.Web.SessionState.I
     }
     private void FillTemplate()
     {
-        IDataReader dr = GetTemplate();
-        ddltemplete.DataSource = dr;
-        ddltemplete.DataBind();
+        using (IDataReader dr = GetTemplate())
+        {
+            ddltemplete.DataSource = dr;
+            ddltemplete.DataBind();
+        }
 
     }
     
