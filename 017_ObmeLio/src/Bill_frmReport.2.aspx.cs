@@ -39,7 +39,7 @@ public partial class Bill_frmReport : System.Web.UI.Page
         mailbody.Append(Mailmessage);
         mail.MailSubject = "Bill List";
         string attachmentname = "Bill_list.pdf";
-        mail.AddAttachment(ms, attachmentname, "text/pdf");
+        mail.AddAttachment(ms, attachmentname, "application/pdf");
         try
         {
             // The previous request's error is cleared before sending, so a stale message cannot
@@ -56,6 +56,7 @@ public partial class Bill_frmReport : System.Web.UI.Page
         {
             Comm.WriteLog("Error(R) in Sending Mail : " + sEmail);
             Comm.WriteLog("Error(R) is : " + ex.Message + ex.StackTrace);
+            Session["sMailSendingErr"] = ex.Message;
             bstatus = false;
         }
         return bstatus;
@@ -196,7 +197,7 @@ public partial class Bill_frmReport : System.Web.UI.Page
             sMailSendingErr = Session["sMailSendingErr"].ToString();
         if (sMailSendingErr != "")
         {
-            if (sMailSendingErr.IndexOf(mailerr1) > 0 || sMailSendingErr.IndexOf(mailerr2) > 0)
+            if (sMailSendingErr.IndexOf(mailerr1) >= 0 || sMailSendingErr.IndexOf(mailerr2) >= 0)
                 returnflag = true;
             else
                 returnflag = false;
