@@ -104,7 +104,7 @@ public partial class Bill_frmReport : System.Web.UI.Page
                 // With an empty CodeNo the hidden fields are left as posted.
                 if (scodeno != "")
                 {
-                    Response.Write(SHOWDATE.Value.ToString());
+                    Response.Write(Server.HtmlEncode(SHOWDATE.Value.ToString()));
                     // The popup is requested only when SHOWDT is exactly "1"; mFlag "1" together
                     // with QryStr tells the client script to open it.
                     if (Session["SHOWDT"] != null)
@@ -134,7 +134,7 @@ public partial class Bill_frmReport : System.Web.UI.Page
                         GrpCode = q["GrpCode"].ToString();
                     // With an empty GrpCode the hidden fields are left as posted.
                     if (GrpCode != "")
-                        if (Session["SHOWDT"].ToString() == "1")
+                        if (Convert.ToString(Session["SHOWDT"]) == "1")
                         {
                             HdnRID.Value = Session["RID"].ToString();
                             QryStr.Value = "frmDateRange.aspx?GrpCode=" + GrpCode;
