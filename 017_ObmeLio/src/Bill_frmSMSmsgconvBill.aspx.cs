@@ -197,7 +197,7 @@ public partial class Bill_frmSMSmsgconvBill : System.Web.UI.Page
         else
             msg = msg.Replace("#cntper#", "");
 
-        if (msg.IndexOf("#Birthday#") > 0)
+        if (msg.IndexOf("#Birthday#") >= 0)
             if (dsBirthday.Tables[0].Rows.Count > 0)
                 if ((dsBirthday.Tables[0].Rows[0]["birth"].ToString()).Trim() != "")
                     msg = msg.Replace("#Birthday#", Convert.ToDateTime(dsBirthday.Tables[0].Rows[0]["birth"].ToString()).ToString("dd/MM/yyyy"));
