@@ -47,7 +47,7 @@ protected void btnshowbill_Click(object sender, EventArgs e)
     dbAccess.AddInParameter(dCmd, "@Receipt_No", DbType.String, txtbillno.Text);
     dbAccess.AddInParameter(dCmd, "@company_id", DbType.Int32, Convert.ToInt32(Session["Company_id"]));
    
-    Idr = dbAccess.ExecuteReader(dCmd);
+    using (Idr = dbAccess.ExecuteReader(dCmd))
     if (Idr.Read())
     {
         Bill_Printing.clsPrint Objprint = new Bill_Printing.clsPrint();
