@@ -115,6 +115,11 @@ public partial class CompuBill_Default : System.Web.UI.Page
     {
         if ((CalriMex.UserPermission.GetSw(0)))
         {
+            if (string.IsNullOrEmpty(Hddnselect.Value))
+            {
+                ClientScript.RegisterStartupScript(GetType(), "ex1", "alert('Please Select a Company');", true);
+                return;
+            }
             Session["Company_Id"] = Hddnselect.Value;
             BillCompany Comp = new BillCompany(Convert.ToInt32(Session["Company_Id"]));
             string msg = Comp.DeleteCompany();
@@ -131,6 +136,11 @@ public partial class CompuBill_Default : System.Web.UI.Page
     {
         if ((CalriMex.UserPermission.GetSw(0)))
         {
+            if (string.IsNullOrEmpty(Hddnselect.Value))
+            {
+                ClientScript.RegisterStartupScript(GetType(), "ex1", "alert('Please Select a Company');", true);
+                return;
+            }
             Session["Company_Id"] = Hddnselect.Value;
             BillCompany Comp = new BillCompany(Convert.ToInt32(Session["Company_Id"]));
             Comp.ArchiveCompany();
