@@ -875,7 +875,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
             else
                 objbt.Amount = 0;
             if (objbt.Particular == "" && objbt.Amount == 0)
-                break;
+                continue;
             if (int.TryParse(((HiddenField)Grid.Rows[i].Cells[4].Controls[3]).Value.Trim(), out dtin))
                 objbt.BillTran_Id = dtin;
             else objbt.BillTran_Id = -1;
@@ -989,6 +989,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         // LUT Related End
         txtgstin.Text = objbm.GstinNo;
         ggPlaceofsupply = objbm.place_ofsupply;
+        DrpDwnState.SelectedValue = "0";
         DrpDwnState.SelectedItem.Text = objbm.place_ofsupply;
         TxtCodeNo.Text = Fun.GetClientCode(objbm.CodeNo);
         txtforun.Text = objbm.Forum;
@@ -1139,6 +1140,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         TxtPartyName.Text = "";
         TxtAddress.Text = "";
         txtgstin.Text = "";
+        DrpDwnState.SelectedValue = "0";
         DrpDwnState.SelectedItem.Text = "";
         if (Convert.ToString(Session["NoofCopies_Print"]) != "" && Convert.ToString(Session["NoofCopies_Print"]) != "0")
             DDLstNoofCopies.SelectedValue = Convert.ToString(Session["NoofCopies_Print"]);
@@ -1708,9 +1710,9 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         if (Session["AdvGridData"] != null)
             Session.Remove("AdvGridData");
         mFlag.Value = "-1";
-        System.IO.File.WriteAllText(Server.MapPath("BillCodeCheck_Log.txt"), "TxtCodeNo.Text : " + TxtCodeNo.Text + " UserID : " + Session["UserId"].ToString());
+        System.Diagnostics.Trace.WriteLine("TxtCodeNo.Text : " + TxtCodeNo.Text + " UserID : " + Session["UserId"].ToString());
         string eclientcode = Fun.GetClientCode(TxtCodeNo.Text, Convert.ToInt32(Session["UserId"])).Trim();
-        System.IO.File.AppendAllText(Server.MapPath("BillCodeCheck_Log.txt"), " CodeNo : " + eclientcode);
+        System.Diagnostics.Trace.WriteLine(" CodeNo : " + eclientcode);
         HdnCodeNo.Value = eclientcode;
         int companyid = 0;
         object[] clt = new object[100];
@@ -1719,6 +1721,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         {
             ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
             txtgstin.Text = "";
+            DrpDwnState.SelectedValue = "0";
             DrpDwnState.SelectedItem.Text = "";
             TxtAddress.Text = "";
             TxtPartyName.Text = "";
@@ -1752,7 +1755,10 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
                 Session["BillAddressId"] = Convert.ToString(dr["Addressid"]).Trim();
                 TxtAddress.Text = Convert.ToString(dr["FullAddress"]).Trim();
                 if (ggPlaceofsupply.Trim() == "")
+                {
+                    DrpDwnState.SelectedValue = "0";
                     DrpDwnState.SelectedItem.Text = dr["state"].ToString();
+                }
                 BillCompany objcomapny = new BillCompany(Convert.ToInt32(Session["Company_id"]), "");
                 bool before17 = true;
                 if (Convert.ToDateTime(TxtBillDate.Text) < Convert.ToDateTime("01-jul-2017"))
@@ -1822,6 +1828,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
 
                 Session["BillAddressId"] = "0";
                 TxtAddress.Text = "";
+                DrpDwnState.SelectedValue = "0";
                 DrpDwnState.SelectedItem.Text = "";
 
 
@@ -1941,13 +1948,13 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
             }
             short ncopyprint = Convert.ToInt16(DDLstNoofCopies.SelectedValue.ToString());
             if (Request.QueryString["ExitForm"] != null && Request.QueryString["ExitForm"].ToString() == "win_close2")
-                HdnSave.Value = "1";
+                HdnSave.Value = "true";
             if (Convert.ToBoolean(HdnSave.Value) == true)
             {
                 if (Request.QueryString["ExitForm"] != null && Request.QueryString["ExitForm"].ToString() == "win_close2")
                 {
                     HdnClear.Value = "1";
-                    HdnSave.Value = "1";
+                    HdnSave.Value = "true";
                 }
                 BtnSave_Click(BtnSave, null);
             }
@@ -2140,7 +2147,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         string[] filePaths = System.IO.Directory.GetFiles(xxx, "*.*");
         for (i = 0; i < filePaths.Length; ++i)
         {
-            if (filePaths[i].ToString().Trim() != "Thumbs.db")
+            if (System.IO.Path.GetFileName(filePaths[i].ToString()).Trim() != "Thumbs.db")
                 System.IO.File.Delete(filePaths[i].ToString());
         }
 
