@@ -50,7 +50,7 @@ public partial class IxriRio_FrmCompany : System.Web.UI.Page
     protected void BtnLetterHead_Click(object sender, EventArgs e)
     {
         SaveData();
-        Session["HCompany_Id"] = Convert.ToString(Request.QueryString["Company_Id"]);
+        Session["HCompany_Id"] = Convert.ToString(HdnCompany_Id.Value);
         Response.Redirect("LetterHead.aspx");
     }
 
@@ -319,7 +319,7 @@ public partial class IxriRio_FrmCompany : System.Web.UI.Page
                 exeCost.CostCenterID = nCostcenterID; else exeCost.CostCenterID = 0;
             if (exeCost.CostCenter == "")
             {
-                break;
+                continue;
             }
             exeCost.DeleteCostCenter = ((HiddenField)GridCostCenter.Rows[i].Cells[2].Controls[5]).Value;
             
@@ -342,7 +342,14 @@ public partial class IxriRio_FrmCompany : System.Web.UI.Page
         TxtCity.Text = ShowCompany.City;
         TxtPin.Text = ShowCompany.Pin;
         TxtBankUPI.Text = ShowCompany.BankUPI;
-        DrpDwnState.SelectedItem.Text = ShowCompany.State;
+        ListItem stateItem = DrpDwnState.Items.FindByText(ShowCompany.State);
+        if (stateItem != null)
+        {
+            DrpDwnState.ClearSelection();
+            stateItem.Selected = true;
+        }
+        else
+            DrpDwnState.SelectedItem.Text = ShowCompany.State;
         int num;
         for (num = 0; (num <= (DDlbillformat.Items.Count - 1)); num++)
         {
