@@ -73,7 +73,7 @@ public partial class Bill_FrmEditReceiptDocAx : System.Web.UI.Page
         }
         else
         {
-            ds = dcn.FillDataset("uspBillFormat", "@QryType~@DocId~@formtype", "SELECTBYID", HdnFormId.Value, 1);
+            ds = dcn.FillDataset("uspBillFormat", "@QryType~@DocId~@formtype", "SELECTBYID", Convert.ToInt32(HdnEditFormId.Value) != 0 ? HdnEditFormId.Value : HdnFormId.Value, 1);
         }
         string extField = "";
         if (ds.Tables[0].Rows.Count > 0)
