@@ -578,6 +578,11 @@ public class CompuBill_FrmFirstScreen : System.Web.UI.Page, System.Web.SessionSt
         BtnGroupBill.Enabled = false;
         BtnReceipt.Enabled = false;
         BtnGroupReceipt.Enabled = false;
+        BtnBillReim.Enabled = false;
+        BtnCreditNote.Enabled = false;
+        BtnDebitNote.Enabled = false;
+        BtnCheqDis.Enabled = false;
+        BtnDeleteBills.Enabled = false;
         BtnOpeningBalance.Enabled = false;
         BtnPartyActiveDeactive.Enabled = false;
         btnnextyear.Enabled = false;
