@@ -25,7 +25,13 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         string ss = System.Web.HttpContext.Current.Request.Browser.Browser;
-        System.IO.File.WriteAllText(Server.MapPath("bname.txt"), ss);
+        try
+        {
+            System.IO.File.WriteAllText(Server.MapPath("bname.txt"), ss);
+        }
+        catch (IOException)
+        {
+        }
 
 
         if (ss.ToUpper() != "IE" && ss.ToUpper() != ("InternetExplorer").ToUpper())
@@ -109,7 +115,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
                     System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "RenlarelGst"
                     )
                 {
-                    if (Request.QueryString["ExitForm"] != null)
+                    if (Request.QueryString["ExitForm"] != null && Uri.IsWellFormedUriString(Request.QueryString["ExitForm"], UriKind.Relative) && !Request.QueryString["ExitForm"].StartsWith("//"))
                         System.Web.HttpContext.Current.Session["BillExitForm"] = Request.QueryString["ExitForm"].ToString();
                     BtnSelectParty.Visible = false;
                     TxtCodeNo.Enabled = false;
@@ -1423,7 +1429,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         string[] f1 = System.IO.Directory.GetFiles(path, "*.*");
         for (i = 0; i < f1.Length; i++)
         {
-            if (f1[i].ToString().Trim() != "Thumbs.db")
+            if (System.IO.Path.GetFileName(f1[i].ToString()).Trim() != "Thumbs.db")
                 System.IO.File.Delete(f1[i].ToString());
         }
 
