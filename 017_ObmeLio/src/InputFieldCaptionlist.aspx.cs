@@ -45,7 +45,7 @@ public partial class Bill_InputFieldCaptionlist : System.Web.UI.Page
             objGrid.Fldname = ((TextBox)Grid.Rows[i].Cells[1].Controls[1]).Text.Trim();
             if (objGrid.Fldname == "")
             {
-              break;
+              continue;
             }
             objGrid.SaveParticularTran();
         }
@@ -72,6 +72,13 @@ public partial class Bill_InputFieldCaptionlist : System.Web.UI.Page
 
     private void SetAddNewRowEvent()
     {
+        if (Grid.Rows.Count == 0)
+        {
+            TblGrid = CollectData();
+            TblGrid.Rows.Add(1, "", "");
+            Grid.DataSource = TblGrid;
+            Grid.DataBind();
+        }
         TextBox txt = (TextBox)Grid.Rows[Grid.Rows.Count - 1].FindControl("TxtParticular");
         txt.Attributes.Add("onkeydown", "return AddNewGridRowForBill(" + BtnPAdd.ClientID + ")");
         
