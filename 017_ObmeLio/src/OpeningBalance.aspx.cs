@@ -71,7 +71,7 @@ public partial class IxriRio_FrmOpeningBalance : System.Web.UI.Page
         // has no client to act on.
         if (CodeNo == "")
         {
-            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID , "javascript:alert('Client Code Not Found')");
+            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID , "alert('Client Code Not Found');", true);
             TxtAdd.Text = "";
             TxtPArtyName.Text = "";
             TxtDt.Text = "";
@@ -118,13 +118,18 @@ public partial class IxriRio_FrmOpeningBalance : System.Web.UI.Page
         objOB.GetOpBal();
 
         // Saved values are shown only for a non-zero amount. With a zero amount, the date keeps
-        // its default and the other fields keep what they held.
+        // its default and the particulars and amount are cleared.
         if (objOB.Amt != 0)
         {
             TxtDt.Text = Convert.ToString(Convert.ToDateTime(objOB.Dt).ToString("dd/MM/yyyy"));
             TxtPar.Text = objOB.Par;
             TxtAmt.Text = (objOB.Amt == 0) ? "" : Convert.ToString(objOB.Amt);
 
+        }
+        else
+        {
+            TxtPar.Text = "";
+            TxtAmt.Text = "";
         }
 
         TxtDt.Focus();
@@ -193,9 +198,9 @@ public partial class IxriRio_FrmOpeningBalance : System.Web.UI.Page
 
        
 
-        // Deletion is allowed only when the amount on screen covers the received total; with
+        // Deletion is allowed only when nothing has been received against the balance; with
         // nothing received, deletion always goes ahead.
-        if (mRecAmt <= mAmt)
+        if (mRecAmt <= 0)
         {
             OpeningBalance oBal = new OpeningBalance();
 
