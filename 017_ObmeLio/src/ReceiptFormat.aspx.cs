@@ -32,8 +32,11 @@ public partial class Bill_ReceiptFormat : System.Web.UI.Page
     }
     private void FillGrid()
     {
-        GridView1.DataSource = GetDataForGrid();
-        GridView1.DataBind();
+        using (IDataReader reader = GetDataForGrid())
+        {
+            GridView1.DataSource = reader;
+            GridView1.DataBind();
+        }
     }
 
     public IDataReader GetDataForGrid()
