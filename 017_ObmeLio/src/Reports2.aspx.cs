@@ -87,7 +87,7 @@ public partial class Bill_Reports2 : System.Web.UI.Page
 
         DCid = 0;
         if (Convert.ToString(Request.QueryString["DCid"]) != "" && Convert.ToString(Request.QueryString["DCid"]) != null)
-            DCid = Convert.ToInt16(Request.QueryString["DCid"]);
+            DCid = Convert.ToInt32(Request.QueryString["DCid"]);
         smshelp = 0;
         if (Convert.ToString(Request.QueryString["smshelp"]) != "" && Convert.ToString(Request.QueryString["smshelp"]) != null)
             smshelp = Convert.ToInt16(Request.QueryString["smshelp"]);
@@ -161,7 +161,7 @@ public partial class Bill_Reports2 : System.Web.UI.Page
                             int k = 0;
                             string[] oldFiles = System.IO.Directory.GetFiles(inputFilePath, "*.*");
                             for (k = 0; k < oldFiles.Length; k++)
-                                if (oldFiles[k].ToString().Trim() != "Thumbs.db")
+                                if (System.IO.Path.GetFileName(oldFiles[k].ToString()).Trim() != "Thumbs.db")
                                     System.IO.File.Delete(oldFiles[k].ToString());
 
                             string[] oldDirs = System.IO.Directory.GetDirectories(inputFilePath, "*.*");
