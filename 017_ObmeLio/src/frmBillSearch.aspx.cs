@@ -67,7 +67,7 @@ public partial class IxriRio_FrmBillSearch : System.Web.UI.Page
         TxtCodeNo.Attributes.Add("OnBlur", "if (TxtCodeNo.value != '') { BtnfillData.click(); } ");
         TxtCodeNo.Attributes.Add("Onkeypress", "if (" + TxtCodeNo.ClientID + ".value == '' && event.keyCode == 46) { BtnSelectParty.click(); }");
        
-        DDLstAssYear.Attributes.Add("visibility", "hidden");
+        DDLstAssYear.Style["visibility"] = RdbSelectedYear.Checked ? "visible" : "hidden";
         RdbSelectedYear.Attributes.Add("OnClick", "VisCombo(" + RdbSelectedYear.ClientID + "," + RdbSelectedYear.ClientID + "," + RdbAllYear.ClientID + "," + DDLstAssYear.ClientID + ")");
         RdbAllYear.Attributes.Add("OnClick", "VisCombo(" + RdbAllYear.ClientID + "," + RdbSelectedYear.ClientID + "," + RdbAllYear.ClientID + "," + DDLstAssYear.ClientID + ")");
     }
