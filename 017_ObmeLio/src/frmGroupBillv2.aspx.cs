@@ -437,7 +437,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
         objBillmaster.setgroupbillnew = 1;
 
         DataSet DSet = null;
-        if (DDLstAssYear.SelectedValue == "")
+        if (DDLstAssYear.SelectedValue == "" || DDLstAssYear.SelectedValue == "0")
             DSet = objBillmaster.SelectBillFromGroupCode(Convert.ToString(Session["Accounting_Year"]));
         else
             DSet = objBillmaster.SelectBillFromGroupCode(DDLstAssYear.SelectedItem.Text);
@@ -591,7 +591,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
                     if (pPrinter == 0)
                     RetStr = @"function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                 else
-                    RetStr = @"function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + pPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                    RetStr = @"function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + pPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
 
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", RetStr, true);
             }
@@ -633,7 +633,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
         if (Session["sMailSendingErr"] != null)
             serr = Session["sMailSendingErr"].ToString();
         if (serr != "")
-            if (serr.IndexOf(serr1) > 0 || serr.IndexOf(serr2) > 0)
+            if (serr.IndexOf(serr1) >= 0 || serr.IndexOf(serr2) >= 0)
                 bflag = true;
 
         return bflag;
@@ -812,7 +812,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
                                         objMailString.AppendLine("", CalriMex.CoMailer.MailFormat.ParaEnd);
                                         objMailString.NewLine(2);
                                         objMail.MailSubject = "Your Bill";
-                                        objMail.AddAttachment(pdfMemoryStream, "Bill.pdf", "text/pdf");
+                                        objMail.AddAttachment(pdfMemoryStream, "Bill.pdf", "application/pdf");
                                         bool bMailresult = false;
 
                                         try
@@ -951,9 +951,9 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
         for (iPno = 0; iPno < GrdGrpBill.Rows.Count; iPno++)
         {
             PartyName = ((TextBox)GrdGrpBill.Rows[iPno].Cells[6].Controls[1]).Text.Trim();
-            if (float.TryParse(((TextBox)GrdGrpBill.Rows[iPno].Cells[8].Controls[1]).Text.Trim(), out Amount) && PartyName != "" && Amount != 0)
+            if (PartyName != "")
             {
-                if (!Convert.ToBoolean(((CheckBox)GrdGrpBill.Rows[iPno].Cells[18].Controls[1]).Checked))
+                if (!float.TryParse(((TextBox)GrdGrpBill.Rows[iPno].Cells[8].Controls[1]).Text.Trim(), out Amount) || Amount == 0 || !Convert.ToBoolean(((CheckBox)GrdGrpBill.Rows[iPno].Cells[18].Controls[1]).Checked))
                     Arr[pno] = "0";
                 pno++;
             }
@@ -1011,9 +1011,9 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
                     for (iPno = 0; iPno < GrdGrpBill.Rows.Count; iPno++)
                     {
                         PartyName = ((TextBox)GrdGrpBill.Rows[iPno].Cells[6].Controls[1]).Text.Trim();
-                        if (float.TryParse(((TextBox)GrdGrpBill.Rows[iPno].Cells[8].Controls[1]).Text.Trim(), out Amount) && PartyName != "" && Amount != 0)
+                        if (PartyName != "")
                         {
-                            if (!Convert.ToBoolean(((CheckBox)GrdGrpBill.Rows[iPno].Cells[17].Controls[1]).Checked))
+                            if (!float.TryParse(((TextBox)GrdGrpBill.Rows[iPno].Cells[8].Controls[1]).Text.Trim(), out Amount) || Amount == 0 || !Convert.ToBoolean(((CheckBox)GrdGrpBill.Rows[iPno].Cells[17].Controls[1]).Checked))
                                 Arr[pno] = "0";
                             pno++;
                         }
@@ -1032,7 +1032,9 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
                         #endregion
                     }
 
-                    int BillId = Convert.ToInt32(Arr[0]);
+                    int BillId = 0;
+                    if (!int.TryParse(Arr[0], out BillId))
+                        bflag = false;
 
                     Bill_Printing.clsPrint CP = new Bill_Printing.clsPrint();
                     Int16 pNoCopies = Convert.ToInt16(DDLstNoofCopies.SelectedValue.ToString());
