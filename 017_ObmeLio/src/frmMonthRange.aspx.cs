@@ -122,11 +122,12 @@ public partial class Bill_frmMonthRange : System.Web.UI.Page
         Session.Add("Datecancel", "0");
         string[] szYearArr = szYear.Split('-');
         string month = return_nmonth(cmbfrommonth.Text);
-        string sfmdate = "01" + "/" + month + "/" + szYearArr[0];
+        string sfmdate = "01" + "/" + month + "/" + (Convert.ToInt16(month) <= 3 ? szYearArr[1] : szYearArr[0]);
         month = return_nmonth(cmbtomonth.Text);
 
-        int noofdays = DateTime.DaysInMonth(Convert.ToInt16(szYearArr[1]), Convert.ToInt16(month));
-        string stodate = noofdays + "/" + month + "/" + szYearArr[1];
+        string sToYear = Convert.ToInt16(month) <= 3 ? szYearArr[1] : szYearArr[0];
+        int noofdays = DateTime.DaysInMonth(Convert.ToInt16(sToYear), Convert.ToInt16(month));
+        string stodate = noofdays + "/" + month + "/" + sToYear;
         Session.Add("Daterepfrom", sfmdate);
         Session.Add("Daterepto", stodate);
         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsClose", "window.close();window.returnValue=1;", true);
