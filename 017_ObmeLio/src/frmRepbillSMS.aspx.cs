@@ -154,6 +154,8 @@ public partial class Bill_frmRepbillSMS : System.Web.UI.Page, IRequiresSessionSt
             DtSet = objoutstand.Print_outStandingBillsCompDategrpSMS(userid, CompId, bstdate, bendate, nOrder, ascDsc, costcenter, GrpCode, sCase, selFrom, selTo);
         }
 
+        if (DtSet.Tables.Count == 0)
+            DtSet.Tables.Add(GetTableStructure());
         // FeesDue is read from this copy further down. It has the same rows in the same order, so
         // index i matches in both.
         DtSetAll = DtSet.Copy();
@@ -655,6 +657,7 @@ public partial class Bill_frmRepbillSMS : System.Web.UI.Page, IRequiresSessionSt
 
         ddltemplete.DataSource = dr;
         ddltemplete.DataBind();
+        dr.Close();
     }
     protected void ddltemplete_SelectedIndexChanged(object sender, EventArgs e)
     {
