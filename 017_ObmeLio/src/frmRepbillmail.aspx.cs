@@ -117,7 +117,7 @@ public partial class Bill_frmRepbillmail : System.Web.UI.Page
 
         TblGrid = GetTableStructure();
 
-        for (int i = 0; i < DtSet.Tables[0].Rows.Count; i++)
+        for (int i = 0; i < noofrec; i++)
         {
             addrow = addrow + 1;
             string sCompId = DtSet.Tables[0].Rows[i]["company_id"].ToString();
