@@ -928,7 +928,7 @@ public partial class Bill_frmReport : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         script1 = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else 
-                        script1 = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        script1 = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
 
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", script1, true);
