@@ -41,7 +41,7 @@ public partial class Bill_frmSelectBillNo : System.Web.UI.Page
         db.AddInParameter(dbCmd, "@Bill_No", DbType.String, txtbillno.Text);
         db.AddInParameter(dbCmd, "@company_id", DbType.Int32, Convert.ToInt32(Session["Company_id"]));
         db.AddInParameter(dbCmd, "@Ass_Year", DbType.String, Convert.ToString(Session["Accounting_Year"]));
-        dr = db.ExecuteReader(dbCmd);
+        using (dr = db.ExecuteReader(dbCmd))
         if (dr.Read())
         {
             clsPrint oBill = new clsPrint();
@@ -81,7 +81,7 @@ public partial class Bill_frmSelectBillNo : System.Web.UI.Page
                 if (PrnPrinter == 0)
                     str = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                 else
-                    str = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                    str = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", str, true);
             }
             else
