@@ -208,14 +208,14 @@ public partial class Bill_frmSelectBillNoRange : System.Web.UI.Page ,System.Web.
         int PrnPrinter = 0;
         if (sender.Equals(this.Btnprint)) PrnPrinter = 1;
 
-        // An empty box sends 0. A number outside the Int16 range throws OverflowException before
+        // An empty box sends 0. A number outside the Int32 range throws OverflowException before
         // any query runs.
-        short billnofrom = 0, billnoto = 0;
+        int billnofrom = 0, billnoto = 0;
         if (txtbfrom.Text != "")
-            billnofrom = Convert.ToInt16(txtbfrom.Text);
+            billnofrom = Convert.ToInt32(txtbfrom.Text);
 
 
-        if (txtbto.Text != "") billnoto = Convert.ToInt16(txtbto.Text);
+        if (txtbto.Text != "") billnoto = Convert.ToInt32(txtbto.Text);
         Database DB = new Function().GetDatabaseConnection(0, 0);
         DbCommand DBCmd = DB.GetStoredProcCommand("UspBillMaster");
         DB.AddInParameter(DBCmd, "@QryType", System.Data.DbType.String, "BillIdByNoMrange");
@@ -288,10 +288,9 @@ public partial class Bill_frmSelectBillNoRange : System.Web.UI.Page ,System.Web.
                 }
                 else
                 {
-                    // The path is read before its null check, so a missing session value throws
-                    // here. Backslashes are doubled so the path stays intact inside the JavaScript
-                    // string.
-                    string notification = "alert('file has been created at path " + Session["strpathonefile"].ToString().Replace("\\", "\\\\") + "');";
+                    // A missing session value gives an empty path. Backslashes are doubled so the
+                    // path stays intact inside the JavaScript string.
+                    string notification = "alert('file has been created at path " + Convert.ToString(Session["strpathonefile"]).Replace("\\", "\\\\") + "');";
                     if (Session["strpathonefile"] != null) Session.Remove("strpathonefile");
                     if (ScriptManager.GetCurrent(this.Page) != null)
                         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "Script1billfile", notification, true);
