@@ -62,7 +62,7 @@ public partial class Bill_frmSelectDateRangeSMSbill_report : System.Web.UI.Page
         string drang, datef, datet;
         datef = Convert_Date(txtdatefrom.Text);
         datet = Convert_Date(txtdateto.Text);
-        drang = txtdatefrom.Text + "~" + txtdateto.Text + "~" + datef + "~" + datet + " 23:58:58 ";
+        drang = txtdatefrom.Text + "~" + txtdateto.Text + "~" + datef + "~" + datet + " 23:59:59 ";
 
 
         Bill_Printing.clsPrint svm = new Bill_Printing.clsPrint();
@@ -127,9 +127,9 @@ public partial class Bill_frmSelectDateRangeSMSbill_report : System.Web.UI.Page
     private string Convert_Date(string sdate)    //sdate=01/01/2007 format
     {
         string sfdate;
-        sfdate = sdate.Substring(0, 2);
-        sfdate = sfdate + "-" + Return_MonName(Convert.ToInt16(sdate.Substring(3, 2)));
-        sfdate = sfdate + "-" + sdate.Substring(6, 4);
+        sfdate = sdate.Split('/')[0];
+        sfdate = sfdate + "-" + Return_MonName(Convert.ToInt16(sdate.Split('/')[1]));
+        sfdate = sfdate + "-" + sdate.Split('/')[2];
         return sfdate;
     }
     private string Return_MonName(int i)
