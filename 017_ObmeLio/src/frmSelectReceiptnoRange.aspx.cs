@@ -131,16 +131,15 @@ public partial class Bill_frmSelectReceiptnoRange : System.Web.UI.Page
         if (sender.Equals(Btnprint))
             mPrnPrinter = 1;
 
-        // An empty box leaves the bound at 0. Convert.ToInt16 throws on text that is not a number
-        // or falls outside -32768..32767.
-        short rec_na_from = 0;
-        short rec_na_to = 0;
+        // An empty box, or text that is not a 32-bit whole number, leaves the bound at 0.
+        int rec_na_from = 0;
+        int rec_na_to = 0;
 
         if (txtbfrom.Text != "")
-            rec_na_from = Convert.ToInt16(txtbfrom.Text);
+            int.TryParse(txtbfrom.Text, out rec_na_from);
 
         if (txtbto.Text != "")
-            rec_na_to = Convert.ToInt16(txtbto.Text);
+            int.TryParse(txtbto.Text, out rec_na_to);
 
         Database db = (new Function()).GetDatabaseConnection(0, 0);
         DbCommand dbCom = db.GetStoredProcCommand("UspBillReceipt");
@@ -249,7 +248,7 @@ public partial class Bill_frmSelectReceiptnoRange : System.Web.UI.Page
                 if (PrnPrinter == 0)
                     webOpenCode = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                 else
-                    webOpenCode = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter +
+                    webOpenCode = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter +
                                   "); document.getElementById('HdnStrRTF').value = '';}}";
                 Pg.ClientScript.RegisterStartupScript(GetType(), "Script1", webOpenCode, true);
 
