@@ -80,7 +80,7 @@ public partial class Bill_StandardNarration : System.Web.UI.Page
 
             if (Particular.Particular == "")
             {
-                break;
+                continue;
             }
 
             Particular.SaveParticularTran();
@@ -104,6 +104,7 @@ public partial class Bill_StandardNarration : System.Web.UI.Page
     }
     private void SetAddNewRowEvent()
     {
+        if (Grid.Rows.Count == 0) return;
         TextBox TxtParticular = (TextBox)Grid.Rows[Grid.Rows.Count - 1].FindControl("TxtParticular");
         TxtParticular.Attributes.Add("onkeydown", "return AddNewGridRowForBill(" + BtnPAdd.ClientID + ")");
         TextBox oTextBox = (TextBox)Grid.Rows[Grid.Rows.Count - 1].FindControl("TxtParticular");
