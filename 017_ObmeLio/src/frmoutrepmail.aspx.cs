@@ -32,7 +32,7 @@ public partial class Bill_frmoutrepmail : System.Web.UI.Page
                 scodeno = "";
                 // CodeNo is taken only when present and non-empty, so a plain first visit leaves
                 // scodeno empty and stays on this page.
-                if (Convert.ToString(Request1.QueryString["CodeNo"]) != "" && Convert.ToString(Request1.QueryString["CodeNo"]) != null)
+                if (Request1 != null && Convert.ToString(Request1.QueryString["CodeNo"]) != "" && Convert.ToString(Request1.QueryString["CodeNo"]) != null)
                     scodeno = Convert.ToString(Request1.QueryString["CodeNo"]);
                 if (scodeno != "")
                 {
