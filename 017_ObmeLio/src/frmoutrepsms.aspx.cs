@@ -30,7 +30,7 @@ public partial class Bill_frmoutrepsms : System.Web.UI.Page
                 if ((System.Convert.ToString(Request1.QueryString["CodeNo"]) != "") && (System.Convert.ToString(Request1.QueryString["CodeNo"]) != null)) scodeno = System.Convert.ToString(Request1.QueryString["CodeNo"]);
                 if (scodeno != "")
                 {
-                    Response.Write(SHOWDATE.Value.ToString());
+                    Response.Write(HttpUtility.HtmlEncode(SHOWDATE.Value.ToString()));
                     if (Session["SHOWDT"] != null)
                     {
                         if (Session["SHOWDT"].ToString() == "1")
