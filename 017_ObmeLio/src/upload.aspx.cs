@@ -13,7 +13,8 @@ public partial class Bill_upload : System.Web.UI.Page
             string baseDir = System.IO.Path.GetFullPath(Server.MapPath("~/Bill/formats/"));
             if (!baseDir.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
                 baseDir += System.IO.Path.DirectorySeparatorChar;
-            string mPath = System.IO.Path.GetFullPath(System.IO.Path.Combine(baseDir, "ixririo_" + nvc["Company_id"].ToString() + "_" + HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"].ToString().Split('.')[3].ToString()));
+            string[] ipParts = HttpContext.Current.Request.ServerVariables["REMOTE_ADDR"].ToString().Split('.', ':');
+            string mPath = System.IO.Path.GetFullPath(System.IO.Path.Combine(baseDir, "ixririo_" + nvc["Company_id"].ToString() + "_" + ipParts[ipParts.Length - 1].ToString()));
             if (!mPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
             {
                 Response.StatusCode = 400;
