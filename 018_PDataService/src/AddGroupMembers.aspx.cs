@@ -53,7 +53,9 @@ public partial class RenlarelDMS_AddGroupMembers : System.Web.UI.Page
         string SqlStr = string.Empty;
 
         ShowWith = Request.QueryString["ShowWith"].ToString();
-        CurrGroupId = Request.QueryString["CurrGroupId"].ToString();
+        int parsedGroupId;
+        int.TryParse(Request.QueryString["CurrGroupId"].ToString(), out parsedGroupId);
+        CurrGroupId = parsedGroupId.ToString();
 
         // Select All Contacts
         SqlStr = "SELECT Row_Number() Over(Order By c.ContactId) AS Sr,c.ContactId,c.FullName,case when IsNull(c.MobileNo1,'')='' THEN c.MobileNo2 ELSE c.MobileNo1 END AS MobileNo,c.BirthDate,a.pCity FROM dbo.tbl_DMS_ContactMaster c LEFT JOIN tbl_DMS_AddressMaster a ON c.ContactId=a.ContactId ";
@@ -61,9 +63,9 @@ public partial class RenlarelDMS_AddGroupMembers : System.Web.UI.Page
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
             SqlStr += " WHERE ";
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
-            SqlStr += " WHERE c.UserId=" + Convert.ToInt16(Session["UserId"]) + " AND ";
+            SqlStr += " WHERE c.UserId=" + Convert.ToInt32(Session["UserId"]) + " AND ";
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-            SqlStr += " WHERE c.UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+            SqlStr += " WHERE c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt32(Session["AssId"]) + " AND ";
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
             SqlStr += " WHERE ";
         else
