@@ -20,7 +20,7 @@ public partial class MelveVo_Ajax_Photo_Gallery : System.Web.UI.Page
             DMSCommFunction objdmsc = new DMSCommFunction();
             DataSet ds = objdmsc.ExecuteDataSet(qry);
             string strData = "";
-            for (int i = 0; i < ds.Tables[0].Columns.Count; i++)
+            for (int i = 0; ds.Tables[0].Rows.Count > 0 && i < ds.Tables[0].Columns.Count; i++)
             {
                 switch (ds.Tables[0].Columns[i].ColumnName)
                 {
@@ -33,7 +33,8 @@ public partial class MelveVo_Ajax_Photo_Gallery : System.Web.UI.Page
                         break;
                 }
             }
-            strData = strData + "PhNmMem";
+            if (ds.Tables[0].Rows.Count > 0)
+                strData = strData + "PhNmMem";
             for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
             {
                 strData = strData + "~" + ds.Tables[0].Rows[j]["Names"].ToString();
