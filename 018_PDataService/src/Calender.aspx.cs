@@ -50,7 +50,7 @@ public partial class MelveVo_Calender : System.Web.UI.Page, System.Web.SessionSt
         {
             if (Request.QueryString["DeleteEventId"] != null)
             {
-                int DeleteEventId = Convert.ToInt16(Request.QueryString["DeleteEventId"]);
+                int DeleteEventId = Convert.ToInt32(Request.QueryString["DeleteEventId"]);
                 DeleteEvent(DeleteEventId);
             }
             else
@@ -67,6 +67,19 @@ public partial class MelveVo_Calender : System.Web.UI.Page, System.Web.SessionSt
     private void DeleteEvent(Int32 DeleteEventId)
     {
         _objDMSUtil = new dmsutil();
+
+        SetUserIds();
+        string _OwnedCount;
+        SqlQry = "SELECT COUNT(1) FROM tbl_DMS_CalenderEvents WHERE AutoId=" + DeleteEventId + " AND UserId=" + UserId + " AND AssId=" + AssId + ";";
+        if (Session["SoftLevel"].ToString() == "Express") _OwnedCount = _objDMSUtil.GetDataScalerExpress(SqlQry).ToString().Trim();
+        else _OwnedCount = _objDMSUtil.GetDataScalerCompact(SqlQry).ToString().Trim();
+
+        if (_OwnedCount == "0")
+        {
+            Response.Clear();
+            Response.End();
+            return;
+        }
 
         string _DM_TimeStamp;
         string _DM_SmsId;
@@ -89,7 +102,7 @@ public partial class MelveVo_Calender : System.Web.UI.Page, System.Web.SessionSt
                 _DM_SmsId = _objDMSUtil.UnqueueBulkSMS(_DM_TimeStamp);
                 Dt = _objDMSUtil.ConvertToTable(_DM_SmsId);
             }
-            catch { }
+            catch { throw; }
 
             if (Dt != null)
             {
@@ -426,9 +439,9 @@ public partial class MelveVo_Calender : System.Web.UI.Page, System.Web.SessionSt
             SqlQry = SqlQry + " OR (c.EventDateTime < @SelectedDateStart AND c.RepeatEvent=1 AND c.RepeatEventOn=1)";
             SqlQry = SqlQry + " OR (c.EventDateTime < @SelectedDateStart AND c.RepeatEvent=1 AND c.RepeatEventOn=2 AND DATEPART(dw,c.EventDateTime)=DATEPART(dw,@SelectedDateStart))";
             SqlQry = SqlQry + " OR (c.EventDateTime < @SelectedDateStart AND c.RepeatEvent=1 AND c.RepeatEventOn=3";
-            SqlQry = SqlQry + " AND DATEPART(m,c.EventDateTime)<DATEPART(m,@SelectedDateStart) AND DATEPART(d,c.EventDateTime)=DATEPART(d,@SelectedDateStart))";
+            SqlQry = SqlQry + " AND DATEDIFF(m,c.EventDateTime,@SelectedDateStart)>0 AND DATEPART(d,c.EventDateTime)=DATEPART(d,@SelectedDateStart))";
             SqlQry = SqlQry + " OR (c.EventDateTime < @SelectedDateStart AND c.RepeatEvent=1 AND c.RepeatEventOn=4";
-            SqlQry = SqlQry + " AND DATEPART(d,c.EventDateTime)=DATEPART(d,@SelectedDateStart) AND DATEPART(m,c.EventDateTime)=DATEPART(m,@SelectedDateStart) AND DATEPART(yy,c.EventDateTime) < DATEPART(yy,@SelectedDateStart)) OR (c.EventDateTime < @SelectedDateStart AND c.RepeatEvent=1 AND c.RepeatEventOn=5 AND DATEPART(d,DATEADD(m,6,c.EventDateTime))=DATEPART(d,@SelectedDateStart)))";
+            SqlQry = SqlQry + " AND DATEPART(d,c.EventDateTime)=DATEPART(d,@SelectedDateStart) AND DATEPART(m,c.EventDateTime)=DATEPART(m,@SelectedDateStart) AND DATEPART(yy,c.EventDateTime) < DATEPART(yy,@SelectedDateStart)) OR (c.EventDateTime < @SelectedDateStart AND c.RepeatEvent=1 AND c.RepeatEventOn=5 AND DATEPART(d,DATEADD(m,6,c.EventDateTime))=DATEPART(d,@SelectedDateStart) AND DATEDIFF(m,c.EventDateTime,@SelectedDateStart)%6=0))";
         }
         // ************* Query for " W " **************
         else if (rdoDWM.SelectedValue.Equals("W"))
@@ -506,6 +519,7 @@ public partial class MelveVo_Calender : System.Web.UI.Page, System.Web.SessionSt
         foreach (DataRow dr in dt_TblEvent.Rows)
         {
             Index++;
+            IsRowDeleted = false;
             DateTime _ActEventDate;
             DateTime ActEventDate;
 
