@@ -58,6 +58,8 @@ namespace CalriMex3
             Response.Cache.SetCacheability(HttpCacheability.NoCache);
             if (Request.QueryString["AddNewEvent"] != null && Request.QueryString["AddNewEvent"] == "true")
             {
+                if (Session["UserId"] == null)
+                    Response.Redirect("SessionExpire.aspx");
                 SetUserIds();
                 int NewEventId = 0;
                 Int32.TryParse(Request.Params["EventId"], out NewEventId);
@@ -389,7 +391,7 @@ namespace CalriMex3
             if (DateTime1 != "Null")
                 DateTime1 = DateTime1.Replace("'", "");
             if (DateTime1 != "Null")
-                if (Convert.ToDateTime(DateTime1) >= Convert.ToDateTime(System.DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss")))
+                if (Convert.ToDateTime(DateTime1) >= Convert.ToDateTime(System.DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss")))
                     if (Convert.ToDateTime(DateTime1) <= Convert.ToDateTime(System.DateTime.Now.ToString("dd-MMM-yyyy 23:59:59")))
                         ScheduleEvent(EditEventId);
         }
@@ -466,7 +468,7 @@ namespace CalriMex3
             if (DateTime1 != "Null")
                 DateTime1 = DateTime1.Replace("'", "");
             if (DateTime1 != "Null")
-                if (Convert.ToDateTime(DateTime1) >= Convert.ToDateTime(System.DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss")))
+                if (Convert.ToDateTime(DateTime1) >= Convert.ToDateTime(System.DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss")))
                     if (Convert.ToDateTime(DateTime1) <= Convert.ToDateTime(System.DateTime.Now.ToString("dd-MMM-yyyy 23:59:59")))
                         ScheduleEvent(retVal);
             return retVal;
