@@ -485,6 +485,17 @@ namespace CompuDMS
         }
 
         /// <summary>
+        /// Tells whether an extension is one that the web server would run as a script.
+        /// </summary>
+        private static bool IsServerScriptExt(string ext)
+        {
+            string e = (ext ?? "").Trim().TrimEnd('.', ' ').ToLower();
+            string[] scriptExts = { ".asp", ".aspx", ".asa", ".asax", ".ascx", ".ashx", ".asmx", ".axd",
+                ".config", ".cshtml", ".vbhtml", ".master", ".rem", ".soap", ".svc", ".xamlx", ".shtml", ".shtm", ".stm" };
+            return Array.IndexOf(scriptExts, e) >= 0;
+        }
+
+        /// <summary>
         /// The method that fills the grid with the result of the search query executed from the database.
         /// </summary>
         /// <param name="isSession">Takes either true or false depending n which the grid is filled.</param>
@@ -1468,7 +1479,7 @@ namespace CompuDMS
 
             int DocID;
             int DocVer;
-            DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
             DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
             A1.Disabled = false;
             CmdText = "SELECT * FROM tbl_DMS_DocumentMain where Doc_id=" + DocID + " and Doc_Versionid=" + DocVer;
@@ -1646,7 +1657,7 @@ namespace CompuDMS
             GrdAttach.SelectedIndex = Convert.ToInt16(HdnRowNumberAt.Value);
             int DocID;
             int AttachID;
-            DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
 
             AttachID = Convert.ToInt16(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
 
@@ -1654,6 +1665,8 @@ namespace CompuDMS
 
 
             string flext = Convert.ToString(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachExt")).Value);
+            if (flext != Path.GetFileName(flext))
+                return;
             flnm = flnm + flext;
             string fileName = Server.MapPath("Attachmnet/" + flnm);
 
@@ -1767,7 +1780,7 @@ namespace CompuDMS
             {
                 int DocID;
                 int DocVer;
-                DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+                DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
                 DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
                 UpdateData(DocID, DocVer, refreshPg);
             }
@@ -1922,6 +1935,8 @@ namespace CompuDMS
             if (FlUpload.HasFile)
             {
                 string fileExt = Path.GetExtension(FlUpload.FileName).ToLower();
+                if (IsServerScriptExt(fileExt))
+                    return 0;
 
                 if (System.IO.File.Exists(sPath + flnm + fileExt))
                     System.IO.File.Delete(sPath + flnm + fileExt);
@@ -2083,7 +2098,7 @@ namespace CompuDMS
             string s1, s2;
             s1 = "NULL";
             s2 = "NULL";
-            if (TxtPerYr1.Visible && TxtPerYr1.Text.Trim().Substring(0, 4) != "____")
+            if (TxtPerYr1.Visible && !TxtPerYr1.Text.Trim().StartsWith("____"))
             {
                 if (TxtPerYr1.Text.Trim().Length == 4)
                 {
@@ -2095,7 +2110,7 @@ namespace CompuDMS
                 {
                     s1 = "'01-Apr-" + SqlText(TxtPerYr1.Text.Substring(0, 4)) + "'";
                     if (TxtPerYr1.Text.Trim().Substring(5, 2) != "__")
-                        s2 = "'31-Dec-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
+                        s2 = "'31-Mar-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
                 }
             }
             else if (TxtPerFromDt.Visible && TxtPerToDt.Visible)
@@ -2235,7 +2250,7 @@ namespace CompuDMS
         {
             int DocID;
             int DocVer;
-            DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
             DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
             if (DocID <= 0)
                 return;
@@ -2284,6 +2299,11 @@ namespace CompuDMS
             {
                 string serverPath = Server.MapPath("TempUploadedFiles/");
                 string fileExt = Path.GetExtension(FlUpload.FileName).ToLower();
+                if (IsServerScriptExt(fileExt))
+                {
+                    ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('This file type is not allowed.');", true);
+                    return;
+                }
 
 
                 if (System.IO.File.Exists(serverPath + Session.SessionID + fileExt))
@@ -2291,7 +2311,7 @@ namespace CompuDMS
                 HdnFileExt.Value = fileExt;
                 HdnFileNm.Value = FlUpload.FileName;
                 if (HdnInsertUpdate.Value == "Insert")
-                    TxtTitle1.Text = FlUpload.FileName.Substring(0, FlUpload.FileName.IndexOf("."));
+                    TxtTitle1.Text = FlUpload.FileName.IndexOf(".") >= 0 ? FlUpload.FileName.Substring(0, FlUpload.FileName.IndexOf(".")) : FlUpload.FileName;
 
                 FlUpload.PostedFile.SaveAs(serverPath + Session.SessionID + fileExt);
                 Session["flpath"] = "TempUploadedFiles/" + Session.SessionID + fileExt;
@@ -2412,11 +2432,11 @@ namespace CompuDMS
         private void RefreshPage()
         {
 
-            string filename = HdnRandomId.Value + HdnFileExt.Value;
+            string filename = Path.GetFileName(HdnRandomId.Value + HdnFileExt.Value);
             if (filename != "")
                 System.IO.File.Delete(Server.MapPath("TempUploadedFiles/") + filename);
 
-            filename = Session.SessionID + HdnFileExt.Value;
+            filename = Path.GetFileName(Session.SessionID + HdnFileExt.Value);
             if (System.IO.File.Exists(Server.MapPath("TempUploadedFiles/") + filename))
                 System.IO.File.Delete(Server.MapPath("TempUploadedFiles/") + filename);
 
@@ -2441,11 +2461,11 @@ namespace CompuDMS
         /// </summary>
         protected void btnAdd_ServerClick(object sender, EventArgs e)
         {
-            string filename = HdnRandomId.Value + HdnFileExt.Value;
+            string filename = Path.GetFileName(HdnRandomId.Value + HdnFileExt.Value);
             if (filename != "")
                 System.IO.File.Delete(Server.MapPath("TempUploadedFiles/") + filename);
 
-            filename = Session.SessionID + HdnFileExt.Value;
+            filename = Path.GetFileName(Session.SessionID + HdnFileExt.Value);
             if (System.IO.File.Exists(Server.MapPath("TempUploadedFiles/") + filename))
                 System.IO.File.Delete(Server.MapPath("TempUploadedFiles/") + filename);
 
@@ -2623,8 +2643,8 @@ namespace CompuDMS
             else
                 obj.UpdateDataCompact(CmdText);
 
-            CmdText = "insert into tbl_DMS_CheckOutIn (Doc_Id,Doc_VersionId,UserId,CheckOutDate,CheckInDate,Remark) where Doc_id=" +
-                DocID + " and Doc_Versionid=" + DocVer;
+            CmdText = "insert into tbl_DMS_CheckOutIn (Doc_Id,Doc_VersionId,UserId,CheckOutDate,CheckInDate,Remark) values (" +
+                DocID + "," + DocVer + "," + userid + ",'" + System.DateTime.Now.ToString("dd/MMM/yyyy") + "',NULL,'')";
             if (Session["SoftLevel"].ToString() == "Express")
                 obj.UpdateDataExpress(CmdText);
             else
