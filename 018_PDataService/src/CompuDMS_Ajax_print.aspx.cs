@@ -25,6 +25,11 @@ public partial class CompuDMS_Ajax_print : System.Web.UI.Page
             RTF objRTFJs = new RTF();
             DataSet printds = new DataSet();
             System.Data.DataTable dt = (DataTable)Session["printTaxtbl"];
+            if (dt == null)
+            {
+                Response.End();
+                return;
+            }
 
             printds.Tables.Add(dt.Copy());
 
@@ -36,9 +41,10 @@ public partial class CompuDMS_Ajax_print : System.Web.UI.Page
 
             CalriMex.Pridedor objCoffice = new CalriMex.Pridedor();
 
-            IDataReader c = objCoffice.GetClientDetail("Name", Code, 0, false);
-
-            if (c.Read()) cname = (c["name"].ToString().Trim().ToLower());
+            using (IDataReader c = objCoffice.GetClientDetail("Name", Code, 0, false))
+            {
+                if (c.Read()) cname = (c["name"].ToString().Trim().ToLower());
+            }
 
             string SoftFlag = "";
             if (Request.QueryString["softflag"] != null)
