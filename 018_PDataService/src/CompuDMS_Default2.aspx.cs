@@ -18,7 +18,11 @@ public partial class CompuDMS_Default2 : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["UserId"] == null)
-            Session["UserId"] = "1";
+        {
+            Response.StatusCode = 401;
+            Response.End();
+            return;
+        }
 
         Session["DMSCodeNo"] = "R-17H";
 
