@@ -34,11 +34,11 @@ public partial class CompuDMS_DeleteContacts : System.Web.UI.Page
          "WHERE";
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            strSql = strSql + " c.UserId=" + Convert.ToInt16(Session["UserId"]) + " AND ";
+            strSql = strSql + " c.UserId=" + Convert.ToInt32(Session["UserId"]) + " AND ";
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            strSql = strSql + " c.UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+            strSql = strSql + " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
         }
         strSql = strSql + " c.ShowInContact = 1 ORDER BY c.FullName";
 
