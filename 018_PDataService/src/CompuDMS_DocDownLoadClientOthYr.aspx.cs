@@ -81,7 +81,7 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
 
         if (!IsPostBack)
         {
-            codeno = Session["DMSCodeNo"].ToString();
+            codeno = Convert.ToString(Session["DMSCodeNo"]);
             HdnCodeno.Value = codeno;
         }
         string url = "var flashHTML=\"<object id='fileUpload' classid='clsid:d27cdb6e-ae6d-11cf-96b8-444553540000' height='330' width='100%'><param name='wmode' value='transparent'/><param name='src' value='FlashUpload.swf'/><param name='flashVars' value='&completeFunction=UploadeMultiComplete()&fileTypes=*.*&fileTypeDescription=All files&fileSizeLimit=53775120&uploadPage=UploadNewFilesDocMaster.aspx?QRY'/>  <embed type='application/x-shockwave-flash' name='fileUpload' id='fileUpload' src='FlashUpload.swf' height='330' width='100%' flashVars='&completeFunction=UploadeMultiComplete()&fileTypes=*.*&fileTypeDescription=All files&fileSizeLimit=53775120&uploadPage=UploadNewFilesDocMaster.aspx?QRY'>  </object>\";";
@@ -242,7 +242,7 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
         dataConnSQL clsDBConnSql = new dataConnSQL(12, 0);
         DataSet dsDocExcel = new DataSet();
 
-        string[] doclist = Request.QueryString["DocList"].Split(',');
+        string[] doclist = Request.QueryString["DocList"].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         string codeno = Request.QueryString["codeno"];
         if (doclist.Length > 0)
         {
@@ -434,7 +434,7 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
             {
                 string cat = GetCategoryName(docid).Trim();
                 if (cat == "")
-                    fname = "UserFile" + docid;
+                    cat = "UserFile" + docid;
 
                 string strFileExt = new FileInfo(FlUpload.FileName).Extension;
                 fname = codeno.Trim() + "_" + asyr.ToString() + "_" + cat + strFileExt;
@@ -456,7 +456,9 @@ public partial class CompuDMS_DocDownLoadClientOthYr : System.Web.UI.Page
             }
             catch
             {
-
+                if (File.Exists(path))
+                    File.Delete(path);
+                ClientScript.RegisterStartupScript(this.GetType(), "DocSaveErr", "alert('The document could not be saved. Please try again.');", true);
             }
             fillDetails();
         }
