@@ -73,10 +73,10 @@ public partial class CompuDMS_FamilyMemberDetail : System.Web.UI.Page
             sUserName = dr["FirstName"].ToString() + " " + dr["LastName"].ToString();
 
         }
-        ContactId = Convert.ToInt16(Request.QueryString["ContactId"]);
+        ContactId = Convert.ToInt32(Request.QueryString["ContactId"]);
 
         if (Request.QueryString["EditId"] != null)
-            EditId = Convert.ToInt16(Request.QueryString["EditId"]);
+            EditId = Convert.ToInt32(Request.QueryString["EditId"]);
 
         if (!IsPostBack && EditId != 0)
             LoadData(EditId);
