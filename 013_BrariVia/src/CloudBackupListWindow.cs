@@ -182,7 +182,7 @@ namespace BrariVia
 
             if (e.ColumnIndex == GridList.Columns["colDetail"].Index)
             {
-                string dt = ((DataTable)GridList.DataSource).Rows[e.RowIndex]["detail"].ToString();
+                string dt = ((DataRowView)GridList.Rows[e.RowIndex].DataBoundItem).Row["detail"].ToString();
                 backupDetailTable = new DataTable("list");
                 backupDetailTable.Columns.AddRange(new[] { new DataColumn("swname", typeof(string)), new DataColumn("dbyear", typeof(string)), new DataColumn("dbccSuccess", typeof(bool))});
                 
@@ -419,7 +419,7 @@ namespace BrariVia
             if (e.RowIndex < 0 || e.ColumnIndex < 0) { return; }
             if (GridBDetail.Columns[e.ColumnIndex].Name == "ColumnStatus")
             {
-                var ss = bool.Parse(backupDetailTable.Rows[e.RowIndex]["dbccSuccess"]?.ToString() ?? "");
+                var ss = bool.Parse(((DataRowView)GridBDetail.Rows[e.RowIndex].DataBoundItem).Row["dbccSuccess"]?.ToString() ?? "");
                 GridBDetail[e.ColumnIndex, e.RowIndex].ToolTipText = ss ? "Database found Ok while Backup" : "Database found Corrupt while Backup";
             }
         }
