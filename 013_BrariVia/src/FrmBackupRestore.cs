@@ -1250,7 +1250,7 @@ namespace BrariVia
                 }
                 else
                 {
-                    using (ZipInputStream ObjZInputStream = new ZipInputStream(new FileStream((filePath), FileMode.Open)))
+                    using (ZipInputStream ObjZInputStream = new ZipInputStream(new FileStream((filePath), FileMode.Open, FileAccess.Read)))
                     {
                         ObjZInputStream.Password = "pwdbkpfl";
 
