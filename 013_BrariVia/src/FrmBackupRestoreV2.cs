@@ -758,8 +758,8 @@ namespace BrariVia
             if (!File.Exists(msiPath))
             {
                 textBoxStatus.AppendText("Downlloading \"sqlncli.msi\"..." + Environment.NewLine);
-                WebClient wc = new WebClient();
-                wc.DownloadFile(msiUrl, msiPath);
+                using (WebClient wc = new WebClient())
+                    wc.DownloadFile(msiUrl, msiPath);
                 textBoxStatus.AppendText("Downlloaded successfully" + Environment.NewLine);
             }
 
@@ -774,8 +774,8 @@ namespace BrariVia
             if (!File.Exists(msiPath))
             {
                 textBoxStatus.AppendText("Downlloading \"sqlcmdlnutils.msi\"..." + Environment.NewLine);
-                WebClient wc = new WebClient();
-                wc.DownloadFile(msiUrl, msiPath);
+                using (WebClient wc = new WebClient())
+                    wc.DownloadFile(msiUrl, msiPath);
                 textBoxStatus.AppendText("Downlloaded successfully" + Environment.NewLine);
             }
 
