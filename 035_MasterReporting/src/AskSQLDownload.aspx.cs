@@ -89,13 +89,13 @@ public class Master_Forms_AskSQLDownload : System.Web.UI.Page
     private static class Detect64Bit
     {
         #region Externals
-        [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
+        [DllImport("kernel32.dll", EntryPoint = "GetNativeSystemInfo", CharSet = CharSet.Auto)]
         internal static extern void GetSystemInfo(out SYSTEM_INFO systemInfo);
         #endregion
 
         /// <summary>
-        /// GetSystemInfo reports the architecture the calling process sees, so a 32-bit process on
-        /// a 64-bit system may report Intel and get false here.
+        /// GetNativeSystemInfo reports the architecture of the system itself, so a 32-bit process on
+        /// a 64-bit system gets true here.
         /// </summary>
         public static bool Detect64()
         {
