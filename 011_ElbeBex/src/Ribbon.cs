@@ -612,6 +612,7 @@ namespace ElbeBex
         protected override void OnPreRender(EventArgs e)
         {
             ElbeBexComman.AddResources(this.Page, this);
+            base.OnPreRender(e);
         }
 
         protected override void Render(System.Web.UI.HtmlTextWriter writer)
