@@ -263,6 +263,7 @@ namespace ElbeBex{
       // Set in PreRender, so a Tooltip assigned late in the page cycle is still applied.
       LbtRibbon_Group.ToolTip = _Tooltip;
       ElbeBexComman.AddResources(Page, this);
+      base.OnPreRender(e);
     }
 
     /// <summary>
@@ -509,6 +510,7 @@ namespace ElbeBex{
     #region Override Methods public.
     protected override void OnPreRender(EventArgs e) {
       ElbeBexComman.AddResources(Page, this);
+      base.OnPreRender(e);
     }
 
     protected override void Render(HtmlTextWriter writer) {
@@ -682,6 +684,7 @@ namespace ElbeBex{
     #region Override Methods public.
     protected override void OnPreRender(EventArgs e) {
       ElbeBexComman.AddResources(Page, this);
+      base.OnPreRender(e);
     }
 
     protected override void Render(HtmlTextWriter writer) {
@@ -801,6 +804,7 @@ namespace ElbeBex{
     #region Override Methods public.
     protected override void OnPreRender(EventArgs e) {
       ElbeBexComman.AddResources(Page, this);
+      base.OnPreRender(e);
     }
 
     protected override void Render(HtmlTextWriter writer) {
