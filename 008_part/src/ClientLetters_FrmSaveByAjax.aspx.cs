@@ -48,9 +48,9 @@ public partial class ClientLetters_FrmSaveByAjax : System.Web.UI.Page
             }
             else
             {
-                CatId = Convert.ToInt16(Session["CLCatId"].ToString());
-                FormId = Convert.ToInt16(Session["CLFORMID"].ToString());
-                TempletId = Convert.ToInt16(Session["CLEditFormId"].ToString());
+                CatId = Convert.ToInt32(Session["CLCatId"].ToString());
+                FormId = Convert.ToInt32(Session["CLFORMID"].ToString());
+                TempletId = Convert.ToInt32(Session["CLEditFormId"].ToString());
                 String str = Session["CLSoftID"].ToString();
                 SoftId = Convert.ToInt16(str);
                 DataSet ds = dcn.FillDataset("Usp_cl_FormMaster", "@FormName~@CategoryID~@ItemID~@FormID~@FormType~@SoftId~@bDocFile", TxtLetterName, CatId, ItemId, TempletId, 0, str, bytes);
