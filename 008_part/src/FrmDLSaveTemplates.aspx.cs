@@ -19,9 +19,9 @@ public partial class ClientLetter_FrmDLSaveTemplates: System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         dcn = new CommFunctions.dataConnSQL(0,0);
-        CatId = Convert.ToInt16(Session["CLCatId"].ToString());
-        FormId = Convert.ToInt16(Session["CLFORMID"].ToString());
-        TempletId = Convert.ToInt16(Session["CLEditFormId"].ToString());
+        CatId = Convert.ToInt32(Session["CLCatId"].ToString());
+        FormId = Convert.ToInt32(Session["CLFORMID"].ToString());
+        TempletId = Convert.ToInt32(Session["CLEditFormId"].ToString());
         HdnSoftId.Value = Session["CLSoftID"].ToString();
         ButtonInsert.Attributes.Add("onclick","return InsertInFck(" +DropDownList1.ClientID +")");
         Button1.Attributes.Add("onclick","flg=true;");
@@ -32,7 +32,7 @@ public partial class ClientLetter_FrmDLSaveTemplates: System.Web.UI.Page
 
         if (!IsPostBack)
         {
-            if (Convert.ToInt16(Session["CLEditFormId"].ToString()) == 0)
+            if (Convert.ToInt32(Session["CLEditFormId"].ToString()) == 0)
 
                 FillNewTemplets();
             else 
