@@ -15,7 +15,7 @@ public partial class ClientLetters_SaveTemplates : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         dcn = new dataConnSQL();
-        CatId = Convert.ToInt16 (Session["CLCatId"].ToString()) ;
+        CatId = Convert.ToInt32 (Session["CLCatId"].ToString()) ;
         if (!IsPostBack)
             fillCombo();
 
