@@ -71,7 +71,7 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
         if (nvc["CLSoftID"] != null)
             HdnSoftId = nvc["CLSoftID"].ToString();
         if (nvc["CLCatId"] != null)
-            CatId = Convert.ToInt16(nvc["CLCatId"].ToString());
+            CatId = Convert.ToInt32(nvc["CLCatId"].ToString());
         if (nvc["CLFORTEMP"] != null)
             CLFORTEMP = nvc["CLFORTEMP"].ToString();
         if (nvc["LetterName"] != null)
@@ -90,7 +90,7 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
         if (nvc["SoftId"] != null)
             HdnSoftId = nvc["SoftId"].ToString();
         if (nvc["CatId"] != null)
-            CatId = Convert.ToInt16(nvc["CatId"].ToString());
+            CatId = Convert.ToInt32(nvc["CatId"].ToString());
         if (nvc["CLFORTEMP"] != null)
             CLFORTEMP = nvc["CLFORTEMP"].ToString();
         if (nvc["LetterName"] != null)
@@ -123,9 +123,9 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
         }
         else
         {
-            CatId = Convert.ToInt16(HdnCatId);
-            FormId = Convert.ToInt16(HdnFormId);
-            TempletId = Convert.ToInt16(HdnEditFormId);
+            CatId = Convert.ToInt32(HdnCatId);
+            FormId = Convert.ToInt32(HdnFormId);
+            TempletId = Convert.ToInt32(HdnEditFormId);
             SoftId = Convert.ToInt16(HdnSoftId);
             DataSet dst = dcn.FillDataset("Usp_cl_FormMaster", "@FormName~@CategoryID~@ItemID~@FormID~@FormType~@SoftId~@bDocFile", new object[] { LetterName, CatId, ItemId, TempletId, 0, HdnSoftId, bt });
             _EditFormId = dst.Tables[0].Rows[0][0].ToString();
@@ -160,7 +160,7 @@ public partial class ClientLetters_ajaxofficeeditor : System.Web.UI.Page
             else
                 openFromFormMaster();
         else
-            if (Convert.ToInt16(_EditFormId) == 0)
+            if (Convert.ToInt32(_EditFormId) == 0)
             FillNewTemplets();
         else
             FillOldTemplets();
