@@ -139,7 +139,7 @@ namespace Tests.Part008
             string main = CreateLetter(b, "Refund due", "<p>Dear «Name», your refund of 500 is due.</p>");
             int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName = 'Refund due'"));
             string reply = Press(b, main, "BtnPrint", "HdnDocId", docId.ToString(), "HdnFormId", "1");
-            Assert.Contains("window.open('FrmCLReportAX.aspx?DocName=Refund due'", reply);
+            Assert.Contains("window.open('FrmCLReportAX.aspx?DocName=Refund+due'", reply);
             string letter = Call(() => b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=Refund%20due")));
             Assert.StartsWith("{\\rtf", letter);
             Assert.Contains("Asha Rao, your refund of", letter);
@@ -191,7 +191,7 @@ namespace Tests.Part008
             int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName LIKE '%For all'"));
             main = b.DownloadString(host.Url(Main));
             string reply = Press(b, main, "BtnPreview", "HdnDocId", docId.ToString(), "HdnFormId", "1");
-            Assert.Contains("window.open('FrmCLReportAX.aspx?DocName=For all'", reply);
+            Assert.Contains("window.open('FrmCLReportAX.aspx?DocName=For+all'", reply);
             string letter = b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=For%20all"));
             Assert.Equal("application/msword", b.LastResponse.ContentType);
             Assert.StartsWith("{\\rtf", letter);
