@@ -172,6 +172,40 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void MainPageOpensOnTheCurrentYear()
+        {
+            int year = DateTime.Now.Month <= 3 ? DateTime.Now.Year - 1 : DateTime.Now.Year;
+            Assert.Contains("<option selected=\"selected\" value=\"" + year + "\">", new Browser().DownloadString(host.Url(Main)));
+        }
+
+        [Fact]
+        public void ClientWithoutAComputationGetsNoIncomesOfTheClientBefore()
+        {
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('P1', 'Asha Rao'); INSERT INTO pmnam (codeno, name) VALUES ('P2', 'Vikram Shah')");
+            sql.Scalar("Tax", "DELETE FROM tblct WHERE clientid IN ('P1', 'P2'); INSERT INTO tblct (clientid, CTSAL) VALUES ('P1', 500000)");
+            var b = new Browser();
+            string main = CreateLetter(b, "Salaries", "<p>Dear «Name», salary «Income From Salary».</p>");
+            int docId = Convert.ToInt32(Exec("SELECT DocId FROM tbl_cl_PartyForms WHERE DocName = 'Salaries'"));
+            Press(b, main, "BtnPrint", "HdnDocId", docId.ToString(), "HdnFormId", "1");
+            string letter = Call(() => b.DownloadString(host.Url("/ClientLetters/FrmCLReportAX.aspx?DocName=Salaries")));
+            sql.Scalar("Tax", "DELETE FROM tblct WHERE clientid IN ('P1', 'P2')");
+            Assert.Matches("Asha Rao, salary 500000(\\.00)?\\.", letter);
+            Assert.Contains("Vikram Shah, salary .", letter);
+        }
+
+        [Fact]
+        public void PartiesAllUntickedLeaveNoSelection()
+        {
+            Exec("DELETE FROM tbl_CL_SelectedClient; INSERT INTO pmnam (codeno, name) VALUES ('P1', 'Asha Rao')");
+            var b = new Browser();
+            Press(b, b.DownloadString(host.Url(Main)), "RadioButtonListAssYear", "RadioButtonListAssYear", "1", "DCLAssYear", "2023");
+            Exec("INSERT INTO tbl_CL_SelectedClient (UserId, AssYear, SelClient) VALUES ('0', 2023, 'P1')");
+            const string Picker = "/ClientLetters/FrmCLSelect.aspx?Select%20Party";
+            Post(b, Picker, Call(() => b.DownloadString(host.Url(Picker))), new NameValueCollection { { "ButtonOK", "OK" } });
+            Assert.Equal(0, Convert.ToInt32(Exec("SELECT COUNT(*) FROM tbl_CL_SelectedClient")));
+        }
+
+        [Fact]
         public void LetterIsMergedWithEachClientsDetails()
         {
             Exec("INSERT INTO pmnam (codeno, name) VALUES ('P1', 'Asha Rao'); INSERT INTO pmnam (codeno, name) VALUES ('P2', 'Vikram Shah')");

@@ -117,5 +117,25 @@ namespace Tests.Part010
             Assert.Equal(new[] { "Rent|cD tal" }, Cells(html, "sTFreeze"));
             Assert.Equal(new[] { "10|cD tal" }, Cells(html, "sT"));
         }
+
+        public class PercentPage : GridPage
+        {
+            protected override void Bind(co_grid.co_grid grid)
+            {
+                grid.FreezeColumn = 1;
+                grid.FreezeColumnPerCentwidth = "40";
+                grid.UnfreezeColumnPerCentwidth = "100";
+                grid.DataSource = Table("Rent", "10");
+                grid.DataBind();
+            }
+        }
+
+        [Fact]
+        public void PercentWidthsReachTheFrozenColumnsAndTheScript()
+        {
+            string html = PageRenderer.Render(typeof(PercentPage));
+            Assert.Contains("width:40%", Regex.Match(html, "<table id=\"grid1_sTFreeze\".*?</table>", RegexOptions.Singleline).Value);
+            Assert.Contains("'40', '100'", html);
+        }
     }
 }

@@ -87,5 +87,31 @@ namespace Tests.Part011
             Assert.DoesNotContain("go()", html);
             Assert.Contains("__doPostBack(&#39;grpTax$siB$LbtSI", html);
         }
+
+        public class LatePage : RibbonPage
+        {
+            readonly Ribbon_SmallItem item = new Ribbon_SmallItem { ID = "siLate" };
+            protected override Control Ribbon()
+            {
+                var strip = new Control();
+                strip.Controls.Add(item);
+                strip.Controls.Add(new Ribbon_DDSmallItem { ID = "ddPrint", Text = "Print", UseImage = true, ContentTemplate = Items(new Ribbon_SmallItem { ID = "siA4", Text = "A4" }) });
+                return strip;
+            }
+            protected override void OnLoad(EventArgs e)
+            {
+                base.OnLoad(e);
+                item.Text = "Refund";
+            }
+        }
+
+        [Fact]
+        public void ItemsShowTheirTextSetOnLoadOrInADropDown()
+        {
+            string html = PageRenderer.Render(typeof(LatePage));
+            Assert.Contains(">Refund</a>", html);
+            // the drop-down item's strip: its icon, text and arrow
+            Assert.Matches("<div id=\"ddPrint_PnlDDSI\"[^>]*>\\s*<img [^>]*id=\"ddPrint_ImgSmall\"[^>]*/>Print<img [^>]*id=\"ddPrint_ImgAr\"", html);
+        }
     }
 }
