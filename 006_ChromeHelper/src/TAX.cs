@@ -193,7 +193,7 @@ namespace ChromeHelper
             string url = hostPath + "RenlarelSFT/Ajax1.aspx?ActionType=getperson&codeno=" + codeno + "";
             string response = HttpGet(url);
             string[] sREs = response.Split(new string[] { "@~@" }, StringSplitOptions.None);
-            if (sREs.Length > 0)
+            if (sREs.Length > 12)
             {
                 E_Act(EA.Fill, By.XPath("//*[@id='principalOfficerAddUser']/div/div[2]/div[3]/div[2]/input"), 2, 2, sREs[0]);
                 string[] name = sREs[1].Split(new string[] { " " }, StringSplitOptions.None);
