@@ -163,7 +163,7 @@ System.Net.Security.SslPolicyErrors sslPolicyErrors)
                     {
                         if (item.Contains("="))
                         {
-                            var keyValue = item.Split('=');
+                            var keyValue = item.Split(new[] { '=' }, 2);
                             Comman.nvc.Add(keyValue[0], keyValue[1]);
                         }
                     }
