@@ -160,7 +160,7 @@ namespace ChromeHelper
                     }
                     //Password Condition
                     _E = FindDriverElement(_D, By.XPath("//*[@id='guideContainer-rootPanel-panel_1846244155-guidepasswordbox__']/div[@class='guideFieldError']"), 1, null);
-                    if (_E != null)
+                    if (_E != null && _E.Text.Trim() != "")
                     {
                         Login_error = "Invalid Password";
                         return false;
