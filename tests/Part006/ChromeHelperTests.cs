@@ -115,6 +115,23 @@ namespace Tests.Part006
         }
 
         [Fact]
+        public void UdinGUD_FillsTheFormWithTheStoredRecordsDescriptionAndRemarks()
+        {
+            using (Portal portal = NewPortal("u", "p"))
+            using (var run = new ChromeRun(typeof(ChromeHelper.Comman), "portal:https://eicmai.in/udin/Home.aspx", portal.Url + "udin.html"))
+            {
+                // master/udin/udin_cost_ajax.ashx of the web application (not in this build): the record to certify.
+                portal.Answer("/master/udin/udin_cost_ajax.ashx", "{\"udata\":[{\"DOCType\":\"2\",\"TypeOCert\":\"1\",\"ActType\":\"2\",\"DateOfSign\":\"2024-09-30\"," +
+                    "\"Fig1\":\"100\",\"Fig2\":\"200\",\"Fig3\":\"300\",\"Part1\":\"Turnover\",\"Part2\":\"Profit\",\"Part3\":\"Tax\",\"DocDesc\":\"Tax audit report\",\"ExtraInfo\":\"Signed at Pune\"}]}");
+
+                Assert.True(run.Run(120, "/soft:udin", "/action:GUD", "/host:" + portal.Url, "/params:uid=M123&belvanex=pw&autoid=7"), run.Log);
+
+                Assert.Contains("POST /typed MainContent_txtDescription=Tax audit report", portal.Requests);
+                Assert.Contains("POST /typed MainContent_txtRemarks=Signed at Pune", portal.Requests);
+            }
+        }
+
+        [Fact]
         public void Clean_RemovesOnlyBrowserTempFoldersOfEarlierDays()
         {
             using (var run = new ChromeRun(typeof(ChromeHelper.Comman)))
