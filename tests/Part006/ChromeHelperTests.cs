@@ -188,5 +188,19 @@ namespace Tests.Part006
                 Assert.Contains("ActionType=UpdateloginStatus&codeno=C-12&assYear=2024&InValidloginRemark=Invalid Password, Please retry.", requests);
             }
         }
+
+        [Fact]
+        public void TaxNRS_Section148_StartsTheResponseToTheNoticeWithTheGivenDIN()
+        {
+            using (Portal portal = NewPortal("ABCDE1234F", "Secret#1"))
+            using (var run = new ChromeRun(typeof(ChromeHelper.Comman), "portal:https://www.incometax.gov.in", portal.Url.TrimEnd('/')))
+            {
+                File.WriteAllText(Path.Combine(run.Temp, "itr.json"), "{}");
+                run.Start("/soft:tax", "/action:NRS", "/host:" + portal.Url, "/params:userid=ABCDE1234F&password=Secret%231&codeno=C-12&FUS=148&AY=2024" +
+                    "&DIN=ITBA/AST/S/148A/2024-25/1061234567(1)&IsAudit=No&fId=ITR-1&Upload1=itr.json");
+                Assert.Equal("Check Detail and Click On Proceed", (run.AcceptAlert(120) ?? "").Trim());
+                Assert.True(run.WaitForExit(60), run.Log);
+            }
+        }
     }
 }
