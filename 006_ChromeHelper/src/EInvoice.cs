@@ -232,7 +232,6 @@ namespace ChromeHelper
                         // alerts; the result is still awaited below.
                         while (j < 60)
                         {
-                            j++;
                             Thread.Sleep(800);
                             string letters = E_Act(EA.Attribute, By.Id("txtCaptchaCode"), 1, 1, "value");
                             if (letters.Length == 5)
@@ -240,6 +239,7 @@ namespace ChromeHelper
                                 E_Act(EA.Click, By.XPath("//button[contains(.,'Go')]"));
                                 break;
                             }
+                            j++;
                         }
                         if (j >= 60)
                         {
