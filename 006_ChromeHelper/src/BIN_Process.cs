@@ -319,7 +319,6 @@ namespace ChromeHelper
              while (cap < 120)
              {
                  Thread.Sleep(500);
-                 cap += 1;
                  _E = FindDriverElement(_D, By.XPath("//input[@type='hidden' and @name='from_month']"), 1);
                  if (_E != null)
                  {
@@ -340,6 +339,7 @@ namespace ChromeHelper
 
                      }
                  }
+                 cap += 1;
                  }
              // cap only reaches 120 when neither result appeared. The caller's flow still
              // continues after the timeout alert.
