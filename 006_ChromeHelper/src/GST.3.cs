@@ -340,7 +340,6 @@ namespace ChromeHelper
             while (j < 60)
             {
                 Thread.Sleep(500);
-                j++;
                 __url = _D.Url;
                 if (__url.Contains("/services/login"))
                 {
@@ -367,6 +366,7 @@ namespace ChromeHelper
                     alert("Enter OTP", Alertflag.Alert);
                     break;
                 }
+                j++;
             }
             if (!(j < 60))
             {
@@ -382,7 +382,6 @@ namespace ChromeHelper
                     {
                         if (j == 1) E_Act(EA.Focus, By.Id("mobile_otp"), 1);
                         Thread.Sleep(500);
-                        j++;
                         __url = _D.Url;
                         if (__url.Contains("registration/verify"))
                         {
@@ -398,6 +397,7 @@ namespace ChromeHelper
                         {
                             break;
                         }
+                        j++;
                     }
                     if (!(j < 60))
                     {
