@@ -164,7 +164,6 @@ namespace ChromeHelper
 
 					//Wait for 0.5 Second 
 					System.Threading.Thread.Sleep(500);
-					flagLoginSuccess++;
 
 					__url = _D.Url;
 					if (__url.Contains("/services/login")) {
@@ -208,6 +207,7 @@ namespace ChromeHelper
 						//On Complition Of Login Process
 						break;
 					}
+					flagLoginSuccess++;
 				}
 				if (flagLoginSuccess >= 600) {
 					flag = false;
