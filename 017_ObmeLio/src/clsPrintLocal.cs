@@ -301,9 +301,9 @@ public class clsPrintLocal
         return retamt;
     }
     /// <summary>
-    /// Turns the fraction digits into words: 1234.5 yields "5", which is passed as "5" and not
-    /// "50", and 1234.56 yields "56"; further digits are cut, so 1234.567 also yields "56". A double
-    /// never formats as ".00", so that check only matches if it is given such a string.
+    /// Turns the fraction digits into words: 1234.5 yields "50" and 1234.56 yields "56"; further
+    /// digits are cut, so 1234.567 also yields "56". A double never formats as ".00", so that check
+    /// only matches if it is given such a string.
     /// </summary>
     public string get_amtDec(double amt)
     {
@@ -314,6 +314,8 @@ public class clsPrintLocal
             strgeamt = strgeamt.Substring(strgeamt.IndexOf(".") + 1);
             if (strgeamt.Length > 2)
                 strgeamt = strgeamt.Substring(0, 2);
+            if (strgeamt.Length == 1)
+                strgeamt = strgeamt + "0";
             if (strgeamt == "00")
                 retamt = "Only";
             else
@@ -945,6 +947,15 @@ public class clsPrintLocal
 
                             tot += Convert.ToDouble(return_Double(ayear));
                         }
+                        else
+                        {
+                            doc.Range.Replace("[SERVICETAX]", "", false, false);
+                            doc.Range.Replace("«SERVICETAX»", "", false, false);
+                            doc.Range.Replace("[SWCESS]", "", false, false);
+                            doc.Range.Replace("«SWCESS»", "", false, false);
+                            doc.Range.Replace("[KKCESS]", "", false, false);
+                            doc.Range.Replace("«KKCESS»", "", false, false);
+                        }
                      // Education cesses are printed and added whenever any tax is positive, even
                      // if they are zero. Swachh and KK cess are handled only when service tax is
                      // positive.
@@ -1106,7 +1117,11 @@ public class clsPrintLocal
 
                     }
                     else if (fcreate == true)
+                    {
+                        for (int nooofcpytoprint = 1; nooofcpytoprint < noofcopyprint; nooofcpytoprint++)
+                            wdb.AppendDocument(doc, Aspose.Words.ImportFormatMode.KeepSourceFormatting);
                         fcreate = false;
+                    }
                 }
             }
             }
@@ -1140,6 +1155,7 @@ public class clsPrintLocal
             wdb = new Aspose.Words.Document();
             int filecount = 1;
             chkfilebreak = 12;
+            fcreate = false;
             for (i = 0; i < strarfileinfold.Length; i++)
             {
                 strarid = strarfileinfold[i].ToString();
