@@ -894,7 +894,7 @@ public partial class Bill_Ajex_SendMail : System.Web.UI.Page
             {
                 string sAttachment = "acLedger.pdf";
                 if (billFlag) sAttachment = "bill.pdf";
-                mc.AddAttachment(ms, sAttachment, "text/pdf");
+                mc.AddAttachment(ms, sAttachment, "application/pdf");
             }
             mc.MailToAddress = sEmail;
             mc.MailBody = strb.ToString();
@@ -1386,7 +1386,7 @@ public partial class Bill_Ajex_SendMail : System.Web.UI.Page
         string Err2 = "Unable to connect to the remote server";
         string EmsgErr = Session["sMailSendingErr"].ToString();
         if (EmsgErr != "")
-            if (EmsgErr.IndexOf(Err1) > 0 || EmsgErr.IndexOf(Err2) > 0)
+            if (EmsgErr.IndexOf(Err1) >= 0 || EmsgErr.IndexOf(Err2) >= 0)
             {
                 breSend = true;
                 Session.Remove("_dsMain");
@@ -1416,7 +1416,7 @@ public partial class Bill_Ajex_SendMail : System.Web.UI.Page
 
         string fName = billid.ToString() + ".pdf"; ;
 
-        mc.AddAttachment(ms, fName, "text/pdf");
+        mc.AddAttachment(ms, fName, "application/pdf");
 
         try
         {
