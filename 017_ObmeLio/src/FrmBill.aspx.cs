@@ -478,7 +478,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         objbill.Bill_Id = Convert.ToInt32(HddnField.Value);
         objbill.Company_Id = Convert.ToInt32(Session["company_id"]);
         objbill.CodeNo = HdnCodeNo.Value;
-        objbill.Name_Id = Convert.ToInt16(Session["BillNameId"]);
+        objbill.Name_Id = Convert.ToInt32(Session["BillNameId"]);
 
         bool before17 = true;
         if (Convert.ToDateTime(TxtBillDate.Text) < Convert.ToDateTime("01-jul-2017"))
