@@ -532,7 +532,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         BRec.Receipt_Id = Convert.ToInt32(HddnField.Value);
         BRec.Company_Id = Convert.ToInt32(Session["company_id"]);
         BRec.CodeNo = HdnCodeNo.Value;
-        BRec.Name_Id = Convert.ToInt16(Session["BillNameId"]);
+        BRec.Name_Id = Convert.ToInt32(Session["BillNameId"]);
         BRec.Receipt_Date =Convert.ToString(TxtReceiptDate.Text);
         if (HddnField.Value == "-1")
         {
