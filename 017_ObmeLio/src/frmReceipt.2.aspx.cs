@@ -559,7 +559,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
         wcl.Company_Id = Convert.ToInt32(Session["company_id"]);
 
         wcl.CodeNo = HdnCodeNo.Value;
-        wcl.Name_Id = Convert.ToInt16(Session["BillNameId"]);
+        wcl.Name_Id = Convert.ToInt32(Session["BillNameId"]);
         wcl.Receipt_Date = Convert.ToString(TxtReceiptDate.Text);
         if (HddnField.Value == "-1")
         {
@@ -700,7 +700,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
         wcl.Company_Id = Convert.ToInt32(Session["company_id"]);
 
         wcl.CodeNo = codeno;
-        wcl.Name_Id = Convert.ToInt16(Session["BillNameId"]);
+        wcl.Name_Id = Convert.ToInt32(Session["BillNameId"]);
         wcl.Receipt_Date = Convert.ToString(ReceiptDate);
         if (Receipt_Id == "-1")
         {
