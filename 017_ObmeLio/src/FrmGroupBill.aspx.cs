@@ -203,7 +203,7 @@ public partial class Bill_FrmGroupBill : System.Web.UI.Page
                     objBill1.GrpNo = GrpNo;
 
                     //29/5/2009-------//
-                    objBill1.Name_Id = (System.Int32)System.Convert.ToInt16(Session["BillNameId"]);
+                    objBill1.Name_Id = System.Convert.ToInt32(Session["BillNameId"]);
                     objBill1.Bill_Date = Convert.ToString(TxtBillDate.Text);
                     objBill1.Bill_No = StrBillNo;
                     objBill1.Total_Amount = Convert.ToInt32(fltAmount);
