@@ -289,7 +289,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
                     objBillmaster.Company_Id = Convert.ToInt32(Session["company_id"]);
                     objBillmaster.CodeNo = CodeNo;
                     objBillmaster.GrpNo = GrpNo;
-                    objBillmaster.Name_Id = Convert.ToInt16(Session["BillNameId"]);
+                    objBillmaster.Name_Id = Convert.ToInt32(Session["BillNameId"]);
                     objBillmaster.Bill_Date = Convert.ToString(TxtBillDate.Text);
                     if (BillId == -1)
                     {
