@@ -1501,7 +1501,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
 
             if (TxtCodeNo.Text == "")
             {
-                ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
+                ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')", true);
                 return;
             }
             Session["Receipt_id"] = -1;
@@ -1719,7 +1719,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
         HdnFromFillData.Value = "1";
         if (eclientcode == "")
         {
-            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
+            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')", true);
             txtgstin.Text = "";
             DrpDwnState.SelectedValue = "0";
             DrpDwnState.SelectedItem.Text = "";
