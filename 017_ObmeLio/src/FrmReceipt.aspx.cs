@@ -413,7 +413,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
         object[] ObjBillAddress = new object[100];
         if (CodeNo == "")
         {
-            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
+            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')", true);
             TxtAddress.Text = "";
             TxtPartyName.Text = "";
             blankGridOutstandingBill();
@@ -950,7 +950,7 @@ public partial class RenlarelBill_FrmReceipt : System.Web.UI.Page
 
             if (TxtCodeNo.Text == "")
             {
-                ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
+                ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')", true);
                 return;
             }
             Session["Bill_id"] = -1;
