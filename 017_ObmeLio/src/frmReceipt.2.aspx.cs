@@ -443,7 +443,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
         object[] arr = new object[100];
         if (codeno == "")
         {
-            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
+            ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')", true);
             TxtAddress.Text = "";
             TxtPartyName.Text = "";
             blankGridOutstandingBill();
@@ -1202,7 +1202,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
             }
             if (TxtCodeNo.Text == "")
             {
-                ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')");
+                ClientScript.RegisterClientScriptBlock(this.GetType(), this.ClientID, "javascript:alert('Client Code Not Found')", true);
                 return;
             }
             Session["Bill_id"] = -1;
