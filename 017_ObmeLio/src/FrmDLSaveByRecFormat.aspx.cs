@@ -50,9 +50,9 @@ public partial class Bill_FrmDLSaveByRecFormat : System.Web.UI.Page ,System.Web.
 
             if (rtfText.Length > 0)
             {
-                FormId = System.Convert.ToInt16(Session["DLFORMID"].ToString());
-                // Both session values must be present, and each must fit in an Int16.
-                TempletId = System.Convert.ToInt16(Session["DLEditFormId"].ToString());
+                FormId = System.Convert.ToInt32(Session["DLFORMID"].ToString());
+                // Both session values must be present, and each must fit in an Int32.
+                TempletId = System.Convert.ToInt32(Session["DLEditFormId"].ToString());
 
                 DataSet dssafv = dcn.FillDataset("uspBillFormat", "@QryType~@DocName~@DocId~@bDocFile~@formtype", "INSERT", TxtLetterName, TempletId, barr, 1);
                 // The id returned for the new format replaces DLEditFormId, so the next save
