@@ -35,15 +35,15 @@ public partial class Bill_FrmEditDCDocAx : System.Web.UI.Page
         ButtonExit.Attributes.Add("onclick", "return SaveDocument(1);");
         Lblcap.Text = "Template Name";
         
-        FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-        TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+        FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+        TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
         HdnEditFormId.Value = TempletId.ToString();
         HdnFormId.Value = FormId.ToString();
         HdnIsDefault.Value = Convert.ToInt16(Session["isDefaultTemp"]).ToString();
         if (!IsPostBack)
         {
             Page.Title = "Save Templates";
-            if (Convert.ToInt16(Session["DLEditFormId"].ToString()) == 0 && Convert.ToBoolean(Session["DLFORTEMP"]))
+            if (Convert.ToInt32(Session["DLEditFormId"].ToString()) == 0 && Convert.ToBoolean(Session["DLFORTEMP"]))
             {
                 FillNewTemplets();
             }
@@ -55,7 +55,7 @@ public partial class Bill_FrmEditDCDocAx : System.Web.UI.Page
     protected DataSet getTempData(bool isOld)
     {
         DataSet ds = new DataSet();
-        int FormId = Convert.ToInt16(HdnFormId.Value);
+        int FormId = Convert.ToInt32(HdnFormId.Value);
         if (!isOld)
             ds = dcn.FillDataset("uspBillFormat", "@QryType~@DocId", "SELECTBYIDTMP", HdnFormId.Value);
         else
