@@ -70,15 +70,15 @@ public partial class Bill_FrmEditDocAx :System.Web.UI.Page
         dcm = new dataConnSQL(0, 0);
         ButtonExit.Attributes.Add("onclick", "return SaveDocument(1);");
         Lblcap.Text = "Template Name";
-        FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-        TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+        FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+        TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
         HdnEditFormId.Value = TempletId.ToString();
         HdnFormId.Value = FormId.ToString();
         HdnIsDefault.Value = Convert.ToInt16(Session["isDefaultTemp"]).ToString();
         if (!IsPostBack)
         {
             Page.Title = "Save Templates";
-            if (Convert.ToInt16(Session["DLEditFormId"].ToString()) == 0)
+            if (Convert.ToInt32(Session["DLEditFormId"].ToString()) == 0)
             {
                 if (Convert.ToBoolean(Session["DLFORTEMP"]))
                 {
@@ -92,7 +92,7 @@ public partial class Bill_FrmEditDocAx :System.Web.UI.Page
     protected DataSet getTempData(bool isOld)
     {
         DataSet dsT = new DataSet();
-        int curid = Convert.ToInt16(HdnFormId.Value);
+        int curid = Convert.ToInt32(HdnFormId.Value);
         if (!isOld)
         {
             dsT = dcn.FillDataset("uspBillFormat", "@QryType~@DocId", "SELECTBYIDTMP", HdnFormId.Value);
