@@ -121,12 +121,14 @@ public partial class Bill_ReceiptFormat : System.Web.UI.Page
     {
         short Docid = 0;
         string[] DataArr = Hddnselect.Value.ToString().Split('~');
-        if (DataArr.Length > 0)
+        if (DataArr.Length > 1)
         {
             Session["DLFORMID"] = DataArr[0];
             Session["isDefaultTemp"] = DataArr[1];
             Docid = Convert.ToInt16(DataArr[0]);
         }
+        else
+            return;
         CalriMex.Function.Function comm = new Function();
         Database DB = comm.GetDatabaseConnection(0, 0);
         DbCommand DC = DB.GetStoredProcCommand("uspBillFormat");
