@@ -169,8 +169,8 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
             LstScode.DataSource = TblscodeList;
             LstScode.DataBind();
 
-            if (DDLstAssYear.SelectedValue == "")
-                DDLstAssYear.Text = Convert.ToString(Session["Accounting_Year"]);
+            if (DDLstAssYear.SelectedValue == "" || DDLstAssYear.SelectedValue == "0")
+                DDLstAssYear.SelectedIndex = DDLstAssYear.Items.IndexOf(DDLstAssYear.Items.FindByText(Convert.ToString(Session["Accounting_Year"])));
 
             DDLstNoofCopies.SelectedValue = objBillCompany.NoofCopies_Print.ToString();
 
