@@ -151,7 +151,7 @@ public partial class BrowseDirectory : System.Web.UI.Page
     {
         try
         {
-            if (lstDirs.SelectedIndex != -1)
+            if (lstDirs.SelectedIndex > 0)
             {
                 string strPath = Path.Combine(lblCurrentDir.Text, lstDirs.SelectedItem.Text);
                 lblCurrentDir.Text = strPath;
