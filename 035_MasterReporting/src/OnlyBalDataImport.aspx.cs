@@ -76,7 +76,7 @@ public partial class _OnlyBalDataImport : System.Web.UI.Page
     {
         try
         {
-            if (lstDirs.SelectedIndex != -1)
+            if (lstDirs.SelectedIndex > 0)
             {
                 string newCurrent = System.IO.Path.Combine(lblCurrentDir.Text, lstDirs.SelectedItem.Text);
                 lblCurrentDir.Text = newCurrent;
