@@ -170,22 +170,24 @@ public partial class BrowseDirectory : System.Web.UI.Page
         try
         {
             DirectoryInfo root = new DirectoryInfo(dir);
+            DirectoryInfo[] folders = root.GetDirectories();
 
             //Clear the list box.
             lstDirs.Items.Clear();
 
             //Show directories
-            DirectoryInfo[] folders = root.GetDirectories();
             for (int k = 0; k < folders.Length; k++)
             {
                 DirectoryInfo di = folders[k];
                 lstDirs.Items.Add(di.Name);
             }
             lstDirs.Items.Insert(0, new ListItem("[...]", "[...]"));
+            ViewState["LastDir"] = dir;
         }
         catch (Exception ex)
         {
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"" + "Error occured in : '' method of '" + this.Request.Url.ToString().Substring(this.Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + ex.Message + "\");", true);
+            if (ViewState["LastDir"] != null) lblCurrentDir.Text = ViewState["LastDir"].ToString();
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"" + "Error occured in : '' method of '" + this.Request.Url.ToString().Substring(this.Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + ex.Message.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", " ").Replace("\n", " ") + "\");", true);
 
             ClientScript.RegisterStartupScript(this.GetType(), "script1", "<script language=JavaScript> alert('Drive is ReadOnly'); </script>");
         }
