@@ -87,6 +87,25 @@ namespace Tests.Part017
             byte[] pdf = Convert.FromBase64String(Get(browser, print + "&pdfflag=1"));
             Assert.Equal("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
         }
+
+        // A blank row of the bill's grid (a line emptied) ahead of the filled ones: the lines after it are saved too.
+        [Fact]
+        public void TheLinesAfterABlankRowOfTheGridAreSaved()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Menon & Co", "M701", "Mishra Agencies");
+            string page = app.Host.Url("/Bill/AjaxBill.aspx").ToString();
+            Get(browser, page + "?Action=1&Cid=" + company);
+            browser.Headers[HttpRequestHeader.ContentType] = "text/plain";
+            string billId = Get(browser, page + Query("M701", "15-Jun-2024", 1000, 90, 1180),
+                "{\"data\":[{\"particular\":\"\",\"servicecode\":\"\",\"ass_year\":\"\",\"amount\":\"\",\"is_stax\":\"false\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}," +
+                "{\"particular\":\"Audit fees\",\"servicecode\":\"998222\",\"ass_year\":\"2024\",\"amount\":\"1000\",\"is_stax\":\"true\",\"is_regwork\":\"false\",\"BillTran_id\":\"\"}]}");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal("Audit fees", new SqlCommand("SELECT Particular FROM tbl_bill_Tran WHERE bill_id = " + int.Parse(billId), con).ExecuteScalar());
+            }
+        }
     
 
         // The bill page (~/Bill/FrmBill.aspx), as a user works on it: the company chosen on the first screen, the party's code
