@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -105,6 +106,23 @@ namespace Tests.Part017
             }
         }
 
+        // A credit note whose grand total is rounded (500 + 45 + 45 to 591): its round-off is credited as its taxes are, so the
+        // voucher balances (party 591 = lines 500 + taxes 90 + round-off 1).
+        [Fact]
+        public void ACreditNotesRoundOffBalancesItsTallyVoucher()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Company(browser, "Raina & Co", "R401", "Rawat Mills");
+            Exec("INSERT INTO tbl_bill_DCMaster (Company_Id, Bill_Id, notetype, CodeNo, dc_No, dc_date, Ass_Year, GstinNo, place_ofsupply, Total_Amount, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, Grand_Total, Name_Id, CostCenterID, reason_id) " +
+                "SELECT Company_Id, Bill_Id, 0, CodeNo, 'CN/2', '2024-07-25', Ass_Year, GstinNo, place_ofsupply, 500, '9', '9', '0', '45', '45', '0', 591, 0, 0, 3 FROM tbl_bill_DCMaster WHERE Company_Id = " + company);
+            Exec("INSERT INTO tbl_bill_DCTran (dc_Id, Particular, servicecode, Ass_Year, Amount, is_stax) SELECT MAX(dc_Id), 'Fee reduced', '998221', '2024', 500, 1 FROM tbl_bill_DCMaster");
+            string page = Period(browser, company, "51");
+            Match m = Regex.Match(page, "file has been created at path ([^']*)'");
+            Assert.True(m.Success, page + app.Host.Log);
+            string cn = File.ReadAllText(Path.Combine(Path.GetDirectoryName(m.Groups[1].Value.Replace("\\\\", "\\").Replace("//", "/")), "CN.xml"));
+            Assert.Contains("<LEDGERNAME>Round Off A/c.</LEDGERNAME>\r<AMOUNT>-1.00</AMOUNT>", cn);
+        }
+
         [Fact]
         public void TheGstr1WorkbookListsTheBillLinesAndTheNotes()
         {
@@ -125,6 +143,21 @@ namespace Tests.Part017
             Assert.Equal("CN/1", notes.Rows[4][5].ToString());
             Assert.Equal("03-Deficiency in services", notes.Rows[4][7].ToString());
             Assert.Equal("TX/1", notes.Rows[4][12].ToString());
+        }
+
+        // An unregistered party's bill within the state above 250000 stands on the B2C (other) sheet (salsheet 109): only
+        // inter-state ones above that go to B2C large.
+        [Fact]
+        public void AnIntraStateBillAboveTheB2cLimitStandsOnTheB2cOtherSheet()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Company(browser, "Bhatia & Co", "B401", "Bose Interiors");
+            Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, GstinNo, place_ofsupply, Total_Amount, CGST_Rate, SGST_Rate, IGST_Rate, CGST_Amount, SGST_Amount, IGST_Amount, Grand_Total) " +
+                "VALUES (" + company + ", 'B401', 'TX/2', '2024-06-20', '2024', '', 'Maharashtra', 300000, '9', '9', '0', '27000', '27000', '0', 354000)");
+            Period(browser, company, "109");
+            byte[] xls = Convert.FromBase64String(Get(browser, app.Host.Url("/Bill/excelFile.aspx?salsheet=109").ToString()));
+            DataTable sheet = new ImportExportLibrary.ExcelLib().FillExcelInDs(new MemoryStream(xls)).Tables["B2C(OTHER)"];
+            Assert.Contains(sheet.Rows.Cast<DataRow>(), r => r.ItemArray.Any(v => v.ToString() == "TX/2"));
         }
     }
 }
