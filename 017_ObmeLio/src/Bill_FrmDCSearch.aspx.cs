@@ -220,7 +220,7 @@ public partial class Bill_FrmDcnoteSearch : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         scrTxt = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        scrTxt = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        scrTxt = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", scrTxt, true);
             }
