@@ -333,7 +333,7 @@ public partial class Bill_frmBillPending : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         stScript = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        stScript = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        stScript = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", stScript, true);
             }
