@@ -94,7 +94,7 @@ public void displayReport(Page Pg, string retVal, int PrnPrinter)
             if (PrnPrinter == 0)
                 strScript = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
             else
-                strScript = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                strScript = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
             Pg.ClientScript.RegisterStartupScript(GetType(), "Script1", strScript, true);
         }
         else
