@@ -87,7 +87,7 @@ public partial class Bill_frmYearRange : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         csname = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        csname = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        csname = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", csname, true);
             }
