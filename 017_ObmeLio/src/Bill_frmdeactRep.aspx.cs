@@ -37,7 +37,7 @@ public partial class Bill_frmdeactRep : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         ScriptString = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        ScriptString = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        ScriptString = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", ScriptString, true);
             }
