@@ -2038,7 +2038,7 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         ss = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        ss = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        ss = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", ss, true);
             }
             else
