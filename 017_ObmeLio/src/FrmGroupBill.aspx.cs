@@ -449,7 +449,7 @@ public partial class Bill_FrmGroupBill : System.Web.UI.Page
                     if (pPrinter == 0)
                         Script = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        Script = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + pPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        Script = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + pPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
 
 
