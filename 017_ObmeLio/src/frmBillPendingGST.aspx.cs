@@ -213,7 +213,7 @@ public partial class Bill_frmBillPendingGST : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         strscript = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        strscript = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        strscript = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
 
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", strscript, true);
