@@ -231,7 +231,7 @@ public partial class IxriRio_FrmBillSearch : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         strJS = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        strJS = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        strJS = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", strJS, true);
             }
             else
