@@ -1556,7 +1556,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
                     if (PrnPrinter == 0)
                         load = "function Preview_RTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value); document.getElementById('HdnStrRTF').value = '';}}";
                     else
-                        load = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                        load = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
                 Pg.ClientScript.RegisterStartupScript(this.GetType(), "Script1", load, true);
 
