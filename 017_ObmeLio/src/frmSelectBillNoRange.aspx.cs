@@ -351,7 +351,7 @@ public partial class Bill_frmSelectBillNoRange : System.Web.UI.Page ,System.Web.
                 }
                 else//printing
                 {
-                    wind = "function PrintRTF(){if(!err){objCOUtil.PreviewRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
+                    wind = "function PrintRTF(){if(!err){objCOUtil.PrintRTF(document.getElementById('HdnStrRTF').value," + PrnPrinter + "); document.getElementById('HdnStrRTF').value = '';}}";
                 }
                 // Preview and print both register under the key "Script1", so only one of them is
                 // emitted per request.
