@@ -391,9 +391,7 @@ public class clsPrintLocal
         string[] strarfileinfold = Directory.GetFiles(strfoldpath);
         for (i = 0; i < strarfileinfold.Length; i++)
         {
-            // The full path is compared here, so "Thumbs.db" never matches and every file is
-            // deleted.
-            if (strarfileinfold[i].ToString().Trim() != "Thumbs.db")
+            if (Path.GetFileName(strarfileinfold[i].ToString()).Trim() != "Thumbs.db")
                 File.Delete(strarfileinfold[i].ToString());
         }
         FNO = 1;
