@@ -714,7 +714,7 @@ public partial class Bill_FrmGroupBillv2 : System.Web.UI.Page
                                     int cnt = 0;
                                     string[] fileList = System.IO.Directory.GetFiles(subPath, "*.*");
                                     for (cnt = 0; cnt < fileList.Length; cnt++)
-                                        if (fileList[cnt].ToString().Trim() != "Thumbs.db")
+                                        if (System.IO.Path.GetFileName(fileList[cnt].ToString()).Trim() != "Thumbs.db")
                                             System.IO.File.Delete(fileList[cnt].ToString());
 
                                     string[] subdirectoryEntries = System.IO.Directory.GetDirectories(subPath, "*.*");
