@@ -1727,7 +1727,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
         string[] strfls = Directory.GetFiles(path, "*.*");
         for (cnt = 0; cnt < strfls.Length; cnt++)
         {
-            if (strfls[cnt].ToString().Trim() != "Thumbs.db")
+            if (Path.GetFileName(strfls[cnt].ToString()).Trim() != "Thumbs.db")
                 File.Delete(strfls[cnt].ToString());
         }
         string[] drctryfls = Directory.GetDirectories(path, "*.*");
