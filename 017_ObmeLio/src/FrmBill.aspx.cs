@@ -196,12 +196,12 @@ public partial class CompuBill_FrmBill : System.Web.UI.Page
                 BtnDelete.Attributes.Add("disabled", "true");
                 BtnEdit.Attributes.Add("disabled", "true");
             }
-            if (Request.QueryString["ExitForm"] != null)
+            if (Request.QueryString["ExitForm"] != null && Uri.IsWellFormedUriString(Request.QueryString["ExitForm"], UriKind.Relative) && !Request.QueryString["ExitForm"].StartsWith("//"))
                 System.Web.HttpContext.Current.Session["BillExitForm"] = Request.QueryString["ExitForm"].ToString();
             // Url direct From CompuServe and CompuTax and CyleTec and compufbt
             if ((Session["Software"] != null && Session["Software"].ToString() != "") && ((System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuTax") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuTds") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CyleTec") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuFbt") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuServe") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "QuareVex") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuRoc") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuCma") || (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuGst")))
             {
-                if (Request.QueryString["ExitForm"] != null)
+                if (Request.QueryString["ExitForm"] != null && Uri.IsWellFormedUriString(Request.QueryString["ExitForm"], UriKind.Relative) && !Request.QueryString["ExitForm"].StartsWith("//"))
                     System.Web.HttpContext.Current.Session["BillExitForm"] = Request.QueryString["ExitForm"].ToString();
                 BtnSelectParty.Visible = false;
                 TxtCodeNo.Enabled = false;
