@@ -107,7 +107,7 @@ public partial class Bill_FrmReceipt_new : System.Web.UI.Page
                     (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuCma") ||
                     (System.Web.HttpContext.Current.Session["Software"].ToString().Trim() == "CompuGst"))
                 {
-                    if (Request.QueryString["ExitForm"] != null)
+                    if (Request.QueryString["ExitForm"] != null && Uri.IsWellFormedUriString(Request.QueryString["ExitForm"], UriKind.Relative) && !Request.QueryString["ExitForm"].StartsWith("//"))
                         System.Web.HttpContext.Current.Session["BillExitForm"] = Request.QueryString["ExitForm"].ToString();
 
                     BtnSelectParty.Visible = false;
