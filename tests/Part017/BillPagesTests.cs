@@ -149,6 +149,32 @@ namespace Tests.Part017
             Assert.Contains("FrmBill.aspx?RefCodeNo=K101&amp;CodeNo=K101&amp;Billid=" + id, page);
         }
 
+        // Issue 169: a bill made on the bill page with an empty line between its lines keeps the lines after it, and the state
+        // chosen as its place of supply stays in the state list when the page clears for the next bill.
+        [Fact]
+        public void ABillsLinesAfterAnEmptyLineAreSavedAndItsStateStaysListed()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Lal & Co", "L101", "Lamba Motors");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnBill", "Bill");
+            var url = browser.LastResponse.ResponseUri;
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "L101", "TxtBillDate", "15-Jun-2024", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("<option value=\"27\">Maharashtra</option>", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "L101", "TxtBillDate", "15-Jun-2024", "DrpDwnState", "27",
+                "Grid$ctl02$TxtParticular", "Audit fees", "Grid$ctl02$TxtAmount", "1000", "Grid$ctl04$TxtParticular", "Tax return", "Grid$ctl04$TxtAmount", "500",
+                "TxtTotal", "1500", "TxtGrandTotal", "1500", "HdnClear", "0", "BtnSave", "Save");
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                int id = Convert.ToInt32(new SqlCommand("SELECT bill_id FROM tbl_bill_Master WHERE CodeNo = 'L101' AND Company_Id = " + company, con).ExecuteScalar());
+                Assert.Equal("Maharashtra", new SqlCommand("SELECT place_ofsupply FROM tbl_bill_Master WHERE bill_id = " + id, con).ExecuteScalar());
+                Assert.Equal("2|Tax return", new SqlCommand("SELECT CAST(COUNT(*) AS varchar(5)) + '|' + MAX(Particular) FROM tbl_bill_Tran WHERE bill_id = " + id, con).ExecuteScalar());
+            }
+            Assert.DoesNotContain("Lamba Motors", page);   // cleared for the next bill
+            Assert.Contains("<option value=\"27\">Maharashtra</option>", page);
+        }
+
         // A receipt against a bill, on the receipt page the first screen opens (~/Bill/FrmReceipt.aspx, which hands browsers
         // other than IE to FrmReceipt_new): the party's code lists its bills due, the page's script hands the amounts of the
         // grid's rows to the page (RqType SAVE_GRID_DATA), and Save keeps the receipt with the bill it settles.
