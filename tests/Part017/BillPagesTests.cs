@@ -231,6 +231,27 @@ namespace Tests.Part017
             Assert.Contains("<span id=\"lblf1\">1</span>", page);
         }
 
+        // Issue 169: another party's code filled in after a party with an opening balance: the page shows that party's (none),
+        // not the earlier party's amount and particulars, which its save would keep for it.
+        [Fact]
+        public void AnotherPartysCodeShowsNoneOfTheEarlierPartysOpeningBalance()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Oswal & Co", "O801", "Ojas Traders");
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('O802', 'Oak Interiors'); INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Par, Amt) VALUES ('O801', " +
+                company + ", '2024-04-01', 'Fees of earlier years', 2500)");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnOpeningBalance", "Opening balance");
+            var url = browser.LastResponse.ResponseUri;
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O801", "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("value=\"2500\"", page);
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O802", "TxtDt", "01/04/2024", "TxtPar", "Fees of earlier years", "TxtAmt", "2500",
+                "__EVENTTARGET", "BtnfillData");
+            Assert.Contains("Oak Interiors", page);
+            Assert.DoesNotContain("value=\"2500\"", page);
+            Assert.DoesNotContain("Fees of earlier years", page);
+        }
+
         // A party's opening balance with the company, on the page the first screen opens (~/Bill/FrmOpeningBalance.aspx):
         // saved, and shown again when the party's code is filled in.
         [Fact]
