@@ -333,6 +333,20 @@ namespace Tests.Part017
             Assert.Contains("<option value=\"2024-2025\">Tax audit fees</option>", page);
         }
 
+        // Issue 169: an empty line between the user's standard narrations: the ones after it are kept too.
+        [Fact]
+        public void StandardNarrationsAfterAnEmptyLineAreKept()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            var first = app.Host.Url("/Bill/Default.aspx");
+            string page = BillSteps.Post(browser, first, BillSteps.Get(browser, first), "BtnStandardNarration", "Standard narrations");
+            var url = browser.LastResponse.ResponseUri;
+            BillSteps.Post(browser, url, page, "Grid$ctl02$TxtParticular", "Retainer fees", "Grid$ctl04$TxtParticular", "GST return fees", "BtnExit", "Save");
+            page = BillSteps.Get(browser, url);
+            Assert.Contains("value=\"Retainer fees\"", page);
+            Assert.Contains("value=\"GST return fees\"", page);
+        }
+
         // Issue 153: billing's first page in Chromium: Archive with no company chosen asks for one. Issue 156: the chosen company
         // archived, its bills and receipts of two parties dated before 1 April of this financial year (made with SQL: the bill and
         // receipt pages have their tests; the company's year too, the company page's list ending at 2024-2025) are its archive
