@@ -347,6 +347,15 @@ namespace Tests.Part017
             Assert.Contains("value=\"GST return fees\"", page);
         }
 
+        // Issue 169: billing's first page's Delete with no company chosen asks for one.
+        [Fact]
+        public void DeleteWithNoCompanyChosenAsksForOne()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            var first = app.Host.Url("/Bill/Default.aspx");
+            Assert.Contains("alert('Please Select a Company');", BillSteps.Post(browser, first, BillSteps.Get(browser, first), "BtnDelete", "Delete"));
+        }
+
         // Issue 153: billing's first page in Chromium: Archive with no company chosen asks for one. Issue 156: the chosen company
         // archived, its bills and receipts of two parties dated before 1 April of this financial year (made with SQL: the bill and
         // receipt pages have their tests; the company's year too, the company page's list ending at 2024-2025) are its archive
