@@ -515,6 +515,23 @@ namespace Tests.Part017
             }
         }
 
+        // Issue 169: bills numbered past 32767 are printed by their numbers' range (the first screen's Print bills (range),
+        // ~/Bill/frmSelectBillNoRange.aspx). The bills are made with SQL (the bill page has its tests).
+        [Fact]
+        public void BillsNumberedPast32767ArePrintedByTheirRange()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Bhatia & Co", "B901", "Bose Electricals");
+            Exec("INSERT INTO tbl_bill_Master (Company_Id, CodeNo, Bill_No, Bill_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company +
+                ", 'B901', 'KT/40000', '2024-06-01', '2024-2025', 1180, 1180), (" + company + ", 'B901', 'KT/40001', '2024-06-02', '2024-2025', 590, 590)");
+            BillSteps.OpenCompany(app, browser, company);
+            var url = app.Host.Url("/Bill/frmSelectBillNoRange.aspx");
+            BillSteps.Post(browser, url, BillSteps.Get(browser, url), "txtbfrom", "40000", "txtbto", "40000", "btnshowbill", "Preview");
+            string rtf = BillSteps.Get(browser, app.Host.Url("/Bill/RTF.aspx"));
+            Assert.Contains("KT/40000", rtf);
+            Assert.DoesNotContain("KT/40001", rtf);
+        }
+
         // Before GST (bills dated before 1 April 2018) the bill takes no prefix and its taxes are the service tax fields.
         [Fact]
         public void ABillBeforeGstTakesItsNumberWithoutThePrefix()
