@@ -65,6 +65,29 @@ namespace Tests.Part017
 
         // The group bill page of the years before 2017 (~/Bill/FrmGroupBill.aspx, service tax): a bill made for a party of
         // the group from its row.
+        // Issue 169: on the group bill page a row with its particular but no amount (its bill saved all the same) before the
+        // others: Preview prints the bills of the rows ticked to print, and only those.
+        [Fact]
+        public void TheGroupBillPagePrintsTheBillsOfTheTickedRowsOnly()
+        {
+            Scalar("INSERT INTO pmnam (codeno, name, GRPNO) VALUES ('GP01', 'Grover Mills', 'G8'), ('GP02', 'Garg Fabrics', 'G8'), ('GP03', 'Gandhi Stores', 'G8'); " +
+                "INSERT INTO pmgroup (grpno, groupnam, RefGrpNo) VALUES ('G8', 'Grover family', 'GR8')");
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Goyal & Co", "GY/", "2024-2025");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnGroupBill", "Group bill");
+            var url = browser.LastResponse.ResponseUri;
+            page = BillSteps.Post(browser, url, page, "TxtGrpNo", "GR8", "__EVENTTARGET", "BtnfillData");
+            page = BillSteps.Post(browser, url, page, "TxtGrpNo", "GR8", "TxtBillDate", "15-Jun-2024", "DDLstAssYear", "2024", "HdnSave", "true",
+                "GrdGrpBill$ctl02$TxtParticular", "Audit fees",
+                "GrdGrpBill$ctl03$TxtParticular", "Return filing", "GrdGrpBill$ctl03$TxtAmount", "500",
+                "GrdGrpBill$ctl04$TxtParticular", "Tax audit", "GrdGrpBill$ctl04$TxtAmount", "800", "GrdGrpBill$ctl04$ChkPrint", "on", "BtnPreview", "Preview");
+            Assert.Contains("window.open('RTF.aspx')", page);
+            string rtf = BillSteps.Get(browser, app.Host.Url("/Bill/RTF.aspx"));
+            Assert.Contains("Gandhi Stores", rtf);
+            Assert.DoesNotContain("Garg Fabrics", rtf);
+        }
+
         [Fact]
         public void AGroupsPartyIsBilledOnTheGroupBillPageBefore2017()
         {
