@@ -82,6 +82,20 @@ namespace Tests.Part017
             Assert.Contains("value=\"High Court\"", page);
         }
 
+        // Issue 169: an empty line between the captions: the ones after it are kept too.
+        [Fact]
+        public void CaptionsAfterAnEmptyLineAreKept()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Joshi & Co", "JC/", "2024-2025");
+            var url = app.Host.Url("/Bill/InputFieldCaptionlist.aspx?Company_Id=" + company + "&id=1");
+            BillSteps.Post(browser, url, Get(browser, url.PathAndQuery), "Grid$ctl02$TxtParticular", "Sales Tax Tribunal", "Grid$ctl04$TxtParticular", "Supreme Court",
+                "BtnExit", "Save");
+            string page = Get(browser, url.PathAndQuery);
+            Assert.Contains("value=\"Sales Tax Tribunal\"", page);
+            Assert.Contains("value=\"Supreme Court\"", page);
+        }
+
         // The new switchboard's module call (~/CalriMexV2/frmswitchboardreturnstr.aspx) does the same for billing, and
         // answers a module's party selection by its software id.
         [Fact]
