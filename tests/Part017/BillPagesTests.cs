@@ -472,6 +472,20 @@ namespace Tests.Part017
             }
         }
 
+        // Issue 169: a company's year before its archive year opens its first screen in archive mode: its buttons that make or
+        // delete bills, notes and receipts are closed, the reimbursement bill, credit and debit note, cheque dishonour and bill
+        // delete among them.
+        [Fact]
+        public void AnArchivedYearsFirstScreenClosesEveryButtonThatChangesItsData()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = BillSteps.MakeCompany(app, browser, "Arora & Co", "AR/", "2024-2025");
+            Exec("UPDATE tbl_bill_CompanyMaster SET ArchiveYear = 2025 WHERE company_id = " + company);
+            string page = BillSteps.OpenCompany(app, browser, company);
+            foreach (string button in new[] { "BtnBill", "BtnBillReim", "BtnCreditNote", "BtnDebitNote", "BtnCheqDis", "BtnDeleteBills" })
+                Assert.Matches("name=\"" + button + "\"[^>]*disabled=\"disabled\"", page);
+        }
+
         // Issue 153: billing's first page's lists in Chromium: a company unticked in the companies of the all-company reports is
         // left out of the report page's outstanding bills of all companies; one ticked in Delete companies is no longer listed
         // on the first page, and stays ticked in its list. The bills are made with SQL (the bill page has its tests).
