@@ -252,6 +252,30 @@ namespace Tests.Part017
             Assert.DoesNotContain("Fees of earlier years", page);
         }
 
+        // Issue 169: a party's opening balance that a receipt has settled in part is not deleted on its page (its Delete keeps
+        // the page, to have the receipt deleted first).
+        [Fact]
+        public void AnOpeningBalanceWithAReceiptAgainstItIsNotDeleted()
+        {
+            var browser = BillSteps.IntoBilling(app);
+            int company = Seed(browser, "Oza & Co", "O901", "Om Prints");
+            Exec("INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Par, Amt) VALUES ('O901', " + company + ", '2024-04-01', 'Fees of earlier years', 2500); " +
+                "INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company +
+                ", 'O901', 'R/1', '2024-05-01', '2024-2025', 1000, 1000); INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) SELECT 0, Receipt_id, 1000 " +
+                "FROM tbl_bill_receipt WHERE CodeNo = 'O901'");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnOpeningBalance", "Opening balance");
+            var url = browser.LastResponse.ResponseUri;
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O901", "__EVENTTARGET", "BtnfillData");
+            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O901", "TxtDt", "01/04/2024", "TxtPar", "Fees of earlier years", "TxtAmt", "2500", "BtnDelete", "Delete");
+            Assert.Equal("/Bill/FrmOpeningBalance.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
+            using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
+            {
+                con.Open();
+                Assert.Equal(1, new SqlCommand("SELECT COUNT(*) FROM tbl_bill_OpBal WHERE CodeNo = 'O901'", con).ExecuteScalar());
+            }
+        }
+
         // A party's opening balance with the company, on the page the first screen opens (~/Bill/FrmOpeningBalance.aspx):
         // saved, and shown again when the party's code is filled in.
         [Fact]
