@@ -231,6 +231,17 @@ namespace Tests.Part017
             Assert.Contains("<span id=\"lblf1\">1</span>", page);
         }
 
+        // The party's opening balance of 2500 with the company (made with SQL: its page's save has its test), on the page the first
+        // screen opens (~/Bill/FrmOpeningBalance.aspx), the party's code filled in.
+        string OpeningBalanceShown(Browser browser, int company, string party, out Uri url)
+        {
+            Exec("INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Par, Amt) VALUES ('" + party + "', " + company + ", '2024-04-01', 'Fees of earlier years', 2500)");
+            string page = BillSteps.OpenCompany(app, browser, company);
+            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnOpeningBalance", "Opening balance");
+            url = browser.LastResponse.ResponseUri;
+            return BillSteps.Post(browser, url, page, "TxtCodeNo", party, "__EVENTTARGET", "BtnfillData");
+        }
+
         // Issue 169: another party's code filled in after a party with an opening balance: the page shows that party's (none),
         // not the earlier party's amount and particulars, which its save would keep for it.
         [Fact]
@@ -238,12 +249,8 @@ namespace Tests.Part017
         {
             var browser = BillSteps.IntoBilling(app);
             int company = Seed(browser, "Oswal & Co", "O801", "Ojas Traders");
-            Exec("INSERT INTO pmnam (codeno, name) VALUES ('O802', 'Oak Interiors'); INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Par, Amt) VALUES ('O801', " +
-                company + ", '2024-04-01', 'Fees of earlier years', 2500)");
-            string page = BillSteps.OpenCompany(app, browser, company);
-            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnOpeningBalance", "Opening balance");
-            var url = browser.LastResponse.ResponseUri;
-            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O801", "__EVENTTARGET", "BtnfillData");
+            Exec("INSERT INTO pmnam (codeno, name) VALUES ('O802', 'Oak Interiors')");
+            string page = OpeningBalanceShown(browser, company, "O801", out Uri url);
             Assert.Contains("value=\"2500\"", page);
             page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O802", "TxtDt", "01/04/2024", "TxtPar", "Fees of earlier years", "TxtAmt", "2500",
                 "__EVENTTARGET", "BtnfillData");
@@ -259,14 +266,10 @@ namespace Tests.Part017
         {
             var browser = BillSteps.IntoBilling(app);
             int company = Seed(browser, "Oza & Co", "O901", "Om Prints");
-            Exec("INSERT INTO tbl_bill_OpBal (CodeNo, Company_id, Dt, Par, Amt) VALUES ('O901', " + company + ", '2024-04-01', 'Fees of earlier years', 2500); " +
-                "INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company +
+            Exec("INSERT INTO tbl_bill_receipt (Company_Id, CodeNo, Receipt_No, Receipt_Date, Ass_Year, Total_Amount, Grand_Total) VALUES (" + company +
                 ", 'O901', 'R/1', '2024-05-01', '2024-2025', 1000, 1000); INSERT INTO tbl_bill_Adjustment (Bill_Id, Receipt_Id, R_Amount) SELECT 0, Receipt_id, 1000 " +
                 "FROM tbl_bill_receipt WHERE CodeNo = 'O901'");
-            string page = BillSteps.OpenCompany(app, browser, company);
-            page = BillSteps.Post(browser, browser.LastResponse.ResponseUri, page, "BtnOpeningBalance", "Opening balance");
-            var url = browser.LastResponse.ResponseUri;
-            page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O901", "__EVENTTARGET", "BtnfillData");
+            string page = OpeningBalanceShown(browser, company, "O901", out Uri url);
             page = BillSteps.Post(browser, url, page, "TxtCodeNo", "O901", "TxtDt", "01/04/2024", "TxtPar", "Fees of earlier years", "TxtAmt", "2500", "BtnDelete", "Delete");
             Assert.Equal("/Bill/FrmOpeningBalance.aspx", browser.LastResponse.ResponseUri.AbsolutePath);
             using (var con = new SqlConnection(app.Sql.ConnectionString("CalriMex")))
