@@ -1818,7 +1818,7 @@ namespace CompuDMS
             if (HdnRowNumber.Value == "")
                 return;
 
-            int DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            int DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
 
             CmdText = "SELECT CASE WHEN MAX(Attach_Id) IS NULL THEN 0 ELSE MAX(Attach_Id) END FROM tbl_dms_DocAttachment where Attach_PId=" + DocID;
             int id;
@@ -2515,7 +2515,7 @@ namespace CompuDMS
         {
             int DocID;
             int DocVer;
-            DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
             DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
             if (DocID <= 0)
                 return;
@@ -2532,7 +2532,7 @@ namespace CompuDMS
                 DocID = InsertData();
             else
             {
-                DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+                DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
                 DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
                 UpdateData(DocID, DocVer, true);
             }
@@ -2592,7 +2592,7 @@ namespace CompuDMS
         {
             int DocID;
             int DocVer;
-            DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
             DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
             if (DocID <= 0)
                 return;
@@ -2609,7 +2609,7 @@ namespace CompuDMS
                 DocID = InsertData();
             else
             {
-                DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+                DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
                 DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
                 UpdateData(DocID, DocVer, true);
             }
@@ -2630,7 +2630,7 @@ namespace CompuDMS
         {
             int DocID;
             int DocVer;
-            DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
             DocVer = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
             if (DocID <= 0)
                 return;
@@ -3012,7 +3012,7 @@ namespace CompuDMS
                 return;
 
             GrdAttach.SelectedIndex = Convert.ToInt16(HdnRowNumberAt.Value);
-            int DocID = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+            int DocID = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
             int AttachID = Convert.ToInt16(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
 
             CmdText = "update tbl_dms_DocAttachment set Isdeleted=1,DeleteDt='" + System.DateTime.Now.ToString("dd/MMM/yyyy") +
