@@ -1476,7 +1476,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             docids2 = dt.Rows[0][0].ToString();
         else
             return;
-        if (TxtPerYr1.Visible && TxtPerYr1.Text.Trim().Substring(0, 4) != "____")
+        if (TxtPerYr1.Visible && !TxtPerYr1.Text.Trim().StartsWith("____"))
         {
             if (TxtPerYr1.Text.Trim().Length == 4)
             {
@@ -1487,7 +1487,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             {
                 docids1 = "'01-Apr-" + SqlText(TxtPerYr1.Text.Substring(0, 4)) + "'";
                 if (TxtPerYr1.Text.Trim().Substring(5, 2) != "__")
-                    docids = "'31-Dec-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
+                    docids = "'31-Mar-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
             }
         }
         else if (TxtPerFromDt.Visible && TxtPerToDt.Visible)
@@ -2195,7 +2195,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             fileSize = SavePhyDoc(file, docid,docver);
         string docids1, docids;
         docids1 = docids = "NULL";
-        if (TxtPerYr1.Visible && TxtPerYr1.Text.Trim().Substring(0, 4) != "____")
+        if (TxtPerYr1.Visible && !TxtPerYr1.Text.Trim().StartsWith("____"))
         {
             if (TxtPerYr1.Text.Trim().Length == 4)
             {
@@ -2206,7 +2206,7 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             {
                 docids1 = "'01-Apr-" + SqlText(TxtPerYr1.Text.Substring(0, 4)) + "'";
                 if (TxtPerYr1.Text.Trim().Substring(5, 2) != "__")
-                    docids = "'31-Dec-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
+                    docids = "'31-Mar-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
             }
         }
         else if (TxtPerFromDt.Visible && TxtPerToDt.Visible)
