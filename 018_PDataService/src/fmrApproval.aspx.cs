@@ -1384,7 +1384,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
     private void UpdateData(int docid, int docver, bool notsavephysical)
     {
         string AttPerFrm = "NULL", AttPerTo = "NULL";
-        if (TxtPerYr1.Visible && TxtPerYr1.Text.Trim().Substring(0, 4) != "____")
+        if (TxtPerYr1.Visible && !TxtPerYr1.Text.Trim().StartsWith("____"))
         {
             if (TxtPerYr1.Text.Trim().Length == 4)
             {
@@ -1395,7 +1395,7 @@ public partial class MelveVo_fmrApprovel : System.Web.UI.Page
             {
                 AttPerFrm = "'" + "01-Apr-" + SqlText(TxtPerYr1.Text.Substring(0, 4)) + "'";
                 if (TxtPerYr1.Text.Trim().Substring(5, 2) != "__")
-                    AttPerTo = "'" + "31-Dec-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
+                    AttPerTo = "'" + "31-Mar-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
             }
         }
         else
