@@ -365,7 +365,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         string strfrmDate = "NULL";
         string strToDate = "NULL";
 
-        if (TxtPerYr1.Visible && TxtPerYr1.Text.Trim().Substring(0, 4) != "____")
+        if (TxtPerYr1.Visible && !TxtPerYr1.Text.Trim().StartsWith("____"))
         {
             if (TxtPerYr1.Text.Trim().Length == 4)
             {
