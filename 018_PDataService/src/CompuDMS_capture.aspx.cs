@@ -2392,11 +2392,11 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
             HdnFileExt.Value = strext;
             HdnFileNm.Value = FlUpload.FileName;
             if (HdnInsertUpdate.Value == "Insert")
-                TxtTitle1.Text = FlUpload.FileName.Substring(0, FlUpload.FileName.IndexOf("."));
+                TxtTitle1.Text = FlUpload.FileName.IndexOf(".") >= 0 ? FlUpload.FileName.Substring(0, FlUpload.FileName.IndexOf(".")) : FlUpload.FileName;
             FlUpload.PostedFile.SaveAs(fileuploadpath + Session.SessionID + strext);
             Session["flpath"] = "TempUploadedFiles/" + Session.SessionID + strext;
             Session["flext"] = strext;
-            Session["flnm"] = FlUpload.FileName.Substring(0, FlUpload.FileName.IndexOf("."));            
+            Session["flnm"] = FlUpload.FileName.IndexOf(".") >= 0 ? FlUpload.FileName.Substring(0, FlUpload.FileName.IndexOf(".")) : FlUpload.FileName;            
             SaveData(true);
         }
         else
