@@ -2008,6 +2008,8 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         if (FlUpload.HasFile)
         {
             string strext = Path.GetExtension(FlUpload.FileName).ToLower();
+            if (CompuDMS.Compudmsindex.IsServerScriptExt(strext))
+                return 0;
             if (File.Exists(fileuploadpath + flnm + strext))
                 File.Delete(fileuploadpath + flnm + strext);            
             Stream fs = FlUpload.PostedFile.InputStream;
@@ -2387,6 +2389,11 @@ public partial class CompuDMS_capture : System.Web.UI.Page, System.Web.SessionSt
         {
             string fileuploadpath = Server.MapPath("TempUploadedFiles/");
             string strext = Path.GetExtension(FlUpload.FileName).ToLower();
+            if (CompuDMS.Compudmsindex.IsServerScriptExt(strext))
+            {
+                ScriptManager.RegisterStartupScript(Page, this.GetType(), "JsMessage", "alert('This file type is not allowed.');", true);
+                return;
+            }
             if (File.Exists(fileuploadpath + Session.SessionID + strext))
                 File.Delete(fileuploadpath + Session.SessionID + strext);
             HdnFileExt.Value = strext;

@@ -487,7 +487,7 @@ namespace CompuDMS
         /// <summary>
         /// Tells whether an extension is one that the web server would run as a script.
         /// </summary>
-        private static bool IsServerScriptExt(string ext)
+        internal static bool IsServerScriptExt(string ext)
         {
             string e = (ext ?? "").Trim().TrimEnd('.', ' ').ToLower();
             string[] scriptExts = { ".asp", ".aspx", ".asa", ".asax", ".ascx", ".ashx", ".asmx", ".axd",
