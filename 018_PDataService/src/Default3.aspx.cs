@@ -13,7 +13,11 @@ public partial class MelveVo_Default3 : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["UserId"] == null)
-            Session["UserId"] = "1";
+        {
+            Response.StatusCode = 401;
+            Response.End();
+            return;
+        }
         Session["STYPE"] = "DMS";
         Session["UserLavel"] = "1";
         Session["SoftLevel"] = "Express";
