@@ -19,7 +19,7 @@ public partial class MelveVo_ContactList : System.Web.UI.Page
         {
             if (Request.QueryString["ToDelete"] != null)
             {
-                Int16 ContactId = Convert.ToInt16(Request.QueryString["ContactId"]);
+                int ContactId = Convert.ToInt32(Request.QueryString["ContactId"]);
                 DeleteContact(ContactId);
                 return;
             }
