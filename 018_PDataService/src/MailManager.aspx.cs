@@ -29,9 +29,9 @@ public partial class MelveVo_MailManager : System.Web.UI.Page
             FieldName = System.Text.RegularExpressions.Regex.Replace(Request.QueryString["FieldName"].ToString(), "[^A-Za-z0-9_]", "");
 
         if (Request.QueryString["ContactId"] != null)
-            ContactId = Convert.ToInt16(Request.QueryString["ContactId"]);
+            ContactId = Convert.ToInt32(Request.QueryString["ContactId"]);
         if (Request.QueryString["CalenderEventId"] != null)
-            MainId = Convert.ToInt16(Request.QueryString["CalenderEventId"]); 
+            MainId = Convert.ToInt32(Request.QueryString["CalenderEventId"]); 
 
         EventId = Convert.ToInt16(Request.QueryString["EventId"]);
 
