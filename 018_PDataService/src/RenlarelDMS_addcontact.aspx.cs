@@ -127,7 +127,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
 
             if (Request.QueryString["ContactId"] != null)
             {
-                int ContactId = Convert.ToInt16(Request.QueryString["ContactId"]);
+                int ContactId = Convert.ToInt32(Request.QueryString["ContactId"]);
                 LoadContactInfo(ContactId);
 
                 if (Request.QueryString["UserProfile"] != null)
@@ -138,7 +138,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
                 LoadUserProfile();
             else if (Request.QueryString["AttachGroup"] != null)
             {
-                int AttachContactId = Convert.ToInt16(Request.QueryString["AttachContactId"]);
+                int AttachContactId = Convert.ToInt32(Request.QueryString["AttachContactId"]);
                 int AttachGroupId = Convert.ToInt16(Request.QueryString["AttachGroupId"]);
                 if (Request.QueryString["Attach"] != null)
                     AttachDeattachContactWithGroup(AttachGroupId, AttachContactId, true);
