@@ -13,7 +13,7 @@ public partial class MelveVo_ImportContacts : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        ContactId = Convert.ToInt16(Request.QueryString["ContactId"]);
+        ContactId = Convert.ToInt32(Request.QueryString["ContactId"]);
         if (Session["UserId"] == null)
             Response.Redirect("SessionExpire.aspx");
         if (!IsPostBack)
