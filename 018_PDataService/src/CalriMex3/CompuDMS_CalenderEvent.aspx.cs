@@ -131,7 +131,7 @@ namespace CalriMex3
                 AddCtrlAttrib();
                 FillTemplates();
             }
-            DataRow drUser = new dmscommon().GetUserProfile(Convert.ToInt16(Session["UserId"]));
+            DataRow drUser = new dmscommon().GetUserProfile(Convert.ToInt32(Session["UserId"]));
             if (drUser != null)
                 sUserName = drUser["FirstName"].ToString() + ' ' + drUser["LastName"].ToString();
         }
@@ -205,7 +205,7 @@ namespace CalriMex3
         //This function add Attribute to TextBox
         private void AddCtrlAttrib()
         {
-            M_S_C = _objDMSUtil.MailSetupConfigured(Convert.ToInt16(Session["UserId"]));
+            M_S_C = _objDMSUtil.MailSetupConfigured(Convert.ToInt32(Session["UserId"]));
 
             if (!M_S_C)
                 ChkSendMail.Attributes.Add("onclick", "this.checked = false; alert(\"Mail setup not Configured. Please Configure mail setup first.\");");
@@ -251,9 +251,9 @@ namespace CalriMex3
             SqlQry += "SELECT GroupId,GroupName,GroupDetail,GroupIcon FROM tbl_DMS_Group ";
             if (!Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
                 if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
-                    SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["UserId"]) + " ";
+                    SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
                 else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                    SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                    SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
             SqlQry += "Order By GroupId";
             _objDMSUtil = new dmsutil();
             if (Session["SoftLevel"].ToString() == "Express")
@@ -292,9 +292,9 @@ namespace CalriMex3
             SqlQry = "SELECT Row_Number() Over(Order By c.FullName) AS Sr,c.FullName,c.ContactId,case when IsNull(c.MobileNo1,'')='' THEN c.MobileNo2 ELSE c.MobileNo1 END AS MobileNo1 FROM dbo.tbl_DMS_ContactMaster c WHERE";
             if (!Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
                 if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
-                    SqlQry += " c.UserId=" + Convert.ToInt16(Session["UserId"]) + " AND ";
+                    SqlQry += " c.UserId=" + Convert.ToInt32(Session["UserId"]) + " AND ";
                 else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                    SqlQry += " c.UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+                    SqlQry += " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
             SqlQry += " c.ShowInContact = 1 ORDER BY c.FullName";
             dmsutil _objDMSUtil = new dmsutil();
             DataSet Ds = null;
@@ -401,27 +401,27 @@ namespace CalriMex3
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
             {
-                UserId = Convert.ToInt16(Session["ParentId"]);
+                UserId = Convert.ToInt32(Session["ParentId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
             {
-                UserId = Convert.ToInt16(Session["UserId"]);
+                UserId = Convert.ToInt32(Session["UserId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
-                UserId = Convert.ToInt16(Session["ParentId"]);
+                UserId = Convert.ToInt32(Session["ParentId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
             {
-                UserId = Convert.ToInt16(Session["ParentId"]);
+                UserId = Convert.ToInt32(Session["ParentId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
         }
 
