@@ -68,7 +68,7 @@ public partial class CompuDMS_FamilyMemberDetail : System.Web.UI.Page
 
             //To Get the User Name to be Used in the Mail and SMS Message
 
-            DataRow dr = new DMSControls.dmscommon().GetUserProfile(Convert.ToInt16(Session["UserId"]));
+            DataRow dr = new DMSControls.dmscommon().GetUserProfile(Convert.ToInt32(Session["UserId"]));
 
             sUserName = dr["FirstName"].ToString() + " " + dr["LastName"].ToString();
 
@@ -98,7 +98,7 @@ public partial class CompuDMS_FamilyMemberDetail : System.Web.UI.Page
     void AddCtrlAttrib()
     {
 
-        M_S_C = _objDMSUtil.MailSetupConfigured(Convert.ToInt16(Session["UserId"]));
+        M_S_C = _objDMSUtil.MailSetupConfigured(Convert.ToInt32(Session["UserId"]));
 
         TxtRelation.Attributes.Add("onblur", "UpdateField('RelationName','S',this.value);");
 
