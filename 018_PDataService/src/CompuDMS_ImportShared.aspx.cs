@@ -20,7 +20,7 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
 
         Response.Cache.SetCacheability(HttpCacheability.Server);
         RequestId = Convert.ToInt16(Request.QueryString["RequestId"]);
-        UserId = Convert.ToInt16(Session["UserId"]);
+        UserId = Convert.ToInt32(Session["UserId"]);
 
         if (!IsPostBack) LoadResponse();
     }
@@ -184,27 +184,27 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
         int ParentId = 0, AssId = 0, UserId = 0;
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
-            ParentId = Convert.ToInt16(Session["ParentId"]);
+            ParentId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            UserId = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            ParentId = Convert.ToInt16(Session["UserId"]);
+            ParentId = Convert.ToInt32(Session["UserId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            UserId = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            ParentId = Convert.ToInt16(Session["ParentId"]);
+            ParentId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            UserId = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
-            ParentId = Convert.ToInt16(Session["ParentId"]);
+            ParentId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            UserId = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
         }
 
         string SqlQry = "INSERT INTO tbl_DMS_Group(UserId,AssId,AddById,GroupName,GroupDetail,GroupIcon) VALUES(" + ParentId + "," + AssId + "," + UserId + ",'" + (GroupName ?? "").Replace("'", "''") + "','" + (GroupDetail ?? "").Replace("'", "''") + "','" + (GroupIcon ?? "").Replace("'", "''") + "')";
@@ -281,11 +281,11 @@ public partial class CompuDMS_ImportShared : System.Web.UI.Page
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["UserId"]) + " ";
+            SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+            SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
