@@ -41,27 +41,27 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
                         int AddById = 0;
                         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
                         {
-                            UserId = Convert.ToInt16(Session["ParentId"]);
+                            UserId = Convert.ToInt32(Session["ParentId"]);
                             AssId = Convert.ToInt16(Session["AssId"]);
-                            AddById = Convert.ToInt16(Session["UserId"]);
+                            AddById = Convert.ToInt32(Session["UserId"]);
                         }
                         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
                         {
-                            UserId = Convert.ToInt16(Session["UserId"]);
+                            UserId = Convert.ToInt32(Session["UserId"]);
                             AssId = Convert.ToInt16(Session["AssId"]);
-                            AddById = Convert.ToInt16(Session["UserId"]);
+                            AddById = Convert.ToInt32(Session["UserId"]);
                         }
                         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
                         {
-                            UserId = Convert.ToInt16(Session["ParentId"]);
+                            UserId = Convert.ToInt32(Session["ParentId"]);
                             AssId = Convert.ToInt16(Session["AssId"]);
-                            AddById = Convert.ToInt16(Session["UserId"]);
+                            AddById = Convert.ToInt32(Session["UserId"]);
                         }
                         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
                         {
-                            UserId = Convert.ToInt16(Session["ParentId"]);
+                            UserId = Convert.ToInt32(Session["ParentId"]);
                             AssId = Convert.ToInt16(Session["AssId"]);
-                            AddById = Convert.ToInt16(Session["UserId"]);
+                            AddById = Convert.ToInt32(Session["UserId"]);
                         }
                         Qry = "DECLARE @NewCntId INT; INSERT INTO tbl_DMS_ContactMaster(UserId,AssId,AddById) VALUES("
                             + UserId + "," + AssId + "," + AddById + "); SET @NewCntId = @@IDENTITY;";
