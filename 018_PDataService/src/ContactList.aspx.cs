@@ -142,10 +142,10 @@ public partial class MelveVo_ContactList : System.Web.UI.Page
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
             Qry += "";
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
-            Qry += " c.UserId=" + Convert.ToInt16(Session["UserId"]) +
+            Qry += " c.UserId=" + Convert.ToInt32(Session["UserId"]) +
                 " AND ";
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-            Qry += " c.UserId=" + Convert.ToInt16(Session["ParentId"]) +
+            Qry += " c.UserId=" + Convert.ToInt32(Session["ParentId"]) +
                 " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) +
                 " AND ";
         else
