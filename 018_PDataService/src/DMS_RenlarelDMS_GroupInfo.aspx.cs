@@ -151,27 +151,27 @@ public class RenlarelDMS_GroupInfo : System.Web.UI.Page
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
             {
-                UserId = Convert.ToInt16(Session["ParentId"]);
+                UserId = Convert.ToInt32(Session["ParentId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
             {
-                UserId = Convert.ToInt16(Session["UserId"]);
+                UserId = Convert.ToInt32(Session["UserId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
-                UserId = Convert.ToInt16(Session["ParentId"]);
+                UserId = Convert.ToInt32(Session["ParentId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
             {
-                UserId = Convert.ToInt16(Session["ParentId"]);
+                UserId = Convert.ToInt32(Session["ParentId"]);
                 AssId = Convert.ToInt16(Session["AssId"]);
-                AddById = Convert.ToInt16(Session["UserId"]);
+                AddById = Convert.ToInt32(Session["UserId"]);
             }
             Query = "INSERT INTO tbl_DMS_Group(UserId,AssId,AddById,GroupName,GroupDetail,GroupIcon) " +
                             "VALUES(" + UserId + "," + AssId + "," + AddById +
