@@ -52,11 +52,11 @@ public partial class MelveVo_Group : System.Web.UI.Page
             {
                 // Convert.ToInt16 throws OverflowException if the id does not fit in a 16-bit
                 // integer.
-                SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["UserId"]) + " ";
+                SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
-                SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["ParentId"])
+                SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["ParentId"])
                        + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
             }
         }
