@@ -35,7 +35,7 @@ public partial class MelveVo_ContactSharing : System.Web.UI.Page
 
         CalriMex.Function.Function objfunc = new CalriMex.Function.Function();
         DmsDBName = objfunc.GetDatabaseName(12, 0);
-        UserId = Convert.ToInt16(Session["UserId"]);
+        UserId = Convert.ToInt32(Session["UserId"]);
         MasterDbName = ConfigurationManager.AppSettings["CODBName"].ToString();
 
         if (!IsPostBack)
