@@ -101,9 +101,9 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         if (!Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
-                SqlQry = SqlQry + " c.UserId=" + Convert.ToInt16(Session["UserId"]) + " AND ";
+                SqlQry = SqlQry + " c.UserId=" + Convert.ToInt32(Session["UserId"]) + " AND ";
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                SqlQry = SqlQry + " c.UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+                SqlQry = SqlQry + " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
         }
 
         SqlQry = SqlQry + " c.ShowInContact = 1 ORDER BY c.FullName";
@@ -487,27 +487,27 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
 
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            UserId = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         #endregion ~ Find UserId & AssId & AddById ~
     }
@@ -745,27 +745,27 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         int UserId = 0, AssId = 0, AddById = 0;
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            UserId = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
 
         #endregion ~ Find UserId & AssId & AddById ~
@@ -959,9 +959,9 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         if (!Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
-                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt16(Session["UserId"]) + " ";
+                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
         }
         SqlQry = SqlQry + "Order By GroupId";
 
@@ -991,9 +991,9 @@ public partial class MelveVo_ImportExportContact : System.Web.UI.Page
         if (!Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
-                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt16(Session["UserId"]) + " ";
+                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
-                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
         }
         SqlQry = SqlQry + "Order By GroupId";
 
