@@ -72,7 +72,7 @@ public partial class MelveVo_MailConfig : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["UserId"] == null) Response.Redirect("SessionExpire.aspx");
-        UserId = Convert.ToInt16(Session["UserId"]);
+        UserId = Convert.ToInt32(Session["UserId"]);
         dc = new dataConnSQL(12, 0);
         if (!IsPostBack) LoadConfig();
         SetCtrlAttribs();
