@@ -205,27 +205,27 @@ public class MelveVo_SmsMailTemplate : System.Web.UI.Page, System.Web.SessionSta
 		// This funcion will set the required user IDs
 		if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
 		{
-			iUserId = Convert.ToInt16(Session["ParentId"]);
+			iUserId = Convert.ToInt32(Session["ParentId"]);
 			iAssId = Convert.ToInt16(Session["AssId"]);
-			iAddById = Convert.ToInt16(Session["UserId"]);
+			iAddById = Convert.ToInt32(Session["UserId"]);
 		}
 		else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
 		{
-			iUserId = Convert.ToInt16(Session["UserId"]);
+			iUserId = Convert.ToInt32(Session["UserId"]);
 			iAssId = Convert.ToInt16(Session["AssId"]);
-			iAddById = Convert.ToInt16(Session["UserId"]);
+			iAddById = Convert.ToInt32(Session["UserId"]);
 		}
 		else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
 		{
-			iUserId = Convert.ToInt16(Session["ParentId"]);
+			iUserId = Convert.ToInt32(Session["ParentId"]);
 			iAssId = Convert.ToInt16(Session["AssId"]);
-			iAddById = Convert.ToInt16(Session["UserId"]);
+			iAddById = Convert.ToInt32(Session["UserId"]);
 		}
 		else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
 		{
-			iUserId = Convert.ToInt16(Session["ParentId"]);
+			iUserId = Convert.ToInt32(Session["ParentId"]);
 			iAssId = Convert.ToInt16(Session["AssId"]);
-			iAddById = Convert.ToInt16(Session["UserId"]);
+			iAddById = Convert.ToInt32(Session["UserId"]);
 		}
 	}
 
