@@ -151,27 +151,27 @@ public partial class MelveVo_UserSettings : System.Web.UI.Page, System.Web.Sessi
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
             // Convert.ToInt16 limits each session id to -32768..32767. A larger value throws.
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            iUserId = Convert.ToInt16(Session["UserId"]);
+            iUserId = Convert.ToInt32(Session["UserId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
     }
 
