@@ -89,27 +89,27 @@ public partial class RenlarelDMS_DefaultSettings : System.Web.UI.Page
         int iUserId = 0; int iAssId = 0; int iAddById = 0;
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            iUserId = Convert.ToInt16(Session["UserId"]);
+            iUserId = Convert.ToInt32(Session["UserId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
 
         SqlQry = "IF NOT EXISTS(SELECT * FROM tbl_DMS_DefaultSettings WHERE UserId=" + iUserId + " AND AssId=" + iAssId + " AND AddById=" + iAddById + ") BEGIN INSERT INTO tbl_DMS_DefaultSettings(UserId, AssId, AddById) VALUES(" + iUserId + "," + iAssId + "," + iAddById + ") END ";
