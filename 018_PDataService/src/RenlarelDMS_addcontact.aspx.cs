@@ -159,7 +159,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
 
         AddCtrlAttrib();
 
-        DataRow Dsrow = new DMSControls.dmscommon().GetUserProfile(Convert.ToInt16(Session["UserId"]));
+        DataRow Dsrow = new DMSControls.dmscommon().GetUserProfile(Convert.ToInt32(Session["UserId"]));
         sUserName = Dsrow["FirstName"].ToString() + ' ' + Dsrow["LastName"];
 
     }
@@ -186,27 +186,27 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
         int AddById = 0;
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
-            UserId = Convert.ToInt16(Session["UserId"]);
-            AssId = Convert.ToInt16(Session["UserId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
+            AssId = Convert.ToInt32(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            UserId = Convert.ToInt16(Session["UserId"]);
+            UserId = Convert.ToInt32(Session["UserId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
-            UserId = Convert.ToInt16(Session["ParentId"]);
+            UserId = Convert.ToInt32(Session["ParentId"]);
             AssId = Convert.ToInt16(Session["AssId"]);
-            AddById = Convert.ToInt16(Session["UserId"]);
+            AddById = Convert.ToInt32(Session["UserId"]);
         }
         if (Session["STYPE"].ToString().Trim().ToLower() == "dms")
             SqlQry = "SELECT * FROM tbl_DMS_ContactMaster WHERE UserId=" + UserId + " AND AssId=" + AssId + " AND AddById=" + AddById + " AND IsUserProfile=1;";
@@ -244,7 +244,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
     /// <param name="Attach">bool</param>
     private void AttachDeattachContactWithGroup(int GroupId, int ContactId, bool Attach)
     {
-        int UserId = Convert.ToInt16(Session["UserId"]);
+        int UserId = Convert.ToInt32(Session["UserId"]);
         if (Attach)
             SqlQry = "INSERT INTO tbl_DMS_GroupContacts(GroupId,ContactId,UserId) VALUES(" + GroupId + "," + ContactId + "," + UserId + ")";
         else
@@ -390,7 +390,7 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
     private void AddCtrlAttrib()
     {
 
-        M_S_C = _objDMSUtil.MailSetupConfigured(Convert.ToInt16(Session["UserId"]));
+        M_S_C = _objDMSUtil.MailSetupConfigured(Convert.ToInt32(Session["UserId"]));
         if (Request.QueryString["UserProfile"] != null)
         {
             Button MasterButton = (Button)Page.Master.FindControl("lnkUserProfile");
@@ -469,11 +469,11 @@ public class RenlarelDMS_AddContact : System.Web.UI.Page, System.Web.SessionStat
         SqlQry = SqlQry + "SELECT GroupId,GroupName,GroupDetail,GroupIcon FROM tbl_DMS_Group ";
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt16(Session["UserId"]) + " ";
+            SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt16(Session["ParentId"]) + " " + "AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+            SqlQry = SqlQry + "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " " + "AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
         }
         SqlQry = SqlQry + "Order By GroupId";
         if (Session["SoftLevel"].ToString() == "Express")
