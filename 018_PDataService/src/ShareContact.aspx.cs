@@ -50,11 +50,11 @@ public partial class CompuDMS_ShareContact : System.Web.UI.Page
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
             {
-                SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["UserId"]) + " ";
+                SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["UserId"]) + " ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
-                SqlQry += "WHERE UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
+                SqlQry += "WHERE UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND AssId=" + Convert.ToInt16(Session["AssId"]) + " ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
             {
@@ -87,11 +87,11 @@ public partial class CompuDMS_ShareContact : System.Web.UI.Page
         {
             if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
             {
-                SqlQry += " c.UserId=" + Convert.ToInt16(Session["UserId"]) + " AND ";
+                SqlQry += " c.UserId=" + Convert.ToInt32(Session["UserId"]) + " AND ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
             {
-                SqlQry += " c.UserId=" + Convert.ToInt16(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
+                SqlQry += " c.UserId=" + Convert.ToInt32(Session["ParentId"]) + " AND c.AssId=" + Convert.ToInt16(Session["AssId"]) + " AND ";
             }
             else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
             {
