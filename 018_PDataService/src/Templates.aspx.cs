@@ -88,27 +88,27 @@ public partial class RenlarelDMS_Templates : System.Web.UI.Page
     {
         if (Session["STYPE"].ToString().ToLower().Trim().Equals("local"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("dms"))
         {
-            iUserId = Convert.ToInt16(Session["UserId"]);
+            iUserId = Convert.ToInt32(Session["UserId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("tmpl"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
         else if (Session["STYPE"].ToString().ToLower().Trim().Equals("web"))
         {
-            iUserId = Convert.ToInt16(Session["ParentId"]);
+            iUserId = Convert.ToInt32(Session["ParentId"]);
             iAssId = Convert.ToInt16(Session["AssId"]);
-            iAddById = Convert.ToInt16(Session["UserId"]);
+            iAddById = Convert.ToInt32(Session["UserId"]);
         }
     }
 
