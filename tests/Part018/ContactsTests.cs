@@ -158,5 +158,22 @@ namespace Tests.Part018
             Assert.Matches("<td>1</td><td>Reminder</td><td>09-Mar-2027<br />", month);
             Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("GST return File for February Office")), month);
         }
+
+        [Fact]
+        public void AMonthlyEventOfAnEarlierYearIsListedOnItsDayOfTheNewYear()
+        {
+            Browser b = EnterDms();
+            string dialog = Get(b, "/CalriMex3/CalenderEvent.aspx?ded=2027@11@9");
+            PostBack(b, "/CalriMex3/CalenderEvent.aspx?ded=2027@11@9", dialog, "CboEvent", "6", "TxtSMSDate", "09/Nov/2027",
+                "TxtAlertDate", "", "TxtSubject", "TDS payment", "TxtMessage", "Pay by the 9th", "TxtLocation", "Bank",
+                "ChkRepeat", "on", "CboRepeat", "3", "BttnSave", "Save");
+
+            // The day view of 9 January of the next year.
+            string view = Get(b, "/MelveVo/Calender.aspx");
+            string day = PostBack(b, "/MelveVo/Calender.aspx", view, "__EVENTTARGET", "ctl00$ContentPlaceHolder1$CboMonth",
+                "ctl00$ContentPlaceHolder1$CboMonth", "1", "ctl00$ContentPlaceHolder1$CboYear", "2028", "ctl00$ContentPlaceHolder1$HdnDAY", "9",
+                "ctl00$ContentPlaceHolder1$rdoDWM", "D", "ctl00$ContentPlaceHolder1$ChkAll", "on");
+            Assert.Contains(Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("TDS payment Pay by the 9th Bank")), day);
+        }
     }
 }
