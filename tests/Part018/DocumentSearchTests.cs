@@ -209,6 +209,22 @@ namespace Tests.Part018
         }
 
         [Fact]
+        public void AFinancialYearIndexedOnTheIndexAndCapturePagesEndsOnTheThirtyFirstOfMarch()
+        {
+            Browser b = EnterDms();
+            foreach (string[] p in new[] { new[] { "/CompuDMS/compudmsindex.aspx", "Lease Joshi" }, new[] { "/MelveVo/capture.aspx", "Loan Joshi" } })
+            {
+                Uri url = app.Host.Url(p[0]);
+                string page = Get(b, url.PathAndQuery);
+                Upload(b, p[1] + ".pdf", Pdf(p[1]));
+                page = PostBack(b, url, page, "TxtPerYr1", "2024-25", "Btnpostback", "");
+                PostBack(b, url, page, "TxtSub1", p[1], "TxtPerYr1", "2024-25", "__EVENTTARGET", "A1");
+                Assert.Equal(new DateTime(2024, 4, 1), Convert.ToDateTime(Scalar("SELECT Doc_PerDtFrom FROM tbl_DMS_DocumentMain WHERE Doc_Title = '" + p[1] + "'")));
+                Assert.Equal(new DateTime(2025, 3, 31), Convert.ToDateTime(Scalar("SELECT Doc_PerDtTo FROM tbl_DMS_DocumentMain WHERE Doc_Title = '" + p[1] + "'")));
+            }
+        }
+
+        [Fact]
         public void ADocumentTheTaxModuleHandedInIsDownloadedForItsClient()
         {
             Browser b = EnterDms();
