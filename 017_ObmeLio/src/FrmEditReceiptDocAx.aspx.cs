@@ -33,8 +33,8 @@ public partial class Bill_FrmEditReceiptDocAx : System.Web.UI.Page
         Lblcap.Text = "Template Name";
 
         
-        FormId = Convert.ToInt16(Session["DLFORMID"].ToString());
-        TempletId = Convert.ToInt16(Session["DLEditFormId"].ToString());
+        FormId = Convert.ToInt32(Session["DLFORMID"].ToString());
+        TempletId = Convert.ToInt32(Session["DLEditFormId"].ToString());
 
         HdnEditFormId.Value = TempletId.ToString();
         HdnFormId.Value = FormId.ToString();
@@ -46,7 +46,7 @@ public partial class Bill_FrmEditReceiptDocAx : System.Web.UI.Page
         {
 
             Page.Title = "Save Templates";
-            if (Convert.ToInt16(Session["DLEditFormId"].ToString()) == 0 && Convert.ToBoolean(Session["DLFORTEMP"]))
+            if (Convert.ToInt32(Session["DLEditFormId"].ToString()) == 0 && Convert.ToBoolean(Session["DLFORTEMP"]))
             {
 
                 FillNewTemplets();
@@ -66,7 +66,7 @@ public partial class Bill_FrmEditReceiptDocAx : System.Web.UI.Page
     protected DataSet getTempData(bool isOld)
     {
         DataSet ds = new DataSet();
-        int docid = Convert.ToInt16(HdnFormId.Value);
+        int docid = Convert.ToInt32(HdnFormId.Value);
         if (!isOld)
         {
             ds = dcn.FillDataset("uspBillFormat", "@QryType~@DocId~@formtype", "SELECTBYIDTMP", HdnFormId.Value, 1);
