@@ -900,7 +900,7 @@ public partial class Bill_AjaxBill : System.Web.UI.Page
                 ))
                         return;
 
-                if (Request.QueryString["ExitForm"] != null)
+                if (Request.QueryString["ExitForm"] != null && Uri.IsWellFormedUriString(Request.QueryString["ExitForm"], UriKind.Relative) && !Request.QueryString["ExitForm"].StartsWith("//"))
                     System.Web.HttpContext.Current.Session["BillExitForm"] = Request.QueryString["ExitForm"].ToString();
                 BillCompany obj = new BillCompany();
                 obj.SetCompanySession();
