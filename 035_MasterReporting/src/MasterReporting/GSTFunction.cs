@@ -532,8 +532,9 @@ namespace MasterReporting
                     dsReport = GetRetunrFiledStatusReport(AssYear, regtype, Convert.ToInt16(formtype), fromdate, todate, quarter, selctGroup, grpno, Trunoverflag, "1", 1);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CalriMex.CoMailer.Comm.WriteLog("Error(R) in Return Filed data : " + ex.Message + ex.StackTrace);
             }
 
             return dsReport;
@@ -560,8 +561,9 @@ namespace MasterReporting
                     dsReport = GetRetunrPendingStatus(AssYear, regtype, Convert.ToInt16(formtype), fromdate, todate, quarter, selctGroup, Trunoverflag);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CalriMex.CoMailer.Comm.WriteLog("Error(R) in Return Pending data : " + ex.Message + ex.StackTrace);
             }
             return dsReport;
         }
@@ -598,11 +600,15 @@ namespace MasterReporting
 
                     if (mflag == 2)
                     {
-                        tbldata = get_ReturnPending(yrr, 0, 0, ApplicableForm.ToString(),period).Tables[0];
+                        System.Data.DataSet dsPending = get_ReturnPending(yrr, 0, 0, ApplicableForm.ToString(),period);
+                        if (dsPending == null) continue;
+                        tbldata = dsPending.Tables[0];
                     }
                     else
                     {
-                        tbldata = get_Returnfiled(yrr, 0, 0, ApplicableForm.ToString(),period).Tables[0];
+                        System.Data.DataSet dsFiled = get_Returnfiled(yrr, 0, 0, ApplicableForm.ToString(),period);
+                        if (dsFiled == null) continue;
+                        tbldata = dsFiled.Tables[0];
                     }
 
                     // Staging happens before CreateMails, so the mailer reads this schedule's
