@@ -269,9 +269,8 @@ namespace DMSControls
         {
             try
             {
-                // No newline is added, so successive entries run together. Write errors are
-                // swallowed.
-                File.AppendAllText(LogFilePath, sValue);
+                // Each entry ends with a newline. Write errors are swallowed.
+                File.AppendAllText(LogFilePath, sValue + Environment.NewLine);
             }
             catch { }
         }

@@ -284,7 +284,7 @@ namespace CalriMex
 
                 if (!IsSQLVersionReported)
                 {
-                    String cmsResponse = CoSettings.sendErrorReportToCMS(CMSSettings.CmsUserId, 7, haveStr, DateTime.Now, DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss"), "WinInfo");
+                    String cmsResponse = CoSettings.sendErrorReportToCMS(CMSSettings.CmsUserId, 7, haveStr, DateTime.Now, DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss"), "WinInfo");
                     if (!cmsResponse.StartsWith("03"))
                     {
                         IsSQLVersionReported = true;
