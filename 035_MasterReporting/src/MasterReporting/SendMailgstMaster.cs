@@ -188,7 +188,7 @@ namespace MasterReporting
                                 mailsubject = sName + " " + mailsubject;
                             }
 
-                            mailsubject=mailsubject.Replace("\r\n", "<br>");
+                            mailsubject=mailsubject.Replace("\r\n", " ");
                             mailsubject=mailsubject.Replace("\r\n", "<br>");
                             mailsubject=mailsubject.Replace("\r\n", "<br>");
 
