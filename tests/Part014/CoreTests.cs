@@ -175,6 +175,28 @@ namespace Tests.Part014
         }
     }
 
+    /// <summary>An amount in words as the bills print it (frontEndFunctions.RupeeInWords, AjaxBill's amount "only").</summary>
+    public class AmountInWordsTests
+    {
+        [Fact]
+        public void PaisaReadAsTensAndLeftOutWhenNone()
+        {
+            frontEndFunctions fe = new frontEndFunctions();
+            Assert.EndsWith("Rupee and Fifty Paisa", fe.RupeeInWords(10.5m));
+            Assert.Equal("One Thousand One Hundred Eighty", fe.RupeeInWords(1180.00m));
+        }
+    }
+
+    /// <summary>The TDS quarters' due dates a task is stored with (MivaTiaFun).</summary>
+    public class TaskDueDateTests
+    {
+        [Fact]
+        public void ThirdQuarterDueInJanuaryOfTheAssessmentYearsFirstYear()
+        {
+            Assert.Equal("31-Jan-2024", new MivaTiaFun().GetTDSDueDate("2024-25", 3));
+        }
+    }
+
     /// <summary>Office users' passwords as tblusers keeps them.</summary>
     public class OfficeUserTests
     {
