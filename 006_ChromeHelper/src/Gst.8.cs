@@ -857,7 +857,7 @@ namespace ChromeHelper
             else
                 _D.Dispose();
         }
-        private static string JsonText(string s)
+        internal static string JsonText(string s)
         {
             return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("\t", "\\t");
         }

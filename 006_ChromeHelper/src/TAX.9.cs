@@ -87,12 +87,12 @@ namespace ChromeHelper
                                 // once the list is wrapped, so two cards {a} and {b} become
                                 // {"AttachList": [{a},{b}]}. Values are escaped before they are
                                 // joined into the JSON.
-                                AttachList = AttachList + ",{\"Atype\": \"" + JsonText(Atype.Trim()) + "\"," +
-                                                            "\"Ot_Desc\": \"" + JsonText(Ot_Desc_Text.Trim()) + "\"," +
-                                                            "\"Field1\": \"" + JsonText(Field1.Trim()) + "\"," +
-                                                            "\"Field2\": \"" + JsonText(Field2.Trim()) + "\"," +
-                                                            "\"Field3\": \"" + JsonText(Field3.Trim()) + "\"," +
-                                                            "\"Field4\": \"" + JsonText(Field4.Trim()) + "\"," +
+                                AttachList = AttachList + ",{\"Atype\": \"" + GST.JsonText(Atype.Trim()) + "\"," +
+                                                            "\"Ot_Desc\": \"" + GST.JsonText(Ot_Desc_Text.Trim()) + "\"," +
+                                                            "\"Field1\": \"" + GST.JsonText(Field1.Trim()) + "\"," +
+                                                            "\"Field2\": \"" + GST.JsonText(Field2.Trim()) + "\"," +
+                                                            "\"Field3\": \"" + GST.JsonText(Field3.Trim()) + "\"," +
+                                                            "\"Field4\": \"" + GST.JsonText(Field4.Trim()) + "\"," +
                                                             "\"Field5\": \"" + Field5.Trim() + "\"," +
                                                             "\"Field6\": \"" + Field6.Trim() + "\"," +
                                                             "\"Field7\": \"" + Field7.Trim() + "\"," +
@@ -300,10 +300,10 @@ namespace ChromeHelper
                                         postFile upDocs = new postFile(this.SendToServer);
                                         string fName = RespNo + "_A" + DocumentCount.ToString() + ExtName;
                                         WaitDownload(_E, ".pdf", RespPath, fName);
-                                        AttachList = AttachList + ",{\"At_Desc\": \"" + JsonText(At_Desc) + "\"," +
+                                        AttachList = AttachList + ",{\"At_Desc\": \"" + GST.JsonText(At_Desc) + "\"," +
                                                                 "\"Ot_Desc\": \"" + Ot_Desc + "\"," +
-                                                                "\"AtName\": \"" + JsonText(AtName) + "\"," +
-                                                                "\"FName\": \"" + JsonText(fName) + "\"}";
+                                                                "\"AtName\": \"" + GST.JsonText(AtName) + "\"," +
+                                                                "\"FName\": \"" + GST.JsonText(fName) + "\"}";
 
                                     }
                                 }
@@ -457,11 +457,6 @@ namespace ChromeHelper
                 E_Act(EA.Click, By.XPath("//button[contains(.,'Back')]"));
             }
 
-        }
-
-        private static string JsonText(string s)
-        {
-            return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("\t", "\\t");
         }
 
         /// <summary>
