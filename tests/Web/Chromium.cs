@@ -69,7 +69,18 @@ namespace Tests
         }
 
         /// <summary>The element of the CSS selector, once the page shows it.</summary>
-        public IWebElement Find(string css, int seconds = 120) { return Wait(() => Driver.FindElement(By.CssSelector(css)), seconds); }
+        public IWebElement Find(string css, int seconds = 120)
+        {
+            try { return Wait(() => Driver.FindElement(By.CssSelector(css)), seconds); }
+            // the page it was looked for on, which tells a page that failed or was left (a sign-in page) from one without it
+            catch (WebDriverTimeoutException e) { throw new WebDriverTimeoutException(e.Message + " on " + Shown(), e); }
+        }
+
+        string Shown()
+        {
+            try { string text = Driver.FindElement(By.TagName("body")).Text; return Driver.Url + ": " + text.Substring(0, Math.Min(text.Length, 300)); }
+            catch (WebDriverException e) { return e.Message; }
+        }
 
         public bool Has(string css) { return Driver.FindElements(By.CssSelector(css)).Count > 0; }
 
