@@ -26,7 +26,7 @@ public partial class CompuDMS_GotoDocMan : System.Web.UI.Page
 
         string qstring = "ct=" + DateTime.UtcNow.ToString("yyyyMMddHHmm") +
 
-        "&ActionType=" + ActionType +
+        "&ActionType=" + HttpUtility.UrlEncode(ActionType) +
 
         "&UserId=" + UserId;
 
