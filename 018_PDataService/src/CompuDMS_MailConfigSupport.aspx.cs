@@ -68,16 +68,20 @@ public partial class CompuDMS_MailConfigSupport : System.Web.UI.Page
             {
                 MailAddress from = new MailAddress(mailFrom, "");
                 MailAddress to = new MailAddress(mailFrom);
-                MailMessage oMail = new MailMessage(from, to);
-                oMail.Subject = "DocMan Test Mail";
-                oMail.Body = "DocMan Test Mail";
+                using (MailMessage oMail = new MailMessage(from, to))
+                {
+                    oMail.Subject = "DocMan Test Mail";
+                    oMail.Body = "DocMan Test Mail";
 
-                NetworkCredential networkCredential = new NetworkCredential(mailUserName, passwordMail);
-                SmtpClient sMtp = new SmtpClient(mailServer);
-                sMtp.EnableSsl = isSSLEnabled;
-                sMtp.UseDefaultCredentials = false;
-                sMtp.Credentials = networkCredential;
-                sMtp.Send(oMail);
+                    NetworkCredential networkCredential = new NetworkCredential(mailUserName, passwordMail);
+                    using (SmtpClient sMtp = new SmtpClient(mailServer))
+                    {
+                        sMtp.EnableSsl = isSSLEnabled;
+                        sMtp.UseDefaultCredentials = false;
+                        sMtp.Credentials = networkCredential;
+                        sMtp.Send(oMail);
+                    }
+                }
 
                 strMsg = "R01~SMTP Setting Verified Successfully. Sure to save SMTP settings ?";
             }
@@ -94,7 +98,7 @@ public partial class CompuDMS_MailConfigSupport : System.Web.UI.Page
 
             string strMessage = string.Empty;
             long emailConfigId, userId;
-            if (DeCodeValue["uid"].Length > 0 && DeCodeValue["emid"].Length > 0 && DeCodeValue["actcode"].Length > 0
+            if (!string.IsNullOrEmpty(DeCodeValue["uid"]) && !string.IsNullOrEmpty(DeCodeValue["emid"]) && !string.IsNullOrEmpty(DeCodeValue["actcode"])
                 && long.TryParse(DeCodeValue["emid"], out emailConfigId) && long.TryParse(DeCodeValue["uid"], out userId))
             {
                 string SqryEmailConfig = "Update tbl_dms_MailConfig Set IsActive = 1, ActivationDateTime = GetDate() Where AutoId=" + emailConfigId + " And UserId=" + userId + " And ActivationCode='" + DeCodeValue["actcode"].Replace("'", "''") + "' And IsActive = 0";
