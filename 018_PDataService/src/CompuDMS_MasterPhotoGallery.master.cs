@@ -310,7 +310,7 @@ public class CompuDMS_MasterPhotoGallery : System.Web.UI.MasterPage
                 DRRows[0]["Place"] = TxtPlace.Text;
                 DRRows[0]["Add_by"] = TxtOwner.Text;
                 DRRows[0]["Other_Loc"] = TxtOthLocation.Text;
-                if (sMem.Length > 0 && sMem[0] != "") DRRows[0]["Names"] = sMem[1];
+                if (sMem.Length > 1 && sMem[1] != "") DRRows[0]["Names"] = sMem[1];
                 Session["UploadedFiles"] = DT;
                 PhotoBind(DT);
             }
