@@ -347,7 +347,7 @@ public partial class CompuDMS_OpenMultiDoc:Page
                             reader123 = new iTextSharp.text.pdf.PdfReader(bytes, newUserPassword);
                         }
                         iTextSharp.text.pdf.PdfEncryptor.Encrypt(reader123, stream1, true, null, null, iTextSharp.text.pdf.PdfWriter.ALLOW_PRINTING | iTextSharp.text.pdf.PdfWriter.ALLOW_COPY);
-                        byte[] PDFDocument = stream1.GetBuffer();
+                        byte[] PDFDocument = stream1.ToArray();
                         mysBase64 = Convert.ToBase64String(PDFDocument);
                         if (hdnCheckAX == "false")
                         {
@@ -355,9 +355,9 @@ public partial class CompuDMS_OpenMultiDoc:Page
                         }
                         stream1.Close();
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        mysBase64 = "Error:" + ex.Message;
                     }
                 }
             }
