@@ -27,6 +27,8 @@ public partial class CompuDMS_ScannerActiveX : System.Web.UI.Page
                     || System.IO.Path.GetDirectoryName(path).TrimEnd(System.IO.Path.DirectorySeparatorChar)
                         != baseDir.TrimEnd(System.IO.Path.DirectorySeparatorChar))
                     throw new InvalidOperationException("Invalid file name: " + filename);
+                if (CompuDMS.Compudmsindex.IsServerScriptExt(System.IO.Path.GetExtension(path.TrimEnd('.', ' '))))
+                    throw new InvalidOperationException("Invalid file type: " + filename);
 
                 if (iszip == "1")
                 {
@@ -56,7 +58,8 @@ public partial class CompuDMS_ScannerActiveX : System.Web.UI.Page
 
                         while ((theEntry = s.GetNextEntry()) != null)
                         {
-                            if (theEntry.Name.IndexOf(".pdf") > 0 || theEntry.Name.IndexOf(".jpg") > 0 || theEntry.Name.IndexOf(".bmp") > 0)
+                            String entryName = theEntry.Name.ToLowerInvariant();
+                            if (entryName.IndexOf(".pdf") > 0 || entryName.IndexOf(".jpg") > 0 || entryName.IndexOf(".bmp") > 0)
                             {
                                 StreamUtils.Copy(s, m, bufZip);
                                 break;
@@ -66,9 +69,11 @@ public partial class CompuDMS_ScannerActiveX : System.Web.UI.Page
 
                     mm.Close();                    
 
-                    BinaryWriter bw = new BinaryWriter(File.Open(path, FileMode.Create));
-                    bw.Write(m.ToArray());
-                    bw.Close();
+                    using (BinaryWriter bw = new BinaryWriter(File.Open(path, FileMode.Create)))
+                    {
+                        bw.Write(m.ToArray());
+                        bw.Close();
+                    }
 
                 }
                 else
