@@ -7,6 +7,11 @@ public partial class CompuDMS_doc1 : System.Web.UI.Page
     #region Load Event
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (Session["flpath"] == null || Session["flext"] == null)
+        {
+            Response.Write("Session Expired");
+            return;
+        }
         string fpath = Session["flpath"].ToString();  // Document Name
         string flext = Session["flext"].ToString();    // Document Type  
        
@@ -44,7 +49,7 @@ public partial class CompuDMS_doc1 : System.Web.UI.Page
             string privateKeyText = File.ReadAllText(certpath);
             Byte[] buffer = null;
             MemoryStream m = new dmsutil().DecryptFile(Server.MapPath(fpath), privateKeyText, Session["UserNm"].ToString().PadRight(8, 'a'));
-            buffer = m.GetBuffer();
+            buffer = m.ToArray();
             Response.BinaryWrite(buffer);
         }
         else
