@@ -41,7 +41,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
             // The user name is the decryption password, padded to at least 8 characters with 'a'
             // ("raj" becomes "rajaaaaa"). Longer names are not truncated.
             MemoryStream msFile = obj.DecryptFile(attpath, KeyData, Session["UserNm"].ToString().PadRight(8, 'a'));
-            Buffer = msFile.GetBuffer();
+            Buffer = msFile.ToArray();
         }
         else
             Buffer = System.IO.File.ReadAllBytes(attpath);
@@ -93,11 +93,11 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
     }
     protected void LnkDelAttach_Click(object sender, EventArgs e)
     {
-        // These values are parsed as Int16, so a row index or id above 32767 throws
+        // The row indexes are parsed as Int16, so a row index above 32767 throws
         // OverflowException before any update is sent.
         GrdAttach.SelectedIndex = Convert.ToInt16(HdnRowNumberAt.Value);
-        int DocId = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-        int AttachId = Convert.ToInt16(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
+        int DocId = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        int AttachId = Convert.ToInt32(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
         // The attachment row is only flagged as deleted, never removed. The MMM month name follows
         // the server's current culture.
         CmdText = "update tbl_dms_DocAttachment set Isdeleted=1,DeleteDt='" + DateTime.Now.ToString("dd/MMM/yyyy") + "'  where Attach_PId=" + DocId + " and Attach_Id=" + AttachId;
