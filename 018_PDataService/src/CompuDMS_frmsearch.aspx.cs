@@ -180,6 +180,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         {
 
             File.WriteAllText(Server.MapPath("abc.txt"), ex.Message.ToString() + Environment.NewLine + ex.StackTrace.ToString());
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsMessage", "alert('Unable to open document for editing');", true);
         }
 
     }
@@ -308,9 +309,11 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
                 if (File.Exists(PhyPath + flnm + HdnFileExt.Value))
                     File.Delete(PhyPath + flnm + HdnFileExt.Value);
 
-                FileStream str = new FileStream(TempPath + "/" + HdnRandomId.Value + HdnFileExt.Value, FileMode.Open, FileAccess.Read);
-                strOcrText = (obj.GetOcrText(str, HdnFileExt.Value)).Replace("'", "`");
-                str.Close();
+                using (FileStream str = new FileStream(TempPath + "/" + HdnRandomId.Value + HdnFileExt.Value, FileMode.Open, FileAccess.Read))
+                {
+                    strOcrText = (obj.GetOcrText(str, HdnFileExt.Value)).Replace("'", "`");
+                    str.Close();
+                }
 
                 if (CerPath != "" && File.Exists(CerPath))
                     obj.EncryptFile(TempPath + "/" + HdnRandomId.Value + HdnFileExt.Value, PhyPath + flnm + HdnFileExt.Value, Key, Session["UserNm"].ToString().PadRight(8, 'a'));
@@ -369,14 +372,14 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         {
             if (TxtPerYr1.Text.Trim().Length == 4)
             {
-                strfrmDate = "'01-Jan-" + TxtPerYr1.Text.Trim() + "'";
-                strToDate = "'31-Dec-" + TxtPerYr1.Text.Trim() + "'";
+                strfrmDate = "'01-Jan-" + SqlText(TxtPerYr1.Text.Trim()) + "'";
+                strToDate = "'31-Dec-" + SqlText(TxtPerYr1.Text.Trim()) + "'";
             }
             else if (TxtPerYr1.Text.Trim().Length >= 7)
             {
-                strfrmDate = "'01-Apr-" + TxtPerYr1.Text.Substring(0, 4) + "'";
+                strfrmDate = "'01-Apr-" + SqlText(TxtPerYr1.Text.Substring(0, 4)) + "'";
                 if (TxtPerYr1.Text.Trim().Substring(5, 2) != "__")
-                    strToDate = "'31-Mar-" + TxtPerYr1.Text.Trim().Substring(5) + "'";
+                    strToDate = "'31-Mar-" + SqlText(TxtPerYr1.Text.Trim().Substring(5)) + "'";
             }
         }
         else if (TxtPerFromDt.Visible && TxtPerToDt.Visible)
