@@ -34,6 +34,26 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
                         FieldValue = Request.Params["FieldValue"].ToString().Trim();
                     string FieldType = Request.QueryString["FieldType"].ToString().Trim().ToUpper();
                     ContactId = Convert.ToInt16(Request.QueryString["ContactId"].ToString());
+                    // The update is written (and its value checked) before a new contact is made: a value refused leaves
+                    // no contact behind that the page does not know of.
+                    string UpdQry;
+                    if (FieldType.Equals("N"))
+                    {
+                        if (FieldValue.Equals(string.Empty))
+                            FieldValue = "NULL";
+                        else if (!IsNumber(FieldValue))
+                            throw new FormatException("Invalid numeric value");
+                        UpdQry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "=" + FieldValue + " WHERE ContactId=";
+                    }
+                    else if (FieldType.Equals("D"))
+                    {
+                        if (FieldValue.Trim().Equals(string.Empty))
+                            UpdQry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "=Null WHERE ContactId=";
+                        else
+                            UpdQry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "='" + Convert.ToDateTime(FieldValue).ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture) + "' WHERE ContactId=";
+                    }
+                    else
+                        UpdQry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "='" + FieldValue.Replace("'", "''") + "' WHERE ContactId=";
                     if (ContactId == 0)
                     {
                         int UserId = 0;
@@ -73,27 +93,10 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
                         }
                         Qry += "SELECT @NewCntId AS ContactId";
 
-                        ContactId = Convert.ToInt16(ExecuteQuery(Qry, 2));
+                        ContactId = Convert.ToInt32(ExecuteQuery(Qry, 2));
                         PgResponse = "Cnt_Id#" + ContactId;
                     }
-                    if (FieldType.Equals("N"))
-                    {
-                        if (FieldValue.Equals(string.Empty))
-                            FieldValue = "NULL";
-                        else if (!IsNumber(FieldValue))
-                            throw new FormatException("Invalid numeric value");
-                        Qry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "=" + FieldValue + " WHERE ContactId=" + ContactId;
-                    }
-                    else if (FieldType.Equals("D"))
-                    {
-                        if (FieldValue.Trim().Equals(string.Empty))
-                            Qry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "=Null WHERE ContactId=" + ContactId;
-                        else
-                            Qry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "='" + Convert.ToDateTime(FieldValue).ToString("dd-MMM-yyyy") + "' WHERE ContactId=" + ContactId;
-                    }
-                    else
-                        Qry = "UPDATE tbl_DMS_ContactMaster SET " + FieldName + "='" + FieldValue.Replace("'", "''") + "' WHERE ContactId=" + ContactId;
-                    ExecuteQuery(Qry, 1);
+                    ExecuteQuery(UpdQry + ContactId, 1);
                 }
                 catch (Exception ex)
                 {
@@ -161,7 +164,7 @@ public partial class MelveVo_Ajax_Contact : System.Web.UI.Page
     private static bool IsNumber(string Value)
     {
         decimal Number;
-        return decimal.TryParse(Value, NumberStyles.Number, CultureInfo.InvariantCulture, out Number);
+        return decimal.TryParse(Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out Number);
     }
     private object ExecuteQuery(string Qry, int QryType)
     {
