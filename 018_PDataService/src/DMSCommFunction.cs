@@ -252,7 +252,7 @@ public class DMSCommFunction
                     iTextSharp.text.pdf.PdfReader pdfInput = null;
                     pdfInput = new iTextSharp.text.pdf.PdfReader(PdfBytes, userPassword);
                     iTextSharp.text.pdf.PdfEncryptor.Encrypt(pdfInput, stream, true, null, null, iTextSharp.text.pdf.PdfWriter.ALLOW_PRINTING);
-                    byte[] buffer = stream.GetBuffer();
+                    byte[] buffer = stream.ToArray();
                     RetVal = Convert.ToBase64String(buffer);
                 }
                 catch
