@@ -18,7 +18,7 @@ public partial class MelveVo_Ajax_DMS_Misc : System.Web.UI.Page
             DateTime toDt = System.Convert.ToDateTime(Request.QueryString["cDate"]);
             int i = System.Convert.ToInt16(Request.QueryString["iDays"]);
             toDt = toDt.AddDays(i * -1);
-            toDt = Convert.ToDateTime(toDt.ToString("dd")+"/" + toDt.ToString("MMM") + "/" + DateTime.Now.ToString("yyyy")+ " 23:59:59");
+            toDt = Convert.ToDateTime(toDt.ToString("dd")+"/" + toDt.ToString("MMM") + "/" + toDt.ToString("yyyy")+ " 23:59:59");
             Response.Write(toDt.ToString("dd-MMM-yyyy"));
         }
         else if (Request.QueryString["AjaxId"].ToString().Equals("MergeDocType"))
@@ -26,6 +26,11 @@ public partial class MelveVo_Ajax_DMS_Misc : System.Web.UI.Page
             CalriMex.CommFunctions.dataConnSQL dCon = new CalriMex.CommFunctions.dataConnSQL(12, 0);
             int userid = Convert.ToInt32(Session["UserId"]);
             int Torg;
+            if (System.Web.HttpContext.Current.Session["STYPE"] == null)
+            {
+                Response.Write("Session expired");
+                Response.End();
+            }
             if (System.Web.HttpContext.Current.Session["STYPE"].ToString() == "DMS")
                 Torg = userid;
             else if (System.Web.HttpContext.Current.Session["STYPE"].ToString() == "TMPL")
