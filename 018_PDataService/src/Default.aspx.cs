@@ -179,7 +179,7 @@ public partial class MelveVo_Default : System.Web.UI.Page
                 {
                     sDepartMentAllowed = sDepartMentAllowed.Substring(1);
                 }
-                if (sDepartMentAllowed.LastIndexOf("~") == sDepartMentAllowed.Length - 1)
+                if (sDepartMentAllowed.Length > 0 && sDepartMentAllowed.LastIndexOf("~") == sDepartMentAllowed.Length - 1)
                 {
                     sDepartMentAllowed = sDepartMentAllowed.Substring(0, sDepartMentAllowed.Length - 1);
                 }
@@ -313,7 +313,8 @@ public partial class MelveVo_Default : System.Web.UI.Page
             Session["DLDocid"] = Request.QueryString["DLDocid"];
             Session["DLYear"] = Request.QueryString["DLAssYear"];
             Session["isActivex"] = Request.QueryString["isActivex"];
-            Session["DMSCodeNo"] = Request.QueryString["CodeNo"];
+            if (Request.QueryString["CodeNo"] != null)
+                Session["DMSCodeNo"] = Request.QueryString["CodeNo"].Trim().ToUpper();
             Session["DMSQRYSTRING"] = Request.QueryString.ToString();
             Response.Redirect("DocDownLoadDMS.aspx?SearchPage=Y&FromSoft=" + (int)CalriMex.CommFunctions.sSoftwares.DocLib);
             return;
@@ -327,7 +328,8 @@ public partial class MelveVo_Default : System.Web.UI.Page
         if (Request.QueryString["comefrom"] != null )
         {
             string ComeFrom = Request.QueryString["comefrom"];
-            Session["DMSCodeNo"] = Request.QueryString["CodeNo"];
+            if (Request.QueryString["CodeNo"] != null)
+                Session["DMSCodeNo"] = Request.QueryString["CodeNo"].Trim().ToUpper();
             
             Session["DMSQRYSTRING"] = Request.QueryString.ToString();
             if (Request.QueryString["SearchPage"] != null && Request.QueryString["SearchPage"] == "Y")
