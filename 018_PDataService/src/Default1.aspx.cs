@@ -147,17 +147,13 @@ public partial class RenlarelDMS_Default1 : System.Web.UI.Page
 
         count = Convert.ToInt32(cn.ExecSclrQryText(Qry));
 
-        if (count > 0)
-            ret = 0;
-        else
+        if (count <= 0 && ret == 0)
             ret = 2;
 
         Qry = "SELECT count(*) FROM tbl_DMS_MainSetup where UserId=" + userid.ToString();
         count = 0;
         count = Convert.ToInt32(cn.ExecSclrQryText(Qry));
-        if (count > 0)
-            ret = 0;
-        else
+        if (count <= 0 && ret == 0)
             ret = 3;
         
         return ret;
