@@ -694,7 +694,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
                         System.IO.DirectoryInfo dirBso = new DirectoryInfo(Server.MapPath("~\\PData\\CompuTax\\" + toAssYr.ToString() + "\\" + codeno.Trim()));
 
                         //Computation
-                        FileInfo[] fileBso = dirBso.GetFiles("Computaion*_" + codeno.Trim() + "*.pdf");
+                        FileInfo[] fileBso = dirBso.GetFiles("Computation*_" + codeno.Trim() + "*.pdf");
                         if (fileBso.Length > 0)
                             docarray[0, yr] = "1~" + fileBso.Length + "~N";
                         for (int f = 0; f < fileBso.Length; f++)
@@ -867,7 +867,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
         }
         else
         {
-            for (int yr = 0; yr < 17; yr++)
+            for (int yr = 0; yr < 18; yr++)
             {
                 docarray[0, (yr)] = "1~1~N";
                   docarray[1, (yr)] = "2~0~N";
@@ -1069,7 +1069,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
                             PdfEncryptor.Encrypt(reader, outputStream, true,
                                                 null, null, PdfWriter.ALLOW_PRINTING | PdfWriter.ALLOW_COPY);
 
-                            var bytes = outputStream.GetBuffer();
+                            var bytes = outputStream.ToArray();
                             sMergeAttachment = Convert.ToBase64String(bytes);
 
                             if (chkCu == "false" || Request.UserAgent.Contains("Chrome"))
@@ -1077,8 +1077,9 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
 
                             outputStream.Close();
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Response.Write("Error:" + ex.Message);
                         }
                     }
                 }
@@ -1302,6 +1303,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
                 Response.AddHeader("Content-Disposition", "attachment; filename=\"Documents.zip\"");
                 Response.BinaryWrite(bb);
                 Response.Flush();
+                Response.End();
             }
             else
             {
@@ -1538,7 +1540,7 @@ public partial class CompuDMS_DocDownLoadClient1 : System.Web.UI.Page, System.We
             {
                 string schk = GetCategoryName(docid).Trim();
                 if (schk == "")
-                    sFlName = "UserFile" + docid;
+                    schk = "UserFile" + docid;
                 string strExt = new System.IO.FileInfo(FlUpload.FileName).Extension;
 
                 sFlName = codeno.Trim() + "_" + yr.ToString() + "_" + schk + strExt;
