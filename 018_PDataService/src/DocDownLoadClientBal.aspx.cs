@@ -450,7 +450,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
                                 reader = new PdfReader(mypdf, BELVANEX);
                             }
                             PdfEncryptor.Encrypt(reader, strm, true, null, null, PdfWriter.ALLOW_PRINTING | PdfWriter.ALLOW_COPY);
-                            byte[] bytes = strm.GetBuffer();
+                            byte[] bytes = strm.ToArray();
                             mydata = Convert.ToBase64String(bytes);
                             if (AuditedX == "false")
                                 Session["DocContent"] = bytes;
@@ -509,7 +509,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
                 FileInfo[] files = null;
                 if (DocGrpList[0] == "1")
                 {
-                    files = di.GetFiles("FinancialSatement_" + codeno.Trim() + "_"+BranchId+"*.pdf");
+                    files = GetBranchFiles(di, "FinancialSatement_" + codeno.Trim() + "_"+BranchId+"*.pdf");
                     strEmbfilenm = "FinancialSatement";
                     entryName = ".pdf";
                 }
@@ -518,7 +518,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
                     string TaxForms = "FORM3CA,FORM3CB,FORM3CD";
                     foreach (string block in TaxForms.Split(','))
                     {
-                        files = di.GetFiles(block + "_" + codeno.Trim() + "_" + BranchId + "*.pdf");
+                        files = GetBranchFiles(di, block + "_" + codeno.Trim() + "_" + BranchId + "*.pdf");
                         strEmbfilenm = block;
                         entryName = ".pdf";
                         for (int j = 0; j < files.Length; j++)
@@ -561,7 +561,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
                     string TaxForms = "FORM3CA,FORM3CB,FORM3CD";
                     foreach (string block in TaxForms.Split(','))
                     {
-                        files = di.GetFiles(block + "_" + codeno.Trim() + "_" + BranchId + "*.json");
+                        files = GetBranchFiles(di, block + "_" + codeno.Trim() + "_" + BranchId + "*.json");
                         strEmbfilenm = block;
                         entryName = ".json";
                         for (int j = 0; j < files.Length; j++)
@@ -644,6 +644,15 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
         return di;
     }
 
+    private static FileInfo[] GetBranchFiles(DirectoryInfo di, string pattern)
+    {
+        FileInfo[] files = di.GetFiles(pattern);
+        int star = pattern.IndexOf('*');
+        if (star < 0) return files;
+        string prefix = pattern.Substring(0, star);
+        return Array.FindAll(files, delegate(FileInfo f) { return f.Name.Length > prefix.Length && (f.Name[prefix.Length] == '_' || f.Name[prefix.Length] == '.'); });
+    }
+
     private void DeLinkDoc()
     {
         try
@@ -669,7 +678,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
             else if (docid == 7) strName = "FORM3CD_" + this.codeno.Trim() + "_" + BranchId + "*_Linked.json";
             else if (docid > 100) strName = new DMSCommFunction().GetCategoryName(docid.ToString(), "BAL") + "_" + this.codeno.Trim() + "_" + BranchId + "*_Linked.*";
 
-            FileInfo[] fileList = di.GetFiles(strName);
+            FileInfo[] fileList = GetBranchFiles(di, strName);
             foreach (FileInfo f in fileList) f.Delete();
             Response.Write("OK");
         }
@@ -771,6 +780,12 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
         {
             string DocName = new DMSCommFunction().GetCategoryName(dcId.ToString(), "BAL");
             string ext = new FileInfo(this.FlUpload.FileName).Extension;
+            if (CompuDMS.Compudmsindex.IsServerScriptExt(ext))
+            {
+                this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Script1", "alert('Not a valid file: file type not allowed. ');", true);
+                fillDetails();
+                return;
+            }
             while (di.GetFiles(strFileName = DocName + "_" + codeno.Trim() + "_" + BranchId + (i > 0 ? "_" + i : "") + "_Linked" + ext).Length > 0) i++;
         }
 
@@ -850,6 +865,7 @@ public partial class RenlarelDMS_DocDownLoadClientBal : System.Web.UI.Page, Syst
         }
         else if (docid == 5)
         {
+            strFIledata = File.ReadAllText(dirpath);
             if (!(strFIledata.IndexOf(strPAN.ToUpper()) >= 0))
             {
                 sOutputMsg = "Document does not belong to this client.(PAN not match.)";
