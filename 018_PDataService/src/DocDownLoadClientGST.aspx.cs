@@ -61,14 +61,14 @@ public partial class RenlarelDMS_DocDownLoadClientGST : System.Web.UI.Page, Syst
             ddlyr.SelectedValue = HdnYr.Value;
 
 
-        if (!IsPostBack)
+        if (!IsPostBack && Session["DMSCodeNo"] != null)
         {
             HdnCodeno.Value = Session["DMSCodeNo"].ToString();
             DMSControls.Controller.CtrlComman.pdatapath(Softdir.DMS, HdnCodeno.Value, HdnYr.Value);
             dataConnSQL con = new dataConnSQL(16, Convert.ToInt32(HdnYr.Value));
             DataSet ds = con.FillDataset("usp_gst_ginfo", "@QryType~@codeno~@AssYear", "GETALLDATA", HdnCodeno.Value.Trim(), Convert.ToInt32(HdnYr.Value));
             DataTable dt = ds.Tables[0];
-            string opt = ds.Tables[0].Rows[0]["RegOpt"].ToString();
+            string opt = ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["RegOpt"].ToString() : "";
             if (opt == "TDS")
             {
                 ddlFormNo.Items.Add(new System.Web.UI.WebControls.ListItem("Tax Deductor", "7"));
