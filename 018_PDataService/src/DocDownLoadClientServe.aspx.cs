@@ -493,11 +493,18 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
                                             DocExt = ".rtf";
                                         }
                                     }
+                                    else
+                                    {
+                                        ds = Coffice.FillDataset("usp_dms_softwaredocs", "@qryType~@codeno~@SoftwareId~@documentid~@assyear~@Period", new object[6] { "SelectDoc", codeno, "SERV", DocId, Yr, (Yr == "2012" && Prd == "1") ? "5" : Prd });
+                                        files = ds.Tables[0].Rows.Cast<DataRow>().SelectMany(r => di.GetFiles(r["FileNm"].ToString())).ToArray();
+                                        DocName = "UserFile" + DocId;
+                                        DocExt = "";
+                                    }
                     #endregion
 
                     for (int j = 0; j < files.Length; j++)
                     {
-                        ZipEntryName = DocName + "_" + Yr + "_" + codeno.Trim() + "_P" + Prd + "_" + Convert.ToString(j + 1) + DocExt;
+                        ZipEntryName = DocName + "_" + Yr + "_" + codeno.Trim() + "_P" + Prd + "_" + Convert.ToString(j + 1) + (DocExt == "" ? files[j].Extension : DocExt);
 
                         ZipStream.PutNextEntry(new ZipEntry(ZipEntryName));
                         
@@ -566,6 +573,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
                 throw new ArgumentException("Invalid document location.");
             string FileName = "";
             CalriMex.CommFunctions.dataConnSQL Coffice = new CalriMex.CommFunctions.dataConnSQL(12, 0);
+            DataSet delinkDs = Coffice.FillDataset("usp_dms_softwaredocs", "@qryType~@codeno~@SoftwareId~@documentid~@assyear~@Period", new object[6] { "SelectDoc", codeno, "SERV", docId, Yr, Prd });
             Coffice.ExecNonQry("usp_dms_softwaredocs", "@qryType~@codeno~@SoftwareId~@documentid~@assyear~@Period", new object[6] { "DeLinkDoc", codeno, "SERV", docId, Yr, Prd });
             if (docId == "1")
                 FileName = "ST3Display_" + codeno.Trim() + "_P" + Prd + ".rtf";
@@ -579,6 +587,12 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
                 else if (docId == "5")
                     FileName = "ChallanDetail_" + codeno.Trim() + "_P" + Prd + ".rtf";
            
+            foreach (DataRow dr in delinkDs.Tables[0].Rows)
+            {
+                string docPath = path + "\\" + dr["FileNm"].ToString();
+                if (System.IO.File.Exists(docPath))
+                    System.IO.File.Delete(docPath);
+            }
             path = path + "\\" + FileName;
             if (!IsInsideDocRoot(path))
                 throw new ArgumentException("Invalid document location.");
@@ -769,7 +783,7 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
         {
             DMSCommFunction obj1 = new DMSCommFunction();
             string CategoryName = obj1.GetCategoryName(newDocId,"SERV").Trim();
-            if (CategoryName == "") fileNm = "UserFile" + newDocId;
+            if (CategoryName == "") CategoryName = "UserFile" + newDocId;
             fileNm = codeno.Trim() + "_" + uploadYr.ToString() + "_" + CategoryName+extension;
             while (dinfo.GetFiles(fileNm).Length > 0)
             {
@@ -809,6 +823,11 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
         }
         catch
         {
+            if (System.IO.File.Exists(upload_FolderPath))
+                System.IO.File.Delete(upload_FolderPath);
+            this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Script1", "alert('Document could not be saved.');", true);
+            fillDetails();
+            return;
         }
         Response.Redirect("DocDownLoadClientServe.aspx?soft=SERV&Yr=" + ddlyr.SelectedValue + "&Codeno=" + codeno);
     }
@@ -866,8 +885,8 @@ public class DocDownLoadClientServe : System.Web.UI.Page, System.Web.SessionStat
         {
             string PANNo = Ireader["paccno"].ToString();
             STCNo = Ireader["srvSTCNo"].ToString();
-            Ireader.Close();
         }
+        Ireader.Close();
         string outmsg = "";
         string outmessage = "";
         if (STCNo.Trim().Length <= 0)
