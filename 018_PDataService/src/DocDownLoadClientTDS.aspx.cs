@@ -279,7 +279,7 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
                     {
                         try
                         {
-                            sqlDb.ExecNonQryText("delete from tbl_dms_SoftwareDocs where RowId=" + drv["AssYear"]);
+                            sqlDb.ExecNonQryText("delete from tbl_dms_SoftwareDocs where RowId=" + drv["RowId"]);
                             CO_DOC sqlDb1 = new CO_DOC(0);
                             sqlDb1.ExecNonQryText("update tbl_tds_DeductorAddTionalInfo set IsDocShiftPData24=Null where DeductorCode=" + Convert.ToInt64(codeno));//Reset DocShift Flag to get the client for next shift
                             sqlDb1 = new CO_DOC(Convert.ToInt32(drv["AssYear"]));
@@ -504,7 +504,7 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
 
         string doclist = Request.QueryString["DocList"];
         string codeno = Request.QueryString["codeno"];
-        if (doclist.Split(',').Length > 0)
+        if (!string.IsNullOrEmpty(doclist))
         {//Code for Zip
 
             byte[] buffer = new byte[4096];
@@ -788,6 +788,9 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
                     }
                 catch
                 {
+                    if (System.IO.File.Exists(dirPath))
+                        System.IO.File.Delete(dirPath);
+                    this.Page.ClientScript.RegisterStartupScript(this.GetType(), "Script1", "alert('Unable to save document details.');", true);
                 }
             }
             else
@@ -1045,11 +1048,13 @@ public partial class RenlarelDMS_DocDownLoadClientTDS : System.Web.UI.Page, Syst
     {
         string rtnstr = "";
         CalriMex.Pridedor CoOfc = new CalriMex.Pridedor();
-        IDataReader ird = CoOfc.GetClientDetail("Name", CodeNo, 0, false);
         string TAN = "";
-        if (ird.Read())
+        using (IDataReader ird = CoOfc.GetClientDetail("Name", CodeNo, 0, false))
         {
-            TAN = ird["TAN"].ToString();
+            if (ird.Read())
+            {
+                TAN = ird["TAN"].ToString();
+            }
         }
         if (!System.IO.File.Exists(SaveFilePath))
             rtnstr = "File Not Found";
