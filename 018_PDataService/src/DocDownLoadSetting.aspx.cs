@@ -42,7 +42,7 @@ public partial class RenlarelDMS_DocDownLoadSetting : System.Web.UI.Page
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
             CheckBox cbax = (CheckBox)e.Row.FindControl("CheckBox1");
-            cbax.Attributes.Add("onClick", "CheckBoxSaveSoftWise(this,'" + HdnSoft.Value + "');");
+            cbax.Attributes.Add("onClick", "CheckBoxSaveSoftWise(this,'" + HttpUtility.JavaScriptStringEncode(HdnSoft.Value) + "');");
         }
     }
     private void GetSetupData(string soft)
@@ -151,7 +151,7 @@ public partial class RenlarelDMS_DocDownLoadSetting : System.Web.UI.Page
         Grd.RegisterJSByJquery = true;
         Grd.DataBind();
        
-        Grd.setAttributeonRowDeleting("AfterDelete(GridCurrTD,'" + HdnSoft.Value + "')");
+        Grd.setAttributeonRowDeleting("AfterDelete(GridCurrTD,'" + HttpUtility.JavaScriptStringEncode(HdnSoft.Value) + "')");
     }
     private void savecheckBox()
     {
