@@ -60,7 +60,7 @@ public class DocumentDownloader
             return;
         }
 
-        if (dt.Rows.Count == 0)
+        if (dt == null || dt.Rows.Count == 0)
         {
             out_msg = "Already syncronised...";
             return;
