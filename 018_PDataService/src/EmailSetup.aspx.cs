@@ -224,12 +224,12 @@ public partial class MelveVo_EmailSetup : System.Web.UI.Page
 
     protected void FindinAll_ServerClick(object sender, EventArgs e)
     {
-        Response.Redirect("frmsearch.aspx?Findin=" + txtfind.Text);
+        Response.Redirect("frmsearch.aspx?Findin=" + Server.UrlEncode(txtfind.Text));
     }
 
     protected void FindinDoc_ServerClick(object sender, EventArgs e)
     {
-        Response.Redirect("frmsearch.aspx?Findindoc=" + txtfind.Text);
+        Response.Redirect("frmsearch.aspx?Findindoc=" + Server.UrlEncode(txtfind.Text));
     }
 
     protected void lnkEWS_ServerClick(object sender, EventArgs e)
@@ -266,9 +266,11 @@ public partial class MelveVo_EmailSetup : System.Web.UI.Page
         string accname = TxtAccName.Text.Trim();
         string userid = TxtEmailId.Text.Trim();
         string belvanex = TxtBelvanex.Text.Trim();
-        int pop_port = TxtIPort.Text.Trim() == "" ? 0 : Convert.ToInt32(TxtIPort.Text.Trim());
+        int pop_port;
+        int.TryParse(TxtIPort.Text.Trim(), out pop_port);
         string pop_server = TxtIserver.Text.Trim();
-        int smtp_port = TxtOPort.Text.Trim() == "" ? 0 : Convert.ToInt32(TxtOPort.Text.Trim());
+        int smtp_port;
+        int.TryParse(TxtOPort.Text.Trim(), out smtp_port);
         string smtp_server = TxtOserver.Text.Trim();
         bool issl = chkssl.Checked;
 
@@ -316,7 +318,7 @@ public partial class MelveVo_EmailSetup : System.Web.UI.Page
         chkssl.Checked = !DBNull.Value.Equals(Dr["sslsupport"]) &&
             Convert.ToBoolean(Dr["sslsupport"]);
 
-        ViewState["pw"] = frn.FQSDecrypt(Dr["Password"].ToString());
+        Session["pw" + AccountId] = frn.FQSDecrypt(Dr["Password"].ToString());
 
         BttnEdit.Visible = false; BttnUpdate.Visible = true;
         DdlSProvider.SelectedValue = Dr["mailprovider"].ToString();
@@ -352,17 +354,19 @@ public partial class MelveVo_EmailSetup : System.Web.UI.Page
         string accname = TxtAccName.Text.Trim();
         string userid = TxtEmailId.Text.Trim();
         string belvanex = TxtBelvanex.Text.Trim();
-        int pop_port = TxtIPort.Text.Trim() == "" ? 0 : Convert.ToInt32(TxtIPort.Text.Trim());
+        int pop_port;
+        int.TryParse(TxtIPort.Text.Trim(), out pop_port);
         string pop_server = TxtIserver.Text.Trim();
-        int smtp_port = TxtOPort.Text.Trim() == "" ? 0 : Convert.ToInt32(TxtOPort.Text.Trim());
+        int smtp_port;
+        int.TryParse(TxtOPort.Text.Trim(), out smtp_port);
         string smtp_server = TxtOserver.Text.Trim();
         bool issl = chkssl.Checked;
         int AccountId = Convert.ToInt16(HdnAutoId.Value);
 
         if (TxtBelvanex.Text.Trim() == "")
-            belvanex = ViewState["pw"].ToString();
+            belvanex = Session["pw" + AccountId].ToString();
 
-        if (DdlSProvider.SelectedValue != "5")
+        if (Convert.ToInt32(DdlSProvider.SelectedValue) < 4)
         {
             pop_port = 0;
             pop_server = "";
