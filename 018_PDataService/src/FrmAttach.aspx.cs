@@ -120,7 +120,7 @@ public partial class MelveVo_FrmAttach : System.Web.UI.Page
             else
                 FName = AttOrgNm + FExt;
         }
-        Response.Redirect("OpenFile.aspx?flnm=" + FName, true);
+        Response.Redirect("OpenFile.aspx?flnm=" + HttpUtility.UrlEncode(FName), true);
     }
     private static bool IsInFolder(string folder, string path)
     {
