@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.Security;
@@ -710,7 +711,16 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
         Grd.Columns[3].HeaderStyle.Width = Unit.Percentage(55);
 
         CmdText = "update tbl_DMS_Template set temp_DocTitleApply=1,temp_DocClientApply=1";
-        obj.UpdateDataExpress(CmdText);
+
+        if (Session["STYPE"].ToString() == "DMS")
+            CmdText += " where UserId=" + userid;
+        else if (Session["STYPE"].ToString() == "TMPL")
+            CmdText += " where AssId=" + Session["ASSID"].ToString();
+
+        if (Session["SoftLevel"].ToString() == "Express")
+            obj.UpdateDataExpress(CmdText);
+        else
+            obj.UpdateDataCompact(CmdText);
 
         CmdText = "SELECT temp_doctype,temp_docalias,temp_desc,temp_id FROM tbl_DMS_Template ";
 
@@ -772,7 +782,7 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
         if (HdnRowNumber.Value == "")
             return;
 
-        int tempselect = Convert.ToInt16(((HiddenField)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnTempId")).Value);
+        int tempselect = Convert.ToInt32(((HiddenField)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnTempId")).Value);
 
         if (LnkModify.InnerText == "Modify")
         {
@@ -793,7 +803,7 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
 
         LoadData(tempselect);
 
-        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsScroll", "SetScrollAmt(" + Pnlgrid.ClientID + "," + HdnScrollAmount.Value + "," + HdnScrollLeft.Value + ");", true);
+        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsScroll", "SetScrollAmt(" + Pnlgrid.ClientID + "," + FormatScrollValue(HdnScrollAmount.Value) + "," + FormatScrollValue(HdnScrollLeft.Value) + ");", true);
     }
     #endregion LnkModify_ServerClick
 
@@ -802,7 +812,7 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
     {
         Grd.SelectedIndex = (Int16)Convert.ToInt16(HdnRowNumber.Value);
 
-        int tempselect = Convert.ToInt16(((HiddenField)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnTempId")).Value);
+        int tempselect = Convert.ToInt32(((HiddenField)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnTempId")).Value);
 
         Session["TempId"] = tempselect;
 
@@ -814,7 +824,7 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
         A2.Disabled = false;
 
       
-        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsScrol3", "SetScrollAmt(" + Pnlgrid.ClientID + "," + HdnScrollAmount.Value + "," + HdnScrollLeft.Value + ");", true);
+        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "JsScrol3", "SetScrollAmt(" + Pnlgrid.ClientID + "," + FormatScrollValue(HdnScrollAmount.Value) + "," + FormatScrollValue(HdnScrollLeft.Value) + ");", true);
     }
     #endregion BtnLoadTemp_Click
    
@@ -970,7 +980,7 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
         if (Grd.Rows.Count <= 0)
             return;
 
-        int tempselect = Convert.ToInt16(((HiddenField)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnTempId")).Value);
+        int tempselect = Convert.ToInt32(((HiddenField)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnTempId")).Value);
 
         string txttype = Convert.ToString(((TextBox)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("TxtDocType")).Text);
         string txtalias = Convert.ToString(((TextBox)Grd.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("TxtDocAlias")).Text);
@@ -1056,12 +1066,20 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
         else
             _dataSet = obj.GetDataSetCompact(CmdText);
 
-        if (_dataSet.Tables.Count > 0)
+        if (_dataSet.Tables.Count > 0 && _dataSet.Tables[0].Rows.Count > 0)
             return _dataSet.Tables[0];
         else
         {
+            string SetupCmd = CmdText;
             InsertBlankRecord();
-            return GetSetupData();
+            CmdText = SetupCmd;
+
+            if (Session["SoftLevel"].ToString() == "Express")
+                _dataSet = obj.GetDataSetExpress(CmdText);
+            else
+                _dataSet = obj.GetDataSetCompact(CmdText);
+
+            return _dataSet.Tables.Count > 0 ? _dataSet.Tables[0] : new DataTable();
         }
     }
     #endregion GetSetupData()
@@ -1113,6 +1131,14 @@ public partial class MelveVo_ITE : System.Web.UI.Page, System.Web.SessionState.I
                 return;
             }
         }
+    }
+
+    private static string FormatScrollValue(string Value)
+    {
+        double Amt;
+        if (double.TryParse(Value, NumberStyles.Float, CultureInfo.InvariantCulture, out Amt))
+            return Amt.ToString(CultureInfo.InvariantCulture);
+        return "0";
     }
     #endregion SelectTemplate
 
