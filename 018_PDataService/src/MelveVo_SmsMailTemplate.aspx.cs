@@ -369,6 +369,17 @@ public class MelveVo_SmsMailTemplate : System.Web.UI.Page, System.Web.SessionSta
 	}
 
 
+	// Restricts template rows to those the current login may see in the list
+	private string OwnerFilter()
+	{
+		string sType = Session["STYPE"].ToString().ToLower().Trim();
+		if (sType == "dms")
+			return " AND UserId = " + iUserId;
+		if (sType == "tmpl")
+			return " AND AssId = " + iAssId;
+		return string.Empty;
+	}
+
 	protected void CboViewFor_SelectedIndexChanged(object sender, System.EventArgs e)
 	{
 		LoadTemplateList(TemplateType);
@@ -394,7 +405,8 @@ public class MelveVo_SmsMailTemplate : System.Web.UI.Page, System.Web.SessionSta
         BttnSaveAs.Visible = false;
         BttnEdit.Visible = true;
         BttnUpdate.Visible = false;
-        BttnAdd.Visible = true;
+        BttnAdd.Visible = BttnRemove.Visible = true;
+        BttnCancel.Visible = false;
         LoadTemplateList(TemplateType);
     }
 
@@ -442,7 +454,8 @@ public class MelveVo_SmsMailTemplate : System.Web.UI.Page, System.Web.SessionSta
         BttnUpdate.Visible = false;
         BttnSaveAs.Visible = false;
         HdnAutoId.Value = string.Empty;
-        BttnAdd.Visible = true;
+        BttnAdd.Visible = BttnRemove.Visible = true;
+        BttnCancel.Visible = false;
     }
 
     //this function is used for Update Template
@@ -452,13 +465,13 @@ public class MelveVo_SmsMailTemplate : System.Web.UI.Page, System.Web.SessionSta
         string strTemplateName = TxtTemplateName.Text.Trim();
         string strTemplateDesc = TxtTemplateDesc.Text.Trim();
         int iEventId = Convert.ToInt16(CboEventType.SelectedValue);
-        int iAutoId = Convert.ToInt16(HdnAutoId.Value);
+        int iAutoId = Convert.ToInt32(HdnAutoId.Value);
         string strMessageBody = string.Empty;
         if (TemplateType == 1)
             strMessageBody = TxtMessageBody.Text.Trim();
         else
             strMessageBody = FCKeditor1.Value;
-        SqlQry = "UPDATE tbl_DMS_SmsEmailTemplate SET TemplateName='" + strTemplateName.Replace("'", "''") + "',TemplateDesc='" + strTemplateDesc.Replace("'", "''") + "',EventId=" + iEventId + ",MessageBody='" + (strMessageBody ?? string.Empty).Replace("'", "''") + "' WHERE AutoId=" + iAutoId;
+        SqlQry = "UPDATE tbl_DMS_SmsEmailTemplate SET TemplateName='" + strTemplateName.Replace("'", "''") + "',TemplateDesc='" + strTemplateDesc.Replace("'", "''") + "',EventId=" + iEventId + ",MessageBody='" + (strMessageBody ?? string.Empty).Replace("'", "''") + "' WHERE AutoId=" + iAutoId + OwnerFilter();
         if (Session["SoftLevel"].ToString() == "Express")
             _objDMSUtil.UpdateDataExpress(SqlQry);
         else
@@ -476,8 +489,8 @@ public class MelveVo_SmsMailTemplate : System.Web.UI.Page, System.Web.SessionSta
 	/// </summary>
 	protected void BttnRemove_Click(object sender, System.EventArgs e)
 	{
-		int iAutId = Convert.ToInt16(HdnAutoId.Value);
-		SqlQry = "DELETE FROM tbl_DMS_SmsEmailTemplate WHERE AutoId=" + iAutId;
+		int iAutId = Convert.ToInt32(HdnAutoId.Value);
+		SqlQry = "DELETE FROM tbl_DMS_SmsEmailTemplate WHERE AutoId=" + iAutId + OwnerFilter();
 		_objDMSUtil = new dmsutil();
 		if (Session["SoftLevel"].ToString() == "Express")
 			_objDMSUtil.UpdateDataExpress(SqlQry);
@@ -497,7 +510,7 @@ public class MelveVo_SmsMailTemplate : System.Web.UI.Page, System.Web.SessionSta
 	{
 		BttnAdd.Visible = BttnRemove.Visible = false;
 		this.BttnCancel.Visible = true;
-		LoadTemplateData(Convert.ToInt16(HdnAutoId.Value));
+		LoadTemplateData(Convert.ToInt32(HdnAutoId.Value));
 
 	}
 
