@@ -45,6 +45,16 @@ public class MelveVo_UploadNewFiles : System.Web.UI.Page, IReadOnlySessionState,
         return value == null ? "" : value.Replace("'", "''");
     }
 
+    private static readonly object DocIdLock = new object();
+
+    /// <summary>
+    /// Returns the file name without its last extension, or the whole name when it has none
+    /// </summary>
+    private static string NameWithoutExt(string name) {
+        int i = name.LastIndexOf(".");
+        return i < 0 ? name : name.Substring(0, i);
+    }
+
     private static readonly string[] BlockedExtensions = {
         ".exe", ".cmd", ".bat", ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".asa", ".axd",
         ".master", ".config", ".cshtml", ".vbhtml", ".svc", ".soap", ".rem", ".xamlx", ".shtml", ".shtm", ".stm"
@@ -83,8 +93,9 @@ public class MelveVo_UploadNewFiles : System.Web.UI.Page, IReadOnlySessionState,
                     if (hpf1.ContentLength <= 0) continue;
                     string fltyp = System.IO.Path.GetExtension(hpf1.FileName).ToLower();
                     if (IsBlockedExtension(fltyp)) continue;
-                    CmdText = "SELECT CASE WHEN MAX(Doc_id) IS NULL THEN 0 ELSE MAX(Doc_id) END FROM tbl_DMS_DocumentMain";
                     int max;
+                    lock (DocIdLock) {
+                    CmdText = "SELECT CASE WHEN MAX(Doc_id) IS NULL THEN 0 ELSE MAX(Doc_id) END FROM tbl_DMS_DocumentMain";
                     if (Session["SoftLevel"].ToString() == "Express")
                         max = Convert.ToInt32(obj.GetDataScalerExpress(CmdText));
                     else
@@ -106,6 +117,7 @@ public class MelveVo_UploadNewFiles : System.Web.UI.Page, IReadOnlySessionState,
                     else
                         obj.UpdateDataCompact(CmdText);
                     obj.InsertInLog(CmdText); //DMS-HIST [ INSERT ]
+                    }
 
 
                     string flpath = "Dmsdoc_" + userid.ToString() + "_" + max.ToString();
@@ -134,8 +146,8 @@ public class MelveVo_UploadNewFiles : System.Web.UI.Page, IReadOnlySessionState,
 
                     CmdText = "update tbl_DMS_DocumentMain set  Doc_Type= " + doctyp + ", Doc_Ext= '" + SafeSql(fltyp) + "',  Doc_SessionId= '" + Session["DmsGuid"].ToString()
                     + "',  Doc_Size=" + FileSize + ", Doc_DepttLevel= " + 1 + ", Doc_Title= '"
-                        + SafeSql(hpf1.FileName.Substring(0, hpf1.FileName.LastIndexOf("."))) + "', Doc_CaptureBy= " + userid + ", Doc_IsShared= 0, Doc_Name= '"
-                        + SafeSql(hpf1.FileName.Substring(0, hpf1.FileName.LastIndexOf("."))) + "', Doc_CreateDt= '"
+                        + SafeSql(NameWithoutExt(hpf1.FileName)) + "', Doc_CaptureBy= " + userid + ", Doc_IsShared= 0, Doc_Name= '"
+                        + SafeSql(NameWithoutExt(hpf1.FileName)) + "', Doc_CreateDt= '"
                     + System.DateTime.Now.ToString("dd-MMM-yyyy") + "', Doc_CaptureBynm= '" + Session["UserNm"].ToString() + "' where Doc_id=" + max +
                         " and Doc_Versionid=" + vers;
                     if (Session["SoftLevel"].ToString() == "Express")
@@ -195,7 +207,7 @@ public class MelveVo_UploadNewFiles : System.Web.UI.Page, IReadOnlySessionState,
                     string fltyp = System.IO.Path.GetExtension(hpf1.FileName).ToLower();
                     if (IsBlockedExtension(fltyp)) continue;
                     string flpath = "Attach_" + userid.ToString() + "_" + docid.ToString() + "_" + max.ToString();
-                    string flnm = hpf1.FileName.Substring(0, hpf1.FileName.LastIndexOf(".")).ToString();
+                    string flnm = NameWithoutExt(hpf1.FileName);
                     CmdText = "INSERT INTO tbl_dms_DocAttachment(Attach_Id,Attach_PId,Attach_Desc,AttachUserId,Attach_Ext,Attach_Name,AttachAssId) VALUES("
                        + max + "," + docid + ",'" + flpath + "'," + userid + ",'" + SafeSql(fltyp) + "','" + SafeSql(flnm) + "'," + Session["ASSID"].ToString() + "  )";
                     if (Session["SoftLevel"].ToString() == "Express")
