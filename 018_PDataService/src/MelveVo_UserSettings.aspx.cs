@@ -132,9 +132,9 @@ public partial class MelveVo_UserSettings : System.Web.UI.Page, System.Web.Sessi
         ChkBirthday.Checked = (dr["TickBirthday"] == System.DBNull.Value || Convert.ToBoolean(dr["TickBirthday"]) == false) ? false : true;
         ChkAnniversary.Checked = (dr["TickAnniversary"] == System.DBNull.Value || Convert.ToBoolean(dr["TickAnniversary"]) == false) ? false : true;
         ChkCalender.Checked = (dr["TickCalender"] == System.DBNull.Value || Convert.ToBoolean(dr["TickCalender"]) == false) ? false : true;
-        // AutoId goes through Int16, so ids above 32767 throw OverflowException. It is protected
+        // AutoId is read as a 32-bit integer. It is protected
         // so the .aspx markup, which derives from this class, can read it.
-        iAutoId = Convert.ToInt16(dr["AutoId"]);
+        iAutoId = Convert.ToInt32(dr["AutoId"]);
     }
 
     /// <summary>
