@@ -31,7 +31,7 @@ public class MelveVo_frmShowDocExl : System.Web.UI.Page, IRequiresSessionState {
         if (sFilename != "" && System.IO.File.Exists(sFilename)) {
             string key = System.IO.File.ReadAllText(sFilename);
             System.IO.MemoryStream ms = new dmsutil().DecryptFile(phyPath, key, Session["UserNm"].ToString().PadRight(8, 'a'));
-            bt = ms.GetBuffer();
+            bt = ms.ToArray();
         }
         else {
             bt = System.IO.File.ReadAllBytes(phyPath);    //Getting byte array
