@@ -139,7 +139,8 @@ public class MelveVo_frmbulletin : System.Web.UI.Page, IRequiresSessionState {
     }
 
     protected void GvNewsDtl_RowCommand(object sender, GridViewCommandEventArgs e) {
-        int sno = Convert.ToInt16(e.CommandArgument);
+        int sno;
+        int.TryParse(Convert.ToString(e.CommandArgument), out sno);
         string sCmd = e.CommandName;
         int ret = 0;
         switch (sCmd) {
