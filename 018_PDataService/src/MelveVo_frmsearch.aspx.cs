@@ -136,6 +136,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             }
         }
     }
+    private static readonly object insertDocLock = new object();
     /// <summary>
     /// Adds a document row linked to the department letter and returns its new id.
     /// </summary>
@@ -144,9 +145,13 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         // CASE turns the NULL from MAX on an empty table into 0.
         CmdText = "SELECT CASE WHEN MAX(Doc_id) IS NULL THEN 0 ELSE MAX(Doc_id) END FROM tbl_DMS_DocumentMain";
         int maxid = 0;
-        // Only the Express level reads the current maximum here and runs the insert below.
+        lock (insertDocLock)
+        {
+        // Each level reads the current maximum here and runs the insert below.
         if (Session["SoftLevel"].ToString() == "Express")
             maxid = Convert.ToInt32(obj.GetDataScalerExpress(CmdText));
+        else
+            maxid = Convert.ToInt32(obj.GetDataScalerCompact(CmdText));
         
         // The next id is the current maximum plus one, or 1 for an empty table. For example, a
         // maximum of 41 gives 42.
@@ -158,6 +163,9 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         CmdText = "INSERT INTO tbl_DMS_DocumentMain(Doc_id,Doc_Versionid,Doc_UserId,Doc_AssId,Doc_IsRecycled,Doc_DepttLetterId) VALUES(" + maxid + ",1," + userid + "," + Session["ASSID"].ToString() + ",0," + deptid + " )";
         if (Session["SoftLevel"].ToString() == "Express")
             obj.UpdateDataExpress(CmdText);
+        else
+            obj.UpdateDataCompact(CmdText);
+        }
         return maxid;
     }
     void FillRecentSearch()
