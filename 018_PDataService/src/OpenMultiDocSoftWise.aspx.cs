@@ -219,7 +219,8 @@ public class RenlarelDMS_OpenMultiDocSoftWise : System.Web.UI.Page
         else if (soft == "SERV")
         {
             String docnm = "";
-            if (Convert.ToInt16(year) == 2012 && Convert.ToInt16(Period) == 1)
+            short prd;
+            if (Convert.ToInt16(year) == 2012 && short.TryParse(Period, out prd) && prd == 1)
             {
                 if (doctp == "1" || doctp == "5")
                 {
@@ -292,12 +293,14 @@ public class RenlarelDMS_OpenMultiDocSoftWise : System.Web.UI.Page
             {
                 LblRetu = "Return filed on " + Convert.ToDateTime(dsF.Tables[0].Rows[0]["FilingDate"]).ToString("dd/MM/yy");
                 RetFile = true;
+                isRevise = false;
             }
         }
         else
         {
             LblRetu = "";
             RetFile = false;
+            isRevise = false;
         }
     }
     String LblRetu = "";
@@ -439,8 +442,9 @@ public class RenlarelDMS_OpenMultiDocSoftWise : System.Web.UI.Page
                                     asbytes = Convert.ToBase64String(data);
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                asbytes = "Error:" + ex.Message;
                             }
                         }
                     }
