@@ -35,7 +35,7 @@ public partial class CompuDMS_OpenRTF : System.Web.UI.Page
             Session.Remove("FileNm");
         }
         if (Request.QueryString["flnm"] != null && Request.QueryString["flnm"] == "Computation.rtf")
-            Response.Write(Session["DocContent"].ToString());
+            Response.Write(Convert.ToString(Session["DocContent"]));
         else
         {
             byte[] bytes = (byte[])HttpContext.Current.Session["DocContent"];
