@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using System.Security.Cryptography;
 using CalriMex.CommFunctions;
 
 namespace PDataService
@@ -29,7 +30,9 @@ namespace PDataService
             string[] tokenBreak = res.Split('$');
             if (tokenBreak.Length > 0 && string.IsNullOrEmpty(tokenBreak[1].Trim()))
             {
-                res = Convert.ToBase64String(Encoding.ASCII.GetBytes("Key^" + UserId + "^" + AccessKey));
+                byte[] tokenBytes = new byte[24];
+                using (RandomNumberGenerator rng = RandomNumberGenerator.Create()) { rng.GetBytes(tokenBytes); }
+                res = Convert.ToBase64String(tokenBytes);
                 conn.ExecNonQryText(string.Format("update tblUsers set Token='{0}', DeviceId='{1}', DeviceInfo='{2}', ActivationDateTime=GetDate() where AccessKey='{3}'", SqlEscape(res), SqlEscape(DeviceId), SqlEscape(DeviceInfo), SqlEscape(AccessKey)));
             }
             else
