@@ -27,6 +27,8 @@ public class ReadMails
 
 
         FileStream fs = new FileStream(sFilePath, FileMode.Open);
+        try
+        {
         CalriMex.Mine.SharpMessage sMail = new CalriMex.Mine.SharpMessage(fs);
         String ClientId="",ClientNm="";
         bool IsHTML = sMail.HasHtmlBody;
@@ -151,6 +153,11 @@ public class ReadMails
                 nfileBody.Close();
                 fs.Close();
             }
+        }
+        }
+        finally
+        {
+            fs.Close();
         }
     }
 }
