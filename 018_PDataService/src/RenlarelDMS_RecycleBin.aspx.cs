@@ -97,8 +97,13 @@ public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
         }
         HdnRowNumber.Value = "";
         fillGrid();
-        ScriptManager.RegisterStartupScript(Page, GetType(), "JsScroll", "SetScrollAmt(" + PaneGrid.ClientID + "," + HdnScrollAmount.Value + "," + HdnScrollLeft.Value + ");", true);
+        ScriptManager.RegisterStartupScript(Page, GetType(), "JsScroll", "SetScrollAmt(" + PaneGrid.ClientID + "," + ScrollNum(HdnScrollAmount.Value) + "," + ScrollNum(HdnScrollLeft.Value) + ");", true);
 
+    }
+    private static string ScrollNum(string v)
+    {
+        double d;
+        return double.TryParse(v, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d.ToString(System.Globalization.CultureInfo.InvariantCulture) : "0";
     }
     protected void lnkRestore_ServerClick(object sender, EventArgs e)
     {
@@ -170,6 +175,17 @@ public partial class RenlarelDMS_RecycleBin : System.Web.UI.Page
     }
     private void deleteDocument(int docid, string Doc_Ext)
     {
+        CmdText = "SELECT Doc_id FROM tbl_DMS_DocumentMain where Doc_id=" + docid + " and isnull(Doc_IsRecycled,0)=1 ";
+        if (Session["STYPE"].ToString() != "DMS" && Session["STYPE"].ToString() != "LOCAL" && Convert.ToInt32(Session["UserLavel"].ToString()) == 3)
+            CmdText += " and Doc_UserId= " + userid;
+        else if (CalriMex.UserPermission.GetSw(5, 12) == false || Session["STYPE"].ToString() == "DMS")
+            CmdText += " and Doc_UserId= " + userid;
+        else if (Session["STYPE"].ToString() == "TMPL")
+            CmdText += " and Doc_AssId=" + Session["ASSID"].ToString();
+        DataTable TblChk;
+        if (Session["SoftLevel"].ToString() == "Express") TblChk = obj.GetDataSetExpress(CmdText).Tables[0];
+        else TblChk = obj.GetDataSetCompact(CmdText).Tables[0];
+        if (TblChk.Rows.Count == 0) return;
         CmdText = "delete from tbl_DMS_DocumentMain where Doc_id=" + docid;
         if (Session["SoftLevel"].ToString() == "Express") obj.UpdateDataExpress(CmdText);
         else obj.UpdateDataCompact(CmdText);
