@@ -214,12 +214,12 @@ public partial class RenlarelDMS_SetupSms : System.Web.UI.Page
 
     protected void FindinAll_ServerClick(object sender, EventArgs e)
     {
-        Response.Redirect("frmsearch.aspx?Findin=" + txtfind.Text);
+        Response.Redirect("frmsearch.aspx?Findin=" + HttpUtility.UrlEncode(txtfind.Text));
     }
 
     protected void FindinDoc_ServerClick(object sender, EventArgs e)
     {
-        Response.Redirect("frmsearch.aspx?Findindoc=" + txtfind.Text);
+        Response.Redirect("frmsearch.aspx?Findindoc=" + HttpUtility.UrlEncode(txtfind.Text));
     }
 
     protected void A1_ServerClick(object sender, EventArgs e)
