@@ -135,7 +135,7 @@ public class RenlarelDMS_frmSelectDateRangeMAIL_report : System.Web.UI.Page
         }
         
         clstaxprintDMS cl1 = new clstaxprintDMS();
-        string extpara = txtdatefrom.Text + "~" + txtdateto.Text + "~" + Convert_Date(txtdatefrom.Text) + "~" + Convert_Date(txtdateto.Text) + " 23:58:58 ";
+        string extpara = txtdatefrom.Text + "~" + txtdateto.Text + "~" + Convert_Date(txtdatefrom.Text) + "~" + Convert_Date(txtdateto.Text) + " 23:59:59 ";
         string retVal = "";
         retVal = cl1.Print_EmailReport(Server.MapPath(".\\WordReport") + "\\clt.rtf", extpara);
         displayReport(this.Page, retVal);
