@@ -301,7 +301,13 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,IRequiresSessionSta
             else
                 srchstr.Append(" and Doc_Cust3 like '%" + SqlStr(TxtCust13.Text) + "%'");
         }
-        File.WriteAllText(Server.MapPath("searchstr.txt"), srchstr.ToString().Trim());
+        try
+        {
+            File.WriteAllText(Server.MapPath("searchstr.txt"), srchstr.ToString().Trim());
+        }
+        catch (IOException)
+        {
+        }
         string srchfolder = "";
         srchfolder = srchstr.ToString().Replace("isnull(Doc_ClientAccessAll,0)=0","");
         if (srchfolder.ToString().Trim() == "" && !ChkInAllClient.Checked)  
@@ -359,12 +365,18 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,IRequiresSessionSta
         obj.InsertInLog(CmdText);
 
         CmdText = "INSERT INTO tbl_DMS_RecentSearch(SearchNo,SearchBy,SearchDt,Doc_CreateDt,Doc_CreateDtTo,Doc_DepttLevel,Doc_Type,Doc_Title,Doc_Sub,Doc_IsShared,Doc_SecurityLevel,Doc_Clientid,Doc_Clientnm,Doc_ClientAccess,Doc_ClientAccessAll,Doc_DocNo,Doc_Creator,Doc_Owner,Doc_PhyLocation,Doc_PhyFileNo,Doc_OthLocation,Doc_PerYear,Doc_DueDate,Doc_FillingDate,Doc_Validity,Doc_ExpiryDate,Doc_Status,Doc_Remark,Doc_Hint,Doc_Source,Doc_Event,Doc_Note,Doc_Cust1,Doc_Cust2,Doc_Cust3,Doc_PerDtFrom,Doc_PerDtTo,Doc_CaptureBynm,DocSoftCode,Doc_FinYear,SearchInAllClient) ";
-        CmdText = CmdText + "VALUES(" + v + "," + userid + ",'" + DateTime.Now.ToString("dd/MMM/yyyy HH:mm:ss") + "'," + obj.getDateInBox(TxtCaptureOn) + "," + obj.getDateInBox(TxtCaptureTo) + "," + ((ddlDepType.Items.Count > 0) ? ddlDepType.SelectedValue : "-1") + "," + txtdoctyp1.SelectedValue + ",'" + SqlStr(TxtTitle1.Text) + "','" + SqlStr(TxtSub1.Text) + "'," + ((ChkPerDoc.Checked == true) ? 1 : 0) + "," + DDLSecuLvl1.SelectedValue;
+        CmdText = CmdText + "VALUES(" + v + "," + userid + ",'" + DateTime.Now.ToString("dd/MMM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'," + obj.getDateInBox(TxtCaptureOn) + "," + obj.getDateInBox(TxtCaptureTo) + "," + ((ddlDepType.Items.Count > 0) ? ddlDepType.SelectedValue : "-1") + "," + txtdoctyp1.SelectedValue + ",'" + SqlStr(TxtTitle1.Text) + "','" + SqlStr(TxtSub1.Text) + "'," + ((ChkPerDoc.Checked == true) ? 1 : 0) + "," + DDLSecuLvl1.SelectedValue;
         CmdText = CmdText + ",'" + SqlStr(TxtClintID1.Text) + "','" + SqlStr(TxtClintNm1.Text) + "'," + ((ChkAccess.Checked == true) ? 1 : 0) + "," + ((ChkAccessAll.Checked == true) ? 1 : 0) + ",'" + SqlStr(TxtDocNo1.Text) + "','" + SqlStr(TxtCreator1.Text) + "','" + SqlStr(TxtOwner1.Text) + "','" + SqlStr(TxtPhyLoc1.Text) + "','" + SqlStr(TxtFileNo1.Text) + "','" + SqlStr(TxtOthLoc1.Text) + "'";
         CmdText = CmdText + ",'" + SqlStr(TxtPerYr1.Text) + "'," + obj.getDateInBox(TxtDueDt1) + "," + obj.getDateInBox(TxtFileDt1) + "," + DDLValidity1.SelectedValue + "," + obj.getDateInBox(TxtValidity1) + "," + DDLStatus1.SelectedValue + ",'" + SqlStr(TxtRemark1.Text) + "'";
         CmdText = CmdText + ",'" + SqlStr(TxtHint1.Text) + "','" + SqlStr(TxtSource1.Text) + "','" + SqlStr(TxtEvent1.Text) + "','" + SqlStr(TxtNote1.Text) + "','" + SqlStr(TxtCust11.Text) + "','" + SqlStr(TxtCust12.Text) + "','" + SqlStr(TxtCust13.Text) + "'," + obj.getDateInBox(TxtPerFromDt);
         CmdText = CmdText + "," + obj.getDateInBox(TxtPerToDt) + ",'" + SqlStr(TxtCaptureBy.Text) + "','" + DDLSoft.SelectedValue + "'," + DDLFinYear.SelectedValue + "," + ((ChkInAllClient.Checked == true) ? 1 : 0) + " )";
-        File.AppendAllText(Server.MapPath("searchstrLog.txt"), CmdText);
+        try
+        {
+            File.WriteAllText(Server.MapPath("~/App_Data/searchstrLog.txt"), CmdText);
+        }
+        catch (IOException)
+        {
+        }
         if (Session["SoftLevel"].ToString() == "Express")
             obj.UpdateDataExpress(CmdText);
         else
