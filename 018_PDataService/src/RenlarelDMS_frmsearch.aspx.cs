@@ -426,11 +426,12 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
                 vno = Convert.ToInt32(e.Row.Cells[27].Text);
                 newvno = vno + 1;
 
-                if (vno > 0)
+                if (vno > 0 && newvno.ToString().Length > 2)
                 {
                     // Shows the version with the last two digits of the next number after it.
                     // Example: 2014 gives newvno 2015, "2015".Substring(2) is "15", so the cell
-                    // reads "2014-15". A zero or negative version is left as stored.
+                    // reads "2014-15". A zero or negative version, or one whose next number has
+                    // two digits or fewer, is left as stored.
                     strvno = newvno.ToString().Substring(2);
                     e.Row.Cells[27].Text = vno.ToString() + "-" + strvno;
                 }
