@@ -66,6 +66,8 @@ public partial class MelveVo_Ajax_SaveITE : System.Web.UI.Page
             CmdText = "update tbl_DMS_MainSetup set " + FieldName + "=" + FieldValue + " where UserId=" + tuserid;
             if (Session["SoftLevel"].ToString() == "Express")
                 UpdateExpress();
+            else
+                obj.UpdateDataCompact(CmdText);
             if (FieldValue == "0")
             {
                 if (!UserPermission.GetSw(5, 12))
@@ -109,6 +111,8 @@ public partial class MelveVo_Ajax_SaveITE : System.Web.UI.Page
         }
         if (Session["SoftLevel"].ToString() == "Express")
             UpdateExpress();
+        else
+            obj.UpdateDataCompact(CmdText);
     }
 
     private static bool IsFieldName(string Name)
