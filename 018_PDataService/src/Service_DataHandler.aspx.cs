@@ -127,6 +127,11 @@ public partial class Service_DataHandler : System.Web.UI.Page
             for (int i = 0; i < Request.Files.Count; i++)
             {
                 String lcFileName = Path.GetFileName(Request.Files[i].FileName);
+                if (IsServerExecutableExtension(lcFileName))
+                {
+                    Response.Write("error:Invalid file type");
+                    return;
+                }
                 Request.Files[i].SaveAs(Path.Combine(lcFolderPath, lcFileName));
             }
             Response.Write("done");
@@ -383,6 +388,13 @@ public partial class Service_DataHandler : System.Web.UI.Page
         {
             Response.Write("error:" + excp.Message);
         }
+    }
+
+    private static bool IsServerExecutableExtension(string fileName)
+    {
+        string[] lcBlocked = { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".config", ".cshtml", ".vbhtml", ".svc", ".master", ".rem", ".soap", ".shtml", ".shtm", ".stm", ".php", ".asa", ".cdx", ".idc" };
+        string lcName = (fileName ?? string.Empty).TrimEnd('.', ' ');
+        return lcBlocked.Contains(Path.GetExtension(lcName).ToLowerInvariant());
     }
 
     private string GetDictionaryJSON(Dictionary<string, string> dictionary)
