@@ -72,8 +72,8 @@ public partial class RenlarelDMS_Templates : System.Web.UI.Page
 
     protected void BttnRemove_Click(object sender, EventArgs e)
     {
-        int TemplateId = Convert.ToInt16(HdnAutoId.Value);
-        SqlQry = "DELETE FROM tbl_DMS_SmsEmailTemplate WHERE AutoId=" + TemplateId;
+        int TemplateId = Convert.ToInt32(HdnAutoId.Value);
+        SqlQry = "DELETE FROM tbl_DMS_SmsEmailTemplate WHERE AutoId=" + TemplateId + OwnerFilter();
         _objDMSUtil = new dmsutil();
         if (Session["SoftLevel"].ToString() == "Express")
             _objDMSUtil.UpdateDataExpress(SqlQry);
@@ -116,7 +116,7 @@ public partial class RenlarelDMS_Templates : System.Web.UI.Page
     protected void BttnEdit_Click(object sender, EventArgs e)
     {
         BttnAdd.Visible = false;
-        LoadTemplateData(Convert.ToInt16(HdnAutoId.Value));
+        LoadTemplateData(Convert.ToInt32(HdnAutoId.Value));
     }
 
     //Load Existing Template
@@ -124,12 +124,13 @@ public partial class RenlarelDMS_Templates : System.Web.UI.Page
     {
         EnableDisableDetail(true);
         _objDMSUtil = new dmsutil();
-        SqlQry = "SELECT * FROM tbl_DMS_SmsEmailTemplate WHERE AutoId=" + TemplateId;
+        SqlQry = "SELECT * FROM tbl_DMS_SmsEmailTemplate WHERE AutoId=" + TemplateId + OwnerFilter();
         if (Session["SoftLevel"].ToString() == "Express")
             Ds = _objDMSUtil.GetDataSetExpress(SqlQry);
         else
             Ds = _objDMSUtil.GetDataSetCompact(SqlQry);
         DataRow Dr = null;
+        if (Ds.Tables[0].Rows.Count == 0) return;
         Dr = Ds.Tables[0].Rows[0];
         if (TemplateType == 1)
             TxtMessageBody.Text = Dr["MessageBody"].ToString();
@@ -160,11 +161,11 @@ public partial class RenlarelDMS_Templates : System.Web.UI.Page
         string TemplateName = TxtTemplateName.Text.Trim();
         string TemplateDesc = TxtTemplateDesc.Text.Trim();
         int EventId = Convert.ToInt16(CboEventType.SelectedValue);
-        int AutoId = Convert.ToInt16(HdnAutoId.Value);
+        int AutoId = Convert.ToInt32(HdnAutoId.Value);
         string MessageBody = string.Empty;
         if (TemplateType == 1) MessageBody = TxtMessageBody.Text.Trim();
         else MessageBody = FCKeditor1.Value;
-        SqlQry = "UPDATE tbl_DMS_SmsEmailTemplate SET TemplateName='" + TemplateName.Replace("'", "''") + "',TemplateDesc='" + TemplateDesc.Replace("'", "''") + "',EventId=" + EventId + ",MessageBody='" + (MessageBody ?? string.Empty).Replace("'", "''") + "' WHERE AutoId=" + AutoId;
+        SqlQry = "UPDATE tbl_DMS_SmsEmailTemplate SET TemplateName='" + TemplateName.Replace("'", "''") + "',TemplateDesc='" + TemplateDesc.Replace("'", "''") + "',EventId=" + EventId + ",MessageBody='" + (MessageBody ?? string.Empty).Replace("'", "''") + "' WHERE AutoId=" + AutoId + OwnerFilter();
         if (Session["SoftLevel"].ToString() == "Express")
             _objDMSUtil.UpdateDataExpress(SqlQry);
         else
@@ -258,6 +259,14 @@ public partial class RenlarelDMS_Templates : System.Web.UI.Page
             tr_Common.Style.Add("background-Color", e.Item.ItemIndex % 2 == 0 ? "#F7F6F3" : "White");
             tr_Common.Attributes.Add("cColor", e.Item.ItemIndex % 2 == 0 ? "#F7F6F3" : "White");
         }
+    }
+
+    private string OwnerFilter()
+    {
+        string sType = Session["STYPE"].ToString().ToLower().Trim();
+        if (sType == "dms") return " AND UserId = " + iUserId;
+        if (sType == "tmpl") return " AND AssId = " + iAssId;
+        return string.Empty;
     }
 
     private void EnableDisableDetail(bool bFlag)
