@@ -27,13 +27,16 @@ public partial class CompuDMS_UploadFiles : System.Web.UI.Page
             if (Request.Files.Count > 0)
             {
                 string workingpath = Server.MapPath(Request.ApplicationPath + "/CompuDMS/uploadedPhoto");
+                Random Rnd = new Random();
                 for (int J = 0; J < Request.Files.Count; J++)
                 {
                     HttpPostedFile NewFile = Request.Files[J];
                     if (NewFile.ContentLength > 0)
                     { 
 
-                        Random Rnd = new Random();
+                        string ext = Path.GetExtension(NewFile.FileName).ToLowerInvariant();
+                        if (ext != ".jpg" && ext != ".jpeg" && ext != ".png" && ext != ".gif" && ext != ".bmp" && ext != ".tif" && ext != ".tiff")
+                            continue;
                         int i = Rnd.Next(1000, 9999);
                         string imgNo = i.ToString();
 
@@ -50,9 +53,9 @@ public partial class CompuDMS_UploadFiles : System.Web.UI.Page
                         NewFile.SaveAs(Path.Combine(workingpath, imgNo + row["PhTitle"] + row["PhType"]));
 
                         string takenDate = null;
-                        System.Drawing.Image myimage = new System.Drawing.Bitmap(Path.Combine(workingpath, imgNo + row["PhTitle"] + row["PhType"]));
-
-                        PropertyItem[] propItems = myimage.PropertyItems;
+                        PropertyItem[] propItems;
+                        using (System.Drawing.Image myimage = new System.Drawing.Bitmap(Path.Combine(workingpath, imgNo + row["PhTitle"] + row["PhType"])))
+                            propItems = myimage.PropertyItems;
 
                         System.Text.ASCIIEncoding myEncoding = new System.Text.ASCIIEncoding();
                         #region "Direct DB Save"
@@ -90,7 +93,11 @@ public partial class CompuDMS_UploadFiles : System.Web.UI.Page
                                    tbl.Rows[I]["Srno"] = I + 1;
                             }
                         }
-                        catch { }
+                        catch
+                        {
+                            File.Delete(Path.Combine(workingpath, imgNo + row["PhTitle"] + row["PhType"]));
+                            throw;
+                        }
                         #endregion
 
                         Session["UploadedFiles"] = tbl;
