@@ -15,6 +15,8 @@ public partial class CompuDMS_UploadNewFilesDocMaster : System.Web.UI.Page
         string TypeData = itemArr[0];
         string SWid = itemArr[1];
         string DocYear = itemArr[2];
+        if (DocYear.Contains("..") || DocYear.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0)
+            return;
         string Doctype_id = "0";
         string MasetrProID = "0";
         string strFlName = "";
@@ -54,10 +56,15 @@ public partial class CompuDMS_UploadNewFilesDocMaster : System.Web.UI.Page
                 if (file.ContentLength > 0)
                 {
                     string fileExtension = System.IO.Path.GetExtension(file.FileName).ToLower();
-                    if (fileExtension != ".exe" && fileExtension != ".cmd" && fileExtension != ".bat")
+                    if (fileExtension != ".exe" && fileExtension != ".cmd" && fileExtension != ".bat"
+                        && fileExtension != ".aspx" && fileExtension != ".asp" && fileExtension != ".ashx"
+                        && fileExtension != ".asmx" && fileExtension != ".ascx" && fileExtension != ".master"
+                        && fileExtension != ".svc" && fileExtension != ".axd" && fileExtension != ".config"
+                        && fileExtension != ".cshtml" && fileExtension != ".vbhtml" && fileExtension != ".asa"
+                        && fileExtension != ".shtml" && fileExtension != ".stm")
                     {
                         if (docCatSubName == "")
-                            strUploadedFileName = "UserFile" + SWid + "";
+                            docCatSubName = "UserFile" + SWid + "";
 
                         strUploadedFileName = CodeNo.Trim() + "_" + DocYear.ToString() + "_" + docCatSubName + "" + fileExtension;
 
