@@ -126,7 +126,7 @@ public partial class CompuDMS_WUCFooter : System.Web.UI.UserControl
 
 
             // Produces "<Sms_Url>?<Sms_Destination>=<number>&<Sms_Text>=<message>".
-            urlText = dt.Rows[0]["Sms_Url"].ToString() + "?" + dt.Rows[0]["Sms_Destination"].ToString() + "=" + SmsMailId + "&" + dt.Rows[0]["Sms_Text"].ToString() + "=" + SmsMessage;
+            urlText = dt.Rows[0]["Sms_Url"].ToString() + "?" + dt.Rows[0]["Sms_Destination"].ToString() + "=" + SmsMailId + "&" + dt.Rows[0]["Sms_Text"].ToString() + "=" + HttpUtility.UrlEncode(SmsMessage);
             // An extra parameter is added only when both its name and its value are set.
             if (dt.Rows[0]["Sms_Param1"].ToString() != "" && dt.Rows[0]["Sms_Value1"].ToString() != "")
             {
@@ -169,7 +169,7 @@ public partial class CompuDMS_WUCFooter : System.Web.UI.UserControl
     private void UpdateSmsFlag(int Docid, int Docver, string strresponse)
     {
         // Marks one document version as sent and stores the gateway reply and the send time.
-        CmdText = "update tbl_DMS_DocumentMain set  Doc_ExpireSmsSent=1, Doc_SmsResponse='" + strresponse + "', Doc_SmsSentTime='" + System.DateTime.Now.ToString("dd/MMM/yyyy hh:mm:ss") + "' where Doc_id=" + Docid + " and Doc_Versionid=" + Docver;
+        CmdText = "update tbl_DMS_DocumentMain set  Doc_ExpireSmsSent=1, Doc_SmsResponse='" + strresponse + "', Doc_SmsSentTime='" + System.DateTime.Now.ToString("dd/MMM/yyyy HH:mm:ss") + "' where Doc_id=" + Docid + " and Doc_Versionid=" + Docver;
         if (Session["SoftLevel"].ToString() == "Express")
             obj.UpdateDataExpress(CmdText);
         else
