@@ -36,8 +36,9 @@ public partial class MelveVo_frmMailconvDMS : System.Web.UI.Page
             string clientName="";
             if (Request.QueryString["sname"] != null)
                 clientName = Request.QueryString["sname"].ToString();
+            short _rid;
             if (Request.QueryString["RID"] != null)
-                Convert.ToInt16(Request.QueryString["RID"].ToString());
+                short.TryParse(Request.QueryString["RID"].ToString(), out _rid);
 
             recmail = temp;
             Microsoft.Practices.EnterpriseLibrary.Data.Database db;
@@ -93,7 +94,7 @@ public partial class MelveVo_frmMailconvDMS : System.Web.UI.Page
             if (recmail.IndexOf("[systemdate]") > 0)
                 recmail = recmail.Replace("[systemdate]", DateTime.Today.ToString("dd/MM/yyyy"));
             if (recmail.IndexOf("[Assessee name]") > 0)
-                recmail = recmail.Replace("[Assessee name]", clientName);
+                recmail = recmail.Replace("[Assessee name]", HttpUtility.HtmlEncode(clientName));
             if (recmail.IndexOf("[ConsultantID]") > 0)
                 recmail = recmail.Replace("[ConsultantID]", CalriMex.CMSSettings.CmsDomain);
 
