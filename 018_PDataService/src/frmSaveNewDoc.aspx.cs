@@ -17,6 +17,7 @@ public partial class MelveVo_frmSaveNewDoc : System.Web.UI.Page
     dmsutil obj = new dmsutil();
     int userid;
     string CmdText;
+    private static readonly object DocIdLock = new object();
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -58,6 +59,8 @@ public partial class MelveVo_frmSaveNewDoc : System.Web.UI.Page
         }
         else
         {
+            lock (DocIdLock)
+            {
             CmdText = "SELECT CASE WHEN MAX(Doc_id) IS NULL THEN 0 ELSE MAX(Doc_id) END FROM tbl_DMS_DocumentMain";
             if (Session["SoftLevel"].ToString() == "Express")
                 retval = Convert.ToInt32(obj.GetDataScalerExpress(CmdText));
@@ -89,6 +92,7 @@ public partial class MelveVo_frmSaveNewDoc : System.Web.UI.Page
             else
                 obj.UpdateDataCompact(CmdText);
             obj.InsertInLog(CmdText);
+            }
         }
         string newpath = Server.MapPath("uploadedFiles/");
         string CerPath = "";
