@@ -263,7 +263,8 @@ public partial class CompuDMS_frmocr : System.Web.UI.Page
         {
 
             int intSize = attachment.Size;
-            string strFilename = attachment.Name.Substring(attachment.Name.LastIndexOf("."));
+            int intDot = attachment.Name.LastIndexOf(".");
+            string strFilename = intDot >= 0 ? attachment.Name.Substring(intDot) : "";
         }
     }
      
