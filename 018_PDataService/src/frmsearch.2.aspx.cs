@@ -24,7 +24,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         SetAsPerSetup(false);
         Grd_DocDetail.SelectedIndex = Convert.ToInt32(HdnRowNumber.Value);
         HdnInsertUpdate.Value = "Update";
-        Int32 docid = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        Int32 docid = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         Int16 Version = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
 
         Int32 chkot = 0;
@@ -138,6 +138,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             }
             catch
             {
+                ddlTemplate.ClearSelection();
             }
             if (dtDocDet.Rows[0]["Doc_Tempid"].ToString().Trim() != "")
                 SetAsPerTemplate(Convert.ToInt32(dtDocDet.Rows[0]["Doc_Tempid"].ToString()),false);
@@ -148,6 +149,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             }
             catch
             {
+                txtdoctyp1.ClearSelection();
             }
             try { DDLSoft.SelectedValue = dtDocDet.Rows[0]["DocSoftCode"].ToString(); }
             catch { }
@@ -223,6 +225,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             }
             catch
             {
+                DDLStatus1.ClearSelection();
             }
             TxtRemark1.Text = dtDocDet.Rows[0]["Doc_Remark"].ToString();
             TxtHint1.Text = dtDocDet.Rows[0]["Doc_Hint"].ToString();
@@ -258,7 +261,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
     private void openAttachment()
     {
         GrdAttach.SelectedIndex = Convert.ToInt16(HdnRowNumberAt.Value);
-        Int32 docid = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        Int32 docid = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         Int32 newattid = Convert.ToInt16(((HiddenField)GrdAttach.Rows[Convert.ToInt16(HdnRowNumberAt.Value)].FindControl("HdnAttachID")).Value);
         string filename = "Attach_" + userid.ToString() + "_" + docid.ToString() + "_" + newattid.ToString();
 
@@ -279,7 +282,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
         {
             string rtext = File.ReadAllText(CerPath);
             MemoryStream mStream = new dmsutil().DecryptFile(fl, rtext,Session["UserNm"].ToString().PadRight(8,'a'));
-            bytes = mStream.GetBuffer();
+            bytes = mStream.ToArray();
         }  
         else
             bytes = System.IO.File.ReadAllBytes(fl);
@@ -298,7 +301,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
                 if (ofilenm.LastIndexOf(".") > 0)
                     filename = ofilenm.Substring(0, ofilenm.LastIndexOf(".")) + fext;
                 else filename = ofilenm + fext;
-            Response.Redirect("OpenFile.aspx?" + "flnm=" + filename, true);
+            Response.Redirect("OpenFile.aspx?" + "flnm=" + HttpUtility.UrlEncode(filename), true);
         }
 
         PanAttach.Style[HtmlTextWriterStyle.Display] = "block";
@@ -343,11 +346,11 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
     }
     protected void lnkcheckin_ServerClick(object sender, EventArgs e)
     {
-        Int32 docid = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        Int32 docid = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         Int16 Version = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         if (docid <= 0) return;
 
-        Int32 docid1 = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        Int32 docid1 = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         Int16 Version1 = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         
         UpdateData(docid1,Version1);
@@ -365,7 +368,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
 
     protected void lnkcheckout_ServerClick(object sender, EventArgs e)
     {
-        Int32 docid = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        Int32 docid = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
         Int16 Version = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnVersion")).Value);
         if (docid <= 0) return;
         CmdText = "update tbl_DMS_DocumentMain set Doc_IsCheckOut=1,Doc_CheckOutBy=" + userid + " , Doc_ChecKOutDt='" + DateTime.Now.ToString("dd/MMM/yyyy") + "' where Doc_id=" + docid + " and Doc_Versionid=" + Version;
@@ -415,7 +418,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page
             if (((CheckBox)Grd_DocDetail.Rows[i].FindControl("ChkDelete")).Checked)
             {
 
-                Int32 docid1 = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[i].FindControl("HdnDocID")).Value);
+                Int32 docid1 = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[i].FindControl("HdnDocID")).Value);
                 Int16 Version1 = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[i].FindControl("HdnVersion")).Value);
                 bool.TryParse(((HiddenField)Grd_DocDetail.Rows[i].FindControl("HdnIsCheckOut")).Value, out ischeckout);
                 Int32 Ischkotby =0;
