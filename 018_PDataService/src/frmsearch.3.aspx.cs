@@ -514,7 +514,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
             if (((CheckBox)Grd_DocDetail.Rows[i].FindControl("ChkDelete")).Checked == true)
             {
                 send = true;
-                int lnkid = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[i].FindControl("HdnDocID")).Value);
+                int lnkid = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[i].FindControl("HdnDocID")).Value);
                 int Version = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[i].FindControl("HdnVersion")).Value);
                 if (Session["STYPE"].ToString() != "DMS")
                     DocSoftwareNm = "Dmsdoc" + lnkid.ToString();
@@ -555,7 +555,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
                     {
                         pbtxtKey = System.IO.File.ReadAllText(CerPath);
                         System.IO.MemoryStream MS = new dmsutil().DecryptFile(Server.MapPath(path), pbtxtKey, Session["UserNm"].ToString().PadRight(8, 'a'));
-                        FileArray = MS.GetBuffer();
+                        FileArray = MS.ToArray();
                     }
                     else
                     {
@@ -588,7 +588,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
                             {
                                 pbtxtKey = System.IO.File.ReadAllText(CerPath);
                                 System.IO.MemoryStream MS = new dmsutil().DecryptFile(Server.MapPath(AttnNew), pbtxtKey, Session["UserNm"].ToString().PadRight(8, 'a'));
-                                FileArray = MS.GetBuffer();
+                                FileArray = MS.ToArray();
                             }
                             else
                             {
@@ -638,7 +638,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
             string pbtxtKey = System.IO.File.ReadAllText(CerPath);
             System.IO.MemoryStream MS = new dmsutil().DecryptFile(filepath, pbtxtKey, Session["UserNm"].ToString().PadRight(8, 'a'));
 
-            FileArray = MS.GetBuffer();
+            FileArray = MS.ToArray();
         }
         else
         {
@@ -655,7 +655,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
 
         if(!isOpen)
          {   
-              Response.Redirect("OpenFile.aspx?flnm=" + openFile);
+              Response.Redirect("OpenFile.aspx?flnm=" + HttpUtility.UrlEncode(openFile));
               
            }
         else
@@ -711,8 +711,8 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page, System.Web.Session
     protected void BtnLoadAttachGrid_Click(object sender, EventArgs e)
     {
 
-        int dmsid = Convert.ToInt16(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
-        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "emil", "return setwindow1('" + DivAttach.ClientID + "','" + DivHide1.ClientID + "','" + divpreview.ClientID + "','" + PanAttach.ClientID + "');", true);
+        int dmsid = Convert.ToInt32(((HiddenField)Grd_DocDetail.Rows[Convert.ToInt16(HdnRowNumber.Value)].FindControl("HdnDocID")).Value);
+        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "emil", "setwindow1('" + DivAttach.ClientID + "','" + DivHide1.ClientID + "','" + divpreview.ClientID + "','" + PanAttach.ClientID + "');", true);
     }
 
 
