@@ -36,7 +36,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,System.Web.SessionS
         
         // The uploader markup is held in a hidden field so the client script can insert it on
         // demand. Its id is passed to setwindow below.
-        HdnAttachStr.Value = "<OBJECT id='fileUpload' height='375' width='575' align='middle' classid='clsid:d27cdb6e-ae6d-11cf-96b8-444553540000'><PARAM value='sameDomain' name='allowScriptAccess' /><PARAM value='FlashUpload.swf' name='movie' /><PARAM value='high' name='quality' /><PARAM value='transparent' name='wmode' /><PARAM value='&completeFunction=UploadeMultiComplete()&fileTypes=*.*&fileTypeDescription=All files&fileSizeLimit=21510048&uploadPage=UploadNewFiles.aspx?FlashSave=attach' name='FlashVars' /><embed type='application/x-shockwave-flash' name='fileUpload' id='fileUpload' src='FlashUpload.swf' height='375' width='575' flashVars='&completeFunction=UploadeMultiComplete()&fileTypes=*.*&fileTypeDescription=All files&fileSizeLimit=53775120&uploadPage=UploadNewFiles.aspx?FlashSave=attach' wmode='transparent'    /></OBJECT>";
+        HdnAttachStr.Value = "<OBJECT id='fileUpload' height='375' width='575' align='middle' classid='clsid:d27cdb6e-ae6d-11cf-96b8-444553540000'><PARAM value='sameDomain' name='allowScriptAccess' /><PARAM value='FlashUpload.swf' name='movie' /><PARAM value='high' name='quality' /><PARAM value='transparent' name='wmode' /><PARAM value='&completeFunction=UploadeMultiComplete()&fileTypes=*.*&fileTypeDescription=All files&fileSizeLimit=21510048&uploadPage=UploadNewFiles.aspx?FlashSave=attach' name='FlashVars' /><embed type='application/x-shockwave-flash' name='fileUpload' id='fileUpload' src='FlashUpload.swf' height='375' width='575' flashVars='&completeFunction=UploadeMultiComplete()&fileTypes=*.*&fileTypeDescription=All files&fileSizeLimit=21510048&uploadPage=UploadNewFiles.aspx?FlashSave=attach' wmode='transparent'    /></OBJECT>";
         LblFileSize.Text = "Maximum File Size Must be up to: 20MB";
 
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
@@ -258,8 +258,10 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,System.Web.SessionS
                     hdnCheckAX.Value = Session["isActivex"].ToString();
                 }
 
-                // This assumes FindinDepttLetter bound at least one row. An empty grid makes
-                // Rows[0] throw.
+                // The first row is highlighted and loaded only when FindinDepttLetter bound at
+                // least one row.
+                if (Grd_DocDetail.Rows.Count > 0)
+                {
                 Grd_DocDetail.Rows[0].BackColor = System.Drawing.Color.FromName("#b2e1ff");
                 // Row 0 is marked selected and the Flash flag is forced on before the document is
                 // loaded, so BtnLoadDoc_Click acts on that row.
@@ -267,6 +269,7 @@ public partial class CompuDMS_frmsearch : System.Web.UI.Page,System.Web.SessionS
                 HdnFlash.Value = "true";
                 BtnLoadDoc_Click(sender, e);
                 Lblres.Text = "1/1";
+                }
             }
         }
     }
