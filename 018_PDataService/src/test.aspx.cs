@@ -17,7 +17,8 @@ public partial class CompuDMS_test : System.Web.UI.Page
 
     private void imgproper(string imgn)
     {
-        Image MyImg = new Bitmap(Server.MapPath("~/CompuDMS/uploadedPhoto/"+imgn));
+        using (Image MyImg = new Bitmap(Server.MapPath("~/CompuDMS/uploadedPhoto/"+imgn)))
+        {
         PropertyItem[] MyPropertyItem = MyImg.PropertyItems;
 
         ASCIIEncoding Asc = new ASCIIEncoding();
@@ -26,7 +27,7 @@ public partial class CompuDMS_test : System.Web.UI.Page
         foreach (PropertyItem Fi in MyPropertyItem)
         {
             Response.Write("<tr><td>Property Item " + i.ToString() + " </td>");
-            Response.Write("<td>   Value: " + Asc.GetString(Fi.Value) + " </td>");
+            Response.Write("<td>   Value: " + Server.HtmlEncode(Asc.GetString(Fi.Value)) + " </td>");
             Response.Write("<td>   iD: 0x" + Fi.Id.ToString("x") + " </td>");
             Response.Write("<td>   type: " + Fi.Type.ToString() + " </td>");
             Response.Write("<td>   length: " + Fi.Len.ToString() + "</td></tr>");
@@ -35,15 +36,16 @@ public partial class CompuDMS_test : System.Web.UI.Page
         Response.Write("</table>");
 
         //below is used to know what value is stored in which iD for this image
-        String tstring = Asc.GetString(MyPropertyItem[0].Value);
-        Response.Write(tstring + "<br>");
-        tstring = Asc.GetString(MyPropertyItem[1].Value);
-        Response.Write(tstring + "<br>");
+        String tstring = MyPropertyItem.Length > 0 ? Asc.GetString(MyPropertyItem[0].Value) : "";
+        Response.Write(Server.HtmlEncode(tstring) + "<br>");
+        tstring = MyPropertyItem.Length > 1 ? Asc.GetString(MyPropertyItem[1].Value) : "";
+        Response.Write(Server.HtmlEncode(tstring) + "<br>");
         //to find Canon name
         if (MyPropertyItem.Length > 7)
             tstring = Asc.GetString(MyPropertyItem[7].Value);
-        Response.Write(tstring + "<br>");
+        Response.Write(Server.HtmlEncode(tstring) + "<br>");
         Response.Write("<br><br><br><br>");
+        }
         
     }
 }
