@@ -225,7 +225,7 @@ public class MireBex_Forms_AllFormsGrid_ajax : System.Web.UI.Page, System.Web.Se
                         Hdn_LoadFun_Value = dr["Grid_LoadFun"].ToString();
 
                     string metafun = "0";
-                    if (dr["metafun"] != "")
+                    if (dr["metafun"].ToString() != "")
                         metafun = dr["metafun"].ToString();
                     jObj.Add("metafun", metafun);
                }
@@ -1111,6 +1111,12 @@ public class MireBex_Forms_AllFormsGrid_ajax : System.Web.UI.Page, System.Web.Se
             {
                 _tbl = PartyBaseAddressList(BelongTo, Convert.ToInt32(dr[0]["Id"]));
             }
+        }
+        if (_tbl == null)
+        {
+            _tbl = new DataTable();
+            _tbl.Columns.Add("value");
+            _tbl.Columns.Add("name");
         }
         _tbl.TableName = ColumnName;
         _dsComboSource.Tables.Add(_tbl);
