@@ -99,8 +99,9 @@ public class CompuForms_Forms_AllFormsGrid : System.Web.UI.Page
         LnkExit.Text = "Close";
         LnkExit.Attributes["onClick"] = "window.close(); return false;";
 
-        if (Hdn_ExitFun.Value != "")
-            body1.Attributes["onbeforeunload"] = "window.returnValue =" + Hdn_ExitFun.Value;
+        string _sExitFun = Convert.ToString(ViewState["ExitFun"]);
+        if (_sExitFun != "")
+            body1.Attributes["onbeforeunload"] = "window.returnValue =" + _sExitFun;
 
         string _sdata;
         if (FormId == 50 && Id == 9)
@@ -226,7 +227,10 @@ public class CompuForms_Forms_AllFormsGrid : System.Web.UI.Page
                     {
                         string[] sVal = _dr["Grid_NextFun"].ToString().Split('~');
                         if (sVal[0] != "")
+                        {
                             Hdn_ExitFun.Value = sVal[0];
+                            ViewState["ExitFun"] = sVal[0];
+                        }
                     }
                     if (_dr["Grid_LoadFun"] != "")
                         Hdn_LoadFun.Value = _dr["Grid_LoadFun"].ToString();
