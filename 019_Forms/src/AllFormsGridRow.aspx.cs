@@ -38,7 +38,9 @@ public partial class CompuForms_Forms_AllFormsGridRow : System.Web.UI.Page, Syst
     {
         #region Check Valid User          
         Response.Cache.SetCacheability(HttpCacheability.NoCache);
-        // Both session values must exist, or ToString throws before anything renders.
+        // Both session values must exist, otherwise the request goes back to the main links page.
+        if (Session["FormsPartyCode"] == null || Session["FormsAssYear"] == null)
+            Response.Redirect("MainLinks.aspx");
         PartyCode = Session["FormsPartyCode"].ToString();
         AssYear = Session["FormsAssYear"].ToString();
         Datadb = new CalriMex.Function.Function().GetDatabaseConnection((int)CalriMex.CommFunctions.SoftIds.Access, 0);
@@ -50,12 +52,12 @@ public partial class CompuForms_Forms_AllFormsGridRow : System.Web.UI.Page, Syst
             qStr = new CalriMex.CommFunctions.frontEndFunctions().FQSDecrypt(Request.QueryString);            
             if (qStr["FormId"] != null)
             {
-                // Convert.ToInt16 limits the IDs to 16-bit values. A missing key gives 0, and a
+                // Convert.ToInt32 reads the IDs as 32-bit values. A missing key gives 0, and a
                 // non-numeric value throws.
-                sFormId = Convert.ToInt16(qStr["FormId"]);                
-                EntryID = Convert.ToInt16(qStr["EntryID"]);
-                ParentID = Convert.ToInt16(qStr["ParentID"]);
-                RowIndex = Convert.ToInt16(qStr["ERI"]);
+                sFormId = Convert.ToInt32(qStr["FormId"]);                
+                EntryID = Convert.ToInt32(qStr["EntryID"]);
+                ParentID = Convert.ToInt32(qStr["ParentID"]);
+                RowIndex = Convert.ToInt32(qStr["ERI"]);
                 Hdn_FormId.Value = sFormId.ToString();
                 Hdn_Entry_Id.Value = EntryID.ToString();
                 Hdn_RowIndex.Value = RowIndex.ToString();
@@ -581,10 +583,10 @@ public partial class CompuForms_Forms_AllFormsGridRow : System.Web.UI.Page, Syst
                                 // values or be empty.
                                 ddl.SelectedValue = drow["ElementData"].ToString();
 
-                                // The hidden field takes the element name, so the list and the
-                                // hidden field must not clash. The list is reached by its EId
-                                // attribute.
-                                hdn.ID = drow["ElementName"].ToString();
+                                // The list takes the element name, which the page's scripts select
+                                // it by ([name=..]), and the hidden field Hdn_ plus it, as on
+                                // AllForms, so that the two do not clash.
+                                hdn.ID = "Hdn_" + drow["ElementName"].ToString();
                                 Gridcol_val.Controls.Add(ddl);
                                 Gridcol_val.Controls.Add(hdn);
                             }
@@ -688,7 +690,7 @@ public partial class CompuForms_Forms_AllFormsGridRow : System.Web.UI.Page, Syst
                                 lbl.ID = "Lbl_FileUpload" + row.ToString();
                                 lbl.Attributes.Add("name", "Lbl_" + drow["ElementName"].ToString());
 
-                                lbl.Text = drow["ElementData"].ToString().ToString();
+                                lbl.Text = HttpUtility.HtmlEncode(drow["ElementData"].ToString().ToString());
                                 flupld.CssClass = "fileUpload";
 
                                 hdn.ID = "Hdn_" + drow["ElementName"].ToString();
@@ -753,8 +755,6 @@ public partial class CompuForms_Forms_AllFormsGridRow : System.Web.UI.Page, Syst
                                         else
                                             txtbox.Attributes.Add(tmp[0], tmp[1].Replace("@", "'"));
                                     }
-                                    else
-                                        pstrElements = pstrElements + tmp[1].Replace("@", "'");
                                 }
                             }
                         }
