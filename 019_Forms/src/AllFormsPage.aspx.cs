@@ -576,8 +576,6 @@ public partial class MireBex_Forms_AllFormsPage : System.Web.UI.Page
                                         else
                                             Txt1.Attributes.Add(arrSplit[0], arrSplit[1].Replace("@", "'"));
                                     }
-                                    else
-                                        dyn_ChangeScript += arrSplit[1].Replace("@", "'");
                                 }
                             }
 
