@@ -111,7 +111,7 @@ namespace CompuForms.Forms
                 {
                     if (nvc["winAction"] == "OpenXML")
                     {
-                        string xmlContent = Session["15CBXml"].ToString();
+                        string xmlContent = Convert.ToString(Session["15CBXml"]);
                         Session.Remove("15CBXml");
                         Response.Clear();
                         Response.ContentType = "text/xml";
@@ -135,7 +135,7 @@ namespace CompuForms.Forms
                         Response.Write("<input id=\"btnXML\" type='button' value='Show XML' onclick='showXML();' style='margin-right: 10px; width: 100px;' />");
                         Response.Write("<input type='button' value='Close' onclick='window.close();' style='margin-right: 10px; width: 100px;' />");
                         Response.Write("</div><br/><br/>");
-                        Response.Write(errors);
+                        Response.Write(HttpUtility.HtmlEncode(errors).Replace("&lt;br&gt;", "<br>"));
                         Response.Write("</body></html>");
                         Response.End();
                         return;
@@ -171,9 +171,9 @@ namespace CompuForms.Forms
                     throw new Exception("Accountant not selected in Form 15CA. Please select Accountant first !");
 
                 string CAno = md1["MembershipNo"].ToString();
-                string UserId = md2["LoginID"].ToString();
-                string Password = md2["LoginBELVANEX"].ToString();
-                string DOB = md2["DOB"].ToString();
+                string UserId = md2 == null ? string.Empty : md2["LoginID"].ToString();
+                string Password = md2 == null ? string.Empty : md2["LoginBELVANEX"].ToString();
+                string DOB = md2 == null ? string.Empty : md2["DOB"].ToString();
 
                 if (CAno.Trim() == string.Empty)
                     throw new Exception("Auditor Membership no. detail is missing. Please fill Auditor Membership no. first !");
@@ -241,7 +241,7 @@ namespace CompuForms.Forms
                 string AssesseeLoginBelvanex = string.Concat(assesse["LoginBELVANEX"]);
                 string AssesseeDOB = string.Concat(assesse["DOB"]);
 
-                if (authenticationTokenScheme.Trim() == string.Empty || authenticationTokenScheme.Trim() == string.Empty || AccountantDOB.Trim() == string.Empty)
+                if (authenticationTokenScheme.Trim() == string.Empty || AuditorLogInBelvanex.Trim() == string.Empty || AccountantDOB.Trim() == string.Empty)
                 {
                     Response.StatusCode = 500;
                     Response.Write("Auditor Login detail is missing. Please fill Auditor detail first !");
@@ -332,7 +332,7 @@ namespace CompuForms.Forms
 
                         if (nvc["genFor"] == "V")
                         {
-                            Response.Write(System.Convert.ToBase64String(System.Text.ASCIIEncoding.ASCII.GetBytes(xmlContent)));
+                            Response.Write(System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(xmlContent)));
                         }
                         else if (nvc["genFor"] == "U")
                         {
