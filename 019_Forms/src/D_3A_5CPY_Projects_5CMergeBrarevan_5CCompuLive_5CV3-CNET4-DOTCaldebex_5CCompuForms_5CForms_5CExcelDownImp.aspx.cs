@@ -42,10 +42,10 @@ public partial class CompuForms_Forms_ExcelDownImp : System.Web.UI.Page
 
         if (Request.QueryString["FormId"] != null)
 
-            sFormId = Convert.ToInt16(Request.QueryString["FormId"]);
+            sFormId = Convert.ToInt32(Request.QueryString["FormId"]);
         if (Request.QueryString["EntryID"] != null)
 
-            EntryID = Convert.ToInt16(Request.QueryString["EntryID"]);
+            EntryID = Convert.ToInt32(Request.QueryString["EntryID"]);
 
 
         if (Request.QueryString["FormNo"] != null)
@@ -54,11 +54,11 @@ public partial class CompuForms_Forms_ExcelDownImp : System.Web.UI.Page
 
         if (Request.QueryString["Id"] != null)
 
-            Id = Convert.ToInt16(Request.QueryString["Id"]);
+            Id = Convert.ToInt32(Request.QueryString["Id"]);
 
         if (Request.QueryString["Import"] != null)
 
-            Import = Convert.ToInt16(Request.QueryString["Import"]);
+            Import = Convert.ToInt32(Request.QueryString["Import"]);
 
     }
 
@@ -169,7 +169,7 @@ public partial class CompuForms_Forms_ExcelDownImp : System.Web.UI.Page
 
             wb.SaveAs(myStream, NativeExcel.XlFileFormat.xlWorkbookNormal);
 
-            retbts = new byte[myStream.Length + 1];
+            retbts = new byte[myStream.Length];
 
             myStream.Position = 0;
 
