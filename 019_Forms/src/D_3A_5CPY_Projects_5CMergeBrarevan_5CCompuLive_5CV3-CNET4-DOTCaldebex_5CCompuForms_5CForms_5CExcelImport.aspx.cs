@@ -212,7 +212,7 @@ public partial class CompuForms_Forms_ExcelImport : System.Web.UI.Page
         catch (System.Exception exc4482)
         {
 
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"" + "Error occured in : '' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + exc4482.Message + "\");", true);
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"" + HttpUtility.JavaScriptStringEncode("Error occured in : '' method of '" + Request.Url.ToString().Substring(Request.Url.ToString().LastIndexOf('/') + 1) + "' webpage. Error is : " + exc4482.Message) + "\");", true);
 
         }
 
@@ -392,7 +392,7 @@ public partial class CompuForms_Forms_ExcelImport : System.Web.UI.Page
             else
             {
 
-                string errmsg = (cexc5623.Message);
+                string errmsg = HttpUtility.JavaScriptStringEncode(cexc5623.Message);
                 ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert(\"" + errmsg + "\");", true);
 
 
@@ -578,7 +578,7 @@ public partial class CompuForms_Forms_ExcelImport : System.Web.UI.Page
                             for (int o = 0; o < _dsComboSource.Tables[cindx].Rows.Count; o++)
                             {
 
-                                if (_dsComboSource.Tables[cindx].Rows[o]["Name"].ToString() == quats)
+                                if (_dsComboSource.Tables[cindx].Rows[o]["Name"].ToString() == dt.Rows[r][c].ToString())
                                 {
 
                                     dt.Rows[r][c] = _dsComboSource.Tables[cindx].Rows[o]["Value"].ToString();
@@ -681,7 +681,7 @@ public partial class CompuForms_Forms_ExcelImport : System.Web.UI.Page
 
 
 
-                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert('Successfully Imported From Excel'); window.location='" + url + "';", true);
+                ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ex1", "alert('Successfully Imported From Excel'); window.location='" + HttpUtility.JavaScriptStringEncode(url) + "';", true);
 
             }
 
