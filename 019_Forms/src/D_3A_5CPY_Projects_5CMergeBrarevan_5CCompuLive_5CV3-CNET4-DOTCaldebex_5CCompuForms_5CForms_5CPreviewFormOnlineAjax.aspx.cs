@@ -32,8 +32,8 @@ public partial class CompuForms_Forms_PreviewFormOnlineAjax : System.Web.UI.Page
         if (Request.QueryString["FormId"] != null)
             SForeId = Request.QueryString["FormId"].ToString();
         
-        PartyCode = Session["FormsPartyCode"].ToString();
-        AssYear = Session["FormsAssYear"].ToString();
+        PartyCode = Convert.ToString(Session["FormsPartyCode"]);
+        AssYear = Convert.ToString(Session["FormsAssYear"]);
 
         RTFDoc.RTF ObjRtf = new RTFDoc.RTF();
 
