@@ -51,6 +51,12 @@ public partial class Forms_Default :System.Web.UI.Page
                 }
             FrmGen.CreateSysnonm();
 
+            if (Session["FormsPartyCode"] == null)
+            {
+                Response.Redirect("~/ITForms/Default.aspx");
+                return;
+            }
+
             if (Session["TaxFormId"] != null)
             {
                 FillListForms();
@@ -245,6 +251,10 @@ public partial class Forms_Default :System.Web.UI.Page
         else
             Response.Redirect("AllForms.aspx?FormNo=" + frmname + "&FormId=" + FormId + "&FromSoftId=" + FromSoftId);
     }
+    private static bool IsLocalTarget(string url)
+    {
+        return !string.IsNullOrEmpty(url) && Uri.IsWellFormedUriString(url, UriKind.Relative) && !url.StartsWith("//") && !url.StartsWith("/\\");
+    }
     #endregion Functions
 
     #region controlEvents
@@ -254,7 +264,7 @@ public partial class Forms_Default :System.Web.UI.Page
         {
             string pageName = Session["Exit2Page"].ToString();
             Session.Remove("Exit2Page");
-            Response.Redirect(pageName);
+            Response.Redirect(IsLocalTarget(pageName) ? pageName : "~/ITForms/Default.aspx");
         }
         else
             Response.Redirect("~/ITForms/Default.aspx");
