@@ -150,6 +150,11 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
         string deafultDir = MapPath("../PostedFiles/") + Session["FormsAssYear"].ToString() + "/" + Session["FormsPartyCode"].ToString();
         if (!System.IO.Directory.Exists(deafultDir))
             System.IO.Directory.CreateDirectory(deafultDir);
+        if (!flUp15Cb.HasFile)
+        {
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ad", "javascript:alert('Please select a file');", true);
+            return;
+        }
         string Fname = deafultDir + @"/Form15CB" + (new Random().Next(9999)).ToString() + ".xml";
         if (System.IO.File.Exists(Fname)) System.IO.File.Delete(Fname);
         flUp15Cb.SaveAs(Fname);
@@ -224,7 +229,7 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
         string TownCityDistrictAC = CNV(xDoc.GetElementsByTagName("FORM15CB:TownCityDistrict")[1]);
         string FlatDoorBuildingAc = CNV(xDoc.GetElementsByTagName("FORM15CB:FlatDoorBuilding")[1]);
         string AreaLocalityAc = CNV(xDoc.GetElementsByTagName("FORM15CB:AreaLocality")[1]);
-        string Pincode = CNV(xDoc.GetElementsByTagName("FORM15CB:Pincode")[1]);
+        string Pincode = CNV(xDoc.GetElementsByTagName("FORM15CB:Pincode")[0]);
         string StateAccnt = CNV(xDoc.GetElementsByTagName("Form:State")[1]);
         string RoadStreetAc = CNV(xDoc.GetElementsByTagName("FORM15CB:RoadStreet")[1]);
         string CountryAc = CNV(xDoc.GetElementsByTagName("FORM15CB:Country")[1]);
@@ -233,6 +238,8 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
 
         int recId;
         int.TryParse(hdnEntryID.Value, out recId);
+        int bankCode;
+        bool hasBankCode = int.TryParse(NameBankCode, out bankCode);
 
         string strUpdate1 = "update tbl_Frm_Form15CANew set CA_RemitteeNm ='" + NameRemittee + "'," +
             "CA_RemitteeFlat ='" + FlatDoorBuilding + "'," +
@@ -250,7 +257,7 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
             "CB_RemittanceCurrencyOth ='" + CurrencySecbDesc + "',"+
             " CB_RemittanceAmtPybl ='" + AmtPayForgnRem + "'," +
             "CB_RemittanceIndRs ='" + AmtPayIndRem + "'," +
-            "CB_RemittanceBankNm ='" + Convert.ToString(Convert.ToInt32(NameBankCode) + 9000) + "'," +
+            "CB_RemittanceBankNm ='" + (hasBankCode ? Convert.ToString(bankCode + 9000) : "") + "'," +
             "CB_RemittanceBankNmOth ='" + NameBankDesc + "'," +
             "CB_RemittanceBranchNm ='" + BranchName + "'," +
             "CB_RemittanceBSR ='" + BsrCode + "',"+
@@ -313,7 +320,7 @@ public partial class CompuForms_Forms_FORM15CANew : System.Web.UI.Page
 
         if (errmsg != "")
         {
-            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ad", "javascript:alert('" + errmsg + "');window.location.href=window.location;", true);
+            ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ad", "javascript:alert('" + HttpUtility.JavaScriptStringEncode(errmsg) + "');window.location.href=window.location;", true);
             return;
         }
         ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "ad", "javascript:alert('Import Successfully');window.location.href=window.location;", true);
