@@ -530,7 +530,7 @@ public class RenlarelForms_Forms_FORM1Detail : System.Web.UI.Page, System.Web.Se
         // rule 4 deduction, the deduction amount and the net value.
         this.Grd.TotalofColumns = "16~17~19~20";
         // GetDataSource returns null when the procedure reports an error; the SetOrdinal calls
-        // below would then throw, whereas the other layouts just bind a null source.
+        // below are then skipped and a null source is bound, as in the other layouts.
         DataTable dt = GetDataSource(this._gridId);
         // The stored table carries these five value columns at ordinals 11–15; moving them,
         // highest first, to ordinals 16–20 puts them behind the deed, stamp-duty and index columns
@@ -538,11 +538,14 @@ public class RenlarelForms_Forms_FORM1Detail : System.Web.UI.Page, System.Web.Se
         // ordinals still to be moved unchanged, so reordering these lines changes which columns
         // land where. This assumes the table has at least 21 columns, so a shorter result throws
         // here.
-        dt.Columns[15].SetOrdinal(20);
-        dt.Columns[14].SetOrdinal(19);
-        dt.Columns[13].SetOrdinal(18);
-        dt.Columns[12].SetOrdinal(17);
-        dt.Columns[11].SetOrdinal(16);
+        if (dt != null)
+        {
+            dt.Columns[15].SetOrdinal(20);
+            dt.Columns[14].SetOrdinal(19);
+            dt.Columns[13].SetOrdinal(18);
+            dt.Columns[12].SetOrdinal(17);
+            dt.Columns[11].SetOrdinal(16);
+        }
         this.Grd.DataSource = dt;
         this.Grd.DataBind();
     }
@@ -633,9 +636,9 @@ public class RenlarelForms_Forms_FORM1Detail : System.Web.UI.Page, System.Web.Se
         this.Grd.NoofColumns = 9;
         this.Grd.ColumnWidth = "200~200~200~200~200~200~200~200~200";
 
-        // Carat, cut and clarity are typed as numbers; only colour and the assessment year are
+        // Carat is typed as a number; cut, colour, clarity and the assessment year are
         // text.
-        this.Grd.SetColumnType("N~N~T~N~N~N~T~N~N");
+        this.Grd.SetColumnType("N~T~T~T~N~N~T~N~N");
         this.Grd.setColumnAlignment("C~C~L~C~C~C~L~R~R");
         this.Grd.showContextMenu = true;
         this.Grd.CanInsertRow = true;
