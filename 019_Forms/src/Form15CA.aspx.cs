@@ -170,7 +170,7 @@ public partial class Forms_FORM15CA : System.Web.UI.Page
 
     protected void BtnAddAddrs_Click(object sender, EventArgs e)
     {
-        Response.Redirect("../../Master/Forms/FrmAddress.aspx?CodeNo=" + Session["FormsPartyCode"].ToString() + "&GoToPage=~/MireBex/Forms/Form15CA.aspx?" + Request.QueryString.ToString());
+        Response.Redirect("../../Master/Forms/FrmAddress.aspx?CodeNo=" + Session["FormsPartyCode"].ToString() + "&GoToPage=" + HttpUtility.UrlEncode("~/MireBex/Forms/Form15CA.aspx?" + Request.QueryString.ToString()));
     }
 
     #endregion
