@@ -32,10 +32,17 @@ public partial class MireBex_Forms_Form8 : System.Web.UI.Page, System.Web.Sessio
             Response.End();
         }
 
-        FrmGen.FillStateCombos(state);
+        int ID;
+        if (!int.TryParse(EntryID, out ID))
+            EntryID = "0";
+
+        if (!IsPostBack)
+        {
+            FrmGen.FillStateCombos(state);
            
-        if (Convert.ToInt32(EntryID) > 0)
-            GetDataForm8(Convert.ToInt32(EntryID));
+            if (ID > 0)
+                GetDataForm8(ID);
+        }
 
         string PartyCode = Session["FormsPartyCode"].ToString() ;   
 
