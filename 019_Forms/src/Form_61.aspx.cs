@@ -97,7 +97,7 @@ public partial class CompuForms_Forms_FORM61 : System.Web.UI.Page
                 Response.Write("<input id=\"btnXML\" type='button' value='Show XML' onclick='showXML();' style='margin-right: 10px; width: 100px;' />");
                 Response.Write("<input type='button' value='Close' onclick='window.close();' style='margin-right: 10px; width: 100px;' />");
                 Response.Write("</div><br/><br/>");
-                Response.Write(errorText);
+                Response.Write(HttpUtility.HtmlEncode(errorText).Replace("&lt;br&gt;", "<br>"));
                 Response.Write("</body></html>");
                 Response.End();
 
@@ -158,7 +158,7 @@ public partial class CompuForms_Forms_FORM61 : System.Web.UI.Page
             }
             else 
             {
-                Response.Write("{ \"status\": \"success\", \"UserId\": \"" + userId + "\", \"AuthPan\": \"" + authPan + "\", \"Password\":\"" + userPassword + "\", \"Quarter\":\"" + quarter + "\", \"ReturnType\":\"" + returnType + "\", \"ITDREIN\":\"" + itdRein + "\" }");
+                Response.Write("{ \"status\": \"success\", \"UserId\": \"" + HttpUtility.JavaScriptStringEncode(userId) + "\", \"AuthPan\": \"" + HttpUtility.JavaScriptStringEncode(authPan) + "\", \"Password\":\"" + HttpUtility.JavaScriptStringEncode(userPassword) + "\", \"Quarter\":\"" + HttpUtility.JavaScriptStringEncode(quarter) + "\", \"ReturnType\":\"" + HttpUtility.JavaScriptStringEncode(returnType) + "\", \"ITDREIN\":\"" + HttpUtility.JavaScriptStringEncode(itdRein) + "\" }");
             }
         }
 
@@ -336,7 +336,7 @@ public partial class CompuForms_Forms_FORM61 : System.Web.UI.Page
         string StrThrThName = "";
 
         int start = e.Message.IndexOf("The value '") + 11;
-        string temp = e.Message.Substring(start, e.Message.IndexOf("'", start) - start);
+        string temp = (e.Message.IndexOf("The value '") < 0) ? "" : e.Message.Substring(start, e.Message.IndexOf("'", start) - start);
         if (e.Message.IndexOf("The value '") < 0)
             temp = "";
         while (xn.MoveToFollowing(reader.LocalName, reader.NamespaceURI))
