@@ -39,7 +39,7 @@ public partial class CompuForms_Forms_Import15CBXml : System.Web.UI.Page
             return;
         }
 
-        status.InnerHtml = "<span class=\"success\">" + message + "<br/><br/>You will be redirect to FORM15CB in 3 seconds...</span><script type=\"text/javascript\" language=\"javascript\">setTimeout(function() { window.location.replace('FORM15CB.aspx?EntryID=" + _entryId + "') }, 3000);</script>";
+        status.InnerHtml = "<span class=\"success\">" + message + "<br/><br/>You will be redirect to FORM15CB in 3 seconds...</span><script type=\"text/javascript\" language=\"javascript\">setTimeout(function() { window.location.replace('FORM15CB.aspx?EntryID=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(_entryId)) + "') }, 3000);</script>";
 
     }
     bool ImportXml(byte[] bytes, out string message)
