@@ -79,7 +79,9 @@ public partial class CompuForms_Forms_SelectGridRow : System.Web.UI.Page
             if (StateColumnName != "")
             {
                 string StateCode = TblGrid.Rows[i][StateColumnName].ToString();
-                StateCode = "0";
+                int StateNo;
+                if (!int.TryParse(StateCode.Trim(), out StateNo))
+                    StateCode = "0";
                 System.Data.DataRow[] TblRows = TblState.Select("StateCode=" + StateCode + "");
                 if (TblRows.Length > 0)
                     TblGrid.Rows[i][StateColumnName] = TblRows[0]["StateName"].ToString();
