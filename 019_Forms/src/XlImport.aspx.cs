@@ -207,6 +207,10 @@ public partial class CompuForms_Forms_XlImport : System.Web.UI.Page, System.Web.
         try
         {
 
+            // An empty destination means Page_Load could not read the session values.
+            if (_DestinationFile == "")
+                return;
+
             string Folder = "";
             string filePath = "";
 
@@ -219,15 +223,13 @@ public partial class CompuForms_Forms_XlImport : System.Web.UI.Page, System.Web.
             Folder = FlUpFile.FileName;
             Folder = MapPath + "\\" + FileName;
             filePath = Server.MapPath(Folder);
-            // The file is written before the empty-name check below, so that check only decides
-            // whether reading and import take place.
+            // The empty-name check runs before the file is written, so an empty upload leaves the
+            // working file untouched.
+            if (FlUpFile.FileName.Trim() == "")
+                return;
             FlUpFile.SaveAs(filePath);
 
             DataTable dt = new System.Data.DataTable();
-
-
-            if (FlUpFile.FileName.Trim() == "")
-                return;
 
             ExcelLib objExcelLib = new ExcelLib();
 
@@ -305,7 +307,7 @@ public partial class CompuForms_Forms_XlImport : System.Web.UI.Page, System.Web.
             idv = "15";
         else if (idtype.ToUpper().Trim() == "16-Copy of trust deed or copy of certificate of registration issued by Charity Commissioner".ToUpper())
             idv = "16";
-        else if (idtype.ToUpper().Trim() == "17-Copy of Agreement or copy of certificate of registration issued by Charity commissioner or Registrar of Cooperative society or any other competent authority or any other ".ToUpper())
+        else if (idtype.ToUpper().Trim() == "17-Copy of Agreement or copy of certificate of registration issued by Charity commissioner or Registrar of Cooperative society or any other competent authority or any other ".Trim().ToUpper())
             idv = "17";
 
         return idv;
@@ -765,7 +767,7 @@ public partial class CompuForms_Forms_XlImport : System.Web.UI.Page, System.Web.
             idv = "BL";
         else if (ctcode.ToUpper().Trim() == "SAINT HELENA, ASCENSION AND TRISTAN DA CUNHA".ToUpper())
             idv = "SH";
-        else if (ctcode.ToUpper().Trim() == "SAINT HELENA, ASCENSION AND TRISTAN DA CUNHA".ToUpper())
+        else if (ctcode.ToUpper().Trim() == "SAINT KITTS AND NEVIS".ToUpper())
             idv = "KN";
         else if (ctcode.ToUpper().Trim() == "SAINT LUCIA".ToUpper())
             idv = "LC";
