@@ -53,7 +53,7 @@ public partial class MailManager_AddressBookNew : System.Web.UI.Page
             groupid = hdnGrpID2SaveEdit.Value;
         }
 
-        if (FlGrpUpload.HasFile)
+        if (FlGrpUpload.HasFile && IsAllowedIconFile(FlGrpUpload.FileName))
         {
             string strFileName = FlGrpUpload.FileName;
             string[] splitStr = strFileName.Split('.');
@@ -76,5 +76,11 @@ public partial class MailManager_AddressBookNew : System.Web.UI.Page
         }
         ScriptManager.RegisterStartupScript(this, GetType(), "skw1", "javascript:window.location.href='AddressBookNew.aspx?Action=Group';", true);
 
+    }
+
+    private static bool IsAllowedIconFile(string fileName)
+    {
+        string ext = System.IO.Path.GetExtension(fileName).ToLowerInvariant();
+        return ext == ".jpg" || ext == ".jpeg" || ext == ".png" || ext == ".gif" || ext == ".bmp" || ext == ".ico";
     }
 }
