@@ -135,7 +135,7 @@ public partial class MailManager_CreateTemplate : System.Web.UI.Page
         txtSubject.Text = "";
         dvContent.InnerHtml = "";
         dvAtchFileList.InnerHtml = "";
-        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "sjw", "javascript:alert('" + res + "');RunOnPageLoad();", true);
+        ScriptManager.RegisterStartupScript(this.Page, this.GetType(), "sjw", "javascript:alert('" + HttpUtility.JavaScriptStringEncode(res) + "');RunOnPageLoad();", true);
     }
 
     #endregion
