@@ -121,10 +121,15 @@ public partial class MailManager_DownloadFiles : System.Web.UI.Page
                  string guid1 = Server.MapPath("../" + d1["filePath"] + "//" + d1["attguid"].ToString() + ".fl");
                  
                  Response.Clear();
-                 Response.ContentType = "application/" + d1["attfiletype"].ToString();
-                 Response.AddHeader("Content-Disposition", "attachment; filename=\"" + d1["fileName"].ToString() + "\"");
-                 Response.Flush();
-                 Response.WriteFile(guid1);
+                 if (System.IO.File.Exists(guid1))
+                 {
+                     Response.ContentType = "application/" + d1["attfiletype"].ToString();
+                     Response.AddHeader("Content-Disposition", "attachment; filename=\"" + d1["fileName"].ToString() + "\"");
+                     Response.Flush();
+                     Response.WriteFile(guid1);
+                 }
+                 else
+                     Response.Write("File Not Available");
                  Response.End();
              }
              
