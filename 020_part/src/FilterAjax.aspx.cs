@@ -16,11 +16,14 @@ public partial class MailManager_Filter_FilterAjax : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        sUserId = "1";
-        if (Session["UserId"] != null)
+        if (Session["UserId"] == null)
         {
-            sUserId = Session["UserId"].ToString();
+            Response.Clear();
+            Response.StatusCode = 401;
+            Response.End();
+            return;
         }
+        sUserId = Session["UserId"].ToString();
 
         dcn = new dataConnSQL(15, 0);
 
