@@ -36,6 +36,7 @@ public partial class MailManager_Filter_FilterScreen : System.Web.UI.Page
     {
         DataSet ds = dcn.FillDataset("usp_mail_fr_FilterTemplate", "@QType~@UserId", 0, iUserId);
         JsonSerializer jsSer = new JsonSerializer();
+        jsSer.StringEscapeHandling = StringEscapeHandling.EscapeHtml;
         if (ds != null && ds.Tables.Count > 0)
         {
             StringWriter sw = new StringWriter();
