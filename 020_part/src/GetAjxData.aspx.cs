@@ -27,8 +27,8 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     {
         dcn = MM.getDcn();
         dcn = MM.getDcn();
-        iUserId = 1;
-        if (Session["UserId"] != null) { iUserId = Convert.ToInt16(Session["UserId"]); }
+        iUserId = 0;
+        if (Session["UserId"] != null) { iUserId = Convert.ToInt32(Session["UserId"]); }
         if (iUserId <= 0) { Response.Redirect("~/Default.aspx"); }
         if (Request.QueryString.Count > 0)
         {
@@ -166,11 +166,6 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
             , UsrLvl, Convert.ToInt32(q["NoOfRecDis"]), Convert.ToInt32(q["NoOfRow2Disp"])
             , q["FilterRec"] == null ? "" : q["FilterRec"]
             , q["FilterBy"] == null ? "" : q["FilterBy"]);
-        string fName = MapPath("QStr.txt");
-        File.AppendAllText(fName, "dcn.ConStrg=" + dcn.entDb.ConnectionStringWithoutCredentials.ToString() + Environment.NewLine
-            + "11~" + (q["GroupID"] == null ? 0 : Convert.ToInt32(q["GroupID"])) + "~" + Session["UserID"].ToString() + "~" + UsrLvl
-            + "~" + Convert.ToInt32(q["NoOfRecDis"]) + "~" + Convert.ToInt32(q["NoOfRow2Disp"]) + "~");
-
         ds.Tables[0].TableName = "AddressBook";
         if (ds.Tables.Count == 2) ds.Tables[1].TableName = "TblTotalContact";
 
@@ -187,11 +182,6 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
             = dcn.FillDataset("usp_mail_Address", "@QryTyp~@GroupID~@UserID~@UserLevel~@NoOfRecDis~@NoOfRow2Disp~@FilterRec",
                 11, (q["GroupID"] == null ? 0 : Convert.ToInt32(q["GroupID"])), Session["UserID"].ToString()
                 , UsrLvl, Convert.ToInt32(q["NoOfRecDis"]), Convert.ToInt32(q["NoOfRow2Disp"]), q["FilterRec"] == null ? "" : q["FilterRec"]);
-
-        string fName = MapPath("QStr.txt");
-        File.AppendAllText(fName, "dcn.ConStrg=" + dcn.entDb.ConnectionStringWithoutCredentials.ToString() + Environment.NewLine
-            + "11~" + (q["GroupID"] == null ? 0 : Convert.ToInt32(q["GroupID"])) + "~" + Session["UserID"].ToString() + "~" + UsrLvl
-            + "~" + Convert.ToInt32(q["NoOfRecDis"]) + "~" + Convert.ToInt32(q["NoOfRow2Disp"]) + "~");
 
         ds.Tables[0].TableName = "AddressBook";
         if (ds.Tables.Count == 2) ds.Tables[1].TableName = "TblTotalContact";
@@ -307,6 +297,7 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     {
         DataSet ds = dcn.FillDataset("usp_mail_Address", "@QryTyp~@AddressID", 6, Convert.ToInt32(q["AddressID"]));
         ds.Tables[0].Columns.Add("NameOfUser");
+        if (ds.Tables[0].Rows.Count == 0) { Response.Clear(); Response.Write(JsonConvert.SerializeObject(ds)); Response.End(); return; }
         DataRow dr = ds.Tables[0].Rows[0];
         dr["NameOfUser"] = "";
         if (dr["ParentUsrID"].ToString() != "" && dr["ParentUsrID"].ToString() != "0")
@@ -345,7 +336,8 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
     }
     void GETTEMPDETAIL()
     {
-        MM.Att.tblAttachment.Rows.Clear();
+        DataRow[] oldRows = MM.Att.tblAttachment.Select("pgId='" + Convert.ToString(q["pgId"]).Replace("'", "''") + "'");
+        for (int i = 0; i < oldRows.Length; i++) { MM.Att.tblAttachment.Rows.Remove(oldRows[i]); }
         DataSet ds = dcn.FillDataset("usp_mail_Address", "@QryTyp~@TempID", 9, q["TEMPID"]);
         for (int i = 0; i < ds.Tables[1].Rows.Count; i++)
         {
@@ -353,7 +345,7 @@ public partial class MailManager_GetAjxData : System.Web.UI.Page
             MM.Att.AddAttachment(q["pgId"], dr["attFullFileName"].ToString(), dr["attLocalStoragePath"].ToString(), dr["attGuId"].ToString()
                 , dr["attFileType"].ToString(), dr["attFileSizeStr"].ToString(), dr["attFileSizeBT"].ToString());
         }
-        DataTable dTble = MM.Att.tblAttachment.Copy();
+        DataTable dTble = new DataView(MM.Att.tblAttachment, "pgId='" + Convert.ToString(q["pgId"]).Replace("'", "''") + "'", "", DataViewRowState.CurrentRows).ToTable();
         dTble.TableName = "TblAtchEx";
         ds.Tables[0].Columns.Add("NameOfUser");
         DataRow dr1 = ds.Tables[0].Rows[0];
