@@ -22,7 +22,7 @@ public partial class GetDataByAjax : System.Web.UI.Page
         iUserId = 0;        
         if(Session["UserId"] !=null)
         {
-            iUserId = Convert.ToInt16(Session["UserId"]);
+            iUserId = Convert.ToInt32(Session["UserId"]);
         }
         if (iUserId <= 0)
             Response.Redirect("~/Default.aspx");
@@ -169,6 +169,14 @@ public partial class GetDataByAjax : System.Web.UI.Page
     }
     private void CreateUser()
     {
+        DataSet dsRights = dcn.FillDataset("usp_mail_ViewAccounts", "@QType~@UserId", 1, iUserId);
+        if (dsRights == null || dsRights.Tables.Count == 0 || dsRights.Tables[0].Rows.Count == 0 || !Convert.ToBoolean(dsRights.Tables[0].Rows[0]["isadminuser"]))
+        {
+            Response.Clear();
+            Response.Write("Not Permitted");
+            Response.End();
+            return;
+        }
 
         dcn = new dataConnSQL(0, 0);
         String username = q["UserId"];
@@ -357,7 +365,7 @@ public partial class GetDataByAjax : System.Web.UI.Page
         int objId = 0;
         int objType = 0;
         int.TryParse(q["objtype"], out objType);
-        if (objType == 3 && objType == Convert.ToInt32(Session["UserId"]))            
+        if (objType == 3 && (q["ObjId"] ?? "").Trim() == iUserId.ToString())            
         {
             markFlag = 2;
             int.TryParse(q["ObjId"], out objId);
@@ -373,9 +381,9 @@ public partial class GetDataByAjax : System.Web.UI.Page
             StringWriter sw = new StringWriter();
             sw.Write("emailContent=");
             serializer.Serialize(sw, ds.Tables[0]);
-            if (!System.IO.File.Exists(Server.MapPath("~/"+ds.Tables[0].Rows[0]["emailhtmlfile"].ToString())))
+            if (ds.Tables[0].Rows.Count > 0 && !System.IO.File.Exists(Server.MapPath("~/"+ds.Tables[0].Rows[0]["emailhtmlfile"].ToString())))
             {
-                if (!System.IO.Directory.Exists(Server.MapPath("~/" + ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().Substring(0, ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().LastIndexOf("\\")))))
+                if (ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().LastIndexOf("\\") > 0 && !System.IO.Directory.Exists(Server.MapPath("~/" + ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().Substring(0, ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().LastIndexOf("\\")))))
                 {
                     System.IO.Directory.CreateDirectory(Server.MapPath("~/" + ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().Substring(0, ds.Tables[0].Rows[0]["emailhtmlfile"].ToString().LastIndexOf("\\"))));
                 }
