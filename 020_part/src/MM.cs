@@ -238,6 +238,7 @@ public class MM
         }
     }
     public class Att {
+        internal static readonly object attLock = new object();
         public static string TemporaryDirectory { get { return "MailManager/MailEmls/OutBox/Uploaded"; } }
         /// <summary>
         /// One table in Application state holds the pending attachments of every user and page,
@@ -392,6 +393,7 @@ public class MM
             return isExist;
         }
         public static void AddAttachment(string pgId, DataRow droAtt ) {            
+            lock (attLock) {
             DataRow newRow = tblAttachment.NewRow();
             newRow["pgId"] = pgId;
             newRow["attType"] = 1;
@@ -408,20 +410,24 @@ public class MM
             newRow["attFileSizeBT"] = droAtt["attFileSizeBT"];
 
             tblAttachment.Rows.Add(newRow);
+            }
         }
         public static void UpdateFilePath(string sGuId, string sFilePath)
         {
             // Only the first row with the GUID is updated; AcceptChanges then commits every
             // pending change in the shared table.
+            lock (attLock) {
             DataRow[] dra= tblAttachment.Select("attguid='" + QuoteFilterValue(sGuId) + "'");
             if (dra.Length > 0)
             {
                 dra[0]["filePath"] = sFilePath;
             }
             tblAttachment.AcceptChanges();
+            }
         }
         public static void AddAttachment(string pgId, string fileName, string filePath, string atGuid, string fileType, string attFileSizeStr, string attFileSizeBT)
         {
+            lock (attLock) {
             // Uploaded rows (type 2) number their attId per page from 1, one above the current
             // maximum for that page.
             object objId = tblAttachment.Compute("max(attId)", "attType=2 and pgId='"+QuoteFilterValue(pgId)+"'");
@@ -440,8 +446,10 @@ public class MM
             newRow["attFileSizeBT"] = attFileSizeBT;
 
             tblAttachment.Rows.Add(newRow);
+            }
         }
         public static void RemoveAttachment(string pgId, int attId, int attType) {
+            lock (attLock) {
             DataRow[] dra = tblAttachment.Select("pgId='" + QuoteFilterValue(pgId) + "' and attId=" + attId + " and attType=" + attType + "");
             if (dra.Length > 0) {
                 // Rows are removed from the end so each removal leaves the remaining collected
@@ -449,6 +457,7 @@ public class MM
                 for (int i = dra.Length - 1; i >= 0; i--) {
                     tblAttachment.Rows.Remove(dra[i]);
                 }
+            }
             }
         }
         private static string QuoteFilterValue(string sValue) {
@@ -465,11 +474,13 @@ public class MM
             else return null;
         }
         public static void RemoveAttachment(int uniId) {
+            lock (attLock) {
             DataRow[] dra = tblAttachment.Select("unicol=" + uniId + "");
             if (dra.Length > 0) {
                 for (int i = dra.Length - 1; i >= 0; i--) {
                     tblAttachment.Rows.Remove(dra[i]);
                 }
+            }
             }
         }
     }
