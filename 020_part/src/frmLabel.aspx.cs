@@ -66,7 +66,7 @@ public partial class MailManager_Setup_frmLabel : System.Web.UI.Page
         int iLabelId = 0;
         Int32.TryParse(q["LabelId"], out iLabelId);
 
-        if (q["ltype"] == "0") // if public ID
+        if (q["ltype"] == "0" && (Convert.ToInt16(Session["UserLavel"]) != 2 || isPublicLabel(iLabelId))) // if public ID; a level-2 user's edit keeps a public label public
         {
             iUserId = 0;
         }
@@ -93,6 +93,12 @@ public partial class MailManager_Setup_frmLabel : System.Web.UI.Page
         }
 
         Response.End();
+    }
+
+    private bool isPublicLabel(int iLabelId)
+    {
+        DataSet ds = dcn.FillDataset("usp_mail_UserLabels", "@QType~@UserId", 102, iUserId);
+        return iLabelId > 0 && ds != null && ds.Tables.Count > 0 && ds.Tables[0].Select("LabelId=" + iLabelId + " and UserId=0").Length > 0;
     }
 
     private void getList()
