@@ -43,7 +43,7 @@ public partial class MailManager_frmMailViewer : System.Web.UI.Page
                     );
                 if (ds != null)
                 {
-                    if (ds.Tables.Count > 0)
+                    if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                         if (ds.Tables[0].Rows[0]["MailType"].ToString()=="1")
                         {
