@@ -21,7 +21,7 @@ public partial class MailManager_Setup_frmModifyUser : System.Web.UI.Page
     private void FillList()
     {
         DataSet ds = dcn.FillDataset("usp_mail_SetupAccounts", "@QType~@UserId", 31, Request.QueryString["UserId"]);
-        if (ds != null && ds.Tables.Count > 0)
+        if (ds != null && ds.Tables.Count > 2 && ds.Tables[2].Rows.Count > 0)
         {
             hdnUid.Value = Request.QueryString["UserId"];
             DataRow dr = ds.Tables[2].Rows[0];
