@@ -30,11 +30,13 @@ public partial class MailManager_frmSendMail_AttUploader : System.Web.UI.Page
                 {
                     string attuniquecol = nvc["pgId"];
                     HttpPostedFile hp = Request.Files[0];
-                     MM.Att.AddUploadedAttachment(attuniquecol,hp,(System.Web.HttpContext.Current.Server.MapPath("../")));
+                     string err = MM.Att.AddUploadedAttachment(attuniquecol,hp,(System.Web.HttpContext.Current.Server.MapPath("../")));
+                     if (err != "") throw new Exception(err);
                 }
                 catch (System.Exception exp)
                 {
                     System.IO.File.AppendAllText(Server.MapPath("pt.txt"), exp.Message);
+                    Response.StatusCode = 500;
                 }
             }
         }
