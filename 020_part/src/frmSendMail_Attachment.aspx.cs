@@ -55,11 +55,13 @@ public partial class MailManager_frmSendMail_Attachment : System.Web.UI.Page
         {
             String pgId = hdnPageId.Value;
             HttpPostedFile hFile = flUpload.PostedFile;
-            MM.Att.AddUploadedAttachment(pgId, hFile,HttpContext.Current.Server.MapPath("../"));
+            string err = hFile == null || hFile.FileName == "" ? "No file" : MM.Att.AddUploadedAttachment(pgId, hFile,HttpContext.Current.Server.MapPath("../"));
+            if (err != "") throw new Exception(err);
             ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "AttachmenetAdded();", true);
         }
         catch (Exception)
         {
+            ClientScript.RegisterStartupScript(this.GetType(), this.ClientID, "alert('The attachment could not be uploaded.');", true);
         }
     }
     public static string AddUploadedAttachment(string pgId, HttpPostedFile hFile,string sRootPath)
