@@ -43,10 +43,13 @@ public partial class MailManager_Setup_frmSignatureSetup : System.Web.UI.Page
 
         if (ds != null && ds.Tables.Count > 0)
         {
-            lblAccountName.Text = ds.Tables[0].Rows[0]["pObjName"].ToString();
-            if (q["objType"] == "3")
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                lblAccountName.Text += "(" + ds.Tables[0].Rows[0]["pobjFullName"].ToString() + ")";
+                lblAccountName.Text = ds.Tables[0].Rows[0]["pObjName"].ToString();
+                if (q["objType"] == "3")
+                {
+                    lblAccountName.Text += "(" + ds.Tables[0].Rows[0]["pobjFullName"].ToString() + ")";
+                }
             }
 
             if (ds.Tables.Count > 1 && ds.Tables[1].Rows.Count > 0)
