@@ -196,7 +196,9 @@ public class MivaTia_RTF : System.Web.UI.Page, IRequiresSessionState
         Response.ContentType = "application/octet-stream";
         Response.AddHeader("Content-Disposition", "attachment; filename=\"" + sFilename + "\"");
         Response.Flush();
-        Response.BinaryWrite(sRetval);
+        // With no workbook pending, the file is sent empty.
+        if (sRetval != null)
+            Response.BinaryWrite(sRetval);
         // Response.End ends the request, so nothing after this call runs.
         Response.End();
     }
