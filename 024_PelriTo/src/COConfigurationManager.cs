@@ -22,8 +22,10 @@ namespace PelriTo {
                     XmlNodeList appSettings = doc.GetElementsByTagName("appSettings");
                     if (appSettings != null && appSettings.Count > 0) {
                         foreach (XmlNode appItem in appSettings[0].ChildNodes) {
-                            // A child without a key attribute, such as a comment node, throws here
-                            // and escapes this method.
+                            // A child without a key attribute, such as a comment node, is skipped.
+                            if (appItem.Attributes == null || appItem.Attributes["key"] == null) {
+                                continue;
+                            }
                             if (appItem.Attributes["key"].Value.ToLower() == key.ToLower()) {
                                 appValue = appItem.Attributes["value"].Value;
                                 break;
