@@ -33,9 +33,9 @@ namespace PelriTo {
             using (SqlConnection conn = new SqlConnection(@"Initial Catalog=master; Data Source=" + sDBSeverName
                                 + ";" + ((blnSecurity == true) ? "Integrated security=SSPI;" : "user id=" + sUName + "; password=" + sBelvanex + ";") + "pooling=false")) {
                 conn.Open();
-                // ServerVersion looks like "10.50.1600.1", so its first two characters give 10; a
-                // one-digit major such as "9.00..." yields "9." and the conversion throws.
-                SqlServerVersion = Convert.ToInt16(conn.ServerVersion.Substring(0, 2));
+                // ServerVersion looks like "10.50.1600.1"; the part before the first dot gives the
+                // major version, whether it has one digit or two.
+                SqlServerVersion = Convert.ToInt16(conn.ServerVersion.Split('.')[0]);
                 conn.Close();
             }
         }
@@ -82,13 +82,15 @@ namespace PelriTo {
                 bool blnSecurity = Convert.ToBoolean(COConfigurationManager.AppSettings("IntegratedSecurity").ToString());
                 try
                 {
-                    SqlConnection sqlConn = new SqlConnection(@"Initial Catalog=Master; Data Source=" + sDBSeverName
-                                + ";" + ((blnSecurity == true) ? "Integrated security=SSPI;" : "user id=" + sUName + "; password=" + sBelvanex + ";") + "pooling=false");
+                    using (SqlConnection sqlConn = new SqlConnection(@"Initial Catalog=Master; Data Source=" + sDBSeverName
+                                + ";" + ((blnSecurity == true) ? "Integrated security=SSPI;" : "user id=" + sUName + "; password=" + sBelvanex + ";") + "pooling=false"))
+                    {
                     sqlConn.Open();
                     // Doubling each closing bracket keeps a name that holds "]" inside the
                     // bracketed identifier.
                     SqlCommand dropcmd = new SqlCommand("DROP DATABASE [" + DatabaseName.Replace("]", "]]") + "]", sqlConn);
                     dropcmd.ExecuteNonQuery();
+                    }
                 }
                 catch { }
             }
@@ -105,8 +107,9 @@ namespace PelriTo {
             string sUName = COConfigurationManager.AppSettings("UID").ToString();
             string sBelvanex = COConfigurationManager.AppSettings("BELVANEX").ToString();
             bool blnSecurity = Convert.ToBoolean(COConfigurationManager.AppSettings("IntegratedSecurity").ToString());
-            SqlConnection sqlConn = new SqlConnection(@"Initial Catalog=" + sDatabaseName + "; Data Source=" + sDBSeverName
-                                + ";" + ((blnSecurity == true) ? "Integrated security=SSPI;" : "user id=" + sUName + "; password=" + sBelvanex + ";") + "pooling=false");
+            using (SqlConnection sqlConn = new SqlConnection(@"Initial Catalog=" + sDatabaseName + "; Data Source=" + sDBSeverName
+                                + ";" + ((blnSecurity == true) ? "Integrated security=SSPI;" : "user id=" + sUName + "; password=" + sBelvanex + ";") + "pooling=false"))
+            {
             sqlConn.Open();
             string tbKeyField = string.Empty;
             SqlCommand cmd = new SqlCommand("SELECT TOP 1 sKeyField FROM tbl_co_SoftTableDetails WHERE sTableName = @TableName", sqlConn);
@@ -121,6 +124,7 @@ namespace PelriTo {
                 tbKeyField = cmd.ExecuteScalar().ToString();
             }
             return tbKeyField;
+            }
         }
 
         /// <summary>
@@ -191,9 +195,9 @@ namespace PelriTo {
                     + EncodeQueryValue(usBelvanex) + "&spEmail=" + EncodeQueryValue(sEmail) + "&sContactPhone=" + EncodeQueryValue(sCPhone) + "&cmsValue=" + EncodeQueryValue(cmsValue));
                 request.Method = "GET";
                 
-                WebResponse response = request.GetResponse();
-                StreamReader st = new StreamReader(response.GetResponseStream());
-                sData = st.ReadToEnd();
+                using (WebResponse response = request.GetResponse())
+                using (StreamReader st = new StreamReader(response.GetResponseStream()))
+                    sData = st.ReadToEnd();
 
                 System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
                 // With no resolver, the reply cannot make the parser fetch external DTDs or
@@ -503,7 +507,7 @@ namespace PelriTo {
 
                 try
                 {
-                    FileSecurity fSecurity = new FileSecurity();
+                    FileSecurity fSecurity = File.GetAccessControl(FilePath);
                     // Add the FileSystemAccessRule to the security settings. 
                     fSecurity.AddAccessRule(new FileSystemAccessRule(self.User, FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
                     //Apply new Access Control to the file
