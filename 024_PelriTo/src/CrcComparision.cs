@@ -52,8 +52,9 @@ namespace PelriTo
             }
 
             //Start - Process the Stack
-            doStart(zips.Pop());
-            while (zips.Count>0 || worker.IsBusy) 
+            if (zips.Count > 0)
+                doStart(zips.Pop());
+            while (isRunning()) 
             {
                 Thread.Sleep(500);
             }
@@ -62,6 +63,14 @@ namespace PelriTo
             if (OnComplete != null)
             {
                 OnComplete();
+            }
+        }
+
+        private bool isRunning()
+        {
+            lock ("WAIT_CRC")
+            {
+                return zips.Count > 0 || (worker != null && worker.IsBusy);
             }
         }
 
@@ -75,6 +84,8 @@ namespace PelriTo
 
         void Worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                sendCompareInfo(this, "Error ~ " + e.Error.Message);
             // A string literal is interned, so every lock on "WAIT_CRC" in the process shares one
             // lock.
             lock ("WAIT_CRC")
@@ -99,10 +110,9 @@ namespace PelriTo
                     if (zipentry.Name.ToLower() == "Timestamp".ToLower())
                         continue;
 
-                    // Both CRCs are written as uppercase hex without leading zeros on the zip
-                    // side, while the computed hash is two digits per byte; a CRC below 0x10000000
-                    // therefore never matches.
-                    String zipcrc = zipentry.Crc.ToString("X").ToUpper();
+                    // Both CRCs are written as uppercase hex; the zip side is padded to eight
+                    // digits to match the computed hash at two digits per byte.
+                    String zipcrc = zipentry.Crc.ToString("X8").ToUpper();
                     String input = string.Empty;
                     String file = zipentry.Name;
                     String syncfile = Path.Combine(@"D:\CalriMex Online", file);
@@ -113,7 +123,7 @@ namespace PelriTo
                         try
                         {
                             //Get the new CRC
-                            using (FileStream fs = File.Open(syncfile, FileMode.Open))
+                            using (FileStream fs = File.Open(syncfile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                             {
                                 foreach (byte b in crc.ComputeHash(fs))
                                 {
