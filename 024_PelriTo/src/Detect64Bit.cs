@@ -14,6 +14,9 @@ namespace PelriTo
         [DllImport("kernel32.dll", CharSet = CharSet.Auto)]
         internal static extern void GetSystemInfo(out SYSTEM_INFO systemInfo);
 
+        [DllImport("kernel32.dll")]
+        private static extern void GetNativeSystemInfo(out SYSTEM_INFO systemInfo);
+
         /// <summary>
         /// Reports 64-bit only for the IA64 and AMD64 architectures; Intel, unknown and any other
         /// value give false.
@@ -23,8 +26,15 @@ namespace PelriTo
 
             Boolean blnreturn=false;
             SYSTEM_INFO sysInfo;
-            // Use GetSystemInfo instead of GetNativeSystemInfo to work down-level
-            GetSystemInfo(out sysInfo);
+            // Prefer GetNativeSystemInfo; fall back to GetSystemInfo to work down-level
+            try
+            {
+                GetNativeSystemInfo(out sysInfo);
+            }
+            catch (EntryPointNotFoundException)
+            {
+                GetSystemInfo(out sysInfo);
+            }
             
             switch (sysInfo.ProcessorInformation.wProcessorArchitecture)
             {
