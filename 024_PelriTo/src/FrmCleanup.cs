@@ -39,10 +39,16 @@ namespace PelriTo
                 DataSet ds = new DataSet();
                 // Each row's first column is read as "relative path~type", where type "F" is a
                 // file and "D" is a folder, relative to the startup folder.
-                ds.ReadXml(bs);
-                bs.Close();
-                bs.Dispose();
-                bs = null;
+                try
+                {
+                    ds.ReadXml(bs);
+                }
+                finally
+                {
+                    bs.Close();
+                    bs.Dispose();
+                    bs = null;
+                }
 
                 // The log is appended to, never replaced, so it keeps the history of every run.
                 string strFilePath = CalriMexFolder + @"\" + "CleanUp.txt";
