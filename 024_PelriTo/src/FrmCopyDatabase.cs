@@ -20,6 +20,7 @@ namespace PelriTo
         bool bIntegratedSecurity;
         string sMasterDatabaseName = string.Empty;
         string sLastReport = string.Empty;
+        bool bErrorReported;
 
         BackgroundWorker bWorker;
         /// <summary>
@@ -75,6 +76,8 @@ namespace PelriTo
             }
 
             txtStatus.Clear();
+            sLastReport = string.Empty;
+            bErrorReported = false;
 
             //Instantiate a background worker to copy the database
             try
@@ -110,8 +113,8 @@ namespace PelriTo
         }
 
         /// <summary>
-        /// Runs on the UI thread. The outcome is judged only by the last progress message, so an
-        /// "ERR#" report followed by any other report is shown as complete without errors.
+        /// Runs on the UI thread. The outcome is judged by whether any "ERR#" progress message, or
+        /// a table that failed to copy (continue on error), arrived during the run.
         /// </summary>
         private void bWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -122,7 +125,7 @@ namespace PelriTo
                 ShowDetailedException(e.Error);
 
             //Check for errors
-            if (sLastReport.StartsWith("ERR#"))
+            else if (bErrorReported)
             {
                 MessageBox.Show("Process Complete With Error(s). Please Check the Error(s) and Try Again !", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -163,6 +166,7 @@ namespace PelriTo
             if (e.UserState.ToString().StartsWith("ERR#"))
             {
                 txtStatus.AppendText(Environment.NewLine + e.UserState.ToString());
+                bErrorReported = true;
             }
             else if (sLastReport.StartsWith("###"))
             {
@@ -177,6 +181,7 @@ namespace PelriTo
                 Int64 lastv = (Int64)Convert.ToDouble(sLastReport.Replace("##",""));
                 __tbl.Rows[__tbl.Rows.Count - 1]["Rows"] = lastv;
                 Grd.Rows[Grd.Rows.Count - 1].DefaultCellStyle.BackColor = lastv == -1 ? Color.LightPink : Color.LightGreen;
+                if (lastv == -1) bErrorReported = true;
             }
             else if (sLastReport.StartsWith("#"))
             {
@@ -259,8 +264,10 @@ namespace PelriTo
             string sCopyText = txtStatus.Text;
 
             //Write content to temp txt file. Open it with notepad.
-            string strFilePath = Path.GetTempFileName().Replace(".tmp", ".txt");
+            string strTempPath = Path.GetTempFileName();
+            string strFilePath = strTempPath.Replace(".tmp", ".txt");
             File.WriteAllText(strFilePath, sCopyText);
+            File.Delete(strTempPath);
             System.Diagnostics.Process.Start(strFilePath);
 
         }
