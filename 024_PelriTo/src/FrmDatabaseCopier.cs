@@ -260,6 +260,13 @@ namespace PelriTo
             string sSrcDB = CboSourceDB.Text;
             string sDestDB = CboDestinationDB.Text;
 
+            if (string.Equals(sSrcDB, sDestDB, StringComparison.OrdinalIgnoreCase))
+            {
+                MessageBox.Show("Source And Destination Database Should Be Different !", "CalriMex Online", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                CboDestinationDB.Focus();
+                return;
+            }
+
             if (MessageBox.Show("Sure to Copy Database Tables ?" + Environment.NewLine + Environment.NewLine + sSrcDB + " --> " + sDestDB, "CalriMex Online", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 // Dis-able Controls
@@ -275,7 +282,8 @@ namespace PelriTo
                 // Create Backup
                 LblCopyStatus.Text = "Creating Backup For Database \"" + sDestDB + "\"";
                 Application.DoEvents();
-                GrdList.FirstDisplayedScrollingRowIndex = 0;
+                if (GrdList.Rows.Count > 0)
+                    GrdList.FirstDisplayedScrollingRowIndex = 0;
                 // The copy starts only after a successful backup of the destination. If the backup
                 // fails, the controls are enabled again and nothing is changed.
                 if (ExecuteBackup(sDestDB) == false)
