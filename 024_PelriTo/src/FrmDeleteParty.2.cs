@@ -123,7 +123,7 @@ namespace PelriTo
                     bgWork.ProgressChanged += new ProgressChangedEventHandler(bgWork_ProgressChanged);
                     bgWork.WorkerReportsProgress = true;
                     picWait.Visible = true;
-                    bgWork.RunWorkerAsync();
+                    bgWork.RunWorkerAsync(((DataTable)GrdExport.DataSource).Copy());
                 }
             }
             else
@@ -175,7 +175,7 @@ namespace PelriTo
             bgWork.ProgressChanged += new ProgressChangedEventHandler(bgWork_ProgressChanged);
             bgWork.WorkerReportsProgress = true;
             picWait.Visible = true;
-            bgWork.RunWorkerAsync();
+            bgWork.RunWorkerAsync(((DataTable)GrdExport.DataSource).Copy());
         }
 
         public void import_export_OnInfoUpdate(string Information)
@@ -220,6 +220,11 @@ namespace PelriTo
         {
             picWait.Visible = false;
             Application.DoEvents();
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "CalriMex", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             MessageBox.Show("Process Completed !", "CalriMex", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -228,7 +233,7 @@ namespace PelriTo
             int SrNo = 0; int percentProgress = 0;
             // The ticked rows are copied into a separate table, so later edits to the grid do not
             // change the set being processed.
-            DataView dv = ((DataTable)GrdExport.DataSource).Copy().DefaultView;
+            DataView dv = ((DataTable)e.Argument).DefaultView;
             dv.RowFilter = "Tick = 'True'";
             DataTable dtSrc = dv.ToTable();
             Application.DoEvents();
@@ -239,9 +244,9 @@ namespace PelriTo
                 // after.
                 bgWork.ReportProgress(percentProgress, "Process Started for Code :" + code);
                 SrNo++;
-                // The divisor is the number of rows visible in the grid. For example, the 3rd
-                // party with 10 rows shown reports 30.
-                percentProgress = (SrNo * 100) / GrdExport.Rows.Count;
+                // The divisor is the number of ticked parties. For example, the 3rd
+                // party of 10 ticked reports 30.
+                percentProgress = (SrNo * 100) / dtSrc.Rows.Count;
                 string RetMsg = ChangeCode(code, "Deleted from PelriTo");
                 bgWork.ReportProgress(percentProgress, RetMsg);
             }
@@ -253,14 +258,14 @@ namespace PelriTo
         {
             // The next archive number is read before the connection and transaction open, so it is
             // fetched separately for every party. For example, a stored maximum of 41 gives
-            // "ZZXX00042". A value above 32767 makes Convert.ToInt16 throw before any transaction
+            // "ZZXX00042". A value that cannot be converted throws before any transaction
             // exists.
-            int mmno = Convert.ToInt16(coRef.Run<DataSet>("CalriMex.CommFunctions.dataConnSQL", "FillDataset", null, new[] { typeof(string) }, new object[] { "usp_Mst_MaxDeleteCode" }).Tables[0].Rows[0][0]);
+            int mmno = Convert.ToInt32(coRef.Run<DataSet>("CalriMex.CommFunctions.dataConnSQL", "FillDataset", null, new[] { typeof(string) }, new object[] { "usp_Mst_MaxDeleteCode" }).Tables[0].Rows[0][0]);
 
             string newCode = "";
             string msg = "";
             string dbName = coRef.RunStatic<string>("CalriMex.DBConnect", "GetDbName", null, null);
-            delR = "";
+            delR = delR ?? "";
             mmno = mmno + 1;
             newCode = "ZZXX" + mmno.ToString("00000");
 
@@ -276,7 +281,7 @@ namespace PelriTo
                 db.AddInParameter(dbcmd1, "@Oldcode", DbType.String, oldCode);
                 db.AddInParameter(dbcmd1, "@QType", DbType.Int16, 1);
                 db.AddInParameter(dbcmd1, "@Remark", DbType.String, delR);
-                db.ExecuteNonQuery(dbcmd1);
+                db.ExecuteNonQuery(dbcmd1, dbTranx);
 
                 // The hash input is the user association id followed by the new code, both
                 // lowercased and trimmed, so case and spacing never change the hash.
@@ -296,7 +301,7 @@ namespace PelriTo
                 db.AddInParameter(dbcmd1, "@MasterDatabaseName", DbType.String, dbName);
                 db.AddInParameter(dbcmd1, "@IsTempl", DbType.Boolean, false);
                 db.AddInParameter(dbcmd1, "@NewCodeHash", DbType.String, accodehashCrc32);
-                db.ExecuteNonQuery(dbcmd1);
+                db.ExecuteNonQuery(dbcmd1, dbTranx);
 
                 dbcmd1.CommandTimeout = cmdTimeOut;
 
